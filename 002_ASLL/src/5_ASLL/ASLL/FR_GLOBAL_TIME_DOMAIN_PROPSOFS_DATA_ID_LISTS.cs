@@ -1,0 +1,121 @@
+namespace ValreRex.ASLL
+{
+	using System;
+	using System.Collections.Generic;
+	using ValreRex.Xml.Helper;
+
+	public class FR_GLOBAL_TIME_DOMAIN_PROPSOFS_DATA_ID_LISTS
+	{
+		protected List<POSITIVE_INTEGER> m_OFS_DATA_ID_LIST;
+
+		public List<POSITIVE_INTEGER> OFS_DATA_ID_LIST
+		{
+			get
+			{
+				return this.m_OFS_DATA_ID_LIST;
+			}
+			set
+			{
+				this.m_OFS_DATA_ID_LIST = value;
+			}
+		}
+
+		public void ToXml(XmlStreamWriter sbXml, string sTag)
+		{
+			this.WriteXml(sbXml, sTag);
+			sbXml.Append('\r', '\n');
+		}
+
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag)
+		{
+			int i = 5 + sTag.Length;
+			sbXml.EnsureCapacity((uint)i);
+			sbXml.Append('<');
+			sbXml.Append(sTag);
+			sbXml.Append('>', '\r', '\n');
+			if (this.m_OFS_DATA_ID_LIST != null)
+			{
+				foreach (POSITIVE_INTEGER item in this.m_OFS_DATA_ID_LIST)
+				{
+					if (item != null)
+					{
+						item.ToXml(sbXml, "OFS-DATA-ID-LIST", "POSITIVE-INTEGER");
+					}
+				}
+			}
+			sbXml.AppendEndTag(sTag);
+		}
+
+		public static FR_GLOBAL_TIME_DOMAIN_PROPSOFS_DATA_ID_LISTS FromXml(string sXml)
+		{
+			using (XmlScanner.ScanInput input = new XmlScanner.ScanInput(sXml, "OFS-DATA-ID-LISTS", false))
+			{
+				bool scanEndTag;
+				return ReadXml(input, out scanEndTag);
+			}
+		}
+
+		internal static unsafe FR_GLOBAL_TIME_DOMAIN_PROPSOFS_DATA_ID_LISTS ReadXml(XmlScanner.ScanInput input, out bool bScanEndTag)
+		{
+			FR_GLOBAL_TIME_DOMAIN_PROPSOFS_DATA_ID_LISTS result = new FR_GLOBAL_TIME_DOMAIN_PROPSOFS_DATA_ID_LISTS();
+			bScanEndTag = true;
+			if (*(ushort*)((byte*)input.Buffer + input.Position * 2uL) == 62)
+			{
+				input.Position++;
+			}
+			else
+			{
+				bScanEndTag = input.ScanComplexTagClose();
+			}
+			if (bScanEndTag)
+			{
+				input.Depth++;
+				input.ExpectedTags[input.Depth] = "OFS-DATA-ID-LIST";
+				for (;;)
+				{
+					input.SkipWhitespace();
+					input.EnsureCapacity(18);
+					if (*(ushort*)((byte*)input.Buffer + input.Position * 2uL) != 60 || *(ushort*)((byte*)input.Buffer + (input.Position + 1U) * 2uL) != 79 || (*(long*)((byte*)input.Buffer + (input.Position + 1U) * 2uL) - 12666730438852687L | *(long*)((byte*)input.Buffer + (input.Position + 5U) * 2uL) - 18296234267705412L | *(long*)((byte*)input.Buffer + (input.Position + 9U) * 2uL) - 12666666014539821L | *(long*)((byte*)input.Buffer + (input.Position + 13U) * 2uL) - 23644254530764876L) != 0L || !input.IsNameEnd(17U))
+					{
+						break;
+					}
+					input.Position += 17U;
+					if (result.m_OFS_DATA_ID_LIST == null)
+					{
+						result.m_OFS_DATA_ID_LIST = new List<POSITIVE_INTEGER>();
+					}
+					bool itemScanEndTag;
+					result.m_OFS_DATA_ID_LIST.Add(POSITIVE_INTEGER.ReadXml(input, out itemScanEndTag));
+					if (itemScanEndTag)
+					{
+						input.EnsureCapacity(19);
+						if (((long)(ulong)(*(uint*)((byte*)input.Buffer + input.Position * 2uL) - 3080252u) | *(long*)((byte*)input.Buffer + (input.Position + 2U) * 2uL) - 12666730438852687L | *(long*)((byte*)input.Buffer + (input.Position + 6U) * 2uL) - 18296234267705412L | *(long*)((byte*)input.Buffer + (input.Position + 10U) * 2uL) - 12666666014539821L | *(long*)((byte*)input.Buffer + (input.Position + 14U) * 2uL) - 23644254530764876L) != 0L)
+						{
+							input.ThrowUnexpectedEndTag("OFS-DATA-ID-LIST");
+						}
+						input.Position += 18U;
+						if (*(ushort*)((byte*)input.Buffer + input.Position * 2uL) == 62)
+						{
+							input.Position++;
+						}
+						else
+						{
+							input.SkipToTagEnd();
+						}
+					}
+				}
+				if (result.m_OFS_DATA_ID_LIST != null)
+				{
+					result.m_OFS_DATA_ID_LIST.TrimExcess();
+				}
+				input.Depth--;
+				input.SkipWhitespace();
+			}
+			else
+			{
+				input.SkipWhitespace();
+			}
+			return result;
+		}
+	}
+}

@@ -1,0 +1,97 @@
+using System.Collections.Generic;
+using System.Xml;
+using ValreRex.Xml.Helper;
+
+namespace ValreRex.ASLL
+{
+	public class BSW_INTERNAL_BEHAVIORMODE_SENDER_POLICYS
+	{
+		protected System.Collections.Generic.List<ValreRex.ASLL.BSW_MODE_SENDER_POLICY> m_BSW_MODE_SENDER_POLICY;
+		public System.Collections.Generic.List<ValreRex.ASLL.BSW_MODE_SENDER_POLICY> BSW_MODE_SENDER_POLICY { get => m_BSW_MODE_SENDER_POLICY; set => m_BSW_MODE_SENDER_POLICY = value; }
+		public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
+		{
+			ToXmlImpl(sbXml, sTag);
+			sbXml.Append('\r','\n');
+		}
+		internal void ToXmlImpl(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
+		{
+			int iLen = 5 + sTag.Length;
+			sbXml.Capacity((uint)((uint)iLen));
+			sbXml.Append('<');
+			sbXml.Append(sTag);
+			sbXml.Append('>','\r','\n');
+
+			if (m_BSW_MODE_SENDER_POLICY != null)
+			{
+				foreach(ValreRex.ASLL.BSW_MODE_SENDER_POLICY obj in m_BSW_MODE_SENDER_POLICY)
+				{
+					if(obj != null)
+					{
+						obj.ToXml(sbXml, "BSW-MODE-SENDER-POLICY", "BSW-MODE-SENDER-POLICY");
+					}
+				}
+			}
+			sbXml.Append("</", ( sTag), ">", "\r", "\n");
+		}
+
+		public static ValreRex.ASLL.BSW_INTERNAL_BEHAVIORMODE_SENDER_POLICYS FromXml(string sXml)
+		{
+			using(XmlScanWrapper r = new XmlScanWrapper(sXml, "MODE-SENDER-POLICYS", false))
+			{ return FromXmlImpl(r, out var bScanEndTag);}
+		}
+		internal unsafe static ValreRex.ASLL.BSW_INTERNAL_BEHAVIORMODE_SENDER_POLICYS FromXmlImpl(XmlScanWrapper s, out bool bScanEndTag)
+		{
+			ValreRex.ASLL.BSW_INTERNAL_BEHAVIORMODE_SENDER_POLICYS obj = new BSW_INTERNAL_BEHAVIORMODE_SENDER_POLICYS();
+
+			bScanEndTag = true;
+			if(*((ushort*)(s.begin + s.pos)) == '>')
+			{
+				s.pos += 1;
+			}
+			else
+			{
+				bScanEndTag = s.ScanTagClosing();
+			}
+			if(bScanEndTag)
+			{
+				s.level += 1;
+				s.tags[s.level] = "BSW-MODE-SENDER-POLICY";
+
+				for (;;)
+				{
+					s.CheckBufferSize();
+					s.EnsureBufferSize(24);
+					if (!(*((ushort*)(s.begin + s.pos)) == '<' && *((ushort*)(s.begin + (s.pos + 1))) == 'B' && ((*((long*)(s.begin + (s.pos + 1))) - 12666747619573826) | (*((long*)(s.begin + (s.pos + 5))) - 19422065455988813) | (*((long*)(s.begin + (s.pos + 9))) - 21955344541614125) | (*((long*)(s.begin + (s.pos + 13))) - 12666726143819844) | (*((long*)(s.begin + (s.pos + 17))) - 20547999722569808) | (*((uint*)(s.begin + (s.pos + 21))) - 5832771)) == 0 && s.SafeSkip(23u))) break;
+
+					s.pos += 23;
+
+					if(obj.m_BSW_MODE_SENDER_POLICY == null)obj.m_BSW_MODE_SENDER_POLICY = new System.Collections.Generic.List<ValreRex.ASLL.BSW_MODE_SENDER_POLICY>();
+					bool bScanClosingTag;
+					obj.m_BSW_MODE_SENDER_POLICY.Add(ValreRex.ASLL.BSW_MODE_SENDER_POLICY.FromXmlImpl2(s, out bScanClosingTag));
+					if(bScanClosingTag)
+					{
+						s.EnsureBufferSize(25);
+						if (((*((uint*)(s.begin + s.pos)) - 3080252) | (*((long*)(s.begin + (s.pos + 2))) - 12666747619573826) | (*((long*)(s.begin + (s.pos + 6))) - 19422065455988813) | (*((long*)(s.begin + (s.pos + 10))) - 21955344541614125) | (*((long*)(s.begin + (s.pos + 14))) - 12666726143819844) | (*((long*)(s.begin + (s.pos + 18))) - 20547999722569808) | (*((uint*)(s.begin + (s.pos + 22))) - 5832771)) != 0) s.Error("BSW-MODE-SENDER-POLICY");
+						s.pos += 24;
+						if(*((ushort*)(s.begin + s.pos)) == '>')
+						{
+							s.pos += 1;
+						}
+						else
+						{
+							s.ScanGTError();
+						}
+					}
+				}
+				if (obj.m_BSW_MODE_SENDER_POLICY != null)obj.m_BSW_MODE_SENDER_POLICY.TrimExcess();
+				s.level -= 1;
+				s.CheckBufferSize();
+			}
+			else
+			{
+				s.CheckBufferSize();
+			}
+			return obj;
+		}
+	}
+}

@@ -1,0 +1,190 @@
+using ValreRex.Xml.Helper;
+using __ne1bf3cb5cc3d292e69c859c8;
+
+namespace ValreRex.ASLL
+{
+   /* BSW-OS-TASK-EXECUTION-EVENT_CONTEXT-LIMITATION-REF */
+   public class BSW_OS_TASK_EXECUTION_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF : ARRefBase
+   {
+      #region BSW_OS_TASK_EXECUTION_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REFFields
+      protected BSW_DISTINGUISHED_PARTITION__SUBTYPES_ENUM m_DEST;
+      protected string m_Value;
+      #endregion
+
+      #region BSW_OS_TASK_EXECUTION_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REFProperties
+      public BSW_DISTINGUISHED_PARTITION__SUBTYPES_ENUM DEST
+      {
+         get { return m_DEST; }
+         set { m_DEST = value; }
+      }
+      public string Value
+      {
+         get { return m_Value; }
+         set { m_Value = value; }
+      }
+      #endregion
+
+      #region BSW_OS_TASK_EXECUTION_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REFMethods
+      public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+      {
+         d.h.oop.__n27e57941036901c1dd22e0d4();
+         __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
+         sbXml.__n34ba19e9bfdbd1b774bd8080((char)'\r', (char)'\n');
+      }
+
+      internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+      {
+         int capacity = 5 + sTag.Length + 8 + 27 + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_BASE != null) ? m_BASE.Length * 8 : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ((m_INDEX != null) ? m_INDEX.Length * 8 : 0) + 72 + 12;
+         sbXml.__n25847212264bcb4a2fbc2383((uint)capacity);
+         sbXml.__n34ba19e9bfdbd1b774bd8080((char)'<');
+         sbXml.__n34ba19e9bfdbd1b774bd8080(sTag);
+         if (sType != "BSW-OS-TASK-EXECUTION-EVENTCONTEXT-LIMITATION-REFSCONTEXT-LIMITATION-REF") sbXml.__n34ba19e9bfdbd1b774bd8080(" xsi:type=\"BSW-OS-TASK-EXECUTION-EVENTCONTEXT-LIMITATION-REFSCONTEXT-LIMITATION-REF\"");
+         sbXml.__n34ba19e9bfdbd1b774bd8080(" DEST=\"");
+         if ((int)m_DEST < 1) sbXml.__nb34cdb7d35bdf9c33b336216(c.e.di[(int)m_DEST]);
+         sbXml.__n34ba19e9bfdbd1b774bd8080((char)'\"');
+         if (m_S != null)
+         {
+            sbXml.__n34ba19e9bfdbd1b774bd8080(" S=\"");
+            sbXml.__n3a49d911419a67196df561c9(m_S);
+            sbXml.__n34ba19e9bfdbd1b774bd8080((char)'\"');
+         }
+         if (m_T != null)
+         {
+            sbXml.__n34ba19e9bfdbd1b774bd8080(" T=\"");
+            sbXml.__n3a49d911419a67196df561c9(m_T);
+            sbXml.__n34ba19e9bfdbd1b774bd8080((char)'\"');
+         }
+         if (m_BASE != null)
+         {
+            sbXml.__n34ba19e9bfdbd1b774bd8080(" BASE=\"");
+            sbXml.__n3a49d911419a67196df561c9(m_BASE);
+            sbXml.__n34ba19e9bfdbd1b774bd8080((char)'\"');
+         }
+         if (m_BLUEPRINT_VALUE != null)
+         {
+            sbXml.__n34ba19e9bfdbd1b774bd8080(" BLUEPRINT-VALUE=\"");
+            sbXml.__n3a49d911419a67196df561c9(m_BLUEPRINT_VALUE);
+            sbXml.__n34ba19e9bfdbd1b774bd8080('\"');
+         }
+         if (m_INDEX != null)
+         {
+            sbXml.__n34ba19e9bfdbd1b774bd8080(" INDEX=\"");
+            sbXml.__n3a49d911419a67196df561c9(m_INDEX);
+            sbXml.__n34ba19e9bfdbd1b774bd8080((char)'\"');
+         }
+         sbXml.__n34ba19e9bfdbd1b774bd8080((char)'>');
+         if (m_Value != null) sbXml.__n3a49d911419a67196df561c9(m_Value);
+         sbXml.__n6d83278b37037cb5896dce68(sTag);
+      }
+
+      public new static BSW_OS_TASK_EXECUTION_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF FromXml(string sXml)
+      {
+         d.h.oop.__n27e57941036901c1dd22e0d4();
+         using (__n6045912dfca806d1449910ff scanner = new __n6045912dfca806d1449910ff(sXml, @"CONTEXT-LIMITATION-REF", false)) return bmz(scanner, out bool bScanEndTag);
+      }
+      #endregion
+
+      #region Implementation
+      internal unsafe static BSW_OS_TASK_EXECUTION_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF bmz(__n6045912dfca806d1449910ff scanner, out bool bScanEndTag)
+      {
+         BSW_OS_TASK_EXECUTION_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF result = new BSW_OS_TASK_EXECUTION_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF();
+         bool hasDest = false;
+         bool hasS = false;
+         bool hasT = false;
+         bool hasBase = false;
+         bool hasBlueprintValue = false;
+         bool hasIndex = false;
+         while (true)
+         {
+            scanner.__n5e747b5623309ecb8547ce49();
+            scanner.__n25847212264bcb4a2fbc2383(16);
+            scanner.__n24ab43d3dfc57203cd8291af = "DEST";
+            if (((char*)scanner.__nc02178d24f5ed778c06f45b1)[scanner.__nfbf985a0b409cfd823ca7453 + 1u] == 'E' && ((*(long*)((char*)scanner.__nc02178d24f5ed778c06f45b1 + scanner.__nfbf985a0b409cfd823ca7453) - 23644254530502724L) | (long)(ulong)(uint)(((char*)scanner.__nc02178d24f5ed778c06f45b1)[scanner.__nfbf985a0b409cfd823ca7453 + 4u] - 61)) == 0L)
+            {
+               scanner.__nfbf985a0b409cfd823ca7453 += 5u;
+               if (hasDest) throw new XmlScanException(Error.XmlAttribInter, scanner.__n24ab43d3dfc57203cd8291af, scanner.__nc56c8504fd170a4b9af90909);
+               result.m_DEST = (BSW_DISTINGUISHED_PARTITION__SUBTYPES_ENUM)scanner.__n94e3eb4631c0de35e1c1c7c6(c.e.di);
+               hasDest = true;
+            }
+            else
+            {
+               scanner.__n24ab43d3dfc57203cd8291af = "S";
+               if (*(uint*)((char*)scanner.__nc02178d24f5ed778c06f45b1 + scanner.__nfbf985a0b409cfd823ca7453) == 3997779u)
+               {
+                  scanner.__nfbf985a0b409cfd823ca7453 += 2u;
+                  if (hasS) throw new XmlScanException(Error.XmlAttribInter, scanner.__n24ab43d3dfc57203cd8291af, scanner.__nc56c8504fd170a4b9af90909);
+                  result.m_S = scanner.__n895a7a184db74916e849a5ff();
+                  hasS = true;
+               }
+               else
+               {
+                  scanner.__n24ab43d3dfc57203cd8291af = "T";
+                  if (*(uint*)((char*)scanner.__nc02178d24f5ed778c06f45b1 + scanner.__nfbf985a0b409cfd823ca7453) == 3997780u)
+                  {
+                     scanner.__nfbf985a0b409cfd823ca7453 += 2u;
+                     if (hasT) throw new XmlScanException(Error.XmlAttribInter, scanner.__n24ab43d3dfc57203cd8291af, scanner.__nc56c8504fd170a4b9af90909);
+                     result.m_T = scanner.__n895a7a184db74916e849a5ff();
+                     hasT = true;
+                  }
+                  else
+                  {
+                     scanner.__n24ab43d3dfc57203cd8291af = "BASE";
+                     if (((char*)scanner.__nc02178d24f5ed778c06f45b1)[scanner.__nfbf985a0b409cfd823ca7453 + 1u] == 'A' && ((*(long*)((char*)scanner.__nc02178d24f5ed778c06f45b1 + scanner.__nfbf985a0b409cfd823ca7453) - 19422129879580738L) | (long)(ulong)(uint)(((char*)scanner.__nc02178d24f5ed778c06f45b1)[scanner.__nfbf985a0b409cfd823ca7453 + 4u] - 61)) == 0L)
+                     {
+                        scanner.__nfbf985a0b409cfd823ca7453 += 5u;
+                        if (hasBase) throw new XmlScanException(Error.XmlAttribInter, scanner.__n24ab43d3dfc57203cd8291af, scanner.__nc56c8504fd170a4b9af90909);
+                        result.m_BASE = scanner.__n895a7a184db74916e849a5ff();
+                        hasBase = true;
+                     }
+                     else
+                     {
+                        scanner.__n24ab43d3dfc57203cd8291af = "BLUEPRINT-VALUE";
+                        if (((char*)scanner.__nc02178d24f5ed778c06f45b1)[scanner.__nfbf985a0b409cfd823ca7453 + 1u] == 'L' &&
+                            ((*(long*)((char*)scanner.__nc02178d24f5ed778c06f45b1 + scanner.__nfbf985a0b409cfd823ca7453) - 19422138470236226L) |
+                             (*(long*)((char*)scanner.__nc02178d24f5ed778c06f45b1 + scanner.__nfbf985a0b409cfd823ca7453 + 4u) - 21955361721417808L) |
+                             (*(long*)((char*)scanner.__nc02178d24f5ed778c06f45b1 + scanner.__nfbf985a0b409cfd823ca7453 + 8u) - 18296242856329300L) |
+                             (*(long*)((char*)scanner.__nc02178d24f5ed778c06f45b1 + scanner.__nfbf985a0b409cfd823ca7453 + 12u) - 17170269937664076L)) == 0L)
+                        {
+                           scanner.__nfbf985a0b409cfd823ca7453 += 16u;
+                           if (hasBlueprintValue) throw new XmlScanException(Error.XmlAttribInter, scanner.__n24ab43d3dfc57203cd8291af, scanner.__nc56c8504fd170a4b9af90909);
+                           result.m_BLUEPRINT_VALUE = scanner.__n895a7a184db74916e849a5ff();
+                           hasBlueprintValue = true;
+                        }
+                        else
+                        {
+                           scanner.__n24ab43d3dfc57203cd8291af = "INDEX";
+                           if (((char*)scanner.__nc02178d24f5ed778c06f45b1)[scanner.__nfbf985a0b409cfd823ca7453 + 1u] == 'N' && ((*(long*)((char*)scanner.__nc02178d24f5ed778c06f45b1 + scanner.__nfbf985a0b409cfd823ca7453) - 19422065455923273L) | (long)(ulong)(*(uint*)((char*)scanner.__nc02178d24f5ed778c06f45b1 + scanner.__nfbf985a0b409cfd823ca7453 + 4u) - 3997784u)) == 0L)
+                           {
+                              scanner.__nfbf985a0b409cfd823ca7453 += 6u;
+                              if (hasIndex) throw new XmlScanException(Error.XmlAttribInter, scanner.__n24ab43d3dfc57203cd8291af, scanner.__nc56c8504fd170a4b9af90909);
+                              result.m_INDEX = scanner.__n895a7a184db74916e849a5ff();
+                              hasIndex = true;
+                           }
+                           else
+                           {
+                              if (((char*)scanner.__nc02178d24f5ed778c06f45b1)[scanner.__nfbf985a0b409cfd823ca7453] == '>' || (((char*)scanner.__nc02178d24f5ed778c06f45b1)[scanner.__nfbf985a0b409cfd823ca7453] == '/' && ((char*)scanner.__nc02178d24f5ed778c06f45b1)[scanner.__nfbf985a0b409cfd823ca7453 + 1u] == '>')) break;
+                              scanner.__n81a45d805e05f83160c284ff();
+                           }
+                        }
+                     }
+                  }
+               }
+            }
+         }
+         scanner.__n24ab43d3dfc57203cd8291af = null;
+         if (!hasDest) throw new XmlScanException(Error.XmlElemMissing, "BSW-OS-TASK-EXECUTION-EVENTCONTEXT-LIMITATION-REFSCONTEXT-LIMITATION-REF", scanner.__nc56c8504fd170a4b9af90909);
+         bScanEndTag = true;
+         if (((char*)scanner.__nc02178d24f5ed778c06f45b1)[scanner.__nfbf985a0b409cfd823ca7453] == '>') scanner.__nfbf985a0b409cfd823ca7453++;
+         else bScanEndTag = scanner.__nfe493f531edc16447b242354();
+         if (bScanEndTag)
+         {
+            string text = scanner.__n07a82d4871b7af9b64a27f37();
+            result.m_Value = text + scanner.__n2b556f842dd784d15915e97c();
+            scanner.__n5e747b5623309ecb8547ce49();
+         }
+         else scanner.__n5e747b5623309ecb8547ce49();
+         return result;
+      }
+      #endregion
+   }
+}

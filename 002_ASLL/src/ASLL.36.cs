@@ -1,0 +1,228 @@
+namespace ValreRex.ASLL
+{
+    using ValreRex.ASLL;
+    using ValreRex.Xml.Helper;
+    using __ne1bf3cb5cc3d292e69c859c8;
+    using d.h;
+
+    public class DLT_LOG_CHANNELENDPOINT_CONFIGURATION_REF : ARRefBase
+    {
+        protected PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATION__SUBTYPES_ENUM m_DEST;
+        protected string m_Value;
+        public PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATION__SUBTYPES_ENUM DEST { get => this.m_DEST; set => this.m_DEST = value; }
+        public string Value { get => this.m_Value; set => this.m_Value = value; }
+
+        public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        {
+            oop.__n27e57941036901c1dd22e0d4();
+            this.__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
+            sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
+        }
+
+        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        {
+            int num = 5 + sTag.Length + 8 + 47 + 5 + ((this.m_S != null) ? (this.m_S.Length * 8) : 0) + 5 + ((this.m_T != null) ? (this.m_T.Length * 8) : 0) + 8 + ((this.m_BASE != null) ? (this.m_BASE.Length * 8) : 0) + 19 + ((this.m_BLUEPRINT_VALUE != null) ? (this.m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((this.m_INDEX != null) ? (this.m_INDEX.Length * 8) : 0) + 41 + 12;
+            sbXml.__n25847212264bcb4a2fbc2383((uint)num);
+            sbXml.__n34ba19e9bfdbd1b774bd8080('<');
+            sbXml.__n34ba19e9bfdbd1b774bd8080(sTag);
+            if (sType != "DLT-LOG-CHANNELENDPOINT-CONFIGURATION-REF")
+            {
+                sbXml.__n34ba19e9bfdbd1b774bd8080(" xsi:type=\"DLT-LOG-CHANNELENDPOINT-CONFIGURATION-REF\"");
+            }
+            sbXml.__n34ba19e9bfdbd1b774bd8080(" DEST=\"");
+            if ((int)this.m_DEST < 1)
+            {
+                sbXml.__nb34cdb7d35bdf9c33b336216(c.e.lk[(int)this.m_DEST]);
+            }
+            sbXml.__n34ba19e9bfdbd1b774bd8080('"');
+            if (this.m_S != null)
+            {
+                sbXml.__n34ba19e9bfdbd1b774bd8080(" S=\"");
+                sbXml.__n3a49d911419a67196df561c9(this.m_S);
+                sbXml.__n34ba19e9bfdbd1b774bd8080('"');
+            }
+            if (this.m_T != null)
+            {
+                sbXml.__n34ba19e9bfdbd1b774bd8080(" T=\"");
+                sbXml.__n3a49d911419a67196df561c9(this.m_T);
+                sbXml.__n34ba19e9bfdbd1b774bd8080('"');
+            }
+            if (this.m_BASE != null)
+            {
+                sbXml.__n34ba19e9bfdbd1b774bd8080(" BASE=\"");
+                sbXml.__n3a49d911419a67196df561c9(this.m_BASE);
+                sbXml.__n34ba19e9bfdbd1b774bd8080('"');
+            }
+            if (this.m_BLUEPRINT_VALUE != null)
+            {
+                sbXml.__n34ba19e9bfdbd1b774bd8080(" BLUEPRINT-VALUE=\"");
+                sbXml.__n3a49d911419a67196df561c9(this.m_BLUEPRINT_VALUE);
+                sbXml.__n34ba19e9bfdbd1b774bd8080('"');
+            }
+            if (this.m_INDEX != null)
+            {
+                sbXml.__n34ba19e9bfdbd1b774bd8080(" INDEX=\"");
+                sbXml.__n3a49d911419a67196df561c9(this.m_INDEX);
+                sbXml.__n34ba19e9bfdbd1b774bd8080('"');
+            }
+            sbXml.__n34ba19e9bfdbd1b774bd8080('>');
+            if (this.m_Value != null)
+            {
+                sbXml.__n3a49d911419a67196df561c9(this.m_Value);
+            }
+            sbXml.__n6d83278b37037cb5896dce68(sTag);
+        }
+
+        public static DLT_LOG_CHANNELENDPOINT_CONFIGURATION_REF FromXml(string sXml)
+        {
+            oop.__n27e57941036901c1dd22e0d4();
+            DLT_LOG_CHANNELENDPOINT_CONFIGURATION_REF result;
+            using (__n6045912dfca806d1449910ff scanner = new __n6045912dfca806d1449910ff(sXml, "ENDPOINT-CONFIGURATION-REF", false))
+            {
+                bool bScanEndTag;
+                result = DLT_LOG_CHANNELENDPOINT_CONFIGURATION_REF.ffx(scanner, out bScanEndTag);
+            }
+            return result;
+        }
+
+        internal unsafe static DLT_LOG_CHANNELENDPOINT_CONFIGURATION_REF ffx(__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        {
+            DLT_LOG_CHANNELENDPOINT_CONFIGURATION_REF result = new DLT_LOG_CHANNELENDPOINT_CONFIGURATION_REF();
+            bool hasDest = false;
+            bool hasS = false;
+            bool hasT = false;
+            bool hasBase = false;
+            bool hasBlueprintValue = false;
+            bool hasIndex = false;
+            for (; ; )
+            {
+                s.__n5e747b5623309ecb8547ce49();
+                s.__n25847212264bcb4a2fbc2383(16U);
+                s.__n24ab43d3dfc57203cd8291af = "DEST";
+                if (((char*)(void*)s.__nc02178d24f5ed778c06f45b1)[s.__nfbf985a0b409cfd823ca7453 + 1U] == 'E'
+                    && ((*(long*)((char*)(void*)s.__nc02178d24f5ed778c06f45b1 + s.__nfbf985a0b409cfd823ca7453) - 23644254530502724L)
+                        | (long)(ulong)(uint)(((char*)(void*)s.__nc02178d24f5ed778c06f45b1)[s.__nfbf985a0b409cfd823ca7453 + 4U] - 61)) == 0L)
+                {
+                    s.__nfbf985a0b409cfd823ca7453 += 5U;
+                    if (hasDest)
+                    {
+                        throw new XmlScanException((Error)29, "DEST", s.__nc56c8504fd170a4b9af90909);
+                    }
+                    result.m_DEST = (PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATION__SUBTYPES_ENUM)s.__n94e3eb4631c0de35e1c1c7c6(c.e.lk);
+                    hasDest = true;
+                }
+                else
+                {
+                    s.__n24ab43d3dfc57203cd8291af = "S";
+                    if (*(uint*)((char*)(void*)s.__nc02178d24f5ed778c06f45b1 + s.__nfbf985a0b409cfd823ca7453) == 3997779U)
+                    {
+                        s.__nfbf985a0b409cfd823ca7453 += 2U;
+                        if (hasS)
+                        {
+                            throw new XmlScanException((Error)29, "S", s.__nc56c8504fd170a4b9af90909);
+                        }
+                        result.m_S = s.__n895a7a184db74916e849a5ff();
+                        hasS = true;
+                    }
+                    else
+                    {
+                        s.__n24ab43d3dfc57203cd8291af = "T";
+                        if (*(uint*)((char*)(void*)s.__nc02178d24f5ed778c06f45b1 + s.__nfbf985a0b409cfd823ca7453) == 3997780U)
+                        {
+                            s.__nfbf985a0b409cfd823ca7453 += 2U;
+                            if (hasT)
+                            {
+                                throw new XmlScanException((Error)29, "T", s.__nc56c8504fd170a4b9af90909);
+                            }
+                            result.m_T = s.__n895a7a184db74916e849a5ff();
+                            hasT = true;
+                        }
+                        else
+                        {
+                            s.__n24ab43d3dfc57203cd8291af = "BASE";
+                            if (((char*)(void*)s.__nc02178d24f5ed778c06f45b1)[s.__nfbf985a0b409cfd823ca7453 + 1U] == 'A'
+                                && ((*(long*)((char*)(void*)s.__nc02178d24f5ed778c06f45b1 + s.__nfbf985a0b409cfd823ca7453) - 19422129879580738L)
+                                    | (long)(ulong)(uint)(((char*)(void*)s.__nc02178d24f5ed778c06f45b1)[s.__nfbf985a0b409cfd823ca7453 + 4U] - 61)) == 0L)
+                            {
+                                s.__nfbf985a0b409cfd823ca7453 += 5U;
+                                if (hasBase)
+                                {
+                                    throw new XmlScanException((Error)29, "BASE", s.__nc56c8504fd170a4b9af90909);
+                                }
+                                result.m_BASE = s.__n895a7a184db74916e849a5ff();
+                                hasBase = true;
+                            }
+                            else
+                            {
+                                s.__n24ab43d3dfc57203cd8291af = "BLUEPRINT-VALUE";
+                                if (((char*)(void*)s.__nc02178d24f5ed778c06f45b1)[s.__nfbf985a0b409cfd823ca7453 + 1U] == 'L'
+                                    && ((*(long*)((char*)(void*)s.__nc02178d24f5ed778c06f45b1 + s.__nfbf985a0b409cfd823ca7453) - 19422138470236226L)
+                                        | (*(long*)((char*)(void*)s.__nc02178d24f5ed778c06f45b1 + s.__nfbf985a0b409cfd823ca7453 + 4U) - 21955361721417808L)
+                                        | (*(long*)((char*)(void*)s.__nc02178d24f5ed778c06f45b1 + s.__nfbf985a0b409cfd823ca7453 + 8U) - 18296242856329300L)
+                                        | (*(long*)((char*)(void*)s.__nc02178d24f5ed778c06f45b1 + s.__nfbf985a0b409cfd823ca7453 + 12U) - 17170269937664076L)) == 0L)
+                                {
+                                    s.__nfbf985a0b409cfd823ca7453 += 16U;
+                                    if (hasBlueprintValue)
+                                    {
+                                        throw new XmlScanException((Error)29, "BLUEPRINT-VALUE", s.__nc56c8504fd170a4b9af90909);
+                                    }
+                                    result.m_BLUEPRINT_VALUE = s.__n895a7a184db74916e849a5ff();
+                                    hasBlueprintValue = true;
+                                }
+                                else
+                                {
+                                    s.__n24ab43d3dfc57203cd8291af = "INDEX";
+                                    if (((char*)(void*)s.__nc02178d24f5ed778c06f45b1)[s.__nfbf985a0b409cfd823ca7453 + 1U] == 'N'
+                                        && ((*(long*)((char*)(void*)s.__nc02178d24f5ed778c06f45b1 + s.__nfbf985a0b409cfd823ca7453) - 19422065455923273L)
+                                            | (long)(ulong)(*(uint*)((char*)(void*)s.__nc02178d24f5ed778c06f45b1 + s.__nfbf985a0b409cfd823ca7453 + 4U) - 3997784U)) == 0L)
+                                    {
+                                        s.__nfbf985a0b409cfd823ca7453 += 6U;
+                                        if (hasIndex)
+                                        {
+                                            throw new XmlScanException((Error)29, "INDEX", s.__nc56c8504fd170a4b9af90909);
+                                        }
+                                        result.m_INDEX = s.__n895a7a184db74916e849a5ff();
+                                        hasIndex = true;
+                                    }
+                                    else
+                                    {
+                                        if (((char*)(void*)s.__nc02178d24f5ed778c06f45b1)[s.__nfbf985a0b409cfd823ca7453] == '>' || (((char*)(void*)s.__nc02178d24f5ed778c06f45b1)[s.__nfbf985a0b409cfd823ca7453] == '/' && ((char*)(void*)s.__nc02178d24f5ed778c06f45b1)[s.__nfbf985a0b409cfd823ca7453 + 1U] == '>'))
+                                        {
+                                            break;
+                                        }
+                                        s.__n81a45d805e05f83160c284ff();
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+            s.__n24ab43d3dfc57203cd8291af = null;
+            if (!hasDest)
+            {
+                throw new XmlScanException((Error)8, "DLT-LOG-CHANNELENDPOINT-CONFIGURATION-REF", s.__nc56c8504fd170a4b9af90909);
+            }
+            bScanEndTag = true;
+            if (((char*)(void*)s.__nc02178d24f5ed778c06f45b1)[s.__nfbf985a0b409cfd823ca7453] == '>')
+            {
+                s.__nfbf985a0b409cfd823ca7453 += 1U;
+            }
+            else
+            {
+                bScanEndTag = s.__nfe493f531edc16447b242354();
+            }
+            if (bScanEndTag)
+            {
+                string text = s.__n07a82d4871b7af9b64a27f37();
+                result.m_Value = text + s.__n2b556f842dd784d15915e97c();
+                s.__n5e747b5623309ecb8547ce49();
+            }
+            else
+            {
+                s.__n5e747b5623309ecb8547ce49();
+            }
+            return result;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace ValreRex.ASLL
+{
+    public enum ABSTRACT_IAM_REMOTE_SUBJECT__SUBTYPES_ENUM
+    {
+        ABSTRACT_IAM_REMOTE_SUBJECT = 0,
+        IP_IAM_REMOTE_SUBJECT = 1,
+        IP_SEC_IAM_REMOTE_SUBJECT = 2,
+        TLS_IAM_REMOTE_SUBJECT = 3
+    }
+}

@@ -1,0 +1,9 @@
+namespace ValreRex.ASLL
+{
+    public enum ABSTRACT_PROVIDED_PORT_PROTOTYPE__SUBTYPES_ENUM
+    {
+        ABSTRACT_PROVIDED_PORT_PROTOTYPE = 0,
+        P_PORT_PROTOTYPE = 1,
+        PR_PORT_PROTOTYPE = 2
+    }
+}

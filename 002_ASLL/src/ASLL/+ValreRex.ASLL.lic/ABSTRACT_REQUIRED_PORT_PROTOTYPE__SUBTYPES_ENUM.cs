@@ -1,0 +1,9 @@
+namespace ValreRex.ASLL
+{
+    public enum ABSTRACT_REQUIRED_PORT_PROTOTYPE__SUBTYPES_ENUM
+    {
+        ABSTRACT_REQUIRED_PORT_PROTOTYPE = 0,
+        PR_PORT_PROTOTYPE = 1,
+        R_PORT_PROTOTYPE = 2
+    }
+}

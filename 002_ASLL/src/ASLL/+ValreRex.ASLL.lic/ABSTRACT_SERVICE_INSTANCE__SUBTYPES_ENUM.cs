@@ -1,0 +1,9 @@
+namespace ValreRex.ASLL
+{
+    public enum ABSTRACT_SERVICE_INSTANCE__SUBTYPES_ENUM
+    {
+        ABSTRACT_SERVICE_INSTANCE = 0,
+        CONSUMED_SERVICE_INSTANCE = 1,
+        PROVIDED_SERVICE_INSTANCE = 2
+    }
+}

@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+    public enum ACL_ROLE__SUBTYPES_ENUM
+    {
+        ACL_ROLE = 0
+    }
+}

@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+    public enum AGGREGATION_TAILORING__SUBTYPES_ENUM
+    {
+        AGGREGATION_TAILORING = 0
+    }
+}

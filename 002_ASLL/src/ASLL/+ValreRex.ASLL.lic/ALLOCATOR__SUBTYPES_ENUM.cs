@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+    public enum ALLOCATOR__SUBTYPES_ENUM
+    {
+        ALLOCATOR = 0
+    }
+}

@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+    public enum APPLICATION_ENDPOINT__SUBTYPES_ENUM
+    {
+        APPLICATION_ENDPOINT = 0
+    }
+}

@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+    public enum APPLICATION_PARTITION__SUBTYPES_ENUM
+    {
+        APPLICATION_PARTITION = 0
+    }
+}

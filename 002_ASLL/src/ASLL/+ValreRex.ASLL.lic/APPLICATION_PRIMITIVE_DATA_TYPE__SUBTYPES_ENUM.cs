@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+    public enum APPLICATION_PRIMITIVE_DATA_TYPE__SUBTYPES_ENUM
+    {
+        APPLICATION_PRIMITIVE_DATA_TYPE = 0
+    }
+}

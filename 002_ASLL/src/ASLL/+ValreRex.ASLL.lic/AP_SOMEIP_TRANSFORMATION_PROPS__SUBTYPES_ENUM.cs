@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+    public enum AP_SOMEIP_TRANSFORMATION_PROPS__SUBTYPES_ENUM
+    {
+        AP_SOMEIP_TRANSFORMATION_PROPS = 0
+    }
+}

@@ -1,0 +1,9 @@
+namespace ValreRex.ASLL
+{
+    public enum ARRAY_SIZE_HANDLING_ENUM__SIMPLE
+    {
+        ALL_INDICES_DIFFERENT_ARRAY_SIZE = 0,
+        ALL_INDICES_SAME_ARRAY_SIZE = 1,
+        INHERITED_FROM_ARRAY_ELEMENT_TYPE_SIZE = 2
+    }
+}

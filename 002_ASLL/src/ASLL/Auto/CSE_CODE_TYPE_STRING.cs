@@ -1,0 +1,115 @@
+using ValreRex.Xml.Scanning;
+using ValreRex.Toolbox;
+using ValreRex.Toolbox.DevTools;
+using ValreRex.Xml.Helper;
+
+namespace ValreRex.ASLL
+{
+    public class CSE_CODE_TYPE_STRING : ARObjectBase
+    {
+        protected uint m_Value;
+        public uint Value { get { return m_Value; } set { m_Value = value; } }
+
+        public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        {
+            Check.ExecFramework();
+            ToXmlInternal(sbXml, sTag, sType);
+            sbXml.Add('\r', '\n');
+        }
+
+        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        {
+            int nAlloc = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 20 + 12;
+
+            sbXml.m_AllocNoRealloc((uint)(nAlloc));
+            sbXml.Add('<'); sbXml.Add(sTag);
+            if (sType != "CSE-CODE-TYPE-STRING") { sbXml.Add(" xsi:type=\"CSE-CODE-TYPE-STRING\""); }
+            if (m_S != null) { sbXml.Add(" S=\""); sbXml.AddEscaped(m_S); sbXml.Add('"'); }
+            if (m_T != null) { sbXml.Add(" T=\""); sbXml.AddEscaped(m_T); sbXml.Add('"'); }
+            sbXml.Add('>');
+            sbXml.AddValue(m_Value);
+            sbXml.AddEndTag(sTag);
+        }
+
+        public static CSE_CODE_TYPE_STRING FromXml(string sXml)
+        {
+             Check.ExecFramework();
+
+            using (XmlScanHelper hdlr = new XmlScanHelper(sXml, "CSE-CODE-TYPE-STRING", false))
+            {
+                bool bScanEndTag;
+                return FromXml(hdlr, out bScanEndTag);
+            }
+        }
+
+        internal static unsafe CSE_CODE_TYPE_STRING FromXml(XmlScanHelper s, out bool bScanEndTag)
+        {
+            CSE_CODE_TYPE_STRING _o = new CSE_CODE_TYPE_STRING();
+            bool _found_S__c11cce48e341618986eee4f5 = false;
+            bool _found_T__c11cce48e341618986eee4f5 = false;
+            while (true)
+            {
+                s.m_SkipWhite();
+                s.m_NeedForward(2);
+	
+                s.m_Tag = "S";
+                if (s.m_pxmlScan[s.m_nScan] == 'S' && s.m_pxmlScan[s.m_nScan + 1] == '=') 
+	            {
+                    s.m_nScan += 2;
+                    if (_found_S__c11cce48e341618986eee4f5) throw new XmlScanException(Error.E_MULTIPLE_ATTRIBUTE, "S", s.m_nStart);
+                    _o.m_S = s.m_sAttr();
+                    _found_S__c11cce48e341618986eee4f5 = true;
+                }
+                else
+                    {
+                    s.m_Tag = "T";
+                    if (s.m_pxmlScan[s.m_nScan] == 'T' && s.m_pxmlScan[s.m_nScan + 1] == '=') 
+	                {
+                        s.m_nScan += 2;
+                        if (_found_T__c11cce48e341618986eee4f5) throw new XmlScanException(Error.E_MULTIPLE_ATTRIBUTE, "T", s.m_nStart);
+                        _o.m_T = s.m_sAttr();
+                        _found_T__c11cce48e341618986eee4f5 = true;
+                    }
+                    else
+                    {
+                        // Beende wenn end tag oder / wenn es direct tag wäre
+                        // vor dem Prüfen darauf den Rest überlesen (Text oder Kommentare)
+                        if (s.m_pxmlScan[s.m_nScan] == '>' || (s.m_pxmlScan[s.m_nScan] == '/' && s.m_pxmlScan[s.m_nScan + 1] == '>'))
+                        {
+                            break;
+                        }
+                        else
+                        {
+                            s.m_SkipToTag();
+                        }
+                    }
+                }
+            
+            }
+
+            s.m_Tag = null;
+            bScanEndTag = true;
+            if (s.m_pxmlScan[s.m_nScan] != '>')
+            {
+                bScanEndTag = s.m_GoTag();
+            }
+            else
+            {
+                s.m_nScan++;
+            }
+
+            if (bScanEndTag)
+            {
+                s.m_SkipWhite();
+                _o.m_Value = s.m_u32Data();
+                s.m_SkipWhite();
+            }
+            else
+            {
+                s.m_SkipWhite();
+            }
+           return _o;
+        }
+
+    }
+}

@@ -1,0 +1,145 @@
+using System.Collections.Generic;
+using System.Linq;
+using ValreRex.Xml.Helper;
+
+
+namespace ValreRex.ASLL
+{
+    /************************************************************************************************************
+     * ECUC_LINKER_SYMBOL_DefIMPLEMENTATION_CONFIG_CLASSES Class provides the variables and methods to perform 
+     * ECUC_LINKER_SYMBOL_DefIMPLEMENTATION_CONFIG_CLASSES operations.
+     * 
+     ************************************************************************************************************/
+    public class ECUC_LINKER_SYMBOL_DEFIMPLEMENTATION_CONFIG_CLASSES
+    {
+        #region VARIABLES
+
+        protected List<ECUC_IMPLEMENTATION_CONFIGURATION_CLASS> m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS = null;
+
+        #endregion
+
+        #region PROPERTIES
+        public List<ECUC_IMPLEMENTATION_CONFIGURATION_CLASS> ECUC_IMPLEMENTATION_CONFIGURATION_CLASS
+        {
+            get{ return m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS;}
+            set{ m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS = value;}
+        }
+        #endregion
+
+        #region PUBLIC METHODS
+        /*----------------------------------------------------------------
+        Name: ToXml
+        Description: This function creates XML string for ECUC_LINKER_SYMBOL_DEFIMPLEMENTATION_CONFIG_CLASSES object
+        Arguments: XmlStreamWriter sbXML, string sTag
+        Return: None.
+        Side effects: None
+        ----------------------------------------------------------------*/
+        public void ToXml(XmlStreamWriter sbXml, string sTag)
+        {
+            this.ToXml(sbXml, sTag, null);
+            sbXml.Append("\r\n");
+        }
+
+        internal void ToXml(XmlStreamWriter sbXml, string sTag, string indent)
+        {
+            int xmlLength = 5 + sTag.Length;
+
+            sbXml.Ensure((uint)xmlLength);
+            sbXml.Append('<');
+            sbXml.Append(sTag);
+            sbXml.Append(">\r\n");
+            if (m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS != null)
+            {
+                foreach (ECUC_IMPLEMENTATION_CONFIGURATION_CLASS ect in m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS)
+                {
+                    if (ect == null)
+                        continue;
+                    ect.ToXml(sbXml, "ECUC-IMPLEMENTATION-CONFIGURATION-CLASS", "ECUC-IMPLEMENTATION-CONFIGURATION-CLASS");
+                }
+            }
+            sbXml.Append("</", sTag);
+        }
+        #endregion
+
+        #region FROM_XML
+        /*----------------------------------------------------------------
+        Name: FromXML
+        Description: This function parse the ECUC_LINKER_SYMBOL_DEFIMPLEMENTATION_CONFIG_CLASSES xml
+        Arguments: string sXML
+        Return: ECUC_LINKER_SYMBOL_DEFIMPLEMENTATION_CONFIG_CLASSES
+        Side effects: None
+        ----------------------------------------------------------------*/
+        public static ECUC_LINKER_SYMBOL_DEFIMPLEMENTATION_CONFIG_CLASSES FromXml(string sXml)
+        {
+            using (XmlStreamReader s = new XmlStreamReader(sXml, "IMPLEMENTATION-CONFIG-CLASSES", false))
+            {
+                return ECUC_LINKER_SYMBOL_DEFIMPLEMENTATION_CONFIG_CLASSES.FromXmlRead(s, out _);
+            }
+        }
+
+        internal static unsafe ECUC_LINKER_SYMBOL_DEFIMPLEMENTATION_CONFIG_CLASSES FromXmlRead(XmlStreamReader s, out bool bScanEndTag)
+        {
+            ECUC_LINKER_SYMBOL_DEFIMPLEMENTATION_CONFIG_CLASSES eCUC_LINKER_SYMBOL_DEFIMPLEMENTATION_CONFIG_classes = new ECUC_LINKER_SYMBOL_DEFIMPLEMENTATION_CONFIG_CLASSES();
+            bScanEndTag = true;
+            if (s.pChr[s.Pos] == 62)
+                s.Pos++;
+            else
+                bScanEndTag = s.FindEndOfTag();
+            if (bScanEndTag)
+            {
+				s.Level++;
+                s.pTag[s.Level] = "ECUC-IMPLEMENTATION-CONFIGURATION-CLASS";
+                do
+                {
+                    s.Recursion();
+                    s.Ensure(41);
+                    if ((s.pChr[s.Pos] == 60) && (s.pChr[s.Pos + 1] == 69) &&
+                        ((*(long*)(s.pChr + s.Pos + 1) - 18859188516225093L) | (*(long*)(s.pChr + s.Pos + 5) - 22518328854118445L) |
+                         (*(long*)(s.pChr + s.Pos + 9) - 19422104110039116L) | (*(long*)(s.pChr + s.Pos + 13) - 23644177222074446L) |
+                         (*(long*)(s.pChr + s.Pos + 17) - 12666708964606025L) | (*(long*)(s.pChr + s.Pos + 21) - 19703583382372419L) |
+                         (*(long*)(s.pChr + s.Pos + 25) - 23081313167147081L) | (*(long*)(s.pChr + s.Pos + 29) - 22236836698259521L) |
+                         (*(long*)(s.pChr + s.Pos + 33) - 21392385995767886L) | (long)(*(uint*)(s.pChr + s.Pos + 37) - 5439553u) |
+                         (long)(uint)(s.pChr[s.Pos + 39] - 83)) == 0 && s.CheckEndTag(40))
+                    {
+                        s.Pos += 40;
+                        if (eCUC_LINKER_SYMBOL_DEFIMPLEMENTATION_CONFIG_classes.m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS == null)
+                            eCUC_LINKER_SYMBOL_DEFIMPLEMENTATION_CONFIG_classes.m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS = new List<ECUC_IMPLEMENTATION_CONFIGURATION_CLASS>();
+                        eCUC_LINKER_SYMBOL_DEFIMPLEMENTATION_CONFIG_classes.m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS.Add(ValreRex.ASLL.ECUC_IMPLEMENTATION_CONFIGURATION_CLASS.FromXml_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS(s, out bool bScanNextEndTag));
+                        if (bScanNextEndTag)
+                        {
+                            s.Ensure(42);
+                            if (((long)(*(uint*)(s.pChr + s.Pos) - 3080252u) |
+                                 (*(long*)(s.pChr + s.Pos + 2) - 18859188516225093L) | (*(long*)(s.pChr + s.Pos + 6) - 22518328854118445L) |
+                                 (*(long*)(s.pChr + s.Pos + 10) - 19422104110039116L) | (*(long*)(s.pChr + s.Pos + 14) - 23644177222074446L) |
+                                 (*(long*)(s.pChr + s.Pos + 18) - 12666708964606025L) | (*(long*)(s.pChr + s.Pos + 22) - 19703583382372419L) |
+                                 (*(long*)(s.pChr + s.Pos + 26) - 23081313167147081L) | (*(long*)(s.pChr + s.Pos + 30) - 22236836698259521L) |
+                                 (*(long*)(s.pChr + s.Pos + 34) - 21392385995767886L) | (long)(*(uint*)(s.pChr + s.Pos + 38) - 5439553u) |
+                                 (long)(uint)(s.pChr[s.Pos + 40] - 83)) != 0)
+                            {
+                                s.ErrorEndTag("ECUC-IMPLEMENTATION-CONFIGURATION-CLASS");
+                            }
+                            s.Pos += 41;
+                            if (s.pChr[s.Pos] == 62)
+                                s.Pos++;
+                            else
+                                s.SkipEndOfTag();
+                        }
+                        continue;
+                    }
+                    break;
+                }
+                while (true);
+                if (eCUC_LINKER_SYMBOL_DEFIMPLEMENTATION_CONFIG_classes.m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS != null)
+                    eCUC_LINKER_SYMBOL_DEFIMPLEMENTATION_CONFIG_classes.m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS.TrimExcess();
+				s.Level--;
+                s.Recursion();
+            }
+            else
+            {
+                s.Recursion();
+            }
+            return eCUC_LINKER_SYMBOL_DEFIMPLEMENTATION_CONFIG_classes;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,143 @@
+using System.Collections.Generic;
+using System.Linq;
+using ValreRex.Xml.Helper;
+
+
+namespace ValreRex.ASLL
+{
+    /************************************************************************************************************
+     * ECUC_LINKER_SYMBOL_DefMULTIPLICITY_CONFIG_CLASSES Class provides the variables and methods to perform 
+     * ECUC_LINKER_SYMBOL_DefMULTIPLICITY_CONFIG_CLASSES operations.
+     * 
+     ************************************************************************************************************/
+    public class ECUC_LINKER_SYMBOL_DEFMULTIPLICITY_CONFIG_CLASSES
+    {
+        #region VARIABLES
+
+        protected List<ECUC_MULTIPLICITY_CONFIGURATION_CLASS> m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS = null;
+
+        #endregion
+
+        #region PROPERTIES
+        public List<ECUC_MULTIPLICITY_CONFIGURATION_CLASS> ECUC_MULTIPLICITY_CONFIGURATION_CLASS
+        {
+            get{ return m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS;}
+            set{ m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS = value;}
+        }
+        #endregion
+
+        #region PUBLIC METHODS
+        /*----------------------------------------------------------------
+        Name: ToXml
+        Description: This function creates XML string for ECUC_LINKER_SYMBOL_DEFMULTIPLICITY_CONFIG_CLASSES object
+        Arguments: XmlStreamWriter sbXML, string sTag
+        Return: None.
+        Side effects: None
+        ----------------------------------------------------------------*/
+        public void ToXml(XmlStreamWriter sbXml, string sTag)
+        {
+            this.ToXml(sbXml, sTag, null);
+            sbXml.Append("\r\n");
+        }
+
+        internal void ToXml(XmlStreamWriter sbXml, string sTag, string indent)
+        {
+            int xmlLength = 5 + sTag.Length;
+
+            sbXml.Ensure((uint)xmlLength);
+            sbXml.Append('<');
+            sbXml.Append(sTag);
+            sbXml.Append(">\r\n");
+            if (m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS != null)
+            {
+                foreach (ECUC_MULTIPLICITY_CONFIGURATION_CLASS ect in m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS)
+                {
+                    if (ect == null)
+                        continue;
+                    ect.ToXml(sbXml, "ECUC-MULTIPLICITY-CONFIGURATION-CLASS", "ECUC-MULTIPLICITY-CONFIGURATION-CLASS");
+                }
+            }
+            sbXml.Append("</", sTag);
+        }
+        #endregion
+
+        #region FROM_XML
+        /*----------------------------------------------------------------
+        Name: FromXML
+        Description: This function parse the ECUC_LINKER_SYMBOL_DEFMULTIPLICITY_CONFIG_CLASSES xml
+        Arguments: string sXML
+        Return: ECUC_LINKER_SYMBOL_DEFMULTIPLICITY_CONFIG_CLASSES
+        Side effects: None
+        ----------------------------------------------------------------*/
+        public static ECUC_LINKER_SYMBOL_DEFMULTIPLICITY_CONFIG_CLASSES FromXml(string sXml)
+        {
+            using (XmlStreamReader s = new XmlStreamReader(sXml, "MULTIPLICITY-CONFIG-CLASSES", false))
+            {
+                return ECUC_LINKER_SYMBOL_DEFMULTIPLICITY_CONFIG_CLASSES.FromXmlRead(s, out _);
+            }
+        }
+
+        internal static unsafe ECUC_LINKER_SYMBOL_DEFMULTIPLICITY_CONFIG_CLASSES FromXmlRead(XmlStreamReader s, out bool bScanEndTag)
+        {
+            ECUC_LINKER_SYMBOL_DEFMULTIPLICITY_CONFIG_CLASSES eCUC_LINKER_SYMBOL_DEFMULTIPLICITY_CONFIG_classes = new ECUC_LINKER_SYMBOL_DEFMULTIPLICITY_CONFIG_CLASSES();
+            bScanEndTag = true;
+            if (s.pChr[s.Pos] == 62)
+                s.Pos++;
+            else
+                bScanEndTag = s.FindEndOfTag();
+            if (bScanEndTag)
+            {
+                s.Level++;
+                s.pTag[s.Level] = "ECUC-MULTIPLICITY-CONFIGURATION-CLASS";
+                do
+                {
+                    s.Recursion();
+                    s.Ensure(39);
+                    if ((s.pChr[s.Pos] == 60) && (s.pChr[s.Pos + 1] == 69) &&
+                        ((*(long*)(s.pChr + s.Pos + 1) - 18859188516225093L) | (*(long*)(s.pChr + s.Pos + 5) - 21392463307276333L) |
+                         (*(long*)(s.pChr + s.Pos + 9) - 21392441832177748L) | (*(long*)(s.pChr + s.Pos + 13) - 23644211580698697L) |
+                         (*(long*)(s.pChr + s.Pos + 17) - 22236810925899865L) | (*(long*)(s.pChr + s.Pos + 21) - 19985036883656782L) |
+                         (*(long*)(s.pChr + s.Pos + 25) - 23644177221943381L) | (*(long*)(s.pChr + s.Pos + 29) - 12666708964606025L) |
+                         (*(long*)(s.pChr + s.Pos + 33) - 23362702244839491L) | (long)(uint)(s.pChr[s.Pos + 37] - 83)) == 0 && s.CheckEndTag(38))
+                    {
+                        s.Pos += 38;
+                        if (eCUC_LINKER_SYMBOL_DEFMULTIPLICITY_CONFIG_classes.m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS == null)
+                            eCUC_LINKER_SYMBOL_DEFMULTIPLICITY_CONFIG_classes.m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS = new List<ECUC_MULTIPLICITY_CONFIGURATION_CLASS>();
+                        eCUC_LINKER_SYMBOL_DEFMULTIPLICITY_CONFIG_classes.m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS.Add(ValreRex.ASLL.ECUC_MULTIPLICITY_CONFIGURATION_CLASS.FromXml_ECUC_MULTIPLICITY_CONFIGURATION_CLASS(s, out bool bScanNextEndTag));
+                        if (bScanNextEndTag)
+                        {
+                            s.Ensure(40);
+                            if (((long)(*(uint*)(s.pChr + s.Pos) - 3080252u) |
+                                 (*(long*)(s.pChr + s.Pos + 2) - 18859188516225093L) | (*(long*)(s.pChr + s.Pos + 6) - 21392463307276333L) |
+                                 (*(long*)(s.pChr + s.Pos + 10) - 21392441832177748L) | (*(long*)(s.pChr + s.Pos + 14) - 23644211580698697L) |
+                                 (*(long*)(s.pChr + s.Pos + 18) - 22236810925899865L) | (*(long*)(s.pChr + s.Pos + 22) - 19985036883656782L) |
+                                 (*(long*)(s.pChr + s.Pos + 26) - 23644177221943381L) | (*(long*)(s.pChr + s.Pos + 30) - 12666708964606025L) |
+                                 (*(long*)(s.pChr + s.Pos + 34) - 23362702244839491L) | (long)(uint)(s.pChr[s.Pos + 38] - 83)) != 0)
+                            {
+                                s.ErrorEndTag("ECUC-MULTIPLICITY-CONFIGURATION-CLASS");
+                            }
+                            s.Pos += 39;
+                            if (s.pChr[s.Pos] == 62)
+                                s.Pos++;
+                            else
+                                s.SkipEndOfTag();
+                        }
+                        continue;
+                    }
+                    break;
+                }
+                while (true);
+                if (eCUC_LINKER_SYMBOL_DEFMULTIPLICITY_CONFIG_classes.m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS != null)
+                    eCUC_LINKER_SYMBOL_DEFMULTIPLICITY_CONFIG_classes.m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS.TrimExcess();
+                s.Level--;
+                s.Recursion();
+            }
+            else
+            {
+                s.Recursion();
+            }
+            return eCUC_LINKER_SYMBOL_DEFMULTIPLICITY_CONFIG_classes;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,82 @@
+using ValreRex.Xml.Helper;
+
+namespace ValreRex.ASLL {
+    public class FIELD_ACCESS_ENUM : ARObjectBase {
+        protected FIELD_ACCESS_ENUM__SIMPLE m_Value;
+        public FIELD_ACCESS_ENUM__SIMPLE Value { get { return m_Value; } set { m_Value = value; } }
+        public override void ToXml( XmlStreamWriter sbXml, string sTag, string sType ) {
+            ScanContext.TestStackOverflow();
+            ToXmlInternal( sbXml, sTag, sType );
+            sbXml.UnsafeAppendChar( '\r' );
+            sbXml.UnsafeAppendChar( '\n' );
+        }
+
+        internal override void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType ) {
+            int nMemSize = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 17 + 12;
+            sbXml.UnsafeReserveWriteItems( (uint) nMemSize );
+            sbXml.UnsafeAppendChar( '<' );
+            sbXml.UnsafeAppendString( sTag );
+            if( sType != "FIELD-ACCESS-ENUM" ) sbXml.UnsafeAppendString( " xsi:type=\"FIELD-ACCESS-ENUM\"" );
+            if( m_S != null ) {
+                sbXml.UnsafeAppendString( " S=\"" );
+                sbXml.UnsafeAppendEscapedString( m_S );
+                sbXml.UnsafeAppendChar( '"' );
+            }
+            if( m_T != null ) {
+                sbXml.UnsafeAppendString( " T=\"" );
+                sbXml.UnsafeAppendEscapedString( m_T );
+                sbXml.UnsafeAppendChar( '"' );
+            }
+            sbXml.UnsafeAppendChar( '>' );
+            if( (int) m_Value < 3 ) sbXml.UnsafeAppendRawString( EnumStrings.FieldAccess[ (int) m_Value ] );
+            sbXml.UnsafeAppendEndTag( sTag );
+        }
+
+        public static FIELD_ACCESS_ENUM FromXml( string sXml ) {
+            ScanContext.TestStackOverflow();
+            using( XmlScan s = new XmlScan( sXml, "FIELD-ACCESS-ENUM", false ) )
+                return FromXml( s, out bool bScanEndTag );
+        }
+
+        internal unsafe static FIELD_ACCESS_ENUM FromXml( XmlScan s, out bool bScanEndTag ) {
+            FIELD_ACCESS_ENUM obj = new FIELD_ACCESS_ENUM();
+            bool bHasAttrS = false, bHasAttrT = false;
+            for( ;;) {
+                s.SkipWhiteSpace();
+                s.UnsafeReserveWriteItems( 2 );
+                s.sLastTag = "S";
+                if( *( (uint*) ((byte*) s.pToBeScanned + s.nPos * 2ul) ) == 3997779u ) {
+                    s.nPos += 2;
+                    if( bHasAttrS ) throw new XmlScanException( Error.XmlMultipleAttribute, "S", s.nLine );
+                    obj.m_S = s.ScanAttrValue();
+                    bHasAttrS = true;
+                    continue;
+                }
+                s.sLastTag = "T";
+                if( *( (uint*) ((byte*) s.pToBeScanned + s.nPos * 2ul) ) == 3997780u ) {
+                    s.nPos += 2;
+                    if( bHasAttrT ) throw new XmlScanException( Error.XmlMultipleAttribute, "T", s.nLine );
+                    obj.m_T = s.ScanAttrValue();
+                    bHasAttrT = true;
+                    continue;
+                }
+                if( *( (ushort*) ((byte*) s.pToBeScanned + s.nPos * 2ul) ) == '>' || (*( (ushort*) ((byte*) s.pToBeScanned + s.nPos * 2ul) ) == '/' && *( (ushort*) ((byte*) s.pToBeScanned + (s.nPos + 1u) * 2ul) ) == '>') )
+                    break;
+                s.SkipAttribute();
+            }
+            s.sLastTag = null;
+            if( *( (ushort*) ((byte*) s.pToBeScanned + s.nPos * 2ul) ) == '>' ) {
+                s.nPos++;
+                bScanEndTag = true;
+            } else bScanEndTag = s.IsEmptyTag();
+            if( !bScanEndTag ) {
+                s.SkipWhiteSpace();
+            } else {
+                s.SkipWhiteSpace();
+                obj.m_Value = (FIELD_ACCESS_ENUM__SIMPLE) s.ScanStringEnum( EnumStrings.FieldAccess );
+                s.SkipWhiteSpace();
+            }
+            return obj;
+        }
+    }
+}

@@ -1,0 +1,111 @@
+using System.Collections.Generic;
+using ValreRex.Xml.Helper;
+
+namespace ValreRex.ASLL
+{
+    public class NV_BLOCK_DESCRIPTORDATA_TYPE_MAPPING_REFS
+    {
+        protected List<NV_BLOCK_DESCRIPTORDATA_TYPE_MAPPING_REFSDATA_TYPE_MAPPING_REF> m_DATA_TYPE_MAPPING_REF;
+		public List<NV_BLOCK_DESCRIPTORDATA_TYPE_MAPPING_REFSDATA_TYPE_MAPPING_REF> DATA_TYPE_MAPPING_REF
+        {
+            get { return m_DATA_TYPE_MAPPING_REF; }
+            set { m_DATA_TYPE_MAPPING_REF = value; }
+        }
+        public void ToXml(XmlStreamWriter sbXml, string sTag)
+        {
+				d.h.oop.__n27e57941036901c1dd22e0d4();
+				ivh(sbXml, sTag);
+            sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
+        }
+        internal void ivh(XmlStreamWriter sbXml, string sTag)
+        {
+            int iMaxLength = 5 + sTag.Length;
+            sbXml.__n25847212264bcb4a2fbc2383((uint) iMaxLength);
+            sbXml.__n34ba19e9bfdbd1b774bd8080('<');
+            sbXml.__n34ba19e9bfdbd1b774bd8080(sTag);
+            sbXml.__n34ba19e9bfdbd1b774bd8080('>', '\r', '\n');
+            if (m_DATA_TYPE_MAPPING_REF != null)
+            {
+                foreach (NV_BLOCK_DESCRIPTORDATA_TYPE_MAPPING_REFSDATA_TYPE_MAPPING_REF objMember in m_DATA_TYPE_MAPPING_REF)
+                {
+                    if (objMember != null)
+                    {
+                        objMember.ToXml(sbXml, @"DATA-TYPE-MAPPING-REF", @"NV-BLOCK-DESCRIPTORDATA-TYPE-MAPPING-REFSDATA-TYPE-MAPPING-REF");
+                    }
+                }
+            }
+            sbXml.__n6d83278b37037cb5896dce68(sTag);
+        }
+        public static NV_BLOCK_DESCRIPTORDATA_TYPE_MAPPING_REFS FromXml(string sXml)
+        {
+				d.h.oop.__n27e57941036901c1dd22e0d4();
+				using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff se = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "DATA-TYPE-MAPPING-REFS", false))
+            {
+                bool bScanEndTag;
+                return ivi(se, out bScanEndTag);
+            }
+        }
+        internal unsafe static NV_BLOCK_DESCRIPTORDATA_TYPE_MAPPING_REFS ivi(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        {
+            NV_BLOCK_DESCRIPTORDATA_TYPE_MAPPING_REFS obj = new NV_BLOCK_DESCRIPTORDATA_TYPE_MAPPING_REFS();
+            bScanEndTag = true;
+            if (*(ushort*) ((byte*) s.__nc02178d24f5ed778c06f45b1 + s.__nfbf985a0b409cfd823ca7453 * 2) == 62)
+            {
+                s.__nfbf985a0b409cfd823ca7453++;
+            }
+            else
+            {
+                bScanEndTag = s.__nb20b79d72fb45f4d02c9b038();
+            }
+            if (bScanEndTag)
+            {
+                s.__n422bc3492ff34cb974613531++;
+                s.__n47583fe7b7ca5a7c666238e6[s.__n422bc3492ff34cb974613531] = "DATA-TYPE-MAPPING-REF";
+                while (true)
+                {
+                    s.__n5e747b5623309ecb8547ce49();
+                    s.__n25847212264bcb4a2fbc2383(23);
+                    if (*(ushort*) ((byte*) s.__nc02178d24f5ed778c06f45b1 + s.__nfbf985a0b409cfd823ca7453 * 2) != '<' || *(ushort*) ((byte*) s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 1) * 2) != 'D' || (*(long*) ((byte*) s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 1) * 2) - 0x0041005400410044L | *(long*) ((byte*) s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 5) * 2) - 0x005000590054002DL | *(long*) ((byte*) s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 9) * 2) - 0x0041004D002D0045L | *(long*) ((byte*) s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 13) * 2) - 0x004E004900500050L | *(long*) ((byte*) s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 17) * 2) - 0x00450052002D0047L | (long) ((ulong) ((uint) (*(ushort*) ((byte*) s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 21) * 2) - 'F')))) != 0L || ! s.__nc8d19c0233e2ff22d8e08c18(22U))
+                    {
+                        break;
+                    }
+                    s.__nfbf985a0b409cfd823ca7453 += 22U;
+                    if (obj.m_DATA_TYPE_MAPPING_REF == null)
+                    {
+                        obj.m_DATA_TYPE_MAPPING_REF = new List<NV_BLOCK_DESCRIPTORDATA_TYPE_MAPPING_REFSDATA_TYPE_MAPPING_REF>();
+                    }
+                    bool flag;
+                    obj.m_DATA_TYPE_MAPPING_REF.Add(NV_BLOCK_DESCRIPTORDATA_TYPE_MAPPING_REFSDATA_TYPE_MAPPING_REF.ivg(s, out flag));
+                    if (flag)
+                    {
+                        s.__n25847212264bcb4a2fbc2383(24);
+                        if (((long) ((ulong) (*(uint*) ((byte*) s.__nc02178d24f5ed778c06f45b1 + s.__nfbf985a0b409cfd823ca7453 * 2) - 0x002F003CU)) | *(long*) ((byte*) s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 2) * 2) - 0x0041005400410044L | *(long*) ((byte*) s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 6) * 2) - 0x005000590054002DL | *(long*) ((byte*) s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 10) * 2) - 0x0041004D002D0045L | *(long*) ((byte*) s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 14) * 2) - 0x004E004900500050L | *(long*) ((byte*) s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 18) * 2) - 0x00450052002D0047L | (long) ((ulong) ((uint) (*(ushort*) ((byte*) s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 22) * 2) - 'F')))) != 0L)
+                        {
+                            s.__ne0e72642323c3b9944a1ee93("DATA-TYPE-MAPPING-REF");
+                        }
+                        s.__nfbf985a0b409cfd823ca7453 += 23U;
+                        if (*(ushort*) ((byte*) s.__nc02178d24f5ed778c06f45b1 + s.__nfbf985a0b409cfd823ca7453 * 2) == 62)
+                        {
+                            s.__nfbf985a0b409cfd823ca7453++;
+                        }
+                        else
+                        {
+                            s.__nf4a8642634f5dd9ed1159f35();
+                        }
+                    }
+                }
+                if (obj.m_DATA_TYPE_MAPPING_REF != null)
+                {
+                    obj.m_DATA_TYPE_MAPPING_REF.TrimExcess();
+                }
+                s.__n422bc3492ff34cb974613531--;
+                s.__n5e747b5623309ecb8547ce49();
+            }
+            else
+            {
+                s.__n5e747b5623309ecb8547ce49();
+            }
+            return obj;
+        }
+    }
+}

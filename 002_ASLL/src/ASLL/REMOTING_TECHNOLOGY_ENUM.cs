@@ -1,0 +1,168 @@
+using ValreRex.Xml.Helper;
+
+namespace ValreRex.ASLL
+{
+    public class REMOTING_TECHNOLOGY_ENUM : ARObjectBase
+    {
+        protected REMOTING_TECHNOLOGY_ENUM__SIMPLE m_Value;
+
+        public REMOTING_TECHNOLOGY_ENUM__SIMPLE Value
+        {
+            get
+            {
+                return m_Value;
+            }
+            set
+            {
+                m_Value = value;
+            }
+        }
+
+        public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        {
+            __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
+            sbXml.__n34ba19e9bfdbd1b774bd8080((char)13, (char)10);
+        }
+
+        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        {
+            int cbMinXml =
+                (5 + sTag.Length) + (5 + (((null != m_S) ? (m_S.Length<<3) : 0)) + (5 + (((null != m_T) ? (m_T.Length<<3) : 0)) + (24 + 12)));
+
+            sbXml.__n25847212264bcb4a2fbc2383(((uint)cbMinXml));
+
+            sbXml.__n34ba19e9bfdbd1b774bd8080((char)60);
+            sbXml.__n34ba19e9bfdbd1b774bd8080(sTag);
+
+            if ("REMOTING-TECHNOLOGY-ENUM" != sType)
+            {
+                sbXml.__n34ba19e9bfdbd1b774bd8080(" xsi:type=\"");
+                sbXml.__n34ba19e9bfdbd1b774bd8080("REMOTING-TECHNOLOGY-ENUM");
+                sbXml.__n34ba19e9bfdbd1b774bd8080((char)34);
+            }
+
+            if (null != m_S)
+            {
+                sbXml.__n34ba19e9bfdbd1b774bd8080(" S=\"");
+                sbXml.__n3a49d911419a67196df561c9(m_S);
+                sbXml.__n34ba19e9bfdbd1b774bd8080((char)34);
+            }
+
+            if (null != m_T)
+            {
+                sbXml.__n34ba19e9bfdbd1b774bd8080(" T=\"");
+                sbXml.__n3a49d911419a67196df561c9(m_T);
+                sbXml.__n34ba19e9bfdbd1b774bd8080((char)34);
+            }
+
+            sbXml.__n34ba19e9bfdbd1b774bd8080((char)62);
+
+            if (((int)m_Value) < (int)2)
+            {
+                sbXml.__nb34cdb7d35bdf9c33b336216(c.e.aaq[((int)m_Value)]);
+            }
+
+            sbXml.__n6d83278b37037cb5896dce68(sTag);
+        }
+
+        public static REMOTING_TECHNOLOGY_ENUM FromXml(string sXml)
+        {
+            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s =
+                new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "REMOTING-TECHNOLOGY-ENUM", false))
+            {
+                bool bScanEndTag;
+                return odv(s, out bScanEndTag);
+            }
+        }
+
+        internal static unsafe REMOTING_TECHNOLOGY_ENUM odv(
+           __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        {
+            REMOTING_TECHNOLOGY_ENUM result = new REMOTING_TECHNOLOGY_ENUM();
+            unchecked
+            {
+                {
+                    bool bSBoolean = false;
+                    bool bTBoolean = false;
+                    for (;;)
+                    {
+                        s.__n5e747b5623309ecb8547ce49();
+                        s.__n25847212264bcb4a2fbc2383(2);
+                        s.__n24ab43d3dfc57203cd8291af = "S";
+                        if ((3997779u == *(uint*)((ulong)s.__nc02178d24f5ed778c06f45b1 +
+                            ((((ulong)s.__nfbf985a0b409cfd823ca7453) * (ulong)2)))))
+                        {
+                            s.__nfbf985a0b409cfd823ca7453 += 2;
+                            if (bSBoolean)
+                            {
+                                throw new XmlScanException((Error)29, "S",
+                                    s.__nc56c8504fd170a4b9af90909);
+                            }
+                            else
+                            {
+                                result.m_S = s.__n895a7a184db74916e849a5ff();
+                                bSBoolean = true;
+                            }
+                        }
+                        else
+                        {
+                            s.__n24ab43d3dfc57203cd8291af = "T";
+                            if ((3997780u == *(uint*)((ulong)s.__nc02178d24f5ed778c06f45b1 +
+                                ((((ulong)s.__nfbf985a0b409cfd823ca7453) * (ulong)2)))))
+                            {
+                                s.__nfbf985a0b409cfd823ca7453 += 2;
+                                if (bTBoolean)
+                                {
+                                    throw new XmlScanException((Error)29, "T",
+                                        s.__nc56c8504fd170a4b9af90909);
+                                }
+                                else
+                                {
+                                    result.m_T = s.__n895a7a184db74916e849a5ff();
+                                    bTBoolean = true;
+                                }
+                            }
+                            else if ((ushort)62 == *(ushort*)((ulong)s.__nc02178d24f5ed778c06f45b1 +
+                                ((((ulong)s.__nfbf985a0b409cfd823ca7453) * (ulong)2))) ||
+                                (((47 == *(ushort*)((ulong)s.__nc02178d24f5ed778c06f45b1 +
+                                ((((ulong)s.__nfbf985a0b409cfd823ca7453) * (ulong)2)))) &&
+                                ((ushort)62 == *(ushort*)((ulong)s.__nc02178d24f5ed778c06f45b1 +
+                                ((((ulong)s.__nfbf985a0b409cfd823ca7453 + 1) * (ulong)2)))))))
+                            {
+                                break;
+                            }
+                            else
+                            {
+                                s.__n81a45d805e05f83160c284ff();
+                            }
+                        }
+                    }
+                    s.__n24ab43d3dfc57203cd8291af = null;
+                    bScanEndTag = true;
+                    if ((((ushort)62) ==
+                        *(ushort*)((ulong)s.__nc02178d24f5ed778c06f45b1 +
+                        ((((ulong)s.__nfbf985a0b409cfd823ca7453) * (ulong)2)))))
+                    {
+                        s.__nfbf985a0b409cfd823ca7453++;
+                    }
+                    else
+                    {
+                        bScanEndTag = s.__nfe493f531edc16447b242354();
+                    }
+                    if (bScanEndTag)
+                    {
+                        s.__n5e747b5623309ecb8547ce49();
+                        result.m_Value = (REMOTING_TECHNOLOGY_ENUM__SIMPLE)
+                            s.__n867158a931035263b7c6a2c1(c.e.aaq);
+                        s.__n5e747b5623309ecb8547ce49();
+                    }
+                    else
+                    {
+                        s.__n5e747b5623309ecb8547ce49();
+                    }
+                }
+            }
+            return result;
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace ValreRex.ASLL
+{
+    public enum REQUEST_TYPE_ENUM__SIMPLE
+    {
+        FUNCTIONAL,
+        PHYSICAL,
+    }
+}

@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+    public enum RESOURCE_GROUP__SUBTYPES_ENUM
+    {
+        RESOURCE_GROUP,
+    }
+}

@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+    public enum ROOT_SW_COMPOSITION_PROTOTYPE__SUBTYPES_ENUM
+    {
+        ROOT_SW_COMPOSITION_PROTOTYPE,
+    }
+}

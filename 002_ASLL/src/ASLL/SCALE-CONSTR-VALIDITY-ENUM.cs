@@ -1,0 +1,138 @@
+using System.Xml;
+
+namespace ValreRex
+{
+    namespace ASLL
+    {
+        public enum SCALE_CONSTR_VALIDITY_ENUM__SIMPLE
+        {
+            INTERNAL_CONSTR__INCLUSIVE,
+            INTERNAL_CONSTR__EXCLUSIVE,
+            INTERNAL_CONSTR__NOT_APPLICABLE,
+            INTERNAL_CONSTR__UNDEFINED
+        };
+
+        public class SCALE_CONSTR_VALIDITY_ENUM : ARObjectBase
+        {
+            protected SCALE_CONSTR_VALIDITY_ENUM__SIMPLE m_Value;
+
+            public SCALE_CONSTR_VALIDITY_ENUM__SIMPLE Value { get { return m_Value; } set { m_Value = value; } }
+
+            public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+            { unsafe {
+                System.Diagnostics.Debug.Assert(!m_bIsString);
+                ToXml__(sbXml, sTag, sType);
+
+                sbXml.Append((char)13, (char)10);
+            } }
+
+            internal override void ToXml__(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+            { unsafe {
+                int rlc = (5 + sTag.Length +
+                    5 + ((m_S != null) ? m_S.Length*8 : 0) +
+                    5 + ((m_T != null) ? m_T.Length*8 : 0) +
+                    26 + 12);
+
+                sbXml.ReserveWithLFConv((uint)rlc);
+
+                sbXml.Append('<');
+                sbXml.Append(sTag);
+
+                if (sType != "SCALE-CONSTR-VALIDITY-ENUM")
+                {
+                    sbXml.Append(" xsi:type=\"SCALE-CONSTR-VALIDITY-ENUM\"");
+                }
+
+                if (m_S != null)
+                {
+                    sbXml.Append(" S=\"");
+                    sbXml.AppendCleanUp(m_S);
+                    sbXml.Append('\"');
+                }
+
+                if (m_T != null)
+                {
+                    sbXml.Append(" T=\"");
+                    sbXml.AppendCleanUp(m_T);
+                    sbXml.Append('\"');
+                }
+
+                sbXml.Append('>');
+
+                if ((int) m_Value < 4) {sbXml.Append(Crv[(int) m_Value],0);}
+
+                sbXml.Append("</", sTag, '>');
+            } }
+
+            public static SCALE_CONSTR_VALIDITY_ENUM FromXml(string sXml)
+            { unsafe {
+                using (ValreRex.Xml.Helper.XmlScanner sp = new ValreRex.Xml.Helper.XmlScanner(sXml, "SCALE-CONSTR-VALIDITY-ENUM", false))
+                {
+                    bool bScanEndTag;
+                    return FromXml__(sp, out bScanEndTag);
+                }
+            } }
+
+            internal static SCALE_CONSTR_VALIDITY_ENUM FromXml__(ValreRex.Xml.Helper.XmlScanner sc, out bool bScanEndTag)
+            { unsafe {
+                SCALE_CONSTR_VALIDITY_ENUM val = new SCALE_CONSTR_VALIDITY_ENUM();
+
+                bool S__AttrList = false;
+                bool T__AttrList = false;
+
+                while (true)
+                {
+                    sc.SkipBlanks();
+                    sc.Get(2);
+
+                    sc.Ident = "S";
+                    if (*(uint*)((byte*) sc.sSp + sc.p*2) == ('=' << 16 | 'S'))
+                    {
+                        sc.p += 2;
+                        if (S__AttrList) {throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.DuplicateAttribute, "S", sc.Line);}
+                        val.m_S = sc.Ident__();
+                        S__AttrList = true;
+                        continue;
+                    }
+
+                    sc.Ident = "T";
+                    if (*(uint*)((byte*) sc.sSp + sc.p*2) == ('=' << 16 | 'T'))
+                    {
+                        sc.p += 2;
+                        if (T__AttrList) {throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.DuplicateAttribute, "T", sc.Line);}
+                        val.m_T = sc.Ident__();
+                        T__AttrList = true;
+                        continue;
+                    }
+
+                    if (*(ushort*)((byte*) sc.sSp + sc.p*2) == '>' ||
+                        *(ushort*)((byte*) sc.sSp + sc.p*2) == '/' && *(ushort*)((byte*) sc.sSp + (sc.p+1)*2) == '>') {break;}
+
+                    sc.Skip(); continue;
+                }
+
+                sc.Ident = null;
+
+                bScanEndTag = true;
+
+                if (*(ushort*)((byte*) sc.sSp + sc.p*2) == '>') {sc.p++;}
+                else {bScanEndTag = sc.CheckAndSkipChar__('/');}
+
+                if (bScanEndTag)
+                {
+                    sc.SkipBlanks();
+                    val.m_Value = (SCALE_CONSTR_VALIDITY_ENUM__SIMPLE)
+                        sc.ScanSimpleType__(Crv);
+
+                    sc.SkipBlanks();
+                }
+                else
+                {
+                    sc.SkipBlanks();
+                }
+
+                return val;
+            } }
+        };
+    };
+};

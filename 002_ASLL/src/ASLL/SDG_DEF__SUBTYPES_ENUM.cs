@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+    public enum SDG_DEF__SUBTYPES_ENUM
+    {
+        SDG_DEF,
+    }
+}

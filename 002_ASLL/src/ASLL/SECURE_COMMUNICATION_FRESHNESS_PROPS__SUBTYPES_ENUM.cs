@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+    public enum SECURE_COMMUNICATION_FRESHNESS_PROPS__SUBTYPES_ENUM
+    {
+        SECURE_COMMUNICATION_FRESHNESS_PROPS,
+    }
+}

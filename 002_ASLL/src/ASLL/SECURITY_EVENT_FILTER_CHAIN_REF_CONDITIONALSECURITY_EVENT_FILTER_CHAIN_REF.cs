@@ -1,0 +1,230 @@
+using System;
+using EnumNames = C2972e58c11b6461c890898a3bd5aa04b;
+using Internal = d2ad0b529c33e23b44ac23161d942af51;
+using Scanner = ValreRex.Xml.Helper.XmlScanner;
+
+namespace ValreRex.ASLL
+{
+    public class SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONALSECURITY_EVENT_FILTER_CHAIN_REF : ARRefBase
+    {
+        protected SECURITY_EVENT_FILTER_CHAIN__SUBTYPES_ENUM m_DEST;
+        protected string m_Value;
+
+        public SECURITY_EVENT_FILTER_CHAIN__SUBTYPES_ENUM DEST
+        {
+            get
+            {
+                return m_DEST;
+            }
+            set
+            {
+                m_DEST = value;
+            }
+        }
+
+        public string Value
+        {
+            get
+            {
+                return m_Value;
+            }
+            set
+            {
+                m_Value = value;
+            }
+        }
+
+        public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        {
+            Internal.h.oop.__n27e57941036901c1dd22e0d4();
+            __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
+            sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
+        }
+        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        {
+            int size = 5 + sTag.Length + 8 + 27 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 74 + 12;
+            sbXml.__n25847212264bcb4a2fbc2383((uint)size);
+            sbXml.__n34ba19e9bfdbd1b774bd8080('<');
+            sbXml.__n34ba19e9bfdbd1b774bd8080(sTag);
+            if (sType != "SECURITY-EVENT-FILTER-CHAIN-REF-CONDITIONALSECURITY-EVENT-FILTER-CHAIN-REF")
+            {
+                sbXml.__n34ba19e9bfdbd1b774bd8080(" xsi:type=\"SECURITY-EVENT-FILTER-CHAIN-REF-CONDITIONALSECURITY-EVENT-FILTER-CHAIN-REF\"");
+            }
+            sbXml.__n34ba19e9bfdbd1b774bd8080(" DEST=\"");
+            if ((int)m_DEST < 1)
+            {
+                sbXml.__nb34cdb7d35bdf9c33b336216(EnumNames.e.sb[(int)m_DEST]);
+            }
+            sbXml.__n34ba19e9bfdbd1b774bd8080('"');
+            if (m_S != null)
+            {
+                sbXml.__n34ba19e9bfdbd1b774bd8080(" S=\"");
+                sbXml.__n3a49d911419a67196df561c9(m_S);
+                sbXml.__n34ba19e9bfdbd1b774bd8080('"');
+            }
+            if (m_T != null)
+            {
+                sbXml.__n34ba19e9bfdbd1b774bd8080(" T=\"");
+                sbXml.__n3a49d911419a67196df561c9(m_T);
+                sbXml.__n34ba19e9bfdbd1b774bd8080('"');
+            }
+            if (m_BASE != null)
+            {
+                sbXml.__n34ba19e9bfdbd1b774bd8080(" BASE=\"");
+                sbXml.__n3a49d911419a67196df561c9(m_BASE);
+                sbXml.__n34ba19e9bfdbd1b774bd8080('"');
+            }
+            if (m_BLUEPRINT_VALUE != null)
+            {
+                sbXml.__n34ba19e9bfdbd1b774bd8080(" BLUEPRINT-VALUE=\"");
+                sbXml.__n3a49d911419a67196df561c9(m_BLUEPRINT_VALUE);
+                sbXml.__n34ba19e9bfdbd1b774bd8080('"');
+            }
+            if (m_INDEX != null)
+            {
+                sbXml.__n34ba19e9bfdbd1b774bd8080(" INDEX=\"");
+                sbXml.__n3a49d911419a67196df561c9(m_INDEX);
+                sbXml.__n34ba19e9bfdbd1b774bd8080('"');
+            }
+            sbXml.__n34ba19e9bfdbd1b774bd8080('>');
+            if (m_Value != null)
+            {
+                sbXml.__n3a49d911419a67196df561c9(m_Value);
+            }
+            sbXml.__n6d83278b37037cb5896dce68(sTag);
+        }
+
+        public static SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONALSECURITY_EVENT_FILTER_CHAIN_REF FromXml(string sXml)
+        {
+            Internal.h.oop.__n27e57941036901c1dd22e0d4();
+            using (Scanner.__n6045912dfca806d1449910ff s = new Scanner.__n6045912dfca806d1449910ff(sXml, "SECURITY-EVENT-FILTER-CHAIN-REF", false))
+            {
+                bool scanEndTag;
+                return kym(s, out scanEndTag);
+            }
+        }
+
+        internal static unsafe SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONALSECURITY_EVENT_FILTER_CHAIN_REF kym(Scanner.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        {
+            SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONALSECURITY_EVENT_FILTER_CHAIN_REF result = new SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONALSECURITY_EVENT_FILTER_CHAIN_REF();
+            bool hasDest = false;
+            bool hasS = false;
+            bool hasT = false;
+            bool hasBase = false;
+            bool hasBlueprintValue = false;
+            bool hasIndex = false;
+            while (true)
+            {
+                s.__n5e747b5623309ecb8547ce49();
+                s.__n25847212264bcb4a2fbc2383(16);
+                s.__n24ab43d3dfc57203cd8291af = "DEST";
+                if (*(ushort*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)((s.__nfbf985a0b409cfd823ca7453 + 1) * 2L)) == 69 && ((*(long*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)(s.__nfbf985a0b409cfd823ca7453 * 2L)) - 23644254530502724L) | (long)(ulong)(uint)((int)(*(ushort*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)((s.__nfbf985a0b409cfd823ca7453 + 4) * 2L)) - 61))) == 0L)
+                {
+                    s.__nfbf985a0b409cfd823ca7453 += 5u;
+                    if (hasDest)
+                    {
+                        throw new ValreRex.Xml.Helper.XmlScanException((ValreRex.Xml.Helper.Error)29, "DEST", s.__nc56c8504fd170a4b9af90909);
+                    }
+                    result.m_DEST = (SECURITY_EVENT_FILTER_CHAIN__SUBTYPES_ENUM)s.__n94e3eb4631c0de35e1c1c7c6(EnumNames.e.sb);
+                    hasDest = true;
+                    continue;
+                }
+                s.__n24ab43d3dfc57203cd8291af = "S";
+                if (*(uint*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)(s.__nfbf985a0b409cfd823ca7453 * 2L)) == 3997779)
+                {
+                    s.__nfbf985a0b409cfd823ca7453 += 2u;
+                    if (hasS)
+                    {
+                        throw new ValreRex.Xml.Helper.XmlScanException((ValreRex.Xml.Helper.Error)29, "S", s.__nc56c8504fd170a4b9af90909);
+                    }
+                    result.m_S = s.__n895a7a184db74916e849a5ff();
+                    hasS = true;
+                    continue;
+                }
+                s.__n24ab43d3dfc57203cd8291af = "T";
+                if (*(uint*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)(s.__nfbf985a0b409cfd823ca7453 * 2L)) == 3997780)
+                {
+                    s.__nfbf985a0b409cfd823ca7453 += 2u;
+                    if (hasT)
+                    {
+                        throw new ValreRex.Xml.Helper.XmlScanException((ValreRex.Xml.Helper.Error)29, "T", s.__nc56c8504fd170a4b9af90909);
+                    }
+                    result.m_T = s.__n895a7a184db74916e849a5ff();
+                    hasT = true;
+                    continue;
+                }
+                s.__n24ab43d3dfc57203cd8291af = "BASE";
+                if (*(ushort*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)((s.__nfbf985a0b409cfd823ca7453 + 1) * 2L)) == 65 && ((*(long*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)(s.__nfbf985a0b409cfd823ca7453 * 2L)) - 19422129879580738L) | (long)(ulong)(uint)((int)(*(ushort*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)((s.__nfbf985a0b409cfd823ca7453 + 4) * 2L)) - 61))) == 0L)
+                {
+                    s.__nfbf985a0b409cfd823ca7453 += 5u;
+                    if (hasBase)
+                    {
+                        throw new ValreRex.Xml.Helper.XmlScanException((ValreRex.Xml.Helper.Error)29, "BASE", s.__nc56c8504fd170a4b9af90909);
+                    }
+                    result.m_BASE = s.__n895a7a184db74916e849a5ff();
+                    hasBase = true;
+                    continue;
+                }
+                s.__n24ab43d3dfc57203cd8291af = "BLUEPRINT-VALUE";
+                if (*(ushort*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)((s.__nfbf985a0b409cfd823ca7453 + 1) * 2L)) == 76 && ((*(long*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)(s.__nfbf985a0b409cfd823ca7453 * 2L)) - 19422138470236226L) | (*(long*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)((s.__nfbf985a0b409cfd823ca7453 + 4) * 2L)) - 21955361721417808L) | (*(long*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)((s.__nfbf985a0b409cfd823ca7453 + 8) * 2L)) - 18296242856329300L) | (*(long*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)((s.__nfbf985a0b409cfd823ca7453 + 12) * 2L)) - 17170269937664076L)) == 0L)
+                {
+                    s.__nfbf985a0b409cfd823ca7453 += 16u;
+                    if (hasBlueprintValue)
+                    {
+                        throw new ValreRex.Xml.Helper.XmlScanException((ValreRex.Xml.Helper.Error)29, "BLUEPRINT-VALUE", s.__nc56c8504fd170a4b9af90909);
+                    }
+                    result.m_BLUEPRINT_VALUE = s.__n895a7a184db74916e849a5ff();
+                    hasBlueprintValue = true;
+                    continue;
+                }
+                s.__n24ab43d3dfc57203cd8291af = "INDEX";
+                if (*(ushort*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)((s.__nfbf985a0b409cfd823ca7453 + 1) * 2L)) == 78 && ((*(long*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)(s.__nfbf985a0b409cfd823ca7453 * 2L)) - 19422065455923273L) | (long)(ulong)((*(uint*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)((s.__nfbf985a0b409cfd823ca7453 + 4) * 2L)) - 3997784u))) == 0L)
+                {
+                    s.__nfbf985a0b409cfd823ca7453 += 6u;
+                    if (hasIndex)
+                    {
+                        throw new ValreRex.Xml.Helper.XmlScanException((ValreRex.Xml.Helper.Error)29, "INDEX", s.__nc56c8504fd170a4b9af90909);
+                    }
+                    result.m_INDEX = s.__n895a7a184db74916e849a5ff();
+                    hasIndex = true;
+                    continue;
+                }
+                if (*(ushort*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)(s.__nfbf985a0b409cfd823ca7453 * 2L)) == 62)
+                {
+                    break;
+                }
+                if (*(ushort*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)(s.__nfbf985a0b409cfd823ca7453 * 2L)) != 47 || *(ushort*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)((s.__nfbf985a0b409cfd823ca7453 + 1) * 2L)) != 62)
+                {
+                    s.__n81a45d805e05f83160c284ff();
+                    continue;
+                }
+                break;
+            }
+            s.__n24ab43d3dfc57203cd8291af = null;
+            if (!hasDest)
+            {
+                throw new ValreRex.Xml.Helper.XmlScanException((ValreRex.Xml.Helper.Error)8, "SECURITY-EVENT-FILTER-CHAIN-REF-CONDITIONALSECURITY-EVENT-FILTER-CHAIN-REF", s.__nc56c8504fd170a4b9af90909);
+            }
+            bScanEndTag = true;
+            if (*(ushort*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)(s.__nfbf985a0b409cfd823ca7453 * 2L)) == 62)
+            {
+                s.__nfbf985a0b409cfd823ca7453++;
+            }
+            else
+            {
+                bScanEndTag = s.__nfe493f531edc16447b242354();
+            }
+            if (bScanEndTag)
+            {
+                string text = s.__n07a82d4871b7af9b64a27f37();
+                result.m_Value = text + s.__n2b556f842dd784d15915e97c();
+                s.__n5e747b5623309ecb8547ce49();
+            }
+            else
+            {
+                s.__n5e747b5623309ecb8547ce49();
+            }
+            return result;
+        }
+    }
+}

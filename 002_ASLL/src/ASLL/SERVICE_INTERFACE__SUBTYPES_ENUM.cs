@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+    public enum SERVICE_INTERFACE__SUBTYPES_ENUM
+    {
+        SERVICE_INTERFACE,
+    }
+}

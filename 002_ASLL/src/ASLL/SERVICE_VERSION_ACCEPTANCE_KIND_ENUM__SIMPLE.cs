@@ -1,0 +1,8 @@
+namespace ValreRex.ASLL
+{
+    public enum SERVICE_VERSION_ACCEPTANCE_KIND_ENUM__SIMPLE
+    {
+        EXACT_OR_ANY_MINOR_VERSION,
+        MINIMUM_MINOR_VERSION,
+    }
+}

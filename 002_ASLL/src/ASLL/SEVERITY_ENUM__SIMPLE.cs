@@ -1,0 +1,9 @@
+namespace ValreRex.ASLL
+{
+    public enum SEVERITY_ENUM__SIMPLE
+    {
+        ERROR,
+        INFO,
+        WARNING,
+    }
+}

@@ -1,0 +1,153 @@
+using System;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
+using ValreRex.Xml.Helper;
+using DateTime = System.DateTime;
+
+namespace ValreRex.ASLL
+{
+  public class SHOW_RESOURCE_TYPE_ENUM : ARObjectBase
+  {
+    #region Fields   
+
+    /// <types>SHOW_RESOURCE_TYPE_ENUM__SIMPLE</types>
+    protected SHOW_RESOURCE_TYPE_ENUM__SIMPLE m_Value;
+
+    #endregion
+
+    #region Properties
+
+    /// <types>SHOW_RESOURCE_TYPE_ENUM__SIMPLE</types>
+    public SHOW_RESOURCE_TYPE_ENUM__SIMPLE Value
+    {
+    get
+      {
+        return m_Value;
+      }
+    set
+      {
+        m_Value = value;
+      }
+    }
+    #endregion
+
+    #region Functions
+
+    /// <summary>
+    /// Serialize the class to Xml format.
+    /// </summary>
+    /// <param name="sbXml">The output buffer</param>
+    /// <param name="sTag">The name of the current xml tag</param>
+    /// <param name="sType">The name of the xsi:type attribute for this tag or the empty string when this attribute is not needed.</param>
+    public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    {
+      ModuleGuard.Check();
+      ToXmlContent(sbXml, sTag, sType);
+      sbXml.Append("\r\n");
+    } //ToXml
+
+    internal override void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+    {
+      int len;
+      len    = 5 + sTag.Length + 5;
+      len   += null != m_S ? m_S.Length * 8 : 0;
+      len   += 5;
+      len   += null != m_T ? m_T.Length * 8 : 0;
+      len   += "SHOW-RESOURCE-TYPE-ENUM".Length;
+      len += 12;
+      sbXml.AssureCount((uint)len);
+      sbXml.Append('<');
+      sbXml.Append(sTag);
+      if(sType != "SHOW-RESOURCE-TYPE-ENUM")
+      {
+        sbXml.Append(" xsi:type=\"SHOW-RESOURCE-TYPE-ENUM\"");
+      } //if
+      if(null != m_S)
+      {
+        sbXml.Append(" S=\"");
+        sbXml.AppendEncoded(m_S);
+        sbXml.Append('"');
+      } //if
+      if(null != m_T)
+      {
+        sbXml.Append(" T=\"");
+        sbXml.AppendEncoded(m_T);
+        sbXml.Append('"');
+      } //if
+      sbXml.Append('>');
+      if((int)m_Value < 2)
+      {
+        sbXml.AppendText(EnumTables.SHOW_RESOURCE_TYPE_ENUM__SIMPLE[(int)m_Value]);
+      } //if
+      sbXml.AppendEndTag(sTag);
+    } //ToXmlContent
+
+    public static SHOW_RESOURCE_TYPE_ENUM FromXml(string sXml) /*:AUTO_TEMPLATE*/
+    {
+      ModuleGuard.Check();
+      using (XmlScanner.XmlScanBuffer buf = new XmlScanner.XmlScanBuffer(sXml, "SHOW-RESOURCE-TYPE-ENUM", false))
+      {
+        return FromXmlContent(buf, out bool bScanEndTag);
+      } //using
+    } //FromXml
+
+    internal static unsafe SHOW_RESOURCE_TYPE_ENUM FromXmlContent(XmlScanner.XmlScanBuffer buf, out bool bScanEndTag) /*:AUTO_SIMPLECONTENT*/
+    {
+      var obj = new SHOW_RESOURCE_TYPE_ENUM();
+      bool bS = false;
+      bool bT = false;
+      while(true)
+      {
+        buf.ScanWhitespace();
+        buf.AssureCount(2);
+        buf.CurrentFullTag = "S";
+        if((*(uint*)&buf.m_pStart [buf.m_idx] == 0x003d0053))
+        {
+          buf.m_idx += 2;
+          if(bS)
+            throw new XmlScanException(Error.AttributeTwice, "S", buf.CurrentPosition);
+          obj.m_S = buf.ScanString();
+          bS = true;
+        }
+        else
+        {
+          buf.CurrentFullTag = "T";
+          if((*(uint*)&buf.m_pStart [buf.m_idx] == 0x003d0054))
+          {
+            buf.m_idx += 2;
+            if(bT)
+              throw new XmlScanException(Error.AttributeTwice, "T", buf.CurrentPosition);
+            obj.m_T = buf.ScanString();
+            bT = true;
+          }
+          else
+          {
+            if((*(ushort*)&buf.m_pStart [buf.m_idx] == '>') || ( *(ushort*)&buf.m_pStart [buf.m_idx] == '/' && *(ushort*)&buf.m_pStart [buf.m_idx+1] == '>'))
+              break;
+            buf.GotoEndOfAttribute();
+          } //if
+        } //if
+      } //while
+
+      buf.CurrentFullTag = null;
+
+      bScanEndTag = true; // Yes we need to scan for the end tag
+      if(*(ushort*)&buf.m_pStart [buf.m_idx] == '>')
+        buf.m_idx ++;
+      else
+        bScanEndTag = buf.ScanEndOfStartTag();
+      if(bScanEndTag)
+      {
+        buf.ScanWhitespace();
+        obj.m_Value = (SHOW_RESOURCE_TYPE_ENUM__SIMPLE)buf.ScanEnumValue(EnumTables.SHOW_RESOURCE_TYPE_ENUM__SIMPLE);
+        buf.ScanWhitespace();
+      } //if
+      else
+      {
+        buf.ScanWhitespace();
+      } //if
+      return obj;
+    } //FromXmlContent
+  #endregion
+  } //SHOW_RESOURCE_TYPE_ENUM
+} //ASLL

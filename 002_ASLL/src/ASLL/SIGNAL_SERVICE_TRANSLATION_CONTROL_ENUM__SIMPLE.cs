@@ -1,0 +1,9 @@
+namespace ValreRex.ASLL
+{
+    public enum SIGNAL_SERVICE_TRANSLATION_CONTROL_ENUM__SIMPLE
+    {
+        PARTIAL_NETWORK,
+        SERVICE_DISCOVERY,
+        TRANSLATION_START,
+    }
+}

@@ -1,0 +1,8 @@
+namespace ValreRex.ASLL
+{
+    public enum SOFTWARE_CLUSTER_DIAGNOSTIC_ADDRESS_SEMANTICS_ENUM__SIMPLE
+    {
+        FUNCTIONAL_ADDRESS,
+        PHYSICAL_ADDRESS,
+    }
+}

@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+    public enum SOMEIP_EVENT_DEPLOYMENT__SUBTYPES_ENUM
+    {
+        SOMEIP_EVENT_DEPLOYMENT,
+    }
+}

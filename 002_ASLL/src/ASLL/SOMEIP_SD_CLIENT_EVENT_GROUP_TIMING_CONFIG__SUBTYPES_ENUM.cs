@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+    public enum SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG__SUBTYPES_ENUM
+    {
+        SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG,
+    }
+}

@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+    public enum SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIG__SUBTYPES_ENUM
+    {
+        SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIG,
+    }
+}

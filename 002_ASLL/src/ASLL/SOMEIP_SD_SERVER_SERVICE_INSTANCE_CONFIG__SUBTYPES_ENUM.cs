@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+    public enum SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG__SUBTYPES_ENUM
+    {
+        SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG,
+    }
+}

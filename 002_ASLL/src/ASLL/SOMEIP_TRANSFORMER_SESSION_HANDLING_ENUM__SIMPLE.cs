@@ -1,0 +1,8 @@
+namespace ValreRex.ASLL
+{
+    public enum SOMEIP_TRANSFORMER_SESSION_HANDLING_ENUM__SIMPLE
+    {
+        SESSION_HANDLING_ACTIVE,
+        SESSION_HANDLING_INACTIVE,
+    }
+}

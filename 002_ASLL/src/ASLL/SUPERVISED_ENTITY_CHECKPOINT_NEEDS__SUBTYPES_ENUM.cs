@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+    public enum SUPERVISED_ENTITY_CHECKPOINT_NEEDS__SUBTYPES_ENUM
+    {
+        SUPERVISED_ENTITY_CHECKPOINT_NEEDS,
+    }
+}

@@ -1,0 +1,8 @@
+namespace ValreRex.ASLL
+{
+    public enum SUPPORT_BUFFER_LOCKING_ENUM__SIMPLE
+    {
+        DOES_NOT_SUPPORT_BUFFER_LOCKING,
+        SUPPORTS_BUFFER_LOCKING,
+    }
+}

@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+    public enum SW_SERVICE_REENTRANCE_ENUM__SIMPLE
+    {
+        REENTRANCE,
+    }
+}

@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+    public enum SW_SYSTEMCONST__SUBTYPES_ENUM
+    {
+        SW_SYSTEMCONST,
+    }
+}

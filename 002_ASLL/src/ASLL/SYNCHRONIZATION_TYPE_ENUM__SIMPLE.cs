@@ -1,0 +1,8 @@
+namespace ValreRex.ASLL
+{
+    public enum SYNCHRONIZATION_TYPE_ENUM__SIMPLE
+    {
+        RESPONSE_SYNCHRONIZATION,
+        STIMULUS_SYNCHRONIZATION,
+    }
+}

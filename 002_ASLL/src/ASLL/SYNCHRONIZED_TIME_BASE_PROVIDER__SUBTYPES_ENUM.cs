@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+    public enum SYNCHRONIZED_TIME_BASE_PROVIDER__SUBTYPES_ENUM
+    {
+        SYNCHRONIZED_TIME_BASE_PROVIDER,
+    }
+}

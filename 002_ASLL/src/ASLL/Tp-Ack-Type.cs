@@ -1,0 +1,94 @@
+using ValreRex.Xml.Helper;
+
+namespace ValreRex.ASLL
+{
+    public class TP_ACK_TYPE : ARObjectBase
+    {
+        protected TP_ACK_TYPE__SIMPLE m_Value;
+        
+        public TP_ACK_TYPE__SIMPLE Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+        
+        public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        {
+            LibraryGuard.Check();
+            WriteElement(sbXml, sTag, sType);
+            sbXml.Append('\r', '\n');
+        }
+        
+        internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+        {
+            int nSize = 5 + sTag.Length + 5 + (m_S!=null?m_S.Length*8:0) + 5 + (m_T!=null?m_T.Length*8:0)  + 11 + 12;
+            sbXml.EnsureCapacity((uint)nSize); 
+            sbXml.Append('<'); sbXml.Append(sTag); if (sType != "TP-ACK-TYPE") { sbXml.Append(" xsi:type=\"TP-ACK-TYPE\""); }
+            if (m_S!=null) { sbXml.Append(" S=\""); sbXml.AppendEscaped(m_S); sbXml.Append('\"'); }
+            if (m_T!=null) { sbXml.Append(" T=\""); sbXml.AppendEscaped(m_T); sbXml.Append('\"'); }
+            sbXml.Append('>');
+            if ((int)m_Value < 2) { sbXml.AppendText(EnumLiterals.TpAckType[(int)m_Value]); }
+            sbXml.AppendEndTag(sTag);
+        }
+
+        public static TP_ACK_TYPE FromXml(string sXml)
+        {
+            LibraryGuard.Check();
+            using(var scanner=new XmlScan.Scanner(sXml, "TP-ACK-TYPE", false))
+            return Scan(scanner, out _);
+        }
+        
+        internal static unsafe TP_ACK_TYPE Scan(XmlScan.Scanner scanner, out bool bScanEndTag)
+        {
+            var result = new TP_ACK_TYPE();
+            for(bool bHasS=false, bHasT=false;;)
+            {
+                scanner.SkipWhitespace(); //white spaces
+                scanner.EnsureCapacity(2);
+                scanner.CurrentAttribute = "S";
+                //attribut S
+                if (*(uint*)((nint)scanner.Buffer + (nint)(scanner.Position*2)) == 'S' + 0x3Du*0x10000u)
+                {
+                    scanner.Position = scanner.Position + 2;
+                    if (bHasS) throw new XmlScanException(Error.Double_attribute, "S", scanner.Location);
+                    result.m_S = scanner.ReadAttributeValue();
+                    bHasS = true;
+                }
+                else
+                {
+                    scanner.CurrentAttribute = "T";
+                    //Attribut T
+                    if (*(uint*)((nint)scanner.Buffer + (nint)(scanner.Position*2)) == 'T' + 0x3Du*0x10000u)
+                    {
+                        scanner.Position = scanner.Position + 2;
+                        if (bHasT) throw new XmlScanException(Error.Double_attribute, "T", scanner.Location);
+                        result.m_T = scanner.ReadAttributeValue();
+                        bHasT = true;
+                    }
+                    else
+                    {
+                        if ((*(ushort*)((nint)scanner.Buffer + (nint)(scanner.Position*2)) == '>') 
+                            || ((*(ushort*)((nint)scanner.Buffer + (nint)(scanner.Position*2)) == '/') 
+                                && (*(ushort*)((nint)scanner.Buffer + (nint)((scanner.Position+1)*2)) == '>'))) {break;}
+                        scanner.SkipInvalidAttribute(); //invalid
+                    }
+                }
+            }
+
+            scanner.CurrentAttribute = null;
+            bScanEndTag = true;
+            if (*(ushort*)((nint)scanner.Buffer + (nint)(scanner.Position*2)) == '>'){scanner.Position++;}
+            else {bScanEndTag = scanner.ReadElementClose();}
+            
+            if (bScanEndTag)
+            {
+                scanner.SkipWhitespace();
+                result.m_Value = (TP_ACK_TYPE__SIMPLE)scanner.ReadEnumIndex(EnumLiterals.TpAckType);
+                scanner.SkipWhitespace();
+            }
+            else {scanner.SkipWhitespace();}
+
+            return result;
+        }
+    }
+}

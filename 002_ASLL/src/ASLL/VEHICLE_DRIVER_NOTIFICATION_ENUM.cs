@@ -1,0 +1,127 @@
+using System.Security.Cryptography;
+using System.Collections.Concurrent;
+using System.Xml.Serialization;
+using ValreRex.Xml.Helper;
+
+namespace ValreRex.ASLL {
+  public class VEHICLE_DRIVER_NOTIFICATION_ENUM: ARObjectBase {
+    protected VEHICLE_DRIVER_NOTIFICATION_ENUM__SIMPLE m_Value;
+    public VEHICLE_DRIVER_NOTIFICATION_ENUM__SIMPLE Value {
+      get { return m_Value; }
+      set { m_Value = value; }
+    }
+
+    public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
+      TestFields();
+
+      ToXmlNC(sbXml, sTag, sType);
+
+      sbXml.Write((char)13, (char)10);
+      return;
+      }
+
+    internal override void ToXmlNC(XmlStreamWriter sbXml, string sTag, string sType) {
+
+      int siLen = 5  + sTag.Length + 5 + (m_S?.Length ?? 0) * 8 +
+        5 + (m_T?.Length ?? 0) * 8  +  10 + 22 + 12;
+
+      sbXml.CheckCapacity((uint) siLen);
+
+      sbXml.Write('<');
+      sbXml.Write(sTag);
+
+      if (sType !="VEHICLE-DRIVER-NOTIFICATION-ENUM")
+        sbXml.Write(" xsi:type=\"VEHICLE-DRIVER-NOTIFICATION-ENUM\"");
+
+      if (m_S!=null)  {
+        sbXml.Write(" S=\"");
+        sbXml.WriteQuoted(m_S);
+        sbXml.Write('"');
+        }
+      if (m_T!=null)  {
+        sbXml.Write(" T=\"");
+        sbXml.WriteQuoted(m_T);
+        sbXml.Write('"');
+        }
+      sbXml.Write('>');
+
+      if (((int) m_Value)<5)
+        sbXml.WriteRaw(EnumStrings.VehicleDriverNotification[((int)m_Value)]);
+
+      sbXml.WriteCloseTag(sTag);
+
+      return; }
+    public  static VEHICLE_DRIVER_NOTIFICATION_ENUM FromXml(string sXml) {
+
+      TestFields();
+      using (XmlScan s = new XmlScan(sXml, "VEHICLE-DRIVER-NOTIFICATION-ENUM", false)) {
+        bool b;
+        return FromXml(s,out b);
+        }
+      }
+    internal  unsafe static VEHICLE_DRIVER_NOTIFICATION_ENUM FromXml(XmlScan s, out bool bScanEndTag) {
+
+      VEHICLE_DRIVER_NOTIFICATION_ENUM rv = new VEHICLE_DRIVER_NOTIFICATION_ENUM();
+      bool bExistsS=false;
+      bool bExistsT=false;
+
+      while (true) {
+        s.SkipWhitespace();
+        s.ReserveBytes(2);
+
+        s.m_sTagName = "S";
+        if (s.m_pXml[s.m_uiScanPos] == 'S'
+            && s.m_pXml[s.m_uiScanPos+1] == '=') {
+          s.m_uiScanPos += 2;
+
+          if (bExistsS)
+            throw new XmlScanException(Error.DUPLICATE_ATTR, "S", s.m_sXml);
+          rv.m_S = s.GetAttrValue();
+          bExistsS=true;
+          continue;
+          }
+
+        s.m_sTagName = "T";
+        if (s.m_pXml[s.m_uiScanPos] == 'T'
+            && s.m_pXml[s.m_uiScanPos+1] == '=') {
+          s.m_uiScanPos += 2;
+
+          if (bExistsT)
+            throw new XmlScanException(Error.DUPLICATE_ATTR, "T", s.m_sXml);
+          rv.m_T = s.GetAttrValue();
+          bExistsT=true;
+          continue;
+          }
+
+        if ((s.m_pXml[s.m_uiScanPos]=='>') ||
+            (s.m_pXml[s.m_uiScanPos]=='/' &&
+             s.m_pXml[s.m_uiScanPos+1]=='>'))
+          break;
+
+        s.XmlSkipAttribute();
+        }
+
+      s.m_sTagName = null;  // Done scanning attributes.
+      bScanEndTag=true;
+
+      if (s.m_pXml[s.m_uiScanPos]=='>') {
+        s.m_uiScanPos++;
+        }
+      else {
+        bScanEndTag = s.XmlIsSimpleTagClose();
+        }
+
+      if (bScanEndTag) {
+        s.SkipWhitespace();
+        rv.m_Value = (VEHICLE_DRIVER_NOTIFICATION_ENUM__SIMPLE) s.XmlGetString(EnumStrings.VehicleDriverNotification);
+
+        s.SkipWhitespace();
+        }
+      else {
+        s.SkipWhitespace();
+        }
+
+      return rv;
+      }
+    }
+  }

@@ -1,0 +1,133 @@
+using System.Collections.Generic;
+using ValreRex.Xml.Helper;
+namespace ValreRex.ASLL
+{
+	public class FLEXRAY_AR_TP_CONNECTIONTARGET_REFS
+	{
+		protected List<FLEXRAY_AR_TP_CONNECTIONTARGET_REFSTARGET_REF> m_TARGET_REF;
+		public List<FLEXRAY_AR_TP_CONNECTIONTARGET_REFSTARGET_REF> TARGET_REF
+		{
+			get
+			{
+				return m_TARGET_REF;
+			}
+			set
+			{
+				m_TARGET_REF = value;
+			}
+		}
+		public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
+		{
+			d.h.oop.__n27e57941036901c1dd22e0d4();
+			gqr(sbXml, sTag);
+			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
+		}
+		internal void gqr(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
+		{
+			int capacity = 5 + sTag.Length;
+			sbXml.__n25847212264bcb4a2fbc2383((uint)capacity);
+			sbXml.__n34ba19e9bfdbd1b774bd8080('<');
+			sbXml.__n34ba19e9bfdbd1b774bd8080(sTag);
+			sbXml.__n34ba19e9bfdbd1b774bd8080('>', '\r', '\n');
+			if (m_TARGET_REF != null)
+			{
+				foreach (FLEXRAY_AR_TP_CONNECTIONTARGET_REFSTARGET_REF current in m_TARGET_REF)
+				{
+					if (current != null)
+					{
+						current.ToXml(sbXml, "TARGET-REF", "FLEXRAY-AR-TP-CONNECTIONTARGET-REFSTARGET-REF");
+					}
+				}
+			}
+			sbXml.__n6d83278b37037cb5896dce68(sTag);
+		}
+		public static FLEXRAY_AR_TP_CONNECTIONTARGET_REFS FromXml(string sXml)
+		{
+			d.h.oop.__n27e57941036901c1dd22e0d4();
+			FLEXRAY_AR_TP_CONNECTIONTARGET_REFS result;
+			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "TARGET-REFS", false))
+			{
+				bool s2;
+				result = FLEXRAY_AR_TP_CONNECTIONTARGET_REFS.gqs(s, out s2);
+			}
+			return result;
+		}
+		internal unsafe static FLEXRAY_AR_TP_CONNECTIONTARGET_REFS gqs(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		{
+			FLEXRAY_AR_TP_CONNECTIONTARGET_REFS refs = new FLEXRAY_AR_TP_CONNECTIONTARGET_REFS();
+			bScanEndTag = true;
+			if (CharAt(s, 0u) == '>')
+			{
+				s.__nfbf985a0b409cfd823ca7453 += 1u;
+			}
+			else
+			{
+				bScanEndTag = s.__nb20b79d72fb45f4d02c9b038();
+			}
+			if (bScanEndTag)
+			{
+				s.__n422bc3492ff34cb974613531 += 1u;
+				s.__n47583fe7b7ca5a7c666238e6[s.__n422bc3492ff34cb974613531] = "TARGET-REF";
+				for (;;)
+				{
+					s.__n5e747b5623309ecb8547ce49();
+					s.__n25847212264bcb4a2fbc2383(12u);
+					bool isChildStart = CharAt(s, 0u) == '<' && CharAt(s, 1u) == 'T'
+						&& (FourCharsAt(s, 1u) - 19985075538034772L | FourCharsAt(s, 5u) - 23081141369307205L | TwoCharsAt(s, 9u) - 4587589L) == 0L;
+					if (!isChildStart || !s.__nc8d19c0233e2ff22d8e08c18(11u))
+					{
+						break;
+					}
+					s.__nfbf985a0b409cfd823ca7453 += 11u;
+					if (refs.m_TARGET_REF == null)
+					{
+						refs.m_TARGET_REF = new List<FLEXRAY_AR_TP_CONNECTIONTARGET_REFSTARGET_REF>();
+					}
+					bool childHasEndTag;
+					refs.m_TARGET_REF.Add(FLEXRAY_AR_TP_CONNECTIONTARGET_REFSTARGET_REF.gqq(s, out childHasEndTag));
+					if (childHasEndTag)
+					{
+						s.__n25847212264bcb4a2fbc2383(13u);
+						bool isChildEnd = (TwoCharsAt(s, 0u) - 3080252L | FourCharsAt(s, 2u) - 19985075538034772L | FourCharsAt(s, 6u) - 23081141369307205L | TwoCharsAt(s, 10u) - 4587589L) == 0L;
+						if (!isChildEnd)
+						{
+							s.__ne0e72642323c3b9944a1ee93("TARGET-REF");
+						}
+						s.__nfbf985a0b409cfd823ca7453 += 12u;
+						if (CharAt(s, 0u) == '>')
+						{
+							s.__nfbf985a0b409cfd823ca7453 += 1u;
+						}
+						else
+						{
+							s.__nf4a8642634f5dd9ed1159f35();
+						}
+					}
+				}
+				if (refs.m_TARGET_REF != null)
+				{
+					refs.m_TARGET_REF.TrimExcess();
+				}
+				s.__n422bc3492ff34cb974613531 -= 1u;
+				s.__n5e747b5623309ecb8547ce49();
+			}
+			else
+			{
+				s.__n5e747b5623309ecb8547ce49();
+			}
+			return refs;
+		}
+		private static unsafe ushort CharAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint offset)
+		{
+			return *(ushort*)((byte*)s.__nc02178d24f5ed778c06f45b1 + (ulong)(s.__nfbf985a0b409cfd823ca7453 + offset) * 2uL);
+		}
+		private static unsafe uint TwoCharsAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint offset)
+		{
+			return *(uint*)((byte*)s.__nc02178d24f5ed778c06f45b1 + (ulong)(s.__nfbf985a0b409cfd823ca7453 + offset) * 2uL);
+		}
+		private static unsafe long FourCharsAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint offset)
+		{
+			return *(long*)((byte*)s.__nc02178d24f5ed778c06f45b1 + (ulong)(s.__nfbf985a0b409cfd823ca7453 + offset) * 2uL);
+		}
+	}
+}

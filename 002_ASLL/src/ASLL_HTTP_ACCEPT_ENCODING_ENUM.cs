@@ -1,0 +1,163 @@
+#pragma warning disable 1591
+
+namespace ValreRex.ASLL
+{
+	using System.Xml.Serialization;
+
+
+	public class HTTP_ACCEPT_ENCODING_ENUM : ARObjectBase
+	{
+		protected HTTP_ACCEPT_ENCODING_ENUM__SIMPLE m_Value;
+		public HTTP_ACCEPT_ENCODING_ENUM__SIMPLE
+		Value
+		{
+			get { return this.m_Value; }
+			set { this.m_Value = value; }
+		}
+
+
+
+
+		public override void ToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		{
+			__ArxmlRuntime.EnsureInitialized();
+			this.__ToXml(sbXml, sTag, sType);
+			sbXml.Append("\r\n");
+		}
+
+
+		internal override void __ToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		{
+			int capacity = 5 + sTag.Length	// <[sTag]
+				+ 5 + (this.m_S != null ? this.m_S.Length * 8 : 0)	// S="8[m_S]"
+				+ 5 + (this.m_T != null ? this.m_T.Length * 8 : 0)	// T="8[m_T]"
+				+ 25 + 12;	// ?xsi:type="HTTP-ACCEPT-ENCODING-ENUM>";
+			sbXml.IncreaseCapacity((uint)capacity);
+			{
+				sbXml.Append('<');
+				sbXml.Append(sTag);
+				if (sType != "HTTP-ACCEPT-ENCODING-ENUM")
+				{
+					sbXml.Append(" xsi:type=\"HTTP-ACCEPT-ENCODING-ENUM\"");
+				}
+                if (this.m_S != null)
+                {
+                    sbXml.Append(" S=\"");
+                    sbXml.AppendEscape(this.m_S);
+                    sbXml.Append('\"');
+                }
+                if (this.m_T != null)
+                {
+                    sbXml.Append(" T=\"");
+                    sbXml.AppendEscape(this.m_T);
+                    sbXml.Append('\"');
+                }
+				sbXml.Append('>');
+				if (((byte)(this.m_Value)) < 2)
+				{
+					sbXml.Append(HTTP_ACCEPT_ENCODING_ENUM___Items.Item0[(byte)(this.m_Value)]);
+				}
+				sbXml.Append("</");
+				sbXml.Append(sTag);
+				sbXml.Append('>');
+			}
+
+		}
+
+
+
+		public static HTTP_ACCEPT_ENCODING_ENUM FromXml(string sXml)
+		{
+			__ArxmlRuntime.EnsureInitialized();
+			using (global::__XmlScan.XmlScan s = new global::__XmlScan.XmlScan(sXml, "HTTP-ACCEPT-ENCODING-ENUM", false))
+			{
+				bool bScanEndTag;
+				HTTP_ACCEPT_ENCODING_ENUM objret = __FromXml_HTTP_ACCEPT_ENCODING_ENUM(s, out bScanEndTag);
+				return objret;
+			}
+		}
+
+
+
+
+		internal static HTTP_ACCEPT_ENCODING_ENUM __FromXml_HTTP_ACCEPT_ENCODING_ENUM(global::__XmlScan.XmlScan s, out bool bScanEndTag)
+		{
+			HTTP_ACCEPT_ENCODING_ENUM objret = new HTTP_ACCEPT_ENCODING_ENUM();
+			bool __bS = false;
+			bool __bT = false;
+
+			#region Scan simple attributes.
+
+			// Scan attributes.
+			while (true)
+			{
+				s.Mark();
+				s.Skip(2);
+				s.sLastScanned = "S";
+				if (s.pwczBuf[s.n] == 'S' && s.pwczBuf[s.n + 1] == '=')
+				{
+					s.n += 2;
+					if (__bS)
+					{
+						throw new global::ValreRex.Xml.Helper.XmlScanException(global::ValreRex.Xml.Helper.Error.DuplicateAttribute, "S", s.fNameWork);
+					}
+					objret.m_S = s.s();
+					__bS = true;
+				}
+				else
+				{
+					s.sLastScanned = "T";
+					if (s.pwczBuf[s.n] == 'T' && s.pwczBuf[s.n + 1] == '=')
+					{
+						s.n += 2;
+						if (__bT)
+						{
+							throw new global::ValreRex.Xml.Helper.XmlScanException(global::ValreRex.Xml.Helper.Error.DuplicateAttribute, "T", s.fNameWork);
+						}
+						objret.m_T = s.s();
+						__bT = true;
+					}
+					else if ((s.pwczBuf[s.n] == '>') || (s.pwczBuf[s.n] == '/' && s.pwczBuf[s.n + 1] == '>'))
+					{
+						break;
+					}
+					else
+					{
+						s.SkipAttribute();
+					}
+				}
+			}
+
+			#endregion
+
+			#region Scan simple element content.
+
+			s.sLastScanned = null;
+			bScanEndTag = true;
+			if (s.pwczBuf[s.n] != '>')
+			{
+				bScanEndTag = s.bCloseElement_NxtCharIs_gt();
+			}
+			else
+			{
+				s.n++;
+			}
+			if (bScanEndTag)
+			{
+				s.Mark();
+				objret.m_Value = (HTTP_ACCEPT_ENCODING_ENUM__SIMPLE)s.e(HTTP_ACCEPT_ENCODING_ENUM___Items.Item0);
+				s.Mark();
+			}
+			else
+			{
+				s.Mark();
+			}
+
+			#endregion
+
+			return objret;
+		}
+	}
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,60 @@
+namespace ValreRex.ASLL
+{
+
+public partial class TD_EVENT_SWC_INTERNAL_BEHAVIOR_REFERENCE : ARIdentifiable
+{
+	// Member attributes and elements -------------------------------------
+	protected TD_EVENT_SWC_INTERNAL_BEHAVIOR_REFERENCESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
+	protected VARIATION_POINT m_VARIATION_POINT;
+	protected TD_EVENT_OCCURRENCE_EXPRESSION m_OCCURRENCE_EXPRESSION;
+	protected COMPONENT_IN_COMPOSITION_INSTANCE_REF m_COMPONENT_IREF;
+	protected TD_EVENT_SWC_INTERNAL_BEHAVIOR_REFERENCEREFERENCED_TD_EVENT_SWC_REF m_REFERENCED_TD_EVENT_SWC_REF;
+	#region Accessors ------------------------------------------------
+
+    public TD_EVENT_SWC_INTERNAL_BEHAVIOR_REFERENCESHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
+		get {
+			return m_SHORT_NAME_FRAGMENTS;
+		}
+		set {
+			this.m_SHORT_NAME_FRAGMENTS = value;
+		}
+	} // End SHORT_NAME_FRAGMENTS
+
+    public VARIATION_POINT VARIATION_POINT {
+		get {
+			return m_VARIATION_POINT;
+		}
+		set {
+			this.m_VARIATION_POINT = value;
+		}
+	} // End VARIATION_POINT
+
+    public TD_EVENT_OCCURRENCE_EXPRESSION OCCURRENCE_EXPRESSION {
+		get {
+			return m_OCCURRENCE_EXPRESSION;
+		}
+		set {
+			this.m_OCCURRENCE_EXPRESSION = value;
+		}
+	} // End OCCURRENCE_EXPRESSION
+
+    public COMPONENT_IN_COMPOSITION_INSTANCE_REF COMPONENT_IREF {
+		get {
+			return m_COMPONENT_IREF;
+		}
+		set {
+			this.m_COMPONENT_IREF = value;
+		}
+	} // End COMPONENT_IREF
+
+    public TD_EVENT_SWC_INTERNAL_BEHAVIOR_REFERENCEREFERENCED_TD_EVENT_SWC_REF REFERENCED_TD_EVENT_SWC_REF {
+		get {
+			return m_REFERENCED_TD_EVENT_SWC_REF;
+		}
+		set {
+			this.m_REFERENCED_TD_EVENT_SWC_REF = value;
+		}
+	} // End REFERENCED_TD_EVENT_SWC_REF
+	#endregion Accessors
+} // End TD_EVENT_SWC_INTERNAL_BEHAVIOR_REFERENCE
+} // End ASLL namespace

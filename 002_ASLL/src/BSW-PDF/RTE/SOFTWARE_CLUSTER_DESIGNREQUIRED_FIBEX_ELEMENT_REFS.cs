@@ -1,0 +1,139 @@
+using System;
+using System.Collections.Generic;
+using ValreRex.Xml.Helper;
+using ValreRex.Toolbox.DevTools;
+
+namespace ValreRex.ASLL
+{
+public class SOFTWARE_CLUSTER_DESIGNREQUIRED_FIBEX_ELEMENT_REFS
+{
+    // Element Type: REQUIRED-FIBEX-ELEMENT-REF
+    protected List<SOFTWARE_CLUSTER_DESIGNREQUIRED_FIBEX_ELEMENT_REFSREQUIRED_FIBEX_ELEMENT_REF> m_REQUIRED_FIBEX_ELEMENT_REF;
+    public List<SOFTWARE_CLUSTER_DESIGNREQUIRED_FIBEX_ELEMENT_REFSREQUIRED_FIBEX_ELEMENT_REF> REQUIRED_FIBEX_ELEMENT_REF { get { return m_REQUIRED_FIBEX_ELEMENT_REF;} set { m_REQUIRED_FIBEX_ELEMENT_REF = value;}}
+
+    public void ToXml( XmlStreamWriter sbXml, string sTag)
+    {
+        Debugger.Instance.CheckOut();
+        ToXmlProtected(sbXml, sTag);
+        sbXml.AppendTokenAssumeCapacity((char)'\r', (char)'\n');
+    }
+    internal void ToXmlProtected( XmlStreamWriter sbXml, string sTag)
+    {
+        int nLength = 1 + 1 + 2 + 1 + sTag.Length;
+
+        sbXml.EnsureCapacity((uint)nLength);
+        sbXml.AppendTokenAssumeCapacity((char)'<');
+        sbXml.AppendTokenAssumeCapacity(sTag);
+        sbXml.AppendTokenAssumeCapacity((char)'>', (char)'\r', (char)'\n');
+
+        if (m_REQUIRED_FIBEX_ELEMENT_REF != null)
+        {
+            foreach (SOFTWARE_CLUSTER_DESIGNREQUIRED_FIBEX_ELEMENT_REFSREQUIRED_FIBEX_ELEMENT_REF sREQUIRED_FIBEX_ELEMENT_REF in m_REQUIRED_FIBEX_ELEMENT_REF)
+            {
+                if (sREQUIRED_FIBEX_ELEMENT_REF != null)
+                {
+                    sREQUIRED_FIBEX_ELEMENT_REF.ToXml(sbXml, "REQUIRED-FIBEX-ELEMENT-REF", "SOFTWARE-CLUSTER-DESIGNREQUIRED-FIBEX-ELEMENT-REFSREQUIRED-FIBEX-ELEMENT-REF"); // (List){NodePtr}
+                }
+            }
+        }
+        sbXml.AppendEndTagAssumeCapacity(sTag);
+    }
+    public static SOFTWARE_CLUSTER_DESIGNREQUIRED_FIBEX_ELEMENT_REFS FromXml(string sXml)
+    {
+        Debugger.Instance.CheckOut();
+        using ( XmlScan.XmlScanner s = new XmlScan.XmlScanner(sXml, "REQUIRED-FIBEX-ELEMENT-REFS", false))
+        {
+            bool bScanEndTag;
+            return FromXmlProtected(s, out bScanEndTag);
+        }
+    }
+    internal static unsafe  SOFTWARE_CLUSTER_DESIGNREQUIRED_FIBEX_ELEMENT_REFS FromXmlProtected(XmlScan.XmlScanner s, out bool bScanEndTag)
+    {
+        SOFTWARE_CLUSTER_DESIGNREQUIRED_FIBEX_ELEMENT_REFS c = new  SOFTWARE_CLUSTER_DESIGNREQUIRED_FIBEX_ELEMENT_REFS();
+        bScanEndTag = true;
+
+        if (s.pBuffer[s.iBuffer] == (char)'>') // leaves tag without content
+        {
+            s.iBuffer++;
+        }
+        else
+        {
+            bScanEndTag = s.IgnoreEmptyTag();
+        }
+
+        if (bScanEndTag)
+        {
+            s.nDepth++;
+            s.Stack[s.nDepth] = "REQUIRED-FIBEX-ELEMENT-REF";
+
+            while (true)
+            {
+                s.IgnoreWhiteSpace();
+                s.EnsureCapacity(28);
+
+                if (s.pBuffer[s.iBuffer] != '<' || s.pBuffer[s.iBuffer + 1] != 'R' ||
+                    *(long*)(s.pBuffer + s.iBuffer + 1) != 0x0055005100450052L ||
+                    *(long*)(s.pBuffer + s.iBuffer + 5) != 0x0044004500520049L ||
+                    *(long*)(s.pBuffer + s.iBuffer + 9) != 0x004200490046002DL ||
+                    *(long*)(s.pBuffer + s.iBuffer + 13) != 0x0045002D00580045L ||
+                    *(long*)(s.pBuffer + s.iBuffer + 17) != 0x0045004D0045004CL ||
+                    *(long*)(s.pBuffer + s.iBuffer + 21) != 0x0052002D0054004EL ||
+                    *(uint*)(s.pBuffer + s.iBuffer + 25) != 0x00460045u ||
+                    !s.ZeroStepParseWrapper(27))
+                {
+                    break;
+                }
+
+                s.iBuffer += 27;
+
+                if (c.m_REQUIRED_FIBEX_ELEMENT_REF == null)
+                {
+                    c.m_REQUIRED_FIBEX_ELEMENT_REF = new List<SOFTWARE_CLUSTER_DESIGNREQUIRED_FIBEX_ELEMENT_REFSREQUIRED_FIBEX_ELEMENT_REF>();
+                }
+                bool bChildScanEndTag;
+                c.m_REQUIRED_FIBEX_ELEMENT_REF.Add(SOFTWARE_CLUSTER_DESIGNREQUIRED_FIBEX_ELEMENT_REFSREQUIRED_FIBEX_ELEMENT_REF.FromXmlProtected(s, out bChildScanEndTag)); // (List){Object(SOFTWARE_CLUSTER_DESIGNREQUIRED_FIBEX_ELEMENT_REFSREQUIRED_FIBEX_ELEMENT_REF),NodePtr}
+
+                if (bChildScanEndTag)
+                {
+                    s.EnsureCapacity(29);
+
+                    if (*(uint*)(s.pBuffer + s.iBuffer) != 0x002F003Cu ||
+                        *(long*)(s.pBuffer + s.iBuffer + 2) != 0x0055005100450052L ||
+                        *(long*)(s.pBuffer + s.iBuffer + 6) != 0x0044004500520049L ||
+                        *(long*)(s.pBuffer + s.iBuffer + 10) != 0x004200490046002DL ||
+                        *(long*)(s.pBuffer + s.iBuffer + 14) != 0x0045002D00580045L ||
+                        *(long*)(s.pBuffer + s.iBuffer + 18) != 0x0045004D0045004CL ||
+                        *(long*)(s.pBuffer + s.iBuffer + 22) != 0x0052002D0054004EL ||
+                        *(uint*)(s.pBuffer + s.iBuffer + 26) != 0x00460045u)
+                    {
+                        s.Expect("REQUIRED-FIBEX-ELEMENT-REF");
+                    }
+
+                    s.iBuffer += 28;
+
+                    if (s.pBuffer[s.iBuffer] == (char)'>') // Check end tag
+                    {
+                        s.iBuffer++;
+                    }
+                    else
+                    {
+                        s.ScanEndTag();
+                    }
+                }
+            }
+            if (c.m_REQUIRED_FIBEX_ELEMENT_REF != null)
+            {
+                c.m_REQUIRED_FIBEX_ELEMENT_REF.TrimExcess();
+            }
+            s.nDepth--;
+
+            s.IgnoreWhiteSpace();
+        }
+        else
+        {
+            s.IgnoreWhiteSpace();
+        }
+        return c;
+    }
+} // class
+} // namespace

@@ -1,0 +1,101 @@
+using System.Collections.Generic;
+using ValreRex.Xml.Helper;
+using XmlScanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+
+namespace ValreRex.ASLL
+{
+        public class LIN_FRAME_TRIGGERINGSHORT_NAME_FRAGMENTS {
+                protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+                public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {
+                        get { return m_SHORT_NAME_FRAGMENT;  }
+                        set { m_SHORT_NAME_FRAGMENT = value;  }
+                }
+                public void ToXml(XmlStreamWriter sbXml, string sTag) {
+                        d.h.oop.__n27e57941036901c1dd22e0d4();
+                        WriteElement(sbXml, sTag);
+                        sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
+                }
+                internal void WriteElement(XmlStreamWriter sbXml, string sTag) {
+                        int iRequiredCapacity = 5 + sTag.Length;
+                        sbXml.__n25847212264bcb4a2fbc2383((uint)iRequiredCapacity);
+                        sbXml.__n34ba19e9bfdbd1b774bd8080('<');
+                        sbXml.__n34ba19e9bfdbd1b774bd8080(sTag);
+                        sbXml.__n34ba19e9bfdbd1b774bd8080('>', '\r', '\n');
+                        if (m_SHORT_NAME_FRAGMENT != null) {
+                                foreach (SHORT_NAME_FRAGMENT item in m_SHORT_NAME_FRAGMENT) {
+                                        if (item != null) {
+                                                item.ToXml(sbXml, "SHORT-NAME-FRAGMENT", "SHORT-NAME-FRAGMENT");
+                                        }
+                                }
+                        }
+                        sbXml.__n6d83278b37037cb5896dce68(sTag);
+                }
+                public static LIN_FRAME_TRIGGERINGSHORT_NAME_FRAGMENTS FromXml(string sXml) {
+                        d.h.oop.__n27e57941036901c1dd22e0d4();
+                        using (XmlScanner scanner = new XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
+                                bool b;
+                                return ReadElement(scanner, out b);
+                        }
+                }
+                internal unsafe static LIN_FRAME_TRIGGERINGSHORT_NAME_FRAGMENTS ReadElement(XmlScanner s, out bool bScanEndTag) {
+                        LIN_FRAME_TRIGGERINGSHORT_NAME_FRAGMENTS result = new LIN_FRAME_TRIGGERINGSHORT_NAME_FRAGMENTS();
+                        bScanEndTag = true;
+                        if (*(ushort*)((long)s.__nc02178d24f5ed778c06f45b1 + s.__nfbf985a0b409cfd823ca7453 * 2) == 62) {
+                                s.__nfbf985a0b409cfd823ca7453++;
+                        } else {
+                                bScanEndTag = s.__nb20b79d72fb45f4d02c9b038();
+                        }
+                        if (bScanEndTag) {
+                                s.__n422bc3492ff34cb974613531 += 1;
+                                s.__n47583fe7b7ca5a7c666238e6[s.__n422bc3492ff34cb974613531] = "SHORT-NAME-FRAGMENT";
+                                while (true) {
+                                        s.__n5e747b5623309ecb8547ce49();
+                                        s.__n25847212264bcb4a2fbc2383(21);
+                                        if (*(ushort*)((long)s.__nc02178d24f5ed778c06f45b1 + s.__nfbf985a0b409cfd823ca7453 * 2) != 60 ||
+                                            *(ushort*)((long)s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 1) * 2) != 83 ||
+                                            ((*(ulong*)((long)s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 1) * 2) - 23081287397408851uL) |
+                                            (*(ulong*)((long)s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 5) * 2) - 18296208496590932uL) |
+                                            (*(ulong*)((long)s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 9) * 2) - 19703441647796301uL) |
+                                            (*(ulong*)((long)s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 13) * 2) - 21673878153658450uL) |
+                                            (uint)(*(uint*)((long)s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 17) * 2) - 5111877) |
+                                            (uint)(*(ushort*)((long)s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 19) * 2) - 84)) != 0 ||
+                                            !s.__nc8d19c0233e2ff22d8e08c18(20)) {
+                                                break;
+                                        }
+                                        s.__nfbf985a0b409cfd823ca7453 += 20;
+                                        if (result.m_SHORT_NAME_FRAGMENT == null) {
+                                                result.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
+                                        }
+                                        bool bItemEndTag;
+                                        result.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.aef(s, out bItemEndTag));
+                                        if (bItemEndTag) {
+                                                s.__n25847212264bcb4a2fbc2383(22);
+                                                if (((uint)(*(uint*)((long)s.__nc02178d24f5ed778c06f45b1 + s.__nfbf985a0b409cfd823ca7453 * 2) - 3080252) |
+                                                        (*(ulong*)((long)s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 2) * 2) - 23081287397408851uL) |
+                                                        (*(ulong*)((long)s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 6) * 2) - 18296208496590932uL) |
+                                                        (*(ulong*)((long)s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 10) * 2) - 19703441647796301uL) |
+                                                        (*(ulong*)((long)s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 14) * 2) - 21673878153658450uL) |
+                                                        (uint)(*(uint*)((long)s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 18) * 2) - 5111877) |
+                                                        (uint)(*(ushort*)((long)s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 20) * 2) - 84)) != 0) {
+                                                        s.__ne0e72642323c3b9944a1ee93("SHORT-NAME-FRAGMENT");
+                                                }
+                                                s.__nfbf985a0b409cfd823ca7453 += 21;
+                                                if (*(ushort*)((long)s.__nc02178d24f5ed778c06f45b1 + s.__nfbf985a0b409cfd823ca7453 * 2) == 62) {
+                                                        s.__nfbf985a0b409cfd823ca7453++;
+                                                } else {
+                                                        s.__nf4a8642634f5dd9ed1159f35();
+                                                }
+                                        }
+                                }
+                                if (result.m_SHORT_NAME_FRAGMENT != null) {
+                                        result.m_SHORT_NAME_FRAGMENT.TrimExcess();
+                                }
+                                s.__n422bc3492ff34cb974613531 -= 1;
+                                s.__n5e747b5623309ecb8547ce49();
+                        } else {
+                                s.__n5e747b5623309ecb8547ce49();
+                        }
+                        return result;
+                }
+        }
+}

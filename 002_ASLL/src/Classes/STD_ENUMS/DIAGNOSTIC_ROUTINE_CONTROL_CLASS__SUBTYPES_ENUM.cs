@@ -1,0 +1,8 @@
+namespace ValreRex.ASLL
+{
+
+    public enum DIAGNOSTIC_ROUTINE_CONTROL_CLASS__SUBTYPES_ENUM
+    {
+        DIAGNOSTIC_ROUTINE_CONTROL_CLASS,
+    }
+}

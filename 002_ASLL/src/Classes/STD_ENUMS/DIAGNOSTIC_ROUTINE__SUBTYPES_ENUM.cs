@@ -1,0 +1,8 @@
+namespace ValreRex.ASLL
+{
+
+    public enum DIAGNOSTIC_ROUTINE__SUBTYPES_ENUM
+    {
+        DIAGNOSTIC_ROUTINE,
+    }
+}

@@ -1,0 +1,8 @@
+namespace ValreRex.ASLL
+{
+
+    public enum DIAGNOSTIC_SECURITY_ACCESS_CLASS__SUBTYPES_ENUM
+    {
+        DIAGNOSTIC_SECURITY_ACCESS_CLASS,
+    }
+}

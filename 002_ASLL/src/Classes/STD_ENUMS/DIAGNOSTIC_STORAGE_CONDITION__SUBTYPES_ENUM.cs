@@ -1,0 +1,8 @@
+namespace ValreRex.ASLL
+{
+
+    public enum DIAGNOSTIC_STORAGE_CONDITION__SUBTYPES_ENUM
+    {
+        DIAGNOSTIC_STORAGE_CONDITION,
+    }
+}

@@ -1,0 +1,8 @@
+namespace ValreRex.ASLL
+{
+
+    public enum DIAGNOSTIC_TEST_ROUTINE_IDENTIFIER__SUBTYPES_ENUM
+    {
+        DIAGNOSTIC_TEST_ROUTINE_IDENTIFIER,
+    }
+}

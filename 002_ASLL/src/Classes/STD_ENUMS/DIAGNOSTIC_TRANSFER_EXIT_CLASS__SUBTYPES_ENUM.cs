@@ -1,0 +1,8 @@
+namespace ValreRex.ASLL
+{
+
+    public enum DIAGNOSTIC_TRANSFER_EXIT_CLASS__SUBTYPES_ENUM
+    {
+        DIAGNOSTIC_TRANSFER_EXIT_CLASS,
+    }
+}

@@ -1,0 +1,8 @@
+namespace ValreRex.ASLL
+{
+
+    public enum DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASS__SUBTYPES_ENUM
+    {
+        DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASS,
+    }
+}

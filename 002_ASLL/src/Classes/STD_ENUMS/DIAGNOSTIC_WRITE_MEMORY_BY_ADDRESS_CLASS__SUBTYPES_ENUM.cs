@@ -1,0 +1,8 @@
+namespace ValreRex.ASLL
+{
+
+    public enum DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASS__SUBTYPES_ENUM
+    {
+        DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASS,
+    }
+}

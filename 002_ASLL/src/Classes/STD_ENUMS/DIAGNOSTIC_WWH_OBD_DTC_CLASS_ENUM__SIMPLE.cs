@@ -1,0 +1,12 @@
+namespace ValreRex.ASLL
+{
+
+    public enum DIAGNOSTIC_WWH_OBD_DTC_CLASS_ENUM__SIMPLE
+    {
+        DEM_DTC_WWH_OBD_CLASS_A,
+        DEM_DTC_WWH_OBD_CLASS_B_1,
+        DEM_DTC_WWH_OBD_CLASS_B_2,
+        DEM_DTC_WWH_OBD_CLASS_C,
+        DEM_DTC_WWH_OBD_CLASS_NO_INFORMATION,
+    }
+}

@@ -1,0 +1,9 @@
+namespace ValreRex.ASLL
+{
+
+    public enum DISPLAY_PRESENTATION_ENUM__SIMPLE
+    {
+        PRESENTATION_CONTINUOUS,
+        PRESENTATION_DISCRETE,
+    }
+}

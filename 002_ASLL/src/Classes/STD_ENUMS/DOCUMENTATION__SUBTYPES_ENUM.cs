@@ -1,0 +1,8 @@
+namespace ValreRex.ASLL
+{
+
+    public enum DOCUMENTATION__SUBTYPES_ENUM
+    {
+        DOCUMENTATION,
+    }
+}

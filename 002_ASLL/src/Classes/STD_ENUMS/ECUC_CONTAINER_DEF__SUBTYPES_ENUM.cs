@@ -1,0 +1,10 @@
+namespace ValreRex.ASLL
+{
+
+    public enum ECUC_CONTAINER_DEF__SUBTYPES_ENUM
+    {
+        ECUC_CHOICE_CONTAINER_DEF,
+        ECUC_CONTAINER_DEF,
+        ECUC_PARAM_CONF_CONTAINER_DEF,
+    }
+}

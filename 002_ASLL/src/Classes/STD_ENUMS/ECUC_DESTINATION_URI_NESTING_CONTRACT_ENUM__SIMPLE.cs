@@ -1,0 +1,10 @@
+namespace ValreRex.ASLL
+{
+
+    public enum ECUC_DESTINATION_URI_NESTING_CONTRACT_ENUM__SIMPLE
+    {
+        LEAF_OF_TARGET_CONTAINER,
+        TARGET_CONTAINER,
+        VERTEX_OF_TARGET_CONTAINER,
+    }
+}

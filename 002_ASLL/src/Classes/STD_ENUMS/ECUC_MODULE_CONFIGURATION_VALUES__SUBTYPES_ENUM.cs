@@ -1,0 +1,8 @@
+namespace ValreRex.ASLL
+{
+
+    public enum ECUC_MODULE_CONFIGURATION_VALUES__SUBTYPES_ENUM
+    {
+        ECUC_MODULE_CONFIGURATION_VALUES,
+    }
+}

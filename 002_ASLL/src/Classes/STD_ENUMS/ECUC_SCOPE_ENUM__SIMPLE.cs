@@ -1,0 +1,9 @@
+namespace ValreRex.ASLL
+{
+
+    public enum ECUC_SCOPE_ENUM__SIMPLE
+    {
+        ECU,
+        LOCAL,
+    }
+}

@@ -1,0 +1,8 @@
+namespace ValreRex.ASLL
+{
+
+    public enum ETHERNET_COMMUNICATION_CONNECTOR__SUBTYPES_ENUM
+    {
+        ETHERNET_COMMUNICATION_CONNECTOR,
+    }
+}

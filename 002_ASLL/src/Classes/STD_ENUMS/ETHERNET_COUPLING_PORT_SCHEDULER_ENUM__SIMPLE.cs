@@ -1,0 +1,10 @@
+namespace ValreRex.ASLL
+{
+
+    public enum ETHERNET_COUPLING_PORT_SCHEDULER_ENUM__SIMPLE
+    {
+        DEFICIT_ROUND_ROBIN,
+        STRICT_PRIORITY,
+        WEIGHTED_ROUND_ROBIN,
+    }
+}

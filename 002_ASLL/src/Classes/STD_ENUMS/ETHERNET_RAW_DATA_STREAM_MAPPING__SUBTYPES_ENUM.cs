@@ -1,0 +1,8 @@
+namespace ValreRex.ASLL
+{
+
+    public enum ETHERNET_RAW_DATA_STREAM_MAPPING__SUBTYPES_ENUM
+    {
+        ETHERNET_RAW_DATA_STREAM_MAPPING,
+    }
+}

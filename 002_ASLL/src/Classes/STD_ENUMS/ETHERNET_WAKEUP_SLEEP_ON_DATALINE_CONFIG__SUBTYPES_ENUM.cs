@@ -1,0 +1,8 @@
+namespace ValreRex.ASLL
+{
+
+    public enum ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIG__SUBTYPES_ENUM
+    {
+        ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIG,
+    }
+}

@@ -1,0 +1,9 @@
+namespace ValreRex.ASLL
+{
+
+    public enum EVENT_ACCEPTANCE_STATUS_ENUM__SIMPLE
+    {
+        EVENT_ACCEPTANCE_DISABLED,
+        EVENT_ACCEPTANCE_ENABLED,
+    }
+}

@@ -1,0 +1,11 @@
+namespace ValreRex.ASLL
+{
+
+    public enum EVENT_GROUP_CONTROL_TYPE_ENUM__SIMPLE
+    {
+        ACTIVATION_AND_TRIGGER_UNICAST,
+        ACTIVATION_MULTICAST,
+        ACTIVATION_UNICAST,
+        TRIGGER_UNICAST,
+    }
+}

@@ -1,0 +1,8 @@
+namespace ValreRex.ASLL
+{
+
+    public enum EXCLUSIVE_AREA__SUBTYPES_ENUM
+    {
+        EXCLUSIVE_AREA,
+    }
+}

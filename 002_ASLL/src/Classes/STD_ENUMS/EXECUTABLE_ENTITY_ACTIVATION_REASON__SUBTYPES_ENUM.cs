@@ -1,0 +1,8 @@
+namespace ValreRex.ASLL
+{
+
+    public enum EXECUTABLE_ENTITY_ACTIVATION_REASON__SUBTYPES_ENUM
+    {
+        EXECUTABLE_ENTITY_ACTIVATION_REASON,
+    }
+}

@@ -1,0 +1,13 @@
+namespace ValreRex.ASLL
+{
+
+    public enum EXECUTABLE_ENTITY__SUBTYPES_ENUM
+    {
+        BSW_CALLED_ENTITY,
+        BSW_INTERRUPT_ENTITY,
+        BSW_MODULE_ENTITY,
+        BSW_SCHEDULABLE_ENTITY,
+        EXECUTABLE_ENTITY,
+        RUNNABLE_ENTITY,
+    }
+}

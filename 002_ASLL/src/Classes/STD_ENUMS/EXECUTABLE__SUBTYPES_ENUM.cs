@@ -1,0 +1,8 @@
+namespace ValreRex.ASLL
+{
+
+    public enum EXECUTABLE__SUBTYPES_ENUM
+    {
+        EXECUTABLE,
+    }
+}

@@ -1,0 +1,9 @@
+namespace ValreRex.ASLL
+{
+
+    public enum EXECUTION_STATE_REPORTING_BEHAVIOR_ENUM__SIMPLE
+    {
+        DOES_NOT_REPORT_EXECUTION_STATE,
+        REPORTS_EXECUTION_STATE,
+    }
+}

@@ -1,0 +1,9 @@
+namespace ValreRex.ASLL
+{
+
+    public enum E_ENUM_FONT__SIMPLE
+    {
+        DEFAULT,
+        MONO,
+    }
+}

@@ -1,0 +1,400 @@
+using System.Collections.Generic;
+using ValreRex.Xml.Helper;
+using ValreRex.Xml.Helper.Scanning;
+using ValreRex.Toolbox.DevTools;
+namespace ValreRex.ASLL
+{
+    /// <summary> Class for &lt;VALUE-GROUP&gt; of application schema ASLL </summary>
+    public class VALUE_GROUP : ARObjectBase
+    {
+        /// <summary> Daughter &lt;LABEL&gt; of class VALUE_GROUP </summary>
+        protected MULTILANGUAGE_LONG_NAME m_LABEL;
+        /// <summary> Choice List (&lt;VTF*&gt; | &lt;VF*&gt; | &lt;VT*&gt; | &lt;V*&gt; | &lt;VG*&gt;)* </summary>
+        protected List<ARObjectBase> m_Choice;
+
+        public MULTILANGUAGE_LONG_NAME LABEL
+        {
+            get
+            {
+                return m_LABEL;
+            }
+            set
+            {
+                m_LABEL = value;
+            }
+        }
+        public List<ARObjectBase> Choice
+        {
+            get
+            {
+                return m_Choice;
+            }
+            set
+            {
+                m_Choice = value;
+            }
+        }
+
+        /// <summary>
+        /// Writes the Xml of object VALUE_GROUP to an XmlStreamWriter.
+        /// </summary>
+        /// <param name="sbXml">The XmlStreamWriter.</param>
+        /// <param name="sTag">The tag.</param>
+        /// <param name="sType">The type.</param>
+        public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        {
+            CallTrace.track();
+            ToXmlBody(sbXml, sTag, sType);
+            sbXml.AddChar((char)13, (char)10);
+        }
+        internal override void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
+        {
+            int lenToXml = (5 + sTag.Length + 5 + 
+                (m_S != null ? m_S.Length * 8 : 0) + 
+                5 + 
+                (m_T != null ? m_T.Length * 8 : 0) + 
+                11 + 
+                12);
+            sbXml.Ensure((uint)lenToXml);
+            sbXml.AddChar('<');
+            sbXml.AddString(sTag);
+            if (sType != "VALUE-GROUP")
+            {
+                sbXml.AddString(" xsi:type=\"VALUE-GROUP\"");
+            }
+            if (m_S != null)
+            {
+                sbXml.AddString(" S=\"");
+                sbXml.AddXmlEscaped(m_S);
+                sbXml.AddChar('"');
+            }
+            if (m_T != null)
+            {
+                sbXml.AddString(" T=\"");
+                sbXml.AddXmlEscaped(m_T);
+                sbXml.AddChar('"');
+            }
+            sbXml.AddChar('>', (char)13, (char)10);
+            if (m_LABEL != null)
+            {
+                m_LABEL.ToXml(sbXml, "LABEL", "MULTILANGUAGE-LONG-NAME");
+            }
+            if (m_Choice != null)
+            {
+                foreach (ARObjectBase add in m_Choice)
+                {
+                    NUMERICAL_OR_TEXT child = add as NUMERICAL_OR_TEXT;
+                    if (child != null)
+                    {
+                        child.ToXml(sbXml, "VTF", "NUMERICAL-OR-TEXT");
+                    }
+                    NUMERICAL_VALUE_VARIATION_POINT j_child = add as NUMERICAL_VALUE_VARIATION_POINT;
+                    if (j_child != null)
+                    {
+                        j_child.ToXml(sbXml, "VF", "NUMERICAL-VALUE-VARIATION-POINT");
+                    }
+                    VERBATIM_STRING l_child = add as VERBATIM_STRING;
+                    if (l_child != null)
+                    {
+                        l_child.ToXml(sbXml, "VT", "VERBATIM-STRING");
+                    }
+                    NUMERICAL_VALUE n_child = add as NUMERICAL_VALUE;
+                    if (n_child != null)
+                    {
+                        n_child.ToXml(sbXml, "V", "NUMERICAL-VALUE");
+                    }
+                    VALUE_GROUP nchild = add as VALUE_GROUP;
+                    if (nchild != null)
+                    {
+                        nchild.ToXml(sbXml, "VG", "VALUE-GROUP");
+                    }
+                }
+            }
+            sbXml.AddEndTag(sTag);
+        }
+
+        /// <summary>
+        /// Create a VALUE_GROUP object from a string containing Xml.
+        /// </summary>
+        /// <param name="sXml">The string containing XML.</param>
+        /// <returns>The VALUE_GROUP object.</returns>
+        public static VALUE_GROUP FromXml(string sXml)
+        {
+            CallTrace.track();
+            using (XmlScanner scan = new XmlScanner(sXml, "VALUE-GROUP", false))
+            {
+                bool bScanEndTag;
+                return ScanXml(scan, out bScanEndTag);
+            }
+        }
+        internal unsafe static VALUE_GROUP ScanXml(XmlScanner scan, out bool bScanEndTag)
+        {
+            VALUE_GROUP _ret = new VALUE_GROUP();
+            bool b_S = false;
+            bool b_T = false;
+
+            for (; ; )
+            {
+                scan.ScanBlanksAndComments();
+                scan.Ensure(2);
+                scan.scantag = "S";
+                if (*(uint*)&scan.buf[scan.i] == (('=' << 16) | 'S'))
+                {
+                    scan.i += 2;
+                    if (b_S)
+                    {
+                        throw new XmlScanException(Error.DuplicateAttribute, "S", scan.tagpath);
+                    }
+                    _ret.m_S = scan.ScanAttributeValue();
+                    b_S = true;
+                    continue;
+                }
+                scan.scantag = "T";
+                if (*(uint*)&scan.buf[scan.i] == (('=' << 16) | 'T'))
+                {
+                    scan.i += 2;
+                    if (b_T)
+                    {
+                        throw new XmlScanException(Error.DuplicateAttribute, "T", scan.tagpath);
+                    }
+                    _ret.m_T = scan.ScanAttributeValue();
+                    b_T = true;
+                    continue;
+                }
+                if (*(ushort*)&scan.buf[scan.i] == '>' || *(ushort*)&scan.buf[scan.i] == '/' && *(ushort*)&scan.buf[scan.i + 1] == '>')
+                {
+                    break;
+                }
+                scan.ScanUnknownAttribute();
+            }
+            scan.scantag = null;
+            bScanEndTag = true;
+            if (*(ushort*)&scan.buf[scan.i] == '>')
+            {
+                scan.i++;
+            }
+            else
+            {
+                bScanEndTag = scan.EnsureGtScanned();
+            }
+            if (bScanEndTag)
+            {
+                scan.ScanBlanksAndComments();
+                scan.PushTag("LABEL");
+                scan.Ensure(7);
+                if (*(ushort*)&scan.buf[scan.i] == '<' && *(ulong*)&scan.buf[scan.i + 1] == ((ulong)'E' << 48 | (ulong)'B' << 32 | (ulong)'A' << 16 | 'L') && *(ushort*)&scan.buf[scan.i + 5] == 'L' && scan.EnsureStartTag(6))
+                {
+                    scan.i += 6;
+                    bool childscanned = false;
+                    _ret.m_LABEL = MULTILANGUAGE_LONG_NAME.ScanXml(scan, out childscanned);
+                    if (childscanned)
+                    {
+                        scan.Ensure(8);
+                        if ((*(uint*)&scan.buf[scan.i] != (('/' << 16) | '<') || *(ulong*)&scan.buf[scan.i + 2] != ((ulong)'E' << 48 | (ulong)'B' << 32 | (ulong)'A' << 16 | 'L') || *(ushort*)&scan.buf[scan.i + 6] != 'L'))
+                        {
+                            scan.ScanEndTag("LABEL");
+                        }
+                        scan.i += 7;
+                        if (*(ushort*)&scan.buf[scan.i] == '>')
+                        {
+                            scan.i++;
+                        }
+                        else
+                        {
+                            scan.EnsureGt();
+                        }
+                    }
+                }
+                scan.PopTag();
+                for (; ; )
+                {
+                    scan.ScanBlanksAndComments();
+                    {
+                        ARObjectBase add = null;
+                        scan.PushTag("VTF");
+                        scan.Ensure(5);
+                        if (*(ushort*)&scan.buf[scan.i] == '<' && *(uint*)&scan.buf[scan.i + 1] == (('T' << 16) | 'V') && *(ushort*)&scan.buf[scan.i + 3] == 'F' && scan.EnsureStartTag(4))
+                        {
+                            scan.i += 4;
+                            if (add != null)
+                            {
+                                throw new XmlScanException(Error.DuplicateSubTag, "VTF", scan.tagpath);
+                            }
+                            bool childscanned = false;
+                            add = NUMERICAL_OR_TEXT.ScanXml(scan, out childscanned);
+                            if (childscanned)
+                            {
+                                scan.Ensure(6);
+                                if ((*(uint*)&scan.buf[scan.i] != (('/' << 16) | '<') || *(uint*)&scan.buf[scan.i + 2] != (('T' << 16) | 'V') || *(ushort*)&scan.buf[scan.i + 4] != 'F'))
+                                {
+                                    scan.ScanEndTag("VTF");
+                                }
+                                scan.i += 5;
+                                if (*(ushort*)&scan.buf[scan.i] == '>')
+                                {
+                                    scan.i++;
+                                }
+                                else
+                                {
+                                    scan.EnsureGt();
+                                }
+                            }
+                        }
+                        scan.PopTag();
+                        if (add == null)
+                        {
+                            scan.PushTag("VF");
+                            scan.Ensure(4);
+                            if (*(ushort*)&scan.buf[scan.i] == '<' && *(uint*)&scan.buf[scan.i + 1] == (('F' << 16) | 'V') && scan.EnsureStartTag(3))
+                            {
+                                scan.i += 3;
+                                if (add != null)
+                                {
+                                    throw new XmlScanException(Error.DuplicateSubTag, "VF", scan.tagpath);
+                                }
+                                bool childscanned = false;
+                                add = NUMERICAL_VALUE_VARIATION_POINT.ScanXml(scan, out childscanned);
+                                if (childscanned)
+                                {
+                                    scan.Ensure(5);
+                                    if ((*(uint*)&scan.buf[scan.i] != (('/' << 16) | '<') || *(uint*)&scan.buf[scan.i + 2] != (('F' << 16) | 'V')))
+                                    {
+                                        scan.ScanEndTag("VF");
+                                    }
+                                    scan.i += 4;
+                                    if (*(ushort*)&scan.buf[scan.i] == '>')
+                                    {
+                                        scan.i++;
+                                    }
+                                    else
+                                    {
+                                        scan.EnsureGt();
+                                    }
+                                }
+                            }
+                            scan.PopTag();
+                        }
+                        if (add == null)
+                        {
+                            scan.PushTag("VT");
+                            scan.Ensure(4);
+                            if (*(ushort*)&scan.buf[scan.i] == '<' && *(uint*)&scan.buf[scan.i + 1] == (('T' << 16) | 'V') && scan.EnsureStartTag(3))
+                            {
+                                scan.i += 3;
+                                if (add != null)
+                                {
+                                    throw new XmlScanException(Error.DuplicateSubTag, "VT", scan.tagpath);
+                                }
+                                bool childscanned = false;
+                                add = VERBATIM_STRING.ScanXml(scan, out childscanned);
+                                if (childscanned)
+                                {
+                                    scan.Ensure(5);
+                                    if ((*(uint*)&scan.buf[scan.i] != (('/' << 16) | '<') || *(uint*)&scan.buf[scan.i + 2] != (('T' << 16) | 'V')))
+                                    {
+                                        scan.ScanEndTag("VT");
+                                    }
+                                    scan.i += 4;
+                                    if (*(ushort*)&scan.buf[scan.i] == '>')
+                                    {
+                                        scan.i++;
+                                    }
+                                    else
+                                    {
+                                        scan.EnsureGt();
+                                    }
+                                }
+                            }
+                            scan.PopTag();
+                        }
+                        if (add == null)
+                        {
+                            scan.PushTag("V");
+                            scan.Ensure(3);
+                            if (*(ushort*)&scan.buf[scan.i] == '<' && *(ushort*)&scan.buf[scan.i + 1] == 'V' && scan.EnsureStartTag(2))
+                            {
+                                scan.i += 2;
+                                if (add != null)
+                                {
+                                    throw new XmlScanException(Error.DuplicateSubTag, "V", scan.tagpath);
+                                }
+                                bool childscanned = false;
+                                add = NUMERICAL_VALUE.ScanXml(scan, out childscanned);
+                                if (childscanned)
+                                {
+                                    scan.Ensure(4);
+                                    if (*(uint*)&scan.buf[scan.i] != (('/' << 16) | '<') || *(ushort*)&scan.buf[scan.i + 2] != 'V')
+                                    {
+                                        scan.ScanEndTag("V");
+                                    }
+                                    scan.i += 3;
+                                    if (*(ushort*)&scan.buf[scan.i] == '>')
+                                    {
+                                        scan.i++;
+                                    }
+                                    else
+                                    {
+                                        scan.EnsureGt();
+                                    }
+                                }
+                            }
+                            scan.PopTag();
+                        }
+                        if (add == null)
+                        {
+                            scan.PushTag("VG");
+                            scan.Ensure(4);
+                            if (*(ushort*)&scan.buf[scan.i] == '<' && *(uint*)&scan.buf[scan.i + 1] == (('G' << 16) | 'V') && scan.EnsureStartTag(3))
+                            {
+                                scan.i += 3;
+                                if (add != null)
+                                {
+                                    throw new XmlScanException(Error.DuplicateSubTag, "VG", scan.tagpath);
+                                }
+                                bool childscanned = false;
+                                add = ScanXml(scan, out childscanned);
+                                if (childscanned)
+                                {
+                                    scan.Ensure(5);
+                                    if ((*(uint*)&scan.buf[scan.i] != (('/' << 16) | '<') || *(uint*)&scan.buf[scan.i + 2] != (('G' << 16) | 'V')))
+                                    {
+                                        scan.ScanEndTag("VG");
+                                    }
+                                    scan.i += 4;
+                                    if (*(ushort*)&scan.buf[scan.i] == '>')
+                                    {
+                                        scan.i++;
+                                    }
+                                    else
+                                    {
+                                        scan.EnsureGt();
+                                    }
+                                }
+                            }
+                            scan.PopTag();
+                        }
+                        if (add == null)
+                        {
+                            break;
+                        }
+                        if (_ret.m_Choice == null)
+                        {
+                            _ret.m_Choice = new List<ARObjectBase>();
+                        }
+                        _ret.m_Choice.Add(add);
+                    }
+                }
+                if (_ret.m_Choice != null)
+                {
+                    _ret.m_Choice.TrimExcess();
+                }
+                scan.ScanBlanksAndComments();
+            }
+            else
+            {
+                scan.ScanBlanksAndComments();
+            }
+            return _ret;
+        }
+    }
+}

@@ -1,0 +1,110 @@
+using ValreRex.Xml.Helper;
+#pragma warning disable 618, 1591
+
+namespace ValreRex.ASLL 
+{
+	public class TTCAN_TRIGGER_TYPE:ValreRex.XmlHelper.ARObjectBase
+	{
+		protected TTCAN_TRIGGER_TYPE__SIMPLE m_Value;
+		public TTCAN_TRIGGER_TYPE__SIMPLE Value
+		{
+			get
+			{
+				return m_Value;
+			}
+			set
+			{
+				m_Value = value;
+			}
+		}
+
+		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType = "TTCAN-TRIGGER-TYPE")
+		{
+			ToXmlInternal(sbXml, sTag, sType);
+			sbXml.Append('\r', '\n');
+		}
+
+		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType = "TTCAN-TRIGGER-TYPE")
+		{
+			int dCb = 5 + sTag.Length + 5 + (m_S is null ? 0 : m_S.Length * 8) + 5 + (m_T is null ? 0 : m_T.Length * 8) + 18 + 2 + 10;
+			sbXml.AddCapacity((uint)dCb);
+			sbXml.Append('<');
+			sbXml.Append(sTag);
+			if (sType != "TTCAN-TRIGGER-TYPE")
+				sbXml.Append(" xsi:type=\"TTCAN-TRIGGER-TYPE\"");
+			if (!(m_S is null))
+			{
+				sbXml.Append(" S=\"");
+				sbXml.AddXmlText(m_S);
+				sbXml.Append('"');
+			}
+			if (!(m_T is null))
+			{
+				sbXml.Append(" T=\"");
+				sbXml.AddXmlText(m_T);
+				sbXml.Append('"');
+			}
+			sbXml.Append('>');
+			if ((int)m_Value < 7)
+				sbXml.AddEnumText(EnumTexts.TtcanTriggerType[(int)m_Value]);
+			sbXml.AddClose(sTag);
+		}
+
+		public static TTCAN_TRIGGER_TYPE FromXml(string sXml)
+		{
+			using (XmlScanner s = new XmlScanner(sXml, "TTCAN-TRIGGER-TYPE", false))
+				return Scan(s, out bool _);
+		}
+
+		internal static unsafe TTCAN_TRIGGER_TYPE Scan(XmlScanner s, out bool bScanEndTag)
+		{
+			TTCAN_TRIGGER_TYPE o = new TTCAN_TRIGGER_TYPE();
+			bool bS = false;
+			bool bT = false;
+			for (;;)
+			{
+				s.ScanBlanks();
+				s.Verify(2);
+				s.CurrentTag = "S";
+				if (*(uint*)(s.pXmlChars + s.iXmlChars) == 0x003D0053/*"S="*/)
+				{
+					s.iXmlChars += 2;
+					if (bS)
+						throw new XmlScanException(Error.DU_TAG, "S", s.sXml);
+					o.m_S = (s.ScanAttributeValue());
+					bS = true;
+					continue;
+				}
+				s.CurrentTag = "T";
+				if (*(uint*)(s.pXmlChars + s.iXmlChars) == 0x003D0054/*"T="*/)
+				{
+					s.iXmlChars += 2;
+					if (bT)
+						throw new XmlScanException(Error.DU_TAG, "T", s.sXml);
+					o.m_T = (s.ScanAttributeValue());
+					bT = true;
+					continue;
+				}
+				if (*(s.pXmlChars + s.iXmlChars) == '>' || (*(s.pXmlChars + s.iXmlChars) == '/' && *(s.pXmlChars + s.iXmlChars + 1) == '>'))
+					break;
+				s.ScanConAccessAttribute();
+			}
+			s.CurrentTag = null;
+			bScanEndTag = true;
+			if (*(s.pXmlChars + s.iXmlChars) == '>')
+				s.iXmlChars++;
+			else
+				bScanEndTag = s.ScanTagEnd();
+			if (bScanEndTag)
+			{
+				s.ScanBlanks();
+				o.m_Value = (TTCAN_TRIGGER_TYPE__SIMPLE)s.ScanEnum(EnumTexts.TtcanTriggerType);
+				s.ScanBlanks();
+			}
+			else
+				s.ScanBlanks();
+			return o;
+		}
+	}
+}
+#pragma warning restore 618, 1591

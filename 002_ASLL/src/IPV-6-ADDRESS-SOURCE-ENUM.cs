@@ -1,0 +1,126 @@
+using ValreRex.Xml.Helper;
+
+namespace ValreRex.ASLL;
+
+public class IPV_6_ADDRESS_SOURCE_ENUM
+	:ARObjectBase
+{
+	#region ##### [Methods] Public #######################################
+	public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+	{
+		AddXmlSubstance( sbXml, sTag, sType );
+		sbXml.Append( '\r', '\n' );
+	}
+
+	#endregion
+	#region ##### [Methods] Private ######################################
+	internal override void AddXmlSubstance(XmlStreamWriter sbXml, string sTag, string sType)
+	{
+
+		int capacity = 5 + sTag.Length + 5 
+									+ (m_S != null ? m_S.Length * 8 : 0 ) 
+									+ 5 
+									+ (m_T != null ? m_T.Length * 8 : 0 ) 
+									+ 25 
+									+ 12;
+		sbXml.EnsureCapacity( (uint)capacity );
+
+		sbXml.Append ( '<' );
+		sbXml.Append ( sTag );
+
+		if (sType != "IPV-6-ADDRESS-SOURCE-ENUM")
+			sbXml.Append ( " xsi:type=\"IPV-6-ADDRESS-SOURCE-ENUM\"" );
+		
+		if (m_S is not null)
+		{
+			sbXml.Append( " S=\"" );
+			sbXml.AppendXmlText( m_S );
+			sbXml.Append( '"' );
+		}
+
+		if (m_T is not null)
+		{
+			sbXml.Append( " T=\"" );
+			sbXml.AppendXmlText( m_T );
+			sbXml.Append( '"' );
+		}
+
+		sbXml.Append ( '>' );
+
+		if ((int)m_Value < 5)
+			sbXml.AppendRaw ( SimpleTypeTexts.IPV_6_ADDRESS_SOURCE_ENUM[(int)m_Value] );
+
+		sbXml.AppendEndTag ( sTag );
+	}
+
+	#endregion
+	#region ##### [Methods] Static #######################################
+
+	public static IPV_6_ADDRESS_SOURCE_ENUM FromXml( string sXml )
+	{
+		using var scanner = new XmlFragment( sXml, "IPV-6-ADDRESS-SOURCE-ENUM", false );
+		return Scan( scanner, out _ );
+	}
+
+	internal static unsafe IPV_6_ADDRESS_SOURCE_ENUM Scan( XmlFragment scanner, out bool bScanEndTag )
+	{
+		var result = new IPV_6_ADDRESS_SOURCE_ENUM();
+		bool bHaveS = false;
+		bool bHaveT = false;
+
+		for (;;)
+		{
+			scanner.SkipWhitespace();
+			scanner.EnsureCapacity( 2 );
+			char* p = scanner.Buffer + scanner.Position;
+
+			scanner.CurrentAttribute = "S";
+			if (p[0] == 'S' && p[1] == '=')
+			{
+				scanner.Position += 2;
+				if (bHaveS)
+					throw new XmlScanException( Error.DuplicateAttribute, "S", scanner.Location );
+				result.m_S = scanner.ScanAttributeValue();
+				bHaveS = true;
+				continue;
+			}
+
+			scanner.CurrentAttribute = "T";
+			if (p[0] == 'T' && p[1] == '=')
+			{
+				scanner.Position += 2;
+				if (bHaveT)
+					throw new XmlScanException( Error.DuplicateAttribute, "T", scanner.Location );
+				result.m_T = scanner.ScanAttributeValue();
+				bHaveT = true;
+				continue;
+			}
+
+			if (p[0] == '>' || (p[0] == '/' && p[1] == '>'))
+				break;
+
+			scanner.SkipAttribute();
+		}
+
+		scanner.CurrentAttribute = null;
+		bScanEndTag = true;
+		if (scanner.Buffer[scanner.Position] == '>')
+			scanner.Position++;
+		else
+			bScanEndTag = scanner.ScanTagEnd();
+
+		if (bScanEndTag)
+		{
+			scanner.SkipWhitespace();
+			result.m_Value = (IPV_6_ADDRESS_SOURCE_ENUM__SIMPLE)scanner.ScanEnum( SimpleTypeTexts.IPV_6_ADDRESS_SOURCE_ENUM );
+		}
+
+		scanner.SkipWhitespace();
+		return result;
+	}
+	#endregion
+	#region ##### [Properties] ############################################
+	protected IPV_6_ADDRESS_SOURCE_ENUM__SIMPLE            m_Value;
+	public    IPV_6_ADDRESS_SOURCE_ENUM__SIMPLE           Value { get => m_Value; set => m_Value = value; }
+	#endregion
+}

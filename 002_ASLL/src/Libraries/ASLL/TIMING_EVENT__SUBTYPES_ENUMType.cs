@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+
+namespace ValreRex.ASLL
+{
+    /// <summary>
+    /// No documentation available.
+    /// </summary>
+    public enum TIMING_EVENT__SUBTYPES_ENUM
+    {
+        TIMING_EVENT,
+    }
+}

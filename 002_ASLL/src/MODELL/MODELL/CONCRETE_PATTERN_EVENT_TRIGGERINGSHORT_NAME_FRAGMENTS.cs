@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+
+namespace ValreRex.ASLL
+{
+  public partial class CONCRETE_PATTERN_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS
+  {
+    protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+
+    public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+    {
+      get
+      {
+        return m_SHORT_NAME_FRAGMENT;
+      }
+      set
+      {
+        m_SHORT_NAME_FRAGMENT = value;
+      }
+    }
+  }
+}

@@ -1,0 +1,165 @@
+using System;
+using System.Xml;
+using ValreRex.Win32;
+using ValreRex.Xml;
+using ValreRex.Xml.Helper;
+
+namespace ValreRex.ASLL
+{
+	public class PRIMITIVE_IDENTIFIER : ARObjectBase
+	{
+		protected string m_Value;
+		public string Value
+		{
+			get
+			{
+				return m_Value;
+			}
+			set
+			{
+				m_Value=value;
+			}
+		}
+
+		public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
+		{
+			ToXml2(sbXml,sTag,sType);
+			
+			sbXml.Add((char)13);
+			sbXml.Add((char)10);
+		}
+
+		internal override void ToXml2(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
+		{
+			int	nSize=	5+
+						sTag.Length+
+						5+(m_S==null ? 0 : m_S.Length*(2*4))+
+						5+(m_T==null ? 0 : m_T.Length*(2*4))+
+						9+11+
+						12;
+
+			sbXml.Reserve((uint)nSize);
+
+			sbXml.Add('<');
+			sbXml.Add(sTag);
+			if(sType!="PRIMITIVE-IDENTIFIER")
+			{
+				sbXml.Add(" xsi:type=\"PRIMITIVE-IDENTIFIER\"");
+			}
+			if(m_S!=null)
+			{
+				sbXml.Add(" S=\"");
+				sbXml.AddAsXml(m_S);
+				sbXml.Add('\"');
+			}
+			if(m_T!=null)
+			{
+				sbXml.Add(" T=\"");
+				sbXml.AddAsXml(m_T);
+				sbXml.Add('\"');
+			}
+			sbXml.Add('>');
+
+			if(m_Value!=null)
+			{
+				sbXml.AddAsXml(m_Value);
+			}
+
+			sbXml.Add("</");
+			sbXml.Add(sTag);
+			sbXml.Add('>');
+		}
+
+		public static PRIMITIVE_IDENTIFIER FromXml(string sXml)
+		{
+			using
+			(
+				XmlScan s=new XmlScan(sXml,"PRIMITIVE-IDENTIFIER",false)
+			)
+			{
+				bool bScanEndTag;
+				return FromXml2(s,out bScanEndTag);
+			}
+		}
+
+		internal unsafe static PRIMITIVE_IDENTIFIER FromXml2(XmlScan s,out bool bScanEndTag)
+		{
+			PRIMITIVE_IDENTIFIER	eObj=new PRIMITIVE_IDENTIFIER();
+
+			bool	bAtt_S=false;
+			bool	bAtt_T=false;
+		
+			for(;;)
+			{
+				s.Spaces();
+				s.Check(2);
+				
+				s.Attribute="S";
+				if(*((uint*)&s.ps[s.nIndex])==(uint)('S' | ('=' << 16)))
+				{
+					s.nIndex+=2;
+					if(bAtt_S)
+					{
+						throw new XmlScanException(Error.IllegalMultipleAttributes,"S",s.fs);
+					}
+					eObj.m_S=s.Attribute_String();
+					bAtt_S=true;
+				}
+				else
+				{
+					s.Attribute="T";
+					if(*((uint*)&s.ps[s.nIndex])==(uint)('T' | ('=' << 16)))
+					{
+						s.nIndex+=2;
+						if(bAtt_T)
+						{
+							throw new XmlScanException(Error.IllegalMultipleAttributes,"T",s.fs);
+						}
+						eObj.m_T=s.Attribute_String();
+						bAtt_T=true;
+					}
+					else if
+					(
+						*((ushort*)&s.ps[s.nIndex])==(ushort)('>') ||
+						(
+							*((ushort*)&s.ps[s.nIndex])==(ushort)('/') &&
+							*((ushort*)&s.ps[s.nIndex+1])==(ushort)('>')
+						)
+					)
+					{
+						break;
+					}
+					else
+					{
+						s.SkipAttribute();
+					}
+				}
+			}
+
+			s.Attribute=null;
+
+			bScanEndTag=true;
+
+			if(*((ushort*)&s.ps[s.nIndex])==(ushort)('>'))
+			{
+				s.nIndex++;
+			}
+			else
+			{
+				bScanEndTag=s.Greater();
+			}
+
+			if(bScanEndTag)
+			{
+				string	sValue=s.Tag();
+				eObj.m_Value=sValue+s.EndTag();
+				s.Spaces();
+			}
+			else
+			{
+				s.Spaces();
+			}
+			return eObj;
+		}
+	}
+}

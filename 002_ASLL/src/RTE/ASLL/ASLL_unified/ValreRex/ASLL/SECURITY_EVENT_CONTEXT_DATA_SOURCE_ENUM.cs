@@ -1,0 +1,149 @@
+using ValreRex.Xml.Helper;
+
+namespace ValreRex.ASLL
+{
+    public class SECURITY_EVENT_CONTEXT_DATA_SOURCE_ENUM : ARObjectBase
+    {
+        protected SECURITY_EVENT_CONTEXT_DATA_SOURCE_ENUM__SIMPLE m_Value;
+        public SECURITY_EVENT_CONTEXT_DATA_SOURCE_ENUM__SIMPLE Value {
+            get {return m_Value;}
+            set {m_Value = value;}
+        }
+        public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        {
+            ASLL_Common.ASLL_Class_Init();
+            __ToXml(sbXml, sTag, sType);
+            sbXml.Append('\r', '\n');
+        }
+        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        {
+            int n_ToXml = (5 + sTag.Length)
+                + (5 + (m_S != null ? m_S.Length * 8 : 0))
+                + (5 + (m_T != null ? m_T.Length * 8 : 0))
+                + 39 + 12 // sType=="SECURITY-EVENT-CONTEXT-DATA-SOURCE-ENUM"
+                ;
+            sbXml.EnableWrite((uint) n_ToXml);
+            sbXml.Append('<');
+            sbXml.Append(sTag);
+            if (sType != "SECURITY-EVENT-CONTEXT-DATA-SOURCE-ENUM")
+            {
+                sbXml.Append(" xsi:type=\"SECURITY-EVENT-CONTEXT-DATA-SOURCE-ENUM\"");
+            }
+            if (m_S != null)
+            {
+                sbXml.Append(" S=\"");
+                sbXml.AppendEscaped(m_S);
+                sbXml.Append('\"');
+            }
+            if (m_T != null)
+            {
+                sbXml.Append(" T=\"");
+                sbXml.AppendEscaped(m_T);
+                sbXml.Append('\"');
+            }
+
+            sbXml.Append('>');
+            switch(m_Value)
+            {
+            case SECURITY_EVENT_CONTEXT_DATA_SOURCE_ENUM__SIMPLE.RELATED_REQUEST:
+                sbXml.Append("RELATED-REQUEST");
+                break;
+            case SECURITY_EVENT_CONTEXT_DATA_SOURCE_ENUM__SIMPLE.RELATED_RESPONSE:
+                sbXml.Append("RELATED-RESPONSE");
+                break;
+            }
+
+            #region ADDED_TOXML_LOGIC
+            #endregion
+
+            #region ADDED_CHILD_TOXML
+            #endregion
+
+            sbXml.WriteClosing(sTag);
+        } //sbXml_ToXml(sTag)
+
+        public static SECURITY_EVENT_CONTEXT_DATA_SOURCE_ENUM FromXml(string sXml)
+        {
+            ASLL_Common.ASLL_Class_Init();
+            #region ADDED_FROMXML_LOGIC
+            #endregion
+            using (ASLLXmlScanner s = new ASLLXmlScanner(sXml, "SECURITY-EVENT-CONTEXT-DATA-SOURCE-ENUM", false))
+            {
+                bool bScanEndTag;
+                SECURITY_EVENT_CONTEXT_DATA_SOURCE_ENUM rValue = FromXml_SECURITY_EVENT_CONTEXT_DATA_SOURCE_ENUM_1(s, out bScanEndTag);
+
+                #region ADDED_CUSTOM_ELEMENTS
+                #endregion
+
+                return rValue;
+            } //using (ASLLXmlScanner s
+        }
+
+        internal unsafe static SECURITY_EVENT_CONTEXT_DATA_SOURCE_ENUM FromXml_SECURITY_EVENT_CONTEXT_DATA_SOURCE_ENUM_1(ASLLXmlScanner s, out bool bScanEndTag)
+        {
+            SECURITY_EVENT_CONTEXT_DATA_SOURCE_ENUM rResult = new SECURITY_EVENT_CONTEXT_DATA_SOURCE_ENUM();
+            bool bFoundS_a = false;
+            bool bFoundT_b = false;
+            
+            for (;;)
+            {
+                s.ScanWhiteSpace();
+                s.EnsureBuffer(2);
+                s.m_sCurrentAttribute = "S";
+                if (*(uint*)(s.pBuffer+s.pos) == 'S' + ('=' << 16))
+                {
+                    s.pos += 2;
+
+                    if (bFoundS_a) throw new XmlScanException(Error.DuplicateAttribute, "S", s.sFileNameForErrors);
+
+                    rResult.m_S=s.UnPackASN1StringValue();
+                    bFoundS_a = true;
+                }
+                else
+                {
+                    s.m_sCurrentAttribute = "T";
+                    if (*(uint*)(s.pBuffer+s.pos) == 'T' + ('=' << 16))
+                    {
+                        s.pos += 2;
+
+                        if (bFoundT_b) throw new XmlScanException(Error.DuplicateAttribute, "T", s.sFileNameForErrors);
+
+                        rResult.m_T=s.UnPackASN1StringValue();
+                        bFoundT_b = true;
+                    }
+                    else
+                    {
+                        if (*(ushort*)(s.pBuffer+s.pos) == '>')
+                            break;
+                        else if (*(ushort*)(s.pBuffer+s.pos) == '/' && *(ushort*)(s.pBuffer+s.pos+1) == '>')
+                            break;
+                        else
+                            s.ScanPastGarbageAttribute();
+                    }
+                }
+            }
+            s.m_sCurrentAttribute = null;
+            bScanEndTag = true;
+            if (*(ushort*)(s.pBuffer+s.pos) == '>')
+            {
+                s.pos += 1;
+            }
+            else
+            {
+                bScanEndTag = s.ScanElementEnd();
+            }
+            
+            if (bScanEndTag)
+            {
+                s.ScanWhiteSpace();
+                rResult.m_Value = (SECURITY_EVENT_CONTEXT_DATA_SOURCE_ENUM__SIMPLE)s.UnpackEnum("RELATED-REQUEST\0RELATED-RESPONSE");
+                s.ScanWhiteSpace();
+            }
+            else
+            {
+                s.ScanWhiteSpace();
+            }
+            return rResult;
+        } //SECURITY_EVENT_CONTEXT_DATA_SOURCE_ENUM::FromXml_****
+    } // class SECURITY_EVENT_CONTEXT_DATA_SOURCE_ENUM 
+} //namespace ValreRex.ASLL

@@ -1,0 +1,7 @@
+using ValreRex.Xml.Helper;
+using ValreRex.ASLL;
+using ValreRex.DevTools;
+
+namespace ValreRex.ASLL
+{
+}

@@ -1,0 +1,224 @@
+using System;
+using ValreRex.Xml.Helper;
+
+namespace ValreRex.ASLL
+{
+	public class ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSTART_ON_EVENT_REF : ARRefBase
+	{
+		protected RUNNABLE_ENTITY__SUBTYPES_ENUM m_DEST;
+
+		protected string m_Value;
+
+		public RUNNABLE_ENTITY__SUBTYPES_ENUM DEST
+		{
+			get
+			{
+				return m_DEST;
+			}
+			set
+			{
+				m_DEST = value;
+			}
+		}
+
+		public string Value
+		{
+			get
+			{
+				return m_Value;
+			}
+			set
+			{
+				m_Value = value;
+			}
+		}
+
+		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		{
+			d.h.oop.__n27e57941036901c1dd22e0d4();
+			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
+			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
+		}
+
+		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		{
+			int nLength = 5 + sTag.Length + 8 + 15 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 56 + 12;
+			sbXml.__n25847212264bcb4a2fbc2383((uint)nLength);
+			sbXml.__n34ba19e9bfdbd1b774bd8080('<');
+			sbXml.__n34ba19e9bfdbd1b774bd8080(sTag);
+			if (sType != "ASYNCHRONOUS-SERVER-CALL-RETURNS-EVENTSTART-ON-EVENT-REF")
+			{
+				sbXml.__n34ba19e9bfdbd1b774bd8080(" xsi:type=\"ASYNCHRONOUS-SERVER-CALL-RETURNS-EVENTSTART-ON-EVENT-REF\"");
+			}
+			sbXml.__n34ba19e9bfdbd1b774bd8080(" DEST=\"");
+			if ((int)m_DEST < 1)
+			{
+				sbXml.__nb34cdb7d35bdf9c33b336216(c.e.cs[(int)m_DEST]);
+			}
+			sbXml.__n34ba19e9bfdbd1b774bd8080('"');
+			if (m_S != null)
+			{
+				sbXml.__n34ba19e9bfdbd1b774bd8080(" S=\"");
+				sbXml.__n3a49d911419a67196df561c9(m_S);
+				sbXml.__n34ba19e9bfdbd1b774bd8080('"');
+			}
+			if (m_T != null)
+			{
+				sbXml.__n34ba19e9bfdbd1b774bd8080(" T=\"");
+				sbXml.__n3a49d911419a67196df561c9(m_T);
+				sbXml.__n34ba19e9bfdbd1b774bd8080('"');
+			}
+			if (m_BASE != null)
+			{
+				sbXml.__n34ba19e9bfdbd1b774bd8080(" BASE=\"");
+				sbXml.__n3a49d911419a67196df561c9(m_BASE);
+				sbXml.__n34ba19e9bfdbd1b774bd8080('"');
+			}
+			if (m_BLUEPRINT_VALUE != null)
+			{
+				sbXml.__n34ba19e9bfdbd1b774bd8080(" BLUEPRINT-VALUE=\"");
+				sbXml.__n3a49d911419a67196df561c9(m_BLUEPRINT_VALUE);
+				sbXml.__n34ba19e9bfdbd1b774bd8080('"');
+			}
+			if (m_INDEX != null)
+			{
+				sbXml.__n34ba19e9bfdbd1b774bd8080(" INDEX=\"");
+				sbXml.__n3a49d911419a67196df561c9(m_INDEX);
+				sbXml.__n34ba19e9bfdbd1b774bd8080('"');
+			}
+			sbXml.__n34ba19e9bfdbd1b774bd8080('>');
+			if (m_Value != null)
+			{
+				sbXml.__n3a49d911419a67196df561c9(m_Value);
+			}
+			sbXml.__n6d83278b37037cb5896dce68(sTag);
+		}
+
+		public static ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSTART_ON_EVENT_REF FromXml(string sXml)
+		{
+			d.h.oop.__n27e57941036901c1dd22e0d4();
+			using __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "START-ON-EVENT-REF", debug: false);
+			return atm(scanner, out var _);
+		}
+
+		internal unsafe static ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSTART_ON_EVENT_REF atm(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		{
+			ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSTART_ON_EVENT_REF element = new ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSTART_ON_EVENT_REF();
+			bool bDest = false;
+			bool bS = false;
+			bool bT = false;
+			bool bBase = false;
+			bool bBlueprintValue = false;
+			bool bIndex = false;
+			while (true)
+			{
+				s.__n5e747b5623309ecb8547ce49();
+				s.__n25847212264bcb4a2fbc2383(16u);
+				s.__n24ab43d3dfc57203cd8291af = "DEST";
+				if (*(ushort*)((byte*)s.__nc02178d24f5ed778c06f45b1 + (nint)(s.__nfbf985a0b409cfd823ca7453 + 1) * 2) != 69 || (*(long*)((byte*)s.__nc02178d24f5ed778c06f45b1 + (nint)s.__nfbf985a0b409cfd823ca7453 * 2) - 23644254530502724L) != 0L || (uint)(*(ushort*)((byte*)s.__nc02178d24f5ed778c06f45b1 + (nint)(s.__nfbf985a0b409cfd823ca7453 + 4) * 2) - 61) != 0)
+				{
+					s.__n24ab43d3dfc57203cd8291af = "S";
+					if (*(uint*)((byte*)s.__nc02178d24f5ed778c06f45b1 + (nint)s.__nfbf985a0b409cfd823ca7453 * 2) == 3997779)
+					{
+						s.__nfbf985a0b409cfd823ca7453 += 2;
+						if (bS)
+						{
+							throw new XmlScanException(Error.ElementOccuredTwice, "S", s.__nc56c8504fd170a4b9af90909);
+						}
+						element.m_S = s.__n895a7a184db74916e849a5ff();
+						bS = true;
+						continue;
+					}
+					s.__n24ab43d3dfc57203cd8291af = "T";
+					if (*(uint*)((byte*)s.__nc02178d24f5ed778c06f45b1 + (nint)s.__nfbf985a0b409cfd823ca7453 * 2) == 3997780)
+					{
+						s.__nfbf985a0b409cfd823ca7453 += 2;
+						if (bT)
+						{
+							throw new XmlScanException(Error.ElementOccuredTwice, "T", s.__nc56c8504fd170a4b9af90909);
+						}
+						element.m_T = s.__n895a7a184db74916e849a5ff();
+						bT = true;
+						continue;
+					}
+					s.__n24ab43d3dfc57203cd8291af = "BASE";
+					if (*(ushort*)((byte*)s.__nc02178d24f5ed778c06f45b1 + (nint)(s.__nfbf985a0b409cfd823ca7453 + 1) * 2) == 65 && (*(long*)((byte*)s.__nc02178d24f5ed778c06f45b1 + (nint)s.__nfbf985a0b409cfd823ca7453 * 2) - 19422129879580738L) == 0L && (uint)(*(ushort*)((byte*)s.__nc02178d24f5ed778c06f45b1 + (nint)(s.__nfbf985a0b409cfd823ca7453 + 4) * 2) - 61) == 0)
+					{
+						s.__nfbf985a0b409cfd823ca7453 += 5;
+						if (bBase)
+						{
+							throw new XmlScanException(Error.ElementOccuredTwice, "BASE", s.__nc56c8504fd170a4b9af90909);
+						}
+						element.m_BASE = s.__n895a7a184db74916e849a5ff();
+						bBase = true;
+						continue;
+					}
+					s.__n24ab43d3dfc57203cd8291af = "BLUEPRINT-VALUE";
+					if (*(ushort*)((byte*)s.__nc02178d24f5ed778c06f45b1 + (nint)(s.__nfbf985a0b409cfd823ca7453 + 1) * 2) == 76 && ((*(long*)((byte*)s.__nc02178d24f5ed778c06f45b1 + (nint)s.__nfbf985a0b409cfd823ca7453 * 2) - 19422138470236226L) | (*(long*)((byte*)s.__nc02178d24f5ed778c06f45b1 + (nint)(s.__nfbf985a0b409cfd823ca7453 + 4) * 2) - 21955361721417808L) | (*(long*)((byte*)s.__nc02178d24f5ed778c06f45b1 + (nint)(s.__nfbf985a0b409cfd823ca7453 + 8) * 2) - 18296242856329300L) | (*(long*)((byte*)s.__nc02178d24f5ed778c06f45b1 + (nint)(s.__nfbf985a0b409cfd823ca7453 + 12) * 2) - 17170269937664076L)) == 0L)
+					{
+						s.__nfbf985a0b409cfd823ca7453 += 16;
+						if (bBlueprintValue)
+						{
+							throw new XmlScanException(Error.ElementOccuredTwice, "BLUEPRINT-VALUE", s.__nc56c8504fd170a4b9af90909);
+						}
+						element.m_BLUEPRINT_VALUE = s.__n895a7a184db74916e849a5ff();
+						bBlueprintValue = true;
+						continue;
+					}
+					s.__n24ab43d3dfc57203cd8291af = "INDEX";
+					if (*(ushort*)((byte*)s.__nc02178d24f5ed778c06f45b1 + (nint)(s.__nfbf985a0b409cfd823ca7453 + 1) * 2) == 78 && ((*(long*)((byte*)s.__nc02178d24f5ed778c06f45b1 + (nint)s.__nfbf985a0b409cfd823ca7453 * 2) - 19422065455923273L) | (uint)(*(uint*)((byte*)s.__nc02178d24f5ed778c06f45b1 + (nint)(s.__nfbf985a0b409cfd823ca7453 + 4) * 2) - 3997784)) == 0L)
+					{
+						s.__nfbf985a0b409cfd823ca7453 += 6;
+						if (bIndex)
+						{
+							throw new XmlScanException(Error.ElementOccuredTwice, "INDEX", s.__nc56c8504fd170a4b9af90909);
+						}
+						element.m_INDEX = s.__n895a7a184db74916e849a5ff();
+						bIndex = true;
+						continue;
+					}
+					if (*(ushort*)((byte*)s.__nc02178d24f5ed778c06f45b1 + (nint)s.__nfbf985a0b409cfd823ca7453 * 2) == 62 || (*(ushort*)((byte*)s.__nc02178d24f5ed778c06f45b1 + (nint)s.__nfbf985a0b409cfd823ca7453 * 2) == 47 && *(ushort*)((byte*)s.__nc02178d24f5ed778c06f45b1 + (nint)(s.__nfbf985a0b409cfd823ca7453 + 1) * 2) == 62))
+					{
+						break;
+					}
+					s.__n81a45d805e05f83160c284ff();
+					continue;
+				}
+				s.__nfbf985a0b409cfd823ca7453 += 5;
+				if (bDest)
+				{
+					throw new XmlScanException(Error.ElementOccuredTwice, "DEST", s.__nc56c8504fd170a4b9af90909);
+				}
+				element.m_DEST = (RUNNABLE_ENTITY__SUBTYPES_ENUM)s.__n94e3eb4631c0de35e1c1c7c6(c.e.cs);
+				bDest = true;
+				continue;
+			}
+			s.__n24ab43d3dfc57203cd8291af = null;
+			if (!bDest)
+			{
+				throw new XmlScanException(Error.ElementMissingAttribute, "ASYNCHRONOUS-SERVER-CALL-RETURNS-EVENTSTART-ON-EVENT-REF", s.__nc56c8504fd170a4b9af90909);
+			}
+			bScanEndTag = true;
+			if (*(ushort*)((byte*)s.__nc02178d24f5ed778c06f45b1 + (nint)s.__nfbf985a0b409cfd823ca7453 * 2) == 62)
+			{
+				s.__nfbf985a0b409cfd823ca7453++;
+			}
+			else
+			{
+				bScanEndTag = s.__nfe493f531edc16447b242354();
+			}
+			if (bScanEndTag)
+			{
+				string sA = s.__n07a82d4871b7af9b64a27f37();
+				string sB = s.__n2b556f842dd784d15915e97c();
+				element.m_Value = string.Concat(sA, sB);
+				s.__n5e747b5623309ecb8547ce49();
+			}
+			else
+			{
+				s.__n5e747b5623309ecb8547ce49();
+			}
+			return element;
+		}
+	}
+}

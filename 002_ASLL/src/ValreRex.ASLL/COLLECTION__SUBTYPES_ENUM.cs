@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+	public enum COLLECTION__SUBTYPES_ENUM
+	{
+		COLLECTION = 0
+	};
+}

@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+	public enum COMPOSITION_SW_COMPONENT_TYPE__SUBTYPES_ENUM
+	{
+		COMPOSITION_SW_COMPONENT_TYPE = 0,
+	};
+}

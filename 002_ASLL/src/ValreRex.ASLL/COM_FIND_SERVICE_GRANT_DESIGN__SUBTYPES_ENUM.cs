@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+	public enum COM_FIND_SERVICE_GRANT_DESIGN__SUBTYPES_ENUM
+	{
+		COM_FIND_SERVICE_GRANT_DESIGN = 0,
+	};
+}

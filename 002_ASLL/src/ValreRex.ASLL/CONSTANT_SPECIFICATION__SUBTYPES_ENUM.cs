@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+	public enum CONSTANT_SPECIFICATION__SUBTYPES_ENUM
+	{
+		CONSTANT_SPECIFICATION = 0,
+	};
+}

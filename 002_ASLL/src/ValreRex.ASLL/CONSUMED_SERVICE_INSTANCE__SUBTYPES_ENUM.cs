@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+	public enum CONSUMED_SERVICE_INSTANCE__SUBTYPES_ENUM
+	{
+		CONSUMED_SERVICE_INSTANCE = 0,
+	};
+}

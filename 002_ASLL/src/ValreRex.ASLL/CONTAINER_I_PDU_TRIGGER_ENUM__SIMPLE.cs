@@ -1,0 +1,8 @@
+namespace ValreRex.ASLL
+{
+	public enum CONTAINER_I_PDU_TRIGGER_ENUM__SIMPLE
+	{
+		DEFAULT_TRIGGER = 0,
+		FIRST_CONTAINED_TRIGGER = 1,
+	};
+}

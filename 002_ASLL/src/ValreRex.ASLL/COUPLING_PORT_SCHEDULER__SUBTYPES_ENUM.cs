@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+	public enum COUPLING_PORT_SCHEDULER__SUBTYPES_ENUM
+	{
+		COUPLING_PORT_SCHEDULER = 0,
+	};
+}

@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+	public enum COUPLING_PORT__SUBTYPES_ENUM
+	{
+		COUPLING_PORT = 0,
+	};
+}

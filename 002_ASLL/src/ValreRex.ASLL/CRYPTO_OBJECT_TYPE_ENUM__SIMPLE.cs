@@ -1,0 +1,12 @@
+namespace ValreRex.ASLL
+{
+	public enum CRYPTO_OBJECT_TYPE_ENUM__SIMPLE
+	{
+		PRIVATE_KEY = 0,
+		PUBLIC_KEY = 1,
+		SECRET_SEED = 2,
+		SIGNATURE = 3,
+		SYMMETRIC_KEY = 4,
+		UNDEFINED = 5,
+	};
+}

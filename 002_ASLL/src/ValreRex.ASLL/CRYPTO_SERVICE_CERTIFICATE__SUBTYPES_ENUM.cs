@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+	public enum CRYPTO_SERVICE_CERTIFICATE__SUBTYPES_ENUM
+	{
+		CRYPTO_SERVICE_CERTIFICATE = 0,
+	};
+}

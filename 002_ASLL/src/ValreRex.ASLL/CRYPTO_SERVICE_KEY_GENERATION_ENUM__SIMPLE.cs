@@ -1,0 +1,8 @@
+namespace ValreRex.ASLL
+{
+	public enum CRYPTO_SERVICE_KEY_GENERATION_ENUM__SIMPLE
+	{
+		KEY_DERIVATION = 0,
+		KEY_STORAGE = 1,
+	};
+}

@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+	public enum CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUM
+	{
+		CRYPTO_SERVICE_PRIMITIVE = 0,
+	};
+}

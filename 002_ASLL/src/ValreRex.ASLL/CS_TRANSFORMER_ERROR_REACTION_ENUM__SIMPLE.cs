@@ -1,0 +1,8 @@
+namespace ValreRex.ASLL
+{
+	public enum CS_TRANSFORMER_ERROR_REACTION_ENUM__SIMPLE
+	{
+		APPLICATION_ONLY = 0,
+		AUTONOMOUS = 1,
+	};
+}

@@ -1,0 +1,14 @@
+namespace ValreRex.ASLL
+{
+	public enum DATA_FILTER_TYPE_ENUM__SIMPLE
+	{
+		ALWAYS = 0,
+		MASKED_NEW_DIFFERS_MASKED_OLD = 1,
+		MASKED_NEW_DIFFERS_X = 2,
+		MASKED_NEW_EQUALS_X = 3,
+		NEVER = 4,
+		NEW_IS_OUTSIDE = 5,
+		NEW_IS_WITHIN = 6,
+		ONE_EVERY_N = 7,
+	};
+}

@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+	public enum DATA_TYPE_MAPPING_SET__SUBTYPES_ENUM
+	{
+		DATA_TYPE_MAPPING_SET = 0,
+	};
+}

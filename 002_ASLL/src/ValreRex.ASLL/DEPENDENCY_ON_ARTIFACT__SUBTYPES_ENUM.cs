@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+	public enum DEPENDENCY_ON_ARTIFACT__SUBTYPES_ENUM
+	{
+		DEPENDENCY_ON_ARTIFACT = 0,
+	};
+}

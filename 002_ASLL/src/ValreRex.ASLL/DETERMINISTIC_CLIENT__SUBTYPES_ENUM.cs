@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+	public enum DETERMINISTIC_CLIENT__SUBTYPES_ENUM
+	{
+		DETERMINISTIC_CLIENT = 0,
+	};
+}

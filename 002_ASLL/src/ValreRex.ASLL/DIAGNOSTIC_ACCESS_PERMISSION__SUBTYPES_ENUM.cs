@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+	public enum DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM
+	{
+		DIAGNOSTIC_ACCESS_PERMISSION = 0,
+	};
+}

@@ -1,0 +1,12 @@
+namespace ValreRex.ASLL
+{
+	public enum DIAGNOSTIC_AUDIENCE_ENUM__SIMPLE
+	{
+		AFTER_SALES = 0,
+		AFTERMAKET = 1,
+		AFTERMARKET = 2,
+		DEVELOPMENT = 3,
+		MANUFACTURING = 4,
+		SUPPLIER = 5,
+	};
+}

@@ -1,0 +1,7 @@
+namespace ValreRex.ASLL
+{
+	public enum DIAGNOSTIC_CLEAR_CONDITION__SUBTYPES_ENUM
+	{
+		DIAGNOSTIC_CLEAR_CONDITION = 0,
+	};
+}

@@ -1,0 +1,8 @@
+namespace ValreRex.ASLL
+{
+	public enum DIAGNOSTIC_CLEAR_DTC_LIMITATION_ENUM__SIMPLE
+	{
+		ALL_SUPPORTED_DTCS = 0,
+		CLEAR_ALL_DTCS = 1,
+	};
+}

@@ -1,0 +1,196 @@
+#region XML Utilities
+
+
+using System;
+using ValreRex.Xml.Helper;
+
+namespace ValreRex.ASLL
+{
+	/// <summary>
+	/// MAC_ADDRESS_STRING.
+	/// </summary>
+	public class MAC_ADDRESS_STRING : ARObjectBase
+	{
+		#region Class Members
+		protected string m_Value;
+		
+		public string Value
+		{
+			get { return m_Value; }
+			set { m_Value = value; }
+		}
+		#endregion
+
+		#region Class Methods
+
+
+		/// <summary>
+		/// Save this object in XML format.
+		/// </summary>
+		/// <param name="sTag">Use an application specific tag.</param>
+		/// <param name="sType">Use an application specific type.</param>
+		public override void ToXml (
+		  XmlStreamWriter   sbXml,
+		  string           sTag,
+		  string           sType
+		)
+		{
+			d.h.oop.__n27e57941036901c1dd22e0d4();
+__n2db1beb22c24b1d2b270bcc3 ( sbXml, sTag, sType);
+			sbXml . __n34ba19e9bfdbd1b774bd8080 ( '\r', '\n');
+		}
+		
+		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter   sbXml, string sTag, string sType)
+		{
+			int scanlen = (        5
+			            + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + (18 + 12)
+			         );
+			sbXml . __n25847212264bcb4a2fbc2383 ( (uint)scanlen);
+			sbXml . __n34ba19e9bfdbd1b774bd8080 ( '<');
+			sbXml . __n34ba19e9bfdbd1b774bd8080 ( (sTag));
+			
+			if ( sType != "MAC-ADDRESS-STRING")
+			{
+			  sbXml . __n34ba19e9bfdbd1b774bd8080 ( " xsi:type=\"MAC-ADDRESS-STRING\"");
+			}
+			if ( m_S != null)
+			{
+			  sbXml . __n34ba19e9bfdbd1b774bd8080 ( " S=\"");
+			  sbXml . __n3a49d911419a67196df561c9 ((m_S));
+			  sbXml . __n34ba19e9bfdbd1b774bd8080 ( '\"');
+			}
+			if ( m_T != null)
+			{
+			  sbXml . __n34ba19e9bfdbd1b774bd8080 ( " T=\"");
+			  sbXml . __n3a49d911419a67196df561c9 ((m_T));
+			  sbXml . __n34ba19e9bfdbd1b774bd8080 ( '\"');
+			}
+			
+			sbXml . __n34ba19e9bfdbd1b774bd8080 ( '>');
+			
+			
+			
+			
+			if (m_Value != null)
+			{
+				{ //default
+				  sbXml . __n3a49d911419a67196df561c9 ( (m_Value));
+				}
+			}
+			sbXml . __n6d83278b37037cb5896dce68 ( sTag);
+		}
+
+		
+		/// <summary>
+		/// Load an object from XML format.
+		/// </summary>
+		/// <param name="sXml">Object value in XML.</param>
+		/// <returns>The loaded object.</returns>
+		public static MAC_ADDRESS_STRING FromXml (
+		  string  sXml
+		)
+		{
+			d.h.oop.__n27e57941036901c1dd22e0d4();
+using ( var s1Xml = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff ( sXml, "MAC-ADDRESS-STRING", false))
+			{
+				bool bE;
+				return FromXmlScanner ( s1Xml, out bE);
+			}
+		}
+
+		internal static unsafe MAC_ADDRESS_STRING FromXmlScanner(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		{
+			MAC_ADDRESS_STRING   oEntity = new MAC_ADDRESS_STRING();
+			bool S_Loaded = false;
+			bool T_Loaded = false;
+			// initialize variables.
+			bScanEndTag = true;
+			while (true)
+			{
+				s . __n5e747b5623309ecb8547ce49 ( );
+
+				s . __n25847212264bcb4a2fbc2383 ( 2);
+				s . __n24ab43d3dfc57203cd8291af = "S"; if ( s . __nc02178d24f5ed778c06f45b1 [ s . __nfbf985a0b409cfd823ca7453 ] == 'S' && s . __nc02178d24f5ed778c06f45b1 [ s . __nfbf985a0b409cfd823ca7453 + 1 ] == '=')
+				{
+					s . __nfbf985a0b409cfd823ca7453 += 2;
+
+					if ( S_Loaded)
+					{
+					    throw new XmlScanException(Error.XMLParserUnknownOrInvalidAttribute, "S", s.__nc56c8504fd170a4b9af90909);
+					}		
+				  oEntity . m_S = s . __n895a7a184db74916e849a5ff ( );
+
+		      S_Loaded = true;
+					
+				}
+				else
+				{
+					s . __n24ab43d3dfc57203cd8291af = "T"; if ( s . __nc02178d24f5ed778c06f45b1 [ s . __nfbf985a0b409cfd823ca7453 ] == 'T' && s . __nc02178d24f5ed778c06f45b1 [ s . __nfbf985a0b409cfd823ca7453 + 1 ] == '=')
+					{
+						s . __nfbf985a0b409cfd823ca7453 += 2;
+
+						if ( T_Loaded)
+						{
+						    throw new XmlScanException(Error.XMLParserUnknownOrInvalidAttribute, "T", s.__nc56c8504fd170a4b9af90909);
+						}	
+					  oEntity . m_T = s . __n895a7a184db74916e849a5ff ( );
+
+			      T_Loaded = true;
+						
+					}
+					else
+					{
+						//dirty trick: break at first ">" char or "/>" chars
+						if 
+						(
+						  (s.__nc02178d24f5ed778c06f45b1[s.__nfbf985a0b409cfd823ca7453] == '>')
+						||
+						  (
+              (s.__nc02178d24f5ed778c06f45b1[s.__nfbf985a0b409cfd823ca7453] == '/') &&
+              (s.__nc02178d24f5ed778c06f45b1[s.__nfbf985a0b409cfd823ca7453 + 1] == '>')
+						  )
+						)
+						{
+							break;
+						}
+						s . __n81a45d805e05f83160c284ff ( );
+					}		
+				}
+			}
+			s . __n24ab43d3dfc57203cd8291af = null; 
+			
+			bScanEndTag = true;
+			if
+			(
+			  (s.__nc02178d24f5ed778c06f45b1[s.__nfbf985a0b409cfd823ca7453] == '>')
+			)
+			{
+        s.__nfbf985a0b409cfd823ca7453++;
+			}
+			else
+			{
+	      bScanEndTag = s.__nfe493f531edc16447b242354();
+			}
+			if (bScanEndTag)
+			{
+				string sValue0 = s . __n07a82d4871b7af9b64a27f37 ( );
+				oEntity.m_Value = sValue0 + s . __n2b556f842dd784d15915e97c ( );
+				
+		    s . __n5e747b5623309ecb8547ce49 ( );
+			  // need this impl. because the child tag might be optional.
+
+			}
+			else
+			{
+		    s . __n5e747b5623309ecb8547ce49 ( );
+			  // need this impl. because the child tag might be optional.
+		  }
+			
+			// return the created object.
+			return oEntity;
+		}		
+
+		#endregion  // Class Methods
+	} // class MAC_ADDRESS_STRING
+}
+#endregion  // XML Utilities

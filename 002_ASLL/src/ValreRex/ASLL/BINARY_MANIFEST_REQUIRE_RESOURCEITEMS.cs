@@ -1,0 +1,120 @@
+using System;
+namespace ValreRex.ASLL
+{
+	public class BINARY_MANIFEST_REQUIRE_RESOURCEITEMS
+	{
+		protected System.Collections.Generic.List<BINARY_MANIFEST_ITEM> m_BINARY_MANIFEST_ITEM;
+
+		public System.Collections.Generic.List<BINARY_MANIFEST_ITEM> BINARY_MANIFEST_ITEM
+		{
+			get
+			{
+				return m_BINARY_MANIFEST_ITEM;
+			}
+			set
+			{
+				m_BINARY_MANIFEST_ITEM = value;
+			}
+		}
+
+		public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
+		{
+			d.h.oop.__n27e57941036901c1dd22e0d4();
+			WriteXml(sbXml, sTag);
+			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
+		}
+
+		internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
+		{
+			int nLength = sTag.Length + 5;
+			sbXml.__n25847212264bcb4a2fbc2383((uint)nLength);
+			sbXml.__n34ba19e9bfdbd1b774bd8080('<');
+			sbXml.__n34ba19e9bfdbd1b774bd8080(sTag);
+			sbXml.__n34ba19e9bfdbd1b774bd8080('>', '\r', '\n');
+			if (m_BINARY_MANIFEST_ITEM != null)
+			{
+				foreach (BINARY_MANIFEST_ITEM item in m_BINARY_MANIFEST_ITEM)
+				{
+					if (item != null)
+					{
+						item.ToXml(sbXml, "BINARY-MANIFEST-ITEM", "BINARY-MANIFEST-ITEM");
+					}
+				}
+			}
+			sbXml.__n6d83278b37037cb5896dce68(sTag);
+		}
+
+		public static BINARY_MANIFEST_REQUIRE_RESOURCEITEMS FromXml(string sXml)
+		{
+			d.h.oop.__n27e57941036901c1dd22e0d4();
+			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "ITEMS", false))
+			{
+				bool bScanEndTag;
+				return ReadXml(scanner, out bScanEndTag);
+			}
+		}
+
+		internal unsafe static BINARY_MANIFEST_REQUIRE_RESOURCEITEMS ReadXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, out bool bScanEndTag)
+		{
+			BINARY_MANIFEST_REQUIRE_RESOURCEITEMS binaryManifestRequireResourceitems = new BINARY_MANIFEST_REQUIRE_RESOURCEITEMS();
+			bScanEndTag = true;
+			if (*(ushort*)((nint)scanner.__nc02178d24f5ed778c06f45b1 + checked((nint)unchecked(scanner.__nfbf985a0b409cfd823ca7453 * 2ul))) == 62)
+			{
+				scanner.__nfbf985a0b409cfd823ca7453++;
+			}
+			else
+			{
+				bScanEndTag = scanner.__nb20b79d72fb45f4d02c9b038();
+			}
+			if (bScanEndTag)
+			{
+				scanner.__n422bc3492ff34cb974613531++;
+				scanner.__n47583fe7b7ca5a7c666238e6[scanner.__n422bc3492ff34cb974613531] = "BINARY-MANIFEST-ITEM";
+				while (true)
+				{
+					scanner.__n5e747b5623309ecb8547ce49();
+					scanner.__n25847212264bcb4a2fbc2383(22u);
+					if (*(ushort*)((nint)scanner.__nc02178d24f5ed778c06f45b1 + checked((nint)unchecked(scanner.__nfbf985a0b409cfd823ca7453 * 2ul))) != 60 || *(ushort*)((nint)scanner.__nc02178d24f5ed778c06f45b1 + checked((nint)unchecked((scanner.__nfbf985a0b409cfd823ca7453 + 1) * 2ul))) != 66 || (*(long*)((nint)scanner.__nc02178d24f5ed778c06f45b1 + checked((nint)unchecked((scanner.__nfbf985a0b409cfd823ca7453 + 1) * 2ul))) - 18296208498425922L | *(long*)((nint)scanner.__nc02178d24f5ed778c06f45b1 + checked((nint)unchecked((scanner.__nfbf985a0b409cfd823ca7453 + 5) * 2ul))) - 21673766486081618L | *(long*)((nint)scanner.__nc02178d24f5ed778c06f45b1 + checked((nint)unchecked((scanner.__nfbf985a0b409cfd823ca7453 + 9) * 2ul))) - 19703561907470401L | *(long*)((nint)scanner.__nc02178d24f5ed778c06f45b1 + checked((nint)unchecked((scanner.__nfbf985a0b409cfd823ca7453 + 13) * 2ul))) - 12666734734671941L | *(long*)((nint)scanner.__nc02178d24f5ed778c06f45b1 + checked((nint)unchecked((scanner.__nfbf985a0b409cfd823ca7453 + 17) * 2ul))) - 21673869564969033L) != 0 || !scanner.__nc8d19c0233e2ff22d8e08c18(21u))
+					{
+						break;
+					}
+					scanner.__nfbf985a0b409cfd823ca7453 += 21u;
+					if (binaryManifestRequireResourceitems.m_BINARY_MANIFEST_ITEM == null)
+					{
+						binaryManifestRequireResourceitems.m_BINARY_MANIFEST_ITEM = new System.Collections.Generic.List<BINARY_MANIFEST_ITEM>();
+					}
+					bool bItemScanEndTag;
+					binaryManifestRequireResourceitems.m_BINARY_MANIFEST_ITEM.Add(ValreRex.ASLL.BINARY_MANIFEST_ITEM.avd(scanner, out bItemScanEndTag));
+					if (bItemScanEndTag)
+					{
+						scanner.__n25847212264bcb4a2fbc2383(23u);
+						if ((((long)(ulong)(*(uint*)((nint)scanner.__nc02178d24f5ed778c06f45b1 + checked((nint)unchecked(scanner.__nfbf985a0b409cfd823ca7453 * 2ul))) - 3080252u)) | *(long*)((nint)scanner.__nc02178d24f5ed778c06f45b1 + checked((nint)unchecked((scanner.__nfbf985a0b409cfd823ca7453 + 2) * 2ul))) - 18296208498425922L | *(long*)((nint)scanner.__nc02178d24f5ed778c06f45b1 + checked((nint)unchecked((scanner.__nfbf985a0b409cfd823ca7453 + 6) * 2ul))) - 21673766486081618L | *(long*)((nint)scanner.__nc02178d24f5ed778c06f45b1 + checked((nint)unchecked((scanner.__nfbf985a0b409cfd823ca7453 + 10) * 2ul))) - 19703561907470401L | *(long*)((nint)scanner.__nc02178d24f5ed778c06f45b1 + checked((nint)unchecked((scanner.__nfbf985a0b409cfd823ca7453 + 14) * 2ul))) - 12666734734671941L | *(long*)((nint)scanner.__nc02178d24f5ed778c06f45b1 + checked((nint)unchecked((scanner.__nfbf985a0b409cfd823ca7453 + 18) * 2ul))) - 21673869564969033L) != 0L)
+						{
+							scanner.__ne0e72642323c3b9944a1ee93("BINARY-MANIFEST-ITEM");
+						}
+						scanner.__nfbf985a0b409cfd823ca7453 += 22u;
+						if (*(ushort*)((nint)scanner.__nc02178d24f5ed778c06f45b1 + checked((nint)unchecked(scanner.__nfbf985a0b409cfd823ca7453 * 2ul))) == 62)
+						{
+							scanner.__nfbf985a0b409cfd823ca7453++;
+						}
+						else
+						{
+							scanner.__nf4a8642634f5dd9ed1159f35();
+						}
+					}
+				}
+				if (binaryManifestRequireResourceitems.m_BINARY_MANIFEST_ITEM != null)
+				{
+					binaryManifestRequireResourceitems.m_BINARY_MANIFEST_ITEM.TrimExcess();
+				}
+				scanner.__n422bc3492ff34cb974613531--;
+				scanner.__n5e747b5623309ecb8547ce49();
+			}
+			else
+			{
+				scanner.__n5e747b5623309ecb8547ce49();
+			}
+			return binaryManifestRequireResourceitems;
+		}
+	}
+}

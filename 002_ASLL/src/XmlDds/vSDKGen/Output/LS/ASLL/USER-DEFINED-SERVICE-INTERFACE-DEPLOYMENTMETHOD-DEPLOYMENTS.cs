@@ -1,0 +1,172 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using ValreRex.Xml.Helper;
+using ValreRex.Toolbox.DevTools;
+
+namespace ValreRex.ASLL {
+    public class USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTMETHOD_DEPLOYMENTS {
+    /// <summary>
+    /// Contains possible choices
+    /// </summary>
+        protected List< ARIdentifiable >  m_Choice;
+
+        public List< ARIdentifiable > Choice { get { return m_Choice; } set { m_Choice = value; } }
+
+        public void ToXml(XmlStreamWriter sbXml, string sTag) {
+            Debug.Indent();
+            ToXmlInternal(sbXml, sTag);
+            sbXml.Append('\r', '\n');
+        }
+    
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag) {
+            int iEstimatedLength = 5 + sTag.Length;
+            sbXml.Grow((uint)(iEstimatedLength));
+            sbXml.Append('<');
+            sbXml.Append(sTag);
+            sbXml.Append('>', '\r', '\n');
+    
+            if (m_Choice != null) {
+                foreach (ARIdentifiable obj in m_Choice) {
+                    SOMEIP_METHOD_DEPLOYMENT obj0 = obj as SOMEIP_METHOD_DEPLOYMENT;
+                    if (obj0 != null) {
+                        obj0.ToXml(sbXml, "SOMEIP-METHOD-DEPLOYMENT", "SOMEIP-METHOD-DEPLOYMENT");
+                    }
+                    USER_DEFINED_METHOD_DEPLOYMENT obj1 = obj as USER_DEFINED_METHOD_DEPLOYMENT;
+                    if (obj1 != null) {
+                        obj1.ToXml(sbXml, "USER-DEFINED-METHOD-DEPLOYMENT", "USER-DEFINED-METHOD-DEPLOYMENT");
+                    }
+                }
+            }
+            sbXml.AppendEndTag(sTag);
+        }
+    
+        public static USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTMETHOD_DEPLOYMENTS FromXml(string sXml) {
+            Debug.Indent();
+    
+            using (XmlScanStream s = new XmlScanStream(sXml, "METHOD-DEPLOYMENTS", false)) {
+                bool bScanEndTag;
+                return FromXmlInternal(s, out bScanEndTag);
+            }
+        }
+    
+        internal static unsafe USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTMETHOD_DEPLOYMENTS FromXmlInternal(XmlScanStream s, out bool bScanEndTag) {
+            USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTMETHOD_DEPLOYMENTS result = new USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTMETHOD_DEPLOYMENTS();
+    
+            bScanEndTag = true;
+            if (s.pXmlIn[s.iXmlPos] == '>') {
+                s.iXmlPos += 1;
+            }
+            else {
+                bScanEndTag = s.ScanTagEnd();
+            }
+            if (bScanEndTag != false) {
+                do {
+                    s.ScanWhiteChar();
+                    ARIdentifiable @choice_0 = null;
+    
+                    ++s.indent;
+                    s.sId[s.indent] = "SOMEIP-METHOD-DEPLOYMENT";
+                    s.Grow(26);
+                    if (s.pXmlIn[s.iXmlPos + 0] == '<' && s.pXmlIn[s.iXmlPos + 1] == 'S' && (*((Int64 *)(s.pXmlIn + (s.iXmlPos + 1))) ^ (Int64)(19422104110694483)
+                    | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 5))) ^ (Int64)(21673766485491785)
+                    | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 9))) ^ (Int64)(22236832403292229)
+                    | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 13))) ^ (Int64)(19422065453760580)
+                    | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 17))) ^ (Int64)(25051612234645584)
+                    | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 21))) ^ (Int64)(23644233055666253)
+                    ) == 0 && s.NextEquals(25)) {
+                        s.iXmlPos += 25;
+                        if (@choice_0 != null) {
+                            throw new XmlScanException(Error.CHOICE, "SOMEIP-METHOD-DEPLOYMENT", s.sErrId);
+                        }
+                        bool bScanEndTag_0;
+                        @choice_0 = SOMEIP_METHOD_DEPLOYMENT.FromXmlInternal(s, out bScanEndTag_0);
+                        if (bScanEndTag_0 != false) {
+                            s.Grow(27);
+                            if ( ((Int64)*((Int32 *)(s.pXmlIn + (s.iXmlPos + 0))) ^ (Int64)(3080252)
+                             | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 2))) ^ (Int64)(19422104110694483)
+                             | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 6))) ^ (Int64)(21673766485491785)
+                             | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 10))) ^ (Int64)(22236832403292229)
+                             | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 14))) ^ (Int64)(19422065453760580)
+                             | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 18))) ^ (Int64)(25051612234645584)
+                             | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 22))) ^ (Int64)(23644233055666253)
+                            ) != 0) {
+                                s.GenerateEndTagError("SOMEIP-METHOD-DEPLOYMENT");
+                            }
+                            s.iXmlPos += 26;
+                            if (s.pXmlIn[s.iXmlPos] == '>') {
+                                ++s.iXmlPos;
+                            }
+                            else {
+                                s.ScanEndTagEnd();
+                            }
+                        }
+                    }
+                    --s.indent;
+                    if (@choice_0 == null) {
+                        ++s.indent;
+                        s.sId[s.indent] = "USER-DEFINED-METHOD-DEPLOYMENT";
+                        s.Grow(32);
+                        if (s.pXmlIn[s.iXmlPos + 0] == '<' && s.pXmlIn[s.iXmlPos + 1] == 'U' && (*((Int64 *)(s.pXmlIn + (s.iXmlPos + 1))) ^ (Int64)(23081244448456789)
+                        | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 5))) ^ (Int64)(19703544726945837)
+                        | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 9))) ^ (Int64)(19140594774179913)
+                        | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 13))) ^ (Int64)(23644194401484845)
+                        | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 17))) ^ (Int64)(12666666014933064)
+                        | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 21))) ^ (Int64)(21392441831915588)
+                        | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 25))) ^ (Int64)(19422104111349839)
+                        | ((Int64)*((UInt32 *)(s.pXmlIn + (s.iXmlPos + 29))) ^ (Int64)(5505102))
+                        ) == 0 && s.NextEquals(31)) {
+                            s.iXmlPos += 31;
+                            if (@choice_0 != null) {
+                                throw new XmlScanException(Error.CHOICE, "USER-DEFINED-METHOD-DEPLOYMENT", s.sErrId);
+                            }
+                            bool bScanEndTag_1;
+                            @choice_0 = USER_DEFINED_METHOD_DEPLOYMENT.FromXmlInternal(s, out bScanEndTag_1);
+                            if (bScanEndTag_1 != false) {
+                                s.Grow(33);
+                                if ( ((Int64)*((Int32 *)(s.pXmlIn + (s.iXmlPos + 0))) ^ (Int64)(3080252)
+                                 | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 2))) ^ (Int64)(23081244448456789)
+                                 | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 6))) ^ (Int64)(19703544726945837)
+                                 | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 10))) ^ (Int64)(19140594774179913)
+                                 | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 14))) ^ (Int64)(23644194401484845)
+                                 | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 18))) ^ (Int64)(12666666014933064)
+                                 | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 22))) ^ (Int64)(21392441831915588)
+                                 | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 26))) ^ (Int64)(19422104111349839)
+                                 | ((Int64)*((UInt32 *)(s.pXmlIn + (s.iXmlPos + 30))) ^ (Int64)(5505102))
+                                ) != 0) {
+                                    s.GenerateEndTagError("USER-DEFINED-METHOD-DEPLOYMENT");
+                                }
+                                s.iXmlPos += 32;
+                                if (s.pXmlIn[s.iXmlPos] == '>') {
+                                    ++s.iXmlPos;
+                                }
+                                else {
+                                    s.ScanEndTagEnd();
+                                }
+                            }
+                        }
+                        --s.indent;
+                    }
+                    if (@choice_0 == null) {
+                        break;
+                    }
+                    else {
+                        if (result.Choice == null) {
+                            result.Choice = new List< ARIdentifiable >();
+                        }
+                        result.Choice.Add(@choice_0);
+                    }
+                }
+                while (true);
+                if (result.Choice != null) {
+                    result.Choice.TrimExcess();
+                }
+                s.ScanWhiteChar();
+            }
+            else {
+                s.ScanWhiteChar();
+            }
+            return (result);
+        }
+    }
+}

@@ -1,0 +1,114 @@
+using ValreRex.Xml.Helper;
+namespace ValreRex.ASLL
+{
+	public class ALIGN_ENUM : ARObjectBase
+	{
+		protected ALIGN_ENUM__SIMPLE m_Value;
+		public ALIGN_ENUM__SIMPLE Value
+		{
+			get { return m_Value; }
+			set { m_Value = value; }
+		}
+		#region ToXml
+		public override void ToXml( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
+		{
+			AssemTrack.Track();
+			ToXmlEmit(sbXml, sTag, sType);
+			sbXml.Append('\r', '\n');
+		}
+		internal override void ToXmlEmit( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
+		{
+			int iLen = 5 + sTag.Length													// tag
+						+ 5 + (m_S != null ? m_S.Length*8 : 0)	// S
+						+ 5 + (m_T != null ? m_T.Length*8 : 0)	// T
+						+ 10 + 12;
+			// Ensure buffer iLen-long fits
+
+			sbXml.EnsureBuffer((uint)iLen);
+			sbXml.Append('<');
+			sbXml.Append(sTag);
+			// Check whether base type is maybe not ALIGN-ENUM, but rather a derived one
+			if( sType!="ALIGN-ENUM" )
+				sbXml.Append(" xsi:type=\"ALIGN-ENUM\"");
+            if (m_S != null)
+            {
+                sbXml.Append(" S=\"");
+                sbXml.AppendXML(m_S);
+                sbXml.Append('\"');
+            }
+            if (m_T != null)
+            {
+                sbXml.Append(" T=\"");
+                sbXml.AppendXML(m_T);
+                sbXml.Append('\"');
+            }
+			sbXml.Append('>');
+			// Only values within the enumeration are written
+			if( (int)m_Value < 4 )
+				sbXml.AppendValue(EnumNames.Align[(int)m_Value]);
+			// Finish normal close tag
+			sbXml.CloseTag(sTag);
+		}
+		#endregion
+		#region FromXml
+		public static ALIGN_ENUM FromXml( string sXml )
+		{
+			AssemTrack.Track();
+			using( XmlStreamReader s = new XmlStreamReader(sXml, "ALIGN-ENUM", false) )
+			{
+				bool bScanEndTag;
+				return FromXmlScan(s, out bScanEndTag);
+			}
+		}
+		internal static unsafe ALIGN_ENUM FromXmlScan( XmlStreamReader s, out bool bScanEndTag )
+		{
+			ALIGN_ENUM h = new ALIGN_ENUM();
+			bool bS = false;
+			bool bT = false;
+			while( true ) {
+				s.PrepForNext();
+				s.EnsureBuffer(2);
+				s.m_sbNext = "S";
+				if( *((uint*)(s.m_pbXML+s.m_ibXML*2)) == 0x3D0053u ) {
+					s.m_ibXML = s.m_ibXML + 2;
+					if( bS )
+						throw new XmlScanException(Error.XS_AttError, "S", s.m_sbTag);
+					h.m_S = s.ScanAttValue();
+					bS = true;
+				}
+				else
+					{
+						s.m_sbNext = "T";
+					if( *((uint*)(s.m_pbXML+s.m_ibXML*2)) == 0x3D0054u ) {
+						s.m_ibXML = s.m_ibXML + 2;
+						if( bT )
+							throw new XmlScanException(Error.XS_AttError, "T", s.m_sbTag);
+						h.m_T = s.ScanAttValue();
+						bT = true;
+					}
+				else
+					if( ((ushort*)(s.m_pbXML+s.m_ibXML*2))[0] == 0x3E || ((ushort*)(s.m_pbXML+s.m_ibXML*2))[0] == 0x2F && ((ushort*)(s.m_pbXML+s.m_ibXML*2))[1] == 0x3E )
+					break; 
+				else
+					s.AttError();
+				};
+			}
+
+			bScanEndTag = true;
+			s.m_sbNext = null;
+			if( ((ushort*)(s.m_pbXML+s.m_ibXML*2))[0] == 0x3E )
+				{s.m_ibXML = s.m_ibXML+1;}
+			else
+				{bScanEndTag = s.ScanEndOfTag();}
+			if (bScanEndTag) {
+				s.PrepForNext();
+				h.m_Value = (ALIGN_ENUM__SIMPLE)s.ScanSimpleEnum(EnumNames.Align);
+				s.PrepForNext();
+			} else {
+				s.PrepForNext();
+			}
+			return h;
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+
+namespace ValreRex.ASLL
+{
+	public partial class CRYPTO_KEY_SLOT_INTERFACESHORT_NAME_FRAGMENTS
+	{
+		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		{
+			get { return m_SHORT_NAME_FRAGMENT; }
+			set { m_SHORT_NAME_FRAGMENT = value; }
+		}
+	}
+}

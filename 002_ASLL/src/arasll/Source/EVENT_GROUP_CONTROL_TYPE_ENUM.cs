@@ -1,0 +1,167 @@
+using System.Xml;
+using ValreRex.Xml.Helper;
+
+namespace ValreRex.ASLL
+{
+	/// <summary>
+	/// Documentation of ValreRex.ASLL.EVENT_GROUP_CONTROL_TYPE_ENUM
+	/// </summary>
+	public class EVENT_GROUP_CONTROL_TYPE_ENUM : ARObjectBase
+	{
+		/// <summary>
+		/// Describes how the Ecu shall control an event Group. (ENUMTYPE)
+		/// </summary>
+		protected EVENT_GROUP_CONTROL_TYPE_ENUM__SIMPLE m_Value;
+
+		/// <summary>
+		/// Get or set the value
+		/// </summary>
+		public EVENT_GROUP_CONTROL_TYPE_ENUM__SIMPLE Value
+		{
+			get
+			{
+				return m_Value;
+			
+}			set
+			{
+				m_Value = value;
+			}
+		}
+
+		/// <summary>
+		/// Conversion of 'EVENT_GROUP_CONTROL_TYPE_ENUM' object to its XML presentation
+		/// </summary>
+		/// <param name="sbXml">string builder for generated xml file</param>
+		/// <param name="sTag">name of the tag used in generated xml file</param>
+		/// <param name="sType">Name identifying the type. The same as in AUTOSAR/AUTOSARTemplates.arxml</param>
+		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		{
+			ASLLObject.EnsureInitialized();
+			__nclass_ToXml(sbXml, sTag, sType);
+			sbXml.AppendStringDirect( "\r\n");
+		}
+
+		/// <summary>
+		/// XML generation of the element without trailing line break
+		/// </summary>
+		/// <param name="sbXml">string builder for generated xml file</param>
+		/// <param name="sTag">name of the tag used in generated xml file</param>
+		/// <param name="sType">Name identifying the type. The same as in AUTOSAR/AUTOSARTemplates.arxml</param>
+		internal override void __nclass_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		{
+			int iLenghtOfXmlTag = 5+sTag.Length+5+((this.m_S!=null)?this.m_S.Length:0)*2*4+5+((this.m_T!=null)?this.m_T.Length:0)*2*4+29+12;
+			sbXml.IncCapacity((uint)iLenghtOfXmlTag);
+
+			// Adding XML for member
+			sbXml.AppendStringDirect("<");
+			sbXml.AppendStringDirect(sTag);
+
+			if (sType!= "EVENT-GROUP-CONTROL-TYPE-ENUM")
+				sbXml.AppendStringDirect( " xsi:type=\"EVENT-GROUP-CONTROL-TYPE-ENUM\"");
+
+			if(this.m_S!=null)
+			{
+				sbXml.AppendStringDirect(" S=\"");
+				sbXml.AppendStringSimple(this.m_S);
+				sbXml.AppendStringDirect("\"");
+			}
+			
+			if(this.m_T!=null)
+			{
+				sbXml.AppendStringDirect(" T=\"");
+				sbXml.AppendStringSimple(this.m_T);
+				sbXml.AppendStringDirect("\"");
+			}
+			
+			sbXml.AppendStringDirect(">");
+
+			// Adding XML for member  
+			if (((int)this.m_Value)<4) {
+				sbXml.AppendEnumLiteral(EnumLiteralTables.EventGroupControlType[(int)(this.m_Value)]);
+			}
+			
+			//Building end tag
+			sbXml.AppendEndTag(sTag);
+		}
+
+		/// <summary>
+		/// Creation of 'EVENT_GROUP_CONTROL_TYPE_ENUM' object from its XML presentation
+		/// </summary>
+		/// <param name="sXml">xml file provided by user for creating the object</param>
+		public static EVENT_GROUP_CONTROL_TYPE_ENUM FromXml(string sXml)
+		{
+			ASLLObject.EnsureInitialized();
+
+			using(xml_reader stXmlComment=new xml_reader(sXml, "EVENT-GROUP-CONTROL-TYPE-ENUM", false))
+			{
+				bool bScanEndTag;
+				return(__nStatic_FromXml(stXmlComment, out bScanEndTag));
+			}
+		}
+
+		internal static unsafe EVENT_GROUP_CONTROL_TYPE_ENUM __nStatic_FromXml(xml_reader objXml, out bool bScanEndTag)
+		{
+			EVENT_GROUP_CONTROL_TYPE_ENUM obj = new EVENT_GROUP_CONTROL_TYPE_ENUM();
+
+			bool bS = false;
+			bool bT = false;
+
+			while(true)
+			{
+				objXml.SkipWhitespace();
+				objXml.EnsureLength(2);
+
+				//scan attributes
+				objXml.ActTagIsDebug="S";
+				// "S=" as two UTF-16 characters
+				if(*(uint*)((char*)objXml.cStr + objXml.iIdx)==0x003D0053u ){
+					//branch for attribute tag
+					objXml.iIdx += 2;
+					if( bS == true )
+						throw new XmlScanException( ValreRex.Xml.Helper.Error.DoubleTag,"S", objXml.LineNb);
+					obj.m_S = objXml.ScanSimpleString();
+					bS=true;
+					continue;
+				}
+				objXml.ActTagIsDebug="T";
+				// "T=" as two UTF-16 characters
+				if(*(uint*)((char*)objXml.cStr + objXml.iIdx)==0x003D0054u ){
+					//branch for attribute tag
+					objXml.iIdx += 2;
+					if( bT == true )
+						throw new XmlScanException( ValreRex.Xml.Helper.Error.DoubleTag,"T", objXml.LineNb);
+					obj.m_T = objXml.ScanSimpleString();
+					bT=true;
+					continue;
+				}           
+				if(((char*)objXml.cStr)[objXml.iIdx]=='>' ){
+					break;
+				}
+				if(((char*)objXml.cStr)[objXml.iIdx]=='/' && ((char*)objXml.cStr)[objXml.iIdx+1]=='>' ){
+					break;
+				}
+				objXml.InitErrorValue();
+			}
+			objXml.ActTagIsDebug=null;
+			bScanEndTag=true;
+			if(((char*)objXml.cStr)[objXml.iIdx]=='>'){
+				objXml.iIdx++;
+			}else{
+				bScanEndTag=objXml.SkipEmptyTag();
+			}
+			if(bScanEndTag){
+
+				objXml.SkipWhitespace();
+
+				// scan characters now
+				obj.m_Value=(EVENT_GROUP_CONTROL_TYPE_ENUM__SIMPLE)objXml.ScanEnum(EnumLiteralTables.EventGroupControlType);
+
+				objXml.SkipWhitespace();
+
+			}else{
+				objXml.SkipWhitespace();
+			}
+			return obj;
+		}
+	}
+}

@@ -1,0 +1,155 @@
+using System;
+using System.Collections.Generic;
+
+
+using ValreRex.Xml.Helper;
+using ValreRex.Xml.Linq;
+using ValreRex.CrossCutting;
+using ValreRex.ASLL;
+
+
+
+namespace ValreRex.ASLL
+{
+public class ECUC_CHOICE_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES
+{
+	protected List<ECUC_MULTIPLICITY_CONFIGURATION_CLASS > m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS;
+
+	public List<ECUC_MULTIPLICITY_CONFIGURATION_CLASS>  ECUC_MULTIPLICITY_CONFIGURATION_CLASS
+	{
+		get { return this.m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS; }
+		set { this.m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS = value; }
+	}
+
+	#region XML
+	
+	public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
+	{
+		ValreRex.DevTools.ToolInfo.fFill();
+
+		this.fToXml(sbXml, sTag);
+		sbXml.fAppendSafe('\r', '\n');
+	}
+
+	internal void fToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
+	{
+		const int iExtra = 5;
+		int i = iExtra + sTag.Length;
+		sbXml.fEnsureCapacity((uint)i);
+
+		sbXml.fAppendSafe('<');
+		sbXml.fAppendSafe(sTag);
+		sbXml.fAppendSafe('>', '\r', '\n');
+
+		if (m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS != null)
+		{
+			foreach (var a in m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS)
+			{
+				if (a != null)
+				{
+					a.ToXml(sbXml, "ECUC-MULTIPLICITY-CONFIGURATION-CLASS", "ECUC-MULTIPLICITY-CONFIGURATION-CLASS");
+				}
+			}
+		}
+		//Add end tag
+		sbXml.fAppendEndTag(sTag);
+	}
+	
+	public static ECUC_CHOICE_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES FromXml(string sXml)
+	{
+		ValreRex.DevTools.ToolInfo.fFill();
+		
+  		using (var fs = new XmlScan(sXml, "MULTIPLICITY-CONFIG-CLASSES", false))
+		{
+			bool bScanEndTag;
+			return fFromXml(fs, out bScanEndTag);
+		}
+	}
+
+	#region Internal Partial Classes
+	
+	// Use unsafe methods for slight performance improvement.
+	internal unsafe static ECUC_CHOICE_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES fFromXml(XmlScan sScan, out bool bScanEndTag)
+	{
+		ECUC_CHOICE_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES ecuc_choice_reference_defmultiplicit = new ECUC_CHOICE_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES();
+		bScanEndTag = true;
+		if (*(sScan.m_pBuffer + sScan.m_uiPos) == (ushort)'>')
+		{
+			sScan.m_uiPos++;
+		}
+		else
+		{
+			bScanEndTag = sScan.fFindStartTagLastChar();
+		}
+
+		if (bScanEndTag)
+		{
+			// Start elements parsing
+			sScan.m_uiCur++;
+			sScan.m_sElements[sScan.m_uiCur] = "ECUC-MULTIPLICITY-CONFIGURATION-CLASS";
+
+			while (true)
+			{
+				sScan.fGotoTag();
+
+				sScan.fEnsureLengthHere (("<ECUC-MULTIPLICITY-CONFIGURATION-CLASS>").Length);
+				if (   (*(sScan.m_pBuffer+sScan.m_uiPos) == (ushort)'<')   &&   (*(sScan.m_pBuffer+sScan.m_uiPos+1) == (ushort)'E')   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+1) == 0x0043005500430045U)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+5) == 0x004C0055004D002DU)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+9) == 0x004C005000490054U)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+13) == 0x0054004900430049U)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+17) == 0x004F0043002D0059U)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+21) == 0x004700490046004EU)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+25) == 0x0054004100520055U)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+29) == 0x002D004E004F0049U)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+33) == 0x00530041004C0043U)    &&    (*(UInt16*)(sScan.m_pBuffer+sScan.m_uiPos+37) == 0x0053)    &&    (sScan.fCheckFollowingStartElements(38))   )
+				{
+					sScan.m_uiPos += 38;
+
+					if (ecuc_choice_reference_defmultiplicit.m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS == null)
+					{
+						ecuc_choice_reference_defmultiplicit.m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS = new List<ECUC_MULTIPLICITY_CONFIGURATION_CLASS>();
+					}
+					ecuc_choice_reference_defmultiplicit.m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS.Add(ECUC_MULTIPLICITY_CONFIGURATION_CLASS.fFromXml(sScan, out bScanEndTag));
+
+					if (bScanEndTag)
+					{
+						sScan.fEnsureLengthHere (("</ECUC-MULTIPLICITY-CONFIGURATION-CLASS>").Length);
+						if (   (*(UInt32*)(sScan.m_pBuffer+sScan.m_uiPos+0) == 0x002F003C)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+2) == 0x0043005500430045U)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+6) == 0x004C0055004D002DU)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+10) == 0x004C005000490054U)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+14) == 0x0054004900430049U)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+18) == 0x004F0043002D0059U)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+22) == 0x004700490046004EU)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+26) == 0x0054004100520055U)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+30) == 0x002D004E004F0049U)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+34) == 0x00530041004C0043U)    &&    (*(UInt16*)(sScan.m_pBuffer+sScan.m_uiPos+38) == 0x0053)   )
+						{
+							sScan.m_uiPos += 39;
+
+							// Read and check end tag
+							if (*(sScan.m_pBuffer + sScan.m_uiPos) == (ushort)'>')
+							{
+								sScan.m_uiPos++;
+							}
+							else
+							{
+								sScan.fFindEndTagLastChar();
+							}
+						}
+						else
+						{
+							sScan.fThrowXmlCheckTagExc("ECUC-MULTIPLICITY-CONFIGURATION-CLASS");
+						}
+					}
+				}
+				else
+				{
+					break;
+				}
+			}
+
+			if (ecuc_choice_reference_defmultiplicit.m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS != null)
+			{
+				ecuc_choice_reference_defmultiplicit.m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS.TrimExcess();
+			}
+			sScan.m_uiCur--;
+
+			sScan.fGotoTag();
+		}
+		else
+		{
+			// No XmlElements found, hence we can not scan for a sub list
+			sScan.fGotoTag();
+		}
+
+		return ecuc_choice_reference_defmultiplicit;
+	}
+	#endregion // Internal Partial Classes
+	#endregion // XML
+
+}
+}

@@ -1,0 +1,131 @@
+namespace ValreRex.ASLL
+{
+    using ValreRex.Xml.Helper;
+    using ValreRex.ASLL;
+
+    public class CATEGORY_STRING : ARObjectBase
+    {
+        protected string m_Value;
+
+        public string Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        {
+            Core.Assert();
+            ToXml__0(sbXml, sTag, sType);
+            sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
+        }
+        
+        internal override void ToXml__0(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        {
+            int size = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 15 + 12;
+            sbXml.__n25847212264bcb4a2fbc2383((uint) size);
+            sbXml.__n34ba19e9bfdbd1b774bd8080('<');
+            sbXml.__n34ba19e9bfdbd1b774bd8080(sTag);
+            if(sType != "CATEGORY-STRING")
+            {
+                sbXml.__n34ba19e9bfdbd1b774bd8080(" xsi:type=\"CATEGORY-STRING\"");
+            }
+            if(m_S != null)
+            {
+                sbXml.__n34ba19e9bfdbd1b774bd8080(" S=\"");
+                sbXml.__n3a49d911419a67196df561c9(m_S);
+                sbXml.__n34ba19e9bfdbd1b774bd8080('"');
+            }
+            if(m_T != null)
+            {
+                sbXml.__n34ba19e9bfdbd1b774bd8080(" T=\"");
+                sbXml.__n3a49d911419a67196df561c9(m_T);
+                sbXml.__n34ba19e9bfdbd1b774bd8080('"');
+            }
+            sbXml.__n34ba19e9bfdbd1b774bd8080('>');
+            if(m_Value != null)
+            {
+                sbXml.__n3a49d911419a67196df561c9(m_Value);
+            }
+            sbXml.__n6d83278b37037cb5896dce68(sTag);
+        }
+        
+        public static ValreRex.ASLL.CATEGORY_STRING FromXml(string sXml)
+        {
+            Core.Assert();
+            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CATEGORY-STRING", false))
+            {
+                bool scanEndTag;
+                return CATEGORY_STRING.FromXml__0(scanner, out scanEndTag);
+            }
+        }
+
+        internal static ValreRex.ASLL.CATEGORY_STRING FromXml__0(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, out bool bScanEndTag)
+        {
+            unsafe
+            {
+                ValreRex.ASLL.CATEGORY_STRING result;
+                result = new CATEGORY_STRING();
+                bool hasS = false;
+                bool hasT = false;
+                while (true)
+                {
+                    scanner.__n5e747b5623309ecb8547ce49();
+                    scanner.__n25847212264bcb4a2fbc2383(2);
+                    scanner.__n24ab43d3dfc57203cd8291af = "S";
+                    if(*(uint *) ((long) scanner.__nc02178d24f5ed778c06f45b1 + scanner.__nfbf985a0b409cfd823ca7453 * 2) == 3997779)
+                    {
+                        scanner.__nfbf985a0b409cfd823ca7453 += 2;
+                        if(hasS != false)
+                        {
+                            throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.AttributeDoubled, "S", scanner.__nc56c8504fd170a4b9af90909);
+                        }
+                        result.m_S = scanner.__n895a7a184db74916e849a5ff();
+                        hasS = true;
+                        continue;
+                    }
+                    scanner.__n24ab43d3dfc57203cd8291af = "T";
+                    if(*(uint *) ((long) scanner.__nc02178d24f5ed778c06f45b1 + scanner.__nfbf985a0b409cfd823ca7453 * 2) == 3997780)
+                    {
+                        scanner.__nfbf985a0b409cfd823ca7453 += 2;
+                        if(hasT != false)
+                        {
+                            throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.AttributeDoubled, "T", scanner.__nc56c8504fd170a4b9af90909);
+                        }
+                        result.m_T = scanner.__n895a7a184db74916e849a5ff();
+                        hasT = true;
+                        continue;
+                    }
+                    if(*(ushort *) ((long) scanner.__nc02178d24f5ed778c06f45b1 + scanner.__nfbf985a0b409cfd823ca7453 * 2) == 62 || (*(ushort *) ((long) scanner.__nc02178d24f5ed778c06f45b1 + scanner.__nfbf985a0b409cfd823ca7453 * 2) == 47 && *(ushort *) ((long) scanner.__nc02178d24f5ed778c06f45b1 + (scanner.__nfbf985a0b409cfd823ca7453 + 1) * 2) == 62))
+                    {
+                        break;
+                    }
+                    scanner.__n81a45d805e05f83160c284ff();
+                }
+                scanner.__n24ab43d3dfc57203cd8291af = null;
+                bScanEndTag = true;
+                if(*(ushort *) ((long) scanner.__nc02178d24f5ed778c06f45b1 + scanner.__nfbf985a0b409cfd823ca7453 * 2) == 62)
+                {
+                    scanner.__nfbf985a0b409cfd823ca7453++;
+                }
+                else
+                {
+                    bScanEndTag = scanner.__nfe493f531edc16447b242354();
+                }
+                if(bScanEndTag != false)
+                {
+                    string text = scanner.__n07a82d4871b7af9b64a27f37();
+                    result.m_Value = string.Concat(text, scanner.__n2b556f842dd784d15915e97c());
+                    scanner.__n5e747b5623309ecb8547ce49();
+                }
+                else
+                {
+                    scanner.__n5e747b5623309ecb8547ce49();
+                }
+                return result;}
+        }
+        
+        public CATEGORY_STRING()
+        {}
+    }
+}

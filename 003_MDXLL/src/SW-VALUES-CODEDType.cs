@@ -1,0 +1,213 @@
+using System;
+using System.Linq;
+using ValreRex.Xml.Helper;
+
+namespace ValreRex.MDXLL
+{
+	public class SW_VALUES_CODEDType
+	{
+		#region Fields
+		protected string m_S;
+		protected string m_SI;
+		protected string m_T;
+		protected string m_VIEW;
+		protected object m_Choice;
+		#endregion
+		#region Properties
+		public string S { get { return m_S; } set { m_S = value; } }
+		public string SI { get { return m_SI; } set { m_SI = value; } }
+		public string T { get { return m_T; } set { m_T = value; } }
+		public string VIEW { get { return m_VIEW; } set { m_VIEW = value; } }
+		public object Choice { get { return m_Choice; } set { m_Choice = value; } }
+		#endregion
+		#region Xml Support
+		public void ToXml(XmlStreamWriter sbXml, string sTag)
+		{
+			Certificate.Validate();
+			_ToXml(sbXml, sTag);
+			sbXml.Append((char)0x0D, (char)0x0A);
+		}
+		internal void _ToXml(XmlStreamWriter sbXml, string sTag)
+		{
+			int nValreRexWriteUnknownCapacity = 
+				5 + sTag.Length +
+				(5+((null==m_S) ? 0 : m_S.Length*8)) + 
+				(6+((null==m_SI) ? 0 : m_SI.Length*8)) + 
+				(5+((null==m_T) ? 0 : m_T.Length*8)) + 
+				(8+((null==m_VIEW) ? 0 : m_VIEW.Length*8)) + 
+				0;
+			sbXml.EnsureCapacity((uint)nValreRexWriteUnknownCapacity);
+			sbXml.Append('<');
+			sbXml.Append(sTag);
+			if (null!=m_S)
+			{
+				sbXml.Append(" S=\"");
+				sbXml.AppendEscaped(m_S);
+				sbXml.Append('\"');
+			}
+			if (null!=m_SI)
+			{
+				sbXml.Append(" SI=\"");
+				sbXml.AppendEscaped(m_SI);
+				sbXml.Append('\"');
+			}
+			if (null!=m_T)
+			{
+				sbXml.Append(" T=\"");
+				sbXml.AppendEscaped(m_T);
+				sbXml.Append('\"');
+			}
+			if (null!=m_VIEW)
+			{
+				sbXml.Append(" VIEW=\"");
+				sbXml.AppendEscaped(m_VIEW);
+				sbXml.Append('\"');
+			}
+			sbXml.Append('>', (char)0x0D, (char)0x0A);
+			if (m_Choice is VFType) ((VFType)m_Choice).ToXml(sbXml, "VF"); 
+			if (m_Choice is VType) ((VType)m_Choice).ToXml(sbXml, "V"); 
+			sbXml.EndTag(sTag);
+		}
+		public static SW_VALUES_CODEDType FromXml(string sXml)
+		{
+			Certificate.Validate();
+			using (XmlScanner xpScan = new XmlScanner(sXml, "SW-VALUES-CODEDType", false))
+			{
+				bool bValreRexParseBugIfThisHappens;
+				return Parse(xpScan, out bValreRexParseBugIfThisHappens);
+			}
+		}
+		internal static unsafe SW_VALUES_CODEDType Parse(XmlScanner xpScan, out bool bScanEndTag)
+		{
+			SW_VALUES_CODEDType vo = new SW_VALUES_CODEDType();
+			bool bValreRexAlreadyS = false;
+			bool bValreRexAlreadySI = false;
+			bool bValreRexAlreadyT = false;
+			bool bValreRexAlreadyVIEW = false;
+			while (true)
+			{
+				xpScan.Advance(); 
+				xpScan.EnsureBufferHasAtLeast(5); 
+				char* p = (char*)xpScan.Buffer + xpScan.Position;
+				xpScan.CurrentElement = "S"; 
+				if (0x003D0053u/*S=*/ == *(uint*)p)
+				{
+					xpScan.Position += 2u; 
+					if (bValreRexAlreadyS) throw new XmlScanException(Error.DuplicateAttributeVariant, "S", xpScan.XmlSource);
+					vo.m_S = xpScan.ParseString0(); 
+					bValreRexAlreadyS = true; 
+					continue;
+				}
+				xpScan.CurrentElement = "SI"; 
+				if (0x00490053u/*SI*/ == *(uint*)p && '=' == p[2])
+				{
+					xpScan.Position += 3u; 
+					if (bValreRexAlreadySI) throw new XmlScanException(Error.DuplicateAttributeVariant, "SI", xpScan.XmlSource);
+					vo.m_SI = xpScan.ParseString0(); 
+					bValreRexAlreadySI = true; 
+					continue;
+				}
+				xpScan.CurrentElement = "T"; 
+				if (0x003D0054u/*T=*/ == *(uint*)p)
+				{
+					xpScan.Position += 2u; 
+					if (bValreRexAlreadyT) throw new XmlScanException(Error.DuplicateAttributeVariant, "T", xpScan.XmlSource);
+					vo.m_T = xpScan.ParseString0(); 
+					bValreRexAlreadyT = true; 
+					continue;
+				}
+				xpScan.CurrentElement = "VIEW"; 
+				if ('V' == p[0] && 0x0057004500490056L/*VIEW*/ == *(long*)p && '=' == p[4])
+				{
+					xpScan.Position += 5u; 
+					if (bValreRexAlreadyVIEW) throw new XmlScanException(Error.DuplicateAttributeVariant, "VIEW", xpScan.XmlSource);
+					vo.m_VIEW = xpScan.ParseString0(); 
+					bValreRexAlreadyVIEW = true; 
+					continue;
+				}
+				if ('>' == p[0] || ('/' == p[0] && '>' == p[1])) break; 
+				xpScan.ParseUnknownAttribute(); 
+			}
+			xpScan.CurrentElement = null;
+			bScanEndTag = true; 
+			if ('>' == *((char*)xpScan.Buffer + xpScan.Position))
+			{
+				xpScan.Position++; 
+			}
+			else
+			{
+				bScanEndTag = xpScan.EnsureCurrentTagEnds(); 
+			}
+			if (bScanEndTag)
+			{
+				xpScan.Advance();
+				object vi = null; 
+				xpScan.Depth++;
+				xpScan.ElementStack[xpScan.Depth] = "VF";
+				xpScan.EnsureBufferHasAtLeast(4);
+				char* p = (char*)xpScan.Buffer + xpScan.Position;
+				if ('<' == p[0] && 0x00460056u/*VF*/ == *(uint*)(p + 1) && xpScan.IsNameEnd(3u))
+				{
+					xpScan.Position += 3u; 
+					if (null != vi) throw new XmlScanException(Error.ExistingChoice, "VF", xpScan.XmlSource);
+					bool bValreRexParseBugIfThisHappens;
+					vi = VFType.Parse(xpScan, out bValreRexParseBugIfThisHappens);
+					if (bValreRexParseBugIfThisHappens)
+					{
+						xpScan.EnsureBufferHasAtLeast(5); 
+						p = (char*)xpScan.Buffer + xpScan.Position;
+						if (0x002F003Cu/*</*/ != *(uint*)p || 0x00460056u/*VF*/ != *(uint*)(p + 2))
+							xpScan.EndTagMismatch("VF"); 
+						xpScan.Position += 4u; 
+						if ('>' == *((char*)xpScan.Buffer + xpScan.Position))
+						{
+							xpScan.Position++; 
+						}
+						else
+						{
+							xpScan.EnsureEndTag(); 
+						}
+					}
+				}
+				xpScan.Depth--;
+				xpScan.Depth++;
+				xpScan.ElementStack[xpScan.Depth] = "V";
+				xpScan.EnsureBufferHasAtLeast(3);
+				p = (char*)xpScan.Buffer + xpScan.Position;
+				if ('<' == p[0] && 'V' == p[1] && xpScan.IsNameEnd(2u))
+				{
+					xpScan.Position += 2u; 
+					if (null != vi) throw new XmlScanException(Error.ExistingChoice, "V", xpScan.XmlSource);
+					bool bValreRexParseBugIfThisHappens;
+					vi = VType.Parse(xpScan, out bValreRexParseBugIfThisHappens);
+					if (bValreRexParseBugIfThisHappens)
+					{
+						xpScan.EnsureBufferHasAtLeast(4); 
+						p = (char*)xpScan.Buffer + xpScan.Position;
+						if (0x002F003Cu/*</*/ != *(uint*)p || 'V' != p[2])
+							xpScan.EndTagMismatch("V"); 
+						xpScan.Position += 3u; 
+						if ('>' == *((char*)xpScan.Buffer + xpScan.Position))
+						{
+							xpScan.Position++; 
+						}
+						else
+						{
+							xpScan.EnsureEndTag(); 
+						}
+					}
+				}
+				xpScan.Depth--;
+				if (null == vi) throw new XmlScanException(Error.MissingAtLeastOneChoice, "SW-VALUES-CODEDType", xpScan.XmlSource);
+				vo.m_Choice = vi; 
+				xpScan.Advance();
+			}
+			else
+			{
+				xpScan.Advance();
+			}
+			return vo;
+		}
+		#endregion
+	}
+}

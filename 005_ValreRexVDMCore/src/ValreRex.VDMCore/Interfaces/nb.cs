@@ -1,0 +1,7 @@
+namespace ValreRex.VDMCore.Interfaces
+{
+    public interface ISearchableViewModel
+    {
+        void Search(string searchText);
+    }
+}

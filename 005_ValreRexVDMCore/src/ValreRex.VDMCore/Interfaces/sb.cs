@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace ValreRex.VDMCore.Interfaces
+{
+    public interface ITemplated
+    {
+        DataTemplate Template { get; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace GraphVizRunners
+{
+    internal class DotLayoutRunner : GraphVizRunnerBase
+    {
+        public DotLayoutRunner()
+        {
+            ExecutableName = "dot.exe";
+            Arguments = "-Tdot";
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using ValreRex.VDMCore.Interfaces;
+using ValreRex.VDMCore.OverviewViewModel.Mappings;
+using f;
+
+namespace App.Graphing
+{
+    interface IGraphLayoutBuilder
+    {
+        List<MappingJunctionBase> ContainerNodes { get; }
+
+        List<IMappingViewModel> Mappings { get; }
+
+        void AddMappings( ICollection < IMappingViewModel > mappings ) ;
+
+        void BuildGraph(DotGraph dotGraph, DotSubgraph subGraph, IContainer rootGroup);
+
+        void AddEdges(IEnumerable<DotEdge> edges);
+    }
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace GraphModel
+{
+  interface IAttributed
+  {
+    IDictionary<string, string> Attributes { get; }
+  }
+}

@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+
+namespace GraphModel
+{
+  interface IVertexCollection
+  {
+    IEnumerable<object> Vertices { get; }
+
+    void AddVertex(object vertex);
+  }
+
+  interface IVertexCollection2<T> : IVertexCollection
+  {
+    IEnumerable<T> TypedVertices { get; }
+
+    void AddVertex(T vertex);
+  }
+}

@@ -1,0 +1,7 @@
+namespace App.AutosarModel
+{
+    internal interface IPathLabeled
+    {
+        string Label { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ValreRex.Toolbox.DevTools.ArgumentHandling
+{
+	public interface ICommandLineDefinition
+	{
+		IOperationCall GetMatchingCallInstance(string[] args);
+	}
+}

@@ -1,0 +1,29 @@
+using System;
+
+namespace ValreRex.Toolbox.DevTools.Common
+{
+  internal class IndexIterable : IIndexIterable
+  {
+    private readonly Array array;
+
+    public IndexIterable(Array array)
+    {
+      this.array = array;
+    }
+
+    public int Rank
+    {
+      get { return array.Rank; }
+    }
+
+    public int Length
+    {
+      get { return array.Length; }
+    }
+
+    public int GetLength(int dimension)
+    {
+      return array.GetLength(dimension);
+    }
+  }
+}
