@@ -1520,7 +1520,7 @@ namespace Native
         {
             EnsureChars(1);
 
-            Char wChDelimiter = (Char)*(CharBuffer + ReadPosition);
+            Char wChDelimiter = (Char)(*(CharBuffer + ReadPosition));
             if ((wChDelimiter != '"') && (wChDelimiter != '\''))
             {
                 throw new XmlScanException(Error.HochkommaExpected, LastAttributeName, LineNumber);
