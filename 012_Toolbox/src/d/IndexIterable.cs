@@ -2,11 +2,11 @@ using System;
 
 namespace ValreRex.Toolbox.DevTools.Common
 {
-  internal class IndexIterable : IIndexIterable
+  internal class ArrayWrapper : IIndexIterable
   {
     private readonly Array array;
 
-    public IndexIterable(Array array)
+    public ArrayWrapper(Array array)
     {
       this.array = array;
     }

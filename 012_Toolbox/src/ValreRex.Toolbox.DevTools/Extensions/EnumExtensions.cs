@@ -61,7 +61,7 @@ namespace ValreRex.Toolbox.DevTools.Extensions
     /// vorhanden ist und stellt dieses dann in der <paramref name="enumValue"/> zur Verfügung.
     /// </summary>
     /// <param name="textValue">Textwert, der für den Enum-Typ <typeparamref name="TEnum"/> geparst werden soll.</param>
-    public static bool TryParseTextValue<TEnum>(string textValue, out TEnum enumValue) where TEnum : struct, System.Enum
+    public static bool TryParseTextValue<TEnum>(this string textValue, out TEnum enumValue) where TEnum : struct, System.Enum
     {
       try
       {
