@@ -361,15 +361,22 @@ public class XmlStreamWriter : IDisposable
 		}
 	}
 
-	unsafe internal void Append(char c)
+	unsafe internal XmlStreamWriter Append(char c)
 	{
 		if (BufferEnd == WritePos) {
 			Flush_();
 		}
 		*WritePos = c;
 		WritePos++;
+		return this;
 	}
-	unsafe internal void Append(string s)
+	internal XmlStreamWriter Append(params char[] ac)
+	{
+		foreach (var c in ac)
+			Append(c);
+		return this;
+	}
+	unsafe internal XmlStreamWriter Append(string s)
 	{
 		int nLen = s.Length;
 		int nMax = (int)BufferSize - 1;
@@ -379,7 +386,7 @@ public class XmlStreamWriter : IDisposable
 				Append(s.Substring(i, n));
 				i += n;
 			}
-			return;
+			return this;
 		}
 		if ((int)((BufferEnd - WritePos) - 1) < nLen) {
 			Flush_();
@@ -416,10 +423,12 @@ public class XmlStreamWriter : IDisposable
 			dp += nLen;
 			WritePos = dp;
 		}
+		return this;
 	}
 
 	internal void WriteReserved(string s)
 	{
+		Append(s);
 	}
 
 	unsafe internal void WriteLine(string s)
@@ -628,26 +637,30 @@ public class XmlStreamWriter : IDisposable
 	{
 	}
 
-	internal void Append(int nVal)
+	internal XmlStreamWriter Append(int nVal)
 	{
 		EnsureCapacity(12);
 		Write(nVal);
+		return this;
 	}
-	internal void Append(uint dwVal)
+	internal XmlStreamWriter Append(uint dwVal)
 	{
 		EnsureCapacity(12);
 		Write(dwVal);
+		return this;
 	}
-	internal void Append(long lVal)
+	internal XmlStreamWriter Append(long lVal)
 	{
 		EnsureCapacity(24);
 		Write(lVal);
+		return this;
 	}
 
-	internal void Append(ulong ulVal)
+	internal XmlStreamWriter Append(ulong ulVal)
 	{
 		EnsureCapacity(24);
 		Write(ulVal);
+		return this;
 	}
 }
 } // namespace ValreRex.Xml.Helper

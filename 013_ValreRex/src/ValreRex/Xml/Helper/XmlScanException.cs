@@ -121,6 +121,11 @@ namespace ValreRex.Xml.Helper
             LineNumber = nLine;
         }
 
+        public XmlScanException(Error error, string s1, string sContext)
+            : this(string.Format(GetErrorString1(error), s1) + string.Format(" (Context: {0})", sContext), error)
+        {
+        }
+
         public XmlScanException(Error error, string s1, string s2, uint nLine)
             : this(string.Format(GetErrorString2(error), s1, s2) + string.Format(" (Line: {0})", nLine), error)
         {
