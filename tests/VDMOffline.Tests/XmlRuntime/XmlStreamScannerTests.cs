@@ -32,7 +32,7 @@ namespace VDMOffline.Tests.XmlRuntime
                 if (*p == '>' || (*p == '/' && p[1] == '>'))
                     return s.SkipAttributesUntilTagEnd();
                 var name = new StringBuilder();
-                for (; s.CharBuffer[s.ReadPosition] != '='; s.ReadPosition++)
+                for (s.EnsureChars(1); s.CharBuffer[s.ReadPosition] != '='; s.ReadPosition++, s.EnsureChars(1))
                     name.Append((char)s.CharBuffer[s.ReadPosition]);
                 s.ReadPosition++;
                 s.LastAttributeName = name.ToString();

@@ -316,7 +316,7 @@ namespace Native
                 else if(DetectedEncoding == Encoding.Unicode)
                 {
                     var i = nStart;
-                    for(; i < nEnd; i += 2)
+                    for(; i + 1 < nEnd; i += 2)
                     {
                         *pwChar = *(ushort*)pByte;
                         pwChar++;
@@ -324,7 +324,7 @@ namespace Native
                     }
                     FilledLength = (uint)(pwChar - CharBuffer);
 
-                    if(i == nEnd)
+                    if(i < nEnd)
                     {
                         *pbByte = *pByte;
                         LeftoverByteCount = 1;
@@ -337,7 +337,7 @@ namespace Native
                 else if(DetectedEncoding == Encoding.UnicodeBE) // big endian
                 {
                     var i = nStart;
-                    for(; i < nEnd; i += 2)
+                    for(; i + 1 < nEnd; i += 2)
                     {
                         *pwChar = (ushort)((*pByte << 8) + pByte[1]);
                         pwChar++;
@@ -345,7 +345,7 @@ namespace Native
                     }
                     FilledLength = (uint)(pwChar - CharBuffer);
 
-                    if(i == nEnd)
+                    if(i < nEnd)
                     {
                         *pbByte = *pByte;
                         LeftoverByteCount = 1;
@@ -392,12 +392,12 @@ namespace Native
                 if (ch1 == 0xFEFF)
                 {
                     DetectedEncoding = Encoding.Unicode;
-                  iStart = 1;
+                  iStart = 2;
                 }
                 else if (ch1 == 0xFFFE)
                 {
                     DetectedEncoding = Encoding.UnicodeBE;
-                  iStart = 1;
+                  iStart = 2;
                 }
                 else if (*pb != 0 && pb[1] == 0)
                 {
