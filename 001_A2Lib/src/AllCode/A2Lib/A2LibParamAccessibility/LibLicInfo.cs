@@ -13,6 +13,7 @@ namespace Licensing
         Addon3 = 24580, // 0x00006004
         Addon4 = 24584, // 0x00006008
         Addon5 = 32769, // 0x00008001
+        FlexNET = 0x10000, // value not recoverable from the source: one no other member has
     }
 
     internal enum ProductCode
@@ -92,6 +93,7 @@ namespace Licensing
         Advanced = 6,
         Premium = 7,
         Enterprise = 8,
+        A2Lib = 9, // value not recoverable from the source: one no other member has
     }
 
     internal sealed class LicenseManager
@@ -176,7 +178,7 @@ namespace Licensing
         }
     }
 
-    internal sealed class LicenseDecoder : LicenseKeyParser
+    internal sealed class LicenseDecoder : b.LicenseKeyDecoder
     {
         internal bool TryGetLicenseInfo(string key, out BasicLicenseInfo addLicInfo)
         {
@@ -394,7 +396,7 @@ namespace Licensing
 
         internal bool IsKeyValid(string key, ushort wID)
         {
-            return this.VerifyKey(key, wID);
+            return this.ValidateKey(key, wID);
         }
 
         internal bool CheckProduct(string key, ushort wID, ProductLevel product, AddonProduct furtherProduct)
@@ -429,7 +431,7 @@ namespace Licensing
         {
             ushort[] output = new ushort[3];
             ushort wTime;
-            if (!this.TryParseKey(sKey, output, out wTime, out wID))
+            if (!this.DecodeKey(sKey, output, out wTime, out wID))
             {
                 dwBitMask = 0U;
                 byYearCode = 0;

@@ -101,7 +101,7 @@ namespace A2LibInternal
       CharacteristicInfo caData = new CharacteristicInfo();
       A2LibAxisData ret = new A2LibAxisData(caData, axis);
       ret.Flag = (axisPts != null);
-      caData.Kind = CharacteristicKind.Value; // we are only axis points, so no curve.
+      caData.Kind = CharacteristicKind.Curve; // we are only axis points, so no curve.
 
       A2ModCommon mc;
       if (axisPts != null)
@@ -363,25 +363,25 @@ namespace A2LibInternal
         caData.Kind = CharacteristicKind.Parameter;
         break;
       case 1L:
-        caData.Kind = CharacteristicKind.Value;
-        break;
-      case 2L:
         caData.Kind = CharacteristicKind.Curve;
         break;
-      case 3L:
-        caData.Kind = CharacteristicKind.RequestedSwitch;
-        break;
-      case 4L:
+      case 2L:
         caData.Kind = CharacteristicKind.Map;
         break;
+      case 3L:
+        caData.Kind = CharacteristicKind.Cuboid;
+        break;
+      case 4L:
+        caData.Kind = CharacteristicKind.Cube4;
+        break;
       case 5L:
-        caData.Kind = CharacteristicKind.BasicValue;
+        caData.Kind = CharacteristicKind.Cube5;
         break;
       case 6L:
-        caData.Kind = CharacteristicKind.ValBlk0;
+        caData.Kind = CharacteristicKind.ValueBlock;
         break;
       case 7L:
-        caData.Kind = CharacteristicKind.ASCII;
+        caData.Kind = CharacteristicKind.Value;
         break;
       default:
         throw new System.ApplicationException("Unvalid type specification of CHARACTERISTIC!");

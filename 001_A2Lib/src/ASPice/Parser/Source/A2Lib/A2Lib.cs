@@ -898,6 +898,15 @@ namespace ValreRex.ASAP2.A2Lib
             // always read the first block
             ((CalibData)m_data[0]).ReadMemory(dwAddress, pData, dwCntBytes);
         }
+        unsafe public byte[] ReadMemory(UInt32 dwAddress, UInt32 dwSize)
+        {
+            byte[] abyData = new byte[dwSize];
+            fixed (byte* p = abyData)
+            {
+                ReadMemory(dwAddress, p, dwSize);
+            }
+            return abyData;
+        }
         unsafe public void WriteMemory(UInt32 dwAddress, byte[] abyData)
         {
             fixed (byte* p = abyData)
