@@ -26,6 +26,7 @@ namespace ValreRex.ASAP2.A2Lib
         if (LibrarySpecificationValidation)
           return;
         LicenseReader = new LicenseManager(key, ProductLevel.A2Lib, AddonProduct.FlexNET);
+        ValreRex.Asap2Parser.WriterLicense.Check = LicenseReader.IsProductValid;
       }
 
       /// <summary>

@@ -82,6 +82,22 @@ namespace ValreRex.ASAP2.Parser
 
         public Asap2BlockType Type { get { return new Asap2BlockType(fds); } }
 
+        // the number of this block among the blocks of its element (A2Base.EmbeddedBlockNr)
+        internal uint IndexInParent
+        {
+            get
+            {
+                BlockNode node = Node;
+                foreach (List<object> values in node.Parent.Values)
+                {
+                    int i = values.IndexOf(node);
+                    if (i >= 0)
+                        return (uint)i;
+                }
+                throw new Asap2ParserException(ErrorCodes.A2PARSER_E_BLOCK_NOT_IN_LIST);
+            }
+        }
+
         public Asap2Element GetElementByKey(Asap2Symbol key)
         {
             BlockNode node = Node;
@@ -186,6 +202,14 @@ namespace ValreRex.ASAP2.Parser
             Values.Clear();
             for (int i = 0; i < list.Count; i++)
                 SetInteger((uint)i, list[i]);
+            Block.Touch();
+        }
+
+        public void SetRealList(DataAccess da, List<double> list)
+        {
+            Values.Clear();
+            for (int i = 0; i < list.Count; i++)
+                SetReal((uint)i, list[i]);
             Block.Touch();
         }
 

@@ -13,10 +13,29 @@ namespace ValreRex.ASAP2.Parser
         #region Symbols
 
         public Asap2Symbol A2ML_VERSION { get { return new Asap2Symbol("A2ML_VERSION"); } }
-        public Asap2Symbol ADDRESS_TYPE { get { return new Asap2Symbol("ADDRESS_TYPE"); } }
+        public Asap2Symbol Accuracy { get { return new Asap2Symbol("Accuracy"); } }
         public Asap2Symbol ADDR_EPK { get { return new Asap2Symbol("ADDR_EPK"); } }
+        public Asap2Symbol Address { get { return new Asap2Symbol("Address"); } }
+        public Asap2Symbol ADDRESS_TYPE { get { return new Asap2Symbol("ADDRESS_TYPE"); } }
+        public Asap2Symbol Addressing { get { return new Asap2Symbol("Addressing"); } }
+        public Asap2Symbol Addresstype { get { return new Asap2Symbol("Addresstype"); } }
+        public Asap2Symbol ALIGNMENT_BYTE { get { return new Asap2Symbol("ALIGNMENT_BYTE"); } }
+        public Asap2Symbol ALIGNMENT_FLOAT16_IEEE { get { return new Asap2Symbol("ALIGNMENT_FLOAT16_IEEE"); } }
+        public Asap2Symbol ALIGNMENT_FLOAT32_IEEE { get { return new Asap2Symbol("ALIGNMENT_FLOAT32_IEEE"); } }
+        public Asap2Symbol ALIGNMENT_FLOAT64_IEEE { get { return new Asap2Symbol("ALIGNMENT_FLOAT64_IEEE"); } }
+        public Asap2Symbol ALIGNMENT_INT64 { get { return new Asap2Symbol("ALIGNMENT_INT64"); } }
+        public Asap2Symbol ALIGNMENT_LONG { get { return new Asap2Symbol("ALIGNMENT_LONG"); } }
+        public Asap2Symbol ALIGNMENT_WORD { get { return new Asap2Symbol("ALIGNMENT_WORD"); } }
+        public Asap2Symbol AlignmentBorder { get { return new Asap2Symbol("AlignmentBorder"); } }
         public Asap2Symbol ANNOTATION { get { return new Asap2Symbol("ANNOTATION"); } }
+        public Asap2Symbol ANNOTATION_LABEL { get { return new Asap2Symbol("ANNOTATION_LABEL"); } }
+        public Asap2Symbol ANNOTATION_ORIGIN { get { return new Asap2Symbol("ANNOTATION_ORIGIN"); } }
+        public Asap2Symbol ANNOTATION_TEXT { get { return new Asap2Symbol("ANNOTATION_TEXT"); } }
+        public Asap2Symbol AR_COMPONENT { get { return new Asap2Symbol("AR_COMPONENT"); } }
+        public Asap2Symbol AR_PROTOTYPE_OF { get { return new Asap2Symbol("AR_PROTOTYPE_OF"); } }
+        public Asap2Symbol ARRAY_SIZE { get { return new Asap2Symbol("ARRAY_SIZE"); } }
         public Asap2Symbol ASAP2_VERSION { get { return new Asap2Symbol("ASAP2_VERSION"); } }
+        public Asap2Symbol Attribute { get { return new Asap2Symbol("Attribute"); } }
         public Asap2Symbol AXIS_DESCR { get { return new Asap2Symbol("AXIS_DESCR"); } }
         public Asap2Symbol AXIS_PTS { get { return new Asap2Symbol("AXIS_PTS"); } }
         public Asap2Symbol AXIS_PTS_4 { get { return new Asap2Symbol("AXIS_PTS_4"); } }
@@ -30,53 +49,67 @@ namespace ValreRex.ASAP2.Parser
         public Asap2Symbol AXIS_RESCALE_X { get { return new Asap2Symbol("AXIS_RESCALE_X"); } }
         public Asap2Symbol AXIS_RESCALE_Y { get { return new Asap2Symbol("AXIS_RESCALE_Y"); } }
         public Asap2Symbol AXIS_RESCALE_Z { get { return new Asap2Symbol("AXIS_RESCALE_Z"); } }
-        public Asap2Symbol Address { get { return new Asap2Symbol("Address"); } }
-        public Asap2Symbol Addressing { get { return new Asap2Symbol("Addressing"); } }
-        public Asap2Symbol Addresstype { get { return new Asap2Symbol("Addresstype"); } }
-        public Asap2Symbol AlignmentBorder { get { return new Asap2Symbol("AlignmentBorder"); } }
-        public Asap2Symbol Attribute { get { return new Asap2Symbol("Attribute"); } }
         public Asap2Symbol AxisPoints { get { return new Asap2Symbol("AxisPoints"); } }
         public Asap2Symbol AxisPts_Value { get { return new Asap2Symbol("AxisPts_Value"); } }
         public Asap2Symbol BIT_MASK { get { return new Asap2Symbol("BIT_MASK"); } }
+        public Asap2Symbol BIT_OPERATION { get { return new Asap2Symbol("BIT_OPERATION"); } }
+        public Asap2Symbol Bitcount { get { return new Asap2Symbol("Bitcount"); } }
         public Asap2Symbol BLOB { get { return new Asap2Symbol("BLOB"); } }
         public Asap2Symbol BYTE_ORDER { get { return new Asap2Symbol("BYTE_ORDER"); } }
         public Asap2Symbol ByteOrder { get { return new Asap2Symbol("ByteOrder"); } }
         public Asap2Symbol CALIBRATION_ACCESS { get { return new Asap2Symbol("CALIBRATION_ACCESS"); } }
         public Asap2Symbol CALIBRATION_METHOD { get { return new Asap2Symbol("CALIBRATION_METHOD"); } }
         public Asap2Symbol CHARACTERISTIC { get { return new Asap2Symbol("CHARACTERISTIC"); } }
+        public Asap2Symbol Characteristic { get { return new Asap2Symbol("Characteristic"); } }
+        public Asap2Symbol COEFFS { get { return new Asap2Symbol("COEFFS"); } }
+        public Asap2Symbol COEFFS_LINEAR { get { return new Asap2Symbol("COEFFS_LINEAR"); } }
+        public Asap2Symbol Comment { get { return new Asap2Symbol("Comment"); } }
+        public Asap2Symbol COMPARISON_QUANTITY { get { return new Asap2Symbol("COMPARISON_QUANTITY"); } }
+        public Asap2Symbol ComponentType { get { return new Asap2Symbol("ComponentType"); } }
         public Asap2Symbol COMPU_METHOD { get { return new Asap2Symbol("COMPU_METHOD"); } }
         public Asap2Symbol COMPU_TAB { get { return new Asap2Symbol("COMPU_TAB"); } }
         public Asap2Symbol COMPU_TAB_REF { get { return new Asap2Symbol("COMPU_TAB_REF"); } }
         public Asap2Symbol COMPU_VTAB { get { return new Asap2Symbol("COMPU_VTAB"); } }
         public Asap2Symbol COMPU_VTAB_RANGE { get { return new Asap2Symbol("COMPU_VTAB_RANGE"); } }
-        public Asap2Symbol CPU { get { return new Asap2Symbol("CPU"); } }
-        public Asap2Symbol CPU_TYPE { get { return new Asap2Symbol("CPU_TYPE"); } }
-        public Asap2Symbol CURVE_AXIS_REF { get { return new Asap2Symbol("CURVE_AXIS_REF"); } }
-        public Asap2Symbol CUSTOMER { get { return new Asap2Symbol("CUSTOMER"); } }
-        public Asap2Symbol CUSTOMER_NO { get { return new Asap2Symbol("CUSTOMER_NO"); } }
-        public Asap2Symbol Comment { get { return new Asap2Symbol("Comment"); } }
         public Asap2Symbol ControlUnit { get { return new Asap2Symbol("ControlUnit"); } }
         public Asap2Symbol Conversion { get { return new Asap2Symbol("Conversion"); } }
         public Asap2Symbol ConversionTable { get { return new Asap2Symbol("ConversionTable"); } }
         public Asap2Symbol ConversionType { get { return new Asap2Symbol("ConversionType"); } }
+        public Asap2Symbol CPU { get { return new Asap2Symbol("CPU"); } }
+        public Asap2Symbol CPU_TYPE { get { return new Asap2Symbol("CPU_TYPE"); } }
+        public Asap2Symbol CURVE_AXIS_REF { get { return new Asap2Symbol("CURVE_AXIS_REF"); } }
         public Asap2Symbol CurveAxis { get { return new Asap2Symbol("CurveAxis"); } }
+        public Asap2Symbol CUSTOMER { get { return new Asap2Symbol("CUSTOMER"); } }
         public Asap2Symbol Customer_ { get { return new Asap2Symbol("Customer_"); } }
+        public Asap2Symbol CUSTOMER_NO { get { return new Asap2Symbol("CUSTOMER_NO"); } }
+        public Asap2Symbol DataSize { get { return new Asap2Symbol("DataSize"); } }
+        public Asap2Symbol Datatype { get { return new Asap2Symbol("Datatype"); } }
+        public Asap2Symbol DEF_CHARACTERISTIC { get { return new Asap2Symbol("DEF_CHARACTERISTIC"); } }
         public Asap2Symbol DEFAULT_VALUE { get { return new Asap2Symbol("DEFAULT_VALUE"); } }
         public Asap2Symbol DEFAULT_VALUE_NUMERIC { get { return new Asap2Symbol("DEFAULT_VALUE_NUMERIC"); } }
+        public Asap2Symbol DEPENDENT_CHARACTERISTIC { get { return new Asap2Symbol("DEPENDENT_CHARACTERISTIC"); } }
         public Asap2Symbol DEPOSIT { get { return new Asap2Symbol("DEPOSIT"); } }
+        public Asap2Symbol Deposit { get { return new Asap2Symbol("Deposit"); } }
+        public Asap2Symbol Dim { get { return new Asap2Symbol("Dim"); } }
+        public Asap2Symbol DISCRETE { get { return new Asap2Symbol("DISCRETE"); } }
+        public Asap2Symbol Display { get { return new Asap2Symbol("Display"); } }
         public Asap2Symbol DISPLAY_IDENTIFIER { get { return new Asap2Symbol("DISPLAY_IDENTIFIER"); } }
+        public Asap2Symbol display_string { get { return new Asap2Symbol("display_string"); } }
+        public Asap2Symbol display_value { get { return new Asap2Symbol("display_value"); } }
         public Asap2Symbol DIST_OP_4 { get { return new Asap2Symbol("DIST_OP_4"); } }
         public Asap2Symbol DIST_OP_5 { get { return new Asap2Symbol("DIST_OP_5"); } }
         public Asap2Symbol DIST_OP_X { get { return new Asap2Symbol("DIST_OP_X"); } }
         public Asap2Symbol DIST_OP_Y { get { return new Asap2Symbol("DIST_OP_Y"); } }
         public Asap2Symbol DIST_OP_Z { get { return new Asap2Symbol("DIST_OP_Z"); } }
-        public Asap2Symbol Datatype { get { return new Asap2Symbol("Datatype"); } }
-        public Asap2Symbol Dim { get { return new Asap2Symbol("Dim"); } }
         public Asap2Symbol Distance { get { return new Asap2Symbol("Distance"); } }
+        public Asap2Symbol Dllname32 { get { return new Asap2Symbol("Dllname32"); } }
+        public Asap2Symbol Dllname64 { get { return new Asap2Symbol("Dllname64"); } }
         public Asap2Symbol ECU { get { return new Asap2Symbol("ECU"); } }
+        public Asap2Symbol ECU_ADDRESS { get { return new Asap2Symbol("ECU_ADDRESS"); } }
         public Asap2Symbol ECU_ADDRESS_EXTENSION { get { return new Asap2Symbol("ECU_ADDRESS_EXTENSION"); } }
         public Asap2Symbol ECU_CALIBRATION_OFFSET { get { return new Asap2Symbol("ECU_CALIBRATION_OFFSET"); } }
         public Asap2Symbol EPK { get { return new Asap2Symbol("EPK"); } }
+        public Asap2Symbol ERROR_MASK { get { return new Asap2Symbol("ERROR_MASK"); } }
         public Asap2Symbol EXTENDED_LIMITS { get { return new Asap2Symbol("EXTENDED_LIMITS"); } }
         public Asap2Symbol Extension { get { return new Asap2Symbol("Extension"); } }
         public Asap2Symbol FIX_AXIS_PAR { get { return new Asap2Symbol("FIX_AXIS_PAR"); } }
@@ -89,40 +122,64 @@ namespace ValreRex.ASAP2.Parser
         public Asap2Symbol FIX_NO_AXIS_PTS_Z { get { return new Asap2Symbol("FIX_NO_AXIS_PTS_Z"); } }
         public Asap2Symbol FNC_VALUES { get { return new Asap2Symbol("FNC_VALUES"); } }
         public Asap2Symbol FORMAT { get { return new Asap2Symbol("FORMAT"); } }
+        public Asap2Symbol Format { get { return new Asap2Symbol("Format"); } }
+        public Asap2Symbol FormatString { get { return new Asap2Symbol("FormatString"); } }
+        public Asap2Symbol FORMULA { get { return new Asap2Symbol("FORMULA"); } }
+        public Asap2Symbol Formula { get { return new Asap2Symbol("Formula"); } }
+        public Asap2Symbol FORMULA_INV { get { return new Asap2Symbol("FORMULA_INV"); } }
         public Asap2Symbol FRAME { get { return new Asap2Symbol("FRAME"); } }
+        public Asap2Symbol FRAME_MEASUREMENT { get { return new Asap2Symbol("FRAME_MEASUREMENT"); } }
         public Asap2Symbol FUNCTION { get { return new Asap2Symbol("FUNCTION"); } }
         public Asap2Symbol FUNCTION_LIST { get { return new Asap2Symbol("FUNCTION_LIST"); } }
-        public Asap2Symbol FormatString { get { return new Asap2Symbol("FormatString"); } }
+        public Asap2Symbol FUNCTION_VERSION { get { return new Asap2Symbol("FUNCTION_VERSION"); } }
+        public Asap2Symbol FX { get { return new Asap2Symbol("FX"); } }
+        public Asap2Symbol Gradient { get { return new Asap2Symbol("Gradient"); } }
         public Asap2Symbol GROUP { get { return new Asap2Symbol("GROUP"); } }
+        public Asap2Symbol GUARD_RAILS { get { return new Asap2Symbol("GUARD_RAILS"); } }
+        public Asap2Symbol GX { get { return new Asap2Symbol("GX"); } }
         public Asap2Symbol HEADER { get { return new Asap2Symbol("HEADER"); } }
         public Asap2Symbol IDENTIFICATION { get { return new Asap2Symbol("IDENTIFICATION"); } }
-        public Asap2Symbol IF_DATA { get { return new Asap2Symbol("IF_DATA"); } }
         public Asap2Symbol Identifier { get { return new Asap2Symbol("Identifier"); } }
-        public Asap2Symbol InVal { get { return new Asap2Symbol("InVal"); } }
-        public Asap2Symbol InValMax { get { return new Asap2Symbol("InValMax"); } }
-        public Asap2Symbol InValMin { get { return new Asap2Symbol("InValMin"); } }
+        public Asap2Symbol IF_DATA { get { return new Asap2Symbol("IF_DATA"); } }
+        public Asap2Symbol IN_MEASUREMENT { get { return new Asap2Symbol("IN_MEASUREMENT"); } }
         public Asap2Symbol IndexIncr_ { get { return new Asap2Symbol("IndexIncr_"); } }
         public Asap2Symbol IndexMode { get { return new Asap2Symbol("IndexMode"); } }
         public Asap2Symbol InputQuantity { get { return new Asap2Symbol("InputQuantity"); } }
+        public Asap2Symbol InVal { get { return new Asap2Symbol("InVal"); } }
+        public Asap2Symbol InValMax { get { return new Asap2Symbol("InValMax"); } }
+        public Asap2Symbol InValMin { get { return new Asap2Symbol("InValMin"); } }
+        public Asap2Symbol InverseTransformer { get { return new Asap2Symbol("InverseTransformer"); } }
+        public Asap2Symbol Label { get { return new Asap2Symbol("Label"); } }
+        public Asap2Symbol LAYOUT { get { return new Asap2Symbol("LAYOUT"); } }
+        public Asap2Symbol LEFT_SHIFT { get { return new Asap2Symbol("LEFT_SHIFT"); } }
+        public Asap2Symbol LOC_MEASUREMENT { get { return new Asap2Symbol("LOC_MEASUREMENT"); } }
         public Asap2Symbol LongIdentifier { get { return new Asap2Symbol("LongIdentifier"); } }
         public Asap2Symbol LowerLimit { get { return new Asap2Symbol("LowerLimit"); } }
+        public Asap2Symbol Manufacturer { get { return new Asap2Symbol("Manufacturer"); } }
+        public Asap2Symbol MAP_LIST { get { return new Asap2Symbol("MAP_LIST"); } }
+        public Asap2Symbol Mask { get { return new Asap2Symbol("Mask"); } }
         public Asap2Symbol MATRIX_DIM { get { return new Asap2Symbol("MATRIX_DIM"); } }
         public Asap2Symbol MAX_GRAD { get { return new Asap2Symbol("MAX_GRAD"); } }
-        public Asap2Symbol MEASUREMENT { get { return new Asap2Symbol("MEASUREMENT"); } }
-        public Asap2Symbol MEMORY_LAYOUT { get { return new Asap2Symbol("MEMORY_LAYOUT"); } }
-        public Asap2Symbol MEMORY_SEGMENT { get { return new Asap2Symbol("MEMORY_SEGMENT"); } }
-        public Asap2Symbol MODEL_LINK { get { return new Asap2Symbol("MODEL_LINK"); } }
-        public Asap2Symbol MODULE { get { return new Asap2Symbol("MODULE"); } }
-        public Asap2Symbol MOD_COMMON { get { return new Asap2Symbol("MOD_COMMON"); } }
-        public Asap2Symbol MOD_PAR { get { return new Asap2Symbol("MOD_PAR"); } }
-        public Asap2Symbol MONOTONY { get { return new Asap2Symbol("MONOTONY"); } }
-        public Asap2Symbol Manufacturer { get { return new Asap2Symbol("Manufacturer"); } }
-        public Asap2Symbol Mask { get { return new Asap2Symbol("Mask"); } }
+        public Asap2Symbol MAX_REFRESH { get { return new Asap2Symbol("MAX_REFRESH"); } }
         public Asap2Symbol MaxAxisPoints { get { return new Asap2Symbol("MaxAxisPoints"); } }
+        public Asap2Symbol MaxDiff { get { return new Asap2Symbol("MaxDiff"); } }
         public Asap2Symbol MaxGradient { get { return new Asap2Symbol("MaxGradient"); } }
         public Asap2Symbol MaxNumberOfRescalePairs { get { return new Asap2Symbol("MaxNumberOfRescalePairs"); } }
+        public Asap2Symbol MEASUREMENT { get { return new Asap2Symbol("MEASUREMENT"); } }
+        public Asap2Symbol MeasuringChannel { get { return new Asap2Symbol("MeasuringChannel"); } }
+        public Asap2Symbol MEMORY_LAYOUT { get { return new Asap2Symbol("MEMORY_LAYOUT"); } }
+        public Asap2Symbol MEMORY_SEGMENT { get { return new Asap2Symbol("MEMORY_SEGMENT"); } }
+        public Asap2Symbol MemoryType { get { return new Asap2Symbol("MemoryType"); } }
+        public Asap2Symbol Method { get { return new Asap2Symbol("Method"); } }
+        public Asap2Symbol MOD_COMMON { get { return new Asap2Symbol("MOD_COMMON"); } }
+        public Asap2Symbol MOD_PAR { get { return new Asap2Symbol("MOD_PAR"); } }
         public Asap2Symbol Mode { get { return new Asap2Symbol("Mode"); } }
+        public Asap2Symbol MODEL_LINK { get { return new Asap2Symbol("MODEL_LINK"); } }
+        public Asap2Symbol model_link_ { get { return new Asap2Symbol("model_link_"); } }
+        public Asap2Symbol MODULE { get { return new Asap2Symbol("MODULE"); } }
+        public Asap2Symbol MONOTONY { get { return new Asap2Symbol("MONOTONY"); } }
         public Asap2Symbol Monotony_ { get { return new Asap2Symbol("Monotony_"); } }
+        public Asap2Symbol Name { get { return new Asap2Symbol("Name"); } }
         public Asap2Symbol NO_AXIS_PTS_4 { get { return new Asap2Symbol("NO_AXIS_PTS_4"); } }
         public Asap2Symbol NO_AXIS_PTS_5 { get { return new Asap2Symbol("NO_AXIS_PTS_5"); } }
         public Asap2Symbol NO_AXIS_PTS_X { get { return new Asap2Symbol("NO_AXIS_PTS_X"); } }
@@ -134,63 +191,108 @@ namespace ValreRex.ASAP2.Parser
         public Asap2Symbol NO_RESCALE_X { get { return new Asap2Symbol("NO_RESCALE_X"); } }
         public Asap2Symbol NO_RESCALE_Y { get { return new Asap2Symbol("NO_RESCALE_Y"); } }
         public Asap2Symbol NO_RESCALE_Z { get { return new Asap2Symbol("NO_RESCALE_Z"); } }
-        public Asap2Symbol Name { get { return new Asap2Symbol("Name"); } }
         public Asap2Symbol Num { get { return new Asap2Symbol("Num"); } }
+        public Asap2Symbol NUMBER { get { return new Asap2Symbol("NUMBER"); } }
+        public Asap2Symbol Number { get { return new Asap2Symbol("Number"); } }
+        public Asap2Symbol Number_ { get { return new Asap2Symbol("Number_"); } }
+        public Asap2Symbol Numberapo { get { return new Asap2Symbol("Numberapo"); } }
         public Asap2Symbol NumberOfAxisPoints { get { return new Asap2Symbol("NumberOfAxisPoints"); } }
         public Asap2Symbol NumberValuePairs { get { return new Asap2Symbol("NumberValuePairs"); } }
         public Asap2Symbol NumberValueTriples { get { return new Asap2Symbol("NumberValueTriples"); } }
-        public Asap2Symbol Number_ { get { return new Asap2Symbol("Number_"); } }
-        public Asap2Symbol Numberapo { get { return new Asap2Symbol("Numberapo"); } }
+        public Asap2Symbol Offset { get { return new Asap2Symbol("Offset"); } }
         public Asap2Symbol OFFSET_4 { get { return new Asap2Symbol("OFFSET_4"); } }
         public Asap2Symbol OFFSET_5 { get { return new Asap2Symbol("OFFSET_5"); } }
         public Asap2Symbol OFFSET_X { get { return new Asap2Symbol("OFFSET_X"); } }
         public Asap2Symbol OFFSET_Y { get { return new Asap2Symbol("OFFSET_Y"); } }
         public Asap2Symbol OFFSET_Z { get { return new Asap2Symbol("OFFSET_Z"); } }
-        public Asap2Symbol Offset { get { return new Asap2Symbol("Offset"); } }
+        public Asap2Symbol Origin { get { return new Asap2Symbol("Origin"); } }
+        public Asap2Symbol OUT_MEASUREMENT { get { return new Asap2Symbol("OUT_MEASUREMENT"); } }
         public Asap2Symbol OutVal { get { return new Asap2Symbol("OutVal"); } }
         public Asap2Symbol PHONE_NO { get { return new Asap2Symbol("PHONE_NO"); } }
         public Asap2Symbol PHYS_UNIT { get { return new Asap2Symbol("PHYS_UNIT"); } }
-        public Asap2Symbol PROJECT { get { return new Asap2Symbol("PROJECT"); } }
-        public Asap2Symbol PROJECT_NO { get { return new Asap2Symbol("PROJECT_NO"); } }
         public Asap2Symbol PhysUnit { get { return new Asap2Symbol("PhysUnit"); } }
         public Asap2Symbol Position { get { return new Asap2Symbol("Position"); } }
+        public Asap2Symbol PrgType { get { return new Asap2Symbol("PrgType"); } }
+        public Asap2Symbol PROJECT { get { return new Asap2Symbol("PROJECT"); } }
+        public Asap2Symbol PROJECT_NO { get { return new Asap2Symbol("PROJECT_NO"); } }
         public Asap2Symbol ProjectNumber { get { return new Asap2Symbol("ProjectNumber"); } }
+        public Asap2Symbol Rate { get { return new Asap2Symbol("Rate"); } }
         public Asap2Symbol READ_ONLY { get { return new Asap2Symbol("READ_ONLY"); } }
+        public Asap2Symbol READ_WRITE { get { return new Asap2Symbol("READ_WRITE"); } }
         public Asap2Symbol RECORD_LAYOUT { get { return new Asap2Symbol("RECORD_LAYOUT"); } }
+        public Asap2Symbol REF_CHARACTERISTIC { get { return new Asap2Symbol("REF_CHARACTERISTIC"); } }
+        public Asap2Symbol REF_GROUP { get { return new Asap2Symbol("REF_GROUP"); } }
+        public Asap2Symbol REF_MEASUREMENT { get { return new Asap2Symbol("REF_MEASUREMENT"); } }
         public Asap2Symbol REF_MEMORY_SEGMENT { get { return new Asap2Symbol("REF_MEMORY_SEGMENT"); } }
+        public Asap2Symbol REF_UNIT { get { return new Asap2Symbol("REF_UNIT"); } }
         public Asap2Symbol RESERVED { get { return new Asap2Symbol("RESERVED"); } }
+        public Asap2Symbol Resolution { get { return new Asap2Symbol("Resolution"); } }
+        public Asap2Symbol RIGHT_SHIFT { get { return new Asap2Symbol("RIGHT_SHIFT"); } }
+        public Asap2Symbol RIP_ADDR_4 { get { return new Asap2Symbol("RIP_ADDR_4"); } }
+        public Asap2Symbol RIP_ADDR_5 { get { return new Asap2Symbol("RIP_ADDR_5"); } }
+        public Asap2Symbol RIP_ADDR_W { get { return new Asap2Symbol("RIP_ADDR_W"); } }
+        public Asap2Symbol RIP_ADDR_X { get { return new Asap2Symbol("RIP_ADDR_X"); } }
+        public Asap2Symbol RIP_ADDR_Y { get { return new Asap2Symbol("RIP_ADDR_Y"); } }
+        public Asap2Symbol RIP_ADDR_Z { get { return new Asap2Symbol("RIP_ADDR_Z"); } }
+        public Asap2Symbol ROOT { get { return new Asap2Symbol("ROOT"); } }
+        public Asap2Symbol S_REC_LAYOUT { get { return new Asap2Symbol("S_REC_LAYOUT"); } }
+        public Asap2Symbol ScalingUnit { get { return new Asap2Symbol("ScalingUnit"); } }
+        public Asap2Symbol Shift { get { return new Asap2Symbol("Shift"); } }
         public Asap2Symbol SHIFT_OP_4 { get { return new Asap2Symbol("SHIFT_OP_4"); } }
         public Asap2Symbol SHIFT_OP_5 { get { return new Asap2Symbol("SHIFT_OP_5"); } }
         public Asap2Symbol SHIFT_OP_X { get { return new Asap2Symbol("SHIFT_OP_X"); } }
         public Asap2Symbol SHIFT_OP_Y { get { return new Asap2Symbol("SHIFT_OP_Y"); } }
         public Asap2Symbol SHIFT_OP_Z { get { return new Asap2Symbol("SHIFT_OP_Z"); } }
+        public Asap2Symbol SI_EXPONENTS { get { return new Asap2Symbol("SI_EXPONENTS"); } }
+        public Asap2Symbol SIGN_EXTEND { get { return new Asap2Symbol("SIGN_EXTEND"); } }
+        public Asap2Symbol Size { get { return new Asap2Symbol("Size"); } }
+        public Asap2Symbol SRC_ADDR_4 { get { return new Asap2Symbol("SRC_ADDR_4"); } }
+        public Asap2Symbol SRC_ADDR_5 { get { return new Asap2Symbol("SRC_ADDR_5"); } }
+        public Asap2Symbol SRC_ADDR_X { get { return new Asap2Symbol("SRC_ADDR_X"); } }
+        public Asap2Symbol SRC_ADDR_Y { get { return new Asap2Symbol("SRC_ADDR_Y"); } }
+        public Asap2Symbol SRC_ADDR_Z { get { return new Asap2Symbol("SRC_ADDR_Z"); } }
+        public Asap2Symbol STATIC_ADDRESS_OFFSETS { get { return new Asap2Symbol("STATIC_ADDRESS_OFFSETS"); } }
+        public Asap2Symbol STATIC_RECORD_LAYOUT { get { return new Asap2Symbol("STATIC_RECORD_LAYOUT"); } }
         public Asap2Symbol STATUS_STRING_REF { get { return new Asap2Symbol("STATUS_STRING_REF"); } }
         public Asap2Symbol STEP_SIZE { get { return new Asap2Symbol("STEP_SIZE"); } }
+        public Asap2Symbol StepSize { get { return new Asap2Symbol("StepSize"); } }
+        public Asap2Symbol SUB_FUNCTION { get { return new Asap2Symbol("SUB_FUNCTION"); } }
+        public Asap2Symbol SUB_GROUP { get { return new Asap2Symbol("SUB_GROUP"); } }
         public Asap2Symbol SUPPLIER { get { return new Asap2Symbol("SUPPLIER"); } }
         public Asap2Symbol SYMBOL_LINK { get { return new Asap2Symbol("SYMBOL_LINK"); } }
-        public Asap2Symbol SYSTEM_CONSTANT { get { return new Asap2Symbol("SYSTEM_CONSTANT"); } }
-        public Asap2Symbol S_REC_LAYOUT { get { return new Asap2Symbol("S_REC_LAYOUT"); } }
-        public Asap2Symbol Shift { get { return new Asap2Symbol("Shift"); } }
-        public Asap2Symbol StepSize { get { return new Asap2Symbol("StepSize"); } }
         public Asap2Symbol SymbolName { get { return new Asap2Symbol("SymbolName"); } }
-        public Asap2Symbol TRANSFORMER { get { return new Asap2Symbol("TRANSFORMER"); } }
+        public Asap2Symbol SYSTEM_CONSTANT { get { return new Asap2Symbol("SYSTEM_CONSTANT"); } }
         public Asap2Symbol Telnum { get { return new Asap2Symbol("Telnum"); } }
+        public Asap2Symbol Text { get { return new Asap2Symbol("Text"); } }
+        public Asap2Symbol Timeout { get { return new Asap2Symbol("Timeout"); } }
+        public Asap2Symbol TRANSFORMER { get { return new Asap2Symbol("TRANSFORMER"); } }
+        public Asap2Symbol TRANSFORMER_IN_OBJECTS { get { return new Asap2Symbol("TRANSFORMER_IN_OBJECTS"); } }
+        public Asap2Symbol TRANSFORMER_OUT_OBJECTS { get { return new Asap2Symbol("TRANSFORMER_OUT_OBJECTS"); } }
+        public Asap2Symbol Trigger { get { return new Asap2Symbol("Trigger"); } }
         public Asap2Symbol Type { get { return new Asap2Symbol("Type"); } }
         public Asap2Symbol UNIT { get { return new Asap2Symbol("UNIT"); } }
-        public Asap2Symbol USER { get { return new Asap2Symbol("USER"); } }
-        public Asap2Symbol USER_RIGHTS { get { return new Asap2Symbol("USER_RIGHTS"); } }
+        public Asap2Symbol Unit { get { return new Asap2Symbol("Unit"); } }
+        public Asap2Symbol UNIT_CONVERSION { get { return new Asap2Symbol("UNIT_CONVERSION"); } }
         public Asap2Symbol UpgradNo { get { return new Asap2Symbol("UpgradNo"); } }
         public Asap2Symbol UpperLimit { get { return new Asap2Symbol("UpperLimit"); } }
+        public Asap2Symbol USER { get { return new Asap2Symbol("USER"); } }
+        public Asap2Symbol USER_RIGHTS { get { return new Asap2Symbol("USER_RIGHTS"); } }
+        public Asap2Symbol UserLevelId { get { return new Asap2Symbol("UserLevelId"); } }
         public Asap2Symbol UserName { get { return new Asap2Symbol("UserName"); } }
-        public Asap2Symbol VARIANT_CODING { get { return new Asap2Symbol("VARIANT_CODING"); } }
-        public Asap2Symbol VERSION { get { return new Asap2Symbol("VERSION"); } }
+        public Asap2Symbol Value { get { return new Asap2Symbol("Value"); } }
         public Asap2Symbol ValuePairs { get { return new Asap2Symbol("ValuePairs"); } }
         public Asap2Symbol ValueTriples { get { return new Asap2Symbol("ValueTriples"); } }
+        public Asap2Symbol VAR_CHARACTERISTIC { get { return new Asap2Symbol("VAR_CHARACTERISTIC"); } }
+        public Asap2Symbol VAR_CRITERION { get { return new Asap2Symbol("VAR_CRITERION"); } }
+        public Asap2Symbol VAR_MEASUREMENT { get { return new Asap2Symbol("VAR_MEASUREMENT"); } }
+        public Asap2Symbol VAR_SELECTION_CHARACTERISTIC { get { return new Asap2Symbol("VAR_SELECTION_CHARACTERISTIC"); } }
+        public Asap2Symbol VARIANT_CODING { get { return new Asap2Symbol("VARIANT_CODING"); } }
+        public Asap2Symbol VERSION { get { return new Asap2Symbol("VERSION"); } }
+        public Asap2Symbol Version { get { return new Asap2Symbol("Version"); } }
         public Asap2Symbol VersionIdentifier { get { return new Asap2Symbol("VersionIdentifier"); } }
         public Asap2Symbol VersionNo { get { return new Asap2Symbol("VersionNo"); } }
-        public Asap2Symbol display_string { get { return new Asap2Symbol("display_string"); } }
-        public Asap2Symbol display_value { get { return new Asap2Symbol("display_value"); } }
-        public Asap2Symbol model_link_ { get { return new Asap2Symbol("model_link_"); } }
+        public Asap2Symbol VIRTUAL { get { return new Asap2Symbol("VIRTUAL"); } }
+        public Asap2Symbol VIRTUAL_CHARACTERISTIC { get { return new Asap2Symbol("VIRTUAL_CHARACTERISTIC"); } }
         public Asap2Symbol xDim { get { return new Asap2Symbol("xDim"); } }
         public Asap2Symbol yDim { get { return new Asap2Symbol("yDim"); } }
         public Asap2Symbol zDim { get { return new Asap2Symbol("zDim"); } }

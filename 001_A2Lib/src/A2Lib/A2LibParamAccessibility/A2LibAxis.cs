@@ -110,7 +110,7 @@ namespace ValreRex.ASAP2.A2Lib
 
     internal UInt32 GetMaxByteSize()
     {
-      return Asap2Layout.BuildAxisData(calibDataHierarchy, characteristic, axisDescr, axisPts, axis).Context.MainLayout.ReservedOffsetC;
+      return Asap2Layout.BuildAxisData(calibDataHierarchy, characteristic, axisDescr, axisPts, axis).Context.Layout.ReservedOffsetC;
     }
 
     #endregion

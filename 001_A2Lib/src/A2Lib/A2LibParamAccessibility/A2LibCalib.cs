@@ -124,10 +124,10 @@ namespace ValreRex.ASAP2.A2Lib
       
       A2LibData liveCalib = Asap2Layout.BuildCharacteristicData(calibDataHierarchy, characteristic);
 
-      UInt32 uiAdditionalOffset = (UInt32)(z * dimY * dimX + y * dimX + x) * liveCalib.Context.MainLayout.ReservedOffsetC;
+      UInt32 uiAdditionalOffset = (UInt32)(z * dimY * dimX + y * dimX + x) * liveCalib.Context.Layout.ReservedOffsetC;
 
-      liveCalib.Context.MainLayout.BaseAddress += uiAdditionalOffset;
-      foreach (ValueLayout sampleHold in liveCalib.Context.Layouts)
+      liveCalib.Context.Layout.BaseAddress += uiAdditionalOffset;
+      foreach (ValueLayout sampleHold in liveCalib.Context.Elements)
       {
         if (sampleHold.IsEnabled)
         {
@@ -195,7 +195,7 @@ namespace ValreRex.ASAP2.A2Lib
     {
       A2LibData liveCalib = Asap2Layout.BuildCharacteristicData(calibDataHierarchy, characteristic);
 
-      return (UInt32)(dimX * dimY * dimZ) * liveCalib.Context.MainLayout.ReservedOffsetC;
+      return (UInt32)(dimX * dimY * dimZ) * liveCalib.Context.Layout.ReservedOffsetC;
     }
     #endregion
   }

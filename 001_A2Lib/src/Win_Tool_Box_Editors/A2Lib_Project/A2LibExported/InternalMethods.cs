@@ -173,9 +173,9 @@ namespace A2LibInternal
 
       DataAccess plDatAccess;
       if (axisPts != null)
-        plDatAccess = axisPts.Owner.TheDataAccess;
+        plDatAccess = axisPts.Owner.RawAsap2;
       else
-        plDatAccess = charac.Owner.TheDataAccess;
+        plDatAccess = charac.Owner.RawAsap2;
 
       bool bHasFncValues = false;
       uint dwRecordSize = 0U;
@@ -445,7 +445,7 @@ namespace A2LibInternal
       aCtxAxes.Add(new ValueLayout());
       aCtxAxes.Add(new ValueLayout());
 
-      DataAccess plDatAccess = charac.Owner.TheDataAccess;
+      DataAccess plDatAccess = charac.Owner.RawAsap2;
 
       uint dwRecordSize = 0U;
       uint dwCurObjectSize = 0U;
