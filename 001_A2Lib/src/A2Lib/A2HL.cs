@@ -110,6 +110,11 @@ namespace ValreRex.ASAP2.A2Lib
       /// <param name="da">The DataAccess object that has been created by the ASAP2Parser.</param>
       /// <exception cref="System.Exception">Thrown if not exactly one MODULE is given in the ASAP2 file.</exception>
       public A2HL(DataAccess da)
+        : this(CheckLicense(da), true)
+      {
+      }
+
+      private static DataAccess CheckLicense(DataAccess da)
       {
         if (LicenseReader == null)
           throw new ApplicationException("Please set license key to A2HL class before usage.");
@@ -117,6 +122,12 @@ namespace ValreRex.ASAP2.A2Lib
         if (!LicenseReader.IsProductValid())
           throw new ApplicationException("Invalid license key for ASAP2Library provided.");
 
+        return da;
+      }
+
+      // the work of the constructor, behind its licence check
+      internal A2HL(DataAccess da, bool bLicenseChecked)
+      {
         dataAccess = da;
 
         Asap2Block rootBlock = da.RootBlock;

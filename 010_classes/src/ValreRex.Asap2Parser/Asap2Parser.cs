@@ -277,7 +277,7 @@ namespace ValreRex.ASAP2.Parser
                     while (IsValueAhead(type))
                         node.Values[i].Add(ReadValue(f, node));
                 }
-                else if (AtEnd)
+                else if (AtEnd || Peek() == "/begin" || Peek() == "/end")
                 {
                     Error(f.Name + " of " + type.Name + " missing");
                     return;
