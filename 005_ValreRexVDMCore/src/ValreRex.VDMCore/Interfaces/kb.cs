@@ -10,7 +10,14 @@ namespace ValreRex.VDMCore.Interfaces
         MappingEndDirection,
         IsExplicitOutput,
         IsExplicitInput,
-        DataElementInfo
+        DataElementInfo,
+
+        // Other names of the same keys (layout, AUTOSAR layer, views)
+        SourceHandleDirection = MappingStartDirection,
+        TargetHandleDirection = MappingEndDirection,
+        MappingDirectionSource = MappingStartDirection,
+        MappingDirectionTarget = MappingEndDirection,
+        CurrentView = DataElementInfo
     }
 
     /// <summary>

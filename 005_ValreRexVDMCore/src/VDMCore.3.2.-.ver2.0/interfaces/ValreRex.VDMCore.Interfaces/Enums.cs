@@ -21,7 +21,19 @@ namespace ValreRex.VDMCore.Interfaces
         SystemConstantContainer = 10013 ,
         BusAdpMapping = 10014 ,
         BusSignal = 10015 ,
-        SystemConstant = 10016
+        SystemConstant = 10016 ,
+
+        // Names of the MDX data source (007) and the views (009) for the same types
+        UnknownComponent = Unknown ,
+        Channel = StandardContainer ,
+        Composition = StandardContainerGroup ,
+        Project = 10008 ,
+        VarDec = StandardDataElement ,
+        ConfigurationPackage = ConfPackage ,
+        SenderReceiverAdaptor = BusAdpContainer ,
+        ClientServerAdaptor = CsAdpContainer ,
+        BusMapping = BusAdpMapping ,
+        USER_DEFINED = SystemConstant
     }
 
     public enum MappingDirection
@@ -29,7 +41,13 @@ namespace ValreRex.VDMCore.Interfaces
         Right = 0 ,   // 0°
         Up = 1 ,      // 90°
         Left = 2 ,    // 180°
-        Down = 3      // 270°
+        Down = 3 ,    // 270°
+
+        // Names of the AUTOSAR layer (004): the side a mapping leaves or enters its container
+        In = Right ,
+        InOut = Up ,
+        Out = Left ,
+        OutIn = Down
     }
 
     public enum MappingOrientation
@@ -38,7 +56,14 @@ namespace ValreRex.VDMCore.Interfaces
         ToInside ,
         ToOutside ,
         FromInside ,
-        FromOutside
+        FromOutside ,
+
+        // Names of the AUTOSAR layer (004, 006)
+        Unknown = Undefined ,
+        In = ToInside ,
+        Out = ToOutside ,
+        InnerIn = FromInside ,
+        InnerOut = FromOutside
     }
 
     public enum eImage
@@ -53,7 +78,16 @@ namespace ValreRex.VDMCore.Interfaces
         OnlineWriteOnly = 7 ,
         Parameter = 8 ,
         Struct = 9 ,
-        SystemConstant = 10
+        SystemConstant = 10 ,
+
+        // Names of the MDX data source (007)
+        VARDEC = Online ,
+        CALPRM = Parameter ,
+        ARRAY = Map ,
+        STD_AXIS = Axis ,
+        SSC = SystemConstant ,
+        STRUCT = Struct ,
+        DATATYPE_UNKNOWN = Warning
     }
 
     public enum eVdmColor
@@ -71,6 +105,32 @@ namespace ValreRex.VDMCore.Interfaces
         [TextValue("#F9C29A")]
         MultiProvide = 6 ,
         [TextValue("#CBCBCB")]
-        Inactive = 7
+        Inactive = 7 ,
+
+        // Names of the views (009): container colours and the sections of the cross references
+        [TextValue("#BDDDF2")]
+        Connected = Container ,
+        [TextValue("#BDD4BD")]
+        BusAdp = BusAdpContainer ,
+        [TextValue("#B5E9E9")]
+        SwcAdp = CsAdpContainer ,
+        [TextValue("#C5E8C5")]
+        SystemConstant = SystemConstantContainer ,
+        [TextValue("#F9C29A")]
+        MultiProvision = MultiProvide ,
+        [TextValue("#BDDDF2")]
+        Black = Container ,
+        [TextValue("#BDD4BD")]
+        Green = BusAdpContainer ,
+        [TextValue("#B5E9E9")]
+        Grey = CsAdpContainer ,
+        [TextValue("#C5E8C5")]
+        Red = SystemConstantContainer ,
+        [TextValue("#FBC8C8")]
+        Yellow = Unassigned ,
+        [TextValue("#F9C29A")]
+        Blue = MultiProvide ,
+        [TextValue("#CBCBCB")]
+        Teal = Inactive
     }
 }
