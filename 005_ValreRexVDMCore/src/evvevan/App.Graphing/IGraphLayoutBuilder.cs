@@ -7,7 +7,7 @@ namespace App.Graphing
 {
     interface IGraphLayoutBuilder
     {
-        List<MappingJunctionBase> ContainerNodes { get; }
+        List<MappingJunctionBase> Junctions { get; }
 
         List<IMappingViewModel> Mappings { get; }
 

@@ -35,6 +35,7 @@ namespace App.Graphing
         private ulong IdGenerator { get; set; } = 1;
         public List<MappingJunctionBase> Junctions { get; private set; }
         public List<OverviewViewModel.Mappings.IMappingViewModel> UnjunctionedMappings { get; private set; }
+        public List<OverviewViewModel.Mappings.IMappingViewModel> Mappings => UnjunctionedMappings;
 
         #endregion
 

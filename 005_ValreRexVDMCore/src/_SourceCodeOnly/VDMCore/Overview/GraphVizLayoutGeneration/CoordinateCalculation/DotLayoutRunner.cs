@@ -5,7 +5,7 @@ namespace GraphVizRunners
         public DotLayoutRunner()
         {
             ExecutableName = "dot.exe";
-            Arguments = "-Tdot";
+            Arguments = "-Tdot -Kdot";
         }
     }
 }

@@ -21,7 +21,7 @@ namespace GraphVizRunners
                         CreateNoWindow = true,
                         UseShellExecute = false,
                         Arguments = Arguments,
-                        FileName = Path.Combine(workingDirectoryPath, ExecutableName),
+                        FileName = ExecutablePath(workingDirectoryPath),
                         RedirectStandardOutput = true,
                         RedirectStandardInput = true,
                     };
@@ -39,6 +39,13 @@ namespace GraphVizRunners
                         ex);
                 }
             }
+        }
+
+        // Beside Windows GraphViz is installed on the system (e.g. the Debian package graphviz): run it from the PATH when it is not shipped beside the assembly.
+        private string ExecutablePath(string workingDirectoryPath)
+        {
+            var path = Path.Combine(workingDirectoryPath, ExecutableName);
+            return File.Exists(path) || Environment.OSVersion.Platform != PlatformID.Unix ? path : Path.GetFileNameWithoutExtension(ExecutableName);
         }
 
         private string WorkingDirectoryPath()

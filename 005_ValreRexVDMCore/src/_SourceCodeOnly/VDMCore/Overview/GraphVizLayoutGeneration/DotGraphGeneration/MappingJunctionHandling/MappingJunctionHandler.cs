@@ -12,6 +12,8 @@ namespace App.Graphing
 
         public List<IMappingViewModel> RegularMappings { get; private set; }
 
+        public List<IMappingViewModel> Mappings => RegularMappings;
+
         public void AddMappings(ICollection<IMappingViewModel> mappings)
         {
             Junctions = new List<MappingJunctionBase>();

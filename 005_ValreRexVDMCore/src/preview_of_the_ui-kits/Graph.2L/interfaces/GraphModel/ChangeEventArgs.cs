@@ -1,0 +1,11 @@
+using System;
+
+namespace GraphModel
+{
+  /// <summary>
+  /// Tells that a graph or subgraph changed.
+  /// </summary>
+  class ChangeEventArgs : EventArgs
+  {
+  }
+}
