@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F7;
 namespace ValreRex.MDXLL
 {
         public class COMPU_METHODType
@@ -166,7 +167,7 @@ namespace ValreRex.MDXLL
                 {
                         try
                         {
-                                using (global::ValreRex.Xml.Helper.XmlStreamReader xs = new global::ValreRex.Xml.Helper.XmlStreamReader(sXml, "COMPU-METHODType", false))
+                                using (global::Native.XmlStreamScanner xs = new global::Native.XmlStreamScanner(sXml, "COMPU-METHODType", false))
                                 {
                                         bool bScanEndTag;
                                         return COMPU_METHODType.ja(xs, out bScanEndTag);
@@ -183,7 +184,7 @@ namespace ValreRex.MDXLL
                 }
 
                 /// <exclude />
-                internal unsafe static COMPU_METHODType ja(global::ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+                internal unsafe static COMPU_METHODType ja(global::Native.XmlStreamScanner s, out bool bScanEndTag)
                 {
                         COMPU_METHODType instance = new COMPU_METHODType();
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F13;
 namespace ValreRex.MDXLL {
     public class SW_MEM_SIZEType {
         protected string m_S;
@@ -61,12 +62,12 @@ namespace ValreRex.MDXLL {
             sbXml.PutEndTag(sTag);
         }
         public static ValreRex.MDXLL.SW_MEM_SIZEType FromXml(string sXml) {
-            using (__Internal.Unsafe s = new __Internal.Unsafe(sXml, "SW-MEM-SIZEType", false)) {
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SW-MEM-SIZEType", false)) {
                 bool bScanEndTag;
                 return FromXmlScan(s, out bScanEndTag);
             }
         }
-        unsafe internal static ValreRex.MDXLL.SW_MEM_SIZEType FromXmlScan(__Internal.Unsafe s, out bool bScanEndTag) {
+        unsafe internal static ValreRex.MDXLL.SW_MEM_SIZEType FromXmlScan(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             ValreRex.MDXLL.SW_MEM_SIZEType q = new ValreRex.MDXLL.SW_MEM_SIZEType();
             bool q_S = false;
             bool q_SI = false;
@@ -198,12 +199,12 @@ namespace ValreRex.MDXLL {
             sbXml.PutEndTag(sTag);
         }
         public static ValreRex.MDXLL.SW_MEM_TYPEType FromXml(string sXml) {
-            using (__Internal.Unsafe s = new __Internal.Unsafe(sXml, "SW-MEM-TYPEType", false)) {
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SW-MEM-TYPEType", false)) {
                 bool bScanEndTag;
                 return FromXmlScan(s, out bScanEndTag);
             }
         }
-        unsafe internal static ValreRex.MDXLL.SW_MEM_TYPEType FromXmlScan(__Internal.Unsafe s, out bool bScanEndTag) {
+        unsafe internal static ValreRex.MDXLL.SW_MEM_TYPEType FromXmlScan(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             ValreRex.MDXLL.SW_MEM_TYPEType q = new ValreRex.MDXLL.SW_MEM_TYPEType();
             bool q_S = false;
             bool q_SI = false;

@@ -1,3 +1,5 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F23;
 namespace ValreRex.MDXLL;
 using ValreRex.Xml.Helper;
 using b = ValreRex.Base;

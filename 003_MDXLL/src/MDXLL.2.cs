@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F31;
 using System.Diagnostics;
 
 using ValreRex.Xml.Helper;

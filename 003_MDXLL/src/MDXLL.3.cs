@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F32;
 using System;
 using System.Xml;
 
@@ -88,14 +89,14 @@ namespace ValreRex.MDXLL
     public static SW_IMPL_POLICYType FromXml(string sXml)
     {
       b.e.wx.Check();
-      using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "SW-IMPL-POLICYType", false))
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SW-IMPL-POLICYType", false))
       {
         bool bScanEndTag;
         return ScanXml(s, out bScanEndTag);
       }
     }
 
-    internal static unsafe SW_IMPL_POLICYType ScanXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+    internal static unsafe SW_IMPL_POLICYType ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       SW_IMPL_POLICYType result = new SW_IMPL_POLICYType();
       bool S_scanned = false;
@@ -292,14 +293,14 @@ namespace ValreRex.MDXLL
     public static SW_HOST_VARIABLEType FromXml(string sXml)
     {
       b.e.wx.Check();
-      using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "SW-HOST-VARIABLEType", false))
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SW-HOST-VARIABLEType", false))
       {
         bool bScanEndTag;
         return ScanXml(s, out bScanEndTag);
       }
     }
 
-    internal static unsafe SW_HOST_VARIABLEType ScanXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+    internal static unsafe SW_HOST_VARIABLEType ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       SW_HOST_VARIABLEType result = new SW_HOST_VARIABLEType();
       bool S_scanned = false;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F33;
 using System;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;

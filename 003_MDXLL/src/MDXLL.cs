@@ -1,3 +1,5 @@
+using XmlHelperScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F36;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL

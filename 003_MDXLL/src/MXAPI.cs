@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F133;
 namespace ValreRex.MDXLL
 {
 	/// <summary>
@@ -172,7 +173,7 @@ namespace ValreRex.MDXLL
 		public static SW_FEATURE_OWNED_ELEMENT_SETSType FromXml(string sXml)
 		{
 			ValreRex.Xml.Helper.StringHelper.InitAssembly();
-			using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(
 								sXml,
 								"SW-FEATURE-OWNED-ELEMENT-SETSType",
 								false))
@@ -184,7 +185,7 @@ namespace ValreRex.MDXLL
 			}
 		}
 
-		internal static unsafe SW_FEATURE_OWNED_ELEMENT_SETSType FromXmlData(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe SW_FEATURE_OWNED_ELEMENT_SETSType FromXmlData(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SW_FEATURE_OWNED_ELEMENT_SETSType inst = new SW_FEATURE_OWNED_ELEMENT_SETSType();
 			bool b_HadS = false;
@@ -595,7 +596,7 @@ namespace ValreRex.MDXLL
 				sbXml.WriteString(" DEST=\"");
 				if ((int) m_DEST < 1)
 				{
-					sbXml.WriteString(c.d.rgEnumStr[(int) m_DEST]);
+					sbXml.WriteString(EnumValues.EnumStrings.SwBaseTypeValues[(int) m_DEST]);
 				}
 
 				sbXml.WriteChar('"');
@@ -660,7 +661,7 @@ namespace ValreRex.MDXLL
 		public static SW_FEATURE_REFType FromXml(string sXml)
 		{
 			ValreRex.Xml.Helper.StringHelper.InitAssembly();
-			using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(
 								sXml,
 								"SW-FEATURE-REFType",
 								false))
@@ -672,7 +673,7 @@ namespace ValreRex.MDXLL
 			}
 		}
 
-		internal static unsafe SW_FEATURE_REFType FromXmlData(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe SW_FEATURE_REFType FromXmlData(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SW_FEATURE_REFType inst = new SW_FEATURE_REFType();
 			bool b_HadBASE = false;
@@ -718,7 +719,7 @@ namespace ValreRex.MDXLL
 								s.M_ui64Line);
 					}
 
-					inst.m_DEST = (ValreRex.MDXLL.DEST) (s.ScanEnumAttr(c.d.rgEnumStr));
+					inst.m_DEST = (ValreRex.MDXLL.DEST) (s.ScanEnumAttr(EnumValues.EnumStrings.SwBaseTypeValues));
 					inst.m_DESTSpecified = true;
 					b_HadDEST = true;
 					continue;

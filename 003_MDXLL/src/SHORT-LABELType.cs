@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F147;
 #pragma warning disable CS1591
 
 namespace ValreRex.MDXLL
@@ -146,14 +147,14 @@ namespace ValreRex.MDXLL
         public static SHORT_LABELType FromXml(string sXml)
         {
             global::Protection.RuntimeGuard.Verify();
-            using (global::XmlScanning.XmlScanner xr = new global::XmlScanning.XmlScanner(sXml, "SHORT-LABELType", false))
+            using (global::Native.XmlStreamScanner xr = new global::Native.XmlStreamScanner(sXml, "SHORT-LABELType", false))
             {
                 bool bScanEndTag;
                 return FromXml(xr, out bScanEndTag);
             }
         }
         
-        internal static unsafe SHORT_LABELType FromXml(global::XmlScanning.XmlScanner xr, out bool bScanEndTag)
+        internal static unsafe SHORT_LABELType FromXml(global::Native.XmlStreamScanner xr, out bool bScanEndTag)
         {
             SHORT_LABELType o = new SHORT_LABELType();
             bool mS = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F150;
 #pragma warning disable CS1591
 
 namespace ValreRex.MDXLL
@@ -240,14 +241,14 @@ namespace ValreRex.MDXLL
         public static SW_SERVICE_REFType FromXml(string sXml)
         {
             global::Protection.RuntimeGuard.Verify();
-            using (global::XmlScanning.XmlScanner xr = new global::XmlScanning.XmlScanner(sXml, "SW-SERVICE-REFType", false))
+            using (global::Native.XmlStreamScanner xr = new global::Native.XmlStreamScanner(sXml, "SW-SERVICE-REFType", false))
             {
                 bool bScanEndTag;
                 return FromXml(xr, out bScanEndTag);
             }
         }
         
-        internal static unsafe SW_SERVICE_REFType FromXml(global::XmlScanning.XmlScanner xr, out bool bScanEndTag)
+        internal static unsafe SW_SERVICE_REFType FromXml(global::Native.XmlStreamScanner xr, out bool bScanEndTag)
         {
             SW_SERVICE_REFType o = new SW_SERVICE_REFType();
             bool mBase = false;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F151;
 using System;
 using System.Linq;
 using System.Collections.Generic;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F152;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F155;
 namespace ValreRex.MDXLL
 {
 
@@ -119,7 +120,7 @@ namespace ValreRex.MDXLL
 			{
 				bool bScanEndTag;
 				{
-					using (ValreRex.Xml.Helper.XmlScan xs = new ValreRex.Xml.Helper.XmlScan(sXml, "SW-CALPRM-PROTOTYPESType", false))
+					using (global::Native.XmlStreamScanner xs = new global::Native.XmlStreamScanner(sXml, "SW-CALPRM-PROTOTYPESType", false))
 					{
 						return FromXml(xs, out bScanEndTag);
 					}
@@ -127,7 +128,7 @@ namespace ValreRex.MDXLL
 			}
 		}
 
-		internal static unsafe SW_CALPRM_PROTOTYPESType FromXml(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+		internal static unsafe SW_CALPRM_PROTOTYPESType FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SW_CALPRM_PROTOTYPESType x = new SW_CALPRM_PROTOTYPESType();
 			// Attributes

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F156;
 namespace ValreRex.MDXLL
 {
 	using System.Diagnostics;
@@ -192,7 +193,7 @@ namespace ValreRex.MDXLL
 			{
 				bool bScanEndTag;
 				{
-					using (ValreRex.Xml.Helper.XmlScan xs = new ValreRex.Xml.Helper.XmlScan(sXml, "SW-CALPRM-PROTOTYPE-REFType", false))
+					using (global::Native.XmlStreamScanner xs = new global::Native.XmlStreamScanner(sXml, "SW-CALPRM-PROTOTYPE-REFType", false))
 					{
 						return FromXml(xs, out bScanEndTag);
 					}
@@ -200,7 +201,7 @@ namespace ValreRex.MDXLL
 			}
 		}
 
-		internal static unsafe SW_CALPRM_PROTOTYPE_REFType FromXml(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+		internal static unsafe SW_CALPRM_PROTOTYPE_REFType FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SW_CALPRM_PROTOTYPE_REFType x = new SW_CALPRM_PROTOTYPE_REFType();
 			// Attributes

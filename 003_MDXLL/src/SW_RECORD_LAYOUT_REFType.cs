@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F157;
 #pragma warning disable 1591
 namespace ValreRex.MDXLL
 {
@@ -255,7 +256,7 @@ namespace ValreRex.MDXLL
 			RuntimeGuard.Check();
 			System.Diagnostics.Debug.Assert(sXml != null);
 
-			using (var xml = new global::ValreRex.Xml.Helper.XmlMemoryScanner(sXml, "SW-RECORD-LAYOUT-REFType", false))
+			using (var xml = new global::Native.XmlStreamScanner(sXml, "SW-RECORD-LAYOUT-REFType", false))
 				return SW_RECORD_LAYOUT_REFType.FromXml(xml, out var _);
 		}
 		/// <summary>
@@ -264,7 +265,7 @@ namespace ValreRex.MDXLL
 		/// <param name="xml">The XML data.</param>
 		/// <param name="bScanEndTag">True, if the calling MDX Attribute should scan its end tag.</param>
 		/// <returns>An instance of SW_RECORD_LAYOUT_REFType filled with the XML data.</returns>
-		internal static unsafe SW_RECORD_LAYOUT_REFType FromXml(global::ValreRex.Xml.Helper.XmlMemoryScanner xml, 
+		internal static unsafe SW_RECORD_LAYOUT_REFType FromXml(global::Native.XmlStreamScanner xml, 
 			out bool bScanEndTag)
 		{
 			#region *** Preparation ***

@@ -1,3 +1,5 @@
+using ParserState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F203;
 using ValreRex.Xml.Helper;
 using ValreRex.Xml.ScanHelp;
 

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F224;
 using System;
 using vBaseHelper;
 using ValreRex.Xml.Helper;

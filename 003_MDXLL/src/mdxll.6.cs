@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F235;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -80,13 +81,13 @@ namespace ValreRex.MDXLL
 
         public static unsafe SW_FEATURE_DECOMPOSITIONType FromXml(string sXml)
         {
-            using (var xml = new Xml.Helper.XmlScanner(sXml, "SW-FEATURE-DECOMPOSITIONType", false))
+            using (var xml = new global::Native.XmlStreamScanner(sXml, "SW-FEATURE-DECOMPOSITIONType", false))
             {
                 bool bScanEndTag;
                 return FromXmlInner(xml, out bScanEndTag);
             }
         }
-        internal static unsafe SW_FEATURE_DECOMPOSITIONType FromXmlInner(Xml.Helper.XmlScanner xml, out bool bScanEndTag)
+        internal static unsafe SW_FEATURE_DECOMPOSITIONType FromXmlInner(global::Native.XmlStreamScanner xml, out bool bScanEndTag)
         {
             var el = new SW_FEATURE_DECOMPOSITIONType();
             bool S_already = false;

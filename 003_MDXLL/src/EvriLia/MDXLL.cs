@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F18;
 namespace ValreRex.MDXLL {
 
 	public class DISPLAY_FORMATType
@@ -121,15 +122,15 @@ namespace ValreRex.MDXLL {
 
 		public static DISPLAY_FORMATType FromXml(string sXml)
 		{
-			using(ValreRex.MDXLL.XmlScanner.MDXLL.DISPLAY_FORMATType_VALIDATOR s
-				= new ValreRex.MDXLL.XmlScanner.MDXLL.DISPLAY_FORMATType_VALIDATOR(sXml, "DISPLAY-FORMATType", false))
+			using(global::Native.XmlStreamScanner s
+				= new global::Native.XmlStreamScanner(sXml, "DISPLAY-FORMATType", false))
 			{
 				bool bScanEndTag;
 				return FromXmlAgent(s, out bScanEndTag);
 			}
 		}
 
-		internal static unsafe DISPLAY_FORMATType FromXmlAgent(ValreRex.MDXLL.XmlScanner.MDXLL.DISPLAY_FORMATType_VALIDATOR s, out bool bScanEndTag)
+		internal static unsafe DISPLAY_FORMATType FromXmlAgent(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			DISPLAY_FORMATType l = new DISPLAY_FORMATType();
 

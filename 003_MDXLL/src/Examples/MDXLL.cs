@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F19;
 namespace ValreRex.MDXLL
 {
 	public class VTType
@@ -140,14 +141,14 @@ namespace ValreRex.MDXLL
 		public static VTType FromXml(string sXml)
 		{
 			global::XmlRuntime.SerializerContext.Instance.EnsureInitialized();
-			using (global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader = new global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "VTType", false))
+			using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "VTType", false))
 			{
 				bool bScanEndTag;
 				return ReadXml(reader, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static VTType ReadXml(global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal unsafe static VTType ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			VTType result = new VTType();
 			bool hasS = false;
@@ -252,7 +253,7 @@ namespace ValreRex.MDXLL
 	{
 		public static MSRSW LoadFromFile(string sPathName)
 		{
-			using (global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader = new global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sPathName, "MSRSW"))
+			using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sPathName, "MSRSW"))
 			{
 				bool bScanEndTag;
 				MSRSW root = MSRSW.hz(reader, out bScanEndTag);

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F25;
 using System;
 using ValreRex.Xml.Helper;
 

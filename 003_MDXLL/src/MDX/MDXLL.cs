@@ -1,3 +1,5 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F26;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

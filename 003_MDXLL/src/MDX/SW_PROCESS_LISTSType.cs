@@ -1,3 +1,5 @@
+using InternalXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F27;
 #region
 
 using System;

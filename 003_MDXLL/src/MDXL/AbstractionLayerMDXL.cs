@@ -1,3 +1,5 @@
+using AbstractScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F28;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F38;
 namespace ValreRex.MDXLL
 {
     public class CSE_CODEType
@@ -137,14 +138,14 @@ sbXml.WriteEndTag( sTag );
             #endregion
 
             
-            using( Xml.Helper.XmlScan s = new Xml.Helper.XmlScan( sXml, "CSE-CODEType", false ) )
+            using( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner( sXml, "CSE-CODEType", false ) )
             {
                 bool bDummy;
                 return FromXml( s, out bDummy );
             }
         }
 
-        internal static unsafe CSE_CODEType FromXml( Xml.Helper.XmlScan s, out bool bScanEndTag )
+        internal static unsafe CSE_CODEType FromXml( global::Native.XmlStreamScanner s, out bool bScanEndTag )
         {
             CSE_CODEType value1 = new CSE_CODEType();
 

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F53;
 namespace ValreRex.MDXLL{
 using ValreRex.Xml.Helper;
 

@@ -1,3 +1,5 @@
+using FromXmlStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F67;
 namespace ValreRex.MDXLL
 {
 	using System;

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F74;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL{

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F75;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -81,7 +82,7 @@ namespace ValreRex.MDXLL {
         /// <returns>The main type deserialized from the string</returns>
         public static SW_CALPRM_IMPLSType FromXml(string sXml) {
             XmlSerializerHelper.Initialize();
-            using (XmlDeserializerHelper.XmlScanner scanner = new XmlDeserializerHelper.XmlScanner(sXml, "SW-CALPRM-IMPLSType", false)) {
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SW-CALPRM-IMPLSType", false)) {
                 return my(scanner, out bool bScanEndTag);
             }
         }
@@ -94,7 +95,7 @@ namespace ValreRex.MDXLL {
         /// <param name="s">The XmlScanner to deserialize from</param>
         /// <param name="bScanEndTag">Whether the end tag has been scanned by direct scan, or handed back to the caller as a peek</param>
         /// <returns>The object deserialized from the stream</returns>
-        internal static unsafe SW_CALPRM_IMPLSType my(XmlDeserializerHelper.XmlScanner s, out bool bScanEndTag) {
+        internal static unsafe SW_CALPRM_IMPLSType my(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             SW_CALPRM_IMPLSType result = new SW_CALPRM_IMPLSType();
             bool bSeenS = false; // true if we've seen the attribute
             bool bSeenSI = false; // true if we've seen the attribute

@@ -1,3 +1,5 @@
+using XmlStreamScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F76;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL {

@@ -1,3 +1,5 @@
+using XmlStreamScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F77;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL {

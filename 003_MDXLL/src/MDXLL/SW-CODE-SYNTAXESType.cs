@@ -1,3 +1,5 @@
+using XmlScanReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F78;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -7,7 +9,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL
 {
-	public class SW_CODE_SYNTAXESType
+	public unsafe class SW_CODE_SYNTAXESType
 	{
 		#region Fields
 		protected string m_S;

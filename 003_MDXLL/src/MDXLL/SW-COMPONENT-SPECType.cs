@@ -1,3 +1,5 @@
+using __XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F80;
 using System;
 using ValreRex.Xml.Helper;
 

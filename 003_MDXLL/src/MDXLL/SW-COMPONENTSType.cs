@@ -1,3 +1,5 @@
+using __XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F81;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

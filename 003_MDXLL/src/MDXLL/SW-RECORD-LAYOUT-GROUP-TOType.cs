@@ -1,3 +1,5 @@
+using XmlUtf16LittleEndianScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F84;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 namespace ValreRex.MDXLL

@@ -1,3 +1,5 @@
+using XmlParseKeywordScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F85;
 using System;
 using System.Collections.Generic;
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F86;
 namespace ValreRex.MDXLL
 {
     public class SW_SYSCONDType
@@ -191,14 +192,14 @@ sbXml.WriteEndTag( sTag );
             #endregion
 
             
-            using( Xml.Helper.XmlScan s = new Xml.Helper.XmlScan( sXml, "SW-SYSCONDType", false ) )
+            using( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner( sXml, "SW-SYSCONDType", false ) )
             {
                 bool bDummy;
                 return FromXml( s, out bDummy );
             }
         }
 
-        internal static unsafe SW_SYSCONDType FromXml( Xml.Helper.XmlScan s, out bool bScanEndTag )
+        internal static unsafe SW_SYSCONDType FromXml( global::Native.XmlStreamScanner s, out bool bScanEndTag )
         {
             SW_SYSCONDType value1 = new SW_SYSCONDType();
 

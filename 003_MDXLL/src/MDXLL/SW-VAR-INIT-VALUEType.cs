@@ -1,3 +1,5 @@
+using VXmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F88;
 using ValreRex.Xml.Helper;
 namespace ValreRex.MDXLL
 {

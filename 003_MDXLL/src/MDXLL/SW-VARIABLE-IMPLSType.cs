@@ -1,3 +1,5 @@
+using XmlSpanScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F89;
 using System.Collections.Generic;
 using ValreRex;
 using ValreRex.Xml.Helper;

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F93;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL
 {
-   public class SW_CLASS_IMPLSType
+   public unsafe class SW_CLASS_IMPLSType
    {
       protected string       m_S;
       protected string       m_SI;

@@ -1,3 +1,5 @@
+using XmlScanString = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F94;
 using System.Collections.Generic;
 
 namespace ValreRex.MDXLL

@@ -1,3 +1,5 @@
+using XmlScanString = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F95;
 namespace ValreRex.MDXLL
 {
 	using ValreRex.Xml.Helper.Scanning;

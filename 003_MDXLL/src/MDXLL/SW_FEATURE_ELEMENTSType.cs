@@ -1,3 +1,5 @@
+using XmlStreamReader2 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F96;
 using System;
 using System.Runtime;
 using System.Runtime.CompilerServices;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F97;
 namespace ValreRex.MDXLL {
     using System.Diagnostics;
     using ValreRex.Xml.Helper;
@@ -178,8 +179,8 @@ namespace ValreRex.MDXLL {
             unsafe {
                 ValreRex.MDXLL.SDK.Runtime.Instance.EnsureValid();
 
-                using (ValreRex.MDXLL.Proc.XmlScan s = 
-                                new ValreRex.MDXLL.Proc.XmlScan(sXml, "SW-FEATURE-VARIANT-REFType", false))
+                using (global::Native.XmlStreamScanner s = 
+                                new global::Native.XmlStreamScanner(sXml, "SW-FEATURE-VARIANT-REFType", false))
                 {
                     bool bScanEndTag;
                     return FromXmlInternal(s, out bScanEndTag);
@@ -187,7 +188,7 @@ namespace ValreRex.MDXLL {
             }
         }
         
-        internal static unsafe SW_FEATURE_VARIANT_REFType FromXmlInternal(ValreRex.MDXLL.Proc.XmlScan s,
+        internal static unsafe SW_FEATURE_VARIANT_REFType FromXmlInternal(global::Native.XmlStreamScanner s,
                                                                     out bool bScanEndTag)
         {
             SW_FEATURE_VARIANT_REFType x = new SW_FEATURE_VARIANT_REFType();

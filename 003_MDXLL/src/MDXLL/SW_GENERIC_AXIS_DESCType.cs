@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F98;
 namespace ValreRex.MDXLL {
     using System.Diagnostics;
     using System.Collections.Generic;
@@ -117,8 +118,8 @@ namespace ValreRex.MDXLL {
             unsafe {
                 ValreRex.MDXLL.SDK.Runtime.Instance.EnsureValid();
 
-                using (ValreRex.MDXLL.Proc.XmlScan s = 
-                                new ValreRex.MDXLL.Proc.XmlScan(sXml, "SW-GENERIC-AXIS-DESCType", false))
+                using (global::Native.XmlStreamScanner s = 
+                                new global::Native.XmlStreamScanner(sXml, "SW-GENERIC-AXIS-DESCType", false))
                 {
                     bool bScanEndTag;
                     return FromXmlInternal(s, out bScanEndTag);
@@ -126,7 +127,7 @@ namespace ValreRex.MDXLL {
             }
         }
         
-        internal static unsafe SW_GENERIC_AXIS_DESCType FromXmlInternal(ValreRex.MDXLL.Proc.XmlScan s,
+        internal static unsafe SW_GENERIC_AXIS_DESCType FromXmlInternal(global::Native.XmlStreamScanner s,
                                                                     out bool bScanEndTag)
         {
             SW_GENERIC_AXIS_DESCType x = new SW_GENERIC_AXIS_DESCType();

@@ -1,3 +1,5 @@
+using XmlTypeParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F99;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 		

@@ -1,3 +1,5 @@
+using XmlTypeParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F101;
 using ValreRex.Xml.Helper;
 		
 namespace ValreRex.MDXLL

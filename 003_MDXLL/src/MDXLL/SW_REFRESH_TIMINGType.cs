@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F104;
 using ValreRex.Xml.Helper;
 namespace ValreRex.MDXLL
 {
@@ -101,12 +102,12 @@ namespace ValreRex.MDXLL
 			// FromXml
 			public static SW_REFRESH_TIMINGType FromXml(string sXml)
 			{	Initializer.EnsureInitialized();
-				using(XmlScanner.ScanState s = new XmlScanner.ScanState(sXml, "SW-REFRESH-TIMINGType", false))
+				using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SW-REFRESH-TIMINGType", false))
 					return ReadXml(s, out bool bScanEndTag);
 			}
 
 			// FromXml_SW_REFRESH_TIMINGType
-			internal static unsafe SW_REFRESH_TIMINGType ReadXml(XmlScanner.ScanState s, out bool bScanEndTag) 
+			internal static unsafe SW_REFRESH_TIMINGType ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) 
 			{
 				SW_REFRESH_TIMINGType _Value = new SW_REFRESH_TIMINGType();
 				bool flag_S = false;

@@ -1,3 +1,5 @@
+using TXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F108;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F111;
 using System;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;

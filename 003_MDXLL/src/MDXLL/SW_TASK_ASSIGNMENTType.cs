@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F112;
 using Helper = ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL
@@ -66,13 +67,13 @@ namespace ValreRex.MDXLL
     public static SW_TASK_ASSIGNMENTType FromXml(string sXml)
     {
       XmlSwap.Init();
-      using (var scan = new Helper.__XmlAttributeScan(sXml, "SW-TASK-ASSIGNMENTType", false))
+      using (var scan = new global::Native.XmlStreamScanner(sXml, "SW-TASK-ASSIGNMENTType", false))
       {
         bool bScanEndTag;
         return CtorFromXml(scan, out bScanEndTag);
       }
     }
-    internal static unsafe SW_TASK_ASSIGNMENTType CtorFromXml(Helper.__XmlAttributeScan scan, out bool bScanEndTag)
+    internal static unsafe SW_TASK_ASSIGNMENTType CtorFromXml(global::Native.XmlStreamScanner scan, out bool bScanEndTag)
     {
       var __inst__ = new SW_TASK_ASSIGNMENTType();
       bool bS = false;

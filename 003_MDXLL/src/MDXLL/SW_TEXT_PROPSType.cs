@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F113;
 namespace ValreRex.MDXLL {
     using System;
     using System.Xml.Serialization;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F119;
 namespace ValreRex.MDXLL
 {
     using System.Xml.Serialization;
@@ -191,14 +192,14 @@ namespace ValreRex.MDXLL
         public static SW_CLASS_INSTANCE_REFType FromXml(string sXml)
         {
             ValreRex.AssemblyUnlocker.Verify();
-            using (ValreRex.Xml.Helper.XmlStreamReader x = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "SW-CLASS-INSTANCE-REFType", false))
+            using (global::Native.XmlStreamScanner x = new global::Native.XmlStreamScanner(sXml, "SW-CLASS-INSTANCE-REFType", false))
             {
                 bool bNothing;
                 return FromXml(x, out bNothing);
             }
         }
         
-        internal static unsafe SW_CLASS_INSTANCE_REFType FromXml(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+        internal static unsafe SW_CLASS_INSTANCE_REFType FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SW_CLASS_INSTANCE_REFType it = new SW_CLASS_INSTANCE_REFType();
             bool bBASE = false;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F123;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.MDXLL

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F135;
 namespace ValreRex.MDXLL {
     using ValreRex.Xml.Helper;
 

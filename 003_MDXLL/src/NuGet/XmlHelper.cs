@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F139;
 using System.Collections.Generic;
 using System.Text;
 using ValreRex.Xml.Helper;

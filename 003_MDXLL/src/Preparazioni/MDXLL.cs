@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F141;
 using System.Linq;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

@@ -1,3 +1,5 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F145;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F164;
 using System;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

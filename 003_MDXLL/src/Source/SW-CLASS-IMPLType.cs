@@ -1,3 +1,5 @@
+using BufferXmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F168;
 using ValreRex.Xml.Helper;
 
 

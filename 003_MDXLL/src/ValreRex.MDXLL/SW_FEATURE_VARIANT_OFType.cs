@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F180;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F181;
 namespace ValreRex.MDXLL
 {
     #region SW_POINTER_TARGET_PROPSType
@@ -99,13 +100,13 @@ namespace ValreRex.MDXLL
         }
         public static SW_POINTER_TARGET_PROPSType FromXml(string sXml)
         {
-            using (ValreRex.Xml.Helper.Scanner objScanner = new ValreRex.Xml.Helper.Scanner(sXml, "SW-POINTER-TARGET-PROPSType", false))
+            using (global::Native.XmlStreamScanner objScanner = new global::Native.XmlStreamScanner(sXml, "SW-POINTER-TARGET-PROPSType", false))
             {
                 bool bScanEndTag;
                 return FromXml(objScanner, out bScanEndTag);
             }
         }
-        internal unsafe static SW_POINTER_TARGET_PROPSType FromXml(ValreRex.Xml.Helper.Scanner objScanner, out bool bScanEndTag)
+        internal unsafe static SW_POINTER_TARGET_PROPSType FromXml(global::Native.XmlStreamScanner objScanner, out bool bScanEndTag)
         {
             SW_POINTER_TARGET_PROPSType objInst = new SW_POINTER_TARGET_PROPSType();
             bool bHasS = false;

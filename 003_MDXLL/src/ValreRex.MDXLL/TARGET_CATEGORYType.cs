@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F182;
 namespace ValreRex.MDXLL
 {
     #region TARGET_CATEGORYType
@@ -79,13 +80,13 @@ namespace ValreRex.MDXLL
         }
         public static TARGET_CATEGORYType FromXml(string sXml)
         {
-            using (ValreRex.Xml.Helper.Scanner objScanner = new ValreRex.Xml.Helper.Scanner(sXml, "TARGET-CATEGORYType", false))
+            using (global::Native.XmlStreamScanner objScanner = new global::Native.XmlStreamScanner(sXml, "TARGET-CATEGORYType", false))
             {
                 bool bScanEndTag;
                 return FromXml(objScanner, out bScanEndTag);
             }
         }
-        internal unsafe static TARGET_CATEGORYType FromXml(ValreRex.Xml.Helper.Scanner objScanner, out bool bScanEndTag)
+        internal unsafe static TARGET_CATEGORYType FromXml(global::Native.XmlStreamScanner objScanner, out bool bScanEndTag)
         {
             TARGET_CATEGORYType objInst = new TARGET_CATEGORYType();
             bool bHasS = false;

@@ -1,5 +1,6 @@
+using ValreRex.Xml.Dialects.F183;
 using ValreRex.Xml.Helper;
-using s = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using s = global::Native.XmlStreamScanner;
 
 namespace ValreRex.MDXLL
 {

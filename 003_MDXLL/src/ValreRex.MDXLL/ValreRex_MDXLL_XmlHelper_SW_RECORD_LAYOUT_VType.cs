@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F185;
 namespace ValreRex.MDXLL {
 	public class SW_RECORD_LAYOUT_VType {
 		protected string m_S;
@@ -207,7 +208,7 @@ namespace ValreRex.MDXLL {
 		{
 			#pragma warning disable 618
 			XmlRuntime.EnsureInitialized ();
-			using (var xParse = new ValreRex.Xml.Helper.XmlCachedParse (sXml, "SW-RECORD-LAYOUT-VType", false))
+			using (var xParse = new global::Native.XmlStreamScanner (sXml, "SW-RECORD-LAYOUT-VType", false))
 			{
 				bool bScanEndTag;
 				return FromXml (xParse, out bScanEndTag);
@@ -215,7 +216,7 @@ namespace ValreRex.MDXLL {
 			#pragma warning restore 618
 		} // FromXml
 
-		internal static unsafe SW_RECORD_LAYOUT_VType FromXml ( ValreRex.Xml.Helper.XmlCachedParse s, out bool bScanEndTag )
+		internal static unsafe SW_RECORD_LAYOUT_VType FromXml ( global::Native.XmlStreamScanner s, out bool bScanEndTag )
 		{
 			SW_RECORD_LAYOUT_VType xObj = new SW_RECORD_LAYOUT_VType ();
 			bool fHaveS = false;

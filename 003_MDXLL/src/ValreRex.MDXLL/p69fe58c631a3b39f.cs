@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F186;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
@@ -55,8 +56,8 @@ namespace ValreRex.MDXLL
 		public static SW_SYSTEMCONST_REF_SYSCONDType FromXml(string sXml)
 		{
 			ModuleInit.Guard.Check();
-			using (XmlScan.Scanner
-			s = new XmlScan.Scanner
+			using (global::Native.XmlStreamScanner
+			s = new global::Native.XmlStreamScanner
 			(sXml, "SW-SYSTEMCONST-REF-SYSCONDType", false))
 			{
 				bool bScanEndTag;
@@ -66,7 +67,7 @@ namespace ValreRex.MDXLL
 
 		internal static unsafe SW_SYSTEMCONST_REF_SYSCONDType ReadXml
 		(
-		XmlScan.Scanner s
+		global::Native.XmlStreamScanner s
 		, out bool bScanEndTag
 		)
 		{

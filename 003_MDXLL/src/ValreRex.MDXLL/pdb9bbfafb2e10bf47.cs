@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F187;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
@@ -7,8 +8,8 @@ namespace ValreRex.MDXLL
 		public static SW_SYSTEMCONST_REFType FromXml(string sXml)
 		{
 			ModuleInit.Guard.Check();
-			using (XmlScan.Scanner
-			s = new XmlScan.Scanner
+			using (global::Native.XmlStreamScanner
+			s = new global::Native.XmlStreamScanner
 			(sXml, "SW-SYSTEMCONST-REFType", false))
 			{
 				bool bScanEndTag;
@@ -18,7 +19,7 @@ namespace ValreRex.MDXLL
 
 		internal static unsafe SW_SYSTEMCONST_REFType ReadXml
 		(
-		XmlScan.Scanner s
+		global::Native.XmlStreamScanner s
 		, out bool bScanEndTag
 		)
 		{

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F201;
 namespace ValreRex.MDXLL {
   public class SW_CLASSESType {
 
@@ -56,9 +57,9 @@ namespace ValreRex.MDXLL {
     }
     
     // From Xml
-    public static SW_CLASSESType FromXml(string sXml) { RuntimeGuard.Check(); using (ValreRex.Xml.Helper.XmlScan s= new ValreRex.Xml.Helper.XmlScan(sXml, "SW-CLASSESType", false)) { bool B; return FromXml(s, out B); } }
+    public static SW_CLASSESType FromXml(string sXml) { RuntimeGuard.Check(); using (global::Native.XmlStreamScanner s= new global::Native.XmlStreamScanner(sXml, "SW-CLASSESType", false)) { bool B; return FromXml(s, out B); } }
     
-    internal static unsafe SW_CLASSESType FromXml(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag) {
+    internal static unsafe SW_CLASSESType FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
       SW_CLASSESType swCLASSESTypeX= new SW_CLASSESType();
       bool bS= false, bSI= false, bT= false, bVIEW= false;
 

@@ -2,7 +2,7 @@
 
 using ValreRex.MDXLL;
 
-namespace ValreRex.MDXLL.XmlScanner
+namespace ValreRex.MDXLL.XmlValidation
 {
 	namespace MDXLL
 	{

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F204;
 using System;
 
 namespace ValreRex.MDXLL
@@ -107,14 +108,14 @@ namespace ValreRex.MDXLL
         {
             XmlRuntime.Guard.Instance.Check();
 
-            using (XmlScanning.XmlScanner scanner = new XmlScanning.XmlScanner(sXml, "MEMORY-ALLOCATION-KEYWORD-POLICYType", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "MEMORY-ALLOCATION-KEYWORD-POLICYType", false))
             {
                 bool bScanEndTag;
                 return ScanXml(scanner, out bScanEndTag);
             }
         }
 
-        unsafe internal static MEMORY_ALLOCATION_KEYWORD_POLICYType ScanXml(XmlScanning.XmlScanner s, out bool bScanEndTag)
+        unsafe internal static MEMORY_ALLOCATION_KEYWORD_POLICYType ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             MEMORY_ALLOCATION_KEYWORD_POLICYType a = new MEMORY_ALLOCATION_KEYWORD_POLICYType();
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F205;
 using System;
 
 namespace ValreRex.MDXLL
@@ -192,14 +193,14 @@ namespace ValreRex.MDXLL
 		{
 			XmlRuntime.Guard.Instance.Check();
 
-			using (XmlScanning.XmlScanner scanner = new XmlScanning.XmlScanner(sXml, "NAMELOCType", false))
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "NAMELOCType", false))
 			{
 			  bool bScanEndTag;
 			  return ScanXml(scanner, out bScanEndTag);
 			}
 		}
 
-		unsafe internal static NAMELOCType ScanXml(XmlScanning.XmlScanner s, out bool bScanEndTag)
+		unsafe internal static NAMELOCType ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			NAMELOCType a = new NAMELOCType();
 

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F230;
 namespace ValreRex.MDXLL
 {
 using System;
 using System.Collections.Generic;
 using XmlHelper = ValreRex.Xml.Helper.XmlHelper;
 using XmlStreamWriter = ValreRex.Xml.Helper.XmlStreamWriter;
-using XmlScanner = ValreRex.Xml.Helper.XmlScanner;
+using XmlScanner = global::Native.XmlStreamScanner;
 using XmlScanException = ValreRex.Xml.Helper.XmlScanException;
 using Error = ValreRex.Xml.Helper.Error;
 public class SW_SERVICE_IMPLSType

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F238;
 #pragma warning disable 162,168,219,649,693
 
 namespace ValreRex.MDXLL

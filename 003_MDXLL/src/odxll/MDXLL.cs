@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F239;
 namespace ValreRex.MDXLL {
     public class SCALE_CONSTRType {
 
@@ -168,12 +169,12 @@ namespace ValreRex.MDXLL {
 
         public static SCALE_CONSTRType FromXml(string sXml) {
             RuntimeCheck.Run();
-            using (XmlScanning.XmlScanner scanner = new XmlScanning.XmlScanner(sXml, "SCALE-CONSTRType", false)) {
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SCALE-CONSTRType", false)) {
                 return Scan(scanner, out _);
             }
         }
 
-        internal static unsafe SCALE_CONSTRType Scan(XmlScanning.XmlScanner s, out bool bScanEndTag) {
+        internal static unsafe SCALE_CONSTRType Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             SCALE_CONSTRType result = new SCALE_CONSTRType();
             bool hasS = false;
             bool hasSI = false;
@@ -302,7 +303,7 @@ namespace ValreRex.MDXLL {
             return result;
         }
 
-        private static unsafe char* Cursor(XmlScanning.XmlScanner s) {
+        private static unsafe char* Cursor(global::Native.XmlStreamScanner s) {
             return (char*) s.Buffer + s.Position;
         }
 
@@ -315,7 +316,7 @@ namespace ValreRex.MDXLL {
             return true;
         }
 
-        private static unsafe bool ScanStartTag(XmlScanning.XmlScanner s, string sTag) {
+        private static unsafe bool ScanStartTag(global::Native.XmlStreamScanner s, string sTag) {
             s.EnsureCapacity((uint) (sTag.Length + 2));
             if (IsAt(Cursor(s), "<" + sTag) && s.IsNameEnd((uint) (sTag.Length + 1))) {
                 s.Position += (uint) (sTag.Length + 1);
@@ -324,7 +325,7 @@ namespace ValreRex.MDXLL {
             return false;
         }
 
-        private static unsafe void ScanEndTag(XmlScanning.XmlScanner s, string sTag) {
+        private static unsafe void ScanEndTag(global::Native.XmlStreamScanner s, string sTag) {
             s.EnsureCapacity((uint) (sTag.Length + 3));
             if (!IsAt(Cursor(s), "</" + sTag)) {
                 s.ThrowEndTagMismatch(sTag);

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5;
 using System;
 using System.IO;
 
@@ -270,13 +271,13 @@ public class MSRSW
     {
         MSRSW newItem;
         bool r;
-        using (Xml.Helper.XmlStringScanner s = new Xml.Helper.XmlStringScanner(sXml, "MSRSW", false))
+        using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "MSRSW", false))
         {
             newItem = FromXmlNR(s, out r);
         }
         return newItem;
     }
-    internal static unsafe MSRSW FromXmlNR(Xml.Helper.XmlStringScanner s, out bool bScanEndTag)
+    internal static unsafe MSRSW FromXmlNR(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {    
         MSRSW newItem = new MSRSW();
         bool __xmlns_parsed = false;

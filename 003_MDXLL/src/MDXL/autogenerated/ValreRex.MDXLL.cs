@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F29;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using Tr = ValreRex.Misc.Translation;

@@ -1,3 +1,5 @@
+using XmlSpanScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F30;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Xml.Helper.Scanning;

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F44;
 using System.Xml ;
 using System.Xml.Serialization ;
 using ValreRex.Xml.Helper;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F50;
 namespace ValreRex.MDXLL
 {
     public class SW_FEATURE_INTERFACESType
@@ -130,7 +131,7 @@ namespace ValreRex.MDXLL
             #region Checks and Initialisation
             RuntimeGuard.Check();
             // Initialise
-            using (ValreRex.Xml.Helper.XmlStreamReader s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "SW-FEATURE-INTERFACESType", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SW-FEATURE-INTERFACESType", false))
             {
                 #endregion Checks and Initialisation
                 bool bScanEndTag;
@@ -138,7 +139,7 @@ namespace ValreRex.MDXLL
             }
         }
 
-        internal static unsafe SW_FEATURE_INTERFACESType Parse(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+        internal static unsafe SW_FEATURE_INTERFACESType Parse(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             #region Checks and Initialisation
             // Initialise Locals

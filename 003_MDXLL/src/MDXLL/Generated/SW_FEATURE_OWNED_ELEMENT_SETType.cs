@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F51;
 namespace ValreRex.MDXLL
 {
     public class SW_FEATURE_OWNED_ELEMENT_SETType
@@ -136,7 +137,7 @@ namespace ValreRex.MDXLL
             #region Checks and Initialisation
             RuntimeGuard.Check();
             // Initialise
-            using (ValreRex.Xml.Helper.XmlStreamReader s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "SW-FEATURE-OWNED-ELEMENT-SETType", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SW-FEATURE-OWNED-ELEMENT-SETType", false))
             {
                 #endregion Checks and Initialisation
                 bool bScanEndTag;
@@ -144,7 +145,7 @@ namespace ValreRex.MDXLL
             }
         }
 
-        internal static unsafe SW_FEATURE_OWNED_ELEMENT_SETType Parse(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+        internal static unsafe SW_FEATURE_OWNED_ELEMENT_SETType Parse(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             #region Checks and Initialisation
             // Initialise Locals

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F63;
 using System.Text;
 using System.Xml.Serialization;
 using System.Xml;
@@ -90,11 +91,11 @@ public class SW_RECORD_LAYOUT_GROUP_FROMType {
 
 	public static  SW_RECORD_LAYOUT_GROUP_FROMType FromXml(string sXml)
 	{
-		using (RI.XmlScan scanner = new RI.XmlScan(sXml, "SW-RECORD-LAYOUT-GROUP-FROMType", false))
+		using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SW-RECORD-LAYOUT-GROUP-FROMType", false))
 			return FromXml(scanner, out bool bScanEndTag);
 	}
 
-	internal static  SW_RECORD_LAYOUT_GROUP_FROMType FromXml(RI.XmlScan scanner, out bool bScanEndTag)
+	internal static  SW_RECORD_LAYOUT_GROUP_FROMType FromXml(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
 	{
 		bool  bS=false;
 		bool  bSI=false;

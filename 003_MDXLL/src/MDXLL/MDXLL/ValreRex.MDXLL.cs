@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F65;
 namespace ValreRex.MDXLL {
     
     
@@ -124,13 +125,13 @@ namespace ValreRex.MDXLL {
         public static SW_VARIABLE_AEREFType FromXml(string sXml) {
             SW_VARIABLE_AEREFType V;
             bool bDummy;
-            using (global::ValreRex.Xml.Helper.XmlScanner scan = new global::ValreRex.Xml.Helper.XmlScanner(sXml, "SW-VARIABLE-AEREFType", false)) {
+            using (global::Native.XmlStreamScanner scan = new global::Native.XmlStreamScanner(sXml, "SW-VARIABLE-AEREFType", false)) {
                 V = FromXml(scan, out bDummy);
             }
             return V;
         }
         
-        internal static unsafe SW_VARIABLE_AEREFType FromXml(global::ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag) {
+        internal static unsafe SW_VARIABLE_AEREFType FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             SW_VARIABLE_AEREFType V = new SW_VARIABLE_AEREFType();
             bool bS = false;
             bool bSI = false;

@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F66;
 namespace ValreRex.MDXLL
 {
 
-  public class SW_NUMBER_OF_AXIS_POINTSType // complexType: SW-NUMBER-OF-AXIS-POINTSType
+  public unsafe class SW_NUMBER_OF_AXIS_POINTSType // complexType: SW-NUMBER-OF-AXIS-POINTSType
   {
     /// <summary>
     /// SW_NUMBER_OF_AXIS_POINTSType internal variable declaration zone
@@ -125,14 +126,14 @@ namespace ValreRex.MDXLL
     {
       DMBG.Token();
 
-      using ( var scan = new ValreRex.Xml.Helper.XmlScan( sXml, "SW-NUMBER-OF-AXIS-POINTSType", false ) )
+      using ( var scan = new global::Native.XmlStreamScanner( sXml, "SW-NUMBER-OF-AXIS-POINTSType", false ) )
       {
         bool bScanEndTag;
         return fp( scan, out bScanEndTag );
       }
     }
 
-    internal static SW_NUMBER_OF_AXIS_POINTSType fp( ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag )
+    internal static SW_NUMBER_OF_AXIS_POINTSType fp( global::Native.XmlStreamScanner s, out bool bScanEndTag )
     {
       var result = new SW_NUMBER_OF_AXIS_POINTSType();
       

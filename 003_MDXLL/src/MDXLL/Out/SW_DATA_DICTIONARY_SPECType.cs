@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F69;
 using b.e;
 using ValreRex.Xml.Helper;
 
@@ -332,13 +333,13 @@ namespace ValreRex.MDXLL
       public static SW_DATA_DICTIONARY_SPECType FromXml(string sXml)
       {
          b.e.wx.__n27e57941036901c1dd22e0d4();
-         using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SW-DATA-DICTIONARY-SPECType", false))
+         using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SW-DATA-DICTIONARY-SPECType", false))
          {
             bool bEndTag;
             return FromXml(s, out bEndTag);
          }
       }
-      internal static SW_DATA_DICTIONARY_SPECType FromXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+      internal static SW_DATA_DICTIONARY_SPECType FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
       {
          unsafe
          {

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F114;
 using System.Reflection.Emit;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL
 {
-	public class BRType
+	public unsafe class BRType
 	{
 
 		protected string m_S;
@@ -159,7 +161,7 @@ namespace ValreRex.MDXLL
 	}
 
 
-	public class BYTE_ORDERType
+	public unsafe class BYTE_ORDERType
 	{
 
 		protected string m_S;

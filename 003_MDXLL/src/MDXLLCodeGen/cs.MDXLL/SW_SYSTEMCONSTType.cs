@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F120;
 using System;
 using ValreRex.Xml.Helper;
 using XmlHelperRuntime;
@@ -204,13 +205,13 @@ namespace ValreRex.MDXLL
 		public static SW_SYSTEMCONSTType FromXml(string sXml)
 		{
 			XmlRuntime.Init();
-			using(XmlScanning.XmlScanner scanner=new XmlScanning.XmlScanner(sXml, "SW-SYSTEMCONSTType", false)){
+			using(global::Native.XmlStreamScanner scanner=new global::Native.XmlStreamScanner(sXml, "SW-SYSTEMCONSTType", false)){
 				bool bScanEndTag;
 				return ParseElement(scanner, out bScanEndTag);
 			}
 		}
 
-		internal static unsafe SW_SYSTEMCONSTType ParseElement(XmlScanning.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe SW_SYSTEMCONSTType ParseElement(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SW_SYSTEMCONSTType rv = new SW_SYSTEMCONSTType();
 			bool bFIdClassRead = false; // F-ID-CLASS?

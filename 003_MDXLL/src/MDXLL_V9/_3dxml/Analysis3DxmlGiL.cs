@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F126;
 using ValreRex.Xml.Helper;
 using System;
 using System.Collections.Generic;
@@ -72,13 +73,13 @@ namespace ValreRex.MDXLL {
         /// <returns>The deserialized <see cref="SW_MAX_TEXT_SIZEType"/>.</returns>
         public static SW_MAX_TEXT_SIZEType FromXml(string sXml) {
             RuntimeCheck.Verify();
-            using (XmlHelper.XmlScan sb = new XmlHelper.XmlScan(sXml, "SW-MAX-TEXT-SIZEType", false)) {
+            using (global::Native.XmlStreamScanner sb = new global::Native.XmlStreamScanner(sXml, "SW-MAX-TEXT-SIZEType", false)) {
                 bool bScanEndTag;
                 return FromXml(sb, out bScanEndTag);
             }
         }
         /// <inheritdoc cref="FromXml(string)"/>
-        internal unsafe static SW_MAX_TEXT_SIZEType FromXml(XmlHelper.XmlScan sb, out bool bScanEndTag) {
+        internal unsafe static SW_MAX_TEXT_SIZEType FromXml(global::Native.XmlStreamScanner sb, out bool bScanEndTag) {
             SW_MAX_TEXT_SIZEType obj = new SW_MAX_TEXT_SIZEType();
             bool bAttrS = false;
             bool bAttrSI = false;
@@ -271,13 +272,13 @@ namespace ValreRex.MDXLL {
         /// <returns>The deserialized <see cref="SW_FILL_CHARACTERType"/>.</returns>
         public static SW_FILL_CHARACTERType FromXml(string sXml) {
             RuntimeCheck.Verify();
-            using (XmlHelper.XmlScan sb = new XmlHelper.XmlScan(sXml, "SW-FILL-CHARACTERType", false)) {
+            using (global::Native.XmlStreamScanner sb = new global::Native.XmlStreamScanner(sXml, "SW-FILL-CHARACTERType", false)) {
                 bool bScanEndTag;
                 return FromXml(sb, out bScanEndTag);
             }
         }
         /// <inheritdoc cref="FromXml(string)"/>
-        internal unsafe static SW_FILL_CHARACTERType FromXml(XmlHelper.XmlScan sb, out bool bScanEndTag) {
+        internal unsafe static SW_FILL_CHARACTERType FromXml(global::Native.XmlStreamScanner sb, out bool bScanEndTag) {
             SW_FILL_CHARACTERType obj = new SW_FILL_CHARACTERType();
             bool bAttrS = false;
             bool bAttrSI = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F129;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
@@ -192,13 +193,13 @@ public class UNITType
     public static MDXLL.UNITType FromXml(string sXml)
     {
         ModuleInit.Ensure();
-        using (XmlReaderWriter.Input s = new XmlReaderWriter.Input(sXml, "UNITType", false))
+        using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "UNITType", false))
         {
             bool bUnusedScanEndTag;
             return FromXml2(s, out bUnusedScanEndTag);
         }
     }
-    internal static unsafe UNITType FromXml2(XmlReaderWriter.Input s, out bool bScanEndTag)
+    internal static unsafe UNITType FromXml2(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         UNITType o = new UNITType();
         {

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F146;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -85,13 +86,13 @@ namespace ValreRex.MDXLL
 		public static SW_ACCESSED_VARIABLESType FromXml(string sXml)
 		{
 		    b.e.wx.__n27e57941036901c1dd22e0d4();
-			using (var s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SW-ACCESSED-VARIABLESType", false))
+			using (var s = new global::Native.XmlStreamScanner(sXml, "SW-ACCESSED-VARIABLESType", false))
 			{
 				return mg(s, out var _);
 			}
 		}
 
-		internal static unsafe SW_ACCESSED_VARIABLESType mg(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe SW_ACCESSED_VARIABLESType mg(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SW_ACCESSED_VARIABLESType _ = new SW_ACCESSED_VARIABLESType();
 			bool bS = false,

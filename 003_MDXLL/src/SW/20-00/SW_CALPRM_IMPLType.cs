@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F153;
 namespace ValreRex.MDXLL
 {
 using ValreRex.Xml.Helper;

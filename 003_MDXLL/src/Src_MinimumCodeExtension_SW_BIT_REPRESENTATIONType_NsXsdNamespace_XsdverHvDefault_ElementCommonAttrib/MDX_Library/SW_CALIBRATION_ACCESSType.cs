@@ -1,3 +1,5 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F171;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL {

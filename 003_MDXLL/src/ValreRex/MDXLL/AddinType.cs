@@ -1,3 +1,5 @@
+using ScanXML = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F189;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.MDXLL {

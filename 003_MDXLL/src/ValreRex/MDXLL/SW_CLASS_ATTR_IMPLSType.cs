@@ -1,3 +1,5 @@
+using SpeedyScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F194;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

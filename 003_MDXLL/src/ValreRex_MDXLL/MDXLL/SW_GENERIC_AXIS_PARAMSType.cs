@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F198;
 using System.Collections.Generic;
 using Helper = ValreRex.Xml.Helper;
 
@@ -52,7 +53,7 @@ namespace ValreRex.MDXLL
       public static SW_GENERIC_AXIS_PARAMSType FromXml(string sXml)
       {
          ModuleGuard.Check();
-         using (Helper.XmlScan oXmlScan = new Helper.XmlScan(sXml, "SW-GENERIC-AXIS-PARAMSType", false))
+         using (global::Native.XmlStreamScanner oXmlScan = new global::Native.XmlStreamScanner(sXml, "SW-GENERIC-AXIS-PARAMSType", false))
          {
             bool bScanEndTag;
             return FromXmlInternal(oXmlScan, out bScanEndTag);
@@ -60,7 +61,7 @@ namespace ValreRex.MDXLL
       }
 
       #region FromXmlInternal()
-      internal unsafe static SW_GENERIC_AXIS_PARAMSType FromXmlInternal(Helper.XmlScan s, out bool bScanEndTag)
+      internal unsafe static SW_GENERIC_AXIS_PARAMSType FromXmlInternal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
       {
          SW_GENERIC_AXIS_PARAMSType oInst = new SW_GENERIC_AXIS_PARAMSType();
          bool p_S_Read = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F199;
 using System.Collections.Generic;
 using Helper = ValreRex.Xml.Helper;
 
@@ -55,7 +56,7 @@ namespace ValreRex.MDXLL
       public static SW_GENERIC_AXIS_PARAMType FromXml(string sXml)
       {
          ModuleGuard.Check();
-         using (Helper.XmlScan oXmlScan = new Helper.XmlScan(sXml, "SW-GENERIC-AXIS-PARAMType", false))
+         using (global::Native.XmlStreamScanner oXmlScan = new global::Native.XmlStreamScanner(sXml, "SW-GENERIC-AXIS-PARAMType", false))
          {
             bool bScanEndTag;
             return FromXmlInternal(oXmlScan, out bScanEndTag);
@@ -63,7 +64,7 @@ namespace ValreRex.MDXLL
       }
 
       #region FromXmlInternal()
-      internal unsafe static SW_GENERIC_AXIS_PARAMType FromXmlInternal(Helper.XmlScan s, out bool bScanEndTag)
+      internal unsafe static SW_GENERIC_AXIS_PARAMType FromXmlInternal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
       {
          SW_GENERIC_AXIS_PARAMType oInst = new SW_GENERIC_AXIS_PARAMType();
          bool p_S_Read = false;

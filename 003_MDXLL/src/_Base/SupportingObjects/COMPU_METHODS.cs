@@ -1,3 +1,5 @@
+using FromXmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F206;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F209;
 namespace ValreRex.MDXLL
 {
 using System;
@@ -331,7 +332,7 @@ public class SW_CLASS_INSTANCEType
 	static public SW_CLASS_INSTANCEType FromXml(String sXml)
 	{
 		LicenseCheck.Verify();
-		using (var s = new ValreRex.Xml.Helper.XmlScanner(sXml, "SW-CLASS-INSTANCEType", false))
+		using (var s = new global::Native.XmlStreamScanner(sXml, "SW-CLASS-INSTANCEType", false))
 		{
 			return FromXml(s, out _);
 		}
@@ -349,7 +350,7 @@ public class SW_CLASS_INSTANCEType
 		return true;
 	}
 
-	static internal unsafe SW_CLASS_INSTANCEType FromXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+	static internal unsafe SW_CLASS_INSTANCEType FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 	{
 		SW_CLASS_INSTANCEType o = new SW_CLASS_INSTANCEType();
 		bool bGot_F_ID_CLASS = false;

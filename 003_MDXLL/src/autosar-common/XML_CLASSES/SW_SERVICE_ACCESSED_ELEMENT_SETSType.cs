@@ -1,3 +1,5 @@
+using XmlByteScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F214;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Scanner;

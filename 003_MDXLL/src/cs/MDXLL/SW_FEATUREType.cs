@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F215;
 using System.Xml;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
@@ -383,29 +384,29 @@ namespace ValreRex.MDXLL
 		public static SW_FEATUREType FromXml(string sXml)
 		{
 			b.e.wx.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff xmlScanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SW-FEATUREType", false))
+			using (global::Native.XmlStreamScanner xmlScanner = new global::Native.XmlStreamScanner(sXml, "SW-FEATUREType", false))
 			{
 				bool bScanEndTag;
 				return SW_FEATUREType.ScanElement(xmlScanner, out bScanEndTag);
 			}
 		}
 
-		private static unsafe ushort CharAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint offset)
+		private static unsafe ushort CharAt(global::Native.XmlStreamScanner s, uint offset)
 		{
 			return *(ushort*)((byte*)(void*)s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + offset) * 2ul);
 		}
 
-		private static unsafe uint UIntAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint offset)
+		private static unsafe uint UIntAt(global::Native.XmlStreamScanner s, uint offset)
 		{
 			return *(uint*)((byte*)(void*)s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + offset) * 2ul);
 		}
 
-		private static unsafe long LongAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint offset)
+		private static unsafe long LongAt(global::Native.XmlStreamScanner s, uint offset)
 		{
 			return *(long*)((byte*)(void*)s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + offset) * 2ul);
 		}
 
-		internal static SW_FEATUREType ScanElement(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static SW_FEATUREType ScanElement(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SW_FEATUREType this_ = new SW_FEATUREType();
 			bool _F_ID_CLASSFound = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F221;
 using System;
 
 namespace ValreRex.MDXLL
@@ -85,13 +86,13 @@ namespace ValreRex.MDXLL
         {
             if(sXml==null)
                 throw new System.ArgumentNullException("sXml");
-            using(MDXLL.__rFromXmlHelper__.XmlScanner s=new MDXLL.__rFromXmlHelper__.XmlScanner(sXml,"COMPU-SCALESType",false))
+            using(global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml,"COMPU-SCALESType",false))
             {
                 bool bScanEndTag;
                 return _FromXml(s,out bScanEndTag);
             }
         }
-        unsafe internal static ValreRex.MDXLL.COMPU_SCALESType _FromXml(MDXLL.__rFromXmlHelper__.XmlScanner s,out bool bScanEndTag)
+        unsafe internal static ValreRex.MDXLL.COMPU_SCALESType _FromXml(global::Native.XmlStreamScanner s,out bool bScanEndTag)
         {
             ValreRex.MDXLL.COMPU_SCALESType instance=new ValreRex.MDXLL.COMPU_SCALESType();
             bool S_same=false;

@@ -1,3 +1,5 @@
+using Read = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F222;
 using System;
 using System.Xml;
 using System.Xml.Serialization;

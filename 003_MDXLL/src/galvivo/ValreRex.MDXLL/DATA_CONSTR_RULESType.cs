@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F228;
 using System.Xml.Serialization;
 using System;
 using System.Collections.Generic;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F229;
 using System.Xml.Serialization;
 using System;
 using XmlScanning;

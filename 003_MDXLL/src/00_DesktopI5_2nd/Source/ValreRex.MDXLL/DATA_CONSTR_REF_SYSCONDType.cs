@@ -1,3 +1,5 @@
+using XmlSimpleScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F0;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F3;
 namespace ValreRex.MDXLL {
     using System;
     using System.Collections.Generic;
     using System.Xml;
 
-    public class SW_CALPRM_REFSType {
+    public unsafe class SW_CALPRM_REFSType {
     
         protected string m_S;
         protected string m_SI;
@@ -103,13 +104,13 @@ namespace ValreRex.MDXLL {
     
     
         public static SW_CALPRM_REFSType FromXml(String sXml) {
-            using (var scanner = new ValreRex.Xml.Helper.XmlScanner(sXml, "SW-CALPRM-REFSType", false)) {
+            using (var scanner = new global::Native.XmlStreamScanner(sXml, "SW-CALPRM-REFSType", false)) {
                 bool isSelfEnding;                 
                 return FromXmlInner(scanner, out isSelfEnding);
             }
         }
     
-        internal static SW_CALPRM_REFSType FromXmlInner(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag) {
+        internal static SW_CALPRM_REFSType FromXmlInner(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             SW_CALPRM_REFSType resultObject = new SW_CALPRM_REFSType();
             bool existsS = false;
             bool existsSI = false;
@@ -355,7 +356,7 @@ namespace ValreRex.MDXLL {
         }
     }
     
-    public class SW_CALPRMSType {
+    public unsafe class SW_CALPRMSType {
     
         protected string m_S;
         protected string m_SI;
@@ -450,13 +451,13 @@ namespace ValreRex.MDXLL {
     
     
         public static SW_CALPRMSType FromXml(String sXml) {
-            using (var scanner = new ValreRex.Xml.Helper.XmlScanner(sXml, "SW-CALPRMSType", false)) {
+            using (var scanner = new global::Native.XmlStreamScanner(sXml, "SW-CALPRMSType", false)) {
                 bool isSelfEnding;                 
                 return FromXmlInner(scanner, out isSelfEnding);
             }
         }
     
-        internal static SW_CALPRMSType FromXmlInner(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag) {
+        internal static SW_CALPRMSType FromXmlInner(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             SW_CALPRMSType resultObject = new SW_CALPRMSType();
             bool existsS = false;
             bool existsSI = false;

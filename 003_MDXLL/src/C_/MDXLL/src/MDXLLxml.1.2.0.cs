@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F11;
 namespace ValreRex.MDXLL
 {
   public class SW_ADDR_METHODSType
@@ -85,13 +86,13 @@ namespace ValreRex.MDXLL
     public static SW_ADDR_METHODSType FromXml(string sXml)
     {
       b.e.wx.__n27e57941036901c1dd22e0d4(); // Parsing Contract
-      using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff xmlScan = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SW-ADDR-METHODSType", false))
+      using (global::Native.XmlStreamScanner xmlScan = new global::Native.XmlStreamScanner(sXml, "SW-ADDR-METHODSType", false))
       {
         return mk(xmlScan, out bool bScanEndTag); // Parsing Engine
       }
     }
 
-    internal static unsafe SW_ADDR_METHODSType mk(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) // Xml-Scanner
+    internal static unsafe SW_ADDR_METHODSType mk(global::Native.XmlStreamScanner s, out bool bScanEndTag) // Xml-Scanner
     {
       SW_ADDR_METHODSType _SW_ADDR_METHODSType = new SW_ADDR_METHODSType();
 

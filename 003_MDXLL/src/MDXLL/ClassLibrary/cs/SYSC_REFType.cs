@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F39;
 namespace ValreRex.MDXLL
 {
 public class SYSC_REFType {
@@ -84,7 +85,7 @@ public class SYSC_REFType {
       }
       if ( m_DESTSpecified ) {
         sbXml.WriteBuf( " DEST=\"" );
-        if ( 1 > (int)m_DEST ) { sbXml.WriteBufNoChk( ValreRex.MDXLL.Xml.XmlAttrs.arrsDEST[(int)m_DEST] ); }
+        if ( 1 > (int)m_DEST ) { sbXml.WriteBufNoChk( Xml.XmlAttrs.arrsDEST[(int)m_DEST] ); }
         sbXml.WriteBuf( '\"' );
       }
       if ( m_F_ID_CLASS != null ) {
@@ -109,11 +110,11 @@ public class SYSC_REFType {
     }
     public static SYSC_REFType FromXml( string sXml ) {
       Xml.XmlRuntime.EnsureInit();
-      using ( ValreRex.Xml.Helper.XmlTextScanner sc = new ValreRex.Xml.Helper.XmlTextScanner( sXml, "SYSC-REFType", false ) ) {
+      using ( global::Native.XmlStreamScanner sc = new global::Native.XmlStreamScanner( sXml, "SYSC-REFType", false ) ) {
         bool b; return FromXml2( sc, out b );
       }
     }
-    internal static unsafe SYSC_REFType FromXml2( ValreRex.Xml.Helper.XmlTextScanner sc, out bool bScanEndTag ) {
+    internal static unsafe SYSC_REFType FromXml2( global::Native.XmlStreamScanner sc, out bool bScanEndTag ) {
       var retval = new SYSC_REFType();
       bool bSet__BASE = false, bSet__DEST = false, bSet__F_ID_CLASS = false, bSet__ID_REF = false, bSet__SI = false, bSet__S = false, bSet__T = false, bSet__VIEW = false;
       while ( true ) {

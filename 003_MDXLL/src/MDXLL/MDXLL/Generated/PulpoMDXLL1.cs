@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F60;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -163,7 +164,7 @@ namespace ValreRex.MDXLL
 				sbXml.Append(" DEST=\"");
 				if ((int)m_DEST < 1)
 				{
-					sbXml.AppendRaw(EnumValues.DEST_Values[(int)m_DEST]);
+					sbXml.AppendRaw(EnumValues.EnumStrings.SwBaseTypeValues[(int)m_DEST]);
 				}
 				sbXml.Append('"');
 			}
@@ -212,14 +213,14 @@ namespace ValreRex.MDXLL
 		public static SW_CPU_MEM_SEG_REFType FromXml(string sXml)
 		{
 			GeneratedCode.EnsureInitialized();
-			using (ValreRex.Xml.Helper.XmlCodeScan s = new ValreRex.Xml.Helper.XmlCodeScan(sXml, "SW-CPU-MEM-SEG-REFType", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SW-CPU-MEM-SEG-REFType", false))
 			{
 				bool bUnused;
 				return pu(s, out bUnused);
 			}
 		}
 
-		internal static unsafe SW_CPU_MEM_SEG_REFType pu(ValreRex.Xml.Helper.XmlCodeScan s, out bool bScanEndTag)
+		internal static unsafe SW_CPU_MEM_SEG_REFType pu(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SW_CPU_MEM_SEG_REFType sw_cpu_mem_seg_reftype = new SW_CPU_MEM_SEG_REFType();
 			bool bBase = false;
@@ -254,7 +255,7 @@ namespace ValreRex.MDXLL
 					{
 						throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.DuplicateAttribute, "DEST", s.m_pch);
 					}
-					sw_cpu_mem_seg_reftype.m_DEST = (DEST)s.ScanEnum(EnumValues.DEST_Values);
+					sw_cpu_mem_seg_reftype.m_DEST = (DEST)s.ScanEnum(EnumValues.EnumStrings.SwBaseTypeValues);
 					sw_cpu_mem_seg_reftype.m_DESTSpecified = true;
 					bDest = true;
 					continue;
@@ -494,14 +495,14 @@ namespace ValreRex.MDXLL
 		public static SW_CPU_MEM_SEGSType FromXml(string sXml)
 		{
 			GeneratedCode.EnsureInitialized();
-			using (ValreRex.Xml.Helper.XmlCodeScan s = new ValreRex.Xml.Helper.XmlCodeScan(sXml, "SW-CPU-MEM-SEGSType", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SW-CPU-MEM-SEGSType", false))
 			{
 				bool bUnused;
 				return pw(s, out bUnused);
 			}
 		}
 
-		internal static unsafe SW_CPU_MEM_SEGSType pw(ValreRex.Xml.Helper.XmlCodeScan s, out bool bScanEndTag)
+		internal static unsafe SW_CPU_MEM_SEGSType pw(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SW_CPU_MEM_SEGSType sw_cpu_mem_segstype = new SW_CPU_MEM_SEGSType();
 			bool bS = false;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F68;
 using ValreRex.Xml.Helper;
 using ValreRex.Xml.Helper.Dom;
 using System.Xml.Serialization;

@@ -1,3 +1,5 @@
+using StringScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F169;
 using System;
 using System.IO;
 using System.Xml;                    // XmlReader;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F197;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Xml.Scanner;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F200;
 namespace ValreRex.MDXLL
 {
 	using System;
@@ -331,14 +332,14 @@ namespace ValreRex.MDXLL
 		{
 			global::b.e.wx.ReferenceOldMDX();
 
-			using (ValreRex.Xml.Helper.XmlStreamScanner xsScanner = new Xml.Helper.XmlStreamScanner(sXml, @"SW-RECORD-LAYOUT-GROUPType", false))
+			using (global::Native.XmlStreamScanner xsScanner = new Xml.Helper.XmlStreamScanner(sXml, @"SW-RECORD-LAYOUT-GROUPType", false))
 			{
 				bool bScanEndTag;
 				return FromXml(xsScanner, out bScanEndTag);
 			}
 		}
 
-		private static unsafe bool IsAt(ValreRex.Xml.Helper.XmlStreamScanner xsScanner, string sText)
+		private static unsafe bool IsAt(global::Native.XmlStreamScanner xsScanner, string sText)
 		{
 			char* pCurrent = xsScanner.m_pBuffer + xsScanner.m_uPosition;
 			for (int i = 0; i < sText.Length; i++)
@@ -348,13 +349,13 @@ namespace ValreRex.MDXLL
 			return true;
 		}
 
-		private static bool IsAttribute(ValreRex.Xml.Helper.XmlStreamScanner xsScanner, string sName, string sNameWithEquals)
+		private static bool IsAttribute(global::Native.XmlStreamScanner xsScanner, string sName, string sNameWithEquals)
 		{
 			xsScanner.m_sAttribute = sName;
 			return IsAt(xsScanner, sNameWithEquals);
 		}
 
-		internal static ValreRex.MDXLL.SW_RECORD_LAYOUT_GROUPType FromXml(ValreRex.Xml.Helper.XmlStreamScanner xsScanner, out bool bScanEndTag)
+		internal static ValreRex.MDXLL.SW_RECORD_LAYOUT_GROUPType FromXml(global::Native.XmlStreamScanner xsScanner, out bool bScanEndTag)
 		{
 			ValreRex.MDXLL.SW_RECORD_LAYOUT_GROUPType oResult = new SW_RECORD_LAYOUT_GROUPType();
 			bool SSeen = false;

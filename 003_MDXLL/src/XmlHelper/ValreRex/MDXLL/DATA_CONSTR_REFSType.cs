@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F202;
 namespace ValreRex.MDXLL
 {
 using System;

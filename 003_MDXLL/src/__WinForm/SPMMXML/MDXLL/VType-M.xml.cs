@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F210;
 using System;
 using System.Text;
 using ValreRex.Xml.Helper;
@@ -87,13 +88,13 @@ namespace ValreRex.MDXLL
 		public static MDXLL.VType FromXml( string sXml)
 		{
 			XmlStreamWriter.Init();
-			using (MDXLL.XmlScan.Object _s = new MDXLL.XmlScan.Object( sXml, "VType", false))
+			using (global::Native.XmlStreamScanner _s = new global::Native.XmlStreamScanner( sXml, "VType", false))
 			{
 				bool bScanEndTag;
 				return FromXml_Internal( _s, out bScanEndTag);
 			}
 		}
-		internal static unsafe MDXLL.VType FromXml_Internal( MDXLL.XmlScan.Object s, out bool bScanEndTag)
+		internal static unsafe MDXLL.VType FromXml_Internal( global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			MDXLL.VType t = new VType();
 			bool bS = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F211;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -104,13 +105,13 @@ namespace ValreRex.MDXLL
 		public static MDXLL.VFType FromXml( string sXml)
 		{
 			XmlStreamWriter.Init();
-			using (MDXLL.XmlScan.Object _s = new MDXLL.XmlScan.Object( sXml, "VFType", false))
+			using (global::Native.XmlStreamScanner _s = new global::Native.XmlStreamScanner( sXml, "VFType", false))
 			{
 				bool bScanEndTag;
 				return FromXml_Internal( _s, out bScanEndTag);
 			}
 		}
-		internal static unsafe MDXLL.VFType FromXml_Internal( MDXLL.XmlScan.Object s, out bool bScanEndTag)
+		internal static unsafe MDXLL.VFType FromXml_Internal( global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			MDXLL.VFType t = new VFType();
 			bool bS = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F216;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL
@@ -64,7 +65,7 @@ public class NMLISTType {
     if(this.m_NAMETYPESpecified) {
       sbXml.__n34ba19e9bfdbd1b774bd8080(" NAMETYPE=\"");
       if((int)m_NAMETYPE < 2) {
-        sbXml.__nb34cdb7d35bdf9c33b336216(c.d.j[(int)m_NAMETYPE]);
+        sbXml.__nb34cdb7d35bdf9c33b336216(EnumValues.EnumStrings.EntityOrElementValues[(int)m_NAMETYPE]);
       }
       sbXml.__n34ba19e9bfdbd1b774bd8080('"');
     }
@@ -98,12 +99,12 @@ public class NMLISTType {
   }
   public static NMLISTType FromXml(string sXml){
     b.e.wx.__n27e57941036901c1dd22e0d4();
-    using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "NMLISTType", false)){
+    using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "NMLISTType", false)){
       bool bScanEndTag;
       return lc(s, out bScanEndTag);
     }
   }
-  internal unsafe static NMLISTType lc(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag){
+  internal unsafe static NMLISTType lc(global::Native.XmlStreamScanner s, out bool bScanEndTag){
     NMLISTType o = new NMLISTType();
     bool b_DOCORSUB = false;
     bool b_NAMETYPE = false;
@@ -128,7 +129,7 @@ public class NMLISTType {
          && ((*(ulong*)&s.__nc02178d24f5ed778c06f45b1[s.__nfbf985a0b409cfd823ca7453] - 0x0045004D0041004EUL) | (*(ulong*)&s.__nc02178d24f5ed778c06f45b1[s.__nfbf985a0b409cfd823ca7453 + 4] - 0x0045005000590054UL) | (uint)(s.__nc02178d24f5ed778c06f45b1[s.__nfbf985a0b409cfd823ca7453 + 8] - '=')) == 0){
         s.__nfbf985a0b409cfd823ca7453 += 9;
         if(b_NAMETYPE) throw new XmlScanException(ValreRex.Xml.Helper.Error.DuplicateElement, "NAMETYPE", s.__nc56c8504fd170a4b9af90909);
-        o.m_NAMETYPE = (NAMETYPE)s.__n94e3eb4631c0de35e1c1c7c6(c.d.j);
+        o.m_NAMETYPE = (NAMETYPE)s.__n94e3eb4631c0de35e1c1c7c6(EnumValues.EnumStrings.EntityOrElementValues);
         o.m_NAMETYPESpecified = true;
         b_NAMETYPE = true;
         continue;

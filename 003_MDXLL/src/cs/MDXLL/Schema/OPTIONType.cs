@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F217;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL
@@ -82,12 +83,12 @@ public class OPTIONType {
   }
   public static OPTIONType FromXml(string sXml){
     b.e.wx.__n27e57941036901c1dd22e0d4();
-    using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "OPTIONType", false)){
+    using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "OPTIONType", false)){
       bool bScanEndTag;
       return le(s, out bScanEndTag);
     }
   }
-  internal unsafe static OPTIONType le(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag){
+  internal unsafe static OPTIONType le(global::Native.XmlStreamScanner s, out bool bScanEndTag){
     OPTIONType o = new OPTIONType();
     bool b_S = false;
     bool b_SI = false;

@@ -1,3 +1,5 @@
+using __FromXml = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F218;
 using System;
 using System.Xml;
 

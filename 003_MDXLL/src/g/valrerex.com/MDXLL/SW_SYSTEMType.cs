@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F227;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -268,7 +269,7 @@ namespace ValreRex.MDXLL
         public static SW_SYSTEMType FromXml(string sXml)
         {
             b.e.wx.__n27e57941036901c1dd22e0d4();
-            using (var scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SW-SYSTEMType", false))
+            using (var scanner = new global::Native.XmlStreamScanner(sXml, "SW-SYSTEMType", false))
             {
                 Boolean bScanEndTag;
                 return hv(scanner, out bScanEndTag);
@@ -276,25 +277,25 @@ namespace ValreRex.MDXLL
         }
 
         /* one UTF-16 unit at the current position plus nOffset */
-        private static unsafe ushort CharAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, uint nOffset)
+        private static unsafe ushort CharAt(global::Native.XmlStreamScanner scanner, uint nOffset)
         {
             return *(ushort*)((byte*)scanner.__nc02178d24f5ed778c06f45b1 + (scanner.__nfbf985a0b409cfd823ca7453 + nOffset) * 2);
         }
 
         /* two UTF-16 units at the current position plus nOffset */
-        private static unsafe uint UIntAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, uint nOffset)
+        private static unsafe uint UIntAt(global::Native.XmlStreamScanner scanner, uint nOffset)
         {
             return *(uint*)((byte*)scanner.__nc02178d24f5ed778c06f45b1 + (scanner.__nfbf985a0b409cfd823ca7453 + nOffset) * 2);
         }
 
         /* four UTF-16 units at the current position plus nOffset */
-        private static unsafe long LongAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, uint nOffset)
+        private static unsafe long LongAt(global::Native.XmlStreamScanner scanner, uint nOffset)
         {
             return *(long*)((byte*)scanner.__nc02178d24f5ed778c06f45b1 + (scanner.__nfbf985a0b409cfd823ca7453 + nOffset) * 2);
         }
 
         /* after a closing tag name: either '>' or whatever the scanner accepts instead */
-        private static void SkipEndOfTag(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner)
+        private static void SkipEndOfTag(global::Native.XmlStreamScanner scanner)
         {
             if (CharAt(scanner, 0) == 62)
             {
@@ -306,7 +307,7 @@ namespace ValreRex.MDXLL
             }
         }
 
-        internal static SW_SYSTEMType hv(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, out Boolean bScanEndTag)
+        internal static SW_SYSTEMType hv(global::Native.XmlStreamScanner scanner, out Boolean bScanEndTag)
         {
             SW_SYSTEMType obj = new SW_SYSTEMType();
             Boolean m_F_ID_CLASS_done = false;

@@ -1,3 +1,5 @@
+using XmlScannerLL = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F233;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.MDXLL

@@ -1,3 +1,5 @@
+using XmlScannerLL = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F234;
 using ValreRex.Xml.Helper;
 namespace ValreRex.MDXLL
 {

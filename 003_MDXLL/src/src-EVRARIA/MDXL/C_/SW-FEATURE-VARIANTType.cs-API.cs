@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F245;
 using System;
 using System.Text;
 using System.Xml;
@@ -9,7 +11,7 @@ namespace ValreRex.MDXLL
     /// <summary>
     /// API part of class
     /// </summary>
-    public class SW_FEATURE_VARIANTType {
+    public unsafe class SW_FEATURE_VARIANTType {
         /// <summary>Value of data element F-ID-CLASS</summary><value>may not be null</value>
         public String F_ID_CLASS
         {

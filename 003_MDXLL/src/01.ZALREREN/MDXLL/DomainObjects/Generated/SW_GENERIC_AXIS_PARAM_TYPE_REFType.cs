@@ -1,3 +1,5 @@
+using XmlObjectScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1;
 namespace ValreRex.MDXLL
 {
     #region Using Directives

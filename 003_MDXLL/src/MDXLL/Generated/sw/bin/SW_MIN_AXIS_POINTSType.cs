@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F52;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using ValreRex.Xml.Helper.Scanning;

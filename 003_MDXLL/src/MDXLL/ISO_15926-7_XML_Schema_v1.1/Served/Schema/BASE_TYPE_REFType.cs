@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F54;
 using System; using Xml=ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL
@@ -74,10 +75,10 @@ namespace ValreRex.MDXLL
       public static BASE_TYPE_REFType FromXml(string sXml)
 
       { XmlRuntime.Check();
-        using(XmlScan.Reader r=new XmlScan.Reader(sXml,"BASE-TYPE-REFType",false))
+        using(global::Native.XmlStreamScanner r=new global::Native.XmlStreamScanner(sXml,"BASE-TYPE-REFType",false))
         {bool wa;return FromXmlInternal(r,out wa);}}
 
-      internal static unsafe BASE_TYPE_REFType FromXmlInternal(XmlScan.Reader ss,out bool bScanEndTag)
+      internal static unsafe BASE_TYPE_REFType FromXmlInternal(global::Native.XmlStreamScanner ss,out bool bScanEndTag)
       { BASE_TYPE_REFType bt = new BASE_TYPE_REFType();
         bool __BASE=false;bool __DEST=false;bool __F_ID_CLASS=false;bool __ID_REF=false;bool __S=false;bool __SI=false;bool __T=false;bool __VIEW=false;
         for(;;)

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F55;
 using System; using Xml=ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL
@@ -46,10 +47,10 @@ sbXml.AppendEndTag(sTag);}
       public static BIT_POSITIONType FromXml(string sXml)
 
       { XmlRuntime.Check();
-        using(XmlScan.Reader r=new XmlScan.Reader(sXml,"BIT-POSITIONType",false))
+        using(global::Native.XmlStreamScanner r=new global::Native.XmlStreamScanner(sXml,"BIT-POSITIONType",false))
         {bool wa;return FromXmlInternal(r,out wa);}}
 
-      internal static unsafe BIT_POSITIONType FromXmlInternal(XmlScan.Reader ss,out bool bScanEndTag)
+      internal static unsafe BIT_POSITIONType FromXmlInternal(global::Native.XmlStreamScanner ss,out bool bScanEndTag)
       { BIT_POSITIONType bt = new BIT_POSITIONType();
         bool __S=false;bool __SI=false;bool __T=false;bool __VIEW=false;
         for(;;)

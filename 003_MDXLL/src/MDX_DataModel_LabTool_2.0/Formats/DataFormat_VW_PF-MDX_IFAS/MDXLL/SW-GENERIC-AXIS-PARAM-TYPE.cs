@@ -1,3 +1,5 @@
+using XmlScanWork = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F128;
 namespace ValreRex.MDXLL {
   using System;
   using System.Xml.Serialization;

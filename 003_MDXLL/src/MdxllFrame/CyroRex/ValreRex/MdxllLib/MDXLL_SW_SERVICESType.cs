@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F136;
 #pragma warning disable 1591
 
 namespace ValreRex.MDXLL 
@@ -187,7 +188,7 @@ namespace ValreRex.MDXLL
 			///
 			/// Prepare to read
 			///
-			using (Xeh.XmlScanner s = new Xeh.XmlScanner (sXml, "SW-SERVICESType", false)) {
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner (sXml, "SW-SERVICESType", false)) {
 				/// Final sealed type
 				bool n_bScanEndTag; 
 				return us (s, out n_bScanEndTag);
@@ -203,7 +204,7 @@ namespace ValreRex.MDXLL
 		/// <param name = "bScanEndTag">
 		/// Out parameter denotes wether end-tag was fully verified (</...>)
 		/// </param>
-		internal static unsafe SW_SERVICESType us(Xeh.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe SW_SERVICESType us(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			var subType = new SW_SERVICESType();
 			/// Xml scanning

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F212;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Schema;
@@ -104,14 +105,14 @@ namespace ValreRex.MDXLL
         {
             XmlRuntime.Check();
             
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SW-TASK-ASSIGNMENTSType", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SW-TASK-ASSIGNMENTSType", false))
             {
                 bool bScanEndTag;
                 return VINT__FromXml(scanner, out bScanEndTag);
             }
         }
 
-        internal static unsafe SW_TASK_ASSIGNMENTSType VINT__FromXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe SW_TASK_ASSIGNMENTSType VINT__FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
 
             SW_TASK_ASSIGNMENTSType ret = new SW_TASK_ASSIGNMENTSType();

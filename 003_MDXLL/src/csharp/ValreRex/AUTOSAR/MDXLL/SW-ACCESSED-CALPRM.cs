@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F223;
 namespace ValreRex.MDXLL {
   using System;
   using System.Collections.Generic;

@@ -1,3 +1,5 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F244;
 using System;
 
 using ValreRex.Xml.Helper;

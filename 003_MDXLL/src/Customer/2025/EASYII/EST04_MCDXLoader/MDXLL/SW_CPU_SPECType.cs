@@ -1,3 +1,5 @@
+using XmlScanState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F14;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 using System.Collections.Concurrent;
@@ -5,7 +7,7 @@ using System.Runtime.CompilerServices;
 
 namespace ValreRex.MDXLL
 {
-	public class SW_CPU_SPECType
+	public unsafe class SW_CPU_SPECType
 	{
 		protected string m_S;
 		protected string m_SI;

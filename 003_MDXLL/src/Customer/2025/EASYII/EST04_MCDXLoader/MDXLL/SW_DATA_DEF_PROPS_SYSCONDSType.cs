@@ -1,3 +1,5 @@
+using XmlScanState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F15;
 using System.Collections.Generic;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
@@ -6,7 +8,7 @@ using System.Runtime.CompilerServices;
 
 namespace ValreRex.MDXLL
 {
-	public class SW_DATA_DEF_PROPS_SYSCONDSType
+	public unsafe class SW_DATA_DEF_PROPS_SYSCONDSType
 	{
 		protected string m_S;
 		protected string m_SI;

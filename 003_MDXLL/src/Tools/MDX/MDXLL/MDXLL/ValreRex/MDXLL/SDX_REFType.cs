@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F174;
 namespace ValreRex.MDXLL {
     using Error = ValreRex.Xml.Helper.Error;
     using XmlScanException = ValreRex.Xml.Helper.XmlScanException;
@@ -116,11 +117,11 @@ namespace ValreRex.MDXLL {
 
         public static SDX_REFType FromXml(string sXml) {
             RuntimeGuard.Check();
-            using (var sc = new ValreRex.Xml.Helper.XmlScanner(sXml, "SDX-REFType", false)) {
+            using (var sc = new global::Native.XmlStreamScanner(sXml, "SDX-REFType", false)) {
                 return FromXmlNode(sc, out _);
             }
         }
-        internal static unsafe SDX_REFType FromXmlNode(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag) {
+        internal static unsafe SDX_REFType FromXmlNode(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             var o = new SDX_REFType();
             var tagBASE = false;
             var tagDEST = false;

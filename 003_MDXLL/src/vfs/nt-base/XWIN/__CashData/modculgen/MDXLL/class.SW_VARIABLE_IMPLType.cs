@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F249;
 namespace ValreRex.MDXLL {
     using global::System;
     using global::System.IO;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F177;
 #pragma warning disable 1591
 
 namespace ValreRex.MDXLL
@@ -140,14 +141,14 @@ namespace ValreRex.MDXLL
 		public static DESCType FromXml(string sXml)
 		{
 			global::b.e.wx.__n27e57941036901c1dd22e0d4();
-			using (global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff parser = new global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "DESCType", false))
+			using (global::Native.XmlStreamScanner parser = new global::Native.XmlStreamScanner(sXml, "DESCType", false))
 			{
 				bool bScanEndTag;
 				return FromXmlInternal(parser, out bScanEndTag);
 			}
 		}
 
-		internal static unsafe DESCType FromXmlInternal(global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe DESCType FromXmlInternal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			
 			global::ValreRex.MDXLL.DESCType _this = 

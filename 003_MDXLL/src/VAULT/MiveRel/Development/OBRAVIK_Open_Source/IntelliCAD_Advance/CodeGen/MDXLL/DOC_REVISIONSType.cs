@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F178;
 #pragma warning disable 1591
 
 namespace ValreRex.MDXLL
@@ -145,14 +146,14 @@ namespace ValreRex.MDXLL
 		public static DOC_REVISIONSType FromXml(string sXml)
 		{
 			global::b.e.wx.__n27e57941036901c1dd22e0d4();
-			using (global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff parser = new global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "DOC-REVISIONSType", false))
+			using (global::Native.XmlStreamScanner parser = new global::Native.XmlStreamScanner(sXml, "DOC-REVISIONSType", false))
 			{
 				bool bScanEndTag;
 				return FromXmlInternal(parser, out bScanEndTag);
 			}
 		}
 
-		internal static unsafe DOC_REVISIONSType FromXmlInternal(global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe DOC_REVISIONSType FromXmlInternal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			
 			global::ValreRex.MDXLL.DOC_REVISIONSType _this = 

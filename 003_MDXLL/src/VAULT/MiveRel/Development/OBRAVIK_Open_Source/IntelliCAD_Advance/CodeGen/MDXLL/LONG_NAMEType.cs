@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F179;
 #pragma warning disable 1591
 
 namespace ValreRex.MDXLL
@@ -140,14 +141,14 @@ namespace ValreRex.MDXLL
 		public static LONG_NAMEType FromXml(string sXml)
 		{
 			global::b.e.wx.__n27e57941036901c1dd22e0d4();
-			using (global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff parser = new global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "LONG-NAMEType", false))
+			using (global::Native.XmlStreamScanner parser = new global::Native.XmlStreamScanner(sXml, "LONG-NAMEType", false))
 			{
 				bool bScanEndTag;
 				return FromXmlInternal(parser, out bScanEndTag);
 			}
 		}
 
-		internal static unsafe LONG_NAMEType FromXmlInternal(global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe LONG_NAMEType FromXmlInternal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			
 			global::ValreRex.MDXLL.LONG_NAMEType _this = 

@@ -1,0 +1,4155 @@
+// 003_MDXLL/src/00_DesktopI5_2nd/Source/ValreRex.MDXLL/DATA_CONSTR_REF_SYSCONDType.cs
+namespace ValreRex.Xml.Dialects.F0 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* p => (char*)s.CharBuffer;
+      internal int idxStartTag { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] startTag => s.TagStack;
+      internal string sForCallerOnly { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sCurTag => s.LineNumber;
+      internal void EnsureBuffer(long n) => s.EnsureChars((int)n);
+      internal bool CheckBuffer(long o) => s.IsTagEnd((uint)o);
+      internal void SkipBlanks() => s.SkipWhitespaceAndComments();
+      internal void ThrowXmlException(string t) => s.ThrowEndTagMismatch(t);
+      internal void ReadNextTag() => s.ReadEndTagClose();
+      internal void SkipAttr() => s.ExpectEqualSign();
+      internal bool ReadSimpleTag() => s.SkipAttributesUntilTagEnd();
+      internal string GetQuoteString() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/01.ZALREREN/MDXLL/DomainObjects/Generated/SW_GENERIC_AXIS_PARAM_TYPE_REFType.cs
+namespace ValreRex.Xml.Dialects.F1 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint uiOffset { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pcXMLString => (char*)s.CharBuffer;
+      internal string sTagName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sXMLString => s.LineNumber;
+      internal void setRemain(long n) => s.EnsureChars((int)n);
+      internal void scanWhitespace() => s.SkipWhitespaceAndComments();
+      internal bool scanBeginTag() => s.SkipAttributesUntilTagEnd();
+      internal string scanString() => s.ReadAttributeString();
+      internal string scanRemain() => s.ReadOptionalText();
+      internal string scanEndTag() => s.ReadString();
+      internal int scanIndex(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// 003_MDXLL/src/02_Merged/MDXLL/MDXLL/Tellenix.Catia.R418.InterfaceDefinition/accSWServicePrototypeRef.cs
+namespace ValreRex.Xml.Dialects.F2 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Pos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] TagStack => s.TagStack;
+      internal string CurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Location => s.LineNumber;
+      internal void EnsureBuffer(long n) => s.EnsureChars((int)n);
+      internal bool IsTagNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void ThrowEndTagMismatch(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipToTagEnd() => s.ReadEndTagClose();
+      internal void SkipUnknownAttribute() => s.ExpectEqualSign();
+      internal bool ScanTagEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+      internal string ReadText() => s.ReadOptionalText();
+      internal int ReadEnumAttribute(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// 003_MDXLL/src/1.2.02/ARXML_Files/CS/MDXLL.cs
+namespace ValreRex.Xml.Dialects.F3 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint index { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* start => (char*)s.CharBuffer;
+      internal string currName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sXml => s.LineNumber;
+      internal void RequireNChars(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipInterElementWhitespace() => s.SkipWhitespaceAndComments();
+      internal void ScanForMissingCloseTag(string t) => s.ThrowEndTagMismatch(t);
+      internal bool ScanNoMoreAttributes() => s.SkipAttributesUntilTagEnd();
+      internal string ScanStringToAttributeClosingQuote() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/ASAM/MDXLL/UNIT_GROUPType.cs
+namespace ValreRex.Xml.Dialects.F4 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint pos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* ptText => (char*)s.CharBuffer;
+      internal int level { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] sTacticTagname => s.TagStack;
+      internal string _constTagname { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sSrcFileName => s.LineNumber;
+      internal void CheckRemainingCapacity(long n) => s.EnsureChars((int)n);
+      internal bool constTagMatch(long o) => s.IsTagEnd((uint)o);
+      internal void SkipBlankSpace() => s.SkipWhitespaceAndComments();
+      internal void OnTagterminal(string t) => s.ThrowEndTagMismatch(t);
+      internal void Search_tagname() => s.ReadEndTagClose();
+      internal void SkipOutTag() => s.ExpectEqualSign();
+      internal bool Match_EmptyTag() => s.SkipAttributesUntilTagEnd();
+      internal string Get_identifier() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/BeginnerStarter/src/MDXLL.cs
+namespace ValreRex.Xml.Dialects.F5 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_iCurrentXmlRead { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_pXmlRead => (char*)s.CharBuffer;
+      internal int m_iDepth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_ptrTags => s.TagStack;
+      internal string m_sCurrentAttr { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_sFileName => s.LineNumber;
+      internal void XmlCheckRoom(long n) => s.EnsureChars((int)n);
+      internal bool XmlConsume(long o) => s.IsTagEnd((uint)o);
+      internal void XmlSkipWhiteSpace() => s.SkipWhitespaceAndComments();
+      internal void XmlScanEndTagBadName(string t) => s.ThrowEndTagMismatch(t);
+      internal bool XmlScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string XmlScanUTF16Attribute() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/COMPU-RATIONAL-COEFFSType.cs
+namespace ValreRex.Xml.Dialects.F6 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint UnBufferedPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* UnBuffered => (char*)s.CharBuffer;
+      internal int FrameCurrent { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] FrameName => s.TagStack;
+      internal string LastName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint LastName0 => s.LineNumber;
+      internal void Check(long n) => s.EnsureChars((int)n);
+      internal bool IsRestBuffered(long o) => s.IsTagEnd((uint)o);
+      internal void ClearJunkAttribute() => s.SkipWhitespaceAndComments();
+      internal void SyntaxError(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanRegularEndTag_complex() => s.ReadEndTagClose();
+      internal bool ScanRegularEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanString() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/COMPU_METHODType.cs
+namespace ValreRex.Xml.Dialects.F7 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iCursor { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* buffer => (char*)s.CharBuffer;
+      internal int xmlElementCursor { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] xmlElementNames => s.TagStack;
+      internal string ElementName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Position => s.LineNumber;
+      internal void WantXmlChars(long n) => s.EnsureChars((int)n);
+      internal void Read() => s.SkipWhitespaceAndComments();
+      internal void WantEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttributeValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/C_/MDXLL/BASE_TYPESType.Generated.cs
+namespace ValreRex.Xml.Dialects.F8 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* Buffer => (byte*)s.CharBuffer;
+      internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] TagStack => s.TagStack;
+      internal string CurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Location => s.LineNumber;
+      internal void EnsureAvailable(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void ThrowUnexpectedEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipToTagClose() => s.ReadEndTagClose();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+      internal bool ScanTagEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/C_/MDXLL/BASE_TYPE_ENCODINGType.Generated.cs
+namespace ValreRex.Xml.Dialects.F9 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal string CurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Location => s.LineNumber;
+      internal void EnsureAvailable(long n) => s.EnsureChars((int)n);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+      internal bool ScanTagEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+      internal string ReadTextPrefix() => s.ReadOptionalText();
+      internal string ReadInnerText() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/C_/MDXLL/BASE_TYPE_SIZEType.Generated.cs
+namespace ValreRex.Xml.Dialects.F10 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal string CurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Location => s.LineNumber;
+      internal void EnsureAvailable(long n) => s.EnsureChars((int)n);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+      internal bool ScanTagEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+      internal string ReadTextPrefix() => s.ReadOptionalText();
+      internal string ReadInnerText() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/C_/MDXLL/src/MDXLLxml.1.2.0.cs
+namespace ValreRex.Xml.Dialects.F11 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
+      internal int __n422bc3492ff34cb974613531 { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] __n47583fe7b7ca5a7c666238e6 => s.TagStack;
+      internal string __n24ab43d3dfc57203cd8291af { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint __nc56c8504fd170a4b9af90909 => s.LineNumber;
+      internal void __n25847212264bcb4a2fbc2383(long n) => s.EnsureChars((int)n);
+      internal bool __nc8d19c0233e2ff22d8e08c18(long o) => s.IsTagEnd((uint)o);
+      internal void __n5e747b5623309ecb8547ce49() => s.SkipWhitespaceAndComments();
+      internal void __ne0e72642323c3b9944a1ee93(string t) => s.ThrowEndTagMismatch(t);
+      internal void __nf4a8642634f5dd9ed1159f35() => s.ReadEndTagClose();
+      internal void __n81a45d805e05f83160c284ff() => s.ExpectEqualSign();
+      internal bool __nfe493f531edc16447b242354() => s.SkipAttributesUntilTagEnd();
+      internal string __n895a7a184db74916e849a5ff() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/C_/SW-SERVICE-ARGType.cs
+namespace ValreRex.Xml.Dialects.F12 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] ElementStack => s.TagStack;
+      internal string CurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Location => s.LineNumber;
+      internal void Allocate(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void ReportEndTagMismatch(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipToTagClose() => s.ReadEndTagClose();
+      internal bool ReadStartTagEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/CheckMEM.cs
+namespace ValreRex.Xml.Dialects.F13 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* w => (char*)s.CharBuffer;
+      internal string sScan { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint slPass0 => s.LineNumber;
+      internal void Need(long n) => s.EnsureChars((int)n);
+      internal void ScanPass0() => s.SkipWhitespaceAndComments();
+      internal bool ScanChkEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string Scan_PutQuot() => s.ReadAttributeString();
+      internal string Scan_AccumString() => s.ReadOptionalText();
+} } }
+
+// 003_MDXLL/src/Customer/2025/EASYII/EST04_MCDXLoader/MDXLL/SW_CPU_SPECType.cs
+namespace ValreRex.Xml.Dialects.F14 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint ua { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pa => (char*)s.CharBuffer;
+      internal string ScanName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Line => s.LineNumber;
+      internal void EnsureTextRunLength(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SetupTextRun() => s.SkipWhitespaceAndComments();
+      internal void ReportPopTagMismatch(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipTextRunTail() => s.ReadEndTagClose();
+      internal bool ScanTwoCharEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ScanUnescapeAttributeValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/Customer/2025/EASYII/EST04_MCDXLoader/MDXLL/SW_DATA_DEF_PROPS_SYSCONDSType.cs
+namespace ValreRex.Xml.Dialects.F15 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint ua { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pa => (char*)s.CharBuffer;
+      internal string ScanName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Line => s.LineNumber;
+      internal void EnsureTextRunLength(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SetupTextRun() => s.SkipWhitespaceAndComments();
+      internal void ReportPopTagMismatch(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipTextRunTail() => s.ReadEndTagClose();
+      internal bool ScanTwoCharEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ScanUnescapeAttributeValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/DRAVIVIO/RXL.Generator/Src/MDXLL.cs
+namespace ValreRex.Xml.Dialects.F16 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] TagStack => s.TagStack;
+      internal string CurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Location => s.LineNumber;
+      internal void Ensure(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEndAt(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void ThrowEndTagExpected(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanEndTagClose() => s.ReadEndTagClose();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+      internal bool ScanTagEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+      internal int ReadEnumAttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// 003_MDXLL/src/Desktop/GalmenoITC++/VTTCP/autosar_RccClassic_4_2_1/SW_ACCESSED_VARIABLEType.cs
+namespace ValreRex.Xml.Dialects.F17 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iParse { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pChar => (char*)s.CharBuffer;
+      internal int iElementCount { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] asElemStack => s.TagStack;
+      internal string sCheckTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint CurRef => s.LineNumber;
+      internal void Alloc(long n) => s.EnsureChars((int)n);
+      internal bool IsTagNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void IgnoreWhite() => s.SkipWhitespaceAndComments();
+      internal void XmlUnexpectedElement(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipToEndAngle() => s.ReadEndTagClose();
+      internal bool SkipEndAngle() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttrStringI() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/EvriLia/MDXLL.cs
+namespace ValreRex.Xml.Dialects.F18 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_uScanPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_pXmlData => (char*)s.CharBuffer;
+      internal string AttributeName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint BackTrace => s.LineNumber;
+      internal void CapacityCheck(long n) => s.EnsureChars((int)n);
+      internal void SkipSpaces() => s.SkipWhitespaceAndComments();
+      internal bool SkipRestOfTag() => s.SkipAttributesUntilTagEnd();
+      internal string AttributeValue() => s.ReadAttributeString();
+      internal string ValueGetCacheString() => s.ReadOptionalText();
+      internal string ReadStringBefore() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/Examples/MDXLL.cs
+namespace ValreRex.Xml.Dialects.F19 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
+      internal string __n24ab43d3dfc57203cd8291af { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint __nc56c8504fd170a4b9af90909 => s.LineNumber;
+      internal void __n25847212264bcb4a2fbc2383(long n) => s.EnsureChars((int)n);
+      internal void __n5e747b5623309ecb8547ce49() => s.SkipWhitespaceAndComments();
+      internal void __na1175cd06f56bc240511edd3(string t) => s.ThrowEndTagMismatch(t);
+      internal void __n81a45d805e05f83160c284ff() => s.ExpectEqualSign();
+      internal bool __nfe493f531edc16447b242354() => s.SkipAttributesUntilTagEnd();
+      internal string __n895a7a184db74916e849a5ff() => s.ReadAttributeString();
+      internal string __n07a82d4871b7af9b64a27f37() => s.ReadOptionalText();
+      internal string __n2b556f842dd784d15915e97c() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/FentaTra.MDMProvider.Cls/MDXLL/Model/SW_VARIABLESType.cs
+namespace ValreRex.Xml.Dialects.F20 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_iNext { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_pStrings => (char*)s.CharBuffer;
+      internal int m_iContext { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_asContext => s.TagStack;
+      internal string m_sCurContext { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_iLine => s.LineNumber;
+      internal void Check(long n) => s.EnsureChars((int)n);
+      internal bool IsEndOfName(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWS() => s.SkipWhitespaceAndComments();
+      internal void LogEndTagError(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanAttrValue() => s.ExpectEqualSign();
+      internal bool ScanForwardSlash() => s.SkipAttributesUntilTagEnd();
+      internal string StringValue() => s.ReadAttributeString();
+      internal void SkipToTagEnd() => s.ReadEndTagClose();
+} } }
+
+// 003_MDXLL/src/Ligths/Ligths.Xml/STEP-AP242-ENTITIES-20210129/MDXLL.cs
+namespace ValreRex.Xml.Dialects.F21 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
+      internal int __n422bc3492ff34cb974613531 { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] __n47583fe7b7ca5a7c666238e6 => s.TagStack;
+      internal string __n24ab43d3dfc57203cd8291af { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint __nc56c8504fd170a4b9af90909 => s.LineNumber;
+      internal void __n25847212264bcb4a2fbc2383(long n) => s.EnsureChars((int)n);
+      internal bool __nc8d19c0233e2ff22d8e08c18(long o) => s.IsTagEnd((uint)o);
+      internal void __n5e747b5623309ecb8547ce49() => s.SkipWhitespaceAndComments();
+      internal void __ne0e72642323c3b9944a1ee93(string t) => s.ThrowEndTagMismatch(t);
+      internal bool __nfe493f531edc16447b242354() => s.SkipAttributesUntilTagEnd();
+      internal string __n895a7a184db74916e849a5ff() => s.ReadAttributeString();
+      internal string __n07a82d4871b7af9b64a27f37() => s.ReadOptionalText();
+      internal string __n2b556f842dd784d15915e97c() => s.ReadString();
+      internal void __n81a45d805e05f83160c284ff() => s.ExpectEqualSign();
+      internal void __nf4a8642634f5dd9ed1159f35() => s.ReadEndTagClose();
+} } }
+
+// 003_MDXLL/src/MDX-LL/Generated/SW_INTERFACE_MAPPINGType.cs
+namespace ValreRex.Xml.Dialects.F22 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_nPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_hPin => (char*)s.CharBuffer;
+      internal int c_nScanTagDepth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_astrScanTag => s.TagStack;
+      internal string Current { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_sName => s.LineNumber;
+      internal void Ensure(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhite() => s.SkipWhitespaceAndComments();
+      internal void ScanEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal bool GetEmptyElemTag() => s.SkipAttributesUntilTagEnd();
+      internal string GetAttValue() => s.ReadAttributeString();
+      internal void ScanEndTagClose() => s.ReadEndTagClose();
+} } }
+
+// 003_MDXLL/src/MDX.cs
+namespace ValreRex.Xml.Dialects.F23 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* p => (char*)s.CharBuffer;
+      internal string Tag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint FileName => s.LineNumber;
+      internal void EnsureLength(long n) => s.EnsureChars((int)n);
+      internal void SkipBlanks() => s.SkipWhitespaceAndComments();
+      internal void ReadLiteral() => s.ExpectEqualSign();
+      internal bool SkipBlanksAndQuickScanNameAndBlanksAndCheckGreaterThan() => s.SkipAttributesUntilTagEnd();
+      internal string ReadString() => s.ReadAttributeString();
+      internal string ReadTextBeforeEndTag() => s.ReadOptionalText();
+      internal string ReadContent() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/MDX/MASKType.cs
+namespace ValreRex.Xml.Dialects.F24 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Pos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal string LastTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint FileName => s.LineNumber;
+      internal void Helper_XmlEnsureAvailable(long n) => s.EnsureChars((int)n);
+      internal void Helper_XmlSkipSpace() => s.SkipWhitespaceAndComments();
+      internal void SkipElement() => s.ExpectEqualSign();
+      internal bool Helper_XmlScanHeaderEnd() => s.SkipAttributesUntilTagEnd();
+      internal string Helper_XmlScanValue() => s.ReadAttributeString();
+      internal string Helper_XmlScanValueUntilTag() => s.ReadOptionalText();
+      internal string Helper_XmlScanValueTail() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/MDX/MATCHING_DCIType.cs
+namespace ValreRex.Xml.Dialects.F25 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Pos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal int NamespaceStackPos { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] NamespaceStack => s.TagStack;
+      internal string LastTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint FileName => s.LineNumber;
+      internal void Helper_XmlEnsureAvailable(long n) => s.EnsureChars((int)n);
+      internal bool Helper_XmlCheckIsElement(long o) => s.IsTagEnd((uint)o);
+      internal void Helper_XmlSkipSpace() => s.SkipWhitespaceAndComments();
+      internal void Helper_XmlExpectEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void Helper_XmlExpectEndTagClose() => s.ReadEndTagClose();
+      internal void SkipElement() => s.ExpectEqualSign();
+      internal bool Helper_XmlScanHeaderEnd() => s.SkipAttributesUntilTagEnd();
+      internal string Helper_XmlScanValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDX/MDXLL.cs
+namespace ValreRex.Xml.Dialects.F26 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iB { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pB => (char*)s.CharBuffer;
+      internal int iVarContent { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] aVarContent => s.TagStack;
+      internal string m_sCurName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sCloseTag0 => s.LineNumber;
+      internal void ElemStart(long n) => s.EnsureChars((int)n);
+      internal bool ElemCloseTag(long o) => s.IsTagEnd((uint)o);
+      internal void GenError(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanEndTag() => s.ReadEndTagClose();
+      internal bool SkipElementAttributes() => s.SkipAttributesUntilTagEnd();
+      internal string ScanName() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDX/SW_PROCESS_LISTSType.cs
+namespace ValreRex.Xml.Dialects.F27 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_k { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_Text => (char*)s.CharBuffer;
+      internal int m_Depth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_TagStack => s.TagStack;
+      internal string m_sTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_Position => s.LineNumber;
+      internal void Buffer(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void SkipEndTagException(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipGreaterThanChar() => s.ReadEndTagClose();
+      internal void SkipUnknownAttribute() => s.ExpectEqualSign();
+      internal bool ScanTagClose() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttributeValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXL/AbstractionLayerMDXL.cs
+namespace ValreRex.Xml.Dialects.F28 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint nCharTransferBuffer { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pCharTransferBuffer => (char*)s.CharBuffer;
+      internal string sCurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sbSource => s.LineNumber;
+      internal void GetTransferBuffer(long n) => s.EnsureChars((int)n);
+      internal bool CheckSufficientTransferBuffer(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void PushMdxlElementScan(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanAndHandleEndTag() => s.ReadEndTagClose();
+      internal bool ScanEndTagOfEmptyElement() => s.SkipAttributesUntilTagEnd();
+      internal string ScanToQuote() => s.ReadAttributeString();
+      internal string ScanToOpeningTag() => s.ReadOptionalText();
+      internal string ScanXmlToU1BufferAsString() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/MDXL/autogenerated/ValreRex.MDXLL.cs
+namespace ValreRex.Xml.Dialects.F29 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Pos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pc => (char*)s.CharBuffer;
+      internal int Nestings { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] Tags => s.TagStack;
+      internal string EndTagState { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint FileName => s.LineNumber;
+      internal void Lock(long n) => s.EnsureChars((int)n);
+      internal bool CheckInput(long o) => s.IsTagEnd((uint)o);
+      internal void CurrentPos() => s.SkipWhitespaceAndComments();
+      internal void ExcessEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanEndTag_() => s.ReadEndTagClose();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string scan_S_ATTVALUE() => s.ReadAttributeString();
+      internal string scan_CDATA() => s.ReadOptionalText();
+      internal string scan_PCDATA() => s.ReadString();
+      internal int scan_INTERVAL_TYPE_ATTVALUE(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// 003_MDXLL/src/MDXLL-2.0/ValreRex.MDXLL.Ed/SW_CALPRMType.cs
+namespace ValreRex.Xml.Dialects.F30 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Pos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] Path => s.TagStack;
+      internal string CurrentName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Location => s.LineNumber;
+      internal void EnsureCapacity(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void ThrowEndTagMismatch(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipToTagEnd() => s.ReadEndTagClose();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+      internal bool ReadTagEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL.2.cs
+namespace ValreRex.Xml.Dialects.F31 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* p => (char*)s.CharBuffer;
+      internal string m_sAttrName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint FormatMarkAndPointer => s.LineNumber;
+      internal void EnsureRemainder(long n) => s.EnsureChars((int)n);
+      internal void ScanChars() => s.SkipWhitespaceAndComments();
+      internal void SkipUnknown() => s.ExpectEqualSign();
+      internal bool IsThis() => s.SkipAttributesUntilTagEnd();
+      internal string ScanQuoted() => s.ReadAttributeString();
+      internal string ScanStringTillTag() => s.ReadOptionalText();
+      internal string ScanTagRemainder() => s.ReadString();
+      internal int ScanEnum(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// 003_MDXLL/src/MDXLL.3.cs
+namespace ValreRex.Xml.Dialects.F32 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint nNamePos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* sName => (char*)s.CharBuffer;
+      internal int TagPos { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] TagNames => s.TagStack;
+      internal string TagName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint nLine => s.LineNumber;
+      internal void EnsureBuffer(long n) => s.EnsureChars((int)n);
+      internal bool IsTagNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void ReadName() => s.SkipWhitespaceAndComments();
+      internal void NestingError(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipTagEnds() => s.ReadEndTagClose();
+      internal void UnexpectedText() => s.ExpectEqualSign();
+      internal bool ScanTagEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ScanText() => s.ReadAttributeString();
+      internal string ScanElementText() => s.ReadOptionalText();
+      internal string ScanCDATA() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/MDXLL.4.cs
+namespace ValreRex.Xml.Dialects.F33 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint NamesSpaceOffset { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* NamesSpace => (byte*)s.CharBuffer;
+      internal int nestedStackLen { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] nestedStack => s.TagStack;
+      internal string IdBoundryFH { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint NamesSpaceText => s.LineNumber;
+      internal void Scan(long n) => s.EnsureChars((int)n);
+      internal bool CheckIdTerm(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhiteToFH() => s.SkipWhitespaceAndComments();
+      internal void NestedExpectationFailed(string t) => s.ThrowEndTagMismatch(t);
+      internal void ExpectedCharacterError() => s.ReadEndTagClose();
+      internal void SkipToAttributeList() => s.ExpectEqualSign();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string ReadMarkup() => s.ReadAttributeString();
+      internal string ReadContentToEndTag() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/MDXLL.5.cs
+namespace ValreRex.Xml.Dialects.F34 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint _iChar { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* _lpcString => (byte*)s.CharBuffer;
+      internal int _iTagDepth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] _masTagStack => s.TagStack;
+      internal string _masTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint _iLine => s.LineNumber;
+      internal void GrowBuffer(long n) => s.EnsureChars((int)n);
+      internal bool IsBufferLength(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
+      internal void TagMismatchException(string t) => s.ThrowEndTagMismatch(t);
+      internal void MissingEndBracketException() => s.ReadEndTagClose();
+      internal void UnknownAttributeException() => s.ExpectEqualSign();
+      internal bool IsEndOfEmptyTag() => s.SkipAttributesUntilTagEnd();
+      internal string ReadXmlValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL.7.cs
+namespace ValreRex.Xml.Dialects.F35 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Index { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pszText => (char*)s.CharBuffer;
+      internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] CurTags => s.TagStack;
+      internal string Context { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Position => s.LineNumber;
+      internal void EnsureRemainingCharCount(long n) => s.EnsureChars((int)n);
+      internal bool BrokenSpan(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
+      internal void EndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void InvalidAttribute() => s.ExpectEqualSign();
+      internal bool ForwardCharMoveOn() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttr() => s.ReadAttributeString();
+      internal string GetCDATA() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/MDXLL.cs
+namespace ValreRex.Xml.Dialects.F36 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal string aQualifiedNames { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sXml => s.LineNumber;
+      internal void XmltSkipQualifiedNamePrefix(long n) => s.EnsureChars((int)n);
+      internal bool CharsAvailable(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void PushQualifiedName(string t) => s.ThrowEndTagMismatch(t);
+      internal bool IfTagSelfClosedSkip() => s.SkipAttributesUntilTagEnd();
+      internal string XmltGetAttributeStringOrNull() => s.ReadAttributeString();
+      internal string XmltGetCData() => s.ReadOptionalText();
+      internal string XmltGetCDataRun() => s.ReadString();
+      internal int XmltGetAttributeEnumOrZero(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// 003_MDXLL/src/MDXLL/COMPU_SCALEType.cs
+namespace ValreRex.Xml.Dialects.F37 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iXml { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pXml => (char*)s.CharBuffer;
+      internal int iDepth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] asElementStack => s.TagStack;
+      internal string sElementName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sXml => s.LineNumber;
+      internal void EnsureLength(long n) => s.EnsureChars((int)n);
+      internal bool EnsureLengthAndCheckBuffer(long o) => s.IsTagEnd((uint)o);
+      internal void SkipSpace() => s.SkipWhitespaceAndComments();
+      internal void ReadEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipToEndOfTag() => s.ReadEndTagClose();
+      internal bool AssertAttributeEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/CSE-CODEType.cs
+namespace ValreRex.Xml.Dialects.F38 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint index { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* buffer => (byte*)s.CharBuffer;
+      internal string m_sAttr { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint xml => s.LineNumber;
+      internal void PreScan(long n) => s.EnsureChars((int)n);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void SkipAttr() => s.ExpectEqualSign();
+      internal bool Scan() => s.SkipAttributesUntilTagEnd();
+      internal string ScanXML() => s.ReadOptionalText();
+      internal string ScanInnerXml() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/MDXLL/ClassLibrary/cs/SYSC_REFType.cs
+namespace ValreRex.Xml.Dialects.F39 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint _nPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* _ucEnd => (char*)s.CharBuffer;
+      internal string _sCurAttr { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_xmlBeg => s.LineNumber;
+      internal void EnsureLength(long n) => s.EnsureChars((int)n);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal bool TestN4_A() => s.SkipAttributesUntilTagEnd();
+      internal string PullRestore_Value() => s.ReadAttributeString();
+      internal string PullValue_BufStr() => s.ReadOptionalText();
+      internal string PullValueBuf() => s.ReadString();
+      internal int ScanAndResolveAttrValMax(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// 003_MDXLL/src/MDXLL/ClassLibrary/cs/SYSC_STRING_REFType.cs
+namespace ValreRex.Xml.Dialects.F40 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint _nPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* _ucEnd => (char*)s.CharBuffer;
+      internal string _sCurAttr { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_xmlBeg => s.LineNumber;
+      internal void EnsureLength(long n) => s.EnsureChars((int)n);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal bool TestN4_A() => s.SkipAttributesUntilTagEnd();
+      internal string PullRestore_Value() => s.ReadAttributeString();
+      internal string PullValue_BufStr() => s.ReadOptionalText();
+      internal string PullValueBuf() => s.ReadString();
+      internal int ScanAndResolveAttrValMax(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// 003_MDXLL/src/MDXLL/Classes/SW-COLLECTION-REFType.cs
+namespace ValreRex.Xml.Dialects.F41 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint uBufferPtr { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pu16Buffer => (char*)s.CharBuffer;
+      internal string sAttributeName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sDocument => s.LineNumber;
+      internal void ReserveBuffer(long n) => s.EnsureChars((int)n);
+      internal void ScanWhiteSpace() => s.SkipWhitespaceAndComments();
+      internal void ScanUnknownAttribute() => s.ExpectEqualSign();
+      internal bool ScanStartTagEnd() => s.SkipAttributesUntilTagEnd();
+      internal string GetAttribute() => s.ReadAttributeString();
+      internal string GetStringUntil() => s.ReadOptionalText();
+      internal string GetString() => s.ReadString();
+      internal int GetEnumAttribute(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// 003_MDXLL/src/MDXLL/Classes/SW-COLLECTION-REFsType.cs
+namespace ValreRex.Xml.Dialects.F42 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint uBufferPtr { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* pu16Buffer => (byte*)s.CharBuffer;
+      internal int nXmlLevel { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] aTagStack => s.TagStack;
+      internal string sAttributeName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sDocument => s.LineNumber;
+      internal void ReserveBuffer(long n) => s.EnsureChars((int)n);
+      internal bool IsTagNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void ScanWhiteSpace() => s.SkipWhitespaceAndComments();
+      internal void ScanEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanEndTagEnd() => s.ReadEndTagClose();
+      internal void ScanUnknownAttribute() => s.ExpectEqualSign();
+      internal bool ScanStartTagEnd() => s.SkipAttributesUntilTagEnd();
+      internal string GetAttribute() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/DATA_CONSTRType.cs
+namespace ValreRex.Xml.Dialects.F43 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iScan { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* cScan => (char*)s.CharBuffer;
+      internal string tagname { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sXml => s.LineNumber;
+      internal void EnsureSize(long n) => s.EnsureChars((int)n);
+      internal bool Stag_Fetch(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWS() => s.SkipWhitespaceAndComments();
+      internal void Put_Garbage(string t) => s.ThrowEndTagMismatch(t);
+      internal void Pend_Name() => s.ReadEndTagClose();
+      internal bool Pend_Attr() => s.SkipAttributesUntilTagEnd();
+      internal string ReadStringValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/DataObjects/MDXLL_MAX_BASE_TYPE_SIZEType.cs
+namespace ValreRex.Xml.Dialects.F44 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iBufPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* pbBufPosStart => (byte*)s.CharBuffer;
+      internal string sIdent { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal void EnsureSpaceInBuffer(long n) => s.EnsureChars((int)n);
+      internal void SkipSpace() => s.SkipWhitespaceAndComments();
+      internal void SkipUnknownAttribute() => s.ExpectEqualSign();
+      internal bool CheckShortTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttributeString() => s.ReadAttributeString();
+      internal string ScanContent() => s.ReadOptionalText();
+      internal string SimpleTypeContentError() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/MDXLL/DataObjects/MDXLL_MEM_ALIGNMENTType.cs
+namespace ValreRex.Xml.Dialects.F45 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iBufPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* pbBufPosStart => (byte*)s.CharBuffer;
+      internal string sIdent { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal void EnsureSpaceInBuffer(long n) => s.EnsureChars((int)n);
+      internal void SkipSpace() => s.SkipWhitespaceAndComments();
+      internal void SkipUnknownAttribute() => s.ExpectEqualSign();
+      internal bool CheckShortTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttributeString() => s.ReadAttributeString();
+      internal string ScanContent() => s.ReadOptionalText();
+      internal string SimpleTypeContentError() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/MDXLL/Decoder/SW_VARIABLE_REF_SYSCONDType.cs
+namespace ValreRex.Xml.Dialects.F46 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] ElementStack => s.TagStack;
+      internal string CurrentName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Location => s.LineNumber;
+      internal void Should(long n) => s.EnsureChars((int)n);
+      internal bool Test(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void FailEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void FailTagClose() => s.ReadEndTagClose();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+      internal bool EndStartTag() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/Generated.cs
+namespace ValreRex.Xml.Dialects.F47 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iBuf { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* pBuf => (byte*)s.CharBuffer;
+      internal int iDepth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] auError => s.TagStack;
+      internal string sError { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sXml => s.LineNumber;
+      internal void EnsureBufAvailable(long n) => s.EnsureChars((int)n);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void ReadError(string t) => s.ThrowEndTagMismatch(t);
+      internal void ReadUntilTagEnd() => s.ReadEndTagClose();
+      internal bool EndAttributes() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttribute() => s.ReadAttributeString();
+      internal void UnknownAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/MDXLL/Generated/DATEType.cs
+namespace ValreRex.Xml.Dialects.F48 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_nCharIndex { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_pChar => (char*)s.CharBuffer;
+      internal string m_sExpectedTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_sXml => s.LineNumber;
+      internal void EnsureSpace(long n) => s.EnsureChars((int)n);
+      internal void SkipSpacesAndComments() => s.SkipWhitespaceAndComments();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+      internal bool ScanToEndOfStartTag_InContent() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttribute() => s.ReadAttributeString();
+      internal string ReadUntilStartTag() => s.ReadOptionalText();
+      internal string ScanEndTag() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/MDXLL/Generated/DOC_REVISIONType.cs
+namespace ValreRex.Xml.Dialects.F49 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_nCharIndex { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_pChar => (char*)s.CharBuffer;
+      internal int m_nElementStackTop { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_ElementStack => s.TagStack;
+      internal string m_sExpectedTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_sXml => s.LineNumber;
+      internal void EnsureSpace(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipSpacesAndComments() => s.SkipWhitespaceAndComments();
+      internal void ThrowExpectedEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipToEndOfStartTag() => s.ReadEndTagClose();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+      internal bool ScanToEndOfStartTag_InContent() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttribute() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/Generated/SW_FEATURE_INTERFACESType.cs
+namespace ValreRex.Xml.Dialects.F50 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_ptrCursor { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_ptrStart => (char*)s.CharBuffer;
+      internal int m_iElement { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_sElementStack => s.TagStack;
+      internal string m_sAttributeName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_sXml => s.LineNumber;
+      internal void RequireMinBytes(long n) => s.EnsureChars((int)n);
+      internal bool m_bText(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
+      internal void ScanEndTagError(string t) => s.ThrowEndTagMismatch(t);
+      internal void UnknownAttribute() => s.ExpectEqualSign();
+      internal bool EndTag() => s.SkipAttributesUntilTagEnd();
+      internal string AttributeValueToString() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/Generated/SW_FEATURE_OWNED_ELEMENT_SETType.cs
+namespace ValreRex.Xml.Dialects.F51 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_ptrCursor { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_ptrStart => (char*)s.CharBuffer;
+      internal int m_iElement { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_sElementStack => s.TagStack;
+      internal string m_sAttributeName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_sXml => s.LineNumber;
+      internal void RequireMinBytes(long n) => s.EnsureChars((int)n);
+      internal bool m_bText(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
+      internal void ScanEndTagError(string t) => s.ThrowEndTagMismatch(t);
+      internal void UnknownAttribute() => s.ExpectEqualSign();
+      internal bool EndTag() => s.SkipAttributesUntilTagEnd();
+      internal string AttributeValueToString() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/Generated/sw/bin/SW_MIN_AXIS_POINTSType.cs
+namespace ValreRex.Xml.Dialects.F52 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] ElementStack => s.TagStack;
+      internal string CurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Location => s.LineNumber;
+      internal void EnsureAvailable(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void ThrowEndTagMismatch(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipToTagEnd() => s.ReadEndTagClose();
+      internal void SkipUnknownAttribute() => s.ExpectEqualSign();
+      internal bool ReadStartTagClose() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+      internal string ReadPendingText() => s.ReadOptionalText();
+} } }
+
+// 003_MDXLL/src/MDXLL/INTERNAL_CONSTRSType.cs
+namespace ValreRex.Xml.Dialects.F53 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal int m_iCurTag { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_aaTagNames => s.TagStack;
+      internal string saAttrName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sXml => s.LineNumber;
+      internal void CheckLeft(long n) => s.EnsureChars((int)n);
+      internal bool CanHandle(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
+      internal void IsAt(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipToEndOfTag() => s.ReadEndTagClose();
+      internal void ScanUnknownAttr() => s.ExpectEqualSign();
+      internal bool GotEmptyTag() => s.SkipAttributesUntilTagEnd();
+      internal string GetAttrValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/ISO_15926-7_XML_Schema_v1.1/Served/Schema/BASE_TYPE_REFType.cs
+namespace ValreRex.Xml.Dialects.F54 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal string CurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Location => s.LineNumber;
+      internal void Ensure(long n) => s.EnsureChars((int)n);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal bool ReadTagClose() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+      internal string ReadText() => s.ReadOptionalText();
+      internal string ReadRemainingText() => s.ReadString();
+      internal int ReadEnumValue(string[] l) => s.ReadAttributeEnumIndex(l);
+      internal void SkipAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/MDXLL/ISO_15926-7_XML_Schema_v1.1/Served/Schema/BIT_POSITIONType.cs
+namespace ValreRex.Xml.Dialects.F55 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal string CurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Location => s.LineNumber;
+      internal void Ensure(long n) => s.EnsureChars((int)n);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal bool ReadTagClose() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+      internal string ReadText() => s.ReadOptionalText();
+      internal string ReadRemainingText() => s.ReadString();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/MDXLL/LABELType.cs
+namespace ValreRex.Xml.Dialects.F56 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal string saAttrName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sXml => s.LineNumber;
+      internal void CheckLeft(long n) => s.EnsureChars((int)n);
+      internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
+      internal void IsAt(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanUnknownAttr() => s.ExpectEqualSign();
+      internal bool GotEmptyTag() => s.SkipAttributesUntilTagEnd();
+      internal string GetAttrValue() => s.ReadAttributeString();
+      internal string ReadContents() => s.ReadOptionalText();
+} } }
+
+// 003_MDXLL/src/MDXLL/MDXLL/3.4.sio.cs
+namespace ValreRex.Xml.Dialects.F57 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint nPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pData => (char*)s.CharBuffer;
+      internal int income { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] jPath => s.TagStack;
+      internal string scanCondition { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sEmbassy => s.LineNumber;
+      internal void SizeHint(long n) => s.EnsureChars((int)n);
+      internal bool WasTag(long o) => s.IsTagEnd((uint)o);
+      internal void EndCollect() => s.SkipWhitespaceAndComments();
+      internal void PanicTryExit(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanGoUntilEndOfScanTag() => s.ReadEndTagClose();
+      internal void ToNextAttrScan() => s.ExpectEqualSign();
+      internal bool FindEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string SomethingInAttr() => s.ReadAttributeString();
+      internal string GetWantedIn() => s.ReadOptionalText();
+      internal string GetVStringNotProtected() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/MDXLL/MDXLL/COMPU_DENOMINATORType.cs
+namespace ValreRex.Xml.Dialects.F58 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Index { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Chars => (char*)s.CharBuffer;
+      internal int OpenTagCount { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] OpenTags => s.TagStack;
+      internal string Location { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint LineInfo => s.LineNumber;
+      internal void CppRequire(long n) => s.EnsureChars((int)n);
+      internal bool ScanStartTag(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWs() => s.SkipWhitespaceAndComments();
+      internal void ScanEndTagError(string t) => s.ThrowEndTagMismatch(t);
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanValue() => s.ReadAttributeString();
+      internal void SkipToTagEnd() => s.ReadEndTagClose();
+} } }
+
+// 003_MDXLL/src/MDXLL/MDXLL/COMPU_INTERNAL_TO_PHYSType.cs
+namespace ValreRex.Xml.Dialects.F59 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Index { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Chars => (char*)s.CharBuffer;
+      internal int OpenTagCount { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] OpenTags => s.TagStack;
+      internal string Location { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint LineInfo => s.LineNumber;
+      internal void CppRequire(long n) => s.EnsureChars((int)n);
+      internal bool ScanStartTag(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWs() => s.SkipWhitespaceAndComments();
+      internal void ScanEndTagError(string t) => s.ThrowEndTagMismatch(t);
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanValue() => s.ReadAttributeString();
+      internal void SkipToTagEnd() => s.ReadEndTagClose();
+} } }
+
+// 003_MDXLL/src/MDXLL/MDXLL/Generated/PulpoMDXLL1.cs
+namespace ValreRex.Xml.Dialects.F60 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_uCurrentTagCharIndex { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_pustrCurrentTags => (char*)s.CharBuffer;
+      internal int m_uXmlStackPtr { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_pastrXmlStack => s.TagStack;
+      internal string m_sCurrentAttribOrTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_pch => s.LineNumber;
+      internal void ReserveAdditionalCapacity(long n) => s.EnsureChars((int)n);
+      internal bool ScanCharsCheckEndAvailable(long o) => s.IsTagEnd((uint)o);
+      internal void ClearUnusedBufferBytes() => s.SkipWhitespaceAndComments();
+      internal void TagMismatch(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanStarttagEndError() => s.ReadEndTagClose();
+      internal void ScanUnknownAttribute() => s.ExpectEqualSign();
+      internal bool ScanStarttagEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ScanString() => s.ReadAttributeString();
+      internal string ScanPreExistingText() => s.ReadOptionalText();
+      internal string ScanTextContent() => s.ReadString();
+      internal int ScanEnum(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// 003_MDXLL/src/MDXLL/MDXLL/PHYSICAL_DIMENSIONType.cs
+namespace ValreRex.Xml.Dialects.F61 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] ElementNames => s.TagStack;
+      internal string CurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Location => s.LineNumber;
+      internal void Reserve(long n) => s.EnsureChars((int)n);
+      internal bool IsTagNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void UnexpectedEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipEndTag() => s.ReadEndTagClose();
+      internal bool ScanStartTagEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/MDXLL/MDXLL/SW-RECORD-LAYOUT-GROUP-AXISType.cs
+namespace ValreRex.Xml.Dialects.F62 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal string m_Tag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_Xml => s.LineNumber;
+      internal void CheckSize(long n) => s.EnsureChars((int)n);
+      internal void SkipWhitespaces() => s.SkipWhitespaceAndComments();
+      internal void ScanString(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipUnknown() => s.ExpectEqualSign();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string ParseAttribute() => s.ReadAttributeString();
+      internal string ParseCharacters() => s.ReadOptionalText();
+      internal string GetChars() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/MDXLL/MDXLL/SW-RECORD-LAYOUT-GROUP-FROMType.cs
+namespace ValreRex.Xml.Dialects.F63 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal string m_Tag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_Xml => s.LineNumber;
+      internal void CheckSize(long n) => s.EnsureChars((int)n);
+      internal void SkipWhitespaces() => s.SkipWhitespaceAndComments();
+      internal void ScanString(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipUnknown() => s.ExpectEqualSign();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string ParseAttribute() => s.ReadAttributeString();
+      internal string ParseCharacters() => s.ReadOptionalText();
+      internal string GetChars() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/MDXLL/MDXLL/SW-RECORD-LAYOUT-GROUP-INDEXType.cs
+namespace ValreRex.Xml.Dialects.F64 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal string m_Tag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_Xml => s.LineNumber;
+      internal void CheckSize(long n) => s.EnsureChars((int)n);
+      internal void SkipWhitespaces() => s.SkipWhitespaceAndComments();
+      internal void ScanString(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipUnknown() => s.ExpectEqualSign();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string ParseAttribute() => s.ReadAttributeString();
+      internal string ParseCharacters() => s.ReadOptionalText();
+      internal string GetChars() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/MDXLL/MDXLL/ValreRex.MDXLL.cs
+namespace ValreRex.Xml.Dialects.F65 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Idx { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pChars => (char*)s.CharBuffer;
+      internal int Level { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] ElementName => s.TagStack;
+      internal string ExpectedValues { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint XmlDocument => s.LineNumber;
+      internal void ReserveBytes(long n) => s.EnsureChars((int)n);
+      internal bool CheckBytes(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
+      internal void Error_UnexpectedEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipAttribValue() => s.ExpectEqualSign();
+      internal bool AtEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttribValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/Model/SW_NUMBER_OF_AXIS_POINTSType.cs
+namespace ValreRex.Xml.Dialects.F66 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] TagStack => s.TagStack;
+      internal string CurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Location => s.LineNumber;
+      internal void Ensure(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void ThrowEndTagMismatch(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipUnknownAttribute() => s.ExpectEqualSign();
+      internal bool ReadStartTagEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+      internal string ReadWhitespace() => s.ReadOptionalText();
+      internal char* Buffer => (char*)s.CharBuffer;
+} } }
+
+// 003_MDXLL/src/MDXLL/OPTIONSType.cs
+namespace ValreRex.Xml.Dialects.F67 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint ScanPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal int TagDepth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] TagStack => s.TagStack;
+      internal string ScanTagName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint ErrorInTag => s.LineNumber;
+      internal void CheckLength(long n) => s.EnsureChars((int)n);
+      internal bool CanScanTagName(long o) => s.IsTagEnd((uint)o);
+      internal void ScanWhiteSpace() => s.SkipWhitespaceAndComments();
+      internal void ScanErrorTagEnd(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanErrorAttributeEndTag() => s.ReadEndTagClose();
+      internal void SkipToken() => s.ExpectEqualSign();
+      internal bool ScanForEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttributeValueQuotes() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/OdxStl/Generated/SW_PROCESS_LISTType.cs
+namespace ValreRex.Xml.Dialects.F68 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iLengthScan { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* szXmlLookAhead => (char*)s.CharBuffer;
+      internal int iLevelStack { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] aTagStack => s.TagStack;
+      internal string CurrentNodeName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sXml => s.LineNumber;
+      internal void EnsureCharsLookAhead(long n) => s.EnsureChars((int)n);
+      internal bool EnsureCharsScan(long o) => s.IsTagEnd((uint)o);
+      internal void ScanWhitespacesMaxOne() => s.SkipWhitespaceAndComments();
+      internal void ScanEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanEndOfEndTag() => s.ReadEndTagClose();
+      internal void ScanAttribute() => s.ExpectEqualSign();
+      internal bool ScanEndOfCurrentTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttributeValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/Out/SW_DATA_DICTIONARY_SPECType.cs
+namespace ValreRex.Xml.Dialects.F69 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
+      internal int __n422bc3492ff34cb974613531 { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] __n47583fe7b7ca5a7c666238e6 => s.TagStack;
+      internal string __n24ab43d3dfc57203cd8291af { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint __nc56c8504fd170a4b9af90909 => s.LineNumber;
+      internal void __n25847212264bcb4a2fbc2383(long n) => s.EnsureChars((int)n);
+      internal bool __nc8d19c0233e2ff22d8e08c18(long o) => s.IsTagEnd((uint)o);
+      internal void __n5e747b5623309ecb8547ce49() => s.SkipWhitespaceAndComments();
+      internal void __ne0e72642323c3b9944a1ee93(string t) => s.ThrowEndTagMismatch(t);
+      internal void __nf4a8642634f5dd9ed1159f35() => s.ReadEndTagClose();
+      internal bool __nfe493f531edc16447b242354() => s.SkipAttributesUntilTagEnd();
+      internal string __n895a7a184db74916e849a5ff() => s.ReadAttributeString();
+      internal void __n81a45d805e05f83160c284ff() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/MDXLL/SD.cs
+namespace ValreRex.Xml.Dialects.F70 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_uPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_pData => (char*)s.CharBuffer;
+      internal string s_szCurrentField { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Location => s.LineNumber;
+      internal void Ensure(long n) => s.EnsureChars((int)n);
+      internal void EatWhitespaces() => s.SkipWhitespaceAndComments();
+      internal bool ScanTag() => s.SkipAttributesUntilTagEnd();
+      internal string ReadText() => s.ReadAttributeString();
+      internal string ScanText_PreDoc() => s.ReadOptionalText();
+      internal string ScanText_PostDoc() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/MDXLL/SDGType.cs
+namespace ValreRex.Xml.Dialects.F71 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint pos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pBuffer => (char*)s.CharBuffer;
+      internal int iStackTop { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] Stack => s.TagStack;
+      internal string sLastAttrProcessed { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint ErrorContext => s.LineNumber;
+      internal void Capacity(long n) => s.EnsureChars((int)n);
+      internal bool CapacityTag(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWs() => s.SkipWhitespaceAndComments();
+      internal void ThrowErrorForXmlTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanTagContinueStrict() => s.ReadEndTagClose();
+      internal void ScanAttribUnspecified() => s.ExpectEqualSign();
+      internal bool ScanTagContinue() => s.SkipAttributesUntilTagEnd();
+      internal string ScanString() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/SDType.cs
+namespace ValreRex.Xml.Dialects.F72 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_uPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_pData => (char*)s.CharBuffer;
+      internal string s_szCurrentField { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Location => s.LineNumber;
+      internal void Ensure(long n) => s.EnsureChars((int)n);
+      internal void EatWhitespaces() => s.SkipWhitespaceAndComments();
+      internal bool ScanTag() => s.SkipAttributesUntilTagEnd();
+      internal string ReadText() => s.ReadAttributeString();
+      internal string ScanText_PreDoc() => s.ReadOptionalText();
+      internal string ScanText_PostDoc() => s.ReadString();
+      internal int ReadFromStringSet(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// 003_MDXLL/src/MDXLL/SW-ADDR-METHODType.cs
+namespace ValreRex.Xml.Dialects.F73 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iBufXml { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* bufXml => (byte*)s.CharBuffer;
+      internal int iTagLevel { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] asTag => s.TagStack;
+      internal string sTagContext { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint iContentLine => s.LineNumber;
+      internal void EnsureXmlBufferContainingNameCharacters(long n) => s.EnsureChars((int)n);
+      internal bool CompareCloseTagName(long o) => s.IsTagEnd((uint)o);
+      internal void ScanWhitespace() => s.SkipWhitespaceAndComments();
+      internal void UnexpectedTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void RequireGTag() => s.ReadEndTagClose();
+      internal bool EndOfAttributesProcessing() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttributeValueAndEnd() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW-AXIS-TYPE-REF-SYSCONDType.cs
+namespace ValreRex.Xml.Dialects.F74 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iCurPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* aBuffer => (char*)s.CharBuffer;
+      internal int iCurDepth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] aTags => s.TagStack;
+      internal string tCurTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint tPath => s.LineNumber;
+      internal void DirectScan(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void nl() => s.SkipWhitespaceAndComments();
+      internal void Missing(string t) => s.ThrowEndTagMismatch(t);
+      internal void TagEnd() => s.ReadEndTagClose();
+      internal bool EndEmptyTag() => s.SkipAttributesUntilTagEnd();
+      internal string String() => s.ReadAttributeString();
+      internal void UnknownAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW-CALPRM-IMPLSType.cs
+namespace ValreRex.Xml.Dialects.F75 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] ElementStack => s.TagStack;
+      internal string CurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint CurrentLocation => s.LineNumber;
+      internal void GuaranteeSpace(long n) => s.EnsureChars((int)n);
+      internal bool IsTagNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void ThrowUnexpectedEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanToTagEnd() => s.ReadEndTagClose();
+      internal bool ScanTagClose() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+      internal void SkipUnknownAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW-CLASS-ATTR-IMPL-REFType.cs
+namespace ValreRex.Xml.Dialects.F76 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_nParseOffset { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal string m_szNeedTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_sCaret => s.LineNumber;
+      internal void Reserve(long n) => s.EnsureChars((int)n);
+      internal void Scan_StartTag() => s.SkipWhitespaceAndComments();
+      internal void Scan_UnknownAttr() => s.ExpectEqualSign();
+      internal bool Scan_EndTag() => s.SkipAttributesUntilTagEnd();
+      internal string Scan_EncodedText() => s.ReadAttributeString();
+      internal string Scan_Text() => s.ReadOptionalText();
+      internal string Scan_ElementText() => s.ReadString();
+      internal int Scan_EnumText(string[] l) => s.ReadAttributeEnumIndex(l);
+      internal char* m_pBuffer => (char*)s.CharBuffer;
+} } }
+
+// 003_MDXLL/src/MDXLL/SW-CLASS-REFType.cs
+namespace ValreRex.Xml.Dialects.F77 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_nParseOffset { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal string m_szNeedTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_sCaret => s.LineNumber;
+      internal void Reserve(long n) => s.EnsureChars((int)n);
+      internal void Scan_StartTag() => s.SkipWhitespaceAndComments();
+      internal void Scan_UnknownAttr() => s.ExpectEqualSign();
+      internal bool Scan_EndTag() => s.SkipAttributesUntilTagEnd();
+      internal string Scan_EncodedText() => s.ReadAttributeString();
+      internal string Scan_Text() => s.ReadOptionalText();
+      internal string Scan_ElementText() => s.ReadString();
+      internal int Scan_EnumText(string[] l) => s.ReadAttributeEnumIndex(l);
+      internal char* m_pBuffer => (char*)s.CharBuffer;
+} } }
+
+// 003_MDXLL/src/MDXLL/SW-CODE-SYNTAXESType.cs
+namespace ValreRex.Xml.Dialects.F78 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_i1 { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_arrsInputChars => (char*)s.CharBuffer;
+      internal int m_iStackDepth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_arrsStackStackOfElementClosingHint => s.TagStack;
+      internal string m_sHintS { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_iRow => s.LineNumber;
+      internal void EnsureBuf(long n) => s.EnsureChars((int)n);
+      internal bool CanPeekXNameChar(long o) => s.IsTagEnd((uint)o);
+      internal void SkipSpace() => s.SkipWhitespaceAndComments();
+      internal void EmitScanExceptionUnexpectedCharacterExpectingElementClosingHint(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanAssertWhitespace() => s.ReadEndTagClose();
+      internal bool ScanClosingSlashAngle() => s.SkipAttributesUntilTagEnd();
+      internal string GetAttributeValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW-COLLECTIONType.cs
+namespace ValreRex.Xml.Dialects.F79 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint ip { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pBuffer => (char*)s.CharBuffer;
+      internal int iTag { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] ScannedTags => s.TagStack;
+      internal string LatestScannedXmlElement { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint PositionStatus => s.LineNumber;
+      internal void EnsureAvailable(long n) => s.EnsureChars((int)n);
+      internal bool CanScanElement(long o) => s.IsTagEnd((uint)o);
+      internal void ScanPosition() => s.SkipWhitespaceAndComments();
+      internal void tagNameMismatch(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipWhiteSpace() => s.ReadEndTagClose();
+      internal bool ScanTagIgnoreErrors() => s.SkipAttributesUntilTagEnd();
+      internal int ScanStringEnum(string[] l) => s.ReadAttributeEnumIndex(l);
+      internal void SkipAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW-COMPONENT-SPECType.cs
+namespace ValreRex.Xml.Dialects.F80 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iPointer { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* cpInp => (char*)s.CharBuffer;
+      internal int s_iStack { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] sa_sStack => s.TagStack;
+      internal string sElementMark { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint iLineStart => s.LineNumber;
+      internal void EnsureByteLength(long n) => s.EnsureChars((int)n);
+      internal bool EnsureXmlBufferForScanningTag(long o) => s.IsTagEnd((uint)o);
+      internal void ScanWhitespace() => s.SkipWhitespaceAndComments();
+      internal void ScanEndTagError(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanIllegalAttribute() => s.ExpectEqualSign();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttribute() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW-COMPONENTSType.cs
+namespace ValreRex.Xml.Dialects.F81 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iPointer { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* cpInp => (char*)s.CharBuffer;
+      internal int s_iStack { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] sa_sStack => s.TagStack;
+      internal string sElementMark { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint iLineStart => s.LineNumber;
+      internal void EnsureByteLength(long n) => s.EnsureChars((int)n);
+      internal bool EnsureXmlBufferForScanningTag(long o) => s.IsTagEnd((uint)o);
+      internal void ScanWhitespace() => s.SkipWhitespaceAndComments();
+      internal void ScanEndTagError(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanIllegalAttribute() => s.ExpectEqualSign();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttribute() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW-DATA-DEF-PROPSType.cs
+namespace ValreRex.Xml.Dialects.F82 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* p => (char*)s.CharBuffer;
+      internal int level { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] tag => s.TagStack;
+      internal string m_sExpectedToken { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint FilePositionForErrorReporting => s.LineNumber;
+      internal void EnsurePeekSpace(long n) => s.EnsureChars((int)n);
+      internal bool IsTagNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhiteSpaces() => s.SkipWhitespaceAndComments();
+      internal void ThrowUnexpectedEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void ThrowInvalidCharacter() => s.ExpectEqualSign();
+      internal bool ScanStartTagEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttributeValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW-RECORD-LAYOUT-GROUP-STEPType.cs
+namespace ValreRex.Xml.Dialects.F83 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint pos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pb => (char*)s.CharBuffer;
+      internal string fieldname { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint err => s.LineNumber;
+      internal void NeedCharsWithUnsafeFastScan(long n) => s.EnsureChars((int)n);
+      internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
+      internal bool ScanEmptyElementEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttributeValue() => s.ReadAttributeString();
+      internal string ScanContent() => s.ReadOptionalText();
+      internal string ScanEndTag() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW-RECORD-LAYOUT-GROUP-TOType.cs
+namespace ValreRex.Xml.Dialects.F84 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint pos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pb => (char*)s.CharBuffer;
+      internal string fieldname { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint err => s.LineNumber;
+      internal void NeedCharsWithUnsafeFastScan(long n) => s.EnsureChars((int)n);
+      internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
+      internal bool ScanEmptyElementEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttributeValue() => s.ReadAttributeString();
+      internal string ScanContent() => s.ReadOptionalText();
+      internal string ScanEndTag() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW-SERVICE-REFSType.cs
+namespace ValreRex.Xml.Dialects.F85 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint besti { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* best => (byte*)s.CharBuffer;
+      internal int m_nDepth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_asTags => s.TagStack;
+      internal string m_sPath { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint srctxt => s.LineNumber;
+      internal void Check(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhite() => s.SkipWhitespaceAndComments();
+      internal void UnexpectedEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void ReadEndTagClose() => s.ReadEndTagClose();
+      internal void ReadUnknownAttribute() => s.ExpectEqualSign();
+      internal bool IsEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW-SYSCONDType.cs
+namespace ValreRex.Xml.Dialects.F86 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint index { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* buffer => (byte*)s.CharBuffer;
+      internal int m_iTag { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_asTag => s.TagStack;
+      internal string m_sAttr { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint xml => s.LineNumber;
+      internal void PreScan(long n) => s.EnsureChars((int)n);
+      internal bool IsTagEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void UnexpectedTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipAttr() => s.ExpectEqualSign();
+      internal bool Scan() => s.SkipAttributesUntilTagEnd();
+      internal string ScanXML() => s.ReadOptionalText();
+      internal int ScanEnum(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// 003_MDXLL/src/MDXLL/SW-VALUES-PHYSType.cs
+namespace ValreRex.Xml.Dialects.F87 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iPosInChunk { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pData => (char*)s.CharBuffer;
+      internal int iElementStack { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] sElementStack => s.TagStack;
+      internal string otherTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Context => s.LineNumber;
+      internal void Check(long n) => s.EnsureChars((int)n);
+      internal bool IsNextTag(long o) => s.IsTagEnd((uint)o);
+      internal void ScanWhitespace() => s.SkipWhitespaceAndComments();
+      internal void UnexpectedEndTagHandling(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanEndOfTagFail() => s.ReadEndTagClose();
+      internal bool ScanEndOfTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanNonEmptyStringContent() => s.ReadAttributeString();
+      internal void ScanUnknownAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW-VAR-INIT-VALUEType.cs
+namespace ValreRex.Xml.Dialects.F88 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iPosInChunk { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pData => (char*)s.CharBuffer;
+      internal int iElementStack { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] sElementStack => s.TagStack;
+      internal string otherTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Context => s.LineNumber;
+      internal void Check(long n) => s.EnsureChars((int)n);
+      internal bool IsNextTag(long o) => s.IsTagEnd((uint)o);
+      internal void ScanWhitespace() => s.SkipWhitespaceAndComments();
+      internal void UnexpectedEndTagHandling(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanEndOfTagFail() => s.ReadEndTagClose();
+      internal bool ScanEndOfTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanNonEmptyStringContent() => s.ReadAttributeString();
+      internal void ScanUnknownAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW-VARIABLE-IMPLSType.cs
+namespace ValreRex.Xml.Dialects.F89 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_iCurrentChunk { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_pString => (char*)s.CharBuffer;
+      internal int m_iAncestorsCount { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_sAncestors => s.TagStack;
+      internal string m_sNextName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_sCompleteString => s.LineNumber;
+      internal void EnsureRemainingLength(long n) => s.EnsureChars((int)n);
+      internal bool IsStartTagNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void ScanEndTagName_NotSameOrInvalid(string t) => s.ThrowEndTagMismatch(t);
+      internal void SlowScanEndTag() => s.ReadEndTagClose();
+      internal void SkipUnknownAttribute() => s.ExpectEqualSign();
+      internal bool ScanStartTag_SlowPart() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttributeValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW_ADDR_METHOD_REF.cs
+namespace ValreRex.Xml.Dialects.F90 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_i { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_s => (char*)s.CharBuffer;
+      internal string m_sMember { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_pPos => s.LineNumber;
+      internal void EnsureBuffered(long n) => s.EnsureChars((int)n);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal bool ScanEndOfStartTag() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+      internal string ReadContent() => s.ReadOptionalText();
+      internal string ReadContentEnd() => s.ReadString();
+      internal int ReadEnumAttribute(string[] l) => s.ReadAttributeEnumIndex(l);
+      internal void SkipUnknownAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW_ARRAYSIZE.cs
+namespace ValreRex.Xml.Dialects.F91 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_i { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_s => (char*)s.CharBuffer;
+      internal int m_iDepth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_asPath => s.TagStack;
+      internal string m_sMember { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_pPos => s.LineNumber;
+      internal void EnsureBuffered(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void ReportEndTagMismatch(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipToTagEnd() => s.ReadEndTagClose();
+      internal bool ScanEndOfStartTag() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+      internal void SkipUnknownAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW_CLASS_ATTRType.cs
+namespace ValreRex.Xml.Dialects.F92 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal int TagDepth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] TagNames => s.TagStack;
+      internal string TagName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint CurrentLocation => s.LineNumber;
+      internal void EnsureBuffer(long n) => s.EnsureChars((int)n);
+      internal bool ProcessEnd(long o) => s.IsTagEnd((uint)o);
+      internal void UnknownEnd(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanTagEnd() => s.ReadEndTagClose();
+      internal void ScanUnknownAttribute() => s.ExpectEqualSign();
+      internal string ScanString() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW_CLASS_IMPLSType.cs
+namespace ValreRex.Xml.Dialects.F93 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint p { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* str => (char*)s.CharBuffer;
+      internal int tos { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_TagStack => s.TagStack;
+      internal string m_sDebugMarker { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint CurrentTag => s.LineNumber;
+      internal void EnsureRemainingBufferSpace(long n) => s.EnsureChars((int)n);
+      internal bool isEndOfTagName(long o) => s.IsTagEnd((uint)o);
+      internal void skipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void checkEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void checkUnknownAttribute() => s.ExpectEqualSign();
+      internal bool scanSep() => s.SkipAttributesUntilTagEnd();
+      internal string scanString() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW_COLLECTIONS.cs
+namespace ValreRex.Xml.Dialects.F94 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_index { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* nameString => (char*)s.CharBuffer;
+      internal int m_depth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] names => s.TagStack;
+      internal string CurrentTagName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint context => s.LineNumber;
+      internal void EnsureScan(long n) => s.EnsureChars((int)n);
+      internal bool HasOptionalContent(long o) => s.IsTagEnd((uint)o);
+      internal void ScanWhitespace() => s.SkipWhitespaceAndComments();
+      internal void UnFinished(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanWhitespaceFinish() => s.ReadEndTagClose();
+      internal void ScanUnknownUnten() => s.ExpectEqualSign();
+      internal bool ScanTagEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ScanPCDataAfterTag() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW_COLLECTION_SPEC.cs
+namespace ValreRex.Xml.Dialects.F95 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_index { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* nameString => (char*)s.CharBuffer;
+      internal int m_depth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] names => s.TagStack;
+      internal string CurrentTagName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint context => s.LineNumber;
+      internal void EnsureScan(long n) => s.EnsureChars((int)n);
+      internal bool HasOptionalContent(long o) => s.IsTagEnd((uint)o);
+      internal void ScanWhitespace() => s.SkipWhitespaceAndComments();
+      internal void UnFinished(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanWhitespaceFinish() => s.ReadEndTagClose();
+      internal void ScanUnknownUnten() => s.ExpectEqualSign();
+      internal bool ScanTagEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ScanPCDataAfterTag() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW_FEATURE_ELEMENTSType.cs
+namespace ValreRex.Xml.Dialects.F96 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal int cLevel { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] TagStack => s.TagStack;
+      internal string sTDebug { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Location => s.LineNumber;
+      internal void Reserve(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void SkipToTagEnd() => s.ReadEndTagClose();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+      internal bool ReadStartTagEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+      internal void ReportEndTagMismatch(string t) => s.ThrowEndTagMismatch(t);
+} } }
+
+// 003_MDXLL/src/MDXLL/SW_FEATURE_VARIANT_REFType.cs
+namespace ValreRex.Xml.Dialects.F97 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* input => (char*)s.CharBuffer;
+      internal string dbg_msg { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint source => s.LineNumber;
+      internal void EnsureApproxSourceLength(long n) => s.EnsureChars((int)n);
+      internal void ScanWS() => s.SkipWhitespaceAndComments();
+      internal void SkipAttr() => s.ExpectEqualSign();
+      internal bool ScanEmptyElementEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttrValue() => s.ReadAttributeString();
+      internal string ScanSimpleValue() => s.ReadOptionalText();
+      internal string UnescapeXmlString() => s.ReadString();
+      internal int ScanEnumAttrValue(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// 003_MDXLL/src/MDXLL/SW_GENERIC_AXIS_DESCType.cs
+namespace ValreRex.Xml.Dialects.F98 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* input => (byte*)s.CharBuffer;
+      internal int sp { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] st => s.TagStack;
+      internal string dbg_msg { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint source => s.LineNumber;
+      internal void EnsureApproxSourceLength(long n) => s.EnsureChars((int)n);
+      internal bool IsEndOfTagNameAt(long o) => s.IsTagEnd((uint)o);
+      internal void ScanWS() => s.SkipWhitespaceAndComments();
+      internal void ScanEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipAttr() => s.ExpectEqualSign();
+      internal bool ScanEmptyElementEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttrValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW_INTERFACE_MAPPINGSType.cs
+namespace ValreRex.Xml.Dialects.F99 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint parse_idx { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* char_buf => (char*)s.CharBuffer;
+      internal int ulCntr { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] tag_stack => s.TagStack;
+      internal string ConstMethodName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint InputFileName => s.LineNumber;
+      internal void EnsureTextLen(long n) => s.EnsureChars((int)n);
+      internal void SkipWs() => s.SkipWhitespaceAndComments();
+      internal void EndTagScanError(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipDtd() => s.ExpectEqualSign();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string GetXmlEncodedAttrValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW_MEM_ATTRType.cs
+namespace ValreRex.Xml.Dialects.F100 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint parse_idx { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* char_buf => (char*)s.CharBuffer;
+      internal string ConstMethodName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint InputFileName => s.LineNumber;
+      internal void EnsureTextLen(long n) => s.EnsureChars((int)n);
+      internal void SkipWs() => s.SkipWhitespaceAndComments();
+      internal void SkipDtd() => s.ExpectEqualSign();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string GetXmlEncodedAttrValue() => s.ReadAttributeString();
+      internal string ScanCharData() => s.ReadOptionalText();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW_MEM_BASE_ADDRType.cs
+namespace ValreRex.Xml.Dialects.F101 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint parse_idx { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* char_buf => (char*)s.CharBuffer;
+      internal string ConstMethodName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint InputFileName => s.LineNumber;
+      internal void EnsureTextLen(long n) => s.EnsureChars((int)n);
+      internal void SkipWs() => s.SkipWhitespaceAndComments();
+      internal void SkipDtd() => s.ExpectEqualSign();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string GetXmlEncodedAttrValue() => s.ReadAttributeString();
+      internal string ScanCharData() => s.ReadOptionalText();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW_RECORD_LAYOUT.cs
+namespace ValreRex.Xml.Dialects.F102 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint pPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* p => (char*)s.CharBuffer;
+      internal string NameC { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sXml => s.LineNumber;
+      internal void Ensure(long n) => s.EnsureChars((int)n);
+      internal void ScanSpaceAndComment() => s.SkipWhitespaceAndComments();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanValue() => s.ReadAttributeString();
+      internal string ScanElement() => s.ReadOptionalText();
+      internal string UnescapedRawValueV() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW_RECORD_LAYOUTType.cs
+namespace ValreRex.Xml.Dialects.F103 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_uBufferIndex { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_pBuffer => (char*)s.CharBuffer;
+      internal int m_uElementsIndex { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_asElements => s.TagStack;
+      internal string m_sExpectedAttr { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_Position => s.LineNumber;
+      internal void EnsureBuffer(long n) => s.EnsureChars((int)n);
+      internal bool IsValidBufferSize(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void EndTagFailed(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanAttr() => s.ExpectEqualSign();
+      internal bool ScanTagEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ScanString() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW_REFRESH_TIMINGType.cs
+namespace ValreRex.Xml.Dialects.F104 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Offset { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* XmlChars => (char*)s.CharBuffer;
+      internal int Level { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] TagNames => s.TagStack;
+      internal string _TagName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_Tag => s.LineNumber;
+      internal void SetScanTextStateMin(long n) => s.EnsureChars((int)n);
+      internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
+      internal void ThrowEndTagNotFound(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanEndTagError() => s.ReadEndTagClose();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string m_ReadValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW_SERVICE_ACCESSED_ELEMENT_SETType.cs
+namespace ValreRex.Xml.Dialects.F105 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Cursor { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Char => (char*)s.CharBuffer;
+      internal int Level { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] Tag => s.TagStack;
+      internal string State { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint TagName => s.LineNumber;
+      internal void CheckBuffer(long n) => s.EnsureChars((int)n);
+      internal bool NextNode(long o) => s.IsTagEnd((uint)o);
+      internal void SkipSpace() => s.SkipWhitespaceAndComments();
+      internal void EndTagMismatch(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanTagEnd() => s.ReadEndTagClose();
+      internal void UnknownAttribute() => s.ExpectEqualSign();
+      internal bool NextTag() => s.SkipAttributesUntilTagEnd();
+      internal string GetText() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW_SERVICE_IMPLType.cs
+namespace ValreRex.Xml.Dialects.F106 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint index { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pBuffer => (char*)s.CharBuffer;
+      internal int cDepth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] tagStack => s.TagStack;
+      internal string sLastAtt { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sFilePosition => s.LineNumber;
+      internal void Ensure(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void ScanEndTagFailed(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanEndTagFailed2() => s.ReadEndTagClose();
+      internal bool ScanGreaterThan() => s.SkipAttributesUntilTagEnd();
+      internal string ScanNormalizedString() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW_SERVICE_PROPSType.cs
+namespace ValreRex.Xml.Dialects.F107 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint p { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* cur => (byte*)s.CharBuffer;
+      internal string TagName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sReferenceForErrorMessage => s.LineNumber;
+      internal void WantAtLeast(long n) => s.EnsureChars((int)n);
+      internal bool TagExists(long o) => s.IsTagEnd((uint)o);
+      internal void Blank() => s.SkipWhitespaceAndComments();
+      internal void ErrTagFromRef(string t) => s.ThrowEndTagMismatch(t);
+      internal bool ScanTagCloseAngleOrSlashCloseAngle() => s.SkipAttributesUntilTagEnd();
+      internal string ScanStringValue() => s.ReadAttributeString();
+      internal void UnknownAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW_SERVICE_RETRUNType.cs
+namespace ValreRex.Xml.Dialects.F108 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint p { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pb => (char*)s.CharBuffer;
+      internal int nTagStack { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] rgTagStack => s.TagStack;
+      internal string sTagScanning { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Position => s.LineNumber;
+      internal void ScanCheck(long n) => s.EnsureChars((int)n);
+      internal bool IsTagNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void ScanSpace() => s.SkipWhitespaceAndComments();
+      internal void SkipMissingElement(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipToEndBracket() => s.ReadEndTagClose();
+      internal void SkipUnknownData() => s.ExpectEqualSign();
+      internal bool ScanEndBracket() => s.SkipAttributesUntilTagEnd();
+      internal string PexElementString() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW_SOURCE_REFType.cs
+namespace ValreRex.Xml.Dialects.F109 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Index { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal string CurrentTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_sXml => s.LineNumber;
+      internal void RequireRemaining(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
+      internal void Push(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipEndArrow() => s.ReadEndTagClose();
+      internal bool ScanEndArrow() => s.SkipAttributesUntilTagEnd();
+      internal string With() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW_SYSTEMSType.tag.cs
+namespace ValreRex.Xml.Dialects.F110 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Current { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Base => (char*)s.CharBuffer;
+      internal int NameStackIndex { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] NameStack => s.TagStack;
+      internal string CurrentWord { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint File => s.LineNumber;
+      internal void CheckBufferInput(long n) => s.EnsureChars((int)n);
+      internal bool IsVerified(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
+      internal void ScanEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipToEndOfTag() => s.ReadEndTagClose();
+      internal bool ScanChildElement() => s.SkipAttributesUntilTagEnd();
+      internal string ScanTextValue() => s.ReadAttributeString();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW_TARGET_REFType.cs
+namespace ValreRex.Xml.Dialects.F111 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal string Context { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Filename => s.LineNumber;
+      internal void PreAllocate(long n) => s.EnsureChars((int)n);
+      internal void SkipWhiteSpaces() => s.SkipWhitespaceAndComments();
+      internal void Open(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipAttribute() => s.ExpectEqualSign();
+      internal bool ScanAdditionalBlanks() => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW_TASK_ASSIGNMENTType.cs
+namespace ValreRex.Xml.Dialects.F112 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m__i__ { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* m_pBuffer => (byte*)s.CharBuffer;
+      internal int m_nTagx { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_sTag => s.TagStack;
+      internal string m_sMTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_sVar => s.LineNumber;
+      internal void Ensure(long n) => s.EnsureChars((int)n);
+      internal bool IndexIsInFile(long o) => s.IsTagEnd((uint)o);
+      internal void __3__UTag__() => s.SkipWhitespaceAndComments();
+      internal void ErrEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void EndUTag() => s.ReadEndTagClose();
+      internal bool Is2ScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string GetVdq2__AsComputedString() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW_TEXT_PROPSType.cs
+namespace ValreRex.Xml.Dialects.F113 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint idx { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* pXml => (byte*)s.CharBuffer;
+      internal int nest { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] tagstack => s.TagStack;
+      internal string ScanContext { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint xml => s.LineNumber;
+      internal void PrepareFor(long n) => s.EnsureChars((int)n);
+      internal bool IsLengthAvaliable(long o) => s.IsTagEnd((uint)o);
+      internal void scanSpaces() => s.SkipWhitespaceAndComments();
+      internal void ScanErrorClose(string t) => s.ThrowEndTagMismatch(t);
+      internal bool finishStartTag() => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 003_MDXLL/src/MDXLL/TcMDXInfoUpdater/MDXLL_XmlStrEqBISO8859-1.cs
+namespace ValreRex.Xml.Dialects.F114 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal char* PszIn => (char*)s.CharBuffer;
+      internal string Tag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sXml => s.LineNumber;
+      internal void Advance(long n) => s.EnsureChars((int)n);
+      internal void SkipToNextTag() => s.SkipWhitespaceAndComments();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string ParseAttributeValue() => s.ReadAttributeString();
+      internal string ScanValue() => s.ReadOptionalText();
+      internal string GetElementValueTag() => s.ReadString();
+      internal int ParseEnum(string[] l) => s.ReadAttributeEnumIndex(l);
+      internal void EnsureBuffer(long n) => s.EnsureChars((int)n);
+} } }
+
+// 003_MDXLL/src/MDXLL/UNIT-SPECType.cs
+namespace ValreRex.Xml.Dialects.F115 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint _pCurrent { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pStart => (char*)s.CharBuffer;
+      internal int iTag { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] GetTag => s.TagStack;
+      internal string _sCurrentName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sXml => s.LineNumber;
+      internal void EnsureCapacity(long n) => s.EnsureChars((int)n);
+      internal bool HasEnough(long o) => s.IsTagEnd((uint)o);
+      internal void Skip() => s.SkipWhitespaceAndComments();
+      internal void OutputElement(string t) => s.ThrowEndTagMismatch(t);
+      internal bool CheckAttributeEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttribute() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/ValreRex.MDXLL.1.2/GeneratedCode/SW-CLASS-INSTANCE-REF-SYSCONDType.cs
+namespace ValreRex.Xml.Dialects.F116 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint pos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* pBuffer => (byte*)s.CharBuffer;
+      internal int depth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] tag_array => s.TagStack;
+      internal string tag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint AbsPos => s.LineNumber;
+      internal void EnsureBuffer(long n) => s.EnsureChars((int)n);
+      internal bool LookAhead(long o) => s.IsTagEnd((uint)o);
+      internal void SkipS() => s.SkipWhitespaceAndComments();
+      internal void ScanEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanAttrER() => s.ReadEndTagClose();
+      internal void ScanUnknownAttr() => s.ExpectEqualSign();
+      internal bool ScanAttrSlashR() => s.SkipAttributesUntilTagEnd();
+      internal string ScanEQAttrValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/ValreRex/MDXLL/SW_AXIS_INDIVIDUALType.cs
+namespace ValreRex.Xml.Dialects.F117 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint lookAheadOfs { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* lookAheadPtr => (char*)s.CharBuffer;
+      internal int nodeStackIdx { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] nodeStack => s.TagStack;
+      internal string lastName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint inputPtr => s.LineNumber;
+      internal bool CheckLookahead(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhite() => s.SkipWhitespaceAndComments();
+      internal void ThrowEndTagExpected(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanCloseEndTag() => s.ReadEndTagClose();
+      internal bool ScanCloseT() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttrQuote() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/XmlElements/SW_VARIABLEType.cs
+namespace ValreRex.Xml.Dialects.F118 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint index { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_pXml => (char*)s.CharBuffer;
+      internal int m_iTagDepth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_asTags => s.TagStack;
+      internal string tag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_iLine => s.LineNumber;
+      internal void ReserveTag(long n) => s.EnsureChars((int)n);
+      internal bool IsCharInChoice(long o) => s.IsTagEnd((uint)o);
+      internal void ScanWhile() => s.SkipWhitespaceAndComments();
+      internal void ThrowBadTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipToTagEnd() => s.ReadEndTagClose();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string GetAttribute() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL/sw_class_instance_reftype.cs
+namespace ValreRex.Xml.Dialects.F119 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint ui { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pTagName => (char*)s.CharBuffer;
+      internal string sPath_IgnoreCase { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sXml => s.LineNumber;
+      internal void ReserveCapacity(long n) => s.EnsureChars((int)n);
+      internal void SwitchCase() => s.SkipWhitespaceAndComments();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanText() => s.ReadAttributeString();
+      internal string ScanTextWithTagsIgnoreAttributes() => s.ReadOptionalText();
+      internal string ScanTextSeparateToNextTag() => s.ReadString();
+      internal int ScanEnum(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// 003_MDXLL/src/MDXLLCodeGen/cs.MDXLL/SW_SYSTEMCONSTType.cs
+namespace ValreRex.Xml.Dialects.F120 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal string CurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Location => s.LineNumber;
+      internal void EnsureCapacity(long n) => s.EnsureChars((int)n);
+      internal bool IsTagNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void EndTagMismatch(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipToTagEnd() => s.ReadEndTagClose();
+      internal bool ScanEmptyElementEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+      internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] ElementStack => s.TagStack;
+} } }
+
+// 003_MDXLL/src/MDXLLLib/SW_COLLECTION_CONTType.cs
+namespace ValreRex.Xml.Dialects.F121 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pach => (char*)s.CharBuffer;
+      internal int nStackEntries { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] asStack => s.TagStack;
+      internal string sScanAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint nLine => s.LineNumber;
+      internal void VerifyChildSize(long n) => s.EnsureChars((int)n);
+      internal bool VerifyStackItemSize(long o) => s.IsTagEnd((uint)o);
+      internal void VerifyStack() => s.SkipWhitespaceAndComments();
+      internal void ScanEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipToTagEnd() => s.ReadEndTagClose();
+      internal bool bScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanString() => s.ReadAttributeString();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/MDXLL_AUTO_SPARSE/SW_ACCESSED_CLASS_INSTANCESType.cs
+namespace ValreRex.Xml.Dialects.F122 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_nPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_pXml => (char*)s.CharBuffer;
+      internal int nStackCount { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_abDepthStack => s.TagStack;
+      internal string m_sElement { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_sXml => s.LineNumber;
+      internal void RequestPadding(long n) => s.EnsureChars((int)n);
+      internal bool EstimateLast(long o) => s.IsTagEnd((uint)o);
+      internal void SkipEmpty() => s.SkipWhitespaceAndComments();
+      internal void SkipUntilEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipAttribute() => s.ExpectEqualSign();
+      internal bool ParseSlasGT() => s.SkipAttributesUntilTagEnd();
+      internal string ParseString80Unicode() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL_AUTO_SPARSE/SW_ACCESSED_CLASS_INSTANCEType.cs
+namespace ValreRex.Xml.Dialects.F123 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_nPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_pXml => (char*)s.CharBuffer;
+      internal int nStackCount { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_abDepthStack => s.TagStack;
+      internal string m_sElement { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_sXml => s.LineNumber;
+      internal void RequestPadding(long n) => s.EnsureChars((int)n);
+      internal bool EstimateLast(long o) => s.IsTagEnd((uint)o);
+      internal void SkipEmpty() => s.SkipWhitespaceAndComments();
+      internal void SkipUntilEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipAttribute() => s.ExpectEqualSign();
+      internal bool ParseSlasGT() => s.SkipAttributesUntilTagEnd();
+      internal string ParseString80Unicode() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL_C_SPEC_PROP/MDXLL/SW-CLASS-REF-SYSCOND.cs
+namespace ValreRex.Xml.Dialects.F124 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_iBeg { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_pB => (char*)s.CharBuffer;
+      internal string m_ctx { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_sXml => s.LineNumber;
+      internal void EnsureBuf(long n) => s.EnsureChars((int)n);
+      internal bool CheckMaxLength(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
+      internal void ThrowUnclosed(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanCloseTag() => s.ReadEndTagClose();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string GetXmlAttr() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL_C_SPEC_PROP/MDXLL/SW-CLASS-REFS.cs
+namespace ValreRex.Xml.Dialects.F125 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_iBeg { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_pB => (char*)s.CharBuffer;
+      internal string m_ctx { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_sXml => s.LineNumber;
+      internal void EnsureBuf(long n) => s.EnsureChars((int)n);
+      internal bool CheckMaxLength(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
+      internal void ThrowUnclosed(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanCloseTag() => s.ReadEndTagClose();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string GetXmlAttr() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDXLL_V9/_3dxml/Analysis3DxmlGiL.cs
+namespace ValreRex.Xml.Dialects.F126 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_unpp => (char*)s.CharBuffer;
+      internal int m_iName { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_aNames => s.TagStack;
+      internal string m_sRule { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_sXml => s.LineNumber;
+      internal void Verify(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipSpaces() => s.SkipWhitespaceAndComments();
+      internal void SkipUnknownElement(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanEndOfTag() => s.ReadEndTagClose();
+      internal bool ScanEndOfOpeningTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttribute() => s.ReadAttributeString();
+      internal string SkipCommentAndSpaces() => s.ReadOptionalText();
+      internal string ScanString() => s.ReadString();
+      internal void SkipUnknownAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/MDXUtil/MDX_PHYS_CONSTRSType.cs
+namespace ValreRex.Xml.Dialects.F127 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint ichCurrent { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* current => (char*)s.CharBuffer;
+      internal string __current_name { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint inputString => s.LineNumber;
+      internal void EnsureUnconsumedChars(long n) => s.EnsureChars((int)n);
+      internal bool isSignificant(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void SyntaxErrorElementEndExpected(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanEndTagClose() => s.ReadEndTagClose();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttributeContent() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDX_DataModel_LabTool_2.0/Formats/DataFormat_VW_PF-MDX_IFAS/MDXLL/SW-GENERIC-AXIS-PARAM-TYPE.cs
+namespace ValreRex.Xml.Dialects.F128 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Pos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal int NestClear { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] List => s.TagStack;
+      internal string NameTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Location => s.LineNumber;
+      internal void Ensure(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipSpace() => s.SkipWhitespaceAndComments();
+      internal void ExcepEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void EndOfTag() => s.ReadEndTagClose();
+      internal void SkipUnknownAttr() => s.ExpectEqualSign();
+      internal bool CheckEmptyTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanCString() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDX_Library/MDXLL/MDXLL.cs
+namespace ValreRex.Xml.Dialects.F129 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pBase => (char*)s.CharBuffer;
+      internal int iSaveElement { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] vSaveStartElement => s.TagStack;
+      internal string A2 { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint iLine => s.LineNumber;
+      internal void Check(long n) => s.EnsureChars((int)n);
+      internal bool Contain(long o) => s.IsTagEnd((uint)o);
+      internal void Skip() => s.SkipWhitespaceAndComments();
+      internal void NotendError(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanEndTagClose() => s.ReadEndTagClose();
+      internal bool ScanAccent() => s.SkipAttributesUntilTagEnd();
+      internal string ScanString() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MDX_Library/NUMBER_OF_BITSType.cs
+namespace ValreRex.Xml.Dialects.F130 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_peek { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_pBuffer => (char*)s.CharBuffer;
+      internal string m_LookaheadTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint nameBase => s.LineNumber;
+      internal void A_EnsureReadCapacity(long n) => s.EnsureChars((int)n);
+      internal void A_EmitEndTagMatchOrWhitespace() => s.SkipWhitespaceAndComments();
+      internal bool A_GetEndBracket() => s.SkipAttributesUntilTagEnd();
+      internal string A_GetString() => s.ReadAttributeString();
+      internal string A_GetOptionalStringContent() => s.ReadOptionalText();
+      internal string A_GetStringContent() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/MDX_Library/SW_BIT_REPRESENTATIONType.cs
+namespace ValreRex.Xml.Dialects.F131 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_peek { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_pBuffer => (char*)s.CharBuffer;
+      internal int nestingLevel { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] nestingTag => s.TagStack;
+      internal string m_LookaheadTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint nameBase => s.LineNumber;
+      internal void A_EnsureReadCapacity(long n) => s.EnsureChars((int)n);
+      internal bool A_Peek64_DangerMarginBeforeOverread(long o) => s.IsTagEnd((uint)o);
+      internal void A_EmitEndTagMatchOrWhitespace() => s.SkipWhitespaceAndComments();
+      internal void A_SetXmlLoadError(string t) => s.ThrowEndTagMismatch(t);
+      internal void A_ScanBracketsAfterEndTag() => s.ReadEndTagClose();
+      internal bool A_GetEndBracket() => s.SkipAttributesUntilTagEnd();
+      internal string A_GetString() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MELLETOR-MDX-XML/ValreRex.MDXLL/v12.0.0/SW_VARIABLE_REFSType.cs
+namespace ValreRex.Xml.Dialects.F132 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Pos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buf => (char*)s.CharBuffer;
+      internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] ElemStack => s.TagStack;
+      internal string CurrentName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint ErrPos => s.LineNumber;
+      internal void EnsureCap(long n) => s.EnsureChars((int)n);
+      internal bool TestEndBefore(long o) => s.IsTagEnd((uint)o);
+      internal void Scan() => s.SkipWhitespaceAndComments();
+      internal void Unexpected(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanError() => s.ReadEndTagClose();
+      internal void UnknownAttrib() => s.ExpectEqualSign();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttribValueS() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MXAPI.cs
+namespace ValreRex.Xml.Dialects.F133 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint M_ui32PosBuff { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* M_rgcBuffer => (char*)s.CharBuffer;
+      internal int M_ui32Level { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] M_sElStack => s.TagStack;
+      internal string M_sScanEndTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint M_ui64Line => s.LineNumber;
+      internal void EnsureBuffered(long n) => s.EnsureChars((int)n);
+      internal void ScanWhiteSpaces() => s.SkipWhitespaceAndComments();
+      internal void MatchingEndTagError(string t) => s.ThrowEndTagMismatch(t);
+      internal void ExpectEndTag0() => s.ReadEndTagClose();
+      internal void SkipAttr() => s.ExpectEqualSign();
+      internal bool ExpectEmptyElement() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttr() => s.ReadAttributeString();
+      internal string GetString() => s.ReadOptionalText();
+      internal string ScanTextBody() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/MXExtractor/DataObjects/MDXLL_MATCHING_DCISType.cs
+namespace ValreRex.Xml.Dialects.F134 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iBufPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* pbBufPosStart => (byte*)s.CharBuffer;
+      internal int iRecLevel { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] aTagsStack => s.TagStack;
+      internal string sIdent { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal void EnsureSpaceInBuffer(long n) => s.EnsureChars((int)n);
+      internal bool _IsRecEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipSpace() => s.SkipWhitespaceAndComments();
+      internal void ScanEndTagError(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanShortTagError() => s.ReadEndTagClose();
+      internal void SkipUnknownAttribute() => s.ExpectEqualSign();
+      internal bool CheckShortTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttributeString() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/MXLL/SW-SERVICE-REENTRANCEType.cs
+namespace ValreRex.Xml.Dialects.F135 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pBuf => (char*)s.CharBuffer;
+      internal string sc { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint row => s.LineNumber;
+      internal void Prepare(long n) => s.EnsureChars((int)n);
+      internal void WS() => s.SkipWhitespaceAndComments();
+      internal bool SelfEnclosingTagHandling() => s.SkipAttributesUntilTagEnd();
+      internal string Attribvalue() => s.ReadAttributeString();
+      internal string GetString() => s.ReadOptionalText();
+      internal string Unescape() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/MdxllFrame/CyroRex/ValreRex/MdxllLib/MDXLL_SW_SERVICESType.cs
+namespace ValreRex.Xml.Dialects.F136 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* pBuffer => (byte*)s.CharBuffer;
+      internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] ContextTags => s.TagStack;
+      internal string CurrentKeyword { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint LineInfo => s.LineNumber;
+      internal void EnsureAvailable(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void ThrowEndTagMismatch(string t) => s.ThrowEndTagMismatch(t);
+      internal void ExpectTagClose() => s.ReadEndTagClose();
+      internal void ThrowUnexpectedAttribute() => s.ExpectEqualSign();
+      internal bool ScanTagClose() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/Model/MDXLL.cs
+namespace ValreRex.Xml.Dialects.F137 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
+      internal string __n24ab43d3dfc57203cd8291af { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint __nc56c8504fd170a4b9af90909 => s.LineNumber;
+      internal void __n25847212264bcb4a2fbc2383(long n) => s.EnsureChars((int)n);
+      internal void __n5e747b5623309ecb8547ce49() => s.SkipWhitespaceAndComments();
+      internal bool __nfe493f531edc16447b242354() => s.SkipAttributesUntilTagEnd();
+      internal string __n895a7a184db74916e849a5ff() => s.ReadAttributeString();
+      internal string __n07a82d4871b7af9b64a27f37() => s.ReadOptionalText();
+      internal string __n2b556f842dd784d15915e97c() => s.ReadString();
+      internal void __n81a45d805e05f83160c284ff() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/Module/AutosarArxmlApi/MDXLL/SW_AXIS_TYPEType.cs
+namespace ValreRex.Xml.Dialects.F138 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] TagPath => s.TagStack;
+      internal string CurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Location => s.LineNumber;
+      internal void Ensure(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void AutoBreak() => s.SkipWhitespaceAndComments();
+      internal void ReportEndTagMismatch(string t) => s.ThrowEndTagMismatch(t);
+      internal void ReadEndTagClose() => s.ReadEndTagClose();
+      internal bool ReadStartTagEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/NuGet/XmlHelper.cs
+namespace ValreRex.Xml.Dialects.F139 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_ptr { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal int m_Lvl { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_Tag => s.TagStack;
+      internal string m_sCurAttrName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal void DataSize(long n) => s.EnsureChars((int)n);
+      internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
+      internal void Check(string t) => s.ThrowEndTagMismatch(t);
+      internal bool ScanEndOrSkipUknownAttribute() => s.SkipAttributesUntilTagEnd();
+      internal string ScanTextToString() => s.ReadOptionalText();
+      internal string ScanTextToEnd() => s.ReadString();
+      internal void SkipUnknownAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/Output/MDXLL.cs
+namespace ValreRex.Xml.Dialects.F140 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
+      internal int __n422bc3492ff34cb974613531 { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] __n47583fe7b7ca5a7c666238e6 => s.TagStack;
+      internal string __n24ab43d3dfc57203cd8291af { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint __nc56c8504fd170a4b9af90909 => s.LineNumber;
+      internal void __n25847212264bcb4a2fbc2383(long n) => s.EnsureChars((int)n);
+      internal bool __nc8d19c0233e2ff22d8e08c18(long o) => s.IsTagEnd((uint)o);
+      internal void __n5e747b5623309ecb8547ce49() => s.SkipWhitespaceAndComments();
+      internal void __ne0e72642323c3b9944a1ee93(string t) => s.ThrowEndTagMismatch(t);
+      internal void __nf4a8642634f5dd9ed1159f35() => s.ReadEndTagClose();
+      internal void __n81a45d805e05f83160c284ff() => s.ExpectEqualSign();
+      internal bool __nfe493f531edc16447b242354() => s.SkipAttributesUntilTagEnd();
+      internal string __n895a7a184db74916e849a5ff() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/Preparazioni/MDXLL.cs
+namespace ValreRex.Xml.Dialects.F141 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Ix { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* FlatPtrSbXml => (char*)s.CharBuffer;
+      internal int TagStackIx { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] TagStack => s.TagStack;
+      internal string CurrentTagName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint LineNo => s.LineNumber;
+      internal void AssureSpace(long n) => s.EnsureChars((int)n);
+      internal bool IsValidSyntaxNow(long o) => s.IsTagEnd((uint)o);
+      internal void SkipLine() => s.SkipWhitespaceAndComments();
+      internal void BadScanOfEndingNamedTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanEndOfTag() => s.ReadEndTagClose();
+      internal bool ScanEndOfTagAndIsEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ScanString() => s.ReadAttributeString();
+      internal string ScanUpperbarredString() => s.ReadOptionalText();
+      internal string ScanTextTillTagOpening() => s.ReadString();
+      internal int ScanEnum(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// 003_MDXLL/src/Projects/MDXLL/CURRENT_EXPType.cs
+namespace ValreRex.Xml.Dialects.F142 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iBuf { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* ptrBuf => (char*)s.CharBuffer;
+      internal string dbg_sNextExpected { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint iLocator => s.LineNumber;
+      internal void Need(long n) => s.EnsureChars((int)n);
+      internal void SkipIgnorable() => s.SkipWhitespaceAndComments();
+      internal bool StartsEND() => s.SkipAttributesUntilTagEnd();
+      internal string GetValueUptoMax4006chars() => s.ReadAttributeString();
+      internal string GetQNameInSameBuffer() => s.ReadOptionalText();
+      internal string Got_This_EndTag() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/Projects/MDXLL/TEMPERATURE_EXPType.cs
+namespace ValreRex.Xml.Dialects.F143 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iBuf { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* ptrBuf => (char*)s.CharBuffer;
+      internal string dbg_sNextExpected { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint iLocator => s.LineNumber;
+      internal void Need(long n) => s.EnsureChars((int)n);
+      internal void SkipIgnorable() => s.SkipWhitespaceAndComments();
+      internal bool StartsEND() => s.SkipAttributesUntilTagEnd();
+      internal string GetValueUptoMax4006chars() => s.ReadAttributeString();
+      internal string GetQNameInSameBuffer() => s.ReadOptionalText();
+      internal string Got_This_EndTag() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/Projects/MDXLL/TIME_EXPType.cs
+namespace ValreRex.Xml.Dialects.F144 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iBuf { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* ptrBuf => (char*)s.CharBuffer;
+      internal string dbg_sNextExpected { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint iLocator => s.LineNumber;
+      internal void Need(long n) => s.EnsureChars((int)n);
+      internal void SkipIgnorable() => s.SkipWhitespaceAndComments();
+      internal bool StartsEND() => s.SkipAttributesUntilTagEnd();
+      internal string GetValueUptoMax4006chars() => s.ReadAttributeString();
+      internal string GetQNameInSameBuffer() => s.ReadOptionalText();
+      internal string Got_This_EndTag() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/R4.2.1/SW_CLASSType.cs
+namespace ValreRex.Xml.Dialects.F145 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] TagStack => s.TagStack;
+      internal string CurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Location => s.LineNumber;
+      internal void Reserve(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void EndTagMismatch(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipToTagEnd() => s.ReadEndTagClose();
+      internal bool ScanStartTagEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/S1000D/MDXLL/SW_ACCESSED_VARIABLESType.cs
+namespace ValreRex.Xml.Dialects.F146 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
+      internal int __n422bc3492ff34cb974613531 { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] __n47583fe7b7ca5a7c666238e6 => s.TagStack;
+      internal string __n24ab43d3dfc57203cd8291af { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint __nc56c8504fd170a4b9af90909 => s.LineNumber;
+      internal void __n25847212264bcb4a2fbc2383(long n) => s.EnsureChars((int)n);
+      internal bool __nc8d19c0233e2ff22d8e08c18(long o) => s.IsTagEnd((uint)o);
+      internal void __n5e747b5623309ecb8547ce49() => s.SkipWhitespaceAndComments();
+      internal void __ne0e72642323c3b9944a1ee93(string t) => s.ThrowEndTagMismatch(t);
+      internal void __nf4a8642634f5dd9ed1159f35() => s.ReadEndTagClose();
+      internal bool __nfe493f531edc16447b242354() => s.SkipAttributesUntilTagEnd();
+      internal string __n895a7a184db74916e849a5ff() => s.ReadAttributeString();
+      internal void __n81a45d805e05f83160c284ff() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/SHORT-LABELType.cs
+namespace ValreRex.Xml.Dialects.F147 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal string CurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint LineInfo => s.LineNumber;
+      internal void EnsureAvailable(long n) => s.EnsureChars((int)n);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal bool ScanTagClose() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+      internal string ReadLeadingText() => s.ReadOptionalText();
+      internal string ReadContentAndEndTag() => s.ReadString();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/SW-CALPRM-REF-SYSCONDType.cs
+namespace ValreRex.Xml.Dialects.F148 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_uMatchOfs { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_pBuf => (char*)s.CharBuffer;
+      internal string m_sPubId { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_pSourceName => s.LineNumber;
+      internal void Reserve(long n) => s.EnsureChars((int)n);
+      internal bool ReserveNext(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
+      internal void ThrowInvalidXmlInput(string t) => s.ThrowEndTagMismatch(t);
+      internal void EndTag() => s.ReadEndTagClose();
+      internal void ScanAttr() => s.ExpectEqualSign();
+      internal bool EndAttr() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttribueValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/SW-SERVICE-ARGSType.cs
+namespace ValreRex.Xml.Dialects.F149 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint XmlOffset { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* XmlBase => (char*)s.CharBuffer;
+      internal int StackIdx { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] StackName => s.TagStack;
+      internal string LastName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Location => s.LineNumber;
+      internal void Verify(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void Ignore() => s.SkipWhitespaceAndComments();
+      internal void ScanEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanPastGreaterThan() => s.ReadEndTagClose();
+      internal bool FindGreaterThan() => s.SkipAttributesUntilTagEnd();
+      internal string AttributeContent() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/SW-SERVICE-REFType.cs
+namespace ValreRex.Xml.Dialects.F150 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal string CurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint LineInfo => s.LineNumber;
+      internal void EnsureAvailable(long n) => s.EnsureChars((int)n);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal bool ScanTagClose() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+      internal string ReadLeadingText() => s.ReadOptionalText();
+      internal string ReadContentAndEndTag() => s.ReadString();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/SW-TASK-REFSType.cs
+namespace ValreRex.Xml.Dialects.F151 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] ElementStack => s.TagStack;
+      internal string CurrentElement { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint XmlSource => s.LineNumber;
+      internal void EnsureBufferHasAtLeast(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void Advance() => s.SkipWhitespaceAndComments();
+      internal void EndTagMismatch(string t) => s.ThrowEndTagMismatch(t);
+      internal void EnsureEndTag() => s.ReadEndTagClose();
+      internal bool EnsureCurrentTagEnds() => s.SkipAttributesUntilTagEnd();
+      internal string ParseString0() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/SW-VALUES-CODEDType.cs
+namespace ValreRex.Xml.Dialects.F152 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] ElementStack => s.TagStack;
+      internal string CurrentElement { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint XmlSource => s.LineNumber;
+      internal void EnsureBufferHasAtLeast(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void Advance() => s.SkipWhitespaceAndComments();
+      internal void EndTagMismatch(string t) => s.ThrowEndTagMismatch(t);
+      internal void EnsureEndTag() => s.ReadEndTagClose();
+      internal bool EnsureCurrentTagEnds() => s.SkipAttributesUntilTagEnd();
+      internal string ParseString0() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/SW/20-00/SW_CALPRM_IMPLType.cs
+namespace ValreRex.Xml.Dialects.F153 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint CurPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Chars => (char*)s.CharBuffer;
+      internal string Member { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint XmlOriginal => s.LineNumber;
+      internal void Check(long n) => s.EnsureChars((int)n);
+      internal bool IsSelected(long o) => s.IsTagEnd((uint)o);
+      internal void Trim() => s.SkipWhitespaceAndComments();
+      internal void LevelPush(string t) => s.ThrowEndTagMismatch(t);
+      internal void ErrorTag() => s.ReadEndTagClose();
+      internal bool EndTag() => s.SkipAttributesUntilTagEnd();
+      internal string GetChars() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/SW/MDXLL/SW-FEATURE-INTERFACEType.cs
+namespace ValreRex.Xml.Dialects.F154 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* p => (char*)s.CharBuffer;
+      internal int sTop { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] stack => s.TagStack;
+      internal string tag_ucs { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint position => s.LineNumber;
+      internal void keep_pos(long n) => s.EnsureChars((int)n);
+      internal bool ReserveInput(long o) => s.IsTagEnd((uint)o);
+      internal void mark() => s.SkipWhitespaceAndComments();
+      internal void NotComplete(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipEndTag() => s.ReadEndTagClose();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string Content() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/SW_CALPRM_PROTOTYPEType.cs
+namespace ValreRex.Xml.Dialects.F155 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal uint pCurrentElement => s.LineNumber;
+      internal void EnsureLength(long n) => s.EnsureChars((int)n);
+      internal bool TryScanSimpleStartTag(long o) => s.IsTagEnd((uint)o);
+      internal void MovePastWhitespace() => s.SkipWhitespaceAndComments();
+      internal void PushElement(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipProcessingInstrAndComments() => s.ReadEndTagClose();
+      internal void SkipUnknownAttribute() => s.ExpectEqualSign();
+      internal bool MovePastEndBracket() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttributeValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/SW_CALPRM_PROTOTYPE_REFType.cs
+namespace ValreRex.Xml.Dialects.F156 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal uint pCurrentElement => s.LineNumber;
+      internal void EnsureLength(long n) => s.EnsureChars((int)n);
+      internal void MovePastWhitespace() => s.SkipWhitespaceAndComments();
+      internal void SkipUnknownAttribute() => s.ExpectEqualSign();
+      internal bool MovePastEndBracket() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttributeValue() => s.ReadAttributeString();
+      internal string ScanValue() => s.ReadOptionalText();
+      internal int ScanEnum(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// 003_MDXLL/src/SW_RECORD_LAYOUT_REFType.cs
+namespace ValreRex.Xml.Dialects.F157 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Offset { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* AsciiChars => (char*)s.CharBuffer;
+      internal string LastTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Source => s.LineNumber;
+      internal void AddScanArguments(long n) => s.EnsureChars((int)n);
+      internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttributeValueString() => s.ReadAttributeString();
+      internal string ScanText() => s.ReadOptionalText();
+      internal string ScanEndOfPartialXmlFragment() => s.ReadString();
+      internal int ScanAttributeValueEnum(string[] l) => s.ReadAttributeEnumIndex(l);
+      internal void ScanUnknownAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/SW_SERVICE_PROTOTYPEType.cs
+namespace ValreRex.Xml.Dialects.F158 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iBuf { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* buf => (byte*)s.CharBuffer;
+      internal int iNest { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] astrElNames => s.TagStack;
+      internal string strScanAttrName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint iRow => s.LineNumber;
+      internal void EnsureScan(long n) => s.EnsureChars((int)n);
+      internal bool FDoWeScanMore(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void TagError(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanTagUnclosedToken() => s.ReadEndTagClose();
+      internal string ScanQuotedString() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/SW_TASKSType.cs
+namespace ValreRex.Xml.Dialects.F159 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint nScanPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* psz => (char*)s.CharBuffer;
+      internal int u_lastXmlStack { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] u_xmlStack => s.TagStack;
+      internal string u_lastName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint u_xmlPath => s.LineNumber;
+      internal void RequireMoreChars(long n) => s.EnsureChars((int)n);
+      internal bool ParseExactElementTag(long o) => s.IsTagEnd((uint)o);
+      internal void ScanBlanks() => s.SkipWhitespaceAndComments();
+      internal void ThrowExceptionExpectedXmlEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanEndTag() => s.ReadEndTagClose();
+      internal void ScanToAttribute() => s.ExpectEqualSign();
+      internal bool ScanBeginEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanUnescapedAttributeValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/SW_TASK_SPECType.cs
+namespace ValreRex.Xml.Dialects.F160 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint nScanPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* psz => (char*)s.CharBuffer;
+      internal int u_lastXmlStack { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] u_xmlStack => s.TagStack;
+      internal string u_lastName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint u_xmlPath => s.LineNumber;
+      internal void RequireMoreChars(long n) => s.EnsureChars((int)n);
+      internal bool ParseExactElementTag(long o) => s.IsTagEnd((uint)o);
+      internal void ScanBlanks() => s.SkipWhitespaceAndComments();
+      internal void ThrowExceptionExpectedXmlEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanEndTag() => s.ReadEndTagClose();
+      internal void ScanToAttribute() => s.ExpectEqualSign();
+      internal bool ScanBeginEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanUnescapedAttributeValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/SYLERIX/MDXLL/MDX.FILE_STRUCTURE.PART.SW_SUBCOMPONENTType.cs
+namespace ValreRex.Xml.Dialects.F161 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pTagNameLast => (char*)s.CharBuffer;
+      internal int dwElementDepth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] tagPath => s.TagStack;
+      internal string sFieldNameLastRead { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint FieldPath => s.LineNumber;
+      internal void PreScan(long n) => s.EnsureChars((int)n);
+      internal bool HasMoreChars(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWS() => s.SkipWhitespaceAndComments();
+      internal void ScanAwayEndOfTag(string t) => s.ThrowEndTagMismatch(t);
+      internal bool ScanForEndOfTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanStringLiteral() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/Source/Generated/SW_MAX_AXIS_POINTSType.cs
+namespace ValreRex.Xml.Dialects.F162 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* d => (char*)s.CharBuffer;
+      internal int stackIndex { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] stack => s.TagStack;
+      internal string scanTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint currentFile => s.LineNumber;
+      internal void DoCheck(long n) => s.EnsureChars((int)n);
+      internal bool IsEndOfName(long o) => s.IsTagEnd((uint)o);
+      internal void ScanNextStartTagInit() => s.SkipWhitespaceAndComments();
+      internal void ThrowIllegalEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanEndTagClose() => s.ReadEndTagClose();
+      internal bool ScanEmptyElementTag() => s.SkipAttributesUntilTagEnd();
+      internal string scanAttributeValueEsc() => s.ReadAttributeString();
+      internal string ScanBeforeTag() => s.ReadOptionalText();
+} } }
+
+// 003_MDXLL/src/Source/MDXLL.2.cs
+namespace ValreRex.Xml.Dialects.F163 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_nIndex { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_pBuffer => (char*)s.CharBuffer;
+      internal int m_nStackDepth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_sTagStack => s.TagStack;
+      internal string m_sCurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_sScannedString => s.LineNumber;
+      internal void WaitFor(long n) => s.EnsureChars((int)n);
+      internal bool HaveBytesLeft(long o) => s.IsTagEnd((uint)o);
+      internal void ScanNotXmlComment() => s.SkipWhitespaceAndComments();
+      internal void ThrowMissingClosingTag(string t) => s.ThrowEndTagMismatch(t);
+      internal bool ScanClosingTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanStringTerminatedByClosingTag() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/Source/MDXLL.cs
+namespace ValreRex.Xml.Dialects.F164 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_uiIndex { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_pbDoc => (char*)s.CharBuffer;
+      internal int m_iScopeDepth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_asScopeNames => s.TagStack;
+      internal string m_sRedundantElementScanned { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_sFileEnd => s.LineNumber;
+      internal void EnsureCapacity(long n) => s.EnsureChars((int)n);
+      internal bool SwitchNext(long o) => s.IsTagEnd((uint)o);
+      internal void Check() => s.SkipWhitespaceAndComments();
+      internal void ThrowWrongEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanStartTagEndAndIgnoreAttribute() => s.ExpectEqualSign();
+      internal bool ScanSimpleTagEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttributeValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/Source/MDXLL/PHYSICAL_DIMENSIONS.cs
+namespace ValreRex.Xml.Dialects.F165 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_nScanTmpLength { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_cScanTmpStart => (char*)s.CharBuffer;
+      internal int m_nDepth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_sEndTag => s.TagStack;
+      internal string m_sScanTmp { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_sName => s.LineNumber;
+      internal void EnsureBuffer(long n) => s.EnsureChars((int)n);
+      internal bool NEquals(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhiteSpaceScanTmp() => s.SkipWhitespaceAndComments();
+      internal void ScanErrorEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal bool ScanEndBracket() => s.SkipAttributesUntilTagEnd();
+      internal string ReadString() => s.ReadAttributeString();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/Source/MDXLL/SW_VARIABLE_ARRAY_INDEX.cs
+namespace ValreRex.Xml.Dialects.F166 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_iScan { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_psScan => (char*)s.CharBuffer;
+      internal int m_iDepth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_asNodeNames => s.TagStack;
+      internal string m_pNodeName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_iLine => s.LineNumber;
+      internal void AdvanceScan(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void ScanSpace() => s.SkipWhitespaceAndComments();
+      internal void SyntaxErrorWithLangElement(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanFindEndTag() => s.ReadEndTagClose();
+      internal bool ScanFindAttrEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanStringAsIn() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/Source/MDXLL/SW_VARIABLE_REF.cs
+namespace ValreRex.Xml.Dialects.F167 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_iScan { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_psScan => (char*)s.CharBuffer;
+      internal string m_pNodeName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_iLine => s.LineNumber;
+      internal void AdvanceScan(long n) => s.EnsureChars((int)n);
+      internal void ScanSpace() => s.SkipWhitespaceAndComments();
+      internal bool ScanFindAttrEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanStringAsIn() => s.ReadAttributeString();
+      internal string ScanText() => s.ReadOptionalText();
+      internal int ScanEnum(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// 003_MDXLL/src/Source/SW-CLASS-IMPLType.cs
+namespace ValreRex.Xml.Dialects.F168 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* s => (char*)s.CharBuffer;
+      internal int roof { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] stack => s.TagStack;
+      internal string aPropTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint bufferName => s.LineNumber;
+      internal void Reserve(long n) => s.EnsureChars((int)n);
+      internal bool Avail(long o) => s.IsTagEnd((uint)o);
+      internal void ScanWhite() => s.SkipWhitespaceAndComments();
+      internal void ScanTagEnd(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipTagEnd() => s.ReadEndTagClose();
+      internal void ScanPropUnknown() => s.ExpectEqualSign();
+      internal bool GoEndTag() => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 003_MDXLL/src/Source/ValreRex.Ariel.MDXLL_1_2/Generated/LOCSType.cs
+namespace ValreRex.Xml.Dialects.F169 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal int Level { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] Path => s.TagStack;
+      internal string Name { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint LineScan => s.LineNumber;
+      internal void Check(long n) => s.EnsureChars((int)n);
+      internal bool Compare(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void ErrorEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal bool ScanOptionalEndDelimiter() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttribute() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/Source/ValreRex.Ariel.MDXLL_1_2/Generated/LOWER_LIMITType.cs
+namespace ValreRex.Xml.Dialects.F170 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal int Level { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] Path => s.TagStack;
+      internal string Name { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint LineScan => s.LineNumber;
+      internal void Check(long n) => s.EnsureChars((int)n);
+      internal bool Compare(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void ErrorEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal bool ScanOptionalEndDelimiter() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttribute() => s.ReadAttributeString();
+      internal string ScanPreString() => s.ReadOptionalText();
+      internal int ScanEnum(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// 003_MDXLL/src/Src_MinimumCodeExtension_SW_BIT_REPRESENTATIONType_NsXsdNamespace_XsdverHvDefault_ElementCommonAttrib/MDX_Library/SW_CALIBRATION_ACCESSType.cs
+namespace ValreRex.Xml.Dialects.F171 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_peek { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_pBuffer => (char*)s.CharBuffer;
+      internal string m_LookaheadTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint nameBase => s.LineNumber;
+      internal void A_EnsureReadCapacity(long n) => s.EnsureChars((int)n);
+      internal void A_EmitEndTagMatchOrWhitespace() => s.SkipWhitespaceAndComments();
+      internal bool A_GetEndBracket() => s.SkipAttributesUntilTagEnd();
+      internal string A_GetString() => s.ReadAttributeString();
+      internal string A_GetOptionalStringContent() => s.ReadOptionalText();
+      internal string A_GetStringContent() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/StudioReverse/Source/ValreRex.MDXLL/SWAccessedService.cs
+namespace ValreRex.Xml.Dialects.F172 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint nPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pStart => (char*)s.CharBuffer;
+      internal int nTagStackPos { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] pTagStack => s.TagStack;
+      internal string InfoAttributeNameUnchecked { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sFile => s.LineNumber;
+      internal void MoreCapacity(long n) => s.EnsureChars((int)n);
+      internal bool DetectBeginTagSameTag(long o) => s.IsTagEnd((uint)o);
+      internal void SkipS() => s.SkipWhitespaceAndComments();
+      internal void ScanEndTag() => s.ReadEndTagClose();
+      internal string ScanUnescapedAttributStringUnchecked() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/StudioReverse/Source/ValreRex.MDXLL/SWAccessedServices.cs
+namespace ValreRex.Xml.Dialects.F173 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint nPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pStart => (char*)s.CharBuffer;
+      internal int nTagStackPos { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] pTagStack => s.TagStack;
+      internal string InfoAttributeNameUnchecked { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sFile => s.LineNumber;
+      internal void MoreCapacity(long n) => s.EnsureChars((int)n);
+      internal bool DetectBeginTagSameTag(long o) => s.IsTagEnd((uint)o);
+      internal void SkipS() => s.SkipWhitespaceAndComments();
+      internal void ScanEndTag() => s.ReadEndTagClose();
+      internal string ScanUnescapedAttributStringUnchecked() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/Tools/MDX/MDXLL/MDXLL/ValreRex/MDXLL/SDX_REFType.cs
+namespace ValreRex.Xml.Dialects.F174 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint _i { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* _Text => (char*)s.CharBuffer;
+      internal string _FailContext { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint _ErrOffset => s.LineNumber;
+      internal void Extend(long n) => s.EnsureChars((int)n);
+      internal void SkipSpWs() => s.SkipWhitespaceAndComments();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+      internal bool SkipToEndAttribute() => s.SkipAttributesUntilTagEnd();
+      internal string GetAttribute() => s.ReadAttributeString();
+      internal string ScanRawText() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/V60000/MDXLL/SW_SYSTEMCONSTSType.cs
+namespace ValreRex.Xml.Dialects.F175 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint TokenOffset { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* PtrToken => (char*)s.CharBuffer;
+      internal int CurrentLevel { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] Indexes => s.TagStack;
+      internal string CurrentMemberName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint CurrentOffset => s.LineNumber;
+      internal void EnsureLeft(long n) => s.EnsureChars((int)n);
+      internal bool IsRightMove(long o) => s.IsTagEnd((uint)o);
+      internal void SkipSpace() => s.SkipWhitespaceAndComments();
+      internal void ThrowException(string t) => s.ThrowEndTagMismatch(t);
+      internal void ReadEmprtyEndTag() => s.ReadEndTagClose();
+      internal void ReadAttributeValueOrAddAttribute() => s.ExpectEqualSign();
+      internal bool IsOpenForm() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/V60000/MDXLL/SW_SYSTEMCONST_REFSType.cs
+namespace ValreRex.Xml.Dialects.F176 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint TokenOffset { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* PtrToken => (char*)s.CharBuffer;
+      internal int CurrentLevel { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] Indexes => s.TagStack;
+      internal string CurrentMemberName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint CurrentOffset => s.LineNumber;
+      internal void EnsureLeft(long n) => s.EnsureChars((int)n);
+      internal bool IsRightMove(long o) => s.IsTagEnd((uint)o);
+      internal void SkipSpace() => s.SkipWhitespaceAndComments();
+      internal void ThrowException(string t) => s.ThrowEndTagMismatch(t);
+      internal void ReadEmprtyEndTag() => s.ReadEndTagClose();
+      internal void ReadAttributeValueOrAddAttribute() => s.ExpectEqualSign();
+      internal bool IsOpenForm() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/VAULT/MiveRel/Development/OBRAVIK_Open_Source/IntelliCAD_Advance/CodeGen/MDXLL/DESCType.cs
+namespace ValreRex.Xml.Dialects.F177 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* __nc02178d24f5ed778c06f45b1 => (byte*)s.CharBuffer;
+      internal string __n24ab43d3dfc57203cd8291af { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint __nc56c8504fd170a4b9af90909 => s.LineNumber;
+      internal void __n25847212264bcb4a2fbc2383(long n) => s.EnsureChars((int)n);
+      internal void __n5e747b5623309ecb8547ce49() => s.SkipWhitespaceAndComments();
+      internal bool __nfe493f531edc16447b242354() => s.SkipAttributesUntilTagEnd();
+      internal string __n895a7a184db74916e849a5ff() => s.ReadAttributeString();
+      internal string __n07a82d4871b7af9b64a27f37() => s.ReadOptionalText();
+      internal string __n2b556f842dd784d15915e97c() => s.ReadString();
+      internal void __n81a45d805e05f83160c284ff() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/VAULT/MiveRel/Development/OBRAVIK_Open_Source/IntelliCAD_Advance/CodeGen/MDXLL/DOC_REVISIONSType.cs
+namespace ValreRex.Xml.Dialects.F178 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* __nc02178d24f5ed778c06f45b1 => (byte*)s.CharBuffer;
+      internal int __n422bc3492ff34cb974613531 { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] __n47583fe7b7ca5a7c666238e6 => s.TagStack;
+      internal string __n24ab43d3dfc57203cd8291af { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint __nc56c8504fd170a4b9af90909 => s.LineNumber;
+      internal void __n25847212264bcb4a2fbc2383(long n) => s.EnsureChars((int)n);
+      internal void __n5e747b5623309ecb8547ce49() => s.SkipWhitespaceAndComments();
+      internal void __ne0e72642323c3b9944a1ee93(string t) => s.ThrowEndTagMismatch(t);
+      internal void __nf4a8642634f5dd9ed1159f35() => s.ReadEndTagClose();
+      internal bool __nfe493f531edc16447b242354() => s.SkipAttributesUntilTagEnd();
+      internal string __n895a7a184db74916e849a5ff() => s.ReadAttributeString();
+      internal void __n81a45d805e05f83160c284ff() => s.ExpectEqualSign();
+      internal bool __nc8d19c0233e2ff22d8e08c18(long o) => s.IsTagEnd((uint)o);
+} } }
+
+// 003_MDXLL/src/VAULT/MiveRel/Development/OBRAVIK_Open_Source/IntelliCAD_Advance/CodeGen/MDXLL/LONG_NAMEType.cs
+namespace ValreRex.Xml.Dialects.F179 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* __nc02178d24f5ed778c06f45b1 => (byte*)s.CharBuffer;
+      internal string __n24ab43d3dfc57203cd8291af { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint __nc56c8504fd170a4b9af90909 => s.LineNumber;
+      internal void __n25847212264bcb4a2fbc2383(long n) => s.EnsureChars((int)n);
+      internal void __n5e747b5623309ecb8547ce49() => s.SkipWhitespaceAndComments();
+      internal bool __nfe493f531edc16447b242354() => s.SkipAttributesUntilTagEnd();
+      internal string __n895a7a184db74916e849a5ff() => s.ReadAttributeString();
+      internal string __n07a82d4871b7af9b64a27f37() => s.ReadOptionalText();
+      internal string __n2b556f842dd784d15915e97c() => s.ReadString();
+      internal void __n81a45d805e05f83160c284ff() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/ValreRex.MDXLL/SW_FEATURE_VARIANT_OFType.cs
+namespace ValreRex.Xml.Dialects.F180 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint puchNext { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* asciiBuffer => (char*)s.CharBuffer;
+      internal int iLastLength { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] sLastNames => s.TagStack;
+      internal string sTagLast { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint iLine => s.LineNumber;
+      internal void AssureCapacity(long n) => s.EnsureChars((int)n);
+      internal bool AssureRead(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
+      internal void RaiseEndTagException(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanEndTag() => s.ReadEndTagClose();
+      internal string ScanString() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/ValreRex.MDXLL/SW_POINTER_TARGET_PROPSType.cs
+namespace ValreRex.Xml.Dialects.F181 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_istartTag { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_pStartTag => (char*)s.CharBuffer;
+      internal int m_iStack { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_psStack => s.TagStack;
+      internal string m_sDebugScannedText { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_sXmlContent => s.LineNumber;
+      internal void Check4Size(long n) => s.EnsureChars((int)n);
+      internal bool StackAllows(long o) => s.IsTagEnd((uint)o);
+      internal void ScanBeginTag() => s.SkipWhitespaceAndComments();
+      internal void FailMultipleElements(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipAttribute() => s.ExpectEqualSign();
+      internal bool ScanEndOfEmptyTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttributeString() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/ValreRex.MDXLL/TARGET_CATEGORYType.cs
+namespace ValreRex.Xml.Dialects.F182 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_istartTag { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_pStartTag => (char*)s.CharBuffer;
+      internal string m_sDebugScannedText { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_sXmlContent => s.LineNumber;
+      internal void Check4Size(long n) => s.EnsureChars((int)n);
+      internal void ScanBeginTag() => s.SkipWhitespaceAndComments();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+      internal bool ScanEndOfEmptyTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttributeString() => s.ReadAttributeString();
+      internal string ScanContentString() => s.ReadOptionalText();
+      internal string ScanEndTag() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/ValreRex.MDXLL/Tag_ARRAY_SIZE_SEMANTICSType.cs
+namespace ValreRex.Xml.Dialects.F183 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint nOff { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* pC => (byte*)s.CharBuffer;
+      internal string CurTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint nLine => s.LineNumber;
+      internal void PreScan(long n) => s.EnsureChars((int)n);
+      internal void sk() => s.SkipWhitespaceAndComments();
+      internal bool sn() => s.SkipAttributesUntilTagEnd();
+      internal string RetString() => s.ReadAttributeString();
+      internal string ScanText() => s.ReadOptionalText();
+} } }
+
+// 003_MDXLL/src/ValreRex.MDXLL/Tag_SW_CALPRM_AXIS_SETType.cs
+namespace ValreRex.Xml.Dialects.F184 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint nOff { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* pC => (byte*)s.CharBuffer;
+      internal int nI { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] aT => s.TagStack;
+      internal string CurTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint nLine => s.LineNumber;
+      internal void PreScan(long n) => s.EnsureChars((int)n);
+      internal bool s_(long o) => s.IsTagEnd((uint)o);
+      internal void sk() => s.SkipWhitespaceAndComments();
+      internal void sh(string t) => s.ThrowEndTagMismatch(t);
+      internal void si() => s.ReadEndTagClose();
+      internal bool sn() => s.SkipAttributesUntilTagEnd();
+      internal string RetString() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/ValreRex.MDXLL/ValreRex_MDXLL_XmlHelper_SW_RECORD_LAYOUT_VType.cs
+namespace ValreRex.Xml.Dialects.F185 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iScanBuf { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* pBuffer => (byte*)s.CharBuffer;
+      internal int iTagLevel { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] asTagStack => s.TagStack;
+      internal string sName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint iTagOffset => s.LineNumber;
+      internal void EnsureLookAheadBuffer(long n) => s.EnsureChars((int)n);
+      internal bool SkipWhitespaceAndMatchChar(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void ScanTagMismatch(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanCloseBracket() => s.ReadEndTagClose();
+      internal void SkipAttr() => s.ExpectEqualSign();
+      internal bool fScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string sCData() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/ValreRex.MDXLL/p69fe58c631a3b39f.cs
+namespace ValreRex.Xml.Dialects.F186 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pBuffer => (char*)s.CharBuffer;
+      internal int iDepth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] asTagStack => s.TagStack;
+      internal string sAttribName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal void Reserve(long n) => s.EnsureChars((int)n);
+      internal bool IsTagNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void ReadXmlToken() => s.SkipWhitespaceAndComments();
+      internal void ThrowEndTagExpected(string t) => s.ThrowEndTagMismatch(t);
+      internal void ReadEndTagEnd() => s.ReadEndTagClose();
+      internal bool TestEmptyTagEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttribValue() => s.ReadAttributeString();
+      internal uint sXml => s.LineNumber;
+} } }
+
+// 003_MDXLL/src/ValreRex.MDXLL/pdb9bbfafb2e10bf47.cs
+namespace ValreRex.Xml.Dialects.F187 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pBuffer => (char*)s.CharBuffer;
+      internal string sAttribName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal void Reserve(long n) => s.EnsureChars((int)n);
+      internal void ReadXmlToken() => s.SkipWhitespaceAndComments();
+      internal bool TestEmptyTagEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttribValue() => s.ReadAttributeString();
+      internal string ReadValueTail() => s.ReadString();
+      internal int ReadEnumAttribValue(string[] l) => s.ReadAttributeEnumIndex(l);
+      internal uint sXml => s.LineNumber;
+} } }
+
+// 003_MDXLL/src/ValreRex.NeutralXml.FromSldprt/WX/MDXLL.cs
+namespace ValreRex.Xml.Dialects.F188 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] ElementStack => s.TagStack;
+      internal string CurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Location => s.LineNumber;
+      internal void Reserve(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void ThrowEndTagMismatch(string t) => s.ThrowEndTagMismatch(t);
+      internal bool ScanTagClose() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+      internal string ReadAvailableText() => s.ReadOptionalText();
+      internal string ReadText() => s.ReadString();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+      internal void SkipToTagEnd() => s.ReadEndTagClose();
+} } }
+
+// 003_MDXLL/src/ValreRex/MDXLL/AddinType.cs
+namespace ValreRex.Xml.Dialects.F189 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint index { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pChars => (char*)s.CharBuffer;
+      internal int currLevel { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] tagStack => s.TagStack;
+      internal string tagname { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint line => s.LineNumber;
+      internal void RequireMinLen(long n) => s.EnsureChars((int)n);
+      internal bool RequireOpeningChildLen(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhiteSpaces() => s.SkipWhitespaceAndComments();
+      internal void ThrowWrongOrderError(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanToGt() => s.ReadEndTagClose();
+      internal bool ScanSlashGt() => s.SkipAttributesUntilTagEnd();
+      internal string ExtractAttributeValue() => s.ReadAttributeString();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/ValreRex/MDXLL/COMPU_NUMERATORType.cs
+namespace ValreRex.Xml.Dialects.F190 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iScan { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pArray => (char*)s.CharBuffer;
+      internal int iDepth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] asStack => s.TagStack;
+      internal string sStep { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sPosition => s.LineNumber;
+      internal void AddSizeToCapacityNeeded(long n) => s.EnsureChars((int)n);
+      internal bool SkipStep(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void ScanBadEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanUnknownAttributeValue() => s.ExpectEqualSign();
+      internal bool ScanBeginTagEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttributeValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/ValreRex/MDXLL/COMPU_PHYS_TO_INTERNALType.cs
+namespace ValreRex.Xml.Dialects.F191 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iScan { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pArray => (char*)s.CharBuffer;
+      internal int iDepth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] asStack => s.TagStack;
+      internal string sStep { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sPosition => s.LineNumber;
+      internal void AddSizeToCapacityNeeded(long n) => s.EnsureChars((int)n);
+      internal bool SkipStep(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void ScanBadEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanEndTagEnd() => s.ReadEndTagClose();
+      internal void ScanUnknownAttributeValue() => s.ExpectEqualSign();
+      internal bool ScanBeginTagEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttributeValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/ValreRex/MDXLL/SW-AXIS-TYPE-REFS.cs
+namespace ValreRex.Xml.Dialects.F192 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_pos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* m_pData => (byte*)s.CharBuffer;
+      internal int m_iElemDepth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_asElemStack => s.TagStack;
+      internal string m_sCurAttr_DEBUG { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_sRootTag => s.LineNumber;
+      internal void Expect(long n) => s.EnsureChars((int)n);
+      internal bool Peek(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void ScanEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanTagEnd() => s.ReadEndTagClose();
+      internal void ScanUnknownAttr() => s.ExpectEqualSign();
+      internal bool ScanTagName2() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttrValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/ValreRex/MDXLL/SW-AXIS-TYPES.cs
+namespace ValreRex.Xml.Dialects.F193 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_pos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* m_pData => (byte*)s.CharBuffer;
+      internal int m_iElemDepth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_asElemStack => s.TagStack;
+      internal string m_sCurAttr_DEBUG { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_sRootTag => s.LineNumber;
+      internal void Expect(long n) => s.EnsureChars((int)n);
+      internal bool Peek(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void ScanEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanTagEnd() => s.ReadEndTagClose();
+      internal void ScanUnknownAttr() => s.ExpectEqualSign();
+      internal bool ScanTagName2() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttrValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/ValreRex/MDXLL/SW_CLASS_ATTR_IMPLSType.cs
+namespace ValreRex.Xml.Dialects.F194 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint _iRead { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* _buffp => (char*)s.CharBuffer;
+      internal int _iTagStack { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] _tagStack => s.TagStack;
+      internal string _curTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint _curLine => s.LineNumber;
+      internal void Ensure(long n) => s.EnsureChars((int)n);
+      internal bool IsStartTag(long o) => s.IsTagEnd((uint)o);
+      internal void SkipSpace() => s.SkipWhitespaceAndComments();
+      internal void ScanEndTagErr(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanRestOfEnd() => s.ReadEndTagClose();
+      internal bool ScanEmptyElem() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttrValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/ValreRex/MDXLL/SW_VARIABLE_PROTOTYPESType.cs
+namespace ValreRex.Xml.Dialects.F195 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_uScanBufferPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* m_pScanBuffer => (byte*)s.CharBuffer;
+      internal int m_nScanDepth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_strScan => s.TagStack;
+      internal string m_strScanAttributeName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_nScanCurrentRow => s.LineNumber;
+      internal void CheckBufferScanBlank(long n) => s.EnsureChars((int)n);
+      internal bool CalcBuffer(long o) => s.IsTagEnd((uint)o);
+      internal void FirstScanBlank() => s.SkipWhitespaceAndComments();
+      internal void ScanError_UndefinedElement(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanError_MissingEndTag() => s.ReadEndTagClose();
+      internal bool FirstScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string GetValueString() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/ValreRex/MDXLL/SW_VARIABLE_PROTOTYPE_REFType.cs
+namespace ValreRex.Xml.Dialects.F196 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_uScanBufferPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* m_pScanBuffer => (byte*)s.CharBuffer;
+      internal string m_strScanAttributeName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_nScanCurrentRow => s.LineNumber;
+      internal void CheckBufferScanBlank(long n) => s.EnsureChars((int)n);
+      internal void FirstScanBlank() => s.SkipWhitespaceAndComments();
+      internal void ScanUntil(string t) => s.ThrowEndTagMismatch(t);
+      internal bool FirstScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string GetValueString() => s.ReadAttributeString();
+      internal string GetValueUntilCharacter() => s.ReadString();
+      internal int GetValueEnum(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// 003_MDXLL/src/ValreRex/MediaInfo/XML/ValreRex.MDXLL.cs
+namespace ValreRex.Xml.Dialects.F197 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iTextPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pszText => (char*)s.CharBuffer;
+      internal string sCurTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint psz => s.LineNumber;
+      internal void ReserveContent(long n) => s.EnsureChars((int)n);
+      internal void SkipWhitespaces() => s.SkipWhitespaceAndComments();
+      internal void SkipClosedTag() => s.ExpectEqualSign();
+      internal bool ScanClosingOfTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttributeValue() => s.ReadAttributeString();
+      internal string ScanUntil() => s.ReadOptionalText();
+      internal string ReplaceEscSeqWithChars() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/ValreRex_MDXLL/MDXLL/SW_GENERIC_AXIS_PARAMSType.cs
+namespace ValreRex.Xml.Dialects.F198 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint pos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pBuf => (char*)s.CharBuffer;
+      internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] ElementStack => s.TagStack;
+      internal string CurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Location => s.LineNumber;
+      internal void Reserve(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void ThrowEndTagMismatch(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipToTagEnd() => s.ReadEndTagClose();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+      internal bool ScanTagClose() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/ValreRex_MDXLL/MDXLL/SW_GENERIC_AXIS_PARAMType.cs
+namespace ValreRex.Xml.Dialects.F199 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint pos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pBuf => (char*)s.CharBuffer;
+      internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] ElementStack => s.TagStack;
+      internal string CurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Location => s.LineNumber;
+      internal void Reserve(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void ThrowEndTagMismatch(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipToTagEnd() => s.ReadEndTagClose();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+      internal bool ScanTagClose() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/Visual_I.T/Demos/MDX-LL/SW_RECORD_LAYOUT_GROUPType.cs
+namespace ValreRex.Xml.Dialects.F200 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_uPosition { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_pBuffer => (char*)s.CharBuffer;
+      internal int m_iDepth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] NodeList => s.TagStack;
+      internal string m_sAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_MsgServer => s.LineNumber;
+      internal void SkimQuick(long n) => s.EnsureChars((int)n);
+      internal bool EatTag(long o) => s.IsTagEnd((uint)o);
+      internal void ArriveContent() => s.SkipWhitespaceAndComments();
+      internal void Fail() => s.ReadEndTagClose();
+      internal bool SkimTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttribValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/XSimple/XSimpleGenerated.cs
+namespace ValreRex.Xml.Dialects.F201 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iPosC { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pC => (char*)s.CharBuffer;
+      internal string sLastAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal void EnsureLength(long n) => s.EnsureChars((int)n);
+      internal bool IsAhead_StartOrEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWS() => s.SkipWhitespaceAndComments();
+      internal void Push(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipCloseEnd() => s.ReadEndTagClose();
+      internal bool IsAhead_CloseEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ReadValue() => s.ReadAttributeString();
+      internal void EndTagMismatch(string t) => s.ThrowEndTagMismatch(t);
+} } }
+
+// 003_MDXLL/src/XmlHelper/ValreRex/MDXLL/DATA_CONSTR_REFSType.cs
+namespace ValreRex.Xml.Dialects.F202 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint NameLastIndex { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal int m_stackNameIdx { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_stackName => s.TagStack;
+      internal string sLastName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Line => s.LineNumber;
+      internal void EnsureLength(long n) => s.EnsureChars((int)n);
+      internal bool IsMemValid(long o) => s.IsTagEnd((uint)o);
+      internal void SkipSpace() => s.SkipWhitespaceAndComments();
+      internal void ThrowBadEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void Throw1() => s.ReadEndTagClose();
+      internal bool IsEndTagCrLf() => s.SkipAttributesUntilTagEnd();
+      internal string GetStringWithEntities() => s.ReadAttributeString();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/_.._Disposing.cs
+namespace ValreRex.Xml.Dialects.F203 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint ai { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* psx => (char*)s.CharBuffer;
+      internal int nstk { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] stack => s.TagStack;
+      internal string AttributeName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint psz => s.LineNumber;
+      internal void EnsureAi(long n) => s.EnsureChars((int)n);
+      internal bool EnsureMin(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWS() => s.SkipWhitespaceAndComments();
+      internal void ScrewedXmlEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanSEndTag() => s.ReadEndTagClose();
+      internal void ScanUnknownAttr() => s.ExpectEqualSign();
+      internal bool MoveToCharTest() => s.SkipAttributesUntilTagEnd();
+      internal string ScanSAttrValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/_9aa492d5/MDXLL_LONGNAMEType.cs
+namespace ValreRex.Xml.Dialects.F204 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pDoc => (char*)s.CharBuffer;
+      internal string pAS { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint pStack => s.LineNumber;
+      internal void EnsureCapacity(long n) => s.EnsureChars((int)n);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal bool ScanTagEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+      internal string ReadText() => s.ReadOptionalText();
+      internal string ReadMoreText() => s.ReadString();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/_9aa492d5/MDXLL_NAMELOCType.cs
+namespace ValreRex.Xml.Dialects.F205 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pDoc => (char*)s.CharBuffer;
+      internal int iPath { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] aPaths => s.TagStack;
+      internal string pAS { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint pStack => s.LineNumber;
+      internal void EnsureCapacity(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void EndTagMismatch(string t) => s.ThrowEndTagMismatch(t);
+      internal bool ScanTagEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+      internal void SkipToTagEnd() => s.ReadEndTagClose();
+} } }
+
+// 003_MDXLL/src/_Base/SupportingObjects/COMPU_METHODS.cs
+namespace ValreRex.Xml.Dialects.F206 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* psz => (char*)s.CharBuffer;
+      internal int m_iLevel { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_Tags => s.TagStack;
+      internal string ExceptionTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Where => s.LineNumber;
+      internal void EnsureCharsAvailable(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
+      internal void ScanTruncatedEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanToEndOfTag() => s.ReadEndTagClose();
+      internal void SkipUnknownAttribute() => s.ExpectEqualSign();
+      internal bool ParseRestOfStartTag() => s.SkipAttributesUntilTagEnd();
+      internal string GetAttributeValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/_Base/SupportingObjects/COMPU_METHOD_REFS.cs
+namespace ValreRex.Xml.Dialects.F207 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* psz => (char*)s.CharBuffer;
+      internal int m_iLevel { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_Tags => s.TagStack;
+      internal string ExceptionTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Where => s.LineNumber;
+      internal void EnsureCharsAvailable(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
+      internal void ScanTruncatedEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanToEndOfTag() => s.ReadEndTagClose();
+      internal void SkipUnknownAttribute() => s.ExpectEqualSign();
+      internal bool ParseRestOfStartTag() => s.SkipAttributesUntilTagEnd();
+      internal string GetAttributeValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/_Obj/MDXLL/CVERBATIMType.cs
+namespace ValreRex.Xml.Dialects.F208 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] ElementStack => s.TagStack;
+      internal string CurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Location => s.LineNumber;
+      internal void Reserve(long n) => s.EnsureChars((int)n);
+      internal bool MatchesNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void ThrowEndTagMismatch(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipToTagEnd() => s.ReadEndTagClose();
+      internal bool ScanStartTagEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ReadLeadingText() => s.ReadOptionalText();
+      internal int ReadEnumValue(string[] l) => s.ReadAttributeEnumIndex(l);
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/__CT1/LinuxINTEL/SW_CLASS_INSTANCEType.cs
+namespace ValreRex.Xml.Dialects.F209 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Pos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal int Level { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] Names => s.TagStack;
+      internal string __ErrorTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Filename => s.LineNumber;
+      internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
+      internal void ShowPreferedEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanNextEndTag() => s.ReadEndTagClose();
+      internal void Skip() => s.ExpectEqualSign();
+      internal bool IsEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string String() => s.ReadAttributeString();
+      internal void Reserve(long n) => s.EnsureChars((int)n);
+} } }
+
+// 003_MDXLL/src/__WinForm/SPMMXML/MDXLL/VType-M.xml.cs
+namespace ValreRex.Xml.Dialects.F210 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* buf => (char*)s.CharBuffer;
+      internal string Tag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sXml => s.LineNumber;
+      internal void EnsurePush(long n) => s.EnsureChars((int)n);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+      internal bool EndTag() => s.SkipAttributesUntilTagEnd();
+      internal string GetAttributeValue() => s.ReadAttributeString();
+      internal string Whitespace() => s.ReadOptionalText();
+      internal string GetString() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/__WinForm/SPMMXML/MDXLL/VType-P.xml.cs
+namespace ValreRex.Xml.Dialects.F211 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* buf => (char*)s.CharBuffer;
+      internal int recursion { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] xailStructName => s.TagStack;
+      internal string Tag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sXml => s.LineNumber;
+      internal void EnsurePush(long n) => s.EnsureChars((int)n);
+      internal bool EndsWith(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void TagErr(string t) => s.ThrowEndTagMismatch(t);
+      internal void EndTagErr() => s.ReadEndTagClose();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+      internal bool EndTag() => s.SkipAttributesUntilTagEnd();
+      internal string GetAttributeValue() => s.ReadAttributeString();
+      internal string Whitespace() => s.ReadOptionalText();
+} } }
+
+// 003_MDXLL/src/_bin/Release/MDXLL/Files/SW-TASK-ASSIGNMENTS.cs
+namespace ValreRex.Xml.Dialects.F212 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint xmlIndex { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* xmlData => (char*)s.CharBuffer;
+      internal int __n422bc3492ff34cb974613531 { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] __n47583fe7b7ca5a7c666238e6 => s.TagStack;
+      internal string __n24ab43d3dfc57203cd8291af { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint ubyteCounter => s.LineNumber;
+      internal void __n25847212264bcb4a2fbc2383(long n) => s.EnsureChars((int)n);
+      internal bool __nc8d19c0233e2ff22d8e08c18(long o) => s.IsTagEnd((uint)o);
+      internal void __n5e747b5623309ecb8547ce49() => s.SkipWhitespaceAndComments();
+      internal void __ne0e72642323c3b9944a1ee93(string t) => s.ThrowEndTagMismatch(t);
+      internal void __nf4a8642634f5dd9ed1159f35() => s.ReadEndTagClose();
+      internal bool __nfe493f531edc16447b242354() => s.SkipAttributesUntilTagEnd();
+      internal string __n895a7a184db74916e849a5ff() => s.ReadAttributeString();
+      internal void __n81a45d805e05f83160c284ff() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/_bin/Release/MDXLL/Files/SW-TASK-REFType.cs
+namespace ValreRex.Xml.Dialects.F213 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint xmlIndex { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* xmlData => (char*)s.CharBuffer;
+      internal string __n24ab43d3dfc57203cd8291af { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint ubyteCounter => s.LineNumber;
+      internal void __n25847212264bcb4a2fbc2383(long n) => s.EnsureChars((int)n);
+      internal void __n5e747b5623309ecb8547ce49() => s.SkipWhitespaceAndComments();
+      internal bool __nfe493f531edc16447b242354() => s.SkipAttributesUntilTagEnd();
+      internal string __n895a7a184db74916e849a5ff() => s.ReadAttributeString();
+      internal string __n07a82d4871b7af9b64a27f37() => s.ReadOptionalText();
+      internal string __n2b556f842dd784d15915e97c() => s.ReadString();
+      internal int __n94e3eb4631c0de35e1c1c7c6(string[] l) => s.ReadAttributeEnumIndex(l);
+      internal void __n81a45d805e05f83160c284ff() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/autosar-common/XML_CLASSES/SW_SERVICE_ACCESSED_ELEMENT_SETSType.cs
+namespace ValreRex.Xml.Dialects.F214 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Li { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Pb => (char*)s.CharBuffer;
+      internal int LvCurStk { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] NmStack => s.TagStack;
+      internal string ScanInfo { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint BLC => s.LineNumber;
+      internal void RequireBytes(long n) => s.EnsureChars((int)n);
+      internal bool CheckBytes(long o) => s.IsTagEnd((uint)o);
+      internal void SkipSpaces() => s.SkipWhitespaceAndComments();
+      internal void ThrowUnexpectedEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void GetEndTag() => s.ReadEndTagClose();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttributeText() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/cs/MDXLL/SW_FEATUREType.cs
+namespace ValreRex.Xml.Dialects.F215 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
+      internal int __n422bc3492ff34cb974613531 { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] __n47583fe7b7ca5a7c666238e6 => s.TagStack;
+      internal string __n24ab43d3dfc57203cd8291af { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint __nc56c8504fd170a4b9af90909 => s.LineNumber;
+      internal void __n25847212264bcb4a2fbc2383(long n) => s.EnsureChars((int)n);
+      internal bool __nc8d19c0233e2ff22d8e08c18(long o) => s.IsTagEnd((uint)o);
+      internal void __n5e747b5623309ecb8547ce49() => s.SkipWhitespaceAndComments();
+      internal void __ne0e72642323c3b9944a1ee93(string t) => s.ThrowEndTagMismatch(t);
+      internal void __nf4a8642634f5dd9ed1159f35() => s.ReadEndTagClose();
+      internal void __n81a45d805e05f83160c284ff() => s.ExpectEqualSign();
+      internal bool __nfe493f531edc16447b242354() => s.SkipAttributesUntilTagEnd();
+      internal string __n895a7a184db74916e849a5ff() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/cs/MDXLL/Schema/NMLISTType.cs
+namespace ValreRex.Xml.Dialects.F216 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
+      internal string __n24ab43d3dfc57203cd8291af { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint __nc56c8504fd170a4b9af90909 => s.LineNumber;
+      internal void __n25847212264bcb4a2fbc2383(long n) => s.EnsureChars((int)n);
+      internal void __n5e747b5623309ecb8547ce49() => s.SkipWhitespaceAndComments();
+      internal bool __nfe493f531edc16447b242354() => s.SkipAttributesUntilTagEnd();
+      internal string __n895a7a184db74916e849a5ff() => s.ReadAttributeString();
+      internal string __n07a82d4871b7af9b64a27f37() => s.ReadOptionalText();
+      internal string __n2b556f842dd784d15915e97c() => s.ReadString();
+      internal int __n94e3eb4631c0de35e1c1c7c6(string[] l) => s.ReadAttributeEnumIndex(l);
+      internal void __n81a45d805e05f83160c284ff() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/cs/MDXLL/Schema/OPTIONType.cs
+namespace ValreRex.Xml.Dialects.F217 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
+      internal string __n24ab43d3dfc57203cd8291af { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint __nc56c8504fd170a4b9af90909 => s.LineNumber;
+      internal void __n25847212264bcb4a2fbc2383(long n) => s.EnsureChars((int)n);
+      internal void __n5e747b5623309ecb8547ce49() => s.SkipWhitespaceAndComments();
+      internal bool __nfe493f531edc16447b242354() => s.SkipAttributesUntilTagEnd();
+      internal string __n895a7a184db74916e849a5ff() => s.ReadAttributeString();
+      internal string __n07a82d4871b7af9b64a27f37() => s.ReadOptionalText();
+      internal string __n2b556f842dd784d15915e97c() => s.ReadString();
+      internal void __n81a45d805e05f83160c284ff() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/cs/MPM/MDXLL/SW_CLASS_ATTR_INSTANCE_IMPLType.cs
+namespace ValreRex.Xml.Dialects.F218 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_uiIndex { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_chArr => (char*)s.CharBuffer;
+      internal int m_uiTagStackIndex { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_arrXmiStack => s.TagStack;
+      internal string m_tsNextTagName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_tsCurrTag => s.LineNumber;
+      internal void PrepareForward(long n) => s.EnsureChars((int)n);
+      internal bool CheckNextChIsGoodForElementName(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWsEntering() => s.SkipWhitespaceAndComments();
+      internal void ScanNextEndElement(string t) => s.ThrowEndTagMismatch(t);
+      internal bool ScanEndElementHead() => s.SkipAttributesUntilTagEnd();
+      internal string GetAttributeString() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/cs2xml/MDXLL.cs
+namespace ValreRex.Xml.Dialects.F219 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint uiCurPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* pucContent => (byte*)s.CharBuffer;
+      internal int uiStackPos { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] ptszStackTheTag => s.TagStack;
+      internal string sScanningAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint xml => s.LineNumber;
+      internal void EnsureInsideBuffer(long n) => s.EnsureChars((int)n);
+      internal bool EnsureOneMoreChar(long o) => s.IsTagEnd((uint)o);
+      internal void EatWhiteSpaces() => s.SkipWhitespaceAndComments();
+      internal void EndTagIs(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanEndTagClosure() => s.ReadEndTagClose();
+      internal void GetIllegalCharacterOnXmlError() => s.ExpectEqualSign();
+      internal bool ParseClosure() => s.SkipAttributesUntilTagEnd();
+      internal string ScanHigherAttValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/csharp/2.1/MDXLL/Auto/SW-CODE-SYNTAXType.cs
+namespace ValreRex.Xml.Dialects.F220 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint nScan { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pBuf => (char*)s.CharBuffer;
+      internal int nPath { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] aPath => s.TagStack;
+      internal string Element { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sXml => s.LineNumber;
+      internal void Ensure(long n) => s.EnsureChars((int)n);
+      internal bool ScanBeginTag(long o) => s.IsTagEnd((uint)o);
+      internal void Skip() => s.SkipWhitespaceAndComments();
+      internal void ErrorEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipEndTagBracket() => s.ReadEndTagClose();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+      internal bool SkipEndBracket() => s.SkipAttributesUntilTagEnd();
+      internal string GetAttribute() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/csharp/MDXLL/COMPU_SCALESType.cs
+namespace ValreRex.Xml.Dialects.F221 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Ofs { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* At => (char*)s.CharBuffer;
+      internal int Pos { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] Tag => s.TagStack;
+      internal string Dbg { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Row => s.LineNumber;
+      internal void Prepare(long n) => s.EnsureChars((int)n);
+      internal bool GetSub(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
+      internal void UnexpectedEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanGreaterSignError() => s.ReadEndTagClose();
+      internal bool ScanStartTagEnd2() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttribute() => s.ReadAttributeString();
+      internal void SkipUnknownAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/csharp/MDXLL_MDXLL/SW_CPU_MEM_SEGType.cs
+namespace ValreRex.Xml.Dialects.F222 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint _i { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* _s => (char*)s.CharBuffer;
+      internal int _nElementStackCount { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] _asElementStack => s.TagStack;
+      internal string _sError { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint _e => s.LineNumber;
+      internal void RequestLength(long n) => s.EnsureChars((int)n);
+      internal bool HandleElement(long o) => s.IsTagEnd((uint)o);
+      internal void ProcessWhiteSpace() => s.SkipWhitespaceAndComments();
+      internal void ReportMismatchingEndElement(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanAttributeName() => s.ExpectEqualSign();
+      internal bool ScanForScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/csharp/ValreRex/AUTOSAR/MDXLL/SW-ACCESSED-CALPRM.cs
+namespace ValreRex.Xml.Dialects.F223 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint n { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* p => (char*)s.CharBuffer;
+      internal int nGroupLevel { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] asGroupTags => s.TagStack;
+      internal string Tag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal void EnsureRoom(long n) => s.EnsureChars((int)n);
+      internal bool IsOpenTagCloseChar(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWs() => s.SkipWhitespaceAndComments();
+      internal void UnexpectedTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanEndTag() => s.ReadEndTagClose();
+      internal void ScanAttrUnknown() => s.ExpectEqualSign();
+      internal bool ScanWsToTagClose() => s.SkipAttributesUntilTagEnd();
+      internal string Name() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/f50.__SW_RECORD_LAYOUT_COMPONENTType.cs
+namespace ValreRex.Xml.Dialects.F224 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_ic { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* m_pb => (byte*)s.CharBuffer;
+      internal string m_sOption { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_hh => s.LineNumber;
+      internal void M(long n) => s.EnsureChars((int)n);
+      internal void R() => s.SkipWhitespaceAndComments();
+      internal void E() => s.ExpectEqualSign();
+      internal bool FF() => s.SkipAttributesUntilTagEnd();
+      internal string ReadValue() => s.ReadAttributeString();
+      internal string dx() => s.ReadOptionalText();
+      internal string ReadRemainder() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/file/XMLConvertFiles/AUTo_PROJECT/SW_CLASS_INSTANCESType.cs
+namespace ValreRex.Xml.Dialects.F225 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iBufferOffset { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* unsafeInput => (char*)s.CharBuffer;
+      internal int iSp { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] sSp => s.TagStack;
+      internal string sEnclosing { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint iLine => s.LineNumber;
+      internal void Reserve(long n) => s.EnsureChars((int)n);
+      internal bool ReserveEndTag(long o) => s.IsTagEnd((uint)o);
+      internal void ScanWhitespace() => s.SkipWhitespaceAndComments();
+      internal void ScanEndTagError(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanCloseTagFinish() => s.ReadEndTagClose();
+      internal void UnknownAttribute() => s.ExpectEqualSign();
+      internal bool ScanEndTagFinish() => s.SkipAttributesUntilTagEnd();
+      internal string ScanXmlAttribute() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/file/XMLConvertFiles/AUTo_PROJECT/SW_CLASS_INSTANCE_REFSType.cs
+namespace ValreRex.Xml.Dialects.F226 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iBufferOffset { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* unsafeInput => (char*)s.CharBuffer;
+      internal int iSp { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] sSp => s.TagStack;
+      internal string sEnclosing { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint iLine => s.LineNumber;
+      internal void Reserve(long n) => s.EnsureChars((int)n);
+      internal bool ReserveEndTag(long o) => s.IsTagEnd((uint)o);
+      internal void ScanWhitespace() => s.SkipWhitespaceAndComments();
+      internal void ScanEndTagError(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanCloseTagFinish() => s.ReadEndTagClose();
+      internal void UnknownAttribute() => s.ExpectEqualSign();
+      internal bool ScanEndTagFinish() => s.SkipAttributesUntilTagEnd();
+      internal string ScanXmlAttribute() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/g/valrerex.com/MDXLL/SW_SYSTEMType.cs
+namespace ValreRex.Xml.Dialects.F227 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
+      internal int __n422bc3492ff34cb974613531 { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] __n47583fe7b7ca5a7c666238e6 => s.TagStack;
+      internal string __n24ab43d3dfc57203cd8291af { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint __nc56c8504fd170a4b9af90909 => s.LineNumber;
+      internal void __n25847212264bcb4a2fbc2383(long n) => s.EnsureChars((int)n);
+      internal bool __nc8d19c0233e2ff22d8e08c18(long o) => s.IsTagEnd((uint)o);
+      internal void __n5e747b5623309ecb8547ce49() => s.SkipWhitespaceAndComments();
+      internal void __ne0e72642323c3b9944a1ee93(string t) => s.ThrowEndTagMismatch(t);
+      internal void __nf4a8642634f5dd9ed1159f35() => s.ReadEndTagClose();
+      internal bool __nfe493f531edc16447b242354() => s.SkipAttributesUntilTagEnd();
+      internal string __n895a7a184db74916e849a5ff() => s.ReadAttributeString();
+      internal void __n81a45d805e05f83160c284ff() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/galvivo/ValreRex.MDXLL/DATA_CONSTR_RULESType.cs
+namespace ValreRex.Xml.Dialects.F228 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint lBufOffs { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal int lStackPos { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] asStack => s.TagStack;
+      internal string sTagError { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sLastAttribute => s.LineNumber;
+      internal void Allocate(long n) => s.EnsureChars((int)n);
+      internal bool AllowedIdentifier_ChildStartTag(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWs() => s.SkipWhitespaceAndComments();
+      internal void ScanEndTag_Expected(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanChildEndTag() => s.ReadEndTagClose();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanSingle() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/galvivo/ValreRex.MDXLL/DATA_CONSTR_RULEType.cs
+namespace ValreRex.Xml.Dialects.F229 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint lBufOffs { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal int lStackPos { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] asStack => s.TagStack;
+      internal string sTagError { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sLastAttribute => s.LineNumber;
+      internal void Allocate(long n) => s.EnsureChars((int)n);
+      internal bool AllowedIdentifier_ChildStartTag(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWs() => s.SkipWhitespaceAndComments();
+      internal void ScanEndTag_Expected(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanChildEndTag() => s.ReadEndTagClose();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanSingle() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/gen.MDXLL/SW_SERVICE_IMPLSType.cs
+namespace ValreRex.Xml.Dialects.F230 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_iCursor { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_pBuf => (char*)s.CharBuffer;
+      internal int m_iTagLevel { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_sTags => s.TagStack;
+      internal string m_sLastTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_sFilename => s.LineNumber;
+      internal void Reserve(long n) => s.EnsureChars((int)n);
+      internal bool TryToReserve(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhiteSpaces() => s.SkipWhitespaceAndComments();
+      internal void ScanWrongEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanQuotedStringValue() => s.ReadAttributeString();
+      internal void ScanUnknownAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/lib/MDXLL/CSE-CODE-FACTORType.cs
+namespace ValreRex.Xml.Dialects.F231 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Ptr { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal string ScanTagName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Location => s.LineNumber;
+      internal void CheckSpace(long n) => s.EnsureChars((int)n);
+      internal void ScanSpace() => s.SkipWhitespaceAndComments();
+      internal void Match(string t) => s.ThrowEndTagMismatch(t);
+      internal bool ScanBeginTagEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ScanString() => s.ReadAttributeString();
+      internal string ScanBody() => s.ReadOptionalText();
+      internal string ScanNonTagBodyEnd() => s.ReadString();
+      internal void ScanUnknownAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/lib/MDXLL/SW-TASK-DEADLINEType.cs
+namespace ValreRex.Xml.Dialects.F232 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Ptr { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal int FaultNestLevel { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] FaultNest => s.TagStack;
+      internal string ScanTagName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Location => s.LineNumber;
+      internal void CheckSpace(long n) => s.EnsureChars((int)n);
+      internal void ScanSpace() => s.SkipWhitespaceAndComments();
+      internal void Match(string t) => s.ThrowEndTagMismatch(t);
+      internal bool ScanBeginTagEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ScanString() => s.ReadAttributeString();
+      internal void ScanEndTagClose() => s.ReadEndTagClose();
+      internal void ScanUnknownAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/mdx2-1_2_0/src/MDXLL/SW_INTERFACE_EXPORTS.cs
+namespace ValreRex.Xml.Dialects.F233 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint I { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* P => (char*)s.CharBuffer;
+      internal int TagList { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] Named => s.TagStack;
+      internal string X { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint LA => s.LineNumber;
+      internal void Require(long n) => s.EnsureChars((int)n);
+      internal bool Has(long o) => s.IsTagEnd((uint)o);
+      internal void SkipSpace() => s.SkipWhitespaceAndComments();
+      internal void ScanEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipAttribute() => s.ExpectEqualSign();
+      internal string GetValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/mdx2-1_2_0/src/MDXLL/SW_INTERFACE_EXPORT_SCOPEType.cs
+namespace ValreRex.Xml.Dialects.F234 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint I { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* P => (char*)s.CharBuffer;
+      internal int TagList { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] Named => s.TagStack;
+      internal string X { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint LA => s.LineNumber;
+      internal void Require(long n) => s.EnsureChars((int)n);
+      internal bool Has(long o) => s.IsTagEnd((uint)o);
+      internal void SkipSpace() => s.SkipWhitespaceAndComments();
+      internal void ScanEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipAttribute() => s.ExpectEqualSign();
+      internal string GetValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/mdxll.6.cs
+namespace ValreRex.Xml.Dialects.F235 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* px => (char*)s.CharBuffer;
+      internal string sAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sXml => s.LineNumber;
+      internal void Reserve(long n) => s.EnsureChars((int)n);
+      internal bool IsTagEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipSpaces() => s.SkipWhitespaceAndComments();
+      internal void FormatException(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanEndTag() => s.ReadEndTagClose();
+      internal void ScanAttribute() => s.ExpectEqualSign();
+      internal bool ScanEndSlash() => s.SkipAttributesUntilTagEnd();
+      internal string DecodeString() => s.ReadAttributeString();
+      internal string[] stack => s.TagStack;
+} } }
+
+// 003_MDXLL/src/mdxll_cs/BASE_TYPEType.cs
+namespace ValreRex.Xml.Dialects.F236 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* m_pchBase => (byte*)s.CharBuffer;
+      internal int m_iLevel { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_asTagStk => s.TagStack;
+      internal string m_sScanTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_sXml => s.LineNumber;
+      internal void ReserveCapacity(long n) => s.EnsureChars((int)n);
+      internal bool ScanAvailable(long o) => s.IsTagEnd((uint)o);
+      internal void ScanBeginTag() => s.SkipWhitespaceAndComments();
+      internal void ScanMismatch(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanCharFail() => s.ReadEndTagClose();
+      internal void ScanAttFail() => s.ExpectEqualSign();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanString() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/mdxll_cs/COMPU_CONSTType.cs
+namespace ValreRex.Xml.Dialects.F237 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* Buffer => (byte*)s.CharBuffer;
+      internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] TagStack => s.TagStack;
+      internal string CurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Location => s.LineNumber;
+      internal void Reserve(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void EndTagMismatch(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipToTagEnd() => s.ReadEndTagClose();
+      internal void SkipUnknownAttribute() => s.ExpectEqualSign();
+      internal bool ScanTagClose() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/mdxll_cs/COMPU_DEFAULT_VALUEType.cs
+namespace ValreRex.Xml.Dialects.F238 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* Buffer => (byte*)s.CharBuffer;
+      internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] TagStack => s.TagStack;
+      internal string CurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Location => s.LineNumber;
+      internal void Reserve(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void EndTagMismatch(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipToTagEnd() => s.ReadEndTagClose();
+      internal void SkipUnknownAttribute() => s.ExpectEqualSign();
+      internal bool ScanTagClose() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/odxll/MDXLL.cs
+namespace ValreRex.Xml.Dialects.F239 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] ElementStack => s.TagStack;
+      internal string CurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Location => s.LineNumber;
+      internal void EnsureCapacity(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void SkipToTagEnd() => s.ReadEndTagClose();
+      internal bool ScanEmptyTagEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+      internal int ReadEnumAttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
+      internal void SkipAttribute() => s.ExpectEqualSign();
+      internal void ThrowEndTagMismatch(string t) => s.ThrowEndTagMismatch(t);
+} } }
+
+// 003_MDXLL/src/org/autosar/crocus/mdxll/v1_2_0/SW_CALPRM_AXISType.cs
+namespace ValreRex.Xml.Dialects.F240 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Index { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Text => (char*)s.CharBuffer;
+      internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] NodeNames => s.TagStack;
+      internal string NodeName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Frame => s.LineNumber;
+      internal void AssureChars(long n) => s.EnsureChars((int)n);
+      internal bool NextMember(long o) => s.IsTagEnd((uint)o);
+      internal void SkipComments() => s.SkipWhitespaceAndComments();
+      internal void ReportEndTagMismatch(string t) => s.ThrowEndTagMismatch(t);
+      internal void ReadCloseTag() => s.ReadEndTagClose();
+      internal bool CheckCharE() => s.SkipAttributesUntilTagEnd();
+      internal string ReadString() => s.ReadAttributeString();
+      internal void SkipUnknownAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/plugins/DUMS/MDXLL/XmlSerializer/DATA_CONSTR_REFType.cs
+namespace ValreRex.Xml.Dialects.F241 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iNext { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* ap => (char*)s.CharBuffer;
+      internal string sTok { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sXml => s.LineNumber;
+      internal void PreloadChars(long n) => s.EnsureChars((int)n);
+      internal void ScanStartElement() => s.SkipWhitespaceAndComments();
+      internal void ScanUnknownAttributeOrElement() => s.ExpectEqualSign();
+      internal bool ScanTagEndOpt() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttributeValue_P() => s.ReadAttributeString();
+      internal string PreloadUninterpretedText() => s.ReadOptionalText();
+      internal int ScanEnumeratedAttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// 003_MDXLL/src/plugins/DUMS/MDXLL/XmlSerializer/SW_AXIS_TYPE_REFType.cs
+namespace ValreRex.Xml.Dialects.F242 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iNext { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* ap => (char*)s.CharBuffer;
+      internal string sTok { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint sXml => s.LineNumber;
+      internal void PreloadChars(long n) => s.EnsureChars((int)n);
+      internal void ScanStartElement() => s.SkipWhitespaceAndComments();
+      internal void ScanUnknownAttributeOrElement() => s.ExpectEqualSign();
+      internal bool ScanTagEndOpt() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttributeValue_P() => s.ReadAttributeString();
+      internal string PreloadUninterpretedText() => s.ReadOptionalText();
+      internal int ScanEnumeratedAttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// 003_MDXLL/src/private/MDXLL/Class1.cs
+namespace ValreRex.Xml.Dialects.F243 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Ptr => (char*)s.CharBuffer;
+      internal string Description { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint File => s.LineNumber;
+      internal void ScanAhead(long n) => s.EnsureChars((int)n);
+      internal void ScanNextXmlTag() => s.SkipWhitespaceAndComments();
+      internal void SkipXmlTag() => s.ExpectEqualSign();
+      internal bool ScanToEndOfTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanCData() => s.ReadAttributeString();
+      internal string GetValue() => s.ReadString();
+} } }
+
+// 003_MDXLL/src/repos/ValreRex/Autosar/MDXLL/SW_SERVICE_REF_SYSCONDType.cs
+namespace ValreRex.Xml.Dialects.F244 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Index { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal byte* TextPtr => (byte*)s.CharBuffer;
+      internal int Level { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] Levels => s.TagStack;
+      internal string Holder { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Location => s.LineNumber;
+      internal void EnsureLength(long n) => s.EnsureChars((int)n);
+      internal bool HasWhitespace(long o) => s.IsTagEnd((uint)o);
+      internal void ScanWhitespace() => s.SkipWhitespaceAndComments();
+      internal void ScanUnrecognizedEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanEndTag2() => s.ReadEndTagClose();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string GetText() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/src-EVRARIA/MDXL/C_/SW-FEATURE-VARIANTType.cs-API.cs
+namespace ValreRex.Xml.Dialects.F245 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint iReadPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* buf => (char*)s.CharBuffer;
+      internal int iTagDepth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] sTags => s.TagStack;
+      internal string sScanData { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal void __Ensure(long n) => s.EnsureChars((int)n);
+      internal bool NoWhiteSpace(long o) => s.IsTagEnd((uint)o);
+      internal void __ScanFWhiteSpace() => s.SkipWhitespaceAndComments();
+      internal void ScanEndTagStart(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanEndTag() => s.ReadEndTagClose();
+      internal string ScanQuotedString() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/src.GalmenoITMDXLL/SW-FEATURE-REFSType.cs
+namespace ValreRex.Xml.Dialects.F246 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* Buffer => (char*)s.CharBuffer;
+      internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] ElementStack => s.TagStack;
+      internal string CurrentName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Location => s.LineNumber;
+      internal void Reserve(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void ThrowUnexpectedEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void ExpectTagEnd() => s.ReadEndTagClose();
+      internal bool ReadTagClose() => s.SkipAttributesUntilTagEnd();
+      internal string ReadAttributeValue() => s.ReadAttributeString();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/sytelio/can_mdxll/MDXLL_CSharp/COMPU-METHOD-REF-SYSCONDType.cs
+namespace ValreRex.Xml.Dialects.F247 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint CharPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal int Level { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] Tags => s.TagStack;
+      internal string CharScanning { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint CurSeg => s.LineNumber;
+      internal void Grow(long n) => s.EnsureChars((int)n);
+      internal bool IsTagNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
+      internal void GenerateEndTagError(string t) => s.ThrowEndTagMismatch(t);
+      internal bool Scan_IsOneOf_EmptyTag_etc() => s.SkipAttributesUntilTagEnd();
+      internal string ScanValue() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/vendor/nct/src/__nbb2500a00334cf2ffa6f4d36.cs
+namespace ValreRex.Xml.Dialects.F248 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint nIdx { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* pCur => (char*)s.CharBuffer;
+      internal int ptd { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] TagStack => s.TagStack;
+      internal string parsingTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint pKeywords => s.LineNumber;
+      internal void LookAhead(long n) => s.EnsureChars((int)n);
+      internal bool IsNameChar(long o) => s.IsTagEnd((uint)o);
+      internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
+      internal void EmitUnexpectedEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipToOpenTag() => s.ReadEndTagClose();
+      internal void SkipAttr() => s.ExpectEqualSign();
+      internal bool TestEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string ScanString() => s.ReadAttributeString();
+} } }
+
+// 003_MDXLL/src/vfs/nt-base/XWIN/__CashData/modculgen/MDXLL/class.SW_VARIABLE_IMPLType.cs
+namespace ValreRex.Xml.Dialects.F249 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_iCurrentTag { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_pBuf => (char*)s.CharBuffer;
+      internal int m_iParentTag { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_sParentTag => s.TagStack;
+      internal string m_sFullTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint AtPosition => s.LineNumber;
+      internal void LoadUlongTag(long n) => s.EnsureChars((int)n);
+      internal bool IsExist(long o) => s.IsTagEnd((uint)o);
+      internal void Next() => s.SkipWhitespaceAndComments();
+      internal void xx_no_closing_tag(string t) => s.ThrowEndTagMismatch(t);
+      internal void xx_close_angle_bracket() => s.ReadEndTagClose();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal string FinishAttributeValue() => s.ReadAttributeString();
+} } }

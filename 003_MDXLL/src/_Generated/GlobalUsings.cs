@@ -1,0 +1,3 @@
+global using ValreRex.Xml.Helper.WriterAliases;
+global using ValreRex.ParseForwarders;
+global using ValreRex.Xml.Helper.ErrorAliases;

@@ -1,0 +1,103 @@
+// Small helpers that element classes name and no file holds: character constants, the escaping of attribute
+// values, 16/32/64-bit reads from the scan buffer, the attribute classes of the data-only classes, preconditions.
+// Calls that stand where the licence guard stands (first statement of a public ToXml/FromXml) lead to it.
+using System;
+using System.Diagnostics;
+
+namespace ValreRex.MDXLL
+{
+    internal static class CharLiterals
+    {
+        internal const char CR = '\r', LF = '\n', DoubleQ = '"', Greater = '>', Less = '<';
+    }
+    internal static class XmlCharValues
+    {
+        internal const string CRLF = "\r\n", LESS_THAN_SIGN_SOLIDUS_CHARACTERS = "</";
+    }
+    internal static class Contract
+    {
+        internal static void Pre(bool condition, string text = null)
+        {
+            if (!condition) throw new ArgumentException("Precondition failed: " + text);
+        }
+        internal static void Scope(string name, Action body) => body();
+    }
+    internal static class TRACELOGGER { internal static void TraceFunction(int level) => RuntimeGuard.Check(); }
+    internal static class Database { internal static bool Hint = true; }
+    internal static class Hint { internal static void ComputeHints(object encoding) => RuntimeGuard.Check(); }
+    internal static class HeapUtilization
+    {
+        internal static int StartDetector() { RuntimeGuard.Check(); return 0; }
+        internal static void StopDetector(int guard) { }
+    }
+    internal static class XmlMemory
+    {
+        internal static IDisposable Detector() { RuntimeGuard.Check(); return null; }
+    }
+    internal static class __XmlHelper { internal static bool GlobalInit(bool dump) { RuntimeGuard.Check(); return dump; } }
+    internal static class TEXT { internal const string TEXT_26 = "collection value is not the first"; }
+}
+
+namespace valrerex
+{
+    internal static class CodeGenerationKeyFix
+    {
+        static CodeGenerationKeyFix() { global::ValreRex.MDXLL.RuntimeGuard.Check(); }
+    }
+}
+
+namespace ValreRex.Xml.Helper
+{
+    internal static class Default { internal const char CR = '\r', LF = '\n'; }
+
+    internal static class XmlHelper
+    {
+        internal const string EncodingName = "utf-8";
+        internal static readonly bool IsUtf16LittleEndian = BitConverter.IsLittleEndian;
+        internal const string LineFeed = "\r\n";
+        internal static void UseXmlHelper() => global::ValreRex.MDXLL.RuntimeGuard.Check();
+        internal static bool GlobalInit() { global::ValreRex.MDXLL.RuntimeGuard.Check(); return true; }
+
+        /// <summary>Escapes a value for an attribute or text: &amp; &lt; &gt; &quot;.</summary>
+        internal static string EncodeAsXmlValue(string value) => value == null ? null : value
+            .Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;");
+    }
+
+    /// <summary>Reads little-endian 16/32/64-bit words from the scan buffer at a byte offset.</summary>
+    internal static unsafe class BitConverter
+    {
+        internal static bool IsLittleEndian => System.BitConverter.IsLittleEndian;
+        internal static ushort ToUInt16(char* buffer, int byteOffset) => *(ushort*)((byte*)buffer + byteOffset);
+        internal static uint ToUInt32(char* buffer, int byteOffset) => *(uint*)((byte*)buffer + byteOffset);
+        internal static ulong ToUInt64(char* buffer, int byteOffset) => *(ulong*)((byte*)buffer + byteOffset);
+        internal static ushort ToUInt16(byte* buffer, int byteOffset) => *(ushort*)(buffer + byteOffset);
+        internal static uint ToUInt32(byte* buffer, int byteOffset) => *(uint*)(buffer + byteOffset);
+        internal static ulong ToUInt64(byte* buffer, int byteOffset) => *(ulong*)(buffer + byteOffset);
+    }
+
+    internal enum XmlAttributeType { Optional, Required }
+
+    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
+    internal sealed class XmlAttribute : Attribute
+    {
+        internal readonly string Name;
+        internal readonly XmlAttributeType Type;
+        public XmlAttribute(string name, XmlAttributeType type) { Name = name; Type = type; }
+    }
+    [AttributeUsage(AttributeTargets.Class)]
+    internal sealed class XmlClass : Attribute { }
+    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
+    internal sealed class XmlValue : Attribute { }
+}
+
+namespace ValreRex.MDXLL
+{
+    internal static class WriterStatics
+    {
+        extension(global::ValreRex.Xml.Helper.XmlStreamWriter)
+        {
+            internal static bool AllocationBarrier => false;
+            internal static string MSDOS_NEW_LINE => "\r\n";
+        }
+    }
+}
