@@ -51,20 +51,22 @@ namespace App.AutosarModel
             }
         }
 
-        public virtual eAutosarPortType AsPortType(PortDirection portType)
+        public virtual eAutosarPortType GetPortType(PortDirection portType)
         {
             switch (PortInterfaceType)
             {
                 case eAutosarPortInterfaceType.ModePortInterface:
-                    return SwitchOnPortType(portType, eAutosarPortType.M_SENSUS, eAutosarPortType.M_NUNTIUS, eAutosarPortType.M_SENSUS_NUNTIUS);
+                    return GetPortType(portType, eAutosarPortType.M_SENSUS, eAutosarPortType.M_NUNTIUS, eAutosarPortType.M_SENSUS_NUNTIUS);
                 case eAutosarPortInterfaceType.SenderReceiverInterface:
-                    return SwitchOnPortType(portType, eAutosarPortType.S_SENSUS, eAutosarPortType.S_NUNTIUS, eAutosarPortType.S_SENSUS_NUNTIUS);
+                    return GetPortType(portType, eAutosarPortType.S_SENSUS, eAutosarPortType.S_NUNTIUS, eAutosarPortType.S_SENSUS_NUNTIUS);
                 case eAutosarPortInterfaceType.ParameterInterface:
-                    return SwitchOnPortType(portType, eAutosarPortType.P_SENSUS, eAutosarPortType.P_NUNTIUS, eAutosarPortType.P_SENSUS_NUNTIUS);
+                    return GetPortType(portType, eAutosarPortType.P_SENSUS, eAutosarPortType.P_NUNTIUS, eAutosarPortType.P_SENSUS_NUNTIUS);
                 case eAutosarPortInterfaceType.NvDataInterface:
-                    return SwitchOnPortType(portType, eAutosarPortType.PI_SENSUS, eAutosarPortType.PI_NUNTIUS, eAutosarPortType.none);
+                    return GetPortType(portType, eAutosarPortType.PI_SENSUS, eAutosarPortType.PI_NUNTIUS, eAutosarPortType.none);
                 case eAutosarPortInterfaceType.PersistencyInterface:
-                    return SwitchOnPortType(portType, eAutosarPortType.Node_PI_Provider, eAutosarPortType.Node_PI_Receiver, eAutosarPortType.none);
+                    return GetPortType(portType, eAutosarPortType.Node_PI_Provider, eAutosarPortType.Node_PI_Receiver, eAutosarPortType.none);
+                case eAutosarPortInterfaceType.Trigger:
+                    return GetPortType(portType, eAutosarPortType.PPortTrigger, eAutosarPortType.RPortTrigger, eAutosarPortType.PrPortTrigger);
                 case eAutosarPortInterfaceType.ClientServerInterface:
                     throw new InvalidOperationException("ClientServerInterfaces are not supported in this context.");
                 default:
@@ -72,7 +74,7 @@ namespace App.AutosarModel
             }
         }
 
-        protected eAutosarPortType SwitchOnPortType(PortDirection portType, eAutosarPortType pPortType, eAutosarPortType rPortType, eAutosarPortType prPortType)
+        protected eAutosarPortType GetPortType(PortDirection portType, eAutosarPortType pPortType, eAutosarPortType rPortType, eAutosarPortType prPortType)
         {
             switch (portType)
             {

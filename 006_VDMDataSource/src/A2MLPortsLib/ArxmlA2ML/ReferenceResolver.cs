@@ -30,7 +30,7 @@ namespace App.AutosarModel
         /// <param name="typedPackage">A package to search typed elemets in or <c>null</c> to search within all packages.</param>
         /// <param name="parentPath">Path of provided <paramref name="typedPackage"/> or its containing package or <c>null</c> if <paramref name="typedPackage"/> refers to top level package.</param>
         /// <returns>All <see cref="ARReferrable"/> elements of provided type within packages along with their computed <see cref="ArxmlPath"/>s.</returns>
-        public IEnumerable<(TElement element, ArxmlPath elementPath)> ListElements<TElement>(PackageTypecaster typedPackage = null, ArxmlPath parentPath = null)
+        public IEnumerable<(TElement element, ArxmlPath elementPath)> EnumerateComponents<TElement>(PackageTypecaster typedPackage = null, ArxmlPath parentPath = null)
             where TElement : ARReferrable
         {
             return Packages.SelectMany(x => ListElements<TElement>(x, typedPackage, parentPath));

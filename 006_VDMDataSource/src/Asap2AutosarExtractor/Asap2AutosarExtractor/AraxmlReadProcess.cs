@@ -1522,7 +1522,7 @@ namespace App.AutosarModel
 
         private static string ReadNameFromShortLabelRef(string reference)
         {
-            var shortName = ElementPath.Parse(reference).GetShortName();
+            var shortName = ElementPath.Resolve(reference).GetShortName();
             return shortName;
         }
     }

@@ -268,7 +268,7 @@ namespace App.AutosarModel
 			ICollection<Port> portsInConnectors, bool isInsideContainer = false)
 			=>
 				allPorts
-					.Except(portsInConnectors, ElementEqualityComparer)
+					.Except<Port>(portsInConnectors, ElementEqualityComparer)
 					.Select(port => CreateMapping(port, container, isInsideContainer));
 
 		private IMapping CreateMapping(Port port, IContainer container, bool isInsideContainer)
@@ -301,7 +301,7 @@ namespace App.AutosarModel
 			MappingOrientation orientation)
 		{
 			IDataElement targetPort = CreatePort(inputPort);
-			eAutosarMappingType mappingType = inputPort.PortInterface.ToAutosarMappingType();
+			eAutosarMappingType mappingType = inputPort.PortInterface.GetMappingType();
 			ISingleMapping mapping = CreateMapping(null, target, null, targetPort, mappingType);
 			mapping.AddAttributeIfNotContained(CommonAttributeKeys.MappingOrientation, orientation.ToTextValue());
 			return mapping;
@@ -314,7 +314,7 @@ namespace App.AutosarModel
 			MappingOrientation orientation)
 		{
 			IDataElement sourcePort = CreatePort(outputPort);
-			eAutosarMappingType mappingType = outputPort.PortInterface.ToAutosarMappingType();
+			eAutosarMappingType mappingType = outputPort.PortInterface.GetMappingType();
 			ISingleMapping mapping = CreateMapping(source, null, sourcePort, null, mappingType);
 			mapping.AddAttributeIfNotContained(CommonAttributeKeys.MappingOrientation, orientation.ToTextValue());
 			return mapping;
@@ -343,20 +343,20 @@ namespace App.AutosarModel
 				return null;
 			}
 			IDataElement dataElement = Factory.GetOrCreateDataElement(port.ShortName, (int)port.AutosarPortType, port.Path);
-			string signature = port.PortInterface.SignatureDefinitionRef;
+			string signature = port.PortInterface.Edition;
 			if (signature != null)
 			{
 				dataElement.NameWithVersion = $"{port.ShortName} ({signature})";
 			}
 
-			dataElement.AddAttributeIfNotContained(eAutosarAttributes.Port, port.PortInterface.MappingKindName.ToString());
+			dataElement.AddAttributeIfNotContained(eAutosarAttributes.Port, port.PortInterface.PortInterfaceType.ToString());
 			return dataElement;
 		}
 
 		private eAutosarMappingType GetMappingType(Connector connector)
 		{
-			eAutosarMappingType? sourceOwnership = connector.SourcePort?.PortInterface.ToAutosarMappingType();
-			eAutosarMappingType? targetOwnership = connector.TargetPort?.PortInterface.ToAutosarMappingType();
+			eAutosarMappingType? sourceOwnership = connector.SourcePort?.PortInterface.GetMappingType();
+			eAutosarMappingType? targetOwnership = connector.TargetPort?.PortInterface.GetMappingType();
 			return targetOwnership == sourceOwnership
 				? targetOwnership ?? eAutosarMappingType.Undefined
 				: eAutosarMappingType.Undefined;

@@ -23,16 +23,16 @@ namespace App.AutosarModel
         private Dictionary<ArxmlPath, Port> Ports => ports;
         private Dictionary<ArxmlPath, PortInterfaceDescriptor> PortInterfaces => portInterfaces;
 
-        public SwComponent ReadComponent<TComponent>(TComponent componentType, ArxmlPath path, Func<TComponent, ArxmlPath, ReferenceResolver, SwComponent> read) =>
+        public SwComponent GetOrAddComponent<TComponent>(TComponent componentType, ArxmlPath path, Func<TComponent, ArxmlPath, ReferenceResolver, SwComponent> read) =>
             GetOrRead<TComponent, SwComponent>(componentType, path, Components, read);
 
-        public Runnable ReadRunnable(RUNNABLE_ENTITY runnableEntity, ArxmlPath path, Func<RUNNABLE_ENTITY, ArxmlPath, ReferenceResolver, Runnable> read) =>
+        public Runnable GetOrAddRunnable(RUNNABLE_ENTITY runnableEntity, ArxmlPath path, Func<RUNNABLE_ENTITY, ArxmlPath, ReferenceResolver, Runnable> read) =>
             GetOrRead<RUNNABLE_ENTITY, Runnable>(runnableEntity, path, Runnables, read);
 
-        public Port ReadPort<TPort>(TPort port, ArxmlPath path, Func<TPort, ArxmlPath, ReferenceResolver, Port> read) =>
+        public Port GetOrAddPort<TPort>(TPort port, ArxmlPath path, Func<TPort, ArxmlPath, ReferenceResolver, Port> read) =>
             GetOrRead<TPort, Port>(port, path, Ports, read);
 
-        public PortInterfaceDescriptor ReadPortInterface<TPortInterface>(TPortInterface portInterface, ArxmlPath path, Func<TPortInterface, ArxmlPath, ReferenceResolver, PortInterfaceDescriptor> read) =>
+        public PortInterfaceDescriptor GetOrAddPortInterface<TPortInterface>(TPortInterface portInterface, ArxmlPath path, Func<TPortInterface, ArxmlPath, ReferenceResolver, PortInterfaceDescriptor> read) =>
             GetOrRead<TPortInterface, PortInterfaceDescriptor>(portInterface, path, PortInterfaces, read);
 
         private TOutput GetOrRead<TInput, TOutput>(TInput arxmlElement, ArxmlPath path, Dictionary<ArxmlPath, TOutput> alreadyReadElements,

@@ -20,6 +20,7 @@ namespace App.AutosarModel
         public string ShortName => shortName;
         public PortDirection PortType => portType;
         public string Path => pathString;
+        string IPathLabeled.Label => Path;
         public eAutosarPortType AutosarPortType => PortInterface.GetPortType(PortType);
         public PortInterfaceDescriptor PortInterface => portInterface;
     }

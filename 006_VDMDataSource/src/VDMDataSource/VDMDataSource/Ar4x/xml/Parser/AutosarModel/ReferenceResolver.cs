@@ -37,7 +37,7 @@ namespace App.AutosarModel
 
         private bool TryResolve<T>(ArxmlPath path, out T returnObject) where T : ARReferrable
         {
-            string[] refPartsArray = path.Parts;
+            string[] refPartsArray = path.PathParts;
 
             foreach (eAUTOSARPackageType root in ModelIndex.Packages)
             {

@@ -25,6 +25,7 @@ namespace App.AutosarModel
         public ValreRex.VDM.Autosar.eAutosarComponentType ComponentType => componentType;
         public string Description => description;
         public string Path => pathString;
+        string IPathLabeled.Label => Path;
         public ICollection<Port> Ports => ports;
     }
 }
