@@ -1,3 +1,5 @@
+using XmlStreamScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F39;
 using System.Runtime.CompilerServices;
 using System.Text;
 using System.Xml;
@@ -11,7 +13,7 @@ namespace ValreRex.ASLL
     /// Class SERVICE_INTERFACE_FIELD_MAPPING
     /// </summary>
     [XmlType(TypeName = "SERVICE-INTERFACE-FIELD-MAPPING")]
-    public class SERVICE_INTERFACE_FIELD_MAPPING : ARIdentifiable
+    public partial class SERVICE_INTERFACE_FIELD_MAPPING : ARIdentifiable
     {
         #region Member variables
 
@@ -106,7 +108,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">The StringBuilder to add the XML to.</param>
         /// <param name="sTag">Tag-name that should be used to serialize this class instance</param>
         /// <param name="sType">"Type-name" that should be used to serialize this class instance</param>
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = (
                 5 + sTag.Length

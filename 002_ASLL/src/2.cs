@@ -1,5 +1,6 @@
+using ValreRex.Xml.Dialects.F48;
 namespace ValreRex.ASLL {
-    public class PORT_PROTOTYPE_BLUEPRINTSHORT_NAME_FRAGMENTS {
+    public partial class PORT_PROTOTYPE_BLUEPRINTSHORT_NAME_FRAGMENTS {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {
             get {
@@ -31,12 +32,12 @@ namespace ValreRex.ASLL {
         }
         public static PORT_PROTOTYPE_BLUEPRINTSHORT_NAME_FRAGMENTS FromXml(string sXml) {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false)) {
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
                 bool scanEndTag;
                 return ReadElement(scanner, out scanEndTag);
             }
         }
-        internal static unsafe PORT_PROTOTYPE_BLUEPRINTSHORT_NAME_FRAGMENTS ReadElement(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, out bool bScanEndTag) {
+        internal static unsafe PORT_PROTOTYPE_BLUEPRINTSHORT_NAME_FRAGMENTS ReadElement(global::Native.XmlStreamScanner scanner, out bool bScanEndTag) {
             PORT_PROTOTYPE_BLUEPRINTSHORT_NAME_FRAGMENTS result = new PORT_PROTOTYPE_BLUEPRINTSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
             if (*(ushort*)((nint)scanner.__nc02178d24f5ed778c06f45b1 + (nint)(scanner.__nfbf985a0b409cfd823ca7453 * 2ul)) == 62) {

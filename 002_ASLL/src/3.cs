@@ -1,5 +1,6 @@
+using ValreRex.Xml.Dialects.F73;
 namespace ValreRex.ASLL {
-    public class PORT_PROTOTYPE_BLUEPRINTBLUEPRINT_POLICYS {
+    public partial class PORT_PROTOTYPE_BLUEPRINTBLUEPRINT_POLICYS {
         protected System.Collections.Generic.List<ARObjectBase> m_Choice;
         public System.Collections.Generic.List<ARObjectBase> Choice {
             get {
@@ -40,12 +41,12 @@ namespace ValreRex.ASLL {
         }
         public static PORT_PROTOTYPE_BLUEPRINTBLUEPRINT_POLICYS FromXml(string sXml) {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "BLUEPRINT-POLICYS", false)) {
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "BLUEPRINT-POLICYS", false)) {
                 bool scanEndTag;
                 return ReadElement(scanner, out scanEndTag);
             }
         }
-        internal static unsafe PORT_PROTOTYPE_BLUEPRINTBLUEPRINT_POLICYS ReadElement(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, out bool bScanEndTag) {
+        internal static unsafe PORT_PROTOTYPE_BLUEPRINTBLUEPRINT_POLICYS ReadElement(global::Native.XmlStreamScanner scanner, out bool bScanEndTag) {
             PORT_PROTOTYPE_BLUEPRINTBLUEPRINT_POLICYS result = new PORT_PROTOTYPE_BLUEPRINTBLUEPRINT_POLICYS();
             bScanEndTag = true;
             if (*(ushort*)((nint)scanner.__nc02178d24f5ed778c06f45b1 + (nint)(scanner.__nfbf985a0b409cfd823ca7453 * 2ul)) == 62) {

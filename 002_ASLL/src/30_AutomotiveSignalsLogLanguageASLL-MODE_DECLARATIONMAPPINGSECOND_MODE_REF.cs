@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F74;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class MODE_DECLARATION_MAPPINGSECOND_MODE_REF : ARRefBase
+    public partial class MODE_DECLARATION_MAPPINGSECOND_MODE_REF : ARRefBase
     {
         protected MODE_DECLARATION__SUBTYPES_ENUM m_DEST;
 
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXmlA(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlA(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nSize = 5 + sTag.Length + 8 + 16 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 39 + 12;
             sbXml.AssureSizeInChars((uint)nSize);

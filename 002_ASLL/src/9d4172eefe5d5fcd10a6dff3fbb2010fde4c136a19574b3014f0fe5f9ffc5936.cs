@@ -1,6 +1,8 @@
+using SimpleXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F110;
 using System.Collections.Generic;
-using Zzz_DLL_Imports;
-using ValreRex.Toolbox.XmlHelper;
+
+
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 namespace ValreRex.ASLL

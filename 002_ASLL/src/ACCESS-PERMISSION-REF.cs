@@ -1,8 +1,10 @@
+using xsr = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F127;
 #pragma warning disable CS1591
 #pragma warning disable CS1572
 #pragma warning disable CS1573
 
-using ValreRex.Xml.Scanner;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL
    /// <summary>
    /// Class    : ACCESS-PERMISSION-REF
    /// </summary>
-   public class DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASSACCESS_PERMISSION_REF : ARRefBase
+   public partial class DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASSACCESS_PERMISSION_REF : ARRefBase
 	{
 
 		#region Attributes
@@ -35,7 +37,7 @@ namespace ValreRex.ASLL
 
 
 
-        internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 
 			int nLen = 5 + sTag.Length

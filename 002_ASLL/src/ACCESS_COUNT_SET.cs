@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F128;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
@@ -70,7 +71,7 @@ namespace ValreRex.ASLL
 		public static ACCESS_COUNT_SETACCESS_COUNTS	FromXml(string sXml)
 		{
 			DevT.LOCDBG.md3Stack.push();
-			using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "ACCESS-COUNTS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ACCESS-COUNTS", false))
 			{
 				bool bScanEndTag;
 				return	FromXmlScanner(s, out bScanEndTag);
@@ -82,7 +83,7 @@ namespace ValreRex.ASLL
 		/// <param name="s"></param>
 		/// <param name="bScanEndTag"></param>
 		/// <returns></returns>
-		internal static unsafe ACCESS_COUNT_SETACCESS_COUNTS	FromXmlScanner(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe ACCESS_COUNT_SETACCESS_COUNTS	FromXmlScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ACCESS_COUNT_SETACCESS_COUNTS	newInst = new ACCESS_COUNT_SETACCESS_COUNTS();
 	
@@ -173,7 +174,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Class of 'ACCESS_COUNT_SET'
 	/// </summary>
-	public class ACCESS_COUNT_SET : ARObjectBase
+	public partial class ACCESS_COUNT_SET : ARObjectBase
 	{
 		protected	ACCESS_COUNT_SETACCESS_COUNTS	m_ACCESS_COUNTS;
 		protected	NMTOKEN_STRING	m_COUNT_PROFILE;
@@ -219,7 +220,7 @@ namespace ValreRex.ASLL
 		/// <summary>
 		/// write out xml data
 		/// </summary>
-		internal override	void	doXmlWrite(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void	doXmlWrite(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int	iLen = 5 + (int)sTag.Length + 5 + (int)(m_S == null ? 0 : m_S.Length * 8)
 					+ 5 + (int)(m_T == null ? 0 : m_T.Length * 8) + 16 + 12;
@@ -265,14 +266,14 @@ namespace ValreRex.ASLL
 		public static ACCESS_COUNT_SET	FromXml(string sXml)
 		{
 			DevT.LOCDBG.md3Stack.push();
-			using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "ACCESS-COUNT-SET", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ACCESS-COUNT-SET", false))
 			{
 				bool			bScanEndTag;
 				return	FromXmlScanner(s, out bScanEndTag);
 			}
 		}
 	
-		internal static unsafe ACCESS_COUNT_SET	FromXmlScanner(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe ACCESS_COUNT_SET	FromXmlScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ACCESS_COUNT_SET	newInst = new ACCESS_COUNT_SET();
 			bool	bNexts = false, bNextt = false;

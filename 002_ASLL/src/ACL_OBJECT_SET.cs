@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F132;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-	public class ACL_OBJECT_SETSHORT_NAME_FRAGMENTS
+	public partial class ACL_OBJECT_SETSHORT_NAME_FRAGMENTS
 	{
 		protected	List<SHORT_NAME_FRAGMENT>	m_SHORT_NAME_FRAGMENT;
 		public	List<SHORT_NAME_FRAGMENT>	SHORT_NAME_FRAGMENT
@@ -47,14 +48,14 @@ namespace ValreRex.ASLL
 		public	static	ACL_OBJECT_SETSHORT_NAME_FRAGMENTS	FromXml(string sXml)
 		{
 			DevT.LOCDBG.md3Stack.push();
-			using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bScanEndTag;
 				return	FromXmlScanner(s, out bScanEndTag);
 			}
 		}
 	
-		internal	static	unsafe	ACL_OBJECT_SETSHORT_NAME_FRAGMENTS	FromXmlScanner(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal	static	unsafe	ACL_OBJECT_SETSHORT_NAME_FRAGMENTS	FromXmlScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ACL_OBJECT_SETSHORT_NAME_FRAGMENTS	newInst = new ACL_OBJECT_SETSHORT_NAME_FRAGMENTS();
 			if (s.m_xml[s.m_si] == '>')

@@ -1,4 +1,6 @@
-using __ne1bf3cb5cc3d292e69c859c8;
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F133;
+
 using d.h;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

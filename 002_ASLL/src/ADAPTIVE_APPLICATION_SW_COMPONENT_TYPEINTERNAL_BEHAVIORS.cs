@@ -1,11 +1,13 @@
+using DarsXiSpan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F134;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Parsing;
+
 
 namespace ValreRex.ASLL
 {
-    public class ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS
+    public partial class ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS
     {
         /// <summary>
         /// The ADAPTIVE-SWC-INTERNAL-BEHAVIOR within a INTERNAL-BEHAVIORS.

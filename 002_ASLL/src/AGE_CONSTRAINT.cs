@@ -1,8 +1,10 @@
+using XmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F136;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Xml.Helper;
 	
-	public class AGE_CONSTRAINT : ARIdentifiable
+	public partial class AGE_CONSTRAINT : ARIdentifiable
     {
 		protected AGE_CONSTRAINTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		
@@ -101,7 +103,7 @@ namespace ValreRex.ASLL
 			this.__BaseToXml(sbXml, sTag, sType);
 			sbXml.Append("\r\n");
 		}
-		internal override void __BaseToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __BaseToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 5 + ((this.m_S != null) ? (this.m_S.Length * 8) : 0) + 5 + ((this.m_T != null) ? (this.m_T.Length * 8) : 0) + 8 + ((this.m_UUID != null) ? (this.m_UUID.Length * 8) : 0) + 14 + 12;
 			sbXml.EnsureCapacity((uint)num);

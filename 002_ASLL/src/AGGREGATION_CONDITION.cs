@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F137;
 using ValreRex.Xml.Helper;
 using System;
 namespace ValreRex.ASLL
 {
-    public class AGGREGATION_CONDITION : ARObjectBase
+    public partial class AGGREGATION_CONDITION : ARObjectBase
     {
         protected POSITIVE_INTEGER m_LOWER_MULTIPLICITY;
         protected POSITIVE_INTEGER m_UPPER_MULTIPLICITY;
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void __ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int _iLen = 5 + sTag.Length + 5 + (null == m_S ? 0 : m_S.Length * 8) + 5 + (null == m_T ? 0 : m_T.Length * 8) + 21 + 12;
             sbXml.EnsureCapacity((uint)(_iLen));

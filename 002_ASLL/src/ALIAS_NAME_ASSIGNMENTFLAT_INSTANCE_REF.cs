@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F144;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
 
 
 
-        internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
         {
             var iApproxSize = 5 + sTag.Length + 8 + 24
                 + 5 + (m_S != null ? m_S.Length * 8 : 0)

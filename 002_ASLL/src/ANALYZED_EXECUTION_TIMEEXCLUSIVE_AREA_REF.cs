@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F146;
 namespace ValreRex.ASLL
 {
 using ValreRex.Xml.Helper;
 
-    public class ANALYZED_EXECUTION_TIMEEXCLUSIVE_AREA_REF : ARRefBase
+    public partial class ANALYZED_EXECUTION_TIMEEXCLUSIVE_AREA_REF : ARRefBase
     {
         protected EXCLUSIVE_AREA__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -29,7 +31,7 @@ using ValreRex.Xml.Helper;
             ToXmlContent(sbXml, sTag, sType);
             sbXml.Write((char)13, (char)10);
         }
-        internal override void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLenExpected = 5 + sTag.Length + 8 + 14 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 41 + 12;
             sbXml.EnsureMem((uint)nLenExpected);

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F147;
 namespace ValreRex.ASLL
 {
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
-    public class ANALYZED_EXECUTION_TIMESHORT_NAME_FRAGMENTS
+    public partial class ANALYZED_EXECUTION_TIMESHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

@@ -1,8 +1,10 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F151;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
     using __ne1bf3cb5cc3d292e69c859c8;
-    public  class APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF: ARObjectBase
+    public  partial class APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF: ARObjectBase
     {
         protected APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF m_CONTEXT_COMPOSITION_REF;
         public APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF CONTEXT_COMPOSITION_REF
@@ -46,7 +48,7 @@ namespace ValreRex.ASLL
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
         {
             int a=0;
             a

@@ -1,11 +1,13 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F152;
 using System;
-using XmlHelper;
+
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL
 {
-    public class APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPING : ARIdentifiable
+    public partial class APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPING : ARIdentifiable
     {
 
         #region ===== Constructor ================================================================
@@ -120,7 +122,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">String builder, where the xml text shall be appended</param>
         /// <param name="sTag">Tag to be used for tag in xml</param>
         /// <param name="sType">Type of element in xml</param>
-        internal override void AppendXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void AppendXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             unsafe
             {

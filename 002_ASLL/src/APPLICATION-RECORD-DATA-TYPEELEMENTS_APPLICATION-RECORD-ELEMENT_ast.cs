@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F153;
 using dirty = d.h.oop;
 using ValreRex.Xml.Helper;
 using xml_des = __ne1bf3cb5cc3d292e69c859c8;
 
 namespace ValreRex.ASLL {
-public class
+public partial class
 APPLICATION_RECORD_DATA_TYPEELEMENTS{
 
 protected System.Collections.Generic.List<ValreRex.ASLL.APPLICATION_RECORD_ELEMENT> m_APPLICATION_RECORD_ELEMENT;
@@ -43,15 +44,15 @@ sbXml.WriteEndTag(sTag);
 public static APPLICATION_RECORD_DATA_TYPEELEMENTS
 FromXml(string sXml){
 dirty.yes();
-using (xml_des.descop_decrip descop = 
-new xml_des.descop_decrip(sXml,"ELEMENTS",false)){
+using (global::Native.XmlStreamScanner descop = 
+new global::Native.XmlStreamScanner(sXml,"ELEMENTS",false)){
 bool bScanEndTag;
 return apm(descop,out bScanEndTag);
 }
 }
 
 internal static APPLICATION_RECORD_DATA_TYPEELEMENTS
-apm(xml_des.descop_decrip descop,out bool bScanEndTag){
+apm(global::Native.XmlStreamScanner descop,out bool bScanEndTag){
 unsafe{
 APPLICATION_RECORD_DATA_TYPEELEMENTS created = new APPLICATION_RECORD_DATA_TYPEELEMENTS();
 bScanEndTag = true;

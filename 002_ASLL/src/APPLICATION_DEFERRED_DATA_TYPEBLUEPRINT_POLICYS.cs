@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F154;
 using System;
 using System.Collections.Generic;
 
@@ -14,7 +15,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// <para>Contains the implementation of APPLICATION-DEFERRED-DATA-TYPE.</para>
     /// </summary>
-    public class APPLICATION_DEFERRED_DATA_TYPEBLUEPRINT_POLICYS
+    public partial class APPLICATION_DEFERRED_DATA_TYPEBLUEPRINT_POLICYS
     {
 
         #region Properties
@@ -86,13 +87,13 @@ namespace ValreRex.ASLL
         {
             PerformTimings.Check();
 
-            using (ValreRex.Xml.Helper.XmlScanner SCAN = new ValreRex.Xml.Helper.XmlScanner(sXml, "BLUEPRINT-POLICYS", false))
+            using (global::Native.XmlStreamScanner SCAN = new global::Native.XmlStreamScanner(sXml, "BLUEPRINT-POLICYS", false))
             {
                 return FromXml(SCAN, out bool bScanEndTag);
             }
         }
 
-        internal static unsafe APPLICATION_DEFERRED_DATA_TYPEBLUEPRINT_POLICYS FromXml(ValreRex.Xml.Helper.XmlScanner SCAN, out bool bScanEndTag)
+        internal static unsafe APPLICATION_DEFERRED_DATA_TYPEBLUEPRINT_POLICYS FromXml(global::Native.XmlStreamScanner SCAN, out bool bScanEndTag)
         {
             APPLICATION_DEFERRED_DATA_TYPEBLUEPRINT_POLICYS THIS = new APPLICATION_DEFERRED_DATA_TYPEBLUEPRINT_POLICYS();
             bScanEndTag = true;

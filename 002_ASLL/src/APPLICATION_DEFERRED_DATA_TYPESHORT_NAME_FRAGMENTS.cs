@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F155;
 using System;
 using System.Collections.Generic;
 
@@ -14,7 +15,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// <para>Contains the implementation of APPLICATION-DEFERRED-DATA-TYPE.</para>
     /// </summary>
-    public class APPLICATION_DEFERRED_DATA_TYPESHORT_NAME_FRAGMENTS
+    public partial class APPLICATION_DEFERRED_DATA_TYPESHORT_NAME_FRAGMENTS
     {
 
         #region Properties
@@ -69,13 +70,13 @@ namespace ValreRex.ASLL
         {
             PerformTimings.Check();
 
-            using (ValreRex.Xml.Helper.XmlScanner SCAN = new ValreRex.Xml.Helper.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner SCAN = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 return FromXml(SCAN, out bool bScanEndTag);
             }
         }
 
-        internal static unsafe APPLICATION_DEFERRED_DATA_TYPESHORT_NAME_FRAGMENTS FromXml(ValreRex.Xml.Helper.XmlScanner SCAN, out bool bScanEndTag)
+        internal static unsafe APPLICATION_DEFERRED_DATA_TYPESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner SCAN, out bool bScanEndTag)
         {
             APPLICATION_DEFERRED_DATA_TYPESHORT_NAME_FRAGMENTS THIS = new APPLICATION_DEFERRED_DATA_TYPESHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F182;
 using System.Collections.Generic;  //Needed for List<>
 
 #nullable enable //Specify that we use the new nullable reference feature to handle default NULL
 
 namespace ValreRex.ASLL
 {
-    public class ARBITRARY_EVENT_TRIGGERINGMINIMUM_DISTANCES
+    public partial class ARBITRARY_EVENT_TRIGGERINGMINIMUM_DISTANCES
     {
        protected List<MULTIDIMENSIONAL_TIME> m_TIME_VALUE;
         public List<MULTIDIMENSIONAL_TIME> TIME_VALUE { get => this.m_TIME_VALUE; set => this.m_TIME_VALUE = value; }
@@ -45,7 +46,7 @@ namespace ValreRex.ASLL
             d.h.oop.__n27e57941036901c1dd22e0d4();
             ValreRex.ASLL.ARBITRARY_EVENT_TRIGGERINGMINIMUM_DISTANCES   item;
             bool scanEndTag;
-          using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff lexer = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff((string)sXml, "MINIMUM-DISTANCES", false))
+          using (global::Native.XmlStreamScanner lexer = new global::Native.XmlStreamScanner((string)sXml, "MINIMUM-DISTANCES", false))
           {
              item = item = ParseXml(lexer, out scanEndTag);
          }
@@ -53,7 +54,7 @@ namespace ValreRex.ASLL
             return item;
         }
 
-        internal unsafe static ValreRex.ASLL.ARBITRARY_EVENT_TRIGGERINGMINIMUM_DISTANCES ParseXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff xml,
+        internal unsafe static ValreRex.ASLL.ARBITRARY_EVENT_TRIGGERINGMINIMUM_DISTANCES ParseXml(global::Native.XmlStreamScanner xml,
           out bool bScanEndTag)
         {
           ValreRex.ASLL.ARBITRARY_EVENT_TRIGGERINGMINIMUM_DISTANCES result = new ValreRex.ASLL.ARBITRARY_EVENT_TRIGGERINGMINIMUM_DISTANCES();
@@ -140,7 +141,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class ARBITRARY_EVENT_TRIGGERINGMAXIMUM_DISTANCES
+    public partial class ARBITRARY_EVENT_TRIGGERINGMAXIMUM_DISTANCES
     {
        protected List<MULTIDIMENSIONAL_TIME> m_TIME_VALUE;
         public List<MULTIDIMENSIONAL_TIME> TIME_VALUE { get => this.m_TIME_VALUE; set => this.m_TIME_VALUE = value; }
@@ -181,7 +182,7 @@ namespace ValreRex.ASLL
             d.h.oop.__n27e57941036901c1dd22e0d4();
             ValreRex.ASLL.ARBITRARY_EVENT_TRIGGERINGMAXIMUM_DISTANCES   item;
             bool scanEndTag;
-          using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff lexer = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff((string)sXml, "MAXIMUM-DISTANCES", false))
+          using (global::Native.XmlStreamScanner lexer = new global::Native.XmlStreamScanner((string)sXml, "MAXIMUM-DISTANCES", false))
           {
              item = item = ParseXml(lexer, out scanEndTag);
          }
@@ -189,7 +190,7 @@ namespace ValreRex.ASLL
             return item;
         }
 
-        internal unsafe static ValreRex.ASLL.ARBITRARY_EVENT_TRIGGERINGMAXIMUM_DISTANCES ParseXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff xml,
+        internal unsafe static ValreRex.ASLL.ARBITRARY_EVENT_TRIGGERINGMAXIMUM_DISTANCES ParseXml(global::Native.XmlStreamScanner xml,
           out bool bScanEndTag)
         {
           ValreRex.ASLL.ARBITRARY_EVENT_TRIGGERINGMAXIMUM_DISTANCES result = new ValreRex.ASLL.ARBITRARY_EVENT_TRIGGERINGMAXIMUM_DISTANCES();
@@ -276,7 +277,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class ARBITRARY_EVENT_TRIGGERINGCONFIDENCE_INTERVALS
+    public partial class ARBITRARY_EVENT_TRIGGERINGCONFIDENCE_INTERVALS
     {
        protected List<CONFIDENCE_INTERVAL> m_CONFIDENCE_INTERVAL;
         public List<CONFIDENCE_INTERVAL> CONFIDENCE_INTERVAL { get => this.m_CONFIDENCE_INTERVAL; set => this.m_CONFIDENCE_INTERVAL = value; }
@@ -317,7 +318,7 @@ namespace ValreRex.ASLL
             d.h.oop.__n27e57941036901c1dd22e0d4();
             ValreRex.ASLL.ARBITRARY_EVENT_TRIGGERINGCONFIDENCE_INTERVALS   item;
             bool scanEndTag;
-          using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff lexer = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff((string)sXml, "CONFIDENCE-INTERVALS", false))
+          using (global::Native.XmlStreamScanner lexer = new global::Native.XmlStreamScanner((string)sXml, "CONFIDENCE-INTERVALS", false))
           {
              item = item = ParseXml(lexer, out scanEndTag);
          }
@@ -325,7 +326,7 @@ namespace ValreRex.ASLL
             return item;
         }
 
-        internal unsafe static ValreRex.ASLL.ARBITRARY_EVENT_TRIGGERINGCONFIDENCE_INTERVALS ParseXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff xml,
+        internal unsafe static ValreRex.ASLL.ARBITRARY_EVENT_TRIGGERINGCONFIDENCE_INTERVALS ParseXml(global::Native.XmlStreamScanner xml,
           out bool bScanEndTag)
         {
           ValreRex.ASLL.ARBITRARY_EVENT_TRIGGERINGCONFIDENCE_INTERVALS result = new ValreRex.ASLL.ARBITRARY_EVENT_TRIGGERINGCONFIDENCE_INTERVALS();

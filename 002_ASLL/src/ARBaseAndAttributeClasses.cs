@@ -1,3 +1,5 @@
+using XmlSublanguageScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F187;
 using System;
 
 using ValreRex.Xml.Helper;
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL
 	/// which represents the instantiated TAG
 	/// "FRESHNESS-PROPS-REF".
 	/// </summary>
-	public class SECURED_I_PDUFRESHNESS_PROPS_REF: ARRefBase
+	public partial class SECURED_I_PDUFRESHNESS_PROPS_REF: ARRefBase
 	{
 		#region ########## Attributes #######################################
 
@@ -51,7 +53,7 @@ namespace ValreRex.ASLL
 			sbXml.WriteChars( '\r', '\n' );
 		}
 
-		internal override void __ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void __ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int iLen = 5 + sTag.Length + 8
 			    + 36
@@ -249,7 +251,7 @@ namespace ValreRex.ASLL
 	/// which represents the instantiated TAG
 	/// "PAYLOAD-REF".
 	/// </summary>
-	public class SECURED_I_PDUPAYLOAD_REF: ARRefBase
+	public partial class SECURED_I_PDUPAYLOAD_REF: ARRefBase
 	{
 		#region ########## Attributes #######################################
 
@@ -291,7 +293,7 @@ namespace ValreRex.ASLL
 			sbXml.WriteChars( '\r', '\n' );
 		}
 
-		internal override void __ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void __ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int iLen = 5 + sTag.Length + 8
 			    + 14

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F194;
 #pragma warning disable CA1825 // Avoid zero-length array allocations
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using XmlScanStream = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScanStream = global::Native.XmlStreamScanner;
 using d = ValreRex.Toolbox.Diagnostics;
 #pragma warning restore CA1825
 
@@ -32,7 +33,7 @@ namespace ValreRex.ASLL
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080((char)13, (char)10);
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, String sTag, String sType)
         {
             int nLen = 5 + sTag.Length + 8 + 24 + 5 /* DEST */ + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 58 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)nLen); // the index will grow automatically, if needed

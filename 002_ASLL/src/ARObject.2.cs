@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F203;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -141,7 +143,7 @@ namespace ValreRex.ASLL
             return (theARObject);
         }
     }
-    public class TIME_RANGE_TYPE : ARObjectBase
+    public partial class TIME_RANGE_TYPE : ARObjectBase
     {
         protected TIME_RANGE_TYPETOLERANCE m_TOLERANCE = null;
     
@@ -165,7 +167,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
     
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nNumChars = 5 + sTag.Length + 5 + (m_S!=null ? m_S.Length*8 : 0) + 5 + (m_T!=null ? m_T.Length*8 : 0) + 15 + 12;
             sbXml.EnsureNewElements((uint)(nNumChars));
@@ -333,7 +335,7 @@ namespace ValreRex.ASLL
             return (theARObject);
         }
     }
-    public class TIME_SYNC_CLIENT_CONFIGURATIONORDERED_MASTER_LIST
+    public partial class TIME_SYNC_CLIENT_CONFIGURATIONORDERED_MASTER_LIST
     {
         protected List<ORDERED_MASTER> m_ORDERED_MASTER = null;
     

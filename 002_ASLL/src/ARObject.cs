@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F204;
 using XH = ValreRex.Xml.Helper;
 using System.Xml;
 using System.Collections.Generic;
 namespace ValreRex.ASLL; 
-public class RUNNABLE_ENTITY_IN_COMPOSITION_INSTANCE_REF : ARObjectBase
+public partial class RUNNABLE_ENTITY_IN_COMPOSITION_INSTANCE_REF : ARObjectBase
 {
 	protected System.Collections.Generic.List<RUNNABLE_ENTITY_IN_COMPOSITION_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF> m_CONTEXT_SW_COMPONENT_PROTOTYPE_REF;
 	protected RUNNABLE_ENTITY_IN_COMPOSITION_INSTANCE_REFTARGET_RUNNABLE_ENTITY_REF m_TARGET_RUNNABLE_ENTITY_REF;
@@ -53,7 +54,7 @@ public class RUNNABLE_ENTITY_IN_COMPOSITION_INSTANCE_REF : ARObjectBase
 		sbXml.WriteString("\r\n");
 	}
 
-	internal  override void ToXML_(XH::XmlStreamWriter sbXml, string sTag, string sType)
+	internal  void ToXML_(XH::XmlStreamWriter sbXml, string sTag, string sType)
 	{		
 		int iLength = 5 + sTag.Length + 5 + (m_S !=null?m_S.Length*8:0) + 5 + (m_T !=null?m_T.Length*8:0) + 43 + 12;
 		sbXml.EncForceSize((uint)iLength);
@@ -104,7 +105,7 @@ public class RUNNABLE_ENTITY_IN_COMPOSITION_INSTANCE_REF : ARObjectBase
 		
 		SerializerRuntime.Prepare();
 
-		using (XH::XmlScan scan = new XH::XmlScan(sXml, "RUNNABLE-ENTITY-IN-COMPOSITION-INSTANCE-REF", false))
+		using (global::Native.XmlStreamScanner scan = new global::Native.XmlStreamScanner(sXml, "RUNNABLE-ENTITY-IN-COMPOSITION-INSTANCE-REF", false))
 		{
 			bool bScanEndTag;
 			return FromXML_(scan, out bScanEndTag);
@@ -112,7 +113,7 @@ public class RUNNABLE_ENTITY_IN_COMPOSITION_INSTANCE_REF : ARObjectBase
 	}
 
 	internal unsafe static RUNNABLE_ENTITY_IN_COMPOSITION_INSTANCE_REF
-	FromXML_(XH::XmlScan __xscan, out bool bScanEndTag)
+	FromXML_(global::Native.XmlStreamScanner __xscan, out bool bScanEndTag)
 	{
 		
 		RUNNABLE_ENTITY_IN_COMPOSITION_INSTANCE_REF __o = new RUNNABLE_ENTITY_IN_COMPOSITION_INSTANCE_REF();

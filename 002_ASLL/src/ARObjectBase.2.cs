@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F206;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-    public class REFERENCE_CONDITION : ARObjectBase {
+    public partial class REFERENCE_CONDITION : ARObjectBase {
         protected POSITIVE_INTEGER m_LOWER_MULTIPLICITY;
         protected POSITIVE_INTEGER m_UPPER_MULTIPLICITY;
         protected BOOLEAN m_UPPER_MULTIPLICITY_INFINITE;
@@ -45,7 +47,7 @@ namespace ValreRex.ASLL {
             sbXml.Write('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
             int nNeededSize = 5 /* spaces... */
                 + sTag.Length
                 + 5 + (m_S != null ? (m_S.Length * 8 /* max UTF-8 encoding */) : 0)
@@ -221,7 +223,7 @@ namespace ValreRex.ASLL {
             return o;
         }
     }
-    public class REFERENCE_TAILORINGSHORT_NAME_FRAGMENTS {
+    public partial class REFERENCE_TAILORINGSHORT_NAME_FRAGMENTS {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {
             get {

@@ -28,7 +28,6 @@ namespace ValreRex.ASLL
 
         internal virtual void ToXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            ++sbXml.Counter;
             int l = 4 + sTag.Length*2 
                 + 5 + (m_S != null ? m_S.Length * 8 : 0)
                 + 5 + (m_T != null ? m_T.Length * 8 : 0)
@@ -53,7 +52,6 @@ namespace ValreRex.ASLL
                 sbXml.AppendStringUtf32('"');
             }
             sbXml.AppendStringUtf32('>', '\r', '\n');
-            sbXml.XmlIndent();
             sbXml.AppendStringUtf32("</", sTag, ">");
         }
     }

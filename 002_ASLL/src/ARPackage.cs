@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F212;
 using XH = ValreRex.Xml.Helper;
 using System.Xml;
 using System.Collections.Generic;
 namespace ValreRex.ASLL; 
-public class RUNTIME_ERRORSHORT_NAME_FRAGMENTS
+public partial class RUNTIME_ERRORSHORT_NAME_FRAGMENTS
 {
 	protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -54,7 +55,7 @@ public class RUNTIME_ERRORSHORT_NAME_FRAGMENTS
 		
 		SerializerRuntime.Prepare();
 
-		using (XH::XmlScan scan = new XH::XmlScan(sXml, "SHORT-NAME-FRAGMENTS", false))
+		using (global::Native.XmlStreamScanner scan = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 		{
 			bool bScanEndTag;
 			return FromXML_(scan, out bScanEndTag);
@@ -62,7 +63,7 @@ public class RUNTIME_ERRORSHORT_NAME_FRAGMENTS
 	}
 
 	internal unsafe static RUNTIME_ERRORSHORT_NAME_FRAGMENTS
-	FromXML_(XH::XmlScan __xscan, out bool bScanEndTag)
+	FromXML_(global::Native.XmlStreamScanner __xscan, out bool bScanEndTag)
 	{
 		
 		RUNTIME_ERRORSHORT_NAME_FRAGMENTS __o = new RUNTIME_ERRORSHORT_NAME_FRAGMENTS();

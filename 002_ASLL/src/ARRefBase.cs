@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F219;
 #pragma warning disable CS1591,CS0162
 namespace ValreRex.ASLL
 {
 	using System.Collections.Generic;
 	using ValreRex.Xml.Helper;
-	using XmlScanning;
+
 	public class SIMULATED_EXECUTION_TIMEINCLUDED_LIBRARY_REFSINCLUDED_LIBRARY_REF : ARRefBase
 	{
 		protected DEPENDENCY_ON_ARTIFACT__SUBTYPES_ENUM m_DEST;
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r','\n');
 		}
 		/*ToXml:section begin*/
-		internal override void WriteXml(XmlStreamWriter sbXml,string sTag,string sType)
+		internal void WriteXml(XmlStreamWriter sbXml,string sTag,string sType)
 		{
 			int iLen = 5/*'<' '>' '<' '/' '>'*/ +sTag.Length+8+22+5+(m_S==null?0:m_S.Length*8)+5+(m_T==null?0:m_T.Length*8)+8+(m_BASE==null?0:m_BASE.Length*8)+19+(m_BLUEPRINT_VALUE==null?0:m_BLUEPRINT_VALUE.Length*8)+9+(m_INDEX==null?0:m_INDEX.Length*8)+65+12;
 			sbXml.ExpandFor((uint)iLen);
@@ -108,7 +110,7 @@ namespace ValreRex.ASLL
 			return(Root);
 		}
 	}
-	public class SIMULATED_EXECUTION_TIMEINCLUDED_LIBRARY_REFS
+	public partial class SIMULATED_EXECUTION_TIMEINCLUDED_LIBRARY_REFS
 	{
 		protected List<SIMULATED_EXECUTION_TIMEINCLUDED_LIBRARY_REFSINCLUDED_LIBRARY_REF> m_INCLUDED_LIBRARY_REF;
 		/*Properties:section begin*/
@@ -194,7 +196,7 @@ namespace ValreRex.ASLL
 			return(Root);
 		}
 	}
-	public class SIMULATED_EXECUTION_TIMEMEMORY_SECTION_LOCATIONS
+	public partial class SIMULATED_EXECUTION_TIMEMEMORY_SECTION_LOCATIONS
 	{
 		protected List<MEMORY_SECTION_LOCATION> m_MEMORY_SECTION_LOCATION;
 		/*Properties:section begin*/

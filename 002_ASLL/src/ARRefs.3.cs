@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F220;
 using System;
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-		public class IP_IAM_AUTHENTIC_CONNECTION_PROPSLOCAL_NETWORK_ENDPOINT_REF : ARRefBase
+		public partial class IP_IAM_AUTHENTIC_CONNECTION_PROPSLOCAL_NETWORK_ENDPOINT_REF : ARRefBase
 		{
 			protected ETHERNET_PHYSICAL_CHANNEL__SUBTYPES_ENUM m_DEST;
 
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL
 				sbXml.Append('\r', '\n');
 			}
 
-			internal unsafe override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+			internal unsafe void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
 			{
 				int capacity = 5 + sTag.Length + 8 + 25 + 5 + ((this.m_S != null) ? (this.m_S.Length * 8) : 0) + 5 + ((this.m_T != null) ? (this.m_T.Length * 8) : 0) + 8 + ((this.m_BASE != null) ? (this.m_BASE.Length * 8) : 0) + 19 + ((this.m_BLUEPRINT_VALUE != null) ? (this.m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((this.m_INDEX != null) ? (this.m_INDEX.Length * 8) : 0) + 59 + 12;
 				sbXml.EnsureCapacity((uint)capacity);
@@ -226,7 +228,7 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		public class IP_IAM_AUTHENTIC_CONNECTION_PROPSREMOTE_NETWORK_ENDPOINT_REF : ARRefBase
+		public partial class IP_IAM_AUTHENTIC_CONNECTION_PROPSREMOTE_NETWORK_ENDPOINT_REF : ARRefBase
 		{
 			protected ETHERNET_PHYSICAL_CHANNEL__SUBTYPES_ENUM m_DEST;
 
@@ -263,7 +265,7 @@ namespace ValreRex.ASLL
 				sbXml.Append('\r', '\n');
 			}
 
-			internal unsafe override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+			internal unsafe void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
 			{
 				int capacity = 5 + sTag.Length + 8 + 25 + 5 + ((this.m_S != null) ? (this.m_S.Length * 8) : 0) + 5 + ((this.m_T != null) ? (this.m_T.Length * 8) : 0) + 8 + ((this.m_BASE != null) ? (this.m_BASE.Length * 8) : 0) + 19 + ((this.m_BLUEPRINT_VALUE != null) ? (this.m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((this.m_INDEX != null) ? (this.m_INDEX.Length * 8) : 0) + 60 + 12;
 				sbXml.EnsureCapacity((uint)capacity);

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F221;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIERDATA_IDENTIFIER_REF 
+    public partial class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIERDATA_IDENTIFIER_REF 
         : ARRefBase
     {
         protected DIAGNOSTIC_ABSTRACT_DATA_IDENTIFIER__SUBTYPES_ENUM m_DEST;
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void DoToXml(XmlStreamWriter sbXml, string sTag, 
+        internal void DoToXml(XmlStreamWriter sbXml, string sTag, 
             string sType)
         {
             // calculate length of Xml

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F225;
 using System;
 using ValreRex.Xml.Helper;
 using System.Diagnostics;
 
 namespace ValreRex.ASLL {
     #region Portion of class FLEXRAY_AR_TP_CONNECTIONMULTICAST_REF
-    public class FLEXRAY_AR_TP_CONNECTIONMULTICAST_REF: ARRefBase {
+    public partial class FLEXRAY_AR_TP_CONNECTIONMULTICAST_REF: ARRefBase {
         protected TP_ADDRESS__SUBTYPES_ENUM m_DEST;
         public TP_ADDRESS__SUBTYPES_ENUM DEST { get { return m_DEST; } set { m_DEST = value; } }
         protected string m_Value;
@@ -15,7 +17,7 @@ namespace ValreRex.ASLL {
             ToXmlHelper(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         }
-        internal override void ToXmlHelper(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXmlHelper(XmlStreamWriter sbXml, string sTag, string sType) {
             int iBuffLen = 0
                 + 1 + sTag.Length // <sTag
                 + 8 // xsi:type="FLEXRAY-AR-TP-CONNECTIONMULTICAST-REF"
@@ -131,7 +133,7 @@ namespace ValreRex.ASLL {
     }
     #endregion
     #region Portion of class FLEXRAY_AR_TP_CONNECTIONREVERSED_TP_SDU_REF
-    public class FLEXRAY_AR_TP_CONNECTIONREVERSED_TP_SDU_REF: ARRefBase {
+    public partial class FLEXRAY_AR_TP_CONNECTIONREVERSED_TP_SDU_REF: ARRefBase {
         protected I_PDU__SUBTYPES_ENUM m_DEST;
         public I_PDU__SUBTYPES_ENUM DEST { get { return m_DEST; } set { m_DEST = value; } }
         protected string m_Value;
@@ -142,7 +144,7 @@ namespace ValreRex.ASLL {
             ToXmlHelper(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         }
-        internal override void ToXmlHelper(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXmlHelper(XmlStreamWriter sbXml, string sTag, string sType) {
             int iBuffLen = 0
                 + 1 + sTag.Length // <sTag
                 + 8 // xsi:type="FLEXRAY-AR-TP-CONNECTIONREVERSED-TP-SDU-REF"

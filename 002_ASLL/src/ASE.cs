@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F285;
 using System;
 using System.Collections.Generic;
 
@@ -58,7 +59,7 @@ namespace ValreRex.ASLL
             unsafe
             {
                 #region generated FromXml body (extern)
-                using (var scanner = new ValreRex.Xml.Helper.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+                using (var scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
                 {
                     Boolean bScanEndTag;
                     return FromXml(scanner, out bScanEndTag);
@@ -67,7 +68,7 @@ namespace ValreRex.ASLL
             }
         }
         // 1. Dieser Funktionsaufruf statisch, ohne slowMethod-Variable
-        unsafe internal static BSW_CALLED_ENTITYSHORT_NAME_FRAGMENTS FromXml(ValreRex.Xml.Helper.XmlScanner s, out Boolean bScanEndTag)
+        unsafe internal static BSW_CALLED_ENTITYSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out Boolean bScanEndTag)
         {
             #region generated FromXml body
             // "Initialisierung der Rückgabevariable mit ihrem Default-Werten. (Explizit mit      default(Typ), wenn eine nicht-Value-Struktur zu berücksichtigen ist!)
@@ -237,7 +238,7 @@ namespace ValreRex.ASLL
             unsafe
             {
                 #region generated FromXml body (extern)
-                using (var scanner = new ValreRex.Xml.Helper.XmlScanner(sXml, "ACTIVATION-REASONS", false))
+                using (var scanner = new global::Native.XmlStreamScanner(sXml, "ACTIVATION-REASONS", false))
                 {
                     Boolean bScanEndTag;
                     return FromXml(scanner, out bScanEndTag);
@@ -246,7 +247,7 @@ namespace ValreRex.ASLL
             }
         }
         // 1. Dieser Funktionsaufruf statisch, ohne slowMethod-Variable
-        unsafe internal static BSW_CALLED_ENTITYACTIVATION_REASONS FromXml(ValreRex.Xml.Helper.XmlScanner s, out Boolean bScanEndTag)
+        unsafe internal static BSW_CALLED_ENTITYACTIVATION_REASONS FromXml(global::Native.XmlStreamScanner s, out Boolean bScanEndTag)
         {
             #region generated FromXml body
             // "Initialisierung der Rückgabevariable mit ihrem Default-Werten. (Explizit mit      default(Typ), wenn eine nicht-Value-Struktur zu berücksichtigen ist!)
@@ -409,7 +410,7 @@ namespace ValreRex.ASLL
                 #endregion
             }
         }
-        unsafe internal override void ToXmlIntern(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        unsafe internal void ToXmlIntern(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             #region generated ToXml body
             // Diese Methode wird sowohl für die AUTOSAR-Tags als auch für sonstige Tags verwendet!
@@ -476,7 +477,7 @@ namespace ValreRex.ASLL
             unsafe
             {
                 #region generated FromXml body (extern)
-                using (var scanner = new ValreRex.Xml.Helper.XmlScanner(sXml, "CAN-ENTER-EXCLUSIVE-AREA-REF", false))
+                using (var scanner = new global::Native.XmlStreamScanner(sXml, "CAN-ENTER-EXCLUSIVE-AREA-REF", false))
                 {
                     Boolean bScanEndTag;
                     return FromXml(scanner, out bScanEndTag);
@@ -485,7 +486,7 @@ namespace ValreRex.ASLL
             }
         }
         // 1. Dieser Funktionsaufruf statisch, ohne slowMethod-Variable
-        unsafe internal static BSW_CALLED_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFSCAN_ENTER_EXCLUSIVE_AREA_REF FromXml(ValreRex.Xml.Helper.XmlScanner s, out Boolean bScanEndTag)
+        unsafe internal static BSW_CALLED_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFSCAN_ENTER_EXCLUSIVE_AREA_REF FromXml(global::Native.XmlStreamScanner s, out Boolean bScanEndTag)
         {
             #region generated FromXml body
             // "Initialisierung der Rückgabevariable mit ihrem Default-Werten. (Explizit mit      default(Typ), wenn eine nicht-Value-Struktur zu berücksichtigen ist!)

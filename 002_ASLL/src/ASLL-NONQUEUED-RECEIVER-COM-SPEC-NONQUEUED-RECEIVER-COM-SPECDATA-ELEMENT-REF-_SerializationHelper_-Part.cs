@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F311;
 namespace ValreRex.ASLL
 {
     /// <summary>
     ///  Der NONQUEUED_RECEIVER_COM_SPECDATA_ELEMENT_REF Typ repräsentiert die DATA-ELEMENT-REF
     /// einer NONQUEUED-RECEIVER-COM-SPEC.
     /// </summary>
-    public class NONQUEUED_RECEIVER_COM_SPECDATA_ELEMENT_REF : ARRefBase
+    public partial class NONQUEUED_RECEIVER_COM_SPECDATA_ELEMENT_REF : ARRefBase
     {
         protected AUTOSAR_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 
@@ -46,7 +47,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int quickLength = 5 + sTag.Length + 8 + 24 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0)
                              + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0)
@@ -125,7 +126,7 @@ namespace ValreRex.ASLL
         {
             RuntimeGuard.Check();
 
-            using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "DATA-ELEMENT-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DATA-ELEMENT-REF", false))
             {
                 bool dummy;
 
@@ -133,7 +134,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal unsafe static NONQUEUED_RECEIVER_COM_SPECDATA_ELEMENT_REF FromXmlInternal(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal unsafe static NONQUEUED_RECEIVER_COM_SPECDATA_ELEMENT_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             NONQUEUED_RECEIVER_COM_SPECDATA_ELEMENT_REF oThisObject = new NONQUEUED_RECEIVER_COM_SPECDATA_ELEMENT_REF();
 
@@ -260,7 +261,7 @@ namespace ValreRex.ASLL
             return oThisObject;
         }
 
-        private static unsafe bool IsAt(ValreRex.Xml.Helper.XmlScanner s, string text)
+        private static unsafe bool IsAt(global::Native.XmlStreamScanner s, string text)
         {
             char* p = (char*)(void*)s.pBuffer + s.Si;
             for (int i = 0; i < text.Length; i++)

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F312;
 namespace ValreRex.ASLL
 {
     /// <summary>
     ///  Der NONQUEUED_RECEIVER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS Typ repräsentiert einen Container
     /// für die COMPOSITE-NETWORK-REPRESENTATION Elemente innerhalb einer NONQUEUED-RECEIVER-COM-SPEC.
     /// </summary>
-    public class NONQUEUED_RECEIVER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS
+    public partial class NONQUEUED_RECEIVER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS
     {
         protected System.Collections.Generic.List<COMPOSITE_NETWORK_REPRESENTATION> m_COMPOSITE_NETWORK_REPRESENTATION;
 
@@ -63,7 +64,7 @@ namespace ValreRex.ASLL
         {
             RuntimeGuard.Check();
 
-            using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "COMPOSITE-NETWORK-REPRESENTATIONS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "COMPOSITE-NETWORK-REPRESENTATIONS", false))
             {
                 bool dummy;
 
@@ -71,7 +72,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal unsafe static NONQUEUED_RECEIVER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS FromXmlInternal(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal unsafe static NONQUEUED_RECEIVER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS FromXmlInternal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             NONQUEUED_RECEIVER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS oThisObject = new NONQUEUED_RECEIVER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS();
 
@@ -155,7 +156,7 @@ namespace ValreRex.ASLL
             return oThisObject;
         }
 
-        private static unsafe bool IsAt(ValreRex.Xml.Helper.XmlScanner s, string text)
+        private static unsafe bool IsAt(global::Native.XmlStreamScanner s, string text)
         {
             char* p = (char*)(void*)s.pBuffer + s.Si;
             for (int i = 0; i < text.Length; i++)

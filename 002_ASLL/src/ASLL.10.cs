@@ -1,11 +1,13 @@
+using XmlStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F320;
 using System.Collections.Generic;
-using ValreRex.DevToolbox.Dev;
+
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.XmlScan;
+
 
 namespace ValreRex.ASLL
 {
-    public class BSW_OPERATION_INVOKED_EVENTSHORT_NAME_FRAGMENTS 
+    public partial class BSW_OPERATION_INVOKED_EVENTSHORT_NAME_FRAGMENTS 
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -126,7 +128,7 @@ namespace ValreRex.ASLL
             return xmlRoot;
         }
     }
-    public class BSW_OPERATION_INVOKED_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase
+    public partial class BSW_OPERATION_INVOKED_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase
     {
         protected EXECUTABLE_ENTITY_ACTIVATION_REASON__SUBTYPES_ENUM m_DEST;
         protected string m_Value = null;
@@ -159,7 +161,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = 5 + sTag.Length + 8 + 35 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 63 + 12;
             sbXml.SetRequestedAdditional((uint)iLen);

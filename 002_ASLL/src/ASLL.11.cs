@@ -1,3 +1,5 @@
+using XmlStreamScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F321;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BUILD_ACTION_IO_ELEMENTECUC_DEFINITION_REF : ARRefBase
+    public partial class BUILD_ACTION_IO_ELEMENTECUC_DEFINITION_REF : ARRefBase
     {
         protected ECUC_DEFINITION_ELEMENT__SUBTYPES_ENUM  m_DEST;
         protected string  m_Value;
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType) // override
+        internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType) // override
         {
             int nCapacity = 5 + sTag.Length + 8 + 36 + 5 + (m_S!=null ? m_S.Length*8 : 0) + 5 + (m_T!=null ? m_T.Length*8 : 0) + 8 + (m_BASE!=null ? m_BASE.Length*8 : 0) + 19 + (m_BLUEPRINT_VALUE!=null ? m_BLUEPRINT_VALUE.Length*8 : 0) + 9 + (m_INDEX!=null ? m_INDEX.Length*8 : 0) + 42 + 12;
             sbXml.EnsureCapacity(((uint)nCapacity));
@@ -91,7 +93,7 @@ namespace ValreRex.ASLL
 
         public static BUILD_ACTION_IO_ELEMENTECUC_DEFINITION_REF FromXml(string sXml)
         {
-            Toolbox.EnsureInitialized();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             XmlStreamScan scanXml = new XmlStreamScan(sXml, "ECUC-DEFINITION-REF", false);
             using (scanXml)
             {

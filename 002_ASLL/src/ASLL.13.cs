@@ -1,14 +1,16 @@
+using QUIN_ReadStruct = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F323;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Collections;
+
 using System.CodeDom;
 
 
 namespace ValreRex.ASLL
 {
-	public class BUS_MIRROR_CHANNEL_MAPPING_CANTARGET_PDU_TRIGGERINGS
+	public partial class BUS_MIRROR_CHANNEL_MAPPING_CANTARGET_PDU_TRIGGERINGS
 	{
 		protected List<PDU_TRIGGERING_REF_CONDITIONAL> m_PDU_TRIGGERING_REF_CONDITIONAL;
 		public List<PDU_TRIGGERING_REF_CONDITIONAL> PDU_TRIGGERING_REF_CONDITIONAL
@@ -134,7 +136,7 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	public class BUS_MIRROR_CHANNEL_MAPPING_CANCAN_ID_RANGE_MAPPINGS
+	public partial class BUS_MIRROR_CHANNEL_MAPPING_CANCAN_ID_RANGE_MAPPINGS
 	{
 		protected List<BUS_MIRROR_CAN_ID_RANGE_MAPPING> m_BUS_MIRROR_CAN_ID_RANGE_MAPPING;
 		public List<BUS_MIRROR_CAN_ID_RANGE_MAPPING> BUS_MIRROR_CAN_ID_RANGE_MAPPING
@@ -262,7 +264,7 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	public class BUS_MIRROR_CHANNEL_MAPPING_CANCAN_ID_TO_CAN_ID_MAPPINGS
+	public partial class BUS_MIRROR_CHANNEL_MAPPING_CANCAN_ID_TO_CAN_ID_MAPPINGS
 	{
 		protected List<BUS_MIRROR_CAN_ID_TO_CAN_ID_MAPPING> m_BUS_MIRROR_CAN_ID_TO_CAN_ID_MAPPING;
 		public List<BUS_MIRROR_CAN_ID_TO_CAN_ID_MAPPING> BUS_MIRROR_CAN_ID_TO_CAN_ID_MAPPING

@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F324;
 using System;
 using System.Linq;
 
-using ValreRex.Toolbox.Dev.AttachConsole;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -14,7 +15,7 @@ namespace ValreRex.ASLL
 /// <remarks>
 /// - mandatory parameter "DEST" is a enumeration.
 /// </remarks>
-public class CAN_TP_CONNECTIONFLOW_CONTROL_PDU_REF : ARRefBase
+public partial class CAN_TP_CONNECTIONFLOW_CONTROL_PDU_REF : ARRefBase
 {
 
 	/// <summary>
@@ -48,7 +49,7 @@ public class CAN_TP_CONNECTIONFLOW_CONTROL_PDU_REF : ARRefBase
 		WriteXml(sbXml,sTag,sType);
 		sbXml.Append('\r','\n');
 	} // end ToXml
-	internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int iLength;iLength=5+sTag.Length+8+5+5;iLength+=m_S!=null?m_S.Length*8:0;iLength+=5+(m_T != null ? m_T.Length * 8 : 0);iLength+=8+(m_BASE != null ? m_BASE.Length * 8 : 0);iLength+=19+(m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0);iLength+=9+(m_INDEX != null ? m_INDEX.Length * 8 : 0);iLength+=37+12;sbXml.EnsureCapacity((uint)iLength);
 		sbXml.Append('<');sbXml.Append(sTag);if(sType!="CAN-TP-CONNECTIONFLOW-CONTROL-PDU-REF"){sbXml.Append(" xsi:type=\"CAN-TP-CONNECTIONFLOW-CONTROL-PDU-REF\"");} sbXml.Append(" DEST=\"");if((int)m_DEST<1){sbXml.AppendToken(EnumStrings.N_PDU__SUBTYPES_ENUM[(int)m_DEST]);}sbXml.Append('"');if(m_S!=null){sbXml.Append(" S=\"");sbXml.AppendEscaped(m_S);sbXml.Append('"');} if(m_T!=null){sbXml.Append(" T=\"");sbXml.AppendEscaped(m_T);sbXml.Append('"');} if(m_BASE!=null){sbXml.Append(" BASE=\"");sbXml.AppendEscaped(m_BASE);sbXml.Append('"');} if(m_BLUEPRINT_VALUE!=null){sbXml.Append(" BLUEPRINT-VALUE=\"");sbXml.AppendEscaped(m_BLUEPRINT_VALUE);sbXml.Append('"');} if(m_INDEX!=null){sbXml.Append(" INDEX=\"");sbXml.AppendEscaped(m_INDEX);sbXml.Append('"');} sbXml.Append('>');
@@ -62,7 +63,7 @@ public class CAN_TP_CONNECTIONFLOW_CONTROL_PDU_REF : ARRefBase
 	public static CAN_TP_CONNECTIONFLOW_CONTROL_PDU_REF FromXml(string sXml)
 	{
 		AttachConsole.Begin();
-		using (XmlScan.Scanner _ = new XmlScan.Scanner(sXml, "FLOW-CONTROL-PDU-REF", false)) { bool bScanEndTag;
+		using (global::Native.XmlStreamScanner _ = new global::Native.XmlStreamScanner(sXml, "FLOW-CONTROL-PDU-REF", false)) { bool bScanEndTag;
 			CAN_TP_CONNECTIONFLOW_CONTROL_PDU_REF o= ScanXml(_, out bScanEndTag);
 			return o;
 		}
@@ -73,7 +74,7 @@ public class CAN_TP_CONNECTIONFLOW_CONTROL_PDU_REF : ARRefBase
 	/// </summary>
 	/// <param name="s">The scanner positioned on the attributes of the block.</param>
 	/// <param name="bScanEndTag">Whether the block has text and an end tag.</param>
-	internal static CAN_TP_CONNECTIONFLOW_CONTROL_PDU_REF ScanXml(XmlScan.Scanner s, out bool bScanEndTag)
+	internal static CAN_TP_CONNECTIONFLOW_CONTROL_PDU_REF ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 	{
 		CAN_TP_CONNECTIONFLOW_CONTROL_PDU_REF o = new CAN_TP_CONNECTIONFLOW_CONTROL_PDU_REF();
 		bool bDEST = false, bS = false, bT = false, bBASE = false, bBLUEPRINT_VALUE = false, bINDEX = false;
@@ -155,7 +156,7 @@ public class CAN_TP_CONNECTIONFLOW_CONTROL_PDU_REF : ARRefBase
 	/// <summary>
 	/// Checks whether the scanner's buffer holds the given text at its current position.
 	/// </summary>
-	private static unsafe bool IsAt(XmlScan.Scanner s, string sText)
+	private static unsafe bool IsAt(global::Native.XmlStreamScanner s, string sText)
 	{
 		char* p = (char*)s.Buffer + s.Position;
 		for (int i = 0; i < sText.Length; i++) { if (p[i] != sText[i]) return false; }
@@ -174,7 +175,7 @@ public class CAN_TP_CONNECTIONFLOW_CONTROL_PDU_REF : ARRefBase
 /// <remarks>
 /// - mandatory parameter "DEST" is a enumeration.
 /// </remarks>
-public class CAN_TP_CONNECTIONMULTICAST_REF : ARRefBase
+public partial class CAN_TP_CONNECTIONMULTICAST_REF : ARRefBase
 {
 
 	/// <summary>
@@ -208,7 +209,7 @@ public class CAN_TP_CONNECTIONMULTICAST_REF : ARRefBase
 		WriteXml(sbXml,sTag,sType);
 		sbXml.Append('\r','\n');
 	} // end ToXml
-	internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int iLength;iLength=5+sTag.Length+8+14+5;iLength+=m_S!=null?m_S.Length*8:0;iLength+=5+(m_T != null ? m_T.Length * 8 : 0);iLength+=8+(m_BASE != null ? m_BASE.Length * 8 : 0);iLength+=19+(m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0);iLength+=9+(m_INDEX != null ? m_INDEX.Length * 8 : 0);iLength+=30+12;sbXml.EnsureCapacity((uint)iLength);
 		sbXml.Append('<');sbXml.Append(sTag);if(sType!="CAN-TP-CONNECTIONMULTICAST-REF"){sbXml.Append(" xsi:type=\"CAN-TP-CONNECTIONMULTICAST-REF\"");} sbXml.Append(" DEST=\"");if((int)m_DEST<1){sbXml.AppendToken(EnumStrings.CAN_TP_ADDRESS__SUBTYPES_ENUM[(int)m_DEST]);}sbXml.Append('"');if(m_S!=null){sbXml.Append(" S=\"");sbXml.AppendEscaped(m_S);sbXml.Append('"');} if(m_T!=null){sbXml.Append(" T=\"");sbXml.AppendEscaped(m_T);sbXml.Append('"');} if(m_BASE!=null){sbXml.Append(" BASE=\"");sbXml.AppendEscaped(m_BASE);sbXml.Append('"');} if(m_BLUEPRINT_VALUE!=null){sbXml.Append(" BLUEPRINT-VALUE=\"");sbXml.AppendEscaped(m_BLUEPRINT_VALUE);sbXml.Append('"');} if(m_INDEX!=null){sbXml.Append(" INDEX=\"");sbXml.AppendEscaped(m_INDEX);sbXml.Append('"');} sbXml.Append('>');
@@ -222,7 +223,7 @@ public class CAN_TP_CONNECTIONMULTICAST_REF : ARRefBase
 	public static CAN_TP_CONNECTIONMULTICAST_REF FromXml(string sXml)
 	{
 		AttachConsole.Begin();
-		using (XmlScan.Scanner _ = new XmlScan.Scanner(sXml, "MULTICAST-REF", false)) { bool bScanEndTag;
+		using (global::Native.XmlStreamScanner _ = new global::Native.XmlStreamScanner(sXml, "MULTICAST-REF", false)) { bool bScanEndTag;
 			CAN_TP_CONNECTIONMULTICAST_REF o= ScanXml(_, out bScanEndTag);
 			return o;
 		}
@@ -233,7 +234,7 @@ public class CAN_TP_CONNECTIONMULTICAST_REF : ARRefBase
 	/// </summary>
 	/// <param name="s">The scanner positioned on the attributes of the block.</param>
 	/// <param name="bScanEndTag">Whether the block has text and an end tag.</param>
-	internal static CAN_TP_CONNECTIONMULTICAST_REF ScanXml(XmlScan.Scanner s, out bool bScanEndTag)
+	internal static CAN_TP_CONNECTIONMULTICAST_REF ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 	{
 		CAN_TP_CONNECTIONMULTICAST_REF o = new CAN_TP_CONNECTIONMULTICAST_REF();
 		bool bDEST = false, bS = false, bT = false, bBASE = false, bBLUEPRINT_VALUE = false, bINDEX = false;
@@ -315,7 +316,7 @@ public class CAN_TP_CONNECTIONMULTICAST_REF : ARRefBase
 	/// <summary>
 	/// Checks whether the scanner's buffer holds the given text at its current position.
 	/// </summary>
-	private static unsafe bool IsAt(XmlScan.Scanner s, string sText)
+	private static unsafe bool IsAt(global::Native.XmlStreamScanner s, string sText)
 	{
 		char* p = (char*)s.Buffer + s.Position;
 		for (int i = 0; i < sText.Length; i++) { if (p[i] != sText[i]) return false; }

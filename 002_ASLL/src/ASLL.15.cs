@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F325;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
 
-public class CLASS_CONTENT_CONDITIONALCONDITION
+public partial class CLASS_CONTENT_CONDITIONALCONDITION
 {
     protected ARObjectBase m_Choice = null;
     //
@@ -79,14 +80,14 @@ public class CLASS_CONTENT_CONDITIONALCONDITION
     public static CLASS_CONTENT_CONDITIONALCONDITION FromXml(string  sXml)
     {
         d.h.oop.__n27e57941036901c1dd22e0d4();
-        using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CONDITION", false))
+        using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "CONDITION", false))
         {
             return CLASS_CONTENT_CONDITIONALCONDITION.FromXml_Renamed(scanner, out var bScanEndTag);
         }
     }
 
     // version without class initializer
-    internal static unsafe CLASS_CONTENT_CONDITIONALCONDITION FromXml_Renamed(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, out bool bScanEndTag)
+    internal static unsafe CLASS_CONTENT_CONDITIONALCONDITION FromXml_Renamed(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
     {
         CLASS_CONTENT_CONDITIONALCONDITION obj = new CLASS_CONTENT_CONDITIONALCONDITION();
         bScanEndTag = true;

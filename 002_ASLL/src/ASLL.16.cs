@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F326;
 namespace ValreRex.ASLL
 {
     public class COLLECTIONSOURCE_ELEMENT_REFSSOURCE_ELEMENT_REF : ARRefBase
@@ -14,7 +16,7 @@ namespace ValreRex.ASLL
             WriteXml(sbXml, sTag, sType); sbXml.Write('\r', '\n');
         }
 
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = 5 + sTag.Length + 8 + 71 + 5 + (m_S != null ? (m_S.Length << 3) : 0) + 5 + (m_T != null ? (m_T.Length << 3) : 0) + 8 + (m_BASE != null ? (m_BASE.Length << 3) : 0) + 19 + (m_BLUEPRINT_VALUE != null ? (m_BLUEPRINT_VALUE.Length << 3) : 0) + 9 + (m_INDEX != null ? (m_INDEX.Length << 3) : 0) + 47 + 12;
             sbXml.WriteBlockStart((uint)iLen);
@@ -159,7 +161,7 @@ namespace ValreRex.ASLL
             return SourceElementRef;
         }
     }
-    public class COLLECTIONSOURCE_ELEMENT_REFS
+    public partial class COLLECTIONSOURCE_ELEMENT_REFS
     {
         protected System.Collections.Generic.List<ValreRex.ASLL.COLLECTIONSOURCE_ELEMENT_REFSSOURCE_ELEMENT_REF> m_SOURCE_ELEMENT_REF;
 
@@ -228,7 +230,7 @@ namespace ValreRex.ASLL
             return SourceElementRefs;
         }
     }
-    public class COLLECTIONCOLLECTED_INSTANCE_IREFS
+    public partial class COLLECTIONCOLLECTED_INSTANCE_IREFS
     {
         protected System.Collections.Generic.List<ValreRex.ASLL.ANY_INSTANCE_REF> m_COLLECTED_INSTANCE_IREF;
 

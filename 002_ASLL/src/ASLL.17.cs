@@ -1,3 +1,5 @@
+using XmlScanHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F327;
 using System.Diagnostics;
 
 using ValreRex.Xml.Helper;
@@ -23,7 +25,7 @@ namespace ValreRex.ASLL
 		}
 
 		//---------------------------------------------------------------
-		internal override void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLen = 5 + sTag.Length                                                    // (2+n)'<'+Tag
 				+ 8 + 22                                                                    // ' xsi:type="CONSTANT-REFERENCE" or " xsi:type=\"CONSTANT-REFERENCECONSTANT-REF\"" 
@@ -162,7 +164,7 @@ namespace ValreRex.ASLL
 	}// CONSTANT_REFERENCECONSTANT_REF
 	
     ///////////////////////////////////////////////////////////////////////////
-	public class CONSTANT_REFERENCE: ARObjectBase
+	public partial class CONSTANT_REFERENCE: ARObjectBase
 	{
 		protected IDENTIFIER m_SHORT_LABEL;									public IDENTIFIER SHORT_LABEL { get { return m_SHORT_LABEL; } set { m_SHORT_LABEL=value; } }
 		protected VARIATION_POINT m_VARIATION_POINT;						public VARIATION_POINT VARIATION_POINT { get { return m_VARIATION_POINT; } set { m_VARIATION_POINT=value; } }
@@ -178,7 +180,7 @@ namespace ValreRex.ASLL
 		}
 
         //---------------------------------------------------------------
-        internal override void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLen = 5 + sTag.Length // (2+n)'<'+Tag
 				+ 5 + (null != m_S ? m_S.Length*sizeof(char) : 0)			// " S=\""+S+"\""

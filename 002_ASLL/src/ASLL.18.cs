@@ -1,12 +1,13 @@
+using ValreRex.Xml.Dialects.F328;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 
 namespace ValreRex.ASLL
 
 {
-    public class CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPSHORT_NAME_FRAGMENTS
+    public partial class CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPSHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -52,14 +53,14 @@ namespace ValreRex.ASLL
         public static CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (var reader = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (var reader = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;
                 return crw(reader, out bScanEndTag);
             }
         }
 
-        internal unsafe static CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPSHORT_NAME_FRAGMENTS crw(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader, out bool bScanEndTag)
+        internal unsafe static CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPSHORT_NAME_FRAGMENTS crw(global::Native.XmlStreamScanner reader, out bool bScanEndTag)
         {
             var result = new CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
@@ -141,7 +142,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPCONSUMED_SERVICE_INSTANCES
+    public partial class CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPCONSUMED_SERVICE_INSTANCES
     {
         protected System.Collections.Generic.List<CONSUMED_SERVICE_INSTANCE_REF_CONDITIONAL> m_CONSUMED_SERVICE_INSTANCE_REF_CONDITIONAL;
 
@@ -187,14 +188,14 @@ namespace ValreRex.ASLL
         public static CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPCONSUMED_SERVICE_INSTANCES FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (var reader = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CONSUMED-SERVICE-INSTANCES", false))
+            using (var reader = new global::Native.XmlStreamScanner(sXml, "CONSUMED-SERVICE-INSTANCES", false))
             {
                 bool bScanEndTag;
                 return cry(reader, out bScanEndTag);
             }
         }
 
-        internal unsafe static CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPCONSUMED_SERVICE_INSTANCES cry(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader, out bool bScanEndTag)
+        internal unsafe static CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPCONSUMED_SERVICE_INSTANCES cry(global::Native.XmlStreamScanner reader, out bool bScanEndTag)
         {
             var result = new CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPCONSUMED_SERVICE_INSTANCES();
             bScanEndTag = true;
@@ -286,7 +287,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPPROVIDED_SERVICE_INSTANCES
+    public partial class CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPPROVIDED_SERVICE_INSTANCES
     {
         protected System.Collections.Generic.List<PROVIDED_SERVICE_INSTANCE_REF_CONDITIONAL> m_PROVIDED_SERVICE_INSTANCE_REF_CONDITIONAL;
 
@@ -332,14 +333,14 @@ namespace ValreRex.ASLL
         public static CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPPROVIDED_SERVICE_INSTANCES FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (var reader = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "PROVIDED-SERVICE-INSTANCES", false))
+            using (var reader = new global::Native.XmlStreamScanner(sXml, "PROVIDED-SERVICE-INSTANCES", false))
             {
                 bool bScanEndTag;
                 return csa(reader, out bScanEndTag);
             }
         }
 
-        internal unsafe static CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPPROVIDED_SERVICE_INSTANCES csa(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader, out bool bScanEndTag)
+        internal unsafe static CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPPROVIDED_SERVICE_INSTANCES csa(global::Native.XmlStreamScanner reader, out bool bScanEndTag)
         {
             var result = new CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPPROVIDED_SERVICE_INSTANCES();
             bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F329;
 namespace ValreRex.ASLL {
     public class DATA_PROTOTYPE_IN_SERVICE_INTERFACE_INSTANCE_REFROOT_DATA_PROTOTYPE_REF : ARRefBase {
         protected AUTOSAR_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
@@ -25,7 +26,7 @@ namespace ValreRex.ASLL {
             sbXml.Append('\r', '\n');
         }
         
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             int capacity = 5 + sTag.Length + 8 + 24 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 71 + 12;
             sbXml.EnsureCapacity((uint) capacity);
             sbXml.Append('<');
@@ -71,13 +72,13 @@ namespace ValreRex.ASLL {
         
         public static DATA_PROTOTYPE_IN_SERVICE_INTERFACE_INSTANCE_REFROOT_DATA_PROTOTYPE_REF FromXml(string sXml) {
             Guard.Instance.Check();
-            using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "ROOT-DATA-PROTOTYPE-REF", false)) {
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ROOT-DATA-PROTOTYPE-REF", false)) {
                 bool bScanEndTag;
                 return ReadFromScanner(s, out bScanEndTag);
             }
         }
         
-        internal static unsafe DATA_PROTOTYPE_IN_SERVICE_INTERFACE_INSTANCE_REFROOT_DATA_PROTOTYPE_REF ReadFromScanner(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag) {
+        internal static unsafe DATA_PROTOTYPE_IN_SERVICE_INTERFACE_INSTANCE_REFROOT_DATA_PROTOTYPE_REF ReadFromScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             DATA_PROTOTYPE_IN_SERVICE_INTERFACE_INSTANCE_REFROOT_DATA_PROTOTYPE_REF result = new DATA_PROTOTYPE_IN_SERVICE_INTERFACE_INSTANCE_REFROOT_DATA_PROTOTYPE_REF();
             bool bDest = false;
             bool bS = false;
@@ -198,7 +199,7 @@ namespace ValreRex.ASLL {
             sbXml.Append('\r', '\n');
         }
         
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             int capacity = 5 + sTag.Length + 8 + 44 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 74 + 12;
             sbXml.EnsureCapacity((uint) capacity);
             sbXml.Append('<');
@@ -244,13 +245,13 @@ namespace ValreRex.ASLL {
         
         public static DATA_PROTOTYPE_IN_SERVICE_INTERFACE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF FromXml(string sXml) {
             Guard.Instance.Check();
-            using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "CONTEXT-DATA-PROTOTYPE-REF", false)) {
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "CONTEXT-DATA-PROTOTYPE-REF", false)) {
                 bool bScanEndTag;
                 return ReadFromScanner(s, out bScanEndTag);
             }
         }
         
-        internal static unsafe DATA_PROTOTYPE_IN_SERVICE_INTERFACE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF ReadFromScanner(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag) {
+        internal static unsafe DATA_PROTOTYPE_IN_SERVICE_INTERFACE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF ReadFromScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             DATA_PROTOTYPE_IN_SERVICE_INTERFACE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF result = new DATA_PROTOTYPE_IN_SERVICE_INTERFACE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF();
             bool bDest = false;
             bool bS = false;

@@ -1,10 +1,12 @@
+using XmlScanContext = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F330;
 namespace ValreRex.ASLL {
   using System.Collections.Generic;
   using System.Security.Cryptography;
   using System.Xml.Serialization;
   using ValreRex.Xml.Helper;
 
-  public class ALIVE_SUPERVISIONSHORT_NAME_FRAGMENTS {
+  public partial class ALIVE_SUPERVISIONSHORT_NAME_FRAGMENTS {
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
     
     public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {
@@ -69,7 +71,7 @@ namespace ValreRex.ASLL {
       return obj;
     }
   }
-  public class ALIVE_SUPERVISIONCHECKPOINT_REF:ARRefBase {
+  public partial class ALIVE_SUPERVISIONCHECKPOINT_REF:ARRefBase {
     protected SUPERVISION_CHECKPOINT__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
     
@@ -88,7 +90,7 @@ namespace ValreRex.ASLL {
       sbXml.Write('\r','\n');
     }
     
-    internal override void ToXml_ARRefBase(XmlStreamWriter sbXml,string sTag,string sType) {
+    internal void ToXml_ARRefBase(XmlStreamWriter sbXml,string sTag,string sType) {
       int iLen=5+sTag.Length+8+22+5+(m_S!=null ? m_S.Length*8 : 0)+5+(m_T!=null ? m_T.Length*8 : 0)+8+(m_BASE!=null ? m_BASE.Length*8 : 0)+19+(m_BLUEPRINT_VALUE!=null ? m_BLUEPRINT_VALUE.Length*8 : 0)+9+(m_INDEX!=null ? m_INDEX.Length*8 : 0)+31+12;
       sbXml.InitializeRequiredBufferLength((uint)iLen);
       sbXml.Write('<');

@@ -1,10 +1,12 @@
+using ScanString = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F331;
 using System;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL
 {
-		public class DATA_PROTOTYPE_MAPPINGSECOND_DATA_PROTOTYPE_REF : ARRefBase
+		public partial class DATA_PROTOTYPE_MAPPINGSECOND_DATA_PROTOTYPE_REF : ARRefBase
 		{
 			protected AUTOSAR_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 			public AUTOSAR_DATA_PROTOTYPE__SUBTYPES_ENUM DEST
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
 				sbXml.Append('\r', '\n');
 			}//ToXml
 			//===========================================================
-			internal override void ToXmlInner(XmlStreamWriter sbXml,string sTag,string sType)
+			internal void ToXmlInner(XmlStreamWriter sbXml,string sTag,string sType)
 			{
 			int nSize = 5 + sTag.Length
 			+ 8
@@ -225,7 +227,7 @@ namespace ValreRex.ASLL
 
 		}//DATA_PROTOTYPE_MAPPINGSECOND_DATA_PROTOTYPE_REF
 
-		public class DATA_PROTOTYPE_MAPPINGSECOND_TO_FIRST_DATA_TRANSFORMATION_REF : ARRefBase
+		public partial class DATA_PROTOTYPE_MAPPINGSECOND_TO_FIRST_DATA_TRANSFORMATION_REF : ARRefBase
 		{
 			protected DATA_TRANSFORMATION__SUBTYPES_ENUM m_DEST;
 			public DATA_TRANSFORMATION__SUBTYPES_ENUM DEST
@@ -248,7 +250,7 @@ namespace ValreRex.ASLL
 				sbXml.Append('\r', '\n');
 			}//ToXml
 			//===========================================================
-			internal override void ToXmlInner(XmlStreamWriter sbXml,string sTag,string sType)
+			internal void ToXmlInner(XmlStreamWriter sbXml,string sTag,string sType)
 			{
 			int nSize = 5 + sTag.Length
 			+ 8

@@ -1,8 +1,10 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F332;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.CommonAutosarConversions;
+
 namespace ValreRex.ASLL
 {
-    public class DATA_SEND_COMPLETED_EVENTSTART_ON_EVENT_REF: ARRefBase
+    public partial class DATA_SEND_COMPLETED_EVENTSTART_ON_EVENT_REF: ARRefBase
     { 
         protected RUNNABLE_ENTITY__SUBTYPES_ENUM m_DEST;
         protected string                         m_Value;
@@ -10,11 +12,11 @@ namespace ValreRex.ASLL
         public string Value                      { get { return m_Value;  } set { m_Value=value; } }
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Licensing.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml(sbXml, sTag, sType, false);
             sbXml.Add('\r', '\n');
         }
-        internal override void ToXml(XmlStreamWriter sbXml, string sTag, string sType, bool bReadOnly)
+        internal void ToXml(XmlStreamWriter sbXml, string sTag, string sType, bool bReadOnly)
         {
             int l=5+sTag.Length+8+15+5+(m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+8+(m_BASE!=null?m_BASE.Length*8:0)+19+(m_BLUEPRINT_VALUE!=null?m_BLUEPRINT_VALUE.Length*8:0)+9+(m_INDEX!=null?m_INDEX.Length*8:0)+43+12;
             sbXml.AddCharacterCountHint((uint)l);
@@ -50,7 +52,7 @@ namespace ValreRex.ASLL
         }
         public static DATA_SEND_COMPLETED_EVENTSTART_ON_EVENT_REF FromXml(string sXml)
         {
-            Licensing.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using(XmlStreamReader xsr=new XmlStreamReader(sXml, "START-ON-EVENT-REF", false))
             {
                 bool bScanEndTag;
@@ -151,7 +153,7 @@ namespace ValreRex.ASLL
         }
         public DATA_SEND_COMPLETED_EVENTSTART_ON_EVENT_REF() {}
     }
-    public class DATA_SEND_COMPLETED_EVENTEVENT_SOURCE_REF: ARRefBase
+    public partial class DATA_SEND_COMPLETED_EVENTEVENT_SOURCE_REF: ARRefBase
     { 
         protected VARIABLE_ACCESS__SUBTYPES_ENUM m_DEST;
         protected string                         m_Value;
@@ -159,11 +161,11 @@ namespace ValreRex.ASLL
         public string Value                      { get { return m_Value;  } set { m_Value=value; } }
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Licensing.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml(sbXml, sTag, sType, false);
             sbXml.Add('\r', '\n');
         }
-        internal override void ToXml(XmlStreamWriter sbXml, string sTag, string sType, bool bReadOnly)
+        internal void ToXml(XmlStreamWriter sbXml, string sTag, string sType, bool bReadOnly)
         {
             int l=5+sTag.Length+8+15+5+(m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+8+(m_BASE!=null?m_BASE.Length*8:0)+19+(m_BLUEPRINT_VALUE!=null?m_BLUEPRINT_VALUE.Length*8:0)+9+(m_INDEX!=null?m_INDEX.Length*8:0)+41+12;
             sbXml.AddCharacterCountHint((uint)l);
@@ -199,7 +201,7 @@ namespace ValreRex.ASLL
         }
         public static DATA_SEND_COMPLETED_EVENTEVENT_SOURCE_REF FromXml(string sXml)
         {
-            Licensing.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using(XmlStreamReader xsr=new XmlStreamReader(sXml, "EVENT-SOURCE-REF", false))
             {
                 bool bScanEndTag;

@@ -1,8 +1,10 @@
+using XmlMemoryScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F333;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class DDS_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF : ARRefBase
+	public partial class DDS_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF : ARRefBase
 	{
 		protected SERVICE_INTERFACE__SUBTYPES_ENUM m_DEST;
 
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
 			sbXml.WriteWinLineEnd();
 		}
 
-		internal override void ToXmlAfterCheck(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlAfterCheck(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 8 + 17 + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_BASE != null) ? m_BASE.Length * 8 : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ((m_INDEX != null) ? m_INDEX.Length * 8 : 0) + 53 + 12 + 8;
 			sbXml.EnsureBufferSpaceFor((uint)num);
@@ -220,7 +222,7 @@ namespace ValreRex.ASLL
 			return dDS_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF;
 		}
 	}
-	public class DDS_SERVICE_INTERFACE_DEPLOYMENTTRANSPORT_PROTOCOLS
+	public partial class DDS_SERVICE_INTERFACE_DEPLOYMENTTRANSPORT_PROTOCOLS
 	{
 		protected List<STRING> m_TRANSPORT_PROTOCOL;
 

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F334;
 namespace ValreRex.ASLL
 {
     using System;
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;
 
-    public class DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -48,7 +49,7 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff oScanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner oScanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bEndTag;
                 return dpd(oScanner, out bEndTag);
@@ -58,7 +59,7 @@ namespace ValreRex.ASLL
 
 
         // Scans data
-        internal unsafe static DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONSHORT_NAME_FRAGMENTS dpd(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONSHORT_NAME_FRAGMENTS dpd(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONSHORT_NAME_FRAGMENTS a_Out = new DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
@@ -127,7 +128,7 @@ namespace ValreRex.ASLL
             return a_Out;
         }
     };
-    public class DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONACCESS_PERMISSION_REF :
+    public partial class DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONACCESS_PERMISSION_REF :
           global::ValreRex.ASLL.ARRefBase
     {
         protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
@@ -155,7 +156,7 @@ namespace ValreRex.ASLL
 
 
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLength = 5 + sTag.Length
                  + 8 + 28 + 5
@@ -222,7 +223,7 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONACCESS_PERMISSION_REF FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff oScanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "ACCESS-PERMISSION-REF", false))
+            using (global::Native.XmlStreamScanner oScanner = new global::Native.XmlStreamScanner(sXml, "ACCESS-PERMISSION-REF", false))
             {
                 bool bEndTag;
                 return dpe(oScanner, out bEndTag);
@@ -232,7 +233,7 @@ namespace ValreRex.ASLL
 
 
         // Scans data
-        internal unsafe static DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONACCESS_PERMISSION_REF dpe(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONACCESS_PERMISSION_REF dpe(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONACCESS_PERMISSION_REF a_Out = new DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONACCESS_PERMISSION_REF();
             bool

@@ -1,14 +1,16 @@
+using SS = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F335;
 using System;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
-using ValreRex.Common;
-using ValreRex.Xml.Scanner;
+
+
 
 
 namespace ValreRex.ASLL {
   //U000
   #region FDC.DIAGNOSTIC_DATA_IDENTIFIER_SETSHORT_NAME_FRAGMENTS
-  public class DIAGNOSTIC_DATA_IDENTIFIER_SETSHORT_NAME_FRAGMENTS {
+  public partial class DIAGNOSTIC_DATA_IDENTIFIER_SETSHORT_NAME_FRAGMENTS {
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
     public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {
       get { return m_SHORT_NAME_FRAGMENT; }
@@ -122,7 +124,7 @@ namespace ValreRex.ASLL {
       _ToXml(sbXml, sTag, sType);
       sbXml.Write('\r', '\n');
     }
-    internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
       int iSize = 5+sTag.Length;
       iSize += 8+26; //" xsi:type=\"DIAGNOSTIC-DATA-IDENTIFIER-SETDATA-IDENTIFIER-REFSDATA-IDENTIFIER-REF\""	
       iSize += 5+(m_S != null ? m_S.Length*8 : 0);

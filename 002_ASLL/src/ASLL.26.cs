@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F336;
 using System.Xml.XPath;
 using ValreRex.Xml.Helper;
 
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
 			sbXml.Append( '\r', '\n' );
 		}
 
-		internal override void ToXmlImpl( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void ToXmlImpl( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int nLength =
 				5 + sTag.Length + 5 +

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F337;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -76,7 +78,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int n;
             n = 5 + sTag.Length

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F338;
 namespace ValreRex.ASLL
 {
     public class DIAGNOSTIC_PROTOCOL : ARIdentifiable
@@ -72,7 +73,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int __ns = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 19 + 12;
             sbXml.EnsureCapacity((uint)__ns);
@@ -124,14 +125,14 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_PROTOCOL FromXml(string sXml)
         {
             LicenseGuard.Check();
-            using (XmlScan.Scanner sr_ = new XmlScan.Scanner(sXml, @"DIAGNOSTIC-PROTOCOL", false))
+            using (global::Native.XmlStreamScanner sr_ = new global::Native.XmlStreamScanner(sXml, @"DIAGNOSTIC-PROTOCOL", false))
             {
                 bool ____;
                 return Scan(sr_, out ____);
             }
         }
 
-        internal static unsafe DIAGNOSTIC_PROTOCOL Scan(XmlScan.Scanner s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_PROTOCOL Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_PROTOCOL __nr = new DIAGNOSTIC_PROTOCOL();
             bool _S = false;

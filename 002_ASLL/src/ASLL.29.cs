@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F339;
 namespace ValreRex.ASLL
 {
     using system = global::System;
@@ -86,7 +87,7 @@ namespace ValreRex.ASLL
             this.__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int length = 0x05;
             length += sTag.Length;
@@ -189,13 +190,13 @@ namespace ValreRex.ASLL
         {
             global::d.h.oop.__n27e57941036901c1dd22e0d4();
             using (var scanner =
-                new global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "DIAGNOSTIC-READ-SCALING-DATA-BY-IDENTIFIER", false))
+                new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-READ-SCALING-DATA-BY-IDENTIFIER", false))
             {
                 return DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER.epn(scanner, out _);
             }
         }
 
-        internal static unsafe DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER epn(global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER epn(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var o = new global::ValreRex.ASLL.DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER();
             bool bHasS = false, bHasT = false, bHasUUID = false;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F340;
 using System;
 using System.Collections.Generic;
 using System.Xml;
@@ -7,7 +9,7 @@ using static ValreRex.ASLL.EnumStrings;
 
 namespace ValreRex.ASLL
 {
-	public class AP_APPLICATION_ERROR_SETSHORT_NAME_FRAGMENTS
+	public partial class AP_APPLICATION_ERROR_SETSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -136,7 +138,7 @@ namespace ValreRex.ASLL
 			ARRefBase_ToXml(sbXml, sTag, sType);
 			sbXml.AppendCharsParam ('\r', '\n');
 		}
-		internal override void ARRefBase_ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ARRefBase_ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLen = 5 + sTag.Length + 
 				8 + 20 +
@@ -316,7 +318,7 @@ namespace ValreRex.ASLL
 			return obj;
 		}
 	}
-	public class AP_APPLICATION_ERROR_SETAP_APPLICATION_ERROR_REFS
+	public partial class AP_APPLICATION_ERROR_SETAP_APPLICATION_ERROR_REFS
 	{
 		protected List<AP_APPLICATION_ERROR_SETAP_APPLICATION_ERROR_REFSAP_APPLICATION_ERROR_REF> m_AP_APPLICATION_ERROR_REF;
 		public List<AP_APPLICATION_ERROR_SETAP_APPLICATION_ERROR_REFSAP_APPLICATION_ERROR_REF> AP_APPLICATION_ERROR_REF

@@ -1,10 +1,12 @@
+using LengthCharacterDataScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F341;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
     #region Class DIAGNOSTIC-REQUEST-FILE-TRANSFERREQUEST-FILE-TRANSFER-CLASS-REF*
-    public class DIAGNOSTIC_REQUEST_FILE_TRANSFERREQUEST_FILE_TRANSFER_CLASS_REF : ARRefBase
+    public partial class DIAGNOSTIC_REQUEST_FILE_TRANSFERREQUEST_FILE_TRANSFER_CLASS_REF : ARRefBase
     {
         #region Attribute DEST
 
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int n = 5 + sTag.Length + 8 +  38 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0) + 63 + 12;sbXml.EnsureCapacity((uint)n);
             sbXml.Append('<'); sbXml.Append(sTag); 

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F344;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_SERVICE_GENERIC_MAPPINGSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_SERVICE_GENERIC_MAPPINGSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -116,7 +118,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class DIAGNOSTIC_SERVICE_GENERIC_MAPPINGDIAGNOSTIC_SERVICE_INSTANCE_REF : ARRefBase
+    public partial class DIAGNOSTIC_SERVICE_GENERIC_MAPPINGDIAGNOSTIC_SERVICE_INSTANCE_REF : ARRefBase
     {
         protected DIAGNOSTIC_SERVICE_INSTANCE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -150,7 +152,7 @@ namespace ValreRex.ASLL
             WriteXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             {
                 int iCapacity = (5 + sTag.Length + 8 + 56 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 65 + 12);

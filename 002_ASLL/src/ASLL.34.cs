@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F345;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
-    using __nd28083ab0321c51f457c17c5;
+
     
     
-    public class DIAGNOSTIC_SESSION_CONTROLDIAGNOSTIC_SESSION_REF : ARRefBase {
+    public partial class DIAGNOSTIC_SESSION_CONTROLDIAGNOSTIC_SESSION_REF : ARRefBase {
         
         protected DIAGNOSTIC_SESSION__SUBTYPES_ENUM m_DEST;
         
@@ -33,7 +34,7 @@ namespace ValreRex.ASLL {
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
         
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
             // Element overhead: 5 + sTag + 8 + type
             int length = 5 + sTag.Length + 8+18;
             length += 5 + (this.m_S != null ? this.m_S.Length*8 /* unicode */ : 0);
@@ -89,7 +90,7 @@ namespace ValreRex.ASLL {
         
         public static DIAGNOSTIC_SESSION_CONTROLDIAGNOSTIC_SESSION_REF FromXml(string sXml) {
             global::d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "DIAGNOSTIC-SESSION-REF", false)) {
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-SESSION-REF", false)) {
                 global::ValreRex.ASLL.DIAGNOSTIC_SESSION_CONTROLDIAGNOSTIC_SESSION_REF oTmp;
                 bool unusedScanEndTag;
                 oTmp = global::ValreRex.ASLL.DIAGNOSTIC_SESSION_CONTROLDIAGNOSTIC_SESSION_REF.ezd(s, out unusedScanEndTag);
@@ -97,7 +98,7 @@ namespace ValreRex.ASLL {
             }
         }
         
-        internal unsafe static global::ValreRex.ASLL.DIAGNOSTIC_SESSION_CONTROLDIAGNOSTIC_SESSION_REF ezd(global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+        internal unsafe static global::ValreRex.ASLL.DIAGNOSTIC_SESSION_CONTROLDIAGNOSTIC_SESSION_REF ezd(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             global::ValreRex.ASLL.DIAGNOSTIC_SESSION_CONTROLDIAGNOSTIC_SESSION_REF oTmp = new global::ValreRex.ASLL.DIAGNOSTIC_SESSION_CONTROLDIAGNOSTIC_SESSION_REF();
             bool bDestRead = false;
             bool bSRead = false;
@@ -209,7 +210,7 @@ namespace ValreRex.ASLL {
         }
     }
     
-    public class DIAGNOSTIC_SESSION_CONTROLSESSION_CONTROL_CLASS_REF : ARRefBase {
+    public partial class DIAGNOSTIC_SESSION_CONTROLSESSION_CONTROL_CLASS_REF : ARRefBase {
         
         protected DIAGNOSTIC_SESSION_CONTROL_CLASS__SUBTYPES_ENUM m_DEST;
         
@@ -239,7 +240,7 @@ namespace ValreRex.ASLL {
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
         
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
             // Element overhead: 5 + sTag + 8 + type
             int length = 5 + sTag.Length + 8+32;
             length += 5 + (this.m_S != null ? this.m_S.Length*8 /* unicode */ : 0);
@@ -295,7 +296,7 @@ namespace ValreRex.ASLL {
         
         public static DIAGNOSTIC_SESSION_CONTROLSESSION_CONTROL_CLASS_REF FromXml(string sXml) {
             global::d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SESSION-CONTROL-CLASS-REF", false)) {
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SESSION-CONTROL-CLASS-REF", false)) {
                 global::ValreRex.ASLL.DIAGNOSTIC_SESSION_CONTROLSESSION_CONTROL_CLASS_REF oTmp;
                 bool unusedScanEndTag;
                 oTmp = global::ValreRex.ASLL.DIAGNOSTIC_SESSION_CONTROLSESSION_CONTROL_CLASS_REF.eze(s, out unusedScanEndTag);
@@ -303,7 +304,7 @@ namespace ValreRex.ASLL {
             }
         }
         
-        internal unsafe static global::ValreRex.ASLL.DIAGNOSTIC_SESSION_CONTROLSESSION_CONTROL_CLASS_REF eze(global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+        internal unsafe static global::ValreRex.ASLL.DIAGNOSTIC_SESSION_CONTROLSESSION_CONTROL_CLASS_REF eze(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             global::ValreRex.ASLL.DIAGNOSTIC_SESSION_CONTROLSESSION_CONTROL_CLASS_REF oTmp = new global::ValreRex.ASLL.DIAGNOSTIC_SESSION_CONTROLSESSION_CONTROL_CLASS_REF();
             bool bDestRead = false;
             bool bSRead = false;

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F346;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTICS_COMMUNICATION_SECURITY_NEEDSSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTICS_COMMUNICATION_SECURITY_NEEDSSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -114,7 +116,7 @@ namespace ValreRex.ASLL
             return ret;
         }
     }
-    public class DIAGNOSTICS_COMMUNICATION_SECURITY_NEEDSAUDIENCES
+    public partial class DIAGNOSTICS_COMMUNICATION_SECURITY_NEEDSAUDIENCES
     {
         protected List<DIAGNOSTIC_AUDIENCE_ENUM> m_AUDIENCE;
         public List<DIAGNOSTIC_AUDIENCE_ENUM> AUDIENCE

@@ -1,3 +1,5 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F349;
 namespace ValreRex.ASLL {
 	using System;
 	using System.Collections.Generic;
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL {
 	using System.Xml.Serialization;
 	using ValreRex.Xml;
 	using ValreRex.Xml.Helper;
-	public class DO_IP_LOGIC_TESTER_ADDRESS_PROPSDO_IP_TESTER_ROUTING_ACTIVATION_REFS {
+	public partial class DO_IP_LOGIC_TESTER_ADDRESS_PROPSDO_IP_TESTER_ROUTING_ACTIVATION_REFS {
 		protected List<DO_IP_LOGIC_TESTER_ADDRESS_PROPSDO_IP_TESTER_ROUTING_ACTIVATION_REFSDO_IP_TESTER_ROUTING_ACTIVATION_REF> m_DO_IP_TESTER_ROUTING_ACTIVATION_REF;
 		public List<DO_IP_LOGIC_TESTER_ADDRESS_PROPSDO_IP_TESTER_ROUTING_ACTIVATION_REFSDO_IP_TESTER_ROUTING_ACTIVATION_REF> DO_IP_TESTER_ROUTING_ACTIVATION_REF {
 			get { return this.m_DO_IP_TESTER_ROUTING_ACTIVATION_REF; }

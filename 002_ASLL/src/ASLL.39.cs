@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F350;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL
 {
-		public class ECU_INSTANCECONNECTORS
+		public partial class ECU_INSTANCECONNECTORS
 		{
 				#region Public Member
 				protected System.Collections.Generic.List<ARIdentifiable> m_Choice;

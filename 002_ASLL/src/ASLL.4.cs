@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F351;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
 	#region classes
-	public class AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFPORT_PROTOTYPE_REF : ARRefBase
+	public partial class AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFPORT_PROTOTYPE_REF : ARRefBase
 	{
 		protected PORT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 		public PORT_PROTOTYPE__SUBTYPES_ENUM DEST
@@ -37,7 +38,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r');
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\n');
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, String sTag, String sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			int iCapacity = 5 + sTag.Length + 8 + 32 + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_BASE != null) ? m_BASE.Length * 8 : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ((m_INDEX != null) ? m_INDEX.Length * 8 : 0) + 66 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)iCapacity);
@@ -93,14 +94,14 @@ namespace ValreRex.ASLL
 		public static AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFPORT_PROTOTYPE_REF FromXml(String sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "PORT-PROTOTYPE-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "PORT-PROTOTYPE-REF", false))
 			{
 				bool bScanEndTag;
 				return arb(s, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFPORT_PROTOTYPE_REF arb(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal unsafe static AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFPORT_PROTOTYPE_REF arb(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFPORT_PROTOTYPE_REF objResult = new AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFPORT_PROTOTYPE_REF();
 			bool bHasDest = false;
@@ -231,7 +232,7 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	public class AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFROOT_PARAMETER_DATA_PROTOTYPE_REF : ARRefBase
+	public partial class AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFROOT_PARAMETER_DATA_PROTOTYPE_REF : ARRefBase
 	{
 		protected PARAMETER_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 		public PARAMETER_DATA_PROTOTYPE__SUBTYPES_ENUM DEST
@@ -264,7 +265,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r');
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\n');
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, String sTag, String sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			int iCapacity = 5 + sTag.Length + 8 + 24 + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_BASE != null) ? m_BASE.Length * 8 : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ((m_INDEX != null) ? m_INDEX.Length * 8 : 0) + 81 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)iCapacity);
@@ -320,14 +321,14 @@ namespace ValreRex.ASLL
 		public static AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFROOT_PARAMETER_DATA_PROTOTYPE_REF FromXml(String sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "ROOT-PARAMETER-DATA-PROTOTYPE-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ROOT-PARAMETER-DATA-PROTOTYPE-REF", false))
 			{
 				bool bScanEndTag;
 				return arc(s, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFROOT_PARAMETER_DATA_PROTOTYPE_REF arc(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal unsafe static AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFROOT_PARAMETER_DATA_PROTOTYPE_REF arc(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFROOT_PARAMETER_DATA_PROTOTYPE_REF objResult = new AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFROOT_PARAMETER_DATA_PROTOTYPE_REF();
 			bool bHasDest = false;

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F352;
 namespace ValreRex.ASLL
 {
-    public class ECUC_CHOICE_CONTAINER_DEFSHORT_NAME_FRAGMENTS
+    public partial class ECUC_CHOICE_CONTAINER_DEFSHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -46,11 +47,11 @@ namespace ValreRex.ASLL
         public static ECUC_CHOICE_CONTAINER_DEFSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             System.Diagnostics.Debug.Assert(sXml != null);
-            using (ValreRex.Xml.Helper.XmlScan s = new ValreRex.Xml.Helper.XmlScan(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
                 return FromXmlRest(s, out _);
         }
 
-        internal static unsafe ECUC_CHOICE_CONTAINER_DEFSHORT_NAME_FRAGMENTS FromXmlRest(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+        internal static unsafe ECUC_CHOICE_CONTAINER_DEFSHORT_NAME_FRAGMENTS FromXmlRest(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ECUC_CHOICE_CONTAINER_DEFSHORT_NAME_FRAGMENTS ret = new ECUC_CHOICE_CONTAINER_DEFSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
@@ -121,7 +122,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class ECUC_CHOICE_CONTAINER_DEFRELATED_TRACE_ITEM_REF : ARRefBase
+    public partial class ECUC_CHOICE_CONTAINER_DEFRELATED_TRACE_ITEM_REF : ARRefBase
     {
         protected TRACEABLE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -157,7 +158,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXmlRest(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlRest(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int n = 5 + sTag.Length + 8 + 33 + 5 + (m_S!=null ? m_S.Length*8 : 0) + 5 + (m_T!=null ? m_T.Length*8 : 0) + 8 + (m_BASE!=null ? m_BASE.Length*8 : 0) + 19 + (m_BLUEPRINT_VALUE!=null ? m_BLUEPRINT_VALUE.Length*8 : 0) + 9 + (m_INDEX!=null ? m_INDEX.Length*8 : 0) + 47 + 12;
             sbXml.Reserve((uint)n);
@@ -225,11 +226,11 @@ namespace ValreRex.ASLL
         public static ECUC_CHOICE_CONTAINER_DEFRELATED_TRACE_ITEM_REF FromXml(string sXml)
         {
             System.Diagnostics.Debug.Assert(sXml != null);
-            using (ValreRex.Xml.Helper.XmlScan s = new ValreRex.Xml.Helper.XmlScan(sXml, "RELATED-TRACE-ITEM-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "RELATED-TRACE-ITEM-REF", false))
                 return FromXmlRest(s, out _);
         }
 
-        internal static unsafe ECUC_CHOICE_CONTAINER_DEFRELATED_TRACE_ITEM_REF FromXmlRest(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+        internal static unsafe ECUC_CHOICE_CONTAINER_DEFRELATED_TRACE_ITEM_REF FromXmlRest(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ECUC_CHOICE_CONTAINER_DEFRELATED_TRACE_ITEM_REF ret = new ECUC_CHOICE_CONTAINER_DEFRELATED_TRACE_ITEM_REF();
             bool bDEST=false, bS=false, bT=false, bBASE=false, bBLUEPRINT_VALUE=false, bINDEX=false;
@@ -365,7 +366,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class ECUC_CHOICE_CONTAINER_DEFECUC_VALIDATION_CONDS
+    public partial class ECUC_CHOICE_CONTAINER_DEFECUC_VALIDATION_CONDS
     {
         protected System.Collections.Generic.List<ECUC_VALIDATION_CONDITION> m_ECUC_VALIDATION_CONDITION;
 
@@ -411,11 +412,11 @@ namespace ValreRex.ASLL
         public static ECUC_CHOICE_CONTAINER_DEFECUC_VALIDATION_CONDS FromXml(string sXml)
         {
             System.Diagnostics.Debug.Assert(sXml != null);
-            using (ValreRex.Xml.Helper.XmlScan s = new ValreRex.Xml.Helper.XmlScan(sXml, "ECUC-VALIDATION-CONDS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ECUC-VALIDATION-CONDS", false))
                 return FromXmlRest(s, out _);
         }
 
-        internal static unsafe ECUC_CHOICE_CONTAINER_DEFECUC_VALIDATION_CONDS FromXmlRest(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+        internal static unsafe ECUC_CHOICE_CONTAINER_DEFECUC_VALIDATION_CONDS FromXmlRest(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ECUC_CHOICE_CONTAINER_DEFECUC_VALIDATION_CONDS ret = new ECUC_CHOICE_CONTAINER_DEFECUC_VALIDATION_CONDS();
             bScanEndTag = true;

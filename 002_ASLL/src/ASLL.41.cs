@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F353;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class ECUC_PARAMETER_DERIVATION_FORMULA : ARObjectBase
+	public partial class ECUC_PARAMETER_DERIVATION_FORMULA : ARObjectBase
 	{
 		protected System.Collections.Generic.List<object> m_Choice;
 		public System.Collections.Generic.List<object> Choice { get { return m_Choice; } set { m_Choice = value; } }
@@ -65,14 +66,14 @@ namespace ValreRex.ASLL
 		public static ValreRex.ASLL.ECUC_PARAMETER_DERIVATION_FORMULA FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using(XmlScanner.Reader sr = new XmlScanner.Reader(sXml, "ECUC-PARAMETER-DERIVATION-FORMULA", false))
+			using(global::Native.XmlStreamScanner sr = new global::Native.XmlStreamScanner(sXml, "ECUC-PARAMETER-DERIVATION-FORMULA", false))
 			{
 				bool bScanEndTag;
 				return FromXml(sr, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static ValreRex.ASLL.ECUC_PARAMETER_DERIVATION_FORMULA FromXml(XmlScanner.Reader s, out bool bScanEndTag)
+		internal unsafe static ValreRex.ASLL.ECUC_PARAMETER_DERIVATION_FORMULA FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ValreRex.ASLL.ECUC_PARAMETER_DERIVATION_FORMULA xClass = new ValreRex.ASLL.ECUC_PARAMETER_DERIVATION_FORMULA();
 			bool bS = false;
@@ -232,7 +233,7 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	public class ECUC_QUERYSHORT_NAME_FRAGMENTS
+	public partial class ECUC_QUERYSHORT_NAME_FRAGMENTS
 	{
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }
@@ -266,14 +267,14 @@ namespace ValreRex.ASLL
 		public static ValreRex.ASLL.ECUC_QUERYSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using(XmlScanner.Reader sr = new XmlScanner.Reader(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using(global::Native.XmlStreamScanner sr = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bScanEndTag;
 				return FromXml(sr, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static ValreRex.ASLL.ECUC_QUERYSHORT_NAME_FRAGMENTS FromXml(XmlScanner.Reader s, out bool bScanEndTag)
+		internal unsafe static ValreRex.ASLL.ECUC_QUERYSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ValreRex.ASLL.ECUC_QUERYSHORT_NAME_FRAGMENTS xClass = new ValreRex.ASLL.ECUC_QUERYSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F354;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
@@ -81,7 +82,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
         
-        internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iN = 5 + sTag.Length + 5 + ((this.m_S != null) ? this.m_S.Length * 8 : 0) + 5 + ((this.m_T != null) ? this.m_T.Length * 8 : 0) + 8 + ((this.m_UUID != null) ? this.m_UUID.Length * 8 : 0) + 21 + 12;
             sbXml.EnsureCapacity(((uint)(iN)));
@@ -175,14 +176,14 @@ namespace ValreRex.ASLL
         public static ECUC_VALUE_COLLECTION FromXml(string sXml)
         {
             XmlHelperCheck.Check();
-            using (ValreRex.ASLL.XmlScanning.XmlScanner oS = new ValreRex.ASLL.XmlScanning.XmlScanner(sXml, "ECUC-VALUE-COLLECTION", false))
+            using (global::Native.XmlStreamScanner oS = new global::Native.XmlStreamScanner(sXml, "ECUC-VALUE-COLLECTION", false))
             {
                 bool bScanEndTag;
                 return ValreRex.ASLL.ECUC_VALUE_COLLECTION.FromScanner(oS, out bScanEndTag);
             }
         }
         
-        internal static unsafe ECUC_VALUE_COLLECTION FromScanner(ValreRex.ASLL.XmlScanning.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe ECUC_VALUE_COLLECTION FromScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.ECUC_VALUE_COLLECTION oR = new ValreRex.ASLL.ECUC_VALUE_COLLECTION();
             bool bS = false;

@@ -1,8 +1,10 @@
+using XmlSpan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F355;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL{
-	public class ECUC_VALUE_CONFIGURATION_CLASS: ARObjectBase{
+	public partial class ECUC_VALUE_CONFIGURATION_CLASS: ARObjectBase{
 		protected ECUC_CONFIGURATION_CLASS_ENUM m_CONFIG_CLASS;
 		protected ECUC_CONFIGURATION_VARIANT_ENUM m_CONFIG_VARIANT;
 
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL{
 			ToXml0(sbXml,sTag,sType);
 			sbXml.Append((char)13,(char)10);
 		}
-		internal override void ToXml0(XmlStreamWriter sbXml,string sTag,string sType){
+		internal void ToXml0(XmlStreamWriter sbXml,string sTag,string sType){
 			int nSize=5+sTag.Length+5+(m_S!=null ? m_S.Length*8 : 0)+5+(m_T!=null ? m_T.Length*8 : 0)+30+12;
 			sbXml.TestCapacity((uint)nSize);
 			sbXml.Append('<');
@@ -147,7 +149,7 @@ namespace ValreRex.ASLL{
 			return o;
 		}
 	}
-	public class EMPTY_SIGNAL_MAPPINGSYSTEM_SIGNAL_REF: ARRefBase{
+	public partial class EMPTY_SIGNAL_MAPPINGSYSTEM_SIGNAL_REF: ARRefBase{
 		protected SYSTEM_SIGNAL__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
 
@@ -164,7 +166,7 @@ namespace ValreRex.ASLL{
 			ToXml0(sbXml,sTag,sType);
 			sbXml.Append((char)13,(char)10);
 		}
-		internal override void ToXml0(XmlStreamWriter sbXml,string sTag,string sType){
+		internal void ToXml0(XmlStreamWriter sbXml,string sTag,string sType){
 			int nSize=5+sTag.Length+8+13+5+(m_S!=null ? m_S.Length*8 : 0)+5+(m_T!=null ? m_T.Length*8 : 0)+8+(m_BASE!=null ? m_BASE.Length*8 : 0)+19+(m_BLUEPRINT_VALUE!=null ? m_BLUEPRINT_VALUE.Length*8 : 0)+9+(m_INDEX!=null ? m_INDEX.Length*8 : 0)+37+12;
 			sbXml.TestCapacity((uint)nSize);
 			sbXml.Append('<');

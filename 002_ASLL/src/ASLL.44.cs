@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F356;
 using System;
 
 namespace ValreRex.ASLL
 {
-	public class END_TO_END_PROTECTION_I_SIGNAL_I_PDU : ARObjectBase
+	public partial class END_TO_END_PROTECTION_I_SIGNAL_I_PDU : ARObjectBase
 	{
 		protected INTEGER m_DATA_OFFSET = default;
 		protected END_TO_END_PROTECTION_I_SIGNAL_I_PDUI_SIGNAL_GROUP_REF m_I_SIGNAL_GROUP_REF = default;
@@ -69,7 +70,7 @@ namespace ValreRex.ASLL
 			sbXml.AppendChar('\r', '\n');
 		}
 
-		internal override void ToXmlInt(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInt(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLength = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 36 + 12;
 			sbXml.AddToLength((UInt32)nLength);
@@ -118,13 +119,13 @@ namespace ValreRex.ASLL
 		public static END_TO_END_PROTECTION_I_SIGNAL_I_PDU FromXml(string sXml)
 		{
 			DevTools.Debug.Assert(sXml != null);
-			using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "END-TO-END-PROTECTION-I-SIGNAL-I-PDU", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "END-TO-END-PROTECTION-I-SIGNAL-I-PDU", false))
 			{
 				return FromXmlScanner(s, out bool bScanEndTag);
 			}
 		}
 
-		internal static unsafe END_TO_END_PROTECTION_I_SIGNAL_I_PDU FromXmlScanner(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe END_TO_END_PROTECTION_I_SIGNAL_I_PDU FromXmlScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 
 			END_TO_END_PROTECTION_I_SIGNAL_I_PDU obj = new END_TO_END_PROTECTION_I_SIGNAL_I_PDU();
@@ -338,7 +339,7 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	public class END_TO_END_PROTECTION_SETSHORT_NAME_FRAGMENTS
+	public partial class END_TO_END_PROTECTION_SETSHORT_NAME_FRAGMENTS
 	{
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = default;
 
@@ -391,13 +392,13 @@ namespace ValreRex.ASLL
 		public static END_TO_END_PROTECTION_SETSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			DevTools.Debug.Assert(sXml != null);
-			using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				return FromXmlScanner(s, out bool bScanEndTag);
 			}
 		}
 
-		internal static unsafe END_TO_END_PROTECTION_SETSHORT_NAME_FRAGMENTS FromXmlScanner(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe END_TO_END_PROTECTION_SETSHORT_NAME_FRAGMENTS FromXmlScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 
 			END_TO_END_PROTECTION_SETSHORT_NAME_FRAGMENTS obj = new END_TO_END_PROTECTION_SETSHORT_NAME_FRAGMENTS();

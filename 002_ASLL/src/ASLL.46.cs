@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F358;
 using ValreRex.Xml.Helper;
 
 
@@ -55,7 +57,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int itemLength = (5 + sTag.Length + 5) + (m_S != null ? m_S.Length * 8 : 0) + (5 + (m_T != null ? m_T.Length * 8 : 0) + 8) + (m_UUID != null ? m_UUID.Length * 8 : 0) + (28 + 12);
 			sbXml.AddMinimumCapacity((uint)itemLength);

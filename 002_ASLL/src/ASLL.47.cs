@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F359;
 using System;
 using System.Xml;
 using ValreRex.Xml;
@@ -12,7 +13,7 @@ using System.ComponentModel.DataAnnotations;
 //------------------------------------------------------------------------------
 namespace ValreRex.ASLL
 {
-    public class I_SIGNALINIT_VALUE
+    public partial class I_SIGNALINIT_VALUE
     {
 
         // INIT-VALUE
@@ -147,7 +148,7 @@ namespace ValreRex.ASLL
         public static ValreRex.ASLL.I_SIGNALINIT_VALUE FromXml(System.String sXml)
         {
             Debug.Assert(sXml != null);
-            using (ValreRex.Xml.Helper.XmlStreamReader scanner = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "INIT-VALUE", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "INIT-VALUE", false))
             {
                 bool bScanEndTag;
                 return ValreRex.ASLL.I_SIGNALINIT_VALUE.FromXmlInternal(scanner, out bScanEndTag);
@@ -162,7 +163,7 @@ namespace ValreRex.ASLL
         // we perform a left to right processing of the incoming XML string related to
         // our data structures.
         //------------------------------------------------------------------------------
-        internal unsafe static ValreRex.ASLL.I_SIGNALINIT_VALUE FromXmlInternal(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+        internal unsafe static ValreRex.ASLL.I_SIGNALINIT_VALUE FromXmlInternal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.I_SIGNALINIT_VALUE current = new ValreRex.ASLL.I_SIGNALINIT_VALUE();
             bScanEndTag = true;
@@ -350,7 +351,7 @@ namespace ValreRex.ASLL
         // Checks for "<sTag" followed by the end of the start tag and moves behind the
         // tag name. A second choice element is rejected.
         //------------------------------------------------------------------------------
-        private unsafe static bool ScanChoiceStartTag(ValreRex.Xml.Helper.XmlStreamReader s, System.String sTag, ValreRex.ASLL.ARObjectBase choice)
+        private unsafe static bool ScanChoiceStartTag(global::Native.XmlStreamScanner s, System.String sTag, ValreRex.ASLL.ARObjectBase choice)
         {
             s.EnsureSpace((UInt32)(sTag.Length + 2));
             if (s.pBuffer[s.nPosition] != '<')
@@ -383,7 +384,7 @@ namespace ValreRex.ASLL
         //
         // Checks for "</sTag>" and moves behind it.
         //------------------------------------------------------------------------------
-        private unsafe static void ScanChoiceEndTag(ValreRex.Xml.Helper.XmlStreamReader s, System.String sTag)
+        private unsafe static void ScanChoiceEndTag(global::Native.XmlStreamScanner s, System.String sTag)
         {
             s.EnsureSpace((UInt32)(sTag.Length + 3));
             bool bMatch = (s.pBuffer[s.nPosition] == '<') && (s.pBuffer[s.nPosition + 1] == '/');

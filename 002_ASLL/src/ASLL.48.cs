@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F360;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -19,7 +20,7 @@ namespace ValreRex.ASLL
             WriteXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLength = 5 + sTag.Length + 8 + 15 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 37 + 12;
 
@@ -81,12 +82,12 @@ namespace ValreRex.ASLL
         public static IDSM_SIGNATURE_SUPPORT_APKEY_SLOT_REF FromXml(string sXml)
         {
             XmlRuntime.Initialize();
-            using (XmlParser.Reader __xrd = new XmlParser.Reader(sXml, "KEY-SLOT-REF", false))
+            using (global::Native.XmlStreamScanner __xrd = new global::Native.XmlStreamScanner(sXml, "KEY-SLOT-REF", false))
             {
                 return ReadFrom(__xrd, out var bDummyScanEndTag);
             }
         }
-        internal unsafe static IDSM_SIGNATURE_SUPPORT_APKEY_SLOT_REF ReadFrom(XmlParser.Reader __xrd, out bool bScanEndTag)
+        internal unsafe static IDSM_SIGNATURE_SUPPORT_APKEY_SLOT_REF ReadFrom(global::Native.XmlStreamScanner __xrd, out bool bScanEndTag)
         {
             unsafe
             {
@@ -221,7 +222,7 @@ namespace ValreRex.ASLL
     #endregion
     #region IDSM_INTERNAL_SUBTYPES :: ARObject
     #region IDSM_SIGNATURE_SUPPORT_AP REF
-    public class IDSM_SIGNATURE_SUPPORT_AP : ARObjectBase
+    public partial class IDSM_SIGNATURE_SUPPORT_AP : ARObjectBase
     {
         protected STRING m_CRYPTO_PRIMITIVE;
         protected IDSM_SIGNATURE_SUPPORT_APKEY_SLOT_REF m_KEY_SLOT_REF;
@@ -235,7 +236,7 @@ namespace ValreRex.ASLL
             WriteXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 25 + 12;
 
@@ -274,12 +275,12 @@ namespace ValreRex.ASLL
         public static IDSM_SIGNATURE_SUPPORT_AP FromXml(string sXml)
         {
             XmlRuntime.Initialize();
-            using (XmlParser.Reader __xrd = new XmlParser.Reader(sXml, "IDSM-SIGNATURE-SUPPORT-AP", false))
+            using (global::Native.XmlStreamScanner __xrd = new global::Native.XmlStreamScanner(sXml, "IDSM-SIGNATURE-SUPPORT-AP", false))
             {
                 return ReadFrom(__xrd, out var bDummyScanEndTag);
             }
         }
-        internal unsafe static IDSM_SIGNATURE_SUPPORT_AP ReadFrom(XmlParser.Reader __xrd, out bool bScanEndTag)
+        internal unsafe static IDSM_SIGNATURE_SUPPORT_AP ReadFrom(global::Native.XmlStreamScanner __xrd, out bool bScanEndTag)
         {
             unsafe
             {

@@ -1,5 +1,6 @@
+using ValreRex.Xml.Dialects.F361;
 namespace ValreRex.ASLL {
-  public class INNER_PORT_GROUP_IN_COMPOSITION_INSTANCE_REFCONTEXT_REF : ARRefBase {
+  public partial class INNER_PORT_GROUP_IN_COMPOSITION_INSTANCE_REFCONTEXT_REF : ARRefBase {
     protected SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
     public SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM DEST {
       get {
@@ -23,7 +24,7 @@ namespace ValreRex.ASLL {
       __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
       sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
     }
-    internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
       int nLength = 5 + sTag.Length + 8 + 22 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 55 + 12;
       sbXml.__n25847212264bcb4a2fbc2383((uint)nLength);
       sbXml.__n34ba19e9bfdbd1b774bd8080('<');
@@ -69,12 +70,12 @@ namespace ValreRex.ASLL {
     }
     public static INNER_PORT_GROUP_IN_COMPOSITION_INSTANCE_REFCONTEXT_REF FromXml(string sXml) {
       d.h.oop.__n27e57941036901c1dd22e0d4();
-      using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CONTEXT-REF", false)) {
+      using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "CONTEXT-REF", false)) {
         bool bScanEndTag;
         return hrb(scanner, out bScanEndTag);
       }
     }
-    internal unsafe static INNER_PORT_GROUP_IN_COMPOSITION_INSTANCE_REFCONTEXT_REF hrb(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+    internal unsafe static INNER_PORT_GROUP_IN_COMPOSITION_INSTANCE_REFCONTEXT_REF hrb(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
       INNER_PORT_GROUP_IN_COMPOSITION_INSTANCE_REFCONTEXT_REF result = new INNER_PORT_GROUP_IN_COMPOSITION_INSTANCE_REFCONTEXT_REF();
       bool bDEST = false, bS = false, bT = false, bBASE = false, bBLUEPRINT_VALUE = false, bINDEX = false;
       while (true) {
@@ -165,7 +166,7 @@ namespace ValreRex.ASLL {
       return result;
     }
   } // class INNER_PORT_GROUP_IN_COMPOSITION_INSTANCE_REFCONTEXT_REF
-  public class INNER_PORT_GROUP_IN_COMPOSITION_INSTANCE_REFTARGET_REF : ARRefBase {
+  public partial class INNER_PORT_GROUP_IN_COMPOSITION_INSTANCE_REFTARGET_REF : ARRefBase {
     protected PORT_GROUP__SUBTYPES_ENUM m_DEST;
     public PORT_GROUP__SUBTYPES_ENUM DEST {
       get {
@@ -189,7 +190,7 @@ namespace ValreRex.ASLL {
       __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
       sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
     }
-    internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
       int nLength = 5 + sTag.Length + 8 + 10 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 54 + 12;
       sbXml.__n25847212264bcb4a2fbc2383((uint)nLength);
       sbXml.__n34ba19e9bfdbd1b774bd8080('<');
@@ -235,12 +236,12 @@ namespace ValreRex.ASLL {
     }
     public static INNER_PORT_GROUP_IN_COMPOSITION_INSTANCE_REFTARGET_REF FromXml(string sXml) {
       d.h.oop.__n27e57941036901c1dd22e0d4();
-      using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "TARGET-REF", false)) {
+      using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "TARGET-REF", false)) {
         bool bScanEndTag;
         return hrc(scanner, out bScanEndTag);
       }
     }
-    internal unsafe static INNER_PORT_GROUP_IN_COMPOSITION_INSTANCE_REFTARGET_REF hrc(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+    internal unsafe static INNER_PORT_GROUP_IN_COMPOSITION_INSTANCE_REFTARGET_REF hrc(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
       INNER_PORT_GROUP_IN_COMPOSITION_INSTANCE_REFTARGET_REF result = new INNER_PORT_GROUP_IN_COMPOSITION_INSTANCE_REFTARGET_REF();
       bool bDEST = false, bS = false, bT = false, bBASE = false, bBLUEPRINT_VALUE = false, bINDEX = false;
       while (true) {

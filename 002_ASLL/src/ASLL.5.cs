@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F362;
 using System;
 using System.Collections.Generic;
 using System.Collections.Concurrent;
@@ -57,7 +58,7 @@ namespace ValreRex.ASLL
         public static BINARY_MANIFEST_RESOURCE_DEFINITIONSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             Support.oop.Verify();
-            using (__C_XmlParseShared.TextReader s = new __C_XmlParseShared.TextReader(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 unsafe
                 {
@@ -67,7 +68,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal unsafe static BINARY_MANIFEST_RESOURCE_DEFINITIONSHORT_NAME_FRAGMENTS FromXmlInternal(__C_XmlParseShared.TextReader s, out bool bScanEndTag)
+        internal unsafe static BINARY_MANIFEST_RESOURCE_DEFINITIONSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             BINARY_MANIFEST_RESOURCE_DEFINITIONSHORT_NAME_FRAGMENTS rt = new BINARY_MANIFEST_RESOURCE_DEFINITIONSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
@@ -211,7 +212,7 @@ namespace ValreRex.ASLL
         public static BINARY_MANIFEST_RESOURCE_DEFINITIONITEM_DEFINITIONS FromXml(string sXml)
         {
             Support.oop.Verify();
-            using (__C_XmlParseShared.TextReader s = new __C_XmlParseShared.TextReader(sXml, "ITEM-DEFINITIONS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ITEM-DEFINITIONS", false))
             {
                 unsafe
                 {
@@ -221,7 +222,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal unsafe static BINARY_MANIFEST_RESOURCE_DEFINITIONITEM_DEFINITIONS FromXmlInternal(__C_XmlParseShared.TextReader s, out bool bScanEndTag)
+        internal unsafe static BINARY_MANIFEST_RESOURCE_DEFINITIONITEM_DEFINITIONS FromXmlInternal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             BINARY_MANIFEST_RESOURCE_DEFINITIONITEM_DEFINITIONS rt = new BINARY_MANIFEST_RESOURCE_DEFINITIONITEM_DEFINITIONS();
             bScanEndTag = true;

@@ -1,5 +1,7 @@
+using XmlInStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F363;
 using ValreRex.Xml.Helper;
-using ValreRex.Toolbox.Debug;
+
 
 using app = ValreRex.ASLL;
 

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F364;
 using System;
 
 using ValreRex.Xml.Helper;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
   /// <summary>
   /// Ein Ablaufzustand (LIFE-CYCLE-STATE) eines Lebenszyklus.
   /// </summary> 
-  public class LIFE_CYCLE_STATE : ARATPBluePrint	
+  public partial class LIFE_CYCLE_STATE : ARATPBluePrint	
   {
     
     protected LIFE_CYCLE_STATESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -23,7 +25,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
     
-    internal override void ToXmlContent(XmlStreamWriter   sbXml  ,  string sTag , string sType)  
+    internal void ToXmlContent(XmlStreamWriter   sbXml  ,  string sTag , string sType)  
     {
       int     sZ  = 5;
       sZ += sTag.Length;

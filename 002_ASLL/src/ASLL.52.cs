@@ -1,3 +1,5 @@
+using CxmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F365;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
             sbXml.Add('\r', '\n');
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nAssumedLength;
             nAssumedLength = 5 + sTag.Length + // <TAG

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F366;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml;
     using ValreRex.Xml.Helper;
 
     #region class LIN_SCHEDULE_TABLE
-    public class LIN_SCHEDULE_TABLE : ARIdentifiable
+    public partial class LIN_SCHEDULE_TABLE : ARIdentifiable
     {
         protected LIN_SCHEDULE_TABLESHORT_NAME_FRAGMENTS	m_SHORT_NAME_FRAGMENTS;
         protected RESUME_POSITION				m_RESUME_POSITION;
@@ -52,7 +54,7 @@ namespace ValreRex.ASLL
             sbXml.Write( "\r\n" );
         }
 
-        internal override void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // Length that is enough for all embedded member
             int iEstimatedLength =	5 + sTag.Length + 5 + 

@@ -1,5 +1,6 @@
+using ValreRex.Xml.Dialects.F367;
 namespace ValreRex.ASLL {
-public class LINKER : ARIdentifiable {
+public partial class LINKER : ARIdentifiable {
 	protected LINKERSHORT_NAME_FRAGMENTS		m_SHORT_NAME_FRAGMENTS;
 	protected STRING							m_NAME;
 	protected STRING							m_OPTIONS;
@@ -47,7 +48,7 @@ public class LINKER : ARIdentifiable {
 	}
 
 
-	internal override void __n2db1beb22c24b1d2b270bcc3(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+	internal void __n2db1beb22c24b1d2b270bcc3(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
 		int									iLen = 5+sTag.Length+5+(m_S==null?0:m_S.Length * 8)+5+(m_T==null?0:m_T.Length * 8)+8+(m_UUID==null?0:m_UUID.Length * 8)+6+12;
 		sbXml.__n25847212264bcb4a2fbc2383((uint)iLen);
 
@@ -105,14 +106,14 @@ public class LINKER : ARIdentifiable {
 
 	public static LINKER FromXml(string sXml) {
 		d.h.oop.__n27e57941036901c1dd22e0d4();
-		using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff sScanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "LINKER", false)) {
+		using(global::Native.XmlStreamScanner sScanner = new global::Native.XmlStreamScanner(sXml, "LINKER", false)) {
 			bool							bScanEndTag;
 			return igc(sScanner, out bScanEndTag);
 		}
 	}
 
 
-	internal new static unsafe LINKER igc(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+	internal new static unsafe LINKER igc(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 		LINKER								v = new LINKER();
 
 		// Scan attributes

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F368;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -15,7 +17,7 @@ public class MC_GROUP_DATA_REF_SET_CONDITIONALMC_DATA_INSTANCE_REFSMC_DATA_INSTA
     _ToXml(sbXml, sTag, sType);
     sbXml.Append('\r','\n');
   }
-  internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string? sType)
+  internal void _ToXml(XmlStreamWriter sbXml, string sTag, string? sType)
   {
 unsafe{
     var nextBlockLen = 5 + sTag.Length + 8 + 16 + 5 + (m_S == null ? 0 : m_S.Length*8) + 
@@ -173,7 +175,7 @@ if(m_Value != null)
     return retVal;
   }
 }
-public class MC_GROUP_DATA_REF_SET_CONDITIONALMC_DATA_INSTANCE_REFS
+public partial class MC_GROUP_DATA_REF_SET_CONDITIONALMC_DATA_INSTANCE_REFS
 {
   protected List<MC_GROUP_DATA_REF_SET_CONDITIONALMC_DATA_INSTANCE_REFSMC_DATA_INSTANCE_REF>? m_MC_DATA_INSTANCE_REF;
   public List<MC_GROUP_DATA_REF_SET_CONDITIONALMC_DATA_INSTANCE_REFSMC_DATA_INSTANCE_REF>? MC_DATA_INSTANCE_REF { get => m_MC_DATA_INSTANCE_REF; set => m_MC_DATA_INSTANCE_REF = value; }

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F369;
 namespace ValreRex.ASLL
 {
-    public class MC_SUPPORT_DATAMEASURABLE_SYSTEM_CONSTANT_VALUES_REFS
+    public partial class MC_SUPPORT_DATAMEASURABLE_SYSTEM_CONSTANT_VALUES_REFS
     {
         private const string RefTag = "MEASURABLE-SYSTEM-CONSTANT-VALUES-REF";
 
@@ -34,13 +35,13 @@ namespace ValreRex.ASLL
         public static MC_SUPPORT_DATAMEASURABLE_SYSTEM_CONSTANT_VALUES_REFS FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "MEASURABLE-SYSTEM-CONSTANT-VALUES-REFS", false))
+            using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "MEASURABLE-SYSTEM-CONSTANT-VALUES-REFS", false))
             {
                 bool scanEndTag;
                 return ilf(reader, out scanEndTag);
             }
         }
-        internal static unsafe MC_SUPPORT_DATAMEASURABLE_SYSTEM_CONSTANT_VALUES_REFS ilf(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe MC_SUPPORT_DATAMEASURABLE_SYSTEM_CONSTANT_VALUES_REFS ilf(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             MC_SUPPORT_DATAMEASURABLE_SYSTEM_CONSTANT_VALUES_REFS result = new MC_SUPPORT_DATAMEASURABLE_SYSTEM_CONSTANT_VALUES_REFS();
             bScanEndTag = true;
@@ -102,7 +103,7 @@ namespace ValreRex.ASLL
             }
             return result;
         }
-        private static unsafe bool IsAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, string text)
+        private static unsafe bool IsAt(global::Native.XmlStreamScanner s, string text)
         {
             char* buffer = (char*)s.__nc02178d24f5ed778c06f45b1;
             uint position = s.__nfbf985a0b409cfd823ca7453;

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F370;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ML_FORMULA : ARObjectBase
+    public partial class ML_FORMULA : ARObjectBase
     {
         protected string m_SI;
 
@@ -196,7 +197,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int i = 5 + sTag.Length + 5 + ((this.m_S == null) ? 0 : (this.m_S.Length << 3)) + 5 + ((this.m_T == null) ? 0 : (this.m_T.Length << 3)) + 6 + ((this.m_SI == null) ? 0 : (this.m_SI.Length << 3)) + 8 + ((this.m_VIEW == null) ? 0 : (this.m_VIEW.Length << 3)) + 9 + 8 + 22 + 7 + 10 + 12;
             sbXml.Reserve((uint) i);
@@ -297,19 +298,19 @@ namespace ValreRex.ASLL
         public static ML_FORMULA FromXml(string sXml)
         {
             RuntimeCheck.Verify();
-            using (ScanSupport.Scanner s = new ScanSupport.Scanner(sXml, "ML-FORMULA", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ML-FORMULA", false))
             {
                 bool bScanEndTag;
                 return Scan(s, out bScanEndTag);
             }
         }
 
-        private static unsafe char CharAt(ScanSupport.Scanner s, uint offset)
+        private static unsafe char CharAt(global::Native.XmlStreamScanner s, uint offset)
         {
             return *((char*)(void*)s.Buffer + s.Position + offset);
         }
 
-        private static bool TextAt(ScanSupport.Scanner s, uint offset, string text)
+        private static bool TextAt(global::Native.XmlStreamScanner s, uint offset, string text)
         {
             for (int i = 0; i < text.Length; i++)
             {
@@ -319,7 +320,7 @@ namespace ValreRex.ASLL
             return true;
         }
 
-        private static bool ScanAttributeName(ScanSupport.Scanner s, string name, ref bool scanned)
+        private static bool ScanAttributeName(global::Native.XmlStreamScanner s, string name, ref bool scanned)
         {
             s.CurrentAttribute = name;
             if (!TextAt(s, 0u, name) || CharAt(s, (uint)name.Length) != '=')
@@ -331,7 +332,7 @@ namespace ValreRex.ASLL
             return true;
         }
 
-        private static bool ScanStartTag(ScanSupport.Scanner s, string name)
+        private static bool ScanStartTag(global::Native.XmlStreamScanner s, string name)
         {
             uint length = (uint)name.Length;
             s.Reserve(length + 2u);
@@ -341,7 +342,7 @@ namespace ValreRex.ASLL
             return true;
         }
 
-        private static void ScanEndTag(ScanSupport.Scanner s, string name)
+        private static void ScanEndTag(global::Native.XmlStreamScanner s, string name)
         {
             uint length = (uint)name.Length;
             s.Reserve(length + 3u);
@@ -354,7 +355,7 @@ namespace ValreRex.ASLL
                 s.SkipToEndTagClose();
         }
 
-        internal static ML_FORMULA Scan(ScanSupport.Scanner s, out bool bScanEndTag)
+        internal static ML_FORMULA Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ML_FORMULA formula = new ML_FORMULA();
             bool scannedS = false;

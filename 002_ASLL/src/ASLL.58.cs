@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F371;
 namespace ValreRex.ASLL
 {	
 	/// <summary>
 	///  <para>Class for 'MSR-QUERY-P-1'.</para>	
 	/// </summary>
-	public class MSR_QUERY_P_1 : ARObjectBase    {
+	public partial class MSR_QUERY_P_1 : ARObjectBase    {
 
 		protected string m_SI;
 		protected string m_VIEW;
@@ -53,12 +54,12 @@ namespace ValreRex.ASLL
 		/// <param name="sTag">Used XML tag.</param>
 		/// <param name="sType">Expected value for XML Schema 'type'</param>
 		public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
-      ValreRex.Xml.Helper.XmlSettings.Init();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);;
       sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-    internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
       int l = 5 + sTag.Length + 5 + (m_S?.Length * 8 ?? 0) + 5 + (m_T?.Length * 8 ?? 0) + 6 + (m_SI?.Length * 8 ?? 0) + 8 + (m_VIEW?.Length * 8 ?? 0) + 9+8+22+7+13+12;
       sbXml.__n25847212264bcb4a2fbc2383((uint)l);
       sbXml.__n34ba19e9bfdbd1b774bd8080('<');sbXml.__n34ba19e9bfdbd1b774bd8080(sTag);
@@ -96,13 +97,13 @@ namespace ValreRex.ASLL
 		/// </summary>
 		/// <param name="sXml">XML string.</param>
 		public static MSR_QUERY_P_1 FromXml(string sXml) {
-      ValreRex.Xml.Helper.XmlSettings.Init();
-      using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "MSR-QUERY-P-1", false)) { bool bSET; 
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+      using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "MSR-QUERY-P-1", false)) { bool bSET; 
         return irm(s, out bSET);
       }
 		}
 
-    internal static unsafe MSR_QUERY_P_1 irm(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+    internal static unsafe MSR_QUERY_P_1 irm(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
       MSR_QUERY_P_1 o = new MSR_QUERY_P_1();
       bool bS = false;bool bT = false;bool bSI = false;bool bVIEW = false;bool bBREAK = false;bool bKEEP = false;
       for (;;) { s.__n5e747b5623309ecb8547ce49(); //l1

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F372;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class PERSISTENCY_DATA_ELEMENTSHORT_NAME_FRAGMENTS
+    public partial class PERSISTENCY_DATA_ELEMENTSHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -105,7 +107,7 @@ namespace ValreRex.ASLL
             return result;
         }
     }
-    public class PERSISTENCY_DATA_ELEMENTTYPE_TREF : ARRefBase
+    public partial class PERSISTENCY_DATA_ELEMENTTYPE_TREF : ARRefBase
     {
         protected AUTOSAR_DATA_TYPE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -125,7 +127,7 @@ namespace ValreRex.ASLL
             this.ToXml_Internal(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 8 + 35 + 5 + ((this.m_S != null) ? this.m_S.Length * 8 : 0) + 5 + ((this.m_T != null) ? this.m_T.Length * 8 : 0) + 8 + ((this.m_BASE != null) ? this.m_BASE.Length * 8 : 0) + 19 + ((this.m_BLUEPRINT_VALUE != null) ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ((this.m_INDEX != null) ? this.m_INDEX.Length * 8 : 0) + 33 + 12;
             sbXml.PreAppendChecked((uint)capacity);

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F373;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSHORT_NAME_FRAGMENTS
+    public partial class BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSHORT_NAME_FRAGMENTS
     {
         // Property: ValreRex.ASLL.BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSHORT_NAME_FRAGMENTS.SHORT_NAME_FRAGMENT
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -44,7 +45,7 @@ namespace ValreRex.ASLL
         public static BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             Debug.oop.Entry();
-            using(ValreRex.Xsd.Helper.XsdScanner s = new ValreRex.Xsd.Helper.XsdScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;
                 return BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSHORT_NAME_FRAGMENTS.FromXmlScanner(s, out bScanEndTag);
@@ -52,7 +53,7 @@ namespace ValreRex.ASLL
         }
 
         
-        internal unsafe static BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSHORT_NAME_FRAGMENTS FromXmlScanner(ValreRex.Xsd.Helper.XsdScanner s, out bool bScanEndTag)
+        internal unsafe static BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSHORT_NAME_FRAGMENTS FromXmlScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSHORT_NAME_FRAGMENTS bswsnfs = new BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
@@ -119,7 +120,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase
+    public partial class BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase
     {
         // Property: ValreRex.ASLL.BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTACTIVATION_REASON_REPRESENTATION_REF.DEST
         protected EXECUTABLE_ENTITY_ACTIVATION_REASON__SUBTYPES_ENUM m_DEST;
@@ -146,7 +147,7 @@ namespace ValreRex.ASLL
         }
 
         
-        internal override void XmlAppend(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void XmlAppend(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iReserved = 5 + sTag.Length + 8 + 35 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 78 + 12;
             sbXml.Reserve((uint)iReserved);
@@ -204,7 +205,7 @@ namespace ValreRex.ASLL
         public static BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTACTIVATION_REASON_REPRESENTATION_REF FromXml(string sXml)
         {
             Debug.oop.Entry();
-            using(ValreRex.Xsd.Helper.XsdScanner s = new ValreRex.Xsd.Helper.XsdScanner(sXml, "ACTIVATION-REASON-REPRESENTATION-REF", false))
+            using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ACTIVATION-REASON-REPRESENTATION-REF", false))
             {
                 bool bScanEndTag;
                 return BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTACTIVATION_REASON_REPRESENTATION_REF.FromXmlScanner(s, out bScanEndTag);
@@ -212,7 +213,7 @@ namespace ValreRex.ASLL
         }
 
         
-        internal unsafe static BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTACTIVATION_REASON_REPRESENTATION_REF FromXmlScanner(ValreRex.Xsd.Helper.XsdScanner s, out bool bScanEndTag)
+        internal unsafe static BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTACTIVATION_REASON_REPRESENTATION_REF FromXmlScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTACTIVATION_REASON_REPRESENTATION_REF brr = new BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTACTIVATION_REASON_REPRESENTATION_REF();
             bool bDEST;

@@ -1,9 +1,11 @@
+using XmlMemScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F374;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-public class PERSISTENCY_DEPLOYMENT_TO_CRYPTO_KEY_SLOT_MAPPINGSHORT_NAME_FRAGMENTS 
+public partial class PERSISTENCY_DEPLOYMENT_TO_CRYPTO_KEY_SLOT_MAPPINGSHORT_NAME_FRAGMENTS 
 {
     protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;
     
@@ -12,7 +14,7 @@ public class PERSISTENCY_DEPLOYMENT_TO_CRYPTO_KEY_SLOT_MAPPINGSHORT_NAME_FRAGMEN
 
 	public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
 	{
-		XmlStreamWriter.InitFormatInfo();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		__ToXml(sbXml, sTag);
 		sbXml.Append("\r\n");
 	}
@@ -40,7 +42,7 @@ public class PERSISTENCY_DEPLOYMENT_TO_CRYPTO_KEY_SLOT_MAPPINGSHORT_NAME_FRAGMEN
 
 	public static PERSISTENCY_DEPLOYMENT_TO_CRYPTO_KEY_SLOT_MAPPINGSHORT_NAME_FRAGMENTS FromXml(string sXml)
 	{
-		XmlStreamWriter.InitFormatInfo();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		using (XmlMemScanner xmlMemScanner = new XmlMemScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 		{
 			return __FromXml(xmlMemScanner, out bool bScanEndTag);
@@ -146,7 +148,7 @@ public class PERSISTENCY_DEPLOYMENT_TO_CRYPTO_KEY_SLOT_MAPPINGSHORT_NAME_FRAGMEN
 		return obj;
 	}
 }
-public class PERSISTENCY_DEPLOYMENT_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_KEY_SLOT_REF : ARRefBase 
+public partial class PERSISTENCY_DEPLOYMENT_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_KEY_SLOT_REF : ARRefBase 
 {
     protected CRYPTO_KEY_SLOT__SUBTYPES_ENUM m_DEST;
     protected string m_Value = null;
@@ -157,12 +159,12 @@ public class PERSISTENCY_DEPLOYMENT_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_KEY_SLOT_RE
 
 	public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 	{
-		XmlStreamWriter.InitFormatInfo();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		__ToXml(sbXml, sTag, sType);
 		sbXml.Append("\r\n");
 	}
 
-	internal override void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+	internal void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int nLength = 5 + sTag.Length +
 		              8 +
@@ -241,7 +243,7 @@ public class PERSISTENCY_DEPLOYMENT_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_KEY_SLOT_RE
 
 	public static PERSISTENCY_DEPLOYMENT_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_KEY_SLOT_REF FromXml(string sXml)
 	{
-		XmlStreamWriter.InitFormatInfo();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		using (XmlMemScanner xmlMemScanner = new XmlMemScanner(sXml, "CRYPTO-KEY-SLOT-REF", false))
 		{
 			return __FromXml(xmlMemScanner, out bool bScanEndTag);

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F375;
 namespace ValreRex.ASLL
 {
-	public class PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONSHORT_NAME_FRAGMENTS
+	public partial class PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONSHORT_NAME_FRAGMENTS
 	{
 		protected  System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;
 		public  System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -47,13 +48,13 @@ if (ValreRex.LorneRenMetrics.DevTools.Processhandler.instance().processState != 
 ValreRex.LorneRenMetrics.DevTools.Processhandler.EmergreencyStop("ValreRex.LorneRenMetrics.DevTools", "0.0.1.5", ValreRex.LorneRenMetrics.DevTools.Processhandler.instance().processState);
 ValreRex.LorneRenMetrics.DevTools.XMethod.instance().SetActParams("ASLL.Types.PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTION.SHORT_NAME_FRAGMENT.Main.FromXml(sXml:string)", "13/2/2025 5:01:43 am");
 
-			using (ValreRex.Xml.Parser.XmlStreamReaderZeroCopy s = new ValreRex.Xml.Parser.XmlStreamReaderZeroCopy(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bScanEndTag;
 				return jnm(s, out bScanEndTag);
 			}
 		}
-		internal static unsafe PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONSHORT_NAME_FRAGMENTS jnm(ValreRex.Xml.Parser.XmlStreamReaderZeroCopy s, out bool bScanEndTag)
+		internal static unsafe PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONSHORT_NAME_FRAGMENTS jnm(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONSHORT_NAME_FRAGMENTS r = new PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;
@@ -91,7 +92,7 @@ ValreRex.LorneRenMetrics.DevTools.XMethod.instance().SetActParams("ASLL.Types.PL
 		}
 	}
 
-	public class PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONCHECKPOINTS
+	public partial class PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONCHECKPOINTS
 	{
 		protected  System.Collections.Generic.List<SUPERVISION_CHECKPOINT> m_SUPERVISION_CHECKPOINT = null;
 		public  System.Collections.Generic.List<SUPERVISION_CHECKPOINT> SUPERVISION_CHECKPOINT
@@ -138,13 +139,13 @@ if (ValreRex.LorneRenMetrics.DevTools.Processhandler.instance().processState != 
 ValreRex.LorneRenMetrics.DevTools.Processhandler.EmergreencyStop("ValreRex.LorneRenMetrics.DevTools", "0.0.1.5", ValreRex.LorneRenMetrics.DevTools.Processhandler.instance().processState);
 ValreRex.LorneRenMetrics.DevTools.XMethod.instance().SetActParams("ASLL.Types.PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTION.CHECKPOINTS.Main.FromXml(sXml:string)", "13/2/2025 5:01:43 am");
 
-			using (ValreRex.Xml.Parser.XmlStreamReaderZeroCopy s = new ValreRex.Xml.Parser.XmlStreamReaderZeroCopy(sXml, "CHECKPOINTS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "CHECKPOINTS", false))
 			{
 				bool bScanEndTag;
 				return jno(s, out bScanEndTag);
 			}
 		}
-		internal static unsafe PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONCHECKPOINTS jno(ValreRex.Xml.Parser.XmlStreamReaderZeroCopy s, out bool bScanEndTag)
+		internal static unsafe PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONCHECKPOINTS jno(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONCHECKPOINTS r = new PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONCHECKPOINTS();
 			bScanEndTag = true;
@@ -182,7 +183,7 @@ ValreRex.LorneRenMetrics.DevTools.XMethod.instance().SetActParams("ASLL.Types.PL
 		}
 	}
 
-	public class PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONLOCAL_SUPERVISIONS
+	public partial class PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONLOCAL_SUPERVISIONS
 	{
 		protected  System.Collections.Generic.List<LOCAL_SUPERVISION> m_LOCAL_SUPERVISION = null;
 		public  System.Collections.Generic.List<LOCAL_SUPERVISION> LOCAL_SUPERVISION
@@ -229,13 +230,13 @@ if (ValreRex.LorneRenMetrics.DevTools.Processhandler.instance().processState != 
 ValreRex.LorneRenMetrics.DevTools.Processhandler.EmergreencyStop("ValreRex.LorneRenMetrics.DevTools", "0.0.1.5", ValreRex.LorneRenMetrics.DevTools.Processhandler.instance().processState);
 ValreRex.LorneRenMetrics.DevTools.XMethod.instance().SetActParams("ASLL.Types.PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTION.LOCAL_SUPERVISIONS.Main.FromXml(sXml:string)", "13/2/2025 5:01:43 am");
 
-			using (ValreRex.Xml.Parser.XmlStreamReaderZeroCopy s = new ValreRex.Xml.Parser.XmlStreamReaderZeroCopy(sXml, "LOCAL-SUPERVISIONS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "LOCAL-SUPERVISIONS", false))
 			{
 				bool bScanEndTag;
 				return jnq(s, out bScanEndTag);
 			}
 		}
-		internal static unsafe PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONLOCAL_SUPERVISIONS jnq(ValreRex.Xml.Parser.XmlStreamReaderZeroCopy s, out bool bScanEndTag)
+		internal static unsafe PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONLOCAL_SUPERVISIONS jnq(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONLOCAL_SUPERVISIONS r = new PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONLOCAL_SUPERVISIONS();
 			bScanEndTag = true;
@@ -273,7 +274,7 @@ ValreRex.LorneRenMetrics.DevTools.XMethod.instance().SetActParams("ASLL.Types.PL
 		}
 	}
 
-	public class PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONGLOBAL_SUPERVISIONS
+	public partial class PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONGLOBAL_SUPERVISIONS
 	{
 		protected  System.Collections.Generic.List<GLOBAL_SUPERVISION> m_GLOBAL_SUPERVISION = null;
 		public  System.Collections.Generic.List<GLOBAL_SUPERVISION> GLOBAL_SUPERVISION
@@ -320,13 +321,13 @@ if (ValreRex.LorneRenMetrics.DevTools.Processhandler.instance().processState != 
 ValreRex.LorneRenMetrics.DevTools.Processhandler.EmergreencyStop("ValreRex.LorneRenMetrics.DevTools", "0.0.1.5", ValreRex.LorneRenMetrics.DevTools.Processhandler.instance().processState);
 ValreRex.LorneRenMetrics.DevTools.XMethod.instance().SetActParams("ASLL.Types.PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTION.GLOBAL_SUPERVISIONS.Main.FromXml(sXml:string)", "13/2/2025 5:01:43 am");
 
-			using (ValreRex.Xml.Parser.XmlStreamReaderZeroCopy s = new ValreRex.Xml.Parser.XmlStreamReaderZeroCopy(sXml, "GLOBAL-SUPERVISIONS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "GLOBAL-SUPERVISIONS", false))
 			{
 				bool bScanEndTag;
 				return jns(s, out bScanEndTag);
 			}
 		}
-		internal static unsafe PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONGLOBAL_SUPERVISIONS jns(ValreRex.Xml.Parser.XmlStreamReaderZeroCopy s, out bool bScanEndTag)
+		internal static unsafe PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONGLOBAL_SUPERVISIONS jns(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONGLOBAL_SUPERVISIONS r = new PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONGLOBAL_SUPERVISIONS();
 			bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F376;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -5,7 +6,7 @@ using c = global::ValreRex.ASLL.c;
 
 namespace ValreRex.ASLL
 {
-    public class PORT_PROTOTYPE_BLUEPRINT_INIT_VALUE : ARObjectBase
+    public partial class PORT_PROTOTYPE_BLUEPRINT_INIT_VALUE : ARObjectBase
     {
         protected PORT_PROTOTYPE_BLUEPRINT_INIT_VALUEDATA_PROTOTYPE_REF m_DATA_PROTOTYPE_REF;
 
@@ -37,12 +38,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            __noInitCustomCode();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int num;
             num = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) + 5 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 35 + 12;
@@ -79,15 +80,15 @@ namespace ValreRex.ASLL
 
         public static PORT_PROTOTYPE_BLUEPRINT_INIT_VALUE FromXml(string sXml)
         {
-            __noInitCustomCode();
-            using (global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "PORT-PROTOTYPE-BLUEPRINT-INIT-VALUE", bRootTag: false))
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "PORT-PROTOTYPE-BLUEPRINT-INIT-VALUE", bRootTag: false))
             {
                 bool scanEndTag;
                 return jrs(scanner, out scanEndTag);
             }
         }
 
-        internal static unsafe PORT_PROTOTYPE_BLUEPRINT_INIT_VALUE jrs(global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe PORT_PROTOTYPE_BLUEPRINT_INIT_VALUE jrs(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             PORT_PROTOTYPE_BLUEPRINT_INIT_VALUE pORT_PROTOTYPE_BLUEPRINT_INIT_VALUE = new PORT_PROTOTYPE_BLUEPRINT_INIT_VALUE();
             HashSet<string> hashSet = new HashSet<string>();
@@ -202,7 +203,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class PORT_PROTOTYPE_BLUEPRINT_MAPPINGPORT_PROTOTYPE_BLUEPRINT_REF : ARRefBase
+    public partial class PORT_PROTOTYPE_BLUEPRINT_MAPPINGPORT_PROTOTYPE_BLUEPRINT_REF : ARRefBase
     {
         protected PORT_PROTOTYPE_BLUEPRINT__SUBTYPES_ENUM m_DEST;
 
@@ -234,12 +235,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            __noInitCustomCode();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int num;
             num = 5 + sTag.Length + 8 + 24 + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) + 5 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 8 + ((m_BASE == null) ? 0 : (m_BASE.Length * 8)) + 19 + ((m_BLUEPRINT_VALUE == null) ? 0 : (m_BLUEPRINT_VALUE.Length * 8)) + 9 + ((m_INDEX == null) ? 0 : (m_INDEX.Length * 8)) + 60 + 12;
@@ -296,15 +297,15 @@ namespace ValreRex.ASLL
 
         public static PORT_PROTOTYPE_BLUEPRINT_MAPPINGPORT_PROTOTYPE_BLUEPRINT_REF FromXml(string sXml)
         {
-            __noInitCustomCode();
-            using (global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "PORT-PROTOTYPE-BLUEPRINT-REF", bRootTag: false))
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "PORT-PROTOTYPE-BLUEPRINT-REF", bRootTag: false))
             {
                 bool scanEndTag;
                 return jrt(scanner, out scanEndTag);
             }
         }
 
-        internal static unsafe PORT_PROTOTYPE_BLUEPRINT_MAPPINGPORT_PROTOTYPE_BLUEPRINT_REF jrt(global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe PORT_PROTOTYPE_BLUEPRINT_MAPPINGPORT_PROTOTYPE_BLUEPRINT_REF jrt(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             PORT_PROTOTYPE_BLUEPRINT_MAPPINGPORT_PROTOTYPE_BLUEPRINT_REF pORT_PROTOTYPE_BLUEPRINT_MAPPINGPORT_PROTOTYPE_BLUEPRINT_REF = new PORT_PROTOTYPE_BLUEPRINT_MAPPINGPORT_PROTOTYPE_BLUEPRINT_REF();
             HashSet<string> hashSet = new HashSet<string>();

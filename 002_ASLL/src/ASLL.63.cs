@@ -1,3 +1,5 @@
+using XmlStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F377;
 #pragma warning disable 105
 #pragma warning restore 105
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
 #region PROCESSSECURITY_EVENT_REFSSECURITY_EVENT_REF
-public class PROCESSSECURITY_EVENT_REFS
+public partial class PROCESSSECURITY_EVENT_REFS
 {
     protected System.Collections.Generic.List<PROCESSSECURITY_EVENT_REFSSECURITY_EVENT_REF> m_SECURITY_EVENT_REF;
     public System.Collections.Generic.List<PROCESSSECURITY_EVENT_REFSSECURITY_EVENT_REF> SECURITY_EVENT_REF
@@ -133,7 +135,7 @@ public class PROCESSSECURITY_EVENT_REFS
 #endregion PROCESSSECURITY_EVENT_REFSSECURITY_EVENT_REF
 
 #region PROCESSSTATE_DEPENDENT_STARTUP_CONFIGSSTATE_DEPENDENT_STARTUP_CONFIG
-public class PROCESSSTATE_DEPENDENT_STARTUP_CONFIGS
+public partial class PROCESSSTATE_DEPENDENT_STARTUP_CONFIGS
 {
     protected System.Collections.Generic.List<STATE_DEPENDENT_STARTUP_CONFIG> m_STATE_DEPENDENT_STARTUP_CONFIG;
     public System.Collections.Generic.List<STATE_DEPENDENT_STARTUP_CONFIG> STATE_DEPENDENT_STARTUP_CONFIG

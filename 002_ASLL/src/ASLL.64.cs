@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F378;
 namespace ValreRex.ASLL
 {
   using ValreRex.Xml.Helper;
 
-  public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING : ARIdentifiable
+  public partial class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING : ARIdentifiable
   {
     protected PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPINGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPINGMACHINE_DESIGN_REF m_MACHINE_DESIGN_REF;
@@ -44,7 +46,7 @@ namespace ValreRex.ASLL
         '\n');
     }
 
-    internal override void ToXmlInternal(
+    internal void ToXmlInternal(
       XmlStreamWriter sbXml,
       string sTag,
       string sType)

@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F379;
 namespace ValreRex.ASLL
 {
 	/// <summary>Simplified class for the PROCESSOR-CORE class.</summary>
-	public class PROCESSOR_CORE: ARIdentifiable
+	public partial class PROCESSOR_CORE: ARIdentifiable
 	{
 		/// <summary>SHORT-NAME-FRAGMENTS for the PROCESSOR-CORE class.</summary>
 		protected PROCESSOR_CORESHORT_NAME_FRAGMENTS	m_SHORT_NAME_FRAGMENTS;
@@ -33,7 +34,7 @@ namespace ValreRex.ASLL
 
 
 		/// <summary>Encode the contents of this instance to the Xml Format.</summary>
-		internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 		   int iLen = 5+sTag.Length+5+((m_S!=null)?(m_S.Length*8):0)
 			   +5+((m_T!=null)?(m_T.Length*8):0)
@@ -86,7 +87,7 @@ namespace ValreRex.ASLL
 		public static PROCESSOR_CORE FromXml(string sXml)
 		{
 		   d.h.oop.__n27e57941036901c1dd22e0d4();
-		   using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff sxr = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "PROCESSOR-CORE", false))
+		   using(global::Native.XmlStreamScanner sxr = new global::Native.XmlStreamScanner(sXml, "PROCESSOR-CORE", false))
 		   {
 		      bool bScanEndTag;
 		      return jxh(sxr, out bScanEndTag);
@@ -95,7 +96,7 @@ namespace ValreRex.ASLL
 
 
 		/// <summary>Decode the Xml Reader to a PROCESSOR-CORE instance.</summary>
-		internal static unsafe PROCESSOR_CORE jxh(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe PROCESSOR_CORE jxh(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 		   PROCESSOR_CORE aod = new PROCESSOR_CORE();
 		   bool bSFound = false;

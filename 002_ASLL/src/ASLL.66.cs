@@ -1,14 +1,16 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F380;
 using System.Linq;
 using System.Resources;
-using ValreRex.Xml.Sax;
+
 using ValreRex.Xml.Helper;
 using ValreRex.Xml.Helper.Generator;
 using ValreRex.Xml.Helper.Generator.Rules;
-using ValreRex.Xml.Schema;
+
 
 namespace ValreRex.ASLL
 {
-	public class RECOVERY_NOTIFICATION_TO_P_PORT_PROTOTYPE_MAPPINGRECOVERY_NOTIFICATION_REF : ARRefBase
+	public partial class RECOVERY_NOTIFICATION_TO_P_PORT_PROTOTYPE_MAPPINGRECOVERY_NOTIFICATION_REF : ARRefBase
 	{
 		protected RECOVERY_NOTIFICATION__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -48,7 +50,7 @@ namespace ValreRex.ASLL
 			#endregion
 		}
 
-		internal override void XmlWriter_1(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void XmlWriter_1(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			sbXml.ReserveEncode((uint)
 				(

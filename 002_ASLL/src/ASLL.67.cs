@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F381;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Toolbox.DevTools;
@@ -6,7 +7,7 @@ using ValreRex.ASLL.Helper;
 
 namespace ValreRex.ASLL
 {
-public class REFERENCE_TAILORING : ARIdentifiable 
+public partial class REFERENCE_TAILORING : ARIdentifiable 
 {
     protected REFERENCE_TAILORINGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected STRING m_ALTERNATIVE_NAME;
@@ -101,7 +102,7 @@ public class REFERENCE_TAILORING : ARIdentifiable
     sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
   }
 
-  internal override unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, 
+  internal unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, 
                                                             string sType)
   {
     int iReservedSize = 5+sTag.Length+ //Tag Start and End
@@ -173,14 +174,14 @@ public class REFERENCE_TAILORING : ARIdentifiable
   {
     DirectIntrinsics.IncCounter();
 
-    using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "REFERENCE-TAILORING", false))
+    using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "REFERENCE-TAILORING", false))
     {
       bool bScanEndTag;
       return REFERENCE_TAILORING.keg(s, out bScanEndTag);
     }
   }
 
-  internal static unsafe REFERENCE_TAILORING keg(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,
+  internal static unsafe REFERENCE_TAILORING keg(global::Native.XmlStreamScanner s,
     out bool bScanEndTag)
   {
     REFERENCE_TAILORING zz = new REFERENCE_TAILORING();

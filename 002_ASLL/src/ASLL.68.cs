@@ -1,3 +1,5 @@
+using F_XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F382;
 using System;
 using System.Text;
 using System.Linq;
@@ -82,7 +84,7 @@ namespace ValreRex.ASLL {
 			sbXml.AppendChar('\r', '\n');
 		}
 
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
 			int xmlSize = 5
 			   + 5 + (m_S != null ? m_S.Length * 8 : 0)
 			   + 5 + (m_T != null ? m_T.Length * 8 : 0)

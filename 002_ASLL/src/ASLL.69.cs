@@ -1,9 +1,11 @@
+using XmlScanner32 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F383;
 namespace ValreRex.ASLL
 {
     using System;
     using ValreRex.Xml.Helper;
 
-    public class REST_STRING_PROPERTY_DEFSHORT_NAME_FRAGMENTS
+    public partial class REST_STRING_PROPERTY_DEFSHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -146,7 +148,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class REST_STRING_PROPERTY_DEFENUMS
+    public partial class REST_STRING_PROPERTY_DEFENUMS
     {
         protected System.Collections.Generic.List<REST_ENUMERATOR_DEF> m_REST_ENUMERATOR_DEF;
 

@@ -1,4 +1,5 @@
-using Runtime;
+using ValreRex.Xml.Dialects.F384;
+
 
 using System;
 
@@ -10,13 +11,12 @@ namespace ValreRex.ASLL {
     using System;
 
     using ValreRex.Xml.Helper;
-
-    using Scanner = XmlScan.Scanner;
+using Scanner = global::Native.XmlStreamScanner;
 
     /// <summary>
     /// Defines the BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSTARTS_ON_EVENT_REF
     /// </summary>
-    public class BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSTARTS_ON_EVENT_REF : ARRefBase {
+    public partial class BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSTARTS_ON_EVENT_REF : ARRefBase {
         protected BSW_MODULE_ENTITY__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
         /// <summary>
@@ -63,7 +63,7 @@ namespace ValreRex.ASLL {
         /// <param name="sbXml">The sbXml<see cref="XmlStreamWriter"/></param>
         /// <param name="sTag">The sTag<see cref="string"/></param>
         /// <param name="sType">The sType<see cref="string"/></param>
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             int l = 5 + sTag.Length + 8 + 22 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 61 + 12;
             sbXml.EnsureCapacity((uint)l);
             sbXml.Append('<');
@@ -232,7 +232,7 @@ namespace ValreRex.ASLL {
     /// <summary>
     /// Defines the BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTEVENT_SOURCE_REF
     /// </summary>
-    public class BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTEVENT_SOURCE_REF : ARRefBase {
+    public partial class BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTEVENT_SOURCE_REF : ARRefBase {
         protected BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINT__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
         /// <summary>
@@ -279,7 +279,7 @@ namespace ValreRex.ASLL {
         /// <param name="sbXml">The sbXml<see cref="XmlStreamWriter"/></param>
         /// <param name="sTag">The sTag<see cref="string"/></param>
         /// <param name="sType">The sType<see cref="string"/></param>
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             int l = 5 + sTag.Length + 8 + 41 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 58 + 12;
             sbXml.EnsureCapacity((uint)l);
             sbXml.Append('<');

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F385;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -101,7 +103,7 @@ namespace ValreRex.ASLL
             return result;
         }
     }
-    public class RULE_BASED_VALUE_SPECIFICATION : ValreRex.ASLL.ARObjectBase {
+    public partial class RULE_BASED_VALUE_SPECIFICATION : ValreRex.ASLL.ARObjectBase {
         protected ValreRex.ASLL.IDENTIFIER m_RULE;
         protected ValreRex.ASLL.RULE_BASED_VALUE_SPECIFICATIONARGUMENTSS m_ARGUMENTSS;
         protected ValreRex.ASLL.INTEGER m_MAX_SIZE_TO_FILL;
@@ -122,7 +124,7 @@ namespace ValreRex.ASLL
             this.WriteXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             int capacity = 5 + sTag.Length + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 30 + 12;
             sbXml.EnsureCapacity((uint)capacity);
             sbXml.Append('<');
@@ -248,7 +250,7 @@ namespace ValreRex.ASLL
             return result;
         }
     }
-    public class RUNNABLE_ENTITYSHORT_NAME_FRAGMENTS {
+    public partial class RUNNABLE_ENTITYSHORT_NAME_FRAGMENTS {
         protected System.Collections.Generic.List<ValreRex.ASLL.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public System.Collections.Generic.List<ValreRex.ASLL.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {
             get => this.m_SHORT_NAME_FRAGMENT;

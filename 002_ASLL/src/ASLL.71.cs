@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F386;
 namespace ValreRex.ASLL {
 	using System.Runtime.CompilerServices;
 
@@ -6,7 +7,7 @@ namespace ValreRex.ASLL {
 	using Xml.Helper;
 
 
-	public class SD_SERVER_CONFIGCAPABILITY_RECORDS {
+	public partial class SD_SERVER_CONFIGCAPABILITY_RECORDS {
 
 		#region 'Class members'
 		protected List< global::ValreRex.ASLL.TAG_WITH_OPTIONAL_VALUE > m_TAG_WITH_OPTIONAL_VALUE;
@@ -60,14 +61,14 @@ namespace ValreRex.ASLL {
 
 			d.h.oop.__n27e57941036901c1dd22e0d4();
 
-			using( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader=new global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CAPABILITY-RECORDS", false)) {
+			using( global::Native.XmlStreamScanner reader=new global::Native.XmlStreamScanner(sXml, "CAPABILITY-RECORDS", false)) {
 				bool bScanEndTag;
 				return ksi(reader, out bScanEndTag );
 			}
 		}
 
 		[ MethodImpl(MethodImplOptions.AggressiveInlining) ]
-		internal static unsafe global::ValreRex.ASLL.SD_SERVER_CONFIGCAPABILITY_RECORDS ksi(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+		internal static unsafe global::ValreRex.ASLL.SD_SERVER_CONFIGCAPABILITY_RECORDS ksi(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 
 			global::ValreRex.ASLL.SD_SERVER_CONFIGCAPABILITY_RECORDS result=new global::ValreRex.ASLL.SD_SERVER_CONFIGCAPABILITY_RECORDS();
 			bScanEndTag=true;

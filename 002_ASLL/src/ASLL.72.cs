@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F387;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -36,7 +37,7 @@ namespace ValreRex.ASLL
       __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
       sbXml.__n34ba19e9bfdbd1b774bd8080('\x0d', '\x0a');
     }
-    internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string
+    internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string
       sTag, string sType)
     {
       int requiredLength = unchecked(5 + sTag.Length + 8 + 14 + 5 + ((m_S != null) ?
@@ -98,15 +99,15 @@ namespace ValreRex.ASLL
     public static SDG_CLASSSDG_CONSTRAINT_REFSSDG_CONSTRAINT_REF FromXml(string sXml)
     {
       d.h.oop.__n27e57941036901c1dd22e0d4();
-      using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new
-        __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SDG-CONSTRAINT-REF",
+      using (global::Native.XmlStreamScanner scanner = new
+        global::Native.XmlStreamScanner(sXml, "SDG-CONSTRAINT-REF",
         false))
       {
         bool bScanEndTag; return ScanXml(scanner, out bScanEndTag);
       }
     }
     internal unsafe static SDG_CLASSSDG_CONSTRAINT_REFSSDG_CONSTRAINT_REF
-      ScanXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, out bool bScanEndTag)
+      ScanXml(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
     {
       SDG_CLASSSDG_CONSTRAINT_REFSSDG_CONSTRAINT_REF val = new
         SDG_CLASSSDG_CONSTRAINT_REFSSDG_CONSTRAINT_REF();
@@ -247,7 +248,7 @@ namespace ValreRex.ASLL
       return val;
     }
   }
-  public class SDG_CLASSSDG_CONSTRAINT_REFS
+  public partial class SDG_CLASSSDG_CONSTRAINT_REFS
   {
     protected List<SDG_CLASSSDG_CONSTRAINT_REFSSDG_CONSTRAINT_REF> m_SDG_CONSTRAINT_REF;
     //
@@ -293,15 +294,15 @@ namespace ValreRex.ASLL
     public static SDG_CLASSSDG_CONSTRAINT_REFS FromXml(string sXml)
     {
       d.h.oop.__n27e57941036901c1dd22e0d4();
-      using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new
-        __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SDG-CONSTRAINT-REFS",
+      using (global::Native.XmlStreamScanner scanner = new
+        global::Native.XmlStreamScanner(sXml, "SDG-CONSTRAINT-REFS",
         false))
       {
         bool bScanEndTag; return ScanXml(scanner, out bScanEndTag);
       }
     }
     internal unsafe static SDG_CLASSSDG_CONSTRAINT_REFS ScanXml
-      (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, out bool bScanEndTag)
+      (global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
     {
       SDG_CLASSSDG_CONSTRAINT_REFS val = new SDG_CLASSSDG_CONSTRAINT_REFS(); bScanEndTag = true;
       if (scanner.__nc02178d24f5ed778c06f45b1[scanner.__nfbf985a0b409cfd823ca7453] == 62)

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F388;
 using System;
 using System.Collections.Generic;
 
@@ -19,7 +20,7 @@ public class SDG_CONTENTS : ARObjectBase
     ToXml0(sbXml, sTag, sType);
     sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
   }
-  internal override void ToXml0(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+  internal void ToXml0(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
   {
     int iBufferLen;
     iBufferLen = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length*8 : 0) + 5 + (m_T != null ? m_T.Length*8 : 0) + 12 + 12;
@@ -69,12 +70,12 @@ public class SDG_CONTENTS : ARObjectBase
   public static SDG_CONTENTS FromXml(string sXml)
   {
     d.h.oop.__n27e57941036901c1dd22e0d4();
-    using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SDG-CONTENTS", false)) {
+    using(global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SDG-CONTENTS", false)) {
       bool bScanEndTag;
       return FromXml0(scanner, out bScanEndTag);
     }
   }
-  internal unsafe static SDG_CONTENTS FromXml0(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, out bool bScanEndTag)
+  internal unsafe static SDG_CONTENTS FromXml0(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
   {
     SDG_CONTENTS result;
     result = new SDG_CONTENTS();
@@ -270,7 +271,7 @@ public class SDG_CONTENTS : ARObjectBase
 }
 }
 namespace ValreRex.ASLL {
-public class SDG_DEFSHORT_NAME_FRAGMENTS
+public partial class SDG_DEFSHORT_NAME_FRAGMENTS
 {
   protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
   public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {
@@ -307,12 +308,12 @@ public class SDG_DEFSHORT_NAME_FRAGMENTS
   public static SDG_DEFSHORT_NAME_FRAGMENTS FromXml(string sXml)
   {
     d.h.oop.__n27e57941036901c1dd22e0d4();
-    using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false)) {
+    using(global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
       bool bScanEndTag;
       return FromXml0(scanner, out bScanEndTag);
     }
   }
-  internal unsafe static SDG_DEFSHORT_NAME_FRAGMENTS FromXml0(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, out bool bScanEndTag)
+  internal unsafe static SDG_DEFSHORT_NAME_FRAGMENTS FromXml0(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
   {
     SDG_DEFSHORT_NAME_FRAGMENTS result;
     result = new SDG_DEFSHORT_NAME_FRAGMENTS();

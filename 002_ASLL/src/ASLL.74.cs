@@ -1,10 +1,12 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F389;
 namespace ValreRex.ASLL {
     using System.Collections.Generic;
 
     using ValreRex.Xml.Helper;
 
     using __ne1bf3cb5cc3d292e69c859c8;
-    public class SECURITY_EVENT_CONTEXT_MAPPING_COMM_CONNECTORSHORT_NAME_FRAGMENTS {
+    public partial class SECURITY_EVENT_CONTEXT_MAPPING_COMM_CONNECTORSHORT_NAME_FRAGMENTS {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         /// <summary>Dall'XSD: maxOccurs=unbounded</summary>
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {

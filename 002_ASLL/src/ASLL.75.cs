@@ -1,3 +1,5 @@
+using XmlInStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F390;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -58,7 +60,7 @@ namespace ValreRex.ASLL
             WriteXmlContent(sbXml, sTag, sType);
             sbXml.AppendFromStringUnchecked("\r\n");
         }
-        internal override void WriteXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int StringBuilder_Capacity = 5 + sTag.Length + 5 + ((m_S == null) ? (0) : ((m_S.Length) * 8)) + 5 + ((m_T == null) ? (0) : ((m_T.Length) * 8)) + 8 + ((m_UUID == null) ? (0) : ((m_UUID.Length) * 8)) + 28 + 1 + 12;
             sbXml.EnsureCapacity((uint)StringBuilder_Capacity);

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F391;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
@@ -15,7 +16,7 @@ namespace ValreRex.ASLL
          sbXml.Append ('\r', '\n');
       }
 
-      internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+      internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
       {
          int n = 5 + sTag.Length + 8 + 38 + 5 + (null != this.m_S ? this.m_S.Length * 8 : 0) + 5 + (null != this.m_T ? this.m_T.Length * 8 : 0) + 8 + (null != this.m_BASE ? this.m_BASE.Length * 8 : 0) + 19 + (null != this.m_BLUEPRINT_VALUE ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (null != this.m_INDEX ? this.m_INDEX.Length * 8 : 0) + 55 + 12;
          sbXml.Reserve ((uint) n);
@@ -70,13 +71,13 @@ namespace ValreRex.ASLL
       public static SERVICE_TIMINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF FromXml(string sXml)
       {
          XmlInit.Init();
-         using (ValreRex.Xml.Helper.XmlStreamReader sr = new Xml.Helper.XmlStreamReader (sXml, "SERVICE-INSTANCE-REF", false))
+         using (global::Native.XmlStreamScanner sr = new Xml.Helper.XmlStreamReader (sXml, "SERVICE-INSTANCE-REF", false))
          {
             return SERVICE_TIMINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF.FromXml (sr, out var _);
          }
       }
 
-      internal static unsafe SERVICE_TIMINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF FromXml(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+      internal static unsafe SERVICE_TIMINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
       {
          SERVICE_TIMINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF result = new SERVICE_TIMINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF ();
          bool sDEST = false;
@@ -198,7 +199,7 @@ namespace ValreRex.ASLL
       }
    }
 
-   public class SERVICE_TIMINGSERVICE_INSTANCE_REFS
+   public partial class SERVICE_TIMINGSERVICE_INSTANCE_REFS
    {
       protected List<SERVICE_TIMINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF> m_SERVICE_INSTANCE_REF;
       public List<SERVICE_TIMINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF> SERVICE_INSTANCE_REF { get => m_SERVICE_INSTANCE_REF; set => m_SERVICE_INSTANCE_REF = value; }
@@ -230,13 +231,13 @@ namespace ValreRex.ASLL
       public static SERVICE_TIMINGSERVICE_INSTANCE_REFS FromXml(string sXml)
       {
          XmlInit.Init();
-         using (ValreRex.Xml.Helper.XmlStreamReader sr = new Xml.Helper.XmlStreamReader (sXml, "SERVICE-INSTANCE-REFS", false))
+         using (global::Native.XmlStreamScanner sr = new Xml.Helper.XmlStreamReader (sXml, "SERVICE-INSTANCE-REFS", false))
          {
             return SERVICE_TIMINGSERVICE_INSTANCE_REFS.FromXml (sr, out var _);
          }
       }
 
-      internal static unsafe SERVICE_TIMINGSERVICE_INSTANCE_REFS FromXml(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+      internal static unsafe SERVICE_TIMINGSERVICE_INSTANCE_REFS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
       {
          SERVICE_TIMINGSERVICE_INSTANCE_REFS result = new SERVICE_TIMINGSERVICE_INSTANCE_REFS ();
          bScanEndTag = true;

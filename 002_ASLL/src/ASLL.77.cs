@@ -1,7 +1,9 @@
+using XmlFileScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F392;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-    public class SWC_MODE_SWITCH_EVENT : ARIdentifiable {
+    public partial class SWC_MODE_SWITCH_EVENT : ARIdentifiable {
         protected SWC_MODE_SWITCH_EVENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         public SWC_MODE_SWITCH_EVENTSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
             get {
@@ -69,7 +71,7 @@ namespace ValreRex.ASLL {
             this.___ToXml(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
-        internal override void ___ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ___ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             var l = 5;
             l += sTag.Length;
             l += 5;

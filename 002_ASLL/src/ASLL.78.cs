@@ -1,10 +1,12 @@
+using ScanXML = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F393;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
-using ValreRex.ASLL.Internal;
+
+
 
 namespace ValreRex.ASLL
 {
-public class TIMING_EXTENSION_RESOURCESHORT_NAME_FRAGMENTS
+public partial class TIMING_EXTENSION_RESOURCESHORT_NAME_FRAGMENTS
 {
    protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -128,7 +130,7 @@ internal unsafe static TIMING_EXTENSION_RESOURCESHORT_NAME_FRAGMENTS FromXmlF(Sc
 #endregion
 }
 
-public class TIMING_EXTENSION_RESOURCETIMING_ARGUMENTS
+public partial class TIMING_EXTENSION_RESOURCETIMING_ARGUMENTS
 {
    protected System.Collections.Generic.List<AUTOSAR_OPERATION_ARGUMENT_INSTANCE> m_AUTOSAR_OPERATION_ARGUMENT_INSTANCE;
 
@@ -260,7 +262,7 @@ internal unsafe static TIMING_EXTENSION_RESOURCETIMING_ARGUMENTS FromXmlF(ScanXM
 #endregion
 }
 
-public class TIMING_EXTENSION_RESOURCETIMING_MODES
+public partial class TIMING_EXTENSION_RESOURCETIMING_MODES
 {
    protected System.Collections.Generic.List<TIMING_MODE_INSTANCE> m_TIMING_MODE_INSTANCE;
 

@@ -1,3 +1,5 @@
+using Reader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F394;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL {
             sbXml.__Write('\r', '\n');
             }
         
-        internal override unsafe void __ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal unsafe void __ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
             Debug.Assert(sType == null || sType == "TOPIC-OR-MSR-QUERY");
             int cch = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 18 + 12;
             sbXml.__Extend((UInt32)(cch));
@@ -210,7 +212,7 @@ namespace ValreRex.ASLL {
     /// <para>This element shall enable to define the path to the elements selected using TOPIC_1 or MSR_QUERY_TOPIC_1.</para>
     /// <para>XSD element TP-ADDRESSSHORT-NAME-FRAGMENTS<11></para>
     /// </summary>
-    public class TP_ADDRESSSHORT_NAME_FRAGMENTS {
+    public partial class TP_ADDRESSSHORT_NAME_FRAGMENTS {
         
         /// <summary>
         /// <para>XSD element <11></para>

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F395;
 namespace ValreRex.ASLL
 {
-    using XmlScanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScanner = global::Native.XmlStreamScanner;
     using ValreRex.Xml.Helper;
     using System.Collections.Generic;
 
-    public class BSW_CALLED_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS
+    public partial class BSW_CALLED_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS
     {
         #region Fields
 
@@ -185,7 +186,7 @@ namespace ValreRex.ASLL
         #endregion
     }
 
-    public class BSW_CALLED_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFSEXCLUSIVE_AREA_NESTING_ORDER_REF : ARRefBase
+    public partial class BSW_CALLED_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFSEXCLUSIVE_AREA_NESTING_ORDER_REF : ARRefBase
     {
         #region Fields
 
@@ -216,7 +217,7 @@ namespace ValreRex.ASLL
         }
 
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCapacity = 5 + sTag.Length + 8 + 28 + 5 + ((this.m_S != null) ? (this.m_S.Length * 8) : 0) + 5 + ((this.m_T != null) ? (this.m_T.Length * 8) : 0) + 8 + ((this.m_BASE != null) ? (this.m_BASE.Length * 8) : 0) + 19 + ((this.m_BLUEPRINT_VALUE != null) ? (this.m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((this.m_INDEX != null) ? (this.m_INDEX.Length * 8) : 0) + 82 + 12;
 

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F397;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public  class UNIT_GROUPSHORT_NAME_FRAGMENTS
+	public  partial class UNIT_GROUPSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;  
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT 
@@ -46,13 +47,13 @@ namespace ValreRex.ASLL
 		public static UNIT_GROUPSHORT_NAME_FRAGMENTS FromXml( string sXml )
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4 ();
-			using ( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff ( sXml, "SHORT-NAME-FRAGMENTS", false ) )
+			using ( global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner ( sXml, "SHORT-NAME-FRAGMENTS", false ) )
 		{
 			bool bScanEndTag;
 			return nkz( scanner, out bScanEndTag );
 		}
 		}
-		internal static unsafe UNIT_GROUPSHORT_NAME_FRAGMENTS nkz ( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag )
+		internal static unsafe UNIT_GROUPSHORT_NAME_FRAGMENTS nkz ( global::Native.XmlStreamScanner s, out bool bScanEndTag )
 		{
 			byte* At( uint offset )
 			{
@@ -171,7 +172,7 @@ namespace ValreRex.ASLL
 			__n2db1beb22c24b1d2b270bcc3( sbXml, sTag, sType );
 			sbXml.__n34ba19e9bfdbd1b774bd8080( '\r','\n' );
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int iSum = 5+sTag.Length+8+4+5+(m_S==null?0:m_S.Length*8)+5+(m_T==null?0:m_T.Length*8)+8+(m_BASE==null?0:m_BASE.Length*8)+19+(m_BLUEPRINT_VALUE==null?0:m_BLUEPRINT_VALUE.Length*8)+9+(m_INDEX==null?0:m_INDEX.Length*8)+27+12;
 			sbXml.__n25847212264bcb4a2fbc2383 ( (uint)iSum );
@@ -227,13 +228,13 @@ namespace ValreRex.ASLL
 		public new static UNIT_GROUPUNIT_REFSUNIT_REF FromXml( string sXml )
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4 ();
-			using ( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff ( sXml, "UNIT-REF", false ) )
+			using ( global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner ( sXml, "UNIT-REF", false ) )
 		{
 			bool bScanEndTag;
 			return nla( scanner, out bScanEndTag );
 		}
 		}
-		internal static unsafe UNIT_GROUPUNIT_REFSUNIT_REF nla ( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag )
+		internal static unsafe UNIT_GROUPUNIT_REFSUNIT_REF nla ( global::Native.XmlStreamScanner s, out bool bScanEndTag )
 		{
 			byte* At( uint offset )
 			{
@@ -387,7 +388,7 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	public  class UNIT_GROUPUNIT_REFS
+	public  partial class UNIT_GROUPUNIT_REFS
 	{
 		protected List<UNIT_GROUPUNIT_REFSUNIT_REF> m_UNIT_REF;  
 		public List<UNIT_GROUPUNIT_REFSUNIT_REF> UNIT_REF 
@@ -429,13 +430,13 @@ namespace ValreRex.ASLL
 		public static UNIT_GROUPUNIT_REFS FromXml( string sXml )
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4 ();
-			using ( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff ( sXml, "UNIT-REFS", false ) )
+			using ( global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner ( sXml, "UNIT-REFS", false ) )
 		{
 			bool bScanEndTag;
 			return nlc( scanner, out bScanEndTag );
 		}
 		}
-		internal static unsafe UNIT_GROUPUNIT_REFS nlc ( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag )
+		internal static unsafe UNIT_GROUPUNIT_REFS nlc ( global::Native.XmlStreamScanner s, out bool bScanEndTag )
 		{
 			byte* At( uint offset )
 			{

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F398;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;
@@ -42,7 +43,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void writeXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void writeXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iForeseen = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length*8) + 5 + (m_T == null ? 0 : m_T.Length*8) + 8 + (m_UUID == null ? 0 : m_UUID.Length*8) + 48 + 12;
 			sbXml.incrementStreamLengthBy((uint)(iForeseen));
@@ -133,14 +134,14 @@ namespace ValreRex.ASLL
 		public static USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPING FromXml(string sXml)
 		{
 			Usage.Tracker.Instance.Count();
-			using (var scanner = new ValreRex.Xml.Scanner(sXml, "USER-DEFINED-SERVICE-INSTANCE-TO-MACHINE-MAPPING", false))
+			using (var scanner = new global::Native.XmlStreamScanner(sXml, "USER-DEFINED-SERVICE-INSTANCE-TO-MACHINE-MAPPING", false))
 			{
 				bool bTmp;
 				return fromXml(scanner, out bTmp);
 			}
 		}
 
-		internal static unsafe USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPING fromXml(ValreRex.Xml.Scanner s, out bool bScanEndTag)
+		internal static unsafe USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPING fromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPING _retEntry_ = new USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPING();
 			bool isPresent_S = false;

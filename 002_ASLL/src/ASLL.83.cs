@@ -1,8 +1,10 @@
+using CompactXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F399;
 using System;
 using System.Text;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.ToolBox.DevTools;
+
 
 namespace ValreRex.ASLL
 {
@@ -16,7 +18,7 @@ namespace ValreRex.ASLL
 
 	#region VARIABLE_ACCESS_IN_ECU_INSTANCE_REF
 
-	public class VARIABLE_ACCESS_IN_ECU_INSTANCE_REF : ARObjectBase
+	public partial class VARIABLE_ACCESS_IN_ECU_INSTANCE_REF : ARObjectBase
 	{
 		protected VARIABLE_ACCESS_IN_ECU_INSTANCE_REFCONTEXT_ROOT_COMPOSITION_REF m_CONTEXT_ROOT_COMPOSITION_REF;
 		protected VARIABLE_ACCESS_IN_ECU_INSTANCE_REFCONTEXT_ATOMIC_COMPONENT_REF m_CONTEXT_ATOMIC_COMPONENT_REF;
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL
 			_ToXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nCapacity =
 				// <"/T>
@@ -306,7 +308,7 @@ namespace ValreRex.ASLL
 
 	#region VARIABLE_AND_PARAMETER_INTERFACE_MAPPINGSHORT_NAME_FRAGMENTS
 
-	public class VARIABLE_AND_PARAMETER_INTERFACE_MAPPINGSHORT_NAME_FRAGMENTS
+	public partial class VARIABLE_AND_PARAMETER_INTERFACE_MAPPINGSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,22 +1,23 @@
+using ValreRex.Xml.Dialects.F400;
 using System;
 using System.Xml;
 using Cache = ValreRex.Xml.Helper.XmlScannerCache;
 
 namespace ValreRex.ASLL
 {
- public class ANY_SERVICE_INSTANCE_ID : ARObjectBase
+ public partial class ANY_SERVICE_INSTANCE_ID : ARObjectBase
  {        
   protected String     m_Value;
   public    String     Value              { get { return m_Value;    } set {  m_Value      = value;  }}
   
   public override void ToXml(Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
   {
-   global::Runtime.Guard.Check();
+   global::ValreRex.ASLL.VToolbox.INSTANCE.require();
    WriteXmlContent(sbXml, sTag, sType);
    sbXml.Append('\r', '\n');
   }
   
-  internal override void WriteXmlContent(Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
+  internal void WriteXmlContent(Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
   {
    int size = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 23 + 12;
    sbXml.Grow((uint)size);
@@ -48,15 +49,15 @@ namespace ValreRex.ASLL
   
   public static ANY_SERVICE_INSTANCE_ID FromXml(String sXml)
   {
-   global::Runtime.Guard.Check();
-   using(XmlScanning.XmlScanner s = new global::XmlScanning.XmlScanner(sXml, "ANY-SERVICE-INSTANCE-ID", false))
+   global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+   using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ANY-SERVICE-INSTANCE-ID", false))
    {
     bool bScanEndTag;
     return FromScanner(s, out bScanEndTag);
    }
   }
   
-  internal unsafe static ANY_SERVICE_INSTANCE_ID FromScanner(XmlScanning.XmlScanner s, out bool bScanEndTag)
+  internal unsafe static ANY_SERVICE_INSTANCE_ID FromScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag)
   {
    ANY_SERVICE_INSTANCE_ID val = new ANY_SERVICE_INSTANCE_ID();
    bool bS = false, bT = false;
@@ -121,19 +122,19 @@ namespace ValreRex.ASLL
 
 namespace ValreRex.ASLL
 {
- public class ANY_VERSION_STRING : ARObjectBase
+ public partial class ANY_VERSION_STRING : ARObjectBase
  {        
   protected String     m_Value;
   public    String     Value              { get { return m_Value;    } set {  m_Value      = value;  }}
   
   public override void ToXml(Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
   {
-   global::Runtime.Guard.Check();
+   global::ValreRex.ASLL.VToolbox.INSTANCE.require();
    WriteXmlContent(sbXml, sTag, sType);
    sbXml.Append('\r', '\n');
   }
   
-  internal override void WriteXmlContent(Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
+  internal void WriteXmlContent(Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
   {
    int size = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 18 + 12;
    sbXml.Grow((uint)size);
@@ -165,15 +166,15 @@ namespace ValreRex.ASLL
   
   public static ANY_VERSION_STRING FromXml(String sXml)
   {
-   global::Runtime.Guard.Check();
-   using(XmlScanning.XmlScanner s = new global::XmlScanning.XmlScanner(sXml, "ANY-VERSION-STRING", false))
+   global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+   using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ANY-VERSION-STRING", false))
    {
     bool bScanEndTag;
     return FromScanner(s, out bScanEndTag);
    }
   }
   
-  internal unsafe static ANY_VERSION_STRING FromScanner(XmlScanning.XmlScanner s, out bool bScanEndTag)
+  internal unsafe static ANY_VERSION_STRING FromScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag)
   {
    ANY_VERSION_STRING val = new ANY_VERSION_STRING();
    bool bS = false, bT = false;
@@ -238,19 +239,19 @@ namespace ValreRex.ASLL
 
 namespace ValreRex.ASLL
 {
- public class API_PRINCIPLE_ENUM : ARObjectBase
+ public partial class API_PRINCIPLE_ENUM : ARObjectBase
  {        
   protected API_PRINCIPLE_ENUM__SIMPLE m_Value;
   public    API_PRINCIPLE_ENUM__SIMPLE Value              { get { return m_Value;    } set {  m_Value      = value;  }}
   
   public override void ToXml(Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
   {
-   global::Runtime.Guard.Check();
+   global::ValreRex.ASLL.VToolbox.INSTANCE.require();
    WriteXmlContent(sbXml, sTag, sType);
    sbXml.Append('\r', '\n');
   }
   
-  internal override void WriteXmlContent(Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
+  internal void WriteXmlContent(Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
   {
    int size = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 18 + 12;
    sbXml.Grow((uint)size);
@@ -286,15 +287,15 @@ namespace ValreRex.ASLL
   
   public static API_PRINCIPLE_ENUM FromXml(String sXml)
   {
-   global::Runtime.Guard.Check();
-   using(XmlScanning.XmlScanner s = new global::XmlScanning.XmlScanner(sXml, "API-PRINCIPLE-ENUM", false))
+   global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+   using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "API-PRINCIPLE-ENUM", false))
    {
     bool bScanEndTag;
     return FromScanner(s, out bScanEndTag);
    }
   }
   
-  internal unsafe static API_PRINCIPLE_ENUM FromScanner(XmlScanning.XmlScanner s, out bool bScanEndTag)
+  internal unsafe static API_PRINCIPLE_ENUM FromScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag)
   {
    API_PRINCIPLE_ENUM val = new API_PRINCIPLE_ENUM();
    bool bS = false, bT = false;
@@ -367,12 +368,12 @@ namespace ValreRex.ASLL
   
   public override void ToXml(Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
   {
-   global::Runtime.Guard.Check();
+   global::ValreRex.ASLL.VToolbox.INSTANCE.require();
    WriteXmlContent(sbXml, sTag, sType);
    sbXml.Append('\r', '\n');
   }
   
-  internal override void WriteXmlContent(Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
+  internal void WriteXmlContent(Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
   {
    int size = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 16 + 12;
    sbXml.Grow((uint)size);
@@ -408,15 +409,15 @@ namespace ValreRex.ASLL
   
   public static AREA_ENUM_NOHREF FromXml(String sXml)
   {
-   global::Runtime.Guard.Check();
-   using(XmlScanning.XmlScanner s = new global::XmlScanning.XmlScanner(sXml, "AREA-ENUM-NOHREF", false))
+   global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+   using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "AREA-ENUM-NOHREF", false))
    {
     bool bScanEndTag;
     return FromScanner(s, out bScanEndTag);
    }
   }
   
-  internal unsafe static AREA_ENUM_NOHREF FromScanner(XmlScanning.XmlScanner s, out bool bScanEndTag)
+  internal unsafe static AREA_ENUM_NOHREF FromScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag)
   {
    AREA_ENUM_NOHREF val = new AREA_ENUM_NOHREF();
    bool bS = false, bT = false;
@@ -489,12 +490,12 @@ namespace ValreRex.ASLL
   
   public override void ToXml(Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
   {
-   global::Runtime.Guard.Check();
+   global::ValreRex.ASLL.VToolbox.INSTANCE.require();
    WriteXmlContent(sbXml, sTag, sType);
    sbXml.Append('\r', '\n');
   }
   
-  internal override void WriteXmlContent(Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
+  internal void WriteXmlContent(Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
   {
    int size = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 15 + 12;
    sbXml.Grow((uint)size);
@@ -530,15 +531,15 @@ namespace ValreRex.ASLL
   
   public static AREA_ENUM_SHAPE FromXml(String sXml)
   {
-   global::Runtime.Guard.Check();
-   using(XmlScanning.XmlScanner s = new global::XmlScanning.XmlScanner(sXml, "AREA-ENUM-SHAPE", false))
+   global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+   using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "AREA-ENUM-SHAPE", false))
    {
     bool bScanEndTag;
     return FromScanner(s, out bScanEndTag);
    }
   }
   
-  internal unsafe static AREA_ENUM_SHAPE FromScanner(XmlScanning.XmlScanner s, out bool bScanEndTag)
+  internal unsafe static AREA_ENUM_SHAPE FromScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag)
   {
    AREA_ENUM_SHAPE val = new AREA_ENUM_SHAPE();
    bool bS = false, bT = false;

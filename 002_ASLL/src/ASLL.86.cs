@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F402;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
@@ -32,7 +33,7 @@ namespace ValreRex.ASLL
 			__n2db1beb22c24b1d2b270bcc3( sbXml , sTag , sType ) ;
 			sbXml . __n34ba19e9bfdbd1b774bd8080 ( '\r' , '\n' ) ;
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3 ( XmlStreamWriter sbXml , string sTag , string sType )
+		internal void __n2db1beb22c24b1d2b270bcc3 ( XmlStreamWriter sbXml , string sTag , string sType )
 		{
 			int iLength = 5 + sTag . Length + 5 + (m_S != null ? m_S . Length * 8 : 0) + 5 + (m_T != null ? m_T . Length * 8 : 0) + 31 + 12 ;
 			sbXml . __n25847212264bcb4a2fbc2383 ( (UInt32) iLength ) ;
@@ -60,12 +61,12 @@ namespace ValreRex.ASLL
 		public static NV_BLOCK_NEEDS_RELIABILITY_ENUM FromXml ( string sXml )
 		{
 			 d . h . oop . __n27e57941036901c1dd22e0d4 ( ) ;
-			using ( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff ( sXml , "NV-BLOCK-NEEDS-RELIABILITY-ENUM" , false ) )				{
+			using ( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner ( sXml , "NV-BLOCK-NEEDS-RELIABILITY-ENUM" , false ) )				{
 				bool bScanEndTag ;
 				return ocx ( s , out bScanEndTag ) ;
 			}
 		}
-		internal static NV_BLOCK_NEEDS_RELIABILITY_ENUM ocx(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static NV_BLOCK_NEEDS_RELIABILITY_ENUM ocx(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 		unsafe {
 			NV_BLOCK_NEEDS_RELIABILITY_ENUM instance = new NV_BLOCK_NEEDS_RELIABILITY_ENUM();
@@ -126,7 +127,7 @@ bScanEndTag = s.__nfe493f531edc16447b242354(); }
 			__n2db1beb22c24b1d2b270bcc3( sbXml , sTag , sType ) ;
 			sbXml . __n34ba19e9bfdbd1b774bd8080 ( '\r' , '\n' ) ;
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3 ( XmlStreamWriter sbXml , string sTag , string sType )
+		internal void __n2db1beb22c24b1d2b270bcc3 ( XmlStreamWriter sbXml , string sTag , string sType )
 		{
 			int iLength = 5 + sTag . Length + 5 + (m_S != null ? m_S . Length * 8 : 0) + 5 + (m_T != null ? m_T . Length * 8 : 0) + 36 + 12 ;
 			sbXml . __n25847212264bcb4a2fbc2383 ( (UInt32) iLength ) ;
@@ -154,12 +155,12 @@ bScanEndTag = s.__nfe493f531edc16447b242354(); }
 		public static NV_BLOCK_NEEDS_WRITING_PRIORITY_ENUM FromXml ( string sXml )
 		{
 			 d . h . oop . __n27e57941036901c1dd22e0d4 ( ) ;
-			using ( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff ( sXml , "NV-BLOCK-NEEDS-WRITING-PRIORITY-ENUM" , false ) )				{
+			using ( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner ( sXml , "NV-BLOCK-NEEDS-WRITING-PRIORITY-ENUM" , false ) )				{
 				bool bScanEndTag ;
 				return ocy ( s , out bScanEndTag ) ;
 			}
 		}
-		internal static NV_BLOCK_NEEDS_WRITING_PRIORITY_ENUM ocy(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static NV_BLOCK_NEEDS_WRITING_PRIORITY_ENUM ocy(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 		unsafe {
 			NV_BLOCK_NEEDS_WRITING_PRIORITY_ENUM instance = new NV_BLOCK_NEEDS_WRITING_PRIORITY_ENUM();
@@ -220,7 +221,7 @@ bScanEndTag = s.__nfe493f531edc16447b242354(); }
 			__n2db1beb22c24b1d2b270bcc3( sbXml , sTag , sType ) ;
 			sbXml . __n34ba19e9bfdbd1b774bd8080 ( '\r' , '\n' ) ;
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3 ( XmlStreamWriter sbXml , string sTag , string sType )
+		internal void __n2db1beb22c24b1d2b270bcc3 ( XmlStreamWriter sbXml , string sTag , string sType )
 		{
 			int iLength = 5 + sTag . Length + 5 + (m_S != null ? m_S . Length * 8 : 0) + 5 + (m_T != null ? m_T . Length * 8 : 0) + 30 + 12 ;
 			sbXml . __n25847212264bcb4a2fbc2383 ( (UInt32) iLength ) ;
@@ -248,12 +249,12 @@ bScanEndTag = s.__nfe493f531edc16447b242354(); }
 		public static OBD_RATIO_CONNECTION_KIND_ENUM FromXml ( string sXml )
 		{
 			 d . h . oop . __n27e57941036901c1dd22e0d4 ( ) ;
-			using ( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff ( sXml , "OBD-RATIO-CONNECTION-KIND-ENUM" , false ) )				{
+			using ( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner ( sXml , "OBD-RATIO-CONNECTION-KIND-ENUM" , false ) )				{
 				bool bScanEndTag ;
 				return ocz ( s , out bScanEndTag ) ;
 			}
 		}
-		internal static OBD_RATIO_CONNECTION_KIND_ENUM ocz(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static OBD_RATIO_CONNECTION_KIND_ENUM ocz(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 		unsafe {
 			OBD_RATIO_CONNECTION_KIND_ENUM instance = new OBD_RATIO_CONNECTION_KIND_ENUM();
@@ -286,7 +287,7 @@ bScanEndTag = s.__nfe493f531edc16447b242354(); }
 	#endregion // Class ASLL.OBD-RATIO-CONNECTION-KIND-ENUM
 
 	#region Class ASLL.OPERATION-CYCLE-TYPE-ENUM
-	public class OPERATION_CYCLE_TYPE_ENUM : ARObjectBase
+	public partial class OPERATION_CYCLE_TYPE_ENUM : ARObjectBase
 	{
 		#region Members
 		protected OPERATION_CYCLE_TYPE_ENUM__SIMPLE m_Value;
@@ -314,7 +315,7 @@ bScanEndTag = s.__nfe493f531edc16447b242354(); }
 			__n2db1beb22c24b1d2b270bcc3( sbXml , sTag , sType ) ;
 			sbXml . __n34ba19e9bfdbd1b774bd8080 ( '\r' , '\n' ) ;
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3 ( XmlStreamWriter sbXml , string sTag , string sType )
+		internal void __n2db1beb22c24b1d2b270bcc3 ( XmlStreamWriter sbXml , string sTag , string sType )
 		{
 			int iLength = 5 + sTag . Length + 5 + (m_S != null ? m_S . Length * 8 : 0) + 5 + (m_T != null ? m_T . Length * 8 : 0) + 25 + 12 ;
 			sbXml . __n25847212264bcb4a2fbc2383 ( (UInt32) iLength ) ;
@@ -342,12 +343,12 @@ bScanEndTag = s.__nfe493f531edc16447b242354(); }
 		public static OPERATION_CYCLE_TYPE_ENUM FromXml ( string sXml )
 		{
 			 d . h . oop . __n27e57941036901c1dd22e0d4 ( ) ;
-			using ( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff ( sXml , "OPERATION-CYCLE-TYPE-ENUM" , false ) )				{
+			using ( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner ( sXml , "OPERATION-CYCLE-TYPE-ENUM" , false ) )				{
 				bool bScanEndTag ;
 				return oda ( s , out bScanEndTag ) ;
 			}
 		}
-		internal static OPERATION_CYCLE_TYPE_ENUM oda(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static OPERATION_CYCLE_TYPE_ENUM oda(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 		unsafe {
 			OPERATION_CYCLE_TYPE_ENUM instance = new OPERATION_CYCLE_TYPE_ENUM();
@@ -408,7 +409,7 @@ bScanEndTag = s.__nfe493f531edc16447b242354(); }
 			__n2db1beb22c24b1d2b270bcc3( sbXml , sTag , sType ) ;
 			sbXml . __n34ba19e9bfdbd1b774bd8080 ( '\r' , '\n' ) ;
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3 ( XmlStreamWriter sbXml , string sTag , string sType )
+		internal void __n2db1beb22c24b1d2b270bcc3 ( XmlStreamWriter sbXml , string sTag , string sType )
 		{
 			int iLength = 5 + sTag . Length + 5 + (m_S != null ? m_S . Length * 8 : 0) + 5 + (m_T != null ? m_T . Length * 8 : 0) + 11 + 12 ;
 			sbXml . __n25847212264bcb4a2fbc2383 ( (UInt32) iLength ) ;
@@ -436,12 +437,12 @@ bScanEndTag = s.__nfe493f531edc16447b242354(); }
 		public static ORIENT_ENUM FromXml ( string sXml )
 		{
 			 d . h . oop . __n27e57941036901c1dd22e0d4 ( ) ;
-			using ( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff ( sXml , "ORIENT-ENUM" , false ) )				{
+			using ( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner ( sXml , "ORIENT-ENUM" , false ) )				{
 				bool bScanEndTag ;
 				return odb ( s , out bScanEndTag ) ;
 			}
 		}
-		internal static ORIENT_ENUM odb(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static ORIENT_ENUM odb(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 		unsafe {
 			ORIENT_ENUM instance = new ORIENT_ENUM();

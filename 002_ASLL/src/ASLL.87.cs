@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F403;
 namespace ValreRex.ASLL
 {
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 using System;
 //LEFT IN UNION index (type=SYNCHRONIZATION-TYPE-ENUM__SIMPLE) can be 0..1
-public class SYNCHRONIZATION_TYPE_ENUM : ARObjectBase
+public partial class SYNCHRONIZATION_TYPE_ENUM : ARObjectBase
 {
     protected SYNCHRONIZATION_TYPE_ENUM__SIMPLE m_Value;
     public SYNCHRONIZATION_TYPE_ENUM__SIMPLE Value
@@ -18,7 +19,7 @@ public class SYNCHRONIZATION_TYPE_ENUM : ARObjectBase
       ToXml_Inner(sbXml, sTag, sType);
       sbXml.AppendChars('\r', '\n'); //CRLF
     }
-    internal override void ToXml_Inner(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
+    internal void ToXml_Inner(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
     {
        //START-ELEMENT(4)
      int _len = 5 + sTag.Length
@@ -48,13 +49,13 @@ public class SYNCHRONIZATION_TYPE_ENUM : ARObjectBase
     public static SYNCHRONIZATION_TYPE_ENUM FromXml(string sXml)
       {
         RuntimeGuard.Check();
-    using(var _scanner = new XmlScanning.XmlScanner(sXml, "SYNCHRONIZATION-TYPE-ENUM", false))
+    using(var _scanner = new global::Native.XmlStreamScanner(sXml, "SYNCHRONIZATION-TYPE-ENUM", false))
     {
       Boolean bScanEndTag;
     return ReadFromXml(_scanner, out bScanEndTag);
     }
     }
-    internal unsafe static SYNCHRONIZATION_TYPE_ENUM ReadFromXml(XmlScanning.XmlScanner _scanner, out Boolean bScanEndTag)
+    internal unsafe static SYNCHRONIZATION_TYPE_ENUM ReadFromXml(global::Native.XmlStreamScanner _scanner, out Boolean bScanEndTag)
     {
           var _Result = new SYNCHRONIZATION_TYPE_ENUM();
                 var _bS = false;
@@ -115,7 +116,7 @@ public class TABLE_SEPARATOR_STRING : ARObjectBase
       ToXml_Inner(sbXml, sTag, sType);
       sbXml.AppendChars('\r', '\n'); //CRLF
     }
-    internal override void ToXml_Inner(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
+    internal void ToXml_Inner(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
     {
        //START-ELEMENT(4)
      int _len = 5 + sTag.Length
@@ -145,13 +146,13 @@ public class TABLE_SEPARATOR_STRING : ARObjectBase
     public static TABLE_SEPARATOR_STRING FromXml(string sXml)
       {
         RuntimeGuard.Check();
-    using(var _scanner = new XmlScanning.XmlScanner(sXml, "TABLE-SEPARATOR-STRING", false))
+    using(var _scanner = new global::Native.XmlStreamScanner(sXml, "TABLE-SEPARATOR-STRING", false))
     {
       Boolean bScanEndTag;
     return ReadFromXml(_scanner, out bScanEndTag);
     }
     }
-    internal unsafe static TABLE_SEPARATOR_STRING ReadFromXml(XmlScanning.XmlScanner _scanner, out Boolean bScanEndTag)
+    internal unsafe static TABLE_SEPARATOR_STRING ReadFromXml(global::Native.XmlStreamScanner _scanner, out Boolean bScanEndTag)
     {
           var _Result = new TABLE_SEPARATOR_STRING();
                 var _bS = false;
@@ -197,7 +198,7 @@ public class TABLE_SEPARATOR_STRING : ARObjectBase
 }
 //LEFT-END TABLE-SEPARATOR-STRING
 //LEFT IN UNION tcp-role (type=TCP-ROLE-ENUM__SIMPLE) can be 0..1
-public class TCP_ROLE_ENUM : ARObjectBase
+public partial class TCP_ROLE_ENUM : ARObjectBase
 {
     protected TCP_ROLE_ENUM__SIMPLE m_Value;
     public TCP_ROLE_ENUM__SIMPLE Value
@@ -211,7 +212,7 @@ public class TCP_ROLE_ENUM : ARObjectBase
       ToXml_Inner(sbXml, sTag, sType);
       sbXml.AppendChars('\r', '\n'); //CRLF
     }
-    internal override void ToXml_Inner(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
+    internal void ToXml_Inner(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
     {
        //START-ELEMENT(4)
      int _len = 5 + sTag.Length
@@ -241,13 +242,13 @@ public class TCP_ROLE_ENUM : ARObjectBase
     public static TCP_ROLE_ENUM FromXml(string sXml)
       {
         RuntimeGuard.Check();
-    using(var _scanner = new XmlScanning.XmlScanner(sXml, "TCP-ROLE-ENUM", false))
+    using(var _scanner = new global::Native.XmlStreamScanner(sXml, "TCP-ROLE-ENUM", false))
     {
       Boolean bScanEndTag;
     return ReadFromXml(_scanner, out bScanEndTag);
     }
     }
-    internal unsafe static TCP_ROLE_ENUM ReadFromXml(XmlScanning.XmlScanner _scanner, out Boolean bScanEndTag)
+    internal unsafe static TCP_ROLE_ENUM ReadFromXml(global::Native.XmlStreamScanner _scanner, out Boolean bScanEndTag)
     {
           var _Result = new TCP_ROLE_ENUM();
                 var _bS = false;
@@ -294,7 +295,7 @@ public class TCP_ROLE_ENUM : ARObjectBase
 }
 //LEFT-END TCP-ROLE-ENUM
 //LEFT IN UNION behavior-type (type=TD-EVENT-BSW-INTERNAL-BEHAVIOR-TYPE-ENUM__SIMPLE) can be 0..1
-public class TD_EVENT_BSW_INTERNAL_BEHAVIOR_TYPE_ENUM : ARObjectBase
+public partial class TD_EVENT_BSW_INTERNAL_BEHAVIOR_TYPE_ENUM : ARObjectBase
 {
     protected TD_EVENT_BSW_INTERNAL_BEHAVIOR_TYPE_ENUM__SIMPLE m_Value;
     public TD_EVENT_BSW_INTERNAL_BEHAVIOR_TYPE_ENUM__SIMPLE Value
@@ -308,7 +309,7 @@ public class TD_EVENT_BSW_INTERNAL_BEHAVIOR_TYPE_ENUM : ARObjectBase
       ToXml_Inner(sbXml, sTag, sType);
       sbXml.AppendChars('\r', '\n'); //CRLF
     }
-    internal override void ToXml_Inner(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
+    internal void ToXml_Inner(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
     {
        //START-ELEMENT(4)
      int _len = 5 + sTag.Length
@@ -338,13 +339,13 @@ public class TD_EVENT_BSW_INTERNAL_BEHAVIOR_TYPE_ENUM : ARObjectBase
     public static TD_EVENT_BSW_INTERNAL_BEHAVIOR_TYPE_ENUM FromXml(string sXml)
       {
         RuntimeGuard.Check();
-    using(var _scanner = new XmlScanning.XmlScanner(sXml, "TD-EVENT-BSW-INTERNAL-BEHAVIOR-TYPE-ENUM", false))
+    using(var _scanner = new global::Native.XmlStreamScanner(sXml, "TD-EVENT-BSW-INTERNAL-BEHAVIOR-TYPE-ENUM", false))
     {
       Boolean bScanEndTag;
     return ReadFromXml(_scanner, out bScanEndTag);
     }
     }
-    internal unsafe static TD_EVENT_BSW_INTERNAL_BEHAVIOR_TYPE_ENUM ReadFromXml(XmlScanning.XmlScanner _scanner, out Boolean bScanEndTag)
+    internal unsafe static TD_EVENT_BSW_INTERNAL_BEHAVIOR_TYPE_ENUM ReadFromXml(global::Native.XmlStreamScanner _scanner, out Boolean bScanEndTag)
     {
           var _Result = new TD_EVENT_BSW_INTERNAL_BEHAVIOR_TYPE_ENUM();
                 var _bS = false;
@@ -391,7 +392,7 @@ public class TD_EVENT_BSW_INTERNAL_BEHAVIOR_TYPE_ENUM : ARObjectBase
 }
 //LEFT-END TD-EVENT-BSW-INTERNAL-BEHAVIOR-TYPE-ENUM
 //LEFT IN UNION behavior-type (type=TD-EVENT-BSW-MODE-DECLARATION-TYPE-ENUM__SIMPLE) can be 0..1
-public class TD_EVENT_BSW_MODE_DECLARATION_TYPE_ENUM : ARObjectBase
+public partial class TD_EVENT_BSW_MODE_DECLARATION_TYPE_ENUM : ARObjectBase
 {
     protected TD_EVENT_BSW_MODE_DECLARATION_TYPE_ENUM__SIMPLE m_Value;
     public TD_EVENT_BSW_MODE_DECLARATION_TYPE_ENUM__SIMPLE Value
@@ -405,7 +406,7 @@ public class TD_EVENT_BSW_MODE_DECLARATION_TYPE_ENUM : ARObjectBase
       ToXml_Inner(sbXml, sTag, sType);
       sbXml.AppendChars('\r', '\n'); //CRLF
     }
-    internal override void ToXml_Inner(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
+    internal void ToXml_Inner(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
     {
        //START-ELEMENT(4)
      int _len = 5 + sTag.Length
@@ -435,13 +436,13 @@ public class TD_EVENT_BSW_MODE_DECLARATION_TYPE_ENUM : ARObjectBase
     public static TD_EVENT_BSW_MODE_DECLARATION_TYPE_ENUM FromXml(string sXml)
       {
         RuntimeGuard.Check();
-    using(var _scanner = new XmlScanning.XmlScanner(sXml, "TD-EVENT-BSW-MODE-DECLARATION-TYPE-ENUM", false))
+    using(var _scanner = new global::Native.XmlStreamScanner(sXml, "TD-EVENT-BSW-MODE-DECLARATION-TYPE-ENUM", false))
     {
       Boolean bScanEndTag;
     return ReadFromXml(_scanner, out bScanEndTag);
     }
     }
-    internal unsafe static TD_EVENT_BSW_MODE_DECLARATION_TYPE_ENUM ReadFromXml(XmlScanning.XmlScanner _scanner, out Boolean bScanEndTag)
+    internal unsafe static TD_EVENT_BSW_MODE_DECLARATION_TYPE_ENUM ReadFromXml(global::Native.XmlStreamScanner _scanner, out Boolean bScanEndTag)
     {
           var _Result = new TD_EVENT_BSW_MODE_DECLARATION_TYPE_ENUM();
                 var _bS = false;

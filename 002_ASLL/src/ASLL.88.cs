@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F404;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 using System;
@@ -5,7 +7,7 @@ using ValreRex.ASLL;
 
 namespace ValreRex.ASLL
 {
-  public class TD_EVENT_SERVICE_INSTANCE_METHOD_TYPE_ENUM: ARObjectBase
+  public partial class TD_EVENT_SERVICE_INSTANCE_METHOD_TYPE_ENUM: ARObjectBase
   {
     protected TD_EVENT_SERVICE_INSTANCE_METHOD_TYPE_ENUM__SIMPLE m_Value;
 
@@ -24,12 +26,12 @@ namespace ValreRex.ASLL
 
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
-      ValreRex.DevTools.PublishItemAttribute.IncHitCounter();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXmlInner(sbXml, sTag, sType);
       sbXml.Write('\r', '\n');
     }
 
-    internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int l = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) + 5 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 42 + 12;
       sbXml.ReserveLength((uint)l);
@@ -61,7 +63,7 @@ namespace ValreRex.ASLL
 
     public static TD_EVENT_SERVICE_INSTANCE_METHOD_TYPE_ENUM FromXml(string sXml)
     {
-      ValreRex.DevTools.PublishItemAttribute.IncHitCounter();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (XmlScanner s = new XmlScanner(sXml, "TD-EVENT-SERVICE-INSTANCE-METHOD-TYPE-ENUM", false))
       {
         bool b;
@@ -151,12 +153,12 @@ namespace ValreRex.ASLL
 
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
-      ValreRex.DevTools.PublishItemAttribute.IncHitCounter();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXmlInner(sbXml, sTag, sType);
       sbXml.Write('\r', '\n');
     }
 
-    internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int l = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) + 5 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 40 + 12;
       sbXml.ReserveLength((uint)l);
@@ -188,7 +190,7 @@ namespace ValreRex.ASLL
 
     public static TD_EVENT_SWC_INTERNAL_BEHAVIOR_TYPE_ENUM FromXml(string sXml)
     {
-      ValreRex.DevTools.PublishItemAttribute.IncHitCounter();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (XmlScanner s = new XmlScanner(sXml, "TD-EVENT-SWC-INTERNAL-BEHAVIOR-TYPE-ENUM", false))
       {
         bool b;
@@ -259,7 +261,7 @@ namespace ValreRex.ASLL
     }
   }
 
-  public class TD_EVENT_TRIGGER_TYPE_ENUM: ARObjectBase
+  public partial class TD_EVENT_TRIGGER_TYPE_ENUM: ARObjectBase
   {
     protected TD_EVENT_TRIGGER_TYPE_ENUM__SIMPLE m_Value;
 
@@ -278,12 +280,12 @@ namespace ValreRex.ASLL
 
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
-      ValreRex.DevTools.PublishItemAttribute.IncHitCounter();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXmlInner(sbXml, sTag, sType);
       sbXml.Write('\r', '\n');
     }
 
-    internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int l = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) + 5 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 26 + 12;
       sbXml.ReserveLength((uint)l);
@@ -315,7 +317,7 @@ namespace ValreRex.ASLL
 
     public static TD_EVENT_TRIGGER_TYPE_ENUM FromXml(string sXml)
     {
-      ValreRex.DevTools.PublishItemAttribute.IncHitCounter();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (XmlScanner s = new XmlScanner(sXml, "TD-EVENT-TRIGGER-TYPE-ENUM", false))
       {
         bool b;
@@ -386,7 +388,7 @@ namespace ValreRex.ASLL
     }
   }
 
-  public class TD_EVENT_VARIABLE_DATA_PROTOTYPE_TYPE_ENUM: ARObjectBase
+  public partial class TD_EVENT_VARIABLE_DATA_PROTOTYPE_TYPE_ENUM: ARObjectBase
   {
     protected TD_EVENT_VARIABLE_DATA_PROTOTYPE_TYPE_ENUM__SIMPLE m_Value;
 
@@ -405,12 +407,12 @@ namespace ValreRex.ASLL
 
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
-      ValreRex.DevTools.PublishItemAttribute.IncHitCounter();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXmlInner(sbXml, sTag, sType);
       sbXml.Write('\r', '\n');
     }
 
-    internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int l = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) + 5 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 42 + 12;
       sbXml.ReserveLength((uint)l);
@@ -442,7 +444,7 @@ namespace ValreRex.ASLL
 
     public static TD_EVENT_VARIABLE_DATA_PROTOTYPE_TYPE_ENUM FromXml(string sXml)
     {
-      ValreRex.DevTools.PublishItemAttribute.IncHitCounter();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (XmlScanner s = new XmlScanner(sXml, "TD-EVENT-VARIABLE-DATA-PROTOTYPE-TYPE-ENUM", false))
       {
         bool b;
@@ -532,12 +534,12 @@ namespace ValreRex.ASLL
 
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
-      ValreRex.DevTools.PublishItemAttribute.IncHitCounter();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXmlInner(sbXml, sTag, sType);
       sbXml.Write('\r', '\n');
     }
 
-    internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int l = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) + 5 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 25 + 12;
       sbXml.ReserveLength((uint)l);
@@ -569,7 +571,7 @@ namespace ValreRex.ASLL
 
     public static TERMINATION_BEHAVIOR_ENUM FromXml(string sXml)
     {
-      ValreRex.DevTools.PublishItemAttribute.IncHitCounter();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (XmlScanner s = new XmlScanner(sXml, "TERMINATION-BEHAVIOR-ENUM", false))
       {
         bool b;

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F405;
 using System.Collections.Generic;
 using System.Xml;
 
 namespace ValreRex.ASLL
 {
-    public  class  BSW_INTERNAL_BEHAVIORAR_TYPED_PER_INSTANCE_MEMORYS
+    public  partial class  BSW_INTERNAL_BEHAVIORAR_TYPED_PER_INSTANCE_MEMORYS
     {
         protected List<VARIABLE_DATA_PROTOTYPE> m_VARIABLE_DATA_PROTOTYPE;
         public List<VARIABLE_DATA_PROTOTYPE> VARIABLE_DATA_PROTOTYPE { get { return (m_VARIABLE_DATA_PROTOTYPE); }   set { m_VARIABLE_DATA_PROTOTYPE = value;}}
@@ -11,7 +12,7 @@ namespace ValreRex.ASLL
         
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
-            ValreRex.Tools.Instrumentation.Session.Enter();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInternal(sbXml,  sTag);
             sbXml.Append('\r','\n');
         }
@@ -36,14 +37,14 @@ namespace ValreRex.ASLL
         }
         public static BSW_INTERNAL_BEHAVIORAR_TYPED_PER_INSTANCE_MEMORYS FromXml(string sXml)
         {
-            ValreRex.Tools.Instrumentation.Session.Enter();
-            using (ValreRex.Xml.Helper.XmlCharReader xr = new ValreRex.Xml.Helper.XmlCharReader(sXml, "AR-TYPED-PER-INSTANCE-MEMORYS", false))
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            using (global::Native.XmlStreamScanner xr = new global::Native.XmlStreamScanner(sXml, "AR-TYPED-PER-INSTANCE-MEMORYS", false))
             {
                 return (FromXmlInternal(xr, out _));
             } 
         }
         unsafe
-        internal static BSW_INTERNAL_BEHAVIORAR_TYPED_PER_INSTANCE_MEMORYS FromXmlInternal(ValreRex.Xml.Helper.XmlCharReader xr, out bool bScanEndTag)
+        internal static BSW_INTERNAL_BEHAVIORAR_TYPED_PER_INSTANCE_MEMORYS FromXmlInternal(global::Native.XmlStreamScanner xr, out bool bScanEndTag)
         {
              
             bool bAHVLoc2;
@@ -95,7 +96,7 @@ namespace ValreRex.ASLL
             return (obj);
         }
     }
-    public  class  BSW_INTERNAL_BEHAVIORBSW_PER_INSTANCE_MEMORY_POLICYS
+    public  partial class  BSW_INTERNAL_BEHAVIORBSW_PER_INSTANCE_MEMORY_POLICYS
     {
         protected List<BSW_PER_INSTANCE_MEMORY_POLICY> m_BSW_PER_INSTANCE_MEMORY_POLICY;
         public List<BSW_PER_INSTANCE_MEMORY_POLICY> BSW_PER_INSTANCE_MEMORY_POLICY { get { return (m_BSW_PER_INSTANCE_MEMORY_POLICY); }   set { m_BSW_PER_INSTANCE_MEMORY_POLICY = value;}}
@@ -103,7 +104,7 @@ namespace ValreRex.ASLL
         
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
-            ValreRex.Tools.Instrumentation.Session.Enter();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInternal(sbXml,  sTag);
             sbXml.Append('\r','\n');
         }
@@ -128,14 +129,14 @@ namespace ValreRex.ASLL
         }
         public static BSW_INTERNAL_BEHAVIORBSW_PER_INSTANCE_MEMORY_POLICYS FromXml(string sXml)
         {
-            ValreRex.Tools.Instrumentation.Session.Enter();
-            using (ValreRex.Xml.Helper.XmlCharReader xr = new ValreRex.Xml.Helper.XmlCharReader(sXml, "BSW-PER-INSTANCE-MEMORY-POLICYS", false))
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            using (global::Native.XmlStreamScanner xr = new global::Native.XmlStreamScanner(sXml, "BSW-PER-INSTANCE-MEMORY-POLICYS", false))
             {
                 return (FromXmlInternal(xr, out _));
             } 
         }
         unsafe
-        internal static BSW_INTERNAL_BEHAVIORBSW_PER_INSTANCE_MEMORY_POLICYS FromXmlInternal(ValreRex.Xml.Helper.XmlCharReader xr, out bool bScanEndTag)
+        internal static BSW_INTERNAL_BEHAVIORBSW_PER_INSTANCE_MEMORY_POLICYS FromXmlInternal(global::Native.XmlStreamScanner xr, out bool bScanEndTag)
         {
              
             bool bAHVLoc2;
@@ -187,7 +188,7 @@ namespace ValreRex.ASLL
             return (obj);
         }
     }
-    public  class  BSW_INTERNAL_BEHAVIORCLIENT_POLICYS
+    public  partial class  BSW_INTERNAL_BEHAVIORCLIENT_POLICYS
     {
         protected List<BSW_CLIENT_POLICY> m_BSW_CLIENT_POLICY;
         public List<BSW_CLIENT_POLICY> BSW_CLIENT_POLICY { get { return (m_BSW_CLIENT_POLICY); }   set { m_BSW_CLIENT_POLICY = value;}}
@@ -195,7 +196,7 @@ namespace ValreRex.ASLL
         
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
-            ValreRex.Tools.Instrumentation.Session.Enter();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInternal(sbXml,  sTag);
             sbXml.Append('\r','\n');
         }
@@ -220,14 +221,14 @@ namespace ValreRex.ASLL
         }
         public static BSW_INTERNAL_BEHAVIORCLIENT_POLICYS FromXml(string sXml)
         {
-            ValreRex.Tools.Instrumentation.Session.Enter();
-            using (ValreRex.Xml.Helper.XmlCharReader xr = new ValreRex.Xml.Helper.XmlCharReader(sXml, "CLIENT-POLICYS", false))
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            using (global::Native.XmlStreamScanner xr = new global::Native.XmlStreamScanner(sXml, "CLIENT-POLICYS", false))
             {
                 return (FromXmlInternal(xr, out _));
             } 
         }
         unsafe
-        internal static BSW_INTERNAL_BEHAVIORCLIENT_POLICYS FromXmlInternal(ValreRex.Xml.Helper.XmlCharReader xr, out bool bScanEndTag)
+        internal static BSW_INTERNAL_BEHAVIORCLIENT_POLICYS FromXmlInternal(global::Native.XmlStreamScanner xr, out bool bScanEndTag)
         {
              
             bool bAHVLoc2;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F431;
 using System;
 using System.Collections.Generic;
 using XMLNAMESPACE = System.String; 
@@ -6,7 +7,7 @@ using XMLTAG = System.String;
 using XMLVALUE = System.String; 
 using ValreRex.Xml.Helper;
 using SubtypeNameTable = ValreRex.ASLL.c.e;
-using ElementScanner = ValreRex.ASLL.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using ElementScanner = global::Native.XmlStreamScanner;
 namespace ValreRex.ASLL
 {
     public class ACL_PERMISSIONACL_OPERATION_REFSACL_OPERATION_REF : ARRefBase
@@ -43,7 +44,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080((char)13, (char)10);
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, XMLTAG sTag, XMLTAG sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, XMLTAG sTag, XMLTAG sType)
         {
             uint capacity = (uint)5 + (uint)sTag.Length + (uint)8 + (uint)13 + (uint)5 +
                 (this.m_S != null ? (uint)this.m_S.Length * 8 : 0) +
@@ -250,7 +251,7 @@ namespace ValreRex.ASLL
         }
 
     }
-    public class ACL_PERMISSIONACL_OPERATION_REFS
+    public partial class ACL_PERMISSIONACL_OPERATION_REFS
     {
         protected List<ACL_PERMISSIONACL_OPERATION_REFSACL_OPERATION_REF> m_ACL_OPERATION_REF;
         public List<ACL_PERMISSIONACL_OPERATION_REFSACL_OPERATION_REF> ACL_OPERATION_REF

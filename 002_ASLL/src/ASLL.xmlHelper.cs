@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F432;
 namespace ValreRex.ASLL
 {
 	using System;
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
 
 	using ValreRex.Xml.Helper;
 
-	public class USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTSHORT_NAME_FRAGMENTS
+	public partial class USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {
@@ -139,7 +141,7 @@ namespace ValreRex.ASLL
 	// -------------------------------------------------------------------------------------
 	// Type helper classes for EVENT-DEPLOYMENTS
 	// -------------------------------------------------------------------------------------
-	public class USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTEVENT_DEPLOYMENTS
+	public partial class USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTEVENT_DEPLOYMENTS
 	{
 		protected List<ARIdentifiable> m_Choice;
 		public List<ARIdentifiable> Choice {

@@ -1,8 +1,10 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1982;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-public class I_SIGNAL_TRIGGERINGI_SIGNAL_PORT_REFS {
+public partial class I_SIGNAL_TRIGGERINGI_SIGNAL_PORT_REFS {
 protected List<I_SIGNAL_TRIGGERINGI_SIGNAL_PORT_REFSI_SIGNAL_PORT_REF> m_I_SIGNAL_PORT_REF;
 public List<I_SIGNAL_TRIGGERINGI_SIGNAL_PORT_REFSI_SIGNAL_PORT_REF> I_SIGNAL_PORT_REF { get { return m_I_SIGNAL_PORT_REF; } set { m_I_SIGNAL_PORT_REF = value; } }
 public void

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1983;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
@@ -14,7 +16,7 @@ ValreRex.DevTools.DEBUG_InstanceWatch.Instance().Count++;
 DoToXml( sbXml, sTag, sType);
 sbXml.Append((char)13, (char)10);
 }
-internal override void DoToXml(XmlStreamWriter sbXml, string sTag, string sType)
+internal void DoToXml(XmlStreamWriter sbXml, string sTag, string sType)
 {
 int iLength=
 5+//<;>;</;>

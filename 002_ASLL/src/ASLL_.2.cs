@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2013;
 using System;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
@@ -35,7 +37,7 @@ namespace ValreRex.ASLL {
       ToXmlInt(sbXml, sTag, sType);
       sbXml.Append((Char)13, (Char)10);
     }
-    internal override unsafe void ToXmlInt(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal unsafe void ToXmlInt(XmlStreamWriter sbXml, string sTag, string sType) {
       UInt32 nSpace = (UInt32)(5+sTag.Length+5+(m_S == null ? 0 : (uint)m_S.Length*8)+5+(m_T == null ? 0 : (uint)m_T.Length*8)+8+(m_UUID == null ? 0 : (uint)m_UUID.Length*8)+30+12);
       sbXml.CheckCapacity(nSpace);
 

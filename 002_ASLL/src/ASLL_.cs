@@ -1,8 +1,10 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2014;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
-using ValreRex.Xml.Helper.Unsafe;
+
 using String = System.String;
 
 namespace ValreRex.ASLL {
@@ -49,7 +51,7 @@ namespace ValreRex.ASLL {
          sbXml.Add('\r', '\n');
       }
 
-      internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+      internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
       {
          int iSizeToAdd= 5+ sTag.Length + 8+ 11+ 5+  (this.m_S!=null?  m_S.Length<<3:0) + 5+  (this.m_T!=null?  m_T.Length<<3:0) + 8+  (this.m_BASE!=null?  m_BASE.Length<<3:0) + 19+  (this.m_BLUEPRINT_VALUE!=null?  m_BLUEPRINT_VALUE.Length<<3:0) + 9+  (this.m_INDEX!=null?  m_INDEX.Length<<3:0) + 42 + 12;
          sbXml.CheckBufferOverflow((uint)(iSizeToAdd));
@@ -229,7 +231,7 @@ namespace ValreRex.ASLL {
    [SuppressMessage("Microsoft.Maintainability", "CA1502")]
    [SuppressMessage("Spelling", "CA1805")]
    [SuppressMessage("Minor Code Smell", "S1121")]
-   public class CAN_TP_CONNECTIONRECEIVER_REFS
+   public partial class CAN_TP_CONNECTIONRECEIVER_REFS
    {
       protected System  .Collections  .Generic  .List<global::ValreRex.ASLL.CAN_TP_CONNECTIONRECEIVER_REFSRECEIVER_REF> m_RECEIVER_REF;
 
@@ -345,7 +347,7 @@ namespace ValreRex.ASLL {
    [SuppressMessage("Microsoft.Maintainability", "CA1502")]
    [SuppressMessage("Spelling", "CA1805")]
    [SuppressMessage("Minor Code Smell", "S1121")]
-   public class CAN_TP_CONNECTIONTP_SDU_REF:ARRefBase
+   public partial class CAN_TP_CONNECTIONTP_SDU_REF:ARRefBase
    {
       protected I_PDU__SUBTYPES_ENUM m_DEST;
 
@@ -384,7 +386,7 @@ namespace ValreRex.ASLL {
          sbXml.Add('\r', '\n');
       }
 
-      internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+      internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
       {
          int iSizeToAdd= 5+ sTag.Length + 8+ 21+ 5+  (this.m_S!=null?  m_S.Length<<3:0) + 5+  (this.m_T!=null?  m_T.Length<<3:0) + 8+  (this.m_BASE!=null?  m_BASE.Length<<3:0) + 19+  (this.m_BLUEPRINT_VALUE!=null?  m_BLUEPRINT_VALUE.Length<<3:0) + 9+  (this.m_INDEX!=null?  m_INDEX.Length<<3:0) + 27 + 12;
          sbXml.CheckBufferOverflow((uint)(iSizeToAdd));

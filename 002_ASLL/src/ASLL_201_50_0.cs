@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F2019;
 namespace ValreRex.ASLL // Package: ASLL
 {
 	/// <summary>AUTOSAR: NV-BLOCK-SW-COMPONENT-TYPEPORT-GROUPS</summary>
-	public class NV_BLOCK_SW_COMPONENT_TYPEPORT_GROUPS
+	public partial class NV_BLOCK_SW_COMPONENT_TYPEPORT_GROUPS
 	{
 		/// <summary>Initializes a new instance of the <see cref = "NV_BLOCK_SW_COMPONENT_TYPEPORT_GROUPS" /> class.</summary>
 		public NV_BLOCK_SW_COMPONENT_TYPEPORT_GROUPS()
@@ -58,13 +59,13 @@ namespace ValreRex.ASLL // Package: ASLL
 		public static NV_BLOCK_SW_COMPONENT_TYPEPORT_GROUPS FromXml (string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4 ();
-			using (var xmlScanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff (sXml, "PORT-GROUPS", false))
+			using (var xmlScanner = new global::Native.XmlStreamScanner (sXml, "PORT-GROUPS", false))
 			{
 				return iwf (xmlScanner, out _);
 			}
 		}
 
-		internal unsafe static NV_BLOCK_SW_COMPONENT_TYPEPORT_GROUPS iwf (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal unsafe static NV_BLOCK_SW_COMPONENT_TYPEPORT_GROUPS iwf (global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			var o = new NV_BLOCK_SW_COMPONENT_TYPEPORT_GROUPS ();
 			bScanEndTag = true;
@@ -181,7 +182,7 @@ namespace ValreRex.ASLL // Package: ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080 ('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3 (ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3 (ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			var runtime = 5 + sTag.Length + 8 + 10 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 55 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383 ((uint) runtime);
@@ -246,13 +247,13 @@ namespace ValreRex.ASLL // Package: ASLL
 		public static NV_BLOCK_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF FromXml (string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4 ();
-			using (var xmlScanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff (sXml, "UNIT-GROUP-REF", false))
+			using (var xmlScanner = new global::Native.XmlStreamScanner (sXml, "UNIT-GROUP-REF", false))
 			{
 				return iwg (xmlScanner, out _);
 			}
 		}
 
-		internal unsafe static NV_BLOCK_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF iwg (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal unsafe static NV_BLOCK_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF iwg (global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			var o = new NV_BLOCK_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF ();
 			var bDest = false;
@@ -404,7 +405,7 @@ namespace ValreRex.ASLL // Package: ASLL
 namespace ValreRex.ASLL // Package: ASLL
 {
 	/// <summary>AUTOSAR: NV-BLOCK-SW-COMPONENT-TYPEUNIT-GROUP-REFS</summary>
-	public class NV_BLOCK_SW_COMPONENT_TYPEUNIT_GROUP_REFS
+	public partial class NV_BLOCK_SW_COMPONENT_TYPEUNIT_GROUP_REFS
 	{
 		/// <summary>Initializes a new instance of the <see cref = "NV_BLOCK_SW_COMPONENT_TYPEUNIT_GROUP_REFS" /> class.</summary>
 		public NV_BLOCK_SW_COMPONENT_TYPEUNIT_GROUP_REFS()
@@ -461,13 +462,13 @@ namespace ValreRex.ASLL // Package: ASLL
 		public static NV_BLOCK_SW_COMPONENT_TYPEUNIT_GROUP_REFS FromXml (string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4 ();
-			using (var xmlScanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff (sXml, "UNIT-GROUP-REFS", false))
+			using (var xmlScanner = new global::Native.XmlStreamScanner (sXml, "UNIT-GROUP-REFS", false))
 			{
 				return iwi (xmlScanner, out _);
 			}
 		}
 
-		internal unsafe static NV_BLOCK_SW_COMPONENT_TYPEUNIT_GROUP_REFS iwi (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal unsafe static NV_BLOCK_SW_COMPONENT_TYPEUNIT_GROUP_REFS iwi (global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			var o = new NV_BLOCK_SW_COMPONENT_TYPEUNIT_GROUP_REFS ();
 			bScanEndTag = true;

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F2030;
 namespace ValreRex.ASLL
 {
 
 	// generated for:
 	//    MANAGED-MODE-GROUPS			(BSW-SCHEDULABLE-ENTITY)
 	//
-	public class BSW_SCHEDULABLE_ENTITYMANAGED_MODE_GROUPS
+	public partial class BSW_SCHEDULABLE_ENTITYMANAGED_MODE_GROUPS
 	{
 
 		protected System.Collections.Generic.List<MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONAL> m_MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONAL;
@@ -47,7 +48,7 @@ namespace ValreRex.ASLL
 		public static BSW_SCHEDULABLE_ENTITYMANAGED_MODE_GROUPS FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using (var scan = new global::ValreRex.Xml.Helper.XmlScan(sXml, "MANAGED-MODE-GROUPS", false))
+			using (var scan = new global::Native.XmlStreamScanner(sXml, "MANAGED-MODE-GROUPS", false))
 			{
 				bool tmpScanEndTag;
 				return ReadXml(scan, out tmpScanEndTag);
@@ -56,7 +57,7 @@ namespace ValreRex.ASLL
 
 		//
 		//read method
-		internal static unsafe BSW_SCHEDULABLE_ENTITYMANAGED_MODE_GROUPS ReadXml(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+		internal static unsafe BSW_SCHEDULABLE_ENTITYMANAGED_MODE_GROUPS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			BSW_SCHEDULABLE_ENTITYMANAGED_MODE_GROUPS obj = new BSW_SCHEDULABLE_ENTITYMANAGED_MODE_GROUPS();
 			bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2031;
 namespace ValreRex.ASLL
 {
 
@@ -6,7 +7,7 @@ namespace ValreRex.ASLL
 	//
 	//  Type: BSW-SCHEDULER-NAME-PREFIX
 	//
-	public class BSW_SCHEDULABLE_ENTITYSCHEDULER_NAME_PREFIX_REF : ARRefBase
+	public partial class BSW_SCHEDULABLE_ENTITYSCHEDULER_NAME_PREFIX_REF : ARRefBase
 	{
 		//DEST
 		protected BSW_SCHEDULER_NAME_PREFIX__SUBTYPES_ENUM m_DEST;
@@ -98,7 +99,7 @@ namespace ValreRex.ASLL
 		public static BSW_SCHEDULABLE_ENTITYSCHEDULER_NAME_PREFIX_REF FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using (var scan = new global::ValreRex.Xml.Helper.XmlScan(sXml, "SCHEDULER-NAME-PREFIX-REF", false))
+			using (var scan = new global::Native.XmlStreamScanner(sXml, "SCHEDULER-NAME-PREFIX-REF", false))
 			{
 				bool tmpScanEndTag;
 				return BSW_SCHEDULABLE_ENTITYSCHEDULER_NAME_PREFIX_REF.ReadXml(scan, out tmpScanEndTag);
@@ -107,7 +108,7 @@ namespace ValreRex.ASLL
 
 		//
 		//read method
-		internal unsafe static BSW_SCHEDULABLE_ENTITYSCHEDULER_NAME_PREFIX_REF ReadXml(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+		internal unsafe static BSW_SCHEDULABLE_ENTITYSCHEDULER_NAME_PREFIX_REF ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			BSW_SCHEDULABLE_ENTITYSCHEDULER_NAME_PREFIX_REF obj = new BSW_SCHEDULABLE_ENTITYSCHEDULER_NAME_PREFIX_REF();
 			//For 'DEST'	BSW-SCHEDULER-NAME-PREFIX

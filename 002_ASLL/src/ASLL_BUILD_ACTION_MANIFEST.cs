@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2032;
 namespace ValreRex.ASLL
 {
     public class BUILD_ACTION_MANIFEST : ValreRex.ASLL.ARATPBluePrint
@@ -29,7 +30,7 @@ namespace ValreRex.ASLL
             sbXml.WriteSafe('\r', '\n');
         }
 
-        internal override void __GeneratedToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __GeneratedToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCapacity = 5 + sTag.Length + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_UUID != null ? this.m_UUID.Length * 8 : 0) + 21 + 12;
 
@@ -157,13 +158,13 @@ namespace ValreRex.ASLL
         {
             WatchDog.bApplFromXml = true;
 
-            using (ValreRex.ASLL.Internal.XmlScan s = new ValreRex.ASLL.Internal.XmlScan(sXml, "BUILD-ACTION-MANIFEST", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "BUILD-ACTION-MANIFEST", false))
             {
                 return __GeneratedFromXml(s, out _);
             }
         }
 
-        unsafe internal static BUILD_ACTION_MANIFEST __GeneratedFromXml(ValreRex.ASLL.Internal.XmlScan s, out bool bScanEndTag)
+        unsafe internal static BUILD_ACTION_MANIFEST __GeneratedFromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             BUILD_ACTION_MANIFEST tObj = new BUILD_ACTION_MANIFEST();
             bool bFound_S = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2035;
 namespace ValreRex.ASLL
 {
     /// <summary>
@@ -336,7 +337,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">Serializer's output XML stream writer.</param>
         /// <param name="sTag">Element's tag.</param>
         /// <param name="sType">Element's type.</param>
-        internal override void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 32 + 12;
 
@@ -464,7 +465,7 @@ namespace ValreRex.ASLL
         {
             ReferenceValidation.CheckAndThrow();
 
-            using (ValreRex.ASLL.XmlScanner s = new ValreRex.ASLL.XmlScanner(sXml, "ROUGH-ESTIMATE-OF-EXECUTION-TIME", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ROUGH-ESTIMATE-OF-EXECUTION-TIME", false))
             {
                 bool bScanEndTag;
                 return ScanElement(s, out bScanEndTag);
@@ -481,7 +482,7 @@ namespace ValreRex.ASLL
         /// <exception cref="ValreRex.Xml.Helper.XmlScanException">
         /// Invalid XML was passed on input.
         /// </exception>
-        internal unsafe static ROUGH_ESTIMATE_OF_EXECUTION_TIME ScanElement(ValreRex.ASLL.XmlScanner s, out bool bScanEndTag)
+        internal unsafe static ROUGH_ESTIMATE_OF_EXECUTION_TIME ScanElement(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.ROUGH_ESTIMATE_OF_EXECUTION_TIME element = new ValreRex.ASLL.ROUGH_ESTIMATE_OF_EXECUTION_TIME();
 

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2051;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -56,7 +58,7 @@ namespace ValreRex.ASLL
             sbXml.Append((char)0x0d, (char)0x0a);
         }
 
-        internal override void __ToXml(
+        internal void __ToXml(
                 XmlStreamWriter sbXml,
                 string sTag,
                 string sType)

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2053;
 using System.Xml.Serialization;
 
 namespace ValreRex.ASLL
@@ -21,7 +22,7 @@ namespace ValreRex.ASLL
             sbXml.WriteCrLf();
         }
 
-        internal override void ToXmlInternal(Xml.Helper.XmlStreamWriter sbXml,
+        internal void ToXmlInternal(Xml.Helper.XmlStreamWriter sbXml,
                                             string sTag,
                                             string sType)
         {
@@ -110,13 +111,13 @@ namespace ValreRex.ASLL
 
         public static DLT_LOG_CHANNELTX_PDU_TRIGGERING_REF FromXml(string sXml)
         {
-            using (Xml.Helper.XmlStreamReader sr = new Xml.Helper.XmlStreamReader(sXml, "TX-PDU-TRIGGERING-REF", false))
+            using (global::Native.XmlStreamScanner sr = new global::Native.XmlStreamScanner(sXml, "TX-PDU-TRIGGERING-REF", false))
             {
                 return FromXmlInternal(sr, out bool bScanEndTag);
             }
         }
 
-        internal static unsafe DLT_LOG_CHANNELTX_PDU_TRIGGERING_REF FromXmlInternal(Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+        internal static unsafe DLT_LOG_CHANNELTX_PDU_TRIGGERING_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DLT_LOG_CHANNELTX_PDU_TRIGGERING_REF obj = new DLT_LOG_CHANNELTX_PDU_TRIGGERING_REF();
 

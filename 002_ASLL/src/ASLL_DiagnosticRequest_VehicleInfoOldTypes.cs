@@ -1,8 +1,10 @@
+using TinyXmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2057;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_REQUEST_VEHICLE_INFOSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_REQUEST_VEHICLE_INFOSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -83,7 +85,7 @@ namespace ValreRex.ASLL
             return r;
         }
     }
-    public class DIAGNOSTIC_REQUEST_VEHICLE_INFOACCESS_PERMISSION_REF : ARRefBase
+    public partial class DIAGNOSTIC_REQUEST_VEHICLE_INFOACCESS_PERMISSION_REF : ARRefBase
     {
         protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -103,7 +105,7 @@ namespace ValreRex.ASLL
             ToXmlInternal(sbXml,sTag,sType);
             sbXml.Write('\r','\n');
         }
-        internal override void ToXmlInternal(XmlStreamWriter sbXml,string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml,string sTag, string sType)
         {
             int bufferLen = 5 + sTag.Length + (8+28) + 5+(m_S==null?0:m_S.Length*8) + 5+(m_T==null?0:m_T.Length*8) + 8 + (m_BASE==null?0:m_BASE.Length*8) + 19 + (m_BLUEPRINT_VALUE==null?0:m_BLUEPRINT_VALUE.Length*8) + 9 + (m_INDEX==null?0:m_INDEX.Length*8) + (8+44) + 12;
             sbXml.EnsureBuffer((uint)bufferLen);

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2060;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 using ValreRex.ASLL;
@@ -21,7 +23,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
         
-        internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType) {
             var n = 5 + sTag.Length + 8 + 10 + 5 + (m_S != null ? m_S.Length*8 : 0) + 5 + (m_T != null ? m_T.Length*8 : 0) + 8 + (m_BASE != null ? m_BASE.Length*8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length*8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length*8 : 0) + 42 + 12;
             sbXml.EnsureCount((uint)n);
             sbXml.Append('<');

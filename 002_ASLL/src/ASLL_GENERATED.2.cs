@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2063;
 using System;
 using System.Collections.Generic;
 #pragma warning disable // because of generated code
@@ -40,7 +41,7 @@ namespace ValreRex.ASLL {
 		{
 		}
 
-		private static unsafe bool MatchesAt(ValreRex.Xml.Helper.XmlScanner sxs, string sExpected) {
+		private static unsafe bool MatchesAt(global::Native.XmlStreamScanner sxs, string sExpected) {
 			char* pText = (char *)sxs.pInput + sxs.iInputPtr;
 			for(int i = 0; i < sExpected.Length; i++) {
 				if(pText[i] != sExpected[i])
@@ -49,7 +50,7 @@ namespace ValreRex.ASLL {
 			return true;
 		}
 
-		internal unsafe static SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACESHORT_NAME_FRAGMENTS FromXmlImpl(ValreRex.Xml.Helper.XmlScanner sxs, out bool bScanEndTag) {
+		internal unsafe static SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACESHORT_NAME_FRAGMENTS FromXmlImpl(global::Native.XmlStreamScanner sxs, out bool bScanEndTag) {
 			SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACESHORT_NAME_FRAGMENTS ret = new SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACESHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;
 			if(*((char *)sxs.pInput + sxs.iInputPtr) == '>') { sxs.iInputPtr++; } else { bScanEndTag = sxs.ScanClosingTag(); }
@@ -127,7 +128,7 @@ namespace ValreRex.ASLL {
 		{
 		}
 
-		private static unsafe bool MatchesAt(ValreRex.Xml.Helper.XmlScanner sxs, string sExpected) {
+		private static unsafe bool MatchesAt(global::Native.XmlStreamScanner sxs, string sExpected) {
 			char* pText = (char *)sxs.pInput + sxs.iInputPtr;
 			for(int i = 0; i < sExpected.Length; i++) {
 				if(pText[i] != sExpected[i])
@@ -136,7 +137,7 @@ namespace ValreRex.ASLL {
 			return true;
 		}
 
-		internal unsafe static SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACEBLUEPRINT_POLICYS FromXmlImpl(ValreRex.Xml.Helper.XmlScanner sxs, out bool bScanEndTag) {
+		internal unsafe static SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACEBLUEPRINT_POLICYS FromXmlImpl(global::Native.XmlStreamScanner sxs, out bool bScanEndTag) {
 			SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACEBLUEPRINT_POLICYS ret = new SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACEBLUEPRINT_POLICYS();
 			bScanEndTag = true;
 			if(*((char *)sxs.pInput + sxs.iInputPtr) == '>') { sxs.iInputPtr++; } else { bScanEndTag = sxs.ScanClosingTag(); }

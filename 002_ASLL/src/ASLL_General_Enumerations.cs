@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2069;
 #pragma warning disable CS0108, CS0219 // Member hides inherited, assigned but never used.
 
 
 namespace ValreRex.ASLL {
     using System;
 
-  public class PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATIONCOMMUNICATION_CONNECTOR_REF : ARRefBase {
+  public partial class PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATIONCOMMUNICATION_CONNECTOR_REF : ARRefBase {
 
     protected ETHERNET_COMMUNICATION_CONNECTOR__SUBTYPES_ENUM m_DEST;
     public ETHERNET_COMMUNICATION_CONNECTOR__SUBTYPES_ENUM DEST {
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL {
       return;
     }
 
-    internal override void __n2db1beb22c24b1d2b270bcc3( global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType ) {
+    internal void __n2db1beb22c24b1d2b270bcc3( global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType ) {
       var iReserve = 5 + sTag.Length + 8 + 32 +
                                              5 + ( m_S != null ? m_S.Length*8 : 0 ) +
                                              5 + ( m_T != null ? m_T.Length*8 : 0 ) +

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2071;
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL
@@ -5,7 +6,7 @@ namespace ValreRex.ASLL
 	using System.Xml.Serialization;
 
 
-	public class HANDLE_TERMINATION_AND_RESTART_ENUM : ARObjectBase
+	public partial class HANDLE_TERMINATION_AND_RESTART_ENUM : ARObjectBase
 	{
 		protected HANDLE_TERMINATION_AND_RESTART_ENUM__SIMPLE m_Value;
 		public HANDLE_TERMINATION_AND_RESTART_ENUM__SIMPLE
@@ -26,7 +27,7 @@ namespace ValreRex.ASLL
 		}
 
 
-		internal override void __ToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length	// <[sTag]
 				+ 5 + (this.m_S != null ? this.m_S.Length * 8 : 0)	// S="8[m_S]"
@@ -69,7 +70,7 @@ namespace ValreRex.ASLL
 		public static HANDLE_TERMINATION_AND_RESTART_ENUM FromXml(string sXml)
 		{
 			__ArxmlRuntime.EnsureInitialized();
-			using (global::__XmlScan.XmlScan s = new global::__XmlScan.XmlScan(sXml, "HANDLE-TERMINATION-AND-RESTART-ENUM", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "HANDLE-TERMINATION-AND-RESTART-ENUM", false))
 			{
 				bool bScanEndTag;
 				HANDLE_TERMINATION_AND_RESTART_ENUM objret = __FromXml_HANDLE_TERMINATION_AND_RESTART_ENUM(s, out bScanEndTag);
@@ -80,7 +81,7 @@ namespace ValreRex.ASLL
 
 
 
-		internal static HANDLE_TERMINATION_AND_RESTART_ENUM __FromXml_HANDLE_TERMINATION_AND_RESTART_ENUM(global::__XmlScan.XmlScan s, out bool bScanEndTag)
+		internal static HANDLE_TERMINATION_AND_RESTART_ENUM __FromXml_HANDLE_TERMINATION_AND_RESTART_ENUM(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			HANDLE_TERMINATION_AND_RESTART_ENUM objret = new HANDLE_TERMINATION_AND_RESTART_ENUM();
 			bool __bS = false;

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2075;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Parsing;
+
 
 namespace ValreRex.ASLL
 {
 	#region J_1939_TP_CONNECTION
-	public class J_1939_TP_CONNECTION : ARObjectBase
+	public partial class J_1939_TP_CONNECTION : ARObjectBase
 	{
 		protected TP_CONNECTION_IDENT m_IDENT;
 		protected BOOLEAN m_BROADCAST;
@@ -125,7 +127,7 @@ namespace ValreRex.ASLL
 			sbXml.Push('\r', '\n');
 		}
 
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iSizeHint = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 20 + 12;
 			sbXml.EnsureCapacity((uint)iSizeHint);

@@ -1,12 +1,12 @@
+using ValreRex.Xml.Dialects.F2076;
 using System.Xml;
 
 using ValreRex.Xml.Helper;
-
-using ElementScanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using ElementScanner = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {
-	public class LIN_COMMUNICATION_CONNECTOR: ARIdentifiable
+	public partial class LIN_COMMUNICATION_CONNECTOR: ARIdentifiable
 	{
 					/// <summary>
 			/// 0 .. 1
@@ -136,7 +136,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 int nSizeOfString2 = 5 + sTag.Length;
 

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2086;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class MACHINESHORT_NAME_FRAGMENTS
+    public partial class MACHINESHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -126,7 +128,7 @@ namespace ValreRex.ASLL
             return _Item;
         }
     }
-    public class MACHINEENVIRONMENT_VARIABLES
+    public partial class MACHINEENVIRONMENT_VARIABLES
     {
         protected List<TAG_WITH_OPTIONAL_VALUE> m_TAG_WITH_OPTIONAL_VALUE;
         public List<TAG_WITH_OPTIONAL_VALUE> TAG_WITH_OPTIONAL_VALUE
@@ -251,7 +253,7 @@ namespace ValreRex.ASLL
             return _Item;
         }
     }
-    public class MACHINEMACHINE_DESIGN_REF : ARRefBase
+    public partial class MACHINEMACHINE_DESIGN_REF : ARRefBase
     {
         protected MACHINE_DESIGN__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -271,7 +273,7 @@ namespace ValreRex.ASLL
             WriteXml(sbXml, sTag, sType);
             sbXml.ToXmlWrite('\x0D', '\x0A');
         }
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = 5 + sTag.Length + 8 + 14 + 5 + ((m_S == null) ? 0 : m_S.Length * 8) + 5 + ((m_T == null) ? 0 : m_T.Length * 8) + 8 + ((m_BASE == null) ? 0 : m_BASE.Length * 8) + 19 + ((m_BLUEPRINT_VALUE == null) ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + ((m_INDEX == null) ? 0 : m_INDEX.Length * 8) + 25 + 12;
             sbXml.CacheEnsure((uint)iLen );

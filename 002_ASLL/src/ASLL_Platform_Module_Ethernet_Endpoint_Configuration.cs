@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2093;
 #pragma warning disable CS0108, CS0219 // Member hides inherited, assigned but never used.
 
 
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL {
     using System;
     using System.Collections.Generic;
 
-  public class PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATIONSHORT_NAME_FRAGMENTS {
+  public partial class PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATIONSHORT_NAME_FRAGMENTS {
 
     protected List< SHORT_NAME_FRAGMENT >  m_SHORT_NAME_FRAGMENT;
     public List< SHORT_NAME_FRAGMENT > SHORT_NAME_FRAGMENT {

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2094;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 using ValreRex.ASLL;

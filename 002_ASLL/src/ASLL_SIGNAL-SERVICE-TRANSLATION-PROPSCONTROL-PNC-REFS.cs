@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2095;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-    public class SIGNAL_SERVICE_TRANSLATION_PROPSCONTROL_PNC_REFS {
+    public partial class SIGNAL_SERVICE_TRANSLATION_PROPSCONTROL_PNC_REFS {
         protected List<SIGNAL_SERVICE_TRANSLATION_PROPSCONTROL_PNC_REFSCONTROL_PNC_REF> m_CONTROL_PNC_REF;
         public List<SIGNAL_SERVICE_TRANSLATION_PROPSCONTROL_PNC_REFSCONTROL_PNC_REF> CONTROL_PNC_REF { get => m_CONTROL_PNC_REF; set => m_CONTROL_PNC_REF = value; }
 

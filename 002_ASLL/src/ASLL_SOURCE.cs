@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2100;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL {
 		/// <param name="sTag">The tag or element to use.</param>
 		/// <param name="sType">The string to treat as an xsi:type-attribute for polymorphism. Pass the criteria you use to distinguish inherited and the base-class.</param>
 		/// <remarks>The special composition-exceptions are ignored! A composition becomes always part of this object.</remarks>
-		internal override void ToXmlP(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void ToXmlP(XmlStreamWriter sbXml, string sTag, string sType) {
 			int iR = 5 + sTag.Length // < tag >
 				+ 8 + 29 // " xsi:type = "USER-DEFINED-PHYSICAL-CHANNELMANAGED-PHYSICAL-CHANNEL-REFSMANAGED-PHYSICAL-CHANNEL-REF""
 				+ 5 + (m_S == null ? 0 : m_S.Length * 8) // " S=""
@@ -195,7 +197,7 @@ namespace ValreRex.ASLL {
 		}
 		}
 
-	public class USER_DEFINED_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS {
+	public partial class USER_DEFINED_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS {
 		protected List<USER_DEFINED_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF> m_MANAGED_PHYSICAL_CHANNEL_REF;
 		/// <summary>
 		/// Represents the sub-element: MANAGED-PHYSICAL-CHANNEL-REF. Quantity = 0..* Type = USER-DEFINED-PHYSICAL-CHANNELMANAGED-PHYSICAL-CHANNEL-REFSMANAGED-PHYSICAL-CHANNEL-REF
@@ -292,7 +294,7 @@ namespace ValreRex.ASLL {
 		}
 		}
 
-	public class USER_DEFINED_PHYSICAL_CHANNELPDU_TRIGGERINGS {
+	public partial class USER_DEFINED_PHYSICAL_CHANNELPDU_TRIGGERINGS {
 		protected List<PDU_TRIGGERING> m_PDU_TRIGGERING;
 		/// <summary>
 		/// Represents the sub-element: PDU-TRIGGERING. Quantity = 0..* Type = PDU-TRIGGERING

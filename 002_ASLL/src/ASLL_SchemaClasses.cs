@@ -1,3 +1,5 @@
+using XmlTokenScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2104;
 namespace ValreRex.ASLL
 {
 	using System;
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL
 
 	#region Schema Classes
 
-	public unsafe class DOCUMENT_ELEMENT_SCOPECUSTOM_DOCUMENT_ELEMENT_REF : ARRefBase
+	public unsafe partial class DOCUMENT_ELEMENT_SCOPECUSTOM_DOCUMENT_ELEMENT_REF : ARRefBase
 	{
 		protected TRACEABLE__SUBTYPES_ENUM m_DEST;
 		protected String m_Value;
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
 		}
 
 
-		internal override void ToXmlCore(XmlStreamWriter sbXml, String sTag, String sType)
+		internal void ToXmlCore(XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			Int32 iExpectedSize = 5 + sTag.Length + 8 + 33 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0) + 49 + 12;
 			sbXml.EnsureCapacity((UInt32)iExpectedSize);
@@ -251,7 +253,7 @@ namespace ValreRex.ASLL
 		}
 
 
-		internal override void ToXmlCore(XmlStreamWriter sbXml, String sTag, String sType)
+		internal void ToXmlCore(XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			Int32 iExpectedSize = 5 + sTag.Length + 8 + 29 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0) + 49 + 12;
 			sbXml.EnsureCapacity((UInt32)iExpectedSize);

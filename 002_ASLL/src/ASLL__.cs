@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2129;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
-using ValreRex.ToolBox;
+
 using System.Xml;
 #pragma warning disable 1591, 1570
 #pragma warning disable 162, 414, 219, 168
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
 
 		public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
 		{
-			Initializer();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			ToXml2(sbXml, sTag);
 
@@ -60,7 +62,7 @@ namespace ValreRex.ASLL
 
 		public static DIAGNOSTIC_TRANSFER_EXIT_CLASSSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			Initializer();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			using(var x = new XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
@@ -178,7 +180,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Initializer();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             ToXml2(sbXml, sTag, sType);
 
@@ -244,7 +246,7 @@ namespace ValreRex.ASLL
 
         public static DIAGNOSTIC_TRANSFER_EXIT_CLASSACCESS_PERMISSION_REF FromXml(string sXml)
 		{
-			Initializer();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			using(var x = new XmlScanner(sXml, "ACCESS-PERMISSION-REF", false))
 			{

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F2138;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_IO_CONTROL_NEEDSSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_IO_CONTROL_NEEDSSHORT_NAME_FRAGMENTS
     { 
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         
@@ -13,7 +14,7 @@ namespace ValreRex.ASLL
         }
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
-            ValreRex.DevelopmentToolbox.TracerMethod.h._();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml_internal(sbXml, sTag);
             sbXml.WriteStr("\r\n");
         }
@@ -40,14 +41,14 @@ namespace ValreRex.ASLL
         } 
         public static DIAGNOSTIC_IO_CONTROL_NEEDSSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            ValreRex.DevelopmentToolbox.TracerMethod.h._(); 
-            using(ValreRex.Xml.Helper.XmlScannerFact s=new ValreRex.Xml.Helper.XmlScannerFact(sXml, "SHORT-NAME-FRAGMENTS", false))
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require(); 
+            using(global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool IgnorableEndTag;
                 return FromScanner_internal(s, out IgnorableEndTag);
             } 
         }
-        internal unsafe static DIAGNOSTIC_IO_CONTROL_NEEDSSHORT_NAME_FRAGMENTS FromScanner_internal(ValreRex.Xml.Helper.XmlScannerFact s, out bool bScanEndTag)
+        internal unsafe static DIAGNOSTIC_IO_CONTROL_NEEDSSHORT_NAME_FRAGMENTS FromScanner_internal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_IO_CONTROL_NEEDSSHORT_NAME_FRAGMENTS ins=new DIAGNOSTIC_IO_CONTROL_NEEDSSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
@@ -89,7 +90,7 @@ namespace ValreRex.ASLL
             return ins;
         }
     }
-    public class DIAGNOSTIC_IO_CONTROL_NEEDSAUDIENCES
+    public partial class DIAGNOSTIC_IO_CONTROL_NEEDSAUDIENCES
     { 
         protected List<DIAGNOSTIC_AUDIENCE_ENUM> m_AUDIENCE;
         
@@ -100,7 +101,7 @@ namespace ValreRex.ASLL
         }
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
-            ValreRex.DevelopmentToolbox.TracerMethod.h._();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml_internal(sbXml, sTag);
             sbXml.WriteStr("\r\n");
         }
@@ -127,14 +128,14 @@ namespace ValreRex.ASLL
         } 
         public static DIAGNOSTIC_IO_CONTROL_NEEDSAUDIENCES FromXml(string sXml)
         {
-            ValreRex.DevelopmentToolbox.TracerMethod.h._(); 
-            using(ValreRex.Xml.Helper.XmlScannerFact s=new ValreRex.Xml.Helper.XmlScannerFact(sXml, "AUDIENCES", false))
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require(); 
+            using(global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml, "AUDIENCES", false))
             {
                 bool IgnorableEndTag;
                 return FromScanner_internal(s, out IgnorableEndTag);
             } 
         }
-        internal unsafe static DIAGNOSTIC_IO_CONTROL_NEEDSAUDIENCES FromScanner_internal(ValreRex.Xml.Helper.XmlScannerFact s, out bool bScanEndTag)
+        internal unsafe static DIAGNOSTIC_IO_CONTROL_NEEDSAUDIENCES FromScanner_internal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_IO_CONTROL_NEEDSAUDIENCES ins=new DIAGNOSTIC_IO_CONTROL_NEEDSAUDIENCES();
             bScanEndTag = true;
@@ -176,7 +177,7 @@ namespace ValreRex.ASLL
             return ins;
         }
     }
-    public class DIAGNOSTIC_IO_CONTROL_NEEDSCURRENT_VALUE_REF : ValreRex.ASLL.ARRefBase
+    public partial class DIAGNOSTIC_IO_CONTROL_NEEDSCURRENT_VALUE_REF : ValreRex.ASLL.ARRefBase
     { 
         protected DIAGNOSTIC_VALUE_NEEDS__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -193,11 +194,11 @@ namespace ValreRex.ASLL
         }
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            ValreRex.DevelopmentToolbox.TracerMethod.h._();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml_internal(sbXml, sTag, sType);
             sbXml.WriteStr("\r\n");
         }
-        internal override void ToXml_internal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_internal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iEstSize = 5+ sTag.Length+ 8+22+ 5+ (m_S==null?0:m_S.Length*8)+ 5+ (m_T==null?0:m_T.Length*8)+ 8+ (m_BASE==null?0:m_BASE.Length*8)+ 19+ (m_BLUEPRINT_VALUE==null?0:m_BLUEPRINT_VALUE.Length*8)+ 9+ (m_INDEX==null?0:m_INDEX.Length*8)+ 44+ 12;
             sbXml.SwReserve((uint)iEstSize);
@@ -252,14 +253,14 @@ namespace ValreRex.ASLL
         } 
         public new static DIAGNOSTIC_IO_CONTROL_NEEDSCURRENT_VALUE_REF FromXml(string sXml)
         {
-            ValreRex.DevelopmentToolbox.TracerMethod.h._(); 
-            using(ValreRex.Xml.Helper.XmlScannerFact s=new ValreRex.Xml.Helper.XmlScannerFact(sXml, "CURRENT-VALUE-REF", false))
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require(); 
+            using(global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml, "CURRENT-VALUE-REF", false))
             {
                 bool IgnorableEndTag;
                 return FromScanner_internal(s, out IgnorableEndTag);
             } 
         }
-        internal unsafe static DIAGNOSTIC_IO_CONTROL_NEEDSCURRENT_VALUE_REF FromScanner_internal(ValreRex.Xml.Helper.XmlScannerFact s, out bool bScanEndTag)
+        internal unsafe static DIAGNOSTIC_IO_CONTROL_NEEDSCURRENT_VALUE_REF FromScanner_internal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_IO_CONTROL_NEEDSCURRENT_VALUE_REF ins=new DIAGNOSTIC_IO_CONTROL_NEEDSCURRENT_VALUE_REF();
             bool sDEST001=false, sS002=false, sT003=false, sBASE004=false, sBLUEPRINT_VALUE005=false, sINDEX006=false; 

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2141;
 namespace ValreRex.ASLL
 {
 	using System;
 	using EnumNames = global::XmlSupport.EnumNames;
 	using RuntimeGuard = global::XmlSupport.Runtime.RuntimeGuard;
-	using XmlScanner = global::XmlSupport.XmlScanner;
+using XmlScanner = global::Native.XmlStreamScanner;
 
 	public class BUILD_ACTION_MANIFESTTEAR_DOWN_ACTION_REFSTEAR_DOWN_ACTION_REF : ARRefBase
 	{
@@ -31,7 +32,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void ToXml_Internal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_Internal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int count = 5 + sTag.Length
 			+ 8 + 12
@@ -224,7 +225,7 @@ namespace ValreRex.ASLL
 
 	}
 
-	public class BUILD_ACTION_MANIFESTTEAR_DOWN_ACTION_REFS
+	public partial class BUILD_ACTION_MANIFESTTEAR_DOWN_ACTION_REFS
 	{
 		protected System.Collections.Generic.List<BUILD_ACTION_MANIFESTTEAR_DOWN_ACTION_REFSTEAR_DOWN_ACTION_REF> m_TEAR_DOWN_ACTION_REF;
 
@@ -329,7 +330,7 @@ namespace ValreRex.ASLL
 
 	}
 
-	public class BUILD_ACTION_MANIFESTBUILD_ACTIONS
+	public partial class BUILD_ACTION_MANIFESTBUILD_ACTIONS
 	{
 		protected System.Collections.Generic.List<BUILD_ACTION> m_BUILD_ACTION;
 

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2154;
 using System;
 using System.Runtime.InteropServices;
 using ValreRex;
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL
 #pragma warning disable CA1002, CA1051, CA1063, CA1305, CA1510, CA1711, CA1716, CA1720, CA1821, CA1825, CA1861
     #region Classes
 
-    public  class  DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPINGPROCESS_REF : ARRefBase
+    public  partial class  DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPINGPROCESS_REF : ARRefBase
     {
         protected PROCESS_DESIGN__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -47,7 +49,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
 			int iSize = 5 + sTag.Length + 8 + 14 + 5 + ((m_S != null) ? (m_S.Length * 8): 0) + 5 + ((m_T != null) ? (m_T.Length * 8): 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8): 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8): 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8): 0) + 51 + 12;
 			sbXml.EnsureCapacity((uint) iSize);
@@ -237,7 +239,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public  class  DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF : ARRefBase
+    public  partial class  DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF : ARRefBase
     {
         protected SWC_SERVICE_DEPENDENCY__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -274,7 +276,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
 			int iSize = 5 + sTag.Length + 8 + 22 + 5 + ((m_S != null) ? (m_S.Length * 8): 0) + 5 + ((m_T != null) ? (m_T.Length * 8): 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8): 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8): 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8): 0) + 71 + 12;
 			sbXml.EnsureCapacity((uint) iSize);

@@ -1,14 +1,16 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2155;
 using System;
-using ValreRex.Licensing;
+
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 
 namespace ValreRex.ASLL
 {
 /// <summary>
 /// Element ASSIGN-NAD with its XML writing and reading.
 /// </summary>
-public class ASSIGN_NAD : ARObjectBase
+public partial class ASSIGN_NAD : ARObjectBase
 {
     public ASSIGN_NAD() {}
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
@@ -63,7 +65,7 @@ public class ASSIGN_NAD : ARObjectBase
         sbXml.Append('\r', '\n');
         #endregion
     } // ToXml
-    internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
         int capacity =
             // XML Tag "ASSIGN-NAD"

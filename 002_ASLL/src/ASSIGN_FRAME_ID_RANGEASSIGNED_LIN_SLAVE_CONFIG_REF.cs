@@ -1,8 +1,10 @@
+using __XmlStreamReadHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2157;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class ASSIGN_FRAME_ID_RANGEASSIGNED_LIN_SLAVE_CONFIG_REF : ARRefBase
+	public partial class ASSIGN_FRAME_ID_RANGEASSIGNED_LIN_SLAVE_CONFIG_REF : ARRefBase
 	{
 		protected global::ValreRex.ASLL.LIN_SLAVE_CONFIG_IDENT__SUBTYPES_ENUM m_DEST;
 
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
 			sbXml.Append( '\r', '\n' );
 		}
 
-		internal override void ToXmlCore( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void ToXmlCore( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int iLenAttributes = ( 8 + 22
 					 + ( 5 + ( this.m_S != null ? this.m_S.Length*8 : 0 ) )

@@ -1,9 +1,11 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2160;
 namespace ValreRex.ASLL
 {
     using System;
     using ValreRex.Xml.Helper;
 
-    public class BSW_CALLED_ENTITYIMPLEMENTED_ENTRY_REF : ARRefBase
+    public partial class BSW_CALLED_ENTITYIMPLEMENTED_ENTRY_REF : ARRefBase
     {
         #region smemb
         protected BSW_MODULE_ENTRY__SUBTYPES_ENUM m_DEST;
@@ -23,7 +25,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlF(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void ToXmlF(XmlStreamWriter sbXml, String sTag, String sType)
         {
             /* calculate potential size of xml string to initialize stringbuilder capacity: */
             var iCapacity = 5 + sTag.Length + 8 + 16 + 5 +

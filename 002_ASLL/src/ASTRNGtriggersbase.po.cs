@@ -1,10 +1,12 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2161;
 namespace ValreRex.ASLL
 {
     using System;
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;
 
-    public class BSW_CALLED_ENTITYISSUED_TRIGGERS
+    public partial class BSW_CALLED_ENTITYISSUED_TRIGGERS
     {
         #region smemb
         protected List<TRIGGER_REF_CONDITIONAL> m_TRIGGER_REF_CONDITIONAL;

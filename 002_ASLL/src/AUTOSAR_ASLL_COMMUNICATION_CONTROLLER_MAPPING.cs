@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2204;
 using ValreRex.Xml.Helper;
 using DevToolsCheck = ValreRex.DevTools.d;
 using EnumTables = ValreRex.Xml.Helper.ch11B03A9F8A173FA7BC7B949204BAB0D3;
@@ -5,7 +6,7 @@ using ScannerHost = ValreRex.Xml.Helper.ce2ef8f7e0d1d8c0bfc48cd1d235eca0c;
 #nullable disable
 namespace ValreRex.ASLL
 {
-	public class COMMUNICATION_CONTROLLER_MAPPINGCOMMUNICATION_CONTROLLER_REF : ARRefBase
+	public partial class COMMUNICATION_CONTROLLER_MAPPINGCOMMUNICATION_CONTROLLER_REF : ARRefBase
 	{
 		protected COMMUNICATION_CONTROLLER__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -25,7 +26,7 @@ namespace ValreRex.ASLL
 			this.__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length + 8 + 37 + 5 + (m_S != null ? (m_S.Length << 3) : 0) + 5 + (m_T != null ? (m_T.Length << 3) : 0) + 8 + (m_BASE != null ? (m_BASE.Length << 3) : 0) + 19 + (m_BLUEPRINT_VALUE != null ? (m_BLUEPRINT_VALUE.Length << 3) : 0) + 9 + (m_INDEX != null ? (m_INDEX.Length << 3) : 0) + 60 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)capacity);
@@ -82,12 +83,12 @@ namespace ValreRex.ASLL
 		{
 			DevToolsCheck.h.oop.__n27e57941036901c1dd22e0d4();
 			bool scanEndTag;
-			using (ScannerHost.__n6045912dfca806d1449910ff scanner = new ScannerHost.__n6045912dfca806d1449910ff(sXml, "COMMUNICATION-CONTROLLER-REF", false))
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "COMMUNICATION-CONTROLLER-REF", false))
 			{
 				return ckg(scanner, out scanEndTag);
 			}
 		}
-		internal unsafe static COMMUNICATION_CONTROLLER_MAPPINGCOMMUNICATION_CONTROLLER_REF ckg(ScannerHost.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal unsafe static COMMUNICATION_CONTROLLER_MAPPINGCOMMUNICATION_CONTROLLER_REF ckg(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			COMMUNICATION_CONTROLLER_MAPPINGCOMMUNICATION_CONTROLLER_REF result = new COMMUNICATION_CONTROLLER_MAPPINGCOMMUNICATION_CONTROLLER_REF();
 			bool hasDest = false;

@@ -1,9 +1,11 @@
+using ANTLRStringStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2211;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class AUTOSAR_OPERATION_ARGUMENT_INSTANCESHORT_NAME_FRAGMENTS
+	public partial class AUTOSAR_OPERATION_ARGUMENT_INSTANCESHORT_NAME_FRAGMENTS
 	{
 		#region Collections
 		

@@ -1,3 +1,5 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2217;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Xml.Helper;
@@ -134,7 +136,7 @@ namespace ValreRex.ASLL
 			// Advance to next line
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			const int _L1c = 5 + 5 + 5 + 8 + 19 + 12;
 			int _L1 = _L1c

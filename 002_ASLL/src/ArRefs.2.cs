@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F2235;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class EXECUTION_TIME_CONSTRAINTTIMING_CONDITION_REF: ARRefBase
+    public partial class EXECUTION_TIME_CONSTRAINTTIMING_CONDITION_REF: ARRefBase
     {
         protected TIMING_CONDITION__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -35,7 +36,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCapacity = 5 + sTag.Length + 8 + 16 + 5 + (this.m_S!=null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T!=null ? this.m_T.Length * 8 : 0) + 8 + (this.m_BASE!=null ? this.m_BASE.Length * 8 : 0) + 19 + (this.m_BLUEPRINT_VALUE!=null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (this.m_INDEX!=null ? this.m_INDEX.Length * 8 : 0) + 45 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint) nCapacity);
@@ -86,14 +87,14 @@ namespace ValreRex.ASLL
         public static EXECUTION_TIME_CONSTRAINTTIMING_CONDITION_REF FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "TIMING-CONDITION-REF", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "TIMING-CONDITION-REF", false))
             {
             bool bEndTag;
             return EXECUTION_TIME_CONSTRAINTTIMING_CONDITION_REF.gni(scanner, out bEndTag);
             }
         }
 
-        internal static unsafe EXECUTION_TIME_CONSTRAINTTIMING_CONDITION_REF gni(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe EXECUTION_TIME_CONSTRAINTTIMING_CONDITION_REF gni(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             EXECUTION_TIME_CONSTRAINTTIMING_CONDITION_REF result = new EXECUTION_TIME_CONSTRAINTTIMING_CONDITION_REF();
             bool bDest = false;
@@ -203,7 +204,7 @@ namespace ValreRex.ASLL
 
     }
 
-    public class EXECUTION_TIME_CONSTRAINTEXECUTABLE_REF: ARRefBase
+    public partial class EXECUTION_TIME_CONSTRAINTEXECUTABLE_REF: ARRefBase
     {
         protected EXECUTABLE_ENTITY__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -237,7 +238,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCapacity = 5 + sTag.Length + 8 + 22 + 5 + (this.m_S!=null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T!=null ? this.m_T.Length * 8 : 0) + 8 + (this.m_BASE!=null ? this.m_BASE.Length * 8 : 0) + 19 + (this.m_BLUEPRINT_VALUE!=null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (this.m_INDEX!=null ? this.m_INDEX.Length * 8 : 0) + 39 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint) nCapacity);
@@ -288,14 +289,14 @@ namespace ValreRex.ASLL
         public static EXECUTION_TIME_CONSTRAINTEXECUTABLE_REF FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "EXECUTABLE-REF", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "EXECUTABLE-REF", false))
             {
             bool bEndTag;
             return EXECUTION_TIME_CONSTRAINTEXECUTABLE_REF.gnj(scanner, out bEndTag);
             }
         }
 
-        internal static unsafe EXECUTION_TIME_CONSTRAINTEXECUTABLE_REF gnj(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe EXECUTION_TIME_CONSTRAINTEXECUTABLE_REF gnj(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             EXECUTION_TIME_CONSTRAINTEXECUTABLE_REF result = new EXECUTION_TIME_CONSTRAINTEXECUTABLE_REF();
             bool bDest = false;

@@ -1,3 +1,5 @@
+using ScanState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2250;
 using System.Xml.Schema;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -9,7 +11,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASSSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASSSHORT_NAME_FRAGMENTS
     {
         
         // SHORT_NAME_FRAGMENT(SHORT-NAME-FRAGMENT): SHORT_NAME_FRAGMENT
@@ -167,7 +169,7 @@ namespace ValreRex.ASLL
     using System.Xml.Serialization;
 
     
-    public class DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASSACCESS_PERMISSION_REF : ARRefBase
+    public partial class DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASSACCESS_PERMISSION_REF : ARRefBase
     {
         
         // DEST(DEST): E
@@ -196,7 +198,7 @@ namespace ValreRex.ASLL
             sbXml.Append((char)0x0D, (char)0x0A);
         }
 
-        internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize = 5 + sTag.Length + 8 + 28 +
                 5 + (m_S != null ? m_S.Length * 8 : 0) +

@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2291;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class RTE_PLUGIN_PROPSASSOCIATED_CROSS_SW_CLUSTER_COM_RTE_PLUGIN_REF : ARRefBase
+public partial class RTE_PLUGIN_PROPSASSOCIATED_CROSS_SW_CLUSTER_COM_RTE_PLUGIN_REF : ARRefBase
 {
 	protected ECUC_CONTAINER_VALUE__SUBTYPES_ENUM m_DEST;
 	protected string m_Value;
@@ -46,7 +48,7 @@ public class RTE_PLUGIN_PROPSASSOCIATED_CROSS_SW_CLUSTER_COM_RTE_PLUGIN_REF : AR
 		sbXml.Write((char)'\r', (char)'\n');
 	}
 
-	internal override void WriteXml(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+	internal void WriteXml(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int n = 5 + sTag.Length + 8 + 20 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 62 + 12;
 
@@ -306,7 +308,7 @@ public class RTE_PLUGIN_PROPSASSOCIATED_CROSS_SW_CLUSTER_COM_RTE_PLUGIN_REF : AR
 	}
 }
 
-public class RTE_PLUGIN_PROPSASSOCIATED_RTE_PLUGIN_REF : ARRefBase
+public partial class RTE_PLUGIN_PROPSASSOCIATED_RTE_PLUGIN_REF : ARRefBase
 {
 	protected ECUC_CONTAINER_VALUE__SUBTYPES_ENUM m_DEST;
 	protected string m_Value;
@@ -349,7 +351,7 @@ public class RTE_PLUGIN_PROPSASSOCIATED_RTE_PLUGIN_REF : ARRefBase
 		sbXml.Write((char)'\r', (char)'\n');
 	}
 
-	internal override void WriteXml(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+	internal void WriteXml(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int n = 5 + sTag.Length + 8 + 20 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 41 + 12;
 

@@ -1,13 +1,15 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2300;
 #pragma warning disable CS0618,CS1591,CS1573, SA1642, SA1633
 
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 
 namespace ValreRex.ASLL
 {
     /// <summary>AUTOSAR-GEN: BLUEPRINT-FORMULA</summary>
-    public class BLUEPRINT_FORMULA : ARObjectBase
+    public partial class BLUEPRINT_FORMULA : ARObjectBase
     {
         #region Properties
 
@@ -29,12 +31,12 @@ namespace ValreRex.ASLL
         /// <summary>Serialize this instance, type and content, into XML.</summary>
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            ValreRex.DevTools.OopEvent();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080((char)13, (char)10);
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = (5) + (sTag.Length) + (5) + ((m_S != null) ? (m_S.Length * 8) : 0) + (5) + ((m_T != null) ? (m_T.Length * 8) : 0) + (14 + 3 + 12);
             sbXml.__n25847212264bcb4a2fbc2383((uint)iLen);
@@ -72,15 +74,15 @@ namespace ValreRex.ASLL
 
                     BLUEPRINT_FORMULAECUC_QUERY_REF x_3;
                     if ((x_3 = o as BLUEPRINT_FORMULAECUC_QUERY_REF) != null)
-                        x_3.__n2db1beb22c24b1d2b270bcc3(sbXml, "ECUC-QUERY-REF", "BLUEPRINT-FORMULAECUC-QUERY-REF");
+                        x_3.ToXmlX(sbXml, "ECUC-QUERY-REF", "BLUEPRINT-FORMULAECUC-QUERY-REF");
 
                     BLUEPRINT_FORMULAECUC_REF x_4;
                     if ((x_4 = o as BLUEPRINT_FORMULAECUC_REF) != null)
-                        x_4.__n2db1beb22c24b1d2b270bcc3(sbXml, "ECUC-REF", "BLUEPRINT-FORMULAECUC-REF");
+                        x_4.ToXmlX(sbXml, "ECUC-REF", "BLUEPRINT-FORMULAECUC-REF");
 
                     MULTI_LANGUAGE_VERBATIM x_5;
                     if ((x_5 = o as MULTI_LANGUAGE_VERBATIM) != null)
-                        x_5.__n2db1beb22c24b1d2b270bcc3(sbXml, "VERBATIM", "MULTI-LANGUAGE-VERBATIM");
+                        x_5.m_ToXml(sbXml, "VERBATIM", "MULTI-LANGUAGE-VERBATIM");
 
                     if (o is XString)
                     {
@@ -96,7 +98,7 @@ namespace ValreRex.ASLL
         /// <summary>Instanciate a BLUEPRINT_FORMULA, from XML.</summary>
         public static BLUEPRINT_FORMULA FromXml(string sXml)
         {
-            ValreRex.DevTools.OopEvent();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (var s = new __n6045912dfca806d1449910ff(sXml, "BLUEPRINT-FORMULA", false))
             {
                 return awm(s, out _);

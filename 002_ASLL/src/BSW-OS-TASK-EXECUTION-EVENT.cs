@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F2309;
 namespace ValreRex.ASLL
 {
-    public class BSW_OS_TASK_EXECUTION_EVENT: ARIdentifiable
+    public partial class BSW_OS_TASK_EXECUTION_EVENT: ARIdentifiable
     {
         protected BSW_OS_TASK_EXECUTION_EVENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected BSW_OS_TASK_EXECUTION_EVENTACTIVATION_REASON_REPRESENTATION_REF m_ACTIVATION_REASON_REPRESENTATION_REF;
@@ -87,7 +88,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_UUID == null ? 0 : m_UUID.Length * 8) + (4 + 23) + 12;
             sbXml.Reserve((uint)capacity);
@@ -191,14 +192,14 @@ namespace ValreRex.ASLL
         public static BSW_OS_TASK_EXECUTION_EVENT FromXml(string sXml)
         {
             AccessGuard.Verify();
-            using (Scanning.XmlScanner scanner = new Scanning.XmlScanner(sXml, "BSW-OS-TASK-EXECUTION-EVENT", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "BSW-OS-TASK-EXECUTION-EVENT", false))
             {
                 bool bScanEndTag;
                 return ScanXml(scanner, out bScanEndTag);
             }
         }
 
-        internal static unsafe BSW_OS_TASK_EXECUTION_EVENT ScanXml(Scanning.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe BSW_OS_TASK_EXECUTION_EVENT ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             BSW_OS_TASK_EXECUTION_EVENT result = new BSW_OS_TASK_EXECUTION_EVENT();
             bool hasS = false;

@@ -1,8 +1,10 @@
-using ValreRex.XML.Helper;
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2313;
+
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-public class BSW_BACKGROUND_EVENT : ARIdentifiable
+public partial class BSW_BACKGROUND_EVENT : ARIdentifiable
 {
 protected BSW_BACKGROUND_EVENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 public BSW_BACKGROUND_EVENTSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS { get { return m_SHORT_NAME_FRAGMENTS; } set { m_SHORT_NAME_FRAGMENTS = value; } }
@@ -22,7 +24,7 @@ ASCString.SetEncoding();
 __ToXml(sbXml, sTag, sType);
 sbXml.Write('\r', '\n');
 }
-internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 {
 int n = 5 + sTag.Length + 5 + (m_S != null? m_S.Length * 8: 0) + 5 + (m_T != null? m_T.Length * 8: 0) + 8 + (m_UUID != null? m_UUID.Length * 8: 0) + 20 + 12;
 sbXml.EnsureCapacity((uint)n);

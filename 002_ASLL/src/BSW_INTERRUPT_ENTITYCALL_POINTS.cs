@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2314;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
     /// <summary>Autosar root element BSW_INTERRUPT_ENTITYCALL_POINTS</summary>
-    public class BSW_INTERRUPT_ENTITYCALL_POINTS
+    public partial class BSW_INTERRUPT_ENTITYCALL_POINTS
     {
         protected List<ARReferrable> m_Choice;
         public List<ARReferrable> Choice

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2315;
 /*
 This is source file of the converter from XML to object structure and reverse.
 */
@@ -33,7 +34,7 @@ namespace ValreRex.ASLL{
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
 		}
 		/**<summary>Internal conversion of object to XML stream.</summary>*/
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType){
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType){
 			int nSize;
 			nSize = 5 + sTag.Length + 5 + (m_S==null?0:8*m_S.Length) + 5 + (m_T==null?0:8*m_T.Length) + 8 + (m_UUID==null?0:8*m_UUID.Length) + 13 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)nSize);
@@ -58,14 +59,14 @@ namespace ValreRex.ASLL{
 		/**<summary>Static XML to object. Class method definition.</summary>*/
 		static public BSW_MGR_NEEDS FromXml(string sXml){
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (var scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "BSW-MGR-NEEDS"))
+			using (var scanner = new global::Native.XmlStreamScanner(sXml, "BSW-MGR-NEEDS"))
 			{
 				bool _;
 				return bic(scanner, out _);
 			}
 		}
 		/**<summary>Internal static XML to object. Class method definition.</summary>*/
-		internal unsafe static BSW_MGR_NEEDS bic(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal unsafe static BSW_MGR_NEEDS bic(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			BSW_MGR_NEEDS result = new BSW_MGR_NEEDS();
 			bool bS = false, bT = false, bUUID = false;

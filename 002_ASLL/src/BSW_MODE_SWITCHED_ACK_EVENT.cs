@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2316;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-	public class BSW_MODE_SWITCHED_ACK_EVENT : ARIdentifiable {
+	public partial class BSW_MODE_SWITCHED_ACK_EVENT : ARIdentifiable {
 		protected BSW_MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected BSW_MODE_SWITCHED_ACK_EVENTACTIVATION_REASON_REPRESENTATION_REF m_ACTIVATION_REASON_REPRESENTATION_REF;
 		protected BSW_MODE_SWITCHED_ACK_EVENTCONTEXT_LIMITATION_REFS m_CONTEXT_LIMITATION_REFS;
@@ -17,11 +19,11 @@ namespace ValreRex.ASLL {
 		public VARIATION_POINT VARIATION_POINT { get { return m_VARIATION_POINT; } set { m_VARIATION_POINT = value; } }
 		public BSW_MODE_SWITCHED_ACK_EVENTMODE_GROUP_REF MODE_GROUP_REF { get { return m_MODE_GROUP_REF; } set { m_MODE_GROUP_REF = value; } }
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
-			XmlScanner.InitializeXmlScanning();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXml1(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXml1(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void ToXml1(XmlStreamWriter sbXml, string sTag, string sType) {
 			int nLength= 5/*<tag>*/ + sTag.Length + 5/*</tag>*/ + (m_S != null ? m_S.Length * 8 : 0) + 5/* S="" */ + (m_T != null ? m_T.Length * 8 : 0) + 8/* T="" */ + (m_UUID != null ? m_UUID.Length * 8 : 0) + 27/* xsi:type="BSW-MODE-SWITCHED-ACK-EVENT" UUID="" */ + 3/* > */ + 9/* */;
 			sbXml.ReSize((uint)nLength);
 			sbXml.Append('<');
@@ -76,7 +78,7 @@ namespace ValreRex.ASLL {
 			sbXml.AppendEndTag(sTag);
 		}
 		public static BSW_MODE_SWITCHED_ACK_EVENT FromXml(string sXml) {
-			XmlScanner.InitializeXmlScanning();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(XmlScanner scanner= new XmlScanner(sXml, "BSW-MODE-SWITCHED-ACK-EVENT", false)) {
 				bool bScanEndTag;
 				return Parse(scanner, out bScanEndTag);

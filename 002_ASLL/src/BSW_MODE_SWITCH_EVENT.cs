@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F2317;
 using System;
 namespace ValreRex.ASLL
 {
-	public class BSW_MODE_SWITCH_EVENT : ValreRex.ASLL.ARIdentifiable
+	public partial class BSW_MODE_SWITCH_EVENT : ValreRex.ASLL.ARIdentifiable
 	{
 		protected BSW_MODE_SWITCH_EVENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected BSW_MODE_SWITCH_EVENTACTIVATION_REASON_REPRESENTATION_REF m_ACTIVATION_REASON_REPRESENTATION_REF;
@@ -34,7 +35,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}//func:ToXml
 
-		internal override void ToXmlIntern(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlIntern(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			uint nCapacity =	5u + (uint) sTag.Length + 5u + (m_S == null ? 0u : ((uint)m_S.Length*8))
 							+ 5u + (m_T == null ? 0u : ((uint)m_T.Length*8))
@@ -88,14 +89,14 @@ namespace ValreRex.ASLL
 		public static BSW_MODE_SWITCH_EVENT FromXml(string sXml)
 		{
 			Runtime.Guard.Prolog();
-			using (XmlScan.XmlScanner xmlScanner = new XmlScan.XmlScanner(sXml, "BSW-MODE-SWITCH-EVENT", false))
+			using (global::Native.XmlStreamScanner xmlScanner = new global::Native.XmlStreamScanner(sXml, "BSW-MODE-SWITCH-EVENT", false))
 			{
 				bool bScanEndTag;
 				return FromXmlIntern(xmlScanner, out bScanEndTag);
 			}
 		}//func:FromXml
 
-		internal unsafe static BSW_MODE_SWITCH_EVENT FromXmlIntern(XmlScan.XmlScanner s, out bool bScanEndTag)
+		internal unsafe static BSW_MODE_SWITCH_EVENT FromXmlIntern(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			BSW_MODE_SWITCH_EVENT result = new BSW_MODE_SWITCH_EVENT();
 			bool b_S_set = false;

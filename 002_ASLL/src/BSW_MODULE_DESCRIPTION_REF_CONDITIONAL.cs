@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2318;
 namespace ValreRex.ASLL
   {
   #region using
@@ -65,7 +67,7 @@ namespace ValreRex.ASLL
     #endregion ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 
     #region internal override void WriteStartTagWithNLIndent(XmlStreamWriter sbXml, string sTag, string sType)
-    internal override void WriteStartTagWithNLIndent(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteStartTagWithNLIndent(XmlStreamWriter sbXml, string sTag, string sType)
       {
       const int nBuf =
               5/*"<", " xsi:type=\"", ">", "\r", "\n"*/

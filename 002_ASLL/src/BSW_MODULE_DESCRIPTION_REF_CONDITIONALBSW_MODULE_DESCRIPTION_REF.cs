@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2319;
 namespace ValreRex.ASLL
   {
   #region using
@@ -70,7 +72,7 @@ namespace ValreRex.ASLL
     #endregion ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 
     #region internal override void WriteStartTagWithNLIndent(XmlStreamWriter sbXml, string sTag, string sType)
-    internal override void WriteStartTagWithNLIndent(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteStartTagWithNLIndent(XmlStreamWriter sbXml, string sTag, string sType)
       {
       const int nBase =
           5/*"<", " xsi:type=\"", ">", "\r", "\n"*/

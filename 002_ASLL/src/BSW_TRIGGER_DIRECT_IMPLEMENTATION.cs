@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2320;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class BSW_TRIGGER_DIRECT_IMPLEMENTATION : ARObjectBase
+	public partial class BSW_TRIGGER_DIRECT_IMPLEMENTATION : ARObjectBase
 	{
 		protected IDENTIFIER m_CAT_2_ISR;
 		protected BSW_TRIGGER_DIRECT_IMPLEMENTATIONMASTERED_TRIGGER_REF m_MASTERED_TRIGGER_REF;
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL
 			sbXml.Append("\r\n");
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nlen = 5 + sTag.Length +
 					  5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 33 + 12;

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F2395;
 using System;
 using XH = ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-  public class CAN_FRAME_TRIGGERING : ARIdentifiable
+  public partial class CAN_FRAME_TRIGGERING : ARIdentifiable
   {
     protected CAN_FRAME_TRIGGERINGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
     protected CAN_FRAME_TRIGGERINGFRAME_PORT_REFS m_FRAME_PORT_REFS = null;
@@ -293,7 +294,7 @@ namespace ValreRex.ASLL
     }
     public static CAN_FRAME_TRIGGERING FromXml(string sXml)
     {
-      using (XH.XmlScanner s=new XH.XmlScanner (sXml, "CAN-FRAME-TRIGGERING", false))
+      using (global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner (sXml, "CAN-FRAME-TRIGGERING", false))
       {
         return FromXmlStatic (s, out bool _);
       }
@@ -301,7 +302,7 @@ namespace ValreRex.ASLL
     internal
     static
     unsafe
-    CAN_FRAME_TRIGGERING FromXmlStatic (XH.XmlScanner s, out bool bScanEndTag)
+    CAN_FRAME_TRIGGERING FromXmlStatic (global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       CAN_FRAME_TRIGGERING ret = new CAN_FRAME_TRIGGERING ();
       bool ok_S=false;

@@ -1,14 +1,16 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2399;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanner;
+
 
 namespace ValreRex.ASLL
 {
 	/// <summary>
 	/// CAN_TP_CONFIGCOMMUNICATION_CLUSTER_REF class
 	/// </summary>
-	public class CAN_TP_CONFIGCOMMUNICATION_CLUSTER_REF : ARRefBase
+	public partial class CAN_TP_CONFIGCOMMUNICATION_CLUSTER_REF : ARRefBase
 	{
 		/* local variables */
 		/// <summary>
@@ -49,7 +51,7 @@ namespace ValreRex.ASLL
 			/* finish */
 			sbXml.Append('\r', '\n');
 		}//
-		internal override void ToXml2(XmlStreamWriter sbXml,string sTag,string sType)
+		internal void ToXml2(XmlStreamWriter sbXml,string sTag,string sType)
 		{
 			/* prepare */
 			int iLength = 5 + sTag.Length + 8 + 21 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 38 + 12;

@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2400;
 using System.Collections.Generic;
 using System.Xml;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanner;
+
 
 namespace ValreRex.ASLL
 {
-	public class CAN_TP_CONFIGSHORT_NAME_FRAGMENTS
+	public partial class CAN_TP_CONFIGSHORT_NAME_FRAGMENTS
 	{
 		/* local variables */
 		/// <summary>

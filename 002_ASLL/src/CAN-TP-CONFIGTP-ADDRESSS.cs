@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2401;
 using System.Collections.Generic;
 using System.Xml;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanner;
+
 
 namespace ValreRex.ASLL
 {
-	public class CAN_TP_CONFIGTP_ADDRESSS
+	public partial class CAN_TP_CONFIGTP_ADDRESSS
 	{
 		/* local variables */
 		/// <summary>

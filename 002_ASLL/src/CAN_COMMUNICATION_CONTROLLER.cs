@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2403;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -32,7 +33,7 @@ namespace ValreRex.ASLL
 			ToXmlCore(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
 		}
-		internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			  int nLength;
 			nLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 28 + 12;
@@ -107,13 +108,13 @@ namespace ValreRex.ASLL
 		public static CAN_COMMUNICATION_CONTROLLER FromXml(string sXml)
 		{
 			Integrity.Guard.Assert();
-			using(XmlScanning.XmlScanner s = new XmlScanning.XmlScanner(sXml, "CAN-COMMUNICATION-CONTROLLER", false))
+			using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "CAN-COMMUNICATION-CONTROLLER", false))
 			{
 				bool bScanEndTag;
 				return FromXml(s, out bScanEndTag);
 			}
 		}
-		private static unsafe bool Matches(XmlScanning.XmlScanner s, string sText)
+		private static unsafe bool Matches(global::Native.XmlStreamScanner s, string sText)
 		{
 			for (int i = 0; i < sText.Length; i++)
 			{
@@ -124,7 +125,7 @@ namespace ValreRex.ASLL
 			}
 			return true;
 		}
-		internal static unsafe CAN_COMMUNICATION_CONTROLLER FromXml(XmlScanning.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe CAN_COMMUNICATION_CONTROLLER FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			  CAN_COMMUNICATION_CONTROLLER __res;
 			 bool S;

@@ -1,10 +1,12 @@
-using __ne1bf3cb5cc3d292e69c859c8;
+using XmlReaderScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2404;
+
 using d.h;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class CAN_NM_NODEMACHINE_REF : ARRefBase
+	public partial class CAN_NM_NODEMACHINE_REF : ARRefBase
 	{
 		protected MACHINE_DESIGN__SUBTYPES_ENUM m_DEST;
 
@@ -29,7 +31,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length + 8 + 14 + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_BASE != null) ? m_BASE.Length * 8 : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ((m_INDEX != null) ? m_INDEX.Length * 8 : 0) + 22 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)capacity);

@@ -1,9 +1,11 @@
+using XmlSpanParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2406;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class CAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS
+    public partial class CAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS
     {
         #region elements
         protected List<ValreRex.ASLL.CAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF> m_MANAGED_PHYSICAL_CHANNEL_REF;

@@ -1,3 +1,5 @@
+using XmlSpanParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2407;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -40,7 +42,7 @@ namespace ValreRex.ASLL
             sbXml.WriteChars('\r', '\n');
         }
 
-        internal override unsafe void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             Int32 iAttrLen = 5 + sTag.Length + 8 + 29 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 77 + 12;
             sbXml.Reserve((uint)iAttrLen);

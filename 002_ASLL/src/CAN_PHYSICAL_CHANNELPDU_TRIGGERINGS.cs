@@ -1,9 +1,11 @@
+using XmlSpanParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2408;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class CAN_PHYSICAL_CHANNELPDU_TRIGGERINGS
+    public partial class CAN_PHYSICAL_CHANNELPDU_TRIGGERINGS
     {
         #region elements
         protected List<PDU_TRIGGERING> m_PDU_TRIGGERING;

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2419;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_CONTROL_DTC_SETTINGSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_CONTROL_DTC_SETTINGSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -67,7 +69,7 @@ s.cap(21) ;
     }
   
 
-    public class DIAGNOSTIC_CONTROL_DTC_SETTINGACCESS_PERMISSION_REF:ARRefBase
+    public partial class DIAGNOSTIC_CONTROL_DTC_SETTINGACCESS_PERMISSION_REF:ARRefBase
     {
         protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -82,7 +84,7 @@ s.cap(21) ;
             set { m_Value = value; }
         }
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) { RuntimeGuard.Check(); this.dsu(sbXml, sTag,sType); sbXml.to('\r', '\n'); }
-        internal override void dsu(XmlStreamWriter sbXml, string sTag,string sType)
+        internal void dsu(XmlStreamWriter sbXml, string sTag,string sType)
         {
             int n = 5+ sTag.Length+8+28+5+(m_S?.Length*8?? 0)+5+(m_T?.Length*8?? 0)+8+(m_BASE?.Length*8?? 0)+19+(m_BLUEPRINT_VALUE?.Length*8?? 0)+9+(m_INDEX?.Length*8?? 0)+51+12 ; sbXml.cap((uint)n); sbXml.to('<');
                  sbXml.to(sTag);

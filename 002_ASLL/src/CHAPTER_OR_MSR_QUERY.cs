@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2421;
 namespace ValreRex.ASLL
 {
 	public class CHAPTER_OR_MSR_QUERY : ARObjectBase
@@ -9,7 +10,7 @@ namespace ValreRex.ASLL
 			global::RuntimeSupport.Guard.Ensure(); WriteXml(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
 		}
-		internal override void WriteXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int cb = 5;
 			cb += sTag.Length;
@@ -58,13 +59,13 @@ namespace ValreRex.ASLL
 		public static CHAPTER_OR_MSR_QUERY FromXml(string sXml)
 		{
 			global::RuntimeSupport.Guard.Ensure();
-			using (global::XmlScanning.XmlScanner xmlScanner = new global::XmlScanning.XmlScanner(sXml, "CHAPTER-OR-MSR-QUERY", false))
+			using (global::Native.XmlStreamScanner xmlScanner = new global::Native.XmlStreamScanner(sXml, "CHAPTER-OR-MSR-QUERY", false))
 			{
 				bool bScanEndTag;
 				return ScanXml(xmlScanner, out bScanEndTag);
 			}
 		}
-		internal static unsafe CHAPTER_OR_MSR_QUERY ScanXml(global::XmlScanning.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe CHAPTER_OR_MSR_QUERY ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			CHAPTER_OR_MSR_QUERY result = new CHAPTER_OR_MSR_QUERY();
 			bool bS = false;

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F2422;
 namespace ValreRex.ASLL
 {
-	public class CHECKPOINT_TRANSITIONSHORT_NAME_FRAGMENTS
+	public partial class CHECKPOINT_TRANSITIONSHORT_NAME_FRAGMENTS
 	{
 		protected global::System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public global::System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }
@@ -32,13 +33,13 @@ namespace ValreRex.ASLL
 		public static CHECKPOINT_TRANSITIONSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			global::RuntimeSupport.Guard.Ensure();
-			using (global::XmlScanning.XmlScanner xmlScanner = new global::XmlScanning.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner xmlScanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bScanEndTag;
 				return ScanXml(xmlScanner, out bScanEndTag);
 			}
 		}
-		internal static unsafe CHECKPOINT_TRANSITIONSHORT_NAME_FRAGMENTS ScanXml(global::XmlScanning.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe CHECKPOINT_TRANSITIONSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			CHECKPOINT_TRANSITIONSHORT_NAME_FRAGMENTS result = new CHECKPOINT_TRANSITIONSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

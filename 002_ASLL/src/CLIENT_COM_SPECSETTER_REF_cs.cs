@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2426;
 #pragma warning disable CS1591
 using System;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
-using ValreRex.Toolbox.Base;
-using ValreRex.Toolbox.Streams;
+
+
 using System.Resources;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -11,7 +13,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Represents an XSD complexType CLIENT-COM-SPECSETTER-REF.
 	/// </summary>
-	public class CLIENT_COM_SPECSETTER_REF : ARRefBase
+	public partial class CLIENT_COM_SPECSETTER_REF : ARRefBase
 	{
 		/// <summary>
 		/// The field DEST.
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r','\n');
 		}
 
-		internal override void TOXML_2(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void TOXML_2(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLengthOfOutput =  5 + sTag.Length + 8 + 5 + 5 + (m_S?.Length ?? 0) * 8 + 5 + (m_T?.Length ?? 0) * 8 + 8 + (m_BASE?.Length ?? 0) * 8 + 19 + (m_BLUEPRINT_VALUE?.Length ?? 0) * 8 + 9 + (m_INDEX?.Length ?? 0) * 8 + 25 + 12;
 			sbXml.EnsureCapacity((uint)nLengthOfOutput);

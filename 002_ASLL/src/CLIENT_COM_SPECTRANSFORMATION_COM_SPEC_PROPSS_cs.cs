@@ -1,10 +1,12 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2427;
 #pragma warning disable CS1591
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using ValreRex.Toolbox.Base;
-using ValreRex.Toolbox.Streams;
+
+
 using System.Resources;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -12,7 +14,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Represents an XSD complexType CLIENT-COM-SPECTRANSFORMATION-COM-SPEC-PROPSS.
 	/// </summary>
-	public class CLIENT_COM_SPECTRANSFORMATION_COM_SPEC_PROPSS
+	public partial class CLIENT_COM_SPECTRANSFORMATION_COM_SPEC_PROPSS
 	{
 		/// <summary>
 		/// The field Choice.

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2428;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanning;
+
 
 namespace ValreRex.ASLL
 {
-    public class CLIENT_SERVER_ARRAY_TYPE_MAPPING : ARObjectBase
+    public partial class CLIENT_SERVER_ARRAY_TYPE_MAPPING : ARObjectBase
     {
         #region standard members and accessors
 
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL
             sbXml.WriteString("\r\n");
         }
 
-        internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nTotalSizeTemp = 0; // temp size
             nTotalSizeTemp += 5 + sTag.Length; // constant tags

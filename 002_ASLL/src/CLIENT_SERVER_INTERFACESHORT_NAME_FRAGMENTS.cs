@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2429;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanning;
+
 
 namespace ValreRex.ASLL
 {
-    public class CLIENT_SERVER_INTERFACESHORT_NAME_FRAGMENTS
+    public partial class CLIENT_SERVER_INTERFACESHORT_NAME_FRAGMENTS
     {
         #region standard members and accessors
 

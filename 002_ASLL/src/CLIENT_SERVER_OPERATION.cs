@@ -1,8 +1,10 @@
+using __Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2430;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-   public class CLIENT_SERVER_OPERATION : ARIdentifiable
+   public partial class CLIENT_SERVER_OPERATION : ARIdentifiable
    {
 	protected CLIENT_SERVER_OPERATIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 	protected CLIENT_SERVER_OPERATIONARGUMENTS m_ARGUMENTS;
@@ -99,7 +101,7 @@ namespace ValreRex.ASLL
 		sbXml.Append('\r', '\n');
 	}
 
-	internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int iLength = 5 + sTag.Length +
 		5 + (m_S == null ? 0 : (m_S.Length) * 2 * 4) +

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F2433;
 namespace ValreRex.ASLL
 {
 	#region COMPONENT_CLUSTERING
 
-	public class COMPONENT_CLUSTERING : ARObjectBase
+	public partial class COMPONENT_CLUSTERING : ARObjectBase
 	{
 		/// <summary>Gets or sets the INTRODUCTION.</summary>
 		/// <value>The INTRODUCTION.</value>
@@ -36,7 +37,7 @@ namespace ValreRex.ASLL
 			sbXml.Add('\r', '\n');
 		}
 
-		internal override void _ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void _ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nCapacityNeeded = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 20 + 12;
 			sbXml.EnsureCapacity((uint)nCapacityNeeded);
@@ -89,14 +90,14 @@ namespace ValreRex.ASLL
 		/// <returns>The new object build from the XML string.</returns>
 		public static COMPONENT_CLUSTERING FromXml(string sXml)
 		{
-			using (var s = new ValreRex.Xml.Helper.XmlScanner(sXml, "COMPONENT-CLUSTERING", false))
+			using (var s = new global::Native.XmlStreamScanner(sXml, "COMPONENT-CLUSTERING", false))
 			{
 				bool bDummy;
 				return FromXml(s, out bDummy);
 			}
 		}
 
-		internal unsafe static COMPONENT_CLUSTERING FromXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal unsafe static COMPONENT_CLUSTERING FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			var me = new COMPONENT_CLUSTERING();
 			bool bS = false;

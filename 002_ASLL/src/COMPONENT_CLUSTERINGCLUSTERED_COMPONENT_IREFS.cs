@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2434;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
@@ -53,14 +54,14 @@ namespace ValreRex.ASLL
 		/// <returns>The new object build from the XML string.</returns>
 		public static COMPONENT_CLUSTERINGCLUSTERED_COMPONENT_IREFS FromXml(string sXml)
 		{
-			using (var s = new ValreRex.Xml.Helper.XmlScanner(sXml, "CLUSTERED-COMPONENT-IREFS", false))
+			using (var s = new global::Native.XmlStreamScanner(sXml, "CLUSTERED-COMPONENT-IREFS", false))
 			{
 				bool bDummy;
 				return FromXml(s, out bDummy);
 			}
 		}
 
-		internal unsafe static COMPONENT_CLUSTERINGCLUSTERED_COMPONENT_IREFS FromXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal unsafe static COMPONENT_CLUSTERINGCLUSTERED_COMPONENT_IREFS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			var me = new COMPONENT_CLUSTERINGCLUSTERED_COMPONENT_IREFS();
 			bScanEndTag = true;

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2435;
 using System.Text;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox;
 
 namespace ValreRex.ASLL
 {
-    public class COMPOSITION_SW_COMPONENT_TYPE_REF_CONDITIONAL : ARObjectBase
+    public partial class COMPOSITION_SW_COMPONENT_TYPE_REF_CONDITIONAL : ARObjectBase
     {
         protected COMPOSITION_SW_COMPONENT_TYPE_REF_CONDITIONALCOMPOSITION_SW_COMPONENT_TYPE_REF m_COMPOSITION_SW_COMPONENT_TYPE_REF;
         protected VARIATION_POINT m_VARIATION_POINT;
@@ -40,7 +42,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLength = 5 + sTag.Length
             + 5 + (null != m_S ? m_S.Length * 8 : 0)

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2436;
 using System.Text;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox;
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLength = 5 + sTag.Length
             + 8 + 29

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2437;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2438;
 using System;
 
 using c = ValreRex.ARXML.Common;
@@ -5,7 +6,7 @@ using d = ValreRex.ARXML.Details;
 
 namespace ValreRex.ASLL
 {
-	public class COM_FIELD_GRANT_DESIGNPROCESS_DESIGN_REF : ARRefBase
+	public partial class COM_FIELD_GRANT_DESIGNPROCESS_DESIGN_REF : ARRefBase
 	{
 		#region Properties
 
@@ -48,7 +49,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int i = 5 + sTag.Length + 8 + 14 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 40 + 12;sbXml.__n25847212264bcb4a2fbc2383((uint)i);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('<'); sbXml.__n34ba19e9bfdbd1b774bd8080(sTag);
@@ -76,13 +77,13 @@ namespace ValreRex.ASLL
 		public static COM_FIELD_GRANT_DESIGNPROCESS_DESIGN_REF FromXml(System.String sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "PROCESS-DESIGN-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "PROCESS-DESIGN-REF", false))
 			{
 				return chr(s, out bool _);
 			}
 		}
 
-		internal static unsafe COM_FIELD_GRANT_DESIGNPROCESS_DESIGN_REF chr(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe COM_FIELD_GRANT_DESIGNPROCESS_DESIGN_REF chr(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			COM_FIELD_GRANT_DESIGNPROCESS_DESIGN_REF obj = new COM_FIELD_GRANT_DESIGNPROCESS_DESIGN_REF();
 			bool bDestOK = false, bSOK = false, bTOK = false, bBaseOK = false, bBlueprintvalueOK = false, bIndexOK = false;

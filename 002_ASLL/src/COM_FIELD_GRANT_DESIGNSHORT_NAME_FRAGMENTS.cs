@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2439;
 using System;
 using System.Collections.Generic;
 
@@ -6,7 +7,7 @@ using d = ValreRex.ARXML.Details;
 
 namespace ValreRex.ASLL
 {
-	public class COM_FIELD_GRANT_DESIGNSHORT_NAME_FRAGMENTS
+	public partial class COM_FIELD_GRANT_DESIGNSHORT_NAME_FRAGMENTS
 	{
 		#region Properties
 
@@ -58,13 +59,13 @@ namespace ValreRex.ASLL
 		public static COM_FIELD_GRANT_DESIGNSHORT_NAME_FRAGMENTS FromXml(System.String sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				return chq(s, out bool _);
 			}
 		}
 
-		internal static unsafe COM_FIELD_GRANT_DESIGNSHORT_NAME_FRAGMENTS chq(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe COM_FIELD_GRANT_DESIGNSHORT_NAME_FRAGMENTS chq(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			COM_FIELD_GRANT_DESIGNSHORT_NAME_FRAGMENTS obj = new COM_FIELD_GRANT_DESIGNSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2440;
 using ValreRex.Xml.Helper;
 #nullable enable
 namespace ValreRex.ASLL {
-  public class CONCRETE_CLASS_TAILORING: ARIdentifiable
+  public partial class CONCRETE_CLASS_TAILORING: ARIdentifiable
   {
     protected CONCRETE_CLASS_TAILORINGSHORT_NAME_FRAGMENTS? m_SHORT_NAME_FRAGMENTS;
     protected STRING? m_ALTERNATIVE_NAME;
@@ -21,7 +23,7 @@ namespace ValreRex.ASLL {
       WriteXml(sbXml, sTag, sType);
       sbXml.Append('\r', '\n');
     }
-    internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
       int znCapacity =
         5 + sTag.Length +
         5 + (m_S == null ? 0 : (m_S.Length * 8)) +

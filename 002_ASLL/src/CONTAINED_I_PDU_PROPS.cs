@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2441;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class CONTAINED_I_PDU_PROPS : ARObjectBase
+	public partial class CONTAINED_I_PDU_PROPS : ARObjectBase
 	{
 		protected CONTAINED_I_PDU_COLLECTION_SEMANTICS_ENUM m_COLLECTION_SEMANTICS;
 		public CONTAINED_I_PDU_COLLECTION_SEMANTICS_ENUM COLLECTION_SEMANTICS
@@ -116,7 +118,7 @@ namespace ValreRex.ASLL
 			sbXml.Appendi16('\r', '\n');
 		}
 
-		internal override void ToXml0(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml0(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iStreamLength = 5
 				+ sTag.Length

@@ -1,13 +1,15 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2444;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 
-using ValreRex.Serialization;
 
-namespace ValreRex.WELTEVIK
+
+namespace ValreRex.ASLL
 {
 	// ComplexType COUPLING_PORTMAC_MULTICAST_ADDRESS_REFS
-	public class COUPLING_PORTMAC_MULTICAST_ADDRESS_REFS
+	public partial class COUPLING_PORTMAC_MULTICAST_ADDRESS_REFS
 	{
 		protected List<COUPLING_PORTMAC_MULTICAST_ADDRESS_REFSMAC_MULTICAST_ADDRESS_REF> m_MAC_MULTICAST_ADDRESS_REF;
 		public List<COUPLING_PORTMAC_MULTICAST_ADDRESS_REFSMAC_MULTICAST_ADDRESS_REF> MAC_MULTICAST_ADDRESS_REF
@@ -102,4 +104,4 @@ namespace ValreRex.WELTEVIK
 			return true;
 		}
 	} // class COUPLING_PORTMAC_MULTICAST_ADDRESS_REFS
-} // namespace ValreRex.WELTEVIK
+} // namespace ValreRex.ASLL

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2521;
 namespace ValreRex.ASLL {
 /* 1 */ public class FLEXRAY_TP_NODESHORT_NAME_FRAGMENTS
 /* 1 */ {
@@ -35,14 +36,14 @@ namespace ValreRex.ASLL {
 /* 33 */  	public static FLEXRAY_TP_NODESHORT_NAME_FRAGMENTS FromXml(string sXml)
 /* 34 */  	{
 /* 35 */  		d.h.oop.__n27e57941036901c1dd22e0d4();
-/* 36 */  		using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false))
+/* 36 */  		using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 /* 37 */  		{
 /* 38 */  			bool b;
 /* 39 */  			return gvn(s, out b);
 /* 40 */  		}
 /* 41 */  	}
 /* 42 */ 
-/* 43 */  	internal static unsafe FLEXRAY_TP_NODESHORT_NAME_FRAGMENTS gvn(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+/* 43 */  	internal static unsafe FLEXRAY_TP_NODESHORT_NAME_FRAGMENTS gvn(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 /* 44 */  	{
 /* 45 */  		var o = new FLEXRAY_TP_NODESHORT_NAME_FRAGMENTS();
 /* 46 */  		bScanEndTag = true;
@@ -123,7 +124,7 @@ namespace ValreRex.ASLL {
 /* 119 */  		sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 /* 120 */  	}
 /* 121 */ 
-/* 122 */  	internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+/* 122 */  	internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 /* 123 */  	{
 /* 124 */  		int length = 5 + sTag.Length + 8 + 36 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 42 + 12;
 /* 125 */  		sbXml.__n25847212264bcb4a2fbc2383((uint) length);
@@ -180,14 +181,14 @@ namespace ValreRex.ASLL {
 /* 176 */  	public static FLEXRAY_TP_NODECONNECTOR_REFSCONNECTOR_REF FromXml(string sXml)
 /* 177 */  	{
 /* 178 */  		d.h.oop.__n27e57941036901c1dd22e0d4();
-/* 179 */  		using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CONNECTOR-REF", false))
+/* 179 */  		using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "CONNECTOR-REF", false))
 /* 180 */  		{
 /* 181 */  			bool b;
 /* 182 */  			return gvo(s, out b);
 /* 183 */  		}
 /* 184 */  	}
 /* 185 */ 
-/* 186 */  	internal static unsafe FLEXRAY_TP_NODECONNECTOR_REFSCONNECTOR_REF gvo(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+/* 186 */  	internal static unsafe FLEXRAY_TP_NODECONNECTOR_REFSCONNECTOR_REF gvo(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 /* 187 */  	{
 /* 188 */  		var o = new FLEXRAY_TP_NODECONNECTOR_REFSCONNECTOR_REF();
 /* 189 */  		
@@ -345,14 +346,14 @@ namespace ValreRex.ASLL {
 /* 339 */  	public static FLEXRAY_TP_NODECONNECTOR_REFS FromXml(string sXml)
 /* 340 */  	{
 /* 341 */  		d.h.oop.__n27e57941036901c1dd22e0d4();
-/* 342 */  		using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CONNECTOR-REFS", false))
+/* 342 */  		using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "CONNECTOR-REFS", false))
 /* 343 */  		{
 /* 344 */  			bool b;
 /* 345 */  			return gvq(s, out b);
 /* 346 */  		}
 /* 347 */  	}
 /* 348 */ 
-/* 349 */  	internal static unsafe FLEXRAY_TP_NODECONNECTOR_REFS gvq(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+/* 349 */  	internal static unsafe FLEXRAY_TP_NODECONNECTOR_REFS gvq(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 /* 350 */  	{
 /* 351 */  		var o = new FLEXRAY_TP_NODECONNECTOR_REFS();
 /* 352 */  		bScanEndTag = true;

@@ -1,10 +1,12 @@
+using StreamSet = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2587;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CLIENT_ID_DEFINITIONSHORT_NAME_FRAGMENTS
+    public partial class CLIENT_ID_DEFINITIONSHORT_NAME_FRAGMENTS
     {
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get {return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }

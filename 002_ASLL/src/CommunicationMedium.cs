@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2589;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -5,9 +7,9 @@ using System.Xml;
 using ValreRex.Xml.Helper;
 
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-  public class LIN_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS
+  public partial class LIN_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS
   {
     
     protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -29,7 +31,7 @@ namespace ValreRex.WELTEVIK
 
     public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
     {
-      global::RuntimeGuard.Check();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXml_m(sbXml, sTag);
        // default stuff: terminating cr
       sbXml.Append('\r', '\n');
@@ -54,7 +56,7 @@ namespace ValreRex.WELTEVIK
 
     public static LIN_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS FromXml(string sXml)
     {
-      global::RuntimeGuard.Check();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (ValreRex.Xml.Helper.XmlStreamReader s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS", false))
       {
         bool bScanEndTag;
@@ -94,7 +96,7 @@ namespace ValreRex.WELTEVIK
             r.m_SHORT_NAME_FRAGMENT = new System.Collections.Generic.List<SHORT_NAME_FRAGMENT>();
           }
           bool bScanEndTag2;
-          r.m_SHORT_NAME_FRAGMENT.Add(ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT.FromXml_m(s, out bScanEndTag2));
+          r.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml_m(s, out bScanEndTag2));
           if (bScanEndTag2)
           {
             // scan end tag </SHORT-NAME-FRAGMENT>
@@ -127,7 +129,7 @@ namespace ValreRex.WELTEVIK
       return r;
     }
   }
-  public class LIN_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF : ARRefBase
+  public partial class LIN_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF : ARRefBase
   {
     
     protected COMMUNICATION_CONTROLLER__SUBTYPES_ENUM m_DEST;
@@ -166,13 +168,13 @@ namespace ValreRex.WELTEVIK
 
     public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
-      global::RuntimeGuard.Check();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXml_m(sbXml, sTag, sType);
        // default stuff: terminating cr
       sbXml.Append('\r', '\n');
     }
 
-    internal override void ToXml_m(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXml_m(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       // reserve capacity for start tag, type, attributes, value and end tag
       int iCapacity = 5 + sTag.Length + 8 + 37 + 5 + (m_S != null ? (m_S.Length*8) : 0) + 5 + (m_T != null ? (m_T.Length*8) : 0) + 8 + (m_BASE != null ? (m_BASE.Length*8) : 0) + 19 + (m_BLUEPRINT_VALUE != null ? (m_BLUEPRINT_VALUE.Length*8) : 0) + 9 + (m_INDEX != null ? (m_INDEX.Length*8) : 0) + 46 + 12;
@@ -230,7 +232,7 @@ namespace ValreRex.WELTEVIK
 
     public static LIN_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF FromXml(string sXml)
     {
-      global::RuntimeGuard.Check();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (ValreRex.Xml.Helper.XmlStreamReader s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "COMM-CONTROLLER-REF", false))
       {
         bool bScanEndTag;

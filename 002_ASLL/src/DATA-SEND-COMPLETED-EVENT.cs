@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2611;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Scanning;
-using ValreRex.ASLL.Internal;
+
+
 
 namespace ValreRex.ASLL
 {
-    public class DATA_SEND_COMPLETED_EVENT : ARIdentifiable
+    public partial class DATA_SEND_COMPLETED_EVENT : ARIdentifiable
     {
         protected DATA_SEND_COMPLETED_EVENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected DATA_SEND_COMPLETED_EVENTACTIVATION_REASON_REPRESENTATION_REF m_ACTIVATION_REASON_REPRESENTATION_REF;
@@ -96,7 +98,7 @@ namespace ValreRex.ASLL
         }
 
 
-        internal override void ToXmlNoAssert(XmlStreamWriter sbXml,string sTag,string sType)
+        internal void ToXmlNoAssert(XmlStreamWriter sbXml,string sTag,string sType)
         {
             int iLen = 
                 5 + sTag.Length                                                     +

@@ -1,11 +1,12 @@
+using ValreRex.Xml.Dialects.F2612;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 
 namespace ValreRex.ASLL 
 {
-	public class DATA_SEND_COMPLETED_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase
+	public partial class DATA_SEND_COMPLETED_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase
 	{
 	    protected ValreRex.ASLL.EXECUTABLE_ENTITY_ACTIVATION_REASON__SUBTYPES_ENUM m_DEST;
 
@@ -33,7 +34,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r','\n');
 		}
 
-		internal override void WriteXmlElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) 
+		internal void WriteXmlElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) 
 		{						
 			int capacity = 3 + 2
 				+ sTag.Length
@@ -105,7 +106,7 @@ namespace ValreRex.ASLL
 		public static ValreRex.ASLL.DATA_SEND_COMPLETED_EVENTACTIVATION_REASON_REPRESENTATION_REF FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using(XmlScanning.XmlScanner scanner = new XmlScanning.XmlScanner(sXml, "ACTIVATION-REASON-REPRESENTATION-REF", false))
+			using(global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "ACTIVATION-REASON-REPRESENTATION-REF", false))
 			{
 				bool bScanEndTag;
 				return Scan(scanner, out bScanEndTag);
@@ -115,7 +116,7 @@ namespace ValreRex.ASLL
 		/// <summary>
         /// Scan everything between "<" and ">" of a DATA_SEND_COMPLETED_EVENTACTIVATION_REASON_REPRESENTATION_REF element.
         /// </summary>
-		internal unsafe static ValreRex.ASLL.DATA_SEND_COMPLETED_EVENTACTIVATION_REASON_REPRESENTATION_REF Scan(XmlScanning.XmlScanner scan, out bool bScanEndTag) 
+		internal unsafe static ValreRex.ASLL.DATA_SEND_COMPLETED_EVENTACTIVATION_REASON_REPRESENTATION_REF Scan(global::Native.XmlStreamScanner scan, out bool bScanEndTag) 
 		{
 			ValreRex.ASLL.DATA_SEND_COMPLETED_EVENTACTIVATION_REASON_REPRESENTATION_REF thiz = new DATA_SEND_COMPLETED_EVENTACTIVATION_REASON_REPRESENTATION_REF();
 			

@@ -1,12 +1,13 @@
+using ValreRex.Xml.Dialects.F2613;
 using System;
 using System.Collections.Generic;
 using System.Xml;
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 
 namespace ValreRex.ASLL 
 {
-	public class DATA_SEND_COMPLETED_EVENTDISABLED_MODE_IREFS
+	public partial class DATA_SEND_COMPLETED_EVENTDISABLED_MODE_IREFS
 	{
 	    protected System.Collections.Generic.List<ValreRex.ASLL.R_MODE_IN_ATOMIC_SWC_INSTANCE_REF> m_DISABLED_MODE_IREF;
 
@@ -56,7 +57,7 @@ namespace ValreRex.ASLL
 		public static ValreRex.ASLL.DATA_SEND_COMPLETED_EVENTDISABLED_MODE_IREFS FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using(XmlScanning.XmlScanner scanner = new XmlScanning.XmlScanner(sXml, "DISABLED-MODE-IREFS", false))
+			using(global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "DISABLED-MODE-IREFS", false))
 			{
 				bool bScanEndTag;
 				return Scan(scanner, out bScanEndTag);
@@ -66,7 +67,7 @@ namespace ValreRex.ASLL
 		/// <summary>
         /// Scan everything between "<" and ">" of a DATA_SEND_COMPLETED_EVENTDISABLED_MODE_IREFS element.
         /// </summary>
-		internal unsafe static ValreRex.ASLL.DATA_SEND_COMPLETED_EVENTDISABLED_MODE_IREFS Scan(XmlScanning.XmlScanner scan, out bool bScanEndTag) 
+		internal unsafe static ValreRex.ASLL.DATA_SEND_COMPLETED_EVENTDISABLED_MODE_IREFS Scan(global::Native.XmlStreamScanner scan, out bool bScanEndTag) 
 		{
 			ValreRex.ASLL.DATA_SEND_COMPLETED_EVENTDISABLED_MODE_IREFS thiz = new DATA_SEND_COMPLETED_EVENTDISABLED_MODE_IREFS();
 			

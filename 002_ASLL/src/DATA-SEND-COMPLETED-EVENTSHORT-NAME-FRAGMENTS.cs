@@ -1,12 +1,13 @@
+using ValreRex.Xml.Dialects.F2614;
 using System;
 using System.Collections.Generic;
 using System.Xml;
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 
 namespace ValreRex.ASLL 
 {
-	public class DATA_SEND_COMPLETED_EVENTSHORT_NAME_FRAGMENTS
+	public partial class DATA_SEND_COMPLETED_EVENTSHORT_NAME_FRAGMENTS
 	{
 	    protected System.Collections.Generic.List<ValreRex.ASLL.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -56,7 +57,7 @@ namespace ValreRex.ASLL
 		public static ValreRex.ASLL.DATA_SEND_COMPLETED_EVENTSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using(XmlScanning.XmlScanner scanner = new XmlScanning.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using(global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bScanEndTag;
 				return Scan(scanner, out bScanEndTag);
@@ -66,7 +67,7 @@ namespace ValreRex.ASLL
 		/// <summary>
         /// Scan everything between "<" and ">" of a DATA_SEND_COMPLETED_EVENTSHORT_NAME_FRAGMENTS element.
         /// </summary>
-		internal unsafe static ValreRex.ASLL.DATA_SEND_COMPLETED_EVENTSHORT_NAME_FRAGMENTS Scan(XmlScanning.XmlScanner scan, out bool bScanEndTag) 
+		internal unsafe static ValreRex.ASLL.DATA_SEND_COMPLETED_EVENTSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner scan, out bool bScanEndTag) 
 		{
 			ValreRex.ASLL.DATA_SEND_COMPLETED_EVENTSHORT_NAME_FRAGMENTS thiz = new DATA_SEND_COMPLETED_EVENTSHORT_NAME_FRAGMENTS();
 			

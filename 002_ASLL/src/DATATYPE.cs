@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2627;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Xml.Helper;
@@ -31,7 +33,7 @@ namespace ValreRex.ASLL
 			);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void WriteXml
+		internal void WriteXml
 		(
 			XmlStreamWriter sbXml,
 			string sTag,
@@ -247,7 +249,7 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	public class PORT_PROTOTYPE_REF_CONDITIONAL : ARObjectBase
+	public partial class PORT_PROTOTYPE_REF_CONDITIONAL : ARObjectBase
 	{
 		protected PORT_PROTOTYPE_REF_CONDITIONALPORT_PROTOTYPE_REF m_PORT_PROTOTYPE_REF;
 		protected VARIATION_POINT m_VARIATION_POINT;
@@ -276,7 +278,7 @@ namespace ValreRex.ASLL
 			);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void WriteXml
+		internal void WriteXml
 		(
 			XmlStreamWriter sbXml,
 			string sTag,

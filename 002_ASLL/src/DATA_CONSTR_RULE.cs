@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2632;
 namespace ValreRex.ASLL
 {
     using System;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 	// Is abstract: false
 	// Can be created: true
 	//
-	public class DATA_CONSTR_RULE : ARObjectBase
+	public partial class DATA_CONSTR_RULE : ARObjectBase
     {
         #region Attributes		
 		protected ValreRex.ASLL.INTEGER m_CONSTR_LEVEL;
@@ -45,7 +47,7 @@ namespace ValreRex.ASLL
 			sbXml.Append("\r\n");
 		}
 
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iSizeOfAttributes = 5 + sTag.Length + 5 + (null == m_S ? 0 : m_S.Length * 8) + 5 + (null == m_T ? 0 : m_T.Length * 8) + 16 + 12;
 			sbXml.EnsureBuffer((uint)iSizeOfAttributes);

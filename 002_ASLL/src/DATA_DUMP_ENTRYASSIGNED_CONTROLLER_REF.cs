@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2633;
 namespace ValreRex.ASLL
 {
     using System;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 	// Is abstract: false
 	// Can be created: true
 	//
-	public class DATA_DUMP_ENTRYASSIGNED_CONTROLLER_REF : ARRefBase
+	public partial class DATA_DUMP_ENTRYASSIGNED_CONTROLLER_REF : ARRefBase
     {
         #region Attributes		
 		protected LIN_SLAVE__SUBTYPES_ENUM m_DEST;
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
 			sbXml.Append("\r\n");
 		}
 
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iSizeOfAttributes = 5 + sTag.Length + 8 + 9 + 5 + (null == m_S ? 0 : m_S.Length * 8) + 5 + (null == m_T ? 0 : m_T.Length * 8) + 8 + (null == m_BASE ? 0 : m_BASE.Length * 8) + 19 + (null == m_BLUEPRINT_VALUE ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (null == m_INDEX ? 0 : m_INDEX.Length * 8) + 38 + 12;
 			sbXml.EnsureBuffer((uint)iSizeOfAttributes);

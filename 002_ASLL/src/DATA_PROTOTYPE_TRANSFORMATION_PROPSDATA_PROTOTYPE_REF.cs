@@ -1,9 +1,11 @@
+using XmlTextScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2634;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Xml;
 namespace ValreRex.ASLL 
 {
-	public class DATA_PROTOTYPE_TRANSFORMATION_PROPSDATA_PROTOTYPE_REF 
+	public partial class DATA_PROTOTYPE_TRANSFORMATION_PROPSDATA_PROTOTYPE_REF 
 	{
 		protected ARObjectBase m_Choice = null;
 		public ARObjectBase Choice 

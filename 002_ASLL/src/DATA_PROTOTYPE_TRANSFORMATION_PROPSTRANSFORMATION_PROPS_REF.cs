@@ -1,9 +1,11 @@
+using XmlTextScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2635;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Xml;
 namespace ValreRex.ASLL 
 {
-	public class DATA_PROTOTYPE_TRANSFORMATION_PROPSTRANSFORMATION_PROPS_REF : ARRefBase 
+	public partial class DATA_PROTOTYPE_TRANSFORMATION_PROPSTRANSFORMATION_PROPS_REF : ARRefBase 
 	{
 		protected TRANSFORMATION_PROPS__SUBTYPES_ENUM m_DEST;
 		protected string m_Value = null;
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
 			ToXmlInternal(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType) 
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType) 
 		{
 			int size = 5 + sTag.Length + 8 + 33 + 5 + (m_S == null ? 0 : m_S.Length << 3) + 5 + (m_T == null ? 0 : m_T.Length << 3) + 8 + (m_BASE == null ? 0 : m_BASE.Length << 3) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length << 3) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length << 3) + 59 + 12;
 			sbXml.EnsureToAdd((uint)size);

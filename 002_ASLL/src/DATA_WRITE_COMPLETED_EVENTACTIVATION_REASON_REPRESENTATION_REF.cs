@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2636;
 using System;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
@@ -24,7 +26,7 @@ namespace ValreRex.ASLL
             ToXmlCore(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         }
-        internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType) {
             int nCapacity = (5 + sTag.Length + 8 + 35 + 5 + (null != m_S ? m_S.Length * 8 : 0) + 5 + (null != m_T ? m_T.Length * 8 : 0) + 8 +
                 (null != m_BASE ? m_BASE.Length * 8 : 0) + 19 + (null != m_BLUEPRINT_VALUE ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (null != m_INDEX ? m_INDEX.Length * 8 : 0) + 54 + 8 + 12);
             sbXml.EnsureCapacity((uint)nCapacity);

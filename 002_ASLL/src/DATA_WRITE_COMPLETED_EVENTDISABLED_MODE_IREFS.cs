@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2637;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2642;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.ConstrainedExecution;
@@ -7,7 +9,7 @@ using System.Xml;
 using System.Xml.Schema;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
     public class FM_FEATURE_DECOMPOSITIONFEATURE_REFSFEATURE_REF : ARRefBase
     {
@@ -18,7 +20,7 @@ namespace ValreRex.WELTEVIK
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int Max = 5 + sTag.Length + 8 + 10 + 5 + (m_S==null ? 0 : (m_S.Length * 8)) + 5 + (m_T==null ? 0 : (m_T.Length * 8)) + 8 + (m_BASE==null ? 0 : (m_BASE.Length * 8)) + 19 + (m_BLUEPRINT_VALUE==null ? 0 : (m_BLUEPRINT_VALUE.Length * 8)) + 9 + (m_INDEX==null ? 0 : (m_INDEX.Length * 8)) + 47 +12;
 
@@ -227,7 +229,7 @@ namespace ValreRex.WELTEVIK
         }
         protected string m_Value;
     }
-    public class FM_FEATURE_DECOMPOSITIONFEATURE_REFS
+    public partial class FM_FEATURE_DECOMPOSITIONFEATURE_REFS
     {
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2643;
 // ReSharper disable All
 
 namespace ValreRex.ASLL {
@@ -80,7 +81,7 @@ public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTa
     sbXml.WriteBytes('\r','\n');
 }
 
-internal override void WriteBytes(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+internal void WriteBytes(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
     var uTagLen = (uint) sTag.Length;
     var iReserve = 5+uTagLen+5+(null!=m_S ? m_S.Length<< 3 : 0)+5+(null!=m_T ? m_T.Length<< 3 : 0)+8+(null!=m_UUID ? m_UUID.Length<< 3 : 0)+29+12;
     sbXml.Reserve((uint)iReserve);
@@ -189,13 +190,13 @@ internal override void WriteBytes(ValreRex.Xml.Helper.XmlStreamWriter sbXml, str
 #region FromXml
 public static DDS_PROVIDED_SERVICE_INSTANCE FromXml(string sXml) {
     Helper.Dirty.Mark();
-    using (var s = new XmlScanner.Reader(sXml, "DDS-PROVIDED-SERVICE-INSTANCE", false)) {
+    using (var s = new global::Native.XmlStreamScanner(sXml, "DDS-PROVIDED-SERVICE-INSTANCE", false)) {
         bool bScanEndTag;
         return Scan(s, out bScanEndTag);
     }
 }
 
-internal static unsafe DDS_PROVIDED_SERVICE_INSTANCE Scan(XmlScanner.Reader s, out bool bScanEndTag) {
+internal static unsafe DDS_PROVIDED_SERVICE_INSTANCE Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
     var result = new DDS_PROVIDED_SERVICE_INSTANCE();
     bool bS = false;var bT = false;var bUUID = false;
     while(true) {

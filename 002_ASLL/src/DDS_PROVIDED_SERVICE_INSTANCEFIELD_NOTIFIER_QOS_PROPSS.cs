@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2645;
 using System;
 using System.Collections.Generic; 
 
@@ -6,7 +7,7 @@ using d.h;
 
 namespace ValreRex.ASLL
 {
-    public class DDS_PROVIDED_SERVICE_INSTANCEFIELD_NOTIFIER_QOS_PROPSS
+    public partial class DDS_PROVIDED_SERVICE_INSTANCEFIELD_NOTIFIER_QOS_PROPSS
     {
 
 		protected List<DDS_FIELD_QOS_PROPS> m_DDS_FIELD_QOS_PROPS;
@@ -53,7 +54,7 @@ namespace ValreRex.ASLL
 			oop.__n27e57941036901c1dd22e0d4();
 
 
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff xs = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "FIELD-NOTIFIER-QOS-PROPSS", false))
+			using (global::Native.XmlStreamScanner xs = new global::Native.XmlStreamScanner(sXml, "FIELD-NOTIFIER-QOS-PROPSS", false))
 			{
 				bool bScanEndTag;
 
@@ -63,7 +64,7 @@ namespace ValreRex.ASLL
 		}
 
 
-		internal unsafe static DDS_PROVIDED_SERVICE_INSTANCEFIELD_NOTIFIER_QOS_PROPSS FromXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff xs, out bool bScanEndTag)
+		internal unsafe static DDS_PROVIDED_SERVICE_INSTANCEFIELD_NOTIFIER_QOS_PROPSS FromXml(global::Native.XmlStreamScanner xs, out bool bScanEndTag)
 		{
 			DDS_PROVIDED_SERVICE_INSTANCEFIELD_NOTIFIER_QOS_PROPSS C = new DDS_PROVIDED_SERVICE_INSTANCEFIELD_NOTIFIER_QOS_PROPSS();
 			

@@ -1,10 +1,12 @@
+using TokenStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2659;
 using System.Xml;
 using ValreRex.Xml.Helper;
 using Error = ValreRex.Xml.Helper.Error;
 using ValreRex.Toolbox.DevTools;
 namespace ValreRex.ASLL 
 {
-    public class DIAGNOSTIC_COM_CONTROL_CLASSACCESS_PERMISSION_REF : ARRefBase
+    public partial class DIAGNOSTIC_COM_CONTROL_CLASSACCESS_PERMISSION_REF : ARRefBase
     {
 
         protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
         
-internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 {
 int nXmlLength = 5 + sTag.Length
 + 8 + 28 +

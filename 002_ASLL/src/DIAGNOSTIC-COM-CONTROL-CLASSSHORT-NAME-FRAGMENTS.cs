@@ -1,3 +1,5 @@
+using TokenStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2660;
 using System.Xml;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -6,7 +8,7 @@ using ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL 
 { 
-    public class DIAGNOSTIC_COM_CONTROL_CLASSSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_COM_CONTROL_CLASSSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2661;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
   
-	public class DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACEBLUEPRINT_POLICYS  
+	public partial class DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACEBLUEPRINT_POLICYS  
 	{
 		//	BLUEPRINT_POLICY_LIST: BLUEPRINT-POLICY-LIST object
 		//	BLUEPRINT_POLICY_NOT_MODIFIABLE: BLUEPRINT-POLICY-NOT-MODIFIABLE object

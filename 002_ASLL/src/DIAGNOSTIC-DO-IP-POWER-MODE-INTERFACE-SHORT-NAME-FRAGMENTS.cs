@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2662;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
   
-	public class DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACESHORT_NAME_FRAGMENTS  
+	public partial class DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACESHORT_NAME_FRAGMENTS  
 	{
 		//	SHORT_NAME_FRAGMENT: List of SHORT-NAME-FRAGMENT objects
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2663;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;
@@ -80,7 +82,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r');
 			sbXml.Append('\n');
 		}
-		internal override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nCapacity =
 				5 + sTag.Length

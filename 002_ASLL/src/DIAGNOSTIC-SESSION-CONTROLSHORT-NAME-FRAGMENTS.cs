@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2666;
 using ValreRex.Xml.Helper;
 using System;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_SESSION_CONTROLSHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_SESSION_CONTROLSHORT_NAME_FRAGMENTS
 	{
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{

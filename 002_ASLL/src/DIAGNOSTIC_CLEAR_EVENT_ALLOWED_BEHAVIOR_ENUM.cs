@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2672;
 using System.Xml;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Reflection;
-using ValreRex.Core;
+
+
 using ML = ValreRex.ML;
-using ValreRex.ML.Common;
-using ValreRex.ML.Core;
+
+
 namespace ValreRex.ASLL {
-    public class DIAGNOSTIC_CLEAR_EVENT_ALLOWED_BEHAVIOR_ENUM : ARObjectBase
+    public partial class DIAGNOSTIC_CLEAR_EVENT_ALLOWED_BEHAVIOR_ENUM : ARObjectBase
     {
         protected DIAGNOSTIC_CLEAR_EVENT_ALLOWED_BEHAVIOR_ENUM__SIMPLE m_Value;
 
@@ -18,13 +20,13 @@ namespace ValreRex.ASLL {
 
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Licensing.CheckLandingPage();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml_helper(sbXml, sTag, sType);
             sbXml.WriteChar('\r', '\n');
         }
 
 		#region to xml
-        internal override void ToXml_helper(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_helper(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nNeededCapacity = 5 + sTag.Length + 5 + (null != m_S ? m_S.Length*2*4 : 0) + 5 + (null != m_T ? m_T.Length*2*4 : 0) + 44+12;
             sbXml.EnsureCapacity((uint)nNeededCapacity);
@@ -63,7 +65,7 @@ namespace ValreRex.ASLL {
         #region from xml helper
         static public DIAGNOSTIC_CLEAR_EVENT_ALLOWED_BEHAVIOR_ENUM FromXml(string sXml)
         {
-            Licensing.CheckLandingPage();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner s = new XmlScanner(sXml, "DIAGNOSTIC-CLEAR-EVENT-ALLOWED-BEHAVIOR-ENUM", false))
             {
                 bool bScanEndTag;

@@ -1,3 +1,5 @@
+using XmlScanner3 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2675;
 using System;
 using System.Collections.Generic;
 
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL {
     /// <summary>
     ///    <xsd:complexType name="DIAGNOSTIC-EVENT-INTERFACE_BLUEPRINT_POLICYS"/>
     /// </summary>
-    public class DIAGNOSTIC_EVENT_INTERFACEBLUEPRINT_POLICYS {
+    public partial class DIAGNOSTIC_EVENT_INTERFACEBLUEPRINT_POLICYS {
         protected List<ARObjectBase> m_Choice;
         public List<ARObjectBase> Choice { 
             get { return m_Choice; } 

@@ -1,3 +1,5 @@
+using XmlScanner3 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2676;
 using System;
 using System.Collections.Generic;
 
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL {
     /// <summary>
     ///    <xsd:complexType name="DIAGNOSTIC-EVENT-INTERFACE_SHORT_NAME_FRAGMENTS"/>
     /// </summary>
-    public class DIAGNOSTIC_EVENT_INTERFACESHORT_NAME_FRAGMENTS {
+    public partial class DIAGNOSTIC_EVENT_INTERFACESHORT_NAME_FRAGMENTS {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { 
             get { return m_SHORT_NAME_FRAGMENT; } 

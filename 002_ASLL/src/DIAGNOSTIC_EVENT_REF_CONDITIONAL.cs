@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F2677;
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_EVENT_REF_CONDITIONAL : ARObjectBase
+	public partial class DIAGNOSTIC_EVENT_REF_CONDITIONAL : ARObjectBase
 	{
 		// Member variables.
 
@@ -38,7 +39,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void objXmlWithAttributes(
+		internal void objXmlWithAttributes(
 			ValreRex.Xml.Helper.XmlStreamWriter sbXml,
 			string sTag,
 			string sType)
@@ -105,7 +106,7 @@ namespace ValreRex.ASLL
 			Configuration.SetCodepageUTF16();
 
 			using (var scan =
-				new ValreRex.Xml.Helper.XmlScanStream(
+				new global::Native.XmlStreamScanner(
 					sXml,
 					"DIAGNOSTIC-EVENT-REF-CONDITIONAL",
 					false))
@@ -119,7 +120,7 @@ namespace ValreRex.ASLL
 		}
 
 		internal static unsafe DIAGNOSTIC_EVENT_REF_CONDITIONAL FromXmlStream(
-			ValreRex.Xml.Helper.XmlScanStream scan,
+			global::Native.XmlStreamScanner scan,
 			out bool bScanEndTag)
 		{
 			var data =

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2678;
 namespace ValreRex.ASLL
 {
 	public class DIAGNOSTIC_EVENT_REF_CONDITIONALDIAGNOSTIC_EVENT_REF : ARRefBase
@@ -52,7 +53,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void objXmlWithAttributes(
+		internal void objXmlWithAttributes(
 			ValreRex.Xml.Helper.XmlStreamWriter sbXml,
 			string sTag,
 			string sType)
@@ -141,7 +142,7 @@ namespace ValreRex.ASLL
 			Configuration.SetCodepageUTF16();
 
 			using (var scan =
-				new ValreRex.Xml.Helper.XmlScanStream(
+				new global::Native.XmlStreamScanner(
 					sXml,
 					"DIAGNOSTIC-EVENT-REF",
 					false))
@@ -155,7 +156,7 @@ namespace ValreRex.ASLL
 		}
 
 		internal static unsafe DIAGNOSTIC_EVENT_REF_CONDITIONALDIAGNOSTIC_EVENT_REF FromXmlStream(
-			ValreRex.Xml.Helper.XmlScanStream scan,
+			global::Native.XmlStreamScanner scan,
 			out bool bScanEndTag)
 		{
 			var data =

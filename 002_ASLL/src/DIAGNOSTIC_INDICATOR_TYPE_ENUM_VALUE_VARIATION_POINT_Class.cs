@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F2679;
 using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public  class DIAGNOSTIC_INDICATOR_TYPE_ENUM_VALUE_VARIATION_POINT:ARObjectBase
+    public  partial class DIAGNOSTIC_INDICATOR_TYPE_ENUM_VALUE_VARIATION_POINT:ARObjectBase
     {
         protected BINDING_TIME_ENUM__SIMPLE m_BINDING_TIME;
         protected Boolean m_BINDING_TIMESpecified;
@@ -178,14 +179,14 @@ namespace ValreRex.ASLL
         /// </summary>
         public override void ToXml( XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Licensing.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this.WriteXml(sbXml, sTag, sType);
             sbXml.Append('\r','\n');
         }
         /// <summary>
         /// Writes the element with its attributes and children.
         /// </summary>
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nSize =5+sTag.Length+5+(null==this.m_S?0:this.m_S.Length*8)+5+(null==this.m_T?0:this.m_T.Length*8)+16+20+19+(null==this.m_BLUEPRINT_VALUE?0:this.m_BLUEPRINT_VALUE.Length*8)+6+(null==this.m_SD?0:this.m_SD.Length*8)+15+(null==this.m_SHORT_LABEL?0:this.m_SHORT_LABEL.Length*8)+8+(null==this.m_BASE?0:this.m_BASE.Length*8)+14+(null==this.m_ENUM_TABLE?0:this.m_ENUM_TABLE.Length*8)+52+12;        
             sbXml.AppendCapacity((uint) nSize);
@@ -277,9 +278,9 @@ namespace ValreRex.ASLL
         /// <returns>The created instance.</returns>
         public static DIAGNOSTIC_INDICATOR_TYPE_ENUM_VALUE_VARIATION_POINT FromXml(string sXml)
         {
-            Licensing.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             bool _bScanEndTag_=false;
-            using (ARObject.__ScanInstance s =new ARObject.__ScanInstance(sXml, "DIAGNOSTIC-INDICATOR-TYPE-ENUM-VALUE-VARIATION-POINT", false))
+            using (global::Native.XmlStreamScanner s =new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-INDICATOR-TYPE-ENUM-VALUE-VARIATION-POINT", false))
             {
                 return FromXml(s, out _bScanEndTag_);
             }
@@ -290,7 +291,7 @@ namespace ValreRex.ASLL
         /// <param name="s">The CAM-Stream.</param>
         /// <param name="bScanEndTag">True, if this object has to scan the end-tag.</param>
         /// <returns>The created instance.</returns>
-        internal static unsafe DIAGNOSTIC_INDICATOR_TYPE_ENUM_VALUE_VARIATION_POINT FromXml(ARObject.__ScanInstance s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_INDICATOR_TYPE_ENUM_VALUE_VARIATION_POINT FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_INDICATOR_TYPE_ENUM_VALUE_VARIATION_POINT o = new DIAGNOSTIC_INDICATOR_TYPE_ENUM_VALUE_VARIATION_POINT();
             bool bDoneS = false;

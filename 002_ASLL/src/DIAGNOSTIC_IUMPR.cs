@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2681;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
@@ -45,7 +46,7 @@ namespace ValreRex.ASLL
 			this.__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int a = 5 + sTag.Length + 5 + ((this.m_S != null) ? (this.m_S.Length * 8) : 0) + 5 + ((this.m_T != null) ? (this.m_T.Length * 8) : 0) + 8 + ((this.m_UUID != null) ? (this.m_UUID.Length * 8) : 0) + 16 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)a);
@@ -119,13 +120,13 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_IUMPR FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "DIAGNOSTIC-IUMPR", false))
+			using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-IUMPR", false))
 			{
 				bool scanEndTag;
 				return DIAGNOSTIC_IUMPR.eik(reader, out scanEndTag);
 			}
 		}
-		private static unsafe bool IsAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, string text)
+		private static unsafe bool IsAt(global::Native.XmlStreamScanner s, string text)
 		{
 			char* current = (char*)s.__nc02178d24f5ed778c06f45b1 + s.__nfbf985a0b409cfd823ca7453;
 			for (int i = 0; i < text.Length; i++)
@@ -137,7 +138,7 @@ namespace ValreRex.ASLL
 			}
 			return true;
 		}
-		private static bool OpenElement(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, string sTag)
+		private static bool OpenElement(global::Native.XmlStreamScanner s, string sTag)
 		{
 			s.__n422bc3492ff34cb974613531 += 1u;
 			s.__n47583fe7b7ca5a7c666238e6[(int)s.__n422bc3492ff34cb974613531] = sTag;
@@ -149,7 +150,7 @@ namespace ValreRex.ASLL
 			}
 			return false;
 		}
-		private static void CloseElement(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, string sTag)
+		private static void CloseElement(global::Native.XmlStreamScanner s, string sTag)
 		{
 			s.__n25847212264bcb4a2fbc2383((uint)(sTag.Length + 3));
 			if (!DIAGNOSTIC_IUMPR.IsAt(s, "</" + sTag))
@@ -166,12 +167,12 @@ namespace ValreRex.ASLL
 				s.__nf4a8642634f5dd9ed1159f35();
 			}
 		}
-		private static void LeaveElement(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s)
+		private static void LeaveElement(global::Native.XmlStreamScanner s)
 		{
 			s.__n422bc3492ff34cb974613531 -= 1u;
 			s.__n5e747b5623309ecb8547ce49();
 		}
-		internal static DIAGNOSTIC_IUMPR eik(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static DIAGNOSTIC_IUMPR eik(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_IUMPR result = new DIAGNOSTIC_IUMPR();
 			bool hasS = false;

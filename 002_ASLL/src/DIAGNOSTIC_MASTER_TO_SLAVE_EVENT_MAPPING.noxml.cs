@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2682;
 using System;
 using ValreRex.ASLL;
 
@@ -7,12 +8,12 @@ namespace ValreRex.ASLL
   {
     public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
-      ToXml_Implementation();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       _ToXml(sbXml, sTag, sType);
       sbXml.Append('\r', '\n');
     }
     
-    internal override void _ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void _ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       int Needed = 5 + sTag.Length + 5 + (m_S is null ? 0 : m_S.Length * 8) + 5 + (m_T is null ? 0 : m_T.Length * 8) + 8 + (m_UUID is null ? 0 : m_UUID.Length * 8) + 40 + 12;
       sbXml.EnsureCapacity((uint)Needed);
@@ -72,16 +73,16 @@ namespace ValreRex.ASLL
 
     public static DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING FromXml(string sXml)
     {
-      ReadFromXml_Implementation();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
-      using (var xrScan = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "DIAGNOSTIC-MASTER-TO-SLAVE-EVENT-MAPPING", false))
+      using (var xrScan = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-MASTER-TO-SLAVE-EVENT-MAPPING", false))
       {
         bool bScanEndTag;
         return ekl(xrScan, out bScanEndTag);
       }
     }
 
-    internal static unsafe DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING ekl(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+    internal static unsafe DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING ekl(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       var o = new DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING();
       bool bS = false;

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F2683;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	using XmlScanStream = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScanStream = global::Native.XmlStreamScanner;
 
 	public class DIAGNOSTIC_MEASUREMENT_IDENTIFIER : ARIdentifiable
 	{
@@ -57,7 +58,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nCapacity = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 33 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)nCapacity);

@@ -1,3 +1,5 @@
+using XmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2684;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -58,7 +60,7 @@ namespace ValreRex.ASLL
             ToXmlInternal1(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlInternal1(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal1(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen=(
             5

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F2685;
 using System;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-    public class DIAGNOSTIC_PARAMETER_IDENTIFIERDATA_ELEMENTS {
+    public partial class DIAGNOSTIC_PARAMETER_IDENTIFIERDATA_ELEMENTS {
         protected List<DIAGNOSTIC_PARAMETER> m_DIAGNOSTIC_PARAMETER;
         public List<DIAGNOSTIC_PARAMETER> DIAGNOSTIC_PARAMETER {
             get { return this.m_DIAGNOSTIC_PARAMETER; }
@@ -30,12 +31,12 @@ namespace ValreRex.ASLL {
             sbXml.EndTag(sTag);
         }
         public static DIAGNOSTIC_PARAMETER_IDENTIFIERDATA_ELEMENTS FromXml(string sXml) {
-            using (var scanner = new ValreRex.ASLL.__Scanner.__StringScanner(sXml, "DATA-ELEMENTS", false)) {
+            using (var scanner = new global::Native.XmlStreamScanner(sXml, "DATA-ELEMENTS", false)) {
                 bool bScanEndTag;
                 return emw(scanner, out bScanEndTag);
             }
         }
-        internal unsafe static DIAGNOSTIC_PARAMETER_IDENTIFIERDATA_ELEMENTS emw(ValreRex.ASLL.__Scanner.__StringScanner s, out bool bScanEndTag) {
+        internal unsafe static DIAGNOSTIC_PARAMETER_IDENTIFIERDATA_ELEMENTS emw(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             DIAGNOSTIC_PARAMETER_IDENTIFIERDATA_ELEMENTS obj = new DIAGNOSTIC_PARAMETER_IDENTIFIERDATA_ELEMENTS();
             bScanEndTag = true;                                                                                            
             if(s.p[s.i] == 62) {

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F2686;
 using System;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-    public class DIAGNOSTIC_PARAMETER_IDENTIFIERSHORT_NAME_FRAGMENTS {
+    public partial class DIAGNOSTIC_PARAMETER_IDENTIFIERSHORT_NAME_FRAGMENTS {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {
             get { return this.m_SHORT_NAME_FRAGMENT; }
@@ -30,12 +31,12 @@ namespace ValreRex.ASLL {
             sbXml.EndTag(sTag);
         }
         public static DIAGNOSTIC_PARAMETER_IDENTIFIERSHORT_NAME_FRAGMENTS FromXml(string sXml) {
-            using (var scanner = new ValreRex.ASLL.__Scanner.__StringScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
+            using (var scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
                 bool bScanEndTag;
                 return emu(scanner, out bScanEndTag);
             }
         }
-        internal unsafe static DIAGNOSTIC_PARAMETER_IDENTIFIERSHORT_NAME_FRAGMENTS emu(ValreRex.ASLL.__Scanner.__StringScanner s, out bool bScanEndTag) {
+        internal unsafe static DIAGNOSTIC_PARAMETER_IDENTIFIERSHORT_NAME_FRAGMENTS emu(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             DIAGNOSTIC_PARAMETER_IDENTIFIERSHORT_NAME_FRAGMENTS obj = new DIAGNOSTIC_PARAMETER_IDENTIFIERSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;                                                                                            
             if(s.p[s.i] == 62) {

@@ -1,8 +1,10 @@
+using XmlBufferScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2687;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-   public class DIAGNOSTIC_PROVIDED_DATA_MAPPINGDATA_ELEMENT_REF : ARRefBase
+   public partial class DIAGNOSTIC_PROVIDED_DATA_MAPPINGDATA_ELEMENT_REF : ARRefBase
    {
      protected DIAGNOSTIC_DATA_ELEMENT__SUBTYPES_ENUM m_DEST;
      protected string m_Value;
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
        sbXml.Append('\r', '\n');
      }
 
-     internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+     internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
      {
        int lLength = 5 + sTag.Length + (8 + 23) + (5 + (m_S != null ? m_S.Length * 8 : 0)) + (5 + (m_T != null ? m_T.Length * 8 : 0)) + (8 + (m_BASE != null ? m_BASE.Length * 8 : 0)) + (19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0)) + (9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0)) + (7 + 41 + 12);
        sbXml.AdjustBufferSize((uint)lLength);

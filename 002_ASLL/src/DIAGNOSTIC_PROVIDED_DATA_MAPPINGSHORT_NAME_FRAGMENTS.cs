@@ -1,9 +1,11 @@
+using XmlBufferScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2688;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-   public class DIAGNOSTIC_PROVIDED_DATA_MAPPINGSHORT_NAME_FRAGMENTS
+   public partial class DIAGNOSTIC_PROVIDED_DATA_MAPPINGSHORT_NAME_FRAGMENTS
    {
      protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,10 +1,12 @@
+using XmlStrScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2689;
 namespace ValreRex.ASLL
 {
 using ValreRex.Xml.Helper;
 using System;
 using A=System.String;
 
-public class DIAGNOSTIC_READ_MEMORY_BY_ADDRESSACCESS_PERMISSION_REF:ARRefBase
+public partial class DIAGNOSTIC_READ_MEMORY_BY_ADDRESSACCESS_PERMISSION_REF:ARRefBase
 {
 protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
 protected string m_Value;
@@ -26,7 +28,7 @@ public override void ToXml(XmlStreamWriter sbXml,string sTag,string sType)
   sbXml.Write('\r','\n');
 }
 
-internal override void ToXmlInternal(
+internal void ToXmlInternal(
   XmlStreamWriter sbXml,string sTag,string sType)
 {
   //element

@@ -1,10 +1,12 @@
+using XmlStrScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2690;
 namespace ValreRex.ASLL
 {
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 using A=System.Collections.Generic.IList<ValreRex.ASLL.SHORT_NAME_FRAGMENT>;
 
-public class DIAGNOSTIC_READ_MEMORY_BY_ADDRESSSHORT_NAME_FRAGMENTS
+public partial class DIAGNOSTIC_READ_MEMORY_BY_ADDRESSSHORT_NAME_FRAGMENTS
 {
 protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2691;
 using ValreRex.Xml.Helper;
 using System;
 using ValreRex.ASLL;
 #pragma warning disable IDE0066, IDE0060, IDE1006, CA1816, CA1502, CA1810,  IDE0028
 namespace ValreRex.ASLL
 {
-public class DIAGNOSTIC_REQUEST_VEHICLE_INFOREQUEST_VEHICLE_INFORMATION_CLASS_REF : ARRefBase
+public partial class DIAGNOSTIC_REQUEST_VEHICLE_INFOREQUEST_VEHICLE_INFORMATION_CLASS_REF : ARRefBase
 {
   // Class members
   protected DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASS__SUBTYPES_ENUM m_DEST;
@@ -25,7 +27,7 @@ public class DIAGNOSTIC_REQUEST_VEHICLE_INFOREQUEST_VEHICLE_INFORMATION_CLASS_RE
     ToXml_internal( sbXml, sTag, sType );
     sbXml.Append( '\r', '\n' );
   }
-  internal override void ToXml_internal( XmlStreamWriter sbXml, string sTag, string sType )
+  internal void ToXml_internal( XmlStreamWriter sbXml, string sTag, string sType )
   {
     int a = 5 + sTag.Length + 8 + 37 + 5 + 
       ( m_S == null ? 0 : m_S.Length * 8 ) + 5 + 

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2692;
 using ValreRex.Xml.Helper;
 using c = ValreRex.ASLL.Constants;
 using System;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_SESSION_CONTROLACCESS_PERMISSION_REF: ARRefBase
+	public partial class DIAGNOSTIC_SESSION_CONTROLACCESS_PERMISSION_REF: ARRefBase
 	{
 		public DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM DEST
 		{
@@ -31,7 +33,7 @@ namespace ValreRex.ASLL
 			sbXml.Add('\r','\n');		// LineFeed am Schluss des Elements
 		} // ToXml()
 
-		internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLen = 5+sTag.Length;
 			iLen+=8+28+5+(m_S==null? 0: m_S.Length*8);

@@ -1,14 +1,16 @@
+using Scan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2693;
 #region Using directives
 
 using System;
 
-using ValreRex.XmlHelper;
+
 using ValreRex.Xml.Helper;
 #endregion
 
 namespace ValreRex.ASLL
 {
-  public class DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF : ARRefBase
+  public partial class DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF : ARRefBase
   {
     //
     // DEST
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL
       WriteElement(sbXml,sTag,sType);
       sbXml.Append('\r','\n');
     }
-    internal override void WriteElement(XmlStreamWriter sbXml,string sTag,string sType)
+    internal void WriteElement(XmlStreamWriter sbXml,string sTag,string sType)
     {
       int Length= 5+sTag.Length+8+22+5+(m_S==null?0:(m_S.Length*4))+5+(m_T==null?0:(m_T.Length*4))+8+(m_BASE==null?0:(m_BASE.Length*4))+19+(m_BLUEPRINT_VALUE==null?0:(m_BLUEPRINT_VALUE.Length*4))+9+(m_INDEX==null?0:(m_INDEX.Length*4))+6+(m_Value==null?0:(m_Value.Length*4))+66+sTag.Length;
       sbXml.Reserve((uint)Length);

@@ -1,5 +1,6 @@
+using ValreRex.Xml.Dialects.F2694;
 namespace ValreRex.ASLL {
-    public class DIAGNOSTIC_TEST_RESULT_UPDATE_ENUM_VALUE_VARIATION_POINT : ARObjectBase {
+    public partial class DIAGNOSTIC_TEST_RESULT_UPDATE_ENUM_VALUE_VARIATION_POINT : ARObjectBase {
         protected BINDING_TIME_ENUM__SIMPLE m_BINDING_TIME;
 	protected bool m_BINDING_TIMESpecified;
         protected string m_BLUEPRINT_VALUE;
@@ -89,7 +90,7 @@ namespace ValreRex.ASLL {
 	    ToXml1(sbXml, sTag, sType);
 	    sbXml.AppendXmlChar('\r', '\n');
 	}   
-	internal override void ToXml1(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+	internal void ToXml1(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 	{
 	    int iLength = 5 + sTag.Length + 5 + (m_S != null ? (m_S.Length * 8) : 0) + 5 + (m_T != null ? (m_T.Length * 8) : 0) + 16 + 20 + 19 + (m_BLUEPRINT_VALUE != null ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 6 + (m_SD != null ? (m_SD.Length * 8) : 0) + 15 + (m_SHORT_LABEL != null ? (m_SHORT_LABEL.Length * 8) : 0) + 8 + (m_BASE != null ? (m_BASE.Length * 8) : 0) + 14 + (m_ENUM_TABLE != null ? (m_ENUM_TABLE.Length * 8) : 0) + 8 * 7 + 12;
 	    sbXml.CheckSpace((uint)iLength);
@@ -162,12 +163,12 @@ namespace ValreRex.ASLL {
 
 	public static DIAGNOSTIC_TEST_RESULT_UPDATE_ENUM_VALUE_VARIATION_POINT FromXml(string sXml) {
             ValreRex.Xml.Helper.XmlCheck.InitOnceStaticClasses();
-            using (ValreRex.Xml.Helper.XmlStreamReader sbXml = new ValreRex.Xml.Helper.XmlStreamReader(sXml, @"DIAGNOSTIC-TEST-RESULT-UPDATE-ENUM-VALUE-VARIATION-POINT", false)) {
+            using (global::Native.XmlStreamScanner sbXml = new global::Native.XmlStreamScanner(sXml, @"DIAGNOSTIC-TEST-RESULT-UPDATE-ENUM-VALUE-VARIATION-POINT", false)) {
 		bool dummy; // for method signature
 		return FromXml1(sbXml, out dummy);
 	    }
 	}
-	internal unsafe static DIAGNOSTIC_TEST_RESULT_UPDATE_ENUM_VALUE_VARIATION_POINT FromXml1(ValreRex.Xml.Helper.XmlStreamReader sbXml, out bool bScanEndTag)
+	internal unsafe static DIAGNOSTIC_TEST_RESULT_UPDATE_ENUM_VALUE_VARIATION_POINT FromXml1(global::Native.XmlStreamScanner sbXml, out bool bScanEndTag)
 	{
 	    DIAGNOSTIC_TEST_RESULT_UPDATE_ENUM_VALUE_VARIATION_POINT instance = new DIAGNOSTIC_TEST_RESULT_UPDATE_ENUM_VALUE_VARIATION_POINT();
 	    bool b_S = false;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2695;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 	// 
 	// Gorf-XML-Methods for ValreRex.ASLL.DIAGNOSTIC_TROUBLE_CODE_PROPSMEMORY_DESTINATION_REFSMEMORY_DESTINATION_REF
 	// 
-	public class DIAGNOSTIC_TROUBLE_CODE_PROPSMEMORY_DESTINATION_REFSMEMORY_DESTINATION_REF : ARRefBase
+	public partial class DIAGNOSTIC_TROUBLE_CODE_PROPSMEMORY_DESTINATION_REFSMEMORY_DESTINATION_REF : ARRefBase
 	{
 		// member variables
 		protected DIAGNOSTIC_MEMORY_DESTINATION__SUBTYPES_ENUM m_DEST;
@@ -47,7 +49,7 @@ namespace ValreRex.ASLL
 			sbXml.WriteData( (char)13, (char)10 );
 		}
 
-		internal override void WriteXmlContent( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void WriteXmlContent( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			uint   uiLen;
 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2700;
 using System;
 using System.Collections.Generic;
 
@@ -8,7 +10,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DOCUMENTATION_CONTEXTSHORT_NAME_FRAGMENTS
+    public partial class DOCUMENTATION_CONTEXTSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -128,7 +130,7 @@ namespace ValreRex.ASLL
 
     }
 
-    public class DOCUMENTATION_CONTEXTIDENTIFIABLE_REF : ARRefBase
+    public partial class DOCUMENTATION_CONTEXTIDENTIFIABLE_REF : ARRefBase
     {
         protected IDENTIFIABLE__SUBTYPES_ENUM m_DEST;
 
@@ -155,7 +157,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize = 5 + sTag.Length + 8 + 71 + 5 + (null != m_S ? m_S.Length * 8 : 0) + 5 + (null != m_T ? m_T.Length * 8 : 0) + 8 + (null != m_BASE ? m_BASE.Length * 8 : 0) + 19 + (null != m_BLUEPRINT_VALUE ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (null != m_INDEX ? m_INDEX.Length * 8 : 0) + 37 + 12;
             sbXml.StringBufferIncreaseMaxSize((uint) iSize); // '<' '/' '>'

@@ -1,12 +1,14 @@
+using XmlCharArray = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2768;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Parser;
+
 
 namespace ValreRex.ASLL
 {
     #region Classes
 
-    public class OBD_CONTROL_SERVICE_NEEDSSHORT_NAME_FRAGMENTS
+    public partial class OBD_CONTROL_SERVICE_NEEDSSHORT_NAME_FRAGMENTS
     {
         #region Variables
 
@@ -157,7 +159,7 @@ namespace ValreRex.ASLL
         #endregion
     }
 
-    public class OBD_CONTROL_SERVICE_NEEDSAUDIENCES
+    public partial class OBD_CONTROL_SERVICE_NEEDSAUDIENCES
     {
         #region Variables
 

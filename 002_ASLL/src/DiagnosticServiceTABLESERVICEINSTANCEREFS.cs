@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2773;
 using System;
 using System.Collections.Generic;
 using System.Xml;
@@ -8,7 +9,7 @@ namespace ValreRex.ASLL
     //------------------------------------------------------------------------
     // DIAGNOSTIC-SERVICE-TABLESERVICE-INSTANCE-REFS
     //------------------------------------------------------------------------
-    public class DIAGNOSTIC_SERVICE_TABLESERVICE_INSTANCE_REFS
+    public partial class DIAGNOSTIC_SERVICE_TABLESERVICE_INSTANCE_REFS
     {
         //------------------------------------------------------------------------
         // normal members
@@ -56,7 +57,7 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_SERVICE_TABLESERVICE_INSTANCE_REFS FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (ARXmlScanner.Reader s = new ARXmlScanner.Reader(sXml, "SERVICE-INSTANCE-REFS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SERVICE-INSTANCE-REFS", false))
             {
                 bool b;
                 return FromXml2(s, out b);
@@ -67,7 +68,7 @@ namespace ValreRex.ASLL
         // FromXml2()
         // This is the main method to deserialize this type from its XML representation.
         //------------------------------------------------------------------------
-        internal unsafe static DIAGNOSTIC_SERVICE_TABLESERVICE_INSTANCE_REFS FromXml2(ARXmlScanner.Reader s, out bool bScanEndTag)
+        internal unsafe static DIAGNOSTIC_SERVICE_TABLESERVICE_INSTANCE_REFS FromXml2(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_SERVICE_TABLESERVICE_INSTANCE_REFS r = new DIAGNOSTIC_SERVICE_TABLESERVICE_INSTANCE_REFS();
 

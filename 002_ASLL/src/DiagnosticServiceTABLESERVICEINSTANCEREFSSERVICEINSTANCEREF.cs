@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2774;
 using System;
 using System.Xml;
 using System.Xml.Schema;
@@ -28,7 +29,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXml2(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml2(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
 
             int iMaxLength = 0
@@ -101,7 +102,7 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_SERVICE_TABLESERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (ARXmlScanner.Reader s = new ARXmlScanner.Reader(sXml, "SERVICE-INSTANCE-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SERVICE-INSTANCE-REF", false))
             {
                 bool b;
                 return FromXml2(s, out b);
@@ -112,7 +113,7 @@ namespace ValreRex.ASLL
         // FromXml2()
         // This is the main method to deserialize this type from its XML representation.
         //------------------------------------------------------------------------
-        internal unsafe static DIAGNOSTIC_SERVICE_TABLESERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF FromXml2(ARXmlScanner.Reader s, out bool bScanEndTag)
+        internal unsafe static DIAGNOSTIC_SERVICE_TABLESERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF FromXml2(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_SERVICE_TABLESERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF r = new DIAGNOSTIC_SERVICE_TABLESERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF();
             bool bDEST = false;

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F2784;
 namespace ValreRex.ASLL
 {
-  public class ECUC_BOOLEAN_PARAM_DEF : ValreRex.ASLL.ARIdentifiable
+  public partial class ECUC_BOOLEAN_PARAM_DEF : ValreRex.ASLL.ARIdentifiable
   {
     protected ValreRex.ASLL.ECUC_BOOLEAN_PARAM_DEFSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
     protected ValreRex.ASLL.ECUC_BOOLEAN_PARAM_DEFRELATED_TRACE_ITEM_REF m_RELATED_TRACE_ITEM_REF = null;
@@ -249,7 +250,7 @@ namespace ValreRex.ASLL
       this.ToXml_(sbXml, sTag, sType);
       sbXml.Write('\r', '\n');
     }
-    internal override void ToXml_(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXml_(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       int u = 5 + sTag.Length + 5 + (((m_S != null)) ? (m_S.Length * 8) : 0) + 5 + (((m_T != null)) ? (m_T.Length * 8) : 0) + 8 + (((m_UUID != null)) ? (m_UUID.Length * 8) : 0) + 22 + 12;
       sbXml.Grow((uint)u);
@@ -391,13 +392,13 @@ namespace ValreRex.ASLL
     public static ValreRex.ASLL.ECUC_BOOLEAN_PARAM_DEF FromXml(string sXml)
     {
       global::d.h.oop.Initialize();
-      using (global::ValreRex.Xml.Helper.XmlScanner xmlScanner = new global::ValreRex.Xml.Helper.XmlScanner(sXml, "ECUC-BOOLEAN-PARAM-DEF", false))
+      using (global::Native.XmlStreamScanner xmlScanner = new global::Native.XmlStreamScanner(sXml, "ECUC-BOOLEAN-PARAM-DEF", false))
       {
         bool bScanEndTag;
         return FromXml(xmlScanner, out bScanEndTag);
       }
     }
-    private static unsafe bool IsAt(global::ValreRex.Xml.Helper.XmlScanner s, uint uOffset, string sText)
+    private static unsafe bool IsAt(global::Native.XmlStreamScanner s, uint uOffset, string sText)
     {
       char* pText = (char*)(void*)s.m_pCur + s.m_uCur + uOffset;
       for (int i = 0; i < sText.Length; i++)
@@ -409,7 +410,7 @@ namespace ValreRex.ASLL
       }
       return true;
     }
-    private static bool ScanChildStart(global::ValreRex.Xml.Helper.XmlScanner s, string sTag)
+    private static bool ScanChildStart(global::Native.XmlStreamScanner s, string sTag)
     {
       s.SkipSpace();
       s.m_iTagStack++;
@@ -423,7 +424,7 @@ namespace ValreRex.ASLL
       }
       return false;
     }
-    private static void ScanChildEnd(global::ValreRex.Xml.Helper.XmlScanner s, string sTag)
+    private static void ScanChildEnd(global::Native.XmlStreamScanner s, string sTag)
     {
       uint uLength = (uint)sTag.Length;
       s.ExpandBuffer(uLength + 3u);
@@ -441,7 +442,7 @@ namespace ValreRex.ASLL
         s.BadChar();
       }
     }
-    internal static ValreRex.ASLL.ECUC_BOOLEAN_PARAM_DEF FromXml(global::ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+    internal static ValreRex.ASLL.ECUC_BOOLEAN_PARAM_DEF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       ValreRex.ASLL.ECUC_BOOLEAN_PARAM_DEF paramDef = new ValreRex.ASLL.ECUC_BOOLEAN_PARAM_DEF();
       bool bHasS = false;

@@ -1,3 +1,5 @@
+using XmlSupplier = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2785;
 using System;
 using System.Collections.Generic;
 
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ECUC_DESTINATION_URI_DEF_SETBLUEPRINT_POLICYS
+    public partial class ECUC_DESTINATION_URI_DEF_SETBLUEPRINT_POLICYS
     {
         #region members
 

@@ -1,3 +1,5 @@
+using XmlSupplier = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2786;
 using System;
 using System.Collections.Generic;
 
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ECUC_DESTINATION_URI_DEF_SETSHORT_NAME_FRAGMENTS
+    public partial class ECUC_DESTINATION_URI_DEF_SETSHORT_NAME_FRAGMENTS
     {
         #region members
 

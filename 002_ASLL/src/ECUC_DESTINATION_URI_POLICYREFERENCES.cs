@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2787;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ECUC_DESTINATION_URI_POLICYREFERENCES
+    public partial class ECUC_DESTINATION_URI_POLICYREFERENCES
     {
         protected List<ARIdentifiable> m_Choice; // abstract-choice 
         public List<ARIdentifiable> Choice { get { return m_Choice; } set { m_Choice = value; } }

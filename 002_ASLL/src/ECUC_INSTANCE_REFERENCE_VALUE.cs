@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2788;
 using System;
 using XmlHelper = ValreRex.Xml.Helper;
 
@@ -7,7 +8,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Instance reference value of a configuration parameter.
 	/// </summary>
-	public class ECUC_INSTANCE_REFERENCE_VALUE : ARObjectBase
+	public partial class ECUC_INSTANCE_REFERENCE_VALUE : ARObjectBase
 	{
 		#region Fields, properties, methods
 
@@ -63,7 +64,7 @@ namespace ValreRex.ASLL
 
 		}
 
-		internal override void ToXmlData(XmlHelper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlData(XmlHelper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			#region Code
 			#region Estimation
@@ -145,7 +146,7 @@ namespace ValreRex.ASLL
 			#endregion
 			#region Prepare scanning
 
-			using(XmlHelper.__XmlScanner s = new XmlHelper.__XmlScanner(sXml, "ECUC-INSTANCE-REFERENCE-VALUE", false))
+			using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ECUC-INSTANCE-REFERENCE-VALUE", false))
 			{
 			#endregion
 			#region Read
@@ -154,12 +155,12 @@ namespace ValreRex.ASLL
 			#endregion
 		}
 
-		private static unsafe ushort* ScanPtr(XmlHelper.__XmlScanner s, uint iOffset)
+		private static unsafe ushort* ScanPtr(global::Native.XmlStreamScanner s, uint iOffset)
 		{
 			return (ushort*)((byte*)s.pBuffer + (s.nPos + iOffset) * 2ul);
 		}
 		
-		internal static unsafe ECUC_INSTANCE_REFERENCE_VALUE FromXmlData(XmlHelper.__XmlScanner s, out bool bScanEndTag)
+		internal static unsafe ECUC_INSTANCE_REFERENCE_VALUE FromXmlData(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			#region Code
 

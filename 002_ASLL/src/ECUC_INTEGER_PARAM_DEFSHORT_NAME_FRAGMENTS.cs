@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2789;
 using XmlHelper = ValreRex.Xml.Helper;
 using System.Collections.Generic;
 
@@ -7,7 +8,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// container for the short name fragments of the name of the configuration parameter.
 	/// </summary>
-	public class ECUC_INTEGER_PARAM_DEFSHORT_NAME_FRAGMENTS
+	public partial class ECUC_INTEGER_PARAM_DEFSHORT_NAME_FRAGMENTS
 	{
 		#region Fields, properties, methods
 
@@ -84,7 +85,7 @@ namespace ValreRex.ASLL
 			#endregion
 			#region Prepare scanning
 
-			using(XmlHelper.__XmlScanner s = new XmlHelper.__XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 			#endregion
 			#region Read
@@ -93,12 +94,12 @@ namespace ValreRex.ASLL
 			#endregion
 		}
 
-		private static unsafe ushort* ScanPtr(XmlHelper.__XmlScanner s, uint iOffset)
+		private static unsafe ushort* ScanPtr(global::Native.XmlStreamScanner s, uint iOffset)
 		{
 			return (ushort*)((byte*)s.pBuffer + (s.nPos + iOffset) * 2ul);
 		}
 		
-		internal static unsafe ECUC_INTEGER_PARAM_DEFSHORT_NAME_FRAGMENTS FromXmlData(XmlHelper.__XmlScanner s, out bool bScanEndTag)
+		internal static unsafe ECUC_INTEGER_PARAM_DEFSHORT_NAME_FRAGMENTS FromXmlData(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			#region Code
 

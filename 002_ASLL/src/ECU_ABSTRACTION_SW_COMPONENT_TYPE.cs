@@ -1,9 +1,11 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2791;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using Toolbox;
-using Toolbox.LogHelper;
-using Toolbox.Types;
-using Toolbox.XmlHelper;
+
+
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -160,7 +162,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void NoParent_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void NoParent_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iSize = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 33 + 12;
 			sbXml.m_writeTagIndent((uint)iSize);

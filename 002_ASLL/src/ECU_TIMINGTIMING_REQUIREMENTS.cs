@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2796;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;
 
-    public class ECU_TIMINGTIMING_REQUIREMENTS
+    public partial class ECU_TIMINGTIMING_REQUIREMENTS
     {
         protected List<ARIdentifiable> m_Choice;
 
@@ -57,14 +58,14 @@ namespace ValreRex.ASLL
         public static ECU_TIMINGTIMING_REQUIREMENTS FromXml(string sXml)
         {
             SerializerRuntime.Check();
-            using (XmlParser.Scanner scanner = new XmlParser.Scanner(sXml, "TIMING-REQUIREMENTS", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "TIMING-REQUIREMENTS", false))
             {
                 bool bScanEndTag;
                 return fox(scanner, out bScanEndTag);
             }
         }
 
-        internal static ECU_TIMINGTIMING_REQUIREMENTS fox(XmlParser.Scanner s, out bool bScanEndTag)
+        internal static ECU_TIMINGTIMING_REQUIREMENTS fox(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ECU_TIMINGTIMING_REQUIREMENTS requirements = new ECU_TIMINGTIMING_REQUIREMENTS();
             bScanEndTag = true;
@@ -270,13 +271,13 @@ namespace ValreRex.ASLL
             return requirements;
         }
 
-        private static unsafe char CharAt(XmlParser.Scanner s, uint offset)
+        private static unsafe char CharAt(global::Native.XmlStreamScanner s, uint offset)
         {
             char* xml = (char*)(void*)s.m_wXml;
             return xml[s.m_iOffset + offset];
         }
 
-        private static bool MatchesAt(XmlParser.Scanner s, uint offset, string text)
+        private static bool MatchesAt(global::Native.XmlStreamScanner s, uint offset, string text)
         {
             for (int i = 0; i < text.Length; i++)
             {
@@ -288,7 +289,7 @@ namespace ValreRex.ASLL
             return true;
         }
 
-        private static bool ReadStartTag(XmlParser.Scanner s, string sTag)
+        private static bool ReadStartTag(global::Native.XmlStreamScanner s, string sTag)
         {
             uint length = (uint)sTag.Length;
             s.check(length + 2u);
@@ -300,7 +301,7 @@ namespace ValreRex.ASLL
             return false;
         }
 
-        private static void ReadEndTag(XmlParser.Scanner s, string sTag)
+        private static void ReadEndTag(global::Native.XmlStreamScanner s, string sTag)
         {
             uint length = (uint)sTag.Length;
             s.check(length + 3u);

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F2799;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class IMPLEMENTATION_ELEMENT_IN_PARAMETER_INSTANCE_REFCONTEXT_REF : ARRefBase
+	public partial class IMPLEMENTATION_ELEMENT_IN_PARAMETER_INSTANCE_REFCONTEXT_REF : ARRefBase
 	{
 		protected PARAMETER_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 
@@ -39,7 +40,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 8 + 24 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 59 + 12;
 			sbXml.EnsureCapacity((uint)num);
@@ -96,14 +97,14 @@ namespace ValreRex.ASLL
 		public static IMPLEMENTATION_ELEMENT_IN_PARAMETER_INSTANCE_REFCONTEXT_REF FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using (XmlParser.Scanner scanner = new XmlParser.Scanner(sXml, "CONTEXT-REF", false))
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "CONTEXT-REF", false))
 			{
 				bool bScanEndTag;
 				return Scan(scanner, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static IMPLEMENTATION_ELEMENT_IN_PARAMETER_INSTANCE_REFCONTEXT_REF Scan(XmlParser.Scanner s, out bool bScanEndTag)
+		internal unsafe static IMPLEMENTATION_ELEMENT_IN_PARAMETER_INSTANCE_REFCONTEXT_REF Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			IMPLEMENTATION_ELEMENT_IN_PARAMETER_INSTANCE_REFCONTEXT_REF result = new IMPLEMENTATION_ELEMENT_IN_PARAMETER_INSTANCE_REFCONTEXT_REF();
 			bool hasDest = false;
@@ -222,7 +223,7 @@ namespace ValreRex.ASLL
 			return result;
 		}
 	}
-	public class IMPLEMENTATION_ELEMENT_IN_PARAMETER_INSTANCE_REFTARGET_REF : ARRefBase
+	public partial class IMPLEMENTATION_ELEMENT_IN_PARAMETER_INSTANCE_REFTARGET_REF : ARRefBase
 	{
 		protected IMPLEMENTATION_DATA_TYPE_ELEMENT__SUBTYPES_ENUM m_DEST;
 
@@ -259,7 +260,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 8 + 32 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 58 + 12;
 			sbXml.EnsureCapacity((uint)num);
@@ -316,14 +317,14 @@ namespace ValreRex.ASLL
 		public static IMPLEMENTATION_ELEMENT_IN_PARAMETER_INSTANCE_REFTARGET_REF FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using (XmlParser.Scanner scanner = new XmlParser.Scanner(sXml, "TARGET-REF", false))
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "TARGET-REF", false))
 			{
 				bool bScanEndTag;
 				return Scan(scanner, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static IMPLEMENTATION_ELEMENT_IN_PARAMETER_INSTANCE_REFTARGET_REF Scan(XmlParser.Scanner s, out bool bScanEndTag)
+		internal unsafe static IMPLEMENTATION_ELEMENT_IN_PARAMETER_INSTANCE_REFTARGET_REF Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			IMPLEMENTATION_ELEMENT_IN_PARAMETER_INSTANCE_REFTARGET_REF result = new IMPLEMENTATION_ELEMENT_IN_PARAMETER_INSTANCE_REFTARGET_REF();
 			bool hasDest = false;

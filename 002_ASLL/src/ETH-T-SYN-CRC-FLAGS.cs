@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2802;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 
 namespace ValreRex.ASLL
 {
-    public class ETH_T_SYN_CRC_FLAGS : ARObjectBase
+    public partial class ETH_T_SYN_CRC_FLAGS : ARObjectBase
     {
         /// <summary>
         /// CRC_CORRECTION_FIELD
@@ -167,7 +169,7 @@ namespace ValreRex.ASLL
         ///<summary>
         ///Serialize inner part
         ///</summary>
-        internal override void ToXml_(
+        internal void ToXml_(
             XmlStreamWriter
                 sbXml,
             string

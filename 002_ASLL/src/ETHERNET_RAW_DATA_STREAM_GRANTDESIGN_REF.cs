@@ -1,10 +1,12 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2803;
 using System;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL {
-    public class ETHERNET_RAW_DATA_STREAM_GRANTDESIGN_REF : ARRefBase {
+    public partial class ETHERNET_RAW_DATA_STREAM_GRANTDESIGN_REF : ARRefBase {
         #region Attribute Definitions
         protected RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM m_DEST;
         public RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM DEST {
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL {
         #endregion
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType){
-            AssertClassVersion();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             WriteXml(sbXml, sTag, sType);
             sbXml.AppendLine();
         }
@@ -83,7 +85,7 @@ namespace ValreRex.ASLL {
         }
 
         public static ETHERNET_RAW_DATA_STREAM_GRANTDESIGN_REF FromXml(string sXml) {
-            AssertClassVersion();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using(XmlScan s = new XmlScan(sXml, "DESIGN-REF", false)) {
                 bool bOptional;
                 return FromXml(s, out bOptional);

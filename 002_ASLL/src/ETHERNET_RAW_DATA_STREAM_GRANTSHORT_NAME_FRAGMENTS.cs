@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2804;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
@@ -14,7 +16,7 @@ namespace ValreRex.ASLL {
         #endregion
 
         public void ToXml(XmlStreamWriter sbXml, string sTag) {
-            AssertClassVersion();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             WriteXml(sbXml, sTag);
             sbXml.AppendLine();
         }
@@ -38,7 +40,7 @@ namespace ValreRex.ASLL {
         }
 
         public static ETHERNET_RAW_DATA_STREAM_GRANTSHORT_NAME_FRAGMENTS FromXml(string sXml) {
-            AssertClassVersion();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using(XmlScan s = new XmlScan(sXml, "SHORT-NAME-FRAGMENTS", false)) {
                 bool bOptional;
                 return FromXml(s, out bOptional);

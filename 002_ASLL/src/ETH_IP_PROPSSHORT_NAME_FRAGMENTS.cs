@@ -1,10 +1,12 @@
+using XmlSpan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2806;
 using System.Collections.Generic;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class ETH_IP_PROPSSHORT_NAME_FRAGMENTS
+  public partial class ETH_IP_PROPSSHORT_NAME_FRAGMENTS
   {
       #region Attributs
       protected List<ValreRex.ASLL.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;

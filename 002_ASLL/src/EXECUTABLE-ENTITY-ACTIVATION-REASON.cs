@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2809;
 using System.Xml.Serialization;
 using System.Xml;
 
 namespace ValreRex.ASLL
 {
-	public class EXECUTABLE_ENTITY_ACTIVATION_REASON : ARReferrable
+	public partial class EXECUTABLE_ENTITY_ACTIVATION_REASON : ARReferrable
 	{
 		protected EXECUTABLE_ENTITY_ACTIVATION_REASONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected C_IDENTIFIER m_SYMBOL;
@@ -17,7 +18,7 @@ namespace ValreRex.ASLL
 			sbXml.WriteUtf16Char('\r', '\n');
 		}
 
-		internal override void ToXmlImpl(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlImpl(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int n = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 35 + 12;
 			sbXml.CheckBufferSpace((uint)n);
@@ -61,14 +62,14 @@ namespace ValreRex.ASLL
 
 		public static EXECUTABLE_ENTITY_ACTIVATION_REASON FromXml(string sXml)
 		{
-			using (ValreRex.Xml.Helper.XmlScanObject s = new ValreRex.Xml.Helper.XmlScanObject(sXml, "EXECUTABLE-ENTITY-ACTIVATION-REASON", false))
+			using (ValreRex.global::Native.XmlStreamScanner s = new ValreRex.global::Native.XmlStreamScanner(sXml, "EXECUTABLE-ENTITY-ACTIVATION-REASON", false))
 			{
 				bool bScanEndTag;
 				return FromXmlImpl( s, out bScanEndTag);
 			}
 		}
 
-		internal static unsafe EXECUTABLE_ENTITY_ACTIVATION_REASON FromXmlImpl(Xml.Helper.XmlScanObject s, out bool bScanEndTag)
+		internal static unsafe EXECUTABLE_ENTITY_ACTIVATION_REASON FromXmlImpl(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			EXECUTABLE_ENTITY_ACTIVATION_REASON EXECUTABLE_ENTITY_ACTIVATION_REASON = new EXECUTABLE_ENTITY_ACTIVATION_REASON();
 			bool bSFound = false;

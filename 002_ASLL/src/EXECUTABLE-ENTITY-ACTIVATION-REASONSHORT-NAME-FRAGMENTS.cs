@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2810;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml;
@@ -36,14 +37,14 @@ namespace ValreRex.ASLL
 
 		public static EXECUTABLE_ENTITY_ACTIVATION_REASONSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			using (ValreRex.Xml.Helper.XmlScanObject s = new ValreRex.Xml.Helper.XmlScanObject(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (ValreRex.global::Native.XmlStreamScanner s = new ValreRex.global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bScanEndTag;
 				return FromXmlImpl( s, out bScanEndTag);
 			}
 		}
 
-		internal static unsafe EXECUTABLE_ENTITY_ACTIVATION_REASONSHORT_NAME_FRAGMENTS FromXmlImpl(Xml.Helper.XmlScanObject s, out bool bScanEndTag)
+		internal static unsafe EXECUTABLE_ENTITY_ACTIVATION_REASONSHORT_NAME_FRAGMENTS FromXmlImpl(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			EXECUTABLE_ENTITY_ACTIVATION_REASONSHORT_NAME_FRAGMENTS EXECUTABLE_ENTITY_ACTIVATION_REASONSHORT_NAME_FRAGMENTS = new EXECUTABLE_ENTITY_ACTIVATION_REASONSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

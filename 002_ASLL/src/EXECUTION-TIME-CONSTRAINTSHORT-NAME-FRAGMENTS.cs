@@ -1,3 +1,5 @@
+using ScanBuffer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2811;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class EXECUTION_TIME_CONSTRAINTSHORT_NAME_FRAGMENTS
+	public partial class EXECUTION_TIME_CONSTRAINTSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

@@ -1,3 +1,5 @@
+using ScanBuffer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2812;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class EXECUTION_TIME_CONSTRAINTTRACE_REFS
+	public partial class EXECUTION_TIME_CONSTRAINTTRACE_REFS
 	{
 		protected List<EXECUTION_TIME_CONSTRAINTTRACE_REFSTRACE_REF> m_TRACE_REF;
 		public List<EXECUTION_TIME_CONSTRAINTTRACE_REFSTRACE_REF> TRACE_REF

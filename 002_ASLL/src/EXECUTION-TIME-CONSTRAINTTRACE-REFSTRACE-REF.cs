@@ -1,3 +1,5 @@
+using ScanBuffer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2813;
 using ValreRex.Xml.Helper;
 
 
@@ -37,7 +39,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r');
 			sbXml.Write('\n');
 		}
-		internal override void m_ToXml_Body(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void m_ToXml_Body(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int c1 = 5 + sTag.Length + 8 + 33 + 5 + (m_S!= null? m_S.Length * 8: 0) + 5 + (m_T!= null? m_T.Length * 8: 0) + 8 + (m_BASE!= null? m_BASE.Length * 8: 0) + 19 + (m_BLUEPRINT_VALUE!= null? m_BLUEPRINT_VALUE.Length * 8: 0) + 9 + (m_INDEX!= null? m_INDEX.Length * 8: 0) + 44 + 12;
 

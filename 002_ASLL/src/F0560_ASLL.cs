@@ -1,3 +1,5 @@
+using XmlStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2861;
 using ValreRex;
 using ValreRex.Xml.Helper;
 
@@ -21,7 +23,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXml2( XmlStreamWriter sbXml, string sTag, string sType )
+        internal void ToXml2( XmlStreamWriter sbXml, string sTag, string sType )
         {
 
             // Try to save an expensive capacity expansion check.

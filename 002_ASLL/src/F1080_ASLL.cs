@@ -1,3 +1,5 @@
+using XmlStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2862;
 using ValreRex;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Disambiguates a hardware element based on the values of variation points. When starting the software disambiguates one of the hardware elements based of the values of variation points. If none of the conditions hold, no hardware element is instantiated.
     /// </summary>
-    public class HW_ELEMENT_REF_CONDITIONAL : ARObjectBase
+    public partial class HW_ELEMENT_REF_CONDITIONAL : ARObjectBase
     {
 
         protected HW_ELEMENT_REF_CONDITIONALHW_ELEMENT_REF m_HW_ELEMENT_REF;
@@ -24,7 +26,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXml2( XmlStreamWriter sbXml, string sTag, string sType )
+        internal void ToXml2( XmlStreamWriter sbXml, string sTag, string sType )
         {
 
             // Try to save an expensive capacity expansion check.

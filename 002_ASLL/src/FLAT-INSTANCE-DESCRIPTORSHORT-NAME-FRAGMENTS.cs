@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2881;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class FLAT_INSTANCE_DESCRIPTORSHORT_NAME_FRAGMENTS
+	public partial class FLAT_INSTANCE_DESCRIPTORSHORT_NAME_FRAGMENTS
 	{
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -50,7 +51,7 @@ namespace ValreRex.ASLL
 		public static FLAT_INSTANCE_DESCRIPTORSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			ValreRex.ASLL.FLAT_INSTANCE_DESCRIPTORSHORT_NAME_FRAGMENTS result;
-			using (ValreRex.Xml.Helper.XmlScanner scanner = new ValreRex.Xml.Helper.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool scanEndTag;
 				result = ValreRex.ASLL.FLAT_INSTANCE_DESCRIPTORSHORT_NAME_FRAGMENTS.ReadElement(scanner, out scanEndTag);
@@ -58,7 +59,7 @@ namespace ValreRex.ASLL
 			return result;
 		}
 
-		internal static unsafe ValreRex.ASLL.FLAT_INSTANCE_DESCRIPTORSHORT_NAME_FRAGMENTS ReadElement(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe ValreRex.ASLL.FLAT_INSTANCE_DESCRIPTORSHORT_NAME_FRAGMENTS ReadElement(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ValreRex.ASLL.FLAT_INSTANCE_DESCRIPTORSHORT_NAME_FRAGMENTS descriptor = new ValreRex.ASLL.FLAT_INSTANCE_DESCRIPTORSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

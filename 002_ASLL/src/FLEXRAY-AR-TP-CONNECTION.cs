@@ -1,3 +1,5 @@
+using XmlObjectReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2882;
 namespace ValreRex.ASLL
 {
 	//*****************************************************************************
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
 	//--|
 	
 	
-	public class FLEXRAY_AR_TP_CONNECTION : ARObjectBase	{
+	public partial class FLEXRAY_AR_TP_CONNECTION : ARObjectBase	{
 		//--& {
 		protected TP_CONNECTION_IDENT m_IDENT;
 		public TP_CONNECTION_IDENT IDENT
@@ -89,7 +91,7 @@ namespace ValreRex.ASLL
 			//--% }
 		}
 
-		internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			//--% S-ToXml2() {
 			uint uiAttribSize; // sufficient capacity (Byte) for all attributes

@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2883;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 
 using System.Runtime.Versioning;
 
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// class FLEXRAY-AR-TP-NODECONNECTOR-REFS
     /// </summary>
-    public class FLEXRAY_AR_TP_NODECONNECTOR_REFS
+    public partial class FLEXRAY_AR_TP_NODECONNECTOR_REFS
     {
         /// <summary>
         /// store value of property CONNECTOR-REF

@@ -1,5 +1,7 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2884;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 
 using System.Runtime.Versioning;
 
@@ -48,7 +50,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">the result of the conversion</param>
         /// <param name="sTag">the tag to use</param>
         /// <param name="sType">the type to use</param>
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen;
             iLen = 5 + sTag.Length + 8 + 31 + 5 + ((null != m_S) ? (m_S.Length * 8) : 0) + 5 + ((null != m_T) ? (m_T.Length * 8) : 0) + 8 + ((null != m_BASE) ? (m_BASE.Length * 8) : 0) + 19 + ((null != m_BLUEPRINT_VALUE) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((null != m_INDEX) ? (m_INDEX.Length * 8) : 0) + 45 + 12;

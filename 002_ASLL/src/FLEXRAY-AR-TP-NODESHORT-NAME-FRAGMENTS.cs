@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2885;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 
 using System.Runtime.Versioning;
 
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// class FLEXRAY-AR-TP-NODESHORT-NAME-FRAGMENTS
     /// </summary>
-    public class FLEXRAY_AR_TP_NODESHORT_NAME_FRAGMENTS
+    public partial class FLEXRAY_AR_TP_NODESHORT_NAME_FRAGMENTS
     {
         /// <summary>
         /// store value of property SHORT-NAME-FRAGMENT

@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2886;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class FLEXRAY_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES
+	public partial class FLEXRAY_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES
 	{
 		protected System.Collections.Generic.List<ARIdentifiable> m_Choice;
 		public System.Collections.Generic.List<ARIdentifiable> Choice  {  get { return m_Choice; }  set { m_Choice = value; }  }

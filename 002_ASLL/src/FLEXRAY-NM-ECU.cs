@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2887;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
@@ -9,7 +11,7 @@ using u64 = System.UInt64;
 
 namespace ValreRex.ASLL
 {
-    public class FLEXRAY_NM_ECU: ARObjectBase
+    public partial class FLEXRAY_NM_ECU: ARObjectBase
     {
         protected BOOLEAN m_NM_HW_VOTE_ENABLED;
         public BOOLEAN NM_HW_VOTE_ENABLED { get { return m_NM_HW_VOTE_ENABLED; } set { m_NM_HW_VOTE_ENABLED = value; } }
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
             ToXmlBody(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
-        internal override void ToXmlBody( XmlStreamWriter sbXml, String sTag, String sType)
+        internal void ToXmlBody( XmlStreamWriter sbXml, String sTag, String sType)
         {
             int needed = 1 + 4 + sTag.Length + 5;
 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2889;
 using System .Collections .Generic ;
 using System .Linq ;
 using System .Text ;
@@ -6,7 +8,7 @@ using ValreRex .Xml .Helper ;
 using static ValreRex .Toolbox .Check .Cr4Sh ;
 using static System .Diagnostics .Trace ;
 namespace ValreRex .ASLL {
-	public class FLEXRAY_TP_CONNECTIONDIRECT_TP_SDU_REF :ARRefBase
+	public partial class FLEXRAY_TP_CONNECTIONDIRECT_TP_SDU_REF :ARRefBase
 	{
 		protected I_PDU__SUBTYPES_ENUM m_DEST;
 
@@ -24,12 +26,12 @@ namespace ValreRex .ASLL {
 			set { m_Value = value; }
 		}
 
-		public override void ToXml(XmlStreamWriter sbXml,string sTag,string sType) { EnterMethod();
+		public override void ToXml(XmlStreamWriter sbXml,string sTag,string sType) { global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			Tou_escGetCall(sbXml , sTag , sType);
 			sbXml .Add((char)13,(char)10);
 		}
 
-		internal override void Tou_escGetCall(XmlStreamWriter sbXml,string sTag,string sType) {
+		internal void Tou_escGetCall(XmlStreamWriter sbXml,string sTag,string sType) {
 			int nSize = (((5 + sTag .Length) + (8 + 21)) + ((5 + ((m_S != null) ? (m_S .Length * 8) : 0)) + ((5 + ((m_T != null) ? (m_T .Length * 8) : 0)) + ((8 + ((m_BASE != null) ? (m_BASE .Length * 8) : 0)) + ((19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE .Length * 8) : 0)) + ((9 + ((m_INDEX != null) ? (m_INDEX .Length * 8) : 0)) + (38 + 12))))))) + 0;
 			sbXml .EnsureCapacityMoreThan ((uint)nSize);
 			sbXml .Add('<');//1
@@ -72,7 +74,7 @@ namespace ValreRex .ASLL {
 			sbXml .AddEndTag(sTag);
 		}
 
-		public static FLEXRAY_TP_CONNECTIONDIRECT_TP_SDU_REF FromXml(string sXml) { EnterMethod();
+		public static FLEXRAY_TP_CONNECTIONDIRECT_TP_SDU_REF FromXml(string sXml) { global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(XmlScanner x = new XmlScanner(sXml,"DIRECT-TP-SDU-REF",false)) { bool bScanEndTag; return s_FromXml(x , out bScanEndTag); }
 		}
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2891;
 using System.Linq;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL.Helper;
@@ -7,7 +8,7 @@ using ValreRex.ASLL;
 
 namespace ValreRex.ASLL
 {
-	public class FLEXRAY_AR_TP_CONNECTIONDIRECT_TP_SDU_REF : ARRefBase
+	public partial class FLEXRAY_AR_TP_CONNECTIONDIRECT_TP_SDU_REF : ARRefBase
 	{
 		protected I_PDU__SUBTYPES_ENUM m_DEST;
 
@@ -44,7 +45,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXml_0(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_0(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 8 + 21 + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) + 5 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 8 + ((m_BASE == null) ? 0 : (m_BASE.Length * 8)) + 19 + ((m_BLUEPRINT_VALUE == null) ? 0 : (m_BLUEPRINT_VALUE.Length * 8)) + 9 + ((m_INDEX == null) ? 0 : (m_INDEX.Length * 8)) + 41 + 12;
 			sbXml.FlushIfNeeded((uint)num);
@@ -101,14 +102,14 @@ namespace ValreRex.ASLL
 		public static FLEXRAY_AR_TP_CONNECTIONDIRECT_TP_SDU_REF FromXml(string sXml)
 		{
 			Global.Init();
-			using (DataStream.XmlScanData xmlScanData = new DataStream.XmlScanData(sXml, "DIRECT-TP-SDU-REF", false))
+			using (global::Native.XmlStreamScanner xmlScanData = new global::Native.XmlStreamScanner(sXml, "DIRECT-TP-SDU-REF", false))
 			{
 				bool bScanEndTag;
 				return ScanXml(xmlScanData, out bScanEndTag);
 			}
 		}
 
-		internal static unsafe FLEXRAY_AR_TP_CONNECTIONDIRECT_TP_SDU_REF ScanXml(DataStream.XmlScanData xml, out bool bScanEndTag)
+		internal static unsafe FLEXRAY_AR_TP_CONNECTIONDIRECT_TP_SDU_REF ScanXml(global::Native.XmlStreamScanner xml, out bool bScanEndTag)
 		{
 			FLEXRAY_AR_TP_CONNECTIONDIRECT_TP_SDU_REF result = new FLEXRAY_AR_TP_CONNECTIONDIRECT_TP_SDU_REF();
 			bool flag = false;

@@ -1,13 +1,15 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2893;
 //------------------------------------------------------------------------------------------------
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.WELTEVIK.Scanning;
-using ValreRex.WELTEVIK.Support;
+
+
 //------------------------------------------------------------------------------------------------
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
 //------------------------------------------------------------------------------------------------
-public class FLEXRAY_CLUSTER_CONDITIONAL : ARObjectBase
+public partial class FLEXRAY_CLUSTER_CONDITIONAL : ARObjectBase
 {
 //------------------------------------------------------------------------------------------------
 protected POSITIVE_UNLIMITED_INTEGER m_BAUDRATE;
@@ -100,7 +102,7 @@ public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     this.WriteElement(sbXml, sTag, sType);
     sbXml.Append('\r', '\n');
 }
-internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 {
     int nCapacity = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 27 + 12;
     sbXml.EnsureCapacity((uint)nCapacity);

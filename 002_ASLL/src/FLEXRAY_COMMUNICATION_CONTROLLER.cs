@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2894;
 using System;
 using ValreRex.Xml;
 
 namespace ValreRex.ASLL;
 
-public class FLEXRAY_COMMUNICATION_CONTROLLER : ARIdentifiable
+public partial class FLEXRAY_COMMUNICATION_CONTROLLER : ARIdentifiable
 {
 	protected FLEXRAY_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -129,11 +130,11 @@ public class FLEXRAY_COMMUNICATION_CONTROLLER : ARIdentifiable
 	public static FLEXRAY_COMMUNICATION_CONTROLLER FromXml(string sXml)
 	{
 		RuntimeGuard.Check();
-		using Helper.XmlFastScanner xmlFastScanner = new Helper.XmlFastScanner(sXml, "FLEXRAY-COMMUNICATION-CONTROLLER", false);
+		using global::Native.XmlStreamScanner xmlFastScanner = new global::Native.XmlStreamScanner(sXml, "FLEXRAY-COMMUNICATION-CONTROLLER", false);
 		return Scan(xmlFastScanner, out var _);
 	}
 
-	internal unsafe static FLEXRAY_COMMUNICATION_CONTROLLER Scan(Helper.XmlFastScanner s, out bool bScanEndTag)
+	internal unsafe static FLEXRAY_COMMUNICATION_CONTROLLER Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 	{
 		FLEXRAY_COMMUNICATION_CONTROLLER result = new FLEXRAY_COMMUNICATION_CONTROLLER();
 		bool bHasS = false;

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F2895;
 namespace ValreRex.ASLL
 {
     /// <summary >
     /// <para > This type defines a single node on a FlexRay bus.</para>
     /// </summary>
     
-    public class FLEXRAY_NM_NODE : ARIdentifiable
+    public partial class FLEXRAY_NM_NODE : ARIdentifiable
     {
         /// <summary ><para> Container for composing the short name of the identifiable object from several fragments.</para></summary>
         protected FLEXRAY_NM_NODESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -212,7 +213,7 @@ namespace ValreRex.ASLL
             return ;
         }
         
-        internal override void __n2db1beb22c24b1d2b270bcc3(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nRequired = 5 + sTag.Length + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_UUID != null ? this.m_UUID.Length * 8 : 0) + 15 + 12;
             sbXml.__n25847212264bcb4a2fbc2383(((uint)( nRequired )));
@@ -324,14 +325,14 @@ namespace ValreRex.ASLL
         public static FLEXRAY_NM_NODE FromXml(string sXml)
         {
             global::d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (global::ValreRex.ASLL.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new global::ValreRex.ASLL.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "FLEXRAY-NM-NODE", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "FLEXRAY-NM-NODE", false))
             {
                 bool bScanEndTag;
                 return global::ValreRex.ASLL.FLEXRAY_NM_NODE.gtr(scanner, out bScanEndTag);
             }
         }
         
-        internal unsafe static FLEXRAY_NM_NODE gtr(global::ValreRex.ASLL.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, out bool bScanEndTag)
+        internal unsafe static FLEXRAY_NM_NODE gtr(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
         {
             global::ValreRex.ASLL.FLEXRAY_NM_NODE node = new global::ValreRex.ASLL.FLEXRAY_NM_NODE();
             bool bHasS = false;

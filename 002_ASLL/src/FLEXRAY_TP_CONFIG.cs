@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2896;
 using System.Numerics;
 using ValreRex.Xml.Helper;
 
@@ -50,12 +52,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            __n27e57941036901c1dd22e0d4();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             __n2db1beb22c24b1d2b270bcc3(sbXml ,sTag , sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
 int nLen = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length*8 : 0) + 5 + (m_T != null ? m_T.Length*8 : 0) + 8 + (m_UUID != null ? m_UUID.Length*8 : 0) + 17 + 12;
 sbXml.__n25847212264bcb4a2fbc2383((uint)nLen);
@@ -103,7 +105,7 @@ return;
         #region [Xml-Deserialize]
         public static FLEXRAY_TP_CONFIG FromXml(string sXml)
         {
-            __n27e57941036901c1dd22e0d4();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner xmlScanner = new XmlScanner(sXml, "FLEXRAY-TP-CONFIG", false))
  {
 bool bScanEndTag;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2897;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -55,7 +56,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(
+        internal void WriteXml(
           XmlStreamWriter sbXml,
           string sTag,
           string sType)
@@ -111,29 +112,29 @@ namespace ValreRex.ASLL
         public static FLEXRAY_TP_PDU_POOL FromXml(string sXml)
         {
             LibraryGuard.Check();
-            using (XmlScan.Scanner s = new XmlScan.Scanner(sXml, "FLEXRAY-TP-PDU-POOL", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "FLEXRAY-TP-PDU-POOL", false))
             {
                 bool scanEndTag;
                 return FLEXRAY_TP_PDU_POOL.ReadXml(s, out scanEndTag);
             }
         }
 
-        private static unsafe ushort CharAt(XmlScan.Scanner s, uint offset)
+        private static unsafe ushort CharAt(global::Native.XmlStreamScanner s, uint offset)
         {
             return *(ushort*)((byte*)s.Buffer + (s.Position + offset) * 2UL);
         }
 
-        private static unsafe uint UIntAt(XmlScan.Scanner s, uint offset)
+        private static unsafe uint UIntAt(global::Native.XmlStreamScanner s, uint offset)
         {
             return *(uint*)((byte*)s.Buffer + (s.Position + offset) * 2UL);
         }
 
-        private static unsafe long LongAt(XmlScan.Scanner s, uint offset)
+        private static unsafe long LongAt(global::Native.XmlStreamScanner s, uint offset)
         {
             return *(long*)((byte*)s.Buffer + (s.Position + offset) * 2UL);
         }
 
-        private static void FinishChildElement(XmlScan.Scanner s, uint endTagLength)
+        private static void FinishChildElement(global::Native.XmlStreamScanner s, uint endTagLength)
         {
             s.Position += endTagLength;
             if (CharAt(s, 0) == 62)
@@ -143,7 +144,7 @@ namespace ValreRex.ASLL
         }
 
         internal static FLEXRAY_TP_PDU_POOL ReadXml(
-          XmlScan.Scanner s,
+          global::Native.XmlStreamScanner s,
           out bool bScanEndTag)
         {
             FLEXRAY_TP_PDU_POOL flexrayTpPduPool = new FLEXRAY_TP_PDU_POOL();

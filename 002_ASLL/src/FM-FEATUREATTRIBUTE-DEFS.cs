@@ -1,10 +1,12 @@
+using TXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2899;
 using System.Collections.Generic;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class FM_FEATUREATTRIBUTE_DEFS
+    public partial class FM_FEATUREATTRIBUTE_DEFS
     {
         protected System.Collections.Generic.List<FM_ATTRIBUTE_DEF> m_FM_ATTRIBUTE_DEF;
 

@@ -1,10 +1,12 @@
+using TXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2900;
 using System.Collections.Generic;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class FM_FEATUREDECOMPOSITIONS
+    public partial class FM_FEATUREDECOMPOSITIONS
     {
         protected List<FM_FEATURE_DECOMPOSITION> m_FM_FEATURE_DECOMPOSITION;
 

@@ -1,10 +1,12 @@
+using TXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2901;
 using System.Collections.Generic;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class FM_FEATURERELATIONS
+    public partial class FM_FEATURERELATIONS
     {
         protected System.Collections.Generic.List<FM_FEATURE_RELATION> m_FM_FEATURE_RELATION;
 

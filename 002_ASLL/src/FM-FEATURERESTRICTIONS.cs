@@ -1,10 +1,12 @@
+using TXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2902;
 using System.Collections.Generic;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class FM_FEATURERESTRICTIONS
+    public partial class FM_FEATURERESTRICTIONS
     {
         protected List<FM_FEATURE_RESTRICTION> m_FM_FEATURE_RESTRICTION;
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2903;
 namespace ValreRex.ASLL
 {
 	public class FM_CONDITION_BY_FEATURES_AND_ATTRIBUTESATTRIBUTE_REF : ARRefBase
@@ -37,7 +38,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal unsafe override void __n2db1beb22c24b1d2b270bcc3(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal unsafe void __n2db1beb22c24b1d2b270bcc3(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length + 8 + 16 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 52 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)capacity);
@@ -94,13 +95,13 @@ namespace ValreRex.ASLL
 		public unsafe static FM_CONDITION_BY_FEATURES_AND_ATTRIBUTESATTRIBUTE_REF FromXml(string sXml)
 		{
 			global::d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "ATTRIBUTE-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ATTRIBUTE-REF", false))
 			{
 				return gwf(s, out var _);
 			}
 		}
 
-		internal unsafe static FM_CONDITION_BY_FEATURES_AND_ATTRIBUTESATTRIBUTE_REF gwf(global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal unsafe static FM_CONDITION_BY_FEATURES_AND_ATTRIBUTESATTRIBUTE_REF gwf(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			FM_CONDITION_BY_FEATURES_AND_ATTRIBUTESATTRIBUTE_REF result = new FM_CONDITION_BY_FEATURES_AND_ATTRIBUTESATTRIBUTE_REF();
 			bool hasDest = false;

@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2934;
 using System;
 using ValreRex.Xml.Helper;
 using d.h;
 namespace ValreRex.ASLL
 {
-    public unsafe class GENERIC_TP: ARObjectBase
+    public unsafe partial class GENERIC_TP: ARObjectBase
     {
         protected STRING m_TP_ADDRESS = null;
         /// <summary>
@@ -43,7 +45,7 @@ namespace ValreRex.ASLL
             this.__ToXml(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
-        internal override void __ToXml(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void __ToXml(XmlStreamWriter sbXml, String sTag, String sType)
         {
             int iTotalLength = 5 + sTag.Length + 5 + (this.m_S == null ? 0 : this.m_S.Length * 8) + 5 + (this.m_T == null ? 0 : this.m_T.Length * 8) + 10 + 12;
             sbXml.IncrementTextLength((UInt32)iTotalLength);

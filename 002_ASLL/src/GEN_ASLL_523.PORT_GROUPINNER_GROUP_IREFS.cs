@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2935;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class PORT_GROUPINNER_GROUP_IREFS
+	public partial class PORT_GROUPINNER_GROUP_IREFS
 	{
 		protected List<INNER_PORT_GROUP_IN_COMPOSITION_INSTANCE_REF>	m_INNER_GROUP_IREF;
 		public List<INNER_PORT_GROUP_IN_COMPOSITION_INSTANCE_REF> INNER_GROUP_IREF
@@ -49,14 +50,14 @@ namespace ValreRex.ASLL
 		public static	PORT_GROUPINNER_GROUP_IREFS	FromXml( string sXml )
 		{
 			d.h.oop.Verify();
-			using( GeneratedFromXML.ScanBuffer s = new GeneratedFromXML.ScanBuffer( sXml, "INNER-GROUP-IREFS", false ) )
+			using( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner( sXml, "INNER-GROUP-IREFS", false ) )
 			{
 				bool		bScanEndTag;
 				PORT_GROUPINNER_GROUP_IREFS PORT_GROUPINNER_GROUP_IREFS = FromXmlImpl( s, out bScanEndTag );
 				return PORT_GROUPINNER_GROUP_IREFS;
 			}
 		}
-		internal static unsafe PORT_GROUPINNER_GROUP_IREFS	FromXmlImpl( GeneratedFromXML.ScanBuffer s, out bool bScanEndTag )
+		internal static unsafe PORT_GROUPINNER_GROUP_IREFS	FromXmlImpl( global::Native.XmlStreamScanner s, out bool bScanEndTag )
 		{
 			PORT_GROUPINNER_GROUP_IREFS	PORT_GROUPINNER_GROUP_IREFS = new PORT_GROUPINNER_GROUP_IREFS();
 			bScanEndTag					= true;

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2936;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class PORT_GROUPOUTER_PORTS
+	public partial class PORT_GROUPOUTER_PORTS
 	{
 		protected List<PORT_PROTOTYPE_REF_CONDITIONAL>	m_PORT_PROTOTYPE_REF_CONDITIONAL;
 		public List<PORT_PROTOTYPE_REF_CONDITIONAL> PORT_PROTOTYPE_REF_CONDITIONAL
@@ -49,14 +50,14 @@ namespace ValreRex.ASLL
 		public static	PORT_GROUPOUTER_PORTS	FromXml( string sXml )
 		{
 			d.h.oop.Verify();
-			using( GeneratedFromXML.ScanBuffer s = new GeneratedFromXML.ScanBuffer( sXml, "OUTER-PORTS", false ) )
+			using( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner( sXml, "OUTER-PORTS", false ) )
 			{
 				bool		bScanEndTag;
 				PORT_GROUPOUTER_PORTS PORT_GROUPOUTER_PORTS = FromXmlImpl( s, out bScanEndTag );
 				return PORT_GROUPOUTER_PORTS;
 			}
 		}
-		internal static unsafe PORT_GROUPOUTER_PORTS	FromXmlImpl( GeneratedFromXML.ScanBuffer s, out bool bScanEndTag )
+		internal static unsafe PORT_GROUPOUTER_PORTS	FromXmlImpl( global::Native.XmlStreamScanner s, out bool bScanEndTag )
 		{
 			PORT_GROUPOUTER_PORTS	PORT_GROUPOUTER_PORTS = new PORT_GROUPOUTER_PORTS();
 			bScanEndTag					= true;

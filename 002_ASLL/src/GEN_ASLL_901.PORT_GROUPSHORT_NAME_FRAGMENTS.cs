@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2937;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class PORT_GROUPSHORT_NAME_FRAGMENTS
+	public partial class PORT_GROUPSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT>	m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -49,14 +50,14 @@ namespace ValreRex.ASLL
 		public static	PORT_GROUPSHORT_NAME_FRAGMENTS	FromXml( string sXml )
 		{
 			d.h.oop.Verify();
-			using( GeneratedFromXML.ScanBuffer s = new GeneratedFromXML.ScanBuffer( sXml, "SHORT-NAME-FRAGMENTS", false ) )
+			using( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner( sXml, "SHORT-NAME-FRAGMENTS", false ) )
 			{
 				bool		bScanEndTag;
 				PORT_GROUPSHORT_NAME_FRAGMENTS PORT_GROUPSHORT_NAME_FRAGMENTS = FromXmlImpl( s, out bScanEndTag );
 				return PORT_GROUPSHORT_NAME_FRAGMENTS;
 			}
 		}
-		internal static unsafe PORT_GROUPSHORT_NAME_FRAGMENTS	FromXmlImpl( GeneratedFromXML.ScanBuffer s, out bool bScanEndTag )
+		internal static unsafe PORT_GROUPSHORT_NAME_FRAGMENTS	FromXmlImpl( global::Native.XmlStreamScanner s, out bool bScanEndTag )
 		{
 			PORT_GROUPSHORT_NAME_FRAGMENTS	PORT_GROUPSHORT_NAME_FRAGMENTS = new PORT_GROUPSHORT_NAME_FRAGMENTS();
 			bScanEndTag					= true;

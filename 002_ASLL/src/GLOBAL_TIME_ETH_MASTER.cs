@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2939;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
     #region CLASSES
-    public class GLOBAL_TIME_ETH_MASTER : ARIdentifiable
+    public partial class GLOBAL_TIME_ETH_MASTER : ARIdentifiable
     #endregion
     {
         #region MEMBERS
@@ -35,7 +36,7 @@ namespace ValreRex.ASLL
         }
         #endregion
         #region XML_FUNCTIONS
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int length = 5 + sTag.Length          // "<TAG"
                 + 5 + (m_S != null ? m_S.Length * 8 : 0)           // " S=\"..."
@@ -134,12 +135,12 @@ namespace ValreRex.ASLL
         public static GLOBAL_TIME_ETH_MASTER FromXml(string sXml)
         {
             CallGuard.Check();
-            using (XmlScanning.XmlScanner s = new XmlScanning.XmlScanner(sXml, "GLOBAL-TIME-ETH-MASTER", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "GLOBAL-TIME-ETH-MASTER", false))
             {
                 return Scan(s, out bool dummyScanEnd);
             }
         }
-        internal static unsafe GLOBAL_TIME_ETH_MASTER Scan(XmlScanning.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe GLOBAL_TIME_ETH_MASTER Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             GLOBAL_TIME_ETH_MASTER n = new GLOBAL_TIME_ETH_MASTER();
             bool bS = false;

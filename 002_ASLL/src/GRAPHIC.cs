@@ -1,10 +1,12 @@
+using ScanState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2940;
 using System;
 using System.Numerics;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class GRAPHIC : ARObjectBase
+    public partial class GRAPHIC : ARObjectBase
     {
         protected string m_EDIT_HEIGHT;
         protected string m_EDIT_WIDTH;

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2963;
 using System;
-using ValreRex.Toolbox.HighPerformanceIO;
+
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.DDS;
+
 
 namespace ValreRex.ASLL
 {
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL
 	    sbXml.Write('\r', '\n'); 
         }
 
-	internal override void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 	    int size =
 			     5 +  sTag.Length //<xxxxxx>

@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3039;
 using System.Collections.Generic;
-using ValreRex.Toolbox.HighPerformanceIO;
+
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.DDS;
+
 
 namespace ValreRex.ASLL
 {
-    public class DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFS
+    public partial class DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFS
     {
 
 #region Properties

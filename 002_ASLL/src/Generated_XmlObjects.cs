@@ -1,9 +1,11 @@
+using XmlStreamLexer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3055;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF : ARRefBase
+  public partial class AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF : ARRefBase
   {
     protected IMPLEMENTATION_DATA_TYPE_ELEMENT__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
       sbXml.Write('\r', '\n');
     }
 
-    internal override void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int num = 5 + sTag.Length + 8 + 32 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 72 + 12;
       sbXml.ReserveAdditional((uint)num);

@@ -1,3 +1,5 @@
+using XmlScanBuffer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3062;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -23,7 +25,7 @@ namespace ValreRex.ASLL
 	//     </xsd:extension>
 	//   </xsd:complexContent>
 	// </xsd:complexType>
-	public class HEALTH_CHANNEL_SUPERVISION : ARIdentifiable
+	public partial class HEALTH_CHANNEL_SUPERVISION : ARIdentifiable
 	{
 		protected HEALTH_CHANNEL_SUPERVISIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected RECOVERY_NOTIFICATION m_RECOVERY_NOTIFICATION;
@@ -61,7 +63,7 @@ namespace ValreRex.ASLL
 			ToXmlCore(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iReserve = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_UUID == null ? 0 : m_UUID.Length * 8) + 2 * 13 + 12;
 			sbXml.Reserve((uint)iReserve);

@@ -62,7 +62,7 @@ namespace ValreRex.ASLL
       return;
     } // ToXml()
 
-    internal override void TD_EVENT_FRAMEECU_INSTANCE_REF_SERIALIZE(XmlStreamWriter sbXml, String sTag, String sType)
+    internal void TD_EVENT_FRAMEECU_INSTANCE_REF_SERIALIZE(XmlStreamWriter sbXml, String sTag, String sType)
     {
       Int32 iXmlLen = 5 + sTag.Length + 8 + 12 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 30 + 12;
       sbXml.EnsureLength((UInt32)iXmlLen);

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3067;
 // *******************************************************************************************
 // Version     : v49.0.0.0
 // File        : HW_PORT_MAPPING.cs
@@ -12,7 +13,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Class HW_PORT_MAPPING.
 	/// </summary>
-	public class HW_PORT_MAPPING : ARObjectBase
+	public partial class HW_PORT_MAPPING : ARObjectBase
 	{
 		protected HW_PORT_MAPPINGCOMMUNICATION_CONNECTOR_REF m_COMMUNICATION_CONNECTOR_REF;
 		/// <summary>
@@ -41,7 +42,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = default(int);
 			num = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 15 + 12;
@@ -84,14 +85,14 @@ namespace ValreRex.ASLL
 		public static HW_PORT_MAPPING FromXml(string sXml)
 		{
 			LicenseGuard.Current.Check();
-			using (XmlScan.Reader variable = new XmlScan.Reader(sXml, "HW-PORT-MAPPING", false))
+			using (global::Native.XmlStreamScanner variable = new global::Native.XmlStreamScanner(sXml, "HW-PORT-MAPPING", false))
 			{
 				bool scan;
 				return Scan(variable, out scan);
 			}
 		}
 
-		internal unsafe static HW_PORT_MAPPING Scan(XmlScan.Reader s, out bool bScanEndTag)
+		internal unsafe static HW_PORT_MAPPING Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			HW_PORT_MAPPING hW_PORT_MAPPING = new HW_PORT_MAPPING();
 			bool flag = default(bool);

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3068;
 // *******************************************************************************************
 // Version     : v49.0.0.0
 // File        : HW_PORT_MAPPINGHW_COMMUNICATION_PORT_REF.cs
@@ -41,7 +42,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = default(int);
 			num = 5 + sTag.Length + 8 + 12 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 40 + 12;
@@ -108,14 +109,14 @@ namespace ValreRex.ASLL
 		public static HW_PORT_MAPPINGHW_COMMUNICATION_PORT_REF FromXml(string sXml)
 		{
 			LicenseGuard.Current.Check();
-			using (XmlScan.Reader variable = new XmlScan.Reader(sXml, "HW-COMMUNICATION-PORT-REF", false))
+			using (global::Native.XmlStreamScanner variable = new global::Native.XmlStreamScanner(sXml, "HW-COMMUNICATION-PORT-REF", false))
 			{
 				bool scan;
 				return Scan(variable, out scan);
 			}
 		}
 
-		internal unsafe static HW_PORT_MAPPINGHW_COMMUNICATION_PORT_REF Scan(XmlScan.Reader s, out bool bScanEndTag)
+		internal unsafe static HW_PORT_MAPPINGHW_COMMUNICATION_PORT_REF Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			HW_PORT_MAPPINGHW_COMMUNICATION_PORT_REF HW_PORT_MAPPINGHW_COMMUNICATION_PORT_REF = new HW_PORT_MAPPINGHW_COMMUNICATION_PORT_REF();
 			bool flag = default(bool);

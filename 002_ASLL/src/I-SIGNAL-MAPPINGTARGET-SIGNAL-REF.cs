@@ -1,9 +1,11 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3081;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class I_SIGNAL_MAPPINGTARGET_SIGNAL_REF : ARRefBase
+    public partial class I_SIGNAL_MAPPINGTARGET_SIGNAL_REF : ARRefBase
     {
         protected I_SIGNAL_TRIGGERING__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
             sbXml.Add('\r', '\n');
         }
 
-        internal override void ToXmlLocal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlLocal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             unsafe
             {

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F3082;
 namespace ValreRex.ASLL;
 
 using System.Diagnostics.CodeAnalysis;
 using ValreRex.Xml.Helper;
 
-public class IDSM_MODULE_INSTANTIATION : ARIdentifiable
+public partial class IDSM_MODULE_INSTANTIATION : ARIdentifiable
 {
 	protected IDSM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 	protected IDSM_MODULE_INSTANTIATIONNETWORK_INTERFACE_REF m_NETWORK_INTERFACE_REF;
@@ -66,7 +67,7 @@ public class IDSM_MODULE_INSTANTIATION : ARIdentifiable
 		sbXml.RowAdd( '\r', '\n' );
 	}
 
-	internal override void ToXmlCore( XmlStreamWriter sbXml, string sTag, string sType )
+	internal void ToXmlCore( XmlStreamWriter sbXml, string sTag, string sType )
 	{
 		int i = 5 + sTag.Length + 5 + ( m_S == null ? 0 : (int)m_S.Length * 8 )
 			+ 5 + ( m_T == null ? 0 : (int)m_T.Length * 8 )
@@ -153,13 +154,13 @@ public class IDSM_MODULE_INSTANTIATION : ARIdentifiable
 	{
 		d.h.oop.ScanCollAdd();
 
-		using var s = new XmlScanner.ShortScan( sXml, "IDSM-MODULE-INSTANTIATION", false );
+		using var s = new global::Native.XmlStreamScanner( sXml, "IDSM-MODULE-INSTANTIATION", false );
 		IDSM_MODULE_INSTANTIATION v = SXml( s, out bool bScanEndTag );
 		return v;
 	}
 
 	[SuppressMessage( "ReSharper", "ComplexConditionExpression" )]
-	internal static unsafe IDSM_MODULE_INSTANTIATION SXml( XmlScanner.ShortScan s, out bool bScanEndTag )
+	internal static unsafe IDSM_MODULE_INSTANTIATION SXml( global::Native.XmlStreamScanner s, out bool bScanEndTag )
 	{
 		IDSM_MODULE_INSTANTIATION v = new();
 

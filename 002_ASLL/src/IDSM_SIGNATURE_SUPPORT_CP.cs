@@ -1,21 +1,23 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3083;
 using System;
 #pragma warning disable 162
 #pragma warning disable 219
 #pragma warning disable 169
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using ValreRex.Xml.Scanning;
-using valrerex.toolbox.zorba;
+
+
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.XInclude;
+
 using ValreRex.ASLL;
-using ValreRex.DevTools.ExtensionMethods;
-using ValreRex.Toolbox.ExtensionMethods;
-using ValreRex.Toolbox.AuxClasses;
-using ValreRex.DevTools.AuxClasses;
-using ValreRex.Runtime;
+
+
+
+
+
 namespace ValreRex.ASLL {
-public class IDSM_SIGNATURE_SUPPORT_CP : ARObjectBase {
+public partial class IDSM_SIGNATURE_SUPPORT_CP : ARObjectBase {
   #region Atttributes
   protected IDSM_SIGNATURE_SUPPORT_CPAUTHENTICATION_REF m_AUTHENTICATION_REF;
   protected IDSM_SIGNATURE_SUPPORT_CPCRYPTO_SERVICE_KEY_REF m_CRYPTO_SERVICE_KEY_REF;
@@ -30,7 +32,7 @@ public class IDSM_SIGNATURE_SUPPORT_CP : ARObjectBase {
     ToXmlInternal( sbXml,sTag,sType );
     sbXml.Append('\r','\n');
   }
-  internal override void ToXmlInternal(XmlStreamWriter sbXml,string sTag,string sType) {
+  internal void ToXmlInternal(XmlStreamWriter sbXml,string sTag,string sType) {
     int iCount=5 + sTag.Length + 5 + (null!=m_S ? m_S.Length * 8 : 0) + 5 + (null!=m_T ? m_T.Length * 8 : 0) + 25 + 12;
     sbXml.Ensure( (uint)iCount );
     sbXml.Append('<');

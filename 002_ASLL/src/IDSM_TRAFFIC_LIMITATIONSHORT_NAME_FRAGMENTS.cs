@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3084;
 using System;
 using System.Collections.Generic;
 #pragma warning disable 162
@@ -5,18 +7,18 @@ using System.Collections.Generic;
 #pragma warning disable 169
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using ValreRex.Xml.Scanning;
-using valrerex.toolbox.zorba;
+
+
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.XInclude;
+
 using ValreRex.ASLL;
-using ValreRex.DevTools.ExtensionMethods;
-using ValreRex.Toolbox.ExtensionMethods;
-using ValreRex.Toolbox.AuxClasses;
-using ValreRex.DevTools.AuxClasses;
-using ValreRex.Runtime;
+
+
+
+
+
 namespace ValreRex.ASLL {
-public class IDSM_TRAFFIC_LIMITATIONSHORT_NAME_FRAGMENTS {
+public partial class IDSM_TRAFFIC_LIMITATIONSHORT_NAME_FRAGMENTS {
   #region Atttributes
   protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
   #endregion

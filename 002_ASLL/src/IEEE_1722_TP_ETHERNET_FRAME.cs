@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3085;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -149,12 +151,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            XmlHelper.CheckReady();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInternal(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length*8) + 5 + (m_T == null ? 0 : m_T.Length*8) + 8 + (m_UUID == null ? 0 : m_UUID.Length*8) + 27 + 12;
             sbXml.Reserve((uint) iLen);
@@ -248,7 +250,7 @@ namespace ValreRex.ASLL
 
         public static IEEE_1722_TP_ETHERNET_FRAME FromXml(string sXml)
         {
-            XmlHelper.CheckReady();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner oXmlScanner = new XmlScanner(sXml, "IEEE-1722-TP-ETHERNET-FRAME", false))
             {
                 bool bScanEndTag;

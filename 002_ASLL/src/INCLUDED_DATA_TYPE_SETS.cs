@@ -1,9 +1,11 @@
+using XmlCursor = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3087;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SWC_INTERNAL_BEHAVIORINCLUDED_DATA_TYPE_SETS
+	public partial class SWC_INTERNAL_BEHAVIORINCLUDED_DATA_TYPE_SETS
 	{
 		protected List<INCLUDED_DATA_TYPE_SET> m_INCLUDED_DATA_TYPE_SET;
 		public List<INCLUDED_DATA_TYPE_SET> INCLUDED_DATA_TYPE_SET

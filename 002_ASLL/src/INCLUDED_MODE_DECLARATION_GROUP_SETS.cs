@@ -1,9 +1,11 @@
+using XmlCursor = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3088;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SWC_INTERNAL_BEHAVIORINCLUDED_MODE_DECLARATION_GROUP_SETS
+	public partial class SWC_INTERNAL_BEHAVIORINCLUDED_MODE_DECLARATION_GROUP_SETS
 	{
 		protected List<INCLUDED_MODE_DECLARATION_GROUP_SET> m_INCLUDED_MODE_DECLARATION_GROUP_SET;
 		public List<INCLUDED_MODE_DECLARATION_GROUP_SET> INCLUDED_MODE_DECLARATION_GROUP_SET

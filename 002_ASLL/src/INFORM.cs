@@ -1,14 +1,15 @@
+using ValreRex.Xml.Dialects.F3090;
 namespace ValreRex.ASLL {
     using xh = Xml.Helper;
     using System.Xml.Serialization;
     using System.Xml;
     using tk = ValreRex.Toolbox.DevTools;
-    using System.Windows.Forms;
+
     using System.Resources;
     using System.Linq.Expressions;
     using System.Security.Cryptography;
 
-        public class FIRE_AND_FORGET_MAPPINGTRIGGER_REF : ARRefBase
+        public partial class FIRE_AND_FORGET_MAPPINGTRIGGER_REF : ARRefBase
         {
             #region Fields and properties
                 protected TRIGGER__SUBTYPES_ENUM m_DEST;
@@ -28,7 +29,7 @@ namespace ValreRex.ASLL {
                     sbXml.Add('\r', '\n');
                 }
    
-            internal override void ToXml_2( xh.XmlStreamWriter sbXml, string sTag, string sType )
+            internal void ToXml_2( xh.XmlStreamWriter sbXml, string sTag, string sType )
             {
                 int iXmlBuf =  5+sTag.Length+8
                 	+ 7
@@ -93,13 +94,13 @@ namespace ValreRex.ASLL {
             {
                d.h.oop.Check ();
     
-                using( xh.XmlScan s = new xh.XmlScan( sXml, "TRIGGER-REF", false ) )
+                using( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner( sXml, "TRIGGER-REF", false ) )
                 {
                 	bool bScanEndTag;
                 	return  FromXmlClo( s, out bScanEndTag );
                 }
             }
-            internal unsafe static FIRE_AND_FORGET_MAPPINGTRIGGER_REF FromXmlClo( xh.XmlScan s, out bool bScanEndTag ) 
+            internal unsafe static FIRE_AND_FORGET_MAPPINGTRIGGER_REF FromXmlClo( global::Native.XmlStreamScanner s, out bool bScanEndTag ) 
             {
                 FIRE_AND_FORGET_MAPPINGTRIGGER_REF o = new FIRE_AND_FORGET_MAPPINGTRIGGER_REF();
     

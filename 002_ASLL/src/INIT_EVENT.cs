@@ -1,15 +1,17 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3091;
 using System;
 
 #pragma warning disable
 #nullable enable
 
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
-using ValreRex.Runtime;
+
+
 
 namespace ValreRex.ASLL
 {
-public class INIT_EVENT : ARIdentifiable
+public partial class INIT_EVENT : ARIdentifiable
 {
 	protected INIT_EVENTSHORT_NAME_FRAGMENTS? m_SHORT_NAME_FRAGMENTS;
 	/// <summary>
@@ -123,7 +125,7 @@ public class INIT_EVENT : ARIdentifiable
 		sbXml.Append('\r', '\n');
 	}
 
-	internal override void base_ToXml(XmlStreamWriter sbXml, string sTag, string? sType)
+	internal void base_ToXml(XmlStreamWriter sbXml, string sTag, string? sType)
 	{
 		uint nLengthNeeded = (uint)(+ 5 + sTag.Length + 5 + (m_S is null ? 0 : m_S.Length << 3) + 5 + (m_T is null ? 0 : m_T.Length << 3) + 8 + (m_UUID is null ? 0 : m_UUID.Length << 3) + 10 + 12);
 

@@ -1,9 +1,11 @@
+using XmlCursor = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3092;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SWC_INTERNAL_BEHAVIORINSTANTIATION_DATA_DEF_PROPSS
+	public partial class SWC_INTERNAL_BEHAVIORINSTANTIATION_DATA_DEF_PROPSS
 	{
 		protected List<INSTANTIATION_DATA_DEF_PROPS> m_INSTANTIATION_DATA_DEF_PROPS;
 		public List<INSTANTIATION_DATA_DEF_PROPS> INSTANTIATION_DATA_DEF_PROPS

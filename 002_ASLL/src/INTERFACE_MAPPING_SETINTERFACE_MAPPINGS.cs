@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F3093;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-	public class INTERFACE_MAPPING_SETINTERFACE_MAPPINGS
+	public partial class INTERFACE_MAPPING_SETINTERFACE_MAPPINGS
 	{
 		#region INTERFACE_MAPPING
 		
@@ -51,14 +52,14 @@ namespace ValreRex.ASLL
 
 		public static INTERFACE_MAPPING_SETINTERFACE_MAPPINGS FromXml( string sXml)
 		{
-			using (ScannerDotNet.Scanner_ASLL s = new ScannerDotNet.Scanner_ASLL(sXml, "INTERFACE-MAPPINGS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "INTERFACE-MAPPINGS", false))
 			{
 				bool bScanEndTag;
 				return FromXmlString(s, out bScanEndTag);
 			}
 		}
 	
-		internal static unsafe INTERFACE_MAPPING_SETINTERFACE_MAPPINGS FromXmlString(ScannerDotNet.Scanner_ASLL s, out bool bScanEndTag)
+		internal static unsafe INTERFACE_MAPPING_SETINTERFACE_MAPPINGS FromXmlString(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			INTERFACE_MAPPING_SETINTERFACE_MAPPINGS oINTERFACE_MAPPING_SETINTERFACE_MAPPINGS = new INTERFACE_MAPPING_SETINTERFACE_MAPPINGS();
 			bScanEndTag = true; 

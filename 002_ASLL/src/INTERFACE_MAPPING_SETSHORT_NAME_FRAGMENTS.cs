@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F3094;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-	public class INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS
+	public partial class INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS
 	{
 		#region SHORT_NAME_FRAGMENT
 		
@@ -51,14 +52,14 @@ namespace ValreRex.ASLL
 
 		public static INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS FromXml( string sXml)
 		{
-			using (ScannerDotNet.Scanner_ASLL s = new ScannerDotNet.Scanner_ASLL(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bScanEndTag;
 				return FromXmlString(s, out bScanEndTag);
 			}
 		}
 	
-		internal static unsafe INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS FromXmlString(ScannerDotNet.Scanner_ASLL s, out bool bScanEndTag)
+		internal static unsafe INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS FromXmlString(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS oINTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS = new INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true; 

@@ -1,8 +1,10 @@
+using XmlFragment = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3095;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;
 
-public class IP_ADDRESS_KEEP_ENUM
+public partial class IP_ADDRESS_KEEP_ENUM
 	:ARObjectBase
 {
 	#region ##### [Methods] Public #######################################
@@ -14,7 +16,7 @@ public class IP_ADDRESS_KEEP_ENUM
 
 	#endregion
 	#region ##### [Methods] Private ######################################
-	internal override void AddXmlSubstance(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void AddXmlSubstance(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 
 		int capacity = 5 + sTag.Length + 5 

@@ -1,3 +1,5 @@
+using XmlMemoryScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3096;
 using Base;
 using System;
 using System.Runtime.CompilerServices;
@@ -45,7 +47,7 @@ namespace ValreRex.ASLL
             sbXml.AppendNewLine();
         }
 
-        internal override void AppendXml(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void AppendXml(XmlStreamWriter sbXml, String sTag, String sType)
         {
             int iLen = 5+sTag.Length+5+ (m_S!=null ? m_S.Length*8 : 0)+5+ (m_T!=null ? m_T.Length*8 : 0)+8+ (m_UUID!=null ? m_UUID.Length*8 : 0)+21+12;
             sbXml.IncreaseCapacity((uint)iLen);

@@ -1,10 +1,12 @@
+using XmlCommentRemover = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3109;
 using System.Collections.Generic;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class I_PV_6_EXT_HEADER_FILTER_SETEXT_HEADER_FILTER_LISTS
+    public partial class I_PV_6_EXT_HEADER_FILTER_SETEXT_HEADER_FILTER_LISTS
     {
     protected List<I_PV_6_EXT_HEADER_FILTER_LIST> m_I_PV_6_EXT_HEADER_FILTER_LIST;
     public List<I_PV_6_EXT_HEADER_FILTER_LIST> I_PV_6_EXT_HEADER_FILTER_LIST

@@ -1,10 +1,12 @@
+using XmlCommentRemover = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3110;
 using System.Collections.Generic;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class I_PV_6_EXT_HEADER_FILTER_SETSHORT_NAME_FRAGMENTS
+    public partial class I_PV_6_EXT_HEADER_FILTER_SETSHORT_NAME_FRAGMENTS
     {
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
     public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

@@ -1,3 +1,5 @@
+using XmlScanObject = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3111;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
@@ -132,7 +134,7 @@ namespace ValreRex.ASLL
      /// </summary>
      /// <param name="sbXml">Open XmlStreamWriter</param>
      /// <param name="sTag">Tag name to use for this object</param>
-     internal override void WriteXmlElement(XmlStreamWriter sbXml,string sTag,string sType)
+     internal void WriteXmlElement(XmlStreamWriter sbXml,string sTag,string sType)
      {
         uint u=(uint)(5+sTag.Length+5+(m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+8+(m_UUID!=null?m_UUID.Length*8:0)+8+12);
         sbXml.Reserve(u);

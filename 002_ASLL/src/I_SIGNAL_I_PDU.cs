@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3112;
 namespace ValreRex.ASLL;
 
 using System;
@@ -155,7 +156,7 @@ public class I_SIGNAL_I_PDU : ARIdentifiable
 		sbXml.Append('\r', '\n');
 	}
 
-	internal override void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+	internal void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int estimatedLength = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 14 + 12;
 		sbXml.EnsureBuffer((uint)estimatedLength);
@@ -262,12 +263,12 @@ public class I_SIGNAL_I_PDU : ARIdentifiable
 	public static I_SIGNAL_I_PDU FromXml(string sXml)
 	{
 		ModelRuntime.EnsureInitialized();
-		using XmlScanning.XmlScanner scanner = new XmlScanning.XmlScanner(sXml, "I-SIGNAL-I-PDU", bScanEndTag: false);
+		using global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "I-SIGNAL-I-PDU", bScanEndTag: false);
 		bool bScanEndTag;
 		return Scan(scanner, out bScanEndTag);
 	}
 
-	internal unsafe static I_SIGNAL_I_PDU Scan(XmlScanning.XmlScanner s, out bool bScanEndTag)
+	internal unsafe static I_SIGNAL_I_PDU Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 	{
 		I_SIGNAL_I_PDU result = new I_SIGNAL_I_PDU();
 		bool hasS = false;
@@ -524,12 +525,12 @@ public class I_SIGNAL_I_PDU : ARIdentifiable
 		return result;
 	}
 
-	private static unsafe char CharAt(XmlScanning.XmlScanner s, uint offset)
+	private static unsafe char CharAt(global::Native.XmlStreamScanner s, uint offset)
 	{
 		return *(char*)((nint)s.Buffer + (nint)((s.Position + offset) * 2ul));
 	}
 
-	private static bool MatchesAt(XmlScanning.XmlScanner s, uint offset, string text)
+	private static bool MatchesAt(global::Native.XmlStreamScanner s, uint offset, string text)
 	{
 		for (int i = 0; i < text.Length; i++)
 		{
@@ -541,7 +542,7 @@ public class I_SIGNAL_I_PDU : ARIdentifiable
 		return true;
 	}
 
-	private static bool OpenElement(XmlScanning.XmlScanner s, string tag)
+	private static bool OpenElement(global::Native.XmlStreamScanner s, string tag)
 	{
 		s.SkipWhitespace();
 		s.Depth++;
@@ -555,7 +556,7 @@ public class I_SIGNAL_I_PDU : ARIdentifiable
 		return true;
 	}
 
-	private static void CloseElement(XmlScanning.XmlScanner s, string tag)
+	private static void CloseElement(global::Native.XmlStreamScanner s, string tag)
 	{
 		s.EnsureBuffer((uint)tag.Length + 3u);
 		if (CharAt(s, 0u) != '<' || CharAt(s, 1u) != '/' || !MatchesAt(s, 2u, tag))

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F3128;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class J_1939_TP_NODESHORT_NAME_FRAGMENTS
+	public partial class J_1939_TP_NODESHORT_NAME_FRAGMENTS
 	{
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -39,12 +40,12 @@ namespace ValreRex.ASLL
 		public static J_1939_TP_NODESHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using (plxsr.StructuredStreamReader r = new plxsr.StructuredStreamReader(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner r = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				return J_1939_TP_NODESHORT_NAME_FRAGMENTS_parse(r, out bool _);
 			}
 		}
-		internal static unsafe J_1939_TP_NODESHORT_NAME_FRAGMENTS J_1939_TP_NODESHORT_NAME_FRAGMENTS_parse(plxsr.StructuredStreamReader s, out bool bScanEndTag)
+		internal static unsafe J_1939_TP_NODESHORT_NAME_FRAGMENTS J_1939_TP_NODESHORT_NAME_FRAGMENTS_parse(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			J_1939_TP_NODESHORT_NAME_FRAGMENTS v = new J_1939_TP_NODESHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

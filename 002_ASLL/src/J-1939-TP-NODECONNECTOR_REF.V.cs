@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F3129;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class J_1939_TP_NODECONNECTOR_REF : ARRefBase
+	public partial class J_1939_TP_NODECONNECTOR_REF : ARRefBase
 
 	{
 		protected COMMUNICATION_CONNECTOR__SUBTYPES_ENUM m_DEST;
@@ -26,7 +27,7 @@ namespace ValreRex.ASLL
 			WriteXml(sbXml, sTag, sType);
 			sbXml.Write("\r\n");
 		}
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int size = 5 + sTag.Length + 8 + 36 + 5 + (m_S != null ? m_S.Length*8 : 0) + 5 + (m_T != null ? m_T.Length*8 : 0) + 8 + (m_BASE != null ? m_BASE.Length*8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length*8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length*8 : 0) + 27 + 12;
 			sbXml.EnsureSize((uint)size);
@@ -76,12 +77,12 @@ namespace ValreRex.ASLL
 		public static J_1939_TP_NODECONNECTOR_REF FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using (plxsr.StructuredStreamReader r = new plxsr.StructuredStreamReader(sXml, "CONNECTOR-REF", false))
+			using (global::Native.XmlStreamScanner r = new global::Native.XmlStreamScanner(sXml, "CONNECTOR-REF", false))
 			{
 				return J_1939_TP_NODECONNECTOR_REF_parse(r, out bool _);
 			}
 		}
-		internal static unsafe J_1939_TP_NODECONNECTOR_REF J_1939_TP_NODECONNECTOR_REF_parse(plxsr.StructuredStreamReader s, out bool bScanEndTag)
+		internal static unsafe J_1939_TP_NODECONNECTOR_REF J_1939_TP_NODECONNECTOR_REF_parse(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			J_1939_TP_NODECONNECTOR_REF v = new J_1939_TP_NODECONNECTOR_REF();
 			bool bHasDEST = false;

@@ -1,6 +1,8 @@
+using XMLScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3138;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-public class J_1939_TP_PG: ARObjectBase{
+public partial class J_1939_TP_PG: ARObjectBase{
 protected J_1939_TP_PGDIRECT_PDU_REF m_DIRECT_PDU_REF;
 public J_1939_TP_PGDIRECT_PDU_REF DIRECT_PDU_REF {
 get {
@@ -50,7 +52,7 @@ public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag
 WriteElement(sbXml,sTag,sType);
 sbXml.Write('\r','\n');
 }
-internal override void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType){
+internal void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType){
 int iTagLength;
 int iLength;
 iTagLength=sTag.Length;

@@ -1,3 +1,5 @@
+using XMLScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3148;
 using System.Collections.Generic;
 namespace ValreRex.ASLL {
 public class KEYWORDSHORT_NAME_FRAGMENTS {

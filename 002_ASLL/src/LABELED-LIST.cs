@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3150;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using System.Text.RegularExpressions;
 
 namespace ValreRex.ASLL
 {
- public class LABELED_LIST : ARObjectBase
+ public partial class LABELED_LIST : ARObjectBase
  {
   protected   string m_SI;
   protected   string m_VIEW;
@@ -94,7 +96,7 @@ namespace ValreRex.ASLL
    ToXmlCore(sbXml, sTag, sType); 
    sbXml.Write('\r', '\n');
   }//ToXml
-  internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+  internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
   {
    uint nCapacity = (uint)((5 + sTag.Length) + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 6 + (m_SI == null ? 0 : m_SI.Length * 8) + 8 + (m_VIEW == null ? 0 : m_VIEW.Length * 8) + 9 + 8 + 22 + 7 + 12 + 12);
    sbXml.Capacity(nCapacity);

@@ -1,12 +1,13 @@
+using ValreRex.Xml.Dialects.F3156;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 using iXml = ValreRex.Xml.Helper;
-using ScanCtx = ValreRex.ASLL.Scan.ScanContext;
+using ScanCtx = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
   {/// <summary>LIFE-CYCLE-PERIOD</summary><remarks>Reference to a Date concept, e.g. a fixed date (point in time) or Labels that describe a period in time. Meta-model documentation: </remarks>
-  public class LIFE_CYCLE_PERIOD : ARObjectBase
+  public partial class LIFE_CYCLE_PERIOD : ARObjectBase
   {/// <summary>dummy-choice-list-element-name</summary>
     protected DATE
       m_DATE;

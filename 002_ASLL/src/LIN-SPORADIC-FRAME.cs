@@ -1,3 +1,5 @@
+using ScanContext = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3160;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3161;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using ValreRex.Toolbox.DevTools;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class LIN_SCHEDULE_TABLETABLE_ENTRYS
+    public partial class LIN_SCHEDULE_TABLETABLE_ENTRYS
     {   protected List<ARObjectBase> m_Choice; 
         public List<ARObjectBase> Choice
         { 

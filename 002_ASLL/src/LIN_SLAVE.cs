@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3162;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// LIN-SLAVE - Class methods
 	/// </summary>
-	public class LIN_SLAVE : ARIdentifiable
+	public partial class LIN_SLAVE : ARIdentifiable
 	{	
 		/* Constructor */
 		public LIN_SLAVE() {}
@@ -69,7 +71,7 @@ namespace ValreRex.ASLL
 		/// <summary>
 		/// Convert to Xml, internal version with type paramater.
 		/// </summary>
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			/* Calculate buffer size */
 			int iSize = 5 + sTag.Length

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3163;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 
@@ -9,7 +10,7 @@ namespace ValreRex.ASLL
 	//
 	//-----------------------------------------------------
 
-	public class LIN_TP_CONFIGCOMMUNICATION_CLUSTER_REF : ARRefBase
+	public partial class LIN_TP_CONFIGCOMMUNICATION_CLUSTER_REF : ARRefBase
 	{
 		//-----------------------------------------------------
 		//
@@ -60,7 +61,7 @@ namespace ValreRex.ASLL
 		}//ToXml()
 
 
-		internal override void ARRefBase_ToXml (Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ARRefBase_ToXml (Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nSize;
 
@@ -156,7 +157,7 @@ namespace ValreRex.ASLL
 		{
 			RuntimeCheck.Verify();
 
-			using (Xml.Helper.FromXml.FromXmlString s = new Xml.Helper.FromXml.FromXmlString(sXml, "COMMUNICATION-CLUSTER-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "COMMUNICATION-CLUSTER-REF", false))
 			{
 				bool	bScanEndTag;
 				return FromXml(s, out bScanEndTag);
@@ -165,7 +166,7 @@ namespace ValreRex.ASLL
 		}//FromXml()
 
 
-		internal unsafe static LIN_TP_CONFIGCOMMUNICATION_CLUSTER_REF FromXml (Xml.Helper.FromXml.FromXmlString s, out bool bScanEndTag)
+		internal unsafe static LIN_TP_CONFIGCOMMUNICATION_CLUSTER_REF FromXml (global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			LIN_TP_CONFIGCOMMUNICATION_CLUSTER_REF	me;
 			me = new LIN_TP_CONFIGCOMMUNICATION_CLUSTER_REF();

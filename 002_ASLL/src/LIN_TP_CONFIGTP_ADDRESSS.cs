@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F3165;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 
 namespace ValreRex.ASLL
 {
-	public class LIN_TP_CONFIGTP_ADDRESSS
+	public partial class LIN_TP_CONFIGTP_ADDRESSS
 	{
 		//-----------------------------------------------------
 		//
@@ -95,7 +96,7 @@ namespace ValreRex.ASLL
 		{
 			RuntimeCheck.Verify();
 
-			using (Xml.Helper.FromXml.FromXmlString s = new Xml.Helper.FromXml.FromXmlString(sXml, "TP-ADDRESSS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TP-ADDRESSS", false))
 			{
 				bool	bScanEndTag;
 				return FromXml(s, out bScanEndTag);
@@ -104,7 +105,7 @@ namespace ValreRex.ASLL
 		}//FromXml()
 
 
-		internal unsafe static LIN_TP_CONFIGTP_ADDRESSS FromXml (Xml.Helper.FromXml.FromXmlString s, out bool bScanEndTag)
+		internal unsafe static LIN_TP_CONFIGTP_ADDRESSS FromXml (global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			LIN_TP_CONFIGTP_ADDRESSS	me;
 

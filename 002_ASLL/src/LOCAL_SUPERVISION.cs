@@ -1,10 +1,12 @@
+using XmlScanReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3171;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL
 {
-    public class LOCAL_SUPERVISION : ARIdentifiable
+    public partial class LOCAL_SUPERVISION : ARIdentifiable
     {
  #region public properties
         protected LOCAL_SUPERVISIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -53,7 +55,7 @@ namespace ValreRex.ASLL
             sbXml.Write((char)13, (char)10);
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void WriteXml(XmlStreamWriter sbXml, String sTag, String sType)
         {
             UInt32 uSize= 5 + (UInt32)sTag.Length +
                           5 + (this.m_S == null ? 0U : (UInt32)this.m_S.Length * 8U) +

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3207;
 namespace ValreRex.ASLL
 {
     /// <summary>
@@ -46,13 +47,13 @@ namespace ValreRex.ASLL
         // ToXml - Serialize Xml Element:
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            ValreRex.Xml.Helper.XmlStreamWriter.DebugStop();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
         // ToXml - Serialize sub-classes:
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iTagl = 5 + sTag.Length;   // Begin- and End-Tag.
             iTagl += 5 + ((m_S != null) ? m_S.Length * 8 : 0);
@@ -94,15 +95,15 @@ namespace ValreRex.ASLL
         // FromXml() - Create a class-object from an Xml-string:
         public static MC_GROUP FromXml(string sXml)
         {
-            ValreRex.Xml.Helper.XmlStreamWriter.DebugStop();
-            using (ValreRex.Xml.Helper.XmlTextScanner xso = new ValreRex.Xml.Helper.XmlTextScanner(sXml, "MC-GROUP", false))
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            using (global::Native.XmlStreamScanner xso = new global::Native.XmlStreamScanner(sXml, "MC-GROUP", false))
             {
                 return MC_GROUP.ikj(xso, out _);
             }
         }
 
         // FromXml() - S[tream] for embedded elements:
-        internal unsafe static MC_GROUP ikj(ValreRex.Xml.Helper.XmlTextScanner s, out bool bScanEndTag)
+        internal unsafe static MC_GROUP ikj(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             MC_GROUP mc = new MC_GROUP();
             bool bS = false;

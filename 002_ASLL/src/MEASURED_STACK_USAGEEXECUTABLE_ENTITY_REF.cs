@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3214;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
     /// <summary>
     ///     <para>Describes a reference to EXECUTABLE-ENTITY specified by shortname path (uses DEST attribute to specify the subtype of the executable entity).</para>
     /// </summary>
-    public class MEASURED_STACK_USAGEEXECUTABLE_ENTITY_REF : ARRefBase
+    public partial class MEASURED_STACK_USAGEEXECUTABLE_ENTITY_REF : ARRefBase
     {
         protected EXECUTABLE_ENTITY__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = 5 + sTag.Length + 8 + 22 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 41 + 12;
             sbXml.Require((uint) iLen);

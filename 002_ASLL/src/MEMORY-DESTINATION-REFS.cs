@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3221;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 
@@ -62,14 +63,14 @@ namespace ValreRex.ASLL
         {
             SerializerSetup.InjectSerializers();
 
-            using (ALIAS_NAME.AttrListScanner s = new ALIAS_NAME.AttrListScanner(sXml, "MEMORY-DESTINATION-REFS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "MEMORY-DESTINATION-REFS", false))
             {
                 bool bScanEndTag;
                 return ReadXml(s, out bScanEndTag);
             }
         }
 
-    internal unsafe static DIAGNOSTIC_TROUBLE_CODE_PROPSMEMORY_DESTINATION_REFS ReadXml(ALIAS_NAME.AttrListScanner s, out bool bScanEndTag)
+    internal unsafe static DIAGNOSTIC_TROUBLE_CODE_PROPSMEMORY_DESTINATION_REFS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
             DIAGNOSTIC_TROUBLE_CODE_PROPSMEMORY_DESTINATION_REFS _this = new DIAGNOSTIC_TROUBLE_CODE_PROPSMEMORY_DESTINATION_REFS();
             bScanEndTag = true;

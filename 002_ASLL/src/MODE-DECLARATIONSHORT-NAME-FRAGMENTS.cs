@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F3227;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
 
 
-    public class MODE_DECLARATIONSHORT_NAME_FRAGMENTS
+    public partial class MODE_DECLARATIONSHORT_NAME_FRAGMENTS
     {
 
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -62,13 +63,13 @@ namespace ValreRex.ASLL
 
 
             
-            using (ValreRex.Xml.Helper.CBScanner s = new ValreRex.Xml.Helper.CBScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 return ino(s, out _);
             }
         }
 
-        internal static unsafe ValreRex.ASLL.MODE_DECLARATIONSHORT_NAME_FRAGMENTS ino(ValreRex.Xml.Helper.CBScanner s, out bool bScanEndTag)
+        internal static unsafe ValreRex.ASLL.MODE_DECLARATIONSHORT_NAME_FRAGMENTS ino(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.MODE_DECLARATIONSHORT_NAME_FRAGMENTS o = new ValreRex.ASLL.MODE_DECLARATIONSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

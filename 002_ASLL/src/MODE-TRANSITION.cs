@@ -1,7 +1,9 @@
+using CXmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3228;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class MODE_TRANSITION : ARIdentifiable
+	public partial class MODE_TRANSITION : ARIdentifiable
 	{
         protected MODE_TRANSITIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MODE_TRANSITIONENTERED_MODE_REF m_ENTERED_MODE_REF;
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL
 			sbXml.Write((char)'\r', (char)'\n');
 		}
 
-		internal override void ToFile(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToFile(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int tagLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 15 + 12;
 			sbXml.Reserve((uint)tagLength);

@@ -1,13 +1,14 @@
+using ValreRex.Xml.Dialects.F3233;
 using System.Xml;
 using c = ValreRex.Xml.Helper.Constants;
 using d = ValreRex.Toolbox;
 using Helper = ValreRex.Xml.Helper;
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
     /// <summary>
     /// MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_MODE_DECLARATION_GROUP_PROTOTYPE_REF
     /// </summary>
-    public class MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_MODE_DECLARATION_GROUP_PROTOTYPE_REF: ARRefBase
+    public partial class MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_MODE_DECLARATION_GROUP_PROTOTYPE_REF: ARRefBase
     {
         protected MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -29,7 +30,7 @@ namespace ValreRex.WELTEVIK
             sbXml.Add('\r','\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLen = 5 + sTag.Length + 8 + 32 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 98 + 12;
             sbXml.AddLength((uint)nLen);
@@ -86,13 +87,13 @@ namespace ValreRex.WELTEVIK
         public static MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_MODE_DECLARATION_GROUP_PROTOTYPE_REF FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using(Helper.XmlScan s = new Helper.XmlScan(sXml, "TARGET-MODE-DECLARATION-GROUP-PROTOTYPE-REF", false))
+            using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TARGET-MODE-DECLARATION-GROUP-PROTOTYPE-REF", false))
             {
                 return FromXmlScan(s, out bool bScanEndTag);
             }
         }
 
-        internal static unsafe MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_MODE_DECLARATION_GROUP_PROTOTYPE_REF FromXmlScan(Helper.XmlScan s, out bool bScanEndTag)
+        internal static unsafe MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_MODE_DECLARATION_GROUP_PROTOTYPE_REF FromXmlScan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_MODE_DECLARATION_GROUP_PROTOTYPE_REF ws = new MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_MODE_DECLARATION_GROUP_PROTOTYPE_REF();
             bool bScan_DEST = false;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3234;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
 			ToXmlInternal(sbXml, sTag, sType);
 			sbXml.OutString('\r', '\n');
 		}
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			// Determine the approximate size of the resulting XML string
 			int iBufferSize = 5 + sTag.Length;
@@ -249,7 +251,7 @@ namespace ValreRex.ASLL
 	////////////////////////////////////////////////////////////////////////////////////////////
 	// DOC_REVISIONMODIFICATIONS
 	////////////////////////////////////////////////////////////////////////////////////////////
-	public class DOC_REVISIONMODIFICATIONS
+	public partial class DOC_REVISIONMODIFICATIONS
 	{
 		protected System.Collections.Generic.List<MODIFICATION> m_MODIFICATION;		// OPT; valid options: MODIFICATION
 

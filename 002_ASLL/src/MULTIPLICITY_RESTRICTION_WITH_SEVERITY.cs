@@ -1,11 +1,12 @@
+using ValreRex.Xml.Dialects.F3242;
 using System.Xml;
 using System.Runtime.CompilerServices;
 namespace ValreRex.ASLL
 {
 	using XmlHelper = ValreRex.Xml.Helper;
 	using XmlSchema = ValreRex.ASLL;
-	using GeneratedValreRex.Xml.Helper.Xml;
-	public class MULTIPLICITY_RESTRICTION_WITH_SEVERITY : ARObjectBase
+
+	public partial class MULTIPLICITY_RESTRICTION_WITH_SEVERITY : ARObjectBase
 	{
 		protected SEVERITY_ENUM m_SEVERITY;
 		protected POSITIVE_INTEGER m_LOWER_MULTIPLICITY;
@@ -22,7 +23,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void ToXmlToken(XmlHelper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlToken(XmlHelper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int sz = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 38 + 12;
 			sbXml.Check((uint)sz);
@@ -70,14 +71,14 @@ namespace ValreRex.ASLL
 		public static MULTIPLICITY_RESTRICTION_WITH_SEVERITY FromXml(string sXml)
 		{
 			d.h.oop.L();
-			using(XmlHelper.XmlTokenScanner scanner = new XmlHelper.XmlTokenScanner(sXml, "MULTIPLICITY-RESTRICTION-WITH-SEVERITY", false))
+			using(global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "MULTIPLICITY-RESTRICTION-WITH-SEVERITY", false))
 			{
 				bool bScanEndTag;
 				return _MULTIPLICITY_RESTRICTION_WITH_SEVERITY(scanner, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static MULTIPLICITY_RESTRICTION_WITH_SEVERITY _MULTIPLICITY_RESTRICTION_WITH_SEVERITY(XmlHelper.XmlTokenScanner s, out bool bScanEndTag)
+		internal unsafe static MULTIPLICITY_RESTRICTION_WITH_SEVERITY _MULTIPLICITY_RESTRICTION_WITH_SEVERITY(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			MULTIPLICITY_RESTRICTION_WITH_SEVERITY _MULTIPLICITY_RESTRICTION_WITH_SEVERITY = new MULTIPLICITY_RESTRICTION_WITH_SEVERITY();
 			bool bS = false;

@@ -1,3 +1,5 @@
+using XmlChunkScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3308;
 using System;
 using System.Collections.Generic;
 using System.Xml;
@@ -8,7 +10,7 @@ using ValreRex.Xml.Helper;
 using data = ValreRex.Xml.Helper.data;
 namespace ValreRex.ASLL
 {
-    public class NV_BLOCK_SW_COMPONENT_TYPEBLUEPRINT_POLICYS
+    public partial class NV_BLOCK_SW_COMPONENT_TYPEBLUEPRINT_POLICYS
     {
 
        protected List<ARObjectBase> m_Choice = default( List<ARObjectBase>);

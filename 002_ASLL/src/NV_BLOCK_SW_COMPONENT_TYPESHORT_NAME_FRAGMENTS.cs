@@ -1,3 +1,5 @@
+using XmlChunkScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3309;
 using System;
 using System.Collections.Generic;
 using System.Xml;
@@ -8,7 +10,7 @@ using ValreRex.Xml.Helper;
 using data = ValreRex.Xml.Helper.data;
 namespace ValreRex.ASLL
 {
-    public class NV_BLOCK_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
+    public partial class NV_BLOCK_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
     {
 
        protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = default( List<SHORT_NAME_FRAGMENT>);

@@ -1,3 +1,5 @@
+using XmlUtilOwner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3310;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL
     /// The block size should be aligned with the value type or structure specified for the value. 
     /// Atp:RamBlockInitValue
     /// </summary>
-    public class NV_PROVIDE_COM_SPECRAM_BLOCK_INIT_VALUE
+    public partial class NV_PROVIDE_COM_SPECRAM_BLOCK_INIT_VALUE
     {
         /// <summary>
         /// Defines the choice of the following sub-elements

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3313;
 using System.Xml;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -5,8 +6,8 @@ namespace ValreRex.ASLL
 {
 	using XmlHelper = ValreRex.Xml.Helper;
 	using XmlSchema = ValreRex.ASLL;
-	using GeneratedValreRex.Xml.Helper.Xml;
-	public class N_PDUSHORT_NAME_FRAGMENTS
+
+	public partial class N_PDUSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }
@@ -44,14 +45,14 @@ namespace ValreRex.ASLL
 		public static N_PDUSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			d.h.oop.L();
-			using(XmlHelper.XmlTokenScanner scanner = new XmlHelper.XmlTokenScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using(global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bScanEndTag;
 				return _N_PDUSHORT_NAME_FRAGMENTS(scanner, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static N_PDUSHORT_NAME_FRAGMENTS _N_PDUSHORT_NAME_FRAGMENTS(XmlHelper.XmlTokenScanner s, out bool bScanEndTag)
+		internal unsafe static N_PDUSHORT_NAME_FRAGMENTS _N_PDUSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			N_PDUSHORT_NAME_FRAGMENTS _N_PDUSHORT_NAME_FRAGMENTS = new N_PDUSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F3338;
 namespace ValreRex.ASLL {
 
 /// <summary>
 /// Operation invoked event with XML serialization and deserialization.
 /// </summary>
-public class OPERATION_INVOKED_EVENT : ARIdentifiable
+public partial class OPERATION_INVOKED_EVENT : ARIdentifiable
 {
     protected OPERATION_INVOKED_EVENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS ;
 
@@ -92,7 +93,7 @@ public class OPERATION_INVOKED_EVENT : ARIdentifiable
     /// Tag type. To be used if the tag type can not be derived from calling context
     /// </param>
     ///
-    internal override unsafe void WriteXmlContent( Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType ) 
+    internal unsafe void WriteXmlContent( Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType ) 
     {
         int nLength = 
             5 + sTag.Length +
@@ -206,7 +207,7 @@ public class OPERATION_INVOKED_EVENT : ARIdentifiable
     public static OPERATION_INVOKED_EVENT FromXml(string sXml)
     {
         RuntimeGuard.Check();
-        using (Xml.Helper.XmlSpanScanner s = new Xml.Helper.XmlSpanScanner(sXml, "OPERATION-INVOKED-EVENT", false))
+        using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "OPERATION-INVOKED-EVENT", false))
         {
             bool bScanEndTag ;
 
@@ -228,7 +229,7 @@ public class OPERATION_INVOKED_EVENT : ARIdentifiable
     /// The deserialized object of class ValreRex.ASLL.OPERATION_INVOKED_EVENT
     /// </returns>
     ///
-    internal static unsafe OPERATION_INVOKED_EVENT ReadXml(Xml.Helper.XmlSpanScanner s, out bool bScanEndTag)
+    internal static unsafe OPERATION_INVOKED_EVENT ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     { 
         OPERATION_INVOKED_EVENT oObject = new OPERATION_INVOKED_EVENT();
 

@@ -1,10 +1,12 @@
+using UnsafeXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3354;
 using System;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL
 {
-    public class TD_EVENT_BSW_MODULE : ARIdentifiable
+    public partial class TD_EVENT_BSW_MODULE : ARIdentifiable
     {
 	protected TD_EVENT_BSW_MODULESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 	protected VARIATION_POINT m_VARIATION_POINT;
@@ -22,11 +24,11 @@ namespace ValreRex.ASLL
 
 	public override void ToXml (XmlStreamWriter sbXml, string sTag, string sType)
 	{
-	    __XmlScanner.clearXmlScannerLengths ();
+	    global::ValreRex.ASLL.VToolbox.INSTANCE.require ();
 	    ToXml2 (sbXml, sTag, sType);
 	    sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 	}
-	internal override void ToXml2 (XmlStreamWriter sbXml, string sTag, string sType)
+	internal void ToXml2 (XmlStreamWriter sbXml, string sTag, string sType)
 	{   
 	    int nTagLength = sTag.Length;
 	    int nTotalLength = 5 + nTagLength + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 19 + 12;
@@ -56,7 +58,7 @@ namespace ValreRex.ASLL
 
 	public static TD_EVENT_BSW_MODULE FromXml (string sXml)
 	{   
-	    __XmlScanner.clearXmlScannerLengths ();
+	    global::ValreRex.ASLL.VToolbox.INSTANCE.require ();
 	    using (UnsafeXmlScanner s = new UnsafeXmlScanner(sXml, "TD-EVENT-BSW-MODULE", false)) 
 	    {
 	        return FromXml3(s, out bool bScanEndTag);

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3359;
 using System;
 
 namespace ValreRex.ASLL
@@ -12,7 +13,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
 		} // ToXml()
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
 		{
 
 			var iWrEstimate = 5+sTag.Length+5+(m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+8+(m_UUID!=null?m_UUID.Length*8:0)+20+12;
@@ -100,7 +101,7 @@ namespace ValreRex.ASLL
 		public static PDU_TO_FRAME_MAPPING FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s=new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,"PDU-TO-FRAME-MAPPING",false))
+			using(global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml,"PDU-TO-FRAME-MAPPING",false))
 			{
 				Boolean _bScanEndTag_;
 				return jfm(s, out _bScanEndTag_);
@@ -108,7 +109,7 @@ namespace ValreRex.ASLL
 		} // FromXml()  PDU_TO_FRAME_MAPPING
 
 
-		internal static unsafe PDU_TO_FRAME_MAPPING jfm(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out Boolean bScanEndTag)
+		internal static unsafe PDU_TO_FRAME_MAPPING jfm(global::Native.XmlStreamScanner s, out Boolean bScanEndTag)
 		{
 			var instance = new PDU_TO_FRAME_MAPPING();
 		    Boolean bSFound=false, bTFound=false, bUUIDFound=false;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3360;
 namespace ValreRex.ASLL;
 
 using System.Collections.Generic;
@@ -17,7 +19,7 @@ using static d;
 #pragma warning disable CA1861
 #pragma warning disable CA2211
 
-public class PDU_TRIGGERINGI_PDU_PORT_REFS
+public partial class PDU_TRIGGERINGI_PDU_PORT_REFS
 {
 	#region Properties
 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3361;
 namespace ValreRex.ASLL;
 
 using Xml.Helper;
@@ -61,7 +63,7 @@ public class PDU_TRIGGERINGI_PDU_PORT_REFSI_PDU_PORT_REF : ARRefBase
 			'\n' );
 	}
 
-	internal override void ToXmlI( XmlStreamWriter sbXml ,
+	internal void ToXmlI( XmlStreamWriter sbXml ,
 		string sTag ,
 		string sType )
 	{

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F3365;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL
 {
-    public class PERSISTENCY_REDUNDANCY_HASH : ARObjectBase
+    public partial class PERSISTENCY_REDUNDANCY_HASH : ARObjectBase
     {
         #region Members
         protected PERSISTENCY_REDUNDANCY_HANDLING_SCOPE_ENUM m_SCOPE;
@@ -53,7 +54,7 @@ namespace ValreRex.ASLL
             sbXml.Add('\r', '\n');
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int i = (((5 + sTag.Length) + 5) + (this.m_S == (string)null ? 0 : this.m_S.Length * 8)) + 5 + (this.m_T == (string)null ? 0 : this.m_T.Length * 8) + 27 + 12;
             sbXml.AddSpareCapacity((uint)i);
@@ -110,14 +111,14 @@ namespace ValreRex.ASLL
         public static PERSISTENCY_REDUNDANCY_HASH FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (XmlScanners.SCXMLScanner xs = new XmlScanners.SCXMLScanner(sXml, "PERSISTENCY-REDUNDANCY-HASH", false))
+            using (global::Native.XmlStreamScanner xs = new global::Native.XmlStreamScanner(sXml, "PERSISTENCY-REDUNDANCY-HASH", false))
             {
                 bool bScanEndTag;
                 return FromXml(xs, out bScanEndTag);
             }
         }
 
-        internal static unsafe PERSISTENCY_REDUNDANCY_HASH FromXml(XmlScanners.SCXMLScanner s, out bool bScanEndTag)
+        internal static unsafe PERSISTENCY_REDUNDANCY_HASH FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             PERSISTENCY_REDUNDANCY_HASH o = new PERSISTENCY_REDUNDANCY_HASH();
             

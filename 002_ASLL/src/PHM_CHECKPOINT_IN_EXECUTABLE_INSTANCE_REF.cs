@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3367;
 namespace ValreRex.ASLL
 {
     using System;
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
     using System.Collections.Generic;
     
     
-    public class PHM_CHECKPOINT_IN_EXECUTABLE_INSTANCE_REF : ARObjectBase
+    public partial class PHM_CHECKPOINT_IN_EXECUTABLE_INSTANCE_REF : ARObjectBase
     {
         
         protected PHM_CHECKPOINT_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF m_CONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF;
@@ -71,7 +73,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
         
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nScanSize = 5 + sTag.Length + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 41 + 12;
             sbXml.EnsureCapacity((uint)(nScanSize));

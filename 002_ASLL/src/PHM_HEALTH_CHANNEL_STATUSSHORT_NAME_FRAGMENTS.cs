@@ -1,11 +1,12 @@
+using ValreRex.Xml.Dialects.F3368;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.De;
 
-namespace ValreRex.WELTEVIK
+
+namespace ValreRex.ASLL
 {
-	public class PHM_HEALTH_CHANNEL_STATUSSHORT_NAME_FRAGMENTS 
+	public partial class PHM_HEALTH_CHANNEL_STATUSSHORT_NAME_FRAGMENTS 
 	{
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -51,13 +52,13 @@ namespace ValreRex.WELTEVIK
 		public static PHM_HEALTH_CHANNEL_STATUSSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			string tag1 = "SHORT-NAME-FRAGMENTS";
-			using (var x = new ValreRex.DeserXml.__Implementation.De.StrCtxt(sXml, tag1, false))
+			using (var x = new global::Native.XmlStreamScanner(sXml, tag1, false))
 			{
 				return FromXml(x, out _);
 			}
 		}
 
-		internal static unsafe PHM_HEALTH_CHANNEL_STATUSSHORT_NAME_FRAGMENTS FromXml(ValreRex.DeserXml.__Implementation.De.StrCtxt s, out bool bScanEndTag)  
+		internal static unsafe PHM_HEALTH_CHANNEL_STATUSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)  
 		{
 			PHM_HEALTH_CHANNEL_STATUSSHORT_NAME_FRAGMENTS result = new PHM_HEALTH_CHANNEL_STATUSSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;
@@ -85,7 +86,7 @@ namespace ValreRex.WELTEVIK
 						s.i += /* "<SHORT-NAME-FRAGMENT>".Length - 1 == 20 */20;
 						
 						if (result.m_SHORT_NAME_FRAGMENT == null) result.m_SHORT_NAME_FRAGMENT = new System.Collections.Generic.List<SHORT_NAME_FRAGMENT>(); 
-						result.m_SHORT_NAME_FRAGMENT.Add(ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT.FromXml(s, out bool ceb)); 
+						result.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml(s, out bool ceb)); 
 						if (ceb)
 						{
 							{

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3369;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
 	/// <summary>CP_Klasse:<c>PHM_CHECKPOINT</c></summary>
-	public class PHM_CHECKPOINT : ARIdentifiable
+	public partial class PHM_CHECKPOINT : ARIdentifiable
 	{
 
 		/// <remarks/>

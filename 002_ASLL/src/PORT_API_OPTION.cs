@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3372;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -86,7 +88,7 @@ namespace ValreRex.ASLL
 
         #region methods
 
-        internal override void __Serialize(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __Serialize(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // Compute size of start tag
             uint length = 5 + (uint)sTag.Length + 5 + ((this.m_S) != null ? (uint)this.m_S.Length * 8 : 0) + 5 + ((this.m_T) != null ? (uint)this.m_T.Length * 8 : 0) + 15 + 12;

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3373;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class PORT_PROTOTYPE_BLUEPRINTREQUIRED_COM_SPECS
+  public partial class PORT_PROTOTYPE_BLUEPRINTREQUIRED_COM_SPECS
   {
     protected System.Collections.Generic.List<ARObjectBase> m_Choice;
     public System.Collections.Generic.List<ARObjectBase> Choice { get => m_Choice; set => m_Choice = value; }

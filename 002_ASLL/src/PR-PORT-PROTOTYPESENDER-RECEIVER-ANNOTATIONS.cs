@@ -1,8 +1,10 @@
+using XmlScanPtr = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3374;
 namespace ValreRex.ASLL {
   using System.Collections.Generic;
   using ValreRex.Xml.Helper;
   
-  public class PR_PORT_PROTOTYPESENDER_RECEIVER_ANNOTATIONS {
+  public partial class PR_PORT_PROTOTYPESENDER_RECEIVER_ANNOTATIONS {
     
     protected System.Collections.Generic.List<ARObjectBase> m_Choice;
     

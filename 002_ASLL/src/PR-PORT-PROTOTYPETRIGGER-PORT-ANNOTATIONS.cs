@@ -1,7 +1,9 @@
+using XmlScanPtr = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3375;
 namespace ValreRex.ASLL {
   using ValreRex.Xml.Helper;
   
-  public class PR_PORT_PROTOTYPETRIGGER_PORT_ANNOTATIONS {
+  public partial class PR_PORT_PROTOTYPETRIGGER_PORT_ANNOTATIONS {
     
     protected System.Collections.Generic.List<TRIGGER_PORT_ANNOTATION> m_TRIGGER_PORT_ANNOTATION;
     

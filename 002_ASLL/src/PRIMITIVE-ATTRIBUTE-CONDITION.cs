@@ -1,3 +1,5 @@
+using XmlStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3376;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
     /// defines primitive attribute condition
     /// </summary>
 
-    public class PRIMITIVE_ATTRIBUTE_CONDITION
+    public partial class PRIMITIVE_ATTRIBUTE_CONDITION
         : ARObjectBase
     {
         /// <summary>
@@ -147,7 +149,7 @@ namespace ValreRex.ASLL
         /// Converts the object to XML without adding prolog.
         /// </summary>
 
-        internal override void ToXmlInternal(
+        internal void ToXmlInternal(
             XmlStreamWriter sbXml,
             string sTag,
             string sType

@@ -1,3 +1,5 @@
+using StreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3377;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

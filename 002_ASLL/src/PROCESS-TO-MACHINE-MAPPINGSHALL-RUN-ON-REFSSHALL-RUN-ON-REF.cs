@@ -1,3 +1,5 @@
+using StreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3379;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
@@ -52,7 +54,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capa = ((5 + sTag.Length)
                         + (8 + 14)

@@ -1,10 +1,12 @@
+using ScanState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3381;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class PROVIDED_SOMEIP_SERVICE_INSTANCEE_2_E_METHOD_PROTECTION_PROPSS
+    public partial class PROVIDED_SOMEIP_SERVICE_INSTANCEE_2_E_METHOD_PROTECTION_PROPSS
     {
         protected List<END_2_END_METHOD_PROTECTION_PROPS> m_END_2_END_METHOD_PROTECTION_PROPS;
         public List<END_2_END_METHOD_PROTECTION_PROPS> END_2_END_METHOD_PROTECTION_PROPS { get { return m_END_2_END_METHOD_PROTECTION_PROPS; } set { m_END_2_END_METHOD_PROTECTION_PROPS = value; } }

@@ -1,7 +1,9 @@
+using XmlDeserializerBase = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3384;
 using System.Collections.Generic;
 namespace ValreRex.ASLL
 {
-    public class PROVIDED_USER_DEFINED_SERVICE_INSTANCEE_2_E_METHOD_PROTECTION_PROPSS
+    public partial class PROVIDED_USER_DEFINED_SERVICE_INSTANCEE_2_E_METHOD_PROTECTION_PROPSS
     {
         /*--------------------------------------------------------------
          * Attributes.

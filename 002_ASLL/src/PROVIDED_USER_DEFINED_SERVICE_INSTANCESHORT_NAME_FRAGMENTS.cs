@@ -1,7 +1,9 @@
+using XmlDeserializerBase = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3385;
 using System.Collections.Generic;
 namespace ValreRex.ASLL
 {
-    public class PROVIDED_USER_DEFINED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS
+    public partial class PROVIDED_USER_DEFINED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS
     {
         /*--------------------------------------------------------------
          * Attributes.

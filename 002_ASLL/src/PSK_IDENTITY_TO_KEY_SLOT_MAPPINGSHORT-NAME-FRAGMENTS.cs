@@ -1,9 +1,11 @@
+using XmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3386;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class PSK_IDENTITY_TO_KEY_SLOT_MAPPINGSHORT_NAME_FRAGMENTS
+    public partial class PSK_IDENTITY_TO_KEY_SLOT_MAPPINGSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3389;
 using System;
 using System.Collections.Generic;
 
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class P_MODE_IN_SYSTEM_INSTANCE_REF : ARObjectBase
+	public partial class P_MODE_IN_SYSTEM_INSTANCE_REF : ARObjectBase
 	{
 		protected P_MODE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF m_CONTEXT_COMPOSITION_REF;
 		protected List<P_MODE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF> m_CONTEXT_COMPONENT_REF;
@@ -52,7 +54,7 @@ namespace ValreRex.ASLL
 		}
 
 
-		internal override void xToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void xToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iCalcCapacity = 5 + sTag.Length
 				+ 5 + (m_S != null ? m_S.Length * 8 : 0)

@@ -1,9 +1,11 @@
+using XmlParserString = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3423;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class FUNCTION_INHIBITION_NEEDSSHORT_NAME_FRAGMENTS
+  public partial class FUNCTION_INHIBITION_NEEDSSHORT_NAME_FRAGMENTS
   {
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
     public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F3436;
 using System;
 using System.Collections.Generic;
-using ValreRex.Toolbox.DevTools.Cyclix;
+
 using ValreRex.Xml.Helper;
-using XmlScanner = ValreRex.ASLL.Parsing.XmlScanner;
+using XmlScanner = global::Native.XmlStreamScanner;
 namespace ValreRex.ASLL
 {
     public class DIAGNOSTIC_SERVICE_SW_MAPPINGSHORT_NAME_FRAGMENTS
@@ -138,7 +139,7 @@ namespace ValreRex.ASLL
             ToXmlInternal(sbXml, sTag, sType);
             sbXml.Add('\r', '\n');
         }
-        internal override void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCap = 5 + sTag.Length + 8 + 23 + 5 + (this.m_S == null ? 0 : this.m_S.Length * 8) + 5 + (this.m_T == null ? 0 : this.m_T.Length * 8) + 8 + (this.m_BASE == null ? 0 : this.m_BASE.Length * 8) + 19 + (this.m_BLUEPRINT_VALUE == null ? 0 : this.m_BLUEPRINT_VALUE.Length * 8) + 9 + (this.m_INDEX == null ? 0 : this.m_INDEX.Length * 8) + 56 + 12;
             sbXml.EnsureCapacity((uint)iCap);

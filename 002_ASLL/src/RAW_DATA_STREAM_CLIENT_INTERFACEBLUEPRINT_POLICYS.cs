@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F3455;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
     /* Organization of blueprint mappings independent of a specific module. */
     /* This could be helpful for calibration tools →[WSC_Authoring_007] */ 
-    public class RAW_DATA_STREAM_CLIENT_INTERFACEBLUEPRINT_POLICYS {
+    public partial class RAW_DATA_STREAM_CLIENT_INTERFACEBLUEPRINT_POLICYS {
     
         protected System.Collections.Generic.List<ARObjectBase> m_Choice;
     
@@ -19,7 +20,7 @@ namespace ValreRex.ASLL
   
         public void ToXml(XmlStreamWriter sbXml, string sTag) 
         {
-            XmlStreamWriter.CheckForEnoughMemory();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             kcj(sbXml, sTag);
             sbXml.Add((int)'\r', (int)'\n');
         }
@@ -48,15 +49,15 @@ namespace ValreRex.ASLL
 
         public static RAW_DATA_STREAM_CLIENT_INTERFACEBLUEPRINT_POLICYS FromXml(string sXml) 
         {
-           XmlStreamReader.CheckForEnoughMemory() ;
-           using (XmlStreamReader.TXmlScannerMinDOM fScanner = new XmlStreamReader.TXmlScannerMinDOM(sXml, "BLUEPRINT-POLICYS", false))
+           global::ValreRex.ASLL.VToolbox.INSTANCE.require() ;
+           using (global::Native.XmlStreamScanner fScanner = new global::Native.XmlStreamScanner(sXml, "BLUEPRINT-POLICYS", false))
            {
                 bool bScanEndTag;
                 return RAW_DATA_STREAM_CLIENT_INTERFACEBLUEPRINT_POLICYS.kck(fScanner, out bScanEndTag);  
            }
         }
 
-        internal static unsafe RAW_DATA_STREAM_CLIENT_INTERFACEBLUEPRINT_POLICYS kck(XmlStreamReader.TXmlScannerMinDOM s, out bool bScanEndTag) 
+        internal static unsafe RAW_DATA_STREAM_CLIENT_INTERFACEBLUEPRINT_POLICYS kck(global::Native.XmlStreamScanner s, out bool bScanEndTag) 
         {
             var liResult = new RAW_DATA_STREAM_CLIENT_INTERFACEBLUEPRINT_POLICYS();
             bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3456;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -6,7 +7,7 @@ namespace ValreRex.ASLL
      /* aggregating level. If none of the ARPACKAGE objects referenced by */
      /* variation points is referencing a shortname fragment, no fragments */
      /* are defined.                                                      */ 
-    public class RAW_DATA_STREAM_CLIENT_INTERFACESHORT_NAME_FRAGMENTS {
+    public partial class RAW_DATA_STREAM_CLIENT_INTERFACESHORT_NAME_FRAGMENTS {
     
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
     
@@ -21,7 +22,7 @@ namespace ValreRex.ASLL
   
         public void ToXml(XmlStreamWriter sbXml, string sTag) 
         {
-            XmlStreamWriter.CheckForEnoughMemory();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             kch(sbXml, sTag);
             sbXml.Add((int)'\r', (int)'\n');
         }
@@ -51,15 +52,15 @@ namespace ValreRex.ASLL
 
         public static RAW_DATA_STREAM_CLIENT_INTERFACESHORT_NAME_FRAGMENTS FromXml(string sXml) 
         {
-           XmlStreamReader.CheckForEnoughMemory() ;
-           using (XmlStreamReader.TXmlScannerMinDOM fScanner = new XmlStreamReader.TXmlScannerMinDOM(sXml, "SHORT-NAME-FRAGMENTS", false))
+           global::ValreRex.ASLL.VToolbox.INSTANCE.require() ;
+           using (global::Native.XmlStreamScanner fScanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
            {
                 bool bScanEndTag;
                 return RAW_DATA_STREAM_CLIENT_INTERFACESHORT_NAME_FRAGMENTS.kci(fScanner, out bScanEndTag);  
            }
         }
 
-        internal static unsafe RAW_DATA_STREAM_CLIENT_INTERFACESHORT_NAME_FRAGMENTS kci(XmlStreamReader.TXmlScannerMinDOM s, out bool bScanEndTag) 
+        internal static unsafe RAW_DATA_STREAM_CLIENT_INTERFACESHORT_NAME_FRAGMENTS kci(global::Native.XmlStreamScanner s, out bool bScanEndTag) 
         {
             var liResult = new RAW_DATA_STREAM_CLIENT_INTERFACESHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F3457;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 using x = XmlScanning;
 
 namespace ValreRex.ASLL
 {
-    public class RAW_DATA_STREAM_GRANT_DESIGNPROCESS_DESIGN_REF : ARRefBase
+    public partial class RAW_DATA_STREAM_GRANT_DESIGNPROCESS_DESIGN_REF : ARRefBase
     {
         protected PROCESS_DESIGN__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -44,12 +45,12 @@ namespace ValreRex.ASLL
         public static RAW_DATA_STREAM_GRANT_DESIGNPROCESS_DESIGN_REF FromXml(string sXml)
         {
             AssemblyGuard.State.Current.Verify();
-            using (x.XmlScanner s = new x.XmlScanner(sXml, "PROCESS-DESIGN-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "PROCESS-DESIGN-REF", false))
             {
                 return FromXmlBase_Internal(s, out bool _);
             }
         }
-        unsafe internal static RAW_DATA_STREAM_GRANT_DESIGNPROCESS_DESIGN_REF FromXmlBase_Internal(x.XmlScanner s, out bool bScanEndTag)
+        unsafe internal static RAW_DATA_STREAM_GRANT_DESIGNPROCESS_DESIGN_REF FromXmlBase_Internal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             RAW_DATA_STREAM_GRANT_DESIGNPROCESS_DESIGN_REF o = new RAW_DATA_STREAM_GRANT_DESIGNPROCESS_DESIGN_REF();
             bool bDEST = false, bS = false, bT = false, bBASE = false, bBLUEPRINT_VALUE = false, bINDEX = false;

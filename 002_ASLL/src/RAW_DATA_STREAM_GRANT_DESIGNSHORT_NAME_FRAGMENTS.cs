@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3458;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
@@ -5,7 +6,7 @@ using x = XmlScanning;
 
 namespace ValreRex.ASLL
 {
-    public class RAW_DATA_STREAM_GRANT_DESIGNSHORT_NAME_FRAGMENTS
+    public partial class RAW_DATA_STREAM_GRANT_DESIGNSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }
@@ -41,13 +42,13 @@ namespace ValreRex.ASLL
         public static RAW_DATA_STREAM_GRANT_DESIGNSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             AssemblyGuard.State.Current.Verify();
-            using (x.XmlScanner s = new x.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 return FromXml_Internal(s, out bool bScanEndTag); ;
             }
         }
 
-        unsafe internal static RAW_DATA_STREAM_GRANT_DESIGNSHORT_NAME_FRAGMENTS FromXml_Internal(x.XmlScanner s, out bool bScanEndTag)
+        unsafe internal static RAW_DATA_STREAM_GRANT_DESIGNSHORT_NAME_FRAGMENTS FromXml_Internal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             RAW_DATA_STREAM_GRANT_DESIGNSHORT_NAME_FRAGMENTS o = new RAW_DATA_STREAM_GRANT_DESIGNSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3459;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Scanning;
+
 
 namespace ValreRex.ASLL
 {
@@ -11,7 +13,7 @@ namespace ValreRex.ASLL
     /// Über die Property ReceptionComSpecProps können die
     /// Datensätze innerhalb des XML-Tags ReceptionComSpecProps angesprochen werden.
     /// </summary>
-    public class RECEPTION_COM_SPEC_PROPS : ARObjectBase
+    public partial class RECEPTION_COM_SPEC_PROPS : ARObjectBase
     {
         #region Class-private Member Declarations
                     protected TIME_VALUE
@@ -74,7 +76,7 @@ namespace ValreRex.ASLL
         /// <summary>
         /// Schreibt den Xml-Eintrag ohne abschließenden Zeilenumbruch.
         /// </summary>
-        internal override void WriteXml(
+        internal void WriteXml(
             XmlStreamWriter sbXml,
             string sTag,
             string sType)

@@ -1,13 +1,15 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3460;
 using System;
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 
 namespace ValreRex.ASLL
 {
 	/// <summary>
 	/// Role based data type assignment.
 	/// </summary>
-	public class ROLE_BASED_DATA_TYPE_ASSIGNMENT : ARObjectBase
+	public partial class ROLE_BASED_DATA_TYPE_ASSIGNMENT : ARObjectBase
 	{
 		protected IDENTIFIER m_ROLE;
 		protected ROLE_BASED_DATA_TYPE_ASSIGNMENTUSED_IMPLEMENTATION_DATA_TYPE_REF m_USED_IMPLEMENTATION_DATA_TYPE_REF;
@@ -23,7 +25,7 @@ namespace ValreRex.ASLL
 			WriteXml( sbXml, sTag, sType );
 			sbXml.Append( '\r', '\n' );
 		}
-		internal override void WriteXml( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void WriteXml( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int nReserve = 5 + sTag.Length
 				+ 5 + ( m_S == null ? 0 : m_S.Length * 8 )

@@ -1,6 +1,8 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3461;
 using System;
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 
 namespace ValreRex.ASLL
 {
@@ -33,7 +35,7 @@ namespace ValreRex.ASLL
 			WriteXml( sbXml, sTag, sType );
 			sbXml.Append( '\r', '\n' );
 		}
-		internal override void WriteXml( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void WriteXml( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int nReserve = 5 + sTag.Length
 				+ 8 + 24 /*  xsi:type="ROLE-BASED-DATA-TYPE-ASSIGNMENTUSED-IMPLEMENTATION-DATA-TYPE-REF" */

@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3462;
 using System;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class ROLE_BASED_RESOURCE_DEPENDENCY : ValreRex.ASLL.ARObjectBase
+    public partial class ROLE_BASED_RESOURCE_DEPENDENCY : ValreRex.ASLL.ARObjectBase
     {
 
         protected ROLE_BASED_RESOURCE_DEPENDENCYRESOURCE_REF m_RESOURCE_REF;
@@ -21,12 +23,12 @@ namespace ValreRex.ASLL
         }
         public override void ToXml(XmlStreamWriter sbXml, String sTag, String sType)
         {
-            this.Guard();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             this.ToXmlWrk(sbXml, sTag, sType);
             sbXml.NewLine();
         }
-        internal override void ToXmlWrk(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void ToXmlWrk(XmlStreamWriter sbXml, String sTag, String sType)
         {
             Int32 iSize;
 

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3463;
 using System;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
@@ -23,12 +25,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, String sTag, String sType)
         {
-            this.Guard();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             this.ToXmlWrk(sbXml, sTag, sType);
             sbXml.NewLine();
         }
-        internal override void ToXmlWrk(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void ToXmlWrk(XmlStreamWriter sbXml, String sTag, String sType)
         {
             Int32 iSize;
 

@@ -1,8 +1,10 @@
+using ARXmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3464;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE:
+public partial class ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE:
   ARIdentifiable
 {
   protected ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -26,7 +28,7 @@ public class ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE:
     sbXml.Append('\r', '\n');
   }
 
-  internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+  internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
   {
     int iSize = 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_UUID != null) ? m_UUID.Length * 8 : 0) + 42 + 12;
     sbXml.Reserve((uint)iSize);

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3465;
 using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;
@@ -21,7 +23,7 @@ using Exception = System.Exception;
 using Array = System.Array;
 
 namespace ValreRex.ASLL { 
-	public class ROOT_SW_COMPOSITION_PROTOTYPECALIBRATION_PARAMETER_VALUE_SET_REFSCALIBRATION_PARAMETER_VALUE_SET_REF : ARRefBase {
+	public partial class ROOT_SW_COMPOSITION_PROTOTYPECALIBRATION_PARAMETER_VALUE_SET_REFSCALIBRATION_PARAMETER_VALUE_SET_REF : ARRefBase {
 
 		protected CALIBRATION_PARAMETER_VALUE_SET__SUBTYPES_ENUM m_DEST;
 		public CALIBRATION_PARAMETER_VALUE_SET__SUBTYPES_ENUM DEST { get { return m_DEST; } set { m_DEST = value; } }
@@ -33,7 +35,7 @@ namespace ValreRex.ASLL {
 			sbXml.Write( '\r', '\n' );
 			}
 
-		internal override void WriteXmlBody( XmlStreamWriter sbXml, string sTag, string sType ) {
+		internal void WriteXmlBody( XmlStreamWriter sbXml, string sTag, string sType ) {
 			int iChar =  5+sTag.Length + 8+31 + 5+ (m_S != null ? m_S.Length*8 : 0) + 5+ (m_T != null ? m_T.Length*8 : 0) + 8+ (m_BASE != null ? m_BASE.Length*8 : 0) + 19+ (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length*8 : 0) + 9+ (m_INDEX != null ? m_INDEX.Length*8 : 0)+ 100 + 12;
 			sbXml.Prepare((uint)iChar);
 			sbXml.Write( '<' );

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3466;
 using System;
 using System.Collections.Generic;
 using System.Xml.Schema;
@@ -22,7 +24,7 @@ using Exception = System.Exception;
 using Array = System.Array;
 
 namespace ValreRex.ASLL {
-	public class ROOT_SW_COMPOSITION_PROTOTYPESHORT_NAME_FRAGMENTS {
+	public partial class ROOT_SW_COMPOSITION_PROTOTYPESHORT_NAME_FRAGMENTS {
 
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }

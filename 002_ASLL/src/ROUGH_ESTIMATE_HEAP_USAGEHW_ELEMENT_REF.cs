@@ -1,4 +1,6 @@
-using ValreRex.ARCHITECTURE;
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3467;
+
 using System;
 using ValreRex;
 using ValreRex.Xml.Helper;
@@ -7,7 +9,7 @@ using Xml.Helper;
 namespace ValreRex.ASLL
 {
 #nullable enable
-public class ROUGH_ESTIMATE_HEAP_USAGEHW_ELEMENT_REF : ARRefBase
+public partial class ROUGH_ESTIMATE_HEAP_USAGEHW_ELEMENT_REF : ARRefBase
 {
 	protected HW_ELEMENT__SUBTYPES_ENUM m_DEST; // enum
 	protected string? m_Value; // string|IDREF
@@ -31,7 +33,7 @@ public class ROUGH_ESTIMATE_HEAP_USAGEHW_ELEMENT_REF : ARRefBase
 		sbXml.Append('\r', '\n');
 	}
 
-	internal override void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string? sTag, string? sType)
+	internal void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string? sTag, string? sType)
 	{
 		var __LEN = 5u + (uint)sTag!.Length + 8u + 10u + 5u + 8u * (uint)(m_S?.Length ?? 0) + 5u + 8u * (uint)(m_T?.Length ?? 0) + 8u + 8u * (uint)(m_BASE?.Length ?? 0) + 19u + 8u * (uint)(m_BLUEPRINT_VALUE?.Length ?? 0) + 9u + 8u * (uint)(m_INDEX?.Length ?? 0) + 39u + 12u;
 		sbXml.Reserve(__LEN);

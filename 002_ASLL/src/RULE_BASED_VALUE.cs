@@ -1,5 +1,7 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3473;
 using System;
-using ValreRex.UniDao.Helper;
+
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
@@ -35,7 +37,7 @@ namespace ValreRex.ASLL
 			ToXmlN1(sbXml, sTag, sType);
 			sbXml.PlainText("\r\n");
 		}
-		internal override void ToXmlN1(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlN1(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 8 + 4 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 29 + 3 + 3 + 3 + 3;
 			sbXml.Allocate((uint)num);
@@ -220,7 +222,7 @@ namespace ValreRex.ASLL
 			return result;
 		}
 	}
-	public class RULE_BASED_VALUE_CONT : ARObjectBase
+	public partial class RULE_BASED_VALUE_CONT : ARObjectBase
 	{
 		protected RULE_BASED_VALUE_CONTUNIT_REF m_UNIT_REF;
 		protected VALUE_LIST m_SW_ARRAYSIZE;
@@ -264,7 +266,7 @@ namespace ValreRex.ASLL
 			ToXmlN1(sbXml, sTag, sType);
 			sbXml.PlainText("\r\n");
 		}
-		internal override void ToXmlN1(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlN1(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 21 + 3 + 3 + 3 + 3;
 			sbXml.Allocate((uint)num);

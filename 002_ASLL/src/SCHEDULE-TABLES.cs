@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3498;
 using System.Xml;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -5,7 +6,7 @@ using System.Xml.Serialization;
 
 namespace ValreRex.ASLL
 {
-    public class LIN_PHYSICAL_CHANNELSCHEDULE_TABLES
+    public partial class LIN_PHYSICAL_CHANNELSCHEDULE_TABLES
     {
         protected System.Collections.Generic.List<LIN_SCHEDULE_TABLE> m_LIN_SCHEDULE_TABLE;
         public System.Collections.Generic.List<LIN_SCHEDULE_TABLE> LIN_SCHEDULE_TABLE { get { return m_LIN_SCHEDULE_TABLE; } set { m_LIN_SCHEDULE_TABLE = value; } }
@@ -36,13 +37,13 @@ namespace ValreRex.ASLL
         public static LIN_PHYSICAL_CHANNELSCHEDULE_TABLES FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff r = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SCHEDULE-TABLES", false))
+            using (global::Native.XmlStreamScanner r = new global::Native.XmlStreamScanner(sXml, "SCHEDULE-TABLES", false))
             {
                 bool bScanEndTagDump;
                 return idx(r, out bScanEndTagDump);
             }
         }
-        internal unsafe static ValreRex.ASLL.LIN_PHYSICAL_CHANNELSCHEDULE_TABLES idx(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static ValreRex.ASLL.LIN_PHYSICAL_CHANNELSCHEDULE_TABLES idx(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             LIN_PHYSICAL_CHANNELSCHEDULE_TABLES x = new LIN_PHYSICAL_CHANNELSCHEDULE_TABLES();
             bScanEndTag = true;

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F3499;
 using ValreRex.Xml.Helper;
-using ValreRex.DevTools;
+
 
 namespace ValreRex.ASLL
 {
-public class SDGSDG_CAPTION_REF : ARRefBase
+public partial class SDGSDG_CAPTION_REF : ARRefBase
 {
 protected SDG_CAPTION__SUBTYPES_ENUM m_DEST;
 
@@ -34,7 +35,7 @@ public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
   sbXml.Write('\r', '\n');
 }
 
-internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
 {
   int nCc = 5 + sTag.Length + 8 + 11 + 5 + ((m_S!=null) ? (m_S.Length*8) : 0) + 5 + ((m_T!=null) ? (m_T.Length*8) : 0) + 8 + ((m_BASE!=null) ? (m_BASE.Length*8) : 0) + 19 + ((m_BLUEPRINT_VALUE!=null) ? (m_BLUEPRINT_VALUE.Length*8) : 0) + 9 + ((m_INDEX!=null) ? (m_INDEX.Length*8) : 0) + 18 + 12;
   sbXml.EnsureCapacity((uint)nCc);
@@ -70,14 +71,14 @@ internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sTyp
 public static SDGSDG_CAPTION_REF FromXml(string sXml)
 {
   AppGuard.Runtime.Instance.Sentry();
-  using (XmlScan.Scanner s=new XmlScan.Scanner(sXml, "SDG-CAPTION-REF", false))
+  using (global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml, "SDG-CAPTION-REF", false))
   {
     bool bScanEndTag;
     return FromXml(s, out bScanEndTag);
   }
 }
 
-internal unsafe static SDGSDG_CAPTION_REF FromXml(XmlScan.Scanner s, out bool bScanEndTag)
+internal unsafe static SDGSDG_CAPTION_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 {
   SDGSDG_CAPTION_REF result=new SDGSDG_CAPTION_REF();
   bool bSeenAttributeS=false;

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3500;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
     /// <remarks/>
-    public class SDG_AGGREGATION_WITH_VARIATIONSUB_SDG_REF : ARRefBase {
+    public partial class SDG_AGGREGATION_WITH_VARIATIONSUB_SDG_REF : ARRefBase {
         protected SDG_CLASS__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
 

@@ -1,6 +1,6 @@
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
-using ValreRex.DevTools;
+
 
 namespace ValreRex.ASLL
 {

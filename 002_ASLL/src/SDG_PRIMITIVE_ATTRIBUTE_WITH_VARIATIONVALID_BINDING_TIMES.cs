@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3502;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
-using ValreRex.Xml.Parsing;
+
 
 namespace ValreRex.ASLL
 {	public class SDG_PRIMITIVE_ATTRIBUTE_WITH_VARIATIONVALID_BINDING_TIMES

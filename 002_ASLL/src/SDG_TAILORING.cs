@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3503;
 using System;
 
 using ValreRex.Xml.Helper;
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
     ///Element: SEVERITY; Type: SEVERITY-ENUM; Mult: 0..1
     ///Element: SDG-CLASS-REF; Type: SDG-TAILORINGSDG-CLASS-REF; Mult: 0..1
     ///</summary>
-    public class SDG_TAILORING : ARIdentifiable
+    public partial class SDG_TAILORING : ARIdentifiable
     {
         protected SDG_TAILORINGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
         protected STRING m_ALTERNATIVE_NAME = null;
@@ -45,7 +47,7 @@ namespace ValreRex.ASLL
 
             ToXmlImpl(sbXml, sTag, sType); sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
         {
             Int32 len = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_UUID == null ? 0 : m_UUID.Length * 8) + 13 + 12;
             sbXml.DoCapacity((UInt32)len);

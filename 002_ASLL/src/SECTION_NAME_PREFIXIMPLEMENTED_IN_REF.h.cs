@@ -1,10 +1,12 @@
-using c;
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3508;
+
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 namespace ValreRex.ASLL
 {
-    public class SECTION_NAME_PREFIXIMPLEMENTED_IN_REF : ARRefBase
+    public partial class SECTION_NAME_PREFIXIMPLEMENTED_IN_REF : ARRefBase
     {
         protected DEPENDENCY_ON_ARTIFACT__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -36,7 +38,7 @@ namespace ValreRex.ASLL
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int maxBytes = 5 + sTag.Length + 8 + 22 + 5 + (((m_S != null) ? (m_S.Length * 8) : 0)) + 5 + (((m_T != null) ? (m_T.Length * 8) : 0)) + 8 + (((m_BASE != null) ? (m_BASE.Length * 8) : 0)) + 19 + (((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0)) + 9 + (((m_INDEX != null) ? (m_INDEX.Length * 8) : 0)) + 37 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)maxBytes);

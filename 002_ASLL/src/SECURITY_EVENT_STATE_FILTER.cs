@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3512;
 using ValreRex.Xml.Helper;
 
 #pragma warning disable CS1591
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
 
-    public class SECURITY_EVENT_STATE_FILTER : ARIdentifiable
+    public partial class SECURITY_EVENT_STATE_FILTER : ARIdentifiable
     {
         protected SECURITY_EVENT_STATE_FILTERSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -65,7 +67,7 @@ namespace ValreRex.ASLL
 
         }
 
-        internal override void ToXmlAsn2(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlAsn2(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nMaxLngth = 5 + sTag.Length + 5 + (m_S is not null ? m_S.Length * 8 : 0) + 5 + (
             m_T is not null ? m_T.Length * 8 : 0) + 8 + (m_UUID is not null ? m_UUID.Length * 8 : 0) + 27 + 12;

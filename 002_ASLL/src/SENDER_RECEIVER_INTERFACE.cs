@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3514;
 namespace ValreRex.ASLL
 {
     public class SENDER_RECEIVER_INTERFACE : ARATPBluePrint
@@ -133,7 +134,7 @@ namespace ValreRex.ASLL
         
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
 
             int nCapacity = (5 + sTag.Length + (5 + (((this.m_S != null) ? (this.m_S.Length * 8) : 0))) + (5 + (((this.m_T != null) ? (this.m_T.Length * 8) : 0))) + (8 + (((this.m_UUID != null) ? (this.m_UUID.Length * 8) : 0))) + (23 + 2) + 12);
@@ -301,14 +302,14 @@ namespace ValreRex.ASLL
         
             d.h.oop.__n27e57941036901c1dd22e0d4();
 
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SENDER-RECEIVER-INTERFACE", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SENDER-RECEIVER-INTERFACE", false))
             {
                 bool bTemp;
                 return lbj(s, out bTemp);
             }
         }
 
-        internal static unsafe SENDER_RECEIVER_INTERFACE lbj(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe SENDER_RECEIVER_INTERFACE lbj(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
 
             SENDER_RECEIVER_INTERFACE zBP = new SENDER_RECEIVER_INTERFACE();

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3515;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml;
 using ValreRex.Xml.Helper;
@@ -50,7 +51,7 @@ namespace ValreRex.ASLL
 			this.ToXmlEx(sbXml, sTag, sType);
 			sbXml.m_AppendChar('\r', '\n');
 		}
-		internal override void ToXmlEx(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlEx(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iOpenClose = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 32 + 12;
 			sbXml.m_Prepare((uint) iOpenClose);
@@ -81,13 +82,13 @@ namespace ValreRex.ASLL
 		public static SENDER_REC_ARRAY_ELEMENT_MAPPING FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using (ValreRex.Xml.Helper.XmlStreamReader s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "SENDER-REC-ARRAY-ELEMENT-MAPPING", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SENDER-REC-ARRAY-ELEMENT-MAPPING", false))
 			{
 				bool bScanEndTag;
 				return SENDER_REC_ARRAY_ELEMENT_MAPPING.FromXmlEx(s, out bScanEndTag);
 			}
 		}
-		internal unsafe static SENDER_REC_ARRAY_ELEMENT_MAPPING FromXmlEx(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+		internal unsafe static SENDER_REC_ARRAY_ELEMENT_MAPPING FromXmlEx(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SENDER_REC_ARRAY_ELEMENT_MAPPING o = new SENDER_REC_ARRAY_ELEMENT_MAPPING();
 			bool bS = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3516;
 using System.Diagnostics.CodeAnalysis;
 using System.Collections.Generic;
 using System.Xml;
@@ -7,7 +8,7 @@ using ValreRex.ASLL;
 namespace ValreRex.ASLL
 {
 #region SENDER_REC_ARRAY_TYPE_MAPPING_ARRAY_ELEMENT_MAPPINGS
-	public class SENDER_REC_ARRAY_TYPE_MAPPINGARRAY_ELEMENT_MAPPINGS
+	public partial class SENDER_REC_ARRAY_TYPE_MAPPINGARRAY_ELEMENT_MAPPINGS
 	{
 		protected List<SENDER_REC_ARRAY_ELEMENT_MAPPING> m_SENDER_REC_ARRAY_ELEMENT_MAPPING;
 		public List<SENDER_REC_ARRAY_ELEMENT_MAPPING> SENDER_REC_ARRAY_ELEMENT_MAPPING
@@ -46,13 +47,13 @@ namespace ValreRex.ASLL
 		public static SENDER_REC_ARRAY_TYPE_MAPPINGARRAY_ELEMENT_MAPPINGS FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using (ValreRex.Xml.Helper.XmlStreamReader s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "ARRAY-ELEMENT-MAPPINGS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ARRAY-ELEMENT-MAPPINGS", false))
 			{
 				bool bScanEndTag;
 				return SENDER_REC_ARRAY_TYPE_MAPPINGARRAY_ELEMENT_MAPPINGS.FromXmlEx(s, out bScanEndTag);
 			}
 		}
-		internal unsafe static SENDER_REC_ARRAY_TYPE_MAPPINGARRAY_ELEMENT_MAPPINGS FromXmlEx(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+		internal unsafe static SENDER_REC_ARRAY_TYPE_MAPPINGARRAY_ELEMENT_MAPPINGS FromXmlEx(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SENDER_REC_ARRAY_TYPE_MAPPINGARRAY_ELEMENT_MAPPINGS o = new SENDER_REC_ARRAY_TYPE_MAPPINGARRAY_ELEMENT_MAPPINGS();
 			bScanEndTag = true;

@@ -1,3 +1,5 @@
+using __XmlMemoryScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3517;
 using System;
 using System.Xml;
 using System.Collections.Concurrent;
@@ -94,7 +96,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlH(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlH(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iNeed = 5 + sTag.Length + 5 + (m_S==null?0:m_S.Length * 8) + 5 + (m_T==null?0:m_T.Length * 8) + 8 + (m_UUID==null?0:m_UUID.Length * 8) + 33 + 12;
 			sbXml.Need((uint)iNeed);

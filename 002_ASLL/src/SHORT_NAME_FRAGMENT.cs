@@ -1,12 +1,14 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3520;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Scanning;
-using ValreRex.ASLL.Runtime;
+
+
 using Xu = ValreRex.Xml.Helper.U;
 
 namespace ValreRex.ASLL
 {
-   public class UCM_DESCRIPTIONSHORT_NAME_FRAGMENTS
+   public partial class UCM_DESCRIPTIONSHORT_NAME_FRAGMENTS
 	{
 protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT ;
 [System.Xml.Serialization.XmlArray("SHORT-NAME-FRAGMENTS", Order = 0, IsNullable = false)]

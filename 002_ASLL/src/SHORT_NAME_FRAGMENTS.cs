@@ -1,4 +1,6 @@
-using ValreRex.ARCHITECTURE;
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3521;
+
 using System;
 using ValreRex;
 using ValreRex.Xml.Helper;
@@ -7,7 +9,7 @@ using Xml.Helper;
 namespace ValreRex.ASLL
 {
 #nullable enable
-public class ROUGH_ESTIMATE_HEAP_USAGESHORT_NAME_FRAGMENTS
+public partial class ROUGH_ESTIMATE_HEAP_USAGESHORT_NAME_FRAGMENTS
 {
 	protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT>? m_SHORT_NAME_FRAGMENT; // sequence
 

@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3526;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
 public
-class SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPING : ARIdentifiable
+partial class SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPING : ARIdentifiable
 {
 #region Attributes
 protected SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPINGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -54,7 +56,7 @@ public override void ToXml( XmlStreamWriter sbXml, string sTag, string sType)
 	WriteXml( sbXml, sTag, sType);
 	sbXml.Write( '\x0D', '\x0A');
 }
-internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 {
 	int a = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 57 + 12;
 	sbXml.AlignSrc( (uint)a);

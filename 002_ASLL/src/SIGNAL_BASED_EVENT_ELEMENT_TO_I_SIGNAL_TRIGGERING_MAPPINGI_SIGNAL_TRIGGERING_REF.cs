@@ -1,8 +1,10 @@
+using XmlParse = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3527;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPINGI_SIGNAL_TRIGGERING_REF : ARRefBase {
+    public partial class SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPINGI_SIGNAL_TRIGGERING_REF : ARRefBase {
         protected I_SIGNAL_TRIGGERING__SUBTYPES_ENUM m_DEST;
         public I_SIGNAL_TRIGGERING__SUBTYPES_ENUM DEST {
             get { return m_DEST; }
@@ -20,7 +22,7 @@ namespace ValreRex.ASLL
 		sbXml.Write((char)13, (char)10);
 	}
 
-	internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int iContentLen = 5+sTag.Length + 8+19 + 5+(m_S!=null?m_S.Length*8:0) +  5+(m_T!=null?m_T.Length*8:0) + 8+(m_BASE!=null?m_BASE.Length*8:0) + 19+(m_BLUEPRINT_VALUE!=null?m_BLUEPRINT_VALUE.Length*8:0) + 9+(m_INDEX!=null?m_INDEX.Length*8:0) + 0+80 + 12;
 		sbXml.SetCharCount((uint)iContentLen);

@@ -1,8 +1,10 @@
+using XmlParse = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3528;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPINGSHORT_NAME_FRAGMENTS {
+    public partial class SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPINGSHORT_NAME_FRAGMENTS {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {
             get { return m_SHORT_NAME_FRAGMENT; }

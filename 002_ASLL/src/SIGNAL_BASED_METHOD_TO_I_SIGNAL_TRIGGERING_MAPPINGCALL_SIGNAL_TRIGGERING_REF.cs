@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3529;
 using System;
 using System.Diagnostics.Eventing.Reader;
 using System.Linq;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPINGCALL_SIGNAL_TRIGGERING_REF:ARRefBase
+    public partial class SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPINGCALL_SIGNAL_TRIGGERING_REF:ARRefBase
     {
         protected I_SIGNAL_TRIGGERING__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -17,7 +19,7 @@ namespace ValreRex.ASLL
             ToXmlBase(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
-        internal override void ToXmlBase(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlBase(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iBaseLength = 5 + sTag.Length + 8 + 19 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 76 + 12;
             sbXml.EnsureFreeCapacity((uint)iBaseLength);

@@ -1,6 +1,8 @@
+using ScanString = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3531;
 using System;
 using System.Collections.Generic;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -43,7 +45,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void ToXml_Value(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Value(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iNeededBufferSize = 5 + sTag.Length + 8
                 + 14 + 5 + (m_S == null ? 0 : m_S.Length * 8)
@@ -243,7 +245,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class SIGNAL_I_PDU_REPLICATIONREPLICA_PDUS_REFS
+    public partial class SIGNAL_I_PDU_REPLICATIONREPLICA_PDUS_REFS
     {
 
 

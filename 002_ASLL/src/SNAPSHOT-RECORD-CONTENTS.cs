@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3537;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 
@@ -62,14 +63,14 @@ namespace ValreRex.ASLL
         {
             SerializerSetup.InjectSerializers();
 
-            using (ALIAS_NAME.AttrListScanner s = new ALIAS_NAME.AttrListScanner(sXml, "SNAPSHOT-RECORD-CONTENTS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SNAPSHOT-RECORD-CONTENTS", false))
             {
                 bool bScanEndTag;
                 return ReadXml(s, out bScanEndTag);
             }
         }
 
-    internal unsafe static DIAGNOSTIC_TROUBLE_CODE_PROPSSNAPSHOT_RECORD_CONTENTS ReadXml(ALIAS_NAME.AttrListScanner s, out bool bScanEndTag)
+    internal unsafe static DIAGNOSTIC_TROUBLE_CODE_PROPSSNAPSHOT_RECORD_CONTENTS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
             DIAGNOSTIC_TROUBLE_CODE_PROPSSNAPSHOT_RECORD_CONTENTS _this = new DIAGNOSTIC_TROUBLE_CODE_PROPSSNAPSHOT_RECORD_CONTENTS();
             bScanEndTag = true;

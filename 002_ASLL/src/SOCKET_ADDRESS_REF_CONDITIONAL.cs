@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3538;
 namespace ValreRex.ASLL
 {
 	using System;
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 	using ValreRex.Xml;
 	using ValreRex.Xml.Helper;
 
-	public class SOCKET_ADDRESS_REF_CONDITIONAL : ARObjectBase
+	public partial class SOCKET_ADDRESS_REF_CONDITIONAL : ARObjectBase
 	{
 		protected SOCKET_ADDRESS_REF_CONDITIONALSOCKET_ADDRESS_REF m_SOCKET_ADDRESS_REF;
 
@@ -43,7 +45,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 30 + 12;
 			sbXml.EnsureCapacity((uint)num);

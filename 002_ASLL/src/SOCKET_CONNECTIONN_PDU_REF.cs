@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3540;
 using System;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
 	//
 	// Types
@@ -54,7 +56,7 @@ namespace ValreRex.WELTEVIK
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLen = 5 /* <{0}> */ + sTag.Length
 				 + 8 /* DEST="" */ + 5 /* S="" */ + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 /* T="" */ + (m_T != null ? m_T.Length * 8 : 0) + 8 /* BASE="" */ + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 /* BLUEPRINT-VALUE="" */ + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 /* INDEX="" */ + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 26 + 12 /* </{0}> */;

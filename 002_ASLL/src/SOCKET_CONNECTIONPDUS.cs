@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3541;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
 	//
 	// Types
@@ -101,7 +103,7 @@ namespace ValreRex.WELTEVIK
 						lZ.Position += 34;
 						if(lReturn.m_SOCKET_CONNECTION_IPDU_IDENTIFIER == null) lReturn.m_SOCKET_CONNECTION_IPDU_IDENTIFIER = new List<SOCKET_CONNECTION_IPDU_IDENTIFIER>();
 						bool bLaidScan;
-						lReturn.m_SOCKET_CONNECTION_IPDU_IDENTIFIER.Add(ValreRex.WELTEVIK.SOCKET_CONNECTION_IPDU_IDENTIFIER.FromXml(lZ, out bLaidScan));
+						lReturn.m_SOCKET_CONNECTION_IPDU_IDENTIFIER.Add(ValreRex.ASLL.SOCKET_CONNECTION_IPDU_IDENTIFIER.FromXml(lZ, out bLaidScan));
 						if (bLaidScan) {
 							lZ.Reserve(35 + 1);
 							if(eq(lZ.Current(), 0, '<', '/', 'S', 'O', 'C', 'K', 'E', 'T', '-', 'C', 'O', 'N', 'N', 'E', 'C', 'T', 'I', 'O', 'N', '-', 'I', 'P', 'D', 'U', '-', 'I', 'D', 'E', 'N', 'T', 'I', 'F', 'I', 'E', 'R') == false)	

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3542;
 using System;
 using System.Collections.Generic;
 
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SOFTWARE_CLUSTERCLAIMED_FUNCTION_GROUP_REFS
+    public partial class SOFTWARE_CLUSTERCLAIMED_FUNCTION_GROUP_REFS
     {
         protected List<SOFTWARE_CLUSTERCLAIMED_FUNCTION_GROUP_REFSCLAIMED_FUNCTION_GROUP_REF> m_CLAIMED_FUNCTION_GROUP_REF;
 

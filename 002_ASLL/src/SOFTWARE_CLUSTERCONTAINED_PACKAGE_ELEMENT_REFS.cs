@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3545;
 namespace ValreRex.ASLL
 {
     using System;
@@ -86,7 +87,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         } // ToXml //
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, String sTag, String sType)
         {
           int m_iLenXml = 5 + sTag.Length + 8;
 	
@@ -166,7 +167,7 @@ namespace ValreRex.ASLL
         {
 	
           DevTools.Profiler.StartProfile();
-          using(XmlScan.Scanner Log = new XmlScan.Scanner(sXml
+          using(global::Native.XmlStreamScanner Log = new global::Native.XmlStreamScanner(sXml
             , "CONTAINED-PACKAGE-ELEMENT-REF"
             , false))
           {
@@ -176,7 +177,7 @@ namespace ValreRex.ASLL
 	
         } // FromXml //
 
-        internal static unsafe SOFTWARE_CLUSTERCONTAINED_PACKAGE_ELEMENT_REFSCONTAINED_PACKAGE_ELEMENT_REF FromXmlInternal(XmlScan.Scanner Log, out Boolean bScanEndTag)
+        internal static unsafe SOFTWARE_CLUSTERCONTAINED_PACKAGE_ELEMENT_REFSCONTAINED_PACKAGE_ELEMENT_REF FromXmlInternal(global::Native.XmlStreamScanner Log, out Boolean bScanEndTag)
         {
           SOFTWARE_CLUSTERCONTAINED_PACKAGE_ELEMENT_REFSCONTAINED_PACKAGE_ELEMENT_REF m_Object = new SOFTWARE_CLUSTERCONTAINED_PACKAGE_ELEMENT_REFSCONTAINED_PACKAGE_ELEMENT_REF();
           Boolean m_bEnumParsed_DEST = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3546;
 namespace ValreRex.ASLL
 {
     using System;
@@ -26,7 +27,7 @@ namespace ValreRex.ASLL
     /// Namespace: CommonStructure::Identification
     /// </pre>
     /// </summary>
-    public class SOFTWARE_CLUSTERCONTAINED_PACKAGE_ELEMENT_REFS
+    public partial class SOFTWARE_CLUSTERCONTAINED_PACKAGE_ELEMENT_REFS
     {
 	
 
@@ -101,14 +102,14 @@ namespace ValreRex.ASLL
         public static SOFTWARE_CLUSTERCONTAINED_PACKAGE_ELEMENT_REFS FromXml(String sXml)
         {
           DevTools.Profiler.StartProfile();
-          using(XmlScan.Scanner Log = new XmlScan.Scanner(sXml, "CONTAINED-PACKAGE-ELEMENT-REFS", false))
+          using(global::Native.XmlStreamScanner Log = new global::Native.XmlStreamScanner(sXml, "CONTAINED-PACKAGE-ELEMENT-REFS", false))
           {
             Boolean bScanEndTag;
             return SOFTWARE_CLUSTERCONTAINED_PACKAGE_ELEMENT_REFS.FromXmlInternal (	Log, out bScanEndTag);
           } // using //
         } // FromXml //
 
-        internal static unsafe SOFTWARE_CLUSTERCONTAINED_PACKAGE_ELEMENT_REFS FromXmlInternal (XmlScan.Scanner Log, out Boolean bScanEndTag)
+        internal static unsafe SOFTWARE_CLUSTERCONTAINED_PACKAGE_ELEMENT_REFS FromXmlInternal (global::Native.XmlStreamScanner Log, out Boolean bScanEndTag)
         {
           SOFTWARE_CLUSTERCONTAINED_PACKAGE_ELEMENT_REFS m_Object = new SOFTWARE_CLUSTERCONTAINED_PACKAGE_ELEMENT_REFS();
 

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F3547;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	using XmlScan = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScan = global::Native.XmlStreamScanner;
 
-	public class SOFTWARE_CLUSTERRELEASE_NOTES_REF : ARRefBase
+	public partial class SOFTWARE_CLUSTERRELEASE_NOTES_REF : ARRefBase
 	{
 		protected DOCUMENTATION__SUBTYPES_ENUM m_DEST;
 
@@ -41,7 +42,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length + 8 + 13 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 33 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)capacity);

@@ -1,3 +1,5 @@
+using XmlStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3549;
 using System.Collections.Generic;
 using System.Xml;
 using ValreRex.Xml.Helper;
@@ -224,7 +226,7 @@ namespace ValreRex.ASLL
   /// <br />
   /// <br />\iURL: http://www.asam.net/xml/asll/1.5.0 \iURL: http://www.asam.net/xml/asll
   /// </summary>
-  public class SOFTWARE_CLUSTER_DEPENDENCY_FORMULA : ARObjectBase
+  public partial class SOFTWARE_CLUSTER_DEPENDENCY_FORMULA : ARObjectBase
   {
     //----------- member variables
     protected CATEGORY_STRING? m_CATEGORY; // I[0 , 1]
@@ -275,7 +277,7 @@ namespace ValreRex.ASLL
       sbXml.Append((char) 13, (char) 10);
     }
 
-    internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
     {
       var initialCapacity = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 35 + 12;
       sbXml.EnsureCapacity((uint) initialCapacity);

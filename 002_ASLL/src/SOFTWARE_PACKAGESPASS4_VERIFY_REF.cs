@@ -1,3 +1,5 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3551;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL;
@@ -18,7 +20,7 @@ public class SOFTWARE_PACKAGE_STEPVERIFY_REFSVERIFY_REF
             sbXml.Write('\r', '\n');
         }
     }
-    internal override void ToXmlHelper(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlHelper(XmlStreamWriter sbXml, string sTag, string sType)
     {
         int iSize = 5
             + sTag.Length

@@ -1,8 +1,10 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3552;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL;
-public class SOFTWARE_PACKAGE_STEPVERIFY_REFS
+public partial class SOFTWARE_PACKAGE_STEPVERIFY_REFS
 {
     protected List<SOFTWARE_PACKAGE_STEPVERIFY_REFSVERIFY_REF> m_VERIFY_REF;
     public List<SOFTWARE_PACKAGE_STEPVERIFY_REFSVERIFY_REF> VERIFY_REF { get => m_VERIFY_REF;

@@ -1,3 +1,5 @@
+using C_XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3564;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -23,7 +25,7 @@ namespace ValreRex.ASLL
             _ToXmlInternal(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         }
-        internal override void _ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int length = 5 + sTag.Length + 8 + 14 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 30 // <tag></tag> + tagLength + xsi + attributes
             + 12;

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3565;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
-using ValreRex.Runtime;
+
+
 
 namespace ValreRex.ASLL
 {
-	public class SOMEIP_FIELD_DEPLOYMENT: ARIdentifiable
+	public partial class SOMEIP_FIELD_DEPLOYMENT: ARIdentifiable
 	{
 		protected SOMEIP_FIELD_DEPLOYMENTSHORT_NAME_FRAGMENTS?	m_SHORT_NAME_FRAGMENTS;
 		protected SOMEIP_FIELD_DEPLOYMENTFIELD_REF?		m_FIELD_REF;
@@ -79,7 +81,7 @@ namespace ValreRex.ASLL
 			sbXml.Append_( '\r', '\n' );
 		}
 	
-		internal override void ToXml_( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void ToXml_( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int ScanSpace = 5+sTag.Length+5
 				+ ( m_S is null ? 0 : m_S.Length*8 ) + 5

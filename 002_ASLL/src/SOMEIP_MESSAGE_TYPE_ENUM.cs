@@ -1,5 +1,7 @@
+using XmlScanClass = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3566;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.XmlScan;
+
 
 namespace ValreRex.ASLL
 {
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
       sbXml.Add('\r', '\n');
     }
 
-    internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int n = 5 + sTag.Length + 5 +
         (m_S != null ? m_S.Length << 3 : 0) + 5 +

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3567;
 using System;
 using System.Text;
 using ValreRex.Xml.Helper;
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL
 	/// 
 	/// Object Oriented Description: A SOMEIP-SERVICE-VERSION provides description of the version     number of a SOMEIP-SERVICE-INSTANCE-CONFIG. It contains MAJOR and MINOR     version number.
 	/// </summary>
-	public class SOMEIP_SERVICE_VERSION : ARObjectBase
+	public partial class SOMEIP_SERVICE_VERSION : ARObjectBase
     {
         protected POSITIVE_INTEGER m_MAJOR_VERSION;
         protected POSITIVE_INTEGER m_MINOR_VERSION;
@@ -44,7 +46,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nMaxStringLength = 5
                     + sTag.Length

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3568;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SOMEIP_TP_CHANNELSHORT_NAME_FRAGMENTS
+	public partial class SOMEIP_TP_CHANNELSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3570;
 using System;
 using ValreRex.Xml;
 
@@ -6,7 +7,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// This class represents SPECIFICATION-SCOPE
 	/// </summary>
-	public class SPECIFICATION_SCOPE: ValreRex.ASLL.ARObjectBase
+	public partial class SPECIFICATION_SCOPE: ValreRex.ASLL.ARObjectBase
 	{
 		/// <summary>Backing field</summary>
 		protected ValreRex.ASLL.SPECIFICATION_SCOPESPECIFICATION_DOCUMENT_SCOPES m_SPECIFICATION_DOCUMENT_SCOPES;
@@ -32,7 +33,7 @@ namespace ValreRex.ASLL
 		/// <param name="sbXml">XmlStreamWriter</param>
 		/// <param name="sTag">Xml tag</param>
 		/// <param name="sType">Xml type</param>
-		internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			var E_Len = 5 + sTag.Length + 5 + (m_S != null?  m_S.Length * 8:0)  + 5 + (m_T != null?  m_T.Length * 8:0)  + 19 + 12;
 			sbXml.EnsureCapacity((uint)E_Len);
@@ -60,7 +61,7 @@ namespace ValreRex.ASLL
 		/// <returns>SPECIFICATION_SCOPE</returns>
 		public static ValreRex.ASLL.SPECIFICATION_SCOPE FromXml(string sXml)
 		{
-			using (var s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "SPECIFICATION-SCOPE", false))
+			using (var s = new global::Native.XmlStreamScanner(sXml, "SPECIFICATION-SCOPE", false))
 			{
 				bool bScanEndTag;
 				return FromXml(s, out bScanEndTag);
@@ -69,7 +70,7 @@ namespace ValreRex.ASLL
 
 		/// <param name="s">Xml reader</param>
 		/// <returns>SPECIFICATION_SCOPE</returns>
-		internal static unsafe ValreRex.ASLL.SPECIFICATION_SCOPE FromXml(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+		internal static unsafe ValreRex.ASLL.SPECIFICATION_SCOPE FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			var m = new ValreRex.ASLL.SPECIFICATION_SCOPE();
 			bool GT_0 = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3571;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml;
@@ -50,7 +51,7 @@ namespace ValreRex.ASLL
 		/// <returns>SPECIFICATION_SCOPESPECIFICATION_DOCUMENT_SCOPES</returns>
 		public static SPECIFICATION_SCOPESPECIFICATION_DOCUMENT_SCOPES FromXml(string sXml)
 		{
-			using (var s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "SPECIFICATION-DOCUMENT-SCOPES", false))
+			using (var s = new global::Native.XmlStreamScanner(sXml, "SPECIFICATION-DOCUMENT-SCOPES", false))
 			{
 				bool bScanEndTag;
 				return FromXml(s, out bScanEndTag);
@@ -59,7 +60,7 @@ namespace ValreRex.ASLL
 
 		/// <param name="s">Xml reader</param>
 		/// <returns>SPECIFICATION_SCOPESPECIFICATION_DOCUMENT_SCOPES</returns>
-		internal static unsafe SPECIFICATION_SCOPESPECIFICATION_DOCUMENT_SCOPES FromXml(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+		internal static unsafe SPECIFICATION_SCOPESPECIFICATION_DOCUMENT_SCOPES FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			var m = new ValreRex.ASLL.SPECIFICATION_SCOPESPECIFICATION_DOCUMENT_SCOPES();
 			bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3572;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml;
@@ -7,7 +8,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// This class represents SHORT-NAME-FRAGMENTS
 	/// </summary>
-	public class SPORADIC_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS
+	public partial class SPORADIC_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS
 	{
 		/// <summary>Backing field</summary>
 		protected System.Collections.Generic.List<ValreRex.ASLL.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -50,7 +51,7 @@ namespace ValreRex.ASLL
 		/// <returns>SPORADIC_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS</returns>
 		public static SPORADIC_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			using (var s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (var s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bScanEndTag;
 				return FromXml(s, out bScanEndTag);
@@ -59,7 +60,7 @@ namespace ValreRex.ASLL
 
 		/// <param name="s">Xml reader</param>
 		/// <returns>SPORADIC_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS</returns>
-		internal static unsafe SPORADIC_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS FromXml(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+		internal static unsafe SPORADIC_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			var m = new ValreRex.ASLL.SPORADIC_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3573;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-public class SPORADIC_EVENT_TRIGGERING: ARIdentifiable {
+public partial class SPORADIC_EVENT_TRIGGERING: ARIdentifiable {
     protected SPORADIC_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS; // min=0 max=1
 
     public SPORADIC_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
@@ -92,7 +94,7 @@ public class SPORADIC_EVENT_TRIGGERING: ARIdentifiable {
         sbXml.WriteTag("\r\n");
     }
 
-    internal override void m_ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void m_ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
         uint u = (uint)(
             5 + sTag.Length +
             5 + (m_S == null ? 0 : m_S.Length * 8) +

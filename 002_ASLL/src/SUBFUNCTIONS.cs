@@ -1,8 +1,10 @@
+using xsr = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3580;
 #pragma warning disable CS1591
 #pragma warning disable CS1572
 #pragma warning disable CS1573
 
-using ValreRex.Xml.Scanner;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -11,7 +13,7 @@ namespace ValreRex.ASLL
    /// <summary>
    /// Class    : DIAGNOSTIC-DYNAMICALLY-DEFINE-DATA-IDENTIFIER-CLASS
    /// </summary>
-   public class DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASSSUBFUNCTIONS
+   public partial class DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASSSUBFUNCTIONS
 	{
 
 		#region Attributes

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3581;
  
 using ValreRex.Xml.Helper;
  
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
 ToXmlLocal(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlLocal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlLocal(XmlStreamWriter sbXml, string sTag, string sType)
         {
 
             int  nAlloc = 5 + sTag.Length + 5 + (m_S is null ? 0 : 8 * m_S.Length) + 5 + (m_T is null ? 0 : 8 * m_T.Length) + 8 + (m_UUID is null ? 0 : 8 * m_UUID.Length) + 24 + 6 + 6; 

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3582;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Xml.Helper;
 
 	using static ValreRex.ASLL.ASLL;
 
-	public class SW_AXIS_INDIVIDUALCOMPU_METHOD_REF : ARRefBase
+	public partial class SW_AXIS_INDIVIDUALCOMPU_METHOD_REF : ARRefBase
 	{
 		protected COMPU_METHOD__SUBTYPES_ENUM m_DEST;
 
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int size = 5 + sTag.Length + 8 + 12 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 34 + 12;
 			sbXml.CheckBufferOverflow((uint)size);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3583;
 namespace ValreRex.ASLL
 {
 	using System.Collections.Generic;
@@ -130,7 +132,7 @@ namespace ValreRex.ASLL
 		#endregion Deserialize
 	} //SW_AXIS_INDIVIDUALSW_VARIABLE_REFS_NESTED_SEQ
 
-	public class SW_AXIS_INDIVIDUALSW_VARIABLE_REFS
+	public partial class SW_AXIS_INDIVIDUALSW_VARIABLE_REFS
 	{
 		protected List<object> m_Choice;
 

@@ -1,10 +1,12 @@
+using ByteScanner2 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3584;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Runtime;
-using ValreRex.Xml.Scanner;
+
+
 namespace ValreRex.ASLL
 {
-   public class SWC_TO_SWC_OPERATION_ARGUMENTS : ARObjectBase
+   public partial class SWC_TO_SWC_OPERATION_ARGUMENTS : ARObjectBase
    {
       protected SWC_TO_SWC_OPERATION_ARGUMENTS_DIRECTION_ENUM m_DIRECTION;
       protected SWC_TO_SWC_OPERATION_ARGUMENTSOPERATION_IREFS m_OPERATION_IREFS;
@@ -24,7 +26,7 @@ namespace ValreRex.ASLL
          WriteXml( sbXml, sTag, sType );
          sbXml.Add( '\r', '\n' );
       }
-      internal override void WriteXml( XmlStreamWriter sbXml, string sTag, string sType )
+      internal void WriteXml( XmlStreamWriter sbXml, string sTag, string sType )
       {
          int nLen = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) +
             30 + 12;

@@ -1,8 +1,10 @@
+using ByteScanner2 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3585;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Runtime;
-using ValreRex.Xml.Scanner;
+
+
 namespace ValreRex.ASLL
 {
    public class SWC_TO_SWC_OPERATION_ARGUMENTSOPERATION_IREFS 

@@ -1,11 +1,13 @@
+using ByteScanner2 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3586;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Runtime;
-using ValreRex.Xml.Scanner;
+
+
 namespace ValreRex.ASLL
 {
-   public class SWC_TO_SWC_SIGNALDATA_ELEMENT_IREFS 
+   public partial class SWC_TO_SWC_SIGNALDATA_ELEMENT_IREFS 
    {
       protected List< VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF> m_DATA_ELEMENT_IREF;
       public List< VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF> DATA_ELEMENT_IREF

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3587;
 using System.Collections.Generic;
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Implementierungslokaler Datenspeicher (eigene Instanzen, also count=1)
 	/// </summary>
-	public class SWC_IMPLEMENTATIONPER_INSTANCE_MEMORY_SIZES
+	public partial class SWC_IMPLEMENTATIONPER_INSTANCE_MEMORY_SIZES
 	{
 		/// <summary>
 		/// Implementierungslokaler Datenspeicher (eigene Instanzen, also count=1)

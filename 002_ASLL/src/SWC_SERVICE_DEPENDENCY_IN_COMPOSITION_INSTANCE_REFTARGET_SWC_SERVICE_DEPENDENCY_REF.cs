@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3589;
 namespace ValreRex.ASLL {
     using System;
     using System.Runtime.InteropServices;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL {
     /// <summary>
     /// A reference to an target service dependency of a SWC-SERVICE-DEPENDENCY-IN-COMPOSITION-INSTANCE-REF.
     /// </summary>
-    public class SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REFTARGET_SWC_SERVICE_DEPENDENCY_REF:ARRefBase
+    public partial class SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REFTARGET_SWC_SERVICE_DEPENDENCY_REF:ARRefBase
     {
         protected SWC_SERVICE_DEPENDENCY__SUBTYPES_ENUM m_DEST; 
         protected string m_Value;
@@ -20,7 +22,7 @@ namespace ValreRex.ASLL {
             ToXmlInternal(sbXml, sTag, "SWC-SERVICE-DEPENDENCY-IN-COMPOSITION-INSTANCE-REFTARGET-SWC-SERVICE-DEPENDENCY-REF"); 
             sbXml.AppendNewLine();
         }
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = 5 + sTag.Length + 8 + 22 + 5 + (m_S==null?0:m_S.Length*8) + 5 + (m_T==null?0:m_T.Length*8) + 8 + (m_BASE==null?0:m_BASE.Length*8) + 19 + (m_BLUEPRINT_VALUE==null?0:m_BLUEPRINT_VALUE.Length*8) + 9 + (m_INDEX==null?0:m_INDEX.Length*8) + 83 + 12; sbXml.Reserve((uint)iLen); sbXml.Append('<'); sbXml.Append(sTag); if (sType!= "SWC-SERVICE-DEPENDENCY-IN-COMPOSITION-INSTANCE-REFTARGET-SWC-SERVICE-DEPENDENCY-REF") { sbXml.Append(" xsi:type=\"SWC-SERVICE-DEPENDENCY-IN-COMPOSITION-INSTANCE-REFTARGET-SWC-SERVICE-DEPENDENCY-REF\""); } 
             sbXml.Append(" DEST=\""); unsafe { if (((int)m_DEST)<1) { sbXml.AppendStringNoCheck(asll.EnumStrings.Names.SwcServiceDependencySubtypes[(int)m_DEST]); } } sbXml.Append('\"'); 

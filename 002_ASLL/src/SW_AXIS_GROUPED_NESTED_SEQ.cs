@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F3590;
 using System;
 using jm = ValreRex.Xml.Helper.XmlStreamWriter;
-using XmlScanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScanner = global::Native.XmlStreamScanner;
 namespace ValreRex.ASLL
 {
-public class SW_AXIS_GROUPED_NESTED_SEQ
+public partial class SW_AXIS_GROUPED_NESTED_SEQ
 {
 	#region 9.2 SPEC PARAMS DEFINITION
 	#region 9.2.1 public fields

@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F3591;
 using System;
 using z = ValreRex.Xml.Helper;
 using jm = ValreRex.Xml.Helper.XmlStreamWriter;
-using XmlScanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScanner = global::Native.XmlStreamScanner;
 namespace ValreRex.ASLL
 {
 public class SW_AXIS_GROUPED_NESTED_SEQMC_DATA_INSTANCE_REF:ARRefBase
@@ -54,7 +55,7 @@ public class SW_AXIS_GROUPED_NESTED_SEQMC_DATA_INSTANCE_REF:ARRefBase
 		sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
 		return ;
 	}
-	internal override void __n2db1beb22c24b1d2b270bcc3(jm sbXml,string sTag,string sType)
+	internal void __n2db1beb22c24b1d2b270bcc3(jm sbXml,string sTag,string sType)
 	{
 		int iSize;
 		 iSize=5+sTag.Length+8+16+5+((m_S!=null)?(m_S.Length*8):0)+5+((m_T!=null)?(m_T.Length*8):0)+8+((m_BASE!=null)?(m_BASE.Length*8):0)+19+((m_BLUEPRINT_VALUE!=null)?(m_BLUEPRINT_VALUE.Length*8):0)+9+((m_INDEX!=null)?(m_INDEX.Length*8):0)+46+12;

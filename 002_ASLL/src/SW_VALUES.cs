@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3594;
 namespace ValreRex.ASLL
 {
 	using System;
@@ -5,9 +7,9 @@ namespace ValreRex.ASLL
 	using System.ComponentModel.Design;
 
 	using ValreRex.Xml.Helper;
-	using ValreRex.ASLL.Scanning;
 
-	public class SW_VALUES : ARObjectBase
+
+	public partial class SW_VALUES : ARObjectBase
 	{
 		#region Members
 		protected List<ARObjectBase> m_Choice;
@@ -36,7 +38,7 @@ namespace ValreRex.ASLL
 			sbXml.Write( '\x0D', '\x0A' );
 		}
 		
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			Int32 nTagSetSize = 5 + sTag.Length + 5 + ( (null == m_S) ? 0 : m_S.Length << 3 ) + 5 + ( (null == m_T) ? 0 : m_T.Length << 3 ) + 9 + 12;
 			sbXml.AdjustArrayContent_Setsize_CondAt16Byte( (UInt32)nTagSetSize );

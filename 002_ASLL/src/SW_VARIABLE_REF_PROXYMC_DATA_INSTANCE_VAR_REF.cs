@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3595;
 namespace ValreRex.ASLL
 {
 	using System;
 	using System.ComponentModel.Design;
 
 	using ValreRex.Xml.Helper;
-	using ValreRex.ASLL.Scanning;
 
-	public class SW_VARIABLE_REF_PROXYMC_DATA_INSTANCE_VAR_REF : ARRefBase
+
+	public partial class SW_VARIABLE_REF_PROXYMC_DATA_INSTANCE_VAR_REF : ARRefBase
 	{
 		#region Members
 		protected MC_DATA_INSTANCE__SUBTYPES_ENUM m_DEST;
@@ -45,7 +47,7 @@ namespace ValreRex.ASLL
 			sbXml.Write( '\x0D', '\x0A' );
 		}
 		
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			Int32 nTagSetSize = 5 + sTag.Length + 8 + 16 + 5 + ( (null == m_S) ? 0 : m_S.Length << 3 ) + 5 + ( (null == m_T) ? 0 : m_T.Length << 3 ) + 8 + ( (null == m_BASE) ? 0 : m_BASE.Length << 3 ) + 19 + ( (null == m_BLUEPRINT_VALUE) ? 0 : m_BLUEPRINT_VALUE.Length << 3 ) + 9 + ( (null == m_INDEX) ? 0 : m_INDEX.Length << 3 ) + 45 + 12;
 			sbXml.AdjustArrayContent_Setsize_CondAt16Byte( (UInt32)nTagSetSize );

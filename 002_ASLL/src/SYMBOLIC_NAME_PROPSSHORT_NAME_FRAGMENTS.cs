@@ -1,10 +1,12 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3599;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 
 namespace ValreRex.ASLL
 {
-	public class SYMBOLIC_NAME_PROPSSHORT_NAME_FRAGMENTS
+	public partial class SYMBOLIC_NAME_PROPSSHORT_NAME_FRAGMENTS
 	{
 		// Properties
 		// ==========

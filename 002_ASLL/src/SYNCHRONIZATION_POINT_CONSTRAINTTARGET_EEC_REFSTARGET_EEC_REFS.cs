@@ -1,3 +1,5 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3603;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SYNCHRONIZATION_POINT_CONSTRAINTTARGET_EEC_REFS
+    public partial class SYNCHRONIZATION_POINT_CONSTRAINTTARGET_EEC_REFS
     {
         protected List<SYNCHRONIZATION_POINT_CONSTRAINTTARGET_EEC_REFSTARGET_EEC_REF> m_TARGET_EEC_REF; // TARGET_EEC_REF
 

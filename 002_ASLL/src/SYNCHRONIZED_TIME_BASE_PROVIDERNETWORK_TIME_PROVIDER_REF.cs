@@ -1,8 +1,10 @@
+using ScanPipe = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3604;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SYNCHRONIZED_TIME_BASE_PROVIDERNETWORK_TIME_PROVIDER_REF : ARRefBase
+    public partial class SYNCHRONIZED_TIME_BASE_PROVIDERNETWORK_TIME_PROVIDER_REF : ARRefBase
     {
         protected GLOBAL_TIME_MASTER__SUBTYPES_ENUM m_DEST;
 public GLOBAL_TIME_MASTER__SUBTYPES_ENUM DEST { get { return m_DEST; } set { m_DEST = value; } }
@@ -14,7 +16,7 @@ public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     __n2db1beb22c24b1d2b270bcc3(sbXml,sTag,sType);
     sbXml.Write('\r','\n');
 }
-internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 {
     int iCapacity = 5 + sTag.Length + 8 + 31 + 5 + (m_S != null?m_S.Length * 8:0) + 5 + (m_T != null?m_T.Length * 8:0) + 8 + (m_BASE != null?m_BASE.Length * 8:0) + 19 + (m_BLUEPRINT_VALUE != null?m_BLUEPRINT_VALUE.Length * 8:0) + 9 + (m_INDEX != null?m_INDEX.Length * 8:0) + 56 + 12;
     sbXml.Assure((uint)iCapacity);

@@ -1,3 +1,5 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3608;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using Error = ValreRex.Xml.Helper.Error;

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F3609;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
     //Ref: SAVE-CONFIGURATION-ENTRYASSIGNED-LIN-SLAVE-CONFIG-REF
-    public class SAVE_CONFIGURATION_ENTRYASSIGNED_LIN_SLAVE_CONFIG_REF : ARRefBase
+    public partial class SAVE_CONFIGURATION_ENTRYASSIGNED_LIN_SLAVE_CONFIG_REF : ARRefBase
     {
         protected LIN_SLAVE_CONFIG_IDENT__SUBTYPES_ENUM m_DEST;
         public LIN_SLAVE_CONFIG_IDENT__SUBTYPES_ENUM DEST { get => m_DEST; set => m_DEST = value; }
@@ -19,7 +20,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, String sTag, String sType)
         {
             int nLength = /*Tag.Length*/5 + sTag.Length + /* 6 + xsi:type="..."*/8 + /*SAVE-CONFIGURATION-ENTRYASSIGNED-LIN-SLAVE-CONFIG-REF.Length+4*/22 + /*1 + DEST="*/5
                     + (/*"Length*/m_S!= null? m_S.Length*2*4:0) + /*1 + S="*/5
@@ -90,14 +91,14 @@ namespace ValreRex.ASLL
         public static SAVE_CONFIGURATION_ENTRYASSIGNED_LIN_SLAVE_CONFIG_REF FromXml(String sXml)
         {
             global::d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "ASSIGNED-LIN-SLAVE-CONFIG-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ASSIGNED-LIN-SLAVE-CONFIG-REF", false))
             {
                 bool bScanEndTag;
                 return ksa(s, out bScanEndTag);
             }
         }
 
-        internal unsafe static SAVE_CONFIGURATION_ENTRYASSIGNED_LIN_SLAVE_CONFIG_REF ksa(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s
+        internal unsafe static SAVE_CONFIGURATION_ENTRYASSIGNED_LIN_SLAVE_CONFIG_REF ksa(global::Native.XmlStreamScanner s
             , out bool bScanEndTag
             )
         {

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F3630;
 using System.Xml;
 using System.Xml.Serialization;
 namespace ValreRex.ASLL {
 /// <summary>
 /// Class for SECURITY-EVENT-CONTEXT-PROPS
 /// </summary>
-public class SECURITY_EVENT_CONTEXT_PROPS : ARIdentifiable
+public partial class SECURITY_EVENT_CONTEXT_PROPS : ARIdentifiable
 {
 ///<element name="SHORT-NAME-FRAGMENTS" element = "0..1" parent = "SECURITY-EVENT-CONTEXT-PROPS" value = "xml-element" />
 protected ValreRex.ASLL.SECURITY_EVENT_CONTEXT_PROPSSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -67,7 +68,7 @@ public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTa
    sbXml.WriteText("\r\n");
 }
 
-internal override void  InnerToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+internal void  InnerToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 {
     int nLen = 5 + sTag.Length + 5 + ((m_S!=null) ? m_S.Length * 8: 0) + 5 + ((m_T!=null) ? m_T.Length * 8: 0) + 8 + ((m_UUID!=null) ? m_UUID.Length * 8: 0) + 28 + 12;
     sbXml.IncraseBufferOnDemand((uint)nLen);
@@ -156,7 +157,7 @@ internal override void  InnerToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, st
  ****************************************************************/
 unsafe public static SECURITY_EVENT_CONTEXT_PROPS FromXml(string sXml) 
 {
-   using(ValreRex.Xml.Helper.XmlPointerReader s = new ValreRex.Xml.Helper.XmlPointerReader(sXml, "SECURITY-EVENT-CONTEXT-PROPS", false))
+   using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SECURITY-EVENT-CONTEXT-PROPS", false))
    {
       bool bScanEndElement;
       return FromXmlStatic(s, out bScanEndElement);
@@ -170,7 +171,7 @@ unsafe public static SECURITY_EVENT_CONTEXT_PROPS FromXml(string sXml)
  * Description: Reads the XML-SECURITY-EVENT-CONTEXT-PROPS at the position of the reader, moves the reader past it
  *             and returns an object of the read XML.
  ****************************************************************/
-internal unsafe static SECURITY_EVENT_CONTEXT_PROPS FromXmlStatic(ValreRex.Xml.Helper.XmlPointerReader s, out bool bScanEndTag)
+internal unsafe static SECURITY_EVENT_CONTEXT_PROPS FromXmlStatic(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 {
    SECURITY_EVENT_CONTEXT_PROPS oSecurityEventContextProps = new SECURITY_EVENT_CONTEXT_PROPS();
    bool bStmp = false;

@@ -1,14 +1,16 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3734;
 using System;
 using System.Diagnostics.Contracts;
 using System.Diagnostics.CodeAnalysis;
-using ValreRex.Toolbox.File;
-using ValreRex.Toolbox.Date;
-using ValreRex.Toolbox.Console;
-using ValreRex.Toolbox.Software.DevTools;
-using ValreRex.Toolbox.Xml;
+
+
+
+
+
 using ValreRex.Toolbox.Diagnostics;
-using ValreRex.Toolbox.Environment;
-using ValreRex.Toolbox.Collections;
+
+
 using ValreRex.Xml.Helper;
 
 
@@ -55,7 +57,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\n'); // LF
 		}
 
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType) {
 
 			Contract.Requires(sTag!=null);
 			Contract.Requires(sType!=null);

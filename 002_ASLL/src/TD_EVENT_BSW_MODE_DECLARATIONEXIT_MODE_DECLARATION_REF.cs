@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F3736;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class TD_EVENT_BSW_MODE_DECLARATIONEXIT_MODE_DECLARATION_REF : ARRefBase
+    public partial class TD_EVENT_BSW_MODE_DECLARATIONEXIT_MODE_DECLARATION_REF : ARRefBase
     {
         protected MODE_DECLARATION__SUBTYPES_ENUM m_DEST;
         public MODE_DECLARATION__SUBTYPES_ENUM DEST { get { return m_DEST; } set { m_DEST = value; } }
@@ -14,7 +15,7 @@ namespace ValreRex.ASLL
             WriteXmlElement(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int n1 = 0;
             n1 += 5 + sTag.Length + 8;
@@ -83,13 +84,13 @@ namespace ValreRex.ASLL
         public static TD_EVENT_BSW_MODE_DECLARATIONEXIT_MODE_DECLARATION_REF FromXml(string sXml)
         {
             StaticInit.EnsureInitialized();
-            using (var s = new Xml.Helper.XmlScanner(sXml, "EXIT-MODE-DECLARATION-REF", false))
+            using (var s = new global::Native.XmlStreamScanner(sXml, "EXIT-MODE-DECLARATION-REF", false))
             {
                 return ScanXml(s, out bool _);
             }
         }
 
-        internal unsafe static TD_EVENT_BSW_MODE_DECLARATIONEXIT_MODE_DECLARATION_REF ScanXml(Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal unsafe static TD_EVENT_BSW_MODE_DECLARATIONEXIT_MODE_DECLARATION_REF ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             TD_EVENT_BSW_MODE_DECLARATIONEXIT_MODE_DECLARATION_REF aFromXml = new TD_EVENT_BSW_MODE_DECLARATIONEXIT_MODE_DECLARATION_REF();
             bool checkDEST_SET_1 = false;

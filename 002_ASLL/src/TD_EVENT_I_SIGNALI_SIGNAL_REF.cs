@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3737;
 using System.Xml.Serialization;
-using ValreRex.Xml.Serialization;
+
 using System.Xml.Schema;
 using System.Xml.XPath;
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-public class TD_EVENT_I_SIGNALI_SIGNAL_REF : ARRefBase{
+public partial class TD_EVENT_I_SIGNALI_SIGNAL_REF : ARRefBase{
 
  protected I_SIGNAL__SUBTYPES_ENUM m_DEST;
  public I_SIGNAL__SUBTYPES_ENUM DEST { get { return m_DEST; } set { m_DEST=value; } }
@@ -19,7 +21,7 @@ public string Value { get { return m_Value; } set { m_Value=value; } }
   sbXml.Write("\r\n");
  }
 
- internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType) {
+ internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType) {
     /* needs at least
      * 5 for < and />
      * tag

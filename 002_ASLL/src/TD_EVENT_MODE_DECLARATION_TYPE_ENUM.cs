@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3739;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
         }
 
         //==== Method __n2db1beb22c24b1d2b270bcc3 ======================================
-        internal override void __n2db1beb22c24b1d2b270bcc3
+        internal void __n2db1beb22c24b1d2b270bcc3
 			(
 			XmlStreamWriter sbXml,
 			string sTag, string sType)

@@ -1,3 +1,5 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3741;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -37,7 +39,7 @@ namespace ValreRex.ASLL
         sbXml.Write( '\r', '\n' );
       }
 
-      internal override void WriteXml( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
+      internal void WriteXml( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
       {
         int nSize = 5 + sTag.Length + 8 + 42 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0) + 81 + 12;
         sbXml.EnsureCapacity(((uint)nSize));

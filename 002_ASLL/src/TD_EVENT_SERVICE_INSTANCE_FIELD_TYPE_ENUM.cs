@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3745;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
 	//============================================================================
 	// Event service instance field type declaration
 	//============================================================================
-	public class TD_EVENT_SERVICE_INSTANCE_FIELD_TYPE_ENUM : ARObjectBase
+	public partial class TD_EVENT_SERVICE_INSTANCE_FIELD_TYPE_ENUM : ARObjectBase
 	{
 		//V688: Simple value
 		protected TD_EVENT_SERVICE_INSTANCE_FIELD_TYPE_ENUM__SIMPLE m_Value;
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
         }
 
         //==== Method __n2db1beb22c24b1d2b270bcc3 ======================================
-        internal override void __n2db1beb22c24b1d2b270bcc3
+        internal void __n2db1beb22c24b1d2b270bcc3
 			(
 			XmlStreamWriter sbXml,
 			string sTag, string sType)

@@ -1,3 +1,5 @@
+using XmlScanBuf = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3748;
 using System;
 using ValreRex.Xml.Helper;
 using System.Xml;
@@ -11,7 +13,7 @@ using OwnedBy = ValreRex.Xml.Helper.OwnedBy;
 #pragma warning disable 0162,0219,0414,0108
 namespace ValreRex.ASLL
 {
-public class TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGTIME_BASE_PROVIDER_REF : ARRefBase
+public partial class TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGTIME_BASE_PROVIDER_REF : ARRefBase
 {
   protected SYNCHRONIZED_TIME_BASE_PROVIDER__SUBTYPES_ENUM m_DEST;
   protected string m_Value;
@@ -39,7 +41,7 @@ public class TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGTIME_BASE_PROVIDER_REF : A
     sbXml.wrt(HH.cLF);
   }
 
-  internal unsafe override void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
+  internal unsafe void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
   {
     int iML = 5 + sTag.Length + 8 +31 +5 + nn(m_S) * 8 +5 + nn(m_T) * 8 +8 + nn(m_BASE) * 8 +19 + nn(m_BLUEPRINT_VALUE) * 8 +9 + nn(m_INDEX) * 8 +63 +12;
     sbXml.extend((uint)iML);

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F3749;
 using System;
 using System.Diagnostics;
 
 namespace ValreRex.ASLL
 {
-    public class TIME_BASE_RESOURCE_REF_CONDITIONAL : ARObjectBase
+    public partial class TIME_BASE_RESOURCE_REF_CONDITIONAL : ARObjectBase
     {
         protected TIME_BASE_RESOURCE_REF_CONDITIONALTIME_BASE_RESOURCE_REF m_TIME_BASE_RESOURCE_REF;
         protected VARIATION_POINT m_VARIATION_POINT;
@@ -35,7 +36,7 @@ namespace ValreRex.ASLL
 
         }
 
-        internal override void storeToXml(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void storeToXml(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             Debug.Assert(m_TIME_BASE_RESOURCE_REF != null, "Missing nonnullable child element found!");
             Debug.Assert(m_VARIATION_POINT != null, "Missing nonnullable child element found!");
@@ -83,7 +84,7 @@ namespace ValreRex.ASLL
             if (_cdwIL > 0)
                 ValreRex.ServiceHelperClasses.InstructionLimits.Preinc(ref ValreRex.Toolbox.InstructionLimits.Instance.InternalMethodsCount, _cdwIL, ValreRex.Toolbox.InstructionLimits.Instance.OnExceedingInternalMethodsLimit); 
 #endif
-            using (ValreRex.Xml.Helper.XmlScanner _xs = new ValreRex.Xml.Helper.XmlScanner(sXml, "TIME-BASE-RESOURCE-REF-CONDITIONAL", false))
+            using (ValreRex.global::Native.XmlStreamScanner _xs = new ValreRex.global::Native.XmlStreamScanner(sXml, "TIME-BASE-RESOURCE-REF-CONDITIONAL", false))
             {
             bool _bScanEndTag;
 
@@ -91,7 +92,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static unsafe TIME_BASE_RESOURCE_REF_CONDITIONAL FromXml(Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe TIME_BASE_RESOURCE_REF_CONDITIONAL FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
 
             TIME_BASE_RESOURCE_REF_CONDITIONAL _ci = new TIME_BASE_RESOURCE_REF_CONDITIONAL();

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3750;
 using System;
 
 namespace ValreRex.ASLL
@@ -34,7 +35,7 @@ namespace ValreRex.ASLL
 
         }
 
-        internal override void storeToXml(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void storeToXml(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize = 5 //Size of tag: <tag />
                     + sTag.Length //tagName
@@ -111,7 +112,7 @@ namespace ValreRex.ASLL
             if (_cdwIL > 0)
                 ValreRex.ServiceHelperClasses.InstructionLimits.Preinc(ref ValreRex.Toolbox.InstructionLimits.Instance.InternalMethodsCount, _cdwIL, ValreRex.Toolbox.InstructionLimits.Instance.OnExceedingInternalMethodsLimit); 
 #endif
-            using (ValreRex.Xml.Helper.XmlScanner _xs = new ValreRex.Xml.Helper.XmlScanner(sXml, "TIME-BASE-RESOURCE-REF", false))
+            using (ValreRex.global::Native.XmlStreamScanner _xs = new ValreRex.global::Native.XmlStreamScanner(sXml, "TIME-BASE-RESOURCE-REF", false))
             {
             bool _bScanEndTag;
 
@@ -119,7 +120,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static unsafe TIME_BASE_RESOURCE_REF_CONDITIONALTIME_BASE_RESOURCE_REF FromXml(Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe TIME_BASE_RESOURCE_REF_CONDITIONALTIME_BASE_RESOURCE_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
 
             TIME_BASE_RESOURCE_REF_CONDITIONALTIME_BASE_RESOURCE_REF _ci = new TIME_BASE_RESOURCE_REF_CONDITIONALTIME_BASE_RESOURCE_REF();

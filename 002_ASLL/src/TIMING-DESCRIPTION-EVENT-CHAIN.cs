@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3751;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class TIMING_DESCRIPTION_EVENT_CHAIN : ARIdentifiable
+	public partial class TIMING_DESCRIPTION_EVENT_CHAIN : ARIdentifiable
 	{
 		protected TIMING_DESCRIPTION_EVENT_CHAINSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -47,13 +49,13 @@ namespace ValreRex.ASLL
 
 		public override void ToXml( XmlStreamWriter sbXml, string sTag, string sType )
 		{
-			CHECK_HEAP_INTEGRITY();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			__ToXml( sbXml, sTag, sType ); sbXml.Append( '\r', '\n' );
 		}
 
 		// For derived elements mainly
-		internal override void __ToXml( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void __ToXml( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int nLength = 5 + sTag.Length + 5 + ( m_S != null ? m_S.Length * 8 : 0 ) + 5 + ( m_T != null ? m_T.Length * 8 : 0 ) + 8 + ( m_UUID != null ? m_UUID.Length * 8 : 0 );
 			nLength += 30 + 12; // reserve for *TYPE* string and xml tags
@@ -89,7 +91,7 @@ namespace ValreRex.ASLL
 
 		public static TIMING_DESCRIPTION_EVENT_CHAIN FromXml( string sXml )
 		{
-			CHECK_HEAP_INTEGRITY();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using( XmlStreamReader s = new XmlStreamReader( sXml, "TIMING-DESCRIPTION-EVENT-CHAIN", false ) )
 			{
 				bool scanEndTag;

@@ -1,7 +1,9 @@
+using xmldocument2 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3752;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using XmlParsing;
+
 namespace ValreRex.ASLL
 {
 	public class @TIMING_DESCRIPTION_EVENT_CHAINSEGMENT_REFS

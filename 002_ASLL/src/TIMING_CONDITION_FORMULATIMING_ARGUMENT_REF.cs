@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3753;
 using System.Xml.XPath;
 using System.Xml.Serialization;
 
@@ -31,7 +33,7 @@ namespace ValreRex.ASLL
       ToXmlWithoutNewLine(sbXml, sTag, sType);
       sbXml.Append('\r', '\n');
     }
-    internal override void ToXmlWithoutNewLine(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlWithoutNewLine(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nLength = 5 + sTag.Length + 8
                  + 35 + 5 + (m_S != null ? m_S.Length * 8 : 0)

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3755;
 using System;
 
 namespace ValreRex.ASLL
@@ -93,7 +94,7 @@ namespace ValreRex.ASLL
          sbXml.Write('\n');
       }
       
-      internal override void ToXmlCore(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+      internal void ToXmlCore(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
       {
          // Predict size
          int iCapacity = 5 + sTag.Length + 5 + (this.m_S?.Length * 8 ?? 0) + 5
@@ -183,7 +184,7 @@ namespace ValreRex.ASLL
       public static TLS_IAM_REMOTE_SUBJECT FromXml(string sXml)
       {
          Dbg.Trace();
-         using (Scanner.XmlScannerX s = new Scanner.XmlScannerX(sXml, "TLS-IAM-REMOTE-SUBJECT", false))
+         using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TLS-IAM-REMOTE-SUBJECT", false))
             return ParseXml(s, out bool _);
       }
       
@@ -192,7 +193,7 @@ namespace ValreRex.ASLL
       /// <param name="bScanEndTag">true if the end tag still has to be scanned</param>
       /// <returns>Instance of current class</returns>
       /// TLS-IAM-REMOTE-SUBJECT.atSubject := (atAttributes)
-      internal static unsafe TLS_IAM_REMOTE_SUBJECT ParseXml(Scanner.XmlScannerX s, out bool bScanEndTag)
+      internal static unsafe TLS_IAM_REMOTE_SUBJECT ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
       {
          TLS_IAM_REMOTE_SUBJECT rslt = new TLS_IAM_REMOTE_SUBJECT();
          bool S = false, T = false, UUID = false;

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3756;
 namespace ValreRex.ASLL
 {
 	using System;
 	using ValreRex.Xml.Helper;
 
-	public class TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPING : ARIdentifiable
+	public partial class TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPING : ARIdentifiable
 	{
 		
 		protected TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGSHORT_NAME_FRAGMENTS		m_SHORT_NAME_FRAGMENTS;
@@ -59,7 +61,7 @@ namespace ValreRex.ASLL
 		}
 
 
-		internal override void ToXmlShort(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlShort(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iInitialCapacity;
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3761;
 using N_ASLL = ValreRex.ASLL;
 #pragma warning disable CS0108 // suppress "new" keyword missing
 namespace ValreRex.ASLL
@@ -8,7 +9,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	///ASLL.DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPING.SHORT_NAME_FRAGMENTS: List of SHORT-NAME-FRAGMENT
 	/// </summary>
-	public class DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPINGSHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPINGSHORT_NAME_FRAGMENTS
 	{
 		// Serializable content
 		/// <summary>
@@ -66,14 +67,14 @@ namespace ValreRex.ASLL
 		{
 			Xml.Helper.RootElement.RegisterAssembly("ASLL");
 
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				return dvu(scanner, out var _);
 			}
 		}
 
 
-		internal static unsafe DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPINGSHORT_NAME_FRAGMENTS dvu(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPINGSHORT_NAME_FRAGMENTS dvu(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{ // Define default return value object
 			DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPINGSHORT_NAME_FRAGMENTS _ret = new DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPINGSHORT_NAME_FRAGMENTS();
 			// Test for immediate end tag
@@ -163,7 +164,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	///ASLL.DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPING.DATA_ELEMENT_REF: DATA-ELEMENT-REF 
 	/// </summary>
-	public class DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPINGDATA_ELEMENT_REF : ARRefBase
+	public partial class DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPINGDATA_ELEMENT_REF : ARRefBase
 	{	/// Serialized attribute: DEST
 		protected DIAGNOSTIC_DATA_ELEMENT__SUBTYPES_ENUM m_DEST;
 		/// <summary>
@@ -195,7 +196,7 @@ namespace ValreRex.ASLL
 
 
 		#pragma warning disable CA1501	// suppress "should not be too deep"
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{	// Element
 			int iHeaderLength = 5 + sTag.Length
 				+ 8
@@ -276,7 +277,7 @@ namespace ValreRex.ASLL
 		{
 			Xml.Helper.RootElement.RegisterAssembly("ASLL");
 
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "DATA-ELEMENT-REF", false))
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "DATA-ELEMENT-REF", false))
 			{
 				return dvv(scanner, out var _);
 			}
@@ -284,7 +285,7 @@ namespace ValreRex.ASLL
 
 
 		#pragma warning disable CA1501	// suppress "should not be too deep"
-		internal static unsafe DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPINGDATA_ELEMENT_REF dvv(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPINGDATA_ELEMENT_REF dvv(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{ // Define default return value object
 			DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPINGDATA_ELEMENT_REF _ret = new DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPINGDATA_ELEMENT_REF();
 			bool m_DEST = false;

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3798;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	 public class IDSM_TRAFFIC_LIMITATION : ARIdentifiable
+	 public partial class IDSM_TRAFFIC_LIMITATION : ARIdentifiable
 	 {
 		  protected IDSM_TRAFFIC_LIMITATIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
   	     protected POSITIVE_INTEGER m_MAX_BYTES_IN_INTERVAL;
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
 				sbXml.Write('\r', '\n');
 		  }
 
-	      internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+	      internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
 	      {
 		   int nRes = 5 /* <sTag */+ sTag.Length /* sTag */+ 5 /* > CRLF and/or xsi:type */+ (m_S != null ? m_S.Length * 8 : 0) /* m_S */+ 5 /* S="" */+ (m_T != null ? m_T.Length * 8 : 0) /* m_T */+ 8 /* </sTag> */+ (m_UUID != null ? m_UUID.Length * 8 : 0) /* m_UUID */+ 6 /* UUID=""  */+ 17 /* Leading white */+ 12  /* Padding */;
 		   sbXml.StartBlock((uint)nRes);

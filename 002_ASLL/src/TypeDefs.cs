@@ -1,9 +1,11 @@
+using XmlStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3805;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class ECUC_CHOICE_REFERENCE_DEFSHORT_NAME_FRAGMENTS
+  public partial class ECUC_CHOICE_REFERENCE_DEFSHORT_NAME_FRAGMENTS
   {
     protected List<ASLL.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -112,7 +114,7 @@ namespace ValreRex.ASLL
     }
   }
 
-  public class ECUC_CHOICE_REFERENCE_DEFRELATED_TRACE_ITEM_REF : ARRefBase
+  public partial class ECUC_CHOICE_REFERENCE_DEFRELATED_TRACE_ITEM_REF : ARRefBase
   {
     protected TRACEABLE__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -135,7 +137,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void _base_ref_ToXml_0(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void _base_ref_ToXml_0(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nCapacity = 5 + sTag.Length + 8 + 33 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0) + 47 + 12;
       sbXml.CheckCapacity((uint)nCapacity);
@@ -308,7 +310,7 @@ namespace ValreRex.ASLL
     }
   }
 
-  public class ECUC_CHOICE_REFERENCE_DEFECUC_VALIDATION_CONDS
+  public partial class ECUC_CHOICE_REFERENCE_DEFECUC_VALIDATION_CONDS
   {
     protected List<ASLL.ECUC_VALIDATION_CONDITION> m_ECUC_VALIDATION_CONDITION;
 

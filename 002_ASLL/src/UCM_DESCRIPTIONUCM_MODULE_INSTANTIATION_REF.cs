@@ -1,11 +1,13 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3809;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Scanning;
-using ValreRex.ASLL.Runtime;
+
+
 using Xu = ValreRex.Xml.Helper.U;
 
 namespace ValreRex.ASLL
 {
-   public  class UCM_DESCRIPTIONUCM_MODULE_INSTANTIATION_REF : ARRefBase
+   public  partial class UCM_DESCRIPTIONUCM_MODULE_INSTANTIATION_REF : ARRefBase
 {
 protected UCM_MODULE_INSTANTIATION__SUBTYPES_ENUM m_DEST;
 protected string m_Value ;
@@ -41,7 +43,7 @@ ToXmlInner(sbXml, sTag, sType);
 sbXml.Append('\r', '\n');
 }
 
-internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
 {
 int nSize = 5 + sTag.Length + 8 + 24 + 5 + (m_S!=null ? m_S.Length*8 : 0) + 5 + (m_T!=null ? m_T.Length*8 : 0) + 8 + (m_BASE!=null ? m_BASE.Length*8 : 0) + 19 + (m_BLUEPRINT_VALUE!=null ? m_BLUEPRINT_VALUE.Length*8 : 0) + 9 + (m_INDEX!=null ? m_INDEX.Length*8 : 0) + 43 + 12;	sbXml.Grow((uint)nSize);
 sbXml.Append('<');

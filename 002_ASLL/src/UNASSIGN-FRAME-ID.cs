@@ -1,7 +1,9 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3811;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL;
-public class UNASSIGN_FRAME_ID : ARObjectBase
+public partial class UNASSIGN_FRAME_ID : ARObjectBase
 {
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
@@ -107,7 +109,7 @@ public class UNASSIGN_FRAME_ID : ARObjectBase
         sbXml.Append('\r', '\n');
     }
 
-    internal override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
     {
         sbXml.AssureCapacity((uint)(5 + sTag.Length + 5 + (m_S?.Length ?? 0) * 8 + 5 + (m_T?.Length ?? 0) * 8 + 17 + 12));
         sbXml.Append('<');

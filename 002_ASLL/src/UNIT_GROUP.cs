@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3812;
 using System;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
@@ -35,7 +36,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
         //
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iMaxSpace = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) +
                 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_UUID == null ? 0 : m_UUID.Length * 8) + 10 + 3 * 4; // WriteClosingElement has 3 writes of 4 chars
@@ -63,14 +64,14 @@ namespace ValreRex.ASLL
         public static UNIT_GROUP FromXml(String sXml)
         {
             CSystem.GarbageCollect();
-            using (XmlScanner.ScanBuffer buf = new XmlScanner.ScanBuffer(sXml, "UNIT-GROUP", false))
+            using (global::Native.XmlStreamScanner buf = new global::Native.XmlStreamScanner(sXml, "UNIT-GROUP", false))
             {
                 bool bScanEndTag;
                 return UNIT_GROUP.ScanXml(buf, out bScanEndTag);
             }
         }
         //
-        internal static unsafe UNIT_GROUP ScanXml(XmlScanner.ScanBuffer s, out bool bScanEndTag)
+        internal static unsafe UNIT_GROUP ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             UNIT_GROUP n = new UNIT_GROUP();
             bool bS = false;

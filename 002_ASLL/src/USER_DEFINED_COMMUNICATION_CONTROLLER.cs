@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F3815;
 namespace ValreRex.ASLL
 {
-    public class USER_DEFINED_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS
+    public partial class USER_DEFINED_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get => this.m_SHORT_NAME_FRAGMENT; set => this.m_SHORT_NAME_FRAGMENT = value; }
@@ -26,9 +27,9 @@ namespace ValreRex.ASLL
         public static USER_DEFINED_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (ValreRex.Xml.Helper.XmlStreamReader reader = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS", false)) { bool scanEndTag; return ReadXml(reader, out scanEndTag); }
+            using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) { bool scanEndTag; return ReadXml(reader, out scanEndTag); }
         }
-        internal static unsafe USER_DEFINED_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS ReadXml(ValreRex.Xml.Helper.XmlStreamReader reader, out bool bScanEndTag)
+        internal static unsafe USER_DEFINED_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner reader, out bool bScanEndTag)
         {
             var result = new USER_DEFINED_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
@@ -66,7 +67,7 @@ namespace ValreRex.ASLL
             return result;
         }
     }
-    public class USER_DEFINED_COMMUNICATION_CONTROLLERUSER_DEFINED_COMMUNICATION_CONTROLLER_VARIANTS
+    public partial class USER_DEFINED_COMMUNICATION_CONTROLLERUSER_DEFINED_COMMUNICATION_CONTROLLER_VARIANTS
     {
         protected System.Collections.Generic.List<USER_DEFINED_COMMUNICATION_CONTROLLER_CONDITIONAL> m_USER_DEFINED_COMMUNICATION_CONTROLLER_CONDITIONAL;
         public System.Collections.Generic.List<USER_DEFINED_COMMUNICATION_CONTROLLER_CONDITIONAL> USER_DEFINED_COMMUNICATION_CONTROLLER_CONDITIONAL { get => this.m_USER_DEFINED_COMMUNICATION_CONTROLLER_CONDITIONAL; set => this.m_USER_DEFINED_COMMUNICATION_CONTROLLER_CONDITIONAL = value; }
@@ -92,9 +93,9 @@ namespace ValreRex.ASLL
         public static USER_DEFINED_COMMUNICATION_CONTROLLERUSER_DEFINED_COMMUNICATION_CONTROLLER_VARIANTS FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (ValreRex.Xml.Helper.XmlStreamReader reader = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "USER-DEFINED-COMMUNICATION-CONTROLLER-VARIANTS", false)) { bool scanEndTag; return ReadXml(reader, out scanEndTag); }
+            using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "USER-DEFINED-COMMUNICATION-CONTROLLER-VARIANTS", false)) { bool scanEndTag; return ReadXml(reader, out scanEndTag); }
         }
-        internal static unsafe USER_DEFINED_COMMUNICATION_CONTROLLERUSER_DEFINED_COMMUNICATION_CONTROLLER_VARIANTS ReadXml(ValreRex.Xml.Helper.XmlStreamReader reader, out bool bScanEndTag)
+        internal static unsafe USER_DEFINED_COMMUNICATION_CONTROLLERUSER_DEFINED_COMMUNICATION_CONTROLLER_VARIANTS ReadXml(global::Native.XmlStreamScanner reader, out bool bScanEndTag)
         {
             var result = new USER_DEFINED_COMMUNICATION_CONTROLLERUSER_DEFINED_COMMUNICATION_CONTROLLER_VARIANTS();
             bScanEndTag = true;

@@ -1,11 +1,13 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3816;
 using System.Collections.Generic;
-using ValreRex.ASLL.Internal;
-using ValreRex.ASLL.XmlParsing;
+
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class USER_DEFINED_PHYSICAL_CHANNELCOMM_CONNECTORS
+	public partial class USER_DEFINED_PHYSICAL_CHANNELCOMM_CONNECTORS
 	{
 		protected List<COMMUNICATION_CONNECTOR_REF_CONDITIONAL> m_COMMUNICATION_CONNECTOR_REF_CONDITIONAL;
 

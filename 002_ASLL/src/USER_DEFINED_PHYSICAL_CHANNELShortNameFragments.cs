@@ -1,11 +1,13 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3817;
 using System.Collections.Generic;
-using ValreRex.ASLL.Internal;
-using ValreRex.ASLL.XmlParsing;
+
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class USER_DEFINED_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS
+	public partial class USER_DEFINED_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,10 +1,12 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3818;
 using System;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 
 namespace ValreRex.ASLL
 {
-	public class USER_DEFINED_TRANSFORMATION_PROPS : ARIdentifiable
+	public partial class USER_DEFINED_TRANSFORMATION_PROPS : ARIdentifiable
 	{
 		protected USER_DEFINED_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 33 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)capacity);

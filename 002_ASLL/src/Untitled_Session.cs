@@ -1,9 +1,11 @@
+using XmlBunch = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3822;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 
 namespace ValreRex.ASLL
 {
-    public class SWC_TO_APPLICATION_PARTITION_MAPPING : ARIdentifiable
+    public partial class SWC_TO_APPLICATION_PARTITION_MAPPING : ARIdentifiable
     {
         protected SWC_TO_APPLICATION_PARTITION_MAPPINGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
         public SWC_TO_APPLICATION_PARTITION_MAPPINGSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
@@ -64,7 +66,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int uSize = 5 + sTag.Length + 5 + (m_S  == null ? 0 : m_S.Length * 8) + 5 + (m_T  == null ? 0 : m_T.Length * 8) + 8 + (m_UUID  == null ? 0 : m_UUID.Length * 8) + 36 + 12;
             sbXml.Reserve((uint)uSize);

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3853;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-  public class VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REF : ARObjectBase
+  public partial class VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REF : ARObjectBase
   {
     public VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REF()
     {
@@ -40,12 +42,12 @@ namespace ValreRex.ASLL
 
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
-      VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REF.SizeTest();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       this.InternalToXml(sbXml, sTag, sType);
       sbXml.WriteString("\r\n");
     }
 
-    internal override void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int SizeLen = 5 + sTag.Length;
       SizeLen += 5 + (m_S == null ? 0 : m_S.Length * 8);
@@ -67,7 +69,7 @@ namespace ValreRex.ASLL
 
     public static VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REF FromXml(string sXml)
     {
-      VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REF.SizeTest();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (XmlScanner xs = new XmlScanner(sXml, "VARIABLE-DATA-PROTOTYPE-IN-COMPOSITION-INSTANCE-REF", false))
       {
         return InternalFromXml(xs, out bool bScanEndTag);

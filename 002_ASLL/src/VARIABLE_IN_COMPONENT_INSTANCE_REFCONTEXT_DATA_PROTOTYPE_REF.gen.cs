@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F3854;
 // ReSharper disable InconsistentNaming
 using ValreRex.Toolbox;
 
 namespace ValreRex.ASLL
 {
-    public  class VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF : ARRefBase
+    public  partial class VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF : ARRefBase
     {
         protected APPLICATION_COMPOSITE_ELEMENT_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 
@@ -32,7 +33,7 @@ namespace ValreRex.ASLL
         }
 
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int ml = (5+sTag.Length + 8 + 44+5 + (m_S != null ? m_S.Length*8 : 0) +5 + (m_T != null ? m_T.Length*8 : 0) + 8 + (m_BASE != null ? m_BASE.Length*8 : 0)+19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length*8 : 0)+9 + (m_INDEX != null ? m_INDEX.Length*8 : 0)+60 + 12);
             sbXml.Reserve((uint)ml);
@@ -60,14 +61,14 @@ namespace ValreRex.ASLL
         {
             d.h.oop.Enter();
 
-            using(var s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CONTEXT-DATA-PROTOTYPE-REF", false))
+            using(var s = new global::Native.XmlStreamScanner(sXml, "CONTEXT-DATA-PROTOTYPE-REF", false))
             {
                 bool __bScanEndTag;
                 return nrb(s, out __bScanEndTag);
             }
         }
 
-        internal static VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF nrb(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF nrb(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         { unsafe {
 
             var o = new VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF();

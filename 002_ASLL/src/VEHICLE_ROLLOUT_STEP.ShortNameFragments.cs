@@ -1,9 +1,11 @@
+using FromXmlHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3858;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-	public class VEHICLE_ROLLOUT_STEPSHORT_NAME_FRAGMENTS
+	public partial class VEHICLE_ROLLOUT_STEPSHORT_NAME_FRAGMENTS
 	{
 		// UTF-16 character groups of "<SHORT-NAME-FRAGMENT" and "</SHORT-NAME-FRAGMENT"
 		private const uint Chars_EndTagOpen = 3080252u;
@@ -76,7 +78,7 @@ namespace ValreRex.WELTEVIK
 
 					me.m_SHORT_NAME_FRAGMENT ??= new List<SHORT_NAME_FRAGMENT>();
 					bool bChildEndTag;
-					me.m_SHORT_NAME_FRAGMENT.Add(ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT.FromXmlInternal(cXml, out bChildEndTag));
+					me.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXmlInternal(cXml, out bChildEndTag));
 
 					if (bChildEndTag)
 					{

@@ -1,9 +1,11 @@
+using FromXmlHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3859;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-	public class VEHICLE_ROLLOUT_STEPUCM_PROCESSINGS
+	public partial class VEHICLE_ROLLOUT_STEPUCM_PROCESSINGS
 	{
 		// UTF-16 character groups of "<UCM-STEP" and "</UCM-STEP"
 		private const uint Chars_EndTagOpen = 3080252u;
@@ -72,7 +74,7 @@ namespace ValreRex.WELTEVIK
 
 					me.m_UCM_STEP ??= new List<UCM_STEP>();
 					bool bChildEndTag;
-					me.m_UCM_STEP.Add(ValreRex.WELTEVIK.UCM_STEP.FromXmlInternal(cXml, out bChildEndTag));
+					me.m_UCM_STEP.Add(ValreRex.ASLL.UCM_STEP.FromXmlInternal(cXml, out bChildEndTag));
 
 					if (bChildEndTag)
 					{

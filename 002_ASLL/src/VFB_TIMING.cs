@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F3861;
 using System.Xml;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL {
 
-public class VFB_TIMINGTIMING_GUARANTEES
+public partial class VFB_TIMINGTIMING_GUARANTEES
 {
     protected List<ARIdentifiable> m_Choice;
 
@@ -95,14 +96,14 @@ internal void ToXmlNoSpace( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sT
 
 public static VFB_TIMINGTIMING_GUARANTEES FromXml( string sXml )
 {
-    using( var s = new ValreRex.Xml.Helper.XmlScanState( sXml, "TIMING-GUARANTEES", false ) )
+    using( var s = new global::Native.XmlStreamScanner( sXml, "TIMING-GUARANTEES", false ) )
     {
         bool bScanEndTag;
         return VFB_TIMINGTIMING_GUARANTEES.FromXml( s, out bScanEndTag );
     }
 }
 
-internal static VFB_TIMINGTIMING_GUARANTEES FromXml( ValreRex.Xml.Helper.XmlScanState s, out bool bScanEndTag )
+internal static VFB_TIMINGTIMING_GUARANTEES FromXml( global::Native.XmlStreamScanner s, out bool bScanEndTag )
 {
     var This = new VFB_TIMINGTIMING_GUARANTEES();
     bScanEndTag = true;

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F3862;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-	public class VIEW_MAPFIRST_ELEMENT_REFS
+	public partial class VIEW_MAPFIRST_ELEMENT_REFS
 	{
 		protected System.Collections.Generic.List<VIEW_MAPFIRST_ELEMENT_REFSFIRST_ELEMENT_REF> m_FIRST_ELEMENT_REF;
 
@@ -35,14 +36,14 @@ namespace ValreRex.ASLL
 
 		static unsafe public VIEW_MAPFIRST_ELEMENT_REFS FromXml(string sXml)
 		{
-			using (ValreRex.Xml.Helper.XmlScan scan = new ValreRex.Xml.Helper.XmlScan(sXml, "FIRST-ELEMENT-REFS", false))
+			using (global::Native.XmlStreamScanner scan = new global::Native.XmlStreamScanner(sXml, "FIRST-ELEMENT-REFS", false))
 			{
 				bool bScanEndTag;
 				return FromXml_VIEW_MAPFIRST_ELEMENT_REFS(scan, out bScanEndTag);
 			}
 		}
 
-		static unsafe internal VIEW_MAPFIRST_ELEMENT_REFS FromXml_VIEW_MAPFIRST_ELEMENT_REFS(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+		static unsafe internal VIEW_MAPFIRST_ELEMENT_REFS FromXml_VIEW_MAPFIRST_ELEMENT_REFS(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			VIEW_MAPFIRST_ELEMENT_REFS NEW = new VIEW_MAPFIRST_ELEMENT_REFS();
 			bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3863;
 namespace ValreRex.ASLL
 {
 	public class VIEW_MAPFIRST_ELEMENT_REFSFIRST_ELEMENT_REF : ValreRex.ASLL.ARRefBase
@@ -14,7 +15,7 @@ namespace ValreRex.ASLL
 			sbXml.Append((char)13, (char)10);
 		}
 
-		internal override void ToXml_VIEW_MAPFIRST_ELEMENT_REFSFIRST_ELEMENT_REF(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
+		internal void ToXml_VIEW_MAPFIRST_ELEMENT_REFSFIRST_ELEMENT_REF(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
 		{
 			int iLen = 5 + sTag.Length + 8 + 71
 				+ 5 + (m_S == null ? 0 : (m_S).Length * 8) //" S=\""
@@ -61,14 +62,14 @@ namespace ValreRex.ASLL
 
 		static unsafe public VIEW_MAPFIRST_ELEMENT_REFSFIRST_ELEMENT_REF FromXml(string sXml)
 		{
-			using (ValreRex.Xml.Helper.XmlScan scan = new ValreRex.Xml.Helper.XmlScan(sXml, "FIRST-ELEMENT-REF", false))
+			using (global::Native.XmlStreamScanner scan = new global::Native.XmlStreamScanner(sXml, "FIRST-ELEMENT-REF", false))
 			{
 				bool bScanEndTag;
 				return FromXml_VIEW_MAPFIRST_ELEMENT_REFSFIRST_ELEMENT_REF(scan, out bScanEndTag);
 			}
 		}
 
-		static unsafe internal VIEW_MAPFIRST_ELEMENT_REFSFIRST_ELEMENT_REF FromXml_VIEW_MAPFIRST_ELEMENT_REFSFIRST_ELEMENT_REF(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+		static unsafe internal VIEW_MAPFIRST_ELEMENT_REFSFIRST_ELEMENT_REF FromXml_VIEW_MAPFIRST_ELEMENT_REFSFIRST_ELEMENT_REF(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			VIEW_MAPFIRST_ELEMENT_REFSFIRST_ELEMENT_REF NEW = new VIEW_MAPFIRST_ELEMENT_REFSFIRST_ELEMENT_REF();
 			bool bAttDESTRead = false;

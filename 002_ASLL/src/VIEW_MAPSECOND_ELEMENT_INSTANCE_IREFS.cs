@@ -1,9 +1,11 @@
+using XmlStackParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3864;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class VIEW_MAPSECOND_ELEMENT_INSTANCE_IREFS
+    public partial class VIEW_MAPSECOND_ELEMENT_INSTANCE_IREFS
     {
         protected List<ANY_INSTANCE_REF> m_SECOND_ELEMENT_INSTANCE_IREF;
 

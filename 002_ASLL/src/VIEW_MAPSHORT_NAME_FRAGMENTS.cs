@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F3865;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-	public class VIEW_MAPSHORT_NAME_FRAGMENTS
+	public partial class VIEW_MAPSHORT_NAME_FRAGMENTS
 	{
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -35,14 +36,14 @@ namespace ValreRex.ASLL
 
 		static unsafe public VIEW_MAPSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			using (ValreRex.Xml.Helper.XmlScan scan = new ValreRex.Xml.Helper.XmlScan(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner scan = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bScanEndTag;
 				return FromXml_VIEW_MAPSHORT_NAME_FRAGMENTS(scan, out bScanEndTag);
 			}
 		}
 
-		static unsafe internal VIEW_MAPSHORT_NAME_FRAGMENTS FromXml_VIEW_MAPSHORT_NAME_FRAGMENTS(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+		static unsafe internal VIEW_MAPSHORT_NAME_FRAGMENTS FromXml_VIEW_MAPSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			VIEW_MAPSHORT_NAME_FRAGMENTS NEW = new VIEW_MAPSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

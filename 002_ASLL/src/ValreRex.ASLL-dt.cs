@@ -1,10 +1,12 @@
+using StringParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3890;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Parser;
+
 
 namespace ValreRex.ASLL{
-    public class PROVIDED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS {
+    public partial class PROVIDED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT;} set {m_SHORT_NAME_FRAGMENT = value;} }
         public void ToXml(XmlStreamWriter sbXml,string sTag)
@@ -91,7 +93,7 @@ namespace ValreRex.ASLL{
             return _PROVIDED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS;
         }
     }
-    public class PROVIDED_SERVICE_INSTANCECAPABILITY_RECORDS {
+    public partial class PROVIDED_SERVICE_INSTANCECAPABILITY_RECORDS {
         protected List<TAG_WITH_OPTIONAL_VALUE> m_TAG_WITH_OPTIONAL_VALUE;
         public List<TAG_WITH_OPTIONAL_VALUE> TAG_WITH_OPTIONAL_VALUE { get { return m_TAG_WITH_OPTIONAL_VALUE;} set {m_TAG_WITH_OPTIONAL_VALUE = value;} }
         public void ToXml(XmlStreamWriter sbXml,string sTag)
@@ -178,7 +180,7 @@ namespace ValreRex.ASLL{
             return _PROVIDED_SERVICE_INSTANCECAPABILITY_RECORDS;
         }
     }
-    public class PROVIDED_SERVICE_INSTANCEMETHOD_ACTIVATION_ROUTING_GROUPS {
+    public partial class PROVIDED_SERVICE_INSTANCEMETHOD_ACTIVATION_ROUTING_GROUPS {
         protected List<PDU_ACTIVATION_ROUTING_GROUP> m_PDU_ACTIVATION_ROUTING_GROUP;
         public List<PDU_ACTIVATION_ROUTING_GROUP> PDU_ACTIVATION_ROUTING_GROUP { get { return m_PDU_ACTIVATION_ROUTING_GROUP;} set {m_PDU_ACTIVATION_ROUTING_GROUP = value;} }
         public void ToXml(XmlStreamWriter sbXml,string sTag)

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3892;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DEPENDENCY_ON_ARTIFACTSHORT_NAME_FRAGMENTS
+    public partial class DEPENDENCY_ON_ARTIFACTSHORT_NAME_FRAGMENTS
     {
         #region Constructor
         #endregion Constructors
@@ -151,7 +153,7 @@ namespace ValreRex.ASLL
 
         #endregion Methods
     }
-public class DEPENDENCY_ON_ARTIFACTUSAGES
+public partial class DEPENDENCY_ON_ARTIFACTUSAGES
 {
     #region Constructor
     #endregion Constructors

@@ -1,3 +1,5 @@
+using ScanJob = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3894;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
@@ -366,7 +368,7 @@ namespace ValreRex.ASLL
 			ToXml_Private(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXml_Private(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_Private(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int Size = 5+sTag.Length +5 +(m_S != null ? m_S.Length*8 : 0) +5 +(m_T != null ? m_T.Length*8 : 0) +8 +(m_UUID != null ? m_UUID.Length*8 : 0) +12+12;
 			sbXml.InsufficientMemory((uint)Size);

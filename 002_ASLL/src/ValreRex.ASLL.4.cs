@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F3895;
 using ValreRex.Xml.Helper;
 using d.h;
 
 namespace ValreRex.ASLL
 {
 	// ECUC-CONDITION-SPECIFICATION
-	public class ECUC_CONDITION_SPECIFICATION : ARObjectBase
+	public partial class ECUC_CONDITION_SPECIFICATION : ARObjectBase
 	{
 		protected ECUC_CONDITION_FORMULA m_CONDITION_FORMULA;
 		protected ECUC_CONDITION_SPECIFICATIONECUC_QUERYS m_ECUC_QUERYS;
@@ -35,7 +36,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080((char)0x0D, (char)0x0A);
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nEstLen = (5 + sTag.Length + 
 				5+(m_S == null ? 0 : m_S.Length * 8) + 
@@ -70,13 +71,13 @@ namespace ValreRex.ASLL
 		public static ECUC_CONDITION_SPECIFICATION FromXml(string sXml)
 		{
 			oop.__n27e57941036901c1dd22e0d4();
-			using(ValreRex.Xml.Helper.XmlStreamReader s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "ECUC-CONDITION-SPECIFICATION", false)) {
+			using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ECUC-CONDITION-SPECIFICATION", false)) {
 				bool bScanEndTag;
 				return ScanXml(s, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static ECUC_CONDITION_SPECIFICATION ScanXml(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+		internal unsafe static ECUC_CONDITION_SPECIFICATION ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ECUC_CONDITION_SPECIFICATION r = new ECUC_CONDITION_SPECIFICATION();
 			bool bIsFoundS = false;
@@ -209,7 +210,7 @@ namespace ValreRex.ASLL
 namespace ValreRex.ASLL
 {
 	// ECUC-CONFIGURATION-CLASS-AFFECTIONAFFECTED-REFSAFFECTED-REF
-	public class ECUC_CONFIGURATION_CLASS_AFFECTIONAFFECTED_REFSAFFECTED_REF : ARRefBase
+	public partial class ECUC_CONFIGURATION_CLASS_AFFECTIONAFFECTED_REFSAFFECTED_REF : ARRefBase
 	{
 		public ECUC_CONFIGURATION_CLASS_AFFECTIONAFFECTED_REFSAFFECTED_REF()
 		{
@@ -234,7 +235,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080((char)0x0D, (char)0x0A);
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nEstLen = (5 + sTag.Length + 
 				8+36 + 
@@ -279,13 +280,13 @@ namespace ValreRex.ASLL
 		public static ECUC_CONFIGURATION_CLASS_AFFECTIONAFFECTED_REFSAFFECTED_REF FromXml(string sXml)
 		{
 			oop.__n27e57941036901c1dd22e0d4();
-			using(ValreRex.Xml.Helper.XmlStreamReader s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "AFFECTED-REF", false)) {
+			using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "AFFECTED-REF", false)) {
 				bool bScanEndTag;
 				return ScanXml(s, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static ECUC_CONFIGURATION_CLASS_AFFECTIONAFFECTED_REFSAFFECTED_REF ScanXml(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+		internal unsafe static ECUC_CONFIGURATION_CLASS_AFFECTIONAFFECTED_REFSAFFECTED_REF ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ECUC_CONFIGURATION_CLASS_AFFECTIONAFFECTED_REFSAFFECTED_REF r = new ECUC_CONFIGURATION_CLASS_AFFECTIONAFFECTED_REFSAFFECTED_REF();
 			bool bIsFoundDEST = false;

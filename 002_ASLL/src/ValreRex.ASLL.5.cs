@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F3898;
 using System.Linq;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class ECUC_CONFIGURATION_VARIANT_ENUM : ValreRex.ASLL.ARObjectBase
+    public partial class ECUC_CONFIGURATION_VARIANT_ENUM : ValreRex.ASLL.ARObjectBase
     {
         protected ValreRex.ASLL.ECUC_CONFIGURATION_VARIANT_ENUM__SIMPLE m_Value;
         public ValreRex.ASLL.ECUC_CONFIGURATION_VARIANT_ENUM__SIMPLE Value { get { return m_Value; } set { m_Value = value; } }
@@ -12,7 +13,7 @@ namespace ValreRex.ASLL
             ToString(sbXml, sTag, sType);
             sbXml.Append('\x000D', '\x000A');
         }
-        internal override void ToString(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToString(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 31 + 12;
             sbXml.Reserve((uint)capacity);
@@ -45,13 +46,13 @@ namespace ValreRex.ASLL
         {
             Runtime.Setup.Instance.ReadConfigForThreads();
             {
-                using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "ECUC-CONFIGURATION-VARIANT-ENUM", false))
+                using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ECUC-CONFIGURATION-VARIANT-ENUM", false))
                 {
                     return ECUC_CONFIGURATION_VARIANT_ENUM__Scan(s, out bool _);
                 }
             }
         }
-        internal unsafe static ValreRex.ASLL.ECUC_CONFIGURATION_VARIANT_ENUM ECUC_CONFIGURATION_VARIANT_ENUM__Scan(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal unsafe static ValreRex.ASLL.ECUC_CONFIGURATION_VARIANT_ENUM ECUC_CONFIGURATION_VARIANT_ENUM__Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.ECUC_CONFIGURATION_VARIANT_ENUM o = new ValreRex.ASLL.ECUC_CONFIGURATION_VARIANT_ENUM();
             bool sOmitted = true;
@@ -118,7 +119,7 @@ namespace ValreRex.ASLL
 }
 namespace ValreRex.ASLL
 {
-    public class ECUC_DESTINATION_URI_NESTING_CONTRACT_ENUM : ValreRex.ASLL.ARObjectBase
+    public partial class ECUC_DESTINATION_URI_NESTING_CONTRACT_ENUM : ValreRex.ASLL.ARObjectBase
     {
         protected ValreRex.ASLL.ECUC_DESTINATION_URI_NESTING_CONTRACT_ENUM__SIMPLE m_Value;
         public ValreRex.ASLL.ECUC_DESTINATION_URI_NESTING_CONTRACT_ENUM__SIMPLE Value { get { return m_Value; } set { m_Value = value; } }
@@ -128,7 +129,7 @@ namespace ValreRex.ASLL
             ToString(sbXml, sTag, sType);
             sbXml.Append('\x000D', '\x000A');
         }
-        internal override void ToString(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToString(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 42 + 12;
             sbXml.Reserve((uint)capacity);
@@ -161,13 +162,13 @@ namespace ValreRex.ASLL
         {
             Runtime.Setup.Instance.ReadConfigForThreads();
             {
-                using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "ECUC-DESTINATION-URI-NESTING-CONTRACT-ENUM", false))
+                using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ECUC-DESTINATION-URI-NESTING-CONTRACT-ENUM", false))
                 {
                     return ECUC_DESTINATION_URI_NESTING_CONTRACT_ENUM__Scan(s, out bool _);
                 }
             }
         }
-        internal unsafe static ValreRex.ASLL.ECUC_DESTINATION_URI_NESTING_CONTRACT_ENUM ECUC_DESTINATION_URI_NESTING_CONTRACT_ENUM__Scan(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal unsafe static ValreRex.ASLL.ECUC_DESTINATION_URI_NESTING_CONTRACT_ENUM ECUC_DESTINATION_URI_NESTING_CONTRACT_ENUM__Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.ECUC_DESTINATION_URI_NESTING_CONTRACT_ENUM o = new ValreRex.ASLL.ECUC_DESTINATION_URI_NESTING_CONTRACT_ENUM();
             bool sOmitted = true;
@@ -234,7 +235,7 @@ namespace ValreRex.ASLL
 }
 namespace ValreRex.ASLL
 {
-    public class ECUC_SCOPE_ENUM : ValreRex.ASLL.ARObjectBase
+    public partial class ECUC_SCOPE_ENUM : ValreRex.ASLL.ARObjectBase
     {
         protected ValreRex.ASLL.ECUC_SCOPE_ENUM__SIMPLE m_Value;
         public ValreRex.ASLL.ECUC_SCOPE_ENUM__SIMPLE Value { get { return m_Value; } set { m_Value = value; } }
@@ -244,7 +245,7 @@ namespace ValreRex.ASLL
             ToString(sbXml, sTag, sType);
             sbXml.Append('\x000D', '\x000A');
         }
-        internal override void ToString(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToString(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 15 + 12;
             sbXml.Reserve((uint)capacity);
@@ -277,13 +278,13 @@ namespace ValreRex.ASLL
         {
             Runtime.Setup.Instance.ReadConfigForThreads();
             {
-                using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "ECUC-SCOPE-ENUM", false))
+                using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ECUC-SCOPE-ENUM", false))
                 {
                     return ECUC_SCOPE_ENUM__Scan(s, out bool _);
                 }
             }
         }
-        internal unsafe static ValreRex.ASLL.ECUC_SCOPE_ENUM ECUC_SCOPE_ENUM__Scan(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal unsafe static ValreRex.ASLL.ECUC_SCOPE_ENUM ECUC_SCOPE_ENUM__Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.ECUC_SCOPE_ENUM o = new ValreRex.ASLL.ECUC_SCOPE_ENUM();
             bool sOmitted = true;
@@ -350,7 +351,7 @@ namespace ValreRex.ASLL
 }
 namespace ValreRex.ASLL
 {
-    public class END_TO_END_PROFILE_BEHAVIOR_ENUM : ValreRex.ASLL.ARObjectBase
+    public partial class END_TO_END_PROFILE_BEHAVIOR_ENUM : ValreRex.ASLL.ARObjectBase
     {
         protected ValreRex.ASLL.END_TO_END_PROFILE_BEHAVIOR_ENUM__SIMPLE m_Value;
         public ValreRex.ASLL.END_TO_END_PROFILE_BEHAVIOR_ENUM__SIMPLE Value { get { return m_Value; } set { m_Value = value; } }
@@ -360,7 +361,7 @@ namespace ValreRex.ASLL
             ToString(sbXml, sTag, sType);
             sbXml.Append('\x000D', '\x000A');
         }
-        internal override void ToString(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToString(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 32 + 12;
             sbXml.Reserve((uint)capacity);
@@ -393,13 +394,13 @@ namespace ValreRex.ASLL
         {
             Runtime.Setup.Instance.ReadConfigForThreads();
             {
-                using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "END-TO-END-PROFILE-BEHAVIOR-ENUM", false))
+                using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "END-TO-END-PROFILE-BEHAVIOR-ENUM", false))
                 {
                     return END_TO_END_PROFILE_BEHAVIOR_ENUM__Scan(s, out bool _);
                 }
             }
         }
-        internal unsafe static ValreRex.ASLL.END_TO_END_PROFILE_BEHAVIOR_ENUM END_TO_END_PROFILE_BEHAVIOR_ENUM__Scan(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal unsafe static ValreRex.ASLL.END_TO_END_PROFILE_BEHAVIOR_ENUM END_TO_END_PROFILE_BEHAVIOR_ENUM__Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.END_TO_END_PROFILE_BEHAVIOR_ENUM o = new ValreRex.ASLL.END_TO_END_PROFILE_BEHAVIOR_ENUM();
             bool sOmitted = true;
@@ -476,7 +477,7 @@ namespace ValreRex.ASLL
             ToString(sbXml, sTag, sType);
             sbXml.Append('\x000D', '\x000A');
         }
-        internal override void ToString(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToString(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 37 + 12;
             sbXml.Reserve((uint)capacity);
@@ -509,13 +510,13 @@ namespace ValreRex.ASLL
         {
             Runtime.Setup.Instance.ReadConfigForThreads();
             {
-                using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "ENVIRONMENT-CAPTURE-TO-REPORTING-ENUM", false))
+                using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ENVIRONMENT-CAPTURE-TO-REPORTING-ENUM", false))
                 {
                     return ENVIRONMENT_CAPTURE_TO_REPORTING_ENUM__Scan(s, out bool _);
                 }
             }
         }
-        internal unsafe static ValreRex.ASLL.ENVIRONMENT_CAPTURE_TO_REPORTING_ENUM ENVIRONMENT_CAPTURE_TO_REPORTING_ENUM__Scan(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal unsafe static ValreRex.ASLL.ENVIRONMENT_CAPTURE_TO_REPORTING_ENUM ENVIRONMENT_CAPTURE_TO_REPORTING_ENUM__Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.ENVIRONMENT_CAPTURE_TO_REPORTING_ENUM o = new ValreRex.ASLL.ENVIRONMENT_CAPTURE_TO_REPORTING_ENUM();
             bool sOmitted = true;

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3899;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class ARGUMENT_DATA_PROTOTYPE : ARIdentifiable
+	public partial class ARGUMENT_DATA_PROTOTYPE : ARIdentifiable
 	{
 		protected ARGUMENT_DATA_PROTOTYPESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected SW_DATA_DEF_PROPS m_SW_DATA_DEF_PROPS;
@@ -92,7 +94,7 @@ namespace ValreRex.ASLL
 			WriteElement(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int requiredLength = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 23 + 12;
 			sbXml.AddRequiredLength((uint)requiredLength);

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3915;
 using System;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
@@ -48,7 +50,7 @@ namespace ValreRex.ASLL
 			this.WriteXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 5 + 8 * ((this.m_S != null) ? this.m_S.Length : 0) + 5 + 8 * ((this.m_T != null) ? this.m_T.Length : 0) + 8 + 8 * ((this.m_UUID != null) ? this.m_UUID.Length : 0) + 21 + 12;
 			sbXml.EnsureCapacity((uint)num);

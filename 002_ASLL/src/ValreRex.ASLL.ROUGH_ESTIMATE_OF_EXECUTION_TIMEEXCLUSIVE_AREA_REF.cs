@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3926;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class ROUGH_ESTIMATE_OF_EXECUTION_TIMEEXCLUSIVE_AREA_REF : ARRefBase 
+	public partial class ROUGH_ESTIMATE_OF_EXECUTION_TIMEEXCLUSIVE_AREA_REF : ARRefBase 
 	{
 				protected EXCLUSIVE_AREA__SUBTYPES_ENUM m_DEST;
 				protected string m_Value;
@@ -23,7 +25,7 @@ namespace ValreRex.ASLL
 			sbXml.Append( '\r', '\n') ;
 		}
 
-		internal override void WriteXml( XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml( XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length + 8 + 14 + 5 + ( m_S != null ? m_S.Length * 8 : 0) + 5 + ( m_T != null ? m_T.Length * 8 : 0) + 8 + ( m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + ( m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ( m_INDEX != null ? m_INDEX.Length * 8 : 0) + 50 + 12 ;
 			sbXml.EnsureCapacity( (uint) capacity);

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3927;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class ROUGH_ESTIMATE_OF_EXECUTION_TIMESHORT_NAME_FRAGMENTS 
+	public partial class ROUGH_ESTIMATE_OF_EXECUTION_TIMESHORT_NAME_FRAGMENTS 
 	{
 				protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 				public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { 

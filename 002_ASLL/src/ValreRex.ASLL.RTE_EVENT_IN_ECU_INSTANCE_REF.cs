@@ -1,11 +1,13 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3928;
 using System;
-using ValreRex.Toolbox.Streams;
-using ValreRex.Toolbox.Xml;
+
+
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 namespace ValreRex.ASLL
 {
-    public class RTE_EVENT_IN_ECU_INSTANCE_REF : ARObjectBase // RTE-EVENT-IN-ECU-INSTANCE-REF
+    public partial class RTE_EVENT_IN_ECU_INSTANCE_REF : ARObjectBase // RTE-EVENT-IN-ECU-INSTANCE-REF
     {
         protected RTE_EVENT_IN_ECU_INSTANCE_REFCONTEXT_ROOT_COMPOSITION_REF m_CONTEXT_ROOT_COMPOSITION_REF = null; //  CONTEXT-ROOT-COMPOSITION-REF
         protected RTE_EVENT_IN_ECU_INSTANCE_REFCONTEXT_ATOMIC_COMPONENT_REF m_CONTEXT_ATOMIC_COMPONENT_REF = null; //  CONTEXT-ATOMIC-COMPONENT-REF
@@ -52,7 +54,7 @@ namespace ValreRex.ASLL
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.Write('\r','\n');
         }
-        internal override void    __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void    __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, String sTag, String sType)
         {
             int iLength = 5 + sTag.Length + 5 + ( m_S != null ? m_S.Length * 8 : 0 ) + 5 + ( m_T != null ? m_T.Length * 8 : 0 ) + 29 + 12;
             sbXml.Reserve( iLength );

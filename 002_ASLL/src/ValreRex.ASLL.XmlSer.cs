@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3934;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -141,7 +143,7 @@ namespace ValreRex.ASLL
 			sbXml.Add('\n');
 		}
 
-		unsafe internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		unsafe internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			sbXml.ReserveExtra((uint)(sTag.Length + 5 +
 									   8 + 2 * 8 +

@@ -1,10 +1,12 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3935;
 using System.Collections.Generic;
-using ValreRex.Common;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class COM_EVENT_GRANT_DESIGNSHORT_NAME_FRAGMENTS
+public partial class COM_EVENT_GRANT_DESIGNSHORT_NAME_FRAGMENTS
 {
     #region Properties
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -121,7 +123,7 @@ public class COM_EVENT_GRANT_DESIGNSHORT_NAME_FRAGMENTS
 
 namespace ValreRex.ASLL
 {
-public class COM_EVENT_GRANT_DESIGNPROCESS_DESIGN_REF : ARRefBase
+public partial class COM_EVENT_GRANT_DESIGNPROCESS_DESIGN_REF : ARRefBase
 {
     #region Properties
     protected PROCESS_DESIGN__SUBTYPES_ENUM m_DEST;
@@ -148,7 +150,7 @@ public class COM_EVENT_GRANT_DESIGNPROCESS_DESIGN_REF : ARRefBase
         ToXmlInner(sbXml, sTag, sType);
         sbXml.Append('\r', '\n');
     }
-    internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
     {
         int iLen = 5 + sTag.Length + 8 + 14
                    + 5 + (m_S != null ? m_S.Length << 3 : 0) + 5 + (m_T != null ? m_T.Length << 3 : 0) + 8 + (m_BASE != null ? m_BASE.Length << 3 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length << 3 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length << 3 : 0)

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F4240;
 using System.Collections.Generic;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DOCUMENTATIONCONTEXTS
+	public partial class DOCUMENTATIONCONTEXTS
 	{
 		protected List<DOCUMENTATION_CONTEXT> m_DOCUMENTATION_CONTEXT;
 		public List<DOCUMENTATION_CONTEXT> DOCUMENTATION_CONTEXT
@@ -43,13 +44,13 @@ namespace ValreRex.ASLL
 		public static DOCUMENTATIONCONTEXTS FromXml( string sXml )
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using ( var s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff( sXml, "CONTEXTS", false ) )
+			using ( var s = new global::Native.XmlStreamScanner( sXml, "CONTEXTS", false ) )
 			{
 				bool t;
 				return fkq( s, out t );
 			}
 		}
-		internal unsafe static DOCUMENTATIONCONTEXTS fkq( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag )
+		internal unsafe static DOCUMENTATIONCONTEXTS fkq( global::Native.XmlStreamScanner s, out bool bScanEndTag )
 		{
 			var obj = new DOCUMENTATIONCONTEXTS();
 			bScanEndTag = true;

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F4241;
 using System.Collections.Generic;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DOCUMENTATIONSHORT_NAME_FRAGMENTS
+	public partial class DOCUMENTATIONSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -43,13 +44,13 @@ namespace ValreRex.ASLL
 		public static DOCUMENTATIONSHORT_NAME_FRAGMENTS FromXml( string sXml )
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using ( var s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff( sXml, "SHORT-NAME-FRAGMENTS", false ) )
+			using ( var s = new global::Native.XmlStreamScanner( sXml, "SHORT-NAME-FRAGMENTS", false ) )
 			{
 				bool t;
 				return fko( s, out t );
 			}
 		}
-		internal unsafe static DOCUMENTATIONSHORT_NAME_FRAGMENTS fko( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag )
+		internal unsafe static DOCUMENTATIONSHORT_NAME_FRAGMENTS fko( global::Native.XmlStreamScanner s, out bool bScanEndTag )
 		{
 			var obj = new DOCUMENTATIONSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

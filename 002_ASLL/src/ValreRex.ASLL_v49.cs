@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4245;
 using ValreRex.ASLL;
 
 #nullable enable
 namespace ValreRex.ASLL {
-public class SO_AD_PROTOCOL_TYPE : ARObjectBase {
+public partial class SO_AD_PROTOCOL_TYPE : ARObjectBase {
 	protected SO_AD_PROTOCOL_TYPE__SIMPLE m_Value;
 
 	public SO_AD_PROTOCOL_TYPE__SIMPLE Value {
@@ -20,7 +21,7 @@ public class SO_AD_PROTOCOL_TYPE : ARObjectBase {
 		sbXml.Append('\r', '\n');
 	}
 
-	internal override void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+	internal void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
 		int nLength = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 19 + 12;
 		sbXml.EnsureCapacity((uint)nLength);
 		sbXml.Append('<');
@@ -47,11 +48,11 @@ public class SO_AD_PROTOCOL_TYPE : ARObjectBase {
 
 	public static SO_AD_PROTOCOL_TYPE FromXml(string sXml) {
 		Internal.Runtime.Instance.EnsureInitialized();
-		using ScanHelper.XmlScanner helper = new ScanHelper.XmlScanner(sXml, "SO-AD-PROTOCOL-TYPE", false);
+		using global::Native.XmlStreamScanner helper = new global::Native.XmlStreamScanner(sXml, "SO-AD-PROTOCOL-TYPE", false);
 		return Scan(helper, out bool _);
 	}
 
-	internal static SO_AD_PROTOCOL_TYPE Scan(ScanHelper.XmlScanner s, out bool bScanEndTag) {
+	internal static SO_AD_PROTOCOL_TYPE Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 	SO_AD_PROTOCOL_TYPE result = new SO_AD_PROTOCOL_TYPE();
 		bool bHasS = false;
 		bool bHasT = false;
@@ -102,7 +103,7 @@ public class SO_AD_PROTOCOL_TYPE : ARObjectBase {
 } // Class SO_AD_PROTOCOL_TYPE
 } // Namespace ValreRex.ASLL
 namespace ValreRex.ASLL {
-public class SOFTWARE_CLUSTER_DEPENDENCY_LOGICAL_OPERATOR_ENUM : ARObjectBase {
+public partial class SOFTWARE_CLUSTER_DEPENDENCY_LOGICAL_OPERATOR_ENUM : ARObjectBase {
 	protected SOFTWARE_CLUSTER_DEPENDENCY_LOGICAL_OPERATOR_ENUM__SIMPLE m_Value;
 
 	public SOFTWARE_CLUSTER_DEPENDENCY_LOGICAL_OPERATOR_ENUM__SIMPLE Value {
@@ -120,7 +121,7 @@ public class SOFTWARE_CLUSTER_DEPENDENCY_LOGICAL_OPERATOR_ENUM : ARObjectBase {
 		sbXml.Append('\r', '\n');
 	}
 
-	internal override void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+	internal void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
 		int nLength = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 49 + 12;
 		sbXml.EnsureCapacity((uint)nLength);
 		sbXml.Append('<');
@@ -147,11 +148,11 @@ public class SOFTWARE_CLUSTER_DEPENDENCY_LOGICAL_OPERATOR_ENUM : ARObjectBase {
 
 	public static SOFTWARE_CLUSTER_DEPENDENCY_LOGICAL_OPERATOR_ENUM FromXml(string sXml) {
 		Internal.Runtime.Instance.EnsureInitialized();
-		using ScanHelper.XmlScanner helper = new ScanHelper.XmlScanner(sXml, "SOFTWARE-CLUSTER-DEPENDENCY-LOGICAL-OPERATOR-ENUM", false);
+		using global::Native.XmlStreamScanner helper = new global::Native.XmlStreamScanner(sXml, "SOFTWARE-CLUSTER-DEPENDENCY-LOGICAL-OPERATOR-ENUM", false);
 		return Scan(helper, out bool _);
 	}
 
-	internal static SOFTWARE_CLUSTER_DEPENDENCY_LOGICAL_OPERATOR_ENUM Scan(ScanHelper.XmlScanner s, out bool bScanEndTag) {
+	internal static SOFTWARE_CLUSTER_DEPENDENCY_LOGICAL_OPERATOR_ENUM Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 	SOFTWARE_CLUSTER_DEPENDENCY_LOGICAL_OPERATOR_ENUM result = new SOFTWARE_CLUSTER_DEPENDENCY_LOGICAL_OPERATOR_ENUM();
 		bool bHasS = false;
 		bool bHasT = false;
@@ -202,7 +203,7 @@ public class SOFTWARE_CLUSTER_DEPENDENCY_LOGICAL_OPERATOR_ENUM : ARObjectBase {
 } // Class SOFTWARE_CLUSTER_DEPENDENCY_LOGICAL_OPERATOR_ENUM
 } // Namespace ValreRex.ASLL
 namespace ValreRex.ASLL {
-public class SOFTWARE_CLUSTER_DEPENDENCY_OPERATOR_ENUM : ARObjectBase {
+public partial class SOFTWARE_CLUSTER_DEPENDENCY_OPERATOR_ENUM : ARObjectBase {
 	protected SOFTWARE_CLUSTER_DEPENDENCY_OPERATOR_ENUM__SIMPLE m_Value;
 
 	public SOFTWARE_CLUSTER_DEPENDENCY_OPERATOR_ENUM__SIMPLE Value {
@@ -220,7 +221,7 @@ public class SOFTWARE_CLUSTER_DEPENDENCY_OPERATOR_ENUM : ARObjectBase {
 		sbXml.Append('\r', '\n');
 	}
 
-	internal override void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+	internal void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
 		int nLength = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 41 + 12;
 		sbXml.EnsureCapacity((uint)nLength);
 		sbXml.Append('<');
@@ -247,11 +248,11 @@ public class SOFTWARE_CLUSTER_DEPENDENCY_OPERATOR_ENUM : ARObjectBase {
 
 	public static SOFTWARE_CLUSTER_DEPENDENCY_OPERATOR_ENUM FromXml(string sXml) {
 		Internal.Runtime.Instance.EnsureInitialized();
-		using ScanHelper.XmlScanner helper = new ScanHelper.XmlScanner(sXml, "SOFTWARE-CLUSTER-DEPENDENCY-OPERATOR-ENUM", false);
+		using global::Native.XmlStreamScanner helper = new global::Native.XmlStreamScanner(sXml, "SOFTWARE-CLUSTER-DEPENDENCY-OPERATOR-ENUM", false);
 		return Scan(helper, out bool _);
 	}
 
-	internal static SOFTWARE_CLUSTER_DEPENDENCY_OPERATOR_ENUM Scan(ScanHelper.XmlScanner s, out bool bScanEndTag) {
+	internal static SOFTWARE_CLUSTER_DEPENDENCY_OPERATOR_ENUM Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 	SOFTWARE_CLUSTER_DEPENDENCY_OPERATOR_ENUM result = new SOFTWARE_CLUSTER_DEPENDENCY_OPERATOR_ENUM();
 		bool bHasS = false;
 		bool bHasT = false;
@@ -302,7 +303,7 @@ public class SOFTWARE_CLUSTER_DEPENDENCY_OPERATOR_ENUM : ARObjectBase {
 } // Class SOFTWARE_CLUSTER_DEPENDENCY_OPERATOR_ENUM
 } // Namespace ValreRex.ASLL
 namespace ValreRex.ASLL {
-public class SOFTWARE_CLUSTER_DIAGNOSTIC_ADDRESS_SEMANTICS_ENUM : ARObjectBase {
+public partial class SOFTWARE_CLUSTER_DIAGNOSTIC_ADDRESS_SEMANTICS_ENUM : ARObjectBase {
 	protected SOFTWARE_CLUSTER_DIAGNOSTIC_ADDRESS_SEMANTICS_ENUM__SIMPLE m_Value;
 
 	public SOFTWARE_CLUSTER_DIAGNOSTIC_ADDRESS_SEMANTICS_ENUM__SIMPLE Value {
@@ -320,7 +321,7 @@ public class SOFTWARE_CLUSTER_DIAGNOSTIC_ADDRESS_SEMANTICS_ENUM : ARObjectBase {
 		sbXml.Append('\r', '\n');
 	}
 
-	internal override void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+	internal void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
 		int nLength = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 50 + 12;
 		sbXml.EnsureCapacity((uint)nLength);
 		sbXml.Append('<');
@@ -347,11 +348,11 @@ public class SOFTWARE_CLUSTER_DIAGNOSTIC_ADDRESS_SEMANTICS_ENUM : ARObjectBase {
 
 	public static SOFTWARE_CLUSTER_DIAGNOSTIC_ADDRESS_SEMANTICS_ENUM FromXml(string sXml) {
 		Internal.Runtime.Instance.EnsureInitialized();
-		using ScanHelper.XmlScanner helper = new ScanHelper.XmlScanner(sXml, "SOFTWARE-CLUSTER-DIAGNOSTIC-ADDRESS-SEMANTICS-ENUM", false);
+		using global::Native.XmlStreamScanner helper = new global::Native.XmlStreamScanner(sXml, "SOFTWARE-CLUSTER-DIAGNOSTIC-ADDRESS-SEMANTICS-ENUM", false);
 		return Scan(helper, out bool _);
 	}
 
-	internal static SOFTWARE_CLUSTER_DIAGNOSTIC_ADDRESS_SEMANTICS_ENUM Scan(ScanHelper.XmlScanner s, out bool bScanEndTag) {
+	internal static SOFTWARE_CLUSTER_DIAGNOSTIC_ADDRESS_SEMANTICS_ENUM Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 	SOFTWARE_CLUSTER_DIAGNOSTIC_ADDRESS_SEMANTICS_ENUM result = new SOFTWARE_CLUSTER_DIAGNOSTIC_ADDRESS_SEMANTICS_ENUM();
 		bool bHasS = false;
 		bool bHasT = false;
@@ -402,7 +403,7 @@ public class SOFTWARE_CLUSTER_DIAGNOSTIC_ADDRESS_SEMANTICS_ENUM : ARObjectBase {
 } // Class SOFTWARE_CLUSTER_DIAGNOSTIC_ADDRESS_SEMANTICS_ENUM
 } // Namespace ValreRex.ASLL
 namespace ValreRex.ASLL {
-public class SOFTWARE_PACKAGE_ACTION_TYPE_ENUM : ARObjectBase {
+public partial class SOFTWARE_PACKAGE_ACTION_TYPE_ENUM : ARObjectBase {
 	protected SOFTWARE_PACKAGE_ACTION_TYPE_ENUM__SIMPLE m_Value;
 
 	public SOFTWARE_PACKAGE_ACTION_TYPE_ENUM__SIMPLE Value {
@@ -420,7 +421,7 @@ public class SOFTWARE_PACKAGE_ACTION_TYPE_ENUM : ARObjectBase {
 		sbXml.Append('\r', '\n');
 	}
 
-	internal override void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+	internal void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
 		int nLength = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 33 + 12;
 		sbXml.EnsureCapacity((uint)nLength);
 		sbXml.Append('<');
@@ -447,11 +448,11 @@ public class SOFTWARE_PACKAGE_ACTION_TYPE_ENUM : ARObjectBase {
 
 	public static SOFTWARE_PACKAGE_ACTION_TYPE_ENUM FromXml(string sXml) {
 		Internal.Runtime.Instance.EnsureInitialized();
-		using ScanHelper.XmlScanner helper = new ScanHelper.XmlScanner(sXml, "SOFTWARE-PACKAGE-ACTION-TYPE-ENUM", false);
+		using global::Native.XmlStreamScanner helper = new global::Native.XmlStreamScanner(sXml, "SOFTWARE-PACKAGE-ACTION-TYPE-ENUM", false);
 		return Scan(helper, out bool _);
 	}
 
-	internal static SOFTWARE_PACKAGE_ACTION_TYPE_ENUM Scan(ScanHelper.XmlScanner s, out bool bScanEndTag) {
+	internal static SOFTWARE_PACKAGE_ACTION_TYPE_ENUM Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 	SOFTWARE_PACKAGE_ACTION_TYPE_ENUM result = new SOFTWARE_PACKAGE_ACTION_TYPE_ENUM();
 		bool bHasS = false;
 		bool bHasT = false;

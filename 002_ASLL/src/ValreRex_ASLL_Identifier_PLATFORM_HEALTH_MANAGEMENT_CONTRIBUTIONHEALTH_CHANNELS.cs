@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4583;
 using ValreRex.Xml.Helper;
 using d.h;
 namespace ValreRex.ASLL
 {
-  public class PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONHEALTH_CHANNELS
+  public partial class PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONHEALTH_CHANNELS
   {
     protected global::System.Collections.Generic.List<ARIdentifiable> m_Choice;
     public global::System.Collections.Generic.List<ARIdentifiable> Choice
@@ -52,13 +53,13 @@ namespace ValreRex.ASLL
     {
       global::d.h.oop.__n27e57941036901c1dd22e0d4();
 
-      using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "HEALTH-CHANNELS", false))
+      using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "HEALTH-CHANNELS", false))
       {
         return jnu(reader, out bool _);
       }
     }
 
-    internal unsafe static PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONHEALTH_CHANNELS jnu(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader, out bool bScanEndTag)
+    internal unsafe static PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONHEALTH_CHANNELS jnu(global::Native.XmlStreamScanner reader, out bool bScanEndTag)
     {
       PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONHEALTH_CHANNELS result = new PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONHEALTH_CHANNELS();
       bScanEndTag = true;

@@ -1,9 +1,11 @@
-namespace ValreRex.WELTEVIK {
+using LaxStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4611;
+namespace ValreRex.ASLL {
     using System.Collections.Generic;
-    using ValreRex.Application.Tool;
+
     using ValreRex.Toolbox.DevTools;
     using ValreRex.Xml.Helper;
-    public class LIMIT_VALUE : ARObjectBase {
+    public partial class LIMIT_VALUE : ARObjectBase {
         protected INTERVAL_TYPE_ENUM__SIMPLE m_INTERVAL_TYPE;
         protected bool m_INTERVAL_TYPESpecified;
         protected string m_Value;
@@ -37,7 +39,7 @@ namespace ValreRex.WELTEVIK {
             __ToXml(sbXml, sTag, sType);
             sbXml.Append('\r','\n');
         }
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
             int iSize = 5+sTag.Length+5+(m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+17+8+11+12;
             sbXml.Reserve((uint)iSize);
             sbXml.Append('<');
@@ -136,7 +138,7 @@ namespace ValreRex.WELTEVIK {
             return ret;
         }  // _LIMIT_VALUE
     }  // public class LIMIT_VALUE : ARObjectBase
-    public class LIN_CLUSTERSHORT_NAME_FRAGMENTS {
+    public partial class LIN_CLUSTERSHORT_NAME_FRAGMENTS {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {
             get {
@@ -195,7 +197,7 @@ namespace ValreRex.WELTEVIK {
                         ret.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
                     }
                     bool _;
-                    ret.m_SHORT_NAME_FRAGMENT.Add(ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT._SHORT_NAME_FRAGMENT(file,out _));
+                    ret.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT._SHORT_NAME_FRAGMENT(file,out _));
                     if (_) {
                         file.CheckNotAtEnd(22);
                         if (((long)*(uint*)(file.p+2*file.uPos)-0x002F003Cu |*(long*)(file.p+2*(file.uPos+2))-23081287397408851L |*(long*)(file.p+2*(file.uPos+6))-18296208496590932L |*(long*)(file.p+2*(file.uPos+10))-19703441647796301L |*(long*)(file.p+2*(file.uPos+14))-21673878153658450L |(long)*(uint*)(file.p+2*(file.uPos+18))-0x004E0045L |(long)*(ushort*)(file.p+2*(file.uPos+20))-0x0054L)!=0L) {
@@ -220,7 +222,7 @@ namespace ValreRex.WELTEVIK {
             return ret;
         }  // _LIN_CLUSTERSHORT_NAME_FRAGMENTS
     }  // public class LIN_CLUSTERSHORT_NAME_FRAGMENTS
-    public class LIN_CLUSTERLIN_CLUSTER_VARIANTS {
+    public partial class LIN_CLUSTERLIN_CLUSTER_VARIANTS {
         protected List<LIN_CLUSTER_CONDITIONAL> m_LIN_CLUSTER_CONDITIONAL;
         public List<LIN_CLUSTER_CONDITIONAL> LIN_CLUSTER_CONDITIONAL {
             get {
@@ -279,7 +281,7 @@ namespace ValreRex.WELTEVIK {
                         ret.m_LIN_CLUSTER_CONDITIONAL = new List<LIN_CLUSTER_CONDITIONAL>();
                     }
                     bool _;
-                    ret.m_LIN_CLUSTER_CONDITIONAL.Add(ValreRex.WELTEVIK.LIN_CLUSTER_CONDITIONAL._LIN_CLUSTER_CONDITIONAL(file,out _));
+                    ret.m_LIN_CLUSTER_CONDITIONAL.Add(ValreRex.ASLL.LIN_CLUSTER_CONDITIONAL._LIN_CLUSTER_CONDITIONAL(file,out _));
                     if (_) {
                         file.CheckNotAtEnd(26);
                         if (((long)*(uint*)(file.p+2*file.uPos)-0x002F003Cu |*(long*)(file.p+2*(file.uPos+2))-12666708964212812L |*(long*)(file.p+2*(file.uPos+6))-23362788144185411L |*(long*)(file.p+2*(file.uPos+10))-12666726143819860L |*(long*)(file.p+2*(file.uPos+14))-19140633428951107L |*(long*)(file.p+2*(file.uPos+18))-22236836698259529L |(long)*(uint*)(file.p+2*(file.uPos+22))-0x0041004EL |(long)*(ushort*)(file.p+2*(file.uPos+24))-0x004CL)!=0L) {
@@ -304,4 +306,4 @@ namespace ValreRex.WELTEVIK {
             return ret;
         }  // _LIN_CLUSTERLIN_CLUSTER_VARIANTS
     }  // public class LIN_CLUSTERLIN_CLUSTER_VARIANTS
-}  // namespace ValreRex.WELTEVIK
+}  // namespace ValreRex.ASLL

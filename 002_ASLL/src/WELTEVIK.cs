@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4613;
 using System.Xml.Schema;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-public class EMPHASIS_TEXT : ARObjectBase
+public partial class EMPHASIS_TEXT : ARObjectBase
 {
 
 	
@@ -108,7 +110,7 @@ public class EMPHASIS_TEXT : ARObjectBase
 		sbXml.Append('\r', '\n');
 	}
 
-	internal override void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int nLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 9 + (m_COLOR != null ? m_COLOR.Length * 8 : 0) + 8 + 7 + 8 + 10 + 13 + 12;
 
@@ -166,19 +168,19 @@ public class EMPHASIS_TEXT : ARObjectBase
 				var subsup = anychoice as SUBSCRIPT;
 				if (subsup != null)
 				{
-					subsup.InternalToXml(sbXml, "SUB", "SUBSCRIPT");
+					subsup.ToXmlx(sbXml, "SUB", "SUBSCRIPT");
 				}
 
 				var supsup = anychoice as SUPSCRIPT;
 				if (supsup != null)
 				{
-					supsup.InternalToXml(sbXml, "SUP", "SUPSCRIPT");
+					supsup.ToXmlx(sbXml, "SUP", "SUPSCRIPT");
 				}
 
 				var tt = anychoice as TT;
 				if (tt != null)
 				{
-					tt.InternalToXml(sbXml, "TT", "TT");
+					tt.ToXmlx(sbXml, "TT", "TT");
 				}
 
 				if (anychoice is XString)

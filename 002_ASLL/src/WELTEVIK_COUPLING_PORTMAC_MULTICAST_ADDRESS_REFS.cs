@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4641;
 using System.Xml;
 using System.Xml.Serialization;
 
-using ValreRex.Serialization;
 
-namespace ValreRex.WELTEVIK
+
+namespace ValreRex.ASLL
 {
 	// ComplexType COUPLING_PORTMAC_MULTICAST_ADDRESS_REFSMAC_MULTICAST_ADDRESS_REF
 	public class COUPLING_PORTMAC_MULTICAST_ADDRESS_REFSMAC_MULTICAST_ADDRESS_REF: ARRefBase
@@ -32,7 +34,7 @@ namespace ValreRex.WELTEVIK
 		}
 
 
-		internal override void ToXmlR(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlR(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iXmlCapacity = 5+sTag.Length+8+19;
 			iXmlCapacity += 5+(null!=m_S ? m_S.Length*8 : 0);

@@ -1,8 +1,10 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4643;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-	public class J_1939_SHARED_ADDRESS_CLUSTERSHORT_NAME_FRAGMENTS
+	public partial class J_1939_SHARED_ADDRESS_CLUSTERSHORT_NAME_FRAGMENTS
 	{
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -100,7 +102,7 @@ using (XmlStreamScanner S = new XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", f
 							if (O.m_SHORT_NAME_FRAGMENT == null)
 								O.m_SHORT_NAME_FRAGMENT = new System.Collections.Generic.List<SHORT_NAME_FRAGMENT>();
 							bool bScanEndTag_ListItem;
-							O.m_SHORT_NAME_FRAGMENT.Add(ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT.FromXml(S, out bScanEndTag_ListItem));
+							O.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml(S, out bScanEndTag_ListItem));
 							if (bScanEndTag_ListItem)
 							{
 								S.___sbXml_Reserve(22);
@@ -189,7 +191,7 @@ WriteXml(sbXml, sTag, sType);
 sbXml.___sbXml_Append('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iOwnSize =
 					sTag.Length + 5
@@ -436,7 +438,7 @@ using (XmlStreamScanner S = new XmlStreamScanner(sXml,
 		}
 	}
 
-	public class J_1939_SHARED_ADDRESS_CLUSTERPARTICIPATING_J_1939_CLUSTER_REFS
+	public partial class J_1939_SHARED_ADDRESS_CLUSTERPARTICIPATING_J_1939_CLUSTER_REFS
 	{
 		protected System.Collections.Generic.List<J_1939_SHARED_ADDRESS_CLUSTERPARTICIPATING_J_1939_CLUSTER_REFSPARTICIPATING_J_1939_CLUSTER_REF> m_PARTICIPATING_J_1939_CLUSTER_REF;
 

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F4748;
 namespace ValreRex.ASLL
 {
     using System;
     using System.Collections.Generic;
 
     using ValreRex.Xml.Helper;
-    using ValreRex.Xml.Helper.CodeGen;
+
 
     using DevTools = ValreRex.Toolbox.DevTools;
 
@@ -34,7 +35,7 @@ namespace ValreRex.ASLL
             WriteXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             sbXml.Reserve((uint)(5 + sTag.Length + 8 + 11 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0)
                       + 43
@@ -87,10 +88,10 @@ namespace ValreRex.ASLL
         public static HW_PIN_GROUPHW_CATEGORY_REFSHW_CATEGORY_REF FromXml(string sXml)
         {
             DevTools.Guard.Instance.Verify();
-            using (XmlScan.Reader s = new XmlScan.Reader(sXml, "HW-CATEGORY-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "HW-CATEGORY-REF", false))
                 return ReadXml(s, out _);
         }
-        internal static unsafe HW_PIN_GROUPHW_CATEGORY_REFSHW_CATEGORY_REF ReadXml(XmlScan.Reader s, out bool bScanEndTag)
+        internal static unsafe HW_PIN_GROUPHW_CATEGORY_REFSHW_CATEGORY_REF ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             HW_PIN_GROUPHW_CATEGORY_REFSHW_CATEGORY_REF o = new HW_PIN_GROUPHW_CATEGORY_REFSHW_CATEGORY_REF();
             bool bDest = false, bS = false,
@@ -184,7 +185,7 @@ namespace ValreRex.ASLL
             return o;
         }
     }
-    public class HW_PIN_GROUPHW_CATEGORY_REFS
+    public partial class HW_PIN_GROUPHW_CATEGORY_REFS
     {
         protected List<HW_PIN_GROUPHW_CATEGORY_REFSHW_CATEGORY_REF> m_HW_CATEGORY_REF;
         /// <summary>
@@ -218,10 +219,10 @@ namespace ValreRex.ASLL
         public static HW_PIN_GROUPHW_CATEGORY_REFS FromXml(string sXml)
         {
             DevTools.Guard.Instance.Verify();
-            using (XmlScan.Reader s = new XmlScan.Reader(sXml, "HW-CATEGORY-REFS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "HW-CATEGORY-REFS", false))
                 return ReadXml(s, out _);
         }
-        internal static unsafe HW_PIN_GROUPHW_CATEGORY_REFS ReadXml(XmlScan.Reader s, out bool bScanEndTag)
+        internal static unsafe HW_PIN_GROUPHW_CATEGORY_REFS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             HW_PIN_GROUPHW_CATEGORY_REFS o = new HW_PIN_GROUPHW_CATEGORY_REFS();
             bScanEndTag = true;
@@ -267,7 +268,7 @@ namespace ValreRex.ASLL
             return o;
         }
     }
-    public class HW_PIN_GROUPHW_ATTRIBUTE_VALUES
+    public partial class HW_PIN_GROUPHW_ATTRIBUTE_VALUES
     {
         protected List<HW_ATTRIBUTE_VALUE> m_HW_ATTRIBUTE_VALUE;
         /// <summary>
@@ -301,10 +302,10 @@ namespace ValreRex.ASLL
         public static HW_PIN_GROUPHW_ATTRIBUTE_VALUES FromXml(string sXml)
         {
             DevTools.Guard.Instance.Verify();
-            using (XmlScan.Reader s = new XmlScan.Reader(sXml, "HW-ATTRIBUTE-VALUES", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "HW-ATTRIBUTE-VALUES", false))
                 return ReadXml(s, out _);
         }
-        internal static unsafe HW_PIN_GROUPHW_ATTRIBUTE_VALUES ReadXml(XmlScan.Reader s, out bool bScanEndTag)
+        internal static unsafe HW_PIN_GROUPHW_ATTRIBUTE_VALUES ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             HW_PIN_GROUPHW_ATTRIBUTE_VALUES o = new HW_PIN_GROUPHW_ATTRIBUTE_VALUES();
             bScanEndTag = true;

@@ -1,10 +1,12 @@
+using Funcs_XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4750;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAMESPN_REFS
+    public partial class DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAMESPN_REFS
     {
         protected List<DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAMESPN_REFSSPN_REF> m_SPN_REF;
         /// <summary>

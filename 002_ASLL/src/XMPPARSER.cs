@@ -1,13 +1,15 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4756;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Xml.Helper;
 	using System.Collections.Generic;
 
-	using ValreRex.ASLL.Runtime;
-	using ValreRex.ASLL.Enums;
-	using ValreRex.ASLL.Scanning;
 
-	public class REQUIRED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_R_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS
+	using ValreRex.ASLL.Enums;
+
+
+	public partial class REQUIRED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_R_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS
 	{
 		protected List< SHORT_NAME_FRAGMENT > m_SHORT_NAME_FRAGMENT=null;
 		public List< SHORT_NAME_FRAGMENT > SHORT_NAME_FRAGMENT
@@ -129,7 +131,7 @@ namespace ValreRex.ASLL
 			return xxx;
 		}
 	}
-	public class REQUIRED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_R_PORT_PROTOTYPE_MAPPINGREQUIRED_SERVICE_INSTANCE_REF : ARRefBase
+	public partial class REQUIRED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_R_PORT_PROTOTYPE_MAPPINGREQUIRED_SERVICE_INSTANCE_REF : ARRefBase
 	{
 		protected REQUIRED_AP_SERVICE_INSTANCE__SUBTYPES_ENUM m_DEST;
 		protected string m_Value=null;
@@ -151,7 +153,7 @@ namespace ValreRex.ASLL
 			WriteXml(sbXml,sTag,sType);
 			sbXml.Append('\r','\n');
 		}
-		internal override void WriteXml(XmlStreamWriter sbXml,string sTag,string sType){
+		internal void WriteXml(XmlStreamWriter sbXml,string sTag,string sType){
 			int scount=5+sTag.Length+
 				8+38+
 				5+(((m_S==null)?0:m_S.Length)*8)+

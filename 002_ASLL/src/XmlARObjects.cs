@@ -1,13 +1,15 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4768;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
     /// <summary>
     /// Type DATA_FILTER.
     /// </summary>
-    public class DATA_FILTER : ARObjectBase
+    public partial class DATA_FILTER : ARObjectBase
     {
         #region Fileds
 
@@ -114,7 +116,7 @@ namespace ValreRex.WELTEVIK
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlImpl(
+        internal void ToXmlImpl(
             XmlStreamWriter sbXml,
             String sTag,
             String sType)

@@ -1,13 +1,15 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4818;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 using ValreRex.Toolbox;
-using ValreRex.DevTools;
+
 
 namespace ValreRex.ASLL
 {
-    public class BSW_MODULE_TIMINGSHORT_NAME_FRAGMENTS
+    public partial class BSW_MODULE_TIMINGSHORT_NAME_FRAGMENTS
     {
 
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -155,7 +157,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class BSW_MODULE_TIMINGTIMING_CONDITIONS
+    public partial class BSW_MODULE_TIMINGTIMING_CONDITIONS
     {
 
         protected List<TIMING_CONDITION> m_TIMING_CONDITION;

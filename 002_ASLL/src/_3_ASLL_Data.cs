@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4846;
 using System;
 using System.Collections.Generic;
-using ValreRex.ASLL.Parsing;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-   public class LIFE_CYCLE_STATE_DEFINITION_GROUPSHORT_NAME_FRAGMENTS {
+   public partial class LIFE_CYCLE_STATE_DEFINITION_GROUPSHORT_NAME_FRAGMENTS {
       protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
       public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {
@@ -100,7 +102,7 @@ namespace ValreRex.ASLL {
       }
    }
 
-   public class LIFE_CYCLE_STATE_DEFINITION_GROUPBLUEPRINT_POLICYS {
+   public partial class LIFE_CYCLE_STATE_DEFINITION_GROUPBLUEPRINT_POLICYS {
       protected List<ARObjectBase> m_Choice;
 
       public List<ARObjectBase> Choice {

@@ -1,3 +1,5 @@
+using ExtendedXmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4847;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class COM_FIND_SERVICE_GRANTSHORT_NAME_FRAGMENTS
+	public partial class COM_FIND_SERVICE_GRANTSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

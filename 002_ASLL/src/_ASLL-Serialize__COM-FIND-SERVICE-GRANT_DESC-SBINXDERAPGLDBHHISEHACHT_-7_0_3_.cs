@@ -1,10 +1,12 @@
+using ExtendedXmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4848;
 using ValreRex.Xml.Helper;
 
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL
 {
-	public class COM_FIND_SERVICE_GRANTDESIGN_REF : ARRefBase
+	public partial class COM_FIND_SERVICE_GRANTDESIGN_REF : ARRefBase
 	{
 		protected COM_FIND_SERVICE_GRANT_DESIGN__SUBTYPES_ENUM m_DEST;
 		public COM_FIND_SERVICE_GRANT_DESIGN__SUBTYPES_ENUM DEST
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
 			RuntimeCheck.Verify();
 			ToXmlInner(sbXml , sTag, sType); sbXml.Append((char)13, (char)10);
 		}
-		internal override void ToXmlInner(XmlStreamWriter sbXml , string sTag, string sType)
+		internal void ToXmlInner(XmlStreamWriter sbXml , string sTag, string sType)
 		{
 			int iLen = 5 + sTag.Length + 8 + 29 + 5 + (m_S == null ? 0 : m_S.Length*8) + 5 + (m_T == null ? 0 : m_T.Length*8) + 8 + (m_BASE == null ? 0 : m_BASE.Length*8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length*8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length*8) + 32 + 12;
 			sbXml.AddCapacity((uint)iLen);

@@ -1,5 +1,6 @@
+using ValreRex.Xml.Dialects.F4901;
 namespace ValreRex.ASLL {
-    public class SWC_INTERNAL_BEHAVIORSERVICE_DEPENDENCYS {
+    public partial class SWC_INTERNAL_BEHAVIORSERVICE_DEPENDENCYS {
         protected System.Collections.Generic.List<SWC_SERVICE_DEPENDENCY>
             m_SWC_SERVICE_DEPENDENCY;
 
@@ -35,8 +36,8 @@ namespace ValreRex.ASLL {
 
         public static SWC_INTERNAL_BEHAVIORSERVICE_DEPENDENCYS FromXml(
             string sXml) {
-                using (ValreRex.Xml.Helper.XmlStreamReader
-                        sr = new ValreRex.Xml.Helper.XmlStreamReader(
+                using (global::Native.XmlStreamScanner
+                        sr = new global::Native.XmlStreamScanner(
                                  sXml, "SERVICE-DEPENDENCYS", false)) {
                     bool bScanEndTag;
                     return FromXml(sr, out bScanEndTag);
@@ -44,7 +45,7 @@ namespace ValreRex.ASLL {
             }
 
         internal unsafe static SWC_INTERNAL_BEHAVIORSERVICE_DEPENDENCYS FromXml(
-            ValreRex.Xml.Helper.XmlStreamReader sr, out bool bScanEndTag) {
+            global::Native.XmlStreamScanner sr, out bool bScanEndTag) {
                 SWC_INTERNAL_BEHAVIORSERVICE_DEPENDENCYS
                     rslt = new SWC_INTERNAL_BEHAVIORSERVICE_DEPENDENCYS();
                 bScanEndTag = true;
@@ -112,7 +113,7 @@ namespace ValreRex.ASLL {
                 return rslt;
             }
     }
-    public class SWC_INTERNAL_BEHAVIORSHARED_PARAMETERS {
+    public partial class SWC_INTERNAL_BEHAVIORSHARED_PARAMETERS {
         protected System.Collections.Generic.List<PARAMETER_DATA_PROTOTYPE>
             m_PARAMETER_DATA_PROTOTYPE;
 
@@ -148,8 +149,8 @@ namespace ValreRex.ASLL {
 
         public static SWC_INTERNAL_BEHAVIORSHARED_PARAMETERS FromXml(
             string sXml) {
-                using (ValreRex.Xml.Helper.XmlStreamReader
-                        sr = new ValreRex.Xml.Helper.XmlStreamReader(
+                using (global::Native.XmlStreamScanner
+                        sr = new global::Native.XmlStreamScanner(
                                  sXml, "SHARED-PARAMETERS", false)) {
                     bool bScanEndTag;
                     return FromXml(sr, out bScanEndTag);
@@ -157,7 +158,7 @@ namespace ValreRex.ASLL {
             }
 
         internal unsafe static SWC_INTERNAL_BEHAVIORSHARED_PARAMETERS FromXml(
-            ValreRex.Xml.Helper.XmlStreamReader sr, out bool bScanEndTag) {
+            global::Native.XmlStreamScanner sr, out bool bScanEndTag) {
                 SWC_INTERNAL_BEHAVIORSHARED_PARAMETERS
                     rslt = new SWC_INTERNAL_BEHAVIORSHARED_PARAMETERS();
                 bScanEndTag = true;
@@ -225,7 +226,7 @@ namespace ValreRex.ASLL {
                 return rslt;
             }
     }
-    public class SWC_INTERNAL_BEHAVIORVARIATION_POINT_PROXYS {
+    public partial class SWC_INTERNAL_BEHAVIORVARIATION_POINT_PROXYS {
         protected System.Collections.Generic.List<VARIATION_POINT_PROXY>
             m_VARIATION_POINT_PROXY;
 
@@ -261,8 +262,8 @@ namespace ValreRex.ASLL {
 
         public static SWC_INTERNAL_BEHAVIORVARIATION_POINT_PROXYS FromXml(
             string sXml) {
-                using (ValreRex.Xml.Helper.XmlStreamReader
-                        sr = new ValreRex.Xml.Helper.XmlStreamReader(
+                using (global::Native.XmlStreamScanner
+                        sr = new global::Native.XmlStreamScanner(
                                  sXml, "VARIATION-POINT-PROXYS", false)) {
                     bool bScanEndTag;
                     return FromXml(sr, out bScanEndTag);
@@ -270,7 +271,7 @@ namespace ValreRex.ASLL {
             }
 
         internal unsafe static SWC_INTERNAL_BEHAVIORVARIATION_POINT_PROXYS FromXml(
-            ValreRex.Xml.Helper.XmlStreamReader sr, out bool bScanEndTag) {
+            global::Native.XmlStreamScanner sr, out bool bScanEndTag) {
                 SWC_INTERNAL_BEHAVIORVARIATION_POINT_PROXYS
                     rslt = new SWC_INTERNAL_BEHAVIORVARIATION_POINT_PROXYS();
                 bScanEndTag = true;

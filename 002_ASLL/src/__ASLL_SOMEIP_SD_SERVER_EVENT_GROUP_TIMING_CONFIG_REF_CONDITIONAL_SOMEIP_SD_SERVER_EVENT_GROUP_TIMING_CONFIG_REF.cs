@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4902;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
@@ -5,7 +6,7 @@ using ValreRex.ASLL;
 namespace ValreRex.ASLL
 {
     [XmlRoot("SOMEIP-SD-SERVER-EVENT-GROUP-TIMING-CONFIG-REF-CONDITIONAL")]
-    public class SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL : ARObjectBase
+    public partial class SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL : ARObjectBase
     {   
         #region properties
         [XmlElementAttribute("SOMEIP-SD-SERVER-EVENT-GROUP-TIMING-CONFIG-REF")]
@@ -28,7 +29,7 @@ namespace ValreRex.ASLL
             sbXml.Add('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCountOfCharToReserve = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 58 + 12
                 ;
@@ -72,7 +73,7 @@ namespace ValreRex.ASLL
         {
             cHelperXml.EnsureAbridged();
             
-            using(cHelperXml.cReader oReader = new cHelperXml.cReader(sXml, @"SOMEIP-SD-SERVER-EVENT-GROUP-TIMING-CONFIG-REF-CONDITIONAL", false))
+            using(global::Native.XmlStreamScanner oReader = new global::Native.XmlStreamScanner(sXml, @"SOMEIP-SD-SERVER-EVENT-GROUP-TIMING-CONFIG-REF-CONDITIONAL", false))
             {
                 bool bScanEndTag;
 
@@ -80,7 +81,7 @@ namespace ValreRex.ASLL
             }
         }
         
-        internal static unsafe SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL Scan(cHelperXml.cReader xr, out bool bScanEndTag)
+        internal static unsafe SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL Scan(global::Native.XmlStreamScanner xr, out bool bScanEndTag)
         {
             SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL cObject = new SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL();
                         

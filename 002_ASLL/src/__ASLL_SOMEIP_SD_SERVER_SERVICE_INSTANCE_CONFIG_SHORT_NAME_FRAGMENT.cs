@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4903;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
@@ -6,7 +7,7 @@ using ValreRex.ASLL;
 namespace ValreRex.ASLL
 {
     [XmlRoot("SOMEIP-SD-SERVER-SERVICE-INSTANCE-CONFIG")]
-    public class SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIGSHORT_NAME_FRAGMENTS
+    public partial class SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIGSHORT_NAME_FRAGMENTS
     {   
         #region properties
         [XmlArrayItem("SHORT-NAME-FRAGMENT", IsNullable=false)]
@@ -56,7 +57,7 @@ namespace ValreRex.ASLL
         {
             cHelperXml.EnsureAbridged();
             
-            using(cHelperXml.cReader oReader = new cHelperXml.cReader(sXml, @"SHORT-NAME-FRAGMENTS", false))
+            using(global::Native.XmlStreamScanner oReader = new global::Native.XmlStreamScanner(sXml, @"SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;
 
@@ -64,7 +65,7 @@ namespace ValreRex.ASLL
             }
         }
         
-        internal static unsafe SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIGSHORT_NAME_FRAGMENTS Scan(cHelperXml.cReader xr, out bool bScanEndTag)
+        internal static unsafe SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIGSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner xr, out bool bScanEndTag)
         {
             SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIGSHORT_NAME_FRAGMENTS cObject = new SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIGSHORT_NAME_FRAGMENTS();
 

@@ -1,10 +1,12 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4911;
 namespace ValreRex.ASLL {
     using System.Collections.Generic;
 
     using ValreRex.Xml.Helper;
 
     using __ne1bf3cb5cc3d292e69c859c8;
-    public class SECURITY_EVENT_CONTEXT_MAPPING_COMM_CONNECTORFILTER_CHAINS {
+    public partial class SECURITY_EVENT_CONTEXT_MAPPING_COMM_CONNECTORFILTER_CHAINS {
         protected List<SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONAL> m_SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONAL;
         /// <summary>Dall'XSD: maxOccurs=unbounded</summary>
         public List<SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONAL> SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONAL {

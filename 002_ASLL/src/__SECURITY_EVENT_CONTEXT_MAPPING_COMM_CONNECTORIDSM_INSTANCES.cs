@@ -1,10 +1,12 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4912;
 namespace ValreRex.ASLL {
     using System.Collections.Generic;
 
     using ValreRex.Xml.Helper;
 
     using __ne1bf3cb5cc3d292e69c859c8;
-    public class SECURITY_EVENT_CONTEXT_MAPPING_COMM_CONNECTORIDSM_INSTANCES {
+    public partial class SECURITY_EVENT_CONTEXT_MAPPING_COMM_CONNECTORIDSM_INSTANCES {
         protected List<IDSM_INSTANCE_REF_CONDITIONAL> m_IDSM_INSTANCE_REF_CONDITIONAL;
         /// <summary>Dall'XSD: maxOccurs=unbounded</summary>
         public List<IDSM_INSTANCE_REF_CONDITIONAL> IDSM_INSTANCE_REF_CONDITIONAL {

@@ -1,10 +1,12 @@
+using XmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4920;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 #pragma warning disable CS1591
 namespace ValreRex.ASLL
 {
-    public class COUPLING_PORTVLAN_MODIFIER_REF : ARRefBase
+    public partial class COUPLING_PORTVLAN_MODIFIER_REF : ARRefBase
     {
         protected ETHERNET_PHYSICAL_CHANNEL__SUBTYPES_ENUM m_DEST;
 
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLength = 5 + sTag.Length + 8 + 25 + 5 + (m_S?.Length * 8 ?? 0) + 5 + (m_T?.Length * 8 ?? 0) + 8 + (m_BASE?.Length * 8 ?? 0) + 19 + (m_BLUEPRINT_VALUE?.Length * 8 ?? 0) + 9 + (m_INDEX?.Length * 8 ?? 0) + 30 + 12;
             sbXml.MakeSureBufferContains((uint)iLength);

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F4926;
 namespace ValreRex.ASLL
 {
-public class FLEXRAY_COMMUNICATION_CONNECTOR : ARIdentifiable {
+public partial class FLEXRAY_COMMUNICATION_CONNECTOR : ARIdentifiable {
 
 	// elements
 	protected FLEXRAY_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -85,7 +86,7 @@ public override void ToXml(
 }
 //ToXml
 
-internal override void WriteXml(
+internal void WriteXml(
 	ValreRex.Xml.Helper.XmlStreamWriter		sbXml,
 	string							sTag, 
 	string							sType)
@@ -199,8 +200,8 @@ internal override void WriteXml(
 public static FLEXRAY_COMMUNICATION_CONNECTOR FromXml(string sXml) 
 {
 	RuntimeCheck.Verify();
-	using(XmlScan.XmlScanner oXs = 
-	new XmlScan.XmlScanner(sXml, "FLEXRAY-COMMUNICATION-CONNECTOR", false))
+	using(global::Native.XmlStreamScanner oXs = 
+	new global::Native.XmlStreamScanner(sXml, "FLEXRAY-COMMUNICATION-CONNECTOR", false))
 	{
 		bool bScanEndTag;
 		return ScanXml(oXs, out bScanEndTag);
@@ -209,7 +210,7 @@ public static FLEXRAY_COMMUNICATION_CONNECTOR FromXml(string sXml)
 
 // compares the text at the current scan position with sText
 private static unsafe bool Match(
-	XmlScan.XmlScanner	oXs,
+	global::Native.XmlStreamScanner	oXs,
 	string				sText)
 {
 	char* p = oXs.m_pBuffer + oXs.m_uPos;
@@ -222,7 +223,7 @@ private static unsafe bool Match(
 }	//Match
 
 internal static unsafe FLEXRAY_COMMUNICATION_CONNECTOR ScanXml(
-	XmlScan.XmlScanner oXs, 
+	global::Native.XmlStreamScanner oXs, 
 	out bool			bScanEndTag) 
 {
 	FLEXRAY_COMMUNICATION_CONNECTOR o = new FLEXRAY_COMMUNICATION_CONNECTOR();

@@ -1,3 +1,5 @@
+using ReadXml = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4929;
 using System;
 
 using ValreRex.Xml.Helper;
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
     
     
     
-    internal override void WriteXml (XmlStreamWriter   sbXml, String sTag, String    sType)
+    internal void WriteXml (XmlStreamWriter   sbXml, String sTag, String    sType)
     {
       
       Int32 iXmlSize = (                                                                                                                                             5                            + sTag.Length                                    +

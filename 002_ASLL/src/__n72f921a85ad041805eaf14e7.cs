@@ -1,3 +1,5 @@
+using ReadXml = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4931;
 using System;
 using System.Collections.Generic;
 

@@ -1,7 +1,9 @@
+using ScanHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4933;
 using System;
 using System.Collections.Generic;
-using __ne1bf3cb5cc3d292e69c859c8;
-using c;
+
+
 
 namespace ValreRex.ASLL
 {
@@ -31,7 +33,7 @@ namespace ValreRex.ASLL
       sbXml.Append((char)0x0d, (char)0x0a);
     }
 
-    internal override void XmlTo(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
+    internal void XmlTo(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
     {
       int iCapacity = 5 + sTag.Length + 8 + 19 + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5
               + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_BASE != null) ? m_BASE.Length * 8 : 0) + 19
@@ -268,7 +270,7 @@ namespace ValreRex.ASLL
     }
   }
 
-  public class PROVIDED_SERVICE_INSTANCEROUTING_GROUP_REFS
+  public partial class PROVIDED_SERVICE_INSTANCEROUTING_GROUP_REFS
   {
     protected List<PROVIDED_SERVICE_INSTANCEROUTING_GROUP_REFSROUTING_GROUP_REF> m_ROUTING_GROUP_REF = null;
 
@@ -409,7 +411,7 @@ namespace ValreRex.ASLL
     }
   }
 
-  public class PROVIDED_SERVICE_INSTANCEEVENT_HANDLERS
+  public partial class PROVIDED_SERVICE_INSTANCEEVENT_HANDLERS
   {
     protected List<EVENT_HANDLER> m_EVENT_HANDLER = null;
 

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F4952;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SOMEIP_REQUIRED_EVENT_GROUP : ARReferrable
+    public partial class SOMEIP_REQUIRED_EVENT_GROUP : ARReferrable
     {
         protected SOMEIP_REQUIRED_EVENT_GROUPSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected SOMEIP_REQUIRED_EVENT_GROUPEVENT_GROUP_REF m_EVENT_GROUP_REF;
@@ -47,7 +48,7 @@ namespace ValreRex.ASLL
             ToXml_ASLL(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXml_ASLL(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_ASLL(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int Total = 5 + sTag.Length
             + 5 + (m_S != null ? (m_S.Length * 8) : 0)
@@ -95,14 +96,14 @@ namespace ValreRex.ASLL
         public static SOMEIP_REQUIRED_EVENT_GROUP FromXml(string sXml)
         {
             RuntimeCheck.Verify();
-            using(XmlScanSupport.XmlScanner s = new XmlScanSupport.XmlScanner(sXml, "SOMEIP-REQUIRED-EVENT-GROUP", false))
+            using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SOMEIP-REQUIRED-EVENT-GROUP", false))
             {
                 bool bScanEndTag;
                 return Parse(s, out bScanEndTag);
             }
         }
 
-        internal static unsafe SOMEIP_REQUIRED_EVENT_GROUP Parse(XmlScanSupport.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe SOMEIP_REQUIRED_EVENT_GROUP Parse(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SOMEIP_REQUIRED_EVENT_GROUP result = new SOMEIP_REQUIRED_EVENT_GROUP();
             bool bm_S = false;

@@ -1,10 +1,12 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5010;
 namespace ValreRex.ASLL {
     using System;
     using System.Collections.Generic;
     using ValreRex.Toolbox.DevTools;
     using ValreRex.Xml.Helper;
 
-    public class DATA_FORMAT_TAILORINGCLASS_TAILORINGS {
+    public partial class DATA_FORMAT_TAILORINGCLASS_TAILORINGS {
         // local members
         
         /// <summary>
@@ -165,7 +167,7 @@ namespace ValreRex.ASLL {
         } // FromXmlInt
     } // Class DATA_FORMAT_TAILORINGCLASS_TAILORINGS
 
-    public class DATA_FORMAT_TAILORINGCONSTRAINT_TAILORINGS {
+    public partial class DATA_FORMAT_TAILORINGCONSTRAINT_TAILORINGS {
         // local members
         
         protected System.Collections.Generic.List<CONSTRAINT_TAILORING> m_CONSTRAINT_TAILORING;

@@ -1,3 +1,5 @@
+using XmlScanForward = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5013;
 namespace ValreRex.ASLL
 {
     using ValreRex.Toolbox.DevTools; using System;
@@ -61,7 +63,7 @@ namespace ValreRex.ASLL
                   sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml, string sTag, string sType)
         {
             //Prepare the complete length for faster writing
             int n = 5+  sTag.Length +  (m_S == null ? 5 : 5 +m_S.Length*8 ) +  (m_T == null ? 5 : 5 +m_T.Length*8 ) +  (m_UUID == null ? 8 : 8 +m_UUID.Length*8 ) +  22+12;

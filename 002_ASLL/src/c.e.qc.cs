@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5048;
 using System;
 using System.Collections.Generic;
 
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class TD_EVENT_BSW_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS
+    public partial class TD_EVENT_BSW_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -147,7 +149,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class TD_EVENT_BSW_INTERNAL_BEHAVIORBSW_MODULE_ENTITY_REF : ARRefBase
+    public partial class TD_EVENT_BSW_INTERNAL_BEHAVIORBSW_MODULE_ENTITY_REF : ARRefBase
     {
         protected BSW_MODULE_ENTITY__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -172,7 +174,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int n_Size = 5
                        + sTag.Length

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F5144;
 using System;
 
 namespace ValreRex.ASLL
 {
-    public class VARIABLE_ACCESS_IN_ECU_INSTANCE_REFCONTEXT_ROOT_COMPOSITION_REF : ARRefBase
+    public partial class VARIABLE_ACCESS_IN_ECU_INSTANCE_REFCONTEXT_ROOT_COMPOSITION_REF : ARRefBase
     {
         protected ROOT_SW_COMPOSITION_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         /// <summary>
@@ -32,7 +33,7 @@ namespace ValreRex.ASLL
         /// <param name="sTag">the tag name of this class instance</param>
         /// <param name="sType">the xsi:type of this class instance</param> 
         /// <remarks>the calculated length may exceeds the actual file size, because the escape(&amp;quot;) of some string in the time of saving the file.</remarks>
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nxNeedLen = 5 + sTag.Length + 8 + 29 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 63 + 12;
             sbXml.AddLength((uint)nxNeedLen);
@@ -82,7 +83,7 @@ namespace ValreRex.ASLL
         public static VARIABLE_ACCESS_IN_ECU_INSTANCE_REFCONTEXT_ROOT_COMPOSITION_REF FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (ValreRex.Xml.Helper.XmlScanFile s = new ValreRex.Xml.Helper.XmlScanFile(sXml, "CONTEXT-ROOT-COMPOSITION-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "CONTEXT-ROOT-COMPOSITION-REF", false))
             {
                 return Load(s, out _);
             }
@@ -92,7 +93,7 @@ namespace ValreRex.ASLL
         /// <param name="s">Xml File Stream</param>
         /// <param name="bScanEndTag">Scan the End-Tag after this structure data</param>
         /// <returns>Structure instance</returns>
-        internal static unsafe VARIABLE_ACCESS_IN_ECU_INSTANCE_REFCONTEXT_ROOT_COMPOSITION_REF Load(ValreRex.Xml.Helper.XmlScanFile s, out bool bScanEndTag)
+        internal static unsafe VARIABLE_ACCESS_IN_ECU_INSTANCE_REFCONTEXT_ROOT_COMPOSITION_REF Load(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             VARIABLE_ACCESS_IN_ECU_INSTANCE_REFCONTEXT_ROOT_COMPOSITION_REF clsNewInstance = new VARIABLE_ACCESS_IN_ECU_INSTANCE_REFCONTEXT_ROOT_COMPOSITION_REF();
             bool bDEST = false;
@@ -185,7 +186,7 @@ namespace ValreRex.ASLL
 
 
     }
-    public class VARIABLE_ACCESS_IN_ECU_INSTANCE_REFCONTEXT_ATOMIC_COMPONENT_REF : ARRefBase
+    public partial class VARIABLE_ACCESS_IN_ECU_INSTANCE_REFCONTEXT_ATOMIC_COMPONENT_REF : ARRefBase
     {
         protected SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         /// <summary>
@@ -215,7 +216,7 @@ namespace ValreRex.ASLL
         /// <param name="sTag">the tag name of this class instance</param>
         /// <param name="sType">the xsi:type of this class instance</param> 
         /// <remarks>the calculated length may exceeds the actual file size, because the escape(&amp;quot;) of some string in the time of saving the file.</remarks>
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nxNeedLen = 5 + sTag.Length + 8 + 22 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 63 + 12;
             sbXml.AddLength((uint)nxNeedLen);
@@ -265,7 +266,7 @@ namespace ValreRex.ASLL
         public static VARIABLE_ACCESS_IN_ECU_INSTANCE_REFCONTEXT_ATOMIC_COMPONENT_REF FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (ValreRex.Xml.Helper.XmlScanFile s = new ValreRex.Xml.Helper.XmlScanFile(sXml, "CONTEXT-ATOMIC-COMPONENT-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "CONTEXT-ATOMIC-COMPONENT-REF", false))
             {
                 return Load(s, out _);
             }
@@ -275,7 +276,7 @@ namespace ValreRex.ASLL
         /// <param name="s">Xml File Stream</param>
         /// <param name="bScanEndTag">Scan the End-Tag after this structure data</param>
         /// <returns>Structure instance</returns>
-        internal static unsafe VARIABLE_ACCESS_IN_ECU_INSTANCE_REFCONTEXT_ATOMIC_COMPONENT_REF Load(ValreRex.Xml.Helper.XmlScanFile s, out bool bScanEndTag)
+        internal static unsafe VARIABLE_ACCESS_IN_ECU_INSTANCE_REFCONTEXT_ATOMIC_COMPONENT_REF Load(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             VARIABLE_ACCESS_IN_ECU_INSTANCE_REFCONTEXT_ATOMIC_COMPONENT_REF clsNewInstance = new VARIABLE_ACCESS_IN_ECU_INSTANCE_REFCONTEXT_ATOMIC_COMPONENT_REF();
             bool bDEST = false;

@@ -1,7 +1,9 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5145;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Jan;
+
 using ValreRex.Toolbox;
-using ValreRex.Toolbox.Common;
+
 
 namespace ValreRex.ASLL
 {
@@ -56,7 +58,7 @@ namespace ValreRex.ASLL
 			sbXml.Write((char) (13), (char) (10));
 		}
 
-		internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nCapacity = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 12 + 12;
 			sbXml.NeedChar((uint) nCapacity);

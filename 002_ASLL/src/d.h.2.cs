@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5149;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
@@ -21,7 +23,7 @@ namespace ValreRex.ASLL
   		sbXml.Write((char)0x0D, (char)0x0A);
   	}
   	
-  	internal override void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
+  	internal void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
   	{
       int iByteCapacity =
     		5 + sTag.Length + 8 + 5 +

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F5152;
 using System;
 
 namespace ValreRex.ASLL
 {
-	public class PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF : ARRefBase
+	public partial class PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF : ARRefBase
 	{
 		/// <summary>
 		/// Name of the destination element. The destination shall point to an element of type: ROOT-SW-COMPONENT-PROTOTYPE
@@ -30,7 +31,7 @@ namespace ValreRex.ASLL
 			sbXml.Add( '\r', '\n' );
 		}
 		
-		internal override void ToXml__TREF( global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
+		internal void ToXml__TREF( global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			Int32 iSize =  (5 + sTag.Length)  +  (8 + 27)  +  (5 + ((m_S==null) ? 0:(m_S.Length*8)))  +  (5 + ((m_T==null) ? 0:(m_T.Length*8)))  +  (8 + ((m_BASE==null) ? 0:(m_BASE.Length*8)))  +  (19 + ((m_BLUEPRINT_VALUE==null) ? 0:(m_BLUEPRINT_VALUE.Length*8)))  +  (9 + ((m_INDEX==null) ? 0:(m_INDEX.Length*8)))  +  (80)  +  12;
 			sbXml.Reserve( (UInt32)iSize );
@@ -62,14 +63,14 @@ namespace ValreRex.ASLL
 		public static PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF FromXml( string sXml )
 		{
 			LicenseGuard.Check();
-			using( global::ValreRex.Xml.Helper.XmlScanner s = new global::ValreRex.Xml.Helper.XmlScanner(sXml,"CONTEXT-ROOT-SW-COMPONENT-PROTOTYPE-REF",false) )
+			using( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml,"CONTEXT-ROOT-SW-COMPONENT-PROTOTYPE-REF",false) )
 			{
 				Boolean b;
 				return FromXml( s, out b );
 			}
 		}
 		
-		internal unsafe static PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF FromXml( global::ValreRex.Xml.Helper.XmlScanner s, out Boolean bScanEndTag )
+		internal unsafe static PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF FromXml( global::Native.XmlStreamScanner s, out Boolean bScanEndTag )
 		{
 			PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF obj = new PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF();
 			Boolean _bHasDEST = false;
@@ -163,7 +164,7 @@ namespace ValreRex.ASLL
 		}
 	} //End of class
 	
-	public class PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF : ARRefBase
+	public partial class PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF : ARRefBase
 	{
 		/// <summary>
 		/// Name of the destination element. The destination shall point to an element of type: SW-COMPONENT-PROTOTYPE
@@ -191,7 +192,7 @@ namespace ValreRex.ASLL
 			sbXml.Add( '\r', '\n' );
 		}
 		
-		internal override void ToXml__TREF( global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
+		internal void ToXml__TREF( global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			Int32 iSize =  (5 + sTag.Length)  +  (8 + 22)  +  (5 + ((m_S==null) ? 0:(m_S.Length*8)))  +  (5 + ((m_T==null) ? 0:(m_T.Length*8)))  +  (8 + ((m_BASE==null) ? 0:(m_BASE.Length*8)))  +  (19 + ((m_BLUEPRINT_VALUE==null) ? 0:(m_BLUEPRINT_VALUE.Length*8)))  +  (9 + ((m_INDEX==null) ? 0:(m_INDEX.Length*8)))  +  (72)  +  12;
 			sbXml.Reserve( (UInt32)iSize );
@@ -223,14 +224,14 @@ namespace ValreRex.ASLL
 		public static PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF FromXml( string sXml )
 		{
 			LicenseGuard.Check();
-			using( global::ValreRex.Xml.Helper.XmlScanner s = new global::ValreRex.Xml.Helper.XmlScanner(sXml,"CONTEXT-COMPONENT-PROTOTYPE-REF",false) )
+			using( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml,"CONTEXT-COMPONENT-PROTOTYPE-REF",false) )
 			{
 				Boolean b;
 				return FromXml( s, out b );
 			}
 		}
 		
-		internal unsafe static PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF FromXml( global::ValreRex.Xml.Helper.XmlScanner s, out Boolean bScanEndTag )
+		internal unsafe static PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF FromXml( global::Native.XmlStreamScanner s, out Boolean bScanEndTag )
 		{
 			PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF obj = new PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF();
 			Boolean _bHasDEST = false;

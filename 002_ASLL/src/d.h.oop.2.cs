@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5153;
 using System.Diagnostics.Contracts;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SUPERVISION_CHECKPOINT : ARIdentifiable
+	public partial class SUPERVISION_CHECKPOINT : ARIdentifiable
 	{
 		protected SUPERVISION_CHECKPOINTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
 
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
 			sbXml.WriteStringUnsafe("\r\n");
 		}
 
-		internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nSize = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) +
 				5 + ((m_T == null) ? 0 : (m_T.Length * 8)) +

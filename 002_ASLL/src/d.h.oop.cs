@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5154;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;
@@ -18,7 +20,7 @@ public class ROLE_BASED_PORT_ASSIGNMENTPORT_PROTOTYPE_REF : ARRefBase
     sbXml.Append('\r', '\n');
   }
 
-  internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+  internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
   {
     int capacity = 5 + sTag.Length + 8 + 32 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0) + 44 + 12;
     sbXml.EnsureCapacity((uint) capacity);
@@ -189,7 +191,7 @@ public class ROLE_BASED_PORT_ASSIGNMENTPORT_PROTOTYPE_REF : ARRefBase
   }
 }
 
-public class ROLE_BASED_PORT_ASSIGNMENT : ARObjectBase
+public partial class ROLE_BASED_PORT_ASSIGNMENT : ARObjectBase
 {
   protected ROLE_BASED_PORT_ASSIGNMENTPORT_PROTOTYPE_REF m_PORT_PROTOTYPE_REF;
   protected IDENTIFIER m_ROLE;
@@ -208,7 +210,7 @@ public class ROLE_BASED_PORT_ASSIGNMENT : ARObjectBase
     sbXml.Append('\r', '\n');
   }
 
-  internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+  internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
   {
     int capacity = 5 + sTag.Length + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 26 + 12;
     sbXml.EnsureCapacity((uint) capacity);

@@ -1,10 +1,12 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5194;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Runtime;
-using ValreRex.ASLL.Scanning;
+
+
 
 namespace ValreRex.ASLL {
-    public class TARGET_I_PDU_REF : ARObjectBase {
+    public partial class TARGET_I_PDU_REF : ARObjectBase {
 
         protected PDU_MAPPING_DEFAULT_VALUE m_DEFAULT_VALUE;
 
@@ -53,7 +55,7 @@ namespace ValreRex.ASLL {
         /// <param name="sbXml"> Text output. </param>
         /// <param name="sTag">  Tag for the toplevel element. </param>
         /// <param name="sType"> XML schema type which <paramref name="sTag"/> must have. </param>
-        internal override void ToXmlCore(
+        internal void ToXmlCore(
             XmlStreamWriter sbXml,
             string sTag,
             string sType) {

@@ -1,10 +1,12 @@
+using _XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5201;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class EVALUATED_VARIANT_SETEVALUATED_VARIANT_REFS 
+    public partial class EVALUATED_VARIANT_SETEVALUATED_VARIANT_REFS 
     {
         protected List<EVALUATED_VARIANT_SETEVALUATED_VARIANT_REFSEVALUATED_VARIANT_REF> m_EVALUATED_VARIANT_REF ;
         public List<EVALUATED_VARIANT_SETEVALUATED_VARIANT_REFSEVALUATED_VARIANT_REF> EVALUATED_VARIANT_REF {get {return m_EVALUATED_VARIANT_REF;} set {m_EVALUATED_VARIANT_REF = value ;} }

@@ -1,3 +1,5 @@
+using _XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5202;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -15,7 +17,7 @@ namespace ValreRex.ASLL
             __ToXml(sbXml, sTag, sType);
             sbXml.Append((Char)13,(Char)10);
         }
-        internal override void __ToXml(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void __ToXml(XmlStreamWriter sbXml, String sTag, String sType)
         {
             Int32 iLen;
             //Calculate maximum len of element

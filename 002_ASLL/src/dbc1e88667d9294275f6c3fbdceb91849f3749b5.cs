@@ -1,12 +1,14 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5213;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Runtime;
-using ValreRex.ASLL.Scanning;
+
+
 using ValreRex.ASLL.Tables;
 
 namespace ValreRex.ASLL {
-    public class TBODY : ARObjectBase {
+    public partial class TBODY : ARObjectBase {
 
         protected VALIGN_ENUM__SIMPLE m_VALIGN;
 
@@ -73,7 +75,7 @@ namespace ValreRex.ASLL {
         /// <param name="sbXml"> Text output. </param>
         /// <param name="sTag">  Tag for the toplevel element. </param>
         /// <param name="sType"> XML schema type which <paramref name="sTag"/> must have. </param>
-        internal override void ToXmlCore(
+        internal void ToXmlCore(
             XmlStreamWriter sbXml,
             string sTag,
             string sType) {

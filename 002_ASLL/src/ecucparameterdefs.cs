@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F5245;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ECUC_ADD_INFO_PARAM_DEFSHORT_NAME_FRAGMENTS
+    public partial class ECUC_ADD_INFO_PARAM_DEFSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -40,14 +41,14 @@ namespace ValreRex.ASLL
         public static ECUC_ADD_INFO_PARAM_DEFSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;
                 return ParseXml(s, out bScanEndTag);
             }
         }
 
-        internal static unsafe ECUC_ADD_INFO_PARAM_DEFSHORT_NAME_FRAGMENTS ParseXml( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag )
+        internal static unsafe ECUC_ADD_INFO_PARAM_DEFSHORT_NAME_FRAGMENTS ParseXml( global::Native.XmlStreamScanner s, out bool bScanEndTag )
         {
             ECUC_ADD_INFO_PARAM_DEFSHORT_NAME_FRAGMENTS varECUC_ADD_INFO_PARAM_DEFSHORT_NAME_FRAGMENTS = new ECUC_ADD_INFO_PARAM_DEFSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
@@ -101,7 +102,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class ECUC_ADD_INFO_PARAM_DEFRELATED_TRACE_ITEM_REF
+    public partial class ECUC_ADD_INFO_PARAM_DEFRELATED_TRACE_ITEM_REF
         : ARRefBase
     {
         protected TRACEABLE__SUBTYPES_ENUM m_DEST;
@@ -119,7 +120,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml, string sTag, string sType )
+        internal void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml, string sTag, string sType )
         {
             int iSize
                     = 5 + sTag.Length
@@ -173,7 +174,7 @@ namespace ValreRex.ASLL
         public static ECUC_ADD_INFO_PARAM_DEFRELATED_TRACE_ITEM_REF FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "RELATED-TRACE-ITEM-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "RELATED-TRACE-ITEM-REF", false))
             {
                 bool bScanEndTag;
                 return ParseXml(s, out bScanEndTag);
@@ -181,7 +182,7 @@ namespace ValreRex.ASLL
         }
 
         internal
-        static unsafe ECUC_ADD_INFO_PARAM_DEFRELATED_TRACE_ITEM_REF ParseXml( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff
+        static unsafe ECUC_ADD_INFO_PARAM_DEFRELATED_TRACE_ITEM_REF ParseXml( global::Native.XmlStreamScanner
                 s
                 , out
                 bool
@@ -289,7 +290,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class ECUC_ADD_INFO_PARAM_DEFECUC_VALIDATION_CONDS
+    public partial class ECUC_ADD_INFO_PARAM_DEFECUC_VALIDATION_CONDS
     {
         protected List<ECUC_VALIDATION_CONDITION> m_ECUC_VALIDATION_CONDITION;
 
@@ -329,14 +330,14 @@ namespace ValreRex.ASLL
         public static ECUC_ADD_INFO_PARAM_DEFECUC_VALIDATION_CONDS FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "ECUC-VALIDATION-CONDS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ECUC-VALIDATION-CONDS", false))
             {
                 bool bScanEndTag;
                 return ParseXml(s, out bScanEndTag);
             }
         }
 
-        internal static unsafe ECUC_ADD_INFO_PARAM_DEFECUC_VALIDATION_CONDS ParseXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe ECUC_ADD_INFO_PARAM_DEFECUC_VALIDATION_CONDS ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ECUC_ADD_INFO_PARAM_DEFECUC_VALIDATION_CONDS varECUC_ADD_INFO_PARAM_DEFECUC_VALIDATION_CONDS = new ECUC_ADD_INFO_PARAM_DEFECUC_VALIDATION_CONDS();
             bScanEndTag = true;

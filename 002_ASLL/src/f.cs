@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F5257;
 namespace ValreRex.ASLL;
 using System;
 using System.Collections.Generic;
 using ValreRex.Toolbox.DevTools;
 
-public class SOFTWARE_CLUSTERLICENSE_REFS 
+public partial class SOFTWARE_CLUSTERLICENSE_REFS 
 {
   protected List <SOFTWARE_CLUSTERLICENSE_REFSLICENSE_REF> m_LICENSE_REF;
 
@@ -17,7 +18,7 @@ public class SOFTWARE_CLUSTERLICENSE_REFS
 
   public void ToXml (ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
   {
-    Support.Call2019();
+    global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
     DoToXml (sbXml, sTag);
 
@@ -49,10 +50,10 @@ public class SOFTWARE_CLUSTERLICENSE_REFS
 
   public static SOFTWARE_CLUSTERLICENSE_REFS FromXml (string sXml)
   {
-    Support.Call2019();
+    global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
-    using (ValreRex.Xml.Helper.XmlScanner xsc = new
-           ValreRex.Xml.Helper.XmlScanner (sXml, "LICENSE-REFS", false))
+    using (global::Native.XmlStreamScanner xsc = new
+           global::Native.XmlStreamScanner (sXml, "LICENSE-REFS", false))
     {
       return DoFromXml (xsc, out bool _);
     }
@@ -60,7 +61,7 @@ public class SOFTWARE_CLUSTERLICENSE_REFS
 
 
   internal unsafe static SOFTWARE_CLUSTERLICENSE_REFS DoFromXml 
-      (ValreRex.Xml.Helper.XmlScanner xsc, out bool bScanEndTag)
+      (global::Native.XmlStreamScanner xsc, out bool bScanEndTag)
   {
     SOFTWARE_CLUSTERLICENSE_REFS gst = new ();
 
@@ -158,7 +159,7 @@ public class SOFTWARE_CLUSTERMODULE_INSTANTIATION_REFSMODULE_INSTANTIATION_REF :
   public override void ToXml (ValreRex.Xml.Helper.XmlStreamWriter sbXml, 
       string sTag, string sType)
   {
-    Support.Call2019();
+    global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
     DoToXml (sbXml, sTag, sType);
 
@@ -166,7 +167,7 @@ public class SOFTWARE_CLUSTERMODULE_INSTANTIATION_REFSMODULE_INSTANTIATION_REF :
   } // ToXml
 
 
-  internal override void DoToXml (ValreRex.Xml.Helper.XmlStreamWriter sbXml, 
+  internal void DoToXml (ValreRex.Xml.Helper.XmlStreamWriter sbXml, 
       string sTag, string sType)
   {
     sbXml.AddCharsFast (5 + sTag.Length + 8 + 30 +
@@ -239,10 +240,10 @@ public class SOFTWARE_CLUSTERMODULE_INSTANTIATION_REFSMODULE_INSTANTIATION_REF :
     
   public static SOFTWARE_CLUSTERMODULE_INSTANTIATION_REFSMODULE_INSTANTIATION_REF FromXml (string sXml)
   {
-    Support.Call2019();
+    global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
-    using (ValreRex.Xml.Helper.XmlScanner xsc = new
-           ValreRex.Xml.Helper.XmlScanner (sXml, "MODULE-INSTANTIATION-REF", false))
+    using (global::Native.XmlStreamScanner xsc = new
+           global::Native.XmlStreamScanner (sXml, "MODULE-INSTANTIATION-REF", false))
     {
       return DoFromXml (xsc, out bool _);
     }
@@ -250,7 +251,7 @@ public class SOFTWARE_CLUSTERMODULE_INSTANTIATION_REFSMODULE_INSTANTIATION_REF :
 
 
   internal unsafe new static SOFTWARE_CLUSTERMODULE_INSTANTIATION_REFSMODULE_INSTANTIATION_REF DoFromXml 
-      (ValreRex.Xml.Helper.XmlScanner xsc, out bool bScanEndTag)
+      (global::Native.XmlStreamScanner xsc, out bool bScanEndTag)
   {
     SOFTWARE_CLUSTERMODULE_INSTANTIATION_REFSMODULE_INSTANTIATION_REF gst = new ();
 
@@ -415,7 +416,7 @@ public class SOFTWARE_CLUSTERMODULE_INSTANTIATION_REFSMODULE_INSTANTIATION_REF :
 } // end of SOFTWARE_CLUSTERMODULE_INSTANTIATION_REFSMODULE_INSTANTIATION_REF
 
 
-public class SOFTWARE_CLUSTERMODULE_INSTANTIATION_REFS 
+public partial class SOFTWARE_CLUSTERMODULE_INSTANTIATION_REFS 
 {
   protected List <SOFTWARE_CLUSTERMODULE_INSTANTIATION_REFSMODULE_INSTANTIATION_REF> m_MODULE_INSTANTIATION_REF;
 
@@ -429,7 +430,7 @@ public class SOFTWARE_CLUSTERMODULE_INSTANTIATION_REFS
 
   public void ToXml (ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
   {
-    Support.Call2019();
+    global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
     DoToXml (sbXml, sTag);
 
@@ -462,10 +463,10 @@ public class SOFTWARE_CLUSTERMODULE_INSTANTIATION_REFS
 
   public static SOFTWARE_CLUSTERMODULE_INSTANTIATION_REFS FromXml (string sXml)
   {
-    Support.Call2019();
+    global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
-    using (ValreRex.Xml.Helper.XmlScanner xsc = new
-           ValreRex.Xml.Helper.XmlScanner (sXml, "MODULE-INSTANTIATION-REFS", false))
+    using (global::Native.XmlStreamScanner xsc = new
+           global::Native.XmlStreamScanner (sXml, "MODULE-INSTANTIATION-REFS", false))
     {
       return DoFromXml (xsc, out bool _);
     }
@@ -473,7 +474,7 @@ public class SOFTWARE_CLUSTERMODULE_INSTANTIATION_REFS
 
 
   internal unsafe static SOFTWARE_CLUSTERMODULE_INSTANTIATION_REFS DoFromXml 
-      (ValreRex.Xml.Helper.XmlScanner xsc, out bool bScanEndTag)
+      (global::Native.XmlStreamScanner xsc, out bool bScanEndTag)
   {
     SOFTWARE_CLUSTERMODULE_INSTANTIATION_REFS gst = new ();
 

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5262;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class APPLICATION_ARRAY_DATA_TYPEBLUEPRINT_POLICYS
+	public partial class APPLICATION_ARRAY_DATA_TYPEBLUEPRINT_POLICYS
 	{
 		protected List<ARObjectBase> m_Choice;
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5264;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -5,7 +6,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
     #region XML Serialization GENERAL-PURPOSE-I-PDUSHORT-NAME-FRAGMENTS
-    public class GENERAL_PURPOSE_I_PDUSHORT_NAME_FRAGMENTS {
+    public partial class GENERAL_PURPOSE_I_PDUSHORT_NAME_FRAGMENTS {
         #region Variables
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         #endregion
@@ -39,11 +40,11 @@ namespace ValreRex.ASLL
         }
         public static ValreRex.ASLL.GENERAL_PURPOSE_I_PDUSHORT_NAME_FRAGMENTS FromXml(string sXml) {
             
-		    using (XmlQuickParser.Parser sP = new XmlQuickParser.Parser(sXml, "SHORT-NAME-FRAGMENTS", false)) {
+		    using (global::Native.XmlStreamScanner sP = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
                 return parse(sP, out bool bScanEndTag);
             }
         }
-        internal unsafe static ValreRex.ASLL.GENERAL_PURPOSE_I_PDUSHORT_NAME_FRAGMENTS parse(XmlQuickParser.Parser s, out bool bScanEndTag) {
+        internal unsafe static ValreRex.ASLL.GENERAL_PURPOSE_I_PDUSHORT_NAME_FRAGMENTS parse(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             ValreRex.ASLL.GENERAL_PURPOSE_I_PDUSHORT_NAME_FRAGMENTS o = new ValreRex.ASLL.GENERAL_PURPOSE_I_PDUSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
             if (*(s.pData + s.p) == '>') {

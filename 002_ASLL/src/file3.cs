@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5266;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-    public class MAX_COMM_MODE_ENUM : ARObjectBase {
+    public partial class MAX_COMM_MODE_ENUM : ARObjectBase {
         /// <summary>any value of simpleType MAX-COMM-MODE-ENUM.</summary>
         protected MAX_COMM_MODE_ENUM__SIMPLE m_Value;
         /// <summary>Value of simpleType MAX-COMM-MODE-ENUM.</summary>
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL {
         } // of method ToXml
 
         /// <summary>Only internal method for serialize to XML.</summary>
-        internal override void __fill__(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void __fill__(XmlStreamWriter sbXml, string sTag, string sType) {
             int iLen = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length << 3 : 0) + 5 + (m_T != null ? m_T.Length << 3 : 0) + 18 + 1 + 11;
             sbXml.CheckLength((uint)iLen);
             sbXml.Append('<');

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5269;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIERWRITE_CLASS_REF : ARRefBase
+    public partial class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIERWRITE_CLASS_REF : ARRefBase
     { 
         protected DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASS__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -24,7 +26,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void DoToXml(XmlStreamWriter sbXml, string sTag, 
+        internal void DoToXml(XmlStreamWriter sbXml, string sTag, 
             string sType)
         {
             // calculate length of Xml

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F5292;
 namespace ValreRex.ASLL {
     using ValreRex.Xml;
     using ValreRex.Xml.Helper;
     using System.Collections.Generic;
 
-    public class MODE_DECLARATION_MAPPINGSHORT_NAME_FRAGMENTS {
+    public partial class MODE_DECLARATION_MAPPINGSHORT_NAME_FRAGMENTS {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;
 
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {
@@ -39,13 +40,13 @@ namespace ValreRex.ASLL {
 
         public static MODE_DECLARATION_MAPPINGSHORT_NAME_FRAGMENTS FromXml(string sXml) {
             RuntimeGuard.Instance.Check();
-            using (ValreRex.Xml.Helper.XmlUtf16Scanner scanner = new ValreRex.Xml.Helper.XmlUtf16Scanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
                 bool bScanEndTag;
                 return m_FromXmlSB_(scanner, out bScanEndTag);
             }
         }
 
-        internal static unsafe MODE_DECLARATION_MAPPINGSHORT_NAME_FRAGMENTS m_FromXmlSB_(ValreRex.Xml.Helper.XmlUtf16Scanner s, out bool bScanEndTag) {
+        internal static unsafe MODE_DECLARATION_MAPPINGSHORT_NAME_FRAGMENTS m_FromXmlSB_(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             MODE_DECLARATION_MAPPINGSHORT_NAME_FRAGMENTS value_ = new MODE_DECLARATION_MAPPINGSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
             if (*((char*)(void*)s.m_pBuffer + s.m_nPos) == '>') {
@@ -140,7 +141,7 @@ namespace ValreRex.ASLL {
             sbXml.Write("\r\n");
         }
 
-        internal override void m_ToXmlSB_(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void m_ToXmlSB_(XmlStreamWriter sbXml, string sTag, string sType) {
             int length = 5 + sTag.Length + 8 + 16 + 5 + (m_S != null ? (m_S.Length * 8) : 0) + 5 + (m_T != null ? (m_T.Length * 8) : 0) + 8 + (m_BASE != null ? (m_BASE.Length * 8) : 0) + 19 + (m_BLUEPRINT_VALUE != null ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + (m_INDEX != null ? (m_INDEX.Length * 8) : 0) + 53 + 12;
             sbXml.EnsureWritable((uint)length);
             sbXml.Write("<");
@@ -186,13 +187,13 @@ namespace ValreRex.ASLL {
 
         public static MODE_DECLARATION_MAPPINGFIRST_MODE_REFSFIRST_MODE_REF FromXml(string sXml) {
             RuntimeGuard.Instance.Check();
-            using (ValreRex.Xml.Helper.XmlUtf16Scanner scanner = new ValreRex.Xml.Helper.XmlUtf16Scanner(sXml, "FIRST-MODE-REF", false)) {
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "FIRST-MODE-REF", false)) {
                 bool bScanEndTag;
                 return m_FromXmlSB_(scanner, out bScanEndTag);
             }
         }
 
-        internal static unsafe MODE_DECLARATION_MAPPINGFIRST_MODE_REFSFIRST_MODE_REF m_FromXmlSB_(ValreRex.Xml.Helper.XmlUtf16Scanner s, out bool bScanEndTag) {
+        internal static unsafe MODE_DECLARATION_MAPPINGFIRST_MODE_REFSFIRST_MODE_REF m_FromXmlSB_(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             MODE_DECLARATION_MAPPINGFIRST_MODE_REFSFIRST_MODE_REF value_ = new MODE_DECLARATION_MAPPINGFIRST_MODE_REFSFIRST_MODE_REF();
             bool bm_DESTRead = false;
             bool bm_SRead = false;
@@ -295,7 +296,7 @@ namespace ValreRex.ASLL {
         }
     }
 
-    public class MODE_DECLARATION_MAPPINGFIRST_MODE_REFS {
+    public partial class MODE_DECLARATION_MAPPINGFIRST_MODE_REFS {
         protected List<MODE_DECLARATION_MAPPINGFIRST_MODE_REFSFIRST_MODE_REF> m_FIRST_MODE_REF = null;
 
         public List<MODE_DECLARATION_MAPPINGFIRST_MODE_REFSFIRST_MODE_REF> FIRST_MODE_REF {
@@ -331,13 +332,13 @@ namespace ValreRex.ASLL {
 
         public static MODE_DECLARATION_MAPPINGFIRST_MODE_REFS FromXml(string sXml) {
             RuntimeGuard.Instance.Check();
-            using (ValreRex.Xml.Helper.XmlUtf16Scanner scanner = new ValreRex.Xml.Helper.XmlUtf16Scanner(sXml, "FIRST-MODE-REFS", false)) {
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "FIRST-MODE-REFS", false)) {
                 bool bScanEndTag;
                 return m_FromXmlSB_(scanner, out bScanEndTag);
             }
         }
 
-        internal static unsafe MODE_DECLARATION_MAPPINGFIRST_MODE_REFS m_FromXmlSB_(ValreRex.Xml.Helper.XmlUtf16Scanner s, out bool bScanEndTag) {
+        internal static unsafe MODE_DECLARATION_MAPPINGFIRST_MODE_REFS m_FromXmlSB_(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             MODE_DECLARATION_MAPPINGFIRST_MODE_REFS value_ = new MODE_DECLARATION_MAPPINGFIRST_MODE_REFS();
             bScanEndTag = true;
             if (*((char*)(void*)s.m_pBuffer + s.m_nPos) == '>') {

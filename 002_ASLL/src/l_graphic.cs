@@ -1,9 +1,11 @@
-using ValreRex.XmlScan;
+using XmlSFile = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5316;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class L_GRAPHIC : ARObjectBase
+	public partial class L_GRAPHIC : ARObjectBase
 	{
 		protected L_ENUM__SIMPLE m_L;
 		protected GRAPHIC m_GRAPHIC;
@@ -47,7 +49,7 @@ namespace ValreRex.ASLL
 			ToXmlCore(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			uint n = (uint)(5 + sTag.Length + 5 + ((m_S == null) ? 0 : (m_S.Length << 3)) + 5 + ((m_T == null) ? 0 : (m_T.Length << 3)) + 5 + 7 + 9 + 12);
 			sbXml.EnsureCapacity(n);

@@ -1,9 +1,11 @@
-using ValreRex.XmlScan;
+using XmlSFile = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5317;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class L_PARAGRAPHTRACE_REF : ARRefBase
+	public partial class L_PARAGRAPHTRACE_REF : ARRefBase
 	{
 		protected TRACEABLE__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -35,7 +37,7 @@ namespace ValreRex.ASLL
 			ToXmlCore(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			uint n = (uint)(5 + sTag.Length + 8 + 33 + 5 + ((m_S == null) ? 0 : (m_S.Length << 3)) + 5 + ((m_T == null) ? 0 : (m_T.Length << 3)) + 8 + ((m_BASE == null) ? 0 : (m_BASE.Length << 3)) + 19 + ((m_BLUEPRINT_VALUE == null) ? 0 : (m_BLUEPRINT_VALUE.Length << 3)) + 9 + ((m_INDEX == null) ? 0 : (m_INDEX.Length << 3)) + 20 + 12);
 			sbXml.EnsureCapacity(n);

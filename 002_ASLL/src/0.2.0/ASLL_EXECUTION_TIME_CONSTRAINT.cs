@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Execution Time Constraints
     /// </summary>
-    public class EXECUTION_TIME_CONSTRAINT : ARIdentifiable
+    public partial class EXECUTION_TIME_CONSTRAINT : ARIdentifiable
     {
         protected EXECUTION_TIME_CONSTRAINTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         public EXECUTION_TIME_CONSTRAINTSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
@@ -67,7 +69,7 @@ namespace ValreRex.ASLL
             ToXmlInternal(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // Calc XML length
             int l = 5 + sTag.Length + 5 + (this.m_S == null ? 0 : m_S.Length * 8)

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4;
 namespace ValreRex.ASLL
 {
     using System;
@@ -48,7 +49,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080((char)13, (char)10);
         }
         
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int quoteLen = 5 + sTag.Length + 8
 + 11 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0)
@@ -113,14 +114,14 @@ namespace ValreRex.ASLL
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
 
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff st = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "MC-FUNCTION-REF", false))
+            using (global::Native.XmlStreamScanner st = new global::Native.XmlStreamScanner(sXml, "MC-FUNCTION-REF", false))
             {
                 bool bScanEndTag;
                 return ReadXml(st, out bScanEndTag);
             }
         }
 
-        internal static unsafe MC_GROUPMC_FUNCTION_REFSMC_FUNCTION_REF ReadXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe MC_GROUPMC_FUNCTION_REFSMC_FUNCTION_REF ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             MC_GROUPMC_FUNCTION_REFSMC_FUNCTION_REF m = new MC_GROUPMC_FUNCTION_REFSMC_FUNCTION_REF();
             bool bScanning_DEST = false;
@@ -233,7 +234,7 @@ namespace ValreRex.ASLL
     //generated code
     [System.CodeDom.Compiler.GeneratedCodeAttribute("VALREREX", "49.0.0.0")]
     [System.SerializableAttribute()]
-    public class MC_GROUPMC_FUNCTION_REFS
+    public partial class MC_GROUPMC_FUNCTION_REFS
     {
         
         protected System.Collections.Generic.List<MC_GROUPMC_FUNCTION_REFSMC_FUNCTION_REF> m_MC_FUNCTION_REF;
@@ -281,14 +282,14 @@ namespace ValreRex.ASLL
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
 
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff st = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "MC-FUNCTION-REFS", false))
+            using (global::Native.XmlStreamScanner st = new global::Native.XmlStreamScanner(sXml, "MC-FUNCTION-REFS", false))
             {
                 bool bScanEndTag;
                 return ReadXml(st, out bScanEndTag);
             }
         }
 
-        internal static unsafe MC_GROUPMC_FUNCTION_REFS ReadXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe MC_GROUPMC_FUNCTION_REFS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             MC_GROUPMC_FUNCTION_REFS m = new MC_GROUPMC_FUNCTION_REFS();
 

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F15;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Generics;
 
-namespace ValreRex.WELTEVIK
+
+namespace ValreRex.ASLL
 {
     public class BLUEPRINT_MAPPINGDERIVED_OBJECT_REF : ARRefBase
     {
@@ -19,7 +21,7 @@ namespace ValreRex.WELTEVIK
             sbXml.Append(Environment.NewLine);
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             uint len = (uint)(5 + sTag.Length + 8 + 55 + 5 + (m_S == null ? 0 : (m_S.Length << 3)) + 5 + (m_T == null ? 0 : (m_T.Length << 3)) + 8 + (m_BASE == null ? 0 : (m_BASE.Length << 3)) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : (m_BLUEPRINT_VALUE.Length << 3)) + 9 + (m_INDEX == null ? 0 : (m_INDEX.Length << 3)) + 35 + 12 );
             sbXml.AppendWithMinSuffSize(len);
@@ -193,4 +195,4 @@ namespace ValreRex.WELTEVIK
             return oResult;
         }
     }
-} // --> End Of Namespace ValreRex.WELTEVIK
+} // --> End Of Namespace ValreRex.ASLL

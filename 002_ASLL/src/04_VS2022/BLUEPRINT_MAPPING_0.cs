@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F16;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Generics;
 
-namespace ValreRex.WELTEVIK
+
+namespace ValreRex.ASLL
 {
     public class BLUEPRINT_MAPPING : ARObjectBase
     {
@@ -19,7 +21,7 @@ namespace ValreRex.WELTEVIK
             sbXml.Append(Environment.NewLine);
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             uint len = (uint)(5 + sTag.Length + 5 + (m_S == null ? 0 : (m_S.Length << 3)) + 5 + (m_T == null ? 0 : (m_T.Length << 3)) + 17 + 12 );
             sbXml.AppendWithMinSuffSize(len);
@@ -163,4 +165,4 @@ namespace ValreRex.WELTEVIK
             }
         }
     }
-} // --> End Of Namespace ValreRex.WELTEVIK
+} // --> End Of Namespace ValreRex.ASLL

@@ -1,9 +1,11 @@
+using XmlScanStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F33;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-   public class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTCSHORT_NAME_FRAGMENTS
+   public partial class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTCSHORT_NAME_FRAGMENTS
    {
       protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -138,7 +140,7 @@ namespace ValreRex.ASLL
 
    }
 
-   public class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTCACCESS_PERMISSION_REF: ARRefBase
+   public partial class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTCACCESS_PERMISSION_REF: ARRefBase
    {
       protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
       protected string m_Value;
@@ -182,7 +184,7 @@ namespace ValreRex.ASLL
       /// <summary>
       /// Serialize this class to XML without newline
       /// </summary>
-      internal override void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
       {
          uint __nHintForAppend = ((uint)(5 + sTag.Length + 8 + 28 + 5 + (m_S?.Length * 8 ?? 0) + 5 + (m_T?.Length * 8 ?? 0) + 8 + (m_BASE?.Length * 8 ?? 0) + 19 + (m_BLUEPRINT_VALUE?.Length * 8 ?? 0) + 9 + (m_INDEX?.Length * 8 ?? 0) + 60 + 12));
          sbXml.EnsureAvailableSpace(__nHintForAppend);

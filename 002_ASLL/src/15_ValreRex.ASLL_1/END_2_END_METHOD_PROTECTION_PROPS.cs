@@ -1,3 +1,5 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F34;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Class representing the END-2-END-METHOD-PROTECTION-PROPS element
 	/// </summary>
-	public class END_2_END_METHOD_PROTECTION_PROPS : ARObjectBase
+	public partial class END_2_END_METHOD_PROTECTION_PROPS : ARObjectBase
 	{
 		/// <summary>
 		/// Gets or sets the DATA-IDS element
@@ -148,7 +150,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r','\n');
 		}
 
-		internal override void InitAndToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void InitAndToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iStringLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length*8 : 0) + 5 + (m_T != null ? m_T.Length*8 : 0) + 33 + 12;
 			sbXml.CheckBuffer((uint)iStringLength);

@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F41;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAMENODE_REF : ARRefBase
+    public partial class DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAMENODE_REF : ARRefBase
     {
         protected DIAGNOSTIC_J_1939_NODE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
         }
 
 
-        internal override void ToXmlOps(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlOps(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iXmlMaxLength;
             iXmlMaxLength = 5 + sTag.Length + 8 + 22 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 47 + 12;

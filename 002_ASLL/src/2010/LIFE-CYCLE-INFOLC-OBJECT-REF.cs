@@ -1,3 +1,5 @@
+using XmlStreamScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F50;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class LIFE_CYCLE_INFOLC_OBJECT_REF : ARRefBase
+	public partial class LIFE_CYCLE_INFOLC_OBJECT_REF : ARRefBase
 	{
 		protected REFERRABLE__SUBTYPES_ENUM m_DEST;
 		public REFERRABLE__SUBTYPES_ENUM DEST
@@ -35,12 +37,12 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			OnBeforeToXml();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlCore(sbXml, sTag, sType);
 			sbXml.WriteEndOfPartDelimiter('\r', '\n');
 		}
 
-		internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nCapacity = 5+sTag.Length+/*>*/ 8+71+5+(m_S==null ? 0 : m_S.Length*8)+5+(m_T==null ? 0 : m_T.Length*8)+8+(m_BASE==null ? 0 : m_BASE.Length*8)+19+(m_BLUEPRINT_VALUE==null ? 0 : m_BLUEPRINT_VALUE.Length*8)+9+(m_INDEX==null ? 0 : m_INDEX.Length*8)+28+12;
 			sbXml.PreCheckCapacity((uint)nCapacity);
@@ -99,7 +101,7 @@ namespace ValreRex.ASLL
 		
 		public static LIFE_CYCLE_INFOLC_OBJECT_REF FromXml(string sXml)
 		{
-			OnBeforeToXml();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			
 			using(XmlStreamScan scan = new XmlStreamScan(sXml, "LC-OBJECT-REF", false))
 			{

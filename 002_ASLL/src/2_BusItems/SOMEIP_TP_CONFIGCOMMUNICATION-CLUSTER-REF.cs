@@ -1,12 +1,13 @@
+using ValreRex.Xml.Dialects.F66;
 using System;
 using System.Xml.Serialization;
-using XmlHelper;
+
 using System.Text;using ValreRex.Toolbox.DevTools.Attributes;
 
 namespace ValreRex.ASLL
 {
 	///<summary>ARXML: "SOMEIP-TP-CONFIGCOMMUNICATION-CLUSTER-REF"</summary>
-	public class SOMEIP_TP_CONFIGCOMMUNICATION_CLUSTER_REF : ARRefBase
+	public partial class SOMEIP_TP_CONFIGCOMMUNICATION_CLUSTER_REF : ARRefBase
 	{
 		///<summary>ARXML: mandatory attribute "DEST"</summary>
 		protected COMMUNICATION_CLUSTER__SUBTYPES_ENUM m_DEST;
@@ -37,7 +38,7 @@ namespace ValreRex.ASLL
 		   sbXml.IonAppend ((char)13, (char)10);
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			int iEstimatedCharCount = 5 + sTag.Length + 8 + 21 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 41 + 12;
 
@@ -94,7 +95,7 @@ namespace ValreRex.ASLL
 		public static SOMEIP_TP_CONFIGCOMMUNICATION_CLUSTER_REF FromXml(String sXml)
 		{
 			Project.ionCount();
-			using(ValreRex.Xml.Helper.XmlStreamReader _xmlstr = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "COMMUNICATION-CLUSTER-REF", false))
+			using(global::Native.XmlStreamScanner _xmlstr = new global::Native.XmlStreamScanner(sXml, "COMMUNICATION-CLUSTER-REF", false))
 			{
 				bool bScanEndTag_local_1;
 				return ReadXmlContent(_xmlstr, out bScanEndTag_local_1);
@@ -102,7 +103,7 @@ namespace ValreRex.ASLL
 		}
 
 		#pragma warning disable 0219 // hide "assigned but not used" warnings
-		internal static unsafe SOMEIP_TP_CONFIGCOMMUNICATION_CLUSTER_REF ReadXmlContent(ValreRex.Xml.Helper.XmlStreamReader xmlstr, out bool bScanEndTag_local_1)
+		internal static unsafe SOMEIP_TP_CONFIGCOMMUNICATION_CLUSTER_REF ReadXmlContent(global::Native.XmlStreamScanner xmlstr, out bool bScanEndTag_local_1)
 		{
 			SOMEIP_TP_CONFIGCOMMUNICATION_CLUSTER_REF obj_local_1 = new SOMEIP_TP_CONFIGCOMMUNICATION_CLUSTER_REF();
 			bool DEST_obj_local_1_ = false;

@@ -1,13 +1,14 @@
+using ValreRex.Xml.Dialects.F67;
 using System;
 using System.Xml.Serialization;
-using XmlHelper;
+
 using System.Collections.Generic;
 using System.Text;using ValreRex.Toolbox.DevTools.Attributes;
 
 namespace ValreRex.ASLL
 {
 	///<summary>ARXML: "SHORT-NAME-FRAGMENTS" with children "SHORT-NAME-FRAGMENT"</summary>
-	public class SOMEIP_TP_CONFIGSHORT_NAME_FRAGMENTS
+	public partial class SOMEIP_TP_CONFIGSHORT_NAME_FRAGMENTS
 	{
 		///<summary>ARXML: child "SHORT-NAME-FRAGMENT" with multiplicity *</summary>
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -53,7 +54,7 @@ namespace ValreRex.ASLL
 		public static SOMEIP_TP_CONFIGSHORT_NAME_FRAGMENTS FromXml(String sXml)
 		{
 			Project.ionCount();
-			using(ValreRex.Xml.Helper.XmlStreamReader _xmlstr = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using(global::Native.XmlStreamScanner _xmlstr = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bScanEndTag_local_1;
 				return ReadXmlContent(_xmlstr, out bScanEndTag_local_1);
@@ -61,7 +62,7 @@ namespace ValreRex.ASLL
 		}
 
 		#pragma warning disable 0219 // hide "assigned but not used" warnings
-		internal static unsafe SOMEIP_TP_CONFIGSHORT_NAME_FRAGMENTS ReadXmlContent(ValreRex.Xml.Helper.XmlStreamReader xmlstr, out bool bScanEndTag_local_1)
+		internal static unsafe SOMEIP_TP_CONFIGSHORT_NAME_FRAGMENTS ReadXmlContent(global::Native.XmlStreamScanner xmlstr, out bool bScanEndTag_local_1)
 		{
 			SOMEIP_TP_CONFIGSHORT_NAME_FRAGMENTS obj_local_1 = new SOMEIP_TP_CONFIGSHORT_NAME_FRAGMENTS();
 			bScanEndTag_local_1 = true;

@@ -1,13 +1,14 @@
+using ValreRex.Xml.Dialects.F68;
 using System;
 using System.Xml.Serialization;
-using XmlHelper;
+
 using System.Collections.Generic;
 using System.Text;using ValreRex.Toolbox.DevTools.Attributes;
 
 namespace ValreRex.ASLL
 {
 	///<summary>ARXML: "SOMEIP-TP-CONFIGTP-CHANNELS" with children "SOMEIP-TP-CHANNEL"</summary>
-	public class SOMEIP_TP_CONFIGTP_CHANNELS
+	public partial class SOMEIP_TP_CONFIGTP_CHANNELS
 	{
 		///<summary>ARXML: child "SOMEIP-TP-CHANNEL" with multiplicity *</summary>
 		protected List<SOMEIP_TP_CHANNEL> m_SOMEIP_TP_CHANNEL;
@@ -53,7 +54,7 @@ namespace ValreRex.ASLL
 		public static SOMEIP_TP_CONFIGTP_CHANNELS FromXml(String sXml)
 		{
 			Project.ionCount();
-			using(ValreRex.Xml.Helper.XmlStreamReader _xmlstr = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "TP-CHANNELS", false))
+			using(global::Native.XmlStreamScanner _xmlstr = new global::Native.XmlStreamScanner(sXml, "TP-CHANNELS", false))
 			{
 				bool bScanEndTag_local_1;
 				return ReadXmlContent(_xmlstr, out bScanEndTag_local_1);
@@ -61,7 +62,7 @@ namespace ValreRex.ASLL
 		}
 
 		#pragma warning disable 0219 // hide "assigned but not used" warnings
-		internal static unsafe SOMEIP_TP_CONFIGTP_CHANNELS ReadXmlContent(ValreRex.Xml.Helper.XmlStreamReader xmlstr, out bool bScanEndTag_local_1)
+		internal static unsafe SOMEIP_TP_CONFIGTP_CHANNELS ReadXmlContent(global::Native.XmlStreamScanner xmlstr, out bool bScanEndTag_local_1)
 		{
 			SOMEIP_TP_CONFIGTP_CHANNELS obj_local_1 = new SOMEIP_TP_CONFIGTP_CHANNELS();
 			bScanEndTag_local_1 = true;

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F70;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL
 {
-	public class PASS_THROUGH_SW_CONNECTORMAPPING_REF : ARRefBase
+	public partial class PASS_THROUGH_SW_CONNECTORMAPPING_REF : ARRefBase
 	{
 		protected PORT_INTERFACE_MAPPING__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -38,7 +40,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nEstimatedLength = 5 + sTag.Length + 8 + 40 + 5 + ((m_S != null) ? (m_S.Length << 3) : (0)) + 5 + ((m_T != null) ? (m_T.Length << 3) : (0)) + 8 + ((m_BASE != null) ? (m_BASE.Length << 3) : (0)) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length << 3) : (0)) + 9 + ((m_INDEX != null) ? (m_INDEX.Length << 3) : (0)) + 36 + 12;
 			sbXml.Reserve((uint)nEstimatedLength);

@@ -1,3 +1,5 @@
+using XMLParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F72;
 using System.Diagnostics;
 using System.Collections.Generic;
 
@@ -7,7 +9,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 { 
-	public class I_SIGNAL_I_PDUSHORT_NAME_FRAGMENTS
+	public partial class I_SIGNAL_I_PDUSHORT_NAME_FRAGMENTS
 	{
 		
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -159,7 +161,7 @@ namespace ValreRex.ASLL
 
 namespace ValreRex.ASLL
 { 
-	public class I_SIGNAL_I_PDUI_PDU_TIMING_SPECIFICATIONS
+	public partial class I_SIGNAL_I_PDUI_PDU_TIMING_SPECIFICATIONS
 	{
 		
 		protected List<I_PDU_TIMING> m_I_PDU_TIMING;
@@ -305,7 +307,7 @@ namespace ValreRex.ASLL
 
 namespace ValreRex.ASLL
 { 
-	public class I_SIGNAL_I_PDUI_SIGNAL_TO_PDU_MAPPINGS
+	public partial class I_SIGNAL_I_PDUI_SIGNAL_TO_PDU_MAPPINGS
 	{
 		
 		protected List<I_SIGNAL_TO_I_PDU_MAPPING> m_I_SIGNAL_TO_I_PDU_MAPPING;
@@ -459,7 +461,7 @@ namespace ValreRex.ASLL
 
 namespace ValreRex.ASLL
 { 
-	public class I_SIGNAL_I_PDUPDU_COUNTERS
+	public partial class I_SIGNAL_I_PDUPDU_COUNTERS
 	{
 		
 		protected List<SIGNAL_I_PDU_COUNTER> m_SIGNAL_I_PDU_COUNTER;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F75;
 using System.CodeDom.Compiler;
 
 using System.Collections.Generic;
@@ -7,9 +8,9 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    using XmlScan = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScan = global::Native.XmlStreamScanner;
 
-    public class ANY_INSTANCE_REF : ARObjectBase
+    public partial class ANY_INSTANCE_REF : ARObjectBase
     {
         protected List<ANY_INSTANCE_REFCONTEXT_ELEMENT_REF> m_CONTEXT_ELEMENT_REF;
 
@@ -63,7 +64,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int total = 5 + sTag.Length + 5
                         + (this.m_S is null ? 0 : this.m_S.Length * 8) + 5

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F80;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -21,7 +23,7 @@ namespace ValreRex.ASLL
             OnToXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void OnToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void OnToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             #region int iLen
             int iLen = 5 + sTag.Length + 8 +18 + 5 + (m_S!=null?m_S.Length*8:0) + 5 + (m_T!=null?m_T.Length*8:0) + 8 + (m_BASE!=null?m_BASE.Length*8:0) + 19 + (m_BLUEPRINT_VALUE!=null?m_BLUEPRINT_VALUE.Length*8:0) + 9 + (m_INDEX!=null?m_INDEX.Length*8:0) + 37 + 12;

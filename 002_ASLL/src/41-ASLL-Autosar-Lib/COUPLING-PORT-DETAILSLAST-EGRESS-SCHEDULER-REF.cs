@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F84;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
@@ -5,13 +7,13 @@ using B1=System.Int64;
 using B2=System.IntPtr;
 using B3=System.Int32;
 using B4=System.UInt32;
-using ValreRex.Xml.Scanning;
+
 using XmlError=ValreRex.Xml.Helper.Error;
-using ValreRex.ASLL.Runtime;
+
 
 namespace ValreRex.ASLL
 {
-    public class COUPLING_PORT_DETAILSLAST_EGRESS_SCHEDULER_REF : ARRefBase
+    public partial class COUPLING_PORT_DETAILSLAST_EGRESS_SCHEDULER_REF : ARRefBase
 	{
         protected COUPLING_PORT_SCHEDULER__SUBTYPES_ENUM m_DEST;
         public COUPLING_PORT_SCHEDULER__SUBTYPES_ENUM DEST { get { return m_DEST; } set { m_DEST = value; } }
@@ -21,7 +23,7 @@ namespace ValreRex.ASLL
 
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) { Guard.Check(); ToXmlInternal(sbXml, sTag, sType); sbXml.Append('\r', '\n'); }
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{ 
 			int nTotalTag = 5 + sTag.Length + 8 + 23 + 5 + (null!=m_S ? 8*m_S.Length : 0) + 5 + (null!=m_T ? 8*m_T.Length : 0) + 8 + (null!=m_BASE ? 8*m_BASE.Length : 0) + 19 + (null!=m_BLUEPRINT_VALUE ? 8*m_BLUEPRINT_VALUE.Length : 0) + 9 + (null!=m_INDEX ? 8*m_INDEX.Length : 0) + 46 + 12;
 			sbXml.EnsureMore((uint)nTotalTag);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F86;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -6,13 +8,13 @@ using B1=System.Int64;
 using B2=System.IntPtr;
 using B3=System.Int32;
 using B4=System.UInt32;
-using ValreRex.Xml.Scanning;
+
 using XmlError=ValreRex.Xml.Helper.Error;
-using ValreRex.ASLL.Runtime;
+
 
 namespace ValreRex.ASLL
 {
-    public class COUPLING_PORT_DETAILSETHERNET_TRAFFIC_CLASS_ASSIGNMENTS
+    public partial class COUPLING_PORT_DETAILSETHERNET_TRAFFIC_CLASS_ASSIGNMENTS
 	{
         protected List<COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENT> m_COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENT;
         public List<COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENT> COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENT { get { return m_COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENT; } set { m_COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENT = value; } }

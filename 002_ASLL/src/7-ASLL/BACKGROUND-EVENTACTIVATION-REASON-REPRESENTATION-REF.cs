@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F104;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class BACKGROUND_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase
+    public partial class BACKGROUND_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase
     {
         #region Datenmember
         protected EXECUTABLE_ENTITY_ACTIVATION_REASON__SUBTYPES_ENUM m_DEST;
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
             this.ToXml_Intern( sbXml, sTag, sType );
             sbXml.Append( "\r\n" );
         }
-        internal override void ToXml_Intern( XmlStreamWriter sbXml, string sTag, string sType )
+        internal void ToXml_Intern( XmlStreamWriter sbXml, string sTag, string sType )
         {
             sbXml.MinLength( (uint)(5 + sTag.Length + 8 + 35 + 5 + (m_S != null ? m_S.Length * 8 : 0)
                                                             + 5 + (m_T != null ? m_T.Length * 8 : 0)

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F105;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class BACKGROUND_EVENTDISABLED_MODE_IREFS
+    public partial class BACKGROUND_EVENTDISABLED_MODE_IREFS
     {
         #region Datenmember
         protected List<R_MODE_IN_ATOMIC_SWC_INSTANCE_REF> m_DISABLED_MODE_IREF;

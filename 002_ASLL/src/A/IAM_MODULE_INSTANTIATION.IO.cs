@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F119;
 using ValreRex.Xml.Helper;
 
 #pragma warning disable IDE0002 // Simplify Member Access
@@ -8,12 +10,12 @@ namespace ValreRex.ASLL
     {
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Licensing.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlBody(sbXml, sTag, sType);
             sbXml.Append('\r','\n');
         }
 
-        internal override void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 24 + 12;
             sbXml.Check((uint)iSize);
@@ -90,7 +92,7 @@ namespace ValreRex.ASLL
         }
         public static IAM_MODULE_INSTANTIATION FromXml(string sXml)
         {
-            Licensing.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using(var s = new XmlStreamReader(sXml,@"IAM-MODULE-INSTANTIATION", false))
             {
                 return FromXml(s, out _);

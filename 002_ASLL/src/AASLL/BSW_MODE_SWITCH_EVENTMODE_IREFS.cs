@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F125;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_MODE_SWITCH_EVENTMODE_IREFS
+    public partial class BSW_MODE_SWITCH_EVENTMODE_IREFS
     {
         protected List<MODE_IN_BSW_MODULE_DESCRIPTION_INSTANCE_REF> m_MODE_IREF;
 

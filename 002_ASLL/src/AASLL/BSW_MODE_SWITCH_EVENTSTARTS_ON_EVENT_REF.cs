@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F126;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_MODE_SWITCH_EVENTSTARTS_ON_EVENT_REF : ARRefBase
+    public partial class BSW_MODE_SWITCH_EVENTSTARTS_ON_EVENT_REF : ARRefBase
     {
         protected BSW_MODULE_ENTITY__SUBTYPES_ENUM m_DEST;
 
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int num = 5 + sTag.Length + 8 + 22 + 5 + ((base.m_S == null) ? 0 : (base.m_S.Length * 8)) + 5 + ((base.m_T == null) ? 0 : (base.m_T.Length * 8)) + 8 + ((base.m_BASE == null) ? 0 : (base.m_BASE.Length * 8)) + 19 + ((base.m_BLUEPRINT_VALUE == null) ? 0 : (base.m_BLUEPRINT_VALUE.Length * 8)) + 9 + ((base.m_INDEX == null) ? 0 : (base.m_INDEX.Length * 8)) + 40 + 12;
             sbXml.EnsureCapacity((uint)num);

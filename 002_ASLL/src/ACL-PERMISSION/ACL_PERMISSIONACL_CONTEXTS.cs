@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F129;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class ACL_PERMISSIONACL_CONTEXTS
+public partial class ACL_PERMISSIONACL_CONTEXTS
 {
    protected List< NMTOKEN_STRING > m_ACL_CONTEXT; 
 

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F130;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class ACL_PERMISSIONACL_OBJECT_REFS
+public partial class ACL_PERMISSIONACL_OBJECT_REFS
 {
    protected List< ACL_PERMISSIONACL_OBJECT_REFSACL_OBJECT_REF > m_ACL_OBJECT_REF; 
 

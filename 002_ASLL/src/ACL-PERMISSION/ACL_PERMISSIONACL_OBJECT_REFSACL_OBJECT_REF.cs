@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F131;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -19,7 +21,7 @@ public class ACL_PERMISSIONACL_OBJECT_REFSACL_OBJECT_REF : ARRefBase
       sbXml.WriteChar("\r\n");
    }
 
-   internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+   internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
    {
       unsafe
       {

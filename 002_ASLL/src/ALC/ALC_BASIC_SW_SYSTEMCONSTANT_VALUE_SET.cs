@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F141;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -53,7 +54,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLength = 5 + sTag.Length + 8 + 27 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0) + 85 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint) nLength);
@@ -109,14 +110,14 @@ namespace ValreRex.ASLL
         public static FM_FEATURE_MAP_ELEMENTSW_SYSTEMCONSTANT_VALUE_SET_REFSSW_SYSTEMCONSTANT_VALUE_SET_REF FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SW-SYSTEMCONSTANT-VALUE-SET-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SW-SYSTEMCONSTANT-VALUE-SET-REF", false))
             {
                 bool bScanEndTag;
                 return FM_FEATURE_MAP_ELEMENTSW_SYSTEMCONSTANT_VALUE_SET_REFSSW_SYSTEMCONSTANT_VALUE_SET_REF.ScanXml(s, out bScanEndTag);
             }
         }
 
-        internal static unsafe FM_FEATURE_MAP_ELEMENTSW_SYSTEMCONSTANT_VALUE_SET_REFSSW_SYSTEMCONSTANT_VALUE_SET_REF ScanXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe FM_FEATURE_MAP_ELEMENTSW_SYSTEMCONSTANT_VALUE_SET_REFSSW_SYSTEMCONSTANT_VALUE_SET_REF ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             FM_FEATURE_MAP_ELEMENTSW_SYSTEMCONSTANT_VALUE_SET_REFSSW_SYSTEMCONSTANT_VALUE_SET_REF featureMapElementswSystemconstantValueSetRefssSwSystemconstantValueSetRef = new FM_FEATURE_MAP_ELEMENTSW_SYSTEMCONSTANT_VALUE_SET_REFSSW_SYSTEMCONSTANT_VALUE_SET_REF();
             bool bDEST = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F142;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -64,14 +65,14 @@ namespace ValreRex.ASLL
         public static FM_FEATURE_MAP_ELEMENTSW_SYSTEMCONSTANT_VALUE_SET_REFS FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SW-SYSTEMCONSTANT-VALUE-SET-REFS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SW-SYSTEMCONSTANT-VALUE-SET-REFS", false))
             {
                 bool bScanEndTag;
                 return FM_FEATURE_MAP_ELEMENTSW_SYSTEMCONSTANT_VALUE_SET_REFS.ScanXml(s, out bScanEndTag);
             }
         }
 
-        internal static unsafe FM_FEATURE_MAP_ELEMENTSW_SYSTEMCONSTANT_VALUE_SET_REFS ScanXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe FM_FEATURE_MAP_ELEMENTSW_SYSTEMCONSTANT_VALUE_SET_REFS ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             FM_FEATURE_MAP_ELEMENTSW_SYSTEMCONSTANT_VALUE_SET_REFS featureMapElementswSystemconstantValueSetRefs = new FM_FEATURE_MAP_ELEMENTSW_SYSTEMCONSTANT_VALUE_SET_REFS();
             bScanEndTag = true;

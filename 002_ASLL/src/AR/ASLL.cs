@@ -1,7 +1,9 @@
 #define NET
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F157;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
-using ValreRex.Toolbox.Runtime;
+
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
 			__ToXml( sbXml, sTag, sType );
 			sbXml.AddChars( (char) 0x0D, (char) 0x0A );
 		}
-		internal override void __ToXml( XmlStreamWriter sbXml, string sTag, string sType )			
+		internal void __ToXml( XmlStreamWriter sbXml, string sTag, string sType )			
 		{
 			int nNeeded = 5 +
 						sTag.Length + 

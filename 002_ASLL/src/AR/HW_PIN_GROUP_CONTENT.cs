@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F158;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.Contracts;
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
 			ToXmlAttributes(sbXml, sTag, sType);
 			sbXml.Add('\r', '\n');
 		}
-		internal override void ToXmlAttributes(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlAttributes(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			var iMaxLen = 5 + sTag.Length // '<' sTag 
 					+ 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) // ' S="m_S"' ' T="m_T"' 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F159;
 using System;
 using System.Diagnostics.Contracts;
 using System.Text;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class HW_PORT_MAPPINGCOMMUNICATION_CONNECTOR_REF : ARRefBase
+	public partial class HW_PORT_MAPPINGCOMMUNICATION_CONNECTOR_REF : ARRefBase
 	{
 		#region Properties
 		protected COMMUNICATION_CONNECTOR__SUBTYPES_ENUM m_DEST;
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
 			ToXmlAttributes(sbXml, sTag, sType);
 			sbXml.Add('\r', '\n');
 		}
-		internal override void ToXmlAttributes(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlAttributes(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			var iMaxLen = 5 + sTag.Length // '<' sTag 
 					+ 8 + 36 // ' xsi:type="HW-PORT-MAPPINGCOMMUNICATION-CONNECTOR-REF"' 

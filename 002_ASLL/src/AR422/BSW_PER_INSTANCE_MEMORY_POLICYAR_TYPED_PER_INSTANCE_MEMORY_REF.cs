@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F169;
 namespace ValreRex.ASLL
 {
-    public class BSW_PER_INSTANCE_MEMORY_POLICYAR_TYPED_PER_INSTANCE_MEMORY_REF : ARRefBase
+    public partial class BSW_PER_INSTANCE_MEMORY_POLICYAR_TYPED_PER_INSTANCE_MEMORY_REF : ARRefBase
     {
         protected VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -24,7 +25,7 @@ namespace ValreRex.ASLL
             sbXml.Write((char)13, (char)10);
         }
 
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int len = 5 +
                 sTag.Length +
@@ -58,14 +59,14 @@ namespace ValreRex.ASLL
         {
             RuntimeGuard.Check();
 
-            using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "AR-TYPED-PER-INSTANCE-MEMORY-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "AR-TYPED-PER-INSTANCE-MEMORY-REF", false))
             {
                 bool bScanEndTag;
                 return ParseXml(s, out bScanEndTag);
             }
         }
 
-        internal static unsafe BSW_PER_INSTANCE_MEMORY_POLICYAR_TYPED_PER_INSTANCE_MEMORY_REF ParseXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe BSW_PER_INSTANCE_MEMORY_POLICYAR_TYPED_PER_INSTANCE_MEMORY_REF ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             BSW_PER_INSTANCE_MEMORY_POLICYAR_TYPED_PER_INSTANCE_MEMORY_REF v = new BSW_PER_INSTANCE_MEMORY_POLICYAR_TYPED_PER_INSTANCE_MEMORY_REF();
             bool DESTFound = false;

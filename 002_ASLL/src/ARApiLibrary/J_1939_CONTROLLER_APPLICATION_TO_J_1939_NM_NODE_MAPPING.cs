@@ -1,11 +1,12 @@
+using ValreRex.Xml.Dialects.F179;
 using System;
-using XmlScanning;
+
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class J_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPING : ARObjectBase
+    public partial class J_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPING : ARObjectBase
     {
         protected J_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPINGJ_1939_CONTROLLER_APPLICATION_REF m_J_1939_CONTROLLER_APPLICATION_REF = null;
 
@@ -42,7 +43,7 @@ namespace ValreRex.ASLL
             sbXml.AppendChar('\r', '\n');
         }
 
-        internal override void ToXmlChecked(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlChecked(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLength =
                 5 +                                    //  <>
@@ -95,17 +96,17 @@ namespace ValreRex.ASLL
         public static J_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPING FromXml(string sXml)
         {
             ValreRex.Toolbox.Tracer.Method();
-            using var I_X = new XmlScanning.XmlScanner(sXml, "J-1939-CONTROLLER-APPLICATION-TO-J-1939-NM-NODE-MAPPING", false);
+            using var I_X = new global::Native.XmlStreamScanner(sXml, "J-1939-CONTROLLER-APPLICATION-TO-J-1939-NM-NODE-MAPPING", false);
             bool bScanEndTag;
             return FromXmlChecked(I_X, out bScanEndTag);
         }
 
-        private static unsafe byte* At(XmlScanning.XmlScanner I_X, uint iCharOffset)
+        private static unsafe byte* At(global::Native.XmlStreamScanner I_X, uint iCharOffset)
         {
             return (byte*)(nint)I_X.Buffer + (I_X.Position + iCharOffset) * 2UL;
         }
 
-        unsafe internal static J_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPING FromXmlChecked(XmlScanning.XmlScanner I_X, out bool bScanEndTag)
+        unsafe internal static J_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPING FromXmlChecked(global::Native.XmlStreamScanner I_X, out bool bScanEndTag)
         {
             var O_ = new J_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPING();
 

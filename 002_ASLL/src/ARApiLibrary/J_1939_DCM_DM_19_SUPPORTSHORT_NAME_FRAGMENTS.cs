@@ -1,12 +1,13 @@
+using ValreRex.Xml.Dialects.F180;
 using System;
 using System.Collections.Generic;
-using XmlScanning;
+
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class J_1939_DCM_DM_19_SUPPORTSHORT_NAME_FRAGMENTS
+    public partial class J_1939_DCM_DM_19_SUPPORTSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;
 
@@ -61,17 +62,17 @@ namespace ValreRex.ASLL
         public static J_1939_DCM_DM_19_SUPPORTSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             ValreRex.Toolbox.Tracer.Method();
-            using var I_X = new XmlScanning.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false);
+            using var I_X = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false);
             bool bScanEndTag;
             return FromXmlChecked(I_X, out bScanEndTag);
         }
 
-        private static unsafe byte* At(XmlScanning.XmlScanner I_X, uint iCharOffset)
+        private static unsafe byte* At(global::Native.XmlStreamScanner I_X, uint iCharOffset)
         {
             return (byte*)(nint)I_X.Buffer + (I_X.Position + iCharOffset) * 2UL;
         }
 
-        unsafe internal static J_1939_DCM_DM_19_SUPPORTSHORT_NAME_FRAGMENTS FromXmlChecked(XmlScanning.XmlScanner I_X, out bool bScanEndTag)
+        unsafe internal static J_1939_DCM_DM_19_SUPPORTSHORT_NAME_FRAGMENTS FromXmlChecked(global::Native.XmlStreamScanner I_X, out bool bScanEndTag)
         {
             var O_ = new J_1939_DCM_DM_19_SUPPORTSHORT_NAME_FRAGMENTS();
 

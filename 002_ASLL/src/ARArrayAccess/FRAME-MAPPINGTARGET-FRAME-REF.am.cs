@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F181;
 #pragma warning disable SA1513
 #pragma warning disable SA1507
 

@@ -23,7 +23,7 @@ namespace ValreRex.ASLL
             ToXmlAttributes(sbXml, sTag, sType);
             sbXml.Add('\r', '\n');
         }
-        internal override void ToXmlAttributes(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlAttributes(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int ICapacity = 5
                 + sTag.Length + 8 + 25

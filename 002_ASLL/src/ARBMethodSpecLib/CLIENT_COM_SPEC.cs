@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F183;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// An abstraction of CLIENT_COM_SPEC (Client Communication specification)
     /// </summary>
-    public class CLIENT_COM_SPEC : ARObjectBase
+    public partial class CLIENT_COM_SPEC : ARObjectBase
     {
         protected CLIENT_INTENT_ENUM m_CLIENT_INTENT;
         protected TIME_VALUE m_END_TO_END_CALL_RESPONSE_TIMEOUT;
@@ -89,7 +91,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml"></param>
         /// <param name="sTag">Tag to use for this CLIENT_COM_SPEC</param>
         /// <param name="sType">Type to set for this CLIENT_COM_SPEC</param>
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nNeeded = 5 + sTag.Length          // "\r<...>" or "\r<.... " + ">"
                 + 5 + (m_S != null ? m_S.Length * 8 : 0)    // " S="..""

@@ -1,3 +1,5 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F184;
 using System;
 using System.Linq;
 using System.Xml;
@@ -11,7 +13,7 @@ namespace ValreRex.ASLL
 	///This should not be instantiated as it has no clear specification. </i></p>
 	///<p>This is an implemantaion of the Abstract dataclass FM-FEATURE-MODELROOT-REF from the PLCopen DTD PLCopenXML.dtd V1.01</p>
 	///</summary>
-	public class FM_FEATURE_MODELROOT_REF : ARRefBase
+	public partial class FM_FEATURE_MODELROOT_REF : ARRefBase
 	{
 		protected FM_FEATURE__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -37,11 +39,11 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			__AutoCheck();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXml__Header(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXml__Header(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml__Header(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iMaxLen = 5 + sTag.Length + 8 + 10 +
 						  5 + (m_S != null ? m_S.Length * 8 : 0) +
@@ -104,7 +106,7 @@ namespace ValreRex.ASLL
 
 		public static FM_FEATURE_MODELROOT_REF FromXml(string sXml)
 		{
-			__AutoCheck();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (Scanner xs = new Scanner(sXml, "ROOT-REF", false))
 			{
 				bool bDummy;

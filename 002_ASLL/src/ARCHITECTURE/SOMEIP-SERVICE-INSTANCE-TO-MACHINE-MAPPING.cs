@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F190;
 using System;
 using System.Runtime.CompilerServices;
 using System.Xml;
@@ -85,7 +86,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXml_without_base(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXml_without_base(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             int sl = 5 + sTag.Length + 5 + ((null != m_S) ? m_S.Length*8 : 0) + 5 + ((null != m_T) ? m_T.Length*8 : 0) + 8 + ((null != m_UUID) ? m_UUID.Length*8 : 0) + 42 + 2*6;
             sbXml.EnsureAdditionalCapacity((uint)sl);
             sbXml.Append('<');
@@ -176,13 +177,13 @@ namespace ValreRex.ASLL
         /// <param name="sXml">Der zu konvertierende XML-String.</param>
         /// <returns>Die <see cref="T:ValreRex.ASLL.SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPING" />-Instanz oder <b>null</b> im Fehlerfall.</returns>
         public static SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPING FromXml(string sXml) {
-            using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "SOMEIP-SERVICE-INSTANCE-TO-MACHINE-MAPPING", false)) {
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SOMEIP-SERVICE-INSTANCE-TO-MACHINE-MAPPING", false)) {
                 bool bScanEndTag;
                 return FromXml(s, out bScanEndTag);
             }
         }
 
-        internal static unsafe SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPING FromXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag) {
+        internal static unsafe SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPING FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPING eSOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPING = new SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPING();
             bool bOnce_S = false;
             bool bOnce_T = false;

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F195;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 namespace ValreRex.ASLL
 {
-	public class I_SIGNALTRANSFORMATION_I_SIGNAL_PROPSS 
+	public partial class I_SIGNALTRANSFORMATION_I_SIGNAL_PROPSS 
 	{
 		protected System.Collections.Generic.List<ARObjectBase> m_Choice;
 		public System.Collections.Generic.List<ARObjectBase> Choice

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F198;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_REQUEST_UPLOAD_CLASSSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_REQUEST_UPLOAD_CLASSSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -136,7 +138,7 @@ namespace ValreRex.ASLL
     } // class DIAGNOSTIC_REQUEST_UPLOAD_CLASSSHORT_NAME_FRAGMENTS
 
 
-    public class DIAGNOSTIC_REQUEST_UPLOAD_CLASSACCESS_PERMISSION_REF : ARRefBase
+    public partial class DIAGNOSTIC_REQUEST_UPLOAD_CLASSACCESS_PERMISSION_REF : ARRefBase
     {
         protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -163,7 +165,7 @@ namespace ValreRex.ASLL
             sbXml.Add('\r', '\n');
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             sbXml.Advance((uint)(5 + sTag.Length + 8 + 28 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 52 + 12));
 

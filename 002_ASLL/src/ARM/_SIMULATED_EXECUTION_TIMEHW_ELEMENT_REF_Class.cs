@@ -1,3 +1,5 @@
+using FromXmlHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F200;
 using System.Linq;
 using System.Xml.Linq;
 using ValreRex.Xml.Helper;
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL
     // Class for handling <SIMULATED-EXECUTION-TIMEHW-ELEMENT-REF>
     // To create an XML string, call ToXml(TAG,TYPE) where TAG is your local tag.
     // -----------------------------------------------------------------------
-    public class SIMULATED_EXECUTION_TIMEHW_ELEMENT_REF : ARRefBase
+    public partial class SIMULATED_EXECUTION_TIMEHW_ELEMENT_REF : ARRefBase
     {
         protected HW_ELEMENT__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
             sbXml.WriteRaw('\r', '\n');
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLen = 5 + sTag.Length + 8 + 10
                     + 5 + ((m_S!=null)?(m_S.Length*8):0)

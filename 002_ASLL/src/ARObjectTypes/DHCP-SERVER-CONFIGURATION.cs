@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F207;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 
@@ -21,7 +23,7 @@ namespace ValreRex.ASLL
 			sbXml.WriteCrLf();
 		}
 
-		internal override void ToXmlh(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlh(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nSpace = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 25 + 12;
 			sbXml.AddCapacity((uint)nSpace);

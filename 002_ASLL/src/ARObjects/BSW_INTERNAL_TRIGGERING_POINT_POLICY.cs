@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F210;
 using System.Xml.XPath;
 using ValreRex.Xml.Helper;
-using ValreRex.XCL.Helper;
-using XmlHelperLib.Extensions;
+
+
 
 namespace ValreRex.ASLL
 {
-public class BSW_INTERNAL_TRIGGERING_POINT_POLICY: ARObjectBase
+public partial class BSW_INTERNAL_TRIGGERING_POINT_POLICY: ARObjectBase
 {	
 	#region Attributes
 	protected BOOLEAN		m_ENABLE_TAKE_ADDRESS;
@@ -58,7 +60,7 @@ public class BSW_INTERNAL_TRIGGERING_POINT_POLICY: ARObjectBase
 		sbXml.Append('\r', '\n');
 	}
 
-	internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int reserve = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 36 + 12;
 		sbXml.Reserve((uint)reserve);

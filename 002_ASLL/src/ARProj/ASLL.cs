@@ -1,11 +1,12 @@
+using ValreRex.Xml.Dialects.F214;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.StringConversions;
+
 using R = System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
 namespace ValreRex.ASLL
 {
-    public class BURST_PATTERN_EVENT_TRIGGERINGTIMING_CONDITION_REF:ARRefBase
+    public partial class BURST_PATTERN_EVENT_TRIGGERINGTIMING_CONDITION_REF:ARRefBase
     {
         protected TIMING_CONDITION__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -24,7 +25,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
             return ;
     }
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,string sTag,string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,string sTag,string sType)
         {
             int cap = 5+sTag.Length+8+16+5+(m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+8+(m_BASE!=null?m_BASE.Length*8:0)+19+(m_BLUEPRINT_VALUE!=null?m_BLUEPRINT_VALUE.Length*8:0)+9+(m_INDEX!=null?m_INDEX.Length*8:0)+50+12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)cap);
@@ -81,14 +82,14 @@ namespace ValreRex.ASLL
         public static BURST_PATTERN_EVENT_TRIGGERINGTIMING_CONDITION_REF FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using(var s=new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,"TIMING-CONDITION-REF",false))
+            using(var s=new global::Native.XmlStreamScanner(sXml,"TIMING-CONDITION-REF",false))
             {
                 bool bScanEndTag;
                 return ScanXml(s,out bScanEndTag);
             }
         }
 
-        internal unsafe static BURST_PATTERN_EVENT_TRIGGERINGTIMING_CONDITION_REF ScanXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,out bool bScanEndTag)
+        internal unsafe static BURST_PATTERN_EVENT_TRIGGERINGTIMING_CONDITION_REF ScanXml(global::Native.XmlStreamScanner s,out bool bScanEndTag)
         {
             BURST_PATTERN_EVENT_TRIGGERINGTIMING_CONDITION_REF TIMING_CONDITION_REF1=new BURST_PATTERN_EVENT_TRIGGERINGTIMING_CONDITION_REF();
             bool DEST_F=false;
@@ -222,7 +223,7 @@ namespace ValreRex.ASLL
                                 return TIMING_CONDITION_REF1;
                                 }
                                 }
-    public class BURST_PATTERN_EVENT_TRIGGERINGEVENT_REF:ARRefBase
+    public partial class BURST_PATTERN_EVENT_TRIGGERINGEVENT_REF:ARRefBase
     {
         protected TIMING_DESCRIPTION_EVENT__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -241,7 +242,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
             return ;
     }
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,string sTag,string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,string sTag,string sType)
         {
             int cap = 5+sTag.Length+8+40+5+(m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+8+(m_BASE!=null?m_BASE.Length*8:0)+19+(m_BLUEPRINT_VALUE!=null?m_BLUEPRINT_VALUE.Length*8:0)+9+(m_INDEX!=null?m_INDEX.Length*8:0)+39+12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)cap);
@@ -298,14 +299,14 @@ namespace ValreRex.ASLL
         public static BURST_PATTERN_EVENT_TRIGGERINGEVENT_REF FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using(var s=new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,"EVENT-REF",false))
+            using(var s=new global::Native.XmlStreamScanner(sXml,"EVENT-REF",false))
             {
                 bool bScanEndTag;
                 return ScanXml(s,out bScanEndTag);
             }
         }
 
-        internal unsafe static BURST_PATTERN_EVENT_TRIGGERINGEVENT_REF ScanXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,out bool bScanEndTag)
+        internal unsafe static BURST_PATTERN_EVENT_TRIGGERINGEVENT_REF ScanXml(global::Native.XmlStreamScanner s,out bool bScanEndTag)
         {
             BURST_PATTERN_EVENT_TRIGGERINGEVENT_REF EVENT_REF1=new BURST_PATTERN_EVENT_TRIGGERINGEVENT_REF();
             bool DEST_F=false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F215;
 using System;
 
 namespace ValreRex.ASLL {
@@ -35,7 +36,7 @@ namespace ValreRex.ASLL {
       sbXml.__n34ba19e9bfdbd1b774bd8080( '\r', '\n');
     }
 
-    internal override void __n2db1beb22c24b1d2b270bcc3( ValreRex.Xml.Helper.XmlStreamWriter sbXml, System.String sTag, System.String sType ) {
+    internal void __n2db1beb22c24b1d2b270bcc3( ValreRex.Xml.Helper.XmlStreamWriter sbXml, System.String sTag, System.String sType ) {
       int iLen = 5 + sTag.Length + 5 + ( m_S == null ? 0 : m_S.Length * 8 ) + 5 + ( m_T == null ? 0 : m_T.Length * 8 ) + 8 + ( m_UUID == null ? 0 : m_UUID.Length * 8 ) + 21 + 12;
       sbXml.__n25847212264bcb4a2fbc2383( (uint)iLen );
       sbXml.__n34ba19e9bfdbd1b774bd8080('<');
@@ -104,13 +105,13 @@ namespace ValreRex.ASLL {
     public static APPLICATION_PARTITION FromXml( System.String sXml ) {
       ValreRex.DevTools.Assert.__n455c2b9cd69547476cabc527( ValreRex.Toolbox.CrosscheckMode.AssertOnnCrosscheckError );
 
-      using( ValreRex.Xml.Helper.IXmlStreamScanner xmlner = new ValreRex.Xml.Helper.XmlStreamScanner( sXml, "APPLICATION-PARTITION", false ) ) {
+      using( global::Native.XmlStreamScanner xmlner = new ValreRex.Xml.Helper.XmlStreamScanner( sXml, "APPLICATION-PARTITION", false ) ) {
         bool dummy;
         return FromXml( xmlner, out dummy );
       }
     }
 
-    internal unsafe static APPLICATION_PARTITION FromXml( ValreRex.Xml.Helper.IXmlStreamScanner s, out bool bScanEndTag ) {
+    internal unsafe static APPLICATION_PARTITION FromXml( global::Native.XmlStreamScanner s, out bool bScanEndTag ) {
       APPLICATION_PARTITION sar = new APPLICATION_PARTITION();
 
       bool bS = false;

@@ -1,10 +1,12 @@
+using ScannerState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F216;
 using System;
-using ValreRex.DevTools;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class BSW_MODE_RECEIVER_POLICYREQUIRED_MODE_GROUP_REF : ARRefBase
+	public partial class BSW_MODE_RECEIVER_POLICYREQUIRED_MODE_GROUP_REF : ARRefBase
 	{
 	protected	MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 		public MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM DEST
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
 			// umrechnen in CR LF
 			sbXml.AppendChar('\r','\n');
 		}
-		internal override void ToXmlImpl(XmlStreamWriter sbXml,string sTag,string sType)
+		internal void ToXmlImpl(XmlStreamWriter sbXml,string sTag,string sType)
 		{
 			int capacity = 0 +
 				5+sTag.Length

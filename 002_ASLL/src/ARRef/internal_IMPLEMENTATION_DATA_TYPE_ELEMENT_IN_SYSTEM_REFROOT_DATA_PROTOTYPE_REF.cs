@@ -1,8 +1,10 @@
+using uint_scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F218;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
     
-    public class IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFROOT_DATA_PROTOTYPE_REF : ARRefBase
+    public partial class IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFROOT_DATA_PROTOTYPE_REF : ARRefBase
     {
         protected AUTOSAR_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
         }
         
-        internal override unsafe void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = 5 + sTag.Length + 8 + 24 + 5 + (this.m_S?.Length * 8 ?? 0) + 5 + (this.m_T?.Length * 8 ?? 0) + 8 + (this.m_BASE?.Length * 8 ?? 0) + 19 + (this.m_BLUEPRINT_VALUE?.Length * 8 ?? 0) + 9 + (this.m_INDEX?.Length * 8 ?? 0) + 69 + 12;
             sbXml.AddCapacity((uint)iLen);

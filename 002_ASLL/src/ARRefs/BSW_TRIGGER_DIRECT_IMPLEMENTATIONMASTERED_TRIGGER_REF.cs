@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F222;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_TRIGGER_DIRECT_IMPLEMENTATIONMASTERED_TRIGGER_REF : ARRefBase
+    public partial class BSW_TRIGGER_DIRECT_IMPLEMENTATIONMASTERED_TRIGGER_REF : ARRefBase
     {
         protected TRIGGER__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
             sbXml.Put('\r', '\n');
         }
 
-        internal override void ToXml(XmlStreamWriter sbXml, string sTag, bool tfType)
+        internal void ToXml(XmlStreamWriter sbXml, string sTag, bool tfType)
         {
             int iLen = 5 + sTag.Length + 8 +
             7 + 5 + (m_S?.Length*8 ?? 0) +

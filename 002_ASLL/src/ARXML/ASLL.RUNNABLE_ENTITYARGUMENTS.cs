@@ -1,11 +1,13 @@
+using XmlScanBuilder = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F236;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
-using ValreRex.ASLL.XmlScan;
+
 
 namespace ValreRex.ASLL
 {
-    public class RUNNABLE_ENTITYARGUMENTS
+    public partial class RUNNABLE_ENTITYARGUMENTS
     {
         protected System.Collections.Generic.List<ValreRex.ASLL.RUNNABLE_ENTITY_ARGUMENT> m_RUNNABLE_ENTITY_ARGUMENT;
 

@@ -1,10 +1,12 @@
+using XmlScanBuilder = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F237;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
-using ValreRex.ASLL.XmlScan;
+
 
 namespace ValreRex.ASLL
 {
-    public class RUNNABLE_ENTITYSW_ADDR_METHOD_REF : ARRefBase
+    public partial class RUNNABLE_ENTITYSW_ADDR_METHOD_REF : ARRefBase
     {
         protected SW_ADDR_METHOD__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -35,7 +37,7 @@ namespace ValreRex.ASLL
             sbXml.Write_CharValue('\r', '\n');
         }
 
-        internal override void ToXmlRefBase(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlRefBase(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLenNeed = 5 + sTag.Length + 8 + 14 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 +
                            (this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0) + 33 + 12;

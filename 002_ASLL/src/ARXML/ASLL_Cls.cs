@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F248;
 namespace ValreRex.ASLL
 {
     using System;
-    using XmlScanning;
+
     using ValreRex.Xml.Helper;
     
 
-    public class SENDER_REC_RECORD_ELEMENT_MAPPING : ARObjectBase
+    public partial class SENDER_REC_RECORD_ELEMENT_MAPPING : ARObjectBase
     {
         private delegate T ScanElement<T>(XmlScanner s, out bool bScanEndTag);
 
@@ -100,7 +102,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int num = 5 + sTag.Length + 5 + ((this.m_S != null) ? (this.m_S.Length * 8) : 0) + 5 + ((this.m_T != null) ? (this.m_T.Length * 8) : 0) + 33 + 4 + 4 + 4;
             sbXml.EnsureCapacity((uint)num);

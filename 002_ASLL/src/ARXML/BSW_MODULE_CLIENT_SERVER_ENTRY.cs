@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F249;
 using System;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_MODULE_CLIENT_SERVER_ENTRY : ARReferrable
+    public partial class BSW_MODULE_CLIENT_SERVER_ENTRY : ARReferrable
     {
         // ** MEMBERS **
         protected BSW_MODULE_CLIENT_SERVER_ENTRYSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -48,7 +49,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXmlInner(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             uint iNeededByteCount =
                 5 + (uint)sTag.Length + 5 +                                 // start tag
@@ -115,14 +116,14 @@ namespace ValreRex.ASLL
         public static BSW_MODULE_CLIENT_SERVER_ENTRY FromXml(string sXml)
         {
             Guard.Check();
-            using (Xml.Helper.XmlScanner xml = new Xml.Helper.XmlScanner(sXml, "BSW-MODULE-CLIENT-SERVER-ENTRY", false))
+            using (global::Native.XmlStreamScanner xml = new global::Native.XmlStreamScanner(sXml, "BSW-MODULE-CLIENT-SERVER-ENTRY", false))
             {
                 return FromXml(xml, out bool bScanEndTag);
             }
         }
 
         // static parsing
-        internal static unsafe BSW_MODULE_CLIENT_SERVER_ENTRY FromXml(Xml.Helper.XmlScanner sr, out bool bScanEndTag)
+        internal static unsafe BSW_MODULE_CLIENT_SERVER_ENTRY FromXml(global::Native.XmlStreamScanner sr, out bool bScanEndTag)
         {
             BSW_MODULE_CLIENT_SERVER_ENTRY obj = new BSW_MODULE_CLIENT_SERVER_ENTRY();
 

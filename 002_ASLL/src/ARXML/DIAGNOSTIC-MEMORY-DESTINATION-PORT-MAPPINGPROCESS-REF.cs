@@ -1,8 +1,10 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F257;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_MEMORY_DESTINATION_PORT_MAPPINGPROCESS_REF : ARRefBase
+	public partial class DIAGNOSTIC_MEMORY_DESTINATION_PORT_MAPPINGPROCESS_REF : ARRefBase
 	{
 		#region Class members
 
@@ -23,7 +25,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlInter(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInter(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			var length =
 				5 + sTag.Length +

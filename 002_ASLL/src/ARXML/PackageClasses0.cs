@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F259;
 namespace ValreRex.ASLL
 {
 using ValreRex.Xml.Helper;
 
 
 // >MODE_ERROR_REACTION_POLICY_ENUM
-public class MODE_ERROR_REACTION_POLICY_ENUM : ValreRex.ASLL.ARObjectBase
+public partial class MODE_ERROR_REACTION_POLICY_ENUM : ValreRex.ASLL.ARObjectBase
 {
 	protected MODE_ERROR_REACTION_POLICY_ENUM__SIMPLE m_Value;
 	public MODE_ERROR_REACTION_POLICY_ENUM__SIMPLE Value
@@ -28,7 +30,7 @@ public class MODE_ERROR_REACTION_POLICY_ENUM : ValreRex.ASLL.ARObjectBase
 		return;
 	}
 
-	internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int d = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 31 + 12;
 		sbXml.EnsureStreamCapacity((uint)d);
@@ -161,7 +163,7 @@ public class MODIFICATION_TYPE_ENUM : ValreRex.ASLL.ARObjectBase
 		return;
 	}
 
-	internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int d = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 22 + 12;
 		sbXml.EnsureStreamCapacity((uint)d);
@@ -270,7 +272,7 @@ public class MODIFICATION_TYPE_ENUM : ValreRex.ASLL.ARObjectBase
 }
 
 // >MONOTONY_ENUM
-public class MONOTONY_ENUM : ValreRex.ASLL.ARObjectBase
+public partial class MONOTONY_ENUM : ValreRex.ASLL.ARObjectBase
 {
 	protected MONOTONY_ENUM__SIMPLE m_Value;
 	public MONOTONY_ENUM__SIMPLE Value
@@ -294,7 +296,7 @@ public class MONOTONY_ENUM : ValreRex.ASLL.ARObjectBase
 		return;
 	}
 
-	internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int d = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 13 + 12;
 		sbXml.EnsureStreamCapacity((uint)d);
@@ -403,7 +405,7 @@ public class MONOTONY_ENUM : ValreRex.ASLL.ARObjectBase
 }
 
 // >NMTOKENS_STRING
-public class NMTOKENS_STRING : ValreRex.ASLL.ARObjectBase
+public partial class NMTOKENS_STRING : ValreRex.ASLL.ARObjectBase
 {
 	protected string m_Value;
 	public string Value
@@ -427,7 +429,7 @@ public class NMTOKENS_STRING : ValreRex.ASLL.ARObjectBase
 		return;
 	}
 
-	internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int d = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 15 + 12;
 		sbXml.EnsureStreamCapacity((uint)d);
@@ -536,7 +538,7 @@ public class NMTOKENS_STRING : ValreRex.ASLL.ARObjectBase
 }
 
 // >NATIVE_DECLARATION_STRING
-public class NATIVE_DECLARATION_STRING : ValreRex.ASLL.ARObjectBase
+public partial class NATIVE_DECLARATION_STRING : ValreRex.ASLL.ARObjectBase
 {
 	protected string m_Value;
 	public string Value
@@ -560,7 +562,7 @@ public class NATIVE_DECLARATION_STRING : ValreRex.ASLL.ARObjectBase
 		return;
 	}
 
-	internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int d = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 25 + 12;
 		sbXml.EnsureStreamCapacity((uint)d);

@@ -1,8 +1,10 @@
+using Scan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F263;
 using System.IO;
 
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
 	public class USER_DEFINED_CLUSTER : ARIdentifiable
 	{
@@ -55,7 +57,7 @@ namespace ValreRex.WELTEVIK
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 
 			// calculate XML content length for efficient Stream usage
@@ -407,7 +409,7 @@ namespace ValreRex.WELTEVIK
 				{
 					s.pos += 11;
 
-					obj.m_ADMIN_DATA = ValreRex.WELTEVIK.ADMIN_DATA.FromXml1(s, out bool _bScan);
+					obj.m_ADMIN_DATA = ValreRex.ASLL.ADMIN_DATA.FromXml1(s, out bool _bScan);
 
 					if (_bScan)
 					{
@@ -482,7 +484,7 @@ namespace ValreRex.WELTEVIK
 				{
 					s.pos += 12;
 
-					obj.m_ANNOTATIONS = ValreRex.WELTEVIK.ANNOTATIONS.FromXml1(s, out bool _bScan);
+					obj.m_ANNOTATIONS = ValreRex.ASLL.ANNOTATIONS.FromXml1(s, out bool _bScan);
 
 					if (_bScan)
 					{
@@ -522,7 +524,7 @@ namespace ValreRex.WELTEVIK
 				{
 					s.pos += 16;
 
-					obj.m_VARIATION_POINT = ValreRex.WELTEVIK.VARIATION_POINT.FromXml1(s, out bool _bScan);
+					obj.m_VARIATION_POINT = ValreRex.ASLL.VARIATION_POINT.FromXml1(s, out bool _bScan);
 
 					if (_bScan)
 					{

@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F268;
 namespace ValreRex.ASLL {
 	using System;
 	using System.Xml;
-	public class ECU_PARTITION : ARIdentifiable {
+	public partial class ECU_PARTITION : ARIdentifiable {
 		protected ECU_PARTITIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected BOOLEAN m_EXEC_IN_USER_MODE;
 		public ECU_PARTITIONSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
@@ -18,7 +19,7 @@ namespace ValreRex.ASLL {
 			WriteXmlContent(sbXml,sTag,sType);
 			sbXml.Append((char)13,(char)10);
 		}
-		internal override void WriteXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType) {
+		internal void WriteXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType) {
 			int i= 5+sTag.Length+5+(m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+8+(m_UUID!=null?m_UUID.Length*8:0)
 				+13
 				+12;
@@ -94,7 +95,7 @@ namespace ValreRex.ASLL {
 		}
 		public static new ECU_PARTITION FromXml(string sXml) {
 			Guard.Check();
-			using(ArxmlReader.Scanner s=new ArxmlReader.Scanner(sXml,"ECU-PARTITION",false)) {
+			using(global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml,"ECU-PARTITION",false)) {
 				bool bScanEndTag;
 				return 
 					ParseElement
@@ -109,7 +110,7 @@ namespace ValreRex.ASLL {
 			}
 			return true;
 		}
-		internal static new unsafe ECU_PARTITION ParseElement(ArxmlReader.Scanner s,out bool bScanEndTag) {
+		internal static new unsafe ECU_PARTITION ParseElement(global::Native.XmlStreamScanner s,out bool bScanEndTag) {
 			ECU_PARTITION o= new ECU_PARTITION();
 			bool b1= false
 				,b2= false

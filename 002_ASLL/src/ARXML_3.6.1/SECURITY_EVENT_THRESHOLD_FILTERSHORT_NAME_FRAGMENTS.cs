@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F271;
 namespace ValreRex.ASLL
 {
     using global::System;
@@ -6,7 +7,7 @@ namespace ValreRex.ASLL
     using global::System.Text;
     using global::ValreRex.Xml.Helper;
 
-    public class SECURITY_EVENT_THRESHOLD_FILTERSHORT_NAME_FRAGMENTS
+    public partial class SECURITY_EVENT_THRESHOLD_FILTERSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -40,13 +41,13 @@ namespace ValreRex.ASLL
         public static SECURITY_EVENT_THRESHOLD_FILTERSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (ValreRex.ASL.XmlScanEx _oXml = new ValreRex.ASL.XmlScanEx(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner _oXml = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;
                 return FromXml(_oXml, out bScanEndTag);
             }
         }
-        internal static unsafe SECURITY_EVENT_THRESHOLD_FILTERSHORT_NAME_FRAGMENTS FromXml(ValreRex.ASL.XmlScanEx s, out bool bScanEndTag)
+        internal static unsafe SECURITY_EVENT_THRESHOLD_FILTERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SECURITY_EVENT_THRESHOLD_FILTERSHORT_NAME_FRAGMENTS t = new SECURITY_EVENT_THRESHOLD_FILTERSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

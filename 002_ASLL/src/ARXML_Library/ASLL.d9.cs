@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F272;
 #pragma warning disable 1591
 namespace ValreRex.ASLL {
     public class PREDEFINED_VARIANT : ARIdentifiable {
@@ -62,7 +63,7 @@ namespace ValreRex.ASLL {
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType ) 
+        internal void __n2db1beb22c24b1d2b270bcc3( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType ) 
         {
             int capacity = 5 + sTag.Length + 5 + (this.m_S == null ? 0 : this.m_S.Length * 8) + 5 + (this.m_T == null ? 0 : this.m_T.Length * 8) + 8 + (this.m_UUID == null ? 0 : this.m_UUID.Length * 8) + 18 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)capacity);
@@ -91,18 +92,18 @@ namespace ValreRex.ASLL {
         public static PREDEFINED_VARIANT FromXml( string sXml ) 
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "PREDEFINED-VARIANT", false)) {
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "PREDEFINED-VARIANT", false)) {
                 bool scanEndTag;
                 return jud( scanner, out scanEndTag );
             }
         }
 
-        private static unsafe char CharAt( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, uint offset )
+        private static unsafe char CharAt( global::Native.XmlStreamScanner scanner, uint offset )
         {
             return *(char*)((byte*)scanner.__nc02178d24f5ed778c06f45b1 + (scanner.__nfbf985a0b409cfd823ca7453 + offset) * 2ul);
         }
 
-        private static bool IsTextAt( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, string text )
+        private static bool IsTextAt( global::Native.XmlStreamScanner scanner, string text )
         {
             for (int i = 0; i < text.Length; i++) {
                 if (CharAt(scanner, (uint)i) != text[i]) return false;
@@ -110,7 +111,7 @@ namespace ValreRex.ASLL {
             return true;
         }
 
-        internal unsafe static PREDEFINED_VARIANT jud( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, out bool bScanEndTag ) 
+        internal unsafe static PREDEFINED_VARIANT jud( global::Native.XmlStreamScanner scanner, out bool bScanEndTag ) 
         {
             PREDEFINED_VARIANT result = new PREDEFINED_VARIANT();
             bool hasS = false;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F275;
 using System;
 using ValreRex.Xml.Helper;
 using static ValreRex.ASLL.Enumerators;
@@ -11,7 +13,7 @@ namespace ValreRex.ASLL
 /// <summary>
 /// FRAME-MAPPINGSOURCE-FRAME-REF
 /// </summary>
-public class FRAME_MAPPINGSOURCE_FRAME_REF : ARRefBase
+public partial class FRAME_MAPPINGSOURCE_FRAME_REF : ARRefBase
 {
 	/// <summary>
 	/// DEST
@@ -38,7 +40,7 @@ public class FRAME_MAPPINGSOURCE_FRAME_REF : ARRefBase
 		sbXml.Append("\r\n");
 	}
 
-	internal override void ToXmlInt(XmlStreamWriter sbXml,string sTag,string sType)
+	internal void ToXmlInt(XmlStreamWriter sbXml,string sTag,string sType)
 	{
 		int iTotal = (5 + sTag.Length + 8 + 25) + // <tag + xsi:type="..." + DEST="
 		5 + (m_S != null ? (m_S.Length * 8) : 0) +

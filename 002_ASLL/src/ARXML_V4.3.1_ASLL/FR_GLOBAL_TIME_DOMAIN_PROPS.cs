@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F276;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL
 /// <summary>
 /// FR-GLOBAL-TIME-DOMAIN-PROPS
 /// </summary>
-public class FR_GLOBAL_TIME_DOMAIN_PROPS : ARObjectBase
+public partial class FR_GLOBAL_TIME_DOMAIN_PROPS : ARObjectBase
 {
 	/// <summary>
 	/// VARIATION-POINT
@@ -49,7 +51,7 @@ public class FR_GLOBAL_TIME_DOMAIN_PROPS : ARObjectBase
 		sbXml.Append("\r\n");
 	}
 
-	internal override void ToXmlInt(XmlStreamWriter sbXml,string sTag,string sType)
+	internal void ToXmlInt(XmlStreamWriter sbXml,string sTag,string sType)
 	{
 		int iTotal = (5 + sTag.Length); // < + tag + >
 		iTotal += 5 + (m_S != null ? (m_S.Length * 8) : 0);

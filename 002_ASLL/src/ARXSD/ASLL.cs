@@ -1,6 +1,8 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F277;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 
 namespace ValreRex.ASLL
 {
@@ -21,7 +23,7 @@ namespace ValreRex.ASLL
 			this.__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\x0D', '\x0A');
 			}
-		internal override unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 			{
 			int size =
 				5 // <*_REF>\x0d\x0a
@@ -224,7 +226,7 @@ unsafe internal static SWC_BSW_SYNCHRONIZED_TRIGGERBSW_TRIGGER_REF ___metafromxm
 	/**********************/
 	/* AR OBJECT CLASSE */
 	/**********************/
-	public class SWC_BSW_SYNCHRONIZED_TRIGGER : ARObjectBase
+	public partial class SWC_BSW_SYNCHRONIZED_TRIGGER : ARObjectBase
 		{
 		protected SWC_BSW_SYNCHRONIZED_TRIGGERBSW_TRIGGER_REF m_BSW_TRIGGER_REF;
 		protected P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REF m_SWC_TRIGGER_IREF;
@@ -240,7 +242,7 @@ unsafe internal static SWC_BSW_SYNCHRONIZED_TRIGGERBSW_TRIGGER_REF ___metafromxm
 			this.__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\x0D', '\x0A');
 			}
-		internal override unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 			{
 			int size =
 				5 // <*>\x0d\x0a

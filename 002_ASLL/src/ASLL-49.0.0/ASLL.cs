@@ -1,6 +1,8 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F290;
 using System;
 using System.Diagnostics.CodeAnalysis;
-using ValreRex.DevTools;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -74,7 +76,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iEstimatedLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0)
                 + 5 + (m_T != null ? m_T.Length * 8 : 0)

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F291;
 using System;
 
 using System.Collections.Generic;
@@ -7,7 +8,7 @@ using System.Runtime.CompilerServices;
 
 namespace ValreRex.ASLL
 {
- public class DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPINGSHORT_NAME_FRAGMENTS
+ public partial class DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPINGSHORT_NAME_FRAGMENTS
  {
   protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -45,7 +46,7 @@ namespace ValreRex.ASLL
   public static DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPINGSHORT_NAME_FRAGMENTS FromXml(string sXml)
   {
    d.h.oop.__n27e57941036901c1dd22e0d4();
-   using (var S = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false))
+   using (var S = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
    {
     return FromXmlCore(S,out var _);
    }
@@ -56,7 +57,7 @@ namespace ValreRex.ASLL
   /// </summary>
   /// <param name="S">Scanner to scan XML'ish text.</param>
   /// <param name="bScanEndTag">Returns true if end scan is necessary.</param>
-  internal static unsafe DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPINGSHORT_NAME_FRAGMENTS FromXmlCore(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff S,out bool bScanEndTag)
+  internal static unsafe DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPINGSHORT_NAME_FRAGMENTS FromXmlCore(global::Native.XmlStreamScanner S,out bool bScanEndTag)
   {
    var W = new DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPINGSHORT_NAME_FRAGMENTS();
    bScanEndTag = true;
@@ -96,7 +97,7 @@ namespace ValreRex.ASLL
 
  }
 
- public class DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPINGDLT_LOG_CHANNEL_DESIGN_REF : ARRefBase
+ public partial class DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPINGDLT_LOG_CHANNEL_DESIGN_REF : ARRefBase
  {
   protected DLT_LOG_CHANNEL_DESIGN__SUBTYPES_ENUM m_DEST;
   protected string m_Value;
@@ -126,7 +127,7 @@ namespace ValreRex.ASLL
   /// <param name="sbXml">String builder to write XML encoded text.</param>
   /// <param name="sTag">Name of tag.</param>
   /// <param name="sType">Name of XML type.</param>
-  internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+  internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
   {
    var uNeeds = (uint)(5+sTag.Length+8+22+5/** m_S **/ + (m_S != null ? m_S.Length*8 : 0)+5/** m_T **/ + (m_T != null ? m_T.Length*8 : 0)+8/** m_BASE **/ + (m_BASE != null ? m_BASE.Length*8 : 0)+19/** m_BLUEPRINT_VALUE **/ + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length*8 : 0)+9/** m_INDEX **/ + (m_INDEX != null ? m_INDEX.Length*8 : 0)+74+12);
    sbXml.SetCapacityForNextFragment(uNeeds);
@@ -174,7 +175,7 @@ namespace ValreRex.ASLL
   public static DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPINGDLT_LOG_CHANNEL_DESIGN_REF FromXml(string sXml)
   {
    d.h.oop.__n27e57941036901c1dd22e0d4();
-   using (var S = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "DLT-LOG-CHANNEL-DESIGN-REF", false))
+   using (var S = new global::Native.XmlStreamScanner(sXml, "DLT-LOG-CHANNEL-DESIGN-REF", false))
    {
     return FromXmlCore(S,out var _);
    }
@@ -185,7 +186,7 @@ namespace ValreRex.ASLL
   /// </summary>
   /// <param name="S">Scanner to scan XML'ish text.</param>
   /// <param name="bScanEndTag">Returns true if end scan is necessary.</param>
-  internal static unsafe DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPINGDLT_LOG_CHANNEL_DESIGN_REF FromXmlCore(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff S,out bool bScanEndTag)
+  internal static unsafe DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPINGDLT_LOG_CHANNEL_DESIGN_REF FromXmlCore(global::Native.XmlStreamScanner S,out bool bScanEndTag)
   {
    var W = new DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPINGDLT_LOG_CHANNEL_DESIGN_REF();
    var b_DEST = false;

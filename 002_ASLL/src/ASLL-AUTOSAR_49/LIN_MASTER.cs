@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F292;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class LIN_MASTER : ARIdentifiable
+    public partial class LIN_MASTER : ARIdentifiable
     {
         protected LIN_MASTERSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected VARIATION_POINT m_VARIATION_POINT;
@@ -17,7 +19,7 @@ namespace ValreRex.ASLL
             WriteXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType){
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType){
           int nLen = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_UUID == null ? 0 : m_UUID.Length * 8) + 10 + 12;
           sbXml.Begin((uint)nLen);
           sbXml.Append('<');

@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F297;
 namespace ValreRex.ASLL;
 using Xml.Helper;
 
-public class AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REF : ARObjectBase
+public partial class AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REF : ARObjectBase
 {
     protected AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REFS m_CONTEXT_DATA_PROTOTYPE_REFS;
 
@@ -45,7 +46,7 @@ public class AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REF : ARObjectBase
         sbXml.Append('\r', '\n');
     }
 
-    internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
     {
         var initial_capacity = 5 + sTag.Length + 5 + (m_S != null
             ? m_S.Length * 8
@@ -105,13 +106,13 @@ public class AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REF : ARObjectBase
     public static AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REF FromXml(string sXml)
     {
         AsllGuard.Assert();
-        using var s = new XmlScan.Scanner(sXml,
+        using var s = new global::Native.XmlStreamScanner(sXml,
             "AR-PARAMETER-IN-IMPLEMENTATION-DATA-INSTANCE-REF", false);
         return Scan(s, out _);
     }
 
     internal static unsafe AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REF
-        Scan(XmlScan.Scanner s, out bool bScanEndTag)
+        Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         var AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REF =
             new AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REF();

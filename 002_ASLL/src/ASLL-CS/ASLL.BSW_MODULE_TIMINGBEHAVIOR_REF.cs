@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F298;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_MODULE_TIMINGBEHAVIOR_REF : ARRefBase
+    public partial class BSW_MODULE_TIMINGBEHAVIOR_REF : ARRefBase
     {
         protected BSW_INTERNAL_BEHAVIOR__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -24,7 +26,7 @@ namespace ValreRex.ASLL
             ToXml_Impl(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
-        internal override void ToXml_Impl(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Impl(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCharCount = 5 + sTag.Length
                              + 8 + 21 + 5 + (m_S != null ? m_S.Length * 8 : 0)

@@ -1,3 +1,5 @@
+using XmlStreamDocument = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F299;
 using ValreRex.Xml.Helper;
 
 using System;
@@ -64,7 +66,7 @@ namespace ValreRex.ASLL
 			sbXml.Append("\r\n");
 		}
 
-		internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 
 			int nLen = 5 + sTag.Length +

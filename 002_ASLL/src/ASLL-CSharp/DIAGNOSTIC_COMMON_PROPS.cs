@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F300;
 #pragma warning disable // Disable all warnings
 using System;
 using System.Collections.Generic;
 using Protection;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
-using XmlScanning;
+
 
 namespace ValreRex.ASLL
 {
@@ -117,7 +119,7 @@ namespace ValreRex.ASLL
             return DIAGNOSTIC_COMMON_PROPS_VARIANTS_obj;
         }
     } // class DIAGNOSTIC_COMMON_PROPSDIAGNOSTIC_COMMON_PROPS_VARIANTS
-    public class DIAGNOSTIC_COMMON_PROPS : ARObjectBase // Class for XML element DIAGNOSTIC-COMMON-PROPS
+    public partial class DIAGNOSTIC_COMMON_PROPS : ARObjectBase // Class for XML element DIAGNOSTIC-COMMON-PROPS
 	{
 		protected DIAGNOSTIC_COMMON_PROPSDIAGNOSTIC_COMMON_PROPS_VARIANTS m_DIAGNOSTIC_COMMON_PROPS_VARIANTS;
 		// XML element DIAGNOSTIC-COMMON-PROPS-VARIANTS with single occurrence
@@ -130,7 +132,7 @@ namespace ValreRex.ASLL
 			WriteXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iXmlLength = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 23 + 12; // Begin and end tag
             sbXml.EnsureCapacity((uint)iXmlLength);
@@ -257,7 +259,7 @@ namespace ValreRex.ASLL
             return DIAGNOSTIC_COMMON_PROPS_obj;
         }
     } // class DIAGNOSTIC_COMMON_PROPS
-    public class DIAGNOSTIC_COMMON_PROPS_CONDITIONALDEBOUNCE_ALGORITHM_PROPSS // Class for XML element DEBOUNCE-ALGORITHM-PROPSS
+    public partial class DIAGNOSTIC_COMMON_PROPS_CONDITIONALDEBOUNCE_ALGORITHM_PROPSS // Class for XML element DEBOUNCE-ALGORITHM-PROPSS
 	{
 		protected List<DIAGNOSTIC_DEBOUNCE_ALGORITHM_PROPS> m_DIAGNOSTIC_DEBOUNCE_ALGORITHM_PROPS;
 		// XML element DIAGNOSTIC-DEBOUNCE-ALGORITHM-PROPS with multiple occurrence

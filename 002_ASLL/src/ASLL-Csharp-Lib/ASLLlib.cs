@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F304;
 namespace ValreRex.ASLL
 {
 	using System;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 	using Xml.Helper;
 
 	#region Metadata
-	public class MULTI_LANGUAGE_VERBATIM : ARObjectBase
+	public partial class MULTI_LANGUAGE_VERBATIM : ARObjectBase
 	{
 		#region MULTI_LANGUAGE_VERBATIM Class Elements
 		protected string m_SI;
@@ -118,7 +120,7 @@ namespace ValreRex.ASLL
 		/// <param name="sbXml">The XmlStreamWriter to use for Xml generation</param>
 		/// <param name="sTag">The Xml tag</param>
         /// <param name="sType">The Xml type</param>
-		internal override void m_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void m_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLen = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : m_S.Length * 8) + 5 + ((m_T == null) ? 0 : m_T.Length * 8) + 6 + ((m_SI == null) ? 0 : m_SI.Length * 8) + 8 + ((m_VIEW == null) ? 0 : m_VIEW.Length * 8) + 9 + 8 + 22 + 7 + 15 + ((m_ALLOW_BREAK == null) ? 0 : m_ALLOW_BREAK.Length * 8) + 9 + 8 + 14 + ((m_HELP_ENTRY == null) ? 0 : m_HELP_ENTRY.Length * 8) + 10 + 9 + 23 + 12;
 			sbXml.Reserve((uint)nLen);

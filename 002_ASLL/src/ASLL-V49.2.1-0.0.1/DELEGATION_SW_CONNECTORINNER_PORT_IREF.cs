@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F314;
 using System.Text;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL {
-    public class DELEGATION_SW_CONNECTORINNER_PORT_IREF {
+    public partial class DELEGATION_SW_CONNECTORINNER_PORT_IREF {
 
         protected ARObjectBase m_Choice;
 

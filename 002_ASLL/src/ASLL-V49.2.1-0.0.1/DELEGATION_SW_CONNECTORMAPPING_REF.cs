@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F315;
 using System.Text;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL {
-    public class DELEGATION_SW_CONNECTORMAPPING_REF : ARRefBase {
+    public partial class DELEGATION_SW_CONNECTORMAPPING_REF : ARRefBase {
 
         protected PORT_INTERFACE_MAPPING__SUBTYPES_ENUM m_DEST;
         protected string m_Value; // PCDATA
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL {
             sbXml.Append(AR.CRLF);
         }
 
-        internal override void XmlSerializer_(XmlStreamWriter /*StringBuilder*/ sbXml, string sTag, string sType) {
+        internal void XmlSerializer_(XmlStreamWriter /*StringBuilder*/ sbXml, string sTag, string sType) {
             // size
             int nSize =  5 + sTag.Length +                                              // <MAPPING-REF
                             8 +  40 +                                                   // ` DEST="..."

@@ -1,3 +1,5 @@
+using StreamReader2 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F316;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL
 {
-public class SERVICE_PROXY_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS
+public partial class SERVICE_PROXY_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS
 {
    
 

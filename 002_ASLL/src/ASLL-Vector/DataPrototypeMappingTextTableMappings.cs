@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F318;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;
 using _XH = ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class DATA_PROTOTYPE_MAPPINGTEXT_TABLE_MAPPINGS
+	public partial class DATA_PROTOTYPE_MAPPINGTEXT_TABLE_MAPPINGS
 	{
 		#region properties
 		protected List<ValreRex.ASLL.TEXT_TABLE_MAPPING> m_TEXT_TABLE_MAPPING = null;
@@ -54,12 +55,12 @@ namespace ValreRex.ASLL
 		{
 			bool b;
 			__Scope.Check();
-            using(XmlParser.Scanner oXp = 
-					new XmlParser.Scanner(sXml, "TEXT-TABLE-MAPPINGS", false))
+            using(global::Native.XmlStreamScanner oXp = 
+					new global::Native.XmlStreamScanner(sXml, "TEXT-TABLE-MAPPINGS", false))
 				return FromXml2(oXp, out b);
 		}
 		
-		unsafe internal static DATA_PROTOTYPE_MAPPINGTEXT_TABLE_MAPPINGS FromXml2(XmlParser.Scanner s, out bool bScanEndTag)
+		unsafe internal static DATA_PROTOTYPE_MAPPINGTEXT_TABLE_MAPPINGS FromXml2(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			unchecked
 			{

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F406;
 using System;
 using Fast = ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
@@ -45,7 +46,7 @@ namespace ValreRex.ASLL
             sbXml.NewLine();
         }
         
-        internal override void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iMinSize = 5+sTag.Length+8+27+(5+(m_S!=null?m_S.Length*8:0))+(5+(m_T!=null?m_T.Length*8:0))+(8+(m_BASE!=null?m_BASE.Length*8:0))+(19+(m_BLUEPRINT_VALUE!=null?m_BLUEPRINT_VALUE.Length*8:0))+(9+(m_INDEX!=null?m_INDEX.Length*8:0))+73+12;
             sbXml.CapacityAdd((uint)iMinSize);
@@ -129,7 +130,7 @@ namespace ValreRex.ASLL
             }
         }
         
-        internal unsafe static BSW_MODE_MANAGER_ERROR_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF FromXml(ValreRex.Xml.Helper.XmlScanStack stack, out bool bScanEndTag)
+        internal unsafe static BSW_MODE_MANAGER_ERROR_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF FromXml(global::Native.XmlStreamScanner stack, out bool bScanEndTag)
         {
             BSW_MODE_MANAGER_ERROR_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF var = new BSW_MODE_MANAGER_ERROR_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF();
             

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F407;
 using System;
 using Fast = ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 namespace ValreRex.ASLL
 {
-    public class BSW_MODE_MANAGER_ERROR_EVENTCONTEXT_LIMITATION_REFS
+    public partial class BSW_MODE_MANAGER_ERROR_EVENTCONTEXT_LIMITATION_REFS
     {
         // Multiplicity 0..*
 
@@ -73,7 +74,7 @@ namespace ValreRex.ASLL
             }
         }
         
-        internal unsafe static BSW_MODE_MANAGER_ERROR_EVENTCONTEXT_LIMITATION_REFS FromXml(ValreRex.Xml.Helper.XmlScanStack stack, out bool bScanEndTag)
+        internal unsafe static BSW_MODE_MANAGER_ERROR_EVENTCONTEXT_LIMITATION_REFS FromXml(global::Native.XmlStreamScanner stack, out bool bScanEndTag)
         {
             BSW_MODE_MANAGER_ERROR_EVENTCONTEXT_LIMITATION_REFS var = new BSW_MODE_MANAGER_ERROR_EVENTCONTEXT_LIMITATION_REFS();
             

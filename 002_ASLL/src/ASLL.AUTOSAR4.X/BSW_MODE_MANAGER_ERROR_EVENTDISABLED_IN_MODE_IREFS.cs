@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F408;
 using System;
 using Fast = ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 namespace ValreRex.ASLL
 {
-    public class BSW_MODE_MANAGER_ERROR_EVENTDISABLED_IN_MODE_IREFS
+    public partial class BSW_MODE_MANAGER_ERROR_EVENTDISABLED_IN_MODE_IREFS
     {
         // Multiplicity 0..*
 
@@ -73,7 +74,7 @@ namespace ValreRex.ASLL
             }
         }
         
-        internal unsafe static BSW_MODE_MANAGER_ERROR_EVENTDISABLED_IN_MODE_IREFS FromXml(ValreRex.Xml.Helper.XmlScanStack stack, out bool bScanEndTag)
+        internal unsafe static BSW_MODE_MANAGER_ERROR_EVENTDISABLED_IN_MODE_IREFS FromXml(global::Native.XmlStreamScanner stack, out bool bScanEndTag)
         {
             BSW_MODE_MANAGER_ERROR_EVENTDISABLED_IN_MODE_IREFS var = new BSW_MODE_MANAGER_ERROR_EVENTDISABLED_IN_MODE_IREFS();
             

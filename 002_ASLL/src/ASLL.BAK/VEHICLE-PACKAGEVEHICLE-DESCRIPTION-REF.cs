@@ -1,8 +1,10 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F409;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class VEHICLE_PACKAGEVEHICLE_DESCRIPTION_REF : ARRefBase
+    public partial class VEHICLE_PACKAGEVEHICLE_DESCRIPTION_REF : ARRefBase
     {
         /************************************************(      Content       )***************************************************/
 
@@ -20,7 +22,7 @@ namespace ValreRex.ASLL
             sbXml.Add('\r', '\n');
         }
 
-        internal override void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen =
                 (5 + sTag.Length) +                                           // <TAG

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F410;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL 
 {
-	public class SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF : ARRefBase
+	public partial class SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF : ARRefBase
 	{
 		protected SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 		protected String m_Value;
@@ -30,7 +31,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 		
-		internal override void ToXmlInner(XmlStreamWriter sbXml, String sTag, String sType)
+		internal void ToXmlInner(XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			const Int32 tagLength = 12;
 			const Int32 typeAttribute = 22;
@@ -109,13 +110,13 @@ namespace ValreRex.ASLL
 		public static SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF FromXml(String sXml)
 		{
 			RoutineGuard.Enter();
-			using (var scanner = new ArXmlReader.Scanner(sXml, "CONTEXT-SW-COMPONENT-PROTOTYPE-REF", false))
+			using (var scanner = new global::Native.XmlStreamScanner(sXml, "CONTEXT-SW-COMPONENT-PROTOTYPE-REF", false))
 			{
 				return FromXml(scanner, out Boolean _);
 			}
 		}
 
-		internal static unsafe SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF FromXml(ArXmlReader.Scanner s, out Boolean bScanEndTag)
+		internal static unsafe SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out Boolean bScanEndTag)
 		{
 			SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF ro = new SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF();
 			Boolean b_DEST = false;

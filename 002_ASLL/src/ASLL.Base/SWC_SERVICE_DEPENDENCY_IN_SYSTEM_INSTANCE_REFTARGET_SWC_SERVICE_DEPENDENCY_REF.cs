@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F411;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL 
 {
-	public class SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFTARGET_SWC_SERVICE_DEPENDENCY_REF : ARRefBase
+	public partial class SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFTARGET_SWC_SERVICE_DEPENDENCY_REF : ARRefBase
 	{
 		protected SWC_SERVICE_DEPENDENCY__SUBTYPES_ENUM m_DEST;
 		protected String m_Value;
@@ -30,7 +31,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 		
-		internal override void ToXmlInner(XmlStreamWriter sbXml, String sTag, String sType)
+		internal void ToXmlInner(XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			const Int32 tagLength = 12;
 			const Int32 typeAttribute = 22;
@@ -109,13 +110,13 @@ namespace ValreRex.ASLL
 		public static SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFTARGET_SWC_SERVICE_DEPENDENCY_REF FromXml(String sXml)
 		{
 			RoutineGuard.Enter();
-			using (var scanner = new ArXmlReader.Scanner(sXml, "TARGET-SWC-SERVICE-DEPENDENCY-REF", false))
+			using (var scanner = new global::Native.XmlStreamScanner(sXml, "TARGET-SWC-SERVICE-DEPENDENCY-REF", false))
 			{
 				return FromXml(scanner, out Boolean _);
 			}
 		}
 
-		internal static unsafe SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFTARGET_SWC_SERVICE_DEPENDENCY_REF FromXml(ArXmlReader.Scanner s, out Boolean bScanEndTag)
+		internal static unsafe SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFTARGET_SWC_SERVICE_DEPENDENCY_REF FromXml(global::Native.XmlStreamScanner s, out Boolean bScanEndTag)
 		{
 			SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFTARGET_SWC_SERVICE_DEPENDENCY_REF ro = new SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFTARGET_SWC_SERVICE_DEPENDENCY_REF();
 			Boolean b_DEST = false;

@@ -1,8 +1,10 @@
+using FromXmlSerializer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F415;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class DATA_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF : ARRefBase
+	public partial class DATA_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF : ARRefBase
 	{
 		protected DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
 			WriteXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void WriteXml( XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml( XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iSize = 5 + sTag.Length + 8 + 44
 				+ 5 + (m_S != null ? m_S.Length * 8 : 0)

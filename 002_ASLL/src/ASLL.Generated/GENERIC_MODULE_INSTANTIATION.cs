@@ -1,18 +1,20 @@
+using XmlDocScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F416;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class GENERIC_MODULE_INSTANTIATION : ARIdentifiable
+    public partial class GENERIC_MODULE_INSTANTIATION : ARIdentifiable
     {
         protected GENERIC_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         public GENERIC_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS { get => m_SHORT_NAME_FRAGMENTS; set => m_SHORT_NAME_FRAGMENTS = value; }
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             Private_ToXml(sbXml, sTag, sType);
             sbXml.AddChar('\r', '\n');
         }
-        internal override void Private_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void Private_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // calculate a byte estimate
             int iEstimate = 5 + sTag.Length + 5 + (m_S?.Length * 8 ?? 0) + 5 + (m_T?.Length * 8 ?? 0) + 8 + (m_UUID?.Length * 8 ?? 0) + 28 + 12;
@@ -85,7 +87,7 @@ if (m_UUID != null)
 
         public static new GENERIC_MODULE_INSTANTIATION FromXml(string sXml)
         {
-            Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (var oScan = new XmlDocScan(sXml, "GENERIC-MODULE-INSTANTIATION", false))
             {
                 return FromXml(oScan, out bool bTemp);

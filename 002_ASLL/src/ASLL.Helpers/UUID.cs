@@ -1,11 +1,13 @@
+using LimXmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F418;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
-using ValreRex.IO;
+
 
 namespace ValreRex.ASLL
 {
-    public class END_TO_END_DESCRIPTIONDATA_IDS
+    public partial class END_TO_END_DESCRIPTIONDATA_IDS
     {
         public List<POSITIVE_INTEGER> DATA_ID
         {

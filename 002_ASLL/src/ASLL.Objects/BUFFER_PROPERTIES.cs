@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F423;
 using System;
 using System.Linq;
-using ValreRex.ASLL.Miscellaneous;
-using ValreRex.Toolbox.ScanTags;
-using ValreRex.Xml.Bridge.ASLL;
+
+
+
 using ValreRex.Xml.Helper;
 using Xml = ValreRex.Xml.Bridge.ASLL;
 namespace ValreRex.ASLL
@@ -57,7 +58,7 @@ namespace ValreRex.ASLL
         }
 
         //----------------------------------------------------------------------
-        internal override void ToXmlIntern(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlIntern(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLen = 5 + sTag.Length + 5 + (m_S != null ? 8 * m_S.Length : 0) + 5 + (m_T != null ? 8 * m_T.Length : 0) + 17 + 12;
             sbXml.EnsureFreeSpace((uint)nLen);
@@ -105,12 +106,12 @@ namespace ValreRex.ASLL
 		public static BUFFER_PROPERTIES FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using (var xs = new ScanState.XmlAttribute(sXml, "BUFFER-PROPERTIES", false))
+			using (var xs = new global::Native.XmlStreamScanner(sXml, "BUFFER-PROPERTIES", false))
 				return FromXml(xs, out _);
 		}
 
 		//----------------------------------------------------------------------
-		internal static unsafe BUFFER_PROPERTIES FromXml(ScanState.XmlAttribute s, out bool bScanEndTag)
+		internal static unsafe BUFFER_PROPERTIES FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			BUFFER_PROPERTIES obj = new BUFFER_PROPERTIES();
 

@@ -1,13 +1,14 @@
+using ValreRex.Xml.Dialects.F424;
 using System.Collections.Generic;
 using System.Linq;
-using ValreRex.ASLL.Miscellaneous;
-using ValreRex.Toolbox.ScanTags;
-using ValreRex.Xml.Bridge.ASLL;
+
+
+
 using ValreRex.Xml.Helper;
 using Xml = ValreRex.Xml.Bridge.ASLL;
 namespace ValreRex.ASLL
 {
-    public class BUILD_ACTIONSHORT_NAME_FRAGMENTS
+    public partial class BUILD_ACTIONSHORT_NAME_FRAGMENTS
 	{
 		#region Members
 
@@ -69,12 +70,12 @@ namespace ValreRex.ASLL
 		public static BUILD_ACTIONSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using (var xs = new ScanState.XmlAttribute(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (var xs = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 				return FromXml(xs, out _);
 		}
 
 		//----------------------------------------------------------------------
-		internal static unsafe BUILD_ACTIONSHORT_NAME_FRAGMENTS FromXml(ScanState.XmlAttribute s, out bool bScanEndTag)
+		internal static unsafe BUILD_ACTIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			BUILD_ACTIONSHORT_NAME_FRAGMENTS obj = new BUILD_ACTIONSHORT_NAME_FRAGMENTS();
 

@@ -1,9 +1,11 @@
+using xmls = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F425;
 using System.Reflection.Emit;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_START_ROUTINEACCESS_PERMISSION_REF : ARRefBase
+	public partial class DIAGNOSTIC_START_ROUTINEACCESS_PERMISSION_REF : ARRefBase
 	{
 		#region Membervariablen
 #pragma warning disable 1591
@@ -51,7 +53,7 @@ namespace ValreRex.ASLL
 		}
 
 		#region ToXmlInternal
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			unsafe
 			{

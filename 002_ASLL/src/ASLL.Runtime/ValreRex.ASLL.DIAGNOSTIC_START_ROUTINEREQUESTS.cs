@@ -1,10 +1,12 @@
+using xmls = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F426;
 using System.Collections.Generic;
 using System.Reflection.Emit;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_START_ROUTINEREQUESTS
+	public partial class DIAGNOSTIC_START_ROUTINEREQUESTS
 	{
 		#region Membervariablen
 #pragma warning disable 1591

@@ -1,10 +1,12 @@
+using xmls = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F427;
 using System.Collections.Generic;
 using System.Reflection.Emit;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_START_ROUTINESHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_START_ROUTINESHORT_NAME_FRAGMENTS
 	{
 		#region Membervariablen
 #pragma warning disable 1591

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F429;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL
 {
-public class TLV_DATA_ID_DEFINITIONTLV_SUB_ELEMENT_REF : ARRefBase
+public partial class TLV_DATA_ID_DEFINITIONTLV_SUB_ELEMENT_REF : ARRefBase
 {
     protected CPP_IMPLEMENTATION_DATA_TYPE_ELEMENT__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -28,7 +30,7 @@ public class TLV_DATA_ID_DEFINITIONTLV_SUB_ELEMENT_REF : ARRefBase
         sbXml.Append('\r', '\n');
     }
 
-    internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
         int nLen = (5+sTag.Length+8+36+5+(m_S != null ? 8 * m_S.Length : 0)+5+(m_T != null ? 8 * m_T.Length : 0)+8+(m_BASE != null ? 8 * m_BASE.Length : 0)+19+(m_BLUEPRINT_VALUE != null ? 8 * m_BLUEPRINT_VALUE.Length : 0)+9+(m_INDEX != null ? 8 * m_INDEX.Length : 0)+41+12);
         sbXml.Reserve((uint)nLen);

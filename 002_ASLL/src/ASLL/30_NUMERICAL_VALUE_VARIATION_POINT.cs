@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F444;
 namespace ValreRex.ASLL
 {
-    public class NUMERICAL_VALUE_VARIATION_POINT : ARObjectBase
+    public partial class NUMERICAL_VALUE_VARIATION_POINT : ARObjectBase
     {
         protected BINDING_TIME_ENUM__SIMPLE m_BINDING_TIME;
         protected bool m_BINDING_TIMESpecified = false;
@@ -60,7 +61,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nSize = 5
             + sTag.Length
@@ -143,14 +144,14 @@ namespace ValreRex.ASLL
         public static NUMERICAL_VALUE_VARIATION_POINT FromXml(string sXml)
         {
             XmlRuntime.Instance.Check();
-            using (XmlScanner.Context s = new XmlScanner.Context(sXml, "NUMERICAL-VALUE-VARIATION-POINT", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "NUMERICAL-VALUE-VARIATION-POINT", false))
             {
                 bool bScanEndTag;
                 return FromXmlInternal(s, out bScanEndTag);
             }
         }
 
-        internal static unsafe NUMERICAL_VALUE_VARIATION_POINT FromXmlInternal(XmlScanner.Context s, out bool bScanEndTag)
+        internal static unsafe NUMERICAL_VALUE_VARIATION_POINT FromXmlInternal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             NUMERICAL_VALUE_VARIATION_POINT t = new NUMERICAL_VALUE_VARIATION_POINT();
             bool bS = false,

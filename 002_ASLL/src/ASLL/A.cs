@@ -1,16 +1,18 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F460;
 using System;
-using __ne1bf3cb5cc3d292e69c859c8;
-using c;
+
+
 using d.h;
 using ValreRex.Xml.Helper;
 using System.Collections.Concurrent;
-using ValreRex.Toolbox.DevTools.Linq;
+
 namespace ValreRex.ASLL
 {
 	/// <summary>
 	/// The reference points to a BSW module instance.
 	/// </summary>
-	public class EOC_EXECUTABLE_ENTITY_REFBSW_MODULE_INSTANCE_REF : ARRefBase
+	public partial class EOC_EXECUTABLE_ENTITY_REFBSW_MODULE_INSTANCE_REF : ARRefBase
 	{
 		/// <summary>Destination type of the reference</summary>
 		protected BSW_IMPLEMENTATION__SUBTYPES_ENUM m_DEST;
@@ -44,7 +46,7 @@ namespace ValreRex.ASLL
 		/// <param name="sbXml">A XmlStreamWriter instance</param>
 		/// <param name="sTag">XML tag for serialization</param>
 		/// <param name="sType">XML type for ExClasses (or empty)</param>
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int __nLen = 5 + sTag.Length + 8 + 18 + 5 + (this.m_S == null ? 0 : this.m_S.Length * 8) + 5 + (this.m_T == null ? 0 : this.m_T.Length * 8) + 8 + (this.m_BASE == null ? 0 : this.m_BASE.Length * 8) + 19 + (this.m_BLUEPRINT_VALUE == null ? 0 : this.m_BLUEPRINT_VALUE.Length * 8) + 9 + (this.m_INDEX == null ? 0 : this.m_INDEX.Length * 8) + 48 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)__nLen);

@@ -1,8 +1,10 @@
+using ASLL_XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F462;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ACCESS_CONTROL_ENUM : ARObjectBase
+    public partial class ACCESS_CONTROL_ENUM : ARObjectBase
     {
         protected ACCESS_CONTROL_ENUM__SIMPLE m_Value;
 
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
             ToXml_internal(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         }
-        internal override void ToXml_internal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_internal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             var n = 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 19 + 2 + (2 + 2 + 2 + 1 + 5);
             sbXml.ReserveBufferSpace((uint)n);

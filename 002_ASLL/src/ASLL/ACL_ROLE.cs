@@ -1,3 +1,5 @@
+using XmlStreamScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F465;
 using ValreRex.Xml.Helper;
 
 
@@ -56,7 +58,7 @@ namespace ValreRex.ASLL
         /// </summary>
         public override void ToXml( XmlStreamWriter sbXml, string sTag, string sType )
         {
-            this.PreSaveCheck();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this.ToXmlNoPreSave( sbXml, sTag, sType );
             sbXml.AddTail( '\r', '\n' );
         }
@@ -65,7 +67,7 @@ namespace ValreRex.ASLL
         /// Сохранить элемент ACL_ROLE в поток XML
         /// this.PreSaveCheck() должно быть уже вызвано!
         /// </summary>
-        internal override void ToXmlNoPreSave( XmlStreamWriter sbXml, string sTag, string sType )
+        internal void ToXmlNoPreSave( XmlStreamWriter sbXml, string sTag, string sType )
         {
             // Участок точного построения строки.
             int  iLength = 5 + sTag.Length + 5 + ( ( m_S == null ) ? 0 : ( m_S.Length * 8 ) ) + 5 + ( ( m_T == null ) ? 0 : ( m_T.Length * 8 ) ) + 8 + ( ( m_UUID == null ) ? 0 : ( m_UUID.Length * 8 ) ) + 8 + 8 + 4    ;

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F466;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class ADAPTIVE_SWC_INTERNAL_BEHAVIOR : ARIdentifiable
+	public partial class ADAPTIVE_SWC_INTERNAL_BEHAVIOR : ARIdentifiable
 	{
 		// Data Elements
 		protected ADAPTIVE_SWC_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL
 			sbXml.Append(System.Environment.NewLine);
 		}
 
-		internal override void ToXmlImplementation(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlImplementation(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			uint iLen = (uint)(5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_UUID != null) ? m_UUID.Length * 8 : 0) + 0x1e + 0xC);
 

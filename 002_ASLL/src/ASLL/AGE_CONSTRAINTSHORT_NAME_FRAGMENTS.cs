@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F467;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -11,7 +12,7 @@ namespace ValreRex.ASLL
 	/// (schema AGE-CONSTRAINTSHORT-NAME-FRAGMENTS type).
 	/// </summary>
 	
-	public class AGE_CONSTRAINTSHORT_NAME_FRAGMENTS
+	public partial class AGE_CONSTRAINTSHORT_NAME_FRAGMENTS
 	{
 		#region Correlated Properties
 		
@@ -56,14 +57,14 @@ namespace ValreRex.ASLL
 		public static AGE_CONSTRAINTSHORT_NAME_FRAGMENTS FromXml(String sXml)
 		{
 			Tags.CheckVersion();
-			using (XmlUtil_Base.Scanner s = new XmlUtil_Base.Scanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool __bDummy;
 				return FromUtil(s, out __bDummy);
 			}
 		}
 
-		internal static unsafe AGE_CONSTRAINTSHORT_NAME_FRAGMENTS FromUtil(XmlUtil_Base.Scanner s, out bool bScanEndTag)
+		internal static unsafe AGE_CONSTRAINTSHORT_NAME_FRAGMENTS FromUtil(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			AGE_CONSTRAINTSHORT_NAME_FRAGMENTS __tValue = new AGE_CONSTRAINTSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

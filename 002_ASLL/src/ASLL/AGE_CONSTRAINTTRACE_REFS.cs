@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F468;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -11,7 +12,7 @@ namespace ValreRex.ASLL
 	/// (schema AGE-CONSTRAINTTRACE-REFS type).
 	/// </summary>
 	
-	public class AGE_CONSTRAINTTRACE_REFS
+	public partial class AGE_CONSTRAINTTRACE_REFS
 	{
 		#region Correlated Properties
 		
@@ -56,14 +57,14 @@ namespace ValreRex.ASLL
 		public static AGE_CONSTRAINTTRACE_REFS FromXml(String sXml)
 		{
 			Tags.CheckVersion();
-			using (XmlUtil_Base.Scanner s = new XmlUtil_Base.Scanner(sXml, "TRACE-REFS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TRACE-REFS", false))
 			{
 				bool __bDummy;
 				return FromUtil(s, out __bDummy);
 			}
 		}
 
-		internal static unsafe AGE_CONSTRAINTTRACE_REFS FromUtil(XmlUtil_Base.Scanner s, out bool bScanEndTag)
+		internal static unsafe AGE_CONSTRAINTTRACE_REFS FromUtil(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			AGE_CONSTRAINTTRACE_REFS __tValue = new AGE_CONSTRAINTTRACE_REFS();
 			bScanEndTag = true;

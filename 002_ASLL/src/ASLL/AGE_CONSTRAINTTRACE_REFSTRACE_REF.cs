@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F469;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml;
@@ -20,7 +21,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, String sTag, String sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			Int32 nLen = 5 + sTag.Length + 8 + 33
 				+ 5 + (m_S != null ? (m_S.Length << 3) : 0)
@@ -99,14 +100,14 @@ namespace ValreRex.ASLL
 		public static AGE_CONSTRAINTTRACE_REFSTRACE_REF FromXml(String sXml)
 		{
 			Tags.CheckVersion();
-			using (XmlUtil_Base.Scanner s = new XmlUtil_Base.Scanner(sXml, "TRACE-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TRACE-REF", false))
 			{
 				bool __bDummy;
 				return FromUtil(s, out __bDummy);
 			}
 		}
 
-		internal static unsafe AGE_CONSTRAINTTRACE_REFSTRACE_REF FromUtil(XmlUtil_Base.Scanner s, out bool bScanEndTag)
+		internal static unsafe AGE_CONSTRAINTTRACE_REFSTRACE_REF FromUtil(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			char* buf;
 			UInt32 __lStart;

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F470;
 namespace ValreRex.ASLL
 {
-	public class AGGREGATION_CONDITIONAGGREGATION_REF : ARRefBase
+	public partial class AGGREGATION_CONDITIONAGGREGATION_REF : ARRefBase
 	{
 		protected AGGREGATION_TAILORING__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -37,7 +38,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 	
-		internal override void ToXmlUnsafe(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlUnsafe(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 8
 				+ 21 // DEST
@@ -109,7 +110,7 @@ namespace ValreRex.ASLL
 		{
 			AGGREGATION_CONDITIONAGGREGATION_REF ret;
 			LockGuard.EnterLockless();
-			using (Xml.Helper.XmlStreamReader sr = new Xml.Helper.XmlStreamReader(sXml, "AGGREGATION-REF", false))
+			using (global::Native.XmlStreamScanner sr = new global::Native.XmlStreamScanner(sXml, "AGGREGATION-REF", false))
 			{
 				bool bScanToNextStartTag;
 				ret = FromXmlInternal(sr, out bScanToNextStartTag);
@@ -117,7 +118,7 @@ namespace ValreRex.ASLL
 			return ret;
 		}
 
-		static unsafe internal AGGREGATION_CONDITIONAGGREGATION_REF FromXmlInternal(Xml.Helper.XmlStreamReader sr, out bool bScanEndTag)
+		static unsafe internal AGGREGATION_CONDITIONAGGREGATION_REF FromXmlInternal(global::Native.XmlStreamScanner sr, out bool bScanEndTag)
 		{
 			AGGREGATION_CONDITIONAGGREGATION_REF ret = new AGGREGATION_CONDITIONAGGREGATION_REF();
 			bool bDEST = false;

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F471;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// ALIAS-NAME-ASSIGNMENT
 	/// </summary>
-	public class ALIAS_NAME_ASSIGNMENT : ARObjectBase
+	public partial class ALIAS_NAME_ASSIGNMENT : ARObjectBase
 	{
 		protected STRING m_SHORT_LABEL;
 		protected MULTILANGUAGE_LONG_NAME m_LABEL;
@@ -55,7 +57,7 @@ namespace ValreRex.ASLL
 			sbXml.WriteEndOfLine();
 		}
 
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLen = 5 + sTag.Length + 5 + (m_S?.Length * 4 * 2 ?? 0) + 5 + (m_T?.Length * 4 * 2 ?? 0) + 21 + 12;
 			sbXml.Reserve((UInt32)nLen);

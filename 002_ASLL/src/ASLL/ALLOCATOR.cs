@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F472;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;
@@ -67,7 +69,7 @@ namespace ValreRex.ASLL
 		}
 
 
-		internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLength = 5+sTag.Length					// <'tag'
 				+ 5+(m_S!=null ? m_S.Length*8 : 0)+5+(m_T!=null ? m_T.Length*8 : 0)+8+(m_UUID!=null ? m_UUID.Length*8 : 0)		// attributes

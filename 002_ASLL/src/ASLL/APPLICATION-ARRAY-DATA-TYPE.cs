@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F474;
 using System;
 using System.Xml;
 using System.Runtime.CompilerServices;
@@ -52,12 +54,12 @@ namespace ValreRex.ASLL
 
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
-      ValreRex.DevTools.License.Check();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       WriteXml(sbXml, sTag, sType);
       sbXml.Append('\r', '\n');
     }
 
-    internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       sbXml.EnsureCapacity((uint)(5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_UUID == null ? 0 : m_UUID.Length * 8) + 27 + 12));
       sbXml.Append('<');
@@ -154,7 +156,7 @@ namespace ValreRex.ASLL
 
     public static APPLICATION_ARRAY_DATA_TYPE FromXml(string sXml)
     {
-      ValreRex.DevTools.License.Check();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (XmlScanner xmlScanner = new XmlScanner(sXml, "APPLICATION-ARRAY-DATA-TYPE", false))
       {
         bool bScanEndTag;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F475;
 using ValreRex.Xml.Helper;
 using System;
 using System.Runtime.CompilerServices;
@@ -66,7 +68,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            ValreRex.Runtime.VersionControl.VersionControl.CheckForManipulation();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 
             ToXml2022(sbXml, sTag, sType);
@@ -74,7 +76,7 @@ namespace ValreRex.ASLL
             sbXml.AddChars('\r', '\n');
 
         }
-    internal override void ToXml2022(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXml2022(XmlStreamWriter sbXml, string sTag, string sType)
     {
         int needed = 5 + sTag.Length   // <TAG
                          + 5 + (m_S != null ? m_S.Length * 8 : 0)   // S="string"
@@ -179,7 +181,7 @@ namespace ValreRex.ASLL
         }
         public static APPLICATION_PRIMITIVE_DATA_TYPE FromXml(string sXml)
         {
-            ValreRex.Runtime.VersionControl.VersionControl.CheckForManipulation();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner scr = new XmlScanner(sXml, "APPLICATION-PRIMITIVE-DATA-TYPE", false))
             {
                 return APG(scr, out _);

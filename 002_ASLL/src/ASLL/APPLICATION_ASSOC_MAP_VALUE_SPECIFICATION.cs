@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F476;
 namespace ValreRex.ASLL
 {
-	public class APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION : ARObjectBase
+	public partial class APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION : ARObjectBase
 	{
 		protected IDENTIFIER m_SHORT_LABEL;
 
@@ -51,7 +52,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlInternal(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 41 + 12;
 			sbXml.Inc((uint)num);
@@ -92,13 +93,13 @@ namespace ValreRex.ASLL
 		public static APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION FromXml(string sXml)
 		{
 			DebugOwner.Enter();
-			using (ScanHelper.Scanner s = new ScanHelper.Scanner(sXml, "APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", false))
 			{
 				return FromXml(s, out var _);
 			}
 		}
 
-		internal unsafe static APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION FromXml(ScanHelper.Scanner s, out bool bScanEndTag)
+		internal unsafe static APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION result = new APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION();
 			bool bHasS = false;

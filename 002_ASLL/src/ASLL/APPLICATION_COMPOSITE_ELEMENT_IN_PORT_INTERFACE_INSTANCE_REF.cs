@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F477;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -9,7 +10,7 @@ namespace ValreRex.ASLL
     /// APPLICATION COMPOSITE ELEMENT IN PORT INTERFACE INSTANCE REF
     /// APPLICATION-COMPOSITE-ELEMENT-IN-PORT-INTERFACE-INSTANCE-REF
     /// </summary>
-    public class APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REF : ARObjectBase
+    public partial class APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REF : ARObjectBase
     {
         protected APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REFROOT_DATA_PROTOTYPE_REF m_ROOT_DATA_PROTOTYPE_REF;
         protected List<APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF> m_CONTEXT_DATA_PROTOTYPE_REF;
@@ -52,7 +53,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">Target Xml writer</param>
         /// <param name="sTag">Tag to use</param>
         /// <param name="sType">null or Type</param>
-        internal override void AppendXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void AppendXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             var l = 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 60 + 12;
             sbXml.EnsureCapacity((uint)l);
@@ -100,29 +101,29 @@ namespace ValreRex.ASLL
         public static APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REF FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (var scanner = new ARScanning.ARScanner(sXml, "APPLICATION-COMPOSITE-ELEMENT-IN-PORT-INTERFACE-INSTANCE-REF", false))
+            using (var scanner = new global::Native.XmlStreamScanner(sXml, "APPLICATION-COMPOSITE-ELEMENT-IN-PORT-INTERFACE-INSTANCE-REF", false))
             {
                 bool bScanEndTag;
                 return Scan(scanner, out bScanEndTag);
             }
         }
 
-        private static unsafe ushort CharAt(ARScanning.ARScanner s, uint offset)
+        private static unsafe ushort CharAt(global::Native.XmlStreamScanner s, uint offset)
         {
             return *(ushort*)((byte*)s.Buffer + (s.Position + offset) * 2ul);
         }
 
-        private static unsafe uint UIntAt(ARScanning.ARScanner s, uint offset)
+        private static unsafe uint UIntAt(global::Native.XmlStreamScanner s, uint offset)
         {
             return *(uint*)((byte*)s.Buffer + (s.Position + offset) * 2ul);
         }
 
-        private static unsafe long LongAt(ARScanning.ARScanner s, uint offset)
+        private static unsafe long LongAt(global::Native.XmlStreamScanner s, uint offset)
         {
             return *(long*)((byte*)s.Buffer + (s.Position + offset) * 2ul);
         }
 
-        internal static APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REF Scan(ARScanning.ARScanner s, out bool bScanEndTag)
+        internal static APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REF Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var ret = new APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REF();
 

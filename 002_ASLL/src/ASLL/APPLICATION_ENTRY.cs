@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F478;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class APPLICATION_ENTRY
+	public partial class APPLICATION_ENTRY
 		: ARObjectBase
 	{
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
@@ -37,7 +39,7 @@ namespace ValreRex.ASLL
 			__ToXml(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
 		}
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int len = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 17 + 12;
 			sbXml.ReserveCapacity((uint)len);

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F479;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
 /// <summary>
 /// <para>This element represents application error ids. Application error  ids shall be unique within a SystemDesc.</para>
 /// </summary>
-public class APPLICATION_ERROR : ARIdentifiable {
+public partial class APPLICATION_ERROR : ARIdentifiable {
 
     protected APPLICATION_ERRORSHORT_NAME_FRAGMENTS    m_SHORT_NAME_FRAGMENTS    ;    public APPLICATION_ERRORSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS { get => m_SHORT_NAME_FRAGMENTS ;set => m_SHORT_NAME_FRAGMENTS  = value;} 
     protected INTEGER                                   m_ERROR_CODE              ;    public INTEGER ERROR_CODE { get => m_ERROR_CODE ;set => m_ERROR_CODE  = value;} 

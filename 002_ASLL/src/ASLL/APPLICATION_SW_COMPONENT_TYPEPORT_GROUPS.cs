@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F481;
 using System;
 using XH = ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class APPLICATION_SW_COMPONENT_TYPEPORT_GROUPS
+  public partial class APPLICATION_SW_COMPONENT_TYPEPORT_GROUPS
   {
     #region members
 
@@ -42,7 +43,7 @@ namespace ValreRex.ASLL
     public static APPLICATION_SW_COMPONENT_TYPEPORT_GROUPS FromXml(string sXml)
     {
       Profiler.ScopeFn();
-      using (XH.XmlStreamReader s=new XH.XmlStreamReader(sXml,"PORT-GROUPS",false))
+      using (global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml,"PORT-GROUPS",false))
       {
         bool bScanEndTag;
         return Parse(s,out bScanEndTag);
@@ -51,7 +52,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Parses the element content at the current reader position.
     /// </summary>
-    internal static unsafe APPLICATION_SW_COMPONENT_TYPEPORT_GROUPS Parse(XH.XmlStreamReader s, out bool bScanEndTag)
+    internal static unsafe APPLICATION_SW_COMPONENT_TYPEPORT_GROUPS Parse(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       APPLICATION_SW_COMPONENT_TYPEPORT_GROUPS e=new APPLICATION_SW_COMPONENT_TYPEPORT_GROUPS
         ();

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F483;
 using System;
 using XH = ValreRex.Xml.Helper;
 
@@ -28,7 +29,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void WriteXml(XH.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml(XH.XmlStreamWriter sbXml, string sTag, string sType)
     {
         int iCapacity = 5+sTag.Length
           +8+10
@@ -89,7 +90,7 @@ namespace ValreRex.ASLL
     public static APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF FromXml(string sXml)
     {
       Profiler.ScopeFn();
-      using (XH.XmlStreamReader s2=new XH.XmlStreamReader(sXml,"UNIT-GROUP-REF",false))
+      using (global::Native.XmlStreamScanner s2=new global::Native.XmlStreamScanner(sXml,"UNIT-GROUP-REF",false))
       {
         bool bScanEndTag;
         return Parse(s2,out bScanEndTag);
@@ -99,7 +100,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Parses the attributes and value at the current reader position.
     /// </summary>
-    internal static unsafe APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF Parse(XH.XmlStreamReader s, out bool bScanEndTag)
+    internal static unsafe APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF Parse(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF e=new APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF();
       bool bHasDEST=false;

@@ -1,5 +1,7 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F487;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using static d.h.oop;
 using System;
 
@@ -51,12 +53,12 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			__n27e57941036901c1dd22e0d4();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 24 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)capacity);
@@ -130,7 +132,7 @@ namespace ValreRex.ASLL
 
 		public static AP_APPLICATION_ERROR_SET FromXml(string sXml)
 		{
-			__n27e57941036901c1dd22e0d4();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (__n6045912dfca806d1449910ff xmlFromXmlState = new __n6045912dfca806d1449910ff(sXml, "AP-APPLICATION-ERROR-SET", false))
 			{
 				AP_APPLICATION_ERROR_SET result = ama(xmlFromXmlState, out _);

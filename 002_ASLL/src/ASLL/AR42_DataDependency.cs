@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F489;
 using System;
 using System.Xml;
 using System.Xml.Serialization;
 
 namespace ValreRex.ASLL
 {
-    public class SW_DATA_DEPENDENCY : ARObjectBase
+    public partial class SW_DATA_DEPENDENCY : ARObjectBase
     {
         protected COMPU_GENERIC_MATH m_SW_DATA_DEPENDENCY_FORMULA;
         protected SW_DATA_DEPENDENCY_ARGS m_SW_DATA_DEPENDENCY_ARGS;
@@ -23,12 +24,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            this.MustBeValid();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlUnsafe(sbXml, sTag, sType);
             sbXml.WriteStr("\r\n");
         }
 
-        internal override void ToXmlUnsafe(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlUnsafe(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 18 + 12;
             sbXml.Capacity(iLen);
@@ -63,14 +64,14 @@ namespace ValreRex.ASLL
         public static SW_DATA_DEPENDENCY FromXml(string sXml)
         {
             Validity.MustBeValid();
-            using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "SW-DATA-DEPENDENCY", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SW-DATA-DEPENDENCY", false))
             {
                 bool bScanEndTag;
                 return FromXmlUnsafe(s, out bScanEndTag);
             }
         }
 
-        internal static unsafe SW_DATA_DEPENDENCY FromXmlUnsafe(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe SW_DATA_DEPENDENCY FromXmlUnsafe(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SW_DATA_DEPENDENCY obj = new SW_DATA_DEPENDENCY();
             bool bS = false, bT = false;

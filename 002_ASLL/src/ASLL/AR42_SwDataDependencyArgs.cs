@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F490;
 using System;
 using System.Xml;
 using System.Xml.Serialization;
 
 namespace ValreRex.ASLL
 {
-    public class SW_DATA_DEPENDENCY_ARGS_NESTED_SEQMC_DATA_INSTANCE_REF : ARRefBase
+    public partial class SW_DATA_DEPENDENCY_ARGS_NESTED_SEQMC_DATA_INSTANCE_REF : ARRefBase
     {
         protected MC_DATA_INSTANCE__SUBTYPES_ENUM m_DEST;
 
@@ -23,12 +24,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            this.MustBeValid();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlUnsafe(sbXml, sTag, sType);
             sbXml.WriteStr("\r\n");
         }
 
-        internal override void ToXmlUnsafe(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlUnsafe(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = 5 + sTag.Length + 8 + 16 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 54 + 12;
             sbXml.Capacity(iLen);
@@ -77,14 +78,14 @@ namespace ValreRex.ASLL
         public static SW_DATA_DEPENDENCY_ARGS_NESTED_SEQMC_DATA_INSTANCE_REF FromXml(string sXml)
         {
             Validity.MustBeValid();
-            using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "MC-DATA-INSTANCE-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "MC-DATA-INSTANCE-REF", false))
             {
                 bool bScanEndTag;
                 return FromXmlUnsafe(s, out bScanEndTag);
             }
         }
 
-        internal static unsafe SW_DATA_DEPENDENCY_ARGS_NESTED_SEQMC_DATA_INSTANCE_REF FromXmlUnsafe(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe SW_DATA_DEPENDENCY_ARGS_NESTED_SEQMC_DATA_INSTANCE_REF FromXmlUnsafe(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SW_DATA_DEPENDENCY_ARGS_NESTED_SEQMC_DATA_INSTANCE_REF obj = new SW_DATA_DEPENDENCY_ARGS_NESTED_SEQMC_DATA_INSTANCE_REF();
             bool bDEST = false, bS = false, bT = false, bBASE = false, bBLUEPRINT_VALUE = false, bINDEX = false; ;

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F491;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;
 
-public class PERSISTENCY_REDUNDANCY_HANDLING_SCOPE_ENUM : ARObjectBase
+public partial class PERSISTENCY_REDUNDANCY_HANDLING_SCOPE_ENUM : ARObjectBase
 {
 	protected PERSISTENCY_REDUNDANCY_HANDLING_SCOPE_ENUM__SIMPLE m_Value;
 
@@ -25,7 +27,7 @@ public class PERSISTENCY_REDUNDANCY_HANDLING_SCOPE_ENUM : ARObjectBase
 		sbXml.Append("\r\n"); // Header only: new line for readability
 	}
 
-	internal override void ToXmlWithoutHeader(
+	internal void ToXmlWithoutHeader(
 		ValreRex.Xml.Helper.XmlStreamWriter sbXml,
 		string sTag, string sType)
 	{

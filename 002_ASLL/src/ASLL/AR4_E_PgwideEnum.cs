@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F492;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;
@@ -28,7 +30,7 @@ public class PGWIDE_ENUM : ARObjectBase
 		sbXml.Append("\r\n"); // Header only: new line for readability
 	}
 
-	internal override void ToXmlWithoutHeader(
+	internal void ToXmlWithoutHeader(
 		ValreRex.Xml.Helper.XmlStreamWriter sbXml,
 		string sTag, string sType)
 	{

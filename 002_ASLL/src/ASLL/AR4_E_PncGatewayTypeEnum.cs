@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F493;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;
 
-public class PNC_GATEWAY_TYPE_ENUM : ARObjectBase
+public partial class PNC_GATEWAY_TYPE_ENUM : ARObjectBase
 {
 	/// <summary>
 	/// Type of PNC-Gateway
@@ -28,7 +30,7 @@ public class PNC_GATEWAY_TYPE_ENUM : ARObjectBase
 		sbXml.Append("\r\n"); // Header only: new line for readability
 	}
 
-	internal override void ToXmlWithoutHeader(
+	internal void ToXmlWithoutHeader(
 		ValreRex.Xml.Helper.XmlStreamWriter sbXml,
 		string sTag, string sType)
 	{

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F494;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;
 
-public class POSITIVE_INTEGER : ARObjectBase
+public partial class POSITIVE_INTEGER : ARObjectBase
 {
 	protected string m_Value;
 
@@ -25,7 +27,7 @@ public class POSITIVE_INTEGER : ARObjectBase
 		sbXml.Append("\r\n"); // Header only: new line for readability
 	}
 
-	internal override void ToXmlWithoutHeader(
+	internal void ToXmlWithoutHeader(
 		ValreRex.Xml.Helper.XmlStreamWriter sbXml,
 		string sTag, string sType)
 	{

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F496;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -79,7 +81,7 @@ namespace ValreRex.ASLL
 			sbXml.Add( '\n' );
         }
 
-        internal override void __ToXml(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void __ToXml(XmlStreamWriter sbXml, String sTag, String sType)
         {
             Int32 laenge = 5 + sTag.Length /* <sTag */
                      + 5 + (( m_S!=null )?m_S.Length*8:0) /* S="..." */

@@ -1,9 +1,11 @@
+using ArScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F497;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
 
-    public class ARBITRARY_EVENT_TRIGGERING
+    public partial class ARBITRARY_EVENT_TRIGGERING
         : ARIdentifiable
     {
 
@@ -78,7 +80,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlImpl( XmlStreamWriter sbXml, string sTag, string sType )
+        internal void ToXmlImpl( XmlStreamWriter sbXml, string sTag, string sType )
         {
             int CalcLength = 5
                              + sTag.Length

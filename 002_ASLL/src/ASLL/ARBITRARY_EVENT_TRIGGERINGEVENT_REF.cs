@@ -1,9 +1,11 @@
-using XmlScanning;
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F498;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;
 
-public class ARBITRARY_EVENT_TRIGGERINGEVENT_REF : ARRefBase
+public partial class ARBITRARY_EVENT_TRIGGERINGEVENT_REF : ARRefBase
 {
     protected TIMING_DESCRIPTION_EVENT__SUBTYPES_ENUM m_DEST;
 
@@ -40,7 +42,7 @@ public class ARBITRARY_EVENT_TRIGGERINGEVENT_REF : ARRefBase
         sbXml.Append('\r', '\n');
     }
 
-    internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
     {
         int size = 5 + sTag.Length + 8 + 40 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 35 + 12;
         sbXml.EnsureCapacity((uint)size);

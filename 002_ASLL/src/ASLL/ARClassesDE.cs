@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F501;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -33,7 +35,7 @@ namespace ValreRex.ASLL
         /// <summary>
         /// Serializes the content part of this object into the XmlStreamWriter
         /// </summary>
-        internal override void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLength = (5 + sTag.Length
                 + 8 + 31
@@ -200,7 +202,7 @@ namespace ValreRex.ASLL
         /// <summary>
         /// Serializes the content part of this object into the XmlStreamWriter
         /// </summary>
-        internal override void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLength = (5 + sTag.Length
                 + 5 + (m_S == null ? 0 : m_S.Length * 8)

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F505;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -30,7 +31,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
 			int n = 5
 			        + sTag.Length
@@ -103,7 +104,7 @@ namespace ValreRex.ASLL
 		/// <returns>BSW_BACKGROUND_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF Object</returns>
 		public static BSW_BACKGROUND_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF FromXml(string sXml)
         {
-			using (Binding.Reader reader = new Binding.Reader(sXml, "CONTEXT-LIMITATION-REF", false))
+			using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "CONTEXT-LIMITATION-REF", false))
 			{
 				bool bScanEndTag;
 				return FromXml(reader, out bScanEndTag);
@@ -113,7 +114,7 @@ namespace ValreRex.ASLL
 		/// <param name="reader">reading buffers (Input/Output)</param>
 		/// <param name="bScanEndTag">end tag is missing (Output)</param>
 		/// <returns>BSW_BACKGROUND_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF Object</returns>
-		internal static unsafe BSW_BACKGROUND_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF FromXml(Binding.Reader reader, out bool bScanEndTag)
+		internal static unsafe BSW_BACKGROUND_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF FromXml(global::Native.XmlStreamScanner reader, out bool bScanEndTag)
         {
 			var bsw_background_eventcontext_limitation_refscontext_limitation_refObj = new BSW_BACKGROUND_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF();
 			bool _DEST = false;
@@ -262,7 +263,7 @@ namespace ValreRex.ASLL
 			return bsw_background_eventcontext_limitation_refscontext_limitation_refObj;
         }
     }
-	public class BSW_BACKGROUND_EVENTCONTEXT_LIMITATION_REFS
+	public partial class BSW_BACKGROUND_EVENTCONTEXT_LIMITATION_REFS
 	{
 		protected List<BSW_BACKGROUND_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF> m_CONTEXT_LIMITATION_REF;
 
@@ -313,7 +314,7 @@ namespace ValreRex.ASLL
 		/// <returns>BSW_BACKGROUND_EVENTCONTEXT_LIMITATION_REFS Object</returns>
 		public static BSW_BACKGROUND_EVENTCONTEXT_LIMITATION_REFS FromXml(string sXml)
         {
-			using (Binding.Reader reader = new Binding.Reader(sXml, "CONTEXT-LIMITATION-REFS", false))
+			using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "CONTEXT-LIMITATION-REFS", false))
 			{
 				bool bScanEndTag;
 				return FromXml(reader, out bScanEndTag);
@@ -323,7 +324,7 @@ namespace ValreRex.ASLL
 		/// <param name="reader">reading buffers (Input/Output)</param>
 		/// <param name="bScanEndTag">end tag is missing (Output)</param>
 		/// <returns>BSW_BACKGROUND_EVENTCONTEXT_LIMITATION_REFS Object</returns>
-		internal static unsafe BSW_BACKGROUND_EVENTCONTEXT_LIMITATION_REFS FromXml(Binding.Reader reader, out bool bScanEndTag)
+		internal static unsafe BSW_BACKGROUND_EVENTCONTEXT_LIMITATION_REFS FromXml(global::Native.XmlStreamScanner reader, out bool bScanEndTag)
         {
 			var cLIMITATION_REFSObj = new BSW_BACKGROUND_EVENTCONTEXT_LIMITATION_REFS();
 
@@ -398,7 +399,7 @@ namespace ValreRex.ASLL
             return cLIMITATION_REFSObj;
         }
     }
-	public class BSW_BACKGROUND_EVENTDISABLED_IN_MODE_IREFS
+	public partial class BSW_BACKGROUND_EVENTDISABLED_IN_MODE_IREFS
 	{
 		protected List<MODE_IN_BSW_MODULE_DESCRIPTION_INSTANCE_REF> m_DISABLED_IN_MODE_IREF;
 
@@ -449,7 +450,7 @@ namespace ValreRex.ASLL
 		/// <returns>BSW_BACKGROUND_EVENTDISABLED_IN_MODE_IREFS Object</returns>
 		public static BSW_BACKGROUND_EVENTDISABLED_IN_MODE_IREFS FromXml(string sXml)
         {
-			using (Binding.Reader reader = new Binding.Reader(sXml, "DISABLED-IN-MODE-IREFS", false))
+			using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "DISABLED-IN-MODE-IREFS", false))
 			{
 				bool bScanEndTag;
 				return FromXml(reader, out bScanEndTag);
@@ -459,7 +460,7 @@ namespace ValreRex.ASLL
 		/// <param name="reader">reading buffers (Input/Output)</param>
 		/// <param name="bScanEndTag">end tag is missing (Output)</param>
 		/// <returns>BSW_BACKGROUND_EVENTDISABLED_IN_MODE_IREFS Object</returns>
-		internal static unsafe BSW_BACKGROUND_EVENTDISABLED_IN_MODE_IREFS FromXml(Binding.Reader reader, out bool bScanEndTag)
+		internal static unsafe BSW_BACKGROUND_EVENTDISABLED_IN_MODE_IREFS FromXml(global::Native.XmlStreamScanner reader, out bool bScanEndTag)
         {
 			var dISABLED_IN_MODE_IREFSObj = new BSW_BACKGROUND_EVENTDISABLED_IN_MODE_IREFS();
 

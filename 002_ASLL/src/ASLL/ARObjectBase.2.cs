@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F507;
 using System;
 using XmlHelper = ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class R_PORT_PROTOTYPE_PROPS : ARObjectBase
+    public partial class R_PORT_PROTOTYPE_PROPS : ARObjectBase
     {
         protected SEARCH_INTENTION_ENUM m_SEARCH_INTENTION;
 
@@ -23,7 +24,7 @@ namespace ValreRex.ASLL
             sbXml.WriteUnicodeChar(Constants.CHR_CODE_LF);
         }
 
-        internal override void ToXmlWITH_CRLF(XmlHelper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlWITH_CRLF(XmlHelper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             uint nToBeWritten = 5 + (uint)sTag.Length
 
@@ -66,13 +67,13 @@ namespace ValreRex.ASLL
         {
             if (Tester_Class == null) Class_Init();
 
-            using (XmlHelper.XmlStreamReader sR = new XmlHelper.XmlStreamReader(sXml, "R-PORT-PROTOTYPE-PROPS", false))
+            using (global::Native.XmlStreamScanner sR = new global::Native.XmlStreamScanner(sXml, "R-PORT-PROTOTYPE-PROPS", false))
             {
                 bool bScanEndTag; return FromXml(sR, out bScanEndTag);
             }
         }
 
-        internal unsafe static R_PORT_PROTOTYPE_PROPS FromXml(XmlHelper.XmlStreamReader s, out bool bScanEndTag)
+        internal unsafe static R_PORT_PROTOTYPE_PROPS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             R_PORT_PROTOTYPE_PROPS pThis = new R_PORT_PROTOTYPE_PROPS();
 

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F508;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-	public class COMPONENT_IN_SYSTEM_INSTANCE_REF : ARObjectBase
+	public partial class COMPONENT_IN_SYSTEM_INSTANCE_REF : ARObjectBase
 	{
 		protected COMPONENT_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF m_CONTEXT_COMPOSITION_REF;
 		public COMPONENT_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF CONTEXT_COMPOSITION_REF
@@ -30,7 +31,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlInternal(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iSize = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 32 + 3 * 4;
 			sbXml.EnsureCapacity((uint)iSize);
@@ -65,14 +66,14 @@ namespace ValreRex.ASLL
 		public static COMPONENT_IN_SYSTEM_INSTANCE_REF FromXml(string sXml)
 		{
 			Xml.Helper.XmlUtility.CheckForLicense();
-			using (Xml.Helper.XmlScanner s = new Xml.Helper.XmlScanner(sXml, "COMPONENT-IN-SYSTEM-INSTANCE-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "COMPONENT-IN-SYSTEM-INSTANCE-REF", false))
 			{
 				bool bScanEndTag;
 				return FromXmlInternal(s, out bScanEndTag);
 			}
 		}
 
-		internal static unsafe COMPONENT_IN_SYSTEM_INSTANCE_REF FromXmlInternal(Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe COMPONENT_IN_SYSTEM_INSTANCE_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			COMPONENT_IN_SYSTEM_INSTANCE_REF o = new COMPONENT_IN_SYSTEM_INSTANCE_REF();
 			bool bS = false, bT = false;

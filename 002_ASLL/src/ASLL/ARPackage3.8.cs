@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F513;
 using System.Runtime.ConstrainedExecution;
 using System;
 using ValreRex.Xml.Helper;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Reference in swcompcontext, used as CONTEXT-PORT-PROTOTYPE-REF
 	/// </summary>
-	public class OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFCONTEXT_PORT_PROTOTYPE_REF : ARRefBase
+	public partial class OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFCONTEXT_PORT_PROTOTYPE_REF : ARRefBase
 	{
 		protected PORT_PROTOTYPE__SUBTYPES_ENUM  m_DEST;
 		protected string m_Value;
@@ -20,7 +22,7 @@ namespace ValreRex.ASLL
 			sbXml.Append((char)13);
 			sbXml.Append((char)10);
 		}
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag,
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag,
 			string sType)
 		{
 			int iReserve = 
@@ -180,7 +182,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Reference in swcompcontext, used as CONTEXT-OPERATION-REF
 	/// </summary>
-	public class OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFCONTEXT_OPERATION_REF : ARRefBase
+	public partial class OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFCONTEXT_OPERATION_REF : ARRefBase
 	{
 		protected CLIENT_SERVER_OPERATION__SUBTYPES_ENUM  m_DEST;
 		protected string m_Value;
@@ -193,7 +195,7 @@ namespace ValreRex.ASLL
 			sbXml.Append((char)13);
 			sbXml.Append((char)10);
 		}
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag,
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag,
 			string sType)
 		{
 			int iReserve = 

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F514;
 using System;
 using XmlHelper = ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class R_TRIGGER_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF : ARRefBase
+    public partial class R_TRIGGER_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF : ARRefBase
     {
         protected ABSTRACT_REQUIRED_PORT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -30,7 +31,7 @@ namespace ValreRex.ASLL
             sbXml.WriteUnicodeChar(Constants.CHR_CODE_LF);
         }
 
-        internal override void ToXmlWITH_CRLF(XmlHelper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlWITH_CRLF(XmlHelper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             uint nToBeWritten = 5 + (uint)sTag.Length
                 + 8 + 32
@@ -97,13 +98,13 @@ namespace ValreRex.ASLL
         {
             if (Tester_Class == null) Class_Init();
 
-            using (XmlHelper.XmlStreamReader sR = new XmlHelper.XmlStreamReader(sXml, "CONTEXT-R-PORT-REF", false))
+            using (global::Native.XmlStreamScanner sR = new global::Native.XmlStreamScanner(sXml, "CONTEXT-R-PORT-REF", false))
             {
                 bool bScanEndTag; return FromXml(sR, out bScanEndTag);
             }
         }
 
-        internal unsafe static R_TRIGGER_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF FromXml(XmlHelper.XmlStreamReader s, out bool bScanEndTag)
+        internal unsafe static R_TRIGGER_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             R_TRIGGER_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF pThis = new R_TRIGGER_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF();
 

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F516;
 namespace ValreRex.ASLL
 {
-	public class VERBATIM_STRING : ARObjectBase
+	public partial class VERBATIM_STRING : ARObjectBase
 	{
 		protected string m_BLUEPRINT_VALUE;
 		protected string m_xml_space;
@@ -27,7 +28,7 @@ namespace ValreRex.ASLL
 			WriteXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int init = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 13 + (m_xml_space != null ? m_xml_space.Length * 8 : 0) + 15 + 12;
 			sbXml.AssertAppend((uint)init);
@@ -60,13 +61,13 @@ namespace ValreRex.ASLL
 		}
 		public static VERBATIM_STRING FromXml(string sXml)
 		{
-			using(ValreRex.Xml.Helper.XmlStreamReader s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "VERBATIM-STRING", false))
+			using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "VERBATIM-STRING", false))
 			{
 				bool __;
 				return ReadXml(s, out __);
 			}
 		}
-		internal static unsafe VERBATIM_STRING ReadXml(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+		internal static unsafe VERBATIM_STRING ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			var _ = new VERBATIM_STRING();
 
@@ -141,7 +142,7 @@ namespace ValreRex.ASLL
 }
 namespace ValreRex.ASLL
 {
-	public class VFB_TIMINGSHORT_NAME_FRAGMENTS
+	public partial class VFB_TIMINGSHORT_NAME_FRAGMENTS
 	{
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -168,13 +169,13 @@ namespace ValreRex.ASLL
 		}
 		public static VFB_TIMINGSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			using(ValreRex.Xml.Helper.XmlStreamReader s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bScanEndTag;
 				return ReadXml(s, out bScanEndTag);
 			}
 		}
-		internal static unsafe VFB_TIMINGSHORT_NAME_FRAGMENTS ReadXml(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+		internal static unsafe VFB_TIMINGSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			var _ = new VFB_TIMINGSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

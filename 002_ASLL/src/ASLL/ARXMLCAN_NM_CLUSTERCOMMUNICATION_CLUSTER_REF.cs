@@ -1,10 +1,12 @@
+using ARXMLReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F520;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 using static ValreRex.ASLL.ARXMLReader;
 
 namespace ValreRex.ASLL
 {
-  public class CAN_NM_CLUSTERCOMMUNICATION_CLUSTER_REF: ARRefBase
+  public partial class CAN_NM_CLUSTERCOMMUNICATION_CLUSTER_REF: ARRefBase
   {
     protected COMMUNICATION_CLUSTER__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
       sbXml.AppendStringNewLine();
     }
 
-    unsafe internal override void ToXml_000(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    unsafe internal void ToXml_000(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       int ___sc = 5+sTag.Length+
                            8+21+

@@ -1,3 +1,5 @@
+using ARXMLReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F521;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -5,7 +7,7 @@ using static ValreRex.ASLL.ARXMLReader;
 
 namespace ValreRex.ASLL
 {
-  public class CAN_NM_CLUSTERSHORT_NAME_FRAGMENTS
+  public partial class CAN_NM_CLUSTERSHORT_NAME_FRAGMENTS
   {
     protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
     public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

@@ -1,7 +1,7 @@
 using System.Xml;
-using ValreRex.Util;
+
 using ValreRex.Xml.Helper;
-using ValreRex.Toolbox.ExceptionHandling;
+
 
 namespace ValreRex.ASLL
 {

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F527;
 using System;
 using System.Linq;
 
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 	{
 	// CLASS ------------------------------------------------------------------
 
-	public class FLEXRAY_AR_TP_NODETP_ADDRESS_REF : ARRefBase
+	public partial class FLEXRAY_AR_TP_NODETP_ADDRESS_REF : ARRefBase
 	{
 		// ATTRIBUTES ---------------------------------------------------------
 
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
 			sbXml.Put('\r', '\n');
 			}
 
-		internal override void PutXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void PutXml(XmlStreamWriter sbXml, string sTag, string sType)
 			{
 			int vLen = 5+sTag.Length					// '<' + "</" + '>'
 				+8+10

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F528;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;
-using ValreRex.FloW.Scanner;
-using ValreRex.Interfaces;
-using s=ValreRex.Xml.Helper.XmlScanner;
+
+
+using s=global::Native.XmlStreamScanner;
 using System.Runtime.CompilerServices;
 #nullable enable
 
@@ -70,7 +71,7 @@ namespace ValreRex.ASLL {
             sbXml.__n34ba19e9bfdbd1b774bd8080((char)13,(char)10);
         }
         
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType){
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType){
             var __l=5+sTag.Length+5+(this.m_S!=null?this.m_S.Length*8:0)+5+(this.m_T!=null?this.m_T.Length*8:0)+37+12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)__l);
             sbXml.__n34ba19e9bfdbd1b774bd8080('<');
@@ -109,13 +110,13 @@ namespace ValreRex.ASLL {
         
         public static ETH_GLOBAL_TIME_MANAGED_COUPLING_PORT FromXml(string sXml){
             d.h.oop();
-            using (var s=new ValreRex.Xml.Helper.XmlScanner(sXml,"ETH-GLOBAL-TIME-MANAGED-COUPLING-PORT")){
+            using (var s=new global::Native.XmlStreamScanner(sXml,"ETH-GLOBAL-TIME-MANAGED-COUPLING-PORT")){
                 bool __dummy; 
                 return ggb(s, out __dummy);
             }
         }
 
-        internal static unsafe ETH_GLOBAL_TIME_MANAGED_COUPLING_PORT ggb(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag){
+        internal static unsafe ETH_GLOBAL_TIME_MANAGED_COUPLING_PORT ggb(global::Native.XmlStreamScanner s, out bool bScanEndTag){
             var __r=new ETH_GLOBAL_TIME_MANAGED_COUPLING_PORT();
             bool __b0=false;
             bool __b1=false;

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F531;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class BSW_DEBUG_INFOLOCAL_DEBUG_DATAS
+	public partial class BSW_DEBUG_INFOLOCAL_DEBUG_DATAS
 	{
 		protected List<IMPLEMENTATION_DATA_TYPE_ELEMENT>	m_IMPLEMENTATION_DATA_TYPE_ELEMENT;
 

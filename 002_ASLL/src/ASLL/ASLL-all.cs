@@ -1,15 +1,17 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F533;
 using System;
 using System.Collections.Generic;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using ValreRex.Toolbox.Tlbx;
-using ValreRex.Toolbox.Reflection;
+
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_DATA_RECEIVED_EVENTSHORT_NAME_FRAGMENTS
+    public partial class BSW_DATA_RECEIVED_EVENTSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -112,7 +114,7 @@ namespace ValreRex.ASLL
             return (obj);
         }
     };
-    public class BSW_DATA_RECEIVED_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase
+    public partial class BSW_DATA_RECEIVED_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase
     {
         protected EXECUTABLE_ENTITY_ACTIVATION_REASON__SUBTYPES_ENUM m_DEST;
         protected String m_Value;
@@ -144,7 +146,7 @@ namespace ValreRex.ASLL
             WriteElement(sbXml, sTag, sType);
             sbXml.Append_NoAttributes('\r','\n');
         }
-        internal override void WriteElement(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void WriteElement(XmlStreamWriter sbXml, String sTag, String sType)
         {
             int defaultCapacity = 5 + sTag.Length + 8 + 35 + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_BASE != null) ? m_BASE.Length * 8 : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ((m_INDEX != null) ? m_INDEX.Length * 8 : 0) + 59 + 12;
             sbXml.Preserve((uint)defaultCapacity);

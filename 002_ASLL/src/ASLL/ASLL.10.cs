@@ -1,9 +1,11 @@
+using XmlScanFrame = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F535;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-	public class SW_VARIABLE_REF_PROXY : ARObjectBase
+	public partial class SW_VARIABLE_REF_PROXY : ARObjectBase
 	{
 		protected AUTOSAR_VARIABLE_REF m_AUTOSAR_VARIABLE;
 		protected SW_VARIABLE_REF_PROXYMC_DATA_INSTANCE_VAR_REF m_MC_DATA_INSTANCE_VAR_REF;
@@ -43,7 +45,7 @@ namespace ValreRex.ASLL
 			sbXml.AppendRaw('\r', '\n');
 		}
 
-		internal override void __InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iCapacity = 5 + sTag.Length
 			 + 5 + (m_S != null ? m_S.Length * 8 : 0)
@@ -248,7 +250,7 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	public class SWC_BSW_MAPPINGSHORT_NAME_FRAGMENTS
+	public partial class SWC_BSW_MAPPINGSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,3 +1,5 @@
+using XmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F537;
 using ValreRex.Xml.Helper;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography.X509Certificates;
@@ -6,7 +8,7 @@ using ValreRex;
 #pragma warning disable 1591
 namespace ValreRex.ASLL
 {
-    public class VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_COMPONENT_REF : ARRefBase
+    public partial class VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_COMPONENT_REF : ARRefBase
     {
         protected SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL
             return;
         } // ToXml
 
-        internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int len = 5 + sTag.Length						// <tag
                       + (8 + 22 + 5) + (m_S?.Length * 8 ?? 0)			// S="value"
@@ -213,7 +215,7 @@ namespace ValreRex.ASLL
         } // ParseXml
     } // VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_COMPONENT_REF
 
-    public class VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_PORT_PROTOTYPE_REF : ARRefBase
+    public partial class VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_PORT_PROTOTYPE_REF : ARRefBase
     {
         protected PORT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -232,7 +234,7 @@ namespace ValreRex.ASLL
             return;
         } // ToXml
 
-        internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int len = 5 + sTag.Length						// <tag
                       + (8 + 32 + 5) + (m_S?.Length * 8 ?? 0)			// S="value"

@@ -1,9 +1,11 @@
+using ScanSession = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F538;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;
 
-public class APPLICATION_RECORD_ELEMENTSHORT_NAME_FRAGMENTS
+public partial class APPLICATION_RECORD_ELEMENTSHORT_NAME_FRAGMENTS
 {
 	protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -116,7 +118,7 @@ public class APPLICATION_RECORD_ELEMENTSHORT_NAME_FRAGMENTS
 	}
 }
 
-public class APPLICATION_RECORD_ELEMENTTYPE_TREF : ARRefBase
+public partial class APPLICATION_RECORD_ELEMENTTYPE_TREF : ARRefBase
 {
 	protected APPLICATION_DATA_TYPE__SUBTYPES_ENUM m_DEST;
 
@@ -152,7 +154,7 @@ public class APPLICATION_RECORD_ELEMENTTYPE_TREF : ARRefBase
 		sbXml.Append('\r', '\n');
 	}
 
-	internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int iNeededBytes = 5 + sTag.Length + 8 + 31 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 35 + 12;
 		sbXml.IncreaseEstimatedNeededBytes((uint)iNeededBytes);

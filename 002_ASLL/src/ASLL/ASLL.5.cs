@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F541;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -38,7 +40,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLenNeed = 5 + sTag.Length;
 

@@ -1,3 +1,5 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F542;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
@@ -7,14 +9,14 @@ using ND = ValreRex.Toolbox.DevTools.ReflectNameDescription;
 
 namespace ValreRex.ASLL {
 	using NE = ND.NameAttribute;
-	public class I_PV_6_EXT_HEADER_FILTER_LISTSHORT_NAME_FRAGMENTS {
+	public partial class I_PV_6_EXT_HEADER_FILTER_LISTSHORT_NAME_FRAGMENTS {
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {
 			get { return m_SHORT_NAME_FRAGMENT; }
 			set { m_SHORT_NAME_FRAGMENT = value; }
 		}
 		public void ToXml(XmlStreamWriter sbXml, string sTag) {
-			d.rl();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			_ToXml(sbXml, sTag);
 			sbXml.Append('\r', '\n'); 
 		}
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL {
 			sbXml.AppendEndTag(sTag); 
 		}
 		public static I_PV_6_EXT_HEADER_FILTER_LISTSHORT_NAME_FRAGMENTS FromXml(string sXml) {
-			d.rl();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlParser __p_ = new XmlParser(sXml, "SHORT-NAME-FRAGMENTS", false)) {
 				bool bScanEndTag;
 				return I_PV_6_EXT_HEADER_FILTER_LISTSHORT_NAME_FRAGMENTS.P5(__p_, out bScanEndTag);
@@ -79,14 +81,14 @@ namespace ValreRex.ASLL {
 }
 namespace ValreRex.ASLL {
 	using NE = ND.NameAttribute;
-	public class I_PV_6_EXT_HEADER_FILTER_LISTALLOWED_I_PV_6_EXT_HEADERS {
+	public partial class I_PV_6_EXT_HEADER_FILTER_LISTALLOWED_I_PV_6_EXT_HEADERS {
 		protected System.Collections.Generic.List<POSITIVE_INTEGER> m_ALLOWED_I_PV_6_EXT_HEADER;
 		public System.Collections.Generic.List<POSITIVE_INTEGER> ALLOWED_I_PV_6_EXT_HEADER {
 			get { return m_ALLOWED_I_PV_6_EXT_HEADER; }
 			set { m_ALLOWED_I_PV_6_EXT_HEADER = value; }
 		}
 		public void ToXml(XmlStreamWriter sbXml, string sTag) {
-			d.rl();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			_ToXml(sbXml, sTag);
 			sbXml.Append('\r', '\n');
 		}
@@ -104,7 +106,7 @@ namespace ValreRex.ASLL {
 			sbXml.AppendEndTag(sTag); 
 		}
 		public static I_PV_6_EXT_HEADER_FILTER_LISTALLOWED_I_PV_6_EXT_HEADERS FromXml(string sXml) {
-			d.rl();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlParser __p_ = new XmlParser(sXml, "ALLOWED-I-PV-6-EXT-HEADERS", false)) {
 				bool bScanEndTag;
 				return I_PV_6_EXT_HEADER_FILTER_LISTALLOWED_I_PV_6_EXT_HEADERS.P5(__p_, out bScanEndTag);

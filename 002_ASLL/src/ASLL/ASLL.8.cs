@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F544;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using c = ValreRex.ASLL.c;
@@ -5,7 +6,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SECURITY_EVENT_STATE_FILTERSHORT_NAME_FRAGMENTS
+    public partial class SECURITY_EVENT_STATE_FILTERSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -47,13 +48,13 @@ namespace ValreRex.ASLL
         public static SECURITY_EVENT_STATE_FILTERSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using(ASLL.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new ASLL.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 return kzh(s, out bool bScanEndTag);
             }
         }
 
-        internal unsafe static SECURITY_EVENT_STATE_FILTERSHORT_NAME_FRAGMENTS kzh(ASLL.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static SECURITY_EVENT_STATE_FILTERSHORT_NAME_FRAGMENTS kzh(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SECURITY_EVENT_STATE_FILTERSHORT_NAME_FRAGMENTS o = new SECURITY_EVENT_STATE_FILTERSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
@@ -123,7 +124,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class SECURITY_EVENT_STATE_FILTERBLOCK_IF_STATE_ACTIVE_AP_IREFS
+    public partial class SECURITY_EVENT_STATE_FILTERBLOCK_IF_STATE_ACTIVE_AP_IREFS
     {
         protected List<FUNCTION_GROUP_STATE_IN_FUNCTION_GROUP_SET_INSTANCE_REF> m_BLOCK_IF_STATE_ACTIVE_AP_IREF;
         public List<FUNCTION_GROUP_STATE_IN_FUNCTION_GROUP_SET_INSTANCE_REF> BLOCK_IF_STATE_ACTIVE_AP_IREF
@@ -165,13 +166,13 @@ namespace ValreRex.ASLL
         public static SECURITY_EVENT_STATE_FILTERBLOCK_IF_STATE_ACTIVE_AP_IREFS FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using(ASLL.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new ASLL.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "BLOCK-IF-STATE-ACTIVE-AP-IREFS", false))
+            using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "BLOCK-IF-STATE-ACTIVE-AP-IREFS", false))
             {
                 return kzj(s, out bool bScanEndTag);
             }
         }
 
-        internal unsafe static SECURITY_EVENT_STATE_FILTERBLOCK_IF_STATE_ACTIVE_AP_IREFS kzj(ASLL.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static SECURITY_EVENT_STATE_FILTERBLOCK_IF_STATE_ACTIVE_AP_IREFS kzj(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SECURITY_EVENT_STATE_FILTERBLOCK_IF_STATE_ACTIVE_AP_IREFS o = new SECURITY_EVENT_STATE_FILTERBLOCK_IF_STATE_ACTIVE_AP_IREFS();
             bScanEndTag = true;
@@ -241,7 +242,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class SECURITY_EVENT_STATE_FILTERBLOCK_IF_STATE_ACTIVE_CP_REFSBLOCK_IF_STATE_ACTIVE_CP_REF : ARRefBase
+    public partial class SECURITY_EVENT_STATE_FILTERBLOCK_IF_STATE_ACTIVE_CP_REFSBLOCK_IF_STATE_ACTIVE_CP_REF : ARRefBase
     {
         protected BLOCK_STATE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -263,7 +264,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iTagLengthTimes5 = 5 + sTag.Length + 8 + 11 + 5 + (this.m_S != null ? (this.m_S.Length * 8) : 0) + 5 + (this.m_T != null ? (this.m_T.Length * 8) : 0) + 8 + (this.m_BASE != null ? (this.m_BASE.Length * 8) : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? (this.m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + (this.m_INDEX != null ? (this.m_INDEX.Length * 8) : 0) + 84 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)iTagLengthTimes5);
@@ -328,13 +329,13 @@ namespace ValreRex.ASLL
         public static SECURITY_EVENT_STATE_FILTERBLOCK_IF_STATE_ACTIVE_CP_REFSBLOCK_IF_STATE_ACTIVE_CP_REF FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using(ASLL.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new ASLL.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "BLOCK-IF-STATE-ACTIVE-CP-REF", false))
+            using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "BLOCK-IF-STATE-ACTIVE-CP-REF", false))
             {
                 return kzk(s, out bool bScanEndTag);
             }
         }
 
-        internal unsafe static SECURITY_EVENT_STATE_FILTERBLOCK_IF_STATE_ACTIVE_CP_REFSBLOCK_IF_STATE_ACTIVE_CP_REF kzk(ASLL.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static SECURITY_EVENT_STATE_FILTERBLOCK_IF_STATE_ACTIVE_CP_REFSBLOCK_IF_STATE_ACTIVE_CP_REF kzk(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SECURITY_EVENT_STATE_FILTERBLOCK_IF_STATE_ACTIVE_CP_REFSBLOCK_IF_STATE_ACTIVE_CP_REF o = new SECURITY_EVENT_STATE_FILTERBLOCK_IF_STATE_ACTIVE_CP_REFSBLOCK_IF_STATE_ACTIVE_CP_REF();
             bool bHasDEST = false;

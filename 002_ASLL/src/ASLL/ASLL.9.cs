@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F545;
 using System.Collections.Generic;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SIGNAL_SERVICE_TRANSLATION_EVENT_PROPSSHORT_NAME_FRAGMENTS
+    public partial class SIGNAL_SERVICE_TRANSLATION_EVENT_PROPSSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -132,7 +134,7 @@ namespace ValreRex.ASLL
             }
         }
     }
-    public class SIGNAL_SERVICE_TRANSLATION_EVENT_PROPSELEMENT_PROPSS
+    public partial class SIGNAL_SERVICE_TRANSLATION_EVENT_PROPSELEMENT_PROPSS
     {
         protected List<SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPS> m_SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPS;
         public List<SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPS> SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPS

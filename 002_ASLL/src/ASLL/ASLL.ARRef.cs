@@ -1,3 +1,5 @@
+using XmlDocumentReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F546;
 #pragma warning disable 1591
 
 using System.Xml.Serialization;
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
         }
         
 
-        internal override void ToXmlw(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlw(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iAlloc = 5 + sTag.Length + 8 + 26 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 77 + 12;
             sbXml.SpaceExact((uint)iAlloc);
@@ -240,7 +242,7 @@ namespace ValreRex.ASLL
         }
         
 
-        internal override void ToXmlw(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlw(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iAlloc = 5 + sTag.Length + 8 + 14 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 58 + 12;
             sbXml.SpaceExact((uint)iAlloc);

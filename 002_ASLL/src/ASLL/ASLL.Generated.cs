@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F548;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -17,13 +18,13 @@ namespace ValreRex.ASLL
 		#region XML Write
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			Runtime.Initialize();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			this.WriteElement(sbXml, sTag, sType);
 			sbXml.Append("\r\n");
 		}
 
-		internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			const int aL = 5 + 8 + 33 + 5 + 5 + 8 + 19 + 9 + 34 + 12; // 138
 			int iL = aL + sTag.Length;
@@ -94,15 +95,15 @@ namespace ValreRex.ASLL
 		#region XML Read
 		public static TRACEABLE_TABLETRACE_REFSTRACE_REF FromXml(string sXml)
 		{
-			Runtime.Initialize();
-			using(var scanner = new XmlRead.XmlScanner(sXml, "TRACE-REF", false))
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+			using(var scanner = new global::Native.XmlStreamScanner(sXml, "TRACE-REF", false))
 			{
 				bool b;
 				return ReadElement(scanner, out b);
 			}
 		}
 
-		internal unsafe static TRACEABLE_TABLETRACE_REFSTRACE_REF ReadElement(XmlRead.XmlScanner s, out bool bScanEndTag)
+		internal unsafe static TRACEABLE_TABLETRACE_REFSTRACE_REF ReadElement(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			var xml = new TRACEABLE_TABLETRACE_REFSTRACE_REF();
 			bool bDEST = false;
@@ -245,7 +246,7 @@ namespace ValreRex.ASLL
 	} // public class ASLL::TRACEABLE_TABLETRACE_REFSTRACE_REF
 
 
-	public class TRACEABLE_TABLETRACE_REFS
+	public partial class TRACEABLE_TABLETRACE_REFS
 	{
 		#region Properties
 		protected List<TRACEABLE_TABLETRACE_REFSTRACE_REF> m_TRACE_REF; // TRACE-REF
@@ -255,7 +256,7 @@ namespace ValreRex.ASLL
 		#region XML Write
 		public void ToXml(XmlStreamWriter sbXml, string sTag)
 		{
-			Runtime.Initialize();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			this.WriteElement(sbXml, sTag);
 			sbXml.Append("\r\n");
@@ -279,15 +280,15 @@ namespace ValreRex.ASLL
 		#region XML Read
 		public static TRACEABLE_TABLETRACE_REFS FromXml(string sXml)
 		{
-			Runtime.Initialize();
-			using(var scanner = new XmlRead.XmlScanner(sXml, "TRACE-REFS", false))
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+			using(var scanner = new global::Native.XmlStreamScanner(sXml, "TRACE-REFS", false))
 			{
 				bool b;
 				return ReadElement(scanner, out b);
 			}
 		}
 
-		internal unsafe static TRACEABLE_TABLETRACE_REFS ReadElement(XmlRead.XmlScanner s, out bool bScanEndTag)
+		internal unsafe static TRACEABLE_TABLETRACE_REFS ReadElement(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			var xml = new TRACEABLE_TABLETRACE_REFS();
 			bScanEndTag = true;

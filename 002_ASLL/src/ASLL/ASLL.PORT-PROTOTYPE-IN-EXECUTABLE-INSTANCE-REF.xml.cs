@@ -3,13 +3,13 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
     public partial class PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF {
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
-            __Guard();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             
             __ToXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
         
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
             // calculate a minimal string length
             int len = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length << 3) + 5 + (m_T == null ? 0 : m_T.Length << 3) + 41 + 12;
             

@@ -1,12 +1,14 @@
+using ScanAUTOSAR = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F549;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 using System;
-using ValreRex.ASLL.Scanning;
+
 
 namespace ValreRex.ASLL {
     public partial class PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF {
         public static PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF FromXml(string sXml) {
-            __Guard();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             
             using(var scan = new ScanAUTOSAR(sXml, "PORT-PROTOTYPE-IN-EXECUTABLE-INSTANCE-REF", false)) {
                 bool bScanEndTag;

@@ -1,3 +1,5 @@
+using XmlPseudoScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F550;
 using System.Collections.Generic;
 using ValreRex.ASLL; 
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_SERVICE_VALIDATION_INTERFACESHORT_NAME_FRAGMENTS 
+	public partial class DIAGNOSTIC_SERVICE_VALIDATION_INTERFACESHORT_NAME_FRAGMENTS 
 	{
       		
 			protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
 			}
 			public void ToXml(XmlStreamWriter sbXml, string sTag)
 			{	
-				global::XmlHelper.Consts.CheckInterrupt(); 
+				global::ValreRex.ASLL.VToolbox.INSTANCE.require(); 
 				ToXml(sbXml, sTag, true);
 				sbXml.Write('\r', '\n');
 			}
@@ -52,7 +54,7 @@ namespace ValreRex.ASLL
 						
 			public static DIAGNOSTIC_SERVICE_VALIDATION_INTERFACESHORT_NAME_FRAGMENTS FromXml(string sXml)
 			{
-				global::XmlHelper.Consts.CheckInterrupt(); 
+				global::ValreRex.ASLL.VToolbox.INSTANCE.require(); 
 				using (XmlPseudoScanner s = new XmlPseudoScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 				{
 					bool bScanEndTag;
@@ -133,7 +135,7 @@ namespace ValreRex.ASLL
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_SERVICE_VALIDATION_INTERFACEBLUEPRINT_POLICYS 
+	public partial class DIAGNOSTIC_SERVICE_VALIDATION_INTERFACEBLUEPRINT_POLICYS 
 	{
       		
 			protected List<ARObjectBase> m_Choice;
@@ -150,7 +152,7 @@ namespace ValreRex.ASLL
 			}
 			public void ToXml(XmlStreamWriter sbXml, string sTag)
 			{	
-				global::XmlHelper.Consts.CheckInterrupt(); 
+				global::ValreRex.ASLL.VToolbox.INSTANCE.require(); 
 				ToXml(sbXml, sTag, true);
 				sbXml.Write('\r', '\n');
 			}
@@ -191,7 +193,7 @@ namespace ValreRex.ASLL
 						
 			public static DIAGNOSTIC_SERVICE_VALIDATION_INTERFACEBLUEPRINT_POLICYS FromXml(string sXml)
 			{
-				global::XmlHelper.Consts.CheckInterrupt(); 
+				global::ValreRex.ASLL.VToolbox.INSTANCE.require(); 
 				using (XmlPseudoScanner s = new XmlPseudoScanner(sXml, "BLUEPRINT-POLICYS", false))
 				{
 					bool bScanEndTag;

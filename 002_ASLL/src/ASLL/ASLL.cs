@@ -1,3 +1,5 @@
+using XmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F552;
 namespace ValreRex.ASLL
 {
   using ValreRex.Toolbox.DevTools;
@@ -31,7 +33,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void ToXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int l = 5 + sTag.Length                                                  //<ABCD
                 + 8 + 44
@@ -262,7 +264,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int l = 5 + sTag.Length                                                  //<ABCD
                       + 8 + 44

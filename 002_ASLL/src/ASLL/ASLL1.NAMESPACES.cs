@@ -1,13 +1,15 @@
+using XmlStringReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F635;
 using System.Collections.Generic;
-using ValreRex.CANDecoder;
-using ValreRex.Helper;
-using ValreRex.Helper.Data;
+
+
+
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_ECU_RESET_INTERFACENAMESPACES
+    public partial class DIAGNOSTIC_ECU_RESET_INTERFACENAMESPACES
     {
         protected List<SYMBOL_PROPS> m_SYMBOL_PROPS;
 

@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F642;
 namespace ValreRex.ASLL
 {
-	public class PDU_TRIGGERING : ARIdentifiable
+	public partial class PDU_TRIGGERING : ARIdentifiable
 	{
 		protected PDU_TRIGGERINGSHORT_NAME_FRAGMENTS			m_SHORT_NAME_FRAGMENTS;
 		protected PDU_TRIGGERINGI_PDU_PORT_REFS					m_I_PDU_PORT_REFS;
@@ -31,7 +33,7 @@ namespace ValreRex.ASLL
 			sbXml.Append( '\r', '\n' );
 		}
 
-		internal override void ToXmlWork( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
+		internal void ToXmlWork( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int iNeed		= 5 + sTag.Length + 5
 								+ (m_S == null ? 0 : m_S.Length*8) + 5

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F643;
 namespace ValreRex.ASLL
 {
   using System;
@@ -17,7 +18,7 @@ namespace ValreRex.ASLL
   using Type = System.Type;
 
   // ARRefBase
-  public class SOMEIP_SERVICE_DISCOVERYMULTICAST_SD_IP_ADDRESS_REF : ARRefBase
+  public partial class SOMEIP_SERVICE_DISCOVERYMULTICAST_SD_IP_ADDRESS_REF : ARRefBase
   {
     protected NETWORK_ENDPOINT__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -31,7 +32,7 @@ namespace ValreRex.ASLL
       sbXml.__n34ba19e9bfdbd1b774bd8080 ('\r', '\n');
     } // ToXml
 
-    internal override void __n2db1beb22c24b1d2b270bcc3 (ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __n2db1beb22c24b1d2b270bcc3 (ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       _internal_type xla = 5 + sTag.Length + 8 + 16 + 5 + ((m_S == null)? 0: (m_S.Length << 3)) + 5 + ((m_T == null)? 0: (m_T.Length << 3)) + 8 + ((m_BASE == null)? 0: (m_BASE.Length << 3)) + 19 + ((m_BLUEPRINT_VALUE == null)? 0: (m_BLUEPRINT_VALUE.Length << 3)) + 9 + ((m_INDEX == null)? 0: (m_INDEX.Length << 3)) + 51 + 12;
       sbXml.__n25847212264bcb4a2fbc2383 ((uint)xla);
@@ -92,14 +93,14 @@ namespace ValreRex.ASLL
     public static SOMEIP_SERVICE_DISCOVERYMULTICAST_SD_IP_ADDRESS_REF FromXml (string sXml)
     {
       d.h.oop.__n27e57941036901c1dd22e0d4 ();
-      using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff xs = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff (sXml, "MULTICAST-SD-IP-ADDRESS-REF", false))
+      using (global::Native.XmlStreamScanner xs = new global::Native.XmlStreamScanner (sXml, "MULTICAST-SD-IP-ADDRESS-REF", false))
       {
         bool fDummy;
         return SOMEIP_SERVICE_DISCOVERYMULTICAST_SD_IP_ADDRESS_REF.ltp(xs, out fDummy);
       } //using xs
     } //FromXml
 
-    internal unsafe static SOMEIP_SERVICE_DISCOVERYMULTICAST_SD_IP_ADDRESS_REF ltp (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff xs, out bool bScanEndTag)
+    internal unsafe static SOMEIP_SERVICE_DISCOVERYMULTICAST_SD_IP_ADDRESS_REF ltp (global::Native.XmlStreamScanner xs, out bool bScanEndTag)
     {
       SOMEIP_SERVICE_DISCOVERYMULTICAST_SD_IP_ADDRESS_REF r = new SOMEIP_SERVICE_DISCOVERYMULTICAST_SD_IP_ADDRESS_REF ();
 
@@ -214,7 +215,7 @@ namespace ValreRex.ASLL
   }
 
   // ARRefBase
-  public class SOMEIP_SERVICE_DISCOVERYMULTICAST_SECURE_COM_PROPS_REF : ARRefBase
+  public partial class SOMEIP_SERVICE_DISCOVERYMULTICAST_SECURE_COM_PROPS_REF : ARRefBase
   {
     protected SECURE_COM_PROPS__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -228,7 +229,7 @@ namespace ValreRex.ASLL
       sbXml.__n34ba19e9bfdbd1b774bd8080 ('\r', '\n');
     } // ToXml
 
-    internal override void __n2db1beb22c24b1d2b270bcc3 (ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __n2db1beb22c24b1d2b270bcc3 (ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       _internal_type xla = 5 + sTag.Length + 8 + 23 + 5 + ((m_S == null)? 0: (m_S.Length << 3)) + 5 + ((m_T == null)? 0: (m_T.Length << 3)) + 8 + ((m_BASE == null)? 0: (m_BASE.Length << 3)) + 19 + ((m_BLUEPRINT_VALUE == null)? 0: (m_BLUEPRINT_VALUE.Length << 3)) + 9 + ((m_INDEX == null)? 0: (m_INDEX.Length << 3)) + 54 + 12;
       sbXml.__n25847212264bcb4a2fbc2383 ((uint)xla);
@@ -289,14 +290,14 @@ namespace ValreRex.ASLL
     public static SOMEIP_SERVICE_DISCOVERYMULTICAST_SECURE_COM_PROPS_REF FromXml (string sXml)
     {
       d.h.oop.__n27e57941036901c1dd22e0d4 ();
-      using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff xs = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff (sXml, "MULTICAST-SECURE-COM-PROPS-REF", false))
+      using (global::Native.XmlStreamScanner xs = new global::Native.XmlStreamScanner (sXml, "MULTICAST-SECURE-COM-PROPS-REF", false))
       {
         bool fDummy;
         return SOMEIP_SERVICE_DISCOVERYMULTICAST_SECURE_COM_PROPS_REF.ltq(xs, out fDummy);
       } //using xs
     } //FromXml
 
-    internal unsafe static SOMEIP_SERVICE_DISCOVERYMULTICAST_SECURE_COM_PROPS_REF ltq (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff xs, out bool bScanEndTag)
+    internal unsafe static SOMEIP_SERVICE_DISCOVERYMULTICAST_SECURE_COM_PROPS_REF ltq (global::Native.XmlStreamScanner xs, out bool bScanEndTag)
     {
       SOMEIP_SERVICE_DISCOVERYMULTICAST_SECURE_COM_PROPS_REF r = new SOMEIP_SERVICE_DISCOVERYMULTICAST_SECURE_COM_PROPS_REF ();
 

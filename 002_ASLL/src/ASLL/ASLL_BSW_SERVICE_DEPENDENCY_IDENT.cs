@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F647;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-  public class BSW_SERVICE_DEPENDENCY_IDENT:ARIdentifiable {
+  public partial class BSW_SERVICE_DEPENDENCY_IDENT:ARIdentifiable {
     protected BSW_SERVICE_DEPENDENCY_IDENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     public BSW_SERVICE_DEPENDENCY_IDENTSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {get {return m_SHORT_NAME_FRAGMENTS;}set {m_SHORT_NAME_FRAGMENTS=value;}}
     public override void ToXml(XmlStreamWriter sbXml,string sTag,string sType){GenerateXml(sbXml,sTag,sType);sbXml.Append('\r','\n');}
-    internal override void GenerateXml(XmlStreamWriter sbXml,string sTag,string sType){
+    internal void GenerateXml(XmlStreamWriter sbXml,string sTag,string sType){
       int l=5+sTag.Length+5+(m_S != null ? m_S.Length*8 : 0)+5+(m_T != null ? m_T.Length*8 : 0)+8+(m_UUID != null ? m_UUID.Length*8 : 0)+28+12;
       sbXml.EnsureCapacity((uint)l);
       sbXml.Append('<');

@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F652;
 using System;
 using System.Collections.Generic;
-using ValreRex.Xml.Helper.Internal;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
             ToXml_Internal(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLengthNeeded = 5 + sTag.Length + 8 +
                 6 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) +
@@ -206,7 +208,7 @@ namespace ValreRex.ASLL
             return objRes;
         }
     }
-    public class HW_PIN_CONNECTORHW_PIN_REFS
+    public partial class HW_PIN_CONNECTORHW_PIN_REFS
     {
         protected List<HW_PIN_CONNECTORHW_PIN_REFSHW_PIN_REF> m_HW_PIN_REF;
         public List<HW_PIN_CONNECTORHW_PIN_REFSHW_PIN_REF> HW_PIN_REF

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F653;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -32,12 +34,12 @@ namespace ValreRex.ASLL
 		//	ToXml ***********************************************************************
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			ScanBegin();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			internalToXml(sbXml,sTag,sType);
 			sbXml.Append('\r', '\n');
 		} // end ToXml
 
-		internal override void internalToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void internalToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			//	calc nStart, nEnd
 			int nStart=5 // '\r', '\n' and '<' and '/' and '>'
@@ -113,7 +115,7 @@ namespace ValreRex.ASLL
 		/// <returns>DATA_PROTOTYPE_IN_CLIENT_SERVER_INTERFACE_INSTANCE_REFTARGET_DATA_PROTOTYPE_IN_CS_REF</returns>
 		public static DATA_PROTOTYPE_IN_CLIENT_SERVER_INTERFACE_INSTANCE_REFTARGET_DATA_PROTOTYPE_IN_CS_REF FromXml(string sXml)
 		{
-			ScanBegin();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(XmlScanner scan=new XmlScanner(sXml,"TARGET-DATA-PROTOTYPE-IN-CS-REF",false))
 			{
 				return det(scan,out bool dummy);

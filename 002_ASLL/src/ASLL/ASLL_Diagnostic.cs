@@ -1,3 +1,5 @@
+using XmlDeserializer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F654;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
@@ -12,7 +14,7 @@ namespace ValreRex.ASLL
 
 	#region DIAGNOSTIC_SUPPORT_INFO_BYTE
 
-	public class DIAGNOSTIC_SUPPORT_INFO_BYTE : ARObjectBase
+	public partial class DIAGNOSTIC_SUPPORT_INFO_BYTE : ARObjectBase
 	{
 		#region POSITION
 
@@ -213,7 +215,7 @@ namespace ValreRex.ASLL
 
 	#region DIAGNOSTIC_TEST_IDENTIFIER
 
-	public class DIAGNOSTIC_TEST_IDENTIFIER : ARObjectBase
+	public partial class DIAGNOSTIC_TEST_IDENTIFIER : ARObjectBase
 	{
 		#region ID
 
@@ -418,7 +420,7 @@ namespace ValreRex.ASLL
 
 	#region DIAGNOSTIC_TEST_RESULTSHORT_NAME_FRAGMENTS
 
-	public class DIAGNOSTIC_TEST_RESULTSHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_TEST_RESULTSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

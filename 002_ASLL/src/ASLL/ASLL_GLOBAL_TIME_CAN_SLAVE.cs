@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F655;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class GLOBAL_TIME_CAN_SLAVE : ARIdentifiable
+    public partial class GLOBAL_TIME_CAN_SLAVE : ARIdentifiable
     {
         protected GLOBAL_TIME_CAN_SLAVESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected GLOBAL_TIME_CAN_SLAVECOMMUNICATION_CONNECTOR_REF m_COMMUNICATION_CONNECTOR_REF;
@@ -118,7 +119,7 @@ namespace ValreRex.ASLL
             this.__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 5 + ((this.m_S != null) ? (this.m_S.Length * 8) : 0) + 5 + ((this.m_T != null) ? (this.m_T.Length * 8) : 0) + 8 + ((this.m_UUID != null) ? (this.m_UUID.Length * 8) : 0) + 21 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint) capacity);
@@ -217,14 +218,14 @@ namespace ValreRex.ASLL
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
             GLOBAL_TIME_CAN_SLAVE result;
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "GLOBAL-TIME-CAN-SLAVE", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "GLOBAL-TIME-CAN-SLAVE", false))
             {
                 bool scanEndTag;
                 result = GLOBAL_TIME_CAN_SLAVE.hct(scanner, out scanEndTag);
             }
             return result;
         }
-        internal static unsafe GLOBAL_TIME_CAN_SLAVE hct(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe GLOBAL_TIME_CAN_SLAVE hct(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             byte* At(uint offset)
             {

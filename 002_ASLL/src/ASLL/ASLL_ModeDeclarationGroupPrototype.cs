@@ -1,8 +1,10 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F657;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class R_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF : ARRefBase
+  public partial class R_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF : ARRefBase
   {
     #region private members
     protected ABSTRACT_REQUIRED_PORT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
@@ -31,7 +33,7 @@ namespace ValreRex.ASLL
       sbXml.Put('\r', '\n');
     }
 
-    internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iLen = 5 + sTag.Length + 8 + 32 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 57 + 12;
       sbXml.Check((uint)iLen);

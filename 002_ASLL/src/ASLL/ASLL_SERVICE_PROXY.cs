@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F661;
 using System.Collections.Generic;
 using System.Diagnostics.Contracts;
 using ValreRex.Xml.Helper;
@@ -9,7 +10,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class SERVICE_PROXY_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
+public partial class SERVICE_PROXY_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
 {
 protected List<SHORT_NAME_FRAGMENT>                               m_SHORT_NAME_FRAGMENT;
 
@@ -60,14 +61,14 @@ public static SERVICE_PROXY_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS FromXml(string
 {
 Contract.Requires(sXml != null);
 
-using (var s = new ValreRex.Xml.Helper.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+using (var s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 {
 bool bScanEndTag;
 return(FromXmlInternal(s, out bScanEndTag));
 }
 }
 
-internal static unsafe SERVICE_PROXY_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS FromXmlInternal(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+internal static unsafe SERVICE_PROXY_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 {
 Contract.Requires(s != null);
 
@@ -182,7 +183,7 @@ return(obj);
 
 }
 
-public class SERVICE_PROXY_SW_COMPONENT_TYPEBLUEPRINT_POLICYS
+public partial class SERVICE_PROXY_SW_COMPONENT_TYPEBLUEPRINT_POLICYS
 {
 protected List<ARObjectBase>                               m_Choice;
 
@@ -250,14 +251,14 @@ public static SERVICE_PROXY_SW_COMPONENT_TYPEBLUEPRINT_POLICYS FromXml(string sX
 {
 Contract.Requires(sXml != null);
 
-using (var s = new ValreRex.Xml.Helper.XmlScanner(sXml, "BLUEPRINT-POLICYS", false))
+using (var s = new global::Native.XmlStreamScanner(sXml, "BLUEPRINT-POLICYS", false))
 {
 bool bScanEndTag;
 return(FromXmlInternal(s, out bScanEndTag));
 }
 }
 
-internal static unsafe SERVICE_PROXY_SW_COMPONENT_TYPEBLUEPRINT_POLICYS FromXmlInternal(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+internal static unsafe SERVICE_PROXY_SW_COMPONENT_TYPEBLUEPRINT_POLICYS FromXmlInternal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 {
 Contract.Requires(s != null);
 

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F662;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_FIM_FUNCTION_MAPPINGSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_FIM_FUNCTION_MAPPINGSHORT_NAME_FRAGMENTS
     {
         // fields
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -46,14 +47,14 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_FIM_FUNCTION_MAPPINGSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             Loc.Nop();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff xr = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false)) {
+            using (global::Native.XmlStreamScanner xr = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
                 bool NoScanEndTag2;
 
                 return __FromXml(xr, out NoScanEndTag2);
             }
         }
 
-        internal unsafe static DIAGNOSTIC_FIM_FUNCTION_MAPPINGSHORT_NAME_FRAGMENTS __FromXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static DIAGNOSTIC_FIM_FUNCTION_MAPPINGSHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_FIM_FUNCTION_MAPPINGSHORT_NAME_FRAGMENTS r = new DIAGNOSTIC_FIM_FUNCTION_MAPPINGSHORT_NAME_FRAGMENTS();
 
@@ -105,7 +106,7 @@ namespace ValreRex.ASLL
 
     #region Mapped BSW service dependency reference
 
-    public class DIAGNOSTIC_FIM_FUNCTION_MAPPINGMAPPED_BSW_SERVICE_DEPENDENCY_REF : ARRefBase
+    public partial class DIAGNOSTIC_FIM_FUNCTION_MAPPINGMAPPED_BSW_SERVICE_DEPENDENCY_REF : ARRefBase
     {
         // fields
         protected BSW_SERVICE_DEPENDENCY_IDENT__SUBTYPES_ENUM m_DEST;
@@ -129,7 +130,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __ToXml(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int ui = 5 + sTag.Length + 8 + 28 + (5 + (m_S != null ? m_S.Length * 8 : 0)) + (5 + (m_T != null ? m_T.Length * 8 : 0)) + (8 + (m_BASE != null ? m_BASE.Length * 8 : 0)) + (19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0)) + (9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0)) + 64 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)ui);
@@ -177,14 +178,14 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_FIM_FUNCTION_MAPPINGMAPPED_BSW_SERVICE_DEPENDENCY_REF FromXml(string sXml)
         {
             Loc.Nop();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff xr = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "MAPPED-BSW-SERVICE-DEPENDENCY-REF", false)) {
+            using (global::Native.XmlStreamScanner xr = new global::Native.XmlStreamScanner(sXml, "MAPPED-BSW-SERVICE-DEPENDENCY-REF", false)) {
                 bool NoScanEndTag2;
 
                 return __FromXml(xr, out NoScanEndTag2);
             }
         }
 
-        internal unsafe static DIAGNOSTIC_FIM_FUNCTION_MAPPINGMAPPED_BSW_SERVICE_DEPENDENCY_REF __FromXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static DIAGNOSTIC_FIM_FUNCTION_MAPPINGMAPPED_BSW_SERVICE_DEPENDENCY_REF __FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_FIM_FUNCTION_MAPPINGMAPPED_BSW_SERVICE_DEPENDENCY_REF r =
                 new DIAGNOSTIC_FIM_FUNCTION_MAPPINGMAPPED_BSW_SERVICE_DEPENDENCY_REF();

@@ -1,3 +1,5 @@
+using xml_scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F664;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
 	/// <summary>Defines class BSW_DEBUG_INFOPARAMETER_ACCESSED_FOR_DEBUG_REFS</summary>
-	public class BSW_DEBUG_INFOPARAMETER_ACCESSED_FOR_DEBUG_REFS
+	public partial class BSW_DEBUG_INFOPARAMETER_ACCESSED_FOR_DEBUG_REFS
 	{
 /// <summary>Defines list attribute PARAMETER_ACCESSED_FOR_DEBUG_REF</summary>
 		protected List<BSW_DEBUG_INFOPARAMETER_ACCESSED_FOR_DEBUG_REFSPARAMETER_ACCESSED_FOR_DEBUG_REF> m_PARAMETER_ACCESSED_FOR_DEBUG_REF;

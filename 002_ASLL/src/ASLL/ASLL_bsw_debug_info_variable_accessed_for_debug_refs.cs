@@ -1,10 +1,12 @@
+using xml_scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F665;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
 	/// <summary>Defines class BSW_DEBUG_INFOVARIABLE_ACCESSED_FOR_DEBUG_REFSVARIABLE_ACCESSED_FOR_DEBUG_REF</summary>
-	public class BSW_DEBUG_INFOVARIABLE_ACCESSED_FOR_DEBUG_REFSVARIABLE_ACCESSED_FOR_DEBUG_REF : ARRefBase
+	public partial class BSW_DEBUG_INFOVARIABLE_ACCESSED_FOR_DEBUG_REFSVARIABLE_ACCESSED_FOR_DEBUG_REF : ARRefBase
 	{
 /// <summary>Defines attribute <c>DEST</c></summary>
 		protected VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
@@ -40,7 +42,7 @@ namespace ValreRex.ASLL
 			ToXmlInternal(sbXml, sTag, sType);
 			sbXml.Write("\r\n");
 		}
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int _r1 = 5 + sTag.Length + 8 + 23 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 12 + 65 + 12;
 			sbXml.PreAlloc((uint)_r1);

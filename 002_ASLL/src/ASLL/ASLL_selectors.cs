@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F666;
 using ValreRex.Xml.Helper;
 using System;
 
 namespace ValreRex.ASLL
 {
-	public class BSW_DEBUG_INFOPARAMETER_ACCESSED_FOR_DEBUG_REFSPARAMETER_ACCESSED_FOR_DEBUG_REF : ARRefBase
+	public partial class BSW_DEBUG_INFOPARAMETER_ACCESSED_FOR_DEBUG_REFSPARAMETER_ACCESSED_FOR_DEBUG_REF : ARRefBase
 	{
 		protected   PARAMETER_DATA_PROTOTYPE__SUBTYPES_ENUM                                                           m_DEST;
 		protected   String                                                                 m_Value;
@@ -37,7 +39,7 @@ namespace ValreRex.ASLL
 			sbXml.UnsafeWriteString("\r\n");
 		}
 
-		internal override void ToXmlMain(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlMain(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iSize_ = (5 + sTag.Length
 				+ 8 + 24

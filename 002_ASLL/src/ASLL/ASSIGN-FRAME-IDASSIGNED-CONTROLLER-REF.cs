@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F674;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class ASSIGN_FRAME_IDASSIGNED_CONTROLLER_REF : ARRefBase
+	public partial class ASSIGN_FRAME_IDASSIGNED_CONTROLLER_REF : ARRefBase
 	{
         protected LIN_SLAVE__SUBTYPES_ENUM m_DEST;
 		public LIN_SLAVE__SUBTYPES_ENUM DEST
@@ -35,7 +37,7 @@ namespace ValreRex.ASLL
             WriteXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void WriteXml(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void WriteXml(XmlStreamWriter sbXml, String sTag, String sType)
         {
             int l = 5 + sTag.Length + 8 + 9 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 38 + 12;
             sbXml.EnsureCapacity((uint)l);

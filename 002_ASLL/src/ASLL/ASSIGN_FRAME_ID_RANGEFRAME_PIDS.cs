@@ -1,3 +1,5 @@
+using XmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F676;
 using System;
 using System.Collections.Generic;
 
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
 {
 	#region OpenSIDesign
 	#endregion
-	public class ASSIGN_FRAME_ID_RANGEFRAME_PIDS : Object
+	public partial class ASSIGN_FRAME_ID_RANGEFRAME_PIDS : Object
 	{
 		#region fields
 		protected List <FRAME_PID> m_FRAME_PID;
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
 		#region methods
 		public void ToXml( XmlStreamWriter sbXml, String sTag	)
 		{
-			ValreRex.DevTools.Core.Debug.oop();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			_ToXml( sbXml, sTag );
 			sbXml.Append( '\r', '\n' );
 		}
@@ -57,7 +59,7 @@ namespace ValreRex.ASLL
 		}
 		static public ASSIGN_FRAME_ID_RANGEFRAME_PIDS FromXml( String sXml )
 		{
-			ValreRex.DevTools.Core.Debug.oop();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using( var xReader = new XmlReader( sXml, "FRAME-PIDS", false ) )
 			{
 				bool bScanEndTag;

@@ -1,9 +1,11 @@
-using ValreRex.DevToolsKit;
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F677;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class ASYNCHRONOUS_SERVER_CALL_POINT : ARIdentifiable
+  public partial class ASYNCHRONOUS_SERVER_CALL_POINT : ARIdentifiable
   {
     protected ASYNCHRONOUS_SERVER_CALL_POINTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected RTE_API_RETURN_VALUE_PROVISION_ENUM m_RETURN_VALUE_PROVISION;
@@ -17,11 +19,11 @@ namespace ValreRex.ASLL
     public VARIATION_POINT VARIATION_POINT { get { return m_VARIATION_POINT; } set { m_VARIATION_POINT = value; } }
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
-      __Check();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       __ToXml(sbXml, sTag, sType);
       sbXml.Write('\r', '\n');
     }
-    internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int __iCount = 5 + sTag.Length + 5 + (m_S != null ? (m_S.Length * 8) : 0) + 5 + (m_T != null ? (m_T.Length * 8) : 0) + 8 + (m_UUID != null ? (m_UUID.Length * 8) : 0) + 30 + 12;
       sbXml.AddCapacity((uint)__iCount);
@@ -100,7 +102,7 @@ namespace ValreRex.ASLL
     }
     public static ASYNCHRONOUS_SERVER_CALL_POINT FromXml(string sXml)
     {
-      __Check();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (XmlScanner __scanner = new XmlScanner(
       sXml, "ASYNCHRONOUS-SERVER-CALL-POINT", false))
       {

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F678;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_EVENT_TO_OPERATION_CYCLE_MAPPINGOPERATION_CYCLE_REF : ARRefBase
+    public partial class DIAGNOSTIC_EVENT_TO_OPERATION_CYCLE_MAPPINGOPERATION_CYCLE_REF : ARRefBase
     {
         protected DIAGNOSTIC_OPERATION_CYCLE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -17,7 +19,7 @@ namespace ValreRex.ASLL
             ToXml2(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
         {
             UInt32 nPredictedSize = (UInt32)(
                 5 +

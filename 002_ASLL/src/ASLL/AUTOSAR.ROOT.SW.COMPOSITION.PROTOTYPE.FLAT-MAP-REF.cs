@@ -1,11 +1,13 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F680;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
-using ValreRex.Xml.Scanning;
+
 
 namespace ValreRex.ASLL
 {
-public class ROOT_SW_COMPOSITION_PROTOTYPEFLAT_MAP_REF:ARRefBase
+public partial class ROOT_SW_COMPOSITION_PROTOTYPEFLAT_MAP_REF:ARRefBase
 {
 	protected FLAT_MAP__SUBTYPES_ENUM m_DEST;
 	protected string m_Value;
@@ -16,7 +18,7 @@ public class ROOT_SW_COMPOSITION_PROTOTYPEFLAT_MAP_REF:ARRefBase
 
 	public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 	{RuntimeCheck.Verify();WriteContent(sbXml,sTag,sType);sbXml.Append('\r', '\n');}
-	internal override void WriteContent(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void WriteContent(XmlStreamWriter sbXml, string sTag, string sType)
 	{int num=5+sTag.Length+8+8+5+((m_S!=null)?(m_S.Length*8):0)+5+((m_T!=null)?(m_T.Length*8):0)+8+((m_BASE!=null)?(m_BASE.Length*8):0)+19+((m_BLUEPRINT_VALUE!=null)?(m_BLUEPRINT_VALUE.Length*8):0)+9+((m_INDEX!=null)?(m_INDEX.Length*8):0)+41+12;
 		sbXml.Reserve(checked((uint)num));
 		sbXml.Append('<');

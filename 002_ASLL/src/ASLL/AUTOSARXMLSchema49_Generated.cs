@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F691;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using static ValreRex.Xml.Helper.XmlManipulationsLibrary;
 
 namespace ValreRex.ASLL
 {
-	public class GLOBAL_TIME_ETH_MASTERSHORT_NAME_FRAGMENTS 
+	public partial class GLOBAL_TIME_ETH_MASTERSHORT_NAME_FRAGMENTS 
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -119,7 +121,7 @@ namespace ValreRex.ASLL
 #region ValreRex code snippets
 namespace ValreRex.ASLL
 {
-	public class GLOBAL_TIME_ETH_MASTERCOMMUNICATION_CONNECTOR_REF : ARRefBase
+	public partial class GLOBAL_TIME_ETH_MASTERCOMMUNICATION_CONNECTOR_REF : ARRefBase
 	{
 		protected COMMUNICATION_CONNECTOR__SUBTYPES_ENUM m_DEST;
 
@@ -155,7 +157,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 	
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			sbXml.SetEstimatedLength(5U + (uint)sTag.Length + 8U + 36U + 5U + (uint)(m_S!=null ? m_S.Length * 8 : 0) + 5U + (uint)(m_T!=null ? m_T.Length * 8 : 0) + 8U + (uint)(m_BASE!=null ? m_BASE.Length * 8 : 0) + 19U + (uint)(m_BLUEPRINT_VALUE!=null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9U + (uint)(m_INDEX!=null ? m_INDEX.Length * 8 : 0) + 49U + 12U);
 

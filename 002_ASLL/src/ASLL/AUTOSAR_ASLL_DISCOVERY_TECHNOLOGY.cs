@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F692;
 using System.Linq;
 using System.Xml;
 using ValreRex.Toolbox;
@@ -33,7 +34,7 @@ namespace ValreRex.ASLL
             sbXml.AppendLiteral('\r', '\n');
         }
 
-        internal override void ToXmlData(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlData(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iNeeded = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 20 + 12;
             sbXml.Reserve((uint)iNeeded);
@@ -71,14 +72,14 @@ namespace ValreRex.ASLL
         public static DISCOVERY_TECHNOLOGY FromXml(string sXml)
         {
             h.oop.ClassHandling();
-            using(ValreRex.Xml.Helper.XmlScanner scan = new ValreRex.Xml.Helper.XmlScanner(sXml, "DISCOVERY-TECHNOLOGY", false))
+            using(global::Native.XmlStreamScanner scan = new global::Native.XmlStreamScanner(sXml, "DISCOVERY-TECHNOLOGY", false))
             {
                 bool bScanEndTag;
                 return FromXmlData(scan, out bScanEndTag);
             }
         }
 
-        internal static DISCOVERY_TECHNOLOGY FromXmlData(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal static DISCOVERY_TECHNOLOGY FromXmlData(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             unsafe
             {

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F693;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
@@ -5,7 +6,7 @@ using ValreRex.Toolbox;
 
 namespace ValreRex.ASLL
 {
-    public class DLT_ARGUMENTSHORT_NAME_FRAGMENTS
+    public partial class DLT_ARGUMENTSHORT_NAME_FRAGMENTS
     {
         #region Protected Variables
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -51,14 +52,14 @@ namespace ValreRex.ASLL
         public static DLT_ARGUMENTSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             h.oop.ClassHandling();
-            using(ValreRex.Xml.Helper.XmlScanner scan = new ValreRex.Xml.Helper.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using(global::Native.XmlStreamScanner scan = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;
                 return FromXmlData(scan, out bScanEndTag);
             }
         }
 
-        internal static DLT_ARGUMENTSHORT_NAME_FRAGMENTS FromXmlData(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal static DLT_ARGUMENTSHORT_NAME_FRAGMENTS FromXmlData(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             unsafe
             {

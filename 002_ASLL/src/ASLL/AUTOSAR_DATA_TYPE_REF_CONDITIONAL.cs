@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F694;
 using System.Diagnostics.Contracts;
 using Vit = ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class AUTOSAR_DATA_TYPE_REF_CONDITIONAL : ARObjectBase
+	public partial class AUTOSAR_DATA_TYPE_REF_CONDITIONAL : ARObjectBase
 	{
 		protected AUTOSAR_DATA_TYPE_REF_CONDITIONALAUTOSAR_DATA_TYPE_REF m_AUTOSAR_DATA_TYPE_REF;
 		protected VARIATION_POINT m_VARIATION_POINT;
@@ -18,7 +20,7 @@ namespace ValreRex.ASLL
 			ToXml_part(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXml_part(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_part(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			unchecked
 			{

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F695;
 using System.Diagnostics.Contracts;
 using Vit = ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
@@ -18,7 +20,7 @@ namespace ValreRex.ASLL
 			ToXml_part(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXml_part(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_part(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			unchecked
 			{

@@ -1,3 +1,5 @@
+using XmlMemScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F696;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Timing guarantees that define the basic scheduling properties of a timing view.
     /// </summary>
-    public class ECU_TIMINGTIMING_GUARANTEES
+    public partial class ECU_TIMINGTIMING_GUARANTEES
     {
         private delegate ARIdentifiable ChoiceElementScanner(XmlMemScanner s, out bool bScanEndTag);
 

@@ -1,8 +1,10 @@
+using XmlSeeker = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F697;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_IO_CONTROL_CLASSACCESS_PERMISSION_REF : ARRefBase
+    public partial class DIAGNOSTIC_IO_CONTROL_CLASSACCESS_PERMISSION_REF : ARRefBase
     {
         protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -48,7 +50,7 @@ namespace ValreRex.ASLL
             sbXml.Add('\r', '\n');
         }
 
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
         {
             {
                 int a = 5 + sTag.Length + 8 + 28 + 5 + (m_S != null ? (m_S.Length * 8) : 0) + 5 + (m_T != null ? (m_T.Length * 8) : 0) + 8 + (m_BASE != null ? (m_BASE.Length * 8) : 0) + 19 + (m_BLUEPRINT_VALUE != null ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + (m_INDEX != null ? (m_INDEX.Length * 8) : 0) + 48 + 12;

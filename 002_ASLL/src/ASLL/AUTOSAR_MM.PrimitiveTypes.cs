@@ -1,9 +1,11 @@
+using XmlSeeker = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F698;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_IO_CONTROL_CLASSSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_IO_CONTROL_CLASSSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

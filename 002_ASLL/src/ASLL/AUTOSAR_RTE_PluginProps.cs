@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F699;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
 	// RTE-PLUGIN-PROPS
-	public class RTE_PLUGIN_PROPS : ARObjectBase
+	public partial class RTE_PLUGIN_PROPS : ARObjectBase
 	{
         protected RTE_PLUGIN_PROPSASSOCIATED_CROSS_SW_CLUSTER_COM_RTE_PLUGIN_REF m_ASSOCIATED_CROSS_SW_CLUSTER_COM_RTE_PLUGIN_REF;
         protected RTE_PLUGIN_PROPSASSOCIATED_RTE_PLUGIN_REF m_ASSOCIATED_RTE_PLUGIN_REF;
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
 		}
 		#region ToXml
-		internal override void ToXml(XmlStreamWriter sbXml, string sTag, string sType, int indent)
+		internal void ToXml(XmlStreamWriter sbXml, string sTag, string sType, int indent)
 		{
             #region Capacity
             int cap = 5 + sTag.Length // sTag + >

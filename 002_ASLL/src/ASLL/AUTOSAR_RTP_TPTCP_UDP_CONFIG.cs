@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F700;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class RTP_TPTCP_UDP_CONFIG
+	public partial class RTP_TPTCP_UDP_CONFIG
 	{
         protected ARObjectBase m_Choice;
         // Use "Choice" instead of m_Choice

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F701;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
@@ -62,7 +63,7 @@ namespace ValreRex
 			///_ToXml
 			///</summary>
 			/////////////////////////////////////////////////////////////////////////////////////////////////
-			internal override void _ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+			internal void _ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 			{
 				int lMaxSize =
 					 + 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_UUID != null) ? m_UUID.Length * 8 : 0) + 25 + 12
@@ -145,7 +146,7 @@ namespace ValreRex
 					return FromXml(S, out bScanEndTag);
 				}
 			}
-			internal static new unsafe AUTOSAR_VARIABLE_INSTANCE FromXml(ValreRex.Xml.Helper.XmlScan S, out Boolean bScanEndTag)
+			internal static new unsafe AUTOSAR_VARIABLE_INSTANCE FromXml(global::Native.XmlStreamScanner S, out Boolean bScanEndTag)
 			{
 				AUTOSAR_VARIABLE_INSTANCE AUTOSAR_VARIABLE_INSTANCE = new AUTOSAR_VARIABLE_INSTANCE();
 				Boolean read_S = false;

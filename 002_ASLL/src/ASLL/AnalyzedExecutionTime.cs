@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F706;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -42,7 +43,7 @@ namespace ValreRex.ASLL
             sbXml.UnsafeWrite('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int num = 5 + sTag.Length + 8 + 22 + 5 + ((this.m_S != null) ? this.m_S.Length * 8 : 0) + 5 + ((this.m_T != null) ? this.m_T.Length * 8 : 0) + 8 + ((this.m_BASE != null) ? this.m_BASE.Length * 8 : 0) + 19 + ((this.m_BLUEPRINT_VALUE != null) ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ((this.m_INDEX != null) ? this.m_INDEX.Length * 8 : 0) + 64 + 12;
             sbXml.IncreaseFor((uint)num);
@@ -107,14 +108,14 @@ namespace ValreRex.ASLL
         public static ANALYZED_EXECUTION_TIMEINCLUDED_LIBRARY_REFSINCLUDED_LIBRARY_REF FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (XmlScanning.XmlFastScanner xmlFastScanner = new XmlScanning.XmlFastScanner(sXml, "INCLUDED-LIBRARY-REF", false))
+            using (global::Native.XmlStreamScanner xmlFastScanner = new global::Native.XmlStreamScanner(sXml, "INCLUDED-LIBRARY-REF", false))
             {
                 bool flag = false;
                 return FromXml(xmlFastScanner, out flag);
             }
         }
 
-        internal unsafe static ANALYZED_EXECUTION_TIMEINCLUDED_LIBRARY_REFSINCLUDED_LIBRARY_REF FromXml(XmlScanning.XmlFastScanner xs, out bool bScanEndTag)
+        internal unsafe static ANALYZED_EXECUTION_TIMEINCLUDED_LIBRARY_REFSINCLUDED_LIBRARY_REF FromXml(global::Native.XmlStreamScanner xs, out bool bScanEndTag)
         {
             ANALYZED_EXECUTION_TIMEINCLUDED_LIBRARY_REFSINCLUDED_LIBRARY_REF result = new ANALYZED_EXECUTION_TIMEINCLUDED_LIBRARY_REFSINCLUDED_LIBRARY_REF();
             bool flag = false;
@@ -267,7 +268,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class ANALYZED_EXECUTION_TIMEINCLUDED_LIBRARY_REFS
+    public partial class ANALYZED_EXECUTION_TIMEINCLUDED_LIBRARY_REFS
     {
         protected List<ANALYZED_EXECUTION_TIMEINCLUDED_LIBRARY_REFSINCLUDED_LIBRARY_REF> m_INCLUDED_LIBRARY_REF;
 
@@ -312,14 +313,14 @@ namespace ValreRex.ASLL
         public static ANALYZED_EXECUTION_TIMEINCLUDED_LIBRARY_REFS FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (XmlScanning.XmlFastScanner xs = new XmlScanning.XmlFastScanner(sXml, "INCLUDED-LIBRARY-REFS", false))
+            using (global::Native.XmlStreamScanner xs = new global::Native.XmlStreamScanner(sXml, "INCLUDED-LIBRARY-REFS", false))
             {
                 bool bScanEndTag = false;
                 return FromXml(xs, out bScanEndTag);
             }
         }
 
-        internal unsafe static ANALYZED_EXECUTION_TIMEINCLUDED_LIBRARY_REFS FromXml(XmlScanning.XmlFastScanner xs, out bool bScanEndTag)
+        internal unsafe static ANALYZED_EXECUTION_TIMEINCLUDED_LIBRARY_REFS FromXml(global::Native.XmlStreamScanner xs, out bool bScanEndTag)
         {
             ANALYZED_EXECUTION_TIMEINCLUDED_LIBRARY_REFS result = new ANALYZED_EXECUTION_TIMEINCLUDED_LIBRARY_REFS();
             bScanEndTag = true;
@@ -398,7 +399,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class ANALYZED_EXECUTION_TIMEMEMORY_SECTION_LOCATIONS
+    public partial class ANALYZED_EXECUTION_TIMEMEMORY_SECTION_LOCATIONS
     {
         protected List<MEMORY_SECTION_LOCATION> m_MEMORY_SECTION_LOCATION;
 
@@ -443,14 +444,14 @@ namespace ValreRex.ASLL
         public static ANALYZED_EXECUTION_TIMEMEMORY_SECTION_LOCATIONS FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (XmlScanning.XmlFastScanner xs = new XmlScanning.XmlFastScanner(sXml, "MEMORY-SECTION-LOCATIONS", false))
+            using (global::Native.XmlStreamScanner xs = new global::Native.XmlStreamScanner(sXml, "MEMORY-SECTION-LOCATIONS", false))
             {
                 bool bScanEndTag = false;
                 return FromXml(xs, out bScanEndTag);
             }
         }
 
-        internal unsafe static ANALYZED_EXECUTION_TIMEMEMORY_SECTION_LOCATIONS FromXml(XmlScanning.XmlFastScanner xs, out bool bScanEndTag)
+        internal unsafe static ANALYZED_EXECUTION_TIMEMEMORY_SECTION_LOCATIONS FromXml(global::Native.XmlStreamScanner xs, out bool bScanEndTag)
         {
             ANALYZED_EXECUTION_TIMEMEMORY_SECTION_LOCATIONS result = new ANALYZED_EXECUTION_TIMEMEMORY_SECTION_LOCATIONS();
             bScanEndTag = true;

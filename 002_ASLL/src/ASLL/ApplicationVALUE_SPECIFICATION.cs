@@ -1,3 +1,5 @@
+using XmlFileScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F711;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -237,7 +239,7 @@ namespace ValreRex.ASLL
     /// Context: 584
     ///
     /// </summary>
-    public class APPLICATION_VALUE_SPECIFICATION : ARObjectBase
+    public partial class APPLICATION_VALUE_SPECIFICATION : ARObjectBase
     {
       
         #region Properties (Getter / Setter)
@@ -356,7 +358,7 @@ protected SW_VALUE_CONT m_SW_VALUE_CONT;
         /// <param name="sbXml">XmlStreamWriter to write to</param>
         /// <param name="sTag">name of method usage</param>
         ///<returns>no return type</returns>
-        internal override void ToXmlAPPLICATION_VALUE_SPECIFICATION(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlAPPLICATION_VALUE_SPECIFICATION(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int newSize = 5                             // XML tag <APPLICATION-VALUE-SPECIFICATION>cr/nl
                 + sTag.Length                           // XML tag <APPLICATION-VALUE-SPECIFICATION>cr/nl

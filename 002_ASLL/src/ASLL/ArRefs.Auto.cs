@@ -1,5 +1,6 @@
+using ValreRex.Xml.Dialects.F712;
 namespace ValreRex.ASLL {
-public class SOFTWARE_CLUSTER_DESIGNINTENDED_TARGET_MACHINE_REF : ARRefBase {
+public partial class SOFTWARE_CLUSTER_DESIGNINTENDED_TARGET_MACHINE_REF : ARRefBase {
 protected ValreRex.ASLL.MACHINE_DESIGN__SUBTYPES_ENUM m_DEST;
 protected string m_Value;
 public ValreRex.ASLL.MACHINE_DESIGN__SUBTYPES_ENUM DEST { get { return this.m_DEST; } set { this.m_DEST = (value);}}
@@ -9,7 +10,7 @@ ValreRex.Xml.Helper.Utils.Asrt();
 _ToXml(sbXml, sTag, sType);
 sbXml.Append('\r', '\n');
 }
-internal override void _ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+internal void _ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
 int iSize = 5 + sTag.Length
 + 8/* DEST=""*/ + 14
 + 5/* S=""*/ + (m_S == null ? 0 : m_S.Length * 8)
@@ -70,12 +71,12 @@ sbXml._WriteStringAndQuotes6Escapes(m_Value);
 sbXml.AppendEndTag(sTag);}
 public static ValreRex.ASLL.SOFTWARE_CLUSTER_DESIGNINTENDED_TARGET_MACHINE_REF FromXml(string sXml) {
 ValreRex.Xml.Helper.Utils.Asrt();
-using (XmlHelper._XmlScannerWS scanner = new XmlHelper._XmlScannerWS(sXml, "INTENDED-TARGET-MACHINE-REF", false))
+using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "INTENDED-TARGET-MACHINE-REF", false))
 {
 bool bScanEndTagTemp;
 return _FromXmlInner(scanner, out bScanEndTagTemp);
 }}
-internal static unsafe ValreRex.ASLL.SOFTWARE_CLUSTER_DESIGNINTENDED_TARGET_MACHINE_REF _FromXmlInner(XmlHelper._XmlScannerWS s, out bool bScanEndTag) {
+internal static unsafe ValreRex.ASLL.SOFTWARE_CLUSTER_DESIGNINTENDED_TARGET_MACHINE_REF _FromXmlInner(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 ValreRex.ASLL.SOFTWARE_CLUSTER_DESIGNINTENDED_TARGET_MACHINE_REF result = new ValreRex.ASLL.SOFTWARE_CLUSTER_DESIGNINTENDED_TARGET_MACHINE_REF();
 bool bHaveRead0 = false;
 bool bHaveRead1 = false;

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F730;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
 	
-	public class PORT_INTERFACE_ELEMENT_IN_IMPLEMENTATION_DATATYPE_REF : ARObjectBase
+	public partial class PORT_INTERFACE_ELEMENT_IN_IMPLEMENTATION_DATATYPE_REF : ARObjectBase
 	{
 		protected PORT_INTERFACE_ELEMENT_IN_IMPLEMENTATION_DATATYPE_REFCONTEXT_DATA_PROTOTYPE_REFS m_CONTEXT_DATA_PROTOTYPE_REFS;
 		
@@ -68,7 +70,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 		
-		internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int a = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 53 + 12;
 			sbXml.EnsureCapacity((uint)(a));

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F732;
 using System.Xml;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
@@ -25,7 +26,7 @@ namespace ValreRex.ASLL
     ///#??# -- this ASAM ODX file. Sorted by their definition or the order of appearance!
     ///#??# CUSTOM_SDG_DEF_REFS    BASELINE_CUSTOM_SDG_DEF_REFS OPTIONAL
     ///#??#}</summary>
-    public class BASELINE : ARObjectBase
+    public partial class BASELINE : ARObjectBase
     {
         protected BASELINESTANDARD_REVISIONS m_STANDARD_REVISIONS;
         protected BASELINECUSTOM_SPECIFICATION_REFS m_CUSTOM_SPECIFICATION_REFS;
@@ -42,7 +43,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int a = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)a);
@@ -76,14 +77,14 @@ namespace ValreRex.ASLL
         public static BASELINE FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff a = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "BASELINE", false))
+            using (global::Native.XmlStreamScanner a = new global::Native.XmlStreamScanner(sXml, "BASELINE", false))
             {
                 bool __;
                 return ParseXml(a, out __);
             }
         }
 
-        internal static unsafe BASELINE ParseXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe BASELINE ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             BASELINE a = new BASELINE();
 

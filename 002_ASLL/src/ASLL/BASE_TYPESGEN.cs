@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F733;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanning;
+
 
 namespace ValreRex.ASLL
 {
-    public class SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPINGMETHOD_REF : ARRefBase
+    public partial class SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPINGMETHOD_REF : ARRefBase
     {
         protected CLIENT_SERVER_OPERATION__SUBTYPES_ENUM m_DEST;
 
@@ -40,7 +42,7 @@ namespace ValreRex.ASLL
             sbXml.Append((char)13, (char)10);
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             unchecked
             {
@@ -238,7 +240,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPINGRETURN_SIGNAL_TRIGGERING_REF : ARRefBase
+    public partial class SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPINGRETURN_SIGNAL_TRIGGERING_REF : ARRefBase
     {
         protected I_SIGNAL_TRIGGERING__SUBTYPES_ENUM m_DEST;
 
@@ -275,7 +277,7 @@ namespace ValreRex.ASLL
             sbXml.Append((char)13, (char)10);
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             unchecked
             {

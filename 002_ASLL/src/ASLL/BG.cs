@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F735;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.XmlScanning;
+
 namespace ValreRex.ASLL
 {
     public class ROUGH_ESTIMATE_OF_EXECUTION_TIMEINCLUDED_LIBRARY_REFSINCLUDED_LIBRARY_REF : ARRefBase
@@ -35,7 +37,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">The XmlStreamWriter to receive the output</param>
         /// <param name="sTag">The XML tag to write.</param>
         /// <param name="sType">The expected type name; if it differs, an xsi:type attribute is written.</param>
-        internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
         {
             var nNeeded = 5 + sTag.Length
                 + 8

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F736;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
@@ -6,7 +7,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
     ///<summary>#??# SHORT-NAME-FRAGMENT     SEQUENCE (SIZE(1..MAX)) OF SHORT-NAME-FRAGMENT-CONTENT-P,</summary>
-    public class BINARY_MANIFEST_ITEMSHORT_NAME_FRAGMENTS
+    public partial class BINARY_MANIFEST_ITEMSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -35,14 +36,14 @@ namespace ValreRex.ASLL
         public static BINARY_MANIFEST_ITEMSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff a = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner a = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool __;
                 return ParseXml(a, out __);
             }
         }
 
-        internal static unsafe BINARY_MANIFEST_ITEMSHORT_NAME_FRAGMENTS ParseXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe BINARY_MANIFEST_ITEMSHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             BINARY_MANIFEST_ITEMSHORT_NAME_FRAGMENTS a = new BINARY_MANIFEST_ITEMSHORT_NAME_FRAGMENTS();
 

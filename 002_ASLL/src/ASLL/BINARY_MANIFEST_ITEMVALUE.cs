@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F737;
 using System.Xml;
 
 namespace ValreRex.ASLL{
-	public class BINARY_MANIFEST_ITEMVALUE{
+	public partial class BINARY_MANIFEST_ITEMVALUE{
 		protected ARObjectBase m_Choice;
 
 		public ARObjectBase Choice{
@@ -41,12 +42,12 @@ namespace ValreRex.ASLL{
 
 		public static BINARY_MANIFEST_ITEMVALUE FromXml(string sXml){
 			aa.oop.force_load_cctor();
-			using(var l_scanner=new Xml.Helper.XmlStreamScanner(sXml, "VALUE", false)){
+			using(var l_scanner=new global::Native.XmlStreamScanner(sXml, "VALUE", false)){
 				bool l_scanEndTag;
 				return FromXml_aux(l_scanner, out l_scanEndTag);}
 		}
 
-		internal static BINARY_MANIFEST_ITEMVALUE FromXml_aux(Xml.Helper.XmlStreamScanner scanner, out bool ScanEndTag){
+		internal static BINARY_MANIFEST_ITEMVALUE FromXml_aux(global::Native.XmlStreamScanner scanner, out bool ScanEndTag){
 			var result=new BINARY_MANIFEST_ITEMVALUE();
 			ScanEndTag=true;
 			unsafe{
@@ -120,7 +121,7 @@ namespace ValreRex.ASLL{
 		}
 
 	}
-	public class BINARY_MANIFEST_ITEMDEFAULT_VALUE{
+	public partial class BINARY_MANIFEST_ITEMDEFAULT_VALUE{
 		protected ARObjectBase m_Choice;
 
 		public ARObjectBase Choice{
@@ -160,12 +161,12 @@ namespace ValreRex.ASLL{
 
 		public static BINARY_MANIFEST_ITEMDEFAULT_VALUE FromXml(string sXml){
 			aa.oop.force_load_cctor();
-			using(var l_scanner=new Xml.Helper.XmlStreamScanner(sXml, "DEFAULT-VALUE", false)){
+			using(var l_scanner=new global::Native.XmlStreamScanner(sXml, "DEFAULT-VALUE", false)){
 				bool l_scanEndTag;
 				return FromXml_aux(l_scanner, out l_scanEndTag);}
 		}
 
-		internal static BINARY_MANIFEST_ITEMDEFAULT_VALUE FromXml_aux(Xml.Helper.XmlStreamScanner scanner, out bool ScanEndTag){
+		internal static BINARY_MANIFEST_ITEMDEFAULT_VALUE FromXml_aux(global::Native.XmlStreamScanner scanner, out bool ScanEndTag){
 			var result=new BINARY_MANIFEST_ITEMDEFAULT_VALUE();
 			ScanEndTag=true;
 			unsafe{

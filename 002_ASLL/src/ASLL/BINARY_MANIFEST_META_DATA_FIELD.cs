@@ -1,12 +1,14 @@
+using XmlPointScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F738;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanner;
+
 #pragma warning disable CS0108
 namespace ValreRex.ASLL
 {
 	/// <summary>
 	/// <para>BINARY-MANIFEST-META-DATA-FIELD</para>
 	/// </summary>
-	public class BINARY_MANIFEST_META_DATA_FIELD : ARIdentifiable
+	public partial class BINARY_MANIFEST_META_DATA_FIELD : ARIdentifiable
 	{
 		/// <summary>
 		/// SHORT-NAME-FRAGMENTS
@@ -85,7 +87,7 @@ namespace ValreRex.ASLL
 			sbXml.Append("\r\n");
 		}
 	
-		internal override void ToXml_Int(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_Int(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nCapacity = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 +
 				(m_UUID != null ? m_UUID.Length * 8 : 0) + 31 + 12;

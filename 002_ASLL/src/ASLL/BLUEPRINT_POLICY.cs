@@ -1,15 +1,17 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F739;
 using System;
 using System.Collections.Generic;
 using System.Collections.Concurrent;
 #if DEBUG
 #endif
 using System.Numerics;
-using XmlScanning;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGBLUEPRINT_POLICYS
+    public partial class CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGBLUEPRINT_POLICYS
     {
         protected System.Collections.Generic.List<ARObjectBase> m_Choice;
 

@@ -1,6 +1,8 @@
+using XmlStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F741;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Linq;
+
 
 namespace ValreRex.ASLL
 {
@@ -40,7 +42,7 @@ namespace ValreRex.ASLL
     ///    </xsd:extension>
     ///  </xsd:complexType>
     /// </summary>
-    public class BSW_INTERRUPT_ENTITYIMPLEMENTED_ENTRY_REF : ARRefBase
+    public partial class BSW_INTERRUPT_ENTITYIMPLEMENTED_ENTRY_REF : ARRefBase
     {
         protected BSW_MODULE_ENTRY__SUBTYPES_ENUM m_DEST;
         public BSW_MODULE_ENTRY__SUBTYPES_ENUM DEST { get { return m_DEST; } set { m_DEST = value; } }

@@ -1,7 +1,9 @@
+using XmlStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F742;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Linq;
+
 
 namespace ValreRex.ASLL
 {
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
     ///    </xsd:sequence>
     ///  </xsd:complexType>
     /// </summary>
-    public class BSW_INTERRUPT_ENTITYISSUED_TRIGGERS
+    public partial class BSW_INTERRUPT_ENTITYISSUED_TRIGGERS
     {
         protected List<TRIGGER_REF_CONDITIONAL> m_TRIGGER_REF_CONDITIONAL;
         public List<TRIGGER_REF_CONDITIONAL> TRIGGER_REF_CONDITIONAL { get { return m_TRIGGER_REF_CONDITIONAL; } set { m_TRIGGER_REF_CONDITIONAL = value; } }

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F743;
 using System;
 
 namespace ValreRex.ASLL
@@ -5,7 +6,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Container element for describing all schedulable, executable elements like runnable, ISR, or API functions.
 	/// </summary>
-	public class BSW_SCHEDULABLE_ENTITY: ARIdentifiable
+	public partial class BSW_SCHEDULABLE_ENTITY: ARIdentifiable
 	{
 		#region Attribute Members
 
@@ -306,12 +307,12 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
 		{
-			ComputeAsDescendantType();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlV(sbXml, sTag, sType);
 			sbXml.Append("\r\n");
 		}
 
-		internal override void ToXmlV(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
+		internal void ToXmlV(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			Int32 l = 5;
 			l += sTag.Length;
@@ -461,9 +462,9 @@ namespace ValreRex.ASLL
 
 		public static BSW_SCHEDULABLE_ENTITY FromXml(String sXml)
 		{
-			ComputeAsDescendantType();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
-			using (XmlHelper.XmlScanner s = new XmlHelper.XmlScanner(sXml, "BSW-SCHEDULABLE-ENTITY"))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "BSW-SCHEDULABLE-ENTITY"))
 			{
 				Boolean bRetryScanEndTag;
 
@@ -471,7 +472,7 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		internal static BSW_SCHEDULABLE_ENTITY FromXmlV(XmlHelper.XmlScanner s, out Boolean bScanEndTag)
+		internal static BSW_SCHEDULABLE_ENTITY FromXmlV(global::Native.XmlStreamScanner s, out Boolean bScanEndTag)
 		{
 			BSW_SCHEDULABLE_ENTITY obj = new BSW_SCHEDULABLE_ENTITY();
 			Boolean bSdefined = false;
@@ -486,7 +487,7 @@ namespace ValreRex.ASLL
 
 				s.m_stCur = "S";
 
-				if (XmlHelper.XmlScanner.UnsafeCompareShortN2(s.m_csBuf, s.m_pos, 5))
+				if (global::Native.XmlStreamScanner.UnsafeCompareShortN2(s.m_csBuf, s.m_pos, 5))
 				{
 					s.m_pos += 2;
 					if (bSdefined)
@@ -501,7 +502,7 @@ namespace ValreRex.ASLL
 				}
 				s.m_stCur = "T";
 
-				if (XmlHelper.XmlScanner.UnsafeCompareShortN2(s.m_csBuf, s.m_pos, 5))
+				if (global::Native.XmlStreamScanner.UnsafeCompareShortN2(s.m_csBuf, s.m_pos, 5))
 				{
 					s.m_pos += 2;
 					if (bTdefined)
@@ -515,7 +516,7 @@ namespace ValreRex.ASLL
 					continue;
 				}
 				s.m_stCur = "UUID";
-				if (XmlHelper.XmlScanner.UnsafeCompareShortN2(s.m_csBuf, s.m_pos, 4) && s.m_csBuf[s.m_pos + 4] == '=')
+				if (global::Native.XmlStreamScanner.UnsafeCompareShortN2(s.m_csBuf, s.m_pos, 4) && s.m_csBuf[s.m_pos + 4] == '=')
 				{
 					s.m_pos += 5;
 					if (bUUIDdefined)
@@ -529,7 +530,7 @@ namespace ValreRex.ASLL
 					continue;
 				}
 
-				if (XmlHelper.XmlScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos) || XmlHelper.XmlScanner.UnsafeCompareShort2(s.m_csBuf, s.m_pos))
+				if (global::Native.XmlStreamScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos) || global::Native.XmlStreamScanner.UnsafeCompareShort2(s.m_csBuf, s.m_pos))
 				{
 					break;
 				}
@@ -542,7 +543,7 @@ namespace ValreRex.ASLL
 			// End start tag
 			bScanEndTag = true;
 
-			if (XmlHelper.XmlScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
+			if (global::Native.XmlStreamScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
 			{
 				s.m_pos += 1;
 			}
@@ -566,7 +567,7 @@ namespace ValreRex.ASLL
 					s.m_stCur = s.m_aTags[++s.m_iCl] = "SHORT-NAME";
 
 					s.m_iRemLen = 12;
-					if (XmlHelper.XmlScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && XmlHelper.XmlScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 2, 11) && s.EComp(11))
+					if (global::Native.XmlStreamScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && global::Native.XmlStreamScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 2, 11) && s.EComp(11))
 					{
 						s.m_pos += 11;
 						Boolean bSubRetry;
@@ -581,7 +582,7 @@ namespace ValreRex.ASLL
 							}
 
 							s.m_pos += 12;
-							if (XmlHelper.XmlScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
+							if (global::Native.XmlStreamScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
 							{
 								s.m_pos += 1;
 							}
@@ -606,7 +607,7 @@ namespace ValreRex.ASLL
 					s.m_stCur = s.m_aTags[++s.m_iCl] = "SHORT-NAME-FRAGMENTS";
 
 					s.m_iRemLen = 22;
-					if (XmlHelper.XmlScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && XmlHelper.XmlScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 2, 21) && s.EComp(21))
+					if (global::Native.XmlStreamScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && global::Native.XmlStreamScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 2, 21) && s.EComp(21))
 					{
 						s.m_pos += 21;
 						Boolean bSubRetry;
@@ -621,7 +622,7 @@ namespace ValreRex.ASLL
 							}
 
 							s.m_pos += 22;
-							if (XmlHelper.XmlScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
+							if (global::Native.XmlStreamScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
 							{
 								s.m_pos += 1;
 							}
@@ -641,7 +642,7 @@ namespace ValreRex.ASLL
 					s.m_iSline = s.m_iLine;
 					s.m_stCur = s.m_aTags[++s.m_iCl] = "LONG-NAME";
 					s.m_iRemLen = 11;
-					if (XmlHelper.XmlScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && XmlHelper.XmlScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 2, 10) && s.EComp(10))
+					if (global::Native.XmlStreamScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && global::Native.XmlStreamScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 2, 10) && s.EComp(10))
 					{
 						s.m_pos += 10;
 						Boolean bSubRetry;
@@ -656,7 +657,7 @@ namespace ValreRex.ASLL
 							}
 
 							s.m_pos += 11;
-							if (XmlHelper.XmlScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
+							if (global::Native.XmlStreamScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
 							{
 								s.m_pos += 1;
 							}
@@ -676,7 +677,7 @@ namespace ValreRex.ASLL
 					s.m_iSline = s.m_iLine;
 					s.m_stCur = s.m_aTags[++s.m_iCl] = "DESC";
 					s.m_iRemLen = 6;
-					if (XmlHelper.XmlScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && XmlHelper.XmlScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 2, 5) && s.EComp(5))
+					if (global::Native.XmlStreamScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && global::Native.XmlStreamScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 2, 5) && s.EComp(5))
 					{
 						s.m_pos += 5;
 						Boolean bSubRetry;
@@ -691,7 +692,7 @@ namespace ValreRex.ASLL
 							}
 
 							s.m_pos += 6;
-							if (XmlHelper.XmlScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
+							if (global::Native.XmlStreamScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
 							{
 								s.m_pos += 1;
 							}
@@ -711,7 +712,7 @@ namespace ValreRex.ASLL
 					s.m_iSline = s.m_iLine;
 					s.m_stCur = s.m_aTags[++s.m_iCl] = "CATEGORY";
 					s.m_iRemLen = 10;
-					if (XmlHelper.XmlScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && XmlHelper.XmlScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 2, 9) && s.EComp(9))
+					if (global::Native.XmlStreamScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && global::Native.XmlStreamScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 2, 9) && s.EComp(9))
 					{
 						s.m_pos += 9;
 						Boolean bSubRetry;
@@ -726,7 +727,7 @@ namespace ValreRex.ASLL
 							}
 
 							s.m_pos += 10;
-							if (XmlHelper.XmlScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
+							if (global::Native.XmlStreamScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
 							{
 								s.m_pos += 1;
 							}
@@ -746,7 +747,7 @@ namespace ValreRex.ASLL
 					s.m_iSline = s.m_iLine;
 					s.m_stCur = s.m_aTags[++s.m_iCl] = "ADMIN-DATA";
 					s.m_iRemLen = 12;
-					if (XmlHelper.XmlScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && XmlHelper.XmlScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 2, 11) && s.EComp(11))
+					if (global::Native.XmlStreamScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && global::Native.XmlStreamScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 2, 11) && s.EComp(11))
 					{
 						s.m_pos += 11;
 						Boolean bSubRetry;
@@ -761,7 +762,7 @@ namespace ValreRex.ASLL
 							}
 
 							s.m_pos += 12;
-							if (XmlHelper.XmlScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
+							if (global::Native.XmlStreamScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
 							{
 								s.m_pos += 1;
 							}
@@ -781,7 +782,7 @@ namespace ValreRex.ASLL
 					s.m_iSline = s.m_iLine;
 					s.m_stCur = s.m_aTags[++s.m_iCl] = "INTRODUCTION";
 					s.m_iRemLen = 14;
-					if (XmlHelper.XmlScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && XmlHelper.XmlScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 2, 13) && s.EComp(13))
+					if (global::Native.XmlStreamScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && global::Native.XmlStreamScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 2, 13) && s.EComp(13))
 					{
 						s.m_pos += 13;
 						Boolean bSubRetry;
@@ -796,7 +797,7 @@ namespace ValreRex.ASLL
 							}
 
 							s.m_pos += 14;
-							if (XmlHelper.XmlScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
+							if (global::Native.XmlStreamScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
 							{
 								s.m_pos += 1;
 							}
@@ -816,7 +817,7 @@ namespace ValreRex.ASLL
 					s.m_iSline = s.m_iLine;
 					s.m_stCur = s.m_aTags[++s.m_iCl] = "ANNOTATIONS";
 					s.m_iRemLen = 13;
-					if (XmlHelper.XmlScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && XmlHelper.XmlScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 2, 12) && s.EComp(12))
+					if (global::Native.XmlStreamScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && global::Native.XmlStreamScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 2, 12) && s.EComp(12))
 					{
 						s.m_pos += 12;
 						Boolean bSubRetry;
@@ -831,7 +832,7 @@ namespace ValreRex.ASLL
 							}
 
 							s.m_pos += 13;
-							if (XmlHelper.XmlScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
+							if (global::Native.XmlStreamScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
 							{
 								s.m_pos += 1;
 							}
@@ -851,7 +852,7 @@ namespace ValreRex.ASLL
 					s.m_iSline = s.m_iLine;
 					s.m_stCur = s.m_aTags[++s.m_iCl] = "ACTIVATION-REASONS";
 					s.m_iRemLen = 20;
-					if (XmlHelper.XmlScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && XmlHelper.XmlScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 2, 19) && s.EComp(19))
+					if (global::Native.XmlStreamScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && global::Native.XmlStreamScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 2, 19) && s.EComp(19))
 					{
 						s.m_pos += 19;
 						Boolean bSubRetry;
@@ -866,7 +867,7 @@ namespace ValreRex.ASLL
 							}
 
 							s.m_pos += 20;
-							if (XmlHelper.XmlScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
+							if (global::Native.XmlStreamScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
 							{
 								s.m_pos += 1;
 							}
@@ -886,7 +887,7 @@ namespace ValreRex.ASLL
 					s.m_iSline = s.m_iLine;
 					s.m_stCur = s.m_aTags[++s.m_iCl] = "CAN-ENTER-EXCLUSIVE-AREA-REFS";
 					s.m_iRemLen = 31;
-					if (XmlHelper.XmlScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && XmlHelper.XmlScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 2) && XmlHelper.XmlScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 9, 30) && s.EComp(30))
+					if (global::Native.XmlStreamScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && global::Native.XmlStreamScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 2) && global::Native.XmlStreamScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 9, 30) && s.EComp(30))
 					{
 						s.m_pos += 30;
 						Boolean bSubRetry;
@@ -901,7 +902,7 @@ namespace ValreRex.ASLL
 							}
 
 							s.m_pos += 31;
-							if (XmlHelper.XmlScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
+							if (global::Native.XmlStreamScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
 							{
 								s.m_pos += 1;
 							}
@@ -921,7 +922,7 @@ namespace ValreRex.ASLL
 					s.m_iSline = s.m_iLine;
 					s.m_stCur = s.m_aTags[++s.m_iCl] = "EXCLUSIVE-AREA-NESTING-ORDER-REFS";
 					s.m_iRemLen = 35;
-					if (XmlHelper.XmlScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && XmlHelper.XmlScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 2) && XmlHelper.XmlScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 10) && XmlHelper.XmlScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 18, 34) && s.EComp(34))
+					if (global::Native.XmlStreamScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && global::Native.XmlStreamScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 2) && global::Native.XmlStreamScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 10) && global::Native.XmlStreamScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 18, 34) && s.EComp(34))
 					{
 						s.m_pos += 34;
 						Boolean bSubRetry;
@@ -936,7 +937,7 @@ namespace ValreRex.ASLL
 							}
 
 							s.m_pos += 35;
-							if (XmlHelper.XmlScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
+							if (global::Native.XmlStreamScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
 							{
 								s.m_pos += 1;
 							}
@@ -956,7 +957,7 @@ namespace ValreRex.ASLL
 					s.m_iSline = s.m_iLine;
 					s.m_stCur = s.m_aTags[++s.m_iCl] = "MINIMUM-START-INTERVAL";
 					s.m_iRemLen = 24;
-					if (XmlHelper.XmlScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && XmlHelper.XmlScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 2, 23) && s.EComp(23))
+					if (global::Native.XmlStreamScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && global::Native.XmlStreamScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 2, 23) && s.EComp(23))
 					{
 						s.m_pos += 23;
 						Boolean bSubRetry;
@@ -971,7 +972,7 @@ namespace ValreRex.ASLL
 							}
 
 							s.m_pos += 24;
-							if (XmlHelper.XmlScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
+							if (global::Native.XmlStreamScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
 							{
 								s.m_pos += 1;
 							}
@@ -991,7 +992,7 @@ namespace ValreRex.ASLL
 					s.m_iSline = s.m_iLine;
 					s.m_stCur = s.m_aTags[++s.m_iCl] = "REENTRANCY-LEVEL";
 					s.m_iRemLen = 18;
-					if (XmlHelper.XmlScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && XmlHelper.XmlScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 2) && XmlHelper.XmlScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 10, 17) && s.EComp(17))
+					if (global::Native.XmlStreamScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && global::Native.XmlStreamScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 2) && global::Native.XmlStreamScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 10, 17) && s.EComp(17))
 					{
 						s.m_pos += 17;
 						Boolean bSubRetry;
@@ -1006,7 +1007,7 @@ namespace ValreRex.ASLL
 							}
 
 							s.m_pos += 18;
-							if (XmlHelper.XmlScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
+							if (global::Native.XmlStreamScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
 							{
 								s.m_pos += 1;
 							}
@@ -1026,7 +1027,7 @@ namespace ValreRex.ASLL
 					s.m_iSline = s.m_iLine;
 					s.m_stCur = s.m_aTags[++s.m_iCl] = "RUNS-INSIDE-EXCLUSIVE-AREA-REFS";
 					s.m_iRemLen = 33;
-					if (XmlHelper.XmlScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && XmlHelper.XmlScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 2) && XmlHelper.XmlScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 10) && XmlHelper.XmlScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 18, 32) && s.EComp(32))
+					if (global::Native.XmlStreamScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && global::Native.XmlStreamScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 2) && global::Native.XmlStreamScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 10) && global::Native.XmlStreamScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 18, 32) && s.EComp(32))
 					{
 						s.m_pos += 32;
 						Boolean bSubRetry;
@@ -1041,7 +1042,7 @@ namespace ValreRex.ASLL
 							}
 
 							s.m_pos += 33;
-							if (XmlHelper.XmlScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
+							if (global::Native.XmlStreamScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
 							{
 								s.m_pos += 1;
 							}
@@ -1061,7 +1062,7 @@ namespace ValreRex.ASLL
 					s.m_iSline = s.m_iLine;
 					s.m_stCur = s.m_aTags[++s.m_iCl] = "SW-ADDR-METHOD-REF";
 					s.m_iRemLen = 20;
-					if (XmlHelper.XmlScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && XmlHelper.XmlScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 2, 19) && s.EComp(19))
+					if (global::Native.XmlStreamScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && global::Native.XmlStreamScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 2, 19) && s.EComp(19))
 					{
 						s.m_pos += 19;
 						Boolean bSubRetry;
@@ -1076,7 +1077,7 @@ namespace ValreRex.ASLL
 							}
 
 							s.m_pos += 20;
-							if (XmlHelper.XmlScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
+							if (global::Native.XmlStreamScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
 							{
 								s.m_pos += 1;
 							}
@@ -1096,7 +1097,7 @@ namespace ValreRex.ASLL
 					s.m_iSline = s.m_iLine;
 					s.m_stCur = s.m_aTags[++s.m_iCl] = "ACCESSED-MODE-GROUPS";
 					s.m_iRemLen = 22;
-					if (XmlHelper.XmlScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && XmlHelper.XmlScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 2, 21) && s.EComp(21))
+					if (global::Native.XmlStreamScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && global::Native.XmlStreamScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 2, 21) && s.EComp(21))
 					{
 						s.m_pos += 21;
 						Boolean bSubRetry;
@@ -1111,7 +1112,7 @@ namespace ValreRex.ASLL
 							}
 
 							s.m_pos += 22;
-							if (XmlHelper.XmlScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
+							if (global::Native.XmlStreamScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
 							{
 								s.m_pos += 1;
 							}
@@ -1131,7 +1132,7 @@ namespace ValreRex.ASLL
 					s.m_iSline = s.m_iLine;
 					s.m_stCur = s.m_aTags[++s.m_iCl] = "ACTIVATION-POINTS";
 					s.m_iRemLen = 19;
-					if (XmlHelper.XmlScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && XmlHelper.XmlScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 2) && XmlHelper.XmlScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 10) && XmlHelper.XmlScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 18, 18) && s.EComp(18))
+					if (global::Native.XmlStreamScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && global::Native.XmlStreamScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 2) && global::Native.XmlStreamScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 10) && global::Native.XmlStreamScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 18, 18) && s.EComp(18))
 					{
 						s.m_pos += 18;
 						Boolean bSubRetry;
@@ -1146,7 +1147,7 @@ namespace ValreRex.ASLL
 							}
 
 							s.m_pos += 19;
-							if (XmlHelper.XmlScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
+							if (global::Native.XmlStreamScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
 							{
 								s.m_pos += 1;
 							}
@@ -1166,7 +1167,7 @@ namespace ValreRex.ASLL
 					s.m_iSline = s.m_iLine;
 					s.m_stCur = s.m_aTags[++s.m_iCl] = "CALL-POINTS";
 					s.m_iRemLen = 13;
-					if (XmlHelper.XmlScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && XmlHelper.XmlScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 2) && XmlHelper.XmlScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 6, 12) && s.EComp(12))
+					if (global::Native.XmlStreamScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && global::Native.XmlStreamScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 2) && global::Native.XmlStreamScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 6, 12) && s.EComp(12))
 					{
 						s.m_pos += 12;
 						Boolean bSubRetry;
@@ -1181,7 +1182,7 @@ namespace ValreRex.ASLL
 							}
 
 							s.m_pos += 13;
-							if (XmlHelper.XmlScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
+							if (global::Native.XmlStreamScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
 							{
 								s.m_pos += 1;
 							}
@@ -1201,7 +1202,7 @@ namespace ValreRex.ASLL
 					s.m_iSline = s.m_iLine;
 					s.m_stCur = s.m_aTags[++s.m_iCl] = "CALLED-ENTRYS";
 					s.m_iRemLen = 15;
-					if (XmlHelper.XmlScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && XmlHelper.XmlScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 2) && XmlHelper.XmlScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 6, 14) && s.EComp(14))
+					if (global::Native.XmlStreamScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && global::Native.XmlStreamScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 2) && global::Native.XmlStreamScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 6, 14) && s.EComp(14))
 					{
 						s.m_pos += 14;
 						Boolean bSubRetry;
@@ -1216,7 +1217,7 @@ namespace ValreRex.ASLL
 							}
 
 							s.m_pos += 15;
-							if (XmlHelper.XmlScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
+							if (global::Native.XmlStreamScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
 							{
 								s.m_pos += 1;
 							}
@@ -1236,7 +1237,7 @@ namespace ValreRex.ASLL
 					s.m_iSline = s.m_iLine;
 					s.m_stCur = s.m_aTags[++s.m_iCl] = "DATA-RECEIVE-POINTS";
 					s.m_iRemLen = 21;
-					if (XmlHelper.XmlScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && XmlHelper.XmlScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 2) && XmlHelper.XmlScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 10) && XmlHelper.XmlScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 18, 20) && s.EComp(20))
+					if (global::Native.XmlStreamScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && global::Native.XmlStreamScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 2) && global::Native.XmlStreamScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 10) && global::Native.XmlStreamScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 18, 20) && s.EComp(20))
 					{
 						s.m_pos += 20;
 						Boolean bSubRetry;
@@ -1251,7 +1252,7 @@ namespace ValreRex.ASLL
 							}
 
 							s.m_pos += 21;
-							if (XmlHelper.XmlScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
+							if (global::Native.XmlStreamScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
 							{
 								s.m_pos += 1;
 							}
@@ -1271,7 +1272,7 @@ namespace ValreRex.ASLL
 					s.m_iSline = s.m_iLine;
 					s.m_stCur = s.m_aTags[++s.m_iCl] = "DATA-SEND-POINTS";
 					s.m_iRemLen = 18;
-					if (XmlHelper.XmlScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && XmlHelper.XmlScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 2) && XmlHelper.XmlScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 10, 17) && s.EComp(17))
+					if (global::Native.XmlStreamScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && global::Native.XmlStreamScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 2) && global::Native.XmlStreamScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 10, 17) && s.EComp(17))
 					{
 						s.m_pos += 17;
 						Boolean bSubRetry;
@@ -1286,7 +1287,7 @@ namespace ValreRex.ASLL
 							}
 
 							s.m_pos += 18;
-							if (XmlHelper.XmlScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
+							if (global::Native.XmlStreamScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
 							{
 								s.m_pos += 1;
 							}
@@ -1306,7 +1307,7 @@ namespace ValreRex.ASLL
 					s.m_iSline = s.m_iLine;
 					s.m_stCur = s.m_aTags[++s.m_iCl] = "IMPLEMENTED-ENTRY-REF";
 					s.m_iRemLen = 23;
-					if (XmlHelper.XmlScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && XmlHelper.XmlScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 2) && XmlHelper.XmlScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 10) && XmlHelper.XmlScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 18) && XmlHelper.XmlScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 21, 22) && s.EComp(22))
+					if (global::Native.XmlStreamScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && global::Native.XmlStreamScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 2) && global::Native.XmlStreamScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 10) && global::Native.XmlStreamScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 18) && global::Native.XmlStreamScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 21, 22) && s.EComp(22))
 					{
 						s.m_pos += 22;
 						Boolean bSubRetry;
@@ -1321,7 +1322,7 @@ namespace ValreRex.ASLL
 							}
 
 							s.m_pos += 23;
-							if (XmlHelper.XmlScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
+							if (global::Native.XmlStreamScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
 							{
 								s.m_pos += 1;
 							}
@@ -1341,7 +1342,7 @@ namespace ValreRex.ASLL
 					s.m_iSline = s.m_iLine;
 					s.m_stCur = s.m_aTags[++s.m_iCl] = "ISSUED-TRIGGERS";
 					s.m_iRemLen = 17;
-					if (XmlHelper.XmlScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && XmlHelper.XmlScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 2) && XmlHelper.XmlScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 10) && XmlHelper.XmlScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 18, 16) && s.EComp(16))
+					if (global::Native.XmlStreamScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && global::Native.XmlStreamScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 2) && global::Native.XmlStreamScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 10) && global::Native.XmlStreamScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 18, 16) && s.EComp(16))
 					{
 						s.m_pos += 16;
 						Boolean bSubRetry;
@@ -1356,7 +1357,7 @@ namespace ValreRex.ASLL
 							}
 
 							s.m_pos += 17;
-							if (XmlHelper.XmlScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
+							if (global::Native.XmlStreamScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
 							{
 								s.m_pos += 1;
 							}
@@ -1376,7 +1377,7 @@ namespace ValreRex.ASLL
 					s.m_iSline = s.m_iLine;
 					s.m_stCur = s.m_aTags[++s.m_iCl] = "MANAGED-MODE-GROUPS";
 					s.m_iRemLen = 21;
-					if (XmlHelper.XmlScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && XmlHelper.XmlScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 2) && XmlHelper.XmlScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 10) && XmlHelper.XmlScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 18, 20) && s.EComp(20))
+					if (global::Native.XmlStreamScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && global::Native.XmlStreamScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 2) && global::Native.XmlStreamScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 10) && global::Native.XmlStreamScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 18, 20) && s.EComp(20))
 					{
 						s.m_pos += 20;
 						Boolean bSubRetry;
@@ -1391,7 +1392,7 @@ namespace ValreRex.ASLL
 							}
 
 							s.m_pos += 21;
-							if (XmlHelper.XmlScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
+							if (global::Native.XmlStreamScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
 							{
 								s.m_pos += 1;
 							}
@@ -1411,7 +1412,7 @@ namespace ValreRex.ASLL
 					s.m_iSline = s.m_iLine;
 					s.m_stCur = s.m_aTags[++s.m_iCl] = "SCHEDULER-NAME-PREFIX-REF";
 					s.m_iRemLen = 27;
-					if (XmlHelper.XmlScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && XmlHelper.XmlScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 2) && XmlHelper.XmlScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 10) && XmlHelper.XmlScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 18, 26) && s.EComp(26))
+					if (global::Native.XmlStreamScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && global::Native.XmlStreamScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 2) && global::Native.XmlStreamScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 10) && global::Native.XmlStreamScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 18, 26) && s.EComp(26))
 					{
 						s.m_pos += 26;
 						Boolean bSubRetry;
@@ -1426,7 +1427,7 @@ namespace ValreRex.ASLL
 							}
 
 							s.m_pos += 27;
-							if (XmlHelper.XmlScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
+							if (global::Native.XmlStreamScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
 							{
 								s.m_pos += 1;
 							}
@@ -1446,7 +1447,7 @@ namespace ValreRex.ASLL
 					s.m_iSline = s.m_iLine;
 					s.m_stCur = s.m_aTags[++s.m_iCl] = "VARIATION-POINT";
 					s.m_iRemLen = 17;
-					if (XmlHelper.XmlScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && XmlHelper.XmlScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 2) && XmlHelper.XmlScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 6, 16) && s.EComp(16))
+					if (global::Native.XmlStreamScanner.UnsafeCompareShortN1_2(s.m_csBuf, s.m_pos, 5) && global::Native.XmlStreamScanner.UnsafeCompareLongN1(s.m_csBuf, s.m_pos + 2) && global::Native.XmlStreamScanner.UnsafeCompareLongN2(s.m_csBuf, s.m_pos + 6, 16) && s.EComp(16))
 					{
 						s.m_pos += 16;
 						Boolean bSubRetry;
@@ -1461,7 +1462,7 @@ namespace ValreRex.ASLL
 							}
 
 							s.m_pos += 17;
-							if (XmlHelper.XmlScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
+							if (global::Native.XmlStreamScanner.UnsafeCompareShort1(s.m_csBuf, s.m_pos))
 							{
 								s.m_pos += 1;
 							}

@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F745;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT : ARIdentifiable
+  public partial class BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT : ARIdentifiable
   {
     #region Member Variable
 
@@ -113,12 +115,12 @@ namespace ValreRex.ASLL
 
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
-      Licensing.LicCheck();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       __ToXml(sbXml, sTag, sType);
       sbXml.Write('\r',  '\n');
     }
 
-    internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       // ESTIMATION SIZE: Tag and Attribute names + Attribute Length + Data
 
@@ -272,7 +274,7 @@ namespace ValreRex.ASLL
     /// <returns>A "BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT" element.</returns>
     public static ValreRex.ASLL.BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT FromXml(string sXml)
     {
-      Licensing.LicCheck();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
       using (XmlScan xs = new XmlScan(sXml, "BSW-ASYNCHRONOUS-SERVER-CALL-RETURNS-EVENT", false))
       {

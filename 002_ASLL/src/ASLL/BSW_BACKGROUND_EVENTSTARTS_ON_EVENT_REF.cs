@@ -1,12 +1,14 @@
+using PPS = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F746;
 using System;
-using __ne1bf3cb5cc3d292e69c859c8;
-using com.valrerex.xml;
+
+
 using d.h;
-using m.o;
+
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class BSW_BACKGROUND_EVENTSTARTS_ON_EVENT_REF : ARRefBase
+	public partial class BSW_BACKGROUND_EVENTSTARTS_ON_EVENT_REF : ARRefBase
 	{
 		protected BSW_MODULE_ENTITY__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -38,7 +40,7 @@ namespace ValreRex.ASLL
 			WriteXmlBody(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
 		}
-		internal override void WriteXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 8 + 22 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 39 + 12;
 			sbXml.Ensure((uint)num);

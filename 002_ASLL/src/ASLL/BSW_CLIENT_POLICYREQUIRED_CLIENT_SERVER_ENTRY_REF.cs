@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F748;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Toolbox;
 
 namespace ValreRex.ASLL
 {
-public class BSW_CLIENT_POLICYREQUIRED_CLIENT_SERVER_ENTRY_REF : ARRefBase
+public partial class BSW_CLIENT_POLICYREQUIRED_CLIENT_SERVER_ENTRY_REF : ARRefBase
 {
   protected BSW_MODULE_CLIENT_SERVER_ENTRY__SUBTYPES_ENUM m_DEST;
   protected string m_Value;
@@ -43,7 +45,7 @@ public class BSW_CLIENT_POLICYREQUIRED_CLIENT_SERVER_ENTRY_REF : ARRefBase
 
     sbXml.Append("\r\n");
   }
-  internal override void ToXml_inner(XmlStreamWriter sbXml, string sTag, string sType)
+  internal void ToXml_inner(XmlStreamWriter sbXml, string sTag, string sType)
   {
     int capacity = 5 + sTag.Length + 8 + 30 + 5 + (null != m_S ? m_S.Length*8 : 0) + 5 + (null != m_T ? m_T.Length*8 : 0) + 8 + (null != m_BASE ? m_BASE.Length*8 : 0) + 19 + (null != m_BLUEPRINT_VALUE ? m_BLUEPRINT_VALUE.Length*8 : 0) + 9 + (null != m_INDEX ? m_INDEX.Length*8 : 0) + 49 + 12;
     sbXml.Grow((uint)capacity);

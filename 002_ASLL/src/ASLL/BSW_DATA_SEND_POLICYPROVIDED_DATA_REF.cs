@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F749;
 #pragma warning disable 0162
 using ValreRex.Xml.Helper;
 namespace  ValreRex.ASLL
 {
-	public class BSW_DATA_SEND_POLICYPROVIDED_DATA_REF : ARRefBase
+	public partial class BSW_DATA_SEND_POLICYPROVIDED_DATA_REF : ARRefBase
 	{
 		protected VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM  m_DEST;
 		protected string m_Value;
@@ -13,7 +15,7 @@ namespace  ValreRex.ASLL
 		{
 			SerializerRuntime.EnsureInitialized(); WriteElement(sbXml, sTag, sType); sbXml.Append('\r', '\n');
 		}
-		internal override unsafe void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal unsafe void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			sbXml.EnsureCapacity((uint)(5 + sTag.Length + 8 + 23 + 5 + (m_S != null?m_S.Length * 8:0) + 5 + (m_T != null?m_T.Length * 8:0) + 8 + (m_BASE != null?m_BASE.Length * 8:0) + 19 + (m_BLUEPRINT_VALUE != null?m_BLUEPRINT_VALUE.Length * 8:0) + 9 + (m_INDEX != null?m_INDEX.Length * 8:0) + 37 + 12));
 			sbXml.Append('<'); sbXml.Append(sTag); if (sType != "BSW-DATA-SEND-POLICYPROVIDED-DATA-REF") {sbXml.Append(" xsi:type=\"BSW-DATA-SEND-POLICYPROVIDED-DATA-REF\"");}

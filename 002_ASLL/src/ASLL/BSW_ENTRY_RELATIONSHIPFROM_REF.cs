@@ -1,6 +1,8 @@
+using XmlInStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F752;
 using System;
 
-using ValreRex.ToolBox.DevTools;
+
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 #pragma warning disable CS0660
@@ -8,7 +10,7 @@ using System.Runtime.CompilerServices;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_ENTRY_RELATIONSHIPFROM_REF : ARRefBase
+    public partial class BSW_ENTRY_RELATIONSHIPFROM_REF : ARRefBase
     {
         protected BSW_MODULE_ENTRY__SUBTYPES_ENUM m_DEST;
         protected String m_Value;
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
 			this.WriteXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-	internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 	    int xmlLen = 5 + sTag.Length +
 	               8 + 16 +

@@ -1,6 +1,8 @@
+using XmlInStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F753;
 using System;
 
-using ValreRex.ToolBox.DevTools;
+
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 #pragma warning disable CS0660
@@ -8,7 +10,7 @@ using System.Runtime.CompilerServices;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_ENTRY_RELATIONSHIPTO_REF : ARRefBase
+    public partial class BSW_ENTRY_RELATIONSHIPTO_REF : ARRefBase
     {
         protected BSW_MODULE_ENTRY__SUBTYPES_ENUM m_DEST;
         protected String m_Value;
@@ -35,7 +37,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-	internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 	    int xmlLen = 5 + sTag.Length +
 	            8 + 16 +

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F755;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class BSW_ENTRY_RELATIONSHIP_SETBLUEPRINT_POLICYS
+	public partial class BSW_ENTRY_RELATIONSHIP_SETBLUEPRINT_POLICYS
 	{
 		#region Fields
 		protected List<ARObjectBase> m_Choice;
@@ -56,14 +57,14 @@ namespace ValreRex.ASLL
 
 		public static BSW_ENTRY_RELATIONSHIP_SETBLUEPRINT_POLICYS FromXml(string sXml)
 		{
-			using (XmlScan.Scanner scanner = new XmlScan.Scanner(sXml, "BLUEPRINT-POLICYS", false))
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "BLUEPRINT-POLICYS", false))
 			{
 				bool scanEndTag;
 				return ReadXml(scanner, out scanEndTag);
 			}
 		}
 
-		internal static BSW_ENTRY_RELATIONSHIP_SETBLUEPRINT_POLICYS ReadXml(XmlScan.Scanner s, out bool bScanEndTag)
+		internal static BSW_ENTRY_RELATIONSHIP_SETBLUEPRINT_POLICYS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			BSW_ENTRY_RELATIONSHIP_SETBLUEPRINT_POLICYS result = new BSW_ENTRY_RELATIONSHIP_SETBLUEPRINT_POLICYS();
 			bScanEndTag = true;
@@ -150,7 +151,7 @@ namespace ValreRex.ASLL
 			return result;
 		}
 
-		private static bool ScanStartTag(XmlScan.Scanner s, string name)
+		private static bool ScanStartTag(global::Native.XmlStreamScanner s, string name)
 		{
 			uint length = (uint)name.Length + 1;
 			s.EnsureAvailable(length + 1);
@@ -162,7 +163,7 @@ namespace ValreRex.ASLL
 			return true;
 		}
 
-		private static void ScanEndTag(XmlScan.Scanner s, string name)
+		private static void ScanEndTag(global::Native.XmlStreamScanner s, string name)
 		{
 			s.EnsureAvailable((uint)name.Length + 3);
 			if (!IsAt(s, "</" + name))
@@ -180,7 +181,7 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		private static unsafe bool IsAt(XmlScan.Scanner s, string text)
+		private static unsafe bool IsAt(global::Native.XmlStreamScanner s, string text)
 		{
 			char* current = (char*)s.Buffer + s.Position;
 			for (int i = 0; i < text.Length; i++)

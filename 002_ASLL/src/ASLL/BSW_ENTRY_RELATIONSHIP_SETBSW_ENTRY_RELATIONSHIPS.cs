@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F756;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class BSW_ENTRY_RELATIONSHIP_SETBSW_ENTRY_RELATIONSHIPS
+	public partial class BSW_ENTRY_RELATIONSHIP_SETBSW_ENTRY_RELATIONSHIPS
 	{
 		#region Fields
 		protected List<BSW_ENTRY_RELATIONSHIP> m_BSW_ENTRY_RELATIONSHIP;
@@ -45,14 +46,14 @@ namespace ValreRex.ASLL
 
 		public static BSW_ENTRY_RELATIONSHIP_SETBSW_ENTRY_RELATIONSHIPS FromXml(string sXml)
 		{
-			using (XmlScan.Scanner scanner = new XmlScan.Scanner(sXml, "BSW-ENTRY-RELATIONSHIPS", false))
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "BSW-ENTRY-RELATIONSHIPS", false))
 			{
 				bool scanEndTag;
 				return ReadXml(scanner, out scanEndTag);
 			}
 		}
 
-		internal static BSW_ENTRY_RELATIONSHIP_SETBSW_ENTRY_RELATIONSHIPS ReadXml(XmlScan.Scanner s, out bool bScanEndTag)
+		internal static BSW_ENTRY_RELATIONSHIP_SETBSW_ENTRY_RELATIONSHIPS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			BSW_ENTRY_RELATIONSHIP_SETBSW_ENTRY_RELATIONSHIPS result = new BSW_ENTRY_RELATIONSHIP_SETBSW_ENTRY_RELATIONSHIPS();
 			bScanEndTag = true;
@@ -100,7 +101,7 @@ namespace ValreRex.ASLL
 			return result;
 		}
 
-		private static bool ScanStartTag(XmlScan.Scanner s, string name)
+		private static bool ScanStartTag(global::Native.XmlStreamScanner s, string name)
 		{
 			uint length = (uint)name.Length + 1;
 			s.EnsureAvailable(length + 1);
@@ -112,7 +113,7 @@ namespace ValreRex.ASLL
 			return true;
 		}
 
-		private static void ScanEndTag(XmlScan.Scanner s, string name)
+		private static void ScanEndTag(global::Native.XmlStreamScanner s, string name)
 		{
 			s.EnsureAvailable((uint)name.Length + 3);
 			if (!IsAt(s, "</" + name))
@@ -130,7 +131,7 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		private static unsafe bool IsAt(XmlScan.Scanner s, string text)
+		private static unsafe bool IsAt(global::Native.XmlStreamScanner s, string text)
 		{
 			char* current = (char*)s.Buffer + s.Position;
 			for (int i = 0; i < text.Length; i++)

@@ -1,3 +1,5 @@
+using XmlScanner_UTF8 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F757;
 using System;
 using ValreRex.Xml.Helper;
 using static XmlScanners;
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 {
     #region GENERATED-ARTIFACTS
     /// <summary>Artifacts of BSW Module Description ARXML files generated from this BSW_IMPLEMENTATION ARXML file.</summary>
-    public class BSW_IMPLEMENTATIONGENERATED_ARTIFACTS
+    public partial class BSW_IMPLEMENTATIONGENERATED_ARTIFACTS
     {
         protected System.Collections.Generic.List<DEPENDENCY_ON_ARTIFACT> m_DEPENDENCY_ON_ARTIFACT = null;
 

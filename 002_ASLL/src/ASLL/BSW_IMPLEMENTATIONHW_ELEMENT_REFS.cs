@@ -1,3 +1,5 @@
+using XmlScanner_UTF8 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F758;
 using System;
 using ValreRex.Xml.Helper;
 using static XmlScanners;
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 {
     #region HW-ELEMENT-REFS
     /// <summary>List of HW element references.</summary>
-    public class BSW_IMPLEMENTATIONHW_ELEMENT_REFS
+    public partial class BSW_IMPLEMENTATIONHW_ELEMENT_REFS
     {
         protected System.Collections.Generic.List<BSW_IMPLEMENTATIONHW_ELEMENT_REFSHW_ELEMENT_REF> m_HW_ELEMENT_REF = null;
 

@@ -1,3 +1,5 @@
+using XmlScanner_UTF8 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F759;
 using System;
 using ValreRex.Xml.Helper;
 using static XmlScanners;
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
         /// <summary>Fast XML serialization of complete element, for internal library use.</summary>
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) { ToXmlContent(sbXml, sTag, sType); sbXml.Append('\r', '\n'); }
         /// <summary>XML serialization of element contents, without XML declaration.</summary>
-        internal override void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iNeedSize = 5 + sTag.Length + 8 + 10 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 47 + 12;
             sbXml.Ensure((UInt32)iNeedSize);

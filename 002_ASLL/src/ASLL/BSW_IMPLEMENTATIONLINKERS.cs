@@ -1,11 +1,13 @@
+using FastXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F760;
 using System.Text;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.DevTools;
+
 
 namespace ValreRex.ASLL
 {
-	public class BSW_IMPLEMENTATIONLINKERS
+	public partial class BSW_IMPLEMENTATIONLINKERS
 	{
 	    protected List<LINKER> m_LINKER;
 

@@ -1,11 +1,13 @@
+using FastXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F761;
 using System.Text;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.DevTools;
+
 
 namespace ValreRex.ASLL
 {
-	public class BSW_IMPLEMENTATIONREQUIRED_ARTIFACTS
+	public partial class BSW_IMPLEMENTATIONREQUIRED_ARTIFACTS
 	{
 	    protected List<DEPENDENCY_ON_ARTIFACT> m_DEPENDENCY_ON_ARTIFACT;
 

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F763;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
     // BSWInterruptEntity = InterruptEntity inside BSW
-    public class BSW_INTERRUPT_ENTITY : ARIdentifiable
+    public partial class BSW_INTERRUPT_ENTITY : ARIdentifiable
     {
         // [0..1] SHORT-NAME-FRAGMENTS: ShortNameFragment
         protected BSW_INTERRUPT_ENTITYSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -286,12 +287,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Licensing.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             WriteXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nSize = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 20 + 12;
             sbXml.Reserve((uint)nSize);
@@ -437,8 +438,8 @@ namespace ValreRex.ASLL
 
         public static BSW_INTERRUPT_ENTITY FromXml(string sXml)
         {
-            Licensing.Check();
-            using (ArXml.Scanner s = new ArXml.Scanner(sXml, "BSW-INTERRUPT-ENTITY", false))
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "BSW-INTERRUPT-ENTITY", false))
             {
                 bool bScanEndTag;
                 return Scan(s, out bScanEndTag);
@@ -446,7 +447,7 @@ namespace ValreRex.ASLL
         }
 
         // true if the scanner's buffer holds sText at the current position
-        private static unsafe bool MatchesAt(ArXml.Scanner s, string sText)
+        private static unsafe bool MatchesAt(global::Native.XmlStreamScanner s, string sText)
         {
             char* p = s.Buffer + s.Position;
             for (int i = 0; i < sText.Length; i++)
@@ -460,7 +461,7 @@ namespace ValreRex.ASLL
         }
 
         // pushes sTag and consumes its start tag name if it follows; the caller pops
-        private static bool ScanChildStart(ArXml.Scanner s, string sTag)
+        private static bool ScanChildStart(global::Native.XmlStreamScanner s, string sTag)
         {
             s.SkipWhitespace();
             s.Depth++;
@@ -475,7 +476,7 @@ namespace ValreRex.ASLL
             return true;
         }
 
-        private static unsafe void ScanChildEnd(ArXml.Scanner s, string sTag)
+        private static unsafe void ScanChildEnd(global::Native.XmlStreamScanner s, string sTag)
         {
             s.Reserve(sTag.Length + 3);
             if (!MatchesAt(s, "</" + sTag))
@@ -493,7 +494,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static unsafe BSW_INTERRUPT_ENTITY Scan(ArXml.Scanner s, out bool bScanEndTag)
+        internal static unsafe BSW_INTERRUPT_ENTITY Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             BSW_INTERRUPT_ENTITY a = new BSW_INTERRUPT_ENTITY();
             bool bHasS = false;

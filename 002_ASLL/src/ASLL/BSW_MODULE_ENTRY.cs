@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F764;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using System.Runtime.ConstrainedExecution;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_MODULE_DESCRIPTIONEXPECTED_ENTRYS
+    public partial class BSW_MODULE_DESCRIPTIONEXPECTED_ENTRYS
     {
         protected List<BSW_MODULE_ENTRY_REF_CONDITIONAL> m_BSW_MODULE_ENTRY_REF_CONDITIONAL;
         public List<BSW_MODULE_ENTRY_REF_CONDITIONAL> BSW_MODULE_ENTRY_REF_CONDITIONAL
@@ -136,7 +138,7 @@ namespace ValreRex.ASLL
 
     }
 
-    public class BSW_MODULE_DESCRIPTIONIMPLEMENTED_ENTRYS
+    public partial class BSW_MODULE_DESCRIPTIONIMPLEMENTED_ENTRYS
     {
         protected List<BSW_MODULE_ENTRY_REF_CONDITIONAL> m_BSW_MODULE_ENTRY_REF_CONDITIONAL;
         public List<BSW_MODULE_ENTRY_REF_CONDITIONAL> BSW_MODULE_ENTRY_REF_CONDITIONAL
@@ -267,7 +269,7 @@ namespace ValreRex.ASLL
 
     }
 
-    public class BSW_MODULE_DESCRIPTIONBSW_MODULE_DOCUMENTATIONS
+    public partial class BSW_MODULE_DESCRIPTIONBSW_MODULE_DOCUMENTATIONS
     {
         protected List<SW_COMPONENT_DOCUMENTATION> m_SW_COMPONENT_DOCUMENTATION;
         public List<SW_COMPONENT_DOCUMENTATION> SW_COMPONENT_DOCUMENTATION

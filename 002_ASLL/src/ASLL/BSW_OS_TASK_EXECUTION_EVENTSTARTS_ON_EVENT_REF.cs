@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F765;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
     using Interop = System.Runtime.InteropServices;
     using xd = XmlScanning;
 
-    public class BSW_OS_TASK_EXECUTION_EVENTSTARTS_ON_EVENT_REF : ARRefBase
+    public partial class BSW_OS_TASK_EXECUTION_EVENTSTARTS_ON_EVENT_REF : ARRefBase
     {
         protected BSW_MODULE_ENTITY__SUBTYPES_ENUM m_DEST;
         public BSW_MODULE_ENTITY__SUBTYPES_ENUM DEST
@@ -42,7 +43,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override unsafe void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int sLen = 5 + sTag.Length + 8 + 22 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 46 + 12;
             sbXml.EnsureSpace((uint)sLen);
@@ -109,13 +110,13 @@ namespace ValreRex.ASLL
         {
             Runtime.Guard.EnsureReady();
 
-            using (var s = new xd.XmlScanner(sXml, "STARTS-ON-EVENT-REF", false))
+            using (var s = new global::Native.XmlStreamScanner(sXml, "STARTS-ON-EVENT-REF", false))
             {
                 return ReadXml(s, out _);
             }
         }
 
-        internal static unsafe BSW_OS_TASK_EXECUTION_EVENTSTARTS_ON_EVENT_REF ReadXml(xd.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe BSW_OS_TASK_EXECUTION_EVENTSTARTS_ON_EVENT_REF ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var o = new BSW_OS_TASK_EXECUTION_EVENTSTARTS_ON_EVENT_REF();
             var oDEST = false;

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F766;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanning;
+
 using ValreRex.ASLL;
 namespace ValreRex.ASLL
 {
-	public class BSW_SCHEDULABLE_ENTITYIMPLEMENTED_ENTRY_REF : ARRefBase
+	public partial class BSW_SCHEDULABLE_ENTITYIMPLEMENTED_ENTRY_REF : ARRefBase
 	{
 		protected BSW_MODULE_ENTRY__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
 			WriteElement(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override unsafe void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal unsafe void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int length = 5 + sTag.Length + 8 + 16 + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) + 5 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 8 + ((m_BASE == null) ? 0 : (m_BASE.Length * 8)) + 19 + ((m_BLUEPRINT_VALUE == null) ? 0 : (m_BLUEPRINT_VALUE.Length * 8)) + 9 + ((m_INDEX == null) ? 0 : (m_INDEX.Length * 8)) + 43 + 12;
 			sbXml.Ensure((uint)length);

@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F767;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanning;
+
 using ValreRex.ASLL;
 namespace ValreRex.ASLL
 {
-	public class BSW_SCHEDULABLE_ENTITYISSUED_TRIGGERS
+	public partial class BSW_SCHEDULABLE_ENTITYISSUED_TRIGGERS
 	{
 		protected List<TRIGGER_REF_CONDITIONAL> m_TRIGGER_REF_CONDITIONAL;
 		public List<TRIGGER_REF_CONDITIONAL> TRIGGER_REF_CONDITIONAL { get => m_TRIGGER_REF_CONDITIONAL; set => m_TRIGGER_REF_CONDITIONAL = value; }

@@ -1,7 +1,9 @@
+using XmlScanner2 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F769;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class BUILD_ACTION : ARATPBluePrint {
+	public partial class BUILD_ACTION : ARATPBluePrint {
 		protected BUILD_ACTIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected BUILD_ACTIONBLUEPRINT_POLICYS m_BLUEPRINT_POLICYS;
 		protected BUILD_ACTIONDELIVERY_ARTIFACTS m_DELIVERY_ARTIFACTS;
@@ -62,7 +64,7 @@ namespace ValreRex.ASLL
 			// always append newline at top level
 			sbXml.Create('\r','\n');
 		}
-		internal override void ToXml_(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void ToXml_(XmlStreamWriter sbXml, string sTag, string sType) {
 			int Size =
 				5 + sTag.Length + 5 //for <tag />
 				+ 5 + (m_S == null ? 0: m_S.Length * 8)

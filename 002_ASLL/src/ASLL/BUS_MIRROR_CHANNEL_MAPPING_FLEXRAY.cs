@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F770;
 namespace ValreRex.ASLL;
 
 #pragma warning disable CA1050
@@ -92,7 +93,7 @@ public class BUS_MIRROR_CHANNEL_MAPPING_FLEXRAY : ARIdentifiable
 		this.__ToXml__(sbXml, sTag, sType);
 		sbXml.Append('\r', '\n');
 	}
-	internal override void __ToXml__(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+	internal void __ToXml__(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		var iAllocLen = 5 + sTag.Length + 5 + (this.m_S is null ? 0 : 8 * this.m_S.Length) + 5 + (this.m_T is null ? 0 : 8 * this.m_T.Length) + 8 + (this.m_UUID is null ? 0 : 8 * this.m_UUID.Length) + 34 + 12;
 		sbXml.EnsureLength((uint)iAllocLen);
@@ -191,12 +192,12 @@ public class BUS_MIRROR_CHANNEL_MAPPING_FLEXRAY : ARIdentifiable
 	public static BUS_MIRROR_CHANNEL_MAPPING_FLEXRAY? FromXml(string sXml)
 	{
 		RuntimeGuard.Check();
-		using (var xScan = new ValreRex.Xml.Helper.XmlScan(sXml, "BUS-MIRROR-CHANNEL-MAPPING-FLEXRAY", false))
+		using (var xScan = new global::Native.XmlStreamScanner(sXml, "BUS-MIRROR-CHANNEL-MAPPING-FLEXRAY", false))
 		{
 			return BUS_MIRROR_CHANNEL_MAPPING_FLEXRAY.__FromXml__(xScan, out _);
 		}
 	}
-	internal unsafe static BUS_MIRROR_CHANNEL_MAPPING_FLEXRAY? __FromXml__(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+	internal unsafe static BUS_MIRROR_CHANNEL_MAPPING_FLEXRAY? __FromXml__(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 	{
 		var obj = new BUS_MIRROR_CHANNEL_MAPPING_FLEXRAY();
 		bool bHaveProcessedS = false;

@@ -1,6 +1,8 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F774;
 namespace ValreRex.ASLL
 {
-   public class BINARY_MANIFEST_REQUIRE_RESOURCE : ARIdentifiable
+   public partial class BINARY_MANIFEST_REQUIRE_RESOURCE : ARIdentifiable
    {
       // Protected inner elements for class BINARY_MANIFEST_REQUIRE_RESOURCE
       protected BINARY_MANIFEST_REQUIRE_RESOURCESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS; // Optional
@@ -92,7 +94,7 @@ namespace ValreRex.ASLL
       
       // internal method to write BINARY_MANIFEST_REQUIRE_RESOURCE to XML
       // must remain internal to allow module level access
-      internal override void ToXmlPart(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+      internal void ToXmlPart(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
       {
          // reserve space for this object and inner objects 
          int iReserve = 5  // optimization approximation for '<' + sTag + 5

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F775;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// The CALIBRATION_PARAMETER_VALUE represents the calibration value. 
     /// </summary>
-    public class CALIBRATION_PARAMETER_VALUE : ARObjectBase
+    public partial class CALIBRATION_PARAMETER_VALUE : ARObjectBase
     {
         protected CALIBRATION_PARAMETER_VALUEAPPL_INIT_VALUE m_APPL_INIT_VALUE;
         protected CALIBRATION_PARAMETER_VALUEIMPL_INIT_VALUE m_IMPL_INIT_VALUE;
@@ -82,7 +84,7 @@ namespace ValreRex.ASLL
         /// <param name="sType"> Type name.</param>
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-			ValreRex.DevTools.FileLicense.Check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlInner(sbXml, sTag, sType);
             sbXml.AppendAscii((char)0x0D, (char)0x0A);
         }
@@ -93,7 +95,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml"> XML output stringbuilder.</param>
         /// <param name="sTag"> Tag name.</param>
         /// <param name="sType"> Type name.</param>
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
         {
             string sS = m_S as string;
             string sT = m_T as string;
@@ -147,7 +149,7 @@ namespace ValreRex.ASLL
         /// <returns>An initialized CALIBRATION_PARAMETER_VALUE object.</returns>
         public static CALIBRATION_PARAMETER_VALUE FromXml(string sXml)
         {
-			ValreRex.DevTools.FileLicense.Check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(XmlScanner scanner = new XmlScanner(sXml, "CALIBRATION-PARAMETER-VALUE", false))
             {
                 bool bScanEndTag;

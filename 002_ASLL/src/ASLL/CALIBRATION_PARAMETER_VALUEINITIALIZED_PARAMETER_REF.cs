@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F776;
 using Mc = ValreRex.Xml;
 namespace ValreRex.ASLL
 {
-	public class CALIBRATION_PARAMETER_VALUEINITIALIZED_PARAMETER_REF : ARRefBase
+	public partial class CALIBRATION_PARAMETER_VALUEINITIALIZED_PARAMETER_REF : ARRefBase
 	{
 		public FLAT_INSTANCE_DESCRIPTOR__SUBTYPES_ENUM DEST
 		{
@@ -18,11 +19,11 @@ namespace ValreRex.ASLL
 		protected string m_Value;
 
 		public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
-		{Mc::C.oops();
+		{global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			FeedXmlData(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void FeedXmlData(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void FeedXmlData(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLen = 5 + sTag.Length + 8 + 24 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 52 + 12;
 			sbXml.CheckArrayBound((uint)iLen);
@@ -69,14 +70,14 @@ namespace ValreRex.ASLL
 			sbXml.EndTag(sTag);
 		}
 		public static CALIBRATION_PARAMETER_VALUEINITIALIZED_PARAMETER_REF FromXml(string sXml)
-		{Mc::C.oops();
-			using (Mc::Helper.XmlScan s = new Mc::Helper.XmlScan(sXml, "INITIALIZED-PARAMETER-REF", false))
+		{global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "INITIALIZED-PARAMETER-REF", false))
 			{
 				bool b;
 				return FromXml(s, out b);
 			}
 		}
-		internal static unsafe CALIBRATION_PARAMETER_VALUEINITIALIZED_PARAMETER_REF FromXml(Mc::Helper.XmlScan s, out bool bScanEndTag)
+		internal static unsafe CALIBRATION_PARAMETER_VALUEINITIALIZED_PARAMETER_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			CALIBRATION_PARAMETER_VALUEINITIALIZED_PARAMETER_REF o = new CALIBRATION_PARAMETER_VALUEINITIALIZED_PARAMETER_REF();
 			bool bDESTDone = false;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F777;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
     /// Feature specific fragments are used to describe splitted 
     /// short names or special parameter naming conventions.
     /// </summary>
-    public class CALIBRATION_PARAMETER_VALUE_SETSHORT_NAME_FRAGMENTS
+    public partial class CALIBRATION_PARAMETER_VALUE_SETSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
         /// <param name="sTag"> Tag name.</param>
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-			ValreRex.DevTools.FileLicense.Check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlInner(sbXml, sTag);
             sbXml.AppendAscii((char)0x0D, (char)0x0A);
         }
@@ -71,7 +73,7 @@ namespace ValreRex.ASLL
         /// <returns>An initialized CALIBRATION_PARAMETER_VALUE_SETSHORT_NAME_FRAGMENTS object.</returns>
         public static CALIBRATION_PARAMETER_VALUE_SETSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-			ValreRex.DevTools.FileLicense.Check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(XmlScanner scanner = new XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;

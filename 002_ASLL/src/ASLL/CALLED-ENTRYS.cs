@@ -1,9 +1,11 @@
+using StringToXmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F778;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_SCHEDULABLE_ENTITYCALLED_ENTRYS
+    public partial class BSW_SCHEDULABLE_ENTITYCALLED_ENTRYS
     {
         protected List<BSW_MODULE_ENTRY_REF_CONDITIONAL> m_BSW_MODULE_ENTRY_REF_CONDITIONAL;
         public List<BSW_MODULE_ENTRY_REF_CONDITIONAL> BSW_MODULE_ENTRY_REF_CONDITIONAL

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F780;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
     }
 
     // Overriden function when called via another object
-    internal override void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType )
+    internal void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType )
     {
       int mNeedAmount =
           5 + sTag.Length

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F781;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -45,13 +46,13 @@ namespace ValreRex.ASLL {
         }
         public static CAN_COMMUNICATION_CONTROLLERCAN_COMMUNICATION_CONTROLLER_VARIANTS FromXml(string sXml)
         {
-            using (Xml.Scanner.XmlScanner s = new Xml.Scanner.XmlScanner(sXml, @"CAN-COMMUNICATION-CONTROLLER-VARIANTS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, @"CAN-COMMUNICATION-CONTROLLER-VARIANTS", false))
             {
                 CAN_COMMUNICATION_CONTROLLERCAN_COMMUNICATION_CONTROLLER_VARIANTS objValue = (CAN_COMMUNICATION_CONTROLLERCAN_COMMUNICATION_CONTROLLER_VARIANTS)FromXml (s, out bool bScanEndTag);
                 return objValue;
             }
         }
-        internal  unsafe static CAN_COMMUNICATION_CONTROLLERCAN_COMMUNICATION_CONTROLLER_VARIANTS FromXml(Xml.Scanner.XmlScanner s, out bool bScanEndTag)
+        internal  unsafe static CAN_COMMUNICATION_CONTROLLERCAN_COMMUNICATION_CONTROLLER_VARIANTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             CAN_COMMUNICATION_CONTROLLERCAN_COMMUNICATION_CONTROLLER_VARIANTS elem = new CAN_COMMUNICATION_CONTROLLERCAN_COMMUNICATION_CONTROLLER_VARIANTS();
             bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F782;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -45,13 +46,13 @@ namespace ValreRex.ASLL {
         }
         public static CAN_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            using (Xml.Scanner.XmlScanner s = new Xml.Scanner.XmlScanner(sXml, @"SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, @"SHORT-NAME-FRAGMENTS", false))
             {
                 CAN_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS objValue = (CAN_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS)FromXml (s, out bool bScanEndTag);
                 return objValue;
             }
         }
-        internal  unsafe static CAN_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS FromXml(Xml.Scanner.XmlScanner s, out bool bScanEndTag)
+        internal  unsafe static CAN_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             CAN_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS elem = new CAN_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

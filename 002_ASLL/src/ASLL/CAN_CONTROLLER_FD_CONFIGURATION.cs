@@ -1,3 +1,5 @@
+using XmlFastScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F783;
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 
 	using ValreRex.Xml.Helper;
 
-	public class CAN_CONTROLLER_FD_CONFIGURATION : ARObjectBase
+	public partial class CAN_CONTROLLER_FD_CONFIGURATION : ARObjectBase
 	{
 		protected POSITIVE_INTEGER m_PADDING_VALUE;
 
@@ -135,7 +137,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iCount = 5 + (sTag.Length) + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 31 + 12;
 			sbXml.Reserve((uint)iCount);

@@ -1,10 +1,12 @@
+using AUTOSAROXMLParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F784;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class CAN_NM_CLUSTER : ARIdentifiable
+  public partial class CAN_NM_CLUSTER : ARIdentifiable
   {     
     protected CAN_NM_CLUSTERSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     public CAN_NM_CLUSTERSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
@@ -182,7 +184,7 @@ namespace ValreRex.ASLL
       sbXml.Append ("\r\n");
     }
 
-    internal override void WriteXml (XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml (XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iLen = 
         5 /* < >*/ +

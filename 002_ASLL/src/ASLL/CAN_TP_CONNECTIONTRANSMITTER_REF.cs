@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F785;
 using System;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 
 namespace ValreRex.ASLL
 {
-    public class CAN_TP_CONNECTIONTRANSMITTER_REF : ARRefBase
+    public partial class CAN_TP_CONNECTIONTRANSMITTER_REF : ARRefBase
     {
         // Element Fields
         protected CAN_TP_NODE__SUBTYPES_ENUM m_DEST;
@@ -21,7 +22,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080((char)0x0D, (char)0x0A); // \r\n
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCapacity =
               5 + sTag.Length + 8                // <sTag>
@@ -102,13 +103,13 @@ namespace ValreRex.ASLL
         public static CAN_TP_CONNECTIONTRANSMITTER_REF FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "TRANSMITTER-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TRANSMITTER-REF", false))
             {
                 return bzm(s, out _);
             }
         }
 
-        internal static unsafe CAN_TP_CONNECTIONTRANSMITTER_REF bzm(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe CAN_TP_CONNECTIONTRANSMITTER_REF bzm(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             CAN_TP_CONNECTIONTRANSMITTER_REF t = new CAN_TP_CONNECTIONTRANSMITTER_REF();
             bool bDEST = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F786;
 namespace ValreRex.ASLL
 {
     using System;
@@ -7,7 +8,7 @@ namespace ValreRex.ASLL
     /// <para>Configuration parameters of the ECU's CanTp.</para>
     /// <para>Tags: atp.Status=draft</para>
     /// </summary>
-    public class CAN_TP_ECU : ARObjectBase
+    public partial class CAN_TP_ECU : ARObjectBase
     {
         protected TIME_VALUE m_CYCLE_TIME_MAIN_FUNCTION;
         /// <summary>Reference to the ECU instance.</summary>
@@ -44,7 +45,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">Output stream buffer.</param>
         /// <param name="sTag">Tag in the output XML-side.</param>
         /// <param name="sType">Type in the xsi:type attribute in the output XML-side; if null, the name is derived from the C# class name.</param>
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nXmlBufferLength = (5 + sTag.Length +
                  5 + (m_S != null ? (m_S.Length * 8) : 0) +
@@ -90,7 +91,7 @@ namespace ValreRex.ASLL
         public static CAN_TP_ECU FromXml(string sXml)
         {
             LibraryRuntime.Guard.Instance.Check();
-            using (ValreRex.XmlScanning.XmlScanner s = new ValreRex.XmlScanning.XmlScanner(sXml, "CAN-TP-ECU", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "CAN-TP-ECU", false))
             {
                 bool bEndTag;
                 return Scan(s, out bEndTag);
@@ -101,7 +102,7 @@ namespace ValreRex.ASLL
         /// <param name="s">XML scanner input</param>
         /// <param name="bScanEndTag">Output flag telling whether the end tag has been parsed</param>
         /// <returns>The new instance</returns>
-        internal static unsafe CAN_TP_ECU Scan(ValreRex.XmlScanning.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe CAN_TP_ECU Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             CAN_TP_ECU rv = new CAN_TP_ECU();
             bool S = false, T = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F787;
 namespace ValreRex.ASLL
 {
     using System;
@@ -35,7 +36,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">Output stream buffer.</param>
         /// <param name="sTag">Tag in the output XML-side.</param>
         /// <param name="sType">Type in the xsi:type attribute in the output XML-side; if null, the name is derived from the C# class name.</param>
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nXmlBufferLength = (5 + sTag.Length +
                  8 + 12 +
@@ -98,7 +99,7 @@ namespace ValreRex.ASLL
         public static CAN_TP_ECUECU_INSTANCE_REF FromXml(string sXml)
         {
             LibraryRuntime.Guard.Instance.Check();
-            using (ValreRex.XmlScanning.XmlScanner s = new ValreRex.XmlScanning.XmlScanner(sXml, "ECU-INSTANCE-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ECU-INSTANCE-REF", false))
             {
                 bool bEndTag;
                 return Scan(s, out bEndTag);
@@ -109,7 +110,7 @@ namespace ValreRex.ASLL
         /// <param name="s">XML scanner input</param>
         /// <param name="bScanEndTag">Output flag telling whether the end tag has been parsed</param>
         /// <returns>The new instance</returns>
-        internal static unsafe CAN_TP_ECUECU_INSTANCE_REF Scan(ValreRex.XmlScanning.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe CAN_TP_ECUECU_INSTANCE_REF Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             CAN_TP_ECUECU_INSTANCE_REF rv = new CAN_TP_ECUECU_INSTANCE_REF();
             bool DEST = false, S = false, T = false, BASE = false, BLUEPRINT_VALUE = false, INDEX = false;

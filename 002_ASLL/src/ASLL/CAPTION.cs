@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F788;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;
@@ -8,7 +9,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	///class caption
 	/// </summary>
-	public class CAPTION : ARMultiLangReferrable
+	public partial class CAPTION : ARMultiLangReferrable
 	{
 		protected CAPTIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
@@ -40,7 +41,7 @@ namespace ValreRex.ASLL
 			ToXml_(sbXml, sTag, sType);
 			sbXml.Append("\r\n");
 		}
-		internal override void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iCapa = 5 + sTag.Length +
 				5 + ((m_S != null) ? (m_S.Length * 8) : 0) +
@@ -88,13 +89,13 @@ namespace ValreRex.ASLL
 		public static CAPTION FromXml(string sXml)
 		{
 			XmlHelperLib.ChkIn();
-			using (ValreRex.Xml.Helper.CXmlString pRdr = new ValreRex.Xml.Helper.CXmlString(sXml, "CAPTION", false))
+			using (global::Native.XmlStreamScanner pRdr = new global::Native.XmlStreamScanner(sXml, "CAPTION", false))
 			{
 				bool bScan;
 				return FromXml(pRdr, out bScan);
 			}
 		}
-		internal static unsafe CAPTION FromXml(ValreRex.Xml.Helper.CXmlString r, out bool bScanEndTag)
+		internal static unsafe CAPTION FromXml(global::Native.XmlStreamScanner r, out bool bScanEndTag)
 		{
 			CAPTION SELF = new CAPTION();
 			bool bA_S = false;

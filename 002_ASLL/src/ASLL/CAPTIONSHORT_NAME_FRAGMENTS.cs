@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F789;
 using System;
 using System.Xml;
 using System.Collections.Generic;
@@ -49,13 +50,13 @@ namespace ValreRex.ASLL
 		public static CAPTIONSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			XmlHelperLib.ChkIn();
-			using (ValreRex.Xml.Helper.CXmlString pRdr = new ValreRex.Xml.Helper.CXmlString(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner pRdr = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bScan;
 				return FromXml(pRdr, out bScan);
 			}
 		}
-		internal static unsafe CAPTIONSHORT_NAME_FRAGMENTS FromXml(ValreRex.Xml.Helper.CXmlString r, out bool bScanEndTag)
+		internal static unsafe CAPTIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner r, out bool bScanEndTag)
 		{
 			CAPTIONSHORT_NAME_FRAGMENTS SELF = new CAPTIONSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

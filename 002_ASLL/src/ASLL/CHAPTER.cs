@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F790;
 using System.Xml.Schema;
 using System.Text.RegularExpressions;
 using ValreRex.Xml.Helper;
-using ASLL.Support;
+
 
 namespace ValreRex.ASLL
 {
-	public class CHAPTER : ARIdentifiable
+	public partial class CHAPTER : ARIdentifiable
 	{
         #region m_xxxVariables
         protected string m_SI;
@@ -199,7 +201,7 @@ namespace ValreRex.ASLL
         }
 
 
-        internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             uint iDataSize = 5 + (uint)sTag.Length + 5 + (this.m_S != null ? (uint)this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? (uint)this.m_T.Length * 8 : 0) + 8 + (this.m_UUID != null ? (uint)this.m_UUID.Length * 8 : 0) + 6 + (this.m_SI != null ? (uint)this.m_SI.Length * 8 : 0) + 8 + (this.m_VIEW != null ? (uint)this.m_VIEW.Length * 8 : 0) + 9 + 8 + 22 + 7 + 14 + (this.m_HELP_ENTRY != null ? (uint)this.m_HELP_ENTRY.Length * 8 : 0) + 7 + 12;
             sbXml.SetCurrentDataSize(iDataSize);

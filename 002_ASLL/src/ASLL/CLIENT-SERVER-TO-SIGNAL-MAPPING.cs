@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F791;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class CLIENT_SERVER_TO_SIGNAL_MAPPING : ARObjectBase
+  public partial class CLIENT_SERVER_TO_SIGNAL_MAPPING : ARObjectBase
   {
     protected COMMUNICATION_DIRECTION_TYPE m_COMMUNICATION_DIRECTION;
     protected CLIENT_SERVER_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS m_EVENT_GROUP_REFS;
@@ -44,7 +46,7 @@ namespace ValreRex.ASLL
       sbXml.WriteSimple('\r', '\n');
     } // of public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 
-    internal override void OToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void OToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int esll = ((5 + sTag.Length
       + 5) + (((this.m_S != null)? (this.m_S.Length * (8)): 0))

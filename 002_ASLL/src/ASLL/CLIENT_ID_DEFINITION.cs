@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F792;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-    public class CLIENT_ID_DEFINITION : ARIdentifiable {
+    public partial class CLIENT_ID_DEFINITION : ARIdentifiable {
         protected CLIENT_ID_DEFINITIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
         protected NUMERICAL_VALUE m_CLIENT_ID;
@@ -47,12 +48,12 @@ namespace ValreRex.ASLL {
         }
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
-            Runtime.EnsureInitialized();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml0(sbXml, sTag, sType);
             sbXml.Append(unchecked((char)13), (char)10);
         }
 
-        internal override void ToXml0(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXml0(XmlStreamWriter sbXml, string sTag, string sType) {
             int size = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 20 + 12;
             sbXml.SetMinimumCapacity((uint)(size));
             sbXml.Append('<');
@@ -113,18 +114,18 @@ namespace ValreRex.ASLL {
         }
 
         public static CLIENT_ID_DEFINITION FromXml(string sXml) {
-            Runtime.EnsureInitialized();
-            using (var scan = new XmlScan.Scanner(sXml, "CLIENT-ID-DEFINITION", false)) {
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            using (var scan = new global::Native.XmlStreamScanner(sXml, "CLIENT-ID-DEFINITION", false)) {
                 bool endTag;
                 return Scan(scan, out endTag);
             }
         }
 
-        private static unsafe char CharAt(XmlScan.Scanner s, uint offset) {
+        private static unsafe char CharAt(global::Native.XmlStreamScanner s, uint offset) {
             return *(char*)((long)s.Xml + (long)((s.Position + offset) * 2ul));
         }
 
-        private static bool Matches(XmlScan.Scanner s, uint offset, string text) {
+        private static bool Matches(global::Native.XmlStreamScanner s, uint offset, string text) {
             for (int k = 0; k < text.Length; k++) {
                 if (CharAt(s, offset + (uint)k) != text[k]) {
                     return false;
@@ -133,7 +134,7 @@ namespace ValreRex.ASLL {
             return true;
         }
 
-        private static bool ScanStartTag(XmlScan.Scanner s, string name) {
+        private static bool ScanStartTag(global::Native.XmlStreamScanner s, string name) {
             s.SkipWhiteSpace();
             ++s.Index;
             s.Stack[s.Index] = name;
@@ -145,7 +146,7 @@ namespace ValreRex.ASLL {
             return false;
         }
 
-        private static void ScanEndTag(XmlScan.Scanner s, string name) {
+        private static void ScanEndTag(global::Native.XmlStreamScanner s, string name) {
             s.EnsureAvailable(name.Length + 3);
             if (!(CharAt(s, 0) == '<' && CharAt(s, 1) == '/' && Matches(s, 2, name))) {
                 s.ThrowEndTagExpected(name);
@@ -158,7 +159,7 @@ namespace ValreRex.ASLL {
             }
         }
 
-        internal static CLIENT_ID_DEFINITION Scan(XmlScan.Scanner s, out bool bScanEndTag) {
+        internal static CLIENT_ID_DEFINITION Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             var o = new CLIENT_ID_DEFINITION();
             bool fIS = false;
             bool fOS = false;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F793;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -86,7 +88,7 @@ namespace ValreRex.ASLL
       sbXml.WriteText('\r', '\n');
     }
 
-    internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nLengthElementTag = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 23 + 12;
       sbXml.EnsureCapacity((uint) nLengthElementTag);

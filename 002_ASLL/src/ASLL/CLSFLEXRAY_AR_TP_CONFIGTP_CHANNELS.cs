@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F794;
 using System.Collections.Generic;
 using System.CodeDom;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class FLEXRAY_AR_TP_CONFIGTP_CHANNELS
+    public partial class FLEXRAY_AR_TP_CONFIGTP_CHANNELS
     {
 		protected List<FLEXRAY_AR_TP_CHANNEL> m_FLEXRAY_AR_TP_CHANNEL;
 		public List<FLEXRAY_AR_TP_CHANNEL> FLEXRAY_AR_TP_CHANNEL { get { return m_FLEXRAY_AR_TP_CHANNEL; } set { m_FLEXRAY_AR_TP_CHANNEL = value; } }

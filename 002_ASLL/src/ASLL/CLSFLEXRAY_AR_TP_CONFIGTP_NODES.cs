@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F795;
 using System.Collections.Generic;
 using System.CodeDom;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class FLEXRAY_AR_TP_CONFIGTP_NODES
+    public partial class FLEXRAY_AR_TP_CONFIGTP_NODES
     {
 		protected List<FLEXRAY_AR_TP_NODE> m_FLEXRAY_AR_TP_NODE;
 		public List<FLEXRAY_AR_TP_NODE> FLEXRAY_AR_TP_NODE { get { return m_FLEXRAY_AR_TP_NODE; } set { m_FLEXRAY_AR_TP_NODE = value; } }

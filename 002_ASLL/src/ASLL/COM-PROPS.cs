@@ -1,3 +1,5 @@
+using __XmlScope = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F796;
 namespace ValreRex.ASLL
 {
 	/// <seealso cref="ARObjectBase"/>
@@ -7,11 +9,11 @@ namespace ValreRex.ASLL
 		public SEND_INDICATION_ENUM SEND_INDICATION { get => m_SEND_INDICATION; set => m_SEND_INDICATION = value; }
 		public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			__Oop();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			__ToXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int __BufLen = 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 14 + 12;
 			sbXml.SetBuffer((uint)__BufLen);
@@ -48,7 +50,7 @@ namespace ValreRex.ASLL
 		/// <see cref="DATA_COM_PROPS"/>
 		public static DATA_COM_PROPS FromXml(string sXml)
 		{
-			__Oop();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (__XmlScope __s = new __XmlScope(sXml, "DATA-COM-PROPS", false))
 			{
 				bool __b;

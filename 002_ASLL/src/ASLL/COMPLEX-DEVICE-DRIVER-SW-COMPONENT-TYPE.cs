@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F798;
 using System.Xml;
 using System;
 using ValreRex.Xml.Helper;
@@ -155,7 +157,7 @@ namespace ValreRex.ASLL
             ToXmlImpl(sbXml, sTag, sType);
             sbXml.WriteRaw('\r', '\n');
         }
-        internal override void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
         {
             uint uiSize = (uint)(5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 39 + 12 /* assume Xml as wide char */);
             sbXml.AddSpace(uiSize);

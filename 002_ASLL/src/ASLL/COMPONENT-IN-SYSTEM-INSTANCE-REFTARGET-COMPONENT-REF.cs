@@ -1,9 +1,11 @@
+using XmlSegment = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F800;
 using ValreRex.Xml.Helper;
 using XmlAttribute = ValreRex.Xml.Helper.XmlAttribute;
 
 namespace ValreRex.ASLL
 {
-    public class COMPONENT_IN_SYSTEM_INSTANCE_REFTARGET_COMPONENT_REF : ARRefBase
+    public partial class COMPONENT_IN_SYSTEM_INSTANCE_REFTARGET_COMPONENT_REF : ARRefBase
     {
         // mandatory
         protected SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
@@ -40,7 +42,7 @@ namespace ValreRex.ASLL
             ToXmlINTERNAL(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlINTERNAL(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlINTERNAL(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int ixOut = 
                 5 + sTag.Length + 8 + 22 +

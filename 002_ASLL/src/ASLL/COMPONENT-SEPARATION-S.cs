@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F801;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-	public class COMPONENT_SEPARATIONSEPARATED_COMPONENT_IREFS
+	public partial class COMPONENT_SEPARATIONSEPARATED_COMPONENT_IREFS
 	{
 		protected List<COMPONENT_IN_SYSTEM_INSTANCE_REF> m_SEPARATED_COMPONENT_IREF;
 		public List<COMPONENT_IN_SYSTEM_INSTANCE_REF> SEPARATED_COMPONENT_IREF
@@ -38,14 +39,14 @@ namespace ValreRex.ASLL
 		public static COMPONENT_SEPARATIONSEPARATED_COMPONENT_IREFS FromXml(string sXml)
 		{
 			Xml.Helper.XmlUtility.CheckForLicense();
-			using (Xml.Helper.XmlScanner s = new Xml.Helper.XmlScanner(sXml, "SEPARATED-COMPONENT-IREFS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SEPARATED-COMPONENT-IREFS", false))
 			{
 				bool bScanEndTag;
 				return FromXmlInternal(s, out bScanEndTag);
 			}
 		}
 
-		internal static unsafe COMPONENT_SEPARATIONSEPARATED_COMPONENT_IREFS FromXmlInternal(Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe COMPONENT_SEPARATIONSEPARATED_COMPONENT_IREFS FromXmlInternal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			COMPONENT_SEPARATIONSEPARATED_COMPONENT_IREFS o = new COMPONENT_SEPARATIONSEPARATED_COMPONENT_IREFS();
 			bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F802;
 using ValreRex.Xml.Helper; 
 
 #pragma warning disable 105
@@ -42,7 +43,7 @@ namespace ValreRex.ASLL {
 		public static COMPOSITE_INTERFACECOMMANDS FromXml(string sXml)
 		{
 			ToolboxGuard.Check();
-			using (XmlScan.MarkupScanner scn = new XmlScan.MarkupScanner(sXml, "COMMANDS", false))
+			using (global::Native.XmlStreamScanner scn = new global::Native.XmlStreamScanner(sXml, "COMMANDS", false))
 			{
 				bool bSET_scanEndTag;
 				COMPOSITE_INTERFACECOMMANDS res = Scan (scn, out bSET_scanEndTag);
@@ -50,7 +51,7 @@ namespace ValreRex.ASLL {
 			}
 		}
 
-		internal static unsafe COMPOSITE_INTERFACECOMMANDS Scan(XmlScan.MarkupScanner s, out bool bScanEndTag) 
+		internal static unsafe COMPOSITE_INTERFACECOMMANDS Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag) 
 		{
 		     COMPOSITE_INTERFACECOMMANDS und_ret = new COMPOSITE_INTERFACECOMMANDS();
 		     bScanEndTag = true;

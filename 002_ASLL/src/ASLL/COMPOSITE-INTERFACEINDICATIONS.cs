@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F803;
 using ValreRex.Xml.Helper; 
 
 #pragma warning disable 105
@@ -42,7 +43,7 @@ namespace ValreRex.ASLL {
 		public static COMPOSITE_INTERFACEINDICATIONS FromXml(string sXml)
 		{
 			ToolboxGuard.Check();
-			using (XmlScan.MarkupScanner scn = new XmlScan.MarkupScanner(sXml, "INDICATIONS", false))
+			using (global::Native.XmlStreamScanner scn = new global::Native.XmlStreamScanner(sXml, "INDICATIONS", false))
 			{
 				bool bSET_scanEndTag;
 				COMPOSITE_INTERFACEINDICATIONS res = Scan (scn, out bSET_scanEndTag);
@@ -50,7 +51,7 @@ namespace ValreRex.ASLL {
 			}
 		}
 
-		internal static unsafe COMPOSITE_INTERFACEINDICATIONS Scan(XmlScan.MarkupScanner s, out bool bScanEndTag) 
+		internal static unsafe COMPOSITE_INTERFACEINDICATIONS Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag) 
 		{
 		     COMPOSITE_INTERFACEINDICATIONS und_ret = new COMPOSITE_INTERFACEINDICATIONS();
 		     bScanEndTag = true;

@@ -1,3 +1,5 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F804;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
@@ -218,7 +220,7 @@ namespace ValreRex.ASLL {
 			   sbXml.XmlAppendString("\r\n");
 		}
 
-		internal override unsafe void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
+		internal unsafe void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
                                              {
 			  int xnChars =	5 + sTag.Length + 5 + (this.m_S == null ? 0 : this.m_S.Length * 8) + 5 + (this.m_T == null ? 0 : this.m_T.Length * 8) + 8 + (this.m_UUID == null ? 0 : this.m_UUID.Length * 8) + 29 + 12;
 			  sbXml.XmlEnsureChars((uint)xnChars);

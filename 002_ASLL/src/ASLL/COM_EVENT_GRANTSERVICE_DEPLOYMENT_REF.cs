@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F806;
 using ValreRex.Xml.Helper;
 using d.h;
-using c;
-using XmlScanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+
+using XmlScanner = global::Native.XmlStreamScanner;
 namespace ValreRex.ASLL {
-	public class COM_EVENT_GRANTSERVICE_DEPLOYMENT_REF : ARRefBase {
+	public partial class COM_EVENT_GRANTSERVICE_DEPLOYMENT_REF : ARRefBase {
 		protected SERVICE_EVENT_DEPLOYMENT__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
 		public SERVICE_EVENT_DEPLOYMENT__SUBTYPES_ENUM DEST {
@@ -27,7 +28,7 @@ namespace ValreRex.ASLL {
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080((char)13,(char)10);
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,string sTag,string sType) {
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,string sTag,string sType) {
 			int len=(5+sTag.Length+8+29+5+(m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+8+(m_BASE!=null?m_BASE.Length*8:0)+19+(m_BLUEPRINT_VALUE!=null?m_BLUEPRINT_VALUE.Length*8:0)+9+(m_INDEX!=null?m_INDEX.Length*8:0)+37+12);
 			sbXml.__n25847212264bcb4a2fbc2383((uint)len);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('<');

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F807;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
@@ -66,7 +67,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0);
 			capacity = capacity + 5 + ((m_T != null) ? (m_T.Length * 8) : 0);
@@ -148,19 +149,19 @@ namespace ValreRex.ASLL
 		public static COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPING FromXml(string sXml)
 		{
 			RuntimeCheck.Run();
-			using (XmlScan.Scanner scanner = new XmlScan.Scanner(sXml, "COM-KEY-TO-CRYPTO-KEY-SLOT-MAPPING", false))
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "COM-KEY-TO-CRYPTO-KEY-SLOT-MAPPING", false))
 			{
 				bool bScanEndTag;
 				return Scan(scanner, out bScanEndTag);
 			}
 		}
 
-		private static unsafe char CharAt(XmlScan.Scanner s, uint offset)
+		private static unsafe char CharAt(global::Native.XmlStreamScanner s, uint offset)
 		{
 			return ((char*)(void*)s.Buffer)[s.Position + offset];
 		}
 
-		private static bool MatchesAt(XmlScan.Scanner s, uint offset, string text)
+		private static bool MatchesAt(global::Native.XmlStreamScanner s, uint offset, string text)
 		{
 			for (int i = 0; i < text.Length; i++)
 			{
@@ -172,7 +173,7 @@ namespace ValreRex.ASLL
 			return true;
 		}
 
-		private static void SkipEndTagClose(XmlScan.Scanner s)
+		private static void SkipEndTagClose(global::Native.XmlStreamScanner s)
 		{
 			if (CharAt(s, 0u) == '>')
 			{
@@ -184,7 +185,7 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		internal unsafe static COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPING Scan(XmlScan.Scanner s, out bool bScanEndTag)
+		internal unsafe static COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPING Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPING result = new COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPING();
 			bool hasS = false;

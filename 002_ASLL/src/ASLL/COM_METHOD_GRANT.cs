@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F808;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
@@ -51,7 +53,7 @@ namespace ValreRex.ASLL
       sbXml.Write('\r', '\n');
     }
 
-    internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iXmlSizeUpperBound = (5 + sTag.Length) + (5 + (m_S == null ? 0 : m_S.Length * 8)) + (5 + (m_T == null ? 0 : m_T.Length * 8)) + (8 + (m_UUID == null ? 0 : m_UUID.Length * 8)) + 16 + 12;
       sbXml.ReserveChars((uint)iXmlSizeUpperBound);

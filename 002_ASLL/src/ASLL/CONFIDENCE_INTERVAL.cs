@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F809;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CONFIDENCE_INTERVAL : ARObjectBase
+    public partial class CONFIDENCE_INTERVAL : ARObjectBase
     {
         protected MULTIDIMENSIONAL_TIME m_LOWER_BOUND;
         public MULTIDIMENSIONAL_TIME LOWER_BOUND
@@ -29,7 +31,7 @@ namespace ValreRex.ASLL
             ToXmlCore(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
         {
             var nLen = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 19 + 12;
             sbXml.EnsureCapacity((uint)nLen);

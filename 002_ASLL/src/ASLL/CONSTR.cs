@@ -1,3 +1,5 @@
+using __XmlScope = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F812;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 		public System.Collections.Generic.List<ValreRex.ASLL.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get => m_SHORT_NAME_FRAGMENT; set => m_SHORT_NAME_FRAGMENT = value; }
 		public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
 		{
-			__Oop();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			__ToXml(sbXml, sTag);
 			sbXml.Append('\r', '\n');
 		}
@@ -36,7 +38,7 @@ namespace ValreRex.ASLL
 		/// <returns><para>A defined type object.</para></returns>
 		public static DATA_CONSTRSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			__Oop();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (__XmlScope __s = new __XmlScope(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool __b;

@@ -1,7 +1,9 @@
+using CCMNXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F815;
 using System.Linq;
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;
-using ValreRex.Num;
+
 
 namespace ValreRex.ASLL
 {
@@ -89,7 +91,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nInitialCapacity = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) +
  5 + (m_T != null ? m_T.Length * 8 : 0) +

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F821;
 using System;
 using System.Linq;
 using System.Xml.Serialization;
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class COUPLING_PORT : ARIdentifiable
+    public partial class COUPLING_PORT : ARIdentifiable
     {
     
         protected COUPLING_PORTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null; // TAG: SHORT-NAME-FRAGMENTS
@@ -65,7 +67,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             {
             int nReserve = 5 + sTag.Length + 5 + (m_S == null ? 0 : (m_S.Length * 8)) + 5 + (m_T == null ? 0 : (m_T.Length * 8)) + 8 + (m_UUID == null ? 0 : (m_UUID.Length * 8)) + 13 + 12;

@@ -1,6 +1,8 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F823;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 
 namespace ValreRex.ASLL
 {
@@ -36,7 +38,7 @@ namespace ValreRex.ASLL
             ToXmlC(sbXml, sTag, sType);
 			sbXml.Append((char)13,(char)10);
         }
-        internal override void ToXmlC(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlC(XmlStreamWriter sbXml, string sTag, string sType)
         {
             
 			int iLen=5/*<,></,>*/+sTag.Length+8+17+5/* S=""*/+(m_S!=null ? m_S.Length*8 : 0)+5/* T=""*/+(m_T!=null ? m_T.Length*8 : 0)+8/* BASE=""*/+(m_BASE!=null ? m_BASE.Length*8 : 0)+19/* BLUEPRINT-VALUE=""*/+(m_BLUEPRINT_VALUE!=null ? m_BLUEPRINT_VALUE.Length*8 : 0)+9/* INDEX=""*/+(m_INDEX!=null ? m_INDEX.Length*8 : 0)+44+12;

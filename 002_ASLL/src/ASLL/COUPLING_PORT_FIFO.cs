@@ -1,8 +1,10 @@
+using XmlStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F825;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class COUPLING_PORT_FIFO : ARIdentifiable
+    public partial class COUPLING_PORT_FIFO : ARIdentifiable
     {
         protected COUPLING_PORT_FIFOSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected COUPLING_PORT_FIFOASSIGNED_TRAFFIC_CLASSS m_ASSIGNED_TRAFFIC_CLASSS;
@@ -18,7 +20,7 @@ namespace ValreRex.ASLL
             ToXmlInner(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int len = 5 + sTag.Length + 5 + (this.m_S is null ? 0 : m_S.Length * 8) + 5 + (this.m_T is null ? 0 : m_T.Length * 8) + 8 + (this.m_UUID is null ? 0 : m_UUID.Length * 8) + 18 + 12;
             sbXml.Prepare((uint)len);

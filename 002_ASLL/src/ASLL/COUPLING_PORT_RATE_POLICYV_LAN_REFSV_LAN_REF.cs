@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F826;
 using System;
 
 namespace ValreRex.ASLL
@@ -37,7 +38,7 @@ namespace ValreRex.ASLL
       ToXmlInner(sbXml,sTag,sType);
       sbXml.Write('\r','\n');
     }
-    internal  override void ToXmlInner(XmlStreamWriter sbXml,string sTag,string sType)
+    internal  void ToXmlInner(XmlStreamWriter sbXml,string sTag,string sType)
     {
       int iEstLength=5+sTag.Length+8+25+5+(m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+8+ (m_BASE!=null?m_BASE.Length*8:0)+19+(m_BLUEPRINT_VALUE!=null?m_BLUEPRINT_VALUE.Length*8:0)+9+(m_INDEX!=null?m_INDEX.Length*8:0)+44+12;
       sbXml.Ensure((uint)iEstLength);
@@ -93,13 +94,13 @@ namespace ValreRex.ASLL
     public static COUPLING_PORT_RATE_POLICYV_LAN_REFSV_LAN_REF FromXml(string sXml)
     {
       Instance.Check();	
-      using(XmlShred.Scanner scanner = new XmlShred.Scanner(sXml,"V-LAN-REF",false))
+      using(global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml,"V-LAN-REF",false))
      {
         bool bScanEndTag;
         return ParseXml(scanner,out bScanEndTag);
       }
     }
-    internal  static unsafe COUPLING_PORT_RATE_POLICYV_LAN_REFSV_LAN_REF ParseXml(XmlShred.Scanner scanner,out bool bScanEndTag)
+    internal  static unsafe COUPLING_PORT_RATE_POLICYV_LAN_REFSV_LAN_REF ParseXml(global::Native.XmlStreamScanner scanner,out bool bScanEndTag)
     {
       COUPLING_PORT_RATE_POLICYV_LAN_REFSV_LAN_REF oItem=new COUPLING_PORT_RATE_POLICYV_LAN_REFSV_LAN_REF();
       bool __DEST=false;

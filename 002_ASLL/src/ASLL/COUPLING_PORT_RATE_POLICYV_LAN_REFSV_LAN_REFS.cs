@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F827;
 using System;
 using System.Collections.Generic;
 
@@ -6,7 +7,7 @@ namespace ValreRex.ASLL
   using ValreRex.Xml.Helper;
   using XR=ValreRex.Xml.Helper.Error;
   
-  public  class COUPLING_PORT_RATE_POLICYV_LAN_REFS
+  public  partial class COUPLING_PORT_RATE_POLICYV_LAN_REFS
   {
     protected List<COUPLING_PORT_RATE_POLICYV_LAN_REFSV_LAN_REF> m_V_LAN_REF;
     public List<COUPLING_PORT_RATE_POLICYV_LAN_REFSV_LAN_REF> V_LAN_REF
@@ -48,13 +49,13 @@ namespace ValreRex.ASLL
     public static COUPLING_PORT_RATE_POLICYV_LAN_REFS FromXml(string sXml)
     {
       Instance.Check();	
-      using(XmlShred.Scanner scanner = new XmlShred.Scanner(sXml,"V-LAN-REFS",false))
+      using(global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml,"V-LAN-REFS",false))
      {
         bool bScanEndTag;
         return ParseXml(scanner,out bScanEndTag);
       }
     }
-    internal  static unsafe COUPLING_PORT_RATE_POLICYV_LAN_REFS ParseXml(XmlShred.Scanner scanner,out bool bScanEndTag)
+    internal  static unsafe COUPLING_PORT_RATE_POLICYV_LAN_REFS ParseXml(global::Native.XmlStreamScanner scanner,out bool bScanEndTag)
     {
       COUPLING_PORT_RATE_POLICYV_LAN_REFS oItem=new COUPLING_PORT_RATE_POLICYV_LAN_REFS();
       bScanEndTag=true;

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F828;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 
 namespace ValreRex.ASLL
 {
-   public class COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENT : ARReferrable
+   public partial class COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENT : ARReferrable
    {
       protected ValreRex.ASLL.COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
       protected ValreRex.ASLL.COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENTPRIORITYS m_PRIORITYS;
@@ -49,7 +51,7 @@ namespace ValreRex.ASLL
          sbXml.Append('\r', '\n');
       }
 
-      internal override void ToXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+      internal void ToXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
       {
          int iLength;
 

@@ -1,3 +1,5 @@
+using ValueStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F829;
 using System.Collections.Generic;
 #if IXml2
 using System.Xml.Serialization;
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class CPP_IMPLEMENTATION_DATA_TYPE_ELEMENTSHORT_NAME_FRAGMENTS
+  public partial class CPP_IMPLEMENTATION_DATA_TYPE_ELEMENTSHORT_NAME_FRAGMENTS
   {
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

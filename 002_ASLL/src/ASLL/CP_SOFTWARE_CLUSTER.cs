@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F830;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;
@@ -84,7 +86,7 @@ namespace ValreRex.ASLL
 		/// <param name="sbXml">Producer of XML.</param>
 		/// <param name="sTag">XML tag for this element.</param>
 		/// <param name="sType">XML type for this element.</param>
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, String sTag, String sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			int iCapacity = 5
 				+ sTag.Length

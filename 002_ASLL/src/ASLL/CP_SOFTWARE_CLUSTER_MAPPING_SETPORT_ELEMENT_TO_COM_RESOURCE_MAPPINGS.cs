@@ -1,14 +1,16 @@
+using XmlStreamParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F832;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DevTools;
+
 using ValreRex.Xml.Helper;
 
 
 
 namespace ValreRex.ASLL
 {
-    public class CP_SOFTWARE_CLUSTER_MAPPING_SETPORT_ELEMENT_TO_COM_RESOURCE_MAPPINGS
+    public partial class CP_SOFTWARE_CLUSTER_MAPPING_SETPORT_ELEMENT_TO_COM_RESOURCE_MAPPINGS
     {
                                  
 

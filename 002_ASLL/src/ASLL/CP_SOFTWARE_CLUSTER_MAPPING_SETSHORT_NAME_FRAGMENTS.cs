@@ -1,14 +1,16 @@
+using XmlStreamParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F833;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DevTools;
+
 using ValreRex.Xml.Helper;
 
 
 
 namespace ValreRex.ASLL
 {
-    public class CP_SOFTWARE_CLUSTER_MAPPING_SETSHORT_NAME_FRAGMENTS
+    public partial class CP_SOFTWARE_CLUSTER_MAPPING_SETSHORT_NAME_FRAGMENTS
     {
                                  
 

@@ -1,3 +1,5 @@
+using XmlScanBuf = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F834;
 using System;
 using System.Linq;
 using System.Xml.Serialization;
@@ -18,7 +20,7 @@ namespace ValreRex.ASLL {
    /// <summary>
    /// C# class corresponding to AUTOSAR XML element CP-SOFTWARE-CLUSTER-SERVICE-RESOURCE
    /// </summary>
-   public unsafe class CP_SOFTWARE_CLUSTER_SERVICE_RESOURCE : ARIdentifiable  {
+   public unsafe partial class CP_SOFTWARE_CLUSTER_SERVICE_RESOURCE : ARIdentifiable  {
    
       #region DATA
 
@@ -50,7 +52,7 @@ namespace ValreRex.ASLL {
          unchecked { sbXml.Append((Char)0x0D, (Char)0x0A); }
       }
 
-      internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
       {
          var upper = (UInt32)(5 + sTag.Length + 5 + (null==m_S ? 0 : m_S.Length*8) 
             + 5 + (null==m_T ? 0 : m_T.Length*8) + 8 + (null==m_UUID ? 0 : m_UUID.Length*8) 

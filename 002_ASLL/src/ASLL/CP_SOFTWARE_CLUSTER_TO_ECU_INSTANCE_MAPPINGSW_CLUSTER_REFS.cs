@@ -1,3 +1,5 @@
+using XmlFormatScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F835;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CP_SOFTWARE_CLUSTER_TO_ECU_INSTANCE_MAPPINGSW_CLUSTER_REFS
+    public partial class CP_SOFTWARE_CLUSTER_TO_ECU_INSTANCE_MAPPINGSW_CLUSTER_REFS
     {
         protected List<CP_SOFTWARE_CLUSTER_TO_ECU_INSTANCE_MAPPINGSW_CLUSTER_REFSSW_CLUSTER_REF> m_SW_CLUSTER_REF;
 

@@ -1,3 +1,5 @@
+using XmlFormatScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F836;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;
@@ -38,7 +40,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlln(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlln(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int n = 5 + sTag.Length + 8 + 19 + 5
                 + (m_S != null ? m_S.Length * 8 : 0)

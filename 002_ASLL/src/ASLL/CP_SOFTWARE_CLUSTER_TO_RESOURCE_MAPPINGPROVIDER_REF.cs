@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F838;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -26,7 +27,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
 #pragma warning disable 108, 109, 114, 628, 1591
-    public class CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGPROVIDER_REF : ARRefBase
+    public partial class CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGPROVIDER_REF : ARRefBase
     {
          protected CP_SOFTWARE_CLUSTER__SUBTYPES_ENUM m_DEST;
          /// <summary>
@@ -65,7 +66,7 @@ namespace ValreRex.ASLL
             WriteXmlContent(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int requiredSize = 	(5+sTag.Length)+
 	8+
@@ -96,13 +97,13 @@ namespace ValreRex.ASLL
         public static CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGPROVIDER_REF FromXml(string sXml)
         {
             LicenseGuard.Check();
-            using (XmlParser.Scanner scanner = new XmlParser.Scanner(sXml, "PROVIDER-REF", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "PROVIDER-REF", false))
             {
                 bool bDummy;
                 return Parse(scanner, out bDummy);
             }
         }
-        internal static unsafe CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGPROVIDER_REF Parse(XmlParser.Scanner scanner, out bool bScanEndTag)
+        internal static unsafe CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGPROVIDER_REF Parse(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
         {
             CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGPROVIDER_REF result = new CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGPROVIDER_REF();
             bool hasDest=false, hasS=false, hasT=false, hasBase=false, hasBlueprintValue=false, hasIndex=false;

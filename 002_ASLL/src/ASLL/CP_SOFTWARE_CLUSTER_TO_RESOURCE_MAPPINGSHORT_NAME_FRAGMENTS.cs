@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F839;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -26,7 +27,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
 #pragma warning disable 108, 109, 114, 628, 1591
-    public class CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGSHORT_NAME_FRAGMENTS
+    public partial class CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGSHORT_NAME_FRAGMENTS
     {
          protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
          /// <summary>
@@ -67,13 +68,13 @@ namespace ValreRex.ASLL
         public static CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             LicenseGuard.Check();
-            using (XmlParser.Scanner scanner = new XmlParser.Scanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bDummy;
                 return Parse(scanner, out bDummy);
             }
         }
-        internal static CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGSHORT_NAME_FRAGMENTS Parse(XmlParser.Scanner scanner, out bool bScanEndTag)
+        internal static CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGSHORT_NAME_FRAGMENTS Parse(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
         {
             CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGSHORT_NAME_FRAGMENTS result = new CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

@@ -1,9 +1,11 @@
+using XmlScanState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F840;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class CRYPTO_CERTIFICATE : ARIdentifiable
+  public partial class CRYPTO_CERTIFICATE : ARIdentifiable
   {
     #region Properties
 
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
      sbXml.PubCarriageReturn();
     }
 
-    internal override void ToXml_Impl(XmlStreamWriter sbXml, String sTag, String sType)
+    internal void ToXml_Impl(XmlStreamWriter sbXml, String sTag, String sType)
     {
       Int32 iEstimatedChars = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 18 + 12;
       sbXml.Ini((UInt32)iEstimatedChars);

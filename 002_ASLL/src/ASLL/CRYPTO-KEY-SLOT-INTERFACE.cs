@@ -1,3 +1,5 @@
+using XmlInputScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F841;
 #nullable enable
 using System;
 using System.Text;
@@ -136,7 +138,7 @@ namespace ValreRex.ASLL
     /// <param name="sbXml">XmlStreamWriter instance</param>
     /// <param name="sTag">Tag to use</param>
     /// <param name="sType">Type name to use</param>
-    internal override void ToXmlInternalAvoidConvert(XmlStreamWriter sbXml, string? sTag, string? sType)
+    internal void ToXmlInternalAvoidConvert(XmlStreamWriter sbXml, string? sTag, string? sType)
     {
       int iLen = 5 + sTag!.Length + 5 + (m_S is null ? 0 : m_S!.Length * 8) + 5 + (m_T is null ? 0 : m_T!.Length * 8) + 8 + (m_UUID is null ? 0 : m_UUID!.Length * 8) + 25 + 12;
 

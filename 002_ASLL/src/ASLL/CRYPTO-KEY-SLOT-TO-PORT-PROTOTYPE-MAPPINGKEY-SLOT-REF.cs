@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F842;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -33,7 +34,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int i = 5 + sTag.Length
 				+ 8 + 15 + 5 + (m_S != null ? m_S.Length * 8 : 0)
@@ -92,13 +93,13 @@ namespace ValreRex.ASLL
 		public static CRYPTO_KEY_SLOT_TO_PORT_PROTOTYPE_MAPPINGKEY_SLOT_REF FromXml(string sXml)
 		{
 			Guard.oop.Check();
-			using (var s = new Parser.XmlScanner(sXml, "KEY-SLOT-REF", false))
+			using (var s = new global::Native.XmlStreamScanner(sXml, "KEY-SLOT-REF", false))
 			{
 				bool r; return ScanXml(s, out r);
 			}
 		}
 
-		internal unsafe static CRYPTO_KEY_SLOT_TO_PORT_PROTOTYPE_MAPPINGKEY_SLOT_REF ScanXml(Parser.XmlScanner s, out bool bScanEndTag)
+		internal unsafe static CRYPTO_KEY_SLOT_TO_PORT_PROTOTYPE_MAPPINGKEY_SLOT_REF ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			var result = new CRYPTO_KEY_SLOT_TO_PORT_PROTOTYPE_MAPPINGKEY_SLOT_REF();
 			var bDone_DEST = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F843;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -50,13 +51,13 @@ namespace ValreRex.ASLL
 		public static CRYPTO_KEY_SLOT_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			Guard.oop.Check();
-			using (var s = new Parser.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (var s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool r; return ScanXml(s, out r);
 			}
 		}
 
-		internal unsafe static CRYPTO_KEY_SLOT_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS ScanXml(Parser.XmlScanner s, out bool bScanEndTag)
+		internal unsafe static CRYPTO_KEY_SLOT_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			var result = new CRYPTO_KEY_SLOT_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

@@ -1,3 +1,5 @@
+using XmlStringProcessor = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F844;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F845;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
 			sbXml.Insert('\r', '\n');
 		}
 
-		internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) + 5 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 8 + ((m_UUID == null) ? 0 : (m_UUID.Length * 8)) + 41 + 12;
 			sbXml.Grow((uint)num);

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F846;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL
 {
-    public class CRYPTO_PROVIDER : ARIdentifiable
+    public partial class CRYPTO_PROVIDER : ARIdentifiable
     {
         protected CRYPTO_PROVIDERSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -55,7 +57,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void AppendXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void AppendXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int planned = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 15 + 12;
             sbXml.CheckRemainingBufferSpace((uint)planned);

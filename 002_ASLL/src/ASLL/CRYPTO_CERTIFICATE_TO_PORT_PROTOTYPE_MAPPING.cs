@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F848;
 using System;
 using System.Runtime.CompilerServices;
-using ValreRex.DevTools;
+
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
@@ -103,7 +105,7 @@ namespace ValreRex.ASLL
             sbXml.WriteString('\r', '\n');
         }
 
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 44 + 12;
             sbXml.BeginObject((uint)iSize);

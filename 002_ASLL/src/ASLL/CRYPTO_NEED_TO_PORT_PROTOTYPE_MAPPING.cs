@@ -1,3 +1,5 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F849;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -30,14 +32,14 @@ namespace ValreRex.ASLL
 
 public override void ToXml( XmlStreamWriter sbXml , string sTag , string sType )
 {
-	DebugCheckExecutableImage();
+	global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			ToXmlImpl(sbXml, sTag, sType);
 
 	sbXml.Write ( (char)13 , (char)10 ) ;
 }
 
-unsafe internal override void ToXmlImpl( XmlStreamWriter sbXml , string sTag , string sType )
+unsafe internal void ToXmlImpl( XmlStreamWriter sbXml , string sTag , string sType )
 {
 	 int ToXmlLength = 5 
 		+ sTag.Length 
@@ -65,7 +67,7 @@ if( m_PORT_PROTOTYPE_REF != null ) { m_PORT_PROTOTYPE_REF.ToXml( sbXml , "PORT-P
 
 public static new CRYPTO_NEED_TO_PORT_PROTOTYPE_MAPPING FromXml( string sXml )
 {
-	DebugCheckExecutableImage();
+	global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 	using ( XmlStreamScanner xsScan = new XmlStreamScanner( sXml , "CRYPTO-NEED-TO-PORT-PROTOTYPE-MAPPING" , false ) )
 	{

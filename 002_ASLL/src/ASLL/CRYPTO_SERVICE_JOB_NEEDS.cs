@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F850;
 using System . Collections . Generic ;
 using System . Diagnostics ;
 using System . IO ;
@@ -28,7 +30,7 @@ public class CRYPTO_SERVICE_JOB_NEEDS:ARIdentifiable
 	/// <param name="sbXml"></param>
 	/// <param name="sTag"></param>
 	/// <param name="sType"></param>
-	internal override void ToXmlA(XmlStreamWriter sbXml,string sTag,
+	internal void ToXmlA(XmlStreamWriter sbXml,string sTag,
 			string sType)
 	{
 int nLength=

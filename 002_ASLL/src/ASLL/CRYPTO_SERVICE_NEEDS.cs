@@ -1,3 +1,5 @@
+using XmlScanBuf = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F851;
 using System ;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
@@ -31,7 +33,7 @@ public class CRYPTO_SERVICE_NEEDS : ARIdentifiable {
     __ToXml(sbXml, sTag, sType);
     sbXml.Add('\r', '\n') ;
   }
-  internal override unsafe void __ToXml(XmlStreamWriter sbXml , string sTag , string sType) {
+  internal unsafe void __ToXml(XmlStreamWriter sbXml , string sTag , string sType) {
     int nLen = 5 + sTag.Length +  5 + (m_S == null ? 0 : m_S.Length*8) +  5 + (m_T == null ? 0 : m_T.Length*8) +  8 + (m_UUID == null ? 0 : m_UUID.Length*8) +  20 +  12 +  0 ;
     sbXml.SetNeedLe((uint)nLen);
     sbXml.Add('<');

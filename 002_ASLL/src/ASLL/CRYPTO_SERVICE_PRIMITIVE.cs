@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F852;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -35,7 +37,7 @@ namespace ValreRex.ASLL
       WriteXml(sbXml, sTag, sType);
       sbXml.WriteChars('\r', '\n');
     }
-    internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       var nIndexSize = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 24 + 12;
       sbXml.EnsureCapacity((uint)nIndexSize);

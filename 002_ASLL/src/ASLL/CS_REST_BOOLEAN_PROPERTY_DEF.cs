@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F853;
 namespace ValreRex.ASLL
 {
-	using XmlScanner = Scanning.XmlScanner;
+using XmlScanner = global::Native.XmlStreamScanner;
 	using Xml = ValreRex.Xml.Helper.XmlStreamWriter;
-	public class REST_BOOLEAN_PROPERTY_DEF: ARIdentifiable
+	public partial class REST_BOOLEAN_PROPERTY_DEF: ARIdentifiable
 	{
 		protected REST_BOOLEAN_PROPERTY_DEFSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		public REST_BOOLEAN_PROPERTY_DEFSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
@@ -16,7 +17,7 @@ namespace ValreRex.ASLL
 			ToXmlElement( sbXml,  sTag,  sType);
 			sbXml.Append('\r','\n');
 		}
-		unsafe internal override void ToXmlElement(Xml sbXml, string sTag, string sType)
+		unsafe internal void ToXmlElement(Xml sbXml, string sTag, string sType)
 		{
 			int capacity = 5
 			+sTag.Length*1

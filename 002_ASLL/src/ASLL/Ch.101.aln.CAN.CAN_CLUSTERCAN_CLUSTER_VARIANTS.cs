@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F859;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class CAN_CLUSTERCAN_CLUSTER_VARIANTS
+	public partial class CAN_CLUSTERCAN_CLUSTER_VARIANTS
 	{
 		protected System.Collections.Generic.List<CAN_CLUSTER_CONDITIONAL> m_CAN_CLUSTER_CONDITIONAL;
 
@@ -50,11 +51,11 @@ namespace ValreRex.ASLL
 		public static CAN_CLUSTERCAN_CLUSTER_VARIANTS FromXml(string sXml)
 		{
 			XmlRuntime.Check();
-			using XmlParser.Scanner s = new XmlParser.Scanner(sXml, "CAN-CLUSTER-VARIANTS", false);
+			using global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "CAN-CLUSTER-VARIANTS", false);
 			return Parse(s, out var _);
 		}
 
-		internal unsafe static CAN_CLUSTERCAN_CLUSTER_VARIANTS Parse(XmlParser.Scanner s, out bool bScanEndTag)
+		internal unsafe static CAN_CLUSTERCAN_CLUSTER_VARIANTS Parse(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			CAN_CLUSTERCAN_CLUSTER_VARIANTS can_CLUSTERCAN_CLUSTER_VARIANTS = new CAN_CLUSTERCAN_CLUSTER_VARIANTS();
 			bScanEndTag = true;

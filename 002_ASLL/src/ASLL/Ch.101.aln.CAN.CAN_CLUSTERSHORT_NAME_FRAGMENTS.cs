@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F860;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class CAN_CLUSTERSHORT_NAME_FRAGMENTS
+	public partial class CAN_CLUSTERSHORT_NAME_FRAGMENTS
 	{
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -50,11 +51,11 @@ namespace ValreRex.ASLL
 		public static CAN_CLUSTERSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			XmlRuntime.Check();
-			using XmlParser.Scanner s = new XmlParser.Scanner(sXml, "SHORT-NAME-FRAGMENTS", false);
+			using global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false);
 			return Parse(s, out var _);
 		}
 
-		internal unsafe static CAN_CLUSTERSHORT_NAME_FRAGMENTS Parse(XmlParser.Scanner s, out bool bScanEndTag)
+		internal unsafe static CAN_CLUSTERSHORT_NAME_FRAGMENTS Parse(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			CAN_CLUSTERSHORT_NAME_FRAGMENTS can_CLUSTERSHORT_NAME_FRAGMENTS = new CAN_CLUSTERSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

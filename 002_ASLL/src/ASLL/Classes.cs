@@ -1,8 +1,10 @@
+using XmlScanStrict = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F862;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class USER_DEFINED_GLOBAL_TIME_MASTER : ARIdentifiable
+	public partial class USER_DEFINED_GLOBAL_TIME_MASTER : ARIdentifiable
 	{
 		protected USER_DEFINED_GLOBAL_TIME_MASTERSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -95,7 +97,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length + 5 + ((this.m_S != null) ? (this.m_S.Length * 8) : 0) + 5 + ((this.m_T != null) ? (this.m_T.Length * 8) : 0) + 8 + ((this.m_UUID != null) ? (this.m_UUID.Length * 8) : 0) + 31 + 12;
 			sbXml.EnsureCapacity((uint)capacity);

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F883;
 namespace ValreRex.ASLL
 {
-	public class PHYSICAL_DIMENSION_MAPPINGFIRST_PHYSICAL_DIMENSION_REF : ARRefBase
+	public partial class PHYSICAL_DIMENSION_MAPPINGFIRST_PHYSICAL_DIMENSION_REF : ARRefBase
 	{
 		protected PHYSICAL_DIMENSION__SUBTYPES_ENUM m_DEST;
 
@@ -37,7 +38,7 @@ namespace ValreRex.ASLL
 			sbXml.WriteChar('\r', '\n');
 		}
 
-		internal override void ToXmlCore(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlCore(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int v = 5 + sTag.Length + 8 + 18 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 54 + 12;
 			sbXml.IncInitCapacity((uint)v);
@@ -95,14 +96,14 @@ namespace ValreRex.ASLL
 		{
 			ValreRex.Toolbox.DEVT.Output.OutMethodCall();
 			PHYSICAL_DIMENSION_MAPPINGFIRST_PHYSICAL_DIMENSION_REF result;
-			using (ValreRex.Xml.Helper.XmlScanner xmlScanner = new ValreRex.Xml.Helper.XmlScanner(sXml, "FIRST-PHYSICAL-DIMENSION-REF", bSimple: false))
+			using (global::Native.XmlStreamScanner xmlScanner = new global::Native.XmlStreamScanner(sXml, "FIRST-PHYSICAL-DIMENSION-REF", bSimple: false))
 			{
 				result = FromXmlCore(xmlScanner, out bool _);
 			}
 			return result;
 		}
 
-		internal unsafe static PHYSICAL_DIMENSION_MAPPINGFIRST_PHYSICAL_DIMENSION_REF FromXmlCore(ValreRex.Xml.Helper.XmlScanner xmlScanner, out bool bScanEndTag)
+		internal unsafe static PHYSICAL_DIMENSION_MAPPINGFIRST_PHYSICAL_DIMENSION_REF FromXmlCore(global::Native.XmlStreamScanner xmlScanner, out bool bScanEndTag)
 		{
 			PHYSICAL_DIMENSION_MAPPINGFIRST_PHYSICAL_DIMENSION_REF reference = new PHYSICAL_DIMENSION_MAPPINGFIRST_PHYSICAL_DIMENSION_REF();
 			bool scannedDest = false;

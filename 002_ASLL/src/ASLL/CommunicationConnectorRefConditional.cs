@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F887;
 using System.Linq;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class COMMUNICATION_CONNECTOR_REF_CONDITIONAL : ValreRex.ASLL.ARObjectBase
+  public partial class COMMUNICATION_CONNECTOR_REF_CONDITIONAL : ValreRex.ASLL.ARObjectBase
   {
     //--------------------------------------------------
     //  COMMUNICATION_CONNECTOR_REF
@@ -36,7 +37,7 @@ namespace ValreRex.ASLL
     //--------------------------------------------------
     //  ToXml [ Internal ]
     //--------------------------------------------------
-    internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int TNSlen = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length << 3) + 5 + (m_T == null ? 0 : m_T.Length << 3) + 39 + 12;
       sbXml.Reserve((uint)TNSlen);
@@ -75,13 +76,13 @@ namespace ValreRex.ASLL
     public static ValreRex.ASLL.COMMUNICATION_CONNECTOR_REF_CONDITIONAL FromXml(string sXml)
     {
       RuntimeCheck.Context.Current.Verify();
-      using (ScanEngine.XmlScanner xmlScanner = new ScanEngine.XmlScanner(sXml, "COMMUNICATION-CONNECTOR-REF-CONDITIONAL", false))
+      using (global::Native.XmlStreamScanner xmlScanner = new global::Native.XmlStreamScanner(sXml, "COMMUNICATION-CONNECTOR-REF-CONDITIONAL", false))
       {
         bool bScanEndTag;
         return FromScanner(xmlScanner, out bScanEndTag);
       }
     }
-    internal static unsafe ValreRex.ASLL.COMMUNICATION_CONNECTOR_REF_CONDITIONAL FromScanner(ScanEngine.XmlScanner scanr, out bool bScanEndTag)
+    internal static unsafe ValreRex.ASLL.COMMUNICATION_CONNECTOR_REF_CONDITIONAL FromScanner(global::Native.XmlStreamScanner scanr, out bool bScanEndTag)
     {
       ValreRex.ASLL.COMMUNICATION_CONNECTOR_REF_CONDITIONAL new_ValreRex_ASLL_COMMUNICATION_CONNECTOR_REF_CONDITIONAL = new ValreRex.ASLL.COMMUNICATION_CONNECTOR_REF_CONDITIONAL();
       bool bSFound = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F888;
 using System.Linq;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
@@ -37,7 +38,7 @@ namespace ValreRex.ASLL
     //--------------------------------------------------
     //  ToXml [ Internal ]
     //--------------------------------------------------
-    internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int TNSlen = 5 + sTag.Length + 8 + 36 + 5 + (m_S == null ? 0 : m_S.Length << 3) + 5 + (m_T == null ? 0 : m_T.Length << 3) + 8 + (m_BASE == null ? 0 : m_BASE.Length << 3) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length << 3) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length << 3) + 66 + 12;
       sbXml.Reserve((uint)TNSlen);
@@ -93,13 +94,13 @@ namespace ValreRex.ASLL
     public static ValreRex.ASLL.COMMUNICATION_CONNECTOR_REF_CONDITIONALCOMMUNICATION_CONNECTOR_REF FromXml(string sXml)
     {
       RuntimeCheck.Context.Current.Verify();
-      using (ScanEngine.XmlScanner xmlScanner = new ScanEngine.XmlScanner(sXml, "COMMUNICATION-CONNECTOR-REF", false))
+      using (global::Native.XmlStreamScanner xmlScanner = new global::Native.XmlStreamScanner(sXml, "COMMUNICATION-CONNECTOR-REF", false))
       {
         bool bScanEndTag;
         return FromScanner(xmlScanner, out bScanEndTag);
       }
     }
-    internal static unsafe ValreRex.ASLL.COMMUNICATION_CONNECTOR_REF_CONDITIONALCOMMUNICATION_CONNECTOR_REF FromScanner(ScanEngine.XmlScanner scanr, out bool bScanEndTag)
+    internal static unsafe ValreRex.ASLL.COMMUNICATION_CONNECTOR_REF_CONDITIONALCOMMUNICATION_CONNECTOR_REF FromScanner(global::Native.XmlStreamScanner scanr, out bool bScanEndTag)
     {
       ValreRex.ASLL.COMMUNICATION_CONNECTOR_REF_CONDITIONALCOMMUNICATION_CONNECTOR_REF new_ValreRex_ASLL_COMMUNICATION_CONNECTOR_REF_CONDITIONALCOMMUNICATION_CONNECTOR_REF = new ValreRex.ASLL.COMMUNICATION_CONNECTOR_REF_CONDITIONALCOMMUNICATION_CONNECTOR_REF();
       bool bDestFound = false;

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F897;
 using System;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class CONSUMED_EVENT_GROUPSD_CLIENT_TIMER_CONFIGS
+    public partial class CONSUMED_EVENT_GROUPSD_CLIENT_TIMER_CONFIGS
     {
         protected List<SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL> m_SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL;
         public List<SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL> SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL
@@ -40,13 +41,13 @@ namespace ValreRex.ASLL
         public static CONSUMED_EVENT_GROUPSD_CLIENT_TIMER_CONFIGS FromXml(String sXml)
         {
             CompilerGeneratedStub.Init();
-            using (XmlParser.Scanner parser = new XmlParser.Scanner(sXml, "SD-CLIENT-TIMER-CONFIGS", false))
+            using (global::Native.XmlStreamScanner parser = new global::Native.XmlStreamScanner(sXml, "SD-CLIENT-TIMER-CONFIGS", false))
             {
                 Boolean bScanEndTag;
                 return _ParseChildElements(parser, out bScanEndTag);
             }
         }
-        internal static unsafe CONSUMED_EVENT_GROUPSD_CLIENT_TIMER_CONFIGS _ParseChildElements(XmlParser.Scanner s, out Boolean bScanEndTag)
+        internal static unsafe CONSUMED_EVENT_GROUPSD_CLIENT_TIMER_CONFIGS _ParseChildElements(global::Native.XmlStreamScanner s, out Boolean bScanEndTag)
         {
             CONSUMED_EVENT_GROUPSD_CLIENT_TIMER_CONFIGS ce = new CONSUMED_EVENT_GROUPSD_CLIENT_TIMER_CONFIGS();
             bScanEndTag = true;

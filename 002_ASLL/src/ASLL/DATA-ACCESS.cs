@@ -1,9 +1,11 @@
+using StringToXmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F903;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_SCHEDULABLE_ENTITYDATA_RECEIVE_POINTS
+    public partial class BSW_SCHEDULABLE_ENTITYDATA_RECEIVE_POINTS
     {
         protected List<BSW_VARIABLE_ACCESS> m_BSW_VARIABLE_ACCESS;
         public List<BSW_VARIABLE_ACCESS> BSW_VARIABLE_ACCESS

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F904;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -40,7 +42,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlCore(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void ToXmlCore(XmlStreamWriter sbXml, String sTag, String sType)
         {
             {
                 int nStatic = (sTag.Length + (81 +

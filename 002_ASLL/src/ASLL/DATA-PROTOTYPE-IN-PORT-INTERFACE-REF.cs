@@ -1,8 +1,10 @@
+using XmlScanHelp = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F905;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DATA_PROTOTYPE_IN_PORT_INTERFACE_REF : ARObjectBase
+    public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REF : ARObjectBase
     {
         protected POSITIVE_INTEGER                                       m_TAG_ID;
         protected DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF
@@ -23,7 +25,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCapacity = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 36 + 12;
 

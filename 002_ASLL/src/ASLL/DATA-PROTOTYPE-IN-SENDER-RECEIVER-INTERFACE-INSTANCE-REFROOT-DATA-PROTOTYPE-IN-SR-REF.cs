@@ -1,8 +1,10 @@
+using XmlScanHelp = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F906;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFROOT_DATA_PROTOTYPE_IN_SR_REF : ARRefBase
+    public partial class DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFROOT_DATA_PROTOTYPE_IN_SR_REF : ARRefBase
     {
         protected AUTOSAR_DATA_PROTOTYPE__SUBTYPES_ENUM                                                          m_DEST;
         protected string                                                                                            m_Value;
@@ -21,7 +23,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             unchecked
             {

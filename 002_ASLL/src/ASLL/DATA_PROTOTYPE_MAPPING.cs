@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F909;
 #pragma warning disable CS0162, CS0168, CS1587, CS1591
 using System.Xml;
 using V = ValreRex.Xml.Helper;
@@ -5,7 +6,7 @@ using V = ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
 	#region DATA_PROTOTYPE_MAPPING
-	public class DATA_PROTOTYPE_MAPPING : ARObjectBase
+	public partial class DATA_PROTOTYPE_MAPPING : ARObjectBase
 	{
 		#region FIELDS
 		protected DATA_PROTOTYPE_MAPPINGFIRST_DATA_PROTOTYPE_REF m_FIRST_DATA_PROTOTYPE_REF;
@@ -64,7 +65,7 @@ namespace ValreRex.ASLL
 			sbXml.XmlLF();
 		}
 
-		internal override void AToXml(V.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void AToXml(V.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLenXml =
 				5 + sTag.Length +
@@ -93,14 +94,14 @@ namespace ValreRex.ASLL
 		public static DATA_PROTOTYPE_MAPPING FromXml(string sXml)
 		{
 			LIBVERSION.CheckLibVersion();
-			using (V.XmlScanner sc = new V.XmlScanner(sXml, "DATA-PROTOTYPE-MAPPING", false))
+			using (global::Native.XmlStreamScanner sc = new global::Native.XmlStreamScanner(sXml, "DATA-PROTOTYPE-MAPPING", false))
 			{
 				bool bScanDummy;
 				return FromScanner(sc, out bScanDummy);
 			}
 		}
 
-		internal static unsafe DATA_PROTOTYPE_MAPPING FromScanner(V.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe DATA_PROTOTYPE_MAPPING FromScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			DATA_PROTOTYPE_MAPPING o = new DATA_PROTOTYPE_MAPPING();
 			bool S_set = false;

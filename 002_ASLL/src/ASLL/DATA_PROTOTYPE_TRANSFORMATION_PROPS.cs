@@ -1,3 +1,5 @@
+using SimpleXmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F910;
 using System;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DATA_PROTOTYPE_TRANSFORMATION_PROPS : ARObjectBase
+    public partial class DATA_PROTOTYPE_TRANSFORMATION_PROPS : ARObjectBase
     {
         protected DATA_PROTOTYPE_TRANSFORMATION_PROPSDATA_PROTOTOTYPE_IN_PORT_INTERFACE_REF m_DATA_PROTOTOTYPE_IN_PORT_INTERFACE_REF;
         protected DATA_PROTOTYPE_TRANSFORMATION_PROPSDATA_PROTOTYPE_IN_PORT_INTERFACE_REF m_DATA_PROTOTYPE_IN_PORT_INTERFACE_REF;
@@ -73,7 +75,7 @@ namespace ValreRex.ASLL
             ToXmlSkeleton(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         }
-        internal override void ToXmlSkeleton(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlSkeleton(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nMaxLen = 5 + sTag.Length + 5 + (m_S==null ? 0 : m_S.Length*8) + 5 + (m_T==null ? 0 : m_T.Length*8) + "DATA-PROTOTYPE-TRANSFORMATION-PROPS".Length + 12;
             sbXml.EnsureCapacity((uint)nMaxLen);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F911;
 using ValreRex.Xml.Helper;
 using System;
 
@@ -11,7 +13,7 @@ using System;
 namespace ValreRex.ASLL
 { // From AUTOSAR_4-2-2_AcF_2017-10-25.xsd:2872:3.
 
-public class DATA_RECEIVE_ERROR_EVENT : ARIdentifiable
+public partial class DATA_RECEIVE_ERROR_EVENT : ARIdentifiable
 {
   protected DATA_RECEIVE_ERROR_EVENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     #region Information
@@ -112,7 +114,7 @@ public class DATA_RECEIVE_ERROR_EVENT : ARIdentifiable
     sbXml.Append("\r\n");
   }
   
-  internal override void ToXmlPart(XmlStreamWriter sbXml,
+  internal void ToXmlPart(XmlStreamWriter sbXml,
                                string sTag, string sType)
   {
     int nBuffer = 5 + sTag.Length + 5

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F912;
 namespace ValreRex.ASLL
 {
-	public class DATA_TYPE_MAPPING_SETMODE_REQUEST_TYPE_MAPS
+	public partial class DATA_TYPE_MAPPING_SETMODE_REQUEST_TYPE_MAPS
 	{
 		protected System.Collections.Generic.List<ValreRex.ASLL.MODE_REQUEST_TYPE_MAP> m_MODE_REQUEST_TYPE_MAP;
 		public System.Collections.Generic.List<ValreRex.ASLL.MODE_REQUEST_TYPE_MAP> MODE_REQUEST_TYPE_MAP
@@ -12,7 +13,7 @@ namespace ValreRex.ASLL
 
 		public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
 		{
-			ValreRex.DevTools.TelemetryClient.Telemetry.Activity.TrackEvent();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			this.ToXmlImpl(sbXml, sTag);
 			sbXml.Write('\r', '\n');
 		}
@@ -43,8 +44,8 @@ namespace ValreRex.ASLL
 
 		public static ValreRex.ASLL.DATA_TYPE_MAPPING_SETMODE_REQUEST_TYPE_MAPS FromXml(string sXml)
 		{
-			ValreRex.DevTools.TelemetryClient.Telemetry.Activity.TrackEvent();
-			using (ValreRex.XmlHelper.Scanner.XmlScanner scanner = new ValreRex.XmlHelper.Scanner.XmlScanner(sXml, "MODE-REQUEST-TYPE-MAPS", false))
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "MODE-REQUEST-TYPE-MAPS", false))
 			{
 				bool bScanEndTag;
 				return FromXmlImpl(scanner, out bScanEndTag);
@@ -52,7 +53,7 @@ namespace ValreRex.ASLL
 		}
 
 
-		internal static unsafe ValreRex.ASLL.DATA_TYPE_MAPPING_SETMODE_REQUEST_TYPE_MAPS FromXmlImpl(ValreRex.XmlHelper.Scanner.XmlScanner scanner, out bool bScanEndTag)
+		internal static unsafe ValreRex.ASLL.DATA_TYPE_MAPPING_SETMODE_REQUEST_TYPE_MAPS FromXmlImpl(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
 		{
 			ValreRex.ASLL.DATA_TYPE_MAPPING_SETMODE_REQUEST_TYPE_MAPS section = new ValreRex.ASLL.DATA_TYPE_MAPPING_SETMODE_REQUEST_TYPE_MAPS();
 			bScanEndTag = true;

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F914;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DATA_WRITE_COMPLETED_EVENT : ARIdentifiable
+	public partial class DATA_WRITE_COMPLETED_EVENT : ARIdentifiable
 	{
 		#region Properties
 
@@ -54,7 +56,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXml_Part(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_Part(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLen;
 			iLen = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_UUID == null ? 0 : m_UUID.Length * 8) + 26 + 12;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F917;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -21,12 +23,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            sub__DictionaryPage();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml_(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXml_(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
                      int nNeedCapacity = 5 + sTag.Length;
           nNeedCapacity +=      8 + 29;
@@ -91,7 +93,7 @@ namespace ValreRex.ASLL
 
         public static DDS_EVENT_QOS_PROPSEVENT_REF FromXml(string sXml)
         {
-                        sub__DictionaryPage();
+                        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner s = new XmlScanner(sXml, "EVENT-REF", false))
             {
                 bool bScanEC;

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F918;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DDS_EVENT_QOS_PROPS : ARObjectBase
+    public partial class DDS_EVENT_QOS_PROPS : ARObjectBase
     {
         protected STRING m_QOS_PROFILE;
         protected DDS_EVENT_QOS_PROPSEVENT_REF m_EVENT_REF;
@@ -21,12 +23,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            sub__DictionaryPage();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml_(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXml_(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
                      int nNeedCapacity = 5 + sTag.Length;
           nNeedCapacity +=                5 + (m_S == null ? 0 : m_S.Length * 8);
@@ -67,7 +69,7 @@ namespace ValreRex.ASLL
 
         public static DDS_EVENT_QOS_PROPS FromXml(string sXml)
         {
-                        sub__DictionaryPage();
+                        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner s = new XmlScanner(sXml, "DDS-EVENT-QOS-PROPS", false))
             {
                 bool bScanEC;

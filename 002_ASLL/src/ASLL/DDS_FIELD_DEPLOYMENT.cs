@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F919;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class DDS_FIELD_DEPLOYMENT: ARIdentifiable
+public partial class DDS_FIELD_DEPLOYMENT: ARIdentifiable
 {
     protected DDS_FIELD_DEPLOYMENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected DDS_FIELD_DEPLOYMENTFIELD_REF m_FIELD_REF;
@@ -18,7 +20,7 @@ public class DDS_FIELD_DEPLOYMENT: ARIdentifiable
         WriteXml(sbXml, sTag, sType);
         sbXml.Append('\r', '\n');
     }
-    internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
         int iNewPos = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8: 0) + 5 + (m_T != null ? m_T.Length * 8: 0) + 8 + (m_UUID != null ? m_UUID.Length * 8: 0) + 20 + 12;
         sbXml.EnsureCapacity((uint) iNewPos);

@@ -1,12 +1,14 @@
+using __Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F921;
 namespace ValreRex.ASLL;
 
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 using System.Collections.Generic;
 using System;
 
 /// <remarks/>
-public class DDS_SERVICE_INTERFACE_DEPLOYMENTMETHOD_DEPLOYMENTS
+public partial class DDS_SERVICE_INTERFACE_DEPLOYMENTMETHOD_DEPLOYMENTS
 {
 	// Fields
 	protected List<ARIdentifiable> m_Choice;

@@ -1,13 +1,14 @@
+using ValreRex.Xml.Dialects.F924;
 using System.Collections.Generic;
 
 #region ValreRex
-using ValreRex.Optimization;
+
 using ValreRex.Xml.Helper;
 #endregion
 
 namespace ValreRex.ASLL
 {
-    public class DEF_LIST : ValreRex.Xml.Helper.ARObjectBase
+    public partial class DEF_LIST : ValreRex.Xml.Helper.ARObjectBase
     {
 
         #region Class/XML - Mapping (Semantic)
@@ -151,7 +152,7 @@ namespace ValreRex.ASLL
         #region Class/XML - Write
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            XmlSettings.DuplicateCheck();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this.ToXml_local(sbXml, sTag, sType);
             sbXml.WriteRaw("\r\n");
         }
@@ -233,17 +234,17 @@ namespace ValreRex.ASLL
         #region Class/XML - Load/Create
         public static DEF_LIST FromXml(string sXml)
         {
-            ValreRex.Xml.Helper.XmlSettings.DuplicateCheck();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             DEF_LIST obj;
             bool bScan;
-            using (ValreRex.Xml.Helper.XmlStreamScanner sp = new ValreRex.Xml.Helper.XmlStreamScanner(sXml, "DEF-LIST", false))
+            using (global::Native.XmlStreamScanner sp = new global::Native.XmlStreamScanner(sXml, "DEF-LIST", false))
             {
                 obj = DEF_LIST.FromXml_local(sp, out bScan);
                 return obj;
             }
         }
 
-        internal static DEF_LIST FromXml_local(ValreRex.Xml.Helper.XmlStreamScanner sp, out bool bScanEndTag)
+        internal static DEF_LIST FromXml_local(global::Native.XmlStreamScanner sp, out bool bScanEndTag)
         {
             DEF_LIST obj = new DEF_LIST();
             unsafe

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F925;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DEVELOPMENT_ERROR : ARIdentifiable
+	public partial class DEVELOPMENT_ERROR : ARIdentifiable
 	{
 		public DEVELOPMENT_ERRORSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
@@ -36,7 +37,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			var iMaxChars =
 				5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 +
@@ -127,13 +128,13 @@ namespace ValreRex.ASLL
 		public static DEVELOPMENT_ERROR FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (var sc = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, @"DEVELOPMENT-ERROR", false))
+			using (var sc = new global::Native.XmlStreamScanner(sXml, @"DEVELOPMENT-ERROR", false))
 			{
 				return dni(sc, out var bScanEndTag);
 			}
 		}
 
-		internal static unsafe DEVELOPMENT_ERROR dni(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe DEVELOPMENT_ERROR dni(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			var doc = new DEVELOPMENT_ERROR();
 			var fS = false;

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F926;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
     /// <summary>DIAG-EVENT-DEBOUNCE-COUNTER-BASED</summary>
-    public class DIAG_EVENT_DEBOUNCE_COUNTER_BASED : ARIdentifiable
+    public partial class DIAG_EVENT_DEBOUNCE_COUNTER_BASED : ARIdentifiable
     {
         protected DIAG_EVENT_DEBOUNCE_COUNTER_BASEDSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected INTEGER m_COUNTER_BASED_FDC_THRESHOLD_STORAGE_VALUE;
@@ -52,7 +54,7 @@ namespace ValreRex.ASLL
             WriteXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 33 + 12;
 

@@ -1,6 +1,8 @@
+using ARXmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F927;
 using System;
 using System.Linq;
-using CCL;
+
 using ValreRex.Xml.Helper;
 
 [assembly: System.CLSCompliant(true)]
@@ -8,7 +10,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
 	//--------------- DIAG-EVENT-DEBOUNCE-MONITOR-INTERNAL ---------------
-	public class DIAG_EVENT_DEBOUNCE_MONITOR_INTERNAL: ARIdentifiable
+	public partial class DIAG_EVENT_DEBOUNCE_MONITOR_INTERNAL: ARIdentifiable
 	{
 		protected DIAG_EVENT_DEBOUNCE_MONITOR_INTERNALSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		public DIAG_EVENT_DEBOUNCE_MONITOR_INTERNALSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
@@ -20,12 +22,12 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			CheckMembers();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlInternal(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 
 			int iCapacity;
@@ -120,7 +122,7 @@ namespace ValreRex.ASLL
 
 		public static DIAG_EVENT_DEBOUNCE_MONITOR_INTERNAL FromXml(string sXml)
 		{
-			CheckMembers();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (ARXmlReader xmlScan = new ARXmlReader(sXml, "DIAG-EVENT-DEBOUNCE-MONITOR-INTERNAL", false))
 			{
 				bool scanEndTag;

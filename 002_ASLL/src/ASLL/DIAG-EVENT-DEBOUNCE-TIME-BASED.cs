@@ -1,10 +1,12 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F928;
 using System.Xml.Serialization;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAG_EVENT_DEBOUNCE_TIME_BASED : ARIdentifiable
+    public partial class DIAG_EVENT_DEBOUNCE_TIME_BASED : ARIdentifiable
     {
 
         protected DIAG_EVENT_DEBOUNCE_TIME_BASEDSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -68,7 +70,7 @@ namespace ValreRex.ASLL
         /// <param name="sType">
         /// Holds the type definition.
         /// </param>
-        internal override void _ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length				// startTag
                 + 5 + (m_S == null ? 0 : m_S.Length * 8)					// S

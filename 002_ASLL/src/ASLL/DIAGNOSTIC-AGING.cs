@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F929;
 namespace ValreRex.ASLL
 {
 
@@ -32,7 +33,7 @@ public class DIAGNOSTIC_AGING : ARIdentifiable
 
   public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
   {
-    AssertSchemaIntegrity();
+    global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
     ToXml0(sbXml, sTag, sType);
 
@@ -42,7 +43,7 @@ public class DIAGNOSTIC_AGING : ARIdentifiable
     return;
   }
 
-  internal override void ToXml0(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+  internal void ToXml0(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
   {
     uint 
       uTotalLength 
@@ -128,16 +129,16 @@ public class DIAGNOSTIC_AGING : ARIdentifiable
 
   public static new DIAGNOSTIC_AGING FromXml(string sXml)
   {
-    AssertSchemaIntegrity();
+    global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 
-    using (DoIt.ASLRawXmlScanner s = new DoIt.ASLRawXmlScanner(sXml, "DIAGNOSTIC-AGING", false))
+    using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-AGING", false))
     {
       return doi(s, out bool bScanEndTag);
     }
   }
 
-  internal unsafe static DIAGNOSTIC_AGING doi(DoIt.ASLRawXmlScanner s, out bool bScanEndTag)
+  internal unsafe static DIAGNOSTIC_AGING doi(global::Native.XmlStreamScanner s, out bool bScanEndTag)
   {
     DIAGNOSTIC_AGING instance = new DIAGNOSTIC_AGING();
 
@@ -612,7 +613,7 @@ s.SkipWhiteSpace();
     return instance;
   }
 
-  private unsafe static bool IsAt(DoIt.ASLRawXmlScanner s, uint uOffset, string sText)
+  private unsafe static bool IsAt(global::Native.XmlStreamScanner s, uint uOffset, string sText)
   {
     for (int i = 0; i < sText.Length; i++)
     {

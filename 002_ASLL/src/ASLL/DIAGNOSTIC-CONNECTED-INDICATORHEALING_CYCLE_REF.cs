@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F930;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL {
 // DIAGNOSTIC CONNECTED INDICATORHEALING CYCLE REF
 //
 
-public class DIAGNOSTIC_CONNECTED_INDICATORHEALING_CYCLE_REF : ARRefBase {
+public partial class DIAGNOSTIC_CONNECTED_INDICATORHEALING_CYCLE_REF : ARRefBase {
 
   protected DIAGNOSTIC_OPERATION_CYCLE__SUBTYPES_ENUM m_DEST;
 
@@ -33,7 +35,7 @@ public class DIAGNOSTIC_CONNECTED_INDICATORHEALING_CYCLE_REF : ARRefBase {
     WriteXmlElement(sbXml, sTag, sType);
     sbXml.Write('\r', '\n');
   }
-  internal  override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType) {
+  internal  void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType) {
     // ASSURE BUFFER FOR THIS LEVEL
     int length = 5 + sTag.Length + 8 + 26 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 47 + 12;
     sbXml.AssureLength((uint)length);

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F931;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
 //
 // TAG COMPLEX SHORT_NAME_FRAGMENTS
 //
-public class DIAGNOSTIC_CONNECTED_INDICATORSHORT_NAME_FRAGMENTS {
+public partial class DIAGNOSTIC_CONNECTED_INDICATORSHORT_NAME_FRAGMENTS {
 
   protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,16 +1,18 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F932;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
 
 using ValreRex.Xml.Helper;
-using XmlScanner;
-using EnumTables;
+
+
 using ValreRex.Xml;
-using Registration;
+
 
 namespace ValreRex.ASLL {
-    public class DIAGNOSTIC_DEBOUNCE_BEHAVIOR_ENUM_VALUE_VARIATION_POINT : ARObjectBase {
+    public partial class DIAGNOSTIC_DEBOUNCE_BEHAVIOR_ENUM_VALUE_VARIATION_POINT : ARObjectBase {
         protected  BINDING_TIME_ENUM__SIMPLE m_BINDING_TIME;
         protected bool m_BINDING_TIMESpecified;
     
@@ -124,7 +126,7 @@ namespace ValreRex.ASLL {
             sbXml.Append('\r', '\n');
         }
         
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
             int reserveSize =
                   5 + sTag.Length             // <T
                 + 5 + ( m_S == null ? 0 : m_S.Length * 8 )            // S=""

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F933;
 namespace ValreRex.ASLL
 {
    using System;
@@ -53,7 +55,7 @@ namespace ValreRex.ASLL
          sbXml.Append('\r', '\n');
       }
 
-      internal override void ToXml2(XmlStreamWriter sbXml, String sTag, String sType)
+      internal void ToXml2(XmlStreamWriter sbXml, String sTag, String sType)
       {
          Int32 n = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 37 + 12;
          sbXml.BufferNeed((uint)n);

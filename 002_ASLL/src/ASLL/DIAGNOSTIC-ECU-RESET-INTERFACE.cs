@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F934;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -90,7 +92,7 @@ namespace ValreRex.ASLL
             sbXml.WriteCharacters('\r', '\n');
         }
 
-        internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int num = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 30 + 12;
             sbXml.CheckLength((uint)num);

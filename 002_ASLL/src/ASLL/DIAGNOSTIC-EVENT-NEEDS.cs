@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F935;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -236,7 +237,7 @@ public class DIAGNOSTIC_EVENT_NEEDS : ARIdentifiable
     sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
   }
 
-  internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+  internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
   {
       int nLength = 5 + sTag.Length +
        5 + (m_S == null ? 0 : m_S.Length * 2) * 4 +
@@ -323,13 +324,13 @@ public class DIAGNOSTIC_EVENT_NEEDS : ARIdentifiable
   public static DIAGNOSTIC_EVENT_NEEDS FromXml(string sXml)
   {
     d.h.oop.__n27e57941036901c1dd22e0d4();
-    using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff l = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "DIAGNOSTIC-EVENT-NEEDS", false))
+    using (global::Native.XmlStreamScanner l = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-EVENT-NEEDS", false))
     {
         return eby(l, out var bEndTag);
     }
   }
 
-  internal static unsafe DIAGNOSTIC_EVENT_NEEDS eby(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+  internal static unsafe DIAGNOSTIC_EVENT_NEEDS eby(global::Native.XmlStreamScanner s, out bool bScanEndTag)
   {
     DIAGNOSTIC_EVENT_NEEDS diag = new DIAGNOSTIC_EVENT_NEEDS();
     bool bSFound = false;

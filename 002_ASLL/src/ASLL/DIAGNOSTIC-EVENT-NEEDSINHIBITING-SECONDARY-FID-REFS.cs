@@ -1,6 +1,8 @@
+using XmlLoader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F936;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Loader;
+
 namespace ValreRex.ASLL
 {
     public class DIAGNOSTIC_EVENT_NEEDSINHIBITING_SECONDARY_FID_REFS

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F937;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
   /// <summary>Definition of a DIAGNOSTIC-EVENT-WINDOW</summary>
-  public class DIAGNOSTIC_EVENT_WINDOW : ARObjectBase
+  public partial class DIAGNOSTIC_EVENT_WINDOW : ARObjectBase
   {
     /// <summary>The EVENT-WINDOW-TIME is a time span preceeding the first occurrence of the event within the session. &#xD; &#xD; Example: &#xD; If the EVENT-WINDOW-TIME is 15 and the event occurred within the first 15 seconds of the diagnostic session it shall be added to the set of events within the first UDS-Snapshot. &#xD; If the EVENT-WINDOW-TIME is 15 and the event occurred at time 30 seconds till 45 seconds in the diagnostic session it shall be added to the set of events within the second UDS-Snapshot.</summary>
     protected DIAGNOSTIC_EVENT_WINDOW_TIME_ENUM m_EVENT_WINDOW_TIME;
@@ -34,7 +35,7 @@ namespace ValreRex.ASLL
     }
 
     /// <summary>Method to serialize the content of the instance to XML</summary>
-    internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iLength = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 0 + 0 + 0 + 23 + 12;
       sbXml.Reserve((UInt32)iLength);
@@ -72,7 +73,7 @@ namespace ValreRex.ASLL
     public static DIAGNOSTIC_EVENT_WINDOW FromXml(string sXml)
     {
 		Library.Init();
-      using (XmlScanner.FromXmlArgs args = new XmlScanner.FromXmlArgs(sXml, "DIAGNOSTIC-EVENT-WINDOW", false))
+      using (global::Native.XmlStreamScanner args = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-EVENT-WINDOW", false))
       {
         bool bScanEndTag;
         return FromXml(args, out bScanEndTag);
@@ -80,7 +81,7 @@ namespace ValreRex.ASLL
     }
 
     /// <summary>Method to de-serialize the content of the instance from XML</summary>
-    internal unsafe static DIAGNOSTIC_EVENT_WINDOW FromXml(XmlScanner.FromXmlArgs s, out bool bScanEndTag)
+    internal unsafe static DIAGNOSTIC_EVENT_WINDOW FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       DIAGNOSTIC_EVENT_WINDOW oInstance = new DIAGNOSTIC_EVENT_WINDOW();
       bool bInitedS = false;

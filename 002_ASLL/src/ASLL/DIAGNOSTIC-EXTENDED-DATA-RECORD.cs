@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F938;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -5,7 +6,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
   /// <summary>Definition of a DIAGNOSTIC-EXTENDED-DATA-RECORD</summary>
-  public class DIAGNOSTIC_EXTENDED_DATA_RECORDSHORT_NAME_FRAGMENTS
+  public partial class DIAGNOSTIC_EXTENDED_DATA_RECORDSHORT_NAME_FRAGMENTS
   {
     /// <summary>The unambiguous SHORT-NAME&lt;sub&gt;n&lt;/sub&gt; for the underlying DIAGNOSTIC-EXTENDED-DATA-RECORD shall be constructed out of the SEMANTIC defined in the reference model: SHORT-NAME&lt;sub&gt;n&lt;/sub&gt; = RECORD-NUMBER :SEMANTIC.</summary>
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -50,7 +51,7 @@ namespace ValreRex.ASLL
     public static DIAGNOSTIC_EXTENDED_DATA_RECORDSHORT_NAME_FRAGMENTS FromXml(string sXml)
     {
 		Library.Init();
-      using (XmlScanner.FromXmlArgs args = new XmlScanner.FromXmlArgs(sXml, "SHORT-NAME-FRAGMENTS", false))
+      using (global::Native.XmlStreamScanner args = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
       {
         bool bScanEndTag;
         return FromXml(args, out bScanEndTag);
@@ -58,7 +59,7 @@ namespace ValreRex.ASLL
     }
 
     /// <summary>Method to de-serialize the content of the instance from XML</summary>
-    internal unsafe static DIAGNOSTIC_EXTENDED_DATA_RECORDSHORT_NAME_FRAGMENTS FromXml(XmlScanner.FromXmlArgs s, out bool bScanEndTag)
+    internal unsafe static DIAGNOSTIC_EXTENDED_DATA_RECORDSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       DIAGNOSTIC_EXTENDED_DATA_RECORDSHORT_NAME_FRAGMENTS oInstance = new DIAGNOSTIC_EXTENDED_DATA_RECORDSHORT_NAME_FRAGMENTS();
       bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F939;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -5,7 +6,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
   /// <summary>Definition of a DIAGNOSTIC-EXTENDED-DATA-RECORD</summary>
-  public class DIAGNOSTIC_EXTENDED_DATA_RECORDRECORD_ELEMENTS
+  public partial class DIAGNOSTIC_EXTENDED_DATA_RECORDRECORD_ELEMENTS
   {
     /// <summary>Reference to the Data object produced at runtime.</summary>
     protected List<DIAGNOSTIC_PARAMETER> m_DIAGNOSTIC_PARAMETER;
@@ -50,7 +51,7 @@ namespace ValreRex.ASLL
     public static DIAGNOSTIC_EXTENDED_DATA_RECORDRECORD_ELEMENTS FromXml(string sXml)
     {
 		Library.Init();
-      using (XmlScanner.FromXmlArgs args = new XmlScanner.FromXmlArgs(sXml, "RECORD-ELEMENTS", false))
+      using (global::Native.XmlStreamScanner args = new global::Native.XmlStreamScanner(sXml, "RECORD-ELEMENTS", false))
       {
         bool bScanEndTag;
         return FromXml(args, out bScanEndTag);
@@ -58,7 +59,7 @@ namespace ValreRex.ASLL
     }
 
     /// <summary>Method to de-serialize the content of the instance from XML</summary>
-    internal unsafe static DIAGNOSTIC_EXTENDED_DATA_RECORDRECORD_ELEMENTS FromXml(XmlScanner.FromXmlArgs s, out bool bScanEndTag)
+    internal unsafe static DIAGNOSTIC_EXTENDED_DATA_RECORDRECORD_ELEMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       DIAGNOSTIC_EXTENDED_DATA_RECORDRECORD_ELEMENTS oInstance = new DIAGNOSTIC_EXTENDED_DATA_RECORDRECORD_ELEMENTS();
       bScanEndTag = true;

@@ -1,3 +1,5 @@
+using XmlFileScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F940;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -62,7 +64,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r','\n');
         }
 
-        internal override void ToXmlUnchecked(XmlStreamWriter sbXml, string sTag,string sType)
+        internal void ToXmlUnchecked(XmlStreamWriter sbXml, string sTag,string sType)
         {
                 int captacity = 5 + sTag.Length + 5 + ((null!=m_S)?m_S.Length*8:0) + 5 + ((null!=m_T)?m_T.Length*8:0) + 8 + ((null!=m_UUID)?m_UUID.Length*8:0) + 26 + 12; // "</" + sTag.Length + ">\r\n"
                 sbXml.Capacity((uint)captacity);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F941;
 using ValreRex.Xml.Helper;
 
 // --------------------------------------------------------
@@ -35,7 +37,7 @@ namespace ValreRex.ASLL
       sbXml.Write('\r', '\n');
     }
 
-    internal override void ToXmlBeforePosChecked(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlBeforePosChecked(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iSize = 5 + sTag.Length + 8 + 28 + 5 +
           (m_S != null ? m_S.Length << 3 : 0) + 5 +

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F942;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -14,7 +16,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
   #region Class DIAGNOSTIC_READ_MEMORY_BY_ADDRESSMEMORY_RANGE_REFS
-  public class DIAGNOSTIC_READ_MEMORY_BY_ADDRESSMEMORY_RANGE_REFS
+  public partial class DIAGNOSTIC_READ_MEMORY_BY_ADDRESSMEMORY_RANGE_REFS
   {
     #region Members
     protected List<ASLL.DIAGNOSTIC_READ_MEMORY_BY_ADDRESSMEMORY_RANGE_REFSMEMORY_RANGE_REF> m_MEMORY_RANGE_REF;

@@ -1,11 +1,13 @@
-using ValreRex.ASLL.Scanning;
-using ValreRex.ASLL.RawData;
-using ValreRex.ASLL.Infrastructure;
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F943;
+
+
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICEREQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASS_REF : ARRefBase
+    public partial class DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICEREQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASS_REF : ARRefBase
     {
         protected DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASS__SUBTYPES_ENUM m_DEST;
 
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
             sbXml.Write("\r\n");
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLength = 5 + sTag.Length + 8 + 51
                 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0)

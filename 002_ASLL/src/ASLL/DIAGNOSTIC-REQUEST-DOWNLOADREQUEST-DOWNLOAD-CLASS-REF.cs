@@ -1,6 +1,8 @@
-using XmlScanner;
+using XMLScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F945;
+
 namespace ValreRex.ASLL {
-	public class DIAGNOSTIC_REQUEST_DOWNLOADREQUEST_DOWNLOAD_CLASS_REF : ARRefBase {
+	public partial class DIAGNOSTIC_REQUEST_DOWNLOADREQUEST_DOWNLOAD_CLASS_REF : ARRefBase {
 		protected DIAGNOSTIC_REQUEST_DOWNLOAD_CLASS__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
 		public DIAGNOSTIC_REQUEST_DOWNLOADREQUEST_DOWNLOAD_CLASS_REF() {
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL {
 			__simple_private_to_xml(sbXml, sTag, sType);
 			sbXml.Append ((char)13, (char)10);
 		}
-		internal override void __simple_private_to_xml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void __simple_private_to_xml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
 			int ncStringLength = 5 				//ignore length of Internal XML Starting Tag footprint
 				+ sTag.Length 					//length of Derived Class name
 				+ 8 						//length of DEST XML Property name, footprint and quotes

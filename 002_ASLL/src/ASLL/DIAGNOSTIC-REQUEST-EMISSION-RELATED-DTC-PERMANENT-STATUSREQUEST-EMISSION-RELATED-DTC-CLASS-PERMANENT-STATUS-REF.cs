@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F946;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUSREQUEST_EMISSION_RELATED_DTC_CLASS_PERMANENT_STATUS_REF : ARRefBase
+public partial class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUSREQUEST_EMISSION_RELATED_DTC_CLASS_PERMANENT_STATUS_REF : ARRefBase
 	{
 		protected
  DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS_CLASS__SUBTYPES_ENUM m_DEST;
@@ -48,7 +50,7 @@ public class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUSREQUEST_EMI
 			SubtypesToXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void SubtypesToXml(XmlStreamWriter sbXml, string sTag, string
+		internal void SubtypesToXml(XmlStreamWriter sbXml, string sTag, string
  sType)
 		{
 			

@@ -1,3 +1,5 @@
+using XmlFastScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F947;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL {
     /// <param name="sbXml">The XML output buffer</param>
     /// <param name="sTag">The XML serialization tag</param>
     /// <param name="sType">The XML serialization type</param>
-    internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
       int iCap = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 31 + 12;
       sbXml.SetMinimumCapacity((uint)iCap);
       sbXml.Append('<');

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F948;
 namespace ValreRex.ASLL {
 	using System;
 	
@@ -102,7 +103,7 @@ namespace ValreRex.ASLL {
 			sbXml.Append('\r', '\n');
 		}
 		
-		internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
 			int cb = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 28 + 12;
 			sbXml.Reserve((uint)cb);
 			sbXml.Append('<');
@@ -182,14 +183,14 @@ namespace ValreRex.ASLL {
 		
 		public static DIAGNOSTIC_ROUTINE_INTERFACE FromXml(string sXml) {
 			RuntimeGuard.Check();
-			using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "DIAGNOSTIC-ROUTINE-INTERFACE", false)) {
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-ROUTINE-INTERFACE", false)) {
 				bool bScanEndTag;
 				ValreRex.ASLL.DIAGNOSTIC_ROUTINE_INTERFACE v = ReadFromXml(s, out bScanEndTag);
 				return v;
 			}
 		}
 		
-		private static unsafe bool IsAt(ValreRex.Xml.Helper.XmlScanner s, uint offset, string text) {
+		private static unsafe bool IsAt(global::Native.XmlStreamScanner s, uint offset, string text) {
 			char* p = s.Buffer + s.Pos + offset;
 			for (int k = 0; k < text.Length; k++) {
 				if (p[k] != text[k]) {
@@ -199,7 +200,7 @@ namespace ValreRex.ASLL {
 			return true;
 		}
 		
-		private static unsafe void ReadEndTag(ValreRex.Xml.Helper.XmlScanner s, string sTag) {
+		private static unsafe void ReadEndTag(global::Native.XmlStreamScanner s, string sTag) {
 			s.Reserve(sTag.Length + 3);
 			if (!IsAt(s, 0, "</" + sTag)) {
 				s.EndTagExpected(sTag);
@@ -213,7 +214,7 @@ namespace ValreRex.ASLL {
 			}
 		}
 		
-		internal static unsafe DIAGNOSTIC_ROUTINE_INTERFACE ReadFromXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag) {
+		internal static unsafe DIAGNOSTIC_ROUTINE_INTERFACE ReadFromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 			ValreRex.ASLL.DIAGNOSTIC_ROUTINE_INTERFACE v = new ValreRex.ASLL.DIAGNOSTIC_ROUTINE_INTERFACE();
 			bool bS = false;
 			bool bT = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F950;
 using System;
 
 namespace ValreRex.ASLL
@@ -41,7 +42,7 @@ namespace ValreRex.ASLL
 			sbXml.Append( '\r', '\n' ); 
 		}
 
-		internal override void _ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
+		internal void _ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
 		{	UInt32 iSize = 
 				(UInt32)(	5 
 						+ sTag.Length + 5
@@ -117,13 +118,13 @@ namespace ValreRex.ASLL
 		}
 		
 		public static DIAGNOSTIC_SERVICE_VALIDATION_INTERFACE FromXml(string sXml)
- 		{    using(var scanner = new ValreRex.Xml.Helper.XmlScan(sXml, "DIAGNOSTIC-SERVICE-VALIDATION-INTERFACE", false))
+ 		{    using(var scanner = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-SERVICE-VALIDATION-INTERFACE", false))
 			{	bool bScanEndTag;
 				return DIAGNOSTIC_SERVICE_VALIDATION_INTERFACE._Scan(scanner, out bScanEndTag);
 			}
 		}
 
-		internal static unsafe DIAGNOSTIC_SERVICE_VALIDATION_INTERFACE _Scan(ValreRex.Xml.Helper.XmlScan scanner, out bool bScanEndTag)
+		internal static unsafe DIAGNOSTIC_SERVICE_VALIDATION_INTERFACE _Scan(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
 		{	var oReturn = new DIAGNOSTIC_SERVICE_VALIDATION_INTERFACE();
 			bool bS = false;
 			bool bT = false;

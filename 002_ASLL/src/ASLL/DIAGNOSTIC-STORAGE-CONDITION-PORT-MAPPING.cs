@@ -1,3 +1,5 @@
+using DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPING_SCANNER = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F952;
 namespace ValreRex.ASLL
 {
    using System;
@@ -103,7 +105,7 @@ namespace ValreRex.ASLL
          sbXml.Append((char)13, (char)10);
       }
 
-      internal override void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
       {
          // Calculate an initial size of the string builder based on estimated size.
          int iXmlLen = 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_UUID != null) ? m_UUID.Length * 8 : 0) + 41 + 12;

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F953;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_STORE_EVENT_SUPPORT_ENUM : ARObjectBase
+	public partial class DIAGNOSTIC_STORE_EVENT_SUPPORT_ENUM : ARObjectBase
 	{
 		protected DIAGNOSTIC_STORE_EVENT_SUPPORT_ENUM__SIMPLE m_Value;
 
@@ -15,12 +17,12 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			initObject();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlBase(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlBase(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlBase(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLen = 5 + sTag.Length
 					 + 5 + (m_S == null ? 0 : m_S.Length * 8)
@@ -53,7 +55,7 @@ namespace ValreRex.ASLL
 
 		public static DIAGNOSTIC_STORE_EVENT_SUPPORT_ENUM FromXml(string sXml)
 		{
-			initObject();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlScanner xmlScanner = new XmlScanner(sXml, "DIAGNOSTIC-STORE-EVENT-SUPPORT-ENUM", false))
 				return FromXmlBase(xmlScanner, out _);
 		}

@@ -1,8 +1,10 @@
+using XmlElementScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F955;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public  class DIAGNOSTIC_TEST_RESULTDIAGNOSTIC_EVENTS
+    public  partial class DIAGNOSTIC_TEST_RESULTDIAGNOSTIC_EVENTS
     {
         protected List<DIAGNOSTIC_EVENT_REF_CONDITIONAL> m_DIAGNOSTIC_EVENT_REF_CONDITIONAL;
         public List<DIAGNOSTIC_EVENT_REF_CONDITIONAL> DIAGNOSTIC_EVENT_REF_CONDITIONAL {get {return m_DIAGNOSTIC_EVENT_REF_CONDITIONAL;}set {m_DIAGNOSTIC_EVENT_REF_CONDITIONAL = value;}}

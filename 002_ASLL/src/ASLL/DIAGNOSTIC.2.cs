@@ -1,3 +1,5 @@
+using XmlObjectScannerEx = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F957;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
@@ -69,7 +71,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml"></param>
         /// <param name="sTag"></param>
         /// <param name="sType"></param>
-        internal override void ToXml_20211008(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_20211008(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 27 + 12;
             sbXml.EnsureCapacity((uint)nLength);

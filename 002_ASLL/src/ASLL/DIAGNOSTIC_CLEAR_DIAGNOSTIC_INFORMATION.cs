@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F959;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 
 namespace ValreRex.ASLL
 {
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
         
-        internal override unsafe void WriteXmlBody(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal unsafe void WriteXmlBody(XmlStreamWriter sbXml, string sTag, string sType) {
             int iMaxXmlLength =
 					5 + sTag.Length + 
 					5 + (m_S == null ? 0 : m_S.Length<<3) +

@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F960;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 
 namespace ValreRex.ASLL
 {
@@ -46,13 +48,13 @@ public POSITIVE_INTEGER CUSTOM_SUB_FUNCTION_NUMBER
 
 	public override void ToXml(XmlStreamWriter sbXml , String sTag , String sType)
 	{
-	asll_optimize_init();
+	global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		ToXml_A81F2CD6(sbXml , sTag , sType);
 		sbXml.strCrLf();
 	}
 
 	// internal version of ToXml without calling asll_optimize_init
-	internal override void ToXml_A81F2CD6(XmlStreamWriter sbXml , String sTag , String sType)
+	internal void ToXml_A81F2CD6(XmlStreamWriter sbXml , String sTag , String sType)
 	{
 		int n = 5 + sTag.Length + 5 + ( m_S?.Length ?? 0) * 8 +5 + ( m_T?.Length ?? 0) * 8 +8 + ( m_UUID?.Length ?? 0) * 8 +22 + 12;
 		sbXml.Reserve((uint)n);
@@ -125,7 +127,7 @@ public POSITIVE_INTEGER CUSTOM_SUB_FUNCTION_NUMBER
 
 	public static DIAGNOSTIC_COM_CONTROL FromXml(String sXml)
 	{
-		asll_optimize_init();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		using (XmlScanner s = new XmlScanner(sXml, "DIAGNOSTIC-COM-CONTROL", false))
 		{
 			bool bScanEndTag;

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F961;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_CONNECTIONPERIODIC_RESPONSE_UUDT_REFS
+    public partial class DIAGNOSTIC_CONNECTIONPERIODIC_RESPONSE_UUDT_REFS
     {
         protected List<DIAGNOSTIC_CONNECTIONPERIODIC_RESPONSE_UUDT_REFSPERIODIC_RESPONSE_UUDT_REF> m_PERIODIC_RESPONSE_UUDT_REF;
         /// <summary>

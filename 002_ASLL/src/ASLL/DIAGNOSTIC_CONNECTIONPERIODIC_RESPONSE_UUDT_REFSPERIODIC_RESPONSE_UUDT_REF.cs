@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F962;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -44,7 +46,7 @@ namespace ValreRex.ASLL
             __ToXml(sbXml, sTag, sType);
             sbXml.w("\r\n");
         }
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
 
             int __nXmlLen =

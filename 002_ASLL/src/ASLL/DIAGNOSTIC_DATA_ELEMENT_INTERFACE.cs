@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F963;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Parsing;
+
 
 namespace ValreRex.ASLL
 {
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override unsafe void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int l;
             l = 5 + sTag.Length + 5 +

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F964;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_DATA_ELEMENT_INTERFACEBLUEPRINT_POLICYS
+    public partial class DIAGNOSTIC_DATA_ELEMENT_INTERFACEBLUEPRINT_POLICYS
     {
         protected List<ARObjectBase>
           m_Choice;
@@ -42,12 +43,12 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_DATA_ELEMENT_INTERFACEBLUEPRINT_POLICYS FromXml(string sXml)
         {
             Xml.Helper.Startup.Check();
-            using (Xml.Helper.XmlScan scan = new Xml.Helper.XmlScan(sXml, "BLUEPRINT-POLICYS", false))
+            using (global::Native.XmlStreamScanner scan = new global::Native.XmlStreamScanner(sXml, "BLUEPRINT-POLICYS", false))
             {
                 return FromXml(scan, out var _);
             }
         }
-        internal static DIAGNOSTIC_DATA_ELEMENT_INTERFACEBLUEPRINT_POLICYS FromXml(Xml.Helper.XmlScan scan1, out bool bScanEndTag)
+        internal static DIAGNOSTIC_DATA_ELEMENT_INTERFACEBLUEPRINT_POLICYS FromXml(global::Native.XmlStreamScanner scan1, out bool bScanEndTag)
         {
             DIAGNOSTIC_DATA_ELEMENT_INTERFACEBLUEPRINT_POLICYS dIAGNOSTIC_DATA_ELEMENT_INTERFACEBLUEPRINT_POLICYS = new();
             bScanEndTag = true;

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F965;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_DATA_ELEMENT_INTERFACESHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_DATA_ELEMENT_INTERFACESHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT>
             m_SHORT_NAME_FRAGMENT;
@@ -39,12 +40,12 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_DATA_ELEMENT_INTERFACESHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             Xml.Helper.Startup.Check();
-            using (Xml.Helper.XmlScan scan = new Xml.Helper.XmlScan(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner scan = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 return FromXml(scan, out var _);
             }
         }
-        internal static DIAGNOSTIC_DATA_ELEMENT_INTERFACESHORT_NAME_FRAGMENTS FromXml(Xml.Helper.XmlScan scan1, out bool bScanEndTag)
+        internal static DIAGNOSTIC_DATA_ELEMENT_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner scan1, out bool bScanEndTag)
         {
             DIAGNOSTIC_DATA_ELEMENT_INTERFACESHORT_NAME_FRAGMENTS dIAGNOSTIC_DATA_ELEMENT_INTERFACESHORT_NAME_FRAGMENTS = new();
             bScanEndTag = true;

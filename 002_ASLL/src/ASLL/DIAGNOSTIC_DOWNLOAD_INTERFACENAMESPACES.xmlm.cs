@@ -1,9 +1,11 @@
+using XmlFastScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F966;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-	public class DIAGNOSTIC_DOWNLOAD_INTERFACENAMESPACES {
+	public partial class DIAGNOSTIC_DOWNLOAD_INTERFACENAMESPACES {
 
 
 		protected List<SYMBOL_PROPS> m_SYMBOL_PROPS;

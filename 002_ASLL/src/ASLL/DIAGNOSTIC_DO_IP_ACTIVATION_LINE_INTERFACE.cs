@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F967;
 namespace ValreRex.ASLL {
 	public class DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACE : ARATPBluePrint {
 		protected DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -17,7 +18,7 @@ namespace ValreRex.ASLL {
 			CToXml( sbXml, sTag, sType );
 			sbXml.Append( '\r', '\n' );
 		}
-		internal override void CToXml( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType ) {
+		internal void CToXml( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType ) {
 			int nLength =
 				5 + sTag.Length +
 				5 + (m_S == null ? 0 : m_S.Length) * 2 * 4 +
@@ -92,12 +93,12 @@ namespace ValreRex.ASLL {
 		}
 		public static DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACE FromXml( string sXml ) {
 			HXml.Guard.Check();
-			using( ValreRex.Xml.Helper.XmlScan s = new ValreRex.Xml.Helper.XmlScan( sXml, "DIAGNOSTIC-DO-IP-ACTIVATION-LINE-INTERFACE", false ) ) {
+			using( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner( sXml, "DIAGNOSTIC-DO-IP-ACTIVATION-LINE-INTERFACE", false ) ) {
 				bool bScanEndTag;
 				return s_FromXml( s, out bScanEndTag );
 			}
 		}
-		internal unsafe static DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACE s_FromXml( ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag ) {
+		internal unsafe static DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACE s_FromXml( global::Native.XmlStreamScanner s, out bool bScanEndTag ) {
 			DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACE p_ThisDIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACE = new DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACE();
 			bool b_SFound = false;
 			bool b_TFound = false;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F969;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
     /// <p>Additional properties of a diagnostic ECU.</p>
     /// <p>Tags: xml.tag="DIAGNOSTIC-ECU-PROPS"</p>
     /// </summary>
-    public class DIAGNOSTIC_ECU_PROPS : ARObjectBase
+    public partial class DIAGNOSTIC_ECU_PROPS : ARObjectBase
     {
         #region Attributes
         protected BOOLEAN m_IS_OBD_RELEVANT;
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
             __ToXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nMax = 5 + sTag.Length + 5 + (((m_S != null)) ? m_S.Length * 8 : 0) + 5 + (((m_T != null)) ? m_T.Length * 8 : 0) + 20 + 12;
             sbXml.AppendCapacity((uint)nMax);

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F970;
 namespace ValreRex.ASLL
 {
     using System;
     using ValreRex.Xml.Helper;
 
-    public class DIAGNOSTIC_ECU_RESETACCESS_PERMISSION_REF : ARRefBase
+    public partial class DIAGNOSTIC_ECU_RESETACCESS_PERMISSION_REF : ARRefBase
     {
         protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -39,7 +40,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteElement(
+        internal void WriteElement(
             XmlStreamWriter sbXml,
             string sTag,
             string sType)
@@ -101,16 +102,16 @@ namespace ValreRex.ASLL
             string sXml)
         {
             Licensing.LicenseManager.Instance.EnsureValid();
-            using (XmlScanning.XmlScanner
+            using (global::Native.XmlStreamScanner
                    scanner = new
-                       XmlScanning.XmlScanner(sXml, "ACCESS-PERMISSION-REF", false))
+                       global::Native.XmlStreamScanner(sXml, "ACCESS-PERMISSION-REF", false))
                 return
                     Parse(
                         scanner, out _);
         }
 
         internal static unsafe DIAGNOSTIC_ECU_RESETACCESS_PERMISSION_REF Parse(
-            XmlScanning.XmlScanner s,
+            global::Native.XmlStreamScanner s,
             out bool bScanEndTag)
         {
             DIAGNOSTIC_ECU_RESETACCESS_PERMISSION_REF resetaccessPermissionRef =

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F972;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
     /// <p>List of SHORT-NAME-FRAGMENTs which are processed when an ECU reset is issues.</p>
     /// <p>Tags: xml.tag="SHORT-NAME-FRAGMENTS" xml.order="1"</p>
     /// </summary>
-    public class DIAGNOSTIC_ECU_RESETSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_ECU_RESETSHORT_NAME_FRAGMENTS
     {
         #region Elements
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F973;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 using ValreRex.ASLL;
 
 namespace ValreRex.ASLL
@@ -52,7 +54,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 26 + 12;
 			sbXml.EnsureCapacity((uint)capacity);

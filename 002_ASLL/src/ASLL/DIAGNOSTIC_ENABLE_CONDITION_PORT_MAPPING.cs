@@ -1,5 +1,7 @@
+using __ScanStringDiag = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F974;
 using System;
-using XmlHelper;
+
 using ValreRex.Xml.Helper;
 using System.Collections.Concurrent;
 using static ValreRex.ASLL.XMLHelper;

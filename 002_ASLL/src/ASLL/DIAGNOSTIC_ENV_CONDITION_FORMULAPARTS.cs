@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F975;
 using System.Collections.Generic;
 using System.Xml;
 using ValreRex.Xml.Helper;
-using ASCore;
+
 using System.Diagnostics.CodeAnalysis;
 namespace ValreRex.ASLL
 {
-	public  class DIAGNOSTIC_ENV_CONDITION_FORMULAPARTS 
+	public  partial class DIAGNOSTIC_ENV_CONDITION_FORMULAPARTS 
 	{
 		#region Parts
 		protected List<ARObjectBase> m_Choice;

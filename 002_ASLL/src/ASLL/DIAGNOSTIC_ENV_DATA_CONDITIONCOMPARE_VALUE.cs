@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F976;
 using Helper = ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -133,14 +134,14 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_ENV_DATA_CONDITIONCOMPARE_VALUE FromXml(string sXml)
 		{
             Guard.Check();
-			using (Helper.XmlScanEngine engine = new Helper.XmlScanEngine(sXml, "COMPARE-VALUE", false))
+			using (global::Native.XmlStreamScanner engine = new global::Native.XmlStreamScanner(sXml, "COMPARE-VALUE", false))
 			{
 				bool bDummy;
 				return FromXml(engine, out bDummy);
 			}
 		}
 		
-		internal static DIAGNOSTIC_ENV_DATA_CONDITIONCOMPARE_VALUE FromXml(Helper.XmlScanEngine s, out bool bScanEndTag)
+		internal static DIAGNOSTIC_ENV_DATA_CONDITIONCOMPARE_VALUE FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
             DIAGNOSTIC_ENV_DATA_CONDITIONCOMPARE_VALUE that = new DIAGNOSTIC_ENV_DATA_CONDITIONCOMPARE_VALUE();
 			bScanEndTag = true;

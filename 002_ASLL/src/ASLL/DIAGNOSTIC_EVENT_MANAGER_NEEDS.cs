@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F977;
 using System.Xml.Serialization;
 
 using ValreRex.ASLL;
@@ -49,12 +51,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            checkCultureInvariance();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml(sbXml, sTag, sType, true);
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXml(XmlStreamWriter sbXml, string sTag, string sType, bool bProp)
+        internal void ToXml(XmlStreamWriter sbXml, string sTag, string sType, bool bProp)
         {
             /* The total length isn't certain, because of string escapeing. for a string without XML escapes, it would be: 
             + 5 + sTag.Length + 1 + "<" 
@@ -154,7 +156,7 @@ namespace ValreRex.ASLL
 
         public static DIAGNOSTIC_EVENT_MANAGER_NEEDS FromXml(string sXml)
         {
-            checkCultureInvariance();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner s = new XmlScanner(sXml, "DIAGNOSTIC-EVENT-MANAGER-NEEDS", false))
             {
                 bool bScan;

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F978;
 using ValreRex.Xml.Helper;
 using System;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_EVENT_TO_SECURITY_EVENT_MAPPINGSECURITY_EVENT_PROPS_REF : ARRefBase
+    public partial class DIAGNOSTIC_EVENT_TO_SECURITY_EVENT_MAPPINGSECURITY_EVENT_PROPS_REF : ARRefBase
     {
         // Field DEST is mandatory (always included in output).
         protected SECURITY_EVENT_CONTEXT_PROPS__SUBTYPES_ENUM m_DEST;
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
         }
 
         // Output an element into the XML stream.
-        internal override void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // content can potentially be up to 28 bytes
             int Length =

@@ -45,7 +45,7 @@ namespace ValreRex.ASLL
         {
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);            sbXml.Add('\r', '\n');
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int reserved =
                 5 + sTag.Length + 5

@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F981;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
-using ValreRex.XAS.SF;
+
 
 namespace ValreRex.ASLL
 {

@@ -1,3 +1,5 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F982;
 #pragma warning disable 108
 using System;
 using System.Text;
@@ -72,7 +74,7 @@ namespace ValreRex.ASLL {
             }
             #endif
         }
-        internal override void ToXml2(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXml2(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             int a=5+sTag.Length
                 +5+((m_S!=null) ? m_S.Length*sizeof(char) : 0)
                 +5+((m_T!=null) ? m_T.Length*sizeof(char) : 0)

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F983;
 namespace ValreRex.ASLL {
 	using System;
 	using ValreRex.Xml.Helper;
@@ -44,7 +45,7 @@ namespace ValreRex.ASLL {
 			sbXml.Write ('\r', '\n');
 		}
 
-		internal override void WriteXml (ValreRex.Xml.Helper.XmlStreamWriter sbXml,
+		internal void WriteXml (ValreRex.Xml.Helper.XmlStreamWriter sbXml,
 		                              String sTag, String sType) {
 			Int32 iLength = 5 + sTag.Length;
 			iLength += 5 + (m_S == null ? 0 : m_S.Length*8);
@@ -110,7 +111,7 @@ namespace ValreRex.ASLL {
 			Revision.Check ();
 
 			ValreRex.ASLL.DIAGNOSTIC_FIM_ALIAS_EVENT oothis;
-			using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner (sXml,
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner (sXml,
 			     "DIAGNOSTIC-FIM-ALIAS-EVENT", false)) {
 
 				Boolean _a;
@@ -120,7 +121,7 @@ namespace ValreRex.ASLL {
 		}
 
 		internal static unsafe ValreRex.ASLL.DIAGNOSTIC_FIM_ALIAS_EVENT ScanXml
-		     (ValreRex.Xml.Helper.XmlScanner s, out Boolean bScanEndTag)
+		     (global::Native.XmlStreamScanner s, out Boolean bScanEndTag)
 		{
 			ValreRex.ASLL.DIAGNOSTIC_FIM_ALIAS_EVENT oothis = new ValreRex.ASLL.DIAGNOSTIC_FIM_ALIAS_EVENT ();
 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F984;
 using System;
 using System.Collections.Generic;
 using ValreRex;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
 {
     #region Classes
 
-    public class DIAGNOSTIC_FUNCTION_INHIBIT_SOURCESHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_FUNCTION_INHIBIT_SOURCESHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -146,7 +148,7 @@ namespace ValreRex.ASLL
         }
         #endregion Serializer
     }
-    public class DIAGNOSTIC_FUNCTION_INHIBIT_SOURCEEVENT_GROUP_REF : ARRefBase
+    public partial class DIAGNOSTIC_FUNCTION_INHIBIT_SOURCEEVENT_GROUP_REF : ARRefBase
     {
         protected DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -178,7 +180,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
         {
             sbXml.TryChangeSwitchSize((uint)(5 + sTag.Length + 8 + 32 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 49 + 12));
             sbXml.Write('<'); sbXml.Write(sTag);

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F985;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
@@ -79,7 +81,7 @@ namespace ValreRex.ASLL
         ///     Write the instance data as XML element to the stream, internal use
         /// </summary>
         
-        internal override void ToXMLint(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXMLint(XmlStreamWriter sbXml, string sTag, string sType)
         {
           #region Calculate Estimate
 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F986;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
@@ -99,7 +101,7 @@ namespace ValreRex.ASLL
             ToXmlMembers(sbXml, sTag, sType);
             sbXml.Write("\r\n");
         }
-        internal override void ToXmlMembers(
+        internal void ToXmlMembers(
             XmlStreamWriter sbXml,
             string sTag,
             string sType)

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F987;
 namespace ValreRex.ASLL {
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
@@ -26,7 +28,7 @@ public override void ToXml(XmlStreamWriter sbXml,string sTag, string sType) {
     XXToXml(sbXml, sTag, sType);
     sbXml.ParameterMap('\r', '\n');
 }
-internal override unsafe void XXToXml(XmlStreamWriter sbXml,string sTag, string sType) {
+internal unsafe void XXToXml(XmlStreamWriter sbXml,string sTag, string sType) {
     int i = 5 + sTag.Length
                     + 5 + (m_S != null ? (m_S.Length * 8) : 0)
                     + 5 + (m_T != null ? (m_T.Length * 8) : 0)

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F989;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -75,7 +77,7 @@ public class DIAGNOSTIC_MEMORY_DESTINATION_MIRROR : ARIdentifiable
 	/// <param name="sType">The type<see cref="string"/></param>
 	public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
   {
-		__CheckEncodingSupport();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
     __ToXmlBase(sbXml, sTag, sType);
     sbXml.AppendLiteral('\r', '\n');
@@ -87,7 +89,7 @@ public class DIAGNOSTIC_MEMORY_DESTINATION_MIRROR : ARIdentifiable
 	/// <param name="sbXml">The sb<see cref="XmlStreamWriter"/></param>
 	/// <param name="sTag">The tag<see cref="string"/></param>
 	/// <param name="sType">The type<see cref="string"/></param>
-	internal override void __ToXmlBase(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void __ToXmlBase(XmlStreamWriter sbXml, string sTag, string sType)
   {
 		Int32 nStringCapacity = 5 + sTag.Length +
 			5 + (m_S != null ? m_S.Length * 8 : 0) +
@@ -167,7 +169,7 @@ public class DIAGNOSTIC_MEMORY_DESTINATION_MIRROR : ARIdentifiable
 	/// <returns>The <see cref="DIAGNOSTIC_MEMORY_DESTINATION_MIRROR"/></returns>
 	public static DIAGNOSTIC_MEMORY_DESTINATION_MIRROR FromXml(string sXml)
   {
-		__CheckEncodingSupport();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 		using (XmlStreamReader xmlScanner = new XmlStreamReader(sXml, "DIAGNOSTIC-MEMORY-DESTINATION-MIRROR", false))
     {

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F990;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -116,7 +117,7 @@ namespace ValreRex.ASLL
 			sbXml.__Append('\r', '\n');
 		}
 
-		internal override void ToXmlI(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlI(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iSize =
 				(5 + sTag.Length) // <sTag
@@ -218,14 +219,14 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_MEMORY_IDENTIFIER FromXml(string sXml)
 		{
 			System.Diagnostics.DebugRoutines.ApplyReleaseChecksIfEnabled();
-			using (var scan = new ValreRex.Xml.Helper.XmlScan(sXml, "DIAGNOSTIC-MEMORY-IDENTIFIER", false))
+			using (var scan = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-MEMORY-IDENTIFIER", false))
 			{
 				bool b;
 				return FromXmlI(scan, out b);
 			}
 		}
 
-		internal static unsafe DIAGNOSTIC_MEMORY_IDENTIFIER FromXmlI(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+		internal static unsafe DIAGNOSTIC_MEMORY_IDENTIFIER FromXmlI(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_MEMORY_IDENTIFIER o = new DIAGNOSTIC_MEMORY_IDENTIFIER();
 			bool S_found = false;

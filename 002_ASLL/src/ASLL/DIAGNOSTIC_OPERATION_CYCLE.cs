@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F991;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 
 namespace ValreRex.ASLL
 {
@@ -102,7 +104,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = 5 + sTag.Length /* <TAG */
             + 5 + (m_S != null ? m_S.Length * 8 : 0) /* S="..." */

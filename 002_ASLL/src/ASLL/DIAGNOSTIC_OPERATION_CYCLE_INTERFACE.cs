@@ -1,3 +1,5 @@
+using XmlScanState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F992;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 
@@ -60,7 +62,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : ((int)((uint)m_S.Length << 3))) + 5 + ((m_T == null) ? 0 : ((int)((uint)m_T.Length << 3))) + 8 + ((m_UUID == null) ? 0 : ((int)((uint)m_UUID.Length << 3))) + 36 + 12;
 			sbXml.Reserve((uint)num);

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F993;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_POWERTRAIN_FREEZE_FRAMEPID_REFS
+	public partial class DIAGNOSTIC_POWERTRAIN_FREEZE_FRAMEPID_REFS
 	{
 		protected List<DIAGNOSTIC_POWERTRAIN_FREEZE_FRAMEPID_REFSPID_REF> m_PID_REF;
 		public List<DIAGNOSTIC_POWERTRAIN_FREEZE_FRAMEPID_REFSPID_REF> PID_REF

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F994;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int uiLenNeeded = 5 + sTag.Length  /* <SName */ + 8 + 31 /* xsi:type */ + 5 + (m_S == null ? 0 : m_S.Length * 8 /*size of char*/) + 5 + (m_T == null ? 0 : m_T.Length * 8 /*size of char*/) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8 /*size of char*/) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8 /*size of char*/) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8 /*size of char*/) + 49 + 12;
 			sbXml.Ensure((uint)uiLenNeeded);

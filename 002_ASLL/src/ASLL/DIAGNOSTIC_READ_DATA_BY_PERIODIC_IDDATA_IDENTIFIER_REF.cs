@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F995;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDDATA_IDENTIFIER_REF : ARRefBase
+	public partial class DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDDATA_IDENTIFIER_REF : ARRefBase
 	{
 		protected DIAGNOSTIC_ABSTRACT_DATA_IDENTIFIER__SUBTYPES_ENUM m_DEST;
 		public DIAGNOSTIC_ABSTRACT_DATA_IDENTIFIER__SUBTYPES_ENUM DEST
@@ -33,7 +34,7 @@ namespace ValreRex.ASLL
 			ToXml_0(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXml_0(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType = null)
+		internal void ToXml_0(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType = null)
 		{
 			int _initialBufferSize = 5 + sTag.Length + 8 + (35) + 5 + (null == this.m_S ? 0 : this.m_S.Length * 8) + 5 + (null == this.m_T ? 0 : this.m_T.Length * 8) + 8 + (null == this.m_BASE ? 0 : this.m_BASE.Length * 8) + 19 + (null == this.m_BLUEPRINT_VALUE ? 0 : this.m_BLUEPRINT_VALUE.Length * 8) + 9 + (null == this.m_INDEX ? 0 : this.m_INDEX.Length * 8) + 54 + 12;
 			sbXml.Reserve((uint)_initialBufferSize);
@@ -88,13 +89,13 @@ namespace ValreRex.ASLL
 		}
 		public static DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDDATA_IDENTIFIER_REF FromXml(string sXml)
 		{
-			using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "DATA-IDENTIFIER-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DATA-IDENTIFIER-REF", false))
 			{
 				bool b;
 				return FromXml_DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDDATA_IDENTIFIER_REF_0080e09d(s, out b);
 			}
 		}
-		internal unsafe static DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDDATA_IDENTIFIER_REF FromXml_DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDDATA_IDENTIFIER_REF_0080e09d(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal unsafe static DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDDATA_IDENTIFIER_REF FromXml_DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDDATA_IDENTIFIER_REF_0080e09d(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDDATA_IDENTIFIER_REF c = new DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDDATA_IDENTIFIER_REF();
 			bool bool_Set;

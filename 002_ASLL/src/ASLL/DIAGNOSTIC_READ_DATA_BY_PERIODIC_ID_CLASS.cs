@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F997;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -23,7 +24,7 @@ namespace ValreRex.ASLL
 			ToXmlUnchecked(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXmlUnchecked(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlUnchecked(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLen = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 41 + 12;
 			sbXml.EnsureCapacity((uint)iLen);
@@ -112,14 +113,14 @@ namespace ValreRex.ASLL
 		}
 		public static DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASS FromXml(string sXml)
 		{
-			using(var sScanner = new ASLLScanArea.XmlScanner(sXml, "DIAGNOSTIC-READ-DATA-BY-PERIODIC-ID-CLASS", false))
+			using(var sScanner = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-READ-DATA-BY-PERIODIC-ID-CLASS", false))
 			{
 				bool bScanEndTag;
 				var local = FromXml(sScanner, out bScanEndTag);
 				return local;
 			}
 		}
-		internal unsafe static DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASS FromXml(ASLLScanArea.XmlScanner s, out bool bScanEndTag)
+		internal unsafe static DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			var local = new DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASS();
 			bool bDupS = false;

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F998;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -51,7 +53,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXml_Inline(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Inline(XmlStreamWriter sbXml, string sTag, string sType)
         {
             var iLen = 5 /* <%sTag% */ + sTag.Length + 5 /* xsi:type="% */ + (m_S == null ? 0 : m_S.Length*8 /* UTF8 could be 8 byte per character */) + 5 /* S="%S% */ + (m_T == null ? 0 : m_T.Length*8 /* UTF8 could be 8 byte per character */) + 8 /* T="%T%UUID="%UUID% */ + (m_UUID == null ? 0 : m_UUID.Length*8 /* UTF8 could be 8 byte per character */) + 45 /* "><SHORT-NAME%SHORT-NAME/><SHORT-NAME-FRAGMENTS%SHORT-NAME-FRAGMENTS/><LONG-NAME%LONG-NAME/><DESC%DESC/><CATEGORY%CATEGORY/><ADMIN-DATA%ADMIN-DATA/><INTRODUCTION%INTRODUCTION/><ANNOTATIONS%ANNOTATIONS/><VARIATION-POINT%VARIATION-POINT/><ACCESS-PERMISSION-REF%ACCESS-PERMISSION-REF/><REQUEST-CONTROL-OF-ON-BOARD-DEVICE-CLASS-REF%REQUEST-CONTROL-OF-ON-BOARD-DEVICE-CLASS-REF/><TEST-ID-REF%TEST-ID-REF/></%sTag>% */ + 12;
 

@@ -1,14 +1,16 @@
+using StreamXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F999;
 using System;
 using System.Text;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Xml;
+
 using SC = System.Collections.Generic;
 using SCI = System.Collections;
 using System.Xml.XPath;
 
 
 namespace ValreRex.ASLL  {
-public class DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICEACCESS_PERMISSION_REF : ARRefBase {
+public partial class DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICEACCESS_PERMISSION_REF : ARRefBase {
 		//##################################################################################################################
 		protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
 
@@ -44,7 +46,7 @@ public class DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICEACCESS_PERMISSION_REF 
 			sbXml.Append('\r', '\n');
 		}//End of ToXml
 
-		internal override void SerializeByDefault_(XmlStreamWriter sbXml, string sTag, string sType){
+		internal void SerializeByDefault_(XmlStreamWriter sbXml, string sTag, string sType){
 			var lenBaseStream = 							5 + sTag.Length
 										+ 8 + 28
 										+ 5 + ((m_S != null)?m_S.Length * 8:0)

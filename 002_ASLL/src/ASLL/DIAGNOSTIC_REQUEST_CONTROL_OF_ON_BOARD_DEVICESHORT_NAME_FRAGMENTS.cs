@@ -1,6 +1,8 @@
+using StreamXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1000;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Xml;
+
 using SC = System.Collections.Generic;
 using SCI = System.Collections;
 using System.Xml.XPath;
@@ -8,7 +10,7 @@ using System.Collections.Generic;
 
 
 namespace ValreRex.ASLL  {
-public class DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICESHORT_NAME_FRAGMENTS {
+public partial class DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICESHORT_NAME_FRAGMENTS {
 		//##################################################################################################################
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1001;
 using ValreRex.Xml.Helper; 
-using ValreRex.Xml.Scanning; 
 
-using ValreRex.Runtime;
+
+
 
 namespace ValreRex.ASLL
 {
@@ -66,7 +68,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void _ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nAttrLen = 5 + sTag.Length + 5;
             if (m_S != null) nAttrLen = nAttrLen + (m_S.Length * 8);

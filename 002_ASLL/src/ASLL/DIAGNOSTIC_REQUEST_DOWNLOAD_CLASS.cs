@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1002;
 namespace ValreRex.ASLL
 {
     #pragma warning disable 1591
@@ -69,7 +70,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080((char)13, (char)10);
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iMaxBytes =
 				5 + sTag.Length + 5 +
@@ -169,7 +170,7 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		internal unsafe static DIAGNOSTIC_REQUEST_DOWNLOAD_CLASS eqx(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal unsafe static DIAGNOSTIC_REQUEST_DOWNLOAD_CLASS eqx(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			var A2 = 
 			new DIAGNOSTIC_REQUEST_DOWNLOAD_CLASS();

@@ -1,3 +1,5 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1003;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;
@@ -50,7 +52,7 @@ public class DIAGNOSTIC_REQUEST_FILE_TRANSFER_NEEDS : ARIdentifiable
         sbXml.Append('\r', '\n');
     }
 
-    internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
         uint __uCapacity =
             (uint)(

@@ -1,5 +1,7 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1004;
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 
 #pragma warning disable 162, 219
 namespace ValreRex.ASLL
@@ -12,7 +14,7 @@ public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
   this.WriteElement(sbXml, sTag, sType);
   sbXml.Append('\r', '\n');
 }
-internal unsafe override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+internal unsafe void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 {
 int __;
 __ = 5 + sTag.Length

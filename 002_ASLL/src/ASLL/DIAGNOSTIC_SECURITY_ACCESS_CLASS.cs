@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1006;
 using ValreRex;
 using System;
 using ValreRex.ASLL;
@@ -68,7 +69,7 @@ namespace ValreRex.ASLL {
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             int length = 1*5+sTag.Length*1+5+ (m_S!=null?m_S.Length*8:0)+5+ (m_T!=null?m_T.Length*8:0)+8+ (m_UUID!=null?m_UUID.Length*8:0)+0x20+0xC;
             sbXml.EnsureCapacity((uint)length);
             sbXml.Append('<');
@@ -133,17 +134,17 @@ namespace ValreRex.ASLL {
         public static ValreRex.ASLL.DIAGNOSTIC_SECURITY_ACCESS_CLASS FromXml(string sXml)
         {
             Guard.Check();
-            using (var scan = new XmlScan.Scanner(sXml, "DIAGNOSTIC-SECURITY-ACCESS-CLASS", false)) {
+            using (var scan = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-SECURITY-ACCESS-CLASS", false)) {
                 return ScanXml(scan, out _);
             }
         }
 
-        private static unsafe char CharAt(XmlScan.Scanner s, uint offset)
+        private static unsafe char CharAt(global::Native.XmlStreamScanner s, uint offset)
         {
             return ((char*)s.Buffer)[s.Position + offset];
         }
 
-        private static bool MatchesAt(XmlScan.Scanner s, uint offset, string text)
+        private static bool MatchesAt(global::Native.XmlStreamScanner s, uint offset, string text)
         {
             for (int i = 0; i < text.Length; i++) {
                 if (CharAt(s, offset + (uint)i) != text[i])
@@ -152,7 +153,7 @@ namespace ValreRex.ASLL {
             return true;
         }
 
-        internal unsafe static ValreRex.ASLL.DIAGNOSTIC_SECURITY_ACCESS_CLASS ScanXml(XmlScan.Scanner s, out bool bScanEndTag)
+        internal unsafe static ValreRex.ASLL.DIAGNOSTIC_SECURITY_ACCESS_CLASS ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var obj = new ValreRex.ASLL.DIAGNOSTIC_SECURITY_ACCESS_CLASS();
 

@@ -1,3 +1,5 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1007;
 using System.Linq;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
@@ -96,7 +98,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\n');
         }
 
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         // --------------------------------------------------------------------------
         {
             long lCapacity = 5 + sTag.Length

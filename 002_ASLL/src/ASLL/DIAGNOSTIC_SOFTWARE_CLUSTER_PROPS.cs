@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1008;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL
             ToXml2(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLen = 5 + sTag.Length
                      + 5 + (m_S != null ? m_S.Length * 8 : 0)

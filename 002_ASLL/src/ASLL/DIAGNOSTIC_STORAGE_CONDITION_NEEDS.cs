@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1010;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 namespace ValreRex.ASLL
@@ -15,7 +17,7 @@ namespace ValreRex.ASLL
 		public POSITIVE_INTEGER SECURITY_ACCESS_LEVEL { get{ return m_SECURITY_ACCESS_LEVEL; } set{ m_SECURITY_ACCESS_LEVEL=value; } }
 		public STORAGE_CONDITION_STATUS_ENUM INITIAL_STATUS { get{ return m_INITIAL_STATUS; } set{ m_INITIAL_STATUS=value; } }
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) { ToXmlContent(sbXml,sTag,sType); sbXml.Write('\r', '\n'); }
-		internal override void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nSize=5+sTag.Length+5+5+8+34+12;
 			if(m_S!=null) nSize+=m_S.Length*8;

@@ -1,8 +1,10 @@
+using XmlElementScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1011;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public  class DIAGNOSTIC_TEST_RESULTEVENT_REF : ARRefBase
+    public  partial class DIAGNOSTIC_TEST_RESULTEVENT_REF : ARRefBase
     {
         protected DIAGNOSTIC_EVENT__SUBTYPES_ENUM m_DEST;
         protected System.String m_Value;
@@ -13,7 +15,7 @@ namespace ValreRex.ASLL
 			__MSC_ToXml(sbXml,sTag,sType);
 			sbXml.Append("\r\n");
 		}
-		internal override void __MSC_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __MSC_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			var nSize = 5 + sTag.Length + 8 + 16 + 5 + (m_S != null ? (m_S.Length*8) : 0) + 5 + (m_T != null ? (m_T.Length*8) : 0) + 8 + (m_BASE != null ? (m_BASE.Length*8) : 0) + 19 + (m_BLUEPRINT_VALUE != null ? (m_BLUEPRINT_VALUE.Length*8) : 0) + 9 + (m_INDEX != null ? (m_INDEX.Length*8) : 0) + 31 + 12;
 			sbXml.InsertSpace( (uint) nSize );

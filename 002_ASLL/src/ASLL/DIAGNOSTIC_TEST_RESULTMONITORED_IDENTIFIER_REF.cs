@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1012;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_TEST_RESULTMONITORED_IDENTIFIER_REF : ARRefBase
+    public partial class DIAGNOSTIC_TEST_RESULTMONITORED_IDENTIFIER_REF : ARRefBase
     {
         protected DIAGNOSTIC_MEASUREMENT_IDENTIFIER__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
             return;
         }
-        internal override unsafe void ToXmlSkipStartTag(XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void ToXmlSkipStartTag(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iL = 5 + sTag.Length + 8
                 + 33 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0)

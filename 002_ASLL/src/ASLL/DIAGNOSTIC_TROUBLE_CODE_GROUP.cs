@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1013;
 using System;
 
 using ValreRex.Xml.Helper;
@@ -59,7 +61,7 @@ public class DIAGNOSTIC_TROUBLE_CODE_GROUP : ARIdentifiable
 		ToXmlLocal(sbXml, sTag, sType);
 		sbXml.Append((Char)13, (Char)10);
 	}
-	internal override void ToXmlLocal(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void ToXmlLocal(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int zSize = 5 + sTag.Length
 		+ 5 + (m_S == null ? 0 : 8 * m_S.Length)

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1014;
 namespace ValreRex.ASLL
 {
 	public class DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDS : ValreRex.ASLL.ARIdentifiable
@@ -45,12 +46,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            WriteObjectEnter();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInternal(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int lengthOfObject = (5 + sTag.Length) + (5 + (m_S is null ? 0 : m_S.Length * 8)) + (5 + (m_T is null ? 0 : m_T.Length * 8)) + (8 + (m_UUID is null ? 0 : m_UUID.Length * 8)) + 32 + 12;
             sbXml.EnsureCapacity((uint)lengthOfObject);
@@ -145,14 +146,14 @@ namespace ValreRex.ASLL
 
         public static DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDS FromXml(string sXml)
         {
-            WriteObjectEnter();
-            using (var sr = new ValreRex.Xml.Helper.XmlScanner(sXml, "DIAGNOSTIC-UPLOAD-DOWNLOAD-NEEDS", false))
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            using (var sr = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-UPLOAD-DOWNLOAD-NEEDS", false))
             {
                 return FromXmlInternal(sr, out _);
             }
         }
 
-        internal static unsafe DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDS FromXmlInternal(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDS FromXmlInternal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDS o = new DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDS();
 

@@ -1,4 +1,4 @@
-using ValreRex.Text;
+
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 
@@ -119,7 +119,7 @@ public partial class DIAGNOSTIC_VALUE_NEEDS : ARIdentifiable
 		sbXml.Append('\r', '\n');
 	} //method ToXml
 
-	internal override void ToXmlInline(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void ToXmlInline(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		uint uiDL = 
 			 5 + (uint)sTag.Length + 

@@ -1,6 +1,8 @@
+using XmlFlatScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1015;
 using System;
-using ValreRex.Protsys;
-using ValreRex.Text;
+
+
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 

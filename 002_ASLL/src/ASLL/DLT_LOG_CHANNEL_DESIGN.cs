@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1018;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 
@@ -18,7 +20,7 @@ namespace ValreRex.ASLL
 			ToXmlBegin(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXmlBegin(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlBegin(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int size = 5 + sTag.Length + 5 + (m_S!=null?m_S.Length*8:0) + 5 + (m_T!=null?m_T.Length*8:0) + 8 + (m_UUID!=null?m_UUID.Length*8:0) + 22 + 12;
 			sbXml.CheckFree ((uint)size);

@@ -1,3 +1,5 @@
+using XmlBuffScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1019;
 namespace ValreRex.ASLL
 {
 using System.Security.Permissions;
@@ -21,13 +23,13 @@ public class DLT_LOG_CHANNEL_DESIGNENDPOINT_CONFIGURATION_REF : ARRefBase
 
   public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
   {
-    ShortJumpToPInvoke();
+    global::ValreRex.ASLL.VToolbox.INSTANCE.require();
     ToXmlA(sbXml, sTag, sType);
     sbXml.WriteRawTag('\r');
     sbXml.WriteRawTag('\n');
   }
 
-  internal override void ToXmlA(XmlStreamWriter sbXml, string sTag, string sType)
+  internal void ToXmlA(XmlStreamWriter sbXml, string sTag, string sType)
   {
     int len = 5 + sTag.Length + 8 + 47 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 48 + 12 ;
     sbXml.EnsureBuffText(len);
@@ -75,7 +77,7 @@ public class DLT_LOG_CHANNEL_DESIGNENDPOINT_CONFIGURATION_REF : ARRefBase
 
   public static DLT_LOG_CHANNEL_DESIGNENDPOINT_CONFIGURATION_REF FromXml(string sXml)
   {
-    ShortJumpToPInvoke();
+    global::ValreRex.ASLL.VToolbox.INSTANCE.require();
     using (XmlBuffScan scan = new XmlBuffScan(sXml, "ENDPOINT-CONFIGURATION-REF", false))
     {
       bool bScanEndTag;

@@ -1,3 +1,5 @@
+using XmlDeserializer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1020;
 using System.Xml;
 using ValreRex.Xml.Helper;
 
@@ -36,7 +38,7 @@ namespace ValreRex.ASLL
             return;
         }
 
-        internal override void AppendToXmlStream(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void AppendToXmlStream(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLengthEstimate = 5 + sTag.Length + 5;
                     iLengthEstimate += 5 + ((null == m_S) ? 0 : 8 * m_S.Length);

@@ -1,6 +1,8 @@
-using ValreRex.Models;
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1021;
+
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Reader;
+
 
 namespace ValreRex.ASLL
 {
@@ -244,7 +246,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int expectedMaxLength = 5 + sTag.Length + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_UUID != null ? this.m_UUID.Length * 8 : 0) + 32 + 12;
             sbXml.EnsureFree((uint)expectedMaxLength);

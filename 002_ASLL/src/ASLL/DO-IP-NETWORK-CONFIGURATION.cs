@@ -1,3 +1,5 @@
+using ARXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1022;
 #region Using
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 /// <summary>
 /// <c>DO-IP-NETWORK-CONFIGURATION</c>
 /// </summary>
-public class DO_IP_NETWORK_CONFIGURATION : ARObjectBase
+public partial class DO_IP_NETWORK_CONFIGURATION : ARObjectBase
 {
 	#region Members
 	/// <summary>
@@ -293,7 +295,7 @@ public class DO_IP_NETWORK_CONFIGURATION : ARObjectBase
 		sbXml.Append( '\r', '\n' );
 	}
 
-	internal override void ToXml__( XmlStreamWriter sbXml, string sTag, string sType )
+	internal void ToXml__( XmlStreamWriter sbXml, string sTag, string sType )
 	{
 		int n = 5 + sTag.Length + 5 + ( m_S != null ? m_S.Length * 8 : 0 ) + 5 + ( m_T != null ? m_T.Length * 8 : 0 ) + 27 + 12;
 		sbXml.Preserve( (uint)n );

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1023;
 using System.Collections.Generic;
 
 using ValreRex.Xml;
@@ -6,7 +8,7 @@ using ValreRex.ASLL;
 
 namespace ValreRex.ASLL
 {
-	public class DO_IP_TP_CONFIGSHORT_NAME_FRAGMENTS
+	public partial class DO_IP_TP_CONFIGSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1024;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 
 namespace ValreRex.ASLL
 {
-	public class DO_IP_TP_CONFIGCOMMUNICATION_CLUSTER_REF : ARRefBase
+	public partial class DO_IP_TP_CONFIGCOMMUNICATION_CLUSTER_REF : ARRefBase
 	{
 		protected COMMUNICATION_CLUSTER__SUBTYPES_ENUM  m_DEST;
 		protected string m_Value;
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXml_0(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_0(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iSizeNeeded = 3 + 2 + sTag.Length + 8 + 21 + 3 + 2 + ((m_S == null) ? 0 : (m_S.Length * 8)) + 3 + 2 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 6 + 2 + ((m_BASE == null) ? 0 : (m_BASE.Length * 8)) + 17 + 2 + ((m_BLUEPRINT_VALUE == null) ? 0 : (m_BLUEPRINT_VALUE.Length * 8)) + 7 + 2 + ((m_INDEX == null) ? 0 : (m_INDEX.Length * 8)) + 40 + 12;
 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1025;
 using System.Collections.Generic;
 
 using ValreRex.Xml;
@@ -6,7 +8,7 @@ using ValreRex.ASLL;
 
 namespace ValreRex.ASLL
 {
-	public class DO_IP_TP_CONFIGDO_IP_LOGIC_ADDRESSS
+	public partial class DO_IP_TP_CONFIGDO_IP_LOGIC_ADDRESSS
 	{
 		protected List<DO_IP_LOGIC_ADDRESS> m_DO_IP_LOGIC_ADDRESS;
 

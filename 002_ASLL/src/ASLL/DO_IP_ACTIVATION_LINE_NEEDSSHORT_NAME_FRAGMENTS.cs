@@ -1,8 +1,10 @@
+using XmlSelfClosingAllowingStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1026;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class DO_IP_ACTIVATION_LINE_NEEDSSHORT_NAME_FRAGMENTS
+	public partial class DO_IP_ACTIVATION_LINE_NEEDSSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

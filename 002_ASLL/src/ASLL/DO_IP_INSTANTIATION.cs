@@ -1,8 +1,10 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1028;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;
 
-public class DO_IP_INSTANTIATION : ARIdentifiable {
+public partial class DO_IP_INSTANTIATION : ARIdentifiable {
 	protected DO_IP_INSTANTIATIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 	protected POSITIVE_UNLIMITED_INTEGER m_EID;
@@ -119,7 +121,7 @@ public class DO_IP_INSTANTIATION : ARIdentifiable {
 		sbXml.WriteChar('\n');
 	}
 
-	internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType) {
+	internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType) {
 		sbXml.EnsureLength((uint)(5 + sTag.Length + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) + 5 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 8 + ((m_UUID == null) ? 0 : (m_UUID.Length * 8)) + 19 + 12));
 		sbXml.WriteChar('<');
 		sbXml.WriteString(sTag);

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1029;
 // GENERATED FILE, DO NOT MODIFY!!
 using System;
 using System.Text;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DO_IP_LOGIC_ADDRESS : ARIdentifiable
+    public partial class DO_IP_LOGIC_ADDRESS : ARIdentifiable
     {
         protected DO_IP_LOGIC_ADDRESSSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected INTEGER m_ADDRESS;
@@ -59,7 +61,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXml__(
+        internal void ToXml__(
           XmlStreamWriter sbXml, 
           String sTag, 
           String sType)

@@ -1,3 +1,5 @@
+using ContextWithXsi_NamespaceSupport = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1030;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
@@ -5,7 +7,7 @@ using System.Runtime.CompilerServices;
 
 namespace ValreRex.ASLL
 {
-    public class DO_IP_ROUTING_ACTIVATION_AUTHENTICATION_NEEDSSHORT_NAME_FRAGMENTS
+    public partial class DO_IP_ROUTING_ACTIVATION_AUTHENTICATION_NEEDSSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get => m_SHORT_NAME_FRAGMENT; set => m_SHORT_NAME_FRAGMENT = value; }

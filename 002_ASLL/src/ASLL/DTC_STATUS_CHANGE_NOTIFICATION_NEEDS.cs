@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1032;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
@@ -20,7 +21,7 @@ namespace ValreRex.ASLL {
 			sbXml.XmlWrite('\r', '\n');
 		}
 
-		internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
 			int iLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 36 + 12;
 			sbXml.XmlEnter((uint) iLength);
 
@@ -50,13 +51,13 @@ namespace ValreRex.ASLL {
 
 		public static DTC_STATUS_CHANGE_NOTIFICATION_NEEDS FromXml(string sXml) {
 			Protection.LicenseGuard.Check();
-			using(XmlScan.Scanner scanner = new XmlScan.Scanner(sXml, "DTC-STATUS-CHANGE-NOTIFICATION-NEEDS", false)) {
+			using(global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "DTC-STATUS-CHANGE-NOTIFICATION-NEEDS", false)) {
 				bool __;
 				return ParseXml(scanner, out __);
 			}
 		}
 
-		unsafe internal static DTC_STATUS_CHANGE_NOTIFICATION_NEEDS ParseXml(XmlScan.Scanner s, out bool bScanEndTag) {
+		unsafe internal static DTC_STATUS_CHANGE_NOTIFICATION_NEEDS ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 			DTC_STATUS_CHANGE_NOTIFICATION_NEEDS ret = new DTC_STATUS_CHANGE_NOTIFICATION_NEEDS();
 
 			bool bS = false; bool bT = false; bool bUUID = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1033;
 using System.Collections.Generic;
 using System.Xml;
 
@@ -48,7 +49,7 @@ namespace ValreRex.ASLL
 
             unsafe
             {
-                using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "DYNAMIC-PART-ALTERNATIVES", false))
+                using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DYNAMIC-PART-ALTERNATIVES", false))
 			    {
                     bool bScanEndTag;
 				    return ASLL.DYNAMIC_PARTDYNAMIC_PART_ALTERNATIVES.ReadElement(s, out bScanEndTag);
@@ -56,7 +57,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static unsafe DYNAMIC_PARTDYNAMIC_PART_ALTERNATIVES ReadElement(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe DYNAMIC_PARTDYNAMIC_PART_ALTERNATIVES ReadElement(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DYNAMIC_PARTDYNAMIC_PART_ALTERNATIVES result = new DYNAMIC_PARTDYNAMIC_PART_ALTERNATIVES();
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1036;
 using ValreRex.Xml.Helper;
 using XmlScan = ValreRex.Xml.Helper.XmlScanner;
 
@@ -32,7 +33,7 @@ namespace ValreRex.ASLL
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');}
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iSize;
 			iSize =
@@ -87,12 +88,12 @@ namespace ValreRex.ASLL
 
 		public static INTERPOLATION_ROUTINE FromXml(string sXml){d.h.oop.__n27e57941036901c1dd22e0d4();
 
-			using (XmlScan.__n6045912dfca806d1449910ff scanner = new XmlScan.__n6045912dfca806d1449910ff(sXml, "INTERPOLATION-ROUTINE", false)) {
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "INTERPOLATION-ROUTINE", false)) {
 				bool bScanEndTag;
 				return hss(scanner, out bScanEndTag);
 			}
 		}
-		internal unsafe static INTERPOLATION_ROUTINE hss(XmlScan.__n6045912dfca806d1449910ff scanner, out bool bScanEndTag)
+		internal unsafe static INTERPOLATION_ROUTINE hss(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
 		{
 			INTERPOLATION_ROUTINE INTERPOLATION_ROUTINE = new INTERPOLATION_ROUTINE();
 

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1043;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -33,7 +35,7 @@ namespace ValreRex.ASLL {
       sbXml.WriteByte((byte)'\r', (byte)'\n');
     }
 
-    internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType) {
       int length = 5 + sTag.Length + 8 + 28 + 5 + ( this.m_S != null ? this.m_S.Length * 8 : 0 ) + 5 + ( this.m_T != null ? this.m_T.Length * 8 : 0 ) + 8 + ( this.m_BASE != null ? this.m_BASE.Length * 8 : 0 ) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ( this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0 ) + 58 + 12;
 
       sbXml.Reserve((uint)length);

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F1045;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_ROUTINE_NEEDSSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_ROUTINE_NEEDSSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }
@@ -38,13 +39,13 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_ROUTINE_NEEDSSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             ASLL_NativeMethods.EnsureInitialized();
-            using (ASLL_UnManagedMethods.XmlScanner Scanner = new ASLL_UnManagedMethods.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner Scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag; return ReadXml(Scanner, out bScanEndTag);
             }
         }
 
-        internal static unsafe DIAGNOSTIC_ROUTINE_NEEDSSHORT_NAME_FRAGMENTS ReadXml(ASLL_UnManagedMethods.XmlScanner Scanner, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_ROUTINE_NEEDSSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner Scanner, out bool bScanEndTag)
         {
             DIAGNOSTIC_ROUTINE_NEEDSSHORT_NAME_FRAGMENTS This = new DIAGNOSTIC_ROUTINE_NEEDSSHORT_NAME_FRAGMENTS();
 

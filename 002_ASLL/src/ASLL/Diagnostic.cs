@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1046;
 namespace ValreRex.ASLL
 {
     public class DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERSHORT_NAME_FRAGMENTS
@@ -47,13 +48,13 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             Check.Box();
-            using (var s = new ValreRex.Utilities.Byte.Reader8(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (var s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;
                 return ReadXml(s, out bScanEndTag);
             }
         }
-        internal static unsafe DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERSHORT_NAME_FRAGMENTS ReadXml(ValreRex.Utilities.Byte.Reader8 s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var o = new DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERSHORT_NAME_FRAGMENTS();
             // arguments from caller: s
@@ -170,7 +171,7 @@ namespace ValreRex.ASLL
             this.WriteXml(sbXml, sTag, sType);
             sbXml.Append((char)13, (char)10);
         }
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             const int nodeStartLen = 5; // node start tag len excl tag
             const int destAttrLen = 8; // attribute len DEST=""
@@ -237,13 +238,13 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERACCESS_PERMISSION_REF FromXml(string sXml)
         {
             Check.Box();
-            using (var s = new ValreRex.Utilities.Byte.Reader8(sXml, "ACCESS-PERMISSION-REF", false))
+            using (var s = new global::Native.XmlStreamScanner(sXml, "ACCESS-PERMISSION-REF", false))
             {
                 bool bScanEndTag;
                 return ReadXml(s, out bScanEndTag);
             }
         }
-        internal static unsafe DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERACCESS_PERMISSION_REF ReadXml(ValreRex.Utilities.Byte.Reader8 s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERACCESS_PERMISSION_REF ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var o = new DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERACCESS_PERMISSION_REF();
             // arguments from caller: s

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F1047;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_ROUTINE_NEEDSAUDIENCES
+    public partial class DIAGNOSTIC_ROUTINE_NEEDSAUDIENCES
     {
         protected List<DIAGNOSTIC_AUDIENCE_ENUM> m_AUDIENCE;
         public List<DIAGNOSTIC_AUDIENCE_ENUM> AUDIENCE { get { return m_AUDIENCE; } set { m_AUDIENCE = value; } }
@@ -38,13 +39,13 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_ROUTINE_NEEDSAUDIENCES FromXml(string sXml)
         {
             ASLL_NativeMethods.EnsureInitialized();
-            using (ASLL_UnManagedMethods.XmlScanner Scanner = new ASLL_UnManagedMethods.XmlScanner(sXml, "AUDIENCES", false))
+            using (global::Native.XmlStreamScanner Scanner = new global::Native.XmlStreamScanner(sXml, "AUDIENCES", false))
             {
                 bool bScanEndTag; return ReadXml(Scanner, out bScanEndTag);
             }
         }
 
-        internal static unsafe DIAGNOSTIC_ROUTINE_NEEDSAUDIENCES ReadXml(ASLL_UnManagedMethods.XmlScanner Scanner, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_ROUTINE_NEEDSAUDIENCES ReadXml(global::Native.XmlStreamScanner Scanner, out bool bScanEndTag)
         {
             DIAGNOSTIC_ROUTINE_NEEDSAUDIENCES This = new DIAGNOSTIC_ROUTINE_NEEDSAUDIENCES();
 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1048;
 using System;
 
 using ValreRex.Xml.Helper;
@@ -56,7 +58,7 @@ namespace ValreRex.ASLL
       sbXml.Put ('\r', '\n');
     }
 
-    internal	override	void	ToXml0 (XmlStreamWriter sbXml, string sTag, string sType)
+    internal	void	ToXml0 (XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nMax = 5				/* <" + sTag + */
                   + sTag.Length

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1049;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -33,7 +35,7 @@ namespace ValreRex.ASLL
             this.ToXmlInternal(sbXml, sTag, sType);
             sbXml.sbAppend('\r', '\n');
         }
-        internal override void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, System.String sTag, System.String sType)
+        internal void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, System.String sTag, System.String sType)
         {
             int lLength =
                         5 + sTag.Length//<sTag

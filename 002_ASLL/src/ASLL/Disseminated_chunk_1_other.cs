@@ -1,10 +1,12 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1050;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class IP_SEC_CONFIG : ARObjectBase
+    public partial class IP_SEC_CONFIG : ARObjectBase
     {
         protected IP_SEC_CONFIGIP_SEC_CONFIG_PROPS_REF m_IP_SEC_CONFIG_PROPS_REF;
 
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             Int32 iStart= 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 13 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)iStart);
@@ -211,7 +213,7 @@ namespace ValreRex.ASLL
             return j;
         }
     }
-    public class IP_SEC_CONFIG_PROPSSHORT_NAME_FRAGMENTS
+    public partial class IP_SEC_CONFIG_PROPSSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -327,7 +329,7 @@ namespace ValreRex.ASLL
             return j;
         }
     }
-    public class IP_SEC_CONFIG_PROPSAH_CIPHER_SUITE_NAMES
+    public partial class IP_SEC_CONFIG_PROPSAH_CIPHER_SUITE_NAMES
     {
         protected List<STRING> m_AH_CIPHER_SUITE_NAME;
 

@@ -1,3 +1,5 @@
+using XmlReaderForSchema = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1052;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL {
             XmlInitializerAttribute.InitClassXml(); ToXml2((sbXml), (sTag), (sType));
             sbXml.PushBack('\r', '\n');
         }
-        internal override void ToXml2(XmlStreamWriter sbXml, String sTag, String sType) {
+        internal void ToXml2(XmlStreamWriter sbXml, String sTag, String sType) {
             int nLen = 5+sTag.Length+8+27+5+(m_S==null?0:m_S.Length * 8)+5+(m_T==null?0:m_T.Length * 8)+8+(m_BASE==null?0:m_BASE.Length * 8)+19+(m_BLUEPRINT_VALUE==null?0:m_BLUEPRINT_VALUE.Length * 8)+9+(m_INDEX==null?0:m_INDEX.Length * 8)+87+12;
             sbXml.BufferSizeEx((uint)nLen);
             sbXml.PushBack('<');
@@ -175,7 +177,7 @@ namespace ValreRex.ASLL {
             return _pobj;
         }
     }
-    public class BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTCONTEXT_LIMITATION_REFS {
+    public partial class BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTCONTEXT_LIMITATION_REFS {
         protected List<BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF> m_CONTEXT_LIMITATION_REF;
         public List<BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF> CONTEXT_LIMITATION_REF {
             get {
@@ -262,7 +264,7 @@ namespace ValreRex.ASLL {
             return _pobj;
         }
     }
-    public class BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTDISABLED_IN_MODE_IREFS {
+    public partial class BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTDISABLED_IN_MODE_IREFS {
         protected List<MODE_IN_BSW_MODULE_DESCRIPTION_INSTANCE_REF> m_DISABLED_IN_MODE_IREF;
         public List<MODE_IN_BSW_MODULE_DESCRIPTION_INSTANCE_REF> DISABLED_IN_MODE_IREF {
             get {

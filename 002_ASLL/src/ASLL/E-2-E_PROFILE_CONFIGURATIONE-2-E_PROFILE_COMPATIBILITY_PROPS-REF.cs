@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1054;
 using System;
 using Type = System.Type;
 // ReSharper disable InconsistentNaming
@@ -11,7 +12,7 @@ using Type = System.Type;
 namespace ValreRex.ASLL
 {
     #region Class E_2_E_PROFILE_CONFIGURATIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF
-    public class E_2_E_PROFILE_CONFIGURATIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF : ARRefBase
+    public partial class E_2_E_PROFILE_CONFIGURATIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF : ARRefBase
     {
         #region Members
         
@@ -84,7 +85,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">The stream XmlStreamWriter of this class is sent to this method for optimum performance.</param>
         /// <param name="sTag">Node name</param>
         /// <param name="sType">xsi:type</param>
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nSize = 5 + sTag.Length
                       + 8 + 33
@@ -153,7 +154,7 @@ namespace ValreRex.ASLL
 
         public static E_2_E_PROFILE_CONFIGURATIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF FromXml(string sXml)
         {
-            using(ValreRex.Xml.Helper.Scanner s = new ValreRex.Xml.Helper.Scanner(sXml, "E-2-E-PROFILE-COMPATIBILITY-PROPS-REF", false))
+            using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "E-2-E-PROFILE-COMPATIBILITY-PROPS-REF", false))
             {
                 bool bScanEndTag;
                 return ScanXml(s, out bScanEndTag);
@@ -161,7 +162,7 @@ namespace ValreRex.ASLL
 
         }
 
-        internal static unsafe E_2_E_PROFILE_CONFIGURATIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF ScanXml(ValreRex.Xml.Helper.Scanner s, out bool bScanEndTag)
+        internal static unsafe E_2_E_PROFILE_CONFIGURATIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             E_2_E_PROFILE_CONFIGURATIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF __this = new E_2_E_PROFILE_CONFIGURATIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF();
             bool DESTproc = false;

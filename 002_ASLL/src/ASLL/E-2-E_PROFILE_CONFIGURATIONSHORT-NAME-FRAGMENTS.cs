@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1055;
 using System;
 using System.Collections.Generic;
 using Type = System.Type;
@@ -11,7 +12,7 @@ using Type = System.Type;
 namespace ValreRex.ASLL
 {
     #region Class E_2_E_PROFILE_CONFIGURATIONSHORT_NAME_FRAGMENTS
-    public class E_2_E_PROFILE_CONFIGURATIONSHORT_NAME_FRAGMENTS
+    public partial class E_2_E_PROFILE_CONFIGURATIONSHORT_NAME_FRAGMENTS
     {
         #region Members
         
@@ -85,7 +86,7 @@ namespace ValreRex.ASLL
 
         public static E_2_E_PROFILE_CONFIGURATIONSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            using(ValreRex.Xml.Helper.Scanner s = new ValreRex.Xml.Helper.Scanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;
                 return ScanXml(s, out bScanEndTag);
@@ -93,7 +94,7 @@ namespace ValreRex.ASLL
 
         }
 
-        internal static unsafe E_2_E_PROFILE_CONFIGURATIONSHORT_NAME_FRAGMENTS ScanXml(ValreRex.Xml.Helper.Scanner s, out bool bScanEndTag)
+        internal static unsafe E_2_E_PROFILE_CONFIGURATIONSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             E_2_E_PROFILE_CONFIGURATIONSHORT_NAME_FRAGMENTS __this = new E_2_E_PROFILE_CONFIGURATIONSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

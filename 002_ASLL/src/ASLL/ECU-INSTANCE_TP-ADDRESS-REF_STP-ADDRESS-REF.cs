@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1057;
 using System;
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlI(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlI(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 8 + 10 + 5 + (((m_S == null) ? 0 : (m_S.Length * 2)) << 2) + 5 + (((m_T == null) ? 0 : (m_T.Length * 2)) << 2) + 8 + (((m_BASE == null) ? 0 : (m_BASE.Length * 2)) << 2) + 19 + (((m_BLUEPRINT_VALUE == null) ? 0 : (m_BLUEPRINT_VALUE.Length * 2)) << 2) + 9 + (((m_INDEX == null) ? 0 : (m_INDEX.Length * 2)) << 2) + 41 + 12;
 

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F1058;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
 	//ECU-STATE-MGR-USER-NEEDSSHORT-NAME-FRAGMENTS
-	public class ECU_STATE_MGR_USER_NEEDSSHORT_NAME_FRAGMENTS
+	public partial class ECU_STATE_MGR_USER_NEEDSSHORT_NAME_FRAGMENTS
 	{
 		//SHORT-NAME-FRAGMENT
 		protected System.Collections.Generic.List<ValreRex.ASLL.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -45,7 +46,7 @@ namespace ValreRex.ASLL
 		/// <returns>New object.</returns>
 		public static ValreRex.ASLL.ECU_STATE_MGR_USER_NEEDSSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			using (ValreRex.XmlScanner.XmlScanner s = new ValreRex.XmlScanner.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bScanEndTag;
 				return FromXml(s, out bScanEndTag);
@@ -58,7 +59,7 @@ namespace ValreRex.ASLL
 		/// <param name="s">Xml stream.</param>
 		/// <param name="bScanEndTag">Out true, end tag found, but not scan it, false end tag not found or not detected and scaned it.</param>
 		/// <returns>New object.</returns>
-		internal unsafe static ValreRex.ASLL.ECU_STATE_MGR_USER_NEEDSSHORT_NAME_FRAGMENTS FromXml(ValreRex.XmlScanner.XmlScanner s, out bool bScanEndTag)
+		internal unsafe static ValreRex.ASLL.ECU_STATE_MGR_USER_NEEDSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ValreRex.ASLL.ECU_STATE_MGR_USER_NEEDSSHORT_NAME_FRAGMENTS m = new ValreRex.ASLL.ECU_STATE_MGR_USER_NEEDSSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

@@ -1,7 +1,9 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1060;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-   public class ECUC_MULTILINE_STRING_PARAM_DEF:ARIdentifiable
+   public partial class ECUC_MULTILINE_STRING_PARAM_DEF:ARIdentifiable
    {
       protected ECUC_MULTILINE_STRING_PARAM_DEFSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
       protected ECUC_MULTILINE_STRING_PARAM_DEFRELATED_TRACE_ITEM_REF m_RELATED_TRACE_ITEM_REF;
@@ -248,7 +250,7 @@ namespace ValreRex.ASLL
          ToXmlOverride(sbXml,sTag,sType);
          sbXml.AddText('\r','\n');
       }
-      internal override void ToXmlOverride(XmlStreamWriter sbXml,string sTag,string sType)
+      internal void ToXmlOverride(XmlStreamWriter sbXml,string sTag,string sType)
       {
          int iAttribute_S=(m_S!=null) ? m_S.Length*8:0;
          int iAttribute_T=(m_T!=null) ? m_T.Length*8:0;

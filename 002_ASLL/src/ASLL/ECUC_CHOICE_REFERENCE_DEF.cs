@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F1062;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ECUC_CHOICE_REFERENCE_DEF : ARIdentifiable
+    public partial class ECUC_CHOICE_REFERENCE_DEF : ARIdentifiable
     {
         protected ECUC_CHOICE_REFERENCE_DEFSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected ECUC_CHOICE_REFERENCE_DEFRELATED_TRACE_ITEM_REF m_RELATED_TRACE_ITEM_REF;
@@ -245,7 +246,7 @@ namespace ValreRex.ASLL
             WriteXml(sbXml, sTag, sType);
             sbXml.Add('\r', '\n');
         }
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int n = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 25 + 12;
             sbXml.Check((uint)n);
@@ -377,16 +378,16 @@ namespace ValreRex.ASLL
         public static ECUC_CHOICE_REFERENCE_DEF FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (var parser = new Parser.Scanner(sXml, "ECUC-CHOICE-REFERENCE-DEF", false))
+            using (var parser = new global::Native.XmlStreamScanner(sXml, "ECUC-CHOICE-REFERENCE-DEF", false))
                 return FromXml(parser, out bool bDummy);
         }
 
-        private static unsafe char CharAt(Parser.Scanner s, uint index)
+        private static unsafe char CharAt(global::Native.XmlStreamScanner s, uint index)
         {
             return *(char*)((byte*)s.cp + index * 2ul);
         }
 
-        private static bool MatchAt(Parser.Scanner s, uint index, string text)
+        private static bool MatchAt(global::Native.XmlStreamScanner s, uint index, string text)
         {
             for (int i = 0; i < text.Length; i++)
             {
@@ -396,7 +397,7 @@ namespace ValreRex.ASLL
             return true;
         }
 
-        internal static unsafe ECUC_CHOICE_REFERENCE_DEF FromXml(Parser.Scanner s, out bool bScanEndTag)
+        internal static unsafe ECUC_CHOICE_REFERENCE_DEF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ECUC_CHOICE_REFERENCE_DEF obj = new ECUC_CHOICE_REFERENCE_DEF();
             bool bS = false, bT = false, bUUID = false;

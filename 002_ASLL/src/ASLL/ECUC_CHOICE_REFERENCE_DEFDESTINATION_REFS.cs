@@ -1,9 +1,11 @@
+using XmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1063;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL { 
-	public class ECUC_CHOICE_REFERENCE_DEFDESTINATION_REFS { 
+	public partial class ECUC_CHOICE_REFERENCE_DEFDESTINATION_REFS { 
 
 		protected System.Collections.Generic.List<ECUC_CHOICE_REFERENCE_DEFDESTINATION_REFSDESTINATION_REF> m_DESTINATION_REF;
 	

@@ -1,3 +1,5 @@
+using XmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1064;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL { 
@@ -15,7 +17,7 @@ namespace ValreRex.ASLL {
 			sbXml.Write( '\r', '\n');
 		}
 	
-		internal override void _ToXml( XmlStreamWriter sbXml, string sTag, string sType) { 
+		internal void _ToXml( XmlStreamWriter sbXml, string sTag, string sType) { 
 
 			int iNeeded = 5 + sTag.Length 		// <sTag> ... </sTag>
 				+ 8 + 29

@@ -1,9 +1,11 @@
+using ARXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1066;
 using System.Linq;
 using ValreRex.Xml.Helper;
 #pragma warning disable
 namespace ValreRex.ASLL
 {
-  public class ECUC_CONFIGURATION_CLASS_ENUM : ARObjectBase
+  public partial class ECUC_CONFIGURATION_CLASS_ENUM : ARObjectBase
   {
     protected ECUC_CONFIGURATION_CLASS_ENUM__SIMPLE m_Value;
     public  ECUC_CONFIGURATION_CLASS_ENUM__SIMPLE Value
@@ -17,7 +19,7 @@ namespace ValreRex.ASLL
       WriteXml(sbXml, sTag, sType);
       sbXml.Append((char)13, (char)10);
     }
-    internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nCapacity = 5 +
                       sTag.Length + 5 +

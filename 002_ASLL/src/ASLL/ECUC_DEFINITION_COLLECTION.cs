@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1067;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
@@ -18,7 +20,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void WriteXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int __lengthPrimary = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 26 + 12;
             sbXml.Reserve((uint)__lengthPrimary);

@@ -1,9 +1,11 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1068;
 using ValreRex;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ECUC_DESTINATION_URI_DEF : ARIdentifiable
+    public partial class ECUC_DESTINATION_URI_DEF : ARIdentifiable
     {
         protected ECUC_DESTINATION_URI_DEFSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected ECUC_DESTINATION_URI_POLICY m_DESTINATION_URI_POLICY;
@@ -34,12 +36,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            CheckCallerThread();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this.ToXmlInternal(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // Calculate buffer requirement           
             int nBufferNeeded = 5 + sTag.Length + 5
@@ -117,7 +119,7 @@ namespace ValreRex.ASLL
 
         public static ECUC_DESTINATION_URI_DEF FromXml( string sXml )
         {
-            CheckCallerThread();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             using(XmlStreamScanner scanner = new XmlStreamScanner(sXml, "ECUC-DESTINATION-URI-DEF", false))
             {

@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1069;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class ECUC_DESTINATION_URI_DEF_SETDESTINATION_URI_DEFS
+	public partial class ECUC_DESTINATION_URI_DEF_SETDESTINATION_URI_DEFS
 	{
 		protected List<ECUC_DESTINATION_URI_DEF> m_ECUC_DESTINATION_URI_DEF;
 		public List<ECUC_DESTINATION_URI_DEF> ECUC_DESTINATION_URI_DEF

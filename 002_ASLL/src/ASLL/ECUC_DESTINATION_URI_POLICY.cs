@@ -1,9 +1,11 @@
+using ScanHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1070;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scan;
+
 
 namespace ValreRex.ASLL
 {
-	public class ECUC_DESTINATION_URI_POLICY : ARObjectBase
+	public partial class ECUC_DESTINATION_URI_POLICY : ARObjectBase
 	{
 		protected ECUC_DESTINATION_URI_POLICYCONTAINERS m_CONTAINERS;
 		public ECUC_DESTINATION_URI_POLICYCONTAINERS CONTAINERS { get { return m_CONTAINERS; } set { m_CONTAINERS = value; } }
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
 			ToXmlInner(sbXml, sTag, sType);
 			sbXml.WriteChars('\r', '\n');
 		}
-		internal override unsafe void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+		internal unsafe void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iCharCount = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 27 + 12;
 			sbXml.EnsureCapacity((uint)iCharCount);

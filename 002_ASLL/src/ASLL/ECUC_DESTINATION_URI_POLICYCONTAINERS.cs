@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1071;
 using System.Collections.Generic;
-using ValreRex.XmlHelper;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class ECUC_DESTINATION_URI_POLICYCONTAINERS
+	public partial class ECUC_DESTINATION_URI_POLICYCONTAINERS
 	{
 		protected List<ARIdentifiable> m_Choice;
 		public List<ARIdentifiable> Choice

@@ -1,10 +1,12 @@
+using ScanHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1072;
 using System.Collections.Generic;
-using ValreRex.ASLL.Scan;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class ECUC_ENUMERATION_LITERAL_DEFSHORT_NAME_FRAGMENTS
+	public partial class ECUC_ENUMERATION_LITERAL_DEFSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }

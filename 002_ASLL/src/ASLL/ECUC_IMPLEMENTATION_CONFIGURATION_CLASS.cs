@@ -1,7 +1,9 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1074;
 using ValreRex.Toolbox.DevTools;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 
 namespace ValreRex.ASLL
 {
@@ -14,7 +16,7 @@ namespace ValreRex.ASLL
     ///(or EcucReferenceValue or EcucChosenReferenceValue) for a given configuration class in an instance of EcucDefinitioncollection.
     /// For a pre-configuration, specification of EcucParamConfSetElement is needed for any lowerMultiplicity = 0.
     /// </summary>
-    public class ECUC_IMPLEMENTATION_CONFIGURATION_CLASS : ARObjectBase
+    public partial class ECUC_IMPLEMENTATION_CONFIGURATION_CLASS : ARObjectBase
     {
         protected ECUC_CONFIGURATION_CLASS_ENUM m_CONFIG_CLASS;
         protected ECUC_CONFIGURATION_VARIANT_ENUM m_CONFIG_VARIANT;
@@ -40,7 +42,7 @@ namespace ValreRex.ASLL
             sbXml.Append((Char)13, (Char)10);
         }
 
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCapacityItem = 5
                                + sTag.Length

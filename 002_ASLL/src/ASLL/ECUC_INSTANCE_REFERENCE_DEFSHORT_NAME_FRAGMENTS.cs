@@ -1,12 +1,14 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1075;
 using ValreRex.Toolbox.DevTools;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 
 namespace ValreRex.ASLL
 {
-    public class ECUC_INSTANCE_REFERENCE_DEFSHORT_NAME_FRAGMENTS
+    public partial class ECUC_INSTANCE_REFERENCE_DEFSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

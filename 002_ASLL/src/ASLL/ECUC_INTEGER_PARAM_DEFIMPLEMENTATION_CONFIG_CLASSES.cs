@@ -1,9 +1,11 @@
+using Scan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1077;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-   public class ECUC_INTEGER_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES
+   public partial class ECUC_INTEGER_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES
    {
       protected List<ECUC_IMPLEMENTATION_CONFIGURATION_CLASS> m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS;
 

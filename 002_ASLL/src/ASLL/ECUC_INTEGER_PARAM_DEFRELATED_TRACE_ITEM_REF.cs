@@ -1,8 +1,10 @@
+using Scan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1078;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-   public class ECUC_INTEGER_PARAM_DEFRELATED_TRACE_ITEM_REF : ARRefBase
+   public partial class ECUC_INTEGER_PARAM_DEFRELATED_TRACE_ITEM_REF : ARRefBase
    {
       protected TRACEABLE__SUBTYPES_ENUM m_DEST;
       protected string m_Value;
@@ -29,7 +31,7 @@ namespace ValreRex.ASLL
          sbXml.Add('\r', '\n');
       }
 
-      internal override void Write_ECUC_INTEGER_PARAM_DEFRELATED_TRACE_ITEM_REF(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void Write_ECUC_INTEGER_PARAM_DEFRELATED_TRACE_ITEM_REF(XmlStreamWriter sbXml, string sTag, string sType)
       {
          int iSize = 5
             + sTag.Length

@@ -1,9 +1,11 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1083;
 namespace ValreRex.ASLL {
     using System.Collections.Generic;
-    using XmlHelper;
+
     using ValreRex.Xml.Helper;
 
-    public class ECUC_MODULE_DEFCONTAINERS {
+    public partial class ECUC_MODULE_DEFCONTAINERS {
         #region Fields
         protected List<ARIdentifiable> m_Choice;
         #endregion

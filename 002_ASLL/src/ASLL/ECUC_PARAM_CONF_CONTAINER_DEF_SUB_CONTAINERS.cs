@@ -1,3 +1,5 @@
+using CXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1084;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Sub elements.
     /// </summary>
-    public class ECUC_PARAM_CONF_CONTAINER_DEFSUB_CONTAINERS
+    public partial class ECUC_PARAM_CONF_CONTAINER_DEFSUB_CONTAINERS
     {
         /// <summary>
         /// Contains either ECUC-CHOICE-CONTAINER-DEF or

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1085;
 using System;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 namespace ValreRex.ASLL{
 /**
  * An instance of this type serves as a wrapper indicating that a textual label shall be composed out of a\nset of parameters and/or references values.
@@ -16,7 +18,7 @@ namespace ValreRex.ASLL{
  *                            +ANNOTATIONS: Annotations [RESERVED] 0..1
  *                            +ECUC-QUERY-EXPRESSION: ECUC-QUERY-EXPRESSION [RESERVED] 0..1
  */
-public class ECUC_QUERY : ARIdentifiable
+public partial class ECUC_QUERY : ARIdentifiable
 {
    /**
     * This aggregation defines how the label E_i of this ECU configuration element \nis determined.
@@ -49,7 +51,7 @@ public class ECUC_QUERY : ARIdentifiable
       this.__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
       sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
    }
-   internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+   internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
    {
       int n = 5 + (sTag).Length + 5 + (m_S!=null? m_S.Length * 8: 0) + 5 + (m_T!=null? m_T.Length * 8: 0) + 8 + (m_UUID!=null? m_UUID.Length * 8: 0) + 10 + (12);
       sbXml.__n25847212264bcb4a2fbc2383((uint)n);

@@ -1,9 +1,11 @@
+using XmlManager = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1086;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 namespace ValreRex.ASLL
 {
-	public class ECU_INSTANCEECU_INSTANCE_PROPSS
+	public partial class ECU_INSTANCEECU_INSTANCE_PROPSS
 	{
 		protected List<ECU_INSTANCE_PROPS> m_ECU_INSTANCE_PROPS;
 		public List<ECU_INSTANCE_PROPS> ECU_INSTANCE_PROPS {

@@ -1,9 +1,11 @@
+using XmlManager = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1087;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 namespace ValreRex.ASLL
 {
-	public class ECU_INSTANCEPARTITIONS
+	public partial class ECU_INSTANCEPARTITIONS
 	{
 		protected List<ECU_PARTITION> m_ECU_PARTITION;
 		public List<ECU_PARTITION> ECU_PARTITION {

@@ -1,8 +1,10 @@
+using XmlManager = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1088;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 namespace ValreRex.ASLL
 {
-	public class ECU_INSTANCETCP_IP_ICMP_PROPS_REF:ARRefBase
+	public partial class ECU_INSTANCETCP_IP_ICMP_PROPS_REF:ARRefBase
 	{
 		protected ETH_TCP_IP_ICMP_PROPS__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
 #pragma warning restore 219
 			sbXml.Append('\r','\n');
 		}
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			unsafe
 			{

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1091;
 using System;
 using System.Xml.Serialization;
 using ValreRex.ASLL;
@@ -15,7 +17,7 @@ using asAllocBuf = ValreRex.Xml.Helper.XmlStreamWriter;
 
 namespace ValreRex.ASLL
 {
-    public class END_TO_END_PROTECTION_I_SIGNAL_I_PDUI_SIGNAL_GROUP_REF : ARRefBase
+    public partial class END_TO_END_PROTECTION_I_SIGNAL_I_PDUI_SIGNAL_GROUP_REF : ARRefBase
     {
 
         protected I_SIGNAL_GROUP__SUBTYPES_ENUM m_DEST;
@@ -58,7 +60,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');   
         }
 
-        internal override void ToXml(asAllocBuf  sbXml, string sTag, string sType, bool isChild)
+        internal void ToXml(asAllocBuf  sbXml, string sTag, string sType, bool isChild)
         {
             int requiredSize = 5 + sTag.Length + 8 + 14 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 54 + 12;
             sbXml.EnsureBufferSize(  (uint)requiredSize);
@@ -208,7 +210,7 @@ namespace ValreRex.ASLL
 
 namespace ValreRex.ASLL
 {
-    public class END_TO_END_PROTECTION_I_SIGNAL_I_PDUI_SIGNAL_I_PDU_REF : ARRefBase
+    public partial class END_TO_END_PROTECTION_I_SIGNAL_I_PDUI_SIGNAL_I_PDU_REF : ARRefBase
     {
 
         protected I_SIGNAL_I_PDU__SUBTYPES_ENUM m_DEST;
@@ -251,7 +253,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');   
         }
 
-        internal override void ToXml(asAllocBuf  sbXml, string sTag, string sType, bool isChild)
+        internal void ToXml(asAllocBuf  sbXml, string sTag, string sType, bool isChild)
         {
             int requiredSize = 5 + sTag.Length + 8 + 14 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 54 + 12;
             sbXml.EnsureBufferSize(  (uint)requiredSize);

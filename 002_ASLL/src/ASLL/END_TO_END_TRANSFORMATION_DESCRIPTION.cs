@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F1092;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
     
-    public class END_TO_END_TRANSFORMATION_DESCRIPTION : ARObjectBase {
+    public partial class END_TO_END_TRANSFORMATION_DESCRIPTION : ARObjectBase {
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
@@ -266,7 +267,7 @@ namespace ValreRex.ASLL {
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n' );
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
             // Start with a length estimate.
             int iEstimatedLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + (37+12);
             sbXml.__n25847212264bcb4a2fbc2383( (uint) iEstimatedLength );
@@ -410,14 +411,14 @@ namespace ValreRex.ASLL {
 
         public static END_TO_END_TRANSFORMATION_DESCRIPTION FromXml(string sXml) {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using ( var rd = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "END-TO-END-TRANSFORMATION-DESCRIPTION", false) )
+            using ( var rd = new global::Native.XmlStreamScanner(sXml, "END-TO-END-TRANSFORMATION-DESCRIPTION", false) )
                 { 
                     bool bScanEndTag;
                     return gdl(rd, out bScanEndTag);
                 }
         }
 
-        internal static unsafe END_TO_END_TRANSFORMATION_DESCRIPTION gdl(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe END_TO_END_TRANSFORMATION_DESCRIPTION gdl(global::Native.XmlStreamScanner s, out bool bScanEndTag)
             { 
             var obj = new END_TO_END_TRANSFORMATION_DESCRIPTION();
             bool __m_S = false;

@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1094;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.DevTools;
+
 
 namespace ValreRex.ASLL {
   public class ENUMERATION_MAPPING_TABLE:ARIdentifiable {
@@ -18,7 +20,7 @@ namespace ValreRex.ASLL {
       ToXmlSub(sbXml, sTag, sType);
       sbXml.Append((char)'\r', (char)'\n');
     }
-    internal override void ToXmlSub(XmlStreamWriter sbXml, string sTag, string sType) 
+    internal void ToXmlSub(XmlStreamWriter sbXml, string sTag, string sType) 
     {
       // Calculate capacity
       int nCapacity=5+sTag.Length

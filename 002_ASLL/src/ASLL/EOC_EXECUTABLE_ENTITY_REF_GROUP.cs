@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1095;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL {
 	/*
 	 * AR-Class: EOC-EXECUTABLE-ENTITY-REF-GROUP
 	*/
-	public class EOC_EXECUTABLE_ENTITY_REF_GROUP : ARIdentifiable {
+	public partial class EOC_EXECUTABLE_ENTITY_REF_GROUP : ARIdentifiable {
 		protected EOC_EXECUTABLE_ENTITY_REF_GROUPSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected EOC_EXECUTABLE_ENTITY_REF_GROUPDIRECT_SUCCESSOR_REFS m_DIRECT_SUCCESSOR_REFS;
 		protected EOC_EXECUTABLE_ENTITY_REF_GROUPLET_INTERVAL_REFS m_LET_INTERVAL_REFS;
@@ -111,7 +113,7 @@ namespace ValreRex.ASLL {
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlHelper(XmlStreamWriter sbXml, String sTag, String sType) {
+		internal void ToXmlHelper(XmlStreamWriter sbXml, String sTag, String sType) {
 			int i = 5+sTag.Length+5+(m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+8+(m_UUID!=null?m_UUID.Length*8:0)+31+12;
 
 			sbXml.Reserve((uint)i);

@@ -1,3 +1,5 @@
+using StringObjectXml = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1096;
 using System.Collections.Generic;
 using System.IO.Compression;
 using System.Xml.Schema;
@@ -9,7 +11,7 @@ using ValreRex.ASLL;
 
 namespace ValreRex.ASLL
 {
-   public class COLLECTIONSOURCE_INSTANCE_IREFS
+   public partial class COLLECTIONSOURCE_INSTANCE_IREFS
    {
       protected System.Collections.Generic.List<ANY_INSTANCE_REF> m_SOURCE_INSTANCE_IREF;
       public System.Collections.Generic.List<ANY_INSTANCE_REF> SOURCE_INSTANCE_IREF

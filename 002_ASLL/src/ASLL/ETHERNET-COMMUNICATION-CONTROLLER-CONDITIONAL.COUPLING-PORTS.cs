@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1097;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using System.Xml.Serialization;
 namespace ValreRex.ASLL
 {
-   public class ETHERNET_COMMUNICATION_CONTROLLER_CONDITIONALCOUPLING_PORTS
+   public partial class ETHERNET_COMMUNICATION_CONTROLLER_CONDITIONALCOUPLING_PORTS
    {
       protected List<COUPLING_PORT> m_COUPLING_PORT;
       public List<COUPLING_PORT> COUPLING_PORT { get { return m_COUPLING_PORT; } set { m_COUPLING_PORT = value; } }

@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1098;
 using System;
 using ValreRex.Xml.Helper;
 
 #pragma warning disable 1591
 namespace ValreRex.ASLL {
-  public class ETHERNET_COMMUNICATION_CONTROLLER_CONDITIONAL : ARObjectBase {
+  public partial class ETHERNET_COMMUNICATION_CONTROLLER_CONDITIONAL : ARObjectBase {
     protected BOOLEAN m_WAKE_UP_BY_CONTROLLER_SUPPORTED;
     protected ETHERNET_COMMUNICATION_CONTROLLER_CONDITIONALCOUPLING_PORTS m_COUPLING_PORTS;
     protected ETHERNET_MAC_LAYER_TYPE_ENUM m_MAC_LAYER_TYPE;
@@ -59,7 +61,7 @@ namespace ValreRex.ASLL {
       ToXml_0(sbXml, sTag, sType);
       sbXml.Write('\r', '\n');
     }
-    internal override void ToXml_0(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void ToXml_0(XmlStreamWriter sbXml, string sTag, string sType) {
       int iLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 45 + 12;
       sbXml.NotifyLength((UInt32)(iLength));
       sbXml.Write('<');

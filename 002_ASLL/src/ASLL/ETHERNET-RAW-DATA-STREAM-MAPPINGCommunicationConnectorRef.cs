@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1099;
 using System;
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class ETHERNET_RAW_DATA_STREAM_MAPPINGCOMMUNICATION_CONNECTOR_REF : ARRefBase
+    public partial class ETHERNET_RAW_DATA_STREAM_MAPPINGCOMMUNICATION_CONNECTOR_REF : ARRefBase
     {
         protected ETHERNET_COMMUNICATION_CONNECTOR__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLength = 5 + sTag.Length + 8 + 32 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 59 + 12;
             sbXml.EnsureCapacity((uint)nLength);

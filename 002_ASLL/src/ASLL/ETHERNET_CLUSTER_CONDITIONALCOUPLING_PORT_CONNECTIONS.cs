@@ -1,11 +1,13 @@
+using ASLLXmlScanningHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1101;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Helpers;
+
 
 namespace ValreRex.ASLL
 {
-	public class ETHERNET_CLUSTER_CONDITIONALCOUPLING_PORT_CONNECTIONS
+	public partial class ETHERNET_CLUSTER_CONDITIONALCOUPLING_PORT_CONNECTIONS
 	{
 		protected List<COUPLING_PORT_CONNECTION> m_COUPLING_PORT_CONNECTION;
 		public List<COUPLING_PORT_CONNECTION> COUPLING_PORT_CONNECTION

@@ -1,11 +1,13 @@
+using ASLLXmlScanningHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1102;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Helpers;
+
 
 namespace ValreRex.ASLL
 {
-	public class ETHERNET_CLUSTER_CONDITIONALMAC_MULTICAST_GROUPS
+	public partial class ETHERNET_CLUSTER_CONDITIONALMAC_MULTICAST_GROUPS
 	{
 		protected List<MAC_MULTICAST_GROUP> m_MAC_MULTICAST_GROUP;
 		public List<MAC_MULTICAST_GROUP> MAC_MULTICAST_GROUP

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F1103;
 using System.Collections.Generic ;
 
 using ValreRex.Xml.Helper ;
 
 namespace ValreRex.ASLL
 {
-	public class ETHERNET_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS
+	public partial class ETHERNET_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS
 	{
 		// [SHORT-NAME-FRAGMENT]
 		protected List<ValreRex.ASLL.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null ;
@@ -47,7 +48,7 @@ namespace ValreRex.ASLL
 			)
 		{
 			RuntimeCheck.Run();
-			using (ValreRex.XSDC.XmlScanner v = new ValreRex.XSDC.XmlScanner(
+			using (global::Native.XmlStreamScanner v = new global::Native.XmlStreamScanner(
 				sXml,"SHORT-NAME-FRAGMENTS",false
 			))
 			{
@@ -57,7 +58,7 @@ namespace ValreRex.ASLL
 		}
 
 		internal static unsafe ValreRex.ASLL.ETHERNET_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS ReadXml(
-			 ValreRex.XSDC.XmlScanner s
+			 global::Native.XmlStreamScanner s
 			,out bool bScanEndTag
 			)
 		{
@@ -142,7 +143,7 @@ namespace ValreRex.ASLL
 
 	} // end class
 
-	public class ETHERNET_PHYSICAL_CHANNELCOMM_CONNECTORS
+	public partial class ETHERNET_PHYSICAL_CHANNELCOMM_CONNECTORS
 	{
 		// [COMMUNICATION-CONNECTOR-REF-CONDITIONAL]
 		protected List<ValreRex.ASLL.COMMUNICATION_CONNECTOR_REF_CONDITIONAL> m_COMMUNICATION_CONNECTOR_REF_CONDITIONAL = null ;
@@ -185,7 +186,7 @@ namespace ValreRex.ASLL
 			)
 		{
 			RuntimeCheck.Run();
-			using (ValreRex.XSDC.XmlScanner v = new ValreRex.XSDC.XmlScanner(
+			using (global::Native.XmlStreamScanner v = new global::Native.XmlStreamScanner(
 				sXml,"COMM-CONNECTORS",false
 			))
 			{
@@ -195,7 +196,7 @@ namespace ValreRex.ASLL
 		}
 
 		internal static unsafe ValreRex.ASLL.ETHERNET_PHYSICAL_CHANNELCOMM_CONNECTORS ReadXml(
-			 ValreRex.XSDC.XmlScanner s
+			 global::Native.XmlStreamScanner s
 			,out bool bScanEndTag
 			)
 		{

@@ -1,8 +1,10 @@
+using XmlScanHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1104;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-public class ETHERNET_PHYSICAL_CHANNELFRAME_TRIGGERINGS
+public partial class ETHERNET_PHYSICAL_CHANNELFRAME_TRIGGERINGS
 {
 	protected List<ARIdentifiable> m_Choice = null;
 	public List<ARIdentifiable> Choice

@@ -1,8 +1,10 @@
+using XmlScanHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1105;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-public class ETHERNET_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS
+public partial class ETHERNET_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS
 {
 	protected List<I_SIGNAL_TRIGGERING> m_I_SIGNAL_TRIGGERING = null;
 	public List<I_SIGNAL_TRIGGERING> I_SIGNAL_TRIGGERING

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F1106;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
     /// <summary />
-    public class ETHERNET_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS
+    public partial class ETHERNET_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS
     {
         /// <summary />
         protected List<ETHERNET_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF> m_MANAGED_PHYSICAL_CHANNEL_REF;
@@ -46,10 +47,10 @@ namespace ValreRex.ASLL
         public static ETHERNET_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS FromXml(string sXml)
         {
             LibraryState.EnsureInitialized();
-            using (XmlHelper.XmlScan s = new XmlHelper.XmlScan(sXml, "MANAGED-PHYSICAL-CHANNEL-REFS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "MANAGED-PHYSICAL-CHANNEL-REFS", false))
                 return FromXml(s, out _);
         }
-        unsafe internal static ETHERNET_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS FromXml(XmlHelper.XmlScan s, out bool bScanEndTag)
+        unsafe internal static ETHERNET_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ETHERNET_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS var = new ETHERNET_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS();
             bScanEndTag = true;

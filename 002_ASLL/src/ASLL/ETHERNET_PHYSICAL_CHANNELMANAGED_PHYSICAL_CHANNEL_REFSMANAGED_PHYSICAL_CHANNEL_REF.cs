@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1107;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -33,7 +34,7 @@ namespace ValreRex.ASLL
             ToXmlImpl(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nTotalLength =
                   5 + sTag.Length
@@ -97,10 +98,10 @@ namespace ValreRex.ASLL
         public static ETHERNET_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF FromXml(string sXml)
         {
             LibraryState.EnsureInitialized();
-            using (XmlHelper.XmlScan s = new XmlHelper.XmlScan(sXml, "MANAGED-PHYSICAL-CHANNEL-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "MANAGED-PHYSICAL-CHANNEL-REF", false))
                 return FromXml(s, out _);
         }
-        unsafe internal static ETHERNET_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF FromXml(XmlHelper.XmlScan s, out bool bScanEndTag)
+        unsafe internal static ETHERNET_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ETHERNET_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF var = new ETHERNET_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF();
             bool   __bDEST,  __bS,  __bT,  __bBASE,  __bBLUEPRINT_VALUE,  __bINDEX;

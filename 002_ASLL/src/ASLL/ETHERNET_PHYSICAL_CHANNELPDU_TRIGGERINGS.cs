@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F1108;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
     /// <summary />
-    public class ETHERNET_PHYSICAL_CHANNELPDU_TRIGGERINGS
+    public partial class ETHERNET_PHYSICAL_CHANNELPDU_TRIGGERINGS
     {
         /// <summary />
         protected List<PDU_TRIGGERING> m_PDU_TRIGGERING;
@@ -46,10 +47,10 @@ namespace ValreRex.ASLL
         public static ETHERNET_PHYSICAL_CHANNELPDU_TRIGGERINGS FromXml(string sXml)
         {
             LibraryState.EnsureInitialized();
-            using (XmlHelper.XmlScan s = new XmlHelper.XmlScan(sXml, "PDU-TRIGGERINGS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "PDU-TRIGGERINGS", false))
                 return FromXml(s, out _);
         }
-        unsafe internal static ETHERNET_PHYSICAL_CHANNELPDU_TRIGGERINGS FromXml(XmlHelper.XmlScan s, out bool bScanEndTag)
+        unsafe internal static ETHERNET_PHYSICAL_CHANNELPDU_TRIGGERINGS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ETHERNET_PHYSICAL_CHANNELPDU_TRIGGERINGS var = new ETHERNET_PHYSICAL_CHANNELPDU_TRIGGERINGS();
             bScanEndTag = true;

@@ -1,3 +1,5 @@
+using XmlZeroScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1109;
 using System.Linq;
 using System.Xml;
 using System.Xml.Serialization;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIG : ARIdentifiable
+	public partial class ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIG : ARIdentifiable
 	{
 		#region FIELDS
 
@@ -157,7 +159,7 @@ namespace ValreRex.ASLL
 			sbXml.WriteLine();
 		}
 
-		internal override void ToXmlU8(XmlStreamWriter sbXml, string sTag, string sType )
+		internal void ToXmlU8(XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int numBytes = 0;
 			numBytes += 5 + sTag.Length +

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1111;
 using System;
 using System.Xml;
 namespace ValreRex.ASLL {
@@ -50,7 +51,7 @@ namespace ValreRex.ASLL {
 		// Function add content xml text 
 		// Input  : XmlStreamWriter sbXml, string sTag, string sType
 		// Output : -
-		internal override void ToXmlContent( Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlContent( Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iCount = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length << 3) + 5 + (m_T == null ? 0 : m_T.Length << 3) + 8 + (m_UUID == null ? 0 : m_UUID.Length << 3) + 13 + 12;
 			sbXml.GetBuffer((uint)iCount);
@@ -134,11 +135,11 @@ namespace ValreRex.ASLL {
 		// Result : ETH_TP_CONFIG
 		public unsafe static ETH_TP_CONFIG FromXml( string sXml )
 		{
-			using (var n = new Xml.Helper.XmlStreamScanner(sXml, "ETH-TP-CONFIG", false)) {
+			using (var n = new global::Native.XmlStreamScanner(sXml, "ETH-TP-CONFIG", false)) {
 				return FromXml(n, out var _);
 			}
 		}
-		internal unsafe static ETH_TP_CONFIG FromXml( Xml.Helper.XmlStreamScanner s, out bool bScanEndTag )
+		internal unsafe static ETH_TP_CONFIG FromXml( global::Native.XmlStreamScanner s, out bool bScanEndTag )
 		{
 			var _this = new ETH_TP_CONFIG();
 			// S

@@ -1,5 +1,6 @@
+using ValreRex.Xml.Dialects.F1113;
 using ValreRex.Xml.Helper;
-using MContext = XmlScanning.XmlScanContext;
+using MContext = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {
@@ -9,7 +10,7 @@ Exclusive Area Nesting Order
 
 @ingroup _EXCLUSIVE_AREA_NESTING_ORDER
 */
-public class EXCLUSIVE_AREA_NESTING_ORDER : ARReferrable
+public partial class EXCLUSIVE_AREA_NESTING_ORDER : ARReferrable
 {
   protected EXCLUSIVE_AREA_NESTING_ORDERSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
   protected EXCLUSIVE_AREA_NESTING_ORDEREXCLUSIVE_AREA_REFS m_EXCLUSIVE_AREA_REFS;
@@ -73,7 +74,7 @@ public class EXCLUSIVE_AREA_NESTING_ORDER : ARReferrable
     sbXml.Append('\r', '\n');
   }
 
-  internal override void ToXmlHelper(XmlStreamWriter sbXml, string sTag, string sType)
+  internal void ToXmlHelper(XmlStreamWriter sbXml, string sTag, string sType)
   {
     int iCapacity = 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 28 + 12;
     sbXml.EnsureCapacity(((uint)iCapacity));

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F1114;
 using System;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-public class EXECUTABLE_TIMINGTIMING_REQUIREMENTS
+public partial class EXECUTABLE_TIMINGTIMING_REQUIREMENTS
 {
 protected List<ARIdentifiable> m_Choice;
 public List<ARIdentifiable> Choice
@@ -101,13 +102,13 @@ sbXml.AppendEndTag(sTag);
 public static EXECUTABLE_TIMINGTIMING_REQUIREMENTS FromXml(string sXml)
 {
 TestMode.Check();
-using( XmlScanner.Reader sp = new XmlScanner.Reader( sXml , "TIMING-REQUIREMENTS", false ))
+using( global::Native.XmlStreamScanner sp = new global::Native.XmlStreamScanner( sXml , "TIMING-REQUIREMENTS", false ))
 {
 Boolean bScanEndTag;
 return ReadXml( sp , out bScanEndTag );
 }
 }
-internal static unsafe EXECUTABLE_TIMINGTIMING_REQUIREMENTS ReadXml( XmlScanner.Reader s , out bool bScanEndTag )
+internal static unsafe EXECUTABLE_TIMINGTIMING_REQUIREMENTS ReadXml( global::Native.XmlStreamScanner s , out bool bScanEndTag )
 {
 EXECUTABLE_TIMINGTIMING_REQUIREMENTS pdu = new EXECUTABLE_TIMINGTIMING_REQUIREMENTS();;
 bScanEndTag = true;

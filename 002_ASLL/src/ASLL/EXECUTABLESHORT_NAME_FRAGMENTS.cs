@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F1115;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
-using MContext = XmlScanning.XmlScanContext;
+using MContext = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {
@@ -10,7 +11,7 @@ Executable Short Name Fragments
 
 @ingroup _EXECUTABLESHORT_NAME_FRAGMENTS
 */
-public class EXECUTABLESHORT_NAME_FRAGMENTS
+public partial class EXECUTABLESHORT_NAME_FRAGMENTS
 {
   protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,3 +1,5 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1116;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -195,7 +197,7 @@ namespace ValreRex.ASLL
 			__ToXml(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
 		}
-		internal override void __ToXml( XmlStreamWriter sbXml, String sTag, String sType)
+		internal void __ToXml( XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			uint    allocation = (uint)(        + 5 + sTag.Length + 5 + ((m_S != null)?m_S.Length*8:0)
 		+ 5 + ((m_T != null)?m_T.Length*8:0)

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1118;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class E_2_E_PROFILE_CONFIGURATION : ARIdentifiable
+    public partial class E_2_E_PROFILE_CONFIGURATION : ARIdentifiable
     {
         protected E_2_E_PROFILE_CONFIGURATIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected BOOLEAN m_CLEAR_FROM_VALID_TO_INVALID;
@@ -43,7 +45,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
         {
             var iLen = 5 + 
                  sTag.Length + 

@@ -1,3 +1,5 @@
+using ARXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1120;
 using System.Linq;
 using ValreRex.Xml.Helper;
 #pragma warning disable
@@ -17,7 +19,7 @@ namespace ValreRex.ASLL
       WriteXml(sbXml, sTag, sType);
       sbXml.Append((char)13, (char)10);
     }
-    internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nCapacity = 5 +
                       sTag.Length + 5 +

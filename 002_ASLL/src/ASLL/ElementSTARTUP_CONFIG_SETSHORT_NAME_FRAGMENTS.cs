@@ -1,3 +1,5 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1124;
 using System;
 using System.Collections.Generic;
 using d.h;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
 {
 	// Class for xsd:element 'SHORT-NAME-FRAGMENTS'
 
-	public class STARTUP_CONFIG_SETSHORT_NAME_FRAGMENTS
+	public partial class STARTUP_CONFIG_SETSHORT_NAME_FRAGMENTS
 	{
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

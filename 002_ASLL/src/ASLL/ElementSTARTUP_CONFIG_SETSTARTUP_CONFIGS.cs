@@ -1,3 +1,5 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1125;
 using System;
 using System.Collections.Generic;
 using d.h;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
 {
 	// Class for xsd:element 'STARTUP-CONFIGS'
 
-	public class STARTUP_CONFIG_SETSTARTUP_CONFIGS
+	public partial class STARTUP_CONFIG_SETSTARTUP_CONFIGS
 	{
 		protected System.Collections.Generic.List<STARTUP_CONFIG> m_STARTUP_CONFIG;
 

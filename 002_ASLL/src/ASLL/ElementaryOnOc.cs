@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1126;
 using ValreRex.Xml.Helper;
 
 
@@ -48,7 +50,7 @@ namespace ValreRex.ASLL {
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
             int len = 5 + sTag.Length + 8 + 34
                 + 5 + (m_S != null ? m_S.Length * 8 : 0)
                 + 5 + (m_T != null ? m_T.Length * 8 : 0)
@@ -182,7 +184,7 @@ namespace ValreRex.ASLL {
     /// <summary>
     /// Generated type for complex type EOC-EVENT-REFSUCCESSOR-REFS.
     /// </summary>
-    public class EOC_EVENT_REFSUCCESSOR_REFS {
+    public partial class EOC_EVENT_REFSUCCESSOR_REFS {
         /// <summary>
         /// The backing field for property <see cref = "SUCCESSOR_REF" />.
         /// </summary>

@@ -1,6 +1,8 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1132;
 using ValreRex.Xml.Helper;
-using ValreRex.Toolbox.Buffer;
-using ValreRex.X86.Runtime;
+
+
 
 namespace ValreRex.ASLL
 {
@@ -97,14 +99,14 @@ namespace ValreRex.ASLL
 
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
-      EndCheck(); 
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require(); 
 
       InternalToXml(sbXml, sTag, sType);
 
       sbXml.Append('\r', '\n');
     }
 
-    internal override void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iCapacity = 5 + sTag.Length + 5 + (m_S?.Length * 8 ?? 0) + 5 + (m_T?.Length * 8 ?? 0) + 8 + (m_UUID?.Length * 8 ?? 0) + 32 + 12;
 
@@ -219,7 +221,7 @@ namespace ValreRex.ASLL
 
     public static ETHERNET_RAW_DATA_STREAM_MAPPING FromXml(string sXml)
     {
-      EndCheck(); 
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require(); 
 
       ETHERNET_RAW_DATA_STREAM_MAPPING xReturn = default; 
 

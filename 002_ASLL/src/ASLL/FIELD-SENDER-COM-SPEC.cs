@@ -1,9 +1,11 @@
+using XmlScanNodeTagName = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1146;
 using ValreRex.Xml.Helper;
-using ValreRex.Collections.Helper;
+
 namespace ValreRex.ASLL
 {
   /// <summary>AUTOSAR class FIELD-SENDER-COM-SPEC</summary>
-  public class FIELD_SENDER_COM_SPEC:
+  public partial class FIELD_SENDER_COM_SPEC:
     ARObjectBase // super class
   /* depth before enhancement: 4 */
   {
@@ -179,7 +181,7 @@ namespace ValreRex.ASLL
     /// @ppidl.ignoreForInlineCheck
     /// @ppidl.ignoreForIterativeMethodSpecialization
     /// </summary>
-    internal override void __any_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __any_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       // SW level 5
       int index = 

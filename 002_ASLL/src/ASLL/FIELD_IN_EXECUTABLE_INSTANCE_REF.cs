@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F1148;
 #pragma warning disable 0675 // Disable bitwise or of signed on value
 
 namespace ValreRex.ASLL
 {
-    public class FIELD_IN_EXECUTABLE_INSTANCE_REF : ARObjectBase
+    public partial class FIELD_IN_EXECUTABLE_INSTANCE_REF : ARObjectBase
     {
         protected FIELD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF m_CONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF;
         public FIELD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF CONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF
@@ -58,7 +59,7 @@ namespace ValreRex.ASLL
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length
             + 5 + (m_S != null ? m_S.Length * 8 : 0)
@@ -108,13 +109,13 @@ namespace ValreRex.ASLL
         public static FIELD_IN_EXECUTABLE_INSTANCE_REF FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (var scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "FIELD-IN-EXECUTABLE-INSTANCE-REF", false))
+            using (var scanner = new global::Native.XmlStreamScanner(sXml, "FIELD-IN-EXECUTABLE-INSTANCE-REF", false))
             {
                 bool scanEndTag;
                 return goi(scanner, out scanEndTag);
             }
         }
-        internal static unsafe FIELD_IN_EXECUTABLE_INSTANCE_REF goi(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe FIELD_IN_EXECUTABLE_INSTANCE_REF goi(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             FIELD_IN_EXECUTABLE_INSTANCE_REF result = new FIELD_IN_EXECUTABLE_INSTANCE_REF();
             bool seenS = false;

@@ -1,5 +1,6 @@
+using ValreRex.Xml.Dialects.F1149;
 using System;
-using ValreRex.Toolbox.Oop;
+
 
 namespace ValreRex.ASLL
 {
@@ -13,7 +14,7 @@ namespace ValreRex.ASLL
     /// <para>Class <c>FIELD-MAPPING</c>:</para>
     /// <para>Specification of a mapping of one provides field to one provides getter API operation, one provides setter API operation and one provides notifier API data elementThis mapping setion is derived from the IdentifiableSpecification of the mapping of a definition for a generic fields to the operations and data elements.ATP.Status = draftTags: atp.Status=draft</para>
     /// </remarks>
-    public class FIELD_MAPPING : ARIdentifiable
+    public partial class FIELD_MAPPING : ARIdentifiable
     {
         /// <summary>
         /// Die Klasse implementiert das XML Element SHORT-NAME-FRAGMENTS vom Typ FIELD-MAPPINGSHORT-NAME-FRAGMENTS.
@@ -120,7 +121,7 @@ namespace ValreRex.ASLL
         /// <summary>
         /// Schreibt das Element mit seinen Attributen und Kindelementen ohne abschliessenden Zeilenumbruch.
         /// </summary>
-        internal override void ToXmlInner(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iConstant = 5 + sTag.Length /* TAG */
                           + 5 + (m_S == null ? 0 : m_S.Length * 8) /* S */
@@ -242,7 +243,7 @@ namespace ValreRex.ASLL
         public static FIELD_MAPPING FromXml(string sXml)
         {
             ASLLValidate.Validate();
-            using(Xml.Rex.XmlScanner oScanner = new Xml.Rex.XmlScanner(sXml, "FIELD-MAPPING", false))
+            using(global::Native.XmlStreamScanner oScanner = new global::Native.XmlStreamScanner(sXml, "FIELD-MAPPING", false))
             {
                 bool ignoreScan;
                 return FIELD_MAPPING.ScanFIELD_MAPPING(oScanner, out ignoreScan);
@@ -252,7 +253,7 @@ namespace ValreRex.ASLL
         /// <summary>
         /// FIELD_MAPPING : ( 'S' '=' STRING | 'T' '=' STRING | 'UUID' '=' STRING | ATTRIBUTE )* ( '/>' | '>' SHORT_NAME ( SHORT_NAME_FRAGMENTS )? ( LONG_NAME )? ( DESC )? ( CATEGORY )? ( ADMIN_DATA )? ( INTRODUCTION )? ( ANNOTATIONS )? ( FIELD_REF )? ( GETTER_OPERATION_REF )? ( NOTIFIER_DATA_ELEMENT_REF )? ( SETTER_OPERATION_REF )? )
         /// </summary>
-        internal static unsafe FIELD_MAPPING ScanFIELD_MAPPING(Xml.Rex.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe FIELD_MAPPING ScanFIELD_MAPPING(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             FIELD_MAPPING oFIELD_MAPPING = new FIELD_MAPPING();
             bool b_S = false;

@@ -1,10 +1,10 @@
+using ValreRex.Xml.Dialects.F1150;
 namespace ValreRex.ASLL;
 using System;
 using ValreRex.Xml.Helper;
+using XmlScanner = global::Native.XmlStreamScanner;
 
-using XmlScanner = ValreRex.ASLL.XmlScan.Scanner;
-
-public class FIELD_MAPPINGSETTER_OPERATION_REF : ARRefBase
+public partial class FIELD_MAPPINGSETTER_OPERATION_REF : ARRefBase
 {
   protected CLIENT_SERVER_OPERATION__SUBTYPES_ENUM m_DEST;
 public CLIENT_SERVER_OPERATION__SUBTYPES_ENUM DEST
@@ -35,7 +35,7 @@ public string Value
     sbXml.Append('\r', '\n');
   }
 
-internal  override void ToXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+internal  void ToXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
   {
     int iCharsRequired = 5 + sTag.Length + 8 + 23 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 33 + 12;
     sbXml.EnsureCapacity((uint)iCharsRequired);

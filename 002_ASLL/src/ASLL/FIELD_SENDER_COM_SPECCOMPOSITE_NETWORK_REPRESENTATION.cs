@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1151;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
 	#region Section Class
-	public class FIELD_SENDER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS
+	public partial class FIELD_SENDER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS
 	{
 		#region Member
 		protected List<COMPOSITE_NETWORK_REPRESENTATION> m_COMPOSITE_NETWORK_REPRESENTATION ;

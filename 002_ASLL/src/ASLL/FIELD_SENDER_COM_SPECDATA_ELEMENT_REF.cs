@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1152;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
 	#region Section Class
-	public class FIELD_SENDER_COM_SPECDATA_ELEMENT_REF : ARRefBase
+	public partial class FIELD_SENDER_COM_SPECDATA_ELEMENT_REF : ARRefBase
 	{
 		#region Member
 		protected AUTOSAR_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST ;
@@ -43,7 +45,7 @@ namespace ValreRex.ASLL
 			sbXml.Append("\r\n");
 		} // ToXml
 
-		internal override void ToXmlEx(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlEx(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			// Calc size of xml element
 			uint max_size = 5 + ( uint)sTag.Length

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F1153;
 namespace ValreRex.ASLL
 {
-	public class FLEXRAY_AR_TP_CHANNEL : ARObjectBase
+	public partial class FLEXRAY_AR_TP_CHANNEL : ARObjectBase
 	{
 		protected FR_AR_TP_ACK_TYPE m_ACK_TYPE;
 
@@ -400,7 +401,7 @@ namespace ValreRex.ASLL
 			sbXml.AppendChars( '\r', '\n');
 		}
 
-		internal override void ToXmlAttributes(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlAttributes(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int i = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 21 + 12;
     			sbXml.Reserve((uint )i);
@@ -456,14 +457,14 @@ namespace ValreRex.ASLL
 
 		public static FLEXRAY_AR_TP_CHANNEL FromXml(string sXml)
 		{
-			using (ValreRex.Xml.Helper.XmlScanStream sr = new ValreRex.Xml.Helper.XmlScanStream(sXml, "FLEXRAY-AR-TP-CHANNEL", false))
+			using (global::Native.XmlStreamScanner sr = new global::Native.XmlStreamScanner(sXml, "FLEXRAY-AR-TP-CHANNEL", false))
 			{
 				bool _;
 				return FromXml(sr, out _);
 			}
 		}
 
-		internal static FLEXRAY_AR_TP_CHANNEL FromXml(ValreRex.Xml.Helper.XmlScanStream s, out bool bScanEndTag)
+		internal static FLEXRAY_AR_TP_CHANNEL FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			var rthis = new FLEXRAY_AR_TP_CHANNEL();
 			bool hasread_S = false;

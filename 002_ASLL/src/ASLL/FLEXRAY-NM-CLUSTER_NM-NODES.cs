@@ -1,8 +1,10 @@
+using XmlScanStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1156;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-public class FLEXRAY_NM_CLUSTERNM_NODES {
+public partial class FLEXRAY_NM_CLUSTERNM_NODES {
   protected List<ARIdentifiable> m_Choice;
   public List<ARIdentifiable> Choice { get { return (m_Choice);}  set { m_Choice = value; } }
  public  void  ToXml (XmlStreamWriter sbXml , string  sTag )

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1157;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -44,7 +45,7 @@ namespace ValreRex.ASLL
       public static FLEXRAY_TP_CONNECTIONRECEIVER_REFS FromXml(string sXml)
       {
         d.h.oop.__n27e57941036901c1dd22e0d4();
-        using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff oParser = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "RECEIVER-REFS", false))
+        using (global::Native.XmlStreamScanner oParser = new global::Native.XmlStreamScanner(sXml, "RECEIVER-REFS", false))
         {
           bool bScanEndTag;
           return ParseXml(oParser, out bScanEndTag);
@@ -52,7 +53,7 @@ namespace ValreRex.ASLL
       }
 
       /// <summary>Reads the content of the element at the parser's cursor, collecting every RECEIVER-REF child.</summary>
-      internal static FLEXRAY_TP_CONNECTIONRECEIVER_REFS ParseXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff p, out bool bScanEndTag)
+      internal static FLEXRAY_TP_CONNECTIONRECEIVER_REFS ParseXml(global::Native.XmlStreamScanner p, out bool bScanEndTag)
       {
         FLEXRAY_TP_CONNECTIONRECEIVER_REFS AR_PKG = new FLEXRAY_TP_CONNECTIONRECEIVER_REFS();
         bScanEndTag = true;
@@ -97,7 +98,7 @@ namespace ValreRex.ASLL
       }
 
       /// <summary>Tells whether sText stands at the given offset from the parser's cursor.</summary>
-      private static unsafe bool IsAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff p, uint nOffset, string sText)
+      private static unsafe bool IsAt(global::Native.XmlStreamScanner p, uint nOffset, string sText)
       {
         char* pBuffer = (char*)p.__nc02178d24f5ed778c06f45b1;
         ulong nPos = p.__nfbf985a0b409cfd823ca7453 + nOffset;

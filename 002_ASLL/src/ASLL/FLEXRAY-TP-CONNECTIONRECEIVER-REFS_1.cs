@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1158;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -40,7 +41,7 @@ namespace ValreRex.ASLL
         sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
       }
       
-      internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+      internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
       {
         int nLength = 5 + sTag.Length + 8 + 15 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 46 + 12;
         sbXml.__n25847212264bcb4a2fbc2383((uint)nLength);
@@ -97,7 +98,7 @@ namespace ValreRex.ASLL
       public static FLEXRAY_TP_CONNECTIONRECEIVER_REFSRECEIVER_REF FromXml(string sXml)
       {
         d.h.oop.__n27e57941036901c1dd22e0d4();
-        using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff oParser = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "RECEIVER-REF", false))
+        using (global::Native.XmlStreamScanner oParser = new global::Native.XmlStreamScanner(sXml, "RECEIVER-REF", false))
         {
           bool bScanEndTag;
           return ParseXml(oParser, out bScanEndTag);
@@ -105,7 +106,7 @@ namespace ValreRex.ASLL
       }
 
       /// <summary>Reads the attributes and the value of the element at the parser's cursor. bScanEndTag tells whether the closing tag is still to be scanned by the caller.</summary>
-      internal static FLEXRAY_TP_CONNECTIONRECEIVER_REFSRECEIVER_REF ParseXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff p, out bool bScanEndTag)
+      internal static FLEXRAY_TP_CONNECTIONRECEIVER_REFSRECEIVER_REF ParseXml(global::Native.XmlStreamScanner p, out bool bScanEndTag)
       {
         FLEXRAY_TP_CONNECTIONRECEIVER_REFSRECEIVER_REF AR_RECEIVER_REF = new FLEXRAY_TP_CONNECTIONRECEIVER_REFSRECEIVER_REF();
         bool bHasDest = false;
@@ -222,14 +223,14 @@ namespace ValreRex.ASLL
       }
 
       /// <summary>Returns the character at the given offset from the parser's cursor.</summary>
-      private static unsafe char CharAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff p, uint nOffset)
+      private static unsafe char CharAt(global::Native.XmlStreamScanner p, uint nOffset)
       {
         char* pBuffer = (char*)p.__nc02178d24f5ed778c06f45b1;
         return pBuffer[p.__nfbf985a0b409cfd823ca7453 + nOffset];
       }
 
       /// <summary>Tells whether sText stands at the given offset from the parser's cursor.</summary>
-      private static unsafe bool IsAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff p, uint nOffset, string sText)
+      private static unsafe bool IsAt(global::Native.XmlStreamScanner p, uint nOffset, string sText)
       {
         char* pBuffer = (char*)p.__nc02178d24f5ed778c06f45b1;
         ulong nPos = p.__nfbf985a0b409cfd823ca7453 + nOffset;

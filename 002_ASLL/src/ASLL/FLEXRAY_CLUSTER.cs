@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1160;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -41,7 +42,7 @@ public class FLEXRAY_CLUSTER : ARIdentifiable
         sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
     }
     
-    internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
     {
         int Count = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_UUID == null ? 0 : m_UUID.Length * 8) + 15 + 12;
         sbXml.__n25847212264bcb4a2fbc2383((UInt32)Count);
@@ -94,13 +95,13 @@ public class FLEXRAY_CLUSTER : ARIdentifiable
     public static FLEXRAY_CLUSTER FromXml(string sXml)
     {
         d.h.oop.__n27e57941036901c1dd22e0d4();
-        using (var oScan = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "FLEXRAY-CLUSTER", false))
+        using (var oScan = new global::Native.XmlStreamScanner(sXml, "FLEXRAY-CLUSTER", false))
         {
             bool bScanEndTag; return FLEXRAY_CLUSTER.gri(oScan, out bScanEndTag);
         }
     }
     
-    internal static unsafe FLEXRAY_CLUSTER gri(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+    internal static unsafe FLEXRAY_CLUSTER gri(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         FLEXRAY_CLUSTER Object = new FLEXRAY_CLUSTER();
         bool bSFound = false;

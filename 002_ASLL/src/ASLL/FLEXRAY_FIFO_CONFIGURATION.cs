@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F1161;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-public class FLEXRAY_FIFO_CONFIGURATION : ARObjectBase
+public partial class FLEXRAY_FIFO_CONFIGURATION : ARObjectBase
 {
 protected BOOLEAN m_ADMIT_WITHOUT_MESSAGE_ID;
 
@@ -98,7 +99,7 @@ this.__n2db1beb22c24b1d2b270bcc3(sbXml,sTag,sType);
 sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
 }
 
-internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,string sTag,string sType) {
+internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,string sTag,string sType) {
 int nAllocLen = 5
 +sTag.Length
 +5
@@ -154,13 +155,13 @@ sbXml.__n6d83278b37037cb5896dce68(sTag);
 
 public static FLEXRAY_FIFO_CONFIGURATION FromXml(string sXml) {
 d.h.oop.__n27e57941036901c1dd22e0d4();
-using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff szrConf=new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,"FLEXRAY-FIFO-CONFIGURATION",false)) {
+using(global::Native.XmlStreamScanner szrConf=new global::Native.XmlStreamScanner(sXml,"FLEXRAY-FIFO-CONFIGURATION",false)) {
 bool bScanEndTag;
 return(FLEXRAY_FIFO_CONFIGURATION.gsd(szrConf,out bScanEndTag));
 }//using
 }
 
-internal static unsafe FLEXRAY_FIFO_CONFIGURATION gsd(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,out bool bScanEndTag) {
+internal static unsafe FLEXRAY_FIFO_CONFIGURATION gsd(global::Native.XmlStreamScanner s,out bool bScanEndTag) {
 FLEXRAY_FIFO_CONFIGURATION o=new FLEXRAY_FIFO_CONFIGURATION();
 bool bbNSMN=false;
 bool bvNSMN=false;

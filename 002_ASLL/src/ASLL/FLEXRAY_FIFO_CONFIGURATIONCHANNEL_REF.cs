@@ -1,3 +1,5 @@
+using XmlScanAutomaton = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1162;
 #pragma warning disable
 
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
     #region class FLEXRAY_FIFO_CONFIGURATIONCHANNEL_REF
-    public class FLEXRAY_FIFO_CONFIGURATIONCHANNEL_REF : ARRefBase
+    public partial class FLEXRAY_FIFO_CONFIGURATIONCHANNEL_REF : ARRefBase
     {
         #region member variables
         protected FLEXRAY_PHYSICAL_CHANNEL__SUBTYPES_ENUM m_DEST;
@@ -43,7 +45,7 @@ namespace ValreRex.ASLL
             sbXml.AddLineEnd();
         }
 
-        internal override void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int sb_size = 5 + sTag.Length               // "<TAG " and ">"
                     + 8 + 24                                //  xsi:type="FLEXRAY-FIFO-CONFIGURATIONCHANNEL-REF"

@@ -1,3 +1,5 @@
+using XmlScanAutomaton = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1163;
 #pragma warning disable
 
 using System.Collections.Generic;
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
     #region class FLEXRAY_FIFO_CONFIGURATIONFIFO_RANGES
-    public class FLEXRAY_FIFO_CONFIGURATIONFIFO_RANGES
+    public partial class FLEXRAY_FIFO_CONFIGURATIONFIFO_RANGES
     {
         #region member variables
         protected List<FLEXRAY_FIFO_RANGE> m_FLEXRAY_FIFO_RANGE;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1164;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -40,7 +41,7 @@ namespace ValreRex.ASLL
       _ToXml(sbXml, sTag, sType);
       sbXml.Put('\r','\n');
     }
-    internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nLen = 5+sTag.Length+5+(m_S == null ? 0 : m_S.Length*8)
         +5+(m_T == null ? 0 : m_T.Length*8)
@@ -122,13 +123,13 @@ namespace ValreRex.ASLL
     {
       RuntimeCheck.Run();
       {
-        using XmlScanner.XmlScan s = new XmlScanner.XmlScan(sXml, "FLEXRAY-FRAME", false);
+        using global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "FLEXRAY-FRAME", false);
         bool b;
         return _FromXml(s, out b);
       }
     }
     #pragma warning disable CS0162
-    internal unsafe static FLEXRAY_FRAME _FromXml(XmlScanner.XmlScan s, out bool bScanEndTag)
+    internal unsafe static FLEXRAY_FRAME _FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       FLEXRAY_FRAME o = new FLEXRAY_FRAME();
       bool bInit_S = false;

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F1165;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-    public class FLEXRAY_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFS {
+    public partial class FLEXRAY_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFS {
         protected System.Collections.Generic.List<ValreRex.ASLL.FLEXRAY_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFSCOUPLED_CLUSTER_REF> m_COUPLED_CLUSTER_REF;
         public System.Collections.Generic.List<ValreRex.ASLL.FLEXRAY_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFSCOUPLED_CLUSTER_REF> COUPLED_CLUSTER_REF {
             get {
@@ -38,12 +39,12 @@ namespace ValreRex.ASLL {
         public static FLEXRAY_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFS FromXml(string sXml) {
             Guard.Check();
             bool _dummy;
-            using(var scan = new XmlScanner.XmlSimpleScan(sXml,"COUPLED-CLUSTER-REFS",false)) {
+            using(var scan = new global::Native.XmlStreamScanner(sXml,"COUPLED-CLUSTER-REFS",false)) {
                 return FromXmlAsLinkedObject(scan,out _dummy);
             }
         }
 
-        internal unsafe static FLEXRAY_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFS FromXmlAsLinkedObject(XmlScanner.XmlSimpleScan s,out bool bScanEndTag) {
+        internal unsafe static FLEXRAY_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFS FromXmlAsLinkedObject(global::Native.XmlStreamScanner s,out bool bScanEndTag) {
             FLEXRAY_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFS xo=new FLEXRAY_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFS();
             bScanEndTag=true;
             if(*((ushort*)&s.data[s.iPos]) == 62)

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1166;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
     public class FLEXRAY_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFSCOUPLED_CLUSTER_REF : ARRefBase {
@@ -29,7 +30,7 @@ namespace ValreRex.ASLL {
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml,string sTag,string sType) {
+        internal void ToXmlInternal(XmlStreamWriter sbXml,string sTag,string sType) {
             int l=155 + sTag.Length  +(m_S==null ? 0 : m_S.Length*8) +(m_T==null ? 0 : m_T.Length*8) +(m_BASE==null ? 0 : m_BASE.Length*8) +(m_BLUEPRINT_VALUE==null ? 0 : m_BLUEPRINT_VALUE.Length*8) +(m_INDEX==null ? 0 : m_INDEX.Length*8);
             sbXml.ReserveAdditionalChars((uint)l);
             sbXml.Append('<');
@@ -82,12 +83,12 @@ namespace ValreRex.ASLL {
         public static FLEXRAY_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFSCOUPLED_CLUSTER_REF FromXml(string sXml) {
             Guard.Check();
             bool _dummy;
-            using(var scan = new XmlScanner.XmlSimpleScan(sXml,"COUPLED-CLUSTER-REF",false)) {
+            using(var scan = new global::Native.XmlStreamScanner(sXml,"COUPLED-CLUSTER-REF",false)) {
                 return FromXmlAsLinkedObject(scan,out _dummy);
             }
         }
 
-        internal unsafe static FLEXRAY_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFSCOUPLED_CLUSTER_REF FromXmlAsLinkedObject(XmlScanner.XmlSimpleScan s,out bool bScanEndTag) {
+        internal unsafe static FLEXRAY_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFSCOUPLED_CLUSTER_REF FromXmlAsLinkedObject(global::Native.XmlStreamScanner s,out bool bScanEndTag) {
             FLEXRAY_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFSCOUPLED_CLUSTER_REF xo=new FLEXRAY_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFSCOUPLED_CLUSTER_REF();
             bool bDEST=false;
             bool bS=false;

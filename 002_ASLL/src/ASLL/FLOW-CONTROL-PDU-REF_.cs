@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1167;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;
@@ -28,7 +29,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override unsafe void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int len = 5 + sTag.Length + 8 + 5 + 5
               + ((m_S == null) ? 0 : (m_S.Length << 3))
@@ -98,14 +99,14 @@ namespace ValreRex.ASLL
         public static J_1939_TP_CONNECTIONFLOW_CONTROL_PDU_REFSFLOW_CONTROL_PDU_REF FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "FLOW-CONTROL-PDU-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "FLOW-CONTROL-PDU-REF", false))
             {
                 bool rescanFallback;
                 return _FromXml(s, out rescanFallback);
             }
         }
 
-        internal unsafe static J_1939_TP_CONNECTIONFLOW_CONTROL_PDU_REFSFLOW_CONTROL_PDU_REF _FromXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static J_1939_TP_CONNECTIONFLOW_CONTROL_PDU_REFSFLOW_CONTROL_PDU_REF _FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             J_1939_TP_CONNECTIONFLOW_CONTROL_PDU_REFSFLOW_CONTROL_PDU_REF _this = new J_1939_TP_CONNECTIONFLOW_CONTROL_PDU_REFSFLOW_CONTROL_PDU_REF();
             bool RmDest = false;

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F1168;
 using System.Xml;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class J_1939_TP_CONNECTIONFLOW_CONTROL_PDU_REFS
+    public partial class J_1939_TP_CONNECTIONFLOW_CONTROL_PDU_REFS
     {
         protected System.Collections.Generic.List<J_1939_TP_CONNECTIONFLOW_CONTROL_PDU_REFSFLOW_CONTROL_PDU_REF> m_FLOW_CONTROL_PDU_REF;
 
@@ -48,14 +49,14 @@ namespace ValreRex.ASLL
         public static J_1939_TP_CONNECTIONFLOW_CONTROL_PDU_REFS FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "FLOW-CONTROL-PDU-REFS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "FLOW-CONTROL-PDU-REFS", false))
             {
                 bool rescanFallback;
                 return _FromXml(s, out rescanFallback);
             }
         }
 
-        internal unsafe static J_1939_TP_CONNECTIONFLOW_CONTROL_PDU_REFS _FromXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static J_1939_TP_CONNECTIONFLOW_CONTROL_PDU_REFS _FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             J_1939_TP_CONNECTIONFLOW_CONTROL_PDU_REFS _this = new J_1939_TP_CONNECTIONFLOW_CONTROL_PDU_REFS();
 

@@ -1,3 +1,5 @@
+using XmlAccessor = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1169;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
 	/// <summary>Represents "FM-FEATURE-MAP-CONDITIONSHORT_NAME_FRAGMENTS".</summary>
-	public class FM_FEATURE_MAP_CONDITIONSHORT_NAME_FRAGMENTS
+	public partial class FM_FEATURE_MAP_CONDITIONSHORT_NAME_FRAGMENTS
 	{
 		/// <summary>Represents "SHORT_NAME_FRAGMENT [0-n]:SHORT-NAME-FRAGMENT".</summary>
 		protected	List<SHORT_NAME_FRAGMENT>	m_SHORT_NAME_FRAGMENT;

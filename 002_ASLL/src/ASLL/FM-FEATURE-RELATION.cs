@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1170;
 using System.Xml; 
 using System.Runtime.CompilerServices; 
 using ValreRex.Xml.Helper; 
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
    /// <summary>  
    /// Feature relation  
    /// </summary>  
-   public class FM_FEATURE_RELATION : ARIdentifiable 
+   public partial class FM_FEATURE_RELATION : ARIdentifiable 
    { 
       protected FM_FEATURE_RELATIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS; 
       protected FM_FEATURE_RELATIONFEATURE_REFS m_FEATURE_REFS; 
@@ -65,7 +67,7 @@ namespace ValreRex.ASLL
       /// <param name="sbXml">The writer that receives the output.</param> 
       /// <param name="sTag">The tag with which the XML element will be generated</param> 
       /// <param name="sType">The declared type; an xsi:type attribute is generated if this differs from the standard name</param> 
-      internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType) 
+      internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType) 
       { 
          // compute length of XML 
          int iLen = 

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1174;
 using System.Xml;
 using ValreRex.Xml.Helper;
 using System.Xml.Serialization;
 
 namespace ValreRex.ASLL
 {
-    public class FM_FEATURE_RESTRICTION : ARIdentifiable
+    public partial class FM_FEATURE_RESTRICTION : ARIdentifiable
     {
         
 
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
 
         }
 
-        internal override unsafe void _ToXml(XmlStreamWriter sb, string sTag, string sType)
+        internal unsafe void _ToXml(XmlStreamWriter sb, string sTag, string sType)
         {
             // Calc BufferSize              
             uint _ziXml = 5 + (uint)sTag.Length + 5 + (m_S != null ? (uint)(m_S.Length << 3) : 0) + 5 + (m_T != null ? (uint)(m_T.Length << 3) : 0) + 8 + (m_UUID != null ? (uint)(m_UUID.Length << 3) : 0) + 22 + 12;
@@ -96,7 +98,7 @@ namespace ValreRex.ASLL
 
                 if (m_SHORT_NAME != null)
                 {
-                    m_SHORT_NAME._ToXml(sb, "SHORT-NAME", "IDENTIFIER");
+                    m_SHORT_NAME.WriteXml(sb, "SHORT-NAME", "IDENTIFIER");
                 }
 
                 if (m_SHORT_NAME_FRAGMENTS != null)
@@ -111,22 +113,22 @@ namespace ValreRex.ASLL
 
                 if (m_DESC != null)
                 {
-                    m_DESC._ToXml(sb, "DESC", "MULTI-LANGUAGE-OVERVIEW-PARAGRAPH");
+                    m_DESC.ToXml__0(sb, "DESC", "MULTI-LANGUAGE-OVERVIEW-PARAGRAPH");
                 }
 
                 if (m_CATEGORY != null)
                 {
-                    m_CATEGORY._ToXml(sb, "CATEGORY", "CATEGORY-STRING");
+                    m_CATEGORY.ToXml__0(sb, "CATEGORY", "CATEGORY-STRING");
                 }
 
                 if (m_ADMIN_DATA != null)
                 {
-                    m_ADMIN_DATA._ToXml(sb, "ADMIN-DATA", "ADMIN-DATA");
+                    m_ADMIN_DATA.WriteXmlContent(sb, "ADMIN-DATA", "ADMIN-DATA");
                 }
 
                 if (m_INTRODUCTION != null)
                 {
-                    m_INTRODUCTION._ToXml(sb, "INTRODUCTION", "DOCUMENTATION-BLOCK");
+                    m_INTRODUCTION.ToXmlInternal(sb, "INTRODUCTION", "DOCUMENTATION-BLOCK");
                 }
 
                 if (m_ANNOTATIONS != null)

@@ -1,9 +1,11 @@
+using StaticMemoryXmlScanUTF16 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1175;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class FM_FEATURE_SELECTION_STATE : ARObjectBase
+    public partial class FM_FEATURE_SELECTION_STATE : ARObjectBase
     {
         protected FM_FEATURE_SELECTION_STATE__SIMPLE m_Value ;
         public FM_FEATURE_SELECTION_STATE__SIMPLE Value
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
             sbXml.append('\r','\n'); 
         }
 
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
         { int iLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length*8 : 0 )  + 5 + (m_T != null ? m_T.Length*8 : 0 )  + 26 + 12 ; 
             sbXml.align((uint)iLength); sbXml.append('<' ); sbXml.append(sTag) ; 
             if("FM-FEATURE-SELECTION-STATE" != sType) sbXml.append(" xsi:type=\"FM-FEATURE-SELECTION-STATE\"") ; if (m_S != null) { 

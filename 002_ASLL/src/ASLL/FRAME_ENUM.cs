@@ -1,3 +1,5 @@
+using StaticMemoryXmlScanUTF16 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1176;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
             sbXml.append('\r','\n'); 
         }
 
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
         { int iLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length*8 : 0 )  + 5 + (m_T != null ? m_T.Length*8 : 0 )  + 10 + 12 ; 
             sbXml.align((uint)iLength); sbXml.append('<' ); sbXml.append(sTag) ; 
             if("FRAME-ENUM" != sType) sbXml.append(" xsi:type=\"FRAME-ENUM\"") ; if (m_S != null) { 

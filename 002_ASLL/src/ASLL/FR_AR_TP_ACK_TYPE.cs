@@ -1,3 +1,5 @@
+using StaticMemoryXmlScanUTF16 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1177;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
             sbXml.append('\r','\n'); 
         }
 
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
         { int iLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length*8 : 0 )  + 5 + (m_T != null ? m_T.Length*8 : 0 )  + 17 + 12 ; 
             sbXml.align((uint)iLength); sbXml.append('<' ); sbXml.append(sTag) ; 
             if("FR-AR-TP-ACK-TYPE" != sType) sbXml.append(" xsi:type=\"FR-AR-TP-ACK-TYPE\"") ; if (m_S != null) { 

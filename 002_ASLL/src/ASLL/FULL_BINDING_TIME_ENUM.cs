@@ -1,9 +1,11 @@
+using StaticMemoryXmlScanUTF16 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1178;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class FULL_BINDING_TIME_ENUM : ARObjectBase
+    public partial class FULL_BINDING_TIME_ENUM : ARObjectBase
     {
         protected FULL_BINDING_TIME_ENUM__SIMPLE m_Value ;
         public FULL_BINDING_TIME_ENUM__SIMPLE Value
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
             sbXml.append('\r','\n'); 
         }
 
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
         { int iLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length*8 : 0 )  + 5 + (m_T != null ? m_T.Length*8 : 0 )  + 22 + 12 ; 
             sbXml.align((uint)iLength); sbXml.append('<' ); sbXml.append(sTag) ; 
             if("FULL-BINDING-TIME-ENUM" != sType) sbXml.append(" xsi:type=\"FULL-BINDING-TIME-ENUM\"") ; if (m_S != null) { 

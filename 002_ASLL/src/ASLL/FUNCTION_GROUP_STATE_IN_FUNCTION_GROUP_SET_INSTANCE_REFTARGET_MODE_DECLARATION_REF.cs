@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1182;
 using System;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 
 namespace ValreRex.ASLL
 {
-	public class FUNCTION_GROUP_STATE_IN_FUNCTION_GROUP_SET_INSTANCE_REFTARGET_MODE_DECLARATION_REF : ARRefBase
+	public partial class FUNCTION_GROUP_STATE_IN_FUNCTION_GROUP_SET_INSTANCE_REFTARGET_MODE_DECLARATION_REF : ARRefBase
 	{
 		public MODE_DECLARATION__SUBTYPES_ENUM DEST
 		{
@@ -37,7 +39,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 8 + 16 + 5 + ((this.m_S == null) ? 0 : (this.m_S.Length * 8)) + 5 + ((this.m_T == null) ? 0 : (this.m_T.Length * 8)) + 8 + ((this.m_BASE == null) ? 0 : (this.m_BASE.Length * 8)) + 19 + ((this.m_BLUEPRINT_VALUE == null) ? 0 : (this.m_BLUEPRINT_VALUE.Length * 8)) + 9 + ((this.m_INDEX == null) ? 0 : (this.m_INDEX.Length * 8)) + 82 + 12;
 			sbXml.EnsureCapacity((uint)num);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1183;
 using System;
 
 using ValreRex.Xml.Helper;
@@ -23,7 +25,7 @@ namespace ValreRex.ASLL {
 			
 		}
 
-		internal override void ToXml_(XmlStreamWriter sbXml, String sTag, String sType){
+		internal void ToXml_(XmlStreamWriter sbXml, String sTag, String sType){
 			int iApproxAttrs = 5 + sTag.Length
 				+ 5 + ((m_S != null)?(m_S.Length * 8):0)
 				+ 5 + ((m_T != null)?(m_T.Length * 8):0)

@@ -1,11 +1,13 @@
+using XMLReaderScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1184;
 using System;
 using System.Collections.Concurrent;
 using System.IO.MemoryMappedFiles;
 using ValreRex.Xml.Helper;
-using ValreRex.Toolbox.Helper;
+
 namespace ValreRex.ASLL
 {
-public class MODE_IN_BSW_INSTANCE_REFCONTEXT_BSW_IMPLEMENTATION_REF:ARRefBase
+public partial class MODE_IN_BSW_INSTANCE_REFCONTEXT_BSW_IMPLEMENTATION_REF:ARRefBase
 {
 protected BSW_IMPLEMENTATION__SUBTYPES_ENUM m_DEST;
 protected string m_Value;
@@ -37,7 +39,7 @@ Trace.Assert_Issue_AE271_Workaround();
 ToXml_Workaround(sbXml, sTag, sType);
 sbXml.Write('\r', '\n');
 }
-internal override void ToXml_Workaround(XmlStreamWriter sbXml, string sTag, string sType)
+internal void ToXml_Workaround(XmlStreamWriter sbXml, string sTag, string sType)
 {
 int nLength = 5 + sTag.Length + 8 + 18 + 5 + (m_S != null ?m_S.Length *8 :0) + 5 + (m_T != null ?m_T.Length *8 :0) + 8 + (m_BASE != null ?m_BASE.Length *8 :0) + 19 + (m_BLUEPRINT_VALUE != null ?m_BLUEPRINT_VALUE.Length *8 :0) + 9 + (m_INDEX != null ?m_INDEX.Length *8 :0) + 54 + 12;
 sbXml.WriteToXmlFilePackReserve((uint)nLength);
@@ -216,7 +218,7 @@ scanner.ScanComment();
 return this1;
 }
 }
-public class MODE_IN_BSW_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF:ARRefBase
+public partial class MODE_IN_BSW_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF:ARRefBase
 {
 protected MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 protected string m_Value;
@@ -248,7 +250,7 @@ Trace.Assert_Issue_AE271_Workaround();
 ToXml_Workaround(sbXml, sTag, sType);
 sbXml.Write('\r', '\n');
 }
-internal override void ToXml_Workaround(XmlStreamWriter sbXml, string sTag, string sType)
+internal void ToXml_Workaround(XmlStreamWriter sbXml, string sTag, string sType)
 {
 int nLength = 5 + sTag.Length + 8 + 32 + 5 + (m_S != null ?m_S.Length *8 :0) + 5 + (m_T != null ?m_T.Length *8 :0) + 8 + (m_BASE != null ?m_BASE.Length *8 :0) + 19 + (m_BLUEPRINT_VALUE != null ?m_BLUEPRINT_VALUE.Length *8 :0) + 9 + (m_INDEX != null ?m_INDEX.Length *8 :0) + 68 + 12;
 sbXml.WriteToXmlFilePackReserve((uint)nLength);

@@ -1,3 +1,5 @@
+using RsXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1186;
 namespace ValreRex.ASLL
 {
 
@@ -38,7 +40,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
         }
 
-    internal override void ToXmlIntern(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlIntern(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       int capacity = 5 + sTag.Length + 8 + 11 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 42 + 12;
       sbXml.EnsureCapacity((uint) capacity);

@@ -18,12 +18,12 @@ public partial class TEXT_TABLE_MAPPING : ARObjectBase
 
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
-        ensureInit();
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
         this.ToXml_TEXT_TABLE_MAPPING(sbXml, sTag, sType);
         sbXml.AppendLine();
     }
 
-    internal override void ToXml_TEXT_TABLE_MAPPING(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXml_TEXT_TABLE_MAPPING(XmlStreamWriter sbXml, string sTag, string sType)
     {
         int capacity = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 18 + (12) + (0);
         sbXml.EnsureCapacity((uint)capacity);
@@ -52,7 +52,7 @@ public partial class TEXT_TABLE_MAPPING : ARObjectBase
 
     public static TEXT_TABLE_MAPPING FromXml(string sXml)
     {
-        ensureInit();
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
         using (XmlScanner s = new XmlScanner(sXml, "TEXT-TABLE-MAPPING", false))
         {
             bool bScanEndTag;

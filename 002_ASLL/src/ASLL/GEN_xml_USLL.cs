@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1188;
 using System;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
@@ -18,7 +20,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void WriteXml(XmlStreamWriter sbXml, String sTag, String sType)
         {
             Int32 size = 5 + sTag.Length + 8 + 21 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 59 + 12;
             sbXml.SetSize((UInt32)size);
@@ -152,7 +154,7 @@ namespace ValreRex.ASLL
             return obj;
         }
     }
-    public class DIAGNOSTIC_COM_CONTROL_SPECIFIC_CHANNEL : ARObjectBase
+    public partial class DIAGNOSTIC_COM_CONTROL_SPECIFIC_CHANNEL : ARObjectBase
     {
         protected DIAGNOSTIC_COM_CONTROL_SPECIFIC_CHANNELSPECIFIC_CHANNEL_REF m_SPECIFIC_CHANNEL_REF;
         public DIAGNOSTIC_COM_CONTROL_SPECIFIC_CHANNELSPECIFIC_CHANNEL_REF SPECIFIC_CHANNEL_REF { get { return m_SPECIFIC_CHANNEL_REF; } set { m_SPECIFIC_CHANNEL_REF = value; } }
@@ -166,7 +168,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void WriteXml(XmlStreamWriter sbXml, String sTag, String sType)
         {
             Int32 size = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 39 + 12;
             sbXml.SetSize((UInt32)size);

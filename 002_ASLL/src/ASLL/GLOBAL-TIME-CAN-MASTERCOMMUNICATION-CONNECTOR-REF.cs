@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1189;
 using System;
 
 using ValreRex.Xml.Helper;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Class representing GLOBAL-TIME-CAN-MASTER/COMMUNICATION-CONNECTOR-REF
 	/// </summary>
-	public class GLOBAL_TIME_CAN_MASTERCOMMUNICATION_CONNECTOR_REF : ARRefBase
+	public partial class GLOBAL_TIME_CAN_MASTERCOMMUNICATION_CONNECTOR_REF : ARRefBase
 	{
 		protected COMMUNICATION_CONNECTOR__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
 			sbXml.Add( '\r', '\n' );
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int nLength = 5 + sTag.Length 
 				+ 8 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1190;
 using System;
 using System.Collections.Generic;
 
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Class representing GLOBAL-TIME-CAN-MASTER/SHORT-NAME-FRAGMENTS
 	/// </summary>
-	public class GLOBAL_TIME_CAN_MASTERSHORT_NAME_FRAGMENTS
+	public partial class GLOBAL_TIME_CAN_MASTERSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get => m_SHORT_NAME_FRAGMENT; set => m_SHORT_NAME_FRAGMENT = value; }

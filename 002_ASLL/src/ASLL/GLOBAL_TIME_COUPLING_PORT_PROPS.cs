@@ -1,13 +1,15 @@
+using TokenScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1191;
 using System;
 using System.Linq;
 using System.Diagnostics.Contracts;
-using ValreRex.Xml.BackboneHelper;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
 	#region GLOBAL-TIME-COUPLING-PORT-PROPS
-	public class GLOBAL_TIME_COUPLING_PORT_PROPS : ARObjectBase
+	public partial class GLOBAL_TIME_COUPLING_PORT_PROPS : ARObjectBase
 	{
 
 		// *** Element PROPAGATION-DELAY type TIME-VALUE
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
 			sbXml.Append("\r\n");
 		}
 
-		internal override void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			var						nKapacitet						= 5 + sTag.Length + 		// <sTAG
 																	5 + (m_S != null ? m_S.Length*8 : 0) + 		// attribute S

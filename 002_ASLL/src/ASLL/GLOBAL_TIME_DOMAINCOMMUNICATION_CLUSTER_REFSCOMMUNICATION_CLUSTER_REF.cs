@@ -1,13 +1,15 @@
+using TokenScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1193;
 using System;
 using System.Linq;
 using System.Diagnostics.Contracts;
-using ValreRex.Xml.BackboneHelper;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
 	#region GLOBAL-TIME-DOMAINCOMMUNICATION-CLUSTER-REFSCOMMUNICATION-CLUSTER-REF
-	public class GLOBAL_TIME_DOMAINCOMMUNICATION_CLUSTER_REFSCOMMUNICATION_CLUSTER_REF : ARRefBase
+	public partial class GLOBAL_TIME_DOMAINCOMMUNICATION_CLUSTER_REFSCOMMUNICATION_CLUSTER_REF : ARRefBase
 	{
 
 		// *** Attribute DEST
@@ -36,7 +38,7 @@ namespace ValreRex.ASLL
 			sbXml.Append("\r\n");
 		}
 
-		internal override void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			var						nKapacitet						= 5 + sTag.Length + 			// <sTAG
 				7+1 + 21 + 											// DEST='...' + "xsi:type=..."

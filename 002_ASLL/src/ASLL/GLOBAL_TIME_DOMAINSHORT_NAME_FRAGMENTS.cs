@@ -1,7 +1,9 @@
+using TokenScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1194;
 using System.Collections.Generic;
 using System.Linq;
 using System.Diagnostics.Contracts;
-using ValreRex.Xml.BackboneHelper;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1197;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
@@ -8,7 +9,7 @@ using System.Xml.Serialization;
 namespace ValreRex.ASLL
 {
 	/// <include file='ASLL.xml' path='ArModelAPI/AR-ELEMENT[@TYPE-NAME="GLOBAL-TIME-FR-MASTERCOMMUNICATION-CONNECTOR-REF"]/*' />
-	public class	GLOBAL_TIME_FR_MASTERCOMMUNICATION_CONNECTOR_REF : ARRefBase
+	public partial class	GLOBAL_TIME_FR_MASTERCOMMUNICATION_CONNECTOR_REF : ARRefBase
 	{
 		protected	COMMUNICATION_CONNECTOR__SUBTYPES_ENUM	m_DEST;   ///<include file='ASLL.xml' path='ArModelAPI/AR-ELEMENT[@TYPE-NAME="GLOBAL-TIME-FR-MASTERCOMMUNICATION-CONNECTOR-REF"]/DEST/*' />
 		protected	string	m_Value;
@@ -30,7 +31,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal	override	void	__n2db1beb22c24b1d2b270bcc3(XmlStreamWriter	sbXml,
+		internal	void	__n2db1beb22c24b1d2b270bcc3(XmlStreamWriter	sbXml,
 							 string			sTag,
 							 string			sType)
 		{
@@ -102,11 +103,11 @@ namespace ValreRex.ASLL
 		{
 			Debug.Assert((object) sXml != null);
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,	"COMMUNICATION-CONNECTOR-REF", false))
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml,	"COMMUNICATION-CONNECTOR-REF", false))
 				return	FromXml(scanner, out bool bDummy);
 		}
 
-		internal	static unsafe GLOBAL_TIME_FR_MASTERCOMMUNICATION_CONNECTOR_REF	FromXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, 
+		internal	static unsafe GLOBAL_TIME_FR_MASTERCOMMUNICATION_CONNECTOR_REF	FromXml(global::Native.XmlStreamScanner s, 
 																									  out bool bScanEndTag)
 		{
 			GLOBAL_TIME_FR_MASTERCOMMUNICATION_CONNECTOR_REF result = new GLOBAL_TIME_FR_MASTERCOMMUNICATION_CONNECTOR_REF();

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1198;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
@@ -9,7 +10,7 @@ using System.Xml.Serialization;
 namespace ValreRex.ASLL
 {
 	/// <include file='ASLL.xml' path='ArModelAPI/AR-ELEMENT[@TYPE-NAME="GLOBAL-TIME-FR-MASTERSHORT-NAME-FRAGMENTS"]/*' />
-	public class	GLOBAL_TIME_FR_MASTERSHORT_NAME_FRAGMENTS
+	public partial class	GLOBAL_TIME_FR_MASTERSHORT_NAME_FRAGMENTS
 	{
 
 		protected	List<SHORT_NAME_FRAGMENT>	m_SHORT_NAME_FRAGMENT;		///<include file='ASLL.xml' path='ArModelAPI/AR-ELEMENT[@TYPE-NAME="GLOBAL-TIME-FR-MASTERSHORT-NAME-FRAGMENTS"]/SHORT-NAME-FRAGMENT/*' />
@@ -56,11 +57,11 @@ namespace ValreRex.ASLL
 		{
 			Debug.Assert((object) sXml != null);
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,	"SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml,	"SHORT-NAME-FRAGMENTS", false))
 				return	FromXml(scanner, out bool bDummy);
 		}
 
-		internal static unsafe GLOBAL_TIME_FR_MASTERSHORT_NAME_FRAGMENTS	FromXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, 
+		internal static unsafe GLOBAL_TIME_FR_MASTERSHORT_NAME_FRAGMENTS	FromXml(global::Native.XmlStreamScanner s, 
 																									  out bool bScanEndTag)
 		{
 			GLOBAL_TIME_FR_MASTERSHORT_NAME_FRAGMENTS result = new GLOBAL_TIME_FR_MASTERSHORT_NAME_FRAGMENTS();

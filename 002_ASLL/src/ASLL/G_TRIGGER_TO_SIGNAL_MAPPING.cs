@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1199;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -45,7 +47,7 @@ namespace ValreRex.ASLL
     /// *) SYSTEM-SIGNAL (A reference to this role must also be established by all I-SIGNAL-PORT-ABSTRACTs mapped onto the TRIGGER handled by this TRIGGER-TO-SIGNAL-MAPPING.)
     /// *) TRIGGER-IN-SYSTEM-INSTANCE
     /// </remarks>
-    public class TRIGGER_TO_SIGNAL_MAPPING : ARObjectBase
+    public partial class TRIGGER_TO_SIGNAL_MAPPING : ARObjectBase
     {
     #region Variables
 
@@ -248,7 +250,7 @@ namespace ValreRex.ASLL
         /// <summary>
         /// <b>DO NOT</b> call this method directly. Use the public 'ToXml' method instead.
         /// </summary>
-        internal override void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml, string sTag, string sType)
         {
             // <TRIGGER-TO-SIGNAL-MAPPING>
             int nn = 5 + sTag.Length + 5 + (null == m_S ? 0 : m_S.Length * 8) + 5 + (null == m_T ? 0 : m_T.Length * 8) + 25 + 12;

@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F1215;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-public class HEALTH_CHANNEL_EXTERNAL_REPORTED_STATUS : ARObjectBase
+public partial class HEALTH_CHANNEL_EXTERNAL_REPORTED_STATUS : ARObjectBase
 {
 protected POSITIVE_INTEGER m_STATUS_ID;
 public POSITIVE_INTEGER STATUS_ID { get { return m_STATUS_ID; } set { m_STATUS_ID = value; } }
@@ -13,7 +14,7 @@ public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
    __n2db1beb22c24b1d2b270bcc3(sbXml , sTag , sType);
    sbXml.__n34ba19e9bfdbd1b774bd8080 ('\r', '\n');
 }
-internal override unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+internal unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 {
    int capacity = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length *8) : 0) + 5 + ((m_T != null) ? (m_T.Length *8) : 0) + 39 + 12;
    sbXml.__n25847212264bcb4a2fbc2383(((uint) capacity));
@@ -49,14 +50,14 @@ internal override unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,
 public static HEALTH_CHANNEL_EXTERNAL_REPORTED_STATUS FromXml(string sXml)
 {
     d.h.oop.__n27e57941036901c1dd22e0d4();
-    using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "HEALTH-CHANNEL-EXTERNAL-REPORTED-STATUS", false))
+    using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "HEALTH-CHANNEL-EXTERNAL-REPORTED-STATUS", false))
    {
       bool bScanEndTag;
       HEALTH_CHANNEL_EXTERNAL_REPORTED_STATUS result = hfe(s, out bScanEndTag);
       return result;
    }
 }
-internal static unsafe HEALTH_CHANNEL_EXTERNAL_REPORTED_STATUS hfe(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+internal static unsafe HEALTH_CHANNEL_EXTERNAL_REPORTED_STATUS hfe(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 {
    HEALTH_CHANNEL_EXTERNAL_REPORTED_STATUS result = new HEALTH_CHANNEL_EXTERNAL_REPORTED_STATUS();
    bool bSSet = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1216;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
@@ -13,7 +14,7 @@ public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
    __n2db1beb22c24b1d2b270bcc3(sbXml , sTag , sType);
    sbXml.__n34ba19e9bfdbd1b774bd8080 ('\r', '\n');
 }
-internal override unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+internal unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 {
    int capacity = 5 + sTag.Length + 8 + 25 + 5 + ((m_S != null) ? (m_S.Length *8) : 0) + 5 + ((m_T != null) ? (m_T.Length *8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length *8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length *8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length *8) : 0) + 49 + 12;
    sbXml.__n25847212264bcb4a2fbc2383(((uint) capacity));
@@ -66,14 +67,14 @@ internal override unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,
 public static HEALTH_CHANNEL_EXTERNAL_REPORTED_STATUSSTATUS_REF FromXml(string sXml)
 {
     d.h.oop.__n27e57941036901c1dd22e0d4();
-    using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "STATUS-REF", false))
+    using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "STATUS-REF", false))
    {
       bool bScanEndTag;
       HEALTH_CHANNEL_EXTERNAL_REPORTED_STATUSSTATUS_REF result = hfd(s, out bScanEndTag);
       return result;
    }
 }
-internal static unsafe HEALTH_CHANNEL_EXTERNAL_REPORTED_STATUSSTATUS_REF hfd(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+internal static unsafe HEALTH_CHANNEL_EXTERNAL_REPORTED_STATUSSTATUS_REF hfd(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 {
    HEALTH_CHANNEL_EXTERNAL_REPORTED_STATUSSTATUS_REF result = new HEALTH_CHANNEL_EXTERNAL_REPORTED_STATUSSTATUS_REF();
    bool bDestSet = false;

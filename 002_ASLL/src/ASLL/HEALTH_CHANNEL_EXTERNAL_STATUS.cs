@@ -1,3 +1,5 @@
+using TXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1217;
 using ValreRex.Xml.Helper;
 
 
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
 
 	// Class HEALTH_CHANNEL_EXTERNAL_STATUS
 
-	public class HEALTH_CHANNEL_EXTERNAL_STATUS : ARIdentifiable
+	public partial class HEALTH_CHANNEL_EXTERNAL_STATUS : ARIdentifiable
 	{
 		protected HEALTH_CHANNEL_EXTERNAL_STATUSSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected RECOVERY_NOTIFICATION m_RECOVERY_NOTIFICATION;
@@ -46,7 +48,7 @@ namespace ValreRex.ASLL
 			_ToXml(sbXml, sTag, sType);
 			sbXml.Append((char)13, (char)10);
 		}
-		internal override void _ToXml(XmlStreamWriter sbXml,string sTag, string sType)
+		internal void _ToXml(XmlStreamWriter sbXml,string sTag, string sType)
 		{
 			long nLenTotal = 5+sTag.Length+5+(m_S==null?0:m_S.Length*8)+5+(m_T==null?0:m_T.Length*8)+8+(m_UUID==null?0:m_UUID.Length*8)+30+12; sbXml.CheckSpace((uint)nLenTotal);
 			sbXml.Append((char)60); sbXml.Append(sTag);

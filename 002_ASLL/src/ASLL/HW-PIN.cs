@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1218;
 #pragma warning disable 1591
 using System;
 using ValreRex;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
 	// HW-PIN
-	public class HW_PIN : ARIdentifiable
+	public partial class HW_PIN : ARIdentifiable
 	{
 		protected HW_PINSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected HW_PINHW_TYPE_REF m_HW_TYPE_REF;
@@ -93,7 +95,7 @@ namespace ValreRex.ASLL
 				('\r',
 				 '\n');
 		}
-		internal override void __ToXml(XmlStreamWriter sbXml, String sTag, String sType)
+		internal void __ToXml(XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			int capacity = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 6 + 12;
 			sbXml.__AddCapacity((uint) capacity);

@@ -1,3 +1,5 @@
+using XmlScanStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1219;
 #pragma warning disable 1591
 #pragma warning disable 618
 
@@ -7,7 +9,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class HW_ATTRIBUTE_DEF : ARIdentifiable
+  public partial class HW_ATTRIBUTE_DEF : ARIdentifiable
   {
     protected HW_ATTRIBUTE_DEFSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected HW_ATTRIBUTE_DEFHW_ATTRIBUTE_LITERALS m_HW_ATTRIBUTE_LITERALS;
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
       sbXml.Write('\r', '\n');
     }
 
-    internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iLength = 5
                     + sTag.Length

@@ -1,10 +1,12 @@
+using _private_XmlScanHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1220;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class HW_ATTRIBUTE_LITERAL_DEF : ARIdentifiable
+    public partial class HW_ATTRIBUTE_LITERAL_DEF : ARIdentifiable
     {
         #region Properties
  
@@ -19,12 +21,12 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			Licensing.Check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			XmlWriteMembers(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void XmlWriteMembers(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void XmlWriteMembers(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iCapacity = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 24 + 12;
 			sbXml.Reserve((uint)iCapacity);
@@ -74,7 +76,7 @@ namespace ValreRex.ASLL
 
 		public static HW_ATTRIBUTE_LITERAL_DEF FromXml(string sXml)
 		{
-			Licensing.Check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (_private_XmlScanHelper s = new _private_XmlScanHelper(sXml, "HW-ATTRIBUTE-LITERAL-DEF", false))
 			{
 				bool bScanEndTag;

@@ -1,9 +1,11 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1221;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class HW_PINHW_ATTRIBUTE_VALUES
+    public partial class HW_PINHW_ATTRIBUTE_VALUES
     {
         protected List<HW_ATTRIBUTE_VALUE> m_HW_ATTRIBUTE_VALUE;
         

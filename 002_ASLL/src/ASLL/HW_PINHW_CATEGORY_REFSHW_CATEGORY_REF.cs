@@ -1,3 +1,5 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1222;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
             sbXml.Write_('\r', '\n');
         }
         
-        internal override void BaseToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void BaseToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nMaxLen =
                      5 + sTag.Length +

@@ -1,9 +1,11 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1223;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class HW_PINHW_CATEGORY_REFS
+    public partial class HW_PINHW_CATEGORY_REFS
     {
         protected List<HW_PINHW_CATEGORY_REFSHW_CATEGORY_REF> m_HW_CATEGORY_REF;
         

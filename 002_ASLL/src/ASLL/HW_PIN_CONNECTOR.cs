@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1224;
 namespace ValreRex.ASLL {
     
     
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL {
     
     
     [System.Xml.Serialization.XmlRootAttribute("HW-PIN-CONNECTOR")]
-    public class HW_PIN_CONNECTOR : ARObjectBase {
+    public partial class HW_PIN_CONNECTOR : ARObjectBase {
         
         [System.Xml.Serialization.XmlElementAttribute("DESC")]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
@@ -82,7 +84,7 @@ namespace ValreRex.ASLL {
             sbXml.Append('\r', '\n');
         }
         
-        internal override void ToXmlAsL(XmlStreamWriter sbXml, string sTag,  string sType) {
+        internal void ToXmlAsL(XmlStreamWriter sbXml, string sTag,  string sType) {
             int nL = 5 + sTag.Length//"<" + sTag
             + 5 + (m_S == null ?  0 : 8 * m_S.Length)//" S=\"" + S + "\""
             + 5 + (m_T == null ?  0 : 8 * m_T.Length)//" T=\"" + T + "\""

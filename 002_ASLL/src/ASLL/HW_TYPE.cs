@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1225;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Xml;
@@ -33,12 +35,12 @@ namespace ValreRex.ASLL{
 		}
 
 		public override void ToXml(XmlStreamWriter sbXml,string sTag,string sType){
-			XmlHelper.CheckEnd();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXml2(sbXml,sTag,sType);
 			sbXml.WriteC('\r','\n');
 		}
 		
-		internal override void ToXml2(XmlStreamWriter sbXml,string sTag,string sType){
+		internal void ToXml2(XmlStreamWriter sbXml,string sTag,string sType){
 			int sizeXml=5 + sTag.Length //<?>
 				+ 5 + (m_S!=null ? m_S.Length*8 : 0) //" S=""
 				+ 5 + (m_T!=null ? m_T.Length*8 : 0) //" T=""
@@ -108,7 +110,7 @@ namespace ValreRex.ASLL{
 		}
 
 		public static HW_TYPE FromXml(string sXml){
-			XmlHelper.CheckEnd();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(XmlScan xml=new XmlScan(sXml,"HW-TYPE",false)){
 				bool bScan;
 				return FromXml(xml,out bScan);

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F1228;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-  public class IDSM_INSTANCETRAFFIC_LIMITATION_FILTERS
+  public partial class IDSM_INSTANCETRAFFIC_LIMITATION_FILTERS
   {
     protected System.Collections.Generic.List<IDSM_TRAFFIC_LIMITATION_REF_CONDITIONAL> m_IDSM_TRAFFIC_LIMITATION_REF_CONDITIONAL;
     public System.Collections.Generic.List<IDSM_TRAFFIC_LIMITATION_REF_CONDITIONAL> IDSM_TRAFFIC_LIMITATION_REF_CONDITIONAL{get{return m_IDSM_TRAFFIC_LIMITATION_REF_CONDITIONAL;} set{m_IDSM_TRAFFIC_LIMITATION_REF_CONDITIONAL=value;}}
@@ -37,7 +38,7 @@ namespace ValreRex.ASLL {
     public static IDSM_INSTANCETRAFFIC_LIMITATION_FILTERS FromXml(string sXml)
     {
       d.h.oop.__n27e57941036901c1dd22e0d4();
-      using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff sXmlParser = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "TRAFFIC-LIMITATION-FILTERS", false))
+      using (global::Native.XmlStreamScanner sXmlParser = new global::Native.XmlStreamScanner(sXml, "TRAFFIC-LIMITATION-FILTERS", false))
       {
         return FromXml(sXmlParser, out bool bScanEndTag);
       }
@@ -52,7 +53,7 @@ namespace ValreRex.ASLL {
       return true;
     }
     
-    internal static unsafe IDSM_INSTANCETRAFFIC_LIMITATION_FILTERS FromXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+    internal static unsafe IDSM_INSTANCETRAFFIC_LIMITATION_FILTERS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
       IDSM_INSTANCETRAFFIC_LIMITATION_FILTERS obj = new IDSM_INSTANCETRAFFIC_LIMITATION_FILTERS();
       bScanEndTag = true;
       if (s.__nc02178d24f5ed778c06f45b1[s.__nfbf985a0b409cfd823ca7453] == '>') s.__nfbf985a0b409cfd823ca7453++;	// go to next element level

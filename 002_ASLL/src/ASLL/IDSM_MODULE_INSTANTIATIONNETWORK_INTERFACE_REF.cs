@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F1229;
 using ValreRex.Xml.Helper;
 
 
 
 namespace ValreRex.ASLL
 {
-	public class IDSM_MODULE_INSTANTIATIONNETWORK_INTERFACE_REF : ARRefBase // IDSM_MODULE_INSTANTIATION-NETWORK-INTERFACE-REF
+	public partial class IDSM_MODULE_INSTANTIATIONNETWORK_INTERFACE_REF : ARRefBase // IDSM_MODULE_INSTANTIATION-NETWORK-INTERFACE-REF
 	{
 		protected PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATION__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -16,7 +17,7 @@ namespace ValreRex.ASLL
 			InternalToXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			//-- compute memory for all fixed-size elements
 			int nAllocBytes=5+sTag.Length+8+47+5+(m_S!=null? m_S.Length*8: 0)+5+(m_T!=null? m_T.Length*8: 0)+8+(m_BASE!=null? m_BASE.Length*8: 0)+19+(m_BLUEPRINT_VALUE!=null? m_BLUEPRINT_VALUE.Length*8: 0)+9+(m_INDEX!=null? m_INDEX.Length*8: 0)+46+12;
@@ -33,13 +34,13 @@ namespace ValreRex.ASLL
 		public static IDSM_MODULE_INSTANTIATIONNETWORK_INTERFACE_REF FromXml(string sXml)
 		{
             LicenseCheck.Verify();
-			using(XmlParser.ScanStream xs=new XmlParser.ScanStream(sXml, "NETWORK-INTERFACE-REF", false))
+			using(global::Native.XmlStreamScanner xs=new global::Native.XmlStreamScanner(sXml, "NETWORK-INTERFACE-REF", false))
 			{
 				bool bScanEndTag;
 				return FromStream(xs, out bScanEndTag);
 			}
 		}
-		internal unsafe static IDSM_MODULE_INSTANTIATIONNETWORK_INTERFACE_REF FromStream(XmlParser.ScanStream s, out bool bScanEndTag)
+		internal unsafe static IDSM_MODULE_INSTANTIATIONNETWORK_INTERFACE_REF FromStream(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			IDSM_MODULE_INSTANTIATIONNETWORK_INTERFACE_REF xObj=new IDSM_MODULE_INSTANTIATIONNETWORK_INTERFACE_REF();
 			bool bDEST=false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1230;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -5,7 +6,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class IDSM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS	// IDSM_MODULE_INSTANTIATION-SHORT-NAME-FRAGMENTS
+	public partial class IDSM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS	// IDSM_MODULE_INSTANTIATION-SHORT-NAME-FRAGMENTS
 	{
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT{ get{ return m_SHORT_NAME_FRAGMENT; } set{ m_SHORT_NAME_FRAGMENT=value; } }
@@ -33,13 +34,13 @@ namespace ValreRex.ASLL
 		public static IDSM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
             LicenseCheck.Verify();
-			using(XmlParser.ScanStream xs=new XmlParser.ScanStream(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using(global::Native.XmlStreamScanner xs=new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bScanEndTag;
 				return FromStream(xs, out bScanEndTag);
 			}
 		}
-		internal unsafe static IDSM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS FromStream(XmlParser.ScanStream s, out bool bScanEndTag)
+		internal unsafe static IDSM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS FromStream(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			IDSM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS xObj=new IDSM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS();
 			bScanEndTag=true; // default

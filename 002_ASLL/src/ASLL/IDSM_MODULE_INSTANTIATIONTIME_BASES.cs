@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1231;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -5,7 +6,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class IDSM_MODULE_INSTANTIATIONTIME_BASES	// IDSM_MODULE_INSTANTIATION-TIME-BASES
+	public partial class IDSM_MODULE_INSTANTIATIONTIME_BASES	// IDSM_MODULE_INSTANTIATION-TIME-BASES
 	{
 		protected System.Collections.Generic.List<TIME_BASE_RESOURCE_REF_CONDITIONAL> m_TIME_BASE_RESOURCE_REF_CONDITIONAL;
 		public System.Collections.Generic.List<TIME_BASE_RESOURCE_REF_CONDITIONAL> TIME_BASE_RESOURCE_REF_CONDITIONAL{ get{ return m_TIME_BASE_RESOURCE_REF_CONDITIONAL; } set{ m_TIME_BASE_RESOURCE_REF_CONDITIONAL=value; } }
@@ -33,13 +34,13 @@ namespace ValreRex.ASLL
 		public static IDSM_MODULE_INSTANTIATIONTIME_BASES FromXml(string sXml)
 		{
             LicenseCheck.Verify();
-			using(XmlParser.ScanStream xs=new XmlParser.ScanStream(sXml, "TIME-BASES", false))
+			using(global::Native.XmlStreamScanner xs=new global::Native.XmlStreamScanner(sXml, "TIME-BASES", false))
 			{
 				bool bScanEndTag;
 				return FromStream(xs, out bScanEndTag);
 			}
 		}
-		internal unsafe static IDSM_MODULE_INSTANTIATIONTIME_BASES FromStream(XmlParser.ScanStream s, out bool bScanEndTag)
+		internal unsafe static IDSM_MODULE_INSTANTIATIONTIME_BASES FromStream(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			IDSM_MODULE_INSTANTIATIONTIME_BASES xObj=new IDSM_MODULE_INSTANTIATIONTIME_BASES();
 			bScanEndTag=true; // default

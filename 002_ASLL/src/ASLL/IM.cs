@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1232;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.XmlScanning;
+
 namespace ValreRex.ASLL
 {
-    public class ROUGH_ESTIMATE_OF_EXECUTION_TIMEINCLUDED_LIBRARY_REFS
+    public partial class ROUGH_ESTIMATE_OF_EXECUTION_TIMEINCLUDED_LIBRARY_REFS
     {
         protected List<ROUGH_ESTIMATE_OF_EXECUTION_TIMEINCLUDED_LIBRARY_REFSINCLUDED_LIBRARY_REF> m_INCLUDED_LIBRARY_REF;
         public List<ROUGH_ESTIMATE_OF_EXECUTION_TIMEINCLUDED_LIBRARY_REFSINCLUDED_LIBRARY_REF> INCLUDED_LIBRARY_REF

@@ -1,3 +1,5 @@
+using XmlSplitStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1233;
 using System;
 using System.Collections.Generic;
 using ValreRex.Toolbox.DevTools;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
     /// <summary>
     ///  IMPLEMENTATION-DATA-TYPE-ELEMENTSUB-ELEMENTS
     /// </summary>
-    public class IMPLEMENTATION_DATA_TYPE_ELEMENTSUB_ELEMENTS
+    public partial class IMPLEMENTATION_DATA_TYPE_ELEMENTSUB_ELEMENTS
     {
         ///<summary>	IMPLEMENTATION-DATA-TYPE-ELEMENT	</summary>
         protected List<IMPLEMENTATION_DATA_TYPE_ELEMENT> m_IMPLEMENTATION_DATA_TYPE_ELEMENT;

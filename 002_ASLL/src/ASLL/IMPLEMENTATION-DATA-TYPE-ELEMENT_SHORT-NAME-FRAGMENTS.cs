@@ -1,3 +1,5 @@
+using XmlSplitStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1234;
 using System;
 using System.Collections.Generic;
 using ValreRex.Toolbox.DevTools;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
     /// <summary>
     ///  IMPLEMENTATION-DATA-TYPE-ELEMENTSHORT-NAME-FRAGMENTS
     /// </summary>
-    public class IMPLEMENTATION_DATA_TYPE_ELEMENTSHORT_NAME_FRAGMENTS
+    public partial class IMPLEMENTATION_DATA_TYPE_ELEMENTSHORT_NAME_FRAGMENTS
     {
         ///<summary>	SHORT-NAME-FRAGMENT	</summary>
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

@@ -1,7 +1,9 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1235;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-   public class IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REF: ARObjectBase {
+   public partial class IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REF: ARObjectBase {
       protected POSITIVE_INTEGER m_TAG_ID;
       protected IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFBASE_REF m_BASE_REF;
       protected IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFCONTEXT_SWC_PROTOTYPE_REFS m_CONTEXT_SWC_PROTOTYPE_REFS;
@@ -22,7 +24,7 @@ d.h.oop.MemBlt();
          ToXmlCore(sbXml, sTag, sType);
          sbXml.Add((char)13, (char)10);
       }
-      internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
       {
          int n = 5+sTag.Length+5+((m_S!=null)?(m_S.Length*8):0)+5+((m_T!=null)?(m_T.Length*8):0)+46+12;
          sbXml.EnsureSize((uint)n);

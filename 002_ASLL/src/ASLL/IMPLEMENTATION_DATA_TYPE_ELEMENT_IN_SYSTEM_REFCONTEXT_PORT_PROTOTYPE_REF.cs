@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1236;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFCONTEXT_PORT_PROTOTYPE_REF : ARRefBase
+	public partial class IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFCONTEXT_PORT_PROTOTYPE_REF : ARRefBase
 	{
 		protected PORT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
 			ToXml_IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFCONTEXT_PORT_PROTOTYPE_REF(sbXml, sTag, sType);
 			sbXml.WriteLine();
 		}
-		internal override void ToXml_IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFCONTEXT_PORT_PROTOTYPE_REF(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFCONTEXT_PORT_PROTOTYPE_REF(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length + 8 + 32 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 +
 			               (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 +

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1238;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 using Error = ValreRex.Xml.Helper.Error;
 namespace ValreRex.ASLL
 {
-	public class IMPLEMENTATION_DATA_TYPE_SUB_ELEMENT_REF : ARObjectBase
+	public partial class IMPLEMENTATION_DATA_TYPE_SUB_ELEMENT_REF : ARObjectBase
 	{
 		protected VARIATION_POINT m_VARIATION_POINT;
 		protected AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REF m_IMPLEMENTATION_DATA_TYPE_ELEMENT;
@@ -36,7 +38,7 @@ namespace ValreRex.ASLL
 
 		#pragma warning disable 162
 
-		internal override void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iWrappedLen = 5 + sTag.Length
 				+ 5 + (m_S == null ? 0 : m_S.Length * 8)

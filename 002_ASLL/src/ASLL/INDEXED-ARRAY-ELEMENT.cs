@@ -1,12 +1,14 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1239;
 using System;
-using ValreRex.DevTools;
-using ValreRex.ReleaseHelper;
+
+
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class INDEXED_ARRAY_ELEMENT : ARObjectBase
+    public partial class INDEXED_ARRAY_ELEMENT : ARObjectBase
     {
         // declarations
         // $GenerateSerialize
@@ -38,7 +40,7 @@ namespace ValreRex.ASLL
             ToXmlNotTraced(sbXml, sTag, sType);
             sbXml.WriteCrLf();
         }
-        internal override void ToXmlNotTraced(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlNotTraced(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // $GenerateToXml
             int nLen = 5 + sTag.Length                  // < / >

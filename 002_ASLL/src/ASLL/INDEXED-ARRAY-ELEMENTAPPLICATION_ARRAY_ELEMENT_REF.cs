@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F1240;
 using d.h;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class INDEXED_ARRAY_ELEMENTAPPLICATION_ARRAY_ELEMENT_REF : ARRefBase
+    public partial class INDEXED_ARRAY_ELEMENTAPPLICATION_ARRAY_ELEMENT_REF : ARRefBase
     {
         protected APPLICATION_ARRAY_ELEMENT__SUBTYPES_ENUM m_DEST;
 
@@ -30,7 +31,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nSize = 5 + sTag.Length + 8 + 25 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 50 + 12;
             sbXml.Reserve((uint)nSize);
@@ -79,13 +80,13 @@ namespace ValreRex.ASLL
         {
             RuntimeGuard.Check();
 
-            using (XmlScanner.MemoryScanner scanner = new XmlScanner.MemoryScanner(sXml, "APPLICATION-ARRAY-ELEMENT-REF", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "APPLICATION-ARRAY-ELEMENT-REF", false))
             {
                 return ReadFromScanner(scanner, out bool bEndTag);
             }
         }
 
-        internal static unsafe INDEXED_ARRAY_ELEMENTAPPLICATION_ARRAY_ELEMENT_REF ReadFromScanner(XmlScanner.MemoryScanner s, out bool bScanEndTag)
+        internal static unsafe INDEXED_ARRAY_ELEMENTAPPLICATION_ARRAY_ELEMENT_REF ReadFromScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             INDEXED_ARRAY_ELEMENTAPPLICATION_ARRAY_ELEMENT_REF o = new INDEXED_ARRAY_ELEMENTAPPLICATION_ARRAY_ELEMENT_REF();
             bool bDest = false;

@@ -1,13 +1,15 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1241;
 using System;
 using System.Collections.Generic;
-using ValreRex.DevTools;
-using ValreRex.ReleaseHelper;
+
+
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class INDICATOR_STATUS_NEEDSSHORT_NAME_FRAGMENTS
+    public partial class INDICATOR_STATUS_NEEDSSHORT_NAME_FRAGMENTS
     {
         // declarations
         // $GenerateSerialize

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F1242;
 using System.Xml.XPath;
 using ValreRex.Xml.Helper;
 using static ValreRex.ASLL.__ne1bf3cb5cc3d292e69c859c8;
 
 namespace ValreRex.ASLL
 {
-	public class INIT_EVENTSTART_ON_EVENT_REF : ARRefBase
+	public partial class INIT_EVENTSTART_ON_EVENT_REF : ARRefBase
 	{
 		protected RUNNABLE_ENTITY__SUBTYPES_ENUM
 			m_DEST;
@@ -16,11 +17,11 @@ namespace ValreRex.ASLL
 			Value { get { return m_Value; } set { m_Value = value; } }
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			__n27e57941036901c1dd22e0d4(); InitInstance();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require(); InitInstance();
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nCapacity =
 				  5 + sTag.Length + 8 + 15 + 5 + (null != m_S ? m_S.Length * 8 : 0) + 5 + (null != m_T ? m_T.Length * 8 : 0) + 8 + (null != m_BASE ? m_BASE.Length * 8 : 0) + 19 + (null != m_BLUEPRINT_VALUE ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (null != m_INDEX ? m_INDEX.Length * 8 : 0) + 28 + 12
@@ -67,14 +68,14 @@ namespace ValreRex.ASLL
 		}
 		public static INIT_EVENTSTART_ON_EVENT_REF FromXml(string sXml)
 		{
-			__n27e57941036901c1dd22e0d4(); InitInstance();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "START-ON-EVENT-REF", false)) {
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require(); InitInstance();
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "START-ON-EVENT-REF", false)) {
 				bool
 					bScanEndTag;
 				return FromXml(s, out bScanEndTag);
 			}
 		}
-		internal static unsafe INIT_EVENTSTART_ON_EVENT_REF FromXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe INIT_EVENTSTART_ON_EVENT_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			const char
 				c0 = ((char)0);

@@ -1,9 +1,9 @@
-using __ne1bf3cb5cc3d292e69c859c8;
-using c;
+
+
 using d.h;
-using d.h.ExtensionMethods;
-using d.i.rx;
-using IXmlDowngrade.ExtensionMethods;
+
+
+
 using System;
 using System.Dynamic;
 using System.Reflection.Emit;
@@ -52,7 +52,7 @@ namespace ValreRex.ASLL
 			ToXml_(sbXml, sTag, sType);
 			sbXml.Add("\r\n");
 		}
-		internal override void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 		#region ToXml_ METHOD
 

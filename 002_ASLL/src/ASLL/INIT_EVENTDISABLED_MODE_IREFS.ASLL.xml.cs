@@ -1,9 +1,9 @@
-using __ne1bf3cb5cc3d292e69c859c8;
-using c;
+
+
 using d.h;
-using d.h.ExtensionMethods;
-using d.i.rx;
-using IXmlDowngrade.ExtensionMethods;
+
+
+
 using System;
 using System.Collections.Generic;
 using System.Dynamic;

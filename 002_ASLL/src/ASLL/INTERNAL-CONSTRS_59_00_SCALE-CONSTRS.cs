@@ -1,3 +1,5 @@
+using SXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1244;
 using System;
 using System.Collections.Generic;
 using System.Security.Cryptography;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class INTERNAL_CONSTRSSCALE_CONSTRS
+  public partial class INTERNAL_CONSTRSSCALE_CONSTRS
   {
     protected List<SCALE_CONSTR> m_SCALE_CONSTR;
     public List<SCALE_CONSTR> SCALE_CONSTR

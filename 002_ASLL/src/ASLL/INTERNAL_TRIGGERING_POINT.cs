@@ -1,3 +1,5 @@
+using XmlMemScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1245;
 using System;
 using System.CodeDom.Compiler;
 
@@ -8,7 +10,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class INTERNAL_TRIGGERING_POINT : ARIdentifiable
+public partial class INTERNAL_TRIGGERING_POINT : ARIdentifiable
 {
         protected INTERNAL_TRIGGERING_POINTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected RTE_API_RETURN_VALUE_PROVISION_ENUM m_RETURN_VALUE_PROVISION;
@@ -66,7 +68,7 @@ public class INTERNAL_TRIGGERING_POINT : ARIdentifiable
             sbXml.Write((Char)0x0D, (Char)0x0A);
         }
 
-        internal override void WriteXmlContent(XmlStreamWriter sbXml, string  sTag, string sType)
+        internal void WriteXmlContent(XmlStreamWriter sbXml, string  sTag, string sType)
         {
             int nCalcCapacity = 5 + sTag.Length + 5 + (this.m_S == null ? 0 : (this.m_S.Length * 8)) + 5 + (this.m_T == null ? 0 : (this.m_T.Length * 8)) + 8 + (this.m_UUID == null ? 0 : (this.m_UUID.Length * 8)) + 25 + 12;
 

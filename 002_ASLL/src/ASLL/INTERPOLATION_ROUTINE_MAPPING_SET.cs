@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1246;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void ToInnerXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToInnerXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             var iLen = 5 + sTag.Length + 5 + (m_S?.Length * 8 ?? 0) + 5 + (m_T?.Length * 8 ?? 0) + 8 + (m_UUID?.Length * 8 ?? 0) + 33 + 12;
             sbXml.IncreaseMinBufferLevel((uint)iLen);

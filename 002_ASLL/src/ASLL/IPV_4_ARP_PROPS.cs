@@ -1,8 +1,10 @@
+using XmlScanHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1248;
 using System.Collections.Concurrent;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class IPV_4_ARP_PROPS : ARObjectBase
+	public partial class IPV_4_ARP_PROPS : ARObjectBase
 	{
 		protected POSITIVE_INTEGER m_TCP_IP_ARP_NUM_GRATUITOUS_ARP_ON_STARTUP;
 		protected BOOLEAN m_TCP_IP_ARP_PACKET_QUEUE_ENABLED;
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
 			__ToXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 		int __iElementSize=5/*<*/+sTag.Length+5+(m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+15+12;
 		sbXml.EnsureAdditionalCapacity((uint)__iElementSize);

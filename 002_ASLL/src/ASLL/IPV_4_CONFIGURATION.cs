@@ -1,13 +1,15 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1249;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.AsXml;
+
 
 namespace ValreRex.ASLL
 {
     /// <summary>
     /// IPV-4-CONFIGURATION class.
     /// </summary>
-    public class IPV_4_CONFIGURATION : ARObjectBase
+    public partial class IPV_4_CONFIGURATION : ARObjectBase
     {
         #region Members
         /// <summary>
@@ -201,7 +203,7 @@ namespace ValreRex.ASLL
         // Internal implementation of XML generation for class: IPV_4_CONFIGURATION.
         // This method should only be called from other ToXml() routines.
         //
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int size = 5 + sTag.Length // "<" + sTag
                      + 5 + (m_S != null ? m_S.Length * 8 : 0) // " S=" + "\"" + m_S + "\""

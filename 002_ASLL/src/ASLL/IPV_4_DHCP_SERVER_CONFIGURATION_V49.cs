@@ -1,4 +1,6 @@
-using ValreRex.Xml.Scanning;
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1250;
+
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 
@@ -97,7 +99,7 @@ this.WriteXmlElement(sbXml,sTag,sType);
 sbXml.Append('\r','\n');
 }
 
-internal override void WriteXmlElement(XmlStreamWriter sbXml,string sTag,string sType)
+internal void WriteXmlElement(XmlStreamWriter sbXml,string sTag,string sType)
 {
 int n=5+sTag.Length+5+(m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+31+12;
 

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1251;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class IPV_6_FRAGMENTATION_PROPS : ARObjectBase
+	public partial class IPV_6_FRAGMENTATION_PROPS : ARObjectBase
 	{
 		protected POSITIVE_INTEGER m_TCP_IP_IP_REASSEMBLY_BUFFER_COUNT;
 		public POSITIVE_INTEGER TCP_IP_IP_REASSEMBLY_BUFFER_COUNT
@@ -81,7 +83,7 @@ namespace ValreRex.ASLL
 			ToXml_Sub(sbXml, sTag, sType);
 			sbXml.Add('\r', '\n');
 		}
-		internal override void ToXml_Sub(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_Sub(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLength = 5 + sTag.Length + 5 + (m_S != null ? (m_S.Length * 8) : 0) + 5 + (m_T != null ? (m_T.Length * 8) : 0) + 25 + (3 + 9 + 0);
 			sbXml.EnsureFreeCapacity((uint)nLength);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1253;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;
@@ -26,7 +28,7 @@ public class I_PDU_MAPPINGSOURCE_I_PDU_REF : ARRefBase
         sbXml.Append('\r', '\n');
     }
 
-    internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
         int num = 5 + sTag.Length + 8 + 14 + 5 + (m_S?.Length * 8 ?? 0);
         num = num + 5 + (m_T?.Length * 8 ?? 0);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1254;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using Helper = ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class
+  public partial class
   I_PDU_TIMING : ARObjectBase // I-PDU-TIMING
   {
    #pragma warning disable 8618 //Msg 8618/CS8618
@@ -108,7 +110,7 @@ namespace ValreRex.ASLL
       sbXml.Add('\r', '\n');
     }
 
-    internal override void ToXml0(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXml0(XmlStreamWriter sbXml, string sTag, string sType)
     {
       uint iSizeHint = (uint)(
                        5+sTag.Length+5 + (m_S!=null ? m_S.Length*2*4 : 0)

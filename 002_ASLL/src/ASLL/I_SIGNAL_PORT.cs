@@ -1,10 +1,12 @@
+using XmlScanState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1255;
 using System;
 using System.Security.Permissions;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL 
    {
-   public class I_SIGNAL_PORT:ARIdentifiable
+   public partial class I_SIGNAL_PORT:ARIdentifiable
       { 
       protected I_SIGNAL_PORTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
       protected COMMUNICATION_DIRECTION_TYPE m_COMMUNICATION_DIRECTION;
@@ -47,7 +49,7 @@ namespace ValreRex.ASLL
          ToXml0(sbXml,sTag,sType);
          sbXml.Write((Char)13,(Char)10);
          }
-      internal override void ToXml0(XmlStreamWriter sbXml,string sTag,string sType)
+      internal void ToXml0(XmlStreamWriter sbXml,string sTag,string sType)
          { 
          int nXmlSize=
          +5+sTag.Length+5+((m_S==null)?(0):(m_S.Length*8))

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1256;
 using System;
 
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-   public class I_SIGNAL_TRIGGERINGI_SIGNAL_REF : ARRefBase
+   public partial class I_SIGNAL_TRIGGERINGI_SIGNAL_REF : ARRefBase
    {
       ///////////////////////////////////////////////////////////////////////////
 
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL
          sbXml.Append(GBL.XML_NEWLINE);
       }
 
-      internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
       {
          int xmlLen =
             5 +                                   // Adding <, />, >, /r, /n

@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1259;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
 // RPT_CONTAINEREXPLICIT_RPT_PROFILE_SELECTION_REFS Class
 //*******************************************************
-public class RPT_CONTAINEREXPLICIT_RPT_PROFILE_SELECTION_REFS {
+public partial class RPT_CONTAINEREXPLICIT_RPT_PROFILE_SELECTION_REFS {
 
 	protected List<RPT_CONTAINEREXPLICIT_RPT_PROFILE_SELECTION_REFSEXPLICIT_RPT_PROFILE_SELECTION_REF> m_EXPLICIT_RPT_PROFILE_SELECTION_REF;
 	public List<RPT_CONTAINEREXPLICIT_RPT_PROFILE_SELECTION_REFSEXPLICIT_RPT_PROFILE_SELECTION_REF> EXPLICIT_RPT_PROFILE_SELECTION_REF { get { return m_EXPLICIT_RPT_PROFILE_SELECTION_REF; } set { m_EXPLICIT_RPT_PROFILE_SELECTION_REF = value; } }
@@ -67,7 +69,7 @@ return obj;
 }
 // RPT_CONTAINERRPT_CONTAINERS Class
 //**********************************
-public class RPT_CONTAINERRPT_CONTAINERS {
+public partial class RPT_CONTAINERRPT_CONTAINERS {
 
 	protected List<RPT_CONTAINER> m_RPT_CONTAINER;
 	public List<RPT_CONTAINER> RPT_CONTAINER { get { return m_RPT_CONTAINER; } set { m_RPT_CONTAINER = value; } }
@@ -130,7 +132,7 @@ return obj;
 }
 // RPT_CONTAINERRPT_HOOKS Class
 //*****************************
-public class RPT_CONTAINERRPT_HOOKS {
+public partial class RPT_CONTAINERRPT_HOOKS {
 
 	protected List<RPT_HOOK> m_RPT_HOOK;
 	public List<RPT_HOOK> RPT_HOOK { get { return m_RPT_HOOK; } set { m_RPT_HOOK = value; } }

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F1260;
 using ValreRex.Xml.Helper;
 using UnsafeStrings = global::DevTools.NetCS2UnsafeStrings;
 
 
 namespace ValreRex.ASLL {
-	public class IPV_4_AUTO_IP_PROPS : ARObjectBase {
+	public partial class IPV_4_AUTO_IP_PROPS : ARObjectBase {
 		
 		protected TIME_VALUE m_TCP_IP_AUTO_IP_INIT_TIMEOUT;
 		
@@ -28,7 +29,7 @@ namespace ValreRex.ASLL {
 			sbXml.Append('\r', '\n');
 		}
 		
-		internal override void ToXml2(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void ToXml2(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
 			unsafe
 			{
 				int a = 
@@ -79,7 +80,7 @@ namespace ValreRex.ASLL {
 		/// <exception cref="ValreRex.Xml.Helper.XmlScanException">parsing failed</exception>
 		public static IPV_4_AUTO_IP_PROPS FromXml(string sXml) {
 			UnsafeStrings.EnsureInitialized();
-			using(XmlHelper.Scanner s = new XmlHelper.Scanner(sXml, "IPV-4-AUTO-IP-PROPS", false)) {
+			using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "IPV-4-AUTO-IP-PROPS", false)) {
 				bool bScanEndTag;
 				return FromXml2(s, out bScanEndTag);
 			}
@@ -88,7 +89,7 @@ namespace ValreRex.ASLL {
 		/// <summary>
 		/// internal parsing method
 		/// </summary>
-		internal static unsafe IPV_4_AUTO_IP_PROPS FromXml2(XmlHelper.Scanner s, out bool bScanEndTag) {
+		internal static unsafe IPV_4_AUTO_IP_PROPS FromXml2(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 			IPV_4_AUTO_IP_PROPS o = new IPV_4_AUTO_IP_PROPS();
 			bool bApplying_S = false;
 			bool bApplying_T = false;

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F1261;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using UnsafeStrings = global::DevTools.NetCS2UnsafeStrings;
 
 
 namespace ValreRex.ASLL {
-	public class IPV_4_CONFIGURATIONDNS_SERVER_ADDRESSES {
+	public partial class IPV_4_CONFIGURATIONDNS_SERVER_ADDRESSES {
 		
 		protected System.Collections.Generic.List<ValreRex.ASLL.IP4_ADDRESS_STRING> m_DNS_SERVER_ADDRESS;
 		
@@ -61,7 +62,7 @@ namespace ValreRex.ASLL {
 		/// <exception cref="ValreRex.Xml.Helper.XmlScanException">parsing failed</exception>
 		public static IPV_4_CONFIGURATIONDNS_SERVER_ADDRESSES FromXml(string sXml) {
 			UnsafeStrings.EnsureInitialized();
-			using(XmlHelper.Scanner s = new XmlHelper.Scanner(sXml, "DNS-SERVER-ADDRESSES", false)) {
+			using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DNS-SERVER-ADDRESSES", false)) {
 				bool bScanEndTag;
 				return FromXml2(s, out bScanEndTag);
 			}
@@ -70,7 +71,7 @@ namespace ValreRex.ASLL {
 		/// <summary>
 		/// internal parsing method
 		/// </summary>
-		internal static unsafe IPV_4_CONFIGURATIONDNS_SERVER_ADDRESSES FromXml2(XmlHelper.Scanner s, out bool bScanEndTag) {
+		internal static unsafe IPV_4_CONFIGURATIONDNS_SERVER_ADDRESSES FromXml2(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 			IPV_4_CONFIGURATIONDNS_SERVER_ADDRESSES o = new IPV_4_CONFIGURATIONDNS_SERVER_ADDRESSES();
 			bScanEndTag = true;
 			

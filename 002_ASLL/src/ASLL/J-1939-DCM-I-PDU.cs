@@ -1,6 +1,8 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1262;
 using System.Xml;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 
 namespace ValreRex.ASLL {
 public class J_1939_DCM_I_PDU : ARIdentifiable {
@@ -83,12 +85,12 @@ public class J_1939_DCM_I_PDU : ARIdentifiable {
   // To Xml
 
   public override void ToXml( XmlStreamWriter sbXml, string sTag, string sType ) {
-    ToXml_Function() ;
+    global::ValreRex.ASLL.VToolbox.INSTANCE.require() ;
     WriteXml(sbXml,sTag,sType);
     sbXml.Append('\r','\n');
   }
 
-  internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType ) {
+  internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType ) {
     int xmlSize = 5+sTag.Length+5+(m_S!=null ? m_S.Length*8 : 0)+5+(m_T!=null ? m_T.Length*8 : 0)+8+(m_UUID!=null ? m_UUID.Length*8 : 0)+16+12;
     sbXml.EnsureCapacity((uint)(xmlSize));
     sbXml.Append('<');
@@ -160,7 +162,7 @@ public class J_1939_DCM_I_PDU : ARIdentifiable {
   // From Xml
 
   public static J_1939_DCM_I_PDU FromXml( string sXml ) {
-    ToXml_Function() ;
+    global::ValreRex.ASLL.VToolbox.INSTANCE.require() ;
     using ( XmlScan xmls = new XmlScan(sXml,"J-1939-DCM-I-PDU",false) ) {
       bool bScanEndTag ;                                 
       return FromXml(xmls,out bScanEndTag) ;

@@ -1,7 +1,9 @@
+using XmlScanPtr = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1263;
 using System;
-using ValreRex.Xml.Scanner;
+
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Internal;
+
 
 namespace ValreRex.ASLL
 {
@@ -35,7 +37,7 @@ namespace ValreRex.ASLL
             sbXml.FAST_APPEND_CHARS('\r', '\n');
         }
 
-        internal override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nXml = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 14 + 12;
             sbXml.EnsureCapacity((uint)nXml);

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F1264;
 namespace ValreRex.ASLL
 {
-	public class J_1939_NM_NODE : ARIdentifiable
+	public partial class J_1939_NM_NODE : ARIdentifiable
 	{
 		protected J_1939_NM_NODESHORT_NAME_FRAGMENTS	m_SHORT_NAME_FRAGMENTS;
 		protected J_1939_NM_NODECONTROLLER_REF	m_CONTROLLER_REF;
@@ -76,13 +77,13 @@ namespace ValreRex.ASLL
 			}
 		public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			ToXmlRootCheck();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			
 			ToXmlInner(sbXml, sTag, sType);
 			
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXmlInner(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInner(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLength = 5+sTag.Length+5+(m_S == null ? 0 : m_S.Length*8)+5+(m_T == null ? 0 : m_T.Length*8)+8+(m_UUID == null ? 0 : m_UUID.Length*8)+14+12;
 			sbXml.AppendCheckLength((uint)iLength);
@@ -237,15 +238,15 @@ namespace ValreRex.ASLL
 		
 		public static J_1939_NM_NODE FromXml(string sXml)
 		{
-			ToXmlRootCheck();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			
 			bool bScanEndTag;
 			
-			using(ValreRex.Xml.Helper.XmlScanner sScan = new ValreRex.Xml.Helper.XmlScanner(sXml, "J-1939-NM-NODE", false))
+			using(global::Native.XmlStreamScanner sScan = new global::Native.XmlStreamScanner(sXml, "J-1939-NM-NODE", false))
 				return FromXml(sScan, out bScanEndTag);
 		}
 		
-		internal static unsafe J_1939_NM_NODE FromXml(ValreRex.Xml.Helper.XmlScanner sScan, out bool bScanEndTag)
+		internal static unsafe J_1939_NM_NODE FromXml(global::Native.XmlStreamScanner sScan, out bool bScanEndTag)
 		{
 			J_1939_NM_NODE		aret = new J_1939_NM_NODE();
 			

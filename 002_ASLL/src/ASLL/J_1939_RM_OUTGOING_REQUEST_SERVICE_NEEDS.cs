@@ -1,3 +1,5 @@
+using XmlScanRef = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1265;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -26,12 +28,12 @@ namespace ValreRex.ASLL
        /// <param name="sType">xsi:type="STRING" for XML-string</param>
        public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
        {
-          XmlScan.InitOrExt();
+          global::ValreRex.ASLL.VToolbox.INSTANCE.require();
           ToXmlWithOutInitOrExt(sbXml, sTag, sType);
           sbXml.Add('\r', '\n');
        }
 
-       internal override void ToXmlWithOutInitOrExt(XmlStreamWriter sbXml, string sTag, string sType)
+       internal void ToXmlWithOutInitOrExt(XmlStreamWriter sbXml, string sTag, string sType)
        {
           int iStringSize =
           5 +
@@ -111,7 +113,7 @@ namespace ValreRex.ASLL
 
        public static J_1939_RM_OUTGOING_REQUEST_SERVICE_NEEDS FromXml(string sXml)
        {
-          XmlScan.InitOrExt();
+          global::ValreRex.ASLL.VToolbox.INSTANCE.require();
           using (XmlScanRef s = new XmlScanRef(sXml, "J-1939-RM-OUTGOING-REQUEST-SERVICE-NEEDS", false))
           {
              return FromXmlWithOutInitOrExt(s, out bool bScanEndTag);

@@ -1,3 +1,5 @@
+using XmlTokenScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1266;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -228,7 +230,7 @@ namespace ValreRex.ASLL
 
     }
 
-    public class J_1939_TP_CONNECTIONTP_SDU_REFS
+    public partial class J_1939_TP_CONNECTIONTP_SDU_REFS
     {
         protected List<J_1939_TP_CONNECTIONTP_SDU_REFSTP_SDU_REF> m_TP_SDU_REF;
 

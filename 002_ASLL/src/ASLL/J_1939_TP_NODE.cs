@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F1267;
 using ValreRex.Xml.Helper;
-using ValreRex.Runtime;
+
 
 namespace ValreRex.ASLL
 {
-	public class J_1939_TP_NODE : ARIdentifiable
+	public partial class J_1939_TP_NODE : ARIdentifiable
 	{
 		protected J_1939_TP_NODESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
 		protected J_1939_TP_NODECONNECTOR_REF m_CONNECTOR_REF = null;
@@ -43,7 +44,7 @@ namespace ValreRex.ASLL
 			sbXml.Add('\r', '\n');
 		}
 
-		internal override unsafe void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal unsafe void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nL = 5 + sTag.Length + 5 + (m_S != null ? 8 * m_S.Length : 0) + 5 + (m_T != null ? 8 * m_T.Length : 0) + 8 + (m_UUID != null ? 8 * m_UUID.Length : 0) + 14 + 12;
 
@@ -139,14 +140,14 @@ namespace ValreRex.ASLL
 		{
 			RuntimeGuard.Check();
 
-			using (XmlScan.XmlStreamScanner s = new XmlScan.XmlStreamScanner(sXml, "J-1939-TP-NODE", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "J-1939-TP-NODE", false))
 			{
 				bool b2;
 				return FromXml(s, out b2);
 			}
 		}
 
-		internal unsafe static J_1939_TP_NODE FromXml(XmlScan.XmlStreamScanner s, out bool bScanEndTag)
+		internal unsafe static J_1939_TP_NODE FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			J_1939_TP_NODE o = new J_1939_TP_NODE();
 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1270;
 using System;
 using System.Collections.Generic;
 using System.Xml.XPath;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class L_PARAGRAPH : ARObjectBase
+public partial class L_PARAGRAPH : ARObjectBase
 {
   protected L_ENUM__SIMPLE /* Required */ m_L;
   protected List<object> /* Sequence of L_PARAGRAPH.Choice */ m_Choice;
@@ -41,7 +43,7 @@ public class L_PARAGRAPH : ARObjectBase
    * \param sTag As which the xml tag should be stored.
    * \param sType The derived element, only applicable for inheritance.
    */
-  internal override void ToXmlInt(XmlStreamWriter /* Required */ sbXml, string /* Required */ sTag, string sType)
+  internal void ToXmlInt(XmlStreamWriter /* Required */ sbXml, string /* Required */ sTag, string sType)
   {
     uint ul = (uint)(5 + sTag.Length + (5  + (m_S != null ? m_S.Length * 8 : 0)) + (5  + (m_T != null ? m_T.Length * 8 : 0)) + 35);
     sbXml.Reserve(ul);
@@ -77,43 +79,43 @@ public class L_PARAGRAPH : ARObjectBase
       {
         SL_PARAGRAPH sl_PARAGRAPH = chc as SL_PARAGRAPH;
         if (sl_PARAGRAPH != null)  // optional / min == 0 / max == unbound
-          sl_PARAGRAPH.ToXmlInt(sbXml, "FT", "SL-PARAGRAPH");
+          sl_PARAGRAPH.__CommonToXml(sbXml, "FT", "SL-PARAGRAPH");
         L_PARAGRAPHTRACE_REF l_PARAGRAPHTRACE_REF = chc as L_PARAGRAPHTRACE_REF;
         if (l_PARAGRAPHTRACE_REF != null)  // optional / min == 0 / max == unbound
-          l_PARAGRAPHTRACE_REF.ToXmlInt(sbXml, "TRACE-REF", "L-PARAGRAPHTRACE-REF");
+          l_PARAGRAPHTRACE_REF.ToXmlCore(sbXml, "TRACE-REF", "L-PARAGRAPHTRACE-REF");
         TT tT = chc as TT;
         if (tT != null)  // optional / min == 0 / max == unbound
-          tT.ToXmlInt(sbXml, "TT", "TT");
+          tT.ToXmlx(sbXml, "TT", "TT");
         BR bR = chc as BR;
         if (bR != null)  // optional / min == 0 / max == unbound
-          bR.ToXmlInt(sbXml, "BR", "BR");
+          bR.__n2db1beb22c24b1d2b270bcc3(sbXml, "BR", "BR");
         XREF xREF = chc as XREF;
         if (xREF != null)  // optional / min == 0 / max == unbound
-          xREF.ToXmlInt(sbXml, "XREF", "XREF");
+          xREF.WriteXml(sbXml, "XREF", "XREF");
         XREF_TARGET xREF_TARGET = chc as XREF_TARGET;
         if (xREF_TARGET != null)  // optional / min == 0 / max == unbound
-          xREF_TARGET.ToXmlInt(sbXml, "XREF-TARGET", "XREF-TARGET");
+          xREF_TARGET.ToXml2(sbXml, "XREF-TARGET", "XREF-TARGET");
         EMPHASIS_TEXT eMPHASIS_TEXT = chc as EMPHASIS_TEXT;
         if (eMPHASIS_TEXT != null)  // optional / min == 0 / max == unbound
-          eMPHASIS_TEXT.ToXmlInt(sbXml, "E", "EMPHASIS-TEXT");
+          eMPHASIS_TEXT.InternalToXml(sbXml, "E", "EMPHASIS-TEXT");
         SUPSCRIPT sUPSCRIPT = chc as SUPSCRIPT;
         if (sUPSCRIPT != null)  // optional / min == 0 / max == unbound
-          sUPSCRIPT.ToXmlInt(sbXml, "SUP", "SUPSCRIPT");
+          sUPSCRIPT.ToXmlx(sbXml, "SUP", "SUPSCRIPT");
         SUBSCRIPT sUBSCRIPT = chc as SUBSCRIPT;
         if (sUBSCRIPT != null)  // optional / min == 0 / max == unbound
-          sUBSCRIPT.ToXmlInt(sbXml, "SUB", "SUBSCRIPT");
+          sUBSCRIPT.ToXmlx(sbXml, "SUB", "SUBSCRIPT");
         INDEX_ENTRY iNDEX_ENTRY = chc as INDEX_ENTRY;
         if (iNDEX_ENTRY != null)  // optional / min == 0 / max == unbound
-          iNDEX_ENTRY.ToXmlInt(sbXml, "IE", "INDEX-ENTRY");
+          iNDEX_ENTRY.ToXmlContent(sbXml, "IE", "INDEX-ENTRY");
         STD sTD = chc as STD;
         if (sTD != null)  // optional / min == 0 / max == unbound
-          sTD.ToXmlInt(sbXml, "STD", "STD");
+          sTD.ToXmlNonVirtual(sbXml, "STD", "STD");
         XDOC xDOC = chc as XDOC;
         if (xDOC != null)  // optional / min == 0 / max == unbound
-          xDOC.ToXmlInt(sbXml, "XDOC", "XDOC");
+          xDOC.ToXml_InternalFunc(sbXml, "XDOC", "XDOC");
         XFILE xFILE = chc as XFILE;
         if (xFILE != null)  // optional / min == 0 / max == unbound
-          xFILE.ToXmlInt(sbXml, "XFILE", "XFILE");
+          xFILE.ToXml_internal(sbXml, "XFILE", "XFILE");
         if (chc is XString xstr1)  // optional / min == 0 / max == unbound
           sbXml.Write(xstr1);
       }

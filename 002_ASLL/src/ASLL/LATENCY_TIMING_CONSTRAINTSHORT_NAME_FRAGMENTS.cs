@@ -1,4 +1,6 @@
-using ValreRex.Language;
+using UnSafeXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1271;
+
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,6 @@
-using ValreRex.Language;
+using UnSafeXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1272;
+
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
 			sbXml.Write( '\r', '\n');
 		}
 
-		internal override void ToXml_( XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_( XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iExpectedXmlLength = 5 + sTag.Length + 8 + 33 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 44 + 12;
 			sbXml.EnsureCapacity( (uint)iExpectedXmlLength);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1273;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
@@ -16,7 +18,7 @@ namespace ValreRex.ASLL
 			Write(sbXml,  sTag,  sType );
 			sbXml.m_s('\r', '\n');
 		}
-		internal override void Write(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void Write(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int l = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 33 + 12;
 			sbXml.LineOfLength((uint)l);

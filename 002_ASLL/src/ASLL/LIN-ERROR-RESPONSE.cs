@@ -1,8 +1,10 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1274;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class LIN_ERROR_RESPONSE : ARObjectBase
+    public partial class LIN_ERROR_RESPONSE : ARObjectBase
     {
         protected LIN_ERROR_RESPONSEFRAME_TRIGGERING_REF m_FRAME_TRIGGERING_REF;
         protected INTEGER m_RESPONSE_ERROR_POSITION;
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXml_contract(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_contract(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int _nMinSize = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 2 * 4) + 5 + (m_T == null ? 0 : m_T.Length * 2 * 4) + 18 + 12;
 

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F1278;
 using System;
 using ValreRex.Xml.Helper;
 using System.Xml;
 
 namespace ValreRex.ASLL {
-public class LIN_TP_NODETP_ADDRESS_REF : ARRefBase {
+public partial class LIN_TP_NODETP_ADDRESS_REF : ARRefBase {
 protected ASLL.TP_ADDRESS__SUBTYPES_ENUM m_DEST;
 protected string m_Value;
 public ASLL.TP_ADDRESS__SUBTYPES_ENUM DEST {get { return m_DEST; } set { m_DEST = value; }}
@@ -14,7 +15,7 @@ Guard.Check();
 WriteXmlContent(sbXml, sTag, sType);
 sbXml.Append('\r', '\n');
 }
-internal override void WriteXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+internal void WriteXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 {
 int a = 5 + sTag.Length + 8 + 10 + 5 + (m_S != null ? m_S.Length * 8 : 0)
 + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0)
@@ -74,12 +75,12 @@ sbXml.AppendEndTag(sTag);
 public static LIN_TP_NODETP_ADDRESS_REF FromXml(string sXml)
 {
 Guard.Check();
-using (XmlScan.Scanner xs0 = new XmlScan.Scanner(sXml, "TP-ADDRESS-REF", false)) {
+using (global::Native.XmlStreamScanner xs0 = new global::Native.XmlStreamScanner(sXml, "TP-ADDRESS-REF", false)) {
 bool bScanEndTag;
 return Scan(xs0, out bScanEndTag); }
 }
 
-internal unsafe static LIN_TP_NODETP_ADDRESS_REF Scan(XmlScan.Scanner s, out bool bScanEndTag) {
+internal unsafe static LIN_TP_NODETP_ADDRESS_REF Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 LIN_TP_NODETP_ADDRESS_REF res = new LIN_TP_NODETP_ADDRESS_REF();
 bool bDEST = false, bS = false, bT = false, bBASE = false, bBLUEPRINT_VALUE = false, bINDEX = false;
 for (;;) {

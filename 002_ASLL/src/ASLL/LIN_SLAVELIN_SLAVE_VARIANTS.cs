@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1279;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -6,7 +7,7 @@ using Toolbox = ValreRex.Toolbox.DevTools.Toolbox;
 
 namespace ValreRex.ASLL
 {
-	public class LIN_SLAVELIN_SLAVE_VARIANTS
+	public partial class LIN_SLAVELIN_SLAVE_VARIANTS
 	{	
 		protected List<LIN_SLAVE_CONDITIONAL> m_LIN_SLAVE_CONDITIONAL; // Multiple sub-elements allowed
 		public List<LIN_SLAVE_CONDITIONAL> LIN_SLAVE_CONDITIONAL
@@ -39,10 +40,10 @@ namespace ValreRex.ASLL
 		public static LIN_SLAVELIN_SLAVE_VARIANTS FromXml(string sXml)
 		{
 			Toolbox.Runtime.EnsureInitialized();
-			using(Toolbox.XmlScanner sr = new Toolbox.XmlScanner(sXml, "LIN-SLAVE-VARIANTS", false))
+			using(global::Native.XmlStreamScanner sr = new global::Native.XmlStreamScanner(sXml, "LIN-SLAVE-VARIANTS", false))
 				return ReadXml(sr, out bool bScanEndTag);
 		}
-		internal static unsafe LIN_SLAVELIN_SLAVE_VARIANTS ReadXml(Toolbox.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe LIN_SLAVELIN_SLAVE_VARIANTS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			LIN_SLAVELIN_SLAVE_VARIANTS x = new LIN_SLAVELIN_SLAVE_VARIANTS();
 			bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1280;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -6,7 +7,7 @@ using Toolbox = ValreRex.Toolbox.DevTools.Toolbox;
 
 namespace ValreRex.ASLL
 {
-	public class LIN_SLAVESHORT_NAME_FRAGMENTS
+	public partial class LIN_SLAVESHORT_NAME_FRAGMENTS
 	{	
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT; // Multiple sub-elements allowed
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -39,10 +40,10 @@ namespace ValreRex.ASLL
 		public static LIN_SLAVESHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			Toolbox.Runtime.EnsureInitialized();
-			using(Toolbox.XmlScanner sr = new Toolbox.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using(global::Native.XmlStreamScanner sr = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 				return ReadXml(sr, out bool bScanEndTag);
 		}
-		internal static unsafe LIN_SLAVESHORT_NAME_FRAGMENTS ReadXml(Toolbox.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe LIN_SLAVESHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			LIN_SLAVESHORT_NAME_FRAGMENTS x = new LIN_SLAVESHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

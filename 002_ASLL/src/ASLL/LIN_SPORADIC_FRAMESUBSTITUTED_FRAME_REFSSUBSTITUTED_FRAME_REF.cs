@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1283;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -28,7 +30,7 @@ d.h.oop.h2(3108401);
 __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.WriteCR();
         }
-internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 {
 int iLen = (3 + sTag.Length) + 23 + (" DEST=\"\"".Length) + 2;
 iLen += 5 + (m_S != null ? m_S.Length * 8 : 0);

@@ -1,5 +1,7 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1284;
 using System;
-using ValreRex.Helper;
+
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
@@ -52,7 +54,7 @@ namespace ValreRex.ASLL
 		    sbXml.WriteByte((byte)'\n');
 		}
 
-		internal override void ToXmlLow(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlLow(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int xmlSpace = 5 + sTag.Length
 				+ 5 + (m_S != null ? m_S.Length * 8 : 0)

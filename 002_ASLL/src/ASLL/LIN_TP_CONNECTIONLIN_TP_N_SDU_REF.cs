@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1285;
 using System.Xml;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
 	#region LIN_TP_CONNECTIONLIN_TP_N_SDU_REF
-	public class LIN_TP_CONNECTIONLIN_TP_N_SDU_REF : ARRefBase
+	public partial class LIN_TP_CONNECTIONLIN_TP_N_SDU_REF : ARRefBase
 	{
 		protected I_PDU__SUBTYPES_ENUM	m_DEST;
 		protected	string							m_Value;
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
 			#endregion
 		}
 
-		internal override void ToXmlx(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlx(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int len = 5 + sTag.Length +//<Tag   
 				8+21  +			//  xsi:type="LIN-TP-CONNECTIONLIN-TP-N-SDU-REF"

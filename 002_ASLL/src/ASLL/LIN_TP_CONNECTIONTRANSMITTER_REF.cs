@@ -1,3 +1,5 @@
+using XmlScanContext = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1287;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Toolbox.DevTools;
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 	// *** Begin of ASLL ***
 	
 	// LIN_TP_CONNECTIONTRANSMITTER_REF
-	public class LIN_TP_CONNECTIONTRANSMITTER_REF : ARRefBase
+	public partial class LIN_TP_CONNECTIONTRANSMITTER_REF : ARRefBase
 	{
 		// DEST
 		protected LIN_TP_NODE__SUBTYPES_ENUM m_DEST;
@@ -47,7 +49,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int n = 5 + sTag.Length; // <+TAG
 			n += 8 + 11; // xsi:type="LIN-TP-CONNECTIONTRANSMITTER-REF"

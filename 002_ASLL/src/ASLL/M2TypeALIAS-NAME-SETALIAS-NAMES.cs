@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F1292;
 #pragma warning disable 1587
 
 namespace ValreRex.ASLL
 {
    using System.Collections.Generic;
 
-   public class ALIAS_NAME_SETALIAS_NAMES
+   public partial class ALIAS_NAME_SETALIAS_NAMES
    {
       protected List<ALIAS_NAME_ASSIGNMENT> m_ALIAS_NAME_ASSIGNMENT = null;
       public List<ALIAS_NAME_ASSIGNMENT> ALIAS_NAME_ASSIGNMENT
@@ -44,14 +45,14 @@ namespace ValreRex.ASLL
       public static ALIAS_NAME_SETALIAS_NAMES FromXml(string sXml)
       {
          d.h.oop.Check();
-         using (ValreRex.Xml.Helper.XmlStreamReader s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "ALIAS-NAMES", false))
+         using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ALIAS-NAMES", false))
          {
             bool bScanEndTag;
             return FromXmlTagData(s, out bScanEndTag);
          }
       }
 
-      internal static unsafe ALIAS_NAME_SETALIAS_NAMES FromXmlTagData(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+      internal static unsafe ALIAS_NAME_SETALIAS_NAMES FromXmlTagData(global::Native.XmlStreamScanner s, out bool bScanEndTag)
       {
          unchecked
          {

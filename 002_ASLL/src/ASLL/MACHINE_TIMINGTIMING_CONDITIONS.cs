@@ -1,10 +1,12 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1294;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 
 namespace ValreRex.ASLL
 {
-	public class MACHINE_TIMINGTIMING_CONDITIONS
+	public partial class MACHINE_TIMINGTIMING_CONDITIONS
 	{
 		protected List<TIMING_CONDITION> m_TIMING_CONDITION;
 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1295;
 namespace ValreRex.ASLL
 {
 using ValreRex.Xml.Helper;
@@ -26,7 +28,7 @@ public class MAC_MULTICAST_GROUP : ARIdentifiable
 		sbXml.Append('\r', '\n');
 	}
 
-	internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int RESERVED_SIZE = 
 			5 + sTag.Length + 

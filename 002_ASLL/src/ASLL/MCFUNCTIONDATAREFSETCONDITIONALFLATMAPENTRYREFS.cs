@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1296;
 using System.Collections.Generic;
 using System.Text;
 using ValreRex.Xml.Helper;
@@ -5,7 +6,7 @@ using ValreRex.ASLL.Tables;
 
 namespace ValreRex.ASLL
 {
-	public class MC_FUNCTION_DATA_REF_SET_CONDITIONALFLAT_MAP_ENTRY_REFS
+	public partial class MC_FUNCTION_DATA_REF_SET_CONDITIONALFLAT_MAP_ENTRY_REFS
 	{
 		protected List<MC_FUNCTION_DATA_REF_SET_CONDITIONALFLAT_MAP_ENTRY_REFSFLAT_MAP_ENTRY_REF> m_FLAT_MAP_ENTRY_REF; 
 
@@ -42,13 +43,13 @@ namespace ValreRex.ASLL
 		public static MC_FUNCTION_DATA_REF_SET_CONDITIONALFLAT_MAP_ENTRY_REFS FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff uXmlScanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "FLAT-MAP-ENTRY-REFS", false)) {
+			using (global::Native.XmlStreamScanner uXmlScanner = new global::Native.XmlStreamScanner(sXml, "FLAT-MAP-ENTRY-REFS", false)) {
 				bool bScanEndTag;
 				return FromXmlScanner(uXmlScanner, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static MC_FUNCTION_DATA_REF_SET_CONDITIONALFLAT_MAP_ENTRY_REFS FromXmlScanner(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal unsafe static MC_FUNCTION_DATA_REF_SET_CONDITIONALFLAT_MAP_ENTRY_REFS FromXmlScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			MC_FUNCTION_DATA_REF_SET_CONDITIONALFLAT_MAP_ENTRY_REFS obj = new MC_FUNCTION_DATA_REF_SET_CONDITIONALFLAT_MAP_ENTRY_REFS();
 			bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1297;
 using System.Text;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL.Tables;
@@ -28,7 +29,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nMaxCapacity; // max capacity of the StringBuilder
 			nMaxCapacity = 5+  // "<" & ">"
@@ -93,13 +94,13 @@ namespace ValreRex.ASLL
 		public static MC_FUNCTION_DATA_REF_SET_CONDITIONALFLAT_MAP_ENTRY_REFSFLAT_MAP_ENTRY_REF FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff uXmlScanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "FLAT-MAP-ENTRY-REF", false)) {
+			using (global::Native.XmlStreamScanner uXmlScanner = new global::Native.XmlStreamScanner(sXml, "FLAT-MAP-ENTRY-REF", false)) {
 				bool bScanEndTag;
 				return FromXmlScanner(uXmlScanner, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static MC_FUNCTION_DATA_REF_SET_CONDITIONALFLAT_MAP_ENTRY_REFSFLAT_MAP_ENTRY_REF FromXmlScanner(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal unsafe static MC_FUNCTION_DATA_REF_SET_CONDITIONALFLAT_MAP_ENTRY_REFSFLAT_MAP_ENTRY_REF FromXmlScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			MC_FUNCTION_DATA_REF_SET_CONDITIONALFLAT_MAP_ENTRY_REFSFLAT_MAP_ENTRY_REF obj = new MC_FUNCTION_DATA_REF_SET_CONDITIONALFLAT_MAP_ENTRY_REFSFLAT_MAP_ENTRY_REF();
 			bool bHasDEST = false;

@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1298;
 using System.IO;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public  class MC_DATA_INSTANCE : ARIdentifiable
+    public  partial class MC_DATA_INSTANCE : ARIdentifiable
     {
 		/////////////////////////////////////////////////////////////////
 		// Properties
@@ -113,12 +115,12 @@ namespace ValreRex.ASLL
 	
 		public	override void ToXml( XmlStreamWriter	sbXml, string sTag, string sType )	
 		{
-			Xml.Helper.XmlStreamWriter.Optimize();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			NToXml( sbXml, sTag, sType );
 			sbXml.AppendXml( '\r', '\n' );
 		}
 
-		internal  override void NToXml( XmlStreamWriter	sbXml, string sTag, string sType )	
+		internal  void NToXml( XmlStreamWriter	sbXml, string sTag, string sType )	
 		{
 			int nReserve =	  5 + sTag.Length + 5 +
 							  (m_S ==				 null ?  0 :	  m_S.Length * 8) + 5 + 
@@ -162,7 +164,7 @@ namespace ValreRex.ASLL
  
 		public  static MC_DATA_INSTANCE	FromXml( string sXml ) 					
 		{
-			Xml.Helper.XmlStreamReader.Optimize();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using ( XmlStreamReader s = new XmlStreamReader( sXml, "MC-DATA-INSTANCE", false ) )
 			{
 				return NMCDATAINSTANCEFromXml( s, out bool bScanEndTag );

@@ -1,9 +1,11 @@
+using MessageInstance = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1299;
 using System.Collections.Generic;
 using ValreRex;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class MC_FUNCTION_DATA_REF_SET_CONDITIONALMC_DATA_INSTANCE_REFS
+    public partial class MC_FUNCTION_DATA_REF_SET_CONDITIONALMC_DATA_INSTANCE_REFS
     {	
 	protected List<MC_FUNCTION_DATA_REF_SET_CONDITIONALMC_DATA_INSTANCE_REFSMC_DATA_INSTANCE_REF> m_MC_DATA_INSTANCE_REF;
         public List<MC_FUNCTION_DATA_REF_SET_CONDITIONALMC_DATA_INSTANCE_REFSMC_DATA_INSTANCE_REF> MC_DATA_INSTANCE_REF

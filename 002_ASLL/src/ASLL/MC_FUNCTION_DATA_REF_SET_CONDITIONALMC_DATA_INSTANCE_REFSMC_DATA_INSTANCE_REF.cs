@@ -1,3 +1,5 @@
+using MessageInstance = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1300;
 using ValreRex;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -37,7 +39,7 @@ namespace ValreRex.ASLL
 		sbXml.Add((char)13, (char)10);
 	}
 	
-	internal override void ToXmlContents(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void ToXmlContents(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int capacity;
 		capacity = 5 + sTag.Length + 8 + 16 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 77 + 12;

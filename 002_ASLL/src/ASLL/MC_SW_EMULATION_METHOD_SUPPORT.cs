@@ -1,8 +1,10 @@
+using XmlImporter = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1301;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
 
-    public class MC_SW_EMULATION_METHOD_SUPPORT
+    public partial class MC_SW_EMULATION_METHOD_SUPPORT
         : ARObjectBase
     {
         protected IDENTIFIER m_SHORT_LABEL;
@@ -65,7 +67,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType) {
             int rc = (5 + sTag.Length + 5 + ((m_S == null) ? 0 : m_S.Length * 8) + 5 + ((m_T == null) ? 0 : m_T.Length * 8) + 0x1e + 0x0c);
             sbXml.ResizeCurrent(unchecked((uint)rc));
             sbXml.Write('<');

@@ -1,14 +1,16 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1303;
 #if ASLLVALIDATION
 using System.Runtime.CompilerServices;
 #endif
 using ValreRex.Xml.Helper;
-using ValreRex.DevTools;
+
 #pragma warning disable 162						// unreachable code
 #pragma warning disable 660, 661				// no Equals or GetHashCode
 #pragma warning disable 1591					// Missing XML comment
 namespace ValreRex.ASLL
 {
-    public class MEASURED_HEAP_USAGE : ARIdentifiable
+    public partial class MEASURED_HEAP_USAGE : ARIdentifiable
     {
         protected MEASURED_HEAP_USAGESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         public MEASURED_HEAP_USAGESHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
@@ -86,7 +88,7 @@ namespace ValreRex.ASLL
         /// <summary>
         /// Emits an open/close XML-Tag with the content of this class
         /// </summary>
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCount = 5 + sTag.Length + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) +
                 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) +

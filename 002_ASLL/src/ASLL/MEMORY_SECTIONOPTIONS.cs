@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1304;
 using System;
 using System.Collections.Generic;
-using ValreRex.ASLL.Internal;
+
 using ValreRex.Xml.Helper;
 #nullable disable
 namespace ValreRex.ASLL;
 
-public class MEMORY_SECTIONOPTIONS
+public partial class MEMORY_SECTIONOPTIONS
 {
     protected List<IDENTIFIER> m_OPTION;
 

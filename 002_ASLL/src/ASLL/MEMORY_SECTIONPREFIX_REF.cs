@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1305;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Internal;
+
 
 #nullable disable
 namespace ValreRex.ASLL {
-public class MEMORY_SECTIONPREFIX_REF : ARRefBase
+public partial class MEMORY_SECTIONPREFIX_REF : ARRefBase
 {
   protected SECTION_NAME_PREFIX__SUBTYPES_ENUM m_DEST;
   protected string m_Value;
@@ -40,7 +42,7 @@ public class MEMORY_SECTIONPREFIX_REF : ARRefBase
     sbXml.Append('\r', '\n');
   }
 
-  internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+  internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
   {
     int num = 5 + sTag.Length + 8 + 19 + 5 + (this.m_S != null ? this.m_S.Length * 2 << 2 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 2 << 2 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length * 2 << 2 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 2 << 2 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length * 2 << 2 : 0) + 24 + 12;
     sbXml.EnsureCapacity((uint) num);

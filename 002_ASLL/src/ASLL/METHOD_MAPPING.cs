@@ -1,9 +1,11 @@
+using XmlStreamHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1307;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanner;
-using ValreRex.ASLL.Runtime;
+
+
 namespace ValreRex.ASLL;
 
 /////////////////////////////////////////////////////////////////////////////////////////////////////
@@ -13,7 +15,7 @@ namespace ValreRex.ASLL;
 /// <remarks>
 /// Is mapped to XML element named METHOD-MAPPING
 /// </remarks>
-public class METHOD_MAPPING : ARIdentifiable
+public partial class METHOD_MAPPING : ARIdentifiable
 {
 	/// <summary>
 	/// protected attribute with public get- and set-methods
@@ -473,7 +475,7 @@ public class METHOD_MAPPING : ARIdentifiable
 	/// <param name="sbXml">the string builder to be used for writing the XML text</param>
 	/// <param name="sTag">tag to use for creating the element</param>
 	/// <param name="sType">overwrite tye to support subtypes</param>
-	internal override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string? sType)
+	internal void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string? sType)
 	{
 		int nCapacity = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 14 + 12;
 		sbXml.EnsureCapacity((uint)nCapacity);

@@ -1,10 +1,12 @@
+using ABuffer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1308;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class ML_FIGURE : ARObjectBase
+	public partial class ML_FIGURE : ARObjectBase
 	{
 		protected string m_SI;
 		
@@ -249,7 +251,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\n');
 		}
 
-		internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			// estimate the length of the output text 
 			uint l =

@@ -1,3 +1,5 @@
+using XmlScanExtension = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1310;
 using System;
 using System.Security.Cryptography;
 using ValreRex.Xml.Helper;
@@ -81,7 +83,7 @@ namespace ValreRex.ASLL {
             sbXml.Append('\r','\n');
         }
 
-        internal override void _XmlOpenTag(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void _XmlOpenTag(XmlStreamWriter sbXml, string sTag, string sType) {
             const int c__n = 5+ 5+ 5+ 8+ + 22 +12;
             Int32 iCount = c__n;
 

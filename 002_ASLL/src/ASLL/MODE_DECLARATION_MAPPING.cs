@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1311;
 using System;
 
 
@@ -12,7 +13,7 @@ namespace ValreRex.ASLL
 	/// ArXML data model or datatype class 'MODE_DECLARATION_MAPPING'
 	///
 	/// </summary>
-	public class MODE_DECLARATION_MAPPING : ARIdentifiable
+	public partial class MODE_DECLARATION_MAPPING : ARIdentifiable
 	{
 		/// <summary>
 		///
@@ -117,7 +118,7 @@ namespace ValreRex.ASLL
 		/// <param name="sbXml">String builder to receive XML string</param>
 		/// <param name="sTag">Output tag/element/subelement name</param>
 		/// <param name="sType">Output type or supertype name (if any)</param>
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iXmlLength;
 
@@ -206,7 +207,7 @@ namespace ValreRex.ASLL
 		public static MODE_DECLARATION_MAPPING FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "MODE-DECLARATION-MAPPING", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "MODE-DECLARATION-MAPPING", false))
 			{
 				bool bScanEndTag;
 				return iow(s, out bScanEndTag);
@@ -220,7 +221,7 @@ namespace ValreRex.ASLL
 		/// </summary>
 		/// <param name="s">XML scanner arguments</param>
 		/// <param name="bScanEndTag">XML end tag not scanned yet if TRUE, tag already handled if FALSE</param>
-		internal unsafe static MODE_DECLARATION_MAPPING iow(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal unsafe static MODE_DECLARATION_MAPPING iow(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			MODE_DECLARATION_MAPPING MODE_DECLARATION_MAPPINGCheck;
 

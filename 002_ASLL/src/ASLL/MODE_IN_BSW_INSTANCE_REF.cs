@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1312;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL
   /// <param name="CONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF" type="MODE-IN-BSW-INSTANCE-REFCONTEXT-MODE-DECLARATION-GROUP-PROTOTYPE-REF">The attribute <c>CONTEXT-MODE-DECLARATION-GROUP-PROTOTYPE-REF</c> at pos 1 <br/></param>
   /// <param name="TARGET_MODE_DECLARATION_REF" type="MODE-IN-BSW-INSTANCE-REFTARGET-MODE-DECLARATION-REF">The attribute <c>TARGET-MODE-DECLARATION-REF</c> at pos 2 <br/></param>
   /// </summary>
-  public class MODE_IN_BSW_INSTANCE_REF : ARObjectBase
+  public partial class MODE_IN_BSW_INSTANCE_REF : ARObjectBase
   {
 
     public MODE_IN_BSW_INSTANCE_REFCONTEXT_BSW_IMPLEMENTATION_REF CONTEXT_BSW_IMPLEMENTATION_REF
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
         ToXmlInternal(sbXml, sTag, sType);
         sbXml.Append("\r\n");
     }
-    internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iLen = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 24 + 12;
       sbXml.CheckCapacity((uint)iLen);

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1313;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class MODE_PORT_ANNOTATION : ARObjectBase
+public partial class MODE_PORT_ANNOTATION : ARObjectBase
 {
   protected MULTILANGUAGE_LONG_NAME m_LABEL;
   protected STRING m_ANNOTATION_ORIGIN;
@@ -39,7 +41,7 @@ public class MODE_PORT_ANNOTATION : ARObjectBase
     sbXml.AppendUnsafe('\r', '\n');
   }
 
-  internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+  internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
   {
     sbXml.PrepareAppend((uint)(5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 20 + 12));
     sbXml.AppendUnsafe('<');

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1314;
 using ValreRex.Xml.Helper;
 #pragma warning disable 0219
 
@@ -28,7 +30,7 @@ public class @MODE_REQUEST_TYPE_MAPIMPLEMENTATION_DATA_TYPE_REF: ARRefBase {
       sbXml.Write('\r');
       sbXml.Write('\n');
     }
-    internal override void @ToXmlCore( XmlStreamWriter sbXml, string sTag, string sType)    {
+    internal void @ToXmlCore( XmlStreamWriter sbXml, string sTag, string sType)    {
         int iStartLength = 
               ( /* BEGIN MODE-REQUEST-TYPE-MAPIMPLEMENTATION-DATA-TYPE-REF */
                 5 + /* End of BEGIN */

@@ -1,13 +1,15 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1316;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.__ned2a53cc4bbc8728996a7cf7;
+
 using ValreRex.ASLL.__ne1bf3cb5cc3d292e69c859c8;
-using ValreRex.ASLL.EXECUTABLE_ENTITY_ACTIVATION_REASON__SUBTYPES;
+
 
 namespace ValreRex.ASLL
 {
 	/// <summary>CONCRETEARRVPRIMITIVEREFTypeClass: XML Serialization Reference class for the ACTIVATION_REASON_REPRESENTATION_REF identifiable element.<p>In services such as EventControlDataActivation or BackgroundEvent this act as reference to the scheduling algorithm specific event in the basic software that shall be activated. The name of the parameter is defined by the parent element.</p></summary>
-	public class MODE_SWITCHED_ACK_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase
+	public partial class MODE_SWITCHED_ACK_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase
 	{
 		/// <summary>Destination AUTOSAR Reference Class</summary>
 		protected EXECUTABLE_ENTITY_ACTIVATION_REASON__SUBTYPES_ENUM m_DEST;
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
 		/// <param name="sbXml">String to ouptut the object to</param>
 		/// <param name="sTag">XML Tag to use for the element</param>
 		/// <param name="sType">XML type name of the element</param>
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, String sTag, String sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			int iSize;
 			iSize=5+sTag.Length+8+35+5+(m_S==null?0:m_S.Length)*8+5+(m_T==null?0:m_T.Length)*8+8+(m_BASE==null?0:m_BASE.Length)*8+19+(m_BLUEPRINT_VALUE==null?0:m_BLUEPRINT_VALUE.Length)*8+9+(m_INDEX==null?0:m_INDEX.Length)*8+59+12;

@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1317;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.__ned2a53cc4bbc8728996a7cf7;
+
 using ValreRex.ASLL.__ne1bf3cb5cc3d292e69c859c8;
 
 namespace ValreRex.ASLL
 {
 	/// <summary>VSTATIC_ARRAYTypeClass: XML Serialization Reference class for the DISABLED_MODE_IREFS identifiable element.</summary>
-	public class MODE_SWITCHED_ACK_EVENTDISABLED_MODE_IREFS
+	public partial class MODE_SWITCHED_ACK_EVENTDISABLED_MODE_IREFS
 	{
 		/// <summary>(Reference to a) mode in a component instance. Present if the event is triggered in the same application or for external triggers.</summary>
 		protected System.Collections.Generic.List<R_MODE_IN_ATOMIC_SWC_INSTANCE_REF> m_DISABLED_MODE_IREF;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1318;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -99,7 +101,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">XML stream</param>
         /// <param name="sTag">used xml tag</param>
         /// <param name="sType">xsi:type</param>
-        internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             sbXml.EnsureBuffer((uint) ( 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_UUID == null ? 0 : m_UUID.Length * 8) + /*strlen("MODE-SWITCH-INTERFACE")*/ 21 + 12 ));
             sbXml.Append('<');

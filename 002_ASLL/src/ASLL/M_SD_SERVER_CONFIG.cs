@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1319;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// SD-SERVER-CONFIG
     /// </summary>
-    public class SD_SERVER_CONFIG : ARObjectBase
+    public partial class SD_SERVER_CONFIG : ARObjectBase
     {
         #region Attributes
 
@@ -83,7 +85,7 @@ namespace ValreRex.ASLL
         /// <summary>
         /// For internal use only.
         /// </summary>
-        internal override void M_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void M_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCapacity = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 16 + 12;
             sbXml.EnsureCapacity((uint)nCapacity);

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F1320;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-	public class ECUC_PARAM_CONF_CONTAINER_DEFREFERENCES
+	public partial class ECUC_PARAM_CONF_CONTAINER_DEFREFERENCES
 	{
    		protected List<ARIdentifiable> m_Choice;
 
@@ -72,14 +73,14 @@ namespace ValreRex.ASLL
 
 		public static ECUC_PARAM_CONF_CONTAINER_DEFREFERENCES FromXml(string sXml)
 		{
-			using (ValreRex.Xml.Helper.XmlStreamReader sv = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "REFERENCES", false))
+			using (global::Native.XmlStreamScanner sv = new global::Native.XmlStreamScanner(sXml, "REFERENCES", false))
 			{
 				bool bScanEndTag = false;
 				return Scan(sv, out bScanEndTag);
 			}
 		}
 
-		internal static unsafe ECUC_PARAM_CONF_CONTAINER_DEFREFERENCES Scan(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+		internal static unsafe ECUC_PARAM_CONF_CONTAINER_DEFREFERENCES Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ECUC_PARAM_CONF_CONTAINER_DEFREFERENCES o = new ECUC_PARAM_CONF_CONTAINER_DEFREFERENCES();
 			bScanEndTag = true;

@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F1323;
 namespace ValreRex.ASLL {
 	#region MODE-DECLARATION-GROUP.SHORT-NAME-FRAGMENTS
 
-	public class MODE_DECLARATION_GROUPSHORT_NAME_FRAGMENTS {
+	public partial class MODE_DECLARATION_GROUPSHORT_NAME_FRAGMENTS {
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT>	m_SHORT_NAME_FRAGMENT;
 
 		public	System.Collections.Generic.List<SHORT_NAME_FRAGMENT>	SHORT_NAME_FRAGMENT {
@@ -33,14 +34,14 @@ namespace ValreRex.ASLL {
 
 		public static	MODE_DECLARATION_GROUPSHORT_NAME_FRAGMENTS	FromXml(string sXml) {
 			global::Protection.Guard.Check();
-			using (global::XmlParsing.XmlScanner s = new global::XmlParsing.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
 
 				bool bScanEndTag;
 
 				return	(global::ValreRex.ASLL.MODE_DECLARATION_GROUPSHORT_NAME_FRAGMENTS.inr(s, out bScanEndTag)); }
 			}
 
-		internal	static	unsafe	MODE_DECLARATION_GROUPSHORT_NAME_FRAGMENTS	inr(global::XmlParsing.XmlScanner s, out bool bScanEndTag) {
+		internal	static	unsafe	MODE_DECLARATION_GROUPSHORT_NAME_FRAGMENTS	inr(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 			MODE_DECLARATION_GROUPSHORT_NAME_FRAGMENTS a = new MODE_DECLARATION_GROUPSHORT_NAME_FRAGMENTS();
 
 			bScanEndTag = true;
@@ -101,7 +102,7 @@ namespace ValreRex.ASLL {
 
 	#region MODE-DECLARATION-GROUP.BLUEPRINT-POLICYS
 
-	public class MODE_DECLARATION_GROUPBLUEPRINT_POLICYS {
+	public partial class MODE_DECLARATION_GROUPBLUEPRINT_POLICYS {
 		protected System.Collections.Generic.List<ARObjectBase>	m_Choice;
 
 		public	System.Collections.Generic.List<ARObjectBase>	Choice {
@@ -145,14 +146,14 @@ namespace ValreRex.ASLL {
 
 		public static	MODE_DECLARATION_GROUPBLUEPRINT_POLICYS	FromXml(string sXml) {
 			global::Protection.Guard.Check();
-			using (global::XmlParsing.XmlScanner s = new global::XmlParsing.XmlScanner(sXml, "BLUEPRINT-POLICYS", false)) {
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "BLUEPRINT-POLICYS", false)) {
 
 				bool bScanEndTag;
 
 				return	(global::ValreRex.ASLL.MODE_DECLARATION_GROUPBLUEPRINT_POLICYS.inu(s, out bScanEndTag)); }
 			}
 
-		internal	static	unsafe	MODE_DECLARATION_GROUPBLUEPRINT_POLICYS	inu(global::XmlParsing.XmlScanner s, out bool bScanEndTag) {
+		internal	static	unsafe	MODE_DECLARATION_GROUPBLUEPRINT_POLICYS	inu(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 			MODE_DECLARATION_GROUPBLUEPRINT_POLICYS a = new MODE_DECLARATION_GROUPBLUEPRINT_POLICYS();
 
 			bScanEndTag = true;

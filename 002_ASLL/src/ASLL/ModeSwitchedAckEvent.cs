@@ -1,3 +1,5 @@
+using XmlScanState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1324;
 using System;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
@@ -121,7 +123,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, String sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, String sType)
         {
             // Estimate of buffer size required
 

@@ -1,3 +1,5 @@
+using StreamIn = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1337;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 {
 	///<summary><para>This is a container for several NM-NETWORK-HANDLEs.</para>
 	///<para>The NM-NETWORK-HANDLEs are written to and read from XML in the order of the list.</para></summary>	
-	public class NM_INSTANTIATIONNETWORK_HANDLES
+	public partial class NM_INSTANTIATIONNETWORK_HANDLES
 	{
 		protected List< NM_NETWORK_HANDLE> m_NM_NETWORK_HANDLE;
 		public List< NM_NETWORK_HANDLE> NM_NETWORK_HANDLE

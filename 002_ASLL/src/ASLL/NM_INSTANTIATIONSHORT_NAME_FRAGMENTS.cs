@@ -1,3 +1,5 @@
+using StreamIn = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1338;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 {
 	///<summary><para>This is a container for several SHORT-NAME-FRAGMENTs.</para>
 	///<para>The SHORT-NAME-FRAGMENTs are written to and read from XML in the order of the list.</para></summary>	
-	public class NM_INSTANTIATIONSHORT_NAME_FRAGMENTS
+	public partial class NM_INSTANTIATIONSHORT_NAME_FRAGMENTS
 	{
 		protected List< SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List< SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1339;
 #pragma warning disable CS0660, CS0661
 namespace ValreRex.ASLL {
 	using System;
 	using ValreRex.Xml.Helper;
-	using XmlScanning;
 
-	public class NONQUEUED_SENDER_COM_SPECINIT_VALUE {
+
+	public partial class NONQUEUED_SENDER_COM_SPECINIT_VALUE {
 
 		protected ARObjectBase m_Choice;
 		public ARObjectBase Choice {

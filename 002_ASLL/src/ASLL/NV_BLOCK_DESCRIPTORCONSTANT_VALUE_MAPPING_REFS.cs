@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F1340;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class NV_BLOCK_DESCRIPTORCONSTANT_VALUE_MAPPING_REFS
+    public partial class NV_BLOCK_DESCRIPTORCONSTANT_VALUE_MAPPING_REFS
     {
         protected List<NV_BLOCK_DESCRIPTORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF> m_CONSTANT_VALUE_MAPPING_REF;
 		public List<NV_BLOCK_DESCRIPTORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF> CONSTANT_VALUE_MAPPING_REF
@@ -39,13 +40,13 @@ namespace ValreRex.ASLL
         public static NV_BLOCK_DESCRIPTORCONSTANT_VALUE_MAPPING_REFS FromXml(string sXml)
         {
 				d.h.oop.__n27e57941036901c1dd22e0d4();
-				using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff se = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CONSTANT-VALUE-MAPPING-REFS", false))
+				using (global::Native.XmlStreamScanner se = new global::Native.XmlStreamScanner(sXml, "CONSTANT-VALUE-MAPPING-REFS", false))
             {
                 bool bScanEndTag;
                 return ivf(se, out bScanEndTag);
             }
         }
-        internal unsafe static NV_BLOCK_DESCRIPTORCONSTANT_VALUE_MAPPING_REFS ivf(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static NV_BLOCK_DESCRIPTORCONSTANT_VALUE_MAPPING_REFS ivf(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             NV_BLOCK_DESCRIPTORCONSTANT_VALUE_MAPPING_REFS obj = new NV_BLOCK_DESCRIPTORCONSTANT_VALUE_MAPPING_REFS();
             bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1342;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -22,7 +23,7 @@ namespace ValreRex.ASLL
 				__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iMaxLength = 5 + sTag.Length + 8 + 21 + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_BASE != null) ? m_BASE.Length * 8 : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ((m_INDEX != null) ? m_INDEX.Length * 8 : 0) + 62 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)iMaxLength);
@@ -78,13 +79,13 @@ namespace ValreRex.ASLL
         public static NV_BLOCK_DESCRIPTORDATA_TYPE_MAPPING_REFSDATA_TYPE_MAPPING_REF FromXml(string sXml)
         {
 				d.h.oop.__n27e57941036901c1dd22e0d4();
-				using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff se = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "DATA-TYPE-MAPPING-REF", false))
+				using (global::Native.XmlStreamScanner se = new global::Native.XmlStreamScanner(sXml, "DATA-TYPE-MAPPING-REF", false))
             {
                 bool bScanEndTag;
                 return ivg(se, out bScanEndTag);
             }
         }
-        internal unsafe static NV_BLOCK_DESCRIPTORDATA_TYPE_MAPPING_REFSDATA_TYPE_MAPPING_REF ivg(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static NV_BLOCK_DESCRIPTORDATA_TYPE_MAPPING_REFSDATA_TYPE_MAPPING_REF ivg(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             NV_BLOCK_DESCRIPTORDATA_TYPE_MAPPING_REFSDATA_TYPE_MAPPING_REF obj = new NV_BLOCK_DESCRIPTORDATA_TYPE_MAPPING_REFSDATA_TYPE_MAPPING_REF();
             bool destAttr = false;

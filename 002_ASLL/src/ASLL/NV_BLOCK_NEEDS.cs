@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1343;
 using System;
 using System.Runtime;
 using ValreRex.Xml.Helper;
@@ -5,7 +6,7 @@ namespace ValreRex
 {
 	namespace ASLL
 	{
-		public class NV_BLOCK_NEEDS : ARIdentifiable
+		public partial class NV_BLOCK_NEEDS : ARIdentifiable
 		{
 			protected NV_BLOCK_NEEDSSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 			protected BOOLEAN m_CALC_RAM_BLOCK_CRC;
@@ -145,7 +146,7 @@ namespace ValreRex
 				__n2db1beb22c24b1d2b270bcc3 (sbXml, sTag, sType);
 				sbXml.__n34ba19e9bfdbd1b774bd8080 ('\r', '\n');
 			}
-			internal override void __n2db1beb22c24b1d2b270bcc3 (ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+			internal void __n2db1beb22c24b1d2b270bcc3 (ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 			{
 				int nLengthOfAttrs = 5+sTag.Length + 5+(m_S != null?m_S.Length*8:0) + 5+(m_T != null?m_T.Length*8:0) + 8+(m_UUID != null?m_UUID.Length*8:0)+14+12;
 				sbXml.__n25847212264bcb4a2fbc2383((uint)nLengthOfAttrs);
@@ -302,12 +303,12 @@ namespace ValreRex
 			{
 				XmlHelperCheck.__n27e57941036901c1dd22e0d4 ();
 				bool bScanEndtag;
-				using (ValreRex.Xml.Helper.XmlStreamReader sr = new ValreRex.Xml.Helper.XmlStreamReader (sXml, "NV-BLOCK-NEEDS", false))
+				using (global::Native.XmlStreamScanner sr = new global::Native.XmlStreamScanner (sXml, "NV-BLOCK-NEEDS", false))
 				{
 					return ivt (sr, out bScanEndtag);
 				}
 			}
-			internal unsafe static NV_BLOCK_NEEDS ivt (ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+			internal unsafe static NV_BLOCK_NEEDS ivt (global::Native.XmlStreamScanner s, out bool bScanEndTag)
 			{
 				var obj = new NV_BLOCK_NEEDS ();
 				bool bS = false;

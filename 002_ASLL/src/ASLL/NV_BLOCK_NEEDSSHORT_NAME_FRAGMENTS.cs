@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1344;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL {
     /// This block description contains the description of NV-Block-Needs with Package SHORT-NAME-FRAGMENTS.
     /// <para>This data type represents the MSR spec item "NV-Block-Needs" with Package "SHORT-NAME-FRAGMENTS".</para>
     /// </summary>
-    public class NV_BLOCK_NEEDSSHORT_NAME_FRAGMENTS {
+    public partial class NV_BLOCK_NEEDSSHORT_NAME_FRAGMENTS {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
         /// <summary>

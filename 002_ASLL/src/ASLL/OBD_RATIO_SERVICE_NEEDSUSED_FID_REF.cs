@@ -1,3 +1,5 @@
+using MyXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1348;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
             sbXml.WriteEOL();
         }
 
-        internal override void ToXml_Base(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Base(XmlStreamWriter sbXml, string sTag, string sType)
         {
             var nBaseLength = 5 +
                               sTag.Length +

@@ -1,9 +1,11 @@
+using MyXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1349;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class OBD_RATIO_SERVICE_NEEDSUSED_SECONDARY_FID_REFSUSED_SECONDARY_FID_REF : ARRefBase
+    public partial class OBD_RATIO_SERVICE_NEEDSUSED_SECONDARY_FID_REFSUSED_SECONDARY_FID_REF : ARRefBase
     {
         protected FUNCTION_INHIBITION_NEEDS__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
             sbXml.WriteEOL();
         }
 
-        internal override void ToXml_Base(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Base(XmlStreamWriter sbXml, string sTag, string sType)
         {
             var nBaseLength = 5 +
                               sTag.Length +

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1353;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL.Enums;
@@ -35,7 +37,7 @@ namespace ValreRex.ASLL {
             sbXml.Write((char)'\r', (char)'\n');
         }
 
-        internal override void base_ARRefBase__ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void base_ARRefBase__ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // String-Static
             int iLen =

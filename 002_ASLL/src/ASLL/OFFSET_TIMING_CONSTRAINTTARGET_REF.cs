@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1354;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 	///Besides the AUTOSAR Base types, one of the following types may be used XML-ELEMENT-REF, XML-BLUEPRINT-REF
 	///If the value denotes a list, INDEX can be used to identify a specific element in the list.
 	///If the value denotes a blueprint, BLUEPRINT-VALUE can be used to replace substitutable parameters.</summary>
-	public class OFFSET_TIMING_CONSTRAINTTARGET_REF : ARRefBase
+	public partial class OFFSET_TIMING_CONSTRAINTTARGET_REF : ARRefBase
 	{
 		///<summary>Destination type attribute
 		///defining the type of Reference</summary>
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL
 			sbXml.Append((char)0x0D, (char)0x0A);
 		}
 
-		internal unsafe override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal unsafe void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iAlloc = 5 + sTag.Length + 8 + 25 + 15 /*DEST="OPERATION-ITERATE"*/ + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_BASE != null) ? m_BASE.Length * 8 : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ((m_INDEX != null) ? m_INDEX.Length * 8 : 0) + 34 + 12;
 			sbXml.Guarantee((uint)iAlloc);

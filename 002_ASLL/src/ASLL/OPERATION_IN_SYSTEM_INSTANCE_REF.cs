@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1358;
 namespace ValreRex.ASLL
 {
   using System;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
   
 
   
-  public class OPERATION_IN_SYSTEM_INSTANCE_REF:ARObjectBase
+  public partial class OPERATION_IN_SYSTEM_INSTANCE_REF:ARObjectBase
   {
      
     protected OPERATION_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF m_CONTEXT_COMPOSITION_REF;
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL
       _ToXml (sbXml, sTag, sType);
       sbXml.WriteChar('\r'); sbXml.WriteChar('\n');
     }
-    internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       var nSize = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 32 + 12;
       sbXml.IncreaseCapacity((uint)nSize);

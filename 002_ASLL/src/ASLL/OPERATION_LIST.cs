@@ -1,10 +1,12 @@
+using __XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1359;
 using System.Collections.Generic;
 using System.Xml;
-using Utils;
+
 
 namespace ValreRex.ASLL
 {
-    public class ETH_TP_CONFIGSHORT_NAME_FRAGMENTS
+    public partial class ETH_TP_CONFIGSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

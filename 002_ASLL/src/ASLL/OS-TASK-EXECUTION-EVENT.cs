@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F1360;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class OS_TASK_EXECUTION_EVENT : ARIdentifiable   
+    public partial class OS_TASK_EXECUTION_EVENT : ARIdentifiable   
     {        
         protected OS_TASK_EXECUTION_EVENTSHORT_NAME_FRAGMENTS               m_SHORT_NAME_FRAGMENTS;
         protected OS_TASK_EXECUTION_EVENTACTIVATION_REASON_REPRESENTATION_REF m_ACTIVATION_REASON_REPRESENTATION_REF;
@@ -48,7 +49,7 @@ namespace ValreRex.ASLL
             sbXml.AppendUnchecked('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
             {
             int nReserve = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 23 + 12;
             sbXml.ReserveChars((uint)nReserve);
@@ -102,11 +103,11 @@ namespace ValreRex.ASLL
         static public OS_TASK_EXECUTION_EVENT FromXml(string sXml)
         {
             LicenseGuard.Check();
-            using (var scanner = new AsllXml.Scanner(sXml, "OS-TASK-EXECUTION-EVENT", false)) 
+            using (var scanner = new global::Native.XmlStreamScanner(sXml, "OS-TASK-EXECUTION-EVENT", false)) 
                 return Scan(scanner, out bool bScanEndTag);
         }
 
-        unsafe static internal OS_TASK_EXECUTION_EVENT Scan(AsllXml.Scanner s, out bool bScanEndTag)
+        unsafe static internal OS_TASK_EXECUTION_EVENT Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var o = new OS_TASK_EXECUTION_EVENT();
             bool bS = false;

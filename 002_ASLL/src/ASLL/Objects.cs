@@ -1,3 +1,5 @@
+using XmlExpatReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1363;
 #pragma warning disable 1591 // allow undocumented methods
 #pragma warning disable 162 // allow unreachable code
 
@@ -6,12 +8,12 @@ using System.Linq;
 using ValreRex;
 using ValreRex.Xml.Helper;
 
-using ValreRex.CDF.Util;
+
 using System.Text.RegularExpressions;
 
 namespace ValreRex.ASLL
 {
-  public class COLSPEC : ARObjectBase
+  public partial class COLSPEC : ARObjectBase
   {
     #region Fields
     protected ALIGN_ENUM__SIMPLE m_ALIGN;
@@ -113,7 +115,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void SubToXml( XmlStreamWriter sbXml, string sTag, string sType )
+    internal void SubToXml( XmlStreamWriter sbXml, string sTag, string sType )
     {
       #region compute the serialized size
 

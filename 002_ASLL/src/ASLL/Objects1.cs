@@ -1,3 +1,5 @@
+using XmlExpatReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1364;
 #pragma warning disable 1591 // allow undocumented methods
 #pragma warning disable 162 // allow unreachable code
 
@@ -6,11 +8,11 @@ using System.Linq;
 using ValreRex;
 using ValreRex.Xml.Helper;
 
-using ValreRex.CDF.Util;
+
 
 namespace ValreRex.ASLL
 {
-  public class COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPINGSHORT_NAME_FRAGMENTS
+  public partial class COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPINGSHORT_NAME_FRAGMENTS
   {
     #region Fields
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1365;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class OFFSET_TIMING_CONSTRAINT:ARIdentifiable
+  public partial class OFFSET_TIMING_CONSTRAINT:ARIdentifiable
   {
     protected OFFSET_TIMING_CONSTRAINTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected OFFSET_TIMING_CONSTRAINTTRACE_REFS m_TRACE_REFS;
@@ -108,7 +110,7 @@ namespace ValreRex.ASLL
       ToXmlInternal(sbXml,sTag,sType);
       sbXml.Append("\r\n");
     }
-    internal override void ToXmlInternal(XmlStreamWriter sbXml,string sTag,string sType)
+    internal void ToXmlInternal(XmlStreamWriter sbXml,string sTag,string sType)
     {
       int iLength=
         5+sTag.Length // <sTag

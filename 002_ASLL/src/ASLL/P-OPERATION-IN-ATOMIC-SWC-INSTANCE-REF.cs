@@ -1,3 +1,5 @@
+using Stream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1376;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
@@ -15,7 +17,7 @@ namespace ValreRex.ASLL
     // </xsd:complexType>
     // 
 
-    public class P_OPERATION_IN_ATOMIC_SWC_INSTANCE_REF : ARObjectBase
+    public partial class P_OPERATION_IN_ATOMIC_SWC_INSTANCE_REF : ARObjectBase
     {
         // @Override
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
@@ -24,7 +26,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXml_(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iMax = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 2 * 4 : 0) + 5 + (m_T != null ? m_T.Length * 2 * 4 : 0) + 38 + 6 * 2;
             sbXml.Reserve((uint)iMax);

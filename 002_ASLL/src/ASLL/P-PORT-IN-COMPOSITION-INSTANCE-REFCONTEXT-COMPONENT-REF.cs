@@ -1,3 +1,5 @@
+using Stream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1377;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
     // </xsd:complexType>
     // 
 
-    public class P_PORT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_REF : ARRefBase
+    public partial class P_PORT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_REF : ARRefBase
     {
         // @Override
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXml_(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iMax = 5 + sTag.Length + 8 + 22 + 5 + (m_S != null ? m_S.Length * 2 * 4 : 0) + 5 + (m_T != null ? m_T.Length * 2 * 4 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 2 * 4 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 2 * 4 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 2 * 4 : 0) + 55 + 6 * 2;
             sbXml.Reserve((uint)iMax);

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1381;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_PARAMETER_DATA_PROTOTYPE_REF : ARRefBase
+    public partial class PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_PARAMETER_DATA_PROTOTYPE_REF : ARRefBase
     {
         protected PARAMETER_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -33,7 +35,7 @@ namespace ValreRex.ASLL
             this.ToXmlChild(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlChild(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlChild(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int num = 5 + sTag.Length + 8 + 24 + 5 + ((this.m_S != null) ? (this.m_S.Length * 8) : 0) + 5 + ((this.m_T != null) ? (this.m_T.Length * 8) : 0) + 8 + ((this.m_BASE != null) ? (this.m_BASE.Length * 8) : 0) + 19 + ((this.m_BLUEPRINT_VALUE != null) ? (this.m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((this.m_INDEX != null) ? (this.m_INDEX.Length * 8) : 0) + 82 + 12;
             sbXml.CouldAddThreashold((uint)num);

@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1382;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Parsing;
-using ValreRex.ASLL.Runtime;
+
+
 
 namespace ValreRex.ASLL
 {
-    public class PARAMETER_PORT_ANNOTATION : ARObjectBase
+    public partial class PARAMETER_PORT_ANNOTATION : ARObjectBase
     {
         protected MULTILANGUAGE_LONG_NAME m_LABEL;
         protected STRING m_ANNOTATION_ORIGIN;
@@ -67,7 +69,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXmlbase(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlbase(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int size = 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 25 + 12;
             

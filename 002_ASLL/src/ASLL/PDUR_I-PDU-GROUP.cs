@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1383;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using XmlParsing;
+
 namespace ValreRex.ASLL
 {
   
-	public class PDUR_I_PDU_GROUPSHORT_NAME_FRAGMENTS   
+	public partial class PDUR_I_PDU_GROUPSHORT_NAME_FRAGMENTS   
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT; 
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -125,7 +127,7 @@ namespace ValreRex.ASLL
         }
 	}
 	
-	public class PDUR_I_PDU_GROUPI_PDUS   
+	public partial class PDUR_I_PDU_GROUPI_PDUS   
     {
         protected List<PDU_TRIGGERING_REF_CONDITIONAL> m_PDU_TRIGGERING_REF_CONDITIONAL; 
         public List<PDU_TRIGGERING_REF_CONDITIONAL> PDU_TRIGGERING_REF_CONDITIONAL

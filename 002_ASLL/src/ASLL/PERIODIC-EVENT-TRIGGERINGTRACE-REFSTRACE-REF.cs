@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1385;
 using System;
 using System.Text;
 using ValreRex.Xml.Helper;
@@ -64,7 +66,7 @@ namespace ValreRex.ASLL
 		/// <param name="sbXml">XML result string is appended to this</param>
 		/// <param name="sTag">The enclosing XML tag for this object</param>
 		/// <param name="sType">The XML schema real type of this object</param>
-		internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 		  int iMaxLen = 5 + sTag.Length + 8 + 33 + 5 + ((m_S != null) ? (m_S.Length << 3) : 0) + 5 + ((m_T != null) ? (m_T.Length << 3) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length << 3) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length << 3) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length << 3) : 0) + 44 + 12;
 			sbXml.IncreaseCapacityToFit((uint) iMaxLen);

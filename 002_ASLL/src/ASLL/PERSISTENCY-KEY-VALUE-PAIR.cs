@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F1386;
 using System.Xml;
 using ValreRex.Xml.Helper;
-using ValreRex.Log.Helper;
+
 
 namespace ValreRex.ASLL
 {
-    public class PERSISTENCY_KEY_VALUE_PAIR : ARIdentifiable
+    public partial class PERSISTENCY_KEY_VALUE_PAIR : ARIdentifiable
     {
         #region Member Data
 
@@ -85,7 +86,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iTagLength = 5 + sTag.Length + 5;
             iTagLength += null == m_S ? 0 : m_S.Length * 8;
@@ -159,7 +160,7 @@ namespace ValreRex.ASLL
         {
             RuntimeGuard.Check();
             unsafe {
-                using (ValreRex.ASLL.Private.XmlScanHelper.Scanner scanner = new ValreRex.ASLL.Private.XmlScanHelper.Scanner(sXml, "PERSISTENCY-KEY-VALUE-PAIR", false)) {
+                using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "PERSISTENCY-KEY-VALUE-PAIR", false)) {
                     bool bScanEndTag;
                     return FromXml(scanner, out bScanEndTag);
                 }
@@ -172,7 +173,7 @@ namespace ValreRex.ASLL
         /// <param name="scanner">This is the scanner positioned behind the start tag name of the PERSISTENCY_KEY_VALUE_PAIR ASLL type</param>
         /// <param name="bScanEndTag">Set to true if the element has contents and an end tag</param>
         /// <returns>This method returns an object of type PERSISTENCY_KEY_VALUE_PAIR</returns>
-        internal unsafe static PERSISTENCY_KEY_VALUE_PAIR FromXml(ValreRex.ASLL.Private.XmlScanHelper.Scanner scanner, out bool bScanEndTag)
+        internal unsafe static PERSISTENCY_KEY_VALUE_PAIR FromXml(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
         {
             PERSISTENCY_KEY_VALUE_PAIR obj = new PERSISTENCY_KEY_VALUE_PAIR();
 

@@ -1,10 +1,12 @@
+using XmlScanContext = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1387;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
 	/// <summary>Represents the &lt;BLUEPRINT-POLICYS&gt; complex type.</summary>
-	public class PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEBLUEPRINT_POLICYS
+	public partial class PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEBLUEPRINT_POLICYS
 	{
 		/// <summary>The collection of Choice Model Groups instances in this object.<para>
 		/// In order to specify a combination of CHOICES, you must explicitly

@@ -1,10 +1,12 @@
+using XmlScanContext = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1388;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
 	/// <summary>Represents the &lt;SHORT-NAME-FRAGMENTS&gt; complex type.</summary>
-	public class PERSISTENCY_KEY_VALUE_STORAGE_INTERFACESHORT_NAME_FRAGMENTS
+	public partial class PERSISTENCY_KEY_VALUE_STORAGE_INTERFACESHORT_NAME_FRAGMENTS
 	{
 		/// <summary>The collection of &lt;SHORT-NAME-FRAGMENT&gt; elements in this object.</summary>
 		/// <seealso cref="ASLL.SHORT_NAME_FRAGMENT"/>

@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F1389;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-    public class PERSISTENCY_REDUNDANCY_CRC : ARObjectBase {
+    public partial class PERSISTENCY_REDUNDANCY_CRC : ARObjectBase {
         #region variables
         protected PERSISTENCY_REDUNDANCY_HANDLING_SCOPE_ENUM m_SCOPE;
         protected STRING m_ALGORITHM_FAMILY;
@@ -23,7 +24,7 @@ namespace ValreRex.ASLL {
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
             int nLen = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0)
                                            + 5 + (m_T != null ? m_T.Length * 8 : 0)
                                            + 26 + 12;
@@ -63,13 +64,13 @@ namespace ValreRex.ASLL {
         /// <returns>!=null ... Ok</returns>
         public static PERSISTENCY_REDUNDANCY_CRC FromXml(string sXml) {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "PERSISTENCY-REDUNDANCY-CRC", false)) {
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "PERSISTENCY-REDUNDANCY-CRC", false)) {
                 bool bScanEndTag;
                 return jkh(s, out bScanEndTag);
             }
         }
 
-        internal static unsafe PERSISTENCY_REDUNDANCY_CRC jkh(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+        internal static unsafe PERSISTENCY_REDUNDANCY_CRC jkh(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             PERSISTENCY_REDUNDANCY_CRC obj = new PERSISTENCY_REDUNDANCY_CRC();
             bool S = false;
             bool T = false;

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1392;
 using System;
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-	public class PHM_HEALTH_CHANNEL_IN_EXECUTABLE_INSTANCE_REFCONTEXT_R_PORT_PROTOTYPE_REF: ARRefBase {
+	public partial class PHM_HEALTH_CHANNEL_IN_EXECUTABLE_INSTANCE_REFCONTEXT_R_PORT_PROTOTYPE_REF: ARRefBase {
 		#region <Properties>
 
 		protected R_PORT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
@@ -31,7 +33,7 @@ namespace ValreRex.ASLL {
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
       int iSize = 5+sTag.Length+8+16+5+(((m_S != null) ? (m_S.Length * 8) : 0))+5+(((m_T != null) ? (m_T.Length * 8) : 0))+8+(((m_BASE != null) ? (m_BASE.Length * 8) : 0))+19+(((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0))+9+(((m_INDEX != null) ? (m_INDEX.Length * 8) : 0))+73+12;
       sbXml.EnsureCapacity((uint)iSize);
 			sbXml.Append('<');
@@ -186,7 +188,7 @@ namespace ValreRex.ASLL {
     #endregion </Serialization>
 	}
 
-	public class PHM_HEALTH_CHANNEL_IN_EXECUTABLE_INSTANCE_REFTARGET_HEALTH_CHANNEL_REF: ARRefBase {
+	public partial class PHM_HEALTH_CHANNEL_IN_EXECUTABLE_INSTANCE_REFTARGET_HEALTH_CHANNEL_REF: ARRefBase {
 		#region <Properties>
 
 		protected PHM_HEALTH_CHANNEL_INTERFACE__SUBTYPES_ENUM m_DEST;
@@ -214,7 +216,7 @@ namespace ValreRex.ASLL {
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
       int iSize = 5+sTag.Length+8+28+5+(((m_S != null) ? (m_S.Length * 8) : 0))+5+(((m_T != null) ? (m_T.Length * 8) : 0))+8+(((m_BASE != null) ? (m_BASE.Length * 8) : 0))+19+(((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0))+9+(((m_INDEX != null) ? (m_INDEX.Length * 8) : 0))+70+12;
       sbXml.EnsureCapacity((uint)iSize);
 			sbXml.Append('<');

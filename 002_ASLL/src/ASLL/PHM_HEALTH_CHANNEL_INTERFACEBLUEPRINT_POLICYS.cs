@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1395;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class PHM_HEALTH_CHANNEL_INTERFACEBLUEPRINT_POLICYS
+    public partial class PHM_HEALTH_CHANNEL_INTERFACEBLUEPRINT_POLICYS
     {
         protected System.Collections.Generic.List<ARObjectBase> m_Choice = null;
 

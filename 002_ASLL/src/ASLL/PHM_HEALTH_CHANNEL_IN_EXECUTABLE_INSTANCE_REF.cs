@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1397;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class PHM_HEALTH_CHANNEL_IN_EXECUTABLE_INSTANCE_REF : ARObjectBase
+    public partial class PHM_HEALTH_CHANNEL_IN_EXECUTABLE_INSTANCE_REF : ARObjectBase
     {
         #region Constructors
         #endregion
@@ -51,7 +53,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\x000D', '\x000A');
         }
 
-        internal override void ToXmlInternal(
+        internal void ToXmlInternal(
             XmlStreamWriter sbXml,
             string sTag,
             string sType)

@@ -1,3 +1,5 @@
+using StringXmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1399;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;

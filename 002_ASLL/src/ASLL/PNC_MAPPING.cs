@@ -1,5 +1,6 @@
+using ValreRex.Xml.Dialects.F1400;
 namespace ValreRex.ASLL {
-    public class PNC_MAPPING : ARObjectBase {
+    public partial class PNC_MAPPING : ARObjectBase {
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
@@ -46,7 +47,7 @@ namespace ValreRex.ASLL {
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXml_b(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXml_b(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             int len = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 11 + 12;
 
             sbXml.AppendMinLength((uint)len);
@@ -151,12 +152,12 @@ namespace ValreRex.ASLL {
                 global::AutosarRelease.Use_ASLL_code_for_AUTOSAR_R19_11();
             #endif
 
-            using(ValreRex.ASLL.Internal.ParseXml s = new ValreRex.ASLL.Internal.ParseXml(sXml, "PNC-MAPPING", false)) {
+            using(ValreRex.ASLL.global::Native.XmlStreamScanner s = new ValreRex.ASLL.global::Native.XmlStreamScanner(sXml, "PNC-MAPPING", false)) {
                 bool bScanEndTag; return FromXml_b(s, out bScanEndTag);
             }
         }
 
-        internal unsafe static PNC_MAPPING FromXml_b(Internal.ParseXml s, out bool bScanEndTag) {
+        internal unsafe static PNC_MAPPING FromXml_b(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             PNC_MAPPING m = new PNC_MAPPING();
             bool f_S = false;
             bool f_T = false;

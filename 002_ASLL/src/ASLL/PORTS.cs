@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1401;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -5,7 +6,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Class to hold the PORTS of an SW-COMPONENT-TYPE
 	/// </summary>
-	public class PARAMETER_SW_COMPONENT_TYPEPORTS
+	public partial class PARAMETER_SW_COMPONENT_TYPEPORTS
 	{
 		/// <summary>
 		/// Choice of type P-PORT-PROTOTYPE, R-PORT-PROTOTYPE and PR-PORT-PROTOTYPE.
@@ -62,7 +63,7 @@ namespace ValreRex.ASLL
 		public static PARAMETER_SW_COMPONENT_TYPEPORTS FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using (XmlScanner.XmlScanData @ss = new XmlScanner.XmlScanData(sXml, "PORTS", false))
+			using (global::Native.XmlStreamScanner @ss = new global::Native.XmlStreamScanner(sXml, "PORTS", false))
 			{
 				bool bScanEndTag;
 				return InternalFromXml(@ss, out bScanEndTag);
@@ -71,7 +72,7 @@ namespace ValreRex.ASLL
 		/// <summary>
 		/// Read a PARAMETER_SW_COMPONENT_TYPEPORTS instance from XML.
 		/// </summary>
-		internal static PARAMETER_SW_COMPONENT_TYPEPORTS InternalFromXml(XmlScanner.XmlScanData @ss, out bool bScanEndTag)
+		internal static PARAMETER_SW_COMPONENT_TYPEPORTS InternalFromXml(global::Native.XmlStreamScanner @ss, out bool bScanEndTag)
 		{
 			PARAMETER_SW_COMPONENT_TYPEPORTS @s;
 
@@ -217,7 +218,7 @@ namespace ValreRex.ASLL
 		/// <summary>
 		/// Checks whether the scanned data holds the given text at the given position.
 		/// </summary>
-		private static unsafe bool IsTextAt(XmlScanner.XmlScanData @ss, uint uiOffset, string sText)
+		private static unsafe bool IsTextAt(global::Native.XmlStreamScanner @ss, uint uiOffset, string sText)
 		{
 			char* pText = (char*)(void*)@ss.m_pData + uiOffset;
 			for (int iIndex = 0; iIndex < sText.Length; iIndex++)

@@ -1,9 +1,11 @@
+using ARXmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1402;
 using ValreRex.Xml.Helper;
-using XmlParsing;
+
 using System;
 namespace ValreRex.ASLL
 {
-   public class PORT_DEFINED_ARGUMENT_BLUEPRINT : ARObjectBase
+   public partial class PORT_DEFINED_ARGUMENT_BLUEPRINT : ARObjectBase
    {
     /// <summary> 
     ///             Defines how the argument has to be mapped to the target
@@ -52,7 +54,7 @@ namespace ValreRex.ASLL
        this.WriteXml(sbXml,sTag,sType);
        sbXml.Append('\r','\n');
     }
-    internal override void WriteXml(XmlStreamWriter sbXml,string sTag,string sType)
+    internal void WriteXml(XmlStreamWriter sbXml,string sTag,string sType)
     {
        int l=5+sTag.Length+5+(this.m_S==null?0:this.m_S.Length*8)+5+(this.m_T==null?0:this.m_T.Length*8)+31+12;
        sbXml.EnsureCapacity((uint)l);

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1403;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class PR_PORT_PROTOTYPE : ARIdentifiable
+    public partial class PR_PORT_PROTOTYPE : ARIdentifiable
     {
 
 		#region PROPERTIES
@@ -117,7 +119,7 @@ namespace ValreRex.ASLL
             sbXml.Add('\r', '\n');
         }
 
-        internal override unsafe void ToXmlBase(XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void ToXmlBase(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen =
                 5 + sTag.Length + 5 +

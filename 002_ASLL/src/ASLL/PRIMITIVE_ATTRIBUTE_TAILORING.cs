@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1404;
 namespace ValreRex.ASLL {
 	using System;
 	using System.Linq;
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL {
 	using System.Xml.Serialization;
 	using ValreRex.Xml.Helper;
 
-	public class PRIMITIVE_ATTRIBUTE_TAILORING : ARIdentifiable {
+	public partial class PRIMITIVE_ATTRIBUTE_TAILORING : ARIdentifiable {
 		protected PRIMITIVE_ATTRIBUTE_TAILORINGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected STRING m_ALTERNATIVE_NAME;
 		protected BOOLEAN m_IN_SCOPE;
@@ -61,7 +63,7 @@ namespace ValreRex.ASLL {
 		}
 
 		/// <summary>The inner method to serialize an instance of PRIMITIVE_ATTRIBUTE_TAILORING. </summary>
-		internal override void InnerToXml(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void InnerToXml(XmlStreamWriter sbXml, string sTag, string sType) {
 			{ Int32 cb = 
 				5 + sTag.Length + 
 				5 + (this.m_S == null ? 0 : this.m_S.Length << 3) + 

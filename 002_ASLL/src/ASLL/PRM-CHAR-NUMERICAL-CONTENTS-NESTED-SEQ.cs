@@ -1,3 +1,5 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1406;
 using ValreRex.Xml.Helper;
 
 
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL {
 	using __ne1bf3cb5cc3d292e69c859c8;
 	
 	
-	public class PRM_CHAR_NUMERICAL_CONTENTS_NESTED_SEQ {
+	public partial class PRM_CHAR_NUMERICAL_CONTENTS_NESTED_SEQ {
 		
 		protected NUMERICAL_VALUE m_ABS;
 		

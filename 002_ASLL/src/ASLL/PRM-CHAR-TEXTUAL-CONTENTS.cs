@@ -1,3 +1,5 @@
+using XmlElementScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1409;
 using System.CodeDom.Compiler;
 using ValreRex.Xml.Helper;
 
@@ -14,12 +16,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            ARObjectBase.prepareDuck();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             UniqToXml(sbXml, sTag, sType);
             sbXml.OutChar('\r', '\n');
         }
 
-        internal override void UniqToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void UniqToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nSizeEstimated = 5 + sTag.Length + 5 // <Tag>
                 + (m_S != null ? m_S.Length * 8 : 0) + 5 // S="xxx"
@@ -55,7 +57,7 @@ namespace ValreRex.ASLL
         }
         public static PRM_CHAR_TEXTUAL_CONTENTS FromXml(string sXml)
         {
-            ARObjectBase.prepareDuck();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlElementScanner xsc = new XmlElementScanner(sXml, "PRM-CHAR-TEXTUAL-CONTENTS", false))
             {
                 bool bScanEndTag;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1410;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -7,7 +8,7 @@ namespace ValreRex.ASLL
   /// <summary>
   /// Data element representing a [PRMS] with all contained data
   /// </summary>
-  public class PRMS : ARObjectBase
+  public partial class PRMS : ARObjectBase
   {
     #region Fields
     protected string m_SI;
@@ -148,7 +149,7 @@ namespace ValreRex.ASLL
     /// <param name="sbXml"></param>
     /// <param name="sTag"></param>
     /// <param name="sType"></param>
-    internal override void __n2db1beb22c24b1d2b270bcc3(
+    internal void __n2db1beb22c24b1d2b270bcc3(
       XmlStreamWriter sbXml,
       string sTag,
       string sType)
@@ -243,7 +244,7 @@ namespace ValreRex.ASLL
     public static PRMS FromXml(string sXml)
     {
       d.h.oop.__n27e57941036901c1dd22e0d4();
-      using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff parse = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "PRMS", false ))
+      using (global::Native.XmlStreamScanner parse = new global::Native.XmlStreamScanner(sXml, "PRMS", false ))
       {
         bool bDummy;
         return PRMS.__xmlScan(parse, out bDummy);
@@ -256,7 +257,7 @@ namespace ValreRex.ASLL
     /// <param name="bScanEndTag">passing back to call - reading ScanEndTag or EndTag</param>
     /// <returns>Data element bject</returns>
     internal static unsafe PRMS __xmlScan(
-      __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff parse,
+      global::Native.XmlStreamScanner parse,
       out bool bScanEndTag)
     {
       char *td;

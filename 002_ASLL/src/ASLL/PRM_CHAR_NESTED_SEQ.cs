@@ -1,9 +1,11 @@
+using XmlScanStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1411;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL 
 {
 	#region Sequence 'PRM-CHAR'->'NESTED-SEQ'
-	public class PRM_CHAR_NESTED_SEQ
+	public partial class PRM_CHAR_NESTED_SEQ
 	{
 		#region Properties
 		protected object m_Choice;

@@ -1,3 +1,5 @@
+using XmlScanStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1414;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL 

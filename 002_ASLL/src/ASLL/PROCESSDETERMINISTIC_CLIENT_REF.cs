@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1416;
 #pragma warning disable 0114, 0108, 0162, 0168, 1591, 1998
 
 namespace ValreRex.ASLL
@@ -5,12 +7,12 @@ namespace ValreRex.ASLL
 	using System;
 	using System.Collections.Concurrent;
 	using ValreRex.Xml.Helper;
-	using XmlHelper;
-	using XmlHelper.Scanning;
+
+
 	using EnumTables;
-	using Runtime.Core;
+
 	
-	public  class PROCESSDETERMINISTIC_CLIENT_REF : ARRefBase
+	public  partial class PROCESSDETERMINISTIC_CLIENT_REF : ARRefBase
 	{
 		
 		protected DETERMINISTIC_CLIENT__SUBTYPES_ENUM m_DEST;
@@ -57,7 +59,7 @@ namespace ValreRex.ASLL
 			
 		}
 		
-		internal override void WriteElement(XmlStreamWriter sbXml, System.String sTag, System.String sType)
+		internal void WriteElement(XmlStreamWriter sbXml, System.String sTag, System.String sType)
 		{
 			Int32 length;
 			

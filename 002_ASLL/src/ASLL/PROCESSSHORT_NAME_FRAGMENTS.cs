@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1417;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
@@ -6,7 +7,7 @@ namespace ValreRex.ASLL
   /// <summary>
   /// Data element representing a [PROCESSSHORT_NAME_FRAGMENTS] with all contained data
   /// </summary>
-  public class PROCESSSHORT_NAME_FRAGMENTS
+  public partial class PROCESSSHORT_NAME_FRAGMENTS
   {
     #region Fields
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -74,7 +75,7 @@ namespace ValreRex.ASLL
     public static PROCESSSHORT_NAME_FRAGMENTS FromXml(string sXml)
     {
       d.h.oop.__n27e57941036901c1dd22e0d4();
-      using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff parse = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false ))
+      using (global::Native.XmlStreamScanner parse = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false ))
       {
         bool bDummy;
         return PROCESSSHORT_NAME_FRAGMENTS.FromXml_(parse, out bDummy);
@@ -87,7 +88,7 @@ namespace ValreRex.ASLL
     /// <param name="bScanEndTag">passing back to call - reading ScanEndTag or EndTag</param>
     /// <returns>Data element bject</returns>
     internal static unsafe PROCESSSHORT_NAME_FRAGMENTS FromXml_(
-      __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff parse,
+      global::Native.XmlStreamScanner parse,
       out bool bScanEndTag)
     {
       char *td;

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1418;
 using System;
 using ValreRex.Xml.Helper;
 using Xsd = ValreRex.Backbone.Iso22901.xsd;
@@ -36,7 +38,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void ToXmlCore(
+		internal void ToXmlCore(
 			XmlStreamWriter sbXml, 
 			string sTag, 
 			string sType)

@@ -1,3 +1,5 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1419;
 using ValreRex.Xml.Helper;
 using d.h;
 
@@ -43,7 +45,7 @@ public class PROCESS_EXECUTION_ERROR : ARIdentifiable {
   }
 
   // Internal recursive usage protoype
-  internal override void ToXml__private(XmlStreamWriter sbXml, string sTag, string sType) {
+  internal void ToXml__private(XmlStreamWriter sbXml, string sTag, string sType) {
     // Open tag
     int iLength = 5 + sTag.Length         // <T_NAME
             + 5 + (m_S!=null ? m_S.Length*8 : 0)

@@ -1,5 +1,7 @@
+using XmlStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1420;
 using System.Collections.Generic;
-using ValreRex.DebugHelper;
+
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox;
 
@@ -70,7 +72,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void __ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             var n = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 42 + 12;
             sbXml.EnsureCapacity((uint)n);

@@ -1,9 +1,11 @@
+using XScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1421;
 using System.Xml;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL ;
 
 namespace ValreRex.ASLL {
-	public class PROVIDED_SERVICE_INSTANCE : ARIdentifiable {
+	public partial class PROVIDED_SERVICE_INSTANCE : ARIdentifiable {
 		protected PROVIDED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS	m_SHORT_NAME_FRAGMENTS;
 		public PROVIDED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS 	SHORT_NAME_FRAGMENTS { get { return m_SHORT_NAME_FRAGMENTS; } set { m_SHORT_NAME_FRAGMENTS = value ;} }
 		protected PROVIDED_SERVICE_INSTANCECAPABILITY_RECORDS	m_CAPABILITY_RECORDS;
@@ -47,7 +49,7 @@ namespace ValreRex.ASLL {
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void ToXmlImpl(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlImpl(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			// Calculate length of attributes and element name for a better size guess of the element tag.
 			int length = 5 + sTag.Length + 5 + (null == m_S ? 0 : m_S.Length * 8) + 5 + (null == m_T ? 0 : m_T.Length * 8) + 8 + (null == m_UUID ? 0 : m_UUID.Length * 8) + 25 + 12;

@@ -1,6 +1,8 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1422;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.DevTools;
+
 
 namespace ValreRex.ASLL
 {
@@ -171,7 +173,7 @@ namespace ValreRex.ASLL
     /// </UL>
     /// 
     /// </summary>
-    public class P_PORT_PROTOTYPEPROVIDED_INTERFACE_TREF : ARRefBase
+    public partial class P_PORT_PROTOTYPEPROVIDED_INTERFACE_TREF : ARRefBase
     {
         protected PORT_INTERFACE__SUBTYPES_ENUM m_DEST;
 
@@ -194,7 +196,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
         }
         
-        internal override void ToStringBuilder(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToStringBuilder(XmlStreamWriter sbXml, string sTag, string sType)
         {
             uint iL = (uint)(5 + sTag.Length
                              + 8

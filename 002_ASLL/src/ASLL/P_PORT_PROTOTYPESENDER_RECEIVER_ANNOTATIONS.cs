@@ -1,3 +1,5 @@
+using DeserializationData = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1423;
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class P_PORT_PROTOTYPESENDER_RECEIVER_ANNOTATIONS
+    public partial class P_PORT_PROTOTYPESENDER_RECEIVER_ANNOTATIONS
     {
         #region Properties
 

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1425;
 using ValreRex.Xml.Helper;
-using ValreRex.VCB;
+
 
 namespace ValreRex.ASLL
 {
-    public class P_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF : ARRefBase
+    public partial class P_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF : ARRefBase
     {
 
 // $QGF@internal$
@@ -25,7 +27,7 @@ public string Value { get { return m_Value; } set { m_Value = value; } }
             ToXmlInternal(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize = /*<*/5 + sTag.Length/*>*/ + /* xsi:type=" */ 8;
             /* SW-COMPONENT-PROTOTYPE */ iSize += 22;

@@ -1,13 +1,14 @@
+using ValreRex.Xml.Dialects.F1428;
 using System;
 
 using ValreRex.Xml.Helper;
-using XmlStreamScanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlStreamScanner = global::Native.XmlStreamScanner;
 using VhdClass = d.h.oop;
 using EnumValues = c.e;
 
 namespace ValreRex.ASLL
 {
-	public class PHM_CHECKPOINT_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF : ARRefBase
+	public partial class PHM_CHECKPOINT_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF : ARRefBase
 	{
 		protected ROOT_SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -19,7 +20,7 @@ namespace ValreRex.ASLL
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nTotal = 5 + sTag.Length + 8 + 27 + 5
 				+ (m_S==null?0:m_S.Length*8)

@@ -1,3 +1,5 @@
+using XmlStreamScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1429;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -44,7 +46,7 @@ namespace ValreRex.ASLL
 
 
 
-        internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // reserve the max needed token length
             int iMaxBuffer = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_UUID == null ? 0 : m_UUID.Length * 8) + 71 + 1 + 11;

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1434;
 namespace ValreRex.ASLL
 {
     using System;
     using ValreRex.Xml.Helper;
-    using ValreRex.Xml.Scanning;
+
 
     public class RAPID_PROTOTYPING_SCENARIO : ARIdentifiable
     {
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
             sbXml.Append( '\r', '\n' );
         }
 
-        internal override void WriteXml( XmlStreamWriter sbXml, string sTag, string sType )
+        internal void WriteXml( XmlStreamWriter sbXml, string sTag, string sType )
         {
             uint iLen = 5 + (uint)sTag.Length + 5 + ( null == m_S ? 0 : (uint)m_S.Length * 8 ) + 5 + ( null == m_T ? 0 : (uint)m_T.Length * 8 ) + 8 + ( null == m_UUID ? 0 : (uint)m_UUID.Length * 8 ) + 26 + 12;
             sbXml.AllocateAdditionalMemory( iLen );

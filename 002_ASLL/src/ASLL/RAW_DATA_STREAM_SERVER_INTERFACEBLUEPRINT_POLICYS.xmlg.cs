@@ -1,8 +1,10 @@
+using ASLL_XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1435;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class RAW_DATA_STREAM_SERVER_INTERFACEBLUEPRINT_POLICYS
+	public partial class RAW_DATA_STREAM_SERVER_INTERFACEBLUEPRINT_POLICYS
 	{
 		#region RAW_DATA_STREAM_SERVER_INTERFACEBLUEPRINT_POLICYS Construction
 		protected List<ARObjectBase> m_Choice;

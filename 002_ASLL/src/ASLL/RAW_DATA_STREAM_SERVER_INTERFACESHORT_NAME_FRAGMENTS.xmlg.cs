@@ -1,8 +1,10 @@
+using ASLL_XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1436;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class RAW_DATA_STREAM_SERVER_INTERFACESHORT_NAME_FRAGMENTS
+	public partial class RAW_DATA_STREAM_SERVER_INTERFACESHORT_NAME_FRAGMENTS
 	{
 		#region RAW_DATA_STREAM_SERVER_INTERFACESHORT_NAME_FRAGMENTS Construction
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

@@ -1,3 +1,5 @@
+using ValreRexXmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1437;
 using System;
 using System.Collections.Generic;
 using System.Text;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1438;
 namespace ValreRex.ASLL {
     using System;
     using System.Xml.Serialization;
@@ -67,7 +68,7 @@ namespace ValreRex.ASLL {
             sbXml.Append('\r', '\n');
         }
         
-        internal override  void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             // check maximum stack
             int iTotalCount
                     =  5 // <
@@ -169,13 +170,13 @@ namespace ValreRex.ASLL {
 
             RuntimeProtection.Initialize();
 
-            using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "DIAGNOSTIC-READ-DTC-INFORMATION", false)) {
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-READ-DTC-INFORMATION", false)) {
                 bool bScanEndTag;
                 return  Scan(s , out bScanEndTag);
             }
         }
         
-        internal static unsafe DIAGNOSTIC_READ_DTC_INFORMATION Scan(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag) {
+        internal static unsafe DIAGNOSTIC_READ_DTC_INFORMATION Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             DIAGNOSTIC_READ_DTC_INFORMATION o = new DIAGNOSTIC_READ_DTC_INFORMATION();
 
             // attribute seen flags

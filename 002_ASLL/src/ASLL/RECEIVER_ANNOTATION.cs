@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F1439;
 using Hr=ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-public class RECEIVER_ANNOTATION: ARObjectBase
+public partial class RECEIVER_ANNOTATION: ARObjectBase
 {
 protected MULTILANGUAGE_LONG_NAME m_LABEL;		// LABEL
 protected STRING m_ANNOTATION_ORIGIN;		// ANNOTATION-ORIGIN
@@ -67,7 +68,7 @@ CodingCounter.Cnt();
  sbXml.WriteCorr('\r', '\n');
 }
 
-internal override void __ToXml(Hr.XmlStreamWriter sbXml, string sTag, string sType)
+internal void __ToXml(Hr.XmlStreamWriter sbXml, string sTag, string sType)
 {
  const int ixS = 5;
  const int ixT = ixS + 5;
@@ -110,14 +111,14 @@ internal override void __ToXml(Hr.XmlStreamWriter sbXml, string sTag, string sTy
 public static RECEIVER_ANNOTATION FromXml(string sXml) 
 {
 CodingCounter.Cnt();
- using(Hr.XmlStreamReader s = new Hr.XmlStreamReader(sXml, "RECEIVER-ANNOTATION", false))
+ using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "RECEIVER-ANNOTATION", false))
  {
   bool bScanEndTag;
   return From(s, out bScanEndTag);
  }
 }
 
-internal static unsafe RECEIVER_ANNOTATION From(Hr.XmlStreamReader s, out bool bScanEndTag) 
+internal static unsafe RECEIVER_ANNOTATION From(global::Native.XmlStreamScanner s, out bool bScanEndTag) 
 {
  RECEIVER_ANNOTATION _ = new RECEIVER_ANNOTATION();
  for(bool bS=false, bT=false; ; )

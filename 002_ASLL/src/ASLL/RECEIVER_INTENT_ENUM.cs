@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F1440;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class RECEIVER_INTENT_ENUM : ARObjectBase
+    public partial class RECEIVER_INTENT_ENUM : ARObjectBase
     {
         protected RECEIVER_INTENT_ENUM__SIMPLE m_Value;
 
@@ -24,7 +25,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080((char)13, (char)10);
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int cbMinXml =
                 (5 + sTag.Length) + (5 + (((null != m_S) ? (m_S.Length<<3) : 0)) + (5 + (((null != m_T) ? (m_T.Length<<3) : 0)) + (20 + 12)));
@@ -67,8 +68,8 @@ namespace ValreRex.ASLL
 
         public static RECEIVER_INTENT_ENUM FromXml(string sXml)
         {
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s =
-                new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "RECEIVER-INTENT-ENUM", false))
+            using (global::Native.XmlStreamScanner s =
+                new global::Native.XmlStreamScanner(sXml, "RECEIVER-INTENT-ENUM", false))
             {
                 bool bScanEndTag;
                 return odr(s, out bScanEndTag);
@@ -76,7 +77,7 @@ namespace ValreRex.ASLL
         }
 
         internal static unsafe RECEIVER_INTENT_ENUM odr(
-           __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+           global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             RECEIVER_INTENT_ENUM result = new RECEIVER_INTENT_ENUM();
             unchecked

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F1441;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class RECORD_LAYOUT_ITERATOR_POINT : ARObjectBase
+    public partial class RECORD_LAYOUT_ITERATOR_POINT : ARObjectBase
     {
         protected string m_Value;
 
@@ -24,7 +25,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080((char)13, (char)10);
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int cbMinXml =
                 (5 + sTag.Length) + (5 + (((null != m_S) ? (m_S.Length<<3) : 0)) + (5 + (((null != m_T) ? (m_T.Length<<3) : 0)) + (28 + 12)));
@@ -67,8 +68,8 @@ namespace ValreRex.ASLL
 
         public static RECORD_LAYOUT_ITERATOR_POINT FromXml(string sXml)
         {
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s =
-                new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "RECORD-LAYOUT-ITERATOR-POINT", false))
+            using (global::Native.XmlStreamScanner s =
+                new global::Native.XmlStreamScanner(sXml, "RECORD-LAYOUT-ITERATOR-POINT", false))
             {
                 bool bScanEndTag;
                 return ods(s, out bScanEndTag);
@@ -76,7 +77,7 @@ namespace ValreRex.ASLL
         }
 
         internal static unsafe RECORD_LAYOUT_ITERATOR_POINT ods(
-           __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+           global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             RECORD_LAYOUT_ITERATOR_POINT result = new RECORD_LAYOUT_ITERATOR_POINT();
             unchecked

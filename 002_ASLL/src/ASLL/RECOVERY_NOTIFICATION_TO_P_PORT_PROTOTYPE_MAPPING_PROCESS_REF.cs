@@ -1,8 +1,10 @@
+using XmlStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1443;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class RECOVERY_NOTIFICATION_TO_P_PORT_PROTOTYPE_MAPPINGPROCESS_REF : ARRefBase
+    public partial class RECOVERY_NOTIFICATION_TO_P_PORT_PROTOTYPE_MAPPINGPROCESS_REF : ARRefBase
     {
         protected PROCESS__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -17,7 +19,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
         {
             //+++RECOVERY-NOTIFICATION-TO-P-PORT-PROTOTYPE-MAPPING-PROCESS-REF+++
             sbXml.EnsureCap((uint)(

@@ -1,9 +1,11 @@
+using ScanState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1447;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class REFERENCE_BASE : ARObjectBase
+	public partial class REFERENCE_BASE : ARObjectBase
 	{	
 		protected IDENTIFIER m_SHORT_LABEL;
 		public IDENTIFIER SHORT_LABEL
@@ -55,7 +57,7 @@ namespace ValreRex.ASLL
 			sbXml.Write("\r\n");
 		}
 		
-		internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iCapacity =
 						5+sTag.Length+5

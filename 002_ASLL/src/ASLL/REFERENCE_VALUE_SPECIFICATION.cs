@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1448;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL {
-	public class REFERENCE_VALUE_SPECIFICATION: ARObjectBase {
+	public partial class REFERENCE_VALUE_SPECIFICATION: ARObjectBase {
 
 		protected IDENTIFIER m_SHORT_LABEL = null;
 
@@ -47,7 +49,7 @@ namespace ValreRex.ASLL {
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
 			int iSize = 0;
 			iSize += 5 + sTag.Length + 5 + (m_S==null? 0: m_S.Length*8) + 5 + (m_T==null? 0: m_T.Length*8) + 29;
 			iSize += 2 + 10;

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F1450;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class REMOTING_TECHNOLOGY_ENUM : ARObjectBase
+    public partial class REMOTING_TECHNOLOGY_ENUM : ARObjectBase
     {
         protected REMOTING_TECHNOLOGY_ENUM__SIMPLE m_Value;
 
@@ -24,7 +25,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080((char)13, (char)10);
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int cbMinXml =
                 (5 + sTag.Length) + (5 + (((null != m_S) ? (m_S.Length<<3) : 0)) + (5 + (((null != m_T) ? (m_T.Length<<3) : 0)) + (24 + 12)));
@@ -67,8 +68,8 @@ namespace ValreRex.ASLL
 
         public static REMOTING_TECHNOLOGY_ENUM FromXml(string sXml)
         {
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s =
-                new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "REMOTING-TECHNOLOGY-ENUM", false))
+            using (global::Native.XmlStreamScanner s =
+                new global::Native.XmlStreamScanner(sXml, "REMOTING-TECHNOLOGY-ENUM", false))
             {
                 bool bScanEndTag;
                 return odv(s, out bScanEndTag);
@@ -76,7 +77,7 @@ namespace ValreRex.ASLL
         }
 
         internal static unsafe REMOTING_TECHNOLOGY_ENUM odv(
-           __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+           global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             REMOTING_TECHNOLOGY_ENUM result = new REMOTING_TECHNOLOGY_ENUM();
             unchecked

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1451;
 namespace ValreRex.ASLL
 {
     using System;
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Report behavior
     /// </summary>
-    public class REPORT_BEHAVIOR_ENUM : ARObjectBase
+    public partial class REPORT_BEHAVIOR_ENUM : ARObjectBase
     {
         /// <summary>
         /// Value
@@ -49,7 +51,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">XML string builder</param>
         /// <param name="sTag">Tag</param>
         /// <param name="sType">Type</param>
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLength =
                 5 + sTag.Length +

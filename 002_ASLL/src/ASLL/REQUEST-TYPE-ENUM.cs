@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1453;
 namespace ValreRex.ASLL
 {
     using System;
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Request type
     /// </summary>
-    public class REQUEST_TYPE_ENUM : ARObjectBase
+    public partial class REQUEST_TYPE_ENUM : ARObjectBase
     {
         /// <summary>
         /// Value
@@ -49,7 +51,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">XML string builder</param>
         /// <param name="sTag">Tag</param>
         /// <param name="sType">Type</param>
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLength =
                 5 + sTag.Length +

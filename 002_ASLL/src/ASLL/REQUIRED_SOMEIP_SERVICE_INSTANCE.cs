@@ -1,3 +1,5 @@
+using XmlScanState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1454;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -93,11 +95,11 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            DelayInit();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml_Wore(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         }
-        internal override void ToXml_Wore(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Wore(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLength = 5 + sTag.Length + 5 +
                 (m_S == null ? 0 : m_S.Length * 8) + 5 +
@@ -221,7 +223,7 @@ namespace ValreRex.ASLL
 
         public static REQUIRED_SOMEIP_SERVICE_INSTANCE FromXml(string sXml)
         {
-            DelayInit();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanState s = new XmlScanState(sXml, "REQUIRED-SOMEIP-SERVICE-INSTANCE", false))
             {
                 return FromXml(s, out bool bScanEndTag);

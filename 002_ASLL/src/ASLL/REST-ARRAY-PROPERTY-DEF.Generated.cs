@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F1456;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class REST_ARRAY_PROPERTY_DEFELEMENT
+	public partial class REST_ARRAY_PROPERTY_DEFELEMENT
 	{
 		protected ValreRex.ASLL.ARIdentifiable m_Choice;
 
@@ -61,14 +62,14 @@ namespace ValreRex.ASLL
 		public static ValreRex.ASLL.REST_ARRAY_PROPERTY_DEFELEMENT FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "ELEMENT", false))
+			using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "ELEMENT", false))
 			{
 				bool bScanEndTag;
 				return kgw(reader, out bScanEndTag);
 			}
 		}
 
-		internal static unsafe ValreRex.ASLL.REST_ARRAY_PROPERTY_DEFELEMENT kgw(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader, out bool bScanEndTag)
+		internal static unsafe ValreRex.ASLL.REST_ARRAY_PROPERTY_DEFELEMENT kgw(global::Native.XmlStreamScanner reader, out bool bScanEndTag)
 		{
 			ValreRex.ASLL.REST_ARRAY_PROPERTY_DEFELEMENT element = new ValreRex.ASLL.REST_ARRAY_PROPERTY_DEFELEMENT();
 			bScanEndTag = true;

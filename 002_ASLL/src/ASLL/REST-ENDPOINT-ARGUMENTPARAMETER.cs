@@ -1,3 +1,5 @@
+using XmlBlockScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1457;
 using System.Linq;
 using System.Reflection.Emit;
 using System.Xml;
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class REST_ENDPOINT_ARGUMENTPARAMETER
+	public partial class REST_ENDPOINT_ARGUMENTPARAMETER
 	{
 		
 		private delegate ARIdentifiable ChoiceReader(XmlBlockScanner s, out bool bScanEndTag);

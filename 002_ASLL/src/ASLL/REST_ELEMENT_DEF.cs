@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F1458;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class REST_ELEMENT_DEF : ARIdentifiable
+    public partial class REST_ELEMENT_DEF : ARIdentifiable
     {
         protected REST_ELEMENT_DEFSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected REST_ELEMENT_DEFENDPOINTS m_ENDPOINTS;
@@ -18,7 +19,7 @@ namespace ValreRex.ASLL
             ToXmlCore(sbXml, sTag, sType);
             sbXml.Append((Char)13, (Char)10);
         }
-        internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
         {
             Int32 iLength = (
                   5 + sTag.Length    // 5 = </*>
@@ -93,14 +94,14 @@ namespace ValreRex.ASLL
         public static new REST_ELEMENT_DEF FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (var rsXml = new ValreRex.Xml.Helper.XmlScanner(sXml, "REST-ELEMENT-DEF", false))
+            using (var rsXml = new global::Native.XmlStreamScanner(sXml, "REST-ELEMENT-DEF", false))
             {
                 Boolean bFound;
                 return ScanXml(rsXml, out bFound);
             }
         }
 
-        internal unsafe static REST_ELEMENT_DEF ScanXml(ValreRex.Xml.Helper.XmlScanner xmls, out Boolean bScanEndTag)
+        internal unsafe static REST_ELEMENT_DEF ScanXml(global::Native.XmlStreamScanner xmls, out Boolean bScanEndTag)
         {
             REST_ELEMENT_DEF xObject = new REST_ELEMENT_DEF();
             Boolean b_found_S = false;

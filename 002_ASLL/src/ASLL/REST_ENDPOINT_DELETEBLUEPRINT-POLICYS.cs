@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F1460;
 #pragma warning disable 108
 namespace ValreRex.ASLL {
-    public class REST_ENDPOINT_DELETEBLUEPRINT_POLICYS
+    public partial class REST_ENDPOINT_DELETEBLUEPRINT_POLICYS
     {
 
         /// <summary>
@@ -11,7 +12,7 @@ namespace ValreRex.ASLL {
 
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
-            ValreRex.DevTools.Productivity.Oops.PauseIfAttached();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this.ToXml0(sbXml, sTag);
             sbXml.Append(new char[] { '\r', '\n' });
         }//ToXml
@@ -52,7 +53,7 @@ namespace ValreRex.ASLL {
 
         public static ValreRex.ASLL.REST_ENDPOINT_DELETEBLUEPRINT_POLICYS FromXml(string sXml)
         {
-            ValreRex.DevTools.Productivity.Oops.PauseIfAttached();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (__XmlStreamScan.__XmlToObjectScanner iScanner = new __XmlStreamScan.__XmlToObjectScanner(sXml, "BLUEPRINT-POLICYS", false))
             {
                 bool bScanEndTag;
@@ -60,22 +61,22 @@ namespace ValreRex.ASLL {
             }
         }//FromXml
 
-        private static unsafe ushort PeekChar(ValreRex.ASLL.__XmlStreamScan.__XmlToObjectScanner iScanner, uint nOffset)
+        private static unsafe ushort PeekChar(global::Native.XmlStreamScanner iScanner, uint nOffset)
         {
             return *(ushort*)((byte*)iScanner.__pXmlBuffer + (iScanner.__nXmlBufferCursor + nOffset) * 2ul);
         }//PeekChar
 
-        private static unsafe uint PeekUInt(ValreRex.ASLL.__XmlStreamScan.__XmlToObjectScanner iScanner, uint nOffset)
+        private static unsafe uint PeekUInt(global::Native.XmlStreamScanner iScanner, uint nOffset)
         {
             return *(uint*)((byte*)iScanner.__pXmlBuffer + (iScanner.__nXmlBufferCursor + nOffset) * 2ul);
         }//PeekUInt
 
-        private static unsafe long PeekLong(ValreRex.ASLL.__XmlStreamScan.__XmlToObjectScanner iScanner, uint nOffset)
+        private static unsafe long PeekLong(global::Native.XmlStreamScanner iScanner, uint nOffset)
         {
             return *(long*)((byte*)iScanner.__pXmlBuffer + (iScanner.__nXmlBufferCursor + nOffset) * 2ul);
         }//PeekLong
 
-        internal unsafe static ValreRex.ASLL.REST_ENDPOINT_DELETEBLUEPRINT_POLICYS FromXml0(ValreRex.ASLL.__XmlStreamScan.__XmlToObjectScanner iScanner, out bool bScanEndTag)
+        internal unsafe static ValreRex.ASLL.REST_ENDPOINT_DELETEBLUEPRINT_POLICYS FromXml0(global::Native.XmlStreamScanner iScanner, out bool bScanEndTag)
         {
             ValreRex.ASLL.REST_ENDPOINT_DELETEBLUEPRINT_POLICYS rest_endpoint_deleteblueprint_policys = new ValreRex.ASLL.REST_ENDPOINT_DELETEBLUEPRINT_POLICYS();
             bScanEndTag = true;

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1461;
 using System.Collections.Generic;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public unsafe class REST_ENDPOINT_POSTARGUMENTS
+	public unsafe partial class REST_ENDPOINT_POSTARGUMENTS
 	{
 		public List<REST_ENDPOINT_ARGUMENT> REST_ENDPOINT_ARGUMENT
 		{

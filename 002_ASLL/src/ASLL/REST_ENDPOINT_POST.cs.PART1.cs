@@ -1,3 +1,5 @@
+using XmlScan_MemRefIn_XmlObject = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1462;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
     #region Data Types
 
     /**UML://AUTOSAR/REST-ENDPOINT-POST*/
-    public class REST_ENDPOINT_POST
+    public partial class REST_ENDPOINT_POST
         : ARATPBluePrint
     {
 #pragma warning disable 414
@@ -48,7 +50,7 @@ namespace ValreRex.ASLL
             sbXml.sw("\r\n");
         } //ToXml
 
-        internal override void ToXml_Native(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Native(XmlStreamWriter sbXml, string sTag, string sType)
         {
             #region Calculate reserve bytes
 

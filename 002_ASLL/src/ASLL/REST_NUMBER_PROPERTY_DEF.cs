@@ -1,8 +1,10 @@
+using XmlCharScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1463;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class REST_NUMBER_PROPERTY_DEF : ARIdentifiable
+    public partial class REST_NUMBER_PROPERTY_DEF : ARIdentifiable
     {
         #region Member Definitions
 
@@ -86,7 +88,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void XmlToWithSwitch(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void XmlToWithSwitch(XmlStreamWriter sbXml, string sTag, string sType)
         {
             {
                 int nMaxSize = (

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F1464;
 namespace ValreRex.ASLL
   {
   using System;
   using ValreRex.Xml.Helper;
 
-  public class REST_OBJECT_REF : ARIdentifiable
+  public partial class REST_OBJECT_REF : ARIdentifiable
     {
     protected REST_OBJECT_REFSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -65,7 +66,7 @@ namespace ValreRex.ASLL
       sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
       }//public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 
-    internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
       {
       int iLeni = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length << 3 : 0) + 5 + (m_T != null ? m_T.Length << 3 : 0) + 8 + (m_UUID != null ? m_UUID.Length << 3 : 0) + 15 + 12;
       sbXml.__n25847212264bcb4a2fbc2383((uint)iLeni);
@@ -118,7 +119,7 @@ namespace ValreRex.ASLL
     public static REST_OBJECT_REF FromXml(string sXml)
       {
       d.h.oop.__entry();
-      using (var s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(
+      using (var s = new global::Native.XmlStreamScanner(
           sXml, "REST-OBJECT-REF", false))
         {
         bool bScanEndTag;
@@ -126,7 +127,7 @@ namespace ValreRex.ASLL
         }
       }//public static REST_OBJECT_REF FromXml(string sXml)
 
-    internal static unsafe REST_OBJECT_REF __Scan_REST_OBJECT_REF(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+    internal static unsafe REST_OBJECT_REF __Scan_REST_OBJECT_REF(global::Native.XmlStreamScanner s, out bool bScanEndTag)
       {
       REST_OBJECT_REF obj = new REST_OBJECT_REF();
       bool bAttribSFound = false;

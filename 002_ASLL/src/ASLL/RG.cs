@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1466;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.XmlScanning;
+
 namespace ValreRex.ASLL
 {
-    public class ROUGH_ESTIMATE_OF_EXECUTION_TIMEMEMORY_SECTION_LOCATIONS
+    public partial class ROUGH_ESTIMATE_OF_EXECUTION_TIMEMEMORY_SECTION_LOCATIONS
     {
         protected List<MEMORY_SECTION_LOCATION> m_MEMORY_SECTION_LOCATION;
         public List<MEMORY_SECTION_LOCATION> MEMORY_SECTION_LOCATION

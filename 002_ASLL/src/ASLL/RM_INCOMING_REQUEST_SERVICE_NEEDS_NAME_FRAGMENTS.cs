@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F1467;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class J_1939_RM_INCOMING_REQUEST_SERVICE_NEEDSSHORT_NAME_FRAGMENTS
+    public partial class J_1939_RM_INCOMING_REQUEST_SERVICE_NEEDSSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -41,14 +42,14 @@ namespace ValreRex.ASLL
         public static J_1939_RM_INCOMING_REQUEST_SERVICE_NEEDSSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             ValreRex.Toolbox.DevTools.H.Common.D.ProfilerHelper.AddFrame();
-            using (ValreRex.Toolbox.DevTools.H.Common.XmlScanner s = new ValreRex.Toolbox.DevTools.H.Common.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;
                 return CreatefromXMLStruct(s, out bScanEndTag);
             }
         }
 
-        internal static unsafe J_1939_RM_INCOMING_REQUEST_SERVICE_NEEDSSHORT_NAME_FRAGMENTS CreatefromXMLStruct(ValreRex.Toolbox.DevTools.H.Common.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe J_1939_RM_INCOMING_REQUEST_SERVICE_NEEDSSHORT_NAME_FRAGMENTS CreatefromXMLStruct(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             J_1939_RM_INCOMING_REQUEST_SERVICE_NEEDSSHORT_NAME_FRAGMENTS o = new J_1939_RM_INCOMING_REQUEST_SERVICE_NEEDSSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

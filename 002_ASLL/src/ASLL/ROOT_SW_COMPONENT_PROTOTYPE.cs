@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F1468;
 using System;
 
 namespace ValreRex.ASLL {
-    public class ROOT_SW_COMPONENT_PROTOTYPE : ARIdentifiable {
+    public partial class ROOT_SW_COMPONENT_PROTOTYPE : ARIdentifiable {
         protected ROOT_SW_COMPONENT_PROTOTYPESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected ROOT_SW_COMPONENT_PROTOTYPEAPPLICATION_TYPE_TREF m_APPLICATION_TYPE_TREF;
 		public		ROOT_SW_COMPONENT_PROTOTYPESHORT_NAME_FRAGMENTS		SHORT_NAME_FRAGMENTS		{
@@ -15,12 +16,12 @@ namespace ValreRex.ASLL {
 		
 		public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			global::RuntimeGuard.Check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			WriteXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int p__local_max_capacity__ = (5 + sTag.Length) + (5 + (m_S == null ? 0 : (int)(m_S.Length * 8))) + (5 + (m_T == null ? 0 : (int)(m_T.Length * 8))) + (8 + (m_UUID == null ? 0 : (int)(m_UUID.Length * 8))) + 27 + 12;
 			sbXml.Reserve((uint)p__local_max_capacity__);
@@ -70,15 +71,15 @@ namespace ValreRex.ASLL {
 
         public static new ROOT_SW_COMPONENT_PROTOTYPE FromXml(string sXml)
         {
-			global::RuntimeGuard.Check();
-			using(global::XmlScanning.XmlScanner s = new global::XmlScanning.XmlScanner(sXml, "ROOT-SW-COMPONENT-PROTOTYPE", false))
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+			using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ROOT-SW-COMPONENT-PROTOTYPE", false))
 			{
 				bool bScanEndTag;
 				return ScanXml(s, out bScanEndTag);
 			}
         }
 		
-		internal static unsafe ROOT_SW_COMPONENT_PROTOTYPE ScanXml(global::XmlScanning.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe ROOT_SW_COMPONENT_PROTOTYPE ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ROOT_SW_COMPONENT_PROTOTYPE ret = new ROOT_SW_COMPONENT_PROTOTYPE();
 			bool __s_defined__ = false;

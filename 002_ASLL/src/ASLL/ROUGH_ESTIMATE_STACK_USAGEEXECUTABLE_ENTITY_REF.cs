@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1469;
 using System.Xml;
 using ValreRex.Xml.Helper;
 
@@ -17,7 +19,7 @@ namespace ValreRex.ASLL
             sbXml.AppendUnChecked('\r');
             sbXml.AppendUnChecked('\n');
         }
-        internal override void __ToXml__(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml__(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int l = 5 + sTag.Length + 8 + 22 + 5 + ( m_S != null ? m_S.Length * 8 : 0 ) + 5 + ( m_T != null ? m_T.Length * 8 : 0 ) + 8 + ( m_BASE != null ? m_BASE.Length * 8 : 0 ) + 19 + ( m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0 ) + 9 + ( m_INDEX != null ? m_INDEX.Length * 8 : 0 ) + 47 + 12;
             sbXml.SetExtend((uint)l);

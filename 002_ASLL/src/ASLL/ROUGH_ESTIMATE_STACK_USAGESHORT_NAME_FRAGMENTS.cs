@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1470;
 using System.Collections.Generic;
 using System.Xml;
 using ValreRex.Xml.Helper;

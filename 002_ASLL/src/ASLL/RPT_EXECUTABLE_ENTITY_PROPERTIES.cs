@@ -1,6 +1,8 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1471;
 using System;
-using ValreRex.Licensing;
-using ValreRex.Xml.Scanning;
+
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -14,7 +16,7 @@ namespace ValreRex.ASLL
 	/// 
 	/// Finite Restricted
 	/// </summary>
-	public class RPT_EXECUTABLE_ENTITY_PROPERTIES : ARObjectBase
+	public partial class RPT_EXECUTABLE_ENTITY_PROPERTIES : ARObjectBase
 	{
 		/// <summary>
 		///
@@ -91,7 +93,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iDataLength = 5 + sTag.Length
 				+ 5 + (m_S == null ? 0 : m_S.Length * 8)

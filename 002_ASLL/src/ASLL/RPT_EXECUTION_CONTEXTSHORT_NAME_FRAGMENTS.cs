@@ -1,7 +1,9 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1472;
 using System;
 using System.Collections.Generic;
-using ValreRex.Licensing;
-using ValreRex.Xml.Scanning;
+
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -15,7 +17,7 @@ namespace ValreRex.ASLL
 	/// 
 	/// Finite Restricted
 	/// </summary>
-	public class RPT_EXECUTION_CONTEXTSHORT_NAME_FRAGMENTS
+	public partial class RPT_EXECUTION_CONTEXTSHORT_NAME_FRAGMENTS
 	{
 		/// <summary>
 		///

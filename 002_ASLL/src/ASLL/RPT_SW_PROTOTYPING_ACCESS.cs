@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1473;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
     /// <summary>대상 자료형 'RPT-SW-PROTOTYPING-ACCESS' </summary>
-    public class RPT_SW_PROTOTYPING_ACCESS : ARObjectBase
+    public partial class RPT_SW_PROTOTYPING_ACCESS : ARObjectBase
     {
         protected RPT_ACCESS_ENUM m_RPT_HOOK_ACCESS;
         protected RPT_ACCESS_ENUM m_RPT_READ_ACCESS;
@@ -23,7 +25,7 @@ namespace ValreRex.ASLL
             SubToXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         } //// ToXml ////
-        internal override void SubToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void SubToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             Int32 Len = (5 + sTag.Length +
                          5 + (m_S != null ? m_S.Length * 8 : 0) +

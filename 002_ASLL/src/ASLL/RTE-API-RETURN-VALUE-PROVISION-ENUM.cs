@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1474;
 using System.Xml;
 
 namespace ValreRex
@@ -10,7 +11,7 @@ namespace ValreRex
             RTE__ON_REQUEST
         };
 
-        public class RTE_API_RETURN_VALUE_PROVISION_ENUM : ARObjectBase
+        public partial class RTE_API_RETURN_VALUE_PROVISION_ENUM : ARObjectBase
         {
             protected RTE_API_RETURN_VALUE_PROVISION_ENUM__SIMPLE m_Value;
 
@@ -24,7 +25,7 @@ namespace ValreRex
                 sbXml.Append((char)13, (char)10);
             } }
 
-            internal override void ToXml__(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+            internal void ToXml__(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
             { unsafe {
                 int rlc = (5 + sTag.Length +
                     5 + ((m_S != null) ? m_S.Length*8 : 0) +
@@ -64,14 +65,14 @@ namespace ValreRex
 
             public static RTE_API_RETURN_VALUE_PROVISION_ENUM FromXml(string sXml)
             { unsafe {
-                using (ValreRex.Xml.Helper.XmlScanner sp = new ValreRex.Xml.Helper.XmlScanner(sXml, "RTE-API-RETURN-VALUE-PROVISION-ENUM", false))
+                using (global::Native.XmlStreamScanner sp = new global::Native.XmlStreamScanner(sXml, "RTE-API-RETURN-VALUE-PROVISION-ENUM", false))
                 {
                     bool bScanEndTag;
                     return FromXml__(sp, out bScanEndTag);
                 }
             } }
 
-            internal static RTE_API_RETURN_VALUE_PROVISION_ENUM FromXml__(ValreRex.Xml.Helper.XmlScanner sc, out bool bScanEndTag)
+            internal static RTE_API_RETURN_VALUE_PROVISION_ENUM FromXml__(global::Native.XmlStreamScanner sc, out bool bScanEndTag)
             { unsafe {
                 RTE_API_RETURN_VALUE_PROVISION_ENUM val = new RTE_API_RETURN_VALUE_PROVISION_ENUM();
 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1475;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
 {
     /// <summary>대상 자료형 'RTE-EVENT-IN-ECU-INSTANCE-REFCONTEXT-ROOT-COMPOSITION-REF'
     /// 문자열값을 표준으로 함 </summary>
-    public class RTE_EVENT_IN_ECU_INSTANCE_REFCONTEXT_ROOT_COMPOSITION_REF : ARRefBase
+    public partial class RTE_EVENT_IN_ECU_INSTANCE_REFCONTEXT_ROOT_COMPOSITION_REF : ARRefBase
     {
         protected ROOT_SW_COMPOSITION_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
             SubToXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         } //// ToXml ////
-        internal override void SubToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void SubToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             Int32 Len = (5 + sTag.Length +
                          8 + 29 +

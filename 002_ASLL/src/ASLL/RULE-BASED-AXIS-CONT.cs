@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1476;
 using ValreRex.Xml.Helper;
 
 
@@ -6,7 +7,7 @@ namespace ValreRex.ASLL
 	 /// <summary>
 	 /// This class represents a RULE-BASED-AXIS-CONT node.
 	 /// </summary>
-    public class RULE_BASED_AXIS_CONT : ARObjectBase 
+    public partial class RULE_BASED_AXIS_CONT : ARObjectBase 
     {
 	 /// <summary>
 	 /// Data container for property CATEGORY
@@ -91,7 +92,7 @@ namespace ValreRex.ASLL
 	 /// <summary>
 	 /// XML rendering implementation.
 	 /// </summary>
-	internal  override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+	internal  void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 	{
         int nCapacity = 5 + sTag.Length + 5 + (((object)m_S == null) ? 0 : (m_S.Length * 8 )) + 5 + (((object)m_T == null) ? 0 : (m_T.Length * 8 )) + 20 + 12;
 
@@ -158,8 +159,8 @@ namespace ValreRex.ASLL
     public static RULE_BASED_AXIS_CONT FromXml(string sXml)
     {
         d.h.oop.__n27e57941036901c1dd22e0d4();
-        using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = 
-            new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "RULE-BASED-AXIS-CONT", false))
+        using (global::Native.XmlStreamScanner scanner = 
+            new global::Native.XmlStreamScanner(sXml, "RULE-BASED-AXIS-CONT", false))
         {
 
           return kpj(scanner, out _);
@@ -167,7 +168,7 @@ namespace ValreRex.ASLL
 	}
 
 
-    internal static unsafe RULE_BASED_AXIS_CONT kpj(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+    internal static unsafe RULE_BASED_AXIS_CONT kpj(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
 		RULE_BASED_AXIS_CONT __this = new RULE_BASED_AXIS_CONT();
 

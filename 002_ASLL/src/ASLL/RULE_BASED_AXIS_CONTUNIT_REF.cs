@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1477;
 #pragma warning disable 1591  // missing XML comment
 
 namespace ValreRex.ASLL // Metadata.xsd
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL // Metadata.xsd
     using ValreRex.Toolbox;
     using ValreRex.Xml.Helper;
 
-    public class RULE_BASED_AXIS_CONTUNIT_REF: ARRefBase
+    public partial class RULE_BASED_AXIS_CONTUNIT_REF: ARRefBase
     {
         // Parameters
         protected UNIT__SUBTYPES_ENUM m_DEST;
@@ -38,7 +40,7 @@ namespace ValreRex.ASLL // Metadata.xsd
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXmlI(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlI(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int length =
                 5 +

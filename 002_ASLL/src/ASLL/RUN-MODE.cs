@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1478;
 using System.Xml;
 
 namespace ValreRex
@@ -10,7 +11,7 @@ namespace ValreRex
             PROJECT_INDEPENDENT
         };
 
-        public class RUN_MODE : ARObjectBase
+        public partial class RUN_MODE : ARObjectBase
         {
             protected RUN_MODE__SIMPLE m_Value;
 
@@ -24,7 +25,7 @@ namespace ValreRex
                 sbXml.Append((char)13, (char)10);
             } }
 
-            internal override void ToXml__(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+            internal void ToXml__(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
             { unsafe {
                 int rlc = (5 + sTag.Length +
                     5 + ((m_S != null) ? m_S.Length*8 : 0) +
@@ -64,14 +65,14 @@ namespace ValreRex
 
             public static RUN_MODE FromXml(string sXml)
             { unsafe {
-                using (ValreRex.Xml.Helper.XmlScanner sp = new ValreRex.Xml.Helper.XmlScanner(sXml, "RUN-MODE", false))
+                using (global::Native.XmlStreamScanner sp = new global::Native.XmlStreamScanner(sXml, "RUN-MODE", false))
                 {
                     bool bScanEndTag;
                     return FromXml__(sp, out bScanEndTag);
                 }
             } }
 
-            internal static RUN_MODE FromXml__(ValreRex.Xml.Helper.XmlScanner sc, out bool bScanEndTag)
+            internal static RUN_MODE FromXml__(global::Native.XmlStreamScanner sc, out bool bScanEndTag)
             { unsafe {
                 RUN_MODE val = new RUN_MODE();
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1482;
 using System.Xml;
 
 namespace ValreRex
@@ -10,7 +11,7 @@ namespace ValreRex
             IN_ROM
         };
 
-        public class RUNTIME_ADDRESS_CONFIGURATION_ENUM : ARObjectBase
+        public partial class RUNTIME_ADDRESS_CONFIGURATION_ENUM : ARObjectBase
         {
             protected RUNTIME_ADDRESS_CONFIGURATION_ENUM__SIMPLE m_Value;
 
@@ -24,7 +25,7 @@ namespace ValreRex
                 sbXml.Append((char)13, (char)10);
             } }
 
-            internal override void ToXml__(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+            internal void ToXml__(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
             { unsafe {
                 int rlc = (5 + sTag.Length +
                     5 + ((m_S != null) ? m_S.Length*8 : 0) +
@@ -64,14 +65,14 @@ namespace ValreRex
 
             public static RUNTIME_ADDRESS_CONFIGURATION_ENUM FromXml(string sXml)
             { unsafe {
-                using (ValreRex.Xml.Helper.XmlScanner sp = new ValreRex.Xml.Helper.XmlScanner(sXml, "RUNTIME-ADDRESS-CONFIGURATION-ENUM", false))
+                using (global::Native.XmlStreamScanner sp = new global::Native.XmlStreamScanner(sXml, "RUNTIME-ADDRESS-CONFIGURATION-ENUM", false))
                 {
                     bool bScanEndTag;
                     return FromXml__(sp, out bScanEndTag);
                 }
             } }
 
-            internal static RUNTIME_ADDRESS_CONFIGURATION_ENUM FromXml__(ValreRex.Xml.Helper.XmlScanner sc, out bool bScanEndTag)
+            internal static RUNTIME_ADDRESS_CONFIGURATION_ENUM FromXml__(global::Native.XmlStreamScanner sc, out bool bScanEndTag)
             { unsafe {
                 RUNTIME_ADDRESS_CONFIGURATION_ENUM val = new RUNTIME_ADDRESS_CONFIGURATION_ENUM();
 

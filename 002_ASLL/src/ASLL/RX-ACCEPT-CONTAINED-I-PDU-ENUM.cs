@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1483;
 using System.Xml;
 
 namespace ValreRex
@@ -10,7 +11,7 @@ namespace ValreRex
             ACCEPTANCE_REJECTED
         };
 
-        public class RX_ACCEPT_CONTAINED_I_PDU_ENUM : ARObjectBase
+        public partial class RX_ACCEPT_CONTAINED_I_PDU_ENUM : ARObjectBase
         {
             protected RX_ACCEPT_CONTAINED_I_PDU_ENUM__SIMPLE m_Value;
 
@@ -24,7 +25,7 @@ namespace ValreRex
                 sbXml.Append((char)13, (char)10);
             } }
 
-            internal override void ToXml__(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+            internal void ToXml__(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
             { unsafe {
                 int rlc = (5 + sTag.Length +
                     5 + ((m_S != null) ? m_S.Length*8 : 0) +
@@ -64,14 +65,14 @@ namespace ValreRex
 
             public static RX_ACCEPT_CONTAINED_I_PDU_ENUM FromXml(string sXml)
             { unsafe {
-                using (ValreRex.Xml.Helper.XmlScanner sp = new ValreRex.Xml.Helper.XmlScanner(sXml, "RX-ACCEPT-CONTAINED-I-PDU-ENUM", false))
+                using (global::Native.XmlStreamScanner sp = new global::Native.XmlStreamScanner(sXml, "RX-ACCEPT-CONTAINED-I-PDU-ENUM", false))
                 {
                     bool bScanEndTag;
                     return FromXml__(sp, out bScanEndTag);
                 }
             } }
 
-            internal static RX_ACCEPT_CONTAINED_I_PDU_ENUM FromXml__(ValreRex.Xml.Helper.XmlScanner sc, out bool bScanEndTag)
+            internal static RX_ACCEPT_CONTAINED_I_PDU_ENUM FromXml__(global::Native.XmlStreamScanner sc, out bool bScanEndTag)
             { unsafe {
                 RX_ACCEPT_CONTAINED_I_PDU_ENUM val = new RX_ACCEPT_CONTAINED_I_PDU_ENUM();
 

@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F1484;
 namespace ValreRex.ASLL
 {
   using XmlStreamWriter = global::ValreRex.Xml.Helper.XmlStreamWriter;
-  using XmlScanner = global::ValreRex.Xml.Helper.XmlScanner;
+using XmlScanner = global::Native.XmlStreamScanner;
   using Error = global::ValreRex.Xml.Helper.Error;
   using XmlScanException = global::ValreRex.Xml.Helper.XmlScanException;
 
@@ -9,7 +10,7 @@ namespace ValreRex.ASLL
   /// &lt;xs:element name="R-PORT-PROTOTYPE##REQUIRED-INTERFACE-TREF"/&gt;
   /// &lt;xs:complexType name="R-PORT-PROTOTYPE##REQUIRED-INTERFACE-TREF.TYPE"&gt;
   /// </summary>
-  public class R_PORT_PROTOTYPEREQUIRED_INTERFACE_TREF : ARRefBase
+  public partial class R_PORT_PROTOTYPEREQUIRED_INTERFACE_TREF : ARRefBase
   {
     /// <summary>
     /// Attribute:
@@ -108,7 +109,7 @@ namespace ValreRex.ASLL
     /// <param name="sbXml">The StringBuilder to write to</param>
     /// <param name="sTag">The XML tag name to use</param>
     /// <param name="sType">The actual XML tag type attribute</param>
-    internal override void ToXmlImpl(XmlStreamWriter sbXml, string sTag,
+    internal void ToXmlImpl(XmlStreamWriter sbXml, string sTag,
       string sType)
     {
       int iLength;

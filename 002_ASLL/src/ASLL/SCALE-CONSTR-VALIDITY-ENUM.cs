@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1485;
 using System.Xml;
 
 namespace ValreRex
@@ -26,7 +27,7 @@ namespace ValreRex
                 sbXml.Append((char)13, (char)10);
             } }
 
-            internal override void ToXml__(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+            internal void ToXml__(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
             { unsafe {
                 int rlc = (5 + sTag.Length +
                     5 + ((m_S != null) ? m_S.Length*8 : 0) +
@@ -66,14 +67,14 @@ namespace ValreRex
 
             public static SCALE_CONSTR_VALIDITY_ENUM FromXml(string sXml)
             { unsafe {
-                using (ValreRex.Xml.Helper.XmlScanner sp = new ValreRex.Xml.Helper.XmlScanner(sXml, "SCALE-CONSTR-VALIDITY-ENUM", false))
+                using (global::Native.XmlStreamScanner sp = new global::Native.XmlStreamScanner(sXml, "SCALE-CONSTR-VALIDITY-ENUM", false))
                 {
                     bool bScanEndTag;
                     return FromXml__(sp, out bScanEndTag);
                 }
             } }
 
-            internal static SCALE_CONSTR_VALIDITY_ENUM FromXml__(ValreRex.Xml.Helper.XmlScanner sc, out bool bScanEndTag)
+            internal static SCALE_CONSTR_VALIDITY_ENUM FromXml__(global::Native.XmlStreamScanner sc, out bool bScanEndTag)
             { unsafe {
                 SCALE_CONSTR_VALIDITY_ENUM val = new SCALE_CONSTR_VALIDITY_ENUM();
 

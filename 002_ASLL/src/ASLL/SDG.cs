@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1486;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 namespace ValreRex.ASLL {
   /// <summary>
   /// <P>Class SDG.</P>
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL {
   ///   <LI><A title="get/set VARIATION_POINT" href="#Class_VARIATION_POINT">VARIATION_POINT</A>: <A title="Class VARIATION_POINT" href="VARIATION_POINT.html">VARIATION_POINT</A> [?]</LI>
   /// </UL>
   /// </summary>
-  public class SDG : ARObjectBase {
+  public partial class SDG : ARObjectBase {
     /// <summary>GID</summary>
     protected string m_GID;
     /// <summary>SDG_CAPTION getter/setter.</summary>
@@ -67,7 +69,7 @@ namespace ValreRex.ASLL {
       ToXmlIms(sbXml, sTag, sType);
       sbXml.ButeAdd('\r', '\n');
     }
-    internal override void ToXmlIms(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void ToXmlIms(XmlStreamWriter sbXml, string sTag, string sType) {
       int iS = 5 + sTag.Length + 5 + (this.m_S == null ? 0 : this.m_S.Length*8) + 5 + (this.m_T == null ? 0 : this.m_T.Length*8) + 7 + (this.m_GID == null ? 0 : this.m_GID.Length*8) + 3 + 12;
       sbXml.Reserve((uint)iS);
       sbXml.ButeAdd('<');

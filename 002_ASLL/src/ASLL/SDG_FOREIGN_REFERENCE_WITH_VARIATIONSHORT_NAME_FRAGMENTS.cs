@@ -1,9 +1,11 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1489;
 using System.Collections.Generic;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-  public class SDG_FOREIGN_REFERENCE_WITH_VARIATIONSHORT_NAME_FRAGMENTS {
+  public partial class SDG_FOREIGN_REFERENCE_WITH_VARIATIONSHORT_NAME_FRAGMENTS {
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
     public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {
       get { return m_SHORT_NAME_FRAGMENT; }

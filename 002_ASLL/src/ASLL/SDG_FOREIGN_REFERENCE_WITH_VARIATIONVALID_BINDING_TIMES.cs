@@ -1,9 +1,11 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1490;
 using System.Collections.Generic;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-  public class SDG_FOREIGN_REFERENCE_WITH_VARIATIONVALID_BINDING_TIMES {
+  public partial class SDG_FOREIGN_REFERENCE_WITH_VARIATIONVALID_BINDING_TIMES {
     protected List<FULL_BINDING_TIME_ENUM> m_VALID_BINDING_TIME;
     public List<FULL_BINDING_TIME_ENUM> VALID_BINDING_TIME {
       get { return m_VALID_BINDING_TIME; }

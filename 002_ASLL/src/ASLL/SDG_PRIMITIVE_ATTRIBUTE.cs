@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1491;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL {
 	/// <summary>
 	/// AUTO-GENERATED CLASS
 	/// </summary>
-	public class SDG_PRIMITIVE_ATTRIBUTE : ARIdentifiable {
+	public partial class SDG_PRIMITIVE_ATTRIBUTE : ARIdentifiable {
 
 		protected SDG_PRIMITIVE_ATTRIBUTESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected POSITIVE_INTEGER m_LOWER_MULTIPLICITY;
@@ -110,7 +112,7 @@ namespace ValreRex.ASLL {
 		/// <summary>
 		/// AUTO-GENERATED METHOD
 		/// </summary>
-		internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType) {
 			int cbXml= 5+ sTag.Length+ 5+ ((m_S == null) ? 0 : m_S.Length* 8)+ 5+ ((m_T == null) ? 0 : m_T.Length* 8)+ 8+ ((m_UUID == null) ? 0 : m_UUID.Length* 8)+ 23+ 12;
 			sbXml.Reserve((uint) cbXml);
 			sbXml.Write('<');

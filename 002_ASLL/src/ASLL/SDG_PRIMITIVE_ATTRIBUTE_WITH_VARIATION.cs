@@ -1,8 +1,10 @@
+using XmlStreamScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1492;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class SDG_PRIMITIVE_ATTRIBUTE_WITH_VARIATION : ARIdentifiable
+  public partial class SDG_PRIMITIVE_ATTRIBUTE_WITH_VARIATION : ARIdentifiable
   {
     protected SDG_PRIMITIVE_ATTRIBUTE_WITH_VARIATIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected POSITIVE_INTEGER m_LOWER_MULTIPLICITY;
@@ -35,7 +37,7 @@ namespace ValreRex.ASLL
       ToXmlA( sbXml, sTag, sType );
       sbXml.Write( '\r', '\n' );
     }
-    internal override void ToXmlA( XmlStreamWriter sbXml, string sTag, string sType )
+    internal void ToXmlA( XmlStreamWriter sbXml, string sTag, string sType )
     {
       //--- allocate block (may be to big or too small)
       uint nRequired =

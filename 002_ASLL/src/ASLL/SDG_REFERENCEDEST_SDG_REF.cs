@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1493;
 #pragma warning disable 219
 #pragma warning disable 169
 #pragma warning disable 162
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
 			WriteXmlContent(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
 		}
-		unsafe internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+		unsafe internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLen;
 			iLen = 5 + sTag.Length + 8 + 9 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 25 + 12;

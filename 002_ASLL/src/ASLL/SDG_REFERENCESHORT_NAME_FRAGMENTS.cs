@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1494;
 #pragma warning disable 219
 #pragma warning disable 169
 #pragma warning disable 162

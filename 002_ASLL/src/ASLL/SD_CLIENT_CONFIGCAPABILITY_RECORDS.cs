@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1495;
 using System.Collections.Generic;
 using System.Xml;
 using ValreRex.Xml.Helper;
@@ -9,7 +10,7 @@ namespace ValreRex.ASLL
 // SD_CLIENT_CONFIGCAPABILITY_RECORDS - SD_CLIENT_CONFIGCAPABILITY_RECORDS
 //
 // -----------------------------------------------------------------------------
-public class SD_CLIENT_CONFIGCAPABILITY_RECORDS 
+public partial class SD_CLIENT_CONFIGCAPABILITY_RECORDS 
 {
 	// -------------------------------------------------------------------------
 	// Class member
@@ -91,14 +92,14 @@ public class SD_CLIENT_CONFIGCAPABILITY_RECORDS
 		Contract.ReadsNotNull  (sXml != null);
 		#endregion // Zustandstest 
 
-		using(SDXmlReader.XmlReader _oXmlReader = new SDXmlReader.XmlReader(sXml, "CAPABILITY-RECORDS", false))
+		using(global::Native.XmlStreamScanner _oXmlReader = new global::Native.XmlStreamScanner(sXml, "CAPABILITY-RECORDS", false))
 		{
 			bool bScanEndTag;
 			return FromXml(_oXmlReader, out bScanEndTag);
 		}
 	}
 	#endregion // public static SD_CLIENT_CONFIGCAPABILITY_RECORDS FromXml(string sXml)
-	#region internal static SD_CLIENT_CONFIGCAPABILITY_RECORDS FromXml(SDXmlReader.XmlReader _oXmlReader, out bool bScanEndTag)
+	#region internal static SD_CLIENT_CONFIGCAPABILITY_RECORDS FromXml(global::Native.XmlStreamScanner _oXmlReader, out bool bScanEndTag)
 	/// ------------------------------------------------------------------------
 	/// <summary>
 	/// XML Deserialisation
@@ -106,7 +107,7 @@ public class SD_CLIENT_CONFIGCAPABILITY_RECORDS
 	/// <param name ="_oXmlReader">XmlReader</param>
 	///	<param name ="bScanEndTag">(bool) returns true, when end of tag must be scanned by caller.</param>
 	/// ------------------------------------------------------------------------
-	internal unsafe static SD_CLIENT_CONFIGCAPABILITY_RECORDS FromXml(SDXmlReader.XmlReader _oXmlReader, out bool bScanEndTag)
+	internal unsafe static SD_CLIENT_CONFIGCAPABILITY_RECORDS FromXml(global::Native.XmlStreamScanner _oXmlReader, out bool bScanEndTag)
 	{
 		#region Zustandstest 
 		Contract.ReadsNotNull  (_oXmlReader != null);
@@ -167,7 +168,7 @@ public class SD_CLIENT_CONFIGCAPABILITY_RECORDS
 
 		return result;
 	}
-	#endregion // internal static SD_CLIENT_CONFIGCAPABILITY_RECORDS FromXml(SDXmlReader.XmlReader _oXmlReader, out bool bScanEndTag)
+	#endregion // internal static SD_CLIENT_CONFIGCAPABILITY_RECORDS FromXml(global::Native.XmlStreamScanner _oXmlReader, out bool bScanEndTag)
 }
 // END public class SD_CLIENT_CONFIGCAPABILITY_RECORDS
 

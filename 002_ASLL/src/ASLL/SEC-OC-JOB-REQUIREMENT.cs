@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F1496;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SEC_OC_JOB_REQUIREMENT : ARIdentifiable
+	public partial class SEC_OC_JOB_REQUIREMENT : ARIdentifiable
 	{
 		protected SEC_OC_JOB_REQUIREMENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -39,7 +40,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nReserve = 0;
 			nReserve += 5 + sTag.Length;
@@ -115,14 +116,14 @@ namespace ValreRex.ASLL
 		public static SEC_OC_JOB_REQUIREMENT FromXml(string sXml)
 		{
 			devtools_error.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SEC-OC-JOB-REQUIREMENT", false))
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SEC-OC-JOB-REQUIREMENT", false))
 			{
 				bool bScanEndTag;
 				return kuv(scanner, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static SEC_OC_JOB_REQUIREMENT kuv(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal unsafe static SEC_OC_JOB_REQUIREMENT kuv(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SEC_OC_JOB_REQUIREMENT result = new SEC_OC_JOB_REQUIREMENT();
 			bool bHasS = default(bool);

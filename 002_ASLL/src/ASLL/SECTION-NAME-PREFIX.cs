@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1497;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SECTION_NAME_PREFIX : ARReferrable
+	public partial class SECTION_NAME_PREFIX : ARReferrable
 	{
 		protected SECTION_NAME_PREFIXSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -67,7 +69,7 @@ namespace ValreRex.ASLL
 			sbXml.Append("\r\n");
 		}
 
-		internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iSize = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0);
 			iSize += 19 + 12;

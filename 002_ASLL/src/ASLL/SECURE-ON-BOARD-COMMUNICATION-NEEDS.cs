@@ -1,3 +1,5 @@
+using XmlRootScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1499;
 using System;
 using ValreRex;
 using ValreRex.Xml.Helper;
@@ -14,12 +16,12 @@ namespace ValreRex.ASLL {
 
       public override void ToXml( XmlStreamWriter sbXml, string sTag, string sType )
       {
-         ValreRex.Toolbox.Diagnostics.StackCheck();
+         global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
          ToStartTag( sbXml, sTag, sType ) ; sbXml.Write('\r', '\n');
       }
 
-      internal override void ToStartTag( XmlStreamWriter sbXml, string sTag, string sType )
+      internal void ToStartTag( XmlStreamWriter sbXml, string sTag, string sType )
       {
          int iLenXml = 5 + sTag.Length + 
             5 + ( m_S != null ? m_S.Length * 8 : 0 ) + 
@@ -62,7 +64,7 @@ namespace ValreRex.ASLL {
 
       public static SECURE_ON_BOARD_COMMUNICATION_NEEDS FromXml(string sXml )
       {
-         ValreRex.Toolbox.Diagnostics.StackCheck();
+         global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
          using( XmlRootScan s = new XmlRootScan( sXml, "SECURE-ON-BOARD-COMMUNICATION-NEEDS", false ) )
          {

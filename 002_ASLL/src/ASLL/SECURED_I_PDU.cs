@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1500;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -179,7 +181,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iRequiredLength = (5 + sTag.Length) + (5 + (m_S == null ? 0 : m_S.Length*8)) + (5 + (m_T == null ? 0 : m_T.Length*8)) + (8 + (m_UUID == null ? 0 : m_UUID.Length*8)) + 13 + 12;
 			sbXml.Request((uint)iRequiredLength);

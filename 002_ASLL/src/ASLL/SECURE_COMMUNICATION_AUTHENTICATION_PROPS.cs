@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1501;
 using System;
 
 using ValreRex.Xml.Helper;
@@ -43,7 +45,7 @@ namespace ValreRex.ASLL
 	///        <td class="empheadcat">AUTH-INFO-TX-LENGTH</td></tr>
 	/// </table>
 	/// </summary>
-	public class SECURE_COMMUNICATION_AUTHENTICATION_PROPS : ARIdentifiable
+	public partial class SECURE_COMMUNICATION_AUTHENTICATION_PROPS : ARIdentifiable
 	{
 		#region Public Properties
 
@@ -78,7 +80,7 @@ namespace ValreRex.ASLL
 			WriteXml(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
 		}
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
 			uint TS = 5; // Begin of tag
 			TS += (uint)(sTag.Length);

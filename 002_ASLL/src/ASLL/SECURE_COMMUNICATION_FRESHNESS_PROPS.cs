@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1502;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +7,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Represents AUTOSAR ASLL "SECURE-COMMUNICATION-FRESHNESS-PROPS" element. See SECURE-COMMUNICATION-FRESHNESS-PROPS of ASLL.
     /// </summary>
-    public class SECURE_COMMUNICATION_FRESHNESS_PROPS : ARIdentifiable
+    public partial class SECURE_COMMUNICATION_FRESHNESS_PROPS : ARIdentifiable
     {
         /// <summary>
         /// Backing store for SHORT_NAME_FRAGMENTS.
@@ -70,7 +71,7 @@ namespace ValreRex.ASLL
             sbXml.Begin('\r', '\n');
         }
 
-        internal override void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iBufferSize = 5 + sTag.Length + 5 + (null == this.m_S ? 0 : (this.m_S.Length << 3)) + 5 + (null == this.m_T ? 0 : (this.m_T.Length << 3)) + 8 + (null == this.m_UUID ? 0 : (this.m_UUID.Length << 3)) + 36 + 12;
             sbXml.SetLength((uint)iBufferSize);
@@ -120,14 +121,14 @@ namespace ValreRex.ASLL
         public static SECURE_COMMUNICATION_FRESHNESS_PROPS FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (var reader = new XmlParser.Scanner(sXml, "SECURE-COMMUNICATION-FRESHNESS-PROPS", false))
+            using (var reader = new global::Native.XmlStreamScanner(sXml, "SECURE-COMMUNICATION-FRESHNESS-PROPS", false))
             {
                 bool bDummy;
                 return Scan(reader, out bDummy);
             }
         }
 
-        internal static unsafe SECURE_COMMUNICATION_FRESHNESS_PROPS Scan(XmlParser.Scanner s, out bool bScanEndTag)
+        internal static unsafe SECURE_COMMUNICATION_FRESHNESS_PROPS Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SECURE_COMMUNICATION_FRESHNESS_PROPS obj2ret = new SECURE_COMMUNICATION_FRESHNESS_PROPS();
             bool bChildFound_S = false;
@@ -386,7 +387,7 @@ namespace ValreRex.ASLL
         }
 
         // Compares the characters at the scanner's current position with the given text.
-        private static unsafe bool IsAt(XmlParser.Scanner s, string sText)
+        private static unsafe bool IsAt(global::Native.XmlStreamScanner s, string sText)
         {
             char* p = s.Buffer + s.Position;
             for (int i = 0; i < sText.Length; i++)
@@ -398,7 +399,7 @@ namespace ValreRex.ASLL
         }
 
         // Scans "</" + sTag + ">" at the scanner's current position.
-        private static unsafe void ScanEndTag(XmlParser.Scanner s, string sTag)
+        private static unsafe void ScanEndTag(global::Native.XmlStreamScanner s, string sTag)
         {
             s.CheckLeftBufferSize(sTag.Length + 3);
             if (!IsAt(s, "</" + sTag))

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1503;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SECURITY_EVENT_DEFINITION_REF_CONDITIONAL : ARObjectBase
+	public partial class SECURITY_EVENT_DEFINITION_REF_CONDITIONAL : ARObjectBase
 	{
 		protected SECURITY_EVENT_DEFINITION_REF_CONDITIONALSECURITY_EVENT_DEFINITION_REF m_SECURITY_EVENT_DEFINITION_REF;
 
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 2 * 4) : 0) + 5 + ((m_T != null) ? (m_T.Length * 2 * 4) : 0) + 41 + 12;
 			sbXml.EnsureCapacity((uint)capacity);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1504;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length + 8 + 25 + 5 + ((m_S != null) ? (m_S.Length * 2 * 4) : 0) + 5 + ((m_T != null) ? (m_T.Length * 2 * 4) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 2 * 4) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 2 * 4) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 2 * 4) : 0) + 70 + 12;
 			sbXml.EnsureCapacity((uint)capacity);

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1505;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -101,7 +102,7 @@ namespace ValreRex.ASLL
       sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
     }
 
-    internal override unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+    internal unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
     {
       unchecked
       {
@@ -234,14 +235,14 @@ namespace ValreRex.ASLL
         Library.DangerousInit();
       }
 
-      using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SECURITY-EVENT-FILTER-CHAIN"))
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SECURITY-EVENT-FILTER-CHAIN"))
       {
         bool bScanEndTag;
         return kyl(s, out bScanEndTag);
       }
     }
 
-    internal static unsafe SECURITY_EVENT_FILTER_CHAIN kyl(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+    internal static unsafe SECURITY_EVENT_FILTER_CHAIN kyl(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       unchecked
       {

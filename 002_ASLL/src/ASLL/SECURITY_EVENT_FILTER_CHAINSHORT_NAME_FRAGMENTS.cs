@@ -1,9 +1,11 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1506;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SECURITY_EVENT_FILTER_CHAINSHORT_NAME_FRAGMENTS
+    public partial class SECURITY_EVENT_FILTER_CHAINSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

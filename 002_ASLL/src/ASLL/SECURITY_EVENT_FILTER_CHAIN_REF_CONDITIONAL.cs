@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F1507;
 using Internal = d2ad0b529c33e23b44ac23161d942af51;
 using Scanner = ValreRex.Xml.Helper.XmlScanner;
 
 namespace ValreRex.ASLL
 {
-    public class SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONAL : ARObjectBase
+    public partial class SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONAL : ARObjectBase
     {
         protected SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONALSECURITY_EVENT_FILTER_CHAIN_REF m_SECURITY_EVENT_FILTER_CHAIN_REF;
         protected VARIATION_POINT m_VARIATION_POINT;
@@ -38,7 +39,7 @@ namespace ValreRex.ASLL
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int size = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 43 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)size);
@@ -75,14 +76,14 @@ namespace ValreRex.ASLL
         public static SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONAL FromXml(string sXml)
         {
             Internal.h.oop.__n27e57941036901c1dd22e0d4();
-            using (Scanner.__n6045912dfca806d1449910ff s = new Scanner.__n6045912dfca806d1449910ff(sXml, "SECURITY-EVENT-FILTER-CHAIN-REF-CONDITIONAL", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SECURITY-EVENT-FILTER-CHAIN-REF-CONDITIONAL", false))
             {
                 bool scanEndTag;
                 return kyn(s, out scanEndTag);
             }
         }
 
-        internal static unsafe SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONAL kyn(Scanner.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONAL kyn(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONAL result = new SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONAL();
             bool hasS = false;

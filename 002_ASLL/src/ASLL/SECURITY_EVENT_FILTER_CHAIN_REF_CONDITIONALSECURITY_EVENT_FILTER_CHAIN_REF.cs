@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1508;
 using System;
 using EnumNames = C2972e58c11b6461c890898a3bd5aa04b;
 using Internal = d2ad0b529c33e23b44ac23161d942af51;
@@ -40,7 +41,7 @@ namespace ValreRex.ASLL
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int size = 5 + sTag.Length + 8 + 27 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 74 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)size);
@@ -97,14 +98,14 @@ namespace ValreRex.ASLL
         public static SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONALSECURITY_EVENT_FILTER_CHAIN_REF FromXml(string sXml)
         {
             Internal.h.oop.__n27e57941036901c1dd22e0d4();
-            using (Scanner.__n6045912dfca806d1449910ff s = new Scanner.__n6045912dfca806d1449910ff(sXml, "SECURITY-EVENT-FILTER-CHAIN-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SECURITY-EVENT-FILTER-CHAIN-REF", false))
             {
                 bool scanEndTag;
                 return kym(s, out scanEndTag);
             }
         }
 
-        internal static unsafe SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONALSECURITY_EVENT_FILTER_CHAIN_REF kym(Scanner.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONALSECURITY_EVENT_FILTER_CHAIN_REF kym(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONALSECURITY_EVENT_FILTER_CHAIN_REF result = new SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONALSECURITY_EVENT_FILTER_CHAIN_REF();
             bool hasDest = false;

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F1509;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SECURITY_EVENT_ONE_EVERY_N_FILTER : ARIdentifiable
+    public partial class SECURITY_EVENT_ONE_EVERY_N_FILTER : ARIdentifiable
     {
         protected SECURITY_EVENT_ONE_EVERY_N_FILTERSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -39,7 +40,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlIndent(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlIndent(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int num = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 33 + 12;
             sbXml.EnsureCapacity((uint)num);
@@ -110,13 +111,13 @@ namespace ValreRex.ASLL
         public static SECURITY_EVENT_ONE_EVERY_N_FILTER FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (XmlScanner.Reader s = new XmlScanner.Reader(sXml, "SECURITY-EVENT-ONE-EVERY-N-FILTER", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SECURITY-EVENT-ONE-EVERY-N-FILTER", false))
             {
                 return FromXmlScan(s, out var _);
             }
         }
 
-        internal static SECURITY_EVENT_ONE_EVERY_N_FILTER FromXmlScan(XmlScanner.Reader s, out bool bScanEndTag)
+        internal static SECURITY_EVENT_ONE_EVERY_N_FILTER FromXmlScan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SECURITY_EVENT_ONE_EVERY_N_FILTER oFilter = new SECURITY_EVENT_ONE_EVERY_N_FILTER();
             bool bHasS = false;
@@ -273,7 +274,7 @@ namespace ValreRex.ASLL
             return oFilter;
         }
 
-        private static bool ScanChildBegin(XmlScanner.Reader s, string sName)
+        private static bool ScanChildBegin(global::Native.XmlStreamScanner s, string sName)
         {
             s.ScanSkip();
             s.sScopeXmlNameStack[++s.nScopeDepth] = sName;
@@ -287,7 +288,7 @@ namespace ValreRex.ASLL
             return false;
         }
 
-        private static void ScanChildEnd(XmlScanner.Reader s, string sName)
+        private static void ScanChildEnd(global::Native.XmlStreamScanner s, string sName)
         {
             s.EnsureCapacity(sName.Length + 3);
             if (CharAt(s, 0u) != '<' || CharAt(s, 1u) != '/' || !MatchAt(s, 2u, sName))
@@ -305,7 +306,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        private static bool MatchAt(XmlScanner.Reader s, uint nOffset, string sText)
+        private static bool MatchAt(global::Native.XmlStreamScanner s, uint nOffset, string sText)
         {
             for (int i = 0; i < sText.Length; i++)
             {
@@ -317,7 +318,7 @@ namespace ValreRex.ASLL
             return true;
         }
 
-        private static unsafe ushort CharAt(XmlScanner.Reader s, uint nOffset)
+        private static unsafe ushort CharAt(global::Native.XmlStreamScanner s, uint nOffset)
         {
             return *(ushort*)((nint)s.pBuffer + (nint)((s.nPos + nOffset) * 2ul));
         }

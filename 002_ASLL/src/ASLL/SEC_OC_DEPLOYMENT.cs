@@ -1,3 +1,5 @@
+using XmlStringReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1510;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Threading;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
 namespace ValreRex.ASLL
 {
-	public class SEC_OC_DEPLOYMENTSHORT_NAME_FRAGMENTS
+	public partial class SEC_OC_DEPLOYMENTSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {
@@ -98,7 +100,7 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	public class SEC_OC_DEPLOYMENTSEC_OC_JOB_MAPPINGS
+	public partial class SEC_OC_DEPLOYMENTSEC_OC_JOB_MAPPINGS
 	{
 		protected List<SEC_OC_JOB_MAPPING> m_SEC_OC_JOB_MAPPING;
 		public List<SEC_OC_JOB_MAPPING> SEC_OC_JOB_MAPPING {

@@ -1,3 +1,5 @@
+using __StackReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1511;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Desc:      Configuration of the Secure Onboard Communication for a PDU.
 	/// </summary>
-	public class SEC_OC_SECURE_COM_PROPS : ARIdentifiable
+	public partial class SEC_OC_SECURE_COM_PROPS : ARIdentifiable
 	{
 		protected SEC_OC_SECURE_COM_PROPSSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected STRING m_AUTH_ALGORITHM;
@@ -104,7 +106,7 @@ namespace ValreRex.ASLL
 			sbXml.Append("\r\n");
 		}
 
-		internal override void  ToXmlInternal(XmlStreamWriter sbXml ,string sTag,string sType)
+		internal void  ToXmlInternal(XmlStreamWriter sbXml ,string sTag,string sType)
 		{
 			int nLength = 5 + sTag.Length + 5 + (m_S?.Length * 8 ?? 0) + 5 + (m_T?.Length * 8 ?? 0) +  8 + (m_UUID?.Length * 8 ?? 0) +  23 + 12;
 			

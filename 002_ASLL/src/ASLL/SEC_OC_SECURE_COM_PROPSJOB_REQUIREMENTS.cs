@@ -1,10 +1,12 @@
+using NETDOM = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1512;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SEC_OC_SECURE_COM_PROPSJOB_REQUIREMENTS
+    public partial class SEC_OC_SECURE_COM_PROPSJOB_REQUIREMENTS
     {
         protected List<SEC_OC_JOB_REQUIREMENT> m_SEC_OC_JOB_REQUIREMENT;
 

@@ -1,10 +1,12 @@
+using NETDOM = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1513;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SEC_OC_SECURE_COM_PROPSSHORT_NAME_FRAGMENTS
+    public partial class SEC_OC_SECURE_COM_PROPSSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F1514;
 namespace ValreRex.ASLL {
   using System.Collections.Generic;
   using System.Diagnostics;
   using System.Xml.Serialization;
   using ValreRex.Xml.Helper;
 
-  public class SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGEVENT_HANDLER_REFS {
+  public partial class SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGEVENT_HANDLER_REFS {
     protected List<SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGEVENT_HANDLER_REFSEVENT_HANDLER_REF> m_EVENT_HANDLER_REF;
     public List<SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGEVENT_HANDLER_REFSEVENT_HANDLER_REF> EVENT_HANDLER_REF {
       get { return this.m_EVENT_HANDLER_REF; }
@@ -33,12 +34,12 @@ namespace ValreRex.ASLL {
     } // ToXml
     public static SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGEVENT_HANDLER_REFS FromXml(string sXml) {
       DebugHelper.Trace.Instance.Enter();
-      using (XmlScanner.XmlScanStream s = new XmlScanner.XmlScanStream(sXml, "EVENT-HANDLER-REFS", false)) {
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "EVENT-HANDLER-REFS", false)) {
         bool bScanEndTag;
         return FromXmlCore(s, out bScanEndTag);
       }
     } // FromXml
-    internal static unsafe SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGEVENT_HANDLER_REFS FromXmlCore(XmlScanner.XmlScanStream s,
+    internal static unsafe SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGEVENT_HANDLER_REFS FromXmlCore(global::Native.XmlStreamScanner s,
                                         out bool bScanEndTag) {
       SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGEVENT_HANDLER_REFS o = new SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGEVENT_HANDLER_REFS();
       bScanEndTag = true;

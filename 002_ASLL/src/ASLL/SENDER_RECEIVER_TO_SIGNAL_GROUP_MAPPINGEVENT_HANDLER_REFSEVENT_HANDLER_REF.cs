@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1515;
 namespace ValreRex.ASLL {
   using System.Diagnostics;
   using System.Xml.Serialization;
@@ -21,7 +22,7 @@ namespace ValreRex.ASLL {
       this.ToXmlCore(sbXml, sTag, sType);
       sbXml.WriteNoIndentChars('\r', '\n');
     } // ToXml
-    internal override void ToXmlCore(XmlStreamWriter sbXml,
+    internal void ToXmlCore(XmlStreamWriter sbXml,
                           string sTag,
                           string sType) {      
       int _len = 5+sTag.Length+8+13+5+(this.m_S == null ? 0 : this.m_S.Length*8)+5+(this.m_T == null ? 0 : this.m_T.Length*8)+8+(this.m_BASE == null ? 0 : this.m_BASE.Length*8)+19+(this.m_BLUEPRINT_VALUE == null ? 0 : this.m_BLUEPRINT_VALUE.Length*8)+9+(this.m_INDEX == null ? 0 : this.m_INDEX.Length*8)+74+12;
@@ -69,12 +70,12 @@ namespace ValreRex.ASLL {
     } // ToXml
     public static SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGEVENT_HANDLER_REFSEVENT_HANDLER_REF FromXml(string sXml) {
       DebugHelper.Trace.Instance.Enter();
-      using (XmlScanner.XmlScanStream s = new XmlScanner.XmlScanStream(sXml, "EVENT-HANDLER-REF", false)) {
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "EVENT-HANDLER-REF", false)) {
         bool bScanEndTag;
         return FromXmlCore(s, out bScanEndTag);
       }
     } // FromXml
-    internal static unsafe SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGEVENT_HANDLER_REFSEVENT_HANDLER_REF FromXmlCore(XmlScanner.XmlScanStream s,
+    internal static unsafe SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGEVENT_HANDLER_REFSEVENT_HANDLER_REF FromXmlCore(global::Native.XmlStreamScanner s,
                                         out bool bScanEndTag) {
       SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGEVENT_HANDLER_REFSEVENT_HANDLER_REF o = new SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGEVENT_HANDLER_REFSEVENT_HANDLER_REF();
       bool m1 = false;

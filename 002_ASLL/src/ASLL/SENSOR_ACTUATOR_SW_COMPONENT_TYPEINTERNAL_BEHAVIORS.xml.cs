@@ -1,3 +1,5 @@
+using XmlBufferScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1516;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SENSOR_ACTUATOR_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS
+	public partial class SENSOR_ACTUATOR_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS
 	{
 		protected List<SWC_INTERNAL_BEHAVIOR> m_SWC_INTERNAL_BEHAVIOR;
 		public List<SWC_INTERNAL_BEHAVIOR> SWC_INTERNAL_BEHAVIOR { get { return m_SWC_INTERNAL_BEHAVIOR; } set { m_SWC_INTERNAL_BEHAVIOR = value; } }

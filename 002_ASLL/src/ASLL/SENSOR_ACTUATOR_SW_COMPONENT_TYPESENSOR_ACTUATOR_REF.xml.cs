@@ -1,3 +1,5 @@
+using XmlBufferScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1517;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SENSOR_ACTUATOR_SW_COMPONENT_TYPESENSOR_ACTUATOR_REF : ARRefBase
+	public partial class SENSOR_ACTUATOR_SW_COMPONENT_TYPESENSOR_ACTUATOR_REF : ARRefBase
 	{
 		protected HW_DESCRIPTION_ENTITY__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -21,7 +23,7 @@ namespace ValreRex.ASLL
 			sbXml.Append("\r\n");
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			Int32 iLength = 5 + sTag.Length + 8 + 21 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 52 + 12;
 			sbXml.DstInc((UInt32)iLength);

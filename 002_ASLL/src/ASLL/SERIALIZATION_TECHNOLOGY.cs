@@ -1,3 +1,5 @@
+using XmlInputScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1518;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -82,7 +84,7 @@ namespace ValreRex.ASLL
 		/// <param name="sType">the type name for the object. null if the tag is the type.
 		/// If same as sTag the xsi:type attribute is omitted</param>
 		/// <exception cref="System.Xml.XmlException">for all Xml problems.</exception>
-		internal override void FieldsToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void FieldsToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			// the size check
 			var nSize = 5 + sTag.Length + 5 +

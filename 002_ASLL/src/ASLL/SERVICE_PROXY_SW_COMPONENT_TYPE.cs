@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1521;
 using System;
 using System.Xml;
 
@@ -175,7 +176,7 @@ namespace ValreRex.ASLL
 			ToXmlInner(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXmlInner(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInner(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int lXmlLen = (5 +sTag.Length+ 5 +((m_S==null) ? 0 : m_S.Length*8)+ 5 +((m_T==null) ? 0 : m_T.Length*8)+ 8 +((m_UUID==null) ? 0 : m_UUID.Length*8)+ 31 + 12);
 			sbXml.EnsureBytesLeftToWrite((UInt32)(lXmlLen));
@@ -244,13 +245,13 @@ namespace ValreRex.ASLL
 		}
 		public static SERVICE_PROXY_SW_COMPONENT_TYPE FromXml(string sXml)
 		{
-			using (Xml.Helper.XmlScannerPos s = new Xml.Helper.XmlScannerPos(sXml, "SERVICE-PROXY-SW-COMPONENT-TYPE", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SERVICE-PROXY-SW-COMPONENT-TYPE", false))
 				{
 					bool bScanEndTag;
 					return FromXml_SERVICE_PROXY_SW_COMPONENT_TYPE(s, out bScanEndTag);
 				}
 		}
-		internal static unsafe SERVICE_PROXY_SW_COMPONENT_TYPE FromXml_SERVICE_PROXY_SW_COMPONENT_TYPE(Xml.Helper.XmlScannerPos s, out bool bScanEndTag)
+		internal static unsafe SERVICE_PROXY_SW_COMPONENT_TYPE FromXml_SERVICE_PROXY_SW_COMPONENT_TYPE(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SERVICE_PROXY_SW_COMPONENT_TYPE o = new SERVICE_PROXY_SW_COMPONENT_TYPE();
 			bool bState_S = false;

@@ -1,5 +1,6 @@
+using ValreRex.Xml.Dialects.F1522;
 using System.Collections.Generic;
-using ValreRex.Commons.StringSearch.PLF;
+
 using System.Xml;
 
 namespace ValreRex.ASLL
@@ -54,14 +55,14 @@ namespace ValreRex.ASLL
 
 		public static GLOBAL_SUPERVISION_NEEDSSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			using (ValreRex.Commons.StringSearch.PLF.stringSearchPLF pStringSearch = new ValreRex.Commons.StringSearch.PLF.stringSearchPLF(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner pStringSearch = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bParseOk;
 				return FromXml(pStringSearch, out bParseOk);
 			}
 		}
 
-		internal static GLOBAL_SUPERVISION_NEEDSSHORT_NAME_FRAGMENTS FromXml(ValreRex.Commons.StringSearch.PLF.stringSearchPLF pStringSearch, out bool bScanEndTag)
+		internal static GLOBAL_SUPERVISION_NEEDSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner pStringSearch, out bool bScanEndTag)
 		{
 			GLOBAL_SUPERVISION_NEEDSSHORT_NAME_FRAGMENTS _GLOBAL_SUPERVISION_NEEDSSHORT_NAME_FRAGMENTS = new GLOBAL_SUPERVISION_NEEDSSHORT_NAME_FRAGMENTS();
 

@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1524;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
 namespace ValreRex.ASLL
 {
-    public class REST_NUMBER_PROPERTY_DEFSHORT_NAME_FRAGMENTS
+    public partial class REST_NUMBER_PROPERTY_DEFSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get => m_SHORT_NAME_FRAGMENT; set => m_SHORT_NAME_FRAGMENT = value; }

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1526;
 using System;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
@@ -46,7 +47,7 @@ namespace ValreRex.ASLL
       sbXml.Append("\r\n");
     } //ToXml
 
-    internal override void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int len;
       len    = 5 + sTag.Length + 5;
@@ -85,13 +86,13 @@ namespace ValreRex.ASLL
     public static SHOW_SEE_ENUM FromXml(string sXml) /*:AUTO_TEMPLATE*/
     {
       ModuleGuard.Check();
-      using (XmlScanner.XmlScanBuffer buf = new XmlScanner.XmlScanBuffer(sXml, "SHOW-SEE-ENUM", false))
+      using (global::Native.XmlStreamScanner buf = new global::Native.XmlStreamScanner(sXml, "SHOW-SEE-ENUM", false))
       {
         return FromXmlContent(buf, out bool bScanEndTag);
       } //using
     } //FromXml
 
-    internal static unsafe SHOW_SEE_ENUM FromXmlContent(XmlScanner.XmlScanBuffer buf, out bool bScanEndTag) /*:AUTO_SIMPLECONTENT*/
+    internal static unsafe SHOW_SEE_ENUM FromXmlContent(global::Native.XmlStreamScanner buf, out bool bScanEndTag) /*:AUTO_SIMPLECONTENT*/
     {
       var obj = new SHOW_SEE_ENUM();
       bool bS = false;

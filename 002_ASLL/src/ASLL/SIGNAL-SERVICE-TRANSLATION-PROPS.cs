@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1527;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
     
-    public class SIGNAL_SERVICE_TRANSLATION_PROPS : ARIdentifiable 
+    public partial class SIGNAL_SERVICE_TRANSLATION_PROPS : ARIdentifiable 
     {
         protected SIGNAL_SERVICE_TRANSLATION_PROPSSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         
@@ -97,7 +99,7 @@ namespace ValreRex.ASLL
             sbXml.AppendString("\r\n");
         }
 
-        internal override void ToXml2(
+        internal void ToXml2(
             XmlStreamWriter sbXml,
             string sTag,
             string sType)

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1528;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPING : ARIdentifiable
+    public partial class SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPING : ARIdentifiable
     {
         protected SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPINGSHORT_NAME_FRAGMENTS 
                                                                 m_SHORT_NAME_FRAGMENTS;
@@ -24,7 +26,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iInit = 5 + sTag.Length + 5 + (m_S==null ? 0 : m_S.Length * 8)
                 +5 + (m_T==null ? 0 : m_T.Length * 8)

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1530;
 using System;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
@@ -6,7 +7,7 @@ using DateTime = System.DateTime;
 
 namespace ValreRex.ASLL
 {
-  public class SIGNAL_SERVICE_TRANSLATION_CONTROL_ENUM : ARObjectBase
+  public partial class SIGNAL_SERVICE_TRANSLATION_CONTROL_ENUM : ARObjectBase
   {
     #region Fields   
 
@@ -46,7 +47,7 @@ namespace ValreRex.ASLL
       sbXml.Append("\r\n");
     } //ToXml
 
-    internal override void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int len;
       len    = 5 + sTag.Length + 5;
@@ -85,13 +86,13 @@ namespace ValreRex.ASLL
     public static SIGNAL_SERVICE_TRANSLATION_CONTROL_ENUM FromXml(string sXml) /*:AUTO_TEMPLATE*/
     {
       ModuleGuard.Check();
-      using (XmlScanner.XmlScanBuffer buf = new XmlScanner.XmlScanBuffer(sXml, "SIGNAL-SERVICE-TRANSLATION-CONTROL-ENUM", false))
+      using (global::Native.XmlStreamScanner buf = new global::Native.XmlStreamScanner(sXml, "SIGNAL-SERVICE-TRANSLATION-CONTROL-ENUM", false))
       {
         return FromXmlContent(buf, out bool bScanEndTag);
       } //using
     } //FromXml
 
-    internal static unsafe SIGNAL_SERVICE_TRANSLATION_CONTROL_ENUM FromXmlContent(XmlScanner.XmlScanBuffer buf, out bool bScanEndTag) /*:AUTO_SIMPLECONTENT*/
+    internal static unsafe SIGNAL_SERVICE_TRANSLATION_CONTROL_ENUM FromXmlContent(global::Native.XmlStreamScanner buf, out bool bScanEndTag) /*:AUTO_SIMPLECONTENT*/
     {
       var obj = new SIGNAL_SERVICE_TRANSLATION_CONTROL_ENUM();
       bool bS = false;

@@ -1,7 +1,9 @@
+using XmlScanReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1531;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-  public class SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPS : ARIdentifiable {
+  public partial class SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPS : ARIdentifiable {
     protected SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPSSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPSELEMENT m_ELEMENT;
     protected DATA_FILTER m_FILTER;
@@ -35,7 +37,7 @@ namespace ValreRex.ASLL {
       sbXml.Append($"\r\n");
     }
 
-    internal override void ToXml_(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void ToXml_(XmlStreamWriter sbXml, string sTag, string sType) {
       var nSize = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 40 + 12; sbXml.Resize((uint)nSize);sbXml.Append('<').Append(sTag);
       if (sType != @"SIGNAL-SERVICE-TRANSLATION-ELEMENT-PROPS") sbXml.Append($" xsi:type=\"SIGNAL-SERVICE-TRANSLATION-ELEMENT-PROPS\"");
       if (m_S != null) sbXml.Append($" S=\"").Append(m_S).Append('"');

@@ -1,11 +1,12 @@
+using ValreRex.Xml.Dialects.F1532;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 using Optimization = d.h.oop;
-using XmlScanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScanner = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {
-	public class SIMULATED_EXECUTION_TIMEEXCLUSIVE_AREA_REF : ARRefBase
+	public partial class SIMULATED_EXECUTION_TIMEEXCLUSIVE_AREA_REF : ARRefBase
 	{
 		protected EXCLUSIVE_AREA__SUBTYPES_ENUM m_DEST;
 
@@ -30,7 +31,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void ToXml_2(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_2(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int estimatedLength = 5 + sTag.Length + 8 + 14 + 5 + ((this.m_S != null) ? (this.m_S.Length * 8) : 0) + 5 + ((this.m_T != null) ? (this.m_T.Length * 8) : 0) + 8 + ((this.m_BASE != null) ? (this.m_BASE.Length * 8) : 0) + 19 + ((this.m_BLUEPRINT_VALUE != null) ? (this.m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((this.m_INDEX != null) ? (this.m_INDEX.Length * 8) : 0) + 42 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)estimatedLength);

@@ -1,12 +1,13 @@
+using ValreRex.Xml.Dialects.F1533;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 using Optimization = d.h.oop;
-using XmlScanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScanner = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {
-	public class SIMULATED_EXECUTION_TIMESHORT_NAME_FRAGMENTS
+	public partial class SIMULATED_EXECUTION_TIMESHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1534;
 using System.Diagnostics.CodeAnalysis;
 using ValreRex.Xml.Helper;
 
@@ -98,7 +100,7 @@ public class SOCKET_CONNECTION_IPDU_IDENTIFIER_SET : ARIdentifiable
     /// Serialization for Tag member - added for use in derived classes
     /// </summary>
     /// <exception cref="XmlTooLargeException Thrown">if the stream has become too large</exception>
-    internal override void __n2db1beb22c24b1d2b270bcc3(
+    internal void __n2db1beb22c24b1d2b270bcc3(
         XmlStreamWriter sbXml, string sTag, string sType)
     {
         int l = 5 + sTag.Length + 5 + (( m_S==null)? 0: (m_S.Length*8)) + 5 + (( m_T==null)? 0: (m_T.Length*8)) + 8 + (( m_UUID==null)? 0: (m_UUID.Length*8)) + 37 + 3*4;

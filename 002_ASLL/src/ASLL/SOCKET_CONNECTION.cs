@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1535;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -85,7 +87,7 @@ public class SOCKET_CONNECTION : ARObjectBase
         sbXml.Append('\r', '\n');
     }
 
-    internal override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
     {
         int iCount = 5
             + sTag.Length

@@ -1,3 +1,5 @@
+using XmlScanner_ = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1537;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SOFTWARE_CLUSTER_DESIGNSUB_SOFTWARE_CLUSTER_REFS
+    public partial class SOFTWARE_CLUSTER_DESIGNSUB_SOFTWARE_CLUSTER_REFS
     {
         protected List<SOFTWARE_CLUSTER_DESIGNSUB_SOFTWARE_CLUSTER_REFSSUB_SOFTWARE_CLUSTER_REF> m_SUB_SOFTWARE_CLUSTER_REF;
         public List<SOFTWARE_CLUSTER_DESIGNSUB_SOFTWARE_CLUSTER_REFSSUB_SOFTWARE_CLUSTER_REF> SUB_SOFTWARE_CLUSTER_REF {

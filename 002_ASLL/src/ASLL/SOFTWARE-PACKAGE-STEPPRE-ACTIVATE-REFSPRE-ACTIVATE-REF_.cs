@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1538;
 namespace ValreRex.ASLL
 {
 	public class SOFTWARE_PACKAGE_STEPPRE_ACTIVATE_REFSPRE_ACTIVATE_REF : ARRefBase
@@ -12,7 +13,7 @@ namespace ValreRex.ASLL
 			ToXml_(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
 		}
-		internal override void ToXml_(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int l = 5 + sTag.Length + 8 + 16 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 54 + 12;
 			sbXml.AllocateForWrite((uint)l);
@@ -61,13 +62,13 @@ namespace ValreRex.ASLL
 		}
 		public static SOFTWARE_PACKAGE_STEPPRE_ACTIVATE_REFSPRE_ACTIVATE_REF FromXml(string sXml)
 		{
-			using (var s = new ValreRex.Xml.Helper.XmlScanner(sXml, "PRE-ACTIVATE-REF", false))
+			using (var s = new global::Native.XmlStreamScanner(sXml, "PRE-ACTIVATE-REF", false))
 			{
 				bool xxx;
 				return FromXml_(s, out xxx);
 			}
 		}
-		internal static unsafe SOFTWARE_PACKAGE_STEPPRE_ACTIVATE_REFSPRE_ACTIVATE_REF FromXml_(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe SOFTWARE_PACKAGE_STEPPRE_ACTIVATE_REFSPRE_ACTIVATE_REF FromXml_(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
             SOFTWARE_PACKAGE_STEPPRE_ACTIVATE_REFSPRE_ACTIVATE_REF __z = new SOFTWARE_PACKAGE_STEPPRE_ACTIVATE_REFSPRE_ACTIVATE_REF();
 			bool DEST_ = false;

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F1539;
 namespace ValreRex.ASLL
 {
-	public class SOFTWARE_PACKAGE_STEPPRE_ACTIVATE_REFS
+	public partial class SOFTWARE_PACKAGE_STEPPRE_ACTIVATE_REFS
 	{
         protected System.Collections.Generic.List<SOFTWARE_PACKAGE_STEPPRE_ACTIVATE_REFSPRE_ACTIVATE_REF> m_PRE_ACTIVATE_REF;
         public System.Collections.Generic.List<SOFTWARE_PACKAGE_STEPPRE_ACTIVATE_REFSPRE_ACTIVATE_REF> PRE_ACTIVATE_REF { get { return m_PRE_ACTIVATE_REF; } set { m_PRE_ACTIVATE_REF = value; } }
@@ -28,13 +29,13 @@ namespace ValreRex.ASLL
 		}
 		public static SOFTWARE_PACKAGE_STEPPRE_ACTIVATE_REFS FromXml(string sXml)
 		{
-			using (var s = new ValreRex.Xml.Helper.XmlScanner(sXml, "PRE-ACTIVATE-REFS", false))
+			using (var s = new global::Native.XmlStreamScanner(sXml, "PRE-ACTIVATE-REFS", false))
 			{
 				bool xxx;
 				return FromXml_(s, out xxx);
 			}
 		}
-		internal static unsafe SOFTWARE_PACKAGE_STEPPRE_ACTIVATE_REFS FromXml_(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe SOFTWARE_PACKAGE_STEPPRE_ACTIVATE_REFS FromXml_(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
             SOFTWARE_PACKAGE_STEPPRE_ACTIVATE_REFS __z = new SOFTWARE_PACKAGE_STEPPRE_ACTIVATE_REFS();
 			bScanEndTag = true;

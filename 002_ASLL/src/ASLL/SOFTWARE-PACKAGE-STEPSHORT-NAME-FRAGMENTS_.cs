@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F1540;
 namespace ValreRex.ASLL
 {
-	public class SOFTWARE_PACKAGE_STEPSHORT_NAME_FRAGMENTS
+	public partial class SOFTWARE_PACKAGE_STEPSHORT_NAME_FRAGMENTS
 	{
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }
@@ -28,13 +29,13 @@ namespace ValreRex.ASLL
 		}
 		public static SOFTWARE_PACKAGE_STEPSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			using (var s = new ValreRex.Xml.Helper.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (var s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool xxx;
 				return FromXml_(s, out xxx);
 			}
 		}
-		internal static unsafe SOFTWARE_PACKAGE_STEPSHORT_NAME_FRAGMENTS FromXml_(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe SOFTWARE_PACKAGE_STEPSHORT_NAME_FRAGMENTS FromXml_(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
             SOFTWARE_PACKAGE_STEPSHORT_NAME_FRAGMENTS __z = new SOFTWARE_PACKAGE_STEPSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

@@ -1,8 +1,10 @@
+using XmlDocScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1542;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class SOFTWARE_CONTEXT : ARObjectBase
+  public partial class SOFTWARE_CONTEXT : ARObjectBase
   {
     protected STRING m_INPUT;
     protected STRING m_STATE;
@@ -30,12 +32,12 @@ namespace ValreRex.ASLL
     } // STATE
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
-      XmlWriteBuiltIn();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       _ToXml(sbXml, sTag, sType);
       sbXml.Write('\r', '\n');
     } // ToXml
 
-    internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iCount = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 * 2;
       iCount += 6 + 6;
@@ -75,7 +77,7 @@ namespace ValreRex.ASLL
 
     public static SOFTWARE_CONTEXT FromXml(string sXml)
     {
-      XmlWriteBuiltIn();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (XmlDocScanner s = new XmlDocScanner(sXml, "SOFTWARE-CONTEXT", false))
       {
         bool bScanEndTag;

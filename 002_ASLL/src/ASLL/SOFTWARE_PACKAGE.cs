@@ -1,3 +1,5 @@
+using ScanBuf = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1543;
 using System;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
@@ -186,7 +188,7 @@ namespace ValreRex.ASLL {
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType) {
 			int iITEM = 5 + sTag.Length + 5 + ((m_S==null)?(0):(m_S.Length*8)) + 5 + ((m_T==null)?(0):(m_T.Length*8)) + 8 + ((m_UUID==null)?(0):(m_UUID.Length*8)) + 16 + 12;
 
 			sbXml.IncreaseBufferSize((uint)iITEM);

@@ -1,8 +1,10 @@
+using EmbeddedXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1544;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class SOFTWARE_PACKAGE_STORING : ARObjectBase
+  public partial class SOFTWARE_PACKAGE_STORING : ARObjectBase
   {
     protected SOFTWARE_PACKAGE_STORING_ENUM m_STORING;
     protected SOFTWARE_PACKAGE_STORINGTRANSFER_REFS m_TRANSFER_REFS;
@@ -24,7 +26,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
     {
       var attribLength = 5 + sTag.Length
                        + 5 + ((m_S != null) ? m_S.Length * 8 : 0)

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F1545;
 namespace ValreRex.ASLL
 {
-    public class SOMEIP_REQUIRED_EVENT_GROUPEVENT_GROUP_REF : ARRefBase
+    public partial class SOMEIP_REQUIRED_EVENT_GROUPEVENT_GROUP_REF : ARRefBase
     {
         protected SOMEIP_EVENT_GROUP__SUBTYPES_ENUM  m_DEST;
         protected string  m_Value;
@@ -9,12 +10,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            XmlHelper.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml_Core(sbXml, sTag, sType);
 
             sbXml.Write('\r', '\n');
         }
-        internal override void ToXml_Core(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Core(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             uint uiSize = (uint)(5 + sTag.Length
                 + 8 /*  DEST=\" */  + 18
@@ -68,14 +69,14 @@ namespace ValreRex.ASLL
 
         public static SOMEIP_REQUIRED_EVENT_GROUPEVENT_GROUP_REF FromXml(string sXml)
         {
-            XmlHelper.Check();
-            using (ValreRex.Xml.Helper.XmlTextScanner vScanner = new ValreRex.Xml.Helper.XmlTextScanner(sXml, "EVENT-GROUP-REF", false))
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            using (global::Native.XmlStreamScanner vScanner = new global::Native.XmlStreamScanner(sXml, "EVENT-GROUP-REF", false))
             {
                 bool bScanEndTag_Ignored;
                 return _FromXml(vScanner, out bScanEndTag_Ignored);
             }
         }
-        internal unsafe static SOMEIP_REQUIRED_EVENT_GROUPEVENT_GROUP_REF _FromXml(ValreRex.Xml.Helper.XmlTextScanner s, out bool bScanEndTag)
+        internal unsafe static SOMEIP_REQUIRED_EVENT_GROUPEVENT_GROUP_REF _FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SOMEIP_REQUIRED_EVENT_GROUPEVENT_GROUP_REF vASLL_1_ = new SOMEIP_REQUIRED_EVENT_GROUPEVENT_GROUP_REF();
             bool bFound_EVENT_GROUPEVENT_GROUP_REF_DEST = false;

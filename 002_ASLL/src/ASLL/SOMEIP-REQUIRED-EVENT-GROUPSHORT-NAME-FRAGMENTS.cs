@@ -1,15 +1,16 @@
+using ValreRex.Xml.Dialects.F1546;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class SOMEIP_REQUIRED_EVENT_GROUPSHORT_NAME_FRAGMENTS
+    public partial class SOMEIP_REQUIRED_EVENT_GROUPSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT >  m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT >  SHORT_NAME_FRAGMENT  { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT  = value; } }
 
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
-            XmlHelper.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml_Core(sbXml, sTag);
 
             sbXml.Write('\r', '\n');
@@ -35,14 +36,14 @@ namespace ValreRex.ASLL
 
         public static SOMEIP_REQUIRED_EVENT_GROUPSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            XmlHelper.Check();
-            using (ValreRex.Xml.Helper.XmlTextScanner vScanner = new ValreRex.Xml.Helper.XmlTextScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            using (global::Native.XmlStreamScanner vScanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag_Ignored;
                 return _FromXml(vScanner, out bScanEndTag_Ignored);
             }
         }
-        internal unsafe static SOMEIP_REQUIRED_EVENT_GROUPSHORT_NAME_FRAGMENTS _FromXml(ValreRex.Xml.Helper.XmlTextScanner s, out bool bScanEndTag)
+        internal unsafe static SOMEIP_REQUIRED_EVENT_GROUPSHORT_NAME_FRAGMENTS _FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SOMEIP_REQUIRED_EVENT_GROUPSHORT_NAME_FRAGMENTS vASLL_2_ = new SOMEIP_REQUIRED_EVENT_GROUPSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

@@ -1,3 +1,5 @@
+using ScanO = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1547;
 using System;
 using XmlHelper = ValreRex.Xml.Helper;
 using Etti = ValreRex.Toolbox.DevTools.ErrorTraceTool;
@@ -9,7 +11,7 @@ using static ValreRex.ASLL.ASLL_P_ARBase;
 using static ValreRex.Toolbox.DevTools.E2Net;
 
 namespace ValreRex.ASLL {
-    public class SOMEIP_TRANSFORMATION_DESCRIPTION : ARObjectBase {
+    public partial class SOMEIP_TRANSFORMATION_DESCRIPTION : ARObjectBase {
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC ;
         protected CATEGORY_STRING m_CATEGORY ;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION ;
@@ -47,7 +49,7 @@ namespace ValreRex.ASLL {
             ToXmlBody(sbXml, sTag, sType );
             sbXml.Text('\r','\n') ;
         }
-        internal override void ToXmlBody( XmlHelper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXmlBody( XmlHelper.XmlStreamWriter sbXml, string sTag, string sType) {
             int ndx = 5+sTag.Length+5 +( m_S!=null?(m_S.Length*8):0) + 5+( m_T!=null?(m_T.Length*8):0) + 33+12 ;
             sbXml.ByteCapacity((uint)ndx);
             sbXml.Text('<') ;

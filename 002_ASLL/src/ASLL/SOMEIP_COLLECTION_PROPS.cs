@@ -1,8 +1,10 @@
+using EmbeddedXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1548;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class SOMEIP_COLLECTION_PROPS : ARObjectBase
+  public partial class SOMEIP_COLLECTION_PROPS : ARObjectBase
   {
     protected TIME_VALUE m_UDP_COLLECTION_BUFFER_TIMEOUT;
     protected UDP_COLLECTION_TRIGGER_ENUM m_UDP_COLLECTION_TRIGGER;
@@ -24,7 +26,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
     {
       var attribLength = 5 + sTag.Length
                        + 5 + ((m_S != null) ? m_S.Length * 8 : 0)

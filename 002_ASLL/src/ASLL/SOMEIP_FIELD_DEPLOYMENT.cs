@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1549;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -102,7 +104,7 @@ namespace ValreRex.ASLL
       sbXml.Add('\r', '\n');
     }
 
-    internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       uint uLen = 5 + (uint)sTag.Length + 8 + 5
        + 5 + (uint)(m_S == null ? 0 : m_S.Length) * 8

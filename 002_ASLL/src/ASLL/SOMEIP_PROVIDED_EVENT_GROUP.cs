@@ -1,8 +1,10 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1551;
 using ValreRex.Xml.Helper;
 using d.h;
 
 namespace ValreRex.ASLL {
-  public class SOMEIP_PROVIDED_EVENT_GROUP : ARIdentifiable {
+  public partial class SOMEIP_PROVIDED_EVENT_GROUP : ARIdentifiable {
     /// <summary>Gets or sets SHORT_NAME_FRAGMENTS</summary>
     protected SOMEIP_PROVIDED_EVENT_GROUPSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     public  SOMEIP_PROVIDED_EVENT_GROUPSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
@@ -58,7 +60,7 @@ namespace ValreRex.ASLL {
       sbXml.Append('\r', '\n');
     }
 
-    internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
       var  nlen = 5                                                 // <{TAG}
                 + sTag.Length
                 + 5

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1552;
 using System.Xml;
 using ValreRex.Xml.Helper;
 
@@ -49,12 +50,12 @@ set { m_TIME_TO_LIVE = value;}
 
 public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 {
-ValreRex.Assist.TraceLog.Verify();
+global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 ToXml_intern(sbXml, sTag, sType);
 sbXml.Append('\r', '\n');
 }
 
-internal override void ToXml_intern(XmlStreamWriter sbXml, string sTag, string sType)
+internal void ToXml_intern(XmlStreamWriter sbXml, string sTag, string sType)
 {
 var uSize = (uint)(5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_UUID == null ? 0 : m_UUID.Length * 8) + 42 + 12);
 sbXml.Reserve(uSize);
@@ -101,12 +102,12 @@ return;
 
 public static SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG FromXml(string sXml)
 {
-ValreRex.Assist.TraceLog.Verify();
-using(ValreRex.Xml.Helper.XmlScanInput s = new ValreRex.Xml.Helper.XmlScanInput(sXml, "SOMEIP-SD-CLIENT-EVENT-GROUP-TIMING-CONFIG", false))
+global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SOMEIP-SD-CLIENT-EVENT-GROUP-TIMING-CONFIG", false))
 return FromXml(s, out _);
 }
 
-internal static unsafe SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG FromXml(ValreRex.Xml.Helper.XmlScanInput s, out bool bScanEndTag)
+internal static unsafe SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 {
 SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG f = new SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG();
 bool b_S = false;

@@ -1,18 +1,19 @@
+using ValreRex.Xml.Dialects.F1553;
 using c = ValreRex.ASLL.Data;
 using d = ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using g = System.Collections.Generic;
 using l = System.Xml;
 using o = System.IO;
 using p = System.Text;
 using s = System.Xml.Serialization;
-using __s3280e56e9f5aedb9d6470eb3;
+
 using t = System.ComponentModel;
 using ValreRex.ASLL;
 
 namespace ValreRex.ASLL
 {
-    public class SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONALSOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF : ARRefBase
+    public partial class SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONALSOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF : ARRefBase
     {
         protected SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -50,7 +51,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int num = 5 + sTag.Length + 8 + 42 + 5 + ((this.m_S != null) ? this.m_S.Length * 8 : 0) + 5 + ((this.m_T != null) ? this.m_T.Length * 8 : 0) + 8 + ((this.m_BASE != null) ? this.m_BASE.Length * 8 : 0) + 19 + ((this.m_BLUEPRINT_VALUE != null) ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ((this.m_INDEX != null) ? this.m_INDEX.Length * 8 : 0) + 104 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)num);
@@ -107,14 +108,14 @@ namespace ValreRex.ASLL
         public static SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONALSOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SOMEIP-SD-CLIENT-EVENT-GROUP-TIMING-CONFIG-REF", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SOMEIP-SD-CLIENT-EVENT-GROUP-TIMING-CONFIG-REF", false))
             {
                 bool bScanEndTag;
                 return lsy(scanner, out bScanEndTag);
             }
         }
 
-        internal static unsafe SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONALSOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF lsy(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONALSOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF lsy(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONALSOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF result = new SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONALSOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF();
             bool destFound = false;

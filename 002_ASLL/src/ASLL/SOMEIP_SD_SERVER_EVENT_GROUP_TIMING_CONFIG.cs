@@ -1,5 +1,7 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1554;
 using System;
-using ValreRex.ASLL.Parsing;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -80,7 +82,7 @@ namespace ValreRex.ASLL
 		/// <param name="sbXml">XmlStreamWriter to write our content to.</param>
 		/// <param name="sTag">Tag for us.</param>
 		/// <param name="sType">Type for us.</param>
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			// Estimate size for string.
 			int iSize = (5 + sTag.Length + 5

@@ -1,3 +1,5 @@
+using XmlScanArgTable = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1555;
 using System;
 
 using ValreRex.Xml.Helper;
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
       sbXml.Append( "\r\n" );
     }
         
-    internal override void ToXmlVl( XmlStreamWriter sbXml, string sTag, string sType )
+    internal void ToXmlVl( XmlStreamWriter sbXml, string sTag, string sType )
     {
       int n = 5 + sTag.Length + 
               5 + (null == m_S ? 0 : m_S.Length * 8) +

@@ -1,9 +1,10 @@
-using __nddc07109f3c588e06db8c193;
-using __nec407e381d19b79a55375dee;
-using __n1f26ec176191964ace2bbf2f;
-using __nec407e381d19b79a55375dee.__n8de93933fddf948d33c19e67;
+using ValreRex.Xml.Dialects.F1556;
+
+
+
+
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.__n39a84dca919f324465812190;
+
 using cs2 =__nec407e381d19b79a55375dee;
 using cs1 =__n1f26ec176191964ace2bbf2f;
 using string2 =System.String;
@@ -50,7 +51,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
         
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int len = 5 + sTag.Length + 8 + 23 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 99 + 12;
             sbXml.__n25847212264bcb4a2fbc2383(((uint)(len)));
@@ -107,14 +108,14 @@ namespace ValreRex.ASLL
         public static SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFSSECURE_COM_PROPS_FOR_TCP_REF FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (cs1.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s_local = new cs1.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SECURE-COM-PROPS-FOR-TCP-REF", false))
+            using (global::Native.XmlStreamScanner s_local = new global::Native.XmlStreamScanner(sXml, "SECURE-COM-PROPS-FOR-TCP-REF", false))
             {
                 bool scanEndTag;
                 return lub(s_local, out scanEndTag);
             }
         }
         
-        internal unsafe static SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFSSECURE_COM_PROPS_FOR_TCP_REF lub(cs1.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFSSECURE_COM_PROPS_FOR_TCP_REF lub(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFSSECURE_COM_PROPS_FOR_TCP_REF obj = new SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFSSECURE_COM_PROPS_FOR_TCP_REF();
             bool flag = false;
@@ -246,7 +247,7 @@ namespace ValreRex.ASLL
         
     }
     
-    public class SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFS
+    public partial class SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFS
     {
         
         protected List1 m_SECURE_COM_PROPS_FOR_TCP_REF;
@@ -293,14 +294,14 @@ namespace ValreRex.ASLL
         public static SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFS FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (cs1.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s_local = new cs1.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SECURE-COM-PROPS-FOR-TCP-REFS", false))
+            using (global::Native.XmlStreamScanner s_local = new global::Native.XmlStreamScanner(sXml, "SECURE-COM-PROPS-FOR-TCP-REFS", false))
             {
                 bool scanEndTag;
                 return lud(s_local, out scanEndTag);
             }
         }
         
-        internal unsafe static SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFS lud(cs1.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFS lud(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFS obj = new SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFS();
             bScanEndTag = true;

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F1557;
 namespace ValreRex.ASLL
 {
-	public class SOMEIP_TP_CONNECTION : ARObjectBase
+	public partial class SOMEIP_TP_CONNECTION : ARObjectBase
 	{
-		private delegate T ChildScanner<T>(XmlScanner.Reader s, out bool bScanEndTag);
+		private delegate T ChildScanner<T>(global::Native.XmlStreamScanner s, out bool bScanEndTag);
 
 		protected TIME_VALUE m_SEPARATION_TIME;
 
@@ -43,7 +44,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXmlElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXmlElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int size = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 20 + 12;
 			sbXml.EnsureCapacity((uint)size);
@@ -88,14 +89,14 @@ namespace ValreRex.ASLL
 		public static SOMEIP_TP_CONNECTION FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using (XmlScanner.Reader reader = new XmlScanner.Reader(sXml, "SOMEIP-TP-CONNECTION", false))
+			using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "SOMEIP-TP-CONNECTION", false))
 			{
 				bool bScanEndTag;
 				return ScanXml(reader, out bScanEndTag);
 			}
 		}
 
-		internal static SOMEIP_TP_CONNECTION ScanXml(XmlScanner.Reader s, out bool bScanEndTag)
+		internal static SOMEIP_TP_CONNECTION ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SOMEIP_TP_CONNECTION o = new SOMEIP_TP_CONNECTION();
 			bool bHasS = false;
@@ -155,7 +156,7 @@ namespace ValreRex.ASLL
 			return o;
 		}
 
-		private static T ScanChild<T>(XmlScanner.Reader s, string name, ChildScanner<T> scan) where T : class
+		private static T ScanChild<T>(global::Native.XmlStreamScanner s, string name, ChildScanner<T> scan) where T : class
 		{
 			T result = null;
 			s.SkipWhitespace();
@@ -190,13 +191,13 @@ namespace ValreRex.ASLL
 			return result;
 		}
 
-		private static unsafe char CharAt(XmlScanner.Reader s, uint offset)
+		private static unsafe char CharAt(global::Native.XmlStreamScanner s, uint offset)
 		{
 			char* buffer = (char*)(void*)s.Buffer;
 			return buffer[s.Position + offset];
 		}
 
-		private static bool MatchesAt(XmlScanner.Reader s, uint offset, string text)
+		private static bool MatchesAt(global::Native.XmlStreamScanner s, uint offset, string text)
 		{
 			for (int i = 0; i < text.Length; i++)
 			{

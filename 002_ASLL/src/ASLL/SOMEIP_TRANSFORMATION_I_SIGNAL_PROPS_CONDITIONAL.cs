@@ -1,12 +1,14 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1558;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Xml;
+
 using ValreRex.ASLL;
-using ValreRex.ASLL.Diagnostics;
+
 
 namespace ValreRex.ASLL {
-  public class SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONAL : ARObjectBase {
+  public partial class SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONAL : ARObjectBase {
 
     protected CS_TRANSFORMER_ERROR_REACTION_ENUM  m_CS_ERROR_REACTION;
     protected SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALDATA_PROTOTYPE_TRANSFORMATION_PROPSS  m_DATA_PROTOTYPE_TRANSFORMATION_PROPSS;
@@ -53,7 +55,7 @@ namespace ValreRex.ASLL {
       sbXml.Append((char)13, (char)10);
     }
 
-    internal override void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType) {
 
       int nLength = 5/* < and space */ + sTag.Length + 5 /* xsi:type */ + (this.m_S == null ? 0 : this.m_S.Length * 8) + 5 /* =S= */ + (this.m_T == null ? 0 : this.m_T.Length * 8) + 48 /* =” and />space and 2 x “ */ + 12 /* <?Zzz ?> */;
 

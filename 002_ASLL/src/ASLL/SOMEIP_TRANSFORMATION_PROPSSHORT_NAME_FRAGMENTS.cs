@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1559;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -44,11 +45,11 @@ namespace ValreRex.ASLL
         // Static methods
         public static SOMEIP_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            using (var reader = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (var reader = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
                 return FromXml(reader, out _);
         }
 
-        internal unsafe static SOMEIP_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS FromXml(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+        internal unsafe static SOMEIP_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var linstance = new SOMEIP_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1560;
 using System;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
@@ -6,7 +7,7 @@ using DateTime = System.DateTime;
 
 namespace ValreRex.ASLL
 {
-  public class SO_AD_CONNECTOR_TYPE : ARObjectBase
+  public partial class SO_AD_CONNECTOR_TYPE : ARObjectBase
   {
     #region Fields   
 
@@ -46,7 +47,7 @@ namespace ValreRex.ASLL
       sbXml.Append("\r\n");
     } //ToXml
 
-    internal override void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int len;
       len    = 5 + sTag.Length + 5;
@@ -85,13 +86,13 @@ namespace ValreRex.ASLL
     public static SO_AD_CONNECTOR_TYPE FromXml(string sXml) /*:AUTO_TEMPLATE*/
     {
       ModuleGuard.Check();
-      using (XmlScanner.XmlScanBuffer buf = new XmlScanner.XmlScanBuffer(sXml, "SO-AD-CONNECTOR-TYPE", false))
+      using (global::Native.XmlStreamScanner buf = new global::Native.XmlStreamScanner(sXml, "SO-AD-CONNECTOR-TYPE", false))
       {
         return FromXmlContent(buf, out bool bScanEndTag);
       } //using
     } //FromXml
 
-    internal static unsafe SO_AD_CONNECTOR_TYPE FromXmlContent(XmlScanner.XmlScanBuffer buf, out bool bScanEndTag) /*:AUTO_SIMPLECONTENT*/
+    internal static unsafe SO_AD_CONNECTOR_TYPE FromXmlContent(global::Native.XmlStreamScanner buf, out bool bScanEndTag) /*:AUTO_SIMPLECONTENT*/
     {
       var obj = new SO_AD_CONNECTOR_TYPE();
       bool bS = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1561;
 using ValreRex.Xml.Helper;
 
 using System;
@@ -6,7 +7,7 @@ using System.Collections.Generic;
 
 #line 480 "..\\..\\..\\XdeArxml725_Kerntypen.xml"
 namespace ValreRex.ASLL {
-  public class STATE_DEPENDENT_STARTUP_CONFIGEXECUTION_DEPENDENCYS
+  public partial class STATE_DEPENDENT_STARTUP_CONFIGEXECUTION_DEPENDENCYS
   {
     protected System.Collections.Generic.List<EXECUTION_DEPENDENCY> m_EXECUTION_DEPENDENCY;
   #region EXECUTION-DEPENDENCY
@@ -54,7 +55,7 @@ namespace ValreRex.ASLL {
     public static STATE_DEPENDENT_STARTUP_CONFIGEXECUTION_DEPENDENCYS FromXml(string sXml)
     {
       Support.Runtime.Guard.Verify();
-      using (Scanning.XmlScanner s = new Scanning.XmlScanner(sXml, "EXECUTION-DEPENDENCYS", false))
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "EXECUTION-DEPENDENCYS", false))
       {
         bool bScanEndTag;
         return ReadXml(s, out bScanEndTag);
@@ -63,7 +64,7 @@ namespace ValreRex.ASLL {
 
 
     //*******************************************************
-    internal static unsafe STATE_DEPENDENT_STARTUP_CONFIGEXECUTION_DEPENDENCYS ReadXml(Scanning.XmlScanner s,
+    internal static unsafe STATE_DEPENDENT_STARTUP_CONFIGEXECUTION_DEPENDENCYS ReadXml(global::Native.XmlStreamScanner s,
       out bool bScanEndTag)
     //*******************************************************
     {

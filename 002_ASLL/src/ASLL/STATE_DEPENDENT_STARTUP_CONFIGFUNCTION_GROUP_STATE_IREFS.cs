@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1562;
 using ValreRex.Xml.Helper;
 
 using System;
@@ -6,7 +7,7 @@ using System.Collections.Generic;
 
 #line 491 "..\\..\\..\\XdeArxml725_Kerntypen.xml"
 namespace ValreRex.ASLL {
-  public class STATE_DEPENDENT_STARTUP_CONFIGFUNCTION_GROUP_STATE_IREFS
+  public partial class STATE_DEPENDENT_STARTUP_CONFIGFUNCTION_GROUP_STATE_IREFS
   {
     protected System.Collections.Generic.List<FUNCTION_GROUP_STATE_IN_FUNCTION_GROUP_SET_INSTANCE_REF> m_FUNCTION_GROUP_STATE_IREF;
   #region FUNCTION-GROUP-STATE-IREF
@@ -54,7 +55,7 @@ namespace ValreRex.ASLL {
     public static STATE_DEPENDENT_STARTUP_CONFIGFUNCTION_GROUP_STATE_IREFS FromXml(string sXml)
     {
       Support.Runtime.Guard.Verify();
-      using (Scanning.XmlScanner s = new Scanning.XmlScanner(sXml, "FUNCTION-GROUP-STATE-IREFS", false))
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "FUNCTION-GROUP-STATE-IREFS", false))
       {
         bool bScanEndTag;
         return ReadXml(s, out bScanEndTag);
@@ -63,7 +64,7 @@ namespace ValreRex.ASLL {
 
 
     //*******************************************************
-    internal static unsafe STATE_DEPENDENT_STARTUP_CONFIGFUNCTION_GROUP_STATE_IREFS ReadXml(Scanning.XmlScanner s,
+    internal static unsafe STATE_DEPENDENT_STARTUP_CONFIGFUNCTION_GROUP_STATE_IREFS ReadXml(global::Native.XmlStreamScanner s,
       out bool bScanEndTag)
     //*******************************************************
     {

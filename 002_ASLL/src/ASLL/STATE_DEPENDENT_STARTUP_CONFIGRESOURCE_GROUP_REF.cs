@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1563;
 using ValreRex.Xml.Helper;
 
 using System;
@@ -5,7 +6,7 @@ using System;
 
 #line 447 "..\\..\\..\\XdeArxml725_Kerntypen.xml"
 namespace ValreRex.ASLL {
-  public class STATE_DEPENDENT_STARTUP_CONFIGRESOURCE_GROUP_REF : ARRefBase
+  public partial class STATE_DEPENDENT_STARTUP_CONFIGRESOURCE_GROUP_REF : ARRefBase
   {
     protected RESOURCE_GROUP__SUBTYPES_ENUM m_DEST;
 
@@ -39,7 +40,7 @@ namespace ValreRex.ASLL {
 
 
     //*******************************************************
-    internal override void WriteXml(XmlStreamWriter  sbXml, string sTag, string sType)
+    internal void WriteXml(XmlStreamWriter  sbXml, string sTag, string sType)
     //*******************************************************
     {
       int iMaxLen=5+sTag.Length+8+14+5+(m_S                   != null ? m_S.Length                   * 8 : 0)+5+(m_T != null? m_T.Length * 8: 0)+8+(m_BASE                   != null ? m_BASE.Length                   * 8 : 0)+19+(m_BLUEPRINT_VALUE                   != null ? m_BLUEPRINT_VALUE.Length                   * 8 : 0)+9+(m_INDEX                   != null ? m_INDEX.Length                   * 8 : 0)+48+12;
@@ -102,7 +103,7 @@ namespace ValreRex.ASLL {
     public static STATE_DEPENDENT_STARTUP_CONFIGRESOURCE_GROUP_REF FromXml(string sXml)
     {
       Support.Runtime.Guard.Verify();
-      using (Scanning.XmlScanner s = new Scanning.XmlScanner(sXml, "RESOURCE-GROUP-REF", false))
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "RESOURCE-GROUP-REF", false))
       {
         bool bScanEndTag;
         return ReadXml(s, out bScanEndTag);
@@ -111,7 +112,7 @@ namespace ValreRex.ASLL {
 
 
     //*******************************************************
-    internal unsafe static STATE_DEPENDENT_STARTUP_CONFIGRESOURCE_GROUP_REF ReadXml(Scanning.XmlScanner s, out bool bScanEndTag)
+    internal unsafe static STATE_DEPENDENT_STARTUP_CONFIGRESOURCE_GROUP_REF ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     //*******************************************************
     {
       STATE_DEPENDENT_STARTUP_CONFIGRESOURCE_GROUP_REF o = new STATE_DEPENDENT_STARTUP_CONFIGRESOURCE_GROUP_REF();

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1564;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-	public class STATIC_PART : ARObjectBase {
+	public partial class STATIC_PART : ARObjectBase {
 		protected STATIC_PARTSEGMENT_POSITIONS		m_SEGMENT_POSITIONS;
 		protected STATIC_PARTI_PDU_REF				m_I_PDU_REF;
 		protected VARIATION_POINT						m_VARIATION_POINT;

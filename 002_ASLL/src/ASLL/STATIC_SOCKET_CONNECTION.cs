@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1565;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-	public class STATIC_SOCKET_CONNECTIONSHORT_NAME_FRAGMENTS {
+	public partial class STATIC_SOCKET_CONNECTIONSHORT_NAME_FRAGMENTS {
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {

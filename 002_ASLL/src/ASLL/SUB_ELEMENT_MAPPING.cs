@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F1568;
 using System;
 
 namespace ValreRex.ASLL
 {
-	public class SUB_ELEMENT_MAPPING : ARObjectBase
+	public partial class SUB_ELEMENT_MAPPING : ARObjectBase
 	{
 		#region Members
 
@@ -27,7 +28,7 @@ namespace ValreRex.ASLL
 			sbXml.__Add('\r', '\n');
 		}
 
-		internal override void __ToXmlBase(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXmlBase(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			Int32 nLen =
 					5 + sTag.Length
@@ -66,7 +67,7 @@ namespace ValreRex.ASLL
 		public static SUB_ELEMENT_MAPPING FromXml(String sXml)
 		{
 			ValreRex.Toolbox.DevTools.oop.AddToCallstack();
-			using (var s = new ValreRex.Xml.Helper.XmlScanString(sXml, "SUB-ELEMENT-MAPPING", false))
+			using (var s = new global::Native.XmlStreamScanner(sXml, "SUB-ELEMENT-MAPPING", false))
 				return
 				// <S>
 				// <T>
@@ -76,7 +77,7 @@ namespace ValreRex.ASLL
 					__FromXml(s, out Boolean bScanEndTag);
 		}
 
-		internal static SUB_ELEMENT_MAPPING __FromXml(ValreRex.Xml.Helper.XmlScanString s, out Boolean bScanEndTag)
+		internal static SUB_ELEMENT_MAPPING __FromXml(global::Native.XmlStreamScanner s, out Boolean bScanEndTag)
 		{
 			SUB_ELEMENT_MAPPING sub_element_mapping = new SUB_ELEMENT_MAPPING();
 

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F1569;
 using System;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-	public class SUPERVISED_ENTITY_CHECKPOINT_NEEDSSHORT_NAME_FRAGMENTS
+	public partial class SUPERVISED_ENTITY_CHECKPOINT_NEEDSSHORT_NAME_FRAGMENTS
 	{
 		#region Members
 
@@ -50,13 +51,13 @@ namespace ValreRex.ASLL
 		public static SUPERVISED_ENTITY_CHECKPOINT_NEEDSSHORT_NAME_FRAGMENTS FromXml(String sXml)
 		{
 			ValreRex.Toolbox.DevTools.oop.AddToCallstack();
-			using (var s = new ValreRex.Xml.Helper.XmlScanString(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (var s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 				return
 				// SHORT-NAME-FRAGMENT
 					__FromXml(s, out Boolean bScanEndTag);
 		}
 
-		internal static SUPERVISED_ENTITY_CHECKPOINT_NEEDSSHORT_NAME_FRAGMENTS __FromXml(ValreRex.Xml.Helper.XmlScanString s, out Boolean bScanEndTag)
+		internal static SUPERVISED_ENTITY_CHECKPOINT_NEEDSSHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out Boolean bScanEndTag)
 		{
 			SUPERVISED_ENTITY_CHECKPOINT_NEEDSSHORT_NAME_FRAGMENTS supervised_entity_checkpoint_needsshort_name_fragments = new SUPERVISED_ENTITY_CHECKPOINT_NEEDSSHORT_NAME_FRAGMENTS();
 

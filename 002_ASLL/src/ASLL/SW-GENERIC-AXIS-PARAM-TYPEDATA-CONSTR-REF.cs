@@ -1,6 +1,8 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1570;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 
 namespace ValreRex.ASLL {
 	public class SW_GENERIC_AXIS_PARAM_TYPEDATA_CONSTR_REF : ARRefBase {
@@ -29,7 +31,7 @@ namespace ValreRex.ASLL {
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXml_Var(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXml_Var(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             int iLen = 5 + sTag.Length + 8 + 11 + 5 + (m_S != null ? m_S.Length * 8: 0) + 5 + (m_T != null ? m_T.Length * 8: 0) + 8 + (m_BASE != null ? m_BASE.Length * 8: 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8: 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8: 0) + 41 + 12;
             sbXml.EnsureSpaceBytes((uint)iLen );
             sbXml.Append('<'); sbXml.Append( sTag );

@@ -1,13 +1,15 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1571;
 using System;
 using System.Linq;
 using System.Linq.Expressions;
 
-using ValreRex.Toolbox.Utils;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SWC_BSW_MAPPINGSYNCHRONIZED_TRIGGERS 
+    public partial class SWC_BSW_MAPPINGSYNCHRONIZED_TRIGGERS 
     {
 		
 		protected System.Collections.Generic.List< SWC_BSW_SYNCHRONIZED_TRIGGER > m_SWC_BSW_SYNCHRONIZED_TRIGGER;

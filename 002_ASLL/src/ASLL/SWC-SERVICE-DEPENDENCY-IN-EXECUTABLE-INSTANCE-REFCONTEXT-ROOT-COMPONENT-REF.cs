@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1573;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class SWC_SERVICE_DEPENDENCY_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_COMPONENT_REF : ARRefBase
+    public partial class SWC_SERVICE_DEPENDENCY_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_COMPONENT_REF : ARRefBase
     {
         protected ROOT_SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 

@@ -1,3 +1,5 @@
+using FromStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1577;
 using System;
 using System.Linq;
 
@@ -173,7 +175,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">Where XML string parts are added.</param>
         /// <param name="sTag">Tag.</param>
         /// <param name="sType">XSI:TYPE</param>
-        internal override void InternalToXml( XmlStreamWriter sbXml, string sTag, string sType ) 
+        internal void InternalToXml( XmlStreamWriter sbXml, string sTag, string sType ) 
         {
 
             var ll = 5+sTag.Length+5+(m_S!=null ? m_S.Length*8 : 0)+5+(m_T!=null ? m_T.Length*8 : 0)+8+(m_UUID!=null ? m_UUID.Length*8 : 0)+15+12;

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1578;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class SWC_INTERNAL_BEHAVIOREVENTS
+	public partial class SWC_INTERNAL_BEHAVIOREVENTS
 	{
 		protected List<ARIdentifiable> m_Choice;
 		public List<ARIdentifiable> Choice

@@ -1,7 +1,9 @@
+using XmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1579;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanning;
-using ValreRex.ASLL.Runtime;
+
+
 
 
 namespace ValreRex.ASLL
@@ -13,7 +15,7 @@ namespace ValreRex.ASLL
 	/// ReferableByID:
 	///		<NO_TOC_LINK>//ACTIVATION-REASON-REPRESENTATION-REF</NO_TOC_LINK>
 	/// </remarks>
-	public class SWC_MODE_SWITCH_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase
+	public partial class SWC_MODE_SWITCH_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase
 	{
 		#region Properties & Fields
 		/// <summary>
@@ -69,7 +71,7 @@ namespace ValreRex.ASLL
 			ToXml_internal( sbXml, sTag, sType );
 			sbXml.Write( '\r', '\n' );
 		}
-		internal override void ToXml_internal( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void ToXml_internal( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int nStack = 5 + sTag.Length
                        + 8	+35

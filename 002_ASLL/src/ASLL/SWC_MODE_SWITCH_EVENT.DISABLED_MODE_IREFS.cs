@@ -1,13 +1,15 @@
+using XmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1580;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanning;
-using ValreRex.ASLL.Runtime;
+
+
 
 
 namespace ValreRex.ASLL
 {
-	public class SWC_MODE_SWITCH_EVENTDISABLED_MODE_IREFS
+	public partial class SWC_MODE_SWITCH_EVENTDISABLED_MODE_IREFS
 	{
 		#region Properties & Fields
 		protected List<R_MODE_IN_ATOMIC_SWC_INSTANCE_REF> m_DISABLED_MODE_IREF;

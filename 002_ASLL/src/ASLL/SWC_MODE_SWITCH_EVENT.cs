@@ -1,13 +1,15 @@
+using XmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1581;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanning;
-using ValreRex.ASLL.Runtime;
+
+
 
 
 namespace ValreRex.ASLL
 {
-	public class SWC_MODE_SWITCH_EVENTSHORT_NAME_FRAGMENTS
+	public partial class SWC_MODE_SWITCH_EVENTSHORT_NAME_FRAGMENTS
 	{
 		#region Properties & Fields
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

@@ -1,10 +1,12 @@
+using XmlMultiScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1583;
 using System;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SWC_TO_ECU_MAPPINGPROCESSING_UNIT_REF : ARRefBase
+    public partial class SWC_TO_ECU_MAPPINGPROCESSING_UNIT_REF : ARRefBase
     {
         protected HW_ELEMENT__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -44,7 +46,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void CommonToXml(
+        internal void CommonToXml(
         XmlStreamWriter sbXml,
         string sTag,
         string sType

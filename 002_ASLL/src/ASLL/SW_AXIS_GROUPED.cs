@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1584;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
 // Information about XML:
@@ -10,7 +11,7 @@ namespace ValreRex.ASLL {
 // </SW-AXIS-GROUPED>
 // /SW-AXIS-GROUPED
 
-public class SW_AXIS_GROUPED: ARObjectBase {
+public partial class SW_AXIS_GROUPED: ARObjectBase {
     // Members
     // Optional member
     protected FLOAT m_MAX_GRADIENT;
@@ -76,7 +77,7 @@ public class SW_AXIS_GROUPED: ARObjectBase {
         WriteXmlElement(sbXml, sTag, sType);
         sbXml.Append('\r', '\n');
     }
-    internal override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType) {
         int nLengthToReserve =
             5 + sTag.Length + 5 + 
             (m_S != null ? m_S.Length * 8 : 0) + 
@@ -121,14 +122,14 @@ public class SW_AXIS_GROUPED: ARObjectBase {
         sbXml.AppendEndTag(sTag);
     }
     public static SW_AXIS_GROUPED FromXml(string sXml) {
-        using (XmlScanner.XmlStreamScanner s = new XmlScanner.XmlStreamScanner(sXml, "SW-AXIS-GROUPED", false)) {
+        using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SW-AXIS-GROUPED", false)) {
             return FromScanner(s, out _);
         }
     }
-    private static unsafe T Peek<T>(XmlScanner.XmlStreamScanner s, uint nOffset = 0u) where T : unmanaged {
+    private static unsafe T Peek<T>(global::Native.XmlStreamScanner s, uint nOffset = 0u) where T : unmanaged {
         return *(T*)((byte*)s.m_pBuffer + (s.m_nPos + nOffset) * 2ul);
     }
-    internal static unsafe SW_AXIS_GROUPED FromScanner(XmlScanner.XmlStreamScanner s, out bool bScanEndTag) {
+    internal static unsafe SW_AXIS_GROUPED FromScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
         SW_AXIS_GROUPED _SW_AXIS_GROUPED = new SW_AXIS_GROUPED();
         bool k0 = false;;
         bool k1 = false;;

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F1585;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SW_BASE_TYPE_NESTED_SEQ
+    public partial class SW_BASE_TYPE_NESTED_SEQ
     {
         protected POSITIVE_INTEGER m_BASE_TYPE_SIZE;/* minOccurs 0*/
         protected POSITIVE_INTEGER m_MAX_BASE_TYPE_SIZE;/* minOccurs 0*/
@@ -120,7 +121,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static unsafe SW_BASE_TYPE_NESTED_SEQ FromASLLScanner(_NameSpace_.Scanner s, out bool bScanEndTag)	//:O	
+        internal static unsafe SW_BASE_TYPE_NESTED_SEQ FromASLLScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag)	//:O	
 		{
 
             SW_BASE_TYPE_NESTED_SEQ o = new SW_BASE_TYPE_NESTED_SEQ();

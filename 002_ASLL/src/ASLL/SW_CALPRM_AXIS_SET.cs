@@ -1,11 +1,13 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1586;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
-using ValreRex.Xml.Scanning;
+
 
 namespace ValreRex.ASLL
 {
-  public class SW_CALPRM_AXIS_SET : ARObjectBase
+  public partial class SW_CALPRM_AXIS_SET : ARObjectBase
   {
 
   #region Attributes
@@ -23,7 +25,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void ToXml(XmlStreamWriter sbXml, string sTag, string sType, bool bInnerElement)
+    internal void ToXml(XmlStreamWriter sbXml, string sTag, string sType, bool bInnerElement)
     {
       int iExactLen = 5                                                            // <tag></tag>
                     + sTag.Length

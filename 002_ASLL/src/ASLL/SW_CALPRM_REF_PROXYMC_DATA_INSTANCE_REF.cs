@@ -1,6 +1,8 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1587;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
-using ValreRex.Xml.Scanning;
+
 
 namespace ValreRex.ASLL
 {
@@ -24,7 +26,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void ToXml(XmlStreamWriter sbXml, string sTag, string sType, bool bInnerElement)
+    internal void ToXml(XmlStreamWriter sbXml, string sTag, string sType, bool bInnerElement)
     {
       int iExactLen = 5                                                            // <tag></tag>
                     + sTag.Length

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1588;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -5,7 +6,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Class to hold the SW-COMPONENT-DOCUMENTATIONS of an SW-COMPONENT-TYPE
 	/// </summary>
-	public class PARAMETER_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS
+	public partial class PARAMETER_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS
 	{
 		/// <summary>
 		/// SW-COMPONENT-DOCUMENTATION of type SW-COMPONENT-DOCUMENTATION.
@@ -60,7 +61,7 @@ namespace ValreRex.ASLL
 		public static PARAMETER_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using (XmlScanner.XmlScanData @ss = new XmlScanner.XmlScanData(sXml, "SW-COMPONENT-DOCUMENTATIONS", false))
+			using (global::Native.XmlStreamScanner @ss = new global::Native.XmlStreamScanner(sXml, "SW-COMPONENT-DOCUMENTATIONS", false))
 			{
 				bool bScanEndTag;
 				return InternalFromXml(@ss, out bScanEndTag);
@@ -69,7 +70,7 @@ namespace ValreRex.ASLL
 		/// <summary>
 		/// Read a PARAMETER_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS instance from XML.
 		/// </summary>
-		internal static PARAMETER_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS InternalFromXml(XmlScanner.XmlScanData @ss, out bool bScanEndTag)
+		internal static PARAMETER_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS InternalFromXml(global::Native.XmlStreamScanner @ss, out bool bScanEndTag)
 		{
 			PARAMETER_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS @s;
 
@@ -134,7 +135,7 @@ namespace ValreRex.ASLL
 		/// <summary>
 		/// Checks whether the scanned data holds the given text at the given position.
 		/// </summary>
-		private static unsafe bool IsTextAt(XmlScanner.XmlScanData @ss, uint uiOffset, string sText)
+		private static unsafe bool IsTextAt(global::Native.XmlStreamScanner @ss, uint uiOffset, string sText)
 		{
 			char* pText = (char*)(void*)@ss.m_pData + uiOffset;
 			for (int iIndex = 0; iIndex < sText.Length; iIndex++)

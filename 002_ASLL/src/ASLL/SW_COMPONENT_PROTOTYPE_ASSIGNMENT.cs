@@ -1,10 +1,12 @@
+using XmlStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1589;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL
 {
-    public class SW_COMPONENT_PROTOTYPE_ASSIGNMENT : ARObjectBase
+    public partial class SW_COMPONENT_PROTOTYPE_ASSIGNMENT : ARObjectBase
     {
         protected COMPONENT_IN_SYSTEM_INSTANCE_REF m_SW_COMPONENT_IREF;
         protected VARIATION_POINT m_VARIATION_POINT;
@@ -29,12 +31,12 @@ namespace ValreRex.ASLL
         /// <param name="sType">Type name</param>
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Helper.CheckVersion();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml3(sbXml, sTag, sType);
             sbXml.AppendChar('\r', '\n');
         }
 
-        internal override void ToXml3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int I = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 33 + 12;
             sbXml.Append((uint)I);
@@ -73,7 +75,7 @@ namespace ValreRex.ASLL
 
         public static SW_COMPONENT_PROTOTYPE_ASSIGNMENT FromXml(string sXml)
         {
-            Helper.CheckVersion();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlStringScanner scanner = new XmlStringScanner(sXml, "SW-COMPONENT-PROTOTYPE-ASSIGNMENT", false))
             {
                 bool bScanEndTag;

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1590;
 using System.Xml;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-public class SW_DATA_DEF_PROPS : ARObjectBase
+public partial class SW_DATA_DEF_PROPS : ARObjectBase
 {
   protected SW_DATA_DEF_PROPSSW_DATA_DEF_PROPS_VARIANTS
                                               m_SW_DATA_DEF_PROPS_VARIANTS;
@@ -37,7 +39,7 @@ public class SW_DATA_DEF_PROPS : ARObjectBase
 
 
 
-  internal override void ToXmlBase(XmlStreamWriter sbXml, string sTag,
+  internal void ToXmlBase(XmlStreamWriter sbXml, string sTag,
                                    string sType)
 //
 //    sbXml       the string builder with the for the Xml text

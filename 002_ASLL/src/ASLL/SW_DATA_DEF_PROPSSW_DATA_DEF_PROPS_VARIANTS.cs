@@ -1,10 +1,12 @@
+using XmlStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1591;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL
 {
-    public class SW_DATA_DEF_PROPSSW_DATA_DEF_PROPS_VARIANTS
+    public partial class SW_DATA_DEF_PROPSSW_DATA_DEF_PROPS_VARIANTS
     {
         protected List<SW_DATA_DEF_PROPS_CONDITIONAL> m_SW_DATA_DEF_PROPS_CONDITIONAL;
 
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
         /// <param name="sTag">element name</param>
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            Helper.CheckVersion();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml3(sbXml, sTag);
             sbXml.AppendChar('\r', '\n');
         }
@@ -50,7 +52,7 @@ namespace ValreRex.ASLL
 
         public static SW_DATA_DEF_PROPSSW_DATA_DEF_PROPS_VARIANTS FromXml(string sXml)
         {
-            Helper.CheckVersion();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlStringScanner scanner = new XmlStringScanner(sXml, "SW-DATA-DEF-PROPS-VARIANTS", false))
             {
                 bool bScanEndTag;

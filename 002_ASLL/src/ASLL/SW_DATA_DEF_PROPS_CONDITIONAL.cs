@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1592;
 using System;
 
 #pragma warning disable 1591
@@ -7,7 +8,7 @@ using System;
 
 namespace ValreRex.ASLL
 {
-    public class SW_DATA_DEF_PROPS_CONDITIONAL : ARObjectBase
+    public partial class SW_DATA_DEF_PROPS_CONDITIONAL : ARObjectBase
     {
         #region Elements
         protected DISPLAY_PRESENTATION_ENUM m_DISPLAY_PRESENTATION;
@@ -280,7 +281,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int len=5+sTag.Length+5+((m_S != null) ? m_S.Length*8 : 0)+5+((m_T != null) ? m_T.Length*8 : 0)+29+12;
 
@@ -479,14 +480,14 @@ namespace ValreRex.ASLL
         public static SW_DATA_DEF_PROPS_CONDITIONAL FromXml(string sXml)
         {
             BoolToXmlVerification=false;
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff sr=new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SW-DATA-DEF-PROPS-CONDITIONAL", false))
+            using (global::Native.XmlStreamScanner sr=new global::Native.XmlStreamScanner(sXml, "SW-DATA-DEF-PROPS-CONDITIONAL", false))
             {
                 bool __bScanEndTag;
                 return mcr(sr, out __bScanEndTag);
-            }//using __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff
+            }//using global::Native.XmlStreamScanner
         }
 
-        internal static unsafe SW_DATA_DEF_PROPS_CONDITIONAL mcr(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe SW_DATA_DEF_PROPS_CONDITIONAL mcr(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SW_DATA_DEF_PROPS_CONDITIONAL e=new SW_DATA_DEF_PROPS_CONDITIONAL();
 

@@ -1,5 +1,7 @@
+using XmlScanner2 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1593;
 using System;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using d.h;
 using ValreRex.Toolbox;
 using ValreRex.Toolbox.DevTools;
@@ -9,7 +11,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class SW_DATA_DEF_PROPS_CONDITIONALSW_RECORD_LAYOUT_REF : ARRefBase
+public partial class SW_DATA_DEF_PROPS_CONDITIONALSW_RECORD_LAYOUT_REF : ARRefBase
 {
 	protected SW_RECORD_LAYOUT__SUBTYPES_ENUM m_DEST;
 
@@ -46,7 +48,7 @@ public class SW_DATA_DEF_PROPS_CONDITIONALSW_RECORD_LAYOUT_REF : ARRefBase
 		sbXml.AppendCRLF();
 	}
 
-	internal override void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int num = 5 + sTag.Length + 8 + 16 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 49 + 12;
 		sbXml.LenDM(num);

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1594;
 using System.Xml;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-public class SW_DATA_DEF_PROPS_CONDITIONALSW_VALUE_BLOCK_SIZE_MULTS
+public partial class SW_DATA_DEF_PROPS_CONDITIONALSW_VALUE_BLOCK_SIZE_MULTS
 {
   protected List<NUMERICAL_VALUE_VARIATION_POINT>
                                               m_NUMERICAL_VALUE_VARIATION_POINT;

@@ -1,14 +1,16 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1596;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
-using ValreRex.Runtime;
+
+
 
 namespace ValreRex.ASLL
 {
 	//--------------------------------
 	//- Class SW-POINTER-TARGET-PROPS -
 	//--------------------------------
-	public class SW_POINTER_TARGET_PROPS : ARObjectBase
+	public partial class SW_POINTER_TARGET_PROPS : ARObjectBase
 	{
 		#region Fields
 		protected IDENTIFIER m_TARGET_CATEGORY;
@@ -80,7 +82,7 @@ namespace ValreRex.ASLL
 		/// <summary>
 		/// Performs the serialization.
 		/// </summary>
-		internal override unsafe void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal unsafe void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int cap = (5 + sTag.Length  // "<" + sTag + ">" + CRLF
 				+ 5 + (m_S != null ? (m_S.Length * 8) : 0) // " S=\"" + S + '"'

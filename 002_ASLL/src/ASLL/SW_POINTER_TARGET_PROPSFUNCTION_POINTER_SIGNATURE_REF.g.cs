@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1597;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 	
 	
 	/// <summary>Path to SwPointerTargetProps in a function pointer variable</summary>
-	public class SW_POINTER_TARGET_PROPSFUNCTION_POINTER_SIGNATURE_REF : ARRefBase
+	public partial class SW_POINTER_TARGET_PROPSFUNCTION_POINTER_SIGNATURE_REF : ARRefBase
 	{
 		protected BSW_MODULE_ENTRY__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -48,7 +50,7 @@ namespace ValreRex.ASLL
 		
 		
 		/// <summary>Generates &lt;SW-POINTER-TARGET-PROPSFUNCTION-POINTER-SIGNATURE-REF&gt; XML element (overrideable method).</summary>
-		internal override void ToXmlSub(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlSub(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			const int TAG_LEN = 53;
 			int nReserve = 5 + sTag.Length + 8 + 16

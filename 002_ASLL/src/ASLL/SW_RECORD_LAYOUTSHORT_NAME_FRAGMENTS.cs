@@ -1,14 +1,16 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1598;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
-using ValreRex.Runtime;
+
+
 
 namespace ValreRex.ASLL
 {
 	//-------------------------------------
 	//- Class SW-RECORD-LAYOUTSHORT-NAME-FRAGMENTS -
 	//-------------------------------------
-	public class SW_RECORD_LAYOUTSHORT_NAME_FRAGMENTS
+	public partial class SW_RECORD_LAYOUTSHORT_NAME_FRAGMENTS
 	{
 		#region Fields
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1599;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Schema;
+
 using System;
 using System.Collections.Generic;
 namespace ValreRex.ASLL
 {
-	public class SW_RECORD_LAYOUT_GROUP : ARObjectBase
+	public partial class SW_RECORD_LAYOUT_GROUP : ARObjectBase
 	{
 
 		#region Protected Fields
@@ -163,7 +165,7 @@ namespace ValreRex.ASLL
 			sbXml.Char('\r', '\n');
 		} // end ToXml
 
-		internal override void ToXmlI(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlI(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLen = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 22 + 12;
 			sbXml.Reserve((uint)nLen);

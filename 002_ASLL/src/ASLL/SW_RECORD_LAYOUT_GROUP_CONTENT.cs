@@ -1,3 +1,5 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1600;
 using ValreRex.Xml.Helper;
 
 using System.Collections.Generic;
@@ -20,7 +22,7 @@ namespace ValreRex.ASLL {
 			ToXmlContent(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType) {
 			int iNbChar = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 30 + 12;
 			sbXml.Expand((uint)iNbChar);
 			sbXml.Append('<');

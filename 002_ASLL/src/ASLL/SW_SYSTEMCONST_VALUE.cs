@@ -1,5 +1,7 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1601;
 using System;
-using ValreRex.Xml.Helper.Scanning;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// A class for SW-SYSTEMCONST-VALUE.
 	/// </summary>
-	public class SW_SYSTEMCONST_VALUE : ARObjectBase
+	public partial class SW_SYSTEMCONST_VALUE : ARObjectBase
 	{
 		protected SW_SYSTEMCONST_VALUESW_SYSTEMCONST_REF m_SW_SYSTEMCONST_REF;
 		/// <summary>
@@ -40,7 +42,7 @@ namespace ValreRex.ASLL
 		/// <summary>
 		/// Writes the element with its attributes and child elements.
 		/// </summary>
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
             // define the length limit for a faster output buffer:
 			int iMemLen =

@@ -1,5 +1,7 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1602;
 using System;
-using ValreRex.Xml.Helper.Scanning;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
 		/// <param name="sbXml">The string builder for xml.</param>
 		/// <param name="sTag">The element name of this object.</param>
 		/// <param name="sType">The required type of the object or null if the declared type suffices.</param>
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			// define the length limit for a faster output buffer:
             int iMemLen = 5 + sTag.Length +

@@ -1,10 +1,12 @@
+using XmlScanString = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1603;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SYNCHRONIZATION_POINT_CONSTRAINT : ARIdentifiable
+    public partial class SYNCHRONIZATION_POINT_CONSTRAINT : ARIdentifiable
     {
         protected SYNCHRONIZATION_POINT_CONSTRAINTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected SYNCHRONIZATION_POINT_CONSTRAINTTRACE_REFS m_TRACE_REFS;
@@ -26,12 +28,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Init();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml_(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // Make an estimate of how much space we'll need.
             var ee = 5
@@ -105,7 +107,7 @@ namespace ValreRex.ASLL
 
         public static SYNCHRONIZATION_POINT_CONSTRAINT FromXml(string sXml)
         {
-            Init();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (var xss = new XmlScanString(sXml, "SYNCHRONIZATION-POINT-CONSTRAINT", false))
             {
                 bool bScanEndTag;

@@ -1,6 +1,8 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1607;
 using System;
 using System.Linq;
-using ValreRex.Common;
+
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;
 
@@ -29,7 +31,7 @@ public class SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACE : ARATPBluePrint
         sbXml.Append('\r', '\n');
     }
 
-    internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
         Int32 nLen;
         nLen =

@@ -1,7 +1,9 @@
+using XmlScanHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1608;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class SYNCHRONIZED_TIME_BASE_CONSUMER: ARIdentifiable
+	public partial class SYNCHRONIZED_TIME_BASE_CONSUMER: ARIdentifiable
 	{
 		protected SYNCHRONIZED_TIME_BASE_CONSUMERSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected SYNCHRONIZED_TIME_BASE_CONSUMERNETWORK_TIME_CONSUMER_REF m_NETWORK_TIME_CONSUMER_REF;
@@ -36,7 +38,7 @@ namespace ValreRex.ASLL
         sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 		
-		internal override unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 		int nCapacity = 5 + (sTag.Length) + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 31 + 12;
         sbXml.__n25847212264bcb4a2fbc2383((uint)nCapacity);

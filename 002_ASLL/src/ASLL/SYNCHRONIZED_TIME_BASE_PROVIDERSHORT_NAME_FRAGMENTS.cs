@@ -1,9 +1,11 @@
+using ScanPipe = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1609;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SYNCHRONIZED_TIME_BASE_PROVIDERSHORT_NAME_FRAGMENTS
+    public partial class SYNCHRONIZED_TIME_BASE_PROVIDERSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1611;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;
@@ -228,7 +229,7 @@ namespace ValreRex.ASLL {
             sbXml.Write('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
             int iLen =
                 5 + sTag.Length + 5 + ((m_S == null) ? 0 : m_S.Length * 8) + 5 + ((m_T == null) ? 0 : m_T.Length * 8) + 8 + ((m_UUID == null) ? 0 : m_UUID.Length * 8) + 6 + 12;
             sbXml.EnsureLength((UInt32)iLen);
@@ -329,11 +330,11 @@ namespace ValreRex.ASLL {
 #pragma warning disable CS0618
             ValreRex.Toolbox.DevTools.Trace.UnitTestingHelper();
 #pragma warning restore CS0618
-            using(ValreRex.Xml.Helper.XmlScan s = new ValreRex.Xml.Helper.XmlScan(sXml, "SYSTEM", false))
+            using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SYSTEM", false))
                 return FromXml(s, out _);
         }
 
-        internal static unsafe SYSTEM FromXml(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag) {
+        internal static unsafe SYSTEM FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             SYSTEM __object = new SYSTEM();
             bool S_parsed = false;
             bool T_parsed = false;

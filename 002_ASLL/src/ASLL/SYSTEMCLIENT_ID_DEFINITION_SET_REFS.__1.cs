@@ -1,14 +1,16 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1612;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 
 namespace ValreRex.ASLL
 {
 	/// <summary>
 	/// ClassLevelMultipleElementTypeSpecification
 	/// </summary>
-	public class SYSTEMCLIENT_ID_DEFINITION_SET_REFS
+	public partial class SYSTEMCLIENT_ID_DEFINITION_SET_REFS
 	{
 		protected List<SYSTEMCLIENT_ID_DEFINITION_SET_REFSCLIENT_ID_DEFINITION_SET_REF> m_CLIENT_ID_DEFINITION_SET_REF;
 		/// <summary>

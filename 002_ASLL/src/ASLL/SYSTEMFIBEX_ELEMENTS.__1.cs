@@ -1,14 +1,16 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1613;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 
 namespace ValreRex.ASLL
 {
 	/// <summary>
 	/// ClassLevelMultipleElementTypeSpecification
 	/// </summary>
-	public class SYSTEMFIBEX_ELEMENTS
+	public partial class SYSTEMFIBEX_ELEMENTS
 	{
 		protected List<FIBEX_ELEMENT_REF_CONDITIONAL> m_FIBEX_ELEMENT_REF_CONDITIONAL;
 		/// <summary>

@@ -1,10 +1,12 @@
+using XmlReadBuffer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1615;
 using System.Xml.Serialization;  
 using ValreRex.Xml.Helper;   
-using ValreRex.ASLL.Parser;
+
 
 namespace ValreRex.ASLL
 {
-    public class SYSTEM_MAPPINGECU_RESOURCE_MAPPINGS  
+    public partial class SYSTEM_MAPPINGECU_RESOURCE_MAPPINGS  
 
     {
         protected System.Collections.Generic.List<ECU_MAPPING> m_ECU_MAPPING;

@@ -1,10 +1,12 @@
+using XmlReadBuffer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1616;
 using System.Xml.Serialization;  
 using ValreRex.Xml.Helper;   
-using ValreRex.ASLL.Parser;
+
 
 namespace ValreRex.ASLL
 {
-    public class SYSTEM_MAPPINGJ_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPINGS  
+    public partial class SYSTEM_MAPPINGJ_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPINGS  
 
     {
         protected System.Collections.Generic.List<J_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPING> m_J_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPING;

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F1617;
 using System;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class SYSTEM_MEMORY_USAGESHORT_NAME_FRAGMENTS
+    public partial class SYSTEM_MEMORY_USAGESHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value;} }
@@ -32,12 +33,12 @@ namespace ValreRex.ASLL
         }
         public static SYSTEM_MEMORY_USAGESHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            using (XmlHelper.Parser.XmlParser parser = new XmlHelper.Parser.XmlParser(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner parser = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag; return ValreRex.ASLL.SYSTEM_MEMORY_USAGESHORT_NAME_FRAGMENTS.mqd(parser, out bScanEndTag);
             }
         }
-        internal unsafe static SYSTEM_MEMORY_USAGESHORT_NAME_FRAGMENTS mqd(XmlHelper.Parser.XmlParser s, out bool bScanEndTag)
+        internal unsafe static SYSTEM_MEMORY_USAGESHORT_NAME_FRAGMENTS mqd(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SYSTEM_MEMORY_USAGESHORT_NAME_FRAGMENTS o_SYSTEM_MEMORY_USAGESHORT_NAME_FRAGMENTS = new SYSTEM_MEMORY_USAGESHORT_NAME_FRAGMENTS() ;
             bScanEndTag = true;

@@ -1,10 +1,12 @@
+using ArXmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1618;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SYSTEM_TIMINGTIMING_GUARANTEES
+	public partial class SYSTEM_TIMINGTIMING_GUARANTEES
 	{
     	#region Fields
 

@@ -1,10 +1,12 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1624;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL
 {
-    public class SEQUENCE_COUNTER_MAPPING: ARObjectBase
+    public partial class SEQUENCE_COUNTER_MAPPING: ARObjectBase
     {
         #region Member
         protected SEQUENCE_COUNTER_MAPPINGSYSTEM_SIGNAL_REF m_SYSTEM_SIGNAL_REF;
@@ -18,7 +20,7 @@ namespace ValreRex.ASLL
             Xml(sbXml,sTag,sType);
             sbXml.Append((char)13,(char)10);
         }
-        internal override void Xml(  XmlStreamWriter sbXml,string sTag,string sType)
+        internal void Xml(  XmlStreamWriter sbXml,string sTag,string sType)
         {
             int  iMemSize =5+sTag.Length+5+ (m_S!=null?m_S.Length*8:0)+5+ (m_T!=null?m_T.Length*8:0)+24+12;
             sbXml.ExpandIfNeeded((uint) iMemSize);

@@ -1,3 +1,5 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1625;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;
@@ -21,7 +23,7 @@ namespace ValreRex.ASLL
             Xml(sbXml,sTag,sType);
             sbXml.Append((char)13,(char)10);
         }
-        internal override void Xml(  XmlStreamWriter sbXml,string sTag,string sType)
+        internal void Xml(  XmlStreamWriter sbXml,string sTag,string sType)
         {
             int  iMemSize =5+sTag.Length+8+13+5+(m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+8+(m_BASE!=null?m_BASE.Length*8:0)+19+(m_BLUEPRINT_VALUE!=null?m_BLUEPRINT_VALUE.Length*8:0)+9+(m_INDEX!=null?m_INDEX.Length*8:0)+41+12;
             sbXml.ExpandIfNeeded((uint) iMemSize);

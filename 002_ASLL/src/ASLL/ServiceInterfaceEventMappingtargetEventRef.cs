@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1630;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SERVICE_INTERFACE_EVENT_MAPPINGTARGET_EVENT_REF : ARRefBase
+	public partial class SERVICE_INTERFACE_EVENT_MAPPINGTARGET_EVENT_REF : ARRefBase
 	{
 		#region Members
 		protected VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
@@ -45,7 +47,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r','\n');
 		}
 
-		internal override void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLength = 5 + sTag.Length + 8 + 23 + 5;
 			nLength += (m_S != null) ? m_S.Length*8 : 0;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1644;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
@@ -6,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
 #region class WORST_CASE_STACK_USAGESHORT_NAME_FRAGMENTS
-	public class WORST_CASE_STACK_USAGESHORT_NAME_FRAGMENTS { 
+	public partial class WORST_CASE_STACK_USAGESHORT_NAME_FRAGMENTS { 
 #region Members of class WORST_CASE_STACK_USAGESHORT_NAME_FRAGMENTS
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -52,13 +53,13 @@ namespace ValreRex.ASLL {
 		public static WORST_CASE_STACK_USAGESHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			Startup.Checks.Guard.Ensure();
-			using (XmlScanning.Scanner scanner = new XmlScanning.Scanner(sXml, "SHORT-NAME-FRAGMENTS", scanStartTag: false))
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", scanStartTag: false))
 			{
 				bool bScanEndTag;
 				return Parse(scanner, out bScanEndTag);
 			}
 		}
-		internal unsafe static WORST_CASE_STACK_USAGESHORT_NAME_FRAGMENTS Parse(XmlScanning.Scanner s, out bool bScanEndTag)
+		internal unsafe static WORST_CASE_STACK_USAGESHORT_NAME_FRAGMENTS Parse(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			WORST_CASE_STACK_USAGESHORT_NAME_FRAGMENTS result = new WORST_CASE_STACK_USAGESHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;
@@ -128,7 +129,7 @@ namespace ValreRex.ASLL {
 	}
 #endregion
 #region class WORST_CASE_STACK_USAGEEXECUTABLE_ENTITY_REF
-	public class WORST_CASE_STACK_USAGEEXECUTABLE_ENTITY_REF : ARRefBase { 
+	public partial class WORST_CASE_STACK_USAGEEXECUTABLE_ENTITY_REF : ARRefBase { 
 #region Members of class WORST_CASE_STACK_USAGEEXECUTABLE_ENTITY_REF
 		protected EXECUTABLE_ENTITY__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -163,7 +164,7 @@ namespace ValreRex.ASLL {
 			WriteContent(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
         }
-		internal override void WriteContent(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteContent(XmlStreamWriter sbXml, string sTag, string sType)
         {
 			int size = 5 + sTag.Length + 8 + 22 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 43 + 12;
 			sbXml.Reserve((uint)size);
@@ -220,13 +221,13 @@ namespace ValreRex.ASLL {
 		public static WORST_CASE_STACK_USAGEEXECUTABLE_ENTITY_REF FromXml(string sXml)
 		{
 			Startup.Checks.Guard.Ensure();
-			using (XmlScanning.Scanner scanner = new XmlScanning.Scanner(sXml, "EXECUTABLE-ENTITY-REF", scanStartTag: false))
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "EXECUTABLE-ENTITY-REF", scanStartTag: false))
 			{
 				bool bScanEndTag;
 				return Parse(scanner, out bScanEndTag);
 			}
 		}
-		internal unsafe static WORST_CASE_STACK_USAGEEXECUTABLE_ENTITY_REF Parse(XmlScanning.Scanner s, out bool bScanEndTag)
+		internal unsafe static WORST_CASE_STACK_USAGEEXECUTABLE_ENTITY_REF Parse(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			WORST_CASE_STACK_USAGEEXECUTABLE_ENTITY_REF result = new WORST_CASE_STACK_USAGEEXECUTABLE_ENTITY_REF();
 			bool hasDest = false;

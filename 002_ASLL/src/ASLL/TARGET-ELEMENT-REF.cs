@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F1647;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 using d = ValreRex.DevTools;
 namespace ValreRex.ASLL {
-	public class OPERATION_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF : ARRefBase {
+	public partial class OPERATION_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF : ARRefBase {
 		protected ROOT_SW_COMPOSITION_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
 
@@ -24,7 +25,7 @@ namespace ValreRex.ASLL {
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlFast(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlFast(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int lLen = 5 + sTag.Length + 8 + 29 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 55 + 12;
 			sbXml.EnsureCapacityFast((uint)lLen);
@@ -48,10 +49,10 @@ namespace ValreRex.ASLL {
 
 		public static OPERATION_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF FromXml(string sXml) {
 			d.TS(0x0001A4DF);
-			using (XmlScan.XmlScanner oXmlScanner = new XmlScan.XmlScanner(sXml, "CONTEXT-COMPOSITION-REF", false)) {return FromXmlScanner(oXmlScanner, out _);}
+			using (global::Native.XmlStreamScanner oXmlScanner = new global::Native.XmlStreamScanner(sXml, "CONTEXT-COMPOSITION-REF", false)) {return FromXmlScanner(oXmlScanner, out _);}
 		}
 
-		unsafe internal static OPERATION_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF FromXmlScanner(XmlScan.XmlScanner oXmlScanner, out bool bScanEndTag) {
+		unsafe internal static OPERATION_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF FromXmlScanner(global::Native.XmlStreamScanner oXmlScanner, out bool bScanEndTag) {
 			OPERATION_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF oResult = new OPERATION_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF();
 			bool bDEST = false;
 			bool bS = false;

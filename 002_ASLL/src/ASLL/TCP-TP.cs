@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1648;
 #pragma warning disable
 using System;
 using System.Runtime.CompilerServices;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 	/// <remarks>
 	/// Generated data class.
 	/// </remarks>
-	public class TCP_TP : ARObjectBase
+	public partial class TCP_TP : ARObjectBase
 	{
 		protected TIME_VALUE m_KEEP_ALIVE_INTERVAL;
 		public TIME_VALUE KEEP_ALIVE_INTERVAL { get => m_KEEP_ALIVE_INTERVAL; set => m_KEEP_ALIVE_INTERVAL = value; }
@@ -38,7 +40,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void ToXmlU8(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlU8(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			uint zzSize = (uint)(5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 6 + 12);
 			sbXml.EnsureWriteCapacity(zzSize);

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1649;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class TCP_OPTION_FILTER_LIST : ARIdentifiable
+    public partial class TCP_OPTION_FILTER_LIST : ARIdentifiable
     {
         /// <summary>
 		/// short names of objects
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-		internal override void WriteXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 22 + 12;
             sbXml.CheckSpace((uint)iLen);

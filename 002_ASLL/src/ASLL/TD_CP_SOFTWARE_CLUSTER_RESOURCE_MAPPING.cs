@@ -1,6 +1,8 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1650;
 namespace ValreRex.ASLL
 {
-    public class TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPING : ARIdentifiable
+    public partial class TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPING : ARIdentifiable
     {
 
         protected TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPINGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             unsafe
             {

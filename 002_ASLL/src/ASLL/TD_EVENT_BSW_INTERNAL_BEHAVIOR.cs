@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1651;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class TD_EVENT_BSW_INTERNAL_BEHAVIOR : ARIdentifiable
+	public partial class TD_EVENT_BSW_INTERNAL_BEHAVIOR : ARIdentifiable
 	{
 	    
 		protected 			TD_EVENT_BSW_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -89,7 +91,7 @@ namespace ValreRex.ASLL
 			);
 			sbXml.Append('\r', '\n');
 		}
-		internal 			override void ToXmlCore(
+		internal 			void ToXmlCore(
 			ValreRex.Xml.Helper.XmlStreamWriter	sbXml
 		,	string								sTag
 		,	string								sType

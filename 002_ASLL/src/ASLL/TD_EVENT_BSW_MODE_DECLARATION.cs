@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1652;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
 
     #region ARXMLClasses
 
-    public class TD_EVENT_BSW_MODE_DECLARATION : ARIdentifiable
+    public partial class TD_EVENT_BSW_MODE_DECLARATION : ARIdentifiable
     {
         #region Protected Members
 
@@ -81,7 +83,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLen = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 29 + 12;
             sbXml.EnsureCapacity((uint)nLen);

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1654;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;
 
-public class TD_EVENT_FRAME_ETHERNET : ARIdentifiable
+public partial class TD_EVENT_FRAME_ETHERNET : ARIdentifiable
 {
 	protected TD_EVENT_FRAME_ETHERNETSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -137,7 +139,7 @@ public class TD_EVENT_FRAME_ETHERNET : ARIdentifiable
 		sbXml.Write('\r', '\n');
 	}
 
-	internal override void ToXmlIntern(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void ToXmlIntern(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int iLength = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 23 + 12;
 		sbXml.EnsureCapacity((uint)iLength);

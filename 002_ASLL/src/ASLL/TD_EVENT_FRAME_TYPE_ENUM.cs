@@ -1,8 +1,10 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1656;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL.__ne1bf3cb5cc3d292e69c859c8;
 namespace ValreRex.ASLL
 {
-public class TD_EVENT_FRAME_TYPE_ENUM : ARObjectBase
+public partial class TD_EVENT_FRAME_TYPE_ENUM : ARObjectBase
 {
   protected TD_EVENT_FRAME_TYPE_ENUM__SIMPLE m_Value;
   public TD_EVENT_FRAME_TYPE_ENUM__SIMPLE Value { get { return m_Value; } set { m_Value = value; } }
@@ -12,7 +14,7 @@ public class TD_EVENT_FRAME_TYPE_ENUM : ARObjectBase
     __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
     sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
   }
-  internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+  internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
   {
     int nLength =
       5+sTag.Length+

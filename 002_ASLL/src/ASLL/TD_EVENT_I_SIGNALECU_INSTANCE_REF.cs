@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1658;
 using System;
 using System.Text;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class TD_EVENT_I_SIGNALECU_INSTANCE_REF : ARRefBase
+	public partial class TD_EVENT_I_SIGNALECU_INSTANCE_REF : ARRefBase
 	{
 		protected ECU_INSTANCE__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
 			sbXml.AppendChar('\r', '\n');
 		}
 
-		internal override void ToXmlInternal (XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal (XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nReserved = 5 + sTag.Length
 				 + 8 + 12

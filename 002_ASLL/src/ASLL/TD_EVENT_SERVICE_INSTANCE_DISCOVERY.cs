@@ -1,8 +1,10 @@
+using ScanIterator = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1661;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class TD_EVENT_SERVICE_INSTANCE_DISCOVERY : ARIdentifiable
+    public partial class TD_EVENT_SERVICE_INSTANCE_DISCOVERY : ARIdentifiable
     {
         protected TD_EVENT_SERVICE_INSTANCE_DISCOVERYSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected VARIATION_POINT m_VARIATION_POINT;
@@ -40,7 +42,7 @@ namespace ValreRex.ASLL
             WriteElement(sbXml, sTag, sType);
             sbXml.Add('\r', '\n');
         }
-        internal override void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCapacity = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length << 3)
                 + 5 + (m_T == null ? 0 : m_T.Length << 3)

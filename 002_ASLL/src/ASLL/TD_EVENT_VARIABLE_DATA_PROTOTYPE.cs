@@ -1,3 +1,5 @@
+using CXmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1662;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
@@ -5,7 +7,7 @@ using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class TD_EVENT_VARIABLE_DATA_PROTOTYPE : ARIdentifiable
+	public partial class TD_EVENT_VARIABLE_DATA_PROTOTYPE : ARIdentifiable
 	{
 		public TD_EVENT_VARIABLE_DATA_PROTOTYPESHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
@@ -111,7 +113,7 @@ namespace ValreRex.ASLL
 			ToXmlImpl(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int i0 = ((int)5) + sTag.Length + ((int)5) + (m_S != null ? m_S.Length * ((int)2) * ((int)4) : ((int)0)) + 5 + (m_T != null ? m_T.Length * ((int)2) * ((int)4) : ((int)0)) + ((int)8) + (m_UUID != null ? m_UUID.Length * ((int)2) * ((int)4) : ((int)0)) + ((int)32) + ((int)12);
 			sbXml.WriteSize((uint)i0);

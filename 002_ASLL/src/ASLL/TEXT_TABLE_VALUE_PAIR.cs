@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1664;
 using System;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL {
-    public class TEXT_TABLE_VALUE_PAIR: ARObjectBase {
+    public partial class TEXT_TABLE_VALUE_PAIR: ARObjectBase {
         protected NUMERICAL_VALUE_VARIATION_POINT m_FIRST_VALUE = null;
         protected NUMERICAL_VALUE_VARIATION_POINT m_SECOND_VALUE = null;
 
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL {
             sbXml.Add('\r', '\n');
         }
 
-        internal override void ToXmlWithAttributes(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlWithAttributes(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize = 5 + sTag.Length + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 21 + 12;
             sbXml.CountSize((uint)iSize);

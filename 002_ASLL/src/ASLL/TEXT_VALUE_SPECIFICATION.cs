@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1665;
 using System;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL {
-    public class TEXT_VALUE_SPECIFICATION: ARObjectBase {
+    public partial class TEXT_VALUE_SPECIFICATION: ARObjectBase {
         protected IDENTIFIER m_SHORT_LABEL = null;
         protected VARIATION_POINT m_VARIATION_POINT = null;
         protected VERBATIM_STRING m_VALUE = null;
@@ -33,7 +35,7 @@ namespace ValreRex.ASLL {
             sbXml.Add('\r', '\n');
         }
 
-        internal override void ToXmlWithAttributes(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlWithAttributes(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize = 5 + sTag.Length + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 24 + 12;
             sbXml.CountSize((uint)iSize);

@@ -1,3 +1,5 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1667;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

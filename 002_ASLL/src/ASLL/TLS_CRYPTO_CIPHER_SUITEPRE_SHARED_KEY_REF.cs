@@ -1,3 +1,5 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1668;
 #pragma warning disable 1591
 #pragma warning disable 414
 
@@ -5,13 +7,13 @@
 using System.Diagnostics;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Schema;
+
 using ValreRex.ASLL;
 #endregion
 
 namespace ValreRex.ASLL
 {
-    public class TLS_CRYPTO_CIPHER_SUITEPRE_SHARED_KEY_REF : ARRefBase
+    public partial class TLS_CRYPTO_CIPHER_SUITEPRE_SHARED_KEY_REF : ARRefBase
     {
         protected CRYPTO_SERVICE_KEY__SUBTYPES_ENUM m_DEST;
 
@@ -31,7 +33,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXmlV1(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlV1(XmlStreamWriter sbXml, string sTag, string sType)
         {
             Debug.Assert(sbXml != null);
             Debug.Assert(sTag != null);

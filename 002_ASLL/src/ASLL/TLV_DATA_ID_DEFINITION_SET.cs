@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1669;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         { LicenseGuard.Check(); WriteXml(sbXml, sTag, sType); sbXml.Append('\r', '\n'); }
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int num = 5;
             num += sTag.Length;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1670;
 using ValreRex.Xml.Helper;
 using System;
 using System.Collections.Generic;
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXml_(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void ToXml_(XmlStreamWriter sbXml, String sTag, String sType)
         {
             
             int nLen = 5+ sTag.Length+5;

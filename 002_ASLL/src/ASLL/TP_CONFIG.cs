@@ -1,8 +1,10 @@
-using Utils;
+using __XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1671;
+
 
 namespace ValreRex.ASLL
 {
-    public class ETH_TP_CONFIGCOMMUNICATION_CLUSTER_REF : ARRefBase
+    public partial class ETH_TP_CONFIGCOMMUNICATION_CLUSTER_REF : ARRefBase
     {
         protected COMMUNICATION_CLUSTER__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -37,7 +39,7 @@ namespace ValreRex.ASLL
             __ToXml_Attributes(sbXml, sTag, sType);
             sbXml.XmlWrite('\r', '\n');
         }
-        unsafe internal override void __ToXml_Attributes(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        unsafe internal void __ToXml_Attributes(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int length = 5 +sTag.Length + 8 + 21 + 5 + (m_S!=null?m_S.Length*8:0) + 5 + (m_T!=null?m_T.Length*8:0) + 8 + (m_BASE!=null?m_BASE.Length*8:0) + 19 + (m_BLUEPRINT_VALUE!=null?m_BLUEPRINT_VALUE.Length*8:0) + 9 + (m_INDEX!=null?m_INDEX.Length*8:0) + 38 + 12;
             sbXml.XmlCheckStackSize((uint) length);

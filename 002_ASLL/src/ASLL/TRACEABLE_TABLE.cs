@@ -1,9 +1,11 @@
+using Xh_Scan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1672;
 using System.Xml.Serialization;
 using System.Text.RegularExpressions;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-public class TRACEABLE_TABLE : ARIdentifiable {
+public partial class TRACEABLE_TABLE : ARIdentifiable {
 
   protected string m_SI;
   protected string m_VIEW;
@@ -62,11 +64,11 @@ public class TRACEABLE_TABLE : ARIdentifiable {
     set { m_TABLE = value; }
   }
   public override void ToXml( XmlStreamWriter sbXml, string sTag, string sType ) {
-    Central();
+    global::ValreRex.ASLL.VToolbox.INSTANCE.require();
     ToXmlInner( sbXml, sTag, sType );
     sbXml.Append( '\x0D', '\x0A' );
   }
-  internal override void ToXmlInner( XmlStreamWriter sbXml, string sTag, string sType ) {
+  internal void ToXmlInner( XmlStreamWriter sbXml, string sTag, string sType ) {
     int iLengthEstimate;
     iLengthEstimate = 5; iLengthEstimate = iLengthEstimate + ( sTag.Length ); iLengthEstimate += 5 + ( m_S == null ? 0 : 8 * m_S.Length );   iLengthEstimate += 5 + ( m_T == null ? 0 : 8 * m_T.Length );   iLengthEstimate += 8 + ( m_UUID == null ? 0 : 8 * m_UUID.Length );   iLengthEstimate += 6 + ( m_SI == null ? 0 : 8 * m_SI.Length );   iLengthEstimate += 8 + ( m_VIEW == null ? 0 : 8 * m_VIEW.Length );   iLengthEstimate += 9; iLengthEstimate += 8; iLengthEstimate += 22; iLengthEstimate += 7; iLengthEstimate += 15; iLengthEstimate += 12;
     sbXml.NoteGrowth( ( uint ) iLengthEstimate );

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1673;
 namespace ValreRex.ASLL
 {
     using System;
@@ -5,7 +6,7 @@ namespace ValreRex.ASLL
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;
     
-    public class TRACEABLE_TEXT: ARIdentifiable
+    public partial class TRACEABLE_TEXT: ARIdentifiable
     {
         #pragma warning disable 2324
         protected string m_SI;
@@ -47,7 +48,7 @@ namespace ValreRex.ASLL
         protected VARIATION_POINT m_VARIATION_POINT;
         #pragma warning restore 2324
         
-        private delegate T ScanFunc<T>(XmlScanner.StringScanner s, out bool bScanEndTag);
+        private delegate T ScanFunc<T>(global::Native.XmlStreamScanner s, out bool bScanEndTag);
         
         public string SI
         {
@@ -178,7 +179,7 @@ namespace ValreRex.ASLL
             sbXml.VAppendCopy('\r', '\n');
         }
         
-        internal override void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 5 + ((this.m_S != null)? (this.m_S.Length * 8): 0) + 5 + ((this.m_T != null)? (this.m_T.Length * 8): 0) + 8 + ((this.m_UUID != null)? (this.m_UUID.Length * 8): 0) + 6 + ((this.m_SI != null)? (this.m_SI.Length * 8): 0) + 8 + ((this.m_VIEW != null)? (this.m_VIEW.Length * 8): 0) + 9 + 8 + 22 + 7 + 14 + 12;
             sbXml.VChangeLength(((uint)(capacity)));
@@ -344,19 +345,19 @@ namespace ValreRex.ASLL
         public static TRACEABLE_TEXT FromXml(string sXml)
         {
             LicenseGuard.Check();
-            using (XmlScanner.StringScanner s = new XmlScanner.StringScanner(sXml, "TRACEABLE-TEXT", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TRACEABLE-TEXT", false))
             {
                 System.Boolean fScanEndTag;
                 return ScanTRACEABLE_TEXT(s, out fScanEndTag);
             }
         }
         
-        private static unsafe char CharAt(XmlScanner.StringScanner s, uint offset)
+        private static unsafe char CharAt(global::Native.XmlStreamScanner s, uint offset)
         {
             return *((char*)s.m__pChars + s.m__p + offset);
         }
         
-        private static bool IsAt(XmlScanner.StringScanner s, string sText)
+        private static bool IsAt(global::Native.XmlStreamScanner s, string sText)
         {
             for (int i = 0; i < sText.Length; i++)
             {
@@ -368,7 +369,7 @@ namespace ValreRex.ASLL
             return true;
         }
         
-        private static T ScanChild<T>(XmlScanner.StringScanner s, string sName, ScanFunc<T> scan, bool fMandatory) where T : class
+        private static T ScanChild<T>(global::Native.XmlStreamScanner s, string sName, ScanFunc<T> scan, bool fMandatory) where T : class
         {
             T result = null;
             s.m__levelU++;
@@ -405,7 +406,7 @@ namespace ValreRex.ASLL
             return result;
         }
         
-        internal unsafe static TRACEABLE_TEXT ScanTRACEABLE_TEXT(XmlScanner.StringScanner s, out bool bScanEndTag)
+        internal unsafe static TRACEABLE_TEXT ScanTRACEABLE_TEXT(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             TRACEABLE_TEXT x = new TRACEABLE_TEXT();
             bool fS = false;

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F1674;
 using System.Xml;
 using ValreRex.Toolbox;
 namespace ValreRex.ASLL
 {
-	public class TRANSMISSION_MODE_CONDITION : ValreRex.ASLL.ARObjectBase
+	public partial class TRANSMISSION_MODE_CONDITION : ValreRex.ASLL.ARObjectBase
 	{
 		protected ValreRex.ASLL.DATA_FILTER m_DATA_FILTER;
 		protected ValreRex.ASLL.TRANSMISSION_MODE_CONDITIONI_SIGNAL_IN_I_PDU_REF m_I_SIGNAL_IN_I_PDU_REF;
@@ -30,11 +31,11 @@ namespace ValreRex.ASLL
 		}
 		public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			ValreRex.ASLL.d.h.oop.__n27e57941036901c1dd22e0d4();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			this.__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal unsafe override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal unsafe void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nCapacity = 5 + sTag.Length + 5 + ((this.m_S != null) ? this.m_S.Length * 8 : 0) + 5 + ((this.m_T != null) ? this.m_T.Length * 8 : 0) + 27 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)nCapacity);
@@ -69,14 +70,14 @@ namespace ValreRex.ASLL
 		}
 		public static unsafe ValreRex.ASLL.TRANSMISSION_MODE_CONDITION FromXml(string sXml)
 		{
-			ValreRex.ASLL.d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (ValreRex.ASLL.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new ValreRex.ASLL.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "TRANSMISSION-MODE-CONDITION", false))
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TRANSMISSION-MODE-CONDITION", false))
 			{
 				bool bScanEndTag;
 				return ValreRex.ASLL.TRANSMISSION_MODE_CONDITION.nfl(s, out bScanEndTag);
 			}
 		}
-		internal unsafe static ValreRex.ASLL.TRANSMISSION_MODE_CONDITION nfl(ValreRex.ASLL.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal unsafe static ValreRex.ASLL.TRANSMISSION_MODE_CONDITION nfl(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ValreRex.ASLL.TRANSMISSION_MODE_CONDITION result = new ValreRex.ASLL.TRANSMISSION_MODE_CONDITION();
 			bool S = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1675;
 using System.Xml;
 using ValreRex.Toolbox;
 namespace ValreRex.ASLL
@@ -30,11 +31,11 @@ namespace ValreRex.ASLL
 		}
 		public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			ValreRex.ASLL.d.h.oop.__n27e57941036901c1dd22e0d4();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			this.__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal unsafe override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal unsafe void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nCapacity = 5 + sTag.Length + 8 + 25 + 5 + ((this.m_S != null) ? this.m_S.Length * 8 : 0) + 5 + ((this.m_T != null) ? this.m_T.Length * 8 : 0) + 8 + ((this.m_BASE != null) ? this.m_BASE.Length * 8 : 0) + 19 + ((this.m_BLUEPRINT_VALUE != null) ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ((this.m_INDEX != null) ? this.m_INDEX.Length * 8 : 0) + 48 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)nCapacity);
@@ -89,14 +90,14 @@ namespace ValreRex.ASLL
 		}
 		public static unsafe ValreRex.ASLL.TRANSMISSION_MODE_CONDITIONI_SIGNAL_IN_I_PDU_REF FromXml(string sXml)
 		{
-			ValreRex.ASLL.d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (ValreRex.ASLL.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new ValreRex.ASLL.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "I-SIGNAL-IN-I-PDU-REF", false))
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "I-SIGNAL-IN-I-PDU-REF", false))
 			{
 				bool bScanEndTag;
 				return ValreRex.ASLL.TRANSMISSION_MODE_CONDITIONI_SIGNAL_IN_I_PDU_REF.nfk(s, out bScanEndTag);
 			}
 		}
-		internal unsafe static ValreRex.ASLL.TRANSMISSION_MODE_CONDITIONI_SIGNAL_IN_I_PDU_REF nfk(ValreRex.ASLL.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal unsafe static ValreRex.ASLL.TRANSMISSION_MODE_CONDITIONI_SIGNAL_IN_I_PDU_REF nfk(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ValreRex.ASLL.TRANSMISSION_MODE_CONDITIONI_SIGNAL_IN_I_PDU_REF result = new ValreRex.ASLL.TRANSMISSION_MODE_CONDITIONI_SIGNAL_IN_I_PDU_REF();
 			bool DEST = false;

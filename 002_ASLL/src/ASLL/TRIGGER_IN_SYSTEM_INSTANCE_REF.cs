@@ -1,10 +1,12 @@
+using AR_Xml = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1676;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanning;
+
 
 namespace ValreRex.ASLL
 {
-    public class TRIGGER_IN_SYSTEM_INSTANCE_REF : ARObjectBase
+    public partial class TRIGGER_IN_SYSTEM_INSTANCE_REF : ARObjectBase
     {
         #region Element fields
 
@@ -49,12 +51,12 @@ namespace ValreRex.ASLL
         //</summary>
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            ARObjectBase.Init();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this.__ToXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');  // Line feed
         }
 
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             const int c_iLen1 = 5;
             const int c_iLen2 = 5;
@@ -124,7 +126,7 @@ namespace ValreRex.ASLL
         //</summary>
         public static TRIGGER_IN_SYSTEM_INSTANCE_REF FromXml(string sXml)
         {
-            ARObjectBase.Init();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (var arrxml = new AR_Xml(sXml, "TRIGGER-IN-SYSTEM-INSTANCE-REF", false))
             {
                 bool bScanEndTag;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1677;
 using System;
 using System.Xml;
 using System.CodeDom.Compiler;
@@ -37,7 +38,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n'); // write CR LF chars
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, String sTag, String sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			{
 				Int32 iLen =
@@ -114,7 +115,7 @@ namespace ValreRex.ASLL
 		public static TRIGGER_REF_CONDITIONALTRIGGER_REF FromXml(String sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s=new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "TRIGGER-REF", false))
+			using (global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml, "TRIGGER-REF", false))
 			{
 				Boolean bScanEndTag;
 				TRIGGER_REF_CONDITIONALTRIGGER_REF a = FromXml_TRIGGER_REF_CONDITIONALTRIGGER_REF(s, out bScanEndTag);
@@ -122,7 +123,7 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		internal unsafe static TRIGGER_REF_CONDITIONALTRIGGER_REF FromXml_TRIGGER_REF_CONDITIONALTRIGGER_REF(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out Boolean bScanEndTag)
+		internal unsafe static TRIGGER_REF_CONDITIONALTRIGGER_REF FromXml_TRIGGER_REF_CONDITIONALTRIGGER_REF(global::Native.XmlStreamScanner s, out Boolean bScanEndTag)
 		{
 			TRIGGER_REF_CONDITIONALTRIGGER_REF a=new TRIGGER_REF_CONDITIONALTRIGGER_REF();
 
@@ -292,7 +293,7 @@ namespace ValreRex.ASLL
 		#endregion
 	} // TRIGGER_REF_CONDITIONALTRIGGER_REF
 
-	public class TRIGGER_REF_CONDITIONAL : ARObjectBase
+	public partial class TRIGGER_REF_CONDITIONAL : ARObjectBase
 	{
 		#region Fields
 		protected TRIGGER_REF_CONDITIONALTRIGGER_REF m_TRIGGER_REF = null;
@@ -323,7 +324,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n'); // write CR LF chars
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, String sTag, String sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			{
 				Int32 iLen =
@@ -372,7 +373,7 @@ namespace ValreRex.ASLL
 		public static TRIGGER_REF_CONDITIONAL FromXml(String sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s=new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "TRIGGER-REF-CONDITIONAL", false))
+			using (global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml, "TRIGGER-REF-CONDITIONAL", false))
 			{
 				Boolean bScanEndTag;
 				TRIGGER_REF_CONDITIONAL a = FromXml_TRIGGER_REF_CONDITIONAL(s, out bScanEndTag);
@@ -380,7 +381,7 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		internal unsafe static TRIGGER_REF_CONDITIONAL FromXml_TRIGGER_REF_CONDITIONAL(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out Boolean bScanEndTag)
+		internal unsafe static TRIGGER_REF_CONDITIONAL FromXml_TRIGGER_REF_CONDITIONAL(global::Native.XmlStreamScanner s, out Boolean bScanEndTag)
 		{
 			TRIGGER_REF_CONDITIONAL a=new TRIGGER_REF_CONDITIONAL();
 

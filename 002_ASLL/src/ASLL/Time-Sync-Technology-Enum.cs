@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F1682;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class TIME_SYNC_TECHNOLOGY_ENUM : ARObjectBase
+    public partial class TIME_SYNC_TECHNOLOGY_ENUM : ARObjectBase
     {
         protected TIME_SYNC_TECHNOLOGY_ENUM__SIMPLE m_Value;
         
@@ -19,7 +20,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
         
-        internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nSize = 5 + sTag.Length + 5 + (m_S!=null?m_S.Length*8:0) + 5 + (m_T!=null?m_T.Length*8:0)  + 25 + 12;
             sbXml.EnsureCapacity((uint)nSize); 
@@ -34,11 +35,11 @@ namespace ValreRex.ASLL
         public static TIME_SYNC_TECHNOLOGY_ENUM FromXml(string sXml)
         {
             LibraryGuard.Check();
-            using(var scanner=new XmlScan.Scanner(sXml, "TIME-SYNC-TECHNOLOGY-ENUM", false))
+            using(var scanner=new global::Native.XmlStreamScanner(sXml, "TIME-SYNC-TECHNOLOGY-ENUM", false))
             return Scan(scanner, out _);
         }
         
-        internal static unsafe TIME_SYNC_TECHNOLOGY_ENUM Scan(XmlScan.Scanner scanner, out bool bScanEndTag)
+        internal static unsafe TIME_SYNC_TECHNOLOGY_ENUM Scan(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
         {
             var result = new TIME_SYNC_TECHNOLOGY_ENUM();
             for(bool bHasS=false, bHasT=false;;)

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1683;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -19,7 +20,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
         
-        internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nSize = 5 + sTag.Length + 5 + (m_S!=null?m_S.Length*8:0) + 5 + (m_T!=null?m_T.Length*8:0)  + 30 + 12;
             sbXml.EnsureCapacity((uint)nSize); 
@@ -34,11 +35,11 @@ namespace ValreRex.ASLL
         public static TIME_SYNCHRONIZATION_KIND_ENUM FromXml(string sXml)
         {
             LibraryGuard.Check();
-            using(var scanner=new XmlScan.Scanner(sXml, "TIME-SYNCHRONIZATION-KIND-ENUM", false))
+            using(var scanner=new global::Native.XmlStreamScanner(sXml, "TIME-SYNCHRONIZATION-KIND-ENUM", false))
             return Scan(scanner, out _);
         }
         
-        internal static unsafe TIME_SYNCHRONIZATION_KIND_ENUM Scan(XmlScan.Scanner scanner, out bool bScanEndTag)
+        internal static unsafe TIME_SYNCHRONIZATION_KIND_ENUM Scan(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
         {
             var result = new TIME_SYNCHRONIZATION_KIND_ENUM();
             for(bool bHasS=false, bHasT=false;;)

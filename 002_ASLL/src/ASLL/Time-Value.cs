@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F1684;
 using System.Globalization;
 using ValreRex.Toolbox.DevTools.Extensions;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class TIME_VALUE : ARObjectBase
+    public partial class TIME_VALUE : ARObjectBase
     {
         protected double m_Value;
         
@@ -21,7 +22,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
         
-        internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nSize = 5 + sTag.Length + 5 + (m_S!=null?m_S.Length*8:0) + 5 + (m_T!=null?m_T.Length*8:0)  + 10 + 12;
             sbXml.EnsureCapacity((uint)nSize); 
@@ -36,11 +37,11 @@ namespace ValreRex.ASLL
         public static TIME_VALUE FromXml(string sXml)
         {
             LibraryGuard.Check();
-            using(var scanner=new XmlScan.Scanner(sXml, "TIME-VALUE", false))
+            using(var scanner=new global::Native.XmlStreamScanner(sXml, "TIME-VALUE", false))
             return Scan(scanner, out _);
         }
         
-        internal static unsafe TIME_VALUE Scan(XmlScan.Scanner scanner, out bool bScanEndTag)
+        internal static unsafe TIME_VALUE Scan(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
         {
             var result = new TIME_VALUE();
             for(bool bHasS=false, bHasT=false;;)

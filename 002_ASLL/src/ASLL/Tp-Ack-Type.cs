@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F1686;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class TP_ACK_TYPE : ARObjectBase
+    public partial class TP_ACK_TYPE : ARObjectBase
     {
         protected TP_ACK_TYPE__SIMPLE m_Value;
         
@@ -19,7 +20,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
         
-        internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nSize = 5 + sTag.Length + 5 + (m_S!=null?m_S.Length*8:0) + 5 + (m_T!=null?m_T.Length*8:0)  + 11 + 12;
             sbXml.EnsureCapacity((uint)nSize); 
@@ -34,11 +35,11 @@ namespace ValreRex.ASLL
         public static TP_ACK_TYPE FromXml(string sXml)
         {
             LibraryGuard.Check();
-            using(var scanner=new XmlScan.Scanner(sXml, "TP-ACK-TYPE", false))
+            using(var scanner=new global::Native.XmlStreamScanner(sXml, "TP-ACK-TYPE", false))
             return Scan(scanner, out _);
         }
         
-        internal static unsafe TP_ACK_TYPE Scan(XmlScan.Scanner scanner, out bool bScanEndTag)
+        internal static unsafe TP_ACK_TYPE Scan(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
         {
             var result = new TP_ACK_TYPE();
             for(bool bHasS=false, bHasT=false;;)

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F1687;
 namespace ValreRex.ASLL
 {
 	using System;
 	using ValreRex.ASLL;
 	using ValreRex.Xml.Helper;
 	using Error = ValreRex.Xml.Helper.Error;
-	using XmlScanReader = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScanReader = global::Native.XmlStreamScanner;
 
 	/**
 	 * This meta-class represents the concept of mapping set from transformer properties to service interface element properties.
@@ -47,7 +48,7 @@ namespace ValreRex.ASLL
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int TotalStringCapacity = (5 + sTag.Length) + 5 + (m_S == null ? 0 : (m_S.Length * 8)) + 5 + (m_T == null ? 0 : (m_T.Length * 8)) + 8 + (m_UUID == null ? 0 : (m_UUID.Length * 8)) + 61 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)TotalStringCapacity);

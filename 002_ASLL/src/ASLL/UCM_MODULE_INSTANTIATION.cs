@@ -1,7 +1,9 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1693;
 using System;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 
 namespace ValreRex.ASLL
 { 
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL
          this.__n2db1beb22c24b1d2b270bcc3(sbXml,sTag,sType); 
          sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
       }
-      internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
       {
          int iArraySize = 5 + sTag.Length + 5 + ((m_S==null) ? 0 : m_S.Length*8) + 5 + ((m_T==null) ? 0 : m_T.Length*8) + 8 + ((m_UUID==null) ? 0 : m_UUID.Length*8) + 4*6 + 12;
          sbXml.__n25847212264bcb4a2fbc2383((uint)iArraySize); 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1694;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +7,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	///  ETHERNET-COMMUNICATION-CONNECTOR-SUBTYPES
 	/// </summary>
-	public class UDP_NM_NODECOMMUNICATION_CONNECTOR_REF : ARRefBase
+	public partial class UDP_NM_NODECOMMUNICATION_CONNECTOR_REF : ARRefBase
 	{
 		/// <summary>
 		///  ETHERNET-COMMUNICATION-CONNECTOR-SUBTYPES
@@ -44,7 +45,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iCheckLen;
 			iCheckLen = 5 /* OpenTag: '<'+'>' + '<' + '/' + '>' */
@@ -116,14 +117,14 @@ namespace ValreRex.ASLL
 		public static UDP_NM_NODECOMMUNICATION_CONNECTOR_REF FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "COMMUNICATION-CONNECTOR-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "COMMUNICATION-CONNECTOR-REF", false))
 			{
 				bool bScanEndTag;
 				return nkm(s, out bScanEndTag);
 			}
 		}
 
-		internal static UDP_NM_NODECOMMUNICATION_CONNECTOR_REF nkm(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static UDP_NM_NODECOMMUNICATION_CONNECTOR_REF nkm(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			unsafe
 			{

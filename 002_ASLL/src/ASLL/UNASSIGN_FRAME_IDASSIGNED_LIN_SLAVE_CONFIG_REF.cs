@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1698;
 using System.Linq;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
@@ -17,7 +19,7 @@ namespace ValreRex.ASLL {
       ToXml1(sbXml, sTag, sType);
       sbXml.Append('\r', '\n');
     }
-    internal override void ToXml1(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void ToXml1(XmlStreamWriter sbXml, string sTag, string sType) {
       int nLen = 5 + sTag.Length * 1 + 8 + 22 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + "UNASSIGN-FRAME-IDASSIGNED-LIN-SLAVE-CONFIG-REF".Length * 1 + 12;
       sbXml.Reserve((uint)nLen);
 

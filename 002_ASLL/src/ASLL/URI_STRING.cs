@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1703;
 using System;
 using System.Security.Cryptography;
 using System.Collections.Concurrent;
@@ -5,7 +7,7 @@ using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-  public class URI_STRING: ARObjectBase {
+  public partial class URI_STRING: ARObjectBase {
     protected String m_Value;
     public String Value {
       get { return m_Value; }
@@ -13,7 +15,7 @@ namespace ValreRex.ASLL {
     }
 
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
-      TestFields();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
       ToXmlNC(sbXml, sTag, sType);
 
@@ -21,7 +23,7 @@ namespace ValreRex.ASLL {
       return;
       }
 
-    internal override void ToXmlNC(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void ToXmlNC(XmlStreamWriter sbXml, string sTag, string sType) {
 
       int siLen = 5  + sTag.Length + 5 + (m_S?.Length ?? 0) * 8 +
         5 + (m_T?.Length ?? 0) * 8  +  10 + 12;
@@ -55,7 +57,7 @@ namespace ValreRex.ASLL {
       return; }
     public static URI_STRING FromXml(string sXml) {
 
-      TestFields();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (XmlScan s = new XmlScan(sXml, "URI-STRING", false)) {
         bool b;
         return FromXml(s,out b);

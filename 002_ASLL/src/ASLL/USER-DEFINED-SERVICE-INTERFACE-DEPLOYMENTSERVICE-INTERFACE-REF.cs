@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F1704;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-  public class USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF : ARRefBase
+  public partial class USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF : ARRefBase
   {
     #region Fields
     protected SERVICE_INTERFACE__SUBTYPES_ENUM m_DEST;
@@ -25,7 +26,7 @@ namespace ValreRex.ASLL
       ToXmlInternal(sbXml, sTag, sType);
       sbXml.Add('\r', '\n');
     }
-    internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iSetToXml = 5 + sTag.Length + 8 + 17 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 62 + 12;
 
@@ -75,14 +76,14 @@ namespace ValreRex.ASLL
     public static new USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF FromXml(string sXml)
     {
       RuntimeGuard.Check();
-      using (XmlScanner.XmlSegmentator pp = new XmlScanner.XmlSegmentator(sXml, "SERVICE-INTERFACE-REF", false))
+      using (global::Native.XmlStreamScanner pp = new global::Native.XmlStreamScanner(sXml, "SERVICE-INTERFACE-REF", false))
       {
         bool bComplete;
         return FromXml(pp, out bComplete);
       }
     }
 
-    internal static unsafe USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF FromXml(XmlScanner.XmlSegmentator pp, out bool bScanEndTag)
+    internal static unsafe USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF FromXml(global::Native.XmlStreamScanner pp, out bool bScanEndTag)
     {
       USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF item = new USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF();
       bool bc = false, bs = false, bT = false, bB = false, bb = false, bi = false;

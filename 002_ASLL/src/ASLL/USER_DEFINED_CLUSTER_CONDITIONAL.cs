@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1706;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class USER_DEFINED_CLUSTER_CONDITIONAL : ARObjectBase
+    public partial class USER_DEFINED_CLUSTER_CONDITIONAL : ARObjectBase
     {
         protected POSITIVE_UNLIMITED_INTEGER	m_BAUDRATE;
         protected USER_DEFINED_CLUSTER_CONDITIONALPHYSICAL_CHANNELS
@@ -49,12 +51,12 @@ namespace ValreRex.ASLL
             XmlStreamWriter sbXml, string sTag, string sType)
         {
 
-            Global();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             WriteXml(sbXml, sTag, sType);
             sbXml.Append((char)0x0D, (char)0x0A);
         }
 
-        internal override void WriteXml(
+        internal void WriteXml(
             XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iAllocationSize =
@@ -117,7 +119,7 @@ namespace ValreRex.ASLL
         public static USER_DEFINED_CLUSTER_CONDITIONAL
             FromXml(string sXml)
         {
-            Global();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner s =
                 new XmlScanner(sXml, "USER-DEFINED-CLUSTER-CONDITIONAL",
                 false))

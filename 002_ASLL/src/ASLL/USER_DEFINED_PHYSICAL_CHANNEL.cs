@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1707;
 using System.Xml;
 using System.Xml.Serialization;
 using System.IO.Compression;
@@ -11,7 +12,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class USER_DEFINED_PHYSICAL_CHANNEL: ARIdentifiable
+public partial class USER_DEFINED_PHYSICAL_CHANNEL: ARIdentifiable
 {
 
     /// <summary>
@@ -164,7 +165,7 @@ public class USER_DEFINED_PHYSICAL_CHANNEL: ARIdentifiable
         sbXml.Write('\r','\n');
     }
 
-    internal override void ToXml__(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXml__(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
         int _ToXml__formula=
             5+
@@ -265,7 +266,7 @@ public class USER_DEFINED_PHYSICAL_CHANNEL: ARIdentifiable
 
     public static USER_DEFINED_PHYSICAL_CHANNEL FromXml(string sXml)
     {
-        using(ValreRex.Xml.Helper.XmlScanState s=new ValreRex.Xml.Helper.XmlScanState(sXml,"USER-DEFINED-PHYSICAL-CHANNEL",false))
+        using(global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml,"USER-DEFINED-PHYSICAL-CHANNEL",false))
         {
             bool bScanEndTag;
             USER_DEFINED_PHYSICAL_CHANNEL _this=FromXml(s, out bScanEndTag);
@@ -273,7 +274,7 @@ public class USER_DEFINED_PHYSICAL_CHANNEL: ARIdentifiable
         }
     }
 
-    internal static unsafe USER_DEFINED_PHYSICAL_CHANNEL FromXml(ValreRex.Xml.Helper.XmlScanState s, out bool bScanEndTag)
+    internal static unsafe USER_DEFINED_PHYSICAL_CHANNEL FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         USER_DEFINED_PHYSICAL_CHANNEL _this=new USER_DEFINED_PHYSICAL_CHANNEL();
         bool bSRead=false;

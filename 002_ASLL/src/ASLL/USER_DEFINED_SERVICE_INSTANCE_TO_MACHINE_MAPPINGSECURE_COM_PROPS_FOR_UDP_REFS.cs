@@ -1,3 +1,5 @@
+using ScanState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1708;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using CReflection = System.Reflection.CustomAttributeExtensions;
@@ -7,7 +9,7 @@ using c = ValreRex.ASLL.Common;
 using oop = ValreRex.DevTools.Toolbox.Debugging;
 
 namespace ValreRex.ASLL {
-	public class USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFS {
+	public partial class USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFS {
 		protected List<USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFSSECURE_COM_PROPS_FOR_UDP_REF> m_SECURE_COM_PROPS_FOR_UDP_REF;
 		public List<USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFSSECURE_COM_PROPS_FOR_UDP_REF> SECURE_COM_PROPS_FOR_UDP_REF {
 			get { return m_SECURE_COM_PROPS_FOR_UDP_REF;}

@@ -1,3 +1,5 @@
+using ScanState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1709;
 using ValreRex.Xml.Helper;
 using CReflection = System.Reflection.CustomAttributeExtensions;
 using d = ValreRex.DevTools.Toolbox;
@@ -21,7 +23,7 @@ namespace ValreRex.ASLL {
 			oop.ON(); WriteXml(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
 		}
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
 			//alloc
 			int nSize = 5 + sTag.Length
 			+ 8 + 23

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1710;
 using ValreRex.Xml.Helper;
 using System;
 
@@ -48,7 +50,7 @@ namespace ValreRex.ASLL
       WriteElement ( sbXml , sTag , sType ) ;
       sbXml.Append ( '\r' , '\n'  ) ;
     }
-    internal override void WriteElement ( XmlStreamWriter sbXml , string sTag , string sType )
+    internal void WriteElement ( XmlStreamWriter sbXml , string sTag , string sType )
     {
       int iCapacity
         =  5

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F1711;
 namespace ValreRex.ASLL
 {
-	public class USER_DEFINED_TRANSFORMATION_COM_SPEC_PROPS : ARObjectBase
+	public partial class USER_DEFINED_TRANSFORMATION_COM_SPEC_PROPS : ARObjectBase
 	{
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
@@ -36,7 +37,7 @@ namespace ValreRex.ASLL
 			ToXmlInner(sbXml, sTag, sType);
 			sbXml.Append("\r\n");
 		}
-		internal override void ToXmlInner(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInner(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLen = 5 + sTag.Length + 5 + ((this.m_S != null) ? this.m_S.Length*8 : 0) + 5 + ((this.m_T != null) ? this.m_T.Length*8 : 0) + 42 + 12;
 			sbXml.Fixup((uint)nLen);
@@ -80,12 +81,12 @@ namespace ValreRex.ASLL
 		public static USER_DEFINED_TRANSFORMATION_COM_SPEC_PROPS FromXml(string sXml)
 		{
 			LicenseCheck.Verify();
-			using (ValreRex.Xml.Helper.XmlStreamScanner s = new ValreRex.Xml.Helper.XmlStreamScanner(sXml, "USER-DEFINED-TRANSFORMATION-COM-SPEC-PROPS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "USER-DEFINED-TRANSFORMATION-COM-SPEC-PROPS", false))
 			{
 				return nov(s, out bool bEndTag);
 			}
 		}
-		internal static  unsafe USER_DEFINED_TRANSFORMATION_COM_SPEC_PROPS nov(ValreRex.Xml.Helper.XmlStreamScanner s, out bool bScanEndTag)
+		internal static  unsafe USER_DEFINED_TRANSFORMATION_COM_SPEC_PROPS nov(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			USER_DEFINED_TRANSFORMATION_COM_SPEC_PROPS obj = new USER_DEFINED_TRANSFORMATION_COM_SPEC_PROPS();
 			bool gotS = false;

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1712;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class USER_DEFINED_TRANSFORMATION_DESCRIPTION : ARObjectBase
+    public partial class USER_DEFINED_TRANSFORMATION_DESCRIPTION : ARObjectBase
     {
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
@@ -67,12 +69,12 @@ namespace ValreRex.ASLL
         }
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Licensing.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             WriteXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml
+        internal void WriteXml(XmlStreamWriter sbXml
         , string sTag
         , string sType)
         {
@@ -104,7 +106,7 @@ namespace ValreRex.ASLL
 
         public static USER_DEFINED_TRANSFORMATION_DESCRIPTION FromXml(string sXml)
         {
-            Licensing.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using( XmlScanner scanner = new XmlScanner(sXml, "USER-DEFINED-TRANSFORMATION-DESCRIPTION", false) )
             {
                 bool bScanEndTag;

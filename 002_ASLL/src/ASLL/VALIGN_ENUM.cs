@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1726;
 using System.Security.Cryptography;
 using System.Collections.Concurrent;
 using System.Xml.Serialization;
@@ -12,7 +14,7 @@ namespace ValreRex.ASLL {
     }
 
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
-      TestFields();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
       ToXmlNC(sbXml, sTag, sType);
 
@@ -20,7 +22,7 @@ namespace ValreRex.ASLL {
       return;
       }
 
-    internal override void ToXmlNC(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void ToXmlNC(XmlStreamWriter sbXml, string sTag, string sType) {
 
       int siLen = 5  + sTag.Length + 5 + (m_S?.Length ?? 0) * 8 +
         5 + (m_T?.Length ?? 0) * 8  +  10 + 1 + 12;
@@ -53,7 +55,7 @@ namespace ValreRex.ASLL {
       return; }
     public  static VALIGN_ENUM FromXml(string sXml) {
 
-      TestFields();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (XmlScan s = new XmlScan(sXml, "VALIGN-ENUM", false)) {
         bool b;
         return FromXml(s,out b);

@@ -1,3 +1,5 @@
+using XmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1727;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class SYSTEM_MAPPINGSOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGS
+  public partial class SYSTEM_MAPPINGSOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGS
   {
     protected System.Collections.Generic.List<CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPING> m_CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPING;
     public List<CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPING> CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPING

@@ -1,3 +1,5 @@
+using XmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1728;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class SYSTEM_MAPPINGSW_IMPL_MAPPINGS
+  public partial class SYSTEM_MAPPINGSW_IMPL_MAPPINGS
   {
     protected System.Collections.Generic.List<SWC_TO_IMPL_MAPPING> m_SWC_TO_IMPL_MAPPING;
     public List<SWC_TO_IMPL_MAPPING> SWC_TO_IMPL_MAPPING

@@ -1,10 +1,12 @@
+using XmlScanReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1730;
 namespace ValreRex.ASLL {
 	using System.Runtime.CompilerServices;
 	using System.Xml;
 	using ToolsTop;
 	using ToolsTop.Attributes;
 	using ValreRex.Xml.Helper;
-	public class VARIABLE_ACCESS : ARIdentifiable {
+	public partial class VARIABLE_ACCESS : ARIdentifiable {
 		protected VARIABLE_ACCESSSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected RTE_API_RETURN_VALUE_PROVISION_ENUM m_RETURN_VALUE_PROVISION;
 		protected AUTOSAR_VARIABLE_REF m_ACCESSED_VARIABLE;
@@ -55,7 +57,7 @@ namespace ValreRex.ASLL {
 			ToXml_0(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
 		}
-		internal override void ToXml_0(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void ToXml_0(XmlStreamWriter sbXml, string sTag, string sType) {
 			int stringBuilderCapacity = 5 + sTag.Length + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_UUID != null ? this.m_UUID.Length * 8 : 0) + 15 + 12;
 			sbXml.EnsureCapacity((uint)stringBuilderCapacity);
 			sbXml.Write('<');

@@ -1,3 +1,5 @@
+using XmlScaninfoBase = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1731;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
@@ -131,7 +133,7 @@ namespace ValreRex.ASLL {
     /// <param name="sbXml">The XML string receiving the XML format of instance.</param>
     /// <param name="sTag">The Tag string to write an element.</param>
     /// <param name="sType">The type name expected by the parent element.</param>
-    internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
       int length = 5 + sTag.Length + 8 + 35
         + 5 + (m_S != null ? m_S.Length * 8 : 0)
         + 5 + (m_T != null ? m_T.Length * 8 : 0)

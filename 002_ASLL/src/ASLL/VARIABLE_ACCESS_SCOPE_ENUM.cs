@@ -1,10 +1,12 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1732;
 using System.Security.Cryptography;
 using System.Collections.Concurrent;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-  public class VARIABLE_ACCESS_SCOPE_ENUM: ARObjectBase {
+  public partial class VARIABLE_ACCESS_SCOPE_ENUM: ARObjectBase {
     protected VARIABLE_ACCESS_SCOPE_ENUM__SIMPLE m_Value;
     public VARIABLE_ACCESS_SCOPE_ENUM__SIMPLE Value {
       get { return m_Value; }
@@ -12,7 +14,7 @@ namespace ValreRex.ASLL {
     }
 
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
-      TestFields();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
       ToXmlNC(sbXml, sTag, sType);
 
@@ -20,7 +22,7 @@ namespace ValreRex.ASLL {
       return;
       }
 
-    internal override void ToXmlNC(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void ToXmlNC(XmlStreamWriter sbXml, string sTag, string sType) {
 
       int siLen = 5  + sTag.Length + 5 + (m_S?.Length ?? 0) * 8 +
         5 + (m_T?.Length ?? 0) * 8  +  10 + 16 + 12;
@@ -53,7 +55,7 @@ namespace ValreRex.ASLL {
       return; }
     public  static VARIABLE_ACCESS_SCOPE_ENUM FromXml(string sXml) {
 
-      TestFields();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (XmlScan s = new XmlScan(sXml, "VARIABLE-ACCESS-SCOPE-ENUM", false)) {
         bool b;
         return FromXml(s,out b);

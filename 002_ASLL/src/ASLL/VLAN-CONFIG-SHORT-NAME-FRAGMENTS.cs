@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F1734;
 namespace ValreRex.ASLL
 {
     //
     // VLAN-CONFIG-SHORT-NAME-FRAGMENTS
     //
-    public class VLAN_CONFIGSHORT_NAME_FRAGMENTS
+    public partial class VLAN_CONFIGSHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -39,11 +40,11 @@ namespace ValreRex.ASLL
         public static VLAN_CONFIGSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             ValreRex.Toolbox.DevTools.Guard.Check();
-            using (var tr = new ValreRex.Xml.Helper.XmlTextReader(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (var tr = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
                 return ReadXml(tr, out _);
         } // FromXml
 
-        private static unsafe bool MatchesAt(ValreRex.Xml.Helper.XmlTextReader tr, string sText)
+        private static unsafe bool MatchesAt(global::Native.XmlStreamScanner tr, string sText)
         {
             char* p = tr.Buffer + tr.Position;
             for (int i = 0; i < sText.Length; i++)
@@ -56,7 +57,7 @@ namespace ValreRex.ASLL
             return true;
         } // MatchesAt
 
-        internal static unsafe VLAN_CONFIGSHORT_NAME_FRAGMENTS ReadXml(ValreRex.Xml.Helper.XmlTextReader tr, out bool bScanEndTag)
+        internal static unsafe VLAN_CONFIGSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner tr, out bool bScanEndTag)
         {
             VLAN_CONFIGSHORT_NAME_FRAGMENTS retVal = new VLAN_CONFIGSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

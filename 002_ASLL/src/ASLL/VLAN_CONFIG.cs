@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1735;
 using ValreRex.Xml.Helper;
 
-using ValreRex.Xml.Scanning;
+
 using DevTools = ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL
 {
-public class VLAN_CONFIG : ARIdentifiable {
+public partial class VLAN_CONFIG : ARIdentifiable {
 	protected VLAN_CONFIGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 	protected POSITIVE_INTEGER m_VLAN_IDENTIFIER;
 	public VLAN_CONFIGSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
@@ -29,7 +31,7 @@ public class VLAN_CONFIG : ARIdentifiable {
 		WriteXml(sbXml, sTag, sType);
 		sbXml.Append('\r', '\n');
 	}
-	internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
+	internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
 		int length = 2 + 3 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 11 + 12;
 		sbXml.EnsureCapacity((uint)length);
 		sbXml.Append('<');

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1739;
 using System;
 using static ValreRex.Xml.Helper.XmlStreamWriter;
 using System.Xml.Serialization;
@@ -6,7 +7,7 @@ using System.Xml;
 
 namespace ValreRex.ASLL
 {
-    public class PARAMETER_PROVIDE_COM_SPECINIT_VALUE
+    public partial class PARAMETER_PROVIDE_COM_SPECINIT_VALUE
     {               
         protected ARObjectBase m_Choice;
 
@@ -22,7 +23,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        private delegate ARObjectBase ChoiceReader(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag);
+        private delegate ARObjectBase ChoiceReader(global::Native.XmlStreamScanner s, out bool bScanEndTag);
 
         
         public void ToXml(XmlStreamWriter sbXml, string sTag)
@@ -105,14 +106,14 @@ namespace ValreRex.ASLL
         public static PARAMETER_PROVIDE_COM_SPECINIT_VALUE FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();             
-            using ( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "INIT-VALUE", false))
+            using ( global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "INIT-VALUE", false))
             {
                 bool bScanEndTag;
                 return jdm(scanner, out bScanEndTag);
             }
         }
 
-        internal static unsafe PARAMETER_PROVIDE_COM_SPECINIT_VALUE jdm(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe PARAMETER_PROVIDE_COM_SPECINIT_VALUE jdm(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             PARAMETER_PROVIDE_COM_SPECINIT_VALUE result = new PARAMETER_PROVIDE_COM_SPECINIT_VALUE();
             bScanEndTag = true;
@@ -150,7 +151,7 @@ namespace ValreRex.ASLL
             return result;
         }
 
-        private static ARObjectBase ReadChoice(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, ARObjectBase choice, string sTag, ChoiceReader reader)
+        private static ARObjectBase ReadChoice(global::Native.XmlStreamScanner s, ARObjectBase choice, string sTag, ChoiceReader reader)
         {
             int nLen = sTag.Length;
             s.__n422bc3492ff34cb974613531++;
@@ -187,12 +188,12 @@ namespace ValreRex.ASLL
             return choice;
         }
 
-        private static unsafe char CharAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint nOffset)
+        private static unsafe char CharAt(global::Native.XmlStreamScanner s, uint nOffset)
         {
             return (char)*(ushort*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)((s.__nfbf985a0b409cfd823ca7453 + nOffset) * 2ul));
         }
 
-        private static bool IsTextAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint nOffset, string sText)
+        private static bool IsTextAt(global::Native.XmlStreamScanner s, uint nOffset, string sText)
         {
             for (int i = 0; i < sText.Length; i++)
             {

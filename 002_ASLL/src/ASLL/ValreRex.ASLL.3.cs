@@ -1,3 +1,5 @@
+using ParameterizedScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1740;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 #if DEVTOOLS
@@ -7,7 +9,7 @@ using ValreRex.Toolbox.Devtools;
 namespace ValreRex.ASLL
 {
 #region ValreRex.ASLL.SERVICE_INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS
-public class SERVICE_INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS
+public partial class SERVICE_INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS
 {
 	protected List<ValreRex.ASLL.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -145,7 +147,7 @@ public class SERVICE_INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS
 }	
 	#endregion /* ValreRex.ASLL.SERVICE_INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS */
 	#region ValreRex.ASLL.SERVICE_INTERFACE_MAPPING_SETELEMENT_MAPPINGS
-public class SERVICE_INTERFACE_MAPPING_SETELEMENT_MAPPINGS
+public partial class SERVICE_INTERFACE_MAPPING_SETELEMENT_MAPPINGS
 {
 	protected List<ValreRex.ASLL.ARIdentifiable> m_Choice;
 

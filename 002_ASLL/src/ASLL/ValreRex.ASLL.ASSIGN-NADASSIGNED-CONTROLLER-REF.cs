@@ -1,11 +1,12 @@
+using ValreRex.Xml.Dialects.F1741;
 using System.Diagnostics.Contracts;
 using System.Linq;
 using c = ValreRex.ASLL.LIN_DASSIGNED_CONTROLLER__SUBTYPES_TABLE;
-using s = ValreRex.Xml.Helper.XmlStringScanner;
+using s = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {
-    public class ASSIGN_NADASSIGNED_CONTROLLER_REF : ARRefBase
+    public partial class ASSIGN_NADASSIGNED_CONTROLLER_REF : ARRefBase
     {
         protected LIN_SLAVE__SUBTYPES_ENUM m_DEST; // Sub type without prefix, is mandatory
         protected string m_Value;
@@ -36,7 +37,7 @@ namespace ValreRex.ASLL
         }
         
         // Allow sub types to hook into this method
-        internal override void ToXmlFrom(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlFrom(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             const int c_nStaticLen = 5 + 8 + 9 + 5 + 5 + 8 + 19 + 9 + 33;
             int nLen =  c_nStaticLen + sTag.Length + (m_S != null ? m_S.Length * 8 : 0) + (m_T != null ? m_T.Length * 8 : 0) + (m_BASE != null ? m_BASE.Length * 8 : 0) + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 12;
@@ -90,7 +91,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static unsafe ASSIGN_NADASSIGNED_CONTROLLER_REF ScanXml(ValreRex.Xml.Helper.XmlStringScanner s, out bool bScanEndTag)
+        internal static unsafe ASSIGN_NADASSIGNED_CONTROLLER_REF ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             Contract.Requires(null != s);
             Contract.Ensures(null != Contract.Result<ASSIGN_NADASSIGNED_CONTROLLER_REF>());

@@ -1,9 +1,11 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1743;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACENAMESPACES
+    public partial class DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACENAMESPACES
     {
 
         protected List<SYMBOL_PROPS> m_SYMBOL_PROPS;

@@ -1,6 +1,8 @@
-using ValreRex.ASLL.Runtime;
+using XmlBufferScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1744;
+
 using ValreRex.ASLL.Enums;
-using ValreRex.Xml.Scanning;
+
 using ValreRex.Xml.Helper;
 using System.Linq;
 using System.Collections.Generic;
@@ -251,7 +253,7 @@ namespace ValreRex.ASLL
                 } // public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 
 
-                internal override void ToXmlIntern(XmlStreamWriter sbXml, string sTag, string sType)
+                internal void ToXmlIntern(XmlStreamWriter sbXml, string sTag, string sType)
                 {
                     int _n = 5 + sTag.Length + 8 + 32 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 89 + 12;
                     sbXml.EnsureCapacity((uint)_n);

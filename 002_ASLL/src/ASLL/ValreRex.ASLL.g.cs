@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1745;
 namespace ValreRex.ASLL {
 	public class SW_SYSTEMCONSTANT_VALUE_SET: ARIdentifiable {
 		#region Constructors
@@ -39,7 +40,7 @@ namespace ValreRex.ASLL {
 		#endregion // M:ToXml(ValreRex.Xml.Helper.XmlStreamWriter,System.String,System.String)
 
 		#region M:ToAslXml(ValreRex.Xml.Helper.XmlStreamWriter,System.String,System.String)
-		internal override void ToAslXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void ToAslXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
 			var iLen = 5 + sTag.Length + 5
 				+(m_S != null ? m_S.Length * 8 : 0) + 5
 				+(m_T != null ? m_T.Length * 8 : 0) + 8
@@ -115,14 +116,14 @@ namespace ValreRex.ASLL {
 
 		public static SW_SYSTEMCONSTANT_VALUE_SET FromXml(string sXml) {
 			Tracer.Current.Probe.Enter();
-			using(var sxl = new ValreRex.Xml.Helper.ObjectFromXmlScanHandler(sXml, "SW-SYSTEMCONSTANT-VALUE-SET", false))
+			using(var sxl = new global::Native.XmlStreamScanner(sXml, "SW-SYSTEMCONSTANT-VALUE-SET", false))
 				return FromXmlScanHandler(sxl, out _);
 		}
 
-		#region M:FromXmlScanHandler(ValreRex.Xml.Helper.ObjectFromXmlScanHandler,System.Boolean@)
+		#region M:FromXmlScanHandler(global::Native.XmlStreamScanner,System.Boolean@)
 		/// <returns>Created AUTOSAR Model object</returns>
 		/// <exception cref='ValreRex.Xml.Helper.XmlScanException'/>
-		internal static unsafe SW_SYSTEMCONSTANT_VALUE_SET FromXmlScanHandler(ValreRex.Xml.Helper.ObjectFromXmlScanHandler s, out bool bScanEndTag) {
+		internal static unsafe SW_SYSTEMCONSTANT_VALUE_SET FromXmlScanHandler(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 			var x = new SW_SYSTEMCONSTANT_VALUE_SET();
 			var hasS = false;
 			var hasT = false;
@@ -496,6 +497,6 @@ namespace ValreRex.ASLL {
 			}
 			return x;
 		}
-		#endregion // M:FromXmlScanHandler(ValreRex.Xml.Helper.ObjectFromXmlScanHandler,System.Boolean@)
+		#endregion // M:FromXmlScanHandler(global::Native.XmlStreamScanner,System.Boolean@)
 	}  // end of class SW_SYSTEMCONSTANT_VALUE_SET
 } // end of namespace ValreRex.ASLL

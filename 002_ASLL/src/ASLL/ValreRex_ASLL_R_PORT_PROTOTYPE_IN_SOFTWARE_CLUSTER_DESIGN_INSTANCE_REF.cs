@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F1751;
 namespace ValreRex.ASLL
 {
     using Xml.Helper;
     
     
-    public class R_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REF : ARObjectBase
+    public partial class R_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REF : ARObjectBase
     {
         #region Constructors
 #nullable enable
@@ -66,7 +67,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
         
-        internal override void ToXmlCore(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlCore(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize = 5 + sTag.Length + 5 + (null == this.m_S? 0 : this.m_S.Length * 8) + 5 + (null == this.m_T? 0 : this.m_T.Length * 8) + 56 + 12;
             sbXml.Ensure(((uint)(iSize)));
@@ -113,11 +114,11 @@ namespace ValreRex.ASLL
         public static R_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REF FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using ValreRex_ASLL.XmlScan s = new ValreRex_ASLL.XmlScan(sXml, "R-PORT-PROTOTYPE-IN-SOFTWARE-CLUSTER-DESIGN-INSTANCE-REF", false);
+            using global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "R-PORT-PROTOTYPE-IN-SOFTWARE-CLUSTER-DESIGN-INSTANCE-REF", false);
             return kbq(s, out _);
         }
         
-        internal static unsafe R_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REF kbq(ValreRex_ASLL.XmlScan s, out bool bScanEndTag)
+        internal static unsafe R_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REF kbq(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var collection = new R_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REF();
             bool visitedS = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1752;
 namespace ValreRex.ASLL {
     using System;
     using d.h;
@@ -64,7 +65,7 @@ namespace ValreRex.ASLL {
             WriteXmlElement(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
-        internal override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType) {
             Int32 iSize = 5
                             + sTag.Length
                             + 5 + ((null != m_S) ? m_S.Length * 8 : 0)
@@ -140,14 +141,14 @@ namespace ValreRex.ASLL {
 
         public static TIME_SYNC_PORT_PROTOTYPE_TO_TIME_BASE_MAPPING FromXml(String sXml) {
             XmlHelperDLL.CheckVersion();
-            using (var s = new XmlScan.XmlScanner(sXml, "TIME-SYNC-PORT-PROTOTYPE-TO-TIME-BASE-MAPPING", false)) {
+            using (var s = new global::Native.XmlStreamScanner(sXml, "TIME-SYNC-PORT-PROTOTYPE-TO-TIME-BASE-MAPPING", false)) {
                 Boolean bScanEndTag;
                 return ScanXml(s, out bScanEndTag);
             }
         }
 
         #pragma warning disable 1591
-        unsafe internal static TIME_SYNC_PORT_PROTOTYPE_TO_TIME_BASE_MAPPING ScanXml(XmlScan.XmlScanner s, out Boolean bScanEndTag) {
+        unsafe internal static TIME_SYNC_PORT_PROTOTYPE_TO_TIME_BASE_MAPPING ScanXml(global::Native.XmlStreamScanner s, out Boolean bScanEndTag) {
             TIME_SYNC_PORT_PROTOTYPE_TO_TIME_BASE_MAPPING o = new TIME_SYNC_PORT_PROTOTYPE_TO_TIME_BASE_MAPPING();
             Boolean bS = false;
             Boolean bT = false;

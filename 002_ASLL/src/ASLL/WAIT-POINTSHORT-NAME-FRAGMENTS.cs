@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1754;
 #pragma warning disable 0168, 1591
 using System;
 using System.Collections.Generic;
@@ -18,7 +20,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-   public class WAIT_POINTSHORT_NAME_FRAGMENTS
+   public partial class WAIT_POINTSHORT_NAME_FRAGMENTS
    {
       #region Contained members.
 

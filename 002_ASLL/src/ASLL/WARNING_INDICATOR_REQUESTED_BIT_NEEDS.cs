@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1755;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -24,7 +26,7 @@ namespace ValreRex.ASLL {
             sbXml.Append('\r', '\n');
         }
 
-	internal override void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType) {
+	internal void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType) {
             int iEstimated = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length*8 : 0) + 5 + (m_T != null ? m_T.Length*8 : 0) + 8 + (m_UUID != null ? m_UUID.Length*8 : 0) + 37 + 12;
             sbXml.Reserve((uint)iEstimated);
             sbXml.Append('<');

@@ -1,8 +1,10 @@
+using ASLL_XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1756;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class XFILE : ARReferrable
+    public partial class XFILE : ARReferrable
     {
         protected XFILESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected SINGLE_LANGUAGE_LONG_NAME m_LONG_NAME_1;
@@ -74,7 +76,7 @@ namespace ValreRex.ASLL
             ToXml_internal(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         }
-        internal override void ToXml_internal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_internal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             var n = 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 5 + 2 + (2 + 2 + 2 + 1 + 5);
             sbXml.ReserveBufferSpace((uint)n);

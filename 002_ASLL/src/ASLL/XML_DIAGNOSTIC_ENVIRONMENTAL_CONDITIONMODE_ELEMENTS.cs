@@ -1,10 +1,12 @@
+using XmlScanGenerator = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1757;
 namespace ValreRex.ASLL
 {
 	using System.Collections.Generic;
 	using ValreRex.Xml.Helper;
-	using ValreRex.ASLL.Scanning;
-	using ValreRex.ASLL.Runtime;
-	public class DIAGNOSTIC_ENVIRONMENTAL_CONDITIONMODE_ELEMENTS
+
+
+	public partial class DIAGNOSTIC_ENVIRONMENTAL_CONDITIONMODE_ELEMENTS
 	{
 		protected List<ARReferrable> m_Choice;
 		public List<ARReferrable> Choice { get { return m_Choice; } set { m_Choice = value; } }

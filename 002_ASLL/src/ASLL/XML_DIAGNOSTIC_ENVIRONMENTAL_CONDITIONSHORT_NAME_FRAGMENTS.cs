@@ -1,11 +1,13 @@
+using XmlScanGenerator = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1758;
 namespace ValreRex.ASLL
 {
-	using ValreRex.ASLL.Scanning;
-	using ValreRex.ASLL.Runtime;
+
+
 	using System.Collections.Generic;
 	using ValreRex.Xml.Helper;
 
-	public class DIAGNOSTIC_ENVIRONMENTAL_CONDITIONSHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_ENVIRONMENTAL_CONDITIONSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1762;
 using System.Xml;
 using System.Collections.Generic;
 using System.Xml.Serialization;
@@ -7,7 +8,7 @@ using ValreRex.Toolbox;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_VALUE_NEEDSSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_VALUE_NEEDSSHORT_NAME_FRAGMENTS
     {
 
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -53,14 +54,14 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_VALUE_NEEDSSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             ValreRex.Toolbox.HighOrderUsageControl.JustMakeSureIsCalled();
-            using (ValreRex.Xml.Helper.XmlScan oXmlScan = new XmlScan(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner oXmlScan = new XmlScan(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;
                 return (FromXmlInternal(oXmlScan, out bScanEndTag));
             }
         }
 
-        internal static unsafe DIAGNOSTIC_VALUE_NEEDSSHORT_NAME_FRAGMENTS FromXmlInternal(ValreRex.Xml.Helper.XmlScan XMLInputStream, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_VALUE_NEEDSSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner XMLInputStream, out bool bScanEndTag)
         {
             DIAGNOSTIC_VALUE_NEEDSSHORT_NAME_FRAGMENTS CurrentSHORT_NAME_FRAGMENTS = new DIAGNOSTIC_VALUE_NEEDSSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
@@ -126,7 +127,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class DIAGNOSTIC_VALUE_NEEDSAUDIENCES
+    public partial class DIAGNOSTIC_VALUE_NEEDSAUDIENCES
     {
 
         protected List<DIAGNOSTIC_AUDIENCE_ENUM> m_AUDIENCE;
@@ -172,14 +173,14 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_VALUE_NEEDSAUDIENCES FromXml(string sXml)
         {
             ValreRex.Toolbox.HighOrderUsageControl.JustMakeSureIsCalled();
-            using (ValreRex.Xml.Helper.XmlScan oXmlScan = new XmlScan(sXml, "AUDIENCES", false))
+            using (global::Native.XmlStreamScanner oXmlScan = new XmlScan(sXml, "AUDIENCES", false))
             {
                 bool bScanEndTag;
                 return (FromXmlInternal(oXmlScan, out bScanEndTag));
             }
         }
 
-        internal static unsafe DIAGNOSTIC_VALUE_NEEDSAUDIENCES FromXmlInternal(ValreRex.Xml.Helper.XmlScan XMLInputStream, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_VALUE_NEEDSAUDIENCES FromXmlInternal(global::Native.XmlStreamScanner XMLInputStream, out bool bScanEndTag)
         {
             DIAGNOSTIC_VALUE_NEEDSAUDIENCES CurrentAUDIENCES = new DIAGNOSTIC_VALUE_NEEDSAUDIENCES();
             bScanEndTag = true;

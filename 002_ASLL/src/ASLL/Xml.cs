@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1763;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
@@ -28,10 +29,10 @@ namespace ValreRex.ASLL
 				public static DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPINGSHORT_NAME_FRAGMENTS FromXml( string sXml )
 					{
 						Guard . Check( );
-						using( ValreRex . ASLL . XmlScanner s = new ValreRex . ASLL . XmlScanner( sXml , "SHORT-NAME-FRAGMENTS" , false ) )
+						using( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner( sXml , "SHORT-NAME-FRAGMENTS" , false ) )
 							return FromXml( s , out bool bScanEndTag );
 					}
-				internal static unsafe DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPINGSHORT_NAME_FRAGMENTS FromXml( ValreRex . ASLL . XmlScanner s , out bool bScanEndTag )
+				internal static unsafe DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPINGSHORT_NAME_FRAGMENTS FromXml( global::Native.XmlStreamScanner s , out bool bScanEndTag )
 					{
 						char * pXml = s . pXml;
 						DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPINGSHORT_NAME_FRAGMENTS o = new DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPINGSHORT_NAME_FRAGMENTS( );
@@ -97,7 +98,7 @@ namespace ValreRex.ASLL
 						Write( sbXml , sTag , sType );
 						sbXml . Append_( '\r' , '\n' );
 					}
-				internal override void Write( ValreRex . Xml . Helper . XmlStreamWriter sbXml , string sTag , string sType )
+				internal void Write( ValreRex . Xml . Helper . XmlStreamWriter sbXml , string sTag , string sType )
 					{
 						int nsbXmlLengthAfter = 5 + sTag . Length + 8 + 23 + 5 + ( m_S != null ? m_S . Length * 8 : 0 ) + 5 + ( m_T != null ? m_T . Length * 8 : 0 ) + 8 + ( m_BASE != null ? m_BASE . Length * 8 : 0 ) + 19 + ( m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE . Length * 8 : 0 ) + 9 + ( m_INDEX != null ? m_INDEX . Length * 8 : 0 ) + 74 + 12;
 						sbXml . Ensure( ( uint ) nsbXmlLengthAfter );
@@ -146,10 +147,10 @@ namespace ValreRex.ASLL
 				public static DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPINGDIAGNOSTIC_DATA_ELEMENT_REF FromXml( string sXml )
 					{
 						Guard . Check( );
-						using( ValreRex . ASLL . XmlScanner s = new ValreRex . ASLL . XmlScanner( sXml , "DIAGNOSTIC-DATA-ELEMENT-REF" , false ) )
+						using( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner( sXml , "DIAGNOSTIC-DATA-ELEMENT-REF" , false ) )
 							return FromXml( s , out bool bScanEndTag );
 					}
-				internal static unsafe DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPINGDIAGNOSTIC_DATA_ELEMENT_REF FromXml( ValreRex . ASLL . XmlScanner s , out bool bScanEndTag )
+				internal static unsafe DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPINGDIAGNOSTIC_DATA_ELEMENT_REF FromXml( global::Native.XmlStreamScanner s , out bool bScanEndTag )
 					{
 						char * pXml = s . pXml;
 						DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPINGDIAGNOSTIC_DATA_ELEMENT_REF o = new DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPINGDIAGNOSTIC_DATA_ELEMENT_REF( );

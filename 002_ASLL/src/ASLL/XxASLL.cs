@@ -1,10 +1,12 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1789;
 namespace ValreRex.ASLL
 {
 	using System;
 	using ValreRex.Xml.Helper;
-	using ValreRex.Xml.Scanning;
+
 	
-	public class OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFBASE_REF:ARRefBase
+	public partial class OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFBASE_REF:ARRefBase
 	{
 		protected SW_COMPONENT_TYPE__SUBTYPES_ENUM m_DEST;
 		public SW_COMPONENT_TYPE__SUBTYPES_ENUM DEST
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
 			this.BaseToXml(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
 		}
-		internal override void BaseToXml(XmlStreamWriter sbXml, string sTag, string	sType)
+		internal void BaseToXml(XmlStreamWriter sbXml, string sTag, string	sType)
 		{
 			int iSpace = 5 + sTag.Length + 8 + 39
 			+		5 + (null != this.m_S ? this.m_S.Length * 8 : 0)
@@ -220,7 +222,7 @@ namespace ValreRex.ASLL
 			return result;
 		}
 	}
-	public class OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFCONTEXT_COMPONENT_REF:ARRefBase
+	public partial class OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFCONTEXT_COMPONENT_REF:ARRefBase
 	{
 		protected SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 		public SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM DEST
@@ -242,7 +244,7 @@ namespace ValreRex.ASLL
 			this.BaseToXml(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
 		}
-		internal override void BaseToXml(XmlStreamWriter sbXml, string sTag, string	sType)
+		internal void BaseToXml(XmlStreamWriter sbXml, string sTag, string	sType)
 		{
 			int iSpace = 5 + sTag.Length + 8 + 22
 			+		5 + (null != this.m_S ? this.m_S.Length * 8 : 0)

@@ -1,16 +1,18 @@
-using __ne1bf3cb5cc3d292e69c859c8;
-using __n0d797bc75e02466e8622252e;
-using __ndb5b52a51b11429d8122d44a;
+using XmlScanner_0 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1795;
 
-using ValreRex.Toolbox.AUTOSAR.ARXML;
-using ValreRex.Toolbox.AUTOSAR.ARObject;
+
+
+
+
+
 using ValreRex.Xml.Helper;
 
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
 namespace ValreRex.ASLL {
-	public class DIAGNOSTIC_RESPONSE_ON_EVENTEVENTS {
+	public partial class DIAGNOSTIC_RESPONSE_ON_EVENTEVENTS {
 		protected List<ARObjectBase> m_Choice;
 		public List<ARObjectBase> Choice {
 			get {

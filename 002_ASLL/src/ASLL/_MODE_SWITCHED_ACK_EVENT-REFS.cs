@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1799;
 using System.Diagnostics.CodeAnalysis;
-using ValreRex.DevTools.Diagnostics;
-using ValreRex.ASLL.IO;
+
+
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class MODE_SWITCHED_ACK_EVENTSTART_ON_EVENT_REF : ARRefBase
+	public partial class MODE_SWITCHED_ACK_EVENTSTART_ON_EVENT_REF : ARRefBase
 	{
 		/// <summary>
 		/// Kind of target representation of the target the reference is pointing to (e.g. data identifier, diagnostic service, routine, swc instance, etc).
@@ -56,7 +58,7 @@ namespace ValreRex.ASLL
 			sbXml.Add('\r', '\n');
 		}
 
-		internal override void ToXmlWithoutInitialCheck(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlWithoutInitialCheck(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length + 8 + 15 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 41 + 12;
 			sbXml.IncreaseCapacityFor(unchecked((uint)capacity));
@@ -239,7 +241,7 @@ namespace ValreRex.ASLL
 			return result;
 		}
 	}
-	public class MODE_SWITCHED_ACK_EVENTEVENT_SOURCE_REF : ARRefBase
+	public partial class MODE_SWITCHED_ACK_EVENTEVENT_SOURCE_REF : ARRefBase
 	{
 		/// <summary>
 		/// Kind of target representation of the target the reference is pointing to (e.g. data identifier, diagnostic service, routine, swc instance, etc).
@@ -289,7 +291,7 @@ namespace ValreRex.ASLL
 			sbXml.Add('\r', '\n');
 		}
 
-		internal override void ToXmlWithoutInitialCheck(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlWithoutInitialCheck(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length + 8 + 17 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 39 + 12;
 			sbXml.IncreaseCapacityFor(unchecked((uint)capacity));

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1803;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL {
     /// <summary>
     /// This class implements the DIAGNOSTIC-PROTOCOL-DIAGNOSTIC-CONNECTIONS
     /// </summary>
-    public class DIAGNOSTIC_PROTOCOLDIAGNOSTIC_CONNECTIONS {
+    public partial class DIAGNOSTIC_PROTOCOLDIAGNOSTIC_CONNECTIONS {
         /// <summary>The DIAGNOSTIC_CONNECTION_REF_CONDITIONAL member element.</summary>
         protected List<DIAGNOSTIC_CONNECTION_REF_CONDITIONAL> m_DIAGNOSTIC_CONNECTION_REF_CONDITIONAL;
         /// <summary>Accessor to the DIAGNOSTIC_CONNECTION_REF_CONDITIONAL member element.</summary>

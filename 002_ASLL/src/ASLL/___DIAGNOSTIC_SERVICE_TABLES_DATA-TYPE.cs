@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1804;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL {
     /// <summary>
     /// This class implements the DIAGNOSTIC-PROTOCOL-SERVICE-TABLES
     /// </summary>
-    public class DIAGNOSTIC_PROTOCOLSERVICE_TABLES {
+    public partial class DIAGNOSTIC_PROTOCOLSERVICE_TABLES {
         /// <summary>The DIAGNOSTIC_SERVICE_TABLE_REF_CONDITIONAL member element.</summary>
         protected List<DIAGNOSTIC_SERVICE_TABLE_REF_CONDITIONAL> m_DIAGNOSTIC_SERVICE_TABLE_REF_CONDITIONAL;
         /// <summary>Accessor to the DIAGNOSTIC_SERVICE_TABLE_REF_CONDITIONAL member element.</summary>

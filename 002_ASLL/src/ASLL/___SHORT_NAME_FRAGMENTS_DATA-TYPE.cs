@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1805;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL {
     /// <summary>
     /// This class implements the DIAGNOSTIC-PROTOCOL-SHORT-NAME-FRAGMENTS
     /// </summary>
-    public class DIAGNOSTIC_PROTOCOLSHORT_NAME_FRAGMENTS {
+    public partial class DIAGNOSTIC_PROTOCOLSHORT_NAME_FRAGMENTS {
         /// <summary>The SHORT_NAME_FRAGMENT member element.</summary>
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         /// <summary>Accessor to the SHORT_NAME_FRAGMENT member element.</summary>

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1807;
 using ValreRex.Xml.Helper;
 using __C = ValreRex.ASLL.c.e;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_EVENT_TO_SECURITY_EVENT_MAPPINGDIAGNOSTIC_EVENT_REF : ARRefBase
+	public partial class DIAGNOSTIC_EVENT_TO_SECURITY_EVENT_MAPPINGDIAGNOSTIC_EVENT_REF : ARRefBase
 	{
 		protected DIAGNOSTIC_EVENT__SUBTYPES_ENUM m_DEST;
 
@@ -40,7 +42,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int xmlLength =
 				5 + sTag.Length + 8 + 16 + 5 +

@@ -1,10 +1,12 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1832;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using System;
 
 namespace ValreRex.ASLL {
-	public class SENDER_RECEIVER_INTERFACEDATA_ELEMENTS {
+	public partial class SENDER_RECEIVER_INTERFACEDATA_ELEMENTS {
 		protected List<VARIABLE_DATA_PROTOTYPE> m_VARIABLE_DATA_PROTOTYPE;
 		public List<VARIABLE_DATA_PROTOTYPE> VARIABLE_DATA_PROTOTYPE {
 			get {

@@ -1,10 +1,12 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1834;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using System;
 
 namespace ValreRex.ASLL {
-	public class SENDER_RECEIVER_INTERFACEMETA_DATA_ITEM_SETS {
+	public partial class SENDER_RECEIVER_INTERFACEMETA_DATA_ITEM_SETS {
 		protected List<META_DATA_ITEM_SET> m_META_DATA_ITEM_SET;
 		public List<META_DATA_ITEM_SET> META_DATA_ITEM_SET {
 			get {

@@ -1,10 +1,12 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1835;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using System;
 
 namespace ValreRex.ASLL {
-	public class SENDER_RECEIVER_INTERFACENAMESPACES {
+	public partial class SENDER_RECEIVER_INTERFACENAMESPACES {
 		protected List<SYMBOL_PROPS> m_SYMBOL_PROPS;
 		public List<SYMBOL_PROPS> SYMBOL_PROPS {
 			get {

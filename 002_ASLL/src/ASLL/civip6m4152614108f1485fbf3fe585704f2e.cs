@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1843;
 using System;
 using System.Collections.Generic;
 
@@ -65,7 +66,7 @@ namespace ValreRex.ASLL
 		{
 			try
 			{
-				using(Xml.Helper.XmlStringScanner scanner = new Xml.Helper.XmlStringScanner(sXml, "GLOBAL-TIME-DOMAIN-PROPERTYS", false))
+				using(global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "GLOBAL-TIME-DOMAIN-PROPERTYS", false))
 				{
 					bool bScanEndTag;
 					return _FromXml(scanner, out bScanEndTag);
@@ -78,7 +79,7 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		internal unsafe static GLOBAL_TIME_DOMAINGLOBAL_TIME_DOMAIN_PROPERTYS _FromXml(Xml.Helper.XmlStringScanner s, out bool bScanEndTag)
+		internal unsafe static GLOBAL_TIME_DOMAINGLOBAL_TIME_DOMAIN_PROPERTYS _FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			GLOBAL_TIME_DOMAINGLOBAL_TIME_DOMAIN_PROPERTYS ascThis = new GLOBAL_TIME_DOMAINGLOBAL_TIME_DOMAIN_PROPERTYS();
 			bScanEndTag = true;

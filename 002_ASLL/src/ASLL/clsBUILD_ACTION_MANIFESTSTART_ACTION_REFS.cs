@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1844;
 #nullable enable
 
 namespace ValreRex.ASLL {
@@ -6,7 +7,7 @@ using System.Collections.Generic;
 using System.Xml;
 
 using XmlStreamWriter = ValreRex.Xml.Helper.XmlStreamWriter;
-using XmlScanner = ValreRex.Xml.Helper.XmlScanner;
+using XmlScanner = global::Native.XmlStreamScanner;
 using XmlScanException = ValreRex.Xml.Helper.XmlScanException;
 
 
@@ -22,7 +23,7 @@ public class BUILD_ACTION_MANIFESTSTART_ACTION_REFSSTART_ACTION_REF:ARRefBase {
 		ToXmlInternal(sbXml,sTag,sType);
 		sbXml.Append('\r','\n');
 	}
-	internal override unsafe void ToXmlInternal(XmlStreamWriter? sb_1Xml,string sTag,string sType)
+	internal unsafe void ToXmlInternal(XmlStreamWriter? sb_1Xml,string sTag,string sType)
 	{
 		XmlStreamWriter sbXml=sb_1Xml!;
 		int n=5+sTag.Length+8+(12)+5+((m_S!=null)?(m_S.Length*8):0)
@@ -208,7 +209,7 @@ public class BUILD_ACTION_MANIFESTSTART_ACTION_REFSSTART_ACTION_REF:ARRefBase {
 } // Item : BUILD-ACTION-MANIFEST.START-ACTION-REFS.START-ACTION-REF
 
 // Element : BUILD-ACTION-MANIFEST.START-ACTION-REFS
-public class BUILD_ACTION_MANIFESTSTART_ACTION_REFS {
+public partial class BUILD_ACTION_MANIFESTSTART_ACTION_REFS {
 	
 	// List-Element : BUILD-ACTION-MANIFEST.START-ACTION-REFS.START-ACTION-REF
 	protected List<BUILD_ACTION_MANIFESTSTART_ACTION_REFSSTART_ACTION_REF>? m_START_ACTION_REF; public List<BUILD_ACTION_MANIFESTSTART_ACTION_REFSSTART_ACTION_REF>? START_ACTION_REF { set{ m_START_ACTION_REF=value; } get{ return m_START_ACTION_REF; } }

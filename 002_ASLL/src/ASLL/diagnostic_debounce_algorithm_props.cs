@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1849;
 using System;
 using System.Dynamic;
 using System.Xml;
@@ -7,7 +8,7 @@ using ValreRex.Xml.Helper;
 using ScanHelper = ValreRex.Xml.Helper.__nb7ff5f31ede4396e444694b3;
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_DEBOUNCE_ALGORITHM_PROPS : ARReferrable
+	public partial class DIAGNOSTIC_DEBOUNCE_ALGORITHM_PROPS : ARReferrable
 	{
 		protected DIAGNOSTIC_DEBOUNCE_ALGORITHM_PROPSSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected DIAGNOSTIC_DEBOUNCE_ALGORITHM_PROPSDEBOUNCE_ALGORITHM m_DEBOUNCE_ALGORITHM;
@@ -63,7 +64,7 @@ namespace ValreRex.ASLL
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 35 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)capacity);
@@ -111,13 +112,13 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_DEBOUNCE_ALGORITHM_PROPS FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (ScanHelper.__n6045912dfca806d1449910ff scanner = new ScanHelper.__n6045912dfca806d1449910ff(sXml, "DIAGNOSTIC-DEBOUNCE-ALGORITHM-PROPS", false))
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-DEBOUNCE-ALGORITHM-PROPS", false))
 			{
 				bool scanEndTag;
 				return dvr(scanner, out scanEndTag);
 			}
 		}
-		internal unsafe static DIAGNOSTIC_DEBOUNCE_ALGORITHM_PROPS dvr(ScanHelper.__n6045912dfca806d1449910ff reader, out bool bScanEndTag)
+		internal unsafe static DIAGNOSTIC_DEBOUNCE_ALGORITHM_PROPS dvr(global::Native.XmlStreamScanner reader, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_DEBOUNCE_ALGORITHM_PROPS result = new DIAGNOSTIC_DEBOUNCE_ALGORITHM_PROPS();
 			bool hasS = false;

@@ -1,5 +1,7 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1898;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.V3;
+
 
 namespace ValreRex.ASLL {
 	/**
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL {
 		PSK Identity to Key Slot Correlation defines the Correlation of Pre Shared Key (PSK) Identities and Key Slot Identifiers.
 	</summary>
 */
-	public class PSK_IDENTITY_TO_KEY_SLOT_MAPPING: ARIdentifiable {
+	public partial class PSK_IDENTITY_TO_KEY_SLOT_MAPPING: ARIdentifiable {
 		protected PSK_IDENTITY_TO_KEY_SLOT_MAPPINGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		public PSK_IDENTITY_TO_KEY_SLOT_MAPPINGSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS { get { return m_SHORT_NAME_FRAGMENTS; } set { m_SHORT_NAME_FRAGMENTS = value; } }
 		/**

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1899;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;
@@ -149,7 +150,7 @@ namespace ValreRex.ASLL
             sbXml.Write ((char) 13, (char) 10);
         }
 
-        internal override void ToXmlImplementation(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void ToXmlImplementation(XmlStreamWriter sbXml, String sTag, String sType)
         {
             // reserve room for the starting tag with all of its attributes
             int iExactlyNeeded = 5 + /*'<' + sTag*/
@@ -277,13 +278,13 @@ namespace ValreRex.ASLL
         public static new MACHINE FromXml (string sXml)
         {
             GenerationTimeOID.Check();
-            using (ValreRex.Xml.Helper.XmlScanner xs = new ValreRex.Xml.Helper.XmlScanner (sXml, "MACHINE", false))
+            using (global::Native.XmlStreamScanner xs = new global::Native.XmlStreamScanner (sXml, "MACHINE", false))
             {
                 bool bScanEndTag = false; // wont't be used
                 return FromXmlImplementation (xs, out bScanEndTag);
             }
         }
-        internal static new  MACHINE FromXmlImplementation (ValreRex.Xml.Helper.XmlScanner xs, out bool bScanEndTag)
+        internal static new  MACHINE FromXmlImplementation (global::Native.XmlStreamScanner xs, out bool bScanEndTag)
         {
             MACHINE result = new MACHINE();
             // Expect attribute "S"

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1900;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class NUMERICAL_VALUE_SPECIFICATION : ARObjectBase
+    public partial class NUMERICAL_VALUE_SPECIFICATION : ARObjectBase
     {
         protected IDENTIFIER m_SHORT_LABEL;
 
@@ -58,7 +60,7 @@ namespace ValreRex.ASLL
             ToXml_Internal(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int len = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 2) * 4 : 0) + 5 + ((m_T != null) ? (m_T.Length * 2) * 4 : 0) + 29 + 12;
             sbXml.AdvanceCapasity((uint)len);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1909;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -15,7 +17,7 @@ namespace ValreRex.ASLL
             ToXml2(sbXml, sTag, sType);
             sbXml.BrCrLf();
         }
-        internal override void ToXml2(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void ToXml2(XmlStreamWriter sbXml, String sTag, String sType)
         {
             int nLen = (
               5 /*<sTag*/

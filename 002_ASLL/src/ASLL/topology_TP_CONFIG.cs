@@ -1,10 +1,12 @@
+using __XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1957;
 using System.Collections.Generic;
 using System.Xml;
-using Utils;
+
 
 namespace ValreRex.ASLL
 {
-    public class ETH_TP_CONFIGTP_CONNECTIONS
+    public partial class ETH_TP_CONFIGTP_CONNECTIONS
     {
         protected List<ETH_TP_CONNECTION> m_ETH_TP_CONNECTION;
         public List<ETH_TP_CONNECTION> ETH_TP_CONNECTION

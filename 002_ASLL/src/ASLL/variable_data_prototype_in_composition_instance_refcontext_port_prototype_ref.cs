@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F1960;
 namespace ValreRex.ASLL;
 using System;
 using ValreRex.Xml.Helper;
 
 
-public class VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REFCONTEXT_PORT_PROTOTYPE_REF : ARRefBase
+public partial class VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REFCONTEXT_PORT_PROTOTYPE_REF : ARRefBase
 {
 	protected PORT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 	protected string m_Value;
@@ -39,7 +40,7 @@ public class VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REFCONTEXT_PORT_PRO
 		sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 	}
 
-	internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int iLength = 5 + sTag.Length + 8 + 32 + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) + 5 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 8 + ((m_BASE == null) ? 0 : (m_BASE.Length * 8)) + 19 + ((m_BLUEPRINT_VALUE == null) ? 0 : (m_BLUEPRINT_VALUE.Length * 8)) + 9 + ((m_INDEX == null) ? 0 : (m_INDEX.Length * 8)) + 77 + 12;
 		sbXml.__n25847212264bcb4a2fbc2383((uint)iLength);
@@ -96,11 +97,11 @@ public class VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REFCONTEXT_PORT_PRO
 	public static VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REFCONTEXT_PORT_PROTOTYPE_REF FromXml(string sXml)
 	{
 		d.h.oop.__n27e57941036901c1dd22e0d4();
-		using __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new(sXml, "CONTEXT-PORT-PROTOTYPE-REF", false);
+		using global::Native.XmlStreamScanner s = new(sXml, "CONTEXT-PORT-PROTOTYPE-REF", false);
 		return nql(s, out _);
 	}
 
-	internal static unsafe VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REFCONTEXT_PORT_PROTOTYPE_REF nql(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+	internal static unsafe VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REFCONTEXT_PORT_PROTOTYPE_REF nql(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 	{
 		VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REFCONTEXT_PORT_PROTOTYPE_REF tmp = new();
 		bool bExists_DEST = false;

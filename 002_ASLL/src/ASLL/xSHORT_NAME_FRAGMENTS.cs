@@ -15,13 +15,13 @@ namespace ValreRex.ASLL
     }
     public void ToXml( XmlStreamWriter sbXml, string sTag)
     {
-      CurrentVer();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       xSHORT_NAME_FRAGMENTS( sbXml, sTag);
       sbXml.Append( '\r', '\n');
     }
     public static XDOCSHORT_NAME_FRAGMENTS FromXml( string sXml)
     {
-      CurrentVer();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using ( ReadCtl s	= new ReadCtl( sXml, "SHORT-NAME-FRAGMENTS", false))
         return xSHORT_NAME_FRAGMENTS( s, out bool scanEndTag);
     }

@@ -1,3 +1,5 @@
+using ReadCtl = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1962;
 using System;
 using System.Collections.Generic;
 using static ValreRex.ASLL.ASLL_WS49;

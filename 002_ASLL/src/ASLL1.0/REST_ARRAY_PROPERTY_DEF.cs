@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1965;
 using System;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
@@ -35,12 +37,12 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			Licensing.Check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			WriteElement(sbXml, sTag, sType);
 			sbXml.Append("\r\n");
 		}
 
-		internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 5 + (((m_S != null) ? m_S.Length : 0) << 3) + 5 + (((m_T != null) ? m_T.Length : 0) << 3) + 8 + (((m_UUID != null) ? m_UUID.Length : 0) << 3) + 23 + 12;
 			sbXml.EnsureCapacity((uint)num);
@@ -110,7 +112,7 @@ namespace ValreRex.ASLL
 
 		public static REST_ARRAY_PROPERTY_DEF FromXml(string sXml)
 		{
-			Licensing.Check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlScanner scanner = new XmlScanner(sXml, "REST-ARRAY-PROPERTY-DEF", false))
 			{
 				bool bScanEndTag;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1967;
 namespace ValreRex.ASLL
 {
 	public class V_2_X_FAC_USER_NEEDS : ARIdentifiable
@@ -25,7 +26,7 @@ namespace ValreRex.ASLL
 			sbXml.AppendXmlStart('\r', '\n');
 		}
 
-		internal override void ToXmlx(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlx(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = (5 + sTag.Length + 5) + ((this.m_S == null ? 0 : (int)this.m_S.Length) * 8) + 5 + ((this.m_T == null ? 0 : (int)this.m_T.Length) * 8) + 8 + ((this.m_UUID == null ? 0 : (int)this.m_UUID.Length) * 8) + 20 + 12;
 			sbXml.CheckSpaceInStack((uint)num);
@@ -91,18 +92,18 @@ namespace ValreRex.ASLL
 
 		public static V_2_X_FAC_USER_NEEDS FromXml(string sXml)
 		{
-			ValreRex.Xml.Helper.XmlScan s;
+			global::Native.XmlStreamScanner s;
 			V_2_X_FAC_USER_NEEDS v_2_X_FAC_USER_NEED;
 			LicenseGuard.Check();
 			bool flag;
-			using (s = new ValreRex.Xml.Helper.XmlScan(sXml, "V-2-X-FAC-USER-NEEDS", false))
+			using (s = new global::Native.XmlStreamScanner(sXml, "V-2-X-FAC-USER-NEEDS", false))
 			{
 				v_2_X_FAC_USER_NEED = V_2_X_FAC_USER_NEEDS.FromXml(s, out flag);
 			}
 			return v_2_X_FAC_USER_NEED;
 		}
 
-		internal static unsafe V_2_X_FAC_USER_NEEDS FromXml(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+		internal static unsafe V_2_X_FAC_USER_NEEDS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			V_2_X_FAC_USER_NEEDS v_2_X_FAC_USER_NEED = new V_2_X_FAC_USER_NEEDS();
 			bool flag = false;

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1968;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using _XmlScanException = ValreRex.Xml.Helper.XmlScanException;
 
 namespace ValreRex.ASLL
 {
-      public class MODE_SWITCH_INTERFACEBLUEPRINT_POLICYS
+      public partial class MODE_SWITCH_INTERFACEBLUEPRINT_POLICYS
       {
             protected List<ARObjectBase> m_Choice;
 
@@ -360,7 +362,7 @@ namespace ValreRex.ASLL
             }
       }
 
-      public class MODE_SWITCH_INTERFACENAMESPACES
+      public partial class MODE_SWITCH_INTERFACENAMESPACES
       {
             protected List<SYMBOL_PROPS> m_SYMBOL_PROPS;
 

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1969;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// CLIENT-SERVER-TO-SIGNAL-GROUP-MAPPING
 	/// </summary>
-	public class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPING : ARObjectBase
+	public partial class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPING : ARObjectBase
 	{
 		/* COMMUNICATION_DIRECTION - START */
 		protected COMMUNICATION_DIRECTION_TYPE m_COMMUNICATION_DIRECTION;
@@ -150,7 +152,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXml_sub(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_sub(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int persize = 5 + sTag.Length + 5 + (m_S == null ? 0 : (m_S.Length * 8)) + 5 + (m_T == null ? 0 : (m_T.Length * 8)) + 37 + 12;
 			sbXml.EnsureCapacity((uint)persize);

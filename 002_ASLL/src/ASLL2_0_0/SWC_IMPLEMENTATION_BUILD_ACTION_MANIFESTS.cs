@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1970;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SWC_IMPLEMENTATIONBUILD_ACTION_MANIFESTS
+	public partial class SWC_IMPLEMENTATIONBUILD_ACTION_MANIFESTS
 	{
 // xml sub items
 		protected System.Collections.Generic.List<BUILD_ACTION_MANIFEST_REF_CONDITIONAL> m_BUILD_ACTION_MANIFEST_REF_CONDITIONAL;

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1971;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SWC_IMPLEMENTATIONCODE_DESCRIPTORS
+	public partial class SWC_IMPLEMENTATIONCODE_DESCRIPTORS
 	{
 // xml sub items
 		protected System.Collections.Generic.List<CODE> m_CODE;

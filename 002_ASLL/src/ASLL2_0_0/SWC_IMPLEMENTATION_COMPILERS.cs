@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1972;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SWC_IMPLEMENTATIONCOMPILERS
+	public partial class SWC_IMPLEMENTATIONCOMPILERS
 	{
 // xml sub items
 		protected System.Collections.Generic.List<COMPILER> m_COMPILER;

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1973;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SWC_IMPLEMENTATIONSHORT_NAME_FRAGMENTS
+	public partial class SWC_IMPLEMENTATIONSHORT_NAME_FRAGMENTS
 	{
 // xml sub items
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1976;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class REST_ENDPOINT_DELETE : ARATPBluePrint
+    public partial class REST_ENDPOINT_DELETE : ARATPBluePrint
     {
         protected REST_ENDPOINT_DELETESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
         protected REST_ENDPOINT_DELETEBLUEPRINT_POLICYS m_BLUEPRINT_POLICYS = null;
@@ -29,11 +31,11 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            OOP();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInternal(sbXml, sTag, sType);
             sbXml.Append((char)'\r', (char)'\n');
         }
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             uint uiLength = 5 + (uint)sTag.Length +   // <TAG
                           5 + (m_S == null ? 0 : (uint)m_S.Length * 8) +      // _S="_"
@@ -75,7 +77,7 @@ namespace ValreRex.ASLL
 
         public static REST_ENDPOINT_DELETE FromXml(string sXml)
         {
-            OOP();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using(XmlScanner scanner = new XmlScanner(sXml, "REST-ENDPOINT-DELETE", false))
             {
                 return scanTAG_REST_ENDPOINT_DELETE(scanner, out _);

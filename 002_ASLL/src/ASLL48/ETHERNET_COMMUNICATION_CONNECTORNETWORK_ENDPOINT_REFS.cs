@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1978;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Serial;
+
 namespace ValreRex.ASLL
 {
 public class ETHERNET_COMMUNICATION_CONNECTORNETWORK_ENDPOINT_REFSNETWORK_ENDPOINT_REF : ARRefBase
@@ -27,7 +29,7 @@ ToXmlImp(sbXml, sTag, sType);
 sbXml.Append('\r', '\n');
 }
 
-internal override void ToXmlImp(XmlStreamWriter sbXml, string sTag, string sType)
+internal void ToXmlImp(XmlStreamWriter sbXml, string sTag, string sType)
 {
 int _2075_ = 5 + sTag.Length + 8 + 16 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 73 + 12;
 sbXml.EnsureAdditionalBytes((uint)_2075_);

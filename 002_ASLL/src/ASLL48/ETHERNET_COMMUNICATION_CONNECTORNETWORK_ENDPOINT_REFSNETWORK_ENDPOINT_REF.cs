@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1979;
 using System.Collections.Generic;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Serial;
+
 namespace ValreRex.ASLL
 {
-public class ETHERNET_COMMUNICATION_CONNECTORNETWORK_ENDPOINT_REFS
+public partial class ETHERNET_COMMUNICATION_CONNECTORNETWORK_ENDPOINT_REFS
  {
  protected List<ETHERNET_COMMUNICATION_CONNECTORNETWORK_ENDPOINT_REFSNETWORK_ENDPOINT_REF> m_NETWORK_ENDPOINT_REF	;
  public 	List<ETHERNET_COMMUNICATION_CONNECTORNETWORK_ENDPOINT_REFSNETWORK_ENDPOINT_REF> 	NETWORK_ENDPOINT_REF 

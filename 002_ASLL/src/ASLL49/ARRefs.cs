@@ -1,11 +1,13 @@
+using AxUTF16 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1985;
 using System;
 
-using ValreRex.ToolBox;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class PHM_HEALTH_CHANNEL_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF : ARRefBase
+    public partial class PHM_HEALTH_CHANNEL_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF : ARRefBase
     {
         protected ROOT_SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM m_DEST = 0;
         protected string m_Value = null;
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXmlWithTag(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlWithTag(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLength =
                 5 + sTag.Length +
@@ -220,7 +222,7 @@ namespace ValreRex.ASLL
     }
 
 
-    public class PHM_HEALTH_CHANNEL_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF : ARRefBase
+    public partial class PHM_HEALTH_CHANNEL_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF : ARRefBase
     {
         protected SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM m_DEST = 0;
         protected string m_Value = null;
@@ -240,7 +242,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXmlWithTag(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlWithTag(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLength =
                 5 + sTag.Length +

@@ -1,13 +1,15 @@
+using XmlTextScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1987;
 using System;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanner;
+
 namespace ValreRex.ASLL
 {
 	/// <summary>
 	/// Class MODE_SWITCH_EVENT_TRIGGERED_ACTIVITY.
 	/// </summary>
-	public class MODE_SWITCH_EVENT_TRIGGERED_ACTIVITY : ARObjectBase
+	public partial class MODE_SWITCH_EVENT_TRIGGERED_ACTIVITY : ARObjectBase
 	{
 		#region Fields
 
@@ -45,7 +47,7 @@ namespace ValreRex.ASLL
 			ToXml2(sbXml, sTag, sType) ;
 			sbXml._WriteChars('\r','\n') ;
 		}
-		internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLength = 5+sTag.Length+5+(m_S!=null?m_S.Length*(2*4):0)+5+(m_T!=null?m_T.Length*(2*4):0)+4*9+12 ;
 			sbXml._AddMemoryNeeded((uint)nLength) ;

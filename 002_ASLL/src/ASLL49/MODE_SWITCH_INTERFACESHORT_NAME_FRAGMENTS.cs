@@ -1,14 +1,16 @@
+using XmlTextScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1988;
 using System;
 using System.Collections.Generic;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanner;
+
 namespace ValreRex.ASLL
 {
 	/// <summary>
 	/// Class MODE_SWITCH_INTERFACESHORT_NAME_FRAGMENTS.
 	/// </summary>
-	public class MODE_SWITCH_INTERFACESHORT_NAME_FRAGMENTS
+	public partial class MODE_SWITCH_INTERFACESHORT_NAME_FRAGMENTS
 	{
 		#region Fields
 

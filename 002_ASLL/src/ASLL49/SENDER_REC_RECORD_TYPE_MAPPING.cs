@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1989;
 using System;
 using System.Collections.Generic;
 using System.Linq;

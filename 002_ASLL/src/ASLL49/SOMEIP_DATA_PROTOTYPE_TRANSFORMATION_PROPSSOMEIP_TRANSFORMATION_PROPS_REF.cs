@@ -1,10 +1,12 @@
+using XmlScanner_WideCharLE = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1990;
 namespace ValreRex.ASLL
 {
     using ValreRex.Toolbox;
     using ValreRex.Xml.Helper;
-    using ValreRex.Xml.Scanner;
 
-    public class SOMEIP_DATA_PROTOTYPE_TRANSFORMATION_PROPSSOMEIP_TRANSFORMATION_PROPS_REF : ARRefBase
+
+    public partial class SOMEIP_DATA_PROTOTYPE_TRANSFORMATION_PROPSSOMEIP_TRANSFORMATION_PROPS_REF : ARRefBase
     {
         // Properties --------------------------------------------------------
 
@@ -44,7 +46,7 @@ namespace ValreRex.ASLL
         }
 
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
            int sbLen = 5 + sTag.Length + 8 + 30
                 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0)

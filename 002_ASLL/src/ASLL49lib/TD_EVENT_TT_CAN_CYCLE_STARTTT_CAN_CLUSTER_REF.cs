@@ -1,13 +1,15 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1993;
 using System;
 using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
-using ValreRex.Toolbox.VarCollections;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class TD_EVENT_TT_CAN_CYCLE_STARTTT_CAN_CLUSTER_REF : ARRefBase
+    public partial class TD_EVENT_TT_CAN_CYCLE_STARTTT_CAN_CLUSTER_REF : ARRefBase
     {
         protected TTCAN_CLUSTER__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
             this.WriteXml(sbXml, sTag, sType); sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int maxLength = 5 + sTag.Length + 8 + 13 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 45 + 12;
             sbXml.EnsureCapacity((uint)maxLength); sbXml.Append('<'); sbXml.Append(sTag);

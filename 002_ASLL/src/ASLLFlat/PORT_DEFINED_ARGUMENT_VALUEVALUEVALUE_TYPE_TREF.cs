@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2004;
 using System;
 
 namespace ValreRex.ASLL
@@ -16,7 +17,7 @@ namespace ValreRex.ASLL
       this.__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
       sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
     }
-    internal override unsafe void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal unsafe void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nLen = 5 + sTag.Length + 8 + 24
         + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0)
@@ -46,11 +47,11 @@ namespace ValreRex.ASLL
     public static PORT_DEFINED_ARGUMENT_VALUEVALUE_TYPE_TREF FromXml(string sXml)
     {
       d.h.oop.__n27e57941036901c1dd22e0d4();
-      using (var scan = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "VALUE-TYPE-TREF", false)) { bool bScanEndTag; return PORT_DEFINED_ARGUMENT_VALUEVALUE_TYPE_TREF.jpo(scan,
+      using (var scan = new global::Native.XmlStreamScanner(sXml, "VALUE-TYPE-TREF", false)) { bool bScanEndTag; return PORT_DEFINED_ARGUMENT_VALUEVALUE_TYPE_TREF.jpo(scan,
 out bScanEndTag); }
     }
 
-    internal static unsafe PORT_DEFINED_ARGUMENT_VALUEVALUE_TYPE_TREF jpo(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,
+    internal static unsafe PORT_DEFINED_ARGUMENT_VALUEVALUE_TYPE_TREF jpo(global::Native.XmlStreamScanner s,
  out bool bScanEndTag)
     {
       PORT_DEFINED_ARGUMENT_VALUEVALUE_TYPE_TREF item = new PORT_DEFINED_ARGUMENT_VALUEVALUE_TYPE_TREF();

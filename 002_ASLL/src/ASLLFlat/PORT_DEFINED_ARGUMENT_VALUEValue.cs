@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F2005;
 using System;
 
 namespace ValreRex.ASLL
 {
-  public class PORT_DEFINED_ARGUMENT_VALUE : ARObjectBase
+  public partial class PORT_DEFINED_ARGUMENT_VALUE : ARObjectBase
   {
     protected PORT_DEFINED_ARGUMENT_VALUEVALUE m_VALUE;
     protected PORT_DEFINED_ARGUMENT_VALUEVALUE_TYPE_TREF m_VALUE_TYPE_TREF;
@@ -14,7 +15,7 @@ namespace ValreRex.ASLL
       this.__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
       sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
     }
-    internal override unsafe void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal unsafe void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nLen = 5 + sTag.Length
         + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0)
@@ -38,10 +39,10 @@ namespace ValreRex.ASLL
     public static PORT_DEFINED_ARGUMENT_VALUE FromXml(string sXml)
     {
       d.h.oop.__n27e57941036901c1dd22e0d4();
-      using (var scan = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "PORT-DEFINED-ARGUMENT-VALUE", false)) { bool bScanEndTag; return PORT_DEFINED_ARGUMENT_VALUE.jpp(scan, out bScanEndTag); }
+      using (var scan = new global::Native.XmlStreamScanner(sXml, "PORT-DEFINED-ARGUMENT-VALUE", false)) { bool bScanEndTag; return PORT_DEFINED_ARGUMENT_VALUE.jpp(scan, out bScanEndTag); }
     }
 
-    internal static unsafe PORT_DEFINED_ARGUMENT_VALUE jpp(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+    internal static unsafe PORT_DEFINED_ARGUMENT_VALUE jpp(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       PORT_DEFINED_ARGUMENT_VALUE item = new PORT_DEFINED_ARGUMENT_VALUE();
       bool bS = false;

@@ -1,3 +1,5 @@
+using cScanInput = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2007;
 using ValreRex.Xml.Helper;
 using System.Text;
 
@@ -11,7 +13,7 @@ namespace ValreRex.ASLL
                         sbXml.Append('\r', '\n');
                 }
 
-                internal unsafe override void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
+                internal unsafe void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
                 {
                         int iSize =
                                 5 + sTag.Length + 8 +

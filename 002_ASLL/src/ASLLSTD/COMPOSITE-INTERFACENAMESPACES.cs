@@ -1,3 +1,5 @@
+using ScanXml = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2010;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2015;
 #region Imports
 
 using glo = ValreRex.ASLL.Globals;
@@ -11,7 +12,7 @@ using System.Xml.Serialization;
 using System.Drawing; // --> Point, Size, etc...
 using ValreRex.Windows.Forms; // -->TCChromeButton, etc...
 using ValreRex.Windows.Forms.ToolbarFramework; // --> TCToolbarItem, etc...
-using ValreRex.Common;
+
 
 #endregion
 
@@ -50,12 +51,12 @@ public class PORT_INTERFACE_TO_DATA_TYPE_MAPPINGDATA_TYPE_MAPPING_SET_REFSDATA_T
 	
 	public override void ToXml(vfr.XmlStreamWriter sbXml, string sTag, string sType)
 		{
-		ValreRex.Common.Common.LocalAssert();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		ToXmlInternal(sbXml, sTag, sType);
 		sbXml.Out('\r', '\n');
 		}
 	
-	internal override void ToXmlInternal(vfr.XmlStreamWriter sbXml, string sTag, string sType)
+	internal void ToXmlInternal(vfr.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 		int nLength = 5 + sTag.Length + 8 + 21 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0) + 86 + 12;
 		// NMD_ToXml
@@ -120,15 +121,15 @@ public class PORT_INTERFACE_TO_DATA_TYPE_MAPPINGDATA_TYPE_MAPPING_SET_REFSDATA_T
 	
 	public static new PORT_INTERFACE_TO_DATA_TYPE_MAPPINGDATA_TYPE_MAPPING_SET_REFSDATA_TYPE_MAPPING_SET_REF FromXml(string sXml)
 		{
-		ValreRex.Common.Common.LocalAssert();
-		using(vfr.XmlScanHelper s = new vfr.XmlScanHelper(sXml, "DATA-TYPE-MAPPING-SET-REF", false))
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+		using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DATA-TYPE-MAPPING-SET-REF", false))
 			{
 			bool bScanEndTag;
 			return PORT_INTERFACE_TO_DATA_TYPE_MAPPINGDATA_TYPE_MAPPING_SET_REFSDATA_TYPE_MAPPING_SET_REF.FromXml(s, out bScanEndTag);
 			}
 		}
 	
-	internal static unsafe new PORT_INTERFACE_TO_DATA_TYPE_MAPPINGDATA_TYPE_MAPPING_SET_REFSDATA_TYPE_MAPPING_SET_REF FromXml(vfr.XmlScanHelper s, out bool bScanEndTag)
+	internal static unsafe new PORT_INTERFACE_TO_DATA_TYPE_MAPPINGDATA_TYPE_MAPPING_SET_REFSDATA_TYPE_MAPPING_SET_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 		PORT_INTERFACE_TO_DATA_TYPE_MAPPINGDATA_TYPE_MAPPING_SET_REFSDATA_TYPE_MAPPING_SET_REF instance = new PORT_INTERFACE_TO_DATA_TYPE_MAPPINGDATA_TYPE_MAPPING_SET_REFSDATA_TYPE_MAPPING_SET_REF();
 		bool dm_DEST = false;	// false
@@ -272,7 +273,7 @@ public class PORT_INTERFACE_TO_DATA_TYPE_MAPPINGDATA_TYPE_MAPPING_SET_REFSDATA_T
 
 
 
-public class PORT_INTERFACE_TO_DATA_TYPE_MAPPINGDATA_TYPE_MAPPING_SET_REFS 
+public partial class PORT_INTERFACE_TO_DATA_TYPE_MAPPINGDATA_TYPE_MAPPING_SET_REFS 
 	{
 	protected List<PORT_INTERFACE_TO_DATA_TYPE_MAPPINGDATA_TYPE_MAPPING_SET_REFSDATA_TYPE_MAPPING_SET_REF> m_DATA_TYPE_MAPPING_SET_REF;
 	public List<PORT_INTERFACE_TO_DATA_TYPE_MAPPINGDATA_TYPE_MAPPING_SET_REFSDATA_TYPE_MAPPING_SET_REF> DATA_TYPE_MAPPING_SET_REF
@@ -289,7 +290,7 @@ public class PORT_INTERFACE_TO_DATA_TYPE_MAPPINGDATA_TYPE_MAPPING_SET_REFS
 	
 	public void ToXml(vfr.XmlStreamWriter sbXml, string sTag)
 		{
-		ValreRex.Common.Common.LocalAssert();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		ToXmlInternal(sbXml, sTag);
 		sbXml.Out('\r', '\n');
 		}
@@ -318,15 +319,15 @@ public class PORT_INTERFACE_TO_DATA_TYPE_MAPPINGDATA_TYPE_MAPPING_SET_REFS
 	
 	public static PORT_INTERFACE_TO_DATA_TYPE_MAPPINGDATA_TYPE_MAPPING_SET_REFS FromXml(string sXml)
 		{
-		ValreRex.Common.Common.LocalAssert();
-		using(vfr.XmlScanHelper s = new vfr.XmlScanHelper(sXml, "DATA-TYPE-MAPPING-SET-REFS", false))
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+		using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DATA-TYPE-MAPPING-SET-REFS", false))
 			{
 			bool bScanEndTag;
 			return PORT_INTERFACE_TO_DATA_TYPE_MAPPINGDATA_TYPE_MAPPING_SET_REFS.FromXml(s, out bScanEndTag);
 			}
 		}
 	
-	internal static unsafe PORT_INTERFACE_TO_DATA_TYPE_MAPPINGDATA_TYPE_MAPPING_SET_REFS FromXml(vfr.XmlScanHelper s, out bool bScanEndTag)
+	internal static unsafe PORT_INTERFACE_TO_DATA_TYPE_MAPPINGDATA_TYPE_MAPPING_SET_REFS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 		PORT_INTERFACE_TO_DATA_TYPE_MAPPINGDATA_TYPE_MAPPING_SET_REFS instance = new PORT_INTERFACE_TO_DATA_TYPE_MAPPINGDATA_TYPE_MAPPING_SET_REFS();
 		bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2016;
 #region Imports
 
 using glo = ValreRex.ASLL.Globals;
@@ -11,7 +12,7 @@ using System.Xml.Serialization;
 using System.Drawing; // --> Point, Size, etc...
 using ValreRex.Windows.Forms; // -->TCChromeButton, etc...
 using ValreRex.Windows.Forms.ToolbarFramework; // --> TCToolbarItem, etc...
-using ValreRex.Common;
+
 
 #endregion
 
@@ -21,7 +22,7 @@ namespace ValreRex.ASLL
 
 
 
-public class PORT_INTERFACE_TO_DATA_TYPE_MAPPINGSHORT_NAME_FRAGMENTS 
+public partial class PORT_INTERFACE_TO_DATA_TYPE_MAPPINGSHORT_NAME_FRAGMENTS 
 	{
 	protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 	public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -38,7 +39,7 @@ public class PORT_INTERFACE_TO_DATA_TYPE_MAPPINGSHORT_NAME_FRAGMENTS
 	
 	public void ToXml(vfr.XmlStreamWriter sbXml, string sTag)
 		{
-		ValreRex.Common.Common.LocalAssert();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		ToXmlInternal(sbXml, sTag);
 		sbXml.Out('\r', '\n');
 		}
@@ -67,15 +68,15 @@ public class PORT_INTERFACE_TO_DATA_TYPE_MAPPINGSHORT_NAME_FRAGMENTS
 	
 	public static PORT_INTERFACE_TO_DATA_TYPE_MAPPINGSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-		ValreRex.Common.Common.LocalAssert();
-		using(vfr.XmlScanHelper s = new vfr.XmlScanHelper(sXml, "SHORT-NAME-FRAGMENTS", false))
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+		using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 			bool bScanEndTag;
 			return PORT_INTERFACE_TO_DATA_TYPE_MAPPINGSHORT_NAME_FRAGMENTS.FromXml(s, out bScanEndTag);
 			}
 		}
 	
-	internal static unsafe PORT_INTERFACE_TO_DATA_TYPE_MAPPINGSHORT_NAME_FRAGMENTS FromXml(vfr.XmlScanHelper s, out bool bScanEndTag)
+	internal static unsafe PORT_INTERFACE_TO_DATA_TYPE_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 		PORT_INTERFACE_TO_DATA_TYPE_MAPPINGSHORT_NAME_FRAGMENTS instance = new PORT_INTERFACE_TO_DATA_TYPE_MAPPINGSHORT_NAME_FRAGMENTS();
 		bScanEndTag = true;

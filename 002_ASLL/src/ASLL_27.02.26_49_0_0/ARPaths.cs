@@ -1,13 +1,15 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2021;
 using System;
 using System.Diagnostics;
 
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.AR;
-using ValreRex.OOP;
+
+
 
 namespace ValreRex.ASLL
 {
-    public class STATE_DEPENDENT_STARTUP_CONFIGSTARTUP_CONFIG_REF : ARRefBase
+    public partial class STATE_DEPENDENT_STARTUP_CONFIGSTARTUP_CONFIG_REF : ARRefBase
     {
         protected STARTUP_CONFIG__SUBTYPES_ENUM m_DEST;
         public STARTUP_CONFIG__SUBTYPES_ENUM DEST { get { return m_DEST; } set { m_DEST = value; } }
@@ -23,7 +25,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nChars =
                 5 + sTag.Length

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2024;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using static ValreRex.ASLL.TdEventVfbReferenceScanBuffer;
@@ -6,20 +7,20 @@ namespace ValreRex.ASLL
 {
 	internal static unsafe class TdEventVfbReferenceScanBuffer
 	{
-		internal static ushort CharAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint offset)
+		internal static ushort CharAt(global::Native.XmlStreamScanner s, uint offset)
 		{
 			return *(ushort*)((byte*)(void*)s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + offset) * 2ul);
 		}
-		internal static uint UIntAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint offset)
+		internal static uint UIntAt(global::Native.XmlStreamScanner s, uint offset)
 		{
 			return *(uint*)((byte*)(void*)s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + offset) * 2ul);
 		}
-		internal static long LongAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint offset)
+		internal static long LongAt(global::Native.XmlStreamScanner s, uint offset)
 		{
 			return *(long*)((byte*)(void*)s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + offset) * 2ul);
 		}
 	}
-	public class TD_EVENT_VFB_REFERENCESHORT_NAME_FRAGMENTS
+	public partial class TD_EVENT_VFB_REFERENCESHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -47,12 +48,12 @@ namespace ValreRex.ASLL
 		}
 		public static TD_EVENT_VFB_REFERENCESHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s=new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,"SHORT-NAME-FRAGMENTS",false))
+			using (global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml,"SHORT-NAME-FRAGMENTS",false))
 			{
 				bool bScanEndTag; return TD_EVENT_VFB_REFERENCESHORT_NAME_FRAGMENTS.ParseXml(s,out bScanEndTag);
 			}
 		}
-		internal static TD_EVENT_VFB_REFERENCESHORT_NAME_FRAGMENTS ParseXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,out bool bScanEndTag)
+		internal static TD_EVENT_VFB_REFERENCESHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s,out bool bScanEndTag)
 		{
 			TD_EVENT_VFB_REFERENCESHORT_NAME_FRAGMENTS __return = new TD_EVENT_VFB_REFERENCESHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2025;
 using ValreRex.Xml.Helper;
 using static ValreRex.ASLL.TdEventVfbReferenceScanBuffer;
 
 namespace ValreRex.ASLL
 {
-	public class TD_EVENT_VFB_REFERENCEREFERENCED_TD_EVENT_VFB_REF : ARRefBase
+	public partial class TD_EVENT_VFB_REFERENCEREFERENCED_TD_EVENT_VFB_REF : ARRefBase
 	{
 		protected TD_EVENT_VFB__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -22,7 +23,7 @@ namespace ValreRex.ASLL
 			__n2db1beb22c24b1d2b270bcc3(sbXml,sTag,sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,string sTag,string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,string sTag,string sType)
 		{
 			int __tmp = 5 + sTag.Length + 8 + 32 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0)
 				 + 8 + (this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0) + 49 + 12;
@@ -78,12 +79,12 @@ namespace ValreRex.ASLL
 		}
 		public static TD_EVENT_VFB_REFERENCEREFERENCED_TD_EVENT_VFB_REF FromXml(string sXml)
 		{
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s=new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,"REFERENCED-TD-EVENT-VFB-REF",false))
+			using (global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml,"REFERENCED-TD-EVENT-VFB-REF",false))
 			{
 				bool bScanEndTag; return TD_EVENT_VFB_REFERENCEREFERENCED_TD_EVENT_VFB_REF.ParseXml(s,out bScanEndTag);
 			}
 		}
-		internal static TD_EVENT_VFB_REFERENCEREFERENCED_TD_EVENT_VFB_REF ParseXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,out bool bScanEndTag)
+		internal static TD_EVENT_VFB_REFERENCEREFERENCED_TD_EVENT_VFB_REF ParseXml(global::Native.XmlStreamScanner s,out bool bScanEndTag)
 		{
 			TD_EVENT_VFB_REFERENCEREFERENCED_TD_EVENT_VFB_REF __return = new TD_EVENT_VFB_REFERENCEREFERENCED_TD_EVENT_VFB_REF();
 			bool bScan_TD_EVENT_VFB_DEST = false;

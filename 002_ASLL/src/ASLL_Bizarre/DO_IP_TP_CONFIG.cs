@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2033;
 // This Class 'DO_IP_TP_CONFIG'
 // was derived from XML [schema] element DO-IP-TP-CONFIG
 // using XmlClassMapper generation template 'V2004_CS'.
@@ -93,7 +95,7 @@ public class DO_IP_TP_CONFIG:
     sbXml.Append ('\r', '\n');
   } // ToXml
 
-  internal override void ToXml_Inner
+  internal void ToXml_Inner
       (XmlStreamWriter sbXml, string sTag, string sType) {
     int iNeeded = 5 + sTag.Length
      + 5 + ((m_S == null)? 0: (m_S.Length * 8))

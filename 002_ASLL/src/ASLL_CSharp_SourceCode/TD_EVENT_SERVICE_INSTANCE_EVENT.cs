@@ -1,16 +1,18 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2038;
 #region
 
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
-using ValreRex.Xml.Helper.Scanning;
+
 
 #endregion
 
 namespace ValreRex.ASLL
 {
 	#region Class Declaration
-public class TD_EVENT_SERVICE_INSTANCE_EVENT : 
+public partial class TD_EVENT_SERVICE_INSTANCE_EVENT : 
 					ValreRex.ASLL.ARIdentifiable
 	{
 	#endregion
@@ -106,7 +108,7 @@ public class TD_EVENT_SERVICE_INSTANCE_EVENT :
 		sbXml.Write ('\r', '\n');
 	}
 
-	internal override void ToXmlInternal (XmlStreamWriter sbXml, string sTag, string sType)
+	internal void ToXmlInternal (XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		uint __uSize = (uint) (5 + sTag.Length + 5 + ((null != m_S)? (m_S.Length<<3):0) + 
 					5 + ((null != m_T)? (m_T.Length<<3):0) + 

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F2042;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
  public
- class DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPINGSHORT_NAME_FRAGMENTS{ protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT>m_SHORT_NAME_FRAGMENT;
+ partial class DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPINGSHORT_NAME_FRAGMENTS{ protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT>m_SHORT_NAME_FRAGMENT;
  public System.Collections.Generic.List<SHORT_NAME_FRAGMENT>SHORT_NAME_FRAGMENT{ get{return m_SHORT_NAME_FRAGMENT;} set{m_SHORT_NAME_FRAGMENT=value;} }
  public void ToXml(XmlStreamWriter sbXml,string sTag)
  { d.h.oop.__n27e57941036901c1dd22e0d4();
@@ -16,21 +17,21 @@ namespace ValreRex.ASLL
  sbXml.__n6d83278b37037cb5896dce68(sTag);}
  unsafe public static DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPINGSHORT_NAME_FRAGMENTS FromXml(string sXml)
  { d.h.oop.__n27e57941036901c1dd22e0d4();
- using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s=new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,"SHORT-NAME-FRAGMENTS",false)){bool bScanEndTag;return dzo(s,out bScanEndTag);} }
- static unsafe internal DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPINGSHORT_NAME_FRAGMENTS dzo( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,out bool bScanEndTag)
+ using(global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml,"SHORT-NAME-FRAGMENTS",false)){bool bScanEndTag;return dzo(s,out bScanEndTag);} }
+ static unsafe internal DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPINGSHORT_NAME_FRAGMENTS dzo( global::Native.XmlStreamScanner s,out bool bScanEndTag)
  { DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPINGSHORT_NAME_FRAGMENTS item=new DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPINGSHORT_NAME_FRAGMENTS();
  bScanEndTag=true;if(*(char*)(s.__nc02178d24f5ed778c06f45b1+(s.__nfbf985a0b409cfd823ca7453*2))==62)s.__nfbf985a0b409cfd823ca7453++;else bScanEndTag=s.__nb20b79d72fb45f4d02c9b038();if(bScanEndTag){s.__n422bc3492ff34cb974613531++;s.__n47583fe7b7ca5a7c666238e6[s.__n422bc3492ff34cb974613531]="SHORT-NAME-FRAGMENT";while(true){ s.__n5e747b5623309ecb8547ce49();s.__n25847212264bcb4a2fbc2383(21);if(*(char*)(s.__nc02178d24f5ed778c06f45b1+(s.__nfbf985a0b409cfd823ca7453*2))!=60||*(char*)(s.__nc02178d24f5ed778c06f45b1+((s.__nfbf985a0b409cfd823ca7453+1)*2))!=83||(*(long*)(s.__nc02178d24f5ed778c06f45b1+((s.__nfbf985a0b409cfd823ca7453+1)*2))-0x52004F00480053L|*(long*)(s.__nc02178d24f5ed778c06f45b1+((s.__nfbf985a0b409cfd823ca7453+5)*2))-0x41004E002D0054L|*(long*)(s.__nc02178d24f5ed778c06f45b1+((s.__nfbf985a0b409cfd823ca7453+9)*2))-0x46002D0045004DL|*(long*)(s.__nc02178d24f5ed778c06f45b1+((s.__nfbf985a0b409cfd823ca7453+13)*2))-0x4D004700410052L|*(uint*)(s.__nc02178d24f5ed778c06f45b1+((s.__nfbf985a0b409cfd823ca7453+17)*2))-0x4E0045L|*(char*)(s.__nc02178d24f5ed778c06f45b1+((s.__nfbf985a0b409cfd823ca7453+19)*2))-0x54)!=0||!s.__nc8d19c0233e2ff22d8e08c18(20))break;s.__nfbf985a0b409cfd823ca7453+=20;if(item.m_SHORT_NAME_FRAGMENT==null)item.m_SHORT_NAME_FRAGMENT=new System.Collections.Generic.List<SHORT_NAME_FRAGMENT>();bool bScanEndTag2;item.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.aef(s,out bScanEndTag2));if(bScanEndTag2){ s.__n25847212264bcb4a2fbc2383(22);if((*(uint*)(s.__nc02178d24f5ed778c06f45b1+(s.__nfbf985a0b409cfd823ca7453*2))-0x2F003CL|*(long*)(s.__nc02178d24f5ed778c06f45b1+((s.__nfbf985a0b409cfd823ca7453+2)*2))-0x52004F00480053L|*(long*)(s.__nc02178d24f5ed778c06f45b1+((s.__nfbf985a0b409cfd823ca7453+6)*2))-0x41004E002D0054L|*(long*)(s.__nc02178d24f5ed778c06f45b1+((s.__nfbf985a0b409cfd823ca7453+10)*2))-0x46002D0045004DL|*(long*)(s.__nc02178d24f5ed778c06f45b1+((s.__nfbf985a0b409cfd823ca7453+14)*2))-0x4D004700410052L|*(uint*)(s.__nc02178d24f5ed778c06f45b1+((s.__nfbf985a0b409cfd823ca7453+18)*2))-0x4E0045L|*(char*)(s.__nc02178d24f5ed778c06f45b1+((s.__nfbf985a0b409cfd823ca7453+20)*2))-0x54)!=0)s.__ne0e72642323c3b9944a1ee93("SHORT-NAME-FRAGMENT");s.__nfbf985a0b409cfd823ca7453+=21;if(*(char*)(s.__nc02178d24f5ed778c06f45b1+(s.__nfbf985a0b409cfd823ca7453*2))==62)s.__nfbf985a0b409cfd823ca7453++;else s.__nf4a8642634f5dd9ed1159f35();} }
  if(item.m_SHORT_NAME_FRAGMENT!=null)item.m_SHORT_NAME_FRAGMENT.TrimExcess();s.__n422bc3492ff34cb974613531--;s.__n5e747b5623309ecb8547ce49();}else s.__n5e747b5623309ecb8547ce49();return item;}
  }
  public
- class DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPINGENABLE_CONDITION_REF:ARRefBase{ protected DIAGNOSTIC_ENABLE_CONDITION__SUBTYPES_ENUM m_DEST;
+ partial class DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPINGENABLE_CONDITION_REF:ARRefBase{ protected DIAGNOSTIC_ENABLE_CONDITION__SUBTYPES_ENUM m_DEST;
  public DIAGNOSTIC_ENABLE_CONDITION__SUBTYPES_ENUM DEST{ get{return m_DEST;} set{m_DEST=value;} }
  protected string m_Value;
  public string Value{ get{return m_Value;} set{m_Value=value;} }
  public override void ToXml(XmlStreamWriter sbXml,string sTag,string sType)
  { d.h.oop.__n27e57941036901c1dd22e0d4();
  __n2db1beb22c24b1d2b270bcc3(sbXml,sTag,sType);sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');}
- internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,string sTag,string sType)
+ internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,string sTag,string sType)
  { int iReserveCapacity=5
  +sTag.Length+8+27+5+(m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+8+(m_BASE!=null?m_BASE.Length*8:0)+19+(m_BLUEPRINT_VALUE!=null?m_BLUEPRINT_VALUE.Length*8:0)+9+(m_INDEX!=null?m_INDEX.Length*8:0)+60
  +12;sbXml.__n25847212264bcb4a2fbc2383((uint)iReserveCapacity);
@@ -42,8 +43,8 @@ namespace ValreRex.ASLL
  sbXml.__n34ba19e9bfdbd1b774bd8080('>');if(m_Value!=null)sbXml.__n3a49d911419a67196df561c9(m_Value);sbXml.__n6d83278b37037cb5896dce68(sTag);}
  unsafe public static DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPINGENABLE_CONDITION_REF FromXml(string sXml)
  { d.h.oop.__n27e57941036901c1dd22e0d4();
- using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s=new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,"ENABLE-CONDITION-REF",false)){bool bScanEndTag;return dzp(s,out bScanEndTag);} }
- static unsafe internal DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPINGENABLE_CONDITION_REF dzp( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,out bool bScanEndTag)
+ using(global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml,"ENABLE-CONDITION-REF",false)){bool bScanEndTag;return dzp(s,out bScanEndTag);} }
+ static unsafe internal DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPINGENABLE_CONDITION_REF dzp( global::Native.XmlStreamScanner s,out bool bScanEndTag)
  { DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPINGENABLE_CONDITION_REF item=new DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPINGENABLE_CONDITION_REF();
 bool __bDEST=false;
 bool __bS=false;bool __bT=false;bool __bBASE=false;bool __bBLUEPRINT_VALUE=false;bool __bINDEX=false;while(true){ s.__n5e747b5623309ecb8547ce49();s.__n25847212264bcb4a2fbc2383(16);s.__n24ab43d3dfc57203cd8291af="DEST";if(*(char*)(s.__nc02178d24f5ed778c06f45b1+((s.__nfbf985a0b409cfd823ca7453+1)*2))==69&&(*(long*)(s.__nc02178d24f5ed778c06f45b1+(s.__nfbf985a0b409cfd823ca7453*2))-0x54005300450044L|*(char*)(s.__nc02178d24f5ed778c06f45b1+((s.__nfbf985a0b409cfd823ca7453+4)*2))-0x3D)==0){ s.__nfbf985a0b409cfd823ca7453+=5;if(__bDEST)throw new XmlScanException(Error.Scan_DuplicateAttribute,"DEST",s.__nc56c8504fd170a4b9af90909);item.m_DEST=(DIAGNOSTIC_ENABLE_CONDITION__SUBTYPES_ENUM)s.__n94e3eb4631c0de35e1c1c7c6(c.e.iy);__bDEST=true;continue;}

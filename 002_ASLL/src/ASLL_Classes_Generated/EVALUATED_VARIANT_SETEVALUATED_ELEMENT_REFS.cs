@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2043;
 using System.Xml.XPath;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class EVALUATED_VARIANT_SETEVALUATED_ELEMENT_REFS
+	public partial class EVALUATED_VARIANT_SETEVALUATED_ELEMENT_REFS
 	{
 		protected System.Collections.Generic.List<EVALUATED_VARIANT_SETEVALUATED_ELEMENT_REFSEVALUATED_ELEMENT_REF> m_EVALUATED_ELEMENT_REF;
 		public System.Collections.Generic.List<EVALUATED_VARIANT_SETEVALUATED_ELEMENT_REFSEVALUATED_ELEMENT_REF> EVALUATED_ELEMENT_REF
@@ -49,14 +50,14 @@ namespace ValreRex.ASLL
 		
 		public static EVALUATED_VARIANT_SETEVALUATED_ELEMENT_REFS FromXml(string sXml)
 		{
-			using(ValreRex.Xml.Helper.ElementScanMemory sm = new ValreRex.Xml.Helper.ElementScanMemory(sXml, "EVALUATED-ELEMENT-REFS", false))
+			using(global::Native.XmlStreamScanner sm = new global::Native.XmlStreamScanner(sXml, "EVALUATED-ELEMENT-REFS", false))
 			{
 				bool bScanEndTag;
 				return __FromXmlElement(sm, out bScanEndTag);
 			}
 		}
 		
-		unsafe internal static EVALUATED_VARIANT_SETEVALUATED_ELEMENT_REFS __FromXmlElement(ValreRex.Xml.Helper.ElementScanMemory s, out bool bScanEndTag)
+		unsafe internal static EVALUATED_VARIANT_SETEVALUATED_ELEMENT_REFS __FromXmlElement(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			EVALUATED_VARIANT_SETEVALUATED_ELEMENT_REFS me = new EVALUATED_VARIANT_SETEVALUATED_ELEMENT_REFS();
 			bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2044;
 using System.Xml.XPath;
 using ValreRex.Xml.Helper;
 
@@ -35,7 +36,7 @@ namespace ValreRex.ASLL
 			sbXml.Append("\r\n");
 		}
 		
-		internal override void ____ToXmlElement (ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ____ToXmlElement (ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int len = 5 + sTag.Length
 					+ 8 + 71
@@ -99,14 +100,14 @@ namespace ValreRex.ASLL
 		
 		public static EVALUATED_VARIANT_SETEVALUATED_ELEMENT_REFSEVALUATED_ELEMENT_REF FromXml(string sXml)
 		{
-			using(ValreRex.Xml.Helper.ElementScanMemory sm = new ValreRex.Xml.Helper.ElementScanMemory(sXml, "EVALUATED-ELEMENT-REF", false))
+			using(global::Native.XmlStreamScanner sm = new global::Native.XmlStreamScanner(sXml, "EVALUATED-ELEMENT-REF", false))
 			{
 				bool bScanEndTag;
 				return __FromXmlElement(sm, out bScanEndTag);
 			}
 		}
 		
-		unsafe internal static EVALUATED_VARIANT_SETEVALUATED_ELEMENT_REFSEVALUATED_ELEMENT_REF __FromXmlElement(ValreRex.Xml.Helper.ElementScanMemory s, out bool bScanEndTag)
+		unsafe internal static EVALUATED_VARIANT_SETEVALUATED_ELEMENT_REFSEVALUATED_ELEMENT_REF __FromXmlElement(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			EVALUATED_VARIANT_SETEVALUATED_ELEMENT_REFSEVALUATED_ELEMENT_REF me = new EVALUATED_VARIANT_SETEVALUATED_ELEMENT_REFSEVALUATED_ELEMENT_REF();
 			bool bDESTScanned = false;

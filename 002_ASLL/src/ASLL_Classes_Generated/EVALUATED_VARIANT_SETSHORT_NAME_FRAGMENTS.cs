@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2045;
 using System.Xml.XPath;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class EVALUATED_VARIANT_SETSHORT_NAME_FRAGMENTS
+	public partial class EVALUATED_VARIANT_SETSHORT_NAME_FRAGMENTS
 	{
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -49,14 +50,14 @@ namespace ValreRex.ASLL
 		
 		public static EVALUATED_VARIANT_SETSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			using(ValreRex.Xml.Helper.ElementScanMemory sm = new ValreRex.Xml.Helper.ElementScanMemory(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using(global::Native.XmlStreamScanner sm = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bScanEndTag;
 				return __FromXmlElement(sm, out bScanEndTag);
 			}
 		}
 		
-		unsafe internal static EVALUATED_VARIANT_SETSHORT_NAME_FRAGMENTS __FromXmlElement(ValreRex.Xml.Helper.ElementScanMemory s, out bool bScanEndTag)
+		unsafe internal static EVALUATED_VARIANT_SETSHORT_NAME_FRAGMENTS __FromXmlElement(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			EVALUATED_VARIANT_SETSHORT_NAME_FRAGMENTS me = new EVALUATED_VARIANT_SETSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

@@ -1,7 +1,9 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2047;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
 
-    public class I_SIGNAL_GROUPTRANSFORMATION_I_SIGNAL_PROPSS {
+    public partial class I_SIGNAL_GROUPTRANSFORMATION_I_SIGNAL_PROPSS {
         protected System.Collections.Generic.List<ARObjectBase> m_Choice;
         public System.Collections.Generic.List<ARObjectBase> Choice {
             get { return m_Choice; }

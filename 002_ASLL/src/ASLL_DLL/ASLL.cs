@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2052;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-	public class TRIGGER : ARIdentifiable {
+	public partial class TRIGGER : ARIdentifiable {
 		protected TRIGGERSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected SW_IMPL_POLICY_ENUM m_SW_IMPL_POLICY;
 		protected MULTIDIMENSIONAL_TIME m_TRIGGER_PERIOD;
@@ -11,7 +13,7 @@ namespace ValreRex.ASLL {
 		public MULTIDIMENSIONAL_TIME TRIGGER_PERIOD { get { return m_TRIGGER_PERIOD; } set { m_TRIGGER_PERIOD = value; } }
 		public VARIATION_POINT VARIATION_POINT { get { return m_VARIATION_POINT; } set { m_VARIATION_POINT = value; } }
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) { StaticInit.EmptyForceInit(); ToXmlNoEmpty(sbXml, sTag, sType); sbXml.Append('\r', '\n'); }
-		internal override void ToXmlNoEmpty(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void ToXmlNoEmpty(XmlStreamWriter sbXml, string sTag, string sType) {
 			int nLen = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5
 			+ (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_UUID == null ? 0 : m_UUID.Length * 8) + 7 + 12;
 			sbXml.Enlarge((uint)nLen);

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F2064;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
 #pragma warning disable CS1591
-    public class BSW_VARIABLE_ACCESSCONTEXT_LIMITATION_REFS
+    public partial class BSW_VARIABLE_ACCESSCONTEXT_LIMITATION_REFS
     {
         protected System.Collections.Generic.List<ValreRex.ASLL.BSW_VARIABLE_ACCESSCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF> m_CONTEXT_LIMITATION_REF;
         public System.Collections.Generic.List<ValreRex.ASLL.BSW_VARIABLE_ACCESSCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF> CONTEXT_LIMITATION_REF
@@ -37,13 +38,13 @@ namespace ValreRex.ASLL
         public static ValreRex.ASLL.BSW_VARIABLE_ACCESSCONTEXT_LIMITATION_REFS FromXml(string sXml)
         {
             LibraryGuard.Check();
-            using (ValreRex.ASLL.XmlScanner scanner = new ValreRex.ASLL.XmlScanner(sXml, "CONTEXT-LIMITATION-REFS", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "CONTEXT-LIMITATION-REFS", false))
             {
                 bool bScanEndTag;
                 return ReadFrom(scanner, out bScanEndTag);
             }
         }
-        unsafe internal static ValreRex.ASLL.BSW_VARIABLE_ACCESSCONTEXT_LIMITATION_REFS ReadFrom(ValreRex.ASLL.XmlScanner s, out bool bScanEndTag)
+        unsafe internal static ValreRex.ASLL.BSW_VARIABLE_ACCESSCONTEXT_LIMITATION_REFS ReadFrom(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.BSW_VARIABLE_ACCESSCONTEXT_LIMITATION_REFS result = new ValreRex.ASLL.BSW_VARIABLE_ACCESSCONTEXT_LIMITATION_REFS();
             bScanEndTag = true;

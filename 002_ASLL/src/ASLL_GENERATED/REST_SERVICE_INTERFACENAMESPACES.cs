@@ -1,12 +1,13 @@
+using ValreRex.Xml.Dialects.F2065;
 using d;
 using d.h;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
-using XmlScanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+
+using XmlScanner = global::Native.XmlStreamScanner;
 namespace ValreRex.ASLL
 {
-    public class REST_SERVICE_INTERFACENAMESPACES
+    public partial class REST_SERVICE_INTERFACENAMESPACES
     {
         protected System.Collections.Generic.List<SYMBOL_PROPS> m_SYMBOL_PROPS;
         public System.Collections.Generic.List<SYMBOL_PROPS> SYMBOL_PROPS { get { return m_SYMBOL_PROPS; } set { m_SYMBOL_PROPS = value; } }

@@ -1,12 +1,13 @@
+using ValreRex.Xml.Dialects.F2066;
 using d;
 using d.h;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
-using XmlScanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+
+using XmlScanner = global::Native.XmlStreamScanner;
 namespace ValreRex.ASLL
 {
-    public class REST_SERVICE_INTERFACERESOURCES
+    public partial class REST_SERVICE_INTERFACERESOURCES
     {
         protected System.Collections.Generic.List<REST_RESOURCE_DEF> m_REST_RESOURCE_DEF;
         public System.Collections.Generic.List<REST_RESOURCE_DEF> REST_RESOURCE_DEF { get { return m_REST_RESOURCE_DEF; } set { m_REST_RESOURCE_DEF = value; } }

@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2070;
 using System; 
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 namespace ValreRex.ASLL
 {
    public class DIAGNOSTIC_TRANSFER_EXIT_CLASS: ARIdentifiable
@@ -61,7 +63,7 @@ namespace ValreRex.ASLL
 		 sbXml.Append('\x000d', '\x000a');
 	  }
 
-	  internal override unsafe void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+	  internal unsafe void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 	  {
 		 int nSize = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 30 + 12;
 		 sbXml.EnsureCapacity((uint)nSize);

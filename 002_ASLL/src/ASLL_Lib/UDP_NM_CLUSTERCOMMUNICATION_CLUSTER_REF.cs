@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2078;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class UDP_NM_CLUSTERCOMMUNICATION_CLUSTER_REF: ARRefBase
+public partial class UDP_NM_CLUSTERCOMMUNICATION_CLUSTER_REF: ARRefBase
 {
 	protected COMMUNICATION_CLUSTER__SUBTYPES_ENUM m_DEST;
 	public COMMUNICATION_CLUSTER__SUBTYPES_ENUM DEST
@@ -27,11 +29,11 @@ public class UDP_NM_CLUSTERCOMMUNICATION_CLUSTER_REF: ARRefBase
 /// <param name="sType">Write this type as the substitution datatype in case of inheritance.</param>
 	public override void ToXml( XmlStreamWriter sbXml, string sTag, string sType )
 	{
-		XmlHelper.EnsureToolARRef();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		ToXmli( sbXml, sTag, sType );
 		sbXml.Append( (char)13, (char)10 );
 	}
-	internal override void ToXmli( XmlStreamWriter sbXml, string sTag, string sType )
+	internal void ToXmli( XmlStreamWriter sbXml, string sTag, string sType )
 	{
 		int iReserveLen = 5 + sTag.Length + 8 + 21 + 5 + (m_S!=null?m_S.Length*8:0) + 5 + (m_T!=null?m_T.Length*8:0) + 8 + (m_BASE!=null?m_BASE.Length*8:0) + 19 + (m_BLUEPRINT_VALUE!=null?m_BLUEPRINT_VALUE.Length*8:0) + 9 + (m_INDEX!=null?m_INDEX.Length*8:0) + 39 + 12;
 		sbXml.Reserve( (uint)iReserveLen );
@@ -95,7 +97,7 @@ public class UDP_NM_CLUSTERCOMMUNICATION_CLUSTER_REF: ARRefBase
 	/// <returns>A new instance of the UDP_NM_CLUSTERCOMMUNICATION_CLUSTER_REF class if successful. null for exceptions.</returns>
 	public static UDP_NM_CLUSTERCOMMUNICATION_CLUSTER_REF FromXml( string sXml )
 	{
-		XmlHelper.EnsureToolARRef();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		using (XmlScanner sScan = new XmlScanner( sXml, "COMMUNICATION-CLUSTER-REF", false ))
 		{
 			bool bScanEndTag;

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2079;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class UDP_NM_CLUSTERSHORT_NAME_FRAGMENTS
+public partial class UDP_NM_CLUSTERSHORT_NAME_FRAGMENTS
 {
 	protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 	public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -20,7 +22,7 @@ public class UDP_NM_CLUSTERSHORT_NAME_FRAGMENTS
 /// <param name="sTag">Write this tag.</param>
 	public void ToXml( XmlStreamWriter sbXml, string sTag )
 	{
-		XmlHelper.EnsureToolARRef();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		ToXmli( sbXml, sTag );
 		sbXml.Append( (char)13, (char)10 );
 	}
@@ -51,7 +53,7 @@ public class UDP_NM_CLUSTERSHORT_NAME_FRAGMENTS
 	/// <returns>A new instance of the UDP_NM_CLUSTERSHORT_NAME_FRAGMENTS class if successful. null for exceptions.</returns>
 	public static UDP_NM_CLUSTERSHORT_NAME_FRAGMENTS FromXml( string sXml )
 	{
-		XmlHelper.EnsureToolARRef();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		using (XmlScanner sScan = new XmlScanner( sXml, "SHORT-NAME-FRAGMENTS", false ))
 		{
 			bool bScanEndTag;

@@ -1,9 +1,11 @@
+using XmlScanStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2080;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class I_PV_6_EXT_HEADER_FILTER_LIST : ARIdentifiable
+    public partial class I_PV_6_EXT_HEADER_FILTER_LIST : ARIdentifiable
     {
         protected I_PV_6_EXT_HEADER_FILTER_LISTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected I_PV_6_EXT_HEADER_FILTER_LISTALLOWED_I_PV_6_EXT_HEADERS m_ALLOWED_I_PV_6_EXT_HEADERS;
@@ -21,12 +23,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Licensing.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             WriteXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nSize = 5 + sTag.Length + 5
                 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5
@@ -99,7 +101,7 @@ namespace ValreRex.ASLL
 
         public static I_PV_6_EXT_HEADER_FILTER_LIST FromXml(string sXml)
         {
-            Licensing.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanStream xmlScanStream = new XmlScanStream(sXml, "I-PV-6-EXT-HEADER-FILTER-LIST", false))
             {
                 bool bScanEndTag;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2084;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
@@ -18,7 +20,7 @@ namespace ValreRex.ASLL {
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType) {
 			int iMinLength = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8)
  + 5 + (m_T == null ? 0 : m_T.Length * 8)
  + 30 + 12;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2085;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL {
-	public class NM_CONFIGSHORT_NAME_FRAGMENTS {
+	public partial class NM_CONFIGSHORT_NAME_FRAGMENTS {
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {

@@ -1,13 +1,15 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2088;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 using XmlScanException = ValreRex.Xml.Helper.XmlScanException;
 
-using XmlHelper;
+
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_SESSION_CONTROL_CLASSSHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_SESSION_CONTROL_CLASSSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -101,7 +103,7 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	public class DIAGNOSTIC_SESSION_CONTROL_CLASSACCESS_PERMISSION_REF : ARRefBase
+	public partial class DIAGNOSTIC_SESSION_CONTROL_CLASSACCESS_PERMISSION_REF : ARRefBase
 	{
 		protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -122,7 +124,7 @@ namespace ValreRex.ASLL
 			// finish the first line "\r\n"
 			sbXml.Append('\r', '\n');
 		}
-		internal override void this_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void this_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 8 + 28 + 5 + ((this.m_S != null) ? this.m_S.Length * 8 : 0) + 5 + ((this.m_T != null) ? this.m_T.Length * 8 : 0) + 8 + ((this.m_BASE != null) ? this.m_BASE.Length * 8 : 0) + 19 + ((this.m_BLUEPRINT_VALUE != null) ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ((this.m_INDEX != null) ? this.m_INDEX.Length * 8 : 0) + 53 + 12;
 			sbXml.EnsureBuffer((uint)num);

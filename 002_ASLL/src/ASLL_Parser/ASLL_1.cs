@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2092;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
@@ -5,7 +7,7 @@ using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class SDG_TAILORINGSDG_CLASS_REF : ARRefBase
+    public partial class SDG_TAILORINGSDG_CLASS_REF : ARRefBase
     {
         protected SDG_CLASS__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -21,7 +23,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void WriteInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteInner(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int tmpLength;
             tmpLength = 5 + sTag.Length + 8 + 9 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 26 + 12;

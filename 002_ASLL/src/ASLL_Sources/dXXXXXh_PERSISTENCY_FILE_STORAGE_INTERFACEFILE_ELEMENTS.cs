@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2110;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;    // For ReadOnlyCollection<T>
@@ -9,7 +11,7 @@ using ValreRex.Xml.Helper ;
 
 namespace ValreRex.ASLL
 {
-    public  class PERSISTENCY_FILE_STORAGE_INTERFACEFILE_ELEMENTS
+    public  partial class PERSISTENCY_FILE_STORAGE_INTERFACEFILE_ELEMENTS
     {
 
         protected List<PERSISTENCY_FILE_ELEMENT> m_PERSISTENCY_FILE_ELEMENT ;

@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2114;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Scanning;
+
 
 namespace ValreRex.ASLL
 {
-    public class END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTRANSFORMER_REF: ARRefBase
+    public partial class END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTRANSFORMER_REF: ARRefBase
     {
 #region Members
     
@@ -36,7 +38,7 @@ namespace ValreRex.ASLL
         sbXml.Append( '\r' , '\n' );
         }
     
-        internal override void ToXmlCore( XmlStreamWriter sbXml,
+        internal void ToXmlCore( XmlStreamWriter sbXml,
                              string sTag,
                              string sType
                          )

@@ -1,8 +1,10 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2117;
 using System;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Xml;
+
 
 namespace ValreRex.ASLL
 {
@@ -29,7 +31,7 @@ namespace ValreRex.ASLL
       WriteXml(sbXml, sTag, sType);
       sbXml.Write((char)13, (char)10); //has children
     }
-    internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       Int32 iLen = 5 + sTag.Length + 5;   // '<'tag' '+ 'xsi:'
       if (m_S != null) iLen += m_S.Length * 8;

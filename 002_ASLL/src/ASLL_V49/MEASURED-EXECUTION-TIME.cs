@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2118;
 namespace ValreRex.ASLL
 {
 public class MEASURED_EXECUTION_TIME : ARIdentifiable
@@ -82,7 +83,7 @@ public class MEASURED_EXECUTION_TIME : ARIdentifiable
 		sbXml.AppendChars('\r', '\n');
 	}
 
-	internal override void InternalToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+	internal void InternalToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		uint xmllength = (uint)(
 				5 + sTag.Length + 5
@@ -197,13 +198,13 @@ public class MEASURED_EXECUTION_TIME : ARIdentifiable
 	public static MEASURED_EXECUTION_TIME FromXml(string sXml)
 	{
 		ApiGuard.Check();
-		using (var scanner = new XmlScanning.XmlScanner(sXml, @"MEASURED-EXECUTION-TIME", false))
+		using (var scanner = new global::Native.XmlStreamScanner(sXml, @"MEASURED-EXECUTION-TIME", false))
 		{
 			return FromXmlFound(scanner, out bool xbScanEndTag);
 		}
 	}
 
-	internal static unsafe MEASURED_EXECUTION_TIME FromXmlFound(XmlScanning.XmlScanner s, out bool xbScanEndTag)
+	internal static unsafe MEASURED_EXECUTION_TIME FromXmlFound(global::Native.XmlStreamScanner s, out bool xbScanEndTag)
 	{
 		var oResult = new MEASURED_EXECUTION_TIME();
 		bool bAlreadyRead_S = false;

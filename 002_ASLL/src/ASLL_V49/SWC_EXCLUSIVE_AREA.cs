@@ -1,3 +1,5 @@
+using ScanLevel = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2119;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int l =  5 + // <  />
 					 sTag.Length + // Tag

@@ -1,8 +1,10 @@
+using ScanLevel = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2120;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SWC_EXCLUSIVE_AREA_POLICY : ARObjectBase
+	public partial class SWC_EXCLUSIVE_AREA_POLICY : ARObjectBase
 	{
 		protected API_PRINCIPLE_ENUM m_API_PRINCIPLE;
 		protected SWC_EXCLUSIVE_AREA_POLICYEXCLUSIVE_AREA_REF m_EXCLUSIVE_AREA_REF;
@@ -33,7 +35,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int l =  5 + // <  />
 					 sTag.Length + // Tag

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2124;
 using ValreRex.Xml.Helper;
 using z = ValreRex.Xml.Helper.XmlHelper;
 
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int len = 5/*'<'*/ + sTag.Length
                 + 5 + (null!=m_S ? m_S.Length: 0)*8

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2125;
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL

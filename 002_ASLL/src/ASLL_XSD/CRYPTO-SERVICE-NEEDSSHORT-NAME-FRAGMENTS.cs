@@ -1,3 +1,5 @@
+using XmlScanner5 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2126;
 using System;
 using System.Security;
 using System.Xml;
@@ -7,7 +9,7 @@ using System.Runtime;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 
 namespace ValreRex.ASLL
 {
@@ -20,7 +22,7 @@ namespace ValreRex.ASLL
 	//! <para>Elements: 125</para>
 	//! <para>Types: 125</para>
 	//! </remarks>
-	public class CRYPTO_SERVICE_NEEDSSHORT_NAME_FRAGMENTS
+	public partial class CRYPTO_SERVICE_NEEDSSHORT_NAME_FRAGMENTS
 	{
 		//! <summary>
 		//! Internal storage for member <seealso cref="SHORT_NAME_FRAGMENT"/>.

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F2130;
 namespace ValreRex.ASLL {
 
     //****************************
     // ARXML to C# conversion for data type
     //    COUPLING-PORT-SHAPER
     //****************************
-    public class COUPLING_PORT_SHAPER : ARIdentifiable {
+    public partial class COUPLING_PORT_SHAPER : ARIdentifiable {
 
         //---------
         // Members
@@ -38,7 +39,7 @@ namespace ValreRex.ASLL {
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             int iSize = 5                   // "<" + "/" + ">"
               + (5 + sTag.Length)           // sTag
               + (5 + (m_S != null ? m_S.Length * 8 : 0))     // " S=\"" + S + "\""
@@ -92,12 +93,12 @@ namespace ValreRex.ASLL {
         }
         public static COUPLING_PORT_SHAPER FromXml(string sXml) {
             ValreRex.Toolbox.DevTools.HandledObjects.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "COUPLING-PORT-SHAPER", false)) {
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "COUPLING-PORT-SHAPER", false)) {
                 bool bScanEndTag;
                 return cvm(s, out bScanEndTag);
             }
         }
-        internal static unsafe COUPLING_PORT_SHAPER cvm(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe COUPLING_PORT_SHAPER cvm(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             COUPLING_PORT_SHAPER o = new COUPLING_PORT_SHAPER();
             bool bSAssigned = false;

@@ -1,5 +1,5 @@
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 
 namespace ValreRex.ASLL
 {

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2132;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL 
 {
-    public class CLIENT_SERVER_RECORD_ELEMENT_MAPPING : ARObjectBase
+    public partial class CLIENT_SERVER_RECORD_ELEMENT_MAPPING : ARObjectBase
     {
         protected CLIENT_SERVER_RECORD_ELEMENT_MAPPINGAPPLICATION_RECORD_ELEMENT_REF m_APPLICATION_RECORD_ELEMENT_REF;
         protected CLIENT_SERVER_RECORD_ELEMENT_MAPPINGCOMPLEX_TYPE_MAPPING m_COMPLEX_TYPE_MAPPING;
@@ -54,12 +56,12 @@ namespace ValreRex.ASLL
         }
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            XmlSettings.EnsureInitialized();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this.WriteXml(sbXml, sTag, sType);
             sbXml.m_sbXml.Append((char)13);
             sbXml.m_sbXml.Append((char)10);
         }
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 36 + (2 * 6);
             sbXml.IncreaseLength((uint)iLength);
@@ -111,7 +113,7 @@ namespace ValreRex.ASLL
         }
         public static CLIENT_SERVER_RECORD_ELEMENT_MAPPING FromXml(string sXml)
         {
-            XmlSettings.EnsureInitialized();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using(XmlScanner s = new XmlScanner(sXml, "CLIENT-SERVER-RECORD-ELEMENT-MAPPING", false)) 
             {
                 bool bScanEndTag;

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2133;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
@@ -53,7 +55,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void _toXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _toXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int cchEstimate = (5 + sTag.Length) + 5 + ((this.m_S != null) ? (this.m_S.Length * 8) : 0) + 5 + ((this.m_T != null) ? (this.m_T.Length * 8) : 0) + 8 + ((this.m_UUID != null) ? (this.m_UUID.Length * 8) : 0) + 34 + 12;
             sbXml.Reserve((uint)cchEstimate);

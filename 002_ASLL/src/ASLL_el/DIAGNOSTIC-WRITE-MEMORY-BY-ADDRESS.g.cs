@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F2136;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-    using XmlScanner = XmlParser.XmlScanner;
+using XmlScanner = global::Native.XmlStreamScanner;
 
     public class DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS : ARIdentifiable {
         /// <summary>
@@ -74,7 +75,7 @@ namespace ValreRex.ASLL {
             sbXml.Add( '\r', '\n' );
         }
 
-        internal override void ToXmlBody( XmlStreamWriter sbXml, string sTag, string sType )
+        internal void ToXmlBody( XmlStreamWriter sbXml, string sTag, string sType )
         {
             // Scan constitutant length
 

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2139;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Klasse für Autosar-Element CP-SOFTWARE-CLUSTER-REF-CONDITIONAL
 	/// </summary>
-	public class CP_SOFTWARE_CLUSTER_REF_CONDITIONAL : ARObjectBase
+	public partial class CP_SOFTWARE_CLUSTER_REF_CONDITIONAL : ARObjectBase
     {
         #region Data Members
 		
@@ -67,7 +69,7 @@ namespace ValreRex.ASLL
 		    __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 		    sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal override unsafe void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal unsafe void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nNumDataSize = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 35 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)nNumDataSize);

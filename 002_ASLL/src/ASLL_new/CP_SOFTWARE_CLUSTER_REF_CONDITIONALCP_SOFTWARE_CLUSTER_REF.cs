@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2140;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;
@@ -67,7 +69,7 @@ namespace ValreRex.ASLL
 		    __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 		    sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal override unsafe void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal unsafe void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nNumDataSize = 5 + sTag.Length + 8 + 19 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 58 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)nNumDataSize);

@@ -1,3 +1,5 @@
+using XmlReaderReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2144;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 
@@ -10,7 +12,7 @@ Original file: ETHERNET-FRAMEPDU-TO-FRAME-MAPPINGS
 */
 namespace ValreRex.ASLL
 {
-    public class ETHERNET_FRAMEPDU_TO_FRAME_MAPPINGS
+    public partial class ETHERNET_FRAMEPDU_TO_FRAME_MAPPINGS
     {
         protected List<PDU_TO_FRAME_MAPPING> m_PDU_TO_FRAME_MAPPING;
         public List<PDU_TO_FRAME_MAPPING> PDU_TO_FRAME_MAPPING

@@ -1,3 +1,5 @@
+using XmlReaderReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2145;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 
@@ -10,7 +12,7 @@ Original file: ETHERNET-FRAMESHORT-NAME-FRAGMENTS
 */
 namespace ValreRex.ASLL
 {
-    public class ETHERNET_FRAMESHORT_NAME_FRAGMENTS
+    public partial class ETHERNET_FRAMESHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

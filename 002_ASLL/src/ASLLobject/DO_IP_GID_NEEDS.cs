@@ -1,3 +1,5 @@
+using XmlTextReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2146;
 using System;
 using System.Diagnostics;
 using System.Threading;
@@ -27,7 +29,7 @@ public class DO_IP_GID_NEEDS : ARIdentifiable
 		sbXml.Append( "\r\n");
 	}
 
-	internal override void ToXmlPrivate(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void ToXmlPrivate(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int iMaxLenght =
 			5 +

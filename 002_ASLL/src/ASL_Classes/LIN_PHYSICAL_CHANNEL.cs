@@ -1,3 +1,5 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2149;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
     /// <summary>
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL {
     /// ASL DT LIN_PHYSICAL_CHANNEL
     /// Γραμμή καλωδίωσης LIN
     /// </summary>
-    public class LIN_PHYSICAL_CHANNEL : ARIdentifiable {
+    public partial class LIN_PHYSICAL_CHANNEL : ARIdentifiable {
         /// <summary>
         /// Διακριτική ονομασία.
         /// </summary>
@@ -112,7 +114,7 @@ namespace ValreRex.ASLL {
             ToXml_(sbXml, sTag, sType);
             sbXml.Bc('\r', '\n');
         }
-        internal override void ToXml_(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXml_(XmlStreamWriter sbXml, string sTag, string sType) {
             int iSize = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_UUID == null ? 0 : m_UUID.Length * 8) + 20 + 12;
             sbXml.CheckSize((uint)iSize);
             sbXml.Bc('<');

@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2169;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 
 namespace ValreRex.ASLL
 {
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 	/// <para>- term: TIME-SYNC-MODULE-INSTANTIATION.SHORT-NAME-FRAGMENTS</para>
 	/// <para>- class: TIME_SYNC_MODULE_INSTANTIATION</para>
 	/// </summary>
-	public class TIME_SYNC_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS
+	public partial class TIME_SYNC_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS
 	{
 		/// <summary>
 		/// <para>Aggregate of 'SHORT_NAME_FRAGMENT' components</para>
@@ -155,7 +157,7 @@ namespace ValreRex.ASLL
 	/// <para>- term: TIME-SYNC-MODULE-INSTANTIATION.TIME-BASES</para>
 	/// <para>- class: TIME_SYNC_MODULE_INSTANTIATION</para>
 	/// </summary>
-	public class TIME_SYNC_MODULE_INSTANTIATIONTIME_BASES
+	public partial class TIME_SYNC_MODULE_INSTANTIATIONTIME_BASES
 	{
 		/// <summary>
 		/// <para>Aggregate of multiple choice alternatives:

@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2175;
 using ValreRex.Xml.Helper;
-using ValreRex.Toolbox.IO;
+
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class CP_SOFTWARE_CLUSTER_SERVICE_RESOURCERESOURCE_NEEDS_REFS
+    public partial class CP_SOFTWARE_CLUSTER_SERVICE_RESOURCERESOURCE_NEEDS_REFS
     {
         protected List<CP_SOFTWARE_CLUSTER_SERVICE_RESOURCERESOURCE_NEEDS_REFSRESOURCE_NEEDS_REF> m_RESOURCE_NEEDS_REF;
         public List<CP_SOFTWARE_CLUSTER_SERVICE_RESOURCERESOURCE_NEEDS_REFSRESOURCE_NEEDS_REF> RESOURCE_NEEDS_REF { get => m_RESOURCE_NEEDS_REF; set => m_RESOURCE_NEEDS_REF = value;}

@@ -1,8 +1,10 @@
+using TXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2182;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class COMPOSITION_SW_COMPONENT_TYPECOMPONENTS
+    public partial class COMPOSITION_SW_COMPONENT_TYPECOMPONENTS
     {
         protected List<SW_COMPONENT_PROTOTYPE> m_SW_COMPONENT_PROTOTYPE;
         public List<SW_COMPONENT_PROTOTYPE> SW_COMPONENT_PROTOTYPE

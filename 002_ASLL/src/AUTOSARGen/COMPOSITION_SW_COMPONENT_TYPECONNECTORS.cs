@@ -1,8 +1,10 @@
+using TXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2183;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class COMPOSITION_SW_COMPONENT_TYPECONNECTORS
+    public partial class COMPOSITION_SW_COMPONENT_TYPECONNECTORS
     {
         protected List<ARIdentifiable> m_Choice;
         public List<ARIdentifiable> Choice

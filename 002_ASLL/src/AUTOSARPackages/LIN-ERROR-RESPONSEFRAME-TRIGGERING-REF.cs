@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F2186;
 using System;
 using Xml = ValreRex.Xml.Helper;
-using P = XmlScanner.Reader;
+using P = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {
-  public class LIN_ERROR_RESPONSEFRAME_TRIGGERING_REF : ARRefBase
+  public partial class LIN_ERROR_RESPONSEFRAME_TRIGGERING_REF : ARRefBase
   {
     protected LIN_FRAME_TRIGGERING__SUBTYPES_ENUM m_DEST;
     public LIN_FRAME_TRIGGERING__SUBTYPES_ENUM DEST

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F2187;
 using System;
 using Xml = ValreRex.Xml.Helper;
-using P = XmlScanner.Reader;
+using P = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {
-  public class LIN_ERROR_RESPONSERESPONSE_ERROR_REF : ARRefBase
+  public partial class LIN_ERROR_RESPONSERESPONSE_ERROR_REF : ARRefBase
   {
     protected I_SIGNAL_TRIGGERING__SUBTYPES_ENUM m_DEST;
     public I_SIGNAL_TRIGGERING__SUBTYPES_ENUM DEST

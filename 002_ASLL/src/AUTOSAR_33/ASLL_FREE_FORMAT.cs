@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2188;
 namespace ValreRex.ASLL
 {
   using System;
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
   using System.Diagnostics;
   using ValreRex.Xml.Helper;
 
-  using XmlScanning;
+
 
   public class FREE_FORMATBYTE_VALUES
   {

@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2189;
 namespace ValreRex.ASLL
 {
   using System;
   using System.Diagnostics;
   using ValreRex.Xml.Helper;
 
-  using XmlScanning;
 
-  public class FREE_FORMAT : ARObjectBase 
+
+  public partial class FREE_FORMAT : ARObjectBase 
   {
 
     protected  DOCUMENTATION_BLOCK m_INTRODUCTION;
@@ -63,7 +65,7 @@ namespace ValreRex.ASLL
 
       sbXml.Append("\r\n");
     }
-    internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iLen = 5 + sTag.Length + 5 +
         (m_S != null ? (m_S.Length * 8) : 0) + 5 +

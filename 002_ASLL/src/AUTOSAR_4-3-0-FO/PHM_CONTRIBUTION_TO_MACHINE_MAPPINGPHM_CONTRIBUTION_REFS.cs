@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F2190;
 namespace ValreRex.ASLL {
     using System.Collections.Generic;
     
-    public class PHM_CONTRIBUTION_TO_MACHINE_MAPPINGPHM_CONTRIBUTION_REFS {
+    public partial class PHM_CONTRIBUTION_TO_MACHINE_MAPPINGPHM_CONTRIBUTION_REFS {
     
         protected List<ValreRex.ASLL.PHM_CONTRIBUTION_TO_MACHINE_MAPPINGPHM_CONTRIBUTION_REFSPHM_CONTRIBUTION_REF> m_PHM_CONTRIBUTION_REF;
         
@@ -38,13 +39,13 @@ namespace ValreRex.ASLL {
         
         public static PHM_CONTRIBUTION_TO_MACHINE_MAPPINGPHM_CONTRIBUTION_REFS FromXml(string sXml) {
             ValreRex.Toolbox.DevTools.Checked.ThrowOnException();
-            using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "PHM-CONTRIBUTION-REFS", false)) {
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "PHM-CONTRIBUTION-REFS", false)) {
                 bool __ScanEndTag__;
                 return ValreRex.ASLL.PHM_CONTRIBUTION_TO_MACHINE_MAPPINGPHM_CONTRIBUTION_REFS.jkx(s, out __ScanEndTag__);
             }
         }
         
-        internal unsafe static ValreRex.ASLL.PHM_CONTRIBUTION_TO_MACHINE_MAPPINGPHM_CONTRIBUTION_REFS jkx(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag) {
+        internal unsafe static ValreRex.ASLL.PHM_CONTRIBUTION_TO_MACHINE_MAPPINGPHM_CONTRIBUTION_REFS jkx(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             ValreRex.ASLL.PHM_CONTRIBUTION_TO_MACHINE_MAPPINGPHM_CONTRIBUTION_REFS _this = new ValreRex.ASLL.PHM_CONTRIBUTION_TO_MACHINE_MAPPINGPHM_CONTRIBUTION_REFS();
             bScanEndTag = true;
             if ((s.__nc02178d24f5ed778c06f45b1[s.__nfbf985a0b409cfd823ca7453] == 62)) {

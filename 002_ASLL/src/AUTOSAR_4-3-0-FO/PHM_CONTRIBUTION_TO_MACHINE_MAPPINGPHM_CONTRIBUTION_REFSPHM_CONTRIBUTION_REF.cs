@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2191;
 namespace ValreRex.ASLL {
     public class PHM_CONTRIBUTION_TO_MACHINE_MAPPINGPHM_CONTRIBUTION_REFSPHM_CONTRIBUTION_REF : ARRefBase {
     
@@ -29,7 +30,7 @@ namespace ValreRex.ASLL {
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
         
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             int nSize = ((((((((((5 + sTag.Length) 
                         + 8) 
                         + 39) 
@@ -87,13 +88,13 @@ namespace ValreRex.ASLL {
         
         public static PHM_CONTRIBUTION_TO_MACHINE_MAPPINGPHM_CONTRIBUTION_REFSPHM_CONTRIBUTION_REF FromXml(string sXml) {
             ValreRex.Toolbox.DevTools.Checked.ThrowOnException();
-            using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "PHM-CONTRIBUTION-REF", false)) {
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "PHM-CONTRIBUTION-REF", false)) {
                 bool bScanEndTag;
                 return PHM_CONTRIBUTION_TO_MACHINE_MAPPINGPHM_CONTRIBUTION_REFSPHM_CONTRIBUTION_REF.jkv(s, out bScanEndTag);
             }
         }
         
-        internal unsafe static PHM_CONTRIBUTION_TO_MACHINE_MAPPINGPHM_CONTRIBUTION_REFSPHM_CONTRIBUTION_REF jkv(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag) {
+        internal unsafe static PHM_CONTRIBUTION_TO_MACHINE_MAPPINGPHM_CONTRIBUTION_REFSPHM_CONTRIBUTION_REF jkv(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             PHM_CONTRIBUTION_TO_MACHINE_MAPPINGPHM_CONTRIBUTION_REFSPHM_CONTRIBUTION_REF _this = new PHM_CONTRIBUTION_TO_MACHINE_MAPPINGPHM_CONTRIBUTION_REFSPHM_CONTRIBUTION_REF();
             bool __DEST_OK = false;
             bool __S_OK = false;

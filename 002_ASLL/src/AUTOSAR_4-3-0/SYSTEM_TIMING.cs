@@ -1,7 +1,9 @@
+using XmlFileScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2192;
 #region Using Directives
 
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Serialize;
+
 
 #endregion
 

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F2193;
 namespace ValreRex.ASLL {
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-public class CLIENT_SERVER_ARRAY_ELEMENT_MAPPING : ARObjectBase {
+public partial class CLIENT_SERVER_ARRAY_ELEMENT_MAPPING : ARObjectBase {
     protected CLIENT_SERVER_ARRAY_ELEMENT_MAPPINGCOMPLEX_TYPE_MAPPING m_COMPLEX_TYPE_MAPPING;
     protected INDEXED_ARRAY_ELEMENT m_INDEXED_ARRAY_ELEMENT;
     protected CLIENT_SERVER_ARRAY_ELEMENT_MAPPINGSYSTEM_SIGNAL_REF m_SYSTEM_SIGNAL_REF;
@@ -27,7 +28,7 @@ public class CLIENT_SERVER_ARRAY_ELEMENT_MAPPING : ARObjectBase {
         sbXml.Append('\r', '\n');
     }
 
-    internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType) {
         int iRqSpc = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 35 + 12;
         sbXml.EnsureCapacity((uint)iRqSpc);
         sbXml.Append('<');
@@ -60,17 +61,17 @@ public class CLIENT_SERVER_ARRAY_ELEMENT_MAPPING : ARObjectBase {
     }
 
     public static CLIENT_SERVER_ARRAY_ELEMENT_MAPPING FromXml(string sXml) {
-        using (XmlParser.Scanner oScanner = new XmlParser.Scanner(sXml, "CLIENT-SERVER-ARRAY-ELEMENT-MAPPING", false)) {
+        using (global::Native.XmlStreamScanner oScanner = new global::Native.XmlStreamScanner(sXml, "CLIENT-SERVER-ARRAY-ELEMENT-MAPPING", false)) {
             bool _bScanEndTag;
             return ReadXml(oScanner, out _bScanEndTag);
         }
     }
 
-    private static unsafe ushort CharAt(XmlParser.Scanner oScanner, uint uiOffset) {
+    private static unsafe ushort CharAt(global::Native.XmlStreamScanner oScanner, uint uiOffset) {
         return *(ushort*)((byte*)oScanner.Buffer + (ulong)(oScanner.Position + uiOffset) * 2ul);
     }
 
-    private static bool MatchAt(XmlParser.Scanner oScanner, uint uiOffset, string sText) {
+    private static bool MatchAt(global::Native.XmlStreamScanner oScanner, uint uiOffset, string sText) {
         for (int i = 0; i < sText.Length; i++) {
             if (CharAt(oScanner, uiOffset + (uint)i) != sText[i]) {
                 return false;
@@ -79,7 +80,7 @@ public class CLIENT_SERVER_ARRAY_ELEMENT_MAPPING : ARObjectBase {
         return true;
     }
 
-    private static bool ScanChildStart(XmlParser.Scanner oScanner, string sName) {
+    private static bool ScanChildStart(global::Native.XmlStreamScanner oScanner, string sName) {
         oScanner.SkipWhitespace();
         ++oScanner.Depth;
         oScanner.ElementStack[oScanner.Depth] = sName;
@@ -91,7 +92,7 @@ public class CLIENT_SERVER_ARRAY_ELEMENT_MAPPING : ARObjectBase {
         return false;
     }
 
-    private static void ScanChildEnd(XmlParser.Scanner oScanner, string sName) {
+    private static void ScanChildEnd(global::Native.XmlStreamScanner oScanner, string sName) {
         oScanner.EnsureCapacity(sName.Length + 3);
         if (!MatchAt(oScanner, 0u, "</" + sName)) {
             oScanner.ThrowEndTagExpected(sName);
@@ -104,7 +105,7 @@ public class CLIENT_SERVER_ARRAY_ELEMENT_MAPPING : ARObjectBase {
         }
     }
 
-    internal static CLIENT_SERVER_ARRAY_ELEMENT_MAPPING ReadXml(XmlParser.Scanner oScanner, out bool bScanEndTag) {
+    internal static CLIENT_SERVER_ARRAY_ELEMENT_MAPPING ReadXml(global::Native.XmlStreamScanner oScanner, out bool bScanEndTag) {
         CLIENT_SERVER_ARRAY_ELEMENT_MAPPING oCLIENT_SERVER_ARRAY_ELEMENT_MAPPING = new CLIENT_SERVER_ARRAY_ELEMENT_MAPPING();
         bool bAttrS = false;
         bool bAttrT = false;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2215;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Toolbox;
 
 namespace ValreRex.ASLL
 	{
-	public class TD_EVENT_COMPLEXSHORT_NAME_FRAGMENTS
+	public partial class TD_EVENT_COMPLEXSHORT_NAME_FRAGMENTS
 		{
 		
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;

@@ -1,8 +1,10 @@
+using XmlScanOverReadableTag = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2221;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class VARIATION_POINT : ARObjectBase
+  public partial class VARIATION_POINT : ARObjectBase
   {
     protected IDENTIFIER m_SHORT_LABEL;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
@@ -115,7 +117,7 @@ namespace ValreRex.ASLL
 
       sbXml.Write('\r', '\n');
     }
-    internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType) 
+    internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType) 
     {
       int iSize = (5 + sTag.Length + 5 + (( m_S != null ) ? m_S.Length*8 : 0) + 5 + (( m_T != null ) ? m_T.Length*8 : 0)+15+12);
       sbXml.EnsureCapacity((uint)iSize);

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2226;
 namespace ValreRex.ASLL
 {
     //---------------------------------------------
@@ -41,13 +42,13 @@ namespace ValreRex.ASLL
 
         public static QUEUED_RECEIVER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS FromXml(string sXml)
         {
-            using (ValreRex.Xml.Helper.XmlStreamReader s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "COMPOSITE-NETWORK-REPRESENTATIONS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "COMPOSITE-NETWORK-REPRESENTATIONS", false))
             {
                 return FromXml(s, out _);
             }
         }
 
-        internal static unsafe QUEUED_RECEIVER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS FromXml(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+        internal static unsafe QUEUED_RECEIVER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             QUEUED_RECEIVER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS self = new QUEUED_RECEIVER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS();
 
@@ -166,7 +167,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iXmlLength = 5 + sTag.Length +
                              8 + 24 +
@@ -231,13 +232,13 @@ namespace ValreRex.ASLL
 
         public static QUEUED_RECEIVER_COM_SPECDATA_ELEMENT_REF FromXml(string sXml)
         {
-            using (ValreRex.Xml.Helper.XmlStreamReader s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "DATA-ELEMENT-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DATA-ELEMENT-REF", false))
             {
                 return FromXml(s, out _);
             }
         }
 
-        internal static unsafe QUEUED_RECEIVER_COM_SPECDATA_ELEMENT_REF FromXml(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+        internal static unsafe QUEUED_RECEIVER_COM_SPECDATA_ELEMENT_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             QUEUED_RECEIVER_COM_SPECDATA_ELEMENT_REF self = new QUEUED_RECEIVER_COM_SPECDATA_ELEMENT_REF();
 

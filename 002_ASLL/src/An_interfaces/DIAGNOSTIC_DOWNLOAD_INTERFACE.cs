@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2228;
 #pragma warning disable 169
 #pragma warning disable 414
 #pragma warning disable 649

@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2229;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class DIAGNOSTIC_SECURITY_LEVEL_INTERFACENAMESPACES
+  public partial class DIAGNOSTIC_SECURITY_LEVEL_INTERFACENAMESPACES
   {
     protected List<SYMBOL_PROPS> m_SYMBOL_PROPS;
     public List<SYMBOL_PROPS> SYMBOL_PROPS

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2236;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
@@ -24,14 +26,14 @@ namespace ValreRex.ASLL
 
 		public override void ToXml( XmlStreamWriter sbXml, string sTag, string sType )
 		{
-			_ToXmlSync();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			__ToXml( sbXml, sTag, sType );
 
 			sbXml.Append((char)13, (char)10);
 		}
 
-		internal override void __ToXml( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void __ToXml( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int nLen = 5 + sTag.Length +
 				5 + (m_S!=null ? m_S.Length * 8 : 0) +
@@ -70,7 +72,7 @@ namespace ValreRex.ASLL
 
 		public static DATA_TYPE_MAP FromXml( string sXml )
 		{
-			_FromXmlSync();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using( XmlScanner sc = new XmlScanner( sXml, "DATA-TYPE-MAP", false ) )
 			{
 				bool bScanEndTag;
@@ -260,7 +262,7 @@ namespace ValreRex.ASLL
 		public void ToXml( XmlStreamWriter sbXml, string sTag )
 		{
 
-			_ToXmlSync();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			__ToXml( sbXml, sTag );
 
 			sbXml.Append((char)13, (char)10);
@@ -286,7 +288,7 @@ namespace ValreRex.ASLL
 
 		public static DATA_TYPE_MAPPING_SETSHORT_NAME_FRAGMENTS FromXml( string sXml )
 		{
-			_FromXmlSync();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using( XmlScanner sc = new XmlScanner( sXml, "SHORT-NAME-FRAGMENTS", false ) )
 			{
 				bool bScanEndTag;

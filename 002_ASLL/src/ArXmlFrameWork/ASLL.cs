@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2238;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SYNCHRONIZATION_POINT_CONSTRAINTTIMING_CONDITION_REF : ARRefBase
+	public partial class SYNCHRONIZATION_POINT_CONSTRAINTTIMING_CONDITION_REF : ARRefBase
 	{
 		protected TIMING_CONDITION__SUBTYPES_ENUM m_DEST;
 		public TIMING_CONDITION__SUBTYPES_ENUM DEST { get { return m_DEST; } set { m_DEST = value; } }
@@ -16,7 +18,7 @@ namespace ValreRex.ASLL
 			WriteXml( sbXml,  sTag,  sType);
 			sbXml.Append( '\r',  '\n');
 		}
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLen=5+sTag.Length+8 + 16+5 + (m_S!=null? m_S.Length*8:0)+5+ (m_T!=null? m_T.Length*8:0)+8+ (m_BASE!=null? m_BASE.Length*8:0)+19+ (m_BLUEPRINT_VALUE!=null? m_BLUEPRINT_VALUE.Length*8:0)+9+ (m_INDEX!=null? m_INDEX.Length*8:0)+52;
 			sbXml.EnsureCapacity((uint)(nLen+12));
@@ -163,7 +165,7 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	public class SYNCHRONIZATION_POINT_CONSTRAINTSOURCE_EEC_REFSSOURCE_EEC_REF : ARRefBase
+	public partial class SYNCHRONIZATION_POINT_CONSTRAINTSOURCE_EEC_REFSSOURCE_EEC_REF : ARRefBase
 	{
 		protected EOC_EXECUTABLE_ENTITY_REF_GROUP__SUBTYPES_ENUM m_DEST;
 		public EOC_EXECUTABLE_ENTITY_REF_GROUP__SUBTYPES_ENUM DEST { get { return m_DEST; } set { m_DEST = value; } }
@@ -175,7 +177,7 @@ namespace ValreRex.ASLL
 			WriteXml( sbXml,  sTag,  sType);
 			sbXml.Append( '\r',  '\n');
 		}
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLen=5+sTag.Length+8 + 31+5 + (m_S!=null? m_S.Length*8:0)+5+ (m_T!=null? m_T.Length*8:0)+8+ (m_BASE!=null? m_BASE.Length*8:0)+19+ (m_BLUEPRINT_VALUE!=null? m_BLUEPRINT_VALUE.Length*8:0)+9+ (m_INDEX!=null? m_INDEX.Length*8:0)+61;
 			sbXml.EnsureCapacity((uint)(nLen+12));

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2241;
 using System;
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
 		#region Methods
 		public override void ToXml( XmlStreamWriter sbXml, string sTag, string sType )
 		{
-			XmlStreamWriter.Check_CalledWithCorrectArgumentsValues();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			
 			__n2db1beb22c24b1d2b270bcc3( sbXml, sTag, sType );
 			
@@ -37,7 +39,7 @@ namespace ValreRex.ASLL
 			sbXml.Append( (char)'\n' );
 		}
 		
-		internal override void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int c = 5 + sTag.Length + 5 + ( m_S != null ? m_S.Length * 8 : 0 ) + 5 + ( m_T != null ? m_T.Length * 8 : 0 ) + 8 + ( m_UUID != null ? m_UUID.Length * 8 : 0 ) + 27 +12 ;
 						
@@ -70,7 +72,7 @@ namespace ValreRex.ASLL
 		#region Scanner
 		public static BSW_OPERATION_INVOKED_EVENT FromXml( string sXml )
 		{
-			XmlStreamWriter.Check_CalledWithCorrectArgumentsValues();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using( XmlStreamReader x = new XmlStreamReader( sXml, "BSW-OPERATION-INVOKED-EVENT", false ) )
 			{
 				bool b; return bmv( x, out b );

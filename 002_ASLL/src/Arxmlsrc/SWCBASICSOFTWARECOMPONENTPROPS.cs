@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F2244;
 namespace ValreRex.ASLL
 {
-    public  class SWC_IMPLEMENTATIONLINKERS
+    public  partial class SWC_IMPLEMENTATIONLINKERS
     {
     
     #region members
@@ -53,14 +54,14 @@ namespace ValreRex.ASLL
     public static SWC_IMPLEMENTATIONLINKERS FromXml(string sXml)
     {
     
-    using ( var xmlStreamReader = new ValreRex.Xml.Helper.XmlStreamReader(sXml,"LINKERS",false))
+    using ( var xmlStreamReader = new global::Native.XmlStreamScanner(sXml,"LINKERS",false))
     {
          bool bScanEndTag; 
          return mfv(xmlStreamReader,out bScanEndTag);
     }
     }
     
-    internal static SWC_IMPLEMENTATIONLINKERS mfv(ValreRex.Xml.Helper.XmlStreamReader s,out bool bScanEndTag)
+    internal static SWC_IMPLEMENTATIONLINKERS mfv(global::Native.XmlStreamScanner s,out bool bScanEndTag)
     {
             SWC_IMPLEMENTATIONLINKERS SWC_IMPLEMENTATIONLINKERS=new SWC_IMPLEMENTATIONLINKERS();
     
@@ -158,7 +159,7 @@ namespace ValreRex.ASLL
     
     
     }
-    public  class SWC_IMPLEMENTATIONREQUIRED_ARTIFACTS
+    public  partial class SWC_IMPLEMENTATIONREQUIRED_ARTIFACTS
     {
     
     #region members
@@ -211,14 +212,14 @@ namespace ValreRex.ASLL
     public static SWC_IMPLEMENTATIONREQUIRED_ARTIFACTS FromXml(string sXml)
     {
     
-    using ( var xmlStreamReader = new ValreRex.Xml.Helper.XmlStreamReader(sXml,"REQUIRED-ARTIFACTS",false))
+    using ( var xmlStreamReader = new global::Native.XmlStreamScanner(sXml,"REQUIRED-ARTIFACTS",false))
     {
          bool bScanEndTag; 
          return mfx(xmlStreamReader,out bScanEndTag);
     }
     }
     
-    internal static SWC_IMPLEMENTATIONREQUIRED_ARTIFACTS mfx(ValreRex.Xml.Helper.XmlStreamReader s,out bool bScanEndTag)
+    internal static SWC_IMPLEMENTATIONREQUIRED_ARTIFACTS mfx(global::Native.XmlStreamScanner s,out bool bScanEndTag)
     {
             SWC_IMPLEMENTATIONREQUIRED_ARTIFACTS SWC_IMPLEMENTATIONREQUIRED_ARTIFACTS=new SWC_IMPLEMENTATIONREQUIRED_ARTIFACTS();
     
@@ -324,7 +325,7 @@ namespace ValreRex.ASLL
     
     
     }
-    public  class SWC_IMPLEMENTATIONREQUIRED_GENERATOR_TOOLS
+    public  partial class SWC_IMPLEMENTATIONREQUIRED_GENERATOR_TOOLS
     {
     
     #region members
@@ -377,14 +378,14 @@ namespace ValreRex.ASLL
     public static SWC_IMPLEMENTATIONREQUIRED_GENERATOR_TOOLS FromXml(string sXml)
     {
     
-    using ( var xmlStreamReader = new ValreRex.Xml.Helper.XmlStreamReader(sXml,"REQUIRED-GENERATOR-TOOLS",false))
+    using ( var xmlStreamReader = new global::Native.XmlStreamScanner(sXml,"REQUIRED-GENERATOR-TOOLS",false))
     {
          bool bScanEndTag; 
          return mfz(xmlStreamReader,out bScanEndTag);
     }
     }
     
-    internal static SWC_IMPLEMENTATIONREQUIRED_GENERATOR_TOOLS mfz(ValreRex.Xml.Helper.XmlStreamReader s,out bool bScanEndTag)
+    internal static SWC_IMPLEMENTATIONREQUIRED_GENERATOR_TOOLS mfz(global::Native.XmlStreamScanner s,out bool bScanEndTag)
     {
             SWC_IMPLEMENTATIONREQUIRED_GENERATOR_TOOLS SWC_IMPLEMENTATIONREQUIRED_GENERATOR_TOOLS=new SWC_IMPLEMENTATIONREQUIRED_GENERATOR_TOOLS();
     

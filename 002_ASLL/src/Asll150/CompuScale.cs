@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F2245;
 using ValreRex.Xml.Helper;
 #pragma warning disable 0162
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL
 {
-    public class COMPU_SCALE : ARObjectBase
+    public partial class COMPU_SCALE : ARObjectBase
     {
         protected IDENTIFIER m_SHORT_LABEL;
         protected C_IDENTIFIER m_SYMBOL;
@@ -66,7 +67,7 @@ namespace ValreRex.ASLL
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCapacity = 5 + sTag.Length + 5
                             + (m_S == null ? 0 : m_S.Length * 8) + 5
@@ -116,10 +117,10 @@ namespace ValreRex.ASLL
         public static COMPU_SCALE FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "COMPU-SCALE", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "COMPU-SCALE", false))
                 return FromXml(s, out bool bEndTag);
         }
-        internal static unsafe COMPU_SCALE FromXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe COMPU_SCALE FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             COMPU_SCALE obj = new COMPU_SCALE();
             bool bHasS = false;

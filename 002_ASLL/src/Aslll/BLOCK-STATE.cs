@@ -1,11 +1,13 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2248;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 
 namespace ValreRex.ASLL
 {
-    public class BLOCK_STATE : ARIdentifiable
+    public partial class BLOCK_STATE : ARIdentifiable
     {
         #region protected members
         protected BLOCK_STATESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
@@ -29,7 +31,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // Xml open-tag and attributes:
             int nXmlIndent

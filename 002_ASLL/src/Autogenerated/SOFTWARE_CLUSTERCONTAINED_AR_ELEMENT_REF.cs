@@ -1,5 +1,7 @@
+using ScannerBridge = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2266;
 using ValreRex.Xml.Helper;
-using ValreRex.Toolbox.Builder;
+
 
 namespace ValreRex.ASLL
 {
@@ -32,12 +34,12 @@ namespace ValreRex.ASLL
 #region Serialization
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			Utils.Depricated();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlInternal(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			uint num = (uint)(5 + sTag.Length + 8 + 71 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 65 + 12);
 			sbXml.Ensure(num);
@@ -93,7 +95,7 @@ namespace ValreRex.ASLL
 
 		public static SOFTWARE_CLUSTERCONTAINED_AR_ELEMENT_REFSCONTAINED_AR_ELEMENT_REF FromXml(string sXml)
 		{
-			Utils.Depricated();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (ScannerBridge s = new ScannerBridge(sXml, "CONTAINED-AR-ELEMENT-REF", bAvoidThreading: false))
 			{
 				return FromXmlInternal(s, out bool _);

@@ -1,10 +1,12 @@
+using ScannerBridge = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2267;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Toolbox.Builder;
+
 
 namespace ValreRex.ASLL
 {
-	public class SOFTWARE_CLUSTERCONTAINED_AR_ELEMENT_REFS
+	public partial class SOFTWARE_CLUSTERCONTAINED_AR_ELEMENT_REFS
 	{
 #region Elements
 		protected List<SOFTWARE_CLUSTERCONTAINED_AR_ELEMENT_REFSCONTAINED_AR_ELEMENT_REF> m_CONTAINED_AR_ELEMENT_REF =
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
 #region Serialization
 		public void ToXml(XmlStreamWriter sbXml, string sTag)
 		{
-			Utils.Depricated();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlInternal(sbXml, sTag);
 			sbXml.Append('\r', '\n');
 		}
@@ -46,7 +48,7 @@ namespace ValreRex.ASLL
 
 		public static SOFTWARE_CLUSTERCONTAINED_AR_ELEMENT_REFS FromXml(string sXml)
 		{
-			Utils.Depricated();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (ScannerBridge s = new ScannerBridge(sXml, "CONTAINED-AR-ELEMENT-REFS", bAvoidThreading: false))
 			{
 				return FromXmlInternal(s, out bool _);

@@ -1,5 +1,7 @@
+using XmlObjectScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2273;
 using System.Collections.Generic;
-using ValreRex.Toolbox.Debug;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,6 @@
-using ValreRex.Toolbox.Debug;
+using XmlObjectScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2274;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -51,7 +53,7 @@ namespace ValreRex.ASLL
 		}
 		#endregion
 		#region Internal serialization methods
-		internal override void ToXmlIntern(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlIntern(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			uint size = 5 + ((uint) sTag.Length) + 8 + 10 + 5 + (m_S != null ? ((uint) m_S.Length) * 8 : 0) + 5 + (m_T != null ? ((uint) m_T.Length) * 8 : 0) + 8 + (m_BASE != null ? ((uint) m_BASE.Length) * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? ((uint) m_BLUEPRINT_VALUE.Length) * 8 : 0) + 9 + (m_INDEX != null ? ((uint) m_INDEX.Length) * 8 : 0) + 54/*'ETHERNET-FRAME-TRIGGERINGFRAME-PORT-REFSFRAME-PORT-REF'*/ + 12;
 			sbXml.AddSize(size);

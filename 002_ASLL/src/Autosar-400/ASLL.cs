@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F2278;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_EVENT_PORT_MAPPINGDIAGNOSTIC_EVENT_REF : ARRefBase
+	public partial class DIAGNOSTIC_EVENT_PORT_MAPPINGDIAGNOSTIC_EVENT_REF : ARRefBase
 	{
 		protected DIAGNOSTIC_EVENT__SUBTYPES_ENUM m_DEST;
 
@@ -33,12 +34,12 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			Runtime.EnsureInitialized();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			WriteXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nCapacity = 5 + sTag.Length + 8 + 16 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 49 + 12;
 			sbXml.EnsureCapacity((uint)nCapacity);
@@ -94,14 +95,14 @@ namespace ValreRex.ASLL
 
 		public static DIAGNOSTIC_EVENT_PORT_MAPPINGDIAGNOSTIC_EVENT_REF FromXml(string sXml)
 		{
-			Runtime.EnsureInitialized();
-			using (XmlScan.Scanner s = new XmlScan.Scanner(sXml, "DIAGNOSTIC-EVENT-REF", bSkipCommentAndOtherJunk: false))
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-EVENT-REF", bSkipCommentAndOtherJunk: false))
 			{
 				return Scan(s, out bool _);
 			}
 		}
 
-		internal unsafe static DIAGNOSTIC_EVENT_PORT_MAPPINGDIAGNOSTIC_EVENT_REF Scan(XmlScan.Scanner s, out bool bScanEndTag)
+		internal unsafe static DIAGNOSTIC_EVENT_PORT_MAPPINGDIAGNOSTIC_EVENT_REF Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_EVENT_PORT_MAPPINGDIAGNOSTIC_EVENT_REF result = new DIAGNOSTIC_EVENT_PORT_MAPPINGDIAGNOSTIC_EVENT_REF();
 			bool bDest = false;
@@ -219,7 +220,7 @@ namespace ValreRex.ASLL
 			return result;
 		}
 	}
-	public class DIAGNOSTIC_EVENT_PORT_MAPPINGPROCESS_REF : ARRefBase
+	public partial class DIAGNOSTIC_EVENT_PORT_MAPPINGPROCESS_REF : ARRefBase
 	{
 		protected PROCESS_DESIGN__SUBTYPES_ENUM m_DEST;
 
@@ -251,12 +252,12 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			Runtime.EnsureInitialized();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			WriteXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nCapacity = 5 + sTag.Length + 8 + 14 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 40 + 12;
 			sbXml.EnsureCapacity((uint)nCapacity);
@@ -312,14 +313,14 @@ namespace ValreRex.ASLL
 
 		public static DIAGNOSTIC_EVENT_PORT_MAPPINGPROCESS_REF FromXml(string sXml)
 		{
-			Runtime.EnsureInitialized();
-			using (XmlScan.Scanner s = new XmlScan.Scanner(sXml, "PROCESS-REF", bSkipCommentAndOtherJunk: false))
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "PROCESS-REF", bSkipCommentAndOtherJunk: false))
 			{
 				return Scan(s, out bool _);
 			}
 		}
 
-		internal unsafe static DIAGNOSTIC_EVENT_PORT_MAPPINGPROCESS_REF Scan(XmlScan.Scanner s, out bool bScanEndTag)
+		internal unsafe static DIAGNOSTIC_EVENT_PORT_MAPPINGPROCESS_REF Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_EVENT_PORT_MAPPINGPROCESS_REF result = new DIAGNOSTIC_EVENT_PORT_MAPPINGPROCESS_REF();
 			bool bDest = false;

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F2297;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using XmlHelper;
+
 using c = XmlHelper.InternalConverters;
 using ci = XmlHelper.InternalConverters.InstanceConverters;
 using e = XmlHelper.EnumConverter;
@@ -61,7 +62,7 @@ namespace ValreRex.ASLL
 
 		#region Internal Methods
 
-		internal override void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLen = 0
 				+ 5 + sTag.Length
@@ -130,7 +131,7 @@ namespace ValreRex.ASLL
 		public static BUILD_ACTIONFOLLOW_UP_ACTION_REFSFOLLOW_UP_ACTION_REF FromXml(string sXml)
 		{
 			++(Helpers.xx);
-			using (InternalConverters.Scanner s = new InternalConverters.Scanner(sXml, "FOLLOW-UP-ACTION-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "FOLLOW-UP-ACTION-REF", false))
 			{
 				return InternalFromXml(s, out _);
 			}
@@ -140,7 +141,7 @@ namespace ValreRex.ASLL
 
 		#region Internal Methods
 
-		internal static unsafe BUILD_ACTIONFOLLOW_UP_ACTION_REFSFOLLOW_UP_ACTION_REF InternalFromXml(InternalConverters.Scanner s, out bool bScanEndTag)
+		internal static unsafe BUILD_ACTIONFOLLOW_UP_ACTION_REFSFOLLOW_UP_ACTION_REF InternalFromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			BUILD_ACTIONFOLLOW_UP_ACTION_REFSFOLLOW_UP_ACTION_REF a = new BUILD_ACTIONFOLLOW_UP_ACTION_REFSFOLLOW_UP_ACTION_REF();
 
@@ -260,7 +261,7 @@ namespace ValreRex.ASLL
 		#endregion Internal Methods
 	}
 
-	public class BUILD_ACTIONFOLLOW_UP_ACTION_REFS
+	public partial class BUILD_ACTIONFOLLOW_UP_ACTION_REFS
 	{
 		#region Public Properties
 
@@ -324,7 +325,7 @@ namespace ValreRex.ASLL
 		public static BUILD_ACTIONFOLLOW_UP_ACTION_REFS FromXml(string sXml)
 		{
 			++(Helpers.xx);
-			using (InternalConverters.Scanner s = new InternalConverters.Scanner(sXml, "FOLLOW-UP-ACTION-REFS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "FOLLOW-UP-ACTION-REFS", false))
 			{
 				return InternalFromXml(s, out _);
 			}
@@ -334,7 +335,7 @@ namespace ValreRex.ASLL
 
 		#region Internal Methods
 
-		internal static unsafe BUILD_ACTIONFOLLOW_UP_ACTION_REFS InternalFromXml(InternalConverters.Scanner s, out bool bScanEndTag)
+		internal static unsafe BUILD_ACTIONFOLLOW_UP_ACTION_REFS InternalFromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			BUILD_ACTIONFOLLOW_UP_ACTION_REFS a = new BUILD_ACTIONFOLLOW_UP_ACTION_REFS();
 			bScanEndTag = true;
@@ -399,7 +400,7 @@ namespace ValreRex.ASLL
 		#endregion Internal Methods
 	}
 
-	public class BUILD_ACTIONCREATED_DATAS
+	public partial class BUILD_ACTIONCREATED_DATAS
 	{
 		#region Public Properties
 
@@ -463,7 +464,7 @@ namespace ValreRex.ASLL
 		public static BUILD_ACTIONCREATED_DATAS FromXml(string sXml)
 		{
 			++(Helpers.xx);
-			using (InternalConverters.Scanner s = new InternalConverters.Scanner(sXml, "CREATED-DATAS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "CREATED-DATAS", false))
 			{
 				return InternalFromXml(s, out _);
 			}
@@ -473,7 +474,7 @@ namespace ValreRex.ASLL
 
 		#region Internal Methods
 
-		internal static unsafe BUILD_ACTIONCREATED_DATAS InternalFromXml(InternalConverters.Scanner s, out bool bScanEndTag)
+		internal static unsafe BUILD_ACTIONCREATED_DATAS InternalFromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			BUILD_ACTIONCREATED_DATAS a = new BUILD_ACTIONCREATED_DATAS();
 			bScanEndTag = true;

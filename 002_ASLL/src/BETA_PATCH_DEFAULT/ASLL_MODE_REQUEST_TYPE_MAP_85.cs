@@ -1,8 +1,9 @@
-using ValreRex.Xml.Toolbox;
+using ValreRex.Xml.Dialects.F2298;
+
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class MODE_REQUEST_TYPE_MAP : ARObjectBase
+    public partial class MODE_REQUEST_TYPE_MAP : ARObjectBase
     {
         //{xt} Member fields        
         protected MODE_REQUEST_TYPE_MAPIMPLEMENTATION_DATA_TYPE_REF m_IMPLEMENTATION_DATA_TYPE_REF;
@@ -22,7 +23,7 @@ namespace ValreRex.ASLL
         }
 
         //xt {inline} To xml output
-        internal override void WriteXmlInline(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlInline(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int len = 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 21 + 12;
             sbXml.SetMinReserveCapacity((uint)(len));
@@ -62,7 +63,7 @@ namespace ValreRex.ASLL
         {
             
             RuntimeGuard.Check();
-            using (XmlScanner.Reader sxr = new XmlScanner.Reader(sXml, "MODE-REQUEST-TYPE-MAP", false))
+            using (global::Native.XmlStreamScanner sxr = new global::Native.XmlStreamScanner(sXml, "MODE-REQUEST-TYPE-MAP", false))
             {
                 bool bScanEndTag;
                 return (ReadXmlSubtree(sxr, out bScanEndTag));
@@ -70,7 +71,7 @@ namespace ValreRex.ASLL
         }
 
         //xt {inline} Deserialization of an xml subtree
-        internal static unsafe MODE_REQUEST_TYPE_MAP ReadXmlSubtree(XmlScanner.Reader s, out bool bScanEndTag)
+        internal static unsafe MODE_REQUEST_TYPE_MAP ReadXmlSubtree(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             MODE_REQUEST_TYPE_MAP x = new MODE_REQUEST_TYPE_MAP();
             bool bS = false;

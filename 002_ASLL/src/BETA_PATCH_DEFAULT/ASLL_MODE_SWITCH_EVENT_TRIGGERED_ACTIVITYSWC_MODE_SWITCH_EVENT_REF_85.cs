@@ -1,9 +1,10 @@
-using ValreRex.Xml.Toolbox;
+using ValreRex.Xml.Dialects.F2299;
+
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 namespace ValreRex.ASLL
 {
-    public class MODE_SWITCH_EVENT_TRIGGERED_ACTIVITYSWC_MODE_SWITCH_EVENT_REF : ARRefBase
+    public partial class MODE_SWITCH_EVENT_TRIGGERED_ACTIVITYSWC_MODE_SWITCH_EVENT_REF : ARRefBase
     {
         //{xt} Member fields        
         protected SWC_MODE_SWITCH_EVENT__SUBTYPES_ENUM m_DEST;
@@ -23,7 +24,7 @@ namespace ValreRex.ASLL
         }
 
         //xt {inline} To xml output
-        internal override void WriteXmlInline(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlInline(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int len = 5 + sTag.Length + 8 + 21 + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_BASE != null) ? m_BASE.Length * 8 : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ((m_INDEX != null) ? m_INDEX.Length * 8 : 0) + 61 + 12;
             sbXml.SetMinReserveCapacity((uint)(len));
@@ -83,7 +84,7 @@ namespace ValreRex.ASLL
         {
             
             RuntimeGuard.Check();
-            using (XmlScanner.Reader sxr = new XmlScanner.Reader(sXml, "SWC-MODE-SWITCH-EVENT-REF", false))
+            using (global::Native.XmlStreamScanner sxr = new global::Native.XmlStreamScanner(sXml, "SWC-MODE-SWITCH-EVENT-REF", false))
             {
                 bool bScanEndTag;
                 return (ReadXmlSubtree(sxr, out bScanEndTag));
@@ -91,7 +92,7 @@ namespace ValreRex.ASLL
         }
 
         //xt {inline} Deserialization of an xml subtree
-        internal static unsafe MODE_SWITCH_EVENT_TRIGGERED_ACTIVITYSWC_MODE_SWITCH_EVENT_REF ReadXmlSubtree(XmlScanner.Reader s, out bool bScanEndTag)
+        internal static unsafe MODE_SWITCH_EVENT_TRIGGERED_ACTIVITYSWC_MODE_SWITCH_EVENT_REF ReadXmlSubtree(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             MODE_SWITCH_EVENT_TRIGGERED_ACTIVITYSWC_MODE_SWITCH_EVENT_REF x = new MODE_SWITCH_EVENT_TRIGGERED_ACTIVITYSWC_MODE_SWITCH_EVENT_REF();
             bool bDEST = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2305;
 namespace ValreRex.ASLL
 {
     public class CONSTANT_SPECIFICATION_MAPPINGIMPL_CONSTANT_REF : ARRefBase
@@ -23,7 +24,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            DebugInit();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             StreamAppend(sbXml, sTag, sType);
 
@@ -32,7 +33,7 @@ namespace ValreRex.ASLL
         }
 
         /// <remarks/>
-        internal override void StreamAppend(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void StreamAppend(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int maxBufferSize =
         5 // <, >, </, >
@@ -115,13 +116,13 @@ namespace ValreRex.ASLL
 
         public static CONSTANT_SPECIFICATION_MAPPINGIMPL_CONSTANT_REF FromXml(string sXml)
         {
-            DebugInit();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
-            using (var scanner = new ReferenceABI.XmlScanner(sXml, "IMPL-CONSTANT-REF", false))
+            using (var scanner = new global::Native.XmlStreamScanner(sXml, "IMPL-CONSTANT-REF", false))
                 return CreateFromXmlSource(scanner, out _);
         }
 
-        internal static unsafe CONSTANT_SPECIFICATION_MAPPINGIMPL_CONSTANT_REF CreateFromXmlSource(ReferenceABI.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe CONSTANT_SPECIFICATION_MAPPINGIMPL_CONSTANT_REF CreateFromXmlSource(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             CONSTANT_SPECIFICATION_MAPPINGIMPL_CONSTANT_REF ret = new CONSTANT_SPECIFICATION_MAPPINGIMPL_CONSTANT_REF();
 

@@ -1,10 +1,12 @@
+using XmlSource = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2306;
 using System.Xml;
-using ValreRex.Xml.Generator.XMLGenerator;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class ECU_INSTANCECOMM_CONTROLLERS
+	public partial class ECU_INSTANCECOMM_CONTROLLERS
 	{
 		public System.Collections.Generic.List<ARIdentifiable> Choice
 		{

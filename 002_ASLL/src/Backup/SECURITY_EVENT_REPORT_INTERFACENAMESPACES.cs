@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2322;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;
 
-    public class SECURITY_EVENT_REPORT_INTERFACENAMESPACES
+    public partial class SECURITY_EVENT_REPORT_INTERFACENAMESPACES
     {
         protected List<SYMBOL_PROPS>                   m_SYMBOL_PROPS;
         public List<SYMBOL_PROPS>                  SYMBOL_PROPS { get { return m_SYMBOL_PROPS; } set { m_SYMBOL_PROPS = value; } }
@@ -37,14 +38,14 @@ namespace ValreRex.ASLL
         public static SECURITY_EVENT_REPORT_INTERFACENAMESPACES FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "NAMESPACES", false))
+            using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "NAMESPACES", false))
             {
                 bool scanEndTag;                    //  Scan end tag
                 return kza(reader, out scanEndTag);
             }
         }
 
-        internal unsafe static SECURITY_EVENT_REPORT_INTERFACENAMESPACES kza(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static SECURITY_EVENT_REPORT_INTERFACENAMESPACES kza(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             //      <tag>
             SECURITY_EVENT_REPORT_INTERFACENAMESPACES result = new SECURITY_EVENT_REPORT_INTERFACENAMESPACES();

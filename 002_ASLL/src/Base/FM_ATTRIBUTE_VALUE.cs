@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2334;
 namespace ValreRex.ASLL
 {
     public partial class FM_ATTRIBUTE_VALUE : ARObjectBase
@@ -12,7 +13,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}		
 		
-		internal override void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iReserveLen = 5 + sTag.Length
 			                  + 5 + (m_S?.Length*8 ?? 0)
@@ -61,13 +62,13 @@ namespace ValreRex.ASLL
 		public static FM_ATTRIBUTE_VALUE FromXml(string sXml)
 		{
 			RuntimeCheck.Verify();
-			using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "FM-ATTRIBUTE-VALUE", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "FM-ATTRIBUTE-VALUE", false))
 			{
 				return gwe(s, out _);
 			}
 		}
 		
-		internal static unsafe FM_ATTRIBUTE_VALUE gwe(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe FM_ATTRIBUTE_VALUE gwe(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			FM_ATTRIBUTE_VALUE x = new FM_ATTRIBUTE_VALUE();
 			

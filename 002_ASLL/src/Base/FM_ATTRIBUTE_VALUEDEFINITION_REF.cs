@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2335;
 namespace ValreRex.ASLL
 {
     public partial class FM_ATTRIBUTE_VALUEDEFINITION_REF : ARRefBase
@@ -12,7 +13,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iReserveLen = 5 + sTag.Length
 			                  + 8
@@ -90,13 +91,13 @@ namespace ValreRex.ASLL
 		public static FM_ATTRIBUTE_VALUEDEFINITION_REF FromXml(string sXml)
 		{
 			RuntimeCheck.Verify();
-			using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "DEFINITION-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DEFINITION-REF", false))
 			{
 				return gwd(s, out _);
 			}
 		}
 		
-		internal static unsafe FM_ATTRIBUTE_VALUEDEFINITION_REF gwd(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe FM_ATTRIBUTE_VALUEDEFINITION_REF gwd(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			FM_ATTRIBUTE_VALUEDEFINITION_REF x = new FM_ATTRIBUTE_VALUEDEFINITION_REF();
 			

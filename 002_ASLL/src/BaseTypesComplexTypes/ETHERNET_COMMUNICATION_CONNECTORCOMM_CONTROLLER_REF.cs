@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F2336;
 namespace ValreRex.ASLL
 {
-    public class ETHERNET_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF : ARRefBase
+    public partial class ETHERNET_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF : ARRefBase
     {
         protected COMMUNICATION_CONTROLLER__SUBTYPES_ENUM m_DEST;
         
@@ -38,7 +39,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
 
             int num = 5 + sTag.Length + 8 + 37 + 5 + ((this.m_S != null) ? (this.m_S.Length * 8) : 0) + 5 + ((this.m_T != null) ? (this.m_T.Length * 8) : 0) + 8 + ((this.m_BASE != null) ? (this.m_BASE.Length * 8) : 0) + 19 + ((this.m_BLUEPRINT_VALUE != null) ? (this.m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((this.m_INDEX != null) ? (this.m_INDEX.Length * 8) : 0) + 51 + 12;
@@ -105,14 +106,14 @@ namespace ValreRex.ASLL
         {
 
             RuntimeGuard.Check();
-            using (Xml.Helper.XmlMarkupScanner xmlMarkupScanner = new Xml.Helper.XmlMarkupScanner(sXml, "COMM-CONTROLLER-REF", false))
+            using (global::Native.XmlStreamScanner xmlMarkupScanner = new global::Native.XmlStreamScanner(sXml, "COMM-CONTROLLER-REF", false))
             {
                 bool sword;
                 return Scan(xmlMarkupScanner, out sword);
             }
         }
 
-        internal unsafe static ETHERNET_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF Scan(Xml.Helper.XmlMarkupScanner s, out bool bScanEndTag)
+        internal unsafe static ETHERNET_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
 
             var result = new ETHERNET_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF();

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F2337;
 namespace ValreRex.ASLL
 {
-    public class ETHERNET_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS
+    public partial class ETHERNET_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         
@@ -60,14 +61,14 @@ namespace ValreRex.ASLL
         {
 
             RuntimeGuard.Check();
-            using (Xml.Helper.XmlMarkupScanner xmlMarkupScanner = new Xml.Helper.XmlMarkupScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner xmlMarkupScanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool sword;
                 return Scan(xmlMarkupScanner, out sword);
             }
         }
 
-        internal unsafe static ETHERNET_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS Scan(Xml.Helper.XmlMarkupScanner s, out bool bScanEndTag)
+        internal unsafe static ETHERNET_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
 
             var result = new ETHERNET_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS();

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2341;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
@@ -21,7 +23,7 @@ namespace ValreRex.ASLL
 			ToXml1( sbXml, sTag, sType );
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXml1( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void ToXml1( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int iLen = 5+sTag.Length+8+32+5+(m_S == null ? 0 : m_S.Length << 3)+5+(m_T == null ? 0 : m_T.Length << 3)+8+(m_BASE == null ? 0 : m_BASE.Length << 3)+19+(m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length << 3)+9+(m_INDEX == null ? 0 : m_INDEX.Length << 3)+84+12;
 			sbXml.Alloc( (uint) iLen );
@@ -213,7 +215,7 @@ namespace ValreRex.ASLL
 			return ret;
 		}
     }
-    public class MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONAL : ARObjectBase
+    public partial class MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONAL : ARObjectBase
     {
         protected MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONALMODE_DECLARATION_GROUP_PROTOTYPE_REF m_MODE_DECLARATION_GROUP_PROTOTYPE_REF;
         protected VARIATION_POINT m_VARIATION_POINT;
@@ -233,7 +235,7 @@ namespace ValreRex.ASLL
 			ToXml1( sbXml, sTag, sType );
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXml1( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void ToXml1( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int iLen = 5+sTag.Length+5+(m_S == null ? 0 : m_S.Length << 3)+5+(m_T == null ? 0 : m_T.Length << 3)+48+12;
 			sbXml.Alloc( (uint) iLen );

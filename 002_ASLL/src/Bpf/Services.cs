@@ -1,8 +1,10 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2349;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SERVICE_INTERFACEBLUEPRINT_POLICYS
+	public partial class SERVICE_INTERFACEBLUEPRINT_POLICYS
 	{
 		protected System.Collections.Generic.List<ARObjectBase> m_Choice;
 

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F2370;
 using System.Runtime.CompilerServices;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-public class BINARY_MANIFEST_ITEM : ARIdentifiable
+public partial class BINARY_MANIFEST_ITEM : ARIdentifiable
     {
         #region Data
 
@@ -133,7 +134,7 @@ public class BINARY_MANIFEST_ITEM : ARIdentifiable
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nTagLength =
                 5 + sTag.Length +
@@ -231,14 +232,14 @@ public class BINARY_MANIFEST_ITEM : ARIdentifiable
         public static BINARY_MANIFEST_ITEM FromXml(string sXml)
         {
             StackCheck.Update();
-            using (XmlParsing.XmlScanner s = new XmlParsing.XmlScanner(sXml, "BINARY-MANIFEST-ITEM", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "BINARY-MANIFEST-ITEM", false))
             {
                 bool bScanEndTag;
                 return FromXmlScanner(s, out bScanEndTag);
             }
         }
 
-        internal static unsafe BINARY_MANIFEST_ITEM FromXmlScanner(XmlParsing.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe BINARY_MANIFEST_ITEM FromXmlScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             BINARY_MANIFEST_ITEM bmiInstance = new BINARY_MANIFEST_ITEM();
             bool bSset = false;
@@ -422,7 +423,7 @@ public class BINARY_MANIFEST_ITEM : ARIdentifiable
             return bmiInstance;
         }
 
-        private static unsafe bool IsAt(XmlParsing.XmlScanner s, uint nOffset, string sText)
+        private static unsafe bool IsAt(global::Native.XmlStreamScanner s, uint nOffset, string sText)
         {
             char* pText = s.pBuffer + s.lPos + nOffset;
             for (int i = 0; i < sText.Length; ++i)
@@ -433,7 +434,7 @@ public class BINARY_MANIFEST_ITEM : ARIdentifiable
             return true;
         }
 
-        private static unsafe bool ScanChildStart(XmlParsing.XmlScanner s, string sTag)
+        private static unsafe bool ScanChildStart(global::Native.XmlStreamScanner s, string sTag)
         {
             s.ScanWhiteSpace();
             ++s.tagSP;
@@ -448,7 +449,7 @@ public class BINARY_MANIFEST_ITEM : ARIdentifiable
             return false;
         }
 
-        private static unsafe void ScanChildEnd(XmlParsing.XmlScanner s, string sTag)
+        private static unsafe void ScanChildEnd(global::Native.XmlStreamScanner s, string sTag)
         {
             s.Preallocate(sTag.Length + 3);
             if (!IsAt(s, 0, "</") || !IsAt(s, 2, sTag))

@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2374;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SERVICE_PROVIDER_ENUM : ARObjectBase
+    public partial class SERVICE_PROVIDER_ENUM : ARObjectBase
     {
         protected SERVICE_PROVIDER_ENUM__SIMPLE m_Value;
         public SERVICE_PROVIDER_ENUM__SIMPLE Value
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL
             sbXml.Append((char)13, (char)10);
         }
 
-        internal override void ToXmlExt(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlExt(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int xmlSize = 5 + sTag.Length + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 21 + 12;
             sbXml.Alloc((uint)xmlSize);

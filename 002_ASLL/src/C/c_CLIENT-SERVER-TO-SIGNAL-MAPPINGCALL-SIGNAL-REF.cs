@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F2381;
 using System;
 using ValreRex.Xml.Helper;
 
 #pragma warning disable 8632, 8981
 
 namespace ValreRex.ASLL {
-public class CLIENT_SERVER_TO_SIGNAL_MAPPINGCALL_SIGNAL_REF: ARRefBase {
+public partial class CLIENT_SERVER_TO_SIGNAL_MAPPINGCALL_SIGNAL_REF: ARRefBase {
 	protected SYSTEM_SIGNAL__SUBTYPES_ENUM	m_DEST;
 	protected string	m_Value;
 
@@ -23,7 +24,7 @@ public class CLIENT_SERVER_TO_SIGNAL_MAPPINGCALL_SIGNAL_REF: ARRefBase {
 	}
 
 	/** This method generates XML from this instance and writes it into the passed XmlStreamWriter instance without a line break. */
-	internal override void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType) {
+	internal void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType) {
 		int	i = 5 + sTag.Length + 8 + 13
 					+ 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8)	// Attributes
 					+ 46 + 12;
@@ -73,14 +74,14 @@ public class CLIENT_SERVER_TO_SIGNAL_MAPPINGCALL_SIGNAL_REF: ARRefBase {
 	/** This method parses the XML found in the passed string and returns an instance of this type on success. */
 	public static CLIENT_SERVER_TO_SIGNAL_MAPPINGCALL_SIGNAL_REF FromXml( string sXml) {
 		Global.EnsureInitialized();
-		using (impl.XmlParser.XmlScanner s = new impl.XmlParser.XmlScanner( sXml, "CALL-SIGNAL-REF", false)) {
+		using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner( sXml, "CALL-SIGNAL-REF", false)) {
 			bool	bNotUsed;
 			return	FromXmlInternal( s, out bNotUsed);
 		}
 	}
 
 	/** This method implements parsing the XML. s: XML scanner instance */
-	internal static unsafe CLIENT_SERVER_TO_SIGNAL_MAPPINGCALL_SIGNAL_REF FromXmlInternal( impl.XmlParser.XmlScanner s, out bool bScanEndTag) {
+	internal static unsafe CLIENT_SERVER_TO_SIGNAL_MAPPINGCALL_SIGNAL_REF FromXmlInternal( global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 		CLIENT_SERVER_TO_SIGNAL_MAPPINGCALL_SIGNAL_REF	instance = new CLIENT_SERVER_TO_SIGNAL_MAPPINGCALL_SIGNAL_REF();
 		bool	__DESTRead, __SRead, __TRead, __BASERead, __BLUEPRINT_VALUERead, __INDEXRead;
 		__DESTRead			= __SRead = __TRead = __BASERead = __BLUEPRINT_VALUERead = __INDEXRead = false;

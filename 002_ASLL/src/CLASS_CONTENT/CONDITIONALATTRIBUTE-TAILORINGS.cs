@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2423;
 using System;
 using System.Diagnostics;
 using System.Xml.Serialization;
@@ -9,7 +11,7 @@ using System.Xml.XPath;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class CLASS_CONTENT_CONDITIONALATTRIBUTE_TAILORINGS  // SubElems( 3 )
+	public partial class CLASS_CONTENT_CONDITIONALATTRIBUTE_TAILORINGS  // SubElems( 3 )
 	{
 		protected List<ARIdentifiable> m_Choice;
 		[XmlElement("AGGREGATION-TAILORING",typeof(ValreRex.ASLL.AGGREGATION_TAILORING), Namespace="", IsNullable=false  )]

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2424;
 using System;
 using System.Diagnostics;
 using System.Xml.Serialization;
@@ -9,7 +11,7 @@ using System.Xml.XPath;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class CLASS_CONTENT_CONDITIONALCONSTRAINT_TAILORINGS  // SubElems( 1 )
+	public partial class CLASS_CONTENT_CONDITIONALCONSTRAINT_TAILORINGS  // SubElems( 1 )
 	{
 		protected List<CONSTRAINT_TAILORING> m_CONSTRAINT_TAILORING;
 		[XmlElement("CONSTRAINT-TAILORING", Namespace="", IsNullable=false  )]

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2425;
 using System;
 using System.Diagnostics;
 using System.Xml.Serialization;
@@ -9,7 +11,7 @@ using System.Xml.XPath;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class CLASS_CONTENT_CONDITIONALSDG_TAILORINGS  // SubElems( 1 )
+	public partial class CLASS_CONTENT_CONDITIONALSDG_TAILORINGS  // SubElems( 1 )
 	{
 		protected List<SDG_TAILORING> m_SDG_TAILORING;
 		[XmlElement("SDG-TAILORING", Namespace="", IsNullable=false  )]

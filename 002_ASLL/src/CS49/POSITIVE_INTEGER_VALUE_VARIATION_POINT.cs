@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2448;
 using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
@@ -6,7 +8,7 @@ using ValreRex.ASLL;
 
 namespace ValreRex.ASLL
 {/// <summary>Positive Integer Value Variation Point</summary>
-public class POSITIVE_INTEGER_VALUE_VARIATION_POINT : ARObjectBase 
+public partial class POSITIVE_INTEGER_VALUE_VARIATION_POINT : ARObjectBase 
 {
    /// <summary />
    protected BINDING_TIME_ENUM__SIMPLE m_BINDING_TIME;
@@ -90,7 +92,7 @@ public class POSITIVE_INTEGER_VALUE_VARIATION_POINT : ARObjectBase
       sbXml.Write('\r', '\n');
    }
 
-   internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+   internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
    {
       int nLen = 5 + sTag.Length + 5 + (m_S == null ? 0 : 8 * m_S.Length) + 5 + (m_T == null ? 0 : 8 * m_T.Length) + 16 + 20 + 19 + (m_BLUEPRINT_VALUE == null ? 0 : 8 * m_BLUEPRINT_VALUE.Length) + 6 + (m_SD == null ? 0 : 8 * m_SD.Length) + 15 + (m_SHORT_LABEL == null ? 0 : 8 * m_SHORT_LABEL.Length) + 38 + 12;
       sbXml.Ensure((uint)nLen);

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2457;
 using System.Diagnostics.CodeAnalysis;
 using ValreRex.Xml.Helper;
 
@@ -47,7 +49,7 @@ public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
   sbXml.Write('\r', '\n');
 } // OBD_CONTROL_SERVICE_NEEDS.ToXml(,,)
 
-internal override void ToXml_Inner(XmlStreamWriter sbXml, string sTag, string sType)
+internal void ToXml_Inner(XmlStreamWriter sbXml, string sTag, string sType)
 {
   int iXml = 5+/*'<'   +'/'   +'>'*/sTag.Length +5+/*' xsi:type="*/(null==/*SS*/base.m_S ?0: /*SS*/base.m_S.Length*8) +5+/*' T="'    */(null==/*ST*/base.m_T ?0: /*ST*/base.m_T.Length*8) +8+/*' UUID="'   */(null==/*SI*/base.m_UUID?0:/*SI*/base.m_UUID.Length*8) +
                           25 +12;

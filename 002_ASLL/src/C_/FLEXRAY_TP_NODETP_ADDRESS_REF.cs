@@ -1,11 +1,13 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2492;
 using System;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 
  
 namespace ValreRex.ASLL
 {
-	public class FLEXRAY_TP_NODETP_ADDRESS_REF : ARRefBase
+	public partial class FLEXRAY_TP_NODETP_ADDRESS_REF : ARRefBase
 	{
 		protected TP_ADDRESS__SUBTYPES_ENUM m_DEST;
 		protected String m_Value;
@@ -29,7 +31,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, String sTag, String sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			int capacity = 5 + sTag.Length
 				+ ( 8 + 10

@@ -1,10 +1,12 @@
+using ScanReadHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2493;
 using System.Collections.Generic;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class IEEE_1722_TP_ETHERNET_FRAMEPDU_TO_FRAME_MAPPINGS
+    public partial class IEEE_1722_TP_ETHERNET_FRAMEPDU_TO_FRAME_MAPPINGS
     {
         protected List<PDU_TO_FRAME_MAPPING> m_PDU_TO_FRAME_MAPPING;
         public List<PDU_TO_FRAME_MAPPING> PDU_TO_FRAME_MAPPING { get { return m_PDU_TO_FRAME_MAPPING; } set { m_PDU_TO_FRAME_MAPPING = value; } }

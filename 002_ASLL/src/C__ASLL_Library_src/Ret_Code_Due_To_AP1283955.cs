@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F2501;
 namespace ValreRex.ASLL
 {
-    public class COM_FIND_SERVICE_GRANTSERVICE_INSTANCE_REF : ARRefBase
+    public partial class COM_FIND_SERVICE_GRANTSERVICE_INSTANCE_REF : ARRefBase
     {
         protected ADAPTIVE_PLATFORM_SERVICE_INSTANCE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -15,7 +16,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLenTotal = 5 + sTag.Length +  8 + 38 + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) +  5 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 8 + ((m_BASE == null) ? 0 : (m_BASE.Length * 8)) + 19 + ((m_BLUEPRINT_VALUE == null) ? 0 : (m_BLUEPRINT_VALUE.Length * 8)) + 9 + ((m_INDEX == null) ? 0 : (m_INDEX.Length * 8)) + 42 + 12;
             sbXml.EnsureSpace((uint)nLenTotal);
@@ -41,12 +42,12 @@ namespace ValreRex.ASLL
         public static COM_FIND_SERVICE_GRANTSERVICE_INSTANCE_REF FromXml(string sXml)
         {
             global::ValreRex.ASLL.Runtime.Guard.EnsureReady();
-            using (var scan = new global::ValreRex.ASLL.XmlScanning.Scanner(sXml, "SERVICE-INSTANCE-REF", false)) {
+            using (var scan = new global::Native.XmlStreamScanner(sXml, "SERVICE-INSTANCE-REF", false)) {
                 bool bScanEndTag ; return COM_FIND_SERVICE_GRANTSERVICE_INSTANCE_REF.ScanXml(scan, out bScanEndTag);
             }
         }
 
-        internal unsafe static COM_FIND_SERVICE_GRANTSERVICE_INSTANCE_REF ScanXml(global::ValreRex.ASLL.XmlScanning.Scanner s, out bool bScanEndTag)
+        internal unsafe static COM_FIND_SERVICE_GRANTSERVICE_INSTANCE_REF ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var ret = new COM_FIND_SERVICE_GRANTSERVICE_INSTANCE_REF(); bool bDestFound = false; bool b_SFound = false; bool b_TFound = false; bool bBASEFound = false; bool bBLUEPRINT_VALUEFound = false; bool bINDEXFound = false;
             while(true) {

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2503;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_RESPONSE_ON_EVENTRESPONSE_ON_EVENT_CLASS_REF : ARRefBase
+	public partial class DIAGNOSTIC_RESPONSE_ON_EVENTRESPONSE_ON_EVENT_CLASS_REF : ARRefBase
 	{
 		protected DIAGNOSTIC_RESPONSE_ON_EVENT_CLASS__SUBTYPES_ENUM m_DEST;
 
@@ -34,12 +36,12 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			__OOP_AddLazyLinks();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			__ToXml(sbXml, sTag, sType);
 			sbXml.Add('\r', '\n');
 		}
 
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nCapacity = 5 + sTag.Length + 8 + 34 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 55 + 12;
 			sbXml.CheckCapacity((uint)nCapacity);
@@ -95,7 +97,7 @@ namespace ValreRex.ASLL
 
 		public static DIAGNOSTIC_RESPONSE_ON_EVENTRESPONSE_ON_EVENT_CLASS_REF FromXml(string sXml)
 		{
-			__OOP_AddLazyLinks();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlScanner s = new XmlScanner(sXml, "RESPONSE-ON-EVENT-CLASS-REF", false))
 			{
 				bool bScanEndTag;

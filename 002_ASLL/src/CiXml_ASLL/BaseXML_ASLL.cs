@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2517;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class BUILD_ACTIONINPUT_DATAS
+	public partial class BUILD_ACTIONINPUT_DATAS
 	{
 		protected System.Collections.Generic.List<BUILD_ACTION_IO_ELEMENT> m_BUILD_ACTION_IO_ELEMENT = null;
 		public System.Collections.Generic.List<BUILD_ACTION_IO_ELEMENT> BUILD_ACTION_IO_ELEMENT { get { return m_BUILD_ACTION_IO_ELEMENT; } set { m_BUILD_ACTION_IO_ELEMENT = value; } }
@@ -105,7 +107,7 @@ namespace ValreRex.ASLL
 			return ret;
 		}
 	}
-	public class BUILD_ACTIONMODIFIED_DATAS
+	public partial class BUILD_ACTIONMODIFIED_DATAS
 	{
 		protected System.Collections.Generic.List<BUILD_ACTION_IO_ELEMENT> m_BUILD_ACTION_IO_ELEMENT = null;
 		public System.Collections.Generic.List<BUILD_ACTION_IO_ELEMENT> BUILD_ACTION_IO_ELEMENT { get { return m_BUILD_ACTION_IO_ELEMENT; } set { m_BUILD_ACTION_IO_ELEMENT = value; } }
@@ -208,7 +210,7 @@ namespace ValreRex.ASLL
 			return ret;
 		}
 	}
-	public class BUILD_ACTIONREQUIRED_ENVIRONMENT_REF : ARRefBase
+	public partial class BUILD_ACTIONREQUIRED_ENVIRONMENT_REF : ARRefBase
 	{
 		protected BUILD_ACTION_ENVIRONMENT__SUBTYPES_ENUM m_DEST = default;
 		protected string m_Value = null;
@@ -220,7 +222,7 @@ namespace ValreRex.ASLL
 			ToXmlIntern(sbXml, sTag, sType);
 			sbXml.Append("\r\n");
 		}
-		internal override void ToXmlIntern(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlIntern(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iCapacity = 5
 			 + sTag.Length

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2518;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -55,7 +57,7 @@ namespace ValreRex.ASLL
 			sbXml.WriteCharacter('\n');
 		}
 
-		internal override void ToXmlNoIndentation(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlNoIndentation(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int c = 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_UUID != null) ? m_UUID.Length * 8 : 0) + 47 + 12;
 			sbXml.WriteStartIndentationNextIndent((uint) c);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2519;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// TLV-DATA-ID-DEFINITIONTLV-ARGUMENT-REF definition from ASLL-V49 file
     /// </summary>
-    public class TLV_DATA_ID_DEFINITIONTLV_ARGUMENT_REF : ARRefBase
+    public partial class TLV_DATA_ID_DEFINITIONTLV_ARGUMENT_REF : ARRefBase
     {
         #region Photo768.TLV_DATA_ID_DEFINITIONTLV_ARGUMENT_REF
 
@@ -51,7 +53,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int _TmpCount =
                 5 + sTag.Length +

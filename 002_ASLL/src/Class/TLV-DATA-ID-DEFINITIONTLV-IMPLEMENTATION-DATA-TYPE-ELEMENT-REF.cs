@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2520;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// TLV-DATA-ID-DEFINITIONTLV-IMPLEMENTATION-DATA-TYPE-ELEMENT-REF definition from ASLL-V49 file
     /// </summary>
-    public class TLV_DATA_ID_DEFINITIONTLV_IMPLEMENTATION_DATA_TYPE_ELEMENT_REF : ARRefBase
+    public partial class TLV_DATA_ID_DEFINITIONTLV_IMPLEMENTATION_DATA_TYPE_ELEMENT_REF : ARRefBase
     {
         #region Photo1381.TLV_DATA_ID_DEFINITIONTLV_IMPLEMENTATION_DATA_TYPE_ELEMENT_REF
 
@@ -47,7 +49,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int _TmpCount =
                 5 + sTag.Length +

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F2522;
 using ValreRex.Xml.Helper;
 using d.h;
-using PERIODIC_EVENT_TRIGGERINGTIMING_CONDITION_REFScanHelper = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using PERIODIC_EVENT_TRIGGERINGTIMING_CONDITION_REFScanHelper = global::Native.XmlStreamScanner;
 namespace ValreRex.ASLL {
   public class PERIODIC_EVENT_TRIGGERINGTIMING_CONDITION_REF : ARRefBase {
     protected TIMING_CONDITION__SUBTYPES_ENUM m_DEST;
@@ -20,7 +21,7 @@ namespace ValreRex.ASLL {
       sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
     }
 
-    internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
       const int knSubTagsLengths = 8 + 16 + 5 + 5 + 8 + 19 + 9 + 45;
       uint nLength = (uint)(5 + sTag.Length + knSubTagsLengths + 12 + (m_S != null ? m_S.Length*8 : 0) + (m_T != null ? m_T.Length*8 : 0) + (m_BASE != null ? m_BASE.Length*8 : 0) + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length*8 : 0) + (m_INDEX != null ? m_INDEX.Length*8 : 0));
       sbXml.__n25847212264bcb4a2fbc2383((uint)(nLength));
@@ -166,7 +167,7 @@ namespace ValreRex.ASLL {
       sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
     }
 
-    internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
       const int knSubTagsLengths = 8 + 40 + 5 + 5 + 8 + 19 + 9 + 34;
       uint nLength = (uint)(5 + sTag.Length + knSubTagsLengths + 12 + (m_S != null ? m_S.Length*8 : 0) + (m_T != null ? m_T.Length*8 : 0) + (m_BASE != null ? m_BASE.Length*8 : 0) + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length*8 : 0) + (m_INDEX != null ? m_INDEX.Length*8 : 0));
       sbXml.__n25847212264bcb4a2fbc2383((uint)(nLength));

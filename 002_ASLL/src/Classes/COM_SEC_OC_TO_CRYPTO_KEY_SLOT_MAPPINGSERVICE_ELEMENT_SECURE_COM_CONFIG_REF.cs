@@ -1,3 +1,5 @@
+using myScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2528;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
 			sbXml.SetChar('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int len = 5 + sTag.Length + 8 + 43 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 74 + 4 + 8;
 			sbXml.IncreaseRange((uint)len);

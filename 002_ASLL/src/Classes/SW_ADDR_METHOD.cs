@@ -1,6 +1,8 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2535;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.XMLHelper;
+
 
 namespace ValreRex.ASLL
 {
@@ -34,7 +36,7 @@ public MEMORY_SECTION_TYPE SECTION_TYPE{ get=>m_SECTION_TYPE;set=>m_SECTION_TYPE
       sbXml.Write('\r','\n');
     } // public override void ToXml(XmlStreamWriter sbXml,string sTag,string sType)
 
-    internal override void ToXmlIntern(XmlStreamWriter sbXml,string sTag,string sType)
+    internal void ToXmlIntern(XmlStreamWriter sbXml,string sTag,string sType)
     {
       int iLenWithoutElements =  5 +  // length of "<"
         sTag.Length +  // length of tag name 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2550;
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL
@@ -7,7 +8,7 @@ namespace ValreRex.ASLL
     using ValreRex.ASLL;
 
     
-    public class BSW_DIRECT_CALL_POINTCONTEXT_LIMITATION_REFS
+    public partial class BSW_DIRECT_CALL_POINTCONTEXT_LIMITATION_REFS
     {
         
         protected System.Collections.Generic.List<BSW_DIRECT_CALL_POINTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF> m_CONTEXT_LIMITATION_REF;
@@ -53,13 +54,13 @@ namespace ValreRex.ASLL
         public static BSW_DIRECT_CALL_POINTCONTEXT_LIMITATION_REFS FromXml(string sXml)
         {
             __ASLL_XmlHelp.XmlContext x_Context = new __ASLL_XmlHelp.XmlContext();
-            using(__ASLL_XmlHelp.__ASLL_XmlParser x_Buffer = new __ASLL_XmlHelp.__ASLL_XmlParser(sXml, "CONTEXT-LIMITATION-REFS", false))
+            using(global::Native.XmlStreamScanner x_Buffer = new global::Native.XmlStreamScanner(sXml, "CONTEXT-LIMITATION-REFS", false))
             {
                 bool bScanEndTag;
                 return (_ReadXml__(x_Buffer, out bScanEndTag));
             }
         }
-        internal static unsafe BSW_DIRECT_CALL_POINTCONTEXT_LIMITATION_REFS _ReadXml__(__ASLL_XmlHelp.__ASLL_XmlParser x_Buffer, out bool bScanEndTag)
+        internal static unsafe BSW_DIRECT_CALL_POINTCONTEXT_LIMITATION_REFS _ReadXml__(global::Native.XmlStreamScanner x_Buffer, out bool bScanEndTag)
         {
             BSW_DIRECT_CALL_POINTCONTEXT_LIMITATION_REFS pResult = new BSW_DIRECT_CALL_POINTCONTEXT_LIMITATION_REFS();
             bScanEndTag = true;

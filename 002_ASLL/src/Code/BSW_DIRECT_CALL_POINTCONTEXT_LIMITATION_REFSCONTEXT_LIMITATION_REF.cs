@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2551;
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL
@@ -43,7 +44,7 @@ namespace ValreRex.ASLL
             _WriteXml__(sbXml, sTag, sType);
             sbXml.AppendChars('\r', '\n');
         }
-        internal override void _WriteXml__(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _WriteXml__(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             
             int l_Length = 2 + 3 + sTag.Length + 8 + 27 + 5 + (m_S != null ? (m_S.Length * 8) : 0) + 5 + (m_T != null ? (m_T.Length * 8) : 0) + 8 + (m_BASE != null ? (m_BASE.Length * 8) : 0) + 19 + (m_BLUEPRINT_VALUE != null ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + (m_INDEX != null ? (m_INDEX.Length * 8) : 0) + 66 + 12;
@@ -103,13 +104,13 @@ namespace ValreRex.ASLL
         public static BSW_DIRECT_CALL_POINTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF FromXml(string sXml)
         {
             __ASLL_XmlHelp.XmlContext x_Context = new __ASLL_XmlHelp.XmlContext();
-            using(__ASLL_XmlHelp.__ASLL_XmlParser x_Buffer = new __ASLL_XmlHelp.__ASLL_XmlParser(sXml, "CONTEXT-LIMITATION-REF", false))
+            using(global::Native.XmlStreamScanner x_Buffer = new global::Native.XmlStreamScanner(sXml, "CONTEXT-LIMITATION-REF", false))
             {
                 bool bScanEndTag;
                 return (_ReadXml__(x_Buffer, out bScanEndTag));
             }
         }
-        internal static unsafe BSW_DIRECT_CALL_POINTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF _ReadXml__(__ASLL_XmlHelp.__ASLL_XmlParser x_Buffer, out bool bScanEndTag)
+        internal static unsafe BSW_DIRECT_CALL_POINTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF _ReadXml__(global::Native.XmlStreamScanner x_Buffer, out bool bScanEndTag)
         {
             BSW_DIRECT_CALL_POINTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF pResult = new BSW_DIRECT_CALL_POINTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF();
             bool x_DEST_dup = false; // dup variable for attribute BSW_DISTINGUISHED_PARTITION__SUBTYPES_ENUM/attribute::DEST

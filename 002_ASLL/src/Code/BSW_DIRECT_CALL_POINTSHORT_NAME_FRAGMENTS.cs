@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2552;
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL
@@ -7,7 +8,7 @@ namespace ValreRex.ASLL
     using ValreRex.ASLL;
 
     
-    public class BSW_DIRECT_CALL_POINTSHORT_NAME_FRAGMENTS
+    public partial class BSW_DIRECT_CALL_POINTSHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -52,13 +53,13 @@ namespace ValreRex.ASLL
         public static BSW_DIRECT_CALL_POINTSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             __ASLL_XmlHelp.XmlContext x_Context = new __ASLL_XmlHelp.XmlContext();
-            using(__ASLL_XmlHelp.__ASLL_XmlParser x_Buffer = new __ASLL_XmlHelp.__ASLL_XmlParser(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using(global::Native.XmlStreamScanner x_Buffer = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;
                 return (_ReadXml__(x_Buffer, out bScanEndTag));
             }
         }
-        internal static unsafe BSW_DIRECT_CALL_POINTSHORT_NAME_FRAGMENTS _ReadXml__(__ASLL_XmlHelp.__ASLL_XmlParser x_Buffer, out bool bScanEndTag)
+        internal static unsafe BSW_DIRECT_CALL_POINTSHORT_NAME_FRAGMENTS _ReadXml__(global::Native.XmlStreamScanner x_Buffer, out bool bScanEndTag)
         {
             BSW_DIRECT_CALL_POINTSHORT_NAME_FRAGMENTS pResult = new BSW_DIRECT_CALL_POINTSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

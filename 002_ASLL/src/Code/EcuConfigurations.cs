@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F2560;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-public class DO_IP_REQUEST_CONFIGURATION : ARObjectBase
+public partial class DO_IP_REQUEST_CONFIGURATION : ARObjectBase
 {
   protected POSITIVE_INTEGER m_END_ADDRESS;
   public POSITIVE_INTEGER END_ADDRESS { get => m_END_ADDRESS; set => m_END_ADDRESS = value; }
@@ -16,7 +17,7 @@ public class DO_IP_REQUEST_CONFIGURATION : ARObjectBase
     ToXml_AR(sbXml, sTag, sType);
     sbXml.Write('\r', '\n');
   }
-  internal override void ToXml_AR(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+  internal void ToXml_AR(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
   {
     int nLength = 5 + sTag.Length + 5 + (m_S != null?m_S.Length * 8:0) + 5 + (m_T != null?m_T.Length * 8:0) + 27 + 12;
     sbXml.PreInsert((uint) nLength);
@@ -62,7 +63,7 @@ public class DO_IP_REQUEST_CONFIGURATION : ARObjectBase
       return FromXml(s, out bScanEndTag);
     }
   }
-  internal static unsafe DO_IP_REQUEST_CONFIGURATION FromXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+  internal static unsafe DO_IP_REQUEST_CONFIGURATION FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
   {
     DO_IP_REQUEST_CONFIGURATION objARObject = new DO_IP_REQUEST_CONFIGURATION();
     bool bScan_S = false;
@@ -200,7 +201,7 @@ public class DO_IP_REQUEST_CONFIGURATION : ARObjectBase
     return objARObject;
   }
 }
-public class DO_IP_ROUTING_ACTIVATIONSHORT_NAME_FRAGMENTS
+public partial class DO_IP_ROUTING_ACTIVATIONSHORT_NAME_FRAGMENTS
 {
   protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
   public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get => m_SHORT_NAME_FRAGMENT; set => m_SHORT_NAME_FRAGMENT = value; }
@@ -231,7 +232,7 @@ public class DO_IP_ROUTING_ACTIVATIONSHORT_NAME_FRAGMENTS
       return FromXml(s, out bScanEndTag);
     }
   }
-  internal static unsafe DO_IP_ROUTING_ACTIVATIONSHORT_NAME_FRAGMENTS FromXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+  internal static unsafe DO_IP_ROUTING_ACTIVATIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
   {
     DO_IP_ROUTING_ACTIVATIONSHORT_NAME_FRAGMENTS objARObject = new DO_IP_ROUTING_ACTIVATIONSHORT_NAME_FRAGMENTS();
     bScanEndTag = true;

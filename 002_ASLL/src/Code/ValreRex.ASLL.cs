@@ -1,5 +1,7 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2562;
 using System.Collections.Generic;
-using ValreRex.Common;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
   /// <summary>
   /// SW_AXIS_TYPESHORT_NAME_FRAGMENTS: This class represents the GAL object "SW_AXIS_TYPE", attribute "SHORT_NAME_FRAGMENTS".
   /// </summary>
-  public class SW_AXIS_TYPESHORT_NAME_FRAGMENTS
+  public partial class SW_AXIS_TYPESHORT_NAME_FRAGMENTS
   {
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -109,7 +111,7 @@ namespace ValreRex.ASLL
   /// <summary>
   /// SW_AXIS_TYPESW_GENERIC_AXIS_PARAM_TYPES: This class represents the GAL object "SW_AXIS_TYPE", attribute "SW_GENERIC_AXIS_PARAM_TYPES".
   /// </summary>
-  public class SW_AXIS_TYPESW_GENERIC_AXIS_PARAM_TYPES
+  public partial class SW_AXIS_TYPESW_GENERIC_AXIS_PARAM_TYPES
   {
     protected List<SW_GENERIC_AXIS_PARAM_TYPE> m_SW_GENERIC_AXIS_PARAM_TYPE;
 

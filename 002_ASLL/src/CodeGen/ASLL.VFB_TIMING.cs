@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F2567;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using XmlScanner = ValreRex.Xml.Helper.ScannerInternals;
+using XmlScanner = global::Native.XmlStreamScanner;
 namespace ValreRex.ASLL
 {
-	public class VFB_TIMINGTIMING_DESCRIPTIONS {
+	public partial class VFB_TIMINGTIMING_DESCRIPTIONS {
 		protected List<ARIdentifiable> m_Choice;
 		
 		/// <summary>

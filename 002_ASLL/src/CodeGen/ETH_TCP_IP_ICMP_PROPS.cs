@@ -1,7 +1,9 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2568;
 namespace ValreRex.ASLL;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.SimpleTypes;
+
 
 // This class is from XML-Schema ETH_TCP_IP_ICMP_PROPS.
 #region ETH_TCP_IP_ICMP_PROPS/SHORT-NAME-FRAGMENTS

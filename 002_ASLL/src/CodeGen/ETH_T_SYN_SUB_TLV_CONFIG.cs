@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2569;
 namespace ValreRex.ASLL;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.SimpleTypes;
+
 
 // This class is from XML-Schema ETH_T_SYN_SUB_TLV_CONFIG.
-public class ETH_T_SYN_SUB_TLV_CONFIG : ARObjectBase
+public partial class ETH_T_SYN_SUB_TLV_CONFIG : ARObjectBase
 {
     protected BOOLEAN m_OFS_SUB_TLV;
 
@@ -45,7 +47,7 @@ public class ETH_T_SYN_SUB_TLV_CONFIG : ARObjectBase
         sbXml.Add('\r', '\n');
     } // END ToXml
 
-    internal override void ToXmlNoCrLf(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlNoCrLf(XmlStreamWriter sbXml, string sTag, string sType)
     {
         // First determine the length of the result.
         // This is done to save reallocations.

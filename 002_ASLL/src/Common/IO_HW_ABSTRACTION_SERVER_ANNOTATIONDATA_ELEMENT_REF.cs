@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2579;
 using System;
 namespace ValreRex.ASLL
 {
    using ValreRex.Xml.Helper;
-   using XmlScanning;
-   public class IO_HW_ABSTRACTION_SERVER_ANNOTATIONDATA_ELEMENT_REF: ARRefBase
+
+   public partial class IO_HW_ABSTRACTION_SERVER_ANNOTATIONDATA_ELEMENT_REF: ARRefBase
    {
       protected VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
       protected string m_Value;
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
          sbXml.Append('\r', '\n');
       }
 
-      internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
       {
          int nMax=5 + sTag.Length + 8 + 23 + 5 + (null != m_S? m_S.Length * 8 : 0) + 5 + (null != m_T? m_T.Length * 8 : 0) + 8 + (null != m_BASE? m_BASE.Length * 8 : 0) + 19 + (null != m_BLUEPRINT_VALUE? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (null != m_INDEX? m_INDEX.Length * 8 : 0) + 12 + 39 + 12;
          sbXml.Reserve((uint)nMax);

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2580;
 using System;
 namespace ValreRex.ASLL
 {
    using ValreRex.Xml.Helper;
-   using XmlScanning;
-   public class IO_HW_ABSTRACTION_SERVER_ANNOTATIONFAILURE_MONITORING_REF: ARRefBase
+
+   public partial class IO_HW_ABSTRACTION_SERVER_ANNOTATIONFAILURE_MONITORING_REF: ARRefBase
    {
       protected PORT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
       protected string m_Value;
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
          sbXml.Append('\r', '\n');
       }
 
-      internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
       {
          int nMax=5 + sTag.Length + 8 + 32 + 5 + (null != m_S? m_S.Length * 8 : 0) + 5 + (null != m_T? m_T.Length * 8 : 0) + 8 + (null != m_BASE? m_BASE.Length * 8 : 0) + 19 + (null != m_BLUEPRINT_VALUE? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (null != m_INDEX? m_INDEX.Length * 8 : 0) + 12 + 45 + 12;
          sbXml.Reserve((uint)nMax);

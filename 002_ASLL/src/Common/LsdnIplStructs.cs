@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2581;
 using System;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-	public class IPV_4_PROPS : ARObjectBase
+	public partial class IPV_4_PROPS : ARObjectBase
 	{
 		protected IPV_4_ARP_PROPS m_ARP_PROPS;
 		protected IPV_4_AUTO_IP_PROPS m_AUTO_IP_PROPS;
@@ -20,7 +21,7 @@ namespace ValreRex.ASLL
 			sbXml.WriteChars('\r', '\n');
 		}
 
-		internal override void ToXmlInternal2(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal2(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iSize = 5 + sTag.Length + 5 + ((null != m_S) ? m_S.Length * 8 : 0) + 5 + ((null != m_T) ? m_T.Length * 8 : 0) + 11 + 12;
 			sbXml.EnsureSpace((uint)iSize);
@@ -65,14 +66,14 @@ namespace ValreRex.ASLL
 		public static IPV_4_PROPS FromXml(string sXml)
 		{
 			Generated.apis.XmlHelperInterface.Trace();
-			using (Scan.XmlScanner s = new Scan.XmlScanner(sXml, "IPV-4-PROPS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "IPV-4-PROPS", false))
 			{
 				bool bUnusedScanEndTag;
 				return IPV_4_PROPS_FromXmlInternal2(s, out bUnusedScanEndTag);
 			}
 		}
 
-		internal static unsafe IPV_4_PROPS IPV_4_PROPS_FromXmlInternal2(Scan.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe IPV_4_PROPS IPV_4_PROPS_FromXmlInternal2(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			IPV_4_PROPS ret = new IPV_4_PROPS();
 			bool bDone_S = false;
@@ -251,7 +252,7 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	public class IPV_6_CONFIGURATIONDNS_SERVER_ADDRESSES
+	public partial class IPV_6_CONFIGURATIONDNS_SERVER_ADDRESSES
 	{
 		protected System.Collections.Generic.List<IP6_ADDRESS_STRING> m_DNS_SERVER_ADDRESS;
 
@@ -289,14 +290,14 @@ namespace ValreRex.ASLL
 		public static IPV_6_CONFIGURATIONDNS_SERVER_ADDRESSES FromXml(string sXml)
 		{
 			Generated.apis.XmlHelperInterface.Trace();
-			using (Scan.XmlScanner s = new Scan.XmlScanner(sXml, "DNS-SERVER-ADDRESSES", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DNS-SERVER-ADDRESSES", false))
 			{
 				bool bUnusedScanEndTag;
 				return IPV_6_CONFIGURATIONDNS_SERVER_ADDRESSES_FromXmlInternal2(s, out bUnusedScanEndTag);
 			}
 		}
 
-		internal static unsafe IPV_6_CONFIGURATIONDNS_SERVER_ADDRESSES IPV_6_CONFIGURATIONDNS_SERVER_ADDRESSES_FromXmlInternal2(Scan.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe IPV_6_CONFIGURATIONDNS_SERVER_ADDRESSES IPV_6_CONFIGURATIONDNS_SERVER_ADDRESSES_FromXmlInternal2(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			IPV_6_CONFIGURATIONDNS_SERVER_ADDRESSES ret = new IPV_6_CONFIGURATIONDNS_SERVER_ADDRESSES();
 

@@ -1,10 +1,12 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2584;
 using System;
 using ValreRex.Xml.Helper;
 using static __ne1bf3cb5cc3d292e69c859c8;
 
 namespace ValreRex.ASLL;
 
-public class VIEW_MAP : ARIdentifiable
+public partial class VIEW_MAP : ARIdentifiable
 {
 	protected VIEW_MAPSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -97,7 +99,7 @@ public class VIEW_MAP : ARIdentifiable
 		sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 	}
 
-	internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int nCapacity = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 8 + 12;
 		sbXml.__n25847212264bcb4a2fbc2383((uint)nCapacity);

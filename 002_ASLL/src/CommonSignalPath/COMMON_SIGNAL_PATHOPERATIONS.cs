@@ -1,11 +1,13 @@
+using FastXmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2585;
 using System.Collections.Generic;
-using ValreRex.Runtime;
+
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Parsing;
+
 
 namespace ValreRex.ASLL
 {
-	public class COMMON_SIGNAL_PATHOPERATIONS
+	public partial class COMMON_SIGNAL_PATHOPERATIONS
 	{
 		#region Member Variables
 

@@ -1,11 +1,13 @@
+using FastXmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2586;
 using System.Collections.Generic;
-using ValreRex.Runtime;
+
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Parsing;
+
 
 namespace ValreRex.ASLL
 {
-	public class COMMON_SIGNAL_PATHSIGNALS
+	public partial class COMMON_SIGNAL_PATHSIGNALS
 	{
 		#region Member Variables
 

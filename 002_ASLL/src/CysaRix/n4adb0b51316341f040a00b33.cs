@@ -1,9 +1,11 @@
+using XmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2604;
 namespace ValreRex.ASLL
 {
    	using System;
 	using ValreRex.Xml.Helper;
 
-    public class BSW_PARAMETER_POLICY : ARObjectBase
+    public partial class BSW_PARAMETER_POLICY : ARObjectBase
     {
 		protected BOOLEAN m_ENABLE_TAKE_ADDRESS;
 		/// <summary>
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
 		public override 
 		void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			Toolbox.IsFrozen();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXml_0(sbXml, sTag, sType);
 			sbXml.Append("\r\n");
 		}
@@ -79,7 +81,7 @@ namespace ValreRex.ASLL
 		/// <exception cref="XmlScanException"></exception>
 		public static BSW_PARAMETER_POLICY FromXml(string sXml)
 		{
-			Toolbox.IsFrozen();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlReader X = new XmlReader(sXml, "BSW-PARAMETER-POLICY", false))
 			{
 				bool dummy;

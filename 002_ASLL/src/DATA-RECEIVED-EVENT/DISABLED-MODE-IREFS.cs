@@ -1,9 +1,11 @@
+using XmlScanState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2610;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DATA_RECEIVED_EVENTDISABLED_MODE_IREFS
+	public partial class DATA_RECEIVED_EVENTDISABLED_MODE_IREFS
 	{
 		protected List<R_MODE_IN_ATOMIC_SWC_INSTANCE_REF> m_DISABLED_MODE_IREF;
 

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F2617;
 using System;
 using System.Xml;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using ValreRex.Xml.Helper;
-using ValreRex.Toolbox.Docs;
+
 namespace ValreRex.ASLL
 {
 	public class CPP_IMPLEMENTATION_DATA_TYPE_ELEMENT_QUALIFIERTYPE_REFERENCE_REF : ARRefBase
@@ -25,7 +26,7 @@ namespace ValreRex.ASLL
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			Int32 nSize =
 				5 + sTag.Length +
@@ -90,13 +91,13 @@ namespace ValreRex.ASLL
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
 			bool bScanEndTag;
-			__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "TYPE-REFERENCE-REF", false);
+			global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "TYPE-REFERENCE-REF", false);
 			using (scanner)
 			{
 				return cyq(scanner, out bScanEndTag);
 			}
 		}
-		internal static CPP_IMPLEMENTATION_DATA_TYPE_ELEMENT_QUALIFIERTYPE_REFERENCE_REF cyq(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static CPP_IMPLEMENTATION_DATA_TYPE_ELEMENT_QUALIFIERTYPE_REFERENCE_REF cyq(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			unsafe
 			{

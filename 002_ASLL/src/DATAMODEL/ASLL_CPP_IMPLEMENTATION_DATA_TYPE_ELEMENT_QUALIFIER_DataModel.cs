@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2618;
 using System;
 using System.Xml;
 using System.Xml.Serialization;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using ValreRex.Xml.Helper;
-using ValreRex.Toolbox.Docs;
+
 namespace ValreRex.ASLL
 {
 	/// <summary>
@@ -29,7 +30,7 @@ namespace ValreRex.ASLL
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			Int32 nSize =
 				5 + sTag.Length +
@@ -70,13 +71,13 @@ namespace ValreRex.ASLL
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
 			bool bScanEndTag;
-			__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CPP-IMPLEMENTATION-DATA-TYPE-ELEMENT-QUALIFIER", false);
+			global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "CPP-IMPLEMENTATION-DATA-TYPE-ELEMENT-QUALIFIER", false);
 			using (scanner)
 			{
 				return cyr(scanner, out bScanEndTag);
 			}
 		}
-		internal static CPP_IMPLEMENTATION_DATA_TYPE_ELEMENT_QUALIFIER cyr(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static CPP_IMPLEMENTATION_DATA_TYPE_ELEMENT_QUALIFIER cyr(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			unsafe
 			{

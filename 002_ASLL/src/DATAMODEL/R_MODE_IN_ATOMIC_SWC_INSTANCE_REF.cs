@@ -1,3 +1,5 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2620;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;
@@ -75,7 +77,7 @@ namespace ValreRex.ASLL
   /// </remarks>
   ///
   /// [generated]
-  public class R_MODE_IN_ATOMIC_SWC_INSTANCE_REF : ARObjectBase
+  public partial class R_MODE_IN_ATOMIC_SWC_INSTANCE_REF : ARObjectBase
   {
     protected R_MODE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_PORT_REF m_CONTEXT_PORT_REF;
     /// <summary>
@@ -128,7 +130,7 @@ namespace ValreRex.ASLL
     //  string          sTag    Name of tag to use.
     //  string          sType   Type to send in xsi:type, may be null if custom tag.
     /// [generated]
-    internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int lMinLength = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 33 + 12;
 

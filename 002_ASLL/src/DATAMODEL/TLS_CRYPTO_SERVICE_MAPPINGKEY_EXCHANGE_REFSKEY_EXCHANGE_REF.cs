@@ -1,3 +1,5 @@
+using XmlStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2625;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -24,7 +26,7 @@ namespace ValreRex.ASLL
 			ToXmlImpl(sbXml,sTag,sType);
 			sbXml.Write((char)0x0d,(char)0x0a);
 		}
-		internal override void ToXmlImpl(XmlStreamWriter sbXml,String sTag,String sType)
+		internal void ToXmlImpl(XmlStreamWriter sbXml,String sTag,String sType)
 		{
 			uint iSize = (uint)5U+(uint)sTag.Length+8U+24U+5U+(m_S!=null ? (uint)m_S.Length*8U : 0)+5U+(m_T!=null ? (uint)m_T.Length*8U : 0)+8U+(m_BASE!=null ? (uint)m_BASE.Length*8U : 0)+19U+(m_BLUEPRINT_VALUE!=null ? (uint)m_BLUEPRINT_VALUE.Length*8U : 0)+9U+(m_INDEX!=null ? (uint)m_INDEX.Length*8U : 0)+59U+12U;
 			sbXml.Reserve(iSize);

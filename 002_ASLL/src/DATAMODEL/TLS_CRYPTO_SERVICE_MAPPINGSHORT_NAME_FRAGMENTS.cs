@@ -1,3 +1,5 @@
+using XmlStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2626;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,9 +1,11 @@
+using ArxmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2639;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-	public class CLIENT_SERVER_OPERATIONSHORT_NAME_FRAGMENTS 
+	public partial class CLIENT_SERVER_OPERATIONSHORT_NAME_FRAGMENTS 
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }
@@ -75,7 +77,7 @@ namespace ValreRex.WELTEVIK
 							hh.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
 						}
 						bool hhTempScanEndTag;
-						hh.m_SHORT_NAME_FRAGMENT.Add(ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT.SHORT_NAME_FRAGMENTFromRawNormal(hhScan, out hhTempScanEndTag));
+						hh.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.SHORT_NAME_FRAGMENTFromRawNormal(hhScan, out hhTempScanEndTag));
 						if (hhTempScanEndTag)
 						{
 							hhScan.EnsureCapacity(22);
@@ -115,7 +117,7 @@ namespace ValreRex.WELTEVIK
 
 		}
 	}
-	public class CLIENT_SERVER_OPERATIONARGUMENTS 
+	public partial class CLIENT_SERVER_OPERATIONARGUMENTS 
 	{
 		protected List<ARGUMENT_DATA_PROTOTYPE> m_ARGUMENT_DATA_PROTOTYPE;
 		public List<ARGUMENT_DATA_PROTOTYPE> ARGUMENT_DATA_PROTOTYPE { get { return m_ARGUMENT_DATA_PROTOTYPE; } set { m_ARGUMENT_DATA_PROTOTYPE = value; } }
@@ -187,7 +189,7 @@ namespace ValreRex.WELTEVIK
 							hh.m_ARGUMENT_DATA_PROTOTYPE = new List<ARGUMENT_DATA_PROTOTYPE>();
 						}
 						bool hhTempScanEndTag;
-						hh.m_ARGUMENT_DATA_PROTOTYPE.Add(ValreRex.WELTEVIK.ARGUMENT_DATA_PROTOTYPE.ARGUMENT_DATA_PROTOTYPEFromRawNormal(hhScan, out hhTempScanEndTag));
+						hh.m_ARGUMENT_DATA_PROTOTYPE.Add(ValreRex.ASLL.ARGUMENT_DATA_PROTOTYPE.ARGUMENT_DATA_PROTOTYPEFromRawNormal(hhScan, out hhTempScanEndTag));
 						if (hhTempScanEndTag)
 						{
 							hhScan.EnsureCapacity(26);
@@ -227,7 +229,7 @@ namespace ValreRex.WELTEVIK
 
 		}
 	}
-	public class CLIENT_SERVER_OPERATIONPOSSIBLE_AP_ERROR_REFSPOSSIBLE_AP_ERROR_REF : ARRefBase
+	public partial class CLIENT_SERVER_OPERATIONPOSSIBLE_AP_ERROR_REFSPOSSIBLE_AP_ERROR_REF : ARRefBase
 	{
 		protected AP_APPLICATION_ERROR__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -247,7 +249,7 @@ namespace ValreRex.WELTEVIK
 			ToXmlRawNormal(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
 		}
-		internal override void ToXmlRawNormal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlRawNormal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = (5 + sTag.Length + 8 + 20 + 5 + ( null != m_S ? m_S.Length*8 : 0 ) + 5 + ( null != m_T ? m_T.Length*8 : 0 ) + 8 + ( null != m_BASE ? m_BASE.Length*8 : 0 ) + 19 + ( null != m_BLUEPRINT_VALUE ? m_BLUEPRINT_VALUE.Length*8 : 0 ) + 9 + ( null != m_INDEX ? m_INDEX.Length*8 : 0 ) + 66 + 12);
 			sbXml.EnsureCapacity((uint)capacity);

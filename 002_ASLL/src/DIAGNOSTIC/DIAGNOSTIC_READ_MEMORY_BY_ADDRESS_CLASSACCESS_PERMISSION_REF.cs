@@ -1,3 +1,5 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2668;
 namespace ValreRex.ASLL
 {
   using System.Xml;
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
   /// <summary>
   /// Class that defines a XML element; see documentation for details.
   /// </summary>
-  public class DIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASSACCESS_PERMISSION_REF : ValreRex.ASLL.ARRefBase
+  public partial class DIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASSACCESS_PERMISSION_REF : ValreRex.ASLL.ARRefBase
   {
     // the embedded element's fields and properties
     #region fields and properties
@@ -45,7 +47,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Internal method that does the main work of producing the Xml.
     /// </summary>
-    internal override void m_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void m_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iCount = 5 + (int)sTag.Length
         + 8 + 28

@@ -1,3 +1,5 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2669;
 namespace ValreRex.ASLL
 {
   using System.Xml;
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
   /// <summary>
   /// Class that defines a XML element; see documentation for details.
   /// </summary>
-  public class DIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASSSHORT_NAME_FRAGMENTS
+  public partial class DIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASSSHORT_NAME_FRAGMENTS
   {
     // the embedded element's fields and properties
     #region fields and properties

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2697;
 using System.Collections.Generic;
-using ValreRex.Toolbox.Frames;
+
 
 namespace ValreRex.ASLL
 {
-    public class DO_IP_INSTANTIATIONNETWORK_INTERFACES
+    public partial class DO_IP_INSTANTIATIONNETWORK_INTERFACES
     {
         protected List<DO_IP_NETWORK_CONFIGURATION> m_DO_IP_NETWORK_CONFIGURATION = null;
         public List<DO_IP_NETWORK_CONFIGURATION> DO_IP_NETWORK_CONFIGURATION
@@ -43,13 +44,13 @@ namespace ValreRex.ASLL
         public static DO_IP_INSTANTIATIONNETWORK_INTERFACES FromXml(string sXml)
         {
             Protection.Guard.Check();
-            using (XLT.Scanner s = new XLT.Scanner(sXml, "NETWORK-INTERFACES", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "NETWORK-INTERFACES", false))
             {
                 return Parse(s, out bool bScanEndTag);
             }
         }
 
-        internal static unsafe DO_IP_INSTANTIATIONNETWORK_INTERFACES Parse(XLT.Scanner s, out bool bScanEndTag)
+        internal static unsafe DO_IP_INSTANTIATIONNETWORK_INTERFACES Parse(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DO_IP_INSTANTIATIONNETWORK_INTERFACES dDO_IP_INSTANTIATIONNETWORK_INTERFACES = new DO_IP_INSTANTIATIONNETWORK_INTERFACES();
 

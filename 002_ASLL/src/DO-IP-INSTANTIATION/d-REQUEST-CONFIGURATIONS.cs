@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2698;
 using System.Collections.Generic;
-using ValreRex.Toolbox.Frames;
+
 
 namespace ValreRex.ASLL
 {
-    public class DO_IP_INSTANTIATIONREQUEST_CONFIGURATIONS
+    public partial class DO_IP_INSTANTIATIONREQUEST_CONFIGURATIONS
     {
         protected List<DO_IP_REQUEST_CONFIGURATION> m_DO_IP_REQUEST_CONFIGURATION = null;
         public List<DO_IP_REQUEST_CONFIGURATION> DO_IP_REQUEST_CONFIGURATION
@@ -43,13 +44,13 @@ namespace ValreRex.ASLL
         public static DO_IP_INSTANTIATIONREQUEST_CONFIGURATIONS FromXml(string sXml)
         {
             Protection.Guard.Check();
-            using (XLT.Scanner s = new XLT.Scanner(sXml, "REQUEST-CONFIGURATIONS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "REQUEST-CONFIGURATIONS", false))
             {
                 return Parse(s, out bool bScanEndTag);
             }
         }
 
-        internal static unsafe DO_IP_INSTANTIATIONREQUEST_CONFIGURATIONS Parse(XLT.Scanner s, out bool bScanEndTag)
+        internal static unsafe DO_IP_INSTANTIATIONREQUEST_CONFIGURATIONS Parse(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DO_IP_INSTANTIATIONREQUEST_CONFIGURATIONS dDO_IP_INSTANTIATIONREQUEST_CONFIGURATIONS = new DO_IP_INSTANTIATIONREQUEST_CONFIGURATIONS();
 

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2699;
 using System.Collections.Generic;
-using ValreRex.Toolbox.Frames;
+
 
 namespace ValreRex.ASLL
 {
-    public class DO_IP_INSTANTIATIONSHORT_NAME_FRAGMENTS
+    public partial class DO_IP_INSTANTIATIONSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -43,13 +44,13 @@ namespace ValreRex.ASLL
         public static DO_IP_INSTANTIATIONSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             Protection.Guard.Check();
-            using (XLT.Scanner s = new XLT.Scanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 return Parse(s, out bool bScanEndTag);
             }
         }
 
-        internal static unsafe DO_IP_INSTANTIATIONSHORT_NAME_FRAGMENTS Parse(XLT.Scanner s, out bool bScanEndTag)
+        internal static unsafe DO_IP_INSTANTIATIONSHORT_NAME_FRAGMENTS Parse(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DO_IP_INSTANTIATIONSHORT_NAME_FRAGMENTS dDO_IP_INSTANTIATIONSHORT_NAME_FRAGMENTS = new DO_IP_INSTANTIATIONSHORT_NAME_FRAGMENTS();
 

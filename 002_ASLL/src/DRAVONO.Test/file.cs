@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F2706;
 namespace ValreRex.ASLL
 {
-    public class APPLICATION_ARRAY_ELEMENTSHORT_NAME_FRAGMENTS
+    public partial class APPLICATION_ARRAY_ELEMENTSHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;
         public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -43,14 +44,14 @@ namespace ValreRex.ASLL
         public static APPLICATION_ARRAY_ELEMENTSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             Startup.Guard.Check();
-            using (ValreRex.Xml.Scan.XmlScan _h1 = new ValreRex.Xml.Scan.XmlScan(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner _h1 = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool _h2;
                 return FromXml(_h1, out _h2);
             }
         } // FromXml
 
-        internal static unsafe APPLICATION_ARRAY_ELEMENTSHORT_NAME_FRAGMENTS FromXml(ValreRex.Xml.Scan.XmlScan _this, out bool bScanEndTag)
+        internal static unsafe APPLICATION_ARRAY_ELEMENTSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner _this, out bool bScanEndTag)
         {
             APPLICATION_ARRAY_ELEMENTSHORT_NAME_FRAGMENTS _h1 = new APPLICATION_ARRAY_ELEMENTSHORT_NAME_FRAGMENTS();
 
@@ -104,7 +105,7 @@ namespace ValreRex.ASLL
 
     } // class APPLICATION_ARRAY_ELEMENTSHORT_NAME_FRAGMENTS
 
-    public class APPLICATION_ARRAY_ELEMENTTYPE_TREF : ARRefBase
+    public partial class APPLICATION_ARRAY_ELEMENTTYPE_TREF : ARRefBase
     {
         protected APPLICATION_DATA_TYPE__SUBTYPES_ENUM m_DEST;
         public APPLICATION_DATA_TYPE__SUBTYPES_ENUM DEST
@@ -127,7 +128,7 @@ namespace ValreRex.ASLL
             sbXml.Add("\r\n");
         }
 
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int _h1 = 5 + sTag.Length + 8 + 31 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 34 + 12;
             sbXml.AddSpace((uint)_h1);
@@ -193,14 +194,14 @@ namespace ValreRex.ASLL
         public static APPLICATION_ARRAY_ELEMENTTYPE_TREF FromXml(string sXml)
         {
             Startup.Guard.Check();
-            using (ValreRex.Xml.Scan.XmlScan _h1 = new ValreRex.Xml.Scan.XmlScan(sXml, "TYPE-TREF", false))
+            using (global::Native.XmlStreamScanner _h1 = new global::Native.XmlStreamScanner(sXml, "TYPE-TREF", false))
             {
                 bool _h2;
                 return FromXml(_h1, out _h2);
             }
         } // FromXml
 
-        internal static unsafe APPLICATION_ARRAY_ELEMENTTYPE_TREF FromXml(ValreRex.Xml.Scan.XmlScan _this, out bool bScanEndTag)
+        internal static unsafe APPLICATION_ARRAY_ELEMENTTYPE_TREF FromXml(global::Native.XmlStreamScanner _this, out bool bScanEndTag)
         {
             APPLICATION_ARRAY_ELEMENTTYPE_TREF _h1 = new APPLICATION_ARRAY_ELEMENTTYPE_TREF();
 

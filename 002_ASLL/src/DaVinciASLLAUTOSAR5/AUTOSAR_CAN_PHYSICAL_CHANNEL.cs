@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2708;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
 	//CAN-PHYSICAL-CHANNEL
 	//=======================================================
-	public class CAN_PHYSICAL_CHANNEL
+	public partial class CAN_PHYSICAL_CHANNEL
 		: ARIdentifiable
 	{
 		//=================================================
@@ -83,7 +85,7 @@ namespace ValreRex.ASLL
 			WriteXml(sbXml, sTag, sType);
 			sbXml.__append('\r', '\n');
 		}
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 		    int iCapacity = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length*8 : 0)
 					 + 5 + (m_T != null ? m_T.Length*8 : 0)

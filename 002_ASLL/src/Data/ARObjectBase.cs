@@ -1,10 +1,12 @@
+using XmlString = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2714;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ECUC_MODULE_DEFSHORT_NAME_FRAGMENTS {
+    public partial class ECUC_MODULE_DEFSHORT_NAME_FRAGMENTS {
         #region ClassMembers
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         #endregion

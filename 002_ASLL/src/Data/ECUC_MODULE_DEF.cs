@@ -1,10 +1,12 @@
+using XmlString = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2723;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ECUC_MODULE_DEFBLUEPRINT_POLICYS {
+    public partial class ECUC_MODULE_DEFBLUEPRINT_POLICYS {
         #region ClassMembers
         protected System.Collections.Generic.List<ARObjectBase> m_Choice;
 

@@ -1,3 +1,5 @@
+using XPressParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2737;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Describes I-SIGNAL DATA-TRANSFORMATIONS Class
     /// </summary>
-    public class I_SIGNALDATA_TRANSFORMATIONS
+    public partial class I_SIGNALDATA_TRANSFORMATIONS
     {
         /// <summary>
         /// This member holds the section of the xml definition declared as 

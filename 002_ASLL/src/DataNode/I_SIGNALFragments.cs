@@ -1,3 +1,5 @@
+using XPressParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2738;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Describes I-SIGNAL SHORT-NAME-FRAGMENTS Class
     /// </summary>
-    public class I_SIGNALSHORT_NAME_FRAGMENTS
+    public partial class I_SIGNALSHORT_NAME_FRAGMENTS
     {
         /// <summary>
         /// This member holds the section of the xml definition declared as 

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F2744;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class ROOT_SW_COMPOSITION_PROTOTYPE : ARIdentifiable
+  public partial class ROOT_SW_COMPOSITION_PROTOTYPE : ARIdentifiable
   {
     protected ROOT_SW_COMPOSITION_PROTOTYPESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -54,7 +55,7 @@ namespace ValreRex.ASLL
       sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
     }
 
-    internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nCapacity = 5
                     + sTag.Length
@@ -101,14 +102,14 @@ namespace ValreRex.ASLL
     {
       d.h.oop.__n27e57941036901c1dd22e0d4();
 
-      using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "ROOT-SW-COMPOSITION-PROTOTYPE", false))
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ROOT-SW-COMPOSITION-PROTOTYPE", false))
       {
         bool bScanEndTag_0;
         return klp(s, out bScanEndTag_0);
       }
     }
 
-    internal unsafe static ROOT_SW_COMPOSITION_PROTOTYPE klp(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+    internal unsafe static ROOT_SW_COMPOSITION_PROTOTYPE klp(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       ROOT_SW_COMPOSITION_PROTOTYPE item = new ROOT_SW_COMPOSITION_PROTOTYPE();
       bool bHasS = false, bHasT = false, bHasUUID = false;

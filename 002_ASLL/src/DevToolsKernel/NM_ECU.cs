@@ -1,9 +1,11 @@
+using __CLS_XML_SCANNER = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2761;
 namespace ValreRex.ASLL
 {
     using System;
     using ValreRex.Xml.Helper;
 
-    public class NM_ECU : ARIdentifiable
+    public partial class NM_ECU : ARIdentifiable
     {
         protected NM_ECUSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected NM_ECUBUS_DEPENDENT_NM_ECUS m_BUS_DEPENDENT_NM_ECUS;
@@ -246,7 +248,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             Int32 iSizeNeeded = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : m_S.Length * 8) + 5 + ((m_T == null) ? 0 : m_T.Length * 8) + 8 + ((m_UUID == null) ? 0 : m_UUID.Length * 8) + 6 + 12;
             sbXml.Align((UInt32)iSizeNeeded);

@@ -1,7 +1,9 @@
+using XmlScanGlobal = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2781;
 using System.Text;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scan;
+
 
 namespace ValreRex
 {
@@ -23,7 +25,7 @@ namespace ValreRex
 				ToXml_ARRefBase(sbXml, sTag, sType);
 				sbXml.Append('\r', '\n');
 			}
-			internal override void ToXml_ARRefBase(XmlStreamWriter sbXml, string sTag, string sType)
+			internal void ToXml_ARRefBase(XmlStreamWriter sbXml, string sTag, string sType)
 			{
 				int iCap = 5 + sTag.Length + 8 + 14 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 62 + 12;
 				sbXml.EnsureCapacity((uint)iCap);
@@ -158,7 +160,7 @@ namespace ValreRex
 		
 		// Arrays
 		// ----------------------------------------
-		public class CAN_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFS
+		public partial class CAN_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFS
 		{
 			protected List<CAN_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFSCOUPLED_CLUSTER_REF>	m_COUPLED_CLUSTER_REF;
 			public List<CAN_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFSCOUPLED_CLUSTER_REF> COUPLED_CLUSTER_REF { get => m_COUPLED_CLUSTER_REF; set => m_COUPLED_CLUSTER_REF = value; }

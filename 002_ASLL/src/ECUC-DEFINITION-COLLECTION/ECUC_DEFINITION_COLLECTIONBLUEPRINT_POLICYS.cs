@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2782;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
@@ -6,7 +7,7 @@ using System.Linq;
 
 using XH = ValreRex.Xml.Helper;
 namespace ValreRex.ASLL{
-public class ECUC_DEFINITION_COLLECTIONBLUEPRINT_POLICYS {
+public partial class ECUC_DEFINITION_COLLECTIONBLUEPRINT_POLICYS {
                                             protected List<ARObjectBase> m_Choice;
            public List<ARObjectBase> Choice{get{return m_Choice;} set{ m_Choice = value;}}
                                                                     
@@ -29,7 +30,7 @@ public class ECUC_DEFINITION_COLLECTIONBLUEPRINT_POLICYS {
     {
         using( XH.XmlScanner s = new XH.XmlScanner(sXml, "BLUEPRINT-POLICYS", false)){ bool bScan; return frz(s, out bScan); }
     }
-    unsafe internal static ECUC_DEFINITION_COLLECTIONBLUEPRINT_POLICYS frz(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+    unsafe internal static ECUC_DEFINITION_COLLECTIONBLUEPRINT_POLICYS frz(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         ECUC_DEFINITION_COLLECTIONBLUEPRINT_POLICYS obj = new ValreRex.ASLL.ECUC_DEFINITION_COLLECTIONBLUEPRINT_POLICYS();
         bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2783;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
@@ -6,7 +7,7 @@ using System.Linq;
 
 using XH = ValreRex.Xml.Helper;
 namespace ValreRex.ASLL{
-public class ECUC_DEFINITION_COLLECTIONSHORT_NAME_FRAGMENTS {
+public partial class ECUC_DEFINITION_COLLECTIONSHORT_NAME_FRAGMENTS {
                             protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
            public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT{get{return m_SHORT_NAME_FRAGMENT;} set{ m_SHORT_NAME_FRAGMENT = value;}}
 
@@ -25,7 +26,7 @@ public class ECUC_DEFINITION_COLLECTIONSHORT_NAME_FRAGMENTS {
     {
         using( XH.XmlScanner s = new XH.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false)){ bool bScan; return frx(s, out bScan); }
     }
-    unsafe internal static ECUC_DEFINITION_COLLECTIONSHORT_NAME_FRAGMENTS frx(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+    unsafe internal static ECUC_DEFINITION_COLLECTIONSHORT_NAME_FRAGMENTS frx(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         ECUC_DEFINITION_COLLECTIONSHORT_NAME_FRAGMENTS obj = new ValreRex.ASLL.ECUC_DEFINITION_COLLECTIONSHORT_NAME_FRAGMENTS();
         bScanEndTag = true;

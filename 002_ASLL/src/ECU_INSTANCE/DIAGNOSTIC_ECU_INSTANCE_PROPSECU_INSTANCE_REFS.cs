@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F2792;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_ECU_INSTANCE_PROPSECU_INSTANCE_REFS
+    public partial class DIAGNOSTIC_ECU_INSTANCE_PROPSECU_INSTANCE_REFS
     {
         protected List<ValreRex.ASLL.DIAGNOSTIC_ECU_INSTANCE_PROPSECU_INSTANCE_REFSECU_INSTANCE_REF> m_ECU_INSTANCE_REF = null;
 
@@ -14,7 +15,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
-            ValreRex.DevTools.ERP.TrackerLog.AddLog();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             __ToXml(sbXml, sTag);
             sbXml.Append('\r', '\n');
         }
@@ -40,14 +41,14 @@ namespace ValreRex.ASLL
         }
         public static ValreRex.ASLL.DIAGNOSTIC_ECU_INSTANCE_PROPSECU_INSTANCE_REFS FromXml(string sXml)
         {
-            ValreRex.DevTools.ERP.TrackerLog.AddLog();
-            using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "ECU-INSTANCE-REFS", false))
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ECU-INSTANCE-REFS", false))
             {
                 bool bScanEndTag;
                 return __FromXmlFragments(s, out bScanEndTag);
             }
         }
-        internal unsafe static ValreRex.ASLL.DIAGNOSTIC_ECU_INSTANCE_PROPSECU_INSTANCE_REFS __FromXmlFragments(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal unsafe static ValreRex.ASLL.DIAGNOSTIC_ECU_INSTANCE_PROPSECU_INSTANCE_REFS __FromXmlFragments(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.DIAGNOSTIC_ECU_INSTANCE_PROPSECU_INSTANCE_REFS tmp = new ValreRex.ASLL.DIAGNOSTIC_ECU_INSTANCE_PROPSECU_INSTANCE_REFS();
             bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2793;
 namespace ValreRex.ASLL
 {
     public class DIAGNOSTIC_ECU_INSTANCE_PROPSECU_INSTANCE_REFSECU_INSTANCE_REF : ARRefBase
@@ -19,11 +20,11 @@ namespace ValreRex.ASLL
 
        public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
        {
-           ValreRex.DevTools.ERP.TrackerLog.AddLog();
+           global::ValreRex.ASLL.VToolbox.INSTANCE.require();
            __ToXml(sbXml, sTag, sType);
            sbXml.Append('\r', '\n');
        }
-       internal override void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+       internal void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
        {
            int iCntLen =  5 + sTag.Length
                         + 8 + 12     // DEST
@@ -85,14 +86,14 @@ namespace ValreRex.ASLL
        }
        public static ValreRex.ASLL.DIAGNOSTIC_ECU_INSTANCE_PROPSECU_INSTANCE_REFSECU_INSTANCE_REF FromXml(string sXml)
        {
-           ValreRex.DevTools.ERP.TrackerLog.AddLog();
-            using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "ECU-INSTANCE-REF", false))
+           global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ECU-INSTANCE-REF", false))
             {
                 bool bScanEndTag;
                 return __FromXmlFragments(s, out bScanEndTag);
             }
         }
-        internal unsafe static ValreRex.ASLL.DIAGNOSTIC_ECU_INSTANCE_PROPSECU_INSTANCE_REFSECU_INSTANCE_REF __FromXmlFragments(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal unsafe static ValreRex.ASLL.DIAGNOSTIC_ECU_INSTANCE_PROPSECU_INSTANCE_REFSECU_INSTANCE_REF __FromXmlFragments(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
            ValreRex.ASLL.DIAGNOSTIC_ECU_INSTANCE_PROPSECU_INSTANCE_REFSECU_INSTANCE_REF tmp = new ValreRex.ASLL.DIAGNOSTIC_ECU_INSTANCE_PROPSECU_INSTANCE_REFSECU_INSTANCE_REF();
             bool noDEST = false, noS = false, noT = false, noBASE = false, noBLUEPRINT_VALUE = false, noINDEX = false;

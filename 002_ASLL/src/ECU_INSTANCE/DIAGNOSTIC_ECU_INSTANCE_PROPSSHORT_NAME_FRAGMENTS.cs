@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F2794;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_ECU_INSTANCE_PROPSSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_ECU_INSTANCE_PROPSSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;
 
@@ -14,7 +15,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
-            ValreRex.DevTools.ERP.TrackerLog.AddLog();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             __ToXml(sbXml, sTag);
             sbXml.Append('\r', '\n');
         }
@@ -41,14 +42,14 @@ namespace ValreRex.ASLL
         }
         public static ValreRex.ASLL.DIAGNOSTIC_ECU_INSTANCE_PROPSSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            ValreRex.DevTools.ERP.TrackerLog.AddLog();
-            using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;
                 return __FromXmlFragments(s, out bScanEndTag);
             }
         }
-        internal unsafe static ValreRex.ASLL.DIAGNOSTIC_ECU_INSTANCE_PROPSSHORT_NAME_FRAGMENTS __FromXmlFragments(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal unsafe static ValreRex.ASLL.DIAGNOSTIC_ECU_INSTANCE_PROPSSHORT_NAME_FRAGMENTS __FromXmlFragments(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.DIAGNOSTIC_ECU_INSTANCE_PROPSSHORT_NAME_FRAGMENTS tmp = new ValreRex.ASLL.DIAGNOSTIC_ECU_INSTANCE_PROPSSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

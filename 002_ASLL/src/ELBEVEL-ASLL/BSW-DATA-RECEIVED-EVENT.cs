@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2798;
 namespace ValreRex.ASLL
 {
 	using System.Diagnostics;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// AUTOSAR:BSW-DATA-RECEIVED-EVENT
 	/// </summary>
-	public class BSW_DATA_RECEIVED_EVENT : ARIdentifiable
+	public partial class BSW_DATA_RECEIVED_EVENT : ARIdentifiable
 	{
 		/// <summary>
 		/// Implementation of child element SHORT-NAME-FRAGMENTS 
@@ -130,7 +132,7 @@ namespace ValreRex.ASLL
 		}
 
 
-		internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			var bHasType = (sType != "BSW-DATA-RECEIVED-EVENT");
 

@@ -1,3 +1,5 @@
+using StructMemberXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2800;
 using System;
 using System.Collections.Generic;
 using System.Reflection.Emit;
@@ -6,7 +8,7 @@ using System.Xml.Serialization;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASSSHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASSSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,3 +1,5 @@
+using StructMemberXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2801;
 using System;
 using System.Reflection.Emit;
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using System.Xml.Serialization;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASSACCESS_PERMISSION_REF : ARRefBase
+	public partial class DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASSACCESS_PERMISSION_REF : ARRefBase
 	{
 		protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
 
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
             sbXml.StreamWriteStr("\r\n");
 		}
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int num = 5 + sTag.Length + 8 + 28 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0) + 59 + 12;
             sbXml.StreamWriteCheckSizeOfBuffer((uint)num);

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2808;
 using System;
 using System.Collections.Generic;
 using System.Reflection;
 using ValreRex.Xml.Helper;
 using d.h;
-using XmlScanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScanner = global::Native.XmlStreamScanner;
 
 #region Disable compiler warnings
 
@@ -25,7 +26,7 @@ namespace ValreRex.ASLL
 {
     #region Namespace TRIGGER_INTERFACETRIGGERS
 
-    public class TRIGGER_INTERFACETRIGGERS
+    public partial class TRIGGER_INTERFACETRIGGERS
     {
         protected List<TRIGGER> m_TRIGGER;
 

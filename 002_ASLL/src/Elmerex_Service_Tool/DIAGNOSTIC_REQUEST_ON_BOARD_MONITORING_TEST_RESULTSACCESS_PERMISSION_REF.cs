@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2829;
 using System;
 				using ValreRex.Xml.Helper;
 				using ValreRex.ASLL;
 
 				namespace ValreRex.ASLL;
-				public class DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTSACCESS_PERMISSION_REF : ARRefBase
+				public partial class DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTSACCESS_PERMISSION_REF : ARRefBase
 				{
 					protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
 					protected String m_Value;
@@ -27,7 +29,7 @@ using System;
 						sbXml.Append('\r', '\n');
 					}
 
-					internal override void ToXml_x(XmlStreamWriter sbXml, String sTag, String sType)
+					internal void ToXml_x(XmlStreamWriter sbXml, String sTag, String sType)
 					{
 						int nMaxL = 5
 						+ sTag.Length

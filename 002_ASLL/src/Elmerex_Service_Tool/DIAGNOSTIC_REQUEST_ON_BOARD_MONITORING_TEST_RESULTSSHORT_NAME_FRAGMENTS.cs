@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2830;
 using System;
 				using System.Collections.Generic;
 				using ValreRex.Xml.Helper;
 				using ValreRex.ASLL;
 
 				namespace ValreRex.ASLL;
-				public class DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTSSHORT_NAME_FRAGMENTS
+				public partial class DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTSSHORT_NAME_FRAGMENTS
 				{
 					protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 					public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

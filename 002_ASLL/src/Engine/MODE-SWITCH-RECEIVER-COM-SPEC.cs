@@ -1,13 +1,15 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2842;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.XmlDeserialization;
-using ValreRex.ASLL.Validators;
+
+
 
 #pragma warning disable
 
 namespace ValreRex.ASLL
 {
-	public class MODE_SWITCH_RECEIVER_COM_SPEC : ARObjectBase
+	public partial class MODE_SWITCH_RECEIVER_COM_SPEC : ARObjectBase
 	{
 		protected BOOLEAN m_ENHANCED_MODE_API;
 		protected MODE_SWITCH_RECEIVER_COM_SPECMODE_GROUP_REF m_MODE_GROUP_REF;
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
 			sbXml.Append("\r\n");
 		}
 
-		internal override void ToXmlPlain(XmlStreamWriter sbXml, String sTag, String sType)
+		internal void ToXmlPlain(XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			int nLength = 0;
 			unsafe

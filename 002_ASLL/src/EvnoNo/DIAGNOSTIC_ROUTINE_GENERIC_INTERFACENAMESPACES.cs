@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F2852;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_ROUTINE_GENERIC_INTERFACENAMESPACES
+	public partial class DIAGNOSTIC_ROUTINE_GENERIC_INTERFACENAMESPACES
 	{
 		protected List<SYMBOL_PROPS> m_SYMBOL_PROPS;
 		public List<SYMBOL_PROPS> SYMBOL_PROPS
@@ -31,12 +32,12 @@ namespace ValreRex.WELTEVIK
 		public static DIAGNOSTIC_ROUTINE_GENERIC_INTERFACENAMESPACES FromXml(string sXml)
 		{
 			XmlHelperRuntime.EnsureReady();
-			using(var xmlFromStringReader=new ValreRex.Xml.Helper.XmlFromStringReader(sXml,"NAMESPACES",false))
+			using(var xmlFromStringReader=new global::Native.XmlStreamScanner(sXml,"NAMESPACES",false))
 			{
 				bool bScanEndTag; return FromXml_internal(xmlFromStringReader,out bScanEndTag);
 			}
 		}
-		internal unsafe static DIAGNOSTIC_ROUTINE_GENERIC_INTERFACENAMESPACES FromXml_internal(ValreRex.Xml.Helper.XmlFromStringReader xmlReader, out bool bScanEndTag)
+		internal unsafe static DIAGNOSTIC_ROUTINE_GENERIC_INTERFACENAMESPACES FromXml_internal(global::Native.XmlStreamScanner xmlReader, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_ROUTINE_GENERIC_INTERFACENAMESPACES returnThisObject=new DIAGNOSTIC_ROUTINE_GENERIC_INTERFACENAMESPACES();
 						bScanEndTag=true;if(xmlReader.pBufferToRead[xmlReader.nCurrentIndex]=='>') {xmlReader.nCurrentIndex+=1;} 
@@ -54,7 +55,7 @@ namespace ValreRex.WELTEVIK
 					(*(ulong*)(xmlReader.pBufferToRead+(xmlReader.nCurrentIndex+9)))^0x00530050004F0052LU)!=0 ||!xmlReader.bReadToRead(13)){break;}xmlReader.nCurrentIndex+=13;
 					if(returnThisObject.m_SYMBOL_PROPS==null){returnThisObject.m_SYMBOL_PROPS=new List<SYMBOL_PROPS>();}
 					bool bScanEndTagChild;
-					returnThisObject.m_SYMBOL_PROPS.Add(ValreRex.WELTEVIK.SYMBOL_PROPS.FromXml_internal(xmlReader,out bScanEndTagChild));
+					returnThisObject.m_SYMBOL_PROPS.Add(ValreRex.ASLL.SYMBOL_PROPS.FromXml_internal(xmlReader,out bScanEndTagChild));
 					if(bScanEndTagChild)		// rescan to be INSIDE and not outside the outer tag
 					{
 						xmlReader.EnsureCapacityFromCurrent(15);

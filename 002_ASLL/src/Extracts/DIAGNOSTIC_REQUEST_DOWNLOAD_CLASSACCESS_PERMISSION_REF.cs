@@ -1,9 +1,11 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2859;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
 
 
     ///<summary>Complex ARXmlElement ASLL.DIAGNOSTIC_REQUEST_DOWNLOAD_CLASSACCESS_PERMISSION_REF</summary>
-    public class DIAGNOSTIC_REQUEST_DOWNLOAD_CLASSACCESS_PERMISSION_REF : ARRefBase {
+    public partial class DIAGNOSTIC_REQUEST_DOWNLOAD_CLASSACCESS_PERMISSION_REF : ARRefBase {
 
         protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
 
@@ -33,7 +35,7 @@ namespace ValreRex.ASLL {
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXml_internal(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXml_internal(XmlStreamWriter sbXml, string sTag, string sType) {
             int iLength = 5 + sTag.Length + 8 + 28 + 5 + (((m_S != null)) ? m_S.Length * 8 : 0) + 5 + (((m_T != null)) ? m_T.Length * 8 : 0) + 8 + (((m_BASE != null)) ? m_BASE.Length * 8 : 0) + 19 + (((m_BLUEPRINT_VALUE != null)) ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (((m_INDEX != null)) ? m_INDEX.Length * 8 : 0) + 54 + 12;
             sbXml.EnsureCapacity((uint)iLength);
             sbXml.Write('<');

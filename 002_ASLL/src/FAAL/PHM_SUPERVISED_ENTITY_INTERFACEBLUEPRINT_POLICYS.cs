@@ -1,9 +1,11 @@
+using XmlScanner20 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2863;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class PHM_SUPERVISED_ENTITY_INTERFACEBLUEPRINT_POLICYS
+    public partial class PHM_SUPERVISED_ENTITY_INTERFACEBLUEPRINT_POLICYS
     {
         // :choice
         protected List<ARObjectBase> m_Choice = null;

@@ -1,9 +1,11 @@
+using XmlScanner20 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2864;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class PHM_SUPERVISED_ENTITY_INTERFACESHORT_NAME_FRAGMENTS
+    public partial class PHM_SUPERVISED_ENTITY_INTERFACESHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;
 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2898;
 using ValreRex.ASLL.Helper;
 using ValreRex.Xml.Helper;
 
@@ -112,7 +114,7 @@ namespace ValreRex.ASLL
 		/// <param name="sbXml">target stream</param>
 		/// <param name="sTag">InstanceTag of the object</param>
 		/// <param name="sType">type attribute or null</param>
-		internal override void ToXmlCore(XmlStreamWriter sbXml,string sTag,string sType)
+		internal void ToXmlCore(XmlStreamWriter sbXml,string sTag,string sType)
 		{
 			int nChars = 5 + sTag.Length + 5 + (this.m_S == null ? 0 : this.m_S.Length*8) + 5 + (this.m_T == null ? 0 : this.m_T.Length*8)+8 + (this.m_UUID == null ? 0 : this.m_UUID.Length*8) + 24 + 12;
 			sbXml.Reserve((uint)nChars);

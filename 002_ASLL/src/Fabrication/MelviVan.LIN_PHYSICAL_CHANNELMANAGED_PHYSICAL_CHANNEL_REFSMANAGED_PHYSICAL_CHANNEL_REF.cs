@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2907;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
@@ -36,7 +37,7 @@ namespace ValreRex.ASLL
         /// <summary>
         /// XML serialization without the trailing line break
         /// </summary>
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int len = 0;
             len = 5 + sTag.Length + 8 + 29;
@@ -76,7 +77,7 @@ namespace ValreRex.ASLL
         /// </summary>
         public static LIN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF FromXml(string sXml)
         {
-            using(var scan = new XmlScanning.XmlScanner(sXml, "MANAGED-PHYSICAL-CHANNEL-REF", false))
+            using(var scan = new global::Native.XmlStreamScanner(sXml, "MANAGED-PHYSICAL-CHANNEL-REF", false))
             {
                 bool bScanEndTag;
                 LIN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF obj = FromXml(scan, out bScanEndTag);
@@ -89,7 +90,7 @@ namespace ValreRex.ASLL
         /// </summary>
         /// <param name="s">XmlScanner</param>
         /// <param name="bScanEndTag">OUTPUT: True=End tag must be scanned, False=No more scan needed</param>
-        internal static unsafe LIN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF FromXml(XmlScanning.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe LIN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var obj = new LIN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF();
             bool bDest = false;

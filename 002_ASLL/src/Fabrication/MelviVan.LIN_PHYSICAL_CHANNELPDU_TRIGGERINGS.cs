@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2908;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;
@@ -52,7 +53,7 @@ namespace ValreRex.ASLL
         /// </summary>
         public static LIN_PHYSICAL_CHANNELPDU_TRIGGERINGS FromXml(string sXml)
         {
-            using(var scan = new XmlScanning.XmlScanner(sXml, "PDU-TRIGGERINGS", false))
+            using(var scan = new global::Native.XmlStreamScanner(sXml, "PDU-TRIGGERINGS", false))
             {
                 bool bScanEndTag;
                 LIN_PHYSICAL_CHANNELPDU_TRIGGERINGS obj = FromXml(scan, out bScanEndTag);
@@ -65,7 +66,7 @@ namespace ValreRex.ASLL
         /// </summary>
         /// <param name="s">XmlScanner</param>
         /// <param name="bScanEndTag">OUTPUT: True=End tag must be scanned, False=No more scan needed</param>
-        internal static unsafe LIN_PHYSICAL_CHANNELPDU_TRIGGERINGS FromXml(XmlScanning.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe LIN_PHYSICAL_CHANNELPDU_TRIGGERINGS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var obj = new LIN_PHYSICAL_CHANNELPDU_TRIGGERINGS();
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2912;
 using System.Collections.Generic;
 
 using ValreRex;
@@ -7,7 +8,7 @@ using ValreRex;
 /// </summary>
 namespace ValreRex.ASLL
 {
-    public class PERSISTENCY_FILE_ELEMENTSHORT_NAME_FRAGMENTS
+    public partial class PERSISTENCY_FILE_ELEMENTSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -61,7 +62,7 @@ namespace ValreRex.ASLL
         /// </summary>
         public static PERSISTENCY_FILE_ELEMENTSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            using (ValreRex.Xml.Helper.XmlMemStreamReader splxr = new ValreRex.Xml.Helper.XmlMemStreamReader(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner splxr = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 
             {
                 bool l_bScanTagType;
@@ -69,7 +70,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal unsafe static PERSISTENCY_FILE_ELEMENTSHORT_NAME_FRAGMENTS PERSISTENCY_FILE_ELEMENTSHORT_NAME_FRAGMENTSFromXml(ValreRex.Xml.Helper.XmlMemStreamReader s, out bool bScanEndTag)
+        internal unsafe static PERSISTENCY_FILE_ELEMENTSHORT_NAME_FRAGMENTS PERSISTENCY_FILE_ELEMENTSHORT_NAME_FRAGMENTSFromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             PERSISTENCY_FILE_ELEMENTSHORT_NAME_FRAGMENTS PERSISTENCY_FILE_ELEMENTSHORT_NAME_FRAGMENTSobj = new PERSISTENCY_FILE_ELEMENTSHORT_NAME_FRAGMENTS();
 

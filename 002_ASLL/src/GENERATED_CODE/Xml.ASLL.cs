@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2933;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    using XmlStringScanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlStringScanner = global::Native.XmlStreamScanner;
 
     public  class DO_IP_INTERFACEDOIP_CONNECTION_REFSDOIP_CONNECTION_REF : ARRefBase
     {
@@ -43,7 +44,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
         
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int xmlLength = 5+sTag.Length+8+ 24+5+(m_S!= null ? (m_S.Length * 8): 0)+5+(m_T!= null ? (m_T.Length * 8): 0)+8+(m_BASE!= null ? (m_BASE.Length * 8): 0)+19+(m_BLUEPRINT_VALUE!= null ? (m_BLUEPRINT_VALUE.Length * 8): 0)+9+(m_INDEX!= null ? (m_INDEX.Length * 8): 0)+54+12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)xmlLength);

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2950;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -113,7 +115,7 @@ namespace ValreRex.ASLL
 
 namespace ValreRex.ASLL
 {
-  public class APPLICATION_RULE_BASED_VALUE_SPECIFICATION : ARObjectBase
+  public partial class APPLICATION_RULE_BASED_VALUE_SPECIFICATION : ARObjectBase
   {
     protected IDENTIFIER m_SHORT_LABEL;
     protected VARIATION_POINT m_VARIATION_POINT;
@@ -160,7 +162,7 @@ namespace ValreRex.ASLL
       ToXmlI( sbXml, sTag, sType);
       sbXml.Add('\x0D', '\x0A');
     }
-    internal override void ToXmlI(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlI(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iChars = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5
        + (m_T != null ? m_T.Length * 8 : 0) + 42 + 12; // 42 + 12 = sizeof(" xsi:type=\"APPLICATION-RULE-BASED-VALUE-SPECIFICATION\"") - 1;

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2951;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
@@ -413,7 +415,7 @@ namespace ValreRex.ASLL {
             ToXmlBody(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
-        internal override void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType) {
             int iLength = (5 + sTag.Length + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) + 5 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 8 + ((m_UUID == null) ? 0 : (m_UUID.Length * 8)) + 30 + 12);
             sbXml.Need((uint)iLength);
             sbXml.Write('<');

@@ -1,3 +1,5 @@
+using XScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2958;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

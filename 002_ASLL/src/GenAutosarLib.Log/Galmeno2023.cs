@@ -1,8 +1,10 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2959;
 namespace ValreRex.ASLL {
     using System;
     using ValreRex.Xml.Helper;
     using static ValreRex.Xml.Helper.Error;
-public class AGE_CONSTRAINTTIMING_CONDITION_REF : ARRefBase {
+public partial class AGE_CONSTRAINTTIMING_CONDITION_REF : ARRefBase {
  protected TIMING_CONDITION__SUBTYPES_ENUM m_DEST;
  protected string m_Value;
  public TIMING_CONDITION__SUBTYPES_ENUM DEST {
@@ -18,7 +20,7 @@ public class AGE_CONSTRAINTTIMING_CONDITION_REF : ARRefBase {
   WriteXmlElement(sbXml, sTag, sType);
   sbXml.Append('\r', '\n');
  }
- internal override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType) {
+ internal void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType) {
   int nSize = 5+((sTag).Length)+8+16+5 + ((m_S)!=null ? (m_S).Length*8 : 0) + 5 + ((m_T)!=null ? (m_T).Length*8 : 0) + 8 + ((m_BASE)!=null ? (m_BASE).Length*8 : 0) + 19 + ((m_BLUEPRINT_VALUE)!=null ? (m_BLUEPRINT_VALUE).Length*8 : 0) + 9 + ((m_INDEX)!=null ? (m_INDEX).Length*8 : 0) + 34+12;
   sbXml.Reserve((uint)(nSize));
   sbXml.Append('<');
@@ -143,7 +145,7 @@ namespace ValreRex.ASLL {
     using System;
     using ValreRex.Xml.Helper;
     using static ValreRex.Xml.Helper.Error;
-public class AGE_CONSTRAINTSCOPE_REF : ARRefBase {
+public partial class AGE_CONSTRAINTSCOPE_REF : ARRefBase {
  protected TIMING_DESCRIPTION_EVENT__SUBTYPES_ENUM m_DEST;
  protected string m_Value;
  public TIMING_DESCRIPTION_EVENT__SUBTYPES_ENUM DEST {
@@ -159,7 +161,7 @@ public class AGE_CONSTRAINTSCOPE_REF : ARRefBase {
   WriteXmlElement(sbXml, sTag, sType);
   sbXml.Append('\r', '\n');
  }
- internal override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType) {
+ internal void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType) {
   int nSize = 5+((sTag).Length)+8+40+5 + ((m_S)!=null ? (m_S).Length*8 : 0) + 5 + ((m_T)!=null ? (m_T).Length*8 : 0) + 8 + ((m_BASE)!=null ? (m_BASE).Length*8 : 0) + 19 + ((m_BLUEPRINT_VALUE)!=null ? (m_BLUEPRINT_VALUE).Length*8 : 0) + 9 + ((m_INDEX)!=null ? (m_INDEX).Length*8 : 0) + 23+12;
   sbXml.Reserve((uint)(nSize));
   sbXml.Append('<');

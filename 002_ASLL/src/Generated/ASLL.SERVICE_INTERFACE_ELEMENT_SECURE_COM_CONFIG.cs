@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F2966;
 namespace ValreRex.ASLL;
 
-public class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG : ValreRex.ASLL.ARIdentifiable {
+public partial class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG : ValreRex.ASLL.ARIdentifiable {
     protected ValreRex.ASLL.SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected ValreRex.ASLL.POSITIVE_INTEGER m_DATA_ID;
     protected ValreRex.ASLL.SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGEVENT_REF m_EVENT_REF;
@@ -120,7 +121,7 @@ public class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG : ValreRex.ASLL.ARIdent
         sbXml.Append('\r','\n');
     }
 
-    internal override void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml,System.String sTag,System.String sType) {
+    internal void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml,System.String sTag,System.String sType) {
         System.Int32 iSize=5 +sTag.Length +5 +(this.m_S !=null?this.m_S.Length *2 *4 :0) +5 +(this.m_T !=null?this.m_T.Length *2 *4 :0) +8 +(this.m_UUID !=null?this.m_UUID.Length *2 *4 :0) +1 +42 +12;
         sbXml.EnsureCapacity((System.UInt32)iSize);
         sbXml.Append('<');
@@ -224,13 +225,13 @@ public class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG : ValreRex.ASLL.ARIdent
     }
 
     public static ValreRex.ASLL.SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG FromXml(System.String sXml) {
-        using (XmlScan.Scanner s=new XmlScan.Scanner(sXml,"SERVICE-INTERFACE-ELEMENT-SECURE-COM-CONFIG",false)) {
+        using (global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml,"SERVICE-INTERFACE-ELEMENT-SECURE-COM-CONFIG",false)) {
             System.Boolean bScanEndTag;
             return ValreRex.ASLL.SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG.Scan(s,out bScanEndTag);
         }
     }
 
-    internal static unsafe ValreRex.ASLL.SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG Scan(XmlScan.Scanner s,out System.Boolean bScanEndTag) {
+    internal static unsafe ValreRex.ASLL.SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG Scan(global::Native.XmlStreamScanner s,out System.Boolean bScanEndTag) {
         ValreRex.ASLL.SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG result=new ValreRex.ASLL.SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG();
         System.Boolean bHasS=false;
         System.Boolean bHasT=false;

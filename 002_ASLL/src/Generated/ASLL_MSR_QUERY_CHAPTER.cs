@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2978;
 using System.Diagnostics;
 using System.Xml.Serialization;
 using System.Xml.Schema;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 {
 //************************************************
 
-public class MSR_QUERY_CHAPTER: ARObjectBase
+public partial class MSR_QUERY_CHAPTER: ARObjectBase
   {
 // file MSR_QUERY_CHAPTER.cs
 //  <xsd:complexType name="MSR-QUERY-CHAPTER">
@@ -111,7 +113,7 @@ public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
   sbXml.Append('\r', '\n');
   }
 //***********************************************
-internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
   {
   int iSize=0;
   iSize+=5+sTag.Length+5 + (m_S!=null ? m_S.Length*4*2 : 0) + 5 + (m_T!=null ? m_T.Length*4*2 : 0)

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2979;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using System.Linq;
 
 namespace ValreRex.ASLL {
-	public class NM_ECUSHORT_NAME_FRAGMENTS
+	public partial class NM_ECUSHORT_NAME_FRAGMENTS
 	{
 		#region Members
 		#region SHORT_NAME_FRAGMENT
@@ -49,14 +50,14 @@ namespace ValreRex.ASLL {
 		public static NM_ECUSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			T_oopExceptionCatch.ExceptionFilter_oop();
-			using(A_XmlScan_cs.XmlScanner scanner = new A_XmlScan_cs.XmlScanner(sXml,"SHORT-NAME-FRAGMENTS",false))
+			using(global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml,"SHORT-NAME-FRAGMENTS",false))
 			{
 				bool bScanEndTag;
 				NM_ECUSHORT_NAME_FRAGMENTS retVal = FromXmlSave(scanner,out bScanEndTag);
 				return retVal;
 			}
 		}
-		internal unsafe static NM_ECUSHORT_NAME_FRAGMENTS FromXmlSave(A_XmlScan_cs.XmlScanner s,out bool bScanEndTag)
+		internal unsafe static NM_ECUSHORT_NAME_FRAGMENTS FromXmlSave(global::Native.XmlStreamScanner s,out bool bScanEndTag)
 		{
 			NM_ECUSHORT_NAME_FRAGMENTS retVal = new NM_ECUSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;
@@ -122,7 +123,7 @@ namespace ValreRex.ASLL {
 		#endregion
 	}
 
-	public class NM_ECUBUS_DEPENDENT_NM_ECUS
+	public partial class NM_ECUBUS_DEPENDENT_NM_ECUS
 	{
 		#region Members
 		#region Choice
@@ -180,14 +181,14 @@ namespace ValreRex.ASLL {
 		public static NM_ECUBUS_DEPENDENT_NM_ECUS FromXml(string sXml)
 		{
 			T_oopExceptionCatch.ExceptionFilter_oop();
-			using(A_XmlScan_cs.XmlScanner scanner = new A_XmlScan_cs.XmlScanner(sXml,"BUS-DEPENDENT-NM-ECUS",false))
+			using(global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml,"BUS-DEPENDENT-NM-ECUS",false))
 			{
 				bool bScanEndTag;
 				NM_ECUBUS_DEPENDENT_NM_ECUS retVal = FromXmlSave(scanner,out bScanEndTag);
 				return retVal;
 			}
 		}
-		internal unsafe static NM_ECUBUS_DEPENDENT_NM_ECUS FromXmlSave(A_XmlScan_cs.XmlScanner s,out bool bScanEndTag)
+		internal unsafe static NM_ECUBUS_DEPENDENT_NM_ECUS FromXmlSave(global::Native.XmlStreamScanner s,out bool bScanEndTag)
 		{
 			NM_ECUBUS_DEPENDENT_NM_ECUS retVal = new NM_ECUBUS_DEPENDENT_NM_ECUS();
 			bScanEndTag = true;

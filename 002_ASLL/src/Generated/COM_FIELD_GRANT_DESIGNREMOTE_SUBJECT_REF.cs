@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2983;
 using System.Runtime.CompilerServices;
-using ValreRex.XmlHelper;
-using ValreRex.XmlHelper.Scanner;
+
+
 using ValreRex;
 using ValreRex.Xml.Helper;
 using static d.h.oop;
 namespace ValreRex.ASLL
 {
-	public class COM_FIELD_GRANT_DESIGNREMOTE_SUBJECT_REF : ARRefBase
+	public partial class COM_FIELD_GRANT_DESIGNREMOTE_SUBJECT_REF : ARRefBase
 	{
 		// Attributes
 		protected ABSTRACT_IAM_REMOTE_SUBJECT__SUBTYPES_ENUM m_DEST;
@@ -25,11 +27,11 @@ namespace ValreRex.ASLL
 		#endregion Properties
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			ToXmlWarmer();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			__ToXml(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			#region compute length
 			int maxLen = (  5 /* "<" + sTag + "\r\n" */ 
@@ -111,7 +113,7 @@ namespace ValreRex.ASLL
 		}
 		public static COM_FIELD_GRANT_DESIGNREMOTE_SUBJECT_REF FromXml(string sXml)
 		{
-			ToXmlWarmer();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlScanner cS = new XmlScanner(sXml, "REMOTE-SUBJECT-REF", false))
 			{
 				return chs(cS, out _);

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2986;
 using System;
 using System.Xml;
 using System.Xml.Serialization;
@@ -7,7 +8,7 @@ namespace ValreRex.ASLL
 	#region AUTOSAR DIAGNOSTIC-FREEZE-FRAME-REF
 
 
-	public class DIAGNOSTIC_FREEZE_FRAME_REF_CONDITIONAL:ValreRex.ASLL.ARObjectBase
+	public partial class DIAGNOSTIC_FREEZE_FRAME_REF_CONDITIONAL:ValreRex.ASLL.ARObjectBase
 	{
 		
 		protected ValreRex.ASLL.DIAGNOSTIC_FREEZE_FRAME_REF_CONDITIONALDIAGNOSTIC_FREEZE_FRAME_REF m_DIAGNOSTIC_FREEZE_FRAME_REF;
@@ -32,7 +33,7 @@ namespace ValreRex.ASLL
 			sbXml.InsertNextChars('\r', '\n');
 		}
 
-		internal override void ToXmlCore(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, String sType)
+		internal void ToXmlCore(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, String sType)
 		{
 			#region Length and usage of strings
 			int nElementLength = /* '<' & tag */ 5 + sTag.Length +
@@ -65,13 +66,13 @@ namespace ValreRex.ASLL
 		public static new DIAGNOSTIC_FREEZE_FRAME_REF_CONDITIONAL FromXml(string sXml)
 		{
 			ProductGuard.Check();
-			using(var scan = new __scanner.SimpleScan(sXml, "DIAGNOSTIC-FREEZE-FRAME-REF-CONDITIONAL", false)){
+			using(var scan = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-FREEZE-FRAME-REF-CONDITIONAL", false)){
 				Boolean bScanEndTag;
 				return Serialize(scan, out bScanEndTag);
 			}
 		}
 
-		unsafe internal static DIAGNOSTIC_FREEZE_FRAME_REF_CONDITIONAL Serialize(__scanner.SimpleScan s, out Boolean bScanEndTag)
+		unsafe internal static DIAGNOSTIC_FREEZE_FRAME_REF_CONDITIONAL Serialize(global::Native.XmlStreamScanner s, out Boolean bScanEndTag)
 		{
 			DIAGNOSTIC_FREEZE_FRAME_REF_CONDITIONAL a = new DIAGNOSTIC_FREEZE_FRAME_REF_CONDITIONAL();
 			Boolean S_flag = false; 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2987;
 using System;
 using System.Xml;
 using System.Xml.Serialization;
@@ -35,7 +36,7 @@ namespace ValreRex.ASLL
 			sbXml.InsertNextChars('\r', '\n');
 		}
 
-		internal override void ToXmlCore(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, String sType)
+		internal void ToXmlCore(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, String sType)
 		{
 			#region Length and usage of strings
 			int nElementLength = /* '<' & tag */ 5 + sTag.Length +
@@ -92,13 +93,13 @@ namespace ValreRex.ASLL
 		public static new DIAGNOSTIC_FREEZE_FRAME_REF_CONDITIONALDIAGNOSTIC_FREEZE_FRAME_REF FromXml(string sXml)
 		{
 			ProductGuard.Check();
-			using(var scan = new __scanner.SimpleScan(sXml, "DIAGNOSTIC-FREEZE-FRAME-REF", false)){
+			using(var scan = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-FREEZE-FRAME-REF", false)){
 				Boolean bScanEndTag;
 				return Serialize(scan, out bScanEndTag);
 			}
 		}
 
-		unsafe internal static DIAGNOSTIC_FREEZE_FRAME_REF_CONDITIONALDIAGNOSTIC_FREEZE_FRAME_REF Serialize(__scanner.SimpleScan s, out Boolean bScanEndTag)
+		unsafe internal static DIAGNOSTIC_FREEZE_FRAME_REF_CONDITIONALDIAGNOSTIC_FREEZE_FRAME_REF Serialize(global::Native.XmlStreamScanner s, out Boolean bScanEndTag)
 		{
 			DIAGNOSTIC_FREEZE_FRAME_REF_CONDITIONALDIAGNOSTIC_FREEZE_FRAME_REF a = new DIAGNOSTIC_FREEZE_FRAME_REF_CONDITIONALDIAGNOSTIC_FREEZE_FRAME_REF();
 			Boolean DEST_flag = false; 

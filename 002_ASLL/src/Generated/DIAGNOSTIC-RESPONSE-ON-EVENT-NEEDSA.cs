@@ -1,3 +1,5 @@
+using XmlIndexScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2988;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
     
     
-    public class DIAGNOSTIC_RESPONSE_ON_EVENT_NEEDSAUDIENCES {
+    public partial class DIAGNOSTIC_RESPONSE_ON_EVENT_NEEDSAUDIENCES {
         
         protected List<DIAGNOSTIC_AUDIENCE_ENUM> m_AUDIENCE;
 

@@ -1,3 +1,5 @@
+using XmlIndexScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2989;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
     
     
-    public class DIAGNOSTIC_RESPONSE_ON_EVENT_NEEDSSHORT_NAME_FRAGMENTS {
+    public partial class DIAGNOSTIC_RESPONSE_ON_EVENT_NEEDSSHORT_NAME_FRAGMENTS {
         
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2992;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using A = ValreRex.ASLL;
 namespace ValreRex.ASLL
 {
-    public class ECU_INSTANCEASSOCIATED_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPS
+    public partial class ECU_INSTANCEASSOCIATED_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPS
     {
         protected List<CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF_CONDITIONAL> m_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF_CONDITIONAL;
         public List<CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF_CONDITIONAL> CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF_CONDITIONAL { get => m_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF_CONDITIONAL; set => m_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF_CONDITIONAL = value; }
@@ -30,13 +31,13 @@ namespace ValreRex.ASLL
         public static ECU_INSTANCEASSOCIATED_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPS FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (A.XmlScan __s = new A.XmlScan(sXml, "ASSOCIATED-CONSUMED-PROVIDED-SERVICE-INSTANCE-GROUPS", false))
+            using (global::Native.XmlStreamScanner __s = new global::Native.XmlStreamScanner(sXml, "ASSOCIATED-CONSUMED-PROVIDED-SERVICE-INSTANCE-GROUPS", false))
             {
                 bool __bScanEndTag;
                 return fmv(__s, out __bScanEndTag);
             }
         }
-        internal unsafe static ECU_INSTANCEASSOCIATED_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPS fmv(A.XmlScan s, out bool bScanEndTag)
+        internal unsafe static ECU_INSTANCEASSOCIATED_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPS fmv(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ECU_INSTANCEASSOCIATED_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPS __ = new ECU_INSTANCEASSOCIATED_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPS();
             bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2993;
 using ValreRex.Xml.Helper;
 using A = ValreRex.ASLL;
 namespace ValreRex.ASLL
@@ -5,7 +6,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// The DEST attribute shall be "PDUR-I-PDU-GROUP".
     /// </summary>
-    public class ECU_INSTANCEASSOCIATED_PDUR_I_PDU_GROUP_REFSASSOCIATED_PDUR_I_PDU_GROUP_REF : ARRefBase
+    public partial class ECU_INSTANCEASSOCIATED_PDUR_I_PDU_GROUP_REFSASSOCIATED_PDUR_I_PDU_GROUP_REF : ARRefBase
     {
         protected PDUR_I_PDU_GROUP__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -18,7 +19,7 @@ namespace ValreRex.ASLL
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.Write(XmlCharacter.CARRIAGE_RETURN, XmlCharacter.LINE_FEED);
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int __o = 2 + 3 + sTag.Length
                     + " DEST=\"".Length + 1 + 16
@@ -81,14 +82,14 @@ namespace ValreRex.ASLL
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
             {
-                using (A.XmlScan __s = new A.XmlScan(sXml, "ASSOCIATED-PDUR-I-PDU-GROUP-REF", false))
+                using (global::Native.XmlStreamScanner __s = new global::Native.XmlStreamScanner(sXml, "ASSOCIATED-PDUR-I-PDU-GROUP-REF", false))
                 {
                     bool __bScanEndTag;
                     return fmw(__s, out __bScanEndTag);
                 }
             }
         }
-        internal unsafe static ECU_INSTANCEASSOCIATED_PDUR_I_PDU_GROUP_REFSASSOCIATED_PDUR_I_PDU_GROUP_REF fmw(A.XmlScan s, out bool bScanEndTag)
+        internal unsafe static ECU_INSTANCEASSOCIATED_PDUR_I_PDU_GROUP_REFSASSOCIATED_PDUR_I_PDU_GROUP_REF fmw(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ECU_INSTANCEASSOCIATED_PDUR_I_PDU_GROUP_REFSASSOCIATED_PDUR_I_PDU_GROUP_REF __ = new ECU_INSTANCEASSOCIATED_PDUR_I_PDU_GROUP_REFSASSOCIATED_PDUR_I_PDU_GROUP_REF();
             bool __DEST = false;

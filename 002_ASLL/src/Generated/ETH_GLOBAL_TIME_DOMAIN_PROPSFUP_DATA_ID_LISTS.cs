@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2994;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
-    using ValreRex.ASLL.XmlScanning;
+
     using System.Xml.Serialization;
 
 
@@ -69,7 +71,7 @@ namespace ValreRex.ASLL
         #endregion PROPERTY DOCUMENTATION
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            ValreRex.Diagnostics.CPUTrace.TraceOut.oop();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             gfv(sbXml, sTag);
             sbXml.Append('\r', '\n');
         }
@@ -107,7 +109,7 @@ namespace ValreRex.ASLL
         #endregion PROPERTY DOCUMENTATION
         public static ETH_GLOBAL_TIME_DOMAIN_PROPSFUP_DATA_ID_LISTS FromXml(string sXml)
         {
-            ValreRex.Diagnostics.CPUTrace.TraceOut.oop();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner xmlScanner = new XmlScanner(sXml, "FUP-DATA-ID-LISTS", false))
             {
                 return gfw(xmlScanner, out _);

@@ -1,9 +1,11 @@
+using XmlScanState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2999;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class MACHINE_DESIGNCOMMUNICATION_CONNECTORS
+    public partial class MACHINE_DESIGNCOMMUNICATION_CONNECTORS
     {
         #region Properties
 

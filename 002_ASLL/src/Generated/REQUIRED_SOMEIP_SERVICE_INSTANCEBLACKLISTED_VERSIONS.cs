@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3007;
 namespace ValreRex.ASLL
 {
     using System;
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;
 
-    public class REQUIRED_SOMEIP_SERVICE_INSTANCEBLACKLISTED_VERSIONS
+    public partial class REQUIRED_SOMEIP_SERVICE_INSTANCEBLACKLISTED_VERSIONS
     {
         #region fields
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3010;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -83,7 +84,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void AppendXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void AppendXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 13 + 12;
 			sbXml.EnsureCapacity((uint)nLength);
@@ -182,14 +183,14 @@ namespace ValreRex.ASLL
 		public static RPT_COMPONENT FromXml(string sXml)
 		{
 			LibraryGuard.Verify();
-			using (XmlScanning.Scanner scanner = new XmlScanning.Scanner(sXml, "RPT-COMPONENT", false))
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "RPT-COMPONENT", false))
 			{
 				bool b;
 				return ScanElement(scanner, out b);
 			}
 		}
 
-		internal static unsafe RPT_COMPONENT ScanElement(XmlScanning.Scanner s, out bool bScanEndTag)
+		internal static unsafe RPT_COMPONENT ScanElement(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			RPT_COMPONENT that = new RPT_COMPONENT();
 			bool bAttrS = false;

@@ -1,3 +1,5 @@
+using XmlSubset = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3011;
 using System;
 using System.Collections.Generic;
 using ValreRex.ASLL;
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class SERVICE_TIMINGTIMING_GUARANTEES
+public partial class SERVICE_TIMINGTIMING_GUARANTEES
 {
     protected List<ARIdentifiable> m_Choice;
     public List<ARIdentifiable> Choice

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F3012;
 namespace ValreRex.ASLL
 {
-   public class SOMEIP_TP_CHANNEL : ValreRex.ASLL.ARIdentifiable
+   public partial class SOMEIP_TP_CHANNEL : ValreRex.ASLL.ARIdentifiable
    {
       protected ValreRex.ASLL.SOMEIP_TP_CHANNELSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
       protected ValreRex.ASLL.TIME_VALUE m_RX_TIMEOUT_TIME;
@@ -29,7 +30,7 @@ namespace ValreRex.ASLL
          ToXmlContent(sbXml, sTag, sType);
          sbXml.Write('\r', '\n');
       }
-      internal override void ToXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+      internal void ToXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
       {
          sbXml.VerifyCapacity((uint)((5+sTag.Length+5+(m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+8+(m_UUID!=null?m_UUID.Length*8:0)+17+12)));
          sbXml.Write('<');
@@ -103,13 +104,13 @@ namespace ValreRex.ASLL
       public static ValreRex.ASLL.SOMEIP_TP_CHANNEL FromXml(string sXml)
       {
          LicenseCheck.Verify();
-         using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "SOMEIP-TP-CHANNEL", false))
+         using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SOMEIP-TP-CHANNEL", false))
          {
             bool bScanEndTag;
             return ScanXml(s, out bScanEndTag);
          }
       }
-      internal unsafe static ValreRex.ASLL.SOMEIP_TP_CHANNEL ScanXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+      internal unsafe static ValreRex.ASLL.SOMEIP_TP_CHANNEL ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
       {
          ValreRex.ASLL.SOMEIP_TP_CHANNEL result = new ValreRex.ASLL.SOMEIP_TP_CHANNEL();
          bool bScanned_S = false;

@@ -1,9 +1,11 @@
-using ValreRex.Common;
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3014;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SPORADIC_EVENT_TRIGGERINGTIMING_CONDITION_REF : ARRefBase
+    public partial class SPORADIC_EVENT_TRIGGERINGTIMING_CONDITION_REF : ARRefBase
     {
         protected TIMING_CONDITION__SUBTYPES_ENUM m_DEST;
 
@@ -35,12 +37,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            ToXmlScopeCheck();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlImp(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlImp(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlImp(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // estimate max. size for buffer
             uint n = 5 + (uint)sTag.Length +
@@ -104,7 +106,7 @@ namespace ValreRex.ASLL
 
         public static SPORADIC_EVENT_TRIGGERINGTIMING_CONDITION_REF FromXml(string sXml)
         {
-            FromXmlScopeCheck();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner xos = new XmlScanner(sXml, "TIMING-CONDITION-REF", false))
             {
                 bool _;

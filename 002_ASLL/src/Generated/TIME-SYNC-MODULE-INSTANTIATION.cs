@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3015;
 using System;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
@@ -7,7 +9,7 @@ using AUTOSARNS = ValreRex.ASLL;
 namespace ValreRex.ASLL
 {
   /***********************************************************************************************************************************************************/
-  public class TIME_SYNC_MODULE_INSTANTIATION : ARIdentifiable
+  public partial class TIME_SYNC_MODULE_INSTANTIATION : ARIdentifiable
   {
     
  protected TIME_SYNC_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL
         __ToXml_Record(sbXml, sTag, sType);
         sbXml.Write('\r', '\n');
       } // ToXml
-    internal override void __ToXml_Record(XmlStreamWriter sbXml, String sTag, string sType)
+    internal void __ToXml_Record(XmlStreamWriter sbXml, String sTag, string sType)
       {
         
         UInt32 uIndent = (UInt32)(5         // tag start

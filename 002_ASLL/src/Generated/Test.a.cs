@@ -1,3 +1,5 @@
+using __XmlDataParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3017;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Toolbox.DevTools;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// GLOBAL-TIME-FR-SLAVE.COMMUNICATION-CONNECTOR-REF
 	/// </summary>
-	public class GLOBAL_TIME_FR_SLAVECOMMUNICATION_CONNECTOR_REF : ValreRex.ASLL.ARRefBase
+	public partial class GLOBAL_TIME_FR_SLAVECOMMUNICATION_CONNECTOR_REF : ValreRex.ASLL.ARRefBase
 	{
 		#region Properties
 		/// <summary>
@@ -48,7 +50,7 @@ namespace ValreRex.ASLL
 			sbXml.Append("\r\n");
 		}
 		
-		internal override void WriteXml( XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml( XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int bufSize = 5 + sTag.Length +
 			8 +

@@ -1,3 +1,5 @@
+using __XmlDataParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3018;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// GLOBAL-TIME-FR-SLAVE.SHORT-NAME-FRAGMENTS
 	/// </summary>
-	public class GLOBAL_TIME_FR_SLAVESHORT_NAME_FRAGMENTS
+	public partial class GLOBAL_TIME_FR_SLAVESHORT_NAME_FRAGMENTS
 	{
 		#region Properties
 		/// <summary>

@@ -1,3 +1,5 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3019;
 namespace ValreRex.ASLL
 {
     using __ne1bf3cb5cc3d292e69c859c8;
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
             this.__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLength
                 = 1*5 + sTag.Length

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3040;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -43,7 +44,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 5 + (m_S != null ? (m_S.Length * 8) : 0) + 5 + (m_T != null ? (m_T.Length * 8) : 0) + 8 + (m_UUID != null ? (m_UUID.Length * 8) : 0) + 21 + 12;
 
@@ -153,13 +154,13 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_CONNECTION FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "DIAGNOSTIC-CONNECTION", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-CONNECTION", false))
             {
                 return dsd(scanner, out _);
             }
         }
 
-        internal static unsafe DIAGNOSTIC_CONNECTION dsd(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_CONNECTION dsd(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_CONNECTION result = new DIAGNOSTIC_CONNECTION();
 

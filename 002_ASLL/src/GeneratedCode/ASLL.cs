@@ -1,19 +1,21 @@
+using XmlContextReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3041;
 using System;
 using System.Collections.Concurrent;
-using ValreRex.Util;
-using ValreRex.Util.Log;
-using ValreRex.Util.Geometry.Univar;
-using ValreRex.Util.Geometry.Visual;
-using ValreRex.Util.Geometry.Algorithm;
+
+
+
+
+
 using static ValreRex.Util.GlobalLib;
 using ValreRex.Xml.Helper;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Numerics;
-using ValreRex.GenOOP;
+
 namespace ValreRex.ASLL
 {
-	public class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3ROOT_DATA_PROTOTYPE_REF : ARRefBase
+	public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3ROOT_DATA_PROTOTYPE_REF : ARRefBase
 	{
 		protected AUTOSAR_DATA_PROTOTYPE__SUBTYPES_ENUM	m_DEST;
 		public AUTOSAR_DATA_PROTOTYPE__SUBTYPES_ENUM DEST { get { return this.m_DEST;	} set { this.m_DEST = value ; } }
@@ -24,12 +26,12 @@ namespace ValreRex.ASLL
 
 		public override void ToXml( ValreRex.Xml.Helper.XmlStreamWriter sbXml , string sTag , string sType )
 		{
-			ValreRex.GenOOP._VersionMarker.Ver250122_RTM.Stamp() ;
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require() ;
 			this.ToXml_ASLL( sbXml, sTag , sType ) ;
 			sbXml.Write( '\r', '\n' ) ;
 		}
 
-		internal override void ToXml_ASLL( ValreRex.Xml.Helper.XmlStreamWriter sbXml , string sTag , string sType )
+		internal void ToXml_ASLL( ValreRex.Xml.Helper.XmlStreamWriter sbXml , string sTag , string sType )
 		{
 			int alloc = 5 + sTag.Length + 8 + 8 + 24 + 5 + ( ( ( ( ( this.m_S == null ) ) ? ( 0 ) : ( ( this.m_S.Length * 8 ) ) ) ) ) + 5 + ( ( ( ( ( this.m_T == null ) ) ? ( 0 ) : ( ( this.m_T.Length * 8 ) ) ) ) ) + 8 + ( ( ( ( ( this.m_BASE == null ) ) ? ( 0 ) : ( ( this.m_BASE.Length * 8 ) ) ) ) ) + 19 + ( ( ( ( ( this.m_BLUEPRINT_VALUE == null ) ) ? ( 0 ) : ( ( this.m_BLUEPRINT_VALUE.Length * 8 ) ) ) ) ) + 9 + ( ( ( ( ( this.m_INDEX == null ) ) ? ( 0 ) : ( ( this.m_INDEX.Length * 8 ) ) ) ) ) + 12 + 90 ;
 			sbXml.EnsureRemainingCharacters( (uint)(alloc)) ;
@@ -79,7 +81,7 @@ namespace ValreRex.ASLL
 
 		public static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3ROOT_DATA_PROTOTYPE_REF FromXml(   string sXml )
 		{
-			ValreRex.GenOOP._VersionMarker.Ver250122_RTM.Stamp() ;
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require() ;
 			using( var xr = new XmlContextReader( sXml, "ROOT-DATA-PROTOTYPE-REF" ) )
 				return FromXml__(  xr , out _ ) ;
 		}
@@ -193,7 +195,7 @@ namespace ValreRex.ASLL
 	}
 
 
-	public class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3CONTEXT_DATA_PROTOTYPE_REF : ARRefBase
+	public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3CONTEXT_DATA_PROTOTYPE_REF : ARRefBase
 	{
 		protected APPLICATION_COMPOSITE_ELEMENT_DATA_PROTOTYPE__SUBTYPES_ENUM	m_DEST;
 		public APPLICATION_COMPOSITE_ELEMENT_DATA_PROTOTYPE__SUBTYPES_ENUM DEST { get { return this.m_DEST;	} set { this.m_DEST = value ; } }
@@ -204,12 +206,12 @@ namespace ValreRex.ASLL
 
 		public override void ToXml( ValreRex.Xml.Helper.XmlStreamWriter sbXml , string sTag , string sType )
 		{
-			ValreRex.GenOOP._VersionMarker.Ver250122_RTM.Stamp() ;
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require() ;
 			this.ToXml_ASLL( sbXml, sTag , sType ) ;
 			sbXml.Write( '\r', '\n' ) ;
 		}
 
-		internal override void ToXml_ASLL( ValreRex.Xml.Helper.XmlStreamWriter sbXml , string sTag , string sType )
+		internal void ToXml_ASLL( ValreRex.Xml.Helper.XmlStreamWriter sbXml , string sTag , string sType )
 		{
 			int alloc = 5 + sTag.Length + 8 + 8 + 44 + 5 + ( ( ( ( ( this.m_S == null ) ) ? ( 0 ) : ( ( this.m_S.Length * 8 ) ) ) ) ) + 5 + ( ( ( ( ( this.m_T == null ) ) ? ( 0 ) : ( ( this.m_T.Length * 8 ) ) ) ) ) + 8 + ( ( ( ( ( this.m_BASE == null ) ) ? ( 0 ) : ( ( this.m_BASE.Length * 8 ) ) ) ) ) + 19 + ( ( ( ( ( this.m_BLUEPRINT_VALUE == null ) ) ? ( 0 ) : ( ( this.m_BLUEPRINT_VALUE.Length * 8 ) ) ) ) ) + 9 + ( ( ( ( ( this.m_INDEX == null ) ) ? ( 0 ) : ( ( this.m_INDEX.Length * 8 ) ) ) ) ) + 12 + 93 ;
 			sbXml.EnsureRemainingCharacters( (uint)(alloc)) ;
@@ -259,7 +261,7 @@ namespace ValreRex.ASLL
 
 		public static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3CONTEXT_DATA_PROTOTYPE_REF FromXml(   string sXml )
 		{
-			ValreRex.GenOOP._VersionMarker.Ver250122_RTM.Stamp() ;
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require() ;
 			using( var xr = new XmlContextReader( sXml, "CONTEXT-DATA-PROTOTYPE-REF" ) )
 				return FromXml__(  xr , out _ ) ;
 		}

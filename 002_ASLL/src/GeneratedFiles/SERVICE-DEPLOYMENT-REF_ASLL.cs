@@ -1,3 +1,5 @@
+using FastXmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3045;
 namespace ValreRex.ASLL
 {
 	public class COM_FIELD_GRANTSERVICE_DEPLOYMENT_REF : ARRefBase
@@ -24,7 +26,7 @@ namespace ValreRex.ASLL
 			sbXml.Scan('\r', '\n');
 		}
 
-		internal override void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLength = 5 +
 				sTag.Length +

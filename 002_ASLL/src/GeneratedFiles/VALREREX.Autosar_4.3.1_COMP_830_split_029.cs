@@ -1,12 +1,13 @@
+using ValreRex.Xml.Dialects.F3046;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
-using Fragment = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+
+using Fragment = global::Native.XmlStreamScanner;
 namespace ValreRex.ASLL {
     								////////////////////
 								// XMLヘルパープロパティ //
 								////////////////////
-								public class SENSOR_ACTUATOR_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
+								public partial class SENSOR_ACTUATOR_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
 {
 #region メンバー
 protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT ;
@@ -132,7 +133,7 @@ return true ;
 								////////////////////
 								// XMLヘルパープロパティ //
 								////////////////////
-								public class SENSOR_ACTUATOR_SW_COMPONENT_TYPEBLUEPRINT_POLICYS
+								public partial class SENSOR_ACTUATOR_SW_COMPONENT_TYPEBLUEPRINT_POLICYS
 {
 #region メンバー
 																  protected List<ARObjectBase> m_Choice;

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3053;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 
 namespace ValreRex.ASLL
 {
-	public class ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPEAPPLICATION_TYPE_REF : ARRefBase
+	public partial class ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPEAPPLICATION_TYPE_REF : ARRefBase
 	{
 		protected SW_COMPONENT_TYPE__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -17,7 +19,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int cch = (5 + sTag.Length + 8 + 39 + 5 + (this.m_S==null?0:(this.m_S.Length<<3)) + 5 + (this.m_T==null?0:(this.m_T.Length<<3)) + 8 + (this.m_BASE==null?0:(this.m_BASE.Length<<3)) + 19 + (this.m_BLUEPRINT_VALUE==null?0:(this.m_BLUEPRINT_VALUE.Length<<3)) + 9 + (this.m_INDEX==null?0:(this.m_INDEX.Length<<3)) + 62 + 12);
 			sbXml.EnsureCapacity((uint)cch);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3057;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
@@ -11,7 +13,7 @@ namespace ValreRex
     namespace ASLL
     {
         #region Global Types and Enums
-        public class OPERATION_INVOKED_EVENTSHORT_NAME_FRAGMENTS
+        public partial class OPERATION_INVOKED_EVENTSHORT_NAME_FRAGMENTS
         {
             #region Fields
             protected List<ASLL.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -165,7 +167,7 @@ namespace ValreRex
             #endregion
         }
 
-        public class OPERATION_INVOKED_EVENTACTIVATION_REASON_REPRESENTATION_REF
+        public partial class OPERATION_INVOKED_EVENTACTIVATION_REASON_REPRESENTATION_REF
             :
             ASLL.ARRefBase
         {
@@ -422,7 +424,7 @@ namespace ValreRex
             #endregion
         }
 
-        public class OPERATION_INVOKED_EVENTDISABLED_MODE_IREFS
+        public partial class OPERATION_INVOKED_EVENTDISABLED_MODE_IREFS
         {
             #region Fields
             protected List<ASLL.R_MODE_IN_ATOMIC_SWC_INSTANCE_REF> m_DISABLED_MODE_IREF;

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3058;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class MODE_DECLARATION_MAPPING_SETSHORT_NAME_FRAGMENTS
+    public partial class MODE_DECLARATION_MAPPING_SETSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -87,7 +89,7 @@ namespace ValreRex.ASLL
             return result;
         }
     } // over.MODE_DECLARATION_MAPPING_SETSHORT_NAME_FRAGMENTS
-    public class MODE_DECLARATION_MAPPING_SETMODE_DECLARATION_MAPPINGS
+    public partial class MODE_DECLARATION_MAPPING_SETMODE_DECLARATION_MAPPINGS
     {
         protected List<MODE_DECLARATION_MAPPING> m_MODE_DECLARATION_MAPPING;
 

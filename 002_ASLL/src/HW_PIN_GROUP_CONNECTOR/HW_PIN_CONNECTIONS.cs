@@ -1,10 +1,12 @@
+using ScanXml = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3064;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class HW_PIN_GROUP_CONNECTORHW_PIN_CONNECTIONS
+	public partial class HW_PIN_GROUP_CONNECTORHW_PIN_CONNECTIONS
 	{
 		protected System.Collections.Generic.List<ValreRex.ASLL.HW_PIN_CONNECTOR> m_HW_PIN_CONNECTOR;
 

@@ -1,3 +1,5 @@
+using ScanXml = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3065;
 using System.Xml;
 
 using ValreRex.Xml.Helper;
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
 
 		#pragma warning disable 0169
 		#pragma warning disable 0219
-		internal override void ToXmlTagIntern(XmlStreamWriter sbXml, string sTag, string sType){
+		internal void ToXmlTagIntern(XmlStreamWriter sbXml, string sTag, string sType){
 			int iLen = 5;
 			iLen += sTag.Length;
 			iLen += 8+12;

@@ -1,10 +1,12 @@
+using ScanXml = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3066;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class HW_PIN_GROUP_CONNECTORHW_PIN_GROUP_REFS
+	public partial class HW_PIN_GROUP_CONNECTORHW_PIN_GROUP_REFS
 	{
 		protected System.Collections.Generic.List<ValreRex.ASLL.HW_PIN_GROUP_CONNECTORHW_PIN_GROUP_REFSHW_PIN_GROUP_REF> m_HW_PIN_GROUP_REF;
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3072;
 namespace ValreRex.ASLL {
     
     
@@ -47,14 +48,14 @@ namespace ValreRex.ASLL {
         public static DIAGNOSTIC_SECURITY_LEVEL_PORT_MAPPINGSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             XmlRuntime.Check();
-            using (ValreRex.Xml.Helper.TieStateStack s = new ValreRex.Xml.Helper.TieStateStack(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;
                 return ReadXml(s, out bScanEndTag);
             }
         }
 
-        internal static unsafe DIAGNOSTIC_SECURITY_LEVEL_PORT_MAPPINGSHORT_NAME_FRAGMENTS ReadXml(ValreRex.Xml.Helper.TieStateStack s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_SECURITY_LEVEL_PORT_MAPPINGSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_SECURITY_LEVEL_PORT_MAPPINGSHORT_NAME_FRAGMENTS v = new DIAGNOSTIC_SECURITY_LEVEL_PORT_MAPPINGSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
@@ -173,7 +174,7 @@ namespace ValreRex.ASLL {
             sbXml.Append('\r', '\n');
         }
         
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) 
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) 
 		{
 			int capacity = 5 + sTag.Length + 8 + 14 + 5 + (m_S 
                         != null ? (m_S.Length * 8) : 0) + 5 + (m_T != null ? (m_T.Length * 8) : 0) + 8 + (m_BASE != null ? (m_BASE.Length * 8) : 0) + 19 + (m_BLUEPRINT_VALUE != null ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + (m_INDEX != null ? (m_INDEX.Length * 8) : 0) + 49 + 12;
@@ -246,14 +247,14 @@ namespace ValreRex.ASLL {
         public static DIAGNOSTIC_SECURITY_LEVEL_PORT_MAPPINGPROCESS_REF FromXml(string sXml)
         {
             XmlRuntime.Check();
-            using (ValreRex.Xml.Helper.TieStateStack s = new ValreRex.Xml.Helper.TieStateStack(sXml, "PROCESS-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "PROCESS-REF", false))
             {
                 bool bScanEndTag;
                 return ReadXml(s, out bScanEndTag);
             }
         }
 
-        internal static unsafe DIAGNOSTIC_SECURITY_LEVEL_PORT_MAPPINGPROCESS_REF ReadXml(ValreRex.Xml.Helper.TieStateStack s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_SECURITY_LEVEL_PORT_MAPPINGPROCESS_REF ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_SECURITY_LEVEL_PORT_MAPPINGPROCESS_REF v = new DIAGNOSTIC_SECURITY_LEVEL_PORT_MAPPINGPROCESS_REF();
             bool bDEST = false;

@@ -1,11 +1,13 @@
+using XmlScanStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3073;
 using System;
-using ValreRex.Xml.Scan;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
 public 
-    class NONQUEUED_RECEIVER_COM_SPEC: ARObjectBase
+    partial class NONQUEUED_RECEIVER_COM_SPEC: ARObjectBase
 {
 
     protected NONQUEUED_RECEIVER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS m_COMPOSITE_NETWORK_REPRESENTATIONS;
@@ -257,7 +259,7 @@ public
     /// <param name="sbXml">The character stream to append the tag to</param>
     /// <param name="sTag">Name of the enclosing tag</param>
     /// <param name="sType">Name of the XML Schema data type</param>
-    internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
         //count the number of characters to be written to allocate exactly enough memory
         int iMemSize =  5

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3075;
 using System;
 using System.Collections.Generic;
 using ValreRex.ASLL;
@@ -10,7 +11,7 @@ using System.Xml;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_INTERNAL_BEHAVIORDISTINGUISHED_PARTITIONS
+    public partial class BSW_INTERNAL_BEHAVIORDISTINGUISHED_PARTITIONS
     {
         #region Class Properties
 
@@ -75,7 +76,7 @@ namespace ValreRex.ASLL
         #region Static FromXml
         public static BSW_INTERNAL_BEHAVIORDISTINGUISHED_PARTITIONS FromXml(string sXml)
         {
-            using (var iter = new Xml.Helper.XmlIterator(sXml, "DISTINGUISHED-PARTITIONS", false))
+            using (var iter = new global::Native.XmlStreamScanner(sXml, "DISTINGUISHED-PARTITIONS", false))
             {
                 return FromXmlX(iter, out _);
             }
@@ -83,7 +84,7 @@ namespace ValreRex.ASLL
         #endregion // Static FromXml
 
         #region Static From XmlX
-        internal static unsafe BSW_INTERNAL_BEHAVIORDISTINGUISHED_PARTITIONS FromXmlX(Xml.Helper.XmlIterator s,
+        internal static unsafe BSW_INTERNAL_BEHAVIORDISTINGUISHED_PARTITIONS FromXmlX(global::Native.XmlStreamScanner s,
                                                                      out bool bScanEndTag)
         {
             BSW_INTERNAL_BEHAVIORDISTINGUISHED_PARTITIONS obj = new BSW_INTERNAL_BEHAVIORDISTINGUISHED_PARTITIONS();

@@ -1,11 +1,13 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3114;
 using System;
 using ValreRex.Toolbox.DevTools;
-using ValreRex.Toolbox.DevTools.MethodHistoryAttributes;
+
 using ValreRex.Xml.Helper;
 using BDecimal = System.Decimal;
 namespace ValreRex.ASLL
 {
-	public class EVENT_MAPPING: ARIdentifiable
+	public partial class EVENT_MAPPING: ARIdentifiable
 	{
 		protected EVENT_MAPPINGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected EVENT_MAPPINGDATA_ELEMENT_REF m_DATA_ELEMENT_REF;
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		} //function ToXml()
 
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iCapacityNeeded = 5 + sTag.Length + 5 +
 				((m_S != null) ? m_S.Length * 8 : 0) + 5 +

@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3119;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-    public class STRUCTURED_REQSHORT_NAME_FRAGMENTS {
+    public partial class STRUCTURED_REQSHORT_NAME_FRAGMENTS {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return this.m_SHORT_NAME_FRAGMENT; } set { this.m_SHORT_NAME_FRAGMENT = value; } }
         public void ToXml(XmlStreamWriter sbXml, string sTag) {
-            d.h.oop.oop();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this._ToXml2(sbXml, sTag);
             sbXml.Write('\r', '\n');
         }
@@ -24,7 +26,7 @@ namespace ValreRex.ASLL {
             sbXml.WriteEndTag(sTag);
         }
         public static STRUCTURED_REQSHORT_NAME_FRAGMENTS FromXml(string sXml) {
-            d.h.oop.oop();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner scanner = new XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
                 bool bScanEndTag_;
                 return STRUCTURED_REQSHORT_NAME_FRAGMENTS.FromXml2(scanner, out bScanEndTag_);

@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3120;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-    public class STRUCTURED_REQTRACE_REFS {
+    public partial class STRUCTURED_REQTRACE_REFS {
         protected List<STRUCTURED_REQTRACE_REFSTRACE_REF> m_TRACE_REF;
         public List<STRUCTURED_REQTRACE_REFSTRACE_REF> TRACE_REF { get { return this.m_TRACE_REF; } set { this.m_TRACE_REF = value; } }
         public void ToXml(XmlStreamWriter sbXml, string sTag) {
-            d.h.oop.oop();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this._ToXml2(sbXml, sTag);
             sbXml.Write('\r', '\n');
         }
@@ -24,7 +26,7 @@ namespace ValreRex.ASLL {
             sbXml.WriteEndTag(sTag);
         }
         public static STRUCTURED_REQTRACE_REFS FromXml(string sXml) {
-            d.h.oop.oop();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner scanner = new XmlScanner(sXml, "TRACE-REFS", false)) {
                 bool bScanEndTag_;
                 return STRUCTURED_REQTRACE_REFS.FromXml2(scanner, out bScanEndTag_);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3121;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
@@ -7,11 +9,11 @@ namespace ValreRex.ASLL {
         public TRACEABLE__SUBTYPES_ENUM DEST { get { return this.m_DEST; } set { this.m_DEST = value; } }
         public string Value { get { return this.m_Value; } set { this.m_Value = value; } }
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
-            d.h.oop.oop();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this._ToXml2(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
-        internal override void _ToXml2(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void _ToXml2(XmlStreamWriter sbXml, string sTag, string sType) {
             int iCapacity = 5 + sTag.Length + 8 + 33 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0) + 33 + 12;
             sbXml.EnsureCapacity((uint)iCapacity);
             sbXml.Write('<');
@@ -54,7 +56,7 @@ namespace ValreRex.ASLL {
             sbXml.WriteEndTag(sTag);
         }
         public static STRUCTURED_REQTRACE_REFSTRACE_REF FromXml(string sXml) {
-            d.h.oop.oop();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner scanner = new XmlScanner(sXml, "TRACE-REF", false)) {
                 bool bScanEndTag_;
                 return STRUCTURED_REQTRACE_REFSTRACE_REF.FromXml2(scanner, out bScanEndTag_);

@@ -1,9 +1,11 @@
-using ValreRex.ASLL.Scanning;
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3123;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ECUC_LINKER_SYMBOL_DEF_CONDITIONAL : ARObjectBase
+    public partial class ECUC_LINKER_SYMBOL_DEF_CONDITIONAL : ARObjectBase
     {
         protected VERBATIM_STRING m_DEFAULT_VALUE;
 
@@ -82,7 +84,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 34 + 12;
             sbXml.Reserve((uint)capacity);

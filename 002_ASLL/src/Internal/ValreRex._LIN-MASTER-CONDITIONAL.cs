@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3124;
 #pragma warning disable CS0109        // new member hides inherited member
 
 namespace ValreRex.ASLL
@@ -7,7 +9,7 @@ using System.Runtime.CompilerServices;
 
 using ValreRex.Xml.Helper;
 
-public class LIN_MASTER_CONDITIONAL : ARObjectBase
+public partial class LIN_MASTER_CONDITIONAL : ARObjectBase
     {
     protected BOOLEAN m_WAKE_UP_BY_CONTROLLER_SUPPORTED;
 
@@ -66,7 +68,7 @@ public class LIN_MASTER_CONDITIONAL : ARObjectBase
         sbXml.Append ('\r', '\n');
         }
 
-    internal override void ToXmlPhaseThree
+    internal void ToXmlPhaseThree
                 (XmlStreamWriter sbXml, string sTag, string sType)
         {
         int nTotalChars = 5 + sTag.Length         // <TAG>

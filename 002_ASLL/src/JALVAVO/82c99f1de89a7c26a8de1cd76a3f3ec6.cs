@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3136;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Scanning;
+
 
 namespace ValreRex.ASLL
 {
@@ -58,7 +60,7 @@ public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     sbXml.Append('\r', '\n');
 }
 /// Serializer that associates a certain tag to the current object and writes it into an XML format.
-internal override void WriteTag(XmlStreamWriter sbXml, string sTag, string sType)
+internal void WriteTag(XmlStreamWriter sbXml, string sTag, string sType)
 {
     int i =
         //Start tag
@@ -319,7 +321,7 @@ internal static unsafe I_SIGNAL_MAPPING FromScanner(XmlScanner s, out bool bScan
   * <B>Model version:</B> 49.0.0<BR>
   * <I>CP Release</I>
   */
-public class I_SIGNAL_PORTSHORT_NAME_FRAGMENTS
+public partial class I_SIGNAL_PORTSHORT_NAME_FRAGMENTS
 {
     //Generic members
     /**<U>Optional.</U>

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F3137;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 namespace ValreRex.ASLL
 {
-    public class MULTIPLEXED_I_PDUSTATIC_PARTS
+    public partial class MULTIPLEXED_I_PDUSTATIC_PARTS
     {
         protected List<STATIC_PART> m_STATIC_PART;
         public List<STATIC_PART> STATIC_PART { get => m_STATIC_PART; set => m_STATIC_PART = value; }
@@ -34,12 +35,12 @@ namespace ValreRex.ASLL
         public static MULTIPLEXED_I_PDUSTATIC_PARTS FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4(); //* (1)
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "STATIC-PARTS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "STATIC-PARTS", false))
             {
                 return ReadXml(s, out _); //* (2)
             }
         }
-        internal unsafe static MULTIPLEXED_I_PDUSTATIC_PARTS ReadXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static MULTIPLEXED_I_PDUSTATIC_PARTS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             MULTIPLEXED_I_PDUSTATIC_PARTS ret = new MULTIPLEXED_I_PDUSTATIC_PARTS(); //* (1)
             bScanEndTag = true; //* (2)

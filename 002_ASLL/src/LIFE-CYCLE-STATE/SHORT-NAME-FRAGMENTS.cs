@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F3157;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 using iXml = ValreRex.Xml.Helper;
-using ScanCtx = ValreRex.ASLL.Scan.ScanContext;
+using ScanCtx = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
   {public class LIFE_CYCLE_STATESHORT_NAME_FRAGMENTS

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3168;
 using System;
 using System.CodeDom;
 using System.Collections.Generic;
@@ -66,14 +67,14 @@ namespace ValreRex.ASLL
         public static COMPU_METHODBLUEPRINT_POLICYS FromXml(string sXml)
         {
             XmlRuntime.EnsureInitialized();
-            using (ValreRex.Xml.Helper.XmlStreamReader sbXml = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "BLUEPRINT-POLICYS", false))
+            using (global::Native.XmlStreamScanner sbXml = new global::Native.XmlStreamScanner(sXml, "BLUEPRINT-POLICYS", false))
             {
                 bool b;
                 return ReadXml(sbXml, out b);
             }
         }
 
-        internal static COMPU_METHODBLUEPRINT_POLICYS ReadXml(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+        internal static COMPU_METHODBLUEPRINT_POLICYS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             unsafe
             {

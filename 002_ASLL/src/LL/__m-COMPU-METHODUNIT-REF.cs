@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3169;
 using System;
 using System.CodeDom;
 using System.Resources;
@@ -47,7 +48,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nTotalLen = 5 + sTag.Length + 8 + 4 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 20 + 12;
             sbXml.EnsureCapacity((uint)nTotalLen);
@@ -80,14 +81,14 @@ namespace ValreRex.ASLL
         public static COMPU_METHODUNIT_REF FromXml(string sXml)
         {
             XmlRuntime.EnsureInitialized();
-            using (ValreRex.Xml.Helper.XmlStreamReader sbXml = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "UNIT-REF", false))
+            using (global::Native.XmlStreamScanner sbXml = new global::Native.XmlStreamScanner(sXml, "UNIT-REF", false))
             {
                 bool b;
                 return ReadXml(sbXml, out b);
             }
         }
 
-        internal static unsafe COMPU_METHODUNIT_REF ReadXml(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+        internal static unsafe COMPU_METHODUNIT_REF ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             COMPU_METHODUNIT_REF obj = new COMPU_METHODUNIT_REF();
 

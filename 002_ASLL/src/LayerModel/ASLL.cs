@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3182;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DLT_LOG_CHANNEL_TO_PROCESS_MAPPINGSHORT_NAME_FRAGMENTS
+    public partial class DLT_LOG_CHANNEL_TO_PROCESS_MAPPINGSHORT_NAME_FRAGMENTS
     {
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT ;
 
@@ -104,7 +106,7 @@ namespace ValreRex.ASLL
 
 
 
-	public class DLT_LOG_CHANNEL_TO_PROCESS_MAPPINGDLT_LOG_CHANNEL_REF : ARRefBase
+	public partial class DLT_LOG_CHANNEL_TO_PROCESS_MAPPINGDLT_LOG_CHANNEL_REF : ARRefBase
 	{
 		protected DLT_LOG_CHANNEL__SUBTYPES_ENUM m_DEST ;
 		protected string m_Value ;
@@ -129,7 +131,7 @@ namespace ValreRex.ASLL
 			sbXml.AddChars( '\r' , '\n');
 		}
 
-		internal override void WriteXml( XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml( XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nSize = 5 + sTag.Length 
 				+ 8+15

@@ -23,7 +23,7 @@ namespace ValreRex.ASLL
         }
         public void ToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
-            global::ValreRex.ASLL.Runtime.EnsureInitialized();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             WriteXmlContent(sbXml, sTag);
             sbXml.Write("\r\n");
         }
@@ -51,7 +51,7 @@ namespace ValreRex.ASLL
         /// </summary>
         public static global::ValreRex.ASLL.DIAGNOSTIC_TROUBLE_CODE_PROPSSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            global::ValreRex.ASLL.Runtime.EnsureInitialized();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (global::ValreRex.ASLL.Parsing.Scanner scanner = new global::ValreRex.ASLL.Parsing.Scanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 global::System.Boolean bScanEndTag;
@@ -128,11 +128,11 @@ namespace ValreRex.ASLL
         }
         public override void ToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            global::ValreRex.ASLL.Runtime.EnsureInitialized();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             WriteXmlContent(sbXml, sTag, sType);
             sbXml.Write("\r\n");
         }
-        internal override void WriteXmlContent(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlContent(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             global::System.Int32 xlen = ((global::System.Int32)(5 + sTag.Length + 8 + 16 + 5 + (m_S != null ? m_S.Length << 3 : 0) + 5 + (m_T != null ? m_T.Length << 3 : 0) + 8 + (m_BASE != null ? m_BASE.Length << 3 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length << 3 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length << 3 : 0) + 38 + 12));
             sbXml.Reserve((global::System.UInt32)xlen);
@@ -186,7 +186,7 @@ namespace ValreRex.ASLL
         /// </summary>
         public static global::ValreRex.ASLL.DIAGNOSTIC_TROUBLE_CODE_PROPSAGING_REF FromXml(string sXml)
         {
-            global::ValreRex.ASLL.Runtime.EnsureInitialized();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (global::ValreRex.ASLL.Parsing.Scanner scanner = new global::ValreRex.ASLL.Parsing.Scanner(sXml, "AGING-REF", false))
             {
                 global::System.Boolean bScanEndTag;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3216;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL
     /// 
     /// Xpath: Action/INLINE-DATA/FLEXRAY-TP-CONFIG/PDU-POOLS
     /// </summary>
-    public class FLEXRAY_TP_CONFIGPDU_POOLS
+    public partial class FLEXRAY_TP_CONFIGPDU_POOLS
     {
         protected System.Collections.Generic.List<FLEXRAY_TP_PDU_POOL> m_FLEXRAY_TP_PDU_POOL;
 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3218;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Shortnames can be generated using the shortnames of the aggregated elements.
     /// </summary>
-    public class FLEXRAY_TP_CONFIGSHORT_NAME_FRAGMENTS
+    public partial class FLEXRAY_TP_CONFIGSHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,8 +1,10 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3220;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPING : ARObjectBase
+  public partial class CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPING : ARObjectBase
   {
     protected DOCUMENTATION_BLOCK m_BLUEPRINT_MAPPING_GUIDE ;
     protected CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPINGBSW_MODULE_ENTRY_REF m_BSW_MODULE_ENTRY_REF ;
@@ -37,7 +39,7 @@ namespace ValreRex.ASLL
     /// <param name="sbXml"></param>
     /// <param name="sTag">Already multiplexed XML tag</param>
     /// <param name="sType"></param>
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nC = MINIMAL_XML_OVERHEAD + sTag.Length*2+MINIMAL_XML_OVERHEAD 
       + (m_S != null ? m_S.Length * (2 + 6) : 0)+MINIMAL_XML_OVERHEAD 
@@ -74,17 +76,17 @@ namespace ValreRex.ASLL
 
       if (m_BSW_MODULE_ENTRY_REF != null)
       {
-        m_BSW_MODULE_ENTRY_REF.ToXmlInternal(sbXml, "BSW-MODULE-ENTRY-REF", "CLIENT-SERVER-OPERATION-BLUEPRINT-MAPPINGBSW-MODULE-ENTRY-REF");
+        m_BSW_MODULE_ENTRY_REF.ToXml0(sbXml, "BSW-MODULE-ENTRY-REF", "CLIENT-SERVER-OPERATION-BLUEPRINT-MAPPINGBSW-MODULE-ENTRY-REF");
       }
 
       if (m_CLIENT_SERVER_OPERATION_REF != null)
       {
-        m_CLIENT_SERVER_OPERATION_REF.ToXmlInternal(sbXml, "CLIENT-SERVER-OPERATION-REF", "CLIENT-SERVER-OPERATION-BLUEPRINT-MAPPINGCLIENT-SERVER-OPERATION-REF");
+        m_CLIENT_SERVER_OPERATION_REF.ToXml0(sbXml, "CLIENT-SERVER-OPERATION-REF", "CLIENT-SERVER-OPERATION-BLUEPRINT-MAPPINGCLIENT-SERVER-OPERATION-REF");
       }
 
       if (m_VARIATION_POINT != null)
       {
-        m_VARIATION_POINT.ToXmlInternal(sbXml, "VARIATION-POINT", "VARIATION-POINT");
+        m_VARIATION_POINT._ToXml(sbXml, "VARIATION-POINT", "VARIATION-POINT");
       }
 
 			sbXml.AddEndTag(sTag);

@@ -1,8 +1,10 @@
+using ScanBuffer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3226;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SOFTWARE_PACKAGE_STEP : ARIdentifiable
+	public partial class SOFTWARE_PACKAGE_STEP : ARIdentifiable
 	{
 		protected SOFTWARE_PACKAGE_STEPSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected BOOLEAN m_ACTIVATION_SWITCH;
@@ -80,7 +82,7 @@ namespace ValreRex.ASLL
 		
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			Licensing.Check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlElement(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
@@ -145,7 +147,7 @@ namespace ValreRex.ASLL
 
 		public static SOFTWARE_PACKAGE_STEP FromXml(string sXml)
 		{
-			Licensing.Check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(ScanBuffer scanBuffer = new ScanBuffer(sXml,"SOFTWARE-PACKAGE-STEP",false))
 			{
 				bool bScanEndTag;

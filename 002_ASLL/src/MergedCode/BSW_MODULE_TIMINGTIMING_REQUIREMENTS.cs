@@ -1,8 +1,10 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3254;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class BSW_MODULE_TIMINGTIMING_REQUIREMENTS {
+	public partial class BSW_MODULE_TIMINGTIMING_REQUIREMENTS {
     protected List<ARIdentifiable> m_Choice;
     public List<ARIdentifiable> Choice {
       get { return this.m_Choice; }

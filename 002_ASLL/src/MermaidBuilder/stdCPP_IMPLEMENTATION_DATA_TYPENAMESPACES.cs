@@ -1,10 +1,12 @@
+using StringReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3255;
 using System;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 using System.Linq;
 namespace ValreRex.ASLL
 {
-    public class STD_CPP_IMPLEMENTATION_DATA_TYPENAMESPACES
+    public partial class STD_CPP_IMPLEMENTATION_DATA_TYPENAMESPACES
     {
         protected List<SYMBOL_PROPS> m_SYMBOL_PROPS;
         public List<SYMBOL_PROPS> SYMBOL_PROPS { get { return m_SYMBOL_PROPS; } set { m_SYMBOL_PROPS = value; } }

@@ -1,10 +1,12 @@
+using StringReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3256;
 using System;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 using System.Linq;
 namespace ValreRex.ASLL
 {
-    public class STD_CPP_IMPLEMENTATION_DATA_TYPESUB_ELEMENTS
+    public partial class STD_CPP_IMPLEMENTATION_DATA_TYPESUB_ELEMENTS
     {
         protected List<CPP_IMPLEMENTATION_DATA_TYPE_ELEMENT> m_CPP_IMPLEMENTATION_DATA_TYPE_ELEMENT;
         public List<CPP_IMPLEMENTATION_DATA_TYPE_ELEMENT> CPP_IMPLEMENTATION_DATA_TYPE_ELEMENT { get { return m_CPP_IMPLEMENTATION_DATA_TYPE_ELEMENT; } set { m_CPP_IMPLEMENTATION_DATA_TYPE_ELEMENT = value; } }

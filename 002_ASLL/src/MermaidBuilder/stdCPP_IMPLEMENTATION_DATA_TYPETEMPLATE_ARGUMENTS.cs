@@ -1,10 +1,12 @@
+using StringReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3257;
 using System;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 using System.Linq;
 namespace ValreRex.ASLL
 {
-    public class STD_CPP_IMPLEMENTATION_DATA_TYPETEMPLATE_ARGUMENTS
+    public partial class STD_CPP_IMPLEMENTATION_DATA_TYPETEMPLATE_ARGUMENTS
     {
         protected List<CPP_TEMPLATE_ARGUMENT> m_CPP_TEMPLATE_ARGUMENT;
         public List<CPP_TEMPLATE_ARGUMENT> CPP_TEMPLATE_ARGUMENT { get { return m_CPP_TEMPLATE_ARGUMENT; } set { m_CPP_TEMPLATE_ARGUMENT = value; } }

@@ -82,7 +82,7 @@ namespace ValreRex.ASLL
 		/// <param name="sType">XML xsi:type.</param>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Maintainability", "SA1107:Code should not contain multiple statements on one line", Justification = "Auto-generated code.")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Maintainability", "SA1119:Statement should not use unnecessary parenthesis", Justification = "Auto-generated code.")]
-		internal override void __ToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			global::System.Int32 __iLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 56 + 12;
 			sbXml.__EnsureCapacity((UInt32)__iLength);

@@ -1,3 +1,5 @@
+using CXmlScannerEx = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3258;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
     /// <summary>
     ///  Message DLT arguments
     /// </summary> 
-    public   class DLT_MESSAGEDLT_ARGUMENTS
+    public   partial class DLT_MESSAGEDLT_ARGUMENTS
     {
         /// <summary>
         ///   DLT Arguments

@@ -1,10 +1,12 @@
+using CXmlScannerEx = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3259;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public   class DLT_MESSAGESHORT_NAME_FRAGMENTS
+    public   partial class DLT_MESSAGESHORT_NAME_FRAGMENTS
     {
       
 

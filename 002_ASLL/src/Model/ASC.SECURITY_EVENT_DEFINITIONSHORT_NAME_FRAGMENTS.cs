@@ -1,12 +1,14 @@
+using XmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3269;
 namespace ValreRex.ASLL
 {
     using System;
     using System.Collections.Generic;
     using static ValreRex.Xml.Helper.XmlBasicTypes;
     using ValreRex.Xml.Helper;
-    using ValreRex.ToolBox;
 
-    public class SECURITY_EVENT_DEFINITIONSHORT_NAME_FRAGMENTS
+
+    public partial class SECURITY_EVENT_DEFINITIONSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT>                                                m_SHORT_NAME_FRAGMENT;
 

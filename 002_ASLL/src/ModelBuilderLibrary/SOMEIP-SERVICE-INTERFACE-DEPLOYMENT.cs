@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3281;
 using System;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Scanning;
+
 
 namespace ValreRex.ASLL
 {
@@ -71,7 +73,7 @@ namespace ValreRex.ASLL
 			ToXmlInternal(sbXml, sTag, sType);
 			sbXml.WriteNoEscape('\r','\n');		
 		}		
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			/* 
 			Scanner mode Fragment:

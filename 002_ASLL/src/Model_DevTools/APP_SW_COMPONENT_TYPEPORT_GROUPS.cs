@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F3283;
 using System;
 
 namespace ValreRex.ASLL
 {    
-    public class SERVICE_PROXY_SW_COMPONENT_TYPEPORT_GROUPS
+    public partial class SERVICE_PROXY_SW_COMPONENT_TYPEPORT_GROUPS
     {
         protected System.Collections.Generic.List<PORT_GROUP> m_PORT_GROUP = null;
 
@@ -17,7 +18,7 @@ namespace ValreRex.ASLL
         /// <param name="sTag">Тег в котором будет заключен весь вывод по данному классу.</param>
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
-            Runtime.Starter();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             /* Печатаем обрамляющий тег */
             ToXmlWithRootTag(sbXml, sTag);
@@ -64,9 +65,9 @@ namespace ValreRex.ASLL
         /// <returns>Распарсированное дерево сбоек.</returns>
         public static SERVICE_PROXY_SW_COMPONENT_TYPEPORT_GROUPS FromXml(string sXml)
         {
-            Runtime.Starter();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
-            using (ValreRex.Xml.Helper.XmlTreeScanner s = new ValreRex.Xml.Helper.XmlTreeScanner(sXml, "PORT-GROUPS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "PORT-GROUPS", false))
                 return FromXmlWithRootTag(s, out _);
         }
 
@@ -76,7 +77,7 @@ namespace ValreRex.ASLL
         /// <param name="s">XML-сканнер - парсер.</param>
         /// <param name="bScanEndTag"></param>
         /// <returns>Распарсированное дерево сбоек.</returns>
-        internal static unsafe SERVICE_PROXY_SW_COMPONENT_TYPEPORT_GROUPS FromXmlWithRootTag(ValreRex.Xml.Helper.XmlTreeScanner s, out bool bScanEndTag)
+        internal static unsafe SERVICE_PROXY_SW_COMPONENT_TYPEPORT_GROUPS FromXmlWithRootTag(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SERVICE_PROXY_SW_COMPONENT_TYPEPORT_GROUPS ASWCTPGs = new SERVICE_PROXY_SW_COMPONENT_TYPEPORT_GROUPS();
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3285;
 using System;
 
 namespace ValreRex.ASLL
@@ -20,7 +21,7 @@ namespace ValreRex.ASLL
         /// <param name="sType">XSI-Тип.</param>
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Runtime.Starter();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             /* Печатаем обрамляющий тег */
             ToXmlWithRootTag(sbXml, sTag, sType);
@@ -34,7 +35,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">XML-строка.</param>
         /// <param name="sTag">Тег в котором будет заключен весь вывод по данному классу.</param>
         /// <param name="sType">XSI-Тип.</param>
-        internal override void ToXmlWithRootTag(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlWithRootTag(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nGuessedLenght = 5 /* Две угловые скобки, слэш, перевод строки и пробел перед закрывающим тегом. */
                 + sTag.Length /* Имя тега. */
@@ -123,9 +124,9 @@ namespace ValreRex.ASLL
         /// <returns>Распарсированное дерево сбоек.</returns>
         public static SERVICE_PROXY_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF FromXml(string sXml)
         {
-            Runtime.Starter();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
-            using (ValreRex.Xml.Helper.XmlTreeScanner s = new ValreRex.Xml.Helper.XmlTreeScanner(sXml, "UNIT-GROUP-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "UNIT-GROUP-REF", false))
                 return FromXmlWithRootTag(s, out _);
         }
 
@@ -135,7 +136,7 @@ namespace ValreRex.ASLL
         /// <param name="s">XML-сканнер - парсер.</param>
         /// <param name="bScanEndTag"></param>
         /// <returns>Распарсированное дерево сбоек.</returns>
-        internal static unsafe SERVICE_PROXY_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF FromXmlWithRootTag(ValreRex.Xml.Helper.XmlTreeScanner s, out bool bScanEndTag)
+        internal static unsafe SERVICE_PROXY_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF FromXmlWithRootTag(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SERVICE_PROXY_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF SWCTUGRSURSR = new SERVICE_PROXY_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF();
 

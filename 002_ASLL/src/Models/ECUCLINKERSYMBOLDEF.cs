@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F3288;
 namespace ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 
-public class ECUC_LINKER_SYMBOL_DEF : ARIdentifiable
+public partial class ECUC_LINKER_SYMBOL_DEF : ARIdentifiable
 {
     protected ECUC_LINKER_SYMBOL_DEFSHORT_NAME_FRAGMENTS? m_SHORT_NAME_FRAGMENTS;
     protected ECUC_LINKER_SYMBOL_DEFRELATED_TRACE_ITEM_REF? m_RELATED_TRACE_ITEM_REF;
@@ -133,7 +134,7 @@ public class ECUC_LINKER_SYMBOL_DEF : ARIdentifiable
         sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
     }
 
-    internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
     {
         int i = 5 + sTag.Length + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_UUID != null ? this.m_UUID.Length * 8 : 0) + 22 + 12;
         sbXml.__n25847212264bcb4a2fbc2383((uint)i);
@@ -315,11 +316,11 @@ public class ECUC_LINKER_SYMBOL_DEF : ARIdentifiable
     public static ECUC_LINKER_SYMBOL_DEF FromXml(string sXml)
     {
         d.h.oop.__n27e57941036901c1dd22e0d4();
-        using __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, @"ECUC-LINKER-SYMBOL-DEF", false);
+        using global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, @"ECUC-LINKER-SYMBOL-DEF", false);
         return fwq(scanner, out bool _);
     }
 
-    internal static unsafe ECUC_LINKER_SYMBOL_DEF fwq(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+    internal static unsafe ECUC_LINKER_SYMBOL_DEF fwq(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         ECUC_LINKER_SYMBOL_DEF @this = new ECUC_LINKER_SYMBOL_DEF();
         //

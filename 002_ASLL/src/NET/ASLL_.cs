@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F3300;
 using System;
 using System.Runtime.CompilerServices;
-using System.Windows.Forms;
+
 
 using System.Xml;
 using System.Xml.Serialization;
@@ -10,7 +11,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_CONNECTED_INDICATOR
+	public partial class DIAGNOSTIC_CONNECTED_INDICATOR
 		: ARIdentifiable
 	{
 		#region Members
@@ -41,7 +42,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void __ToXml            (ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml            (ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nInitialLength = 5 
 				+ sTag.Length
@@ -102,7 +103,7 @@ namespace ValreRex.ASLL
 			#pragma warning disable 612
 			Startup.DoInit();
 			#pragma warning restore 612
-			using (ValreRex.Xml.Helper.XmlScanner xsr = new ValreRex.Xml.Helper.XmlScanner
+			using (global::Native.XmlStreamScanner xsr = new global::Native.XmlStreamScanner
 					(sXml, "DIAGNOSTIC-CONNECTED-INDICATOR", false))
 			{
 				bool bScanEndTag ;
@@ -119,7 +120,7 @@ namespace ValreRex.ASLL
 			return true;
 		}
 
-		unsafe internal static DIAGNOSTIC_CONNECTED_INDICATOR _FromXml       (ValreRex.Xml.Helper.XmlScanner                  s, out bool bScanEndTag)
+		unsafe internal static DIAGNOSTIC_CONNECTED_INDICATOR _FromXml       (global::Native.XmlStreamScanner                  s, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_CONNECTED_INDICATOR c = new DIAGNOSTIC_CONNECTED_INDICATOR();
 			bool bSPlusFound = false; bool bTPlusFound = false; bool bUUIDPlusFound = false; 

@@ -1,10 +1,12 @@
+using XmlScanStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3312;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
 	/* DIAGNOSTIC-REQUEST-FILE-TRANSFERSHORT-NAME-FRAGMENTS => ValreRex.ASLL.DIAGNOSTIC_REQUEST_FILE_TRANSFERSHORT_NAME_FRAGMENTS */
-	public class DIAGNOSTIC_REQUEST_FILE_TRANSFERSHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_REQUEST_FILE_TRANSFERSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3315;
 namespace ValreRex.ASLL;
 
 using System;
@@ -7,7 +9,7 @@ using System.Linq;
 using ValreRex.Xml.Helper;
 #nullable enable
 
-public class SERVICE_TIMINGTIMING_REQUIREMENTS 
+public partial class SERVICE_TIMINGTIMING_REQUIREMENTS 
 {
 	protected List<ARIdentifiable>? m_Choice = null;
 	public List<ARIdentifiable>? Choice { get => m_Choice; set => m_Choice = value; }

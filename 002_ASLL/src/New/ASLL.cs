@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F3320;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-  public   class NUMERICAL_OR_TEXT : ARObjectBase {
+  public   partial class NUMERICAL_OR_TEXT : ARObjectBase {
     protected NUMERICAL_VALUE_VARIATION_POINT m_VF;
     public NUMERICAL_VALUE_VARIATION_POINT VF {
       get { return m_VF; }
@@ -23,7 +24,7 @@ namespace ValreRex.ASLL {
       __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
       sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
     }
-    internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
       int nLen = 5 + sTag.Length + 5 + (null != m_S ? m_S.Length * 8 : 0) + 5 + (null != m_T ? m_T.Length * 8 : 0) + 17 + 12;
       sbXml.__n25847212264bcb4a2fbc2383((uint)nLen);
       sbXml.__n34ba19e9bfdbd1b774bd8080('<');
@@ -55,12 +56,12 @@ namespace ValreRex.ASLL {
     }
     public static   NUMERICAL_OR_TEXT FromXml(string sXml) {
       d.h.oop.__n27e57941036901c1dd22e0d4();
-      using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "NUMERICAL-OR-TEXT", false)) {
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "NUMERICAL-OR-TEXT", false)) {
         bool scanEndTag;
         return iuu(s, out scanEndTag);
       }
     }
-    internal static unsafe ValreRex.ASLL.NUMERICAL_OR_TEXT iuu(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+    internal static unsafe ValreRex.ASLL.NUMERICAL_OR_TEXT iuu(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
       ValreRex.ASLL.NUMERICAL_OR_TEXT _ret = new ValreRex.ASLL.NUMERICAL_OR_TEXT();
       bool bF_S = false;
       bool bF_T = false;
@@ -165,7 +166,7 @@ namespace ValreRex.ASLL {
       return _ret;
     }
   }
-   public   class NUMERICAL_RULE_BASED_VALUE_SPECIFICATION : ARObjectBase {
+   public   partial class NUMERICAL_RULE_BASED_VALUE_SPECIFICATION : ARObjectBase {
     protected IDENTIFIER m_SHORT_LABEL;
     public IDENTIFIER SHORT_LABEL {
       get { return m_SHORT_LABEL; }
@@ -186,7 +187,7 @@ namespace ValreRex.ASLL {
       __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
       sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
     }
-    internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
       int nLen = 5 + sTag.Length + 5 + (null != m_S ? m_S.Length * 8 : 0) + 5 + (null != m_T ? m_T.Length * 8 : 0) + 40 + 12;
       sbXml.__n25847212264bcb4a2fbc2383((uint)nLen);
       sbXml.__n34ba19e9bfdbd1b774bd8080('<');
@@ -218,12 +219,12 @@ namespace ValreRex.ASLL {
     }
     public static   NUMERICAL_RULE_BASED_VALUE_SPECIFICATION FromXml(string sXml) {
       d.h.oop.__n27e57941036901c1dd22e0d4();
-      using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", false)) {
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", false)) {
         bool scanEndTag;
         return iuv(s, out scanEndTag);
       }
     }
-    internal static unsafe ValreRex.ASLL.NUMERICAL_RULE_BASED_VALUE_SPECIFICATION iuv(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+    internal static unsafe ValreRex.ASLL.NUMERICAL_RULE_BASED_VALUE_SPECIFICATION iuv(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
       ValreRex.ASLL.NUMERICAL_RULE_BASED_VALUE_SPECIFICATION _ret = new ValreRex.ASLL.NUMERICAL_RULE_BASED_VALUE_SPECIFICATION();
       bool bF_S = false;
       bool bF_T = false;

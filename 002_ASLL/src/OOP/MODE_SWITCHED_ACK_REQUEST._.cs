@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3333;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -15,7 +16,7 @@ namespace ValreRex.ASLL
 			sbXml.WriteByte((byte)13);
 			sbXml.WriteByte((byte)10);
 		}
-		internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int __siz = 5 + sTag.Length + 5 + (this.m_S!=null ?this.m_S.Length * 8 : 0) + 5 + (this.m_T!=null ?this.m_T.Length * 8 : 0);
 			
@@ -59,13 +60,13 @@ namespace ValreRex.ASLL
 
 		public static MODE_SWITCHED_ACK_REQUEST FromXml(string sXml)
 		{
-			using (ValreRex.ASLL.Scanner s = new ValreRex.ASLL.Scanner(sXml, "MODE-SWITCHED-ACK-REQUEST", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "MODE-SWITCHED-ACK-REQUEST", false))
 			{
 				bool bScanEndTag;
 				return FromXml(s, out bScanEndTag);
 			}
 		}
-		internal unsafe static MODE_SWITCHED_ACK_REQUEST FromXml(ValreRex.ASLL.Scanner s, out bool bScanEndTag)
+		internal unsafe static MODE_SWITCHED_ACK_REQUEST FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			MODE_SWITCHED_ACK_REQUEST obj = new MODE_SWITCHED_ACK_REQUEST();
 			bool bS = false;

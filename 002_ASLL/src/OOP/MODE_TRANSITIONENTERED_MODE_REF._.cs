@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3334;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -21,7 +22,7 @@ namespace ValreRex.ASLL
 			sbXml.WriteByte((byte)13);
 			sbXml.WriteByte((byte)10);
 		}
-		internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int __siz = 5 + sTag.Length + 8 + 16;
 			
@@ -88,13 +89,13 @@ namespace ValreRex.ASLL
 
 		public static MODE_TRANSITIONENTERED_MODE_REF FromXml(string sXml)
 		{
-			using (ValreRex.ASLL.Scanner s = new ValreRex.ASLL.Scanner(sXml, "ENTERED-MODE-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ENTERED-MODE-REF", false))
 			{
 				bool bScanEndTag;
 				return FromXml(s, out bScanEndTag);
 			}
 		}
-		internal unsafe static MODE_TRANSITIONENTERED_MODE_REF FromXml(ValreRex.ASLL.Scanner s, out bool bScanEndTag)
+		internal unsafe static MODE_TRANSITIONENTERED_MODE_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			MODE_TRANSITIONENTERED_MODE_REF obj = new MODE_TRANSITIONENTERED_MODE_REF();
 			bool bDEST = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3335;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -43,13 +44,13 @@ namespace ValreRex.ASLL
 
 		public static MODE_TRANSITIONSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			using (ValreRex.ASLL.Scanner s = new ValreRex.ASLL.Scanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bScanEndTag;
 				return FromXml(s, out bScanEndTag);
 			}
 		}
-		internal unsafe static MODE_TRANSITIONSHORT_NAME_FRAGMENTS FromXml(ValreRex.ASLL.Scanner s, out bool bScanEndTag)
+		internal unsafe static MODE_TRANSITIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			MODE_TRANSITIONSHORT_NAME_FRAGMENTS obj = new MODE_TRANSITIONSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

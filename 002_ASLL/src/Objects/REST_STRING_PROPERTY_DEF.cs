@@ -1,4 +1,6 @@
-using __ne1bf3cb5cc3d292e69c859c8;
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3342;
+
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -55,7 +57,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">output xml stream</param>
         /// <param name="sTag">xml object element name</param>
         /// <param name="sType">xml object type attribute</param>
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize =
                 5 + sTag.Length // <tag

@@ -1,13 +1,15 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3343;
 namespace ValreRex.ASLL
 {
-    using Scan;
+
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;
 
     /// <summary>
     /// Element of type CLIENT-SERVER-TO-SIGNAL-MAPPING-EVENT-GROUP-REFS
     /// </summary>
-    public class CLIENT_SERVER_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS
+    public partial class CLIENT_SERVER_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS
     {
         protected List<CLIENT_SERVER_TO_SIGNAL_MAPPINGEVENT_GROUP_REFSEVENT_GROUP_REF> m_EVENT_GROUP_REF;
 

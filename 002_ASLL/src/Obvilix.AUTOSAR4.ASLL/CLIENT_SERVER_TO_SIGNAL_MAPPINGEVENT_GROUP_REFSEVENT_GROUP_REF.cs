@@ -1,6 +1,8 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3344;
 namespace ValreRex.ASLL
 {
-    using Scan;
+
     using ValreRex.Xml.Helper;
 
     /// <summary>
@@ -55,7 +57,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">The string to append to</param>
         /// <param name="sTag">The tag name</param>
         /// <param name="sType">The type name (used as xsi:type)</param>
-        internal override void ToXmlDerivable(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlDerivable(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nXmlCapacity = 5 + sTag.Length + 8 + 20 + 5 + (this.m_S == null ? 0 : this.m_S.Length * 8) + 5 + (this.m_T == null ? 0 : this.m_T.Length * 8) + 8 + (this.m_BASE == null ? 0 : this.m_BASE.Length * 8) + 19 + (this.m_BLUEPRINT_VALUE == null ? 0 : this.m_BLUEPRINT_VALUE.Length * 8) + 9 + (this.m_INDEX == null ? 0 : this.m_INDEX.Length * 8) + 62 + 12;
             sbXml.EnsureCapacity((uint)nXmlCapacity);

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F3347;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
 
-    public class GENERAL_PARAMETERSHORT_NAME_FRAGMENTS
+    public partial class GENERAL_PARAMETERSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
     
@@ -44,14 +45,14 @@ namespace ValreRex.ASLL
         public static GENERAL_PARAMETERSHORT_NAME_FRAGMENTS FromXml (string sXml)
         {
          
-            using (ValreRex.Xml.Helper.Cursor xml = new ValreRex.Xml.Helper.Cursor(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner xml = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bSkip;
                 return donotuse2(xml, out bSkip);
             }
         }
         
-        internal static unsafe GENERAL_PARAMETERSHORT_NAME_FRAGMENTS donotuse2(ValreRex.Xml.Helper.Cursor s, out bool bScanEndTag)
+        internal static unsafe GENERAL_PARAMETERSHORT_NAME_FRAGMENTS donotuse2(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var oThis = new GENERAL_PARAMETERSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F3356;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class ECUC_ENUMERATION_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES
+  public partial class ECUC_ENUMERATION_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES
   {
     protected System.Collections.Generic.List<ECUC_IMPLEMENTATION_CONFIGURATION_CLASS> m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS = null;
     public System.Collections.Generic.List<ECUC_IMPLEMENTATION_CONFIGURATION_CLASS> ECUC_IMPLEMENTATION_CONFIGURATION_CLASS
@@ -42,14 +43,14 @@ namespace ValreRex.ASLL
     public static ECUC_ENUMERATION_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES FromXml(string sXml)
     {
       Validator.Validate();
-      using (AslXmlParser.Stack stack = new AslXmlParser.Stack(sXml, "IMPLEMENTATION-CONFIG-CLASSES", false))
+      using (global::Native.XmlStreamScanner stack = new global::Native.XmlStreamScanner(sXml, "IMPLEMENTATION-CONFIG-CLASSES", false))
       {
         bool bScanEndTag;
         return (__fromXmlEcucEnumerationParamdefImplementationConfigClasses(stack, out bScanEndTag));
       }
     }
 
-    internal static unsafe ECUC_ENUMERATION_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES __fromXmlEcucEnumerationParamdefImplementationConfigClasses(AslXmlParser.Stack s, out bool bScanEndTag)
+    internal static unsafe ECUC_ENUMERATION_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES __fromXmlEcucEnumerationParamdefImplementationConfigClasses(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       ECUC_ENUMERATION_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES ecucEnumerationParamdefImplementationConfigClasses = new ECUC_ENUMERATION_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES();
 

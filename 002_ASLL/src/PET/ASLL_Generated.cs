@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3366;
 using System.Xml;
 using System.Xml.Schema;
 using ValreRex.Xml.Helper;
-using ValreRex.Toolbox.DevTools.Reflection;
+
 namespace ValreRex.ASLL
 {
-	public class PERSISTENCY_DATA_REQUIRED_COM_SPECINIT_VALUE
+	public partial class PERSISTENCY_DATA_REQUIRED_COM_SPECINIT_VALUE
 	{
 		protected ARObjectBase m_Choice;
 		public ARObjectBase Choice

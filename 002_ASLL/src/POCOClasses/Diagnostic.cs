@@ -1,9 +1,11 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3370;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_SECURITY_ACCESSSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_SECURITY_ACCESSSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -100,7 +102,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class DIAGNOSTIC_SECURITY_ACCESSACCESS_PERMISSION_REF : ARRefBase
+    public partial class DIAGNOSTIC_SECURITY_ACCESSACCESS_PERMISSION_REF : ARRefBase
     {
         protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST = 0;
         public DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM DEST
@@ -122,7 +124,7 @@ namespace ValreRex.ASLL
             sbXml.AppendText('\r', '\n');
         }
 
-        internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             sbXml.AddLength((uint)(5 + sTag.Length + 8 + 28 + 5 + (null != m_S ? m_S.Length * 8 : 0) + 5 + (null != m_T ? m_T.Length * 8 : 0) + 8 + (null != m_BASE ? m_BASE.Length * 8 : 0) + 19 + (null != m_BLUEPRINT_VALUE ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (null != m_INDEX ? m_INDEX.Length * 8 : 0) + 47 + 12));
             sbXml.AppendText('<');

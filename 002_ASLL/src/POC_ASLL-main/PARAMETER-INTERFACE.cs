@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3371;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 
@@ -109,13 +111,13 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			XmlHelper.Runtime.Check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXml_(sbXml, sTag, sType);
 			sbXml.ApppendConstCharU8('\r', '\n');
 		}
 
 
-		internal override void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iSize;
 
@@ -232,7 +234,7 @@ namespace ValreRex.ASLL
 
 		public static new PARAMETER_INTERFACE FromXml(string sXml)
 		{
-			XmlHelper.Runtime.Check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(XmlScanner s = new XmlScanner(sXml, "PARAMETER-INTERFACE", false))
 			{
 				bool bScanEndTag;

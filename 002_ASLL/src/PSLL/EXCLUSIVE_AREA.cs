@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F3387;
 using System;
 using System.Xml;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
-using ValreRex.Runtime;
+
 
 #pragma warning disable 649
 #pragma warning disable 627
@@ -16,7 +17,7 @@ namespace ValreRex.ASLL
 	code fragments within an ECU cannot be accessed at the same time.
 	</summary>
 	*/
-	public class EXCLUSIVE_AREA : ARIdentifiable
+	public partial class EXCLUSIVE_AREA : ARIdentifiable
 	{
 		protected EXCLUSIVE_AREASHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -55,7 +56,7 @@ namespace ValreRex.ASLL
 			ToXmlInternal(sbXml, sTag, sType);
 			sbXml.Write("\r\n");
 		}
-		internal override void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int len = 5 + sTag.Length + 5
 			+ (null == m_S ? 0 : m_S.Length * 8) + 5 + (null == m_T ? 0 : m_T.Length * 8) + 8 + (null == m_UUID ? 0 : m_UUID.Length * 8) + 14 + 12;
@@ -151,18 +152,18 @@ namespace ValreRex.ASLL
 		{
 			RuntimeGuard.Validate();
 
-			using (var s = new ValreRex.Xml.Helper.XmlScanBuffered(sXml, "EXCLUSIVE-AREA", false))
+			using (var s = new global::Native.XmlStreamScanner(sXml, "EXCLUSIVE-AREA", false))
 			{
 				return FromXmlInternal(s, out var bScanEndTag);
 			}
 		}
 
-		private static unsafe char PeekChar(ValreRex.Xml.Helper.XmlScanBuffered s, uint nOffset)
+		private static unsafe char PeekChar(global::Native.XmlStreamScanner s, uint nOffset)
 		{
 			return ((char*)s.pBuffer)[s.nElementPos + nOffset];
 		}
 
-		private static bool PeekText(ValreRex.Xml.Helper.XmlScanBuffered s, uint nOffset, string sText)
+		private static bool PeekText(global::Native.XmlStreamScanner s, uint nOffset, string sText)
 		{
 			for (int i = 0; i < sText.Length; i++)
 			{
@@ -181,7 +182,7 @@ namespace ValreRex.ASLL
 		<param name="bScanEndTag">set to true by the function when the element has content and its end tag remains to be read by the caller</param>
 		<returns>the filled instance.</returns>
 		*/
-		internal static EXCLUSIVE_AREA FromXmlInternal(ValreRex.Xml.Helper.XmlScanBuffered s, out bool bScanEndTag)
+		internal static EXCLUSIVE_AREA FromXmlInternal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			EXCLUSIVE_AREA oInstance = new EXCLUSIVE_AREA();
 

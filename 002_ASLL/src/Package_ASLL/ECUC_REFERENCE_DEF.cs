@@ -1,8 +1,10 @@
+using XmlScanStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3391;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class ECUC_REFERENCE_DEF : ARIdentifiable
+	public partial class ECUC_REFERENCE_DEF : ARIdentifiable
 	{
 		protected ECUC_REFERENCE_DEFSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -262,7 +264,7 @@ namespace ValreRex.ASLL
 			sbXml.Append("\r\n"[0], "\r\n"[1]);
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			long lApproxSize = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 18 + 12;
 			sbXml.Preallocate((uint)lApproxSize);

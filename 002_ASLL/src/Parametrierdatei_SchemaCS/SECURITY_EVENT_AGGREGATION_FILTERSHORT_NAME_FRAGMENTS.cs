@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3403;
 using System;
 using System.Xml;
 using System.Collections.Generic;
@@ -55,14 +56,14 @@ namespace ValreRex.ASLL
 		public static SECURITY_EVENT_AGGREGATION_FILTERSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{   
 
-			using(ValreRex.Xml.Simple.XmlStreamReader s = new ValreRex.Xml.Simple.XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{	
 			    bool bScanEndTag;
 				return FromXml(s, out bScanEndTag);
 			}				
 		}
 		
-		internal unsafe static SECURITY_EVENT_AGGREGATION_FILTERSHORT_NAME_FRAGMENTS FromXml(ValreRex.Xml.Simple.XmlStreamReader s, out bool bScanEndTag)
+		internal unsafe static SECURITY_EVENT_AGGREGATION_FILTERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 
 			SECURITY_EVENT_AGGREGATION_FILTERSHORT_NAME_FRAGMENTS x = new SECURITY_EVENT_AGGREGATION_FILTERSHORT_NAME_FRAGMENTS();

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3404;
 namespace ValreRex.ASLL
 {
    using ValreRex.Xml.Helper;
-	public class DIAGNOSTIC_DATA_IDENTIFIER_SET_REF_CONDITIONAL:ARObjectBase
+	public partial class DIAGNOSTIC_DATA_IDENTIFIER_SET_REF_CONDITIONAL:ARObjectBase
 	{
 		protected DIAGNOSTIC_DATA_IDENTIFIER_SET_REF_CONDITIONALDIAGNOSTIC_DATA_IDENTIFIER_SET_REF m_DIAGNOSTIC_DATA_IDENTIFIER_SET_REF;
 		protected VARIATION_POINT m_VARIATION_POINT;
@@ -20,7 +22,7 @@ namespace ValreRex.ASLL
 			this.WriteXmlElement(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void WriteXmlElement( XmlStreamWriter sbXml , string sTag , string sType )
+		internal void WriteXmlElement( XmlStreamWriter sbXml , string sTag , string sType )
 		{
 			int iStrLen=5+sTag.Length+5;
 			

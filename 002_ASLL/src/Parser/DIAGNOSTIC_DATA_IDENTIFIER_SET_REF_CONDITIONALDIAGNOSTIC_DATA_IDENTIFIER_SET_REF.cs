@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3405;
 namespace ValreRex.ASLL
 {
    using ValreRex.Xml.Helper;
@@ -20,7 +22,7 @@ namespace ValreRex.ASLL
 			this.WriteXmlElement(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void WriteXmlElement( XmlStreamWriter sbXml , string sTag , string sType )
+		internal void WriteXmlElement( XmlStreamWriter sbXml , string sTag , string sType )
 		{
 			int iStrLen=5+sTag.Length+8+30;
 			

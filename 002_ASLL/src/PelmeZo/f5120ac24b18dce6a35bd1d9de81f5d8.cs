@@ -1,10 +1,12 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3408;
 using System.Collections.Generic;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class CLIENT_SERVER_TO_SIGNAL_MAPPINGEVENT_HANDLER_REFS
+	public partial class CLIENT_SERVER_TO_SIGNAL_MAPPINGEVENT_HANDLER_REFS
 	{
 		protected List<CLIENT_SERVER_TO_SIGNAL_MAPPINGEVENT_HANDLER_REFSEVENT_HANDLER_REF> m_EVENT_HANDLER_REF;
 

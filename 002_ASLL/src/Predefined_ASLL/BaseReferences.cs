@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3414;
 // ******************************************************************************
 // * Code was automatically created with ASLL version 49.
 // * Upgrades with newer ASLL versions or with editions of
@@ -5,13 +6,13 @@
 // ******************************************************************************
 
 #pragma warning disable 162, 219, 414
-using ValreRex.d.h;
+
 using c = ValreRex.Xml.Helper.Const;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 
 namespace ValreRex.ASLL
 {
-    public class TD_EVENT_I_PDUI_PDU_REF : ARRefBase
+    public partial class TD_EVENT_I_PDUI_PDU_REF : ARRefBase
     {
         protected I_PDU__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -134,8 +135,8 @@ namespace ValreRex.ASLL
         public static TD_EVENT_I_PDUI_PDU_REF FromXml(string sXml)
         {
             oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s =
-                   new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,
+            using (global::Native.XmlStreamScanner s =
+                   new global::Native.XmlStreamScanner(sXml,
                                                                                "I-PDU-REF",
                                                                                false))
             {
@@ -146,7 +147,7 @@ namespace ValreRex.ASLL
         }
         internal static unsafe TD_EVENT_I_PDUI_PDU_REF
         ScanXml(
-               __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,
+               global::Native.XmlStreamScanner s,
                out bool bScanEndTag)
         {
             TD_EVENT_I_PDUI_PDU_REF obj =

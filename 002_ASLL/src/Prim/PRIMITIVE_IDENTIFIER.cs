@@ -1,6 +1,8 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3418;
 using System;
 using System.Xml;
-using ValreRex.Win32;
+
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 
@@ -29,7 +31,7 @@ namespace ValreRex.ASLL
 			sbXml.Add((char)10);
 		}
 
-		internal override void ToXml2(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
+		internal void ToXml2(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
 		{
 			int	nSize=	5+
 						sTag.Length+

@@ -1,12 +1,14 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3420;
 using System;
 using System.Xml;
-using ValreRex.Win32;
+
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class PROGRAMMINGLANGUAGE_ENUM : ARObjectBase
+	public partial class PROGRAMMINGLANGUAGE_ENUM : ARObjectBase
 	{
 		protected PROGRAMMINGLANGUAGE_ENUM__SIMPLE m_Value;
 		public PROGRAMMINGLANGUAGE_ENUM__SIMPLE Value
@@ -29,7 +31,7 @@ namespace ValreRex.ASLL
 			sbXml.Add((char)10);
 		}
 
-		internal override void ToXml2(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
+		internal void ToXml2(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
 		{
 			int	nSize=	5+
 						sTag.Length+

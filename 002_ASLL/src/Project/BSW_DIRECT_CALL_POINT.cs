@@ -1,9 +1,11 @@
+using XmlScanEngine = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3425;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class BSW_DIRECT_CALL_POINT: ARReferrable
+    public partial class BSW_DIRECT_CALL_POINT: ARReferrable
             {
         protected BSW_DIRECT_CALL_POINTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         
@@ -82,7 +84,7 @@ namespace ValreRex.ASLL
             sbXml.Ln();
         }
         
-        internal override void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iExpect = 5 + sTag.Length + 5 + ((null == m_S) ? 0 : m_S.Length*8) + 5 + ((null == m_T) ? 0 : m_T.Length*8) + 21 + 12;
             sbXml.Expect((uint)iExpect);

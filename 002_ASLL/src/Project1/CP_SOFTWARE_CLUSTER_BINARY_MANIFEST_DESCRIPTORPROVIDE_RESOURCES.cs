@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F3432;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Unsafe;
+
 
 namespace ValreRex.ASLL {
-    public class CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORPROVIDE_RESOURCES {
+    public partial class CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORPROVIDE_RESOURCES {
         protected List<BINARY_MANIFEST_PROVIDE_RESOURCE> m_BINARY_MANIFEST_PROVIDE_RESOURCE = null;
 
         // Properties
@@ -42,12 +43,12 @@ namespace ValreRex.ASLL {
         unsafe static public CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORPROVIDE_RESOURCES FromXml(string sXml) {
             Decoder.NoDecodingNeeded();
 
-            using (PUnsafe.XmlHelper_Unsafe xs = new PUnsafe.XmlHelper_Unsafe(sXml, "PROVIDE-RESOURCES", false)) {
+            using (global::Native.XmlStreamScanner xs = new global::Native.XmlStreamScanner(sXml, "PROVIDE-RESOURCES", false)) {
                 return FromXml(xs, out bool bScanEndTag);
             }
         }
 
-        unsafe static internal CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORPROVIDE_RESOURCES FromXml(PUnsafe.XmlHelper_Unsafe s, out bool bScanEndTag) {
+        unsafe static internal CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORPROVIDE_RESOURCES FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORPROVIDE_RESOURCES xm = new CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORPROVIDE_RESOURCES();
 
             bScanEndTag = true;

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F3434;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Unsafe;
+
 
 namespace ValreRex.ASLL {
-    public class CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORRESOURCE_DEFINITIONS {
+    public partial class CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORRESOURCE_DEFINITIONS {
         protected List<BINARY_MANIFEST_RESOURCE_DEFINITION> m_BINARY_MANIFEST_RESOURCE_DEFINITION = null;
 
         // Properties
@@ -44,12 +45,12 @@ namespace ValreRex.ASLL {
         unsafe static public CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORRESOURCE_DEFINITIONS FromXml(string sXml) {
             Decoder.NoDecodingNeeded();
 
-            using (PUnsafe.XmlHelper_Unsafe xs = new PUnsafe.XmlHelper_Unsafe(sXml, "RESOURCE-DEFINITIONS", false)) {
+            using (global::Native.XmlStreamScanner xs = new global::Native.XmlStreamScanner(sXml, "RESOURCE-DEFINITIONS", false)) {
                 return FromXml(xs, out bool bScanEndTag);
             }
         }
 
-        unsafe static internal CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORRESOURCE_DEFINITIONS FromXml(PUnsafe.XmlHelper_Unsafe s, out bool bScanEndTag) {
+        unsafe static internal CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORRESOURCE_DEFINITIONS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORRESOURCE_DEFINITIONS xm = new CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORRESOURCE_DEFINITIONS();
 
             bScanEndTag = true;

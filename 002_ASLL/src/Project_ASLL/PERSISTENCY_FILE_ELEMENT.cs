@@ -1,13 +1,15 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3435;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 
 namespace ValreRex.ASLL
 {
 /// <summary>
 /// PERSISTENCY-FILE-ELEMENT
 /// </summary>
-public class PERSISTENCY_FILE_ELEMENT : ARIdentifiable
+public partial class PERSISTENCY_FILE_ELEMENT : ARIdentifiable
 {
 #region Sub-elements
 
@@ -48,7 +50,7 @@ public class PERSISTENCY_FILE_ELEMENT : ARIdentifiable
       sbXml.Append('\r', '\n');
    }
 
-   internal override void ToXmlImplementation(XmlStreamWriter sbXml, string sTag, string sType)
+   internal void ToXmlImplementation(XmlStreamWriter sbXml, string sTag, string sType)
    {
       UInt32 nBytes = 5 + ((UInt32)sTag.Length)
          + 5 + (m_S==null? 0 : ( (UInt32)m_S.Length * 8))

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F3441;
 using System;
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ENTER_EXIT_TIMEOUT  : ARObjectBase
+    public partial class ENTER_EXIT_TIMEOUT  : ARObjectBase
     {
         protected TIME_VALUE m_ENTER_TIMEOUT_VALUE;
         protected TIME_VALUE m_EXIT_TIMEOUT_VALUE;
@@ -28,7 +29,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int cch = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 18 + 12;
             sbXml.EnsureCapacity((uint)cch);
@@ -66,14 +67,14 @@ namespace ValreRex.ASLL
         {
             LicenseGuard.Check();
             
-            using (XmlScan.Scanner s = new XmlScan.Scanner(sXml, "ENTER-EXIT-TIMEOUT", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ENTER-EXIT-TIMEOUT", false))
             {
                 bool bScanEndTag;
                 return ParseXml(s, out bScanEndTag);
             }
         }
 
-        internal static ENTER_EXIT_TIMEOUT ParseXml(XmlScan.Scanner s, out bool bScanEndTag)
+        internal static ENTER_EXIT_TIMEOUT ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ENTER_EXIT_TIMEOUT X = new ENTER_EXIT_TIMEOUT();
 
@@ -141,7 +142,7 @@ namespace ValreRex.ASLL
             return X;
         }
 
-        private static TIME_VALUE ReadTimeValue(XmlScan.Scanner s, string sElement)
+        private static TIME_VALUE ReadTimeValue(global::Native.XmlStreamScanner s, string sElement)
         {
             TIME_VALUE value = null;
             s.SkipWhitespace();
@@ -176,7 +177,7 @@ namespace ValreRex.ASLL
             return value;
         }
 
-        private static unsafe bool MatchesAt(XmlScan.Scanner s, string sText)
+        private static unsafe bool MatchesAt(global::Native.XmlStreamScanner s, string sText)
         {
             char* pch = (char*)s.Buffer + s.Position;
             for (int i = 0; i < sText.Length; i++)

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3450;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// DETERMINISTIC-CLIENT-RESOURCE-NEEDS
 	/// </summary>
-	public class DETERMINISTIC_CLIENT_RESOURCE_NEEDS : ARIdentifiable
+	public partial class DETERMINISTIC_CLIENT_RESOURCE_NEEDS : ARIdentifiable
 	{
 		protected DETERMINISTIC_CLIENT_RESOURCE_NEEDSSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected STRING m_HARDWARE_PLATFORM;
@@ -56,7 +58,7 @@ namespace ValreRex.ASLL
 			sbXml.Append((char)13, (char)10);
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLen = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8)
 					+ 5 + (m_T == null ? 0 : m_T.Length * 8)

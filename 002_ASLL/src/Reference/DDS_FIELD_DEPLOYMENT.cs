@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3476;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
@@ -108,7 +110,7 @@ namespace ValreRex.ASLL
             this.WriteXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = 5 + sTag.Length + 8 + 5 + 5 + (this.m_S == null ? 0 : this.m_S.Length * 8) + 5 + (this.m_T == null ? 0 : this.m_T.Length * 8) + 8 + (this.m_BASE == null ? 0 : this.m_BASE.Length * 8) + 19 + (this.m_BLUEPRINT_VALUE == null ? 0 : this.m_BLUEPRINT_VALUE.Length * 8) + 9 + (this.m_INDEX == null ? 0 : this.m_INDEX.Length * 8) + 29 + 12;
             sbXml.EnsureCapacity((uint)iLen);

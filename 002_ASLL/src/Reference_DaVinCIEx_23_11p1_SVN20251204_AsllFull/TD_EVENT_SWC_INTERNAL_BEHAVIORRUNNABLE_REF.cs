@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3479;
 using System; 
 using ValreRex.Xml.Helper; 
-using XmlScanning; 
-using EnumTables; 
+
+
 using Licensing; 
 namespace ValreRex.ASLL; 
 public class TD_EVENT_SWC_INTERNAL_BEHAVIORRUNNABLE_REF : ARRefBase 
@@ -24,7 +26,7 @@ public class TD_EVENT_SWC_INTERNAL_BEHAVIORRUNNABLE_REF : ARRefBase
  	WriteXmlBody(sbXml, sTag, sType); 
  	sbXml.Append((char)13, (char)10); 
  } 
- internal override void WriteXmlBody(XmlStreamWriter sbXml, string sTag, string sType) 
+ internal void WriteXmlBody(XmlStreamWriter sbXml, string sTag, string sType) 
  { 
  	int num = 5 + sTag.Length + 8 + 15 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 42 + 12; 
  	sbXml.EnsureCapacity((uint)num); 

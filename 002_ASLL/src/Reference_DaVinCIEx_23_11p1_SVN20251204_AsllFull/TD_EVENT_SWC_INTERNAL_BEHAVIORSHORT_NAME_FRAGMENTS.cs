@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3480;
 using System; 
 using System.Collections.Generic; 
 using ValreRex.Xml.Helper; 
-using XmlScanning; 
+
 using Licensing; 
 namespace ValreRex.ASLL; 
 public class TD_EVENT_SWC_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3483;
 using System;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal unsafe override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal unsafe void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       // Tag-Summe berechnen
       int uWLen = 2 + 3 + sTag.Length + 8 + 6 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 38 + 12;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3491;
 using System;
 using System.Xml;
 using System.Collections.Generic;
@@ -5,7 +6,7 @@ using ValreRex.ASLL;
 
 namespace ValreRex.ASLL
 {
-	public class OS_MODULE_INSTANTIATIONRESOURCE_GROUPS
+	public partial class OS_MODULE_INSTANTIATIONRESOURCE_GROUPS
 	{
 		protected List<RESOURCE_GROUP> m_RESOURCE_GROUP;
 
@@ -53,7 +54,7 @@ namespace ValreRex.ASLL
 		public static OS_MODULE_INSTANTIATIONRESOURCE_GROUPS FromXml(string sXml)
 		{
 
-			using(ValreRex.ASLL.XmlTextReader2 srd=new ValreRex.ASLL.XmlTextReader2(sXml,"RESOURCE-GROUPS",false))
+			using(global::Native.XmlStreamScanner srd=new global::Native.XmlStreamScanner(sXml,"RESOURCE-GROUPS",false))
 			{
 				bool bScanEndTag;
 				return OS_MODULE_INSTANTIATIONRESOURCE_GROUPS.FromXml(srd,out bScanEndTag);
@@ -61,7 +62,7 @@ namespace ValreRex.ASLL
 		}
 
 
-		internal static OS_MODULE_INSTANTIATIONRESOURCE_GROUPS FromXml(ValreRex.ASLL.XmlTextReader2 s,out bool bScanEndTag)
+		internal static OS_MODULE_INSTANTIATIONRESOURCE_GROUPS FromXml(global::Native.XmlStreamScanner s,out bool bScanEndTag)
 		{
 			// Inhalt = RESOURCE-GROUP*
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3492;
 using System;
 using System.Xml;
 using System.Collections.Generic;
@@ -5,7 +6,7 @@ using ValreRex.ASLL;
 
 namespace ValreRex.ASLL
 {
-	public class OS_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS
+	public partial class OS_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -53,7 +54,7 @@ namespace ValreRex.ASLL
 		public static OS_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 
-			using(ValreRex.ASLL.XmlTextReader2 srd=new ValreRex.ASLL.XmlTextReader2(sXml,"SHORT-NAME-FRAGMENTS",false))
+			using(global::Native.XmlStreamScanner srd=new global::Native.XmlStreamScanner(sXml,"SHORT-NAME-FRAGMENTS",false))
 			{
 				bool bScanEndTag;
 				return OS_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS.FromXml(srd,out bScanEndTag);
@@ -61,7 +62,7 @@ namespace ValreRex.ASLL
 		}
 
 
-		internal static OS_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS FromXml(ValreRex.ASLL.XmlTextReader2 s,out bool bScanEndTag)
+		internal static OS_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s,out bool bScanEndTag)
 		{
 			// Inhalt = SHORT-NAME-FRAGMENT*
 

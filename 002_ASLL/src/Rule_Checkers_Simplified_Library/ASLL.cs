@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3493;
 namespace ValreRex.ASLL
 {
 	using System;
@@ -8,8 +9,7 @@ namespace ValreRex.ASLL
 	using System.Xml.Schema;
 	using System.Xml.Serialization;
 	using ValreRex.Xml.Helper;
-
-	using XmlScanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScanner = global::Native.XmlStreamScanner;
 
 	[GeneratedCodeAttribute("xsd", "4.8.3761.0")]
 	[SerializableAttribute()]
@@ -58,7 +58,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nAlloc = 5 + sTag.Length + 8 + 13 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 46 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383(((uint)nAlloc));
@@ -265,7 +265,7 @@ namespace ValreRex.ASLL
 	[DesignerCategoryAttribute("code")]
 	[SoapTypeAttribute("IDSM-INSTANCE-REF-CONDITIONAL", "")]
 	[XmlTypeAttribute("IDSM-INSTANCE-REF-CONDITIONAL")]
-	public class IDSM_INSTANCE_REF_CONDITIONAL : ARObjectBase
+	public partial class IDSM_INSTANCE_REF_CONDITIONAL : ARObjectBase
 	{
 
 		[XmlElementAttribute("IDSM-INSTANCE-REF")]
@@ -308,7 +308,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nAlloc = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 29 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383(((uint)nAlloc));

@@ -1,5 +1,6 @@
+using ValreRex.Xml.Dialects.F3510;
 namespace ValreRex.ASLL {
-	public class SECURITY_EVENT_REPORT_INTERFACEBLUEPRINT_POLICYS {
+	public partial class SECURITY_EVENT_REPORT_INTERFACEBLUEPRINT_POLICYS {
 		protected System.Collections.Generic.List<ARObjectBase> m_Choice;
 
 		public System.Collections.Generic.List<ARObjectBase> Choice {
@@ -46,13 +47,13 @@ namespace ValreRex.ASLL {
 
 		public static SECURITY_EVENT_REPORT_INTERFACEBLUEPRINT_POLICYS FromXml(string sXml) {
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff tScanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "BLUEPRINT-POLICYS", false)) {
+			using (global::Native.XmlStreamScanner tScanner = new global::Native.XmlStreamScanner(sXml, "BLUEPRINT-POLICYS", false)) {
 				bool bScanEndTag;
 				return SECURITY_EVENT_REPORT_INTERFACEBLUEPRINT_POLICYS.kyy(tScanner, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static SECURITY_EVENT_REPORT_INTERFACEBLUEPRINT_POLICYS kyy(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+		internal unsafe static SECURITY_EVENT_REPORT_INTERFACEBLUEPRINT_POLICYS kyy(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 			SECURITY_EVENT_REPORT_INTERFACEBLUEPRINT_POLICYS oXml = new SECURITY_EVENT_REPORT_INTERFACEBLUEPRINT_POLICYS();
 			bScanEndTag = true;
 			if (((char*)s.__nc02178d24f5ed778c06f45b1)[(int)s.__nfbf985a0b409cfd823ca7453] == '>') {

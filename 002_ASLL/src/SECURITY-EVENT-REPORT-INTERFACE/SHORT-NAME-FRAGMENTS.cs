@@ -1,5 +1,6 @@
+using ValreRex.Xml.Dialects.F3511;
 namespace ValreRex.ASLL {
-	public class SECURITY_EVENT_REPORT_INTERFACESHORT_NAME_FRAGMENTS {
+	public partial class SECURITY_EVENT_REPORT_INTERFACESHORT_NAME_FRAGMENTS {
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {
@@ -33,13 +34,13 @@ namespace ValreRex.ASLL {
 
 		public static SECURITY_EVENT_REPORT_INTERFACESHORT_NAME_FRAGMENTS FromXml(string sXml) {
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff tScanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false)) {
+			using (global::Native.XmlStreamScanner tScanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
 				bool bScanEndTag;
 				return SECURITY_EVENT_REPORT_INTERFACESHORT_NAME_FRAGMENTS.kyw(tScanner, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static SECURITY_EVENT_REPORT_INTERFACESHORT_NAME_FRAGMENTS kyw(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+		internal unsafe static SECURITY_EVENT_REPORT_INTERFACESHORT_NAME_FRAGMENTS kyw(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 			SECURITY_EVENT_REPORT_INTERFACESHORT_NAME_FRAGMENTS oXml = new SECURITY_EVENT_REPORT_INTERFACESHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;
 			if (((char*)s.__nc02178d24f5ed778c06f45b1)[(int)s.__nfbf985a0b409cfd823ca7453] == '>') {

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3575;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 	//----------------------------------------------------------
 	// Definition of class LOCAL-SUPERVISION-ALIVE-SUPERVISIONS
 	//----------------------------------------------------------
-	public class	LOCAL_SUPERVISIONALIVE_SUPERVISIONS 
+	public partial class	LOCAL_SUPERVISIONALIVE_SUPERVISIONS 
 	{
 		#region Member fields declaration
 		

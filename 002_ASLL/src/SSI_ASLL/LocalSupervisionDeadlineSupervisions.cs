@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3576;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 	//----------------------------------------------------------
 	// Definition of class LOCAL-SUPERVISION-DEADLINE-SUPERVISIONS
 	//----------------------------------------------------------
-	public class	LOCAL_SUPERVISIONDEADLINE_SUPERVISIONS 
+	public partial class	LOCAL_SUPERVISIONDEADLINE_SUPERVISIONS 
 	{
 		#region Member fields declaration
 		

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3577;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 	//----------------------------------------------------------
 	// Definition of class LOCAL-SUPERVISION-LOGICAL-SUPERVISIONS
 	//----------------------------------------------------------
-	public class	LOCAL_SUPERVISIONLOGICAL_SUPERVISIONS 
+	public partial class	LOCAL_SUPERVISIONLOGICAL_SUPERVISIONS 
 	{
 		#region Member fields declaration
 		

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3578;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 	//----------------------------------------------------------
 	// Definition of class LOCAL-SUPERVISION-TRANSITIONS
 	//----------------------------------------------------------
-	public class	LOCAL_SUPERVISIONTRANSITIONS 
+	public partial class	LOCAL_SUPERVISIONTRANSITIONS 
 	{
 		#region Member fields declaration
 		

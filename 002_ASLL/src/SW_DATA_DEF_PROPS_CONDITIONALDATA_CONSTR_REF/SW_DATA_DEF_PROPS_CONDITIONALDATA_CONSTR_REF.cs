@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3593;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex
 {
    namespace ASLL
    {
-    public class SW_DATA_DEF_PROPS_CONDITIONALDATA_CONSTR_REF : ARRefBase
+    public partial class SW_DATA_DEF_PROPS_CONDITIONALDATA_CONSTR_REF : ARRefBase
       {
         //!< Attribute DEST of Tag <DEST>
         protected DATA_CONSTR__SUBTYPES_ENUM m_DEST;
@@ -44,7 +46,7 @@ namespace ValreRex
            sbXml.CheckedAppend('\r', '\n');
         }
 
-        internal override void ToXmlBase(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlBase(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 0;
             unchecked

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F3616;
 namespace ValreRex.ASLL {
     // AUTOSAR_49 CLASSES
     
     // Complex Type TTCAN_COMMUNICATION_CONNECTOR
-    public class TTCAN_COMMUNICATION_CONNECTOR : ValreRex.ASLL.ARIdentifiable {
+    public partial class TTCAN_COMMUNICATION_CONNECTOR : ValreRex.ASLL.ARIdentifiable {
         
         protected ValreRex.ASLL.TTCAN_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         
@@ -87,7 +88,7 @@ namespace ValreRex.ASLL {
             sbXml.__Append('\r', '\n');
         }
         
-        internal override void __WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void __WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             int nLenght = (5 + sTag.Length + 5 + (this.m_S == null ? 0 : (this.m_S.Length * 2 * 4)) + 5 + (this.m_T == null ? 0 : (this.m_T.Length * 2 * 4)) + 8 + (this.m_UUID == null ? 0 : (this.m_UUID.Length * 2 * 4)) + 29 + 12);
             sbXml.__CheckSize(((uint)(nLenght)));
             sbXml.__Append(((char)(60)));
@@ -158,13 +159,13 @@ namespace ValreRex.ASLL {
         
         public static ValreRex.ASLL.TTCAN_COMMUNICATION_CONNECTOR FromXml(string sXml) {
             AUTOSAR_49.__Initialize();
-            using (XmlScanner.XmlScanner s = new XmlScanner.XmlScanner(sXml, "TTCAN-COMMUNICATION-CONNECTOR", false)) {
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TTCAN-COMMUNICATION-CONNECTOR", false)) {
                 bool bScanEndTag;
                 return __Scan(s, out bScanEndTag);
             }
         }
         
-        internal static unsafe ValreRex.ASLL.TTCAN_COMMUNICATION_CONNECTOR __Scan(XmlScanner.XmlScanner s, out bool bScanEndTag) {
+        internal static unsafe ValreRex.ASLL.TTCAN_COMMUNICATION_CONNECTOR __Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             ValreRex.ASLL.TTCAN_COMMUNICATION_CONNECTOR com = new ValreRex.ASLL.TTCAN_COMMUNICATION_CONNECTOR();
             
             bool bS = false;

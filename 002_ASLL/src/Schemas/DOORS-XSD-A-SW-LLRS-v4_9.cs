@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3617;
 using ValreRex.Xml.Helper;
 using System;
 namespace ValreRex.ASLL
 {
-    public class ITEM : ARObjectBase
+    public partial class ITEM : ARObjectBase
     {
         
         protected string m_SI;
@@ -148,7 +150,7 @@ namespace ValreRex.ASLL
             sbXml.AppendText('\r', '\n');
         }
         
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int mxSize = (5 + sTag.Length)
                  + (5 + ((m_S != null) ? (m_S.Length * 8) : 0)) // S

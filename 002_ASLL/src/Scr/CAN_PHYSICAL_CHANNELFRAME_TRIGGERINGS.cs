@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3620;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
@@ -5,7 +6,7 @@ using System.Runtime;
 
 namespace ValreRex.ASLL
 {
-	public class CAN_PHYSICAL_CHANNELFRAME_TRIGGERINGS
+	public partial class CAN_PHYSICAL_CHANNELFRAME_TRIGGERINGS
 	{
 		protected System.Collections.Generic.List<ARIdentifiable> m_Choice;
 		
@@ -57,11 +58,11 @@ namespace ValreRex.ASLL
 		public static CAN_PHYSICAL_CHANNELFRAME_TRIGGERINGS FromXml(string sXml)
 		{
 			VelveBex.Util.Check_License(); 
-			using (ValreRex.ASLL.AsllScanner oScanner = new ValreRex.ASLL.AsllScanner (sXml, "FRAME-TRIGGERINGS", false)) 
+			using (global::Native.XmlStreamScanner oScanner = new global::Native.XmlStreamScanner (sXml, "FRAME-TRIGGERINGS", false)) 
 			return FromXml(oScanner, out bool bScanEndTag);
 		}
 		
-		internal unsafe static CAN_PHYSICAL_CHANNELFRAME_TRIGGERINGS FromXml(ValreRex.ASLL.AsllScanner s, out bool bScanEndTag)
+		internal unsafe static CAN_PHYSICAL_CHANNELFRAME_TRIGGERINGS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			CAN_PHYSICAL_CHANNELFRAME_TRIGGERINGS _xOut = new CAN_PHYSICAL_CHANNELFRAME_TRIGGERINGS(); 
 			bScanEndTag = true;

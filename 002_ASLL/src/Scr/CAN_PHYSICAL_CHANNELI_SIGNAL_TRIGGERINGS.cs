@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3621;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
@@ -5,7 +6,7 @@ using System.Runtime;
 
 namespace ValreRex.ASLL
 {
-	public class CAN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS
+	public partial class CAN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS
 	{
 		protected System.Collections.Generic.List<I_SIGNAL_TRIGGERING> m_I_SIGNAL_TRIGGERING;
 		
@@ -48,11 +49,11 @@ namespace ValreRex.ASLL
 		public static CAN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS FromXml(string sXml)
 		{
 			VelveBex.Util.Check_License(); 
-			using (ValreRex.ASLL.AsllScanner oScanner = new ValreRex.ASLL.AsllScanner (sXml, "I-SIGNAL-TRIGGERINGS", false)) 
+			using (global::Native.XmlStreamScanner oScanner = new global::Native.XmlStreamScanner (sXml, "I-SIGNAL-TRIGGERINGS", false)) 
 			return FromXml(oScanner, out bool bScanEndTag);
 		}
 		
-		internal unsafe static CAN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS FromXml(ValreRex.ASLL.AsllScanner s, out bool bScanEndTag)
+		internal unsafe static CAN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			CAN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS _xOut = new CAN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS(); 
 			bScanEndTag = true;

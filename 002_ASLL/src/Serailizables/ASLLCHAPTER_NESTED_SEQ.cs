@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F3633;
 using System;
 using System.Collections.Generic;
 using Helper = ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CHAPTER_NESTED_SEQ
+    public partial class CHAPTER_NESTED_SEQ
     {
         protected List<Object> m_Choice;
         protected List<Object> m_Choice2;
@@ -141,7 +142,7 @@ namespace ValreRex.ASLL
 			}
 
 		}
-        internal static unsafe CHAPTER_NESTED_SEQ cab(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe CHAPTER_NESTED_SEQ cab(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			CHAPTER_NESTED_SEQ ce = new CHAPTER_NESTED_SEQ();
 			bScanEndTag = false;

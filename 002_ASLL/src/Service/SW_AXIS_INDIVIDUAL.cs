@@ -1,9 +1,11 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3640;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class SW_AXIS_INDIVIDUAL : ARObjectBase
+public partial class SW_AXIS_INDIVIDUAL : ARObjectBase
 {
 
 #region --- properties ---
@@ -144,7 +146,7 @@ public class SW_AXIS_INDIVIDUAL : ARObjectBase
 
 #region --- internal ASLL class id (AC-8) and method ToXml ---
 
-    internal override void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
     {
         // Header
         int addLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 18 + 12;

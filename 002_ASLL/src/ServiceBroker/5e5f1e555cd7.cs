@@ -1,10 +1,12 @@
-namespace ValreRex.WELTEVIK
+using CXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3641;
+namespace ValreRex.ASLL
 {
    using System.Collections.Generic;
    using ValreRex.Toolbox;
    using ValreRex.Xml.Helper;
 
-   public class OBD_PID_SERVICE_NEEDSAUDIENCES
+   public partial class OBD_PID_SERVICE_NEEDSAUDIENCES
    {
       protected List<DIAGNOSTIC_AUDIENCE_ENUM> m_AUDIENCE;
 

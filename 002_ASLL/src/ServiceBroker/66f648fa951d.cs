@@ -1,10 +1,12 @@
-namespace ValreRex.WELTEVIK
+using CXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3642;
+namespace ValreRex.ASLL
 {
    using System.Collections.Generic;
    using ValreRex.Toolbox;
    using ValreRex.Xml.Helper;
 
-   public class OBD_PID_SERVICE_NEEDSSHORT_NAME_FRAGMENTS
+   public partial class OBD_PID_SERVICE_NEEDSSHORT_NAME_FRAGMENTS
    {
       protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -90,7 +92,7 @@ namespace ValreRex.WELTEVIK
                {
                   oResult.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
                }
-               oElement = ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT.ReadXml(s, out b);
+               oElement = ValreRex.ASLL.SHORT_NAME_FRAGMENT.ReadXml(s, out b);
                oResult.m_SHORT_NAME_FRAGMENT.Add(oElement);
                if (b)
                {

@@ -1,9 +1,11 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3643;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class STARTUP_CONFIG : ARIdentifiable
+	public partial class STARTUP_CONFIG : ARIdentifiable
 	{
 		protected STARTUP_CONFIGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -124,7 +126,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nReserve = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 14 + 12;
 			sbXml.Reserve((uint)nReserve);

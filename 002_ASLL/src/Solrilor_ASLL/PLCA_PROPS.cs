@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3654;
 namespace ValreRex.ASLL
 {
 
@@ -52,7 +53,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 		
-		internal override void WriteXmlCore(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXmlCore(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length + 5 + ((this.m_S != null) ? (this.m_S.Length * 8) : 0) + 5 + ((this.m_T != null) ? (this.m_T.Length * 8) : 0) + 10 + 12;
 			sbXml.EnsureCapacity((uint)capacity);
@@ -93,14 +94,14 @@ namespace ValreRex.ASLL
 		public static PLCA_PROPS FromXml(string sXml)
 		{
 			RuntimeGuard.Instance.Check();
-			using (XmlScan.Scanner s = new XmlScan.Scanner(sXml, "PLCA-PROPS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "PLCA-PROPS", false))
 			{
 				bool bScanEndTag;
 				return PLCA_PROPS.Scan(s, out bScanEndTag);
 			}
 		}
 		
-		internal unsafe static PLCA_PROPS Scan(XmlScan.Scanner s, out bool bScanEndTag)
+		internal unsafe static PLCA_PROPS Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			PLCA_PROPS result = new PLCA_PROPS();
 			bool hasS = false;

@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F3655;
 namespace ValreRex.ASLL
 {
 
-	public class PNC_MAPPINGDYNAMIC_PNC_MAPPING_PDU_GROUP_REFSDYNAMIC_PNC_MAPPING_PDU_GROUP_REF : ARRefBase
+	public partial class PNC_MAPPINGDYNAMIC_PNC_MAPPING_PDU_GROUP_REFSDYNAMIC_PNC_MAPPING_PDU_GROUP_REF : ARRefBase
 	{
 		protected I_SIGNAL_I_PDU_GROUP__SUBTYPES_ENUM m_DEST;
 		
@@ -38,7 +39,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 		
-		internal override void WriteXmlCore(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXmlCore(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length + 8 + 20 + 5 + ((this.m_S != null) ? (this.m_S.Length * 8) : 0) + 5 + ((this.m_T != null) ? (this.m_T.Length * 8) : 0) + 8 + ((this.m_BASE != null) ? (this.m_BASE.Length * 8) : 0) + 19 + ((this.m_BLUEPRINT_VALUE != null) ? (this.m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((this.m_INDEX != null) ? (this.m_INDEX.Length * 8) : 0) + 78 + 12;
 			sbXml.EnsureCapacity((uint)capacity);
@@ -95,14 +96,14 @@ namespace ValreRex.ASLL
 		public static PNC_MAPPINGDYNAMIC_PNC_MAPPING_PDU_GROUP_REFSDYNAMIC_PNC_MAPPING_PDU_GROUP_REF FromXml(string sXml)
 		{
 			RuntimeGuard.Instance.Check();
-			using (XmlScan.Scanner s = new XmlScan.Scanner(sXml, "DYNAMIC-PNC-MAPPING-PDU-GROUP-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DYNAMIC-PNC-MAPPING-PDU-GROUP-REF", false))
 			{
 				bool bScanEndTag;
 				return PNC_MAPPINGDYNAMIC_PNC_MAPPING_PDU_GROUP_REFSDYNAMIC_PNC_MAPPING_PDU_GROUP_REF.Scan(s, out bScanEndTag);
 			}
 		}
 		
-		internal unsafe static PNC_MAPPINGDYNAMIC_PNC_MAPPING_PDU_GROUP_REFSDYNAMIC_PNC_MAPPING_PDU_GROUP_REF Scan(XmlScan.Scanner s, out bool bScanEndTag)
+		internal unsafe static PNC_MAPPINGDYNAMIC_PNC_MAPPING_PDU_GROUP_REFSDYNAMIC_PNC_MAPPING_PDU_GROUP_REF Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			PNC_MAPPINGDYNAMIC_PNC_MAPPING_PDU_GROUP_REFSDYNAMIC_PNC_MAPPING_PDU_GROUP_REF result = new PNC_MAPPINGDYNAMIC_PNC_MAPPING_PDU_GROUP_REFSDYNAMIC_PNC_MAPPING_PDU_GROUP_REF();
 			bool hasDest = false;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3657;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

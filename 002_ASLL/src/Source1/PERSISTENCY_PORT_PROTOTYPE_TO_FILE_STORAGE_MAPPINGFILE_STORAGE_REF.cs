@@ -1,8 +1,10 @@
+using DevToolsParserXml = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3660;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class PERSISTENCY_PORT_PROTOTYPE_TO_FILE_STORAGE_MAPPINGFILE_STORAGE_REF : ARRefBase
+    public partial class PERSISTENCY_PORT_PROTOTYPE_TO_FILE_STORAGE_MAPPINGFILE_STORAGE_REF : ARRefBase
     {
         protected PERSISTENCY_FILE_STORAGE__SUBTYPES_ENUM m_DEST;
         public PERSISTENCY_FILE_STORAGE__SUBTYPES_ENUM DEST { get => m_DEST; set => m_DEST = value; }
@@ -14,7 +16,7 @@ namespace ValreRex.ASLL
             __n2db1beb22c24b1d2b270bcc3(sbXml,sTag,sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 8 + 24 + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_BASE != null) ? m_BASE.Length * 8 : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ((m_INDEX != null) ? m_INDEX.Length * 8 : 0) + 66 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)capacity);

@@ -1,5 +1,7 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3669;
 using System;
-using ValreRex.Toolbox.M02;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -52,7 +54,7 @@ namespace ValreRex.ASLL
       sbXml.Write('\r', '\n');
     }
 
-    internal override void ToXml_Inner(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXml_Inner(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iSize;
       iSize = 5 + sTag.Length + 5 + 

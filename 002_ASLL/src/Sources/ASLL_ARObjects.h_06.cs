@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F3677;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class LIN_SLAVE_CONFIG : ARObjectBase
+  public partial class LIN_SLAVE_CONFIG : ARObjectBase
   {
     #region Properties.
     public INTEGER                CONFIGURED_NAD { get { return m_CONFIGURED_NAD; } set {m_CONFIGURED_NAD = value;}}
@@ -36,7 +37,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nXmlLength =
               5 + sTag.Length + 5 + ((m_S == null) ? 0 : m_S.Length * 8) +
@@ -106,13 +107,13 @@ namespace ValreRex.ASLL
     public static LIN_SLAVE_CONFIG FromXml(string sXml)
     {
       ScanTimer.Start();
-      using(XmlScanner.ScanStateCls s = new XmlScanner.ScanStateCls(sXml, "LIN-SLAVE-CONFIG", false))
+      using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "LIN-SLAVE-CONFIG", false))
       {
         bool bScanEndTag;
         return iel(s, out bScanEndTag);
       }
     }
-    internal static unsafe LIN_SLAVE_CONFIG iel(XmlScanner.ScanStateCls s, out bool bScanEndTag)
+    internal static unsafe LIN_SLAVE_CONFIG iel(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       LIN_SLAVE_CONFIG r = new LIN_SLAVE_CONFIG();
 

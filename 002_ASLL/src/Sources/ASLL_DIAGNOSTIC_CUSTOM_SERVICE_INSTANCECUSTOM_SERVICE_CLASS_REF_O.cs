@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3678;
 namespace ValreRex.ASLL
 {
-    using ValreRex.Tools.Common;
+
     using ValreRex.Xml.Helper;
 
-    public class DIAGNOSTIC_CUSTOM_SERVICE_INSTANCECUSTOM_SERVICE_CLASS_REF : ARRefBase
+    public partial class DIAGNOSTIC_CUSTOM_SERVICE_INSTANCECUSTOM_SERVICE_CLASS_REF : ARRefBase
     {
         protected DIAGNOSTIC_CUSTOM_SERVICE_CLASS__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
             sbXml.AddCrLf();
         }
 
-        internal override void CalcXmlGB(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void CalcXmlGB(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int num = ((5 + sTag.Length) + 8) + 0x1f;
             num += 5 + ((this.m_S != null) ? (this.m_S.Length * 8) : 0);

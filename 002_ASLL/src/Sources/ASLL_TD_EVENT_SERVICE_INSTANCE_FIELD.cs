@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3681;
 namespace ValreRex.ASLL
 {
     using XmlScanException = ValreRex.Xml.Helper.XmlScanException;
@@ -7,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     ///  TD-EVENT-SERVICE-INSTANCE-FIELD ::= AR-IDENTIFIABLE [SHORT-NAME-FRAGMENTS, VARIATION-POINT, OCCURRENCE-EXPRESSION, SERVICE-INSTANCE-TO-PORT-PROTOTYPE-MAPPING-REF, FIELD-REF, TD-EVENT-SERVICE-INSTANCE-FIELD-TYPE]
     /// </summary>
-    public class TD_EVENT_SERVICE_INSTANCE_FIELD : ARIdentifiable
+    public partial class TD_EVENT_SERVICE_INSTANCE_FIELD : ARIdentifiable
     {
         // ATTRIBUTES
         protected TD_EVENT_SERVICE_INSTANCE_FIELDSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -40,12 +41,12 @@ namespace ValreRex.ASLL
         /// </summary>
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Licensing.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             WriteXml(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capa = 5 + sTag.Length + 5 + (null != m_S ? m_S.Length * 8 : 0) + 5 + (null != m_T ? m_T.Length * 8 : 0) + 8 + (null != m_UUID ? m_UUID.Length * 8 : 0) + 31 + 12;
             sbXml.EnsureCapacity((uint)capa);
@@ -152,14 +153,14 @@ namespace ValreRex.ASLL
         /// </summary>
         public static TD_EVENT_SERVICE_INSTANCE_FIELD FromXml(string sXml)
         {
-            Licensing.Check();
-            using (var s = new ValreRex.Xml.Helper.XmlScan(sXml, "TD-EVENT-SERVICE-INSTANCE-FIELD", false))
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            using (var s = new global::Native.XmlStreamScanner(sXml, "TD-EVENT-SERVICE-INSTANCE-FIELD", false))
             {
                 return FromXml(s, out var bScanEndTag);
             }
         }
 
-        internal static unsafe TD_EVENT_SERVICE_INSTANCE_FIELD FromXml(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+        internal static unsafe TD_EVENT_SERVICE_INSTANCE_FIELD FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var thiz = new TD_EVENT_SERVICE_INSTANCE_FIELD();
             while (true)

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F3685;
 namespace ValreRex.ASLL
 {
 	/// <summary>
 	/// List of TP-ADDRESS-REF entries of an ECU instance.
 	/// </summary>
-	public class ECU_INSTANCETP_ADDRESS_REFS
+	public partial class ECU_INSTANCETP_ADDRESS_REFS
 	{
 
 		/// <summary>
@@ -60,7 +61,7 @@ namespace ValreRex.ASLL
             string sXml)
         {
             ValreRex.ASLL.ECU_INSTANCETP_ADDRESS_REFS myECU_INSTANCETP_ADDRESS_REFS = new ValreRex.ASLL.ECU_INSTANCETP_ADDRESS_REFS();
-            using (ValreRex.Xml.Helper.XmlStringScan myScan = new ValreRex.Xml.Helper.XmlStringScan(sXml, "TP-ADDRESS-REFS", false))
+            using (global::Native.XmlStreamScanner myScan = new global::Native.XmlStreamScanner(sXml, "TP-ADDRESS-REFS", false))
             {
                 bool vSign;
                 myECU_INSTANCETP_ADDRESS_REFS = ValreRex.ASLL.ECU_INSTANCETP_ADDRESS_REFS.FromXml(myScan, out vSign);
@@ -68,7 +69,7 @@ namespace ValreRex.ASLL
             return myECU_INSTANCETP_ADDRESS_REFS;
         }
         internal static unsafe ValreRex.ASLL.ECU_INSTANCETP_ADDRESS_REFS FromXml(
-            ValreRex.Xml.Helper.XmlStringScan refScan,
+            global::Native.XmlStreamScanner refScan,
             out bool bScanEndTag)
         {
             char* pCurrScan;

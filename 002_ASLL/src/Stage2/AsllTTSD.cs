@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F3698;
 using System.Xml;
 
 namespace ValreRex.ASLL
 {
-    public class TD_EVENT_OCCURRENCE_EXPRESSION : ARObjectBase
+    public partial class TD_EVENT_OCCURRENCE_EXPRESSION : ARObjectBase
     {
         protected TD_EVENT_OCCURRENCE_EXPRESSIONARGUMENTS m_ARGUMENTS;
 
@@ -67,7 +68,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int startCount = 5 + sTag.Length + 5 + ((this.m_S == null) ? 0 : (this.m_S.Length * 8)) + 5 + ((this.m_T == null) ? 0 : (this.m_T.Length * 8)) + 30 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)startCount);
@@ -115,14 +116,14 @@ namespace ValreRex.ASLL
         public static TD_EVENT_OCCURRENCE_EXPRESSION FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "TD-EVENT-OCCURRENCE-EXPRESSION", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TD-EVENT-OCCURRENCE-EXPRESSION", false))
             {
                 bool bScanEndTag;
                 return ScanElement(s, out bScanEndTag);
             }
         }
 
-        internal unsafe static TD_EVENT_OCCURRENCE_EXPRESSION ScanElement(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static TD_EVENT_OCCURRENCE_EXPRESSION ScanElement(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             TD_EVENT_OCCURRENCE_EXPRESSION o = new TD_EVENT_OCCURRENCE_EXPRESSION();
             bool v__S_Set = false;
@@ -326,7 +327,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAARGUMENT_REF : ValreRex.ASLL.ARRefBase
+    public partial class TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAARGUMENT_REF : ValreRex.ASLL.ARRefBase
     {
         protected ValreRex.ASLL.AUTOSAR_OPERATION_ARGUMENT_INSTANCE__SUBTYPES_ENUM m_DEST;
 
@@ -363,7 +364,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int startCount = 5 + sTag.Length + 8 + 35 + 5 + ((this.m_S == null) ? 0 : (this.m_S.Length * 8)) + 5 + ((this.m_T == null) ? 0 : (this.m_T.Length * 8)) + 8 + ((this.m_BASE == null) ? 0 : (this.m_BASE.Length * 8)) + 19 + ((this.m_BLUEPRINT_VALUE == null) ? 0 : (this.m_BLUEPRINT_VALUE.Length * 8)) + 9 + ((this.m_INDEX == null) ? 0 : (this.m_INDEX.Length * 8)) + 50 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)startCount);
@@ -423,14 +424,14 @@ namespace ValreRex.ASLL
         public static TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAARGUMENT_REF FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "ARGUMENT-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ARGUMENT-REF", false))
             {
                 bool bScanEndTag;
                 return ScanElement(s, out bScanEndTag);
             }
         }
 
-        internal unsafe static TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAARGUMENT_REF ScanElement(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAARGUMENT_REF ScanElement(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAARGUMENT_REF o = new TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAARGUMENT_REF();
             bool v__DEST_Set = false;

@@ -1,11 +1,12 @@
+using ValreRex.Xml.Dialects.F3702;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using d.h;
-using c;
+
 namespace ValreRex.ASLL
 {
 	//<summary>TIME-BASE-PROVIDER-TO-PERSISTENCY-MAPPINGPERSISTENCY-DEPLOYMENT-ELEMENT-REF</summary>
-	public class TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGPERSISTENCY_DEPLOYMENT_ELEMENT_REF:ARRefBase
+	public partial class TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGPERSISTENCY_DEPLOYMENT_ELEMENT_REF:ARRefBase
 	{
 		protected PERSISTENCY_DEPLOYMENT_ELEMENT__SUBTYPES_ENUM m_DEST;
 		protected string m_Value=null;
@@ -20,7 +21,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int cap=5+sTag.Length+8+30+5+(m_S==null ? 0 : m_S.Length*8)+5+(m_T==null ? 0 : m_T.Length*8)+8+(m_BASE==null ? 0 : m_BASE.Length*8)+19+(m_BLUEPRINT_VALUE==null ? 0 : m_BLUEPRINT_VALUE.Length*8)+9+(m_INDEX==null ? 0 : m_INDEX.Length*8)+75+12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)cap);
@@ -69,11 +70,11 @@ namespace ValreRex.ASLL
 		{
 			oop.__n27e57941036901c1dd22e0d4();
 			bool bScanEndTag;
-			using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s=new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "PERSISTENCY-DEPLOYMENT-ELEMENT-REF", false))
+			using(global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml, "PERSISTENCY-DEPLOYMENT-ELEMENT-REF", false))
 			{return ReadXml(s, out bScanEndTag);}
 		}
 
-		internal static unsafe TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGPERSISTENCY_DEPLOYMENT_ELEMENT_REF ReadXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGPERSISTENCY_DEPLOYMENT_ELEMENT_REF ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGPERSISTENCY_DEPLOYMENT_ELEMENT_REF ret=new TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGPERSISTENCY_DEPLOYMENT_ELEMENT_REF();
 			bool bDEST=false; bool bS=false; bool bT=false; bool bBASE=false; bool bBLUEPRINT_VALUE=false; bool bINDEX=false;

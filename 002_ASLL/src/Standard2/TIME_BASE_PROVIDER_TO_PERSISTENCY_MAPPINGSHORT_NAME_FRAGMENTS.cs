@@ -1,12 +1,13 @@
+using ValreRex.Xml.Dialects.F3703;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using d.h;
-using c;
+
 namespace ValreRex.ASLL
 {
 	//<summary>TIME-BASE-PROVIDER-TO-PERSISTENCY-MAPPINGSHORT-NAME-FRAGMENTS</summary>
-	public class TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGSHORT_NAME_FRAGMENTS
+	public partial class TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT=null;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -34,11 +35,11 @@ namespace ValreRex.ASLL
 		{
 			oop.__n27e57941036901c1dd22e0d4();
 			bool bScanEndTag;
-			using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s=new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using(global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{return ReadXml(s, out bScanEndTag);}
 		}
 
-		internal static unsafe TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGSHORT_NAME_FRAGMENTS ReadXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGSHORT_NAME_FRAGMENTS ret=new TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGSHORT_NAME_FRAGMENTS();
 			bScanEndTag=true;

@@ -1,12 +1,14 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3707;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Parser;
-using ValreRex.ASLL.Runtime;
+
+
 
 namespace ValreRex.ASLL
 {
-    public class DDS_PROVIDED_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS
+    public partial class DDS_PROVIDED_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS
     {
         protected List<END_2_END_EVENT_PROTECTION_PROPS> m_END_2_END_EVENT_PROTECTION_PROPS;
         public List<END_2_END_EVENT_PROTECTION_PROPS> END_2_END_EVENT_PROTECTION_PROPS

@@ -1,12 +1,14 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3709;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Parser;
-using ValreRex.ASLL.Runtime;
+
+
 
 namespace ValreRex.ASLL
 {
-    public class DDS_PROVIDED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS
+    public partial class DDS_PROVIDED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

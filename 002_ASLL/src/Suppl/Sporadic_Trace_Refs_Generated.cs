@@ -1,10 +1,12 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3710;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using d;
-using c;
+
  
 namespace ValreRex.ASLL
 {
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = 5 + sTag.Length + 8 + 33 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 44 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)iLen);
@@ -239,7 +241,7 @@ namespace ValreRex.ASLL
  
 namespace ValreRex.ASLL
 {
-    public class SPORADIC_EVENT_TRIGGERINGTRACE_REFS 
+    public partial class SPORADIC_EVENT_TRIGGERINGTRACE_REFS 
     {
         protected List<SPORADIC_EVENT_TRIGGERINGTRACE_REFSTRACE_REF> m_TRACE_REF;
         public List<SPORADIC_EVENT_TRIGGERINGTRACE_REFSTRACE_REF> TRACE_REF { get => m_TRACE_REF;

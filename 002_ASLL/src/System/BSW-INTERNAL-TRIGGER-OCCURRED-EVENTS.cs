@@ -1,5 +1,7 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3720;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 
 namespace ValreRex.ASLL
 {
@@ -97,7 +99,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">XMLStreamWriter instance</param>
         /// <param name="sTag">XML tag used for this instance</param>
         /// <param name="sType">Primitive XML Type</param>
-        internal override void ToXmlInternal(XmlStreamWriter sbXml,
+        internal void ToXmlInternal(XmlStreamWriter sbXml,
             string sTag,
             string sType)
         {
@@ -382,7 +384,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Class for non-primitive typed element sequence BSW_INTERNAL_TRIGGER_OCCURRED_EVENT/CONTEXT-LIMITATION-REFS
     /// </summary>
-    public class BSW_INTERNAL_TRIGGER_OCCURRED_EVENTCONTEXT_LIMITATION_REFS
+    public partial class BSW_INTERNAL_TRIGGER_OCCURRED_EVENTCONTEXT_LIMITATION_REFS
     {
         #region elements
 
@@ -621,7 +623,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Class for non-primitive typed element sequence BSW_INTERNAL_TRIGGER_OCCURRED_EVENT/DISABLED-IN-MODE-IREFS
     /// </summary>
-    public class BSW_INTERNAL_TRIGGER_OCCURRED_EVENTDISABLED_IN_MODE_IREFS
+    public partial class BSW_INTERNAL_TRIGGER_OCCURRED_EVENTDISABLED_IN_MODE_IREFS
     {
         #region elements
 

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3721;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 {
 #pragma warning disable IDE1006
 
-public class SERVICE_INTERFACE_MAPPING_SETINTERFACE_MAPPINGS 
+public partial class SERVICE_INTERFACE_MAPPING_SETINTERFACE_MAPPINGS 
 {
   protected List<SERVICE_INTERFACE_MAPPING> m_SERVICE_INTERFACE_MAPPING;
   public List<SERVICE_INTERFACE_MAPPING> SERVICE_INTERFACE_MAPPING { get { return m_SERVICE_INTERFACE_MAPPING; }  set { m_SERVICE_INTERFACE_MAPPING = value; }}

@@ -1,11 +1,13 @@
+using Scan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3725;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
-using ValreRex.ASLL.Runtime;
+
+
 
 namespace ValreRex.ASLL
 {
-    public class PNC_MAPPINGDYNAMIC_PNC_MAPPING_PDU_GROUP_REFS
+    public partial class PNC_MAPPINGDYNAMIC_PNC_MAPPING_PDU_GROUP_REFS
     {
         protected List<PNC_MAPPINGDYNAMIC_PNC_MAPPING_PDU_GROUP_REFSDYNAMIC_PNC_MAPPING_PDU_GROUP_REF> m_DYNAMIC_PNC_MAPPING_PDU_GROUP_REF;
         
@@ -126,7 +128,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int reserve = 5 + sTag.Length + 8 + 29 + 
                                   5 + (m_S != null ? (m_S.Length * 8) : 0) + 
@@ -237,7 +239,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class PNC_MAPPINGPHYSICAL_CHANNEL_REFS
+    public partial class PNC_MAPPINGPHYSICAL_CHANNEL_REFS
     {
         protected List<PNC_MAPPINGPHYSICAL_CHANNEL_REFSPHYSICAL_CHANNEL_REF> m_PHYSICAL_CHANNEL_REF;
         

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3759;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class UDP_NM_NODETX_NM_PDU_REFS
+  public partial class UDP_NM_NODETX_NM_PDU_REFS
   {
     protected List<UDP_NM_NODETX_NM_PDU_REFSTX_NM_PDU_REF> m_TX_NM_PDU_REF;
 

@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F3763;
 using System.Collections.Generic;
 using System.Runtime;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Unmanaged;
+
 using DM = System.Diagnostics.Debug;
 using static System.Runtime.CompilerServices.MethodImplOptions;
 using static System.Runtime.GCLatencyMode;
@@ -9,7 +10,7 @@ using static d.h.oop;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACESHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACESHORT_NAME_FRAGMENTS
 	{
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -20,7 +21,7 @@ namespace ValreRex.ASLL
 
 		public void ToXml(XmlStreamWriter sbXml,string sTag)
 		{
-			__n27e57941036901c1dd22e0d4();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			WriteContent(sbXml,sTag);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
 		}
@@ -42,13 +43,13 @@ namespace ValreRex.ASLL
 
 		public static DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACESHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			__n27e57941036901c1dd22e0d4();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
-			using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s=new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,"SHORT-NAME-FRAGMENTS",false))
+			using(global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml,"SHORT-NAME-FRAGMENTS",false))
 				return Scan(s,out bool bScanEndTag);
 		}
 
-		internal unsafe static DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACESHORT_NAME_FRAGMENTS Scan(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,out bool bScanEndTag)
+		internal unsafe static DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACESHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s,out bool bScanEndTag)
 		{
 			DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACESHORT_NAME_FRAGMENTS i=new DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACESHORT_NAME_FRAGMENTS();
 			bScanEndTag=true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3765;
 using System.Diagnostics;
 
 namespace ValreRex.ASLL
@@ -57,7 +58,7 @@ namespace ValreRex.ASLL
         {
             ToXml(sbXml, sTag, sType, false);
         }
-        internal override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType, bool bSingleLine)
+        internal void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType, bool bSingleLine)
         {
             string m_name = "BINARY-MANIFEST-PROVIDE-RESOURCE";
             System.Diagnostics.Debug.Assert(sTag != null && sType != null, "Null arguments not allowed");
@@ -137,13 +138,13 @@ namespace ValreRex.ASLL
         public static BINARY_MANIFEST_PROVIDE_RESOURCE FromXml(string sXml)
         {
             System.Diagnostics.Debug.Assert(sXml != null, "Null argument not allowed");
-            using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "BINARY-MANIFEST-PROVIDE-RESOURCE", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "BINARY-MANIFEST-PROVIDE-RESOURCE", false))
             {
                 bool b;
                 return (FromXml(s, out b));
             }
         }
-        internal static BINARY_MANIFEST_PROVIDE_RESOURCE FromXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal static BINARY_MANIFEST_PROVIDE_RESOURCE FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var inst = new BINARY_MANIFEST_PROVIDE_RESOURCE();
             bool bDetectS = false;

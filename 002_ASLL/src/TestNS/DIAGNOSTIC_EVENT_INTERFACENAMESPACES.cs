@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F3768;
 namespace ValreRex.ASLL
 {
 	using System.Collections.Generic;
 	using ValreRex.Xml.Helper;
 	using System.Diagnostics;
 
-	public class DIAGNOSTIC_EVENT_INTERFACENAMESPACES
+	public partial class DIAGNOSTIC_EVENT_INTERFACENAMESPACES
 	{
 		protected System.Collections.Generic.List<SYMBOL_PROPS> m_SYMBOL_PROPS;
 
@@ -22,7 +23,7 @@ namespace ValreRex.ASLL
 
 		public static DIAGNOSTIC_EVENT_INTERFACENAMESPACES FromXml(string sXml)
 		{
-			using (ValreRex.Xml.Helper.XmlParseTool.XmlParser p = new ValreRex.Xml.Helper.XmlParseTool.XmlParser(sXml, "NAMESPACES", false))
+			using (ValreRex.Xml.Helper.global::Native.XmlStreamScanner p = new ValreRex.Xml.Helper.global::Native.XmlStreamScanner(sXml, "NAMESPACES", false))
 			{
 				bool bScanEndTag;
 				DIAGNOSTIC_EVENT_INTERFACENAMESPACES asll = FromXmlEx(p, out bScanEndTag);
@@ -50,7 +51,7 @@ namespace ValreRex.ASLL
 			sbXml.FinishTag(sTag);
 		}
 
-		internal static DIAGNOSTIC_EVENT_INTERFACENAMESPACES FromXmlEx(XmlParseTool.XmlParser p, out bool bScanEndTag)
+		internal static DIAGNOSTIC_EVENT_INTERFACENAMESPACES FromXmlEx(global::Native.XmlStreamScanner p, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_EVENT_INTERFACENAMESPACES asll = new DIAGNOSTIC_EVENT_INTERFACENAMESPACES();
 			bScanEndTag = true;

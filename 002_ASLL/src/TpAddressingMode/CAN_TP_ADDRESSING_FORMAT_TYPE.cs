@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F3796;
 using System.Xml;
 
 using xml = global::ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CAN_TP_ADDRESSING_FORMAT_TYPE : ARObjectBase
+    public partial class CAN_TP_ADDRESSING_FORMAT_TYPE : ARObjectBase
     {
         protected CAN_TP_ADDRESSING_FORMAT_TYPE__SIMPLE m_Value;
 
@@ -27,7 +28,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __ToXml(xml::XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(xml::XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 29 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)iLength);
@@ -56,10 +57,10 @@ namespace ValreRex.ASLL
         public static CAN_TP_ADDRESSING_FORMAT_TYPE FromXml(string sXml)
         {
             Xml.AssemblyPublicKeyToken.ToXml();
-            using (var r = new xml::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CAN-TP-ADDRESSING-FORMAT-TYPE", false)) return _FromXml(r, out _);
+            using (var r = new global::Native.XmlStreamScanner(sXml, "CAN-TP-ADDRESSING-FORMAT-TYPE", false)) return _FromXml(r, out _);
         }
 
-        internal static unsafe CAN_TP_ADDRESSING_FORMAT_TYPE _FromXml(xml::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff r, out bool bScanEndTag)
+        internal static unsafe CAN_TP_ADDRESSING_FORMAT_TYPE _FromXml(global::Native.XmlStreamScanner r, out bool bScanEndTag)
         {
             var obj = new CAN_TP_ADDRESSING_FORMAT_TYPE();
             bool H___S; H___S = false;

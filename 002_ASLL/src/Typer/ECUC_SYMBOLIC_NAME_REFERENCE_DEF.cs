@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3806;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-	public class ECUC_SYMBOLIC_NAME_REFERENCE_DEF : ARIdentifiable
+	public partial class ECUC_SYMBOLIC_NAME_REFERENCE_DEF : ARIdentifiable
 	{
 		protected ECUC_SYMBOLIC_NAME_REFERENCE_DEFSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected ECUC_SYMBOLIC_NAME_REFERENCE_DEFRELATED_TRACE_ITEM_REF m_RELATED_TRACE_ITEM_REF;
@@ -47,7 +49,7 @@ namespace ValreRex.ASLL {
 			{WriteXml(sbXml, sTag, sType);sbXml.Append((char)13)
 .Append((char)10);}
 		}
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLen = 5+sTag.Length+5+(m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+8+(m_UUID!=null?m_UUID.Length*8:0)+32+12;
 			sbXml.Require((uint)iLen);

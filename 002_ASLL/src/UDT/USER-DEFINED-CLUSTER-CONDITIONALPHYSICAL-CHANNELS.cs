@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3810;
 using System;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper; using ValreRex.Xml.Scanning;
-using ValreRex.ASLL.Internal;
+
 
 namespace ValreRex.ASLL {
-  public class USER_DEFINED_CLUSTER_CONDITIONALPHYSICAL_CHANNELS {
+  public partial class USER_DEFINED_CLUSTER_CONDITIONALPHYSICAL_CHANNELS {
     protected List<ARIdentifiable> m_Choice;
     public List<ARIdentifiable> Choice {
       get {return m_Choice;}

@@ -1,9 +1,11 @@
+using XmlParser_UCS2 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3826;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
     using C = ValreRex.Xml.Helper.XmlStringHelper;
     using I = ValreRex.Xml.Helper.XmlErrHandlerInterface;
     
-    public class DIAGNOSTIC_SERVICE_GENERIC_MAPPINGPROCESS_REF : ARRefBase {
+    public partial class DIAGNOSTIC_SERVICE_GENERIC_MAPPINGPROCESS_REF : ARRefBase {
         
         protected PROCESS_DESIGN__SUBTYPES_ENUM m_DEST;
         
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL {
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
         
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
             int sn = (5 + sTag.Length + 8 + 14 + 5 + (((object)(this.m_S) != null) ? (this.m_S.Length * 8):0) + 5 + (((object)(this.m_T) != null) ? (this.m_T.Length * 8):0) + 8 + (((object)(this.m_BASE) != null) ? (this.m_BASE.Length * 8):0) + 19 + (((object)(this.m_BLUEPRINT_VALUE) != null) ? (this.m_BLUEPRINT_VALUE.Length * 8):0) + 9 + (((object)(this.m_INDEX) != null) ? (this.m_INDEX.Length * 8):0) + 45 + 12);
             sbXml.__n25847212264bcb4a2fbc2383(((uint)(sn)));
             sbXml.__n34ba19e9bfdbd1b774bd8080('<');

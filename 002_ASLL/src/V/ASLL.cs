@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3827;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS
+    public partial class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS
     {
         protected List<SWC_INTERNAL_BEHAVIOR> m_SWC_INTERNAL_BEHAVIOR;
         
@@ -174,7 +176,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType)
         {
             int length =
                  5 + sTag.Length + 8 +
@@ -404,7 +406,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEHARDWARE_ELEMENT_REFS
+    public partial class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEHARDWARE_ELEMENT_REFS
     {
         protected List<COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEHARDWARE_ELEMENT_REFSHARDWARE_ELEMENT_REF> m_HARDWARE_ELEMENT_REF;
         

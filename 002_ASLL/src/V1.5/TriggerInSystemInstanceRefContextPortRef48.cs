@@ -1,9 +1,11 @@
-using XmlScanning;
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3831;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class TRIGGER_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF : ARRefBase
+	public partial class TRIGGER_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF : ARRefBase
 	{
 		protected PORT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 
@@ -35,12 +37,12 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			CheckThread();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXml1(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int size = 5 + sTag.Length + 8 + 32 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 46 + 12;
 			sbXml.PreExpandSizeAdviceWH((uint)size);
@@ -96,7 +98,7 @@ namespace ValreRex.ASLL
 
 		public static TRIGGER_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF FromXml(string sXml)
 		{
-			CheckThread();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using XmlScan xmlScan = new XmlScan(sXml, "CONTEXT-PORT-REF", false);
 			return FromXml(xmlScan, out var _);
 		}

@@ -1,3 +1,5 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3847;
 #pragma warning disable
 
 using System;
@@ -8,11 +10,11 @@ using System.Xml;
 using System.Xml.XPath;
 
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 
 namespace ValreRex.ASLL
 {
-	public class SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_EVENT_REFS
+	public partial class SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_EVENT_REFS
 	{
 		protected System.Collections.Generic.List<SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_EVENT_REFSSCOPE_EVENT_REF> m_SCOPE_EVENT_REF;
 
@@ -190,7 +192,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 		
-        internal override void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml, string sTag, string sType )
+        internal void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			//------------
 			// Öffnendes Tag
@@ -448,7 +450,7 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	public class SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_REFS
+	public partial class SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_REFS
 	{
 		protected System.Collections.Generic.List<SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_REFSSCOPE_REF> m_SCOPE_REF;
 

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3852;
 using System;
 using System.Linq;
 using ValreRex.Toolbox.DevTools;
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_PER_INSTANCE_MEMORY_POLICY : ARObjectBase
+    public partial class BSW_PER_INSTANCE_MEMORY_POLICY : ARObjectBase
     {
         protected BOOLEAN m_ENABLE_TAKE_ADDRESS;
         protected BSW_PER_INSTANCE_MEMORY_POLICYAR_TYPED_PER_INSTANCE_MEMORY_REF m_AR_TYPED_PER_INSTANCE_MEMORY_REF;
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlBase(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlBase(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLen = 5 + sTag.Length + 5
                 + ((m_S != null)?m_S.Length * 8:0)

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3884;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Xml;
@@ -7,7 +8,7 @@ using System.Xml.XPath;
 
 namespace ValreRex.ASLL
 {
-  public class
+  public partial class
   EVENT_IN_EXECUTABLE_INSTANCE_REF
 : ARObjectBase
   {
@@ -83,7 +84,7 @@ namespace ValreRex.ASLL
       }
     }
 
-    internal override void WriteXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       int __size = 5 + sTag.Length + 5 + ((m_S!=null) ? m_S.Length * 8 : 0) + 5 + ((m_T!=null) ? m_T.Length * 8 : 0)
 + 32 + 12;
@@ -115,10 +116,10 @@ namespace ValreRex.ASLL
     #region Scanning
     public static EVENT_IN_EXECUTABLE_INSTANCE_REF FromXml(string sXml)
     {
-      unsafe { d.h.oop.__n27e57941036901c1dd22e0d4(); using(var y = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "EVENT-IN-EXECUTABLE-INSTANCE-REF", false)) return ScanXml(y, out _); }
+      unsafe { d.h.oop.__n27e57941036901c1dd22e0d4(); using(var y = new global::Native.XmlStreamScanner(sXml, "EVENT-IN-EXECUTABLE-INSTANCE-REF", false)) return ScanXml(y, out _); }
     }
 
-    internal static unsafe EVENT_IN_EXECUTABLE_INSTANCE_REF ScanXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+    internal static unsafe EVENT_IN_EXECUTABLE_INSTANCE_REF ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       EVENT_IN_EXECUTABLE_INSTANCE_REF x = new EVENT_IN_EXECUTABLE_INSTANCE_REF();
       bool __hasS = false, __hasT = false;

@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3891;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class TRANSMISSION_MODE_TIMING : ARObjectBase
+	public partial class TRANSMISSION_MODE_TIMING : ARObjectBase
 	{
 		protected CYCLIC_TIMING m_CYCLIC_TIMING;
 		protected EVENT_CONTROLLED_TIMING m_EVENT_CONTROLLED_TIMING;
@@ -16,7 +18,7 @@ namespace ValreRex.ASLL
 			XmlWrite( sbXml, sTag, sType );
 			sbXml.Write( '\r', '\n' );
 		}
-		internal override void XmlWrite( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void XmlWrite( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int iCapacity =
 				5 +

@@ -1,8 +1,10 @@
+using _Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3897;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class 
+	public partial class 
 		COUPLING_PORT_CONNECTIONNODE_PORTS 
 	{
 		protected 

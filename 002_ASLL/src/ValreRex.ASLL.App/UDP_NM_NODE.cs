@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3902;
 namespace ValreRex.ASLL
 {
-    using ValreRex.ASLL.Internal;
-    using ValreRex.ASLL.Runtime;
+
+
     using ValreRex.Xml.Helper;
-    public class UDP_NM_NODE : ARIdentifiable
+    public partial class UDP_NM_NODE : ARIdentifiable
     {
         protected UDP_NM_NODESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected UDP_NM_NODECONTROLLER_REF m_CONTROLLER_REF;
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL
             WriteXml(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int size = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_UUID == null ? 0 : m_UUID.Length * 8) + 11 + 12;
             sbXml.Alloc((uint)size);

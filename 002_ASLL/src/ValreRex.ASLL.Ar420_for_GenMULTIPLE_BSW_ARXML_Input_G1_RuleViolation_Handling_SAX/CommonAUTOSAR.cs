@@ -1,9 +1,11 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3903;
 namespace ValreRex.ASLL {
   using Xml.Helper;
 
   #region SubOrMetaClass
   //P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFCONTEXT_ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE_REF
-  public class P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFCONTEXT_ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE_REF : ARRefBase
+  public partial class P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFCONTEXT_ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE_REF : ARRefBase
   {
     protected ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL {
       sbXml.Append('\r', '\n');
     }
 
-    internal override void ToXml_Core(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXml_Core(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nBuffer = 5 + sTag.Length + 8 + 42 + 5 + (m_S != null? m_S.Length*8: 0) + 5 + (m_T != null? m_T.Length*8: 0) + 8 + (m_BASE != null? m_BASE.Length*8: 0) + 19 + (m_BLUEPRINT_VALUE != null? m_BLUEPRINT_VALUE.Length*8: 0) + 9 + (m_INDEX != null? m_INDEX.Length*8: 0) + 110 + 12;
       sbXml.EnsureBuffer((uint)nBuffer);
@@ -190,7 +192,7 @@ namespace ValreRex.ASLL {
   }
 
   //P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF
-  public class P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF : ARRefBase
+  public partial class P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF : ARRefBase
   {
     protected SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -214,7 +216,7 @@ namespace ValreRex.ASLL {
       sbXml.Append('\r', '\n');
     }
 
-    internal override void ToXml_Core(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXml_Core(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nBuffer = 5 + sTag.Length + 8 + 22 + 5 + (m_S != null? m_S.Length*8: 0) + 5 + (m_T != null? m_T.Length*8: 0) + 8 + (m_BASE != null? m_BASE.Length*8: 0) + 19 + (m_BLUEPRINT_VALUE != null? m_BLUEPRINT_VALUE.Length*8: 0) + 9 + (m_INDEX != null? m_INDEX.Length*8: 0) + 90 + 12;
       sbXml.EnsureBuffer((uint)nBuffer);

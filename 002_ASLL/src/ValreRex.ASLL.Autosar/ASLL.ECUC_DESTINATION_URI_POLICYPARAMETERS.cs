@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F3905;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class ECUC_DESTINATION_URI_POLICYPARAMETERS
+	public partial class ECUC_DESTINATION_URI_POLICYPARAMETERS
 	{
 		protected System.Collections.Generic.List<ARIdentifiable> m_Choice;
 		public List<ARIdentifiable> Choice
@@ -63,13 +64,13 @@ namespace ValreRex.ASLL
 		public static ECUC_DESTINATION_URI_POLICYPARAMETERS FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff cXmlScanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "PARAMETERS", false))
+			using(global::Native.XmlStreamScanner cXmlScanner = new global::Native.XmlStreamScanner(sXml, "PARAMETERS", false))
 			{
 				bool bScanEndTag;
 				return fsu(cXmlScanner, out bScanEndTag);
 			}
 		}
-		internal static unsafe ECUC_DESTINATION_URI_POLICYPARAMETERS fsu(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff cXmlScanner, out bool bScanEndTag)
+		internal static unsafe ECUC_DESTINATION_URI_POLICYPARAMETERS fsu(global::Native.XmlStreamScanner cXmlScanner, out bool bScanEndTag)
 		{
 			var cECUC_DESTINATION_URI_POLICYPARAMETERS = new ECUC_DESTINATION_URI_POLICYPARAMETERS();
 			bScanEndTag = true;

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F3906;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-	public class ECUC_URI_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES
+	public partial class ECUC_URI_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES
 	{
 		protected System.Collections.Generic.List<ECUC_IMPLEMENTATION_CONFIGURATION_CLASS> m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS;
 		public System.Collections.Generic.List<ECUC_IMPLEMENTATION_CONFIGURATION_CLASS> ECUC_IMPLEMENTATION_CONFIGURATION_CLASS
@@ -43,13 +44,13 @@ namespace ValreRex.ASLL
 
 		public static ECUC_URI_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES FromXml(string sXml)
 		{
-			using (var s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "IMPLEMENTATION-CONFIG-CLASSES", false))
+			using (var s = new global::Native.XmlStreamScanner(sXml, "IMPLEMENTATION-CONFIG-CLASSES", false))
 			{
 				return FromXml_(s, out bool t);
 			}
 		}
 
-		internal unsafe static ECUC_URI_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES FromXml_(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+		internal unsafe static ECUC_URI_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES FromXml_(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			bScanEndTag = true;
 
@@ -141,7 +142,7 @@ namespace ValreRex.ASLL
 		}
 	} // End class "ECUC_URI_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES"
 
-	public class ECUC_URI_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES
+	public partial class ECUC_URI_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES
 	{
 		protected System.Collections.Generic.List<ECUC_MULTIPLICITY_CONFIGURATION_CLASS> m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS;
 		public System.Collections.Generic.List<ECUC_MULTIPLICITY_CONFIGURATION_CLASS> ECUC_MULTIPLICITY_CONFIGURATION_CLASS
@@ -182,13 +183,13 @@ namespace ValreRex.ASLL
 
 		public static ECUC_URI_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES FromXml(string sXml)
 		{
-			using (var s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "MULTIPLICITY-CONFIG-CLASSES", false))
+			using (var s = new global::Native.XmlStreamScanner(sXml, "MULTIPLICITY-CONFIG-CLASSES", false))
 			{
 				return FromXml_(s, out bool t);
 			}
 		}
 
-		internal unsafe static ECUC_URI_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES FromXml_(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+		internal unsafe static ECUC_URI_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES FromXml_(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			bScanEndTag = true;
 
@@ -278,7 +279,7 @@ namespace ValreRex.ASLL
 		}
 	} // End class "ECUC_URI_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES"
 
-	public class ECUC_URI_REFERENCE_DEFVALUE_CONFIG_CLASSES
+	public partial class ECUC_URI_REFERENCE_DEFVALUE_CONFIG_CLASSES
 	{
 		protected System.Collections.Generic.List<ECUC_VALUE_CONFIGURATION_CLASS> m_ECUC_VALUE_CONFIGURATION_CLASS;
 		public System.Collections.Generic.List<ECUC_VALUE_CONFIGURATION_CLASS> ECUC_VALUE_CONFIGURATION_CLASS
@@ -319,13 +320,13 @@ namespace ValreRex.ASLL
 
 		public static ECUC_URI_REFERENCE_DEFVALUE_CONFIG_CLASSES FromXml(string sXml)
 		{
-			using (var s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "VALUE-CONFIG-CLASSES", false))
+			using (var s = new global::Native.XmlStreamScanner(sXml, "VALUE-CONFIG-CLASSES", false))
 			{
 				return FromXml_(s, out bool t);
 			}
 		}
 
-		internal unsafe static ECUC_URI_REFERENCE_DEFVALUE_CONFIG_CLASSES FromXml_(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+		internal unsafe static ECUC_URI_REFERENCE_DEFVALUE_CONFIG_CLASSES FromXml_(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			bScanEndTag = true;
 

@@ -1,13 +1,14 @@
+using ValreRex.Xml.Dialects.F3908;
 namespace ValreRex.ASLL {
     using System;
     using Value = System.String;
     using Enums = DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS__SUBTYPES_ENUM;
     using Sys = System;
     using XML = ValreRex.Xml.Helper;
-    using CLS;
 
 
-    public class DIAGNOSTIC_CONTROL_DTC_SETTINGDTC_SETTING_CLASS_REF : ARRefBase {
+
+    public partial class DIAGNOSTIC_CONTROL_DTC_SETTINGDTC_SETTING_CLASS_REF : ARRefBase {
 
 
 
@@ -53,7 +54,7 @@ namespace ValreRex.ASLL {
         /// Serializes DIAGNOSTIC_CONTROL_DTC_SETTINGDTC_SETTING_CLASS_REF to XML
         /// </summary>
         /// <param name="sbXml">The stream to serialize to</param>
-        internal override void TO_XML(XML.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void TO_XML(XML.XmlStreamWriter sbXml, string sTag, string sType) {
             int i_BufferSize = (
                     5
                   + sTag.Length + 8
@@ -123,7 +124,7 @@ namespace ValreRex.ASLL {
         /// </summary>
         /// <param name="sXml">The xml to deserialize from</param>
         public static DIAGNOSTIC_CONTROL_DTC_SETTINGDTC_SETTING_CLASS_REF FromXml(string sXml) {
-            using (XML.XmlWalk sw = new XML.XmlWalk(sXml, "DTC-SETTING-CLASS-REF", false)) {
+            using (global::Native.XmlStreamScanner sw = new global::Native.XmlStreamScanner(sXml, "DTC-SETTING-CLASS-REF", false)) {
                 Boolean bScanEndTag;
                 return FROM_XML(sw, out bScanEndTag);
             }
@@ -134,7 +135,7 @@ namespace ValreRex.ASLL {
         /// </summary>
         /// <param name="s">The stream to deserialize from</param>
         /// <param name="bScanEndTag">true if the outer tag allows for an element mismatch and requires scan up to its own end tag</param>
-        internal static unsafe DIAGNOSTIC_CONTROL_DTC_SETTINGDTC_SETTING_CLASS_REF FROM_XML(XML.XmlWalk s, out Boolean bScanEndTag) {
+        internal static unsafe DIAGNOSTIC_CONTROL_DTC_SETTINGDTC_SETTING_CLASS_REF FROM_XML(global::Native.XmlStreamScanner s, out Boolean bScanEndTag) {
             DIAGNOSTIC_CONTROL_DTC_SETTINGDTC_SETTING_CLASS_REF o = new DIAGNOSTIC_CONTROL_DTC_SETTINGDTC_SETTING_CLASS_REF();
 
 

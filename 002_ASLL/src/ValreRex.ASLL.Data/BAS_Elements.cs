@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3911;
 using System;
 
 namespace ValreRex.ASLL
@@ -5,7 +6,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// I-SIGNAL-TYPE-ENUM
 	/// </summary>
-	public class I_SIGNAL_TYPE_ENUM : ARObjectBase
+	public partial class I_SIGNAL_TYPE_ENUM : ARObjectBase
 	{
 		/// <summary>Value</summary>
 		protected I_SIGNAL_TYPE_ENUM__SIMPLE	m_Value;
@@ -23,7 +24,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 		
-		internal override void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLen = (int)(
 				5 + sTag.Length
@@ -64,14 +65,14 @@ namespace ValreRex.ASLL
 		{
 			ToolboxCheck.Ensure();
 			
-			using(XmlParsing.Scanner s = new XmlParsing.Scanner(sXml, "I-SIGNAL-TYPE-ENUM", false))
+			using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "I-SIGNAL-TYPE-ENUM", false))
 			{
 				bool bScanEndTag;
 				return CreateI_SIGNAL_TYPE_ENUM(s, out bScanEndTag);
 			}
 		}
 		
-		internal static unsafe I_SIGNAL_TYPE_ENUM CreateI_SIGNAL_TYPE_ENUM(XmlParsing.Scanner s, out bool bScanEndTag)
+		internal static unsafe I_SIGNAL_TYPE_ENUM CreateI_SIGNAL_TYPE_ENUM(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			I_SIGNAL_TYPE_ENUM obj = new I_SIGNAL_TYPE_ENUM();
 			bool flagS = false;
@@ -150,7 +151,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 		
-		internal override void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLen = (int)(
 				5 + sTag.Length
@@ -191,14 +192,14 @@ namespace ValreRex.ASLL
 		{
 			ToolboxCheck.Ensure();
 			
-			using(XmlParsing.Scanner s = new XmlParsing.Scanner(sXml, "IKE-AUTHENTICATION-METHOD-ENUM", false))
+			using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "IKE-AUTHENTICATION-METHOD-ENUM", false))
 			{
 				bool bScanEndTag;
 				return CreateIKE_AUTHENTICATION_METHOD_ENUM(s, out bScanEndTag);
 			}
 		}
 		
-		internal static unsafe IKE_AUTHENTICATION_METHOD_ENUM CreateIKE_AUTHENTICATION_METHOD_ENUM(XmlParsing.Scanner s, out bool bScanEndTag)
+		internal static unsafe IKE_AUTHENTICATION_METHOD_ENUM CreateIKE_AUTHENTICATION_METHOD_ENUM(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			IKE_AUTHENTICATION_METHOD_ENUM obj = new IKE_AUTHENTICATION_METHOD_ENUM();
 			bool flagS = false;
@@ -259,7 +260,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// INTEGER
 	/// </summary>
-	public class INTEGER : ARObjectBase
+	public partial class INTEGER : ARObjectBase
 	{
 		/// <summary>Value</summary>
 		protected string	m_Value;
@@ -277,7 +278,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 		
-		internal override void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLen = (int)(
 				5 + sTag.Length
@@ -318,14 +319,14 @@ namespace ValreRex.ASLL
 		{
 			ToolboxCheck.Ensure();
 			
-			using(XmlParsing.Scanner s = new XmlParsing.Scanner(sXml, "INTEGER", false))
+			using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "INTEGER", false))
 			{
 				bool bScanEndTag;
 				return CreateINTEGER(s, out bScanEndTag);
 			}
 		}
 		
-		internal static unsafe INTEGER CreateINTEGER(XmlParsing.Scanner s, out bool bScanEndTag)
+		internal static unsafe INTEGER CreateINTEGER(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			INTEGER obj = new INTEGER();
 			bool flagS = false;
@@ -404,7 +405,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 		
-		internal override void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLen = (int)(
 				5 + sTag.Length
@@ -445,14 +446,14 @@ namespace ValreRex.ASLL
 		{
 			ToolboxCheck.Ensure();
 			
-			using(XmlParsing.Scanner s = new XmlParsing.Scanner(sXml, "INTERVAL-TYPE-ENUM", false))
+			using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "INTERVAL-TYPE-ENUM", false))
 			{
 				bool bScanEndTag;
 				return CreateINTERVAL_TYPE_ENUM(s, out bScanEndTag);
 			}
 		}
 		
-		internal static unsafe INTERVAL_TYPE_ENUM CreateINTERVAL_TYPE_ENUM(XmlParsing.Scanner s, out bool bScanEndTag)
+		internal static unsafe INTERVAL_TYPE_ENUM CreateINTERVAL_TYPE_ENUM(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			INTERVAL_TYPE_ENUM obj = new INTERVAL_TYPE_ENUM();
 			bool flagS = false;
@@ -513,7 +514,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// IP4-ADDRESS-STRING
 	/// </summary>
-	public class IP4_ADDRESS_STRING : ARObjectBase
+	public partial class IP4_ADDRESS_STRING : ARObjectBase
 	{
 		/// <summary>Value</summary>
 		protected string	m_Value;
@@ -531,7 +532,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 		
-		internal override void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLen = (int)(
 				5 + sTag.Length
@@ -572,14 +573,14 @@ namespace ValreRex.ASLL
 		{
 			ToolboxCheck.Ensure();
 			
-			using(XmlParsing.Scanner s = new XmlParsing.Scanner(sXml, "IP4-ADDRESS-STRING", false))
+			using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "IP4-ADDRESS-STRING", false))
 			{
 				bool bScanEndTag;
 				return CreateIP4_ADDRESS_STRING(s, out bScanEndTag);
 			}
 		}
 		
-		internal static unsafe IP4_ADDRESS_STRING CreateIP4_ADDRESS_STRING(XmlParsing.Scanner s, out bool bScanEndTag)
+		internal static unsafe IP4_ADDRESS_STRING CreateIP4_ADDRESS_STRING(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			IP4_ADDRESS_STRING obj = new IP4_ADDRESS_STRING();
 			bool flagS = false;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3913;
 using ValreRex.Xml.Helper;
 
 using System.Runtime.CompilerServices;
@@ -40,12 +42,12 @@ namespace ValreRex.ASLL
 
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
-      adrdBegin();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
       sbXml.WriteString("\r\n");
     }
 
-    internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int lSize = 5 + sTag.Length + 5 
                 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 41 
@@ -84,7 +86,7 @@ namespace ValreRex.ASLL
 
     public static CAN_CONTROLLER_CONFIGURATION_REQUIREMENTS FromXml(string sXml)
     {
-      adrdBegin();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (XmlScanner s = new XmlScanner(sXml, "CAN-CONTROLLER-CONFIGURATION-REQUIREMENTS", false))
       {
         return bvw(s, out _);

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3914;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -17,7 +19,7 @@ namespace ValreRex.ASLL
             ToXml_(sbXml, sTag, sType);
             sbXml.W('\r', '\n');
         }
-        internal override void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
         {
             var al = 5 + sTag.Length + 8 + 23
        /* DEST*/
@@ -192,7 +194,7 @@ namespace ValreRex.ASLL
             return o;
         }
     }
-    public class PDU_ACTIVATION_ROUTING_GROUPI_PDU_IDENTIFIER_UDP_REFS
+    public partial class PDU_ACTIVATION_ROUTING_GROUPI_PDU_IDENTIFIER_UDP_REFS
     {
         protected List<PDU_ACTIVATION_ROUTING_GROUPI_PDU_IDENTIFIER_UDP_REFSI_PDU_IDENTIFIER_UDP_REF> m_I_PDU_IDENTIFIER_UDP_REF;
 

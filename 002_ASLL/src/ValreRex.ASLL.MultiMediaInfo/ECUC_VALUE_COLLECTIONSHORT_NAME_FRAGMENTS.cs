@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3921;
 using System;
 using ValreRex.ASLL;
-using ValreRex.ASLL.Internal;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class ECUC_VALUE_COLLECTIONSHORT_NAME_FRAGMENTS
+	public partial class ECUC_VALUE_COLLECTIONSHORT_NAME_FRAGMENTS
 	{
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

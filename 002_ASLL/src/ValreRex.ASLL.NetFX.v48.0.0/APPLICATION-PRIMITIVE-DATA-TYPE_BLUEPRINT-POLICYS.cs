@@ -1,3 +1,5 @@
+using XmlSource = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3922;
 namespace ValreRex.ASLL
 {
   #region usings
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
 
   #endregion
 
-  public class APPLICATION_PRIMITIVE_DATA_TYPEBLUEPRINT_POLICYS
+  public partial class APPLICATION_PRIMITIVE_DATA_TYPEBLUEPRINT_POLICYS
   {
     protected List<ARObjectBase> m_Choice;
     public List<ARObjectBase> Choice

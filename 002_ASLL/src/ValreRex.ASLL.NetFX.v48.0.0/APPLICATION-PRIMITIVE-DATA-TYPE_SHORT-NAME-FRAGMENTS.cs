@@ -1,3 +1,5 @@
+using XmlSource = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3923;
 namespace ValreRex.ASLL
 {
   #region usings
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
 
   #endregion
 
-  public class APPLICATION_PRIMITIVE_DATA_TYPESHORT_NAME_FRAGMENTS
+  public partial class APPLICATION_PRIMITIVE_DATA_TYPESHORT_NAME_FRAGMENTS
   {
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
     public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

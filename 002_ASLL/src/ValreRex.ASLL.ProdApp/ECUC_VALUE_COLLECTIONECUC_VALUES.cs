@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3924;
 using System;
 using ValreRex.ASLL;
-using ValreRex.ASLL.Internal;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class ECUC_VALUE_COLLECTIONECUC_VALUES
+	public partial class ECUC_VALUE_COLLECTIONECUC_VALUES
 	{
 		protected System.Collections.Generic.List<ECUC_MODULE_CONFIGURATION_VALUES_REF_CONDITIONAL> m_ECUC_MODULE_CONFIGURATION_VALUES_REF_CONDITIONAL;
 

@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3925;
 using System;
 using ValreRex.ASLL;
-using ValreRex.ASLL.Internal;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class ECUC_VALUE_COLLECTIONECU_EXTRACT_REF : ARRefBase
+	public partial class ECUC_VALUE_COLLECTIONECU_EXTRACT_REF : ARRefBase
 	{
 		private const Error DuplicateAttributeError = (Error)29;
 
@@ -46,7 +48,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 8 + 6 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 36 + 12;
 			sbXml.EnsureCapacity((uint)num);

@@ -1,3 +1,5 @@
+using XmlScanw = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3929;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Collections.Generic;
@@ -17,7 +19,7 @@ using System.Diagnostics.Contracts;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_INTERRUPT_ENTITYMANAGED_MODE_GROUPS
+    public partial class BSW_INTERRUPT_ENTITYMANAGED_MODE_GROUPS
     {
         protected List<ValreRex.ASLL.MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONAL> m_MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONAL;
 
@@ -181,7 +183,7 @@ namespace ValreRex.ASLL
     /// SCHEDULER-NAME-PREFIX-REF 
     /// </summary>
 
-    public class BSW_INTERRUPT_ENTITYSCHEDULER_NAME_PREFIX_REF : ARRefBase
+    public partial class BSW_INTERRUPT_ENTITYSCHEDULER_NAME_PREFIX_REF : ARRefBase
     {
         protected BSW_SCHEDULER_NAME_PREFIX__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -208,7 +210,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             uint nLen = 1 + 4 + (uint)sTag.Length // <SCHEDULER-NAME-PREFIX-REF
                 + 8 + 25

@@ -1,7 +1,9 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3946;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class APPLICATION_ASSOC_MAP_ELEMENT_VALUE_SPECIFICATIONKEY
+    public partial class APPLICATION_ASSOC_MAP_ELEMENT_VALUE_SPECIFICATIONKEY
     {
         protected ARObjectBase m_Choice;
 

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F3948;
 using ns = ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class APPLICATION_ENTRYFRAME_TRIGGERING_REF : ARRefBase
+	public partial class APPLICATION_ENTRYFRAME_TRIGGERING_REF : ARRefBase
 	{
 		#region Properties
 		protected LIN_FRAME_TRIGGERING__SUBTYPES_ENUM m_DEST;
@@ -44,13 +45,13 @@ namespace ValreRex.ASLL
 		#region new parsing code
 		public static APPLICATION_ENTRYFRAME_TRIGGERING_REF FromXml( string sXml )
 		{
-			using (ns.XmlScanner s = new ns.XmlScanner( sXml, "FRAME-TRIGGERING-REF", false ))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner( sXml, "FRAME-TRIGGERING-REF", false ))
 			{
 				bool b;
 				return FromXml( s, out b);
 			}
 		}
-		internal static unsafe APPLICATION_ENTRYFRAME_TRIGGERING_REF FromXml( ns.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe APPLICATION_ENTRYFRAME_TRIGGERING_REF FromXml( global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			APPLICATION_ENTRYFRAME_TRIGGERING_REF obj = new APPLICATION_ENTRYFRAME_TRIGGERING_REF();
 			bool bDEST = false;

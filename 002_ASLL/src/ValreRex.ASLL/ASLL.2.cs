@@ -1,14 +1,16 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3961;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using ValreRex.Xml.Helper;
 using d.h;
 
 namespace ValreRex.ASLL
 {
   /// <summary> EXECUTION-DEPENDENCY</summary>
-  public class EXECUTION_DEPENDENCY:ARObjectBase
+  public partial class EXECUTION_DEPENDENCY:ARObjectBase
   {
     /// <summary>PROCESS-STATE-IREF 1..1</summary>
     protected MODE_IN_PROCESS_INSTANCE_REF m_PROCESS_STATE_IREF = null;
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL
       sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
     }
 
-    internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,string sTag,string sType)
+    internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,string sTag,string sType)
     {
        int iSize;
        iSize= (5+sTag.Length+5+(this.m_S!=null?this.m_S.Length*8:0)+5+(this.m_T!=null?this.m_T.Length*8:0)+20+12);
@@ -108,7 +110,7 @@ namespace ValreRex.ASLL
   }// EXECUTION_DEPENDENCY
 
   /// <summary>EXECUTION-ORDER-CONSTRAINT/SHORT-NAME-FRAGMENTS</summary>
-  public class EXECUTION_ORDER_CONSTRAINTSHORT_NAME_FRAGMENTS
+  public partial class EXECUTION_ORDER_CONSTRAINTSHORT_NAME_FRAGMENTS
   {
     /// <summary>SHORT-NAME-FRAGMENT *</summary>
     protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;
@@ -182,7 +184,7 @@ namespace ValreRex.ASLL
 
 
   /// <summary>EXECUTION-ORDER-CONSTRAINT/TRACE-REF</summary>
-  public class EXECUTION_ORDER_CONSTRAINTTRACE_REFSTRACE_REF:ARRefBase
+  public partial class EXECUTION_ORDER_CONSTRAINTTRACE_REFSTRACE_REF:ARRefBase
   {
     protected TRACEABLE__SUBTYPES_ENUM m_DEST;
     public TRACEABLE__SUBTYPES_ENUM DEST
@@ -204,7 +206,7 @@ namespace ValreRex.ASLL
       this.__n2db1beb22c24b1d2b270bcc3(sbXml,sTag,sType);
       sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
     }
-    internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,string sTag,string sType)
+    internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,string sTag,string sType)
     {
        int iSize;
        iSize= (5+sTag.Length+8+33+5+(this.m_S!=null?this.m_S.Length*8:0)+5+(this.m_T!=null?this.m_T.Length*8:0)+8+(this.m_BASE!=null?this.m_BASE.Length*8:0)+19+(this.m_BLUEPRINT_VALUE!=null?this.m_BLUEPRINT_VALUE.Length*8:0)+9+(this.m_INDEX!=null?this.m_INDEX.Length*8:0)+45+12);

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F3962;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class BSW_CALLED_ENTITYMANAGED_MODE_GROUPS
+	public partial class BSW_CALLED_ENTITYMANAGED_MODE_GROUPS
 	{
 		protected System.Collections.Generic.List<MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONAL> m_MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONAL;
 		public System.Collections.Generic.List<MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONAL> MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONAL
@@ -44,13 +45,13 @@ namespace ValreRex.ASLL
 		public static BSW_CALLED_ENTITYMANAGED_MODE_GROUPS FromXml(string sXml)
 		{
 			ValreRex.ASLL.LibraryGuard.Check();
-			using (ValreRex.Xml.Helper.XmlStreamReader s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "MANAGED-MODE-GROUPS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "MANAGED-MODE-GROUPS", false))
 			{
 				bool bScanEndTag;
 				return ReadXml(s, out bScanEndTag);
 			}
 		}
-		internal static unsafe BSW_CALLED_ENTITYMANAGED_MODE_GROUPS ReadXml(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+		internal static unsafe BSW_CALLED_ENTITYMANAGED_MODE_GROUPS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			BSW_CALLED_ENTITYMANAGED_MODE_GROUPS obj = new BSW_CALLED_ENTITYMANAGED_MODE_GROUPS();
 			bScanEndTag = true;

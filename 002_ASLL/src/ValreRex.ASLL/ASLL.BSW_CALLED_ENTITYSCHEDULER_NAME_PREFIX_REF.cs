@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F3963;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class BSW_CALLED_ENTITYSCHEDULER_NAME_PREFIX_REF : ARRefBase
+	public partial class BSW_CALLED_ENTITYSCHEDULER_NAME_PREFIX_REF : ARRefBase
 	{
 		protected BSW_SCHEDULER_NAME_PREFIX__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -33,7 +34,7 @@ namespace ValreRex.ASLL
 			WriteXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iSize = 5 + sTag.Length + 8 + 25 + 5 + (m_S?.Length ?? 0) * 8 + 5 + (m_T?.Length ?? 0) * 8 + 8 + (m_BASE?.Length ?? 0) * 8 + 19 + (m_BLUEPRINT_VALUE?.Length ?? 0) * 8 + 9 + (m_INDEX?.Length ?? 0) * 8 + 42 + 12;
 			sbXml.SetBufferSize((uint)iSize);
@@ -89,13 +90,13 @@ namespace ValreRex.ASLL
 		public static BSW_CALLED_ENTITYSCHEDULER_NAME_PREFIX_REF FromXml(string sXml)
 		{
 			ValreRex.ASLL.LibraryGuard.Check();
-			using (ValreRex.Xml.Helper.XmlStreamReader s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "SCHEDULER-NAME-PREFIX-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SCHEDULER-NAME-PREFIX-REF", false))
 			{
 				bool bScanEndTag;
 				return ReadXml(s, out bScanEndTag);
 			}
 		}
-		internal static unsafe BSW_CALLED_ENTITYSCHEDULER_NAME_PREFIX_REF ReadXml(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+		internal static unsafe BSW_CALLED_ENTITYSCHEDULER_NAME_PREFIX_REF ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			BSW_CALLED_ENTITYSCHEDULER_NAME_PREFIX_REF obj = new BSW_CALLED_ENTITYSCHEDULER_NAME_PREFIX_REF();
 			bool bHasDEST = false;

@@ -1,3 +1,5 @@
+using XmlMarkedupScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3964;
 using ValreRex.Xml.Helper;
 using d.h;
 
@@ -16,7 +18,7 @@ namespace ValreRex.ASLL
 			ToXml_Internal(sbXml, sTag, sType);
 			sbXml.WriteString('\r', '\n');
 		}
-		internal override void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 27 + 12;
 			sbXml.Ensure((uint)num);

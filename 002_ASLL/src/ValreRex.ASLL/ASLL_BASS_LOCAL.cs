@@ -1,11 +1,12 @@
+using ValreRex.Xml.Dialects.F3984;
 namespace ValreRex.ASLL
 {
     using System;
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;
-    using XmlScanner = global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScanner = global::Native.XmlStreamScanner;
 
-    public class ECUC_CONTAINER_VALUEDEFINITION_REF : ARRefBase
+    public partial class ECUC_CONTAINER_VALUEDEFINITION_REF : ARRefBase
     {
         protected ECUC_CONTAINER_DEF__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -26,7 +27,7 @@ namespace ValreRex.ASLL
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080((char)0x0D, (char)0x0A);
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int len = (1 + 4) + sTag.Length + (1 + 7) + (1 + 28)
                     + (1 + 4) + (this.m_S != null ? this.m_S.Length * 8 : 0)
@@ -231,7 +232,7 @@ namespace ValreRex.ASLL
             return aa;
         }
     }
-    public class ECUC_CONTAINER_VALUEPARAMETER_VALUES
+    public partial class ECUC_CONTAINER_VALUEPARAMETER_VALUES
     {
         protected List<ARObjectBase> m_Choice;
         public List<ARObjectBase> Choice

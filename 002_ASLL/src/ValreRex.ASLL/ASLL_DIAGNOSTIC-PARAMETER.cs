@@ -1,3 +1,5 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3985;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -126,7 +128,7 @@ namespace ValreRex.ASLL
     }
   }
 
-  public class DIAGNOSTIC_PARAMETER : ARObjectBase
+  public partial class DIAGNOSTIC_PARAMETER : ARObjectBase
   {
     protected POSITIVE_INTEGER m_BIT_OFFSET;
     protected DIAGNOSTIC_PARAMETERDATA_ELEMENTS m_DATA_ELEMENTS;
@@ -164,7 +166,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void ToXml_Inner(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXml_Inner(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int n = 5 + sTag.Length
             + 5 + (m_S != null ? m_S.Length << 3 : 0)

@@ -1,5 +1,7 @@
+using SmartXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3986;
 using System;
-using ValreRex.ASLL.Scanning;
+
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -7,7 +9,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class PARAMETER_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
+    public partial class PARAMETER_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
     {
 
         //

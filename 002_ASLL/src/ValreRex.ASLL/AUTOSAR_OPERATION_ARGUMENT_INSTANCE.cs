@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3990;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// AUTOSAR-OPERATION-ARGUMENT-INSTANCE. T, S und UUID sind optional.
     /// </summary>
-    public class AUTOSAR_OPERATION_ARGUMENT_INSTANCE :
+    public partial class AUTOSAR_OPERATION_ARGUMENT_INSTANCE :
         ARIdentifiable
     {
         protected AUTOSAR_OPERATION_ARGUMENT_INSTANCESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -64,7 +66,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int ncLen = 5 + sTag.Length + // (<tag
                         5 + (m_S==null ? 0 : m_S.Length*8) + 5 + (m_T==null ? 0 : m_T.Length*8) + 8 + (m_UUID==null ? 0 : m_UUID.Length*8) +  // attributes

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F3992;
 using System;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL {
-    public class SYSTEM_MAPPINGRESOURCE_TO_APPLICATION_PARTITION_MAPPINGS {
+    public partial class SYSTEM_MAPPINGRESOURCE_TO_APPLICATION_PARTITION_MAPPINGS {
         protected List<CP_SOFTWARE_CLUSTER_RESOURCE_TO_APPLICATION_PARTITION_MAPPING> m_CP_SOFTWARE_CLUSTER_RESOURCE_TO_APPLICATION_PARTITION_MAPPING;
         public List<CP_SOFTWARE_CLUSTER_RESOURCE_TO_APPLICATION_PARTITION_MAPPING> CP_SOFTWARE_CLUSTER_RESOURCE_TO_APPLICATION_PARTITION_MAPPING {
             get {
@@ -34,12 +35,12 @@ namespace ValreRex.ASLL {
         }
         public static SYSTEM_MAPPINGRESOURCE_TO_APPLICATION_PARTITION_MAPPINGS FromXml(string sXml) {
             TestHelperTool.ClearAllStackAlloc();
-            using (ValreRex.Xml.Scanner.XmlIterator2000 s = new ValreRex.Xml.Scanner.XmlIterator2000(sXml, "RESOURCE-TO-APPLICATION-PARTITION-MAPPINGS", false)) {
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "RESOURCE-TO-APPLICATION-PARTITION-MAPPINGS", false)) {
                 bool bScanEndTag;
                 return ParseXml(s, out bScanEndTag);
             }
         }
-        unsafe internal static SYSTEM_MAPPINGRESOURCE_TO_APPLICATION_PARTITION_MAPPINGS ParseXml(ValreRex.Xml.Scanner.XmlIterator2000 s, out bool bScanEndTag) {
+        unsafe internal static SYSTEM_MAPPINGRESOURCE_TO_APPLICATION_PARTITION_MAPPINGS ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             SYSTEM_MAPPINGRESOURCE_TO_APPLICATION_PARTITION_MAPPINGS this2 = new SYSTEM_MAPPINGRESOURCE_TO_APPLICATION_PARTITION_MAPPINGS();
             bScanEndTag = true;
             if (*(ushort*)((nint)s.ChArray + (nint)(s.Pos * 2)) == (ushort)(62)) {

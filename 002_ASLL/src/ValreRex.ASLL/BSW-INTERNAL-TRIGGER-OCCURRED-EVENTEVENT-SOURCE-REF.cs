@@ -1,3 +1,5 @@
+using XmlScannerObject = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3999;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -16,7 +18,7 @@ namespace ValreRex.ASLL
             sbXml.Append( '\r', '\n' );
         }
 
-        internal override void __Add2Xml( XmlStreamWriter sbXml, string sTag, string sType )
+        internal void __Add2Xml( XmlStreamWriter sbXml, string sTag, string sType )
         {
             int nLength = 5 + sTag.Length + 8 + 29 + 5;
             if( m_S != null )

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4001;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
     /// issued asynchronous server call are received. It refers to the corresponding
     /// asynchronous server call point.
     /// </summary>
-    public class BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINT : ARReferrable
+    public partial class BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINT : ARReferrable
     {
         #region Element-Variables
 
@@ -121,7 +123,7 @@ namespace ValreRex.ASLL
         }
 
         /*****************************************************************************/
-        internal override void ToXml_Impl(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Impl(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 41 + 12;
             sbXml.Prepare((UInt32)iLen);

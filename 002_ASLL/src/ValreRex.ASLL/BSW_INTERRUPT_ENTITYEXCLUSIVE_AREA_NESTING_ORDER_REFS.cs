@@ -1,3 +1,5 @@
+using XmlScanner8 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4004;
 namespace ValreRex.ASLL
 {
    using System;
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL
    /// <summary>
    ///Class BSW_INTERRUPT_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS.
    ///</summary>
-   public class BSW_INTERRUPT_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS
+   public partial class BSW_INTERRUPT_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS
    {
       /// <summary>
       ///Protected EXCLUSIVE_AREA_NESTING_ORDER_REF.

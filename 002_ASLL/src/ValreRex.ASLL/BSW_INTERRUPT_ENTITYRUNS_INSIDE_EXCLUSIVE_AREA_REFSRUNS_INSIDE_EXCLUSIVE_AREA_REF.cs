@@ -1,3 +1,5 @@
+using XmlScanner8 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4005;
 namespace ValreRex.ASLL
 {
    using System;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
    /// <summary>
    ///Class BSW_INTERRUPT_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF.
    ///</summary>
-   public class BSW_INTERRUPT_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF:  ARRefBase
+   public partial class BSW_INTERRUPT_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF:  ARRefBase
    {
       /// <summary>
       ///Protected DEST.
@@ -69,7 +71,7 @@ namespace ValreRex.ASLL
       /// <param name="sbXml">XmlStreamWriter sbXml.</param>
       /// <param name="sTag">string sTag.</param>
       /// <param name="sType">string sType.</param>
-      internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
       {
          int nLength = (((((((((5 + sTag.Length) 
                      + (8 

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4006;
 using ValreRex.Xml.Helper;
 
-using ValreRex.ASLL.Scanning;
+
 
 namespace ValreRex.ASLL
 {
-	public class BSW_QUEUED_DATA_RECEPTION_POLICYRECEIVED_DATA_REF : ARRefBase
+	public partial class BSW_QUEUED_DATA_RECEPTION_POLICYRECEIVED_DATA_REF : ARRefBase
 	{
 		protected VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -29,12 +31,12 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			Init();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			MainToXml(sbXml, sTag, sType);
 			sbXml.Add('\r', '\n');
 		}
 
-		internal override void MainToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void MainToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int ret = 5 + sTag.Length
 				+ 8 + 23
@@ -99,7 +101,7 @@ namespace ValreRex.ASLL
 
 		public static BSW_QUEUED_DATA_RECEPTION_POLICYRECEIVED_DATA_REF FromXml(string sXml)
 		{
-			Init();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (var s = new XmlScanner(sXml, "RECEIVED-DATA-REF", false))
 			{
 				return FromXmlEx(s, out _);

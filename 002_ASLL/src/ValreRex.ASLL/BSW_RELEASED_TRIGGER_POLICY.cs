@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4007;
 using d = ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 using Scanner = ValreRex.Xml.Helper.Scanner;
@@ -39,7 +40,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 		
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int minLenth = 
 5
@@ -87,12 +88,12 @@ namespace ValreRex.ASLL
         public static BSW_RELEASED_TRIGGER_POLICY FromXml( string sXml)
         {
             d.h.oop.Check();
-            using( Scanner.Strings strings = new Scanner.Strings(sXml, "BSW-RELEASED-TRIGGER-POLICY", false))
+            using( global::Native.XmlStreamScanner strings = new global::Native.XmlStreamScanner(sXml, "BSW-RELEASED-TRIGGER-POLICY", false))
             {
                 return BSW_RELEASED_TRIGGER_POLICY.ReadXml(strings, out bool bScanEndTag);
             }
         }
-        internal unsafe static BSW_RELEASED_TRIGGER_POLICY ReadXml(Scanner.Strings s, out bool bScanEndTag)
+        internal unsafe static BSW_RELEASED_TRIGGER_POLICY ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             BSW_RELEASED_TRIGGER_POLICY instance = new BSW_RELEASED_TRIGGER_POLICY();
             bool bValidS = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4008;
 using d = ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 using c = ValreRex.ASLL.constants;
@@ -34,7 +35,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 		
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int minLenth = 
 5
@@ -103,12 +104,12 @@ namespace ValreRex.ASLL
         public static BSW_RELEASED_TRIGGER_POLICYRELEASED_TRIGGER_REF FromXml( string sXml)
         {
             d.h.oop.Check();
-            using( Scanner.Strings strings = new Scanner.Strings(sXml, "RELEASED-TRIGGER-REF", false))
+            using( global::Native.XmlStreamScanner strings = new global::Native.XmlStreamScanner(sXml, "RELEASED-TRIGGER-REF", false))
             {
                 return BSW_RELEASED_TRIGGER_POLICYRELEASED_TRIGGER_REF.ReadXml(strings, out bool bScanEndTag);
             }
         }
-        internal unsafe static BSW_RELEASED_TRIGGER_POLICYRELEASED_TRIGGER_REF ReadXml(Scanner.Strings s, out bool bScanEndTag)
+        internal unsafe static BSW_RELEASED_TRIGGER_POLICYRELEASED_TRIGGER_REF ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             BSW_RELEASED_TRIGGER_POLICYRELEASED_TRIGGER_REF instance = new BSW_RELEASED_TRIGGER_POLICYRELEASED_TRIGGER_REF();
             bool bValidDEST = false;

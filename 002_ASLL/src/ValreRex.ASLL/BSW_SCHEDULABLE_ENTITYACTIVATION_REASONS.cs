@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4009;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 namespace ValreRex.ASLL
 {
-	public class BSW_SCHEDULABLE_ENTITYACTIVATION_REASONS
+	public partial class BSW_SCHEDULABLE_ENTITYACTIVATION_REASONS
 	{
 		protected List<EXECUTABLE_ENTITY_ACTIVATION_REASON> m_EXECUTABLE_ENTITY_ACTIVATION_REASON;
 		public List<EXECUTABLE_ENTITY_ACTIVATION_REASON> EXECUTABLE_ENTITY_ACTIVATION_REASON

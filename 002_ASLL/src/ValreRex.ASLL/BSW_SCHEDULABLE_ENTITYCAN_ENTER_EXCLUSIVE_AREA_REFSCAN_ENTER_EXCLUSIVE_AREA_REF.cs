@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4010;
 using System;
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 namespace ValreRex.ASLL
 {
 	public class BSW_SCHEDULABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFSCAN_ENTER_EXCLUSIVE_AREA_REF : ARRefBase
@@ -24,7 +26,7 @@ namespace ValreRex.ASLL
 			WriteXml( sbXml, sTag, sType );
 			sbXml.W1('\r','\n');
 		}
-		internal override void WriteXml( XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml( XmlStreamWriter sbXml, string sTag, string sType)
 		{
 
 			int iSize;

@@ -1,3 +1,5 @@
+using XmlScanState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4012;
 using System.Collections.Generic;
 using System.Text;
 using ValreRex.Xml.Helper;
@@ -122,7 +124,7 @@ namespace ValreRex.ASLL
 
     }
 
-    public class BSW_SCHEDULER_NAME_PREFIX: ARReferrable
+    public partial class BSW_SCHEDULER_NAME_PREFIX: ARReferrable
     {
         protected BSW_SCHEDULER_NAME_PREFIXSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
 
@@ -166,7 +168,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nSize = 5 + sTag.Length + 5 + (m_S!=null ? m_S.Length*8 : 0) + 5 + (m_T!=null ? m_T.Length*8 : 0) + 25 + 12;
             sbXml.EnsureCapacity((uint)nSize);

@@ -1,4 +1,4 @@
-using ValreRex.ASLL.BuildingBlock;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

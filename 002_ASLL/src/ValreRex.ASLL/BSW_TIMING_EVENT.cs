@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4013;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Represents a BSW-TIMING-EVENT element.
 	/// </summary>
-	public class BSW_TIMING_EVENT : ARIdentifiable
+	public partial class BSW_TIMING_EVENT : ARIdentifiable
 	{
 		/// <summary>
 		/// Gets or sets SHORT_NAME_FRAGMENTS.
@@ -115,7 +117,7 @@ namespace ValreRex.ASLL
 			sbXml.AppendRaw( '\r' , '\n' );
 		}
 
-		internal override void ToXmlContent( XmlStreamWriter sbXml , string sTag , string sType )
+		internal void ToXmlContent( XmlStreamWriter sbXml , string sTag , string sType )
 		{
 			int nXmlSize = 5 + sTag.Length + 5 + ( m_S == null ? 0 : m_S.Length * 8 ) + 5 + ( m_T == null ? 0 : m_T.Length * 8 ) + 8 + ( m_UUID == null ? 0 : m_UUID.Length * 8 ) + 16 + 3 * 4;
 

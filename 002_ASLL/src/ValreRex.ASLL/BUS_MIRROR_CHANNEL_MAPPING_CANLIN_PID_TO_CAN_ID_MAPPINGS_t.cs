@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4014;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -34,11 +35,11 @@ namespace ValreRex.ASLL
         public static BUS_MIRROR_CHANNEL_MAPPING_CANLIN_PID_TO_CAN_ID_MAPPINGS FromXml(string sXml)
         {
             LicenseGuard.Check();
-            using (XmlScanner.Reader s = new XmlScanner.Reader(sXml, "LIN-PID-TO-CAN-ID-MAPPINGS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "LIN-PID-TO-CAN-ID-MAPPINGS", false))
                 return FromXmlCore(s, out bool bScan);
         }
 
-        internal static unsafe BUS_MIRROR_CHANNEL_MAPPING_CANLIN_PID_TO_CAN_ID_MAPPINGS FromXmlCore(XmlScanner.Reader s, out bool bScanEndTag)
+        internal static unsafe BUS_MIRROR_CHANNEL_MAPPING_CANLIN_PID_TO_CAN_ID_MAPPINGS FromXmlCore(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             BUS_MIRROR_CHANNEL_MAPPING_CANLIN_PID_TO_CAN_ID_MAPPINGS _BUS_MIRROR_CHANNEL_MAPPING_CANLIN_PID_TO_CAN_ID_MAPPINGS = new BUS_MIRROR_CHANNEL_MAPPING_CANLIN_PID_TO_CAN_ID_MAPPINGS();
             bScanEndTag = true;

@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4016;
 using ValreRex.Xml.Helper;
 
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL
 {
-	public class CAN_CONTROLLER_FD_CONFIGURATION_REQUIREMENTS : ARObjectBase
+	public partial class CAN_CONTROLLER_FD_CONFIGURATION_REQUIREMENTS : ARObjectBase
 	{
 		protected INTEGER					m_MAX_NUMBER_OF_TIME_QUANTA_PER_BIT;
 		protected FLOAT						m_MAX_SAMPLE_POINT;
@@ -91,7 +93,7 @@ namespace ValreRex.ASLL
 			sbXml.Add('\r', '\n');
 		}
 
-		internal override unsafe void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+		internal unsafe void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			// Estimated length
 			int iIter = 5 + sTag.Length + 5 +

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F4017;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class CAN_GLOBAL_TIME_DOMAIN_PROPSFUP_DATA_ID_LISTS
+public partial class CAN_GLOBAL_TIME_DOMAIN_PROPSFUP_DATA_ID_LISTS
 {
 	protected List<POSITIVE_INTEGER> m_FUP_DATA_ID_LIST;
 
@@ -47,10 +48,10 @@ public class CAN_GLOBAL_TIME_DOMAIN_PROPSFUP_DATA_ID_LISTS
 	public static CAN_GLOBAL_TIME_DOMAIN_PROPSFUP_DATA_ID_LISTS FromXml(string sXml)
 	{
 		d.h.oop.__n27e57941036901c1dd22e0d4();
-        using(var sbXml = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "FUP-DATA-ID-LISTS", false)) {bool b; return ReadXml(sbXml, out b);}
+        using(var sbXml = new global::Native.XmlStreamScanner(sXml, "FUP-DATA-ID-LISTS", false)) {bool b; return ReadXml(sbXml, out b);}
 	}
 
-	internal unsafe static CAN_GLOBAL_TIME_DOMAIN_PROPSFUP_DATA_ID_LISTS ReadXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+	internal unsafe static CAN_GLOBAL_TIME_DOMAIN_PROPSFUP_DATA_ID_LISTS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 	{
 		CAN_GLOBAL_TIME_DOMAIN_PROPSFUP_DATA_ID_LISTS msg = new CAN_GLOBAL_TIME_DOMAIN_PROPSFUP_DATA_ID_LISTS();
 		bScanEndTag = true;

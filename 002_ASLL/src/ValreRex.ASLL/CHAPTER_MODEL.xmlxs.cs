@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4021;
 namespace ValreRex.ASLL
 {
     public unsafe class CHAPTER_MODEL : ValreRex.ASLL.ARObjectBase
@@ -53,7 +54,7 @@ namespace ValreRex.ASLL
         }
         #pragma warning restore 0219
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
         {
             int n=5+sTag.Length+5+((m_S is null)?0:m_S.Length*8)+5+((m_T is null)?0:m_T.Length*8)+13+12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)(n));
@@ -195,11 +196,11 @@ namespace ValreRex.ASLL
         public static ValreRex.ASLL.CHAPTER_MODEL FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using var s= new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,"CHAPTER-MODEL",false);
+            using var s= new global::Native.XmlStreamScanner(sXml,"CHAPTER-MODEL",false);
             return ScanXml(s,out bool bScanEndTag__);
         }
 
-        internal static  ValreRex.ASLL.CHAPTER_MODEL ScanXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,out bool bScanEndTag)
+        internal static  ValreRex.ASLL.CHAPTER_MODEL ScanXml(global::Native.XmlStreamScanner s,out bool bScanEndTag)
         {
             ValreRex.ASLL.CHAPTER_MODEL obj=new ValreRex.ASLL.CHAPTER_MODEL();
             bool bAttributeS=false;

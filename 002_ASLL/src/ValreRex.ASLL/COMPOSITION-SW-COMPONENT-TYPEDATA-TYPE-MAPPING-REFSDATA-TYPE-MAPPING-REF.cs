@@ -1,3 +1,5 @@
+using SStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4022;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
         ToXmlCore(sbXml, sTag, sType);
         sbXml.Append('\r', '\n');
     }
-    internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
     {
         int iLen = 5 + sTag.Length + 8 + 21 + 5 + (m_S != null ? m_S.Length<<3:0) + 5 + (m_T != null ? m_T.Length<<3:0) + 8 + (m_BASE != null ? m_BASE.Length<<3:0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length<<3:0) + 9 + (m_INDEX != null ? m_INDEX.Length<<3:0) + 72 + 12;
         sbXml.Check((uint)iLen);

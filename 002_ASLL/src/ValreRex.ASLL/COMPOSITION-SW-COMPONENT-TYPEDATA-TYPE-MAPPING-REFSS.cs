@@ -1,3 +1,5 @@
+using SStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4023;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class COMPOSITION_SW_COMPONENT_TYPEDATA_TYPE_MAPPING_REFS
+	public partial class COMPOSITION_SW_COMPONENT_TYPEDATA_TYPE_MAPPING_REFS
 {
 	protected List<COMPOSITION_SW_COMPONENT_TYPEDATA_TYPE_MAPPING_REFSDATA_TYPE_MAPPING_REF>m_DATA_TYPE_MAPPING_REF;
 public List<COMPOSITION_SW_COMPONENT_TYPEDATA_TYPE_MAPPING_REFSDATA_TYPE_MAPPING_REF> DATA_TYPE_MAPPING_REF

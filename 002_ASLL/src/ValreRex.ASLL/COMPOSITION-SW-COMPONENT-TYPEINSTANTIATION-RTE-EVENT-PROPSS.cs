@@ -1,3 +1,5 @@
+using SStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4024;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class COMPOSITION_SW_COMPONENT_TYPEINSTANTIATION_RTE_EVENT_PROPSS
+	public partial class COMPOSITION_SW_COMPONENT_TYPEINSTANTIATION_RTE_EVENT_PROPSS
 {
 	protected List<INSTANTIATION_TIMING_EVENT_PROPS>m_INSTANTIATION_TIMING_EVENT_PROPS;
 public List<INSTANTIATION_TIMING_EVENT_PROPS> INSTANTIATION_TIMING_EVENT_PROPS

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4025;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Class to represent a COM-KEY-TO-CRYPTO-KEY-SLOT-MAPPINGKEY-SLOT-REF element of data type COM-KEY-TO-CRYPTO-KEY-SLOT-MAPPINGKEY-SLOT-REF.
     /// </summary>
-    public class COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPINGKEY_SLOT_REF : ARRefBase
+    public partial class COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPINGKEY_SLOT_REF : ARRefBase
     {
         /// <summary>
         /// Attribute DEST of type CRYPTO-KEY-SLOT__SUBTYPES-ENUM.
@@ -48,7 +50,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">The XML stream writer.</param>
         /// <param name="sTag">The element tag name.</param>
         /// <param name="sType">The XSI type attribute value.</param>
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int expectedSize = 5 + sTag.Length + 8 + 15 +
                 5 + (null == (object)m_S ? 0 : m_S.Length * 8) +

@@ -1,12 +1,14 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4026;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Runtime;
-using ValreRex.ASLL.Scanning;
-using ValreRex.ASLL.Conversion;
+
+
+
 
 namespace ValreRex.ASLL
 {
-    public class CONCRETE_PATTERN_EVENT_TRIGGERINGEVENT_REF : ARRefBase
+    public partial class CONCRETE_PATTERN_EVENT_TRIGGERINGEVENT_REF : ARRefBase
     {
         protected TIMING_DESCRIPTION_EVENT__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
             WriteXmlElement(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLenEstimate = 5 + sTag.Length + 8 + 40 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 42 + 12;
             sbXml.Prepare((uint)iLenEstimate);

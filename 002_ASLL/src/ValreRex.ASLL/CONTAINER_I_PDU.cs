@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4028;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Xml.Helper;
@@ -103,7 +105,7 @@ namespace ValreRex.ASLL
 		/// <param name="sType">xml type attribut</param>
 		 public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType = "CONTAINER-I-PDU")
 		{
-			__Init();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			__ToXml(sbXml, sTag, sType);
 			
 			sbXml.Write('\r','\n');
@@ -112,7 +114,7 @@ namespace ValreRex.ASLL
 		/// <param name="sbXml">target stream for generating the xml code</param>
 		/// <param name="sTag">xml tag name</param>
 		/// <param name="sType">xml type attribut</param>
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType = "CONTAINER-I-PDU")
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType = "CONTAINER-I-PDU")
 		{
 			/*---- Precalc Size ----*/
 			int n = 5+sTag.Length +5 + ((m_S != null)? m_S.Length*8 :0) +5 + ((m_T != null)? m_T.Length*8 :0) +8 + ((m_UUID != null)? m_UUID.Length*8 :0) +15 +12;
@@ -196,7 +198,7 @@ namespace ValreRex.ASLL
 		#region FromXml Methods
 		public static CONTAINER_I_PDU FromXml(string sXml)
 		{
-			__Init();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using( XmlStreamReader xmlReader = new XmlStreamReader(sXml, "CONTAINER-I-PDU", false) )
 			{
 				bool bEOT;

@@ -1,10 +1,12 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4029;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Protection;
-using ValreRex.ASLL.Scanning;
+
+
 
 namespace ValreRex.ASLL
 {
-    public class COUPLING_PORT_CONNECTION : ARObjectBase
+    public partial class COUPLING_PORT_CONNECTION : ARObjectBase
     {
         public COUPLING_PORT_CONNECTIONFIRST_PORT_REF FIRST_PORT_REF
         {
@@ -85,7 +87,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int num = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 24 + 12;
             sbXml.EnsureCapacity((uint)num);

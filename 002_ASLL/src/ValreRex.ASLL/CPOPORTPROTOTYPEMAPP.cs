@@ -1,14 +1,16 @@
+using StringScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4033;
 using System;
 using ValreRex.ASLL;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Enums;
-using ValreRex.AUTOSAR42.GenericStructure.GeneralStructure;
-using ValreRex.AUTOSAR42.GenericStructure.GeneralStructure.Abstract;
-using ValreRex.AUTOSAR42.GenericStructure.GeneralStructure.BaseTypes;
-using ValreRex.AUTOSAR42.GenericStructure.GeneralStructure.Constants;
-using ValreRex.AUTOSAR42.GenericStructure.GeneralStructure.Constants.ContainerValues;
+
+
+
+
+
+
 /*PRQA Suppress_Message Message 3401 S*/ // depth
 
 namespace ValreRex.ASLL

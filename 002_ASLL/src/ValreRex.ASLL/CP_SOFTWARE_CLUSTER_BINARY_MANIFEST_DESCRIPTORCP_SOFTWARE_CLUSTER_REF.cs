@@ -1,8 +1,10 @@
-using __ne1bf3cb5cc3d292e69c859c8;
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4034;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-	public class CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORCP_SOFTWARE_CLUSTER_REF : ARRefBase {
+	public partial class CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORCP_SOFTWARE_CLUSTER_REF : ARRefBase {
 		protected CP_SOFTWARE_CLUSTER__SUBTYPES_ENUM m_DEST;
 
 		protected string m_Value;
@@ -31,7 +33,7 @@ namespace ValreRex.ASLL {
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
 			int length = 5 + sTag.Length + 8 + 19 + 5 + ((this.m_S == null) ? 0 : (this.m_S.Length * 8)) + 5 + ((this.m_T == null) ? 0 : (this.m_T.Length * 8)) + 8 + ((this.m_BASE == null) ? 0 : (this.m_BASE.Length * 8)) + 19 + ((this.m_BLUEPRINT_VALUE == null) ? 0 : (this.m_BLUEPRINT_VALUE.Length * 8)) + 9 + ((this.m_INDEX == null) ? 0 : (this.m_INDEX.Length * 8)) + 69 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)length);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('<');

@@ -1,9 +1,11 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4035;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 
 namespace ValreRex.ASLL {
-	public class CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORMETA_DATA_FIELDS {
+	public partial class CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORMETA_DATA_FIELDS {
 		protected List<BINARY_MANIFEST_META_DATA_FIELD> m_BINARY_MANIFEST_META_DATA_FIELD;
 
 		public List<BINARY_MANIFEST_META_DATA_FIELD> BINARY_MANIFEST_META_DATA_FIELD {

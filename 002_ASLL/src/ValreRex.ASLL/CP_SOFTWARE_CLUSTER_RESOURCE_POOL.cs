@@ -1,5 +1,7 @@
+using SnapScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4037;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 
 namespace ValreRex.ASLL
 {

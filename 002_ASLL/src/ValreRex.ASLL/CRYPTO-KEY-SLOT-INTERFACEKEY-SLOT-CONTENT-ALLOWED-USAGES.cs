@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4038;
 using System.Collections.Generic;
 using System.CodeDom.Compiler;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class CRYPTO_KEY_SLOT_INTERFACEKEY_SLOT_CONTENT_ALLOWED_USAGES
+	public partial class CRYPTO_KEY_SLOT_INTERFACEKEY_SLOT_CONTENT_ALLOWED_USAGES
 	{
 		protected List<CRYPTO_KEY_SLOT_CONTENT_ALLOWED_USAGE> m_CRYPTO_KEY_SLOT_CONTENT_ALLOWED_USAGE;
 

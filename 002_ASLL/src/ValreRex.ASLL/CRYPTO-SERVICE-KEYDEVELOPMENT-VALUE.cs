@@ -1,10 +1,12 @@
+using XmlReaderState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4039;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Runtime;
-using ValreRex.ASLL.Scanning;
+
+
 
 namespace ValreRex.ASLL
 {
-    public class CRYPTO_SERVICE_KEYDEVELOPMENT_VALUE
+    public partial class CRYPTO_SERVICE_KEYDEVELOPMENT_VALUE
     {
         protected ARObjectBase m_Choice;
 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4040;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">Stream where generated Xml is output to.</param>
         /// <param name="sTag">Name of the Xml tag, to which this object is to be referenced.</param>
         /// <param name="sType">Name of the Xml data type, corresponding to this object.</param>
-        internal override unsafe void WriteXmlCore(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void WriteXmlCore(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iXmlLen = 5 + sTag.Length
                 + 5 + (m_S == null ? 0 : m_S.Length * 8)
@@ -230,7 +232,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">Stream where generated Xml is output to.</param>
         /// <param name="sTag">Name of the Xml tag, to which this object is to be referenced.</param>
         /// <param name="sType">Name of the Xml data type, corresponding to this object.</param>
-        internal override unsafe void WriteXmlCore(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void WriteXmlCore(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iXmlLen = 5 + sTag.Length
                 + 5 + (m_S == null ? 0 : m_S.Length * 8)
@@ -383,7 +385,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// COMPU_SCALES
     /// </summary>
-    public class COMPU_SCALESCOMPU_SCALES
+    public partial class COMPU_SCALESCOMPU_SCALES
     {
         protected List<COMPU_SCALE> m_COMPU_SCALE;
         public List<COMPU_SCALE> COMPU_SCALE

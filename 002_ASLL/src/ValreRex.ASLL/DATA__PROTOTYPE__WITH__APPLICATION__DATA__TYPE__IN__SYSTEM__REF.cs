@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4050;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Text.Helper;
+
 using ValreRex.Toolbox;
-using XmlScanning;
+
 
 
 
@@ -12,7 +14,7 @@ namespace ValreRex.ASLL
 	/**
 	 * <summary>Reference to a data prototype with application data type in the system. <br/>	Attributes: <br/>		None <br/>	Elements: <br/>		- TAG-ID: Tag identifier <br/>		- DATA-PROTOTYPE-IREF: identifies the data prototype <br/></summary>
 	*/
-	public class DATA_PROTOTYPE_WITH_APPLICATION_DATA_TYPE_IN_SYSTEM_REF : ARObjectBase
+	public partial class DATA_PROTOTYPE_WITH_APPLICATION_DATA_TYPE_IN_SYSTEM_REF : ARObjectBase
 	{
 		/**
 		 * <summary>Tag identifier <br/>	type: POSITIVE-INTEGER </summary>
@@ -50,7 +52,7 @@ namespace ValreRex.ASLL
 		/**
 		 * <summary>Store this element as an XML text</summary>
 		*/
-		internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLen = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 55 + 12;
 			sbXml.Reserve((uint)nLen);

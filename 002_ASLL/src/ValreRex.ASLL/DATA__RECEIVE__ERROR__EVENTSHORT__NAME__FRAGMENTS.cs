@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4051;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Text.Helper;
+
 using ValreRex.Toolbox;
-using XmlScanning;
+
 
 
 
@@ -13,7 +15,7 @@ namespace ValreRex.ASLL
 	/**
 	 * <summary>Fragments of short names the aggregated element is composed of. The concatenation of all fragments in the given order represents the short name of the identified element</summary>
 	*/
-	public class DATA_RECEIVE_ERROR_EVENTSHORT_NAME_FRAGMENTS
+	public partial class DATA_RECEIVE_ERROR_EVENTSHORT_NAME_FRAGMENTS
 	{
 		/**
 		 * <summary>List of atpSplitable entities of element type SHORT-NAME-FRAGMENT (effectively Max occurrences is "*") <br/>	type: SHORT-NAME-FRAGMENT <br/>	xmlcontainer: SHORT-NAME-FRAGMENTS <br/>	mult: 0..* <br/>	aggr: aggregated <br/>	splitable: true </summary>

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4052;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class DDS_EVENT_DEPLOYMENT : ARIdentifiable
+	public partial class DDS_EVENT_DEPLOYMENT : ARIdentifiable
 	{
         protected DDS_EVENT_DEPLOYMENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -68,7 +70,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXml_NoCheck(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_NoCheck(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int uiNeededSpace = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 20 + 12;
             sbXml.EnsureSpace((uint)uiNeededSpace);

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4053;
 using ValreRex.Xml.Helper;
 using d.h;
 namespace ValreRex.ASLL
@@ -32,7 +33,7 @@ sType)
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string
 sTag, string
 sType)
 		{
@@ -125,12 +126,12 @@ sbXmlLen = 5 + sTag.Length
 sXml)
 		{
 			oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,
+			using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml,
 			"DELEGATION-SW-CONNECTOR", false)) { bool
 bScanEndTag;
 				return dmt(reader, out bScanEndTag); }
 		}
-		internal static unsafe DELEGATION_SW_CONNECTOR dmt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff
+		internal static unsafe DELEGATION_SW_CONNECTOR dmt(global::Native.XmlStreamScanner
 s, out bool
 bScanEndTag)
 		{

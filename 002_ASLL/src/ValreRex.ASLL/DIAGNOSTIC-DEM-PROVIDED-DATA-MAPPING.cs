@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4054;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">XmlStreamWriter object that writes data to a stream of XML</param>
         /// <param name="sTag">Tag of this element after &lt; character.</param>
         /// <param name="sType">XSI:Type of this element.</param>
-        internal override void WriteXml( XmlStreamWriter sbXml, string sTag, string sType )
+        internal void WriteXml( XmlStreamWriter sbXml, string sTag, string sType )
         {
             uint num1 = 5 + (uint) sTag.Length + (uint) 5 + ( m_S != null ? (uint) m_S.Length * 8U : 0U ) + (uint) 5 + ( m_T != null ? (uint) m_T.Length * 8U : 0U ) + (uint) 8 + ( m_UUID != null ? (uint) m_UUID.Length * 8U : 0U ) + 36U + 12U;
             sbXml.AddTab( num1 );

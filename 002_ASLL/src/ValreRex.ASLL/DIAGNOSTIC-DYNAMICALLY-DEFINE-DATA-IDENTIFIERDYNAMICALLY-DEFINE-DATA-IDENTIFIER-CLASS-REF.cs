@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4057;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -59,7 +61,7 @@ namespace ValreRex.ASLL
     /// <param name="sbXml">XML attributes stream writer</param>
     /// <param name="sTag">XML tag to write from caller</param>
     /// <param name="sType">Type with which caller defines type of this element</param>
-    internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iCapacity = 5 + sTag.Length + 8 + 51 // <#sTag# xsi:type="DIAGNOSTIC-DYNAMICALLY-DEFINE-DATA-IDENTIFIERDYNAMICALLY-DEFINE-DATA-IDENTIFIER-CLASS-REF"
         + 5 + (m_S != null ? m_S.Length * 2 : 0) + 5 + (m_T != null ? m_T.Length * 2 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 2 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 2 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 2 : 0) + 64 // </#sTag#>

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4058;
 using System;
 using System.Xml;
 namespace ValreRex.ASLL
@@ -48,7 +49,7 @@ namespace ValreRex.ASLL
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			{
 				int nSize = 5 + sTag.Length + 5 + (m_S != null ? (m_S.Length << 3) : 0) + 5 + (m_T != null ? (m_T.Length << 3) : 0) + 8 + (m_UUID != null ? (m_UUID.Length << 3) : 0) + 26 + 12;
@@ -126,26 +127,26 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_FIM_EVENT_GROUP FromXml(string sXml)
 		{
 			global::d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "DIAGNOSTIC-FIM-EVENT-GROUP", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-FIM-EVENT-GROUP", false))
 			{
 				bool bScanEndTag;
 				return eex(s, out bScanEndTag)
 				;
 			}
 		}
-		private static unsafe ushort ReadChar(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint nOffset)
+		private static unsafe ushort ReadChar(global::Native.XmlStreamScanner s, uint nOffset)
 		{
 			return *(ushort*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)((s.__nfbf985a0b409cfd823ca7453 + nOffset) * 2ul));
 		}
-		private static unsafe uint ReadUInt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint nOffset)
+		private static unsafe uint ReadUInt(global::Native.XmlStreamScanner s, uint nOffset)
 		{
 			return *(uint*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)((s.__nfbf985a0b409cfd823ca7453 + nOffset) * 2ul));
 		}
-		private static unsafe long ReadLong(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint nOffset)
+		private static unsafe long ReadLong(global::Native.XmlStreamScanner s, uint nOffset)
 		{
 			return *(long*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)((s.__nfbf985a0b409cfd823ca7453 + nOffset) * 2ul));
 		}
-		private static void SkipTagEnd(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s)
+		private static void SkipTagEnd(global::Native.XmlStreamScanner s)
 		{
 			if (ReadChar(s, 0u) == 0x003E)
 			{
@@ -156,7 +157,7 @@ namespace ValreRex.ASLL
 				s.__nf4a8642634f5dd9ed1159f35();
 			}
 		}
-		internal static unsafe DIAGNOSTIC_FIM_EVENT_GROUP eex(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe DIAGNOSTIC_FIM_EVENT_GROUP eex(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_FIM_EVENT_GROUP result = new DIAGNOSTIC_FIM_EVENT_GROUP();
 			bool bHasS = false;

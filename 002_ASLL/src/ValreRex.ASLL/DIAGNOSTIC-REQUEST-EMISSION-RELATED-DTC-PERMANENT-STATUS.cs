@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4060;
 namespace ValreRex.ASLL
 {
     public class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS : ARIdentifiable {
@@ -53,7 +55,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
         
-        internal override void ToXmlImplementation(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXmlImplementation(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             int iChars = 5+sTag.Length+5+((this.m_S == null) ? 0 : (this.m_S.Length * 8))+5+((this.m_T == null) ? 0 : (this.m_T.Length * 8))+8+((this.m_UUID == null) ? 0 : (this.m_UUID.Length * 8))+56+12;
             sbXml.WriteSize(((uint)(iChars)));
             sbXml.Write('<');

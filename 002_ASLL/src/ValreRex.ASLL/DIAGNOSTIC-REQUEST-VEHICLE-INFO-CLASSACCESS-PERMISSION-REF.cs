@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4061;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-public class DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASSACCESS_PERMISSION_REF : ARRefBase
+public partial class DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASSACCESS_PERMISSION_REF : ARRefBase
 {
 	//Attributes
 	protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
@@ -32,7 +34,7 @@ public class DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASSACCESS_PERMISSION_REF : ARRefB
 		//Write line end
 		sbXml.Append( '\r', '\n' );
 	}
-	internal override unsafe void Init( XmlStreamWriter sbXml, string sTag, string sType )
+	internal unsafe void Init( XmlStreamWriter sbXml, string sTag, string sType )
 	{
 		int iUnsafeStringLengthSum = 5 + sTag.Length + 8 + 28 + 5
 			+ ( m_S != null ? m_S.Length * 8 : 0 ) + 5

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4063;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -60,7 +62,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\n');
         }
 
-        internal override void ToXmlInBuffType(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInBuffType(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iBuffLen = 5 + sTag.Length
             + 5 + (m_S != null? m_S.Length*8 : 0)

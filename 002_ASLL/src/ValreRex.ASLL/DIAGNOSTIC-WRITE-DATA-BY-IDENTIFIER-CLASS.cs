@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4064;
 namespace ValreRex.ASLL
 {
     using System;
-    using XmlScanning;
+
     using ValreRex.Xml.Helper;
 
     public class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASS
@@ -53,7 +55,7 @@ namespace ValreRex.ASLL
             WriteXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void WriteXml(
+        internal void WriteXml(
             XmlStreamWriter sbXml,
             string sTag,
             string sType)

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4065;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPINGPROCESS_REF:ARRefBase
+    public partial class DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPINGPROCESS_REF:ARRefBase
 	{
 		protected PROCESS_DESIGN__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -24,10 +26,10 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml,string sTag,string sType)
 		{
-			ValreRex.CHelper.GetClassMarker();ToXmlPartA(sbXml, sTag, sType);sbXml.Write('\r','\n');
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();ToXmlPartA(sbXml, sTag, sType);sbXml.Write('\r','\n');
 		}
 		
-		internal override void ToXmlPartA(XmlStreamWriter sbXml,string sTag,string sType)
+		internal void ToXmlPartA(XmlStreamWriter sbXml,string sTag,string sType)
 		{
 			          int iLenTotal=(5+sTag.Length+8+14+5+((null!=this.m_S)?(this.m_S.Length*8):(0))+5+((null!=this.m_T)?(this.m_T.Length*8):(0))+8+((null!=this.m_BASE)?(this.m_BASE.Length*8):(0))+19+((null!=this.m_BLUEPRINT_VALUE)?(this.m_BLUEPRINT_VALUE.Length*8):(0))+9+((null!=this.m_INDEX)?(this.m_INDEX.Length*8):(0))+50+12);
 			sbXml.Check((uint)iLenTotal);
@@ -85,7 +87,7 @@ namespace ValreRex.ASLL
 		
 		public static DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPINGPROCESS_REF FromXml(string sXml)
 		{
-			ValreRex.CHelper.GetClassMarker();using(XmlScanner sr=new XmlScanner(sXml,"PROCESS-REF",false))
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();using(XmlScanner sr=new XmlScanner(sXml,"PROCESS-REF",false))
 			{
 				bool bScanEndTag;
 				return FromXmlPartA(sr, out bScanEndTag);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4066;
 using ValreRex.Xml.Helper;
 using System;
 using System.Xml.Schema;
@@ -50,7 +52,7 @@ namespace ValreRex.ASLL
       sbXml.AppendChars('\r', '\n');
     }
 
-    internal override unsafe void ToXmlInternal(
+    internal unsafe void ToXmlInternal(
       XmlStreamWriter sbXml,
       string sTag,
       string sType

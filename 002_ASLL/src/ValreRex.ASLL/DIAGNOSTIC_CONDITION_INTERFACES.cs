@@ -1,3 +1,5 @@
+using XmlUnicodeStringFPInstanceInterface = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4067;
 using System.Collections.Generic;
 using System.Diagnostics;
 
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_CONDITION_INTERFACESHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_CONDITION_INTERFACESHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -147,7 +149,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class DIAGNOSTIC_CONDITION_INTERFACEBLUEPRINT_POLICYS
+    public partial class DIAGNOSTIC_CONDITION_INTERFACEBLUEPRINT_POLICYS
     {
         protected List<ARObjectBase> m_Choice;
         public List<ARObjectBase> Choice

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4069;
 using System;
 
 
@@ -17,7 +18,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPINGINHIBITION_SOURCE_REF : ARRefBase
+	public partial class DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPINGINHIBITION_SOURCE_REF : ARRefBase
 	{
 		
 		
@@ -59,7 +60,7 @@ namespace ValreRex.ASLL
 		
 		
 		
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			
 			int iBuffLen = 0;
@@ -131,14 +132,14 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPINGINHIBITION_SOURCE_REF FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using (XmlScanner.AutoStream autoStream = new XmlScanner.AutoStream(sXml, "INHIBITION-SOURCE-REF", false))
+			using (global::Native.XmlStreamScanner autoStream = new global::Native.XmlStreamScanner(sXml, "INHIBITION-SOURCE-REF", false))
 			{
 				return FromXml(autoStream, out var scanEndTag);
 			}
 		}
 		
 		
-		internal unsafe static DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPINGINHIBITION_SOURCE_REF FromXml(XmlScanner.AutoStream autoStream, out bool bScanEndTag)
+		internal unsafe static DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPINGINHIBITION_SOURCE_REF FromXml(global::Native.XmlStreamScanner autoStream, out bool bScanEndTag)
 		{
 			
 			

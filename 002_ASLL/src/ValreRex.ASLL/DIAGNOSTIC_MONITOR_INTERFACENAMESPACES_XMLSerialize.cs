@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4070;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -6,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class DIAGNOSTIC_MONITOR_INTERFACENAMESPACES
+  public partial class DIAGNOSTIC_MONITOR_INTERFACENAMESPACES
   {
     protected List<SYMBOL_PROPS> m_SYMBOL_PROPS;
 
@@ -69,7 +70,7 @@ sbXml.__n25847212264bcb4a2fbc2383((uint)aiInsert1);
     {
       d.h.oop.__n27e57941036901c1dd22e0d4();
 
-using(var fb=new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "NAMESPACES", false))
+using(var fb=new global::Native.XmlStreamScanner(sXml, "NAMESPACES", false))
       {
 unsafe{
                 bool bl;
@@ -82,7 +83,7 @@ unsafe{
     }
 
 
-    unsafe internal static DIAGNOSTIC_MONITOR_INTERFACENAMESPACES __ParseXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+    unsafe internal static DIAGNOSTIC_MONITOR_INTERFACENAMESPACES __ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
 
 

@@ -1,3 +1,5 @@
+using XmlParseString = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4071;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
@@ -51,12 +53,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            xalanme();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.stw_Break();
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int n = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 32 + 12;
             sbXml.Cap((uint)n);
@@ -140,7 +142,7 @@ namespace ValreRex.ASLL
         /// </returns>
         public static DIAGNOSTIC_REQUEST_FILE_TRANSFER FromXml(string sXml)
         {
-            xalanme();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlParseString xps = new XmlParseString(sXml, "DIAGNOSTIC-REQUEST-FILE-TRANSFER", false))
             {
                 bool bScanEndTag;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4073;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -35,7 +37,7 @@ public override void ToXml (XmlStreamWriter sbXml, string sTag, string sType)
 { RuntimeCheck.Verify () ; ToXml_Inner (sbXml, sTag, sType) ; sbXml.Write ('\r', '\n') ; }	//	ToXml
 
 
-internal override void ToXml_Inner (XmlStreamWriter sbXml, string sTag, string sType)
+internal void ToXml_Inner (XmlStreamWriter sbXml, string sTag, string sType)
 {
 	int nMaxOutput = 5 + sTag.Length + 5  + ((m_S!=null) ? 8*m_S.Length : 0)
 		+ 5  + ((m_T!=null) ? 8*m_T.Length : 0)

@@ -1,3 +1,5 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4078;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 #pragma warning disable CS1591
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class IDS_DESIGNSHORT_NAME_FRAGMENTS
+	public partial class IDS_DESIGNSHORT_NAME_FRAGMENTS
 	{
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,9 +1,11 @@
+using XmlCursor = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4079;
 namespace ValreRex.ASLL{
     using System;
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;
 
-    public class DIAGNOSTIC_ENABLE_CONDITIONSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_ENABLE_CONDITIONSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4080;
 using System;
 using Protection.Runtime;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 
 namespace ValreRex.ASLL
 {
-public class ECUC_CONFIGURATION_CLASS_AFFECTION : ARObjectBase {
+public partial class ECUC_CONFIGURATION_CLASS_AFFECTION : ARObjectBase {
     protected ECUC_CONFIGURATION_CLASS_AFFECTIONAFFECTED_REFS m_AFFECTED_REFS;
     protected ECUC_AFFECTION_ENUM m_AFFECTION_KIND;
     public ECUC_CONFIGURATION_CLASS_AFFECTIONAFFECTED_REFS AFFECTED_REFS { get { return m_AFFECTED_REFS; } set { m_AFFECTED_REFS = value; } }
@@ -15,7 +17,7 @@ public class ECUC_CONFIGURATION_CLASS_AFFECTION : ARObjectBase {
         WriteXmlContent(sbXml, sTag, sType);
         sbXml.Append('\r', '\n');
     }
-    internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType) {
         int iLen;
         iLen = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 34 + 12;
         sbXml.ReserveLen((uint)iLen);

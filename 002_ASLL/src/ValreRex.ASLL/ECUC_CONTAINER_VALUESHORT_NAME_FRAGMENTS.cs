@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4082;
 using System;
 using System.Collections.Generic;
 using Protection.Runtime;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 
 namespace ValreRex.ASLL
 {
-public class ECUC_CONTAINER_VALUESHORT_NAME_FRAGMENTS {
+public partial class ECUC_CONTAINER_VALUESHORT_NAME_FRAGMENTS {
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
     public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }
     public void ToXml(XmlStreamWriter sbXml, string sTag) {

@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4083;
 using System.IO;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-	public class ECUC_FLOAT_PARAM_DEF : ARIdentifiable
+	public partial class ECUC_FLOAT_PARAM_DEF : ARIdentifiable
 	{
 		
 		public ECUC_FLOAT_PARAM_DEFSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS { get => m_SHORT_NAME_FRAGMENTS; set => m_SHORT_NAME_FRAGMENTS = value; }
@@ -63,7 +65,7 @@ namespace ValreRex.ASLL {
 			sbXml.Append('\r', '\n');
 		} // ToXml(sbXml,sTag)
 
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType) {
 			int iContent = (5 + sTag.Length) + 5 + (null != m_S ? m_S.Length * 8 : 0) + 5 + (null != m_T ? m_T.Length * 8 : 0) + 8 + (null != m_UUID ? m_UUID.Length * 8 : 0) + 32;
 			sbXml.inc((uint)iContent); // reserve space for all tags/attributes/EndTag!
 			sbXml.Append('<');

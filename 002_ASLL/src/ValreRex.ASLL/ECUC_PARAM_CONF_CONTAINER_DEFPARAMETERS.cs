@@ -1,3 +1,5 @@
+using XmlInt = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4084;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// C-String: DEFPARAMETERS "PARAMETERS"
 	/// </summary>
-	public class ECUC_PARAM_CONF_CONTAINER_DEFPARAMETERS
+	public partial class ECUC_PARAM_CONF_CONTAINER_DEFPARAMETERS
 	{
 		#region Variables
 

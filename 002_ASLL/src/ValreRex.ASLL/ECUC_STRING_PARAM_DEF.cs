@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4085;
 using System;
 using System.Runtime;
 
@@ -6,7 +7,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Represents class ECUC_STRING_PARAM_DEF
     /// </summary>
-    public class ECUC_STRING_PARAM_DEF : ARIdentifiable
+    public partial class ECUC_STRING_PARAM_DEF : ARIdentifiable
     {
         protected ECUC_STRING_PARAM_DEFSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected ECUC_STRING_PARAM_DEFRELATED_TRACE_ITEM_REF m_RELATED_TRACE_ITEM_REF;
@@ -312,7 +313,7 @@ namespace ValreRex.ASLL
         /// <param name="sTag">enclosing tag if not default, eg theCONTAINER or a SHORT-NAME</param>
         public override void ToXml(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType = "")
         {
-            ColBlock();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             VXml(sbXml, sTag, sType);
             sbXml.AppendEol();
         }
@@ -322,7 +323,7 @@ namespace ValreRex.ASLL
         /// </summary>
         /// <param name="sbXml">fill this stream</param>
         /// <param name="sTag">enclosing tag if not default, eg theCONTAINER or a SHORT-NAME</param>
-        internal override void VXml(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType = "")
+        internal void VXml(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType = "")
         {
             Int32 nCacheSize = 5 + sTag.Length + 5 + (m_S!=null ? m_S.Length*8: 0) + 5 + (m_T!=null ? m_T.Length*8: 0) + 8 + (m_UUID!=null ? m_UUID.Length*8: 0) + 21 + 12;
             sbXml.SetCacheSize((UInt32) nCacheSize);
@@ -469,9 +470,9 @@ namespace ValreRex.ASLL
         /// Tags: noTT
         public static ECUC_STRING_PARAM_DEF FromXml(string sXml)
         {
-            ColBlock();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
-            using (ValreRex.ASLL.XmlScanner aScanner = new ValreRex.ASLL.XmlScanner(sXml, "ECUC-STRING-PARAM-DEF", false))
+            using (global::Native.XmlStreamScanner aScanner = new global::Native.XmlStreamScanner(sXml, "ECUC-STRING-PARAM-DEF", false))
             {
                 bool bScanEndTag;
                 return ScanECUC_STRING_PARAM_DEF(aScanner, out bScanEndTag);
@@ -483,7 +484,7 @@ namespace ValreRex.ASLL
         /// </summary>
         /// <param name="s">XML scanner</param>
         /// <param name="bScanEndTag">correctly scanned end tag?</param>
-        internal static ECUC_STRING_PARAM_DEF ScanECUC_STRING_PARAM_DEF(ValreRex.ASLL.XmlScanner s, out bool bScanEndTag)
+        internal static ECUC_STRING_PARAM_DEF ScanECUC_STRING_PARAM_DEF(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ECUC_STRING_PARAM_DEF aObj = new ECUC_STRING_PARAM_DEF();
             bool bScanAttrS = false;

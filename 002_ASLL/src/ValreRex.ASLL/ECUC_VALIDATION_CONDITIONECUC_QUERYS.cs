@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4086;
 using System.Collections.Generic;
 using System.Diagnostics.Contracts;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 namespace ValreRex.ASLL
 {
-    public class ECUC_VALIDATION_CONDITIONECUC_QUERYS
+    public partial class ECUC_VALIDATION_CONDITIONECUC_QUERYS
     {
         protected List<ECUC_QUERY> m_ECUC_QUERY;
         public List<ECUC_QUERY> ECUC_QUERY

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4087;
 using System.Collections.Generic;
 using System.Diagnostics.Contracts;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 namespace ValreRex.ASLL
 {
-    public class ECUC_VALIDATION_CONDITIONSHORT_NAME_FRAGMENTS
+    public partial class ECUC_VALIDATION_CONDITIONSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

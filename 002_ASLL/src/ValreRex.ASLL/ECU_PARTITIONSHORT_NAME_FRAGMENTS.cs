@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F4088;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Serialization;
+
 namespace ValreRex.ASLL
 {
-	public class ECU_PARTITIONSHORT_NAME_FRAGMENTS
+	public partial class ECU_PARTITIONSHORT_NAME_FRAGMENTS
 	{
 		protected global::System.Collections.Generic.List<global::ValreRex.ASLL.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public global::System.Collections.Generic.List<global::ValreRex.ASLL.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -19,7 +20,7 @@ namespace ValreRex.ASLL
 		}
 		public void ToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, global::System.String sTag)
 		{
-			global::ValreRex.ASLL.Internal.Bootstrap.Initialize();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			this.SerializeOwnFast(sbXml, sTag);
 			sbXml.Write('\r', '\n');
 		}
@@ -42,15 +43,15 @@ namespace ValreRex.ASLL
 		}
 		public static global::ValreRex.ASLL.ECU_PARTITIONSHORT_NAME_FRAGMENTS FromXml(global::System.String sXml)
 		{
-			global::ValreRex.ASLL.Internal.Bootstrap.Initialize();
-			using (var reader = new global::ValreRex.ASLL.Serialization.XmlFormatReader_ASLL_1_0_0(sXml, "SHORT-NAME-FRAGMENTS", false))
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+			using (var reader = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bScanEndTag;
 				var value = FromXmlOwnFast(reader, out bScanEndTag);
 				return value;
 			}
 		}
-		internal static unsafe global::ValreRex.ASLL.ECU_PARTITIONSHORT_NAME_FRAGMENTS FromXmlOwnFast(global::ValreRex.ASLL.Serialization.XmlFormatReader_ASLL_1_0_0 s, out bool bScanEndTag)
+		internal static unsafe global::ValreRex.ASLL.ECU_PARTITIONSHORT_NAME_FRAGMENTS FromXmlOwnFast(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			var obj = new global::ValreRex.ASLL.ECU_PARTITIONSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4089;
 namespace ValreRex.ASLL
 {
     using System;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Class representing END_2_END_METHOD_PROTECTION_PROPSMETHOD_REF
     /// </summary>
-    public class END_2_END_METHOD_PROTECTION_PROPSMETHOD_REF : ARRefBase
+    public partial class END_2_END_METHOD_PROTECTION_PROPSMETHOD_REF : ARRefBase
     {
 
         #region Members
@@ -55,12 +57,12 @@ namespace ValreRex.ASLL
         /// <param name="sType">Type</param>
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            this.__DoTests();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this._ToXml(sbXml, sTag, sType);
             sbXml.m_w('\r', '\n');
         }
 
-        internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize = (5 + sTag.Length + 8) + 30 + 5 + 8 * (this.m_Value == null ? 0 : this.m_Value.Length);	// Size of the string buffer we should reserve
 

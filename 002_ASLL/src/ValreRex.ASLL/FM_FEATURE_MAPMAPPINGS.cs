@@ -1,10 +1,12 @@
+using PinnedString = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4092;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class FM_FEATURE_MAPMAPPINGS
+    public partial class FM_FEATURE_MAPMAPPINGS
     {
         protected List<FM_FEATURE_MAP_ELEMENT> m_FM_FEATURE_MAP_ELEMENT;
         public List<FM_FEATURE_MAP_ELEMENT> FM_FEATURE_MAP_ELEMENT

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4093;
 using System;
 
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanning;
-using ValreRex.ASLL.Runtime;
+
+
 
 
 namespace ValreRex.ASLL
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
 	// TARGET-FRAME-REF	1 FRAME-MAPPINGTARGET-FRAME-REF	
 	// VARIATION-POINT	0..1          VARIATION-POINT
 
-	public class FRAME_MAPPING : ARObjectBase
+	public partial class FRAME_MAPPING : ARObjectBase
 	{
 		//at definition components
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
@@ -55,7 +57,7 @@ namespace ValreRex.ASLL
 			WriteXml(sbXml,sTag,sType);
 			sbXml.Append('\r','\n');
 		}
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int n=5+sTag.Length+5
 				+(m_S!=null?m_S.Length*8:0)

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4094;
 using System;
 
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanning;
-using ValreRex.ASLL.Runtime;
+
+
 
 
 namespace ValreRex.ASLL
@@ -17,7 +19,7 @@ namespace ValreRex.ASLL
 	// INDEX     	1       INTEGER
 	// PID          1       POSITIVE-INTEGER
 
-	public class FRAME_PID : ARObjectBase
+	public partial class FRAME_PID : ARObjectBase
 	{
 		//at definition components
 		protected INTEGER m_INDEX;
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL
 			WriteXml(sbXml,sTag,sType);
 			sbXml.Append('\r','\n');
 		}
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int n=5+sTag.Length+5
 				+(m_S!=null?m_S.Length*8:0)

@@ -1,10 +1,12 @@
+using XmlScanStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4095;
  using System;
 using System.Collections.Generic;
-using ValreRex.Xml.Scanner;
+
 
 namespace ValreRex.ASLL
 {
-   public class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS_CLASSSHORT_NAME_FRAGMENTS
+   public partial class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS_CLASSSHORT_NAME_FRAGMENTS
    {
        protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -129,7 +131,7 @@ namespace ValreRex.ASLL
       }
    }
 
-   public class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS_CLASSACCESS_PERMISSION_REF : ARRefBase
+   public partial class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS_CLASSACCESS_PERMISSION_REF : ARRefBase
    {    
       protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
       protected string m_Value;
@@ -153,7 +155,7 @@ namespace ValreRex.ASLL
          WriteXmlElement(sbXml, sTag, sType);
         sbXml.Append('\r','\n');
       }
-      internal override void WriteXmlElement (ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+      internal void WriteXmlElement (ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
       {
         int nTotalSize = 5 + (sTag.Length) + 8
     + 28 + 5 + (m_S != null ? m_S.Length * 8 : 0)

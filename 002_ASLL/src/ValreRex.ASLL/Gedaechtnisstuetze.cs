@@ -1,3 +1,5 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4096;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 #pragma warning disable CS1591
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class IDS_DESIGNELEMENTS
+	public partial class IDS_DESIGNELEMENTS
 	{
 		protected System.Collections.Generic.List<IDS_COMMON_ELEMENT_REF_CONDITIONAL> m_IDS_COMMON_ELEMENT_REF_CONDITIONAL;
 

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4109;
 namespace ValreRex.ASLL
 {
   using ValreRex.Xml.Helper;
-  using ValreRex.ASLL.XmlScanning;
 
-  public class INCLUDED_DATA_TYPE_SET : ARObjectBase
+
+  public partial class INCLUDED_DATA_TYPE_SET : ARObjectBase
   {
     protected INCLUDED_DATA_TYPE_SETDATA_TYPE_REFS m_DATA_TYPE_REFS;
 
@@ -48,7 +50,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iLength = 5 + sTag.Length + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 22 + 12;
       sbXml.EnsureLength((uint) iLength);

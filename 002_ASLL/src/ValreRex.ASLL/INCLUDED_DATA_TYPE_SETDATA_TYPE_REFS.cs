@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4110;
 namespace ValreRex.ASLL
 {
   using System.Collections.Generic;
   using ValreRex.Xml.Helper;
-  using ValreRex.ASLL.XmlScanning;
+
 
   public class INCLUDED_DATA_TYPE_SETDATA_TYPE_REFS
   {

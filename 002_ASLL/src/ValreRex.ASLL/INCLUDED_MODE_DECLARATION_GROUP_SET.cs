@@ -1,9 +1,11 @@
-using ValreRex.Utility;
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4111;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class INCLUDED_MODE_DECLARATION_GROUP_SET : ARObjectBase
+    public partial class INCLUDED_MODE_DECLARATION_GROUP_SET : ARObjectBase
     {
 
         #region Member
@@ -55,7 +57,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
         
-        internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = 5 + sTag.Length + 5
                 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5

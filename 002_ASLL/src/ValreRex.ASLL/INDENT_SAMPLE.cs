@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4112;
 using System.Collections.Generic;
-using ValreRex.Utility;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class INDENT_SAMPLE : ARObjectBase
+    public partial class INDENT_SAMPLE : ARObjectBase
     {
 
         #region Member
@@ -71,7 +73,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = 5 + sTag.Length + 5
                 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4113;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -35,7 +37,7 @@ public class INDICATOR_STATUS_NEEDS : ARIdentifiable
       this.WriteXmlElement(sbXml, sTag, sType);
       sbXml.Append('\r', '\n');
    }
-   internal override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+   internal void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
    {
       int numberOfCharsInOpenTag = 5 + sTag.Length + 5 + ((this.m_S != null) ? (this.m_S.Length * 8) : 0) + 5 + ((this.m_T != null) ? (this.m_T.Length * 8) : 0) + 8 + ((this.m_UUID != null) ? (this.m_UUID.Length * 8) : 0) + 22 + 12;
       sbXml.Reserve((uint)numberOfCharsInOpenTag);

@@ -1,8 +1,10 @@
+using ScanRec = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4114;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class INNER_RUNNABLE_ENTITY_GROUP_IN_COMPOSITION_INSTANCE_REFTARGET_RUNNABLE_ENTITY_GROUP_REF : ARRefBase
+    public partial class INNER_RUNNABLE_ENTITY_GROUP_IN_COMPOSITION_INSTANCE_REFTARGET_RUNNABLE_ENTITY_GROUP_REF : ARRefBase
     {
 
         protected RUNNABLE_ENTITY_GROUP__SUBTYPES_ENUM m_DEST;
@@ -25,11 +27,11 @@ namespace ValreRex.ASLL
         #endregion
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            DEBUG_ON();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             WriteXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iMinLength = 5 + sTag.Length + 
                              8 +
@@ -94,7 +96,7 @@ namespace ValreRex.ASLL
         }
         public static INNER_RUNNABLE_ENTITY_GROUP_IN_COMPOSITION_INSTANCE_REFTARGET_RUNNABLE_ENTITY_GROUP_REF FromXml(string sXml)
         {
-            DEBUG_ON();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (ScanRec rec = new ScanRec(sXml, "TARGET-RUNNABLE-ENTITY-GROUP-REF", false))
             {
                 bool bTagScanned;

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F4115;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class IPV_4_DHCP_SERVER_CONFIGURATIONDNS_SERVER_ADDRESSES
+public partial class IPV_4_DHCP_SERVER_CONFIGURATIONDNS_SERVER_ADDRESSES
 {
     protected List<IP4_ADDRESS_STRING> m_DNS_SERVER_ADDRESS;
 
@@ -49,7 +50,7 @@ public class IPV_4_DHCP_SERVER_CONFIGURATIONDNS_SERVER_ADDRESSES
     public static IPV_4_DHCP_SERVER_CONFIGURATIONDNS_SERVER_ADDRESSES FromXml(string sXml)
     {
         d.h.oop.__n27e57941036901c1dd22e0d4();
-        using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "DNS-SERVER-ADDRESSES", false))
+        using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DNS-SERVER-ADDRESSES", false))
         {
             bool bScanEndTag;
             return hve(s, out bScanEndTag);
@@ -57,7 +58,7 @@ public class IPV_4_DHCP_SERVER_CONFIGURATIONDNS_SERVER_ADDRESSES
     }
 
     unsafe internal static IPV_4_DHCP_SERVER_CONFIGURATIONDNS_SERVER_ADDRESSES hve(
-                                                                           __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, 
+                                                                           global::Native.XmlStreamScanner s, 
                                                                            out bool bScanEndTag)
     {
         IPV_4_DHCP_SERVER_CONFIGURATIONDNS_SERVER_ADDRESSES o = new IPV_4_DHCP_SERVER_CONFIGURATIONDNS_SERVER_ADDRESSES();

@@ -1,10 +1,12 @@
-using ValreRex.Protection;
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4116;
+
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 
 namespace ValreRex.ASLL
 {
-    public class IPV_6_CONFIGURATION : ARObjectBase
+    public partial class IPV_6_CONFIGURATION : ARObjectBase
     {
         protected POSITIVE_INTEGER @m_ASSIGNMENT_PRIORITY;
         protected IP6_ADDRESS_STRING @m_DEFAULT_ROUTER;
@@ -75,7 +77,7 @@ namespace ValreRex.ASLL
             ToXmlHVK(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlHVK(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlHVK(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nEstimatedLen = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 19 + 12;
             sbXml.EnsureCapacity((uint)nEstimatedLen);

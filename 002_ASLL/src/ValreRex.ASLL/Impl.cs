@@ -1,10 +1,12 @@
+using ScanStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4117;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_SCHEDULABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS
+    public partial class BSW_SCHEDULABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS
     {
         protected List<BSW_SCHEDULABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFSCAN_ENTER_EXCLUSIVE_AREA_REF> m_CAN_ENTER_EXCLUSIVE_AREA_REF;
         public List<BSW_SCHEDULABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFSCAN_ENTER_EXCLUSIVE_AREA_REF> CAN_ENTER_EXCLUSIVE_AREA_REF { get { return m_CAN_ENTER_EXCLUSIVE_AREA_REF; } set { m_CAN_ENTER_EXCLUSIVE_AREA_REF = value; } }

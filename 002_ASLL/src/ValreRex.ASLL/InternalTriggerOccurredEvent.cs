@@ -1,6 +1,8 @@
+using XmlSurrogate = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4119;
 namespace ValreRex.ASLL
 {
-    public class INTERNAL_TRIGGER_OCCURRED_EVENT : ARIdentifiable
+    public partial class INTERNAL_TRIGGER_OCCURRED_EVENT : ARIdentifiable
     {
     #region Fields
         protected INTERNAL_TRIGGER_OCCURRED_EVENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -50,7 +52,7 @@ namespace ValreRex.ASLL
             ToXmlTail(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlTail(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlTail(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             unsafe
             {

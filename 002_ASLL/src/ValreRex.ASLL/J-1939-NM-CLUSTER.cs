@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4120;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class J_1939_NM_CLUSTER : ARIdentifiable
+	public partial class J_1939_NM_CLUSTER : ARIdentifiable
 	{
 		#region Member variables
 
@@ -182,7 +184,7 @@ namespace ValreRex.ASLL
 
 		#region ToXml
 
-		internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iXmlStrLength = 5 + sTag.Length + 5 + ((null == m_S) ? 0 : (8*m_S.Length)) + 5 + ((null == m_T) ? 0 : (8*m_T.Length)) + 8 + ((null == m_UUID) ? 0 : (8*m_UUID.Length)) + 17 + 12;
 

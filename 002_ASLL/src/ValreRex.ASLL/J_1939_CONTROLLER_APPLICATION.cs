@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4121;
 namespace ValreRex.ASLL
 {
   using System;
@@ -43,7 +45,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-internal override void ToXmlElement(
+internal void ToXmlElement(
   XmlStreamWriter sbXml,
   String sTag,
   String sType)

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4122;
 using System.Xml;
 using ValreRex.Xml.Helper;
  
 namespace ValreRex.ASLL
 {
-	public class LIN_CLUSTER_CONDITIONAL : ARObjectBase
+	public partial class LIN_CLUSTER_CONDITIONAL : ARObjectBase
 	{
 		
 		protected POSITIVE_UNLIMITED_INTEGER m_BAUDRATE;
@@ -62,12 +64,12 @@ namespace ValreRex.ASLL
  		}
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 {
-			XmlHelper.AddCallers_S();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXml_P(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void ToXml_P(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_P(XmlStreamWriter sbXml, string sTag, string sType)
 {
 			int uLen = 5 + sTag.Length + 5 +
 					(m_S != null ? m_S.Length * 8 : 0) + 5 +
@@ -123,7 +125,7 @@ namespace ValreRex.ASLL
 
 		public static LIN_CLUSTER_CONDITIONAL FromXml(string sXml)
 		{
-			XmlHelper.AddCallers_S();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlScanner scanner = new XmlScanner(sXml, "LIN-CLUSTER-CONDITIONAL", false))
 {
 				return FromXml_P(scanner, out bool dummy);

@@ -1,12 +1,13 @@
+using ValreRex.Xml.Dialects.F4123;
 namespace ValreRex.ASLL
 {
     using System;
     using System.CodeDom;
 
     using Xml.Helper;
-    using XmlScanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScanner = global::Native.XmlStreamScanner;
 
-    public class LIN_SLAVE_CONDITIONAL : ARObjectBase
+    public partial class LIN_SLAVE_CONDITIONAL : ARObjectBase
     {
         protected BOOLEAN m_WAKE_UP_BY_CONTROLLER_SUPPORTED;
         protected STRING m_PROTOCOL_VERSION;
@@ -174,7 +175,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml, string sTag, string sType )
+        internal void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml, string sTag, string sType )
         {
             int len = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) + 5 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 21 + (2 * 6);
             sbXml.__n25847212264bcb4a2fbc2383((uint)len);

@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4125;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL
 {
-	public class MC_SUPPORT_DATA : ARObjectBase
+	public partial class MC_SUPPORT_DATA : ARObjectBase
 	{
 		#region GLOBAL
 		#endregion
@@ -51,7 +53,7 @@ namespace ValreRex.ASLL
 			sbXml.AppendCharChar('\r', '\n');
 		}
 		//-----------------------------------------------------------------------------
-		internal override void ToXml0(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml0(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iCapacity = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 15 + 12;
 			sbXml.EnsureByteCapacity((uint)iCapacity);

@@ -1,8 +1,10 @@
+using MODE_ACCESS_POINTMODE_GROUP_IREF_Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4126;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class MODE_ACCESS_POINTMODE_GROUP_IREF {
+	public partial class MODE_ACCESS_POINTMODE_GROUP_IREF {
 		protected ARObjectBase m_Choice;
 		/// <summary>
 		/// P-MODE-GROUP-IN-ATOMIC-SWC-INSTANCE-REF

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4134;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL
 {
-	public class PERSISTENCY_DATA_REQUIRED_COM_SPECDATA_ELEMENT_REF : ARRefBase
+	public partial class PERSISTENCY_DATA_REQUIRED_COM_SPECDATA_ELEMENT_REF : ARRefBase
 	{
 		#region	Data
 		protected PERSISTENCY_DATA_ELEMENT__SUBTYPES_ENUM	m_DEST;
@@ -36,7 +38,7 @@ namespace ValreRex.ASLL
 			return;
 		}
 
-		internal override void ToXmlBeforeMain(XmlStreamWriter sbXml,
+		internal void ToXmlBeforeMain(XmlStreamWriter sbXml,
 											   string sTag, string sType)
 		{	//	Automatically generated code
 			int					i;

@@ -1,6 +1,8 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4135;
 namespace ValreRex.ASLL;
 
-using ValreRex.ASLL.Scan;
+
 using ValreRex.Xml.Helper;
 
 public class PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPING : ARIdentifiable
@@ -69,7 +71,7 @@ public class PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPING : ARIdentifiable
 		sbXml.AppendCrLf();
 	}
 
-	internal override void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int num = 5 + sTag.Length + 5 + ((this.m_S == null) ? 0 : (this.m_S.Length * 8)) + 5 + ((this.m_T == null) ? 0 : (this.m_T.Length * 8)) + 8 + ((this.m_UUID == null) ? 0 : (this.m_UUID.Length * 8)) + 49 + 12;
 		sbXml.IncreaseSize((uint)num);

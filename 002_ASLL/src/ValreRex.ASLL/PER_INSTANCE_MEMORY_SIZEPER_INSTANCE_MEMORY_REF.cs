@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F4137;
 using System;
 using System.Linq;
 namespace ValreRex.ASLL
 {
 public 
- class PER_INSTANCE_MEMORY_SIZEPER_INSTANCE_MEMORY_REF : ARRefBase
+ partial class PER_INSTANCE_MEMORY_SIZEPER_INSTANCE_MEMORY_REF : ARRefBase
 {
 	protected PER_INSTANCE_MEMORY__SUBTYPES_ENUM m_DEST;
 	public PER_INSTANCE_MEMORY__SUBTYPES_ENUM DEST { get { return m_DEST; } set { m_DEST = value; } }
@@ -12,7 +13,7 @@ public
 
 	public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 	{
-		ValreRex.DevTools.DevEnv.ActivateOop();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		ToXmlWithoutNamespacesAndEndMarker(sbXml, sTag, sType);
 		sbXml.Write('\r', '\n'); // ergibt CR LF beim Dateischreiben
 	}
@@ -62,15 +63,15 @@ public
 	public static
 	PER_INSTANCE_MEMORY_SIZEPER_INSTANCE_MEMORY_REF FromXml(string sXml)
 	{
-		ValreRex.DevTools.DevEnv.ActivateOop();
-		using(var result = new ValreRex.Xml.Helper.XmlScanner(sXml, "PER-INSTANCE-MEMORY-REF", bThrowOutOfRange:false))
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+		using(var result = new global::Native.XmlStreamScanner(sXml, "PER-INSTANCE-MEMORY-REF", bThrowOutOfRange:false))
 		{
 			bool bDummy;
 			return __FromXmlOnce(result, out bDummy);
 		}
 	}
 	internal
-	static unsafe PER_INSTANCE_MEMORY_SIZEPER_INSTANCE_MEMORY_REF __FromXmlOnce(ValreRex.Xml.Helper.XmlScanner result, out bool bScanEndTag)
+	static unsafe PER_INSTANCE_MEMORY_SIZEPER_INSTANCE_MEMORY_REF __FromXmlOnce(global::Native.XmlStreamScanner result, out bool bScanEndTag)
 	{
 		var xxx = new PER_INSTANCE_MEMORY_SIZEPER_INSTANCE_MEMORY_REF();
 		bool DEST_found = false;

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4138;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class PHM_RECOVERY_ACTION_INTERFACENAMESPACES
+    public partial class PHM_RECOVERY_ACTION_INTERFACENAMESPACES
     {
         protected List<SYMBOL_PROPS> m_SYMBOL_PROPS = null;
 

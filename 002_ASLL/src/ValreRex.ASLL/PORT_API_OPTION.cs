@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F4139;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 
 namespace ValreRex.ASLL
 {
-    public class PORT_API_OPTIONPORT_ARG_VALUES {
+    public partial class PORT_API_OPTIONPORT_ARG_VALUES {
       protected List<PORT_DEFINED_ARGUMENT_VALUE> m_PORT_DEFINED_ARGUMENT_VALUE;
 
       /// <summary>
@@ -40,12 +41,12 @@ namespace ValreRex.ASLL
 
       public static PORT_API_OPTIONPORT_ARG_VALUES FromXml(string sXml) {
         RuntimeGuard.Validate();
-        using (var oScanner = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "PORT-ARG-VALUES", false)) {
+        using (var oScanner = new global::Native.XmlStreamScanner(sXml, "PORT-ARG-VALUES", false)) {
           return __Read_FromXml(oScanner, out var bFoundEnd);
         }
       }
 
-      internal unsafe static PORT_API_OPTIONPORT_ARG_VALUES __Read_FromXml(ValreRex.Xml.Helper.XmlStreamReader oScanner, out bool bScanEndTag) {
+      internal unsafe static PORT_API_OPTIONPORT_ARG_VALUES __Read_FromXml(global::Native.XmlStreamScanner oScanner, out bool bScanEndTag) {
         var obj = new PORT_API_OPTIONPORT_ARG_VALUES();
         bScanEndTag = true;
 

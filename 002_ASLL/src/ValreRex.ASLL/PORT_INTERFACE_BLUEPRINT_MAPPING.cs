@@ -1,3 +1,5 @@
+using XmlStringReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4140;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
             ToXmlCallBack(sbXml, sTag, sType);
             sbXml.AppendLine();
         }
-        internal override void ToXmlCallBack(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlCallBack(XmlStreamWriter sbXml, string sTag, string sType)
 		{
             int iXmlLength = 5 + sTag.Length + 8;    //length of tag plus 8 attribute begin/end (space and >)
             iXmlLength += 55;
@@ -213,7 +215,7 @@ namespace ValreRex.ASLL
             ToXmlCallBack(sbXml, sTag, sType);
             sbXml.AppendLine();
         }
-        internal override void ToXmlCallBack(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlCallBack(XmlStreamWriter sbXml, string sTag, string sType)
 		{
             int iXmlLength = 5 + sTag.Length + 8;    //length of tag plus 8 attribute begin/end (space and >)
             iXmlLength += 55;

@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4141;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Refactor;
+
 using d.h;
 
 namespace ValreRex.ASLL
 {
-    public class VARIATION_POINTPOST_BUILD_VARIANT_CONDITIONS
+    public partial class VARIATION_POINTPOST_BUILD_VARIANT_CONDITIONS
     {
         #region Fields
         protected List<POST_BUILD_VARIANT_CONDITION> m_POST_BUILD_VARIANT_CONDITION;
@@ -110,7 +112,7 @@ namespace ValreRex.ASLL
         #endregion
     } // class
 
-    public class VARIATION_POINT_PROXYSHORT_NAME_FRAGMENTS
+    public partial class VARIATION_POINT_PROXYSHORT_NAME_FRAGMENTS
     {
         #region Fields
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -213,7 +215,7 @@ namespace ValreRex.ASLL
         #endregion
     } // class
 
-    public class VARIATION_POINT_PROXYIMPLEMENTATION_DATA_TYPE_REF: ARRefBase
+    public partial class VARIATION_POINT_PROXYIMPLEMENTATION_DATA_TYPE_REF: ARRefBase
     {
         #region Fields
         protected IMPLEMENTATION_DATA_TYPE__SUBTYPES_ENUM m_DEST;
@@ -234,7 +236,7 @@ namespace ValreRex.ASLL
             sbXml.SBAppend('\r', '\n');
         }
 
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int length = 5 + sTag.Length + 8 + 24 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 49 + 12;
             sbXml.SBEnsureCapacity((uint)length);

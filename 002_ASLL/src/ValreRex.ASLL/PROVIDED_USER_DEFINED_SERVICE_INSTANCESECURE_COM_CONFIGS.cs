@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4142;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class
+    public partial class
     PROVIDED_USER_DEFINED_SERVICE_INSTANCESECURE_COM_CONFIGS
     {
         #region properties

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4143;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class
+    public partial class
     PROVIDED_USER_DEFINED_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF
         : ARRefBase
 
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
             _ToXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int  len = 5 + sTag.Length
                 +    8 +    41

@@ -1,10 +1,12 @@
+using XmlXSEParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4145;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class P_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS
+	public partial class P_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS
 	{
 		#region Public Properties
 		protected List<NV_DATA_PORT_ANNOTATION> m_NV_DATA_PORT_ANNOTATION;

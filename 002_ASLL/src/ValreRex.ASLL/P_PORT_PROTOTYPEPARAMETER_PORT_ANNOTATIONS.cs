@@ -1,10 +1,12 @@
+using XmlXSEParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4146;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class P_PORT_PROTOTYPEPARAMETER_PORT_ANNOTATIONS
+	public partial class P_PORT_PROTOTYPEPARAMETER_PORT_ANNOTATIONS
 	{
 		#region Public Properties
 		protected List<PARAMETER_PORT_ANNOTATION> m_PARAMETER_PORT_ANNOTATION;

@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4152;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class REST_ENDPOINT_PUT : ARATPBluePrint
+  public partial class REST_ENDPOINT_PUT : ARATPBluePrint
   {
     protected REST_ENDPOINT_PUTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		public REST_ENDPOINT_PUTSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
       sbXml.ADD_CR_LF();
     }
 
-    internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       // start tag, attributes and end tag
       uint uiBuf = (uint) (5 + sTag.Length + 5 +

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F4153;
 namespace ValreRex.ASLL
 {
-    public class ROLE_BASED_BSW_MODULE_ENTRY_ASSIGNMENT : ARObjectBase
+    public partial class ROLE_BASED_BSW_MODULE_ENTRY_ASSIGNMENT : ARObjectBase
     {
         protected ROLE_BASED_BSW_MODULE_ENTRY_ASSIGNMENTASSIGNED_ENTRY_REF m_ASSIGNED_ENTRY_REF;
         protected IDENTIFIER m_ROLE;
@@ -49,7 +50,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlImpl(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlImpl(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int length = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 38 + 12;
             sbXml.Ensure((uint)length);
@@ -91,13 +92,13 @@ namespace ValreRex.ASLL
         {
             LibraryGuard.Check();
             bool bScanEndTag;
-            using (XmlScanHelper.Scanner scanner = new XmlScanHelper.Scanner(sXml, "ROLE-BASED-BSW-MODULE-ENTRY-ASSIGNMENT", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "ROLE-BASED-BSW-MODULE-ENTRY-ASSIGNMENT", false))
             {
                 return FromXmlScanner(scanner, out bScanEndTag);
             }
         }
 
-        internal static unsafe ROLE_BASED_BSW_MODULE_ENTRY_ASSIGNMENT FromXmlScanner(XmlScanHelper.Scanner s, out bool bScanEndTag)
+        internal static unsafe ROLE_BASED_BSW_MODULE_ENTRY_ASSIGNMENT FromXmlScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ROLE_BASED_BSW_MODULE_ENTRY_ASSIGNMENT result = new ROLE_BASED_BSW_MODULE_ENTRY_ASSIGNMENT();
             bool hasS = false;

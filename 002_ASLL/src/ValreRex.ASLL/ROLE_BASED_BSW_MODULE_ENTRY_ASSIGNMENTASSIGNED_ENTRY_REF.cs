@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4154;
 namespace ValreRex.ASLL
 {
     public class ROLE_BASED_BSW_MODULE_ENTRY_ASSIGNMENTASSIGNED_ENTRY_REF : ARRefBase
@@ -36,7 +37,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlImpl(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlImpl(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int length = 5 + sTag.Length + 8 + 16 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 56 + 12;
             sbXml.Ensure((uint)length);
@@ -94,13 +95,13 @@ namespace ValreRex.ASLL
         {
             LibraryGuard.Check();
             bool bScanEndTag;
-            using (XmlScanHelper.Scanner scanner = new XmlScanHelper.Scanner(sXml, "ASSIGNED-ENTRY-REF", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "ASSIGNED-ENTRY-REF", false))
             {
                 return FromXmlScanner(scanner, out bScanEndTag);
             }
         }
 
-        internal static unsafe ROLE_BASED_BSW_MODULE_ENTRY_ASSIGNMENTASSIGNED_ENTRY_REF FromXmlScanner(XmlScanHelper.Scanner s, out bool bScanEndTag)
+        internal static unsafe ROLE_BASED_BSW_MODULE_ENTRY_ASSIGNMENTASSIGNED_ENTRY_REF FromXmlScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ROLE_BASED_BSW_MODULE_ENTRY_ASSIGNMENTASSIGNED_ENTRY_REF result = new ROLE_BASED_BSW_MODULE_ENTRY_ASSIGNMENTASSIGNED_ENTRY_REF();
             bool hasDest = false;

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4155;
 using ValreRex.Xml.Helper;
 using System;
 using System.Collections.Generic;
@@ -6,7 +8,7 @@ using System.Linq;
 
 namespace ValreRex.ASLL
 {
-	public class R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF : ARObjectBase
+	public partial class R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF : ARObjectBase
 	{
 		protected R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF m_CONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF;
 		protected List<R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF> m_CONTEXT_COMPONENT_PROTOTYPE_REF;
@@ -38,7 +40,7 @@ namespace ValreRex.ASLL
 			sbXml.AppendLine();
 		}
 
-		internal override void ToXml_recursive(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_recursive(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iEstLength = 5 + sTag.Length
 							+ 5 + ((m_S != null) ? (m_S.Length * 8) : 0)

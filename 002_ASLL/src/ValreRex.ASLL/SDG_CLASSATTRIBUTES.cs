@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4158;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class SDG_CLASSATTRIBUTES
+    public partial class SDG_CLASSATTRIBUTES
     {
         protected List<ARIdentifiable> m_Choice;
         public List<ARIdentifiable> Choice

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4159;
 namespace ValreRex.ASLL {
 	using ValreRex.Xml.Helper;
-	using ValreRex.Xml.Scanning;
+
 
 	/** Implementation of class "SEC_OC_CRYPTO_SERVICE_MAPPING".
 	 */
-	public class SEC_OC_CRYPTO_SERVICE_MAPPING : ARIdentifiable {
+	public partial class SEC_OC_CRYPTO_SERVICE_MAPPING : ARIdentifiable {
 
 		protected SEC_OC_CRYPTO_SERVICE_MAPPINGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected VARIATION_POINT m_VARIATION_POINT;
@@ -51,7 +53,7 @@ namespace ValreRex.ASLL {
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
 			int iAttLen =
 				(int) ((5 +sTag.Length +5 
 				 +(m_S == null ? 0 : m_S.Length *8) 

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4160;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SENDER_RECEIVER_TO_SIGNAL_MAPPING : ARObjectBase
+	public partial class SENDER_RECEIVER_TO_SIGNAL_MAPPING : ARObjectBase
 	{
 		protected COMMUNICATION_DIRECTION_TYPE m_COMMUNICATION_DIRECTION;
 		protected SENDER_RECEIVER_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS m_EVENT_GROUP_REFS;
@@ -129,7 +131,7 @@ namespace ValreRex.ASLL
 			ToXmlInternal(sbXml, sTag, sType);
 			sbXml.Append("\r\n");
 		}
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int i = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 33 + 12;
 			sbXml.Capacity((uint)i);

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4161;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class SENDER_REC_RECORD_TYPE_MAPPING : ARObjectBase
+  public partial class SENDER_REC_RECORD_TYPE_MAPPING : ARObjectBase
   {
     protected SENDER_REC_RECORD_TYPE_MAPPINGRECORD_ELEMENT_MAPPINGS m_RECORD_ELEMENT_MAPPINGS;
     public SENDER_REC_RECORD_TYPE_MAPPINGRECORD_ELEMENT_MAPPINGS RECORD_ELEMENT_MAPPINGS
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
       sbXml.Add("\r\n");
     }
     /// <summary>Worker method to serialize a SENDER_REC_RECORD_TYPE_MAPPING instance</summary>
-    internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nalloc = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 30 + 12;
       sbXml.MarkEstimate((uint)nalloc);

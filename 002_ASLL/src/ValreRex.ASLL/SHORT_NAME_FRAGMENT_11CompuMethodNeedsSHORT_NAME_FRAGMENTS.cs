@@ -1,11 +1,13 @@
+using XmlStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4162;
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using ValreRex.Oop;
+
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class DTC_STATUS_CHANGE_NOTIFICATION_NEEDSSHORT_NAME_FRAGMENTS
+    public partial class DTC_STATUS_CHANGE_NOTIFICATION_NEEDSSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;
 

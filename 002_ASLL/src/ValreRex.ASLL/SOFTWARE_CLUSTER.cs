@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4163;
 using System.Collections.Generic;
 using System.Xml; using ValreRex.Xml.Helper;
 using ValreRex.Toolbox;
-using ValreRex.Toolbox.Validation;
+
 
 using System.Xml.Serialization;
 
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void xmloc(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void xmloc(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int i = 5 + sTag.Length + 8 + 23 + 5 + (m_S!=null? m_S.Length * 8 : 0) + 5 + (m_T!=null? m_T.Length * 8 : 0) + 8 + (m_BASE!=null? m_BASE.Length * 8 : 0) + 19 +
         (m_BLUEPRINT_VALUE!=null? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX!=null? m_INDEX.Length * 8 : 0) + 37 + 12;
@@ -183,7 +185,7 @@ namespace ValreRex.ASLL
     {
     }
   }
-  public class SOFTWARE_CLUSTERDESIGN_REFS
+  public partial class SOFTWARE_CLUSTERDESIGN_REFS
   {
     protected List<SOFTWARE_CLUSTERDESIGN_REFSDESIGN_REF>
       m_DESIGN_REF;
@@ -271,7 +273,7 @@ namespace ValreRex.ASLL
     {
     }
   }
-  public class SOFTWARE_CLUSTERDIAGNOSTIC_ADDRESSS
+  public partial class SOFTWARE_CLUSTERDIAGNOSTIC_ADDRESSS
   {
     protected List<SOFTWARE_CLUSTER_DOIP_DIAGNOSTIC_ADDRESS>
       m_SOFTWARE_CLUSTER_DOIP_DIAGNOSTIC_ADDRESS;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4164;
 namespace ValreRex.ASLL
 {
 using System;
@@ -20,7 +21,7 @@ public class SOMEIP_EVENT_DEPLOYMENTEVENT_REF : ARRefBase
         sbXml.Append(Environment.NewLine);
     } // End Sub ToXml 
 
-    internal override void ToXml_Inline(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXml_Inline(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
         uint iReplaceLength = (uint) (5 + sTag.Length +  8 +  23 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) +  32 +  12);
         sbXml.EnsureCapacity(iReplaceLength);
@@ -77,14 +78,14 @@ if ((int) m_DEST < 1) { sbXml.AppendRaw(EnumStrings.VariableDataPrototypeSubtype
     public static SOMEIP_EVENT_DEPLOYMENTEVENT_REF FromXml(string sXml)
     {
         RuntimeCheck.Verify();
-        using (XmlParsing.XmlScanner scanner = new XmlParsing.XmlScanner(sXml, "EVENT-REF", false))
+        using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "EVENT-REF", false))
         {
             bool bScanEndTag;
             return FromXml(scanner, out bScanEndTag);
         }
     } // End Function FromXml 
 
-    private static unsafe bool Matches(XmlParsing.XmlScanner s, string sText)
+    private static unsafe bool Matches(global::Native.XmlStreamScanner s, string sText)
     {
         char* p = (char*)((nint)s.Buffer + (nint)(s.Position * 2ul));
         for (int i = 0; i < sText.Length; i++)
@@ -94,7 +95,7 @@ if ((int) m_DEST < 1) { sbXml.AppendRaw(EnumStrings.VariableDataPrototypeSubtype
         return true;
     } // End Function Matches 
 
-    internal static unsafe SOMEIP_EVENT_DEPLOYMENTEVENT_REF FromXml(XmlParsing.XmlScanner s, out bool bScanEndTag)
+    internal static unsafe SOMEIP_EVENT_DEPLOYMENTEVENT_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         SOMEIP_EVENT_DEPLOYMENTEVENT_REF r = new SOMEIP_EVENT_DEPLOYMENTEVENT_REF();
             bool bA1 = false;

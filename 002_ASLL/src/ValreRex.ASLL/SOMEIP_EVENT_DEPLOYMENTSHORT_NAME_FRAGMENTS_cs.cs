@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4165;
 namespace ValreRex.ASLL
 {
 using System;
@@ -47,14 +48,14 @@ public class SOMEIP_EVENT_DEPLOYMENTSHORT_NAME_FRAGMENTS
     public static SOMEIP_EVENT_DEPLOYMENTSHORT_NAME_FRAGMENTS FromXml(string sXml)
     {
         RuntimeCheck.Verify();
-        using (XmlParsing.XmlScanner scanner = new XmlParsing.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+        using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
         {
             bool bScanEndTag;
             return FromXml(scanner, out bScanEndTag);
         }
     } // End Function FromXml 
 
-    private static unsafe bool Matches(XmlParsing.XmlScanner s, string sText)
+    private static unsafe bool Matches(global::Native.XmlStreamScanner s, string sText)
     {
         char* p = (char*)((nint)s.Buffer + (nint)(s.Position * 2ul));
         for (int i = 0; i < sText.Length; i++)
@@ -64,7 +65,7 @@ public class SOMEIP_EVENT_DEPLOYMENTSHORT_NAME_FRAGMENTS
         return true;
     } // End Function Matches 
 
-    internal static unsafe SOMEIP_EVENT_DEPLOYMENTSHORT_NAME_FRAGMENTS FromXml(XmlParsing.XmlScanner s, out bool bScanEndTag)
+    internal static unsafe SOMEIP_EVENT_DEPLOYMENTSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         SOMEIP_EVENT_DEPLOYMENTSHORT_NAME_FRAGMENTS r = new SOMEIP_EVENT_DEPLOYMENTSHORT_NAME_FRAGMENTS();  
         bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4166;
 namespace ValreRex.ASLL
 {
    public class SOMEIP_TP_CONFIG : ARIdentifiable
@@ -38,7 +39,7 @@ namespace ValreRex.ASLL
 			ToXml2(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXml2(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml2(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLen = 5 + sTag.Length + 5 + (S != null ? S.Length * 8 : 0) + 5 + (T != null ? T.Length * 8 : 0) + 8 + (UUID != null ? UUID.Length * 8 : 0) + 16 + 12;
 			sbXml.AdjustBuffer((uint)nLen);
@@ -120,13 +121,13 @@ namespace ValreRex.ASLL
 		public static SOMEIP_TP_CONFIG FromXml(string sXml)
 		{
 			Helper.oop.ClearResult();
-			using (XmlScanning.XmlScanner s = new XmlScanning.XmlScanner(sXml, "SOMEIP-TP-CONFIG", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SOMEIP-TP-CONFIG", false))
 			{
 				bool bScanEndTag;
 				return FromXml2(s, out bScanEndTag);
 			}
 		}
-		internal static unsafe SOMEIP_TP_CONFIG FromXml2(XmlScanning.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe SOMEIP_TP_CONFIG FromXml2(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SOMEIP_TP_CONFIG r = new SOMEIP_TP_CONFIG();
 			bool bHasS = false;

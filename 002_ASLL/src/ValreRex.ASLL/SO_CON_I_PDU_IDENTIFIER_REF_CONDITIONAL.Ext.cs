@@ -1,9 +1,11 @@
+using XmlScanContext = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4167;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SO_CON_I_PDU_IDENTIFIER_REF_CONDITIONAL : ARObjectBase
+    public partial class SO_CON_I_PDU_IDENTIFIER_REF_CONDITIONAL : ARObjectBase
     {
         protected SO_CON_I_PDU_IDENTIFIER_REF_CONDITIONALSO_CON_I_PDU_IDENTIFIER_REF m_SO_CON_I_PDU_IDENTIFIER_REF;
         public SO_CON_I_PDU_IDENTIFIER_REF_CONDITIONALSO_CON_I_PDU_IDENTIFIER_REF SO_CON_I_PDU_IDENTIFIER_REF
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, String sTag, String sType)
         {
             int iXmlSize = 0;
             iXmlSize += 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + "SO-CON-I-PDU-IDENTIFIER-REF-CONDITIONAL".Length + 12;

@@ -1,3 +1,5 @@
+using XmlScanContext = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4168;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, String sTag, String sType)
         {
             int iXmlSize = 0;
             iXmlSize += 5 + sTag.Length + 8 + 23 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + "SO-CON-I-PDU-IDENTIFIER-REF-CONDITIONALSO-CON-I-PDU-IDENTIFIER-REF".Length + 12;

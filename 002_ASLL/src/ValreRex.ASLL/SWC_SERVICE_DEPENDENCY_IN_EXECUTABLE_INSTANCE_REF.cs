@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4169;
 using System;
 using ValreRex.Toolbox.DevTools;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL;
-public class SWC_SERVICE_DEPENDENCY_IN_EXECUTABLE_INSTANCE_REF:ARObjectBase
+public partial class SWC_SERVICE_DEPENDENCY_IN_EXECUTABLE_INSTANCE_REF:ARObjectBase
 {
 protected SWC_SERVICE_DEPENDENCY_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_COMPONENT_REF m_CONTEXT_ROOT_COMPONENT_REF;
 public SWC_SERVICE_DEPENDENCY_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_COMPONENT_REF CONTEXT_ROOT_COMPONENT_REF
@@ -31,7 +33,7 @@ WriteXml(sbXml,sTag,sType);
 sbXml.Append('\r','\n');
 }
 #pragma warning restore 628
-internal override void WriteXml(XmlStreamWriter sbXml,string sTag,string sType)
+internal void WriteXml(XmlStreamWriter sbXml,string sTag,string sType)
 {
 int _nCapaNeeded=5+sTag.Length+5+(m_S!=null ? m_S.Length*8 : 0)+5+(m_T!=null ? m_T.Length*8 : 0)+49+12;
 sbXml.EnsureCapacity((uint)_nCapaNeeded);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4170;
 #pragma warning disable IDE1006
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SW_AXIS_CONT : ARObjectBase
+    public partial class SW_AXIS_CONT : ARObjectBase
     {
         protected CALPRM_AXIS_CATEGORY_ENUM m_CATEGORY;
         protected SW_AXIS_CONTUNIT_REF m_UNIT_REF;
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXmlBase(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlBase(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nSize = 5 + sTag.Length + 5 + (m_S?.Length * 8 ?? 0) + 5 + (m_T?.Length * 8 ?? 0) + 12 + 12;
             sbXml.EnsureCapacity((uint)nSize);

@@ -1,6 +1,8 @@
+using Parser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4171;
 using System;
 using System.Xml.Serialization;
-using ValreRex.ASLL.Parsing;
+
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL
 		/// <param name="sbXml">XmlStreamWriter</param>
 		/// <param name ="sTag">Xml Tag for this Element</param>
 		/// <param name ="sType">Xml Type Attribute for this Element</param>
-		internal override void DoToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void DoToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int sizeOfInstance = 5 + sTag.Length + 5 + ((m_S != null ? m_S.Length : 0) * 8) +
 				5 + ((m_T != null ? m_T.Length : 0) * 8) +

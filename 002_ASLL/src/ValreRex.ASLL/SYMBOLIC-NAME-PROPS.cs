@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4172;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 
 namespace ValreRex.ASLL
 {
 	// SYMBOLIC-NAME-PROPS
-	public class SYMBOLIC_NAME_PROPS : ARReferrable
+	public partial class SYMBOLIC_NAME_PROPS : ARReferrable
 	{
 		// Elements
 		protected SYMBOLIC_NAME_PROPSSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -31,7 +33,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlPartial(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlPartial(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLen = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length*8 : 0) + 5 + (m_T != null ? m_T.Length*8 : 0) + 19 + 12;
             sbXml.SetLength((uint)iLen);

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4174;
 #pragma warning restore 1591
 
 namespace ValreRex.ASLL
@@ -11,7 +12,7 @@ namespace ValreRex.ASLL
 		public static TGROUP FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s=new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,"TGROUP",false))
+			using(global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml,"TGROUP",false))
 			{
 				{
 					#pragma warning restore 1219
@@ -21,7 +22,7 @@ namespace ValreRex.ASLL
 			}
 		}
 		/***********************************************************************************************************/
-		internal unsafe static TGROUP FromXmlStr(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,out bool bScanEndTag)
+		internal unsafe static TGROUP FromXmlStr(global::Native.XmlStreamScanner s,out bool bScanEndTag)
 		{
 			TGROUP me=new TGROUP();
 			//Variables to indicate whether a member attribute of a child element occurred

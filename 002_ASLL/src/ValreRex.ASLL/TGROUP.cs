@@ -154,7 +154,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r','\n');
 		}
 
-		internal  override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,string sTag,string sType)
+		internal  void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,string sTag,string sType)
 		{
 			int	uiEstimatedSize;
 			#pragma warning disable 1591

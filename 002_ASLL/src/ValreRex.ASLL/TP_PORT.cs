@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4175;
 using System.Xml.Serialization;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
@@ -7,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// The TP-PORT provides information for which an ECU uses a port of one of its TP-CONNECTIONS. If multiple port numbers are referenced by this element, a Tester might assign the ports in any order.Information about the mapping of ports to connections can be found in the corresponding ECU-CONFIGURATION element.
     /// </summary>
-    public class TP_PORT : ARObjectBase
+    public partial class TP_PORT : ARObjectBase
     {
 
         protected BOOLEAN m_DYNAMICALLY_ASSIGNED;
@@ -55,7 +56,7 @@ namespace ValreRex.ASLL
         /// <no-doc/>
         // Method: __n2db1beb22c24b1d2b270bcc3
         // ---------------------------------------------------------------------
-        internal override void __n2db1beb22c24b1d2b270bcc3(
+        internal void __n2db1beb22c24b1d2b270bcc3(
             XmlStreamWriter sbXml,
             string sTag,
             string sType
@@ -111,7 +112,7 @@ namespace ValreRex.ASLL
         )
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff buffer = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "TP-PORT", false))
+            using (global::Native.XmlStreamScanner buffer = new global::Native.XmlStreamScanner(sXml, "TP-PORT", false))
             {
                 bool __dummy;
                 return ndd(buffer, out __dummy);
@@ -124,7 +125,7 @@ namespace ValreRex.ASLL
         // Method: ndd
         // ---------------------------------------------------------------------
         internal static unsafe TP_PORT ndd(
-            __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff buffer,
+            global::Native.XmlStreamScanner buffer,
             out bool bScanEndTag
         )
         {
@@ -258,7 +259,7 @@ namespace ValreRex.ASLL
         /// Checks whether the scan buffer holds the given text at the given position.
         /// </summary>
         private static unsafe bool MatchesAt(
-            __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff buffer,
+            global::Native.XmlStreamScanner buffer,
             uint position,
             string text
         )

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4176;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Toolbox.DevTools;
@@ -8,7 +9,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// The TRACEABLE-TABLE element represents a documentation data element in the form of a table that shall be traceable, so that changes in the table can be tracked on a row or cell level.
     /// </summary>
-    public class TRACEABLE_TABLESHORT_NAME_FRAGMENTS
+    public partial class TRACEABLE_TABLESHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         /// <summary>
@@ -74,7 +75,7 @@ namespace ValreRex.ASLL
         )
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff buffer = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner buffer = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool __dummy;
                 return ndf(buffer, out __dummy);
@@ -87,7 +88,7 @@ namespace ValreRex.ASLL
         // Method: ndf
         // ---------------------------------------------------------------------
         internal static unsafe TRACEABLE_TABLESHORT_NAME_FRAGMENTS ndf(
-            __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff buffer,
+            global::Native.XmlStreamScanner buffer,
             out bool bScanEndTag
         )
         {
@@ -163,7 +164,7 @@ namespace ValreRex.ASLL
         /// Checks whether the scan buffer holds the given text at the given position.
         /// </summary>
         private static unsafe bool MatchesAt(
-            __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff buffer,
+            global::Native.XmlStreamScanner buffer,
             uint position,
             string text
         )

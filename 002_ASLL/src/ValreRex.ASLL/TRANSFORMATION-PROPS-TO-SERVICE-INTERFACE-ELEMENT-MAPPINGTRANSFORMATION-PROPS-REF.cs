@@ -1,9 +1,11 @@
+using AXmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4177;
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGTRANSFORMATION_PROPS_REF : ARRefBase
+    public partial class TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGTRANSFORMATION_PROPS_REF : ARRefBase
     {
         protected TRANSFORMATION_PROPS__SUBTYPES_ENUM m_DEST;
 
@@ -43,7 +45,7 @@ namespace ValreRex.ASLL
             sbXml.PutCrLf();
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 
         {
             int num = 5 + sTag.Length

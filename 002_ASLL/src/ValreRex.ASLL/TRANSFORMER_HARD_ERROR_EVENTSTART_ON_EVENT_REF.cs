@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F4178;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
     // TRANSFORMER-HARD-ERROR-EVENTSTART-ON-EVENT-REF
-    public class TRANSFORMER_HARD_ERROR_EVENTSTART_ON_EVENT_REF : ARRefBase
+    public partial class TRANSFORMER_HARD_ERROR_EVENTSTART_ON_EVENT_REF : ARRefBase
     {
 
         // DEST - RUNNABLE-ENTITY-SUBTYPES-ENUM
@@ -44,7 +45,7 @@ namespace ValreRex.ASLL
         }
 
         #region __n2db1beb22c24b1d2b270bcc3
-        internal override unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int uTextSize = 5 + sTag.Length + 8 + 15 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 46 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)uTextSize);
@@ -104,7 +105,7 @@ namespace ValreRex.ASLL
         {
             global::d.h.oop.__n27e57941036901c1dd22e0d4();
 
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "START-ON-EVENT-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "START-ON-EVENT-REF", false))
             {
                 bool bScanEndTag;
 
@@ -112,7 +113,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static unsafe TRANSFORMER_HARD_ERROR_EVENTSTART_ON_EVENT_REF nfb(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe TRANSFORMER_HARD_ERROR_EVENTSTART_ON_EVENT_REF nfb(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             TRANSFORMER_HARD_ERROR_EVENTSTART_ON_EVENT_REF r = new TRANSFORMER_HARD_ERROR_EVENTSTART_ON_EVENT_REF();
             bool bHasDest = false, bHasS = false, bHasT = false, bHasBase = false, bHasBlueprintValue = false, bHasIndex = false;

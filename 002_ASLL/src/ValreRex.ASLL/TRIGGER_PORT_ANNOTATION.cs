@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4179;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class TRIGGER_PORT_ANNOTATION: ARObjectBase
+  public partial class TRIGGER_PORT_ANNOTATION: ARObjectBase
   {
     protected MULTILANGUAGE_LONG_NAME	m_LABEL;
     protected STRING	m_ANNOTATION_ORIGIN;
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       //
       // calculate memsize and preallocate this memory in memory stream

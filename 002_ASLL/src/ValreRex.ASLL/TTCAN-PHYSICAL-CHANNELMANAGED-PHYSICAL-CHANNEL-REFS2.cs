@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4180;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-	public class TTCAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS
+	public partial class TTCAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS
 	{
 		protected List<ASLL.TTCAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF> m_MANAGED_PHYSICAL_CHANNEL_REF;
 
@@ -38,14 +39,14 @@ namespace ValreRex.ASLL
 		public static TTCAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS FromXml(string sXml)
 		{
             LicenseGuard.Verify();
-			using (ValreRex.Xml.Helper.XmlScanner scr1 = new ValreRex.Xml.Helper.XmlScanner(sXml, "MANAGED-PHYSICAL-CHANNEL-REFS", false))
+			using (global::Native.XmlStreamScanner scr1 = new global::Native.XmlStreamScanner(sXml, "MANAGED-PHYSICAL-CHANNEL-REFS", false))
 			{
 				bool dummy;
 				TTCAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS value = Scan5(scr1, out dummy);
 				return value;
 			}
 		}
-		internal static unsafe TTCAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS Scan5(ValreRex.Xml.Helper.XmlScanner scr, out bool bScanEndTag)
+		internal static unsafe TTCAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS Scan5(global::Native.XmlStreamScanner scr, out bool bScanEndTag)
         {
             TTCAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS item = new TTCAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS();
             bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4181;
 namespace ValreRex.ASLL
 {
     public class TTCAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF : ARRefBase
@@ -21,7 +22,7 @@ namespace ValreRex.ASLL
             _ToXml(sbXml, sTag, sType);
             sbXml.Add('\r', '\n');
 		}
-		internal override void _ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void _ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLen1 = 5 + sTag.Length;
 			nLen1 += 8 + 29;
@@ -86,7 +87,7 @@ namespace ValreRex.ASLL
 		public static TTCAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF FromXml(string sXml)
 		{
             LicenseGuard.Verify();
-			using (ValreRex.Xml.Helper.XmlScanner scr1 = new ValreRex.Xml.Helper.XmlScanner(sXml, "MANAGED-PHYSICAL-CHANNEL-REF", false))
+			using (global::Native.XmlStreamScanner scr1 = new global::Native.XmlStreamScanner(sXml, "MANAGED-PHYSICAL-CHANNEL-REF", false))
 			{
 				bool dummy;
 				TTCAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF value = Scan4(scr1, out dummy);
@@ -94,7 +95,7 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		internal static unsafe TTCAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF Scan4(ValreRex.Xml.Helper.XmlScanner scr, out bool bScanEndTag)
+		internal static unsafe TTCAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF Scan4(global::Native.XmlStreamScanner scr, out bool bScanEndTag)
         {
             TTCAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF item = new TTCAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF();
             bool _DEST = false;

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4182;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-	public class TTCAN_PHYSICAL_CHANNELPDU_TRIGGERINGS
+	public partial class TTCAN_PHYSICAL_CHANNELPDU_TRIGGERINGS
 	{
 		protected List<ASLL.PDU_TRIGGERING> m_PDU_TRIGGERING;
 
@@ -38,14 +39,14 @@ namespace ValreRex.ASLL
 		public static TTCAN_PHYSICAL_CHANNELPDU_TRIGGERINGS FromXml(string sXml)
 		{
             LicenseGuard.Verify();
-			using (ValreRex.Xml.Helper.XmlScanner scr1 = new ValreRex.Xml.Helper.XmlScanner(sXml, "PDU-TRIGGERINGS", false))
+			using (global::Native.XmlStreamScanner scr1 = new global::Native.XmlStreamScanner(sXml, "PDU-TRIGGERINGS", false))
 			{
 				bool dummy;
 				TTCAN_PHYSICAL_CHANNELPDU_TRIGGERINGS value = Scan5(scr1, out dummy);
 				return value;
 			}
 		}
-		internal static unsafe TTCAN_PHYSICAL_CHANNELPDU_TRIGGERINGS Scan5(ValreRex.Xml.Helper.XmlScanner scr, out bool bScanEndTag)
+		internal static unsafe TTCAN_PHYSICAL_CHANNELPDU_TRIGGERINGS Scan5(global::Native.XmlStreamScanner scr, out bool bScanEndTag)
         {
             TTCAN_PHYSICAL_CHANNELPDU_TRIGGERINGS item = new TTCAN_PHYSICAL_CHANNELPDU_TRIGGERINGS();
             bScanEndTag = true;

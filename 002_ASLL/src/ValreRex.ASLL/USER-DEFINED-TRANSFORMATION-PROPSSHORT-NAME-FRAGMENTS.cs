@@ -1,3 +1,5 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4186;
 namespace ValreRex.ASLL
 {
     using System;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
     /// <summary>
     // Code representing the XSD element 'USER-DEFINED-TRANSFORMATION-PROPS_SHORT-NAME-FRAGMENTS' for XSD 'autosar'
     /// </summary>
-    public class USER_DEFINED_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS
+    public partial class USER_DEFINED_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

@@ -1,3 +1,5 @@
+using Scan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4187;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL
 	  /// <br />
 	  /// A USER-DEFINED-COMMUNICATION-CONNECTOR is used when the AUTOSAR methodology is not applicable for a selected type of network (e.g. gateway to a non-AUTOSAR network or proprietary network).
 	  /// </summary>
-	  public class USER_DEFINED_COMMUNICATION_CONNECTOR : ARIdentifiable
+	  public partial class USER_DEFINED_COMMUNICATION_CONNECTOR : ARIdentifiable
 	  {
 		protected USER_DEFINED_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected USER_DEFINED_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF m_COMM_CONTROLLER_REF;
@@ -142,7 +144,7 @@ namespace ValreRex.ASLL
 			    sbXml.@Write('\r', '\n');
 		}
 
-		internal override void ToXmlOptAttrSym(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlOptAttrSym(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			    int nXmlSize = 5 + sTag.Length + 5 + (this.@m_S == null ? 0 : this.@m_S.Length * 8) + 5 + (this.@m_T == null ? 0 : this.@m_T.Length * 8) + 8 + (this.@m_UUID == null ? 0 : this.@m_UUID.Length * 8) + 36 + 12;
 

@@ -1,3 +1,5 @@
+using XmlTagScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4190;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Class BSW_SCHEDULABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS
     /// </summary>
-    public class BSW_SCHEDULABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS
+    public partial class BSW_SCHEDULABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS
     {
         #region Public members 
 

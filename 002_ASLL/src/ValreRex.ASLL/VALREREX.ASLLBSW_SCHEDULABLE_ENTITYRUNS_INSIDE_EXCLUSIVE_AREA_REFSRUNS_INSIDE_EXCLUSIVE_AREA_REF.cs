@@ -1,3 +1,5 @@
+using XmlTagScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4191;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Class BSW_SCHEDULABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF
     /// </summary>
-    public class BSW_SCHEDULABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF : ARRefBase
+    public partial class BSW_SCHEDULABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF : ARRefBase
     {
         #region Public members 
 
@@ -49,7 +51,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCount =
                 5 + sTag.Length + 8 +

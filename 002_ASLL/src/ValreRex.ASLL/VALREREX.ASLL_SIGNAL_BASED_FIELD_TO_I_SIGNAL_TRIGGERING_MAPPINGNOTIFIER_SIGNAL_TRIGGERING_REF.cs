@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4193;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPINGNOTIFIER_SIGNAL_TRIGGERING_REF: ARRefBase
+	public partial class SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPINGNOTIFIER_SIGNAL_TRIGGERING_REF: ARRefBase
 	{
 		protected I_SIGNAL_TRIGGERING__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -17,7 +19,7 @@ namespace ValreRex.ASLL
 			sbXml.AppendLine("");
 		}
 
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag,string sType)
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag,string sType)
 		{
 			int len = 5 + sTag.Length + 8 /*+1+1+1+sTag.Length*/ + 19 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 79 + 12;
 			sbXml.IncCapacity((uint)(len));

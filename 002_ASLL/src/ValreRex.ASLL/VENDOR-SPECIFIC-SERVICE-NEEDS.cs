@@ -1,3 +1,5 @@
+using XmlScanner2 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4194;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -24,7 +26,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLengthMax = 5 + sTag.Length +
                 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) +

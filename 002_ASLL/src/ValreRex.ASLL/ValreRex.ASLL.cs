@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4196;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Shared;
+
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_INDICATOR_PORT_MAPPINGSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_INDICATOR_PORT_MAPPINGSHORT_NAME_FRAGMENTS
 	{
 		
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -123,7 +125,7 @@ namespace ValreRex.ASLL
 		#endregion
 	}
 
-    public class DIAGNOSTIC_INDICATOR_PORT_MAPPINGINDICATOR_REF : ARRefBase
+    public partial class DIAGNOSTIC_INDICATOR_PORT_MAPPINGINDICATOR_REF : ARRefBase
 	{
 		
 		protected DIAGNOSTIC_INDICATOR__SUBTYPES_ENUM m_DEST;
@@ -139,7 +141,7 @@ namespace ValreRex.ASLL
 			sbXml.Add('\r', '\n');
 		}
 
-		internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iSize = 5 + sTag.Length + 8 + 20 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 46 + 12;
 			sbXml.Reserve(unchecked((uint)iSize));

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4209;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL
 {
-	public class XFILESHORT_NAME_FRAGMENTS
+	public partial class XFILESHORT_NAME_FRAGMENTS
 	{
 		#region rule: SHORT_NAME_FRAGMENTS
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4216;
 namespace ValreRex.ASLL {
     /// <summary>  TIME-SYNC-SERVER-CONFIGURATION  </summary>
     /// <description>
@@ -6,7 +7,7 @@ namespace ValreRex.ASLL {
     /// <para>Package Path: /AUTOSAR/EcuC/EcucDefs/EcucModuleDefs/EcucParamConfContainerDef/EcucParamConfContainerDef/EcucChoiceContainerDef/EcucDefinitionCollection/EcucDefinitionElement/EcucModuleDef/EcucContainerDef/EcucParamConfContainerDef/StbMSyncConfig/TimeSyncServerConfigurationRef/choice/TimeSyncServerConfiguration</para>
     /// <para>Exp   : TimeSyncServerConfiguration</para>
     /// </description>
-    public class TIME_SYNC_SERVER_CONFIGURATION : ARReferrable {
+    public partial class TIME_SYNC_SERVER_CONFIGURATION : ARReferrable {
         protected TIME_SYNC_SERVER_CONFIGURATIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected POSITIVE_INTEGER m_PRIORITY;
         protected TIME_VALUE m_SYNC_INTERVAL;
@@ -42,12 +43,12 @@ namespace ValreRex.ASLL {
         }
 
         public override void ToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
-            global::Runtime.Guard.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this.ToXmlInternal ((sbXml), (sTag), (sType));
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlInternal(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXmlInternal(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             int nTotalLen        = 5                                   // '<' Tag '>' '<' "/" TagEnd '>'
                                  + sTag.Length
                                  + 5
@@ -101,16 +102,16 @@ namespace ValreRex.ASLL {
         }
 
         public static TIME_SYNC_SERVER_CONFIGURATION FromXml(string sXml) {
-            global::Runtime.Guard.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
-            using (global::XmlScanning.XmlScanner XMLS=
-                        new global::XmlScanning.XmlScanner(sXml, "TIME-SYNC-SERVER-CONFIGURATION", false)) {
+            using (global::Native.XmlStreamScanner XMLS=
+                        new global::Native.XmlStreamScanner(sXml, "TIME-SYNC-SERVER-CONFIGURATION", false)) {
                 bool bScanEndTag;
                 return Scan(XMLS, out bScanEndTag);
             }
         }
 
-        internal  unsafe static TIME_SYNC_SERVER_CONFIGURATION Scan(global::XmlScanning.XmlScanner s, out bool bScanEndTag) {
+        internal  unsafe static TIME_SYNC_SERVER_CONFIGURATION Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             TIME_SYNC_SERVER_CONFIGURATION result = new global::ValreRex.ASLL.TIME_SYNC_SERVER_CONFIGURATION ();
             bool bLockSet_S    = false;
             bool bLockSet_T    = false;

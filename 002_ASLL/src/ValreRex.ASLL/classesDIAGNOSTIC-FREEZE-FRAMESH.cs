@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4222;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -5,7 +6,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
   /// <summary>DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASSSHORT_NAME_FRAGMENTS</summary>
-  public class DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASSSHORT_NAME_FRAGMENTS
+  public partial class DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASSSHORT_NAME_FRAGMENTS
   {
     #region Members
 
@@ -53,11 +54,11 @@ namespace ValreRex.ASLL
     public static DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASSSHORT_NAME_FRAGMENTS FromXml( string sXml)
     {
       ValreRex.Toolbox.DevTools.SmartPointer.CheckForAlive();
-      using (ValreRex.Xml.Helper.XmlScan scan = new ValreRex.Xml.Helper.XmlScan( sXml, "SHORT-NAME-FRAGMENTS", false))
+      using (global::Native.XmlStreamScanner scan = new global::Native.XmlStreamScanner( sXml, "SHORT-NAME-FRAGMENTS", false))
         return ScanXml( scan, out bool scanEndTag);
     } // FromXml
 
-    internal unsafe static DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASSSHORT_NAME_FRAGMENTS ScanXml( ValreRex.Xml.Helper.XmlScan scan, out bool bScanEndTag)
+    internal unsafe static DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASSSHORT_NAME_FRAGMENTS ScanXml( global::Native.XmlStreamScanner scan, out bool bScanEndTag)
     {
       DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASSSHORT_NAME_FRAGMENTS result = new DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASSSHORT_NAME_FRAGMENTS();
 
@@ -123,7 +124,7 @@ namespace ValreRex.ASLL
 
   #region Classes
   /// <summary>DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASSACCESS_PERMISSION_REF</summary>
-  public class DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASSACCESS_PERMISSION_REF : ARRefBase
+  public partial class DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASSACCESS_PERMISSION_REF : ARRefBase
   {
 
     #region Members
@@ -159,7 +160,7 @@ namespace ValreRex.ASLL
       sbXml.Append( '\r', '\n');
     } // ToXml
 
-    internal override void WriteXml( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iXmlSizeOfClassDetailed = 5 + sTag.Length + 
         8 + 28 + 
@@ -228,11 +229,11 @@ namespace ValreRex.ASLL
     public static DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASSACCESS_PERMISSION_REF FromXml( string sXml)
     {
       ValreRex.Toolbox.DevTools.SmartPointer.CheckForAlive();
-      using (ValreRex.Xml.Helper.XmlScan scan = new ValreRex.Xml.Helper.XmlScan( sXml, "ACCESS-PERMISSION-REF", false))
+      using (global::Native.XmlStreamScanner scan = new global::Native.XmlStreamScanner( sXml, "ACCESS-PERMISSION-REF", false))
         return ScanXml( scan, out bool scanEndTag);
     } // FromXml
 
-    internal unsafe static DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASSACCESS_PERMISSION_REF ScanXml( ValreRex.Xml.Helper.XmlScan scan, out bool bScanEndTag)
+    internal unsafe static DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASSACCESS_PERMISSION_REF ScanXml( global::Native.XmlStreamScanner scan, out bool bScanEndTag)
     {
       DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASSACCESS_PERMISSION_REF result = new DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASSACCESS_PERMISSION_REF();
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4227;
 namespace ValreRex.ASLL
 {
     using System.Runtime.InteropServices;
@@ -45,7 +46,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen =
             5 + sTag.Length + 5 + ((m_S == null) ? 0 : m_S.Length * 8) + 5 + ((m_T == null) ? 0 : m_T.Length * 8) + 8 + ((m_UUID == null) ? 0 : m_UUID.Length * 8) +
@@ -130,12 +131,12 @@ namespace ValreRex.ASLL
         public static DIAGNOSTICS_COMMUNICATION_SECURITY_NEEDS FromXml(string sXml)
         {
             MultiThreadDetection.Guard();
-            using var s = new ValreRex.Xml.Helper.XmlScanner(sXml, "DIAGNOSTICS-COMMUNICATION-SECURITY-NEEDS", false);
+            using var s = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTICS-COMMUNICATION-SECURITY-NEEDS", false);
 
             return FromXmlInternal(s, out bool _);
         }
 
-        internal static unsafe DIAGNOSTICS_COMMUNICATION_SECURITY_NEEDS FromXmlInternal(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTICS_COMMUNICATION_SECURITY_NEEDS FromXmlInternal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var me = new DIAGNOSTICS_COMMUNICATION_SECURITY_NEEDS();
 

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4235;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -94,7 +96,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void WriteXml(
+		internal void WriteXml(
 			XmlStreamWriter sbXml,
 			string sTag,
 			string sType

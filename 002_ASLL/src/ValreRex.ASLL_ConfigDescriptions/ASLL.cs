@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F4238;
 namespace ValreRex.ASLL
 {
 
-	public class BSW_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS
+	public partial class BSW_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS
 	{
 
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -37,14 +38,14 @@ namespace ValreRex.ASLL
 		public static BSW_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			Protection.Guard.Check();
-			using (XmlParsing.XmlScanner scanner = new XmlParsing.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bScanEndTag;
 				return ReadXml(scanner, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static BSW_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS ReadXml(XmlParsing.XmlScanner s, out bool bScanEndTag)
+		internal unsafe static BSW_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			bScanEndTag = true;
 			BSW_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS = new BSW_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS();

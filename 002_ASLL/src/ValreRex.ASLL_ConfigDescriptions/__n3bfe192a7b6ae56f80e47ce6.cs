@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F4239;
 namespace ValreRex.ASLL
 {
 
-	public class BSW_MODE_MANAGER_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase
+	public partial class BSW_MODE_MANAGER_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase
 	{
 
 		protected EXECUTABLE_ENTITY_ACTIVATION_REASON__SUBTYPES_ENUM m_DEST;
@@ -19,7 +20,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			unchecked
 			{
@@ -79,14 +80,14 @@ namespace ValreRex.ASLL
 		public static BSW_MODE_MANAGER_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF FromXml(string sXml)
 		{
 			Protection.Guard.Check();
-			using (XmlParsing.XmlScanner scanner = new XmlParsing.XmlScanner(sXml, "ACTIVATION-REASON-REPRESENTATION-REF", false))
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "ACTIVATION-REASON-REPRESENTATION-REF", false))
 			{
 				bool bScanEndTag;
 				return ReadXml(scanner, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static BSW_MODE_MANAGER_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF ReadXml(XmlParsing.XmlScanner s, out bool bScanEndTag)
+		internal unsafe static BSW_MODE_MANAGER_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			BSW_MODE_MANAGER_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF BSW_MODE_MANAGER_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF = new BSW_MODE_MANAGER_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF();
 			bool bDestFound = false;

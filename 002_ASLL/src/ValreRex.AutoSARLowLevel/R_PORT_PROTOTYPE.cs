@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4248;
 #region Header
 /******************************************************************************
 *** File:        R_PORT_PROTOTYPE.cs ***
@@ -11,11 +12,11 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 
 using ValreRex.Xml.Helper;
-using Support;
+
 
 namespace ValreRex.ASLL
 {
-    public class R_PORT_PROTOTYPESENDER_RECEIVER_ANNOTATIONS
+    public partial class R_PORT_PROTOTYPESENDER_RECEIVER_ANNOTATIONS
     {
         #region Data fields
         protected List<ARObjectBase> m_Choice;
@@ -71,8 +72,8 @@ namespace ValreRex.ASLL
             FromXml( string sXml )
         {
             EntryCheck.Run();
-            using ( ScanHelper.XmlScanner s
-                    = new ScanHelper.XmlScanner(
+            using ( global::Native.XmlStreamScanner s
+                    = new global::Native.XmlStreamScanner(
                     sXml, "SENDER-RECEIVER-ANNOTATIONS", false ) )
             {
                 bool bDummy;
@@ -83,7 +84,7 @@ namespace ValreRex.ASLL
         internal static unsafe
             R_PORT_PROTOTYPESENDER_RECEIVER_ANNOTATIONS
             ReadXml(
-                ScanHelper.XmlScanner s,
+                global::Native.XmlStreamScanner s,
                 out bool bScanEndTag )
         {
             R_PORT_PROTOTYPESENDER_RECEIVER_ANNOTATIONS obj = new R_PORT_PROTOTYPESENDER_RECEIVER_ANNOTATIONS();
@@ -247,7 +248,7 @@ namespace ValreRex.ASLL
 
 
 
-    public class R_PORT_PROTOTYPETRIGGER_PORT_ANNOTATIONS
+    public partial class R_PORT_PROTOTYPETRIGGER_PORT_ANNOTATIONS
     {
         #region Data fields
         protected List<TRIGGER_PORT_ANNOTATION> m_TRIGGER_PORT_ANNOTATION;
@@ -300,8 +301,8 @@ namespace ValreRex.ASLL
             FromXml( string sXml )
         {
             EntryCheck.Run();
-            using ( ScanHelper.XmlScanner s
-                    = new ScanHelper.XmlScanner(
+            using ( global::Native.XmlStreamScanner s
+                    = new global::Native.XmlStreamScanner(
                     sXml, "TRIGGER-PORT-ANNOTATIONS", false ) )
             {
                 bool bDummy;
@@ -312,7 +313,7 @@ namespace ValreRex.ASLL
         internal static unsafe
             R_PORT_PROTOTYPETRIGGER_PORT_ANNOTATIONS
             ReadXml(
-                ScanHelper.XmlScanner s,
+                global::Native.XmlStreamScanner s,
                 out bool bScanEndTag )
         {
             R_PORT_PROTOTYPETRIGGER_PORT_ANNOTATIONS obj = new R_PORT_PROTOTYPETRIGGER_PORT_ANNOTATIONS();

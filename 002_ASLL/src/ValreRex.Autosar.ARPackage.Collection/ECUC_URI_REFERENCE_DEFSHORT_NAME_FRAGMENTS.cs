@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4252;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class ECUC_URI_REFERENCE_DEFSHORT_NAME_FRAGMENTS
+    public partial class ECUC_URI_REFERENCE_DEFSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }
@@ -94,7 +96,7 @@ namespace ValreRex.ASLL
             return x;
         }
     }
-    public class ECUC_URI_REFERENCE_DEFRELATED_TRACE_ITEM_REF : ARRefBase
+    public partial class ECUC_URI_REFERENCE_DEFRELATED_TRACE_ITEM_REF : ARRefBase
     {
         protected TRACEABLE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -110,7 +112,7 @@ namespace ValreRex.ASLL
                 sbXml.Add('\r', '\n');
             }
         }
-        internal override void GenerateXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void GenerateXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // first use all the data to calculate the required
             // string capacity and explicitly set it. This avoids
@@ -289,7 +291,7 @@ namespace ValreRex.ASLL
             return x;
         }
     }
-    public class ECUC_URI_REFERENCE_DEFECUC_VALIDATION_CONDS
+    public partial class ECUC_URI_REFERENCE_DEFECUC_VALIDATION_CONDS
     {
         protected List<ECUC_VALIDATION_CONDITION> m_ECUC_VALIDATION_CONDITION;
         public List<ECUC_VALIDATION_CONDITION> ECUC_VALIDATION_CONDITION { get { return m_ECUC_VALIDATION_CONDITION; } set { m_ECUC_VALIDATION_CONDITION = value; } }

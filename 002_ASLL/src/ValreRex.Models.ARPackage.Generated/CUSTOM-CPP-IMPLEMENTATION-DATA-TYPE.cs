@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4264;
 namespace ValreRex.ASLL
 {
     using System.Collections;
@@ -187,7 +189,7 @@ namespace ValreRex.ASLL
             sbXml.Add("\r\n");
         }
 
-        internal override void ToXml_internal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_internal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int n = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) +
                 35 + 12;

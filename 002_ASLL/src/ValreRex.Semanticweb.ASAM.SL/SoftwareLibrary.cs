@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4269;
 namespace ValreRex.ASLL
 {
     using System.Xml;
     using ValreRex.Xml.Helper;
-    using ValreRex.Xml.MetaData;
+
 
     public class DIAGNOSTIC_FUNCTION_IDENTIFIERSHORT_NAME_FRAGMENTS 
     {
@@ -51,7 +52,7 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_FUNCTION_IDENTIFIERSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             unsafe {
-                using ( ValreRex.Xml.MetaData.XmlStreamReader scanner = new ValreRex.Xml.MetaData.XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS", false))
+                using ( global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
                 {
                     bool bScanEndTag;
                     return FromXml(scanner, out bScanEndTag);
@@ -59,7 +60,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        unsafe internal static DIAGNOSTIC_FUNCTION_IDENTIFIERSHORT_NAME_FRAGMENTS FromXml(ValreRex.Xml.MetaData.XmlStreamReader scanner, out bool bScanEndTag)
+        unsafe internal static DIAGNOSTIC_FUNCTION_IDENTIFIERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
         {
             DIAGNOSTIC_FUNCTION_IDENTIFIERSHORT_NAME_FRAGMENTS new1 = new DIAGNOSTIC_FUNCTION_IDENTIFIERSHORT_NAME_FRAGMENTS();
 

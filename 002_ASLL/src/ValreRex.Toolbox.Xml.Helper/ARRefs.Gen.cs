@@ -1,3 +1,5 @@
+using ScanReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4278;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Klasse zum Deserialisieren eines einfach verketteten XML Datenstroms vom Typ DIAGNOSTIC_REQUEST_DOWNLOADMEMORY_RANGE_REFS.
 	/// </summary>
-	public class DIAGNOSTIC_REQUEST_DOWNLOADMEMORY_RANGE_REFS
+	public partial class DIAGNOSTIC_REQUEST_DOWNLOADMEMORY_RANGE_REFS
 	{
 		/// <summary>
 		/// Property für Element MEMORY_RANGE_REF vom Typ DIAGNOSTIC_REQUEST_DOWNLOADMEMORY_RANGE_REFSMEMORY_RANGE_REF[*]

@@ -1,7 +1,9 @@
+using ASTreeScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4283;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Xml.Helper;
-	using XmlScanning;
+
 
 
 	/// <summary>
@@ -70,7 +72,7 @@ namespace ValreRex.ASLL
 		/// <param name="sbXml">XMLの格納先。</param>
 		/// <param name="sTag">タグ名。</param>
 		/// <param name="sType">XSIタイプ。</param>
-		internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 
 			int iNeedCapa = 5 + sTag.Length

@@ -1,11 +1,13 @@
+using XMLScannerBase = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4285;
 using System;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-public class DIAGNOSTIC_OPERATION_CYCLESHORT_NAME_FRAGMENTS {
+public partial class DIAGNOSTIC_OPERATION_CYCLESHORT_NAME_FRAGMENTS {
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
     	public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
@@ -72,7 +74,7 @@ public class DIAGNOSTIC_OPERATION_CYCLESHORT_NAME_FRAGMENTS {
 					obj.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
 				}
 				bool bDummy;
-				obj.m_SHORT_NAME_FRAGMENT.Add(ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT.Generate(xs, out bDummy));
+				obj.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.Generate(xs, out bDummy));
 				if(bDummy)
 				{
             xs.AssurePos(22);

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4293;
 namespace ValreRex.ASLL {
     using System;
     using System.Xml.Schema;
-    using ValreRex.Globals;
+
     using ValreRex.Xml;
     using ValreRex.Xml.Helper;
-    using ValreRex.Xml.Scanning;
+
 
     public class TTCAN_CLUSTER : ARIdentifiable {
         protected TTCAN_CLUSTERSHORT_NAME_FRAGMENTS   m_SHORT_NAME_FRAGMENTS;
@@ -18,7 +20,7 @@ namespace ValreRex.ASLL {
             WriteXml(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
             int l = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) +
                           5 + (m_T == null ? 0 : m_T.Length * 8) +
                           8 + (m_UUID == null ? 0 : m_UUID.Length * 8) +

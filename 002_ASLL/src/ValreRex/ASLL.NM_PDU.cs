@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4294;
 using global::System;
 using ValreRex.Xml.Helper;
 
@@ -55,7 +56,7 @@ namespace ValreRex.ASLL {
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
 			int iEstimatedLength = 5 + sTag.Length + 5 + (null != m_S ? (m_S.Length * 8) : 0) + 5 + (null != m_T ? (m_T.Length * 8) : 0) + 8 + (null != m_UUID ? (m_UUID.Length * 8) : 0) + 6 + 12;
 			sbXml.EnsureCapacity((uint)iEstimatedLength);
 			sbXml.Append('<');
@@ -132,13 +133,13 @@ namespace ValreRex.ASLL {
 
 		public static NM_PDU FromXml(string sXml) {
 			Core.Helper.Runtime.EnsureInitialized();
-			using (var s = new XmlScan.ExtTextScanner(sXml, "NM-PDU", false)) {
+			using (var s = new global::Native.XmlStreamScanner(sXml, "NM-PDU", false)) {
 				bool bScanEndTag;
 				return FromXml(s, out bScanEndTag);
 			}
 		}
 
-		internal static NM_PDU FromXml(XmlScan.ExtTextScanner s, out bool bScanEndTag) {
+		internal static NM_PDU FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 			var Result = new NM_PDU();
 			bool bS = false;
 			bool bT = false;
@@ -271,7 +272,7 @@ namespace ValreRex.ASLL {
 			return Result;
 		}
 
-		private static unsafe bool MatchesAt(XmlScan.ExtTextScanner s, uint iOffset, string sText) {
+		private static unsafe bool MatchesAt(global::Native.XmlStreamScanner s, uint iOffset, string sText) {
 			ushort* pText = (ushort*)((byte*)(void*)s.sTextPtr + (s.iTextIndex + iOffset) * 2ul);
 			for (int i = 0; i < sText.Length; ++i) {
 				if (sText[i] != pText[i]) {return false;}
@@ -279,7 +280,7 @@ namespace ValreRex.ASLL {
 			return true;
 		}
 
-		private static bool BeginChild(XmlScan.ExtTextScanner s, string sTag) {
+		private static bool BeginChild(global::Native.XmlStreamScanner s, string sTag) {
 			s.AddSchemaInformation();
 			++s.iSchemaLevel;
 			s.sSchemaTags[s.iSchemaLevel] = sTag;
@@ -291,7 +292,7 @@ namespace ValreRex.ASLL {
 			return true;
 		}
 
-		private static void ReadEndTag(XmlScan.ExtTextScanner s, string sTag) {
+		private static void ReadEndTag(global::Native.XmlStreamScanner s, string sTag) {
 			s.EnsureCapacity(sTag.Length + 3);
 			if (!MatchesAt(s, 0, "</") || !MatchesAt(s, 2, sTag)) {
 				s.ThrowEndTagXmlScanException(sTag);

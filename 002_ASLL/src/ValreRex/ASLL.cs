@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4297;
 using ValreRex.Xml.Helper;
 using System;
 using System.Text.RegularExpressions;
-using XmlScanning;
+
 namespace ValreRex.ASLL;
-public class DEF_ITEM : ARMultiLangReferrable
+public partial class DEF_ITEM : ARMultiLangReferrable
 {
 	protected string m_SI;
 
@@ -166,7 +168,7 @@ public class DEF_ITEM : ARMultiLangReferrable
 		sbXml.Append('\r', '\n');
 	}
 
-	internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int capacity = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 6 + ((m_SI != null) ? (m_SI.Length * 8) : 0) + 8 + ((m_VIEW != null) ? (m_VIEW.Length * 8) : 0) + 9 + 8 + 22 + 7 + 14 + ((m_HELP_ENTRY != null) ? (m_HELP_ENTRY.Length * 8) : 0) + 8 + 12;
 		sbXml.EnsureCapacity((uint)capacity);

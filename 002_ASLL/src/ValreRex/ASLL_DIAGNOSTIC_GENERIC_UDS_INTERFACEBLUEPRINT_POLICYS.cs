@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4506;
 namespace ValreRex.ASLL
 {
     #region Usings
@@ -7,7 +8,7 @@ namespace ValreRex.ASLL
     using System.Security.Principal;
     #endregion
     
-    public class DIAGNOSTIC_GENERIC_UDS_INTERFACEBLUEPRINT_POLICYS
+    public partial class DIAGNOSTIC_GENERIC_UDS_INTERFACEBLUEPRINT_POLICYS
     {
         #region Properties
         /// <summary>
@@ -63,7 +64,7 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_GENERIC_UDS_INTERFACEBLUEPRINT_POLICYS FromXml(string sXml)
         {
             ValreRex.Xml.Helper.DevToolsDiagnostics.Guard();
-            using (ValreRex.Xml.Helper.XmlScanner xs = new ValreRex.Xml.Helper.XmlScanner(sXml, "BLUEPRINT-POLICYS", false/*bAssertRootOff*/))
+            using (global::Native.XmlStreamScanner xs = new global::Native.XmlStreamScanner(sXml, "BLUEPRINT-POLICYS", false/*bAssertRootOff*/))
             {
                 bool bScanEndTag1;
                 return FromXml_n_ValreRex_n_ASLL_a_DIAGNOSTIC_GENERIC_UDS_INTERFACEBLUEPRINT_POLICYS( xs, out bScanEndTag1);
@@ -72,7 +73,7 @@ namespace ValreRex.ASLL
 
         // $$0 FromXml_n_ValreRex_n_ASLL_a_DIAGNOSTIC_GENERIC_UDS_INTERFACEBLUEPRINT_POLICYS$$
         [System.CLSCompliant(false), System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502")]
-        internal static unsafe DIAGNOSTIC_GENERIC_UDS_INTERFACEBLUEPRINT_POLICYS FromXml_n_ValreRex_n_ASLL_a_DIAGNOSTIC_GENERIC_UDS_INTERFACEBLUEPRINT_POLICYS(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_GENERIC_UDS_INTERFACEBLUEPRINT_POLICYS FromXml_n_ValreRex_n_ASLL_a_DIAGNOSTIC_GENERIC_UDS_INTERFACEBLUEPRINT_POLICYS(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_GENERIC_UDS_INTERFACEBLUEPRINT_POLICYS asll_DIAGNOSTIC_GENERIC_UDS_INTERFACEBLUEPRINT_POLICYS = new DIAGNOSTIC_GENERIC_UDS_INTERFACEBLUEPRINT_POLICYS();
             bScanEndTag = true;

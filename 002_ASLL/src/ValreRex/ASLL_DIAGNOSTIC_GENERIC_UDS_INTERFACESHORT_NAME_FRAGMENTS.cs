@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4507;
 namespace ValreRex.ASLL
 {
     #region Usings
@@ -7,7 +8,7 @@ namespace ValreRex.ASLL
     using System.Security.Principal;
     #endregion
     
-    public class DIAGNOSTIC_GENERIC_UDS_INTERFACESHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_GENERIC_UDS_INTERFACESHORT_NAME_FRAGMENTS
     {
         #region Properties
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -47,7 +48,7 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_GENERIC_UDS_INTERFACESHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             ValreRex.Xml.Helper.DevToolsDiagnostics.Guard();
-            using (ValreRex.Xml.Helper.XmlScanner xs = new ValreRex.Xml.Helper.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false/*bAssertRootOff*/))
+            using (global::Native.XmlStreamScanner xs = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false/*bAssertRootOff*/))
             {
                 bool bScanEndTag1;
                 return FromXml_n_ValreRex_n_ASLL_a_DIAGNOSTIC_GENERIC_UDS_INTERFACESHORT_NAME_FRAGMENTS( xs, out bScanEndTag1);
@@ -56,7 +57,7 @@ namespace ValreRex.ASLL
 
         // $$0 FromXml_n_ValreRex_n_ASLL_a_DIAGNOSTIC_GENERIC_UDS_INTERFACESHORT_NAME_FRAGMENTS$$
         [System.CLSCompliant(false), System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502")]
-        internal static unsafe DIAGNOSTIC_GENERIC_UDS_INTERFACESHORT_NAME_FRAGMENTS FromXml_n_ValreRex_n_ASLL_a_DIAGNOSTIC_GENERIC_UDS_INTERFACESHORT_NAME_FRAGMENTS(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_GENERIC_UDS_INTERFACESHORT_NAME_FRAGMENTS FromXml_n_ValreRex_n_ASLL_a_DIAGNOSTIC_GENERIC_UDS_INTERFACESHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_GENERIC_UDS_INTERFACESHORT_NAME_FRAGMENTS asll_DIAGNOSTIC_GENERIC_UDS_INTERFACESHORT_NAME_FRAGMENTS = new DIAGNOSTIC_GENERIC_UDS_INTERFACESHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4514;
 using System;
 using System.Collections.Generic;
 
@@ -7,7 +8,7 @@ using System.Diagnostics;
 #pragma warning disable 162
 
 namespace ValreRex.ASLL {
-	public class BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTCONTEXT_LIMITATION_REFS {
+	public partial class BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTCONTEXT_LIMITATION_REFS {
 
 		protected List<BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF> m_CONTEXT_LIMITATION_REF;
 		/// <summary>
@@ -45,13 +46,13 @@ namespace ValreRex.ASLL {
 
 		public static BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTCONTEXT_LIMITATION_REFS FromXml(string sXml) {
 			Debug.Assert(sXml?.Length > 0, "sXml must not be null or empty");
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff ss = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CONTEXT-LIMITATION-REFS", false)) {
+			using (global::Native.XmlStreamScanner ss = new global::Native.XmlStreamScanner(sXml, "CONTEXT-LIMITATION-REFS", false)) {
 				return Scan(ss, out _);
 			}
 		}
 
 		// Operational context: Container Element with untagged Content 
-		internal unsafe static BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTCONTEXT_LIMITATION_REFS Scan(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+		internal unsafe static BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTCONTEXT_LIMITATION_REFS Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 			BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTCONTEXT_LIMITATION_REFS _this = new BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTCONTEXT_LIMITATION_REFS();
 
 			bScanEndTag = true;

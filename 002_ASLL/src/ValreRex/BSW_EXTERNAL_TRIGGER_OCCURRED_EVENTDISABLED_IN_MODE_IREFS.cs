@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4515;
 using System;
 using System.Collections.Generic;
 
@@ -7,7 +8,7 @@ using System.Diagnostics;
 #pragma warning disable 162
 
 namespace ValreRex.ASLL {
-	public class BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTDISABLED_IN_MODE_IREFS {
+	public partial class BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTDISABLED_IN_MODE_IREFS {
 
 		protected List<MODE_IN_BSW_MODULE_DESCRIPTION_INSTANCE_REF> m_DISABLED_IN_MODE_IREF;
 		/// <summary>
@@ -45,13 +46,13 @@ namespace ValreRex.ASLL {
 
 		public static BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTDISABLED_IN_MODE_IREFS FromXml(string sXml) {
 			Debug.Assert(sXml?.Length > 0, "sXml must not be null or empty");
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff ss = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "DISABLED-IN-MODE-IREFS", false)) {
+			using (global::Native.XmlStreamScanner ss = new global::Native.XmlStreamScanner(sXml, "DISABLED-IN-MODE-IREFS", false)) {
 				return Scan(ss, out _);
 			}
 		}
 
 		// Operational context: Container Element with untagged Content 
-		internal unsafe static BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTDISABLED_IN_MODE_IREFS Scan(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+		internal unsafe static BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTDISABLED_IN_MODE_IREFS Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 			BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTDISABLED_IN_MODE_IREFS _this = new BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTDISABLED_IN_MODE_IREFS();
 
 			bScanEndTag = true;

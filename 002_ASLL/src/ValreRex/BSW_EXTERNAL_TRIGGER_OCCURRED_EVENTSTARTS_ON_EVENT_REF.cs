@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4516;
 using System;
 
 using ValreRex.Xml.Helper;
@@ -6,7 +7,7 @@ using System.Diagnostics;
 #pragma warning disable 162
 
 namespace ValreRex.ASLL {
-	public class BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTSTARTS_ON_EVENT_REF : ARRefBase {
+	public partial class BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTSTARTS_ON_EVENT_REF : ARRefBase {
 
 		protected BSW_MODULE_ENTITY__SUBTYPES_ENUM m_DEST;
 		public BSW_MODULE_ENTITY__SUBTYPES_ENUM DEST { get { return m_DEST; } set { m_DEST = value; } }
@@ -24,7 +25,7 @@ namespace ValreRex.ASLL {
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void AppendXml(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void AppendXml(XmlStreamWriter sbXml, string sTag, string sType) {
 			int nMaxLength = 5 + sTag.Length + 8 + 22 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 54 + 12
 			;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)nMaxLength);
@@ -70,7 +71,7 @@ namespace ValreRex.ASLL {
 
 		public static BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTSTARTS_ON_EVENT_REF FromXml(string sXml) {
 			Debug.Assert(sXml?.Length > 0, "sXml must not be null or empty");
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff ss = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "STARTS-ON-EVENT-REF", false)) {
+			using (global::Native.XmlStreamScanner ss = new global::Native.XmlStreamScanner(sXml, "STARTS-ON-EVENT-REF", false)) {
 
 				return Scan(ss, out _);
 			}
@@ -78,7 +79,7 @@ namespace ValreRex.ASLL {
 
 		// Operational context: Reference base with untagged Content 
 
-		internal unsafe static BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTSTARTS_ON_EVENT_REF Scan(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+		internal unsafe static BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTSTARTS_ON_EVENT_REF Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 			BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTSTARTS_ON_EVENT_REF _this = new BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTSTARTS_ON_EVENT_REF();
 
 			bool bi = false;

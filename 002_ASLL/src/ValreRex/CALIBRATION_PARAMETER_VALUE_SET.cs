@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4517;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL;
@@ -52,7 +53,7 @@ public class CALIBRATION_PARAMETER_VALUE_SET : ARIdentifiable
     sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
   }
 
-  internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
+  internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
   {
     int nn = 5 + sTag.Length + 5 + (m_S is not null ? m_S.Length * 8 : 0) + 5 + (m_T is not null ? m_T.Length * 8 : 0) + 8 + (m_UUID is not null ? m_UUID.Length * 8 : 0) + 31 + 12;
     sbXml.__n25847212264bcb4a2fbc2383(((uint)(nn)));
@@ -141,17 +142,17 @@ public class CALIBRATION_PARAMETER_VALUE_SET : ARIdentifiable
 
   {
     d.h.oop.__n27e57941036901c1dd22e0d4();
-    using var s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CALIBRATION-PARAMETER-VALUE-SET", false);
+    using var s = new global::Native.XmlStreamScanner(sXml, "CALIBRATION-PARAMETER-VALUE-SET", false);
     bool scanEndTagDummyVariable;
     return bux(s, out scanEndTagDummyVariable);
   }
 
-  private static unsafe char CharAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint offset)
+  private static unsafe char CharAt(global::Native.XmlStreamScanner s, uint offset)
   {
     return *(char*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)((s.__nfbf985a0b409cfd823ca7453 + offset) * 2ul));
   }
 
-  private static bool TextAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint offset, string text)
+  private static bool TextAt(global::Native.XmlStreamScanner s, uint offset, string text)
   {
     for (int i = 0; i < text.Length; i++)
     {
@@ -164,7 +165,7 @@ public class CALIBRATION_PARAMETER_VALUE_SET : ARIdentifiable
     return true;
   }
 
-  private static void ScanChildEndTag(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, string tag)
+  private static void ScanChildEndTag(global::Native.XmlStreamScanner s, string tag)
   {
     if (!(TextAt(s, 0u, "</") && TextAt(s, 2u, tag)))
     {
@@ -182,7 +183,7 @@ public class CALIBRATION_PARAMETER_VALUE_SET : ARIdentifiable
     }
   }
 
-  internal static CALIBRATION_PARAMETER_VALUE_SET bux(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+  internal static CALIBRATION_PARAMETER_VALUE_SET bux(global::Native.XmlStreamScanner s, out bool bScanEndTag)
   {
     CALIBRATION_PARAMETER_VALUE_SET rval = new();
     bool SIsScanned = false;

@@ -1,11 +1,13 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4529;
 using System;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.XmlScanning;
+
 
 namespace ValreRex.ASLL
 {
-    public class R_MODE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF : ARRefBase
+    public partial class R_MODE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF : ARRefBase
     {
         protected MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         protected String m_Value;
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void AppendXml(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void AppendXml(XmlStreamWriter sbXml, String sTag, String sType)
         {
             int nsbSize = 5 + sTag.Length +
                 (8 + 32) + (5 + (m_S == null ? 0 : m_S.Length * 8)) +

@@ -1,11 +1,13 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4530;
 using System;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.XmlScanning;
+
 
 namespace ValreRex.ASLL
 {
-    public class R_MODE_IN_ATOMIC_SWC_INSTANCE_REFTARGET_MODE_DECLARATION_REF : ARRefBase
+    public partial class R_MODE_IN_ATOMIC_SWC_INSTANCE_REFTARGET_MODE_DECLARATION_REF : ARRefBase
     {
         protected MODE_DECLARATION__SUBTYPES_ENUM m_DEST;
         protected String m_Value;
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void AppendXml(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void AppendXml(XmlStreamWriter sbXml, String sTag, String sType)
         {
             int nsbSize = 5 + sTag.Length +
                 (8 + 16) + (5 + (m_S == null ? 0 : m_S.Length * 8)) +

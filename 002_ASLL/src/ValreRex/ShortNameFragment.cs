@@ -1,3 +1,5 @@
+using StreamParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4533;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Derived from: <xs:element ref="SHORT-NAME-FRAGMENTS" /> 
     /// </summary>
-    public class SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACESHORT_NAME_FRAGMENTS 
+    public partial class SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACESHORT_NAME_FRAGMENTS 
     {
         /// <summary>
         /// Derived from: <xs:element minOccurs="0" maxOccurs="unbounded" name="SHORT-NAME-FRAGMENT" type="SHORT-NAME-FRAGMENT" /> 

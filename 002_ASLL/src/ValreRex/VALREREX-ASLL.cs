@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4540;
 using System.Collections.Generic;
 using System.Xml;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class TD_EVENT_VARIABLE_DATA_PROTOTYPESHORT_NAME_FRAGMENTS
+	public partial class TD_EVENT_VARIABLE_DATA_PROTOTYPESHORT_NAME_FRAGMENTS
 	{
 		/// <summary>
 		/// Property SHORT_NAME_FRAGMENT
@@ -110,7 +112,7 @@ namespace ValreRex.ASLL
 
 namespace ValreRex.ASLL
 {
-	public class TD_EVENT_VARIABLE_DATA_PROTOTYPEPORT_PROTOTYPE_BLUEPRINT_REF : ARRefBase
+	public partial class TD_EVENT_VARIABLE_DATA_PROTOTYPEPORT_PROTOTYPE_BLUEPRINT_REF : ARRefBase
 	{
 		/// <summary>
 		/// Property DEST
@@ -138,7 +140,7 @@ namespace ValreRex.ASLL
 			sbXml.Append((char)13, (char)10);
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int len = 5 + sTag.Length;
 			len += 8;

@@ -1,3 +1,5 @@
+using ScanReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4565;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
@@ -51,7 +53,7 @@ namespace ValreRex.ASLL
 			ToXmlHeader(sbXml, sTag, sType);
 			sbXml.Append("\r\n");
 		}
-		internal override void ToXmlHeader(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlHeader(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 		  int iTotalSize = 5+sTag.Length+8+28+5+(m_S==null?0:m_S.Length*8)+5+(m_T==null?0:m_T.Length*8)+8+(m_BASE==null?0:m_BASE.Length*8)+19+(m_BLUEPRINT_VALUE==null?0:m_BLUEPRINT_VALUE.Length*8)+9+(m_INDEX==null?0:m_INDEX.Length*8)+60+12;
 		 sbXml.AssureCapacity((uint)iTotalSize);

@@ -1,3 +1,5 @@
+using XmlStringReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4568;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

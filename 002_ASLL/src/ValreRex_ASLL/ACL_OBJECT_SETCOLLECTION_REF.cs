@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4569;
 using System;
 using System.Xml.Schema;
 using ValreRex.Xml.Helper;
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL
 	//
 	// ==========================
 
-	public class ACL_OBJECT_SETCOLLECTION_REF : ARRefBase
+	public partial class ACL_OBJECT_SETCOLLECTION_REF : ARRefBase
 	{
 		protected COLLECTION__SUBTYPES_ENUM m_DEST;
 		protected String m_Value;
@@ -18,11 +20,11 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, String sTag, String sType)
 		{
-			WriteXmlHeader();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXml_Core(sbXml, sTag, sType);
 			sbXml.Append("\r\n");
 		}
-    	internal override void ToXml_Core(XmlStreamWriter sbXml, String sTag, String sType) 
+    	internal void ToXml_Core(XmlStreamWriter sbXml, String sTag, String sType) 
 		{
 	        //calculate capacity
         	int iCap = (5+sTag.Length+8+10+5+ (m_S != null ? m_S.Length * 8 : 0)+5+ (m_T != null ? m_T.Length * 8 : 0)+8+ (m_BASE != null ? m_BASE.Length * 8 : 0)+19+ (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0)+9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0)+28+12);
@@ -82,7 +84,7 @@ namespace ValreRex.ASLL
 		}
 		public static new ACL_OBJECT_SETCOLLECTION_REF FromXml(String sXml)
 		{
-			WriteXmlHeader();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (var sc = new XmlScan(sXml, "COLLECTION-REF", false))
 			{
 				bool bScanEndTag = false;

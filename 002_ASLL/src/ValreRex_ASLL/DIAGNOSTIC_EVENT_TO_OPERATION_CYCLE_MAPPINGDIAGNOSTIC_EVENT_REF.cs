@@ -1,7 +1,9 @@
+using XmlScanState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4574;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_EVENT_TO_OPERATION_CYCLE_MAPPINGDIAGNOSTIC_EVENT_REF : ARRefBase
+    public partial class DIAGNOSTIC_EVENT_TO_OPERATION_CYCLE_MAPPINGDIAGNOSTIC_EVENT_REF : ARRefBase
     {
         protected DIAGNOSTIC_EVENT__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -24,7 +26,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXml2(XmlStreamWriter sbXml,string sTag,string sType)
+        internal void ToXml2(XmlStreamWriter sbXml,string sTag,string sType)
         {
             int iDepth = 5 + sTag.Length + 8 + 16 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 63 + 12;
             sbXml.EnsureCapacity((uint)iDepth);

@@ -1,7 +1,9 @@
+using XmlScanBuffer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4577;
 using System;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;
-using ValreRex.Toolbox.Diag;
+
 
 namespace ValreRex.ASLL
 {
@@ -29,7 +31,7 @@ namespace ValreRex.ASLL
 			sbXml.Str('\r','\n');
 		}
 
-		internal override void ToXmlX(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlX(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int lXml = 5 + sTag.Length + 8 + 56 + 5 + (m_S == null ? 0 : m_S.Length*8) + 5 + (m_T == null ? 0 : m_T.Length*8) + 8 + (m_BASE == null ? 0 : m_BASE.Length*8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length*8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length*8) + 49 + 12;
 			sbXml.Req((uint)lXml);

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4578;
 using System;
 using System.Linq;
 using System.Collections.Generic;

@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F4579;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL {
-    public class REST_HTTP_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS {
+    public partial class REST_HTTP_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT; // Schema-Repräsentation: SHORT-NAME-FRAGMENT
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { // SHORT-NAME-FRAGMENT
             get {
@@ -31,12 +32,12 @@ namespace ValreRex.ASLL {
             sbXml.WriteEndTag(sTag);
         }
         public static REST_HTTP_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS FromXml (string sXml) {
-            using (ValreRex.ASLL.Internal.XmlParsingScannerType scanner = new ValreRex.ASLL.Internal.XmlParsingScannerType(sXml, "SHORT-NAME-FRAGMENTS", false)){
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false)){
                 bool bScanEndTag;
                 return REST_HTTP_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS_FromXml(scanner, out bScanEndTag);
             }
         }
-        static internal unsafe REST_HTTP_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS REST_HTTP_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS_FromXml (ValreRex.ASLL.Internal.XmlParsingScannerType s, out bool bScanEndTag) {
+        static internal unsafe REST_HTTP_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS REST_HTTP_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS_FromXml (global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             REST_HTTP_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS item = new REST_HTTP_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
             if (*(ushort*)(s.start + s.pos*2) == '>') {
@@ -86,7 +87,7 @@ namespace ValreRex.ASLL {
             return item;
         }
     }
-    public class REST_HTTP_PORT_PROTOTYPE_MAPPINGACCEPTS_ENCODINGS {
+    public partial class REST_HTTP_PORT_PROTOTYPE_MAPPINGACCEPTS_ENCODINGS {
         protected List<HTTP_ACCEPT_ENCODING> m_HTTP_ACCEPT_ENCODING; // Schema-Repräsentation: HTTP-ACCEPT-ENCODING
         public List<HTTP_ACCEPT_ENCODING> HTTP_ACCEPT_ENCODING { // HTTP-ACCEPT-ENCODING
             get {
@@ -116,12 +117,12 @@ namespace ValreRex.ASLL {
             sbXml.WriteEndTag(sTag);
         }
         public static REST_HTTP_PORT_PROTOTYPE_MAPPINGACCEPTS_ENCODINGS FromXml (string sXml) {
-            using (ValreRex.ASLL.Internal.XmlParsingScannerType scanner = new ValreRex.ASLL.Internal.XmlParsingScannerType(sXml, "ACCEPTS-ENCODINGS", false)){
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "ACCEPTS-ENCODINGS", false)){
                 bool bScanEndTag;
                 return REST_HTTP_PORT_PROTOTYPE_MAPPINGACCEPTS_ENCODINGS_FromXml(scanner, out bScanEndTag);
             }
         }
-        static internal unsafe REST_HTTP_PORT_PROTOTYPE_MAPPINGACCEPTS_ENCODINGS REST_HTTP_PORT_PROTOTYPE_MAPPINGACCEPTS_ENCODINGS_FromXml (ValreRex.ASLL.Internal.XmlParsingScannerType s, out bool bScanEndTag) {
+        static internal unsafe REST_HTTP_PORT_PROTOTYPE_MAPPINGACCEPTS_ENCODINGS REST_HTTP_PORT_PROTOTYPE_MAPPINGACCEPTS_ENCODINGS_FromXml (global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             REST_HTTP_PORT_PROTOTYPE_MAPPINGACCEPTS_ENCODINGS item = new REST_HTTP_PORT_PROTOTYPE_MAPPINGACCEPTS_ENCODINGS();
             bScanEndTag = true;
             if (*(ushort*)(s.start + s.pos*2) == 62) {

@@ -1,3 +1,5 @@
+using XMLScan__2 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4580;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.XPath;
@@ -6,7 +8,7 @@ using System.Runtime.CompilerServices;
 
 namespace ValreRex.ASLL
 {
-    public class RPT_SERVICE_POINTSHORT_NAME_FRAGMENTS
+    public partial class RPT_SERVICE_POINTSHORT_NAME_FRAGMENTS
     {   
         /// <summary>
         /// Human readable short name for the test object (service).

@@ -1,5 +1,6 @@
+using ValreRex.Xml.Dialects.F4581;
 namespace ValreRex.ASLL {
-    public class REST_ENUMERATOR_DEF : ARObjectBase {
+    public partial class REST_ENUMERATOR_DEF : ARObjectBase {
         protected STRING        m_VALUE; // Schema-Repräsentation: VALUE
         public STRING VALUE { // VALUE
             get {
@@ -13,7 +14,7 @@ namespace ValreRex.ASLL {
             WriteXml(sbXml, sTag, sType);
             sbXml.WriteChar('\r', '\n');
         }
-        internal override void WriteXml (ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void WriteXml (ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             int iCapacity = sTag.Length + (m_S != null ? m_S.Length * 8 : 0) + (m_T != null ? m_T.Length * 8 : 0) + 46;
             sbXml.Reserve((uint)iCapacity);
             sbXml.WriteChar('<');
@@ -38,12 +39,12 @@ namespace ValreRex.ASLL {
             sbXml.WriteEndTag(sTag);
         }
         public static REST_ENUMERATOR_DEF FromXml (string sXml) {
-            using (ValreRex.ASLL.Internal.XmlParsingScannerType scanner = new ValreRex.ASLL.Internal.XmlParsingScannerType(sXml, "REST-ENUMERATOR-DEF", false)){
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "REST-ENUMERATOR-DEF", false)){
                 bool bScanEndTag;
                 return REST_ENUMERATOR_DEF_FromXml(scanner, out bScanEndTag);
             }
         }
-        static internal unsafe REST_ENUMERATOR_DEF REST_ENUMERATOR_DEF_FromXml (ValreRex.ASLL.Internal.XmlParsingScannerType s, out bool bScanEndTag) {
+        static internal unsafe REST_ENUMERATOR_DEF REST_ENUMERATOR_DEF_FromXml (global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             REST_ENUMERATOR_DEF item = new REST_ENUMERATOR_DEF();
             bool __flgS = false;
             bool __flgT = false;

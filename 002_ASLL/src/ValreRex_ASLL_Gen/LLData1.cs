@@ -1,13 +1,15 @@
+using Scan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4582;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Xml.Helper;
 	using ValreRex.Xml;
-	using XmlScanning;
+
 	using System;
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 
-	public class SW_DATA_DEF_PROPS_CONDITIONALSW_ADDR_METHOD_REF : ARRefBase
+	public partial class SW_DATA_DEF_PROPS_CONDITIONALSW_ADDR_METHOD_REF : ARRefBase
 	{
 		#region fields
 		
@@ -49,7 +51,7 @@ namespace ValreRex.ASLL
 			sbXml.AppendText("\r\n");
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			var l = 5 + sTag.Length + 8 + 14 + 5 + (m_S == null?0:m_S.Length * 8) + 5 + (m_T == null?0:m_T.Length * 8) + 8 + (m_BASE == null?0:m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null?0:m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null?0:m_INDEX.Length * 8) + 47 + 12;
 			sbXml.ReserveSize((uint)l);
@@ -205,7 +207,7 @@ namespace ValreRex.ASLL
 		#endregion
 	}
 
-	public class SW_DATA_DEF_PROPS_CONDITIONALBASE_TYPE_REF : ARRefBase
+	public partial class SW_DATA_DEF_PROPS_CONDITIONALBASE_TYPE_REF : ARRefBase
 	{
 		#region fields
 		
@@ -249,7 +251,7 @@ namespace ValreRex.ASLL
 			sbXml.AppendText("\r\n");
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			var l = 5 + sTag.Length + 8 + 12 + 5 + (m_S == null?0:m_S.Length * 8) + 5 + (m_T == null?0:m_T.Length * 8) + 8 + (m_BASE == null?0:m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null?0:m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null?0:m_INDEX.Length * 8) + 42 + 12;
 			sbXml.ReserveSize((uint)l);

@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4609;
 using System;
 using System.Collections.Generic;
-using XmlScanning;
+
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 
 namespace ValreRex.ASLL
 {
-    public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING_SETSHORT_NAME_FRAGMENTS
+    public partial class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING_SETSHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -97,7 +99,7 @@ namespace ValreRex.ASLL
         }
         #endregion
     }
-    public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING_SETPROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPINGS
+    public partial class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING_SETPROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPINGS
     {
         protected System.Collections.Generic.List<PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING> m_PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING;
 

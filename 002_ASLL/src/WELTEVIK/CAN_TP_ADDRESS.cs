@@ -1,15 +1,17 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4614;
 using System;
-using ValreRex.Xml.Base;
+
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox;
-using ValreRex.WELTEVIK;
+using ValreRex.ASLL;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
 	/// <summary>
 	/// Generated class from XML schema AUTOSAR_4-4-0_STRICT_COMPACT_SPECIAL.xsd
 	/// </summary>
-	public class CAN_TP_ADDRESS : ARIdentifiable
+	public partial class CAN_TP_ADDRESS : ARIdentifiable
 	{
 		#region Attributes
 
@@ -87,7 +89,7 @@ namespace ValreRex.WELTEVIK
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLength =
 				5 + sTag.Length + 5 +

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4615;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-    public class VIEW_MAP_SETSHORT_NAME_FRAGMENTS
+    public partial class VIEW_MAP_SETSHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -38,7 +39,7 @@ namespace ValreRex.WELTEVIK
             sbXml.Append('>', '\r', '\n');
 
             if (m_SHORT_NAME_FRAGMENT != null)
-                foreach (ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT ee in m_SHORT_NAME_FRAGMENT)
+                foreach (ValreRex.ASLL.SHORT_NAME_FRAGMENT ee in m_SHORT_NAME_FRAGMENT)
                     if (ee != null) ee.ToXml(sbXml, "SHORT-NAME-FRAGMENT", "SHORT-NAME-FRAGMENT");
             
 
@@ -49,13 +50,13 @@ namespace ValreRex.WELTEVIK
 
         public static VIEW_MAP_SETSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            { ValreRex.WELTEVIK.VIEW_MAP_SETSHORT_NAME_FRAGMENTS g; using (ValreRex.Xml.Helper.XmlScan s = new ValreRex.Xml.Helper.XmlScan(sXml, "SHORT-NAME-FRAGMENTS", false)) { bool scanEndTag; g = FromXmlExtended(s, out scanEndTag); } return g; }
+            { ValreRex.ASLL.VIEW_MAP_SETSHORT_NAME_FRAGMENTS g; using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) { bool scanEndTag; g = FromXmlExtended(s, out scanEndTag); } return g; }
         } // End Function FromXml
 
 
-        internal static ValreRex.WELTEVIK.VIEW_MAP_SETSHORT_NAME_FRAGMENTS FromXmlExtended(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+        internal static ValreRex.ASLL.VIEW_MAP_SETSHORT_NAME_FRAGMENTS FromXmlExtended(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
-            ValreRex.WELTEVIK.VIEW_MAP_SETSHORT_NAME_FRAGMENTS __item = new ValreRex.WELTEVIK.VIEW_MAP_SETSHORT_NAME_FRAGMENTS();
+            ValreRex.ASLL.VIEW_MAP_SETSHORT_NAME_FRAGMENTS __item = new ValreRex.ASLL.VIEW_MAP_SETSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
 
 
@@ -86,7 +87,7 @@ namespace ValreRex.WELTEVIK
 
                     if (__item.m_SHORT_NAME_FRAGMENT == null) __item.m_SHORT_NAME_FRAGMENT = new System.Collections.Generic.List<SHORT_NAME_FRAGMENT>();
                     bool scanEndTag;
-                    __item.m_SHORT_NAME_FRAGMENT.Add(ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT.FromXmlExtended(s, out scanEndTag));
+                    __item.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXmlExtended(s, out scanEndTag));
 
                     if (scanEndTag)
                     {
@@ -123,7 +124,7 @@ namespace ValreRex.WELTEVIK
     } // End Class VIEW_MAP_SETSHORT_NAME_FRAGMENTS
 
 
-    public class VIEW_MAP_SETVIEW_MAPS
+    public partial class VIEW_MAP_SETVIEW_MAPS
     {
         protected System.Collections.Generic.List<VIEW_MAP> m_VIEW_MAP;
         public System.Collections.Generic.List<VIEW_MAP> VIEW_MAP
@@ -159,7 +160,7 @@ namespace ValreRex.WELTEVIK
             sbXml.Append('>', '\r', '\n');
 
             if (m_VIEW_MAP != null)
-                foreach (ValreRex.WELTEVIK.VIEW_MAP ee in m_VIEW_MAP)
+                foreach (ValreRex.ASLL.VIEW_MAP ee in m_VIEW_MAP)
                     if (ee != null) ee.ToXml(sbXml, "VIEW-MAP", "VIEW-MAP");
             
 
@@ -170,13 +171,13 @@ namespace ValreRex.WELTEVIK
 
         public static VIEW_MAP_SETVIEW_MAPS FromXml(string sXml)
         {
-            { ValreRex.WELTEVIK.VIEW_MAP_SETVIEW_MAPS g; using (ValreRex.Xml.Helper.XmlScan s = new ValreRex.Xml.Helper.XmlScan(sXml, "VIEW-MAPS", false)) { bool scanEndTag; g = FromXmlExtended(s, out scanEndTag); } return g; }
+            { ValreRex.ASLL.VIEW_MAP_SETVIEW_MAPS g; using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "VIEW-MAPS", false)) { bool scanEndTag; g = FromXmlExtended(s, out scanEndTag); } return g; }
         } // End Function FromXml
 
 
-        internal static ValreRex.WELTEVIK.VIEW_MAP_SETVIEW_MAPS FromXmlExtended(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+        internal static ValreRex.ASLL.VIEW_MAP_SETVIEW_MAPS FromXmlExtended(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
-            ValreRex.WELTEVIK.VIEW_MAP_SETVIEW_MAPS __item = new ValreRex.WELTEVIK.VIEW_MAP_SETVIEW_MAPS();
+            ValreRex.ASLL.VIEW_MAP_SETVIEW_MAPS __item = new ValreRex.ASLL.VIEW_MAP_SETVIEW_MAPS();
             bScanEndTag = true;
 
 
@@ -203,7 +204,7 @@ namespace ValreRex.WELTEVIK
 
                     if (__item.m_VIEW_MAP == null) __item.m_VIEW_MAP = new System.Collections.Generic.List<VIEW_MAP>();
                     bool scanEndTag;
-                    __item.m_VIEW_MAP.Add(ValreRex.WELTEVIK.VIEW_MAP.FromXmlExtended(s, out scanEndTag));
+                    __item.m_VIEW_MAP.Add(ValreRex.ASLL.VIEW_MAP.FromXmlExtended(s, out scanEndTag));
 
                     if (scanEndTag)
                     {
@@ -235,4 +236,4 @@ namespace ValreRex.WELTEVIK
 
     } // End Class VIEW_MAP_SETVIEW_MAPS
 
-} // End Namespace ValreRex.WELTEVIK
+} // End Namespace ValreRex.ASLL

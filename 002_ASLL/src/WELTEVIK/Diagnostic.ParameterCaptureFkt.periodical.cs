@@ -1,15 +1,17 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4620;
 using System;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
 	/// <summary>
 	/// SHORT-NAME-FRAGMENTS
 	/// </summary>
-    public class DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -72,7 +74,7 @@ namespace ValreRex.WELTEVIK
                     {
                         item.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
                     }
-                    item.m_SHORT_NAME_FRAGMENT.Add(ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT.Scan(s, out bool agn));
+                    item.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.Scan(s, out bool agn));
                     if (agn)
                     {
                         s.AssertLength(22);

@@ -1,14 +1,16 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4621;
 using System;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
 	/// <summary>
 	/// ACCESS-PERMISSION-REF
 	/// </summary>
-    public class DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDACCESS_PERMISSION_REF : ARRefBase
+    public partial class DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDACCESS_PERMISSION_REF : ARRefBase
     {
         protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -25,7 +27,7 @@ namespace ValreRex.WELTEVIK
             sbXml.Append( '\r', '\n' );
         }
 
-        internal override void ToXml_Fields( XmlStreamWriter sbXml, string sTag, string sType )
+        internal void ToXml_Fields( XmlStreamWriter sbXml, string sTag, string sType )
         {
             int lengthGuess = (5 + sTag.Length + 8 + 28 + 5 + (this.m_S is null ? 0 : (this.m_S.Length * 8)) + 5 + (this.m_T is null ? 0 : (this.m_T.Length * 8)) + 8 + (this.m_BASE is null ? 0 : (this.m_BASE.Length * 8)) + 19 + (this.m_BLUEPRINT_VALUE is null ? 0 : (this.m_BLUEPRINT_VALUE.Length * 8)) + 9 + (this.m_INDEX is null ? 0 : (this.m_INDEX.Length * 8)) + 56 + 12);
             sbXml.EnsureCapacity( (uint)lengthGuess );

@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F4626;
 using XmlCs = ValreRex.Xml.Helper;
 using XmlScn = ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
     public class REST_SYSTEM_TRIGGERED_EVENT  : ARObjectBase
     {
@@ -24,7 +25,7 @@ namespace ValreRex.WELTEVIK
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlCs.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlCs.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCapacity = 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length << 3 : 0) + 5 + ((m_T != null) ? m_T.Length << 3 : 0) + 27 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)nCapacity);
@@ -57,14 +58,14 @@ namespace ValreRex.WELTEVIK
         public static REST_SYSTEM_TRIGGERED_EVENT FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "REST-SYSTEM-TRIGGERED-EVENT", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "REST-SYSTEM-TRIGGERED-EVENT", false))
             {
                 bool bScanEndTag;
                 return ScanXml(scanner, out bScanEndTag);
             }
         }
 
-        internal static unsafe REST_SYSTEM_TRIGGERED_EVENT ScanXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, out bool bScanEndTag)
+        internal static unsafe REST_SYSTEM_TRIGGERED_EVENT ScanXml(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
         {
             REST_SYSTEM_TRIGGERED_EVENT result = new REST_SYSTEM_TRIGGERED_EVENT();
             bool bHasS = false;
@@ -155,4 +156,4 @@ namespace ValreRex.WELTEVIK
         }
 
     } // REST_SYSTEM_TRIGGERED_EVENT
-} // namespace ValreRex.WELTEVIK
+} // namespace ValreRex.ASLL

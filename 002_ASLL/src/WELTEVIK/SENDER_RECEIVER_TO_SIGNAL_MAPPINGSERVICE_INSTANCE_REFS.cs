@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4628;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
     // LS_Begin SENDER_RECEIVER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFS
-    public class SENDER_RECEIVER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFS
+    public partial class SENDER_RECEIVER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFS
     {
         // LS_Begin List<SENDER_RECEIVER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF>
         protected List<SENDER_RECEIVER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF> m_SERVICE_INSTANCE_REF;

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4629;
 using System;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
     // LS_Begin SENDER_RECEIVER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF
     public class SENDER_RECEIVER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF : ARRefBase
@@ -30,7 +32,7 @@ namespace ValreRex.WELTEVIK
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ExplicitToXml(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void ExplicitToXml(XmlStreamWriter sbXml, String sTag, String sType)
         {
             int iLength = 5 + sTag.Length + 8 + 25 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 74 + 2 * 6;
             sbXml.IncrementSize((uint)iLength);

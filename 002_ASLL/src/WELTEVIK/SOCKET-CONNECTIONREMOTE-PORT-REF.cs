@@ -1,13 +1,15 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4630;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using ValreRex.WELTEVIK.Internal;
-using static ValreRex.WELTEVIK.Internal.Runtime;
-using static ValreRex.WELTEVIK.Internal.EnumNames;
 
-namespace ValreRex.WELTEVIK
+using static ValreRex.ASLL.Internal.Runtime;
+using static ValreRex.ASLL.Internal.EnumNames;
+
+namespace ValreRex.ASLL
 {
-    public class SOCKET_CONNECTIONREMOTE_PORT_REF : ARRefBase
+    public partial class SOCKET_CONNECTIONREMOTE_PORT_REF : ARRefBase
     {
         protected SOCKET_ADDRESS__SUBTYPES_ENUM m_DEST;
         public SOCKET_ADDRESS__SUBTYPES_ENUM DEST { get { return m_DEST; } set { m_DEST = value; } }
@@ -18,12 +20,12 @@ namespace ValreRex.WELTEVIK
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            EnsureInitialized();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this.WriteXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity =
                 5 +
@@ -99,7 +101,7 @@ if ((int)m_DEST < 1) {
 
         public static SOCKET_CONNECTIONREMOTE_PORT_REF FromXml(string sXml)
         {
-            EnsureInitialized();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner s = new XmlScanner(sXml, "REMOTE-PORT-REF", false))
             {
                 bool bScanEndTag;

@@ -1,9 +1,11 @@
+using XmlInternalScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4631;
 using ValreRex.Xml.Helper;
 #pragma warning disable 219
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-	public class VARIABLE_DATA_PROTOTYPE : ARIdentifiable
+	public partial class VARIABLE_DATA_PROTOTYPE : ARIdentifiable
 	{
 		protected VARIABLE_DATA_PROTOTYPESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -58,7 +60,7 @@ namespace ValreRex.WELTEVIK
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(
+		internal void WriteXml(
 			XmlStreamWriter sbXml,
 			string sTag,
 			string sType)
@@ -692,4 +694,4 @@ namespace ValreRex.WELTEVIK
 	}//VARIABLE_DATA_PROTOTYPE
 
 
-}//namespace ValreRex.WELTEVIK
+}//namespace ValreRex.ASLL

@@ -1,4 +1,5 @@
-namespace ValreRex.WELTEVIK
+using ValreRex.Xml.Dialects.F4632;
+namespace ValreRex.ASLL
 {
     #region class BASELINECUSTOM_SDG_DEF_REFSCUSTOM_SDG_DEF_REF
     public class BASELINECUSTOM_SDG_DEF_REFSCUSTOM_SDG_DEF_REF : ARRefBase
@@ -13,7 +14,7 @@ namespace ValreRex.WELTEVIK
             WriteXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int size = 5 + sTag.Length + 8 + 7
                 + 5 + (m_S != null ? m_S.Length*8 : 0)
@@ -75,15 +76,15 @@ namespace ValreRex.WELTEVIK
         public static BASELINECUSTOM_SDG_DEF_REFSCUSTOM_SDG_DEF_REF FromXml(string sXml)
         {
             Internal.Support.RuntimeCheck.Verify();
-            using (XmlScanning.XmlScanner s = new
-                XmlScanning.XmlScanner(sXml, "CUSTOM-SDG-DEF-REF", false))
+            using (global::Native.XmlStreamScanner s = new
+                global::Native.XmlStreamScanner(sXml, "CUSTOM-SDG-DEF-REF", false))
             {
                 bool bScanEndTag;
                 return ReadXml(s, out
                     bScanEndTag);
             }
         }
-        internal static unsafe BASELINECUSTOM_SDG_DEF_REFSCUSTOM_SDG_DEF_REF ReadXml(XmlScanning.XmlScanner s, out bool
+        internal static unsafe BASELINECUSTOM_SDG_DEF_REFSCUSTOM_SDG_DEF_REF ReadXml(global::Native.XmlStreamScanner s, out bool
             bScanEndTag)
         {
             BASELINECUSTOM_SDG_DEF_REFSCUSTOM_SDG_DEF_REF r = new
@@ -293,15 +294,15 @@ namespace ValreRex.WELTEVIK
         public static BASELINECUSTOM_SDG_DEF_REFS FromXml(string sXml)
         {
             Internal.Support.RuntimeCheck.Verify();
-            using (XmlScanning.XmlScanner s = new
-                XmlScanning.XmlScanner(sXml, "CUSTOM-SDG-DEF-REFS", false))
+            using (global::Native.XmlStreamScanner s = new
+                global::Native.XmlStreamScanner(sXml, "CUSTOM-SDG-DEF-REFS", false))
             {
                 bool bScanEndTag;
                 return ReadXml(s, out
                     bScanEndTag);
             }
         }
-        internal static unsafe BASELINECUSTOM_SDG_DEF_REFS ReadXml(XmlScanning.XmlScanner s, out bool
+        internal static unsafe BASELINECUSTOM_SDG_DEF_REFS ReadXml(global::Native.XmlStreamScanner s, out bool
             bScanEndTag)
         {
             BASELINECUSTOM_SDG_DEF_REFS r = new BASELINECUSTOM_SDG_DEF_REFS();

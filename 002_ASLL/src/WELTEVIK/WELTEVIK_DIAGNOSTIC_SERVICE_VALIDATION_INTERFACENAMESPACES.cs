@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4633;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_SERVICE_VALIDATION_INTERFACENAMESPACES
+    public partial class DIAGNOSTIC_SERVICE_VALIDATION_INTERFACENAMESPACES
         {
 
 		#region Class Member Variables
@@ -151,7 +153,7 @@ namespace ValreRex.WELTEVIK
 						}
 
 						bool XbScanEnd;
-						s_DIAGNOSTIC_SERVICE_VALIDATION_INTERFACENAMESPACESVar.m_SYMBOL_PROPS.Add( ValreRex.WELTEVIK.SYMBOL_PROPS.FromXmlImpl( s, out XbScanEnd ) );
+						s_DIAGNOSTIC_SERVICE_VALIDATION_INTERFACENAMESPACESVar.m_SYMBOL_PROPS.Add( ValreRex.ASLL.SYMBOL_PROPS.FromXmlImpl( s, out XbScanEnd ) );
 	
 						if ( XbScanEnd == true ) // Element was not empty -> scan closing tag
 						{

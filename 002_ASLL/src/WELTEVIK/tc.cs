@@ -1,12 +1,13 @@
+using ValreRex.Xml.Dialects.F4640;
 #pragma warning disable 1591
 using System;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Master;
 
-namespace ValreRex.WELTEVIK
+
+namespace ValreRex.ASLL
 {
-	public class TOPIC_CONTENT : ARObjectBase
+	public partial class TOPIC_CONTENT : ARObjectBase
 	{
 		public TOPIC_CONTENT()
 		{
@@ -27,7 +28,7 @@ namespace ValreRex.WELTEVIK
 			sbXml.Add('\r', '\n');
 		}
 
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int __nLen=5+sTag.Length+5+(null==this.m_S?0:this.m_S.Length*8)+5+(null==this.m_T?0:this.m_T.Length*8)+13+12;
 			sbXml.__SetAtLeast((uint)(__nLen));
@@ -115,11 +116,11 @@ namespace ValreRex.WELTEVIK
 		public static TOPIC_CONTENT FromXml(string sXml)
 		{
 			XmlMaster.Ensure();
-			using(XmlScan.Scanner s= new XmlScan.Scanner(sXml, "TOPIC-CONTENT", false))
+			using(global::Native.XmlStreamScanner s= new global::Native.XmlStreamScanner(sXml, "TOPIC-CONTENT", false))
 				return __FromXml(s, out bool bScanEndTag);
 		}
 
-		internal unsafe static TOPIC_CONTENT __FromXml(XmlScan.Scanner s, out bool bScanEndTag)
+		internal unsafe static TOPIC_CONTENT __FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			TOPIC_CONTENT __o=new TOPIC_CONTENT();
 			bool bS=false;
@@ -187,7 +188,7 @@ namespace ValreRex.WELTEVIK
 						s.Position+=14;
 						if(null!=oChoice)
 							throw new XmlScanException(Error.ChoiceAlreadyScanned, "MSR-QUERY-P-2", s.ErrorOffset);
-						oChoice=ValreRex.WELTEVIK.MSR_QUERY_P_2.__FromXml(s, out bool bScanEndTag_MSR_QUERY_P_2);
+						oChoice=ValreRex.ASLL.MSR_QUERY_P_2.__FromXml(s, out bool bScanEndTag_MSR_QUERY_P_2);
 						if(bScanEndTag_MSR_QUERY_P_2)
 						{
 							s.__SetAtLeast(16);
@@ -221,7 +222,7 @@ namespace ValreRex.WELTEVIK
 							s.Position+=2;
 							if(null!=oChoice)
 								throw new XmlScanException(Error.ChoiceAlreadyScanned, "P", s.ErrorOffset);
-							oChoice=ValreRex.WELTEVIK.MULTI_LANGUAGE_PARAGRAPH.__FromXml(s, out bool bScanEndTag_P);
+							oChoice=ValreRex.ASLL.MULTI_LANGUAGE_PARAGRAPH.__FromXml(s, out bool bScanEndTag_P);
 							if(bScanEndTag_P)
 							{
 								s.__SetAtLeast(4);
@@ -255,7 +256,7 @@ namespace ValreRex.WELTEVIK
 							s.Position+=9;
 							if(null!=oChoice)
 								throw new XmlScanException(Error.ChoiceAlreadyScanned, "VERBATIM", s.ErrorOffset);
-							oChoice=ValreRex.WELTEVIK.MULTI_LANGUAGE_VERBATIM.__FromXml(s, out bool bScanEndTag_VERBATIM);
+							oChoice=ValreRex.ASLL.MULTI_LANGUAGE_VERBATIM.__FromXml(s, out bool bScanEndTag_VERBATIM);
 							if(bScanEndTag_VERBATIM)
 							{
 								s.__SetAtLeast(11);
@@ -289,7 +290,7 @@ namespace ValreRex.WELTEVIK
 							s.Position+=5;
 							if(null!=oChoice)
 								throw new XmlScanException(Error.ChoiceAlreadyScanned, "LIST", s.ErrorOffset);
-							oChoice=ValreRex.WELTEVIK.LIST.__FromXml(s, out bool bScanEndTag_LIST);
+							oChoice=ValreRex.ASLL.LIST.__FromXml(s, out bool bScanEndTag_LIST);
 							if(bScanEndTag_LIST)
 							{
 								s.__SetAtLeast(7);
@@ -323,7 +324,7 @@ namespace ValreRex.WELTEVIK
 							s.Position+=9;
 							if(null!=oChoice)
 								throw new XmlScanException(Error.ChoiceAlreadyScanned, "DEF-LIST", s.ErrorOffset);
-							oChoice=ValreRex.WELTEVIK.DEF_LIST.__FromXml(s, out bool bScanEndTag_DEF_LIST);
+							oChoice=ValreRex.ASLL.DEF_LIST.__FromXml(s, out bool bScanEndTag_DEF_LIST);
 							if(bScanEndTag_DEF_LIST)
 							{
 								s.__SetAtLeast(11);
@@ -359,7 +360,7 @@ namespace ValreRex.WELTEVIK
 							s.Position+=13;
 							if(null!=oChoice)
 								throw new XmlScanException(Error.ChoiceAlreadyScanned, "LABELED-LIST", s.ErrorOffset);
-							oChoice=ValreRex.WELTEVIK.LABELED_LIST.__FromXml(s, out bool bScanEndTag_LABELED_LIST);
+							oChoice=ValreRex.ASLL.LABELED_LIST.__FromXml(s, out bool bScanEndTag_LABELED_LIST);
 							if(bScanEndTag_LABELED_LIST)
 							{
 								s.__SetAtLeast(15);
@@ -396,7 +397,7 @@ namespace ValreRex.WELTEVIK
 							s.Position+=8;
 							if(null!=oChoice)
 								throw new XmlScanException(Error.ChoiceAlreadyScanned, "FORMULA", s.ErrorOffset);
-							oChoice=ValreRex.WELTEVIK.ML_FORMULA.__FromXml(s, out bool bScanEndTag_FORMULA);
+							oChoice=ValreRex.ASLL.ML_FORMULA.__FromXml(s, out bool bScanEndTag_FORMULA);
 							if(bScanEndTag_FORMULA)
 							{
 								s.__SetAtLeast(10);
@@ -432,7 +433,7 @@ namespace ValreRex.WELTEVIK
 							s.Position+=7;
 							if(null!=oChoice)
 								throw new XmlScanException(Error.ChoiceAlreadyScanned, "FIGURE", s.ErrorOffset);
-							oChoice=ValreRex.WELTEVIK.ML_FIGURE.__FromXml(s, out bool bScanEndTag_FIGURE);
+							oChoice=ValreRex.ASLL.ML_FIGURE.__FromXml(s, out bool bScanEndTag_FIGURE);
 							if(bScanEndTag_FIGURE)
 							{
 								s.__SetAtLeast(9);
@@ -466,7 +467,7 @@ namespace ValreRex.WELTEVIK
 							s.Position+=5;
 							if(null!=oChoice)
 								throw new XmlScanException(Error.ChoiceAlreadyScanned, "NOTE", s.ErrorOffset);
-							oChoice=ValreRex.WELTEVIK.NOTE.__FromXml(s, out bool bScanEndTag_NOTE);
+							oChoice=ValreRex.ASLL.NOTE.__FromXml(s, out bool bScanEndTag_NOTE);
 							if(bScanEndTag_NOTE)
 							{
 								s.__SetAtLeast(7);
@@ -500,7 +501,7 @@ namespace ValreRex.WELTEVIK
 							s.Position+=6;
 							if(null!=oChoice)
 								throw new XmlScanException(Error.ChoiceAlreadyScanned, "TRACE", s.ErrorOffset);
-							oChoice=ValreRex.WELTEVIK.TRACEABLE_TEXT.__FromXml(s, out bool bScanEndTag_TRACE);
+							oChoice=ValreRex.ASLL.TRACEABLE_TEXT.__FromXml(s, out bool bScanEndTag_TRACE);
 							if(bScanEndTag_TRACE)
 							{
 								s.__SetAtLeast(8);
@@ -537,7 +538,7 @@ namespace ValreRex.WELTEVIK
 							s.Position+=15;
 							if(null!=oChoice)
 								throw new XmlScanException(Error.ChoiceAlreadyScanned, "STRUCTURED-REQ", s.ErrorOffset);
-							oChoice=ValreRex.WELTEVIK.STRUCTURED_REQ.__FromXml(s, out bool bScanEndTag_STRUCTURED_REQ);
+							oChoice=ValreRex.ASLL.STRUCTURED_REQ.__FromXml(s, out bool bScanEndTag_STRUCTURED_REQ);
 							if(bScanEndTag_STRUCTURED_REQ)
 							{
 								s.__SetAtLeast(17);
@@ -574,7 +575,7 @@ namespace ValreRex.WELTEVIK
 							s.Position+=6;
 							if(null!=oChoice)
 								throw new XmlScanException(Error.ChoiceAlreadyScanned, "TABLE", s.ErrorOffset);
-							oChoice=ValreRex.WELTEVIK.TABLE.__FromXml(s, out bool bScanEndTag_TABLE);
+							oChoice=ValreRex.ASLL.TABLE.__FromXml(s, out bool bScanEndTag_TABLE);
 							if(bScanEndTag_TABLE)
 							{
 								s.__SetAtLeast(8);
@@ -612,7 +613,7 @@ namespace ValreRex.WELTEVIK
 							s.Position+=16;
 							if(null!=oChoice)
 								throw new XmlScanException(Error.ChoiceAlreadyScanned, "TRACEABLE-TABLE", s.ErrorOffset);
-							oChoice=ValreRex.WELTEVIK.TRACEABLE_TABLE.__FromXml(s, out bool bScanEndTag_TRACEABLE_TABLE);
+							oChoice=ValreRex.ASLL.TRACEABLE_TABLE.__FromXml(s, out bool bScanEndTag_TRACEABLE_TABLE);
 							if(bScanEndTag_TRACEABLE_TABLE)
 							{
 								s.__SetAtLeast(18);

@@ -1,3 +1,5 @@
+using InputStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4648;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -45,7 +47,7 @@ namespace ValreRex.ASLL
  			sbXml.Append(CrLf);
  		}
  		
- 		internal override void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType )
+ 		internal void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType )
  		{
  			int iLength = 5 + sTag.Length + 5 + (m_S?.Length ?? 0) * 8
  										 + 5 + (m_T?.Length ?? 0) * 8

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4670;
 using System;
 
 using ValreRex.Xml.Helper;
@@ -56,7 +58,7 @@ namespace ValreRex.ASLL
             sbXml._('\r', '\n');
         }
 
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int __n = 5 + sTag.Length + 5 +
                       (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 +

@@ -1,9 +1,11 @@
+using XmlMiniScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4671;
 using System.Xml;
-using ValreRex.Toolbox.Algorithms;
+
 
 namespace ValreRex.ASLL
 {
-    public class COMPOSITE_NETWORK_REPRESENTATION : ARObjectBase
+    public partial class COMPOSITE_NETWORK_REPRESENTATION : ARObjectBase
     {
         // LEAF-ELEMENT-IREF, ItemType: APPLICATION-COMPOSITE-ELEMENT-IN-PORT-INTERFACE-INSTANCE-REF
         protected APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REF m_LEAF_ELEMENT_IREF;
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
             ToXml_(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
-        internal override void ToXml_(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int rLen = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 32 + 12;
             sbXml.PreserveSpace((uint)(rLen));

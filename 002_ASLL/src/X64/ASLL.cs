@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4672;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;
@@ -60,7 +61,7 @@ public class DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPING : ARIdentifiable
 		sbXml.Write('\r', '\n');
 	}
 
-	internal override void WriteXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+	internal void WriteXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int num = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 2 * 4) : 0) + 5 + ((m_T != null) ? (m_T.Length * 2 * 4) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 2 * 4) : 0) + 39 + 12;
 		sbXml.EnsureCapacity((uint)num);
@@ -151,13 +152,13 @@ public class DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPING : ARIdentifiable
 	public static DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPING FromXml(string sXml)
 	{
 		RuntimeGuard.Check();
-		using (XmlScanner.XmlScan scan = new XmlScanner.XmlScan(sXml, "DDS-SERVICE-INSTANCE-TO-MACHINE-MAPPING", false))
+		using (global::Native.XmlStreamScanner scan = new global::Native.XmlStreamScanner(sXml, "DDS-SERVICE-INSTANCE-TO-MACHINE-MAPPING", false))
 		{
 			return FromXml(scan, out var _);
 		}
 	}
 
-	internal static DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPING FromXml(XmlScanner.XmlScan s, out bool bScanEndTag)
+	internal static DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPING FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 	{
 		DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPING mapping = new DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPING();
 		bool hasS = false;
@@ -352,7 +353,7 @@ public class DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPING : ARIdentifiable
 		return mapping;
 	}
 
-	private static bool OpenElement(XmlScanner.XmlScan s, string sTag)
+	private static bool OpenElement(global::Native.XmlStreamScanner s, string sTag)
 	{
 		s.m_nStackDepth++;
 		s.m_asTagStack[s.m_nStackDepth] = sTag;
@@ -365,7 +366,7 @@ public class DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPING : ARIdentifiable
 		return true;
 	}
 
-	private static void CloseElement(XmlScanner.XmlScan s, string sTag, bool bScanEndTag)
+	private static void CloseElement(global::Native.XmlStreamScanner s, string sTag, bool bScanEndTag)
 	{
 		if (!bScanEndTag)
 		{
@@ -387,7 +388,7 @@ public class DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPING : ARIdentifiable
 		}
 	}
 
-	private static unsafe bool IsAt(XmlScanner.XmlScan s, string sText)
+	private static unsafe bool IsAt(global::Native.XmlStreamScanner s, string sText)
 	{
 		ushort* pChars = (ushort*)s.m_au16Xml + s.m_nPos;
 		for (int i = 0; i < sText.Length; i++)

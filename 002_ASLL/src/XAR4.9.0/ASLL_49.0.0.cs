@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4673;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -188,7 +190,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sXsiType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sXsiType)
         {
             int length1 = 5 + sTag.Length +                                                                                        // <LLLLLLLLLLLLLLLLLLL
                              (sXsiType != "DLT-LOG-CHANNEL-DESIGNDLT-MESSAGE-REFSDLT-MESSAGE-REF" ? 8 + 58 + 12 : 0) + (m_S != null ? 5 + m_S.Length * 8 : 0) + (m_T != null ? 5 + m_T.Length * 8 : 0) +      // xsi:type="PPPPPPPPPPPPPPPPPPPPPPPPPPPPPPPPPPPPPPPPPPPPPPPPPPPPPPPPPPPP" S="SSSSSSSSSSSSSSSSSSSSSSSSSSSSSSSSSSSS" T="TTTTTTTTTTTTTTTTTTTTTTTTTTTTTTTTTTTTTTTTTTTT

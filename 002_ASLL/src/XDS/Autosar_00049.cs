@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4675;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
 public class SOMEIP_DATA_PROTOTYPE_TRANSFORMATION_PROPS:ARIdentifiable {
@@ -23,7 +25,7 @@ ToXmlCore(sbXml, sTag, sType);
 sbXml.Write('\r','\n');
 }
 
-internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType) {
+internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType) {
 int iXmlBytes=
 5+sTag.Length+5+
 (m_S==null?0:m_S.Length*8)+5+

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4680;
 namespace ValreRex.ASLL {
     using System;
     using ValreRex.Xml.Helper;
@@ -8,7 +9,7 @@ namespace ValreRex.ASLL {
     /// <summary>
     /// Represents the type 'BINARY-MANIFEST-PROVIDE-RESOURCERESOURCE-DEFINITION-REF'
     /// </summary>
-    public class BINARY_MANIFEST_PROVIDE_RESOURCERESOURCE_DEFINITION_REF : ARRefBase {
+    public partial class BINARY_MANIFEST_PROVIDE_RESOURCERESOURCE_DEFINITION_REF : ARRefBase {
         
         
         /// <summary>
@@ -50,7 +51,7 @@ namespace ValreRex.ASLL {
             sbXml.__n34ba19e9bfdbd1b774bd8080((char)13 /* '\r' */, (char)10 /* '\n' */);
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             int length = ((5 + sTag.Length)
                         + (8 + 35)
                         + (5 + (m_S != null ? (m_S.Length * 8) : 0))
@@ -106,14 +107,14 @@ namespace ValreRex.ASLL {
         public static BINARY_MANIFEST_PROVIDE_RESOURCERESOURCE_DEFINITION_REF FromXml(string sXml) {
             
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "RESOURCE-DEFINITION-REF", false)) {
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "RESOURCE-DEFINITION-REF", false)) {
                 bool scanEndTag;
                 return BINARY_MANIFEST_PROVIDE_RESOURCERESOURCE_DEFINITION_REF.ReadXmlElement(scanner, out scanEndTag);
             }
         }
 
         
-        internal static unsafe BINARY_MANIFEST_PROVIDE_RESOURCERESOURCE_DEFINITION_REF ReadXmlElement(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+        internal static unsafe BINARY_MANIFEST_PROVIDE_RESOURCERESOURCE_DEFINITION_REF ReadXmlElement(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             BINARY_MANIFEST_PROVIDE_RESOURCERESOURCE_DEFINITION_REF result = new BINARY_MANIFEST_PROVIDE_RESOURCERESOURCE_DEFINITION_REF();
             bool hasDest = false;
             bool hasS = false;

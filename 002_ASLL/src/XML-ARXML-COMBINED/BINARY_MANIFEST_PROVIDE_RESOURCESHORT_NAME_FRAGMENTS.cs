@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4681;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
     using __ne1bf3cb5cc3d292e69c859c8;
@@ -8,7 +9,7 @@ namespace ValreRex.ASLL {
     /// <summary>
     /// Represents the type 'BINARY-MANIFEST-PROVIDE-RESOURCESHORT-NAME-FRAGMENTS'
     /// </summary>
-    public class BINARY_MANIFEST_PROVIDE_RESOURCESHORT_NAME_FRAGMENTS {
+    public partial class BINARY_MANIFEST_PROVIDE_RESOURCESHORT_NAME_FRAGMENTS {
         
         
         /// <summary>
@@ -57,14 +58,14 @@ namespace ValreRex.ASLL {
         public static BINARY_MANIFEST_PROVIDE_RESOURCESHORT_NAME_FRAGMENTS FromXml(string sXml) {
             
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false)) {
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
                 bool scanEndTag;
                 return BINARY_MANIFEST_PROVIDE_RESOURCESHORT_NAME_FRAGMENTS.ReadXmlElement(scanner, out scanEndTag);
             }
         }
 
         
-        internal static unsafe BINARY_MANIFEST_PROVIDE_RESOURCESHORT_NAME_FRAGMENTS ReadXmlElement(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+        internal static unsafe BINARY_MANIFEST_PROVIDE_RESOURCESHORT_NAME_FRAGMENTS ReadXmlElement(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             BINARY_MANIFEST_PROVIDE_RESOURCESHORT_NAME_FRAGMENTS result = new BINARY_MANIFEST_PROVIDE_RESOURCESHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
             if ((*(ushort*)((byte*)s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 * 2))) == 62 /* '>' */) {

@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4682;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-    public class ROOT_SW_COMPONENT_PROTOTYPEAPPLICATION_TYPE_TREF : ARRefBase
+    public partial class ROOT_SW_COMPONENT_PROTOTYPEAPPLICATION_TYPE_TREF : ARRefBase
     {
 			protected SW_COMPONENT_TYPE__SUBTYPES_ENUM m_DEST;
 			protected string m_Value;
@@ -20,12 +22,12 @@ namespace ValreRex.ASLL {
 			/// </summary>
 			public  override void ToXml (XmlStreamWriter sbXml, string sTag, string sType)
 			{
-				ValreRex.log.Tracer.Enter();
+				global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 				ToXmlInternal (sbXml, sTag, sType);
 				sbXml.Append ('\r', '\n');
 			}
 
-			internal override void ToXmlInternal (XmlStreamWriter sbXml, string sTag, string sType)
+			internal void ToXmlInternal (XmlStreamWriter sbXml, string sTag, string sType)
 			{
 				int	iSizeMax = 5+sTag.Length+8+39+5+(m_S != null ? m_S.Length*8 : 0)+5+(m_T != null ? m_T.Length*8 : 0)+8+(m_BASE != null ? m_BASE.Length*8 : 0)+19+(m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length*8 : 0)+9+(m_INDEX != null ? m_INDEX.Length*8 : 0)+48+12;
 
@@ -82,7 +84,7 @@ namespace ValreRex.ASLL {
 			/// </summary>
 			public static ROOT_SW_COMPONENT_PROTOTYPEAPPLICATION_TYPE_TREF FromXml (string sXml)
 			{
-				ValreRex.log.Tracer.Enter();
+				global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 				using (XmlScanner s = new XmlScanner (sXml, "APPLICATION-TYPE-TREF", false)) {
 
 					bool	bScanEndTag;

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4683;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-    public class ROOT_SW_COMPONENT_PROTOTYPESHORT_NAME_FRAGMENTS
+    public partial class ROOT_SW_COMPONENT_PROTOTYPESHORT_NAME_FRAGMENTS
     {
 			protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 			public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {
@@ -14,7 +16,7 @@ namespace ValreRex.ASLL {
 			/// </summary>
 			public  void ToXml (XmlStreamWriter sbXml, string sTag)
 			{
-				ValreRex.log.Tracer.Enter();
+				global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 				ToXmlInternal (sbXml, sTag);
 				sbXml.Append ('\r', '\n');
 			}
@@ -44,7 +46,7 @@ namespace ValreRex.ASLL {
 			/// </summary>
 			public static ROOT_SW_COMPONENT_PROTOTYPESHORT_NAME_FRAGMENTS FromXml (string sXml)
 			{
-				ValreRex.log.Tracer.Enter();
+				global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 				using (XmlScanner s = new XmlScanner (sXml, "SHORT-NAME-FRAGMENTS", false)) {
 
 					bool	bScanEndTag;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4688;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,7 +9,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Collection element to handle List type.
     /// </summary>
-    public class MC_DATA_INSTANCESUB_ELEMENTS
+    public partial class MC_DATA_INSTANCESUB_ELEMENTS
     {
         /// <summary>
         /// Array type property.
@@ -66,13 +67,13 @@ namespace ValreRex.ASLL
         public static MC_DATA_INSTANCESUB_ELEMENTS FromXml(string sXml)
         {
             GlobalVariablesAccess.AccessToGlobals();
-            using(ValreRex.Xml.Helper.XmlStreamReader xsr = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "SUB-ELEMENTS", false))
+            using(global::Native.XmlStreamScanner xsr = new global::Native.XmlStreamScanner(sXml, "SUB-ELEMENTS", false))
             {
                 bool bScanEndTag;
                 return FromXmlLL(xsr, out bScanEndTag);
             }
         }
-        internal unsafe static MC_DATA_INSTANCESUB_ELEMENTS FromXmlLL(ValreRex.Xml.Helper.XmlStreamReader xsr, out bool bScanEndTag)
+        internal unsafe static MC_DATA_INSTANCESUB_ELEMENTS FromXmlLL(global::Native.XmlStreamScanner xsr, out bool bScanEndTag)
         {
             MC_DATA_INSTANCESUB_ELEMENTS ret_MC_DATA_INSTANCESUB_ELEMENTS = new MC_DATA_INSTANCESUB_ELEMENTS();
             bScanEndTag = true;

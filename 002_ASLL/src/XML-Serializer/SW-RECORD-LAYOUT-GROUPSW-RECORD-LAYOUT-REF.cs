@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F4692;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL
 {
-  public class SW_RECORD_LAYOUT_GROUPSW_RECORD_LAYOUT_REF : ARRefBase
+  public partial class SW_RECORD_LAYOUT_GROUPSW_RECORD_LAYOUT_REF : ARRefBase
   {
     protected SW_RECORD_LAYOUT__SUBTYPES_ENUM m_DEST;
 
@@ -28,7 +29,7 @@ namespace ValreRex.ASLL
       sbXml.Append_E ('\r', '\n');
     }
 
-    internal override void ToXml_Intern(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXml_Intern(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iCharSize = 5; // < SW-RECORD-LAYOUT-GROUP
       iCharSize += sTag.Length;
@@ -67,15 +68,15 @@ namespace ValreRex.ASLL
     public static SW_RECORD_LAYOUT_GROUPSW_RECORD_LAYOUT_REF FromXml(string sXml)
     {
       // we need to exclude this from the DT analysis because it has using XmlScanner code
-      ValreRex.Xml.Helper.XmlScanner.ExcludeState.EnterNewNumericScope();
-      using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "SW-RECORD-LAYOUT-REF", false))
+      global::Native.XmlStreamScanner.ExcludeState.EnterNewNumericScope();
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SW-RECORD-LAYOUT-REF", false))
       {
         bool bScanEndTag;
         return FromXml(s, out bScanEndTag);
       }
     }
 
-    internal static SW_RECORD_LAYOUT_GROUPSW_RECORD_LAYOUT_REF FromXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+    internal static SW_RECORD_LAYOUT_GROUPSW_RECORD_LAYOUT_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       SW_RECORD_LAYOUT_GROUPSW_RECORD_LAYOUT_REF obj = new SW_RECORD_LAYOUT_GROUPSW_RECORD_LAYOUT_REF();
       bool bA = false;

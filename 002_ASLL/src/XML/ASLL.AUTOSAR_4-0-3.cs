@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4696;
 using System;
 
 namespace ValreRex.ASLL
 {
-	public class UDP_NM_CLUSTERNM_NODES
+	public partial class UDP_NM_CLUSTERNM_NODES
 	{
 
 		#region Properties
@@ -79,13 +80,13 @@ namespace ValreRex.ASLL
 		{
 			LicenseCheck.Verify();
 
-			using (var scan = new ValreRex.Xml.Helper.XmlFastScanner(sXml, "NM-NODES", false))
+			using (var scan = new global::Native.XmlStreamScanner(sXml, "NM-NODES", false))
 			{
 				return FromXmlScan(scan, out bool scanEndTag);
 			}
 		}
 
-		internal unsafe static UDP_NM_CLUSTERNM_NODES FromXmlScan(ValreRex.Xml.Helper.XmlFastScanner s, out bool bScanEndTag)
+		internal unsafe static UDP_NM_CLUSTERNM_NODES FromXmlScan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 		var result = new UDP_NM_CLUSTERNM_NODES();
 
@@ -296,7 +297,7 @@ namespace ValreRex.ASLL
 
 namespace ValreRex.ASLL
 {
-	public class UDP_NM_CLUSTERVLAN_REF : ValreRex.ASLL.ARRefBase
+	public partial class UDP_NM_CLUSTERVLAN_REF : ValreRex.ASLL.ARRefBase
 	{
 
 		#region Properties
@@ -342,7 +343,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			{
 				int cap = 5 + sTag.Length + 8 + 25 + 5 + (this.m_S == null ? 0 : this.m_S.Length * 8) + 5 + (this.m_T == null ? 0 : this.m_T.Length * 8) + 8 + (this.m_BASE == null ? 0 : this.m_BASE.Length * 8) + 19 + (this.m_BLUEPRINT_VALUE == null ? 0 : this.m_BLUEPRINT_VALUE.Length * 8) + 9 + (this.m_INDEX == null ? 0 : this.m_INDEX.Length * 8) + 22 + 12;
@@ -403,13 +404,13 @@ namespace ValreRex.ASLL
 		{
 			LicenseCheck.Verify();
 
-			using (var scan = new ValreRex.Xml.Helper.XmlFastScanner(sXml, "VLAN-REF", false))
+			using (var scan = new global::Native.XmlStreamScanner(sXml, "VLAN-REF", false))
 			{
 				return FromXmlScan(scan, out bool scanEndTag);
 			}
 		}
 
-		internal unsafe static ValreRex.ASLL.UDP_NM_CLUSTERVLAN_REF FromXmlScan(ValreRex.Xml.Helper.XmlFastScanner s, out bool bScanEndTag)
+		internal unsafe static ValreRex.ASLL.UDP_NM_CLUSTERVLAN_REF FromXmlScan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 		var result = new UDP_NM_CLUSTERVLAN_REF();
 

@@ -1,11 +1,12 @@
+using ValreRex.Xml.Dialects.F4706;
 using System;
 
 using ValreRex.Xml.Helper;
 using Text = System.String;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_CONNECTED_INDICATORINDICATOR_REF :
+	public partial class DIAGNOSTIC_CONNECTED_INDICATORINDICATOR_REF :
 		ARRefBase
 	{
 
@@ -185,14 +186,14 @@ namespace ValreRex.WELTEVIK
 		public static DIAGNOSTIC_CONNECTED_INDICATORINDICATOR_REF FromXml(Text sXml)
 		{
 			RuntimeCheck.Verify();
-			using (XmlScan.Scanner s = new XmlScan.Scanner(sXml, "INDICATOR-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "INDICATOR-REF", false))
 				{
 					bool bScanEndTagDummy;
 					return FromXml(s, out bScanEndTagDummy);
 				}
 		} // FromXml(xml)
 
-		internal static unsafe DIAGNOSTIC_CONNECTED_INDICATORINDICATOR_REF FromXml(XmlScan.Scanner s, out bool bScanEndTag)
+		internal static unsafe DIAGNOSTIC_CONNECTED_INDICATORINDICATOR_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{ DIAGNOSTIC_CONNECTED_INDICATORINDICATOR_REF ar =  new DIAGNOSTIC_CONNECTED_INDICATORINDICATOR_REF();
 			
 #line 3533 "WELTEVIK.205.comp.src.xlgen"

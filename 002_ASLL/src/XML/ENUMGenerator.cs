@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4707;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -41,14 +42,14 @@ public class GLOBAL_SUPERVISIONLOCAL_SUPERVISION_REFS
 	public static ValreRex.ASLL.GLOBAL_SUPERVISIONLOCAL_SUPERVISION_REFS FromXml(string sXml)
 	{
 		RuntimeCheck.Verify();
-		using(ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "LOCAL-SUPERVISION-REFS", false))
+		using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "LOCAL-SUPERVISION-REFS", false))
 		{
 			bool bScanEndTag;
 			return Parse(s,out bScanEndTag);
 		}
 	}
 	
-	internal static unsafe ValreRex.ASLL.GLOBAL_SUPERVISIONLOCAL_SUPERVISION_REFS Parse(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+	internal static unsafe ValreRex.ASLL.GLOBAL_SUPERVISIONLOCAL_SUPERVISION_REFS Parse(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 	{
 		ValreRex.ASLL.GLOBAL_SUPERVISIONLOCAL_SUPERVISION_REFS cx = new ValreRex.ASLL.GLOBAL_SUPERVISIONLOCAL_SUPERVISION_REFS();
 		bScanEndTag = true;

@@ -1,8 +1,10 @@
+using VuStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4712;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class NV_BLOCK_SW_COMPONENT_TYPEBULK_NV_DATA_DESCRIPTORS
+  public partial class NV_BLOCK_SW_COMPONENT_TYPEBULK_NV_DATA_DESCRIPTORS
   {
     protected System.Collections.Generic.List<BULK_NV_DATA_DESCRIPTOR> m_BULK_NV_DATA_DESCRIPTOR;
     public System.Collections.Generic.List<BULK_NV_DATA_DESCRIPTOR> BULK_NV_DATA_DESCRIPTOR { get { return m_BULK_NV_DATA_DESCRIPTOR; } set { m_BULK_NV_DATA_DESCRIPTOR = value; } }

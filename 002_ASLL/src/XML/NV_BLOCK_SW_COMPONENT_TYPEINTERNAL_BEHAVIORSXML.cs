@@ -1,8 +1,10 @@
+using VuStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4713;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class NV_BLOCK_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS
+  public partial class NV_BLOCK_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS
   {
     protected System.Collections.Generic.List<SWC_INTERNAL_BEHAVIOR> m_SWC_INTERNAL_BEHAVIOR;
     public System.Collections.Generic.List<SWC_INTERNAL_BEHAVIOR> SWC_INTERNAL_BEHAVIOR { get { return m_SWC_INTERNAL_BEHAVIOR; } set { m_SWC_INTERNAL_BEHAVIOR = value; } }

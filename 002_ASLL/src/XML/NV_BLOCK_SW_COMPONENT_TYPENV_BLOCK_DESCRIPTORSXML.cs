@@ -1,8 +1,10 @@
+using VuStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4714;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class NV_BLOCK_SW_COMPONENT_TYPENV_BLOCK_DESCRIPTORS
+  public partial class NV_BLOCK_SW_COMPONENT_TYPENV_BLOCK_DESCRIPTORS
   {
     protected System.Collections.Generic.List<NV_BLOCK_DESCRIPTOR> m_NV_BLOCK_DESCRIPTOR;
     public System.Collections.Generic.List<NV_BLOCK_DESCRIPTOR> NV_BLOCK_DESCRIPTOR { get { return m_NV_BLOCK_DESCRIPTOR; } set { m_NV_BLOCK_DESCRIPTOR = value; } }

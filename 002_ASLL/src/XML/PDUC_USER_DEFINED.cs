@@ -1,7 +1,9 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4715;
 using System;
 
 using ValreRex.Xml.Helper;
-using XmlScanner;
+
 
 namespace ValreRex.ASLL {
   public class USER_DEFINED_I_PDU : ARIdentifiable {
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL {
     }// void ToXml( XmlStreamWriter sbXml, string sTag, string sType)
 
     // type specific write method without prolog/epilog
-    internal override void WriteElement( XmlStreamWriter sbXml, string sTag, string sType ) {
+    internal void WriteElement( XmlStreamWriter sbXml, string sTag, string sType ) {
       // calculate the buffer size needed at once
       int lLength = 5 + sTag. Length +
                 5 + (( m_S == null) ? 0 : m_S. Length* 8) +

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F4716;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-    public class SW_COMPONENT_PROTOTYPESHORT_NAME_FRAGMENTS {
+    public partial class SW_COMPONENT_PROTOTYPESHORT_NAME_FRAGMENTS {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {
             get { return m_SHORT_NAME_FRAGMENT; }
@@ -32,12 +33,12 @@ namespace ValreRex.ASLL {
         }
         public static SW_COMPONENT_PROTOTYPESHORT_NAME_FRAGMENTS FromXml(String sXml) {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false)) {
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
                 bool bEndTag;
                 return ReadElement(scanner, out bEndTag);
             }
         }
-        internal unsafe static SW_COMPONENT_PROTOTYPESHORT_NAME_FRAGMENTS ReadElement(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, out bool bScanEndTag) {
+        internal unsafe static SW_COMPONENT_PROTOTYPESHORT_NAME_FRAGMENTS ReadElement(global::Native.XmlStreamScanner scanner, out bool bScanEndTag) {
             SW_COMPONENT_PROTOTYPESHORT_NAME_FRAGMENTS result = new SW_COMPONENT_PROTOTYPESHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
             if (*(UInt16*)(scanner.__nc02178d24f5ed778c06f45b1 + scanner.__nfbf985a0b409cfd823ca7453 * 2) == '>') { scanner.__nfbf985a0b409cfd823ca7453 += 1; }

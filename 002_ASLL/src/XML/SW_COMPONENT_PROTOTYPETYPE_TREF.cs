@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4717;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-    public class SW_COMPONENT_PROTOTYPETYPE_TREF : ARRefBase {
+    public partial class SW_COMPONENT_PROTOTYPETYPE_TREF : ARRefBase {
         protected SW_COMPONENT_TYPE__SUBTYPES_ENUM m_DEST;
         protected String m_Value;
         public SW_COMPONENT_TYPE__SUBTYPES_ENUM DEST {
@@ -18,7 +19,7 @@ namespace ValreRex.ASLL {
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, String sTag, String sType) {
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, String sTag, String sType) {
             {
                 int nSize = 5 + sTag.Length + 8 + 39 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 31 + 12;
                 sbXml.__n25847212264bcb4a2fbc2383((UInt32)nSize);
@@ -62,12 +63,12 @@ namespace ValreRex.ASLL {
         }
         public static SW_COMPONENT_PROTOTYPETYPE_TREF FromXml(String sXml) {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "TYPE-TREF", false)) {
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "TYPE-TREF", false)) {
                 bool bEndTag;
                 return ReadElement(scanner, out bEndTag);
             }
         }
-        internal unsafe static SW_COMPONENT_PROTOTYPETYPE_TREF ReadElement(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, out bool bScanEndTag) {
+        internal unsafe static SW_COMPONENT_PROTOTYPETYPE_TREF ReadElement(global::Native.XmlStreamScanner scanner, out bool bScanEndTag) {
             SW_COMPONENT_PROTOTYPETYPE_TREF result = new SW_COMPONENT_PROTOTYPETYPE_TREF();
             bool bDestFound = false;
             bool bSFound = false;

@@ -1,10 +1,12 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4719;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Parser;
+
 
 namespace ValreRex.ASLL
 {
-	public class TIMING_EXTENSION_RESOURCETIMING_VARIABLES
+	public partial class TIMING_EXTENSION_RESOURCETIMING_VARIABLES
 	{
 		protected List<AUTOSAR_VARIABLE_INSTANCE> m_AUTOSAR_VARIABLE_INSTANCE = null;
 		public List<AUTOSAR_VARIABLE_INSTANCE> AUTOSAR_VARIABLE_INSTANCE

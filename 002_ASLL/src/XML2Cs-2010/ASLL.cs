@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F4734;
 namespace ValreRex.ASLL {
 	using System;
 
 	internal static class TagMatcher {
 
-        internal static unsafe bool MatchesAt(global::XmlParsing.XmlScanner scanner, uint offset, string text) {
+        internal static unsafe bool MatchesAt(global::Native.XmlStreamScanner scanner, uint offset, string text) {
             char* p = (char*)(void*)scanner.Buffer + scanner.Position + offset;
             for (int i = 0; i < text.Length; i++) {
                 if (p[i] != text[i]) {
@@ -14,7 +15,7 @@ namespace ValreRex.ASLL {
         }
 	}
 
-	public class TTCAN_CLUSTERSHORT_NAME_FRAGMENTS {
+	public partial class TTCAN_CLUSTERSHORT_NAME_FRAGMENTS {
 		
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         
@@ -48,13 +49,13 @@ namespace ValreRex.ASLL {
         
         public static TTCAN_CLUSTERSHORT_NAME_FRAGMENTS FromXml(string sXml) {
             global::RuntimeSupport.EnsureInitialized();
-			using (global::XmlParsing.XmlScanner scanner = new global::XmlParsing.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
                 bool scanEndTag;
 				return global::ValreRex.ASLL.TTCAN_CLUSTERSHORT_NAME_FRAGMENTS.ParseElement(scanner, out scanEndTag);
 			}
 		}
 
-       internal static TTCAN_CLUSTERSHORT_NAME_FRAGMENTS ParseElement(global::XmlParsing.XmlScanner scanner, out bool bScanEndTag) {
+       internal static TTCAN_CLUSTERSHORT_NAME_FRAGMENTS ParseElement(global::Native.XmlStreamScanner scanner, out bool bScanEndTag) {
             TTCAN_CLUSTERSHORT_NAME_FRAGMENTS result = new TTCAN_CLUSTERSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
             if (TagMatcher.MatchesAt(scanner, 0u, ">")) {
@@ -103,7 +104,7 @@ namespace ValreRex.ASLL {
 	}
 
     
-    public class TTCAN_CLUSTERTTCAN_CLUSTER_VARIANTS {
+    public partial class TTCAN_CLUSTERTTCAN_CLUSTER_VARIANTS {
 		
         protected System.Collections.Generic.List<TTCAN_CLUSTER_CONDITIONAL> m_TTCAN_CLUSTER_CONDITIONAL;
         
@@ -137,13 +138,13 @@ namespace ValreRex.ASLL {
         
         public static TTCAN_CLUSTERTTCAN_CLUSTER_VARIANTS FromXml(string sXml) {
             global::RuntimeSupport.EnsureInitialized();
-			using (global::XmlParsing.XmlScanner scanner = new global::XmlParsing.XmlScanner(sXml, "TTCAN-CLUSTER-VARIANTS", false)) {
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "TTCAN-CLUSTER-VARIANTS", false)) {
                 bool scanEndTag;
 				return global::ValreRex.ASLL.TTCAN_CLUSTERTTCAN_CLUSTER_VARIANTS.ParseElement(scanner, out scanEndTag);
 			}
 		}
 
-       internal static TTCAN_CLUSTERTTCAN_CLUSTER_VARIANTS ParseElement(global::XmlParsing.XmlScanner scanner, out bool bScanEndTag) {
+       internal static TTCAN_CLUSTERTTCAN_CLUSTER_VARIANTS ParseElement(global::Native.XmlStreamScanner scanner, out bool bScanEndTag) {
             TTCAN_CLUSTERTTCAN_CLUSTER_VARIANTS result = new TTCAN_CLUSTERTTCAN_CLUSTER_VARIANTS();
             bScanEndTag = true;
             if (TagMatcher.MatchesAt(scanner, 0u, ">")) {

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4735;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
 namespace ValreRex.ASLL
 {
-	public class SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPSELEMENT
+	public partial class SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPSELEMENT
 	{
 		protected ARObjectBase m_Choice;
 		public ARObjectBase Choice

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4739;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
@@ -5,7 +6,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class GENERAL_PURPOSE_CONNECTIONSHORT_NAME_FRAGMENTS
+	public partial class GENERAL_PURPOSE_CONNECTIONSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }
@@ -37,13 +38,13 @@ namespace ValreRex.ASLL
 		public static GENERAL_PURPOSE_CONNECTIONSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			StackCheck.Ensure();
-			using(__UtilityLib.XML.XmlStream s = new __UtilityLib.XML.XmlStream(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bScanEndTag;
 				return FromXml(s, out bScanEndTag);
 			}
 		}
-		internal static unsafe GENERAL_PURPOSE_CONNECTIONSHORT_NAME_FRAGMENTS FromXml(__UtilityLib.XML.XmlStream s, out bool bScanEndTag)
+		internal static unsafe GENERAL_PURPOSE_CONNECTIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			GENERAL_PURPOSE_CONNECTIONSHORT_NAME_FRAGMENTS __Object__ = new GENERAL_PURPOSE_CONNECTIONSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;
@@ -121,7 +122,7 @@ namespace ValreRex.ASLL
 			ToXmlInternal(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
 		}
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLength = 5 + sTag.Length + 8 + 14 + 5
 				+ (m_S != null ? m_S.Length * 8 : 0)
@@ -187,13 +188,13 @@ namespace ValreRex.ASLL
 		public static GENERAL_PURPOSE_CONNECTIONPDU_TRIGGERING_REFSPDU_TRIGGERING_REF FromXml(string sXml)
 		{
 			StackCheck.Ensure();
-			using(__UtilityLib.XML.XmlStream s = new __UtilityLib.XML.XmlStream(sXml, "PDU-TRIGGERING-REF", false))
+			using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "PDU-TRIGGERING-REF", false))
 			{
 				bool bScanEndTag;
 				return FromXml(s, out bScanEndTag);
 			}
 		}
-		internal static unsafe GENERAL_PURPOSE_CONNECTIONPDU_TRIGGERING_REFSPDU_TRIGGERING_REF FromXml(__UtilityLib.XML.XmlStream s, out bool bScanEndTag)
+		internal static unsafe GENERAL_PURPOSE_CONNECTIONPDU_TRIGGERING_REFSPDU_TRIGGERING_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			GENERAL_PURPOSE_CONNECTIONPDU_TRIGGERING_REFSPDU_TRIGGERING_REF __Object__ = new GENERAL_PURPOSE_CONNECTIONPDU_TRIGGERING_REFSPDU_TRIGGERING_REF();
 			bool bM_DEST = false;
@@ -318,7 +319,7 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	public class GENERAL_PURPOSE_CONNECTIONPDU_TRIGGERING_REFS
+	public partial class GENERAL_PURPOSE_CONNECTIONPDU_TRIGGERING_REFS
 	{
 		protected List<GENERAL_PURPOSE_CONNECTIONPDU_TRIGGERING_REFSPDU_TRIGGERING_REF> m_PDU_TRIGGERING_REF;
 		public List<GENERAL_PURPOSE_CONNECTIONPDU_TRIGGERING_REFSPDU_TRIGGERING_REF> PDU_TRIGGERING_REF { get { return m_PDU_TRIGGERING_REF; } set { m_PDU_TRIGGERING_REF = value; } }
@@ -350,13 +351,13 @@ namespace ValreRex.ASLL
 		public static GENERAL_PURPOSE_CONNECTIONPDU_TRIGGERING_REFS FromXml(string sXml)
 		{
 			StackCheck.Ensure();
-			using(__UtilityLib.XML.XmlStream s = new __UtilityLib.XML.XmlStream(sXml, "PDU-TRIGGERING-REFS", false))
+			using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "PDU-TRIGGERING-REFS", false))
 			{
 				bool bScanEndTag;
 				return FromXml(s, out bScanEndTag);
 			}
 		}
-		internal static unsafe GENERAL_PURPOSE_CONNECTIONPDU_TRIGGERING_REFS FromXml(__UtilityLib.XML.XmlStream s, out bool bScanEndTag)
+		internal static unsafe GENERAL_PURPOSE_CONNECTIONPDU_TRIGGERING_REFS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			GENERAL_PURPOSE_CONNECTIONPDU_TRIGGERING_REFS __Object__ = new GENERAL_PURPOSE_CONNECTIONPDU_TRIGGERING_REFS();
 			bScanEndTag = true;

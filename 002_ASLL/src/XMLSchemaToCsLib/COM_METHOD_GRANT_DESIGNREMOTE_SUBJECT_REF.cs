@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4744;
 namespace ValreRex.ASLL {
 
   using System;
 
-  public class COM_METHOD_GRANT_DESIGNREMOTE_SUBJECT_REF : ARRefBase {
+  public partial class COM_METHOD_GRANT_DESIGNREMOTE_SUBJECT_REF : ARRefBase {
 
     protected ABSTRACT_IAM_REMOTE_SUBJECT__SUBTYPES_ENUM m_DEST;
 
@@ -33,7 +35,7 @@ namespace ValreRex.ASLL {
       sbXml.Write('\r', '\n');
     }
 
-    internal override void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       int capacity = 5 + sTag.Length + 8 + 27 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 41 + 12;
       sbXml.EnsureCapacity((uint)capacity);

@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4749;
 using System;
 using System.Text;
-using ValreRex.DevTools;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -12,7 +14,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Reference into the system constant class “Strings” in the system description.
     /// </summary>
-    public class SYSC_STRING_REF : ARRefBase
+    public partial class SYSC_STRING_REF : ARRefBase
     {
         #region Properties
         #region DEST
@@ -50,7 +52,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXml_impl(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_impl(XmlStreamWriter sbXml, string sTag, string sType)
         {
             var uSize =
                 5 + sTag.Length //<SYSC_STRING_REF>
@@ -248,7 +250,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Reference into the system constant class “Logical-System-Constant-Values” in the system description.
     /// </summary>
-    public class SYSC_REF : ARRefBase
+    public partial class SYSC_REF : ARRefBase
     {
         #region Properties
         #region DEST
@@ -286,7 +288,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXml_impl(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_impl(XmlStreamWriter sbXml, string sTag, string sType)
         {
             var uSize =
                 5 + sTag.Length //<SYSC_REF>

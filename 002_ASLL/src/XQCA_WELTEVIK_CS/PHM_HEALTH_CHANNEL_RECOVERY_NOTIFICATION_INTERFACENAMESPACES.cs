@@ -1,13 +1,14 @@
+using ValreRex.Xml.Dialects.F4757;
 using System;
 using System.Xml;
 using System.Collections.Generic;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
 /// <summary>
 /// <para>Namespaces of the recovery notification interface.</para>
 /// </summary>
-public class PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACENAMESPACES
+public partial class PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACENAMESPACES
 {
 
     #region Internal Variables
@@ -56,14 +57,14 @@ public class PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACENAMESPACES
     public static PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACENAMESPACES FromXml(string sXml)
     {
         RuntimeGuard.Verify();
-		using (var s = new XmlParser.Scanner(sXml, "NAMESPACES", false))
+		using (var s = new global::Native.XmlStreamScanner(sXml, "NAMESPACES", false))
 		{
             bool bScanEndTag;
             return ReadContent(s, out bScanEndTag);
         }
     }
 
-    unsafe internal static PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACENAMESPACES ReadContent(XmlParser.Scanner s, out bool bScanEndTag)
+    unsafe internal static PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACENAMESPACES ReadContent(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACENAMESPACES st_PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACENAMESPACES = new PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACENAMESPACES();
         bScanEndTag = true;
@@ -86,7 +87,7 @@ public class PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACENAMESPACES
                         st_PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACENAMESPACES.m_SYMBOL_PROPS = new List<SYMBOL_PROPS>();
                     }
                     bool bSyntax;
-                    st_PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACENAMESPACES.m_SYMBOL_PROPS.Add(ValreRex.WELTEVIK.SYMBOL_PROPS.ReadContent(s, out bSyntax));
+                    st_PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACENAMESPACES.m_SYMBOL_PROPS.Add(ValreRex.ASLL.SYMBOL_PROPS.ReadContent(s, out bSyntax));
                     if (bSyntax)
                     {
                         s.EnsureCapacity(15);

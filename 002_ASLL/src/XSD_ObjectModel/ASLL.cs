@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F4758;
 #pragma warning disable
 using System;
 
 namespace ValreRex.ASLL
 {
-    public class WORST_CASE_STACK_USAGE : ValreRex.Xml.Helper.ARIdentifiable
+    public partial class WORST_CASE_STACK_USAGE : ValreRex.Xml.Helper.ARIdentifiable
     {
         protected WORST_CASE_STACK_USAGESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -215,7 +216,7 @@ namespace ValreRex.ASLL
 
             unsafe
             {
-                using (ValreRex.ASLL.HelperContext s = new ValreRex.ASLL.HelperContext(sXml, "WORST-CASE-STACK-USAGE", false))
+                using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "WORST-CASE-STACK-USAGE", false))
                 {
                     Boolean bScanEndTag;
                     return FromXml_internal(s, out bScanEndTag);
@@ -223,7 +224,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static unsafe WORST_CASE_STACK_USAGE FromXml_internal(ValreRex.ASLL.HelperContext s, out Boolean bScanEndTag)
+        internal static unsafe WORST_CASE_STACK_USAGE FromXml_internal(global::Native.XmlStreamScanner s, out Boolean bScanEndTag)
         {
             WORST_CASE_STACK_USAGE _this = new WORST_CASE_STACK_USAGE();
             Boolean _S = false;

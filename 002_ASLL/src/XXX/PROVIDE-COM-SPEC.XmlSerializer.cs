@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F4759;
 using System;
 using System.Xml.Serialization;
 
 namespace ValreRex.ASLL
 {
     /// <remarks/>
-    public class NV_PROVIDE_COM_SPEC : ARObjectBase
+    public partial class NV_PROVIDE_COM_SPEC : ARObjectBase
     {
         /// <remarks/>
         protected NV_PROVIDE_COM_SPECRAM_BLOCK_INIT_VALUE m_RAM_BLOCK_INIT_VALUE;
@@ -127,7 +128,7 @@ namespace ValreRex.ASLL
         /// <returns>Restored class</returns>
         public static NV_PROVIDE_COM_SPEC FromXml(string sXml)
         {
-            using (ValreRex.Xml.Helper.XmlScanner xs = new ValreRex.Xml.Helper.XmlScanner(sXml, "NV-PROVIDE-COM-SPEC", false))
+            using (global::Native.XmlStreamScanner xs = new global::Native.XmlStreamScanner(sXml, "NV-PROVIDE-COM-SPEC", false))
             {
                 bool scanEndTag;
                 return FromXml(xs, out scanEndTag);
@@ -139,7 +140,7 @@ namespace ValreRex.ASLL
         /// </summary>
         /// <param name="xs">The XML object scanner to use during restoration</param>
         /// <returns>Restored class</returns>
-        internal static NV_PROVIDE_COM_SPEC FromXml(ValreRex.Xml.Helper.XmlScanner xs, out bool scanEndTag)
+        internal static NV_PROVIDE_COM_SPEC FromXml(global::Native.XmlStreamScanner xs, out bool scanEndTag)
         {
             NV_PROVIDE_COM_SPEC instance = new NV_PROVIDE_COM_SPEC();
             unsafe

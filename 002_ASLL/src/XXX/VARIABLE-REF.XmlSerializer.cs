@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4760;
 using System;
 using System.Xml.Serialization;
 
@@ -134,7 +135,7 @@ namespace ValreRex.ASLL
         /// <returns>Restored class</returns>
         public static NV_PROVIDE_COM_SPECVARIABLE_REF FromXml(string sXml)
         {
-            using (ValreRex.Xml.Helper.XmlScanner xs = new ValreRex.Xml.Helper.XmlScanner(sXml, "VARIABLE-REF", false))
+            using (global::Native.XmlStreamScanner xs = new global::Native.XmlStreamScanner(sXml, "VARIABLE-REF", false))
             {
                 bool scanEndTag;
                 return FromXml(xs, out scanEndTag);
@@ -146,7 +147,7 @@ namespace ValreRex.ASLL
         /// </summary>
         /// <param name="xs">The XML object scanner to use during restoration</param>
         /// <returns>Restored class</returns>
-        internal static NV_PROVIDE_COM_SPECVARIABLE_REF FromXml(ValreRex.Xml.Helper.XmlScanner xs, out bool scanEndTag)
+        internal static NV_PROVIDE_COM_SPECVARIABLE_REF FromXml(global::Native.XmlStreamScanner xs, out bool scanEndTag)
         {
             NV_PROVIDE_COM_SPECVARIABLE_REF instance = new NV_PROVIDE_COM_SPECVARIABLE_REF();
             unsafe

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4766;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class ETHERNET_CLUSTER_CONDITIONAL : ARObjectBase
+	public partial class ETHERNET_CLUSTER_CONDITIONAL : ARObjectBase
 	{
 		protected POSITIVE_UNLIMITED_INTEGER m_BAUDRATE;
 		protected ETHERNET_CLUSTER_CONDITIONALPHYSICAL_CHANNELS m_PHYSICAL_CHANNELS;
@@ -132,7 +134,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nCapacity = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 28 + 12;
 			sbXml.EnsureCapacity((uint)nCapacity);

@@ -1,12 +1,14 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4770;
 using System;
 using System.Runtime.CompilerServices;
 using System.Xml;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
-using __nbaa23c003fe34480d864e261;
+
 
 namespace ValreRex.ASLL {
-public class DATA_RECEIVED_EVENTSTART_ON_EVENT_REF : ARRefBase {
+public partial class DATA_RECEIVED_EVENTSTART_ON_EVENT_REF : ARRefBase {
 
 	#region Accessors
 
@@ -29,7 +31,7 @@ public class DATA_RECEIVED_EVENTSTART_ON_EVENT_REF : ARRefBase {
 		ToXml__143CFAA7(sbXml, sTag, sType);
 		sbXml.Append('\r', '\n');
 	}
-	internal override void ToXml__143CFAA7(XmlStreamWriter sbXml, string sTag, string sType) {
+	internal void ToXml__143CFAA7(XmlStreamWriter sbXml, string sTag, string sType) {
 		uint uiXmlSize = (uint)(5 + sTag.Length + 8 + 15 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 37 + 12);
 		sbXml.Reserve(uiXmlSize);
 		sbXml.Append('<');

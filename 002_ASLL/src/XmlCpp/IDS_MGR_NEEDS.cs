@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F4779;
 using System.Xml ;
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 namespace ValreRex.ASLL {
     public class IDS_MGR_NEEDS : ARIdentifiable
     {
@@ -27,7 +28,7 @@ namespace ValreRex.ASLL {
           WriteElement(sbXml, sTag, sType);
           sbXml.Append('\r', '\n') ;
           } // ToXml
-        internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
           int iLen = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_UUID == null ? 0 : m_UUID.Length * 8) + 13 + 12;
           sbXml.Reserve((uint)iLen);
@@ -109,14 +110,14 @@ namespace ValreRex.ASLL {
         static public IDS_MGR_NEEDS FromXml(string sXml)
         {
           Licensing.LicenseGuard.Check();
-          using (XmlScanning.XmlScanner s = new XmlScanning.XmlScanner(sXml, "IDS-MGR-NEEDS", false))
+          using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "IDS-MGR-NEEDS", false))
           {
             bool bScanEndTag ;
             IDS_MGR_NEEDS me = FromXml(s, out bScanEndTag);
             return me;
             }
           } // FromXml
-        static internal unsafe IDS_MGR_NEEDS FromXml(XmlScanning.XmlScanner s, out bool bScanEndTag)
+        static internal unsafe IDS_MGR_NEEDS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
           IDS_MGR_NEEDS me = new IDS_MGR_NEEDS();
           bool bFound_S = false;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4782;
 using System;
 using System.Xml.Serialization;
 using System.Xml.Schema;
@@ -49,7 +51,7 @@ namespace ValreRex.ASLL
 			ToXmlContent( sbXml, sTag, sType );
 			sbXml.Append( '\r', '\n' );
 		}
-		internal override void ToXmlContent( XmlStreamWriter sbXml, String sTag, String sType )
+		internal void ToXmlContent( XmlStreamWriter sbXml, String sTag, String sType )
 		{
 			int nCapacity = (5+sTag.Length+5+((m_S == null) ? 0 : m_S.Length*8)+5+((m_T == null) ? 0 : m_T.Length*8)+8+((m_UUID == null) ? 0 : m_UUID.Length*8)+14+12);
 			sbXml.EnsureCapacity((uint)nCapacity);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4789;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 
@@ -36,7 +38,7 @@ namespace ValreRex.ASLL {
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
 			int iSize = 0;
 			iSize += 5 + sTag.Length + 8 + 44 + 5 + (m_S==null? 0: m_S.Length*8) + 5 + (m_T==null? 0: m_T.Length*8) + 8 + (m_BASE==null? 0: m_BASE.Length*8) + 19 + (m_BLUEPRINT_VALUE==null? 0: m_BLUEPRINT_VALUE.Length*8) + 9 + (m_INDEX==null? 0: m_INDEX.Length*8) + 48;
 			iSize += 2 + 10;

@@ -1,9 +1,11 @@
+using XmlScanState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4802;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class LIFE_CYCLE_INFO_SETDEFAULT_LC_STATE_REF : ARRefBase
+    public partial class LIFE_CYCLE_INFO_SETDEFAULT_LC_STATE_REF : ARRefBase
     {
         protected LIFE_CYCLE_STATE__SUBTYPES_ENUM m_DEST;
         public LIFE_CYCLE_STATE__SUBTYPES_ENUM DEST
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
             sbXml.WriteASCII('\r', '\n');
         }
 
-        internal override void __ARRefBaseToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ARRefBaseToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCapacity = (5 + sTag.Length +
                              8 + 16 +

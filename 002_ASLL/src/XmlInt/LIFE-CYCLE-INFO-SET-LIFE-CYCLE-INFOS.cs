@@ -1,10 +1,12 @@
+using XmlScanState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4803;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class LIFE_CYCLE_INFO_SETLIFE_CYCLE_INFOS
+    public partial class LIFE_CYCLE_INFO_SETLIFE_CYCLE_INFOS
     {
         protected List<LIFE_CYCLE_INFO> m_LIFE_CYCLE_INFO;
         public List<LIFE_CYCLE_INFO> LIFE_CYCLE_INFO

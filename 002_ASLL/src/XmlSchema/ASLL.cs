@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4812;
 using System;
 using System.Collections.Generic;
 using System.Xml;
@@ -5,7 +7,7 @@ using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class TOPIC_1 : ARIdentifiable
+    public partial class TOPIC_1 : ARIdentifiable
     {
         protected string m_SI;
         protected string m_VIEW;
@@ -150,7 +152,7 @@ namespace ValreRex.ASLL
             WriteXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) + 5 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 8 + ((m_UUID == null) ? 0 : (m_UUID.Length * 8)) + 6 + ((m_SI == null) ? 0 : (m_SI.Length * 8)) + 8 + ((m_VIEW == null) ? 0 : (m_VIEW.Length * 8)) + 9 + 8 + 22 + 7 + 14 + ((m_HELP_ENTRY == null) ? 0 : (m_HELP_ENTRY.Length * 8)) + 7 + 12;
             sbXml.Ensure((uint)(capacity));

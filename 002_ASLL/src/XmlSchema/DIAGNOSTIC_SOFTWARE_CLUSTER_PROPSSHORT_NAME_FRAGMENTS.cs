@@ -1,3 +1,5 @@
+using ManualXmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4813;
 using System;
 using System.Collections.Generic;
 using System.Xml.Schema;

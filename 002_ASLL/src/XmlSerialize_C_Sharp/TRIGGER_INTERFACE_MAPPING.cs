@@ -1,10 +1,12 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4817;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class TRIGGER_INTERFACE_MAPPING : ARATPBluePrint
+    public partial class TRIGGER_INTERFACE_MAPPING : ARATPBluePrint
     {
         protected TRIGGER_INTERFACE_MAPPINGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected TRIGGER_INTERFACE_MAPPINGBLUEPRINT_POLICYS m_BLUEPRINT_POLICYS;
@@ -73,7 +75,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int i = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 25 + 12;
             sbXml.Reserve((uint)i);

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4821;
 using System;
 using System.Collections;
 using System.Collections.Generic;

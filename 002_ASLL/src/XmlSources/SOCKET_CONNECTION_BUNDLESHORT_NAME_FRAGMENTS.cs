@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4823;
 using System;
 using System.Collections;
 using System.Collections.Generic;

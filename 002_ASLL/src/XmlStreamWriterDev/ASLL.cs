@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4824;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class FLAT_MAPSHORT_NAME_FRAGMENTS
+	public partial class FLAT_MAPSHORT_NAME_FRAGMENTS
 	{
 
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -116,7 +118,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class FLAT_MAPBLUEPRINT_POLICYS
+    public partial class FLAT_MAPBLUEPRINT_POLICYS
 	{
 
 		protected List<ARObjectBase>	m_Choice;

@@ -1,8 +1,10 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4825;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL; 
 
-public class XREFREFERRABLE_REF : ARRefBase
+public partial class XREFREFERRABLE_REF : ARRefBase
 {
     protected REFERRABLE__SUBTYPES_ENUM m_DEST;
 
@@ -27,7 +29,7 @@ public class XREFREFERRABLE_REF : ARRefBase
         sbXml.WriteNewLine();
     }
 
-    internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
         int iLength = 5 + sTag.Length + 8 + 71 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 18 + 12;
         sbXml.EnsureCapacity((uint)iLength);

@@ -1,5 +1,7 @@
+using XmlLoad = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4826;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Interface;
+
 
 namespace ValreRex.ASLL 
 {
@@ -35,7 +37,7 @@ namespace ValreRex.ASLL
 		//END OF METHODS
 
 		//INTERNAL METHODS
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nSize = 5 + sTag.Length + 8 + 35 + 5 + (m_S == null ? 0 : m_S.Length << 3) + 5 + (m_T == null ? 0 : m_T.Length << 3) + 8 + (m_BASE == null ? 0 : m_BASE.Length << 3) +
 				19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length << 3) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length << 3) + 71 + 12;

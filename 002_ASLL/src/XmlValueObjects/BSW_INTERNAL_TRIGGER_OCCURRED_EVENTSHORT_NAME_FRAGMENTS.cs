@@ -1,6 +1,8 @@
+using XmlLoad = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4827;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Interface;
+
 
 namespace ValreRex.ASLL 
 {

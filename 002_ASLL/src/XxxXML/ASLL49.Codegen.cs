@@ -1,3 +1,5 @@
+using Reader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4831;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
@@ -5,7 +7,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using ValreRex.Toolbox.DevTools.Stl;
+
 
 namespace ValreRex.ASLL {
 	/// <summary>
@@ -84,7 +86,7 @@ namespace ValreRex.ASLL {
 	/// Qualified: This is a Top Level Element.<br/>
 	/// Identifier Optimization Category: A15M1<br/>
 	/// </summary>
-	public class CRYPTO_CERTIFICATE_TO_CRYPTO_KEY_SLOT_MAPPING : ARObjectBase {
+	public partial class CRYPTO_CERTIFICATE_TO_CRYPTO_KEY_SLOT_MAPPING : ARObjectBase {
 		protected CRYPTO_CERTIFICATE_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_CERTIFICATE_REF m_CRYPTO_CERTIFICATE_REF;
 		protected CRYPTO_CERTIFICATE_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_KEY_SLOT_REFS m_CRYPTO_KEY_SLOT_REFS;
 		/// <summary>
@@ -102,7 +104,7 @@ namespace ValreRex.ASLL {
 			_ToXml(sbXml, sTag, sType);
 			sbXml.Append(Ascii.CR, Ascii.LF);
 		}
-		internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
 			int nEstimatedLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 37 + 12 + 8;
 			sbXml.EnsureCapacity(nEstimatedLength);
 			sbXml.Append(Ascii.Lt); sbXml.Append(sTag);

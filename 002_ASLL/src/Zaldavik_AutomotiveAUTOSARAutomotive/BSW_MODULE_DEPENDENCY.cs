@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4835;
 using System;
 using System.Xml;
 using System.IO;
@@ -121,7 +122,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r','\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLength = 5 + sTag.Length + 5 + (m_S==null? 0 : m_S.Length) * 8 + 5 + (m_T==null? 0 : m_T.Length) * 8 + 8 + (m_UUID==null? 0 : m_UUID.Length) * 8 + 21 + 12;
 
@@ -237,29 +238,29 @@ namespace ValreRex.ASLL
             RuntimeCheck.Initialize( );
 #endregion
 
-            using(ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml,"BSW-MODULE-DEPENDENCY",false))
+            using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml,"BSW-MODULE-DEPENDENCY",false))
             {
                 bool bScanEndTag;
                 return FromXml( s, out bScanEndTag);
             }
         }
 
-        private static unsafe ushort CharAt(ValreRex.Xml.Helper.XmlScanner s, uint offset)
+        private static unsafe ushort CharAt(global::Native.XmlStreamScanner s, uint offset)
         {
             return *(ushort*)((byte*)s.Buffer + (s.Index + offset) * 2);
         }
 
-        private static unsafe uint UIntAt(ValreRex.Xml.Helper.XmlScanner s, uint offset)
+        private static unsafe uint UIntAt(global::Native.XmlStreamScanner s, uint offset)
         {
             return *(uint*)((byte*)s.Buffer + (s.Index + offset) * 2);
         }
 
-        private static unsafe long LongAt(ValreRex.Xml.Helper.XmlScanner s, uint offset)
+        private static unsafe long LongAt(global::Native.XmlStreamScanner s, uint offset)
         {
             return *(long*)((byte*)s.Buffer + (s.Index + offset) * 2);
         }
 
-        internal static unsafe BSW_MODULE_DEPENDENCY FromXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe BSW_MODULE_DEPENDENCY FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             BSW_MODULE_DEPENDENCY rtn = new BSW_MODULE_DEPENDENCY();
 

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F4836;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
 /// <summary>
 /// Classe per la gestione del dato 'BSW_INTERNAL_TRIGGERING_POINT_POLICYBSW_INTERNAL_TRIGGERING_POINT_REF' (AUTOSAR-SLL/1.0.0)
 /// </summary>
-public class BSW_INTERNAL_TRIGGERING_POINT_POLICYBSW_INTERNAL_TRIGGERING_POINT_REF : ARRefBase {
+public partial class BSW_INTERNAL_TRIGGERING_POINT_POLICYBSW_INTERNAL_TRIGGERING_POINT_REF : ARRefBase {
 
 protected BSW_INTERNAL_TRIGGERING_POINT__SUBTYPES_ENUM m_DEST;
 
@@ -31,7 +32,7 @@ ToXmlHelper(sbXml,sTag,sType);
 sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 }
 
-internal override void ToXmlHelper(XmlStreamWriter sbXml,string sTag,string sType) {
+internal void ToXmlHelper(XmlStreamWriter sbXml,string sTag,string sType) {
 int numXmlBytes;
 numXmlBytes=
 5+sTag.Length+
@@ -85,7 +86,7 @@ sbXml.__n6d83278b37037cb5896dce68(sTag);
 /// <returns>Istanza oggetto</returns>
 public static BSW_INTERNAL_TRIGGERING_POINT_POLICYBSW_INTERNAL_TRIGGERING_POINT_REF FromXml(string sXml) {
 d.h.oop.__n27e57941036901c1dd22e0d4();
-using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff sr=new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,"BSW-INTERNAL-TRIGGERING-POINT-REF",false)) {
+using(global::Native.XmlStreamScanner sr=new global::Native.XmlStreamScanner(sXml,"BSW-INTERNAL-TRIGGERING-POINT-REF",false)) {
 bool bScanEndTag;
 return FromXmlHelper(sr,out bScanEndTag);
 }
@@ -98,7 +99,7 @@ return FromXmlHelper(sr,out bScanEndTag);
 /// <param name="bScanEndTag">Segnalatore di corretta terminazione del tag, se false occorre continuare la scansione del tag XML all'esterno</param>
 /// <returns>Istanza oggetto</returns>
 /// <exception cref="XmlScanException">In presenza di errori</exception>
-internal static unsafe BSW_INTERNAL_TRIGGERING_POINT_POLICYBSW_INTERNAL_TRIGGERING_POINT_REF FromXmlHelper(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,out bool bScanEndTag) {
+internal static unsafe BSW_INTERNAL_TRIGGERING_POINT_POLICYBSW_INTERNAL_TRIGGERING_POINT_REF FromXmlHelper(global::Native.XmlStreamScanner s,out bool bScanEndTag) {
 BSW_INTERNAL_TRIGGERING_POINT_POLICYBSW_INTERNAL_TRIGGERING_POINT_REF ret=new BSW_INTERNAL_TRIGGERING_POINT_POLICYBSW_INTERNAL_TRIGGERING_POINT_REF();
 bool bDEST=false;
 bool bS=false;

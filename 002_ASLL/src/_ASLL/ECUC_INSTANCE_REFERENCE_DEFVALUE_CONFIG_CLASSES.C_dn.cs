@@ -1,10 +1,12 @@
+using ScanXmlStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4850;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
- public class ECUC_INSTANCE_REFERENCE_DEFVALUE_CONFIG_CLASSES
+ public partial class ECUC_INSTANCE_REFERENCE_DEFVALUE_CONFIG_CLASSES
  {
   protected List<ECUC_VALUE_CONFIGURATION_CLASS> m_ECUC_VALUE_CONFIGURATION_CLASS;
   public List<ECUC_VALUE_CONFIGURATION_CLASS> ECUC_VALUE_CONFIGURATION_CLASS { get {return m_ECUC_VALUE_CONFIGURATION_CLASS;} set {m_ECUC_VALUE_CONFIGURATION_CLASS = value; }}

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4852;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL {
-	public class TD_EVENT_OCCURRENCE_EXPRESSIONARGUMENTS {
+	public partial class TD_EVENT_OCCURRENCE_EXPRESSIONARGUMENTS {
 		protected List<AUTOSAR_OPERATION_ARGUMENT_INSTANCE> m_AUTOSAR_OPERATION_ARGUMENT_INSTANCE = null;
 
 		public List<AUTOSAR_OPERATION_ARGUMENT_INSTANCE> AUTOSAR_OPERATION_ARGUMENT_INSTANCE { get { return m_AUTOSAR_OPERATION_ARGUMENT_INSTANCE; } set { m_AUTOSAR_OPERATION_ARGUMENT_INSTANCE = value; } }

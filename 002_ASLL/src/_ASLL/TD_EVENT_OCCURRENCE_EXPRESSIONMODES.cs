@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4853;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL {
-	public class TD_EVENT_OCCURRENCE_EXPRESSIONMODES {
+	public partial class TD_EVENT_OCCURRENCE_EXPRESSIONMODES {
 		protected List<TIMING_MODE_INSTANCE> m_TIMING_MODE_INSTANCE = null;
 
 		public List<TIMING_MODE_INSTANCE> TIMING_MODE_INSTANCE { get { return m_TIMING_MODE_INSTANCE; } set { m_TIMING_MODE_INSTANCE = value; } }

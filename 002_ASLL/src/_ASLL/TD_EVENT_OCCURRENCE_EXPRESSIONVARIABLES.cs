@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4854;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL {
-	public class TD_EVENT_OCCURRENCE_EXPRESSIONVARIABLES {
+	public partial class TD_EVENT_OCCURRENCE_EXPRESSIONVARIABLES {
 		protected List<AUTOSAR_VARIABLE_INSTANCE> m_AUTOSAR_VARIABLE_INSTANCE = null;
 
 		public List<AUTOSAR_VARIABLE_INSTANCE> AUTOSAR_VARIABLE_INSTANCE { get { return m_AUTOSAR_VARIABLE_INSTANCE; } set { m_AUTOSAR_VARIABLE_INSTANCE = value; } }

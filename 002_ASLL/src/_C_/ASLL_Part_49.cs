@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4863;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -27,7 +29,7 @@ public class DIAGNOSTIC_ENABLE_CONDITION_REF_CONDITIONALDIAGNOSTIC_ENABLE_CONDIT
     InternalToXml( sbXml, sTag, sType );
     sbXml.Append('\r', '\n');
   }
-  internal override void InternalToXml( XmlStreamWriter sbXml, string sTag, string sType ) {
+  internal void InternalToXml( XmlStreamWriter sbXml, string sTag, string sType ) {
     int i = 5 + sTag.Length
       + 8 + 27
       + 5 + (m_S != null ? m_S.Length * 8 : 0)
@@ -171,7 +173,7 @@ public class DIAGNOSTIC_ENABLE_CONDITION_REF_CONDITIONALDIAGNOSTIC_ENABLE_CONDIT
   } // End Constructor
 } // End Class DIAGNOSTIC_ENABLE_CONDITION_REF_CONDITIONALDIAGNOSTIC_ENABLE_CONDITION_REF
 
-public class DIAGNOSTIC_ENABLE_CONDITION_REF_CONDITIONAL : ARObjectBase {
+public partial class DIAGNOSTIC_ENABLE_CONDITION_REF_CONDITIONAL : ARObjectBase {
   protected DIAGNOSTIC_ENABLE_CONDITION_REF_CONDITIONALDIAGNOSTIC_ENABLE_CONDITION_REF m_DIAGNOSTIC_ENABLE_CONDITION_REF;
   protected VARIATION_POINT m_VARIATION_POINT;
   public DIAGNOSTIC_ENABLE_CONDITION_REF_CONDITIONALDIAGNOSTIC_ENABLE_CONDITION_REF DIAGNOSTIC_ENABLE_CONDITION_REF {
@@ -195,7 +197,7 @@ public class DIAGNOSTIC_ENABLE_CONDITION_REF_CONDITIONAL : ARObjectBase {
     InternalToXml( sbXml, sTag, sType );
     sbXml.Append('\r', '\n');
   }
-  internal override void InternalToXml( XmlStreamWriter sbXml, string sTag, string sType ) {
+  internal void InternalToXml( XmlStreamWriter sbXml, string sTag, string sType ) {
     int i = 5 + sTag.Length
       + 5 + (m_S != null ? m_S.Length * 8 : 0)
       + 5 + (m_T != null ? m_T.Length * 8 : 0)

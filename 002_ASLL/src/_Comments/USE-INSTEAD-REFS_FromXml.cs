@@ -1,7 +1,7 @@
+using ValreRex.Xml.Dialects.F4866;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-
-using XmlScanner = XmlHelper.Scanner.INPLACE_SCANNER_LOCALTAGS_INTERNING;
+using XmlScanner = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL {
 public partial class LIFE_CYCLE_INFOUSE_INSTEAD_REFS

@@ -1,6 +1,6 @@
+using ValreRex.Xml.Dialects.F4867;
 using System.Xml.Serialization;
-
-using XmlScanner = XmlHelper.Scanner.INPLACE_SCANNER_LOCALTAGS_INTERNING;
+using XmlScanner = global::Native.XmlStreamScanner;
 using XmlScanException = ValreRex.Xml.Helper.XmlScanException;
 using Error = ValreRex.Xml.Helper.Error;
 

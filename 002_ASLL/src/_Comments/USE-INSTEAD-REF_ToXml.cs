@@ -17,7 +17,7 @@ public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 }
 
 //------------------------------------------------------------------
-internal override void ToXml_IMPL(XmlStreamWriter sbXml, string sTag, string sType)
+internal void ToXml_IMPL(XmlStreamWriter sbXml, string sTag, string sType)
 {
 	int i = 5 + sTag.Length + 8 + 71 + 5 + (null == m_S ? 0 : m_S.Length*8) + 5 + (null == m_T ? 0 : m_T.Length*8) + 8 + (null == m_BASE ? 0 : m_BASE.Length*8) + 19 + (null == m_BLUEPRINT_VALUE ? 0 : m_BLUEPRINT_VALUE.Length*8) + 9 + (null == m_INDEX ? 0 : m_INDEX.Length*8) + 46 + 12;
 	sbXml.ExactAppendChars( (uint)i ); {

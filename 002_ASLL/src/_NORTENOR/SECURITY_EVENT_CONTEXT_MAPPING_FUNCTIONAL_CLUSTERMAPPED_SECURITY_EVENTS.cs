@@ -1,13 +1,15 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4883;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using System.Xml;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
     // This is the definition or description of the MAPPED-SECURITY-EVENTS xml document.
 
 
-    public class SECURITY_EVENT_CONTEXT_MAPPING_FUNCTIONAL_CLUSTERMAPPED_SECURITY_EVENTS
+    public partial class SECURITY_EVENT_CONTEXT_MAPPING_FUNCTIONAL_CLUSTERMAPPED_SECURITY_EVENTS
     {
         // This is the definition of a SECURITY-EVENT-CONTEXT-PROPS object in the collection.
 
@@ -121,7 +123,7 @@ namespace ValreRex.WELTEVIK
                         if (m.m_SECURITY_EVENT_CONTEXT_PROPS == null)
                             m.m_SECURITY_EVENT_CONTEXT_PROPS = new List<SECURITY_EVENT_CONTEXT_PROPS>();
                         bool bItemScanEndTag;
-                        m.m_SECURITY_EVENT_CONTEXT_PROPS.Add(ValreRex.WELTEVIK.SECURITY_EVENT_CONTEXT_PROPS.FromXmlAnyTag(s, out bItemScanEndTag)); // SECURITY-EVENT-CONTEXT-PROPS
+                        m.m_SECURITY_EVENT_CONTEXT_PROPS.Add(ValreRex.ASLL.SECURITY_EVENT_CONTEXT_PROPS.FromXmlAnyTag(s, out bItemScanEndTag)); // SECURITY-EVENT-CONTEXT-PROPS
 
                         if (bItemScanEndTag)
                         {
@@ -165,4 +167,4 @@ namespace ValreRex.WELTEVIK
 
     }  // END Class   SECURITY_EVENT_CONTEXT_MAPPING_FUNCTIONAL_CLUSTERMAPPED_SECURITY_EVENTS
 
-}  // END NameSpace ValreRex.WELTEVIK
+}  // END NameSpace ValreRex.ASLL

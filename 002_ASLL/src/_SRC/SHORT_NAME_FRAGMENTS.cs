@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4885;
 namespace ValreRex.ASLL
 {
 	using System;
@@ -7,7 +8,7 @@ namespace ValreRex.ASLL
 	
 	using ValreRex.Xml.Helper;
 
-	using ValreRex.Toolbox.Natives;
+
 
 	/// <summary>
 	/// 
@@ -15,7 +16,7 @@ namespace ValreRex.ASLL
 	/// This class represents the XML schema for "MACHINE_DESIGNSHORT-NAME-FRAGMENTS" type.
 	/// 
 	/// </summary>
-	public class MACHINE_DESIGNSHORT_NAME_FRAGMENTS
+	public partial class MACHINE_DESIGNSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		
@@ -75,14 +76,14 @@ namespace ValreRex.ASLL
 			unsafe
 			{
 				bool bScanEndTag;
-				using (Strings.pinned_state s = new Strings.pinned_state(sXml, "SHORT-NAME-FRAGMENTS", false))
+				using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 				{
 					return FromXml_Impl(s, out bScanEndTag);
 				}
 			}
 		}
 
-		internal static MACHINE_DESIGNSHORT_NAME_FRAGMENTS FromXml_Impl(Strings.pinned_state s, out bool bScanEndTag)
+		internal static MACHINE_DESIGNSHORT_NAME_FRAGMENTS FromXml_Impl(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			unsafe
 			{

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4895;
 using System.Text;
 
 namespace ValreRex.ASLL
 {
-    public class TD_EVENT_SERVICE_INSTANCE_METHODSERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING_REF : ARRefBase
+    public partial class TD_EVENT_SERVICE_INSTANCE_METHODSERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING_REF : ARRefBase
     {
         protected SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -32,7 +33,7 @@ namespace ValreRex.ASLL
             sbXml.WriteChars((char)0x0d, (char)0x0a);
         }
 
-        internal override void ToXml2(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml2(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int n = 5 + sTag.Length + 8 + 42 + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_BASE != null) ? m_BASE.Length * 8 : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ((m_INDEX != null) ? m_INDEX.Length * 8 : 0) + 78 + 12;
             sbXml.WriteSpace((uint)n);
@@ -90,29 +91,29 @@ namespace ValreRex.ASLL
 
         public static TD_EVENT_SERVICE_INSTANCE_METHODSERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING_REF FromXml(string sXml)
         {
-            using (ValreRex.ASLL.AXmlScanner2 __scanner = new ValreRex.ASLL.AXmlScanner2(sXml, "SERVICE-INSTANCE-TO-PORT-PROTOTYPE-MAPPING-REF", false))
+            using (global::Native.XmlStreamScanner __scanner = new global::Native.XmlStreamScanner(sXml, "SERVICE-INSTANCE-TO-PORT-PROTOTYPE-MAPPING-REF", false))
             {
                 bool B1;
                 return FromXml2(__scanner, out B1);
             }
         }
 
-        private static unsafe ushort CharAt(ValreRex.ASLL.AXmlScanner2 s, uint nOffset)
+        private static unsafe ushort CharAt(global::Native.XmlStreamScanner s, uint nOffset)
         {
             return *(ushort*)((byte*)s.m_pXml + (s.m_nPos + nOffset) * 2ul);
         }
 
-        private static unsafe uint UIntAt(ValreRex.ASLL.AXmlScanner2 s, uint nOffset)
+        private static unsafe uint UIntAt(global::Native.XmlStreamScanner s, uint nOffset)
         {
             return *(uint*)((byte*)s.m_pXml + (s.m_nPos + nOffset) * 2ul);
         }
 
-        private static unsafe long LongAt(ValreRex.ASLL.AXmlScanner2 s, uint nOffset)
+        private static unsafe long LongAt(global::Native.XmlStreamScanner s, uint nOffset)
         {
             return *(long*)((byte*)s.m_pXml + (s.m_nPos + nOffset) * 2ul);
         }
 
-        internal static unsafe TD_EVENT_SERVICE_INSTANCE_METHODSERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING_REF FromXml2(ValreRex.ASLL.AXmlScanner2 s, out bool bScanEndTag)
+        internal static unsafe TD_EVENT_SERVICE_INSTANCE_METHODSERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING_REF FromXml2(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             TD_EVENT_SERVICE_INSTANCE_METHODSERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING_REF _this = new TD_EVENT_SERVICE_INSTANCE_METHODSERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING_REF();
             bool B0 = false;

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4896;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class TD_EVENT_SERVICE_INSTANCE_METHODSHORT_NAME_FRAGMENTS
+    public partial class TD_EVENT_SERVICE_INSTANCE_METHODSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -46,29 +47,29 @@ namespace ValreRex.ASLL
 
         public static TD_EVENT_SERVICE_INSTANCE_METHODSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            using (ValreRex.ASLL.AXmlScanner2 __scanner = new ValreRex.ASLL.AXmlScanner2(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner __scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool B1;
                 return FromXml2(__scanner, out B1);
             }
         }
 
-        private static unsafe ushort CharAt(ValreRex.ASLL.AXmlScanner2 s, uint nOffset)
+        private static unsafe ushort CharAt(global::Native.XmlStreamScanner s, uint nOffset)
         {
             return *(ushort*)((byte*)s.m_pXml + (s.m_nPos + nOffset) * 2ul);
         }
 
-        private static unsafe uint UIntAt(ValreRex.ASLL.AXmlScanner2 s, uint nOffset)
+        private static unsafe uint UIntAt(global::Native.XmlStreamScanner s, uint nOffset)
         {
             return *(uint*)((byte*)s.m_pXml + (s.m_nPos + nOffset) * 2ul);
         }
 
-        private static unsafe long LongAt(ValreRex.ASLL.AXmlScanner2 s, uint nOffset)
+        private static unsafe long LongAt(global::Native.XmlStreamScanner s, uint nOffset)
         {
             return *(long*)((byte*)s.m_pXml + (s.m_nPos + nOffset) * 2ul);
         }
 
-        internal static unsafe TD_EVENT_SERVICE_INSTANCE_METHODSHORT_NAME_FRAGMENTS FromXml2(ValreRex.ASLL.AXmlScanner2 s, out bool bScanEndTag)
+        internal static unsafe TD_EVENT_SERVICE_INSTANCE_METHODSHORT_NAME_FRAGMENTS FromXml2(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             TD_EVENT_SERVICE_INSTANCE_METHODSHORT_NAME_FRAGMENTS _this = new TD_EVENT_SERVICE_INSTANCE_METHODSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4897;
 using System;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-   public class END_2_END_METHOD_PROTECTION_PROPSE_2_E_PROFILE_CONFIGURATION_REF : ARRefBase
+   public partial class END_2_END_METHOD_PROTECTION_PROPSE_2_E_PROFILE_CONFIGURATION_REF : ARRefBase
    {
 
 		protected E_2_E_PROFILE_CONFIGURATION__SUBTYPES_ENUM m_DEST;
@@ -36,7 +38,7 @@ namespace ValreRex.ASLL
             ToXmlHelper(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         } // ToXml()
-        internal override void ToXmlHelper(XmlStreamWriter sbXml, String sTag, string sType)
+        internal void ToXmlHelper(XmlStreamWriter sbXml, String sTag, string sType)
         {
             int LengthCheck = 5 + sTag.Length
                 + (8 + 27)// " xsi:type=\"END-2-END-METHOD-PROTECTION-PROPSE-2-E-PROFILE-CONFIGURATION-REF\""

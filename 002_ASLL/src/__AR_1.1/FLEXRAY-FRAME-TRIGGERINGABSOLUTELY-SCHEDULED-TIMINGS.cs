@@ -1,3 +1,5 @@
+using cXmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4898;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

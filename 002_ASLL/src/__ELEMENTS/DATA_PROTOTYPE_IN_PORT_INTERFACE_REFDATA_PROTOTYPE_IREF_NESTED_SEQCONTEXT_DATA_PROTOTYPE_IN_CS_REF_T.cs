@@ -1,9 +1,11 @@
+using XmlExtractStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4907;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQCONTEXT_DATA_PROTOTYPE_IN_CS_REF : ARRefBase
+    public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQCONTEXT_DATA_PROTOTYPE_IN_CS_REF : ARRefBase
     {
         protected APPLICATION_COMPOSITE_ELEMENT_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;

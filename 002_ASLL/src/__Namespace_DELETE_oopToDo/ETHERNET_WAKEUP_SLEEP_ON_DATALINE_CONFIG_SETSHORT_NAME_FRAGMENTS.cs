@@ -1,3 +1,5 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4910;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

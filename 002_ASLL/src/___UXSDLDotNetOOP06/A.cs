@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4914;
 using XmlNs = ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 
 namespace ValreRex.ASLL {
-    public class SOMEIP_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF:ARRefBase {
+    public partial class SOMEIP_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF:ARRefBase {
         protected SERVICE_INTERFACE__SUBTYPES_ENUM m_DEST;
 
         protected string m_Value;
@@ -30,7 +31,7 @@ namespace ValreRex.ASLL {
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlNs.XmlStreamWriter sbXml, string sTag,string sType) {
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlNs.XmlStreamWriter sbXml, string sTag,string sType) {
             int nLength = (5 + sTag.Length+ 8+17+5 + (null==this.m_S ? 0:this.m_S.Length*8)+5 + (null==this.m_T ? 0:this.m_T.Length*8)+8 + (null==this.m_BASE ? 0:this.m_BASE.Length*8)+19 + (null==this.m_BLUEPRINT_VALUE ? 0:this.m_BLUEPRINT_VALUE.Length*8)+9 + (null==this.m_INDEX ? 0:this.m_INDEX.Length*8)+56+12);
             sbXml.__n25847212264bcb4a2fbc2383((uint)nLength);
 
@@ -96,7 +97,7 @@ namespace ValreRex.ASLL {
         }
         public static SOMEIP_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF FromXml(string sXml) {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using(XmlNs.__n6045912dfca806d1449910ff s = new XmlNs.__n6045912dfca806d1449910ff(sXml,"SERVICE-INTERFACE-REF",false)) {
+            using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml,"SERVICE-INTERFACE-REF",false)) {
                 bool bScanEndTag;
         		return lut(s,out bScanEndTag);
             }
@@ -110,7 +111,7 @@ namespace ValreRex.ASLL {
             }
             return true;
         }
-        internal static unsafe SOMEIP_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF lut(XmlNs.__n6045912dfca806d1449910ff s,out bool bScanEndTag) {
+        internal static unsafe SOMEIP_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF lut(global::Native.XmlStreamScanner s,out bool bScanEndTag) {
             SOMEIP_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF obj = new SOMEIP_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF();
             bool bDEST=false;
             bool bS=false;

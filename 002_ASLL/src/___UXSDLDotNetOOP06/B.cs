@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F4915;
 using System.Collections.Generic;
 using XmlNs = ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 
 namespace ValreRex.ASLL {
-    public class SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_GROUPS {
+    public partial class SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_GROUPS {
         protected System.Collections.Generic.List<SOMEIP_EVENT_GROUP> m_SOMEIP_EVENT_GROUP;
 
         public System.Collections.Generic.List<SOMEIP_EVENT_GROUP> SOMEIP_EVENT_GROUP {
@@ -43,7 +44,7 @@ namespace ValreRex.ASLL {
         }
         public static SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_GROUPS FromXml(string sXml) {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using(XmlNs.__n6045912dfca806d1449910ff s = new XmlNs.__n6045912dfca806d1449910ff(sXml,"EVENT-GROUPS",false)) {
+            using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml,"EVENT-GROUPS",false)) {
                 bool bScanEndTag;
         		return luv(s,out bScanEndTag);
             }
@@ -57,7 +58,7 @@ namespace ValreRex.ASLL {
             }
             return true;
         }
-        internal static unsafe SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_GROUPS luv(XmlNs.__n6045912dfca806d1449910ff s,out bool bScanEndTag) {
+        internal static unsafe SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_GROUPS luv(global::Native.XmlStreamScanner s,out bool bScanEndTag) {
             SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_GROUPS obj = new SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_GROUPS();
             # region Elements:
 

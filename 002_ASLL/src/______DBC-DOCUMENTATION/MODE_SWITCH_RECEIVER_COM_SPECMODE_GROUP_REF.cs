@@ -1,11 +1,13 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4918;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using System;
 using ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL
 {
-    public class MODE_SWITCH_RECEIVER_COM_SPECMODE_GROUP_REF : ARRefBase
+    public partial class MODE_SWITCH_RECEIVER_COM_SPECMODE_GROUP_REF : ARRefBase
     {
         protected MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         protected string                                          m_Value;
@@ -29,7 +31,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int cbMax = 5                                       // <tag
                         + sTag.Length

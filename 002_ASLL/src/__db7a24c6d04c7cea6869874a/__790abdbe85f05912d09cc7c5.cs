@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4921;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-   public class END_2_END_METHOD_PROTECTION_PROPSDATA_IDS  
+   public partial class END_2_END_METHOD_PROTECTION_PROPSDATA_IDS  
    {
 		protected List<POSITIVE_INTEGER> m_DATA_ID;
 

@@ -1,6 +1,8 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4922;
 using System;
 using ValreRex.Xml.Helper;
-using ___xmi;
+
 namespace ValreRex.ASLL
 {
 	#region CLASS APPLICATIONRECORDDATATYPE
@@ -63,7 +65,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r','\n');
 		}
 
-		internal override void ToXmlRaw(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlRaw(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 
         #region ESTIMATE SPACE

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4927;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;
@@ -23,7 +24,7 @@ namespace ValreRex.ASLL
         }
 
 
-        internal override void WriteXml(Xml.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(Xml.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iBufLength =
                 5 + sTag.Length +
@@ -57,14 +58,14 @@ namespace ValreRex.ASLL
         public static USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFSSECURE_COM_PROPS_FOR_TCP_REF FromXml(string sXml)
         {
             Guard.AssertValid();
-            using (Xml.XmlReaderUtf16 s = new Xml.XmlReaderUtf16(sXml, "SECURE-COM-PROPS-FOR-TCP-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SECURE-COM-PROPS-FOR-TCP-REF", false))
             {
                 return ReadFromXml(s, out bool bScanEndTag);
             }
         }
 
 
-        static internal unsafe USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFSSECURE_COM_PROPS_FOR_TCP_REF ReadFromXml(Xml.XmlReaderUtf16 s, out bool bScanEndTag)
+        static internal unsafe USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFSSECURE_COM_PROPS_FOR_TCP_REF ReadFromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFSSECURE_COM_PROPS_FOR_TCP_REF result =
                 new USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFSSECURE_COM_PROPS_FOR_TCP_REF();
@@ -180,7 +181,7 @@ namespace ValreRex.ASLL
     }
 
 
-    public class USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFS
+    public partial class USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFS
     {
         // The properties.
 
@@ -220,14 +221,14 @@ namespace ValreRex.ASLL
         public static USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFS FromXml(string sXml)
         {
             Guard.AssertValid();
-            using (Xml.XmlReaderUtf16 s = new Xml.XmlReaderUtf16(sXml, "SECURE-COM-PROPS-FOR-TCP-REFS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SECURE-COM-PROPS-FOR-TCP-REFS", false))
             {
                 return ReadFromXml(s, out bool bScanEndTag);
             }
         }
 
 
-        static internal unsafe USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFS ReadFromXml(Xml.XmlReaderUtf16 s, out bool bScanEndTag)
+        static internal unsafe USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFS ReadFromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFS result =
                 new USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFS();

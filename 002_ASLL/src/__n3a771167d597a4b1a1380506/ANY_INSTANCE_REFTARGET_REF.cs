@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4928;
 using System.CodeDom.Compiler;
 
 
@@ -6,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    using XmlScan = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScan = global::Native.XmlStreamScanner;
 
     public class ANY_INSTANCE_REFTARGET_REF : ARRefBase
     {
@@ -47,7 +48,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int total = 5 + sTag.Length + 8
                         + 44 + 5

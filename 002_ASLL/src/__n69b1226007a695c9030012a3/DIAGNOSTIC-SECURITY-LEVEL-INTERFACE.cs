@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4930;
 namespace ValreRex.ASLL
 {
     public class DIAGNOSTIC_SECURITY_LEVEL_INTERFACE: ARATPBluePrint
@@ -51,7 +52,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
         }
 
-		internal override void ToXml_(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			var nLength = 5 + sTag.Length + 5 + (m_S != null? m_S.Length * 8: 0) + 5 + (m_T != null? m_T.Length * 8: 0) + 8 + (m_UUID != null? m_UUID.Length * 8: 0) + 35 + 12;
 			sbXml.WriteUInt32((uint)nLength);
@@ -81,13 +82,13 @@ namespace ValreRex.ASLL
 
         public static DIAGNOSTIC_SECURITY_LEVEL_INTERFACE FromXml(string sXml)
         {
-            using (var xrXmlReader = new ValreRex.Xml.Helper.XmlReader(sXml, "DIAGNOSTIC-SECURITY-LEVEL-INTERFACE", false))
+            using (var xrXmlReader = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-SECURITY-LEVEL-INTERFACE", false))
             {
 				var anonymousExtension = false; return FromXml(xrXmlReader, out anonymousExtension);
 			}
         }
 
-        internal unsafe static DIAGNOSTIC_SECURITY_LEVEL_INTERFACE FromXml(ValreRex.Xml.Helper.XmlReader xr, out bool bScanEndTag)
+        internal unsafe static DIAGNOSTIC_SECURITY_LEVEL_INTERFACE FromXml(global::Native.XmlStreamScanner xr, out bool bScanEndTag)
         {
 			var anonymousExtension = new DIAGNOSTIC_SECURITY_LEVEL_INTERFACE();
 			bool objectFoundS = false, objectFoundT = false, objectFoundUUID = false;

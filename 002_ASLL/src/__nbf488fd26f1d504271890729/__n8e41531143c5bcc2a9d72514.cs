@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4932;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-	public class ETHERNET_RAW_DATA_STREAM_MAPPINGSOCKET_OPTIONS
+	public partial class ETHERNET_RAW_DATA_STREAM_MAPPINGSOCKET_OPTIONS
 	{
 		protected List<STRING> m_SOCKET_OPTION;
 		public List<STRING> SOCKET_OPTION
@@ -42,13 +43,13 @@ namespace ValreRex.WELTEVIK
 		}
 		public static ETHERNET_RAW_DATA_STREAM_MAPPINGSOCKET_OPTIONS FromXml (string sXml)
 		{
-			using (ValreRex.Xml.Helper.XmlStreamReader xmlStreamReader1=new ValreRex.Xml.Helper.XmlStreamReader (sXml,"SOCKET-OPTIONS",false))
+			using (global::Native.XmlStreamScanner xmlStreamReader1=new global::Native.XmlStreamScanner (sXml,"SOCKET-OPTIONS",false))
 			{
 				bool bScanEndTag;
 				return fromXml (xmlStreamReader1,out bScanEndTag);
 			}
 		}
-		internal static unsafe ETHERNET_RAW_DATA_STREAM_MAPPINGSOCKET_OPTIONS fromXml (ValreRex.Xml.Helper.XmlStreamReader xmlStreamReader1, out bool bScanEndTag)
+		internal static unsafe ETHERNET_RAW_DATA_STREAM_MAPPINGSOCKET_OPTIONS fromXml (global::Native.XmlStreamScanner xmlStreamReader1, out bool bScanEndTag)
 		{
 			ETHERNET_RAW_DATA_STREAM_MAPPINGSOCKET_OPTIONS _ETHERNET_RAW_DATA_STREAM_MAPPINGSOCKET_OPTIONS=new  ETHERNET_RAW_DATA_STREAM_MAPPINGSOCKET_OPTIONS ();
 			bScanEndTag=true;

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4934;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class RESOURCE_CONSUMPTION: ARIdentifiable
+	public partial class RESOURCE_CONSUMPTION: ARIdentifiable
 	{
 		protected RESOURCE_CONSUMPTIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected RESOURCE_CONSUMPTIONACCESS_COUNT_SETS m_ACCESS_COUNT_SETS;
@@ -102,7 +104,7 @@ namespace ValreRex.ASLL
 			sbXml.Add('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int l = 5 + sTag.Length + 5
 				+ (m_S != null ? m_S.Length * 8 : 0) + 5

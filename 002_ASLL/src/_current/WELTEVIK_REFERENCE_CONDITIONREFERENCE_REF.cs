@@ -1,15 +1,17 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4949;
 using System;
 using System.Diagnostics.CodeAnalysis;
 
-using ValreRex.Xml.Helper_Common;
+
 
 using XmlHelper = ValreRex.Xml.Helper;
 
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-    public class REFERENCE_CONDITIONREFERENCE_REF : ARRefBase
+    public partial class REFERENCE_CONDITIONREFERENCE_REF : ARRefBase
     {
         #region Fields
 
@@ -61,7 +63,7 @@ namespace ValreRex.WELTEVIK
 
         [SuppressMessage("Microsoft.Performance", "CA1809:AvoidExcessiveLocals")]
         [SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults")]
-        internal override void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nValueLength =
                 5 + sTag.Length +

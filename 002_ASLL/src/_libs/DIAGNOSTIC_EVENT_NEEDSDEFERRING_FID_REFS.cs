@@ -1,13 +1,15 @@
+using ScanTable = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4956;
 using System;
 using System.Collections.Generic;
 using System.Xml;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
-using ValreRex.Runtime;
+
+
 
 namespace ValreRex.ASLL
 {
-  public class DIAGNOSTIC_EVENT_NEEDSDEFERRING_FID_REFS{
+  public partial class DIAGNOSTIC_EVENT_NEEDSDEFERRING_FID_REFS{
     protected List<DIAGNOSTIC_EVENT_NEEDSDEFERRING_FID_REFSDEFERRING_FID_REF> m_DEFERRING_FID_REF;
     public System.Collections.Generic.List<ValreRex.ASLL.DIAGNOSTIC_EVENT_NEEDSDEFERRING_FID_REFSDEFERRING_FID_REF> DEFERRING_FID_REF {
       get{

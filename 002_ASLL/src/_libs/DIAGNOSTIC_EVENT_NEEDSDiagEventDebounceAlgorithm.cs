@@ -1,12 +1,14 @@
+using ScanTable = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4957;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
-using ValreRex.Runtime;
+
+
 
 namespace ValreRex.ASLL
 {
-  public class DIAGNOSTIC_EVENT_NEEDSDIAG_EVENT_DEBOUNCE_ALGORITHM{
+  public partial class DIAGNOSTIC_EVENT_NEEDSDIAG_EVENT_DEBOUNCE_ALGORITHM{
     protected ARIdentifiable m_Choice;
     public ValreRex.ASLL.ARIdentifiable Choice {
       get{

@@ -1,3 +1,5 @@
+using XmlScanner_core = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4987;
 using System;
 using ValreRex.Xml.Helper;
 #nullable disable
@@ -183,7 +185,7 @@ namespace ValreRex.ASLL
             sbXml.WriteRaw('\r', '\n');
         }
 
-        internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int num = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 14 + 12;
             sbXml.PrepareDirectWrite((uint)num);

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4988;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;
 using c = ValreRex.Xml.Helper.XmlHelper;
@@ -13,7 +14,7 @@ namespace ValreRex.ASLL {
     ///                            None.
     ///                    
     /// </summary>
-    public class CRYPTO_KEY_SLOT_TYPE_ENUM : ARObjectBase {
+    public partial class CRYPTO_KEY_SLOT_TYPE_ENUM : ARObjectBase {
         /// <summary>
         /// Gets or sets the value of the enumeration.
         /// </summary>
@@ -30,7 +31,7 @@ namespace ValreRex.ASLL {
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
-        internal override unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
             int nXmlLength = 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 25 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)nXmlLength);
             sbXml.__n34ba19e9bfdbd1b774bd8080('<');
@@ -59,11 +60,11 @@ namespace ValreRex.ASLL {
         /// </summary>
         public static CRYPTO_KEY_SLOT_TYPE_ENUM FromXml(string sXml) {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff q = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CRYPTO-KEY-SLOT-TYPE-ENUM", false)) {
+            using (global::Native.XmlStreamScanner q = new global::Native.XmlStreamScanner(sXml, "CRYPTO-KEY-SLOT-TYPE-ENUM", false)) {
                 return nww(q, out bool _);
             }
         }
-        internal static unsafe CRYPTO_KEY_SLOT_TYPE_ENUM nww(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+        internal static unsafe CRYPTO_KEY_SLOT_TYPE_ENUM nww(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             CRYPTO_KEY_SLOT_TYPE_ENUM tRefOutput = new CRYPTO_KEY_SLOT_TYPE_ENUM() ;
             bool bUsedS = false;
             bool bUsedT = false;
@@ -123,7 +124,7 @@ namespace ValreRex.ASLL {
     ///                            None.
     ///                    
     /// </summary>
-    public class CRYPTO_KEY_SLOT_USAGE_ENUM : ARObjectBase {
+    public partial class CRYPTO_KEY_SLOT_USAGE_ENUM : ARObjectBase {
         /// <summary>
         /// Gets or sets the value of the enumeration.
         /// </summary>
@@ -140,7 +141,7 @@ namespace ValreRex.ASLL {
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
-        internal override unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
             int nXmlLength = 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 26 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)nXmlLength);
             sbXml.__n34ba19e9bfdbd1b774bd8080('<');
@@ -169,11 +170,11 @@ namespace ValreRex.ASLL {
         /// </summary>
         public static CRYPTO_KEY_SLOT_USAGE_ENUM FromXml(string sXml) {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff q = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CRYPTO-KEY-SLOT-USAGE-ENUM", false)) {
+            using (global::Native.XmlStreamScanner q = new global::Native.XmlStreamScanner(sXml, "CRYPTO-KEY-SLOT-USAGE-ENUM", false)) {
                 return nwx(q, out bool _);
             }
         }
-        internal static unsafe CRYPTO_KEY_SLOT_USAGE_ENUM nwx(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+        internal static unsafe CRYPTO_KEY_SLOT_USAGE_ENUM nwx(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             CRYPTO_KEY_SLOT_USAGE_ENUM tRefOutput = new CRYPTO_KEY_SLOT_USAGE_ENUM() ;
             bool bUsedS = false;
             bool bUsedT = false;
@@ -235,7 +236,7 @@ namespace ValreRex.ASLL {
     ///                         "CRYPTO_SYM_KEY", "CRYPTO_ASYM_KEY_PAIR", "CRYPTO_DATA" or "CRYPTO_SEED" and check for default values.
     ///                    
     /// </summary>
-    public class CRYPTO_OBJECT_TYPE_ENUM : ARObjectBase {
+    public partial class CRYPTO_OBJECT_TYPE_ENUM : ARObjectBase {
         /// <summary>
         /// Gets or sets the value of the enumeration.
         /// </summary>
@@ -252,7 +253,7 @@ namespace ValreRex.ASLL {
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
-        internal override unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
             int nXmlLength = 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 23 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)nXmlLength);
             sbXml.__n34ba19e9bfdbd1b774bd8080('<');
@@ -281,11 +282,11 @@ namespace ValreRex.ASLL {
         /// </summary>
         public static CRYPTO_OBJECT_TYPE_ENUM FromXml(string sXml) {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff q = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CRYPTO-OBJECT-TYPE-ENUM", false)) {
+            using (global::Native.XmlStreamScanner q = new global::Native.XmlStreamScanner(sXml, "CRYPTO-OBJECT-TYPE-ENUM", false)) {
                 return nwy(q, out bool _);
             }
         }
-        internal static unsafe CRYPTO_OBJECT_TYPE_ENUM nwy(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+        internal static unsafe CRYPTO_OBJECT_TYPE_ENUM nwy(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             CRYPTO_OBJECT_TYPE_ENUM tRefOutput = new CRYPTO_OBJECT_TYPE_ENUM() ;
             bool bUsedS = false;
             bool bUsedT = false;
@@ -345,7 +346,7 @@ namespace ValreRex.ASLL {
     ///                            None.
     ///                    
     /// </summary>
-    public class CRYPTO_SERVICE_KEY_GENERATION_ENUM : ARObjectBase {
+    public partial class CRYPTO_SERVICE_KEY_GENERATION_ENUM : ARObjectBase {
         /// <summary>
         /// Gets or sets the value of the enumeration.
         /// </summary>
@@ -362,7 +363,7 @@ namespace ValreRex.ASLL {
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
-        internal override unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
             int nXmlLength = 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 34 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)nXmlLength);
             sbXml.__n34ba19e9bfdbd1b774bd8080('<');
@@ -391,11 +392,11 @@ namespace ValreRex.ASLL {
         /// </summary>
         public static CRYPTO_SERVICE_KEY_GENERATION_ENUM FromXml(string sXml) {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff q = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CRYPTO-SERVICE-KEY-GENERATION-ENUM", false)) {
+            using (global::Native.XmlStreamScanner q = new global::Native.XmlStreamScanner(sXml, "CRYPTO-SERVICE-KEY-GENERATION-ENUM", false)) {
                 return nwz(q, out bool _);
             }
         }
-        internal static unsafe CRYPTO_SERVICE_KEY_GENERATION_ENUM nwz(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+        internal static unsafe CRYPTO_SERVICE_KEY_GENERATION_ENUM nwz(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             CRYPTO_SERVICE_KEY_GENERATION_ENUM tRefOutput = new CRYPTO_SERVICE_KEY_GENERATION_ENUM() ;
             bool bUsedS = false;
             bool bUsedT = false;
@@ -456,7 +457,7 @@ namespace ValreRex.ASLL {
     ///                            None.
     ///                    
     /// </summary>
-    public class CS_TRANSFORMER_ERROR_REACTION_ENUM : ARObjectBase {
+    public partial class CS_TRANSFORMER_ERROR_REACTION_ENUM : ARObjectBase {
         /// <summary>
         /// Gets or sets the value of the enumeration.
         /// </summary>
@@ -473,7 +474,7 @@ namespace ValreRex.ASLL {
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
-        internal override unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
             int nXmlLength = 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 34 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)nXmlLength);
             sbXml.__n34ba19e9bfdbd1b774bd8080('<');
@@ -502,11 +503,11 @@ namespace ValreRex.ASLL {
         /// </summary>
         public static CS_TRANSFORMER_ERROR_REACTION_ENUM FromXml(string sXml) {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff q = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CS-TRANSFORMER-ERROR-REACTION-ENUM", false)) {
+            using (global::Native.XmlStreamScanner q = new global::Native.XmlStreamScanner(sXml, "CS-TRANSFORMER-ERROR-REACTION-ENUM", false)) {
                 return nxa(q, out bool _);
             }
         }
-        internal static unsafe CS_TRANSFORMER_ERROR_REACTION_ENUM nxa(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+        internal static unsafe CS_TRANSFORMER_ERROR_REACTION_ENUM nxa(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             CS_TRANSFORMER_ERROR_REACTION_ENUM tRefOutput = new CS_TRANSFORMER_ERROR_REACTION_ENUM() ;
             bool bUsedS = false;
             bool bUsedT = false;

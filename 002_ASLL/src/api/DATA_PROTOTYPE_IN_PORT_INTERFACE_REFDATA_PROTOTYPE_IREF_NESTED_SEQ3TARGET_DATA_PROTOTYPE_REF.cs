@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4993;
 using System;
 
 namespace ValreRex.ASLL
 {
-    public class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3TARGET_DATA_PROTOTYPE_REF : ARRefBase
+    public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3TARGET_DATA_PROTOTYPE_REF : ARRefBase
     {
         protected DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -22,7 +23,7 @@ namespace ValreRex.ASLL
             this.WriteXmlBody(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override unsafe void WriteXmlBody(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void WriteXmlBody(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int lenBeforeValue = 5 + sTag.Length + 8 + 44 + 5+(m_S == null ? 0 : m_S.Length) * 8 + 5+(m_T == null ? 0 : m_T.Length) * 8 + 8+(m_BASE == null ? 0 : m_BASE.Length) * 8 + 19+(m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length) * 8 + 9+(m_INDEX == null ? 0 : m_INDEX.Length) * 8 + 92 + 12;
             sbXml.EnsureCapacity((uint)lenBeforeValue);
@@ -74,13 +75,13 @@ namespace ValreRex.ASLL
         public static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3TARGET_DATA_PROTOTYPE_REF FromXml(string sXml)
         {
             RuntimeCheck.Verify();
-            using (XmlParser.Scanner sParser = new XmlParser.Scanner(sXml, "TARGET-DATA-PROTOTYPE-REF", false))
+            using (global::Native.XmlStreamScanner sParser = new global::Native.XmlStreamScanner(sXml, "TARGET-DATA-PROTOTYPE-REF", false))
             {
                 bool bScanEndTag;
                 return ParseElement(sParser, out bScanEndTag);
             }
         }
-        internal static unsafe DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3TARGET_DATA_PROTOTYPE_REF ParseElement(XmlParser.Scanner s, out bool bScanEndTag)
+        internal static unsafe DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3TARGET_DATA_PROTOTYPE_REF ParseElement(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3TARGET_DATA_PROTOTYPE_REF result = new DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3TARGET_DATA_PROTOTYPE_REF();
             bool hasDest = false;

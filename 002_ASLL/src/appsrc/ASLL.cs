@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4997;
 using System.Text;
 
 namespace ValreRex.ASLL
@@ -16,7 +17,7 @@ namespace ValreRex.ASLL
             sbXml.AppendLine();
         }
 
-        internal override void ToXmlCore(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlCore(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int __MI_n = 5
                         + sTag.Length
@@ -83,10 +84,10 @@ namespace ValreRex.ASLL
 
         public static TD_EVENT_SWC_INTERNAL_BEHAVIORVARIABLE_ACCESS_REF FromXml(string sXml)
         {
-            using (ValreRex.Xml.Helper.XmlScan S = new ValreRex.Xml.Helper.XmlScan(sXml, "VARIABLE-ACCESS-REF", false)) { bool __MI_Dummy; return FromXmlCore(S, out __MI_Dummy); }
+            using (global::Native.XmlStreamScanner S = new global::Native.XmlStreamScanner(sXml, "VARIABLE-ACCESS-REF", false)) { bool __MI_Dummy; return FromXmlCore(S, out __MI_Dummy); }
         }
 
-        unsafe internal static TD_EVENT_SWC_INTERNAL_BEHAVIORVARIABLE_ACCESS_REF FromXmlCore(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+        unsafe internal static TD_EVENT_SWC_INTERNAL_BEHAVIORVARIABLE_ACCESS_REF FromXmlCore(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             TD_EVENT_SWC_INTERNAL_BEHAVIORVARIABLE_ACCESS_REF __MI_10 = new TD_EVENT_SWC_INTERNAL_BEHAVIORVARIABLE_ACCESS_REF();
             bool __MI_v77 = false;

@@ -1,6 +1,8 @@
+using XmlFastScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5006;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-public class TD_EVENT_SERVICE_INSTANCE_METHODMETHOD_REF : ARRefBase {
+public partial class TD_EVENT_SERVICE_INSTANCE_METHODMETHOD_REF : ARRefBase {
 protected CLIENT_SERVER_OPERATION__SUBTYPES_ENUM m_DEST;
 protected string m_Value;
 public CLIENT_SERVER_OPERATION__SUBTYPES_ENUM DEST {
@@ -23,7 +25,7 @@ __n2db1beb22c24b1d2b270bcc3(sbXml,sTag,sType);
 sbXml.Append('\r','\n');
 }
 
-internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,string sTag,string sType) {
+internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,string sTag,string sType) {
 int i4=5+sTag.Length+8+23+5+(m_S!=null?m_S.Length*8:0)+
   5+(m_T!=null?m_T.Length*8:0)+8+(m_BASE!=null?m_BASE.Length*8:0)+
   19+(m_BLUEPRINT_VALUE!=null?m_BLUEPRINT_VALUE.Length*8:0)+9+

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F5021;
 using System;
 using ValreRex.Xml.Helper;
 using msc = XmlParsing;
 namespace ValreRex.ASLL
 {
-  public class GENERIC_MODEL_REFERENCE : ARObjectBase 
+  public partial class GENERIC_MODEL_REFERENCE : ARObjectBase 
   {
     protected string m_BASE;
 
@@ -54,7 +55,7 @@ namespace ValreRex.ASLL
       sbXml.WriteLine();
     }
 
-    internal override void InternalToXmlСontents(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void InternalToXmlСontents(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       int zz = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 8 + (m_DEST != null ? m_DEST.Length * 8 : 0) + 23 + 12;  
       sbXml.EnsureCapacity((uint)zz);
@@ -103,7 +104,7 @@ namespace ValreRex.ASLL
     public static GENERIC_MODEL_REFERENCE FromXml(string sXml)
     {
       Runtime.Guard.Verify();
-      using(msc.XmlScanner s = new msc.XmlScanner(sXml, "GENERIC-MODEL-REFERENCE", false))
+      using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "GENERIC-MODEL-REFERENCE", false))
       {
         bool bScanEndTag;
         return ParseXml(s, out bScanEndTag);
@@ -111,7 +112,7 @@ namespace ValreRex.ASLL
     }
 
     // parse the given XML
-    internal static unsafe GENERIC_MODEL_REFERENCE ParseXml(msc.XmlScanner s, out bool bScanEndTag)
+    internal static unsafe GENERIC_MODEL_REFERENCE ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       GENERIC_MODEL_REFERENCE objRet = new GENERIC_MODEL_REFERENCE();
 

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F5022;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using msc = XmlParsing;
 namespace ValreRex.ASLL
 {
-  public class GENERIC_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS 
+  public partial class GENERIC_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS 
   {
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT; 
 
@@ -54,7 +55,7 @@ namespace ValreRex.ASLL
     public static GENERIC_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS FromXml(string sXml)
     {
       Runtime.Guard.Verify();
-      using(msc.XmlScanner s = new msc.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+      using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
       {
         bool bScanEndTag;
         return ParseXml(s, out bScanEndTag);
@@ -62,7 +63,7 @@ namespace ValreRex.ASLL
     }
 
     // parse the given XML
-    internal static unsafe GENERIC_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS ParseXml(msc.XmlScanner s, out bool bScanEndTag)
+    internal static unsafe GENERIC_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       GENERIC_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS objRet = new GENERIC_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS();
 

@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F5024;
 namespace ValreRex.ASLL
 {
 	/**<summary>ARXML-Element MODE-SWITCH-SENDER-COM-SPEC</summary>*/
-	public class MODE_SWITCH_SENDER_COM_SPEC:ARObjectBase
+	public partial class MODE_SWITCH_SENDER_COM_SPEC:ARObjectBase
 	{
 		//  ENHANCED-MODE-API
 		protected BOOLEAN m_ENHANCED_MODE_API;
@@ -76,7 +77,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\n');
 		}
 
-		internal override void ToXmlHelper(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
+		internal void ToXmlHelper(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
 		{
 			int nEstimatedSize=5+sTag.Length+5
 				+(m_S!=null?m_S.Length*8:0)+5
@@ -127,8 +128,8 @@ namespace ValreRex.ASLL
 
 		public static MODE_SWITCH_SENDER_COM_SPEC FromXml(string sXml)
 		{
-			using(ValreRex.Xml.Helper.XmlScanner s=
-				new ValreRex.Xml.Helper.XmlScanner(sXml,"MODE-SWITCH-SENDER-COM-SPEC",false))
+			using(global::Native.XmlStreamScanner s=
+				new global::Native.XmlStreamScanner(sXml,"MODE-SWITCH-SENDER-COM-SPEC",false))
 			{
 				bool bScanEndTag;
 				return(FromXml(s,out bScanEndTag));
@@ -136,7 +137,7 @@ namespace ValreRex.ASLL
 		}
 
 		internal static MODE_SWITCH_SENDER_COM_SPEC FromXml(
-			ValreRex.Xml.Helper.XmlScanner s,out bool bScanEndTag)
+			global::Native.XmlStreamScanner s,out bool bScanEndTag)
 		{
 			MODE_SWITCH_SENDER_COM_SPEC o=new MODE_SWITCH_SENDER_COM_SPEC();
 

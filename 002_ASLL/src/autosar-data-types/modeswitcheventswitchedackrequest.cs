@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F5025;
 namespace ValreRex.ASLL
 {
 	/**<summary>ARXML-Element SHORT-NAME-FRAGMENTS of MODE-SWITCHED-ACK-EVENT</summary>*/
-	public class MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS
+	public partial class MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS
 	{
 		//  SHORT-NAME-FRAGMENT
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -54,7 +55,7 @@ namespace ValreRex.ASLL
 
 		public static MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			using(ValreRex.Xml.Helper.XmlScanner s=new ValreRex.Xml.Helper.XmlScanner(
+			using(global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(
 				sXml,"SHORT-NAME-FRAGMENTS",false))
 			{
 				bool bScanEndTag;
@@ -63,7 +64,7 @@ namespace ValreRex.ASLL
 		}
 
 		internal static MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS FromXml(
-			ValreRex.Xml.Helper.XmlScanner s,out bool bScanEndTag)
+			global::Native.XmlStreamScanner s,out bool bScanEndTag)
 		{
 			MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS o=
 				new MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS();

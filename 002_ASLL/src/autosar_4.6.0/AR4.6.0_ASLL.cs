@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5026;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class EOC_EXECUTABLE_ENTITY_REF : ARIdentifiable
+    public partial class EOC_EXECUTABLE_ENTITY_REF : ARIdentifiable
     {
         protected EOC_EXECUTABLE_ENTITY_REFSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected EOC_EXECUTABLE_ENTITY_REFDIRECT_SUCCESSOR_REFS m_DIRECT_SUCCESSOR_REFS;
@@ -54,7 +56,7 @@ namespace ValreRex.ASLL
             ____ToXml____(sbXml,sTag,sType);
             sbXml.Write('\r','\n');
         }
-        internal override void ____ToXml____(XmlStreamWriter sbXml,string sTag,string sType)
+        internal void ____ToXml____(XmlStreamWriter sbXml,string sTag,string sType)
         {
 
             int iSize = 5                                   // <

@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5029;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox;
-using ValreRex.Abstraction.Support;
+
 using System.Runtime.CompilerServices;
 
 namespace ValreRex.ASLL
 {
-public class DO_IP_LOGIC_TESTER_ADDRESS_PROPSDO_IP_TESTER_ROUTING_ACTIVATION_REFSDO_IP_TESTER_ROUTING_ACTIVATION_REF : ARRefBase
+public partial class DO_IP_LOGIC_TESTER_ADDRESS_PROPSDO_IP_TESTER_ROUTING_ACTIVATION_REFSDO_IP_TESTER_ROUTING_ACTIVATION_REF : ARRefBase
   {
   protected DO_IP_ROUTING_ACTIVATION__SUBTYPES_ENUM m_DEST;
   protected string m_Value;
@@ -38,7 +40,7 @@ public class DO_IP_LOGIC_TESTER_ADDRESS_PROPSDO_IP_TESTER_ROUTING_ACTIVATION_REF
     sbXml.Write('\r', '\n');
     }
 
-  internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+  internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
     {
     int len = 5 + sTag.Length + 8 + 24 +
      5 + (m_S == null ? 0 : m_S.Length * 8) +

@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5030;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox;
-using ValreRex.Abstraction.Support;
+
 using System.Runtime.CompilerServices;
 
 namespace ValreRex.ASLL
 {
-public class DO_IP_LOGIC_TESTER_ADDRESS_PROPSSHORT_NAME_FRAGMENTS
+public partial class DO_IP_LOGIC_TESTER_ADDRESS_PROPSSHORT_NAME_FRAGMENTS
   {
   protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
   public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

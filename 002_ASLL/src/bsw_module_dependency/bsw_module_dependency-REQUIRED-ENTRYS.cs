@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F5043;
 namespace ValreRex.ASLL
 {
-    public class BSW_MODULE_DEPENDENCYREQUIRED_ENTRYS
+    public partial class BSW_MODULE_DEPENDENCYREQUIRED_ENTRYS
     {
 
         protected System.Collections.Generic.List<BSW_MODULE_ENTRY_REF_CONDITIONAL> m_BSW_MODULE_ENTRY_REF_CONDITIONAL;
@@ -46,13 +47,13 @@ namespace ValreRex.ASLL
         }
         public static BSW_MODULE_DEPENDENCYREQUIRED_ENTRYS FromXml(string sXml)
         {
-            using (ValreRex.Xml.Helper.XmlStreamReader reader = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "REQUIRED-ENTRYS", false))
+            using (ValreRex.global::Native.XmlStreamScanner reader = new ValreRex.global::Native.XmlStreamScanner(sXml, "REQUIRED-ENTRYS", false))
             {
                 bool scanEndTag;
                 return ValreRex.ASLL.BSW_MODULE_DEPENDENCYREQUIRED_ENTRYS.bjz(reader, out scanEndTag);
             }
         }
-        internal unsafe static ValreRex.ASLL.BSW_MODULE_DEPENDENCYREQUIRED_ENTRYS bjz(Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+        internal unsafe static ValreRex.ASLL.BSW_MODULE_DEPENDENCYREQUIRED_ENTRYS bjz(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.BSW_MODULE_DEPENDENCYREQUIRED_ENTRYS result = new ValreRex.ASLL.BSW_MODULE_DEPENDENCYREQUIRED_ENTRYS();
             bScanEndTag = true;

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F5044;
 namespace ValreRex.ASLL
 {
-    public class BSW_MODULE_DEPENDENCYSHORT_NAME_FRAGMENTS
+    public partial class BSW_MODULE_DEPENDENCYSHORT_NAME_FRAGMENTS
     {
 
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -46,13 +47,13 @@ namespace ValreRex.ASLL
         }
         public static BSW_MODULE_DEPENDENCYSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            using (ValreRex.Xml.Helper.XmlStreamReader reader = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (ValreRex.global::Native.XmlStreamScanner reader = new ValreRex.global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool scanEndTag;
                 return ValreRex.ASLL.BSW_MODULE_DEPENDENCYSHORT_NAME_FRAGMENTS.bjv(reader, out scanEndTag);
             }
         }
-        internal unsafe static ValreRex.ASLL.BSW_MODULE_DEPENDENCYSHORT_NAME_FRAGMENTS bjv(Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+        internal unsafe static ValreRex.ASLL.BSW_MODULE_DEPENDENCYSHORT_NAME_FRAGMENTS bjv(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.BSW_MODULE_DEPENDENCYSHORT_NAME_FRAGMENTS result = new ValreRex.ASLL.BSW_MODULE_DEPENDENCYSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F5045;
 namespace ValreRex.ASLL
 {
-    public class BSW_MODULE_DEPENDENCYTARGET_MODULE_REFS
+    public partial class BSW_MODULE_DEPENDENCYTARGET_MODULE_REFS
     {
 
         protected System.Collections.Generic.List<BSW_MODULE_DESCRIPTION_REF_CONDITIONAL> m_BSW_MODULE_DESCRIPTION_REF_CONDITIONAL;
@@ -46,13 +47,13 @@ namespace ValreRex.ASLL
         }
         public static BSW_MODULE_DEPENDENCYTARGET_MODULE_REFS FromXml(string sXml)
         {
-            using (ValreRex.Xml.Helper.XmlStreamReader reader = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "TARGET-MODULE-REFS", false))
+            using (ValreRex.global::Native.XmlStreamScanner reader = new ValreRex.global::Native.XmlStreamScanner(sXml, "TARGET-MODULE-REFS", false))
             {
                 bool scanEndTag;
                 return ValreRex.ASLL.BSW_MODULE_DEPENDENCYTARGET_MODULE_REFS.bjx(reader, out scanEndTag);
             }
         }
-        internal unsafe static ValreRex.ASLL.BSW_MODULE_DEPENDENCYTARGET_MODULE_REFS bjx(Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+        internal unsafe static ValreRex.ASLL.BSW_MODULE_DEPENDENCYTARGET_MODULE_REFS bjx(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.BSW_MODULE_DEPENDENCYTARGET_MODULE_REFS result = new ValreRex.ASLL.BSW_MODULE_DEPENDENCYTARGET_MODULE_REFS();
             bScanEndTag = true;

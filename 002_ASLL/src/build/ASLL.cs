@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F5046;
 namespace ValreRex.ASLL
 {
-    public class SINGLE_LANGUAGE_UNIT_NAMES : ARObjectBase
+    public partial class SINGLE_LANGUAGE_UNIT_NAMES : ARObjectBase
     {
         protected System.Collections.Generic.List<object> m_Choice;
         public System.Collections.Generic.List<object> Choice
@@ -18,13 +19,13 @@ namespace ValreRex.ASLL
 
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            ValreRex.ASLL.d.h.oop.__n27e57941036901c1dd22e0d4();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this.__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 26 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((System.UInt32)capacity);
@@ -51,10 +52,10 @@ namespace ValreRex.ASLL
                 {
                     ValreRex.ASLL.SUPSCRIPT sup = item as ValreRex.ASLL.SUPSCRIPT;
                     if (sup != null)
-                        sup.__n2db1beb22c24b1d2b270bcc3(sbXml, "SUP", "SUPSCRIPT");
+                        sup.ToXmlx(sbXml, "SUP", "SUPSCRIPT");
                     ValreRex.ASLL.SUBSCRIPT sub = item as ValreRex.ASLL.SUBSCRIPT;
                     if (sub != null)
-                        sub.__n2db1beb22c24b1d2b270bcc3(sbXml, "SUB", "SUBSCRIPT");
+                        sub.ToXmlx(sbXml, "SUB", "SUBSCRIPT");
                     if (item is ValreRex.Xml.Helper.XString)
                     {
                         ValreRex.Xml.Helper.XString text = (ValreRex.Xml.Helper.XString)item;
@@ -68,8 +69,8 @@ namespace ValreRex.ASLL
 
         public static ValreRex.ASLL.SINGLE_LANGUAGE_UNIT_NAMES FromXml(string sXml)
         {
-            ValreRex.ASLL.d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SINGLE-LANGUAGE-UNIT-NAMES", false))
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SINGLE-LANGUAGE-UNIT-NAMES", false))
             {
                 System.Boolean scanEndTag;
                 return ValreRex.ASLL.SINGLE_LANGUAGE_UNIT_NAMES.llj(scanner, out scanEndTag);
@@ -77,7 +78,7 @@ namespace ValreRex.ASLL
         }
 
 
-        internal static unsafe ValreRex.ASLL.SINGLE_LANGUAGE_UNIT_NAMES llj(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out System.Boolean bScanEndTag)
+        internal static unsafe ValreRex.ASLL.SINGLE_LANGUAGE_UNIT_NAMES llj(global::Native.XmlStreamScanner s, out System.Boolean bScanEndTag)
         {
             ValreRex.ASLL.SINGLE_LANGUAGE_UNIT_NAMES result = new ValreRex.ASLL.SINGLE_LANGUAGE_UNIT_NAMES();
             System.Boolean hasS = false, hasT = false;
@@ -232,7 +233,7 @@ namespace ValreRex.ASLL
     }
 
 
-    public class SL_PARAGRAPHTRACE_REF : ARRefBase
+    public partial class SL_PARAGRAPHTRACE_REF : ARRefBase
     {
         protected ValreRex.ASLL.TRACEABLE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -262,13 +263,13 @@ namespace ValreRex.ASLL
 
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            ValreRex.ASLL.d.h.oop.__n27e57941036901c1dd22e0d4();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this.__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 8 + 33 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0) + 21 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((System.UInt32)capacity);
@@ -319,8 +320,8 @@ namespace ValreRex.ASLL
 
         public static ValreRex.ASLL.SL_PARAGRAPHTRACE_REF FromXml(string sXml)
         {
-            ValreRex.ASLL.d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "TRACE-REF", false))
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "TRACE-REF", false))
             {
                 System.Boolean scanEndTag;
                 return ValreRex.ASLL.SL_PARAGRAPHTRACE_REF.llk(scanner, out scanEndTag);
@@ -328,7 +329,7 @@ namespace ValreRex.ASLL
         }
 
 
-        internal static unsafe ValreRex.ASLL.SL_PARAGRAPHTRACE_REF llk(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out System.Boolean bScanEndTag)
+        internal static unsafe ValreRex.ASLL.SL_PARAGRAPHTRACE_REF llk(global::Native.XmlStreamScanner s, out System.Boolean bScanEndTag)
         {
             ValreRex.ASLL.SL_PARAGRAPHTRACE_REF result = new ValreRex.ASLL.SL_PARAGRAPHTRACE_REF();
             System.Boolean hasDest = false, hasS = false, hasT = false, hasBase = false, hasBlueprintValue = false, hasIndex = false;

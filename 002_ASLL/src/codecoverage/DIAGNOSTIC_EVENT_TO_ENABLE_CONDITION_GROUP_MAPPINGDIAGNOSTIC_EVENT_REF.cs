@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F5057;
 using ValreRex.Xml.Helper;
 using System.Xml.Serialization;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 namespace ValreRex.ASLL
 {
 	public class
@@ -25,7 +26,7 @@ namespace ValreRex.ASLL
 			__n2db1beb22c24b1d2b270bcc3(sbXml,sTag,sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,string sTag,string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,string sTag,string sType)
 		{
 			sbXml.__n25847212264bcb4a2fbc2383((uint)(5+sTag.Length+(8+16)+(5+(m_S!=null?m_S.Length:0)*8)+(5+(m_T!=null?m_T.Length:0)*8)+(8+(m_BASE!=null?m_BASE.Length:0)*8)+(19+(m_BLUEPRINT_VALUE!=null?
 			    m_BLUEPRINT_VALUE.Length:0)*8)+(9+(m_INDEX!=null?m_INDEX.Length:0)*8)+(70+12)));
@@ -76,16 +77,16 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGDIAGNOSTIC_EVENT_REF FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,"DIAGNOSTIC-EVENT-REF",false)){
+			using(global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml,"DIAGNOSTIC-EVENT-REF",false)){
 				bool bScanEndTag;
 				return ecp(scanner,out bScanEndTag);
 			}
 		}
-		private static unsafe ushort* Pos(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s)
+		private static unsafe ushort* Pos(global::Native.XmlStreamScanner s)
 		{
 			return (ushort*)(void*)s.__nc02178d24f5ed778c06f45b1 + s.__nfbf985a0b409cfd823ca7453;
 		}
-		internal static unsafe DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGDIAGNOSTIC_EVENT_REF ecp(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,out bool bScanEndTag)
+		internal static unsafe DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGDIAGNOSTIC_EVENT_REF ecp(global::Native.XmlStreamScanner s,out bool bScanEndTag)
 		{
 			DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGDIAGNOSTIC_EVENT_REF result
 				= new DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGDIAGNOSTIC_EVENT_REF();

@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F5058;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using System.Xml.Serialization;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 
 namespace ValreRex.ASLL
 {
@@ -39,16 +40,16 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,"SHORT-NAME-FRAGMENTS",false)){
+			using(global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml,"SHORT-NAME-FRAGMENTS",false)){
 				bool bScanEndTag;
 				return eco(scanner,out bScanEndTag);
 			}
 		}
-		private static unsafe ushort* Pos(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s)
+		private static unsafe ushort* Pos(global::Native.XmlStreamScanner s)
 		{
 			return (ushort*)(void*)s.__nc02178d24f5ed778c06f45b1 + s.__nfbf985a0b409cfd823ca7453;
 		}
-		internal static unsafe DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGSHORT_NAME_FRAGMENTS eco(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,out bool bScanEndTag)
+		internal static unsafe DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGSHORT_NAME_FRAGMENTS eco(global::Native.XmlStreamScanner s,out bool bScanEndTag)
 		{
 			DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGSHORT_NAME_FRAGMENTS result
 				= new DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGSHORT_NAME_FRAGMENTS();

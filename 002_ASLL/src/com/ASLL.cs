@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5066;
 namespace ValreRex.ASLL
 {
 	using System.Collections.Generic;
 	using ValreRex.Xml.Helper;
 
-	public class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGEVENT_GROUP_REFS
+	public partial class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGEVENT_GROUP_REFS
 	{
 		protected List<CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGEVENT_GROUP_REFSEVENT_GROUP_REF> m_EVENT_GROUP_REF;
 
@@ -150,7 +152,7 @@ namespace ValreRex.ASLL
 			sbXml.Write(new char[2] { '\r', '\n' });
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			uint n = 5U + (uint)sTag.Length + 8U + 13U + 5U + ((this.m_S != null) ? ((uint)(this.m_S.Length * 2) * 4U) : 0) + 5U + ((this.m_T != null) ? ((uint)(this.m_T.Length * 2) * 4U) : 0) + 8U + ((this.m_BASE != null) ? ((uint)(this.m_BASE.Length * 2) * 4U) : 0) + 19U + ((this.m_BLUEPRINT_VALUE != null) ? ((uint)(this.m_BLUEPRINT_VALUE.Length * 2) * 4U) : 0) + 9U + ((this.m_INDEX != null) ? ((uint)(this.m_INDEX.Length * 2) * 4U) : 0) + 72U + 12U;
 			sbXml.CheckAdd(n);
@@ -332,7 +334,7 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	public class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGEVENT_HANDLER_REFS
+	public partial class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGEVENT_HANDLER_REFS
 	{
 		protected List<CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGEVENT_HANDLER_REFSEVENT_HANDLER_REF> m_EVENT_HANDLER_REF;
 

@@ -1,3 +1,5 @@
+using ASLLScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5073;
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
 	using System.Xml.Serialization;
 
 
-	public class RPT_IMPL_POLICY : ARObjectBase
+	public partial class RPT_IMPL_POLICY : ARObjectBase
 	{
 		protected RPT_ENABLER_IMPL_TYPE_ENUM m_RPT_ENABLER_IMPL_TYPE;
 		public RPT_ENABLER_IMPL_TYPE_ENUM RPT_ENABLER_IMPL_TYPE
@@ -44,7 +46,7 @@ namespace ValreRex.ASLL
 			sbXml.AppendLine();
 		}
 
-		internal override void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int __iBufferLength = 
 				5 + sTag.Length + 
@@ -217,7 +219,7 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	public class RPT_PROFILESHORT_NAME_FRAGMENTS
+	public partial class RPT_PROFILESHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

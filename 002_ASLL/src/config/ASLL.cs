@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5079;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -40,7 +42,7 @@ namespace ValreRex.ASLL
             sbXml.AppendChar('\r', '\n');
         }
 
-        internal override void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int num = (5 + sTag.Length) + 8 + 0x13 + 5 + (!((this.m_S == null)) ? (this.m_S.Length * 8) : 0) + 5 + (!((this.m_T == null)) ? (this.m_T.Length * 8) : 0) + 8 + (!((this.m_BASE == null)) ? (this.m_BASE.Length * 8) : 0) + 0x13 + (!((this.m_BLUEPRINT_VALUE == null)) ? (this.m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + (!((this.m_INDEX == null)) ? (this.m_INDEX.Length * 8) : 0) + 0x44 + 12;
             sbXml.EnsureRemainingCharSpace((uint)num);
@@ -250,7 +252,7 @@ namespace ValreRex.ASLL
 }
 namespace ValreRex.ASLL
 {
-    public class SOCKET_CONNECTION_IPDU_IDENTIFIERROUTING_GROUP_REFS
+    public partial class SOCKET_CONNECTION_IPDU_IDENTIFIERROUTING_GROUP_REFS
     {
         protected System.Collections.Generic.List<SOCKET_CONNECTION_IPDU_IDENTIFIERROUTING_GROUP_REFSROUTING_GROUP_REF> m_ROUTING_GROUP_REF;
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5083;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -10,7 +11,7 @@ namespace ValreRex.ASLL
 
 	#region Classes
 
-	public class DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASSSHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASSSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -58,13 +59,13 @@ namespace ValreRex.ASLL
 
 		public static DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASSSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			using (ValreRex.Xml.Helper.XmlScanner xmlScanner = new ValreRex.Xml.Helper.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner xmlScanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				return FromXmlInternal(xmlScanner, out bool s2);
 			}
 		}
 
-		internal static unsafe DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASSSHORT_NAME_FRAGMENTS FromXmlInternal(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASSSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASSSHORT_NAME_FRAGMENTS diagnostic_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASSSHORT_NAME_FRAGMENTS = new DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASSSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;
@@ -132,7 +133,7 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	public class DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASSACCESS_PERMISSION_REF : ARRefBase
+	public partial class DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASSACCESS_PERMISSION_REF : ARRefBase
 	{
 		protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
 
@@ -172,7 +173,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length + 8 + 28 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 72 + 12;
 			sbXml.EnsureFreeCapacity((uint)capacity);
@@ -228,13 +229,13 @@ namespace ValreRex.ASLL
 
 		public static DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASSACCESS_PERMISSION_REF FromXml(string sXml)
 		{
-			using (ValreRex.Xml.Helper.XmlScanner xmlScanner = new ValreRex.Xml.Helper.XmlScanner(sXml, "ACCESS-PERMISSION-REF", false))
+			using (global::Native.XmlStreamScanner xmlScanner = new global::Native.XmlStreamScanner(sXml, "ACCESS-PERMISSION-REF", false))
 			{
 				return FromXmlInternal(xmlScanner, out bool s6);
 			}
 		}
 
-		internal static unsafe DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASSACCESS_PERMISSION_REF FromXmlInternal(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASSACCESS_PERMISSION_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASSACCESS_PERMISSION_REF diagnostic_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASSACCESS_PERMISSION_REF = new DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASSACCESS_PERMISSION_REF();
 			bool flag = false;

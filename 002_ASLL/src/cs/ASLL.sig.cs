@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5085;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -40,7 +42,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
         
-        internal override void ToXml_X(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_X(XmlStreamWriter sbXml, string sTag, string sType)
         {
             
             uint uiSize = 

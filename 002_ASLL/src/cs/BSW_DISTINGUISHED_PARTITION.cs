@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5096;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -124,7 +126,7 @@ namespace ValreRex.ASLL{
     }
   }
 
-  public class BSW_DISTINGUISHED_PARTITION : ARReferrable
+  public partial class BSW_DISTINGUISHED_PARTITION : ARReferrable
   {
     protected BSW_DISTINGUISHED_PARTITIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected VARIATION_POINT m_VARIATION_POINT;
@@ -144,7 +146,7 @@ namespace ValreRex.ASLL{
       WriteXml(sbXml, sTag, sType);
       sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
     }
-    internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       Int32 i =
           5

@@ -1,3 +1,5 @@
+using XmlScanString = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5099;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -79,7 +81,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void WriteXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int sieve = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 29 + 12;
             sbXml.SetSieve((UInt32)sieve);

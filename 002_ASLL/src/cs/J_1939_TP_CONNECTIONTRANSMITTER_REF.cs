@@ -1,10 +1,12 @@
+using ASLLXmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5100;
 using ValreRex.Xml.Helper;
 using System;
 using c = ValreRex.ASLL.Contents;
 using d = ValreRex.DevTools;
 namespace ValreRex.ASLL
 {
-	public class J_1939_TP_CONNECTIONTRANSMITTER_REF: ARRefBase
+	public partial class J_1939_TP_CONNECTIONTRANSMITTER_REF: ARRefBase
 	{
 		protected J_1939_TP_NODE__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -23,7 +25,7 @@ namespace ValreRex.ASLL
 		{
 			d.DevProcess.Profile(); __ToXmlStart(sbXml, sTag, sType); sbXml.Add('\r', '\n');
 		}
-		internal override void __ToXmlStart(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXmlStart(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			// Precalculate to decrease the space on ReAllocation
 			int iSizeHint = 5 + sTag.Length +

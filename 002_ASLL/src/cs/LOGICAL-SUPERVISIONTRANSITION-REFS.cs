@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F5101;
 namespace ValreRex.ASLL
 {
-    public class LOGICAL_SUPERVISIONTRANSITION_REFS
+    public partial class LOGICAL_SUPERVISIONTRANSITION_REFS
     {
         protected System.Collections.Generic.List<LOGICAL_SUPERVISIONTRANSITION_REFSTRANSITION_REF> m_TRANSITION_REF;
 
@@ -39,13 +40,13 @@ namespace ValreRex.ASLL
         public static LOGICAL_SUPERVISIONTRANSITION_REFS FromXml(string sXml)
         {
             System.Diagnostics.Debug.Assert((!string.IsNullOrEmpty(sXml)), "Invalid parameter.");
-            using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "TRANSITION-REFS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TRANSITION-REFS", false))
             {
                 bool bScanFollowingEndTag;
                 return FromXml(s, out bScanFollowingEndTag);
             }
         }
-        internal static LOGICAL_SUPERVISIONTRANSITION_REFS FromXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal static LOGICAL_SUPERVISIONTRANSITION_REFS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             System.Diagnostics.Debug.Assert((s != null), "Invalid parameter.");
             unsafe

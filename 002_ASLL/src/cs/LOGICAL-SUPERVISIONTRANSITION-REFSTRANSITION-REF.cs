@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5102;
 namespace ValreRex.ASLL
 {
     public class LOGICAL_SUPERVISIONTRANSITION_REFSTRANSITION_REF : ARRefBase
@@ -23,7 +24,7 @@ namespace ValreRex.ASLL
             this.ToXmlInternal(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             System.Diagnostics.Debug.Assert((sbXml != null), "Invalid parameter.");
             System.Diagnostics.Debug.Assert((!string.IsNullOrEmpty(sType)), "Invalid parameter.");
@@ -84,13 +85,13 @@ namespace ValreRex.ASLL
         public static LOGICAL_SUPERVISIONTRANSITION_REFSTRANSITION_REF FromXml(string sXml)
         {
             System.Diagnostics.Debug.Assert((!string.IsNullOrEmpty(sXml)), "Invalid parameter.");
-            using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "TRANSITION-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TRANSITION-REF", false))
             {
                 bool bScanFollowingEndTag;
                 return FromXml(s, out bScanFollowingEndTag);
             }
         }
-        internal static LOGICAL_SUPERVISIONTRANSITION_REFSTRANSITION_REF FromXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal static LOGICAL_SUPERVISIONTRANSITION_REFSTRANSITION_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             System.Diagnostics.Debug.Assert((s != null), "Invalid parameter.");
             unsafe

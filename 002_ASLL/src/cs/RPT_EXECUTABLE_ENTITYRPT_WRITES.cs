@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5103;
 using System.Collections.Generic;
 using ValreRex;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class RPT_EXECUTABLE_ENTITYRPT_WRITES
+	public partial class RPT_EXECUTABLE_ENTITYRPT_WRITES
 	{
 		protected List<ROLE_BASED_MC_DATA_ASSIGNMENT> m_ROLE_BASED_MC_DATA_ASSIGNMENT;
 		public List<ROLE_BASED_MC_DATA_ASSIGNMENT> ROLE_BASED_MC_DATA_ASSIGNMENT { get { return m_ROLE_BASED_MC_DATA_ASSIGNMENT; } set { m_ROLE_BASED_MC_DATA_ASSIGNMENT = value; } }

@@ -1,9 +1,11 @@
+using XmlScanInstance = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5104;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class RUNNABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS
+    public partial class RUNNABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS
     {
         #region Member Vars
         protected List<RUNNABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFSCAN_ENTER_EXCLUSIVE_AREA_REF> m_CAN_ENTER_EXCLUSIVE_AREA_REF;

@@ -1,9 +1,11 @@
+using XmlScanInstance = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5105;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
   // ARXmlRefs
-  public class RUNNABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFSEXCLUSIVE_AREA_NESTING_ORDER_REF : ARRefBase
+  public partial class RUNNABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFSEXCLUSIVE_AREA_NESTING_ORDER_REF : ARRefBase
   {
 		#region Member Vars
     protected EXCLUSIVE_AREA_NESTING_ORDER__SUBTYPES_ENUM m_DEST;
@@ -36,7 +38,7 @@ namespace ValreRex.ASLL
 
       DevToolsPlus.Xml.ExitMethod();
     }
-    internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
     {
       sbXml.EnsureCapacity((uint)(5 + sTag.Length // <Tag>
   			  + 8 + 28 + (5 + (m_S != null ? m_S.Length * 8 : 0))

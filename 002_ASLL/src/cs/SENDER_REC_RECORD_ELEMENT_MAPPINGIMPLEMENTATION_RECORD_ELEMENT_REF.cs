@@ -1,7 +1,9 @@
+using XmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5106;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Parsing;
-using ValreRex.ASLL.Licensing;
+
+
 using ValreRex.ASLL.Enums;
 
 namespace ValreRex.ASLL
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			sbXml.EnsureCapacity((uint)(5 + sTag.Length + 8 + 32 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 66 + 12));
 			sbXml.Append('<');

@@ -1,17 +1,19 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5115;
 using System;
 using System.Collections.Generic;
 
 
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Linq;
-using ValreRex.CrossCutting;
+
+
 using ValreRex.ASLL;
 
 
 
 namespace ValreRex.ASLL
 {
-public class ECUC_CHOICE_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES
+public partial class ECUC_CHOICE_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES
 {
 	protected List<ECUC_MULTIPLICITY_CONFIGURATION_CLASS > m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS;
 
@@ -25,7 +27,7 @@ public class ECUC_CHOICE_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES
 	
 	public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
 	{
-		ValreRex.DevTools.ToolInfo.fFill();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 		this.fToXml(sbXml, sTag);
 		sbXml.fAppendSafe('\r', '\n');
@@ -57,7 +59,7 @@ public class ECUC_CHOICE_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES
 	
 	public static ECUC_CHOICE_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES FromXml(string sXml)
 	{
-		ValreRex.DevTools.ToolInfo.fFill();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		
   		using (var fs = new XmlScan(sXml, "MULTIPLICITY-CONFIG-CLASSES", false))
 		{

@@ -1,3 +1,5 @@
+using XmlIScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5120;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
  
@@ -78,7 +80,7 @@ public class REST_SERVICE_INTERFACE: ARATPBluePrint {
       ToXml(sbXml, sTag, sType, true);
       sbXml.Write("\r\n");
     }
-    internal override void ToXml(XmlStreamWriter sbXml, string sTag, string sType, bool bRoot) 
+    internal void ToXml(XmlStreamWriter sbXml, string sTag, string sType, bool bRoot) 
     {
       int iCap = 
                  5 + sTag.Length + 

@@ -1,5 +1,6 @@
+using ValreRex.Xml.Dialects.F5134;
 namespace ValreRex.ASLL {
-	public class ECUC_MULTILINE_STRING_PARAM_DEFSHORT_NAME_FRAGMENTS {
+	public partial class ECUC_MULTILINE_STRING_PARAM_DEFSHORT_NAME_FRAGMENTS {
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {
 			get { return m_SHORT_NAME_FRAGMENT; }
@@ -39,13 +40,13 @@ namespace ValreRex.ASLL {
 
 		public static ECUC_MULTILINE_STRING_PARAM_DEFSHORT_NAME_FRAGMENTS FromXml(string sXml) {
 			RuntimeGuard.Check();
-			using (ValreRex.Xml.Helper.XmlScanReader sr = new ValreRex.Xml.Helper.XmlScanReader(sXml, "SHORT-NAME-FRAGMENTS", false)) {
+			using (global::Native.XmlStreamScanner sr = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
 				bool bScanEndTag;
 				return AdditionalCode_2(sr, out bScanEndTag);
 			}
 		}
 
-		internal static ECUC_MULTILINE_STRING_PARAM_DEFSHORT_NAME_FRAGMENTS AdditionalCode_2(ValreRex.Xml.Helper.XmlScanReader sr, out bool bScanEndTag) {
+		internal static ECUC_MULTILINE_STRING_PARAM_DEFSHORT_NAME_FRAGMENTS AdditionalCode_2(global::Native.XmlStreamScanner sr, out bool bScanEndTag) {
 			ECUC_MULTILINE_STRING_PARAM_DEFSHORT_NAME_FRAGMENTS oRet = new ECUC_MULTILINE_STRING_PARAM_DEFSHORT_NAME_FRAGMENTS();
 
 // --- begin additional code ---
@@ -114,7 +115,7 @@ namespace ValreRex.ASLL {
 
 
 
-	public class ECUC_MULTILINE_STRING_PARAM_DEFRELATED_TRACE_ITEM_REF : ARRefBase {
+	public partial class ECUC_MULTILINE_STRING_PARAM_DEFRELATED_TRACE_ITEM_REF : ARRefBase {
 		protected TRACEABLE__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
 		public TRACEABLE__SUBTYPES_ENUM DEST {
@@ -137,7 +138,7 @@ namespace ValreRex.ASLL {
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlBody(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void ToXmlBody(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
 			int j = 5 + sTag.Length
 					+ 8 + 33
 					+ 5 + (m_S != null ? m_S.Length * 8 : 0)
@@ -191,13 +192,13 @@ namespace ValreRex.ASLL {
 
 		public static new ECUC_MULTILINE_STRING_PARAM_DEFRELATED_TRACE_ITEM_REF FromXml(string sXml) {
 			RuntimeGuard.Check();
-			using (ValreRex.Xml.Helper.XmlScanReader sr = new ValreRex.Xml.Helper.XmlScanReader(sXml, "RELATED-TRACE-ITEM-REF", false)) {
+			using (global::Native.XmlStreamScanner sr = new global::Native.XmlStreamScanner(sXml, "RELATED-TRACE-ITEM-REF", false)) {
 				bool bScanEndTag;
 				return AdditionalCode_3(sr, out bScanEndTag);
 			}
 		}
 
-		internal static ECUC_MULTILINE_STRING_PARAM_DEFRELATED_TRACE_ITEM_REF AdditionalCode_3(ValreRex.Xml.Helper.XmlScanReader sr, out bool bScanEndTag) {
+		internal static ECUC_MULTILINE_STRING_PARAM_DEFRELATED_TRACE_ITEM_REF AdditionalCode_3(global::Native.XmlStreamScanner sr, out bool bScanEndTag) {
 			ECUC_MULTILINE_STRING_PARAM_DEFRELATED_TRACE_ITEM_REF oRet = new ECUC_MULTILINE_STRING_PARAM_DEFRELATED_TRACE_ITEM_REF();
 	
 // --- begin additional code ---
@@ -340,7 +341,7 @@ namespace ValreRex.ASLL {
 	}
 
 
-	public class ECUC_MULTILINE_STRING_PARAM_DEFECUC_VALIDATION_CONDS {
+	public partial class ECUC_MULTILINE_STRING_PARAM_DEFECUC_VALIDATION_CONDS {
 		protected System.Collections.Generic.List<ECUC_VALIDATION_CONDITION> m_ECUC_VALIDATION_CONDITION;
 		public System.Collections.Generic.List<ECUC_VALIDATION_CONDITION> ECUC_VALIDATION_CONDITION {
 			get { return m_ECUC_VALIDATION_CONDITION; }
@@ -380,13 +381,13 @@ namespace ValreRex.ASLL {
 
 		public static ECUC_MULTILINE_STRING_PARAM_DEFECUC_VALIDATION_CONDS FromXml(string sXml) {
 			RuntimeGuard.Check();
-			using (ValreRex.Xml.Helper.XmlScanReader sr = new ValreRex.Xml.Helper.XmlScanReader(sXml, "ECUC-VALIDATION-CONDS", false)) {
+			using (global::Native.XmlStreamScanner sr = new global::Native.XmlStreamScanner(sXml, "ECUC-VALIDATION-CONDS", false)) {
 				bool bScanEndTag;
 				return AdditionalCode_2(sr, out bScanEndTag);
 			}
 		}
 
-		internal static ECUC_MULTILINE_STRING_PARAM_DEFECUC_VALIDATION_CONDS AdditionalCode_2(ValreRex.Xml.Helper.XmlScanReader sr, out bool bScanEndTag) {
+		internal static ECUC_MULTILINE_STRING_PARAM_DEFECUC_VALIDATION_CONDS AdditionalCode_2(global::Native.XmlStreamScanner sr, out bool bScanEndTag) {
 			ECUC_MULTILINE_STRING_PARAM_DEFECUC_VALIDATION_CONDS oRet = new ECUC_MULTILINE_STRING_PARAM_DEFECUC_VALIDATION_CONDS();
 
 // --- begin additional code ---

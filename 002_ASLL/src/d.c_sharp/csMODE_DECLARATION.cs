@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5146;
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 
 namespace ValreRex.ASLL
 {
     using System;
     using System.Xml.Serialization;
 
-    public class MODE_DECLARATION : ARIdentifiable
+    public partial class MODE_DECLARATION : ARIdentifiable
     {
         protected MODE_DECLARATIONSHORT_NAME_FRAGMENTS  m_SHORT_NAME_FRAGMENTS;
 

@@ -1,5 +1,7 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5148;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 using System;
 
 namespace ValreRex.ASLL
@@ -46,7 +48,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			//--- Calculate length
 

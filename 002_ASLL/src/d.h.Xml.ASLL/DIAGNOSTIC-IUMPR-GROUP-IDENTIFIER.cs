@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F5150;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_IUMPR_GROUP_IDENTIFIER  : ARObjectBase
+	public partial class DIAGNOSTIC_IUMPR_GROUP_IDENTIFIER  : ARObjectBase
 	{
 		protected NMTOKEN_STRING m_GROUP_ID;
 		protected VARIATION_POINT m_VARIATION_POINT;
@@ -39,7 +40,7 @@ namespace ValreRex.ASLL
 			sbXml.Add('\r', '\n');
 		}
 
-		internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLenXsi = 33 + 12;
 			int nLenStartTag = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + nLenXsi;
@@ -76,14 +77,14 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_IUMPR_GROUP_IDENTIFIER FromXml(string sXml)
 		{
 			XStatic.IopBegin();
-			using(XmlScan.RTextScan s = new XmlScan.RTextScan(sXml, "DIAGNOSTIC-IUMPR-GROUP-IDENTIFIER", false))
+			using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-IUMPR-GROUP-IDENTIFIER", false))
 			{
 				bool bScanEndTag = false;
 				return FromXml(s, out bScanEndTag);
 			}
 		}
 
-		internal static DIAGNOSTIC_IUMPR_GROUP_IDENTIFIER FromXml(XmlScan.RTextScan s, out bool bScanEndTag)
+		internal static DIAGNOSTIC_IUMPR_GROUP_IDENTIFIER FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			unsafe
 			{

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F5151;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAMESHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAMESHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		
@@ -51,14 +52,14 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAMESHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			XStatic.IopBegin();
-			using(XmlScan.RTextScan s = new XmlScan.RTextScan(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bScanEndTag = false;
 				return FromXml(s, out bScanEndTag);
 			}
 		}
 		
-		internal static DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAMESHORT_NAME_FRAGMENTS FromXml(XmlScan.RTextScan s, out bool bScanEndTag)
+		internal static DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAMESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			unsafe
 			{

@@ -1,8 +1,10 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5156;
 namespace ValreRex {
 using ValreRex.Xml.Helper;
 
 namespace ASLL {
-    public class DO_IP_TP_CONNECTIONDO_IP_TARGET_ADDRESS_REF : ARRefBase {
+    public partial class DO_IP_TP_CONNECTIONDO_IP_TARGET_ADDRESS_REF : ARRefBase {
         protected DO_IP_LOGIC_ADDRESS__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
         
@@ -21,7 +23,7 @@ namespace ASLL {
             sbXml.Append( '\x0D', '\x0A');
         }
         
-        internal override void RealToXml( XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void RealToXml( XmlStreamWriter sbXml, string sTag, string sType) {
             int __XmlStreamWriter_Size = 5 + sTag.Length + 8 + 19 + 5 +
                 (m_S != null ? m_S.Length * 8 : 0) + 5 +
                 (m_T != null ? m_T.Length * 8 : 0) + 8 +

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5191;
 using System.Collections.Generic;
-using ValreRex.DevTools;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class PERSISTENCY_REDUNDANCY_M_OUT_OF_N : ARObjectBase
+public partial class PERSISTENCY_REDUNDANCY_M_OUT_OF_N : ARObjectBase
 {
   #region Members
 
@@ -54,7 +56,7 @@ public class PERSISTENCY_REDUNDANCY_M_OUT_OF_N : ARObjectBase
   sbXml.Write('\r', '\n');
   } //ToXml
 
-  internal override unsafe void ToXmlBasic(
+  internal unsafe void ToXmlBasic(
   XmlStreamWriter sbXml,
   string sTag,
   string sType) {

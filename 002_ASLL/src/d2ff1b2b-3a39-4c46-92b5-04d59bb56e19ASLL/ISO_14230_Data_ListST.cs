@@ -1,14 +1,16 @@
+using XmlCursor = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5195;
 using System;
 using System.Linq;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
-using XmlHelper;
+
 using System.Xml.Schema;
 
 
 namespace ValreRex.ASLL
 {
-  public class TD_EVENT_FRAME_ETHERNETSOCKET_CONNECTION_BUNDLE_REF
+  public partial class TD_EVENT_FRAME_ETHERNETSOCKET_CONNECTION_BUNDLE_REF
   :ARRefBase
   {
 #pragma warning disable 1591
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void ToXml_(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXml_(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iMinSize = (5 + (sTag.Length) + 8 + 24 +
         +5 + (m_S == null ? 0 : m_S.Length << 3) +
@@ -239,7 +241,7 @@ namespace ValreRex.ASLL
     }
   }
 
-  public class TD_EVENT_FRAME_ETHERNETSTATIC_SOCKET_CONNECTION_REF
+  public partial class TD_EVENT_FRAME_ETHERNETSTATIC_SOCKET_CONNECTION_REF
   :ARRefBase
   {
 #pragma warning disable 1591
@@ -261,7 +263,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void ToXml_(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXml_(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iMinSize = (5 + (sTag.Length) + 8 + 24 +
         +5 + (m_S == null ? 0 : m_S.Length << 3) +

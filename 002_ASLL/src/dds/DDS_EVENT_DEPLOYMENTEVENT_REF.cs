@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5214;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Contents of xsd element 'DDS-EVENT-DEPLOYMENTEVENT-REF'.
 	/// </summary>
-	public  class DDS_EVENT_DEPLOYMENTEVENT_REF : ARRefBase
+	public  partial class DDS_EVENT_DEPLOYMENTEVENT_REF : ARRefBase
 	{
 		#region 'DDS_EVENT_DEPLOYMENTEVENT_REF' cs file - user code
 
@@ -27,7 +29,7 @@ public  string		Value			{ get { return m_Value; }			set { m_Value = value; } }
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void __Append(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __Append(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLength = 5 + sTag.Length
 				+ 8

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5215;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Contents of xsd element 'DDS-EVENT-DEPLOYMENTSHORT-NAME-FRAGMENTS'.
 	/// </summary>
-	public class DDS_EVENT_DEPLOYMENTSHORT_NAME_FRAGMENTS
+	public partial class DDS_EVENT_DEPLOYMENTSHORT_NAME_FRAGMENTS
 	{
 		#region 'DDS_EVENT_DEPLOYMENTSHORT_NAME_FRAGMENTS' cs file - user code
 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5216;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Contents of xsd element 'DDS-EVENT-DEPLOYMENTTRANSPORT-PROTOCOLS'.
 	/// </summary>
-	public class DDS_EVENT_DEPLOYMENTTRANSPORT_PROTOCOLS
+	public partial class DDS_EVENT_DEPLOYMENTTRANSPORT_PROTOCOLS
 	{
 		#region 'DDS_EVENT_DEPLOYMENTTRANSPORT_PROTOCOLS' cs file - user code
 

@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5229;
 using System;
 using System.Collections.Generic;
-using ValreRex.Toolbox.Classes.Named;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL {
   /// <summary>
   /// Instructions for creating a reference to an element (that may or may not yet exist).
   /// </summary>
-  public class R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REF : ARObjectBase {
+  public partial class R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REF : ARObjectBase {
     #region Properties
 
     protected R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF         m_CONTEXT_R_PORT_REF;
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL {
       sbXml.Append('\r', '\n');
     }
 
-    internal override void ToXml1(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void ToXml1(XmlStreamWriter sbXml, string sTag, string sType) {
       int ne = 5+sTag.Length+5+(this.m_S!=null ? this.m_S.Length*8 : 0)+5+(this.m_T!=null ? this.m_T.Length*8 : 0)+37+12;
       sbXml.ReserveCapacity((uint)ne);
       sbXml.Append('<');
@@ -169,7 +171,7 @@ namespace ValreRex.ASLL {
   /// <summary>
   /// Fragments of short names consisting of one or more fragments.
   /// </summary>
-  public class RAPID_PROTOTYPING_SCENARIOSHORT_NAME_FRAGMENTS {
+  public partial class RAPID_PROTOTYPING_SCENARIOSHORT_NAME_FRAGMENTS {
     #region Properties
 
     protected List<SHORT_NAME_FRAGMENT>         m_SHORT_NAME_FRAGMENT;

@@ -1,3 +1,5 @@
+using XmlDoScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5239;
 using System;
 using System.CodeDom;
 using System.Collections.Generic;
@@ -8,7 +10,7 @@ using System.Xml.Schema;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-		public class MULTI_LANGUAGE_PARAGRAPH : ARObjectBase
+		public partial class MULTI_LANGUAGE_PARAGRAPH : ARObjectBase
 		{
 
 			protected string m_SI;
@@ -166,7 +168,7 @@ AsllContext.Ensure();
  				sbXml.Write('\r', '\n');
 			}
 
-			internal override void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)	 {
+			internal void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)	 {
 				// compute
 				// { S T SI VIEW BREAK KEEP-WITH-PREVIOUS HELP-ENTRY } 
 				int cbDoc = 5 + sTag.Length + 5 +

@@ -1,17 +1,19 @@
-using XmlHelper;
+using XmlExtractor = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5253;
+
 using System.Xml;
 using System.Collections.Generic;
 namespace ValreRex.ASLL
 {
     // class DIAGNOSTIC-EVENT-MANAGER-NEEDS
-    public class DIAGNOSTIC_EVENT_MANAGER_NEEDSSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_EVENT_MANAGER_NEEDSSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }
 
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
-            ValreRex.DevTools.oop.ThrowIfMissingSourceCodeKeyRegister();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml_Intern(sbXml, sTag);
             sbXml.Append('\r', '\n'); // \r\n
         }//ToXml
@@ -35,7 +37,7 @@ namespace ValreRex.ASLL
 
         public static DIAGNOSTIC_EVENT_MANAGER_NEEDSSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            ValreRex.DevTools.oop.ThrowIfMissingSourceCodeKeyRegister();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlExtractor clsXml = new XmlExtractor(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 return FromXml_Helper_Team(clsXml, out _);
@@ -102,14 +104,14 @@ namespace ValreRex.ASLL
         }//FromXml_Helper_Team
     }
 
-    public class DIAGNOSTIC_EVENT_MANAGER_NEEDSAUDIENCES
+    public partial class DIAGNOSTIC_EVENT_MANAGER_NEEDSAUDIENCES
     {
         protected List<DIAGNOSTIC_AUDIENCE_ENUM> m_AUDIENCE;
         public List<DIAGNOSTIC_AUDIENCE_ENUM> AUDIENCE { get { return m_AUDIENCE; } set { m_AUDIENCE = value; } }
 
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
-            ValreRex.DevTools.oop.ThrowIfMissingSourceCodeKeyRegister();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml_Intern(sbXml, sTag);
             sbXml.Append('\r', '\n'); // \r\n
         }//ToXml
@@ -133,7 +135,7 @@ namespace ValreRex.ASLL
 
         public static DIAGNOSTIC_EVENT_MANAGER_NEEDSAUDIENCES FromXml(string sXml)
         {
-            ValreRex.DevTools.oop.ThrowIfMissingSourceCodeKeyRegister();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlExtractor clsXml = new XmlExtractor(sXml, "AUDIENCES", false))
             {
                 return FromXml_Helper_Team(clsXml, out _);

@@ -1,3 +1,5 @@
+using XmlScanBuffer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5258;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// TLS-CRYPTO-CIPHER-SUITEAUTHENTICATIONREF
 	/// </summary>
-	public class TLS_CRYPTO_CIPHER_SUITEAUTHENTICATION_REF : ARRefBase
+	public partial class TLS_CRYPTO_CIPHER_SUITEAUTHENTICATION_REF : ARRefBase
 	{
 		/// <summary>
 		/// Type of the referenced crypto service primitive.
@@ -53,7 +55,7 @@ namespace ValreRex.ASLL
 		/// <param name="sTag">Tag (optional)</param>
 		/// <param name="sType">polymorphic type (optional)</param>
 		//===============================================================
-		internal override void ToXmlInternal(XmlStreamWriter sbXml,string sTag,string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml,string sTag,string sType)
 		{
 			int nLengthMax = 5 + sTag.Length + 8+24 
 				+ 5 + (this.m_S == null ? 0 : this.m_S.Length * 8) 

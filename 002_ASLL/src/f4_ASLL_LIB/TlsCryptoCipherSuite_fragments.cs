@@ -1,3 +1,5 @@
+using XmlScanBuffer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5259;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// List of the short name fragments of a TLS crypto cipher suite.
 	/// </summary>
-	public class TLS_CRYPTO_CIPHER_SUITESHORT_NAME_FRAGMENTS
+	public partial class TLS_CRYPTO_CIPHER_SUITESHORT_NAME_FRAGMENTS
 	{
 		/// <summary>
 		/// This element is a list of short name fragment elements. Each of these elements adds one short name fragment to the short name of the crypto component build from it.

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5272;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
@@ -46,7 +48,7 @@ namespace ValreRex.ASLL {
             sbXml.Set('\r', '\n');
         }
 
-        internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
             var nLen = 5 + sTag.Length + 5 + (null != m_S ? m_S.Length * 8 : 0) + 5 +
                        (null != m_T ? m_T.Length * 8 : 0) + 8 + (null != m_UUID ? m_UUID.Length * 8 : 0) + 39 +
                        12;

@@ -1,3 +1,5 @@
+using NS_XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5285;
 #pragma warning disable CS0108
 
 namespace ValreRex.ASLL
@@ -7,10 +9,10 @@ namespace ValreRex.ASLL
   using global::System.Collections.Generic;
   using global::System.Runtime.CompilerServices;
   using global::ValreRex.Xml.Helper;
-  using global::GeneratedTables;
-  using global::XmlScanning;
+
+
   using static global::UsageTracking.Usage;
-	public class SWC_TO_IMPL_MAPPINGSHORT_NAME_FRAGMENTS
+	public partial class SWC_TO_IMPL_MAPPINGSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT>		m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT>		SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }
@@ -21,7 +23,7 @@ namespace ValreRex.ASLL
 		///</param>
 		public void ToXml(XmlStreamWriter sbXml, string sTag)
 		{
-			Used();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			WriteXml(sbXml, sTag);
 			sbXml.Append('\r','\n');
 		}
@@ -45,7 +47,7 @@ namespace ValreRex.ASLL
 		///<summary>Serialize from an xml string.</summary>
 		public static SWC_TO_IMPL_MAPPINGSHORT_NAME_FRAGMENTS FromXml(String sXml)
 		{
-			Used();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (NS_XmlScanner x = new NS_XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool vv;
@@ -106,7 +108,7 @@ namespace ValreRex.ASLL
 	}
 
 
-	public class SWC_TO_IMPL_MAPPINGCOMPONENT_IMPLEMENTATION_REF : ARRefBase
+	public partial class SWC_TO_IMPL_MAPPINGCOMPONENT_IMPLEMENTATION_REF : ARRefBase
 	{
 		protected SWC_IMPLEMENTATION__SUBTYPES_ENUM	m_DEST;
 		protected String		m_Value;
@@ -122,11 +124,11 @@ namespace ValreRex.ASLL
 		///</param>
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			Used();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			WriteXml(sbXml, sTag, sType);
 			sbXml.Append('\r','\n');
 		}
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int i = 5 + sTag.Length + 8 +
 				18 + 5 + ((m_S != null) ? m_S.Length * 8 : 0) +
@@ -156,7 +158,7 @@ namespace ValreRex.ASLL
 		///<summary>Serialize from an xml string.</summary>
 		public static SWC_TO_IMPL_MAPPINGCOMPONENT_IMPLEMENTATION_REF FromXml(String sXml)
 		{
-			Used();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (NS_XmlScanner x = new NS_XmlScanner(sXml, "COMPONENT-IMPLEMENTATION-REF", false))
 			{
 				bool vv;
@@ -256,7 +258,7 @@ namespace ValreRex.ASLL
 	}
 
 
-	public class SWC_TO_IMPL_MAPPINGCOMPONENT_IREFS
+	public partial class SWC_TO_IMPL_MAPPINGCOMPONENT_IREFS
 	{
 		protected List<COMPONENT_IN_SYSTEM_INSTANCE_REF>		m_COMPONENT_IREF;
 		public List<COMPONENT_IN_SYSTEM_INSTANCE_REF>		COMPONENT_IREF { get { return m_COMPONENT_IREF; } set { m_COMPONENT_IREF = value; } }
@@ -267,7 +269,7 @@ namespace ValreRex.ASLL
 		///</param>
 		public void ToXml(XmlStreamWriter sbXml, string sTag)
 		{
-			Used();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			WriteXml(sbXml, sTag);
 			sbXml.Append('\r','\n');
 		}
@@ -291,7 +293,7 @@ namespace ValreRex.ASLL
 		///<summary>Serialize from an xml string.</summary>
 		public static SWC_TO_IMPL_MAPPINGCOMPONENT_IREFS FromXml(String sXml)
 		{
-			Used();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (NS_XmlScanner x = new NS_XmlScanner(sXml, "COMPONENT-IREFS", false))
 			{
 				bool vv;

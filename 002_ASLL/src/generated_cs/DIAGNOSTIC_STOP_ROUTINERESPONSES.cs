@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5286;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_STOP_ROUTINERESPONSES
+    public partial class DIAGNOSTIC_STOP_ROUTINERESPONSES
     {
         protected List<DIAGNOSTIC_PARAMETER> m_DIAGNOSTIC_PARAMETER;
         public List<DIAGNOSTIC_PARAMETER> DIAGNOSTIC_PARAMETER { get => m_DIAGNOSTIC_PARAMETER; set => m_DIAGNOSTIC_PARAMETER = value; }

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F5294;
 using System;
 using ValreRex.Xml.Helper;
 
 #pragma warning disable CS0252 // Possible unintended reference comparison; to get a value comparison, cast the left hand side to type ...
 namespace ValreRex.ASLL
 {
-	public class RTE_EVENT_IN_ECU_INSTANCE_REFCONTEXT_ATOMIC_COMPONENT_REF : ARRefBase
+	public partial class RTE_EVENT_IN_ECU_INSTANCE_REFCONTEXT_ATOMIC_COMPONENT_REF : ARRefBase
 	{
 		protected SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM	m_DEST;
 		protected string	m_Value;
@@ -19,7 +20,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)// WriteXml
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)// WriteXml
 		{
 			int iCalcLength = 5 + sTag.Length + 8 + 22 + 5 + (m_S == null ? 0 : m_S.Length*8) + 5 + (m_T == null ? 0 : m_T.Length*8) + 8 + (m_BASE == null ? 0 : m_BASE.Length*8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length*8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length*8) + 57 + 12;
 			sbXml.EnsureCapacity((uint)iCalcLength);
@@ -70,14 +71,14 @@ namespace ValreRex.ASLL
 		public static RTE_EVENT_IN_ECU_INSTANCE_REFCONTEXT_ATOMIC_COMPONENT_REF FromXml(string sXml)// Static FromXml
 		{
             RuntimeGuard.Check();
-			using (ValreRex.Xml.Helper.XmlScanner scanner = new ValreRex.Xml.Helper.XmlScanner(sXml, "CONTEXT-ATOMIC-COMPONENT-REF", false)) 
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "CONTEXT-ATOMIC-COMPONENT-REF", false)) 
 			{
                 bool bScanEndTag;
 				return ScanXml(scanner, out bScanEndTag);
 			}
 		}
 
-		internal static unsafe RTE_EVENT_IN_ECU_INSTANCE_REFCONTEXT_ATOMIC_COMPONENT_REF ScanXml(ValreRex.Xml.Helper.XmlScanner scanner, out bool bScanEndTag)// ScanXml
+		internal static unsafe RTE_EVENT_IN_ECU_INSTANCE_REFCONTEXT_ATOMIC_COMPONENT_REF ScanXml(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)// ScanXml
 		{
 			RTE_EVENT_IN_ECU_INSTANCE_REFCONTEXT_ATOMIC_COMPONENT_REF instance = new RTE_EVENT_IN_ECU_INSTANCE_REFCONTEXT_ATOMIC_COMPONENT_REF();		//m_DEST
 			bool bScanDEST = false;

@@ -1,4 +1,6 @@
-using ValreRex.Base;
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5303;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -31,12 +33,12 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			EnterConstructor();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlInternal(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLength = 5 + sTag.Length + 5 // xsi:type
 				+ (m_S != null ? (m_S.Length * 8) : 0)
@@ -91,7 +93,7 @@ namespace ValreRex.ASLL
 		/// <returns>New instance (including child elements) translated from the XML string</returns>
 		public static REST_ENDPOINT_ARGUMENT FromXml(string sXml)
 		{
-			EnterConstructor();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlScanner s = new XmlScanner(sXml, "REST-ENDPOINT-ARGUMENT", false))
 			{
 				return FromXmlInternal(s, out _);

@@ -1,5 +1,7 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5304;
 using System.Collections.Generic;
-using ValreRex.Base;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -24,7 +26,7 @@ namespace ValreRex.ASLL
 
 		public void ToXml(XmlStreamWriter sbXml, string sTag)
 		{
-			EnterConstructor();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlInternal(sbXml, sTag);
 			sbXml.Append('\r', '\n');
 		}
@@ -60,7 +62,7 @@ namespace ValreRex.ASLL
 		/// <returns>New instance (including child elements) translated from the XML string</returns>
 		public static REST_ENDPOINT_DELETESHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			EnterConstructor();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlScanner s = new XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				return FromXmlInternal(s, out _);

@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5311;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
-    public class SW_TEXT_PROPS : ARObjectBase {
+    public partial class SW_TEXT_PROPS : ARObjectBase {
         protected ARRAY_SIZE_SEMANTICS_ENUM m_ARRAY_SIZE_SEMANTICS;
         protected INTEGER_VALUE_VARIATION_POINT m_SW_MAX_TEXT_SIZE;
         protected SW_TEXT_PROPSBASE_TYPE_REF m_BASE_TYPE_REF;
@@ -14,7 +16,7 @@ namespace ValreRex.ASLL {
             WriteXml(sbXml, sTag, sType);
             sbXml.Write("\r\n");
         }
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
             long lDefSize = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 13 + 12;
             sbXml.CheckCapacity((uint)lDefSize);
             sbXml.Write('<');

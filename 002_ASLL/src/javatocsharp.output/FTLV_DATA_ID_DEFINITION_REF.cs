@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5312;
 using System;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 {
     using Protection;
     using Enums;
-    using Scanning;
+
 
     /// <summary>
     /// The AUTOSAR data type TRANSFORMATION-PROPS-TO-SERVICE-INTERFACE-ELEMENT-MAPPINGTLV-DATA-ID-DEFINITION-REFSTLV-DATA-ID-DEFINITION-REF complexType.
@@ -75,7 +77,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">The output XML writer.</param>
         /// <param name="sTag">The XML tag name.</param>
         /// <param name="sType">The XML xsi:type attribute value. Null if the element is not a subtype.</param>
-        internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int sbXml__cap = 5 + sTag.Length + 8 + 26 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 110 + 12;
             sbXml.EnsureCapacity((uint)sbXml__cap);

@@ -1,8 +1,10 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5328;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 namespace ValreRex.ASLL {
 public class FLEXRAY_TP_CONNECTION_CONTROL : ARIdentifiable {
 	protected ValreRex.ASLL.FLEXRAY_TP_CONNECTION_CONTROLSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -221,7 +223,7 @@ public class FLEXRAY_TP_CONNECTION_CONTROL : ARIdentifiable {
 		sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
 	}
 
-	internal override void __n2db1beb22c24b1d2b270bcc3 (ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+	internal void __n2db1beb22c24b1d2b270bcc3 (ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
 		int capacity = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 29 + 12;
 		sbXml.__n25847212264bcb4a2fbc2383((uint)capacity);
 		sbXml.__n34ba19e9bfdbd1b774bd8080('<');

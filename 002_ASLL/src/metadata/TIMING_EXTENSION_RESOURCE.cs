@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F5336;
 using System;
 using ValreRex.Xml.Helper;
-using ScanClass = ValreRex.ASLL.Scanning.XmlScanner;
+using ScanClass = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {
-	public class TIMING_EXTENSION_RESOURCE : ARIdentifiable
+	public partial class TIMING_EXTENSION_RESOURCE : ARIdentifiable
 	{
 		protected TIMING_EXTENSION_RESOURCESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
 		protected TIMING_EXTENSION_RESOURCETIMING_ARGUMENTS m_TIMING_ARGUMENTS = null;

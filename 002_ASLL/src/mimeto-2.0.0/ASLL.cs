@@ -1,3 +1,5 @@
+using XmlScanHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5337;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using System.Xml;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
     /*! 
     // \brief Multidimensional Time to Support CSE-CODE with Factors
     */
-    public class MULTIDIMENSIONAL_TIME:ARObjectBase
+    public partial class MULTIDIMENSIONAL_TIME:ARObjectBase
     {
 		/*!
 		// \brief CSE-CODE
@@ -50,7 +52,7 @@ namespace ValreRex.ASLL
 
 		    sbXml.Append("\r\n");
 		}
-		internal override void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iXmlLen = 5+sTag.Length+5+(m_S!=null ? m_S.Length*8 : 0)+5+(m_T!=null ? m_T.Length*8 : 0)+21+12;
 
@@ -236,7 +238,7 @@ namespace ValreRex.ASLL
     /*! 
     // \brief List of short name fragments.
     */
-    public class MULTIPLEXED_I_PDUSHORT_NAME_FRAGMENTS
+    public partial class MULTIPLEXED_I_PDUSHORT_NAME_FRAGMENTS
     {
 		/*!
 		// \brief SHORT-NAME-FRAGMENT
@@ -375,7 +377,7 @@ namespace ValreRex.ASLL
     /*! 
     // \brief List of multiplexed ISignal I-PDU parts which may be contained in the ISignal I-PDU if the I-PDU is mupliplexed.
     */
-    public class MULTIPLEXED_I_PDUDYNAMIC_PARTS
+    public partial class MULTIPLEXED_I_PDUDYNAMIC_PARTS
     {
 		/*!
 		// \brief DYNAMIC-PART

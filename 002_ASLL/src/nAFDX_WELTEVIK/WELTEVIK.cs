@@ -1,7 +1,9 @@
+using SerializerXmlInfo = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5349;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
 	public class DIAGNOSTIC_FIM_FUNCTION_MAPPINGMAPPED_FLAT_SWC_SERVICE_DEPENDENCY_REF : ARRefBase
 	{
@@ -19,7 +21,7 @@ namespace ValreRex.WELTEVIK
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Diagnostics.DebuggerHidden]
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			{
 				int iLength = 5 /* <Tag_> */ + sTag.Length + 8 /* xsi:type= */ + 22 /* " DEST="" */ + (5 + ((null == this.m_S) ? 0 : (this.m_S.Length * 8)))
@@ -259,7 +261,7 @@ namespace ValreRex.WELTEVIK
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Diagnostics.DebuggerHidden]
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			{
 				int iLength = 5 /* <Tag_> */ + sTag.Length + 8 /* xsi:type= */ + 30 /* " DEST="" */ + (5 + ((null == this.m_S) ? 0 : (this.m_S.Length * 8)))

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5350;
 namespace ValreRex.ASLL
 {
     public class TD_EVENT_MODE_DECLARATIONSHORT_NAME_FRAGMENTS {
@@ -35,13 +36,13 @@ namespace ValreRex.ASLL
         public static TD_EVENT_MODE_DECLARATIONSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             d.h.oop.OneTimeSetup();
-            using (ValreRex.Xml.Helper.XmlReader reader = new ValreRex.Xml.Helper.XmlReader(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;
                 return ReadXml(reader, out bScanEndTag);
             }
         }
-        internal static unsafe TD_EVENT_MODE_DECLARATIONSHORT_NAME_FRAGMENTS ReadXml(ValreRex.Xml.Helper.XmlReader s, out bool bScanEndTag)
+        internal static unsafe TD_EVENT_MODE_DECLARATIONSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             TD_EVENT_MODE_DECLARATIONSHORT_NAME_FRAGMENTS root = new TD_EVENT_MODE_DECLARATIONSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
@@ -108,7 +109,7 @@ namespace ValreRex.ASLL
             WriteXml(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nIncapacity = 5 + sTag.Length + 8 + 24 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 53 + 12;
             sbXml.SetSize((uint)nIncapacity);
@@ -156,13 +157,13 @@ namespace ValreRex.ASLL
         public static TD_EVENT_MODE_DECLARATIONPORT_PROTOTYPE_BLUEPRINT_REF FromXml(string sXml)
         {
             d.h.oop.OneTimeSetup();
-            using (ValreRex.Xml.Helper.XmlReader reader = new ValreRex.Xml.Helper.XmlReader(sXml, "PORT-PROTOTYPE-BLUEPRINT-REF", false))
+            using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "PORT-PROTOTYPE-BLUEPRINT-REF", false))
             {
                 bool bScanEndTag;
                 return ReadXml(reader, out bScanEndTag);
             }
         }
-        internal static unsafe TD_EVENT_MODE_DECLARATIONPORT_PROTOTYPE_BLUEPRINT_REF ReadXml(ValreRex.Xml.Helper.XmlReader s, out bool bScanEndTag)
+        internal static unsafe TD_EVENT_MODE_DECLARATIONPORT_PROTOTYPE_BLUEPRINT_REF ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             TD_EVENT_MODE_DECLARATIONPORT_PROTOTYPE_BLUEPRINT_REF root = new TD_EVENT_MODE_DECLARATIONPORT_PROTOTYPE_BLUEPRINT_REF();
             bool bHasDest = false, bHasS = false, bHasT = false, bHasBase = false, bHasBlueprintValue = false, bHasIndex = false;

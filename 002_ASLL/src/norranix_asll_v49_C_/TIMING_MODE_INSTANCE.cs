@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F5356;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class TIMING_MODE_INSTANCE : ARIdentifiable
+	public partial class TIMING_MODE_INSTANCE : ARIdentifiable
 	{
 		protected TIMING_MODE_INSTANCESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
 		protected TIMING_MODE_INSTANCEMODE_INSTANCE m_MODE_INSTANCE = null;
@@ -34,7 +35,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\x0D', '\x0A');
 		}
 		
-		internal override void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iXmlLength =
 				5 +
@@ -120,15 +121,15 @@ namespace ValreRex.ASLL
 		public static TIMING_MODE_INSTANCE FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using (XmlScan.XmlScanner sXmlScanner =
-				new XmlScan.XmlScanner(sXml, "TIMING-MODE-INSTANCE", false))
+			using (global::Native.XmlStreamScanner sXmlScanner =
+				new global::Native.XmlStreamScanner(sXml, "TIMING-MODE-INSTANCE", false))
 			{
 				bool bScanEndTag;
 				return FromXml1(sXmlScanner, out bScanEndTag);
 			}
 		}
 		
-		internal static unsafe TIMING_MODE_INSTANCE FromXml1(XmlScan.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe TIMING_MODE_INSTANCE FromXml1(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			TIMING_MODE_INSTANCE pARObject = new TIMING_MODE_INSTANCE();
 			bool hasS = false;

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F5357;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class CLASS_CONTENT_CONDITIONALSHORT_NAME_FRAGMENTS
+    public partial class CLASS_CONTENT_CONDITIONALSHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List <SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         
@@ -45,14 +46,14 @@ namespace ValreRex.ASLL
 
         public static CLASS_CONTENT_CONDITIONALSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            using (var xmlInput = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (var xmlInput = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool dummy;
                 return cam(xmlInput, out dummy);
             }
         }
 
-        internal unsafe static CLASS_CONTENT_CONDITIONALSHORT_NAME_FRAGMENTS cam(ValreRex.Xml.Helper.XmlStreamReader sr, out bool bScanEndTag)
+        internal unsafe static CLASS_CONTENT_CONDITIONALSHORT_NAME_FRAGMENTS cam(global::Native.XmlStreamScanner sr, out bool bScanEndTag)
         {
             var pRet = new CLASS_CONTENT_CONDITIONALSHORT_NAME_FRAGMENTS();
 

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5376;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Tools;
+
 using d = ValreRex.DevTools;
 
 namespace ValreRex.ASLL {
-	public class TD_EVENT_OPERATIONPORT_REF : ARRefBase {
+	public partial class TD_EVENT_OPERATIONPORT_REF : ARRefBase {
 		protected PORT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 
 		public PORT_PROTOTYPE__SUBTYPES_ENUM DEST { get { return m_DEST; } set { m_DEST = value; } }
@@ -18,7 +20,7 @@ namespace ValreRex.ASLL {
 			WriteXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
 			int iLen = 5
 				+ sTag.Length                                        // sTag
 				+ 8

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5377;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
 	/// <summary>
 	/// Auto-generated class.
 	/// </summary>
-	public class TRIGGER_I_PDU_SEND_CONDITION :ARObjectBase
+	public partial class TRIGGER_I_PDU_SEND_CONDITION :ARObjectBase
 	{
 		/// <summary>Generated member.<para></para></summary>
 		protected TRIGGER_I_PDU_SEND_CONDITIONMODE_DECLARATION_REFS m_MODE_DECLARATION_REFS;
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL
 
 		}
 
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			//
 			// Estimate size of XML data (optimize XmlStreamWriter array growth)

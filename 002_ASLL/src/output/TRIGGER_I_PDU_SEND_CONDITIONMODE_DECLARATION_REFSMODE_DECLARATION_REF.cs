@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5379;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
@@ -35,7 +37,7 @@ namespace ValreRex.ASLL
 
 		}
 
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			//
 			// Estimate size of XML data (optimize XmlStreamWriter array growth)

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5380;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Container for zero-or-more elements of type DATA-PROTOTYPE-TRANSFORMATION-PROPS
     /// </summary>
-    public class USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALDATA_PROTOTYPE_TRANSFORMATION_PROPSS
+    public partial class USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALDATA_PROTOTYPE_TRANSFORMATION_PROPSS
     {
         #region Element DATA-PROTOTYPE-TRANSFORMATION-PROPS
         /// <summary>

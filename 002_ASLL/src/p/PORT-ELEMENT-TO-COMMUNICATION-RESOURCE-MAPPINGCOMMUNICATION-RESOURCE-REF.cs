@@ -1,3 +1,5 @@
+using ScanState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5392;
 using System.Linq;
 using System.Xml.Serialization;
 using ValreRex.ASLL;
@@ -53,7 +55,7 @@ namespace ValreRex.ASLL
     /// <param name = "sType">
     /// Emits attribute <c>xsi:type</c> with value <paramref name = "sType"/>, if <paramref name = "sType"/> is not equal to <c>"PORT-ELEMENT-TO-COMMUNICATION-RESOURCE-MAPPINGCOMMUNICATION-RESOURCE-REF"</c>.
     /// </param>
-    internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int capacity = 5 + sTag.Length
         + 8

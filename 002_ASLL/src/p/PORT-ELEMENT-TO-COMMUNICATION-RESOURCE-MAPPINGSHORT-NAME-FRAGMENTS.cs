@@ -1,3 +1,5 @@
+using ScanState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5393;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;

@@ -1,12 +1,13 @@
+using ValreRex.Xml.Dialects.F5394;
 using System.Collections.Generic;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-    public class J_1939_CLUSTERSHORT_NAME_FRAGMENTS
+    public partial class J_1939_CLUSTERSHORT_NAME_FRAGMENTS
     {
-        protected System.Collections.Generic.List<ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+        protected System.Collections.Generic.List<ValreRex.ASLL.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
-        public System.Collections.Generic.List<ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+        public System.Collections.Generic.List<ValreRex.ASLL.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
         {
             get { return m_SHORT_NAME_FRAGMENT; }
             set { m_SHORT_NAME_FRAGMENT = value; }
@@ -28,7 +29,7 @@ namespace ValreRex.WELTEVIK
             sbXml.@__n34ba19e9bfdbd1b774bd8080('>', '\u000d', '\u000a');
             if (m_SHORT_NAME_FRAGMENT != null)
             {
-                foreach (ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT fragment in m_SHORT_NAME_FRAGMENT)
+                foreach (ValreRex.ASLL.SHORT_NAME_FRAGMENT fragment in m_SHORT_NAME_FRAGMENT)
                 {
                     if (fragment != null)
                     {
@@ -39,19 +40,19 @@ namespace ValreRex.WELTEVIK
             sbXml.@__n6d83278b37037cb5896dce68(sTag);
         }
 
-        public static ValreRex.WELTEVIK.J_1939_CLUSTERSHORT_NAME_FRAGMENTS FromXml(string sXml)
+        public static ValreRex.ASLL.J_1939_CLUSTERSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (ValreRex.Xml.Helper.XmlStringReader reader = new ValreRex.Xml.Helper.XmlStringReader(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool scanEndTag;
                 return ReadXml(reader, out scanEndTag);
             }
         }
 
-        internal static ValreRex.WELTEVIK.J_1939_CLUSTERSHORT_NAME_FRAGMENTS ReadXml(ValreRex.Xml.Helper.XmlStringReader reader, out bool bScanEndTag)
+        internal static ValreRex.ASLL.J_1939_CLUSTERSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner reader, out bool bScanEndTag)
         {
-            ValreRex.WELTEVIK.J_1939_CLUSTERSHORT_NAME_FRAGMENTS result = new ValreRex.WELTEVIK.J_1939_CLUSTERSHORT_NAME_FRAGMENTS();
+            ValreRex.ASLL.J_1939_CLUSTERSHORT_NAME_FRAGMENTS result = new ValreRex.ASLL.J_1939_CLUSTERSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
             if (CharAt(reader, 0u) == 62)
             {
@@ -84,10 +85,10 @@ namespace ValreRex.WELTEVIK
                     reader.@__nfbf985a0b409cfd823ca7453 += 20u;
                     if (result.m_SHORT_NAME_FRAGMENT == null)
                     {
-                        result.m_SHORT_NAME_FRAGMENT = new System.Collections.Generic.List<ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT>();
+                        result.m_SHORT_NAME_FRAGMENT = new System.Collections.Generic.List<ValreRex.ASLL.SHORT_NAME_FRAGMENT>();
                     }
                     bool itemScanEndTag;
-                    result.m_SHORT_NAME_FRAGMENT.Add(ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT.ReadXml(reader, out itemScanEndTag));
+                    result.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.ReadXml(reader, out itemScanEndTag));
                     if (itemScanEndTag)
                     {
                         reader.@__n25847212264bcb4a2fbc2383(22);
@@ -126,17 +127,17 @@ namespace ValreRex.WELTEVIK
             return result;
         }
 
-        private static unsafe ushort CharAt(ValreRex.Xml.Helper.XmlStringReader reader, uint offset)
+        private static unsafe ushort CharAt(global::Native.XmlStreamScanner reader, uint offset)
         {
             return *(ushort*)((byte*)(void*)reader.@__nc02178d24f5ed778c06f45b1 + (reader.@__nfbf985a0b409cfd823ca7453 + offset) * 2ul);
         }
 
-        private static unsafe uint UInt32At(ValreRex.Xml.Helper.XmlStringReader reader, uint offset)
+        private static unsafe uint UInt32At(global::Native.XmlStreamScanner reader, uint offset)
         {
             return *(uint*)((byte*)(void*)reader.@__nc02178d24f5ed778c06f45b1 + (reader.@__nfbf985a0b409cfd823ca7453 + offset) * 2ul);
         }
 
-        private static unsafe long Int64At(ValreRex.Xml.Helper.XmlStringReader reader, uint offset)
+        private static unsafe long Int64At(global::Native.XmlStreamScanner reader, uint offset)
         {
             return *(long*)((byte*)(void*)reader.@__nc02178d24f5ed778c06f45b1 + (reader.@__nfbf985a0b409cfd823ca7453 + offset) * 2ul);
         }

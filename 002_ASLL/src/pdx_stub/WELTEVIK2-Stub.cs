@@ -1,12 +1,13 @@
+using ValreRex.Xml.Dialects.F5395;
 using System.Collections.Generic;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-    public class J_1939_CLUSTERJ_1939_CLUSTER_VARIANTS
+    public partial class J_1939_CLUSTERJ_1939_CLUSTER_VARIANTS
     {
-        protected System.Collections.Generic.List<ValreRex.WELTEVIK.J_1939_CLUSTER_CONDITIONAL> m_J_1939_CLUSTER_CONDITIONAL;
+        protected System.Collections.Generic.List<ValreRex.ASLL.J_1939_CLUSTER_CONDITIONAL> m_J_1939_CLUSTER_CONDITIONAL;
 
-        public System.Collections.Generic.List<ValreRex.WELTEVIK.J_1939_CLUSTER_CONDITIONAL> J_1939_CLUSTER_CONDITIONAL
+        public System.Collections.Generic.List<ValreRex.ASLL.J_1939_CLUSTER_CONDITIONAL> J_1939_CLUSTER_CONDITIONAL
         {
             get { return m_J_1939_CLUSTER_CONDITIONAL; }
             set { m_J_1939_CLUSTER_CONDITIONAL = value; }
@@ -28,7 +29,7 @@ namespace ValreRex.WELTEVIK
             sbXml.@__n34ba19e9bfdbd1b774bd8080('>', '\u000d', '\u000a');
             if (m_J_1939_CLUSTER_CONDITIONAL != null)
             {
-                foreach (ValreRex.WELTEVIK.J_1939_CLUSTER_CONDITIONAL conditional in m_J_1939_CLUSTER_CONDITIONAL)
+                foreach (ValreRex.ASLL.J_1939_CLUSTER_CONDITIONAL conditional in m_J_1939_CLUSTER_CONDITIONAL)
                 {
                     if (conditional != null)
                     {
@@ -39,19 +40,19 @@ namespace ValreRex.WELTEVIK
             sbXml.@__n6d83278b37037cb5896dce68(sTag);
         }
 
-        public static ValreRex.WELTEVIK.J_1939_CLUSTERJ_1939_CLUSTER_VARIANTS FromXml(string sXml)
+        public static ValreRex.ASLL.J_1939_CLUSTERJ_1939_CLUSTER_VARIANTS FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (ValreRex.Xml.Helper.XmlStringReader reader = new ValreRex.Xml.Helper.XmlStringReader(sXml, "J-1939-CLUSTER-VARIANTS", false))
+            using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "J-1939-CLUSTER-VARIANTS", false))
             {
                 bool scanEndTag;
                 return ReadXml(reader, out scanEndTag);
             }
         }
 
-        internal static ValreRex.WELTEVIK.J_1939_CLUSTERJ_1939_CLUSTER_VARIANTS ReadXml(ValreRex.Xml.Helper.XmlStringReader reader, out bool bScanEndTag)
+        internal static ValreRex.ASLL.J_1939_CLUSTERJ_1939_CLUSTER_VARIANTS ReadXml(global::Native.XmlStreamScanner reader, out bool bScanEndTag)
         {
-            ValreRex.WELTEVIK.J_1939_CLUSTERJ_1939_CLUSTER_VARIANTS result = new ValreRex.WELTEVIK.J_1939_CLUSTERJ_1939_CLUSTER_VARIANTS();
+            ValreRex.ASLL.J_1939_CLUSTERJ_1939_CLUSTER_VARIANTS result = new ValreRex.ASLL.J_1939_CLUSTERJ_1939_CLUSTER_VARIANTS();
             bScanEndTag = true;
             if (CharAt(reader, 0u) == 62)
             {
@@ -85,10 +86,10 @@ namespace ValreRex.WELTEVIK
                     reader.@__nfbf985a0b409cfd823ca7453 += 27u;
                     if (result.m_J_1939_CLUSTER_CONDITIONAL == null)
                     {
-                        result.m_J_1939_CLUSTER_CONDITIONAL = new System.Collections.Generic.List<ValreRex.WELTEVIK.J_1939_CLUSTER_CONDITIONAL>();
+                        result.m_J_1939_CLUSTER_CONDITIONAL = new System.Collections.Generic.List<ValreRex.ASLL.J_1939_CLUSTER_CONDITIONAL>();
                     }
                     bool itemScanEndTag;
-                    result.m_J_1939_CLUSTER_CONDITIONAL.Add(ValreRex.WELTEVIK.J_1939_CLUSTER_CONDITIONAL.ReadXml(reader, out itemScanEndTag));
+                    result.m_J_1939_CLUSTER_CONDITIONAL.Add(ValreRex.ASLL.J_1939_CLUSTER_CONDITIONAL.ReadXml(reader, out itemScanEndTag));
                     if (itemScanEndTag)
                     {
                         reader.@__n25847212264bcb4a2fbc2383(29);
@@ -128,17 +129,17 @@ namespace ValreRex.WELTEVIK
             return result;
         }
 
-        private static unsafe ushort CharAt(ValreRex.Xml.Helper.XmlStringReader reader, uint offset)
+        private static unsafe ushort CharAt(global::Native.XmlStreamScanner reader, uint offset)
         {
             return *(ushort*)((byte*)(void*)reader.@__nc02178d24f5ed778c06f45b1 + (reader.@__nfbf985a0b409cfd823ca7453 + offset) * 2ul);
         }
 
-        private static unsafe uint UInt32At(ValreRex.Xml.Helper.XmlStringReader reader, uint offset)
+        private static unsafe uint UInt32At(global::Native.XmlStreamScanner reader, uint offset)
         {
             return *(uint*)((byte*)(void*)reader.@__nc02178d24f5ed778c06f45b1 + (reader.@__nfbf985a0b409cfd823ca7453 + offset) * 2ul);
         }
 
-        private static unsafe long Int64At(ValreRex.Xml.Helper.XmlStringReader reader, uint offset)
+        private static unsafe long Int64At(global::Native.XmlStreamScanner reader, uint offset)
         {
             return *(long*)((byte*)(void*)reader.@__nc02178d24f5ed778c06f45b1 + (reader.@__nfbf985a0b409cfd823ca7453 + offset) * 2ul);
         }

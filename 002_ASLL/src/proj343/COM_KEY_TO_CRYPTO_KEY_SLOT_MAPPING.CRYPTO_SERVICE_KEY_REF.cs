@@ -1,9 +1,11 @@
+using ScanState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5406;
 using ValreRex.Xml.Helper;
 using XmlScanException = ValreRex.Xml.Helper.XmlScanException;
 
 namespace ValreRex.ASLL
 {
-	public class COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_SERVICE_KEY_REF : ARRefBase
+	public partial class COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_SERVICE_KEY_REF : ARRefBase
 	{
 		protected CRYPTO_SERVICE_KEY__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
 			sbXml.Add('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int n = 5 + sTag.Length + 8 + 18 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 56 + 12;
 			sbXml.RequireBufferCheck((uint)n);

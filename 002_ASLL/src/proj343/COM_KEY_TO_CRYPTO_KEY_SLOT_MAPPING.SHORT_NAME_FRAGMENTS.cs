@@ -1,8 +1,10 @@
+using ScanState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5407;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPINGSHORT_NAME_FRAGMENTS
+	public partial class COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPINGSHORT_NAME_FRAGMENTS
 	{
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

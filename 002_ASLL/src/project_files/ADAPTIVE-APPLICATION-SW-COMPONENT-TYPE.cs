@@ -1,4 +1,5 @@
-using InternalScanHelper= ValreRex.Xml.Scanning.XmlScanHelper;
+using ValreRex.Xml.Dialects.F5408;
+using InternalScanHelper = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 
@@ -57,7 +58,7 @@ namespace ValreRex.ASLL
       sbXml.Add('\r', '\n');
     }
 
-    internal override void base_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void base_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int length= 5+sTag.Length+5+(m_S!=null? m_S.Length*8: 0)+5+(m_T!=null? m_T.Length*8: 0)+8+(m_UUID!=null? m_UUID.Length*8: 0)+38+12;
       sbXml.EnsureMemory((uint)length);

@@ -1,3 +1,5 @@
+using XmlScanST = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5416;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL
 {
-  public class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGSETTER_RETURN_REF : ARRefBase
+  public partial class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGSETTER_RETURN_REF : ARRefBase
   {
     protected SERVICE_FIELD_DEPLOYMENT__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iLen = 5 + sTag.Length + 8 + 29 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 60 + 12;
       sbXml.EnsureCapacity((uint)iLen);

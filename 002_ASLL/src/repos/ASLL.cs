@@ -1,3 +1,5 @@
+using Parser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5424;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
 			</xs:complexType>
 		</xs:element>
 	*/
-	public class ACL_OBJECT_SETOBJECT_DEFINITION_REFS
+	public partial class ACL_OBJECT_SETOBJECT_DEFINITION_REFS
 	{
 		protected System.Collections.Generic.List<ACL_OBJECT_SETOBJECT_DEFINITION_REFSOBJECT_DEFINITION_REF> m_OBJECT_DEFINITION_REF;
 		public System.Collections.Generic.List<ACL_OBJECT_SETOBJECT_DEFINITION_REFSOBJECT_DEFINITION_REF> OBJECT_DEFINITION_REF { get { return m_OBJECT_DEFINITION_REF; } set { m_OBJECT_DEFINITION_REF = value; } }
@@ -158,7 +160,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, String sTag, String sType)
+		internal void WriteXml(XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			int nCapacity = 5 + sTag.Length + 8 + 36
 				+ 5 + (m_S != null ? m_S.Length * 8 : 0)
@@ -339,7 +341,7 @@ namespace ValreRex.ASLL
 			</xs:complexType>
 		</xs:element>
 	*/
-	public class ACL_OBJECT_SETOBJECT_DEFINTION_REFS
+	public partial class ACL_OBJECT_SETOBJECT_DEFINTION_REFS
 	{
 		protected System.Collections.Generic.List<ACL_OBJECT_SETOBJECT_DEFINTION_REFSOBJECT_DEFINTION_REF> m_OBJECT_DEFINTION_REF;
 		public System.Collections.Generic.List<ACL_OBJECT_SETOBJECT_DEFINTION_REFSOBJECT_DEFINTION_REF> OBJECT_DEFINTION_REF { get { return m_OBJECT_DEFINTION_REF; } set { m_OBJECT_DEFINTION_REF = value; } }

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5426;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			// CalWriteLen
 			int len = 5 + sTag.Length + 5 + (null != m_S ? m_S.Length * 8 : 0) + 5 + (null != m_T ? m_T.Length * 8 : 0) + 8 + (null != m_UUID ? m_UUID.Length * 8 : 0) + 17

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5429;
 using ValreRex.ASLL;
 using XmlHelper = ValreRex.Xml.Helper;
 using System;
@@ -26,7 +27,7 @@ protected RPT_ACCESS_ENUM__SIMPLE m_Value = 0;
   }
 
 
-  internal override void WriteXml(XmlHelper.XmlStreamWriter sbXml, string sTag 
+  internal void WriteXml(XmlHelper.XmlStreamWriter sbXml, string sTag 
                                                 , string sType)
   {
     uint m = (uint)(5 + sTag.Length + 5 + (m_S == null? 0: m_S.Length * 2 * 4) + 5 + (m_T == null? 0: m_T.Length 
@@ -63,8 +64,8 @@ protected RPT_ACCESS_ENUM__SIMPLE m_Value = 0;
   public static RPT_ACCESS_ENUM FromXml(string sXml)
   {
     DevTools.Host.Runtime.EnsureInitialized();
-    using (XmlScanning.XmlScan s0 
-           = new XmlScanning.XmlScan(sXml, "RPT-ACCESS-ENUM", false))
+    using (global::Native.XmlStreamScanner s0 
+           = new global::Native.XmlStreamScanner(sXml, "RPT-ACCESS-ENUM", false))
     {
       bool bScanEndTag;
       return FromXml(s0, out bScanEndTag);
@@ -72,7 +73,7 @@ protected RPT_ACCESS_ENUM__SIMPLE m_Value = 0;
   }
 
 
-  internal unsafe static RPT_ACCESS_ENUM FromXml(XmlScanning.XmlScan s, out bool bScanEndTag)
+  internal unsafe static RPT_ACCESS_ENUM FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
   {
     RPT_ACCESS_ENUM o = new RPT_ACCESS_ENUM();
     bool bS = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5430;
 using ValreRex.ASLL;
 using XmlHelper = ValreRex.Xml.Helper;
 using System;
@@ -7,7 +8,7 @@ namespace ValreRex.ASLL
 {
 #region RPT-ENABLER-IMPL-TYPE-ENUM
 
-public class RPT_ENABLER_IMPL_TYPE_ENUM : ARObjectBase
+public partial class RPT_ENABLER_IMPL_TYPE_ENUM : ARObjectBase
 {
 
 protected RPT_ENABLER_IMPL_TYPE_ENUM__SIMPLE m_Value = 0;
@@ -26,7 +27,7 @@ protected RPT_ENABLER_IMPL_TYPE_ENUM__SIMPLE m_Value = 0;
   }
 
 
-  internal override void WriteXml(XmlHelper.XmlStreamWriter sbXml, string sTag 
+  internal void WriteXml(XmlHelper.XmlStreamWriter sbXml, string sTag 
                                                 , string sType)
   {
     uint m = (uint)(5 + sTag.Length + 5 + (m_S == null? 0: m_S.Length * 2 * 4) + 5 + (m_T == null? 0: m_T.Length 
@@ -63,8 +64,8 @@ protected RPT_ENABLER_IMPL_TYPE_ENUM__SIMPLE m_Value = 0;
   public static RPT_ENABLER_IMPL_TYPE_ENUM FromXml(string sXml)
   {
     DevTools.Host.Runtime.EnsureInitialized();
-    using (XmlScanning.XmlScan s0 
-           = new XmlScanning.XmlScan(sXml, "RPT-ENABLER-IMPL-TYPE-ENUM", false))
+    using (global::Native.XmlStreamScanner s0 
+           = new global::Native.XmlStreamScanner(sXml, "RPT-ENABLER-IMPL-TYPE-ENUM", false))
     {
       bool bScanEndTag;
       return FromXml(s0, out bScanEndTag);
@@ -72,7 +73,7 @@ protected RPT_ENABLER_IMPL_TYPE_ENUM__SIMPLE m_Value = 0;
   }
 
 
-  internal unsafe static RPT_ENABLER_IMPL_TYPE_ENUM FromXml(XmlScanning.XmlScan s
+  internal unsafe static RPT_ENABLER_IMPL_TYPE_ENUM FromXml(global::Native.XmlStreamScanner s
                                                  , out bool bScanEndTag)
   {
     RPT_ENABLER_IMPL_TYPE_ENUM o = new RPT_ENABLER_IMPL_TYPE_ENUM();

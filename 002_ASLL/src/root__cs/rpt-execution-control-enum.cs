@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5431;
 using ValreRex.ASLL;
 using XmlHelper = ValreRex.Xml.Helper;
 using System;
@@ -7,7 +8,7 @@ namespace ValreRex.ASLL
 {
 #region RPT-EXECUTION-CONTROL-ENUM
 
-public class RPT_EXECUTION_CONTROL_ENUM : ARObjectBase
+public partial class RPT_EXECUTION_CONTROL_ENUM : ARObjectBase
 {
 
 protected RPT_EXECUTION_CONTROL_ENUM__SIMPLE m_Value = 0;
@@ -26,7 +27,7 @@ protected RPT_EXECUTION_CONTROL_ENUM__SIMPLE m_Value = 0;
   }
 
 
-  internal override void WriteXml(XmlHelper.XmlStreamWriter sbXml, string sTag 
+  internal void WriteXml(XmlHelper.XmlStreamWriter sbXml, string sTag 
                                                 , string sType)
   {
     uint m = (uint)(5 + sTag.Length + 5 + (m_S == null? 0: m_S.Length * 2 * 4) + 5 + (m_T == null? 0: m_T.Length 
@@ -63,8 +64,8 @@ protected RPT_EXECUTION_CONTROL_ENUM__SIMPLE m_Value = 0;
   public static RPT_EXECUTION_CONTROL_ENUM FromXml(string sXml)
   {
     DevTools.Host.Runtime.EnsureInitialized();
-    using (XmlScanning.XmlScan s0 
-           = new XmlScanning.XmlScan(sXml, "RPT-EXECUTION-CONTROL-ENUM", false))
+    using (global::Native.XmlStreamScanner s0 
+           = new global::Native.XmlStreamScanner(sXml, "RPT-EXECUTION-CONTROL-ENUM", false))
     {
       bool bScanEndTag;
       return FromXml(s0, out bScanEndTag);
@@ -72,7 +73,7 @@ protected RPT_EXECUTION_CONTROL_ENUM__SIMPLE m_Value = 0;
   }
 
 
-  internal unsafe static RPT_EXECUTION_CONTROL_ENUM FromXml(XmlScanning.XmlScan s
+  internal unsafe static RPT_EXECUTION_CONTROL_ENUM FromXml(global::Native.XmlStreamScanner s
                                                  , out bool bScanEndTag)
   {
     RPT_EXECUTION_CONTROL_ENUM o = new RPT_EXECUTION_CONTROL_ENUM();

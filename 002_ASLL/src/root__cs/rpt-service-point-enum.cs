@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5433;
 using ValreRex.ASLL;
 using XmlHelper = ValreRex.Xml.Helper;
 using System;
@@ -7,7 +8,7 @@ namespace ValreRex.ASLL
 {
 #region RPT-SERVICE-POINT-ENUM
 
-public class RPT_SERVICE_POINT_ENUM : ARObjectBase
+public partial class RPT_SERVICE_POINT_ENUM : ARObjectBase
 {
 
 protected RPT_SERVICE_POINT_ENUM__SIMPLE m_Value = 0;
@@ -26,7 +27,7 @@ protected RPT_SERVICE_POINT_ENUM__SIMPLE m_Value = 0;
   }
 
 
-  internal override void WriteXml(XmlHelper.XmlStreamWriter sbXml, string sTag 
+  internal void WriteXml(XmlHelper.XmlStreamWriter sbXml, string sTag 
                                                 , string sType)
   {
     uint m = (uint)(5 + sTag.Length + 5 + (m_S == null? 0: m_S.Length * 2 * 4) + 5 + (m_T == null? 0: m_T.Length 
@@ -63,8 +64,8 @@ protected RPT_SERVICE_POINT_ENUM__SIMPLE m_Value = 0;
   public static RPT_SERVICE_POINT_ENUM FromXml(string sXml)
   {
     DevTools.Host.Runtime.EnsureInitialized();
-    using (XmlScanning.XmlScan s0 
-           = new XmlScanning.XmlScan(sXml, "RPT-SERVICE-POINT-ENUM", false))
+    using (global::Native.XmlStreamScanner s0 
+           = new global::Native.XmlStreamScanner(sXml, "RPT-SERVICE-POINT-ENUM", false))
     {
       bool bScanEndTag;
       return FromXml(s0, out bScanEndTag);
@@ -72,7 +73,7 @@ protected RPT_SERVICE_POINT_ENUM__SIMPLE m_Value = 0;
   }
 
 
-  internal unsafe static RPT_SERVICE_POINT_ENUM FromXml(XmlScanning.XmlScan s
+  internal unsafe static RPT_SERVICE_POINT_ENUM FromXml(global::Native.XmlStreamScanner s
                                                  , out bool bScanEndTag)
   {
     RPT_SERVICE_POINT_ENUM o = new RPT_SERVICE_POINT_ENUM();

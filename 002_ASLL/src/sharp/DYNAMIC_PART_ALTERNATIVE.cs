@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5447;
 using d.h;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class DYNAMIC_PART_ALTERNATIVE : ARObjectBase
+  public partial class DYNAMIC_PART_ALTERNATIVE : ARObjectBase
   {
     protected DYNAMIC_PART_ALTERNATIVEI_PDU_REF m_I_PDU_REF;
     ///<summary>
@@ -46,7 +48,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
     {
       //Total of the attribute constant lengths
       int iAttLen = 5 + sTag.Length +

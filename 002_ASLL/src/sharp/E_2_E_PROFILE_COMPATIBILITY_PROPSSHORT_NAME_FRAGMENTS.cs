@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5448;
 using System;
 using System.Collections.Generic;
 using d.h;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class E_2_E_PROFILE_COMPATIBILITY_PROPSSHORT_NAME_FRAGMENTS
+  public partial class E_2_E_PROFILE_COMPATIBILITY_PROPSSHORT_NAME_FRAGMENTS
   {
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
     ///<summary>

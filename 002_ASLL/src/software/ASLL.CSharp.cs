@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F5449;
 using System;
 
 namespace ValreRex.ASLL
 {
-    public class SW_AXIS_GENERICSW_AXIS_TYPE_REF : ARRefBase
+    public partial class SW_AXIS_GENERICSW_AXIS_TYPE_REF : ARRefBase
     {
 
         #region Properties
@@ -39,7 +40,7 @@ namespace ValreRex.ASLL
             XmlGen(sbXml, sTag, sType);
             sbXml.Append((char)13, (char)10);
         }
-        internal override void XmlGen(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void XmlGen(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nChars;
             nChars =
@@ -119,13 +120,13 @@ namespace ValreRex.ASLL
         #region XML parsing
         public static SW_AXIS_GENERICSW_AXIS_TYPE_REF FromXml(string sXml)
         { d.h.oop.Design_by_contract();
-            using (ValreRex.Xml.Helper.ScanStream sc = new ValreRex.Xml.Helper.ScanStream(sXml, "SW-AXIS-TYPE-REF", false))
+            using (global::Native.XmlStreamScanner sc = new global::Native.XmlStreamScanner(sXml, "SW-AXIS-TYPE-REF", false))
             {
                 bool bScanEnd;
                 return m_XmlScan(sc, out bScanEnd);
             }
         }
-        internal static SW_AXIS_GENERICSW_AXIS_TYPE_REF m_XmlScan(ValreRex.Xml.Helper.ScanStream s, out bool bScanEndTag)
+        internal static SW_AXIS_GENERICSW_AXIS_TYPE_REF m_XmlScan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SW_AXIS_GENERICSW_AXIS_TYPE_REF swaxisgenericswaxistyperef;
             bool bTag_1_found = false;
@@ -294,7 +295,7 @@ namespace ValreRex.ASLL
 
     }
 
-    public class SW_AXIS_GENERICSW_GENERIC_AXIS_PARAMS
+    public partial class SW_AXIS_GENERICSW_GENERIC_AXIS_PARAMS
     {
 
         #region Properties
@@ -351,13 +352,13 @@ namespace ValreRex.ASLL
         #region XML parsing
         public static SW_AXIS_GENERICSW_GENERIC_AXIS_PARAMS FromXml(string sXml)
         { d.h.oop.Design_by_contract();
-            using (ValreRex.Xml.Helper.ScanStream sc = new ValreRex.Xml.Helper.ScanStream(sXml, "SW-GENERIC-AXIS-PARAMS", false))
+            using (global::Native.XmlStreamScanner sc = new global::Native.XmlStreamScanner(sXml, "SW-GENERIC-AXIS-PARAMS", false))
             {
                 bool bScanEnd;
                 return m_XmlScan(sc, out bScanEnd);
             }
         }
-        internal static SW_AXIS_GENERICSW_GENERIC_AXIS_PARAMS m_XmlScan(ValreRex.Xml.Helper.ScanStream s, out bool bScanEndTag)
+        internal static SW_AXIS_GENERICSW_GENERIC_AXIS_PARAMS m_XmlScan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SW_AXIS_GENERICSW_GENERIC_AXIS_PARAMS swaxisgenericswgenericaxisparams;
 

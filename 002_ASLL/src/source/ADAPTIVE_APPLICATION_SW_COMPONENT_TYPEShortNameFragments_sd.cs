@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5459;
 using System.Linq;
 using System.Xml.Serialization;
 using System.Xml.Schema;

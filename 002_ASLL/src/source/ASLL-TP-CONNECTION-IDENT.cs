@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5469;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -61,14 +62,14 @@ namespace ValreRex.ASLL
 		/// <returns></returns>
 		public static TP_CONNECTION_IDENTSHORT_NAME_FRAGMENTS FromXml(String sXml)
 		{
-			using (ValreRex.Xml.Helper.XmlScanner objScanner = new ValreRex.Xml.Helper.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner objScanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bExternalScanEndTag;
 				return _FromXml(objScanner, out bExternalScanEndTag);
 			}
 		}
 
-		internal unsafe static TP_CONNECTION_IDENTSHORT_NAME_FRAGMENTS _FromXml(ValreRex.Xml.Helper.XmlScanner objScanner, out bool bScanEndTag)
+		internal unsafe static TP_CONNECTION_IDENTSHORT_NAME_FRAGMENTS _FromXml(global::Native.XmlStreamScanner objScanner, out bool bScanEndTag)
 		{
 			TP_CONNECTION_IDENTSHORT_NAME_FRAGMENTS objTP_CONNECTION_IDENTSHORT_NAME_FRAGMENTS = new TP_CONNECTION_IDENTSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;
@@ -163,7 +164,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Class for XML element "TP-CONNECTION-IDENT" of complex type "TP-CONNECTION-IDENT".
 	/// </summary>
-	public class TP_CONNECTION_IDENT : ARReferrable
+	public partial class TP_CONNECTION_IDENT : ARReferrable
 	{
 		protected TP_CONNECTION_IDENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -186,7 +187,7 @@ namespace ValreRex.ASLL
 			sbXml.Write((char)13, (char)10);
 		}
 
-		internal override void _ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
+		internal void _ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
 		{
 int iLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 19 + 12;
 			sbXml.CheckRemainCapacity((uint)iLength);
@@ -231,14 +232,14 @@ int iLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_
 		/// <returns></returns>
 		public static TP_CONNECTION_IDENT FromXml(String sXml)
 		{
-			using (ValreRex.Xml.Helper.XmlScanner objScanner = new ValreRex.Xml.Helper.XmlScanner(sXml, "TP-CONNECTION-IDENT", false))
+			using (global::Native.XmlStreamScanner objScanner = new global::Native.XmlStreamScanner(sXml, "TP-CONNECTION-IDENT", false))
 			{
 				bool bExternalScanEndTag;
 				return _FromXml(objScanner, out bExternalScanEndTag);
 			}
 		}
 
-		internal unsafe static TP_CONNECTION_IDENT _FromXml(ValreRex.Xml.Helper.XmlScanner objScanner, out bool bScanEndTag)
+		internal unsafe static TP_CONNECTION_IDENT _FromXml(global::Native.XmlStreamScanner objScanner, out bool bScanEndTag)
 		{
 			TP_CONNECTION_IDENT objTP_CONNECTION_IDENT = new TP_CONNECTION_IDENT();
 			bool S_IsScanned = false;

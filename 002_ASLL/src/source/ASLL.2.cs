@@ -1,6 +1,6 @@
+using ValreRex.Xml.Dialects.F5470;
 using ValreRex.Xml.Helper;
-
-using XmlStreamReader=ValreRex.Xml.Helper.__n6045912dfca806d1449910ff;
+using XmlStreamReader = global::Native.XmlStreamScanner;
 
 /// <summary>Represents an ARObject of type I_SIGNAL_TO_I_PDU_MAPPING. The method ToXml(...) writes the class as AUTOSAR xml,
 /// the static class method FromXml(str) returns a class object from a given xml string.</summary>
@@ -56,7 +56,7 @@ namespace ValreRex.ASLL
       __n2db1beb22c24b1d2b270bcc3(sbXml,sTag,sType);
       sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
     } // ToXml
-    internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,string sTag,string sType) { 
+    internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,string sTag,string sType) { 
       int iMaxBytes=5+
        sTag.Length+5;
       if (m_S!=null) iMaxBytes+=m_S.Length*8;

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F5471;
 namespace ValreRex.ASLL {
     
     
     /// <summary>
     /// Class definition for SW_COMPONENT_DOCUMENTATION.
     /// </summary>
-    public class SW_COMPONENT_DOCUMENTATION : ValreRex.ASLL.ARObjectBase {
+    public partial class SW_COMPONENT_DOCUMENTATION : ValreRex.ASLL.ARObjectBase {
         
         #region class member variables
         
@@ -128,7 +129,7 @@ namespace ValreRex.ASLL {
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
         
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             int nSize = 5;
             nSize += sTag.Length;
             nSize += 5;
@@ -197,7 +198,7 @@ namespace ValreRex.ASLL {
             }
         }
         
-        internal unsafe static ValreRex.ASLL.SW_COMPONENT_DOCUMENTATION mbr(ValreRex.ASLL.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+        internal unsafe static ValreRex.ASLL.SW_COMPONENT_DOCUMENTATION mbr(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             ValreRex.ASLL.SW_COMPONENT_DOCUMENTATION x = new ValreRex.ASLL.SW_COMPONENT_DOCUMENTATION();
             bool bHasS = false;
             bool bHasT = false;

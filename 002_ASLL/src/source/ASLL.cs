@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F5472;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using d.h;
 
 namespace ValreRex.ASLL
 {
-	public class MULTI_LANGUAGE_PLAIN_TEXT : ARObjectBase
+	public partial class MULTI_LANGUAGE_PLAIN_TEXT : ARObjectBase
 	{
 		protected List<L_PLAIN_TEXT> m_L_10;
 
@@ -70,13 +71,13 @@ namespace ValreRex.ASLL
 		public static MULTI_LANGUAGE_PLAIN_TEXT FromXml(string sXml)
 		{
 			oop.Initialize();
-			using (XmlParser.Scanner s = new XmlParser.Scanner(sXml, "MULTI-LANGUAGE-PLAIN-TEXT", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "MULTI-LANGUAGE-PLAIN-TEXT", false))
 			{
 				bool bScanEndTag;
 				return MULTI_LANGUAGE_PLAIN_TEXT.Parse(s, out bScanEndTag);
 			}
 		}
-		internal static unsafe MULTI_LANGUAGE_PLAIN_TEXT Parse(XmlParser.Scanner s, out bool bScanEndTag)
+		internal static unsafe MULTI_LANGUAGE_PLAIN_TEXT Parse(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			MULTI_LANGUAGE_PLAIN_TEXT e = new MULTI_LANGUAGE_PLAIN_TEXT();
 			bool bAttrIsSet0 = false;
@@ -178,7 +179,7 @@ namespace ValreRex.ASLL
 
 namespace ValreRex.ASLL
 {
-	public class REVISION_LABEL_STRING : ARObjectBase
+	public partial class REVISION_LABEL_STRING : ARObjectBase
 	{
 		protected string m_Value;
 
@@ -238,13 +239,13 @@ namespace ValreRex.ASLL
 		public static REVISION_LABEL_STRING FromXml(string sXml)
 		{
 			oop.Initialize();
-			using (XmlParser.Scanner s = new XmlParser.Scanner(sXml, "REVISION-LABEL-STRING", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "REVISION-LABEL-STRING", false))
 			{
 				bool bScanEndTag;
 				return REVISION_LABEL_STRING.Parse(s, out bScanEndTag);
 			}
 		}
-		internal static unsafe REVISION_LABEL_STRING Parse(XmlParser.Scanner s, out bool bScanEndTag)
+		internal static unsafe REVISION_LABEL_STRING Parse(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			REVISION_LABEL_STRING e = new REVISION_LABEL_STRING();
 			bool bAttrIsSet0 = false;
@@ -308,7 +309,7 @@ namespace ValreRex.ASLL
 
 namespace ValreRex.ASLL
 {
-	public class NMTOKEN_STRING : ARObjectBase
+	public partial class NMTOKEN_STRING : ARObjectBase
 	{
 		protected string m_Value;
 
@@ -368,13 +369,13 @@ namespace ValreRex.ASLL
 		public static NMTOKEN_STRING FromXml(string sXml)
 		{
 			oop.Initialize();
-			using (XmlParser.Scanner s = new XmlParser.Scanner(sXml, "NMTOKEN-STRING", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "NMTOKEN-STRING", false))
 			{
 				bool bScanEndTag;
 				return NMTOKEN_STRING.Parse(s, out bScanEndTag);
 			}
 		}
-		internal static unsafe NMTOKEN_STRING Parse(XmlParser.Scanner s, out bool bScanEndTag)
+		internal static unsafe NMTOKEN_STRING Parse(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			NMTOKEN_STRING e = new NMTOKEN_STRING();
 			bool bAttrIsSet0 = false;
@@ -438,7 +439,7 @@ namespace ValreRex.ASLL
 
 namespace ValreRex.ASLL
 {
-	public class DATE : ARObjectBase
+	public partial class DATE : ARObjectBase
 	{
 		protected string m_Value;
 
@@ -498,13 +499,13 @@ namespace ValreRex.ASLL
 		public static DATE FromXml(string sXml)
 		{
 			oop.Initialize();
-			using (XmlParser.Scanner s = new XmlParser.Scanner(sXml, "DATE", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DATE", false))
 			{
 				bool bScanEndTag;
 				return DATE.Parse(s, out bScanEndTag);
 			}
 		}
-		internal static unsafe DATE Parse(XmlParser.Scanner s, out bool bScanEndTag)
+		internal static unsafe DATE Parse(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			DATE e = new DATE();
 			bool bAttrIsSet0 = false;

@@ -1,8 +1,10 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5504;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DATA_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_REF : ARRefBase
+    public partial class DATA_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_REF : ARRefBase
     {
         /*Attributes*/
         protected SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen =
                      5 + sTag.Length

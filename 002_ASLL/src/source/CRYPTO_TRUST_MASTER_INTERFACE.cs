@@ -1,5 +1,7 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5514;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 
 namespace ValreRex.ASLL;
 
@@ -95,7 +97,7 @@ public class CRYPTO_TRUST_MASTER_INTERFACE : ARATPBluePrint
       sbXml.Append((char)13, (char)10);
    }
 
-   internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+   internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
    {
       int num = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 29 + 12;
       sbXml.Ensure((uint)num);

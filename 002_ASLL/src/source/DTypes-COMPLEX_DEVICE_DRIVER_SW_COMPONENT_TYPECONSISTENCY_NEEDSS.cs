@@ -1,12 +1,14 @@
+using StringIterator = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5519;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
-using ValreRex.Xml.Extensions;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPECONSISTENCY_NEEDSS
+    public partial class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPECONSISTENCY_NEEDSS
     {
         protected List<CONSISTENCY_NEEDS> m_CONSISTENCY_NEEDS;
         /// <summary>

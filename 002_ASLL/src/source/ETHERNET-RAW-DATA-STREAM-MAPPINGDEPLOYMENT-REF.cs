@@ -1,3 +1,5 @@
+using __XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5527;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Implements <see cref="T:ETHERNET-RAW-DATA-STREAM-MAPPINGDEPLOYMENT-REF"/>.
 	/// </summary>
-	public class ETHERNET_RAW_DATA_STREAM_MAPPINGDEPLOYMENT_REF : ARRefBase
+	public partial class ETHERNET_RAW_DATA_STREAM_MAPPINGDEPLOYMENT_REF : ARRefBase
 	{
 		/// <summary>
 		/// Gets or sets the <c>DEST</c> attribute.
@@ -38,7 +40,7 @@ namespace ValreRex.ASLL
 			sbXml.__Write('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nTag = sTag.Length;
 

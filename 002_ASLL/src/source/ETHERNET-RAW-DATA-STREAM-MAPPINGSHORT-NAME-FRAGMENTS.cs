@@ -1,3 +1,5 @@
+using __XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5528;
 namespace ValreRex.ASLL
 {
 	using System.Collections.Generic;
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Implements <see cref="T:ETHERNET-RAW-DATA-STREAM-MAPPINGSHORT-NAME-FRAGMENTS"/>.
 	/// </summary>
-	public class ETHERNET_RAW_DATA_STREAM_MAPPINGSHORT_NAME_FRAGMENTS
+	public partial class ETHERNET_RAW_DATA_STREAM_MAPPINGSHORT_NAME_FRAGMENTS
 	{
 		/// <summary>
 		/// Gets or sets the <c>SHORT-NAME-FRAGMENT</c> elements.

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5536;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 
@@ -40,7 +42,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlComplexData(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlComplexData(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nMax = 0;
 			nMax += 5; // open tag start

@@ -1,10 +1,12 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5556;
 using System.Collections.Generic;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class RESOURCE_CONSUMPTIONSTACK_USAGES
+	public partial class RESOURCE_CONSUMPTIONSTACK_USAGES
 	{
 		protected List<ARIdentifiable> m_Choice;
 
@@ -205,7 +207,7 @@ namespace ValreRex.ASLL
 			return result;
 		}
 	}
-	public class RESOURCE_CONSUMPTIONSYSTEM_MEMORY_USAGES
+	public partial class RESOURCE_CONSUMPTIONSYSTEM_MEMORY_USAGES
 	{
 		protected List<SYSTEM_MEMORY_USAGE> m_SYSTEM_MEMORY_USAGE;
 

@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F5567;
 namespace ValreRex.ASLL {
     #region IDENTIFIABLE
     #region CONSUMED-SERVICE-INSTANCE
-    public class CONSUMED_SERVICE_INSTANCE:ARIdentifiable {
+    public partial class CONSUMED_SERVICE_INSTANCE:ARIdentifiable {
         #region ATTRIBUTE
         #region SHORT-NAME-FRAGMENTS
         protected CONSUMED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -209,7 +210,7 @@ namespace ValreRex.ASLL {
             __n2db1beb22c24b1d2b270bcc3(sbXml,sTag,sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType) {
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType) {
             int iLen=5+sTag.Length+5+(m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+8+(m_UUID!=null?m_UUID.Length*8:0)+25+12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)iLen);
             sbXml.__n34ba19e9bfdbd1b774bd8080('<');
@@ -312,15 +313,15 @@ namespace ValreRex.ASLL {
         }
         public static CONSUMED_SERVICE_INSTANCE FromXml(string sXml) {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff oScanner=new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,"CONSUMED-SERVICE-INSTANCE",false)) {
+            using(global::Native.XmlStreamScanner oScanner=new global::Native.XmlStreamScanner(sXml,"CONSUMED-SERVICE-INSTANCE",false)) {
                 bool bScanEndTag;
                 return csy(oScanner,out bScanEndTag);
             }
         }
-        private static unsafe char ScanChar(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,uint iOffset) {
+        private static unsafe char ScanChar(global::Native.XmlStreamScanner s,uint iOffset) {
             return *(char*)((byte*)s.__nc02178d24f5ed778c06f45b1+(ulong)(s.__nfbf985a0b409cfd823ca7453+iOffset)*2UL);
         }
-        private static bool ScanMatches(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,uint iOffset,string sText) {
+        private static bool ScanMatches(global::Native.XmlStreamScanner s,uint iOffset,string sText) {
             for(int i=0;i<sText.Length;i++) {
                 if(ScanChar(s,iOffset+(uint)i)!=sText[i]) {
                     return false;
@@ -328,12 +329,12 @@ namespace ValreRex.ASLL {
             }
             return true;
         }
-        private static bool ScanOpenTag(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,string sName) {
+        private static bool ScanOpenTag(global::Native.XmlStreamScanner s,string sName) {
             return ScanChar(s,0)=='<'&&
                 ScanMatches(s,1,sName)&&
                 s.__nc8d19c0233e2ff22d8e08c18((uint)sName.Length+1u);
         }
-        private static void ScanCloseTag(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,string sName) {
+        private static void ScanCloseTag(global::Native.XmlStreamScanner s,string sName) {
             if(!ScanMatches(s,0,"</")||!ScanMatches(s,2,sName)) {
                 s.__ne0e72642323c3b9944a1ee93(sName);
             }
@@ -344,7 +345,7 @@ namespace ValreRex.ASLL {
                 s.__nf4a8642634f5dd9ed1159f35();
             }
         }
-        internal static CONSUMED_SERVICE_INSTANCE csy(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,out bool bScanEndTag) {
+        internal static CONSUMED_SERVICE_INSTANCE csy(global::Native.XmlStreamScanner s,out bool bScanEndTag) {
             CONSUMED_SERVICE_INSTANCE oResult=new CONSUMED_SERVICE_INSTANCE();
             bool bHasS=false;
             bool bHasT=false;

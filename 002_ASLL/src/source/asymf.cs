@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5574;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;
@@ -38,7 +39,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');// for formatting.
 		}
 
-		internal override  void ToXmlInner( XmlStreamWriter sbXml,  string sTag,  string sType)
+		internal void ToXmlInner( XmlStreamWriter sbXml,  string sTag,  string sType)
 		{
 			int nLength = 5 + sTag.Length + 8 + 26 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0) + 83 + 12;
 			sbXml.Expand((uint)nLength);
@@ -94,7 +95,7 @@ namespace ValreRex.ASLL
 		public static SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_ID_0_REFSTLV_DATA_ID_0_REF FromXml(  string sXml)
 		{
 			MethodContext.Enter();
-			using(StreamReaderEx.Scanner s = new StreamReaderEx.Scanner(sXml,"TLV-DATA-ID-0-REF",false))
+			using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml,"TLV-DATA-ID-0-REF",false))
 			{
 
 				bool bScanEndTag;
@@ -102,7 +103,7 @@ namespace ValreRex.ASLL
 			}
 			
 		}
-		internal unsafe static SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_ID_0_REFSTLV_DATA_ID_0_REF ReadXml( StreamReaderEx.Scanner s, out bool bScanEndTag)
+		internal unsafe static SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_ID_0_REFSTLV_DATA_ID_0_REF ReadXml( global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_ID_0_REFSTLV_DATA_ID_0_REF ret = new SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_ID_0_REFSTLV_DATA_ID_0_REF();
 			bool b_DEST=false;
@@ -251,7 +252,7 @@ namespace ValreRex.ASLL
 			return ret;
 		}
 	}
-	public class SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_ID_0_REFS
+	public partial class SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_ID_0_REFS
 	{
 
 		protected List<SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_ID_0_REFSTLV_DATA_ID_0_REF> m_TLV_DATA_ID_0_REF;
@@ -296,7 +297,7 @@ namespace ValreRex.ASLL
 		public static SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_ID_0_REFS FromXml(  string sXml)
 		{
 			MethodContext.Enter();
-			using(StreamReaderEx.Scanner s = new StreamReaderEx.Scanner(sXml,"TLV-DATA-ID-0-REFS",false))
+			using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml,"TLV-DATA-ID-0-REFS",false))
 			{
 
 				bool bScanEndTag;
@@ -304,7 +305,7 @@ namespace ValreRex.ASLL
 			}
 			
 		}
-		internal unsafe static SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_ID_0_REFS ReadXml( StreamReaderEx.Scanner s, out bool bScanEndTag)
+		internal unsafe static SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_ID_0_REFS ReadXml( global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_ID_0_REFS ret = new SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_ID_0_REFS();
 			bScanEndTag	= true;

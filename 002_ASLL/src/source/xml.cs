@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F5592;
 namespace ValreRex.ASLL;
 using ValreRex.Toolbox;
 
-public class LOGICAL_SUPERVISION : ARIdentifiable
+public partial class LOGICAL_SUPERVISION : ARIdentifiable
 {
     protected LOGICAL_SUPERVISIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -83,7 +84,7 @@ public class LOGICAL_SUPERVISION : ARIdentifiable
     /// <summary>
     /// ToXml2
     /// </summary>
-    internal override void ToXml2
+    internal void ToXml2
     (
         ValreRex.Xml.Helper.XmlStreamWriter sbXml,
         string sTag,
@@ -188,7 +189,7 @@ public class LOGICAL_SUPERVISION : ARIdentifiable
     {
         DevTools.Trace();
 
-        using (ValreRex.Xml.Helper.XmlScanner scanner = new ValreRex.Xml.Helper.XmlScanner(sXml, "LOGICAL-SUPERVISION", false))
+        using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "LOGICAL-SUPERVISION", false))
         {
             return FromXml2(scanner, out bool bScanEndTag);
         }
@@ -197,7 +198,7 @@ public class LOGICAL_SUPERVISION : ARIdentifiable
     /// <summary>
     /// FromXml2
     /// </summary>
-    internal static LOGICAL_SUPERVISION FromXml2(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+    internal static LOGICAL_SUPERVISION FromXml2(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         LOGICAL_SUPERVISION retVal = new LOGICAL_SUPERVISION();
 

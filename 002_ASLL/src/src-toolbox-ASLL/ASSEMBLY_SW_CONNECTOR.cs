@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5598;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ASSEMBLY_SW_CONNECTOR : ARIdentifiable
+    public partial class ASSEMBLY_SW_CONNECTOR : ARIdentifiable
     {
         protected ASSEMBLY_SW_CONNECTORSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected ASSEMBLY_SW_CONNECTORMAPPING_REF m_MAPPING_REF;
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int xl = 5 + sTag.Length + 5;
             if (m_S != null) xl += m_S.Length * 8;

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5601;
 namespace ValreRex.ASLL;
 
 using ValreRex.Xml.Helper;
 
-public class BSW_PARAMETER_POLICYPER_INSTANCE_PARAMETER_REF:ARRefBase
+public partial class BSW_PARAMETER_POLICYPER_INSTANCE_PARAMETER_REF:ARRefBase
 {
   #region Properties
 
@@ -34,7 +36,7 @@ public class BSW_PARAMETER_POLICYPER_INSTANCE_PARAMETER_REF:ARRefBase
   }
 
   // Do not call this method. Use ToXml.
-  internal override void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
+  internal void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
   {
     int EscapedLength(string sText) => sText != null ? sText.Length * 8 : 0;
 

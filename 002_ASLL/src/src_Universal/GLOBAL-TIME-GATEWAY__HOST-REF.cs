@@ -1,7 +1,9 @@
-using ValreRex.ASLL.Scanner;
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5602;
+
 
 namespace ValreRex.ASLL {
-    public class GLOBAL_TIME_GATEWAYHOST_REF : ARRefBase {
+    public partial class GLOBAL_TIME_GATEWAYHOST_REF : ARRefBase {
         protected ECU_INSTANCE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
 
@@ -15,7 +17,7 @@ namespace ValreRex.ASLL {
         }
 
 
-        internal override void ToXml0(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXml0(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             {
                 uint x_uint32 = 5 + (uint)sTag.Length + 8 + 12 + 5 + (m_S == null ? 0u : (uint)m_S.Length * 8) + 5 + (m_T == null ? 0u : (uint)m_T.Length * 8) + 8 + (m_BASE == null ? 0u : (uint)m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0u : (uint)m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0u : (uint)m_INDEX.Length * 8) + 27 + 12;
                 sbXml.SetCapacity(x_uint32);

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5603;
 using System.Collections.Generic;
-using ValreRex.ASLL.Scanner;
+
 
 namespace ValreRex.ASLL {
-    public class GLOBAL_TIME_GATEWAYSHORT_NAME_FRAGMENTS {
+    public partial class GLOBAL_TIME_GATEWAYSHORT_NAME_FRAGMENTS {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }

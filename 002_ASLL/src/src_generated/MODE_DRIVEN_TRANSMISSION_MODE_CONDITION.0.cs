@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5605;
 using System;
 using System.Xml;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 namespace ValreRex.ASLL
 {
-	public class MODE_DRIVEN_TRANSMISSION_MODE_CONDITION : ARObjectBase
+	public partial class MODE_DRIVEN_TRANSMISSION_MODE_CONDITION : ARObjectBase
 	{
 		#region	Member Variables
 
@@ -35,7 +37,7 @@ namespace ValreRex.ASLL
 			sbXml.WriteChars('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nNeededLength =
 			5																							// <>

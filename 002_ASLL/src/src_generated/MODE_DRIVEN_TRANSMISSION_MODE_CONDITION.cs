@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5606;
 using System;
 using System.Xml;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 namespace ValreRex.ASLL
 {
 	public class MODE_DRIVEN_TRANSMISSION_MODE_CONDITIONMODE_DECLARATION_REFSMODE_DECLARATION_REF : ARRefBase
@@ -44,7 +46,7 @@ namespace ValreRex.ASLL
 			sbXml.WriteChars('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nNeededLength =
 			5																							// <>

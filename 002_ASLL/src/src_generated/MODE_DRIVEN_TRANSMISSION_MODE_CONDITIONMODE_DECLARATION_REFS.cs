@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5607;
 using System;
 using System.Xml;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 namespace ValreRex.ASLL
 {
 	public class MODE_DRIVEN_TRANSMISSION_MODE_CONDITIONMODE_DECLARATION_REFS

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5608;
 using System;
-using Runtime;
-using Schema;
-using Scanning;
+
+
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL
 
 
 	// SHORT-NAME: VARIABLE-IN-ATOMIC-SWC-TYPE-INSTANCE-REFCONTEXT-DATA-PROTOTYPE-REF
-	public class VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF : ARRefBase
+	public partial class VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF : ARRefBase
 	{
 		protected APPLICATION_COMPOSITE_ELEMENT_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;  // A Specifies the sub type of the referenced element
 
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			uint nCapacity = 5 + (uint)sTag.Length + 8 + 44 + 5 + (uint)(m_S != null ? m_S.Length * 8 : 0) + 5 + (uint)(m_T != null ? m_T.Length * 8 : 0) + 8 + (uint)(m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (uint)(m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (uint)(m_INDEX != null ? m_INDEX.Length * 8 : 0) + 66 + 12;
 			sbXml.EnsureBuffer(nCapacity);
@@ -173,7 +175,7 @@ namespace ValreRex.ASLL
 	}
 
 	// SHORT-NAME: VARIABLE-IN-ATOMIC-SWC-TYPE-INSTANCE-REFTARGET-DATA-PROTOTYPE-REF
-	public class VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF : ARRefBase
+	public partial class VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF : ARRefBase
 	{
 		protected DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;  // A Specifies the sub type of the referenced element
 
@@ -197,7 +199,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			uint nCapacity = 5 + (uint)sTag.Length + 8 + 44 + 5 + (uint)(m_S != null ? m_S.Length * 8 : 0) + 5 + (uint)(m_T != null ? m_T.Length * 8 : 0) + 8 + (uint)(m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (uint)(m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (uint)(m_INDEX != null ? m_INDEX.Length * 8 : 0) + 65 + 12;
 			sbXml.EnsureBuffer(nCapacity);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5610;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
@@ -28,7 +30,7 @@ public class PROVIDED_SERVICE_INSTANCE_REF_CONDITIONALPROVIDED_SERVICE_INSTANCE_
       ToXmlBody(sbXml, sTag, sType);
       sbXml.Add('\r','\n');
    } // Method: ToXml
-   internal override void ToXmlBody(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+   internal void ToXmlBody(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
       int ii=5+sTag.Length+8 /*DEST="*/+25/*PROVIDED_SERVICE_INSTANCE__SUBTYPES_ENUM*/+5+(m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+8+(m_BASE!=null?m_BASE.Length*8:0)+19+(m_BLUEPRINT_VALUE!=null?m_BLUEPRINT_VALUE.Length*8:0)+9+(m_INDEX!=null?m_INDEX.Length*8:0)+70+12;
       sbXml.SetCapacity((uint)ii);
       sbXml.Add('<');
@@ -137,7 +139,7 @@ bool bINDEX=false;
 /// <summary>
 /// Class: PROVIDED_SERVICE_INSTANCE_REF_CONDITIONAL
 /// </summary>
-public class PROVIDED_SERVICE_INSTANCE_REF_CONDITIONAL : ARObjectBase {
+public partial class PROVIDED_SERVICE_INSTANCE_REF_CONDITIONAL : ARObjectBase {
    /// <summary>
    ///<para>Element: PROVIDED-SERVICE-INSTANCE-REF</para>
    ///<para>Element type: PROVIDED_SERVICE_INSTANCE_REF_CONDITIONALPROVIDED_SERVICE_INSTANCE_REF</para>
@@ -166,7 +168,7 @@ public class PROVIDED_SERVICE_INSTANCE_REF_CONDITIONAL : ARObjectBase {
       ToXmlBody(sbXml, sTag, sType);
       sbXml.Add('\r','\n');
    } // Method: ToXml
-   internal override void ToXmlBody(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+   internal void ToXmlBody(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
       int ii=5+sTag.Length+5+(m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+41+12;
       sbXml.SetCapacity((uint)ii);
       sbXml.Add('<');

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5616;
 using System.Collections;
 using System.Collections.Generic;
 																				
@@ -13,7 +15,7 @@ namespace ValreRex.ASLL
 				
 		public void ToXml(XmlStreamWriter sbXml, string sTag)
 		{
-			__DEBUG_INIT();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			__ToXml(sbXml, sTag);
 			sbXml.Append('\r', '\n');
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL
 
 		public static CP_SOFTWARE_CLUSTER_SERVICE_RESOURCEDEPENDENT_RESOURCES FromXml(string sXml)
 		{  
-			__DEBUG_INIT();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			using (XmlScan s = new XmlScan(sXml, "DEPENDENT-RESOURCES", false))
 			{

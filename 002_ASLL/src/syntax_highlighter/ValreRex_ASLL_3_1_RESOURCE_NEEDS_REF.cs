@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5617;
 using System;
 																				
 using ValreRex.Xml.Helper;
@@ -14,13 +16,13 @@ namespace ValreRex.ASLL
 				
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			__DEBUG_INIT();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			__ToXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iSize = 5 + sTag.Length + 8 + 20 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 73 + 12;
 									
@@ -67,7 +69,7 @@ namespace ValreRex.ASLL
 
 		public static CP_SOFTWARE_CLUSTER_SERVICE_RESOURCERESOURCE_NEEDS_REFSRESOURCE_NEEDS_REF FromXml(string sXml)
 		{  
-			__DEBUG_INIT();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			using (XmlScan s = new XmlScan(sXml, "RESOURCE-NEEDS-REF", false))
 			{

@@ -1,3 +1,5 @@
+using XmlScanObject = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5619;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -101,12 +103,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            XmlHelper.Init();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlHelper(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXmlHelper(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlHelper(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int _xmllen = 5 + sTag.Length + 5 + (m_S is null ? 0 : m_S.Length * 8) + 5 + (m_T is null ? 0 : m_T.Length * 8) + 8 + (m_UUID is null ? 0 : m_UUID.Length * 8) + 25 + 12;
             sbXml.CheckCapacity((uint)_xmllen);
@@ -214,7 +216,7 @@ namespace ValreRex.ASLL
 
         public static CRYPTO_PROVIDER_INTERFACE FromXml(string sXml)
         {
-            XmlHelper.Init();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (var s = new XmlScanObject(sXml, "CRYPTO-PROVIDER-INTERFACE", false))
             {
                 return ParseXml(s, out _);

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5642;
 namespace ValreRex.ASLL
 {
     #region class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG.SHORT_NAME_FRAGMENTS
@@ -72,8 +73,8 @@ namespace ValreRex.ASLL
         {
             ValreRex.Toolbox.DevTools.Diagnostics.Check();
 
-            using (ValreRex.Xml.Helper.XmlScan s
-              = new ValreRex.Xml.Helper.XmlScan(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner s
+              = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanTagEnd;
                 return FromXmlScan(s, out bScanTagEnd);
@@ -82,7 +83,7 @@ namespace ValreRex.ASLL
 
         // without final LINE BREAK
         internal static SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGSHORT_NAME_FRAGMENTS FromXmlScan(
-                ValreRex.Xml.Helper.XmlScan s
+                global::Native.XmlStreamScanner s
                 , out bool bScanTagEnd)
         {
             unsafe
@@ -228,7 +229,7 @@ namespace ValreRex.ASLL
         // without final LINE BREAK
         #pragma warning disable 0109
         // ReSharper disable RedundantOverridenMember
-        internal override void ToXmlWithoutLineBreak(
+        internal void ToXmlWithoutLineBreak(
                 ValreRex.Xml.Helper.XmlStreamWriter sbXml
                 , string sTag
                 , string sType)
@@ -312,8 +313,8 @@ namespace ValreRex.ASLL
         {
             ValreRex.Toolbox.DevTools.Diagnostics.Check();
 
-            using (ValreRex.Xml.Helper.XmlScan s
-              = new ValreRex.Xml.Helper.XmlScan(sXml, "EVENT-REF", false))
+            using (global::Native.XmlStreamScanner s
+              = new global::Native.XmlStreamScanner(sXml, "EVENT-REF", false))
             {
                 bool bScanTagEnd;
                 return FromXmlScan(s, out bScanTagEnd);
@@ -322,7 +323,7 @@ namespace ValreRex.ASLL
 
         // without final LINE BREAK
         internal static SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGEVENT_REF FromXmlScan(
-                ValreRex.Xml.Helper.XmlScan s
+                global::Native.XmlStreamScanner s
                 , out bool bScanTagEnd)
         {
             unsafe

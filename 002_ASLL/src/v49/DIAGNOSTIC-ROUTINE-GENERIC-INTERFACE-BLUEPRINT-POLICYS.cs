@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5644;
 using System.Collections.Generic;
-using ValreRex.Baseclasses;
+
 using ValreRex.ASLL;
-using ValreRex.Common;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_ROUTINE_GENERIC_INTERFACEBLUEPRINT_POLICYS
+    public partial class DIAGNOSTIC_ROUTINE_GENERIC_INTERFACEBLUEPRINT_POLICYS
     {
 		protected List<ARObjectBase> m_Choice;
 		//subc=BLUEPRINT-POLICY-LIST,BLUEPRINT-POLICY-NOT-MODIFIABLE,BLUEPRINT-POLICY-SINGLE

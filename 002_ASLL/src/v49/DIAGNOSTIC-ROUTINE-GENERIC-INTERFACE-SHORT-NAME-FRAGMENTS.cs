@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5645;
 using System.Collections.Generic;
-using ValreRex.Baseclasses;
+
 using ValreRex.ASLL;
-using ValreRex.Common;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_ROUTINE_GENERIC_INTERFACESHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_ROUTINE_GENERIC_INTERFACESHORT_NAME_FRAGMENTS
     {
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

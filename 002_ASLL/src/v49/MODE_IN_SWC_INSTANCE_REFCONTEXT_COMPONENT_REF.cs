@@ -1,3 +1,5 @@
+using CXmlScanHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5646;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Runtime.CompilerServices;
 
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {		
-	public class MODE_IN_SWC_INSTANCE_REFCONTEXT_COMPONENT_REF : ARRefBase
+	public partial class MODE_IN_SWC_INSTANCE_REFCONTEXT_COMPONENT_REF : ARRefBase
 	{
 		protected SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -17,7 +19,7 @@ namespace ValreRex.ASLL
 			ToXmlBody(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');		
 		}
-		internal override void   ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void   ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iBuffer = 5 + sTag.Length + 8 + 22 + 5 + (null != m_S ? m_S.Length*8 : 0) + 5 + (null != m_T ? m_T.Length*8 : 0) + 8 + (null != m_BASE ? m_BASE.Length*8 : 0) + 19 + (null != m_BLUEPRINT_VALUE ? m_BLUEPRINT_VALUE.Length*8 : 0) + 9 + (null != m_INDEX ? m_INDEX.Length*8 : 0) + 45 + 12;
 			sbXml.SetBufferSize((uint)iBuffer);

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5651;
 using System.Collections.Generic;
 using System.Xml;
 
@@ -10,7 +11,7 @@ namespace ValreRex
 		/// A NOTE is a block of remarks. It can be found in any chapter that contains blocks. It could, for example, be used 
 		/// to draw attention to exceptional circumstances when performing a task.
 		/// </summary>
-		public class NOTE : ARObjectBase
+		public partial class NOTE : ARObjectBase
 		{
 			protected string m_SI;
 			protected string m_VIEW;
@@ -184,11 +185,11 @@ namespace ValreRex
 
 			public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 			{
-				ValreRex.ASLL.d.h.oop.__n27e57941036901c1dd22e0d4();
+				global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 				__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 				sbXml.__n34ba19e9bfdbd1b774bd8080((char)13, (char)10);
 			}
-			internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+			internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 			{
 				int iEstimate = 5 + sTag.Length + 5 + (null!=m_S?m_S.Length*8: 0) + 5 + (null!=m_T?m_T.Length*8: 0) + 6 + (null!=m_SI?m_SI.Length*8: 0) + 8 + (null!=m_VIEW?m_VIEW.Length*8: 0) + 9 + 8 + 22 + 7 + 13 + 11 + 4+12;
 				sbXml.__n25847212264bcb4a2fbc2383((uint)iEstimate);
@@ -312,8 +313,8 @@ namespace ValreRex
 			}
 			public static NOTE FromXml(string sXml)
 			{
-				ValreRex.ASLL.d.h.oop.__n27e57941036901c1dd22e0d4();
-				using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff p = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "NOTE", false))
+				global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+				using (global::Native.XmlStreamScanner p = new global::Native.XmlStreamScanner(sXml, "NOTE", false))
 				{
 					bool bScanEndTag;
 					return iut(p, out bScanEndTag);
@@ -321,7 +322,7 @@ namespace ValreRex
 			}
 
 			// This function is internal to simplify the calls to it.
-			internal unsafe static NOTE iut(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+			internal unsafe static NOTE iut(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 			{
 				NOTE result = new NOTE();
 				bool bSLoaded = false;

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5662;
 using System;
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-   public class RAPID_PROTOTYPING_SCENARIOHOST_SYSTEM_REF: ARRefBase
+   public partial class RAPID_PROTOTYPING_SCENARIOHOST_SYSTEM_REF: ARRefBase
    {
       #region pro
 
@@ -36,7 +38,7 @@ namespace ValreRex.ASLL
          sbXml.Append("\r\n");
       }
 
-      internal override void ToXml_Worker(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void ToXml_Worker(XmlStreamWriter sbXml, string sTag, string sType)
       {
          //-- calc capasity
          int iSize = 5 + sTag.Length 

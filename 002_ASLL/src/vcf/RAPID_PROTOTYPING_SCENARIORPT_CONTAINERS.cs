@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5663;
 using System;
 using System.Collections.Generic;
 
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-   public class RAPID_PROTOTYPING_SCENARIORPT_CONTAINERS
+   public partial class RAPID_PROTOTYPING_SCENARIORPT_CONTAINERS
    {
       #region pro
 

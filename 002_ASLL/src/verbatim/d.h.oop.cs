@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F5672;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL
 {
-	public class CRYPTO_KEY_SLOTSHORT_NAME_FRAGMENTS
+	public partial class CRYPTO_KEY_SLOTSHORT_NAME_FRAGMENTS
 	{
 		#region attributes
 
@@ -67,7 +68,7 @@ namespace ValreRex.ASLL
 
 		public static CRYPTO_KEY_SLOTSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			using (XmlReadHelper.XmlScanner oScan = new XmlReadHelper.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner oScan = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				return FromXmlInternal(oScan, out _);
 			}
@@ -75,7 +76,7 @@ namespace ValreRex.ASLL
 
 
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Globalization", "CA1303:Do not pass literals as localized parameters")]
-		internal static unsafe CRYPTO_KEY_SLOTSHORT_NAME_FRAGMENTS FromXmlInternal(XmlReadHelper.XmlScanner oScan, out bool bScanEndTag)
+		internal static unsafe CRYPTO_KEY_SLOTSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner oScan, out bool bScanEndTag)
 		{
 			CRYPTO_KEY_SLOTSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS = new CRYPTO_KEY_SLOTSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;
@@ -145,7 +146,7 @@ namespace ValreRex.ASLL
 	}
 
 
-	public class CRYPTO_KEY_SLOTKEY_SLOT_CONTENT_ALLOWED_USAGES
+	public partial class CRYPTO_KEY_SLOTKEY_SLOT_CONTENT_ALLOWED_USAGES
 	{
 		#region attributes
 
@@ -208,7 +209,7 @@ namespace ValreRex.ASLL
 
 		public static CRYPTO_KEY_SLOTKEY_SLOT_CONTENT_ALLOWED_USAGES FromXml(string sXml)
 		{
-			using (XmlReadHelper.XmlScanner oScan = new XmlReadHelper.XmlScanner(sXml, "KEY-SLOT-CONTENT-ALLOWED-USAGES", false))
+			using (global::Native.XmlStreamScanner oScan = new global::Native.XmlStreamScanner(sXml, "KEY-SLOT-CONTENT-ALLOWED-USAGES", false))
 			{
 				return FromXmlInternal(oScan, out _);
 			}
@@ -216,7 +217,7 @@ namespace ValreRex.ASLL
 
 
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Globalization", "CA1303:Do not pass literals as localized parameters")]
-		internal static unsafe CRYPTO_KEY_SLOTKEY_SLOT_CONTENT_ALLOWED_USAGES FromXmlInternal(XmlReadHelper.XmlScanner oScan, out bool bScanEndTag)
+		internal static unsafe CRYPTO_KEY_SLOTKEY_SLOT_CONTENT_ALLOWED_USAGES FromXmlInternal(global::Native.XmlStreamScanner oScan, out bool bScanEndTag)
 		{
 			CRYPTO_KEY_SLOTKEY_SLOT_CONTENT_ALLOWED_USAGES KEY_SLOT_CONTENT_ALLOWED_USAGES = new CRYPTO_KEY_SLOTKEY_SLOT_CONTENT_ALLOWED_USAGES();
 			bScanEndTag = true;

@@ -1,14 +1,16 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5681;
 using System.Text.RegularExpressions;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
-using c;
+
+
 using d.h;
 
 
 namespace ValreRex.ASLL
 {
     ////////////////////////////////////
-    public class BR : ARObjectBase
+    public partial class BR : ARObjectBase
     {
         ////////////////////////////////////
         public override void ToXml( XmlStreamWriter sbXml, string sTag, string sType )
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
         }
 
         ////////////////////////////////////
-        internal override void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml, string sTag, string sType )
+        internal void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml, string sTag, string sType )
         {
             int iSkipVal = 5 + sTag.Length + 5 + ( m_S != null ? m_S.Length * 8 : 0 ) + 5 + ( m_T != null ? m_T.Length * 8 : 0 ) + 2 + 12;
             sbXml.__n25847212264bcb4a2fbc2383( (uint) iSkipVal );
@@ -214,7 +216,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class SL_OVERVIEW_PARAGRAPHTRACE_REF : ARRefBase
+    public partial class SL_OVERVIEW_PARAGRAPHTRACE_REF : ARRefBase
     {
         ////////////////////////////////////
         protected TRACEABLE__SUBTYPES_ENUM m_DEST;
@@ -256,7 +258,7 @@ namespace ValreRex.ASLL
         }
 
         ////////////////////////////////////
-        internal override void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml, string sTag, string sType )
+        internal void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml, string sTag, string sType )
         {
             int iSkipVal = 5 + sTag.Length + 8 + 33 + 5 + ( m_S != null ? m_S.Length * 8 : 0 ) + 5 + ( m_T != null ? m_T.Length * 8 : 0 ) + 8 + ( m_BASE != null ? m_BASE.Length * 8 : 0 ) + 19 + ( m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0 ) + 9 + ( m_INDEX != null ? m_INDEX.Length * 8 : 0 ) + 30 + 12;
             sbXml.__n25847212264bcb4a2fbc2383( (uint) iSkipVal );

@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F5684;
 namespace ValreRex.ASLL {
     
     
-    public class COM_FIELD_GRANTSHORT_NAME_FRAGMENTS {
+    public partial class COM_FIELD_GRANTSHORT_NAME_FRAGMENTS {
         
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         
@@ -39,14 +40,14 @@ namespace ValreRex.ASLL {
         public static COM_FIELD_GRANTSHORT_NAME_FRAGMENTS FromXml(string sXml) {
             d.h.oop.__n27e57941036901c1dd22e0d4();
             unsafe {
-                using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false)) {
+                using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
                     bool bScanEndTag;
                     return COM_FIELD_GRANTSHORT_NAME_FRAGMENTS.chh(s, out bScanEndTag);
                 }
             }
         }
         
-        internal unsafe static COM_FIELD_GRANTSHORT_NAME_FRAGMENTS chh(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+        internal unsafe static COM_FIELD_GRANTSHORT_NAME_FRAGMENTS chh(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             COM_FIELD_GRANTSHORT_NAME_FRAGMENTS oResult = new COM_FIELD_GRANTSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
             if ((*((char*)(((byte*)(s.__nc02178d24f5ed778c06f45b1)) + (s.__nfbf985a0b409cfd823ca7453 * 2))) == '>')) {
@@ -144,7 +145,7 @@ namespace ValreRex.ASLL {
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
         
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             int nLength = (5 + sTag.Length 
                         + (8 + (27 + (5 + ((this.m_S != null) ? (this.m_S.Length * 8) : 0) + (5 + ((this.m_T != null) 
                                         ? (this.m_T.Length * 8) : 0) 
@@ -199,14 +200,14 @@ namespace ValreRex.ASLL {
         public static COM_FIELD_GRANTREMOTE_SUBJECT_REFSREMOTE_SUBJECT_REF FromXml(string sXml) {
             d.h.oop.__n27e57941036901c1dd22e0d4();
             unsafe {
-                using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "REMOTE-SUBJECT-REF", false)) {
+                using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "REMOTE-SUBJECT-REF", false)) {
                     bool bScanEndTag;
                     return COM_FIELD_GRANTREMOTE_SUBJECT_REFSREMOTE_SUBJECT_REF.chi(s, out bScanEndTag);
                 }
             }
         }
         
-        internal unsafe static COM_FIELD_GRANTREMOTE_SUBJECT_REFSREMOTE_SUBJECT_REF chi(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+        internal unsafe static COM_FIELD_GRANTREMOTE_SUBJECT_REFSREMOTE_SUBJECT_REF chi(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             COM_FIELD_GRANTREMOTE_SUBJECT_REFSREMOTE_SUBJECT_REF oResult = new COM_FIELD_GRANTREMOTE_SUBJECT_REFSREMOTE_SUBJECT_REF();
             bool bDEST = false;
             bool bS = false;
@@ -324,7 +325,7 @@ namespace ValreRex.ASLL {
         }
     }
     
-    public class COM_FIELD_GRANTREMOTE_SUBJECT_REFS {
+    public partial class COM_FIELD_GRANTREMOTE_SUBJECT_REFS {
         
         protected System.Collections.Generic.List<COM_FIELD_GRANTREMOTE_SUBJECT_REFSREMOTE_SUBJECT_REF> m_REMOTE_SUBJECT_REF;
         
@@ -362,14 +363,14 @@ namespace ValreRex.ASLL {
         public static COM_FIELD_GRANTREMOTE_SUBJECT_REFS FromXml(string sXml) {
             d.h.oop.__n27e57941036901c1dd22e0d4();
             unsafe {
-                using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "REMOTE-SUBJECT-REFS", false)) {
+                using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "REMOTE-SUBJECT-REFS", false)) {
                     bool bScanEndTag;
                     return COM_FIELD_GRANTREMOTE_SUBJECT_REFS.chk(s, out bScanEndTag);
                 }
             }
         }
         
-        internal unsafe static COM_FIELD_GRANTREMOTE_SUBJECT_REFS chk(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+        internal unsafe static COM_FIELD_GRANTREMOTE_SUBJECT_REFS chk(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             COM_FIELD_GRANTREMOTE_SUBJECT_REFS oResult = new COM_FIELD_GRANTREMOTE_SUBJECT_REFS();
             bScanEndTag = true;
             if ((*((char*)(((byte*)(s.__nc02178d24f5ed778c06f45b1)) + (s.__nfbf985a0b409cfd823ca7453 * 2))) == '>')) {

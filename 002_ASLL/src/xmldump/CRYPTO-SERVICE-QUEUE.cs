@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5686;
 namespace ValreRex.ASLL {
   public class CRYPTO_SERVICE_QUEUE : ARIdentifiable {
     #region Fields
@@ -26,7 +27,7 @@ namespace ValreRex.ASLL {
       sbXml.Write('\r', '\n');
     }
 
-    internal override void ToXml1(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void ToXml1(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
       int iSize = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length << 3 : 0) + 5 + (m_T != null ? m_T.Length << 3 : 0) + 8 + (m_UUID != null ? m_UUID.Length << 3 : 0) + 20 + 12;
       sbXml.Ensure((uint)iSize);
       sbXml.Write('<');
@@ -89,14 +90,14 @@ namespace ValreRex.ASLL {
     #region Methods
 
     public static CRYPTO_SERVICE_QUEUE FromXml(string sXml) {
-      using (XmlScan.XmlScanner s = new XmlScan.XmlScanner(sXml, "CRYPTO-SERVICE-QUEUE", false)) {
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "CRYPTO-SERVICE-QUEUE", false)) {
         bool bScanEndTag;
         CRYPTO_SERVICE_QUEUE e = dcq(s, out bScanEndTag);
         return e;
       }
     }
 
-    internal static unsafe CRYPTO_SERVICE_QUEUE dcq(XmlScan.XmlScanner s, out bool bScanEndTag) {
+    internal static unsafe CRYPTO_SERVICE_QUEUE dcq(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
       CRYPTO_SERVICE_QUEUE r_CRYPTO_SERVICE_QUEUE = new CRYPTO_SERVICE_QUEUE();
       bool bHasS = false;
       bool bHasT = false;

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F5689;
 namespace ValreRex.ASLL
 {
-    public class CODE : ARIdentifiable
+    public partial class CODE : ARIdentifiable
     {
         protected CODESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected CODEARTIFACT_DESCRIPTORS m_ARTIFACT_DESCRIPTORS;
@@ -31,7 +32,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
         
-        internal override void ToXml_(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLength = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 4 + 12 ;
             sbXml.Reserve((uint) iLength);
@@ -106,14 +107,14 @@ namespace ValreRex.ASLL
         public static CODE FromXml(string sXml)
         {
             Runtime.Guard.Check();
-            using (XmlScan.XmlScanner s = new XmlScan.XmlScanner(sXml, "CODE", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "CODE", false))
             {
                 bool bScanEndTag;
                 return Scan(s, out bScanEndTag);
             }
         }
         
-        internal unsafe static CODE Scan(XmlScan.XmlScanner s, out bool bScanEndTag)
+        internal unsafe static CODE Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             CODE @this = new CODE();
             bool f0 = false; // S

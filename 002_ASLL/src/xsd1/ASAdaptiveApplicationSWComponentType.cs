@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F5693;
 namespace ValreRex.ASLL
 {
     /// <summary>
     /// ADAPTIVE_APPLICATION_SW_COMPONENT_TYPE / PORT-GROUPS
     /// </summary>
-    public class ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEPORT_GROUPS 
+    public partial class ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEPORT_GROUPS 
     {
         
         protected System.Collections.Generic.List<PORT_GROUP> m_PORT_GROUP;
@@ -45,13 +46,13 @@ namespace ValreRex.ASLL
             InterruptHandler.CheckForInterrupt();
 
             bool bRet;
-            using (ValreRex.Xml.Helper.XmlScanner scanner = new ValreRex.Xml.Helper.XmlScanner(sXml, "PORT-GROUPS", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "PORT-GROUPS", false))
             {
                 ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEPORT_GROUPS ret = FromXmlImpl(scanner, out bRet);
                 return ret;
             }
         }
-        internal static unsafe ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEPORT_GROUPS FromXmlImpl(ValreRex.Xml.Helper.XmlScanner s, out  bool bScanEndTag)
+        internal static unsafe ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEPORT_GROUPS FromXmlImpl(global::Native.XmlStreamScanner s, out  bool bScanEndTag)
         {
             ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEPORT_GROUPS ret= new ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEPORT_GROUPS();
 

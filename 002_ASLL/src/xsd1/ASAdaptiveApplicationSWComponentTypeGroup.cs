@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F5694;
 namespace ValreRex.ASLL
 {
     /// <summary>
     /// ADAPTIVE_APPLICATION_SW_COMPONENT_TYPE / UNIT-GROUP-REFS
     /// </summary>
-    public class ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFS 
+    public partial class ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFS 
     {
         
         protected System.Collections.Generic.List<ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF> m_UNIT_GROUP_REF;
@@ -45,13 +46,13 @@ namespace ValreRex.ASLL
             InterruptHandler.CheckForInterrupt();
 
             bool bRet;
-            using (ValreRex.Xml.Helper.XmlScanner scanner = new ValreRex.Xml.Helper.XmlScanner(sXml, "UNIT-GROUP-REFS", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "UNIT-GROUP-REFS", false))
             {
                 ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFS ret = FromXmlImpl(scanner, out bRet);
                 return ret;
             }
         }
-        internal static unsafe ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFS FromXmlImpl(ValreRex.Xml.Helper.XmlScanner s, out  bool bScanEndTag)
+        internal static unsafe ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFS FromXmlImpl(global::Native.XmlStreamScanner s, out  bool bScanEndTag)
         {
             ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFS ret= new ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFS();
 

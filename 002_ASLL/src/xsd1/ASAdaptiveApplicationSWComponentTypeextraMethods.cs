@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5695;
 namespace ValreRex.ASLL
 {
 	/// <summary>
@@ -25,7 +26,7 @@ namespace ValreRex.ASLL
 			this.ToXmlImpl(sbXml,sTag,sType);
 			sbXml.Append("\r\n");
 		}
-		internal override void ToXmlImpl(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag,string sType)
+		internal void ToXmlImpl(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag,string sType)
 		{
 
 			int init=5+ sTag.Length +8+10+5+((m_S!=null)?(m_S.Length*8):0)+5+((m_T!=null)?(m_T.Length*8):0)+8+((m_BASE!=null)?(m_BASE.Length*8):0)+19+((m_BLUEPRINT_VALUE!=null)?(m_BLUEPRINT_VALUE.Length*8):0)+9+((m_INDEX!=null)?(m_INDEX.Length*8):0)+67+11+1;
@@ -52,13 +53,13 @@ namespace ValreRex.ASLL
 			InterruptHandler.CheckForInterrupt();
 
 			bool bScanEndTag;
-			using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "UNIT-GROUP-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "UNIT-GROUP-REF", false))
 			{
 				ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF ret= ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF.FromXmlImpl(s,out bScanEndTag);
 				return ret;
 			}
 		}
-		internal static unsafe ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF FromXmlImpl(ValreRex.Xml.Helper.XmlScanner s, out  bool bScanEndTag)
+		internal static unsafe ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF FromXmlImpl(global::Native.XmlStreamScanner s, out  bool bScanEndTag)
 		{
 
 			ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF ret= new ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF();

@@ -1,14 +1,16 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5;
 using System;
-using ValreRex.DevTools.OOP;
+
 using System.Xml.Serialization;
-using ValreRex.Xml.Library;
+
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL
 {
 	// AUTOSAR XML XSD Class: DEFAULT-VALUE-ELEMENT
-	public class DEFAULT_VALUE_ELEMENT : ARObjectBase
+	public partial class DEFAULT_VALUE_ELEMENT : ARObjectBase
 	{
 		 #region " Attributes "
 
@@ -38,14 +40,14 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-            this.VerifyClass();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             this.__ToXml(sbXml, sTag, sType);
 
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			// tag + type + attributes + children end tag + CR
 			int kCapacity = 5 + sTag.Length + 5 + 

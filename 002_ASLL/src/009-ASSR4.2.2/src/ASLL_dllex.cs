@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F7;
 #pragma warning disable 1591
 #region Using directives
 using ValreRex.Xml.Helper;
@@ -5,7 +6,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SWC_BSW_MAPPINGSWC_BEHAVIOR_REF : ARRefBase
+    public partial class SWC_BSW_MAPPINGSWC_BEHAVIOR_REF : ARRefBase
     {
         protected SWC_INTERNAL_BEHAVIOR__SUBTYPES_ENUM m_DEST;
 
@@ -41,7 +42,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">Output destination</param>
         /// <param name="sTag">Tag Name</param>
         /// <param name="sType">Element Type</param>
-        internal override void GenToXml( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
+        internal void GenToXml( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
         {
             int _n = 5+sTag.Length+8+21+5+(m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+8+(m_BASE!=null?m_BASE.Length*8:0)+19+(m_BLUEPRINT_VALUE!=null?m_BLUEPRINT_VALUE.Length*8:0)+9+(m_INDEX!=null?m_INDEX.Length*8:0)+31+12;
             sbXml.EnsureCapacity((uint)_n);
@@ -112,7 +113,7 @@ namespace ValreRex.ASLL
         /// <param name="sXml">Input XML-String</param>
         public static SWC_BSW_MAPPINGSWC_BEHAVIOR_REF FromXml( string sXml )
         { RuntimeGuard.Check();
-          using ( var xs = new XmlScan.XmlRefScanner( sXml, "SWC-BEHAVIOR-REF", false ) )
+          using ( var xs = new global::Native.XmlStreamScanner( sXml, "SWC-BEHAVIOR-REF", false ) )
           {
             bool bScanEndTag;
             return ParseXml(xs, out bScanEndTag );
@@ -126,7 +127,7 @@ namespace ValreRex.ASLL
         /// </summary>
         /// <param name="s">Character stream</param>
         /// <param name="bScanEndTag">Type marker for scanning</param>
-        internal static unsafe SWC_BSW_MAPPINGSWC_BEHAVIOR_REF ParseXml( XmlScan.XmlRefScanner s, out bool bScanEndTag ){
+        internal static unsafe SWC_BSW_MAPPINGSWC_BEHAVIOR_REF ParseXml( global::Native.XmlStreamScanner s, out bool bScanEndTag ){
         SWC_BSW_MAPPINGSWC_BEHAVIOR_REF res = new SWC_BSW_MAPPINGSWC_BEHAVIOR_REF();
         bool bDEST = false;
         bool bS = false;
@@ -253,7 +254,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// CLASS: SWC_BSW_MAPPINGSYNCHRONIZED_MODE_GROUPS
     /// </summary>
-    public class SWC_BSW_MAPPINGSYNCHRONIZED_MODE_GROUPS
+    public partial class SWC_BSW_MAPPINGSYNCHRONIZED_MODE_GROUPS
     {
         #region Members
         /// <summary>
@@ -300,7 +301,7 @@ namespace ValreRex.ASLL
         public static SWC_BSW_MAPPINGSYNCHRONIZED_MODE_GROUPS FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (var xs = new XmlScan.XmlRefScanner(sXml, "SYNCHRONIZED-MODE-GROUPS", false))
+            using (var xs = new global::Native.XmlStreamScanner(sXml, "SYNCHRONIZED-MODE-GROUPS", false))
             {
                 bool bScanEndTag;
                 return ParseXml(xs, out bScanEndTag);
@@ -314,7 +315,7 @@ namespace ValreRex.ASLL
         /// </summary>
         /// <param name="s">Character stream</param>
         /// <param name="bScanEndTag">Type marker for scanning</param>
-        internal static unsafe SWC_BSW_MAPPINGSYNCHRONIZED_MODE_GROUPS ParseXml(XmlScan.XmlRefScanner s, out bool bScanEndTag)
+        internal static unsafe SWC_BSW_MAPPINGSYNCHRONIZED_MODE_GROUPS ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SWC_BSW_MAPPINGSYNCHRONIZED_MODE_GROUPS res = new SWC_BSW_MAPPINGSYNCHRONIZED_MODE_GROUPS();
             bScanEndTag = true;

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F8;
 using System;
 
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
   #region CLIENT_SERVER_RECORD_TYPE_MAPPINGARGUMENT_REF class
 
@@ -65,7 +67,7 @@ namespace ValreRex.WELTEVIK
 
     #region ToXmlImplementation
 
-    internal override void ToXmlImplementation( XmlStreamWriter sbXml, string sTag, string sType )
+    internal void ToXmlImplementation( XmlStreamWriter sbXml, string sTag, string sType )
     {
       int sblen = 5 + sTag.Length + 8 + 23 + 5 + ( m_S == null ? 0 : m_S.Length*8 + 0 ) + 5 + ( m_T == null ? 0 : m_T.Length*8 + 0 ) + 8 + ( m_BASE == null ? 0 : m_BASE.Length*8 + 0 ) + 19 + ( m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length*8 + 0 ) + 9 + ( m_INDEX == null ? 0 : m_INDEX.Length*8 + 0 ) + 45 + 12;
       sbXml.AssureLength( (uint)sblen );

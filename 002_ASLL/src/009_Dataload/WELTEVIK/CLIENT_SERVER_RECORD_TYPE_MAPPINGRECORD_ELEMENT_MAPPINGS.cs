@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F9;
 using System;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
   #region CLIENT_SERVER_RECORD_TYPE_MAPPINGRECORD_ELEMENT_MAPPINGS class
 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F11;
 using System;
 using System.Xml.Serialization;
 using System.Linq;
@@ -31,7 +33,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
 
         }
-        internal override void ToXml_8Bit(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_8Bit(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCapacity = 5 + sTag.Length + 8 + 14 + 5 + (m_S == null ? 0 : m_S.Length * 8 ) + 5 + (m_T == null ? 0 : m_T.Length * 8 ) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8 ) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8 ) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8 ) + 37 + 12;
            #pragma warning disable CS0162

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F13;
 using d.h;
 using ValreRex.Xml.Helper;
 
@@ -152,7 +154,7 @@ public class BUS_MIRROR_CHANNEL_MAPPING_CAN : ARIdentifiable
         sbXml.Append('\r', '\n');
     }
 
-    internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
         int num = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) + 5 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 8 + ((m_UUID == null) ? 0 : (m_UUID.Length * 8)) + 30 + 12;
         sbXml.Reserve((uint)num);

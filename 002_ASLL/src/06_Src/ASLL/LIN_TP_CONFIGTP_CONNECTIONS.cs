@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F17;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
     /// Documentation from the DTD follows.
     /// 
     /// </summary>
-    public class LIN_TP_CONFIGTP_CONNECTIONS
+    public partial class LIN_TP_CONFIGTP_CONNECTIONS
     {
         /// <summary>
         /// Tag <code>TP-CONNECTIONS</code>

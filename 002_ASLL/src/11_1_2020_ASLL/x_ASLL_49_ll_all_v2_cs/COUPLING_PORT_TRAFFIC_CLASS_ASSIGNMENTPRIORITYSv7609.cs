@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F26;
 using System;
 using System.Collections.Generic;
 using System.Xml;
 
 namespace ValreRex.ASLL
 {
-	public class COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENTPRIORITYS
+	public partial class COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENTPRIORITYS
 	{
 		//---------------------------------------------------------- COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENTPRIORITYS --------------------------------------
 
@@ -64,7 +65,7 @@ namespace ValreRex.ASLL
 		{
 			ValreRex.Toolbox.DevTools.Guard.Check();
 
-			using (XmlHelper.TEST_AOUTSAR_5 s5 = new XmlHelper.TEST_AOUTSAR_5(sXml, "PRIORITYS", false))
+			using (global::Native.XmlStreamScanner s5 = new global::Native.XmlStreamScanner(sXml, "PRIORITYS", false))
 			{
 				bool bScanEndTag;
 				return FromXml_ml(s5, out bScanEndTag);
@@ -73,7 +74,7 @@ namespace ValreRex.ASLL
 	
 	internal unsafe static COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENTPRIORITYS FromXml_ml
 	(
-		XmlHelper.TEST_AOUTSAR_5 s5,
+		global::Native.XmlStreamScanner s5,
 		out bool bScanEndTag
 	)
 	{

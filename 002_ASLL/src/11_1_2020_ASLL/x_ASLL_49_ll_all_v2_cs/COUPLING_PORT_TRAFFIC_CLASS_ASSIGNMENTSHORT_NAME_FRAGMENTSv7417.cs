@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F27;
 using System;
 using System.Collections.Generic;
 using System.Xml;
 
 namespace ValreRex.ASLL
 {
-	public class COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENTSHORT_NAME_FRAGMENTS
+	public partial class COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENTSHORT_NAME_FRAGMENTS
 	{
 		//---------------------------------------------------------- COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENTSHORT_NAME_FRAGMENTS --------------------------------------
 
@@ -67,7 +68,7 @@ namespace ValreRex.ASLL
 		{
 			ValreRex.Toolbox.DevTools.Guard.Check();
 
-			using (XmlHelper.TEST_AOUTSAR_5 s5 = new XmlHelper.TEST_AOUTSAR_5(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner s5 = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bScanEndTag;
 				return FromXml_ml(s5, out bScanEndTag);
@@ -76,7 +77,7 @@ namespace ValreRex.ASLL
 	
 	internal unsafe static COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENTSHORT_NAME_FRAGMENTS FromXml_ml
 	(
-		XmlHelper.TEST_AOUTSAR_5 s5,
+		global::Native.XmlStreamScanner s5,
 		out bool bScanEndTag
 	)
 	{

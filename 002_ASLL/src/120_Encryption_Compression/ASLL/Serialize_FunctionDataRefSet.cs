@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F29;
 using System.Collections.Generic;
 namespace ValreRex.ASLL
 {
@@ -50,14 +51,14 @@ namespace ValreRex.ASLL
         public unsafe static MC_FUNCTION_DATA_REF_SETMC_FUNCTION_DATA_REF_SET_VARIANTS FromXml(string sXml)
         {
             global::ValreRex.Xml.Helper.XmlLicense.Check();
-            using (var scanner = new ValreRex.Xml.Helper.XmlScanner(sXml, "MC-FUNCTION-DATA-REF-SET-VARIANTS", false))
+            using (var scanner = new global::Native.XmlStreamScanner(sXml, "MC-FUNCTION-DATA-REF-SET-VARIANTS", false))
             {
                 bool bScanEndTag;
                 return FromXml_(scanner, out bScanEndTag);
             }
         }
 
-        internal unsafe static MC_FUNCTION_DATA_REF_SETMC_FUNCTION_DATA_REF_SET_VARIANTS FromXml_(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal unsafe static MC_FUNCTION_DATA_REF_SETMC_FUNCTION_DATA_REF_SET_VARIANTS FromXml_(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var obj = new MC_FUNCTION_DATA_REF_SETMC_FUNCTION_DATA_REF_SET_VARIANTS();
             bScanEndTag = true;

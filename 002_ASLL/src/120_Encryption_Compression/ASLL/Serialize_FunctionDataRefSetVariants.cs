@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F30;
 namespace ValreRex.ASLL
 {
-    public class MC_FUNCTION_DATA_REF_SET : ARObjectBase
+    public partial class MC_FUNCTION_DATA_REF_SET : ARObjectBase
     {
         protected MC_FUNCTION_DATA_REF_SETMC_FUNCTION_DATA_REF_SET_VARIANTS m_MC_FUNCTION_DATA_REF_SET_VARIANTS;
         public MC_FUNCTION_DATA_REF_SETMC_FUNCTION_DATA_REF_SET_VARIANTS MC_FUNCTION_DATA_REF_SET_VARIANTS
@@ -22,7 +23,7 @@ namespace ValreRex.ASLL
             sbXml.AppendCharCrLf('\r', '\n');
         }
 
-        internal override void ToXml_(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nAppendCapacity = 1 + 4;  // must overestimate the capacity
             nAppendCapacity += sTag.Length;
@@ -63,14 +64,14 @@ namespace ValreRex.ASLL
         public unsafe static MC_FUNCTION_DATA_REF_SET FromXml(string sXml)
         {
             global::ValreRex.Xml.Helper.XmlLicense.Check();
-            using (var scanner = new ValreRex.Xml.Helper.XmlScanner(sXml, "MC-FUNCTION-DATA-REF-SET", false))
+            using (var scanner = new global::Native.XmlStreamScanner(sXml, "MC-FUNCTION-DATA-REF-SET", false))
             {
                 bool bScanEndTag;
                 return FromXml_(scanner, out bScanEndTag);
             }
         }
 
-        internal unsafe static MC_FUNCTION_DATA_REF_SET FromXml_(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal unsafe static MC_FUNCTION_DATA_REF_SET FromXml_(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var obj = new MC_FUNCTION_DATA_REF_SET();
             bool bFoundAttS = false;

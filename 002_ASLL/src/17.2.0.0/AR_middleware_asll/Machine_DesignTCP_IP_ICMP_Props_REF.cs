@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F35;
 using System;
 using System.Linq;
 
 namespace ValreRex.ASLL
 {
-    public class MACHINE_DESIGNTCP_IP_ICMP_PROPS_REF : ARRefBase
+    public partial class MACHINE_DESIGNTCP_IP_ICMP_PROPS_REF : ARRefBase
     {
 
         protected ETH_TCP_IP_ICMP_PROPS__SUBTYPES_ENUM m_DEST;
@@ -48,7 +49,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 8 + 21 + 5 + ((this.m_S == null) ? 0 : (this.m_S.Length * 8)) + 5 + ((this.m_T == null) ? 0 : (this.m_T.Length * 8)) + 8 + ((this.m_BASE == null) ? 0 : (this.m_BASE.Length * 8)) + 19 + ((this.m_BLUEPRINT_VALUE == null) ? 0 : (this.m_BLUEPRINT_VALUE.Length * 8)) + 9 + ((this.m_INDEX == null) ? 0 : (this.m_INDEX.Length * 8)) + 35 + 12;
 			sbXml.EnsureCapacity((uint)num);
@@ -104,14 +105,14 @@ namespace ValreRex.ASLL
 		public static MACHINE_DESIGNTCP_IP_ICMP_PROPS_REF FromXml(string sXml)
 		{
 			global::IntegrityCheck.Guard.Verify();
-			using (global::XmlParsing.XmlScanner s = new global::XmlParsing.XmlScanner(sXml, "TCP-IP-ICMP-PROPS-REF", bParseAttributesOnly: false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TCP-IP-ICMP-PROPS-REF", bParseAttributesOnly: false))
 			{
 				bool bScanEndTag;
 				return FromXmlScanner(s, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static MACHINE_DESIGNTCP_IP_ICMP_PROPS_REF FromXmlScanner(global::XmlParsing.XmlScanner s, out bool bScanEndTag)
+		internal unsafe static MACHINE_DESIGNTCP_IP_ICMP_PROPS_REF FromXmlScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			MACHINE_DESIGNTCP_IP_ICMP_PROPS_REF result = new MACHINE_DESIGNTCP_IP_ICMP_PROPS_REF();
 			bool flag = false;

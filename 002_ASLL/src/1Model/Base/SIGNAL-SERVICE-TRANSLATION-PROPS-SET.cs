@@ -1,3 +1,5 @@
+using SpanXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F40;
 using ValreRex.Xml.Helper;
 using ExceptionHelper = ValreRex.Toolbox.DevTools.ExceptionHelper;
 #nullable enable
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
 
 #region 法
 
-  internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+  internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
   {
     // Empiric estimation
     int iCapacity = 5 + sTag . Length + 5 + ( m_S != null ? m_S . Length * 8 : 0 ) + 5 + ( m_T != null ? m_T . Length * 8 : 0 ) + 8 + ( m_UUID != null ? m_UUID . Length * 8 : 0 ) + 36 + 6 + 4 + 2;

@@ -1,3 +1,5 @@
+using UnionScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F43;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper; using System.Xml; using ValreRex.Xml.Scanning;
@@ -20,7 +22,7 @@ namespace ValreRex.ASLL
     ///   &lt;COMMUNICATION-CONNECTOR-REF-CONDITIONAL*&gt;  
     ///</pre>
     /// </remarks>
-    public class SECURITY_EVENT_CONTEXT_MAPPING_COMM_CONNECTORCOMM_CONNECTORS
+    public partial class SECURITY_EVENT_CONTEXT_MAPPING_COMM_CONNECTORCOMM_CONNECTORS
     {
         /// <summary>Associated element SECURITY-EVENT-CONTEXT-MAPPING-COMM-CONNECTOR/COMM-CONNECTORS/COMMUNICATION-CONNECTOR-REF-CONDITIONAL[class COMMUNICATION_CONNECTOR_REF_CONDITIONAL]</summary>
         protected List<COMMUNICATION_CONNECTOR_REF_CONDITIONAL> m_COMMUNICATION_CONNECTOR_REF_CONDITIONAL;

@@ -1,3 +1,5 @@
+using UnionScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F44;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper; using System.Xml; using ValreRex.Xml.Scanning;
@@ -20,7 +22,7 @@ namespace ValreRex.ASLL
     ///   &lt;SECURITY-EVENT-CONTEXT-PROPS*&gt;  
     ///</pre>
     /// </remarks>
-    public class SECURITY_EVENT_CONTEXT_MAPPING_COMM_CONNECTORMAPPED_SECURITY_EVENTS
+    public partial class SECURITY_EVENT_CONTEXT_MAPPING_COMM_CONNECTORMAPPED_SECURITY_EVENTS
     {
         /// <summary>Associated element SECURITY-EVENT-CONTEXT-MAPPING-COMM-CONNECTOR/MAPPED-SECURITY-EVENTS/SECURITY-EVENT-CONTEXT-PROPS[class SecurityEventContextProps]</summary>
         protected List<SECURITY_EVENT_CONTEXT_PROPS> m_SECURITY_EVENT_CONTEXT_PROPS;

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F49;
 using System;
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class PHM_HEALTH_CHANNEL_STATUS : ARIdentifiable
+    public partial class PHM_HEALTH_CHANNEL_STATUS : ARIdentifiable
     {
         protected PHM_HEALTH_CHANNEL_STATUSSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected POSITIVE_INTEGER m_STATUS_ID;
@@ -53,7 +55,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 25 + 12;
             sbXml.AddCapacity((uint)nLength);

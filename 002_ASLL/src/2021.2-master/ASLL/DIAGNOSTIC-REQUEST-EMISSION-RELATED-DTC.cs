@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F54;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 
@@ -66,7 +67,7 @@ public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 	sbXml.Append('\r', '\n');
 }
 
-internal override void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+internal void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
 {
 	uint uiLen =
 		5u +
@@ -160,14 +161,14 @@ internal override void ToXmlContent(XmlStreamWriter sbXml, string sTag, string s
 public static DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC FromXml(string sXml)
 {
 	RuntimeGuard.Check();
-	using (ScanXml.FromXml xml = new ScanXml.FromXml(sXml, "DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC", false))
+	using (global::Native.XmlStreamScanner xml = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC", false))
 	{
 		bool bScanEndTag;
 		return DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_FromXml(xml, out bScanEndTag);
 	}
 }
 
-internal static unsafe DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_FromXml(ScanXml.FromXml x, out bool bScanEndTag)
+internal static unsafe DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_FromXml(global::Native.XmlStreamScanner x, out bool bScanEndTag)
 {
 	DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC xxx = new DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC();
 

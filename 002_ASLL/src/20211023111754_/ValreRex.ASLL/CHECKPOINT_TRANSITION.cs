@@ -1,10 +1,12 @@
+using HelperStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F55;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
 using System;
 
 namespace ValreRex.ASLL
 {
-    public class CHECKPOINT_TRANSITION : ARIdentifiable
+    public partial class CHECKPOINT_TRANSITION : ARIdentifiable
     {
         #region Feld Deklarationen
         protected CHECKPOINT_TRANSITIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int length = 0;
             length += 5;

@@ -1,3 +1,5 @@
+using XmlSequentialReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F56;
 using System.Linq;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
@@ -87,7 +89,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLenCapacity = 5 + sTag.Length
                 +  5 + (m_S == null ? 0 : m_S.Length * 8)

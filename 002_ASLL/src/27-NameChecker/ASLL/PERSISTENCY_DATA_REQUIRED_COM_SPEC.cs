@@ -1,9 +1,11 @@
+using XmlScanBase = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F58;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class PERSISTENCY_DATA_REQUIRED_COM_SPEC : ARObjectBase
+  public partial class PERSISTENCY_DATA_REQUIRED_COM_SPEC : ARObjectBase
   {
     protected PERSISTENCY_DATA_REQUIRED_COM_SPECDATA_ELEMENT_REF m_DATA_ELEMENT_REF;
     public PERSISTENCY_DATA_REQUIRED_COM_SPECDATA_ELEMENT_REF DATA_ELEMENT_REF
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int lLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 34 + 12;
       sbXml.SetCapacity((uint)lLength);

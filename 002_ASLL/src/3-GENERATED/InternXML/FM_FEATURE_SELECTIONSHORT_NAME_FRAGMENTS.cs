@@ -1,3 +1,5 @@
+using XmlDeserializeStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F71;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -77,7 +79,7 @@ namespace ValreRex.ASLL
 			return sel;
 		}
 	}
-	public class FM_FEATURE_SELECTIONFEATURE_REF : ARRefBase
+	public partial class FM_FEATURE_SELECTIONFEATURE_REF : ARRefBase
 	{
 		protected FM_FEATURE__SUBTYPES_ENUM m_DEST;
 		protected String m_Value;
@@ -89,7 +91,7 @@ namespace ValreRex.ASLL
 			WriteXmlCore(sbXml, sTag, sType);
 			sbXml.Wrt('\r', '\n');
 		}
-		internal override void WriteXmlCore(XmlStreamWriter sbXml, String sTag, String sType)
+		internal void WriteXmlCore(XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			Int32 i32Length = 5 + sTag.Length + 8 + 10 + 5 + (m_S != null ? m_S.Length : 0) * 8 + 5 + (m_T != null ? m_T.Length : 0) * 8 + 8 + (m_BASE != null ? m_BASE.Length : 0) * 8 + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length : 0) * 8 + 9 + (m_INDEX != null ? m_INDEX.Length : 0) * 8 + 31 + 12;
 			sbXml.Reserve((UInt32)i32Length);
@@ -230,7 +232,7 @@ namespace ValreRex.ASLL
 			return sel;
 		}
 	}
-	public class FM_FEATURE_SELECTIONATTRIBUTE_VALUES
+	public partial class FM_FEATURE_SELECTIONATTRIBUTE_VALUES
 	{
 		protected List<FM_ATTRIBUTE_VALUE> m_FM_ATTRIBUTE_VALUE;
 		public List<FM_ATTRIBUTE_VALUE> FM_ATTRIBUTE_VALUE { get { return m_FM_ATTRIBUTE_VALUE; } set { m_FM_ATTRIBUTE_VALUE = value; } }

@@ -1,12 +1,13 @@
+using ValreRex.Xml.Dialects.F78;
 using System.Collections.Generic;
 using System.Xml;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
-using XmlStreamReader = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlStreamReader = global::Native.XmlStreamScanner;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-	public class FM_FEATURE_DECOMPOSITION : ARObjectBase
+	public partial class FM_FEATURE_DECOMPOSITION : ARObjectBase
 	{
 		// ATTRIBUTE
 		protected CATEGORY_STRING m_CATEGORY;
@@ -46,7 +47,7 @@ namespace ValreRex.WELTEVIK
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType); sbXml.__n34ba19e9bfdbd1b774bd8080((char)13, (char)10);
 		}
 
-		internal override unsafe void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal unsafe void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nSizeTotal = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 24 + 12;
 
@@ -176,7 +177,7 @@ namespace ValreRex.WELTEVIK
 				{
 					s.__nfbf985a0b409cfd823ca7453 += 9u; // '<CATEGORY'
 					bool bCategoryEndTag;
-					result.m_CATEGORY = ValreRex.WELTEVIK.CATEGORY_STRING.afb(s, out bCategoryEndTag);
+					result.m_CATEGORY = ValreRex.ASLL.CATEGORY_STRING.afb(s, out bCategoryEndTag);
 					if (bCategoryEndTag)
 					{
 						s.__n25847212264bcb4a2fbc2383(11);
@@ -211,7 +212,7 @@ namespace ValreRex.WELTEVIK
 				{
 					s.__nfbf985a0b409cfd823ca7453 += 13u; // '<FEATURE-REFS'
 					bool bFeatureRefsEndTag;
-					result.m_FEATURE_REFS = ValreRex.WELTEVIK.FM_FEATURE_DECOMPOSITIONFEATURE_REFS.gwx(s, out bFeatureRefsEndTag);
+					result.m_FEATURE_REFS = ValreRex.ASLL.FM_FEATURE_DECOMPOSITIONFEATURE_REFS.gwx(s, out bFeatureRefsEndTag);
 					if (bFeatureRefsEndTag)
 					{
 						s.__n25847212264bcb4a2fbc2383(15);
@@ -246,7 +247,7 @@ namespace ValreRex.WELTEVIK
 				{
 					s.__nfbf985a0b409cfd823ca7453 += 4u; // '<MAX'
 					bool bMaxEndTag;
-					result.m_MAX = ValreRex.WELTEVIK.POSITIVE_INTEGER.odk(s, out bMaxEndTag);
+					result.m_MAX = ValreRex.ASLL.POSITIVE_INTEGER.odk(s, out bMaxEndTag);
 					if (bMaxEndTag)
 					{
 						s.__n25847212264bcb4a2fbc2383(6);
@@ -280,7 +281,7 @@ namespace ValreRex.WELTEVIK
 				{
 					s.__nfbf985a0b409cfd823ca7453 += 4u; // '<MIN'
 					bool bMinEndTag;
-					result.m_MIN = ValreRex.WELTEVIK.POSITIVE_INTEGER.odk(s, out bMinEndTag);
+					result.m_MIN = ValreRex.ASLL.POSITIVE_INTEGER.odk(s, out bMinEndTag);
 					if (bMinEndTag)
 					{
 						s.__n25847212264bcb4a2fbc2383(6);
@@ -311,7 +312,7 @@ namespace ValreRex.WELTEVIK
 			return result;
 		}
 	}
-	public class FM_FEATURE_MAPSHORT_NAME_FRAGMENTS
+	public partial class FM_FEATURE_MAPSHORT_NAME_FRAGMENTS
 	{
 		// LIST/ARRAY
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -403,7 +404,7 @@ namespace ValreRex.WELTEVIK
 						result.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
 					}
 					bool bFragmentEndTag;
-					result.m_SHORT_NAME_FRAGMENT.Add(ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT.aef(s, out bFragmentEndTag));
+					result.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.aef(s, out bFragmentEndTag));
 					if (bFragmentEndTag)
 					{
 						s.__n25847212264bcb4a2fbc2383(22);

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F88;
 using System;
 
 namespace ValreRex.ASLL {
-    public class SOCKET_ADDRESSCONNECTOR_REF : ARRefBase {
+    public partial class SOCKET_ADDRESSCONNECTOR_REF : ARRefBase {
         protected ETHERNET_COMMUNICATION_CONNECTOR__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
         public ETHERNET_COMMUNICATION_CONNECTOR__SUBTYPES_ENUM DEST { get => m_DEST; set => m_DEST = value; }
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL {
 
         public override void ToXml( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
         {
-            InitStaticSymbols2();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             //
             // Normal writer body.
@@ -18,7 +20,7 @@ namespace ValreRex.ASLL {
             sbXml.Write( '\r', '\n' );
         }
 
-        internal override void XmlWriteObject( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
+        internal void XmlWriteObject( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
         {
             int storagesize = 5 + sTag.Length + 8 + 32 + 5 + (m_S!=null?m_S.Length*8:0) + 5 + (m_T!=null?m_T.Length*8:0) + 8 + (m_BASE!=null?m_BASE.Length*8:0) + 19 + (m_BLUEPRINT_VALUE!=null?m_BLUEPRINT_VALUE.Length*8:0) + 9 + (m_INDEX!=null?m_INDEX.Length*8:0) + 27 + 12;
             sbXml.PreserveStorage( (uint)storagesize );
@@ -66,7 +68,7 @@ namespace ValreRex.ASLL {
 
         public static SOCKET_ADDRESSCONNECTOR_REF FromXml( string sXml )
         {
-            InitStaticSymbols2();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             //
             // Normal scanner body.

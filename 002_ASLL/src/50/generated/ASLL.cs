@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F92;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_DEBUG_INFO : ARIdentifiable
+    public partial class BSW_DEBUG_INFO : ARIdentifiable
     {
         protected BSW_DEBUG_INFOSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         
@@ -135,14 +136,14 @@ namespace ValreRex.ASLL
         
         public static global::ValreRex.ASLL.BSW_DEBUG_INFO FromXml(string sXml)
         {
-            global::ValreRex.ASLL.Debug.Runtime.IntegrityTests();
-            using(global::ValreRex.ASLL.XmlScanState s = new global::ValreRex.ASLL.XmlScanState(sXml, "BSW-DEBUG-INFO", false))
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "BSW-DEBUG-INFO", false))
             {
                 return global::ValreRex.ASLL.BSW_DEBUG_INFO.FromXml(s, out bool bScanEndTag);
             }
         }
         
-        unsafe internal static global::ValreRex.ASLL.BSW_DEBUG_INFO FromXml(global::ValreRex.ASLL.XmlScanState s, out bool bScanEndTag)
+        unsafe internal static global::ValreRex.ASLL.BSW_DEBUG_INFO FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             global::ValreRex.ASLL.BSW_DEBUG_INFO x = new global::ValreRex.ASLL.BSW_DEBUG_INFO();
             bool S__Checked = false;

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F93;
 namespace ValreRex.ASLL
 {
 	using System;
 	using ValreRex.Xml.Helper;
 
-	public class FOREIGN_MODEL_REFERENCE : ARObjectBase
+	public partial class FOREIGN_MODEL_REFERENCE : ARObjectBase
 	{
 		protected string m_BASE;
 		protected string m_DEST;
@@ -51,7 +52,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int i = 5 + sTag.Length + 5 + ((this.m_S != null) ? (this.m_S.Length * 8) : 0) + 5 + ((this.m_T != null) ? (this.m_T.Length * 8) : 0) + 8 + ((this.m_BASE != null) ? (this.m_BASE.Length * 8) : 0) + 8 + ((this.m_DEST != null) ? (this.m_DEST.Length * 8) : 0) + 23 + 12;
 			sbXml.EnsureCapacity((uint)i);
@@ -95,14 +96,14 @@ namespace ValreRex.ASLL
 
 		public static FOREIGN_MODEL_REFERENCE FromXml(string sXml)
 		{
-			using (XmlScanner.ScanInput input = new XmlScanner.ScanInput(sXml, "FOREIGN-MODEL-REFERENCE", false))
+			using (global::Native.XmlStreamScanner input = new global::Native.XmlStreamScanner(sXml, "FOREIGN-MODEL-REFERENCE", false))
 			{
 				bool scanEndTag;
 				return ReadXml(input, out scanEndTag);
 			}
 		}
 
-		internal static unsafe FOREIGN_MODEL_REFERENCE ReadXml(XmlScanner.ScanInput input, out bool bScanEndTag)
+		internal static unsafe FOREIGN_MODEL_REFERENCE ReadXml(global::Native.XmlStreamScanner input, out bool bScanEndTag)
 		{
 			FOREIGN_MODEL_REFERENCE result = new FOREIGN_MODEL_REFERENCE();
 			bool hasS = false;

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F95;
 namespace ValreRex.ASLL
 {
 	using System;
 	using System.Collections.Generic;
 	using ValreRex.Xml.Helper;
 
-	public class FR_GLOBAL_TIME_DOMAIN_PROPSSYNC_DATA_ID_LISTS
+	public partial class FR_GLOBAL_TIME_DOMAIN_PROPSSYNC_DATA_ID_LISTS
 	{
 		protected List<POSITIVE_INTEGER> m_SYNC_DATA_ID_LIST;
 
@@ -48,14 +49,14 @@ namespace ValreRex.ASLL
 
 		public static FR_GLOBAL_TIME_DOMAIN_PROPSSYNC_DATA_ID_LISTS FromXml(string sXml)
 		{
-			using (XmlScanner.ScanInput input = new XmlScanner.ScanInput(sXml, "SYNC-DATA-ID-LISTS", false))
+			using (global::Native.XmlStreamScanner input = new global::Native.XmlStreamScanner(sXml, "SYNC-DATA-ID-LISTS", false))
 			{
 				bool scanEndTag;
 				return ReadXml(input, out scanEndTag);
 			}
 		}
 
-		internal static unsafe FR_GLOBAL_TIME_DOMAIN_PROPSSYNC_DATA_ID_LISTS ReadXml(XmlScanner.ScanInput input, out bool bScanEndTag)
+		internal static unsafe FR_GLOBAL_TIME_DOMAIN_PROPSSYNC_DATA_ID_LISTS ReadXml(global::Native.XmlStreamScanner input, out bool bScanEndTag)
 		{
 			FR_GLOBAL_TIME_DOMAIN_PROPSSYNC_DATA_ID_LISTS result = new FR_GLOBAL_TIME_DOMAIN_PROPSSYNC_DATA_ID_LISTS();
 			bScanEndTag = true;

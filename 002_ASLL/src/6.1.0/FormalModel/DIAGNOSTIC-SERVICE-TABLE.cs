@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F96;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -53,7 +54,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXml_g(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_g(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int	i = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_UUID == null ? 0 : m_UUID.Length * 8) + 24 + 12;
 			sbXml.EnsureCapacity((uint)i);
@@ -112,15 +113,15 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_SERVICE_TABLE FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			XmlScan.Scanner x;
-			using (x = new XmlScan.Scanner(sXml, "DIAGNOSTIC-SERVICE-TABLE", false))
+			global::Native.XmlStreamScanner x;
+			using (x = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-SERVICE-TABLE", false))
 			{
 				bool b;
 				return FromXml_g(x, out b);
 			}
 		}
 
-		internal static unsafe DIAGNOSTIC_SERVICE_TABLE FromXml_g(XmlScan.Scanner s, out bool bScanEndTag)
+		internal static unsafe DIAGNOSTIC_SERVICE_TABLE FromXml_g(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_SERVICE_TABLE result = new DIAGNOSTIC_SERVICE_TABLE();
 			bool bScanS = false;

@@ -1,9 +1,11 @@
+using Generated_XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F99;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using XmlHelper;
-namespace ValreRex.WELTEVIK
+
+namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_CONDITION_INTERFACENAMESPACES
+    public partial class DIAGNOSTIC_CONDITION_INTERFACENAMESPACES
     {
         protected List<SYMBOL_PROPS> m_SYMBOL_PROPS;
         public List<SYMBOL_PROPS> SYMBOL_PROPS

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F103;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -10,12 +12,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            bSerialize();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInner(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLength;
 
@@ -49,7 +51,7 @@ namespace ValreRex.ASLL
 
         public static DIAGNOSTIC_DENOMINATOR_CONDITION_ENUM FromXml(string sXml)
         {
-            bSerialize();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlStreamReader parser = new XmlStreamReader(sXml, "DIAGNOSTIC-DENOMINATOR-CONDITION-ENUM", false))
             {
                 return FromXml(parser, out bool __b);

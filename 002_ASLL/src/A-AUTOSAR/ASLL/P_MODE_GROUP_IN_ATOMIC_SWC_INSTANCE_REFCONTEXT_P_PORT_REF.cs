@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F111;
 using Xml.Helper;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class P_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_P_PORT_REF : ARRefBase
+    public partial class P_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_P_PORT_REF : ARRefBase
     {
         protected ABSTRACT_PROVIDED_PORT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         protected string                                         m_Value;
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
         /// <summary>
         /// Write object content to XML string
         /// </summary>
-        internal override void __ToXml(XmlStreamWriter       sbXml,
+        internal void __ToXml(XmlStreamWriter       sbXml,
                                        string                sTag,
                                        string                sType
                                        )

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F112;
 using Xml.Helper;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class P_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REFTARGET_MODE_GROUP_REF : ARRefBase
+    public partial class P_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REFTARGET_MODE_GROUP_REF : ARRefBase
     {
         protected MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         protected string                                         m_Value;
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
         /// <summary>
         /// Write object content to XML string
         /// </summary>
-        internal override void __ToXml(XmlStreamWriter       sbXml,
+        internal void __ToXml(XmlStreamWriter       sbXml,
                                        string                sTag,
                                        string                sType
                                        )

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F113;
 using System;
 using XmlHelper = ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class SDG_FOREIGN_REFERENCE:ARIdentifiable
+	public partial class SDG_FOREIGN_REFERENCE:ARIdentifiable
 	{
 		protected SDG_FOREIGN_REFERENCESHORT_NAME_FRAGMENTS  m_SHORT_NAME_FRAGMENTS;
 		protected POSITIVE_INTEGER  m_LOWER_MULTIPLICITY;
@@ -46,7 +47,7 @@ namespace ValreRex.ASLL
 			WriteXml(sbXml, sTag,  sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void WriteXml(XmlHelper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlHelper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			sbXml.EnsureCapacity((uint)(5+sTag.Length  +5+(m_S==null ? 0 : m_S.Length * 8) +5+(m_T==null ? 0 : m_T.Length * 8) +8+(m_UUID==null ? 0 : m_UUID.Length * 8)+21+12));
 			sbXml.Append('<'); sbXml.Append(sTag);
@@ -124,13 +125,13 @@ namespace ValreRex.ASLL
 		public static SDG_FOREIGN_REFERENCE FromXml(string sXml)
 		{
 			ModelRuntime.Check();
-			using (var s = new XmlHelper.Ptr(sXml, "SDG-FOREIGN-REFERENCE", false))
+			using (var s = new global::Native.XmlStreamScanner(sXml, "SDG-FOREIGN-REFERENCE", false))
 			{
 				bool sp;
 				return ScanXml(s,out sp);
 			}
 		}
-		internal static unsafe SDG_FOREIGN_REFERENCE ScanXml(XmlHelper.Ptr s, out bool bScanEndTag)
+		internal static unsafe SDG_FOREIGN_REFERENCE ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			var obj = new SDG_FOREIGN_REFERENCE();
 			bool S_read = false;

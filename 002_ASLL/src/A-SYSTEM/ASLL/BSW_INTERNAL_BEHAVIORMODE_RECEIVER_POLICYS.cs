@@ -1,10 +1,12 @@
+using XmlScanWrapper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F114;
 using System.Collections.Generic;
 using System.Xml;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class BSW_INTERNAL_BEHAVIORMODE_RECEIVER_POLICYS
+	public partial class BSW_INTERNAL_BEHAVIORMODE_RECEIVER_POLICYS
 	{
 		protected System.Collections.Generic.List<ValreRex.ASLL.BSW_MODE_RECEIVER_POLICY> m_BSW_MODE_RECEIVER_POLICY;
 		public System.Collections.Generic.List<ValreRex.ASLL.BSW_MODE_RECEIVER_POLICY> BSW_MODE_RECEIVER_POLICY { get => m_BSW_MODE_RECEIVER_POLICY; set => m_BSW_MODE_RECEIVER_POLICY = value; }

@@ -1,10 +1,12 @@
+using XmlScanWrapper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F116;
 using System.Collections.Generic;
 using System.Xml;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class BSW_INTERNAL_BEHAVIORTRIGGER_DIRECT_IMPLEMENTATIONS
+	public partial class BSW_INTERNAL_BEHAVIORTRIGGER_DIRECT_IMPLEMENTATIONS
 	{
 		protected System.Collections.Generic.List<ValreRex.ASLL.BSW_TRIGGER_DIRECT_IMPLEMENTATION> m_BSW_TRIGGER_DIRECT_IMPLEMENTATION;
 		public System.Collections.Generic.List<ValreRex.ASLL.BSW_TRIGGER_DIRECT_IMPLEMENTATION> BSW_TRIGGER_DIRECT_IMPLEMENTATION { get => m_BSW_TRIGGER_DIRECT_IMPLEMENTATION; set => m_BSW_TRIGGER_DIRECT_IMPLEMENTATION = value; }

@@ -1,3 +1,5 @@
+using StreamToMem = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F117;
 using System;
 using System.Runtime;
 using System.Collections.Generic;

@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F118;
             using System;
 namespace ValreRex.ASLL
 {
-    public class VARIATION_POINT_PROXY : ARIdentifiable {
+    public partial class VARIATION_POINT_PROXY : ARIdentifiable {
         protected VARIATION_POINT_PROXYSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
         protected CONDITION_BY_FORMULA m_CONDITION_ACCESS = null;
         protected VARIATION_POINT_PROXYIMPLEMENTATION_DATA_TYPE_REF m_IMPLEMENTATION_DATA_TYPE_REF = null;
@@ -22,7 +23,7 @@ namespace ValreRex.ASLL
             sbXml.Append((char)13, (char)10);
         }
 
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             int nSize = 5
                 + sTag.Length + 5
                 + (m_S != null ? (m_S.Length) * 8 : 0) + 5
@@ -109,14 +110,14 @@ namespace ValreRex.ASLL
 
         public static VARIATION_POINT_PROXY FromXml(string sXml) {
             XmlEscape.Init();
-            using( ValreRex.ASLL.PARSER.scanner scanner = new ValreRex.ASLL.PARSER.scanner(sXml,"VARIATION-POINT-PROXY",false))
+            using( global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml,"VARIATION-POINT-PROXY",false))
             {
 
                 return FromXml(scanner, out _);
             }
         }
 
-        internal static unsafe VARIATION_POINT_PROXY FromXml(ValreRex.ASLL.PARSER.scanner s, out bool bScanEndTag) {
+        internal static unsafe VARIATION_POINT_PROXY FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             VARIATION_POINT_PROXY obj = new VARIATION_POINT_PROXY();
 
             bool bHasS=false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F135;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;
@@ -20,7 +21,7 @@ namespace ValreRex.ASLL
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080((char)13, (char)10);
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int __size = 5 + sTag.Length + 8 + 16 + 5 + (null != m_S ? m_S.Length * 8 : 0)
 				+ 5 + (null != m_T ? m_T.Length * 8 : 0)
@@ -57,10 +58,10 @@ namespace ValreRex.ASLL
 		public static ETHERNET_COMMUNICATION_CONNECTORUNICAST_NETWORK_ENDPOINT_REF FromXml(string sXml)
 		{
 			ARObject.__n27e57941036901c1dd22e0d4();
-			using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "UNICAST-NETWORK-ENDPOINT-REF", false))
+			using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "UNICAST-NETWORK-ENDPOINT-REF", false))
 				{ bool bScanEndTag; return ghs(s, out bScanEndTag); }
 		}
-		internal static unsafe ETHERNET_COMMUNICATION_CONNECTORUNICAST_NETWORK_ENDPOINT_REF ghs(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe ETHERNET_COMMUNICATION_CONNECTORUNICAST_NETWORK_ENDPOINT_REF ghs(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ETHERNET_COMMUNICATION_CONNECTORUNICAST_NETWORK_ENDPOINT_REF t = new ETHERNET_COMMUNICATION_CONNECTORUNICAST_NETWORK_ENDPOINT_REF();
 			bool __bDEST = false;

@@ -1,15 +1,17 @@
+using XmlScanReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F149;
 using ValreRex.Xml.Helper;
 using System;
 using System.Xml;
 using System.Xml.Serialization;
-using ValreRex.Common.DevTools;
-using ValreRex.Common;
+
+
 using NB = global::ValreRex.Xml.Helper.Error;
 namespace ValreRex.ASLL
 {
     #region Classes
     #region DATA_WRITE_COMPLETED_EVENTSTART_ON_EVENT_REF
-    public class DATA_WRITE_COMPLETED_EVENTSTART_ON_EVENT_REF : ARRefBase
+    public partial class DATA_WRITE_COMPLETED_EVENTSTART_ON_EVENT_REF : ARRefBase
     {
         protected RUNNABLE_ENTITY__SUBTYPES_ENUM m_DEST;
         public RUNNABLE_ENTITY__SUBTYPES_ENUM DEST
@@ -27,11 +29,11 @@ namespace ValreRex.ASLL
         #region ToXml(...)
         public override void ToXml(XmlStreamWriter sbXml, String sTag, String sType)
         {
-            Initialize();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this.ToXmlI(sbXml, sTag, sType);
             sbXml.WriteAtom('\r');sbXml.WriteAtom('\n');
         }
-        internal override void ToXmlI(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void ToXmlI(XmlStreamWriter sbXml, String sTag, String sType)
         {
             int iNeed =
                 5 + sTag.Length + 8 + 15 + 5 + ( this.m_S != null ? this.m_S.Length * 8 : 0 ) + 5 + ( this.m_T != null ? this.m_T.Length * 8 : 0 ) + 8 + ( this.m_BASE != null ? this.m_BASE.Length * 8 : 0 ) + 19 + ( this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0 ) + 9 + ( this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0 ) + 44 + 12;
@@ -76,7 +78,7 @@ namespace ValreRex.ASLL
  
         public static DATA_WRITE_COMPLETED_EVENTSTART_ON_EVENT_REF FromXml(String sXml)
         {
-            Initialize();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             DATA_WRITE_COMPLETED_EVENTSTART_ON_EVENT_REF result;
             using ( XmlScanReader reader = new XmlScanReader(sXml, "START-ON-EVENT-REF" , false ) )
             {
@@ -214,7 +216,7 @@ namespace ValreRex.ASLL
     }
     #endregion DATA_WRITE_COMPLETED_EVENTSTART_ON_EVENT_REF
     #region DATA_WRITE_COMPLETED_EVENTEVENT_SOURCE_REF
-    public class DATA_WRITE_COMPLETED_EVENTEVENT_SOURCE_REF : ARRefBase
+    public partial class DATA_WRITE_COMPLETED_EVENTEVENT_SOURCE_REF : ARRefBase
     {
         protected VARIABLE_ACCESS__SUBTYPES_ENUM m_DEST;
         public VARIABLE_ACCESS__SUBTYPES_ENUM DEST
@@ -232,11 +234,11 @@ namespace ValreRex.ASLL
         #region ToXml(...)
         public override void ToXml(XmlStreamWriter sbXml, String sTag, String sType)
         {
-            Initialize();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this.ToXmlI(sbXml, sTag, sType);
             sbXml.WriteAtom('\r');sbXml.WriteAtom('\n');
         }
-        internal override void ToXmlI(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void ToXmlI(XmlStreamWriter sbXml, String sTag, String sType)
         {
             int iNeed =
                 5 + sTag.Length + 8 + 15 + 5 + ( this.m_S != null ? this.m_S.Length * 8 : 0 ) + 5 + ( this.m_T != null ? this.m_T.Length * 8 : 0 ) + 8 + ( this.m_BASE != null ? this.m_BASE.Length * 8 : 0 ) + 19 + ( this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0 ) + 9 + ( this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0 ) + 42 + 12;
@@ -281,7 +283,7 @@ namespace ValreRex.ASLL
  
         public static DATA_WRITE_COMPLETED_EVENTEVENT_SOURCE_REF FromXml(String sXml)
         {
-            Initialize();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             DATA_WRITE_COMPLETED_EVENTEVENT_SOURCE_REF result;
             using ( XmlScanReader reader = new XmlScanReader(sXml, "EVENT-SOURCE-REF" , false ) )
             {

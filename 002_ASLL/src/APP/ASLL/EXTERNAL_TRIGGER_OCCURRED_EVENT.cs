@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F150;
 namespace ValreRex.ASLL
 {
 	using System;
 	
 	using ValreRex.Xml.Helper;
 	
-	using ValreRex.ASLL.Scanning;
+
 	
-	public class EXTERNAL_TRIGGER_OCCURRED_EVENT : ARIdentifiable
+	public partial class EXTERNAL_TRIGGER_OCCURRED_EVENT : ARIdentifiable
 	{
 		protected EXTERNAL_TRIGGER_OCCURRED_EVENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		
@@ -98,7 +100,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 		
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int fCapacity = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) + 5 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 8 + ((m_UUID == null) ? 0 : (m_UUID.Length * 8)) + 31 + 12;
 			sbXml.Grow((uint) fCapacity);

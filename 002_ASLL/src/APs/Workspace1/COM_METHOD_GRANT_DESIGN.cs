@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F156;
 using ValreRex.Xml.Helper;
 using XmlScan = ValreRex.Expat2.Core.ValreRexXmlScan.__n07f41cdfafe633385fdaa17e;
 namespace ValreRex.ASLL
@@ -70,7 +71,7 @@ namespace ValreRex.ASLL
             __n2db1beb22c24b1d2b270bcc3(sbXml,sTag,sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
         }
-        internal unsafe override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,string sTag,string sType)
+        internal unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,string sTag,string sType)
         {
             int size;
             size=5+sTag.Length;
@@ -180,8 +181,8 @@ namespace ValreRex.ASLL
         public static COM_METHOD_GRANT_DESIGN FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (XmlScan.__n6045912dfca806d1449910ff scan=new
-            XmlScan.__n6045912dfca806d1449910ff(sXml,"COM-METHOD-GRANT-DESIGN",false))
+            using (global::Native.XmlStreamScanner scan=new
+            global::Native.XmlStreamScanner(sXml,"COM-METHOD-GRANT-DESIGN",false))
             {
                 bool scanEndTag;
                 return
@@ -189,12 +190,12 @@ namespace ValreRex.ASLL
             }
         }
         //  Character at the given offset from the current scan position
-        private static unsafe char CharAt(XmlScan.__n6045912dfca806d1449910ff s,uint offset)
+        private static unsafe char CharAt(global::Native.XmlStreamScanner s,uint offset)
         {
             return (char)*(ushort*)(s.__nc02178d24f5ed778c06f45b1+(s.__nfbf985a0b409cfd823ca7453+offset));
         }
         //  True if the text stands at the current scan position
-        private static bool IsAt(XmlScan.__n6045912dfca806d1449910ff s,string text)
+        private static bool IsAt(global::Native.XmlStreamScanner s,string text)
         {
             for (int i=0;i<text.Length;i++)
             {
@@ -203,7 +204,7 @@ namespace ValreRex.ASLL
             }
             return true;
         }
-        internal static unsafe COM_METHOD_GRANT_DESIGN cjg(XmlScan.__n6045912dfca806d1449910ff s,out bool bScanEndTag)
+        internal static unsafe COM_METHOD_GRANT_DESIGN cjg(global::Native.XmlStreamScanner s,out bool bScanEndTag)
         {
             COM_METHOD_GRANT_DESIGN x=new
             COM_METHOD_GRANT_DESIGN();

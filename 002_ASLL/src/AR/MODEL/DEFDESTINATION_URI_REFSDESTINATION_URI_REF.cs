@@ -1,3 +1,5 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F160;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
 			sbXml.Append ( '\r' , '\n' ) ;
 		}
 
-		internal override void ToXmlSubClass ( XmlStreamWriter sbXml , string sTag , string sType)
+		internal void ToXmlSubClass ( XmlStreamWriter sbXml , string sTag , string sType)
 		{
 			int	dwLen = (sTag == null ? 0 : sTag.Length ) + 5 ; 
 

@@ -1,9 +1,11 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F161;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class	ECUC_CHOICE_CONTAINER_DEFDESTINATION_URI_REFS
+	public partial class	ECUC_CHOICE_CONTAINER_DEFDESTINATION_URI_REFS
 	{
 		protected 	List<ECUC_CHOICE_CONTAINER_DEFDESTINATION_URI_REFSDESTINATION_URI_REF> 	m_DESTINATION_URI_REF	= null ;
 		public List<ECUC_CHOICE_CONTAINER_DEFDESTINATION_URI_REFSDESTINATION_URI_REF> DESTINATION_URI_REF

@@ -1,9 +1,11 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F162;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class	ECUC_CHOICE_CONTAINER_DEFMULTIPLICITY_CONFIG_CLASSES
+	public partial class	ECUC_CHOICE_CONTAINER_DEFMULTIPLICITY_CONFIG_CLASSES
 	{
 	
 		protected 	List<ECUC_MULTIPLICITY_CONFIGURATION_CLASS> 	m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS	= null ;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F164;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL
             this.WriteXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }        
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int dwLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 29 + 12;
             sbXml.SetNextAvailableBytes((uint)dwLength);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F165;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
@@ -6,7 +8,7 @@ using ValreRex.Toolbox;
 
 namespace ValreRex.ASLL
 {
-    public class INTERPOLATION_ROUTINE_MAPPING_SETINTERPOLATION_ROUTINE_MAPPINGS
+    public partial class INTERPOLATION_ROUTINE_MAPPING_SETINTERPOLATION_ROUTINE_MAPPINGS
     {
          protected List<INTERPOLATION_ROUTINE_MAPPING> m_INTERPOLATION_ROUTINE_MAPPING;
         public  List<INTERPOLATION_ROUTINE_MAPPING> INTERPOLATION_ROUTINE_MAPPING

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F166;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
@@ -7,7 +9,7 @@ using ValreRex.Toolbox;
 
 namespace ValreRex.ASLL
 {
-    public class INTERPOLATION_ROUTINE_MAPPING_SETSHORT_NAME_FRAGMENTS
+    public partial class INTERPOLATION_ROUTINE_MAPPING_SETSHORT_NAME_FRAGMENTS
     {
          protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public  List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

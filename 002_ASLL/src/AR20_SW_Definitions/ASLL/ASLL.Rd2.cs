@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F167;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class HW_PIN_GROUPSHORT_NAME_FRAGMENTS{
+    public partial class HW_PIN_GROUPSHORT_NAME_FRAGMENTS{
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT;} set { m_SHORT_NAME_FRAGMENT = value;}}
         public void ToXml(XmlStreamWriter sbXml, string sTag)
@@ -38,14 +39,14 @@ internal void Xml(XmlStreamWriter sbXml, string sTag)
 public static HW_PIN_GROUPSHORT_NAME_FRAGMENTS FromXml(string sXml)
 {
     Bootstrap.Loader.Instance.Construct();
-    using (XmlScan.Scanner s = new XmlScan.Scanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+    using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
     {
         bool bScanEndTag;
         return Parse(s, out bScanEndTag);
     }
 }
 
-internal static unsafe HW_PIN_GROUPSHORT_NAME_FRAGMENTS Parse(XmlScan.Scanner s, out bool bScanEndTag)
+internal static unsafe HW_PIN_GROUPSHORT_NAME_FRAGMENTS Parse(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 {
 HW_PIN_GROUPSHORT_NAME_FRAGMENTS obj = new HW_PIN_GROUPSHORT_NAME_FRAGMENTS();
 bScanEndTag = true;
@@ -91,7 +92,7 @@ return obj;
 		}
 	}
 
-	public class HW_PIN_GROUPHW_TYPE_REF : ARRefBase
+	public partial class HW_PIN_GROUPHW_TYPE_REF : ARRefBase
 	{
         protected HW_TYPE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -105,7 +106,7 @@ return obj;
             sbXml.Append('\r', '\n');
             return;
 }
-internal override void Xml(XmlStreamWriter sbXml, string sTag, string sType)
+internal void Xml(XmlStreamWriter sbXml, string sTag, string sType)
 {
     int iSize = 5 + sTag.Length + 8 + 7 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 23 + 12;
     sbXml.Reserve((uint)iSize);
@@ -156,14 +157,14 @@ internal override void Xml(XmlStreamWriter sbXml, string sTag, string sType)
 public static HW_PIN_GROUPHW_TYPE_REF FromXml(string sXml)
 {
     Bootstrap.Loader.Instance.Construct();
-    using (XmlScan.Scanner s = new XmlScan.Scanner(sXml, "HW-TYPE-REF", false))
+    using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "HW-TYPE-REF", false))
     {
         bool bScanEndTag;
         return Parse(s, out bScanEndTag);
     }
 }
 
-internal static unsafe HW_PIN_GROUPHW_TYPE_REF Parse(XmlScan.Scanner s, out bool bScanEndTag)
+internal static unsafe HW_PIN_GROUPHW_TYPE_REF Parse(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 {
     HW_PIN_GROUPHW_TYPE_REF obj = new HW_PIN_GROUPHW_TYPE_REF();
     bool f_DEST = false;

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F168;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class NM_PDUI_SIGNAL_TO_I_PDU_MAPPINGS
+	public partial class NM_PDUI_SIGNAL_TO_I_PDU_MAPPINGS
 	{
 		protected List<I_SIGNAL_TO_I_PDU_MAPPING> m_I_SIGNAL_TO_I_PDU_MAPPING;
 

@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F170;
 namespace ValreRex.ASLL;
 
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 /// <summary>
 /// Represents the complex type 'DIAGNOSTIC-SECURITY-EVENT-REPORTING-MODE-MAPPINGSECURITY-EVENT-REF'.
 /// </summary>
-public class DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPINGSECURITY_EVENT_REF : ARRefBase
+public partial class DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPINGSECURITY_EVENT_REF : ARRefBase
 {
     protected SECURITY_EVENT_CONTEXT_PROPS__SUBTYPES_ENUM m_DEST;
     protected string              m_Value;
@@ -41,7 +43,7 @@ public class DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPINGSECURITY_EVENT_REF 
         ToXmlInternal(sbXml, sTag, sType);
         sbXml.Append('\r', '\n');
     }
-    internal override unsafe void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+    internal unsafe void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
     {
         // Calculate required size and ensure the capacity
         int iLength = 5 + sTag.Length + 8 + 28 // '<sTag' and type attribute

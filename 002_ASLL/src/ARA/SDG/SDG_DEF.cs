@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F173;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
@@ -47,7 +49,7 @@ public class SDG_DEF: ARIdentifiable
             sbXml.Write((char)'\r',(char)'\n');
         }
     }
-    internal override void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
     {
         int cLenXml=5+sTag.Length+
             5+(m_S!=null?m_S.Length*8:0)+

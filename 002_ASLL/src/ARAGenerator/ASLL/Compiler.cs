@@ -1,8 +1,10 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F174;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class COMPILER : ARIdentifiable
+    public partial class COMPILER : ARIdentifiable
     {
         protected COMPILERSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected STRING m_NAME;
@@ -23,7 +25,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\n');//\n
         }
 
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
         {
             uint uiChars = (uint)(5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_UUID == null ? 0 : m_UUID.Length * 8) + 8 + 12);
             sbXml.Reserve(uiChars); sbXml.Write('<'); sbXml.Write(sTag);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F175;
 using ValreRex.Xml.Helper;
 using System;
 
@@ -203,7 +205,7 @@ namespace ValreRex.ASLL
             ToXmlInner(sbXml, sTag, sType);
             sbXml.Append( '\r', '\n');
         }
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
         {
             var iLenEl = 5 + sTag.Length      // <.../>
                 + 5 + (m_S==null? 0 : m_S.Length*8)

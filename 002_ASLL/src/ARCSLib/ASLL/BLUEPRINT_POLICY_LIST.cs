@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F191;
 using System;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
   /// <summary>
   /// Represents an AUTOSAR complex type: BLUEPRINT-POLICY-LIST
   /// </summary>
-  public class BLUEPRINT_POLICY_LIST: ARObjectBase
+  public partial class BLUEPRINT_POLICY_LIST: ARObjectBase
   {
     protected STRING m_ATTRIBUTE_NAME;
     protected DOCUMENTATION_BLOCK m_BLUEPRINT_DERIVATION_GUIDE;
@@ -74,7 +76,7 @@ namespace ValreRex.ASLL
     /// <param name="sbXml">XML document to write to</param>
     /// <param name="sTag">Tag for this instance of the complex type</param>
     /// <param name="sType">Type of this instance of the complex type</param>
-    internal override void ToXmlImplNoCheck(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlImplNoCheck(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int StringBuilderCapacityMagicNumber = 5 + sTag.Length +
         5 + (m_S == null ? 0 : m_S.Length * 8) +

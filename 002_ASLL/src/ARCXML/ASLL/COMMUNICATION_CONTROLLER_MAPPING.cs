@@ -1,3 +1,5 @@
+using XmlScanStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F192;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 
@@ -27,7 +29,7 @@ public class
         _ToXml(sbXml, sTag, sType);
         sbXml.Write('\r', '\n');
     }
-    internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {           
         uint size = (uint)(
                    5 + sTag.Length

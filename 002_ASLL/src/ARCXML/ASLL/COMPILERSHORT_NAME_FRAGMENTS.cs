@@ -1,3 +1,5 @@
+using XmlScanStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F193;
 using System.Collections.Generic;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class
+public partial class
            COMPILERSHORT_NAME_FRAGMENTS
 {
     protected List<SHORT_NAME_FRAGMENT>

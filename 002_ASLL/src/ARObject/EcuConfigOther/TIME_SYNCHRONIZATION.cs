@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F205;
 namespace ValreRex.ASLL
 {
-	public class TIME_SYNCHRONIZATION : ARObjectBase
+	public partial class TIME_SYNCHRONIZATION : ARObjectBase
 	{
 		protected TIME_SYNC_CLIENT_CONFIGURATION m_TIME_SYNC_CLIENT;
 
@@ -24,7 +25,7 @@ namespace ValreRex.ASLL
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int size = 5 + sTag.Length + 5 + ((m_S != null) ? ((m_S.Length * 8)) : (0)) + 5 + ((m_T != null) ? ((m_T.Length * 8)) : (0)) + 20 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)size);
@@ -60,7 +61,7 @@ namespace ValreRex.ASLL
 		public static TIME_SYNCHRONIZATION FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "TIME-SYNCHRONIZATION", false);
+			global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TIME-SYNCHRONIZATION", false);
 			try
 			{
 				bool bDummy;
@@ -87,7 +88,7 @@ namespace ValreRex.ASLL
 			return *(long*)(buffer + index * 2ul);
 		}
 
-		unsafe internal static TIME_SYNCHRONIZATION myv(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		unsafe internal static TIME_SYNCHRONIZATION myv(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			TIME_SYNCHRONIZATION o = new TIME_SYNCHRONIZATION();
 			bool bSFound = false;

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F208;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class REST_SERVICE_INTERFACEBLUEPRINT_POLICYS
+    public partial class REST_SERVICE_INTERFACEBLUEPRINT_POLICYS
     {
         protected List<ARObjectBase>? m_Choice;
         public List<ARObjectBase>? Choice { get { return m_Choice; } set { m_Choice = value; } }
@@ -47,14 +48,14 @@ namespace ValreRex.ASLL
         public static REST_SERVICE_INTERFACEBLUEPRINT_POLICYS? FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (var s = new ValreRex.Xml.Helper.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "BLUEPRINT-POLICYS", false))
+            using (var s = new global::Native.XmlStreamScanner(sXml, "BLUEPRINT-POLICYS", false))
             {
                 bool b;
                 return ParseXml(s, out b);
             }
         }
 
-        private static unsafe bool IsTextAt(ValreRex.Xml.Helper.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint offset, string text)
+        private static unsafe bool IsTextAt(global::Native.XmlStreamScanner s, uint offset, string text)
         {
             ushort* p = (ushort*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)((s.__nfbf985a0b409cfd823ca7453 + offset) * 2ul));
             for (int i = 0; i < text.Length; i++)
@@ -67,7 +68,7 @@ namespace ValreRex.ASLL
             return true;
         }
 
-        private static void ScanEndTagClose(ValreRex.Xml.Helper.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, string sTag)
+        private static void ScanEndTagClose(global::Native.XmlStreamScanner s, string sTag)
         {
             s.__n25847212264bcb4a2fbc2383(sTag.Length + 4);
             if (!IsTextAt(s, 0u, "</" + sTag))
@@ -85,7 +86,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static unsafe REST_SERVICE_INTERFACEBLUEPRINT_POLICYS ParseXml(ValreRex.Xml.Helper.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe REST_SERVICE_INTERFACEBLUEPRINT_POLICYS ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             REST_SERVICE_INTERFACEBLUEPRINT_POLICYS result = new REST_SERVICE_INTERFACEBLUEPRINT_POLICYS();
             bScanEndTag = true;

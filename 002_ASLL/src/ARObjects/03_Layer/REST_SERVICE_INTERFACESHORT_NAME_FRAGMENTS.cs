@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F209;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class REST_SERVICE_INTERFACESHORT_NAME_FRAGMENTS
+    public partial class REST_SERVICE_INTERFACESHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT>? m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT>? SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }
@@ -39,14 +40,14 @@ namespace ValreRex.ASLL
         public static REST_SERVICE_INTERFACESHORT_NAME_FRAGMENTS? FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (var s = new ValreRex.Xml.Helper.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (var s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool b;
                 return ParseXml(s, out b);
             }
         }
 
-        private static unsafe bool IsTextAt(ValreRex.Xml.Helper.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint offset, string text)
+        private static unsafe bool IsTextAt(global::Native.XmlStreamScanner s, uint offset, string text)
         {
             ushort* p = (ushort*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)((s.__nfbf985a0b409cfd823ca7453 + offset) * 2ul));
             for (int i = 0; i < text.Length; i++)
@@ -59,7 +60,7 @@ namespace ValreRex.ASLL
             return true;
         }
 
-        internal static unsafe REST_SERVICE_INTERFACESHORT_NAME_FRAGMENTS ParseXml(ValreRex.Xml.Helper.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe REST_SERVICE_INTERFACESHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             REST_SERVICE_INTERFACESHORT_NAME_FRAGMENTS result = new REST_SERVICE_INTERFACESHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

@@ -1,10 +1,12 @@
+using ElRdr = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F213;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 
 namespace ValreRex.ASLL
 {
-    public class EVENT_HANDLERSD_SERVER_EG_TIMING_CONFIGS
+    public partial class EVENT_HANDLERSD_SERVER_EG_TIMING_CONFIGS
     {
         protected List<SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL> m_SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL;
         public List<SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL> SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL

@@ -1,7 +1,9 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F226;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class EMPTY_SIGNAL_MAPPING : ARObjectBase
+	public partial class EMPTY_SIGNAL_MAPPING : ARObjectBase
 	{
 		#region Members
 		protected EMPTY_SIGNAL_MAPPINGSYSTEM_SIGNAL_REF m_SYSTEM_SIGNAL_REF;
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
 			_ToXml( sbXml, sTag, sType );
 			sbXml.AddDataNoCheck( '\r', '\n' );
 		}
-		internal override void _ToXml( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void _ToXml( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int iLen = 5 + sTag.Length + 5 + ( null != this.m_S ? this.m_S.Length : 0 ) * 8 + 5 + ( null != this.m_T ? this.m_T.Length : 0 ) * 8 + 20 + 12;
 			sbXml.EnsureLength( (uint) iLen );

@@ -1,8 +1,10 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F227;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class END_2_END_EVENT_PROTECTION_PROPSDATA_IDS
+	public partial class END_2_END_EVENT_PROTECTION_PROPSDATA_IDS
 	{
 		#region Members
 		protected List<POSITIVE_INTEGER> m_DATA_ID;

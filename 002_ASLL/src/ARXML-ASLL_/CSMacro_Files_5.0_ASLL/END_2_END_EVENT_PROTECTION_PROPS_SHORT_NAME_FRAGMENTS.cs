@@ -1,8 +1,10 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F228;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class END_2_END_EVENT_PROTECTION_PROPSSHORT_NAME_FRAGMENTS
+	public partial class END_2_END_EVENT_PROTECTION_PROPSSHORT_NAME_FRAGMENTS
 	{
 		#region Members
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

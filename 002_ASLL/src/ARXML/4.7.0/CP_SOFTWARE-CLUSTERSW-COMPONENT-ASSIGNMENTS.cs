@@ -1,3 +1,5 @@
+using ScanStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F229;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
     //*----------------------------------------------------------------------------
     //* Struktur CP_SOFTWARE_CLUSTERSW_COMPONENT_ASSIGNMENTS
     //*----------------------------------------------------------------------------
-    public class CP_SOFTWARE_CLUSTERSW_COMPONENT_ASSIGNMENTS // <SW-COMPONENT-ASSIGNMENTS>
+    public partial class CP_SOFTWARE_CLUSTERSW_COMPONENT_ASSIGNMENTS // <SW-COMPONENT-ASSIGNMENTS>
     {
         protected List<SW_COMPONENT_PROTOTYPE_ASSIGNMENT> m_SW_COMPONENT_PROTOTYPE_ASSIGNMENT; // <SW-COMPONENT-PROTOTYPE-ASSIGNMENT> 1 ... *
 

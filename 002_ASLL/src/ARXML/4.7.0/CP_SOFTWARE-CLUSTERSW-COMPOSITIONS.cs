@@ -1,3 +1,5 @@
+using ScanStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F230;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
     //*----------------------------------------------------------------------------
     //* Struktur CP_SOFTWARE_CLUSTERSW_COMPOSITIONS
     //*----------------------------------------------------------------------------
-    public class CP_SOFTWARE_CLUSTERSW_COMPOSITIONS // <SW-COMPOSITIONS>
+    public partial class CP_SOFTWARE_CLUSTERSW_COMPOSITIONS // <SW-COMPOSITIONS>
     {
         protected List<COMPOSITION_SW_COMPONENT_TYPE_REF_CONDITIONAL> m_COMPOSITION_SW_COMPONENT_TYPE_REF_CONDITIONAL; // <COMPOSITION-SW-COMPONENT-TYPE-REF-CONDITIONAL> 1 ... *
 

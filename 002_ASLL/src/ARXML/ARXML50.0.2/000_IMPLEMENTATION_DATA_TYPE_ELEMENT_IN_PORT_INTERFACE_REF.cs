@@ -1,8 +1,10 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F232;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REF : ARObjectBase
+    public partial class IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REF : ARObjectBase
     {
         protected POSITIVE_INTEGER m_TAG_ID;
 
@@ -66,7 +68,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int reserve = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 54 + 12;
             sbXml.Reserve((uint)reserve);

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F233;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class ARBITRARY_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS
+	public partial class ARBITRARY_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS
 	{
 
 		protected List<ValreRex.ASLL.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

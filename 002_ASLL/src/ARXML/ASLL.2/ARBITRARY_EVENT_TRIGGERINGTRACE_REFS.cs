@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F234;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class ARBITRARY_EVENT_TRIGGERINGTRACE_REFS
+	public partial class ARBITRARY_EVENT_TRIGGERINGTRACE_REFS
 	{
 
 		protected List<ValreRex.ASLL.ARBITRARY_EVENT_TRIGGERINGTRACE_REFSTRACE_REF> m_TRACE_REF;

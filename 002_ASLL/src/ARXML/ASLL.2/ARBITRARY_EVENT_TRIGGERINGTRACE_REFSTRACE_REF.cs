@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F235;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -38,7 +40,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 			return;
 		}
-		internal override unsafe void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal unsafe void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLength = ((5) + sTag.Length + (8) + (33) + (5) + (m_S != null ? m_S.Length*8 : 0) + (5) + (m_T != null ? m_T.Length*8 : 0) + (8) + (m_BASE != null ? m_BASE.Length*8 : 0) + (19) + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length*8 : 0) + (9) + (m_INDEX != null ? m_INDEX.Length*8 : 0) + (45) + (12));
 			sbXml.Reserve((uint)(iLength));

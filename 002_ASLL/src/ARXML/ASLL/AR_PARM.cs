@@ -1,12 +1,14 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F239;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 
 namespace ValreRex.ASLL
 {
     /// <summary>
     /// class for Unknown
     /// </summary>
-    public class AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF : ARRefBase
+    public partial class AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF : ARRefBase
     {
         #region fields
         /// <summary>
@@ -59,12 +61,12 @@ namespace ValreRex.ASLL
         /// <param name="sType">Name of the type of this member (used in xsi:type);if not relevant use the name of the class</param>
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            TestArdlFragment();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             WriteXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int len = 5;
             len += 2 * (sTag.Length + 3);
@@ -134,7 +136,7 @@ namespace ValreRex.ASLL
         /// <returns>A new object initialized with contents of the XML</returns>
         public static AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF FromXml(string sXml)
         {
-            TestArdlFragment();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlStreamReader s = new XmlStreamReader(sXml, "TARGET-DATA-PROTOTYPE-REF", false))
             {
                 bool scanEndTag;

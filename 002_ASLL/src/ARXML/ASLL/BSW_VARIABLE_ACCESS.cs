@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F241;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
-    using XmlScanner = ValreRex.Xml.Scanner.XmlScanner;
+using XmlScanner = global::Native.XmlStreamScanner;
 
-    public class BSW_VARIABLE_ACCESS : ARReferrable {
+    public partial class BSW_VARIABLE_ACCESS : ARReferrable {
 
         protected BSW_VARIABLE_ACCESSSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected BSW_VARIABLE_ACCESSACCESSED_VARIABLE_REF m_ACCESSED_VARIABLE_REF;
@@ -35,7 +36,7 @@ namespace ValreRex.ASLL {
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXmlElement(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXmlElement(XmlStreamWriter sbXml, string sTag, string sType) {
             int lenTotal = 5 + sTag.Length;
             lenTotal += 5;
             if( m_S != null )

@@ -1,8 +1,10 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F242;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CPP_TEMPLATE_ARGUMENT : ARObjectBase
+    public partial class CPP_TEMPLATE_ARGUMENT : ARObjectBase
     {
         #region Collection Members
 

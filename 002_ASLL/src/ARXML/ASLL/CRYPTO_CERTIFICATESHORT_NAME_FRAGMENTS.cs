@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F243;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CRYPTO_CERTIFICATESHORT_NAME_FRAGMENTS
+    public partial class CRYPTO_CERTIFICATESHORT_NAME_FRAGMENTS
     {
         #region Collection Members
 

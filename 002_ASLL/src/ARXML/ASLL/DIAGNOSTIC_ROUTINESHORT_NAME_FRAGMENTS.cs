@@ -1,10 +1,12 @@
+using TagScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F244;
 using System.Collections.Generic;
-using ArXmlIO;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_ROUTINESHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_ROUTINESHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

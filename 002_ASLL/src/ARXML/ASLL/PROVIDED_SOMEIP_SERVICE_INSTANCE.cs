@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F245;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;
@@ -134,7 +136,7 @@ namespace ValreRex.ASLL
             sbXml.Add('\r', '\n');
         }
 
-        internal override void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int en = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_UUID == null ? 0 : m_UUID.Length * 8) + 32 + 2 + 10;
             sbXml.PrepareForAppendingChars((uint)en);

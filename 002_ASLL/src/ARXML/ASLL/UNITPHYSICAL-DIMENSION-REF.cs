@@ -1,8 +1,10 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F246;
 using System;
 using System.Xml;
 namespace ValreRex.ASLL
 {
-	public class UNITPHYSICAL_DIMENSION_REF : ARRefBase
+	public partial class UNITPHYSICAL_DIMENSION_REF : ARRefBase
 	{
 		protected PHYSICAL_DIMENSION__SUBTYPES_ENUM m_DEST;
 		public PHYSICAL_DIMENSION__SUBTYPES_ENUM DEST{ get{ return m_DEST; } set{ m_DEST = value; } }
@@ -21,7 +23,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void WriteElement(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteElement(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			var l = 
 				  5 + sTag.Length

@@ -1,8 +1,10 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F247;
 using System;
 using System.Xml;
 namespace ValreRex.ASLL
 {
-	public class UNITSHORT_NAME_FRAGMENTS
+	public partial class UNITSHORT_NAME_FRAGMENTS
 	{
 
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

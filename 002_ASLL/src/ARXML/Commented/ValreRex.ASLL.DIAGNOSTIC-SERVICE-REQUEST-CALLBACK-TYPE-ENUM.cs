@@ -1,10 +1,11 @@
-using XmlScan = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using ValreRex.Xml.Dialects.F255;
+using XmlScan = global::Native.XmlStreamScanner;
 using Error = ValreRex.Xml.Helper.Error;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_SERVICE_REQUEST_CALLBACK_TYPE_ENUM : ARObjectBase
+	public partial class DIAGNOSTIC_SERVICE_REQUEST_CALLBACK_TYPE_ENUM : ARObjectBase
 	{
 		/* The 'simple element' of the tag */
 		protected DIAGNOSTIC_SERVICE_REQUEST_CALLBACK_TYPE_ENUM__SIMPLE m_Value;
@@ -24,7 +25,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int i = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) +
 				5 + (m_T != null ? m_T.Length * 8 : 0) +

@@ -1,5 +1,6 @@
-using Runtime.Checks;
-using Enums;
+using ValreRex.Xml.Dialects.F262;
+
+
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 
@@ -14,7 +15,7 @@ namespace ValreRex.ASLL {
             ToXmlCore(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlCore(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXmlCore(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             sbXml.CheckCapacity((uint)(5 + sTag.Length + 8 + 25 + 5 + (this.m_S != null ? this.m_S.Length << 3 : 0) + 5 + (this.m_T != null ? this.m_T.Length << 3 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length << 3 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length << 3 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length << 3 : 0) + 66 + 12));
             sbXml.Append('<');
             sbXml.Append(sTag);
@@ -56,11 +57,11 @@ namespace ValreRex.ASLL {
         }
         public static TRIGGER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF FromXml(string sXml) {
             Guard.Verify();
-            using (XmlScanners.FilteringScanner sc = new XmlScanners.FilteringScanner(sXml, "SERVICE-INSTANCE-REF", false)) {
+            using (global::Native.XmlStreamScanner sc = new global::Native.XmlStreamScanner(sXml, "SERVICE-INSTANCE-REF", false)) {
                 return TRIGGER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF.FromXml(sc, out bool bScanEndTag);
             }
         }
-        internal unsafe static TRIGGER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF FromXml(XmlScanners.FilteringScanner s, out bool bScanEndTag) {
+        internal unsafe static TRIGGER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             TRIGGER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF _Value = new TRIGGER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF();
             bool bDEST = false, bS = false, bT = false, bBASE = false, bBLUEPRINT_VALUE = false, bINDEX = false;
             while (true) {
@@ -141,7 +142,7 @@ namespace ValreRex.ASLL {
             return _Value;
         }
     }
-    public class TRIGGER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFS {
+    public partial class TRIGGER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFS {
         protected List<TRIGGER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF> m_SERVICE_INSTANCE_REF;
         public List<TRIGGER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF> SERVICE_INSTANCE_REF { get { return m_SERVICE_INSTANCE_REF; } set { m_SERVICE_INSTANCE_REF = value; } }
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag) {
@@ -164,11 +165,11 @@ namespace ValreRex.ASLL {
         }
         public static TRIGGER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFS FromXml(string sXml) {
             Guard.Verify();
-            using (XmlScanners.FilteringScanner sc = new XmlScanners.FilteringScanner(sXml, "SERVICE-INSTANCE-REFS", false)) {
+            using (global::Native.XmlStreamScanner sc = new global::Native.XmlStreamScanner(sXml, "SERVICE-INSTANCE-REFS", false)) {
                 return TRIGGER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFS.FromXml(sc, out bool bScanEndTag);
             }
         }
-        internal unsafe static TRIGGER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFS FromXml(XmlScanners.FilteringScanner s, out bool bScanEndTag) {
+        internal unsafe static TRIGGER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             TRIGGER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFS _Value = new TRIGGER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFS();
             bScanEndTag = true;
             if (*(ushort*)((byte*)s.pCharData + ((s.ip + 0ul) << 1)) == '>')

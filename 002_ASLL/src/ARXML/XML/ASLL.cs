@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F264;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -50,7 +52,7 @@ namespace ValreRex.ASLL
       }
       //:::::::::::::::::::::::::::::::::::::::::::://
       //::::::::::::::::: Internal ::::::::::::::::://
-      internal override void _ToXml (XmlStreamWriter sbXml, string sTag, string sType)
+      internal void _ToXml (XmlStreamWriter sbXml, string sTag, string sType)
       {
          int iAllocSize = 5 + sTag.Length + 5 /*=<...>*/
 /*Attributes*/ + (m_S is object ?  m_S.Length*8 : 0) + 5/* S="..."   */
@@ -265,7 +267,7 @@ namespace ValreRex.ASLL
       }
       //:::::::::::::::::::::::::::::::::::::::::::://
       //::::::::::::::::: Internal ::::::::::::::::://
-      internal override void _ToXml (XmlStreamWriter sbXml, string sTag, string sType)
+      internal void _ToXml (XmlStreamWriter sbXml, string sTag, string sType)
       {
          int iAllocSize = 5 + sTag.Length + 8 /*=<...>*/
 /*Attributes*/ + 9 /* DEST="..."*/

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F265;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class WAIT_POINTTRIGGER_REF : ARRefBase
+	public partial class WAIT_POINTTRIGGER_REF : ARRefBase
 	{
 		#region Properties
 
@@ -60,7 +62,7 @@ namespace ValreRex.ASLL
 			sbXml.AppendEol();
 		}
 		
-		internal override void __ToXml( XmlStreamWriter	sbXml,
+		internal void __ToXml( XmlStreamWriter	sbXml,
 										string			sTag,
 										string			sType 	)
 		{

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F269;
 namespace ValreRex.ASLL;
 
 using System;
@@ -108,7 +109,7 @@ public class DIAGNOSTIC_ECU_RESET : ARIdentifiable
 
     }
 
-    internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
     {
 
         int iLen = 0
@@ -214,14 +215,14 @@ public class DIAGNOSTIC_ECU_RESET : ARIdentifiable
 
         #endregion
 
-        using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "DIAGNOSTIC-ECU-RESET", false))
+        using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-ECU-RESET", false))
         {
             bool bScanEndTag;
             return dyo(s, out bScanEndTag);
         }
     }
 
-    internal unsafe static DIAGNOSTIC_ECU_RESET dyo(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+    internal unsafe static DIAGNOSTIC_ECU_RESET dyo(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
 
         DIAGNOSTIC_ECU_RESET o = new DIAGNOSTIC_ECU_RESET();

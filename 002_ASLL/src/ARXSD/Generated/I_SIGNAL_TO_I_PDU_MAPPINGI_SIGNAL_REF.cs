@@ -1,6 +1,8 @@
+using ASTSem__NullComing = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F278;
 using System.Runtime.CompilerServices;
-using __ne1bf3cb5cc3d292e69c859c8;
-using c;
+
+
 using d;
 using ValreRex.Xml.Helper;
 
@@ -50,7 +52,7 @@ namespace ValreRex.ASLL
 			sbXml.A('\r', '\n');
 		}
 
-		internal override void _S(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void _S(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLen = (5 + sTag.Length + 8 + 8 + 5 + (null != this.m_S ? this.m_S.Length * 8 : 0)
 				+ 5 + (null != this.m_T ? this.m_T.Length * 8 : 0)

@@ -1,5 +1,7 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F303;
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 
 namespace ValreRex.ASLL
 {
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXmlBody(XmlStreamWriter sbXml,string sTag,string sType)
+        internal void WriteXmlBody(XmlStreamWriter sbXml,string sTag,string sType)
         {
             int nNumBytes = 5+sTag.Length+8+19+5+(m_S != null ? m_S.Length*8 : 0)+5+(m_T != null ? m_T.Length*8 : 0)+8+(m_BASE != null ? m_BASE.Length*8 : 0)+19+(m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length*8 : 0)+9+(m_INDEX != null ? m_INDEX.Length*8 : 0)+57+12;
 

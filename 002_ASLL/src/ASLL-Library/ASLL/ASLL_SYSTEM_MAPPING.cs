@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F309;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
     
-    public class SYSTEM_MAPPING : ARIdentifiable
+    public partial class SYSTEM_MAPPING : ARIdentifiable
     {
         #region Attributes
 
@@ -101,7 +103,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlOptimized106xA1DC2334(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlOptimized106xA1DC2334(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int buflen = 5 + sTag.Length + 5
                 + (m_S != null ? m_S.Length * 8 : 0) + 5

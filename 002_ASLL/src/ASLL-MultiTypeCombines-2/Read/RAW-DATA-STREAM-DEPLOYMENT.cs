@@ -1,3 +1,5 @@
+using XmlScanStringHandler = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F310;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
     {
         public static RAW_DATA_STREAM_DEPLOYMENT FromXml(string sXml)
         {
-            ValreRex.PxcHandler.Initializer.oop();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanStringHandler s = new XmlScanStringHandler(sXml, "RAW-DATA-STREAM-DEPLOYMENT", false))
             {
                 bool bScanEndTag;

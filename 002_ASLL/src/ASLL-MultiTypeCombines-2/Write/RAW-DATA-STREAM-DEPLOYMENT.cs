@@ -6,12 +6,12 @@ namespace ValreRex.ASLL
     {
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            ValreRex.PxcHandler.Initializer.oop();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlFast(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlFast(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlFast(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iAttributeLen =
                 5 + sTag.Length +//< S A

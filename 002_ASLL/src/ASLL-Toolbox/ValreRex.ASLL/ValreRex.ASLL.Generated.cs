@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F313;
 using ValreRex.Xml.Helper;
 
 #pragma warning disable
@@ -92,7 +94,7 @@ namespace ValreRex.ASLL
 			sbXml.AppendChar( '\r', '\n' ) ;
 		}
 
-		internal override void ToXml_2db1beb22c24b1d2b270bcc3(  XmlStreamWriter sbXml  , string sTag  , string sType)
+		internal void ToXml_2db1beb22c24b1d2b270bcc3(  XmlStreamWriter sbXml  , string sTag  , string sType)
 		{
 			int iTotalLength = 0;
 			iTotalLength += 5 + sTag.Length + 5 + (m_S != null ? m_S.Length*8 : 0) + 5 + (m_T != null ? m_T.Length*8 : 0) + 8 + (m_UUID != null ? m_UUID.Length*8 : 0) + 57 + 12;

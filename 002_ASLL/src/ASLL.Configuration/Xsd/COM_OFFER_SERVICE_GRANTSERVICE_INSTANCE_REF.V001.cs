@@ -1,7 +1,9 @@
+using XmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F414;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 { 
-   public class COM_OFFER_SERVICE_GRANTSERVICE_INSTANCE_REF : ASLL.ARRefBase 
+   public partial class COM_OFFER_SERVICE_GRANTSERVICE_INSTANCE_REF : ASLL.ARRefBase 
    { 
       protected ADAPTIVE_PLATFORM_SERVICE_INSTANCE__SUBTYPES_ENUM m_DEST; 
       public ADAPTIVE_PLATFORM_SERVICE_INSTANCE__SUBTYPES_ENUM DEST 
@@ -17,7 +19,7 @@ namespace ValreRex.ASLL
       } 
       public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) 
       { 
-         Initialize();
+         global::ValreRex.ASLL.VToolbox.INSTANCE.require();
          ToXmlElement(sbXml, sTag, sType);
          sbXml.Append('\r', '\n');
       } 
@@ -74,7 +76,7 @@ namespace ValreRex.ASLL
       } 
       public static COM_OFFER_SERVICE_GRANTSERVICE_INSTANCE_REF FromXml(string sXml) 
       { 
-         Initialize();
+         global::ValreRex.ASLL.VToolbox.INSTANCE.require();
          using (XmlReader s = new XmlReader(sXml, "SERVICE-INSTANCE-REF", false)) 
          { 
             bool _;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F417;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -25,12 +27,12 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			ValreRex.Guard.Check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlC(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void ToXmlC(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlC(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int len=5+sTag.Length+5+(m_S!=null?m_S.Length*8:0)
 					+5+(m_T!=null?m_T.Length*8:0)
@@ -92,7 +94,7 @@ namespace ValreRex.ASLL
 
 		public static CP_SOFTWARE_CLUSTER_MAPPING_SET FromXml(string sXml)
 		{
-			ValreRex.Guard.Check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(XmlScanner scan = new XmlScanner(sXml, "CP-SOFTWARE-CLUSTER-MAPPING-SET", false)) {
 				bool bScanEnd;
 				return FromXmlC(scan, out bScanEnd);

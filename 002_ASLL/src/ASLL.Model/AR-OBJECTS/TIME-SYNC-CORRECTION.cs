@@ -1,10 +1,12 @@
+using XmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F420;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
     /// TIME SYNC CORRECTION
-    public class TIME_SYNC_CORRECTION : ARObjectBase
+    public partial class TIME_SYNC_CORRECTION : ARObjectBase
     {
         protected BOOLEAN m_ALLOW_PROVIDER_RATE_CORRECTION;
         protected TIME_VALUE m_OFFSET_CORRECTION_ADAPTION_INTERVAL;
@@ -49,7 +51,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
         
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 20 + 12;
             sbXml.Reserve((uint)capacity);

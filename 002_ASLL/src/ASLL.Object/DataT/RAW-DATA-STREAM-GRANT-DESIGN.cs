@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F422;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 
@@ -63,12 +65,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Manage();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlOnly(sbXml, sTag, sType);
             sbXml.Add((char)13, (char)10);
         }
 
-        internal override void ToXmlOnly(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlOnly(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int num5 = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 28 + 12;
             sbXml.SetMinSpace((uint)num5);
@@ -161,7 +163,7 @@ namespace ValreRex.ASLL
 
         public static RAW_DATA_STREAM_GRANT_DESIGN FromXml(string sXml)
         {
-            Manage();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner xmlScanner = new XmlScanner(sXml, "RAW-DATA-STREAM-GRANT-DESIGN", bTreeScan: false))
             {
                 bool bScanEndTag;

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F440;
 using System;
 using System.Collections.Generic;
 using System.Xml;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class DO_IP_LOGIC_TESTER_ADDRESS_PROPS : ARIdentifiable
+  public partial class DO_IP_LOGIC_TESTER_ADDRESS_PROPS : ARIdentifiable
   {
     protected DO_IP_LOGIC_TESTER_ADDRESS_PROPSSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected DO_IP_LOGIC_TESTER_ADDRESS_PROPSDO_IP_TESTER_ROUTING_ACTIVATION_REFS m_DO_IP_TESTER_ROUTING_ACTIVATION_REFS;
@@ -29,7 +31,7 @@ namespace ValreRex.ASLL
       sbXml += '\n';
     }
 
-    internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       {
         int size = 5 + sTag.Length + 5 /*" S=" */ +

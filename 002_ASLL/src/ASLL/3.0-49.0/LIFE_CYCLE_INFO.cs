@@ -1,3 +1,5 @@
+using VXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F443;
 namespace ValreRex.ASLL
 {
     using System;
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// declaration of LIFE-CYCLE-INFO
     /// </summary>
-    public class LIFE_CYCLE_INFO : ARObjectBase
+    public partial class LIFE_CYCLE_INFO : ARObjectBase
     {
         // elements
         /// <summary>
@@ -81,7 +83,7 @@ namespace ValreRex.ASLL
             sbXml.Add('\r', '\n');
         }
 
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int predictedLength = 5 + sTag.Length + //<...
                 5 + (m_S != null ? m_S.Length * 8 : 0) + //S="..."

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F446;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 {
     // Version 49.0.0.0
 
-    public class SIGNAL_SERVICE_TRANSLATION_EVENT_PROPS : ARIdentifiable
+    public partial class SIGNAL_SERVICE_TRANSLATION_EVENT_PROPS : ARIdentifiable
     {
         protected SIGNAL_SERVICE_TRANSLATION_EVENT_PROPSSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
         public SIGNAL_SERVICE_TRANSLATION_EVENT_PROPSSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
@@ -60,7 +62,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iBufferSize = 5 + sTag.Length + 5 +
                 (m_S == null ? 0 : m_S.Length) * 8 + 5 +

@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F449;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class CRYPTO_KEY_SLOT_ALLOWED_MODIFICATION : ARObjectBase
+	public partial class CRYPTO_KEY_SLOT_ALLOWED_MODIFICATION : ARObjectBase
 	{
 	
 		protected BOOLEAN m_ALLOW_CONTENT_TYPE_CHANGE;
@@ -89,7 +91,7 @@ namespace ValreRex.ASLL
 		/// <summary>
         /// This method is only used internally in nested calls
 		/// </summary>
-		internal override void ToInnerXml(XmlStreamWriter sbXml, String sTag, System.String sType)
+		internal void ToInnerXml(XmlStreamWriter sbXml, String sTag, System.String sType)
 		{
 			int nLength = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 36 + 12;
 			sbXml.SufficientCapacity((UInt32) nLength);

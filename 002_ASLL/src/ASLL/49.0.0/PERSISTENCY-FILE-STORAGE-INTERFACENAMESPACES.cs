@@ -1,9 +1,11 @@
+using XmlFileScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F450;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class PERSISTENCY_FILE_STORAGE_INTERFACENAMESPACES
+    public partial class PERSISTENCY_FILE_STORAGE_INTERFACENAMESPACES
     {
         protected System.Collections.Generic.List<SYMBOL_PROPS> m_SYMBOL_PROPS;
         public System.Collections.Generic.List<SYMBOL_PROPS> SYMBOL_PROPS

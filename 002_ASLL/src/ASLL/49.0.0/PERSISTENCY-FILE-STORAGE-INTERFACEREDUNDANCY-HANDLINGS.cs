@@ -1,9 +1,11 @@
+using XmlFileScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F451;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class PERSISTENCY_FILE_STORAGE_INTERFACEREDUNDANCY_HANDLINGS
+    public partial class PERSISTENCY_FILE_STORAGE_INTERFACEREDUNDANCY_HANDLINGS
     {
         protected System.Collections.Generic.List<ARObjectBase> m_Choice;
         public System.Collections.Generic.List<ARObjectBase> Choice

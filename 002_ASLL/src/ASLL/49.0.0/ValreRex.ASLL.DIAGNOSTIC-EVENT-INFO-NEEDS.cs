@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F453;
 namespace ValreRex.ASLL
 {
     #region Namespaces
@@ -68,14 +69,14 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_EVENT_INFO_NEEDSSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (XmlParsing.XmlScanner s = new XmlParsing.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;
                 return FromXml(s, out bScanEndTag);
             }
         }
 
-        internal static unsafe DIAGNOSTIC_EVENT_INFO_NEEDSSHORT_NAME_FRAGMENTS FromXml(XmlParsing.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_EVENT_INFO_NEEDSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             // Allocate result
             DIAGNOSTIC_EVENT_INFO_NEEDSSHORT_NAME_FRAGMENTS rslt = new DIAGNOSTIC_EVENT_INFO_NEEDSSHORT_NAME_FRAGMENTS();

@@ -1,9 +1,11 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F454;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 
 namespace ValreRex.ASLL
 {
-  public class CAN_NM_CLUSTER_COUPLING : ARObjectBase
+  public partial class CAN_NM_CLUSTER_COUPLING : ARObjectBase
   {
     protected VARIATION_POINT m_VARIATION_POINT = null;
     protected CAN_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFS m_COUPLED_CLUSTER_REFS = null;
@@ -65,7 +67,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
     
-    internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nLen   = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 23 + 12;
       sbXml.Ensure((uint) nLen);

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F456;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class FRAME_PORT:ARIdentifiable
+	public partial class FRAME_PORT:ARIdentifiable
 	{
 		protected FRAME_PORTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected COMMUNICATION_DIRECTION_TYPE m_COMMUNICATION_DIRECTION;
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
 			Tag(sbXml,sTag,sType);
 			sbXml.Write('\r','\n');
 		}
-		internal override void Tag(XmlStreamWriter sbXml,string sTag,string sType)
+		internal void Tag(XmlStreamWriter sbXml,string sTag,string sType)
 		{
 			int c=sTag.Length;// Tag
 			c+=5;// <Tag

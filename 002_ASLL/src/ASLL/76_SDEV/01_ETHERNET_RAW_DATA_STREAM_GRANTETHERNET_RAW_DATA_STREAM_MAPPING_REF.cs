@@ -1,3 +1,5 @@
+using XmlStreamCSReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F458;
 namespace ValreRex.ASLL
 {
   using System.Diagnostics.CodeAnalysis;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
 
 
 
- public class ETHERNET_RAW_DATA_STREAM_GRANTETHERNET_RAW_DATA_STREAM_MAPPING_REF : ARRefBase
+ public partial class ETHERNET_RAW_DATA_STREAM_GRANTETHERNET_RAW_DATA_STREAM_MAPPING_REF : ARRefBase
  { 
 
     protected ETHERNET_RAW_DATA_STREAM_MAPPING__SUBTYPES_ENUM m_DEST;
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL
         sbXml.Write('\r','\n');
     }
 
-    internal override void ToXml2(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXml2(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
         int iLen;
         iLen=5+sTag.Length+8+32+5+(m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+8+(m_BASE!=null?m_BASE.Length*8:0)+19+(m_BLUEPRINT_VALUE!=null?m_BLUEPRINT_VALUE.Length*8:0)+9+(m_INDEX!=null?m_INDEX.Length*8:0)+66+12;

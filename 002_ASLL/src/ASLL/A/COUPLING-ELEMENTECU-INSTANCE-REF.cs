@@ -1,3 +1,5 @@
+using XmlSubEntityScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F461;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     ///  DEST="ECU-INSTANCE"
     /// </summary>
-    public class COUPLING_ELEMENTECU_INSTANCE_REF : ARRefBase
+    public partial class COUPLING_ELEMENTECU_INSTANCE_REF : ARRefBase
     {
         #region Member
         protected ECU_INSTANCE__SUBTYPES_ENUM m_DEST;
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
             InternToXml( sbXml, sTag, sType );
             sbXml.NewLine();
         }
-        internal override void InternToXml( XmlStreamWriter sbXml, string sTag, string sType )
+        internal void InternToXml( XmlStreamWriter sbXml, string sTag, string sType )
         {
             int l = 5 + sTag.Length + 8 + 12 + 5 + 5 + 8 + 19 + 9 + 32 + 12;
             if (m_S != null) l += m_S.Length * 8;

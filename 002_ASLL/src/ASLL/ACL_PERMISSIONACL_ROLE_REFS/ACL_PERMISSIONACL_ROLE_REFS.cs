@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F463;
 using System.Collections.Generic;
 
 
@@ -5,7 +6,7 @@ using ValreRex.Xml.Helper ;
 
 namespace ValreRex.ASLL
 {
-public class ACL_PERMISSIONACL_ROLE_REFS
+public partial class ACL_PERMISSIONACL_ROLE_REFS
 {
 
 #region member declarations
@@ -64,14 +65,14 @@ sbXml.EnsureCapacity( (uint)nLenTag );
 public static ACL_PERMISSIONACL_ROLE_REFS FromXml( string sXml )
 {
 	JG.StaticCheck.CallCheck();
-	using( JG.Scanner scan = new JG.Scanner( sXml, "ACL-ROLE-REFS", false ) )
+	using( global::Native.XmlStreamScanner scan = new global::Native.XmlStreamScanner( sXml, "ACL-ROLE-REFS", false ) )
 	{
 		return _ACL_PERMISSIONACL_ROLE_REFSFromXml( scan, out bool bIgnored );
 	}
 }
 
 
-internal unsafe static ACL_PERMISSIONACL_ROLE_REFS _ACL_PERMISSIONACL_ROLE_REFSFromXml( JG.Scanner scan, out bool bScanEndTag )
+internal unsafe static ACL_PERMISSIONACL_ROLE_REFS _ACL_PERMISSIONACL_ROLE_REFSFromXml( global::Native.XmlStreamScanner scan, out bool bScanEndTag )
 {
 	ACL_PERMISSIONACL_ROLE_REFS _ACL_PERMISSIONACL_ROLE_REFSTemp = new ACL_PERMISSIONACL_ROLE_REFS();
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F464;
 using ValreRex.Xml.Helper ;
 
 namespace ValreRex.ASLL
@@ -53,7 +54,7 @@ public override void ToXml( XmlStreamWriter sbXml, string sTag, string sType )
 	sbXml.Append( '\r', '\n' );
 }
 
-internal override void _ToXml( XmlStreamWriter sbXml, string sTag, string sType )
+internal void _ToXml( XmlStreamWriter sbXml, string sTag, string sType )
 {
 	int nLenTag = 5 + sTag.Length + 8 + 8 + 5+(
 		m_S==null ? 0 : m_S.Length * 8)+ 5+(
@@ -118,14 +119,14 @@ sbXml.Append( '"' );
 public static ACL_PERMISSIONACL_ROLE_REFSACL_ROLE_REF FromXml( string sXml )
 {
 	JG.StaticCheck.CallCheck();
-	using( JG.Scanner scan = new JG.Scanner( sXml, "ACL-ROLE-REF", false ) )
+	using( global::Native.XmlStreamScanner scan = new global::Native.XmlStreamScanner( sXml, "ACL-ROLE-REF", false ) )
 	{
 		return _ACL_PERMISSIONACL_ROLE_REFSACL_ROLE_REFFromXml( scan, out bool bIgnored );
 	}
 }
 
 
-internal unsafe static ACL_PERMISSIONACL_ROLE_REFSACL_ROLE_REF _ACL_PERMISSIONACL_ROLE_REFSACL_ROLE_REFFromXml( JG.Scanner scan, out bool bScanEndTag )
+internal unsafe static ACL_PERMISSIONACL_ROLE_REFSACL_ROLE_REF _ACL_PERMISSIONACL_ROLE_REFSACL_ROLE_REFFromXml( global::Native.XmlStreamScanner scan, out bool bScanEndTag )
 {
 	ACL_PERMISSIONACL_ROLE_REFSACL_ROLE_REF _ACL_PERMISSIONACL_ROLE_REFSACL_ROLE_REFTemp = new ACL_PERMISSIONACL_ROLE_REFSACL_ROLE_REF();
 	bool bDEST = false;

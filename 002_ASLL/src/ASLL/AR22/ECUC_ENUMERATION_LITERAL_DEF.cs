@@ -1,10 +1,12 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F488;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
 
-    public class ECUC_ENUMERATION_LITERAL_DEF : ARIdentifiable
+    public partial class ECUC_ENUMERATION_LITERAL_DEF : ARIdentifiable
     {
         protected ECUC_ENUMERATION_LITERAL_DEFSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected ECUC_CONDITION_SPECIFICATION m_ECUC_COND;
@@ -52,7 +54,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nSize = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 28 + 12;
             sbXml.Reserve((uint)nSize);

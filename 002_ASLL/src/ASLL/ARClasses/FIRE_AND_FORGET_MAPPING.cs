@@ -1,9 +1,11 @@
+using XmlScanString = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F500;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
     using __ne1bf3cb5cc3d292e69c859c8;
 
-    public class FIRE_AND_FORGET_MAPPING : ARIdentifiable
+    public partial class FIRE_AND_FORGET_MAPPING : ARIdentifiable
     {
         protected FIRE_AND_FORGET_MAPPINGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected FIRE_AND_FORGET_MAPPINGDATA_ELEMENT_REF m_DATA_ELEMENT_REF;
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void XmlHelper(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void XmlHelper(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int StrLen = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) + 5 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 8 +
             ((m_UUID == null) ? 0 : (m_UUID.Length * 8)) + 23 + 12;

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F504;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Xml.Helper;
 	
-	public class EVENT_IN_EXECUTABLE_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF : ARRefBase
+	public partial class EVENT_IN_EXECUTABLE_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF : ARRefBase
 	{
 		protected SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 		
@@ -39,7 +40,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 		
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length + 8 + 22 + 5 + ((this.m_S == null) ? 0 : (this.m_S.Length << 3)) + 5 + ((this.m_T == null) ? 0 : (this.m_T.Length << 3)) + 8 + ((this.m_BASE == null) ? 0 : (this.m_BASE.Length << 3)) + 19 + ((this.m_BLUEPRINT_VALUE == null) ? 0 : (this.m_BLUEPRINT_VALUE.Length << 3)) + 9 + ((this.m_INDEX == null) ? 0 : (this.m_INDEX.Length << 3)) + 66 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint) capacity);
@@ -97,19 +98,19 @@ namespace ValreRex.ASLL
 		public static EVENT_IN_EXECUTABLE_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff xmlSource = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CONTEXT-SW-COMPONENT-PROTOTYPE-REF", false))
+			using (global::Native.XmlStreamScanner xmlSource = new global::Native.XmlStreamScanner(sXml, "CONTEXT-SW-COMPONENT-PROTOTYPE-REF", false))
 			{
 				bool scanEndTag;
 				return glf(xmlSource, out scanEndTag);
 			}
 		}
 		
-		private unsafe static char* CurrentChars(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff xmlSource)
+		private unsafe static char* CurrentChars(global::Native.XmlStreamScanner xmlSource)
 		{
 			return (char*) (void*) xmlSource.__nc02178d24f5ed778c06f45b1 + xmlSource.__nfbf985a0b409cfd823ca7453;
 		}
 		
-		internal unsafe static EVENT_IN_EXECUTABLE_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF glf(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff xmlSource, out bool bScanEndTag)
+		internal unsafe static EVENT_IN_EXECUTABLE_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF glf(global::Native.XmlStreamScanner xmlSource, out bool bScanEndTag)
 		{
 			EVENT_IN_EXECUTABLE_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF aRRef;
 			bool hasDest = false;

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F509;
 namespace ValreRex.ASLL
 {
 	/// <summary>
 	/// AR4 Classe SomeipEventGroup
 	/// </summary>
-	public class SOMEIP_EVENT_GROUP : ARIdentifiable
+	public partial class SOMEIP_EVENT_GROUP : ARIdentifiable
 	{
 		#region Properties
 
@@ -47,7 +48,7 @@ namespace ValreRex.ASLL
 			sbXml.Append("\r\n");
 		}
 
-		internal override void ToXmlFast(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlFast(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			var stlength = sTag.Length;
 
@@ -142,7 +143,7 @@ namespace ValreRex.ASLL
 		/// <returns>Instance</returns>
 		public static SOMEIP_EVENT_GROUP FromXml(string sXml)
 		{
-			using (ValreRex.XmlScan.XmlScanReader s = new ValreRex.XmlScan.XmlScanReader(sXml, "SOMEIP-EVENT-GROUP", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SOMEIP-EVENT-GROUP", false))
 			{
 				return FromXmlFast_SOMEIP_EVENT_GROUP(s, out _);
 			}
@@ -151,7 +152,7 @@ namespace ValreRex.ASLL
 		/// <summary>
 		/// Fast Xml Deserializer
 		/// </summary>
-		internal unsafe static SOMEIP_EVENT_GROUP FromXmlFast_SOMEIP_EVENT_GROUP(ValreRex.XmlScan.XmlScanReader s, out bool bScanEndTag)
+		internal unsafe static SOMEIP_EVENT_GROUP FromXmlFast_SOMEIP_EVENT_GROUP(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			// XML Class
 			SOMEIP_EVENT_GROUP arObject = new SOMEIP_EVENT_GROUP();

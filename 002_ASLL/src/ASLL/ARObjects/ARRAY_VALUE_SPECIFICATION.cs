@@ -1,3 +1,5 @@
+using XmlTokenizer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F510;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 
@@ -14,7 +16,7 @@ namespace ValreRex.ASLL
         }
 
         [DebuggerNonUserCode()]
-        internal override unsafe void ToXml_embedded(XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void ToXml_embedded(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int index = 5 + sTag.Length + 5 + (m_S == null ? 0 : (m_S.Length<<3)) + 5 + (m_T == null ? 0 : (m_T.Length<<3)) + 25 + 12;
             sbXml.EnsureCapacity((uint)index);

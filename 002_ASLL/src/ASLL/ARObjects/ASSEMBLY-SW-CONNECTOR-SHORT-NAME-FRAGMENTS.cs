@@ -1,10 +1,12 @@
+using XmlTokenizer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F511;
 using System.Collections.Generic;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ASSEMBLY_SW_CONNECTORSHORT_NAME_FRAGMENTS
+    public partial class ASSEMBLY_SW_CONNECTORSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;
 

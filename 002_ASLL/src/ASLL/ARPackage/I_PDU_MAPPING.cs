@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F512;
 namespace ValreRex.ASLL
 {
     //************************************************
@@ -53,7 +54,7 @@ namespace ValreRex.ASLL
             sbXml.Add("\r\n");
         }
         //--------------------------------------------
-        internal override void ToXmlRaw(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlRaw(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 5 + (m_S != null ? (m_S.Length << 3) : 0) + 5 + (m_T != null ? (m_T.Length << 3) : 0) + 13 + 12;
             sbXml.Expand((uint)capacity);
@@ -77,12 +78,12 @@ namespace ValreRex.ASLL
         //--------------------------------------------
         public static I_PDU_MAPPING FromXml(string sXml)
         {
-            using var s = new ValreRex.Xml.Helper.XmlScan(sXml, "I-PDU-MAPPING", false);
+            using var s = new global::Native.XmlStreamScanner(sXml, "I-PDU-MAPPING", false);
 
             return FromXml(s, out bool _);
         }
         //--------------------------------------------
-        internal static unsafe I_PDU_MAPPING FromXml(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+        internal static unsafe I_PDU_MAPPING FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var obj = new I_PDU_MAPPING();
 

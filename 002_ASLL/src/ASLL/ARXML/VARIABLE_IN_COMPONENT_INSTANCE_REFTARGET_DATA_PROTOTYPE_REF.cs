@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F519;
 using System.Linq;
 
 namespace ValreRex.ASLL
 {
-  public class VARIABLE_IN_COMPONENT_INSTANCE_REFTARGET_DATA_PROTOYPE_REF : ARRefBase
+  public partial class VARIABLE_IN_COMPONENT_INSTANCE_REFTARGET_DATA_PROTOYPE_REF : ARRefBase
   {
     protected DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST = default;
     protected string m_Value = default;
@@ -15,7 +16,7 @@ namespace ValreRex.ASLL
     }
 
     #region "now auto generated"
-    internal override void SerializeToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void SerializeToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       uint iBufferLength = 5 + (uint)sTag.Length + 8;
       iBufferLength += (44 + 5 + (m_S != null ? (uint)m_S.Length * 8 : 0) + 5 + (m_T != null ? (uint)m_T.Length * 8 : 0) + 8 + (m_BASE != null ? (uint)m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? (uint)m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? (uint)m_INDEX.Length * 8 : 0) + 58 + 12);
@@ -38,13 +39,13 @@ namespace ValreRex.ASLL
 
     public static VARIABLE_IN_COMPONENT_INSTANCE_REFTARGET_DATA_PROTOYPE_REF FromXml(string sXml)
     {
-      using(ValreRex.Xml.Helper.XmlDeserializer s = new ValreRex.Xml.Helper.XmlDeserializer( sXml, "TARGET-DATA-PROTOYPE-REF", false ))
+      using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner( sXml, "TARGET-DATA-PROTOYPE-REF", false ))
       {
         bool bScanEndTag;
         return DeserializeFromXml( s, out bScanEndTag );
       }
     }
-    internal unsafe static VARIABLE_IN_COMPONENT_INSTANCE_REFTARGET_DATA_PROTOYPE_REF DeserializeFromXml(ValreRex.Xml.Helper.XmlDeserializer s, out bool bScanEndTag)
+    internal unsafe static VARIABLE_IN_COMPONENT_INSTANCE_REFTARGET_DATA_PROTOYPE_REF DeserializeFromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       VARIABLE_IN_COMPONENT_INSTANCE_REFTARGET_DATA_PROTOYPE_REF x = new VARIABLE_IN_COMPONENT_INSTANCE_REFTARGET_DATA_PROTOYPE_REF();
 

@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F522;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
-using XmlHelper;
+
 
 namespace ValreRex.ASLL 
  { 
-public class DIAGNOSTIC_SESSIONSHORT_NAME_FRAGMENTS
+public partial class DIAGNOSTIC_SESSIONSHORT_NAME_FRAGMENTS
  {
 
 protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

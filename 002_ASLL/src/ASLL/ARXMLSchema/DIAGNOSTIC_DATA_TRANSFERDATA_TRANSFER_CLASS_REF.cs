@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F523;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
@@ -15,7 +17,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlEx(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlEx(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLength=5+sTag.Length+8+30+5+(this.m_S==null?0:this.m_S.Length*8)+5+(this.m_T==null?0:this.m_T.Length*8)+8+(this.m_BASE==null?0:this.m_BASE.Length*8)+19+(this.m_BLUEPRINT_VALUE==null?0:this.m_BLUEPRINT_VALUE.Length*8)+9+(this.m_INDEX==null?0:this.m_INDEX.Length*8)+47+12;
 			sbXml.EnsureCapacity((uint)iLength);

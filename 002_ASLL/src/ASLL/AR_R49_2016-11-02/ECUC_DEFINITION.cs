@@ -1,3 +1,5 @@
+using XmlTagsScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F525;
 namespace ValreRex.ASLL
 {
     using System;
@@ -48,7 +50,7 @@ namespace ValreRex.ASLL
             sbXml.AddCrLf();
         }
 
-        internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // sTag.Length + XmlTag(DEST) + m_S.Length + XmlTag(T) + m_T.Length +
             // XmlTag(BASE) + m_BASE.Length +

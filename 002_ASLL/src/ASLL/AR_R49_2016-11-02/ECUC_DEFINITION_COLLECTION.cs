@@ -1,3 +1,5 @@
+using XmlTagsScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F526;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
 
     using ValreRex.Xml.Helper;
 
-    public class ECUC_DEFINITION_COLLECTIONMODULE_REFS
+    public partial class ECUC_DEFINITION_COLLECTIONMODULE_REFS
     {
         // Source element is a V1HiList/V1ElementList
         protected List<ECUC_DEFINITION_COLLECTIONMODULE_REFSMODULE_REF> m_MODULE_REF;

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F534;
 namespace ValreRex.ASLL
 {
-    public class BINARY_MANIFEST_ITEMAUXILIARY_FIELDS
+    public partial class BINARY_MANIFEST_ITEMAUXILIARY_FIELDS
     {
         protected System.Collections.Generic.List<BINARY_MANIFEST_ITEM> m_BINARY_MANIFEST_ITEM;
         public System.Collections.Generic.List<BINARY_MANIFEST_ITEM> BINARY_MANIFEST_ITEM
@@ -41,12 +42,12 @@ namespace ValreRex.ASLL
         {
             RuntimeGuard.Check();
 
-            using (XmlScanning.FromXmlScanner s = new XmlScanning.FromXmlScanner(sXml, "AUXILIARY-FIELDS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "AUXILIARY-FIELDS", false))
 
             { bool b; return _FromXml(s, out b); }
         }
 
-        internal unsafe static BINARY_MANIFEST_ITEMAUXILIARY_FIELDS _FromXml(XmlScanning.FromXmlScanner s, out bool bScanEndTag)
+        internal unsafe static BINARY_MANIFEST_ITEMAUXILIARY_FIELDS _FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             BINARY_MANIFEST_ITEMAUXILIARY_FIELDS _Parent = new BINARY_MANIFEST_ITEMAUXILIARY_FIELDS();
 

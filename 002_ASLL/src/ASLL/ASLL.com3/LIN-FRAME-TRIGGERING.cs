@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F551;
 namespace ValreRex.ASLL
 {
   using Helper=ValreRex.Xml.Helper;//XmlHelper
   using Parsing=ValreRex.ASLL.Parsing;//ASLL.*.cs
 
-  public class LIN_FRAME_TRIGGERING : ARIdentifiable
+  public partial class LIN_FRAME_TRIGGERING : ARIdentifiable
   {
 
     /// <summary>Use this property to access the SHORT_NAME_FRAGMENTS element.</summary>
@@ -64,12 +65,12 @@ namespace ValreRex.ASLL
 
     public override void ToXml(Helper::XmlStreamWriter sbXml, string sTag, string sType)
     {
-      ValreRex.DevTools.ToDo.Eingabepruefung();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       this.__ToXml(sbXml, sTag, sType);
       sbXml.Append('\r', '\n');
     }//ToXml
 
-    internal override void __ToXml(Helper::XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __ToXml(Helper::XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iCapacity = 5 + sTag.Length + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_UUID != null ? this.m_UUID.Length * 8 : 0) + 20 + 12;
       sbXml.Reserve((uint)iCapacity);
@@ -127,13 +128,13 @@ namespace ValreRex.ASLL
 
     public static LIN_FRAME_TRIGGERING FromXml(string sXml)
     {
-      ValreRex.DevTools.ToDo.Eingabepruefung();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       bool b;
-      using(var s = new Parsing::XmlScanner(sXml, "LIN-FRAME-TRIGGERING", false))
+      using(var s = new global::Native.XmlStreamScanner(sXml, "LIN-FRAME-TRIGGERING", false))
         return LIN_FRAME_TRIGGERING.__FromXml(s, out b);
     }//FromXml
 
-    internal static unsafe LIN_FRAME_TRIGGERING __FromXml(Parsing::XmlScanner s, out bool bScanEndTag)
+    internal static unsafe LIN_FRAME_TRIGGERING __FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       var R = new LIN_FRAME_TRIGGERING();
       var bS = false;

@@ -1,3 +1,5 @@
+using ScannerInXmlHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F553;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
 #nullable disable
-    public class DIAGNOSTIC_STORAGE_CONDITION_GROUPSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_STORAGE_CONDITION_GROUPSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;
         // minOccurs=0, tag = SHORT_NAME_FRAGMENT, sTag=SHORT_NAME_FRAGMENT, sInheritTag=, 

@@ -1,3 +1,5 @@
+using ScannerInXmlHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F554;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
 #nullable disable
-    public class DIAGNOSTIC_STORAGE_CONDITION_GROUPSTORAGE_CONDITIONS
+    public partial class DIAGNOSTIC_STORAGE_CONDITION_GROUPSTORAGE_CONDITIONS
     {
         protected List<DIAGNOSTIC_STORAGE_CONDITION_REF_CONDITIONAL>
             m_DIAGNOSTIC_STORAGE_CONDITION_REF_CONDITIONAL = null;

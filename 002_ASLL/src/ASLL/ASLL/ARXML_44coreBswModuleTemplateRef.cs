@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F555;
 using System;
 using System.IO.Compression;
 using System.Xml;
@@ -8,7 +9,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// AUTOSAR-TYPE BSW-OPERATION-INVOKED-EVENTSTARTS-ON-EVENT-REF<br/>
     /// </summary>
-    public class BSW_OPERATION_INVOKED_EVENTSTARTS_ON_EVENT_REF : ARRefBase
+    public partial class BSW_OPERATION_INVOKED_EVENTSTARTS_ON_EVENT_REF : ARRefBase
     {
         // Extended Attributes
         //-------------------------------------------------------------------------
@@ -46,7 +47,7 @@ namespace ValreRex.ASLL
         /// <summary>
         /// WriteXmlElement
         /// </summary>
-        internal override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // Capacity
             int nLen =
@@ -141,7 +142,7 @@ namespace ValreRex.ASLL
             unsafe
             {
                 // Scanner
-                using (ValreRex.Xml.Helper.XmlStreamReader s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "STARTS-ON-EVENT-REF", false))
+                using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "STARTS-ON-EVENT-REF", false))
                 {
                     bool bScanEndTag;
                     return Scan(s, out bScanEndTag);
@@ -149,7 +150,7 @@ namespace ValreRex.ASLL
             }
         }
         //-------------------------------------------------------------------------
-        internal static unsafe BSW_OPERATION_INVOKED_EVENTSTARTS_ON_EVENT_REF Scan(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+        internal static unsafe BSW_OPERATION_INVOKED_EVENTSTARTS_ON_EVENT_REF Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             // Init
             BSW_OPERATION_INVOKED_EVENTSTARTS_ON_EVENT_REF sr = new BSW_OPERATION_INVOKED_EVENTSTARTS_ON_EVENT_REF();
@@ -315,7 +316,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// AUTOSAR-TYPE BSW-OPERATION-INVOKED-EVENTENTRY-REF
     /// </summary>
-    public class BSW_OPERATION_INVOKED_EVENTENTRY_REF : ARRefBase
+    public partial class BSW_OPERATION_INVOKED_EVENTENTRY_REF : ARRefBase
     {
         // Extended Attributes
         //-------------------------------------------------------------------------
@@ -353,7 +354,7 @@ namespace ValreRex.ASLL
         /// <summary>
         /// WriteXmlElement
         /// </summary>
-        internal override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // Capacity
             int nLen =
@@ -448,7 +449,7 @@ namespace ValreRex.ASLL
             unsafe
             {
                 // Scanner
-                using (ValreRex.Xml.Helper.XmlStreamReader s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "ENTRY-REF", false))
+                using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ENTRY-REF", false))
                 {
                     bool bScanEndTag;
                     return Scan(s, out bScanEndTag);
@@ -456,7 +457,7 @@ namespace ValreRex.ASLL
             }
         }
         //-------------------------------------------------------------------------
-        internal static unsafe BSW_OPERATION_INVOKED_EVENTENTRY_REF Scan(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+        internal static unsafe BSW_OPERATION_INVOKED_EVENTENTRY_REF Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             // Init
             BSW_OPERATION_INVOKED_EVENTENTRY_REF sr = new BSW_OPERATION_INVOKED_EVENTENTRY_REF();

@@ -1,3 +1,5 @@
+using ElisionList = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F556;
 using System;
 using System.Collections.Generic;
 using System.Security.AccessControl;

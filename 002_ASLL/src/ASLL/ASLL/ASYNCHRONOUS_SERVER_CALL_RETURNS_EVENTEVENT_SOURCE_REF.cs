@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F560;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTEVENT_SOURCE_REF : ARRefBase
+	public partial class ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTEVENT_SOURCE_REF : ARRefBase
 	{
 		protected ASYNCHRONOUS_SERVER_CALL_RESULT_POINT__SUBTYPES_ENUM m_DEST;
 
@@ -40,7 +41,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLength = 5 + sTag.Length + 8 + 37 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 54 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)nLength);
@@ -97,11 +98,11 @@ namespace ValreRex.ASLL
 		public static ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTEVENT_SOURCE_REF FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "EVENT-SOURCE-REF", debug: false);
+			using global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "EVENT-SOURCE-REF", debug: false);
 			return atn(scanner, out var _);
 		}
 
-		internal unsafe static ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTEVENT_SOURCE_REF atn(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal unsafe static ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTEVENT_SOURCE_REF atn(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTEVENT_SOURCE_REF element = new ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTEVENT_SOURCE_REF();
 			bool bDest = false;

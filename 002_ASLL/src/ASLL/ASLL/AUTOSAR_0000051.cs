@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F561;
 using System.Collections.Generic;
 
-using ValreRex.ASLL.Validation;
+
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 
@@ -8,7 +9,7 @@ using System.Runtime.CompilerServices;
 
 namespace ValreRex.ASLL
 {
-	public class ACL_PERMISSIONSHORT_NAME_FRAGMENTS
+	public partial class ACL_PERMISSIONSHORT_NAME_FRAGMENTS
 	{
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -41,13 +42,13 @@ namespace ValreRex.ASLL
 		public static ACL_PERMISSIONSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			d.h.oop.EnsureInitialized();
-			using (var s = new ValreRex.Xml.Helper.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (var s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				return super_FromXml(s, out var _);
 			}
 		}
 
-		internal unsafe static ACL_PERMISSIONSHORT_NAME_FRAGMENTS super_FromXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal unsafe static ACL_PERMISSIONSHORT_NAME_FRAGMENTS super_FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ACL_PERMISSIONSHORT_NAME_FRAGMENTS thisP = new ACL_PERMISSIONSHORT_NAME_FRAGMENTS();
 			bScanEndTag=true;

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F562;
 using System.Collections.Generic;
 
-using ValreRex.ASLL.Validation;
+
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 
@@ -8,7 +9,7 @@ using System.Runtime.CompilerServices;
 
 namespace ValreRex.ASLL
 {
-	public class ACL_PERMISSIONBLUEPRINT_POLICYS
+	public partial class ACL_PERMISSIONBLUEPRINT_POLICYS
 	{
 		protected System.Collections.Generic.List<ARObjectBase> m_Choice;
 		public System.Collections.Generic.List<ARObjectBase> Choice
@@ -49,13 +50,13 @@ namespace ValreRex.ASLL
 		public static ACL_PERMISSIONBLUEPRINT_POLICYS FromXml(string sXml)
 		{
 			d.h.oop.EnsureInitialized();
-			using (var s = new ValreRex.Xml.Helper.XmlScanner(sXml, "BLUEPRINT-POLICYS", false))
+			using (var s = new global::Native.XmlStreamScanner(sXml, "BLUEPRINT-POLICYS", false))
 			{
 				return super_FromXml(s, out var _);
 			}
 		}
 
-		internal unsafe static ACL_PERMISSIONBLUEPRINT_POLICYS super_FromXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal unsafe static ACL_PERMISSIONBLUEPRINT_POLICYS super_FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ACL_PERMISSIONBLUEPRINT_POLICYS thisP = new ACL_PERMISSIONBLUEPRINT_POLICYS();
 			bScanEndTag=true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F563;
 namespace ValreRex.ASLL
 {
 public class EOC_EXECUTABLE_ENTITY_REF_GROUPLET_INTERVAL_REFSLET_INTERVAL_REF : ValreRex.ASLL.ARRefBase
@@ -14,7 +15,7 @@ ToolboxGuard.Verify();
 WriteContent(sbXml, sTag, sType);
 sbXml.Append('\r', '\n');
 }
-internal override void WriteContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+internal void WriteContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 {
 int moXml=5 + sTag.Length + 8 + 30 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 
 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 64 + 12;
@@ -72,13 +73,13 @@ sbXml.AppendEndTag(sTag);
 public static ValreRex.ASLL.EOC_EXECUTABLE_ENTITY_REF_GROUPLET_INTERVAL_REFSLET_INTERVAL_REF FromXml(string sXml)
 {
 ToolboxGuard.Verify();
-using (XmlScannerBase.Scanner ml = new XmlScannerBase.Scanner(sXml, "LET-INTERVAL-REF", false))
+using (global::Native.XmlStreamScanner ml = new global::Native.XmlStreamScanner(sXml, "LET-INTERVAL-REF", false))
 {
 bool scan = false;
 return Read(ml, out scan);
 }
 }
-internal unsafe static ValreRex.ASLL.EOC_EXECUTABLE_ENTITY_REF_GROUPLET_INTERVAL_REFSLET_INTERVAL_REF Read(XmlScannerBase.Scanner s, out bool bScanEndTag)
+internal unsafe static ValreRex.ASLL.EOC_EXECUTABLE_ENTITY_REF_GROUPLET_INTERVAL_REFSLET_INTERVAL_REF Read(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 {
 ValreRex.ASLL.EOC_EXECUTABLE_ENTITY_REF_GROUPLET_INTERVAL_REFSLET_INTERVAL_REF item = new ValreRex.ASLL.EOC_EXECUTABLE_ENTITY_REF_GROUPLET_INTERVAL_REFSLET_INTERVAL_REF();
 bool bDEST = false;
@@ -200,7 +201,7 @@ return item;
 }
 namespace ValreRex.ASLL
 {
-public class EOC_EXECUTABLE_ENTITY_REF_GROUPLET_INTERVAL_REFS
+public partial class EOC_EXECUTABLE_ENTITY_REF_GROUPLET_INTERVAL_REFS
 {
 protected System.Collections.Generic.List<ValreRex.ASLL.EOC_EXECUTABLE_ENTITY_REF_GROUPLET_INTERVAL_REFSLET_INTERVAL_REF> m_LET_INTERVAL_REF;
 
@@ -235,13 +236,13 @@ sbXml.AppendEndTag(sTag);
 public static ValreRex.ASLL.EOC_EXECUTABLE_ENTITY_REF_GROUPLET_INTERVAL_REFS FromXml(string sXml)
 {
 ToolboxGuard.Verify();
-using (XmlScannerBase.Scanner ml = new XmlScannerBase.Scanner(sXml, "LET-INTERVAL-REFS", false))
+using (global::Native.XmlStreamScanner ml = new global::Native.XmlStreamScanner(sXml, "LET-INTERVAL-REFS", false))
 {
 bool scan = false;
 return Read(ml, out scan);
 }
 }
-internal unsafe static ValreRex.ASLL.EOC_EXECUTABLE_ENTITY_REF_GROUPLET_INTERVAL_REFS Read(XmlScannerBase.Scanner s, out bool bScanEndTag)
+internal unsafe static ValreRex.ASLL.EOC_EXECUTABLE_ENTITY_REF_GROUPLET_INTERVAL_REFS Read(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 {
 ValreRex.ASLL.EOC_EXECUTABLE_ENTITY_REF_GROUPLET_INTERVAL_REFS item = new ValreRex.ASLL.EOC_EXECUTABLE_ENTITY_REF_GROUPLET_INTERVAL_REFS();
 bScanEndTag = true;

@@ -1,9 +1,11 @@
+using XmlParse = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F564;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class BSW_MODULE_ENTRYARGUMENTS
+	public partial class BSW_MODULE_ENTRYARGUMENTS
 	{
 		protected List<SW_SERVICE_ARG> m_SW_SERVICE_ARG;
 		public List<SW_SERVICE_ARG> SW_SERVICE_ARG

@@ -1,9 +1,11 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F566;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_INTERNAL_BEHAVIOREXCLUSIVE_AREA_NESTING_ORDERS
+    public partial class BSW_INTERNAL_BEHAVIOREXCLUSIVE_AREA_NESTING_ORDERS
     {
         #region Variables
         protected List<EXCLUSIVE_AREA_NESTING_ORDER> m_EXCLUSIVE_AREA_NESTING_ORDER;

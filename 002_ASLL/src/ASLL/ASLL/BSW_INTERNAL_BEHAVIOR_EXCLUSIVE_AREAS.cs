@@ -1,9 +1,11 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F567;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_INTERNAL_BEHAVIOREXCLUSIVE_AREAS
+    public partial class BSW_INTERNAL_BEHAVIOREXCLUSIVE_AREAS
     {
         #region Variables
         protected List<EXCLUSIVE_AREA> m_EXCLUSIVE_AREA;

@@ -1,9 +1,11 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F568;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_INTERNAL_BEHAVIORSTATIC_MEMORYS
+    public partial class BSW_INTERNAL_BEHAVIORSTATIC_MEMORYS
     {
         #region Variables
         protected List<VARIABLE_DATA_PROTOTYPE> m_VARIABLE_DATA_PROTOTYPE;

@@ -1,8 +1,10 @@
+using TextScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F569;
 using System;
 
 namespace ValreRex.ASLL
 {
-	public class BSW_MODE_SWITCH_ACK_REQUEST : ARObjectBase
+	public partial class BSW_MODE_SWITCH_ACK_REQUEST : ARObjectBase
 	{
 		protected
 			TIME_VALUE                                                      m_TIMEOUT;

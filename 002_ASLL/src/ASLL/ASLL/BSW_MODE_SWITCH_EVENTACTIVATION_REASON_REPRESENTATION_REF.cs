@@ -1,8 +1,10 @@
+using TextScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F570;
 using System;
 
 namespace ValreRex.ASLL
 {
-	public class BSW_MODE_SWITCH_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase
+	public partial class BSW_MODE_SWITCH_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase
 	{
 		protected
 			EXECUTABLE_ENTITY_ACTIVATION_REASON__SUBTYPES_ENUM              m_DEST;				// <string>

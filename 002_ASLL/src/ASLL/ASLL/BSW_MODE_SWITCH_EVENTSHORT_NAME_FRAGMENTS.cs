@@ -1,9 +1,11 @@
+using TextScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F571;
 using System;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-	public class BSW_MODE_SWITCH_EVENTSHORT_NAME_FRAGMENTS
+	public partial class BSW_MODE_SWITCH_EVENTSHORT_NAME_FRAGMENTS
 	{
 		protected
 			List<SHORT_NAME_FRAGMENT>                                       m_SHORT_NAME_FRAGMENT;		// List<SHORT_NAME_FRAGMENT>

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F572;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Type of the TX-NM-PDU-REFS element.
 	/// </summary>
-	public class CAN_NM_NODETX_NM_PDU_REFS
+	public partial class CAN_NM_NODETX_NM_PDU_REFS
 	{
 		/// <summary>
 		/// /AUTOSAR/EcuDefs/Com/ComGeneralDefs/CAN_NM_NODE/&lt;Variant&gt;/TX_NM_PDU_REFS/TX_NM_PDU_REF

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F573;
 using System;
 using System.Text;
 using ValreRex.Xml.Helper;
@@ -71,7 +73,7 @@ namespace ValreRex.ASLL
 		/// <param name="sbXml">XmlStreamWriter where the serialized class is written to.</param>
 		/// <param name="sTag">Tag which is used as start and end tag of the class.</param>
 		/// <param name="sType">The type for gennerating the xsi:type parameter</param>
-		internal override void ToXmlFast(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlFast(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			//capacity:
 			int iCapacity = 5 + sTag.Length + 8 + 6 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0) + 38 + 12;

@@ -1,10 +1,12 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F574;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using System.Runtime.CompilerServices;
 
 namespace ValreRex.ASLL
 {
-	public class CAN_TP_NODE : ARIdentifiable
+	public partial class CAN_TP_NODE : ARIdentifiable
 	{
 		protected CAN_TP_NODESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -125,7 +127,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) + 5 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 8 + ((m_UUID == null) ? 0 : (m_UUID.Length * 8)) + 11 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)num);

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F575;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
 /// <summary>This is the sub-container of container CLIENT-SERVER-INTERFACE-MAPPING which contains one or more error mappings.</summary>
-public class CLIENT_SERVER_INTERFACE_MAPPINGERROR_MAPPINGS
+public partial class CLIENT_SERVER_INTERFACE_MAPPINGERROR_MAPPINGS
 {
     #region instance fields
     protected List<CLIENT_SERVER_APPLICATION_ERROR_MAPPING> m_CLIENT_SERVER_APPLICATION_ERROR_MAPPING;

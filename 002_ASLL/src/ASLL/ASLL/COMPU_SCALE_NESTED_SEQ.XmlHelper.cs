@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F579;
 using System.Linq;
 using ValreRex.Xml.Helper;
 

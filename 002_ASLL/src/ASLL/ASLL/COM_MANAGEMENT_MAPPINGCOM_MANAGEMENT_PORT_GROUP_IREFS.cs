@@ -1,10 +1,12 @@
+using SDP = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F580;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL
 {
-	public class COM_MANAGEMENT_MAPPINGCOM_MANAGEMENT_PORT_GROUP_IREFS
+	public partial class COM_MANAGEMENT_MAPPINGCOM_MANAGEMENT_PORT_GROUP_IREFS
 	{
 		#region Member Variables
 		protected List<PORT_GROUP_IN_SYSTEM_INSTANCE_REF> m_COM_MANAGEMENT_PORT_GROUP_IREF;

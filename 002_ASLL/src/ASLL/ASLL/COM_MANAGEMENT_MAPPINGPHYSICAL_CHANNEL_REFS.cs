@@ -1,10 +1,12 @@
+using SDP = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F581;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL
 {
-	public class COM_MANAGEMENT_MAPPINGPHYSICAL_CHANNEL_REFS
+	public partial class COM_MANAGEMENT_MAPPINGPHYSICAL_CHANNEL_REFS
 	{
 		#region Member Variables
 		protected List<COM_MANAGEMENT_MAPPINGPHYSICAL_CHANNEL_REFSPHYSICAL_CHANNEL_REF> m_PHYSICAL_CHANNEL_REF;

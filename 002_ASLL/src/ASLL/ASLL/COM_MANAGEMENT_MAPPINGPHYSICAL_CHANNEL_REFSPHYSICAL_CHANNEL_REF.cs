@@ -1,3 +1,5 @@
+using SDP = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F582;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
 			sbXml.WriteRaw("\r\n");
 		}
 
-		internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iEstimatedXmlSize = 5 + sTag.Length + 8 + 29 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 63 + 12;
 			sbXml.Ensure((uint)iEstimatedXmlSize);

@@ -1,11 +1,13 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F583;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Support;
+
 
 namespace ValreRex.ASLL
 {
-    public class CP_SOFTWARE_CLUSTER_TO_ECU_INSTANCE_MAPPINGECU_INSTANCE_REF : ARRefBase
+    public partial class CP_SOFTWARE_CLUSTER_TO_ECU_INSTANCE_MAPPINGECU_INSTANCE_REF : ARRefBase
     {
         #region Attributes
 
@@ -52,7 +54,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToInnerXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToInnerXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int cb;
 

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F586;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
-using ValreRex.Xml.Scanning;
+
 
 namespace ValreRex.ASLL
 {
@@ -44,7 +46,7 @@ namespace ValreRex.ASLL
       sbXml.AppendText('\x000D', '\x000A');
     }
 
-    internal override void WriteXml(XmlStreamWriter
+    internal void WriteXml(XmlStreamWriter
       sbXml, string sTag, string sType)
     {
       int nSize =

@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F588;
 namespace ValreRex.ASLL
 {
 
-	public class DIAGNOSTIC_CONNECTIONRESPONSE_ON_EVENT_REF : ARRefBase
+	public partial class DIAGNOSTIC_CONNECTIONRESPONSE_ON_EVENT_REF : ARRefBase
 	{
 		protected TP_CONNECTION_IDENT__SUBTYPES_ENUM m_DEST;
 
@@ -26,7 +27,7 @@ namespace ValreRex.ASLL
 			sbXml.Append((char)13, (char)10);	// CR LF
 		}
 
-		internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int n;
 			n = 5 + sTag.Length + 8 + 19 + 5 + (m_S != null ? (m_S.Length << 3) : 0) + 5 + (m_T != null ? (m_T.Length << 3) : 0) + 8 + (m_BASE != null ? (m_BASE.Length << 3) : 0) + 19 + (m_BLUEPRINT_VALUE != null ? (m_BLUEPRINT_VALUE.Length << 3) : 0) + 9 + (m_INDEX != null ? (m_INDEX.Length << 3) : 0) + 42 + 12;
@@ -84,14 +85,14 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_CONNECTIONRESPONSE_ON_EVENT_REF FromXml(string sXml)
 		{
 			ProductGuard.Check();
-			using (ValreRex.ASLL.Scanning.XmlScanner scanner = new ValreRex.ASLL.Scanning.XmlScanner(sXml, "RESPONSE-ON-EVENT-REF", false))
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "RESPONSE-ON-EVENT-REF", false))
 			{
 				bool bScanEndTag;
 				return DIAGNOSTIC_CONNECTIONRESPONSE_ON_EVENT_REF.ParseXml(scanner, out bScanEndTag);
 			}
 		}
 
-		internal static unsafe DIAGNOSTIC_CONNECTIONRESPONSE_ON_EVENT_REF ParseXml(ValreRex.ASLL.Scanning.XmlScanner sc, out bool bScanEndTag)
+		internal static unsafe DIAGNOSTIC_CONNECTIONRESPONSE_ON_EVENT_REF ParseXml(global::Native.XmlStreamScanner sc, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_CONNECTIONRESPONSE_ON_EVENT_REF ret = new DIAGNOSTIC_CONNECTIONRESPONSE_ON_EVENT_REF();
 			bool f_DEST = false;

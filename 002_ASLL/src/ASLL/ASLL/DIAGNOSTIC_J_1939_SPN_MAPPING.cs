@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F589;
 using System.Xml.Serialization;
 using System.Reflection.Emit;
 using ValreRex;
@@ -38,12 +40,12 @@ public class DIAGNOSTIC_J_1939_SPN_MAPPING : ARIdentifiable
 	}
 	public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 	{
-		this.Repair();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		ToXmlInner(sbXml, sTag, sType);
 		
 		sbXml.Write('\r');sbXml.Write('\n');
 	}
-	internal override unsafe void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+	internal unsafe void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		{
 			int len = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : m_S.Length * 8) + 5 + ((m_T == null) ? 0 : m_T.Length * 8) + 8 + ((m_UUID == null) ? 0 : m_UUID.Length * 8) + 29 + 12;

@@ -1,3 +1,5 @@
+using NetStrBuilder = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F590;
 #pragma warning disable 1591
 using System;
 using System.Collections.Generic;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_SECURITY_LEVELSHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_SECURITY_LEVELSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT{get{return m_SHORT_NAME_FRAGMENT;}set{m_SHORT_NAME_FRAGMENT = value;}}

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F591;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL 
@@ -44,7 +45,7 @@ set { m_MODIFICATIONS = value; }
 
 public override void ToXml (XmlStreamWriter sbXml,
 string sTag, string sType) {
- Assert () ;
+ global::ValreRex.ASLL.VToolbox.INSTANCE.require () ;
  
  __n2db1beb22c24b1d2b270bcc3 (sbXml,
 sTag,
@@ -53,7 +54,7 @@ sType) ;
 '\n') ;
 }  // end method ToXml
 
-internal override void __n2db1beb22c24b1d2b270bcc3 (XmlStreamWriter sbXml,
+internal void __n2db1beb22c24b1d2b270bcc3 (XmlStreamWriter sbXml,
 string sTag, string sType) {
  int nCapacity = 5 + sTag.Length + 5
  + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 12 + 12  ;
@@ -118,8 +119,8 @@ sbXml.__n6d83278b37037cb5896dce68 (sTag) ;
 
 // BEGIN STATICFROMXML
 public static DOC_REVISION FromXml (string sXml) {
-Assert () ;
-using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff (sXml,
+global::ValreRex.ASLL.VToolbox.INSTANCE.require () ;
+using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner (sXml,
 "DOC-REVISION",
 false)) {
 bool bScanEndTag ;
@@ -129,7 +130,7 @@ return ScanInner (s, out bScanEndTag) ;
 // END STATICFROMXML
 
 // BEGIN STATICSCANINNER
-internal static unsafe DOC_REVISION ScanInner (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+internal static unsafe DOC_REVISION ScanInner (global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 
  DOC_REVISION thiss = new DOC_REVISION () ;
 bool bHasS = false ;

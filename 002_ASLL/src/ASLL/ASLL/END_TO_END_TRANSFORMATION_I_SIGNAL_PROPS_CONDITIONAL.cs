@@ -1,14 +1,16 @@
+using XmlScanSupport = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F592;
 using System;
 using System.Xml;
 using System.Runtime.CompilerServices;
-using ValreRex.Code.DevTools;
-using ValreRex.Code.Tools.Common;
-using ValreRex.Toolbox.StringTools;
+
+
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONAL : ARObjectBase
+  public partial class END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONAL : ARObjectBase
   {
     protected CS_TRANSFORMER_ERROR_REACTION_ENUM m_CS_ERROR_REACTION;
     protected END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALDATA_PROTOTYPE_TRANSFORMATION_PROPSS m_DATA_PROTOTYPE_TRANSFORMATION_PROPSS;
@@ -87,7 +89,7 @@ namespace ValreRex.ASLL
       sbXml.S('\r', '\n');
     } // End of public void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 
-    internal override void ToXml_
+    internal void ToXml_
       (
       ValreRex.Xml.Helper.XmlStreamWriter sbXml
       , string sTag

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F598;
 using System;
 using d.h;
 
@@ -55,7 +56,7 @@ namespace ValreRex.ASLL
 
 			sbXml.Concat('\r', '\n');
 		}
-		internal override void __ToXml__(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml__(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			unsafe {
 			int i = 	5 +
@@ -129,13 +130,13 @@ namespace ValreRex.ASLL
 			oop.__ASSERT__();
 
 			bool bScanEndTag;
-			using(ValreRex.ASLL.__SCAN__.ElementScaner scanner = new ValreRex.ASLL.__SCAN__.ElementScaner(sXml, "MANAGED-PHYSICAL-CHANNEL-REF", false))
+			using(global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "MANAGED-PHYSICAL-CHANNEL-REF", false))
 			{
 				return ValreRex.ASLL.FLEXRAY_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF.__FromXml__(scanner, out bScanEndTag);
 			}
 		}
 		//////////////////////////
-		internal static unsafe FLEXRAY_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF __FromXml__(ValreRex.ASLL.__SCAN__.ElementScaner scanner, out bool bScanEndTag)
+		internal static unsafe FLEXRAY_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF __FromXml__(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
 		{
 			// allocate the object
 			FLEXRAY_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF _this = new FLEXRAY_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF();

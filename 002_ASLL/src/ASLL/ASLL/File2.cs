@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F599;
 using System.Collections.Generic;
 using d.h;
 
 namespace ValreRex.ASLL
 {
-	public class FLEXRAY_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS
+	public partial class FLEXRAY_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS
 	{
 		// field
 		protected List<FLEXRAY_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF> m_MANAGED_PHYSICAL_CHANNEL_REF;
@@ -70,13 +71,13 @@ namespace ValreRex.ASLL
 			oop.__ASSERT__();
 
 			bool bScanEndTag;
-			using(ValreRex.ASLL.__SCAN__.ElementScaner scanner = new ValreRex.ASLL.__SCAN__.ElementScaner(sXml, "MANAGED-PHYSICAL-CHANNEL-REFS", false))
+			using(global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "MANAGED-PHYSICAL-CHANNEL-REFS", false))
 			{
 				return ValreRex.ASLL.FLEXRAY_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS.__FromXml__(scanner, out bScanEndTag);
 			}
 		}
 		//////////////////////////
-		internal static unsafe FLEXRAY_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS __FromXml__(ValreRex.ASLL.__SCAN__.ElementScaner scanner, out bool bScanEndTag)
+		internal static unsafe FLEXRAY_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS __FromXml__(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
 		{
 			// allocate the object
 			FLEXRAY_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS _this = new FLEXRAY_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS();

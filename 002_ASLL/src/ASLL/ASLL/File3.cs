@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F600;
 using System.Collections.Generic;
 using d.h;
 
 namespace ValreRex.ASLL
 {
-	public class FLEXRAY_PHYSICAL_CHANNELPDU_TRIGGERINGS
+	public partial class FLEXRAY_PHYSICAL_CHANNELPDU_TRIGGERINGS
 	{
 		#region Fields
 
@@ -73,13 +74,13 @@ namespace ValreRex.ASLL
 			oop.__ASSERT__();
 
 			bool bScanEndTag;
-			using(ValreRex.ASLL.__SCAN__.ElementScaner scanner = new ValreRex.ASLL.__SCAN__.ElementScaner(sXml, "PDU-TRIGGERINGS", false))
+			using(global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "PDU-TRIGGERINGS", false))
 			{
 				return ValreRex.ASLL.FLEXRAY_PHYSICAL_CHANNELPDU_TRIGGERINGS.__FromXml__(scanner, out bScanEndTag);
 			}
 		}
 		//////////////////////////
-		internal static unsafe FLEXRAY_PHYSICAL_CHANNELPDU_TRIGGERINGS __FromXml__(ValreRex.ASLL.__SCAN__.ElementScaner scanner, out bool bScanEndTag)
+		internal static unsafe FLEXRAY_PHYSICAL_CHANNELPDU_TRIGGERINGS __FromXml__(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
 		{
 			// allocate the object
 			FLEXRAY_PHYSICAL_CHANNELPDU_TRIGGERINGS _this = new FLEXRAY_PHYSICAL_CHANNELPDU_TRIGGERINGS();

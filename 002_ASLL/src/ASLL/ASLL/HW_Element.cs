@@ -1,5 +1,7 @@
+using Xml_ScanState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F607;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Scanner;
+
 
 
 namespace ValreRex.ASLL {
@@ -78,7 +80,7 @@ namespace ValreRex.ASLL {
             Xml_ToXml(sbXml,sTag,sType); sbXml.Prt("\r\n");
         }
 
-        internal override void Xml_ToXml(XmlStreamWriter sbXml,string sTag,string sType)
+        internal void Xml_ToXml(XmlStreamWriter sbXml,string sTag,string sType)
         {
             const int cccnn = 5 + 5 + 5 + 8 + 10 + 12;
             int iTagLength = sTag.Length;

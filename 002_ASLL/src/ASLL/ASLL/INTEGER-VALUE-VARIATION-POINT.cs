@@ -1,10 +1,12 @@
+using ScanXml = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F608;
 namespace ValreRex.ASLL
 {
     using System;
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;
 
-		public class INTEGER_VALUE_VARIATION_POINT : ARObjectBase
+		public partial class INTEGER_VALUE_VARIATION_POINT : ARObjectBase
     {
 				protected BINDING_TIME_ENUM__SIMPLE m_BINDING_TIME;
 				protected bool m_BINDING_TIMESpecified;
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
 						sbXml.XWrite('\r','\n');
 				}
 
-				internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
+				internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
 						int CAPACITY =  5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 16 + 20 + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 6 + (m_SD == null ? 0 : m_SD.Length * 8) + 15 + (m_SHORT_LABEL == null ? 0 : m_SHORT_LABEL.Length * 8) + 29 + 12;
 						sbXml.XEnsureCapacity((uint)CAPACITY);
 						sbXml.XWrite('<');

@@ -1,3 +1,5 @@
+using ScanXml = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F609;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,3 +1,5 @@
+using XmlScanState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F610;
 namespace ValreRex.ASLL
 {
 	using System;
@@ -51,7 +53,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			// Make size to avoid reallocations while the object is being serialized in its entirety
 			int nSize = 5 + sTag.Length + 8 + 16 + 

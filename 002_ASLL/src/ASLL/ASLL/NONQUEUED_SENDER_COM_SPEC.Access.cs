@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F613;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class NONQUEUED_SENDER_COM_SPEC : ARObjectBase
+	public partial class NONQUEUED_SENDER_COM_SPEC : ARObjectBase
 	{
 		protected NONQUEUED_SENDER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS m_COMPOSITE_NETWORK_REPRESENTATIONS;
 		protected NONQUEUED_SENDER_COM_SPECDATA_ELEMENT_REF m_DATA_ELEMENT_REF;
@@ -89,7 +91,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iMaxXml = 5 + sTag.Length + 5 + (this.m_S == null ? 0 : this.m_S.Length * 8) + 5 + (this.m_T == null ? 0 : this.m_T.Length * 8) + 25 + 12; 
 			sbXml.Capacity((uint)iMaxXml);

@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F614;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
     #region PERSISTENCY-FILE-STORAGESHORT-NAME-FRAGMENTS
-    public class PERSISTENCY_FILE_STORAGESHORT_NAME_FRAGMENTS
+    public partial class PERSISTENCY_FILE_STORAGESHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -156,7 +158,7 @@ namespace ValreRex.ASLL
     #endregion//!PERSISTENCY-FILE-STORAGESHORT-NAME-FRAGMENTS
 
     #region PERSISTENCY-FILE-STORAGEREDUNDANCY-HANDLINGS
-    public class PERSISTENCY_FILE_STORAGEREDUNDANCY_HANDLINGS
+    public partial class PERSISTENCY_FILE_STORAGEREDUNDANCY_HANDLINGS
     {
         protected List<ARObjectBase> m_Choice;
 

@@ -1,6 +1,8 @@
+using XmlTokenizer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F615;
 using ValreRex.Xml.Helper;
-using XmlParsing;
-using RuntimeChecks;
+
+
 using System.Collections.Generic;
 using System.Linq;
 
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 {
 	// Label: CLIENT-SERVER-ANNOTATIONS
 	//	  Description: This element is used to provide a list of CLIENT-SERVER-ANNOTATIONs.
-	public class P_PORT_PROTOTYPECLIENT_SERVER_ANNOTATIONS {
+	public partial class P_PORT_PROTOTYPECLIENT_SERVER_ANNOTATIONS {
 		protected List<CLIENT_SERVER_ANNOTATION> m_CLIENT_SERVER_ANNOTATION;
 		public List<CLIENT_SERVER_ANNOTATION> CLIENT_SERVER_ANNOTATION { get { return m_CLIENT_SERVER_ANNOTATION; } set { m_CLIENT_SERVER_ANNOTATION = value; } }
 		public void ToXml(XmlStreamWriter sbXml, string sTag) {

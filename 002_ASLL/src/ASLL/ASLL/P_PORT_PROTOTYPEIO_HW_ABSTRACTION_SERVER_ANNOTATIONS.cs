@@ -1,6 +1,8 @@
+using XmlTokenizer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F616;
 using ValreRex.Xml.Helper;
-using XmlParsing;
-using RuntimeChecks;
+
+
 using System.Collections.Generic;
 using System.Linq;
 
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 {
 	// Label: IO-HW-ABSTRACTION-SERVER-ANNOTATIONS
 	//	  Description: This element is used to provide a list of IO-HW-ABSTRACTION-SERVER-ANNOTATIONs.
-	public class P_PORT_PROTOTYPEIO_HW_ABSTRACTION_SERVER_ANNOTATIONS {
+	public partial class P_PORT_PROTOTYPEIO_HW_ABSTRACTION_SERVER_ANNOTATIONS {
 		protected List<IO_HW_ABSTRACTION_SERVER_ANNOTATION> m_IO_HW_ABSTRACTION_SERVER_ANNOTATION;
 		public List<IO_HW_ABSTRACTION_SERVER_ANNOTATION> IO_HW_ABSTRACTION_SERVER_ANNOTATION { get { return m_IO_HW_ABSTRACTION_SERVER_ANNOTATION; } set { m_IO_HW_ABSTRACTION_SERVER_ANNOTATION = value; } }
 		public void ToXml(XmlStreamWriter sbXml, string sTag) {

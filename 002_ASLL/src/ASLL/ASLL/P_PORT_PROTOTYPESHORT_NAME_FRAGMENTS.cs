@@ -1,6 +1,8 @@
+using XmlTokenizer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F617;
 using ValreRex.Xml.Helper;
-using XmlParsing;
-using RuntimeChecks;
+
+
 using System.Collections.Generic;
 using System.Linq;
 
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 {
 	// Label: SHORT-NAME-FRAGMENTS
 	//	  Description: This element is used to provide a list of SHORT-NAME-FRAGMENTs.
-	public class P_PORT_PROTOTYPESHORT_NAME_FRAGMENTS {
+	public partial class P_PORT_PROTOTYPESHORT_NAME_FRAGMENTS {
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }
 		public void ToXml(XmlStreamWriter sbXml, string sTag) {

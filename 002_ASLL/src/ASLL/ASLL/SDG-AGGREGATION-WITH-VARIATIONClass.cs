@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F619;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SDG_AGGREGATION_WITH_VARIATION : ARIdentifiable
+    public partial class SDG_AGGREGATION_WITH_VARIATION : ARIdentifiable
     {
 
         protected SDG_AGGREGATION_WITH_VARIATIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -77,7 +78,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCapacity = 5 + sTag.Length;
             nCapacity += 5 + ((m_S != null) ? (m_S.Length * 8) : 0);
@@ -194,14 +195,14 @@ namespace ValreRex.ASLL
         public static SDG_AGGREGATION_WITH_VARIATION FromXml(string sXml)
         {
             AssemblyRuntime.EnsureLoaded();
-            using (XmlParser.Scanner scanner = new XmlParser.Scanner(sXml, "SDG-AGGREGATION-WITH-VARIATION", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SDG-AGGREGATION-WITH-VARIATION", false))
             {
                 bool bScanEndTag;
                 return Scan(scanner, out bScanEndTag);
             }
         }
 
-        internal static SDG_AGGREGATION_WITH_VARIATION Scan(XmlParser.Scanner scanner, out bool bScanEndTag)
+        internal static SDG_AGGREGATION_WITH_VARIATION Scan(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
         {
             SDG_AGGREGATION_WITH_VARIATION SDGAGGREGATIONWITHVARIATION = new SDG_AGGREGATION_WITH_VARIATION();
             bool bHasS = false;
@@ -463,12 +464,12 @@ namespace ValreRex.ASLL
         }
 
         // Reads the UTF-16 code unit at the given offset from the current scan position.
-        private static unsafe ushort CharAt(XmlParser.Scanner scanner, uint nOffset)
+        private static unsafe ushort CharAt(global::Native.XmlStreamScanner scanner, uint nOffset)
         {
             return *((ushort*)((byte*)scanner.Buffer + (scanner.Position + nOffset) * 2));
         }
 
-        private static bool MatchesAt(XmlParser.Scanner scanner, uint nOffset, string sText)
+        private static bool MatchesAt(global::Native.XmlStreamScanner scanner, uint nOffset, string sText)
         {
             for (int i = 0; i < sText.Length; i++)
             {
@@ -480,7 +481,7 @@ namespace ValreRex.ASLL
             return true;
         }
 
-        private static void EnterElement(XmlParser.Scanner scanner, string sTag)
+        private static void EnterElement(global::Native.XmlStreamScanner scanner, string sTag)
         {
             scanner.SkipWhitespace();
             ++scanner.Depth;
@@ -488,7 +489,7 @@ namespace ValreRex.ASLL
         }
 
         // Matches "<TAG" followed by the end of the name and moves past it.
-        private static bool StartsElement(XmlParser.Scanner scanner, string sTag)
+        private static bool StartsElement(global::Native.XmlStreamScanner scanner, string sTag)
         {
             uint nLength = (uint)sTag.Length;
             scanner.Reserve(sTag.Length + 2);
@@ -501,7 +502,7 @@ namespace ValreRex.ASLL
         }
 
         // Reads "</TAG" and the closing bracket of the end tag.
-        private static void ReadEndTag(XmlParser.Scanner scanner, string sTag)
+        private static void ReadEndTag(global::Native.XmlStreamScanner scanner, string sTag)
         {
             uint nLength = (uint)sTag.Length;
             scanner.Reserve(sTag.Length + 3);

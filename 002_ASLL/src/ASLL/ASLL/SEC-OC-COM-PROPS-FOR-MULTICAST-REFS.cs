@@ -1,3 +1,5 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F620;
 #region Using Directives
 
 using System;
@@ -46,7 +48,7 @@ namespace ValreRex.ASLL
 			sbXml.ToXml('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, String sTag, String sType)
+		internal void WriteXml(XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			Int32 iByteCnt  =5 + sTag.Length//<SEC-OC-COM-PROPS-FOR-MULTICAST-REF>
 								   +   8 + 23//DEST="F"

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F621;
 namespace ValreRex.ASLL
 {
-	public class SECURITY_EVENT_CONTEXT_DATA : ARObjectBase
+	public partial class SECURITY_EVENT_CONTEXT_DATA : ARObjectBase
 	{
 		protected VARIATION_POINT m_VARIATION_POINT;
 
@@ -23,7 +24,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void ToXmlPart2(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlPart2(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int length = 5 + sTag.Length + 5 + ((this.m_S != null) ? (this.m_S.Length * 8) : 0) + 5 + ((this.m_T != null) ? (this.m_T.Length * 8) : 0) + 27 + 12;
 			sbXml.EnsureExtraBufferLength((uint)length);
@@ -56,14 +57,14 @@ namespace ValreRex.ASLL
 		public static SECURITY_EVENT_CONTEXT_DATA FromXml(string sXml)
 		{
 			global::ValreRex.ASLL.RuntimeGuard.Check();
-			using (global::ValreRex.Xml.Helper.SourceString sourceString = new global::ValreRex.Xml.Helper.SourceString(sXml, "SECURITY-EVENT-CONTEXT-DATA", false))
+			using (global::Native.XmlStreamScanner sourceString = new global::Native.XmlStreamScanner(sXml, "SECURITY-EVENT-CONTEXT-DATA", false))
 			{
 				bool scanEndTag;
 				return global::ValreRex.ASLL.SECURITY_EVENT_CONTEXT_DATA.FromXmlPart2(sourceString, out scanEndTag);
 			}
 		}
 
-		internal unsafe static SECURITY_EVENT_CONTEXT_DATA FromXmlPart2(global::ValreRex.Xml.Helper.SourceString s, out bool bScanEndTag)
+		internal unsafe static SECURITY_EVENT_CONTEXT_DATA FromXmlPart2(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SECURITY_EVENT_CONTEXT_DATA result = new SECURITY_EVENT_CONTEXT_DATA();
 			bool hasS = false;

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F622;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-	public class SECURITY_EVENT_CONTEXT_MAPPING_APPLICATIONFILTER_CHAINS
+	public partial class SECURITY_EVENT_CONTEXT_MAPPING_APPLICATIONFILTER_CHAINS
 	{
 		protected List<SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONAL> m_SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONAL;
 
@@ -48,14 +49,14 @@ namespace ValreRex.ASLL
 		public static SECURITY_EVENT_CONTEXT_MAPPING_APPLICATIONFILTER_CHAINS FromXml(string sXml)
 		{
 			global::ValreRex.ASLL.RuntimeGuard.Check();
-			using (global::ValreRex.Xml.Helper.SourceString sourceString = new global::ValreRex.Xml.Helper.SourceString(sXml, "FILTER-CHAINS", false))
+			using (global::Native.XmlStreamScanner sourceString = new global::Native.XmlStreamScanner(sXml, "FILTER-CHAINS", false))
 			{
 				bool scanEndTag;
 				return global::ValreRex.ASLL.SECURITY_EVENT_CONTEXT_MAPPING_APPLICATIONFILTER_CHAINS.FromXmlPart2(sourceString, out scanEndTag);
 			}
 		}
 
-		internal unsafe static SECURITY_EVENT_CONTEXT_MAPPING_APPLICATIONFILTER_CHAINS FromXmlPart2(global::ValreRex.Xml.Helper.SourceString s, out bool bScanEndTag)
+		internal unsafe static SECURITY_EVENT_CONTEXT_MAPPING_APPLICATIONFILTER_CHAINS FromXmlPart2(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SECURITY_EVENT_CONTEXT_MAPPING_APPLICATIONFILTER_CHAINS result = new SECURITY_EVENT_CONTEXT_MAPPING_APPLICATIONFILTER_CHAINS();
 			bScanEndTag = true;

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F623;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-	public class SECURITY_EVENT_CONTEXT_MAPPING_APPLICATIONSHORT_NAME_FRAGMENTS
+	public partial class SECURITY_EVENT_CONTEXT_MAPPING_APPLICATIONSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -48,14 +49,14 @@ namespace ValreRex.ASLL
 		public static SECURITY_EVENT_CONTEXT_MAPPING_APPLICATIONSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			global::ValreRex.ASLL.RuntimeGuard.Check();
-			using (global::ValreRex.Xml.Helper.SourceString sourceString = new global::ValreRex.Xml.Helper.SourceString(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner sourceString = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool scanEndTag;
 				return global::ValreRex.ASLL.SECURITY_EVENT_CONTEXT_MAPPING_APPLICATIONSHORT_NAME_FRAGMENTS.FromXmlPart2(sourceString, out scanEndTag);
 			}
 		}
 
-		internal unsafe static SECURITY_EVENT_CONTEXT_MAPPING_APPLICATIONSHORT_NAME_FRAGMENTS FromXmlPart2(global::ValreRex.Xml.Helper.SourceString s, out bool bScanEndTag)
+		internal unsafe static SECURITY_EVENT_CONTEXT_MAPPING_APPLICATIONSHORT_NAME_FRAGMENTS FromXmlPart2(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SECURITY_EVENT_CONTEXT_MAPPING_APPLICATIONSHORT_NAME_FRAGMENTS result = new SECURITY_EVENT_CONTEXT_MAPPING_APPLICATIONSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F624;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SOMEIP_PROVIDED_EVENT_GROUPSD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF : ARRefBase
+    public partial class SOMEIP_PROVIDED_EVENT_GROUPSD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF : ARRefBase
     {
         protected SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG__SUBTYPES_ENUM m_DEST;
         public SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG__SUBTYPES_ENUM DEST
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
             sbXml.MAppendLine();
         }
 
-        internal override void ToXmlAttributes(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlAttributes(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int initialLength = 5 + sTag.Length + 8 + 42 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 66 + 12;
 

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F625;
 namespace ValreRex.ASLL
 {
     using System; // Exception
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
     using System.Collections.Generic; // List<>
     using ValreRex.Xml.Helper; // XmlStreamWriter, XmlScanException, Error
 
-    public class SWC_TO_SWC_SIGNAL : ARObjectBase
+    public partial class SWC_TO_SWC_SIGNAL : ARObjectBase
     {
         protected SWC_TO_SWC_SIGNALDATA_ELEMENT_IREFS m_DATA_ELEMENT_IREFS;
         public SWC_TO_SWC_SIGNALDATA_ELEMENT_IREFS DATA_ELEMENT_IREFS
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
             sbXml.Append ('\r', '\n');
         }
 
-        internal override void ToXmlCore (XmlStreamWriter sbXml,
+        internal void ToXmlCore (XmlStreamWriter sbXml,
             string sTag, string sType)
         {
             Debug.Assert (sbXml != null);

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F626;
 namespace ValreRex.ASLL
 {
     using System; // Exception
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
     using System.Collections.Generic; // List<>
     using ValreRex.Xml.Helper; // XmlStreamWriter
 
-    public class SYMBOL_PROPSSHORT_NAME_FRAGMENTS
+    public partial class SYMBOL_PROPSSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

@@ -1,3 +1,5 @@
+using XmlScanReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F627;
 namespace ValreRex.ASLL
 {
   #pragma warning disable CS8600
@@ -46,7 +48,7 @@ namespace ValreRex.ASLL
         sbXml.Append('\r', '\n');
       }
   
-      internal override void ToXml_TD_CP_SOFTWARE_CLUSTER_MAPPING_SET(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void ToXml_TD_CP_SOFTWARE_CLUSTER_MAPPING_SET(XmlStreamWriter sbXml, string sTag, string sType)
       {
         int istr = (5 + sTag.Length + 5
           + (m_S != null ? m_S.Length * 8 : 0)

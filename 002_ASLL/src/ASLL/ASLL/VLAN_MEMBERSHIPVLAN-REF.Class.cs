@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F631;
 using System;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class VLAN_MEMBERSHIPVLAN_REF : ARRefBase
+    public partial class VLAN_MEMBERSHIPVLAN_REF : ARRefBase
     {
         protected ETHERNET_PHYSICAL_CHANNEL__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToArXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToArXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCapacity = 5 + sTag.Length + 8 + 25 + 5 + ((m_S == null) ? 0 : (m_S.Length*8)) + 5 + ((m_T == null) ? 0 : (m_T.Length*8)) + 8 + ((m_BASE == null) ? 0 : (m_BASE.Length*8)) + 19 + ((m_BLUEPRINT_VALUE == null) ? 0 : (m_BLUEPRINT_VALUE.Length*8)) + 9 + ((m_INDEX == null) ? 0 : (m_INDEX.Length*8)) + 23 + 12;
             sbXml.EnsureCapacity((uint)iCapacity);

@@ -1,10 +1,12 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F632;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
 #pragma warning disable CS1591
 
-	public class DCM_I_PDUSHORT_NAME_FRAGMENTS
+	public partial class DCM_I_PDUSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F639;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class PDU_ACTIVATION_ROUTING_GROUP : ARReferrable
+  public partial class PDU_ACTIVATION_ROUTING_GROUP : ARReferrable
   {
     protected PDU_ACTIVATION_ROUTING_GROUPSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected EVENT_GROUP_CONTROL_TYPE_ENUM m_EVENT_GROUP_CONTROL_TYPE;
@@ -47,7 +48,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iNeededCapacity = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 28 + 12;
       sbXml.SetAdditionalCapacity((uint)iNeededCapacity);
@@ -111,13 +112,13 @@ namespace ValreRex.ASLL
     public static PDU_ACTIVATION_ROUTING_GROUP FromXml(string sXml)
     {
       RuntimeGuard.Check();
-      using (XmlScanHelper.XmlScanner s = new XmlScanHelper.XmlScanner(sXml, "PDU-ACTIVATION-ROUTING-GROUP", false))
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "PDU-ACTIVATION-ROUTING-GROUP", false))
       {
         return FromXml(s, out bool bScanEndTag);
       }
     }
 
-    internal static unsafe PDU_ACTIVATION_ROUTING_GROUP FromXml(XmlScanHelper.XmlScanner s, out bool bScanEndTag)
+    internal static unsafe PDU_ACTIVATION_ROUTING_GROUP FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       PDU_ACTIVATION_ROUTING_GROUP methodResult = new PDU_ACTIVATION_ROUTING_GROUP();
       bool bScannedS = false;

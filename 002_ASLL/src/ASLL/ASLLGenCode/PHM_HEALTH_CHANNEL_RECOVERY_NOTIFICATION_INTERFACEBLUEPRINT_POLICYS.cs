@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F640;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 
 namespace ValreRex.ASLL
 {
-    public class PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACEBLUEPRINT_POLICYS
+    public partial class PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACEBLUEPRINT_POLICYS
     {
         protected List<ARObjectBase> m_Choice;
         public List<ARObjectBase> Choice { get { return m_Choice; } set { m_Choice = value; } }

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F645;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
             sbXml.XmlLine();
         }
 
-        internal override void ToXml(XmlStreamWriter sbXml, string sTag, string sType, bool bCompact)
+        internal void ToXml(XmlStreamWriter sbXml, string sTag, string sType, bool bCompact)
         {
             int len = 5 + sTag.Length + 8 + 13 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 54 + 12;
             sbXml.Reserve((uint)len);

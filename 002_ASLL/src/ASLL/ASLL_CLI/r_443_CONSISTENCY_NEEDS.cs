@@ -1,8 +1,10 @@
+using FromXmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F648;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CONSISTENCY_NEEDS_BLUEPRINT_SETSHORT_NAME_FRAGMENTS
+    public partial class CONSISTENCY_NEEDS_BLUEPRINT_SETSHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

@@ -1,8 +1,10 @@
+using FromXmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F649;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CONSISTENCY_NEEDS_BLUEPRINT_SETCONSISTENCY_NEEDSS
+    public partial class CONSISTENCY_NEEDS_BLUEPRINT_SETCONSISTENCY_NEEDSS
     {
         protected System.Collections.Generic.List<CONSISTENCY_NEEDS> m_CONSISTENCY_NEEDS;
         public System.Collections.Generic.List<CONSISTENCY_NEEDS> CONSISTENCY_NEEDS

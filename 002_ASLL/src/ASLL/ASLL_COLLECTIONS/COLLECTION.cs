@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F650;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -75,7 +76,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void internalToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void internalToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int predictedLength =
         5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) +
@@ -141,14 +142,14 @@ namespace ValreRex.ASLL
     public static COLLECTION FromXml(string sXml)
     {
       RuntimeCheck.Verify();
-      using (XmlHelper.XmlStreamScanner s = new XmlHelper.XmlStreamScanner(sXml, "COLLECTION", false))
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "COLLECTION", false))
       {
         bool bScan;
         return fromXml(s, out bScan);
       }
     }
 
-    internal static COLLECTION fromXml(XmlHelper.XmlStreamScanner s, out bool bScanEndTag)
+    internal static COLLECTION fromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       COLLECTION d = new COLLECTION();
       bool bS = false;
@@ -344,7 +345,7 @@ namespace ValreRex.ASLL
       return d;
     }
 
-    private static unsafe bool IsAt(XmlHelper.XmlStreamScanner s, string sText, int iOffset)
+    private static unsafe bool IsAt(global::Native.XmlStreamScanner s, string sText, int iOffset)
     {
       char* p = (char*)s.BufferPtr + s.BufferIndex + iOffset;
       for (int i = 0; i < sText.Length; i++)
@@ -355,7 +356,7 @@ namespace ValreRex.ASLL
       return true;
     }
 
-    private static bool BeginChild(XmlHelper.XmlStreamScanner s, string sTag)
+    private static bool BeginChild(global::Native.XmlStreamScanner s, string sTag)
     {
       s.DoSkipToNextCharacter();
       s.XmlDepth++;
@@ -369,7 +370,7 @@ namespace ValreRex.ASLL
       return false;
     }
 
-    private static void EndChild(XmlHelper.XmlStreamScanner s, string sTag)
+    private static void EndChild(global::Native.XmlStreamScanner s, string sTag)
     {
       s.CheckBuffer(sTag.Length + 3);
       if (!(IsAt(s, "</", 0) && IsAt(s, sTag, 2)))

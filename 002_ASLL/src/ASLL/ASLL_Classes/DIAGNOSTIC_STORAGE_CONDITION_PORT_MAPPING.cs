@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F651;
 using System;
 using System.Collections.Generic;
 
@@ -5,7 +6,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPINGSHORT_NAME_FRAGMENTS
+  public partial class DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPINGSHORT_NAME_FRAGMENTS
   {
     protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
     public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return this.m_SHORT_NAME_FRAGMENT; } set { this.m_SHORT_NAME_FRAGMENT = value; } }
@@ -38,11 +39,11 @@ namespace ValreRex.ASLL
     public static DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPINGSHORT_NAME_FRAGMENTS FromXml(string sXml)
     {
       LibraryGuard.Check();
-      using (var scanner = new XmlScanner.Reader(sXml, "SHORT-NAME-FRAGMENTS", false))
+      using (var scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
         return ParseXml(scanner, out bool b);
     }
 
-    internal unsafe static DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPINGSHORT_NAME_FRAGMENTS ParseXml(XmlScanner.Reader s, out bool bScanEndTag)
+    internal unsafe static DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPINGSHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       var obj = new DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPINGSHORT_NAME_FRAGMENTS();
       bScanEndTag = true;
@@ -99,7 +100,7 @@ namespace ValreRex.ASLL
   /// <summary>
   /// This class realizes the DIAGNOSTIC-STORAGE-CONDITION-PORT-MAPPING/DIAGNOSTIC-STORAGE-CONDITION-REF aggregation.
   /// </summary>
-  public class DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPINGDIAGNOSTIC_STORAGE_CONDITION_REF : ARRefBase
+  public partial class DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPINGDIAGNOSTIC_STORAGE_CONDITION_REF : ARRefBase
   {
     
     protected DIAGNOSTIC_STORAGE_CONDITION__SUBTYPES_ENUM m_DEST;
@@ -124,7 +125,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void RenderXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void RenderXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nLength = 5 + sTag.Length + 8 + 28 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 73 + 12;
       sbXml.Reserve((uint)nLength);
@@ -188,11 +189,11 @@ namespace ValreRex.ASLL
     public static DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPINGDIAGNOSTIC_STORAGE_CONDITION_REF FromXml(string sXml)
     {
       LibraryGuard.Check();
-      using (var scanner = new XmlScanner.Reader(sXml, "DIAGNOSTIC-STORAGE-CONDITION-REF", false))
+      using (var scanner = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-STORAGE-CONDITION-REF", false))
         return ParseXml(scanner, out bool b);
     }
 
-    internal unsafe static DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPINGDIAGNOSTIC_STORAGE_CONDITION_REF ParseXml(XmlScanner.Reader s, out bool bScanEndTag)
+    internal unsafe static DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPINGDIAGNOSTIC_STORAGE_CONDITION_REF ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       var obj = new DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPINGDIAGNOSTIC_STORAGE_CONDITION_REF();
       bool m_DEST_omitted = false;

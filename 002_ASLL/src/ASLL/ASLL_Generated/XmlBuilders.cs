@@ -1,3 +1,5 @@
+using XmlScanReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F656;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -28,7 +30,7 @@ public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     _ToInnerXml(sbXml, sTag, sType);
     sbXml.Add('\r', '\n');
 }
-internal override void _ToInnerXml(XmlStreamWriter sbXml, string sTag, string sType)
+internal void _ToInnerXml(XmlStreamWriter sbXml, string sTag, string sType)
 {
     int iLen = 5 + sTag.Length + 8 + 16 + 5 + (m_S!=null?m_S.Length*8:0) + 5 + (m_T!=null?m_T.Length*8:0) + 8 + (m_BASE!=null?m_BASE.Length*8:0) + 19 + (m_BLUEPRINT_VALUE!=null?m_BLUEPRINT_VALUE.Length*8:0) + 9 + (m_INDEX!=null?m_INDEX.Length*8:0) + 87 + 12;
     sbXml.Add((uint)iLen);
@@ -271,7 +273,7 @@ internal static unsafe SW_DATA_DEF_PROPS_CONDITIONALSW_COMPARISON_VARIABLES_NEST
 }
 #endregion
 }
-public class SW_DATA_DEF_PROPS_CONDITIONALSW_COMPARISON_VARIABLES
+public partial class SW_DATA_DEF_PROPS_CONDITIONALSW_COMPARISON_VARIABLES
 
 {
 protected System.Collections.Generic.List<object> m_Choice;

@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F658;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class TCP_OPTION_FILTER_SETSHORT_NAME_FRAGMENTS
+	public partial class TCP_OPTION_FILTER_SETSHORT_NAME_FRAGMENTS
 	{
 		#region Properties
 		// Nodes

@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F659;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class TCP_OPTION_FILTER_SETTCP_OPTION_FILTER_LISTS
+	public partial class TCP_OPTION_FILTER_SETTCP_OPTION_FILTER_LISTS
 	{
 		#region Properties
 		// Nodes

@@ -1,8 +1,10 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F667;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class USER_DEFINED_METHOD_DEPLOYMENTMETHOD_REF : ARRefBase
+    public partial class USER_DEFINED_METHOD_DEPLOYMENTMETHOD_REF : ARRefBase
     {
         protected CLIENT_SERVER_OPERATION__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -18,7 +20,7 @@ namespace ValreRex.ASLL
             sbXml._('\r', '\n');
         }
 
-        internal override void ______GenerateXmlElementAttributeStreams(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ______GenerateXmlElementAttributeStreams(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // METHOD-REF
             uint iXmlStringLength = 5/*<>\r\0*/ + (uint)sTag.Length + 8/* xsi:type=" | "*/ + 23 + 5/* S="*/ +

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F668;
 namespace ValreRex.ASLL
 {
-    public class USER_DEFINED_METHOD_DEPLOYMENTSHORT_NAME_FRAGMENTS
+    public partial class USER_DEFINED_METHOD_DEPLOYMENTSHORT_NAME_FRAGMENTS
     {
 
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT; // occurrence = list - 0..*
@@ -42,11 +43,11 @@ namespace ValreRex.ASLL
         public static USER_DEFINED_METHOD_DEPLOYMENTSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             System.Diagnostics.Debug.Assert(sXml != null);
-            using (ValreRex.Xml.Helper.XmlStreamScanner pScanner = new ValreRex.Xml.Helper.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner pScanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
                 return ______InitFromScanner(pScanner, out _);
         }
 
-        internal static unsafe USER_DEFINED_METHOD_DEPLOYMENTSHORT_NAME_FRAGMENTS ______InitFromScanner(ValreRex.Xml.Helper.XmlStreamScanner s, out bool bScanEndTag)
+        internal static unsafe USER_DEFINED_METHOD_DEPLOYMENTSHORT_NAME_FRAGMENTS ______InitFromScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             // SHORT-NAME-FRAGMENTS
             USER_DEFINED_METHOD_DEPLOYMENTSHORT_NAME_FRAGMENTS pOut = new USER_DEFINED_METHOD_DEPLOYMENTSHORT_NAME_FRAGMENTS();

@@ -1,3 +1,5 @@
+using OpenedElement = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F670;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -67,7 +69,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 50 + 12;
 			sbXml.EnsureCapacity((uint)capacity);

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F671;
 using System;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-	public  class TTCAN_CLUSTER_CONDITIONALPHYSICAL_CHANNELS
+	public  partial class TTCAN_CLUSTER_CONDITIONALPHYSICAL_CHANNELS
 	{
 		protected List<ARIdentifiable> m_Choice = null; // 0..* CHOICE
 

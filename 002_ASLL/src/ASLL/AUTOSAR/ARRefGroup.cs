@@ -1,8 +1,10 @@
+using XmlScanContext = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F681;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class J_1939_NM_CLUSTERCOMMUNICATION_CLUSTER_REF : ARRefBase
+    public partial class J_1939_NM_CLUSTERCOMMUNICATION_CLUSTER_REF : ARRefBase
     {
         protected COMMUNICATION_CLUSTER__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -17,7 +19,7 @@ namespace ValreRex.ASLL
             sbXml.Add('\r', '\n');
         }
 
-        internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nExpectLength = 5 + sTag.Length + 8 + 21 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 42 + 12;
             sbXml.Require((uint)nExpectLength);

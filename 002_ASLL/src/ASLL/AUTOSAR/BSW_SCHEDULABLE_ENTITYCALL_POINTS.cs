@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F682;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -20,7 +22,7 @@ namespace ValreRex.ASLL
   /// <summary>
   /// Klasse: BSW_SCHEDULABLE_ENTITYCALL_POINTS
   /// </summary>
-  public class BSW_SCHEDULABLE_ENTITYCALL_POINTS
+  public partial class BSW_SCHEDULABLE_ENTITYCALL_POINTS
   {
     #region Member
     

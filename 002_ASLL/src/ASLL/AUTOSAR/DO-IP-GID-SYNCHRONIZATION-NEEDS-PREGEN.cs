@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F683;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -10,7 +11,7 @@ namespace ValreRex.ASLL {
 			ToXmlCore(sbXml, sTag, sType);
 			sbXml.Write('\r','\n');
 		}
-		internal override void ToXmlCore(XmlStreamWriter sbXml, String sTag, String sType) {
+		internal void ToXmlCore(XmlStreamWriter sbXml, String sTag, String sType) {
 			int nOld = 5+sTag.Length+5+(this.m_S==null ? 0 : this.m_S.Length*8)+5+(this.m_T==null ? 0 : this.m_T.Length*8)+8+(this.m_UUID==null ? 0 : this.m_UUID.Length*8)+31+12;
 			sbXml.EnsureCapacity((uint)nOld);
 			sbXml.Write('<');
@@ -63,13 +64,13 @@ namespace ValreRex.ASLL {
 		
 		public static DO_IP_GID_SYNCHRONIZATION_NEEDS FromXml(String sXml) {
 			Protection.Current.Check();
-			using (XmlScan.XmlScanString s = new XmlScan.XmlScanString(sXml, "DO-IP-GID-SYNCHRONIZATION-NEEDS", false)) {
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DO-IP-GID-SYNCHRONIZATION-NEEDS", false)) {
 				bool b;
 				return FromXmlXsdNs(s, out b);
 			}
 		}
 		
-		internal static unsafe DO_IP_GID_SYNCHRONIZATION_NEEDS FromXmlXsdNs(XmlScan.XmlScanString s, out bool bScanEndTag) {
+		internal static unsafe DO_IP_GID_SYNCHRONIZATION_NEEDS FromXmlXsdNs(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 			DO_IP_GID_SYNCHRONIZATION_NEEDS doRet = new DO_IP_GID_SYNCHRONIZATION_NEEDS();
 			bool bS=false;
 			bool bT=false;

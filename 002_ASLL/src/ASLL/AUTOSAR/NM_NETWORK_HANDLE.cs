@@ -1,10 +1,12 @@
+using XmlScanner_ = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F685;
 using ValreRex.Xml.Helper;
 using d.h;
-using XmlScanning;
+
 
 namespace ValreRex.ASLL
 {
-    public class NM_NETWORK_HANDLE : ARReferrable
+    public partial class NM_NETWORK_HANDLE : ARReferrable
     {
         protected NM_NETWORK_HANDLESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected NM_NETWORK_HANDLEPARTIAL_NETWORK_REFS m_PARTIAL_NETWORK_REFS;
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
             ToXml0(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXml0(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml0(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCap = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 17 + 12;
             sbXml.Reserve((uint)iCap);

@@ -1,6 +1,8 @@
+using XmlScanner_ = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F686;
 using ValreRex.Xml.Helper;
 using d.h;
-using XmlScanning;
+
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F688;
 using System.Collections.Generic;
 
 
 namespace ValreRex.ASLL 
 {
-	public class SECURITY_EVENT_CONTEXT_PROPSSECURITY_EVENTS
+	public partial class SECURITY_EVENT_CONTEXT_PROPSSECURITY_EVENTS
 	{
 		//
 		//          ------ Child Element Lists ------
@@ -54,7 +55,7 @@ namespace ValreRex.ASLL
 		public static SECURITY_EVENT_CONTEXT_PROPSSECURITY_EVENTS FromXml(string sXml)
 		{
 			SECURITY_EVENT_CONTEXT_PROPSSECURITY_EVENTS ret;
-			using(var scan = new Xml.Helper.XmlStreamReader2(sXml, "SECURITY-EVENTS", false))
+			using(var scan = new global::Native.XmlStreamScanner(sXml, "SECURITY-EVENTS", false))
 			{
 				bool bScanEndTag;
 				ret = __fromXml(scan, out bScanEndTag);
@@ -62,7 +63,7 @@ namespace ValreRex.ASLL
 			return ret;
 		} 
 
-		internal static unsafe SECURITY_EVENT_CONTEXT_PROPSSECURITY_EVENTS __fromXml(Xml.Helper.XmlStreamReader2 scan, out bool bScanEndTag)
+		internal static unsafe SECURITY_EVENT_CONTEXT_PROPSSECURITY_EVENTS __fromXml(global::Native.XmlStreamScanner scan, out bool bScanEndTag)
 		{
 			var retObj = new SECURITY_EVENT_CONTEXT_PROPSSECURITY_EVENTS();
 			bScanEndTag=true;

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F702;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public  class NONQUEUED_RECEIVER_COM_SPECINIT_VALUE
+    public  partial class NONQUEUED_RECEIVER_COM_SPECINIT_VALUE
     {
 
         protected ARObjectBase m_Choice;
@@ -97,7 +98,7 @@ namespace ValreRex.ASLL
         public static  NONQUEUED_RECEIVER_COM_SPECINIT_VALUE FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using(XmlScanner.Reader dummy0 =  new XmlScanner.Reader(sXml, "INIT-VALUE", false))
+            using(global::Native.XmlStreamScanner dummy0 =  new global::Native.XmlStreamScanner(sXml, "INIT-VALUE", false))
             {
                 bool bNotUsed;
                 return ReadXml(dummy0, out bNotUsed);
@@ -105,7 +106,7 @@ namespace ValreRex.ASLL
         }
 
 
-        internal static NONQUEUED_RECEIVER_COM_SPECINIT_VALUE ReadXml(XmlScanner.Reader oXml, out bool bScanEndTag)
+        internal static NONQUEUED_RECEIVER_COM_SPECINIT_VALUE ReadXml(global::Native.XmlStreamScanner oXml, out bool bScanEndTag)
         {
             NONQUEUED_RECEIVER_COM_SPECINIT_VALUE oResult = new NONQUEUED_RECEIVER_COM_SPECINIT_VALUE();
             bScanEndTag = true;

@@ -1,9 +1,11 @@
+using MiniParse = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F704;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF : ARRefBase
+    public partial class BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF : ARRefBase
     {
   		#region Fields/Properties
   		
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
             ToXmlOnly(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlOnly(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlOnly(XmlStreamWriter sbXml, string sTag, string sType)
         {
             uint uLenContent =(uint)(5 + sTag.Length +/*tag*/             
                                    8 +27 +                             /*xsi:type="BSW-EXTERNAL-TRIGGER-OCCURRED-EVENTCONTEXT-LIMITATION-REFSCONTEXT-LIMITATION-REF" */

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F705;
 using System;
 
 namespace ValreRex.ASLL
 {
-    public class TD_EVENT_COMPLEX : ARIdentifiable
+    public partial class TD_EVENT_COMPLEX : ARIdentifiable
     {
         protected TD_EVENT_COMPLEXSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -57,7 +58,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int num = 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_UUID != null) ? m_UUID.Length * 8 : 0) + 16 + 12;
             sbXml.Reserve((uint)num);
@@ -132,14 +133,14 @@ namespace ValreRex.ASLL
         public static TD_EVENT_COMPLEX FromXml(string sXml)
         {
             global::Internal.Runtime.EnsureInitialized();
-            using (global::XmlScanning.XmlScanner s = new global::XmlScanning.XmlScanner(sXml, "TD-EVENT-COMPLEX", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TD-EVENT-COMPLEX", false))
             {
                 bool bScanEndTag;
                 return Scan(s, out bScanEndTag);
             }
         }
 
-        internal unsafe static TD_EVENT_COMPLEX Scan(global::XmlScanning.XmlScanner s, out bool bScanEndTag)
+        internal unsafe static TD_EVENT_COMPLEX Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             TD_EVENT_COMPLEX result = new TD_EVENT_COMPLEX();
             bool sAssigned = false;

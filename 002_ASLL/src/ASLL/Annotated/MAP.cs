@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F707;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -209,7 +210,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080( (char)13 , (char)10 );
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml, String sTag, String sType )
+		internal void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml, String sTag, String sType )
 		{
 			int nCapacity =
 				5 + sTag.Length +
@@ -350,14 +351,14 @@ namespace ValreRex.ASLL
 		public static MAP FromXml( String sXml )
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff( sXml, "MAP", false ) )
+			using( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner( sXml, "MAP", false ) )
 			{
 				Boolean bScanEndTag;
 				return iix( s, out bScanEndTag );
 			}
 		}
 
-		internal unsafe static MAP iix( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out Boolean bScanEndTag )
+		internal unsafe static MAP iix( global::Native.XmlStreamScanner s, out Boolean bScanEndTag )
 		{
 			MAP ast = new MAP();
 

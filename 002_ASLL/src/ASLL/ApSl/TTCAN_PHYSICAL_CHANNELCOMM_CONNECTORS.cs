@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F708;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Parsing;
-using ValreRex.ASLL.Runtime;
+
+
 
 namespace ValreRex.ASLL {
-public class TTCAN_PHYSICAL_CHANNELCOMM_CONNECTORS {
+public partial class TTCAN_PHYSICAL_CHANNELCOMM_CONNECTORS {
 	protected List<COMMUNICATION_CONNECTOR_REF_CONDITIONAL> m_COMMUNICATION_CONNECTOR_REF_CONDITIONAL;
 	public List<COMMUNICATION_CONNECTOR_REF_CONDITIONAL> COMMUNICATION_CONNECTOR_REF_CONDITIONAL {
 		get {

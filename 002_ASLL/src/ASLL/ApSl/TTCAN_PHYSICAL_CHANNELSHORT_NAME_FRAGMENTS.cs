@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F709;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Parsing;
-using ValreRex.ASLL.Runtime;
+
+
 
 namespace ValreRex.ASLL {
-public class TTCAN_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS {
+public partial class TTCAN_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS {
 	protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 	public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {
 		get {

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F710;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -5,7 +6,7 @@ namespace ValreRex.ASLL
 {
     internal static class FlexrayFrameTriggeringXmlText
     {
-        internal static unsafe bool IsAt(System.Internal.VisuIT.Xml.Helper.XmlScanFor s, uint offset, string text)
+        internal static unsafe bool IsAt(global::Native.XmlStreamScanner s, uint offset, string text)
         {
             for (int i = 0; i < text.Length; i++)
             {
@@ -15,7 +16,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class FLEXRAY_FRAME_TRIGGERINGSHORT_NAME_FRAGMENTS {
+    public partial class FLEXRAY_FRAME_TRIGGERINGSHORT_NAME_FRAGMENTS {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get => m_SHORT_NAME_FRAGMENT; set => m_SHORT_NAME_FRAGMENT = value; }
         public void ToXml(XmlStreamWriter sbXml, string sTag)
@@ -40,12 +41,12 @@ namespace ValreRex.ASLL
         }
         public static FLEXRAY_FRAME_TRIGGERINGSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            using (System.Internal.VisuIT.Xml.Helper.XmlScanFor s = new System.Internal.VisuIT.Xml.Helper.XmlScanFor(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag; return _FromXml(s, out bScanEndTag);
             }
         }
-        internal static unsafe FLEXRAY_FRAME_TRIGGERINGSHORT_NAME_FRAGMENTS _FromXml(System.Internal.VisuIT.Xml.Helper.XmlScanFor s, out bool bScanEndTag)
+        internal static unsafe FLEXRAY_FRAME_TRIGGERINGSHORT_NAME_FRAGMENTS _FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var o = new FLEXRAY_FRAME_TRIGGERINGSHORT_NAME_FRAGMENTS(); bScanEndTag = true;
             if (s.sxml[s.sxmlpos] == '>')
@@ -99,7 +100,7 @@ namespace ValreRex.ASLL
             _ToXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int n = 5 + sTag.Length + 8 + 10 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 53 + 12;
             sbXml.EnsureCapacity((uint)n);
@@ -135,12 +136,12 @@ namespace ValreRex.ASLL
         }
         public static FLEXRAY_FRAME_TRIGGERINGFRAME_PORT_REFSFRAME_PORT_REF FromXml(string sXml)
         {
-            using (System.Internal.VisuIT.Xml.Helper.XmlScanFor s = new System.Internal.VisuIT.Xml.Helper.XmlScanFor(sXml, "FRAME-PORT-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "FRAME-PORT-REF", false))
             {
                 bool bScanEndTag; return _FromXml(s, out bScanEndTag);
             }
         }
-        internal static unsafe FLEXRAY_FRAME_TRIGGERINGFRAME_PORT_REFSFRAME_PORT_REF _FromXml(System.Internal.VisuIT.Xml.Helper.XmlScanFor s, out bool bScanEndTag)
+        internal static unsafe FLEXRAY_FRAME_TRIGGERINGFRAME_PORT_REFSFRAME_PORT_REF _FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var o = new FLEXRAY_FRAME_TRIGGERINGFRAME_PORT_REFSFRAME_PORT_REF();
             bool XmlScanReadDEST = false, XmlReadS = false, XmlReadT = false, XmlReadBASE = false, XmlReadBLUEPRINTValue = false, XmlReadINDEX = false;
@@ -238,7 +239,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class FLEXRAY_FRAME_TRIGGERINGFRAME_PORT_REFS
+    public partial class FLEXRAY_FRAME_TRIGGERINGFRAME_PORT_REFS
     {
         protected List<FLEXRAY_FRAME_TRIGGERINGFRAME_PORT_REFSFRAME_PORT_REF> m_FRAME_PORT_REF;
         public List<FLEXRAY_FRAME_TRIGGERINGFRAME_PORT_REFSFRAME_PORT_REF> FRAME_PORT_REF { get => m_FRAME_PORT_REF; set => m_FRAME_PORT_REF = value; }
@@ -264,12 +265,12 @@ namespace ValreRex.ASLL
         }
         public static FLEXRAY_FRAME_TRIGGERINGFRAME_PORT_REFS FromXml(string sXml)
         {
-            using (System.Internal.VisuIT.Xml.Helper.XmlScanFor s = new System.Internal.VisuIT.Xml.Helper.XmlScanFor(sXml, "FRAME-PORT-REFS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "FRAME-PORT-REFS", false))
             {
                 bool bScanEndTag; return _FromXml(s, out bScanEndTag);
             }
         }
-        internal static unsafe FLEXRAY_FRAME_TRIGGERINGFRAME_PORT_REFS _FromXml(System.Internal.VisuIT.Xml.Helper.XmlScanFor s, out bool bScanEndTag)
+        internal static unsafe FLEXRAY_FRAME_TRIGGERINGFRAME_PORT_REFS _FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var o = new FLEXRAY_FRAME_TRIGGERINGFRAME_PORT_REFS(); bScanEndTag = true;
             if (s.sxml[s.sxmlpos] == '>')

@@ -1,3 +1,5 @@
+using XmlChunkReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F714;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -78,7 +80,7 @@ namespace ValreRex.ASLL
             __toXml(sbXml, sTag, sType);
             sbXml.AppendCrLf();
         }
-        internal override void __toXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __toXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int __l_n16 = (5+sTag.Length) + ((5) + (m_S == null ? 0 : m_S.Length * 8)) + ((5) + (m_T == null ? 0 : m_T.Length * 8)) + (15+12);
             sbXml.EnsureSize(((uint)(__l_n16)));

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F716;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -31,7 +33,7 @@ public class DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP_MAPPING : ARIdentifiable
             ToXmlInternal(sbXml, sTag, sType);
             sbXml.Append((char)13, (char)10);
         }
-    	internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+    	internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int lSize = 5 + sTag.Length
     			+ 5 + ((m_S != null) ? m_S.Length * 8 : 0)

@@ -1,11 +1,13 @@
-using ValreRex.Xml.Scanning;
+using XmlScanHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F719;
+
 using ValreRex.Toolbox;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DATA_EXCHANGE_POINT_KIND : ARObjectBase
+    public partial class DATA_EXCHANGE_POINT_KIND : ARObjectBase
     {
         protected DATA_EXCHANGE_POINT_KIND__SIMPLE m_Value;
         public DATA_EXCHANGE_POINT_KIND__SIMPLE Value { get { return m_Value; } set { m_Value = value; } }
@@ -17,7 +19,7 @@ namespace ValreRex.ASLL
             sbXml.Add('\r', '\n');
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nAlloc = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 24 + 12;
 

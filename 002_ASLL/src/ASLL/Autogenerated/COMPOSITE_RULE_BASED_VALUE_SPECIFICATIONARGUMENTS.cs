@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F722;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
   /// <summary>
   /// Generated from XSD
   /// </summary>
-  public class COMPOSITE_RULE_BASED_VALUE_SPECIFICATIONARGUMENTS
+  public partial class COMPOSITE_RULE_BASED_VALUE_SPECIFICATIONARGUMENTS
   {
     #region class members.
 

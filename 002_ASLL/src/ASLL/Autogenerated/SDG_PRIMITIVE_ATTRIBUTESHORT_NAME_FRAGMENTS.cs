@@ -1,10 +1,12 @@
+using xml = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F723;
 using System.Collections.Generic;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SDG_PRIMITIVE_ATTRIBUTESHORT_NAME_FRAGMENTS
+    public partial class SDG_PRIMITIVE_ATTRIBUTESHORT_NAME_FRAGMENTS
 	{
 		#region Properties Declarations
 

@@ -1,15 +1,17 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F724;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using ValreRex.Xml.Helper;
-using ValreRex.XmlHelper;
+
 
 namespace ValreRex.ASLL
 {
     /// <summary>
     ///  IMPLEMENTATION-CONFIG-CLASSES xml element implementation. 
     /// </summary>
-    public class ECUC_FLOAT_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES
+    public partial class ECUC_FLOAT_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES
     {
         /// <summary>
         ///  ECUC_IMPLEMENTATION_CONFIGURATION_CLASS xml sub-element. The element is a List so it repeats. 

@@ -1,15 +1,17 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F725;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using ValreRex.Xml.Helper;
-using ValreRex.XmlHelper;
+
 
 namespace ValreRex.ASLL
 {
     /// <summary>
     ///  MULTIPLICITY-CONFIG-CLASSES xml element implementation. 
     /// </summary>
-    public class ECUC_FLOAT_PARAM_DEFMULTIPLICITY_CONFIG_CLASSES
+    public partial class ECUC_FLOAT_PARAM_DEFMULTIPLICITY_CONFIG_CLASSES
     {
         /// <summary>
         ///  ECUC_MULTIPLICITY_CONFIGURATION_CLASS xml sub-element. The element is a List so it repeats. 

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F727;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGOPERATION_CYCLE_REF : ARRefBase
+    public partial class DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGOPERATION_CYCLE_REF : ARRefBase
     {
         protected DIAGNOSTIC_OPERATION_CYCLE__SUBTYPES_ENUM m_DEST;
 
@@ -26,7 +27,7 @@ namespace ValreRex.ASLL
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int length = 5;
             length += sTag.Length;
@@ -102,14 +103,14 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGOPERATION_CYCLE_REF FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "OPERATION-CYCLE-REF", false))
+            using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "OPERATION-CYCLE-REF", false))
             {
                 bool scanEndTag;
                 return emk(reader, out scanEndTag);
             }
         }
 
-        internal unsafe static DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGOPERATION_CYCLE_REF emk(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader, out bool bScanEndTag)
+        internal unsafe static DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGOPERATION_CYCLE_REF emk(global::Native.XmlStreamScanner reader, out bool bScanEndTag)
         {
             DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGOPERATION_CYCLE_REF result = new DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGOPERATION_CYCLE_REF();
             bool bDEST = false;

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F728;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -44,14 +45,14 @@ namespace ValreRex.ASLL
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
             {
-                using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false))
+                using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
                 {
                     bool scanEndTag;
                     return emj(reader, out scanEndTag);
                 }
             }
         }
-        internal unsafe static DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGSHORT_NAME_FRAGMENTS emj(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader, out bool bScanEndTag)
+        internal unsafe static DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGSHORT_NAME_FRAGMENTS emj(global::Native.XmlStreamScanner reader, out bool bScanEndTag)
         {
             DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGSHORT_NAME_FRAGMENTS result = new DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGSHORT_NAME_FRAGMENTS();
 

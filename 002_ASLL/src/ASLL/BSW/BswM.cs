@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F744;
 using ValreRex.Xml.Helper;
 using XmlScan = ValreRex.Xml.Helper.XmlScanner;
 
@@ -25,7 +26,7 @@ namespace ValreRex.ASLL
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');}
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iSize;
 			iSize =
@@ -100,12 +101,12 @@ namespace ValreRex.ASLL
 
 		public static INTERPOLATION_ROUTINEINTERPOLATION_ROUTINE_REF FromXml(string sXml){d.h.oop.__n27e57941036901c1dd22e0d4();
 
-			using (XmlScan.__n6045912dfca806d1449910ff scanner = new XmlScan.__n6045912dfca806d1449910ff(sXml, "INTERPOLATION-ROUTINE-REF", false)) {
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "INTERPOLATION-ROUTINE-REF", false)) {
 				bool bScanEndTag;
 				return hsr(scanner, out bScanEndTag);
 			}
 		}
-		internal unsafe static INTERPOLATION_ROUTINEINTERPOLATION_ROUTINE_REF hsr(XmlScan.__n6045912dfca806d1449910ff scanner, out bool bScanEndTag)
+		internal unsafe static INTERPOLATION_ROUTINEINTERPOLATION_ROUTINE_REF hsr(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
 		{
 			INTERPOLATION_ROUTINEINTERPOLATION_ROUTINE_REF INTERPOLATION_ROUTINE_REF = new INTERPOLATION_ROUTINEINTERPOLATION_ROUTINE_REF();
 

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F771;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
 	/// <summary>C# class for XML element 'ACL-OBJECT-SETOBJECT-REFS'.</summary>
-	public class ACL_OBJECT_SETOBJECT_REFS
+	public partial class ACL_OBJECT_SETOBJECT_REFS
 	{
 		/// <summary>C# field for XML element 'OBJECT-REF'.</summary>
 		protected List<ACL_OBJECT_SETOBJECT_REFSOBJECT_REF> m_OBJECT_REF;

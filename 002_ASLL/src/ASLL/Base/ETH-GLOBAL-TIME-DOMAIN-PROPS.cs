@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F773;
 #pragma warning disable IDE0034
 #pragma warning disable IDE0056
 #pragma warning disable IDE0066
@@ -5,7 +6,7 @@
 
 namespace ValreRex.ASLL
 {
-	public class ETH_GLOBAL_TIME_DOMAIN_PROPS : ARObjectBase
+	public partial class ETH_GLOBAL_TIME_DOMAIN_PROPS : ARObjectBase
 	{
 		protected VARIATION_POINT m_VARIATION_POINT;
 
@@ -38,7 +39,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int i = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 28 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)i);
@@ -95,10 +96,10 @@ namespace ValreRex.ASLL
 		public static ETH_GLOBAL_TIME_DOMAIN_PROPS FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using ( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "ETH-GLOBAL-TIME-DOMAIN-PROPS", false)) {bool bEndTag; return gfz(scanner, out bEndTag);}
+			using ( global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "ETH-GLOBAL-TIME-DOMAIN-PROPS", false)) {bool bEndTag; return gfz(scanner, out bEndTag);}
 		}
 
-		internal static unsafe ETH_GLOBAL_TIME_DOMAIN_PROPS gfz(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe ETH_GLOBAL_TIME_DOMAIN_PROPS gfz(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ETH_GLOBAL_TIME_DOMAIN_PROPS obj = new ETH_GLOBAL_TIME_DOMAIN_PROPS();
 			bool bHasS = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F805;
 namespace ValreRex.ASLL {
 	using global::System;
 	using global::System.Collections;
@@ -7,7 +8,7 @@ namespace ValreRex.ASLL {
 	using global::System.Xml;
 	using global::ValreRex.ASLL;
 
-	public class COMPU_SCALE_NESTED_SEQ2 {
+	public partial class COMPU_SCALE_NESTED_SEQ2 {
 
 		protected COMPU_RATIONAL_COEFFS m_COMPU_RATIONAL_COEFFS;
 		public COMPU_RATIONAL_COEFFS COMPU_RATIONAL_COEFFS {
@@ -30,7 +31,7 @@ namespace ValreRex.ASLL {
 			}
 		}
 
-		unsafe internal static COMPU_SCALE_NESTED_SEQ2 FromXml_COMPU_SCALE_NESTED_SEQ2( global::ASLL.XmlScanner s, out bool bScanEndTag ) {
+		unsafe internal static COMPU_SCALE_NESTED_SEQ2 FromXml_COMPU_SCALE_NESTED_SEQ2( global::Native.XmlStreamScanner s, out bool bScanEndTag ) {
 			COMPU_SCALE_NESTED_SEQ2 _this = new COMPU_SCALE_NESTED_SEQ2( );
 			bScanEndTag = false;
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F813;
 using System.Collections.Generic;
 namespace ValreRex.ASLL
 {
@@ -38,13 +39,13 @@ namespace ValreRex.ASLL
 
         public static CONSUMED_SERVICE_INSTANCEREMOTE_UNICAST_ADDRESSS FromXml(string sXml)
         {
-            using (XmlHelper.XmlServiceReader s = new XmlHelper.XmlServiceReader(sXml, "REMOTE-UNICAST-ADDRESSS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "REMOTE-UNICAST-ADDRESSS", false))
             {
                 return csv(s, out _);
             }
         }
 
-        internal static unsafe CONSUMED_SERVICE_INSTANCEREMOTE_UNICAST_ADDRESSS csv(XmlHelper.XmlServiceReader s, out bool bScanEndTag)
+        internal static unsafe CONSUMED_SERVICE_INSTANCEREMOTE_UNICAST_ADDRESSS csv(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             unsafe
             {

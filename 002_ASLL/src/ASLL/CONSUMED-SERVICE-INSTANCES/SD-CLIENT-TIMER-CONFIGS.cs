@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F814;
 using System.Collections.Generic;
 namespace ValreRex.ASLL
 {
@@ -38,13 +39,13 @@ namespace ValreRex.ASLL
 
         public static CONSUMED_SERVICE_INSTANCESD_CLIENT_TIMER_CONFIGS FromXml(string sXml)
         {
-            using (XmlHelper.XmlServiceReader s = new XmlHelper.XmlServiceReader(sXml, "SD-CLIENT-TIMER-CONFIGS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SD-CLIENT-TIMER-CONFIGS", false))
             {
                 return csx(s, out _);
             }
         }
 
-        internal static unsafe CONSUMED_SERVICE_INSTANCESD_CLIENT_TIMER_CONFIGS csx(XmlHelper.XmlServiceReader s, out bool bScanEndTag)
+        internal static unsafe CONSUMED_SERVICE_INSTANCESD_CLIENT_TIMER_CONFIGS csx(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             unsafe
             {

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F816;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class COUPLING_PORT_DETAILSCOUPLING_PORT_STRUCTURAL_ELEMENTS
+    public partial class COUPLING_PORT_DETAILSCOUPLING_PORT_STRUCTURAL_ELEMENTS
     {
         protected List<ARIdentifiable> m_Choice;
 
@@ -56,11 +57,11 @@ namespace ValreRex.ASLL
         public static ValreRex.ASLL.COUPLING_PORT_DETAILSCOUPLING_PORT_STRUCTURAL_ELEMENTS FromXml(string sXml)
         {
             System.Diagnostics.Debug.Assert(XmlHelper.g_XmlHelper != null);
-            using (ValreRex.Xml.Helper.XmlScanner scanner = new Xml.Helper.XmlScanner(sXml, "COUPLING-PORT-STRUCTURAL-ELEMENTS", false))
+            using (ValreRex.global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "COUPLING-PORT-STRUCTURAL-ELEMENTS", false))
                 return ArmFromXml(scanner, out bool bScanEndTag);
         }
 
-        internal static ValreRex.ASLL.COUPLING_PORT_DETAILSCOUPLING_PORT_STRUCTURAL_ELEMENTS ArmFromXml(Xml.Helper.XmlScanner scanner, out bool bScanEndTag)
+        internal static ValreRex.ASLL.COUPLING_PORT_DETAILSCOUPLING_PORT_STRUCTURAL_ELEMENTS ArmFromXml(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
         {
             ValreRex.ASLL.COUPLING_PORT_DETAILSCOUPLING_PORT_STRUCTURAL_ELEMENTS spl = new ValreRex.ASLL.COUPLING_PORT_DETAILSCOUPLING_PORT_STRUCTURAL_ELEMENTS();
             bScanEndTag = true;

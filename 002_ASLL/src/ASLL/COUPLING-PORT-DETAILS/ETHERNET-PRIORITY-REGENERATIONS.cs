@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F817;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class COUPLING_PORT_DETAILSETHERNET_PRIORITY_REGENERATIONS
+    public partial class COUPLING_PORT_DETAILSETHERNET_PRIORITY_REGENERATIONS
     {
         protected List<ETHERNET_PRIORITY_REGENERATION> m_ETHERNET_PRIORITY_REGENERATION;
 
@@ -50,11 +51,11 @@ namespace ValreRex.ASLL
         public static ValreRex.ASLL.COUPLING_PORT_DETAILSETHERNET_PRIORITY_REGENERATIONS FromXml(string sXml)
         {
             System.Diagnostics.Debug.Assert(XmlHelper.g_XmlHelper != null);
-            using (ValreRex.Xml.Helper.XmlScanner scanner = new Xml.Helper.XmlScanner(sXml, "ETHERNET-PRIORITY-REGENERATIONS", false))
+            using (ValreRex.global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "ETHERNET-PRIORITY-REGENERATIONS", false))
                 return ArmFromXml(scanner, out bool bScanEndTag);
         }
 
-        internal static ValreRex.ASLL.COUPLING_PORT_DETAILSETHERNET_PRIORITY_REGENERATIONS ArmFromXml(Xml.Helper.XmlScanner scanner, out bool bScanEndTag)
+        internal static ValreRex.ASLL.COUPLING_PORT_DETAILSETHERNET_PRIORITY_REGENERATIONS ArmFromXml(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
         {
             ValreRex.ASLL.COUPLING_PORT_DETAILSETHERNET_PRIORITY_REGENERATIONS spl = new ValreRex.ASLL.COUPLING_PORT_DETAILSETHERNET_PRIORITY_REGENERATIONS();
             bScanEndTag = true;

@@ -1,9 +1,11 @@
+using MessageString = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F847;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CRYPTO_SERVICE_KEYSHORT_NAME_FRAGMENTS
+    public partial class CRYPTO_SERVICE_KEYSHORT_NAME_FRAGMENTS
     {
         // UTF-16 code units of "SHORT-NAME-FRAGMENT", read as 64/32/16 bit blocks
         private const long SHORT_NAME_FRAGMENT_UTF16_0 = 23081287397408851L;

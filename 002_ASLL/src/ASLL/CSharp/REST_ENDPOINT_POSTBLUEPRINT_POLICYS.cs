@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F854;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using ValreRex.Helper.Scanner;
+
 
 namespace ValreRex.ASLL
 {
-	public class REST_ENDPOINT_POSTBLUEPRINT_POLICYS
+	public partial class REST_ENDPOINT_POSTBLUEPRINT_POLICYS
 	{
 		protected List<ARObjectBase> m_Choice;
 

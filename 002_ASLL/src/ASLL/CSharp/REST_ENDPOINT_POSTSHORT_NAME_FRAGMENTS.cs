@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F855;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using ValreRex.Helper.Scanner;
+
 
 namespace ValreRex.ASLL
 {
-	public class REST_ENDPOINT_POSTSHORT_NAME_FRAGMENTS
+	public partial class REST_ENDPOINT_POSTSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F856;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-  public class DIAGNOSTIC_EVENT_NEEDSAUDIENCES {
+  public partial class DIAGNOSTIC_EVENT_NEEDSAUDIENCES {
     protected List<DIAGNOSTIC_AUDIENCE_ENUM> m_AUDIENCE;
     public List<DIAGNOSTIC_AUDIENCE_ENUM> AUDIENCE {
       get { return m_AUDIENCE; }

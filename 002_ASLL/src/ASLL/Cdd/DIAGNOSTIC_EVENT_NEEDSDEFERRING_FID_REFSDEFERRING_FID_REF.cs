@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F857;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-  public class DIAGNOSTIC_EVENT_NEEDSDEFERRING_FID_REFSDEFERRING_FID_REF : ARRefBase {
+  public partial class DIAGNOSTIC_EVENT_NEEDSDEFERRING_FID_REFSDEFERRING_FID_REF : ARRefBase {
     protected FUNCTION_INHIBITION_NEEDS__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
     public FUNCTION_INHIBITION_NEEDS__SUBTYPES_ENUM DEST {
@@ -16,7 +18,7 @@ namespace ValreRex.ASLL {
       ToXmlInternal(sbXml, sTag, sType);
       sbXml.Append('\r', '\n');
     }
-    internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType) {
       int cap = 5 + sTag.Length + 8 + 25 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 57 + 12;
       sbXml.EnsureCapacity((uint)cap);
       sbXml.Append('<');

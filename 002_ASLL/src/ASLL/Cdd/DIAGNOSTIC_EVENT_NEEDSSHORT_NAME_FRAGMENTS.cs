@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F858;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-  public class DIAGNOSTIC_EVENT_NEEDSSHORT_NAME_FRAGMENTS {
+  public partial class DIAGNOSTIC_EVENT_NEEDSSHORT_NAME_FRAGMENTS {
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
     public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {
       get { return m_SHORT_NAME_FRAGMENT; }

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F861;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -11,7 +12,7 @@ namespace ValreRex.ASLL
 	///   <para>AUTOSAR Specification.</para>
 	///   <para>INNER_DATA_PROTOTYPE_GROUP_IN_COMPOSITION_INSTANCE_REF definition</para>
 	/// </summary>
-	public class INNER_DATA_PROTOTYPE_GROUP_IN_COMPOSITION_INSTANCE_REF :
+	public partial class INNER_DATA_PROTOTYPE_GROUP_IN_COMPOSITION_INSTANCE_REF :
 		ARObjectBase
 	{
 		/// <summary>
@@ -52,11 +53,11 @@ namespace ValreRex.ASLL
 		}
 		public override void ToXml(XmlStreamWriter sbXml, String sTag, String sType)
 		{
-			ValreRex.DevTools.TestSettings.CheckLicence();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlInner(sbXml, sTag, sType);
 			sbXml.Write((Char)'\r', (Char)'\n');
 		}
-		internal override void ToXmlInner(XmlStreamWriter sbXml, String sTag, String sType)
+		internal void ToXmlInner(XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			Int32 iHSize = (5 + sTag.Length) + (5 + ((m_S != null) ? (m_S.Length * 8) : 0)) + (5 + ((m_T != null) ? (m_T.Length * 8) : 0)) + 54 + (3 * 4);
 			sbXml.Reserve((UInt32)iHSize);
@@ -101,14 +102,14 @@ namespace ValreRex.ASLL
 		}
 		public static INNER_DATA_PROTOTYPE_GROUP_IN_COMPOSITION_INSTANCE_REF FromXml(String sXml)
 		{
-			ValreRex.DevTools.TestSettings.CheckLicence();
-			using (ValreRex.Xml.Helper.XmlScanner xSc = new ValreRex.Xml.Helper.XmlScanner(sXml, "INNER-DATA-PROTOTYPE-GROUP-IN-COMPOSITION-INSTANCE-REF", false))
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+			using (global::Native.XmlStreamScanner xSc = new global::Native.XmlStreamScanner(sXml, "INNER-DATA-PROTOTYPE-GROUP-IN-COMPOSITION-INSTANCE-REF", false))
 			{
 				Boolean bTmp;
 				return _FromXmlINNER_DATA_PROTOTYPE_GROUP_IN_COMPOSITION_INSTANCE_REF(xSc, out bTmp);
 			}
 		}
-		internal static unsafe INNER_DATA_PROTOTYPE_GROUP_IN_COMPOSITION_INSTANCE_REF _FromXmlINNER_DATA_PROTOTYPE_GROUP_IN_COMPOSITION_INSTANCE_REF(ValreRex.Xml.Helper.XmlScanner xSc, out Boolean bScanEndTag)
+		internal static unsafe INNER_DATA_PROTOTYPE_GROUP_IN_COMPOSITION_INSTANCE_REF _FromXmlINNER_DATA_PROTOTYPE_GROUP_IN_COMPOSITION_INSTANCE_REF(global::Native.XmlStreamScanner xSc, out Boolean bScanEndTag)
 		{
 			INNER_DATA_PROTOTYPE_GROUP_IN_COMPOSITION_INSTANCE_REF rslt = new INNER_DATA_PROTOTYPE_GROUP_IN_COMPOSITION_INSTANCE_REF();
 			Boolean _S = false;

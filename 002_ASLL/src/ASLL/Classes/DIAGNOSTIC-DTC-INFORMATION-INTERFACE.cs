@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F868;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 
@@ -29,7 +30,7 @@ namespace ValreRex.ASLL
             ToXmlInner(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 36 + 12;
             sbXml.AddLength((uint)iSize);
@@ -58,13 +59,13 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_DTC_INFORMATION_INTERFACE FromXml(string sXml)
         {
             XmlBeautifulReader.Reset();
-            using (XmlScanner.XmlReaderWithName s = new XmlScanner.XmlReaderWithName(sXml, "DIAGNOSTIC-DTC-INFORMATION-INTERFACE", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-DTC-INFORMATION-INTERFACE", false))
             {
                 bool bScanEndTag;
                 return FromXml_DIAGNOSTIC_DTC_INFORMATION_INTERFACE(s, out bScanEndTag);
             }
         }
-        internal unsafe static DIAGNOSTIC_DTC_INFORMATION_INTERFACE FromXml_DIAGNOSTIC_DTC_INFORMATION_INTERFACE(XmlScanner.XmlReaderWithName s, out bool bScanEndTag)
+        internal unsafe static DIAGNOSTIC_DTC_INFORMATION_INTERFACE FromXml_DIAGNOSTIC_DTC_INFORMATION_INTERFACE(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_DTC_INFORMATION_INTERFACE m = new DIAGNOSTIC_DTC_INFORMATION_INTERFACE();
             bool _S = false;

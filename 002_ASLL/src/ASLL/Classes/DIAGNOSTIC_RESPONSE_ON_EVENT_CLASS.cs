@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F869;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -7,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// The 'Short_Name_Fragments' element
     /// </summary>
-    public class DIAGNOSTIC_RESPONSE_ON_EVENT_CLASSSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_RESPONSE_ON_EVENT_CLASSSHORT_NAME_FRAGMENTS
     {
         //Child Element
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -56,10 +57,10 @@ namespace ValreRex.ASLL
         {
  
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff o = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner o = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
                 return FromXml(o, out bool _);
         }
-        internal unsafe static DIAGNOSTIC_RESPONSE_ON_EVENT_CLASSSHORT_NAME_FRAGMENTS FromXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static DIAGNOSTIC_RESPONSE_ON_EVENT_CLASSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_RESPONSE_ON_EVENT_CLASSSHORT_NAME_FRAGMENTS m = new DIAGNOSTIC_RESPONSE_ON_EVENT_CLASSSHORT_NAME_FRAGMENTS();
 
@@ -116,7 +117,7 @@ namespace ValreRex.ASLL
         #endregion
     }
 
-    public class DIAGNOSTIC_RESPONSE_ON_EVENT_CLASSACCESS_PERMISSION_REF : ARRefBase
+    public partial class DIAGNOSTIC_RESPONSE_ON_EVENT_CLASSACCESS_PERMISSION_REF : ARRefBase
     {
         //Attributes
         protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
@@ -141,7 +142,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
         {
             
             int nLength = 5 + sTag.Length + 8 + 28 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 55 + 12;
@@ -199,11 +200,11 @@ namespace ValreRex.ASLL
         {
  
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff o = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "ACCESS-PERMISSION-REF", false))
+            using (global::Native.XmlStreamScanner o = new global::Native.XmlStreamScanner(sXml, "ACCESS-PERMISSION-REF", false))
                 return FromXml(o, out bool _);
         }
 
-        internal unsafe static DIAGNOSTIC_RESPONSE_ON_EVENT_CLASSACCESS_PERMISSION_REF FromXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static DIAGNOSTIC_RESPONSE_ON_EVENT_CLASSACCESS_PERMISSION_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
 
             DIAGNOSTIC_RESPONSE_ON_EVENT_CLASSACCESS_PERMISSION_REF o = new DIAGNOSTIC_RESPONSE_ON_EVENT_CLASSACCESS_PERMISSION_REF();

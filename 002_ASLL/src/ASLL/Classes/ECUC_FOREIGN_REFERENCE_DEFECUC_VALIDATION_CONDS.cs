@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F870;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class ECUC_FOREIGN_REFERENCE_DEFECUC_VALIDATION_CONDS
+	public partial class ECUC_FOREIGN_REFERENCE_DEFECUC_VALIDATION_CONDS
 	{
 		protected List<ECUC_VALIDATION_CONDITION> m_ECUC_VALIDATION_CONDITION;
 

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F871;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class ECUC_FOREIGN_REFERENCE_DEFRELATED_TRACE_ITEM_REF : ARRefBase
+	public partial class ECUC_FOREIGN_REFERENCE_DEFRELATED_TRACE_ITEM_REF : ARRefBase
 	{
 		protected TRACEABLE__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -15,7 +17,7 @@ namespace ValreRex.ASLL
 			this.ToXmlEvil(sbXml, sTag,sType);
 			sbXml.Append("\r\n");
 		}
-		internal override void ToXmlEvil(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlEvil(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int ciTotalLength = 5 + sTag.Length +
 				8 +33+

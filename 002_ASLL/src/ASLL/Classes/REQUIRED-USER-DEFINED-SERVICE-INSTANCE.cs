@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F875;
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;
 
@@ -28,7 +30,7 @@ public class REQUIRED_USER_DEFINED_SERVICE_INSTANCE : ARIdentifiable
 		ToXmlInternal( sbXml, sTag, sType );
 		sbXml.Append( '\r', '\n' );
 	}
-	internal override	void ToXmlInternal( XmlStreamWriter	sbXml				// IN string builder used for storing the XML serialization
+	internal void ToXmlInternal( XmlStreamWriter	sbXml				// IN string builder used for storing the XML serialization
 												  , string	sTag				// IN tag attribute <t:TAG> to use to encapsulate simple type or to use when serializing class
 												  , string	sType				// IN type attribute <t:TAG xsi:type="TYPE"> to include in serialization
 		)

@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F878;
 namespace ValreRex.ASLL
 {
 
-    public class SIGNAL_SERVICE_TRANSLATION_PROPS_SETSIGNAL_SERVICE_TRANSLATION_PROPSS
+    public partial class SIGNAL_SERVICE_TRANSLATION_PROPS_SETSIGNAL_SERVICE_TRANSLATION_PROPSS
     {
         
         protected System.Collections.Generic.List<SIGNAL_SERVICE_TRANSLATION_PROPS> m_SIGNAL_SERVICE_TRANSLATION_PROPS;
@@ -37,12 +38,12 @@ namespace ValreRex.ASLL
         public static SIGNAL_SERVICE_TRANSLATION_PROPS_SETSIGNAL_SERVICE_TRANSLATION_PROPSS FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SIGNAL-SERVICE-TRANSLATION-PROPSS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SIGNAL-SERVICE-TRANSLATION-PROPSS", false))
             {
                 return _FromXml(s, out _);
             }
         }
-        internal unsafe static SIGNAL_SERVICE_TRANSLATION_PROPS_SETSIGNAL_SERVICE_TRANSLATION_PROPSS _FromXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static SIGNAL_SERVICE_TRANSLATION_PROPS_SETSIGNAL_SERVICE_TRANSLATION_PROPSS _FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         { 
             var obj = new SIGNAL_SERVICE_TRANSLATION_PROPS_SETSIGNAL_SERVICE_TRANSLATION_PROPSS();
             bScanEndTag = true;

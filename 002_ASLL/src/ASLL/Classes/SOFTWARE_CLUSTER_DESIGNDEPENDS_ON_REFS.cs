@@ -1,3 +1,5 @@
+using XmlReader_ = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F879;
 using ValreRex.Xml.Helper;
 
 // ReSharper disable All
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SOFTWARE_CLUSTER_DESIGNDEPENDS_ON_REFS
+	public partial class SOFTWARE_CLUSTER_DESIGNDEPENDS_ON_REFS
 	{
 		#region DEPENDS_ON_REF property
 		protected System.Collections.Generic.List<SOFTWARE_CLUSTER_DESIGNDEPENDS_ON_REFSDEPENDS_ON_REF>

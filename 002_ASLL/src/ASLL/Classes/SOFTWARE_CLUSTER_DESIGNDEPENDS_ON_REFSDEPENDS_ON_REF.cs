@@ -1,3 +1,5 @@
+using XmlReader_ = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F880;
 using ValreRex.Xml.Helper;
 
 // ReSharper disable All
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL
 			sbXml.Add('\r', '\n');
 		}
 
-		internal override void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int xmlCap = 5 + sTag.Length + 8 + 23 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 52 + 12;
 			sbXml.EnsureCapacity((uint)xmlCap);

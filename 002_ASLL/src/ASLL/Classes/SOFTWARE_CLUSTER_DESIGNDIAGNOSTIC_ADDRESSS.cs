@@ -1,3 +1,5 @@
+using XmlReader_ = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F881;
 using ValreRex.Xml.Helper;
 
 // ReSharper disable All
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SOFTWARE_CLUSTER_DESIGNDIAGNOSTIC_ADDRESSS
+	public partial class SOFTWARE_CLUSTER_DESIGNDIAGNOSTIC_ADDRESSS
 	{
 		#region SOFTWARE_CLUSTER_DOIP_DIAGNOSTIC_ADDRESS property
 		protected System.Collections.Generic.List<SOFTWARE_CLUSTER_DOIP_DIAGNOSTIC_ADDRESS>

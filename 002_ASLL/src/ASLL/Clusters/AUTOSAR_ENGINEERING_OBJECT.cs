@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F885;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
@@ -39,13 +40,13 @@ namespace ValreRex.ASLL
 
 		public static AUTOSAR_ENGINEERING_OBJECTREVISION_LABELS FromXml(string sXml)
 		{d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff r = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "REVISION-LABELS", false))
+			using (global::Native.XmlStreamScanner r = new global::Native.XmlStreamScanner(sXml, "REVISION-LABELS", false))
 			{
 				return ReadXml(r, out bool endTag);
 			}
 		}
 
-		internal static unsafe AUTOSAR_ENGINEERING_OBJECTREVISION_LABELS ReadXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe AUTOSAR_ENGINEERING_OBJECTREVISION_LABELS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
             AUTOSAR_ENGINEERING_OBJECTREVISION_LABELS e = new AUTOSAR_ENGINEERING_OBJECTREVISION_LABELS();
 			bScanEndTag = true;
@@ -83,7 +84,7 @@ namespace ValreRex.ASLL
 			return e;
 		}
   }
-  public class AUTOSAR_ENGINEERING_OBJECT : ARObjectBase
+  public partial class AUTOSAR_ENGINEERING_OBJECT : ARObjectBase
   {
 		protected NMTOKEN_STRING m_SHORT_LABEL;
 
@@ -134,7 +135,7 @@ namespace ValreRex.ASLL
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
         sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-    internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{int a = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 26 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)a);sbXml.__n34ba19e9bfdbd1b774bd8080('<');sbXml.__n34ba19e9bfdbd1b774bd8080(sTag);
 			if (sType != "AUTOSAR-ENGINEERING-OBJECT") sbXml.__n34ba19e9bfdbd1b774bd8080(" xsi:type=\"AUTOSAR-ENGINEERING-OBJECT\"");
@@ -161,13 +162,13 @@ namespace ValreRex.ASLL
 
 		public static AUTOSAR_ENGINEERING_OBJECT FromXml(string sXml)
 		{d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff r = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "AUTOSAR-ENGINEERING-OBJECT", false))
+			using (global::Native.XmlStreamScanner r = new global::Native.XmlStreamScanner(sXml, "AUTOSAR-ENGINEERING-OBJECT", false))
 			{
 				return ReadXml(r, out bool endTag);
 			}
 		}
 
-		internal static unsafe AUTOSAR_ENGINEERING_OBJECT ReadXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe AUTOSAR_ENGINEERING_OBJECT ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
             AUTOSAR_ENGINEERING_OBJECT e = new AUTOSAR_ENGINEERING_OBJECT();
 			bool hasS = false;

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F889;
 using System;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.n634190240204551644;
+
 
 namespace ValreRex.ASLL {
-    public class HTTP_TP : ARObjectBase {
+    public partial class HTTP_TP : ARObjectBase {
 
         protected STRING m_CONTENT_TYPE;
         protected STRING m_PROTOCOL_VERSION;
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL {
             sbXml.Write((char)'\r', (char)'\n');
         }
 
-        internal override void ToXmlA(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXmlA(XmlStreamWriter sbXml, string sTag, string sType) {
             int capacity = 5 + sTag.Length
                 + 5 + (m_S == null ? 0 : m_S.Length << 3)
                 + 5 + (m_T == null ? 0 : m_T.Length << 3)

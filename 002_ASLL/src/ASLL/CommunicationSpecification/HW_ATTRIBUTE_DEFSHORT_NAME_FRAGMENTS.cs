@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F890;
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.n634190240204551644;
+
 
 namespace ValreRex.ASLL {
-    public class HW_ATTRIBUTE_DEFSHORT_NAME_FRAGMENTS {
+    public partial class HW_ATTRIBUTE_DEFSHORT_NAME_FRAGMENTS {
 
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

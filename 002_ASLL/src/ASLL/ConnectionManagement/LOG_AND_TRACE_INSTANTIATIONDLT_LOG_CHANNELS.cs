@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F894;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL;
 
-public class LOG_AND_TRACE_INSTANTIATIONDLT_LOG_CHANNELS
+public partial class LOG_AND_TRACE_INSTANTIATIONDLT_LOG_CHANNELS
 {
         //--------------------------------------------------------------------
         // Properties
@@ -50,7 +51,7 @@ public class LOG_AND_TRACE_INSTANTIATIONDLT_LOG_CHANNELS
         {
             const string sTagDLT_LOG_CHANNELS = "DLT-LOG-CHANNELS";
 
-            using (ValreRex.Xml.Helper.XmlStreamReader sr = new ValreRex.Xml.Helper.XmlStreamReader(sXml, sTagDLT_LOG_CHANNELS, false))
+            using (global::Native.XmlStreamScanner sr = new global::Native.XmlStreamScanner(sXml, sTagDLT_LOG_CHANNELS, false))
             {
                 bool bScanEndTag;
 
@@ -58,7 +59,7 @@ public class LOG_AND_TRACE_INSTANTIATIONDLT_LOG_CHANNELS
             }
         }
 
-        internal unsafe static LOG_AND_TRACE_INSTANTIATIONDLT_LOG_CHANNELS LOG_AND_TRACE_INSTANTIATIONDLT_LOG_CHANNELSFromXml(ValreRex.Xml.Helper.XmlStreamReader sr, out bool bScanEndTag)
+        internal unsafe static LOG_AND_TRACE_INSTANTIATIONDLT_LOG_CHANNELS LOG_AND_TRACE_INSTANTIATIONDLT_LOG_CHANNELSFromXml(global::Native.XmlStreamScanner sr, out bool bScanEndTag)
         {
             LOG_AND_TRACE_INSTANTIATIONDLT_LOG_CHANNELS o = new LOG_AND_TRACE_INSTANTIATIONDLT_LOG_CHANNELS();
 

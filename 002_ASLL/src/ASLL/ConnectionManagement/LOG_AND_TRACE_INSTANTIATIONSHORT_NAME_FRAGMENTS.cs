@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F895;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL;
 
-public class LOG_AND_TRACE_INSTANTIATIONSHORT_NAME_FRAGMENTS
+public partial class LOG_AND_TRACE_INSTANTIATIONSHORT_NAME_FRAGMENTS
 {
         //--------------------------------------------------------------------
         // Properties
@@ -50,7 +51,7 @@ public class LOG_AND_TRACE_INSTANTIATIONSHORT_NAME_FRAGMENTS
         {
             const string sTagSHORT_NAME_FRAGMENTS = "SHORT-NAME-FRAGMENTS";
 
-            using (ValreRex.Xml.Helper.XmlStreamReader sr = new ValreRex.Xml.Helper.XmlStreamReader(sXml, sTagSHORT_NAME_FRAGMENTS, false))
+            using (global::Native.XmlStreamScanner sr = new global::Native.XmlStreamScanner(sXml, sTagSHORT_NAME_FRAGMENTS, false))
             {
                 bool bScanEndTag;
 
@@ -58,7 +59,7 @@ public class LOG_AND_TRACE_INSTANTIATIONSHORT_NAME_FRAGMENTS
             }
         }
 
-        internal unsafe static LOG_AND_TRACE_INSTANTIATIONSHORT_NAME_FRAGMENTS LOG_AND_TRACE_INSTANTIATIONSHORT_NAME_FRAGMENTSFromXml(ValreRex.Xml.Helper.XmlStreamReader sr, out bool bScanEndTag)
+        internal unsafe static LOG_AND_TRACE_INSTANTIATIONSHORT_NAME_FRAGMENTS LOG_AND_TRACE_INSTANTIATIONSHORT_NAME_FRAGMENTSFromXml(global::Native.XmlStreamScanner sr, out bool bScanEndTag)
         {
             LOG_AND_TRACE_INSTANTIATIONSHORT_NAME_FRAGMENTS o = new LOG_AND_TRACE_INSTANTIATIONSHORT_NAME_FRAGMENTS();
 

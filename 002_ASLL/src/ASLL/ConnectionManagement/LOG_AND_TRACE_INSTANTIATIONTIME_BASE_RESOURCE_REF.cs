@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F896;
 namespace ValreRex.ASLL;
 
-public class LOG_AND_TRACE_INSTANTIATIONTIME_BASE_RESOURCE_REF : ARRefBase
+public partial class LOG_AND_TRACE_INSTANTIATIONTIME_BASE_RESOURCE_REF : ARRefBase
 {
         //--------------------------------------------------------------------
         // Properties
@@ -29,7 +30,7 @@ public class LOG_AND_TRACE_INSTANTIATIONTIME_BASE_RESOURCE_REF : ARRefBase
             sbXml.Append('\n');
         }
 
-        internal override void ToXmlArref(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlArref(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize = 5 + sTag.Length;
 
@@ -91,7 +92,7 @@ public class LOG_AND_TRACE_INSTANTIATIONTIME_BASE_RESOURCE_REF : ARRefBase
         {
             const string sTagTIME_BASE_RESOURCE_REF = "TIME-BASE-RESOURCE-REF";
 
-            using (ValreRex.Xml.Helper.XmlStreamReader sr = new ValreRex.Xml.Helper.XmlStreamReader(sXml, sTagTIME_BASE_RESOURCE_REF, false))
+            using (global::Native.XmlStreamScanner sr = new global::Native.XmlStreamScanner(sXml, sTagTIME_BASE_RESOURCE_REF, false))
             {
                 bool bScanEndTag;
 
@@ -99,7 +100,7 @@ public class LOG_AND_TRACE_INSTANTIATIONTIME_BASE_RESOURCE_REF : ARRefBase
             }
         }
 
-        internal unsafe static LOG_AND_TRACE_INSTANTIATIONTIME_BASE_RESOURCE_REF LOG_AND_TRACE_INSTANTIATIONTIME_BASE_RESOURCE_REFFromXml(ValreRex.Xml.Helper.XmlStreamReader sr, out bool bScanEndTag)
+        internal unsafe static LOG_AND_TRACE_INSTANTIATIONTIME_BASE_RESOURCE_REF LOG_AND_TRACE_INSTANTIATIONTIME_BASE_RESOURCE_REFFromXml(global::Native.XmlStreamScanner sr, out bool bScanEndTag)
         {
             LOG_AND_TRACE_INSTANTIATIONTIME_BASE_RESOURCE_REF o = new LOG_AND_TRACE_INSTANTIATIONTIME_BASE_RESOURCE_REF();
             bool m_DESTFound = false;

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F898;
 using System;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
-using ValreRex.ApplicationToolbox;
+
 using ValreRex.Xml.Helper;
 
 
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL
     //------------------------------------------------------------------------
     // autosar class GLOBAL-TIME-CAN-SLAVE-COMMUNICATION-CONNECTOR-REF
     //------------------------------------------------------------------------
-    public class GLOBAL_TIME_CAN_SLAVECOMMUNICATION_CONNECTOR_REF : ARRefBase
+    public partial class GLOBAL_TIME_CAN_SLAVECOMMUNICATION_CONNECTOR_REF : ARRefBase
     {
         //member variables
         //auxilary storage
@@ -48,7 +50,7 @@ namespace ValreRex.ASLL
         //*********************************************************************
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            DevTools.Error.Restart();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             ToXmlX(sbXml, sTag, sType);
             sbXml.Add('\r', '\n');
@@ -57,7 +59,7 @@ namespace ValreRex.ASLL
         //*********************************************************************
         // serialize a GLOBAL_TIME_CAN_SLAVECOMMUNICATION_CONNECTOR_REF to a buffer
         //*********************************************************************
-        internal override void ToXmlX(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlX(XmlStreamWriter sbXml, string sTag, string sType)
         {
                 int iLength = 5 + sTag.Length                   //<sTag>
                 + 8 + 36                                        //<sTag
@@ -131,7 +133,7 @@ namespace ValreRex.ASLL
         //*********************************************************************
         public static GLOBAL_TIME_CAN_SLAVECOMMUNICATION_CONNECTOR_REF FromXml(string sXml)
         {
-            DevTools.Error.Restart();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             using (XmlScanner s = new XmlScanner(sXml, "COMMUNICATION-CONNECTOR-REF", false))
             {

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F899;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
-using ValreRex.ApplicationToolbox;
+
 using ValreRex.Xml.Helper;
 
 
@@ -15,7 +17,7 @@ namespace ValreRex.ASLL
     //------------------------------------------------------------------------
     // autosar class GLOBAL-TIME-CAN-SLAVE-SHORT-NAME-FRAGMENTS
     //------------------------------------------------------------------------
-    public class GLOBAL_TIME_CAN_SLAVESHORT_NAME_FRAGMENTS
+    public partial class GLOBAL_TIME_CAN_SLAVESHORT_NAME_FRAGMENTS
     {
         //member variables
         //auxilary storage
@@ -40,7 +42,7 @@ namespace ValreRex.ASLL
         //*********************************************************************
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            DevTools.Error.Restart();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             ToXmlX(sbXml, sTag);
             sbXml.Add('\r', '\n');
@@ -81,7 +83,7 @@ namespace ValreRex.ASLL
         //*********************************************************************
         public static GLOBAL_TIME_CAN_SLAVESHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            DevTools.Error.Restart();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             using (XmlScanner s = new XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {

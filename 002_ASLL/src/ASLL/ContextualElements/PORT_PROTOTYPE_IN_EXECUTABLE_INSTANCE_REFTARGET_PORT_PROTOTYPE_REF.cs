@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F900;
 using System.Linq;
 using System.Text;
 using ValreRex.Xml.Helper;
-using ValreRex.Toolbox.BitMath;
+
 
 using enc = ValreRex.Xml.Helper.Encoding;
 using d = ValreRex.Toolbox.DevTools;
@@ -10,7 +12,7 @@ using System.Runtime.CompilerServices;
 
 namespace ValreRex.ASLL
 {
-  public class PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_PORT_PROTOTYPE_REF : ARRefBase
+  public partial class PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_PORT_PROTOTYPE_REF : ARRefBase
   {
     #region members
 
@@ -40,7 +42,7 @@ namespace ValreRex.ASLL
       sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
     }
 
-    internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iCapacity =
     5 + sTag.Length

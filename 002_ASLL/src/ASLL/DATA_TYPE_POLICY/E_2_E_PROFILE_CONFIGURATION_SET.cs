@@ -1,12 +1,14 @@
+using AraStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F913;
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;
-using Arraper;
+
 
 namespace ValreRex.ASLL
 {
-  public class E_2_E_PROFILE_CONFIGURATION_SETSHORT_NAME_FRAGMENTS {
+  public partial class E_2_E_PROFILE_CONFIGURATION_SETSHORT_NAME_FRAGMENTS {
     protected List<SHORT_NAME_FRAGMENT>	m_SHORT_NAME_FRAGMENT;
     
     public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -92,7 +94,7 @@ namespace ValreRex.ASLL
 
     }
 
-  public class E_2_E_PROFILE_CONFIGURATION_SETE_2_E_PROFILE_CONFIGURATIONS {
+  public partial class E_2_E_PROFILE_CONFIGURATION_SETE_2_E_PROFILE_CONFIGURATIONS {
     protected List<E_2_E_PROFILE_CONFIGURATION>	m_E_2_E_PROFILE_CONFIGURATION;
     
     public List<E_2_E_PROFILE_CONFIGURATION> E_2_E_PROFILE_CONFIGURATION

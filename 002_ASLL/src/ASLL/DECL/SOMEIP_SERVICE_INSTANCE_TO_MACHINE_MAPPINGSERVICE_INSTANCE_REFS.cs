@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F922;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
@@ -13,7 +15,7 @@ namespace ValreRex.ASLL
     /// <para>--------------------------------------------------</para>
     /// <para>XML-TYPE-ARRAY : List&lt;SOMEIP-SERVICE-INSTANCE-TO-MACHINE-MAPPINGSERVICE-INSTANCE-REFSSERVICE-INSTANCE-REF&gt;</para>
     /// </summary>
-    public class SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFS
+    public partial class SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFS
     {
         protected List<SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF> m_SERVICE_INSTANCE_REF;
         /// <summary>

@@ -1,8 +1,10 @@
+using XmlScanText = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F979;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPINGDIAGNOSTIC_EVENT_REF : ARRefBase
+    public partial class DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPINGDIAGNOSTIC_EVENT_REF : ARRefBase
     {
         protected DIAGNOSTIC_EVENT__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -14,7 +16,7 @@ namespace ValreRex.ASLL
             __ToXml(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         }
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             const int i_ = 5;
             uint ui_ = (uint)(i_ + sTag.Length + 8u

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F988;
 using ValreRex.Xml.Helper;
 using System;
 
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
             #endregion
         }
 
-        internal override void ToXml_0(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_0(XmlStreamWriter sbXml, string sTag, string sType)
         {
             #region Pattern-Calculating-Size -- Begin
             int __length__ = 5 + sTag.Length

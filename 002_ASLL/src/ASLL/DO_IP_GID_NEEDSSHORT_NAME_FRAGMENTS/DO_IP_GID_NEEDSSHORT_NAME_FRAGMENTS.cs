@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1027;
 using System.Collections.Generic;
 #if !MONOGAME && !UNITY
 using ValreRex.Xml.Helper;
-using XmlParserCs;
+
 #endif
 
 namespace ValreRex.ASLL
 {
-    public class DO_IP_GID_NEEDSSHORT_NAME_FRAGMENTS
+    public partial class DO_IP_GID_NEEDSSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

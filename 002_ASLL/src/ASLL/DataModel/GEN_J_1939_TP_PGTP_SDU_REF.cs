@@ -1,8 +1,10 @@
+using _SCAN = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1037;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class J_1939_TP_PGTP_SDU_REF : ARRefBase
+    public partial class J_1939_TP_PGTP_SDU_REF : ARRefBase
     {
         protected I_PDU__SUBTYPES_ENUM
             m_DEST;    // mandatory
@@ -24,7 +26,7 @@ namespace ValreRex.ASLL
             this.ToXmlDefault ( sbXml , sTag , sType ) ;
             sbXml.Write ( '\r' , '\n' ) ;
         }
-        internal override void ToXmlDefault ( XmlStreamWriter sbXml , string sTag , string sType )
+        internal void ToXmlDefault ( XmlStreamWriter sbXml , string sTag , string sType )
         {
             int   cCleanBuffer = 
                    5  +    sTag .Length         +  8

@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1044;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-  public class DIAGNOSTIC_REQUEST_UPLOADMEMORY_RANGE_REFS {
+  public partial class DIAGNOSTIC_REQUEST_UPLOADMEMORY_RANGE_REFS {
     protected List<DIAGNOSTIC_REQUEST_UPLOADMEMORY_RANGE_REFSMEMORY_RANGE_REF> m_MEMORY_RANGE_REF;
     public List<DIAGNOSTIC_REQUEST_UPLOADMEMORY_RANGE_REFSMEMORY_RANGE_REF> MEMORY_RANGE_REF {
       get {

@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1051;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
 	/// <summary>Maps the given software cluster ref to the given ECU instance ref.</summary>
-	public class CP_SOFTWARE_CLUSTER_TO_ECU_INSTANCE_MAPPING : ARIdentifiable {
+	public partial class CP_SOFTWARE_CLUSTER_TO_ECU_INSTANCE_MAPPING : ARIdentifiable {
 		///<summary>SHORT-NAME of pattern for generating more readable names of generated objects</summary>
 		protected CP_SOFTWARE_CLUSTER_TO_ECU_INSTANCE_MAPPINGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		///<summary>Refers to the ECU instance this software cluster should be mapped to.</summary>
@@ -40,13 +42,13 @@ namespace ValreRex.ASLL {
 		///<param name="sTag">Tag for embedded XML</param>
 		///<param name="sType">Tag type, if != Tag.Name</param>
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
-			__Init();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			__ToXml(sbXml,sTag,sType);
 			sbXml.Append('\r', '\n');
 		}
 		
 		
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
 			int ilen = 5+sTag.Length+5+((null==m_S)? 0: m_S.Length*8)+5+((null==m_T)? 0: m_T.Length*8)+8+((null==m_UUID)? 0: m_UUID.Length*8)+43+12;
 			sbXml.IncPosBy((uint)ilen);
 			sbXml.Append('<');
@@ -110,7 +112,7 @@ namespace ValreRex.ASLL {
 		/// <param name="sXml">CP_SOFTWARE_CLUSTER_TO_ECU_INSTANCE_MAPPING as XML string</param>
 		/// <returns>Created CP_SOFTWARE_CLUSTER_TO_ECU_INSTANCE_MAPPING</returns>
 		public static new CP_SOFTWARE_CLUSTER_TO_ECU_INSTANCE_MAPPING FromXml(string sXml) {
-			__Init();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlScan xs = new XmlScan(sXml, "CP-SOFTWARE-CLUSTER-TO-ECU-INSTANCE-MAPPING", false)) {
 				return FromXmlScan(xs, out _);
 			}

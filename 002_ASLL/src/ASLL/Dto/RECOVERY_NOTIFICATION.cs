@@ -1,9 +1,11 @@
+using TextScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1053;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class RECOVERY_NOTIFICATION : ARIdentifiable
+    public partial class RECOVERY_NOTIFICATION : ARIdentifiable
     {
         protected RECOVERY_NOTIFICATIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected POSITIVE_INTEGER m_RECOVERY_NOTIFICATION_RETRY;
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXml_Inner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Inner(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iNumberOfCharacters = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 21 + 12;
             sbXml.ReserveMemory((uint)iNumberOfCharacters);

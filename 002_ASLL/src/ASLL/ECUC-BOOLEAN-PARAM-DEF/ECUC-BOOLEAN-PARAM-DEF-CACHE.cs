@@ -1,17 +1,19 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1059;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ECUC_BOOLEAN_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES
+    public partial class ECUC_BOOLEAN_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES
     {
         protected List<ECUC_IMPLEMENTATION_CONFIGURATION_CLASS> m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS;
         public List<ECUC_IMPLEMENTATION_CONFIGURATION_CLASS> ECUC_IMPLEMENTATION_CONFIGURATION_CLASS { get { return m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS; } set { m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS = value; } }
 
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            Licensing.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlI(sbXml, sTag);
             sbXml.WriteCharacters('\r', '\n');
         }
@@ -38,7 +40,7 @@ namespace ValreRex.ASLL
 
         public static ECUC_BOOLEAN_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES FromXml(string sXml)
         {
-            Licensing.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner s = new XmlScanner(sXml, "IMPLEMENTATION-CONFIG-CLASSES", false))
             {
                 return FromXmlI(s, out bool bScanEndTag);
@@ -132,14 +134,14 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class ECUC_BOOLEAN_PARAM_DEFMULTIPLICITY_CONFIG_CLASSES
+    public partial class ECUC_BOOLEAN_PARAM_DEFMULTIPLICITY_CONFIG_CLASSES
     {
         protected List<ECUC_MULTIPLICITY_CONFIGURATION_CLASS> m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS;
         public List<ECUC_MULTIPLICITY_CONFIGURATION_CLASS> ECUC_MULTIPLICITY_CONFIGURATION_CLASS { get { return m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS; } set { m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS = value; } }
 
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            Licensing.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlI(sbXml, sTag);
             sbXml.WriteCharacters('\r', '\n');
         }
@@ -166,7 +168,7 @@ namespace ValreRex.ASLL
 
         public static ECUC_BOOLEAN_PARAM_DEFMULTIPLICITY_CONFIG_CLASSES FromXml(string sXml)
         {
-            Licensing.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner s = new XmlScanner(sXml, "MULTIPLICITY-CONFIG-CLASSES", false))
             {
                 return FromXmlI(s, out bool bScanEndTag);
@@ -258,14 +260,14 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class ECUC_BOOLEAN_PARAM_DEFVALUE_CONFIG_CLASSES
+    public partial class ECUC_BOOLEAN_PARAM_DEFVALUE_CONFIG_CLASSES
     {
         protected List<ECUC_VALUE_CONFIGURATION_CLASS> m_ECUC_VALUE_CONFIGURATION_CLASS;
         public List<ECUC_VALUE_CONFIGURATION_CLASS> ECUC_VALUE_CONFIGURATION_CLASS { get { return m_ECUC_VALUE_CONFIGURATION_CLASS; } set { m_ECUC_VALUE_CONFIGURATION_CLASS = value; } }
 
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            Licensing.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlI(sbXml, sTag);
             sbXml.WriteCharacters('\r', '\n');
         }
@@ -292,7 +294,7 @@ namespace ValreRex.ASLL
 
         public static ECUC_BOOLEAN_PARAM_DEFVALUE_CONFIG_CLASSES FromXml(string sXml)
         {
-            Licensing.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner s = new XmlScanner(sXml, "VALUE-CONFIG-CLASSES", false))
             {
                 return FromXmlI(s, out bool bScanEndTag);

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1082;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL
      * ECUC_LINKER_SYMBOL_DefVALUE_CONFIG_CLASSES operations.
      * 
      ************************************************************************************************************/
-    public class ECUC_LINKER_SYMBOL_DEFVALUE_CONFIG_CLASSES
+    public partial class ECUC_LINKER_SYMBOL_DEFVALUE_CONFIG_CLASSES
     {
         #region VARIABLES
 

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1093;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL;
-public class DIAGNOSTIC_ACCESS_PERMISSIONSHORT_NAME_FRAGMENTS
+public partial class DIAGNOSTIC_ACCESS_PERMISSIONSHORT_NAME_FRAGMENTS
 {
     protected List<SHORT_NAME_FRAGMENT>? m_SHORT_NAME_FRAGMENT;
     public List<SHORT_NAME_FRAGMENT>? SHORT_NAME_FRAGMENT
@@ -156,7 +158,7 @@ public class DIAGNOSTIC_ACCESS_PERMISSIONDIAGNOSTIC_SESSION_REFSDIAGNOSTIC_SESSI
         ToXmlAsFirst(sbXml, sTag, sType);
         sbXml.Write('\r', '\n');
     }
-    internal override void ToXmlAsFirst(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlAsFirst(XmlStreamWriter sbXml, string sTag, string sType)
     {
         int iCapSize = 5 + sTag.Length + 8 + 18 + 5 + (this.m_S is not null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T is not null ? this.m_T.Length * 8 : 0) + 8 + (this.m_BASE is not null ? this.m_BASE.Length * 8 : 0) + 19 + (this.m_BLUEPRINT_VALUE is not null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (this.m_INDEX is not null ? this.m_INDEX.Length * 8 : 0) + 73 + 12;
         sbXml.EnsureWriteCapacity((uint)iCapSize);
@@ -362,7 +364,7 @@ public class DIAGNOSTIC_ACCESS_PERMISSIONDIAGNOSTIC_SESSION_REFSDIAGNOSTIC_SESSI
         return retval;
     }
 }
-public class DIAGNOSTIC_ACCESS_PERMISSIONDIAGNOSTIC_SESSION_REFS
+public partial class DIAGNOSTIC_ACCESS_PERMISSIONDIAGNOSTIC_SESSION_REFS
 {
     protected List<DIAGNOSTIC_ACCESS_PERMISSIONDIAGNOSTIC_SESSION_REFSDIAGNOSTIC_SESSION_REF>? m_DIAGNOSTIC_SESSION_REF;
     public List<DIAGNOSTIC_ACCESS_PERMISSIONDIAGNOSTIC_SESSION_REFSDIAGNOSTIC_SESSION_REF>? DIAGNOSTIC_SESSION_REF

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F1121;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
     // ECUC-MODULE-CONFIGURATION-VALUES-REF-CONDITIONAL
     ///<summary>Reference to ECUC module configuration values with an optional variation point.</summary>
-    public class ECUC_MODULE_CONFIGURATION_VALUES_REF_CONDITIONAL : ValreRex.ASLL.ARObjectBase
+    public partial class ECUC_MODULE_CONFIGURATION_VALUES_REF_CONDITIONAL : ValreRex.ASLL.ARObjectBase
     {
         #region Properties
         ///<summary><para>Reference to the ECUC module configuration values.</para></summary>
@@ -55,7 +56,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">Reference to a <see cref="XmlStreamWriter"/> instance.</param>
         /// <param name="sTag">XML tag.</param>
         /// <param name="sType">XML type.</param>
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCapacity = 5 + sTag.Length
                 + 5 + EscapedLength(m_S)
@@ -88,7 +89,7 @@ namespace ValreRex.ASLL
         public static ValreRex.ASLL.ECUC_MODULE_CONFIGURATION_VALUES_REF_CONDITIONAL FromXml(string sXml)
         {
             RuntimeCheck.Run();
-            using (ValreRex.ASLL.XmlScanner.Reader scanner = new ValreRex.ASLL.XmlScanner.Reader(sXml, "ECUC-MODULE-CONFIGURATION-VALUES-REF-CONDITIONAL", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "ECUC-MODULE-CONFIGURATION-VALUES-REF-CONDITIONAL", false))
             {
                 bool bScanEndTag;
                 return ValreRex.ASLL.ECUC_MODULE_CONFIGURATION_VALUES_REF_CONDITIONAL.Scan(scanner, out bScanEndTag);
@@ -99,7 +100,7 @@ namespace ValreRex.ASLL
         /// <param name="s">Reader positioned after the start tag name.</param>
         /// <param name="bScanEndTag">True if the element has content and an end tag.</param>
         /// <returns>The scanned instance.</returns>
-        internal static unsafe ValreRex.ASLL.ECUC_MODULE_CONFIGURATION_VALUES_REF_CONDITIONAL Scan(ValreRex.ASLL.XmlScanner.Reader s, out bool bScanEndTag)
+        internal static unsafe ValreRex.ASLL.ECUC_MODULE_CONFIGURATION_VALUES_REF_CONDITIONAL Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.ECUC_MODULE_CONFIGURATION_VALUES_REF_CONDITIONAL result = new ValreRex.ASLL.ECUC_MODULE_CONFIGURATION_VALUES_REF_CONDITIONAL();
             bool bS = false;
@@ -215,7 +216,7 @@ namespace ValreRex.ASLL
             return result;
         }
 
-        private static unsafe bool Matches(ValreRex.ASLL.XmlScanner.Reader s, string sText)
+        private static unsafe bool Matches(global::Native.XmlStreamScanner s, string sText)
         {
             char* pText = (char*)s.Buffer + s.Position;
             for (int i = 0; i < sText.Length; i++)

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1122;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
@@ -57,7 +58,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">Reference to a <see cref="XmlStreamWriter"/> instance.</param>
         /// <param name="sTag">XML tag.</param>
         /// <param name="sType">XML type.</param>
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCapacity = 5 + sTag.Length + 8 + 32
                 + 5 + EscapedLength(m_S)
@@ -98,7 +99,7 @@ namespace ValreRex.ASLL
         public static ValreRex.ASLL.ECUC_MODULE_CONFIGURATION_VALUES_REF_CONDITIONALECUC_MODULE_CONFIGURATION_VALUES_REF FromXml(string sXml)
         {
             RuntimeCheck.Run();
-            using (ValreRex.ASLL.XmlScanner.Reader scanner = new ValreRex.ASLL.XmlScanner.Reader(sXml, "ECUC-MODULE-CONFIGURATION-VALUES-REF", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "ECUC-MODULE-CONFIGURATION-VALUES-REF", false))
             {
                 bool bScanEndTag;
                 return ValreRex.ASLL.ECUC_MODULE_CONFIGURATION_VALUES_REF_CONDITIONALECUC_MODULE_CONFIGURATION_VALUES_REF.Scan(scanner, out bScanEndTag);
@@ -109,7 +110,7 @@ namespace ValreRex.ASLL
         /// <param name="s">Reader positioned after the start tag name.</param>
         /// <param name="bScanEndTag">True if the element has content and an end tag.</param>
         /// <returns>The scanned instance.</returns>
-        internal static unsafe ValreRex.ASLL.ECUC_MODULE_CONFIGURATION_VALUES_REF_CONDITIONALECUC_MODULE_CONFIGURATION_VALUES_REF Scan(ValreRex.ASLL.XmlScanner.Reader s, out bool bScanEndTag)
+        internal static unsafe ValreRex.ASLL.ECUC_MODULE_CONFIGURATION_VALUES_REF_CONDITIONALECUC_MODULE_CONFIGURATION_VALUES_REF Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.ECUC_MODULE_CONFIGURATION_VALUES_REF_CONDITIONALECUC_MODULE_CONFIGURATION_VALUES_REF result = new ValreRex.ASLL.ECUC_MODULE_CONFIGURATION_VALUES_REF_CONDITIONALECUC_MODULE_CONFIGURATION_VALUES_REF();
             bool bDest = false;
@@ -227,7 +228,7 @@ namespace ValreRex.ASLL
             return result;
         }
 
-        private static unsafe bool Matches(ValreRex.ASLL.XmlScanner.Reader s, string sText)
+        private static unsafe bool Matches(global::Native.XmlStreamScanner s, string sText)
         {
             char* pText = (char*)s.Buffer + s.Position;
             for (int i = 0; i < sText.Length; i++)

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1123;
 namespace ValreRex.ASLL {
 
 	public class PORT_INTERFACE_ELEMENT_IN_IMPLEMENTATION_DATATYPE_REFROOT_DATA_PROTOTYPE_REF : ARRefBase {
@@ -16,7 +17,7 @@ namespace ValreRex.ASLL {
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
 			int iCapacity = 5 + sTag.Length + 8 + 24 + 5 + (m_S == null ? 0 : m_S.Length << 3) + 5 + (m_T == null ? 0 : m_T.Length << 3) + 8 + (m_BASE == null ? 0 : m_BASE.Length << 3) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length << 3) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length << 3) + 19 + 57 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383(unchecked((uint)iCapacity));
 			sbXml.__n34ba19e9bfdbd1b774bd8080('<');
@@ -73,12 +74,12 @@ namespace ValreRex.ASLL {
 		}
 		public static PORT_INTERFACE_ELEMENT_IN_IMPLEMENTATION_DATATYPE_REFROOT_DATA_PROTOTYPE_REF FromXml(string sXml) {
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (var s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "ROOT-DATA-PROTOTYPE-REF", false)) {
+			using (var s = new global::Native.XmlStreamScanner(sXml, "ROOT-DATA-PROTOTYPE-REF", false)) {
 				bool bScanEndTag;
 				return Scan(s, out bScanEndTag);
 			}
 		}
-		internal unsafe static PORT_INTERFACE_ELEMENT_IN_IMPLEMENTATION_DATATYPE_REFROOT_DATA_PROTOTYPE_REF Scan(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+		internal unsafe static PORT_INTERFACE_ELEMENT_IN_IMPLEMENTATION_DATATYPE_REFROOT_DATA_PROTOTYPE_REF Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 			var self = new PORT_INTERFACE_ELEMENT_IN_IMPLEMENTATION_DATATYPE_REFROOT_DATA_PROTOTYPE_REF();
 			bool b__DEST = false, b__S = false, b__T = false, b__BASE = false, b__BLUEPRINT_VALUE = false, b__INDEX = false;
 			while (true) {
@@ -208,7 +209,7 @@ namespace ValreRex.ASLL {
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
 			int iCapacity = 5 + sTag.Length + 8 + 43 + 5 + (m_S == null ? 0 : m_S.Length << 3) + 5 + (m_T == null ? 0 : m_T.Length << 3) + 8 + (m_BASE == null ? 0 : m_BASE.Length << 3) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length << 3) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length << 3) + 18 + 60 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383(unchecked((uint)iCapacity));
 			sbXml.__n34ba19e9bfdbd1b774bd8080('<');
@@ -265,12 +266,12 @@ namespace ValreRex.ASLL {
 		}
 		public static PORT_INTERFACE_ELEMENT_IN_IMPLEMENTATION_DATATYPE_REFTARGET_DATA_PROTOTYPE_REF FromXml(string sXml) {
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (var s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "TARGET-DATA-PROTOTYPE-REF", false)) {
+			using (var s = new global::Native.XmlStreamScanner(sXml, "TARGET-DATA-PROTOTYPE-REF", false)) {
 				bool bScanEndTag;
 				return Scan(s, out bScanEndTag);
 			}
 		}
-		internal unsafe static PORT_INTERFACE_ELEMENT_IN_IMPLEMENTATION_DATATYPE_REFTARGET_DATA_PROTOTYPE_REF Scan(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+		internal unsafe static PORT_INTERFACE_ELEMENT_IN_IMPLEMENTATION_DATATYPE_REFTARGET_DATA_PROTOTYPE_REF Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 			var self = new PORT_INTERFACE_ELEMENT_IN_IMPLEMENTATION_DATATYPE_REFTARGET_DATA_PROTOTYPE_REF();
 			bool b__DEST = false, b__S = false, b__T = false, b__BASE = false, b__BLUEPRINT_VALUE = false, b__INDEX = false;
 			while (true) {

@@ -1,7 +1,9 @@
+using StrScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1128;
 using ValreRex.ASLL.Names;
-using ValreRex.ASLL.Runtime;
-using ValreRex.ASLL.Scanning;
-using ValreRex.Toolbox.DevTools.Property;
+
+
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -61,7 +63,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int _pnMax = 5 + sTag.Length + 8 + 14 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 58 + 12;
 

@@ -1,7 +1,9 @@
+using StrScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1129;
 using System.Collections.Generic;
-using ValreRex.ASLL.Runtime;
-using ValreRex.ASLL.Scanning;
-using ValreRex.Toolbox.DevTools.Property;
+
+
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,10 +1,12 @@
+using XmlSpanReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1130;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class MODE_SWITCH_POINTSHORT_NAME_FRAGMENTS
+    public partial class MODE_SWITCH_POINTSHORT_NAME_FRAGMENTS
     {		
 		
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

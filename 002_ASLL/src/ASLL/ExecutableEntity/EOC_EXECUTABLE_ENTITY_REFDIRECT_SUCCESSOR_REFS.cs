@@ -1,5 +1,7 @@
+using XmlScanPhase1 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1134;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scan;
+
 
 namespace ValreRex.ASLL
 {
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r').Append('\n');
         }
 
-        internal override void ToXmlO(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlO(XmlStreamWriter sbXml, string sTag, string sType)
         {
             sbXml.SizeFor((uint)(5 + sTag.Length + 8 + 34 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 66 + 12));
             sbXml.Append('<').Append(sTag);

@@ -1,6 +1,8 @@
+using XmlScanPhase1 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1136;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scan;
+
 
 namespace ValreRex.ASLL
 {

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1137;
 namespace ValreRex.ASLL
 {
 	using System;
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Auto Created BaseCompositionRef class library
 	/// </summary>
-	public class EXECUTION_ORDER_CONSTRAINTBASE_COMPOSITION_REF : ARRefBase
+	public partial class EXECUTION_ORDER_CONSTRAINTBASE_COMPOSITION_REF : ARRefBase
 	{
 
 		protected COMPOSITION_SW_COMPONENT_TYPE__SUBTYPES_ENUM m_DEST;
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			uint __sln = 5 + (uint)sTag.Length + 8 + (24 + 5) + 5 + (uint)(this.m_S?.Length ?? 0) * 8 + 5 + (uint)(this.m_T?.Length ?? 0) * 8 + 8 + (uint)(this.m_BASE?.Length ?? 0) * 8 + 19 + (uint)(this.m_BLUEPRINT_VALUE?.Length ?? 0) * 8 + 9 + (uint)(this.m_INDEX?.Length ?? 0) * 8 + 46 + 12;
 			sbXml.EnsureReservation(__sln);

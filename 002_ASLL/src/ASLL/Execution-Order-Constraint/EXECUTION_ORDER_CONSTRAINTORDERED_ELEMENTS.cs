@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1138;
 namespace ValreRex.ASLL
 {
 	using System;
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Auto Created AR MetaElement class library
 	/// </summary>
-	public class EXECUTION_ORDER_CONSTRAINTORDERED_ELEMENTS
+	public partial class EXECUTION_ORDER_CONSTRAINTORDERED_ELEMENTS
 	{
 		
 	

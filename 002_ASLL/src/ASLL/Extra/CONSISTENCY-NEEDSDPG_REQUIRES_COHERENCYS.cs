@@ -1,9 +1,11 @@
+using XmlScanRecursive = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1139;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CONSISTENCY_NEEDSDPG_REQUIRES_COHERENCYS
+    public partial class CONSISTENCY_NEEDSDPG_REQUIRES_COHERENCYS
     {
         protected List<DATA_PROTOTYPE_GROUP> m_DATA_PROTOTYPE_GROUP;
  

@@ -1,9 +1,11 @@
+using XmlScanRecursive = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1141;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CONSISTENCY_NEEDSREG_REQUIRES_STABILITYS
+    public partial class CONSISTENCY_NEEDSREG_REQUIRES_STABILITYS
     {
         protected List<RUNNABLE_ENTITY_GROUP> m_RUNNABLE_ENTITY_GROUP;
  

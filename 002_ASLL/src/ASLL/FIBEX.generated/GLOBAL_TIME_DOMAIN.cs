@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F1142;
 using System;
 using Ascii = System.UInt64;
 using Unicode = System.Char;
-using __nba532124acc847589b7586e7;
-using __nba22cbfbd7ebc23d37b7ed2;
-using __ne1bf3cb5cc3d292e69c859c8;
+
+
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -56,14 +57,14 @@ namespace ValreRex.ASLL
 
         public static GLOBAL_TIME_DOMAINGLOBAL_TIME_SUB_DOMAINS FromXml(string sXml)
         {
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "GLOBAL-TIME-SUB-DOMAINS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "GLOBAL-TIME-SUB-DOMAINS", false))
             {
                 bool bScanEndTag;
                 return hdm(s, out bScanEndTag);
             }
         }
 
-        internal static unsafe GLOBAL_TIME_DOMAINGLOBAL_TIME_SUB_DOMAINS hdm(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe GLOBAL_TIME_DOMAINGLOBAL_TIME_SUB_DOMAINS hdm(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             GLOBAL_TIME_DOMAINGLOBAL_TIME_SUB_DOMAINS container = new GLOBAL_TIME_DOMAINGLOBAL_TIME_SUB_DOMAINS();
             ushort* p;

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F1143;
 using System;
 using Ascii = System.UInt64;
 using Unicode = System.Char;
-using __nba532124acc847589b7586e7;
-using __nba22cbfbd7ebc23d37b7ed2;
-using __ne1bf3cb5cc3d292e69c859c8;
+
+
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -69,14 +70,14 @@ namespace ValreRex.ASLL
 
         public static GLOBAL_TIME_DOMAINMASTER FromXml(string sXml)
         {
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "MASTER", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "MASTER", false))
             {
                 bool bScanEndTag;
                 return hdo(s, out bScanEndTag);
             }
         }
 
-        internal static unsafe GLOBAL_TIME_DOMAINMASTER hdo(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe GLOBAL_TIME_DOMAINMASTER hdo(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             GLOBAL_TIME_DOMAINMASTER container = new GLOBAL_TIME_DOMAINMASTER();
             ushort* p;

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1154;
 using System;
 using ValreRex.Xml.Helper;
 using __Helper = ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class FLEXRAY_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF : ARRefBase
+    public partial class FLEXRAY_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF : ARRefBase
     {
         protected COMMUNICATION_CONTROLLER__SUBTYPES_ENUM m_DEST;
 
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void SlowToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void SlowToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // COMM-CONTROLLER-REF
             int __tagLen = 5 + sTag.Length + 8 + 37 + 5 + (m_S != null ? (m_S.Length * 8) : 0) + 5 + (m_T != null ? (m_T.Length * 8) : 0) + 8 + (m_BASE != null ? (m_BASE.Length * 8) : 0) + 19 + (m_BLUEPRINT_VALUE != null ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + (m_INDEX != null ? (m_INDEX.Length * 8) : 0) + 50 + 12;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1179;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -14,7 +16,7 @@ namespace ValreRex.ASLL
 	/// </para>
 	/// </summary>
 	[Serializable()]
-	public class FUNCTION_GROUP_STATE_IN_FUNCTION_GROUP_SET_INSTANCE_REF
+	public partial class FUNCTION_GROUP_STATE_IN_FUNCTION_GROUP_SET_INSTANCE_REF
 			: ARObjectBase
 	{
 
@@ -80,7 +82,7 @@ namespace ValreRex.ASLL
 		/// <summary>
 		/// serialize contents into a XmlStreamWriter - subroutine of meta-class
 		/// </summary>
-		internal override void ToXml_loc
+		internal void ToXml_loc
 				(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iAll = 5 + sTag.Length + 5

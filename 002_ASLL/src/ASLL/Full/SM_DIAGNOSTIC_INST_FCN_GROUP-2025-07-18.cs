@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1185;
 using System.Collections;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DO_IP_POWER_MODE_STATUS_NEEDSSHORT_NAME_FRAGMENTS
+    public partial class DO_IP_POWER_MODE_STATUS_NEEDSSHORT_NAME_FRAGMENTS
     {
         #region Properties
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1187;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -69,7 +71,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void ToXml_Body(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_Body(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int xml_size = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 12 + 12;
 			sbXml.Reserve((uint)xml_size);

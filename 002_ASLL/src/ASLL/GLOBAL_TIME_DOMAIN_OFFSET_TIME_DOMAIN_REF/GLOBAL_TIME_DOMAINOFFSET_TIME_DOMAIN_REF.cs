@@ -1,3 +1,5 @@
+using __XmlScanSession = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1195;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;
@@ -47,7 +49,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int __iLength = 5 + sTag.Length // &lt;$X${/$Y$&gt;
                 + 8 + 18 // $X$ xsi:type="$X$

@@ -1,3 +1,5 @@
+using __XmlScanSession = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1196;
 using System;
 using System.Collections.Generic;
 using System.Linq;

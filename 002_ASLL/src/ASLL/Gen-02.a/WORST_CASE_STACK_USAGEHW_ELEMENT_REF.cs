@@ -1,8 +1,10 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1200;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class WORST_CASE_STACK_USAGEHW_ELEMENT_REF : ARRefBase
+    public partial class WORST_CASE_STACK_USAGEHW_ELEMENT_REF : ARRefBase
     {
         protected HW_ELEMENT__SUBTYPES_ENUM m_DEST = default;
         protected string m_Value;
@@ -21,7 +23,7 @@ namespace ValreRex.ASLL
             GetXmlLenAsAttribute(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void GetXmlLenAsAttribute(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void GetXmlLenAsAttribute(XmlStreamWriter sbXml, string sTag, string sType)
         {
             uint pLen = (uint)(5 + sTag.Length + 8 + 10 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 36 + 12);
             sbXml.ConsiderBytes(pLen);

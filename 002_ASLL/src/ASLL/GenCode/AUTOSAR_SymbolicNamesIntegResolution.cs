@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F1201;
 namespace ValreRex.ASLL {
     
     
-    public class ECUC_SYMBOLIC_NAME_REFERENCE_DEFSHORT_NAME_FRAGMENTS {
+    public partial class ECUC_SYMBOLIC_NAME_REFERENCE_DEFSHORT_NAME_FRAGMENTS {
         
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         
@@ -43,13 +44,13 @@ unsafe{			int sbXmlCapacity = 5 + sTag.Length;
         /// </summary>
         public static ECUC_SYMBOLIC_NAME_REFERENCE_DEFSHORT_NAME_FRAGMENTS FromXml(string sXml) {
 unsafe{RuntimeGuard.Check();
-			 using (ValreRex.Xml.Helper.XmlScanner xmlScanner = new  ValreRex.Xml.Helper.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
+			 using (global::Native.XmlStreamScanner xmlScanner = new  global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
 				 bool bScanEndTag;
 				 return ECUC_SYMBOLIC_NAME_REFERENCE_DEFSHORT_NAME_FRAGMENTS.GetXml(xmlScanner, out bScanEndTag);
 			}
 }}
         
-        internal static ECUC_SYMBOLIC_NAME_REFERENCE_DEFSHORT_NAME_FRAGMENTS GetXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag) {
+        internal static ECUC_SYMBOLIC_NAME_REFERENCE_DEFSHORT_NAME_FRAGMENTS GetXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 			unsafe{ECUC_SYMBOLIC_NAME_REFERENCE_DEFSHORT_NAME_FRAGMENTS thiz = new  ECUC_SYMBOLIC_NAME_REFERENCE_DEFSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;
 			if(s.m_pPointer[(s.m_nIndex) * 1] == (ushort)'>') {
@@ -118,7 +119,7 @@ unsafe{RuntimeGuard.Check();
 			return thiz;}}
     }
     
-    public class ECUC_SYMBOLIC_NAME_REFERENCE_DEFRELATED_TRACE_ITEM_REF : ValreRex.ASLL.ARRefBase {
+    public partial class ECUC_SYMBOLIC_NAME_REFERENCE_DEFRELATED_TRACE_ITEM_REF : ValreRex.ASLL.ARRefBase {
         
         protected ValreRex.ASLL.TRACEABLE__SUBTYPES_ENUM m_DEST;
         
@@ -155,7 +156,7 @@ unsafe {RuntimeGuard.Check();
 								sbXml.Append('\r', '\n');
 }}
         
-        internal override void internalToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void internalToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
 unsafe{			int sbXmlCapacity = 5 + sTag.Length + 8 + 33 + 5 + (this.m_S != null ? (this.m_S.Length*8) : 0) + 5 + (this.m_T != null ? (this.m_T.Length*8) : 0) + 8 + (this.m_BASE != null ? (this.m_BASE.Length*8) : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? (this.m_BLUEPRINT_VALUE.Length*8) : 0) + 9 + (this.m_INDEX != null ? (this.m_INDEX.Length*8) : 0) + 54 + 12;
 			sbXml.EnsureCapacity((uint)sbXmlCapacity);
 			sbXml.Append('<');
@@ -204,13 +205,13 @@ unsafe{			int sbXmlCapacity = 5 + sTag.Length + 8 + 33 + 5 + (this.m_S != null ?
         /// </summary>
         public static ECUC_SYMBOLIC_NAME_REFERENCE_DEFRELATED_TRACE_ITEM_REF FromXml(string sXml) {
 unsafe{RuntimeGuard.Check();
-			 using (ValreRex.Xml.Helper.XmlScanner xmlScanner = new  ValreRex.Xml.Helper.XmlScanner(sXml, "RELATED-TRACE-ITEM-REF", false)) {
+			 using (global::Native.XmlStreamScanner xmlScanner = new  global::Native.XmlStreamScanner(sXml, "RELATED-TRACE-ITEM-REF", false)) {
 				 bool bScanEndTag;
 				 return ECUC_SYMBOLIC_NAME_REFERENCE_DEFRELATED_TRACE_ITEM_REF.GetXml(xmlScanner, out bScanEndTag);
 			}
 }}
         
-        internal static ECUC_SYMBOLIC_NAME_REFERENCE_DEFRELATED_TRACE_ITEM_REF GetXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag) {
+        internal static ECUC_SYMBOLIC_NAME_REFERENCE_DEFRELATED_TRACE_ITEM_REF GetXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 			unsafe{ECUC_SYMBOLIC_NAME_REFERENCE_DEFRELATED_TRACE_ITEM_REF thiz = new  ECUC_SYMBOLIC_NAME_REFERENCE_DEFRELATED_TRACE_ITEM_REF();
 			bool __DestIsSet = false;
 			bool __SIsSet = false;
@@ -347,7 +348,7 @@ unsafe{RuntimeGuard.Check();
 			return thiz;}}
     }
     
-    public class ECUC_SYMBOLIC_NAME_REFERENCE_DEFECUC_VALIDATION_CONDS {
+    public partial class ECUC_SYMBOLIC_NAME_REFERENCE_DEFECUC_VALIDATION_CONDS {
         
         protected System.Collections.Generic.List<ECUC_VALIDATION_CONDITION> m_ECUC_VALIDATION_CONDITION;
         
@@ -389,13 +390,13 @@ unsafe{			int sbXmlCapacity = 5 + sTag.Length;
         /// </summary>
         public static ECUC_SYMBOLIC_NAME_REFERENCE_DEFECUC_VALIDATION_CONDS FromXml(string sXml) {
 unsafe{RuntimeGuard.Check();
-			 using (ValreRex.Xml.Helper.XmlScanner xmlScanner = new  ValreRex.Xml.Helper.XmlScanner(sXml, "ECUC-VALIDATION-CONDS", false)) {
+			 using (global::Native.XmlStreamScanner xmlScanner = new  global::Native.XmlStreamScanner(sXml, "ECUC-VALIDATION-CONDS", false)) {
 				 bool bScanEndTag;
 				 return ECUC_SYMBOLIC_NAME_REFERENCE_DEFECUC_VALIDATION_CONDS.GetXml(xmlScanner, out bScanEndTag);
 			}
 }}
         
-        internal static ECUC_SYMBOLIC_NAME_REFERENCE_DEFECUC_VALIDATION_CONDS GetXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag) {
+        internal static ECUC_SYMBOLIC_NAME_REFERENCE_DEFECUC_VALIDATION_CONDS GetXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 			unsafe{ECUC_SYMBOLIC_NAME_REFERENCE_DEFECUC_VALIDATION_CONDS thiz = new  ECUC_SYMBOLIC_NAME_REFERENCE_DEFECUC_VALIDATION_CONDS();
 			bScanEndTag = true;
 			if(s.m_pPointer[(s.m_nIndex) * 1] == (ushort)'>') {

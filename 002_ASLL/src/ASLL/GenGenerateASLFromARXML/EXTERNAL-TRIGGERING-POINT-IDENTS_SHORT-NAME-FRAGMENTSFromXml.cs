@@ -1,7 +1,9 @@
+using XmlReaderEx = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1202;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL;
-public class EXTERNAL_TRIGGERING_POINT_IDENTSHORT_NAME_FRAGMENTS
+public partial class EXTERNAL_TRIGGERING_POINT_IDENTSHORT_NAME_FRAGMENTS
 {
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
     public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1203;
 using System.Xml;
 using ValreRex.Xml.Helper;
 
@@ -62,14 +63,14 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		internal static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3 ScanXmlObject(__internal__.XMLScan xmls, out bool bScanEndTag)
+		internal static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3 ScanXmlObject(global::Native.XmlStreamScanner xmls, out bool bScanEndTag)
 		{
 			var a = new DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3();
 			ScanXmlObject(xmls, ref a, out bScanEndTag);
 			return a;
 		}
 
-		internal static unsafe void ScanXmlObject(__internal__.XMLScan xmls, ref DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3 a, out bool bScanEndTag)
+		internal static unsafe void ScanXmlObject(global::Native.XmlStreamScanner xmls, ref DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3 a, out bool bScanEndTag)
 		{
 			bScanEndTag = false;
 			bool bExist = false;

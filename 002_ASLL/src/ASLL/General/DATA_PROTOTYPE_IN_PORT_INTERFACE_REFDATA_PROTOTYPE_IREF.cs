@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F1204;
 using System.Xml;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF {
+	public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF {
 		protected object m_Choice;
 		public object Choice
 		{
@@ -56,21 +57,21 @@ namespace ValreRex.ASLL
 		public static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF FromXml(string sXml)
 		{
 			ValreRex.Xml.Helper.SysSettings.EnableLicenseKey();
-			using (var xmls = new __internal__.XMLScan(sXml, "DATA-PROTOTYPE-IREF", false))
+			using (var xmls = new global::Native.XmlStreamScanner(sXml, "DATA-PROTOTYPE-IREF", false))
 			{
 				bool bScanEndTag;
 				return ScanXmlObject(xmls, out bScanEndTag);
 			}
 		}
 
-		internal static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF ScanXmlObject(__internal__.XMLScan xmls, out bool bScanEndTag)
+		internal static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF ScanXmlObject(global::Native.XmlStreamScanner xmls, out bool bScanEndTag)
 		{
 			var a = new DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF();
 			ScanXmlObject(xmls, ref a, out bScanEndTag);
 			return a;
 		}
 
-		internal static unsafe void ScanXmlObject(__internal__.XMLScan xmls, ref DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF a, out bool bScanEndTag)
+		internal static unsafe void ScanXmlObject(global::Native.XmlStreamScanner xmls, ref DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF a, out bool bScanEndTag)
 		{
 			bScanEndTag = true;
 			if (*(xmls.pszWork+xmls.m_uiParseIndex) == 62U)

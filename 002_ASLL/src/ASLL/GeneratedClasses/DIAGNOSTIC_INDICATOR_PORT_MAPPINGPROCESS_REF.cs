@@ -1,3 +1,5 @@
+using XmlScanText = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1205;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
   // DIAGNOSTIC-INDICATOR-PORT-MAPPINGPROCESS-REF
-  public class DIAGNOSTIC_INDICATOR_PORT_MAPPINGPROCESS_REF: ARRefBase 
+  public partial class DIAGNOSTIC_INDICATOR_PORT_MAPPINGPROCESS_REF: ARRefBase 
   {
     public PROCESS_DESIGN__SUBTYPES_ENUM DEST
     {
@@ -31,7 +33,7 @@ namespace ValreRex.ASLL
          sbXml.Add('\r','\n');
       }
 
-      internal override void ToXmlInternal( XmlStreamWriter sbXml, String sTag, String sType)
+      internal void ToXmlInternal( XmlStreamWriter sbXml, String sTag, String sType)
             {
             int iLength=3+sTag.Length
             +5                           +15+5+(m_S==null? 0: m_S.Length*8)

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F1206;
 namespace ValreRex.ASLL {
     using System.Collections.Generic;
     using System.Xml;
     using ValreRex.Xml.Helper;
     
     
-    public class IAM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS {
+    public partial class IAM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS {
         
         #region Members
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -42,10 +43,10 @@ internal void __IAM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS_ToXml(ValreRex.Xml.
                         }
         public static IAM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS FromXml(string sXml) {
             d.h.oop.__n27e57941036901c1dd22e0d4(); IAM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS dm2;
-            using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false)) { dm2 = __IAM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS_FromXml(s, out _); return dm2; }
+            using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) { dm2 = __IAM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS_FromXml(s, out _); return dm2; }
         }
 
-unsafe internal static IAM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS __IAM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS_FromXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+unsafe internal static IAM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS __IAM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS_FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             char* czChars;
             uint n0;
             IAM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS it;
@@ -132,7 +133,7 @@ unsafe internal static IAM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS __IAM_MODULE
             d.h.oop.__n27e57941036901c1dd22e0d4(); __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType); sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
 
             int n = 5 + sTag.Length + 8 + 30 + 5
                 + (m_S == null ? "" : m_S).Length * 8
@@ -182,10 +183,10 @@ internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStream
         }
         public static IAM_MODULE_INSTANTIATIONGRANT_REFSGRANT_REF FromXml(string sXml) {
             d.h.oop.__n27e57941036901c1dd22e0d4(); IAM_MODULE_INSTANTIATIONGRANT_REFSGRANT_REF dm2;
-            using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "GRANT-REF", false)) { dm2 = __IAM_MODULE_INSTANTIATIONGRANT_REFSGRANT_REF_FromXml(s, out _); return dm2; }
+            using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "GRANT-REF", false)) { dm2 = __IAM_MODULE_INSTANTIATIONGRANT_REFSGRANT_REF_FromXml(s, out _); return dm2; }
         }
 
-unsafe internal static IAM_MODULE_INSTANTIATIONGRANT_REFSGRANT_REF __IAM_MODULE_INSTANTIATIONGRANT_REFSGRANT_REF_FromXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+unsafe internal static IAM_MODULE_INSTANTIATIONGRANT_REFSGRANT_REF __IAM_MODULE_INSTANTIATIONGRANT_REFSGRANT_REF_FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 
             IAM_MODULE_INSTANTIATIONGRANT_REFSGRANT_REF it;
             uint n0;
@@ -278,7 +279,7 @@ s.__n5e747b5623309ecb8547ce49(); }
             return it; }
     }
     
-    public class IAM_MODULE_INSTANTIATIONGRANT_REFS {
+    public partial class IAM_MODULE_INSTANTIATIONGRANT_REFS {
         
         #region Members
         protected System.Collections.Generic.List<IAM_MODULE_INSTANTIATIONGRANT_REFSGRANT_REF> m_GRANT_REF;
@@ -316,10 +317,10 @@ internal void __IAM_MODULE_INSTANTIATIONGRANT_REFS_ToXml(ValreRex.Xml.Helper.Xml
                         }
         public static IAM_MODULE_INSTANTIATIONGRANT_REFS FromXml(string sXml) {
             d.h.oop.__n27e57941036901c1dd22e0d4(); IAM_MODULE_INSTANTIATIONGRANT_REFS dm2;
-            using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "GRANT-REFS", false)) { dm2 = __IAM_MODULE_INSTANTIATIONGRANT_REFS_FromXml(s, out _); return dm2; }
+            using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "GRANT-REFS", false)) { dm2 = __IAM_MODULE_INSTANTIATIONGRANT_REFS_FromXml(s, out _); return dm2; }
         }
 
-unsafe internal static IAM_MODULE_INSTANTIATIONGRANT_REFS __IAM_MODULE_INSTANTIATIONGRANT_REFS_FromXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+unsafe internal static IAM_MODULE_INSTANTIATIONGRANT_REFS __IAM_MODULE_INSTANTIATIONGRANT_REFS_FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             char* czChars;
             uint n0;
             IAM_MODULE_INSTANTIATIONGRANT_REFS it;

@@ -1,9 +1,11 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1207;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class TD_EVENT_FRAME : ARIdentifiable
+	public partial class TD_EVENT_FRAME : ARIdentifiable
 	{
 		protected TD_EVENT_FRAMESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected VARIATION_POINT m_VARIATION_POINT;
@@ -102,7 +104,7 @@ namespace ValreRex.ASLL
 			Write(sbXml, sTag, sType);
 			sbXml.WriteString("\r\n");
 		}
-		internal override void Write(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void Write(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLength = 5 + sTag.Length
 				+ 5 + (m_S != null ? m_S.Length * 8 : 0)

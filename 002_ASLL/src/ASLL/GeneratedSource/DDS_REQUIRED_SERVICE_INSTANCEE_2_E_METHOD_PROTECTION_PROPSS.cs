@@ -1,3 +1,5 @@
+using xmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1209;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 	/**
 	 * E-2-E-METHOD-PROTECTION-PROPSS.
 	 */
-	public class DDS_REQUIRED_SERVICE_INSTANCEE_2_E_METHOD_PROTECTION_PROPSS
+	public partial class DDS_REQUIRED_SERVICE_INSTANCEE_2_E_METHOD_PROTECTION_PROPSS
 	{
 		protected List<END_2_END_METHOD_PROTECTION_PROPS> m_END_2_END_METHOD_PROTECTION_PROPS;
 		public List<END_2_END_METHOD_PROTECTION_PROPS> END_2_END_METHOD_PROTECTION_PROPS

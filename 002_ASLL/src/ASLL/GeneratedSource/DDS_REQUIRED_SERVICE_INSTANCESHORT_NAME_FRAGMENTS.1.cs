@@ -1,3 +1,5 @@
+using xmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1210;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 	/**
 	 * SHORT-NAME-FRAGMENTS.
 	 */
-	public class DDS_REQUIRED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS
+	public partial class DDS_REQUIRED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1212;
 using System.Xml;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -35,7 +36,7 @@ namespace ValreRex.ASLL
 			ToXmlInternal(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLength = 5 + sTag.Length + // <FLAT-MAP
                 5 + (m_S != null ? m_S.Length * 8 : 0) + // xxx="TTTTTTTT"
@@ -81,13 +82,13 @@ namespace ValreRex.ASLL
         public static FLAT_MAP FromXml(string sXml)
         {
             ValreRex.Xml.Helper.SafeStringBuilderRunVulnerabilityCheckForXmlStreamWriter.Perform();
-            using (ValreRex.Xml.Helper.XmlScanContext xmlscancontext_scanner = new ValreRex.Xml.Helper.XmlScanContext(sXml, "FLAT-MAP", false))
+            using (global::Native.XmlStreamScanner xmlscancontext_scanner = new global::Native.XmlStreamScanner(sXml, "FLAT-MAP", false))
             {
                 bool bScanEndTag;
                 return FromXmlInternal(xmlscancontext_scanner, out bScanEndTag);
             }
         }
-        internal static unsafe FLAT_MAP FromXmlInternal(ValreRex.Xml.Helper.XmlScanContext xmlscancontext_scanner, out bool bScanEndTag)
+        internal static unsafe FLAT_MAP FromXmlInternal(global::Native.XmlStreamScanner xmlscancontext_scanner, out bool bScanEndTag)
         {
             FLAT_MAP flat_map_temp = new FLAT_MAP();
             bool _s = false, _T = false, _UUID = false;

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F1213;
 using System;
 using ValreRex.Xml.Helper;
-using XmlInputStream = XmlScanner.XmlInputStream;
+using XmlInputStream = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {
-    public class COUPLING_PORT_SCHEDULER : ARIdentifiable
+    public partial class COUPLING_PORT_SCHEDULER : ARIdentifiable
     {
         private delegate T ChildReader<T>(XmlInputStream s, out bool bScanEndTag);
 
@@ -47,7 +48,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">The output stream buffer object.</param>
         /// <param name="sTag">The open-element tag for the XML text representation.</param>
         /// <param name="sType">The type expressed in the xsi:type attribute of the open-element tag.</param>
-        internal override void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nSize = 5 + sTag.Length
                 + 5 + (m_S != null ? m_S.Length * 8 : 0)

@@ -1,8 +1,10 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1214;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class GLOBAL_TIME_GATEWAY : ARIdentifiable
+    public partial class GLOBAL_TIME_GATEWAY : ARIdentifiable
     {
         protected GLOBAL_TIME_GATEWAYSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -50,7 +52,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLength = 5 + sTag.Length + 5 + (null != m_S ? m_S.Length * 8 : 0) + 5 + (null != m_T ? m_T.Length * 8 : 0) + 8 + (null != m_UUID ? m_UUID.Length * 8 : 0) + 19 + 12;
             sbXml.PreWrite((uint)nLength);

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F1226;
 using System;
 
 namespace ValreRex.ASLL
 {
 	public
-	class
+	partial class
 	HW_TYPEHW_TYPE_REF : 
 		ARRefBase
 	{
@@ -87,7 +88,7 @@ namespace ValreRex.ASLL
 		FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "HW-TYPE-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "HW-TYPE-REF", false))
 			{
 				Boolean bScanEndTag;
 				return hio(s, out bScanEndTag);
@@ -99,7 +100,7 @@ namespace ValreRex.ASLL
 		static
 		unsafe
 		HW_TYPEHW_TYPE_REF
-		hio(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out Boolean bScanEndTag)
+		hio(global::Native.XmlStreamScanner s, out Boolean bScanEndTag)
 		{
 			HW_TYPEHW_TYPE_REF o = new HW_TYPEHW_TYPE_REF();
 			Boolean b_DEST = false;

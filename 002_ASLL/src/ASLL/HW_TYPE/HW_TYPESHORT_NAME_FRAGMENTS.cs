@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F1227;
 using System;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
 	public
-	class
+	partial class
 	HW_TYPESHORT_NAME_FRAGMENTS
 	{
 		//Element:Class(XmlChildOccurrences.UNBOUNDED:null)
@@ -53,7 +54,7 @@ namespace ValreRex.ASLL
 		FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				Boolean bScanEndTag;
 				return hin(s, out bScanEndTag);
@@ -64,7 +65,7 @@ namespace ValreRex.ASLL
 		static
 		unsafe
 		HW_TYPESHORT_NAME_FRAGMENTS
-		hin(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out Boolean bScanEndTag)
+		hin(global::Native.XmlStreamScanner s, out Boolean bScanEndTag)
 		{
 			HW_TYPESHORT_NAME_FRAGMENTS o = new HW_TYPESHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

@@ -1,5 +1,5 @@
 using System.IO;
-using ValreRex.ASLL.Reader;
+using XmlStreamReader = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -31,7 +31,7 @@ namespace ValreRex.ASLL
 
             using (XmlStreamReader aReader = new XmlStreamReader(filePath, "AUTOSAR"))
             {
-                AUTOSAR aRoot = AUTOSAR.Read(aReader, out bool bSchema);
+                AUTOSAR aRoot = AUTOSAR.FromXml(aReader, out bool bSchema);
                 if (bSchema)
                 {
                     aReader.ValidateSchema("AUTOSAR");

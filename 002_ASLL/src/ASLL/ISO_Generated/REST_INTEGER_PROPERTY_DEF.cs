@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1252;
 using System;
 using ValreRex.Xml.Helper; 
 namespace ValreRex.ASLL
 {
 #pragma warning disable
-	public class REST_INTEGER_PROPERTY_DEF : ARIdentifiable
+	public partial class REST_INTEGER_PROPERTY_DEF : ARIdentifiable
 	{
 		protected REST_INTEGER_PROPERTY_DEFSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected LIMIT_VALUE m_LOWER_LIMIT;
@@ -48,7 +50,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5+sTag.Length+5+(m_S == null ? 0 : m_S.Length)*8+5+(m_T == null ? 0 : m_T.Length)*8+8+(m_UUID == null ? 0 : m_UUID.Length)*8+25+12; 
 

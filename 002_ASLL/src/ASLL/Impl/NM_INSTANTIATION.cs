@@ -1,7 +1,9 @@
+using ReadContext = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1258;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-public class NM_INSTANTIATION : ARIdentifiable {
+public partial class NM_INSTANTIATION : ARIdentifiable {
 	protected NM_INSTANTIATIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 	protected NM_INSTANTIATIONNETWORK_HANDLES m_NETWORK_HANDLES;
 	
@@ -14,11 +16,11 @@ public class NM_INSTANTIATION : ARIdentifiable {
 		set { m_NETWORK_HANDLES = value; }
 	}
 	public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
-		ValidateRequiredItems();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		ToXml1(sbXml, sTag, sType);
 		sbXml.Write('\r', '\n');
 	}
-	internal override void ToXml1(XmlStreamWriter sbXml, string sTag, string sType) {
+	internal void ToXml1(XmlStreamWriter sbXml, string sTag, string sType) {
 		int nLen = 5+sTag.Length + (5+(m_S == null ? 0 : (m_S.Length*8))) + (5+(m_T == null ? 0 : (m_T.Length*8))) + (8+(m_UUID == null ? 0 : (m_UUID.Length*8))) + 16+12;
 		sbXml.DummyAdjust((uint)nLen);
 		sbXml.Write('<');
@@ -72,7 +74,7 @@ public class NM_INSTANTIATION : ARIdentifiable {
 		sbXml.EndTag(sTag);
 	}
 	public static NM_INSTANTIATION FromXml(string sXml) {
-		ValidateRequiredItems();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		using (ReadContext read = new ReadContext(sXml,"NM-INSTANTIATION",false)) {
 			bool bScanEndTag;
 			return FromXml_info(read,out bScanEndTag);

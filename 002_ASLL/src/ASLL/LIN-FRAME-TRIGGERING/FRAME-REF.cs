@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F1276;
 namespace ValreRex.ASLL
 {
 /// <summary>  'LIN-FRAME-TRIGGERINGFRAME-REF'
 ///  </summary>
-public class LIN_FRAME_TRIGGERINGFRAME_REF : ARRefBase
+public partial class LIN_FRAME_TRIGGERINGFRAME_REF : ARRefBase
 {
     // Variables from xml DEST=""
     protected FRAME__SUBTYPES_ENUM m_DEST;
@@ -33,7 +34,7 @@ public class LIN_FRAME_TRIGGERINGFRAME_REF : ARRefBase
 
     /// <summary>  Puts xml content into a XmlStreamWriter
     ///  </summary>
-    internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
         int iLength = 5 + sTag.Length + 8 + 27 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 29 + 12;
         sbXml.__n25847212264bcb4a2fbc2383((uint)iLength);
@@ -100,14 +101,14 @@ public class LIN_FRAME_TRIGGERINGFRAME_REF : ARRefBase
     public static LIN_FRAME_TRIGGERINGFRAME_REF FromXml(string sXml)
     {
         d.h.oop.__n27e57941036901c1dd22e0d4();
-        using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff sB = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "FRAME-REF", false))
+        using (global::Native.XmlStreamScanner sB = new global::Native.XmlStreamScanner(sXml, "FRAME-REF", false))
         {
             bool bTemp;
             return icp(sB, out bTemp);
         }
     }
 
-    internal static unsafe LIN_FRAME_TRIGGERINGFRAME_REF icp(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+    internal static unsafe LIN_FRAME_TRIGGERINGFRAME_REF icp(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         LIN_FRAME_TRIGGERINGFRAME_REF result = new LIN_FRAME_TRIGGERINGFRAME_REF();
         bool bDEST = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1277;
 namespace ValreRex.ASLL
 {
 using System.Collections.Generic;
@@ -5,7 +6,7 @@ using ValreRex.Xml.Helper;
 
 /// <summary>  element LIN-FRAME-TRIGGERING.PDU-TRIGGERINGS 
 /// </summary>
-public class LIN_FRAME_TRIGGERINGPDU_TRIGGERINGS
+public partial class LIN_FRAME_TRIGGERINGPDU_TRIGGERINGS
 {
     // Variables from xml 
     protected List<PDU_TRIGGERING_REF_CONDITIONAL> m_PDU_TRIGGERING_REF_CONDITIONAL;
@@ -53,14 +54,14 @@ public class LIN_FRAME_TRIGGERINGPDU_TRIGGERINGS
     public static LIN_FRAME_TRIGGERINGPDU_TRIGGERINGS FromXml(string sXml)
     {
         d.h.oop.__n27e57941036901c1dd22e0d4();
-        using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff sB = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "PDU-TRIGGERINGS", false))
+        using (global::Native.XmlStreamScanner sB = new global::Native.XmlStreamScanner(sXml, "PDU-TRIGGERINGS", false))
         {
             bool bTemp;
             return icr(sB, out bTemp);
         }
     }
 
-    internal static unsafe LIN_FRAME_TRIGGERINGPDU_TRIGGERINGS icr(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+    internal static unsafe LIN_FRAME_TRIGGERINGPDU_TRIGGERINGS icr(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         LIN_FRAME_TRIGGERINGPDU_TRIGGERINGS result = new LIN_FRAME_TRIGGERINGPDU_TRIGGERINGS();
         bScanEndTag = true;

@@ -1,9 +1,11 @@
+using XmlMemoryScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1288;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class DATA_TRANSFORMATION_SETSHORT_NAME_FRAGMENTS
+	public partial class DATA_TRANSFORMATION_SETSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -132,7 +134,7 @@ namespace ValreRex.ASLL
             return Rtn;
         }
     }
-	public class DATA_TRANSFORMATION_SETDATA_TRANSFORMATIONS
+	public partial class DATA_TRANSFORMATION_SETDATA_TRANSFORMATIONS
 	{
 		protected List<DATA_TRANSFORMATION> m_DATA_TRANSFORMATION;
 
@@ -261,7 +263,7 @@ namespace ValreRex.ASLL
             return Rtn;
         }
     }
-	public class DATA_TRANSFORMATION_SETTRANSFORMATION_TECHNOLOGYS
+	public partial class DATA_TRANSFORMATION_SETTRANSFORMATION_TECHNOLOGYS
 	{
 		protected List<TRANSFORMATION_TECHNOLOGY> m_TRANSFORMATION_TECHNOLOGY;
 

@@ -1,10 +1,12 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1289;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class BUILD_ACTION_MANIFESTBUILD_ACTION_ENVIRONMENTS
+	public partial class BUILD_ACTION_MANIFESTBUILD_ACTION_ENVIRONMENTS
 	{
 		protected List<BUILD_ACTION_ENVIRONMENT> m_BUILD_ACTION_ENVIRONMENT;
 

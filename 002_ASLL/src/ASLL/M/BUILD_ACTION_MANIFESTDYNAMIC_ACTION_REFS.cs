@@ -1,10 +1,12 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1290;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class BUILD_ACTION_MANIFESTDYNAMIC_ACTION_REFS
+	public partial class BUILD_ACTION_MANIFESTDYNAMIC_ACTION_REFS
 	{
 		protected List<BUILD_ACTION_MANIFESTDYNAMIC_ACTION_REFSDYNAMIC_ACTION_REF> m_DYNAMIC_ACTION_REF;
 

@@ -1,10 +1,12 @@
+using StringParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1309;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using c = ValreRex.ASLL.Converters;
 
 namespace ValreRex.ASLL
 {
-  public class LABELED_ITEM: ARObjectBase
+  public partial class LABELED_ITEM: ARObjectBase
   {
     #region Schema Attributes
 
@@ -146,7 +148,7 @@ namespace ValreRex.ASLL
         sbXml.Write('\r', '\n');
       }
 
-    internal override void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       int size = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 6 + ((m_SI != null) ? (m_SI.Length * 8) : 0) + 8 + ((m_VIEW != null) ? (m_VIEW.Length * 8) : 0) + 9 + 8 + 22 + 7 + 14 + ((m_HELP_ENTRY != null) ? (m_HELP_ENTRY.Length * 8) : 0) + 12 + 12;
 

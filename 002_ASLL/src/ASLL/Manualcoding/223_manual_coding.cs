@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1321;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
@@ -11,7 +13,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// List of the SHORT-NAME-FRAGMENT elements of a CAN frame.
     /// </summary>
-    public class CAN_FRAMESHORT_NAME_FRAGMENTS
+    public partial class CAN_FRAMESHORT_NAME_FRAGMENTS
     {		
 		#region Class-Members
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;	// L/CAN_FRAMESHORT_NAME_FRAGMENTS
@@ -182,7 +184,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// For Frame containment.  Signals are mapped into Pdus first, then Pdus are mapped to Frames using this type.
     /// </summary>
-    public class CAN_FRAMEPDU_TO_FRAME_MAPPINGS
+    public partial class CAN_FRAMEPDU_TO_FRAME_MAPPINGS
     {		
 		#region Class-Members
 		protected List<PDU_TO_FRAME_MAPPING> m_PDU_TO_FRAME_MAPPING;	// L/CAN_FRAMEPDU_TO_FRAME_MAPPINGS

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1322;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -5,7 +6,7 @@ using XmlParser = ValreRex.Xml.Helper.XmlMemParserW32SSE42;
 
 namespace ValreRex.ASLL
 {
-    public class SECURE_COM_PROPS_SETSECURE_COM_PROPSS
+    public partial class SECURE_COM_PROPS_SETSECURE_COM_PROPSS
     {
         protected List<ARIdentifiable> m_Choice = null;
         public List<ARIdentifiable> Choice
@@ -60,13 +61,13 @@ namespace ValreRex.ASLL
         public static SECURE_COM_PROPS_SETSECURE_COM_PROPSS FromXml(string sXml)
         {
             Protection.Check();
-            using (XmlParser.Scanner s = new XmlParser.Scanner(sXml, "SECURE-COM-PROPSS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SECURE-COM-PROPSS", false))
             {
                 return Scan(s, out _);
             }
         }
 
-        internal unsafe static SECURE_COM_PROPS_SETSECURE_COM_PROPSS Scan(XmlParser.Scanner s, out bool bScanEndTag)
+        internal unsafe static SECURE_COM_PROPS_SETSECURE_COM_PROPSS Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SECURE_COM_PROPS_SETSECURE_COM_PROPSS o = new SECURE_COM_PROPS_SETSECURE_COM_PROPSS
             {
@@ -201,7 +202,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class SECURE_COM_PROPS_SETSHORT_NAME_FRAGMENTS
+    public partial class SECURE_COM_PROPS_SETSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -245,13 +246,13 @@ namespace ValreRex.ASLL
         public static SECURE_COM_PROPS_SETSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             Protection.Check();
-            using (XmlParser.Scanner s = new XmlParser.Scanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 return Scan(s, out _);
             }
         }
 
-        internal unsafe static SECURE_COM_PROPS_SETSHORT_NAME_FRAGMENTS Scan(XmlParser.Scanner s, out bool bScanEndTag)
+        internal unsafe static SECURE_COM_PROPS_SETSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SECURE_COM_PROPS_SETSHORT_NAME_FRAGMENTS o = new SECURE_COM_PROPS_SETSHORT_NAME_FRAGMENTS
             {

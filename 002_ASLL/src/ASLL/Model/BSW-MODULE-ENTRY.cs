@@ -1,3 +1,5 @@
+using XmlScanTree = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1328;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
     // 
     // <SHORT-NAME-FRAGMENTS>
     // 
-    public class BSW_MODULE_ENTRYSHORT_NAME_FRAGMENTS
+    public partial class BSW_MODULE_ENTRYSHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -166,7 +168,7 @@ namespace ValreRex.ASLL
     // 
     // <BLUEPRINT-POLICYS>
     // 
-    public class BSW_MODULE_ENTRYBLUEPRINT_POLICYS
+    public partial class BSW_MODULE_ENTRYBLUEPRINT_POLICYS
     {
         protected System.Collections.Generic.List<ARObjectBase> m_Choice;
         public System.Collections.Generic.List<ARObjectBase> Choice

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1334;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -79,7 +81,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteElement(XmlStreamWriter sbXml, String sTag, String sType)
+		internal void WriteElement(XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			int iLength = 5 + sTag.Length
 						+ 5 + (m_S != null ? m_S.Length * 8 : 0)

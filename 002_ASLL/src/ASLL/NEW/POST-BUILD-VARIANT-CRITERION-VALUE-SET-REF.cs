@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1335;
 namespace ValreRex.ASLL
 {
     using System.Runtime.CompilerServices;
@@ -13,7 +14,7 @@ namespace ValreRex.ASLL
     /// Constraints:
     /// [upb_0015] List of value sets shall contain distinct elements
     /// </remarks>
-    public class PREDEFINED_VARIANTPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REFSPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REF : ARRefBase
+    public partial class PREDEFINED_VARIANTPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REFSPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REF : ARRefBase
     {
         protected POST_BUILD_VARIANT_CRITERION_VALUE_SET__SUBTYPES_ENUM m_DEST;
 
@@ -68,7 +69,7 @@ namespace ValreRex.ASLL
         /// <exception cref="System.Runtime.Serialization.SerializationException">
         /// Thrown if this instance contains invalid values.
         /// </exception>
-        internal override void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iAllocated = 5 //'<' + "</" + '>' + VLF
                                + sTag.Length
@@ -182,7 +183,7 @@ namespace ValreRex.ASLL
         /// scanner will need to verify that he matching end tag is present</param>
         /// <returns>This method will always return a 'valid' POST_BUILD_VARIANT_CRITERION_VALUE_SET_REF instance (No null). IF the function fails an XmlScanException
         /// will be thrown.</returns>
-        internal static PREDEFINED_VARIANTPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REFSPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REF FromXml(ValreRex.Xml.Helper.ScanXML s, out bool bScanEndTag)
+        internal static PREDEFINED_VARIANTPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REFSPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             PREDEFINED_VARIANTPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REFSPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REF pi = new PREDEFINED_VARIANTPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REFSPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REF();
             bool bhsDEST = false;

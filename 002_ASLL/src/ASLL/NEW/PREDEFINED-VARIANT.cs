@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1336;
 namespace ValreRex.ASLL
 {
     using System.Runtime.CompilerServices;
@@ -6,7 +7,7 @@ namespace ValreRex.ASLL
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;
 
-    public class PREDEFINED_VARIANTINCLUDED_VARIANT_REFS
+    public partial class PREDEFINED_VARIANTINCLUDED_VARIANT_REFS
     {
         protected List<PREDEFINED_VARIANTINCLUDED_VARIANT_REFSINCLUDED_VARIANT_REF> m_INCLUDED_VARIANT_REF;
 
@@ -95,7 +96,7 @@ namespace ValreRex.ASLL
         /// scanner will need to verify that he matching end tag is present</param>
         /// <returns>This method will always return a 'valid' PREDEFINED_VARIANTINCLUDED_VARIANT_REFS instance (No null). IF the function fails an XmlScanException
         /// will be thrown.</returns>
-        internal static PREDEFINED_VARIANTINCLUDED_VARIANT_REFS FromXml(ValreRex.Xml.Helper.ScanXML s, out bool bScanEndTag)
+        internal static PREDEFINED_VARIANTINCLUDED_VARIANT_REFS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             PREDEFINED_VARIANTINCLUDED_VARIANT_REFS sl = new PREDEFINED_VARIANTINCLUDED_VARIANT_REFS();
             bScanEndTag = true;

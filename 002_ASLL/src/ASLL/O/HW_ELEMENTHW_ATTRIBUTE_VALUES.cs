@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1345;
 namespace ValreRex.ASLL
 {
     using System;
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
     using ValreRex.ASLL;
     using ValreRex.Xml.Helper;
 
-    public class HW_ELEMENTHW_ATTRIBUTE_VALUES
+    public partial class HW_ELEMENTHW_ATTRIBUTE_VALUES
     {
         protected List<HW_ATTRIBUTE_VALUE> m_HW_ATTRIBUTE_VALUE;
         #region Methods

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1346;
 namespace ValreRex.ASLL
 {
     using System;
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
     using ValreRex.ASLL;
     using ValreRex.Xml.Helper;
 
-    public class HW_ELEMENTHW_CATEGORY_REFS
+    public partial class HW_ELEMENTHW_CATEGORY_REFS
     {
         protected List<HW_ELEMENTHW_CATEGORY_REFSHW_CATEGORY_REF> m_HW_CATEGORY_REF;
         #region Methods

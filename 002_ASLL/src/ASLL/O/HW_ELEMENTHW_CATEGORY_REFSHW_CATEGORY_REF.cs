@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1347;
 namespace ValreRex.ASLL
 {
     using System;
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
 
             sbXml.Add('\r', '\n');
         }
-        internal override void m_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void m_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             Int32 iXmlLength = //sTag'Length
                     5 + sTag.Length +

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1361;
 using System;
 
 using ValreRex.Xml;
@@ -37,7 +39,7 @@ namespace ValreRex.ASLL
             sbXml.WriteText("\r\n");
         }
 
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen;
           

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1362;
 using System;
 
 using ValreRex.Xml;
@@ -6,7 +8,7 @@ using ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL
 {
-    public class IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFCONTEXT_SWC_PROTOTYPE_REFSCONTEXT_SWC_PROTOTYPE_REF : ARRefBase
+    public partial class IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFCONTEXT_SWC_PROTOTYPE_REFSCONTEXT_SWC_PROTOTYPE_REF : ARRefBase
     {
 
         protected SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
@@ -37,7 +39,7 @@ namespace ValreRex.ASLL
             sbXml.WriteText("\r\n");
         }
 
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen;
           

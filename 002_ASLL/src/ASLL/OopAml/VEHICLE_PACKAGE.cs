@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1366;
 using System.Xml;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -176,7 +178,7 @@ namespace ValreRex.ASLL
       sbXml.Append("\r\n");
     }
 
-    internal override void ToXmlImplicitTypeOop(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlImplicitTypeOop(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iSize = (5+sTag.Length)+(5+(null != m_S ? m_S.Length*8 : 0))+(5+(null != m_T ? m_T.Length*8 : 0))+(8+(null != m_UUID ? m_UUID.Length*8 : 0))+(15
         +12);

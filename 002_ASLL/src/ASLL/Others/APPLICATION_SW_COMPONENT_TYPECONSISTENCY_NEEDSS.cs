@@ -1,11 +1,13 @@
+using XmlScannerManaged = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1373;
 using System.Collections.Generic;
 using System;
 using ValreRex.Xml.Helper;
-using __Xml__Own__;
+
 
 namespace ValreRex.ASLL
 {
-    public class APPLICATION_SW_COMPONENT_TYPECONSISTENCY_NEEDSS
+    public partial class APPLICATION_SW_COMPONENT_TYPECONSISTENCY_NEEDSS
     {
         protected List<CONSISTENCY_NEEDS> m_CONSISTENCY_NEEDS;
         public List<CONSISTENCY_NEEDS> CONSISTENCY_NEEDS

@@ -1,11 +1,13 @@
+using XmlScannerManaged = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1374;
 using System.Collections.Generic;
 using System;
 using ValreRex.Xml.Helper;
-using __Xml__Own__;
+
 
 namespace ValreRex.ASLL
 {
-    public class APPLICATION_SW_COMPONENT_TYPEPORTS
+    public partial class APPLICATION_SW_COMPONENT_TYPEPORTS
     {
         protected List<ARIdentifiable> m_Choice;
         public List<ARIdentifiable> Choice

@@ -1,11 +1,13 @@
+using XmlScannerManaged = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1375;
 using System.Collections.Generic;
 using System;
 using ValreRex.Xml.Helper;
-using __Xml__Own__;
+
 
 namespace ValreRex.ASLL
 {
-    public class APPLICATION_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS
+    public partial class APPLICATION_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS
     {
         protected List<SW_COMPONENT_DOCUMENTATION> m_SW_COMPONENT_DOCUMENTATION;
         public List<SW_COMPONENT_DOCUMENTATION> SW_COMPONENT_DOCUMENTATION

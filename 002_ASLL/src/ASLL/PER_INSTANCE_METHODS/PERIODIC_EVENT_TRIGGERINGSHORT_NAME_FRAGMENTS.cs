@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1390;
 namespace ValreRex.ASLL
 {
     public class PERIODIC_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS
@@ -65,7 +66,7 @@ namespace ValreRex.ASLL
         {
             Runtime.Guard.Instance.Check();
             
-            using (var xss = new XmlScanner.XmlScanStream(
+            using (var xss = new global::Native.XmlStreamScanner(
                 sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 return FromXml(
@@ -74,7 +75,7 @@ namespace ValreRex.ASLL
                 }
             
         internal static unsafe PERIODIC_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS FromXml(
-            XmlScanner.XmlScanStream s,
+            global::Native.XmlStreamScanner s,
             out bool bScanEndTag)
         {
             var v = new PERIODIC_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS();

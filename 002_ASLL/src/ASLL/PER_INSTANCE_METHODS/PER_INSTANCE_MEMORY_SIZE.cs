@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1391;
 namespace ValreRex.ASLL
 {
     public class PER_INSTANCE_MEMORY_SIZE : ARObjectBase
@@ -76,7 +77,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXmlInternal(
+        internal void ToXmlInternal(
                     ValreRex.Xml.Helper.XmlStreamWriter sbXml,
                     string sTag,
                     string sType)
@@ -146,7 +147,7 @@ namespace ValreRex.ASLL
         {
             Runtime.Guard.Instance.Check();
             
-            using (var xss = new XmlScanner.XmlScanStream(
+            using (var xss = new global::Native.XmlStreamScanner(
                 sXml, "PER-INSTANCE-MEMORY-SIZE", false))
             {
                 return FromXml(
@@ -155,7 +156,7 @@ namespace ValreRex.ASLL
                 }
             
         internal static unsafe PER_INSTANCE_MEMORY_SIZE FromXml(
-            XmlScanner.XmlScanStream s,
+            global::Native.XmlStreamScanner s,
             out bool bScanEndTag)
         {
             var v = new PER_INSTANCE_MEMORY_SIZE();

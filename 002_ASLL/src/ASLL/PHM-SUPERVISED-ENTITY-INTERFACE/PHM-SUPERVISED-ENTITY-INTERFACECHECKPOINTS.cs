@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1393;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL
 {
-    public class PHM_SUPERVISED_ENTITY_INTERFACECHECKPOINTS
+    public partial class PHM_SUPERVISED_ENTITY_INTERFACECHECKPOINTS
     {
 
         #region Constructors and Factory Methods

@@ -1,3 +1,5 @@
+using XmlScanReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1398;
 using c = ValreRex.Xml.Helper;
 using d = ValreRex.ASTB.DevTools;using XmlScanReader = ValreRex.ASTB.DevTools.XmlScanReader;
 namespace ValreRex.ASLL
@@ -36,7 +38,7 @@ namespace ValreRex.ASLL
 			ToXmlStatic(sbXml, sTag, sType);
 			sbXml.WriteRaw('\r', '\n');
 		}
-		internal override void ToXmlStatic(c::XmlStreamWriter sbXml , string sTag, string sType)
+		internal void ToXmlStatic(c::XmlStreamWriter sbXml , string sTag, string sType)
 		{
 			int _iNewCapacity = 5 + sTag.Length + 8 + 29 + 5 + 8 * (m_S != null ? m_S.Length : 0) + 5 + 8 * (m_T != null ? m_T.Length : 0) + 8 + 8 * (m_BASE != null ? m_BASE.Length : 0) + 19 + 8 * (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length : 0) + 9 + 8 * (m_INDEX != null ? m_INDEX.Length : 0) + 52 + 12;
 			sbXml.Ensure((uint) _iNewCapacity);
@@ -178,7 +180,7 @@ PHYSICAL_CHANNEL__SUBTYPES_ENUM_ENCODINGS.m_aTexts[(int) (m_DEST)]);
 		#endregion
 	}
 
-	public class PHYSICAL_CHANNEL_REF_CONDITIONAL : ARObjectBase
+	public partial class PHYSICAL_CHANNEL_REF_CONDITIONAL : ARObjectBase
 	{
 		
 
@@ -211,7 +213,7 @@ PHYSICAL_CHANNEL__SUBTYPES_ENUM_ENCODINGS.m_aTexts[(int) (m_DEST)]);
 			ToXmlStatic(sbXml, sTag, sType);
 			sbXml.WriteRaw('\r', '\n');
 		}
-		internal override void ToXmlStatic(c::XmlStreamWriter sbXml , string sTag, string sType)
+		internal void ToXmlStatic(c::XmlStreamWriter sbXml , string sTag, string sType)
 		{
 			int _iNewCapacity = 5 + sTag.Length + 5 + 8 * (m_S != null ? m_S.Length : 0) + 5 + 8 * (m_T != null ? m_T.Length : 0) + 32 + 12;
 			sbXml.Ensure((uint) _iNewCapacity);

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1430;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanning;
+
 
 namespace ValreRex.ASLL
 {
-	public class NONQUEUED_RECEIVER_COM_SPECTIMEOUT_SUBSTITUTION_VALUE
+	public partial class NONQUEUED_RECEIVER_COM_SPECTIMEOUT_SUBSTITUTION_VALUE
 	{
 		/// <summary>
 		/// Reads one choice alternative from the scanner.

@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1487;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL
 {
-	public class SDG_FOREIGN_REFERENCE_WITH_VARIATION : ARIdentifiable
+	public partial class SDG_FOREIGN_REFERENCE_WITH_VARIATION : ARIdentifiable
 	{
 		protected SDG_FOREIGN_REFERENCE_WITH_VARIATIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected POSITIVE_INTEGER m_LOWER_MULTIPLICITY;
@@ -60,7 +62,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r');
 			sbXml.Append('\n');
 		}
-		internal override void ToXmlNI(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlNI(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iCap = 5 + sTag.Length + 5                     // Length of '<', '>', '</', sTag and '>'
 				+ 5 + (null != m_S ? m_S.Length * 8 : 0)

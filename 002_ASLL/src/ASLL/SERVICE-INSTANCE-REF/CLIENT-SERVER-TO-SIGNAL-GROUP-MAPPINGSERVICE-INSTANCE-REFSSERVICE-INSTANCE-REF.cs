@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1520;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -31,7 +33,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXmlCore(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void ToXmlCore(XmlStreamWriter sbXml, String sTag, String sType)
         {
             int nLength = 5 + sTag.Length + 8 + 25 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 78 + 12;
             sbXml.Length((uint)nLength);

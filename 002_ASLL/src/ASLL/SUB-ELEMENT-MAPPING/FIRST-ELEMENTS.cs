@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1567;
 using System.Collections.Generic;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SUB_ELEMENT_MAPPINGFIRST_ELEMENTS
+	public partial class SUB_ELEMENT_MAPPINGFIRST_ELEMENTS
 	{
 		#region Members
 

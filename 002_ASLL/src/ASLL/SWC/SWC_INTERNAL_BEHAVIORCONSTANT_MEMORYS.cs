@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1574;
 using System.Linq;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper ;
 
 namespace ValreRex.ASLL
 {
-	public class SWC_INTERNAL_BEHAVIORCONSTANT_MEMORYS
+	public partial class SWC_INTERNAL_BEHAVIORCONSTANT_MEMORYS
 	{
 		protected List<PARAMETER_DATA_PROTOTYPE> m_PARAMETER_DATA_PROTOTYPE ;
 

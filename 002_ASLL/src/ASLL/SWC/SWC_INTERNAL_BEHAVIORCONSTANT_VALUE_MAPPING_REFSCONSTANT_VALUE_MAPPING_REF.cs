@@ -1,10 +1,12 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1575;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper ;
 
 namespace ValreRex.ASLL
 {
-	public class SWC_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF : ARRefBase
+	public partial class SWC_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF : ARRefBase
 	{
 		protected CONSTANT_SPECIFICATION_MAPPING_SET__SUBTYPES_ENUM m_DEST ;
 		protected string m_Value ;
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n') ;		
 		}
 
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			// Calculate max xml unit count for this object
 

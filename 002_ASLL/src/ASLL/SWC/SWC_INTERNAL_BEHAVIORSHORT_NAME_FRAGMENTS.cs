@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1576;
 using System.Linq;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper ;
 
 namespace ValreRex.ASLL
 {
-	public class SWC_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS
+	public partial class SWC_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT ;
 

@@ -1,6 +1,8 @@
+using ExSsReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1619;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.DevTools;
+
 
 namespace ValreRex.ASLL
 {
@@ -143,7 +145,7 @@ namespace ValreRex.ASLL
 		#endregion
 	}
 
-	public class FILE_INFO_COMMENT : ARObjectBase
+	public partial class FILE_INFO_COMMENT : ARObjectBase
 	{
 		#region Properties
 
@@ -174,7 +176,7 @@ namespace ValreRex.ASLL
 			__ToXml(sbXml, sTag, sType);
 			sbXml.AppendNewLine();
 		}
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iCap;
 

@@ -1,10 +1,12 @@
+using ExSsReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1620;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.DevTools;
+
 
 namespace ValreRex.ASLL
 {
-	public class FIRE_AND_FORGET_MAPPINGSHORT_NAME_FRAGMENTS
+	public partial class FIRE_AND_FORGET_MAPPINGSHORT_NAME_FRAGMENTS
 	{
 		#region Properties
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1632;
 using System;
 
 namespace ValreRex.ASLL
@@ -118,7 +119,7 @@ namespace ValreRex.ASLL
             this.XmlWrite(sbXml, sTag, sType);
             sbXml.CR();
         }
-        internal override void XmlWrite(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void XmlWrite(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLength = 1 + 2 + sTag.Length + 1 + (m_S != null ? this.m_S.Length    * 8 : 0) + 1 + (m_T != null ? this.m_T.Length    * 8 : 0) + 3 + 4;
             sbXml.Add((uint)nLength);
@@ -189,13 +190,13 @@ namespace ValreRex.ASLL
         public static SOCKET_CONNECTION_BUNDLE FromXml(string sXml)
         {
             System.Diagnostics.Debug.Assert("49.0.0".Equals(System.Diagnostics.FileVersionInfo.GetVersionInfo(System.Reflection.Assembly.GetExecutingAssembly().Location).FileVersion));
-            using (ValreRex.ASLL.__SOCKET_CONNECTION_BUNDLEScanner Scanner = new ValreRex.ASLL.__SOCKET_CONNECTION_BUNDLEScanner(sXml, "SOCKET-CONNECTION-BUNDLE", false))
+            using (global::Native.XmlStreamScanner Scanner = new global::Native.XmlStreamScanner(sXml, "SOCKET-CONNECTION-BUNDLE", false))
             {
                 bool bScanEndTag;
                 return FromXml(Scanner, out bScanEndTag);
             }
         }
-        unsafe internal static SOCKET_CONNECTION_BUNDLE FromXml(ValreRex.ASLL.__SOCKET_CONNECTION_BUNDLEScanner s, out bool bScanEndTag)
+        unsafe internal static SOCKET_CONNECTION_BUNDLE FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SOCKET_CONNECTION_BUNDLE oR = new SOCKET_CONNECTION_BUNDLE();
             bool bSHORTNAMEIgnore = false;

@@ -1,3 +1,5 @@
+using XmlTextScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1636;
 using System;
 using System.Xml.Serialization;
 using ValreRex.Xml;
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public	class	TLS_IAM_REMOTE_SUBJECTACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REFSACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REF : ARRefBase
+	public	partial class	TLS_IAM_REMOTE_SUBJECTACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REFSACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REF : ARRefBase
 	{
 		protected	TLS_CRYPTO_CIPHER_SUITE__SUBTYPES_ENUM	m_DEST;
 		protected	string	m_Value;
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
 		}
 
 #pragma warning disable CS0219 // Variable ist zugewiesen, der Wert wird jedoch niemals verwendet.
-		internal override void	sbXml_TLS_IAM_REMOTE_SUBJECTACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REFSACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REFToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void	sbXml_TLS_IAM_REMOTE_SUBJECTACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REFSACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REFToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
 			int	_iLength = 5 + sTag.Length + 8 + 23 + 5 + (m_S != null ? m_S.Length*8 : 0) + 5 + (m_T != null ? m_T.Length*8 : 0) + 8 + (m_BASE != null ? m_BASE.Length*8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length*8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length*8 : 0) + 105 + 12;
 			sbXml.EnsureCapacity((uint)_iLength);

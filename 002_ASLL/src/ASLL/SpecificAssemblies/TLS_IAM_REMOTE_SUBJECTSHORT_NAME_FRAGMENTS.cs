@@ -1,3 +1,5 @@
+using XmlTextScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1637;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml;
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public	class	TLS_IAM_REMOTE_SUBJECTSHORT_NAME_FRAGMENTS
+	public	partial class	TLS_IAM_REMOTE_SUBJECTSHORT_NAME_FRAGMENTS
 	{
 		protected	List<SHORT_NAME_FRAGMENT>	m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1638;
 using System;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL {
 /// Complex Type SHORT-NAME-FRAGMENTS (91,4) has 1 xml 'property' tags.
 ///  SHORT-NAME-FRAGMENT Type: SHORT-NAME-FRAGMENT [0..*]
 ///</remarks>
-public class SPECIFICATION_DOCUMENT_SCOPESHORT_NAME_FRAGMENTS {
+public partial class SPECIFICATION_DOCUMENT_SCOPESHORT_NAME_FRAGMENTS {
 	#region Properties
 	///<summary> (0,0) SHORT-NAME-FRAGMENT  [0..*]
 	/// Complex Type SHORT-NAME-FRAGMENT (91,2) has 2 xml 'property' tags. [SCOPING]

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1639;
 using System;
 using System.Runtime.CompilerServices;
 using System.Diagnostics;
@@ -17,7 +19,7 @@ namespace ValreRex.ASLL {
 ///	 @2:P _innerText(Value)
 ///	 *n:A Availability Excluded
 ///</remarks>
-public class SPECIFICATION_DOCUMENT_SCOPECUSTOM_DOCUMENTATION_REF : ValreRex.ASLL.ARRefBase {
+public partial class SPECIFICATION_DOCUMENT_SCOPECUSTOM_DOCUMENTATION_REF : ValreRex.ASLL.ARRefBase {
 	#region Properties
 	///<summary> @1: (0,0) ATTRIBUTE
 	///<DEST (DOCUMENTATION__SUBTYPES_ENUM)> is a mandatory property.
@@ -41,7 +43,7 @@ public class SPECIFICATION_DOCUMENT_SCOPECUSTOM_DOCUMENTATION_REF : ValreRex.ASL
 	[DebuggerHidden()]
 	///<summary>Internal Serialize this SPECIFICATION_DOCUMENT_SCOPECUSTOM_DOCUMENTATION_REF packet to XML.</summary>
 	///<remarks>For use only by <see cref="ToXml"/> and other code within our assembly.</remarks>
-	internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType) {
+	internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType) {
 		int lBuffReq=(int)0x05;
 		lBuffReq+=sTag.Length;
 		lBuffReq+=8; //' DEST=""'

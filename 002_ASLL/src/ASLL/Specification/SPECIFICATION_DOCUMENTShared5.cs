@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1640;
 using System;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL {
 /// Complex Type DOCUMENT-ELEMENT-SCOPES (92,6) has 1 xml 'property' tags.
 ///  DOCUMENT-ELEMENT-SCOPE Type: DOCUMENT-ELEMENT-SCOPE [0..*]
 ///</remarks>
-public class SPECIFICATION_DOCUMENT_SCOPEDOCUMENT_ELEMENT_SCOPES {
+public partial class SPECIFICATION_DOCUMENT_SCOPEDOCUMENT_ELEMENT_SCOPES {
 	#region Properties
 	///<summary> (0,0) DOCUMENT-ELEMENT-SCOPE  [0..*]
 	/// Complex Type DOCUMENT-ELEMENT-SCOPE (92,2) has 1 xml 'property' tags. [SCOPING]

@@ -1,11 +1,12 @@
+using ValreRex.Xml.Dialects.F1641;
 using System.Text.RegularExpressions;
 using htm = ValreRex.Xml.Helper;
-using tag = ValreRex.ASLL.XmlScanning.XmlScanner_;
+using tag = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {
 	#region public class COMPU_GENERIC_MATH : ARObjectBase
-	public class COMPU_GENERIC_MATH : ARObjectBase
+	public partial class COMPU_GENERIC_MATH : ARObjectBase
 	{
 		#region Properties
 
@@ -58,7 +59,7 @@ namespace ValreRex.ASLL
 			string sTag,
 			string sType)
 		{
-		    htm::Util.TestCallingAssembly();
+		    global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXml_(sbXml, sTag, sType);
 			sbXml.WriteByte__('\r', '\n');
 		}
@@ -67,7 +68,7 @@ namespace ValreRex.ASLL
 
 		#region internal override void ToXml_(...)
 
-		internal override void ToXml_(
+		internal void ToXml_(
 			htm.XmlStreamWriter sbXml,
 			string sTag,
 			string sType)
@@ -114,7 +115,7 @@ namespace ValreRex.ASLL
 
 		public static COMPU_GENERIC_MATH FromXml(string sXml)
 		{
-		    htm::Util.TestCallingAssembly();
+		    global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(tag s = new tag(sXml,"COMPU-GENERIC-MATH",false))
 				return FromXml_(s, out bool bScanEndTag);
 		}

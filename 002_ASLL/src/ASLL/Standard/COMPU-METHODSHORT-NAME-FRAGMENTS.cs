@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F1642;
 using System.Collections.Generic;
 using htm = ValreRex.Xml.Helper;
-using tag = ValreRex.ASLL.XmlScanning.XmlScanner_;
+using tag = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {
@@ -27,7 +28,7 @@ namespace ValreRex.ASLL
 			htm.XmlStreamWriter sbXml,
 			string sTag)
 		{
-		    htm::Util.TestCallingAssembly();
+		    global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXml_(sbXml, sTag);
 			sbXml.WriteByte__('\r', '\n');
 		}
@@ -59,7 +60,7 @@ namespace ValreRex.ASLL
 
 		public static COMPU_METHODSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-		    htm::Util.TestCallingAssembly();
+		    global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(tag s = new tag(sXml,"SHORT-NAME-FRAGMENTS",false))
 				return FromXml_(s, out bool bScanEndTag);
 		}

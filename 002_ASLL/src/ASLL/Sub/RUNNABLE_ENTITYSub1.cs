@@ -1,7 +1,9 @@
+using Tokenizer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1645;
 using System.Collections.Generic;
 using System.Xml;
-using ValreRex.Common.Native;
-using ValreRex.Checked;
+
+
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// ARXML data type class for 'RUNNABLE-ENTITY-DATA-RECEIVE-POINT-BY-VALUE'
     /// </summary>
-    public class RUNNABLE_ENTITYDATA_RECEIVE_POINT_BY_VALUES {
+    public partial class RUNNABLE_ENTITYDATA_RECEIVE_POINT_BY_VALUES {
         /// <summary>
         /// Property ('list' type tag element) 'VARIABLE-ACCESS'
         /// </summary>
@@ -88,7 +90,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// ARXML data type class for 'RUNNABLE-ENTITYDATA-SEND-POINTS'
     /// </summary>
-    public class RUNNABLE_ENTITYDATA_SEND_POINTS {
+    public partial class RUNNABLE_ENTITYDATA_SEND_POINTS {
         /// <summary>
         /// Property ('list' type tag element) 'VARIABLE-ACCESS'
         /// </summary>
@@ -166,7 +168,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// ARXML data type class for 'RUNNABLE-ENTITYDATA-WRITE-ACCESSS'
     /// </summary>
-    public class RUNNABLE_ENTITYDATA_WRITE_ACCESSS {
+    public partial class RUNNABLE_ENTITYDATA_WRITE_ACCESSS {
         /// <summary>
         /// Property ('list' type tag element) 'VARIABLE-ACCESS'
         /// </summary>
@@ -244,7 +246,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// ARXML data type class for 'RUNNABLE-ENTITYEXTERNAL-TRIGGERING-POINTS'
     /// </summary>
-    public class RUNNABLE_ENTITYEXTERNAL_TRIGGERING_POINTS {
+    public partial class RUNNABLE_ENTITYEXTERNAL_TRIGGERING_POINTS {
         /// <summary>
         /// Property ('list' type tag element) 'EXTERNAL-TRIGGERING-POINT'
         /// </summary>

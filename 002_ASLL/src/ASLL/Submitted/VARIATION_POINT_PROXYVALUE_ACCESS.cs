@@ -1,12 +1,14 @@
+using XmlFragment = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1646;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using XmlScanning;
+
 using RuntimeSupport;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class VARIATION_POINT_PROXYVALUE_ACCESS
+	public partial class VARIATION_POINT_PROXYVALUE_ACCESS
 	{
 		protected ARObjectBase m_Choice;
 		public ARObjectBase Choice

@@ -1,10 +1,12 @@
+using XmlScanHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1688;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using ValreRex.Xml.Helper;
-using Galmeno;
+
 namespace ValreRex.ASLL
 {
-  public class FLEXRAY_TP_PDU_POOLN_PDU_REFS
+  public partial class FLEXRAY_TP_PDU_POOLN_PDU_REFS
   {
      protected System.Collections.Generic.List<FLEXRAY_TP_PDU_POOLN_PDU_REFSN_PDU_REF> m_N_PDU_REF;
      public System.Collections.Generic.List<FLEXRAY_TP_PDU_POOLN_PDU_REFSN_PDU_REF> N_PDU_REF

@@ -1,6 +1,8 @@
+using XmlScanHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1689;
 using System.ComponentModel.DataAnnotations;
 using ValreRex.Xml.Helper;
-using Galmeno;
+
 namespace ValreRex.ASLL
 {
     public class FLEXRAY_TP_PDU_POOLN_PDU_REFSN_PDU_REF : ARRefBase
@@ -20,7 +22,7 @@ namespace ValreRex.ASLL
             ToXmlInternal(sbXml, sTag, sType);
             sbXml.WriteString("\r\n");
         }
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int estlen = 5+ sTag.Length+8+5+5+(m_S != null ? m_S.Length * 8 : 0)+5+ (m_T != null ? m_T.Length * 8 : 0)+8+ (m_BASE != null ? m_BASE.Length * 8 : 0)+19+ (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0)+9+ (m_INDEX != null ? m_INDEX.Length * 8 : 0)+38+12;
                 sbXml.estlen((uint)estlen);

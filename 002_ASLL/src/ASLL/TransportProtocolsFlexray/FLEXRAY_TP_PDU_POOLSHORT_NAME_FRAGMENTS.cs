@@ -1,10 +1,12 @@
+using XmlScanHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1690;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using ValreRex.Xml.Helper;
-using Galmeno;
+
 namespace ValreRex.ASLL
 {
-  public class FLEXRAY_TP_PDU_POOLSHORT_NAME_FRAGMENTS
+  public partial class FLEXRAY_TP_PDU_POOLSHORT_NAME_FRAGMENTS
   {
      protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
      public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1691;
 using ValreRex.Xml.Helper;
 using System.Diagnostics.CodeAnalysis;
 using System.Diagnostics.Contracts;
-using ASLL.Types;
+
 using static ASLL.Types.Enums;
 
 namespace ValreRex.ASLL
@@ -36,7 +38,7 @@ namespace ValreRex.ASLL
 
 		// include suppress string concatenation warning for strings as localized compile time consts by design.
 		[SuppressMessage("Microsoft.Performance", "CA1809", Justification = "StringBuilder performance not an issue.")]
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iSum;
 			iSum = 5 + sTag.Length + 8 + 13 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 46 + 12;
@@ -225,7 +227,7 @@ namespace ValreRex.ASLL
 		#region private methods
 		#endregion private methods
 	} // class
-	public class COUPLING_PORT_REF_CONDITIONAL : ARObjectBase
+	public partial class COUPLING_PORT_REF_CONDITIONAL : ARObjectBase
 	{
 		#region members
 		protected COUPLING_PORT_REF_CONDITIONALCOUPLING_PORT_REF m_COUPLING_PORT_REF;
@@ -255,7 +257,7 @@ namespace ValreRex.ASLL
 
 		// include suppress string concatenation warning for strings as localized compile time consts by design.
 		[SuppressMessage("Microsoft.Performance", "CA1809", Justification = "StringBuilder performance not an issue.")]
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iSum;
 			iSum = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 29 + 12;

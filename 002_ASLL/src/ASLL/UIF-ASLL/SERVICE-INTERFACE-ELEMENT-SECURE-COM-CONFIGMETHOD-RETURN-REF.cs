@@ -1,10 +1,12 @@
+using ARScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1695;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
     // Klasse fuer Referenzen des Typs: SERVICE-INTERFACE-ELEMENT-SECURE-COM-CONFIGMETHOD-RETURN-REF
-    public class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGMETHOD_RETURN_REF : ARRefBase 
+    public partial class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGMETHOD_RETURN_REF : ARRefBase 
     {
         protected SERVICE_METHOD_DEPLOYMENT__SUBTYPES_ENUM m_DEST;
                      
@@ -24,12 +26,12 @@ namespace ValreRex.ASLL
 #region XMLSerialisierung
 public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 {
-    ASLLScanner.Initialize();
+    global::ValreRex.ASLL.VToolbox.INSTANCE.require();
     __xmlCreateUnsafe(sbXml, sTag, sType);
     sbXml.Add('\r', '\n');
 }
 
-internal override unsafe void __xmlCreateUnsafe(XmlStreamWriter sbXml, string sTag, string sType)
+internal unsafe void __xmlCreateUnsafe(XmlStreamWriter sbXml, string sTag, string sType)
 {
     int size = 5 + sTag.Length + 8 + 30
                       + 5 + (m_S != null ? m_S.Length * 8 : 0)
@@ -101,7 +103,7 @@ internal override unsafe void __xmlCreateUnsafe(XmlStreamWriter sbXml, string sT
 /// <returns>Gefuelltes Objekt mit den Daten aus sXml.</returns>
 public static SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGMETHOD_RETURN_REF FromXml(string sXml)
 {
-    ASLLScanner.Initialize();
+    global::ValreRex.ASLL.VToolbox.INSTANCE.require();
     using (ARScanner scanner = new ARScanner(sXml, "METHOD-RETURN-REF", false))
     {
         bool bDummy;

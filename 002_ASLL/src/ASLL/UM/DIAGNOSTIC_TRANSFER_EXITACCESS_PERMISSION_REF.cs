@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1696;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_TRANSFER_EXITACCESS_PERMISSION_REF : ARRefBase
+	public partial class DIAGNOSTIC_TRANSFER_EXITACCESS_PERMISSION_REF : ARRefBase
 	{
 		#region instance variables
 
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
 			sbXml.Write ('\r','\n');
 		}
 
-		internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLength = 5 + sTag.Length + 8 + 28
 				+ 5 + (m_S != null ? m_S.Length * 8 : 0)

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1697;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_TRANSFER_EXITSHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_TRANSFER_EXITSHORT_NAME_FRAGMENTS
 	{
 		#region instance variables
 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1700;
 using System;
 
 using ValreRex.Xml.Helper;
@@ -60,7 +62,7 @@ namespace ValreRex.ASLL
             sbXml.AppendCrLf();
         }
 
-        internal override void ToXml_UNIT(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_UNIT(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLength = 5
                         + sTag.Length

@@ -1,3 +1,5 @@
+using XmlBufferReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1701;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using Buf=ValreRex.Xml.Helper.XmlBufferReader;
 
 namespace ValreRex.ASLL
 {
-	public class PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPINGDLT_LOG_CHANNEL_REF : ARRefBase
+	public partial class PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPINGDLT_LOG_CHANNEL_REF : ARRefBase
 	{
 		
 		#region Properties
@@ -29,7 +31,7 @@ namespace ValreRex.ASLL
 			sbXml.WriteTAB('\r','\n');
 		}
 
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			sbXml.EnsureCapacity((uint)(5 + sTag.Length + 8 + 15 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 68 + 12));
 			sbXml.WriteTAB('<');

@@ -1,3 +1,5 @@
+using XmlBufferReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1702;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
@@ -6,7 +8,7 @@ using Buf=ValreRex.Xml.Helper.XmlBufferReader;
 
 namespace ValreRex.ASLL
 {
-	public class PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPINGSHORT_NAME_FRAGMENTS
+	public partial class PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPINGSHORT_NAME_FRAGMENTS
 	{
 		
 		#region Properties

@@ -1,10 +1,12 @@
+using ParserServices = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1713;
 namespace ValreRex.ASLL
 {
 	using System.Collections.Generic;
 
 	using ValreRex.Xml.Helper;
 
-	public class SYSTEM_MAPPINGRESOURCE_ESTIMATIONS
+	public partial class SYSTEM_MAPPINGRESOURCE_ESTIMATIONS
 	{
 		protected List<ECU_RESOURCE_ESTIMATION> m_ECU_RESOURCE_ESTIMATION;
 		public List<ECU_RESOURCE_ESTIMATION> ECU_RESOURCE_ESTIMATION

@@ -1,10 +1,12 @@
+using ParserServices = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1714;
 namespace ValreRex.ASLL
 {
 	using System.Collections.Generic;
 
 	using ValreRex.Xml.Helper;
 
-	public class SYSTEM_MAPPINGPORT_ELEMENT_TO_COM_RESOURCE_MAPPINGS
+	public partial class SYSTEM_MAPPINGPORT_ELEMENT_TO_COM_RESOURCE_MAPPINGS
 	{
 		protected List<PORT_ELEMENT_TO_COMMUNICATION_RESOURCE_MAPPING> m_PORT_ELEMENT_TO_COMMUNICATION_RESOURCE_MAPPING;
 		public List<PORT_ELEMENT_TO_COMMUNICATION_RESOURCE_MAPPING> PORT_ELEMENT_TO_COMMUNICATION_RESOURCE_MAPPING

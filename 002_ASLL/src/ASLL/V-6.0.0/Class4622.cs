@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1715;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ERROR_TRACER_NEEDSTRACED_FAILURES
+    public partial class ERROR_TRACER_NEEDSTRACED_FAILURES
     {
         /// <summary>
         /// TRACED-FAILURES

@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1716;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ERROR_TRACER_NEEDSSHORT_NAME_FRAGMENTS
+    public partial class ERROR_TRACER_NEEDSSHORT_NAME_FRAGMENTS
     {
         /// <summary>
         /// SHORT-NAME-FRAGMENTS

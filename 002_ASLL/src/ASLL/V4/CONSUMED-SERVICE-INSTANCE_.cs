@@ -1,14 +1,16 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1717;
 using ValreRex.Xml.Helper;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using ValreRex.ASLL.RE.Utils;
-using ValreRex.ASLL.RE;
+
+
 using ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL
 {
-	public class CONSUMED_SERVICE_INSTANCECONSUMED_EVENT_GROUPS
+	public partial class CONSUMED_SERVICE_INSTANCECONSUMED_EVENT_GROUPS
 	{
 		protected List<CONSUMED_EVENT_GROUP> m_CONSUMED_EVENT_GROUP;
 
@@ -122,7 +124,7 @@ namespace ValreRex.ASLL
 			return result;
 		}
 	}
-	public class CONSUMED_SERVICE_INSTANCELOCAL_UNICAST_ADDRESSS
+	public partial class CONSUMED_SERVICE_INSTANCELOCAL_UNICAST_ADDRESSS
 	{
 		protected List<APPLICATION_ENDPOINT_REF_CONDITIONAL> m_APPLICATION_ENDPOINT_REF_CONDITIONAL;
 
@@ -236,7 +238,7 @@ namespace ValreRex.ASLL
 			return result;
 		}
 	}
-	public class CONSUMED_SERVICE_INSTANCEPROVIDED_SERVICE_INSTANCE_REF : ARRefBase
+	public partial class CONSUMED_SERVICE_INSTANCEPROVIDED_SERVICE_INSTANCE_REF : ARRefBase
 	{
 		protected PROVIDED_SERVICE_INSTANCE__SUBTYPES_ENUM m_DEST;
 
@@ -273,7 +275,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length + 8 + 25 + 5 + ((m_S != null) ? m_S.Length : 0) * 8 + 5 + ((m_T != null) ? m_T.Length : 0) * 8 + 8 + ((m_BASE != null) ? m_BASE.Length : 0) * 8 + 19 + ((m_BLUEPRINT_VALUE != null) ? m_BLUEPRINT_VALUE.Length : 0) * 8 + 9 + ((m_INDEX != null) ? m_INDEX.Length : 0) * 8 + 54 + 12;
 			sbXml.EnsureCapacity((uint)capacity);

@@ -1,3 +1,5 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1720;
 using System.Text; // StringBuilder
 using System.Collections.Generic;
 using System.Xml;
@@ -7,7 +9,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class CRYPTO_PROVIDER_INTERFACESHORT_NAME_FRAGMENTS
+	public partial class CRYPTO_PROVIDER_INTERFACESHORT_NAME_FRAGMENTS
 	{
 		#region Member
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

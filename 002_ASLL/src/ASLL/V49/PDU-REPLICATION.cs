@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F1721;
 using System.Collections.Generic;
-using ValreRex.Toolsets.Helpers;
-using XmlHelper;
+
+
 using ValreRex.Xml.Helper;
-using ValreRex.DevTools;
+
 namespace ValreRex.ASLL {
-    public class I_SIGNAL_I_PDUPDU_REPLICATIONS
+    public partial class I_SIGNAL_I_PDUPDU_REPLICATIONS
     {
 
        protected List<SIGNAL_I_PDU_REPLICATION> m_SIGNAL_I_PDU_REPLICATION = null;
@@ -46,7 +47,7 @@ namespace ValreRex.ASLL {
 		{
 			IT.I_TRACE();
 
-	        using ( var loader = new ValreRex.Xml.Helper.XmlLoader( sXml,  "PDU-REPLICATIONS", false))
+	        using ( var loader = new global::Native.XmlStreamScanner( sXml,  "PDU-REPLICATIONS", false))
 			{
 				bool bHasSubTag;
 				return FromXml_h( loader, out bHasSubTag);
@@ -56,7 +57,7 @@ namespace ValreRex.ASLL {
 		}
 
 
-		unsafe internal static I_SIGNAL_I_PDUPDU_REPLICATIONS FromXml_h( ValreRex.Xml.Helper.XmlLoader s, out bool bScanEndTag)
+		unsafe internal static I_SIGNAL_I_PDUPDU_REPLICATIONS FromXml_h( global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			I_SIGNAL_I_PDUPDU_REPLICATIONS  obj = new I_SIGNAL_I_PDUPDU_REPLICATIONS();
 

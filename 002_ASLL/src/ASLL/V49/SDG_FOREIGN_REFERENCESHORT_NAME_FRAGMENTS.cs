@@ -1,3 +1,5 @@
+using XmlObject = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1722;
 using System;
 using System.Collections.Generic;
 using ValreRex.Toolbox;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class SDG_FOREIGN_REFERENCESHORT_NAME_FRAGMENTS
+  public partial class SDG_FOREIGN_REFERENCESHORT_NAME_FRAGMENTS
   {
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
     public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

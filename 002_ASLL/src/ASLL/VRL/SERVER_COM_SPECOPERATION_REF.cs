@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F1737;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-  public class SERVER_COM_SPECOPERATION_REF : ARRefBase
+  public partial class SERVER_COM_SPECOPERATION_REF : ARRefBase
   {
     protected CLIENT_SERVER_OPERATION__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -41,7 +42,7 @@ namespace ValreRex.ASLL
       sbXml.Write('\r', '\n');
     }
 
-    internal override unsafe void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+    internal unsafe void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
     {
       var iSize = 5 + sTag.Length + 8 + 23 + 5 + (m_S is not null ? m_S.Length * 8 : 0) + 5 + (m_T is not null ? m_T.Length * 8 : 0) + 8 + (m_BASE is not null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE is not null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX is not null ? m_INDEX.Length * 8 : 0) + 28 + 12;
       sbXml.Ensure((uint)iSize);
@@ -99,11 +100,11 @@ namespace ValreRex.ASLL
     public static SERVER_COM_SPECOPERATION_REF FromXml(string sXml)
     {
       RuntimeGuard.Check();
-      using var s = new XmlScanner.ScannerString(sXml, "OPERATION-REF", false);
+      using var s = new global::Native.XmlStreamScanner(sXml, "OPERATION-REF", false);
       return FromScanner(s, out var bScanEndTag);
     }
 
-    internal static unsafe SERVER_COM_SPECOPERATION_REF FromScanner(XmlScanner.ScannerString s, out bool bScanEndTag)
+    internal static unsafe SERVER_COM_SPECOPERATION_REF FromScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       var o = new SERVER_COM_SPECOPERATION_REF();
       var bDEST = false;

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1746;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class INNER_RUNNABLE_ENTITY_GROUP_IN_COMPOSITION_INSTANCE_REF:ARObjectBase
+    public partial class INNER_RUNNABLE_ENTITY_GROUP_IN_COMPOSITION_INSTANCE_REF:ARObjectBase
     {
         protected List<INNER_RUNNABLE_ENTITY_GROUP_IN_COMPOSITION_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF> m_CONTEXT_SW_COMPONENT_PROTOTYPE_REF;
         protected INNER_RUNNABLE_ENTITY_GROUP_IN_COMPOSITION_INSTANCE_REFTARGET_RUNNABLE_ENTITY_GROUP_REF m_TARGET_RUNNABLE_ENTITY_GROUP_REF;
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL
 
 
 
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int CAPACITY = 5 + sTag.Length + 5 + (m_S==null ? 0 : m_S.Length * 8) + 5 + (m_T==null ? 0 : m_T.Length * 8) + 55 + 12;
             sbXml.__SetCapacity((uint)CAPACITY);

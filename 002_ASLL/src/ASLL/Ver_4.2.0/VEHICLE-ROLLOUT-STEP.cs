@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1753;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class VEHICLE_ROLLOUT_STEP : ARIdentifiable
+	public partial class VEHICLE_ROLLOUT_STEP : ARIdentifiable
 	{
 		/***********************************************************************/
 		// Member data
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL
 			sbXml.Write( (char) 13, (char) 10 );
 		}
 
-		internal override void __ToXml__( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void __ToXml__( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			uint uXmlLen = (uint) (
 				5 + sTag.Length +

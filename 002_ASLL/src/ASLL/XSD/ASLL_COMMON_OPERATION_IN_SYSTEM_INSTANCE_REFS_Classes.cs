@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1759;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class OPERATION_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF : ARRefBase
+    public partial class OPERATION_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF : ARRefBase
     {
         protected PORT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
             sbXml.Add('\r', '\n');
         }
 
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCapacity = 5 + sTag.Length + 8 + 32 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 48 + 12;
 
@@ -167,7 +169,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class OPERATION_IN_SYSTEM_INSTANCE_REFTARGET_OPERATION_REF : ARRefBase
+    public partial class OPERATION_IN_SYSTEM_INSTANCE_REFTARGET_OPERATION_REF : ARRefBase
     {
         protected CLIENT_SERVER_OPERATION__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -199,7 +201,7 @@ namespace ValreRex.ASLL
             sbXml.Add('\r', '\n');
         }
 
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCapacity = 5 + sTag.Length + 8 + 23 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 52 + 12;
 

@@ -1,9 +1,11 @@
+using CParseXmlString = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1760;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 namespace ValreRex.ASLL
 {
- public class V_2_X_FAC_USER_NEEDSSHORT_NAME_FRAGMENTS  
+ public partial class V_2_X_FAC_USER_NEEDSSHORT_NAME_FRAGMENTS  
  {
   protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
    public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT 

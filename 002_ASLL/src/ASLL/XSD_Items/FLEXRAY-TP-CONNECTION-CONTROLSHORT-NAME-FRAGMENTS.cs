@@ -1,9 +1,11 @@
+using XmlStringReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1761;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class FLEXRAY_TP_CONNECTION_CONTROLSHORT_NAME_FRAGMENTS  
+    public partial class FLEXRAY_TP_CONNECTION_CONTROLSHORT_NAME_FRAGMENTS  
     {
 
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

@@ -1,8 +1,10 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1766;
 using ValreRex.Xml.Helper;
-using DevTools;
+
 
 namespace ValreRex.ASLL {
-  public class BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTTRIGGER_REF : ARRefBase {
+  public partial class BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTTRIGGER_REF : ARRefBase {
     protected TRIGGER__SUBTYPES_ENUM m_DEST = 0;
     public TRIGGER__SUBTYPES_ENUM DEST {
       get { return m_DEST; }
@@ -21,7 +23,7 @@ namespace ValreRex.ASLL {
       sbXml.Write((char)10);
     }
 
-    internal override void ToXml_0(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void ToXml_0(XmlStreamWriter sbXml, string sTag, string sType) {
       // calc capacity
       int nBytes = 5/*tag*/ + sTag.Length + 8/*</>+type*/ + 7/*="DEST*/ + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0) + 46/*type name*/ + 12;
       sbXml.CheckCapacity((uint)nBytes);

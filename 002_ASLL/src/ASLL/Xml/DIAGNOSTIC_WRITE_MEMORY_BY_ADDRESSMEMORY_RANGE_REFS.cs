@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F1769;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;
     using System.Xml.Serialization;
     using ValreRex.Xml.Helper;
 
-    public class DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSMEMORY_RANGE_REFS
+    public partial class DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSMEMORY_RANGE_REFS
     {
 		protected List<DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSMEMORY_RANGE_REFSMEMORY_RANGE_REF> m_MEMORY_RANGE_REF;
 
@@ -40,12 +41,12 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSMEMORY_RANGE_REFS FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "MEMORY-RANGE-REFS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "MEMORY-RANGE-REFS", false))
 			{
 				return DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSMEMORY_RANGE_REFS.fex(s, out _);
 			}
 		}
-		internal static unsafe DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSMEMORY_RANGE_REFS fex(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSMEMORY_RANGE_REFS fex(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSMEMORY_RANGE_REFS o = new DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSMEMORY_RANGE_REFS();
 			bScanEndTag = true; if (*(ushort*)((byte*)s.__nc02178d24f5ed778c06f45b1 + s.__nfbf985a0b409cfd823ca7453 * 2) == '>') { ++s.__nfbf985a0b409cfd823ca7453; }

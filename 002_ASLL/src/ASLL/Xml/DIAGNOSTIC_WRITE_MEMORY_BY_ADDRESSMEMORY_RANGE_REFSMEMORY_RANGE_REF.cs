@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1770;
 namespace ValreRex.ASLL
 {
     using System.Xml.Serialization;
@@ -17,7 +18,7 @@ namespace ValreRex.ASLL
 			this.__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLength = (
 			5 + sTag.Length +
@@ -51,12 +52,12 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSMEMORY_RANGE_REFSMEMORY_RANGE_REF FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "MEMORY-RANGE-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "MEMORY-RANGE-REF", false))
 			{
 				return DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSMEMORY_RANGE_REFSMEMORY_RANGE_REF.fev(s, out _);
 			}
 		}
-		internal static unsafe DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSMEMORY_RANGE_REFSMEMORY_RANGE_REF fev(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSMEMORY_RANGE_REFSMEMORY_RANGE_REF fev(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSMEMORY_RANGE_REFSMEMORY_RANGE_REF o = new DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSMEMORY_RANGE_REFSMEMORY_RANGE_REF();
 			bool bMember_DEST = false;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1771;
 namespace ValreRex.ASLL
 {
 	using System;
@@ -73,7 +75,7 @@ namespace ValreRex.ASLL
 			sbXml.Append_Unsafe('\r', '\n');
 		}
 
-		internal override void ToXmlInner(XmlStreamWriter sbXml,
+		internal void ToXmlInner(XmlStreamWriter sbXml,
 											string sTag, string sType)
 		{
 			int iCapGuess = 5 + sTag.Length + 5

@@ -1,9 +1,11 @@
+using XmlCharScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1772;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class LIFE_CYCLE_STATEBLUEPRINT_POLICYS
+    public partial class LIFE_CYCLE_STATEBLUEPRINT_POLICYS
     {
 
 

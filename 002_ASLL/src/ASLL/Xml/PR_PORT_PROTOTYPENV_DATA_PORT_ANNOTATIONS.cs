@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1774;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -6,7 +7,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// This class is a container for role PR_PORT_PROTOTYPE::NV_DATA_PORT_ANNOTATIONS
     /// </summary>
-    public class PR_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS
+    public partial class PR_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS
     {
         /// <summary>
         /// Container. Container. (optional)
@@ -56,7 +57,7 @@ namespace ValreRex.ASLL
         /// <returns>Root instance</returns>
         public static PR_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS FromXml(string sXml)
         {
-            using (var sXmlParser = new XmlParsers.XmlStringParser(sXml, "NV-DATA-PORT-ANNOTATIONS", false))
+            using (var sXmlParser = new global::Native.XmlStreamScanner(sXml, "NV-DATA-PORT-ANNOTATIONS", false))
             {
                 bool bScanEndTag;
                 return ParseXml(sXmlParser, out bScanEndTag);
@@ -69,7 +70,7 @@ namespace ValreRex.ASLL
         /// <param name="sXmlParser">String parser</param>
         /// <param name="bScanEndTag">Whether the element has content followed by an end tag</param>
         /// <returns>Parsed instance</returns>
-        internal static unsafe PR_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS ParseXml(XmlParsers.XmlStringParser sXmlParser, out bool bScanEndTag)
+        internal static unsafe PR_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS ParseXml(global::Native.XmlStreamScanner sXmlParser, out bool bScanEndTag)
         {
             var objPR_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS = new PR_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS();
             bScanEndTag = true;

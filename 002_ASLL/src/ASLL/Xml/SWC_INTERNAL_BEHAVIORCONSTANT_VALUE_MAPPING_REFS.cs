@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F1776;
 namespace ValreRex.ASLL
 {
-    public class SWC_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFS
+    public partial class SWC_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFS
     {
         protected System.Collections.Generic.List<SWC_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF> m_CONSTANT_VALUE_MAPPING_REF;
         public System.Collections.Generic.List<SWC_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF> CONSTANT_VALUE_MAPPING_REF
@@ -33,13 +34,13 @@ namespace ValreRex.ASLL
         public static SWC_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFS FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (var s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CONSTANT-VALUE-MAPPING-REFS", false))
+            using (var s = new global::Native.XmlStreamScanner(sXml, "CONSTANT-VALUE-MAPPING-REFS", false))
             {
                 bool bScanEndTag;
                 return SWC_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFS.mgl(s, out bScanEndTag);
             }
         }
-        internal static unsafe SWC_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFS mgl(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe SWC_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFS mgl(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SWC_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFS obj = new SWC_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFS();
             bScanEndTag = true;

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F1777;
 namespace ValreRex.ASLL
 {
-    public class SWC_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFS
+    public partial class SWC_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFS
     {
         protected System.Collections.Generic.List<SWC_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFSDATA_TYPE_MAPPING_REF> m_DATA_TYPE_MAPPING_REF;
         public System.Collections.Generic.List<SWC_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFSDATA_TYPE_MAPPING_REF> DATA_TYPE_MAPPING_REF
@@ -33,13 +34,13 @@ namespace ValreRex.ASLL
         public static SWC_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFS FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (var s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "DATA-TYPE-MAPPING-REFS", false))
+            using (var s = new global::Native.XmlStreamScanner(sXml, "DATA-TYPE-MAPPING-REFS", false))
             {
                 bool bScanEndTag;
                 return SWC_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFS.mgo(s, out bScanEndTag);
             }
         }
-        internal static unsafe SWC_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFS mgo(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe SWC_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFS mgo(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SWC_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFS obj = new SWC_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFS();
             bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1778;
 namespace ValreRex.ASLL
 {
     public class SWC_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFSDATA_TYPE_MAPPING_REF : ARRefBase
@@ -20,7 +21,7 @@ namespace ValreRex.ASLL
             this.__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nTagNameLength = 5 + sTag.Length + 8 + 21 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0) + 64 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)nTagNameLength);
@@ -73,13 +74,13 @@ namespace ValreRex.ASLL
         public static SWC_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFSDATA_TYPE_MAPPING_REF FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (var s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "DATA-TYPE-MAPPING-REF", false))
+            using (var s = new global::Native.XmlStreamScanner(sXml, "DATA-TYPE-MAPPING-REF", false))
             {
                 bool bScanEndTag;
                 return SWC_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFSDATA_TYPE_MAPPING_REF.mgm(s, out bScanEndTag);
             }
         }
-        internal static unsafe SWC_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFSDATA_TYPE_MAPPING_REF mgm(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe SWC_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFSDATA_TYPE_MAPPING_REF mgm(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SWC_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFSDATA_TYPE_MAPPING_REF obj = new SWC_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFSDATA_TYPE_MAPPING_REF();
             bool bPropCmp_DEST = false;

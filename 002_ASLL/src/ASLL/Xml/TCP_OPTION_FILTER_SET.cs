@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1779;
 using System;
 using System.Xml;
 
@@ -21,7 +23,7 @@ namespace ValreRex.ASLL
             this.__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
         {
             int iLength = 5/*<sTag*/+ sTag.Length + 5/*>\r\n</sTag*/+ 1 + sTag.Length + 1/*\r\n spares*/;
             if (m_S != null) iLength = iLength + 5/*S="*/+ m_S.Length * 8 + 1/*"*/;

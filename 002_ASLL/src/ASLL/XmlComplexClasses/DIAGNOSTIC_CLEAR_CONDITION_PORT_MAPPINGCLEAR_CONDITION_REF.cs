@@ -1,6 +1,8 @@
+using XmlSc = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1783;
 using System;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using d.h;
 // XML parser for class DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPINGCLEAR_CONDITION_REF
 namespace ValreRex.ASLL
@@ -11,7 +13,7 @@ namespace ValreRex.ASLL
    /// <para>Derived from ARRefBase.</para>
    /// </summary>
    [Serializable]
-	public class DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPINGCLEAR_CONDITION_REF : ARRefBase
+	public partial class DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPINGCLEAR_CONDITION_REF : ARRefBase
 	{
 		#region Members
 
@@ -50,7 +52,7 @@ namespace ValreRex.ASLL
 			sbXml.p("\r\n");
 		} // ToXml
 
-		internal override void doo(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void doo(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			uint l = 5 + (uint)sTag.Length + 8 + 26 + 5 + (m_S != null ? (uint)m_S.Length * 8 : 0) + 5 + (m_T != null ? (uint)m_T.Length * 8 : 0) + 8 + (m_BASE != null ? (uint)m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? (uint)m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? (uint)m_INDEX.Length * 8 : 0) + 58 + 12;
 			sbXml.S(l);

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1784;
 using System;
 using System.Runtime.CompilerServices;
 using System.Xml;
@@ -62,7 +63,7 @@ namespace ValreRex.ASLL
             sbXml.Append((char) 13, (char) 10);
         }
 
-        internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
         {
             #region Preset
             int Capacity = 5 + sTag.Length + 8 + 5 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 40 + 12;
@@ -142,7 +143,7 @@ namespace ValreRex.ASLL
         public static TD_EVENT_SERVICE_INSTANCE_FIELDFIELD_REF FromXml(String sXml)
         {
 			BaseClassesHelper.CheckLicence();
-            using (XmlScanner.State s = new XmlScanner.State(sXml, "FIELD-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "FIELD-REF", false))
             {
                 {
                     TD_EVENT_SERVICE_INSTANCE_FIELDFIELD_REF r = FromXml(s, out bool bScanEndTag);
@@ -151,7 +152,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static unsafe TD_EVENT_SERVICE_INSTANCE_FIELDFIELD_REF FromXml(XmlScanner.State s, out bool bScanEndTag)
+        internal static unsafe TD_EVENT_SERVICE_INSTANCE_FIELDFIELD_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
         
             TD_EVENT_SERVICE_INSTANCE_FIELDFIELD_REF xo = new TD_EVENT_SERVICE_INSTANCE_FIELDFIELD_REF();

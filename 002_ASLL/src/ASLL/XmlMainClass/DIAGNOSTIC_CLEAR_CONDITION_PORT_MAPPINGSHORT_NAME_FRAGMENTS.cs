@@ -1,7 +1,9 @@
+using XmlSc = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1785;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using d.h;
 namespace ValreRex.ASLL
 {
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL
 	/// <para>Valid XML element tag names: SHORT-NAME-FRAGMENTS</para>
 	/// </summary>
 	[Serializable]
-	public class DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPINGSHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPINGSHORT_NAME_FRAGMENTS
 	{
 		#region Members
 

@@ -1,15 +1,16 @@
+using ValreRex.Xml.Dialects.F1792;
 using System.Collections.Generic;
 using System.Xml;
 
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Collections;
+
 
 using static ValreRex.Xml.Helper.ErrorLogging;
 
 namespace ValreRex.ASLL
 {
 	//*******************************************************************************
-	public class LIN_PHYSICAL_CHANNELFRAME_TRIGGERINGS
+	public partial class LIN_PHYSICAL_CHANNELFRAME_TRIGGERINGS
 	{
 		protected List<ARIdentifiable>				m_Choice;
 		public    List<ARIdentifiable>				Choice
@@ -56,14 +57,14 @@ namespace ValreRex.ASLL
 		//***************************************************************************
 		public static LIN_PHYSICAL_CHANNELFRAME_TRIGGERINGS FromXml(string sXml)
 		{
-			using (Xml.Helper.XmlTextReader xtr = new Xml.Helper.XmlTextReader(sXml, "FRAME-TRIGGERINGS", false))
+			using (global::Native.XmlStreamScanner xtr = new global::Native.XmlStreamScanner(sXml, "FRAME-TRIGGERINGS", false))
 			{
 				bool               bScanEndTag;
 				return                             Constructor(xtr, out bScanEndTag);
 			}
 		}
 		//***************************************************************************
-		internal static unsafe LIN_PHYSICAL_CHANNELFRAME_TRIGGERINGS Constructor(Xml.Helper.XmlTextReader xtr, out bool bScanEndTag)
+		internal static unsafe LIN_PHYSICAL_CHANNELFRAME_TRIGGERINGS Constructor(global::Native.XmlStreamScanner xtr, out bool bScanEndTag)
 		{
 			LIN_PHYSICAL_CHANNELFRAME_TRIGGERINGS  item = new LIN_PHYSICAL_CHANNELFRAME_TRIGGERINGS();
 			bScanEndTag             = true;

@@ -1,15 +1,16 @@
+using ValreRex.Xml.Dialects.F1793;
 using System.Collections.Generic;
 using System.Xml;
 
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Collections;
+
 
 using static ValreRex.Xml.Helper.ErrorLogging;
 
 namespace ValreRex.ASLL
 {
 	//*******************************************************************************
-	public class LIN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS
+	public partial class LIN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS
 	{
 		protected List<I_SIGNAL_TRIGGERING>	m_I_SIGNAL_TRIGGERING;
 		public List<I_SIGNAL_TRIGGERING>	I_SIGNAL_TRIGGERING
@@ -44,14 +45,14 @@ namespace ValreRex.ASLL
 		//***************************************************************************
 		public static LIN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS FromXml(string sXml)
 		{
-			using (Xml.Helper.XmlTextReader xtr = new Xml.Helper.XmlTextReader(sXml, "I-SIGNAL-TRIGGERINGS", false))
+			using (global::Native.XmlStreamScanner xtr = new global::Native.XmlStreamScanner(sXml, "I-SIGNAL-TRIGGERINGS", false))
 			{
 				bool               bScanEndTag;
 				return                             Constructor(xtr, out bScanEndTag);
 			}
 		}
 		//***************************************************************************
-		internal static unsafe LIN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS Constructor(Xml.Helper.XmlTextReader xtr, out bool bScanEndTag)
+		internal static unsafe LIN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS Constructor(global::Native.XmlStreamScanner xtr, out bool bScanEndTag)
 		{
 			LIN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS  item = new LIN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS();
 			bScanEndTag             = true;

@@ -1,8 +1,10 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1796;
 using System.Collections.Concurrent;
 using System.Linq;
 
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanner;
+
 
 namespace ValreRex.ASLL
 {
@@ -24,7 +26,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n'); // our formatting
 		}
 
-		internal override void __context_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __context_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			// the capacity is roughly estimated (start/end-tag and xsi:type are double counted a bit, but this was common to all estimates
 			// it should not matter because the chars are stored in blocks that are bigger than the estimation here

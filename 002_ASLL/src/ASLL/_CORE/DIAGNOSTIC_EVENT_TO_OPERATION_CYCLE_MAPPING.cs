@@ -1,3 +1,5 @@
+using XmlFastScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1797;
 namespace ValreRex.ASLL
 {
 	using System.Diagnostics.CodeAnalysis;
@@ -43,7 +45,7 @@ namespace ValreRex.ASLL
 			sbXml.Append((char)'\r', (char)'\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			uint uSize = (uint)(5 + sTag.Length + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_UUID != null ? this.m_UUID.Length * 8 : 0) + 43 + (12));
 			sbXml.EnsureAdditional(uSize);

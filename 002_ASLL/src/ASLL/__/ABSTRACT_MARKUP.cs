@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1801;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
     
-    public class COM_EVENT_GRANT_DESIGNREMOTE_SUBJECT_REF : ARRefBase
+    public partial class COM_EVENT_GRANT_DESIGNREMOTE_SUBJECT_REF : ARRefBase
     {
         protected ABSTRACT_IAM_REMOTE_SUBJECT__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -36,7 +38,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\n');
         }
         
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int num = ((5 + sTag.Length) + 8) + 27;
             num = ((num + 5) + ((this.m_S != null) ? (this.m_S.Length * 8) : 0));

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F1802;
 using System;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-	public class MACHINE_TIMINGTIMING_REQUIREMENTS
+	public partial class MACHINE_TIMINGTIMING_REQUIREMENTS
 	{
         protected List<ARIdentifiable> m_Choice;
 
@@ -85,14 +86,14 @@ namespace ValreRex.ASLL
 
         public static MACHINE_TIMINGTIMING_REQUIREMENTS FromXml(string sXml)
         {
-			using (Xml.Helper.XmlStreamReader xmlStream = new Xml.Helper.XmlStreamReader(sXml, "TIMING-REQUIREMENTS", false))
+			using (global::Native.XmlStreamScanner xmlStream = new global::Native.XmlStreamScanner(sXml, "TIMING-REQUIREMENTS", false))
 			{
 				bool b;
 				return iiu(xmlStream, out b);
 			}
 		}
 
-		internal static unsafe MACHINE_TIMINGTIMING_REQUIREMENTS iiu(Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+		internal static unsafe MACHINE_TIMINGTIMING_REQUIREMENTS iiu(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			MACHINE_TIMINGTIMING_REQUIREMENTS iiuc_TIMINGTIMING_REQUIREMENTS = new MACHINE_TIMINGTIMING_REQUIREMENTS();
 			bScanEndTag = true;

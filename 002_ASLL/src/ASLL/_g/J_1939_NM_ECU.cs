@@ -1,12 +1,14 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1814;
 using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 
 namespace ValreRex.ASLL;
 
-public class J_1939_NM_ECU : ARObjectBase
+public partial class J_1939_NM_ECU : ARObjectBase
 {
 	[DebuggerStepThrough]
 	public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
@@ -17,7 +19,7 @@ public class J_1939_NM_ECU : ARObjectBase
 	}
 
 	[DebuggerStepThrough]
-	internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int expectedLength = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) + 5 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 13 + 12;
 		sbXml.EnsureCapacity((uint)expectedLength);

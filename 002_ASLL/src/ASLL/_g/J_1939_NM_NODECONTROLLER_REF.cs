@@ -1,12 +1,14 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1815;
 using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 
 namespace ValreRex.ASLL;
 
-public class J_1939_NM_NODECONTROLLER_REF : ARRefBase
+public partial class J_1939_NM_NODECONTROLLER_REF : ARRefBase
 {
 	protected COMMUNICATION_CONTROLLER__SUBTYPES_ENUM m_DEST;
 
@@ -52,7 +54,7 @@ public class J_1939_NM_NODECONTROLLER_REF : ARRefBase
 	}
 
 	[DebuggerStepThrough]
-	internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int expectedLength = 5 + sTag.Length + 8 + 37 + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) + 5 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 8 + ((m_BASE == null) ? 0 : (m_BASE.Length * 8)) + 19 + ((m_BLUEPRINT_VALUE == null) ? 0 : (m_BLUEPRINT_VALUE.Length * 8)) + 9 + ((m_INDEX == null) ? 0 : (m_INDEX.Length * 8)) + 28 + 12;
 		sbXml.EnsureCapacity((uint)expectedLength);

@@ -1,13 +1,15 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1816;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 
 namespace ValreRex.ASLL;
 
-public class J_1939_NM_NODESHORT_NAME_FRAGMENTS
+public partial class J_1939_NM_NODESHORT_NAME_FRAGMENTS
 {
 	protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,3 +1,5 @@
+using XmlStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1817;
 /*******************************************************************/
 /*                        Machine Generated Code.                  */
 /*******************************************************************/
@@ -6,7 +8,7 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 
 using ValreRex.Toolbox;
-using ValreRex.Xml.Header;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -14,7 +16,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Gets or Sets the NV_BLOCK_DATA_MAPPING 
     /// </summary>
-    public class BULK_NV_DATA_DESCRIPTORNV_BLOCK_DATA_MAPPINGS
+    public partial class BULK_NV_DATA_DESCRIPTORNV_BLOCK_DATA_MAPPINGS
     {
 protected List<NV_BLOCK_DATA_MAPPING> m_NV_BLOCK_DATA_MAPPING;
 public List<NV_BLOCK_DATA_MAPPING> NV_BLOCK_DATA_MAPPING { get { return m_NV_BLOCK_DATA_MAPPING; } set { m_NV_BLOCK_DATA_MAPPING = value; } }

@@ -1,3 +1,5 @@
+using XmlStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1818;
 /*******************************************************************/
 /*                        Machine Generated Code.                  */
 /*******************************************************************/
@@ -6,7 +8,7 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 
 using ValreRex.Toolbox;
-using ValreRex.Xml.Header;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -14,7 +16,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Gets or Sets the SHORT_NAME_FRAGMENT 
     /// </summary>
-    public class BULK_NV_DATA_DESCRIPTORSHORT_NAME_FRAGMENTS
+    public partial class BULK_NV_DATA_DESCRIPTORSHORT_NAME_FRAGMENTS
     {
 protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1821;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
 	[Serializable()   ]
-    public class RESOURCE_CONSUMPTIONHEAP_USAGES {
+    public partial class RESOURCE_CONSUMPTIONHEAP_USAGES {
 
         protected System.Collections.Generic.List<ARIdentifiable> m_Choice;
 

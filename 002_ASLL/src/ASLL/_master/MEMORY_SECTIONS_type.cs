@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1822;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
 	[Serializable()   ]
-    public class RESOURCE_CONSUMPTIONMEMORY_SECTIONS {
+    public partial class RESOURCE_CONSUMPTIONMEMORY_SECTIONS {
 
         protected System.Collections.Generic.List<MEMORY_SECTION> m_MEMORY_SECTION;
 

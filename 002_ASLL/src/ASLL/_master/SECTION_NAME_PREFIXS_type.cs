@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1823;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
 	[Serializable()   ]
-    public class RESOURCE_CONSUMPTIONSECTION_NAME_PREFIXS {
+    public partial class RESOURCE_CONSUMPTIONSECTION_NAME_PREFIXS {
 
         protected System.Collections.Generic.List<SECTION_NAME_PREFIX> m_SECTION_NAME_PREFIX;
 

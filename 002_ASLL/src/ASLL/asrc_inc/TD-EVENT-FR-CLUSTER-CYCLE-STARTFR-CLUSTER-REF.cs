@@ -1,10 +1,12 @@
+using XmlStreamScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1824;
 using System.Xml;
 using static ValreRex.Xml.Helper.XmlStreamScan;
 using System.Diagnostics.CodeAnalysis;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class TD_EVENT_FR_CLUSTER_CYCLE_STARTFR_CLUSTER_REF : ARRefBase
+    public partial class TD_EVENT_FR_CLUSTER_CYCLE_STARTFR_CLUSTER_REF : ARRefBase
     {
 
         protected FLEXRAY_CLUSTER__SUBTYPES_ENUM m_DEST;
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\u000D').Append('\u000A');
         }
 
-        internal override void ToXmlFlags(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlFlags(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int ncb = 5 + sTag.Length + 8
                 + 15

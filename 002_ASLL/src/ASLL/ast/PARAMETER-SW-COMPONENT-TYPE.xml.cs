@@ -1,3 +1,5 @@
+using XmlScanIterative = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1825;
 using ValreRex.Xml.Helper;
 
 
@@ -170,7 +172,7 @@ namespace ValreRex.ASLL
     }
 
 
-    internal override void ToXml_4ae623df34d419951d8ab0f75b1a5c00(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXml_4ae623df34d419951d8ab0f75b1a5c00(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int ilen = 5 + sTag.Length + 5 + (this.m_S == null ? 0 : (this.m_S.Length * 8)) + 5 + (this.m_T == null ? 0 : (this.m_T.Length * 8)) + 8 + (this.m_UUID == null ? 0 : (this.m_UUID.Length * 8)) + 27 + 12;
 

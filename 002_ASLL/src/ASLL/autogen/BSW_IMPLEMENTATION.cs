@@ -1,3 +1,5 @@
+using CXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1827;
 using ValreRex.Xml.Helper;
 #pragma warning disable 0168    // Disable "Variable Not Used" warning for system-generated code.
 #pragma warning disable 0169    // Disable "Field not used" warning for system-generated code.
@@ -247,12 +249,12 @@ namespace ValreRex.ASLL {
     }
 
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
-      ChkNull();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       _ToXml(sbXml, sTag, sType);
       sbXml.WriteCrLf();
     }
 
-    internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
       int nLen = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) +
                         8 + (m_UUID != null ? m_UUID.Length * 8 : 0) +
                    18 + 12;
@@ -299,7 +301,7 @@ namespace ValreRex.ASLL {
     }
 
     public static BSW_IMPLEMENTATION FromXml(string sXml) {
-      ChkNull();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (CXmlScanner s = new CXmlScanner(sXml, "BSW-IMPLEMENTATION", false)) {
         return _FromXml(s, out var _);
       }

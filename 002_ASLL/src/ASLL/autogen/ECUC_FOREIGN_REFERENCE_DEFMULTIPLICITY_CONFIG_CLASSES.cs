@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1829;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
@@ -5,7 +7,7 @@ using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-    public class ECUC_FOREIGN_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES {
+    public partial class ECUC_FOREIGN_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES {
         protected List<ECUC_MULTIPLICITY_CONFIGURATION_CLASS> m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS;
     //********************* Properties *********************
         public List<ECUC_MULTIPLICITY_CONFIGURATION_CLASS> ECUC_MULTIPLICITY_CONFIGURATION_CLASS {

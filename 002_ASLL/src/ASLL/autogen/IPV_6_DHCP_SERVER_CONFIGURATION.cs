@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1831;
 using System;
 using System.Collections.Generic;
 using _xh = ValreRex.Xml.Helper;
@@ -7,7 +8,7 @@ namespace ValreRex.ASLL
   ///<summary>
   ///Object contains the configuration data for an IPv6 DHCP server.
   ///</summary>
-  public class IPV_6_DHCP_SERVER_CONFIGURATION : ARObjectBase
+  public partial class IPV_6_DHCP_SERVER_CONFIGURATION : ARObjectBase
   {
     /// <summary><para>DESC: ###.2.1</para>
     ///<para>Description of the IPV_6_DHCP_SERVER_CONFIGURATION object.</para></summary>
@@ -137,7 +138,7 @@ namespace ValreRex.ASLL
       sbXml.Append( '\r', '\n' );
     }
 
-    internal override void ToXmlInternal( _xh.XmlStreamWriter sbXml, string sTag, string sType )
+    internal void ToXmlInternal( _xh.XmlStreamWriter sbXml, string sTag, string sType )
     {
       int cch = 5	// <>\r\n
               + sTag.Length + 5	// </>\r\n
@@ -196,11 +197,11 @@ namespace ValreRex.ASLL
     public static IPV_6_DHCP_SERVER_CONFIGURATION FromXml( string sXml )
     {
       D.TraceCall();
-      using (var sc = new _xh.XmlScanner( sXml, "IPV-6-DHCP-SERVER-CONFIGURATION", false ))
+      using (var sc = new global::Native.XmlStreamScanner( sXml, "IPV-6-DHCP-SERVER-CONFIGURATION", false ))
         return ReadXml( sc, out bool _ );
     }
 
-    internal static unsafe IPV_6_DHCP_SERVER_CONFIGURATION ReadXml( _xh.XmlScanner sc, out bool bScanEndTag )
+    internal static unsafe IPV_6_DHCP_SERVER_CONFIGURATION ReadXml( global::Native.XmlStreamScanner sc, out bool bScanEndTag )
     {
       IPV_6_DHCP_SERVER_CONFIGURATION x = new IPV_6_DHCP_SERVER_CONFIGURATION();
       bool bS = false;

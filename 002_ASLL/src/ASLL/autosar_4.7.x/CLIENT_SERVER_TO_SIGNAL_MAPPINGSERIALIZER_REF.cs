@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1836;
 #pragma warning disable 1591,1570
 
 using System;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
   /// <summary>
   /// AUTOSAR Database Class CLIENT_SERVER_TO_SIGNAL_MAPPINGSERIALIZER_REF.
   /// </summary>
-  public class CLIENT_SERVER_TO_SIGNAL_MAPPINGSERIALIZER_REF : ARRefBase
+  public partial class CLIENT_SERVER_TO_SIGNAL_MAPPINGSERIALIZER_REF : ARRefBase
   {
     protected SERIALIZATION_TECHNOLOGY__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -49,7 +51,7 @@ namespace ValreRex.ASLL
 
     // Partial Serialization Functions ---------------------------------------------------------
 
-    internal override void ToXmlPartial(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlPartial(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int Length = 5 + sTag.Length + 8 + 24 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 45 + 12;
 

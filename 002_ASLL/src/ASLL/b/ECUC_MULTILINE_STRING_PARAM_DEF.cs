@@ -1,3 +1,5 @@
+using StreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1837;
 using System;
 using System.Collections.Generic;
 
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ECUC_MULTILINE_STRING_PARAM_DEFECUC_MULTILINE_STRING_PARAM_DEF_VARIANTS
+    public partial class ECUC_MULTILINE_STRING_PARAM_DEFECUC_MULTILINE_STRING_PARAM_DEF_VARIANTS
     {
         private const long CHARS_ECUC = 'E' | ('C' << 16) | ((long)'U' << 32) | ((long)'C' << 48);
         private const long CHARS_MUL = '-' | ('M' << 16) | ((long)'U' << 32) | ((long)'L' << 48);

@@ -1,8 +1,10 @@
+using XmlXstream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1845;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_MODE_MANAGER_ERROR_EVENTSTARTS_ON_EVENT_REF : ARRefBase
+    public partial class BSW_MODE_MANAGER_ERROR_EVENTSTARTS_ON_EVENT_REF : ARRefBase
     {
         protected BSW_MODULE_ENTITY__SUBTYPES_ENUM m_DEST;
         public BSW_MODULE_ENTITY__SUBTYPES_ENUM DEST
@@ -24,7 +26,7 @@ namespace ValreRex.ASLL
             sbXml.putChar('\r', '\n');
         }
 
-        internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
         {
             //first the info we already know to be true
             int iAttr0 = (+5 + sTag.Length);
@@ -209,7 +211,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class BSW_MODE_MANAGER_ERROR_EVENTMODE_GROUP_REF : ARRefBase
+    public partial class BSW_MODE_MANAGER_ERROR_EVENTMODE_GROUP_REF : ARRefBase
     {
         protected MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         public MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM DEST
@@ -231,7 +233,7 @@ namespace ValreRex.ASLL
             sbXml.putChar('\r', '\n');
         }
 
-        internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
         {
             //first the info we already know to be true
             int iAttr0 = (+5 + sTag.Length);

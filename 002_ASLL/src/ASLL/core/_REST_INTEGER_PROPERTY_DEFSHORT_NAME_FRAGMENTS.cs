@@ -1,9 +1,11 @@
+using UnionScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1846;
 namespace ValreRex.ASLL
 {
 	using System.Collections.Generic;
 	using ValreRex.Xml.Helper;
 
-	public class REST_INTEGER_PROPERTY_DEFSHORT_NAME_FRAGMENTS
+	public partial class REST_INTEGER_PROPERTY_DEFSHORT_NAME_FRAGMENTS
 	{
 		//elements
 		/*Element 1*/

@@ -1,3 +1,5 @@
+using XmlStringParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1847;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_MEMORY_DESTINATION_MIRRORSHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_MEMORY_DESTINATION_MIRRORSHORT_NAME_FRAGMENTS
 	{
 
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

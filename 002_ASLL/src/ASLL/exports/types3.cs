@@ -1,7 +1,9 @@
+using XMLStreamScanner_512 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1851;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
 
-    public class TRANSFER_PROPERTY_ENUM : ARObjectBase {
+    public partial class TRANSFER_PROPERTY_ENUM : ARObjectBase {
 
         /// <summary>
         /// Value of simple type (enumeration)
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL {
             sbXml.Write('\r', '\n');
         }
 
-        internal override void __ToXmlEx(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void __ToXmlEx(XmlStreamWriter sbXml, string sTag, string sType) {
             int _iLength = 5 + sTag.Length
                          + 5 + ( this.m_S != null ? ( this.m_S.Length * 4) * 2 : 0)
                          + 5 + ( this.m_T != null ? ( this.m_T.Length * 4) * 2 : 0)
@@ -117,7 +119,7 @@ namespace ValreRex.ASLL {
     }
 
 
-    public class TRANSFORMER_CLASS_ENUM : ARObjectBase {
+    public partial class TRANSFORMER_CLASS_ENUM : ARObjectBase {
 
         /// <summary>
         /// Value of simple type (enumeration)
@@ -142,7 +144,7 @@ namespace ValreRex.ASLL {
             sbXml.Write('\r', '\n');
         }
 
-        internal override void __ToXmlEx(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void __ToXmlEx(XmlStreamWriter sbXml, string sTag, string sType) {
             int _iLength = 5 + sTag.Length
                          + 5 + ( this.m_S != null ? ( this.m_S.Length * 4) * 2 : 0)
                          + 5 + ( this.m_T != null ? ( this.m_T.Length * 4) * 2 : 0)
@@ -233,7 +235,7 @@ namespace ValreRex.ASLL {
     }
 
 
-    public class TRANSMISSION_MODE_DEFINITION_ENUM : ARObjectBase {
+    public partial class TRANSMISSION_MODE_DEFINITION_ENUM : ARObjectBase {
 
         /// <summary>
         /// Value of simple type (enumeration)
@@ -258,7 +260,7 @@ namespace ValreRex.ASLL {
             sbXml.Write('\r', '\n');
         }
 
-        internal override void __ToXmlEx(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void __ToXmlEx(XmlStreamWriter sbXml, string sTag, string sType) {
             int _iLength = 5 + sTag.Length
                          + 5 + ( this.m_S != null ? ( this.m_S.Length * 4) * 2 : 0)
                          + 5 + ( this.m_T != null ? ( this.m_T.Length * 4) * 2 : 0)
@@ -349,7 +351,7 @@ namespace ValreRex.ASLL {
     }
 
 
-    public class TRANSPORT_LAYER_PROTOCOL_ENUM : ARObjectBase {
+    public partial class TRANSPORT_LAYER_PROTOCOL_ENUM : ARObjectBase {
 
         /// <summary>
         /// Value of simple type (enumeration)
@@ -374,7 +376,7 @@ namespace ValreRex.ASLL {
             sbXml.Write('\r', '\n');
         }
 
-        internal override void __ToXmlEx(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void __ToXmlEx(XmlStreamWriter sbXml, string sTag, string sType) {
             int _iLength = 5 + sTag.Length
                          + 5 + ( this.m_S != null ? ( this.m_S.Length * 4) * 2 : 0)
                          + 5 + ( this.m_T != null ? ( this.m_T.Length * 4) * 2 : 0)
@@ -465,7 +467,7 @@ namespace ValreRex.ASLL {
     }
 
 
-    public class TRIGGER_MODE : ARObjectBase {
+    public partial class TRIGGER_MODE : ARObjectBase {
 
         /// <summary>
         /// Value of simple type (enumeration)
@@ -490,7 +492,7 @@ namespace ValreRex.ASLL {
             sbXml.Write('\r', '\n');
         }
 
-        internal override void __ToXmlEx(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void __ToXmlEx(XmlStreamWriter sbXml, string sTag, string sType) {
             int _iLength = 5 + sTag.Length
                          + 5 + ( this.m_S != null ? ( this.m_S.Length * 4) * 2 : 0)
                          + 5 + ( this.m_T != null ? ( this.m_T.Length * 4) * 2 : 0)

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1852;
 using System.Runtime.CompilerServices;
 
 namespace ValreRex.ASLL
@@ -33,7 +34,7 @@ namespace ValreRex.ASLL
          ToXml0(sbXml, sTag, sType);
          sbXml.Append('\r', '\n');
       }
-      internal override void ToXml0(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+      internal void ToXml0(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
       {
          int iLen;
          int iTagLen;
@@ -133,13 +134,13 @@ namespace ValreRex.ASLL
       public static OBD_PID_SERVICE_NEEDS FromXml(string sXml)
       {
          XmlRuntime.Initialize();
-         using(ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "OBD-PID-SERVICE-NEEDS", false))
+         using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "OBD-PID-SERVICE-NEEDS", false))
          {
             bool bScanEndTag;
             return OBD_PID_SERVICE_NEEDS.FromXml0(s, out bScanEndTag);
          }
       }
-      internal unsafe static OBD_PID_SERVICE_NEEDS FromXml0(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+      internal unsafe static OBD_PID_SERVICE_NEEDS FromXml0(global::Native.XmlStreamScanner s, out bool bScanEndTag)
       {
          OBD_PID_SERVICE_NEEDS Obj = new OBD_PID_SERVICE_NEEDS();
          bool bS4E=false, bT65=false, bUUIDB6E=false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1853;
 #pragma warning disable
 
 namespace ValreRex.ASLL
@@ -50,13 +51,13 @@ namespace ValreRex.ASLL
 		public static ValreRex.ASLL.MODE_INTERFACE_MAPPINGSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			ASLL_Tools.ASLL_Test.Activate();
-			using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				return ValreRex.ASLL.MODE_INTERFACE_MAPPINGSHORT_NAME_FRAGMENTS.ipy(s, out bool _);
 			}
 		}
 
-		internal unsafe static ValreRex.ASLL.MODE_INTERFACE_MAPPINGSHORT_NAME_FRAGMENTS ipy(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal unsafe static ValreRex.ASLL.MODE_INTERFACE_MAPPINGSHORT_NAME_FRAGMENTS ipy(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ValreRex.ASLL.MODE_INTERFACE_MAPPINGSHORT_NAME_FRAGMENTS rm = new ValreRex.ASLL.MODE_INTERFACE_MAPPINGSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;
@@ -154,13 +155,13 @@ namespace ValreRex.ASLL
 		public static ValreRex.ASLL.MODE_INTERFACE_MAPPINGBLUEPRINT_POLICYS FromXml(string sXml)
 		{
 			ASLL_Tools.ASLL_Test.Activate();
-			using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "BLUEPRINT-POLICYS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "BLUEPRINT-POLICYS", false))
 			{
 				return ValreRex.ASLL.MODE_INTERFACE_MAPPINGBLUEPRINT_POLICYS.iqa(s, out bool _);
 			}
 		}
 
-		internal unsafe static ValreRex.ASLL.MODE_INTERFACE_MAPPINGBLUEPRINT_POLICYS iqa(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal unsafe static ValreRex.ASLL.MODE_INTERFACE_MAPPINGBLUEPRINT_POLICYS iqa(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ValreRex.ASLL.MODE_INTERFACE_MAPPINGBLUEPRINT_POLICYS rm = new ValreRex.ASLL.MODE_INTERFACE_MAPPINGBLUEPRINT_POLICYS();
 			bScanEndTag = true;

@@ -1,3 +1,5 @@
+using XmlObjectScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1854;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -14,7 +16,7 @@ namespace ValreRex.ASLL
             ToXml0(sbXml, sTag, sType);
             sbXml.AppendCrLf();
         }
-        internal override unsafe void ToXml0(XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void ToXml0(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCap = 5 + sTag.Length + 8 + 31 + 5 + (m_S == null ? 0 : (m_S.Length * 8)) + 5 + (m_T == null ? 0 : (m_T.Length * 8)) + 8 + (m_BASE == null ? 0 : (m_BASE.Length * 8)) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : (m_BLUEPRINT_VALUE.Length * 8)) + 9 + (m_INDEX == null ? 0 : (m_INDEX.Length * 8)) + 45 + 12;
             sbXml.EnsureCapacity((uint)iCap);
@@ -156,7 +158,7 @@ namespace ValreRex.ASLL
             return _i;
         }
     }
-    public class DIAGNOSTIC_ENV_MODE_CONDITION : ARObjectBase
+    public partial class DIAGNOSTIC_ENV_MODE_CONDITION : ARObjectBase
     {
         protected DIAGNOSTIC_COMPARE_TYPE_ENUM m_COMPARE_TYPE;
         protected DIAGNOSTIC_ENV_MODE_CONDITIONMODE_ELEMENT_REF m_MODE_ELEMENT_REF;
@@ -168,7 +170,7 @@ namespace ValreRex.ASLL
             ToXml0(sbXml, sTag, sType);
             sbXml.AppendCrLf();
         }
-        internal override unsafe void ToXml0(XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void ToXml0(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCap = 5 + sTag.Length + 5 + (m_S == null ? 0 : (m_S.Length * 8)) + 5 + (m_T == null ? 0 : (m_T.Length * 8)) + 29 + 12;
             sbXml.EnsureCapacity((uint)iCap);

@@ -1,20 +1,21 @@
+using ValreRex.Xml.Dialects.F1857;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
 
-using __ne1bf3cb5cc3d292e69c859c8;
+
 
 using d.h;
 using ValreRex.Toolbox.DevTools;
 
 using UShortMem = System.UInt16;
-using XmlScanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScanner = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {
-	public class TOPIC_1SHORT_NAME_FRAGMENTS
+	public partial class TOPIC_1SHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get {return m_SHORT_NAME_FRAGMENT;} set{m_SHORT_NAME_FRAGMENT = value;}}

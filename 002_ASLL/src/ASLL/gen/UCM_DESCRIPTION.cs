@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1858;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
-    using XmlScanning;
 
-    public class UCM_DESCRIPTION : ARIdentifiable
+
+    public partial class UCM_DESCRIPTION : ARIdentifiable
     {
         protected UCM_DESCRIPTIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected STRING m_IDENTIFIER;
@@ -35,7 +37,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\x000D', '\x000A'); // '\r' '\n'
         }
 
-        internal override void ToXmlDM(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlDM(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // Для ускорения оценим максимальную длину записей объекта
             int SBLEN = 5/* <S */ + sTag.Length + 5/* xsi: +type="*/ + ((m_S != null) ? m_S.Length * 8 /* длина в байтах не менее длины в символах */ : 0) + 5/* " T="*/ + ((m_T != null) ? m_T.Length * 8 /* длина в байтах не менее длины в символах */ : 0) + 8/* " UUID="*/ + ((m_UUID != null) ? m_UUID.Length * 8 /* длина в байтах не менее длины в символах */ : 0) + 15/* "UCM-DESCRIPTION */ + 12/* в конце добавим 12 */;

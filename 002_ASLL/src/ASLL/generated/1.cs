@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1859;
 namespace ValreRex.ASLL
 {
 	public class COM_FIND_SERVICE_GRANT : ARIdentifiable
@@ -69,7 +70,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int size = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 22 + 12;
 			sbXml.Cache((uint)size);
@@ -148,19 +149,19 @@ namespace ValreRex.ASLL
 		public static COM_FIND_SERVICE_GRANT FromXml(string sXml)
 		{
 			global::ValreRex.Toolbox.DevTools.Protection.Check();
-			using (ValreRex.Xml.Helper.XmlStreamReader reader = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "COM-FIND-SERVICE-GRANT", false))
+			using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "COM-FIND-SERVICE-GRANT", false))
 			{
 				bool bScanEndTag;
 				return ReadXml(reader, out bScanEndTag);
 			}
 		}
 
-		private static unsafe char CharAt(ValreRex.Xml.Helper.XmlStreamReader reader, uint offset)
+		private static unsafe char CharAt(global::Native.XmlStreamScanner reader, uint offset)
 		{
 			return *(char*)((byte*)reader.Pointer + (reader.Index + offset) * 2ul);
 		}
 
-		private static bool MatchesAt(ValreRex.Xml.Helper.XmlStreamReader reader, string text)
+		private static bool MatchesAt(global::Native.XmlStreamScanner reader, string text)
 		{
 			for (int i = 0; i < text.Length; i++)
 			{
@@ -172,7 +173,7 @@ namespace ValreRex.ASLL
 			return true;
 		}
 
-		private static void CloseElement(ValreRex.Xml.Helper.XmlStreamReader reader, string name)
+		private static void CloseElement(global::Native.XmlStreamScanner reader, string name)
 		{
 			if (!MatchesAt(reader, "</" + name))
 			{
@@ -189,7 +190,7 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		internal static COM_FIND_SERVICE_GRANT ReadXml(ValreRex.Xml.Helper.XmlStreamReader reader, out bool bScanEndTag)
+		internal static COM_FIND_SERVICE_GRANT ReadXml(global::Native.XmlStreamScanner reader, out bool bScanEndTag)
 		{
 			COM_FIND_SERVICE_GRANT result = new COM_FIND_SERVICE_GRANT();
 			bool hasS = false;

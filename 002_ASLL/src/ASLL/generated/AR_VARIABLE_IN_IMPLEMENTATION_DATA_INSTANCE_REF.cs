@@ -1,10 +1,12 @@
+using XmlReaderHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1860;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using ASLL;
+
 
 namespace ValreRex.ASLL
 {
-	public class AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REF : ARObjectBase
+	public partial class AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REF : ARObjectBase
 	{
 		protected AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REFPORT_PROTOTYPE_REF m_PORT_PROTOTYPE_REF;
 		protected AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REFROOT_VARIABLE_DATA_PROTOTYPE_REF m_ROOT_VARIABLE_DATA_PROTOTYPE_REF;
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
 			sbXml.AddChar('\r', '\n');
 		}
 
-		internal override void ToXmlImp(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlImp(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLength = 5 + sTag.Length +
 				5 + ((this.m_S != null) ? this.m_S.Length*8 : 0) +

@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1861;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class FM_ATTRIBUTE_DEF
+    public partial class FM_ATTRIBUTE_DEF
 		: ARIdentifiable
 	{
 		// Special fields
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL
 			WriteElement( sbXml, sTag, sType );
 			sbXml.Append( '\r', '\n' );
 		}
-		internal override void WriteElement( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void WriteElement( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int iChunkLength = 5 + sTag.Length + 5 +
 				(null == m_S ? 0 : 8 * m_S.Length) + 5 +

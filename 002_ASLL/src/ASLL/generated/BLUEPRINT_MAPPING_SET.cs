@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1863;
 #pragma warning disable //
 namespace ValreRex.ASLL {
 public class BLUEPRINT_MAPPING_SET:ARIdentifiable
@@ -53,7 +54,7 @@ public class BLUEPRINT_MAPPING_SET:ARIdentifiable
     return;
   }
   
-  internal override void ToXmlNoInvariant(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml
+  internal void ToXmlNoInvariant(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml
   , string sTag, string sType)
   {
     int  capacity = 5 + sTag.Length + 5 + (this.m_S == null ? 0 : m_S.Length * 8) + 5 + (this.m_T == null ? 0 : m_T.Length * 8) + 8 + (this.m_UUID == null ? 0 : m_UUID.Length * 8) + 21 + 12;
@@ -129,14 +130,14 @@ public class BLUEPRINT_MAPPING_SET:ARIdentifiable
   public static BLUEPRINT_MAPPING_SET FromXml(string sXml)
   {
     // TopNode: BLUEPRINT_MAPPING_SET
-    using (global::ValreRex.Xml.Helper.XmlScanParser parser = new global::ValreRex.Xml.Helper.XmlScanParser(sXml, "BLUEPRINT-MAPPING-SET", false))
+    using (global::Native.XmlStreamScanner parser = new global::Native.XmlStreamScanner(sXml, "BLUEPRINT-MAPPING-SET", false))
     {
       bool bScanEndTag = false;
       return FromXml(parser, out bScanEndTag);
     }
   }
   
-  internal static unsafe BLUEPRINT_MAPPING_SET FromXml(global::ValreRex.Xml.Helper.XmlScanParser parser, out bool bScanEndTag)
+  internal static unsafe BLUEPRINT_MAPPING_SET FromXml(global::Native.XmlStreamScanner parser, out bool bScanEndTag)
   {
     // TopNode: BLUEPRINT_MAPPING_SET
     BLUEPRINT_MAPPING_SET _this_ = new BLUEPRINT_MAPPING_SET();
@@ -522,7 +523,7 @@ public class BLUEPRINT_MAPPING_SET:ARIdentifiable
     return _this_;
   }
   
-  private static unsafe bool ContentHas(global::ValreRex.Xml.Helper.XmlScanParser parser, string text)
+  private static unsafe bool ContentHas(global::Native.XmlStreamScanner parser, string text)
   {
     for (int i = 0; i < text.Length; i++)
     {

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1865;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
             this.ToXmlInternal(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, String sTag, String sType)
         {
             var iLength = 5 /* <*/ + sTag.Length
                 + 8 /* xsi:type*/ + 7 /* "UINT8"*/

@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1866;
 using System.Diagnostics;
 
 using ValreRex.Xml.Helper;
-using DevTools;
+
 
 namespace ValreRex.ASLL
 {
-	public class CAN_NM_NODE : ARIdentifiable
+	public partial class CAN_NM_NODE : ARIdentifiable
 	{
 		protected CAN_NM_NODESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
 		protected CAN_NM_NODECONTROLLER_REF m_CONTROLLER_REF = null;
@@ -217,7 +219,7 @@ namespace ValreRex.ASLL
 			ToXmlPriv(sbXml, sTag, sType);
 			sbXml.Write('\r','\n');
 		}
-		internal override void ToXmlPriv(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlPriv(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLen = 5 + sTag.Length + 5 + ((m_S==null)?(0):(m_S.Length << 3)) + 5 + ((m_T==null)?(0):(m_T.Length << 3)) + 8 + ((m_UUID==null)?(0):(m_UUID.Length << 3)) + 11 + 12;
 			sbXml.Reserve((uint) nLen);

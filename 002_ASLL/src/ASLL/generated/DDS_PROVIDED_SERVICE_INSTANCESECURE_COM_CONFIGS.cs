@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1869;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1870;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -33,7 +35,7 @@ namespace ValreRex.ASLL
             sbXml.WriteAsRaw('\r', '\n');
         }
 
-        internal override void _ToXml(
+        internal void _ToXml(
             XmlStreamWriter sbXml,
             string sTag,
             string sType)

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1871;
 namespace ValreRex.ASLL
 {
     #region USING DIRECTIVES
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 
     #endregion
 
-    public class ECUC_FOREIGN_REFERENCE_DEF : ARIdentifiable
+    public partial class ECUC_FOREIGN_REFERENCE_DEF : ARIdentifiable
     {
         #region PROPERTIES
 
@@ -151,7 +153,7 @@ namespace ValreRex.ASLL
             sbXml.Write((char)0x0D, (char)0x0A);
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void WriteXml(XmlStreamWriter sbXml, String sTag, String sType)
         {
             int __capacity = 5 + sTag.Length + 5 + (m_S == null ? 0 : (m_S.Length * 8)) + 5 + (m_T == null ? 0 : (m_T.Length * 8)) + 8 + (m_UUID == null ? 0 : (m_UUID.Length * 8)) + 26 + 12;
             sbXml.IncreaseCapacity((uint)__capacity);

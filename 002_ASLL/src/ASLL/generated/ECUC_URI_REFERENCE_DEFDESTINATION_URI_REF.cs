@@ -1,13 +1,15 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1872;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 
 //-------------------------------------------------------------------------------------------------
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL
 {
-    public class ECUC_URI_REFERENCE_DEFDESTINATION_URI_REF 
+    public partial class ECUC_URI_REFERENCE_DEFDESTINATION_URI_REF 
 		: ARRefBase
     {
         protected ECUC_DESTINATION_URI_DEF__SUBTYPES_ENUM    m_DEST;

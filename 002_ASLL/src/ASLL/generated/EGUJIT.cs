@@ -1,5 +1,7 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1873;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 
 namespace ValreRex.ASLL
 {
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL
 
     // The method was hierarchicaly merged with baseclass helper methods together
     // with the corresponding method from the base class.
-    internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag,
+    internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag,
                                                        string sType)
     {
       int bContentSize = 5+sTag.Length+8+13+5+((m_S==null) ? 0 : m_S.Length*8)+5+((m_T==null) ? 0 : m_T.Length*8)+8+((m_BASE==null) ? 0 : m_BASE.Length*8)+19+((m_BLUEPRINT_VALUE==null) ? 0 : m_BLUEPRINT_VALUE.Length*8)+9+((m_INDEX==null) ? 0 : m_INDEX.Length*8)+60+12;
@@ -214,7 +216,7 @@ namespace ValreRex.ASLL
     }
   }
 
-  public class TRIGGER_TO_SIGNAL_MAPPINGEVENT_HANDLER_REFS
+  public partial class TRIGGER_TO_SIGNAL_MAPPINGEVENT_HANDLER_REFS
   {
     #region Properties
     protected System.Collections.Generic.List<TRIGGER_TO_SIGNAL_MAPPINGEVENT_HANDLER_REFSEVENT_HANDLER_REF> m_EVENT_HANDLER_REF;

@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1874;
 namespace ValreRex.ASLL {
     using System.Diagnostics;
     using ValreRex.Xml.Helper;
 
 
-    public class INNER_PORT_GROUP_IN_COMPOSITION_INSTANCE_REF : ARObjectBase {
+    public partial class INNER_PORT_GROUP_IN_COMPOSITION_INSTANCE_REF : ARObjectBase {
         protected System.Collections.Generic.List<INNER_PORT_GROUP_IN_COMPOSITION_INSTANCE_REFCONTEXT_REF> m_CONTEXT_REF;
         protected INNER_PORT_GROUP_IN_COMPOSITION_INSTANCE_REFTARGET_REF m_TARGET_REF;
         public System.Collections.Generic.List<INNER_PORT_GROUP_IN_COMPOSITION_INSTANCE_REFCONTEXT_REF> CONTEXT_REF {
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL {
         }
 
         [System.Diagnostics.DebuggerStepThrough()]
-        internal override void ToXml__imp(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXml__imp(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             int iEstimatedXmlByteSize = 5 + sTag.Length + 5 
             + (m_S != null ? m_S.Length * 8 : 0) + 5 
             + (m_T != null ? m_T.Length * 8 : 0) + 44 

@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1875;
 namespace ValreRex.ASLL {
     using System.Diagnostics;
     using ValreRex.Xml.Helper;
 
 
-    public class INNER_RUNNABLE_ENTITY_GROUP_IN_COMPOSITION_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF : ARRefBase {
+    public partial class INNER_RUNNABLE_ENTITY_GROUP_IN_COMPOSITION_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF : ARRefBase {
         protected SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
         public SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM DEST {
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL {
         }
 
         [System.Diagnostics.DebuggerStepThrough()]
-        internal override void ToXml__imp(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXml__imp(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             int iEstimatedXmlByteSize = 5 + sTag.Length + 8 
             + 22 + 5 
             + (m_S != null ? m_S.Length * 8 : 0) + 5 

@@ -1,10 +1,12 @@
+using DevToolsTagScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1876;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
 namespace ValreRex.ASLL
 {
-    public class SYSTEMINTERPOLATION_ROUTINE_MAPPING_SET_REFS
+    public partial class SYSTEMINTERPOLATION_ROUTINE_MAPPING_SET_REFS
     {
         protected List<SYSTEMINTERPOLATION_ROUTINE_MAPPING_SET_REFSINTERPOLATION_ROUTINE_MAPPING_SET_REF> m_INTERPOLATION_ROUTINE_MAPPING_SET_REF;
         public List<SYSTEMINTERPOLATION_ROUTINE_MAPPING_SET_REFSINTERPOLATION_ROUTINE_MAPPING_SET_REF> INTERPOLATION_ROUTINE_MAPPING_SET_REF

@@ -1,10 +1,12 @@
+using DevToolsTagScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1877;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
 namespace ValreRex.ASLL
 {
-    public class SYSTEMJ_1939_SHARED_ADDRESS_CLUSTERS
+    public partial class SYSTEMJ_1939_SHARED_ADDRESS_CLUSTERS
     {
         protected List<J_1939_SHARED_ADDRESS_CLUSTER> m_J_1939_SHARED_ADDRESS_CLUSTER;
         public List<J_1939_SHARED_ADDRESS_CLUSTER> J_1939_SHARED_ADDRESS_CLUSTER

@@ -1,10 +1,12 @@
+using DevToolsTagScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1878;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
 namespace ValreRex.ASLL
 {
-    public class SYSTEMMAPPINGS
+    public partial class SYSTEMMAPPINGS
     {
         protected List<SYSTEM_MAPPING> m_SYSTEM_MAPPING;
         public List<SYSTEM_MAPPING> SYSTEM_MAPPING

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1881;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL  
 {
-    public class NOT_AVAILABLE_VALUE_SPECIFICATION : ARObjectBase
+    public partial class NOT_AVAILABLE_VALUE_SPECIFICATION : ARObjectBase
     {
         protected IDENTIFIER m_SHORT_LABEL = null;
         protected VARIATION_POINT m_VARIATION_POINT = null;
@@ -29,7 +31,7 @@ namespace ValreRex.ASLL
             ToXmlAt(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlAt(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlAt(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLen = 5 + sTag.Length + 5 +
                 ((m_S == null) ? 0 : (m_S.Length * 8)) + 5 +

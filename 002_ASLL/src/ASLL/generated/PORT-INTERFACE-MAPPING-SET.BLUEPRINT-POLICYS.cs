@@ -1,12 +1,14 @@
+using XmlByteScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1882;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
-using XmlScanning;
-using Runtime.Checks;
+
+
 
 namespace ValreRex.ASLL
 {
-	public class PORT_INTERFACE_MAPPING_SETBLUEPRINT_POLICYS
+	public partial class PORT_INTERFACE_MAPPING_SETBLUEPRINT_POLICYS
 	{
 		protected List<ARObjectBase> m_Choice;
 

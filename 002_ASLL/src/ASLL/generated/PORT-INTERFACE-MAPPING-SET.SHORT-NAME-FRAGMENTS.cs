@@ -1,12 +1,14 @@
+using XmlByteScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1883;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
-using XmlScanning;
-using Runtime.Checks;
+
+
 
 namespace ValreRex.ASLL
 {
-	public class PORT_INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS
+	public partial class PORT_INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

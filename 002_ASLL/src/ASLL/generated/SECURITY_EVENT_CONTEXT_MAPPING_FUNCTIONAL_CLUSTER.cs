@@ -1,5 +1,6 @@
+using ValreRex.Xml.Dialects.F1885;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.wps;
+
 namespace ValreRex.ASLL
 {
     /// <summary>
@@ -62,7 +63,7 @@ namespace ValreRex.ASLL
         /// </summary>
         /// <param name="sbXml"></param>
         /// <param name="sTag"></param>
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // Compute the length of the buffer for this element, and ensure the buffer capacity will be large enough.
             int iNeededLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 49 + 12;
@@ -133,11 +134,11 @@ namespace ValreRex.ASLL
         public static SECURITY_EVENT_CONTEXT_MAPPING_FUNCTIONAL_CLUSTER FromXml(string sXml)
         {
             Helpers.Verify();
-            using (V3.XmlLexer s = new V3.XmlLexer(sXml, "SECURITY-EVENT-CONTEXT-MAPPING-FUNCTIONAL-CLUSTER", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SECURITY-EVENT-CONTEXT-MAPPING-FUNCTIONAL-CLUSTER", false))
             { bool bScanEndTag; return FromXml(s, out bScanEndTag); }
         }
 
-        internal unsafe static SECURITY_EVENT_CONTEXT_MAPPING_FUNCTIONAL_CLUSTER FromXml(V3.XmlLexer s, out bool bScanEndTag)
+        internal unsafe static SECURITY_EVENT_CONTEXT_MAPPING_FUNCTIONAL_CLUSTER FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SECURITY_EVENT_CONTEXT_MAPPING_FUNCTIONAL_CLUSTER o = new SECURITY_EVENT_CONTEXT_MAPPING_FUNCTIONAL_CLUSTER();
             bool bS = false; bool bT = false; bool bUUID = false;

@@ -1,10 +1,12 @@
+using _XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1886;
 namespace ValreRex.ASLL
 {
 	using System;
 	using ValreRex.Xml.Helper;
-	using ValreRex.ASLL.XmlScanning;
+
 	
-	public class SO_CON_I_PDU_IDENTIFIER : ARReferrable
+	public partial class SO_CON_I_PDU_IDENTIFIER : ARReferrable
 	{
 		/// <summary>SHORT-NAME-FRAGMENTS .<br/>
 		/// </summary>
@@ -75,12 +77,12 @@ namespace ValreRex.ASLL
 		
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			_XmlScanner.Reset();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			_ToXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
 		
-		internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int i = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 23 + 12;
 			sbXml.Reserve((uint)i);
@@ -134,7 +136,7 @@ namespace ValreRex.ASLL
 		
 		public static SO_CON_I_PDU_IDENTIFIER FromXml(string sXml)
 		{
-			_XmlScanner.Reset();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (_XmlScanner s = new _XmlScanner(sXml, "SO-CON-I-PDU-IDENTIFIER", false))
 			{
 				bool _;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1889;
 namespace ValreRex.ASLL {
   using ValreRex.Xml.Helper;
 
@@ -16,7 +18,7 @@ namespace ValreRex.ASLL {
       ToXmlSubType(sbXml, sTag, sType);
       sbXml.Write('\r', '\n');
     }
-    internal override void ToXmlSubType(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void ToXmlSubType(XmlStreamWriter sbXml, string sTag, string sType) {
       var iCharCount = 5 + sTag.Length + 8 + 32 + 5 + (m_S is { } ? m_S.Length : 0) * 8 + 5 + (m_T is { } ? m_T.Length : 0) * 8 + 8 + (m_BASE is { } ? m_BASE.Length : 0) * 8 + 19 + (m_BLUEPRINT_VALUE is { } ? m_BLUEPRINT_VALUE.Length : 0) * 8 + 9 + (m_INDEX is { } ? m_INDEX.Length : 0) * 8 + 77 + 12;
       sbXml.WriteMinLength((uint)iCharCount);
       sbXml.Write('<');

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1892;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -104,7 +106,7 @@ namespace ValreRex.ASLL
             sbXml.W('\r', '\n');
         }
 
-        internal override void TPC(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void TPC(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLen =
                 5 +

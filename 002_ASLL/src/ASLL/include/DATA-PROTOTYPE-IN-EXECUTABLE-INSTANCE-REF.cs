@@ -1,3 +1,5 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1893;
 using System.Collections.Generic;
 using System.Diagnostics;
 
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class DATA_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF : ARObjectBase
+public partial class DATA_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF : ARObjectBase
 {
 
 	// CONTEXT-ROOT-COMPONENT-REF
@@ -56,7 +58,7 @@ public class DATA_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF : ARObjectBase
 		sbXml.Append((char)13,(char)10);
 			}
 
-	internal override  void ToXml_0(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void ToXml_0(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		// { Wrap }
 		int __content = 

@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1903;
 using System;
 using System.Runtime;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class CRYPTO_R_PORT_COM_SPEC : ARObjectBase
+  public partial class CRYPTO_R_PORT_COM_SPEC : ARObjectBase
   {
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
@@ -13,7 +15,7 @@ namespace ValreRex.ASLL
       sbXml.Add('\r', '\n');
     }
 
-    internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iLength = 5 + sTag.Length +
                     5 + (null != m_S ? m_S.Length * 8 : 0) +      //  ' S="' '"'

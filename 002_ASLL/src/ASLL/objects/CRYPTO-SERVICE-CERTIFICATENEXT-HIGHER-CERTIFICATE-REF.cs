@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1904;
 using System;
 using System.Runtime;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class CRYPTO_SERVICE_CERTIFICATENEXT_HIGHER_CERTIFICATE_REF : ARRefBase
+  public partial class CRYPTO_SERVICE_CERTIFICATENEXT_HIGHER_CERTIFICATE_REF : ARRefBase
   {
     protected CRYPTO_SERVICE_CERTIFICATE__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -20,7 +22,7 @@ namespace ValreRex.ASLL
       sbXml.Add('\r', '\n');
     }
 
-    internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iLength = 5 + sTag.Length +
                     8 +                             //  ' DEST="' '"'

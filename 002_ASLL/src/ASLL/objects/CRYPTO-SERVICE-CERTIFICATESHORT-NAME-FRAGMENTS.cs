@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1905;
 using System;
 using System.Collections.Generic;
 using System.Runtime;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class CRYPTO_SERVICE_CERTIFICATESHORT_NAME_FRAGMENTS
+  public partial class CRYPTO_SERVICE_CERTIFICATESHORT_NAME_FRAGMENTS
   {
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,9 +1,11 @@
+using ARScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1906;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Internals;
+
 
 namespace ValreRex.ASLL
 {
-	public class BUILD_ACTION_MANIFEST_REF_CONDITIONAL : ARObjectBase
+	public partial class BUILD_ACTION_MANIFEST_REF_CONDITIONAL : ARObjectBase
 	{
 		protected BUILD_ACTION_MANIFEST_REF_CONDITIONALBUILD_ACTION_MANIFEST_REF m_BUILD_ACTION_MANIFEST_REF;
 
@@ -31,7 +33,7 @@ namespace ValreRex.ASLL
 			sbXml.Append( '\n' );	
 		}
 	
-		internal override void WriteXml( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void WriteXml( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 	
 			// calculate total size (assumed maximum) to use a optimal memory size depending on content

@@ -1,5 +1,7 @@
+using ARScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1907;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Internals;
+
 
 namespace ValreRex.ASLL
 {
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
 			sbXml.Append( '\r', '\n' );
 		}
 	
-		internal override void WriteXml( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void WriteXml( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 	
 			// calculate total size (assumed maximum) to use a optimal memory size depending on content

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1913;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml.Schema;
@@ -11,7 +12,7 @@ namespace ValreRex.ASLL
 	{
 	}
 	/// <remarks/>
-	public class AR_PACKAGEAR_PACKAGES
+	public partial class AR_PACKAGEAR_PACKAGES
 	{
 		protected List<AR_PACKAGE> m_AR_PACKAGE;
 		/// <remarks/>
@@ -43,13 +44,13 @@ namespace ValreRex.ASLL
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
 
-	using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "AR-PACKAGES", false))
+	using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "AR-PACKAGES", false))
 	{
 		bool bScanEndTag;
 		return ScanXml(s, out bScanEndTag);
 	}
 		}
-		internal static unsafe AR_PACKAGEAR_PACKAGES ScanXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe AR_PACKAGEAR_PACKAGES ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			AR_PACKAGEAR_PACKAGES self = new AR_PACKAGEAR_PACKAGES();
 			bScanEndTag = true;
@@ -138,7 +139,7 @@ s.__n5e747b5623309ecb8547ce49();
 	WriteXmlContent(sbXml, sTag, sType);
 	sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int sizeInfo = 5 + sTag.Length + 8 + 32 + 5 + (m_S!=null ? m_S.Length*8 : 0) + 5 + (m_T!=null ? m_T.Length*8 : 0) + 8 + (m_BASE!=null ? m_BASE.Length*8 : 0) + 19 + (m_BLUEPRINT_VALUE!=null ? m_BLUEPRINT_VALUE.Length*8 : 0) + 9 + (m_INDEX!=null ? m_INDEX.Length*8 : 0) + 101 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)sizeInfo);
@@ -195,13 +196,13 @@ s.__n5e747b5623309ecb8547ce49();
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
 
-	using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CONTEXT-DATA-PROTOTYPE-REF", false))
+	using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "CONTEXT-DATA-PROTOTYPE-REF", false))
 	{
 		bool bScanEndTag;
 		return ScanXml(s, out bScanEndTag);
 	}
 		}
-		internal static unsafe AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REFSCONTEXT_DATA_PROTOTYPE_REF ScanXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REFSCONTEXT_DATA_PROTOTYPE_REF ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REFSCONTEXT_DATA_PROTOTYPE_REF self = new AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REFSCONTEXT_DATA_PROTOTYPE_REF();
 			bool bDEST=false;
@@ -342,7 +343,7 @@ s.__n5e747b5623309ecb8547ce49();
 	}
 
 	/// <remarks/>
-	public class AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REFS
+	public partial class AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REFS
 	{
 		protected List<AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REFSCONTEXT_DATA_PROTOTYPE_REF> m_CONTEXT_DATA_PROTOTYPE_REF;
 		/// <remarks/>
@@ -374,13 +375,13 @@ s.__n5e747b5623309ecb8547ce49();
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
 
-	using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CONTEXT-DATA-PROTOTYPE-REFS", false))
+	using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "CONTEXT-DATA-PROTOTYPE-REFS", false))
 	{
 		bool bScanEndTag;
 		return ScanXml(s, out bScanEndTag);
 	}
 		}
-		internal static unsafe AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REFS ScanXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REFS ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REFS self = new AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REFS();
 			bScanEndTag = true;

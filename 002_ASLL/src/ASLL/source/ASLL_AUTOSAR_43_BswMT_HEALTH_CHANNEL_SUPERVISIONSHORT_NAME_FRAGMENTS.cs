@@ -1,13 +1,15 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1914;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using SI;
+
 
 namespace ValreRex.ASLL
 {
     // Complex Type
 
-    public class HEALTH_CHANNEL_SUPERVISIONSHORT_NAME_FRAGMENTS
+    public partial class HEALTH_CHANNEL_SUPERVISIONSHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<ValreRex.ASLL.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1915;
 using System;
 using ValreRex.Xml.Helper;
-using SI;
+
 
 namespace ValreRex.ASLL
 {
     // Simple Type
 
-    public class HEALTH_CHANNEL_SUPERVISIONSUPERVISION_REF : ARRefBase
+    public partial class HEALTH_CHANNEL_SUPERVISIONSUPERVISION_REF : ARRefBase
     {
         protected GLOBAL_SUPERVISION__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // Calculate XML size
             int nMaxLength =

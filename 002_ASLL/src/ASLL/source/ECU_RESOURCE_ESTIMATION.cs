@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1916;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
 /// <summary>ASLL:ECU-RESOURCE-ESTIMATION</summary>
-public class ECU_RESOURCE_ESTIMATION: ARObjectBase
+public partial class ECU_RESOURCE_ESTIMATION: ARObjectBase
 {
 
 	#region Subobjects
@@ -133,7 +135,7 @@ public class ECU_RESOURCE_ESTIMATION: ARObjectBase
 	}
 
 
-	internal override void ToXmlUnsynced(XmlStreamWriter sbXml, String sTag, String sType)
+	internal void ToXmlUnsynced(XmlStreamWriter sbXml, String sTag, String sType)
 	{
 		int tmpL0 = 5 + sTag.Length
 			+ 5 + (m_S != null ? m_S.Length * 8 : 0)

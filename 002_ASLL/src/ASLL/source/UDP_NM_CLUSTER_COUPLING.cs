@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1918;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
 #pragma warning disable CS1591
-    public class UDP_NM_CLUSTER_COUPLING : ARObjectBase
+    public partial class UDP_NM_CLUSTER_COUPLING : ARObjectBase
     {
         protected VARIATION_POINT m_VARIATION_POINT;
         protected UDP_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFS m_COUPLED_CLUSTER_REFS;
@@ -35,7 +37,7 @@ namespace ValreRex.ASLL
             ToXml2(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         }
-        internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCount = 5 + sTag.Length + 5 + (m_S == null ? 0 : (m_S.Length << 3)) + 5 + (m_T == null ? 0 : (m_T.Length << 3)) + 23 + 12;
             sbXml.PreIncrease((uint)nCount);

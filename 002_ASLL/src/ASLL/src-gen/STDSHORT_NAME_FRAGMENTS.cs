@@ -1,11 +1,12 @@
-    using XmlHelper;
+using ValreRex.Xml.Dialects.F1920;
+
 
 namespace ValreRex.ASLL {
 
     /// <summary>
     /// This class represents the XML based settings of SHORT-NAME-FRAGMENTS.
     /// </summary>
-    public class STDSHORT_NAME_FRAGMENTS {
+    public partial class STDSHORT_NAME_FRAGMENTS {
 
         protected System.Collections.Generic.List<ValreRex.ASLL.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -53,14 +54,14 @@ namespace ValreRex.ASLL {
         /// <param name="sXml">The XML string to build objects from.</param>
         public static STDSHORT_NAME_FRAGMENTS FromXml(string sXml) {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false)) {
+            using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
                 bool scanEndTag;
                 return STDSHORT_NAME_FRAGMENTS.ReadXml(reader, out scanEndTag);
             }
         }
 
 #pragma warning disable S2565
-        internal static unsafe STDSHORT_NAME_FRAGMENTS ReadXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader, out bool bScanEndTag) {
+        internal static unsafe STDSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner reader, out bool bScanEndTag) {
             STDSHORT_NAME_FRAGMENTS result = new STDSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
             if (62U == reader.__nc02178d24f5ed778c06f45b1[reader.__nfbf985a0b409cfd823ca7453]) {

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F1928;
 namespace ValreRex.ASLL
 {
-    public class BURST_PATTERN_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS
+    public partial class BURST_PATTERN_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS
     {
         /// <summary>
         /// Property for Xml child element SHORT-NAME-FRAGMENT
@@ -45,13 +46,13 @@ namespace ValreRex.ASLL
         public static BURST_PATTERN_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (ValreRex.Xml.Helper.XmlScanner scan = new ValreRex.Xml.Helper.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) 
+            using (global::Native.XmlStreamScanner scan = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) 
             {
                 bool bScanEndTag;
                 return FromXml(scan, out bScanEndTag);
             }
         }
-        internal static unsafe BURST_PATTERN_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS FromXml(ValreRex.Xml.Helper.XmlScanner scan, out bool bScanEndTag) 
+        internal static unsafe BURST_PATTERN_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner scan, out bool bScanEndTag) 
         {
             BURST_PATTERN_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS m = new BURST_PATTERN_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

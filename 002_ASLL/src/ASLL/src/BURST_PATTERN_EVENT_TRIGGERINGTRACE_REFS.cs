@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F1929;
 namespace ValreRex.ASLL
 {
-    public class BURST_PATTERN_EVENT_TRIGGERINGTRACE_REFS
+    public partial class BURST_PATTERN_EVENT_TRIGGERINGTRACE_REFS
     {
         /// <summary>
         /// Property for Xml child element TRACE-REF
@@ -45,13 +46,13 @@ namespace ValreRex.ASLL
         public static BURST_PATTERN_EVENT_TRIGGERINGTRACE_REFS FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (ValreRex.Xml.Helper.XmlScanner scan = new ValreRex.Xml.Helper.XmlScanner(sXml, "TRACE-REFS", false)) 
+            using (global::Native.XmlStreamScanner scan = new global::Native.XmlStreamScanner(sXml, "TRACE-REFS", false)) 
             {
                 bool bScanEndTag;
                 return FromXml(scan, out bScanEndTag);
             }
         }
-        internal static unsafe BURST_PATTERN_EVENT_TRIGGERINGTRACE_REFS FromXml(ValreRex.Xml.Helper.XmlScanner scan, out bool bScanEndTag) 
+        internal static unsafe BURST_PATTERN_EVENT_TRIGGERINGTRACE_REFS FromXml(global::Native.XmlStreamScanner scan, out bool bScanEndTag) 
         {
             BURST_PATTERN_EVENT_TRIGGERINGTRACE_REFS m = new BURST_PATTERN_EVENT_TRIGGERINGTRACE_REFS();
             bScanEndTag = true;

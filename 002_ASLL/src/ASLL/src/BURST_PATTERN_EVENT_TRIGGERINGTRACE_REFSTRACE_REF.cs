@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1930;
 namespace ValreRex.ASLL
 {
     using System;
@@ -40,7 +41,7 @@ namespace ValreRex.ASLL
             WriteXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) 
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) 
         {
             int iLen = 5+sTag.Length;
             iLen += 8+33;
@@ -102,13 +103,13 @@ namespace ValreRex.ASLL
         public static BURST_PATTERN_EVENT_TRIGGERINGTRACE_REFSTRACE_REF FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (ValreRex.Xml.Helper.XmlScanner scan = new ValreRex.Xml.Helper.XmlScanner(sXml, "TRACE-REF", false)) 
+            using (global::Native.XmlStreamScanner scan = new global::Native.XmlStreamScanner(sXml, "TRACE-REF", false)) 
             {
                 bool bScanEndTag;
                 return FromXml(scan, out bScanEndTag);
             }
         }
-        internal static unsafe BURST_PATTERN_EVENT_TRIGGERINGTRACE_REFSTRACE_REF FromXml(ValreRex.Xml.Helper.XmlScanner scan, out bool bScanEndTag) 
+        internal static unsafe BURST_PATTERN_EVENT_TRIGGERINGTRACE_REFSTRACE_REF FromXml(global::Native.XmlStreamScanner scan, out bool bScanEndTag) 
         {
             BURST_PATTERN_EVENT_TRIGGERINGTRACE_REFSTRACE_REF m = new BURST_PATTERN_EVENT_TRIGGERINGTRACE_REFSTRACE_REF();
             bool bhas_DEST = false;

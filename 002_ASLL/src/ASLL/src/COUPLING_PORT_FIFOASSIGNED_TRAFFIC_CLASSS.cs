@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1931;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -6,7 +7,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
 // Complex Type
-public class COUPLING_PORT_FIFOASSIGNED_TRAFFIC_CLASSS
+public partial class COUPLING_PORT_FIFOASSIGNED_TRAFFIC_CLASSS
 {
 protected System.Collections.Generic.List<POSITIVE_INTEGER> m_ASSIGNED_TRAFFIC_CLASS;
 public System.Collections.Generic.List<POSITIVE_INTEGER> ASSIGNED_TRAFFIC_CLASS
@@ -50,14 +51,14 @@ public System.Collections.Generic.List<POSITIVE_INTEGER> ASSIGNED_TRAFFIC_CLASS
         public static COUPLING_PORT_FIFOASSIGNED_TRAFFIC_CLASSS FromXml(string sXml)
         {
             DevTools.h.oop.AssertOopMode();
-            using (ValreRex.Xml.Reader.XmlSimpleBinaryParser sparser = new ValreRex.Xml.Reader.XmlSimpleBinaryParser(sXml, "ASSIGNED-TRAFFIC-CLASSS", false))
+            using (global::Native.XmlStreamScanner sparser = new global::Native.XmlStreamScanner(sXml, "ASSIGNED-TRAFFIC-CLASSS", false))
             {
                bool bScanEndTag;
                return FromXmlUs(sparser, out bScanEndTag);
             }
         }
 
-        internal static unsafe COUPLING_PORT_FIFOASSIGNED_TRAFFIC_CLASSS FromXmlUs(ValreRex.Xml.Reader.XmlSimpleBinaryParser sparser, out bool bScanEndTag)
+        internal static unsafe COUPLING_PORT_FIFOASSIGNED_TRAFFIC_CLASSS FromXmlUs(global::Native.XmlStreamScanner sparser, out bool bScanEndTag)
         {
             COUPLING_PORT_FIFOASSIGNED_TRAFFIC_CLASSS item = new COUPLING_PORT_FIFOASSIGNED_TRAFFIC_CLASSS();
             bScanEndTag = true;

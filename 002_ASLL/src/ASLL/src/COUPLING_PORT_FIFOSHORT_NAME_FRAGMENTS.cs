@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1932;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -6,7 +7,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
 // Complex Type
-public class COUPLING_PORT_FIFOSHORT_NAME_FRAGMENTS
+public partial class COUPLING_PORT_FIFOSHORT_NAME_FRAGMENTS
 {
 protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -50,14 +51,14 @@ public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
         public static COUPLING_PORT_FIFOSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             DevTools.h.oop.AssertOopMode();
-            using (ValreRex.Xml.Reader.XmlSimpleBinaryParser sparser = new ValreRex.Xml.Reader.XmlSimpleBinaryParser(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner sparser = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                bool bScanEndTag;
                return FromXmlUs(sparser, out bScanEndTag);
             }
         }
 
-        internal static unsafe COUPLING_PORT_FIFOSHORT_NAME_FRAGMENTS FromXmlUs(ValreRex.Xml.Reader.XmlSimpleBinaryParser sparser, out bool bScanEndTag)
+        internal static unsafe COUPLING_PORT_FIFOSHORT_NAME_FRAGMENTS FromXmlUs(global::Native.XmlStreamScanner sparser, out bool bScanEndTag)
         {
             COUPLING_PORT_FIFOSHORT_NAME_FRAGMENTS item = new COUPLING_PORT_FIFOSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

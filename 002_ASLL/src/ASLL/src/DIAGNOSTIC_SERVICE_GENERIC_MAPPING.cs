@@ -1,3 +1,5 @@
+using Scan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1936;
 using ValreRex.Xml.Helper;
 using System.Linq;
 namespace ValreRex.ASLL
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
 			ToXml1(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');		// \r\n
 		}
-		internal override unsafe void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
+		internal unsafe void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
 		{			int	i;
 			i	= 5 + sTag.Length + 5 + ((m_S == null) ? 0 : m_S.Length << 3) + 5 + ((m_T == null) ? 0 : m_T.Length << 3) + 8 + ((m_UUID == null) ? 0 : m_UUID.Length << 3) + 34 + 12;
 			sbXml.MakeRoom((uint)i);

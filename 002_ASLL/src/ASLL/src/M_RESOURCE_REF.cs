@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F1942;
 using System;
 
 namespace ValreRex.ASLL
 {
-    public class TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPINGRESOURCE_REF : ARRefBase
+    public partial class TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPINGRESOURCE_REF : ARRefBase
     {
 
         protected CP_SOFTWARE_CLUSTER_RESOURCE__SUBTYPES_ENUM m_DEST;
@@ -40,7 +41,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
             return;
         }
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLength = 5 + sTag.Length + 8 + 42 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 51 + 12;
             sbXml.EnsureCapacity((UInt32)iLength);
@@ -96,12 +97,12 @@ namespace ValreRex.ASLL
         public static TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPINGRESOURCE_REF FromXml(string sXml)
         {
             LM.oop.Restore();
-            using (ValreRex.Xml.Helper.XmlLightScanner s = new ValreRex.Xml.Helper.XmlLightScanner(sXml, "RESOURCE-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "RESOURCE-REF", false))
             {
                 return ScanXml(s, out bool bScanEndTag);
             }
         }
-        internal static unsafe TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPINGRESOURCE_REF ScanXml(ValreRex.Xml.Helper.XmlLightScanner s, out bool bScanEndTag)
+        internal static unsafe TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPINGRESOURCE_REF ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPINGRESOURCE_REF ret = new TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPINGRESOURCE_REF();
             bool bGotDEST = false;

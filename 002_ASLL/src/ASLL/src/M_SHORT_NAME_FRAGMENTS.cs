@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F1943;
 using System;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPINGSHORT_NAME_FRAGMENTS
+    public partial class TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPINGSHORT_NAME_FRAGMENTS
     {
 
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -49,12 +50,12 @@ namespace ValreRex.ASLL
         public static TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPINGSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             LM.oop.Restore();
-            using (ValreRex.Xml.Helper.XmlLightScanner s = new ValreRex.Xml.Helper.XmlLightScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 return ScanXml(s, out bool bScanEndTag);
             }
         }
-        internal static unsafe TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPINGSHORT_NAME_FRAGMENTS ScanXml(ValreRex.Xml.Helper.XmlLightScanner s, out bool bScanEndTag)
+        internal static unsafe TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPINGSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPINGSHORT_NAME_FRAGMENTS ret = new TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPINGSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

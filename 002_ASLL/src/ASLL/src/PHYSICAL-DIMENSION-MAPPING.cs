@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1944;
 using System.Xml;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
@@ -7,7 +8,7 @@ using u = ValreRex.Xml.Helper.XmlUnsafe;
 using ScannerUnsafe = ValreRex.Xml.Helper.XmlStreamScannerUnsafe;
 
 namespace ValreRex.ASLL{
-public class PHYSICAL_DIMENSION_MAPPING : ARObjectBase {
+public partial class PHYSICAL_DIMENSION_MAPPING : ARObjectBase {
    protected PHYSICAL_DIMENSION_MAPPINGFIRST_PHYSICAL_DIMENSION_REF m_FIRST_PHYSICAL_DIMENSION_REF;
    protected PHYSICAL_DIMENSION_MAPPINGSECOND_PHYSICAL_DIMENSION_REF m_SECOND_PHYSICAL_DIMENSION_REF;
 
@@ -18,7 +19,7 @@ public class PHYSICAL_DIMENSION_MAPPING : ARObjectBase {
       __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
       sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
    }
-   internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType){
+   internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType){
       int iReserveChars = 5 + sTag.Length + 5 + (null!=m_S?(m_S.Length * 8):0) + 5 + (null!=m_T?(m_T.Length * 8):0) + 26 + 12;
       sbXml.__n25847212264bcb4a2fbc2383((uint)iReserveChars);
       sbXml.__n34ba19e9bfdbd1b774bd8080('<');
@@ -47,13 +48,13 @@ public class PHYSICAL_DIMENSION_MAPPING : ARObjectBase {
    }
    public static PHYSICAL_DIMENSION_MAPPING FromXml(string sXml){
       d::h.oop.__n27e57941036901c1dd22e0d4();
-      using(ScannerUnsafe.__n6045912dfca806d1449910ff s = new ScannerUnsafe.__n6045912dfca806d1449910ff(sXml,"PHYSICAL-DIMENSION-MAPPING",false)){
+      using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml,"PHYSICAL-DIMENSION-MAPPING",false)){
          bool bScanEndTag;
          return PHYSICAL_DIMENSION_MAPPING.jnf(s, out bScanEndTag);
       }
    }
    // sTagName == "PHYSICAL-DIMENSION-MAPPING"
-   internal static unsafe PHYSICAL_DIMENSION_MAPPING jnf(ScannerUnsafe.__n6045912dfca806d1449910ff s, out bool bScanEndTag){
+   internal static unsafe PHYSICAL_DIMENSION_MAPPING jnf(global::Native.XmlStreamScanner s, out bool bScanEndTag){
       PHYSICAL_DIMENSION_MAPPING ret=new PHYSICAL_DIMENSION_MAPPING();
       bool bDoublicateS = false;
       bool bDoublicateT = false;

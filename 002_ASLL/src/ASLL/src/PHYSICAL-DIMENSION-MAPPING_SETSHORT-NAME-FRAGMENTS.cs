@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1945;
 using System.Xml;
 using System.Collections.Generic;
 using System.Xml.Serialization;
@@ -11,7 +12,7 @@ namespace ValreRex.ASLL{
 /// <summary>
 /// Collection of SHORT-NAME-FRAGMENT
 /// </summary>
-public class PHYSICAL_DIMENSION_MAPPING_SETSHORT_NAME_FRAGMENTS {
+public partial class PHYSICAL_DIMENSION_MAPPING_SETSHORT_NAME_FRAGMENTS {
    protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
    /// <summary>
@@ -38,13 +39,13 @@ public class PHYSICAL_DIMENSION_MAPPING_SETSHORT_NAME_FRAGMENTS {
    }
    public static PHYSICAL_DIMENSION_MAPPING_SETSHORT_NAME_FRAGMENTS FromXml(string sXml){
       d::h.oop.__n27e57941036901c1dd22e0d4();
-      using(ScannerUnsafe.__n6045912dfca806d1449910ff s = new ScannerUnsafe.__n6045912dfca806d1449910ff(sXml,"SHORT-NAME-FRAGMENTS",false)){
+      using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml,"SHORT-NAME-FRAGMENTS",false)){
          bool bScanEndTag;
          return PHYSICAL_DIMENSION_MAPPING_SETSHORT_NAME_FRAGMENTS.jnh(s, out bScanEndTag);
       }
    }
    // sTagName == "SHORT-NAME-FRAGMENTS"
-   internal static unsafe PHYSICAL_DIMENSION_MAPPING_SETSHORT_NAME_FRAGMENTS jnh(ScannerUnsafe.__n6045912dfca806d1449910ff s, out bool bScanEndTag){
+   internal static unsafe PHYSICAL_DIMENSION_MAPPING_SETSHORT_NAME_FRAGMENTS jnh(global::Native.XmlStreamScanner s, out bool bScanEndTag){
       PHYSICAL_DIMENSION_MAPPING_SETSHORT_NAME_FRAGMENTS ret=new PHYSICAL_DIMENSION_MAPPING_SETSHORT_NAME_FRAGMENTS();
       bScanEndTag = true;
       if(s.__nc02178d24f5ed778c06f45b1[s.__nfbf985a0b409cfd823ca7453] == 62) s.__nfbf985a0b409cfd823ca7453++;

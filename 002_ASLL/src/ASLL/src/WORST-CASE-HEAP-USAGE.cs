@@ -1,13 +1,15 @@
-using ValreRex.Xml.Scanning;
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1950;
+
 using System.Xml;
-using ValreRex.Diagnostics;
+
 using System.Collections.Concurrent;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
 	// WORST-CASE-HEAP-USAGE
-	public class WORST_CASE_HEAP_USAGE : ARIdentifiable
+	public partial class WORST_CASE_HEAP_USAGE : ARIdentifiable
 	{
 		protected WORST_CASE_HEAP_USAGESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		public WORST_CASE_HEAP_USAGESHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
@@ -95,7 +97,7 @@ namespace ValreRex.ASLL
 			return;
 		}
 
-		internal override unsafe void ToXml_unmanaged(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal unsafe void ToXml_unmanaged(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nP = 5 + sTag.Length + 5 + ( m_S == null ? 0 : m_S.Length ) * 8 + 5 + ( m_T == null ? 0 : m_T.Length ) * 8 + 8 + ( m_UUID == null ? 0 : m_UUID.Length ) * 8 + 21 + 12 // .. < \t>...</ > \r \n + size of name
 							;

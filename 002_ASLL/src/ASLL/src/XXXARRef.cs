@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1951;
 // CLIENT-SERVER-PRIMITIVE-TYPE-MAPPING
 // ARGUMENT-REF
 
@@ -6,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CLIENT_SERVER_PRIMITIVE_TYPE_MAPPINGARGUMENT_REF : ARRefBase
+    public partial class CLIENT_SERVER_PRIMITIVE_TYPE_MAPPINGARGUMENT_REF : ARRefBase
     {
         /// <summary>
         /// DEST
@@ -49,7 +50,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             var nLength =
                 /*< >*/ 5 + sTag.Length
@@ -114,14 +115,14 @@ namespace ValreRex.ASLL
         public static CLIENT_SERVER_PRIMITIVE_TYPE_MAPPINGARGUMENT_REF FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (var scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "ARGUMENT-REF", false))
+            using (var scanner = new global::Native.XmlStreamScanner(sXml, "ARGUMENT-REF", false))
             {
                 bool bScanEndTag;
                 return ScanFromXml(scanner, out bScanEndTag);
             }
         }
 
-        internal static unsafe CLIENT_SERVER_PRIMITIVE_TYPE_MAPPINGARGUMENT_REF ScanFromXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe CLIENT_SERVER_PRIMITIVE_TYPE_MAPPINGARGUMENT_REF ScanFromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             CLIENT_SERVER_PRIMITIVE_TYPE_MAPPINGARGUMENT_REF r = new CLIENT_SERVER_PRIMITIVE_TYPE_MAPPINGARGUMENT_REF();
             bool bDEST = false;
@@ -270,7 +271,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class CLIENT_SERVER_PRIMITIVE_TYPE_MAPPINGSYSTEM_SIGNAL_REF : ARRefBase
+    public partial class CLIENT_SERVER_PRIMITIVE_TYPE_MAPPINGSYSTEM_SIGNAL_REF : ARRefBase
     {
         /// <summary>
         /// DEST
@@ -313,7 +314,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             var nLength =
                 /*< >*/ 5 + sTag.Length
@@ -378,14 +379,14 @@ namespace ValreRex.ASLL
         public static CLIENT_SERVER_PRIMITIVE_TYPE_MAPPINGSYSTEM_SIGNAL_REF FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (var scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SYSTEM-SIGNAL-REF", false))
+            using (var scanner = new global::Native.XmlStreamScanner(sXml, "SYSTEM-SIGNAL-REF", false))
             {
                 bool bScanEndTag;
                 return ScanFromXml(scanner, out bScanEndTag);
             }
         }
 
-        internal static unsafe CLIENT_SERVER_PRIMITIVE_TYPE_MAPPINGSYSTEM_SIGNAL_REF ScanFromXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe CLIENT_SERVER_PRIMITIVE_TYPE_MAPPINGSYSTEM_SIGNAL_REF ScanFromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             CLIENT_SERVER_PRIMITIVE_TYPE_MAPPINGSYSTEM_SIGNAL_REF r = new CLIENT_SERVER_PRIMITIVE_TYPE_MAPPINGSYSTEM_SIGNAL_REF();
             bool bDEST = false;

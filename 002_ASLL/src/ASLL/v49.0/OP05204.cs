@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1959;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
@@ -61,7 +63,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length + 8 + 32
 				+ 5 + (m_S != null ? m_S.Length * 8 : 0)
@@ -249,7 +251,7 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	public class PORT_PROTOTYPE_BLUEPRINT_MAPPING : ARObjectBase
+	public partial class PORT_PROTOTYPE_BLUEPRINT_MAPPING : ARObjectBase
 	{
 		protected PORT_PROTOTYPE_BLUEPRINT_MAPPINGPORT_PROTOTYPE_BLUEPRINT_REF m_PORT_PROTOTYPE_BLUEPRINT_REF;
 
@@ -286,7 +288,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length
 				+ 5 + (m_S != null ? m_S.Length * 8 : 0)

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1964;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
@@ -17,12 +19,12 @@ namespace ValreRex.ASLL
 #region Methodes
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            LoadData();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             Xml(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         }
 
-        internal override void Xml(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void Xml(XmlStreamWriter sbXml, string sTag, string sType) {
             int iLength =
                 5 + sTag.Length +
                 8 + 15 +
@@ -89,7 +91,7 @@ namespace ValreRex.ASLL
 
         public static CRYPTO_CERTIFICATE_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_KEY_SLOT_REFSCRYPTO_KEY_SLOT_REF FromXml(string sXml)
         {
-            LoadData();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner s = new XmlScanner(sXml, "CRYPTO-KEY-SLOT-REF", false))
                 return FromXml(s, out _);
         }

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1966;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;
 

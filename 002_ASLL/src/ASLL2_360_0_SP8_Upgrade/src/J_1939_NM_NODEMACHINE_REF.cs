@@ -1,3 +1,5 @@
+using XmlScannerBase = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1974;
 using System;
 using System.Linq;
 using System.Security.Policy;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class J_1939_NM_NODEMACHINE_REF : ARRefBase
+    public partial class J_1939_NM_NODEMACHINE_REF : ARRefBase
     {
         protected MACHINE_DESIGN__SUBTYPES_ENUM m_DEST;
         public MACHINE_DESIGN__SUBTYPES_ENUM DEST { get => m_DEST; set => m_DEST = value; }
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int sLen =5 + sTag.Length + 8
                 + 14

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1977;
 namespace ValreRex.ASLL
 {
     using System;
@@ -74,7 +75,7 @@ namespace ValreRex.ASLL
         this.WriteXml(sbXml, sTag, sType);
         sbXml.Append('\r', '\n');
       }
-      internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+      internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
       {
         sbXml.EnsureCapacity((uint)(5 + sTag.Length + 5 + (base.m_S != null ? base.m_S.Length * 8 : 0) + 5 + (base.m_T != null ? base.m_T.Length * 8 : 0) + 8 + (base.m_UUID != null ? base.m_UUID.Length * 8 : 0) + 47 + 12));
         sbXml.Append('<');
@@ -155,13 +156,13 @@ namespace ValreRex.ASLL
       public static DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA FromXml(string sXml)
       {
         XmlRuntime.EnsureReady();
-        using (ValreRex.Xml.Helper.XmlStreamReader reader = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "DIAGNOSTIC-REQUEST-POWERTRAIN-FREEZE-FRAME-DATA", false))
+        using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-REQUEST-POWERTRAIN-FREEZE-FRAME-DATA", false))
         {
           bool flag1;
           return ReadXml(reader, out flag1);
         }
       }
-      private static unsafe bool MatchesAt(ValreRex.Xml.Helper.XmlStreamReader s, uint offset, string text)
+      private static unsafe bool MatchesAt(global::Native.XmlStreamScanner s, uint offset, string text)
       {
         char* p = s.Buffer + s.Position + offset;
         for (int i = 0; i < text.Length; i++)
@@ -173,7 +174,7 @@ namespace ValreRex.ASLL
         }
         return true;
       }
-      private static unsafe bool OpenElement(ValreRex.Xml.Helper.XmlStreamReader s, string sTag)
+      private static unsafe bool OpenElement(global::Native.XmlStreamScanner s, string sTag)
       {
         s.SpaceSkipWhite();
         s.Depth++;
@@ -186,7 +187,7 @@ namespace ValreRex.ASLL
         }
         return false;
       }
-      private static unsafe void CloseElement(ValreRex.Xml.Helper.XmlStreamReader s, string sTag)
+      private static unsafe void CloseElement(global::Native.XmlStreamScanner s, string sTag)
       {
         s.EnsureCapacity(sTag.Length + 3);
         if (!MatchesAt(s, 0, "</") || !MatchesAt(s, 2, sTag))
@@ -203,7 +204,7 @@ namespace ValreRex.ASLL
           s.SkipToTagEnd();
         }
       }
-      internal static unsafe DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA ReadXml(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+      internal static unsafe DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
       {
         DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA data1 = new DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA();
         bool flag1 = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1981;
 namespace ValreRex.ASLL
 {
     public class GLOBAL_TIME_DOMAIN_REF_CONDITIONAL : ARObjectBase
@@ -37,7 +38,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void BaseToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void BaseToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             {
                 /// GLOBAL-TIME-DOMAIN-REF
@@ -78,14 +79,14 @@ namespace ValreRex.ASLL
         public static GLOBAL_TIME_DOMAIN_REF_CONDITIONAL FromXml(string sXml)
         {
             DisposableCache.Track();
-            using (ValreRex.ASLL.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff rd = new ValreRex.ASLL.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "GLOBAL-TIME-DOMAIN-REF-CONDITIONAL", false))
+            using (global::Native.XmlStreamScanner rd = new global::Native.XmlStreamScanner(sXml, "GLOBAL-TIME-DOMAIN-REF-CONDITIONAL", false))
             {
                 bool bScanEndTag;
                 return hdz(rd, out bScanEndTag);
             }
         }
 
-        internal unsafe static GLOBAL_TIME_DOMAIN_REF_CONDITIONAL hdz(ValreRex.ASLL.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff rd, out bool bScanEndTag)
+        internal unsafe static GLOBAL_TIME_DOMAIN_REF_CONDITIONAL hdz(global::Native.XmlStreamScanner rd, out bool bScanEndTag)
         {
             ValreRex.ASLL.GLOBAL_TIME_DOMAIN_REF_CONDITIONAL obj = new ValreRex.ASLL.GLOBAL_TIME_DOMAIN_REF_CONDITIONAL();
             bool S_S = false;

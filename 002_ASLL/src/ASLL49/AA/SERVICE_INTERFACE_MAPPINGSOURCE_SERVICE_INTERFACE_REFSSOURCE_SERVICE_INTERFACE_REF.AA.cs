@@ -1,13 +1,14 @@
+using ValreRex.Xml.Dialects.F1984;
 namespace ValreRex.ASLL
 {
     using System.Xml.XPath;
     using System.Xml.Serialization;
     using System.Collections.Generic;
-    using Scanner = XmlScanning.XmlScanner;
+using Scanner = global::Native.XmlStreamScanner;
     using Guard = Runtime.Guard;
     using ValreRex.Xml.Helper;
 
-    public class SERVICE_INTERFACE_MAPPINGSOURCE_SERVICE_INTERFACE_REFS
+    public partial class SERVICE_INTERFACE_MAPPINGSOURCE_SERVICE_INTERFACE_REFS
     {
         protected System.Collections.Generic.List<ValreRex.ASLL.SERVICE_INTERFACE_MAPPINGSOURCE_SERVICE_INTERFACE_REFSSOURCE_SERVICE_INTERFACE_REF> m_SOURCE_SERVICE_INTERFACE_REF;
 

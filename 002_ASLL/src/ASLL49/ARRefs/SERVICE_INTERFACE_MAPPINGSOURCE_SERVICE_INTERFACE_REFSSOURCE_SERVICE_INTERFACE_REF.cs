@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1986;
 namespace ValreRex.ASLL
 {
     using System.Xml.Linq;
@@ -7,7 +8,7 @@ namespace ValreRex.ASLL
     using System.Resources;
     using System.Xml.Schema;
     using ValreRex.Xml.Helper;
-    using Scanner = XmlScanning.XmlScanner;
+using Scanner = global::Native.XmlStreamScanner;
     using Guard = Runtime.Guard;
 
     public class SERVICE_INTERFACE_MAPPINGSOURCE_SERVICE_INTERFACE_REFSSOURCE_SERVICE_INTERFACE_REF : ARRefBase
@@ -25,7 +26,7 @@ namespace ValreRex.ASLL
            sbXml.Write('\r','\n');
         }
   
-        internal override void ToXmlInline(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInline(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int el_len = (5) // Start Tag
                        + sTag.Length // Element name

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F1996;
 using System.Runtime.CompilerServices;
 using ValreRex.ASLL;
 namespace ValreRex.ASLL
 {
-	public class INFRASTRUCTURE_SERVICES : ARObjectBase
+	public partial class INFRASTRUCTURE_SERVICES : ARObjectBase
 	{
 
 		/// <summary>
@@ -90,7 +91,7 @@ namespace ValreRex.ASLL
 		/// </summary>
 		/// <param name="sbXml"></param>
 		/// <param name="sTag"></param>
-		internal override void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iReserve = 5 +
 			sTag.Length + 5 +
@@ -138,7 +139,7 @@ namespace ValreRex.ASLL
 		public static ValreRex.ASLL.INFRASTRUCTURE_SERVICES FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using (var s = new ValreRex.Xml.Helper.XmlScanner.XmlScanner(sXml, "INFRASTRUCTURE-SERVICES", false))
+			using (var s = new global::Native.XmlStreamScanner(sXml, "INFRASTRUCTURE-SERVICES", false))
 			{
 				bool bScanEndTag;
 				return __FromXml(s, out bScanEndTag);
@@ -148,7 +149,7 @@ namespace ValreRex.ASLL
 		/// internal method of FromXml
 		/// </summary>
 		/// <param name="s"></param>
-		internal static unsafe ValreRex.ASLL.INFRASTRUCTURE_SERVICES __FromXml(ValreRex.Xml.Helper.XmlScanner.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe ValreRex.ASLL.INFRASTRUCTURE_SERVICES __FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			var cs = new ValreRex.ASLL.INFRASTRUCTURE_SERVICES();
 			bool bS = false;

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F1997;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using ValreRex.ASLL;
 namespace ValreRex.ASLL
 {
-	public class INIT_EVENTSHORT_NAME_FRAGMENTS
+	public partial class INIT_EVENTSHORT_NAME_FRAGMENTS
 	{
 
 		/// <summary>
@@ -78,7 +79,7 @@ namespace ValreRex.ASLL
 		public static ValreRex.ASLL.INIT_EVENTSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using (var s = new ValreRex.Xml.Helper.XmlScanner.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (var s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bScanEndTag;
 				return __FromXml(s, out bScanEndTag);
@@ -88,7 +89,7 @@ namespace ValreRex.ASLL
 		/// internal method of FromXml
 		/// </summary>
 		/// <param name="s"></param>
-		internal static unsafe ValreRex.ASLL.INIT_EVENTSHORT_NAME_FRAGMENTS __FromXml(ValreRex.Xml.Helper.XmlScanner.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe ValreRex.ASLL.INIT_EVENTSHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			var cs = new ValreRex.ASLL.INIT_EVENTSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

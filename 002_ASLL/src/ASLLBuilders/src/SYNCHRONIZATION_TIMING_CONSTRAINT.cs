@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F1998;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
 	/// <summary>AUTOSAR class SYNCHRONIZATION_TIMING_CONSTRAINTSHORT_NAME_FRAGMENTS.</summary>
-	public class SYNCHRONIZATION_TIMING_CONSTRAINTSHORT_NAME_FRAGMENTS
+	public partial class SYNCHRONIZATION_TIMING_CONSTRAINTSHORT_NAME_FRAGMENTS
 	{
 
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -49,13 +50,13 @@ namespace ValreRex.ASLL
 
 		public static SYNCHRONIZATION_TIMING_CONSTRAINTSHORT_NAME_FRAGMENTS FromXml( string sXml )
 		{
-			using (var scanner = new ValreRex.Xml.Helper.XmlScanner(sXml,  "SHORT-NAME-FRAGMENTS" ,false) )
+			using (var scanner = new global::Native.XmlStreamScanner(sXml,  "SHORT-NAME-FRAGMENTS" ,false) )
 			{
 				bool bScanEndTag;
 				return FromXml( scanner, out bScanEndTag );
 			}
 		}
-		internal static unsafe SYNCHRONIZATION_TIMING_CONSTRAINTSHORT_NAME_FRAGMENTS FromXml(ValreRex.Xml.Helper.XmlScanner scanner, out bool bScanEndTag)
+		internal static unsafe SYNCHRONIZATION_TIMING_CONSTRAINTSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
 		{
 			SYNCHRONIZATION_TIMING_CONSTRAINTSHORT_NAME_FRAGMENTS value = new SYNCHRONIZATION_TIMING_CONSTRAINTSHORT_NAME_FRAGMENTS();;
 			bScanEndTag = true;
@@ -195,7 +196,7 @@ namespace ValreRex.ASLL
 			WriteXml( sbXml,sTag , sType  );
 			sbXml.Write( '\r', '\n' );
 		}
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag , string sType)
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag , string sType)
         {
         int iLength =  5 + sTag.Length + 8 + 33 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 52+12
         ;
@@ -250,13 +251,13 @@ namespace ValreRex.ASLL
 		
 		public static SYNCHRONIZATION_TIMING_CONSTRAINTTRACE_REFSTRACE_REF FromXml( string sXml )
 		{
-			using (var scanner = new ValreRex.Xml.Helper.XmlScanner(sXml,  "TRACE-REF" ,false) )
+			using (var scanner = new global::Native.XmlStreamScanner(sXml,  "TRACE-REF" ,false) )
 			{
 				bool bScanEndTag;
 				return FromXml( scanner, out bScanEndTag );
 			}
 		}
-		internal static unsafe SYNCHRONIZATION_TIMING_CONSTRAINTTRACE_REFSTRACE_REF FromXml(ValreRex.Xml.Helper.XmlScanner scanner, out bool bScanEndTag)
+		internal static unsafe SYNCHRONIZATION_TIMING_CONSTRAINTTRACE_REFSTRACE_REF FromXml(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
 		{
 			SYNCHRONIZATION_TIMING_CONSTRAINTTRACE_REFSTRACE_REF value = new SYNCHRONIZATION_TIMING_CONSTRAINTTRACE_REFSTRACE_REF();;
 			bool bHaveDEST = false;
@@ -420,7 +421,7 @@ namespace ValreRex.ASLL
 	}
         
 	/// <summary>AUTOSAR class SYNCHRONIZATION_TIMING_CONSTRAINTTRACE_REFS.</summary>
-	public class SYNCHRONIZATION_TIMING_CONSTRAINTTRACE_REFS
+	public partial class SYNCHRONIZATION_TIMING_CONSTRAINTTRACE_REFS
 	{
 
         protected List<SYNCHRONIZATION_TIMING_CONSTRAINTTRACE_REFSTRACE_REF> m_TRACE_REF;
@@ -466,13 +467,13 @@ namespace ValreRex.ASLL
 
 		public static SYNCHRONIZATION_TIMING_CONSTRAINTTRACE_REFS FromXml( string sXml )
 		{
-			using (var scanner = new ValreRex.Xml.Helper.XmlScanner(sXml,  "TRACE-REFS" ,false) )
+			using (var scanner = new global::Native.XmlStreamScanner(sXml,  "TRACE-REFS" ,false) )
 			{
 				bool bScanEndTag;
 				return FromXml( scanner, out bScanEndTag );
 			}
 		}
-		internal static unsafe SYNCHRONIZATION_TIMING_CONSTRAINTTRACE_REFS FromXml(ValreRex.Xml.Helper.XmlScanner scanner, out bool bScanEndTag)
+		internal static unsafe SYNCHRONIZATION_TIMING_CONSTRAINTTRACE_REFS FromXml(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
 		{
 			SYNCHRONIZATION_TIMING_CONSTRAINTTRACE_REFS value = new SYNCHRONIZATION_TIMING_CONSTRAINTTRACE_REFS();;
 			bScanEndTag = true;

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F1999;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using c;
+
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_SECURITY_ACCESS_CLASSACCESS_PERMISSION_REF : ARRefBase
+    public partial class DIAGNOSTIC_SECURITY_ACCESS_CLASSACCESS_PERMISSION_REF : ARRefBase
     {
 
         /// <summary>
@@ -26,7 +27,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r','\n');
         }
 
-        internal override void ASLL(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ASLL(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLenTags = 5 + sTag.Length + 8 + 28 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 53 + 12; //+5 for '<...>'
             sbXml.CapacityCheck((uint)iLenTags);
@@ -79,13 +80,13 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_SECURITY_ACCESS_CLASSACCESS_PERMISSION_REF FromXml(string sXml)
         {
             HIHGHPREF.DAL.HIGH_PERFORMANCE_XML__MODULES.IL_PersitencyAdd( 33539653);
-            using (ValreRex.Xml.Helper.XmlScan pXmlScan = new XmlScan(sXml, "ACCESS-PERMISSION-REF", false))
+            using (global::Native.XmlStreamScanner pXmlScan = new XmlScan(sXml, "ACCESS-PERMISSION-REF", false))
             {
                 return ASLL(pXmlScan, out bool sbUseless);
             }
         }
 
-        internal static unsafe DIAGNOSTIC_SECURITY_ACCESS_CLASSACCESS_PERMISSION_REF ASLL(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_SECURITY_ACCESS_CLASSACCESS_PERMISSION_REF ASLL(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_SECURITY_ACCESS_CLASSACCESS_PERMISSION_REF aCls = new DIAGNOSTIC_SECURITY_ACCESS_CLASSACCESS_PERMISSION_REF();
             bool bScanDEST = false;

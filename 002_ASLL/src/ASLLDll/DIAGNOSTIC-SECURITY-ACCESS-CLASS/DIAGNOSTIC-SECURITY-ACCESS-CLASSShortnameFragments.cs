@@ -1,11 +1,12 @@
+using ValreRex.Xml.Dialects.F2000;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using c;
+
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_SECURITY_ACCESS_CLASSSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_SECURITY_ACCESS_CLASSSHORT_NAME_FRAGMENTS
     {
 
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -44,13 +45,13 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_SECURITY_ACCESS_CLASSSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             HIHGHPREF.DAL.HIGH_PERFORMANCE_XML__MODULES.IL_PersitencyAdd( 33539653);
-            using (ValreRex.Xml.Helper.XmlScan pXmlScan = new XmlScan(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner pXmlScan = new XmlScan(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 return ASLL(pXmlScan, out bool sbUseless);
             }
         }
 
-        internal static unsafe DIAGNOSTIC_SECURITY_ACCESS_CLASSSHORT_NAME_FRAGMENTS ASLL(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_SECURITY_ACCESS_CLASSSHORT_NAME_FRAGMENTS ASLL(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_SECURITY_ACCESS_CLASSSHORT_NAME_FRAGMENTS aCls = new DIAGNOSTIC_SECURITY_ACCESS_CLASSSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2002;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class UCM_STEPSOFTWARE_PACKAGE_STEPS
+    public partial class UCM_STEPSOFTWARE_PACKAGE_STEPS
     {
         protected List<SOFTWARE_PACKAGE_STEP> m_SOFTWARE_PACKAGE_STEP;
         public List<SOFTWARE_PACKAGE_STEP> SOFTWARE_PACKAGE_STEP

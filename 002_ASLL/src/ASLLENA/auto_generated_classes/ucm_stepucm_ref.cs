@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2003;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class UCM_STEPUCM_REF : ARRefBase
+    public partial class UCM_STEPUCM_REF : ARRefBase
     {
         protected UCM_DESCRIPTION__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
             _ToXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLen = 5 + sTag.Length 
             + 8 + 15 

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2008;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class REST_RESOURCE_DEF: ARIdentifiable
+	public partial class REST_RESOURCE_DEF: ARIdentifiable
 	{
 	
 		protected REST_RESOURCE_DEFSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -81,7 +83,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 17 + 12;
 			sbXml.Check((uint)capacity);

@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2011;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.ArXml;
+
 
 namespace ValreRex.ASLL
 {
-	public class ASYNCHRONOUS_SERVER_CALL_POINTSHORT_NAME_FRAGMENTS
+	public partial class ASYNCHRONOUS_SERVER_CALL_POINTSHORT_NAME_FRAGMENTS
 	{
 
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2017;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization.Formatters.Binary;
 using ValreRex.Xml.Helper;
-using ValreRex.Toolbox.Helpers;
+
 
 namespace ValreRex.ASLL
 {
-    public class TRIGGER_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS
+    public partial class TRIGGER_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS
     {
         #region 'Properties'
 

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2018;
 using System;
 using System.Runtime.Serialization.Formatters.Binary;
 using ValreRex.Xml.Helper;
-using ValreRex.Toolbox.Helpers;
+
 
 namespace ValreRex.ASLL
 {
@@ -35,7 +37,7 @@ namespace ValreRex.ASLL
             sbXml.Write ('\r', '\n');
         }
 
-        internal override void InternalToXml (XmlStreamWriter sbXml, string sTag, string sType)
+        internal void InternalToXml (XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nReservedSize =
                 5 + sTag.Length + // "</TagName>"

@@ -1,9 +1,11 @@
+using XmlScanHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2023;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CAN_TP_CONNECTIONCAN_TP_CHANNEL_REF : ARRefBase
+    public partial class CAN_TP_CONNECTIONCAN_TP_CHANNEL_REF : ARRefBase
     {
         protected CAN_TP_CHANNEL__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -242,7 +244,7 @@ namespace ValreRex.ASLL
             return res;
         }
     }
-    public class CAN_TP_CONNECTIONDATA_PDU_REF : ARRefBase
+    public partial class CAN_TP_CONNECTIONDATA_PDU_REF : ARRefBase
     {
         protected N_PDU__SUBTYPES_ENUM m_DEST;
         protected string m_Value;

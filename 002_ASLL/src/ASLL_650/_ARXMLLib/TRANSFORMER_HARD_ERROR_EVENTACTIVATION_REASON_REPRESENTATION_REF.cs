@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2026;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 { 
 	 
-	public class TRANSFORMER_HARD_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase 
+	public partial class TRANSFORMER_HARD_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase 
 	{
 	  //---------------------------------------------------------------------------------------------------- 
 	  //-- Members of the 'RefType' class are directly accessable as datamembers of declared 
@@ -49,7 +51,7 @@ namespace ValreRex.ASLL
 		} 
 		 
 	  //-- ---------------------------- 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 		  		  //-- 5 + sTag.Length + 8+35 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 64 + 12 
 			sbXml.EnsureCapacityUnchecked( 

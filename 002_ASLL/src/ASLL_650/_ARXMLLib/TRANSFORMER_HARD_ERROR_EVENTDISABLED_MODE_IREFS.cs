@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2027;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 { 
 	 
-	public class TRANSFORMER_HARD_ERROR_EVENTDISABLED_MODE_IREFS 
+	public partial class TRANSFORMER_HARD_ERROR_EVENTDISABLED_MODE_IREFS 
 	{
 	  //---------------------------------------------------------------------------------------------------- 
 	  //-- Members of the 'CollectionType' class are directly accessable as datamembers of declared 

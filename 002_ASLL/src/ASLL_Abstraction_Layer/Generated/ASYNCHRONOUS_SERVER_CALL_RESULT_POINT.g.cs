@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2029;
 using System;
 using System.Xml;
 using ValreRex.Toolbox;
@@ -12,7 +13,7 @@ namespace ValreRex.ASLL
    /// asynchronous server call, which is referenced by <see cref="ASYNCHRONOUS_SERVER_CALL_POINT_REF"/>.
    /// The naming data is inherited from <see cref="ValreRex.ASLL.ARIdentifiable">ARIdentifiable</see>.
    /// </summary>
-   public class ASYNCHRONOUS_SERVER_CALL_RESULT_POINT:ARIdentifiable
+   public partial class ASYNCHRONOUS_SERVER_CALL_RESULT_POINT:ARIdentifiable
    {
       #region "Class Members"
       #region Attribute members
@@ -114,11 +115,11 @@ namespace ValreRex.ASLL
       /// 'ASYNCHRONOUS-SERVER-CALL-RESULT-POINT', the attribute 'xsi:type' is written.
       /// </param>
       public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
-         _ValidateObject();
+         global::ValreRex.ASLL.VToolbox.INSTANCE.require();
          writeToXml(sbXml, sTag, sType);
          sbXml.Write('\r', '\n');
       }
-      internal override void writeToXml(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void writeToXml(XmlStreamWriter sbXml, string sTag, string sType)
       {
          int iLength = (5 + sTag.Length + 5 + (m_S != null ? (int)m_S.Length * 8 : 0) +
                        5 + (m_T != null ? (int)m_T.Length * 8 : 0) +
@@ -191,8 +192,8 @@ namespace ValreRex.ASLL
       /// <returns>The instance of the type 'ASYNCHRONOUS_SERVER_CALL_RESULT_POINT' that has been parsed.</returns>
       /// <exception cref="ValreRex.Xml.Helper.XmlScanException">Thrown when invalid syntax for the XML content occurs.</exception>
       public static ASYNCHRONOUS_SERVER_CALL_RESULT_POINT FromXml(string sXml) {
-         _ValidateObject();
-         using (ASYNCHRONOUS_SERVER_CALL_RESULT_POINT._MyScanner s = new ASYNCHRONOUS_SERVER_CALL_RESULT_POINT._MyScanner(sXml, "ASYNCHRONOUS-SERVER-CALL-RESULT-POINT", false))
+         global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+         using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ASYNCHRONOUS-SERVER-CALL-RESULT-POINT", false))
          {
             Boolean bScanEndTag;
             return _scan(s, out bScanEndTag);
@@ -201,7 +202,7 @@ namespace ValreRex.ASLL
       /// <summary>
       /// for internal use only.
       /// </summary>
-      internal unsafe static ASYNCHRONOUS_SERVER_CALL_RESULT_POINT _scan(ASYNCHRONOUS_SERVER_CALL_RESULT_POINT._MyScanner s, 
+      internal unsafe static ASYNCHRONOUS_SERVER_CALL_RESULT_POINT _scan(global::Native.XmlStreamScanner s, 
                                                             out Boolean bScanEndTag)
       {
          ASYNCHRONOUS_SERVER_CALL_RESULT_POINT _this = new ASYNCHRONOUS_SERVER_CALL_RESULT_POINT();

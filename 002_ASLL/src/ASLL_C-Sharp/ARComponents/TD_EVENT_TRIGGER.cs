@@ -1,6 +1,8 @@
+using XmlScanEx = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2034;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-    public class TD_EVENT_TRIGGER : ARIdentifiable {
+    public partial class TD_EVENT_TRIGGER : ARIdentifiable {
         protected TD_EVENT_TRIGGERSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected VARIATION_POINT m_VARIATION_POINT;
         protected TD_EVENT_OCCURRENCE_EXPRESSION m_OCCURRENCE_EXPRESSION;
@@ -24,7 +26,7 @@ namespace ValreRex.ASLL {
             ToXmlIml(sbXml, sTag, sType);
             sbXml.Write((char)13, (char)10);
         }
-        internal override void ToXmlIml(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXmlIml(XmlStreamWriter sbXml, string sTag, string sType) {
             int iLen = 5 + sTag.Length + 5
                 + (null == m_S ? 0 : m_S.Length * 8) + 5 + (null == m_T ? 0 : m_T.Length * 8) + 8
                 + (null == m_UUID ? 0 : m_UUID.Length * 8) + 16 + 12;

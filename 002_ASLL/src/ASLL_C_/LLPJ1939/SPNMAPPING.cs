@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2039;
 /////////////////////////////////////////////////////////////////////////
 //
 // tablename: DIAGNOSTIC_J_1939_SPN_MAPPING
@@ -19,7 +20,7 @@ using c = ValreRex.ASLL.SPNMAPPING;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
-using ValreRex.ASLL.XmlHelper;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -27,7 +28,7 @@ namespace ValreRex.ASLL
   /// <summary>
   ///  DIAGNOSTIC_J_1939_SPN_MAPPING/SHORT_NAME_FRAGMENTS
   /// </summary>
-  public class DIAGNOSTIC_J_1939_SPN_MAPPINGSHORT_NAME_FRAGMENTS
+  public partial class DIAGNOSTIC_J_1939_SPN_MAPPINGSHORT_NAME_FRAGMENTS
   {
     
     protected System.Collections.Generic.List< SHORT_NAME_FRAGMENT > m_SHORT_NAME_FRAGMENT;
@@ -43,7 +44,7 @@ namespace ValreRex.ASLL
     /// <param   name="sTag"> The XML element name </param>
     public void ToXml( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string  sTag)
     {
-      XmlHelper.XmlHelper.InitializeRefs();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXmlBody( sbXml,sTag);	
       sbXml.Add( '\r', '\n');
     }
@@ -68,8 +69,8 @@ namespace ValreRex.ASLL
     /// <param   name="sXml"> input string </param>
     public static DIAGNOSTIC_J_1939_SPN_MAPPINGSHORT_NAME_FRAGMENTS FromXml( string sXml)
     {
-      XmlHelper.XmlHelper.InitializeRefs();
-      using( XmlHelper.XmlScanner s = new XmlHelper.XmlScanner( sXml, "SHORT-NAME-FRAGMENTS", false))
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+      using( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner( sXml, "SHORT-NAME-FRAGMENTS", false))
       { 
         bool bScanEndTag;
         return DIAGNOSTIC_J_1939_SPN_MAPPINGSHORT_NAME_FRAGMENTS.FromXmlStatic( s, out bScanEndTag);
@@ -83,7 +84,7 @@ namespace ValreRex.ASLL
     /// </summary>
     /// <param name="s"> Scanner </param>		
     /// <param name="bScanEndTag"> true, if there is a end tag to scan </param>
-    internal static unsafe DIAGNOSTIC_J_1939_SPN_MAPPINGSHORT_NAME_FRAGMENTS FromXmlStatic( XmlHelper.XmlScanner s, out bool bScanEndTag)
+    internal static unsafe DIAGNOSTIC_J_1939_SPN_MAPPINGSHORT_NAME_FRAGMENTS FromXmlStatic( global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       DIAGNOSTIC_J_1939_SPN_MAPPINGSHORT_NAME_FRAGMENTS asdo = new DIAGNOSTIC_J_1939_SPN_MAPPINGSHORT_NAME_FRAGMENTS();
       // Empty or full dataElement?
@@ -208,12 +209,12 @@ namespace ValreRex.ASLL
     /// <param   name="sType"> Type name of this element </param>
     public override void ToXml( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string  sTag, string sType)
     {
-      XmlHelper.XmlHelper.InitializeRefs();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXmlBody( sbXml,sTag,sType);	
       sbXml.Add( '\r', '\n');
     }
     // To XML Output (context dependent) Context: sTag
-    internal override void ToXmlBody( ValreRex.Xml.Helper.XmlStreamWriter sbXml,  string  sTag, string sType)
+    internal void ToXmlBody( ValreRex.Xml.Helper.XmlStreamWriter sbXml,  string  sTag, string sType)
     {
       int iLen = 5 + sTag.Length + 8 + 22 + 5 + (this.m_S == null?0: this.m_S.Length * 8) + 5 + (this.m_T == null?0: this.m_T.Length * 8) + 8 + (this.m_BASE == null?0: this.m_BASE.Length * 8) + 19 + (this.m_BLUEPRINT_VALUE == null?0: this.m_BLUEPRINT_VALUE.Length * 8) + 9 + (this.m_INDEX == null?0: this.m_INDEX.Length * 8) + 62 + 12;  // End-Tag
       sbXml.EnsureNChars((uint)iLen);
@@ -266,8 +267,8 @@ namespace ValreRex.ASLL
     /// <param   name="sXml"> input string </param>
     public static DIAGNOSTIC_J_1939_SPN_MAPPINGSENDING_NODE_REFSSENDING_NODE_REF FromXml( string sXml)
     {
-      XmlHelper.XmlHelper.InitializeRefs();
-      using( XmlHelper.XmlScanner s = new XmlHelper.XmlScanner( sXml, "SENDING-NODE-REF", false))
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+      using( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner( sXml, "SENDING-NODE-REF", false))
       { 
         bool bScanEndTag;
         return DIAGNOSTIC_J_1939_SPN_MAPPINGSENDING_NODE_REFSSENDING_NODE_REF.FromXmlStatic( s, out bScanEndTag);
@@ -281,7 +282,7 @@ namespace ValreRex.ASLL
     /// </summary>
     /// <param name="s"> Scanner </param>		
     /// <param name="bScanEndTag"> true, if there is a end tag to scan </param>
-    internal static unsafe DIAGNOSTIC_J_1939_SPN_MAPPINGSENDING_NODE_REFSSENDING_NODE_REF FromXmlStatic( XmlHelper.XmlScanner s, out bool bScanEndTag)
+    internal static unsafe DIAGNOSTIC_J_1939_SPN_MAPPINGSENDING_NODE_REFSSENDING_NODE_REF FromXmlStatic( global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       DIAGNOSTIC_J_1939_SPN_MAPPINGSENDING_NODE_REFSSENDING_NODE_REF asdo = new DIAGNOSTIC_J_1939_SPN_MAPPINGSENDING_NODE_REFSSENDING_NODE_REF();
 		
@@ -459,7 +460,7 @@ namespace ValreRex.ASLL
   /// <summary>
   ///  DIAGNOSTIC_J_1939_SPN_MAPPING/SENDING_NODE_REFS
   /// </summary>
-  public class DIAGNOSTIC_J_1939_SPN_MAPPINGSENDING_NODE_REFS
+  public partial class DIAGNOSTIC_J_1939_SPN_MAPPINGSENDING_NODE_REFS
   {
     
     protected System.Collections.Generic.List< DIAGNOSTIC_J_1939_SPN_MAPPINGSENDING_NODE_REFSSENDING_NODE_REF > m_SENDING_NODE_REF;
@@ -475,7 +476,7 @@ namespace ValreRex.ASLL
     /// <param   name="sTag"> The XML element name </param>
     public void ToXml( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string  sTag)
     {
-      XmlHelper.XmlHelper.InitializeRefs();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXmlBody( sbXml,sTag);	
       sbXml.Add( '\r', '\n');
     }
@@ -500,8 +501,8 @@ namespace ValreRex.ASLL
     /// <param   name="sXml"> input string </param>
     public static DIAGNOSTIC_J_1939_SPN_MAPPINGSENDING_NODE_REFS FromXml( string sXml)
     {
-      XmlHelper.XmlHelper.InitializeRefs();
-      using( XmlHelper.XmlScanner s = new XmlHelper.XmlScanner( sXml, "SENDING-NODE-REFS", false))
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+      using( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner( sXml, "SENDING-NODE-REFS", false))
       { 
         bool bScanEndTag;
         return DIAGNOSTIC_J_1939_SPN_MAPPINGSENDING_NODE_REFS.FromXmlStatic( s, out bScanEndTag);
@@ -515,7 +516,7 @@ namespace ValreRex.ASLL
     /// </summary>
     /// <param name="s"> Scanner </param>		
     /// <param name="bScanEndTag"> true, if there is a end tag to scan </param>
-    internal static unsafe DIAGNOSTIC_J_1939_SPN_MAPPINGSENDING_NODE_REFS FromXmlStatic( XmlHelper.XmlScanner s, out bool bScanEndTag)
+    internal static unsafe DIAGNOSTIC_J_1939_SPN_MAPPINGSENDING_NODE_REFS FromXmlStatic( global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       DIAGNOSTIC_J_1939_SPN_MAPPINGSENDING_NODE_REFS asdo = new DIAGNOSTIC_J_1939_SPN_MAPPINGSENDING_NODE_REFS();
       // Empty or full dataElement?

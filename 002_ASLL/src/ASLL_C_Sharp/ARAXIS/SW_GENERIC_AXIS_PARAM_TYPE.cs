@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2040;
 #pragma warning disable 169     // Remove warnings when certain functions are not generated.
 #pragma warning disable 219     // Remove warnings when local variables are assigned but not used.
 #pragma warning disable 162     // Remove warnings when unreachable code is found.
@@ -8,7 +10,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SW_GENERIC_AXIS_PARAM_TYPE : ARIdentifiable
+    public partial class SW_GENERIC_AXIS_PARAM_TYPE : ARIdentifiable
     {
 
         #region Element
@@ -31,7 +33,7 @@ namespace ValreRex.ASLL
         }
 
 
-        internal override void __To_Xml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __To_Xml(XmlStreamWriter sbXml, string sTag, string sType)
         {
 
             int iLen =  5 + sTag.Length +

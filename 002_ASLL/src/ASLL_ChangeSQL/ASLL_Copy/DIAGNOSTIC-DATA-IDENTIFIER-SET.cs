@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2041;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlImplementation(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlImplementation(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iSpaceCount = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : (m_S.Length * 2 * 4)) + 5 + ((m_T == null) ? 0 : (m_T.Length * 2 * 4)) + 8 + ((m_UUID == null) ? 0 : (m_UUID.Length * 2 * 4)) + 10 + 2;
 			iSpaceCount += 30;

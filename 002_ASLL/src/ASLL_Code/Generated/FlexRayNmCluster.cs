@@ -1,8 +1,10 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2046;
 using System;
 using ValreRex.Xml.Helper;
-using Internal;
+
 namespace ValreRex.ASLL {
-public class FLEXRAY_NM_CLUSTER: ARIdentifiable {
+public partial class FLEXRAY_NM_CLUSTER: ARIdentifiable {
   protected FLEXRAY_NM_CLUSTERSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
   public FLEXRAY_NM_CLUSTERSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
     get {
@@ -252,7 +254,7 @@ public class FLEXRAY_NM_CLUSTER: ARIdentifiable {
     ToXmlThunk(sbXml,sTag,sType);
     sbXml.Write((Char)(13),(Char)(10));
   }
-  internal override void ToXmlThunk(XmlStreamWriter sbXml,string sTag,string sType)
+  internal void ToXmlThunk(XmlStreamWriter sbXml,string sTag,string sType)
    {
     uint uiLenXml = 5+(uint)(sTag.Length)+5+((m_S!=null)?(uint)(m_S.Length*8):0U)+5+((m_T!=null)?(uint)(m_T.Length*8):0U)+8+((m_UUID!=null)?(uint)(m_UUID.Length*8):0U)+18+12;
     sbXml.Grow(uiLenXml);

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2048;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;
-public class TLS_SECURE_COM_PROPS : ARIdentifiable
+public partial class TLS_SECURE_COM_PROPS : ARIdentifiable
 {
 	protected TLS_SECURE_COM_PROPSSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -52,7 +54,7 @@ public class TLS_SECURE_COM_PROPS : ARIdentifiable
 		sbXml.Write('\r', '\n');
 	}
 
-	internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int num = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 20 + 12;
 		sbXml.Reserve((uint)num);

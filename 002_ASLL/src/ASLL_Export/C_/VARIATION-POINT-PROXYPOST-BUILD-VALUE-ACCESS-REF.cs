@@ -1,5 +1,6 @@
+using ValreRex.Xml.Dialects.F2058;
 using System.ComponentModel;
-using System.Windows.Forms;
+
 
 namespace ValreRex.ASLL
 {
@@ -32,7 +33,7 @@ namespace ValreRex.ASLL
 		sbXml.Append('\r','\n');
 	}
 
-	internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
+	internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
 	{
 		int nCap = 5+sTag.Length+8+(28)+5+(m_S==null?0:m_S.Length*8)+5+(m_T==null?0:m_T.Length*8)+8+
 			(m_BASE==null?0:m_BASE.Length*8)+19+(m_BLUEPRINT_VALUE==null?0:m_BLUEPRINT_VALUE.Length*8)+9+(m_INDEX==null?0:m_INDEX.Length*8)+48+12;
@@ -58,14 +59,14 @@ namespace ValreRex.ASLL
 	/// <exception cref="ValreRex.Xml.Helper.XmlScanException">XML parsing error</exception>
 	public static VARIATION_POINT_PROXYPOST_BUILD_VALUE_ACCESS_REF FromXml(string sXml)
 	{
-		using(var s = new ValreRex.Xml.Helper.XmlParser(sXml,"POST-BUILD-VALUE-ACCESS-REF",false))
+		using(var s = new global::Native.XmlStreamScanner(sXml,"POST-BUILD-VALUE-ACCESS-REF",false))
 		{
 			bool b0;
 			return FromXml(s,out b0);
 		}
 	}
 
-	internal static VARIATION_POINT_PROXYPOST_BUILD_VALUE_ACCESS_REF FromXml(ValreRex.Xml.Helper.XmlParser s,out bool bScanEndTag)
+	internal static VARIATION_POINT_PROXYPOST_BUILD_VALUE_ACCESS_REF FromXml(global::Native.XmlStreamScanner s,out bool bScanEndTag)
 	{
 		VARIATION_POINT_PROXYPOST_BUILD_VALUE_ACCESS_REF p = new VARIATION_POINT_PROXYPOST_BUILD_VALUE_ACCESS_REF();
 		bool bDEST = false; bool bS = false; bool bT = false; bool bBASE = false; bool bBLUEPRINT_VALUE = false; bool bINDEX = false;

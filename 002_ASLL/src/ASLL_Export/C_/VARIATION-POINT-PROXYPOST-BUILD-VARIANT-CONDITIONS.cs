@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F2059;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Windows.Forms;
+
 
 namespace ValreRex.ASLL
 {
@@ -46,14 +47,14 @@ namespace ValreRex.ASLL
 	/// <exception cref="ValreRex.Xml.Helper.XmlScanException">XML parsing error</exception>
 	public static VARIATION_POINT_PROXYPOST_BUILD_VARIANT_CONDITIONS FromXml(string sXml)
 	{
-		using(var s = new ValreRex.Xml.Helper.XmlParser(sXml,"POST-BUILD-VARIANT-CONDITIONS",false))
+		using(var s = new global::Native.XmlStreamScanner(sXml,"POST-BUILD-VARIANT-CONDITIONS",false))
 		{
 			bool b0;
 			return FromXml(s,out b0);
 		}
 	}
 
-	internal static VARIATION_POINT_PROXYPOST_BUILD_VARIANT_CONDITIONS FromXml(ValreRex.Xml.Helper.XmlParser s,out bool bScanEndTag)
+	internal static VARIATION_POINT_PROXYPOST_BUILD_VARIANT_CONDITIONS FromXml(global::Native.XmlStreamScanner s,out bool bScanEndTag)
 	{
 		VARIATION_POINT_PROXYPOST_BUILD_VARIANT_CONDITIONS p = new VARIATION_POINT_PROXYPOST_BUILD_VARIANT_CONDITIONS();
 		bScanEndTag=true;

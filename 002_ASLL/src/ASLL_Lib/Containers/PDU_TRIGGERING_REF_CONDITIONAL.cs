@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2077;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
@@ -33,7 +34,7 @@ namespace ValreRex.ASLL
       ToXmlInternal( sbXml, sTag, sType );
       sbXml.AppendChars( '\r', '\n' );
     }
-    internal override void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType )
+    internal void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType )
     {
       int nReserve = 5 + sTag.Length + 8 + 14
         + 5 + ( m_S != null ? m_S.Length * 8 : 0 )
@@ -95,13 +96,13 @@ namespace ValreRex.ASLL
     public static PDU_TRIGGERING_REF_CONDITIONALPDU_TRIGGERING_REF FromXml( string sXml )
     {
       RuntimeGuard.Check();
-      using ( xh.XmlScanner s = new xh.XmlScanner( sXml, "PDU-TRIGGERING-REF", false ) )
+      using ( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner( sXml, "PDU-TRIGGERING-REF", false ) )
       {
         bool bScanEndTag;
         return FromXmlInternal( s, out bScanEndTag );
       }
     }
-    internal static unsafe PDU_TRIGGERING_REF_CONDITIONALPDU_TRIGGERING_REF FromXmlInternal( xh.XmlScanner s, out bool bScanEndTag )
+    internal static unsafe PDU_TRIGGERING_REF_CONDITIONALPDU_TRIGGERING_REF FromXmlInternal( global::Native.XmlStreamScanner s, out bool bScanEndTag )
     {
       PDU_TRIGGERING_REF_CONDITIONALPDU_TRIGGERING_REF that
         = new PDU_TRIGGERING_REF_CONDITIONALPDU_TRIGGERING_REF();
@@ -239,7 +240,7 @@ namespace ValreRex.ASLL
       return that;
     } // FromXmlInternal()
   }
-  public class PDU_TRIGGERING_REF_CONDITIONAL : ARObjectBase
+  public partial class PDU_TRIGGERING_REF_CONDITIONAL : ARObjectBase
   {
     protected PDU_TRIGGERING_REF_CONDITIONALPDU_TRIGGERING_REF m_PDU_TRIGGERING_REF;
     protected VARIATION_POINT m_VARIATION_POINT;
@@ -271,7 +272,7 @@ namespace ValreRex.ASLL
       ToXmlInternal( sbXml, sTag, sType );
       sbXml.AppendChars( '\r', '\n' );
     }
-    internal override void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType )
+    internal void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType )
     {
       int nReserve = 5 + sTag.Length
         + 5 + ( m_S != null ? m_S.Length * 8 : 0 )
@@ -310,13 +311,13 @@ namespace ValreRex.ASLL
     public static PDU_TRIGGERING_REF_CONDITIONAL FromXml( string sXml )
     {
       RuntimeGuard.Check();
-      using ( xh.XmlScanner s = new xh.XmlScanner( sXml, "PDU-TRIGGERING-REF-CONDITIONAL", false ) )
+      using ( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner( sXml, "PDU-TRIGGERING-REF-CONDITIONAL", false ) )
       {
         bool bScanEndTag;
         return FromXmlInternal( s, out bScanEndTag );
       }
     }
-    internal static unsafe PDU_TRIGGERING_REF_CONDITIONAL FromXmlInternal( xh.XmlScanner s, out bool bScanEndTag )
+    internal static unsafe PDU_TRIGGERING_REF_CONDITIONAL FromXmlInternal( global::Native.XmlStreamScanner s, out bool bScanEndTag )
     {
       PDU_TRIGGERING_REF_CONDITIONAL that
         = new PDU_TRIGGERING_REF_CONDITIONAL();

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2087;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAVARIABLE_REF : ARRefBase
+    public partial class TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAVARIABLE_REF : ARRefBase
     {
         protected AUTOSAR_VARIABLE_INSTANCE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -13,7 +15,7 @@ namespace ValreRex.ASLL
             ToXmlImpl(sbXml, sTag, sType);
             sbXml.Write('\x0D', '\x0A');
         }
-        unsafe internal override void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
+        unsafe internal void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iMaxSizeNeeded = 5 + sTag.Length + 8 + 25 + 5 + (m_S != null ? 8 * m_S.Length : 0) + 5 + (m_T != null ? 8 * m_T.Length : 0) + 8 + (m_BASE != null ? 8 * m_BASE.Length : 0) + 19 + (m_BLUEPRINT_VALUE != null ? 8 * m_BLUEPRINT_VALUE.Length : 0) + 9 + (m_INDEX != null ? 8 * m_INDEX.Length : 0) + 50 + 12;
             sbXml.EnsureCapacity((uint)iMaxSizeNeeded);

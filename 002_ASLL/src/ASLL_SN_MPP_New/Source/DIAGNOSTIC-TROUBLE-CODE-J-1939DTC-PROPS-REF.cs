@@ -1,9 +1,11 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2098;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_TROUBLE_CODE_J_1939DTC_PROPS_REF : ARRefBase
+    public partial class DIAGNOSTIC_TROUBLE_CODE_J_1939DTC_PROPS_REF : ARRefBase
     {
         protected DIAGNOSTIC_TROUBLE_CODE_PROPS__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -26,12 +28,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Licensing.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             WriteElement(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
 
-        internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 8 + 29
                 + 5 + (m_S != null ? m_S.Length * 8 : 0)
@@ -91,7 +93,7 @@ namespace ValreRex.ASLL
 
         public static DIAGNOSTIC_TROUBLE_CODE_J_1939DTC_PROPS_REF FromXml(string sXml)
         {
-            Licensing.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (Scanner scanner = new Scanner(sXml, "DTC-PROPS-REF", false))
             {
                 bool bScanEndTag;

@@ -1,10 +1,12 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2099;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_TROUBLE_CODE_J_1939SHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_TROUBLE_CODE_J_1939SHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -20,7 +22,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            Licensing.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             WriteElement(sbXml, sTag);
             sbXml.Write('\r', '\n');
         }
@@ -47,7 +49,7 @@ namespace ValreRex.ASLL
 
         public static DIAGNOSTIC_TROUBLE_CODE_J_1939SHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            Licensing.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (Scanner scanner = new Scanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;

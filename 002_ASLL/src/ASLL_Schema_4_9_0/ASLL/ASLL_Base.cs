@@ -1,5 +1,7 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2105;
 using ValreRex.Xml.Helper;
-using ValreRex.Dtk;
+
 using System.Runtime.CompilerServices;
 namespace ValreRex.ASLL {
     public class DIAGNOSTIC_TROUBLE_CODE_PROPSFREEZE_FRAME_CONTENT_REF : ARRefBase {
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL {
             this.__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.AddString("\r\n");
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
             int num = 5 + sTag.Length + 8 + 30 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 53 + 12;
             sbXml.AddLen((uint)num);
             sbXml.AddChar('<');
@@ -207,7 +209,7 @@ namespace ValreRex.ASLL {
             this.__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.AddString("\r\n");
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
             int num = 5 + sTag.Length + 8 + 30 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 61 + 12;
             sbXml.AddLen((uint)num);
             sbXml.AddChar('<');

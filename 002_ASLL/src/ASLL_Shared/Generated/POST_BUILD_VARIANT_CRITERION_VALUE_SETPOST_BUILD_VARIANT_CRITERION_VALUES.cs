@@ -1,9 +1,11 @@
+using StringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2106;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Parsing;
+
 namespace ValreRex.ASLL
 {
-    public class POST_BUILD_VARIANT_CRITERION_VALUE_SETPOST_BUILD_VARIANT_CRITERION_VALUES
+    public partial class POST_BUILD_VARIANT_CRITERION_VALUE_SETPOST_BUILD_VARIANT_CRITERION_VALUES
     {
         protected List<POST_BUILD_VARIANT_CRITERION_VALUE> m_POST_BUILD_VARIANT_CRITERION_VALUE = null;
         public List<POST_BUILD_VARIANT_CRITERION_VALUE> POST_BUILD_VARIANT_CRITERION_VALUE

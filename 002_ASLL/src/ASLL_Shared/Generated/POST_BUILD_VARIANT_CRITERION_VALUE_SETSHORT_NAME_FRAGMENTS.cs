@@ -1,9 +1,11 @@
+using StringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2107;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Parsing;
+
 namespace ValreRex.ASLL
 {
-    public class POST_BUILD_VARIANT_CRITERION_VALUE_SETSHORT_NAME_FRAGMENTS
+    public partial class POST_BUILD_VARIANT_CRITERION_VALUE_SETSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2111;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -48,12 +50,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Dump();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this.ToXml_Impl(sbXml, sTag, sType);
             sbXml.WriteChars('\r', '\n');
         }
 
-        internal override void ToXml_Impl(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Impl(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLength = (5 + sTag.Length) + (5 + ((m_S != null) ? (m_S.Length * 8) : 0)) + (5 + ((m_T != null) ? (m_T.Length * 8) : 0)) + (8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0)) + 37 + 12;
             sbXml.ResizeCapacity((uint)(nLength));
@@ -143,7 +145,7 @@ namespace ValreRex.ASLL
 
         public static USER_DEFINED_COMMUNICATION_CONTROLLER FromXml(string sXml)
         {
-            Dump();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner xsc = new XmlScanner(sXml, "USER-DEFINED-COMMUNICATION-CONTROLLER", false))
             {
                 bool bDummy;

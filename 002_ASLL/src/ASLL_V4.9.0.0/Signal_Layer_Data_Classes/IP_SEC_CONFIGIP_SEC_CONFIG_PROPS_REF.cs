@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2115;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class IP_SEC_CONFIGIP_SEC_CONFIG_PROPS_REF : ARRefBase
+  public partial class IP_SEC_CONFIGIP_SEC_CONFIG_PROPS_REF : ARRefBase
   {
     protected IP_SEC_CONFIG_PROPS__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -20,7 +22,7 @@ namespace ValreRex.ASLL
     { Helpers.Load();
       ToXmlInternal(sbXml,sTag,sType);
       sbXml.XmlAppendChar('\r','\n');}
-    internal override void ToXmlInternal(XmlStreamWriter sbXml,string sTag,string sType)
+    internal void ToXmlInternal(XmlStreamWriter sbXml,string sTag,string sType)
     {
       int xxx = 5 + sTag.Length + 8 + 19 + 5 + (m_S == null ? 0 : (m_S.Length << 3)) + 5 + (m_T == null ? 0 : (m_T.Length << 3)) + 8 + (m_BASE == null ? 0 : (m_BASE.Length << 3)) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : (m_BLUEPRINT_VALUE.Length << 3)) + 9 + (m_INDEX == null ? 0 : (m_INDEX.Length << 3)) + 36 + 12;
       sbXml.XmlReserveSize((uint)xxx);

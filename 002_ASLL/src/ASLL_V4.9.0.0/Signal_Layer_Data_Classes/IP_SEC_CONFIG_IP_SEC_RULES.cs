@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2116;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-  public class IP_SEC_CONFIGIP_SEC_RULES
+  public partial class IP_SEC_CONFIGIP_SEC_RULES
   {
     protected List<IP_SEC_RULE> m_IP_SEC_RULE;
     public List<IP_SEC_RULE> IP_SEC_RULE

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2121;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Compatibility;
+
 namespace ValreRex.ASLL
 {
-public class PDU_ACTIVATION_ROUTING_GROUPSHORT_NAME_FRAGMENTS
+public partial class PDU_ACTIVATION_ROUTING_GROUPSHORT_NAME_FRAGMENTS
 {
 protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT=value; } }
@@ -136,7 +138,7 @@ oop.EnsureRegistration();
 ToXmlImpl(sbXml, sTag, sType);
 sbXml.Append((char)13, (char)10);
 }
-internal override void ToXmlImpl ( XmlStreamWriter sbXml, string sTag, string sType )
+internal void ToXmlImpl ( XmlStreamWriter sbXml, string sTag, string sType )
 {
 uint i=5+(uint)sTag.Length+8+(uint)(23)+5+(m_S!=null?(uint)m_S.Length*8:0)+5+(m_T!=null?(uint)m_T.Length*8:0)+8+(m_BASE!=null?(uint)m_BASE.Length*8:0)+19+(m_BLUEPRINT_VALUE!=null?(uint)m_BLUEPRINT_VALUE.Length*8:0)+9+(m_INDEX!=null?(uint)m_INDEX.Length*8:0)+77+12;
 sbXml.EnsureCapacity(i);
@@ -330,7 +332,7 @@ xm.SkipWS();
 return e;
 }
 }
-public class PDU_ACTIVATION_ROUTING_GROUPI_PDU_IDENTIFIER_TCP_REFS
+public partial class PDU_ACTIVATION_ROUTING_GROUPI_PDU_IDENTIFIER_TCP_REFS
 {
 protected System.Collections.Generic.List<PDU_ACTIVATION_ROUTING_GROUPI_PDU_IDENTIFIER_TCP_REFSI_PDU_IDENTIFIER_TCP_REF> m_I_PDU_IDENTIFIER_TCP_REF;
 public System.Collections.Generic.List<PDU_ACTIVATION_ROUTING_GROUPI_PDU_IDENTIFIER_TCP_REFSI_PDU_IDENTIFIER_TCP_REF> I_PDU_IDENTIFIER_TCP_REF { get { return m_I_PDU_IDENTIFIER_TCP_REF; } set { m_I_PDU_IDENTIFIER_TCP_REF=value; } }

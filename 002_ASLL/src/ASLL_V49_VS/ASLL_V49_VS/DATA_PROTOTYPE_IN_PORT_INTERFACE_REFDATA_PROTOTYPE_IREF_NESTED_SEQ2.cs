@@ -1,3 +1,5 @@
+using XmlStreamReaderBasic = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2123;
 /*------------------------------------
 Anfang der generierten Programmdatei
 -------------------------------------
@@ -12,7 +14,7 @@ using ValreRex.ASLL;
 
 namespace ValreRex.ASLL {
 	/*DATA-PROTOTYPE-IN-PORT-INTERFACE-REFDATA-PROTOTYPE-IREF_NESTED_SEQ2 class Type (NESTED_SEQ)*/
-	public class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ2 {
+	public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ2 {
 		/* Child element class, no attribute elements*/
 		protected DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ2ROOT_DATA_PROTOTYPE_IN_SR_REF m_ROOT_DATA_PROTOTYPE_IN_SR_REF;
 		/* Child element class list, no attribute elements*/

@@ -1,12 +1,13 @@
+using ValreRex.Xml.Dialects.F2128;
 namespace ValreRex.ASLL
 {
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 using conv = ValreRex.ASLL.XmlConv;
-using Scanner = ValreRex.ASLL.XmlGen.Scanner;
+using Scanner = global::Native.XmlStreamScanner;
 
-public class BSW_MODE_SENDER_POLICYPROVIDED_MODE_GROUP_REF : ARRefBase
+public partial class BSW_MODE_SENDER_POLICYPROVIDED_MODE_GROUP_REF : ARRefBase
 {
 	protected MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 	protected String m_Value;
@@ -27,7 +28,7 @@ public class BSW_MODE_SENDER_POLICYPROVIDED_MODE_GROUP_REF : ARRefBase
 		sbXml.Append('\r', '\n');
 	}
 
-	internal override void ToXmlInline(XmlStreamWriter sbXml, String sTag, String sType)
+	internal void ToXmlInline(XmlStreamWriter sbXml, String sTag, String sType)
 	{
 		int nLen;
 		nLen = 5 + sTag.Length + 8 + (32+5)

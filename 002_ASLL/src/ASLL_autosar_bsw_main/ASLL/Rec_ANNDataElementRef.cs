@@ -1,3 +1,5 @@
+using XmlScanHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2131;
 using System;
 using static ValreRex.Xml.Helper.ASLL_ScanHelper;
 using String = System.String;
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class RECEIVER_ANNOTATIONDATA_ELEMENT_REF : ARRefBase
+  public partial class RECEIVER_ANNOTATIONDATA_ELEMENT_REF : ARRefBase
   {
     protected VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
     protected String m_Value;
@@ -33,7 +35,7 @@ namespace ValreRex.ASLL
       sbXml.Append((Char)10);
     }
 
-    internal override void WriteXml(XmlStreamWriter sbXml, String sTag, String sType)
+    internal void WriteXml(XmlStreamWriter sbXml, String sTag, String sType)
     {
       Int32 iXml =
         5 + sTag.Length + 8 + 23 + 5 + (m_S == null ? 0 : m_S.Length * 8)

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2147;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
 	/********************************************************************/
 
-	public class ECUC_NUMERICAL_PARAM_VALUEDEFINITION_REF : ARRefBase
+	public partial class ECUC_NUMERICAL_PARAM_VALUEDEFINITION_REF : ARRefBase
 	{
 		// Enumeration Values
 		protected ECUC_PARAMETER_DEF__SUBTYPES_ENUM		m_DEST;
@@ -37,7 +39,7 @@ namespace ValreRex.ASLL
 		/// <param name="sbXml">保存先</param>
 		/// <param name="sTag">ElementName</param>
 		/// <param name="sType">xsi:type属性値</param>
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int								iLength	= 5 + sTag.Length
 																+ 8 + 31

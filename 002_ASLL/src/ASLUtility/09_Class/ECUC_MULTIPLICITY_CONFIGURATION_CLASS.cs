@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2148;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
 	/********************************************************************/
 
-	public class ECUC_MULTIPLICITY_CONFIGURATION_CLASS : ARObjectBase
+	public partial class ECUC_MULTIPLICITY_CONFIGURATION_CLASS : ARObjectBase
 	{
 		// Enumeration Values
 		protected ECUC_CONFIGURATION_CLASS_ENUM		m_CONFIG_CLASS;
@@ -35,7 +37,7 @@ namespace ValreRex.ASLL
 		/// <param name="sbXml">保存先</param>
 		/// <param name="sTag">ElementName</param>
 		/// <param name="sType">xsi:type属性値</param>
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int																								iLength	= 5 + sTag.Length
 																															+ 5 + (this.m_S != null ? this.m_S.Length*8 : 0)

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2166;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class SW_AXIS_INDIVIDUALUNIT_REF : ARRefBase
+  public partial class SW_AXIS_INDIVIDUALUNIT_REF : ARRefBase
   {
     protected UNIT__SUBTYPES_ENUM  m_DEST;
     public UNIT__SUBTYPES_ENUM DEST
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
         ToXmlInternal( sbXml, sTag, sType);
         sbXml.AppendCrLf( );
     }
-    internal override void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType)
     {
         int  nInitSize = 5 + sTag.Length + 8 + 4 
                                  + 5 + (m_S == null ? 0 : m_S.Length * 8)  

@@ -1,7 +1,9 @@
+using XmlSource = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2167;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Xml;
-using ValreRex.ASLL.Internal;
+
+
 
 namespace ValreRex.ASLL
 {
@@ -96,7 +98,7 @@ namespace ValreRex.ASLL
             sbXml.AppendString( "\r\n" );
         }
 
-        internal override void ToXml2( XmlStreamWriter sbXml, string sTag, string sType )
+        internal void ToXml2( XmlStreamWriter sbXml, string sTag, string sType )
         {
             int iCapacity = 5 +sTag.Length +5 + (this.m_S != null ? this.m_S.Length * 8 : 0) +5 + (this.m_T != null ? this.m_T.Length * 8 : 0) +8 + (this.m_UUID != null ? this.m_UUID.Length * 8 : 0) +16 + 12;
             

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2170;
 using System;
 
 
@@ -6,7 +7,7 @@ using System;
 
 namespace ValreRex.ASLL
 {
-  public class ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT:ARIdentifiable
+  public partial class ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT:ARIdentifiable
   {
     protected ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -107,7 +108,7 @@ namespace ValreRex.ASLL
       sbXml.Append((char)13, (char)10);
     }
 
-    internal override void WriteXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       {
         uint uiMax =
@@ -218,7 +219,7 @@ namespace ValreRex.ASLL
     {
       ValreRex.Toolbox.DevTools.Guard.Check();
 
-      using (XmlScanning.XmlScanner xr = new XmlScanning.XmlScanner(sXml, "ASYNCHRONOUS-SERVER-CALL-RETURNS-EVENT", false))
+      using (global::Native.XmlStreamScanner xr = new global::Native.XmlStreamScanner(sXml, "ASYNCHRONOUS-SERVER-CALL-RETURNS-EVENT", false))
       {
         bool bScanEndTag;
         return ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT.ScanXml(xr, out bScanEndTag);
@@ -227,7 +228,7 @@ namespace ValreRex.ASLL
 
     }
 
-    internal unsafe static ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT ScanXml(XmlScanning.XmlScanner xr, out bool bScanEndTag)
+    internal unsafe static ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT ScanXml(global::Native.XmlStreamScanner xr, out bool bScanEndTag)
     {
       ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT data = new ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT();
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2171;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -111,7 +112,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int estimatedLength = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 30 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)estimatedLength);
@@ -201,18 +202,18 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_INDICATOR_INTERFACE FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "DIAGNOSTIC-INDICATOR-INTERFACE", false))
+			using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-INDICATOR-INTERFACE", false))
 			{
 				return egs(reader, out var _);
 			}
 		}
 
-		private static unsafe char CharAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint offset)
+		private static unsafe char CharAt(global::Native.XmlStreamScanner s, uint offset)
 		{
 			return *(char*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)((s.__nfbf985a0b409cfd823ca7453 + offset) * 2ul));
 		}
 
-		private static bool MatchesAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint offset, string text)
+		private static bool MatchesAt(global::Native.XmlStreamScanner s, uint offset, string text)
 		{
 			for (int i = 0; i < text.Length; i++)
 			{
@@ -224,7 +225,7 @@ namespace ValreRex.ASLL
 			return true;
 		}
 
-		private static void ScanEndTag(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, string tag)
+		private static void ScanEndTag(global::Native.XmlStreamScanner s, string tag)
 		{
 			if (!MatchesAt(s, 0u, "</") || !MatchesAt(s, 2u, tag))
 			{
@@ -241,7 +242,7 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		internal static DIAGNOSTIC_INDICATOR_INTERFACE egs(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static DIAGNOSTIC_INDICATOR_INTERFACE egs(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_INDICATOR_INTERFACE result = new DIAGNOSTIC_INDICATOR_INTERFACE();
 			bool hasS = false;

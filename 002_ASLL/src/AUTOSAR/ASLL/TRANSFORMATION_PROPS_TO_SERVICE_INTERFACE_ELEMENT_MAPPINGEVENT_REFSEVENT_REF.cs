@@ -1,3 +1,5 @@
+using Reader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2173;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
 		}
 		
 		/* This is the non-virtual method ToXml equivalent to the original virtual one, it is intended to spare virtual calls from nonlocal code */
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLength = 5 + sTag.Length + 8 + 23 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 76 + 12;
 			sbXml.PreAllocate((uint) iLength);

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2177;
 using System;
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class FLEXRAY_TP_CONNECTIONRX_PDU_POOL_REF : ARRefBase
+    public partial class FLEXRAY_TP_CONNECTIONRX_PDU_POOL_REF : ARRefBase
     {
         protected FLEXRAY_TP_PDU_POOL__SUBTYPES_ENUM m_DEST; // The billet of "DEST"
 
@@ -24,7 +26,7 @@ namespace ValreRex.ASLL
             sbXml.__m_Append('\r', '\n');
         }
 
-        internal override void __m_ToXml(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void __m_ToXml(XmlStreamWriter sbXml, String sTag, String sType)
         {
             // cal max length of name string
             Int32 nLength = 5

@@ -1,6 +1,8 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2184;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Arxml.Helper;
+
 
 namespace ValreRex.ASLL
 {
@@ -18,7 +20,7 @@ namespace ValreRex.ASLL
             sbXml.Append((char)13, (char)10);
         }
 
-        internal override void ToXml_Attributes(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Attributes(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iL = 5 + sTag.Length + 8 + 12
                 + 5 + (m_S == null ? 0 : (m_S.Length * 8))

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2194;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class RECORD_VALUE_SPECIFICATIONFIELDS
+	public partial class RECORD_VALUE_SPECIFICATIONFIELDS
 	{
 	    protected List<ARObjectBase> m_Choice;
 	    public List<ARObjectBase> Choice

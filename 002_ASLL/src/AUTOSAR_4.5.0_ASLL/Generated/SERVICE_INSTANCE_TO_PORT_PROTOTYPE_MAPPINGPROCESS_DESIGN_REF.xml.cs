@@ -1,8 +1,10 @@
+using XmlScannerMemory = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2200;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGPROCESS_DESIGN_REF : ARRefBase
+  public partial class SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGPROCESS_DESIGN_REF : ARRefBase
   {
     protected PROCESS_DESIGN__SUBTYPES_ENUM m_DEST;
     
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
     #endregion //Override Implementation of ToXml
     #region ToXml methods for element
 
-    internal override void ToXml__Element(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXml__Element(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iLen = 5 + sTag.Length + 8 + 14 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 60 + 12;
       sbXml.Reserve((uint)iLen);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2202;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Class representing a CP-SOFTWARE-CLUSTER-TO-RESOURCE-MAPPINGREQUESTER-REFS element.
 	/// </summary>
-	public class CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGREQUESTER_REFS
+	public partial class CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGREQUESTER_REFS
 	{
 		/// <summary>
 		/// Gets or sets property REQUESTER_REF.

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2203;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
@@ -35,7 +37,7 @@ namespace ValreRex.ASLL
 		/// <summary>
 		/// Writes this element as XML without a trailing line break.
 		/// </summary>
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			#region Write open tag
 			int iSize = 5 + sTag.Length;

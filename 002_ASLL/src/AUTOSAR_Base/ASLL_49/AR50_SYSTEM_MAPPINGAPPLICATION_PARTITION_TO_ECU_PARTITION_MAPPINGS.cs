@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2206;
 using System;
 using System.Collections.Generic;
 
@@ -6,7 +7,7 @@ namespace ValreRex.ASLL
     ///<summary>
     ///Collection of APPLICATION-PARTITION-TO-ECU-PARTITION-MAPPING.
     ///</summary>
-    public class SYSTEM_MAPPINGAPPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGS
+    public partial class SYSTEM_MAPPINGAPPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGS
     {
         ///<summary>
         ///Mappings of application partition to ECU partitions. Many-to-one mappings are not allowed.
@@ -33,9 +34,9 @@ namespace ValreRex.ASLL
         /// <param name="sXml">XML input to analyze.</param>
         /// <returns>An ASLL object updated from the XmlString.</returns>
         public static SYSTEM_MAPPINGAPPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGS FromXml(string sXml)
-		{System.Diagnostics.Trace.Assert(sXml != null);using (XmlParser.Scanner s = new XmlParser.Scanner(sXml, "APPLICATION-PARTITION-TO-ECU-PARTITION-MAPPINGS", false)) {bool bScanEndTag;return ReadXml(s, out bScanEndTag);}
+		{System.Diagnostics.Trace.Assert(sXml != null);using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "APPLICATION-PARTITION-TO-ECU-PARTITION-MAPPINGS", false)) {bool bScanEndTag;return ReadXml(s, out bScanEndTag);}
         }
-        internal static unsafe SYSTEM_MAPPINGAPPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGS ReadXml(XmlParser.Scanner s, out bool bScanEndTag)
+        internal static unsafe SYSTEM_MAPPINGAPPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SYSTEM_MAPPINGAPPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGS result = new SYSTEM_MAPPINGAPPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGS();
 			bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2207;
 using System;
 using System.Collections.Generic;
 
@@ -6,7 +7,7 @@ namespace ValreRex.ASLL
     ///<summary>
     ///Collection of COM-MANAGEMENT-MAPPING.
     ///</summary>
-    public class SYSTEM_MAPPINGCOM_MANAGEMENT_MAPPINGS
+    public partial class SYSTEM_MAPPINGCOM_MANAGEMENT_MAPPINGS
     {
         ///<summary>
         ///Mappings which map application partitions and execution entities to client/server identifiers. These mappings are used to generate a compile time configuration of the Com Management. Different application partitions can use the same client and server identifiers (even for services with different properties) because of the statically assigned execution entities and Com resources.
@@ -33,9 +34,9 @@ namespace ValreRex.ASLL
         /// <param name="sXml">XML input to analyze.</param>
         /// <returns>An ASLL object updated from the XmlString.</returns>
         public static SYSTEM_MAPPINGCOM_MANAGEMENT_MAPPINGS FromXml(string sXml)
-		{System.Diagnostics.Trace.Assert(sXml != null);using (XmlParser.Scanner s = new XmlParser.Scanner(sXml, "COM-MANAGEMENT-MAPPINGS", false)) {bool bScanEndTag;return ReadXml(s, out bScanEndTag);}
+		{System.Diagnostics.Trace.Assert(sXml != null);using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "COM-MANAGEMENT-MAPPINGS", false)) {bool bScanEndTag;return ReadXml(s, out bScanEndTag);}
         }
-        internal static unsafe SYSTEM_MAPPINGCOM_MANAGEMENT_MAPPINGS ReadXml(XmlParser.Scanner s, out bool bScanEndTag)
+        internal static unsafe SYSTEM_MAPPINGCOM_MANAGEMENT_MAPPINGS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SYSTEM_MAPPINGCOM_MANAGEMENT_MAPPINGS result = new SYSTEM_MAPPINGCOM_MANAGEMENT_MAPPINGS();
 			bScanEndTag = true;

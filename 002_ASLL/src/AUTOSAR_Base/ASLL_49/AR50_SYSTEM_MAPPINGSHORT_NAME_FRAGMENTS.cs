@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2208;
 using System;
 using System.Collections.Generic;
 
@@ -6,7 +7,7 @@ namespace ValreRex.ASLL
     ///<summary>
     ///Collection of SHORT-NAME-FRAGMENT.
     ///</summary>
-    public class SYSTEM_MAPPINGSHORT_NAME_FRAGMENTS
+    public partial class SYSTEM_MAPPINGSHORT_NAME_FRAGMENTS
     {
         ///<summary>
         ///Short names with fragments. These fragments are used when mapping a model element with a fragment.
@@ -33,9 +34,9 @@ namespace ValreRex.ASLL
         /// <param name="sXml">XML input to analyze.</param>
         /// <returns>An ASLL object updated from the XmlString.</returns>
         public static SYSTEM_MAPPINGSHORT_NAME_FRAGMENTS FromXml(string sXml)
-		{System.Diagnostics.Trace.Assert(sXml != null);using (XmlParser.Scanner s = new XmlParser.Scanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {bool bScanEndTag;return ReadXml(s, out bScanEndTag);}
+		{System.Diagnostics.Trace.Assert(sXml != null);using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {bool bScanEndTag;return ReadXml(s, out bScanEndTag);}
         }
-        internal static unsafe SYSTEM_MAPPINGSHORT_NAME_FRAGMENTS ReadXml(XmlParser.Scanner s, out bool bScanEndTag)
+        internal static unsafe SYSTEM_MAPPINGSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SYSTEM_MAPPINGSHORT_NAME_FRAGMENTS result = new SYSTEM_MAPPINGSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

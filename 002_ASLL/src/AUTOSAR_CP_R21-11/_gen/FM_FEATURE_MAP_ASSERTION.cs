@@ -1,14 +1,16 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2209;
 #pragma warning disable 0219     // variable assigned but not used
 using System;
 using ValreRex.Xml.Helper;
-using XmlStream;
+
 
 namespace ValreRex.ASLL
 {
 	/// <summary>
 	/// Represents the FM-FEATURE-MAP-ASSERTION element.
 	/// </summary>
-	public class FM_FEATURE_MAP_ASSERTION : ARIdentifiable
+	public partial class FM_FEATURE_MAP_ASSERTION : ARIdentifiable
 	{
 		/// <summary>Initializes a new instance.</summary>
 		public FM_FEATURE_MAP_ASSERTION()
@@ -51,7 +53,7 @@ namespace ValreRex.ASLL
 		/// This method is called by FM_FEATURE_MAP_ASSERTION and derived classes.
 		/// This method does not start a new line and does not end with a new line.
 		/// </summary>
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			// estimate string length, UTF-16 (worst case)
 			int rbraplen = 5 + sTag.Length + 5

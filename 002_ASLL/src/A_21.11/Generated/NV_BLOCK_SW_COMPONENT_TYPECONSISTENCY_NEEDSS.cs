@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2212;
 using System;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class NV_BLOCK_SW_COMPONENT_TYPECONSISTENCY_NEEDSS
+    public partial class NV_BLOCK_SW_COMPONENT_TYPECONSISTENCY_NEEDSS
     {
         protected List<CONSISTENCY_NEEDS> m_CONSISTENCY_NEEDS;
         public List<CONSISTENCY_NEEDS> CONSISTENCY_NEEDS
@@ -35,14 +36,14 @@ namespace ValreRex.ASLL
         public static NV_BLOCK_SW_COMPONENT_TYPECONSISTENCY_NEEDSS FromXml (string sXml)
         {
             NV_BLOCK_SW_COMPONENT_TYPECONSISTENCY_NEEDSS oResult;
-            using ( Xml.Helper.XmlStringScanner oScan = new Xml.Helper.XmlStringScanner (sXml, "CONSISTENCY-NEEDSS", false))
+            using ( global::Native.XmlStreamScanner oScan = new global::Native.XmlStreamScanner (sXml, "CONSISTENCY-NEEDSS", false))
             {
                 bool bScanEndTag;
                 oResult = NV_BLOCK_SW_COMPONENT_TYPECONSISTENCY_NEEDSSOwnerScan (oScan, out bScanEndTag);
             }
             return oResult;
         }
-        internal static unsafe NV_BLOCK_SW_COMPONENT_TYPECONSISTENCY_NEEDSS NV_BLOCK_SW_COMPONENT_TYPECONSISTENCY_NEEDSSOwnerScan (Xml.Helper.XmlStringScanner s, out Boolean bScanEndTag)
+        internal static unsafe NV_BLOCK_SW_COMPONENT_TYPECONSISTENCY_NEEDSS NV_BLOCK_SW_COMPONENT_TYPECONSISTENCY_NEEDSSOwnerScan (global::Native.XmlStreamScanner s, out Boolean bScanEndTag)
         {
             NV_BLOCK_SW_COMPONENT_TYPECONSISTENCY_NEEDSS lResult = new NV_BLOCK_SW_COMPONENT_TYPECONSISTENCY_NEEDSS ();             
             bScanEndTag = true;

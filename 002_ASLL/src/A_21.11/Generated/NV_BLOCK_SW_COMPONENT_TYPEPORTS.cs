@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2213;
 using System;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class NV_BLOCK_SW_COMPONENT_TYPEPORTS
+    public partial class NV_BLOCK_SW_COMPONENT_TYPEPORTS
     {
         protected List<ARIdentifiable> m_Choice;
         public List<ARIdentifiable> Choice
@@ -38,14 +39,14 @@ if (lTest2 != null) {lTest2.ToXml (sbXml, ("R-PORT-PROTOTYPE"), ("R-PORT-PROTOTY
         public static NV_BLOCK_SW_COMPONENT_TYPEPORTS FromXml (string sXml)
         {
             NV_BLOCK_SW_COMPONENT_TYPEPORTS oResult;
-            using ( Xml.Helper.XmlStringScanner oScan = new Xml.Helper.XmlStringScanner (sXml, "PORTS", false))
+            using ( global::Native.XmlStreamScanner oScan = new global::Native.XmlStreamScanner (sXml, "PORTS", false))
             {
                 bool bScanEndTag;
                 oResult = NV_BLOCK_SW_COMPONENT_TYPEPORTSOwnerScan (oScan, out bScanEndTag);
             }
             return oResult;
         }
-        internal static unsafe NV_BLOCK_SW_COMPONENT_TYPEPORTS NV_BLOCK_SW_COMPONENT_TYPEPORTSOwnerScan (Xml.Helper.XmlStringScanner s, out Boolean bScanEndTag)
+        internal static unsafe NV_BLOCK_SW_COMPONENT_TYPEPORTS NV_BLOCK_SW_COMPONENT_TYPEPORTSOwnerScan (global::Native.XmlStreamScanner s, out Boolean bScanEndTag)
         {
             NV_BLOCK_SW_COMPONENT_TYPEPORTS lResult = new NV_BLOCK_SW_COMPONENT_TYPEPORTS ();             
             bScanEndTag = true;

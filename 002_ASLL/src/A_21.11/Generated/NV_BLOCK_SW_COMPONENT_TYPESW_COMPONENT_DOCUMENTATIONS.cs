@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2214;
 using System;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class NV_BLOCK_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS
+    public partial class NV_BLOCK_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS
     {
         protected List<SW_COMPONENT_DOCUMENTATION> m_SW_COMPONENT_DOCUMENTATION;
         public List<SW_COMPONENT_DOCUMENTATION> SW_COMPONENT_DOCUMENTATION
@@ -35,14 +36,14 @@ namespace ValreRex.ASLL
         public static NV_BLOCK_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS FromXml (string sXml)
         {
             NV_BLOCK_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS oResult;
-            using ( Xml.Helper.XmlStringScanner oScan = new Xml.Helper.XmlStringScanner (sXml, "SW-COMPONENT-DOCUMENTATIONS", false))
+            using ( global::Native.XmlStreamScanner oScan = new global::Native.XmlStreamScanner (sXml, "SW-COMPONENT-DOCUMENTATIONS", false))
             {
                 bool bScanEndTag;
                 oResult = NV_BLOCK_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONSOwnerScan (oScan, out bScanEndTag);
             }
             return oResult;
         }
-        internal static unsafe NV_BLOCK_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS NV_BLOCK_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONSOwnerScan (Xml.Helper.XmlStringScanner s, out Boolean bScanEndTag)
+        internal static unsafe NV_BLOCK_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS NV_BLOCK_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONSOwnerScan (global::Native.XmlStreamScanner s, out Boolean bScanEndTag)
         {
             NV_BLOCK_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS lResult = new NV_BLOCK_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS ();             
             bScanEndTag = true;

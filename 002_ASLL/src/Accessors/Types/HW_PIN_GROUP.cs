@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2222;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using ValreRex.Toolbox.DevTools;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class HW_PIN_GROUP : ARIdentifiable
+	public partial class HW_PIN_GROUP : ARIdentifiable
 	{
 		protected HW_PIN_GROUPSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected HW_PIN_GROUPHW_TYPE_REF m_HW_TYPE_REF;
@@ -59,7 +61,7 @@ namespace ValreRex.ASLL
 			sbXml.Add('\r','\n');
 		}
 
-		internal override void ToXmlInner (XmlStreamWriter sbXml, string sTag,
+		internal void ToXmlInner (XmlStreamWriter sbXml, string sTag,
 		                                   string sType)
 		{
 			int iCapacity = (int)(5 + //"<" + sTag + " "

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2232;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -5,8 +6,8 @@ using System.Linq;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using ValreRex.VectorInfoBase;
-using ValreRex.Xml.Base;
+
+
 
 namespace ValreRex.ASLL
 {
@@ -85,7 +86,7 @@ namespace ValreRex.ASLL
 		/// <param name="sType">
 		/// The type to use ("SOMEIP-SERVICE-INSTANCE-TO-MACHINE-MAPPINGSECURE-COM-PROPS-FOR-UDP-REFSSECURE-COM-PROPS-FOR-UDP-REF" (normal) or an derived type).
 		/// </param>
-		internal override void ToXml_SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFSSECURE_COM_PROPS_FOR_UDP_REF(
+		internal void ToXml_SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFSSECURE_COM_PROPS_FOR_UDP_REF(
 			global::ValreRex.Xml.Helper.XmlStreamWriter sbXml,
 			string sTag,
 			string sType)
@@ -191,7 +192,7 @@ namespace ValreRex.ASLL
 		public static global::ValreRex.ASLL.SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFSSECURE_COM_PROPS_FOR_UDP_REF FromXml(string sXml)
 		{
 			Debug.Assert(sXml != null);
-			using (global::ValreRex.Xml.Helper.XmlScanner xs = new global::ValreRex.Xml.Helper.XmlScanner(sXml, "SECURE-COM-PROPS-FOR-UDP-REF", false))
+			using (global::Native.XmlStreamScanner xs = new global::Native.XmlStreamScanner(sXml, "SECURE-COM-PROPS-FOR-UDP-REF", false))
 			{
 				bool bEnd;
 				return FromXml_SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFSSECURE_COM_PROPS_FOR_UDP_REF (xs, out bEnd);
@@ -213,7 +214,7 @@ namespace ValreRex.ASLL
 		/// The parsed object.
 		/// </returns>
 		internal unsafe static global::ValreRex.ASLL.SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFSSECURE_COM_PROPS_FOR_UDP_REF FromXml_SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFSSECURE_COM_PROPS_FOR_UDP_REF(
-			global::ValreRex.Xml.Helper.XmlScanner s,
+			global::Native.XmlStreamScanner s,
 			out bool bScanEndTag)
 		{
 			// Create a class object to put the values into:
@@ -330,7 +331,7 @@ namespace ValreRex.ASLL
 	/// <para />
 	/// Definition at, line 835 in the file AUTOSAR_FO.arxml.
 	/// </summary>
-	public class SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFS
+	public partial class SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFS
 	{
 		protected List<global::ValreRex.ASLL.SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFSSECURE_COM_PROPS_FOR_UDP_REF> m_SECURE_COM_PROPS_FOR_UDP_REF;
 		/// <summary>
@@ -420,7 +421,7 @@ namespace ValreRex.ASLL
 		public static global::ValreRex.ASLL.SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFS FromXml(string sXml)
 		{
 			Debug.Assert(sXml != null);
-			using (global::ValreRex.Xml.Helper.XmlScanner xs = new global::ValreRex.Xml.Helper.XmlScanner(sXml, "SECURE-COM-PROPS-FOR-UDP-REFS", false))
+			using (global::Native.XmlStreamScanner xs = new global::Native.XmlStreamScanner(sXml, "SECURE-COM-PROPS-FOR-UDP-REFS", false))
 			{
 				bool bEnd;
 				return FromXml_SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFS (xs, out bEnd);
@@ -443,7 +444,7 @@ namespace ValreRex.ASLL
 		/// The parsed object.
 		/// </returns>
 		internal unsafe static global::ValreRex.ASLL.SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFS FromXml_SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFS(
-			global::ValreRex.Xml.Helper.XmlScanner s,
+			global::Native.XmlStreamScanner s,
 			out bool bScanEndTag)
 		{
 			// Create a class object to put the values into:

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2234;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,7 +9,7 @@ using System.Xml;
 
 namespace ValreRex.ASLL
 {
-	public class DO_IP_TP_CONFIGTP_CONNECTIONS
+	public partial class DO_IP_TP_CONFIGTP_CONNECTIONS
 	{
 		protected List<DO_IP_TP_CONNECTION> 					m_DO_IP_TP_CONNECTION;
 		public List<DO_IP_TP_CONNECTION> 						DO_IP_TP_CONNECTION							{	get{return m_DO_IP_TP_CONNECTION;}							set{m_DO_IP_TP_CONNECTION = value;} }
@@ -40,7 +41,7 @@ namespace ValreRex.ASLL
 		public static DO_IP_TP_CONFIGTP_CONNECTIONS FromXml(string sXml)
 		{
 			try{
-				using (Xml.Helper.UncheckedMarkupString m = new Xml.Helper.UncheckedMarkupString(sXml, "TP-CONNECTIONS", false))
+				using (global::Native.XmlStreamScanner m = new global::Native.XmlStreamScanner(sXml, "TP-CONNECTIONS", false))
 				{
 					bool bScanEndTag;
 					return DO_IP_TP_CONFIGTP_CONNECTIONS.FromXml_(m, out bScanEndTag);
@@ -49,7 +50,7 @@ namespace ValreRex.ASLL
 			finally{}
 		}
 		
-		internal unsafe static DO_IP_TP_CONFIGTP_CONNECTIONS FromXml_(Xml.Helper.UncheckedMarkupString m, out bool bScanEndTag)
+		internal unsafe static DO_IP_TP_CONFIGTP_CONNECTIONS FromXml_(global::Native.XmlStreamScanner m, out bool bScanEndTag)
 		{
 			DO_IP_TP_CONFIGTP_CONNECTIONS i145Value = new DO_IP_TP_CONFIGTP_CONNECTIONS();
 			bScanEndTag = true;

@@ -1,5 +1,7 @@
+using sXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2239;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 using d.h;
 using System.Collections.Generic;
 
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL
 /// 
 /// uml 1-*
 /// </summary>
-public class BSW_CALLED_ENTITYACCESSED_MODE_GROUPS
+public partial class BSW_CALLED_ENTITYACCESSED_MODE_GROUPS
 {
 	protected List<MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONAL> m_MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONAL;
 	///<summary>

@@ -1,5 +1,7 @@
+using sXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2240;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 using d.h;
 using System.Collections.Generic;
 
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL
 /// 
 /// uml: 1-*
 /// </summary>
-public class BSW_CALLED_ENTITYACTIVATION_POINTS
+public partial class BSW_CALLED_ENTITYACTIVATION_POINTS
 {
 	protected List<BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL> m_BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL;
 	///<summary>

@@ -1,12 +1,14 @@
+using XmlScanTextReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2242;
 using System;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
 	/// <summary>
 	/// Enthaelt Referenzen.
 	/// </summary>
-	public class DATA_DUMP_ENTRYASSIGNED_LIN_SLAVE_CONFIG_REF: ARRefBase
+	public partial class DATA_DUMP_ENTRYASSIGNED_LIN_SLAVE_CONFIG_REF: ARRefBase
 	{
 		/// <summary>
 		/// Attribut DEST.
@@ -56,7 +58,7 @@ namespace ValreRex.WELTEVIK
 		/// <param name="sbXml">XML-Zielstrom</param>
 		/// <param name="sTag">XML-Tag</param>
 		/// <param name="sType">XML-Type</param>
-		internal override void ToXml_Elem(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_Elem(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			// Laenge abschaetzen
 			int iLen =

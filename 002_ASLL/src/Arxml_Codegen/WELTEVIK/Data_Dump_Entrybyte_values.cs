@@ -1,9 +1,11 @@
+using XmlScanTextReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2243;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-	public class DATA_DUMP_ENTRYBYTE_VALUES
+	public partial class DATA_DUMP_ENTRYBYTE_VALUES
 	{
 		/// <summary>
 		/// m_BYTE_VALUE

@@ -1,3 +1,5 @@
+using XmlStreamScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2246;
 using d = System.Diagnostics;
 using sx = System.Xml.Serialization;
 using s = System.Collections.Generic;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 {
     ///<summary>This is a container element for short-name-fragment-xxx elements.</summary>
     [d::DebuggerStepThrough()]
-    public class SWC_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS
+    public partial class SWC_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS
     {
         #region Members
 
@@ -188,7 +190,7 @@ namespace ValreRex.ASLL
     /// <summary>This element references a server trigger representation defining the reason(s) to activate a runnable 
     /// with a server call.</summary>
     [d::DebuggerStepThrough()]
-    public class SWC_MODE_MANAGER_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase
+    public partial class SWC_MODE_MANAGER_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase
     {
         #region Members
 
@@ -236,7 +238,7 @@ namespace ValreRex.ASLL
         }
 
         [d::CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
-        internal override void _System_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _System_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             const int nCOPYRIGHT = 5;
             int nLenXml = nCOPYRIGHT + sTag.Length +
@@ -471,7 +473,7 @@ namespace ValreRex.ASLL
     ///<summary>This aggregation represents all modes that have to be disabled if
     /// a DisableModeInvocation occurs at PPort stereotyped as ModeSwitchPort.</summary>
     [d::DebuggerStepThrough()]
-    public class SWC_MODE_MANAGER_ERROR_EVENTDISABLED_MODE_IREFS
+    public partial class SWC_MODE_MANAGER_ERROR_EVENTDISABLED_MODE_IREFS
     {
         #region Members
 

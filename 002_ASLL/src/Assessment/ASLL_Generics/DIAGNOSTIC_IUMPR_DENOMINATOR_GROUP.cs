@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2256;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
             return;
         }
 
-        internal unsafe override void ToXml_Unsafe(XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void ToXml_Unsafe(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize =
                                 5 + sTag.Length + 5

@@ -1,13 +1,14 @@
+using ValreRex.Xml.Dialects.F2257;
 using ValreRex.ASLL;
 using ARObjectBase = ValreRex.ASLL.ARObjectBase;
 
 using Xml = ValreRex.Xml.Helper;
 using Sw = ValreRex.Xml.Helper.XmlStreamWriter;
-using Key = ValreRex.Xml.Helper.XmlInputReader;
+using Key = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {
-	public class INVERT_CONDITIONCONDITION
+	public partial class INVERT_CONDITIONCONDITION
 	{ 
 		protected ARObjectBase m_Choice;
 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2259;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 using ValreRex.Toolbox.DevTools;
@@ -18,7 +20,7 @@ namespace ValreRex.ASLL
 
 
 	#region [Classes]
-	public	class	SWC_BSW_RUNNABLE_MAPPING	:	ARObjectBase
+	public	partial class	SWC_BSW_RUNNABLE_MAPPING	:	ARObjectBase
 	{
 		protected			SWC_BSW_RUNNABLE_MAPPINGBSW_ENTITY_REF	m_BSW_ENTITY_REF	        = null;
 		protected			SWC_BSW_RUNNABLE_MAPPINGSWC_RUNNABLE_REF	m_SWC_RUNNABLE_REF	        = null;
@@ -30,12 +32,12 @@ namespace ValreRex.ASLL
 
 		public		override	void	ToXml(XmlStreamWriter	sbXml, string	sTag, string sType)
 		{
-			ARClassInit();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			_ToXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
 
-		internal	override	void	_ToXml(XmlStreamWriter	sbXml, string	sTag, string	sType)
+		internal	void	_ToXml(XmlStreamWriter	sbXml, string	sTag, string	sType)
 		{
 			int nSizeXml    = 5 + sTag.Length + 5 + (m_S == null ? 0 : (m_S.Length * 8)) + 5 + (m_T == null ? 0 : (m_T.Length * 8)) + 24 + 12;
 			sbXml.Ensure((uint)nSizeXml);
@@ -54,7 +56,7 @@ namespace ValreRex.ASLL
 
 		public	static 	SWC_BSW_RUNNABLE_MAPPING	FromXml(string	sXml)
 		{
-			ARClassInit();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			using (var s = new XmlScanner(sXml, "SWC-BSW-RUNNABLE-MAPPING", false))
 			{
@@ -221,12 +223,12 @@ namespace ValreRex.ASLL
 
 		public		override	void	ToXml(XmlStreamWriter	sbXml, string	sTag, string sType)
 		{
-			ARClassInit();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			_ToXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
 
-		internal	override	void	_ToXml(XmlStreamWriter	sbXml, string	sTag, string	sType)
+		internal	void	_ToXml(XmlStreamWriter	sbXml, string	sTag, string	sType)
 		{
 			int nSizeXml    = 5 + sTag.Length + 8 + 32 + 5 + (m_S == null ? 0 : (m_S.Length * 8)) + 5 + (m_T == null ? 0 : (m_T.Length * 8)) + 8 + (m_BASE == null ? 0 : (m_BASE.Length * 8)) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : (m_BLUEPRINT_VALUE.Length * 8)) + 9 + (m_INDEX == null ? 0 : (m_INDEX.Length * 8)) + 59 + 12;
 			sbXml.Ensure((uint)nSizeXml);
@@ -250,7 +252,7 @@ namespace ValreRex.ASLL
 
 		public	static 	SWC_BSW_SYNCHRONIZED_MODE_GROUP_PROTOTYPEBSW_MODE_GROUP_REF	FromXml(string	sXml)
 		{
-			ARClassInit();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			using (var s = new XmlScanner(sXml, "BSW-MODE-GROUP-REF", false))
 			{

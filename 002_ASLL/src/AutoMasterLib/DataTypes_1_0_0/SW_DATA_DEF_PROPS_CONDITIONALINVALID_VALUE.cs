@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2260;
 namespace ValreRex.ASLL
 {
     /// <summary>
@@ -111,12 +112,12 @@ namespace ValreRex.ASLL
         {
             bool bScanEndTag;
 
-            using (ValreRex.Xml.Helper.XmlParser aXmlParser = new ValreRex.Xml.Helper.XmlParser(sXml, "INVALID-VALUE", false))
+            using (global::Native.XmlStreamScanner aXmlParser = new global::Native.XmlStreamScanner(sXml, "INVALID-VALUE", false))
             {
                 return SW_DATA_DEF_PROPS_CONDITIONALINVALID_VALUE.mcn(aXmlParser, out bScanEndTag);
             }
         }
-        internal static unsafe SW_DATA_DEF_PROPS_CONDITIONALINVALID_VALUE mcn(ValreRex.Xml.Helper.XmlParser aXmlParser, out bool bScanEndTag)
+        internal static unsafe SW_DATA_DEF_PROPS_CONDITIONALINVALID_VALUE mcn(global::Native.XmlStreamScanner aXmlParser, out bool bScanEndTag)
         {
             SW_DATA_DEF_PROPS_CONDITIONALINVALID_VALUE obj = new SW_DATA_DEF_PROPS_CONDITIONALINVALID_VALUE(); // return
             bScanEndTag = true;
@@ -389,7 +390,7 @@ namespace ValreRex.ASLL
         }
 
         // compares the text at the current parser position plus iOffset with sName
-        private static unsafe bool IsNameAt(ValreRex.Xml.Helper.XmlParser aXmlParser, uint iOffset, string sName)
+        private static unsafe bool IsNameAt(global::Native.XmlStreamScanner aXmlParser, uint iOffset, string sName)
         {
             char* pText = aXmlParser.Buffer + aXmlParser.Position + iOffset;
             for (int i = 0; i < sName.Length; i++)
@@ -403,7 +404,7 @@ namespace ValreRex.ASLL
         }
 
         // scans the end tag of a child element and the closing '>'
-        private static unsafe void ScanEndTag(ValreRex.Xml.Helper.XmlParser aXmlParser, string sTag)
+        private static unsafe void ScanEndTag(global::Native.XmlStreamScanner aXmlParser, string sTag)
         {
             aXmlParser.AssureCapacity((uint)(sTag.Length + 3));
             if (aXmlParser.Buffer[aXmlParser.Position] != '<' || aXmlParser.Buffer[aXmlParser.Position + 1] != '/' || !IsNameAt(aXmlParser, 2, sTag))

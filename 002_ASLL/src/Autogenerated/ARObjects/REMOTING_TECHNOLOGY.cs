@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2262;
 using ValreRex.Xml.Helper;
 using d.h;
 namespace ValreRex.ASLL
@@ -18,7 +19,7 @@ set { m_VERSION = value; }
 #endregion
 #region Output:
 public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType){oop.__n27e57941036901c1dd22e0d4();__n2db1beb22c24b1d2b270bcc3(sbXml,sTag,sType);sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');}
-internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
+internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
 {int iLen=5+sTag.Length+5+(m_S==null?0:m_S.Length*8)+5+(m_T==null?0:m_T.Length*8)+19+12;
 sbXml.__n25847212264bcb4a2fbc2383((uint)iLen);
 sbXml.__n34ba19e9bfdbd1b774bd8080('<');sbXml.__n34ba19e9bfdbd1b774bd8080(sTag);if(sType!="REMOTING-TECHNOLOGY"){sbXml.__n34ba19e9bfdbd1b774bd8080(" xsi:type=\"REMOTING-TECHNOLOGY\"");}if(m_S!=null){sbXml.__n34ba19e9bfdbd1b774bd8080(" S=\"");sbXml.__n3a49d911419a67196df561c9(m_S);sbXml.__n34ba19e9bfdbd1b774bd8080('"');}if(m_T!=null){sbXml.__n34ba19e9bfdbd1b774bd8080(" T=\"");sbXml.__n3a49d911419a67196df561c9(m_T);sbXml.__n34ba19e9bfdbd1b774bd8080('"');}sbXml.__n34ba19e9bfdbd1b774bd8080('>','\r','\n');
@@ -26,8 +27,8 @@ if(m_NAME!=null){m_NAME.ToXml(sbXml,"NAME","REMOTING-TECHNOLOGY-ENUM");}if(m_VER
 }sbXml.__n6d83278b37037cb5896dce68(sTag);}
 #endregion
 #region Input:
-public static REMOTING_TECHNOLOGY FromXml(string sXml){oop.__n27e57941036901c1dd22e0d4();using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff Xml=new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,"REMOTING-TECHNOLOGY",false)){bool bScanEndTag;return ___ReadXml(Xml,out bScanEndTag);}}
-internal unsafe static REMOTING_TECHNOLOGY ___ReadXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,out bool bScanEndTag)
+public static REMOTING_TECHNOLOGY FromXml(string sXml){oop.__n27e57941036901c1dd22e0d4();using(global::Native.XmlStreamScanner Xml=new global::Native.XmlStreamScanner(sXml,"REMOTING-TECHNOLOGY",false)){bool bScanEndTag;return ___ReadXml(Xml,out bScanEndTag);}}
+internal unsafe static REMOTING_TECHNOLOGY ___ReadXml(global::Native.XmlStreamScanner s,out bool bScanEndTag)
 {REMOTING_TECHNOLOGY x=new REMOTING_TECHNOLOGY();
 bool bFound_S=false;
 bool bFound_T=false;

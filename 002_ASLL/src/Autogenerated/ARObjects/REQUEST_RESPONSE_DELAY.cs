@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F2263;
 using ValreRex.Xml.Helper;
 using d.h;
 namespace ValreRex.ASLL
 {
-public class REQUEST_RESPONSE_DELAY : ARObjectBase
+public partial class REQUEST_RESPONSE_DELAY : ARObjectBase
 {
 #region Elements:
 protected TIME_VALUE m_MAX_VALUE;
@@ -18,7 +19,7 @@ set { m_MIN_VALUE = value; }
 #endregion
 #region Output:
 public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType){oop.__n27e57941036901c1dd22e0d4();__n2db1beb22c24b1d2b270bcc3(sbXml,sTag,sType);sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');}
-internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
+internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
 {int iLen=5+sTag.Length+5+(m_S==null?0:m_S.Length*8)+5+(m_T==null?0:m_T.Length*8)+22+12;
 sbXml.__n25847212264bcb4a2fbc2383((uint)iLen);
 sbXml.__n34ba19e9bfdbd1b774bd8080('<');sbXml.__n34ba19e9bfdbd1b774bd8080(sTag);if(sType!="REQUEST-RESPONSE-DELAY"){sbXml.__n34ba19e9bfdbd1b774bd8080(" xsi:type=\"REQUEST-RESPONSE-DELAY\"");}if(m_S!=null){sbXml.__n34ba19e9bfdbd1b774bd8080(" S=\"");sbXml.__n3a49d911419a67196df561c9(m_S);sbXml.__n34ba19e9bfdbd1b774bd8080('"');}if(m_T!=null){sbXml.__n34ba19e9bfdbd1b774bd8080(" T=\"");sbXml.__n3a49d911419a67196df561c9(m_T);sbXml.__n34ba19e9bfdbd1b774bd8080('"');}sbXml.__n34ba19e9bfdbd1b774bd8080('>','\r','\n');
@@ -27,8 +28,8 @@ if(m_MAX_VALUE!=null){((ValreRex.ASLL.TIME_VALUE)m_MAX_VALUE).ToXml(sbXml,"MAX-V
 }sbXml.__n6d83278b37037cb5896dce68(sTag);}
 #endregion
 #region Input:
-public static REQUEST_RESPONSE_DELAY FromXml(string sXml){oop.__n27e57941036901c1dd22e0d4();using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff Xml=new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,"REQUEST-RESPONSE-DELAY",false)){bool bScanEndTag;return ___ReadXml(Xml,out bScanEndTag);}}
-internal unsafe static REQUEST_RESPONSE_DELAY ___ReadXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,out bool bScanEndTag)
+public static REQUEST_RESPONSE_DELAY FromXml(string sXml){oop.__n27e57941036901c1dd22e0d4();using(global::Native.XmlStreamScanner Xml=new global::Native.XmlStreamScanner(sXml,"REQUEST-RESPONSE-DELAY",false)){bool bScanEndTag;return ___ReadXml(Xml,out bScanEndTag);}}
+internal unsafe static REQUEST_RESPONSE_DELAY ___ReadXml(global::Native.XmlStreamScanner s,out bool bScanEndTag)
 {REQUEST_RESPONSE_DELAY x=new REQUEST_RESPONSE_DELAY();
 bool bFound_S=false;
 bool bFound_T=false;

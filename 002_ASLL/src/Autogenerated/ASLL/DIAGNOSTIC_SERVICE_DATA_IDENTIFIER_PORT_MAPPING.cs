@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2264;
 using System;
 
 namespace ValreRex.ASLL
@@ -11,7 +12,7 @@ namespace ValreRex.ASLL
         protected DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPINGPROCESS_REF m_PROCESS_REF;
         protected SWC_SERVICE_DEPENDENCY_IN_EXECUTABLE_INSTANCE_REF m_SWC_SERVICE_DEPENDENCY_IN_EXECUTABLE_IREF;
 
-        private delegate T ElementReader<T>(ValreRex.Xml.Helper.XmlScanner sbXml, out Boolean bScanEndTag);
+        private delegate T ElementReader<T>(global::Native.XmlStreamScanner sbXml, out Boolean bScanEndTag);
 
         public DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPINGSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
@@ -55,7 +56,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
         
-        internal override void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
+        internal void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
         {
             int iLen = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length*8 : 0) + 5 + (m_T != null ? m_T.Length*8 : 0) + 8 + (m_UUID != null ? m_UUID.Length*8 : 0) + 47 + 12;
             sbXml.EnsureCapacity((uint) iLen);
@@ -141,7 +142,7 @@ namespace ValreRex.ASLL
         
         public static DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPING FromXml(String sXml)
         {
-            using (ValreRex.Xml.Helper.XmlScanner sbXml = new ValreRex.Xml.Helper.XmlScanner(sXml, "DIAGNOSTIC-SERVICE-DATA-IDENTIFIER-PORT-MAPPING", false))
+            using (global::Native.XmlStreamScanner sbXml = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-SERVICE-DATA-IDENTIFIER-PORT-MAPPING", false))
             {
                 Boolean bScanEndTag;
                 return FromXml(sbXml, out bScanEndTag);
@@ -149,7 +150,7 @@ namespace ValreRex.ASLL
         }
 
         
-        internal unsafe static DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPING FromXml(ValreRex.Xml.Helper.XmlScanner sbXml, out Boolean bScanEndTag)
+        internal unsafe static DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPING FromXml(global::Native.XmlStreamScanner sbXml, out Boolean bScanEndTag)
         {
             DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPING oResult = new DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPING();
             Boolean bHasS = false;
@@ -231,7 +232,7 @@ namespace ValreRex.ASLL
             return oResult;
         }
 
-        private static T ReadElement<T>(ValreRex.Xml.Helper.XmlScanner sbXml, String sTag, ElementReader<T> reader, Boolean bRequired)
+        private static T ReadElement<T>(global::Native.XmlStreamScanner sbXml, String sTag, ElementReader<T> reader, Boolean bRequired)
         {
             T value = default(T);
             uint uLen = (uint)sTag.Length;
@@ -270,7 +271,7 @@ namespace ValreRex.ASLL
             return value;
         }
 
-        private static unsafe Boolean Matches(ValreRex.Xml.Helper.XmlScanner sbXml, uint uOffset, String sText)
+        private static unsafe Boolean Matches(global::Native.XmlStreamScanner sbXml, uint uOffset, String sText)
         {
             char* pChars = (char*)sbXml.Buffer + sbXml.Position + uOffset;
             for (int i = 0; i < sText.Length; i++)

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2276;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class PERMISSIBLE_SIGNAL_PATHSIGNALS
+    public partial class PERMISSIBLE_SIGNAL_PATHSIGNALS
     {
         protected List<SWC_TO_SWC_SIGNAL> m_SWC_TO_SWC_SIGNAL;
         public List<SWC_TO_SWC_SIGNAL> SWC_TO_SWC_SIGNAL

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2277;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
     #pragma warning disable 169
     #pragma warning disable 414
     #pragma warning disable 0660, 0661
     #pragma warning disable 1591
-    public class TIME_VALUE_VALUE_VARIATION_POINT: ARObjectBase
+    public partial class TIME_VALUE_VALUE_VARIATION_POINT: ARObjectBase
     {
        #region Field members
        protected BINDING_TIME_ENUM__SIMPLE m_BINDING_TIME;
@@ -81,7 +83,7 @@ namespace ValreRex.ASLL {
           ToXmlinternal(sbXml, sTag, sType);
           sbXml.Append((char)13, (char)10);
        }
-       internal override void ToXmlinternal(XmlStreamWriter sbXml, string sTag, string sType)
+       internal void ToXmlinternal(XmlStreamWriter sbXml, string sTag, string sType)
        {int MaxSize; 
 
           MaxSize=5+sTag.Length+5;if(m_S!=null) MaxSize+=m_S.Length*8;
@@ -320,7 +322,7 @@ namespace ValreRex.ASLL {
           return myw_;
        }
     }
-    public class TIMING_CONDITIONSHORT_NAME_FRAGMENTS
+    public partial class TIMING_CONDITIONSHORT_NAME_FRAGMENTS
     {
        #region Field members
        protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

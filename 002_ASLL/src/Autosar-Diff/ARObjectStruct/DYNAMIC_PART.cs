@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2279;
 using System;
 
 using ValreRex.Xml.Helper;
@@ -35,7 +36,7 @@ namespace ValreRex.ASLL
             sbXml.write('\r', '\n');
         }
 
-		internal override void ToXmlBlock(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlBlock(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			uint ix_1 = 
 				(uint) (5
@@ -82,13 +83,13 @@ namespace ValreRex.ASLL
 		{	
 			debug.trace();
 
-			using (ValreRex.Xml.Helper.XmlScanner scanner = new ValreRex.Xml.Helper.XmlScanner(sXml, "DYNAMIC-PART", false))
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "DYNAMIC-PART", false))
 			{
 				bool bScanEndTag; return FromXml(scanner, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static @DYNAMIC_PART FromXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal unsafe static @DYNAMIC_PART FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{	
 			@DYNAMIC_PART sct = new @DYNAMIC_PART();
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2280;
 using System;
 
 using ValreRex.Xml.Helper;
@@ -27,7 +28,7 @@ public string Value
             sbXml.write('\r', '\n');
         }
 
-		internal override void ToXmlBlock(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlBlock(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			uint ix_1 = 
 				(uint) (5
@@ -88,13 +89,13 @@ public string Value
 		{	
 			debug.trace();
 
-			using (ValreRex.Xml.Helper.XmlScanner scanner = new ValreRex.Xml.Helper.XmlScanner(sXml, "I-PDU-REF", false))
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "I-PDU-REF", false))
 			{
 				bool bScanEndTag; return FromXml(scanner, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static @DYNAMIC_PART_ALTERNATIVEI_PDU_REF FromXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal unsafe static @DYNAMIC_PART_ALTERNATIVEI_PDU_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{	
 			@DYNAMIC_PART_ALTERNATIVEI_PDU_REF sct = new @DYNAMIC_PART_ALTERNATIVEI_PDU_REF();
 

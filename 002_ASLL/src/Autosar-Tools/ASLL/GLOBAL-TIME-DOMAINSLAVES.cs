@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2281;
 namespace ValreRex.ASLL
 {
     using System;
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
     using System.Diagnostics.CodeAnalysis;
 
     using ValreRex.Xml.Helper;
-    using ValreRex.Core;
+
 
     /// <!-- xsd: Type GLOBAL-TIME-DOMAINSLAVES - /AUTOSAR/AR-PACKAGES/AR-PACKAGE/ELEMENTS/ECU-CONFIGURATION/GLOBAL-TIME-CONFIGURATION/GLOBAL-TIME-DOMAINS/GLOBAL-TIME-DOMAIN/GLOBAL-TIME-DOMAINSLAVES -->
     public class GLOBAL_TIME_DOMAINSLAVES

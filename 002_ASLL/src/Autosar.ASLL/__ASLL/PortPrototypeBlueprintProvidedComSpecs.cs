@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2282;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
@@ -5,7 +7,7 @@ using ValreRex.ASLL;
 // Node PORT-PROTOTYPE-BLUEPRINT: PROVIDED-COM-SPECS
 namespace ValreRex.ASLL
 {
-	public class PORT_PROTOTYPE_BLUEPRINTPROVIDED_COM_SPECS
+	public partial class PORT_PROTOTYPE_BLUEPRINTPROVIDED_COM_SPECS
 	{
 		protected System.Collections.Generic.List<ARObjectBase> m_Choice;
 

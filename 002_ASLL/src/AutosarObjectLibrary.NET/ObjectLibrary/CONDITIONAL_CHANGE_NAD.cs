@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F2290;
 using System;
 
 namespace ValreRex.ASLL
 {
-    public class CONDITIONAL_CHANGE_NAD :ARObjectBase
+    public partial class CONDITIONAL_CHANGE_NAD :ARObjectBase
     {
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
@@ -82,7 +83,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
     
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int n = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 22 + 12;
             sbXml.EnsureCapacity((uint)n);
@@ -165,19 +166,19 @@ namespace ValreRex.ASLL
         public static CONDITIONAL_CHANGE_NAD FromXml(string sXml)
         {
             LibraryLicense.Verify();
-            using (Parsing.XmlParser oX = new Parsing.XmlParser(sXml, "CONDITIONAL-CHANGE-NAD", false))
+            using (global::Native.XmlStreamScanner oX = new global::Native.XmlStreamScanner(sXml, "CONDITIONAL-CHANGE-NAD", false))
             {
                 bool bScanEndTag;
                 return Parse(oX, out bScanEndTag);
             }
         }
 
-        private static unsafe char CharAt(Parsing.XmlParser s, uint offset)
+        private static unsafe char CharAt(global::Native.XmlStreamScanner s, uint offset)
         {
             return *(char*)((byte*)s.Buffer + (s.Position + offset) * 2ul);
         }
 
-        private static bool MatchesAt(Parsing.XmlParser s, uint offset, string text)
+        private static bool MatchesAt(global::Native.XmlStreamScanner s, uint offset, string text)
         {
             for (int i = 0; i < text.Length; i++)
             {
@@ -189,7 +190,7 @@ namespace ValreRex.ASLL
             return true;
         }
     
-        internal static CONDITIONAL_CHANGE_NAD Parse(Parsing.XmlParser s, out bool bScanEndTag)
+        internal static CONDITIONAL_CHANGE_NAD Parse(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             CONDITIONAL_CHANGE_NAD o = new CONDITIONAL_CHANGE_NAD();
             bool bS = false;

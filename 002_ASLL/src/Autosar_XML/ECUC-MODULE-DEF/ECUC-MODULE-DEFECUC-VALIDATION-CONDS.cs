@@ -1,10 +1,12 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2293;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ECUC_MODULE_DEFECUC_VALIDATION_CONDS
+    public partial class ECUC_MODULE_DEFECUC_VALIDATION_CONDS
     {
         protected List<ECUC_VALIDATION_CONDITION> m_ECUC_VALIDATION_CONDITION;
         public List<ECUC_VALIDATION_CONDITION> ECUC_VALIDATION_CONDITION

@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2294;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ECUC_MODULE_DEFRELATED_TRACE_ITEM_REF : ARRefBase
+    public partial class ECUC_MODULE_DEFRELATED_TRACE_ITEM_REF : ARRefBase
     {
         /// <summary>
         /// Defines the target element type of the reference
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXmlInner(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, String sTag, String sType)
         {
             int capacity = 5 + sTag.Length + 8              // <sTag>
                          + 33 + 5 + ( m_S != null ? m_S.Length*8 : 0)   // S="">

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2302;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class PORT_INTERFACE_ELEMENT_IN_IMPLEMENTATION_DATATYPE_REFCONTEXT_DATA_PROTOTYPE_REFS
+public partial class PORT_INTERFACE_ELEMENT_IN_IMPLEMENTATION_DATATYPE_REFCONTEXT_DATA_PROTOTYPE_REFS
 {
 #region Container
 

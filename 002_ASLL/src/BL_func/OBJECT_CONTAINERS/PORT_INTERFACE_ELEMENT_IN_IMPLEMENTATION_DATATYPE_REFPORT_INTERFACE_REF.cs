@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2303;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class PORT_INTERFACE_ELEMENT_IN_IMPLEMENTATION_DATATYPE_REFPORT_INTERFACE_REF : ARRefBase
+public partial class PORT_INTERFACE_ELEMENT_IN_IMPLEMENTATION_DATATYPE_REFPORT_INTERFACE_REF : ARRefBase
 {
    #region Container
 

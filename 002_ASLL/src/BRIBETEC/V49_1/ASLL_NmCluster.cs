@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F2307;
 using ValreRex.Xml.Helper;
-using BRIBETECDrc;
+
 using System.Collections.Generic;
 using System;
-using TTStringScan = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using TTStringScan = global::Native.XmlStreamScanner;
 namespace ValreRex.ASLL {
 	/// <summary>
 	/// AUTOSAR 4.4.0: OtherReference
@@ -47,7 +48,7 @@ namespace ValreRex.ASLL {
 		/// <param name="sbXml">The output stream to write to.</param>
 		/// <param name="sTag">The name of the XML element to be written.</param>
 		/// <param name="sType">The xsi:type of the element to be written. If it is equal to TypeDefName, then the xsi:type attribute is omitted.</param>
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nSize = 5 + sTag.Length + 8 + 14 + 5 + (null==m_S?0:m_S.Length * 8) + 5 + (null==m_T?0:m_T.Length * 8) + 8 + (null==m_BASE?0:m_BASE.Length * 8) + 19 + (null==m_BLUEPRINT_VALUE?0:m_BLUEPRINT_VALUE.Length * 8) + 9 + (null==m_INDEX?0:m_INDEX.Length * 8) + 62 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)nSize);
@@ -229,7 +230,7 @@ namespace ValreRex.ASLL {
 	/// <summary>
 	/// AUTOSAR 4.4.0: ListOfReferences
 	/// </summary>
-	public class UDP_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFS
+	public partial class UDP_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFS
 	{
 		protected List<UDP_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFSCOUPLED_CLUSTER_REF> m_COUPLED_CLUSTER_REF;
 		public List<UDP_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFSCOUPLED_CLUSTER_REF> COUPLED_CLUSTER_REF

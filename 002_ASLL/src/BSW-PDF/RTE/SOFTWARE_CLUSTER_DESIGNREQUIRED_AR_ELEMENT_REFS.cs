@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2310;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -5,7 +6,7 @@ using ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL
 {
-public class SOFTWARE_CLUSTER_DESIGNREQUIRED_AR_ELEMENT_REFS
+public partial class SOFTWARE_CLUSTER_DESIGNREQUIRED_AR_ELEMENT_REFS
 {
     // Element Type: REQUIRED-AR-ELEMENT-REF
     protected List<SOFTWARE_CLUSTER_DESIGNREQUIRED_AR_ELEMENT_REFSREQUIRED_AR_ELEMENT_REF> m_REQUIRED_AR_ELEMENT_REF;
@@ -41,13 +42,13 @@ public class SOFTWARE_CLUSTER_DESIGNREQUIRED_AR_ELEMENT_REFS
     public static SOFTWARE_CLUSTER_DESIGNREQUIRED_AR_ELEMENT_REFS FromXml(string sXml)
     {
         Debugger.Instance.CheckOut();
-        using ( XmlScan.XmlScanner s = new XmlScan.XmlScanner(sXml, "REQUIRED-AR-ELEMENT-REFS", false))
+        using ( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "REQUIRED-AR-ELEMENT-REFS", false))
         {
             bool bScanEndTag;
             return FromXmlProtected(s, out bScanEndTag);
         }
     }
-    internal static unsafe  SOFTWARE_CLUSTER_DESIGNREQUIRED_AR_ELEMENT_REFS FromXmlProtected(XmlScan.XmlScanner s, out bool bScanEndTag)
+    internal static unsafe  SOFTWARE_CLUSTER_DESIGNREQUIRED_AR_ELEMENT_REFS FromXmlProtected(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         SOFTWARE_CLUSTER_DESIGNREQUIRED_AR_ELEMENT_REFS c = new  SOFTWARE_CLUSTER_DESIGNREQUIRED_AR_ELEMENT_REFS();
         bScanEndTag = true;

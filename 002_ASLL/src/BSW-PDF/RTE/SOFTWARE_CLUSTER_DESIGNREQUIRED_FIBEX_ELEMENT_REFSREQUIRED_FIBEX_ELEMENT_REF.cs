@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2312;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
@@ -16,7 +17,7 @@ public class SOFTWARE_CLUSTER_DESIGNREQUIRED_FIBEX_ELEMENT_REFSREQUIRED_FIBEX_EL
         ToXmlProtected(sbXml, sTag, sType);
         sbXml.AppendTokenAssumeCapacity((char)'\r', (char)'\n');
     }
-    internal override void ToXmlProtected( XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlProtected( XmlStreamWriter sbXml, string sTag, string sType)
     {
         int nLength = 1 + 1 + 2 + 1 + sTag.Length /* Member */ + 8 + 44 + 5 /*Token{ S=,System.String} */ + (m_S == null ? 0 : m_S.Length * 8) + 5 /*Token{ T=,System.String} */ + (m_T == null ? 0 : m_T.Length * 8) + 8 /* Token{ BASE=,System.String} */ + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 /* Token{ BLUEPRINT-VALUE=,System.String} */ + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 /* Token{ INDEX=,System.String} */ + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 76 + 12;
 
@@ -76,13 +77,13 @@ public class SOFTWARE_CLUSTER_DESIGNREQUIRED_FIBEX_ELEMENT_REFSREQUIRED_FIBEX_EL
     public static SOFTWARE_CLUSTER_DESIGNREQUIRED_FIBEX_ELEMENT_REFSREQUIRED_FIBEX_ELEMENT_REF FromXml(string sXml)
     {
         Debugger.Instance.CheckOut();
-        using ( XmlScan.XmlScanner s = new XmlScan.XmlScanner(sXml, "REQUIRED-FIBEX-ELEMENT-REF", false))
+        using ( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "REQUIRED-FIBEX-ELEMENT-REF", false))
         {
             bool bScanEndTag;
             return FromXmlProtected(s, out bScanEndTag);
         }
     }
-    internal static unsafe  SOFTWARE_CLUSTER_DESIGNREQUIRED_FIBEX_ELEMENT_REFSREQUIRED_FIBEX_ELEMENT_REF FromXmlProtected(XmlScan.XmlScanner s, out bool bScanEndTag)
+    internal static unsafe  SOFTWARE_CLUSTER_DESIGNREQUIRED_FIBEX_ELEMENT_REFSREQUIRED_FIBEX_ELEMENT_REF FromXmlProtected(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         SOFTWARE_CLUSTER_DESIGNREQUIRED_FIBEX_ELEMENT_REFSREQUIRED_FIBEX_ELEMENT_REF c = new  SOFTWARE_CLUSTER_DESIGNREQUIRED_FIBEX_ELEMENT_REFSREQUIRED_FIBEX_ELEMENT_REF();
         bool bDest = false;

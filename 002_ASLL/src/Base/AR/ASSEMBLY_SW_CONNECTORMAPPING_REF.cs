@@ -1,11 +1,12 @@
+using ValreRex.Xml.Dialects.F2323;
 using System.Linq;
-using System.Windows.Forms;
+
 using System.Security.Policy;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ASSEMBLY_SW_CONNECTORMAPPING_REF:
+    public partial class ASSEMBLY_SW_CONNECTORMAPPING_REF:
         ARRefBase
     {
         protected PORT_INTERFACE_MAPPING__SUBTYPES_ENUM m_DEST;
@@ -19,7 +20,7 @@ namespace ValreRex.ASLL
             sbXml.Add('\r', '\n');
             return;
         }
-        internal override void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iMaxSize =
                   5 + sTag.Length
@@ -99,13 +100,13 @@ namespace ValreRex.ASLL
         public static ASSEMBLY_SW_CONNECTORMAPPING_REF FromXml(string sXml)
         {
             DllInit.Instance.Guard.AssertInitialized();
-            using (XmlScan.Reader s = new XmlScan.Reader(sXml, "MAPPING-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "MAPPING-REF", false))
             {
                 return asm(s, out bool bScanEndTag);
             }
         }
         internal static unsafe ASSEMBLY_SW_CONNECTORMAPPING_REF asm(
-            XmlScan.Reader s,
+            global::Native.XmlStreamScanner s,
             out bool bScanEndTag)
         {
             var reff = new ASSEMBLY_SW_CONNECTORMAPPING_REF();

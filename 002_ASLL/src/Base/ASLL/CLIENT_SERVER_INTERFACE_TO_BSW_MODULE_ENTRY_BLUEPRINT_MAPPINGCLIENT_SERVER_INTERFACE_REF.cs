@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F2324;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGCLIENT_SERVER_INTERFACE_REF : ARRefBase
+    public partial class CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGCLIENT_SERVER_INTERFACE_REF : ARRefBase
     {
         protected CLIENT_SERVER_INTERFACE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -33,7 +34,7 @@ namespace ValreRex.ASLL
             LocalToXml(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
-        internal override void LocalToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void LocalToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCapacity = 5 + sTag.Length + 8 + 23 + 5 + (m_S is null ? 0 : m_S.Length << 3) + 5 + (m_T is null ? 0 : m_T.Length << 3) + 8 + (m_BASE is null ? 0 : m_BASE.Length << 3) + 19 + (m_BLUEPRINT_VALUE is null ? 0 : m_BLUEPRINT_VALUE.Length << 3) + 9 + (m_INDEX is null ? 0 : m_INDEX.Length << 3) + 88 + 12;
             sbXml.EnsureCapacity((uint)iCapacity);
@@ -88,13 +89,13 @@ namespace ValreRex.ASLL
         }
         public static CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGCLIENT_SERVER_INTERFACE_REF FromXml(string sXml)
         {
-            using (XmlScanner.XmlScanHelper xmlScanHelper = new XmlScanner.XmlScanHelper(sXml, "CLIENT-SERVER-INTERFACE-REF", false))
+            using (global::Native.XmlStreamScanner xmlScanHelper = new global::Native.XmlStreamScanner(sXml, "CLIENT-SERVER-INTERFACE-REF", false))
             {
                 bool bScanEndTag;
                 return LocalFromXml(xmlScanHelper, out bScanEndTag);
             }
         }
-        internal unsafe static CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGCLIENT_SERVER_INTERFACE_REF LocalFromXml(XmlScanner.XmlScanHelper s, out bool bScanEndTag)
+        internal unsafe static CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGCLIENT_SERVER_INTERFACE_REF LocalFromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGCLIENT_SERVER_INTERFACE_REF result = new CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGCLIENT_SERVER_INTERFACE_REF();
             bool bDEST = false;

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F2325;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGOPERATION_MAPPINGS
+    public partial class CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGOPERATION_MAPPINGS
     {
         protected System.Collections.Generic.List<CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPING> m_CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPING;
         public System.Collections.Generic.List<CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPING> CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPING
@@ -42,13 +43,13 @@ namespace ValreRex.ASLL
         }
         public static CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGOPERATION_MAPPINGS FromXml(string sXml)
         {
-            using (XmlScanner.XmlScanHelper xmlScanHelper = new XmlScanner.XmlScanHelper(sXml, "OPERATION-MAPPINGS", false))
+            using (global::Native.XmlStreamScanner xmlScanHelper = new global::Native.XmlStreamScanner(sXml, "OPERATION-MAPPINGS", false))
             {
                 bool bScanEndTag;
                 return LocalFromXml(xmlScanHelper, out bScanEndTag);
             }
         }
-        internal unsafe static CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGOPERATION_MAPPINGS LocalFromXml(XmlScanner.XmlScanHelper s, out bool bScanEndTag)
+        internal unsafe static CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGOPERATION_MAPPINGS LocalFromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGOPERATION_MAPPINGS result = new CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGOPERATION_MAPPINGS();
             bScanEndTag = true;

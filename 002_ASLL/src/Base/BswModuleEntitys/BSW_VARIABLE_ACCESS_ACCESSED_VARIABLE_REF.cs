@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2329;
 using System.CodeDom.Compiler;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +7,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Reference to a VARIABLE-DATA-PROTOTYPE.
     /// </summary>
-    public class BSW_VARIABLE_ACCESSACCESSED_VARIABLE_REF : ARRefBase
+    public partial class BSW_VARIABLE_ACCESSACCESSED_VARIABLE_REF : ARRefBase
     {
         #region Attributes
 
@@ -54,7 +55,7 @@ namespace ValreRex.ASLL
 
         }
 
-        internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // pre-Set capacity
             int i = 5 + sTag.Length
@@ -129,7 +130,7 @@ namespace ValreRex.ASLL
         {
             Debug.Break();
             //  Setup XML JCTable scan
-            using (XmlScan.XmlTableScanner TableScanner = new XmlScan.XmlTableScanner(sXml, "ACCESSED-VARIABLE-REF", false))
+            using (global::Native.XmlStreamScanner TableScanner = new global::Native.XmlStreamScanner(sXml, "ACCESSED-VARIABLE-REF", false))
             {
                 bool bDummy;
                 return FromXml(TableScanner, out bDummy);
@@ -137,7 +138,7 @@ namespace ValreRex.ASLL
         }
 
         #region Deserialize...
-        internal static unsafe BSW_VARIABLE_ACCESSACCESSED_VARIABLE_REF FromXml(XmlScan.XmlTableScanner scanner, out bool bScanEndTag)
+        internal static unsafe BSW_VARIABLE_ACCESSACCESSED_VARIABLE_REF FromXml(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
         {
             BSW_VARIABLE_ACCESSACCESSED_VARIABLE_REF _this = new BSW_VARIABLE_ACCESSACCESSED_VARIABLE_REF();
             bool b1DESTRead = false;

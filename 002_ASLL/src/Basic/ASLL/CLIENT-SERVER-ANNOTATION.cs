@@ -1,10 +1,12 @@
+using XmlScannerMain = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2339;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 
 namespace ValreRex.ASLL
 {
-	public class CLIENT_SERVER_ANNOTATION : ARObjectBase {
+	public partial class CLIENT_SERVER_ANNOTATION : ARObjectBase {
 
 		protected MULTILANGUAGE_LONG_NAME	m_LABEL;
 		public MULTILANGUAGE_LONG_NAME LABEL {
@@ -32,13 +34,13 @@ namespace ValreRex.ASLL
 		}
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
-			PreToXml();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			_ToXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
 
 		//Recursive version of the function
-		internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
 			int iReserveLength =
 			  5 + sTag.Length +
 			  5 + (m_S == null ? 0 : m_S.Length * 8) +

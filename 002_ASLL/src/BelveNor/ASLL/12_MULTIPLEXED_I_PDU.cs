@@ -1,3 +1,5 @@
+using XmlScanner2 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2342;
 using System;
 
 using ValreRex.Xml.Helper;
@@ -118,13 +120,13 @@ namespace ValreRex.ASLL
 		//---------------------------------------------------------------------
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			StckCheck();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXml_0(sbXml, sTag, sType);
 			sbXml.WriteTwoChars('\r', '\n');
 		}
 
 		//---------------------------------------------------------------------
-		internal override void ToXml_0(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_0(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iFullLength = 5 + sTag.Length +
 				5 +
@@ -231,7 +233,7 @@ namespace ValreRex.ASLL
         //---------------------------------------------------------------------
         public static MULTIPLEXED_I_PDU FromXml(String sXml)
 		{
-			StckCheck();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlScanner2 s = new XmlScanner2(sXml, "MULTIPLEXED-I-PDU", false))
 			{
 				MULTIPLEXED_I_PDU o = FromXml_0(s, out Boolean bScanEndTag);

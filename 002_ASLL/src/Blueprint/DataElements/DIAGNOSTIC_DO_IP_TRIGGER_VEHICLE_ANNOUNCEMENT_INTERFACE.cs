@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2345;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
@@ -46,12 +48,12 @@ namespace ValreRex.ASLL {
         }
 
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
-            SUPPRESS_UNUSED_WARNING();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             STD_ToXml(sbXml, sTag, sType);
             sbXml.AddUtf8('\r','\n');
         }
 
-        internal override void STD_ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void STD_ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             int iEstimatedSize  = 5+sTag.Length+5+(m_S==null?0:m_S.Length*8)+5+(m_T==null?0:m_T.Length*8)+8+(m_UUID==null?0:m_UUID.Length*8)+(53+2)+12;
             sbXml.EstimateSize((uint)iEstimatedSize);
             sbXml.AddUtf8('<');
@@ -136,7 +138,7 @@ namespace ValreRex.ASLL {
         }
 
         public static DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACE FromXml(string sXml) {
-            SUPPRESS_UNUSED_WARNING();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (var s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, @"DIAGNOSTIC-DO-IP-TRIGGER-VEHICLE-ANNOUNCEMENT-INTERFACE", false)) {
                 bool b;
                 return STD_FromXml(s, out b);

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2346;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
@@ -43,7 +45,7 @@ namespace ValreRex.ASLL
             sbXml.WriteText('\r', '\n');
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // calculate length of xml-code
             int iLen;

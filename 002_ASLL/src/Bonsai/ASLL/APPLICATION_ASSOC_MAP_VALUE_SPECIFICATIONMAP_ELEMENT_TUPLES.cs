@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2347;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
     using ValreRex.Xml.Helper;
 
     // Klasse: MAP-ELEMENT-TUPLES
-    public class APPLICATION_ASSOC_MAP_VALUE_SPECIFICATIONMAP_ELEMENT_TUPLES
+    public partial class APPLICATION_ASSOC_MAP_VALUE_SPECIFICATIONMAP_ELEMENT_TUPLES
     {
         protected List<APPLICATION_ASSOC_MAP_ELEMENT_VALUE_SPECIFICATION> m_APPLICATION_ASSOC_MAP_ELEMENT_VALUE_SPECIFICATION;
 

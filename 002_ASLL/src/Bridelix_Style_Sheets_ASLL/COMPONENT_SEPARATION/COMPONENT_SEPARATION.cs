@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2351;
 using System;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
@@ -5,7 +6,7 @@ using System.Linq;
 
 namespace ValreRex.ASLL
 {
-	public class COMPONENT_SEPARATION : ARObjectBase
+	public partial class COMPONENT_SEPARATION : ARObjectBase
 	{
 		/// <summary>
 		/// INTRODUCTION
@@ -104,7 +105,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void __ToXml(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int offset =
 				5 + sTag.Length + 
@@ -158,13 +159,13 @@ namespace ValreRex.ASLL
 		public static COMPONENT_SEPARATION FromXml(string sXml)
 		{
 			Xml.Helper.XmlHelper.TraceContractFunc(Xml.Helper.Tracing.ValreRex_ASLL_FromXml);
-			using (Xml.Helper.XmlStreamReader s = new Xml.Helper.XmlStreamReader(sXml, "COMPONENT-SEPARATION", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "COMPONENT-SEPARATION", false))
 			{
 				return FromXml(s, out _);
 			}
 		}
 
-		unsafe internal static COMPONENT_SEPARATION FromXml(Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+		unsafe internal static COMPONENT_SEPARATION FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			COMPONENT_SEPARATION _this = new COMPONENT_SEPARATION();
 			bool __S__ = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2352;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
@@ -69,13 +70,13 @@ namespace ValreRex.ASLL
 		public static COMPOSITE_INTERFACESHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			Xml.Helper.XmlHelper.TraceContractFunc(Xml.Helper.Tracing.ValreRex_ASLL_FromXml);
-			using (Xml.Helper.XmlStreamReader s = new Xml.Helper.XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				return FromXml(s, out _);
 			}
 		}
 
-		unsafe internal static COMPOSITE_INTERFACESHORT_NAME_FRAGMENTS FromXml(Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+		unsafe internal static COMPOSITE_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			COMPOSITE_INTERFACESHORT_NAME_FRAGMENTS _this = new COMPOSITE_INTERFACESHORT_NAME_FRAGMENTS();
 		

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F2353;
 using System.Collections.Generic;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-  public class DIAGNOSTIC_TEST_ROUTINE_IDENTIFIERSHORT_NAME_FRAGMENTS
+  public partial class DIAGNOSTIC_TEST_ROUTINE_IDENTIFIERSHORT_NAME_FRAGMENTS
   {
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
     public List<WELTEVIK.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -42,12 +43,12 @@ namespace ValreRex.WELTEVIK
     }
     public static DIAGNOSTIC_TEST_ROUTINE_IDENTIFIERSHORT_NAME_FRAGMENTS FromXml(string sXml)
     {
-      using (ValreRex.Xml.Reader.XmlStreamReader stm = new ValreRex.Xml.Reader.XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS", false))
+      using (global::Native.XmlStreamScanner stm = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
       {
         return FromXml(stm, out bool val);
       }
     }
-    internal static unsafe DIAGNOSTIC_TEST_ROUTINE_IDENTIFIERSHORT_NAME_FRAGMENTS FromXml(ValreRex.Xml.Reader.XmlStreamReader s, out bool bScanEndTag)
+    internal static unsafe DIAGNOSTIC_TEST_ROUTINE_IDENTIFIERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       DIAGNOSTIC_TEST_ROUTINE_IDENTIFIERSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS = new DIAGNOSTIC_TEST_ROUTINE_IDENTIFIERSHORT_NAME_FRAGMENTS();
       bScanEndTag = true;

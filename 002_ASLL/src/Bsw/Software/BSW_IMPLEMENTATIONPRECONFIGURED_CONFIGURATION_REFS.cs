@@ -1,3 +1,5 @@
+using ParseContext = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2362;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,3 +1,5 @@
+using ParseContext = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2363;
 using ValreRex.Xml.Helper;
 
 #pragma warning disable SA1313
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLen =
 				5 + sTag.Length + // <tag

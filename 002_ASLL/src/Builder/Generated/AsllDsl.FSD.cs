@@ -1,3 +1,5 @@
+using AtlScanningPointers = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2367;
 using System;
 using System.IO;
 using ValreRex.Xml.Helper;
@@ -12,7 +14,7 @@ namespace ValreRex.ASLL
  *
  *
  ** ***********************************************************************************************/
-public class DIAGNOSTIC_TYPE_OF_DTC_SUPPORTED_ENUM: ARObjectBase
+public partial class DIAGNOSTIC_TYPE_OF_DTC_SUPPORTED_ENUM: ARObjectBase
 {
     
     #region members
@@ -41,7 +43,7 @@ public class DIAGNOSTIC_TYPE_OF_DTC_SUPPORTED_ENUM: ARObjectBase
 
     /// <summary>
     /// Internal Implementation of ToXml </summary>
-    internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
     {
         long iLen  = (5 + sTag.Length + 5 + ((this.m_S == null) ? 0 : this.m_S.Length*8)
                        + 5 + ((this.m_T == null) ? 0 : this.m_T.Length*8)
@@ -132,7 +134,7 @@ public class DIAGNOSTIC_TYPE_OF_DTC_SUPPORTED_ENUM: ARObjectBase
  *
  *
  ** ***********************************************************************************************/
-public class DIAGNOSTIC_TYPE_OF_FREEZE_FRAME_RECORD_NUMERATION_ENUM: ARObjectBase
+public partial class DIAGNOSTIC_TYPE_OF_FREEZE_FRAME_RECORD_NUMERATION_ENUM: ARObjectBase
 {
     
     #region members
@@ -161,7 +163,7 @@ public class DIAGNOSTIC_TYPE_OF_FREEZE_FRAME_RECORD_NUMERATION_ENUM: ARObjectBas
 
     /// <summary>
     /// Internal Implementation of ToXml </summary>
-    internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
     {
         long iLen  = (5 + sTag.Length + 5 + ((this.m_S == null) ? 0 : this.m_S.Length*8)
                        + 5 + ((this.m_T == null) ? 0 : this.m_T.Length*8)
@@ -252,7 +254,7 @@ public class DIAGNOSTIC_TYPE_OF_FREEZE_FRAME_RECORD_NUMERATION_ENUM: ARObjectBas
  *
  *
  ** ***********************************************************************************************/
-public class DIAGNOSTIC_UDS_SEVERITY_ENUM: ARObjectBase
+public partial class DIAGNOSTIC_UDS_SEVERITY_ENUM: ARObjectBase
 {
     
     #region members
@@ -281,7 +283,7 @@ public class DIAGNOSTIC_UDS_SEVERITY_ENUM: ARObjectBase
 
     /// <summary>
     /// Internal Implementation of ToXml </summary>
-    internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
     {
         long iLen  = (5 + sTag.Length + 5 + ((this.m_S == null) ? 0 : this.m_S.Length*8)
                        + 5 + ((this.m_T == null) ? 0 : this.m_T.Length*8)
@@ -372,7 +374,7 @@ public class DIAGNOSTIC_UDS_SEVERITY_ENUM: ARObjectBase
  *
  *
  ** ***********************************************************************************************/
-public class DIAGNOSTIC_VALUE_ACCESS_ENUM: ARObjectBase
+public partial class DIAGNOSTIC_VALUE_ACCESS_ENUM: ARObjectBase
 {
     
     #region members
@@ -401,7 +403,7 @@ public class DIAGNOSTIC_VALUE_ACCESS_ENUM: ARObjectBase
 
     /// <summary>
     /// Internal Implementation of ToXml </summary>
-    internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
     {
         long iLen  = (5 + sTag.Length + 5 + ((this.m_S == null) ? 0 : this.m_S.Length*8)
                        + 5 + ((this.m_T == null) ? 0 : this.m_T.Length*8)
@@ -521,7 +523,7 @@ public class DIAGNOSTIC_WWH_OBD_DTC_CLASS_ENUM: ARObjectBase
 
     /// <summary>
     /// Internal Implementation of ToXml </summary>
-    internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
     {
         long iLen  = (5 + sTag.Length + 5 + ((this.m_S == null) ? 0 : this.m_S.Length*8)
                        + 5 + ((this.m_T == null) ? 0 : this.m_T.Length*8)

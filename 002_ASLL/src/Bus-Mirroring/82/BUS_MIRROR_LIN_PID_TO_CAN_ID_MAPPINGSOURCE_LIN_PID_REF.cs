@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2368;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
  public class BUS_MIRROR_LIN_PID_TO_CAN_ID_MAPPINGSOURCE_LIN_PID_REF : ARRefBase
  {
@@ -29,7 +31,7 @@ namespace ValreRex.WELTEVIK
    sbXml.Append('\r', '\n');
   }
   //-------------------------- 
-  internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+  internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
   {
    int nLen =
     5 + sTag.Length + 8 + 20

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2369;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
- public class BUS_MIRROR_LIN_PID_TO_CAN_ID_MAPPING : ARObjectBase
+ public partial class BUS_MIRROR_LIN_PID_TO_CAN_ID_MAPPING : ARObjectBase
  {
   protected POSITIVE_INTEGER m_REMAPPED_CAN_ID;
   protected BUS_MIRROR_LIN_PID_TO_CAN_ID_MAPPINGSOURCE_LIN_PID_REF m_SOURCE_LIN_PID_REF;
@@ -28,7 +30,7 @@ namespace ValreRex.WELTEVIK
    sbXml.Append('\r', '\n');
   }
   //-------------------------- 
-  internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+  internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
   {
    int nLen =
     5 + sTag.Length

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2387;
 namespace ValreRex.ASLL
 {
  using System;
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
  using ValreRex.Toolbox.DevTools;
  using ValreRex.Xml.Helper;
 
-   	public class IP_SEC_IAM_REMOTE_SUBJECTLOCAL_IP_SEC_RULE_REFS
+   	public partial class IP_SEC_IAM_REMOTE_SUBJECTLOCAL_IP_SEC_RULE_REFS
 	{
         		private const long LOCAL_IP_SEC_RULE_REF_LOCA = 18296161254178892L;
         		private const long LOCAL_IP_SEC_RULE_REF_L_IP = 22518311672414284L;

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2388;
 namespace ValreRex.ASLL
 {
  using System;
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
             sbXml.Add('\r', '\n');
 		}
 
-        		internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter
+        		internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter
 		 sbXml, System.String sTag, System.String sType)
 		{
 			int i = 		5

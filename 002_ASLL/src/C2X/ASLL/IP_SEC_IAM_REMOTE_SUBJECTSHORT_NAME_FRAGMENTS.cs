@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2389;
 namespace ValreRex.ASLL
 {
  using System;
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
  using ValreRex.Toolbox.DevTools;
  using ValreRex.Xml.Helper;
 
-   	public class IP_SEC_IAM_REMOTE_SUBJECTSHORT_NAME_FRAGMENTS
+   	public partial class IP_SEC_IAM_REMOTE_SUBJECTSHORT_NAME_FRAGMENTS
 	{
         		private const long SHORT_NAME_FRAGMENT_SHOR = 23081287397408851L;
         		private const long SHORT_NAME_FRAGMENT_T_NA = 18296208496590932L;

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F2390;
 namespace ValreRex.ASLL
 {
-    public class R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF : ARRefBase
+    public partial class R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF : ARRefBase
     {
         protected SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 
@@ -43,7 +44,7 @@ namespace ValreRex.ASLL
             sbXml.AppendString("\r\n");
         }
 
-        internal override void AppendXmlContent(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void AppendXmlContent(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCapacity = 5 + sTag.Length + 8 + 22 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 74 + 12;
             sbXml.IncreaseBufferSizeTo(System.Convert.ToUInt32(nCapacity));
@@ -109,14 +110,14 @@ namespace ValreRex.ASLL
         public static R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF FromXml(string sXml)
         {
             RuntimeCheck.Verify();
-            using (var xScan = new XmlScanning.XmlScanner(sXml, "CONTEXT-COMPONENT-PROTOTYPE-REF", false))
+            using (var xScan = new global::Native.XmlStreamScanner(sXml, "CONTEXT-COMPONENT-PROTOTYPE-REF", false))
             {
                 bool bScanEndTag;
                 return FromXmlScanner(xScan, out bScanEndTag);
             }
         }
 
-        internal static unsafe R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF FromXmlScanner(XmlScanning.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF FromXmlScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var obj = new R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF();
             bool bDEST = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2392;
 namespace ValreRex.ASLL
 {
 	using System;
@@ -7,7 +8,7 @@ namespace ValreRex.ASLL
 	using m=ValreRex.Xml.Helper.Module;
 	using s_n=ValreRex.Xml.Helper.Parsing;
 
-	public class BSW_CALLED_ENTITYCALLED_ENTRYS
+	public partial class BSW_CALLED_ENTITYCALLED_ENTRYS
 	{
 		protected List<BSW_MODULE_ENTRY_REF_CONDITIONAL> m_BSW_MODULE_ENTRY_REF_CONDITIONAL;
 		public List<BSW_MODULE_ENTRY_REF_CONDITIONAL> BSW_MODULE_ENTRY_REF_CONDITIONAL
@@ -47,13 +48,13 @@ namespace ValreRex.ASLL
 		unsafe public static BSW_CALLED_ENTITYCALLED_ENTRYS FromXml(string sXml)
 		{
 			m.EnsureInitialized();
-			using(s_n.XmlScanner s=new s_n.XmlScanner(sXml,"CALLED-ENTRYS",false))
+			using(global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml,"CALLED-ENTRYS",false))
 			{
 				Boolean bScanEndTag;
 				return FromXml(s,out bScanEndTag);
 			}
 		}
-		unsafe internal static BSW_CALLED_ENTITYCALLED_ENTRYS FromXml(s_n.XmlScanner s,out Boolean bScanEndTag)
+		unsafe internal static BSW_CALLED_ENTITYCALLED_ENTRYS FromXml(global::Native.XmlStreamScanner s,out Boolean bScanEndTag)
 		{
 			BSW_CALLED_ENTITYCALLED_ENTRYS __new=new BSW_CALLED_ENTITYCALLED_ENTRYS();
 			bScanEndTag=true;

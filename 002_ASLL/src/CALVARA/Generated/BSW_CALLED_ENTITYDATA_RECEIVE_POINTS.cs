@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2393;
 namespace ValreRex.ASLL
 {
 	using System;
@@ -7,7 +8,7 @@ namespace ValreRex.ASLL
 	using m=ValreRex.Xml.Helper.Module;
 	using s_n=ValreRex.Xml.Helper.Parsing;
 
-	public class BSW_CALLED_ENTITYDATA_RECEIVE_POINTS
+	public partial class BSW_CALLED_ENTITYDATA_RECEIVE_POINTS
 	{
 		protected List<BSW_VARIABLE_ACCESS> m_BSW_VARIABLE_ACCESS;
 		public List<BSW_VARIABLE_ACCESS> BSW_VARIABLE_ACCESS
@@ -47,13 +48,13 @@ namespace ValreRex.ASLL
 		unsafe public static BSW_CALLED_ENTITYDATA_RECEIVE_POINTS FromXml(string sXml)
 		{
 			m.EnsureInitialized();
-			using(s_n.XmlScanner s=new s_n.XmlScanner(sXml,"DATA-RECEIVE-POINTS",false))
+			using(global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml,"DATA-RECEIVE-POINTS",false))
 			{
 				Boolean bScanEndTag;
 				return FromXml(s,out bScanEndTag);
 			}
 		}
-		unsafe internal static BSW_CALLED_ENTITYDATA_RECEIVE_POINTS FromXml(s_n.XmlScanner s,out Boolean bScanEndTag)
+		unsafe internal static BSW_CALLED_ENTITYDATA_RECEIVE_POINTS FromXml(global::Native.XmlStreamScanner s,out Boolean bScanEndTag)
 		{
 			BSW_CALLED_ENTITYDATA_RECEIVE_POINTS __new=new BSW_CALLED_ENTITYDATA_RECEIVE_POINTS();
 			bScanEndTag=true;

@@ -1,5 +1,7 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2402;
 using System.Collections.Concurrent;
-using ValreRex.Toolbox.DevTools.Services;
+
 using ValreRex.Toolbox.DevTools;
 using d.h;
 using ValreRex.Xml.Helper;
@@ -7,7 +9,7 @@ using ValreRex.Xml;
 
 namespace ValreRex.ASLL
 {
-    public class CAN_TP_CHANNEL : ARIdentifiable
+    public partial class CAN_TP_CHANNEL : ARIdentifiable
     {
         protected CAN_TP_CHANNELSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected POSITIVE_INTEGER m_CHANNEL_ID;
@@ -55,7 +57,7 @@ namespace ValreRex.ASLL
             ToXmlInternal(sbXml, sTag, sType);
             sbXml.Add('\r', '\n');
         }
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nSize = 5 + sTag.Length + 5 + 
                 (m_S==null ? 0 : m_S.Length*8) + 5 + 

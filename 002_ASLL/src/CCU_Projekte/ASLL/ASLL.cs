@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2416;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_DATA_IDENTIFIER_GENERIC_INTERFACENAMESPACES
+	public partial class DIAGNOSTIC_DATA_IDENTIFIER_GENERIC_INTERFACENAMESPACES
 	{
 		protected List<SYMBOL_PROPS> m_SYMBOL_PROPS;
 

@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2417;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SYSTEMROOT_SOFTWARE_COMPOSITIONS
+	public partial class SYSTEMROOT_SOFTWARE_COMPOSITIONS
 	{
 		#region Variables
 		

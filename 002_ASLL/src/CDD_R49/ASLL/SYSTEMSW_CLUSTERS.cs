@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2418;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SYSTEMSW_CLUSTERS
+	public partial class SYSTEMSW_CLUSTERS
 	{
 		#region Variables
 		

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2420;
 namespace ValreRex.ASLL
 {
     using System;
@@ -5,7 +6,7 @@ namespace ValreRex.ASLL
     using System.Xml.Serialization;
     using ValreRex.Xml.Helper;
 
-    public class SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULESHORT_NAME_FRAGMENTS
+    public partial class SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULESHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -25,13 +26,13 @@ namespace ValreRex.ASLL
 		public static SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULESHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", 
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", 
 				false))
 			{
 bool bScanEndTag; return ReadElement(s, out bScanEndTag);
 }
 }
-internal static unsafe SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULESHORT_NAME_FRAGMENTS ReadElement(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, 
+internal static unsafe SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULESHORT_NAME_FRAGMENTS ReadElement(global::Native.XmlStreamScanner s, 
 out bool bScanEndTag)
 {
 
@@ -122,7 +123,7 @@ out bool bScanEndTag)
 			sbXml.__n6d83278b37037cb5896dce68(sTag);
         }
 	}
-    public class SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULEFILTER_CHAINS
+    public partial class SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULEFILTER_CHAINS
     {
         protected List<SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONAL> m_SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONAL;
 
@@ -142,13 +143,13 @@ out bool bScanEndTag)
 		public static SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULEFILTER_CHAINS FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "FILTER-CHAINS", 
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "FILTER-CHAINS", 
 				false))
 			{
 bool bScanEndTag; return ReadElement(s, out bScanEndTag);
 }
 }
-internal static unsafe SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULEFILTER_CHAINS ReadElement(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, 
+internal static unsafe SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULEFILTER_CHAINS ReadElement(global::Native.XmlStreamScanner s, 
 out bool bScanEndTag)
 {
 
@@ -239,7 +240,7 @@ out bool bScanEndTag)
 			sbXml.__n6d83278b37037cb5896dce68(sTag);
         }
 	}
-    public class SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULEIDSM_INSTANCES
+    public partial class SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULEIDSM_INSTANCES
     {
         protected List<IDSM_INSTANCE_REF_CONDITIONAL> m_IDSM_INSTANCE_REF_CONDITIONAL;
 
@@ -259,13 +260,13 @@ out bool bScanEndTag)
 		public static SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULEIDSM_INSTANCES FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "IDSM-INSTANCES", 
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "IDSM-INSTANCES", 
 				false))
 			{
 bool bScanEndTag; return ReadElement(s, out bScanEndTag);
 }
 }
-internal static unsafe SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULEIDSM_INSTANCES ReadElement(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, 
+internal static unsafe SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULEIDSM_INSTANCES ReadElement(global::Native.XmlStreamScanner s, 
 out bool bScanEndTag)
 {
 

@@ -1,3 +1,5 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2432;
 namespace ValreRex.ASLL
 {
     using System.Xml.Serialization;
@@ -79,7 +81,7 @@ public class J_1939_TP_CONFIG : ARIdentifiable {
             sbXml.Add('\r', '\n');
 #pragma warning restore 0162
 }
-internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 {
 	unsafe {
 		int iNeed;

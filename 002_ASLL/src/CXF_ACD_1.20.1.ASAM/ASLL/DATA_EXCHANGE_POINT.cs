@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2451;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
-using ValreRex.ASLL.Basic;
+
 
 namespace ValreRex.ASLL
 {
@@ -126,7 +128,7 @@ namespace ValreRex.ASLL
 			sbXml.WriteString("\r\n");
 		}
 	
-		internal override void ToXmlHelper(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlHelper(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iNeededLen = 5 + sTag.Length + 
 				5 + ((this.m_S == null) ? 0 : (this.m_S.Length * 8)) + 

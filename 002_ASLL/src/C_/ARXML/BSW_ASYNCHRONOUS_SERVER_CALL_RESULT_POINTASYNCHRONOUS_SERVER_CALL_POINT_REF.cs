@@ -1,3 +1,5 @@
+using XmlReader2 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2455;
 using ValreRex;
 using ValreRex.Xml.Helper;
 using c = ValreRex.ASLL;
@@ -9,7 +11,7 @@ namespace ValreRex
 {
 	namespace ASLL
 	{
-		public class BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINTASYNCHRONOUS_SERVER_CALL_POINT_REF : ARRefBase
+		public partial class BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINTASYNCHRONOUS_SERVER_CALL_POINT_REF : ARRefBase
 		{
 			protected BSW_ASYNCHRONOUS_SERVER_CALL_POINT__SUBTYPES_ENUM m_DEST;
 			protected string m_Value;
@@ -33,7 +35,7 @@ namespace ValreRex
 				sbXml.WriteCharsX('\r', '\n');
 			}
 
-			internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+			internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 			{
 				int iLength = 5 + sTag.Length + 8 + 34 + 5 + (m_S==null ? 0 : m_S.Length<<3) + 5 + (m_T==null ? 0 : m_T.Length<<3) + 8 + (m_BASE==null ? 0 : m_BASE.Length<<3) + 19 + (m_BLUEPRINT_VALUE==null ? 0 : m_BLUEPRINT_VALUE.Length<<3) + 9 + (m_INDEX==null ? 0 : m_INDEX.Length<<3) + 75 + 8 + 1 + 3    ;
 				sbXml.CheckLength((uint)iLength);

@@ -1,11 +1,13 @@
+using XmlSubstringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2456;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 
 namespace ValreRex.ASLL {
 	/// <summary>
 	/// Class for the AUTOSAR FM-FEATURE-SELECTION element.
 	/// </summary>
-	public class FM_FEATURE_SELECTION: ARIdentifiable {
+	public partial class FM_FEATURE_SELECTION: ARIdentifiable {
 
 #region Private members
 
@@ -93,7 +95,7 @@ namespace ValreRex.ASLL {
 			sbXml.Add('\r', '\n');
 		}
 
-		internal override void AddXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void AddXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int i = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0)
 				+ 5 + (m_T != null ? m_T.Length * 8 : 0)

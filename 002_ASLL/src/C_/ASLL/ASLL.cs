@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2458;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class PARAMETER_PORT_ANNOTATIONPARAMETER_REF : ARRefBase
+    public partial class PARAMETER_PORT_ANNOTATIONPARAMETER_REF : ARRefBase
     {
         protected PARAMETER_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int ia = 5 + sTag.Length + 8 + 24 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0) + 38 + 12;
             sbXml.WriteNewBlockSB((uint)ia);

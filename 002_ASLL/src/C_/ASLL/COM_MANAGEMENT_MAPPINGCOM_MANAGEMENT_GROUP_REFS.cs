@@ -1,12 +1,14 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2461;
 using System;
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 using System.Collections.Generic;
 
 
 namespace ValreRex.ASLL
 {
-    public class COM_MANAGEMENT_MAPPINGCOM_MANAGEMENT_GROUP_REFS
+    public partial class COM_MANAGEMENT_MAPPINGCOM_MANAGEMENT_GROUP_REFS
     {
         protected List<COM_MANAGEMENT_MAPPINGCOM_MANAGEMENT_GROUP_REFSCOM_MANAGEMENT_GROUP_REF> m_COM_MANAGEMENT_GROUP_REF;
         public List<COM_MANAGEMENT_MAPPINGCOM_MANAGEMENT_GROUP_REFSCOM_MANAGEMENT_GROUP_REF> COM_MANAGEMENT_GROUP_REF

@@ -1,6 +1,8 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2462;
 using System;
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 
 
 namespace ValreRex.ASLL
@@ -46,7 +48,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void TheMethod(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void TheMethod(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iStringLength;
             iStringLength = 5 + sTag.Length + 8 + 20 + 5 + (null != m_S ? m_S.Length * 8 : 0) + 5 + (null != m_T ? m_T.Length * 8 : 0) + 8 + (null != m_BASE ? m_BASE.Length * 8 : 0) + 19 + (null != m_BLUEPRINT_VALUE ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (null != m_INDEX ? m_INDEX.Length * 8 : 0) + 71 + 12; // Approximate size of this element in chars.

@@ -1,12 +1,14 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2463;
 using System;
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 using System.Collections.Generic;
 
 
 namespace ValreRex.ASLL
 {
-    public class COM_MANAGEMENT_MAPPINGSHORT_NAME_FRAGMENTS
+    public partial class COM_MANAGEMENT_MAPPINGSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2464;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -12,7 +13,7 @@ namespace ValreRex.ASLL
   /// </remarks>
   /// </summary>
   [Serializable]
-  public class DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATAFREEZE_FRAME_REF : ARRefBase
+  public partial class DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATAFREEZE_FRAME_REF : ARRefBase
   {
     /// <summary>
     /// Holds the required attribute DEST.
@@ -76,7 +77,7 @@ namespace ValreRex.ASLL
       sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
     }
 
-    internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int __sizeMinusTag = 5 + sTag.Length + 8 + 34 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 63 + 12;
       sbXml.__n25847212264bcb4a2fbc2383((uint)__sizeMinusTag);
@@ -140,7 +141,7 @@ namespace ValreRex.ASLL
       }
     }
 
-    internal static unsafe DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATAFREEZE_FRAME_REF esu(ValreRex.ASLL.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+    internal static unsafe DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATAFREEZE_FRAME_REF esu(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATAFREEZE_FRAME_REF o = new DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATAFREEZE_FRAME_REF();
       bool b_DEST = false;

@@ -1,5 +1,7 @@
+using MemScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2467;
 using ValreRex.Xml.Helper;
-using ValreRex.Common.Types.Helper;
+
 
 namespace ValreRex.ASLL
 {
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL
       sbXml.WriteByte('\r', '\n');
     }
 
-    internal override void ToXmlBase(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlBase(XmlStreamWriter sbXml, string sTag, string sType)
     {
       #region Estimate length of XML string
 

@@ -1,14 +1,16 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2468;
 using System;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scan;
+
 namespace ValreRex.ASLL
 {
 	/// <summary>
 	/// This class represents ECUC-CONDITION-FORMULA
 	/// </summary>
-	public class ECUC_CONDITION_FORMULA : ARObjectBase
+	public partial class ECUC_CONDITION_FORMULA : ARObjectBase
 	{
 		/// <summary>
 		/// Obliged to support (S)ECUC-QUERY-REF and (S)ECUC-QUERY-STRING-REF
@@ -58,7 +60,7 @@ namespace ValreRex.ASLL
 			ToXmlData(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
 		}
-		internal override void ToXmlData(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlData(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLength = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0)
 			   + 5 + ((m_T != null) ? (m_T.Length * 8) : 0)
@@ -90,12 +92,12 @@ namespace ValreRex.ASLL
 					ECUC_CONDITION_FORMULAECUC_QUERY_REF Item0 = cItem as ECUC_CONDITION_FORMULAECUC_QUERY_REF;
 					if (Item0 != null)
 					{
-						Item0.ToXmlData(sbXml, "ECUC-QUERY-REF", "ECUC-CONDITION-FORMULAECUC-QUERY-REF");
+						Item0.AppendXml(sbXml, "ECUC-QUERY-REF", "ECUC-CONDITION-FORMULAECUC-QUERY-REF");
 					}
 					ECUC_CONDITION_FORMULAECUC_QUERY_STRING_REF Item1 = cItem as ECUC_CONDITION_FORMULAECUC_QUERY_STRING_REF;
 					if (Item1 != null)
 					{
-						Item1.ToXmlData(sbXml, "ECUC-QUERY-STRING-REF", "ECUC-CONDITION-FORMULAECUC-QUERY-STRING-REF");
+						Item1.AppendXml(sbXml, "ECUC-QUERY-STRING-REF", "ECUC-CONDITION-FORMULAECUC-QUERY-STRING-REF");
 					}
 					if (cItem is XString)
 					{

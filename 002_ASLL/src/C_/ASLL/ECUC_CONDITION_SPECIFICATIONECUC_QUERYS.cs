@@ -1,14 +1,16 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2469;
 using System;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scan;
+
 namespace ValreRex.ASLL
 {
 	/// <summary>
 	/// This class represents the anonymous complex data type of ECUC-CONDITION-SPECIFICATIONECUC-QUERYS
 	/// </summary>
-	public class ECUC_CONDITION_SPECIFICATIONECUC_QUERYS
+	public partial class ECUC_CONDITION_SPECIFICATIONECUC_QUERYS
 	{
 		/// <summary>
 		/// Collection of Query definitions.

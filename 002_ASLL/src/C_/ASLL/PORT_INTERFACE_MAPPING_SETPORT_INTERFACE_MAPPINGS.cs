@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2470;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class PORT_INTERFACE_MAPPING_SETPORT_INTERFACE_MAPPINGS
+    public partial class PORT_INTERFACE_MAPPING_SETPORT_INTERFACE_MAPPINGS
     {
         protected List<ARATPBluePrint> m_Choice;
         public List<ARATPBluePrint> Choice

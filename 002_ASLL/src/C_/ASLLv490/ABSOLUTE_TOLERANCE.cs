@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2478;
 using System;
 
 using ValreRex.Xml.Helper;
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 {
 	#region Metadata
 
-	public class ABSOLUTE_TOLERANCE : ARObjectBase
+	public partial class ABSOLUTE_TOLERANCE : ARObjectBase
 	{
 		#region Members
 
@@ -45,7 +47,7 @@ namespace ValreRex.ASLL
 
 
 
-		internal override void ToXmlSub( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void ToXmlSub( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int iLength = 
 				  5

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2480;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
 	#region Metadata
-	public class ABSTRACT_CLASS_TAILORINGSHORT_NAME_FRAGMENTS
+	public partial class ABSTRACT_CLASS_TAILORINGSHORT_NAME_FRAGMENTS
 	{
 		#region Members
 

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2482;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class BSW_CALLED_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFS
+  public partial class BSW_CALLED_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFS
   {
     protected List<BSW_CALLED_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF> m_RUNS_INSIDE_EXCLUSIVE_AREA_REF;
 
@@ -15,7 +17,7 @@ namespace ValreRex.ASLL
 
     public void ToXml(XmlStreamWriter sbXml, string sTag)
     {
-      Licensing.Check();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXmlInternal(sbXml, sTag);
       sbXml.AppendSequence('\r', '\n');
     }
@@ -44,7 +46,7 @@ namespace ValreRex.ASLL
 
     public static BSW_CALLED_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFS FromXml(string sXml)
     {
-      Licensing.Check();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (XmlScanner s = new XmlScanner(sXml, "RUNS-INSIDE-EXCLUSIVE-AREA-REFS", false))
         return FromXmlInternal(s, out bool _);
     }

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2483;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class BSW_CALLED_ENTITYSW_ADDR_METHOD_REF : ARRefBase
+  public partial class BSW_CALLED_ENTITYSW_ADDR_METHOD_REF : ARRefBase
   {
     protected SW_ADDR_METHOD__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -14,12 +16,12 @@ namespace ValreRex.ASLL
 
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
-      Licensing.Check();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXmlInternal(sbXml, sTag, sType);
       sbXml.AppendSequence('\r', '\n');
     }
 
-    internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nLength = 5 + sTag.Length + 8 + 14 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 35 + 12;
       sbXml.SetCapacityAdditional((uint) nLength);
@@ -80,7 +82,7 @@ namespace ValreRex.ASLL
 
     public static BSW_CALLED_ENTITYSW_ADDR_METHOD_REF FromXml(string sXml)
     {
-      Licensing.Check();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (XmlScanner s = new XmlScanner(sXml, "SW-ADDR-METHOD-REF", false))
         return FromXmlInternal(s, out bool _);
     }

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2485;
 using System; 
 using System.Linq; 
 using ValreRex.Xml.Helper;
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// <para>Class for XML-type with tag wert DIAGNOSTIC-DTC-CHANGE-TRIGGER.</para>
     /// </summary>
-	public class DIAGNOSTIC_DTC_CHANGE_TRIGGER : ARObjectBase
+	public partial class DIAGNOSTIC_DTC_CHANGE_TRIGGER : ARObjectBase
 	{
 	    protected DIAGNOSTIC_INITIAL_EVENT_STATUS_ENUM m_INITIAL_EVENT_STATUS;
 	    protected POSITIVE_INTEGER m_DTC_STATUS_MASK;

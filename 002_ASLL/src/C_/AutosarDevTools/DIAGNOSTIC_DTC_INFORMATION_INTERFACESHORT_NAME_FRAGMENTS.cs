@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2486;
 using System; 
 using System.Linq; 
 using System.Collections.Generic;  
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// <para>Class for XML-type .</para>
     /// </summary>
-	public class DIAGNOSTIC_DTC_INFORMATION_INTERFACESHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_DTC_INFORMATION_INTERFACESHORT_NAME_FRAGMENTS
 	{
 	    protected List<SHORT_NAME_FRAGMENT > m_SHORT_NAME_FRAGMENT;
 

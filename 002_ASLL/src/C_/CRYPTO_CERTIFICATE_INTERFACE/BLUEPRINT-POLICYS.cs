@@ -1,3 +1,5 @@
+using XmlScannerByteArr = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2487;
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -9,7 +11,7 @@ using System.Linq;
 
 namespace ValreRex.ASLL
 {
-	public class CRYPTO_CERTIFICATE_INTERFACEBLUEPRINT_POLICYS
+	public partial class CRYPTO_CERTIFICATE_INTERFACEBLUEPRINT_POLICYS
 	{
 		#region public instance properties
 		protected List<ARObjectBase> m_Choice = null;

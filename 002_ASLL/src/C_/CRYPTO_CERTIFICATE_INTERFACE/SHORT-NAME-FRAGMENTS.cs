@@ -1,3 +1,5 @@
+using XmlScannerByteArr = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2488;
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -9,7 +11,7 @@ using System.Linq;
 
 namespace ValreRex.ASLL
 {
-	public class CRYPTO_CERTIFICATE_INTERFACESHORT_NAME_FRAGMENTS
+	public partial class CRYPTO_CERTIFICATE_INTERFACESHORT_NAME_FRAGMENTS
 	{
 		#region public instance properties
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;

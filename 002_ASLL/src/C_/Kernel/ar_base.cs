@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2495;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_OS_TASK_EXECUTION_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase
+    public partial class BSW_OS_TASK_EXECUTION_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase
     {
         protected EXECUTABLE_ENTITY_ACTIVATION_REASON__SUBTYPES_ENUM m_DEST;
         protected System.String m_Value;
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL
             ToXmlCore(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        unsafe internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+        unsafe internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length
                                + 8 + 35

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2496;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -16,7 +18,7 @@ namespace ValreRex.ASLL {
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
 			int nCapacity = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length << 3) + 5 + (m_T == null ? 0 : m_T.Length << 3) + 8 + (m_UUID == null ? 0 : m_UUID.Length << 3) + 18 + 12;
 			sbXml.EnsureCapacity((uint)nCapacity);
 			sbXml.Append('<');

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2499;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CLIENT_SERVER_APPLICATION_ERROR_MAPPING : ARObjectBase
+    public partial class CLIENT_SERVER_APPLICATION_ERROR_MAPPING : ARObjectBase
     {
         public CLIENT_SERVER_APPLICATION_ERROR_MAPPINGFIRST_APPLICATION_ERROR_REF FIRST_APPLICATION_ERROR_REF
         {
@@ -24,13 +26,13 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            global::ValreRex.DevTools.TimeStamp.TimeStampChecker.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInternal(sbXml, sTag, sType);
             sbXml.Add('\r', '\n');
             return;
         }
         
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
 	        int l = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 39 + 12;
 	        sbXml.Reserve((uint)l);
@@ -62,7 +64,7 @@ namespace ValreRex.ASLL
         }
         public new static CLIENT_SERVER_APPLICATION_ERROR_MAPPING FromXml(string sXml)
         {
-            global::ValreRex.DevTools.TimeStamp.TimeStampChecker.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner s = new XmlScanner(sXml, "CLIENT-SERVER-APPLICATION-ERROR-MAPPING", false))
             {
                 bool bScanEndTag;

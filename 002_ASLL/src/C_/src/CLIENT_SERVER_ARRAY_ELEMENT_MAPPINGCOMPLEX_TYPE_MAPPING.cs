@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2500;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CLIENT_SERVER_ARRAY_ELEMENT_MAPPINGCOMPLEX_TYPE_MAPPING
+    public partial class CLIENT_SERVER_ARRAY_ELEMENT_MAPPINGCOMPLEX_TYPE_MAPPING
     {
         public ARObjectBase Choice
         {
@@ -15,7 +17,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            global::ValreRex.DevTools.TimeStamp.TimeStampChecker.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInternal(sbXml, sTag);
             sbXml.Add('\r', '\n');
             return;
@@ -40,7 +42,7 @@ namespace ValreRex.ASLL
         }
         public static CLIENT_SERVER_ARRAY_ELEMENT_MAPPINGCOMPLEX_TYPE_MAPPING FromXml(string sXml)
         {
-            global::ValreRex.DevTools.TimeStamp.TimeStampChecker.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner s = new XmlScanner(sXml, "COMPLEX-TYPE-MAPPING", false))
             {
                 bool bScanEndTag;

@@ -1,6 +1,8 @@
+using XmlScanTagName = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2505;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
-using ValreRex.Runtime;
+
+
 
 namespace ValreRex.ASLL
 {
@@ -11,7 +13,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// xs:element SchemaType:AUTOSAR ARObject DATA-FORMAT-TAILORING
 	/// </summary>
-	public class DATA_FORMAT_TAILORING : ARObjectBase
+	public partial class DATA_FORMAT_TAILORING : ARObjectBase
 	{
 		protected DATA_FORMAT_TAILORINGCLASS_TAILORINGS m_CLASS_TAILORINGS;
 		protected DATA_FORMAT_TAILORINGCONSTRAINT_TAILORINGS m_CONSTRAINT_TAILORINGS;
@@ -48,7 +50,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iAlloc = 5 + sTag.Length + 5 + (null != m_S ? m_S.Length * 8 : 0) + 5 + (null != m_T ? m_T.Length * 8 : 0) + 21 + 12;
 			sbXml.Ensure((uint)iAlloc);

@@ -1,8 +1,10 @@
+using XmlScanTagName = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2506;
 namespace ValreRex.ASLL
 {
     using Xml = Xml.Helper;
-    using ValreRex.Runtime;
-    using ValreRex.Xml.Scanner;
+
+
 
     using System;
     using System.Collections.Generic;
@@ -11,7 +13,7 @@ namespace ValreRex.ASLL
     /// xs:element AUTOSAR ARObject DATA-PROTOTYPE-GROUP-IREFS
     /// Element: DATA-PROTOTYPE-GROUP-IREF
     /// </summary>
-    public class DATA_PROTOTYPE_GROUPDATA_PROTOTYPE_GROUP_IREFS //DATA-PROTOTYPE-GROUP/DATA-PROTOTYPE-GROUP-IREFS
+    public partial class DATA_PROTOTYPE_GROUPDATA_PROTOTYPE_GROUP_IREFS //DATA-PROTOTYPE-GROUP/DATA-PROTOTYPE-GROUP-IREFS
     {
         protected List<INNER_DATA_PROTOTYPE_GROUP_IN_COMPOSITION_INSTANCE_REF> m_DATA_PROTOTYPE_GROUP_IREF;
         /// <summary>

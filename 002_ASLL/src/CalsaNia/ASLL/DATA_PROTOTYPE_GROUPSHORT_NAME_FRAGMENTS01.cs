@@ -1,17 +1,19 @@
+using XmlScanTagName = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2507;
 namespace ValreRex.ASLL;
 
 using System;
 using System.Collections.Generic;
 
 using Xml = Xml.Helper;
-using ValreRex.Runtime;
-using ValreRex.Xml.Scanner;
+
+
 
 /// <summary>
 /// xs:element AUTOSAR ARObject SHORT-NAME-FRAGMENTS
 /// Element: SHORT-NAME-FRAGMENT
 /// </summary>
-public class DATA_PROTOTYPE_GROUPSHORT_NAME_FRAGMENTS //DATA-PROTOTYPE-GROUP/SHORT-NAME-FRAGMENTS
+public partial class DATA_PROTOTYPE_GROUPSHORT_NAME_FRAGMENTS //DATA-PROTOTYPE-GROUP/SHORT-NAME-FRAGMENTS
 {
     /// <summary>
     /// Format: List

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2512;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
-    using XmlScanning;
+
     
     
-    public class DIAGNOSTIC_RESPONSE_ON_EVENTACCESS_PERMISSION_REF : ValreRex.ASLL.ARRefBase
+    public partial class DIAGNOSTIC_RESPONSE_ON_EVENTACCESS_PERMISSION_REF : ValreRex.ASLL.ARRefBase
     {
         
         protected ValreRex.ASLL.DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
         
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = ((((((((((((((((((5 + sTag.Length) 
                             + ((int)(8u))) 

@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2513;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
     using System.Collections.Generic;
-    using XmlScanning;
+
     
     
-    public class DIAGNOSTIC_RESPONSE_ON_EVENTSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_RESPONSE_ON_EVENTSHORT_NAME_FRAGMENTS
     {
         
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F2516;
 using System;
 using System.Runtime.CompilerServices;
-using XmlScanBuffer = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScanBuffer = global::Native.XmlStreamScanner;
 using XmlStreamWriter = ValreRex.Xml.Helper.XmlStreamWriter;
 
 
@@ -8,7 +9,7 @@ using XmlStreamWriter = ValreRex.Xml.Helper.XmlStreamWriter;
 
 namespace ValreRex.ASLL
 {
-	public class ROUGH_ESTIMATE_HEAP_USAGE: ARIdentifiable
+	public partial class ROUGH_ESTIMATE_HEAP_USAGE: ARIdentifiable
 	{
 		protected ROUGH_ESTIMATE_HEAP_USAGESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		public ROUGH_ESTIMATE_HEAP_USAGESHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
@@ -53,7 +54,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r');
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\n');
 		}
-		internal override unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iSize = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length) * 8 + 5 + (m_T == null ? 0 : m_T.Length) * 8 + 8 + (m_UUID == null ? 0 : m_UUID.Length) * 8 + 25 + 6 + 5 + 1;
 

@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2523;
 using System;
 using ValreRex.Xml.Helper;
-using XmlScanning;
-using Core;
+
+
 
 namespace ValreRex.ASLL
 {
-  public class AR_PACKAGE:ARATPBluePrint
+  public partial class AR_PACKAGE:ARATPBluePrint
   {
     protected AR_PACKAGESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected AR_PACKAGEBLUEPRINT_POLICYS m_BLUEPRINT_POLICYS;
@@ -85,7 +87,7 @@ namespace ValreRex.ASLL
       this.WriteXml(sbXml,sTag,sType);
       sbXml.Append('\r','\n');
     }
-    internal override void WriteXml(XmlStreamWriter sbXml,String sTag,string sType)
+    internal void WriteXml(XmlStreamWriter sbXml,String sTag,string sType)
     {
       Int32 nMaxLineLength = 5 + sTag.Length + 5 +(m_S==null?0:m_S.Length*8) + 5 +(m_T==null?0:m_T.Length*8) + 8 +(m_UUID==null?0:m_UUID.Length*8) + 10 + 12;
       sbXml.Reserve((UInt32)nMaxLineLength);

@@ -1,3 +1,5 @@
+using XmlTextScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2524;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -31,7 +33,7 @@ namespace ValreRex.ASLL
         }
 
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLen =
                   5 + sTag.Length + 8

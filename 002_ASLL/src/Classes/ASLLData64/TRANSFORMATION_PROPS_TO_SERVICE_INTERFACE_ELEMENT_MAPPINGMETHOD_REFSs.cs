@@ -1,10 +1,12 @@
+using XmlTextScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2525;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGMETHOD_REFS
+    public partial class TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGMETHOD_REFS
     {
         protected List<TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGMETHOD_REFSMETHOD_REF>   m_METHOD_REF;
 

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2526;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class ASSIGN_FRAME_ID : ARObjectBase
+	public partial class ASSIGN_FRAME_ID : ARObjectBase
 	{
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 		protected TIME_VALUE m_DELAY;
@@ -104,7 +106,7 @@ namespace ValreRex.ASLL
 			sbXml.Append(Environment.NewLine);
 		}
 
-		internal override void Generator(XmlStreamWriter sbXml, String sTag, String sType)
+		internal void Generator(XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			int capacity = 5 + sTag.Length + 5 + (m_S == null ? 0 :m_S.Length * 8) + 5 + (m_T == null ? 0 :m_T.Length * 8) + 15 + 12;
 			sbXml.EnsureCapacity((uint)capacity);

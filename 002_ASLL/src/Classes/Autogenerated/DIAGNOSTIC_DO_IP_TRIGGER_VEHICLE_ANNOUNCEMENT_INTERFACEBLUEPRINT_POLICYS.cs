@@ -1,14 +1,15 @@
+using ValreRex.Xml.Dialects.F2527;
 namespace ValreRex.ASLL
 {
     using System;
     using System.Collections.Generic;
-    public class DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACEBLUEPRINT_POLICYS
+    public partial class DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACEBLUEPRINT_POLICYS
     {
         protected List<ARObjectBase> m_Choice;
         public List<ARObjectBase> Choice { set { m_Choice = value; } get { return m_Choice; } }
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag)
         {
-            ValreRex.Xml.Helper.XmlHelper.InitXmlHelper();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml_1941824348(sbXml, sTag);
             sbXml.Append((Char)13, (Char)10);
         }
@@ -66,14 +67,14 @@ namespace ValreRex.ASLL
         /// <returns>Created object</returns>
         public static DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACEBLUEPRINT_POLICYS FromXml(String sXml)
         {
-            ValreRex.Xml.Helper.XmlHelper.InitXmlHelper();
-            using (ValreRex.Xml.Helper.XmlScanUnmanagedHelper s = new ValreRex.Xml.Helper.XmlScanUnmanagedHelper(sXml, "BLUEPRINT-POLICYS", false))
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "BLUEPRINT-POLICYS", false))
             {
                 return FromXml_1941824348(s, out var bScanEndTag);
             }
         }
 
-        internal static unsafe DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACEBLUEPRINT_POLICYS FromXml_1941824348(ValreRex.Xml.Helper.XmlScanUnmanagedHelper s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACEBLUEPRINT_POLICYS FromXml_1941824348(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACEBLUEPRINT_POLICYS r0 = new DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACEBLUEPRINT_POLICYS();
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2529;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;
@@ -8,7 +9,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Defines the <see cref="ALLOCATORSHORT_NAME_FRAGMENTS" />
     /// </summary>
-    public class ALLOCATORSHORT_NAME_FRAGMENTS
+    public partial class ALLOCATORSHORT_NAME_FRAGMENTS
     {
         /// <summary>
         /// The m_SHORT_NAME_FRAGMENT
@@ -73,7 +74,7 @@ h.oop.Instance();
 h.oop.Instance();
             // ReSharper restore InconsistentNaming
 
-            using (var s = new ValreRex.Xml.Helper.XmlScan(sXml,"SHORT-NAME-FRAGMENTS", false))
+            using (var s = new global::Native.XmlStreamScanner(sXml,"SHORT-NAME-FRAGMENTS", false))
             {
                 return FromXml(s, out bool bScanEndTag);
             }
@@ -81,10 +82,10 @@ h.oop.Instance();
         /// <summary>
         /// The FromXml
         /// </summary>
-        /// <param name="s">The s<see cref="ValreRex.Xml.Helper.XmlScan"/></param>
+        /// <param name="s">The s<see cref="global::Native.XmlStreamScanner"/></param>
         /// <param name="bScanEndTag">The bScanEndTag<see cref="bool"/></param>
         /// <returns>The <see cref="ALLOCATORSHORT_NAME_FRAGMENTS"/></returns>
-        internal static unsafe ALLOCATORSHORT_NAME_FRAGMENTS FromXml(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+        internal static unsafe ALLOCATORSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var obj = new ALLOCATORSHORT_NAME_FRAGMENTS();
 
@@ -175,7 +176,7 @@ h.oop.Instance();
     /// <summary>
     /// Defines the <see cref="ALLOCATORNAMESPACES" />
     /// </summary>
-    public class ALLOCATORNAMESPACES
+    public partial class ALLOCATORNAMESPACES
     {
         /// <summary>
         /// The m_SYMBOL_PROPS
@@ -240,7 +241,7 @@ h.oop.Instance();
 h.oop.Instance();
             // ReSharper restore InconsistentNaming
 
-            using (var s = new ValreRex.Xml.Helper.XmlScan(sXml,"NAMESPACES", false))
+            using (var s = new global::Native.XmlStreamScanner(sXml,"NAMESPACES", false))
             {
                 return FromXml(s, out bool bScanEndTag);
             }
@@ -248,10 +249,10 @@ h.oop.Instance();
         /// <summary>
         /// The FromXml
         /// </summary>
-        /// <param name="s">The s<see cref="ValreRex.Xml.Helper.XmlScan"/></param>
+        /// <param name="s">The s<see cref="global::Native.XmlStreamScanner"/></param>
         /// <param name="bScanEndTag">The bScanEndTag<see cref="bool"/></param>
         /// <returns>The <see cref="ALLOCATORNAMESPACES"/></returns>
-        internal static unsafe ALLOCATORNAMESPACES FromXml(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+        internal static unsafe ALLOCATORNAMESPACES FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var obj = new ALLOCATORNAMESPACES();
 

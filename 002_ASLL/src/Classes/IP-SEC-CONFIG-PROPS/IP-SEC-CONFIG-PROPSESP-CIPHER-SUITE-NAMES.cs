@@ -1,20 +1,22 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2530;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
     #region IP_SEC_CONFIG_PROPSESP_CIPHER_SUITE_NAMES
 
-    public class IP_SEC_CONFIG_PROPSESP_CIPHER_SUITE_NAMES
+    public partial class IP_SEC_CONFIG_PROPSESP_CIPHER_SUITE_NAMES
     {
         #region Members
 
-        protected System.Collections.Generic.List<ValreRex.WELTEVIK.STRING> m_ESP_CIPHER_SUITE_NAME;
+        protected System.Collections.Generic.List<ValreRex.ASLL.STRING> m_ESP_CIPHER_SUITE_NAME;
 
         #endregion Members
 
         #region Properties
 
-        public System.Collections.Generic.List<ValreRex.WELTEVIK.STRING> ESP_CIPHER_SUITE_NAME
+        public System.Collections.Generic.List<ValreRex.ASLL.STRING> ESP_CIPHER_SUITE_NAME
         {
             get { return this.m_ESP_CIPHER_SUITE_NAME; }
             set { this.m_ESP_CIPHER_SUITE_NAME = value; }
@@ -76,9 +78,9 @@ namespace ValreRex.WELTEVIK
             return true;
         }
 
-        internal static unsafe ValreRex.WELTEVIK.IP_SEC_CONFIG_PROPSESP_CIPHER_SUITE_NAMES FromXml(XmlStreamReader s, out bool bScanEndTag)
+        internal static unsafe ValreRex.ASLL.IP_SEC_CONFIG_PROPSESP_CIPHER_SUITE_NAMES FromXml(XmlStreamReader s, out bool bScanEndTag)
         {
-            ValreRex.WELTEVIK.IP_SEC_CONFIG_PROPSESP_CIPHER_SUITE_NAMES x = new ValreRex.WELTEVIK.IP_SEC_CONFIG_PROPSESP_CIPHER_SUITE_NAMES();
+            ValreRex.ASLL.IP_SEC_CONFIG_PROPSESP_CIPHER_SUITE_NAMES x = new ValreRex.ASLL.IP_SEC_CONFIG_PROPSESP_CIPHER_SUITE_NAMES();
 
             bScanEndTag = true;
 
@@ -104,11 +106,11 @@ namespace ValreRex.WELTEVIK
                     s.Position += 22u;
                     if (x.m_ESP_CIPHER_SUITE_NAME == null)
                     {
-                        x.m_ESP_CIPHER_SUITE_NAME = new System.Collections.Generic.List<ValreRex.WELTEVIK.STRING>();
+                        x.m_ESP_CIPHER_SUITE_NAME = new System.Collections.Generic.List<ValreRex.ASLL.STRING>();
                     }
 
                     bool bOk;
-                    var xx = ValreRex.WELTEVIK.STRING.FromXml(s, out bOk);
+                    var xx = ValreRex.ASLL.STRING.FromXml(s, out bOk);
                     x.m_ESP_CIPHER_SUITE_NAME.Add(xx);
                     if (bOk == true)
                     {

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2532;
 namespace ValreRex.ASLL
 { 
 using System.Xml;
@@ -10,7 +11,7 @@ using ValreRex.Xml.Helper;
 /// 
 /// This class is used in the reading and writing of XML. 
 /// </summary>
-public class PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF : ARRefBase 
+public partial class PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF : ARRefBase 
 { 
     protected ROOT_SW_COMPOSITION_PROTOTYPE__SUBTYPES_ENUM m_DEST; 
 
@@ -43,7 +44,7 @@ public class PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_
 	sbXml.WriteCharCharRN('\r', '\n');
     } 
 
-    internal override void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) { 
+    internal void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) { 
 	int nLen =
 	    5 + sTag.Length + /* < */
 	    8 + 29 + /* DEST attribute */
@@ -100,13 +101,13 @@ public class PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_
     public static PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF FromXml(string sXml)
     {
 	ToXmlTreeBuilding.WriteMethodHeading(); 
-	using (ValreRex.Xml.Helper.XmlScanFsa s = new ValreRex.Xml.Helper.XmlScanFsa(sXml, "CONTEXT-COMPOSITION-REF", false)) {
+	using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "CONTEXT-COMPOSITION-REF", false)) {
 	    bool bScanEndTag;
 	    return FromXml(s, out bScanEndTag);
 	}
     }
 
-    internal static unsafe PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF FromXml(ValreRex.Xml.Helper.XmlScanFsa s, out bool bScanEndTag)
+    internal static unsafe PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
 	PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF _this =
 	    new PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF();

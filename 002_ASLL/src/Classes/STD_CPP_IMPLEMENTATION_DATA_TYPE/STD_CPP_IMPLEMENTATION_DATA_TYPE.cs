@@ -1,3 +1,5 @@
+using StringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2534;
 namespace ValreRex.ASLL
 {
     using Xml.Helper;
@@ -40,7 +42,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void m_ToXml(XmlStreamWriter sbXml, string sTag, string sType) 
+        internal void m_ToXml(XmlStreamWriter sbXml, string sTag, string sType) 
         {
             int iSize;
 

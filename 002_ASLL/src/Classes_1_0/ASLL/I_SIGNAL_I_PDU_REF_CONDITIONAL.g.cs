@@ -1,5 +1,7 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2536;
 namespace ValreRex.ASLL {
-    using ValreRex.Protection;
+
     using ValreRex.Xml.Helper;
 
     /// <summary>_I_SIGNAL_I_PDU_REF_CONDITIONAL[_I_SIGNAL_I_PDU_REF_CONDITIONAL]</summary>
@@ -17,7 +19,7 @@ namespace ValreRex.ASLL {
             ToXmlAttr(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
-        internal override void ToXmlAttr(XmlStreamWriter sbXml,string sTag,string sType) {
+        internal void ToXmlAttr(XmlStreamWriter sbXml,string sTag,string sType) {
             unchecked {
                 int iCount = (5 + sTag.Length + (8 + 14 + (5 + (m_S != null ? m_S.Length * 8 : 0)) + (5 + (m_T != null ? m_T.Length * 8 : 0)) + (8 + (m_BASE != null ? m_BASE.Length * 8 : 0)) + (19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0)) + (9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0))) + (48) + 12);
                 sbXml.Reserve((uint)iCount);
@@ -124,7 +126,7 @@ namespace ValreRex.ASLL {
             ToXmlAttr(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
-        internal override void ToXmlAttr(XmlStreamWriter sbXml,string sTag,string sType) {
+        internal void ToXmlAttr(XmlStreamWriter sbXml,string sTag,string sType) {
             unchecked {
                 int iCount = (5 + sTag.Length + (5 + (m_S != null ? m_S.Length * 8 : 0)) + (5 + (m_T != null ? m_T.Length * 8 : 0)) + (30) + 12);
                 sbXml.Reserve((uint)iCount);

@@ -1,10 +1,12 @@
+using XmlFastScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2540;
 using System.Xml;
 using ValreRex.Xml.Helper;
 using f = ValreRex.Xml.Helper.HelperFunctions;
 
 namespace ValreRex.ASLL
 {
-public class BSW_EXCLUSIVE_AREA_POLICYEXCLUSIVE_AREA_REF : ARRefBase
+public partial class BSW_EXCLUSIVE_AREA_POLICYEXCLUSIVE_AREA_REF : ARRefBase
 {
 public BSW_EXCLUSIVE_AREA_POLICYEXCLUSIVE_AREA_REF()
 {
@@ -27,7 +29,7 @@ RuntimeGuard.Check();
 ToXmlPart(sbXml, sTag, sType);
 sbXml.Append('\r', '\n');
 }
-internal override void ToXmlPart(XmlStreamWriter sbC, string sTag, string sType)
+internal void ToXmlPart(XmlStreamWriter sbC, string sTag, string sType)
 {
 int nC = 5 + sTag.Length + 8 + 14 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 43 + 12;
 sbC.CheckCapacity((uint)nC);

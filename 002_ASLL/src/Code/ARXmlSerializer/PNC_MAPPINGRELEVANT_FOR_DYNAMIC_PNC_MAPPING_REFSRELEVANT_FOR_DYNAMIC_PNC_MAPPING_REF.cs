@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2541;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -40,7 +41,7 @@ namespace ValreRex.ASLL
         sbXml.Append( (Char)13, (Char)10 );
       }
 
-      internal override void ToXmlCore( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
+      internal void ToXmlCore( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
       {
         int iLen = 5 + sTag.Length + 8 + 12 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 84 + 12;
         sbXml.AddToCapacity( ( uint) iLen );
@@ -96,14 +97,14 @@ namespace ValreRex.ASLL
 
       public static PNC_MAPPINGRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REFSRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REF FromXml( string sXml )
       {
-        using ( ValreRex.Xml.Helper.XmlValueScanner s = new XmlValueScanner(sXml, "RELEVANT-FOR-DYNAMIC-PNC-MAPPING-REF", false))
+        using ( global::Native.XmlStreamScanner s = new XmlValueScanner(sXml, "RELEVANT-FOR-DYNAMIC-PNC-MAPPING-REF", false))
         {
           bool bScanEndTag;
           return FromXmlCore( s, out bScanEndTag);
         }
       }
 
-      internal static unsafe PNC_MAPPINGRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REFSRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REF FromXmlCore( ValreRex.Xml.Helper.XmlValueScanner s, out bool bScanEndTag )
+      internal static unsafe PNC_MAPPINGRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REFSRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REF FromXmlCore( global::Native.XmlStreamScanner s, out bool bScanEndTag )
       {
        
         PNC_MAPPINGRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REFSRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REF _ret = new PNC_MAPPINGRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REFSRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REF(  );

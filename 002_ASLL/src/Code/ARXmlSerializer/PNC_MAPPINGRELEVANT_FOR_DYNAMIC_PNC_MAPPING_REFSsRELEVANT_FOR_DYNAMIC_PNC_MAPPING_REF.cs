@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2542;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-   public class PNC_MAPPINGRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REFS
+   public partial class PNC_MAPPINGRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REFS
   {
     protected System.Collections.Generic.List<PNC_MAPPINGRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REFSRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REF> m_RELEVANT_FOR_DYNAMIC_PNC_MAPPING_REF;
 
@@ -45,14 +46,14 @@ namespace ValreRex.ASLL
 
     public static PNC_MAPPINGRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REFS FromXml( string sXml )
     {
-      using ( ValreRex.Xml.Helper.XmlValueScanner s = new XmlValueScanner(sXml, "RELEVANT-FOR-DYNAMIC-PNC-MAPPING-REFS", false))
+      using ( global::Native.XmlStreamScanner s = new XmlValueScanner(sXml, "RELEVANT-FOR-DYNAMIC-PNC-MAPPING-REFS", false))
       {
         bool bScanEndTag;
         return FromXmlCore( s, out bScanEndTag);
       }
     }
 
-    internal static unsafe PNC_MAPPINGRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REFS FromXmlCore( ValreRex.Xml.Helper.XmlValueScanner s, out bool bScanEndTag )
+    internal static unsafe PNC_MAPPINGRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REFS FromXmlCore( global::Native.XmlStreamScanner s, out bool bScanEndTag )
     {
        
       PNC_MAPPINGRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REFS _ret = new PNC_MAPPINGRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REFS(  );

@@ -1,10 +1,12 @@
+using TextRefReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2546;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 
 
 namespace ValreRex.ASLL
 {
-    public class IDS_MGR_CUSTOM_TIMESTAMP_NEEDSSHORT_NAME_FRAGMENTS
+    public partial class IDS_MGR_CUSTOM_TIMESTAMP_NEEDSSHORT_NAME_FRAGMENTS
     {
         //
         // ELEMENTS

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2547;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -77,7 +79,7 @@ namespace ValreRex.ASLL
         ///   </para>
         /// </param>
         /// <returns>void</returns>
-        internal override void ToXml_NT(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_NT(XmlStreamWriter sbXml, string sTag, string sType)
         {
             {
                 int __size = 0;

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2548;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -20,7 +22,7 @@ namespace ValreRex.ASLL
     ///     </item>
     ///   </list>
     /// </remarks>
-    public class TLS_CRYPTO_CIPHER_SUITEKEY_EXCHANGE_REFS
+    public partial class TLS_CRYPTO_CIPHER_SUITEKEY_EXCHANGE_REFS
     {
         #region Private Variables
 

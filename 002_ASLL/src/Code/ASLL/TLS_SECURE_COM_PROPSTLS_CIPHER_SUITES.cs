@@ -1,3 +1,5 @@
+using PreOsiXmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2549;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 using System.Linq;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Klasse
     /// </summary>
-    public class TLS_SECURE_COM_PROPSTLS_CIPHER_SUITES
+    public partial class TLS_SECURE_COM_PROPSTLS_CIPHER_SUITES
     {
         /// <summary>
         /// Protected Variable

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2556;
 using System;
 using ValreRex;
 using ValreRex.Xml;
@@ -37,7 +39,7 @@ namespace ValreRex.ASLL
       WriteXml(sbXml, sTag, sType);
       sbXml.Append(/*\r\n*/'\r', '\n');
     }
-    internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int size = 5 + sTag.Length + 8 + 33 + 5
         + (m_S != null ? m_S.Length << 3 : 0) + 5

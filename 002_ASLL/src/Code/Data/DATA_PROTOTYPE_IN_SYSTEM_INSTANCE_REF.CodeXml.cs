@@ -1,3 +1,5 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2559;
 namespace ValreRex.ASLL
 {
     using System;
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
         }
 
 
-        internal override void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             {
                 int iLen=5 + sTag.Length 

@@ -1,10 +1,12 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2570;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Schema;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 namespace ValreRex.ASLL
 {
-	public  class TRANSMISSION_ACKNOWLEDGEMENT_REQUEST : ARObjectBase
+	public  partial class TRANSMISSION_ACKNOWLEDGEMENT_REQUEST : ARObjectBase
 	{
 		protected TIME_VALUE	m_TIMEOUT;
 		public TIME_VALUE TIMEOUT
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
 
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml,  string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml,  string sTag, string sType)
 		{
 			int iNoOfChars = 5 + sTag.Length + 5 + (m_S!=null ? m_S.Length*8 : 0) + 5 + (m_T!=null ? m_T.Length*8 : 0) + 36 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)iNoOfChars);				// Estimation
@@ -115,7 +117,7 @@ namespace ValreRex.ASLL
 }
 namespace ValreRex.ASLL
 {
-	public  class TRANSMISSION_COM_SPEC_PROPS : ARObjectBase
+	public  partial class TRANSMISSION_COM_SPEC_PROPS : ARObjectBase
 	{
 		protected TIME_VALUE	m_DATA_UPDATE_PERIOD;
 		protected TIME_VALUE	m_MINIMUM_SEND_INTERVAL;
@@ -142,7 +144,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
 
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml,  string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml,  string sTag, string sType)
 		{
 			int iNoOfChars = 5 + sTag.Length + 5 + (m_S!=null ? m_S.Length*8 : 0) + 5 + (m_T!=null ? m_T.Length*8 : 0) + 27 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)iNoOfChars);				// Estimation

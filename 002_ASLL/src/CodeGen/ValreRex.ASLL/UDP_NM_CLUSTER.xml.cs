@@ -1,6 +1,8 @@
+using AscScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2572;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Scan;
+
 
 namespace ValreRex.ASLL
 {
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL
     ///   to support the flatmap.(to rearrange the content of the ARPackages for
     ///   efficient computation during execution)
     /// </summary>
-    public class UDP_NM_CLUSTER : ARIdentifiable
+    public partial class UDP_NM_CLUSTER : ARIdentifiable
     {
         protected UDP_NM_CLUSTERSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
         protected UDP_NM_CLUSTERCOMMUNICATION_CLUSTER_REF m_COMMUNICATION_CLUSTER_REF = null;
@@ -313,7 +315,7 @@ namespace ValreRex.ASLL
         }
 
         /// <inheritdoc/>
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
         {
           sbXml.WriteReserve
           (

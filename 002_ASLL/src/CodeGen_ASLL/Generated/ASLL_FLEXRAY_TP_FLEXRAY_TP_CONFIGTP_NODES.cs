@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2573;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Scan;
+
 
 namespace ValreRex.ASLL
 {
-  public class FLEXRAY_TP_CONFIGTP_NODES
+  public partial class FLEXRAY_TP_CONFIGTP_NODES
   {
     protected System.Collections.Generic.List<FLEXRAY_TP_NODE> m_FLEXRAY_TP_NODE = null;
     /// <summary>

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2574;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 namespace ValreRex.ASLL
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 	/// Represents XML tag SHORT-NAME-FRAGMENTS.
 	///</summary>
 
-	public class CRYPTO_SERVICE_QUEUESHORT_NAME_FRAGMENTS
+	public partial class CRYPTO_SERVICE_QUEUESHORT_NAME_FRAGMENTS
 	{
 		#region public or protected variables
 

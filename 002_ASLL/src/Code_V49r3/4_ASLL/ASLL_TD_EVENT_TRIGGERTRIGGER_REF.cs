@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2577;
 using System;
 using System.ComponentModel;
 
@@ -7,7 +8,7 @@ namespace ValreRex.ASLL
 	///     Container class of the ASLL generated reference element <see cref="TD_EVENT_TRIGGERTRIGGER_REF">TD_EVENT_TRIGGERTRIGGER_REF</see>.<br />
 	///     The element is part of ASLL_BaseInterface,D-EVENTs.
 	/// </summary>
-	public class TD_EVENT_TRIGGERTRIGGER_REF : ARRefBase
+	public partial class TD_EVENT_TRIGGERTRIGGER_REF : ARRefBase
 	{
 												/*
 			-------------------------------------------------------
@@ -56,14 +57,14 @@ namespace ValreRex.ASLL
 		/// <param name="sType">Type for xml serialization. You may override that which ToXml receives.</param>
 		public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			ValreRex.DevTools.Debugger.__n27e57941036901c1dd22e0d4();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
 
 		/// <summary>Converts object to XML.</summary>
-		internal override unsafe void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal unsafe void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			long iRequired = 5 /* '<'xxx */ + (long)sTag.Length + 8 /* " xxxxxx" */ + 7 /* xsi:type="TD-EVENT-TRIGGERTRIGGER-REF" */
 				+ 5 /* ' S="' */ + (m_S != null?m_S.Length*8:0) + 5 /* ' T="' */ + (m_T != null?m_T.Length*8:0) + 8 /* ' BASE="' */ + (m_BASE != null?m_BASE.Length*8:0) + 19 /* ' BLUEPRINT-VALUE="' */ + (m_BLUEPRINT_VALUE != null?m_BLUEPRINT_VALUE.Length*8:0) + 9 /* ' INDEX="' */ + (m_INDEX != null?m_INDEX.Length*8:0) + 27 /* ' DEST="TRIGGER-SUBTYPES"' */ + 12 /* STC_OR_BSC_TAG_CLOSE + 4*8(\r\n</xxx>) */;
@@ -126,10 +127,10 @@ namespace ValreRex.ASLL
 		/// <summary>De-serializes an XML string into the object.</summary>
 		public static TD_EVENT_TRIGGERTRIGGER_REF FromXml(string sXml)
 		{
-			ValreRex.DevTools.Debugger.__n27e57941036901c1dd22e0d4();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 		
-			using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "TRIGGER-REF", false))
+			using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TRIGGER-REF", false))
 			{
 				bool _;
 				return mwv(s, out _);
@@ -137,7 +138,7 @@ namespace ValreRex.ASLL
 		}
 
 		/// <summary>De-serializes an XML string into the object.</summary>
-		internal static unsafe TD_EVENT_TRIGGERTRIGGER_REF mwv(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe TD_EVENT_TRIGGERTRIGGER_REF mwv(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			TD_EVENT_TRIGGERTRIGGER_REF result = new TD_EVENT_TRIGGERTRIGGER_REF();
 

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2578;
 namespace ValreRex.ASLL
 {
 	using System.Collections.Generic;
 	using ValreRex.Xml.Helper;
 
-	public class FURTHER_ACTION_BYTE_NEEDSSHORT_NAME_FRAGMENTS
+	public partial class FURTHER_ACTION_BYTE_NEEDSSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -44,14 +45,14 @@ namespace ValreRex.ASLL
 
 		unsafe public static FURTHER_ACTION_BYTE_NEEDSSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			using (var scanner = new XmlParsing.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
+			using (var scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
 				bool bScanEndTag;
 				var x = FromXml(scanner, out bScanEndTag);
 				return x;
 			}
 		}
 
-		unsafe internal static FURTHER_ACTION_BYTE_NEEDSSHORT_NAME_FRAGMENTS FromXml(XmlParsing.XmlScanner s, out bool bScanEndTag)
+		unsafe internal static FURTHER_ACTION_BYTE_NEEDSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			var x = new FURTHER_ACTION_BYTE_NEEDSSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

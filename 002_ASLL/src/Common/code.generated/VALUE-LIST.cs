@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2583;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Scanning;
+
 using ValreRex.Toolbox.DevTools;
 namespace ValreRex.ASLL
 {
     /// <summary> Class for &lt;VALUE-LIST&gt; of application schema ASLL </summary>
-    public class VALUE_LIST : ARObjectBase
+    public partial class VALUE_LIST : ARObjectBase
     {
         /// <summary> Choice List (&lt;VF*&gt; | &lt;V*&gt;)* </summary>
         protected List<ARObjectBase> m_Choice;
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
             ToXmlBody(sbXml, sTag, sType);
             sbXml.AddChar((char)13, (char)10);
         }
-        internal override void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int lenToXml = (5 + sTag.Length + 5 + 
                 (m_S != null ? m_S.Length * 8 : 0) + 

@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2593;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL
 {
-    public class TRANSFORMATION_TECHNOLOGY : ARIdentifiable
+    public partial class TRANSFORMATION_TECHNOLOGY : ARIdentifiable
     {
         protected TRANSFORMATION_TECHNOLOGYSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         public TRANSFORMATION_TECHNOLOGYSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
@@ -67,7 +69,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void __WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             sbXml.EnsureBuffer((uint)(5 + sTag.Length + 5 
                 + (m_S == null ? 0 :  m_S.Length * 8) 

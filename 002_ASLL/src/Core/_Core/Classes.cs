@@ -1,7 +1,9 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2594;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 
 namespace ValreRex.ASLL
 {
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// SHORT_NAME_FRAGMENTS
 	/// </summary>
-	public class DIAGNOSTIC_FIM_EVENT_GROUPSHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_FIM_EVENT_GROUPSHORT_NAME_FRAGMENTS
 	{
 		/// <summary>
 		/// SHORT_NAME_FRAGMENT
@@ -206,7 +208,7 @@ namespace ValreRex.ASLL
 		/// <param name="sbXml">XML file stream</param>
 		/// <param name="sTag">Tag name for this object in output XML</param>
 		/// <param name="sType">Type name the owner expects; a differing type is written as xsi:type</param>
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iSize = 5 + sTag.Length + 8 + 16
 			+ 5 + 5 + 8 + 19 + 9;
@@ -467,7 +469,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// EVENT_REFS
 	/// </summary>
-	public class DIAGNOSTIC_FIM_EVENT_GROUPEVENT_REFS
+	public partial class DIAGNOSTIC_FIM_EVENT_GROUPEVENT_REFS
 	{
 		/// <summary>
 		/// EVENT_REF

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2595;
 using System;
 
 using ValreRex;
 using ValreRex.Xml.Helper;
-using ValreRex.Toolbox.Dev;
-using ValreRex.Toolbox.Dev.CsbGen;
-using ValreRex.Toolbox.Dev.CsbUtl;
+
+
+
 using static ValreRex.Toolbox.Dev.CsbUtl.Csb;
 
 namespace ValreRex.ASLL
@@ -12,7 +14,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// TD-EVENT-SERVICE-INSTANCE-METHOD
 	/// </summary>
-	public class TD_EVENT_SERVICE_INSTANCE_METHOD : ARIdentifiable
+	public partial class TD_EVENT_SERVICE_INSTANCE_METHOD : ARIdentifiable
 	{
 				/// <summary>
 		/// Corresponds to the GENERIC attribute: SHORT-NAME-FRAGMENTS
@@ -112,7 +114,7 @@ namespace ValreRex.ASLL
 		/// <param name="sbXml">The XML stream to write to</param>
 		/// <param name="sTag">An alternative tag</param>
 		/// <param name="sType">An overriding type</param>
-		internal override void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iAvailableSize = 5+sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 32 + 12;
 			sbXml.EnsureCapacity((UInt32)iAvailableSize);

@@ -1,10 +1,12 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2597;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class TLS_SECURE_COM_PROPSSHORT_NAME_FRAGMENTS
+	public partial class TLS_SECURE_COM_PROPSSHORT_NAME_FRAGMENTS
 	{
 		public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{

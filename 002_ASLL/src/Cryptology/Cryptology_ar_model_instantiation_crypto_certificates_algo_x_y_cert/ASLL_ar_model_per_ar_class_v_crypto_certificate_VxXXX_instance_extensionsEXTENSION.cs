@@ -1,3 +1,5 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2598;
 using System.Linq;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
 			ToXmlInt(sbXml,sTag,sType);
 			sbXml.Append('\r','\n');
 		}
-		internal override void ToXmlInt(XmlStreamWriter sbXml,string sTag, string sType)
+		internal void ToXmlInt(XmlStreamWriter sbXml,string sTag, string sType)
 		{
 			int nLen=5+sTag.Length+8+24+5+(m_S==null?0:m_S.Length*8)+5+(m_T==null?0:m_T.Length*8)+8+(m_BASE==null?0:m_BASE.Length*8)+19+(m_BLUEPRINT_VALUE==null?0:m_BLUEPRINT_VALUE.Length*8)+9+(m_INDEX==null?0:m_INDEX.Length*8)+53+12;
 			sbXml.AssureCapacity((uint)nLen);

@@ -1,10 +1,12 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2599;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class TLS_SECURE_COM_PROPSKEY_EXCHANGE_REFS
+	public partial class TLS_SECURE_COM_PROPSKEY_EXCHANGE_REFS
 	{
 		public System.Collections.Generic.List<TLS_SECURE_COM_PROPSKEY_EXCHANGE_REFSKEY_EXCHANGE_REF> KEY_EXCHANGE_REF
 		{

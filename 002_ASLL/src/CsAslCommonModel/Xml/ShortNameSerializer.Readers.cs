@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2600;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
@@ -5,7 +6,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class IMPLEMENTATION_DATA_TYPESUB_ELEMENTS
+    public partial class IMPLEMENTATION_DATA_TYPESUB_ELEMENTS
     {
         protected List<IMPLEMENTATION_DATA_TYPE_ELEMENT> m_IMPLEMENTATION_DATA_TYPE_ELEMENT;
 
@@ -37,13 +38,13 @@ namespace ValreRex.ASLL
 
         public static IMPLEMENTATION_DATA_TYPESUB_ELEMENTS FromXml(string sXml)
         {
-            using (var scanInfoXml = new ValreRex.XmlStringScanInfo(sXml,"SUB-ELEMENTS",false))
+            using (var scanInfoXml = new global::Native.XmlStreamScanner(sXml,"SUB-ELEMENTS",false))
             {
                 return FromXmlInner( scanInfoXml, out _);
             }
         }
 
-        internal unsafe static IMPLEMENTATION_DATA_TYPESUB_ELEMENTS FromXmlInner(ValreRex.XmlStringScanInfo s, out bool bScanEndTag)
+        internal unsafe static IMPLEMENTATION_DATA_TYPESUB_ELEMENTS FromXmlInner(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             IMPLEMENTATION_DATA_TYPESUB_ELEMENTS result = new IMPLEMENTATION_DATA_TYPESUB_ELEMENTS();
 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2603;
 namespace ValreRex.ASLL
 {
 using System;
@@ -6,7 +8,7 @@ using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
 
-public class SERVICE_TIMINGSHORT_NAME_FRAGMENTS {
+public partial class SERVICE_TIMINGSHORT_NAME_FRAGMENTS {
 protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {
 get { return this.m_SHORT_NAME_FRAGMENT; }
@@ -121,7 +123,7 @@ bScanEndTag = true;
      oXmlScanner.TruncWhiteSpace();
 return v;}
 }
-public class SERVICE_TIMINGTIMING_CONDITIONS {
+public partial class SERVICE_TIMINGTIMING_CONDITIONS {
 protected List<TIMING_CONDITION> m_TIMING_CONDITION;
 public List<TIMING_CONDITION> TIMING_CONDITION {
 get { return this.m_TIMING_CONDITION; }

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2605;
 using System;					// IFormatProvider
 using System.Collections.Generic;	// class List
 
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
 {
 	#region Non-instantiable Classes
 
-	public class LIN_TP_NODESHORT_NAME_FRAGMENTS
+	public partial class LIN_TP_NODESHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }
@@ -121,7 +123,7 @@ namespace ValreRex.ASLL
 	#endregion
 
 	#region Instantiable Classes
-	public class LIN_TP_NODECONNECTOR_REF : ARRefBase
+	public partial class LIN_TP_NODECONNECTOR_REF : ARRefBase
 	{
 		protected COMMUNICATION_CONNECTOR__SUBTYPES_ENUM m_DEST;
 		protected String m_Value;
@@ -139,7 +141,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void LIN_TP_NODECONNECTOR_REF_ToXml(XmlStreamWriter sbXml, String sTag, String sType)
+		internal void LIN_TP_NODECONNECTOR_REF_ToXml(XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			int nLen = 5 + sTag.Length + 8 + 36 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 24 + 12 ;
 			sbXml.PrepareCapacity((UInt32)nLen);

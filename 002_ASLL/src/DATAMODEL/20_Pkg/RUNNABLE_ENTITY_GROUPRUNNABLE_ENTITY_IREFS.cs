@@ -1,9 +1,11 @@
+using SeXmlToObjConverter = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2615;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class RUNNABLE_ENTITY_GROUPRUNNABLE_ENTITY_IREFS
+    public partial class RUNNABLE_ENTITY_GROUPRUNNABLE_ENTITY_IREFS
     {
         protected List<RUNNABLE_ENTITY_IN_COMPOSITION_INSTANCE_REF>  m_RUNNABLE_ENTITY_IREF; 
         public List<RUNNABLE_ENTITY_IN_COMPOSITION_INSTANCE_REF>  RUNNABLE_ENTITY_IREF

@@ -1,12 +1,14 @@
+using ScanXml = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2616;
 using System.Collections.Generic;
-using ValreRex.Toolbox.Win;
-using ValreRex.Toolbox.Xml;
+
+
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 using System.Xml;
 namespace ValreRex.ASLL
 {
-    public class BSW_MODULE_DESCRIPTIONSHORT_NAME_FRAGMENTS
+    public partial class BSW_MODULE_DESCRIPTIONSHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return this.m_SHORT_NAME_FRAGMENT; } set { this.m_SHORT_NAME_FRAGMENT = value; } }
@@ -110,7 +112,7 @@ namespace ValreRex.ASLL
         {
         }
     }
-    public class BSW_MODULE_DESCRIPTIONBLUEPRINT_POLICYS
+    public partial class BSW_MODULE_DESCRIPTIONBLUEPRINT_POLICYS
     {
         protected System.Collections.Generic.List<ARObjectBase> m_Choice;
         public System.Collections.Generic.List<ARObjectBase> Choice { get { return this.m_Choice; } set { this.m_Choice = value; } }

@@ -1,12 +1,14 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2619;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanner;
-using ValreRex.ASLL.Diagnostics;
+
+
 
 namespace ValreRex.ASLL
 {
-    public class TLS_DEPLOYMENT : ARIdentifiable
+    public partial class TLS_DEPLOYMENT : ARIdentifiable
     {
         protected TLS_DEPLOYMENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -60,7 +62,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 14 + 7 + 5;
             sbXml.EnsureCapacity((uint)capacity);

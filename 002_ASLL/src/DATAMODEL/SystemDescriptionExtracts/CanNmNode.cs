@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2621;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Scan;
+
 
 #nullable disable
 namespace ValreRex.ASLL
 {
-  public class CAN_NM_ECU : ARObjectBase
+  public partial class CAN_NM_ECU : ARObjectBase
   {
     protected BOOLEAN m_NM_REPEAT_MSG_INDICATION_ENABLED;
 
@@ -21,7 +23,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void AppendXml(
+    internal void AppendXml(
       XmlStreamWriter sbXml,
       string sTag,
       string sType)

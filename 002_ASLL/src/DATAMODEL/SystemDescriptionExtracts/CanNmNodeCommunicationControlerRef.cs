@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2622;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Scan;
+
 
 #nullable disable
 namespace ValreRex.ASLL
 {
-  public class CAN_NM_NODECONTROLLER_REF : ARRefBase
+  public partial class CAN_NM_NODECONTROLLER_REF : ARRefBase
   {
     protected COMMUNICATION_CONTROLLER__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void AppendXml(
+    internal void AppendXml(
       XmlStreamWriter sbXml,
       string sTag,
       string sType)

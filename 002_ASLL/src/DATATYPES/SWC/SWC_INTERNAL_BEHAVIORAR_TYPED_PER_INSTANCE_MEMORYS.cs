@@ -1,10 +1,12 @@
+using SXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2628;
 namespace ValreRex.ASLL
 {
     using System;
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;
 
-    public class SWC_INTERNAL_BEHAVIORAR_TYPED_PER_INSTANCE_MEMORYS
+    public partial class SWC_INTERNAL_BEHAVIORAR_TYPED_PER_INSTANCE_MEMORYS
     {
         protected List<VARIABLE_DATA_PROTOTYPE> m_VARIABLE_DATA_PROTOTYPE;
         public List<VARIABLE_DATA_PROTOTYPE> VARIABLE_DATA_PROTOTYPE

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2646;
 using System;
 using System.Collections.Generic;
 //
 using ValreRex.Xml.Helper;
-using ValreRex.Toolbox.STD;
-using ValreRex.ASLL.Internal;
+
+
 
 namespace ValreRex.ASLL
 {
@@ -43,7 +45,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void WriteXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int l = 5+sTag.Length+8+38+5+(m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+8+(m_BASE!=null?m_BASE.Length*8:0)+19+(m_BLUEPRINT_VALUE!=null?m_BLUEPRINT_VALUE.Length*8:0)+9+(m_INDEX!=null?m_INDEX.Length*8:0)+52+12;
             sbXml.Ensure((uint)l);
@@ -167,7 +169,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Class implements the AUTOSAR class 'PNCMappingServiceInstanceRefs' from 'PNCPrototypesStructure'.
     /// </summary>
-    public class PNC_MAPPINGSERVICE_INSTANCE_REFS
+    public partial class PNC_MAPPINGSERVICE_INSTANCE_REFS
     {
         public PNC_MAPPINGSERVICE_INSTANCE_REFS() : base() {}
 
@@ -267,7 +269,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Class implements the AUTOSAR class 'PNCMappingVfcIrefs' from 'PNCPrototypesStructure'.
     /// </summary>
-    public class PNC_MAPPINGVFC_IREFS
+    public partial class PNC_MAPPINGVFC_IREFS
     {
         public PNC_MAPPINGVFC_IREFS() : base() {}
 

@@ -1,3 +1,5 @@
+using XmlScanContext = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2647;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

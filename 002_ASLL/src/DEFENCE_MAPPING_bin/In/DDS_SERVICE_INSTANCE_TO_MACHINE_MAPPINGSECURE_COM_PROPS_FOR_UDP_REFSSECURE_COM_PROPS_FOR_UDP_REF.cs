@@ -1,3 +1,5 @@
+using XmlScanContext = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2648;
 using ValreRex.Xml.Helper;
 
 
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 		
-		internal override void __Serialize_Xml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __Serialize_Xml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			uint uiLen = (uint) (5 + sTag.Length + 8 + 23 + 5 + (this.m_S == null ? 0 : 8 * this.m_S.Length) + 5 + (this.m_T == null ? 0 : 8 * this.m_T.Length) + 8 + (this.m_BASE == null ? 0 : 8 * this.m_BASE.Length) + 19 + (this.m_BLUEPRINT_VALUE == null ? 0 : 8 * this.m_BLUEPRINT_VALUE.Length) + 9 + (this.m_INDEX == null ? 0 : 8 * this.m_INDEX.Length) + 96 + 12);
 			sbXml.ResizeToAddIfNecessary(uiLen);

@@ -1,8 +1,10 @@
+using ScanVariables = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2655;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SOMEIP_EVENT_DEPLOYMENT : ARIdentifiable
+	public partial class SOMEIP_EVENT_DEPLOYMENT : ARIdentifiable
 	{
 	    protected SOMEIP_EVENT_DEPLOYMENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected SOMEIP_EVENT_DEPLOYMENTEVENT_REF m_EVENT_REF;
@@ -58,7 +60,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int w = 
 				5 + sTag.Length

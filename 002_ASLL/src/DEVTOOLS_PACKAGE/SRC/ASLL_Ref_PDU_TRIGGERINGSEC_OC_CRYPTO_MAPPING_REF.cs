@@ -1,3 +1,5 @@
+using ScannerXmlAR = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2656;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// PDU-TRIGGERING_SEC-OC-CRYPTO-MAPPING_-REF
     /// </summary>
-    public class PDU_TRIGGERINGSEC_OC_CRYPTO_MAPPING_REF : ARRefBase
+    public partial class PDU_TRIGGERINGSEC_OC_CRYPTO_MAPPING_REF : ARRefBase
     {
     #region variables
         protected SEC_OC_CRYPTO_SERVICE_MAPPING__SUBTYPES_ENUM m_DEST;
@@ -36,7 +38,7 @@ namespace ValreRex.ASLL
             ToXmlPrivate(sbXml, sTag, sType);
             sbXml.WriteUInt16(13, 10);
         }
-        internal override void ToXmlPrivate(XmlStreamWriter sbXml, System.String sTag, System.String sType)
+        internal void ToXmlPrivate(XmlStreamWriter sbXml, System.String sTag, System.String sType)
         {
             UInt32 uStrLenXml =
                 5 + (UInt32)sTag.Length             // "<SEC-OC-CRYPTO-MAPPING-REF"

@@ -1,3 +1,5 @@
+using ScannerXmlAR = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2657;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// PDU-TRIGGERING_TRIGGER-I-PDU-SEND-CONDITIONS
     /// </summary>
-    public class PDU_TRIGGERINGTRIGGER_I_PDU_SEND_CONDITIONS
+    public partial class PDU_TRIGGERINGTRIGGER_I_PDU_SEND_CONDITIONS
     {
     #region variables
         protected List<TRIGGER_I_PDU_SEND_CONDITION> m_TRIGGER_I_PDU_SEND_CONDITION;

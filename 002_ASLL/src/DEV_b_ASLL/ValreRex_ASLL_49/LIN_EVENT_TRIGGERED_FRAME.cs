@@ -1,3 +1,5 @@
+using XmlScanStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2658;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;
@@ -82,7 +84,7 @@ public class LIN_EVENT_TRIGGERED_FRAME : ARIdentifiable
         WriteXml(sbXml, sTag, sType);
         sbXml.Append('\r', '\n');
     }
-    internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
         int num = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : m_S.Length * 8) + 5 + ((m_T == null) ? 0 : m_T.Length * 8) + 8 + ((m_UUID == null) ? 0 : m_UUID.Length * 8) + 25 + 12;
         sbXml.Resize((uint)num);

@@ -1,9 +1,11 @@
-using ValreRex.Toolbox.DevTools.Interconnect;
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2696;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class LOG_AND_TRACE_INSTANTIATION : ARIdentifiable
+	public partial class LOG_AND_TRACE_INSTANTIATION : ARIdentifiable
 
 	{
 
@@ -22,12 +24,12 @@ protected LOG_AND_TRACE_INSTANTIATIONTIME_BASE_RESOURCE_REF  m_TIME_BASE_RESOURC
 		public LOG_AND_TRACE_INSTANTIATIONTIME_BASE_RESOURCE_REF TIME_BASE_RESOURCE_REF { get { return m_TIME_BASE_RESOURCE_REF; } set  { m_TIME_BASE_RESOURCE_REF = value; } }
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			Check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlOverride(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlOverride(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlOverride(XmlStreamWriter sbXml, string sTag, string sType)
 
 		{
 
@@ -132,7 +134,7 @@ protected LOG_AND_TRACE_INSTANTIATIONTIME_BASE_RESOURCE_REF  m_TIME_BASE_RESOURC
 		public static LOG_AND_TRACE_INSTANTIATION FromXml(string sXml)
 
 		{
-			Check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlScanner s = new XmlScanner(sXml, "LOG-AND-TRACE-INSTANTIATION", false))
 			{
 				bool bScanEndTag;

@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2702;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BINARY_MANIFEST_ITEM_DEFINITIONSHORT_NAME_FRAGMENTS
+    public partial class BINARY_MANIFEST_ITEM_DEFINITIONSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -107,7 +109,7 @@ namespace ValreRex.ASLL
 
     }
 
-    public class BINARY_MANIFEST_ITEM_DEFINITIONAUXILIARY_FIELD_DEFINITIONS
+    public partial class BINARY_MANIFEST_ITEM_DEFINITIONAUXILIARY_FIELD_DEFINITIONS
     {
         protected List<BINARY_MANIFEST_ITEM_DEFINITION> m_BINARY_MANIFEST_ITEM_DEFINITION;
         public List<BINARY_MANIFEST_ITEM_DEFINITION> BINARY_MANIFEST_ITEM_DEFINITION

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2704;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using System;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_STOP_ROUTINEREQUESTS
+    public partial class DIAGNOSTIC_STOP_ROUTINEREQUESTS
     {
         protected List<DIAGNOSTIC_PARAMETER> m_DIAGNOSTIC_PARAMETER;
         public List<DIAGNOSTIC_PARAMETER> DIAGNOSTIC_PARAMETER { set { m_DIAGNOSTIC_PARAMETER = value; } get { return m_DIAGNOSTIC_PARAMETER; } }

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2705;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using System;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_STOP_ROUTINESHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_STOP_ROUTINESHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { set { m_SHORT_NAME_FRAGMENT = value; } get { return m_SHORT_NAME_FRAGMENT; } }

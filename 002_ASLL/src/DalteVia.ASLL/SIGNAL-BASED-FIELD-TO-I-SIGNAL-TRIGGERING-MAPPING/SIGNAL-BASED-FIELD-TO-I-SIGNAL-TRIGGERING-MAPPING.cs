@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2711;
 using d.h;
 using System;
 using ValreRex.Xml.Helper;
@@ -42,7 +43,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080((char)'\r',(char)'\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,string sTag,string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,string sTag,string sType)
 		{
 			// Buffer preallocation
 			int iPreambule=5 + sTag.Length + 8 /* "<seTag" */
@@ -129,14 +130,14 @@ namespace ValreRex.ASLL
 			oop.__n27e57941036901c1dd22e0d4();
 			#endregion
 
-			using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,"SETTER-CALL-SIGNAL-REF",false))
+			using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml,"SETTER-CALL-SIGNAL-REF",false))
 			{
 				bool b;
 				return FromXml(s,out b);
 			}
 		}
 
-		internal static unsafe SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPINGSETTER_CALL_SIGNAL_REF FromXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,out bool bScanEndTag)
+		internal static unsafe SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPINGSETTER_CALL_SIGNAL_REF FromXml(global::Native.XmlStreamScanner s,out bool bScanEndTag)
 		{
 			SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPINGSETTER_CALL_SIGNAL_REF obj = new SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPINGSETTER_CALL_SIGNAL_REF();
 			bool __bDest=false;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2715;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Linq;
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class UNLIMITED_INTEGER_VALUE_VARIATION_POINT:ARObjectBase
+	public partial class UNLIMITED_INTEGER_VALUE_VARIATION_POINT:ARObjectBase
 	{
 		protected BINDING_TIME_ENUM__SIMPLE m_BINDING_TIME;
 		protected bool m_BINDING_TIMESpecified;
@@ -40,7 +42,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nCapacity = 5 // <'.sTag.'
 			+ 5 + sTag.Length

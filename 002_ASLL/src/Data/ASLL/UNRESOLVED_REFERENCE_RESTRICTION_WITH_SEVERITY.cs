@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2716;
 using System.Xml.Serialization;
 using System.Linq;
 using System.Xml.XPath;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class UNRESOLVED_REFERENCE_RESTRICTION_WITH_SEVERITY:ARObjectBase
+	public partial class UNRESOLVED_REFERENCE_RESTRICTION_WITH_SEVERITY:ARObjectBase
 	{
 		protected SEVERITY_ENUM m_SEVERITY;
 
@@ -17,7 +19,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nCapacity = 5 // <'.sTag.'
 			+ 5 + sTag.Length

@@ -1,3 +1,5 @@
+using XmlScannerBase = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2721;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class ECUC_QUERY_EXPRESSION : ARObjectBase
+public partial class ECUC_QUERY_EXPRESSION : ARObjectBase
 {
 
 
@@ -23,7 +25,7 @@ public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 	sbXml.Append('\r', '\n');
 }
 
-internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
 {
 	int nLen = 5 + sTag.Length +
 		5 + (m_S == null ? 0 : m_S.Length * 8) +
@@ -53,11 +55,11 @@ internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			var choice = obj as ECUC_QUERY_EXPRESSIONCONFIG_ELEMENT_DEF_GLOBAL_REF;
 			if(choice != null)
-			    choice.ToXml2(sbXml, "CONFIG-ELEMENT-DEF-GLOBAL-REF",
+			    choice.__n2db1beb22c24b1d2b270bcc3(sbXml, "CONFIG-ELEMENT-DEF-GLOBAL-REF",
 			    	"ECUC-QUERY-EXPRESSIONCONFIG-ELEMENT-DEF-GLOBAL-REF");
 			var choice1 = obj as ECUC_QUERY_EXPRESSIONCONFIG_ELEMENT_DEF_LOCAL_REF;
 			if(choice1 != null)
-			    choice1.ToXml2(sbXml, "CONFIG-ELEMENT-DEF-LOCAL-REF",
+			    choice1.__n2db1beb22c24b1d2b270bcc3(sbXml, "CONFIG-ELEMENT-DEF-LOCAL-REF",
 			    	"ECUC-QUERY-EXPRESSIONCONFIG-ELEMENT-DEF-LOCAL-REF");
 			if(obj is XString)
 				sbXml.AppendEscaped((XString)obj);

@@ -1,3 +1,5 @@
+using XmlScannerBase = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2722;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class ECUC_REFERENCE_DEFSHORT_NAME_FRAGMENTS
+public partial class ECUC_REFERENCE_DEFSHORT_NAME_FRAGMENTS
 {
 
 

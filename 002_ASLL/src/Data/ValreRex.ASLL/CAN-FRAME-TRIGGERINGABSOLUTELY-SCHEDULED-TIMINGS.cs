@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2726;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class CAN_FRAME_TRIGGERINGABSOLUTELY_SCHEDULED_TIMINGS 
+	public partial class CAN_FRAME_TRIGGERINGABSOLUTELY_SCHEDULED_TIMINGS 
     {
 		protected List<TTCAN_ABSOLUTELY_SCHEDULED_TIMING> m_TTCAN_ABSOLUTELY_SCHEDULED_TIMING;
 

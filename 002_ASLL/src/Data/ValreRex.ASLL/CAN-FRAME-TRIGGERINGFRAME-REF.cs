@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2727;
 using ValreRex.Xml.Helper;
 using System.Xml.Serialization;
 
 namespace ValreRex.ASLL
 {
-	public class CAN_FRAME_TRIGGERINGFRAME_REF : ARRefBase
+	public partial class CAN_FRAME_TRIGGERINGFRAME_REF : ARRefBase
 	{
 		protected FRAME__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
 
 		}
 
-        internal override void __ToXmlReal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXmlReal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int uiLength = 5 + sTag.Length + 8 + 27 + 5 + ((m_S == null) ? 0 : (m_S.Length*8)) + 5 + ((m_T == null) ? 0 : (m_T.Length*8)) + 8 + ((m_BASE == null) ? 0 : (m_BASE.Length*8)) + 19 + ((m_BLUEPRINT_VALUE == null) ? 0 : (m_BLUEPRINT_VALUE.Length*8)) + 9 + ((m_INDEX == null) ? 0 : (m_INDEX.Length*8)) + 29 + 12;
             sbXml.EnsureCapacity((uint)(uiLength));

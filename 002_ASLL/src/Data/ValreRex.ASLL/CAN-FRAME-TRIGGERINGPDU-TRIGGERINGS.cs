@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2728;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class CAN_FRAME_TRIGGERINGPDU_TRIGGERINGS 
+	public partial class CAN_FRAME_TRIGGERINGPDU_TRIGGERINGS 
     {
 		protected List<PDU_TRIGGERING_REF_CONDITIONAL> m_PDU_TRIGGERING_REF_CONDITIONAL;
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2730;
 namespace ValreRex.ASLL
 {
     #region MACHINE_DESIGN...
@@ -171,7 +172,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080 ('\r', '\n');
             }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3 (ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void __n2db1beb22c24b1d2b270bcc3 (ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             int iStringSizeUpperBound =
                 5 +
                 sTag.Length +
@@ -303,13 +304,13 @@ namespace ValreRex.ASLL
         // Create and initialize a new MACHINE_DESIGN object from a string containing XML.
         public static MACHINE_DESIGN FromXml (string sXml) {
             d.h.oop.__n27e57941036901c1dd22e0d4 ();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff (sXml, "MACHINE-DESIGN", false)) {
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner (sXml, "MACHINE-DESIGN", false)) {
                 bool bScanEndTag;
                 return iik (s, out bScanEndTag);
                 }
             }
 
-        internal static MACHINE_DESIGN iik (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+        internal static MACHINE_DESIGN iik (global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             MACHINE_DESIGN TheNewObject = new MACHINE_DESIGN ();
 
             bool bXmlAttr_S = false;
@@ -1135,17 +1136,17 @@ namespace ValreRex.ASLL
             }
 
         // Read the UTF-16 code unit at the given offset from the current scan position.
-        private static unsafe ushort CharAt (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint uOffset) {
+        private static unsafe ushort CharAt (global::Native.XmlStreamScanner s, uint uOffset) {
             return *((ushort*) ((long) s.__nc02178d24f5ed778c06f45b1 + (long) ((s.__nfbf985a0b409cfd823ca7453 + uOffset) * 2ul)));
             }
 
         // Read two UTF-16 code units at the given offset from the current scan position.
-        private static unsafe uint UIntAt (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint uOffset) {
+        private static unsafe uint UIntAt (global::Native.XmlStreamScanner s, uint uOffset) {
             return *((uint*) ((long) s.__nc02178d24f5ed778c06f45b1 + (long) ((s.__nfbf985a0b409cfd823ca7453 + uOffset) * 2ul)));
             }
 
         // Read four UTF-16 code units at the given offset from the current scan position.
-        private static unsafe long LongAt (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint uOffset) {
+        private static unsafe long LongAt (global::Native.XmlStreamScanner s, uint uOffset) {
             return *((long*) ((long) s.__nc02178d24f5ed778c06f45b1 + (long) ((s.__nfbf985a0b409cfd823ca7453 + uOffset) * 2ul)));
             }
 

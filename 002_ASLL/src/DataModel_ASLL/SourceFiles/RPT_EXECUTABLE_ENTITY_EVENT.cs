@@ -1,9 +1,11 @@
+using XmlStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2733;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
 	/// <summary>RPT Event.<br/></summary>
-	public class RPT_EXECUTABLE_ENTITY_EVENT : ARIdentifiable
+	public partial class RPT_EXECUTABLE_ENTITY_EVENT : ARIdentifiable
 	{
 		protected RPT_EXECUTABLE_ENTITY_EVENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFS m_EXECUTION_CONTEXT_REFS;
@@ -48,7 +50,7 @@ namespace ValreRex.ASLL
 		/// <param name="sbXml">Writer receiving the XML text.<br/></param>
 		/// <param name="sTag">Tag of the XML element.<br/></param>
 		/// <param name="sType">xsi:type.<br/></param>
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLen = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length*8) +
 			                               5 + (m_T == null ? 0 : m_T.Length*8) +

@@ -1,3 +1,5 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2734;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -28,12 +30,12 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml,string sTag,string sType)
 		{
-			Toolbox.Init();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			WriteXml(sbXml,sTag,sType);
 			sbXml.WriteNextChar('\r','\n');
 		}
 			
-		internal override void WriteXml(XmlStreamWriter sbXml,string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml,string sTag, string sType)
 		{
 			int iCapacity=5+sTag.Length+5+(m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+8+(m_UUID!=null?m_UUID.Length*8:0)+11+12;
 			sbXml.Reserve((uint)iCapacity);
@@ -74,7 +76,7 @@ namespace ValreRex.ASLL
 
 		public static LIN_CLUSTER FromXml(string sXml)
 		{
-			Toolbox.Init();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(XmlStreamScanner s=new XmlStreamScanner(sXml,"LIN-CLUSTER", false))
 			{
 				bool bScanEndTag;

@@ -1,3 +1,5 @@
+using XmlReaderUnsafe = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2739;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -20,7 +22,7 @@ namespace ValreRex.ASLL
     }
 
     // ###################################################################################################
-    internal override void ToXmlCore( XmlStreamWriter sbXml, string sTag, string sType )
+    internal void ToXmlCore( XmlStreamWriter sbXml, string sTag, string sType )
     {
       int num = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) + 5 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 27 + 12;
       sbXml.Reserve( (uint)num );

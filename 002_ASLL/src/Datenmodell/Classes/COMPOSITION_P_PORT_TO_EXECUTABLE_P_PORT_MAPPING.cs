@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2743;
 using System;
 using System.Xml;
 
@@ -57,7 +58,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">Handle of XmlStreamWriter to write to.</param>
         /// <param name="sTag">Tag of the classes xml node.</param>
         /// <param name="sType">Type of the superclass.</param>
-        internal override void ToXmlG(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlG(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = 5 + sTag.Length + 5 + (m_S == null ? 0 :m_S.Length * 8) + 5 + (m_T == null ? 0 :m_T.Length * 8) + 8 + (m_UUID == null ? 0 :m_UUID.Length * 8) + 47 + 12;
             sbXml.CheckUnusedCapacity((uint)iLen);
@@ -126,14 +127,14 @@ namespace ValreRex.ASLL
         /// <param name="sXml">String containing xml representation for a instance.</param>
         public static COMPOSITION_P_PORT_TO_EXECUTABLE_P_PORT_MAPPING FromXml(string sXml)
         {
-            using (var sbXml = new ScanHelper.XmlScanner(sXml, "COMPOSITION-P-PORT-TO-EXECUTABLE-P-PORT-MAPPING", false))
+            using (var sbXml = new global::Native.XmlStreamScanner(sXml, "COMPOSITION-P-PORT-TO-EXECUTABLE-P-PORT-MAPPING", false))
             {
                 bool bScanEndTag;
                 return ReadXml(sbXml, out bScanEndTag);
             }
         }
         
-        internal static COMPOSITION_P_PORT_TO_EXECUTABLE_P_PORT_MAPPING ReadXml(ScanHelper.XmlScanner sbXml, out bool bScanEndTag)
+        internal static COMPOSITION_P_PORT_TO_EXECUTABLE_P_PORT_MAPPING ReadXml(global::Native.XmlStreamScanner sbXml, out bool bScanEndTag)
         {
             unsafe
             {

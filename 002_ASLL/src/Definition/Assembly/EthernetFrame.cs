@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2747;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -71,7 +73,7 @@ namespace ValreRex.ASLL
             sbXml.W('\r', '\n');
         }
 
-        internal override void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 14 + 12;
 

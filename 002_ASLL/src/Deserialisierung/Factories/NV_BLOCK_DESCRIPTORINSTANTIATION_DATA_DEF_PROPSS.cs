@@ -1,13 +1,15 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2748;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using V = ValreRex.Xml.Helper;
-using ValreRex.ASLL.Parsing;
-using ValreRex.ASLL.Infrastructure;
+
+
 
 namespace ValreRex.ASLL
 {
-	public class NV_BLOCK_DESCRIPTORINSTANTIATION_DATA_DEF_PROPSS
+	public partial class NV_BLOCK_DESCRIPTORINSTANTIATION_DATA_DEF_PROPSS
 	{
 		protected List<INSTANTIATION_DATA_DEF_PROPS> m_INSTANTIATION_DATA_DEF_PROPS;
 		public List<INSTANTIATION_DATA_DEF_PROPS> INSTANTIATION_DATA_DEF_PROPS

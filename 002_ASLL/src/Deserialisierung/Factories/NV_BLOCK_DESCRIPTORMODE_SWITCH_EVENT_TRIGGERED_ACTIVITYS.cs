@@ -1,13 +1,15 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2749;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using V = ValreRex.Xml.Helper;
-using ValreRex.ASLL.Parsing;
-using ValreRex.ASLL.Infrastructure;
+
+
 
 namespace ValreRex.ASLL
 {
-	public class NV_BLOCK_DESCRIPTORMODE_SWITCH_EVENT_TRIGGERED_ACTIVITYS
+	public partial class NV_BLOCK_DESCRIPTORMODE_SWITCH_EVENT_TRIGGERED_ACTIVITYS
 	{
 		protected List<MODE_SWITCH_EVENT_TRIGGERED_ACTIVITY> m_MODE_SWITCH_EVENT_TRIGGERED_ACTIVITY;
 		public List<MODE_SWITCH_EVENT_TRIGGERED_ACTIVITY> MODE_SWITCH_EVENT_TRIGGERED_ACTIVITY

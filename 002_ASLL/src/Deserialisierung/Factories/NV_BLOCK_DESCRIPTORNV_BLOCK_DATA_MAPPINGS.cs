@@ -1,13 +1,15 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2750;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using V = ValreRex.Xml.Helper;
-using ValreRex.ASLL.Parsing;
-using ValreRex.ASLL.Infrastructure;
+
+
 
 namespace ValreRex.ASLL
 {
-	public class NV_BLOCK_DESCRIPTORNV_BLOCK_DATA_MAPPINGS
+	public partial class NV_BLOCK_DESCRIPTORNV_BLOCK_DATA_MAPPINGS
 	{
 		protected List<NV_BLOCK_DATA_MAPPING> m_NV_BLOCK_DATA_MAPPING;
 		public List<NV_BLOCK_DATA_MAPPING> NV_BLOCK_DATA_MAPPING

@@ -1,5 +1,7 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2751;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Scanning;
+
 using ValreRex.Toolbox.DevTools;
 namespace ValreRex.ASLL
 {
@@ -51,7 +53,7 @@ namespace ValreRex.ASLL
 			ToXmlCore(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nIndentSize = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 30 + 12;
 			sbXml.EnsureCapacity((uint)nIndentSize);

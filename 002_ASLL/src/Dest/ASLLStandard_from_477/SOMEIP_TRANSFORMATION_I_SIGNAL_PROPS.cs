@@ -1,9 +1,11 @@
+using XmlTokenizer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2756;
 using ValreRex.Xml.Helper;
-using ValreRex.Tools;
+
 
 namespace ValreRex.ASLL
 {
-	public class SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS : ARObjectBase
+	public partial class SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS : ARObjectBase
 	{
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
@@ -78,7 +80,7 @@ namespace ValreRex.ASLL
 		}
 
 
-		internal override void LocalToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void LocalToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
             #region Ensure capacity
             int nTextLength =

@@ -1,3 +1,5 @@
+using StringXmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2760;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// SHORT-NAME-FRAGMENTS
     /// </summary>
-    public class ADAPTIVE_SWC_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS
+    public partial class ADAPTIVE_SWC_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS
     {
         /// <summary>
         /// SHORT-NAME-FRAGMENT,SHORT-NAME-FRAGMENT
@@ -115,7 +117,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// SERVICE-DEPENDENCYS
     /// </summary>
-    public class ADAPTIVE_SWC_INTERNAL_BEHAVIORSERVICE_DEPENDENCYS
+    public partial class ADAPTIVE_SWC_INTERNAL_BEHAVIORSERVICE_DEPENDENCYS
     {
         /// <summary>
         /// SWC-SERVICE-DEPENDENCY,SWC-SERVICE-DEPENDENCY

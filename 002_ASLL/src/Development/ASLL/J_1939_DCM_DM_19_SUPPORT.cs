@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2767;
 namespace ValreRex.ASLL {
     public class J_1939_DCM_DM_19_SUPPORT : ARIdentifiable {
         protected J_1939_DCM_DM_19_SUPPORTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -67,12 +68,12 @@ namespace ValreRex.ASLL {
         public static J_1939_DCM_DM_19_SUPPORT FromXml(string sXml)
         {
             Toolbox.InternalUtilities.SetSerializationLicenseKey();
-            using (var s = new ValreRex.Xml.Helper.XmlStringScanner(sXml, "J-1939-DCM-DM-19-SUPPORT", false))
+            using (var s = new global::Native.XmlStreamScanner(sXml, "J-1939-DCM-DM-19-SUPPORT", false))
             {
                 return Scan(s, out _);
             }
         }
-        unsafe static internal J_1939_DCM_DM_19_SUPPORT Scan(ValreRex.Xml.Helper.XmlStringScanner s, out bool bScanEndTag)
+        unsafe static internal J_1939_DCM_DM_19_SUPPORT Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             J_1939_DCM_DM_19_SUPPORT J_1939_DCM_DM_19_SUPPORTRet = new J_1939_DCM_DM_19_SUPPORT();
             bool bS = false;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2771;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
@@ -96,7 +98,7 @@ namespace ValreRex.ASLL
 		}
 
 		/// <exclude />
-		internal override void ToXmlThisOnly(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlThisOnly(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			sbXml.Grow(5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 47 + 12);
 			sbXml.AppendAscii('<');

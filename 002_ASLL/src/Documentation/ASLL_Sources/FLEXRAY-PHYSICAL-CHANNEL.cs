@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2775;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
     #region Class FLEXRAY_PHYSICAL_CHANNEL
-    public class FLEXRAY_PHYSICAL_CHANNEL : ARIdentifiable
+    public partial class FLEXRAY_PHYSICAL_CHANNEL : ARIdentifiable
     {
         #region Members
         //=== SHORT-NAME-FRAGMENTS ===
@@ -97,7 +99,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXml(XmlStreamWriter sbXml, String sTag, String sType, bool bAppend)
+        internal void ToXml(XmlStreamWriter sbXml, String sTag, String sType, bool bAppend)
         {
             // Attributes
             int nMaxLength = 5 + 

@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2776;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class CONSTANT_SPECIFICATIONSHORT_NAME_FRAGMENTS
+	public partial class CONSTANT_SPECIFICATIONSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT>			m_SHORT_NAME_FRAGMENT = null;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

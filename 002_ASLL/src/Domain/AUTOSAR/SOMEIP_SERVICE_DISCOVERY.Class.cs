@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2777;
 using System;
 using ValreRex.ASLL;
 using ValreRex.Xml;
@@ -5,7 +6,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SOMEIP_SERVICE_DISCOVERY : ARObjectBase
+	public partial class SOMEIP_SERVICE_DISCOVERY : ARObjectBase
 	{
 		protected SOMEIP_SERVICE_DISCOVERYMULTICAST_SD_IP_ADDRESS_REF m_MULTICAST_SD_IP_ADDRESS_REF;
 		protected SOMEIP_SERVICE_DISCOVERYMULTICAST_SECURE_COM_PROPS_REF m_MULTICAST_SECURE_COM_PROPS_REF;
@@ -61,7 +62,7 @@ namespace ValreRex.ASLL
 			WriteXmlElement(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
 		}
-		internal override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 24 + 12;
 			sbXml.EnsureLength((uint)num);
@@ -105,17 +106,17 @@ namespace ValreRex.ASLL
 		public static SOMEIP_SERVICE_DISCOVERY FromXml(string sXml)
 		{
 			LibraryContext.EnsureInitialized();
-			using (XmlParsing.XmlScanner t = new XmlParsing.XmlScanner(sXml, "SOMEIP-SERVICE-DISCOVERY", false))
+			using (global::Native.XmlStreamScanner t = new global::Native.XmlStreamScanner(sXml, "SOMEIP-SERVICE-DISCOVERY", false))
 			{
 				bool flag;
 				return ReadXml(t, out flag);
 			}
 		}
-		private static unsafe char CharAt(XmlParsing.XmlScanner s, uint offset)
+		private static unsafe char CharAt(global::Native.XmlStreamScanner s, uint offset)
 		{
 			return *(char*)((nint)s.Buffer + (nint)((s.Position + offset) * 2ul));
 		}
-		private static bool MatchesAt(XmlParsing.XmlScanner s, string text)
+		private static bool MatchesAt(global::Native.XmlStreamScanner s, string text)
 		{
 			for (int i = 0; i < text.Length; i++)
 			{
@@ -126,7 +127,7 @@ namespace ValreRex.ASLL
 			}
 			return true;
 		}
-		internal static SOMEIP_SERVICE_DISCOVERY ReadXml(XmlParsing.XmlScanner s, out bool bScanEndTag)
+		internal static SOMEIP_SERVICE_DISCOVERY ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SOMEIP_SERVICE_DISCOVERY sOMEIP_SERVICE_DISCOVERY = new SOMEIP_SERVICE_DISCOVERY();
 			bool flag = false;

@@ -1,9 +1,10 @@
-namespace ValreRex.WELTEVIK {
+using ValreRex.Xml.Dialects.F2780;
+namespace ValreRex.ASLL {
     using System.Collections.Generic;
     using System.Xml.Serialization;
     using ValreRex.Xml.Helper;
 
-    public class DIAGNOSTIC_DATA_ELEMENTSHORT_NAME_FRAGMENTS {
+    public partial class DIAGNOSTIC_DATA_ELEMENTSHORT_NAME_FRAGMENTS {
 
         // Sequence
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;  // {get:set;}
@@ -46,21 +47,21 @@ namespace ValreRex.WELTEVIK {
         }
 
         // Reads the UTF-16 character at the given offset from the scan position.
-        private static unsafe ushort CharAt(ValreRex.Xml.Helper.StringReaderX s, uint iOffset) {
+        private static unsafe ushort CharAt(global::Native.XmlStreamScanner s, uint iOffset) {
             return *(ushort*)((byte*)s.iTextLenRemain + (s.iCntTxtScan + iOffset) * 2ul);
         }
 
         // Reads two UTF-16 characters at the given offset from the scan position.
-        private static unsafe uint UInt32At(ValreRex.Xml.Helper.StringReaderX s, uint iOffset) {
+        private static unsafe uint UInt32At(global::Native.XmlStreamScanner s, uint iOffset) {
             return *(uint*)((byte*)s.iTextLenRemain + (s.iCntTxtScan + iOffset) * 2ul);
         }
 
         // Reads four UTF-16 characters at the given offset from the scan position.
-        private static unsafe long Int64At(ValreRex.Xml.Helper.StringReaderX s, uint iOffset) {
+        private static unsafe long Int64At(global::Native.XmlStreamScanner s, uint iOffset) {
             return *(long*)((byte*)s.iTextLenRemain + (s.iCntTxtScan + iOffset) * 2ul);
         }
 
-        internal unsafe static DIAGNOSTIC_DATA_ELEMENTSHORT_NAME_FRAGMENTS sFromXml(ValreRex.Xml.Helper.StringReaderX s,out bool bScanEndTag) {
+        internal unsafe static DIAGNOSTIC_DATA_ELEMENTSHORT_NAME_FRAGMENTS sFromXml(global::Native.XmlStreamScanner s,out bool bScanEndTag) {
 
             DIAGNOSTIC_DATA_ELEMENTSHORT_NAME_FRAGMENTS obj = new DIAGNOSTIC_DATA_ELEMENTSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
@@ -89,7 +90,7 @@ namespace ValreRex.WELTEVIK {
                         s.iCntTxtScan += 20;
                         if (obj.m_SHORT_NAME_FRAGMENT == null) { obj.m_SHORT_NAME_FRAGMENT = new System.Collections.Generic.List<SHORT_NAME_FRAGMENT>(); }
                         bool bChildScanEndTag;
-                        obj.m_SHORT_NAME_FRAGMENT.Add(ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT.sFromXml(s,out bChildScanEndTag));
+                        obj.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.sFromXml(s,out bChildScanEndTag));
                         if (bChildScanEndTag) {
                             s.CheckCapacity(22);
                             // "</SHORT-NAME-FRAGMENT"

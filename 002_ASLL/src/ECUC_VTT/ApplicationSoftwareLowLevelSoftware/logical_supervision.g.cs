@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2790;
 using ScanReader = ValreRex.Xml.Helper.XmlScanReader;
 namespace ValreRex.ASLL
 {
@@ -17,11 +18,11 @@ namespace ValreRex.ASLL
 		}
 		public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			__init();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 {
 int __l = 5 + sTag.Length + 8 + 22 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 60 + 12;
 sbXml.__n25847212264bcb4a2fbc2383((uint)__l);
@@ -70,15 +71,15 @@ sbXml.__n6d83278b37037cb5896dce68(sTag);
 }
 		public static LOGICAL_SUPERVISIONFINAL_CHECKPOINT_REFSFINAL_CHECKPOINT_REF FromXml(string sXml)
 		{
-			__init();
-			using (ScanReader.__n6045912dfca806d1449910ff s = new ScanReader.__n6045912dfca806d1449910ff(sXml, "FINAL-CHECKPOINT-REF", false))
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "FINAL-CHECKPOINT-REF", false))
 			{
 				bool __bScanEndTag;
 				LOGICAL_SUPERVISIONFINAL_CHECKPOINT_REFSFINAL_CHECKPOINT_REF r = ReadContent(s, out __bScanEndTag);
 				return r;
 			}
 		}
-internal static unsafe LOGICAL_SUPERVISIONFINAL_CHECKPOINT_REFSFINAL_CHECKPOINT_REF ReadContent(ScanReader.__n6045912dfca806d1449910ff s, out bool __bScanEndTag)
+internal static unsafe LOGICAL_SUPERVISIONFINAL_CHECKPOINT_REFSFINAL_CHECKPOINT_REF ReadContent(global::Native.XmlStreamScanner s, out bool __bScanEndTag)
 {
 LOGICAL_SUPERVISIONFINAL_CHECKPOINT_REFSFINAL_CHECKPOINT_REF o = new LOGICAL_SUPERVISIONFINAL_CHECKPOINT_REFSFINAL_CHECKPOINT_REF();
 bool __btDEST = false;
@@ -188,7 +189,7 @@ return o;
 		}
 		public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
 		{
-			__init();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 WriteContent(sbXml, sTag);
 sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
@@ -204,15 +205,15 @@ sbXml.__n6d83278b37037cb5896dce68(sTag);
 }
 		public static LOGICAL_SUPERVISIONFINAL_CHECKPOINT_REFS FromXml(string sXml)
 		{
-			__init();
-			using (ScanReader.__n6045912dfca806d1449910ff s = new ScanReader.__n6045912dfca806d1449910ff(sXml, "FINAL-CHECKPOINT-REFS", false))
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "FINAL-CHECKPOINT-REFS", false))
 			{
 				bool __bScanEndTag;
 				LOGICAL_SUPERVISIONFINAL_CHECKPOINT_REFS r = ReadContent(s, out __bScanEndTag);
 				return r;
 			}
 		}
-internal static unsafe LOGICAL_SUPERVISIONFINAL_CHECKPOINT_REFS ReadContent(ScanReader.__n6045912dfca806d1449910ff s, out bool __bScanEndTag)
+internal static unsafe LOGICAL_SUPERVISIONFINAL_CHECKPOINT_REFS ReadContent(global::Native.XmlStreamScanner s, out bool __bScanEndTag)
 {
 LOGICAL_SUPERVISIONFINAL_CHECKPOINT_REFS o = new LOGICAL_SUPERVISIONFINAL_CHECKPOINT_REFS();
 __bScanEndTag = true;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2814;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
   /// <summary>
   /// Specifies the propertes of this clusters global time master node domain.
   /// </summary>
-  public class CAN_GLOBAL_TIME_DOMAIN_PROPS : ARObjectBase
+  public partial class CAN_GLOBAL_TIME_DOMAIN_PROPS : ARObjectBase
   {
     protected VARIATION_POINT m_VARIATION_POINT;
     protected CAN_GLOBAL_TIME_DOMAIN_PROPSFUP_DATA_ID_LISTS m_FUP_DATA_ID_LISTS;
@@ -82,7 +84,7 @@ namespace ValreRex.ASLL
       sbXml.Cat('\r', '\n');
     } // ToXml() 
 
-    internal override void _ToXml(XmlStreamWriter sbXml, string sTag,
+    internal void _ToXml(XmlStreamWriter sbXml, string sTag,
                                             string sType)
     {
       var x = 5 + sTag.Length +  // <tag 

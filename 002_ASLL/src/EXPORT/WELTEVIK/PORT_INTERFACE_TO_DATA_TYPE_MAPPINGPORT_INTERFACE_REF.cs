@@ -1,12 +1,14 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2815;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;
-using static ValreRex.WELTEVIK.CallTrace;
-using static ValreRex.WELTEVIK.EnumTables;
+using static ValreRex.ASLL.CallTrace;
+using static ValreRex.ASLL.EnumTables;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-  public class PORT_INTERFACE_TO_DATA_TYPE_MAPPINGPORT_INTERFACE_REF : ARRefBase
+  public partial class PORT_INTERFACE_TO_DATA_TYPE_MAPPINGPORT_INTERFACE_REF : ARRefBase
   {
     protected PORT_INTERFACE__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -24,12 +26,12 @@ namespace ValreRex.WELTEVIK
     }
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
-      AMethodToTraceEveryCall();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXmlImp(sbXml, sTag, sType);
       sbXml.AddC('\r', '\n');
     }
 
-    internal override void ToXmlImp(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlImp(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iLen = 5 + sTag.Length + 8 + 55 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 53 + 12;
       sbXml.Reserve((uint)iLen);
@@ -75,7 +77,7 @@ namespace ValreRex.WELTEVIK
 
     public static PORT_INTERFACE_TO_DATA_TYPE_MAPPINGPORT_INTERFACE_REF FromXml(string sXml)
     {
-      AMethodToTraceEveryCall();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using(XmlScan s = new XmlScan(sXml, "PORT-INTERFACE-REF", false))
       {
         bool bScanEndTag; return FromXmlImp(s, out bScanEndTag);

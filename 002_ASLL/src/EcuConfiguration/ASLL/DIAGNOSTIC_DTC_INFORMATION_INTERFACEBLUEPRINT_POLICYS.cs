@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2816;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -7,7 +9,7 @@ using ValreRex.ASLL;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_DTC_INFORMATION_INTERFACEBLUEPRINT_POLICYS
+    public partial class DIAGNOSTIC_DTC_INFORMATION_INTERFACEBLUEPRINT_POLICYS
     {
         protected System.Collections.Generic.List<ARObjectBase> m_Choice;
         public System.Collections.Generic.List<ARObjectBase> Choice

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2817;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -7,7 +9,7 @@ using ValreRex.ASLL;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_DTC_INFORMATION_INTERFACENAMESPACES
+    public partial class DIAGNOSTIC_DTC_INFORMATION_INTERFACENAMESPACES
     {
         protected System.Collections.Generic.List<SYMBOL_PROPS> m_SYMBOL_PROPS;
         public System.Collections.Generic.List<SYMBOL_PROPS> SYMBOL_PROPS

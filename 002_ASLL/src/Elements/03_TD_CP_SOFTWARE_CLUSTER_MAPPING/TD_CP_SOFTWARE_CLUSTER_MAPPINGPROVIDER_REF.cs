@@ -1,5 +1,6 @@
+using ValreRex.Xml.Dialects.F2819;
 using ValreRex.Xml.Helper;
-using s = ValreRex.Xml.Helper.XmlSeekable;
+using s = global::Native.XmlStreamScanner;
 namespace ValreRex.ASLL
 { public class TD_CP_SOFTWARE_CLUSTER_MAPPINGPROVIDER_REF : ARRefBase {
 		protected CP_SOFTWARE_CLUSTER__SUBTYPES_ENUM m_DEST;
@@ -11,7 +12,7 @@ namespace ValreRex.ASLL
 			WriteXmlContent(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n'); }
 		
-		internal override void WriteXmlContent (XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXmlContent (XmlStreamWriter sbXml, string sTag, string sType)
 		{ int iMinSize = 5 + sTag.Length + 8 + 19 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 42+12;
 			sbXml.Reserve ((uint)iMinSize);
 			sbXml.Append ('<');

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F2820;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using s = ValreRex.Xml.Helper.XmlSeekable;
+using s = global::Native.XmlStreamScanner;
 namespace ValreRex.ASLL
 { public class TD_CP_SOFTWARE_CLUSTER_MAPPINGSHORT_NAME_FRAGMENTS {
 		protected List <SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

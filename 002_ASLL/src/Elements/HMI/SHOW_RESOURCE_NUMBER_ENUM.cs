@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2824;
 using System.Linq;
 using ValreRex.Xml.Helper;
 using Snippets = __ne1bf3cb5cc3d292e69c859c8;
@@ -34,7 +35,7 @@ public class SHOW_RESOURCE_NUMBER_ENUM : ARObjectBase
 		__n2db1beb22c24b1d2b270bcc3(sbXml,sTag,sType);
 		sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
 	}
-	internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
+	internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
 	{
 		int i_iRemaining = 5+sTag.Length+5+(m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+25+12;
 		sbXml.__n25847212264bcb4a2fbc2383((uint)i_iRemaining);
@@ -66,10 +67,10 @@ public class SHOW_RESOURCE_NUMBER_ENUM : ARObjectBase
 	public static SHOW_RESOURCE_NUMBER_ENUM FromXml(string sXml)
 	{
 		d.h.oop.__n27e57941036901c1dd22e0d4();
-		using(Snippets.__n6045912dfca806d1449910ff i_s=new Snippets.__n6045912dfca806d1449910ff(sXml,"SHOW-RESOURCE-NUMBER-ENUM",false))
+		using(global::Native.XmlStreamScanner i_s=new global::Native.XmlStreamScanner(sXml,"SHOW-RESOURCE-NUMBER-ENUM",false))
 			return ofc(i_s,out _);
 	}
-	internal static SHOW_RESOURCE_NUMBER_ENUM ofc(Snippets.__n6045912dfca806d1449910ff s,out bool bScanEndTag)
+	internal static SHOW_RESOURCE_NUMBER_ENUM ofc(global::Native.XmlStreamScanner s,out bool bScanEndTag)
 	{
 		unsafe
 		{

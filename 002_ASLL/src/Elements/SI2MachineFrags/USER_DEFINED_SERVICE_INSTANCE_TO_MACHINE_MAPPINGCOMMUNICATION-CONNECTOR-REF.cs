@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F2827;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGCOMMUNICATION_CONNECTOR_REF :
+    public partial class USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGCOMMUNICATION_CONNECTOR_REF :
           ARRefBase
     {
         protected COMMUNICATION_CONNECTOR__SUBTYPES_ENUM m_DEST;
@@ -39,7 +40,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void m_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void m_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nMaxLen = 5 + sTag.Length
                 + 8 + 36 + 5
@@ -100,7 +101,7 @@ namespace ValreRex.ASLL
         public static USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGCOMMUNICATION_CONNECTOR_REF FromXml(string sXml)
         {
             Licensing.Guard.Instance.Check();
-            using (XmlScan.StringScanner str = new XmlScan.StringScanner(
+            using (global::Native.XmlStreamScanner str = new global::Native.XmlStreamScanner(
                                 sXml, "COMMUNICATION-CONNECTOR-REF", false))
             {
                 bool bScanEndTag;
@@ -109,7 +110,7 @@ namespace ValreRex.ASLL
         }
 
         internal static unsafe USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGCOMMUNICATION_CONNECTOR_REF m_FromXml(
-            XmlScan.StringScanner s, out bool bScanEndTag)
+            global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGCOMMUNICATION_CONNECTOR_REF ret =
                 new USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGCOMMUNICATION_CONNECTOR_REF();

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2828;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSHORT_NAME_FRAGMENTS
+    public partial class USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -49,7 +50,7 @@ namespace ValreRex.ASLL
         public static USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             Licensing.Guard.Instance.Check();
-            using (XmlScan.StringScanner str = new XmlScan.StringScanner(
+            using (global::Native.XmlStreamScanner str = new global::Native.XmlStreamScanner(
                                 sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;
@@ -58,7 +59,7 @@ namespace ValreRex.ASLL
         }
 
         internal static unsafe USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSHORT_NAME_FRAGMENTS m_FromXml(
-            XmlScan.StringScanner s, out bool bScanEndTag)
+            global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSHORT_NAME_FRAGMENTS ret =
                 new USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSHORT_NAME_FRAGMENTS();

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2831;
 using ValreRex.Xml.Helper;
 #pragma warning disable 618, 1591
 
 namespace ValreRex.ASLL 
 {
-	public class TRUSTED_PLATFORM_EXECUTABLE_LAUNCH_BEHAVIOR_ENUM:ValreRex.XmlHelper.ARObjectBase
+	public partial class TRUSTED_PLATFORM_EXECUTABLE_LAUNCH_BEHAVIOR_ENUM:ValreRex.XmlHelper.ARObjectBase
 	{
 		protected TRUSTED_PLATFORM_EXECUTABLE_LAUNCH_BEHAVIOR_ENUM__SIMPLE m_Value;
 		public TRUSTED_PLATFORM_EXECUTABLE_LAUNCH_BEHAVIOR_ENUM__SIMPLE Value

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2832;
 using ValreRex.Xml.Helper;
 #pragma warning disable 618, 1591
 
 namespace ValreRex.ASLL 
 {
-	public class TTCAN_TRIGGER_TYPE:ValreRex.XmlHelper.ARObjectBase
+	public partial class TTCAN_TRIGGER_TYPE:ValreRex.XmlHelper.ARObjectBase
 	{
 		protected TTCAN_TRIGGER_TYPE__SIMPLE m_Value;
 		public TTCAN_TRIGGER_TYPE__SIMPLE Value

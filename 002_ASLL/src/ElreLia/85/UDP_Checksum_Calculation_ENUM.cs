@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2833;
 using ValreRex.Xml.Helper;
 #pragma warning disable 618, 1591
 
 namespace ValreRex.ASLL 
 {
-	public class UDP_CHECKSUM_CALCULATION_ENUM:ValreRex.XmlHelper.ARObjectBase
+	public partial class UDP_CHECKSUM_CALCULATION_ENUM:ValreRex.XmlHelper.ARObjectBase
 	{
 		protected UDP_CHECKSUM_CALCULATION_ENUM__SIMPLE m_Value;
 		public UDP_CHECKSUM_CALCULATION_ENUM__SIMPLE Value

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2835;
 using ValreRex.Xml.Helper;
 #pragma warning disable 618, 1591
 
 namespace ValreRex.ASLL 
 {
-	public class UNLIMITED_INTEGER:ValreRex.XmlHelper.ARObjectBase
+	public partial class UNLIMITED_INTEGER:ValreRex.XmlHelper.ARObjectBase
 	{
 		protected string m_Value;
 		public string Value

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2838;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class NORMALIZED_INSTRUCTION : ARObjectBase
+    public partial class NORMALIZED_INSTRUCTION : ARObjectBase
     {
         protected string m_Value;
         public string Value { get { return m_Value; } set { m_Value = value; } }
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL
         /// </summary>
         ///
         /// <returns>void, the produced XML-string is written into the sbXml StringBuilder</returns>
-        internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iReservedLength = 5 + sTag.Length  // <...>
                              + 5 + (m_S != null ? (int)(m_S.Length * 8)  : 0)   // S="..."

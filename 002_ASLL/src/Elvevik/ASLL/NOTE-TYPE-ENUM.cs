@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2839;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -45,7 +47,7 @@ namespace ValreRex.ASLL
         /// </summary>
         ///
         /// <returns>void, the produced XML-string is written into the sbXml StringBuilder</returns>
-        internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iReservedLength = 5 + sTag.Length  // <...>
                              + 5 + (m_S != null ? (int)(m_S.Length * 8)  : 0)   // S="..."

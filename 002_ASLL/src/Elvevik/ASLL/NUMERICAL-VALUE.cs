@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2840;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class NUMERICAL_VALUE : ARObjectBase
+    public partial class NUMERICAL_VALUE : ARObjectBase
     {
         protected string m_Value;
         public string Value { get { return m_Value; } set { m_Value = value; } }
@@ -40,7 +42,7 @@ namespace ValreRex.ASLL
         /// </summary>
         ///
         /// <returns>void, the produced XML-string is written into the sbXml StringBuilder</returns>
-        internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iReservedLength = 5 + sTag.Length  // <...>
                              + 5 + (m_S != null ? (int)(m_S.Length * 8)  : 0)   // S="..."

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2849;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class ETHERNET_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS
+  public partial class ETHERNET_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS
   {
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

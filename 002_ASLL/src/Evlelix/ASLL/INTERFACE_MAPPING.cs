@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2851;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class INTERFACE_MAPPING : ARIdentifiable
+    public partial class INTERFACE_MAPPING : ARIdentifiable
     {
         protected INTERFACE_MAPPINGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected INTERFACE_MAPPINGEVENT_MAPPINGS m_EVENT_MAPPINGS;
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize =
                 5 + sTag.Length +

@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2856;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL
 {
-public class APPLICATION_SW_COMPONENT_TYPEBLUEPRINT_POLICYS
+public partial class APPLICATION_SW_COMPONENT_TYPEBLUEPRINT_POLICYS
 {
    protected List<ARObjectBase> m_Choice;
    public List<ARObjectBase> Choice

@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2857;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL
 {
-public class APPLICATION_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
+public partial class APPLICATION_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
 {
    protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
    public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

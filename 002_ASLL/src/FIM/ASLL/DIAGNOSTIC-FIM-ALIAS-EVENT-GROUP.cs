@@ -1,5 +1,6 @@
-using ValreRex.Driver.ASLL;
-using ValreRex.Driver.Base;
+using ValreRex.Xml.Dialects.F2873;
+
+
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 
@@ -46,7 +47,7 @@ namespace ValreRex.ASLL
     /// <param name="sType">Typ des Datenobjektes</param>
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
-      ValreRex.Xml.Xml.CheckForStackOverFlow();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXmlInternal(sbXml, sTag, sType);
       sbXml.Append('\r', '\n');
     }
@@ -57,7 +58,7 @@ namespace ValreRex.ASLL
     /// <param name="sbXml">der XML-Writer</param>
     /// <param name="sTag">Tag des Datenobjektes</param>
     /// <param name="sType">Typ des Datenobjektes</param>
-    internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iLength = 5 + sTag.Length + 8 + 26 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 79 + 12;
       sbXml.ChkStreamBufSize((uint)iLength);
@@ -126,9 +127,9 @@ namespace ValreRex.ASLL
     /// <returns>das erzeugte Objekt</returns>
     public static DIAGNOSTIC_FIM_ALIAS_EVENT_GROUPGROUPED_ALIAS_EVENT_REFSGROUPED_ALIAS_EVENT_REF FromXml(string sXml)
     {
-      ValreRex.Xml.Xml.CheckForStackOverFlow();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
-      using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "GROUPED-ALIAS-EVENT-REF", false))
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "GROUPED-ALIAS-EVENT-REF", false))
       {
         return FromXml(s, out bool bScanEndTag);
       }
@@ -140,7 +141,7 @@ namespace ValreRex.ASLL
     /// <param name="s">der Scanner</param>
     /// <param name="bScanEndTag">gibt an, dass das Endtag eingelesen werden soll</param>
     /// <returns>das erzeugte Objekt</returns>
-    internal unsafe static DIAGNOSTIC_FIM_ALIAS_EVENT_GROUPGROUPED_ALIAS_EVENT_REFSGROUPED_ALIAS_EVENT_REF FromXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+    internal unsafe static DIAGNOSTIC_FIM_ALIAS_EVENT_GROUPGROUPED_ALIAS_EVENT_REFSGROUPED_ALIAS_EVENT_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       DIAGNOSTIC_FIM_ALIAS_EVENT_GROUPGROUPED_ALIAS_EVENT_REFSGROUPED_ALIAS_EVENT_REF obj = new DIAGNOSTIC_FIM_ALIAS_EVENT_GROUPGROUPED_ALIAS_EVENT_REFSGROUPED_ALIAS_EVENT_REF();
 

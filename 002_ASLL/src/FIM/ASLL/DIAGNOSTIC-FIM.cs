@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F2875;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using ValreRex.Driver.ASLL;
-using ValreRex.Driver.Base;
+
+
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 
@@ -10,7 +11,7 @@ namespace ValreRex.ASLL
   /// <summary>
   /// Datenobjekt
   /// </summary>
-  public class DIAGNOSTIC_FIM_ALIAS_EVENT_GROUPSHORT_NAME_FRAGMENTS
+  public partial class DIAGNOSTIC_FIM_ALIAS_EVENT_GROUPSHORT_NAME_FRAGMENTS
   {
     /// <summary>
     /// Liste der Datenobjekte
@@ -33,7 +34,7 @@ namespace ValreRex.ASLL
     /// <param name="sTag">Tag des Datenobjektes</param>
     public void ToXml(XmlStreamWriter sbXml, string sTag)
     {
-      ValreRex.Xml.Xml.CheckForStackOverFlow();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXmlInternal(sbXml, sTag);
       sbXml.Append('\r', '\n');
     }
@@ -70,9 +71,9 @@ namespace ValreRex.ASLL
     /// <returns>das erzeugte Objekt</returns>
     public static DIAGNOSTIC_FIM_ALIAS_EVENT_GROUPSHORT_NAME_FRAGMENTS FromXml(string sXml)
     {
-      ValreRex.Xml.Xml.CheckForStackOverFlow();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
-      using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
       {
         return FromXml(s, out bool bScanEndTag);
       }
@@ -84,7 +85,7 @@ namespace ValreRex.ASLL
     /// <param name="s">der Scanner</param>
     /// <param name="bScanEndTag">gibt an, dass das Endtag eingelesen werden soll</param>
     /// <returns>das erzeugte Objekt</returns>
-    internal unsafe static DIAGNOSTIC_FIM_ALIAS_EVENT_GROUPSHORT_NAME_FRAGMENTS FromXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+    internal unsafe static DIAGNOSTIC_FIM_ALIAS_EVENT_GROUPSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       DIAGNOSTIC_FIM_ALIAS_EVENT_GROUPSHORT_NAME_FRAGMENTS obj = new DIAGNOSTIC_FIM_ALIAS_EVENT_GROUPSHORT_NAME_FRAGMENTS();
       bScanEndTag = true;

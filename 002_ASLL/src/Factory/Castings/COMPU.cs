@@ -1,3 +1,5 @@
+using ScanStreamWithErrorCorrection = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2909;
 using System;
 using System.Diagnostics;
 
@@ -146,7 +148,7 @@ namespace ValreRex.ASLL {
 			sbXml.Append('\r', '\n');
 			return;
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nN = 5 + sTag.Length + 5 + (null != S ? S.Length * 8 : 0) + 5 + (null != T ? T.Length * 8 : 0) + 5 + 12;
 			sbXml.Ensure((uint)nN); // ensure space for: <sTag#N_from_loop#TType#N_from_loop#TS#N_from_loop#TT#N_from_loop#TTN_fromconst</sTag>
@@ -262,7 +264,7 @@ namespace ValreRex.ASLL {
 			return obj;
 		}
 	}
-	public class COMPU_CONST_NESTED_SEQ
+	public partial class COMPU_CONST_NESTED_SEQ
 	{
 		protected NUMERICAL_VALUE_VARIATION_POINT m_VF;
 		public NUMERICAL_VALUE_VARIATION_POINT VF { get { return m_VF; } set { m_VF = value; } }
@@ -314,7 +316,7 @@ namespace ValreRex.ASLL {
 			return obj;
 		}
 	}
-	public class COMPU_CONST_NESTED_SEQ2
+	public partial class COMPU_CONST_NESTED_SEQ2
 	{
 		protected NUMERICAL_VALUE m_V;
 		public NUMERICAL_VALUE V { get { return m_V; } set { m_V = value; } }
@@ -366,7 +368,7 @@ namespace ValreRex.ASLL {
 			return obj;
 		}
 	}
-	public class COMPU_CONST_NESTED_SEQ3
+	public partial class COMPU_CONST_NESTED_SEQ3
 	{
 		protected VERBATIM_STRING m_VT;
 		public VERBATIM_STRING VT { get { return m_VT; } set { m_VT = value; } }

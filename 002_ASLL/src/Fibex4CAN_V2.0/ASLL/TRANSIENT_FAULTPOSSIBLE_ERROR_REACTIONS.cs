@@ -1,8 +1,10 @@
+using XmlSpanReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2914;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class TRANSIENT_FAULTPOSSIBLE_ERROR_REACTIONS
+	public partial class TRANSIENT_FAULTPOSSIBLE_ERROR_REACTIONS
 	{
 		protected List<POSSIBLE_ERROR_REACTION> m_POSSIBLE_ERROR_REACTION;
 		public List<POSSIBLE_ERROR_REACTION> POSSIBLE_ERROR_REACTION

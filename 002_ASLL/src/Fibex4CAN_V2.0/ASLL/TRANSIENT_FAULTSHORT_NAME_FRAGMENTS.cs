@@ -1,8 +1,10 @@
+using XmlSpanReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2915;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class TRANSIENT_FAULTSHORT_NAME_FRAGMENTS
+	public partial class TRANSIENT_FAULTSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

@@ -1,3 +1,5 @@
+using XmlSpanScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2916;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -57,7 +59,7 @@ namespace ValreRex.ASLL
     /// <param name="sbXml">XML builder.</param>
     /// <param name="sTag">XML tag.</param>
     /// <param name="sType">XML type, if needed.</param>
-    internal override void ToXmlEx(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlEx(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iLen = 5 + sTag.Length + 5 +  
       (m_S == null ? 0 : m_S.Length * 8) + 5 + 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2922;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Runtime.CompilerServices;
@@ -7,7 +9,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class COUPLING_ELEMENTCOMMUNICATION_CLUSTER_REF : ARRefBase
+	public partial class COUPLING_ELEMENTCOMMUNICATION_CLUSTER_REF : ARRefBase
 	{
 		#region Private Fields
 

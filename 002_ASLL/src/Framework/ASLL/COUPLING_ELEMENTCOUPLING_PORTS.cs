@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2923;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
@@ -8,7 +10,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class COUPLING_ELEMENTCOUPLING_PORTS
+	public partial class COUPLING_ELEMENTCOUPLING_PORTS
 	{
 		#region Private Fields
 		protected List< COUPLING_PORT > m_COUPLING_PORT;

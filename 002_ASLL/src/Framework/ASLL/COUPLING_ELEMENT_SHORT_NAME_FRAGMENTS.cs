@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2924;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
@@ -8,7 +10,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class COUPLING_ELEMENTSHORT_NAME_FRAGMENTS
+	public partial class COUPLING_ELEMENTSHORT_NAME_FRAGMENTS
 	{
 		#region Private Fields
 		protected List< SHORT_NAME_FRAGMENT > m_SHORT_NAME_FRAGMENT;

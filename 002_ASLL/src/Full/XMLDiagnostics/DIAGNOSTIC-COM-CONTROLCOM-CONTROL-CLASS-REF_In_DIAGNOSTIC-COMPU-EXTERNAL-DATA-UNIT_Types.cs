@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F2925;
 namespace ValreRex.ASLL
 {
     /// <summary>
     /// Types define                                       Element is                                       Diag Protocol to
     /// ARXML COM-CONTROLCOM-CONTROL-CLASS-REF Attribute   ARXML                                            ODX DIAGNOSTIC-COM-CONTROLCOM-CONTROL-CLASS-REF Attribute
     /// </summary>
-    public class DIAGNOSTIC_COM_CONTROLCOM_CONTROL_CLASS_REF : ValreRex.ASLL.ARRefBase
+    public partial class DIAGNOSTIC_COM_CONTROLCOM_CONTROL_CLASS_REF : ValreRex.ASLL.ARRefBase
     {
         protected global::ValreRex.ASLL.DIAGNOSTIC_COM_CONTROL_CLASS__SUBTYPES_ENUM m_DEST = default(global::ValreRex.ASLL.DIAGNOSTIC_COM_CONTROL_CLASS__SUBTYPES_ENUM);
         
@@ -27,7 +28,7 @@ namespace ValreRex.ASLL
         /// <summary>
         /// helper function to be overloaded by siblings, in order to issue valid XML output also when this object is an array entry
         /// </summary>
-        internal override void WriteXmlContent(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlContent(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCapacity = 
                 5 + sTag.Length + 8 + 28 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0) + 43 +
@@ -86,14 +87,14 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_COM_CONTROLCOM_CONTROL_CLASS_REF FromXml(string sXml)
         {
             global::ValreRex.ASLL.RuntimeGuard.Verify();
-            using(global::ValreRex.Xml.Helper.XmlScan s = new global::ValreRex.Xml.Helper.XmlScan(sXml, "COM-CONTROL-CLASS-REF", false))
+            using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "COM-CONTROL-CLASS-REF", false))
             {
                 bool bScanEndTag;
                 return DIAGNOSTIC_COM_CONTROLCOM_CONTROL_CLASS_REF.ParseXml(s, out bScanEndTag);
             }
         }
         
-        internal unsafe static DIAGNOSTIC_COM_CONTROLCOM_CONTROL_CLASS_REF ParseXml(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+        internal unsafe static DIAGNOSTIC_COM_CONTROLCOM_CONTROL_CLASS_REF ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_COM_CONTROLCOM_CONTROL_CLASS_REF r = new DIAGNOSTIC_COM_CONTROLCOM_CONTROL_CLASS_REF();
             bool bDEST = false;

@@ -1,7 +1,9 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2927;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
-using ValreRex.Runtime;
+
+
 namespace ValreRex.ASLL
 {
 	public class DIAGNOSTIC_RESPONSE_ON_EVENT_NEEDS: ARIdentifiable
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 		
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int i = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 34 + 12;
 			sbXml.EnsureCapacity((uint)i);

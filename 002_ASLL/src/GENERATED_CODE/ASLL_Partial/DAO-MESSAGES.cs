@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2929;
 using System;
 using System.Collections.Generic;
 using System.Xml;
@@ -45,7 +46,7 @@ namespace ValreRex.ASLL
             sbXml.Append( '\r', '\n' );
         }
 
-        internal override void WriteXml( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
+        internal void WriteXml( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
         {
             int iSize = 5 + sTag.Length + 8 + 23
                 + 5 + (m_S != null ? m_S.Length * 8 : 0)
@@ -113,14 +114,14 @@ namespace ValreRex.ASLL
         {
             RuntimeCheck.Verify();
 
-            using ( Scanner.CInputArgument s = new Scanner.CInputArgument( sXml, "DATA-ELEMENT-REF", false ) )
+            using ( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner( sXml, "DATA-ELEMENT-REF", false ) )
             {
                 bool bDummy;
                 return ScanXml( s, out bDummy );
             }
         }
 
-        internal static unsafe META_DATA_ITEM_SETDATA_ELEMENT_REFSDATA_ELEMENT_REF ScanXml( Scanner.CInputArgument s, out bool bScanEndTag )
+        internal static unsafe META_DATA_ITEM_SETDATA_ELEMENT_REFSDATA_ELEMENT_REF ScanXml( global::Native.XmlStreamScanner s, out bool bScanEndTag )
         {
             META_DATA_ITEM_SETDATA_ELEMENT_REFSDATA_ELEMENT_REF data = new META_DATA_ITEM_SETDATA_ELEMENT_REFSDATA_ELEMENT_REF();
             bool bDEST = false;
@@ -263,7 +264,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class META_DATA_ITEM_SETDATA_ELEMENT_REFS
+    public partial class META_DATA_ITEM_SETDATA_ELEMENT_REFS
     {
         protected List<META_DATA_ITEM_SETDATA_ELEMENT_REFSDATA_ELEMENT_REF> m_DATA_ELEMENT_REF;
 
@@ -309,14 +310,14 @@ namespace ValreRex.ASLL
         {
             RuntimeCheck.Verify();
 
-            using ( Scanner.CInputArgument s = new Scanner.CInputArgument( sXml, "DATA-ELEMENT-REFS", false ) )
+            using ( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner( sXml, "DATA-ELEMENT-REFS", false ) )
             {
                 bool bDummy;
                 return ScanXml( s, out bDummy );
             }
         }
 
-        internal static unsafe META_DATA_ITEM_SETDATA_ELEMENT_REFS ScanXml( Scanner.CInputArgument s, out bool bScanEndTag )
+        internal static unsafe META_DATA_ITEM_SETDATA_ELEMENT_REFS ScanXml( global::Native.XmlStreamScanner s, out bool bScanEndTag )
         {
             META_DATA_ITEM_SETDATA_ELEMENT_REFS data = new META_DATA_ITEM_SETDATA_ELEMENT_REFS();
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2930;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
@@ -7,7 +8,7 @@ using Scanner = ValreRex.Xml.Helper.CBaseXmlScanner;
 
 namespace ValreRex.ASLL
 {
-    public class META_DATA_ITEM_SETMETA_DATA_ITEMS
+    public partial class META_DATA_ITEM_SETMETA_DATA_ITEMS
     {
         protected List<META_DATA_ITEM> m_META_DATA_ITEM;
 
@@ -53,14 +54,14 @@ namespace ValreRex.ASLL
         {
             RuntimeCheck.Verify();
 
-            using ( Scanner.CInputArgument s = new Scanner.CInputArgument( sXml, "META-DATA-ITEMS", false ) )
+            using ( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner( sXml, "META-DATA-ITEMS", false ) )
             {
                 bool bDummy;
                 return ScanXml( s, out bDummy );
             }
         }
 
-        internal static unsafe META_DATA_ITEM_SETMETA_DATA_ITEMS ScanXml( Scanner.CInputArgument s, out bool bScanEndTag )
+        internal static unsafe META_DATA_ITEM_SETMETA_DATA_ITEMS ScanXml( global::Native.XmlStreamScanner s, out bool bScanEndTag )
         {
             META_DATA_ITEM_SETMETA_DATA_ITEMS data = new META_DATA_ITEM_SETMETA_DATA_ITEMS();
 

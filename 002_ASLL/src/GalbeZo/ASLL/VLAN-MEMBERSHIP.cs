@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2944;
 #pragma warning disable 0168, 1591
 using System;
 using System.Xml;
@@ -17,7 +19,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-   public class VLAN_MEMBERSHIP : ARObjectBase
+   public partial class VLAN_MEMBERSHIP : ARObjectBase
    {
       #region Contained members.
 
@@ -45,7 +47,7 @@ namespace ValreRex.ASLL
          sbXml.Append("\r\n");
       } // ToXml().
 
-      internal override void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
       {
          int iTagsLength = 5 + sTag.Length + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 15 + 12;   // Length of tags used.
          sbXml.EnsureCapacity((uint) iTagsLength);

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F2948;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SWC_MODE_MANAGER_ERROR_EVENTSTART_ON_EVENT_REF : ARRefBase
+    public partial class SWC_MODE_MANAGER_ERROR_EVENTSTART_ON_EVENT_REF : ARRefBase
     {
         protected RUNNABLE_ENTITY__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -17,7 +18,7 @@ namespace ValreRex.ASLL
             ToXml2(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = 5+sTag.Length+8+15+5+(m_S != null ? m_S.Length*8 : 0)+5+(m_T != null ? m_T.Length*8 : 0)+
                 8+(m_BASE != null ? m_BASE.Length*8 : 0)+19+(m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length*8 : 0)+9+(m_INDEX != null ? m_INDEX.Length*8 : 0)+46+
@@ -79,7 +80,7 @@ namespace ValreRex.ASLL
         public static SWC_MODE_MANAGER_ERROR_EVENTSTART_ON_EVENT_REF FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (XmlParser.XmlScan s = new XmlParser.XmlScan(sXml, "START-ON-EVENT-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "START-ON-EVENT-REF", false))
             {
                 bool bScanEndTag;
                 return FromXml2(s, out bScanEndTag);
@@ -96,7 +97,7 @@ namespace ValreRex.ASLL
             }
             return true;
         }
-        internal static unsafe SWC_MODE_MANAGER_ERROR_EVENTSTART_ON_EVENT_REF FromXml2(XmlParser.XmlScan s, out bool bScanEndTag)
+        internal static unsafe SWC_MODE_MANAGER_ERROR_EVENTSTART_ON_EVENT_REF FromXml2(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SWC_MODE_MANAGER_ERROR_EVENTSTART_ON_EVENT_REF obj = new SWC_MODE_MANAGER_ERROR_EVENTSTART_ON_EVENT_REF();
             bool bFound_DEST = false;

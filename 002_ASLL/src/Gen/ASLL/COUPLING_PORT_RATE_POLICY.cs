@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2952;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 
 namespace ValreRex.ASLL
 {
     #region elements
-    public class COUPLING_PORT_RATE_POLICY : ARObjectBase
+    public partial class COUPLING_PORT_RATE_POLICY : ARObjectBase
     {
         #region class member variable deklarations
         protected POSITIVE_INTEGER m_DATA_LENGTH;
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
             sbXml.Add('\r', '\n');
         }
 
-        internal override void ToXml_New(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_New(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 25 + 12;
             sbXml.EnlargeCapacity((uint)iLen);

@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2953;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Linq;
+
 
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_FIM_ALIAS_EVENT_MAPPINGALIAS_EVENT_REF : ARRefBase
+    public partial class DIAGNOSTIC_FIM_ALIAS_EVENT_MAPPINGALIAS_EVENT_REF : ARRefBase
     {
         protected DIAGNOSTIC_FIM_ALIAS_EVENT__SUBTYPES_ENUM m_DEST;
         protected String m_Value;
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXml1(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void ToXml1(XmlStreamWriter sbXml, String sTag, String sType)
         {
             int nStringSize = 5 + sTag.Length + 8 + 26 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 49 + 12;
             sbXml.PrepareAppend((uint)nStringSize);

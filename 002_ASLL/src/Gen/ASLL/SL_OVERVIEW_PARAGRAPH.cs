@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2954;
 namespace ValreRex.ASLL {
     using System;
     using System.Collections.Generic;
@@ -74,7 +75,7 @@ namespace ValreRex.ASLL {
         /// <summary>
         /// Writes the Xml representation of the object without a trailing line break.
         /// </summary>
-        internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType) {
             sbXml.Cubage((uint)(5 
                         + sTag.Length
                         + 5 
@@ -111,16 +112,16 @@ namespace ValreRex.ASLL {
             //Write Child Elements
             if (m_Choice != null) {
                 foreach (object Choice in m_Choice) {
-                    BR oChoice_BR = Choice as BR; if (oChoice_BR!=null) oChoice_BR.ToXmlCore(sbXml, "BR","BR");
+                    BR oChoice_BR = Choice as BR; if (oChoice_BR!=null) oChoice_BR.__n2db1beb22c24b1d2b270bcc3(sbXml, "BR","BR");
                     SL_OVERVIEW_PARAGRAPH oChoice_FT = Choice as SL_OVERVIEW_PARAGRAPH; if (oChoice_FT!=null) oChoice_FT.ToXmlCore(sbXml, "FT","SL-OVERVIEW-PARAGRAPH");
-                    SL_OVERVIEW_PARAGRAPHTRACE_REF oChoice_TRACE_REF = Choice as SL_OVERVIEW_PARAGRAPHTRACE_REF; if (oChoice_TRACE_REF!=null) oChoice_TRACE_REF.ToXmlCore(sbXml, "TRACE-REF","SL-OVERVIEW-PARAGRAPHTRACE-REF");
-                    TT oChoice_TT = Choice as TT; if (oChoice_TT!=null) oChoice_TT.ToXmlCore(sbXml, "TT","TT");
-                    XREF oChoice_XREF = Choice as XREF; if (oChoice_XREF!=null) oChoice_XREF.ToXmlCore(sbXml, "XREF","XREF");
-                    XREF_TARGET oChoice_XREF_TARGET = Choice as XREF_TARGET; if (oChoice_XREF_TARGET!=null) oChoice_XREF_TARGET.ToXmlCore(sbXml, "XREF-TARGET","XREF-TARGET");
-                    EMPHASIS_TEXT oChoice_E = Choice as EMPHASIS_TEXT; if (oChoice_E!=null) oChoice_E.ToXmlCore(sbXml, "E","EMPHASIS-TEXT");
-                    SUPSCRIPT oChoice_SUP = Choice as SUPSCRIPT; if (oChoice_SUP!=null) oChoice_SUP.ToXmlCore(sbXml, "SUP","SUPSCRIPT");
-                    SUBSCRIPT oChoice_SUB = Choice as SUBSCRIPT; if (oChoice_SUB!=null) oChoice_SUB.ToXmlCore(sbXml, "SUB","SUBSCRIPT");
-                    INDEX_ENTRY oChoice_IE = Choice as INDEX_ENTRY; if (oChoice_IE!=null) oChoice_IE.ToXmlCore(sbXml, "IE","INDEX-ENTRY");
+                    SL_OVERVIEW_PARAGRAPHTRACE_REF oChoice_TRACE_REF = Choice as SL_OVERVIEW_PARAGRAPHTRACE_REF; if (oChoice_TRACE_REF!=null) oChoice_TRACE_REF.__n2db1beb22c24b1d2b270bcc3(sbXml, "TRACE-REF","SL-OVERVIEW-PARAGRAPHTRACE-REF");
+                    TT oChoice_TT = Choice as TT; if (oChoice_TT!=null) oChoice_TT.ToXmlx(sbXml, "TT","TT");
+                    XREF oChoice_XREF = Choice as XREF; if (oChoice_XREF!=null) oChoice_XREF.WriteXml(sbXml, "XREF","XREF");
+                    XREF_TARGET oChoice_XREF_TARGET = Choice as XREF_TARGET; if (oChoice_XREF_TARGET!=null) oChoice_XREF_TARGET.ToXml2(sbXml, "XREF-TARGET","XREF-TARGET");
+                    EMPHASIS_TEXT oChoice_E = Choice as EMPHASIS_TEXT; if (oChoice_E!=null) oChoice_E.InternalToXml(sbXml, "E","EMPHASIS-TEXT");
+                    SUPSCRIPT oChoice_SUP = Choice as SUPSCRIPT; if (oChoice_SUP!=null) oChoice_SUP.ToXmlx(sbXml, "SUP","SUPSCRIPT");
+                    SUBSCRIPT oChoice_SUB = Choice as SUBSCRIPT; if (oChoice_SUB!=null) oChoice_SUB.ToXmlx(sbXml, "SUB","SUBSCRIPT");
+                    INDEX_ENTRY oChoice_IE = Choice as INDEX_ENTRY; if (oChoice_IE!=null) oChoice_IE.ToXmlContent(sbXml, "IE","INDEX-ENTRY");
                     if (Choice is XString) { XString oChoice_XString = (XString)Choice; sbXml.WriteEncode(oChoice_XString); }
                 }
             }
@@ -136,12 +137,12 @@ namespace ValreRex.ASLL {
         /// <returns>Returns the OARObjectfrom the Xml body, if successful.</returns>
         public static SL_OVERVIEW_PARAGRAPH FromXml(string sXml) {
             Runtime.Instance.Session.Check();
-            using (XmlScanning.XmlScanner s = new XmlScanning.XmlScanner(sXml, "SL-OVERVIEW-PARAGRAPH", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SL-OVERVIEW-PARAGRAPH", false))
                 return FromXml(s,out bool b);
         }
 
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainablity", "CA1502:AvoidExcessiveComplexity")]
-        internal static unsafe SL_OVERVIEW_PARAGRAPH FromXml(XmlScanning.XmlScanner s, out bool bScanEndTag) {
+        internal static unsafe SL_OVERVIEW_PARAGRAPH FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             SL_OVERVIEW_PARAGRAPH co = new SL_OVERVIEW_PARAGRAPH();
             bool bS=false;
             bool bT=false;

@@ -1,5 +1,7 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2955;
 using System;
-using ValreRex.Xml.Scanning;
+
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;
 
@@ -55,7 +57,7 @@ namespace ValreRex.ASLL
             ToXmlInner(sbXml,sTag,sType);
             sbXml.Append('\r','\n');
         }
-        internal override void ToXmlInner(XmlStreamWriter sbXml,string sTag,string sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml,string sTag,string sType)
         {
             int l = 5+sTag.Length+5+(m_S==null ? 0:m_S.Length*8)+5+(m_T==null ? 0:m_T.Length*8)+8+(m_UUID==null ? 0:m_UUID.Length*8)+9+12;
             sbXml.Ensure((uint)l);

@@ -1,12 +1,14 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2960;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanning;
+
 
 namespace ValreRex.ASLL
 {
     /// <summary>DATA-RECEIVE-ERROR-EVENTACTIVATION-REASON-REPRESENTATION-REF</summary>
-    public class DATA_RECEIVE_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase
+    public partial class DATA_RECEIVE_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase
     {
         /// <summary>DEST</summary>
         protected EXECUTABLE_ENTITY_ACTIVATION_REASON__SUBTYPES_ENUM m_DEST;
@@ -51,7 +53,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int length = 5 + sTag.Length + 8 + 35 + 5 + (m_S != null ? (m_S.Length * 8) : 0) + 5 + (m_T != null ? (m_T.Length * 8) : 0) + 8 + (m_BASE != null ? (m_BASE.Length * 8) : 0) + 19 + (m_BLUEPRINT_VALUE != null ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + (m_INDEX != null ? (m_INDEX.Length * 8) : 0) + 60 + 12;
             sbXml.IncreaseLength((uint)length);
@@ -270,7 +272,7 @@ namespace ValreRex.ASLL
     }
 
     /// <summary>DATA-RECEIVE-ERROR-EVENTDISABLED-MODE-IREFS</summary>
-    public class DATA_RECEIVE_ERROR_EVENTDISABLED_MODE_IREFS
+    public partial class DATA_RECEIVE_ERROR_EVENTDISABLED_MODE_IREFS
     {
         /// <summary>DISABLED-MODE-IREF</summary>
         protected List<R_MODE_IN_ATOMIC_SWC_INSTANCE_REF> m_DISABLED_MODE_IREF;

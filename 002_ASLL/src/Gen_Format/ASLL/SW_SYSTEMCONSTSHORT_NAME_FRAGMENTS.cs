@@ -1,3 +1,5 @@
+using XmlScanInstance = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2961;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,7 +1,9 @@
+using protected_Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2973;
 using XmlHelper = ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-    public class CRYPTO_CERTIFICATE_TO_PORT_PROTOTYPE_MAPPINGPROCESS_REF : ARRefBase {
+    public partial class CRYPTO_CERTIFICATE_TO_PORT_PROTOTYPE_MAPPINGPROCESS_REF : ARRefBase {
         #region Fields
         protected PROCESS__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -33,7 +35,7 @@ namespace ValreRex.ASLL {
             return;
         }
 
-        internal override void WriteXml(XmlHelper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void WriteXml(XmlHelper.XmlStreamWriter sbXml, string sTag, string sType) {
             int nMaxSize = 5 + sTag.Length + 8 + 7 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 55 + 12;
             sbXml.EnsureCapacity((uint)nMaxSize);
             sbXml.Append('<');

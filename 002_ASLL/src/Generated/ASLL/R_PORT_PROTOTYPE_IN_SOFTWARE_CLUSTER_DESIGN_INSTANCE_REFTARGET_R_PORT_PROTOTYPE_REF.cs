@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2974;
 namespace ValreRex.ASLL
 {
     using System;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
     /// <summary>
     ///Class R_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFTARGET_R_PORT_PROTOTYPE_REF.
     ///</summary>
-    public class R_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFTARGET_R_PORT_PROTOTYPE_REF : ARRefBase
+    public partial class R_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFTARGET_R_PORT_PROTOTYPE_REF : ARRefBase
     {
         #region Fields
         protected R_PORT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
@@ -45,7 +47,7 @@ namespace ValreRex.ASLL
             sbXml.Write((UInt16)'\r', (UInt16)'\n');
         }
         #region Methods
-        internal override void ToXmlORI(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlORI(XmlStreamWriter sbXml, string sTag, string sType)
         {
             Int32 sz = 5 + sTag.Length + 8 + 16 + 5 + ((m_S!=null)?(m_S.Length * 8):0) + 5 + ((m_T!=null)?(m_T.Length * 8):0) + 8 + ((m_BASE!=null)?(m_BASE.Length * 8):0) + 19 + ((m_BLUEPRINT_VALUE!=null)?(m_BLUEPRINT_VALUE.Length * 8):0) + 9 + ((m_INDEX!=null)?(m_INDEX.Length * 8):0) + 83 + 12;
             sbXml.Grow((UInt32)sz);

@@ -1,8 +1,10 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2975;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class SWC_TO_ECU_MAPPING : ARIdentifiable
+	public partial class SWC_TO_ECU_MAPPING : ARIdentifiable
 	{
 		protected	SWC_TO_ECU_MAPPINGSHORT_NAME_FRAGMENTS		m_SHORT_NAME_FRAGMENTS;	
 
@@ -77,7 +79,7 @@ namespace ValreRex.ASLL
 			sbXml.AddChar('\r','\n');
 		}
 		
-		internal override void SerializeElement( XmlStreamWriter sbXml, string sTag, string sType)
+		internal void SerializeElement( XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			
 			int nL = 5+ sTag.Length +              5 + ( this.m_S  == null ? 0 : this.m_S .Length * 8) +              5 + ( this.m_T  == null ? 0 : this.m_T .Length * 8) +              8 + ( this.m_UUID  == null ? 0 : this.m_UUID .Length * 8) +              18 +              12;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2976;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -8,7 +10,7 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace ValreRex.ASLL
 {
-    public class SYSTEM_MAPPINGMAPPING_CONSTRAINTS {
+    public partial class SYSTEM_MAPPINGMAPPING_CONSTRAINTS {
         protected List<ARObjectBase> m_Choice;  
 
         public List<ARObjectBase> Choice { get { return m_Choice; } set { m_Choice = value; } }

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2977;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -8,7 +10,7 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace ValreRex.ASLL
 {
-    public class SYSTEM_MAPPINGPNC_MAPPINGS {
+    public partial class SYSTEM_MAPPINGPNC_MAPPINGS {
         protected List<PNC_MAPPING> m_PNC_MAPPING;  
 
         public List<PNC_MAPPING> PNC_MAPPING { get { return m_PNC_MAPPING; } set { m_PNC_MAPPING = value; } }

@@ -1,8 +1,10 @@
+using __SourceDataReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2982;
 namespace ValreRex.ASLL {
     using System.Linq;
     using ValreRex.Xml.Helper;
 
-    public class SW_VALUE_CONT :
+    public partial class SW_VALUE_CONT :
         ARObjectBase {
 
         protected SW_VALUE_CONTUNIT_REF m_UNIT_REF;
@@ -51,7 +53,7 @@ namespace ValreRex.ASLL {
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToContentXml(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToContentXml(XmlStreamWriter sbXml, string sTag, string sType) {
             int __iXmlReserve = 5;
             __iXmlReserve += sTag.Length;
 

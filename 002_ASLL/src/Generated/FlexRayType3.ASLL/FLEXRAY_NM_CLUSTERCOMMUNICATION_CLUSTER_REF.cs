@@ -1,12 +1,14 @@
+using XmlHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2997;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Runtime;
-using ValreRex.ASLL.Parsing;
+
+
 using ValreRex.ASLL.Tables;
 
 namespace ValreRex.ASLL
 {
-    public class FLEXRAY_NM_CLUSTERCOMMUNICATION_CLUSTER_REF : ARRefBase
+    public partial class FLEXRAY_NM_CLUSTERCOMMUNICATION_CLUSTER_REF : ARRefBase
     {
         protected COMMUNICATION_CLUSTER__SUBTYPES_ENUM m_DEST;
         public COMMUNICATION_CLUSTER__SUBTYPES_ENUM DEST
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
             WriteXml(sbXml, sTag, sType);
             sbXml.Append('\r','\n');
         }
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int allocationSize = 5 + sTag.Length + 8 + 21 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 43+ 12;
             sbXml.StreamWriterPreAlloc((uint)allocationSize);

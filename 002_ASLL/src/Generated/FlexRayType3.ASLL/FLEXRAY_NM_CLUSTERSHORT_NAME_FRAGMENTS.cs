@@ -1,11 +1,13 @@
+using XmlHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2998;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Runtime;
-using ValreRex.ASLL.Parsing;
+
+
 
 namespace ValreRex.ASLL
 {
-    public class FLEXRAY_NM_CLUSTERSHORT_NAME_FRAGMENTS
+    public partial class FLEXRAY_NM_CLUSTERSHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT; /* minOccurs: 0, maxOccurs: Unbounded */
         public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT // minOccurs: 0, maxOccurs: Unbounded

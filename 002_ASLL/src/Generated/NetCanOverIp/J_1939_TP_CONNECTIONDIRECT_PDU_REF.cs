@@ -1,17 +1,19 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3001;
 using System;
 using ValreRex.Xml.Helper;
 using System.Xml.Serialization;
 using static ValreRex.DevTools.MLHidden;
 using static ValreRex.DevTools.Application;
-using ValreRex.Xml.Helper.Markup;
+
 using static ValreRex.Xml.Helper.UXmlHelper;
-using XmlScanning;
+
 #nullable enable
 namespace ValreRex.ASLL {
     ///<Summary>
     ///J-1939-TP-CONNECTIONDIRECT-PDU-REF
     ///</Summary>
-    public class J_1939_TP_CONNECTIONDIRECT_PDU_REF : ARRefBase {
+    public partial class J_1939_TP_CONNECTIONDIRECT_PDU_REF : ARRefBase {
         protected N_PDU__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
 
@@ -31,7 +33,7 @@ namespace ValreRex.ASLL {
             ToXmlInlined(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlInlined(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXmlInlined(XmlStreamWriter sbXml, string sTag, string sType) {
             var nXmlLength = 
                 5 //$"<{sTag}"
               + sTag.Length

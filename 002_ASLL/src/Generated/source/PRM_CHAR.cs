@@ -1,10 +1,12 @@
+using ScanContext = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3037;
 using System;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class PRM_CHAR : ARObjectBase
+	public partial class PRM_CHAR : ARObjectBase
 	{
 		protected DOCUMENTATION_BLOCK m_COND;
 		protected object m_Choice;
@@ -30,12 +32,12 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			AllowDebug();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlNoBounds(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlNoBounds(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlNoBounds(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nMaxLength;
 			// Calculate upper bound on the number of characters required
@@ -102,7 +104,7 @@ namespace ValreRex.ASLL
 
 		public static PRM_CHAR FromXml(string sXml)
 		{
-			AllowDebug();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			bool ok;
 			using (ScanContext s = new ScanContext(sXml, "PRM-CHAR", false))
 			{

@@ -1,3 +1,5 @@
+using ScanContext = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3038;
 using System;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
@@ -23,12 +25,12 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			AllowDebug();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlNoBounds(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlNoBounds(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlNoBounds(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nMaxLength;
 			// Calculate upper bound on the number of characters required
@@ -85,7 +87,7 @@ namespace ValreRex.ASLL
 
 		public static PRM_CHAR_ABS_TOL FromXml(string sXml)
 		{
-			AllowDebug();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			bool ok;
 			using (ScanContext s = new ScanContext(sXml, "PRM-CHAR-ABS-TOL", false))
 			{

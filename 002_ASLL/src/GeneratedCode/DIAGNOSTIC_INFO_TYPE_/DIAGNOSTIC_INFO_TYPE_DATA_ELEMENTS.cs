@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3043;
 using System;
 using System.Xml;
 using System.Collections.Generic;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_INFO_TYPEDATA_ELEMENTS
+	public partial class DIAGNOSTIC_INFO_TYPEDATA_ELEMENTS
 	{
 			
 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3044;
 using System;
 using System.Xml;
 using System.Collections.Generic;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_INFO_TYPESHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_INFO_TYPESHORT_NAME_FRAGMENTS
 	{
 			
 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3074;
 #pragma warning disable
 using System;
 using System.Runtime.CompilerServices;
@@ -61,7 +63,7 @@ namespace ValreRex.ASLL
 			ToXmlInner(sbXml, sTag, sType);
 			sbXml.Put('\r', '\n');
 		}
-		internal override void ToXmlInner(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInner(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int alloc;
 			alloc = 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_UUID != null) ? m_UUID.Length * 8 : 0) + 23 + 12;

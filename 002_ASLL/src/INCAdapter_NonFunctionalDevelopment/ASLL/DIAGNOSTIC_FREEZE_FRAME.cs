@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3086;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -120,7 +121,7 @@ namespace ValreRex.ASLL
 			STATIC_ToXml(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
 		}
-		internal override void STATIC_ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void STATIC_ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			const int cchNumArgsEstimate = 5 + 5 + 5 + 8 + 23;
 			const int cchCharsEstimate = 12;
@@ -220,7 +221,7 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_FREEZE_FRAME FromXml(string sXml)
 		{
 			ValreRex.ASLL.Startup.DoClassInit();
-			using (ValreRex.Xml.Helper.XmlDataScanner s = new ValreRex.Xml.Helper.XmlDataScanner(sXml, "DIAGNOSTIC-FREEZE-FRAME", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-FREEZE-FRAME", false))
 			{
 				bool bScanEndTag;
 				DIAGNOSTIC_FREEZE_FRAME out0 = ValreRex.ASLL.DIAGNOSTIC_FREEZE_FRAME.STATIC_ScanTo(s, out bScanEndTag);
@@ -228,7 +229,7 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		internal unsafe static ValreRex.ASLL.DIAGNOSTIC_FREEZE_FRAME STATIC_ScanTo(ValreRex.Xml.Helper.XmlDataScanner s, out bool bScanEndTag)
+		internal unsafe static ValreRex.ASLL.DIAGNOSTIC_FREEZE_FRAME STATIC_ScanTo(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			// create the instance 
 			ValreRex.ASLL.DIAGNOSTIC_FREEZE_FRAME created = new ValreRex.ASLL.DIAGNOSTIC_FREEZE_FRAME();

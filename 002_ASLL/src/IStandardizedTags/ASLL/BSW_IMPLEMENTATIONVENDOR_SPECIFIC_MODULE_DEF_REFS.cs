@@ -1,10 +1,12 @@
+using CharXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3102;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class BSW_IMPLEMENTATIONVENDOR_SPECIFIC_MODULE_DEF_REFS
+public partial class BSW_IMPLEMENTATIONVENDOR_SPECIFIC_MODULE_DEF_REFS
 {
 	protected List<BSW_IMPLEMENTATIONVENDOR_SPECIFIC_MODULE_DEF_REFSVENDOR_SPECIFIC_MODULE_DEF_REF> m_VENDOR_SPECIFIC_MODULE_DEF_REF;
 

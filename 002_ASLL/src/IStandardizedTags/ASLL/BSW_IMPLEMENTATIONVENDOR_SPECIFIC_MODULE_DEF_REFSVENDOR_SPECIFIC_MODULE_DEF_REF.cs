@@ -1,3 +1,5 @@
+using CharXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3103;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -40,7 +42,7 @@ public class BSW_IMPLEMENTATIONVENDOR_SPECIFIC_MODULE_DEF_REFSVENDOR_SPECIFIC_MO
 		sbXml.Append('\r', '\n');
 	}
 
-	internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int n = 5 + sTag.Length + 8 + 15 + 5 + (m_S?.Length ?? 0) * 8 + 5 + (m_T?.Length ?? 0) * 8 + 8 + (m_BASE?.Length ?? 0) * 8 + 19 + (m_BLUEPRINT_VALUE?.Length ?? 0) * 8 + 9 + (m_INDEX?.Length ?? 0) * 8 + 79 + 12;
 		sbXml.EnsureCapacity((uint)n);

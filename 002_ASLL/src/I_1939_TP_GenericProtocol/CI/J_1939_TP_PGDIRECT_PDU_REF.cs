@@ -1,7 +1,9 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3106;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class J_1939_TP_PGDIRECT_PDU_REF : ARRefBase
+    public partial class J_1939_TP_PGDIRECT_PDU_REF : ARRefBase
     {
         #region members
 
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlPriv(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlPriv(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // get memory capacity
             int capacity = 5 + sTag.Length    // "<" + Tag + ">"   (m_tag may not be null because it is mandatory)

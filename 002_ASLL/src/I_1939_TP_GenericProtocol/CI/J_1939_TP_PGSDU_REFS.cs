@@ -1,8 +1,10 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3107;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class J_1939_TP_PGSDU_REFS
+    public partial class J_1939_TP_PGSDU_REFS
     {
         #region members
 

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F3115;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-   public class DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSWRITE_CLASS_REF : ARRefBase
+   public partial class DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSWRITE_CLASS_REF : ARRefBase
    {
 
       protected DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASS__SUBTYPES_ENUM 	m_DEST;	
@@ -27,7 +28,7 @@ namespace ValreRex.ASLL
          sbXml.AppendChar('\r', '\n');
       }
 
-      internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
       {
          int nStrLen=5+sTag.Length+8+40				//Start-Tag + Attr DEST
 		+5 + (m_S==null?0:m_S.Length * 8)
@@ -64,7 +65,7 @@ namespace ValreRex.ASLL
       public static DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSWRITE_CLASS_REF FromXml(string sXml)
       {
          GDebug.DebugAssert();
-         using(var xs=new XmlScanner.StringScanner(sXml, "WRITE-CLASS-REF", false))
+         using(var xs=new global::Native.XmlStreamScanner(sXml, "WRITE-CLASS-REF", false))
          {
             bool bScanEndTag;
             var obj = FromScanner(xs, out bScanEndTag);
@@ -72,7 +73,7 @@ namespace ValreRex.ASLL
          }
       }
 
-      internal unsafe static DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSWRITE_CLASS_REF FromScanner(XmlScanner.StringScanner s, out bool bScanEndTag)
+      internal unsafe static DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSWRITE_CLASS_REF FromScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag)
       {
          DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSWRITE_CLASS_REF obj = new DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSWRITE_CLASS_REF();
 

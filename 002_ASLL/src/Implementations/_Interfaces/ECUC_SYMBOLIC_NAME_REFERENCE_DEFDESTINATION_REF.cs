@@ -1,3 +1,5 @@
+using ARXmlClassHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3118;
 using ValreRex.Xml.Helper;
 
 
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
 
 	//************************************************************************************
 
-	public class ECUC_SYMBOLIC_NAME_REFERENCE_DEFDESTINATION_REF : ARRefBase
+	public partial class ECUC_SYMBOLIC_NAME_REFERENCE_DEFDESTINATION_REF : ARRefBase
 	{
 		protected ECUC_PARAM_CONF_CONTAINER_DEF__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL
 		//
 		//   ECUC_SYMBOLIC_NAME_REFERENCE_DEFDESTINATION_REF.ToXml_Body
 		//   ----------------------------------------------------------
-		internal override void ToXml_Body(XmlStreamWriter sbXml, string sTag, string sType )
+		internal void ToXml_Body(XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			//----------------------------------------------------------------
 

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3126;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanning;
-using ValreRex.ASLL.Runtime;
+
+
 
 namespace ValreRex.ASLL {
-  public class CLIENT_SERVER_PRIMITIVE_TYPE_MAPPING : ARObjectBase {
+  public partial class CLIENT_SERVER_PRIMITIVE_TYPE_MAPPING : ARObjectBase {
     #region Properties
     protected CLIENT_SERVER_PRIMITIVE_TYPE_MAPPINGARGUMENT_REF m_ARGUMENT_REF;
     protected CLIENT_SERVER_PRIMITIVE_TYPE_MAPPINGSYSTEM_SIGNAL_REF m_SYSTEM_SIGNAL_REF;
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL {
       sbXml.Write( '\r', '\n' );
     }
 
-    internal override void WriteElement( XmlStreamWriter sbXml, string sTag, string sType ) {
+    internal void WriteElement( XmlStreamWriter sbXml, string sTag, string sType ) {
       var iLen = 5 + sTag.Length
           + 5 + (m_S==null?0:m_S.Length<<3)
           + 5 + (m_T==null?0:m_T.Length<<3) + 36

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3127;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanning;
-using ValreRex.ASLL.Runtime;
+
+
 
 namespace ValreRex.ASLL {
-  public class CLIENT_SERVER_RECORD_ELEMENT_MAPPINGAPPLICATION_RECORD_ELEMENT_REF : ARRefBase {
+  public partial class CLIENT_SERVER_RECORD_ELEMENT_MAPPINGAPPLICATION_RECORD_ELEMENT_REF : ARRefBase {
     #region Properties
     protected APPLICATION_RECORD_ELEMENT__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL {
       sbXml.Write( '\r', '\n' );
     }
 
-    internal override void WriteElement( XmlStreamWriter sbXml, string sTag, string sType ) {
+    internal void WriteElement( XmlStreamWriter sbXml, string sTag, string sType ) {
       var iLen = 5 + sTag.Length
           + 8 + 26
           + 5 + (m_S==null?0:m_S.Length<<3)

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3141;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using VTB=ValreRex.Toolbox.DevTools;
@@ -5,7 +6,7 @@ using XRL=XmlReaderLite;
 
 namespace ValreRex.ASLL
 {
-public class BSW_DATA_RECEIVED_EVENTCONTEXT_LIMITATION_REFS
+public partial class BSW_DATA_RECEIVED_EVENTCONTEXT_LIMITATION_REFS
 {
     protected System.Collections.Generic.List<BSW_DATA_RECEIVED_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF>  m_CONTEXT_LIMITATION_REF;
 
@@ -46,14 +47,14 @@ public class BSW_DATA_RECEIVED_EVENTCONTEXT_LIMITATION_REFS
     public static BSW_DATA_RECEIVED_EVENTCONTEXT_LIMITATION_REFS FromXml (string sXml)
     {
         VTB.oop.ThrowIfNotActive();
-        using (XRL.XmlScanner xrl = new XRL.XmlScanner(sXml, "CONTEXT-LIMITATION-REFS", false)) {
+        using (global::Native.XmlStreamScanner xrl = new global::Native.XmlStreamScanner(sXml, "CONTEXT-LIMITATION-REFS", false)) {
             bool bScanEndTag;
             return FromXml_0(xrl, out bScanEndTag);
         }
     }
 
 
-    internal static unsafe BSW_DATA_RECEIVED_EVENTCONTEXT_LIMITATION_REFS FromXml_0(XRL.XmlScanner xrl, out bool bScanEndTag)
+    internal static unsafe BSW_DATA_RECEIVED_EVENTCONTEXT_LIMITATION_REFS FromXml_0(global::Native.XmlStreamScanner xrl, out bool bScanEndTag)
     {
         BSW_DATA_RECEIVED_EVENTCONTEXT_LIMITATION_REFS xo = new BSW_DATA_RECEIVED_EVENTCONTEXT_LIMITATION_REFS();
         bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3142;
 using ValreRex.Xml.Helper;
 using VTB=ValreRex.Toolbox.DevTools;
 using XRL=XmlReaderLite;
@@ -40,7 +41,7 @@ public class BSW_DATA_RECEIVED_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_RE
         sbXml.Append((char)13, (char)10);
     }
 
-    internal unsafe override void __ToXml (XmlStreamWriter sbXml, string sTag, string sType)
+    internal unsafe void __ToXml (XmlStreamWriter sbXml, string sTag, string sType)
     {
         int nLen = 5 + sTag.Length + 8 + 27 + 5 + (this.m_S == null ? 0 : this.m_S.Length << 3) + 5 + (this.m_T == null ? 0 : this.m_T.Length << 3) + 8 + (this.m_BASE == null ? 0 : this.m_BASE.Length << 3) + 19 + (this.m_BLUEPRINT_VALUE == null ? 0 : this.m_BLUEPRINT_VALUE.Length << 3) + 9 + (this.m_INDEX == null ? 0 : this.m_INDEX.Length << 3) + 68 + 12;
         sbXml.Reserve((uint)nLen);
@@ -89,14 +90,14 @@ public class BSW_DATA_RECEIVED_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_RE
     public static BSW_DATA_RECEIVED_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF FromXml (string sXml)
     {
         VTB.oop.ThrowIfNotActive();
-        using (XRL.XmlScanner xrl = new XRL.XmlScanner(sXml, "CONTEXT-LIMITATION-REF", false)) {
+        using (global::Native.XmlStreamScanner xrl = new global::Native.XmlStreamScanner(sXml, "CONTEXT-LIMITATION-REF", false)) {
             bool bScanEndTag;
             return __FromXml(xrl, out bScanEndTag);
         }
     }
 
 
-    internal static unsafe BSW_DATA_RECEIVED_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF __FromXml(XRL.XmlScanner xrl, out bool bScanEndTag)
+    internal static unsafe BSW_DATA_RECEIVED_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF __FromXml(global::Native.XmlStreamScanner xrl, out bool bScanEndTag)
     {
         BSW_DATA_RECEIVED_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF xo = new BSW_DATA_RECEIVED_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF();
         bool B2 = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3143;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using VTB=ValreRex.Toolbox.DevTools;
@@ -5,7 +6,7 @@ using XRL=XmlReaderLite;
 
 namespace ValreRex.ASLL
 {
-public class BSW_DATA_RECEIVED_EVENTDISABLED_IN_MODE_IREFS
+public partial class BSW_DATA_RECEIVED_EVENTDISABLED_IN_MODE_IREFS
 {
     protected System.Collections.Generic.List<MODE_IN_BSW_MODULE_DESCRIPTION_INSTANCE_REF>  m_DISABLED_IN_MODE_IREF;
 
@@ -46,14 +47,14 @@ public class BSW_DATA_RECEIVED_EVENTDISABLED_IN_MODE_IREFS
     public static BSW_DATA_RECEIVED_EVENTDISABLED_IN_MODE_IREFS FromXml (string sXml)
     {
         VTB.oop.ThrowIfNotActive();
-        using (XRL.XmlScanner xrl = new XRL.XmlScanner(sXml, "DISABLED-IN-MODE-IREFS", false)) {
+        using (global::Native.XmlStreamScanner xrl = new global::Native.XmlStreamScanner(sXml, "DISABLED-IN-MODE-IREFS", false)) {
             bool bScanEndTag;
             return FromXml_0(xrl, out bScanEndTag);
         }
     }
 
 
-    internal static unsafe BSW_DATA_RECEIVED_EVENTDISABLED_IN_MODE_IREFS FromXml_0(XRL.XmlScanner xrl, out bool bScanEndTag)
+    internal static unsafe BSW_DATA_RECEIVED_EVENTDISABLED_IN_MODE_IREFS FromXml_0(global::Native.XmlStreamScanner xrl, out bool bScanEndTag)
     {
         BSW_DATA_RECEIVED_EVENTDISABLED_IN_MODE_IREFS xo = new BSW_DATA_RECEIVED_EVENTDISABLED_IN_MODE_IREFS();
         bScanEndTag = true;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3144;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -59,7 +61,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, String sTag, String sType)
         {
             int iSize =
                 5 + (sTag.Length) +

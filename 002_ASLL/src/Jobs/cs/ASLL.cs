@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3147;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Xml.Helper;
 	using ValreRex.ASLL;
 
-	public class CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPINGBSW_MODULE_ENTRY_REF : ARRefBase
+	public partial class CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPINGBSW_MODULE_ENTRY_REF : ARRefBase
 	{
 		protected BSW_MODULE_ENTRY__SUBTYPES_ENUM m_DEST;
 		public BSW_MODULE_ENTRY__SUBTYPES_ENUM DEST
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
 			ToXml0(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXml0(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml0(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLen = 5 + sTag.Length + 8 + 16 + 5 + (this.m_S == null ? 0 : (this.m_S.Length * 8)) + 5 + (this.m_T == null ? 0 : (this.m_T.Length * 8)) + 8 + (this.m_BASE == null ? 0 : (this.m_BASE.Length * 8)) + 19 + (this.m_BLUEPRINT_VALUE == null ? 0 : (this.m_BLUEPRINT_VALUE.Length * 8)) + 9 + (this.m_INDEX == null ? 0 : (this.m_INDEX.Length * 8)) + 61 + 12;
 			sbXml.Ensure((uint)nLen);
@@ -195,7 +197,7 @@ namespace ValreRex.ASLL
 			return oOut;
 		}
 	}
-	public class CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPINGCLIENT_SERVER_OPERATION_REF : ARRefBase
+	public partial class CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPINGCLIENT_SERVER_OPERATION_REF : ARRefBase
 	{
 		protected CLIENT_SERVER_OPERATION__SUBTYPES_ENUM m_DEST;
 		public CLIENT_SERVER_OPERATION__SUBTYPES_ENUM DEST
@@ -214,7 +216,7 @@ namespace ValreRex.ASLL
 			ToXml0(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXml0(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml0(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLen = 5 + sTag.Length + 8 + 23 + 5 + (this.m_S == null ? 0 : (this.m_S.Length * 8)) + 5 + (this.m_T == null ? 0 : (this.m_T.Length * 8)) + 8 + (this.m_BASE == null ? 0 : (this.m_BASE.Length * 8)) + 19 + (this.m_BLUEPRINT_VALUE == null ? 0 : (this.m_BLUEPRINT_VALUE.Length * 8)) + 9 + (this.m_INDEX == null ? 0 : (this.m_INDEX.Length * 8)) + 68 + 12;
 			sbXml.Ensure((uint)nLen);

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F3152;
 namespace ValreRex.ASLL
 {
     /// <summary>
     /// XML-Element: PDU-TO-FRAME-MAPPING/PDU-REF
     /// </summary>
-    public class PDU_TO_FRAME_MAPPINGPDU_REF : ARRefBase
+    public partial class PDU_TO_FRAME_MAPPINGPDU_REF : ARRefBase
     {
         #region Explicit Fields
 
@@ -53,7 +54,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">XML generation.</param>
         /// <param name="sTag">XML element name.</param>
         /// <param name="sType">XML type name (xsi:type).</param>
-        internal override void ToXmlImpl(
+        internal void ToXmlImpl(
             ValreRex.Xml.Helper.XmlStreamWriter sbXml,
             string sTag,
             string sType)
@@ -130,7 +131,7 @@ namespace ValreRex.ASLL
         public static PDU_TO_FRAME_MAPPINGPDU_REF FromXml(string sXml)
         {
             global::Guards.Runtime.RUNTIMECHECK();
-            using (XmlParsing.XmlScanner xmlScanner = new XmlParsing.XmlScanner(sXml, "PDU-REF", false))
+            using (global::Native.XmlStreamScanner xmlScanner = new global::Native.XmlStreamScanner(sXml, "PDU-REF", false))
             {
                 bool bScanEndTag;
                 return FromXmlImpl(xmlScanner, out bScanEndTag);
@@ -143,7 +144,7 @@ namespace ValreRex.ASLL
         /// <param name="xmlScanner">Scanner for fast parsing.</param>
         /// <param name="bScanEndTag">Returns whether the caller must parse the end tag.</param>
         /// <returns>Constructed object.</returns>
-        internal static unsafe PDU_TO_FRAME_MAPPINGPDU_REF FromXmlImpl(XmlParsing.XmlScanner xmlScanner,
+        internal static unsafe PDU_TO_FRAME_MAPPINGPDU_REF FromXmlImpl(global::Native.XmlStreamScanner xmlScanner,
             out bool bScanEndTag)
         {
             PDU_TO_FRAME_MAPPINGPDU_REF objPDU_TO_FRAME_MAPPINGPDU_REF = new PDU_TO_FRAME_MAPPINGPDU_REF();

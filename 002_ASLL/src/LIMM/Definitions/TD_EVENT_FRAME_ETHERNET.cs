@@ -1,12 +1,14 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3158;
 using System.Collections.Generic;
 using System.Text;
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 
 
 
 namespace ValreRex.ASLL {
-	public class TD_EVENT_FRAME_ETHERNETSHORT_NAME_FRAGMENTS {
+	public partial class TD_EVENT_FRAME_ETHERNETSHORT_NAME_FRAGMENTS {
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {
 			get { return m_SHORT_NAME_FRAGMENT; }

@@ -1,10 +1,12 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3159;
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 
 
 
 namespace ValreRex.ASLL {
-	public class TD_EVENT_FRAME_ETHERNETECU_INSTANCE_REF: ARRefBase {
+	public partial class TD_EVENT_FRAME_ETHERNETECU_INSTANCE_REF: ARRefBase {
 		protected ECU_INSTANCE__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
 		public ECU_INSTANCE__SUBTYPES_ENUM DEST {
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL {
 			WriteXmlBody (sbXml, sTag, sType);
 			sbXml.Write ('\r', '\n');
 		}
-		internal override void WriteXmlBody (XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void WriteXmlBody (XmlStreamWriter sbXml, string sTag, string sType) {
 			int rs = 5 + sTag.Length + 8 + 12 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 39 + 12;
 			sbXml.EnsureContiguousMemory ((uint) rs);
 			sbXml.Write ('<');

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3166;
 using System;
 using System.Collections.Generic;
 
@@ -8,7 +9,7 @@ namespace ValreRex.ASLL
 {
 	#region class TD_EVENT_TRIGGERSHORT_NAME_FRAGMENTS
 
-	public class TD_EVENT_TRIGGERSHORT_NAME_FRAGMENTS
+	public partial class TD_EVENT_TRIGGERSHORT_NAME_FRAGMENTS
 	{
 
 		#region Member Fields
@@ -74,7 +75,7 @@ namespace ValreRex.ASLL
 		public static TD_EVENT_TRIGGERSHORT_NAME_FRAGMENTS FromXml( string sXml )
 		{
 			oop.__n27e57941036901c1dd22e0d4();
-			using (var planner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff( sXml, "SHORT-NAME-FRAGMENTS", false ))
+			using (var planner = new global::Native.XmlStreamScanner( sXml, "SHORT-NAME-FRAGMENTS", false ))
 			{
 				return TD_EVENT_TRIGGERSHORT_NAME_FRAGMENTS.mws( planner, out bool bLocallyUnused );
 			}
@@ -83,7 +84,7 @@ namespace ValreRex.ASLL
 		/// <summary>
 		/// Helper method which scans an XML element and returns the read instance of this class.
 		/// </summary>
-		internal static unsafe TD_EVENT_TRIGGERSHORT_NAME_FRAGMENTS mws( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag )
+		internal static unsafe TD_EVENT_TRIGGERSHORT_NAME_FRAGMENTS mws( global::Native.XmlStreamScanner s, out bool bScanEndTag )
 		{
 			TD_EVENT_TRIGGERSHORT_NAME_FRAGMENTS _this = new TD_EVENT_TRIGGERSHORT_NAME_FRAGMENTS();
 
@@ -151,7 +152,7 @@ namespace ValreRex.ASLL
 
 	#region class TD_EVENT_TRIGGERPORT_PROTOTYPE_BLUEPRINT_REF
 
-	public class TD_EVENT_TRIGGERPORT_PROTOTYPE_BLUEPRINT_REF : ARRefBase
+	public partial class TD_EVENT_TRIGGERPORT_PROTOTYPE_BLUEPRINT_REF : ARRefBase
 	{
 
 		#region Member Fields
@@ -202,7 +203,7 @@ namespace ValreRex.ASLL
 		/// <summary>
 		/// Helper method which saves the current element in XML-Format into an XmlStreamWriter.
 		/// </summary>
-		internal override void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int capacity = 5 + sTag.Length + // "<" + sTag + ">\r\n"
 				8 + 24 + // " DEST=\"" + DEST
@@ -268,7 +269,7 @@ namespace ValreRex.ASLL
 		public static TD_EVENT_TRIGGERPORT_PROTOTYPE_BLUEPRINT_REF FromXml( string sXml )
 		{
 			oop.__n27e57941036901c1dd22e0d4();
-			using (var planner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff( sXml, "PORT-PROTOTYPE-BLUEPRINT-REF", false ))
+			using (var planner = new global::Native.XmlStreamScanner( sXml, "PORT-PROTOTYPE-BLUEPRINT-REF", false ))
 			{
 				return TD_EVENT_TRIGGERPORT_PROTOTYPE_BLUEPRINT_REF.mwt( planner, out bool bLocallyUnused );
 			}
@@ -277,7 +278,7 @@ namespace ValreRex.ASLL
 		/// <summary>
 		/// Helper method which scans an XML element and returns the read instance of this class.
 		/// </summary>
-		internal static unsafe TD_EVENT_TRIGGERPORT_PROTOTYPE_BLUEPRINT_REF mwt( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag )
+		internal static unsafe TD_EVENT_TRIGGERPORT_PROTOTYPE_BLUEPRINT_REF mwt( global::Native.XmlStreamScanner s, out bool bScanEndTag )
 		{
 			TD_EVENT_TRIGGERPORT_PROTOTYPE_BLUEPRINT_REF _this = new TD_EVENT_TRIGGERPORT_PROTOTYPE_BLUEPRINT_REF();
 

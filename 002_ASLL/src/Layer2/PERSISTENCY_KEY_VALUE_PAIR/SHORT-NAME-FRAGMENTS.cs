@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3181;
 using System.Collections.Generic;
 using System.Security.Permissions;
 

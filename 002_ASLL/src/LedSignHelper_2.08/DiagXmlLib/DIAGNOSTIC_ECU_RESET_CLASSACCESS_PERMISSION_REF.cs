@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3183;
 using System;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
     /// <summary>
     /// Type description:
@@ -19,7 +21,7 @@ namespace ValreRex.WELTEVIK
     ///   </xsd:simpleContent>
     /// </xsd:complexType>
     /// </summary>
-    public class DIAGNOSTIC_ECU_RESET_CLASSACCESS_PERMISSION_REF : ARRefBase
+    public partial class DIAGNOSTIC_ECU_RESET_CLASSACCESS_PERMISSION_REF : ARRefBase
     {
         protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -42,7 +44,7 @@ namespace ValreRex.WELTEVIK
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iNeededLen = 5 + sTag.Length + 8 + 28 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 47 + 12;
             sbXml.CapacityEnsure((uint)iNeededLen);

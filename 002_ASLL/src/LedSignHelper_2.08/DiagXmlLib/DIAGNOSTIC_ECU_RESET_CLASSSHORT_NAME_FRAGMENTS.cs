@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3184;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_ECU_RESET_CLASSSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_ECU_RESET_CLASSSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -62,7 +64,7 @@ namespace ValreRex.WELTEVIK
                     if (*(char*)(s.m_pData + s.m_iPos + 0) == '<' && *(char*)(s.m_pData + s.m_iPos + 1) == 'S' && *(long*)(s.m_pData + s.m_iPos + 1) == 0x0052004F00480053L && *(long*)(s.m_pData + s.m_iPos + 5) == 0x0041004E002D0054L && *(long*)(s.m_pData + s.m_iPos + 9) == 0x0046002D0045004DL && *(long*)(s.m_pData + s.m_iPos + 13) == 0x004D004700410052L && *(uint*)(s.m_pData + s.m_iPos + 17) == 0x004E0045U && *(char*)(s.m_pData + s.m_iPos + 19) == 'T' && s.IsNameEndAtIdx(20)) { s.m_iPos += 20;
                         if (_obj_.m_SHORT_NAME_FRAGMENT == null) _obj_.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
                         bool bChildScanEndTag;
-                        _obj_.m_SHORT_NAME_FRAGMENT.Add(ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT.FromXml(s, out bChildScanEndTag));
+                        _obj_.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml(s, out bChildScanEndTag));
                         if (bChildScanEndTag == true)
                         {
                             s.CapacityEnsure(22);

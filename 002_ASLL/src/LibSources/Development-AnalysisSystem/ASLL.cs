@@ -1,6 +1,8 @@
+using SvcXmlRead_Object = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3189;
 using System.Collections.Generic;
-using ValreRex.Std.New.NewObject;
-using ValreRex.Std.New;
+
+
 using XH = ValreRex.Xml.Helper;
 using ValreRex.Xml.Helper;
 
@@ -11,7 +13,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// BSW_INTERNAL_BEHAVIORSERVICE_DEPENDENCYS
     /// </summary>
-    public class BSW_INTERNAL_BEHAVIORSERVICE_DEPENDENCYS
+    public partial class BSW_INTERNAL_BEHAVIORSERVICE_DEPENDENCYS
     {
         /// <summary>
         /// Field: List of BSW_SERVICE_DEPENDENCY
@@ -224,7 +226,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// BSW_INTERNAL_BEHAVIORPER_INSTANCE_PARAMETERS
     /// </summary>
-    public class BSW_INTERNAL_BEHAVIORPER_INSTANCE_PARAMETERS
+    public partial class BSW_INTERNAL_BEHAVIORPER_INSTANCE_PARAMETERS
     {
         /// <summary>
         /// Field: List of PARAMETER_DATA_PROTOTYPE
@@ -441,7 +443,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// BSW_INTERNAL_BEHAVIORSCHEDULER_NAME_PREFIXS
     /// </summary>
-    public class BSW_INTERNAL_BEHAVIORSCHEDULER_NAME_PREFIXS
+    public partial class BSW_INTERNAL_BEHAVIORSCHEDULER_NAME_PREFIXS
     {
         /// <summary>
         /// Field: List of BSW_SCHEDULER_NAME_PREFIX

@@ -1,8 +1,10 @@
+using ScannerHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3191;
 using c = ValreRex.ASLL.Constants;
 using s = ValreRex.ASLL.ScannerHelper;
 namespace ValreRex.ASLL
 {
-public class REST_HTTP_PORT_PROTOTYPE_MAPPINGPROCESS_REF : ARRefBase
+public partial class REST_HTTP_PORT_PROTOTYPE_MAPPINGPROCESS_REF : ARRefBase
 	{
 	protected PROCESS__SUBTYPES_ENUM m_DEST;
 	protected string m_Value;
@@ -31,7 +33,7 @@ public class REST_HTTP_PORT_PROTOTYPE_MAPPINGPROCESS_REF : ARRefBase
 	
 	// These forms of this method are "internal" as they are
 	// ASLL library internal methods expected to simplify code generation.
-	internal override void ToXmlAsNested(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+	internal void ToXmlAsNested(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
 		int iLength = ( /*tag brackets/slash*/ 5 + sTag.Length +
 		/*DEST*/ 8 + 7 +
 		/*S*/ 5 + (m_S == null ? 0 : m_S.Length*8) +

@@ -1,5 +1,7 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3192;
 using System.Collections.Generic;
-using ASLL;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Element OFFSETS of class CONCRETE-PATTERN-EVENT-TRIGGERINGOFFSETS
     /// </summary>
-    public class CONCRETE_PATTERN_EVENT_TRIGGERINGOFFSETS
+    public partial class CONCRETE_PATTERN_EVENT_TRIGGERINGOFFSETS
     {
         /// <summary>Attribute of element TIME-VALUE in class CONCRETE-PATTERN-EVENT-TRIGGERINGOFFSETS</summary>
         protected List<MULTIDIMENSIONAL_TIME> m_TIME_VALUE;

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3199;
 #pragma warning disable
 using System ;
 using System .Collections .Generic ;
 using ValreRex .Xml .Helper ;
 namespace ValreRex .ASLL
 {
-public class SWC_TO_APPLICATION_PARTITION_MAPPINGSHORT_NAME_FRAGMENTS
+public partial class SWC_TO_APPLICATION_PARTITION_MAPPINGSHORT_NAME_FRAGMENTS
 {
 protected List <SHORT_NAME_FRAGMENT >m_SHORT_NAME_FRAGMENT ;
 public List <SHORT_NAME_FRAGMENT >SHORT_NAME_FRAGMENT 
@@ -121,7 +123,7 @@ return false ;
 return true ;
 }
 }
-public class SWC_TO_APPLICATION_PARTITION_MAPPINGAPPLICATION_PARTITION_REF :ARRefBase
+public partial class SWC_TO_APPLICATION_PARTITION_MAPPINGAPPLICATION_PARTITION_REF :ARRefBase
 {
 protected APPLICATION_PARTITION__SUBTYPES_ENUM m_DEST ;
 public APPLICATION_PARTITION__SUBTYPES_ENUM DEST 
@@ -141,7 +143,7 @@ ModelGuard .Check ();
 WriteElement (sbXml ,sTag ,sType );
 sbXml .Write ('\r','\n');
 }
-internal override void WriteElement (XmlStreamWriter sbXml ,string sTag ,string sType )
+internal void WriteElement (XmlStreamWriter sbXml ,string sTag ,string sType )
 {
 int iSize =5 +sTag .Length 
 +8 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3200;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -7,7 +9,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SWC_TO_ECU_MAPPINGCOMPONENT_IREFS : System.Object
+    public partial class SWC_TO_ECU_MAPPINGCOMPONENT_IREFS : System.Object
     {
         protected List<COMPONENT_IN_SYSTEM_INSTANCE_REF> m_COMPONENT_IREF = null;
         public List<COMPONENT_IN_SYSTEM_INSTANCE_REF> COMPONENT_IREF

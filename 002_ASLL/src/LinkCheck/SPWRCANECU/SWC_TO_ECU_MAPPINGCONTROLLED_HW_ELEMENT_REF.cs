@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3201;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SWC_TO_ECU_MAPPINGCONTROLLED_HW_ELEMENT_REF : ARRefBase
+    public partial class SWC_TO_ECU_MAPPINGCONTROLLED_HW_ELEMENT_REF : ARRefBase
     {
         protected HW_ELEMENT__SUBTYPES_ENUM m_DEST;
         public HW_ELEMENT__SUBTYPES_ENUM DEST
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int bytesReserve = 5 + sTag.Length
                 + 8 + 10

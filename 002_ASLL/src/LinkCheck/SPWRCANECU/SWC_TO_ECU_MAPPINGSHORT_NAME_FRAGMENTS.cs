@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3202;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -7,7 +9,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SWC_TO_ECU_MAPPINGSHORT_NAME_FRAGMENTS : System.Object
+    public partial class SWC_TO_ECU_MAPPINGSHORT_NAME_FRAGMENTS : System.Object
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

@@ -1,3 +1,5 @@
+using XmlScanStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3203;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 

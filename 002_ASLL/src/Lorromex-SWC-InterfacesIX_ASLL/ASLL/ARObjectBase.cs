@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3204;
 using System;
 using System.Linq;
 using System.Text;
@@ -5,7 +6,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class FIBEX_ELEMENT_REF_CONDITIONAL: ARObjectBase
+    public partial class FIBEX_ELEMENT_REF_CONDITIONAL: ARObjectBase
     {
         protected FIBEX_ELEMENT_REF_CONDITIONALFIBEX_ELEMENT_REF m_FIBEX_ELEMENT_REF = null;
         protected VARIATION_POINT m_VARIATION_POINT = null;
@@ -40,7 +41,7 @@ namespace ValreRex.ASLL
         /// <param name="sType">The type attribute for z.B. xsi:type=\"MySubType\" and bool IsABSTRACT is true. If not present use string.Empty.</param>
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, System.String sTag, System.String sType)
         {
-            doEncryptionCheck();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             SerialToXml(sbXml, sTag, sType);
             sbXml.Append('\r','\n');
         }
@@ -51,7 +52,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">The StringBuilder to be filled with XML code.</param>
         /// <param name="sTag">The surrounding Tag. a valid Xml-Id.</param>
         /// <param name="sType">The type attribute for z.B. xsi:type=\"MySubType\" and bool IsABSTRACT is true. If not present use string.Empty.</param>
-        internal override void SerialToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, System.String sTag, System.String sType)
+        internal void SerialToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, System.String sTag, System.String sType)
         {
             int nNeededCapacity =
                 5 + sTag.Length + // <, >, </, >, " "
@@ -103,11 +104,11 @@ namespace ValreRex.ASLL
         /// <returns>A FIBEX_ELEMENT_REF_CONDITIONAL instance</returns>
         public static FIBEX_ELEMENT_REF_CONDITIONAL FromXml(string sXml)
         {
-            doEncryptionCheck();
-            using (XmlUtil.XmlScan s = new XmlUtil.XmlScan(sXml, "FIBEX-ELEMENT-REF-CONDITIONAL", false))
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "FIBEX-ELEMENT-REF-CONDITIONAL", false))
                 return FromXml(s, out bool bScanEndTag);
         }
-        internal static unsafe FIBEX_ELEMENT_REF_CONDITIONAL FromXml(XmlUtil.XmlScan s, out bool bScanEndTag)
+        internal static unsafe FIBEX_ELEMENT_REF_CONDITIONAL FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             FIBEX_ELEMENT_REF_CONDITIONAL theInst = new FIBEX_ELEMENT_REF_CONDITIONAL();
             

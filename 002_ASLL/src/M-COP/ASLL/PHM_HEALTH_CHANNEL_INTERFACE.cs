@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3206;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -100,7 +102,7 @@ namespace ValreRex.ASLL
             sbXml.Write("\r\n");
         }
 
-        internal override void ToXmlAssumesPreCheck(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlAssumesPreCheck(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int length = 5 + sTag.Length
                 + 5 + ((m_S != null) ? m_S.Length * 8 : 0)

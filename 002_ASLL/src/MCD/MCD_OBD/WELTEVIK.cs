@@ -1,4 +1,6 @@
-namespace ValreRex.WELTEVIK
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3208;
+namespace ValreRex.ASLL
 {
     using System;
     using System.Collections.Generic;
@@ -77,7 +79,7 @@ namespace ValreRex.WELTEVIK
                         if (obj.m_SHORT_NAME_FRAGMENT == null)
                             obj.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
                         Boolean bScanChildEndTag;
-                        obj.m_SHORT_NAME_FRAGMENT.Add(ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT.ReadXml(sbXml, out bScanChildEndTag));
+                        obj.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.ReadXml(sbXml, out bScanChildEndTag));
                         if (bScanChildEndTag)
                         {
                             sbXml.ReadAheadBytes(22);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3210;
 #region Using Directives
 
 using ValreRex.Xml.Helper;
@@ -7,7 +9,7 @@ using ValreRex.Toolbox;
 #endregion
 namespace ValreRex.ASLL
 {
-    public class J_1939_CLUSTER_CONDITIONAL : ARObjectBase
+    public partial class J_1939_CLUSTER_CONDITIONAL : ARObjectBase
     {
         #region members
         protected POSITIVE_UNLIMITED_INTEGER     m_BAUDRATE;
@@ -90,7 +92,7 @@ namespace ValreRex.ASLL
             this.WriteXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLength = 5 + sTag.Length
                 + 5 + ((m_S != null) ? m_S.Length * 8 : 0)

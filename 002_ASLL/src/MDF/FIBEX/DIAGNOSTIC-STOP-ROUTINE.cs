@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3211;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanning;
+
 
 namespace ValreRex.ASLL;
 
-public class DIAGNOSTIC_STOP_ROUTINE : ARIdentifiable
+public partial class DIAGNOSTIC_STOP_ROUTINE : ARIdentifiable
 {
     protected DIAGNOSTIC_STOP_ROUTINESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -44,7 +46,7 @@ public class DIAGNOSTIC_STOP_ROUTINE : ARIdentifiable
         sbXml.Append('\r', '\n');
     }
 
-    internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
     {
         int num = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 23 + 12;
         sbXml.EnsureCapacity((uint)num);

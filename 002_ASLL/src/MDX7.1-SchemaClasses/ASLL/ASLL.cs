@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3213;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
@@ -7,7 +9,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SDF: ARObjectBase 
+    public partial class SDF: ARObjectBase 
     {
         protected string m_GID = null;
         protected NUMERICAL_VALUE_VARIATION_POINT m_VALUE = null;
@@ -187,7 +189,7 @@ namespace ValreRex.ASLL
 
 	}
 
-    public class SDG_AGGREGATION_WITH_VARIATIONSHORT_NAME_FRAGMENTS 
+    public partial class SDG_AGGREGATION_WITH_VARIATIONSHORT_NAME_FRAGMENTS 
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;
 
@@ -316,7 +318,7 @@ namespace ValreRex.ASLL
 
 	}
 
-    public class SDG_AGGREGATION_WITH_VARIATIONVALID_BINDING_TIMES 
+    public partial class SDG_AGGREGATION_WITH_VARIATIONVALID_BINDING_TIMES 
     {
         protected List<FULL_BINDING_TIME_ENUM> m_VALID_BINDING_TIME = null;
 

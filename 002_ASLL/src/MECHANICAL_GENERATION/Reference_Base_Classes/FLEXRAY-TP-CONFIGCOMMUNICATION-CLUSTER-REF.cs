@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3217;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
     /// 
     /// Xpath: Action/INLINE-DATA/FLEXRAY-TP-CONFIG/COMMUNICATION-CLUSTER-REF
     /// </summary>
-    public class FLEXRAY_TP_CONFIGCOMMUNICATION_CLUSTER_REF : ARRefBase
+    public partial class FLEXRAY_TP_CONFIGCOMMUNICATION_CLUSTER_REF : ARRefBase
     {
         protected COMMUNICATION_CLUSTER__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -49,7 +51,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCapacity = 5 + sTag.Length + 8 + 21 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0) + 42 + 12;
             sbXml.EnsureCapacity((uint)iCapacity);

@@ -1,11 +1,13 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3243;
 using System;
 using ValreRex.Xml.Helper;
-using ASLL_Enums_Ext;
+
 
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_REQUEST_UPLOADACCESS_PERMISSION_REF : ARRefBase
+    public partial class DIAGNOSTIC_REQUEST_UPLOADACCESS_PERMISSION_REF : ARRefBase
     {
         protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
 
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
         {       
             uint uiRequiredCapacity = (uint)(5+sTag.Length+ 8 + 28 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 46  + 12);
             sbXml.EnsureCapacity(uiRequiredCapacity);

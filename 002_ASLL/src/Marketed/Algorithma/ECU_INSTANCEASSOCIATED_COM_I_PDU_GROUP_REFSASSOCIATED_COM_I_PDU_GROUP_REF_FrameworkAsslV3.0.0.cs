@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F3248;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Xml;
 using ValreRex.Xml.Helper;
 using static ValreRex.Xml.Helper.__ne1bf3cb5cc3d292e69c859c8;
-using __n6045912dfca806d1449910ff = ValreRex.Xml.Helper.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
 using System.Reflection.Emit;
 
 namespace ValreRex.ASLL {
@@ -44,7 +45,7 @@ namespace ValreRex.ASLL {
 		    sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             Int32 iSize;
             iSize = 5 + sTag.Length + 8 + 20 + 5 + (null == this.m_S ? 0 : this.m_S.Length * 8) + 5 + (null == this.m_T ? 0 : this.m_T.Length * 8) + 8 + (null == this.m_BASE ? 0 : this.m_BASE.Length * 8) + 19 + (null == this.m_BLUEPRINT_VALUE ? 0 : this.m_BLUEPRINT_VALUE.Length * 8) + 9 + (null == this.m_INDEX ? 0 : this.m_INDEX.Length * 8) + 73 + 12;
@@ -187,7 +188,7 @@ namespace ValreRex.ASLL {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    public class ECU_INSTANCEASSOCIATED_COM_I_PDU_GROUP_REFS {
+    public partial class ECU_INSTANCEASSOCIATED_COM_I_PDU_GROUP_REFS {
         
         protected System.Collections.Generic.List<ECU_INSTANCEASSOCIATED_COM_I_PDU_GROUP_REFSASSOCIATED_COM_I_PDU_GROUP_REF> m_ASSOCIATED_COM_I_PDU_GROUP_REF;
 

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F3249;
 using System;
 using System.Collections.Generic;
 using System.Xml;
 using ValreRex.Xml.Helper;
 using static ValreRex.Xml.Helper.__ne1bf3cb5cc3d292e69c859c8;
-using __n6045912dfca806d1449910ff = ValreRex.Xml.Helper.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
 using System.Reflection.Emit;
 
 namespace ValreRex.ASLL {
@@ -12,7 +13,7 @@ namespace ValreRex.ASLL {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    public class ECU_INSTANCESHORT_NAME_FRAGMENTS {
+    public partial class ECU_INSTANCESHORT_NAME_FRAGMENTS {
         
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         [System.Xml.Serialization.XmlElementAttribute("SHORT-NAME-FRAGMENT")]

@@ -1,8 +1,10 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3250;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-    public class END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS : ARObjectBase {
+    public partial class END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS : ARObjectBase {
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH	m_DESC;					// Element 
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
             get { return m_DESC; }
@@ -33,7 +35,7 @@ namespace ValreRex.ASLL {
             WriteElement(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType) {
             int capacity = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 40 + 12;
             sbXml.EnsureCapacity((uint)capacity);
             sbXml.Append('<');

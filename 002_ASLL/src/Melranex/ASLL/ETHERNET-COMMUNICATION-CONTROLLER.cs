@@ -1,11 +1,13 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3252;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 
 
 namespace ValreRex.ASLL
 {
  
-    public class ETHERNET_COMMUNICATION_CONTROLLER : ARIdentifiable
+    public partial class ETHERNET_COMMUNICATION_CONTROLLER : ARIdentifiable
     {
       protected ETHERNET_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
   
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
       sbXml.WriteChars('\r', '\n');
     }
 
-    internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nReserve = 5 + sTag.Length 
                                 + 5 + (m_S != null ? m_S.Length * 8 : 0)

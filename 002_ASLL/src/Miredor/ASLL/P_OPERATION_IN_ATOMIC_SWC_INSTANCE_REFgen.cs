@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F3263;
 namespace ValreRex.ASLL
 {
-    public class P_OPERATION_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_P_PORT_REF : ARRefBase
+    public partial class P_OPERATION_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_P_PORT_REF : ARRefBase
     {
         protected ABSTRACT_PROVIDED_PORT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         public ABSTRACT_PROVIDED_PORT_PROTOTYPE__SUBTYPES_ENUM DEST { get { return m_DEST; } set { m_DEST = value; } }
@@ -15,7 +16,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 8 + 32 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 56 + 12;
             sbXml.IncreaseCapacity((uint)capacity);
@@ -75,13 +76,13 @@ namespace ValreRex.ASLL
         {
             RuntimeGuard.Check();
 
-            using (Xml.Helper.XmlStreamReader s = new Xml.Helper.XmlStreamReader(sXml, "CONTEXT-P-PORT-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "CONTEXT-P-PORT-REF", false))
             {
                 bool bEndTag;
                 return ReadXml(s, out bEndTag);
             }
         }
-        internal static unsafe P_OPERATION_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_P_PORT_REF ReadXml(Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+        internal static unsafe P_OPERATION_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_P_PORT_REF ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             P_OPERATION_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_P_PORT_REF result = new P_OPERATION_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_P_PORT_REF();
             bool bDEST = false;
@@ -188,7 +189,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class P_OPERATION_IN_ATOMIC_SWC_INSTANCE_REFTARGET_PROVIDED_OPERATION_REF : ARRefBase
+    public partial class P_OPERATION_IN_ATOMIC_SWC_INSTANCE_REFTARGET_PROVIDED_OPERATION_REF : ARRefBase
     {
         protected CLIENT_SERVER_OPERATION__SUBTYPES_ENUM m_DEST;
         public CLIENT_SERVER_OPERATION__SUBTYPES_ENUM DEST { get { return m_DEST; } set { m_DEST = value; } }
@@ -203,7 +204,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 8 + 23 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 67 + 12;
             sbXml.IncreaseCapacity((uint)capacity);
@@ -263,13 +264,13 @@ namespace ValreRex.ASLL
         {
             RuntimeGuard.Check();
 
-            using (Xml.Helper.XmlStreamReader s = new Xml.Helper.XmlStreamReader(sXml, "TARGET-PROVIDED-OPERATION-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TARGET-PROVIDED-OPERATION-REF", false))
             {
                 bool bEndTag;
                 return ReadXml(s, out bEndTag);
             }
         }
-        internal static unsafe P_OPERATION_IN_ATOMIC_SWC_INSTANCE_REFTARGET_PROVIDED_OPERATION_REF ReadXml(Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+        internal static unsafe P_OPERATION_IN_ATOMIC_SWC_INSTANCE_REFTARGET_PROVIDED_OPERATION_REF ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             P_OPERATION_IN_ATOMIC_SWC_INSTANCE_REFTARGET_PROVIDED_OPERATION_REF result = new P_OPERATION_IN_ATOMIC_SWC_INSTANCE_REFTARGET_PROVIDED_OPERATION_REF();
             bool bDEST = false;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3264;
 using ValreRex.Xml.Helper;
 #pragma warning disable
 
@@ -175,7 +177,7 @@ public class RUNNABLE_ENTITY
 		sbXml.Add( "\r\n");
 	}
 	
-	internal override void ToXmlCore(XmlStreamWriter sbXml,string sTag,string sType)
+	internal void ToXmlCore(XmlStreamWriter sbXml,string sTag,string sType)
 	{
 		long llLen = 5 + sTag.Length 
 						  + 5 + (m_S==null?0:m_S.Length<<3)

@@ -1,5 +1,7 @@
+using ValreRexCodeScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3267;
 using System.Collections.Generic;
-using ValreRex.Xml.Constants;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {

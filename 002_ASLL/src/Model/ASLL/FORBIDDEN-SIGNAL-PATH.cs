@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3270;
 using System;
 using System.Xml.Serialization;
-using XmlHelper;
+
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 
 namespace ValreRex.ASLL
 {
-   public class FORBIDDEN_SIGNAL_PATH : ARObjectBase
+   public partial class FORBIDDEN_SIGNAL_PATH : ARObjectBase
    {
       protected DOCUMENTATION_BLOCK m_INTRODUCTION;
       protected VARIATION_POINT m_VARIATION_POINT;
@@ -38,7 +40,7 @@ namespace ValreRex.ASLL
       /// <param name="sbXml">XML stream</param>
       /// <param name="sTag">Tag</param>
       /// <param name="sType">Declared type of the element</param>
-      internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
       {
          int length = 5 + sTag.Length + 5 + (m_S!=null?m_S.Length*8:0) + 5 + (m_T!=null?m_T.Length*8:0) + 21 + 12;
          sbXml.Reserve((uint)length);

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3271;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using XmlHelper;
+
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 

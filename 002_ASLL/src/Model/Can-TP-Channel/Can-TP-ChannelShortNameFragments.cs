@@ -1,5 +1,7 @@
+using TeXtPointer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3272;
 using System.Collections.Generic;
-using ValreRex.ToolBox.Helper;
+
 using ValreRex.Xml.Helper;
 using static ValreRex.ToolBox.Helper.ParseTextPointer;
 
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Container for each <code>SHORT-NAME-FRAGMENT</code> of a CAN-TP channel.
     /// </summary>
-    public class CAN_TP_CHANNELSHORT_NAME_FRAGMENTS
+    public partial class CAN_TP_CHANNELSHORT_NAME_FRAGMENTS
     {
         /// <summary>
         /// List of <code>SHORT-NAME-FRAGMENT</code> elements.

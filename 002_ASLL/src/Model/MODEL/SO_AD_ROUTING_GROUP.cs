@@ -1,7 +1,9 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3274;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using ValreRex.Xml.Helper;
-using ValreRex.Toolbox.Lib;
+
 using ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL
@@ -44,7 +46,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
         {
             Debug.Assert(sTag != null && sTag != "");
             uint nFullSize = (uint)(

@@ -1,3 +1,5 @@
+using XmlContainerBase = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3277;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Toolbox;
 
 namespace ValreRex.ASLL
 {
-    public class SW_BASE_TYPESHORT_NAME_FRAGMENTS
+    public partial class SW_BASE_TYPESHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,3 +1,5 @@
+using XmlContainerBase = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3278;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Toolbox;
 
 namespace ValreRex.ASLL
 {
-    public class SW_BASE_TYPEBLUEPRINT_POLICYS
+    public partial class SW_BASE_TYPEBLUEPRINT_POLICYS
     {
         protected List<ARObjectBase> m_Choice;
 

@@ -1,11 +1,13 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3279;
 using System;
 using System.Text;
-using ValreRex.Utilities;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF : ARRefBase
+    public partial class MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF : ARRefBase
     {
         protected SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM  m_DEST;
 
@@ -41,12 +43,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string  sTag, string sType)
         {
-            CheckInvariant();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this.ToXmlImpl(sbXml, sTag, sType);
             sbXml.WriteLine();
         }
 
-        internal override void ToXmlImpl(XmlStreamWriter sbXml, string  sTag, string sType)
+        internal void ToXmlImpl(XmlStreamWriter sbXml, string  sTag, string sType)
         {
             int  iLen = 5 + sTag.Length + 8 + 22 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 52 + 24 + 12;
             sbXml.EnsureCapacity((uint)iLen);
@@ -111,7 +113,7 @@ namespace ValreRex.ASLL
 
         public static MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF FromXml(string sXml)
         {
-            CheckInvariant();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlStreamScanner scanner = new XmlStreamScanner(sXml, "CONTEXT-COMPONENT-REF", false))
             {
                 bool bScanEndTag;

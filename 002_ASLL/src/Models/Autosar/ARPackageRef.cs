@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3287;
 using System.Collections.Generic;
 using System.Diagnostics.Contracts;
 using System.Xml.Serialization;
@@ -5,7 +7,7 @@ using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGSHORT_NAME_FRAGMENTS
+    public partial class APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGSHORT_NAME_FRAGMENTS
     {
         #region Fields
 

@@ -1,11 +1,12 @@
-namespace ValreRex.WELTEVIK
+using ValreRex.Xml.Dialects.F3294;
+namespace ValreRex.ASLL
 {
     using System;
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
     using ValreRex.Xml.Helper;
 
-    public class NV_BLOCK_DESCRIPTORCLIENT_SERVER_PORTS
+    public partial class NV_BLOCK_DESCRIPTORCLIENT_SERVER_PORTS
     {
         protected System.Collections.Generic.List<ROLE_BASED_PORT_ASSIGNMENT> m_ROLE_BASED_PORT_ASSIGNMENT;
 
@@ -45,14 +46,14 @@ namespace ValreRex.WELTEVIK
         public static NV_BLOCK_DESCRIPTORCLIENT_SERVER_PORTS FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (UnsafeScanner.UnsafeListIndexScanner scanner = new UnsafeScanner.UnsafeListIndexScanner(sXml, "CLIENT-SERVER-PORTS", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "CLIENT-SERVER-PORTS", false))
             {
                 bool bScanEndTag;
                 return __FromXml(scanner, out bScanEndTag);
             }
         }
 
-        internal unsafe static NV_BLOCK_DESCRIPTORCLIENT_SERVER_PORTS __FromXml(UnsafeScanner.UnsafeListIndexScanner s, out bool bScanEndTag)
+        internal unsafe static NV_BLOCK_DESCRIPTORCLIENT_SERVER_PORTS __FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             NV_BLOCK_DESCRIPTORCLIENT_SERVER_PORTS result = new NV_BLOCK_DESCRIPTORCLIENT_SERVER_PORTS();
             bScanEndTag = true;
@@ -91,7 +92,7 @@ namespace ValreRex.WELTEVIK
                         result.m_ROLE_BASED_PORT_ASSIGNMENT = new System.Collections.Generic.List<ROLE_BASED_PORT_ASSIGNMENT>();
                     }
                     bool bItemScanEndTag;
-                    result.m_ROLE_BASED_PORT_ASSIGNMENT.Add(ValreRex.WELTEVIK.ROLE_BASED_PORT_ASSIGNMENT.__FromXml(s, out bItemScanEndTag));
+                    result.m_ROLE_BASED_PORT_ASSIGNMENT.Add(ValreRex.ASLL.ROLE_BASED_PORT_ASSIGNMENT.__FromXml(s, out bItemScanEndTag));
                     if (bItemScanEndTag)
                     {
                         s.EnsureAvailable(29);

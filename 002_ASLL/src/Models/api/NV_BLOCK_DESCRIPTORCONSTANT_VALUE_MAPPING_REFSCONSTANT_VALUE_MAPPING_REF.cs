@@ -1,10 +1,11 @@
-namespace ValreRex.WELTEVIK
+using ValreRex.Xml.Dialects.F3295;
+namespace ValreRex.ASLL
 {
     using System;
     using System.Runtime.CompilerServices;
     using ValreRex.Xml.Helper;
 
-    public class NV_BLOCK_DESCRIPTORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF : ARRefBase
+    public partial class NV_BLOCK_DESCRIPTORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF : ARRefBase
     {
         protected CONSTANT_SPECIFICATION_MAPPING_SET__SUBTYPES_ENUM m_DEST;
 
@@ -29,7 +30,7 @@ namespace ValreRex.WELTEVIK
             sbXml.WriteChars('\r', '\n');
         }
 
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 8 + 34 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 72 + 12;
             sbXml.AllocatePartial((uint)capacity);
@@ -86,14 +87,14 @@ namespace ValreRex.WELTEVIK
         public static NV_BLOCK_DESCRIPTORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (UnsafeScanner.UnsafeListIndexScanner scanner = new UnsafeScanner.UnsafeListIndexScanner(sXml, "CONSTANT-VALUE-MAPPING-REF", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "CONSTANT-VALUE-MAPPING-REF", false))
             {
                 bool bScanEndTag;
                 return __FromXml(scanner, out bScanEndTag);
             }
         }
 
-        internal unsafe static NV_BLOCK_DESCRIPTORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF __FromXml(UnsafeScanner.UnsafeListIndexScanner s, out bool bScanEndTag)
+        internal unsafe static NV_BLOCK_DESCRIPTORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF __FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             NV_BLOCK_DESCRIPTORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF result = new NV_BLOCK_DESCRIPTORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF();
             bool hasDest = false;

@@ -1,11 +1,12 @@
-namespace ValreRex.WELTEVIK
+using ValreRex.Xml.Dialects.F3296;
+namespace ValreRex.ASLL
 {
     using System;
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
     using ValreRex.Xml.Helper;
 
-    public class NV_BLOCK_DESCRIPTORSHORT_NAME_FRAGMENTS
+    public partial class NV_BLOCK_DESCRIPTORSHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -45,14 +46,14 @@ namespace ValreRex.WELTEVIK
         public static NV_BLOCK_DESCRIPTORSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (UnsafeScanner.UnsafeListIndexScanner scanner = new UnsafeScanner.UnsafeListIndexScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;
                 return __FromXml(scanner, out bScanEndTag);
             }
         }
 
-        internal unsafe static NV_BLOCK_DESCRIPTORSHORT_NAME_FRAGMENTS __FromXml(UnsafeScanner.UnsafeListIndexScanner s, out bool bScanEndTag)
+        internal unsafe static NV_BLOCK_DESCRIPTORSHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             NV_BLOCK_DESCRIPTORSHORT_NAME_FRAGMENTS result = new NV_BLOCK_DESCRIPTORSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
@@ -90,7 +91,7 @@ namespace ValreRex.WELTEVIK
                         result.m_SHORT_NAME_FRAGMENT = new System.Collections.Generic.List<SHORT_NAME_FRAGMENT>();
                     }
                     bool bItemScanEndTag;
-                    result.m_SHORT_NAME_FRAGMENT.Add(ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT.__FromXml(s, out bItemScanEndTag));
+                    result.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.__FromXml(s, out bItemScanEndTag));
                     if (bItemScanEndTag)
                     {
                         s.EnsureAvailable(22);

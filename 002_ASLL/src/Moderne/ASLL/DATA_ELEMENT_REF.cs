@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3297;
 using ValreRex.Xml.Helper;
 
 #pragma warning disable CS0219 // Variable is assigned but its value is never used
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPINGDATA_ELEMENT_REF : ARRefBase
+    public partial class DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPINGDATA_ELEMENT_REF : ARRefBase
     {
         protected DIAGNOSTIC_DATA_ELEMENT__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iXmlLength = sTag.Length * 2 + 5 + 8 + 23 + 5 + (m_S == null ? 0 : m_S.Length) * 8 + 5 + (m_T == null ? 0 : m_T.Length) * 8 + 8 + (m_BASE == null ? 0 : m_BASE.Length) * 8 + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length) * 8 + 9 + (m_INDEX == null ? 0 : m_INDEX.Length) * 8 + 64 + 12;
 

@@ -1,7 +1,9 @@
+using XmlOrderedScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3303;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-public class TLS_JOB_MAPPING : ARIdentifiable
+public partial class TLS_JOB_MAPPING : ARIdentifiable
 {
   protected TLS_JOB_MAPPINGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
 
@@ -28,7 +30,7 @@ public class TLS_JOB_MAPPING : ARIdentifiable
     sbXml.Append('\r', '\n');
   }
 
-  internal override void WriteXmlContent(XmlStreamWriter sbXml, String sTag, String sType)
+  internal void WriteXmlContent(XmlStreamWriter sbXml, String sTag, String sType)
   {
     int iCapacity = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_UUID == null ? 0 : m_UUID.Length * 8) + 15 + 12;
     sbXml.EnsureCapacity((uint) iCapacity);

@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3307;
 using System;
 using ValreRex.Xml.Helper;
 using D = d.h.oop;
 namespace ValreRex.ASLL
 {
-    public class EVENT_MAPPINGEVENT_REF : ARRefBase
+    public partial class EVENT_MAPPINGEVENT_REF : ARRefBase
     {
         protected VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         protected String m_Value;
@@ -33,7 +35,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\n');
         }
 
-        internal override void Write_EVENT_REF(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void Write_EVENT_REF(XmlStreamWriter sbXml, String sTag, String sType)
         {
             //  估算长度
             int lenEst = 5 + sTag.Length; //  < tag

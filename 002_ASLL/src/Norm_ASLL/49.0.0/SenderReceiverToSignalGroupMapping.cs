@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3322;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 //---------------------------------------------------------------------------
 /// <summary><p>The manifestation of SENDER-RECEIVER-TO-SIGNAL-GROUP-MAPPING defines a mapping from Sender/Receiver ports and data element to a SignalGroup.</p></summary>
 //---------------------------------------------------------------------------
-public class SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPING : ARObjectBase
+public partial class SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPING : ARObjectBase
 {
    //---------------------------------------------------------------------------------------
    // m_COMMUNICATION_DIRECTION               (designator=COMMUNICATION-DIRECTION) 
@@ -65,7 +67,7 @@ public class SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPING : ARObjectBase
    /// <param name="sTag">Tag name.</param>
    /// <param name="sType">Type name.</param>
    //---------------------------------------------------------------------------
-   internal override void ToXml_Xml(XmlStreamWriter sbXml, string sTag, string sType)
+   internal void ToXml_Xml(XmlStreamWriter sbXml, string sTag, string sType)
    {
       Int32 iHintSize = 5+sTag.Length
          +5+(m_S == null ? 0 : m_S.Length*8) + 5+(m_T == null ? 0 : m_T.Length*8) +39+12;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3325;
 // Type serializer code
 
 using d.h;
@@ -5,7 +6,7 @@ using d.h;
 
 namespace ValreRex.ASLL
 {
-	public class SERVICE_SW_COMPONENT_TYPEPORT_GROUPS
+	public partial class SERVICE_SW_COMPONENT_TYPEPORT_GROUPS
 	{
 		protected System.Collections.Generic.List<PORT_GROUP> m_PORT_GROUP;
 		public System.Collections.Generic.List<PORT_GROUP> PORT_GROUP { get { return m_PORT_GROUP; } set { m_PORT_GROUP = value; } }
@@ -43,7 +44,7 @@ namespace ValreRex.ASLL
 		{
 			oop.__n27e57941036901c1dd22e0d4();
 
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "PORT-GROUPS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "PORT-GROUPS", false))
 			{
 				bool bScanEndTag;
 				SERVICE_SW_COMPONENT_TYPEPORT_GROUPS _object = ParseXml(s, out bScanEndTag);
@@ -51,7 +52,7 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		internal static unsafe SERVICE_SW_COMPONENT_TYPEPORT_GROUPS ParseXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe SERVICE_SW_COMPONENT_TYPEPORT_GROUPS ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SERVICE_SW_COMPONENT_TYPEPORT_GROUPS _object = new SERVICE_SW_COMPONENT_TYPEPORT_GROUPS();
 

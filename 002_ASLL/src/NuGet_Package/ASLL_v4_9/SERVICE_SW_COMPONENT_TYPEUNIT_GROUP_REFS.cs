@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3326;
 // Type serializer code
 
 using d.h;
@@ -5,7 +6,7 @@ using d.h;
 
 namespace ValreRex.ASLL
 {
-	public class SERVICE_SW_COMPONENT_TYPEUNIT_GROUP_REFS
+	public partial class SERVICE_SW_COMPONENT_TYPEUNIT_GROUP_REFS
 	{
 		protected System.Collections.Generic.List<SERVICE_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF> m_UNIT_GROUP_REF;
 		public System.Collections.Generic.List<SERVICE_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF> UNIT_GROUP_REF { get { return m_UNIT_GROUP_REF; } set { m_UNIT_GROUP_REF = value; } }
@@ -43,7 +44,7 @@ namespace ValreRex.ASLL
 		{
 			oop.__n27e57941036901c1dd22e0d4();
 
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "UNIT-GROUP-REFS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "UNIT-GROUP-REFS", false))
 			{
 				bool bScanEndTag;
 				SERVICE_SW_COMPONENT_TYPEUNIT_GROUP_REFS _object = ParseXml(s, out bScanEndTag);
@@ -51,7 +52,7 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		internal static unsafe SERVICE_SW_COMPONENT_TYPEUNIT_GROUP_REFS ParseXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe SERVICE_SW_COMPONENT_TYPEUNIT_GROUP_REFS ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SERVICE_SW_COMPONENT_TYPEUNIT_GROUP_REFS _object = new SERVICE_SW_COMPONENT_TYPEUNIT_GROUP_REFS();
 

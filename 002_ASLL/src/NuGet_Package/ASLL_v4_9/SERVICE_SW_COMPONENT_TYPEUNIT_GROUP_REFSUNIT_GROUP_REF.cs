@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3327;
 // Type serializer code
 
 using d.h;
@@ -19,7 +20,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			// Calculate typical Xml length
 			int xmlLength = 5 + sTag.Length
@@ -87,7 +88,7 @@ namespace ValreRex.ASLL
 		{
 			oop.__n27e57941036901c1dd22e0d4();
 
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "UNIT-GROUP-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "UNIT-GROUP-REF", false))
 			{
 				bool bScanEndTag;
 				SERVICE_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF _object = ParseXml(s, out bScanEndTag);
@@ -95,7 +96,7 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		internal static unsafe SERVICE_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF ParseXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe SERVICE_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SERVICE_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF _object = new SERVICE_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF();
 			bool DEST_bRead = false;

@@ -1,10 +1,12 @@
+using XmlScan32 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3330;
 using System.Xml;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Scan;
+
 
 namespace ValreRex.ASLL
 {
-    public class MODE_SWITCH_POINT : ValreRex.ASLL.ARIdentifiable
+    public partial class MODE_SWITCH_POINT : ValreRex.ASLL.ARIdentifiable
     {
         protected MODE_SWITCH_POINTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected RTE_API_RETURN_VALUE_PROVISION_ENUM m_RETURN_VALUE_PROVISION;
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXmlPart(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlPart(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int n = 5 + sTag.Length +
                   5 + (m_S != null ? m_S.Length * 8 : 0) +

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3331;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ECU_ABSTRACTION_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS 
+    public partial class ECU_ABSTRACTION_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS 
     {
         protected List<SW_COMPONENT_DOCUMENTATION> m_SW_COMPONENT_DOCUMENTATION;
         public List<SW_COMPONENT_DOCUMENTATION> SW_COMPONENT_DOCUMENTATION
@@ -141,7 +143,7 @@ namespace ValreRex.ASLL
     }
 
 
-    public class ECU_ABSTRACTION_SW_COMPONENT_TYPECONSISTENCY_NEEDSS 
+    public partial class ECU_ABSTRACTION_SW_COMPONENT_TYPECONSISTENCY_NEEDSS 
     {
         protected List<CONSISTENCY_NEEDS> m_CONSISTENCY_NEEDS;
         public List<CONSISTENCY_NEEDS> CONSISTENCY_NEEDS
@@ -273,7 +275,7 @@ namespace ValreRex.ASLL
     }
 
 
-    public class ECU_ABSTRACTION_SW_COMPONENT_TYPEPORTS 
+    public partial class ECU_ABSTRACTION_SW_COMPONENT_TYPEPORTS 
     {
         protected List<ARIdentifiable> m_Choice;
         public List<ARIdentifiable> Choice

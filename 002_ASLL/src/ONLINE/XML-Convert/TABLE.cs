@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3332;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
@@ -8,7 +10,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
     #pragma warning disable 1591
 
-    public  class TABLE : ARObjectBase {
+    public  partial class TABLE : ARObjectBase {
         
         protected System.String m_SI;
         
@@ -281,7 +283,7 @@ namespace ValreRex.ASLL {
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int size = 5 + sTag.Length
                 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0)

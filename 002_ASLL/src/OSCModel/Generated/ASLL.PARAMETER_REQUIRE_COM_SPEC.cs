@@ -1,9 +1,11 @@
+using XmlStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3339;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 namespace ValreRex.ASLL
 {
-	public class PARAMETER_REQUIRE_COM_SPEC : ARObjectBase
+	public partial class PARAMETER_REQUIRE_COM_SPEC : ARObjectBase
 	{
 
 		protected PARAMETER_REQUIRE_COM_SPECINIT_VALUE m_INIT_VALUE;
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int il = 5 + sTag.Length
 				+ 5 + (m_S != null ? m_S.Length * 8 : 0)

@@ -1,3 +1,5 @@
+using XmlStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3340;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
@@ -18,7 +20,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int il = 5 + sTag.Length + 8 + 24
 				+ 5 + (m_S != null ? m_S.Length * 8 : 0)

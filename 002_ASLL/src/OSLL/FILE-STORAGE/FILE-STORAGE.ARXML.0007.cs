@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F3341;
 namespace ValreRex.ASLL
 {
     
-    public  class PERSISTENCY_FILE_STORAGE_INTERFACESHORT_NAME_FRAGMENTS
+    public  partial class PERSISTENCY_FILE_STORAGE_INTERFACESHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get => m_SHORT_NAME_FRAGMENT; set => m_SHORT_NAME_FRAGMENT = value; }
@@ -39,7 +40,7 @@ namespace ValreRex.ASLL
         public static PERSISTENCY_FILE_STORAGE_INTERFACESHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             Runtime.Guard.Instance.Verify();
-            using (XmlScanner.XmlStreamReader s = new XmlScanner.XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool scanEndTag;
                 return read(s, out scanEndTag);
@@ -47,7 +48,7 @@ namespace ValreRex.ASLL
         }
         
         
-        internal unsafe static PERSISTENCY_FILE_STORAGE_INTERFACESHORT_NAME_FRAGMENTS read(XmlScanner.XmlStreamReader s, out bool bScanEndTag)
+        internal unsafe static PERSISTENCY_FILE_STORAGE_INTERFACESHORT_NAME_FRAGMENTS read(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             PERSISTENCY_FILE_STORAGE_INTERFACESHORT_NAME_FRAGMENTS t = new PERSISTENCY_FILE_STORAGE_INTERFACESHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
@@ -127,7 +128,7 @@ namespace ValreRex.ASLL
     }
     
     
-    public  class PERSISTENCY_FILE_STORAGE_INTERFACEBLUEPRINT_POLICYS
+    public  partial class PERSISTENCY_FILE_STORAGE_INTERFACEBLUEPRINT_POLICYS
     {
         protected System.Collections.Generic.List<ARObjectBase> m_Choice;
         public System.Collections.Generic.List<ARObjectBase> Choice { get => m_Choice; set => m_Choice = value; }
@@ -176,7 +177,7 @@ namespace ValreRex.ASLL
         public static PERSISTENCY_FILE_STORAGE_INTERFACEBLUEPRINT_POLICYS FromXml(string sXml)
         {
             Runtime.Guard.Instance.Verify();
-            using (XmlScanner.XmlStreamReader s = new XmlScanner.XmlStreamReader(sXml, "BLUEPRINT-POLICYS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "BLUEPRINT-POLICYS", false))
             {
                 bool scanEndTag;
                 return read(s, out scanEndTag);
@@ -184,7 +185,7 @@ namespace ValreRex.ASLL
         }
         
         
-        internal unsafe static PERSISTENCY_FILE_STORAGE_INTERFACEBLUEPRINT_POLICYS read(XmlScanner.XmlStreamReader s, out bool bScanEndTag)
+        internal unsafe static PERSISTENCY_FILE_STORAGE_INTERFACEBLUEPRINT_POLICYS read(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             PERSISTENCY_FILE_STORAGE_INTERFACEBLUEPRINT_POLICYS t = new PERSISTENCY_FILE_STORAGE_INTERFACEBLUEPRINT_POLICYS();
             bScanEndTag = true;

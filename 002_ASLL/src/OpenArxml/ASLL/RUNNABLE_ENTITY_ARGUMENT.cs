@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3345;
 namespace ValreRex.ASLL
 {
 	using System;
 	using System.Runtime.CompilerServices;
 	using ValreRex.Xml.Helper;
 	
-	public class RUNNABLE_ENTITY_ARGUMENT : ARObjectBase
+	public partial class RUNNABLE_ENTITY_ARGUMENT : ARObjectBase
 	{
 		protected C_IDENTIFIER m_SYMBOL;
 	
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r','\n');
 		}
 	
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			// Target size
 			int sizeOfTag = 5 + sTag.Length 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3346;
 namespace ValreRex.ASLL
 {
 	using System;

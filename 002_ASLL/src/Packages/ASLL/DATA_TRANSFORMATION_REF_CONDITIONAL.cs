@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3394;
 #pragma warning disable CS0168
 using ValreRex.Xml.Helper;
 
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL {
             sbXml.WriteChars('\r', '\n');
         }
 
-        internal override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType) {
             int nReqBufferSize = 5 + sTag.Length + 8 + 19 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 58 + (m_Value == null ? 0 : m_Value.Length * 8) + 9 + sTag.Length + 1;
             sbXml.PrepareBufferSize((uint) nReqBufferSize);
             sbXml.WriteChars('<');

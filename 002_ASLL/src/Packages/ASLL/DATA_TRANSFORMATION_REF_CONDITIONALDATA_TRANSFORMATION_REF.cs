@@ -1,8 +1,10 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3395;
 #pragma warning disable CS0168
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-    public class DATA_TRANSFORMATION_REF_CONDITIONAL: ARObjectBase {
+    public partial class DATA_TRANSFORMATION_REF_CONDITIONAL: ARObjectBase {
         protected DATA_TRANSFORMATION_REF_CONDITIONALDATA_TRANSFORMATION_REF m_DATA_TRANSFORMATION_REF;
         protected VARIATION_POINT m_VARIATION_POINT;
 
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL {
             sbXml.WriteChars('\r', '\n');
         }
 
-        internal override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType) {
             int nReqBufferSize = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 35 + 9 + sTag.Length + 1;
             sbXml.PrepareBufferSize((uint) nReqBufferSize);
             sbXml.WriteChars('<');

@@ -1,10 +1,12 @@
+using UnsafeScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3417;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
-using ValreRex.Runtime;
+
+
 namespace ValreRex.ASLL
 {
-public unsafe class J_1939_SHARED_ADDRESS_CLUSTER:ARIdentifiable
+public unsafe partial class J_1939_SHARED_ADDRESS_CLUSTER:ARIdentifiable
 {
 	protected J_1939_SHARED_ADDRESS_CLUSTERSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 	protected J_1939_SHARED_ADDRESS_CLUSTERPARTICIPATING_J_1939_CLUSTER_REFS m_PARTICIPATING_J_1939_CLUSTER_REFS;
@@ -50,7 +52,7 @@ public unsafe class J_1939_SHARED_ADDRESS_CLUSTER:ARIdentifiable
 	sbXml.AddChar('\r','\n');
 
 	}
-	internal override void __ToXml(XmlStreamWriter sbXml,string sTag,string sType)
+	internal void __ToXml(XmlStreamWriter sbXml,string sTag,string sType)
 	{
 		var iLen=5+sTag.Length+5+(m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+8+(m_UUID!=null?m_UUID.Length*8:0)+29+12;
 		sbXml.ReserveMinBuffer((uint)iLen);

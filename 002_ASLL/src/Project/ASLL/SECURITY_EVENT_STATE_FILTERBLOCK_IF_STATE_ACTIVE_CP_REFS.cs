@@ -1,9 +1,11 @@
+using ASLLXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3424;
 using System.Collections.Generic;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class SECURITY_EVENT_STATE_FILTERBLOCK_IF_STATE_ACTIVE_CP_REFS
+	public partial class SECURITY_EVENT_STATE_FILTERBLOCK_IF_STATE_ACTIVE_CP_REFS
 	{
 		protected List<SECURITY_EVENT_STATE_FILTERBLOCK_IF_STATE_ACTIVE_CP_REFSBLOCK_IF_STATE_ACTIVE_CP_REF> m_BLOCK_IF_STATE_ACTIVE_CP_REF;
 		public List<SECURITY_EVENT_STATE_FILTERBLOCK_IF_STATE_ACTIVE_CP_REFSBLOCK_IF_STATE_ACTIVE_CP_REF> BLOCK_IF_STATE_ACTIVE_CP_REF

@@ -1,3 +1,5 @@
+using XmlScanInfo = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3437;
 using ValreRex.Xml.Helper;
 using System.Linq;
 using System.Collections.Generic;
@@ -8,7 +10,7 @@ using System.Text.RegularExpressions;
 #pragma warning restore CS0628
 #pragma warning disable 1591
 
-namespace ValreRex.WELTEVIK 
+namespace ValreRex.ASLL 
 {
 	/// <summary>
 	/// Primary requirement: [SWREQ] 2.1.29 Iteration Over Scene Queue, 2.1.30 Iteration Over Scene Queue With Permission
@@ -16,7 +18,7 @@ namespace ValreRex.WELTEVIK
 	/// Description: This element contains two or more items which are equal. It can be rendered as a list.
 	/// Class revision: 18
 	/// </summary>
-	public class LIST : ARObjectBase 
+	public partial class LIST : ARObjectBase 
 	{
 		protected string m_SI;
 		protected string m_VIEW;
@@ -121,7 +123,7 @@ namespace ValreRex.WELTEVIK
 		/// </summary>
 		/// <param name="sbXml">The XML-Stream, the data will be appended to the existing data.</param>
 		/// <param name="sTag">The name of the XML-Tag to create.</param>
-		internal override void ToXml01(XmlStreamWriter sbXml, string sTag, string sType) 
+		internal void ToXml01(XmlStreamWriter sbXml, string sTag, string sType) 
 		{
 			// Calculate the required memory
 			int lenReserve = 5
@@ -328,7 +330,7 @@ namespace ValreRex.WELTEVIK
 
 					if(r.m_ITEM==null) r.m_ITEM=new List<ITEM>();
 					bool bScanEnd;
-					r.m_ITEM.Add(ValreRex.WELTEVIK.ITEM.FromXml01(s, out bScanEnd));
+					r.m_ITEM.Add(ValreRex.ASLL.ITEM.FromXml01(s, out bScanEnd));
 					if(bScanEnd)
 					{ s.AlignContent(7);
 						if(((*((uint*)(s.uBuffer+s.uBufPos))-(3080252u<<0))
@@ -360,7 +362,7 @@ namespace ValreRex.WELTEVIK
 					s.uBufPos+=16;
 
 					bool bAttribute;
-					r.m_VARIATION_POINT=ValreRex.WELTEVIK.VARIATION_POINT.FromXml01(s, out bAttribute);
+					r.m_VARIATION_POINT=ValreRex.ASLL.VARIATION_POINT.FromXml01(s, out bAttribute);
 					if(bAttribute)
 					{
 						s.AlignContent(18);
@@ -385,4 +387,4 @@ namespace ValreRex.WELTEVIK
 		else s.Align();
 		return r;}
 	} // End.Class:LIST
-} // End:Namespace:ValreRex.WELTEVIK
+} // End:Namespace:ValreRex.ASLL

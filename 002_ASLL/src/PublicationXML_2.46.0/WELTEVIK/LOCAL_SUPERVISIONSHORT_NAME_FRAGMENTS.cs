@@ -1,3 +1,5 @@
+using XmlScanInfo = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3438;
 using ValreRex.Xml.Helper;
 using System.Linq;
 using System.Collections.Generic;
@@ -6,7 +8,7 @@ using System.Xml.Serialization;
 #pragma warning restore CS0628
 #pragma warning disable 1591
 
-namespace ValreRex.WELTEVIK 
+namespace ValreRex.ASLL 
 {
 	/// <summary>
 	/// Primary requirement: [SWREQ] 2.1.50 Queued Scene Properties For Local Supervision
@@ -14,7 +16,7 @@ namespace ValreRex.WELTEVIK
 	/// Description: Lists the short name fragments. If none is listed, the queue of short name fragments is taken into account.
 	/// Class revision: 1
 	/// </summary>
-	public class LOCAL_SUPERVISIONSHORT_NAME_FRAGMENTS
+	public partial class LOCAL_SUPERVISIONSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -105,7 +107,7 @@ namespace ValreRex.WELTEVIK
 
 					if(r.m_SHORT_NAME_FRAGMENT==null) r.m_SHORT_NAME_FRAGMENT=new List<SHORT_NAME_FRAGMENT>();
 					bool bScanEnd;
-					r.m_SHORT_NAME_FRAGMENT.Add(ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT.FromXml01(s, out bScanEnd));
+					r.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml01(s, out bScanEnd));
 					if(bScanEnd)
 					{ s.AlignContent(22);
 						if(((*((uint*)(s.uBuffer+s.uBufPos))-(3080252u<<0))
@@ -131,4 +133,4 @@ namespace ValreRex.WELTEVIK
 		else s.Align();
 		return r;}
 	} // End.Class:LOCAL_SUPERVISIONSHORT_NAME_FRAGMENTS
-} // End:Namespace:ValreRex.WELTEVIK
+} // End:Namespace:ValreRex.ASLL

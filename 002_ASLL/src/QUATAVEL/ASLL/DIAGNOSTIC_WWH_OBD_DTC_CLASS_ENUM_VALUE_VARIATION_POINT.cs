@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3442;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using System.Text.RegularExpressions;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_WWH_OBD_DTC_CLASS_ENUM_VALUE_VARIATION_POINT : ARObjectBase
+	public partial class DIAGNOSTIC_WWH_OBD_DTC_CLASS_ENUM_VALUE_VARIATION_POINT : ARObjectBase
 	{
 		protected BINDING_TIME_ENUM__SIMPLE m_BINDING_TIME;
 		public BINDING_TIME_ENUM__SIMPLE BINDING_TIME

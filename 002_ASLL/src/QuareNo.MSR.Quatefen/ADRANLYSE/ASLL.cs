@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F3443;
 using System;
 using System.Collections.Generic;
 using ValreRex;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-    public class PARAMETER_DATA_PROTOTYPESHORT_NAME_FRAGMENTS {
+    public partial class PARAMETER_DATA_PROTOTYPESHORT_NAME_FRAGMENTS {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {
@@ -37,12 +38,12 @@ namespace ValreRex.ASLL {
         }
         public static PARAMETER_DATA_PROTOTYPESHORT_NAME_FRAGMENTS FromXml(string sXml) {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false)) {
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
                 bool bScanEndTag;
                 return ReadXml(s, out bScanEndTag);
             }
         }
-        internal static unsafe PARAMETER_DATA_PROTOTYPESHORT_NAME_FRAGMENTS ReadXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+        internal static unsafe PARAMETER_DATA_PROTOTYPESHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             PARAMETER_DATA_PROTOTYPESHORT_NAME_FRAGMENTS parameterDataPrototypeshortNameFragments = new PARAMETER_DATA_PROTOTYPESHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
             if (*(ushort*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)(s.__nfbf985a0b409cfd823ca7453 * 2)) == 62) {
@@ -90,7 +91,7 @@ namespace ValreRex.ASLL {
         }
     }
 
-    public class PARAMETER_DATA_PROTOTYPETYPE_TREF : ARRefBase {
+    public partial class PARAMETER_DATA_PROTOTYPETYPE_TREF : ARRefBase {
         protected AUTOSAR_DATA_TYPE__SUBTYPES_ENUM m_DEST;
 
         protected string m_Value;
@@ -117,7 +118,7 @@ namespace ValreRex.ASLL {
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
             int nSize = 5 + sTag.Length + 8 + 35 + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_BASE != null) ? m_BASE.Length * 8 : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ((m_INDEX != null) ? m_INDEX.Length * 8 : 0) + 33 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)(nSize));
             sbXml.__n34ba19e9bfdbd1b774bd8080('<');
@@ -163,12 +164,12 @@ namespace ValreRex.ASLL {
         }
         public static PARAMETER_DATA_PROTOTYPETYPE_TREF FromXml(string sXml) {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "TYPE-TREF", false)) {
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TYPE-TREF", false)) {
                 bool bScanEndTag;
                 return ReadXml(s, out bScanEndTag);
             }
         }
-        internal static unsafe PARAMETER_DATA_PROTOTYPETYPE_TREF ReadXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+        internal static unsafe PARAMETER_DATA_PROTOTYPETYPE_TREF ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             PARAMETER_DATA_PROTOTYPETYPE_TREF parameterDataPrototypetypeTref = new PARAMETER_DATA_PROTOTYPETYPE_TREF();
             bool bDest = false;
             bool bS = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3444;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -18,7 +19,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iSize = 5+sTag.Length+8/*xsiType*/+27/*REF typeName*/+5+(m_S==null ? 0 : m_S.Length*8)/*S*/+5+(m_T==null ? 0 : m_T.Length*8)/*T*/+8+(m_BASE==null ? 0 : m_BASE.Length*8)/*BASE*/+19+(m_BLUEPRINT_VALUE==null ? 0 : m_BLUEPRINT_VALUE.Length*8)/*BLUEPRINT_VALUE*/+9+(m_INDEX==null ? 0 : m_INDEX.Length*8)/*INDEX*/+66/*DEST static length*/+12;
 			sbXml.Reserve((uint)iSize);
@@ -48,14 +49,14 @@ namespace ValreRex.ASLL
 		{
 			RuntimeGuard.Check();
 
-			using(XmlScanner.Reader Xml=new XmlScanner.Reader(sXml, "CONTEXT-LIMITATION-REF", false))
+			using(global::Native.XmlStreamScanner Xml=new global::Native.XmlStreamScanner(sXml, "CONTEXT-LIMITATION-REF", false))
 			{
 				bool bScanEndTag;
 				return ScanXml(Xml, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static BSW_MODE_SWITCH_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF ScanXml(XmlScanner.Reader Xml, out bool bScanEndTag)
+		internal unsafe static BSW_MODE_SWITCH_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF ScanXml(global::Native.XmlStreamScanner Xml, out bool bScanEndTag)
 		{
 			BSW_MODE_SWITCH_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF Obj=new BSW_MODE_SWITCH_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF();
 			bool bScanned_DEST=false;
@@ -168,7 +169,7 @@ namespace ValreRex.ASLL
 	}
 	#endregion
 	#region class BSW_MODE_SWITCH_EVENTCONTEXT_LIMITATION_REFS
-	public class BSW_MODE_SWITCH_EVENTCONTEXT_LIMITATION_REFS
+	public partial class BSW_MODE_SWITCH_EVENTCONTEXT_LIMITATION_REFS
 	{
 		protected List<BSW_MODE_SWITCH_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF> m_CONTEXT_LIMITATION_REF; //"CONTEXT-LIMITATION-REF" //"BSW-MODE-SWITCH-EVENTCONTEXT-LIMITATION-REFSCONTEXT-LIMITATION-REF"
 
@@ -206,14 +207,14 @@ namespace ValreRex.ASLL
 		{
 			RuntimeGuard.Check();
 
-			using(XmlScanner.Reader Xml=new XmlScanner.Reader(sXml, "CONTEXT-LIMITATION-REFS", false))
+			using(global::Native.XmlStreamScanner Xml=new global::Native.XmlStreamScanner(sXml, "CONTEXT-LIMITATION-REFS", false))
 			{
 				bool bScanEndTag;
 				return ScanXml(Xml, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static BSW_MODE_SWITCH_EVENTCONTEXT_LIMITATION_REFS ScanXml(XmlScanner.Reader Xml, out bool bScanEndTag)
+		internal unsafe static BSW_MODE_SWITCH_EVENTCONTEXT_LIMITATION_REFS ScanXml(global::Native.XmlStreamScanner Xml, out bool bScanEndTag)
 		{
 			BSW_MODE_SWITCH_EVENTCONTEXT_LIMITATION_REFS Obj=new BSW_MODE_SWITCH_EVENTCONTEXT_LIMITATION_REFS();
 
@@ -260,7 +261,7 @@ namespace ValreRex.ASLL
 	#endregion
 
 	#region class BSW_MODE_SWITCH_EVENTDISABLED_IN_MODE_IREFS
-	public class BSW_MODE_SWITCH_EVENTDISABLED_IN_MODE_IREFS
+	public partial class BSW_MODE_SWITCH_EVENTDISABLED_IN_MODE_IREFS
 	{
 		protected List<MODE_IN_BSW_MODULE_DESCRIPTION_INSTANCE_REF> m_DISABLED_IN_MODE_IREF; //"DISABLED-IN-MODE-IREF" //"MODE-IN-BSW-MODULE-DESCRIPTION-INSTANCE-REF"
 
@@ -298,14 +299,14 @@ namespace ValreRex.ASLL
 		{
 			RuntimeGuard.Check();
 
-			using(XmlScanner.Reader Xml=new XmlScanner.Reader(sXml, "DISABLED-IN-MODE-IREFS", false))
+			using(global::Native.XmlStreamScanner Xml=new global::Native.XmlStreamScanner(sXml, "DISABLED-IN-MODE-IREFS", false))
 			{
 				bool bScanEndTag;
 				return ScanXml(Xml, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static BSW_MODE_SWITCH_EVENTDISABLED_IN_MODE_IREFS ScanXml(XmlScanner.Reader Xml, out bool bScanEndTag)
+		internal unsafe static BSW_MODE_SWITCH_EVENTDISABLED_IN_MODE_IREFS ScanXml(global::Native.XmlStreamScanner Xml, out bool bScanEndTag)
 		{
 			BSW_MODE_SWITCH_EVENTDISABLED_IN_MODE_IREFS Obj=new BSW_MODE_SWITCH_EVENTDISABLED_IN_MODE_IREFS();
 

@@ -1,10 +1,12 @@
-using XmlScanning;
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3446;
+
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class COM_MANAGEMENT_MAPPING : ARIdentifiable
+	public partial class COM_MANAGEMENT_MAPPING : ARIdentifiable
 	{
 		protected COM_MANAGEMENT_MAPPINGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
 		protected COM_MANAGEMENT_MAPPINGCOM_MANAGEMENT_GROUP_REFS m_COM_MANAGEMENT_GROUP_REFS = null;
@@ -53,7 +55,7 @@ namespace ValreRex.ASLL
 		}
 
 
-		internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			UInt32 uLenStartAndEnd = (UInt32)(5 + sTag.Length + 5 +
 				(this.m_S != null ? this.m_S.Length * 8: 0) + 5 +

@@ -1,9 +1,11 @@
+using __XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3447;
 using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Text;
-using ValreRex.Framework;
+
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 
@@ -52,7 +54,7 @@ namespace ValreRex.ASLL
       }
 
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
-      internal override void ToXml__internal(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void ToXml__internal(XmlStreamWriter sbXml, string sTag, string sType)
       {
          int __length = 5 /* <Tag> */
             + (ushort)sTag.Length /* Tag */

@@ -1,10 +1,12 @@
+using __XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3448;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Text;
-using ValreRex.Framework;
+
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 

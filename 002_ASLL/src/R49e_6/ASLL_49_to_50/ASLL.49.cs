@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3449;
 namespace ValreRex.ASLL
 {
 
@@ -24,12 +26,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            init();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlContent(sbXml, sTag, sType);
             sbXml.append('\r', '\n');
         }
 
-        internal override void ToXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nXmlLength = 5 + sTag.Length
 
@@ -108,7 +110,7 @@ namespace ValreRex.ASLL
 
         public static TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPINGTIMING_DESCRIPTION_REF FromXml(string sXml)
         {
-            init();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlStreamReader initiator = new XmlStreamReader(sXml, "TIMING-DESCRIPTION-REF", false))
             {
                 bool bScanEndTag;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3451;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -5,7 +6,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Class to hold the choice ARATPBluePrint (ASL).<br />
     /// </summary>
-    public class REST_RESOURCE_DEFENDPOINTS
+    public partial class REST_RESOURCE_DEFENDPOINTS
     {
         /// <summary>
         /// Readable and writable <see cref="System.Collections.Generic.List{T}"/> of <see cref="ARATPBluePrint"/>.<br />
@@ -67,7 +68,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static unsafe REST_RESOURCE_DEFENDPOINTS FromXmlInternal(ValreRex.Xml.Helper.XmlTagScanner scanner, out bool bScanEndTag)
+        internal static unsafe REST_RESOURCE_DEFENDPOINTS FromXmlInternal(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
         {
             var res = new REST_RESOURCE_DEFENDPOINTS();
             bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3452;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -5,7 +6,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Class to hold a list of <see cref="REST_RESOURCE_DEF"/> (ASL).<br />
     /// </summary>
-    public class REST_RESOURCE_DEFRESOURCES
+    public partial class REST_RESOURCE_DEFRESOURCES
     {
         /// <summary>
         /// Readable and writable <see cref="System.Collections.Generic.List{T}"/> of <see cref="REST_RESOURCE_DEF"/>.<br />
@@ -67,7 +68,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static unsafe REST_RESOURCE_DEFRESOURCES FromXmlInternal(ValreRex.Xml.Helper.XmlTagScanner scanner, out bool bScanEndTag)
+        internal static unsafe REST_RESOURCE_DEFRESOURCES FromXmlInternal(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
         {
             var res = new REST_RESOURCE_DEFRESOURCES();
             bScanEndTag = true;

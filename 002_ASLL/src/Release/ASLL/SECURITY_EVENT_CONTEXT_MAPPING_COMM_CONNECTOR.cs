@@ -1,3 +1,5 @@
+using XmlTagScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3484;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -93,7 +95,7 @@ namespace ValreRex.ASLL
             ToXmlSub(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlSub(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlSub(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int a = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 45 + 12;
             sbXml.Reserve((uint)a);

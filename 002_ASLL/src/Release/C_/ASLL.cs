@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3485;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;
@@ -5,12 +6,12 @@ namespace ValreRex.ASLL
 
     internal static class ScanText
     {
-        internal static unsafe char At(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint offset)
+        internal static unsafe char At(global::Native.XmlStreamScanner s, uint offset)
         {
             return ((char*) (void*) s.__nc02178d24f5ed778c06f45b1)[s.__nfbf985a0b409cfd823ca7453 + offset];
         }
 
-        internal static bool Matches(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, string text)
+        internal static bool Matches(global::Native.XmlStreamScanner s, string text)
         {
             for (int i = 0; i < text.Length; i++)
             {
@@ -23,7 +24,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class REST_ENDPOINT_GETSHORT_NAME_FRAGMENTS
+    public partial class REST_ENDPOINT_GETSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -65,14 +66,14 @@ namespace ValreRex.ASLL
         public static REST_ENDPOINT_GETSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool flag;
                 return kht(scanner, out flag);
             }
         }
 
-        internal static REST_ENDPOINT_GETSHORT_NAME_FRAGMENTS kht(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static REST_ENDPOINT_GETSHORT_NAME_FRAGMENTS kht(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             REST_ENDPOINT_GETSHORT_NAME_FRAGMENTS fragments = new REST_ENDPOINT_GETSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
@@ -137,7 +138,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class REST_ENDPOINT_GETBLUEPRINT_POLICYS
+    public partial class REST_ENDPOINT_GETBLUEPRINT_POLICYS
     {
         protected List<ARObjectBase> m_Choice;
 
@@ -190,14 +191,14 @@ namespace ValreRex.ASLL
         public static REST_ENDPOINT_GETBLUEPRINT_POLICYS FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "BLUEPRINT-POLICYS", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "BLUEPRINT-POLICYS", false))
             {
                 bool flag;
                 return khv(scanner, out flag);
             }
         }
 
-        internal static REST_ENDPOINT_GETBLUEPRINT_POLICYS khv(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static REST_ENDPOINT_GETBLUEPRINT_POLICYS khv(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             REST_ENDPOINT_GETBLUEPRINT_POLICYS policys = new REST_ENDPOINT_GETBLUEPRINT_POLICYS();
             bScanEndTag = true;

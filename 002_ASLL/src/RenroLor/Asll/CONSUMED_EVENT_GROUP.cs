@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3488;
 using System;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
@@ -96,14 +97,14 @@ namespace ValreRex.ASLL
 
 		public static CONSUMED_EVENT_GROUP FromXml(string sXml)
 		{
-			using (XmlScanning.Scanner scanner = new XmlScanning.Scanner(sXml, "CONSUMED-EVENT-GROUP", false))
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "CONSUMED-EVENT-GROUP", false))
 			{
 				bool bScanEndTag;
 				return Parse(scanner, out bScanEndTag);
 			}
 		}
 
-		internal static CONSUMED_EVENT_GROUP Parse(XmlScanning.Scanner s, out bool bScanEndTag)
+		internal static CONSUMED_EVENT_GROUP Parse(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			CONSUMED_EVENT_GROUP result = new CONSUMED_EVENT_GROUP();
 			bool bHasS = false;
@@ -307,12 +308,12 @@ namespace ValreRex.ASLL
 			return result;
 		}
 
-		private static unsafe char CurrentChar(XmlScanning.Scanner s)
+		private static unsafe char CurrentChar(global::Native.XmlStreamScanner s)
 		{
 			return ((char*)s.Buffer)[s.Position];
 		}
 
-		private static unsafe bool IsAttribute(XmlScanning.Scanner s, string sName)
+		private static unsafe bool IsAttribute(global::Native.XmlStreamScanner s, string sName)
 		{
 			s.CurrentAttribute = sName;
 			char* p = (char*)s.Buffer + s.Position;
@@ -326,13 +327,13 @@ namespace ValreRex.ASLL
 			return p[sName.Length] == '=';
 		}
 
-		private static unsafe bool IsStartTagEnd(XmlScanning.Scanner s)
+		private static unsafe bool IsStartTagEnd(global::Native.XmlStreamScanner s)
 		{
 			char* p = (char*)s.Buffer + s.Position;
 			return p[0] == '>' || (p[0] == '/' && p[1] == '>');
 		}
 
-		private static unsafe bool IsStartTag(XmlScanning.Scanner s, string sName)
+		private static unsafe bool IsStartTag(global::Native.XmlStreamScanner s, string sName)
 		{
 			char* p = (char*)s.Buffer + s.Position;
 			if (p[0] != '<')
@@ -349,7 +350,7 @@ namespace ValreRex.ASLL
 			return s.IsNameEnd((uint)sName.Length + 1u);
 		}
 
-		private static unsafe bool IsEndTag(XmlScanning.Scanner s, string sName)
+		private static unsafe bool IsEndTag(global::Native.XmlStreamScanner s, string sName)
 		{
 			char* p = (char*)s.Buffer + s.Position;
 			if (p[0] != '<' || p[1] != '/')
@@ -366,7 +367,7 @@ namespace ValreRex.ASLL
 			return true;
 		}
 
-		private static bool EnterElement(XmlScanning.Scanner s, string sName)
+		private static bool EnterElement(global::Native.XmlStreamScanner s, string sName)
 		{
 			s.SkipWhitespace();
 			s.Depth++;
@@ -380,7 +381,7 @@ namespace ValreRex.ASLL
 			return true;
 		}
 
-		private static void LeaveElement(XmlScanning.Scanner s, string sName, bool bScanEndTag)
+		private static void LeaveElement(global::Native.XmlStreamScanner s, string sName, bool bScanEndTag)
 		{
 			if (!bScanEndTag)
 			{

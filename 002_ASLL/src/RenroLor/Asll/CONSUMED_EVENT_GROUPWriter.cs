@@ -9,7 +9,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nCapacity = 5 + sTag.Length
 				+ 5 + (m_S != null ? m_S.Length * 8 : 0)

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3496;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK;
+namespace ValreRex.ASLL;
 
-public class OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFROOT_ARGUMENT_DATA_PROTOTYPE_REF : ARRefBase
+public partial class OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFROOT_ARGUMENT_DATA_PROTOTYPE_REF : ARRefBase
 {
     protected ARGUMENT_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 
@@ -39,7 +41,7 @@ public class OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFROOT_ARGUMENT_DATA_PROT
         sbXml.Append("\r\n");
     }
 
-    internal override void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
         int num = 5 + sTag.Length + 8 + 23 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length *
          8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length *

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3497;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -20,7 +21,7 @@ namespace ValreRex.ASLL
     public DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATAREQUEST_CURRENT_POWERTRAIN_DIAGNOSTIC_DATA_CLASS_REF REQUEST_CURRENT_POWERTRAIN_DIAGNOSTIC_DATA_CLASS_REF { get { return m_REQUEST_CURRENT_POWERTRAIN_DIAGNOSTIC_DATA_CLASS_REF; } set { m_REQUEST_CURRENT_POWERTRAIN_DIAGNOSTIC_DATA_CLASS_REF = value; } }
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
-      RuntimeInit();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
       ToXmlBody(sbXml, sTag, sType);
       sbXml.AppendString('\r', '\n');
@@ -105,7 +106,7 @@ namespace ValreRex.ASLL
 
       RuntimeInit();
 
-      using (XmlScanSupport.XmlScanner s = new XmlScanSupport.XmlScanner(sXml, "DIAGNOSTIC-REQUEST-CURRENT-POWERTRAIN-DATA", false))
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-REQUEST-CURRENT-POWERTRAIN-DATA", false))
       {
         bool bTagEnd;
 
@@ -115,12 +116,12 @@ namespace ValreRex.ASLL
       return obj;
     }
 
-    unsafe private static char CharAt(XmlScanSupport.XmlScanner s, uint nOffset)
+    unsafe private static char CharAt(global::Native.XmlStreamScanner s, uint nOffset)
     {
       return s.Buffer[s.Pos + nOffset];
     }
 
-    unsafe private static bool IsAt(XmlScanSupport.XmlScanner s, string sText)
+    unsafe private static bool IsAt(global::Native.XmlStreamScanner s, string sText)
     {
       for (int i = 0; i < sText.Length; i++)
       {
@@ -132,7 +133,7 @@ namespace ValreRex.ASLL
       return true;
     }
 
-    unsafe internal static DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA scanNode(XmlScanSupport.XmlScanner s, out bool bScanEndTag)
+    unsafe internal static DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA scanNode(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA obj;
 

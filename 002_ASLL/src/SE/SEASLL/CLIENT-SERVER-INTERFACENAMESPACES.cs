@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3507;
 #pragma warning disable 1591
 
 using System.Collections.Generic;

@@ -1,8 +1,10 @@
+using XmlScanString = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3523;
 namespace ValreRex.ASLL {
   using System;
   using System.Collections.Generic;
   using ValreRex.Xml.Helper;
-  public class I_SIGNAL_GROUPCOM_BASED_SIGNAL_GROUP_TRANSFORMATIONS {
+  public partial class I_SIGNAL_GROUPCOM_BASED_SIGNAL_GROUP_TRANSFORMATIONS {
     protected List<DATA_TRANSFORMATION_REF_CONDITIONAL> m_DATA_TRANSFORMATION_REF_CONDITIONAL;
 
     public List<DATA_TRANSFORMATION_REF_CONDITIONAL> DATA_TRANSFORMATION_REF_CONDITIONAL {

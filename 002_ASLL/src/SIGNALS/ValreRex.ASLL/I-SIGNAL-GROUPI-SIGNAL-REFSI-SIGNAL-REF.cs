@@ -1,7 +1,9 @@
+using XmlScanString = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3524;
 namespace ValreRex.ASLL {
   using System;
   using ValreRex.Xml.Helper;
-  public class I_SIGNAL_GROUPI_SIGNAL_REFSI_SIGNAL_REF : ARRefBase {
+  public partial class I_SIGNAL_GROUPI_SIGNAL_REFSI_SIGNAL_REF : ARRefBase {
     protected I_SIGNAL__SUBTYPES_ENUM m_DEST;
     protected String m_Value;
 
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL {
       this.ToXmlCore(sbXml, sTag, sType);
       sbXml.Append0('\r', '\n');
     }
-    internal override void ToXmlCore(XmlStreamWriter sbXml, String sTag, String sType) {
+    internal void ToXmlCore(XmlStreamWriter sbXml, String sTag, String sType) {
       Int32 iSTag_Length = 5 + sTag.Length + 8 + 8 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 39 + 12;
       sbXml.AddLen((UInt32)iSTag_Length);
       sbXml.Append0('<');

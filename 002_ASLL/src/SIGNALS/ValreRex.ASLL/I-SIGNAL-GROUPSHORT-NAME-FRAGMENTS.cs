@@ -1,8 +1,10 @@
+using XmlScanString = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3525;
 namespace ValreRex.ASLL {
   using System;
   using System.Collections.Generic;
   using ValreRex.Xml.Helper;
-  public class I_SIGNAL_GROUPSHORT_NAME_FRAGMENTS {
+  public partial class I_SIGNAL_GROUPSHORT_NAME_FRAGMENTS {
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
     public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {

@@ -1,3 +1,5 @@
+using XmlStringsScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3536;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper ;
 
 namespace ValreRex.ASLL
 {
-    public class  LIN_MASTER_CONDITIONALLIN_SLAVES
+    public partial class  LIN_MASTER_CONDITIONALLIN_SLAVES
     {
         protected List<LIN_SLAVE_CONFIG> m_LIN_SLAVE_CONFIG = null ;
 

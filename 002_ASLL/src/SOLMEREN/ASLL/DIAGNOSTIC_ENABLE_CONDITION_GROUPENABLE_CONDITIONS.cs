@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3558;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;
@@ -6,7 +7,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// DIAGNOSTIC_ENABLE_CONDITION_REF_CONDITIONAL-タグの要素等スキーマ
     /// </summary>
-    public  class  DIAGNOSTIC_ENABLE_CONDITION_GROUPENABLE_CONDITIONS
+    public  partial class  DIAGNOSTIC_ENABLE_CONDITION_GROUPENABLE_CONDITIONS
     {
         // DIAGNOSTIC-ENABLE-CONDITION-REF-CONDITIONAL
         protected List<DIAGNOSTIC_ENABLE_CONDITION_REF_CONDITIONAL> m_DIAGNOSTIC_ENABLE_CONDITION_REF_CONDITIONAL;
@@ -58,7 +59,7 @@ namespace ValreRex.ASLL
         /// <param name="sXml">XML文字列</param>
         public static DIAGNOSTIC_ENABLE_CONDITION_GROUPENABLE_CONDITIONS FromXml(string sXml)
         {
-            using(ValreRex.Xml.Helper.DocumentScanner s = new ValreRex.Xml.Helper.DocumentScanner(sXml, "ENABLE-CONDITIONS", false))
+            using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ENABLE-CONDITIONS", false))
             {
                 bool bScanEndTag;
                 DIAGNOSTIC_ENABLE_CONDITION_GROUPENABLE_CONDITIONS value = DIAGNOSTIC_ENABLE_CONDITION_GROUPENABLE_CONDITIONS.dzg(s, out bScanEndTag);
@@ -66,7 +67,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static unsafe DIAGNOSTIC_ENABLE_CONDITION_GROUPENABLE_CONDITIONS dzg(ValreRex.Xml.Helper.DocumentScanner s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_ENABLE_CONDITION_GROUPENABLE_CONDITIONS dzg(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_ENABLE_CONDITION_GROUPENABLE_CONDITIONS result = new DIAGNOSTIC_ENABLE_CONDITION_GROUPENABLE_CONDITIONS();
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3559;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;
@@ -6,7 +7,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// SHORT_NAME_FRAGMENT-タグの要素等スキーマ
     /// </summary>
-    public  class  DIAGNOSTIC_ENABLE_CONDITION_GROUPSHORT_NAME_FRAGMENTS
+    public  partial class  DIAGNOSTIC_ENABLE_CONDITION_GROUPSHORT_NAME_FRAGMENTS
     {
         // SHORT-NAME-FRAGMENT
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -58,7 +59,7 @@ namespace ValreRex.ASLL
         /// <param name="sXml">XML文字列</param>
         public static DIAGNOSTIC_ENABLE_CONDITION_GROUPSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            using(ValreRex.Xml.Helper.DocumentScanner s = new ValreRex.Xml.Helper.DocumentScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;
                 DIAGNOSTIC_ENABLE_CONDITION_GROUPSHORT_NAME_FRAGMENTS value = DIAGNOSTIC_ENABLE_CONDITION_GROUPSHORT_NAME_FRAGMENTS.dze(s, out bScanEndTag);
@@ -66,7 +67,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static unsafe DIAGNOSTIC_ENABLE_CONDITION_GROUPSHORT_NAME_FRAGMENTS dze(ValreRex.Xml.Helper.DocumentScanner s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_ENABLE_CONDITION_GROUPSHORT_NAME_FRAGMENTS dze(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_ENABLE_CONDITION_GROUPSHORT_NAME_FRAGMENTS result = new DIAGNOSTIC_ENABLE_CONDITION_GROUPSHORT_NAME_FRAGMENTS();
 

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F3560;
 using System.Collections.Generic;
 
 
 namespace ValreRex.ASLL
 {
-	public class DO_IP_ROUTING_ACTIVATIONDO_IP_TARGET_ADDRESS_REFS
+	public partial class DO_IP_ROUTING_ACTIVATIONDO_IP_TARGET_ADDRESS_REFS
 	{
 		protected List<DO_IP_ROUTING_ACTIVATIONDO_IP_TARGET_ADDRESS_REFSDO_IP_TARGET_ADDRESS_REF> m_DO_IP_TARGET_ADDRESS_REF = null;
 		public List<DO_IP_ROUTING_ACTIVATIONDO_IP_TARGET_ADDRESS_REFSDO_IP_TARGET_ADDRESS_REF> DO_IP_TARGET_ADDRESS_REF
@@ -54,7 +55,7 @@ namespace ValreRex.ASLL
 			Toolbox.Logging.Logfile.StartTag();
 			unsafe
 			{
-				using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "DO-IP-TARGET-ADDRESS-REFS", false))
+				using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DO-IP-TARGET-ADDRESS-REFS", false))
 				{
 					bool bScanEndTag;
 					return FromXml(s, out bScanEndTag);
@@ -62,7 +63,7 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		internal unsafe static DO_IP_ROUTING_ACTIVATIONDO_IP_TARGET_ADDRESS_REFS FromXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal unsafe static DO_IP_ROUTING_ACTIVATIONDO_IP_TARGET_ADDRESS_REFS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			DO_IP_ROUTING_ACTIVATIONDO_IP_TARGET_ADDRESS_REFS oResult = new DO_IP_ROUTING_ACTIVATIONDO_IP_TARGET_ADDRESS_REFS();
 			bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3561;
 namespace ValreRex.ASLL
 {
 	public class DO_IP_ROUTING_ACTIVATIONDO_IP_TARGET_ADDRESS_REFSDO_IP_TARGET_ADDRESS_REF : ARRefBase
@@ -41,7 +42,7 @@ namespace ValreRex.ASLL
 			sbXml.WriteLine();
 		}
 
-		internal override void ToXml_(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iSize = 5 + sTag.Length
 				+ 8 + 32
@@ -111,7 +112,7 @@ namespace ValreRex.ASLL
 			Toolbox.Logging.Logfile.StartTag();
 			unsafe
 			{
-				using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "DO-IP-TARGET-ADDRESS-REF", false))
+				using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DO-IP-TARGET-ADDRESS-REF", false))
 				{
 					bool bScanEndTag;
 					return FromXml(s, out bScanEndTag);
@@ -119,7 +120,7 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		internal unsafe static DO_IP_ROUTING_ACTIVATIONDO_IP_TARGET_ADDRESS_REFSDO_IP_TARGET_ADDRESS_REF FromXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal unsafe static DO_IP_ROUTING_ACTIVATIONDO_IP_TARGET_ADDRESS_REFSDO_IP_TARGET_ADDRESS_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			DO_IP_ROUTING_ACTIVATIONDO_IP_TARGET_ADDRESS_REFSDO_IP_TARGET_ADDRESS_REF oResult = new DO_IP_ROUTING_ACTIVATIONDO_IP_TARGET_ADDRESS_REFSDO_IP_TARGET_ADDRESS_REF();
 			bool bDEST = false;

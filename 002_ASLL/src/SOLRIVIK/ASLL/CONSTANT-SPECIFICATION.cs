@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3562;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;
 
@@ -33,13 +35,13 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType )
 		{
-			SetupClone();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			this.__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.Append("\r\n");
 			
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType )
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int uiNeeds = 5 + sTag.Length + 5 + (m_S==null?0:m_S.Length*8) + 5 + (m_T==null?0:m_T.Length*8) + 8 + (m_UUID==null?0:m_UUID.Length*8) + 22 + 12;
 			
@@ -95,7 +97,7 @@ namespace ValreRex.ASLL
 
 		public static CONSTANT_SPECIFICATION FromXml(string sXml)
 		{
-			SetupClone();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(XmlScan s = new XmlScan(sXml, "CONSTANT-SPECIFICATION", false))
 			{
 				return cqv(s, out _);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3605;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// object Declaration for IMPLEMENTATION-DATA-TYPE/BLUEPRINT-POLICYS
     /// </summary>
-    public class IMPLEMENTATION_DATA_TYPEBLUEPRINT_POLICYS
+    public partial class IMPLEMENTATION_DATA_TYPEBLUEPRINT_POLICYS
     {
         protected System.Collections.Generic.List<ARObjectBase> m_Choice;
         public System.Collections.Generic.List<ARObjectBase> Choice

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3606;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// object Declaration for IMPLEMENTATION-DATA-TYPE/SHORT-NAME-FRAGMENTS
     /// </summary>
-    public class IMPLEMENTATION_DATA_TYPESHORT_NAME_FRAGMENTS
+    public partial class IMPLEMENTATION_DATA_TYPESHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         /// <summary>

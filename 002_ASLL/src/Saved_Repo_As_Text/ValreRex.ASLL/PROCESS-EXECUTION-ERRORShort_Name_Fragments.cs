@@ -1,10 +1,12 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3610;
 using System.Collections.Generic;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using ValreRex.Xml.Helper;
 using static d.h.oop;
 namespace ValreRex.ASLL
 {
-	public class PROCESS_EXECUTION_ERRORSHORT_NAME_FRAGMENTS
+	public partial class PROCESS_EXECUTION_ERRORSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -16,7 +18,7 @@ namespace ValreRex.ASLL
 
 		public void ToXml(XmlStreamWriter sbXml, string sTag)
 		{
-			__n27e57941036901c1dd22e0d4();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			jwf(sbXml, sTag);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
@@ -43,7 +45,7 @@ namespace ValreRex.ASLL
 
 		public static PROCESS_EXECUTION_ERRORSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			__n27e57941036901c1dd22e0d4();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (__n6045912dfca806d1449910ff scanner = new __n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				return jwg(scanner, out bool _);

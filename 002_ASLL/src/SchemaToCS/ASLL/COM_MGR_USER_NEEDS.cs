@@ -1,3 +1,5 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3613;
 using System;
 using System.Runtime.InteropServices;
 
@@ -5,8 +7,8 @@ using static System.Runtime.InteropServices.CharSet;
 using static System.Runtime.InteropServices.CallingConvention;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
-using ValreRex.Runtime;
+
+
 
 namespace ValreRex.ASLL
 {
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
 			WriteElement(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override unsafe void WriteElement(XmlStreamWriter sbXml, String sTag, String sType )
+		internal unsafe void WriteElement(XmlStreamWriter sbXml, String sTag, String sType )
 		{
 			int nSize=5+sTag.Length+/*" S=\""*/5+(m_S==null?0:(m_S.Length*8))+/*" T=\""*/5+(m_T==null?0:(m_T.Length*8))+/*" UUID=\""*/8+(m_UUID==null?0:(m_UUID.Length*8))+18+12;
 			sbXml.Reserve((uint)(nSize));

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3614;
 using System;
 
 using System.Runtime.CompilerServices;
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL
     /// Defines the value for a record. \n This value specification aggregates the actual values/value specifications for its VALUE-SPECIFICATIONs.
     /// Tags: FIELDS
     /// </summary>
-    public class RECORD_VALUE_SPECIFICATION : ARObjectBase
+    public partial class RECORD_VALUE_SPECIFICATION : ARObjectBase
     {
         /// <summary>
         /// Complex type IDENTIFIER
@@ -63,7 +65,7 @@ namespace ValreRex.ASLL
 
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLength = 5/*tag*/ + sTag.Length + 5/*type*/
                 + (m_S != null ? m_S.Length * 8 : 0) + 5/*type*/

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3615;
 using System;
 using System.Collections.Generic;
 
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class RECOVERY_NOTIFICATIONSHORT_NAME_FRAGMENTS
+    public partial class RECOVERY_NOTIFICATIONSHORT_NAME_FRAGMENTS
     {
         /// <summary>
         /// Complex type SHORT-NAME-FRAGMENT

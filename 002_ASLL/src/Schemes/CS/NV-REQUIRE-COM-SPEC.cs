@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3618;
 using System;
 using System.Runtime.CompilerServices;
 using System.Security;
 using System.Xml;
-using ValreRex.Xml.Scanning;
+
 using ValreRex.ASLL.EnumTables;
-using ValreRex.ASLL.Runtime;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
 		#endregion
 
 		#region internal override void ToXmlStringBuilderInternal
-		internal override void ToXmlStringBuilderInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlStringBuilderInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int l = 5 + sTag.Length
 			+ 8 + 23
@@ -265,7 +267,7 @@ namespace ValreRex.ASLL
 		#endregion
 	} //public class NV_REQUIRE_COM_SPECVARIABLE_REF
 
-	public class NV_REQUIRE_COM_SPEC : ARObjectBase
+	public partial class NV_REQUIRE_COM_SPEC : ARObjectBase
 	{
 		#region Variablen
 		protected NV_REQUIRE_COM_SPECINIT_VALUE						m_INIT_VALUE;
@@ -298,7 +300,7 @@ namespace ValreRex.ASLL
 		#endregion
 
 		#region internal override void ToXmlStringBuilderInternal
-		internal override void ToXmlStringBuilderInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlStringBuilderInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int l = 5 + sTag.Length
 			+ 5 + (m_S != null ? m_S.Length * 8 : 0)

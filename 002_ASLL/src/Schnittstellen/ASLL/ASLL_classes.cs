@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3619;
 namespace ValreRex.ASLL {
  using ValreRex.Xml.Helper;
 
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL {
   public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
    WriteXml(sbXml, sTag, sType); sbXml.Add('\r', '\n');
   }
-  internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
+  internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
    int iTotalLength=
     5+sTag.Length+// <sTag>
     8+15+

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3627;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 #pragma warning disable 0168
 namespace ValreRex.ASLL
 {
-    public class VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REF : ARObjectBase
+    public partial class VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REF : ARObjectBase
     {
         protected VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REFPORT_PROTOTYPE_REF m_PORT_PROTOTYPE_REF;
         protected VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REFROOT_VARIABLE_DATA_PROTOTYPE_REF m_ROOT_VARIABLE_DATA_PROTOTYPE_REF;

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3632;
 namespace ValreRex.ASLL {
     using System;
     using System.Collections.Generic;
     using System.Diagnostics.CodeAnalysis;
     using ValreRex.Xml.Helper;
 
-    public class J_1939_NM_CLUSTERNM_NODES
+    public partial class J_1939_NM_CLUSTERNM_NODES
     {
         protected List<ARIdentifiable> m_Choice = null;
         public List<ARIdentifiable> Choice { get { return m_Choice; } set { m_Choice = value; } }

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F3634;
 using System;
 
 namespace ValreRex.ASLL
 {
-    public class PROCESSOR : ARIdentifiable
+    public partial class PROCESSOR : ARIdentifiable
     {
         protected PROCESSORSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS; public PROCESSORSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS { get { return m_SHORT_NAME_FRAGMENTS; } set { m_SHORT_NAME_FRAGMENTS = value; } }
         protected PROCESSORCORES m_CORES; public PROCESSORCORES CORES { get { return m_CORES; } set { m_CORES = value; } }
@@ -14,7 +15,7 @@ namespace ValreRex.ASLL
 
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlOop(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlOop(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             uint xSize = (uint)(
                 5 + sTag.Length + 5
@@ -64,13 +65,13 @@ namespace ValreRex.ASLL
         #region From Xml
         public static new PROCESSOR FromXml(string sXml)
         {
-            using (ValreRex.Xml.Helper.ScannerState s = new Xml.Helper.ScannerState(sXml, "PROCESSOR", false))
+            using (global::Native.XmlStreamScanner s = new Xml.Helper.ScannerState(sXml, "PROCESSOR", false))
             {
                 bool bScanEndTag;
                 return FromXml(s, out bScanEndTag);
             }
         }
-        internal static unsafe PROCESSOR FromXml(ValreRex.Xml.Helper.ScannerState s, out bool bScanEndTag)
+        internal static unsafe PROCESSOR FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             PROCESSOR o = new PROCESSOR();
             bool bHasS = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3635;
 #region Using Directives
 
 using System;
@@ -9,7 +10,7 @@ namespace ValreRex.ASLL
 {
 	#region Types
 
-    public class DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGTROUBLE_CODE_UDS_REF : ARRefBase
+    public partial class DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGTROUBLE_CODE_UDS_REF : ARRefBase
     {
         #region Fields
 
@@ -37,7 +38,7 @@ namespace ValreRex.ASLL
             m_ToXml(sbXml, sTag, sType);
             sbXml.Sxml.Append("\r\n");
         }
-        internal override void m_ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void m_ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
 			UInt32 iLength = (UInt32)5+(UInt32)sTag.Length;
 			iLength += (UInt32)8+(UInt32)27;
@@ -112,14 +113,14 @@ namespace ValreRex.ASLL
             DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGTROUBLE_CODE_UDS_REF t;
     		bool bScanedEndTag;
 
-            using (ValreRex.Xml.Helper.XmlScanHelper s = new ValreRex.Xml.Helper.XmlScanHelper(sXml, "TROUBLE-CODE-UDS-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TROUBLE-CODE-UDS-REF", false))
 	        {
 		        t = FromXml(s, out bScanedEndTag);
 	        }
 			return t;
         }
 
-		internal unsafe static DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGTROUBLE_CODE_UDS_REF FromXml(ValreRex.Xml.Helper.XmlScanHelper s, out bool bScanEndTag)	
+		internal unsafe static DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGTROUBLE_CODE_UDS_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)	
         {
             DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGTROUBLE_CODE_UDS_REF t = new DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGTROUBLE_CODE_UDS_REF();
 

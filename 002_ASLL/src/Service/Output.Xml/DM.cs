@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3636;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -10,7 +11,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// <para>See: <seealso cref="ValreRex.ASLL.POST_BUILD_VARIANT_CRITERION"/></para>
 	/// </summary>
-	public class POST_BUILD_VARIANT_CRITERIONSHORT_NAME_FRAGMENTS
+	public partial class POST_BUILD_VARIANT_CRITERIONSHORT_NAME_FRAGMENTS
 	{
 
 		#region Properties
@@ -63,14 +64,14 @@ namespace ValreRex.ASLL
 		public static POST_BUILD_VARIANT_CRITERIONSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bScanEndTag;
 				return (POST_BUILD_VARIANT_CRITERIONSHORT_NAME_FRAGMENTS.ScanForm(s, out bScanEndTag));
 			}
 		}
 
-		internal static POST_BUILD_VARIANT_CRITERIONSHORT_NAME_FRAGMENTS ScanForm(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static POST_BUILD_VARIANT_CRITERIONSHORT_NAME_FRAGMENTS ScanForm(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			POST_BUILD_VARIANT_CRITERIONSHORT_NAME_FRAGMENTS posTypeObj = new POST_BUILD_VARIANT_CRITERIONSHORT_NAME_FRAGMENTS();
 			unsafe
@@ -120,7 +121,7 @@ namespace ValreRex.ASLL
 	/// Reference to a COMPU-METHOD
 	/// <para>See: <seealso cref="ValreRex.ASLL.POST_BUILD_VARIANT_CRITERION"/></para>
 	/// </summary>
-	public class POST_BUILD_VARIANT_CRITERIONCOMPU_METHOD_REF : ValreRex.ASLL.ARRefBase
+	public partial class POST_BUILD_VARIANT_CRITERIONCOMPU_METHOD_REF : ValreRex.ASLL.ARRefBase
 	{
 
 		#region Properties
@@ -146,7 +147,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080("\r\n");
 		}
 		/// <summary>allows inheritance</summary>
-		internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iWCapa = 5 + sTag.Length + 8 + 12 + 5 + (this.m_S == null ? 0 : this.m_S.Length * 8) + 5 + (this.m_T == null ? 0 : this.m_T.Length * 8) + 8 + (this.m_BASE == null ? 0 : this.m_BASE.Length * 8) + 19 + (this.m_BLUEPRINT_VALUE == null ? 0 : this.m_BLUEPRINT_VALUE.Length * 8) + 9 + (this.m_INDEX == null ? 0 : this.m_INDEX.Length * 8) + 44 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)iWCapa);
@@ -184,14 +185,14 @@ namespace ValreRex.ASLL
 		public static POST_BUILD_VARIANT_CRITERIONCOMPU_METHOD_REF FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "COMPU-METHOD-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "COMPU-METHOD-REF", false))
 			{
 				bool bScanEndTag;
 				return (POST_BUILD_VARIANT_CRITERIONCOMPU_METHOD_REF.ScanForm(s, out bScanEndTag));
 			}
 		}
 
-		internal static POST_BUILD_VARIANT_CRITERIONCOMPU_METHOD_REF ScanForm(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static POST_BUILD_VARIANT_CRITERIONCOMPU_METHOD_REF ScanForm(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			POST_BUILD_VARIANT_CRITERIONCOMPU_METHOD_REF posTypeObj = new  POST_BUILD_VARIANT_CRITERIONCOMPU_METHOD_REF();
 			unsafe

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3638;
 using System;
 using System.Collections.Generic;
 using ValreRex.ASLL;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
 
-public class BSW_SERVICE_DEPENDENCYASSIGNED_DATA_TYPES
+public partial class BSW_SERVICE_DEPENDENCYASSIGNED_DATA_TYPES
 {
     protected List<ROLE_BASED_DATA_TYPE_ASSIGNMENT> m_ROLE_BASED_DATA_TYPE_ASSIGNMENT;
     public List<ROLE_BASED_DATA_TYPE_ASSIGNMENT> ROLE_BASED_DATA_TYPE_ASSIGNMENT {

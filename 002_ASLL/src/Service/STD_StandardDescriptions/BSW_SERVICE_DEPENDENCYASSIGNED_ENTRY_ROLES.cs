@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3639;
 using System;
 using System.Collections.Generic;
 using ValreRex.ASLL;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
 
-public class BSW_SERVICE_DEPENDENCYASSIGNED_ENTRY_ROLES
+public partial class BSW_SERVICE_DEPENDENCYASSIGNED_ENTRY_ROLES
 {
     protected List<ROLE_BASED_BSW_MODULE_ENTRY_ASSIGNMENT> m_ROLE_BASED_BSW_MODULE_ENTRY_ASSIGNMENT;
     public List<ROLE_BASED_BSW_MODULE_ENTRY_ASSIGNMENT> ROLE_BASED_BSW_MODULE_ENTRY_ASSIGNMENT {

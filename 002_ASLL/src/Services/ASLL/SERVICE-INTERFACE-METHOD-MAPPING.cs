@@ -1,11 +1,13 @@
-using Helpers;
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3644;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
     /// <summary>
     /// Defines a mapping between two methods referenced from different service interfaces
     /// </summary>
-    public class SERVICE_INTERFACE_METHOD_MAPPING : ARIdentifiable {
+    public partial class SERVICE_INTERFACE_METHOD_MAPPING : ARIdentifiable {
         #region Defined Properties with member accessdefined in all classes
         /// <summary>
         /// Identifies a mapping between two service interface methods in terms of concatenated strings which identify
@@ -65,13 +67,13 @@ namespace ValreRex.ASLL {
     #region Serializer
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Helper.Register ();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require ();
     
             WriteXml (sbXml, sTag, sType);
     
             sbXml.Append ('\r', '\n');
         }
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLength = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 32 + 12;
     
@@ -160,7 +162,7 @@ namespace ValreRex.ASLL {
     
         public static SERVICE_INTERFACE_METHOD_MAPPING FromXml (string sXml)
         {
-            Helper.Register ();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require ();
     
             using (Scanner s = new Scanner (sXml, "SERVICE-INTERFACE-METHOD-MAPPING", false))
             {

@@ -1,8 +1,10 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3646;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SERVICE_INTERFACESHORT_NAME_FRAGMENTS
+	public partial class SERVICE_INTERFACESHORT_NAME_FRAGMENTS
 	{
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3647;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CLASS_CONTENT_CONDITIONAL : ARIdentifiable
+    public partial class CLASS_CONTENT_CONDITIONAL : ARIdentifiable
     {
         protected CLASS_CONTENT_CONDITIONALSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected CLASS_CONTENT_CONDITIONALCONDITION m_CONDITION;
@@ -54,7 +56,7 @@ Writes this object to the supplied XmlStreamWriter if not null.
             sbXml.Write('\r', '\n');
         }
 
-        internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacityA = 5 + sTag.Length + 5 + (null != m_S ? m_S.Length * 8 : 0) + 5 + (null != m_T ? m_T.Length * 8 : 0) + 8 + (null != m_UUID ? m_UUID.Length * 8 : 0) + 25 + 12;
             sbXml.Require((uint)capacityA);

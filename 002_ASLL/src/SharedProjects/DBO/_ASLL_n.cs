@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F3648;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
-    using ValreRex.Tools;
+
     
-    public class EVENT_OBD_READINESS_GROUP : ARObjectBase {
+    public partial class EVENT_OBD_READINESS_GROUP : ARObjectBase {
 		protected NMTOKEN_STRING m_EVENT_OBD_READINESS_GROUP1;
 		
 		protected VARIATION_POINT m_VARIATION_POINT;
@@ -30,7 +31,7 @@ namespace ValreRex.ASLL {
 			sbXml.Append('\r', '\n');
 		}
 		
-		internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType) {
 			int iMaxLen = (5 + sTag.Length + 5 + ((string.IsNullOrEmpty(m_S) == true) ? 0 : (m_S.Length * 8)) + 5 + ((string.IsNullOrEmpty(m_T) == true) ? 0 : (m_T.Length * 8)) + 25 + 12);
 			sbXml.EnsureRemainingBufferLocation((uint)(iMaxLen));
 			sbXml.Append('<');
@@ -61,7 +62,7 @@ namespace ValreRex.ASLL {
 		public static EVENT_OBD_READINESS_GROUP FromXml(string sXml) {
             unsafe
             {
-                using (XmlScanner.ScannerPara p = new XmlScanner.ScannerPara(sXml, "EVENT-OBD-READINESS-GROUP", false))
+                using (global::Native.XmlStreamScanner p = new global::Native.XmlStreamScanner(sXml, "EVENT-OBD-READINESS-GROUP", false))
                 {
                     bool bScanEndTag;
                     return FromXmlCore(p, out bScanEndTag);
@@ -69,7 +70,7 @@ namespace ValreRex.ASLL {
             }
 		}
 		
-		internal static unsafe EVENT_OBD_READINESS_GROUP FromXmlCore(XmlScanner.ScannerPara s, out bool bScanEndTag) {
+		internal static unsafe EVENT_OBD_READINESS_GROUP FromXmlCore(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 			EVENT_OBD_READINESS_GROUP objEVENT_OBD_READINESS_GROUP1 = new EVENT_OBD_READINESS_GROUP();
 			bool blnS1 = false;
 			bool blnT1 = false;
@@ -198,7 +199,7 @@ namespace ValreRex.ASLL {
         }
 	}
 	
-	public class EXCLUSIVE_AREASHORT_NAME_FRAGMENTS {
+	public partial class EXCLUSIVE_AREASHORT_NAME_FRAGMENTS {
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		
 		public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {
@@ -234,7 +235,7 @@ namespace ValreRex.ASLL {
 		public static EXCLUSIVE_AREASHORT_NAME_FRAGMENTS FromXml(string sXml) {
             unsafe
             {
-                using (XmlScanner.ScannerPara p = new XmlScanner.ScannerPara(sXml, "SHORT-NAME-FRAGMENTS", false))
+                using (global::Native.XmlStreamScanner p = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
                 {
                     bool bScanEndTag;
                     return FromXmlCore(p, out bScanEndTag);
@@ -242,7 +243,7 @@ namespace ValreRex.ASLL {
             }
 		}
 		
-		internal static unsafe EXCLUSIVE_AREASHORT_NAME_FRAGMENTS FromXmlCore(XmlScanner.ScannerPara s, out bool bScanEndTag) {
+		internal static unsafe EXCLUSIVE_AREASHORT_NAME_FRAGMENTS FromXmlCore(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 			EXCLUSIVE_AREASHORT_NAME_FRAGMENTS objEXCLUSIVE_AREASHORT_NAME_FRAGMENTS1 = new EXCLUSIVE_AREASHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;
 			if ((*((ushort*)(((byte*)(s.p)) + (s.Ndx * 2)))) == '>') {

@@ -1,6 +1,8 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3651;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Toolbox.Xml;
+
 namespace ValreRex.ASLL
 {
 	public class DIAGNOSTIC_ACCESS_PERMISSION:ARIdentifiable
@@ -83,7 +85,7 @@ namespace ValreRex.ASLL
 			sbXml.Put( '\r', '\n' );
 		}
 
-		internal override void ToXmlContent( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void ToXmlContent( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int iComputeLength;
 

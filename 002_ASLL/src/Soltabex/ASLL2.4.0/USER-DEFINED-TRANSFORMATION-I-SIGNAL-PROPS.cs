@@ -1,10 +1,12 @@
+using ScanStreamPointer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3656;
 using ValreRex.Xml.Helper;
-using ValreRex.Toolbox.Development.Strings;
+
 
 // ReSharper disable ArrangeBraces_using, RedundantEmptyDefaultSwitchBranch, ArrangeThisQualifier, ConditionIsAlwaysTrueOrFalse, ArrangeTypeMemberModifiers, ArrangeRedundantParentheses
 namespace ValreRex.ASLL
 {
-  public class USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS: ARObjectBase
+  public partial class USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS: ARObjectBase
   {
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;
@@ -46,12 +48,12 @@ namespace ValreRex.ASLL
 
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
-      XmlHelper.Initialize();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXmlInternal(sbXml, sTag, sType);
       sbXml.Append('\x0D', '\x0A');
     }
 
-    internal override unsafe void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+    internal unsafe void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iCapacity;
       iCapacity = 5 + sTag.Length + 5 +
@@ -90,7 +92,7 @@ namespace ValreRex.ASLL
 
     public static USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS FromXml(string sXml)
     {
-      XmlHelper.Initialize();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (ScanStreamPointer s = new ScanStreamPointer(sXml, "USER-DEFINED-TRANSFORMATION-I-SIGNAL-PROPS", false))
         return FromXml_USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS(s, out bool bScanEndTag1);
     }

@@ -1,11 +1,13 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3662;
 namespace ValreRex.ASLL
 {
     using System;
     using System.Linq;
     using System.Diagnostics;
     using ValreRex.Xml.Helper;
-    using ValreRex.Xml.Helper.Ext;
-    using ValreRex.WinApi.Helpers;
+
+
     public class BSW_MODULE_TIMING : ARIdentifiable
     {
         protected BSW_MODULE_TIMINGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
@@ -79,7 +81,7 @@ namespace ValreRex.ASLL
             sbXml.Append(ASCII.Helpers.CR);
             sbXml.Append(ASCII.Helpers.LF);
         }
-        internal override void _ToXml(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void _ToXml(XmlStreamWriter sbXml, String sTag, String sType)
         {
             int nXmlLen =
                   5 + sTag.Length                       // <..></..>

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3663;
 using System.Runtime.CompilerServices;
 
 
@@ -21,7 +22,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override unsafe void ToXmlInternal(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal unsafe void ToXmlInternal(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
 			const int cPadding = 12;
 			int  iXmlLength = (5+sTag.Length+5+(m_S== null ? 0 : m_S.Length*8)+5+(m_T== null ? 0 : m_T.Length*8)+8+(m_UUID== null ? 0 : m_UUID.Length*8))+45+cPadding ;
@@ -104,11 +105,11 @@ namespace ValreRex.ASLL
 		public static COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPING FromXml(string sXml)
 		{
 			XmlRuntime.EnsureInitialized();
-			using(XmlScanner.ScanStream s = new XmlScanner.ScanStream(sXml, "COM-CERTIFICATE-TO-CRYPTO-CERTIFICATE-MAPPING", false))
+			using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "COM-CERTIFICATE-TO-CRYPTO-CERTIFICATE-MAPPING", false))
 				return COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPING_FromXml(s, out bool bScanEndTag);
 		}
 
-		internal static unsafe COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPING COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPING_FromXml(XmlScanner.ScanStream s, out bool bScanEndTag)
+		internal static unsafe COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPING COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPING_FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPING xThis = new COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPING();
 			bool b_S=false;

@@ -1,8 +1,10 @@
+using XmlScanReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3666;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Xml.Helper;
 
-	unsafe public class PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF : ARRefBase
+	unsafe public partial class PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF : ARRefBase
 	{
 		//%Class Declarations
 		//Members
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void ToXmlBody ( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void ToXmlBody ( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			//CALC size
 			int iSize = 5 + sTag.Length + 8 + 44 + 5 + (m_S!=null?m_S.Length*8:0) + 5 + (m_T!=null?m_T.Length*8:0) + 8 + (m_BASE!=null?m_BASE.Length*8:0) + 19 + (m_BLUEPRINT_VALUE!=null?m_BLUEPRINT_VALUE.Length*8:0) + 9 + (m_INDEX!=null?m_INDEX.Length*8:0) 

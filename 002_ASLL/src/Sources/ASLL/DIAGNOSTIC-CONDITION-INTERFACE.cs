@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3672;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
@@ -58,7 +60,7 @@ namespace ValreRex.ASLL
              sbXml.Append('\r', '\n');
 		}
 
-		internal override unsafe void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal unsafe void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
             int iLen = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 30 + 12;
 			sbXml.Reserve((uint) iLen);

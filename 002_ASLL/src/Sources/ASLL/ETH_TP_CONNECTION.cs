@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3675;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -149,7 +150,7 @@ namespace ValreRex.ASLL
     new ETH_TP_CONNECTIONTP_SDU_REFSTP_SDU_REF FromXml(String sXml)
     {
       LibraryGuard.Instance.Ping();
-      using (var s = new XmlHelper.XmlScanner(sXml
+      using (var s = new global::Native.XmlStreamScanner(sXml
                                              ,
                                               "TP-SDU-REF"
                                              ,
@@ -166,7 +167,7 @@ namespace ValreRex.ASLL
     } // FromXml
 
     internal static
-    unsafe ETH_TP_CONNECTIONTP_SDU_REFSTP_SDU_REF FromXml_body(XmlHelper.XmlScanner s
+    unsafe ETH_TP_CONNECTIONTP_SDU_REFSTP_SDU_REF FromXml_body(global::Native.XmlStreamScanner s
                                                               ,
                                                                out Boolean bScanEndTag
                                                               )
@@ -368,7 +369,7 @@ namespace ValreRex.ASLL
     ETH_TP_CONNECTIONTP_SDU_REFS FromXml(String sXml)
     {
       LibraryGuard.Instance.Ping();
-      using (var s = new XmlHelper.XmlScanner(sXml
+      using (var s = new global::Native.XmlStreamScanner(sXml
                                              ,
                                               "TP-SDU-REFS"
                                              ,
@@ -385,7 +386,7 @@ namespace ValreRex.ASLL
     } // FromXml
 
     internal static
-    unsafe ETH_TP_CONNECTIONTP_SDU_REFS FromXml_body(XmlHelper.XmlScanner s
+    unsafe ETH_TP_CONNECTIONTP_SDU_REFS FromXml_body(global::Native.XmlStreamScanner s
                                                     ,
                                                      out Boolean bScanEndTag
                                                     )
@@ -465,7 +466,7 @@ namespace ValreRex.ASLL
 
   }
 
-  public class ETH_TP_CONNECTION
+  public partial class ETH_TP_CONNECTION
     : ARObjectBase
   {
 
@@ -576,7 +577,7 @@ namespace ValreRex.ASLL
     new ETH_TP_CONNECTION FromXml(String sXml)
     {
       LibraryGuard.Instance.Ping();
-      using (var s = new XmlHelper.XmlScanner(sXml
+      using (var s = new global::Native.XmlStreamScanner(sXml
                                              ,
                                               "ETH-TP-CONNECTION"
                                              ,
@@ -593,7 +594,7 @@ namespace ValreRex.ASLL
     } // FromXml
 
     internal static
-    unsafe ETH_TP_CONNECTION FromXml_body(XmlHelper.XmlScanner s
+    unsafe ETH_TP_CONNECTION FromXml_body(global::Native.XmlStreamScanner s
                                          ,
                                           out Boolean bScanEndTag
                                          )

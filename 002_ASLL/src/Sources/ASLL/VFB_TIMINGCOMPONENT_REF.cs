@@ -1,3 +1,5 @@
+using AsllXmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3676;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
@@ -6,7 +8,7 @@ using u = ValreRex.Unsafe;
 
 namespace ValreRex.ASLL
 {
-    public class VFB_TIMINGCOMPONENT_REF : ARRefBase
+    public partial class VFB_TIMINGCOMPONENT_REF : ARRefBase
     {
         protected SW_COMPONENT_TYPE__SUBTYPES_ENUM m_DEST;
         /// <summary>
@@ -36,7 +38,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXmlDirect(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlDirect(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLength = 5
                 + sTag.Length

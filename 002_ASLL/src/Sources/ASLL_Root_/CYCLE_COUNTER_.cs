@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F3679;
 using System; using System.Diagnostics; using System.Collections.Generic; using System.Linq; using System.Runtime.CompilerServices; using ValreRex.Xml.Helper; namespace ValreRex.ASLL { /// <summary>This element describes the current cycle index during an ECU catchup measurement. If used in a description of a Component/ECU, the current cycle index is described during the currently measured (current) cycle, i.e., the value will at first be CYCLE_RESET_VALUE+CYCLE_COUNTING_STEP during the measurement of the first cycle. For the measurement of the n-th cycle it will be CYCLE_RESET_VALUE+n*CYCLE_COUNTING_STEP.If used in a Channel description, the current cycle index is described as the index of the next cycle to be measured. This description is important, so that both the Component/ECU as well as the Channel refer to the same cycle index during the measurement of the i-th cycle. The index will at first have the value CYCLE_RESET_VALUE and the value of the Component/ECU will be CYCLE_RESET_VALUE+CYCLE_COUNTING_STEP. For the measurement of the n-th cycle the value will be CYCLE_RESET_VALUE+(n-1)*CYCLE_COUNTING_STEP for the Channel and CYCLE_RESET_VALUE+n*CYCLE_COUNTING_STEP for the Component/ECU.
             /// Element tag: CYCLE-COUNTER </summary>
-    public class CYCLE_COUNTER : ARObjectBase
+    public partial class CYCLE_COUNTER : ARObjectBase
     {
                #region Constructors
         #endregion
@@ -31,7 +32,7 @@ using System; using System.Diagnostics; using System.Collections.Generic; using 
             ToXmlContent(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
         {
             Int32 icb = 5 + sTag.Length + 5                 + (m_S    != null ? m_S.Length    * 8 : 0) + 5                 + (m_T    != null ? m_T.Length    * 8 : 0)                + 13 + 12;
             sbXml.Reserve((UInt32) icb);
@@ -64,13 +65,13 @@ using System; using System.Diagnostics; using System.Collections.Generic; using 
         /// </summary>
         public static CYCLE_COUNTER FromXml(String sXml)
         {   Protection.Guard.Check();
-            using(XmlScanner.Context scanner = new XmlScanner.Context(sXml, "CYCLE-COUNTER", false)) {
+            using(global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "CYCLE-COUNTER", false)) {
                 return Scan(scanner, out bool bScanEndTag);
             }
         } // FromXml
 
         /// <summary>Einlesen der CYCLE-COUNTER-Objektinformationen</summary>
-        internal static unsafe CYCLE_COUNTER Scan(XmlScanner.Context s, out bool bScanEndTag)
+        internal static unsafe CYCLE_COUNTER Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             CYCLE_COUNTER o = new CYCLE_COUNTER();
             bool bS = false;

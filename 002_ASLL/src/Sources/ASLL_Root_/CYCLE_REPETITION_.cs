@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F3680;
 using System; using System.Diagnostics; using System.Collections.Generic; using System.Linq; using System.Runtime.CompilerServices; using ValreRex.Xml.Helper; namespace ValreRex.ASLL { /// <summary>As the ECU catchup diagnosis mode has to be tested under high load, the number of cycles is a multiple of the base cycle. The element CYCLE-REPETITION will contain this cycle multiple.
             /// Element tag: CYCLE-REPETITION </summary>
-    public class CYCLE_REPETITION : ARObjectBase
+    public partial class CYCLE_REPETITION : ARObjectBase
     {
                #region Constructors
         #endregion
@@ -37,7 +38,7 @@ using System; using System.Diagnostics; using System.Collections.Generic; using 
             ToXmlContent(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
         {
             Int32 icb = 5 + sTag.Length + 5                 + (m_S    != null ? m_S.Length    * 8 : 0) + 5                 + (m_T    != null ? m_T.Length    * 8 : 0)                + 16 + 12;
             sbXml.Reserve((UInt32) icb);
@@ -72,13 +73,13 @@ using System; using System.Diagnostics; using System.Collections.Generic; using 
         /// </summary>
         public static CYCLE_REPETITION FromXml(String sXml)
         {   Protection.Guard.Check();
-            using(XmlScanner.Context scanner = new XmlScanner.Context(sXml, "CYCLE-REPETITION", false)) {
+            using(global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "CYCLE-REPETITION", false)) {
                 return Scan(scanner, out bool bScanEndTag);
             }
         } // FromXml
 
         /// <summary>Einlesen der CYCLE-REPETITION-Objektinformationen</summary>
-        internal static unsafe CYCLE_REPETITION Scan(XmlScanner.Context s, out bool bScanEndTag)
+        internal static unsafe CYCLE_REPETITION Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             CYCLE_REPETITION o = new CYCLE_REPETITION();
             bool bS = false;

@@ -1,15 +1,17 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3683;
 using System;
 using System.Runtime.CompilerServices;
 
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 using Guards;
 
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL
 {
-	public class PHYS_CONSTRS : ARObjectBase
+	public partial class PHYS_CONSTRS : ARObjectBase
 	{
 		private delegate T ElementReader<T>(XmlScanner s, out bool bScanEndTag);
 
@@ -122,7 +124,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int UXL = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 12 + 12;
 			sbXml.Reserve((uint)UXL);

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F3684;
 namespace ValreRex.ASLL
 {
-    public class TLV_DATA_ID_DEFINITION : ARObjectBase
+    public partial class TLV_DATA_ID_DEFINITION : ARObjectBase
     {
         protected POSITIVE_INTEGER m_ID;
         protected TLV_DATA_ID_DEFINITIONTLV_ARGUMENT_REF m_TLV_ARGUMENT_REF;  
@@ -47,7 +48,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXmlTag(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlTag(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLength = 5 + sTag.Length + 5 + (null != m_S ? m_S.Length * 8 : 0) + 5 + (null != m_T ? m_T.Length * 8 : 0) + 22 + 12;
 
@@ -119,7 +120,7 @@ namespace ValreRex.ASLL
         {
             References.Check();
 
-            using (ValreRex.Xml.Helper.XmlScanBegin bBegin = new ValreRex.Xml.Helper.XmlScanBegin(sXml, "TLV-DATA-ID-DEFINITION", false))
+            using (global::Native.XmlStreamScanner bBegin = new global::Native.XmlStreamScanner(sXml, "TLV-DATA-ID-DEFINITION", false))
             {
                 bool bScanEndTag;
                 return TLV_DATA_ID_DEFINITION.FromXmlScan(bBegin, out bScanEndTag);
@@ -127,7 +128,7 @@ namespace ValreRex.ASLL
         }
 
 
-        internal static TLV_DATA_ID_DEFINITION FromXmlScan(ValreRex.Xml.Helper.XmlScanBegin bBegin, out bool bScanEndTag)
+        internal static TLV_DATA_ID_DEFINITION FromXmlScan(global::Native.XmlStreamScanner bBegin, out bool bScanEndTag)
         {
             TLV_DATA_ID_DEFINITION o = new TLV_DATA_ID_DEFINITION();        // target DataObject
             bool bFoundS = false;

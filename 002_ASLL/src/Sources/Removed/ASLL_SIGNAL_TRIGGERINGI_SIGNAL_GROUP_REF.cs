@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F3687;
 using System;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL
 {
-    public class I_SIGNAL_TRIGGERINGI_SIGNAL_GROUP_REF : ARRefBase
+    public partial class I_SIGNAL_TRIGGERINGI_SIGNAL_GROUP_REF : ARRefBase
     {
         protected I_SIGNAL_GROUP__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -19,7 +20,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int SizeOf_Element = 5 + sTag.Length + 8 + 14 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 37 + 12;
             sbXml.__n25847212264bcb4a2fbc2383(((UInt32)(SizeOf_Element)));
@@ -71,14 +72,14 @@ namespace ValreRex.ASLL
 
         public static I_SIGNAL_TRIGGERINGI_SIGNAL_GROUP_REF FromXml(string sXml)
         {
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff parser_instance = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "I-SIGNAL-GROUP-REF", false))
+            using (global::Native.XmlStreamScanner parser_instance = new global::Native.XmlStreamScanner(sXml, "I-SIGNAL-GROUP-REF", false))
             {
                 bool bScanEndTag;
                 return I_SIGNAL_TRIGGERINGI_SIGNAL_GROUP_REF.hlt(parser_instance, out bScanEndTag);
             }
         }
 
-        internal static unsafe I_SIGNAL_TRIGGERINGI_SIGNAL_GROUP_REF hlt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe I_SIGNAL_TRIGGERINGI_SIGNAL_GROUP_REF hlt(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             I_SIGNAL_TRIGGERINGI_SIGNAL_GROUP_REF @this = new I_SIGNAL_TRIGGERINGI_SIGNAL_GROUP_REF();
             bool DEST_done = false;

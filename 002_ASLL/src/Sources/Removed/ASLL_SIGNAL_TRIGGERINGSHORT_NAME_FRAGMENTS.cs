@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3688;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -5,7 +6,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class I_SIGNAL_TRIGGERINGSHORT_NAME_FRAGMENTS
+    public partial class I_SIGNAL_TRIGGERINGSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }
@@ -36,14 +37,14 @@ namespace ValreRex.ASLL
 
         public static I_SIGNAL_TRIGGERINGSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff parser_instance = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner parser_instance = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;
                 return I_SIGNAL_TRIGGERINGSHORT_NAME_FRAGMENTS.hls(parser_instance, out bScanEndTag);
             }
         }
 
-        internal static unsafe I_SIGNAL_TRIGGERINGSHORT_NAME_FRAGMENTS hls(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe I_SIGNAL_TRIGGERINGSHORT_NAME_FRAGMENTS hls(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             I_SIGNAL_TRIGGERINGSHORT_NAME_FRAGMENTS @this = new I_SIGNAL_TRIGGERINGSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

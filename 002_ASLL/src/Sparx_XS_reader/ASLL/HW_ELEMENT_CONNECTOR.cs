@@ -1,12 +1,13 @@
+using ValreRex.Xml.Dialects.F3694;
 using System.Linq;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	using _Scanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using _Scanner = global::Native.XmlStreamScanner;
 
 	#pragma warning disable 1591
 
-	public class HW_ELEMENT_CONNECTOR : ARObjectBase
+	public partial class HW_ELEMENT_CONNECTOR : ARObjectBase
 	{
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH	m_DESC = null;
 		protected CATEGORY_STRING	m_CATEGORY = null;
@@ -74,7 +75,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(
+		internal void __n2db1beb22c24b1d2b270bcc3(
 			XmlStreamWriter sbXml,
 			string sTag,
 			string sType)

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3696;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
 
-namespace ValreRex.WELTEVIK
+
+namespace ValreRex.ASLL
 {
-    public class ANALYZED_EXECUTION_TIMEHW_ELEMENT_REF : ARRefBase
+    public partial class ANALYZED_EXECUTION_TIMEHW_ELEMENT_REF : ARRefBase
     {
         protected HW_ELEMENT__SUBTYPES_ENUM m_DEST;
         public HW_ELEMENT__SUBTYPES_ENUM DEST { get => m_DEST; set => m_DEST = value; }
@@ -13,12 +15,12 @@ namespace ValreRex.WELTEVIK
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Core.CheckPermission();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlCore(sbXml, sTag, sType);
             sbXml.Append('\r','\n');
         }
 
-        internal override unsafe void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int maxBytes = 5 + sTag.Length + 8 + 10 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 37 + 12;
             sbXml.GrowMax((uint)maxBytes);
@@ -72,7 +74,7 @@ namespace ValreRex.WELTEVIK
 
         public static ANALYZED_EXECUTION_TIMEHW_ELEMENT_REF FromXml(string sXml)
         {
-            Core.CheckPermission();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (var s = new XmlScanner(sXml, "HW-ELEMENT-REF", false))
             { bool bCreated; return FromXmlScanner(s, out bCreated); }
         }

@@ -1,6 +1,8 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3699;
 using System;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

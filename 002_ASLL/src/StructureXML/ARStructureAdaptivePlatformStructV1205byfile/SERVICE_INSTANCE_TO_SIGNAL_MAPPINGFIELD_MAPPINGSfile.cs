@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3704;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-   public class SERVICE_INSTANCE_TO_SIGNAL_MAPPINGFIELD_MAPPINGS
+   public partial class SERVICE_INSTANCE_TO_SIGNAL_MAPPINGFIELD_MAPPINGS
    {
       protected List<SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPING> m_SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPING;
       public List<SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPING> SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPING

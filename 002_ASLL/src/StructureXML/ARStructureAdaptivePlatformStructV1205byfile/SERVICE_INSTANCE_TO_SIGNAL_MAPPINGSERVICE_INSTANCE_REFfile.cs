@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3705;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-   public class SERVICE_INSTANCE_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REF : ARRefBase
+   public partial class SERVICE_INSTANCE_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REF : ARRefBase
    {
       protected ADAPTIVE_PLATFORM_SERVICE_INSTANCE__SUBTYPES_ENUM m_DEST;
       protected string m_Value;
@@ -22,7 +24,7 @@ RuntimeGuard.Check();
 WriteXmlContent(sbXml, sTag, sType);
          sbXml.Append('\r', '\n');
       }
-      internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
       {
          int iLen = 5 + sTag.Length + 8 + 38 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0)  + 54 + 12; 
          sbXml.Ensure((uint)iLen);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3711;
 using System;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
@@ -426,7 +428,7 @@ namespace ValreRex.ASLL
 		}
 
 
-		internal override unsafe void ToXmlUnroll(XmlStreamWriter sbXml, string sTag, string sType)
+		internal unsafe void ToXmlUnroll(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLetter=5+sTag.Length+5+(m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+8+(m_UUID!=null?m_UUID.Length*8:0)+18+12;
 

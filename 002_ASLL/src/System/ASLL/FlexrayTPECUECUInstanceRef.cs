@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3717;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -16,7 +17,7 @@ namespace ValreRex.ASLL
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5
                 + sTag.Length
@@ -87,14 +88,14 @@ namespace ValreRex.ASLL
         public static FLEXRAY_TP_ECUECU_INSTANCE_REF FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader = new global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "ECU-INSTANCE-REF", false))
+            using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "ECU-INSTANCE-REF", false))
             {
                 bool scanEndTag;
                 return gvk(reader, out scanEndTag);
             }
         }
 
-        internal unsafe static FLEXRAY_TP_ECUECU_INSTANCE_REF gvk(global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader, out bool bScanEndTag)
+        internal unsafe static FLEXRAY_TP_ECUECU_INSTANCE_REF gvk(global::Native.XmlStreamScanner reader, out bool bScanEndTag)
         {
             FLEXRAY_TP_ECUECU_INSTANCE_REF result = new FLEXRAY_TP_ECUECU_INSTANCE_REF();
             bool hasDest = false;

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3722;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Invoke the configuration getter
     /// </summary>
-    public class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGGETTER_RETURN_REF : ARRefBase
+    public partial class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGGETTER_RETURN_REF : ARRefBase
     {
         #region Variables Protected m_
 
@@ -66,7 +68,7 @@ namespace ValreRex.ASLL
             this.WriteXmlBody(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void WriteXmlBody(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlBody(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCapacity = 5 + sTag.Length + (8 + 29)
                 + (5 + (this.m_S != null ? this.m_S.Length * 8 : 0)) + (5 + (this.m_T != null ? this.m_T.Length * 8 : 0)) + (8 + (this.m_BASE != null ? this.m_BASE.Length * 8 : 0))

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3726;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 using F = System.Diagnostics.CodeAnalysis.SuppressMessageAttribute;
-using ValreRex.Toolbox.DevTools.CodeAnalysis;
+
 
 namespace ValreRex.ASLL
 {
@@ -47,7 +49,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
         {
             #region Allocate string buffer
             int size = sTag.Length 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3728;
 using System;
 using System.IO;
 using System.Xml.Serialization;
@@ -6,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class EVENT_HANDLER : ARReferrable
+    public partial class EVENT_HANDLER : ARReferrable
     {
         protected EVENT_HANDLERSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected EVENT_HANDLERAPPLICATION_ENDPOINT_REF m_APPLICATION_ENDPOINT_REF;
@@ -103,7 +104,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLenReq = 5 + sTag.Length + 5 +
                 (m_S == null ? 0 : m_S.Length * 8) + 5 +
@@ -161,26 +162,26 @@ namespace ValreRex.ASLL
         public static EVENT_HANDLER FromXml(string sXml)
         {
 	        LicenseGuard.Current.Check();
-            using (XmlScanner.Context reader = new XmlScanner.Context(sXml, "EVENT-HANDLER", false))
+            using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "EVENT-HANDLER", false))
 				return Scan(reader, out bool _);
         }
 
-		private static unsafe ushort ReadChar(XmlScanner.Context s, uint offset)
+		private static unsafe ushort ReadChar(global::Native.XmlStreamScanner s, uint offset)
 		{
 			return *(ushort*)((byte*)s.Buffer + (s.Position + offset) * 2u);
 		}
 
-		private static unsafe uint ReadUInt(XmlScanner.Context s, uint offset)
+		private static unsafe uint ReadUInt(global::Native.XmlStreamScanner s, uint offset)
 		{
 			return *(uint*)((byte*)s.Buffer + (s.Position + offset) * 2u);
 		}
 
-		private static unsafe long ReadLong(XmlScanner.Context s, uint offset)
+		private static unsafe long ReadLong(global::Native.XmlStreamScanner s, uint offset)
 		{
 			return *(long*)((byte*)s.Buffer + (s.Position + offset) * 2u);
 		}
 
-		private static void FinishEndTag(XmlScanner.Context s)
+		private static void FinishEndTag(global::Native.XmlStreamScanner s)
 		{
 			if (ReadChar(s, 0u) == 62)
 				s.Position += 1;
@@ -188,7 +189,7 @@ namespace ValreRex.ASLL
 				s.SkipToTagEnd();
 		}
 
-		internal static EVENT_HANDLER Scan(XmlScanner.Context s, out bool bScanEndTag)
+		internal static EVENT_HANDLER Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			EVENT_HANDLER result = new EVENT_HANDLER();
 			bool bHaveS = false;

@@ -1,8 +1,10 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3733;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class MC_SW_EMULATION_METHOD_SUPPORTREFERENCE_TABLE_REF : ARRefBase
+    public partial class MC_SW_EMULATION_METHOD_SUPPORTREFERENCE_TABLE_REF : ARRefBase
     {
         protected VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 
@@ -38,7 +40,7 @@ namespace ValreRex.ASLL
             sbXml.U16c('\r', '\n');
         }
 
-        internal override void __toBuf(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __toBuf(XmlStreamWriter sbXml, string sTag, string sType)
         {
             #region Insert BufferSize
             int iTargetBufferSize = 5 + sTag.Length + 8 + 23 + 5 + ((this.m_S == null) ? 0 : (this.m_S.Length * 8)) + 5 + ((this.m_T == null) ? 0 : (this.m_T.Length * 8)) + 8 + ((this.m_BASE == null) ? 0 : (this.m_BASE.Length * 8)) + 19 + ((this.m_BLUEPRINT_VALUE == null) ? 0 : (this.m_BLUEPRINT_VALUE.Length * 8)) + 9 + ((this.m_INDEX == null) ? 0 : (this.m_INDEX.Length * 8)) + 49 + 12;

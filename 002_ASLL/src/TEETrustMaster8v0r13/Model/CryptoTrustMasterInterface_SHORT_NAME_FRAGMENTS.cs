@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3746;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -7,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CRYPTO_TRUST_MASTER_INTERFACESHORT_NAME_FRAGMENTS
+    public partial class CRYPTO_TRUST_MASTER_INTERFACESHORT_NAME_FRAGMENTS
     {
 
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -57,29 +58,29 @@ namespace ValreRex.ASLL
         public static ValreRex.ASLL.CRYPTO_TRUST_MASTER_INTERFACESHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (ValreRex.Xml.Helper.XmlStreamReader xmlScan = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner xmlScan = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;
                 return ValreRex.ASLL.CRYPTO_TRUST_MASTER_INTERFACESHORT_NAME_FRAGMENTS.FromXmlInner(xmlScan, out bScanEndTag);
             }
         }
 
-        private static unsafe ushort CharAt(ValreRex.Xml.Helper.XmlStreamReader xmlScan, uint nOffset)
+        private static unsafe ushort CharAt(global::Native.XmlStreamScanner xmlScan, uint nOffset)
         {
             return *((ushort*)((byte*)xmlScan.Buffer + ((xmlScan.Position + nOffset) * 2ul)));
         }
 
-        private static unsafe uint UInt32At(ValreRex.Xml.Helper.XmlStreamReader xmlScan, uint nOffset)
+        private static unsafe uint UInt32At(global::Native.XmlStreamScanner xmlScan, uint nOffset)
         {
             return *((uint*)((byte*)xmlScan.Buffer + ((xmlScan.Position + nOffset) * 2ul)));
         }
 
-        private static unsafe long Int64At(ValreRex.Xml.Helper.XmlStreamReader xmlScan, uint nOffset)
+        private static unsafe long Int64At(global::Native.XmlStreamScanner xmlScan, uint nOffset)
         {
             return *((long*)((byte*)xmlScan.Buffer + ((xmlScan.Position + nOffset) * 2ul)));
         }
 
-        internal static ValreRex.ASLL.CRYPTO_TRUST_MASTER_INTERFACESHORT_NAME_FRAGMENTS FromXmlInner(ValreRex.Xml.Helper.XmlStreamReader xmlScan, out bool bScanEndTag)
+        internal static ValreRex.ASLL.CRYPTO_TRUST_MASTER_INTERFACESHORT_NAME_FRAGMENTS FromXmlInner(global::Native.XmlStreamScanner xmlScan, out bool bScanEndTag)
         {
             ValreRex.ASLL.CRYPTO_TRUST_MASTER_INTERFACESHORT_NAME_FRAGMENTS S_CRYPTO_TRUST_MASTER_INTERFACESHORT_NAME_FRAGMENTS = new ValreRex.ASLL.CRYPTO_TRUST_MASTER_INTERFACESHORT_NAME_FRAGMENTS();
             bScanEndTag=true;

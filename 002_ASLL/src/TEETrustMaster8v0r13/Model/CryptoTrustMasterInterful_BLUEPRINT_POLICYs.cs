@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3747;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -7,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CRYPTO_TRUST_MASTER_INTERFACEBLUEPRINT_POLICYS
+    public partial class CRYPTO_TRUST_MASTER_INTERFACEBLUEPRINT_POLICYS
     {
 
         protected System.Collections.Generic.List<ValreRex.ASLL.ARObjectBase> m_Choice;
@@ -70,29 +71,29 @@ namespace ValreRex.ASLL
         public static ValreRex.ASLL.CRYPTO_TRUST_MASTER_INTERFACEBLUEPRINT_POLICYS FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (ValreRex.Xml.Helper.XmlStreamReader xmlScan = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "BLUEPRINT-POLICYS", false))
+            using (global::Native.XmlStreamScanner xmlScan = new global::Native.XmlStreamScanner(sXml, "BLUEPRINT-POLICYS", false))
             {
                 bool bScanEndTag;
                 return ValreRex.ASLL.CRYPTO_TRUST_MASTER_INTERFACEBLUEPRINT_POLICYS.FromXmlInner(xmlScan, out bScanEndTag);
             }
         }
 
-        private static unsafe ushort CharAt(ValreRex.Xml.Helper.XmlStreamReader xmlScan, uint nOffset)
+        private static unsafe ushort CharAt(global::Native.XmlStreamScanner xmlScan, uint nOffset)
         {
             return *((ushort*)((byte*)xmlScan.Buffer + ((xmlScan.Position + nOffset) * 2ul)));
         }
 
-        private static unsafe uint UInt32At(ValreRex.Xml.Helper.XmlStreamReader xmlScan, uint nOffset)
+        private static unsafe uint UInt32At(global::Native.XmlStreamScanner xmlScan, uint nOffset)
         {
             return *((uint*)((byte*)xmlScan.Buffer + ((xmlScan.Position + nOffset) * 2ul)));
         }
 
-        private static unsafe long Int64At(ValreRex.Xml.Helper.XmlStreamReader xmlScan, uint nOffset)
+        private static unsafe long Int64At(global::Native.XmlStreamScanner xmlScan, uint nOffset)
         {
             return *((long*)((byte*)xmlScan.Buffer + ((xmlScan.Position + nOffset) * 2ul)));
         }
 
-        internal static ValreRex.ASLL.CRYPTO_TRUST_MASTER_INTERFACEBLUEPRINT_POLICYS FromXmlInner(ValreRex.Xml.Helper.XmlStreamReader xmlScan, out bool bScanEndTag)
+        internal static ValreRex.ASLL.CRYPTO_TRUST_MASTER_INTERFACEBLUEPRINT_POLICYS FromXmlInner(global::Native.XmlStreamScanner xmlScan, out bool bScanEndTag)
         {
             ValreRex.ASLL.CRYPTO_TRUST_MASTER_INTERFACEBLUEPRINT_POLICYS S_CRYPTO_TRUST_MASTER_INTERFACEBLUEPRINT_POLICYS = new ValreRex.ASLL.CRYPTO_TRUST_MASTER_INTERFACEBLUEPRINT_POLICYS();
             bScanEndTag=true;

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3757;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class BSW_CALLED_ENTITY : ARIdentifiable
+	public partial class BSW_CALLED_ENTITY : ARIdentifiable
 	{
 		protected BSW_CALLED_ENTITYSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		public BSW_CALLED_ENTITYSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
@@ -237,7 +239,7 @@ namespace ValreRex.ASLL
 			ToXmlX(sbXml, sTag, sType);
 			sbXml.AppendTextRaw('\r', '\n');
 		}
-		internal override void ToXmlX(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlX(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int lenTag;
 			lenTag = 5+sTag.Length+5+(m_S != null ? m_S.Length * 8 : 0)+5+(m_T != null ? m_T.Length * 8 : 0)+8+(m_UUID != null ? m_UUID.Length * 8 : 0)+17;

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3758;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class TTCAN_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS
+	public partial class TTCAN_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS
 	{
 		#region Properties
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F3760;
 using System;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK {
+namespace ValreRex.ASLL {
 	/// <inheritdoc cref="ARIdentifiable"/>
 	public partial class OS_MODULE_INSTANTIATION : ARIdentifiable
 	{
@@ -30,7 +31,7 @@ namespace ValreRex.WELTEVIK {
 			WriteXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal	override	void	WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal	void	WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int	nLength = 5+sTag.Length+5+(m_S==null ? 0 : m_S.Length*8)+5+(m_T==null ? 0 : m_T.Length*8)+8+(m_UUID==null ? 0 : m_UUID.Length*8)+23+12;
 			sbXml.Reserve((uint)nLength);
@@ -94,11 +95,11 @@ namespace ValreRex.WELTEVIK {
 		public static new OS_MODULE_INSTANTIATION FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using(XmlParser.Scanner scanner = new XmlParser.Scanner(sXml, "OS-MODULE-INSTANTIATION", false))
+			using(global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "OS-MODULE-INSTANTIATION", false))
 				return ScanXml(scanner, out _);
 		}
 
-		internal	static	new	unsafe	OS_MODULE_INSTANTIATION	ScanXml(XmlParser.Scanner scanner, out	bool	bScanEndTag)
+		internal	static	new	unsafe	OS_MODULE_INSTANTIATION	ScanXml(global::Native.XmlStreamScanner scanner, out	bool	bScanEndTag)
 		{
 			OS_MODULE_INSTANTIATION obj = new OS_MODULE_INSTANTIATION();
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3770;
 using System;
 using System.Linq;
 
@@ -54,7 +55,7 @@ namespace ASLL
 		}
 
 		// =========================== elementary XML-DOM serialization method
-		internal override void CL_ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void CL_ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iCapacity	//
 				= 5							//'<'+2*' '+'>'
@@ -164,7 +165,7 @@ namespace ASLL
 		{
 			AR.ZBS_Kernel.OK();//Validate system import is set
 
-			using (ValreRex.ASLL.XmlScan_cl s = new ValreRex.ASLL.XmlScan_cl(sXml, "GENERAL-PURPOSE-CONNECTION", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "GENERAL-PURPOSE-CONNECTION", false))
 			{
 			return ScanXml(s, out _);
 			}
@@ -172,7 +173,7 @@ namespace ASLL
 
 		// =========================== elementary xml scanner method
 
-		internal static unsafe GENERAL_PURPOSE_CONNECTION ScanXml(ValreRex.ASLL.XmlScan_cl s, out bool bScanEndTag)
+		internal static unsafe GENERAL_PURPOSE_CONNECTION ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			//declare instance	// GENERAL_PURPOSE_CONNECTION=GENERAL-PURPOSE-CONNECTION" -> "ARIdentifiable=AR-IDENTIFIABLE"
 			GENERAL_PURPOSE_CONNECTION x = new GENERAL_PURPOSE_CONNECTION();

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F3771;
 namespace ValreRex.ASLL
 {
     using System;
     using System.Xml;
     using Ns = ValreRex.ASLL;
-    using ValreRex.ASLL.Debug;
+
     using ValreRex.Xml.Helper;
 
     public class ECUC_DESTINATION_URI_DEF_SET : ARATPBluePrint
@@ -28,7 +29,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 28 + 12;
             sbXml.Reserve((uint)capacity);
@@ -111,14 +112,14 @@ namespace ValreRex.ASLL
         public static ECUC_DESTINATION_URI_DEF_SET FromXml(string sXml)
         {
             LibraryGuard.Check();
-            using (XmlScan.Reader reader = new XmlScan.Reader(sXml, "ECUC-DESTINATION-URI-DEF-SET", false))
+            using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "ECUC-DESTINATION-URI-DEF-SET", false))
             {
                 bool scanEndTag;
                 return Parse(reader, out scanEndTag);
             }
         }
 
-        internal static ECUC_DESTINATION_URI_DEF_SET Parse(XmlScan.Reader s, out bool bScanEndTag)
+        internal static ECUC_DESTINATION_URI_DEF_SET Parse(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ECUC_DESTINATION_URI_DEF_SET result = new ECUC_DESTINATION_URI_DEF_SET();
             bool hasS = false;
@@ -276,7 +277,7 @@ namespace ValreRex.ASLL
             return result;
         }
 
-        private static bool BeginElement(XmlScan.Reader s, string name)
+        private static bool BeginElement(global::Native.XmlStreamScanner s, string name)
         {
             s.SkipWhitespace();
             s.Depth++;
@@ -290,7 +291,7 @@ namespace ValreRex.ASLL
             return false;
         }
 
-        private static void EndElement(XmlScan.Reader s, string name, bool hasContent)
+        private static void EndElement(global::Native.XmlStreamScanner s, string name, bool hasContent)
         {
             if (!hasContent)
             {
@@ -312,7 +313,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        private static unsafe bool Matches(XmlScan.Reader s, uint offset, string text)
+        private static unsafe bool Matches(global::Native.XmlStreamScanner s, uint offset, string text)
         {
             char* p = (char*)s.Buffer + s.Position + offset;
             for (int i = 0; i < text.Length; i++)

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3772;
 using global::System;
 using global::System.ComponentModel;
 using global::System.Dynamic;
@@ -9,7 +11,7 @@ using ValreRex.Xml;
 
 namespace ValreRex.ASLL
 {
-    public class SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REFBASE_REF : ARRefBase
+    public partial class SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REFBASE_REF : ARRefBase
 
     {
 
@@ -282,7 +284,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REFROOT_CONTEXT_REF : ARRefBase
+    public partial class SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REFROOT_CONTEXT_REF : ARRefBase
 
     {
 

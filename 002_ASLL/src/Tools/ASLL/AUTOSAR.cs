@@ -1,4 +1,6 @@
-using ValreRex.ASLL.Parsing;
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3784;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 //------------------------------------------------------------------------------
 #region AUTOSAR
 //element---------------------------
-public class AUTOSAR : ARObjectBase
+public partial class AUTOSAR : ARObjectBase
 {
     public AUTOSAR() { }
     
@@ -41,7 +43,7 @@ public class AUTOSAR : ARObjectBase
     }
 
     // ToXml------
-    internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
         int nLength = (5 + sTag.Length) //  <__ ...>
                        + (9 + ( m_xmlns == null ? 0 : m_xmlns.Length*8  ))

@@ -1,3 +1,5 @@
+using HelperBuffer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3785;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -23,7 +25,7 @@ namespace ValreRex.ASLL
       	sbXml.Add('\r', '\n');
 		}
 
-    internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
       int iMaxXmlSize = 5 
                       + sTag.Length + 5 

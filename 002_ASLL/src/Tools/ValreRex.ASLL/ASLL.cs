@@ -1,14 +1,15 @@
+using ValreRex.Xml.Dialects.F3788;
 using System.Collections.Generic;
 using System.Xml.Schema;
-using XmlHelper;
+
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
-using c;
+
+
 using d.h;
 
 namespace ValreRex.ASLL
 {
-    public class SWC_IMPLEMENTATIONGENERATED_ARTIFACTS
+    public partial class SWC_IMPLEMENTATIONGENERATED_ARTIFACTS
     {
         protected List<DEPENDENCY_ON_ARTIFACT> m_DEPENDENCY_ON_ARTIFACT;
         public List<DEPENDENCY_ON_ARTIFACT> DEPENDENCY_ON_ARTIFACT
@@ -46,9 +47,9 @@ namespace ValreRex.ASLL
         {
             oop.__n27e57941036901c1dd22e0d4();
 
-            using (var sc = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "GENERATED-ARTIFACTS", false)) { bool bScanEndTag; return ParseXml(sc, out bScanEndTag); }
+            using (var sc = new global::Native.XmlStreamScanner(sXml, "GENERATED-ARTIFACTS", false)) { bool bScanEndTag; return ParseXml(sc, out bScanEndTag); }
         }
-        internal static unsafe SWC_IMPLEMENTATIONGENERATED_ARTIFACTS ParseXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe SWC_IMPLEMENTATIONGENERATED_ARTIFACTS ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var obj = new SWC_IMPLEMENTATIONGENERATED_ARTIFACTS();
             bScanEndTag = true;
@@ -122,7 +123,7 @@ namespace ValreRex.ASLL
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iChars = 5 + sTag.Length
                 + 8 + 10 + 5 + (m_S == null ? 0 : m_S.Length * 8)
@@ -176,9 +177,9 @@ namespace ValreRex.ASLL
         {
             oop.__n27e57941036901c1dd22e0d4();
 
-            using (var sc = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "HW-ELEMENT-REF", false)) { bool bScanEndTag; return ParseXml(sc, out bScanEndTag); }
+            using (var sc = new global::Native.XmlStreamScanner(sXml, "HW-ELEMENT-REF", false)) { bool bScanEndTag; return ParseXml(sc, out bScanEndTag); }
         }
-        internal static unsafe SWC_IMPLEMENTATIONHW_ELEMENT_REFSHW_ELEMENT_REF ParseXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe SWC_IMPLEMENTATIONHW_ELEMENT_REFSHW_ELEMENT_REF ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var obj = new SWC_IMPLEMENTATIONHW_ELEMENT_REFSHW_ELEMENT_REF();
             bool DESTUsed = false;
@@ -262,7 +263,7 @@ namespace ValreRex.ASLL
             return obj;
         }
     }
-    public class SWC_IMPLEMENTATIONHW_ELEMENT_REFS
+    public partial class SWC_IMPLEMENTATIONHW_ELEMENT_REFS
     {
         protected List<SWC_IMPLEMENTATIONHW_ELEMENT_REFSHW_ELEMENT_REF> m_HW_ELEMENT_REF;
         public List<SWC_IMPLEMENTATIONHW_ELEMENT_REFSHW_ELEMENT_REF> HW_ELEMENT_REF
@@ -300,9 +301,9 @@ namespace ValreRex.ASLL
         {
             oop.__n27e57941036901c1dd22e0d4();
 
-            using (var sc = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "HW-ELEMENT-REFS", false)) { bool bScanEndTag; return ParseXml(sc, out bScanEndTag); }
+            using (var sc = new global::Native.XmlStreamScanner(sXml, "HW-ELEMENT-REFS", false)) { bool bScanEndTag; return ParseXml(sc, out bScanEndTag); }
         }
-        internal static unsafe SWC_IMPLEMENTATIONHW_ELEMENT_REFS ParseXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe SWC_IMPLEMENTATIONHW_ELEMENT_REFS ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var obj = new SWC_IMPLEMENTATIONHW_ELEMENT_REFS();
             bScanEndTag = true;

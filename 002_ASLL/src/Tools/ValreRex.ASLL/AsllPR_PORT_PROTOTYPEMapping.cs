@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3789;
 using System.Collections.Generic;
 using System.Xml;
 
@@ -6,7 +7,7 @@ namespace ValreRex.ASLL
 /// <summary>
 /// AUTOSAR  Class SHORT-NAME-FRAGMENT  SHORT-NAME-FRAGMENTS
 /// </summary>
-public class PR_PORT_PROTOTYPESHORT_NAME_FRAGMENTS
+public partial class PR_PORT_PROTOTYPESHORT_NAME_FRAGMENTS
 {
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -54,13 +55,13 @@ public class PR_PORT_PROTOTYPESHORT_NAME_FRAGMENTS
     public static PR_PORT_PROTOTYPESHORT_NAME_FRAGMENTS FromXml(string sXml)
     {
         ReadOnlyMemory.oop.Ini();
-        using (var oXmlScanner = new global::ValreRex.Xml.Helper.XmlMemoryScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+        using (var oXmlScanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
         {
             return jsu(oXmlScanner, out _);
         }
     }
 
-    internal unsafe static PR_PORT_PROTOTYPESHORT_NAME_FRAGMENTS jsu(global::ValreRex.Xml.Helper.XmlMemoryScanner s, out bool bScanEndTag)
+    internal unsafe static PR_PORT_PROTOTYPESHORT_NAME_FRAGMENTS jsu(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         var oPR_PORT_PROTOTYPESHORT_NAME_FRAGMENTS = new PR_PORT_PROTOTYPESHORT_NAME_FRAGMENTS();
         bScanEndTag = true;
@@ -127,7 +128,7 @@ public class PR_PORT_PROTOTYPESHORT_NAME_FRAGMENTS
 /// <summary>
 /// AUTOSAR  Class CLIENT-SERVER-ANNOTATION  CLIENT-SERVER-ANNOTATIONS
 /// </summary>
-public class PR_PORT_PROTOTYPECLIENT_SERVER_ANNOTATIONS
+public partial class PR_PORT_PROTOTYPECLIENT_SERVER_ANNOTATIONS
 {
     protected List<CLIENT_SERVER_ANNOTATION> m_CLIENT_SERVER_ANNOTATION;
 
@@ -175,13 +176,13 @@ public class PR_PORT_PROTOTYPECLIENT_SERVER_ANNOTATIONS
     public static PR_PORT_PROTOTYPECLIENT_SERVER_ANNOTATIONS FromXml(string sXml)
     {
         ReadOnlyMemory.oop.Ini();
-        using (var oXmlScanner = new global::ValreRex.Xml.Helper.XmlMemoryScanner(sXml, "CLIENT-SERVER-ANNOTATIONS", false))
+        using (var oXmlScanner = new global::Native.XmlStreamScanner(sXml, "CLIENT-SERVER-ANNOTATIONS", false))
         {
             return jsw(oXmlScanner, out _);
         }
     }
 
-    internal unsafe static PR_PORT_PROTOTYPECLIENT_SERVER_ANNOTATIONS jsw(global::ValreRex.Xml.Helper.XmlMemoryScanner s, out bool bScanEndTag)
+    internal unsafe static PR_PORT_PROTOTYPECLIENT_SERVER_ANNOTATIONS jsw(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         var oPR_PORT_PROTOTYPECLIENT_SERVER_ANNOTATIONS = new PR_PORT_PROTOTYPECLIENT_SERVER_ANNOTATIONS();
         bScanEndTag = true;
@@ -248,7 +249,7 @@ public class PR_PORT_PROTOTYPECLIENT_SERVER_ANNOTATIONS
 /// <summary>
 /// AUTOSAR  Class IO-HW-ABSTRACTION-SERVER-ANNOTATION  IO-HW-ABSTRACTION-SERVER-ANNOTATIONS
 /// </summary>
-public class PR_PORT_PROTOTYPEIO_HW_ABSTRACTION_SERVER_ANNOTATIONS
+public partial class PR_PORT_PROTOTYPEIO_HW_ABSTRACTION_SERVER_ANNOTATIONS
 {
     protected List<IO_HW_ABSTRACTION_SERVER_ANNOTATION> m_IO_HW_ABSTRACTION_SERVER_ANNOTATION;
 
@@ -296,13 +297,13 @@ public class PR_PORT_PROTOTYPEIO_HW_ABSTRACTION_SERVER_ANNOTATIONS
     public static PR_PORT_PROTOTYPEIO_HW_ABSTRACTION_SERVER_ANNOTATIONS FromXml(string sXml)
     {
         ReadOnlyMemory.oop.Ini();
-        using (var oXmlScanner = new global::ValreRex.Xml.Helper.XmlMemoryScanner(sXml, "IO-HW-ABSTRACTION-SERVER-ANNOTATIONS", false))
+        using (var oXmlScanner = new global::Native.XmlStreamScanner(sXml, "IO-HW-ABSTRACTION-SERVER-ANNOTATIONS", false))
         {
             return jsy(oXmlScanner, out _);
         }
     }
 
-    internal unsafe static PR_PORT_PROTOTYPEIO_HW_ABSTRACTION_SERVER_ANNOTATIONS jsy(global::ValreRex.Xml.Helper.XmlMemoryScanner s, out bool bScanEndTag)
+    internal unsafe static PR_PORT_PROTOTYPEIO_HW_ABSTRACTION_SERVER_ANNOTATIONS jsy(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         var oPR_PORT_PROTOTYPEIO_HW_ABSTRACTION_SERVER_ANNOTATIONS = new PR_PORT_PROTOTYPEIO_HW_ABSTRACTION_SERVER_ANNOTATIONS();
         bScanEndTag = true;

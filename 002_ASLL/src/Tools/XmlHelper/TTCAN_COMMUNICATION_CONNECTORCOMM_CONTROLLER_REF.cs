@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3790;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class TTCAN_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF : ARRefBase
+	public partial class TTCAN_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF : ARRefBase
 	{
 		#region Properties
 		protected COMMUNICATION_CONTROLLER__SUBTYPES_ENUM m_DEST;
@@ -33,7 +35,7 @@ namespace ValreRex.ASLL
 			ToXmlInternal(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int __nASLLTotalLength = 5 + sTag.Length + 8 + 37 + 5 + (this.m_S == null ? 0 : 8 * this.m_S.Length) + 5 + (this.m_T == null ? 0 : 8 * this.m_T.Length) + 8 + (this.m_BASE == null ? 0 : 8 * this.m_BASE.Length) + 19 + (this.m_BLUEPRINT_VALUE == null ? 0 : 8 * this.m_BLUEPRINT_VALUE.Length) + 9 + (this.m_INDEX == null ? 0 : 8 * this.m_INDEX.Length) + 48 + 12;
 			sbXml.EnsureEncoder((uint)(__nASLLTotalLength));

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3800;
 using d.h;
 using System;
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
     /// <summary>ARObjectBase DIAGNOSTIC-PARAMETER-SUPPORT-INFO</summary>
-    public class DIAGNOSTIC_PARAMETER_SUPPORT_INFO : ARObjectBase
+    public partial class DIAGNOSTIC_PARAMETER_SUPPORT_INFO : ARObjectBase
     {
         #region Members
 
@@ -45,7 +47,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">An einen XmlStreamWriter anzufügendes, zu erzeugendes XML.</param>
         /// <param name="sTag">Im XML zu verwendendes Tag</param>
         /// <param name="sType">Im XML zu verwendendes Type-Attribut</param>
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             unsafe
             {

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3801;
 using d.h;
 using System;
 using ValreRex.Xml.Helper;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// ARObjectBase zum Beschreiben der Information über die Periodische Überwachungsklasse
     /// </summary>
-    public class DIAGNOSTIC_PERIODIC_RATE : ARObjectBase
+    public partial class DIAGNOSTIC_PERIODIC_RATE : ARObjectBase
     {
         #region Members
 
@@ -64,7 +66,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">An einen XmlStreamWriter anzufügendes, zu erzeugendes XML.</param>
         /// <param name="sTag">Im XML zu verwendendes Tag</param>
         /// <param name="sType">Im XML zu verwendendes Type-Attribut</param>
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             unsafe
             {

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3802;
 using d.h;
 using System;
 using System.Collections.Generic;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// SHORT-NAME-FRAGMENTS der DIAGNOSTIC-POWERTRAIN-FREEZE-FRAME
     /// </summary>
-    public class DIAGNOSTIC_POWERTRAIN_FREEZE_FRAMESHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_POWERTRAIN_FREEZE_FRAMESHORT_NAME_FRAGMENTS
     {
         #region Members
 

@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3813;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CAN_NM_NODERX_NM_PDU_REFS
+    public partial class CAN_NM_NODERX_NM_PDU_REFS
     {
         protected List<CAN_NM_NODERX_NM_PDU_REFSRX_NM_PDU_REF> m_RX_NM_PDU_REF;
         public List<CAN_NM_NODERX_NM_PDU_REFSRX_NM_PDU_REF> RX_NM_PDU_REF

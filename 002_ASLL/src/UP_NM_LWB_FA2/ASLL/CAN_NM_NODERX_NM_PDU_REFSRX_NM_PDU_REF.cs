@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3814;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // Calculate the total length of the string and ensure space in
             // one go; minimizes the number of buffer reallocation and

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3820;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
@@ -17,7 +19,7 @@ namespace ValreRex.ASLL {
       this.ToInnerXml(sbXml, sTag, sType);
       sbXml.Append('\r', '\n');
     }
-    internal override void ToInnerXml(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void ToInnerXml(XmlStreamWriter sbXml, string sTag, string sType) {
       var iCapacity = 5 + sTag.Length + 8 + 18 + 5 + (this.m_S == null ? 0 : this.m_S.Length * 8) + 5 + (this.m_T == null ? 0 : this.m_T.Length * 8) + 8 + (this.m_BASE == null ? 0 : this.m_BASE.Length * 8) + 19 + (this.m_BLUEPRINT_VALUE == null ? 0 : this.m_BLUEPRINT_VALUE.Length * 8) + 9 + (this.m_INDEX == null ? 0 : this.m_INDEX.Length * 8) + 59 + 12;
       sbXml.Reserve((uint)iCapacity);
       sbXml.Append('<');

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3830;
 using System.Xml;
 using System.Collections.Generic;
 
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIGSHORT_NAME_FRAGMENTS
+public partial class SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIGSHORT_NAME_FRAGMENTS
 {
 	protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 	public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }

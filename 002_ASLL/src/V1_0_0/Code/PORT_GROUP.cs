@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3833;
 using System;
 using ValreRex.Xml.Helper;
 #pragma warning disable 1591
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL {
  * base: ARIdentifiable        
  * abstract: no 
  **********************************************************************/ 
-public class PORT_GROUP: ARIdentifiable {
+public partial class PORT_GROUP: ARIdentifiable {
 
 	protected PORT_GROUPSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 	protected PORT_GROUPINNER_GROUP_IREFS m_INNER_GROUP_IREFS;
@@ -39,7 +41,7 @@ public class PORT_GROUP: ARIdentifiable {
 
 	}
 
-	internal override void __ToXml( XmlStreamWriter sbXml, string sTag, string sType ) {
+	internal void __ToXml( XmlStreamWriter sbXml, string sTag, string sType ) {
 
 
 		int nLenBuffer = (

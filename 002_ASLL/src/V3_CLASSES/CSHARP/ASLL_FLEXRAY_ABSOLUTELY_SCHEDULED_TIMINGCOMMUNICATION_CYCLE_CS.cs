@@ -1,3 +1,5 @@
+using XmlScanState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3836;
 using System;
 using System.Runtime.CompilerServices;
 

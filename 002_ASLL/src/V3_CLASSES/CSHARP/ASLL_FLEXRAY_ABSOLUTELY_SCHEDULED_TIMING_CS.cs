@@ -1,3 +1,5 @@
+using XmlScanState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3837;
 using System;
 using System.Runtime.CompilerServices;
 
@@ -10,7 +12,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class FLEXRAY_ABSOLUTELY_SCHEDULED_TIMING : ARObjectBase
+    public partial class FLEXRAY_ABSOLUTELY_SCHEDULED_TIMING : ARObjectBase
     {
         protected FLEXRAY_ABSOLUTELY_SCHEDULED_TIMINGCOMMUNICATION_CYCLE m_COMMUNICATION_CYCLE;
         protected POSITIVE_INTEGER m_SLOT_ID;
@@ -24,7 +26,7 @@ namespace ValreRex.ASLL
             sbXml.Append((char)13, (char)10);
         }
 
-        internal override void ToXml_0(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_0(XmlStreamWriter sbXml, string sTag, string sType)
         {
             Int32 iReqd = 
                 5 + sTag.Length + 

@@ -1,13 +1,15 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3842;
 #if !NET40
 #nullable enable
 #endif
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 
 namespace ValreRex.ASLL
 {
-	public class WAIT_POINT : ARIdentifiable
+	public partial class WAIT_POINT : ARIdentifiable
 	{
 		protected WAIT_POINTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
 		protected TIME_VALUE m_TIMEOUT = null;
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
 			sbXml.Append ( '\r', '\n');
 		}
 
-		internal override void toXml(XmlStreamWriter sbXml, string sTag, string? sType)
+		internal void toXml(XmlStreamWriter sbXml, string sTag, string? sType)
 		{
 			sbXml.EnsureCapacity((uint)(5 + sTag.Length + 5 + (m_S != null ? (m_S.Length << 3) : 0) + 5 + (m_T != null ? (m_T.Length<<3) : 0) + 8 + (m_UUID != null ? (m_UUID.Length<<3) : 0)+10+12));
 			sbXml.Append ( '<');

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3843;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class CP_SOFTWARE_CLUSTER_RESOURCE_TO_APPLICATION_PARTITION_MAPPING : ARIdentifiable
+	public partial class CP_SOFTWARE_CLUSTER_RESOURCE_TO_APPLICATION_PARTITION_MAPPING : ARIdentifiable
 	{
 		protected CP_SOFTWARE_CLUSTER_RESOURCE_TO_APPLICATION_PARTITION_MAPPINGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		public CP_SOFTWARE_CLUSTER_RESOURCE_TO_APPLICATION_PARTITION_MAPPINGSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
@@ -67,7 +69,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\x000D', '\x000A');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, String sTag, String sType)
+		internal void WriteXml(XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			Int32 iLength = 
                 5 + sTag.Length +

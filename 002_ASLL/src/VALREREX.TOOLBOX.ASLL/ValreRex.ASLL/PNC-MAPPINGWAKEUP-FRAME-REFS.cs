@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3849;
 using System;
 using System.Collections.Generic;
 namespace ValreRex.ASLL
@@ -32,7 +33,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXml_Internal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Internal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             //conservative estimation of XML length in bytes
             int nReserveLength = 5 + sTag.Length + 8 + 25 + 5 + ((this.m_S != null) ? this.m_S.Length * 8 : 0) + 5 + ((this.m_T != null) ? this.m_T.Length * 8 : 0) + 8 + ((this.m_BASE != null) ? this.m_BASE.Length * 8 : 0) + 19 + ((this.m_BLUEPRINT_VALUE != null) ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ((this.m_INDEX != null) ? this.m_INDEX.Length * 8 : 0) + 44 + 12;
@@ -84,14 +85,14 @@ namespace ValreRex.ASLL
             //protection line
             AslDebug.Protection.Check();
 
-            using (var doc = new ValreRex.Xml.Helper.XmlScanner(sXml, "WAKEUP-FRAME-REF", false))
+            using (var doc = new global::Native.XmlStreamScanner(sXml, "WAKEUP-FRAME-REF", false))
             {
                 bool bScanEndTag = false;
                 return FromXml_Internal(doc, out bScanEndTag);
             }
         }
 
-        static internal unsafe PNC_MAPPINGWAKEUP_FRAME_REFSWAKEUP_FRAME_REF FromXml_Internal(ValreRex.Xml.Helper.XmlScanner doc, out bool bScanEndTag)
+        static internal unsafe PNC_MAPPINGWAKEUP_FRAME_REFSWAKEUP_FRAME_REF FromXml_Internal(global::Native.XmlStreamScanner doc, out bool bScanEndTag)
         {
             PNC_MAPPINGWAKEUP_FRAME_REFSWAKEUP_FRAME_REF me = new PNC_MAPPINGWAKEUP_FRAME_REFSWAKEUP_FRAME_REF();
             bool bDEST = false;
@@ -209,7 +210,7 @@ namespace ValreRex.ASLL
 
 
 
-    public class PNC_MAPPINGWAKEUP_FRAME_REFS
+    public partial class PNC_MAPPINGWAKEUP_FRAME_REFS
     {
         #region data
         protected List<PNC_MAPPINGWAKEUP_FRAME_REFSWAKEUP_FRAME_REF> m_WAKEUP_FRAME_REF;
@@ -257,14 +258,14 @@ namespace ValreRex.ASLL
             //protection line
             AslDebug.Protection.Check();
 
-            using (var doc = new ValreRex.Xml.Helper.XmlScanner(sXml, "WAKEUP-FRAME-REFS", false))
+            using (var doc = new global::Native.XmlStreamScanner(sXml, "WAKEUP-FRAME-REFS", false))
             {
                 bool bScanEndTag = false;
                 return FromXml_Internal(doc, out bScanEndTag);
             }
         }
 
-        static internal unsafe PNC_MAPPINGWAKEUP_FRAME_REFS FromXml_Internal(ValreRex.Xml.Helper.XmlScanner doc, out bool bScanEndTag)
+        static internal unsafe PNC_MAPPINGWAKEUP_FRAME_REFS FromXml_Internal(global::Native.XmlStreamScanner doc, out bool bScanEndTag)
         {
             PNC_MAPPINGWAKEUP_FRAME_REFS me = new PNC_MAPPINGWAKEUP_FRAME_REFS();
 

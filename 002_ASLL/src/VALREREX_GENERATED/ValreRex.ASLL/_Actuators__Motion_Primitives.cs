@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3850;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class AUTO_COLLECT_ENUM : ARObjectBase
+	public partial class AUTO_COLLECT_ENUM : ARObjectBase
 	{
 		protected AUTO_COLLECT_ENUM__SIMPLE  m_Value;
 		public AUTO_COLLECT_ENUM__SIMPLE  Value{ get{ return m_Value; } set{ m_Value = value; }}
@@ -15,7 +17,7 @@ namespace ValreRex.ASLL
 			sbXml.W( "\r\n");
 		}
 
-		internal override void ToXml_00x0Ax00_(
+		internal void ToXml_00x0Ax00_(
 			 XmlStreamWriter sbXml
 			,string sTag, string sType)
 		{
@@ -118,7 +120,7 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	public class AXIS_INDEX_TYPE : ARObjectBase
+	public partial class AXIS_INDEX_TYPE : ARObjectBase
 	{
 		protected string  m_Value;
 		public string Value{ get{ return m_Value; } set{ m_Value = value; }}
@@ -129,7 +131,7 @@ namespace ValreRex.ASLL
 			sbXml.W( "\r\n");
 		}
 
-		internal override void ToXml_00x0Ax00_(
+		internal void ToXml_00x0Ax00_(
 			 XmlStreamWriter sbXml
 			,string sTag, string sType)
 		{
@@ -232,7 +234,7 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	public class BASE_TYPE_ENCODING_STRING : ARObjectBase
+	public partial class BASE_TYPE_ENCODING_STRING : ARObjectBase
 	{
 		protected string  m_Value;
 		public string Value{ get{ return m_Value; } set{ m_Value = value; }}
@@ -243,7 +245,7 @@ namespace ValreRex.ASLL
 			sbXml.W( "\r\n");
 		}
 
-		internal override void ToXml_00x0Ax00_(
+		internal void ToXml_00x0Ax00_(
 			 XmlStreamWriter sbXml
 			,string sTag, string sType)
 		{
@@ -346,7 +348,7 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	public class BINDING_TIME_ENUM : ARObjectBase
+	public partial class BINDING_TIME_ENUM : ARObjectBase
 	{
 		protected BINDING_TIME_ENUM__SIMPLE  m_Value;
 		public BINDING_TIME_ENUM__SIMPLE  Value{ get{ return m_Value; } set{ m_Value = value; }}
@@ -357,7 +359,7 @@ namespace ValreRex.ASLL
 			sbXml.W( "\r\n");
 		}
 
-		internal override void ToXml_00x0Ax00_(
+		internal void ToXml_00x0Ax00_(
 			 XmlStreamWriter sbXml
 			,string sTag, string sType)
 		{
@@ -460,7 +462,7 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	public class BOOLEAN : ARObjectBase
+	public partial class BOOLEAN : ARObjectBase
 	{
 		protected string  m_Value;
 		public string Value{ get{ return m_Value; } set{ m_Value = value; }}
@@ -471,7 +473,7 @@ namespace ValreRex.ASLL
 			sbXml.W( "\r\n");
 		}
 
-		internal override void ToXml_00x0Ax00_(
+		internal void ToXml_00x0Ax00_(
 			 XmlStreamWriter sbXml
 			,string sTag, string sType)
 		{

@@ -1,11 +1,13 @@
+using XmlFeedProc = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3866;
 namespace ValreRex.ASLL
 {
 #pragma warning disable CS1591
 	using System;
 	using ValreRex.Xml.Helper;
-	using ValreRex.DevTools;
 
-	public class TD_EVENT_BSW_MODULEBSW_MODULE_DESCRIPTION_REF : ARRefBase
+
+	public partial class TD_EVENT_BSW_MODULEBSW_MODULE_DESCRIPTION_REF : ARRefBase
 	{
 		protected ValreRex.ASLL.BSW_MODULE_DESCRIPTION__SUBTYPES_ENUM m_DEST;
 		public ValreRex.ASLL.BSW_MODULE_DESCRIPTION__SUBTYPES_ENUM DEST
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
 			sbXml.Append("\r\n");
 		}
 
-		internal override void ToXmlWithEndTag(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlWithEndTag(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			Int32 RequiredSize = 5 + sTag.Length + 8 + 22 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 45 + 12;
 			sbXml.EnsureAppendableBufferSize((UInt32)RequiredSize);

@@ -1,11 +1,13 @@
+using XmlFeedProc = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3867;
 namespace ValreRex.ASLL
 {
 #pragma warning disable CS1591
 	using System;
 	using ValreRex.Xml.Helper;
-	using ValreRex.DevTools;
 
-	public class TD_EVENT_BSW_MODULESHORT_NAME_FRAGMENTS
+
+	public partial class TD_EVENT_BSW_MODULESHORT_NAME_FRAGMENTS
 	{
 		protected System.Collections.Generic.List<ValreRex.ASLL.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public System.Collections.Generic.List<ValreRex.ASLL.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

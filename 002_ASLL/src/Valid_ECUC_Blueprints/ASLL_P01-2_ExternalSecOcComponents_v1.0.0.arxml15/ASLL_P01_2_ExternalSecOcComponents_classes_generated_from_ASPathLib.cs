@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3868;
 using ValreRex.Xml.Helper;
 using System;
 using System.Collections.Generic;
@@ -141,7 +143,7 @@ namespace ValreRex.ASLL
             WriteXml(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             var nCapacity = 5 + sTag.Length + 8 + 15
                 + 5 + (m_S != null ? m_S.Length * 8 : 0)

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3869;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
@@ -57,7 +59,7 @@ namespace ValreRex.ASLL
       ToXmlCore(sbXml, sTag, sType);
       sbXml.Append('\r', '\n');
     }
-    internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int num = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 20 + 12;
       sbXml.Reserve((uint)num);

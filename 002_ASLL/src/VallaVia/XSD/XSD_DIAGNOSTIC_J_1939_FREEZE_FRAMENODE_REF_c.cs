@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3870;
 using System;
 using ValreRex.Xml.Helper;
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_J_1939_FREEZE_FRAMENODE_REF : ARRefBase
+    public partial class DIAGNOSTIC_J_1939_FREEZE_FRAMENODE_REF : ARRefBase
     {
         public DIAGNOSTIC_J_1939_NODE__SUBTYPES_ENUM DEST
         {
@@ -38,7 +40,7 @@ namespace ValreRex.WELTEVIK
             sbXml.Write("\r\n");
         }
 
-        internal override void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nMaxSize = (
                 14 + 

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3871;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_J_1939_FREEZE_FRAMESHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_J_1939_FREEZE_FRAMESHORT_NAME_FRAGMENTS
     {
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
         {
@@ -87,7 +89,7 @@ namespace ValreRex.WELTEVIK
                                 x.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
                             }
                             bool _bScanEndTag;
-                            x.m_SHORT_NAME_FRAGMENT.Add((ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT.FromXml_Internal(s, out _bScanEndTag)));
+                            x.m_SHORT_NAME_FRAGMENT.Add((ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml_Internal(s, out _bScanEndTag)));
                             if (_bScanEndTag)
                             {
                                 s.EnsureSpace(22);

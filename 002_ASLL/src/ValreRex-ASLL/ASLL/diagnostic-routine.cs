@@ -1,3 +1,5 @@
+using XmlParseContext = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3875;
 namespace ValreRex.ASLL
 {
 using ValreRex.Xml.Helper;
@@ -55,7 +57,7 @@ public class DIAGNOSTIC_ROUTINE : ARIdentifiable
 
 	public override void ToXml (XmlStreamWriter sbXml,string sTag,string sType)
 	{
-		EnsureInitialization();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 		ToXml_r(sbXml,sTag,sType);
 
@@ -63,7 +65,7 @@ public class DIAGNOSTIC_ROUTINE : ARIdentifiable
 	}
 
 	// Helper recursive function for ToXml
-	internal override void ToXml_r (XmlStreamWriter sbXml,string sTag,string sType)
+	internal void ToXml_r (XmlStreamWriter sbXml,string sTag,string sType)
 	{
 		int	iLength;
 		iLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length*8 : 0) + 5 + (m_T != null ? m_T.Length*8 : 0) + 8 + (m_UUID != null ? m_UUID.Length*8 : 0) + 18 + 12;
@@ -138,7 +140,7 @@ public class DIAGNOSTIC_ROUTINE : ARIdentifiable
 
 	public static DIAGNOSTIC_ROUTINE FromXml (string sXml)
 	{
-		EnsureInitialization();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 		using (XmlParseContext Xml = new XmlParseContext(sXml,"DIAGNOSTIC-ROUTINE",false))
 		{

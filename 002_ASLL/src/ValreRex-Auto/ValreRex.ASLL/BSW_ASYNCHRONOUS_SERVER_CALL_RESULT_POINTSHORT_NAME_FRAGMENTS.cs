@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3876;
 namespace ValreRex.ASLL {
 	using System.Collections.Generic;
 	using ValreRex.Xml.Helper;
 	
-	public class BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINTSHORT_NAME_FRAGMENTS {
+	public partial class BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINTSHORT_NAME_FRAGMENTS {
 	
 		#region Properties
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

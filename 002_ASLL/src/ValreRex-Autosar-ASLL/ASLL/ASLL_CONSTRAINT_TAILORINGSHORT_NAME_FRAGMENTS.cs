@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3877;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class CONSTRAINT_TAILORINGSHORT_NAME_FRAGMENTS
+    public partial class CONSTRAINT_TAILORINGSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -90,7 +92,7 @@ namespace ValreRex.ASLL
             return r;
         }
     }
-    public class CONSTRAINT_TAILORINGCONSTRAINT_REF : ARRefBase
+    public partial class CONSTRAINT_TAILORINGCONSTRAINT_REF : ARRefBase
     {
         protected TRACEABLE_TEXT__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -122,7 +124,7 @@ namespace ValreRex.ASLL
             this.__CONSTRAINT_TAILORINGCONSTRAINT_REFToXml(sbXml, sTag, sType);
             sbXml.AppendStringAndLen("\r\n");
         }
-        internal override void __CONSTRAINT_TAILORINGCONSTRAINT_REFToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __CONSTRAINT_TAILORINGCONSTRAINT_REFToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             sbXml.EnsureCapacity((uint)(5 + sTag.Length + 8 + 14 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5
             + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19

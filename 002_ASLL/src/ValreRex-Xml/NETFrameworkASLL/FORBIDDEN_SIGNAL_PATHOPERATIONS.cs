@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3880;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class FORBIDDEN_SIGNAL_PATHOPERATIONS
+    public partial class FORBIDDEN_SIGNAL_PATHOPERATIONS
     {
         /// <summary>
         /// object FORBIDDEN_SIGNAL_PATHOPERATIONS

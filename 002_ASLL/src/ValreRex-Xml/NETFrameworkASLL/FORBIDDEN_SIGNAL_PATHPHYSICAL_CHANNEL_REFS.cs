@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3881;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class FORBIDDEN_SIGNAL_PATHPHYSICAL_CHANNEL_REFS
+    public partial class FORBIDDEN_SIGNAL_PATHPHYSICAL_CHANNEL_REFS
     {
         /// <summary>
         /// object FORBIDDEN_SIGNAL_PATHPHYSICAL_CHANNEL_REFS

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3882;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXmlX(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlX(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLen = 5 + sTag.Length + 8 + 29 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 62 + 12;
             sbXml.ExpandStream((uint)nLen);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3887;
 using ValreRex;
 using ValreRex.Xml.Helper;
 
@@ -47,7 +49,7 @@ namespace ValreRex.ASLL
             sbXml.WriteChar('\r', '\n');
         }
 
-        internal override void ToXmlPriv(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlPriv(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = 
                 5 + sTag.Length + 

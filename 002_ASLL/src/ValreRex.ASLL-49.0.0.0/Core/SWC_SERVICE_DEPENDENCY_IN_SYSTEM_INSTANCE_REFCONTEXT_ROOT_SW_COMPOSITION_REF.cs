@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F3889;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFCONTEXT_ROOT_SW_COMPOSITION_REF : ARRefBase
+    public partial class SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFCONTEXT_ROOT_SW_COMPOSITION_REF : ARRefBase
     {
         protected ROOT_SW_COMPOSITION_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -40,7 +41,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             var nCapacity =
                 5 +
@@ -124,13 +125,13 @@ namespace ValreRex.ASLL
         public static SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFCONTEXT_ROOT_SW_COMPOSITION_REF FromXml(string sXml)
         {
             ValreRex.Toolbox.DevTools.RestrictToNetFramework.Check();
-            using (var xmlScan = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CONTEXT-ROOT-SW-COMPOSITION-REF", false))
+            using (var xmlScan = new global::Native.XmlStreamScanner(sXml, "CONTEXT-ROOT-SW-COMPOSITION-REF", false))
             {
                 return SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFCONTEXT_ROOT_SW_COMPOSITION_REF.FromXmlScan(xmlScan, out _);
             }
         }
 
-        private static unsafe bool MatchesAttribute(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff xmlScan, string sName)
+        private static unsafe bool MatchesAttribute(global::Native.XmlStreamScanner xmlScan, string sName)
         {
             for (var i = 0; i < sName.Length; ++i)
             {
@@ -142,7 +143,7 @@ namespace ValreRex.ASLL
             return true;
         }
 
-        internal static unsafe SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFCONTEXT_ROOT_SW_COMPOSITION_REF FromXmlScan(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff xmlScan, out bool bScanEndTag)
+        internal static unsafe SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFCONTEXT_ROOT_SW_COMPOSITION_REF FromXmlScan(global::Native.XmlStreamScanner xmlScan, out bool bScanEndTag)
         {
             var oResult = new SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFCONTEXT_ROOT_SW_COMPOSITION_REF();
 

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3900;
 using System;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class POST_BUILD_VARIANT_CONDITION : ARObjectBase
+    public partial class POST_BUILD_VARIANT_CONDITION : ARObjectBase
     {
         protected POST_BUILD_VARIANT_CONDITIONMATCHING_CRITERION_REF m_MATCHING_CRITERION_REF;
         protected INTEGER_VALUE_VARIATION_POINT m_VALUE;
@@ -19,11 +21,11 @@ namespace ValreRex.ASLL
         }
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            ValreRex.d.h.oop.Init();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInternal(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iNeeded =
             5 + sTag.Length +
@@ -56,7 +58,7 @@ namespace ValreRex.ASLL
         }
         public static POST_BUILD_VARIANT_CONDITION FromXml(string sXml)
         {
-            ValreRex.d.h.oop.Init();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner s = new XmlScanner(sXml, "POST-BUILD-VARIANT-CONDITION", false))
             {
                 return FromXmlInternal(s, out Boolean _);

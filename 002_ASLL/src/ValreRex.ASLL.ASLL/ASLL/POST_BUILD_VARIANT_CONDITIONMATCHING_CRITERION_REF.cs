@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3901;
 using System;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;
@@ -19,11 +21,11 @@ namespace ValreRex.ASLL
         }
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            ValreRex.d.h.oop.Init();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInternal(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iNeeded =
             5 + sTag.Length +
@@ -80,7 +82,7 @@ namespace ValreRex.ASLL
         }
         public static POST_BUILD_VARIANT_CONDITIONMATCHING_CRITERION_REF FromXml(string sXml)
         {
-            ValreRex.d.h.oop.Init();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner s = new XmlScanner(sXml, "MATCHING-CRITERION-REF", false))
             {
                 return FromXmlInternal(s, out Boolean _);

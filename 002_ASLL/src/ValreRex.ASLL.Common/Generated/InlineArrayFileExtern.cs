@@ -1,3 +1,5 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3909;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL
             sbXml.AppendASCIIEncoded((char)13, (char)10);
         }
 
-        internal override void ToXmlInlineArray(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInlineArray(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int length =
                 /* <tag */ 5 + sTag.Length
@@ -250,7 +252,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class BUILD_ACTIONPREDECESSOR_ACTION_REFS
+    public partial class BUILD_ACTIONPREDECESSOR_ACTION_REFS
     {
         protected List<BUILD_ACTIONPREDECESSOR_ACTION_REFSPREDECESSOR_ACTION_REF> m_PREDECESSOR_ACTION_REF;
 

@@ -1,8 +1,10 @@
-using ValreRex.OScope;
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3912;
+
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-  public class SECURE_COMMUNICATION_PROPS : ARObjectBase
+  public partial class SECURE_COMMUNICATION_PROPS : ARObjectBase
   {
     private delegate T ScanFunc<T>(XmlScanner s, out bool bScanEndTag);
 
@@ -248,7 +250,7 @@ namespace ValreRex.ASLL
       sbXml.Add('\r', '\n');
     }
 
-    internal override void ToXml_Inner(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXml_Inner(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int extraLen = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 26 + 12;
       sbXml.ExtendCapacity((uint) extraLen);

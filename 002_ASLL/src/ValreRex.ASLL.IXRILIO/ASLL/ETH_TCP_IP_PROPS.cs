@@ -1,3 +1,5 @@
+using SXml = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3916;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 
@@ -71,7 +73,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }//ToXml
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             long iExpectedSize =
                 5 + sTag.Length + 5 + (m_S==null ? 0 : m_S.Length<<3) + 5 + (m_T==null ? 0 : m_T.Length<<3) + 8 + (m_UUID==null ? 0 : m_UUID.Length<<3)+ 

@@ -1,11 +1,12 @@
+using ValreRex.Xml.Dialects.F3917;
 using System.Xml;
 using System.Collections.Generic;
-using XmlHelper;
+
 
 
 namespace ValreRex.ASLL
 {
-    public class SERVICE_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS
+    public partial class SERVICE_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS
     {
 
 
@@ -34,7 +35,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
-            XmlHelper.oop.LoadLicense();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             
             ToXml_(sbXml, sTag);
@@ -87,13 +88,13 @@ namespace ValreRex.ASLL
 
         public static SERVICE_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS FromXml(string sXml)
         {
-            XmlHelper.oop.LoadLicense();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 
             SERVICE_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS obj;
 
 
-            using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "SW-COMPONENT-DOCUMENTATIONS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SW-COMPONENT-DOCUMENTATIONS", false))
             {
                 bool bScanEndTag;
 
@@ -110,7 +111,7 @@ namespace ValreRex.ASLL
         }
 
 
-        internal unsafe static SERVICE_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS FromXml_(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal unsafe static SERVICE_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS FromXml_(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SERVICE_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS obj;
             {

@@ -1,11 +1,12 @@
+using ValreRex.Xml.Dialects.F3919;
 using System.Xml;
 using System.Collections.Generic;
-using XmlHelper;
+
 
 
 namespace ValreRex.ASLL
 {
-    public class SERVICE_SW_COMPONENT_TYPEPORTS
+    public partial class SERVICE_SW_COMPONENT_TYPEPORTS
     {
 
         /// <remarks>mind. 0 Elemente</remarks>
@@ -34,7 +35,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
-            XmlHelper.oop.LoadLicense();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             
             ToXml_(sbXml, sTag);
@@ -109,12 +110,12 @@ namespace ValreRex.ASLL
 
         public static SERVICE_SW_COMPONENT_TYPEPORTS FromXml(string sXml)
         {
-            XmlHelper.oop.LoadLicense();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             SERVICE_SW_COMPONENT_TYPEPORTS obj;
 
 
-            using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "PORTS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "PORTS", false))
             {
                 bool bScanEndTag;
 
@@ -131,7 +132,7 @@ namespace ValreRex.ASLL
         }
 
 
-        internal unsafe static SERVICE_SW_COMPONENT_TYPEPORTS FromXml_(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal unsafe static SERVICE_SW_COMPONENT_TYPEPORTS FromXml_(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SERVICE_SW_COMPONENT_TYPEPORTS obj;
             {

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3940;
 namespace ValreRex.ASLL;
 
 using ValreRex.Xml.Helper;
 using ValreRex.Xml;
 
-public class SW_BIT_REPRESENTATION : ARObjectBase {
+public partial class SW_BIT_REPRESENTATION : ARObjectBase {
 
    protected INTEGER m_BIT_POSITION; 
    protected INTEGER m_NUMBER_OF_BITS; 
@@ -24,7 +26,7 @@ public class SW_BIT_REPRESENTATION : ARObjectBase {
       sbXml.XmlText('\r', '\n');
    }
 
-   internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType) {
+   internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType) {
       var iStringLen = 5 + (uint)sTag.Length + 5 + 
                         (m_S != null ? (uint)m_S.Length * 8 : 0) + 5 + 
                         (m_T != null ? (uint)m_T.Length * 8 : 0) + 21 +

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3941;
 namespace ValreRex.ASLL;
 
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Xml;
 
-public class SW_CALPRM_AXISBASE_TYPE_REF : ARRefBase {
+public partial class SW_CALPRM_AXISBASE_TYPE_REF : ARRefBase {
 
    protected SW_BASE_TYPE__SUBTYPES_ENUM m_DEST; 
    protected string m_Value;
@@ -25,7 +27,7 @@ public class SW_CALPRM_AXISBASE_TYPE_REF : ARRefBase {
       sbXml.XmlText('\r', '\n');
    }
 
-   internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType) {
+   internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType) {
       var iStringLen = 5 + (uint)sTag.Length + 8 + 12 +
                         5 + 
                         (m_S != null ? (uint)m_S.Length * 8 : 0) + 5 + 

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F3943;
 namespace ValreRex.ASLL;
 
 using System;
 using ValreRex.Xml.Helper;
 
-public class TD_EVENT_FRAMEPHYSICAL_CHANNEL_REF : ARRefBase
+public partial class TD_EVENT_FRAMEPHYSICAL_CHANNEL_REF : ARRefBase
 {
 	protected PHYSICAL_CHANNEL__SUBTYPES_ENUM m_DEST;
 
@@ -40,7 +41,7 @@ public class TD_EVENT_FRAMEPHYSICAL_CHANNEL_REF : ARRefBase
 		sbXml.Append('\r', '\n');
 	}
 
-	internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+	internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int capacity = 5 + sTag.Length + 8 + 29 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 34 + 12;
 		sbXml.EnsureCapacity((uint)capacity);
@@ -97,14 +98,14 @@ public class TD_EVENT_FRAMEPHYSICAL_CHANNEL_REF : ARRefBase
 	public static TD_EVENT_FRAMEPHYSICAL_CHANNEL_REF FromXml(string sXml)
 	{
 		RuntimeGuard.Check();
-		using (XmlScanner.Context scanner = new XmlScanner.Context(sXml, "PHYSICAL-CHANNEL-REF", bNEEDCONVERT: false))
+		using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "PHYSICAL-CHANNEL-REF", bNEEDCONVERT: false))
 		{
 			bool bScanEndTag;
 			return FromScanner(scanner, out bScanEndTag);
 		}
 	}
 
-	internal static unsafe TD_EVENT_FRAMEPHYSICAL_CHANNEL_REF FromScanner(XmlScanner.Context scanner, out bool bScanEndTag)
+	internal static unsafe TD_EVENT_FRAMEPHYSICAL_CHANNEL_REF FromScanner(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
 	{
 		TD_EVENT_FRAMEPHYSICAL_CHANNEL_REF item = new TD_EVENT_FRAMEPHYSICAL_CHANNEL_REF();
 		bool bDest = false;

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3944;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 	/// Referencing to a P-MODE-GROUP that is instantiated via an inner port in an
 	/// atomic SW component inside a composition SW component.
 	/// </summary>
-	public class P_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REF : ARObjectBase
+	public partial class P_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REF : ARObjectBase
 	{
 		/// <summary>
 		/// Reference to the first port in the chain of connected inner ports.
@@ -43,7 +45,7 @@ namespace ValreRex.ASLL
 			__ToXml0(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
 		}
-		internal override void __ToXml0(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml0(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			// calculate buffer size: text length * 8 bytes per char
 			int cbBuffer =

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3945;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 	/// This is not necessarily the composition where the port is located AND THIS IS WHY
 	/// Do not forget the P-MODE-IN-SYSTEM-INSTANCE-REFTARGET_P_PORT_REF
 	/// </summary>
-	public class P_MODE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF : ARRefBase
+	public partial class P_MODE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF : ARRefBase
 	{
 		/// <summary>
 		/// Defines to which sub-element of an ARElement a Backreference/Abbreviaterevreference shall point
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
 			__ToXml0(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
 		}
-		internal override void __ToXml0(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml0(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			// calculate buffer size: text length * 8 bytes per char
 			int cbBuffer =

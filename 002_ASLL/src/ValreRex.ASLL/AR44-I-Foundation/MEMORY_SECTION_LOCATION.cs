@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3950;
 using System.Linq;
 using System.Xml.Schema;
 using System.Xml.Serialization;
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL
 /// References to source code Software Units that shall be placed by the linker
 /// script into the memory section that exists on the provided memory.
 /// </summary>
-public class MEMORY_SECTION_LOCATION : ARObjectBase
+public partial class MEMORY_SECTION_LOCATION : ARObjectBase
     {
     // Reference to place source code Software Units into a memory section
     // This association is NOT mandatory, because the memory section may be
@@ -40,7 +42,7 @@ public class MEMORY_SECTION_LOCATION : ARObjectBase
         sbXml.Append('\r','\n');
         }
 
-    internal override void ToXmlInline(XmlStreamWriter sbXml,string sTag,string sType)
+    internal void ToXmlInline(XmlStreamWriter sbXml,string sTag,string sType)
         {
         int len=5+sTag.Length+5+(m_S==null?0:(m_S.Length*8))+5+(m_T==null?0:(m_T.Length*8))+23+12;
         sbXml.SetLength((uint)len);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3951;
 using System.Linq;
 using System.Xml.Schema;
 using System.Xml.Serialization;
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL
 /// This meta-class specifies a single meta-data item of the module in the
 /// binary file.
 /// </summary>
-public class META_DATA_ITEM : ARObjectBase
+public partial class META_DATA_ITEM : ARObjectBase
     {
     // Length of the meta data item in bytes. The limit is specified by the
     // formula size=2^(8+mdiSize) where mdiSize is the case label of
@@ -36,7 +38,7 @@ public class META_DATA_ITEM : ARObjectBase
         sbXml.Append('\r','\n');
         }
 
-    internal override void ToXmlInline(XmlStreamWriter sbXml,string sTag,string sType)
+    internal void ToXmlInline(XmlStreamWriter sbXml,string sTag,string sType)
         {
         int len=5+sTag.Length+5+(m_S==null?0:(m_S.Length*8))+5+(m_T==null?0:(m_T.Length*8))+14+12;
         sbXml.SetLength((uint)len);

@@ -1,12 +1,14 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3952;
 using System;
-using ValreRex.Xml.Serialization.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
-using __n82754fe9bd906edc6dd87ce7;
+
+
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_DATA_CHANGE_TRIGGER : ARObjectBase
+    public partial class DIAGNOSTIC_DATA_CHANGE_TRIGGER : ARObjectBase
     {
         protected DIAGNOSTIC_INITIAL_EVENT_STATUS_ENUM m_INITIAL_EVENT_STATUS;
         public DIAGNOSTIC_INITIAL_EVENT_STATUS_ENUM INITIAL_EVENT_STATUS { get { return m_INITIAL_EVENT_STATUS; } set { m_INITIAL_EVENT_STATUS = value; } }
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, String sTag, String sType)
         {
             Int32 iAlloc = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 30 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((UInt32)iAlloc);

@@ -1,7 +1,9 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3953;
 using System;
-using ValreRex.Xml.Serialization.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
-using __n82754fe9bd906edc6dd87ce7;
+
+
+
 using ValreRex.Xml.Helper;
 using c = d.h.ns.__n2c5a77d92f138e2d3c717d16;
 
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, String sTag, String sType)
         {
             Int32 iAlloc = 5 + sTag.Length + 8 + 26 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 49 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((UInt32)iAlloc);

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F3965;
 using System;
 using System.Collections.Generic;
 using XmlHelper = ValreRex.Xml.Helper;
 using DevTools = ValreRex.Toolbox.DevTools;
 namespace ValreRex.ASLL
 {
-public class RPT_EXECUTABLE_ENTITY_EVENTSHORT_NAME_FRAGMENTS
+public partial class RPT_EXECUTABLE_ENTITY_EVENTSHORT_NAME_FRAGMENTS
 {
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
     public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get => m_SHORT_NAME_FRAGMENT; set => m_SHORT_NAME_FRAGMENT = value; }
@@ -34,7 +35,7 @@ public class RPT_EXECUTABLE_ENTITY_EVENTSHORT_NAME_FRAGMENTS
         string sXml)
     {
         DevTools.Runtime.Check();
-        using (var s = new XmlHelper.XmlScan(sXml, "SHORT-NAME-FRAGMENTS", false))
+        using (var s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
         {
             bool bScanEndTag_;
             return Parse(s, out bScanEndTag_);
@@ -44,7 +45,7 @@ public class RPT_EXECUTABLE_ENTITY_EVENTSHORT_NAME_FRAGMENTS
     /// Deserialize
     /// </summary>
     internal static unsafe RPT_EXECUTABLE_ENTITY_EVENTSHORT_NAME_FRAGMENTS Parse(
-        XmlHelper.XmlScan s, out bool bScanEndTag_)
+        global::Native.XmlStreamScanner s, out bool bScanEndTag_)
     {
         RPT_EXECUTABLE_ENTITY_EVENTSHORT_NAME_FRAGMENTS ReturnValue = new RPT_EXECUTABLE_ENTITY_EVENTSHORT_NAME_FRAGMENTS();
         bScanEndTag_ = true;
@@ -102,7 +103,7 @@ public class RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFSEXECUTION_CONTEXT_
         WriteElement(sbXml, sTag, sType);
         sbXml.Add((char)0xD, (char)0xA);
     }
-    internal override void WriteElement(XmlHelper.XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void WriteElement(XmlHelper.XmlStreamWriter sbXml, string sTag, string sType) {
         uint s = 5 + (uint)sTag.Length
                     + 8 + 21 + 5 + (this.m_S != null ? (uint)this.m_S.Length * 8 : 0U)
                     + 5 + (this.m_T != null ? (uint)this.m_T.Length * 8 : 0U)
@@ -154,7 +155,7 @@ public class RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFSEXECUTION_CONTEXT_
         string sXml)
     {
         DevTools.Runtime.Check();
-        using (var s = new XmlHelper.XmlScan(sXml, "EXECUTION-CONTEXT-REF", false))
+        using (var s = new global::Native.XmlStreamScanner(sXml, "EXECUTION-CONTEXT-REF", false))
         {
             bool bScanEndTag_;
             return Parse(s, out bScanEndTag_);
@@ -164,7 +165,7 @@ public class RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFSEXECUTION_CONTEXT_
     /// Deserialize
     /// </summary>
     internal static unsafe RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFSEXECUTION_CONTEXT_REF Parse(
-        XmlHelper.XmlScan s, out bool bScanEndTag_)
+        global::Native.XmlStreamScanner s, out bool bScanEndTag_)
     {
         RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFSEXECUTION_CONTEXT_REF ReturnValue = new RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFSEXECUTION_CONTEXT_REF();
         bool bDEST = false;
@@ -272,7 +273,7 @@ public class RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFSEXECUTION_CONTEXT_
         return ReturnValue;
     }
 }
-public class RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFS
+public partial class RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFS
 {
     protected List<RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFSEXECUTION_CONTEXT_REF> m_EXECUTION_CONTEXT_REF;
     public List<RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFSEXECUTION_CONTEXT_REF> EXECUTION_CONTEXT_REF { get => m_EXECUTION_CONTEXT_REF; set => m_EXECUTION_CONTEXT_REF = value; }
@@ -302,7 +303,7 @@ public class RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFS
         string sXml)
     {
         DevTools.Runtime.Check();
-        using (var s = new XmlHelper.XmlScan(sXml, "EXECUTION-CONTEXT-REFS", false))
+        using (var s = new global::Native.XmlStreamScanner(sXml, "EXECUTION-CONTEXT-REFS", false))
         {
             bool bScanEndTag_;
             return Parse(s, out bScanEndTag_);
@@ -312,7 +313,7 @@ public class RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFS
     /// Deserialize
     /// </summary>
     internal static unsafe RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFS Parse(
-        XmlHelper.XmlScan s, out bool bScanEndTag_)
+        global::Native.XmlStreamScanner s, out bool bScanEndTag_)
     {
         RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFS ReturnValue = new RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFS();
         bScanEndTag_ = true;

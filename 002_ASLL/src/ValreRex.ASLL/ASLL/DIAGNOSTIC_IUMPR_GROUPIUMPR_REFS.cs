@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F3966;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL {
-public class DIAGNOSTIC_IUMPR_GROUPIUMPR_REFS {
+public partial class DIAGNOSTIC_IUMPR_GROUPIUMPR_REFS {
 
 protected System.Collections.Generic.List<DIAGNOSTIC_IUMPR_GROUPIUMPR_REFSIUMPR_REF> m_IUMPR_REF;
 
@@ -37,13 +38,13 @@ sbXml.__n6d83278b37037cb5896dce68(sTag);
 public static DIAGNOSTIC_IUMPR_GROUPIUMPR_REFS FromXml(string sXml)
 {
 d.h.oop.__n27e57941036901c1dd22e0d4();
-using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "IUMPR-REFS", false)) {
+using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "IUMPR-REFS", false)) {
 	bool bScanEndTag;
 	return ReadXml(s, out bScanEndTag);
 }
 }
 
-private static unsafe bool IsAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint nOffset, string sText)
+private static unsafe bool IsAt(global::Native.XmlStreamScanner s, uint nOffset, string sText)
 {
 for (int i = 0; i < sText.Length; i++) {
 	if (s.__nc02178d24f5ed778c06f45b1[s.__nfbf985a0b409cfd823ca7453 + nOffset + (uint)i] != sText[i])
@@ -52,7 +53,7 @@ for (int i = 0; i < sText.Length; i++) {
 return true;
 }
 
-internal static unsafe DIAGNOSTIC_IUMPR_GROUPIUMPR_REFS ReadXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+internal static unsafe DIAGNOSTIC_IUMPR_GROUPIUMPR_REFS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 {
 var obj = new DIAGNOSTIC_IUMPR_GROUPIUMPR_REFS();
 bScanEndTag = true;

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3967;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -79,7 +81,7 @@ namespace ValreRex.ASLL {
 		public DLT_CONFIGDLT_LOG_CHANNELS() { }
 	}
 	
-	public class DLT_CONFIG : ARObjectBase {
+	public partial class DLT_CONFIG : ARObjectBase {
 		protected STRING m_DLT_ECU_ID;
 		protected DLT_CONFIGDLT_LOG_CHANNELS m_DLT_LOG_CHANNELS;
 		protected BOOLEAN m_SESSION_ID_SUPPORT;
@@ -99,7 +101,7 @@ namespace ValreRex.ASLL {
 			sbXml.AppendC('\r', '\n');
 		}
 
-		internal override void ToXml_2(XmlStreamWriter sbXml, String sTag, String sType) {
+		internal void ToXml_2(XmlStreamWriter sbXml, String sTag, String sType) {
 			int ul = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length << 3 : 0) + 5 + (m_T != null ? m_T.Length << 3 : 0) + 10 + 12;
 			sbXml.MaxLength((uint)ul);
 			sbXml.AppendC('<');

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3968;
 using System;
 using System.Linq;
 using System.Xml.Serialization;
@@ -8,7 +10,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class ECUC_REFERENCE_VALUEDEFINITION_REF : ARRefBase
+	public partial class ECUC_REFERENCE_VALUEDEFINITION_REF : ARRefBase
 	{
 		#region Properties
 
@@ -37,7 +39,7 @@ namespace ValreRex.ASLL
 			sbXml.Append( '\r', '\n' );
 		}
 
-		internal override void ToXml_v49_0_0( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void ToXml_v49_0_0( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int nLen = 5 + sTag.Length							//"<" + sTag
 				+ 8 + 36										//" xsi:type=\"ECUC-REFERENCE-VALUEDEFINITION-REF\""

@@ -1,11 +1,13 @@
-using ValreRex.Xml.NooB;
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3970;
+
 using ValreRex.Xml.Helper;
 
-using ValreRex.Toolbox.Helper;
-using ValreRex.Toolbox.Krnl;
+
+
 namespace ValreRex.ASLL
 {
-	public class EOC_EVENT_REFBSW_MODULE_INSTANCE_REF : ARRefBase
+	public partial class EOC_EVENT_REFBSW_MODULE_INSTANCE_REF : ARRefBase
 ////////////////////////// CLASS
 	{
 
@@ -57,7 +59,7 @@ namespace ValreRex.ASLL
 
 
 
-		internal override void ToXml0(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml0(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 		sbXml.IncrementLength( 5 + (sTag==null?0:sTag.Length) + 8 + 18 + 5 + (m_S==null?0:m_S.Length*8) + 5 + (m_T==null?0:m_T.Length*8) + 8 + (m_BASE==null?0:m_BASE.Length*8) + 19 + (m_BLUEPRINT_VALUE==null?0:m_BLUEPRINT_VALUE.Length*8) + 9 + (m_INDEX==null?0:m_INDEX.Length*8) + 36 + 12);
 		sbXml.Append('<');

@@ -1,7 +1,9 @@
+using XmlReadState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3973;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL {
-	public class MEASURED_EXECUTION_TIMEINCLUDED_LIBRARY_REFS {
+	public partial class MEASURED_EXECUTION_TIMEINCLUDED_LIBRARY_REFS {
 	
 		protected List<MEASURED_EXECUTION_TIMEINCLUDED_LIBRARY_REFSINCLUDED_LIBRARY_REF> m_INCLUDED_LIBRARY_REF;
 		
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL {
 		
 		public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
 		{
-			Support.Test();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			this.ToXmlEx(sbXml, sTag);
 			sbXml.Write('\r', '\n');
 			return ;
@@ -48,7 +50,7 @@ namespace ValreRex.ASLL {
 		
 		public static MEASURED_EXECUTION_TIMEINCLUDED_LIBRARY_REFS FromXml(string sXml)
 		{
-			Support.Test();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(XmlReadState s = new XmlReadState(sXml, "INCLUDED-LIBRARY-REFS", false))
 			{
 				bool bScanEndTag;

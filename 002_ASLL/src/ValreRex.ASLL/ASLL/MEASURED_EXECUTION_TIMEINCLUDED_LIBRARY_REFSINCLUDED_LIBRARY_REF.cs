@@ -1,3 +1,5 @@
+using XmlReadState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3974;
 namespace ValreRex.ASLL {
 	public class MEASURED_EXECUTION_TIMEINCLUDED_LIBRARY_REFSINCLUDED_LIBRARY_REF: ARRefBase {
 	
@@ -31,13 +33,13 @@ namespace ValreRex.ASLL {
 		
 		public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType = null)
 		{
-			Support.Test();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			this.ToXmlEx(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
 			return ;
 		}
 
-		internal override void ToXmlEx(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType = null)
+		internal void ToXmlEx(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType = null)
 		{
 			int nLength = 5 + (int)sTag.Length + 8 + 22 + 5 + (int)(this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (int)(this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (int)(this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19 + (int)(this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (int)(this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0) + 64 + 12;
 			sbXml.EnsureSpace((uint)nLength);
@@ -94,7 +96,7 @@ namespace ValreRex.ASLL {
 		
 		public static MEASURED_EXECUTION_TIMEINCLUDED_LIBRARY_REFSINCLUDED_LIBRARY_REF FromXml(string sXml)
 		{
-			Support.Test();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(XmlReadState s = new XmlReadState(sXml, "INCLUDED-LIBRARY-REF", false))
 			{
 				bool bScanEndTag;

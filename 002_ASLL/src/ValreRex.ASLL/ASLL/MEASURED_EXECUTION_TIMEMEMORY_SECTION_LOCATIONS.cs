@@ -1,7 +1,9 @@
+using XmlReadState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3975;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL {
-	public class MEASURED_EXECUTION_TIMEMEMORY_SECTION_LOCATIONS {
+	public partial class MEASURED_EXECUTION_TIMEMEMORY_SECTION_LOCATIONS {
 	
 		protected List<MEMORY_SECTION_LOCATION> m_MEMORY_SECTION_LOCATION;
 		
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL {
 		
 		public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
 		{
-			Support.Test();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			this.ToXmlEx(sbXml, sTag);
 			sbXml.Write('\r', '\n');
 			return ;
@@ -48,7 +50,7 @@ namespace ValreRex.ASLL {
 		
 		public static MEASURED_EXECUTION_TIMEMEMORY_SECTION_LOCATIONS FromXml(string sXml)
 		{
-			Support.Test();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(XmlReadState s = new XmlReadState(sXml, "MEMORY-SECTION-LOCATIONS", false))
 			{
 				bool bScanEndTag;

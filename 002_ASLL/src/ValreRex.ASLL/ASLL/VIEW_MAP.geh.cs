@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3976;
 using System.Collections.Generic;
 using XmlHelper = ValreRex.Xml.Helper;
 
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
       }
       //--------------------------- ToXml_Internal
 #pragma warning disable IDE0060 // Remove unused parameter
-      internal override void ToXml_Internal(XmlHelper.XmlStreamWriter sbXml, string sTag, string sType)
+      internal void ToXml_Internal(XmlHelper.XmlStreamWriter sbXml, string sTag, string sType)
 #pragma warning restore IDE0060 // Remove unused parameter
       {
          int iLen = 5 + sTag.Length +
@@ -277,7 +279,7 @@ namespace ValreRex.ASLL
       }
    }
    //------------------------------ VIEW_MAPSECOND_ELEMENT_REFS
-   public class VIEW_MAPSECOND_ELEMENT_REFS
+   public partial class VIEW_MAPSECOND_ELEMENT_REFS
    {
       //=========================== Child Elements ===========================
       //----------------------------- SECOND_ELEMENT_REF
@@ -434,7 +436,7 @@ namespace ValreRex.ASLL
       }
    }
    //------------------------------ VIEW_MAPFIRST_ELEMENT_INSTANCE_IREFS
-   public class VIEW_MAPFIRST_ELEMENT_INSTANCE_IREFS
+   public partial class VIEW_MAPFIRST_ELEMENT_INSTANCE_IREFS
    {
       //=========================== Child Elements ===========================
       //----------------------------- FIRST_ELEMENT_INSTANCE_IREF

@@ -1,10 +1,12 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3977;
 using System;
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 namespace ValreRex.ASLL
 {
-    public class CRYPTO_CERTIFICATE_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS
+    public partial class CRYPTO_CERTIFICATE_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -115,7 +117,7 @@ namespace ValreRex.ASLL
 
     }
 
-    public class CRYPTO_CERTIFICATE_TO_PORT_PROTOTYPE_MAPPINGCRYPTO_CERTIFICATE_REF
+    public partial class CRYPTO_CERTIFICATE_TO_PORT_PROTOTYPE_MAPPINGCRYPTO_CERTIFICATE_REF
         : ValreRex.ASLL.ARRefBase
     {
         protected ValreRex.ASLL.CRYPTO_CERTIFICATE__SUBTYPES_ENUM m_DEST;
@@ -138,7 +140,7 @@ namespace ValreRex.ASLL
 
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlInternal
+        internal void ToXmlInternal
             (XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 8 + 18+5 + (null == m_S ? 0 : (m_S.Length*8)) + 5 + (null == m_T ? 0 : (m_T.Length*8)) + 8 + (null == m_BASE ? 0 : (m_BASE.Length*8)) + 19 + (null == m_BLUEPRINT_VALUE ? 0 : (m_BLUEPRINT_VALUE.Length*8)) + 9 + (null == m_INDEX ? 0 : (m_INDEX.Length*8)) + 66 + 12;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3980;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -31,7 +32,7 @@ namespace ValreRex.ASLL
 			WriteElement(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int i = 5 + sTag.Length
 				+ 5 + ((m_S == null) ? 0 : (m_S.Length << 3))
@@ -118,17 +119,17 @@ namespace ValreRex.ASLL
 		public static ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIG_SET FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using (XmlScan.Scanner s = new XmlScan.Scanner(sXml, "ETHERNET-WAKEUP-SLEEP-ON-DATALINE-CONFIG-SET", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ETHERNET-WAKEUP-SLEEP-ON-DATALINE-CONFIG-SET", false))
 			{
 				bool bScanEndTag;
 				return FromXml(s, out bScanEndTag);
 			}
 		}
-		private static unsafe char CharAt(XmlScan.Scanner s, uint offset)
+		private static unsafe char CharAt(global::Native.XmlStreamScanner s, uint offset)
 		{
 			return *((char*)s.Buffer + s.Position + offset);
 		}
-		private static unsafe bool Matches(XmlScan.Scanner s, string text)
+		private static unsafe bool Matches(global::Native.XmlStreamScanner s, string text)
 		{
 			char* p = (char*)s.Buffer + s.Position;
 			for (int k = 0; k < text.Length; k++)
@@ -137,7 +138,7 @@ namespace ValreRex.ASLL
 			}
 			return true;
 		}
-		internal static unsafe ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIG_SET FromXml(XmlScan.Scanner s, out bool bScanEndTag)
+		internal static unsafe ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIG_SET FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIG_SET ret = new ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIG_SET();
 			bool bReadS = false;

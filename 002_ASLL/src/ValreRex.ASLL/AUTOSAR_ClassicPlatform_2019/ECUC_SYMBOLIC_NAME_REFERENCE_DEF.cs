@@ -1,3 +1,5 @@
+using IS = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3989;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// IMPLEMENTATION-CONFIG-CLASSES 
     /// </summary>
-    public class ECUC_SYMBOLIC_NAME_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES {
+    public partial class ECUC_SYMBOLIC_NAME_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES {
 
         protected List<ECUC_IMPLEMENTATION_CONFIGURATION_CLASS> m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS = null;
         /// <summary>
@@ -104,7 +106,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// MULTIPLICITY-CONFIG-CLASSES 
     /// </summary>
-    public class ECUC_SYMBOLIC_NAME_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES {
+    public partial class ECUC_SYMBOLIC_NAME_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES {
 
         protected List<ECUC_MULTIPLICITY_CONFIGURATION_CLASS> m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS = null;
         /// <summary>
@@ -203,7 +205,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// VALUE-CONFIG-CLASSES 
     /// </summary>
-    public class ECUC_SYMBOLIC_NAME_REFERENCE_DEFVALUE_CONFIG_CLASSES {
+    public partial class ECUC_SYMBOLIC_NAME_REFERENCE_DEFVALUE_CONFIG_CLASSES {
 
         protected List<ECUC_VALUE_CONFIGURATION_CLASS> m_ECUC_VALUE_CONFIGURATION_CLASS = null;
         /// <summary>

@@ -1,8 +1,10 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3993;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class TD_EVENT_FR_CLUSTER_CYCLE_START : ARIdentifiable
+    public partial class TD_EVENT_FR_CLUSTER_CYCLE_START : ARIdentifiable
     {
         public TD_EVENT_FR_CLUSTER_CYCLE_START() {}
 
@@ -55,7 +57,7 @@ namespace ValreRex.ASLL
             sbXml.Add('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nExpectedSize = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length*8) + 5 + (m_T == null ? 0 : m_T.Length*8) + 8 + (m_UUID == null ? 0 : m_UUID.Length*8) + 31 + 12;
             

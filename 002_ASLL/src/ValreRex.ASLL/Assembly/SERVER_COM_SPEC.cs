@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3994;
 #pragma warning disable
 using System;
 using ValreRex.Xml.Helper;
  
 namespace ValreRex.ASLL
 {
-	public class SERVER_COM_SPEC : ARObjectBase
+	public partial class SERVER_COM_SPEC : ARObjectBase
 	{
 		protected SERVER_COM_SPECGETTER_REF m_GETTER_REF;
 		protected SERVER_COM_SPECOPERATION_REF m_OPERATION_REF;
@@ -58,7 +60,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{ 
 			int sc = 5 +
 			         sTag.Length + 

@@ -1,10 +1,12 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3996;
 using System;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 
 namespace ValreRex.ASLL
 {
-	public class ECUC_VALIDATION_CONDITION : ARIdentifiable
+	public partial class ECUC_VALIDATION_CONDITION : ARIdentifiable
 	{
 		protected ECUC_VALIDATION_CONDITIONSHORT_NAME_FRAGMENTS	m_SHORT_NAME_FRAGMENTS;
 		protected ECUC_VALIDATION_CONDITIONECUC_QUERYS	m_ECUC_QUERYS;
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 		
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nTotalLength = 5 + sTag.Length + 5 + (null == m_S ? 0 : m_S.Length*8) + 5 + (null == m_T ? 0 : m_T.Length*8) + 8 + (null == m_UUID ? 0 : m_UUID.Length*8) + 25 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((UInt32)nTotalLength);

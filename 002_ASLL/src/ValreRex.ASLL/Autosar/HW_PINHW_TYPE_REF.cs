@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3997;
 using System;
 using System.Xml;
 using System.Xml.Serialization;
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
     /// <summary>HW-PINHW-TYPE-REF (AUTOSAR)</summary>
-    public class HW_PINHW_TYPE_REF : ARRefBase
+    public partial class HW_PINHW_TYPE_REF : ARRefBase
     {
 
         protected ValreRex.ASLL.HW_TYPE__SUBTYPES_ENUM m_DEST = 0;
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
         }
 
 
-        internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int sz = (5 + (sTag.Length)) + 8 + 7 + 5 + (m_S != null ? m_S.Length * 8 : 0)
                      + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0)

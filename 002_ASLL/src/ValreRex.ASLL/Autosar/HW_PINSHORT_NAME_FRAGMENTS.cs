@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3998;
 using System.Xml;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
@@ -5,7 +6,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
     /// <summary>HW-PINSHORT-NAME-FRAGMENTS (AUTOSAR)</summary>
-    public class HW_PINSHORT_NAME_FRAGMENTS
+    public partial class HW_PINSHORT_NAME_FRAGMENTS
     {
 
         protected System.Collections.Generic.List<ValreRex.ASLL.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -55,7 +56,7 @@ namespace ValreRex.ASLL
         public static ValreRex.ASLL.HW_PINSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (ValreRex.Xml.Helper.XmlStreamReader s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool scanEndTag;
                 return FromXml(s, out scanEndTag);
@@ -63,7 +64,7 @@ namespace ValreRex.ASLL
         }
 
 
-        internal static unsafe ValreRex.ASLL.HW_PINSHORT_NAME_FRAGMENTS FromXml(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+        internal static unsafe ValreRex.ASLL.HW_PINSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.HW_PINSHORT_NAME_FRAGMENTS v = new ValreRex.ASLL.HW_PINSHORT_NAME_FRAGMENTS();
 

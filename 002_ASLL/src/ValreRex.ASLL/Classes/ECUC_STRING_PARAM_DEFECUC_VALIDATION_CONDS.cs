@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4043;
 using System;
 using System.Collections.Generic;
 using System.Xml;
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
     ///  xs:element name="ECUC-VALIDATION-CONDS"
     ///		<xs:element name="ECUC-VALIDATION-CONDITION" type="ECUC-VALIDATION-CONDITION-TYPE">
     /// </remarks>
-    public class ECUC_STRING_PARAM_DEFECUC_VALIDATION_CONDS
+    public partial class ECUC_STRING_PARAM_DEFECUC_VALIDATION_CONDS
     {
 
         /// <summary> Elementenliste/Tagliste

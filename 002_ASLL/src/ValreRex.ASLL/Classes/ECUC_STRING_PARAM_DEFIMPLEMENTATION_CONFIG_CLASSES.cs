@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4044;
 using System;
 using System.Collections.Generic;
 using System.Xml;
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
     ///  xs:element name="IMPLEMENTATION-CONFIG-CLASSES"
     ///    <xs:element name="ECUC-IMPLEMENTATION-CONFIGURATION-CLASS" type="ECUC-IMPLEMENTATION-CONFIGURATION-CLASS-TYPE">
     /// </remarks>
-    public class ECUC_STRING_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES
+    public partial class ECUC_STRING_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES
     {
         /// <summary> Elementenliste/Tagliste
         /// </summary>

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4045;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;
@@ -31,7 +33,7 @@ namespace ValreRex.ASLL
     ///  </xs:element>
     ///
     /// </remarks>
-    public class ECUC_STRING_PARAM_DEFRELATED_TRACE_ITEM_REF : ARRefBase
+    public partial class ECUC_STRING_PARAM_DEFRELATED_TRACE_ITEM_REF : ARRefBase
     {
         /// <summary>
         ///  Attributgröße/string für DEST
@@ -72,7 +74,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">XmlStreamWriter</param>
         /// <param name="sTag">Der TAG der für diese Klasse benutzt wird</param>
         /// <param name="sType">Der TYPE zu diesem TAG</param>
-        internal override void StartTag(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void StartTag(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // the estimated length of this class
             int estimatedClassLength = 5 + sTag.Length

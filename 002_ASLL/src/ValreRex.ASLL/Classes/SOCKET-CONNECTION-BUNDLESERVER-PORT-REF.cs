@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F4046;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SOCKET_CONNECTION_BUNDLESERVER_PORT_REF : ARRefBase
+	public partial class SOCKET_CONNECTION_BUNDLESERVER_PORT_REF : ARRefBase
 	{
 		protected SOCKET_ADDRESS__SUBTYPES_ENUM m_DEST;
 
@@ -29,7 +30,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			// <aaaa
 			var len = 1 + sTag.Length;
@@ -118,7 +119,7 @@ namespace ValreRex.ASLL
 			RuntimeCheck.Verify();
 
 			// Initialize the scan helper class and return the value. 
-			using (var scanner = new XmlScanner.SXScanHelper(sXml, "SERVER-PORT-REF", false))
+			using (var scanner = new global::Native.XmlStreamScanner(sXml, "SERVER-PORT-REF", false))
 			{
 				bool bScanEndTag;
 				return Scan(scanner, out bScanEndTag);
@@ -129,7 +130,7 @@ namespace ValreRex.ASLL
 		/// Internal use only
 		/// </summary>
 		/// <param name="bScanEndTag">returns true if we have already scanned past the end tag (due to text being present)</param>
-		internal static unsafe SOCKET_CONNECTION_BUNDLESERVER_PORT_REF Scan(XmlScanner.SXScanHelper s, out bool bScanEndTag)
+		internal static unsafe SOCKET_CONNECTION_BUNDLESERVER_PORT_REF Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			// Assign the return value.
 			SOCKET_CONNECTION_BUNDLESERVER_PORT_REF ret = new SOCKET_CONNECTION_BUNDLESERVER_PORT_REF();

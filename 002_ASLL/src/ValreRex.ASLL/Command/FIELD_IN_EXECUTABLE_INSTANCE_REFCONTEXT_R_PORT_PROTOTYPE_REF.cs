@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4047;
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.InteropServices;
@@ -6,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class FIELD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_R_PORT_PROTOTYPE_REF : ARRefBase
+    public partial class FIELD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_R_PORT_PROTOTYPE_REF : ARRefBase
     {
         protected R_PORT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -41,7 +42,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 8 + 16 + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) + 5 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 8 + ((m_BASE == null) ? 0 : (m_BASE.Length * 8)) + 19 + ((m_BLUEPRINT_VALUE == null) ? 0 : (m_BLUEPRINT_VALUE.Length * 8)) + 9 + ((m_INDEX == null) ? 0 : (m_INDEX.Length * 8)) + 60 + 12;
             sbXml.EnsureCapacity((uint)capacity);
@@ -98,11 +99,11 @@ namespace ValreRex.ASLL
         public static FIELD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_R_PORT_PROTOTYPE_REF FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using XmlScanner.XmlScan xmlScan = new XmlScanner.XmlScan(sXml, "CONTEXT-R-PORT-PROTOTYPE-REF", false);
+            using global::Native.XmlStreamScanner xmlScan = new global::Native.XmlStreamScanner(sXml, "CONTEXT-R-PORT-PROTOTYPE-REF", false);
             return FromXmlScan(xmlScan, out var _);
         }
 
-        internal static unsafe FIELD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_R_PORT_PROTOTYPE_REF FromXmlScan(XmlScanner.XmlScan s, out bool bScanEndTag)
+        internal static unsafe FIELD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_R_PORT_PROTOTYPE_REF FromXmlScan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             FIELD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_R_PORT_PROTOTYPE_REF result = new FIELD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_R_PORT_PROTOTYPE_REF();
             bool hasDest = false;

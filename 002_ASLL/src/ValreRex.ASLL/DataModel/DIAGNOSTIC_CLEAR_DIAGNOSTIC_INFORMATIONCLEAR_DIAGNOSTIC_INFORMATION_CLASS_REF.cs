@@ -1,9 +1,11 @@
+using UnicodeStringHandle = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4074;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONCLEAR_DIAGNOSTIC_INFORMATION_CLASS_REF : ARRefBase
+	public partial class DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONCLEAR_DIAGNOSTIC_INFORMATION_CLASS_REF : ARRefBase
 	{
 		protected DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION_CLASS__SUBTYPES_ENUM m_DEST;
 		protected string m_Value = null;
@@ -22,14 +24,14 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			Initialize();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			WriteXml(sbXml, sTag, sType);
 
 			sbXml.Append('\r');
 			sbXml.Append('\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLength =
 					5 + sTag.Length + 8 + 45 + 5 + (m_S != null ? m_S.Length * 8 : 0) +
@@ -95,7 +97,7 @@ namespace ValreRex.ASLL
 
 		public static DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONCLEAR_DIAGNOSTIC_INFORMATION_CLASS_REF FromXml(string sXml)
 		{
-			Initialize();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (UnicodeStringHandle s = new UnicodeStringHandle(sXml, "CLEAR-DIAGNOSTIC-INFORMATION-CLASS-REF", false))
 			{
 				bool scanFinished;

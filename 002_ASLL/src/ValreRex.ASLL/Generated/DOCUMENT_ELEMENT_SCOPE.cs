@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4097;
 #pragma warning disable CS1591
 #pragma warning disable CS1570
 #pragma warning disable CS1572
@@ -8,7 +9,7 @@ using System;
 
 namespace ValreRex.ASLL
 {
-    public class DOCUMENT_ELEMENT_SCOPE : ARIdentifiable
+    public partial class DOCUMENT_ELEMENT_SCOPE : ARIdentifiable
     {
         protected DOCUMENT_ELEMENT_SCOPESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected STRING m_ALTERNATIVE_NAME;
@@ -82,7 +83,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
         
-        internal override void WriteXmlBody(Xml.Helper.XmlStreamWriter sbXml, string sTag,
+        internal void WriteXmlBody(Xml.Helper.XmlStreamWriter sbXml, string sTag,
         string sType)
         {
             int capacity = 5 + sTag.Length + 5 + (m_S is null ? 0 : m_S.Length * 8)
@@ -170,15 +171,15 @@ namespace ValreRex.ASLL
         public static DOCUMENT_ELEMENT_SCOPE FromXml(string sXml)
         {
             LibraryGuard.Check();
-            using (XmlParser.Scanner self =
-            new XmlParser.Scanner(sXml, "DOCUMENT-ELEMENT-SCOPE", false))
+            using (global::Native.XmlStreamScanner self =
+            new global::Native.XmlStreamScanner(sXml, "DOCUMENT-ELEMENT-SCOPE", false))
             {
                 bool bScanEndTag;
                 return Scan(self, out bScanEndTag);
             }
         }
         
-        internal unsafe static DOCUMENT_ELEMENT_SCOPE Scan(XmlParser.Scanner self, out bool
+        internal unsafe static DOCUMENT_ELEMENT_SCOPE Scan(global::Native.XmlStreamScanner self, out bool
         bScanEndTag)
         {
             DOCUMENT_ELEMENT_SCOPE res = new DOCUMENT_ELEMENT_SCOPE();

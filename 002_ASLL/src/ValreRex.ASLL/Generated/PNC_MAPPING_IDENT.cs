@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4098;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -40,12 +41,12 @@ namespace ValreRex.ASLL
 
       public static PNC_MAPPING_IDENTSHORT_NAME_FRAGMENTS FromXml(string sXml) {
         RuntimeGuard.Validate();
-        using (var oScanner = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS", false)) {
+        using (var oScanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
           return __Read_FromXml(oScanner, out var bFoundEnd);
         }
       }
 
-      internal unsafe static PNC_MAPPING_IDENTSHORT_NAME_FRAGMENTS __Read_FromXml(ValreRex.Xml.Helper.XmlStreamReader oScanner, out bool bScanEndTag) {
+      internal unsafe static PNC_MAPPING_IDENTSHORT_NAME_FRAGMENTS __Read_FromXml(global::Native.XmlStreamScanner oScanner, out bool bScanEndTag) {
         var obj = new PNC_MAPPING_IDENTSHORT_NAME_FRAGMENTS();
         bScanEndTag = true;
 
@@ -113,7 +114,7 @@ namespace ValreRex.ASLL
       public PNC_MAPPING_IDENTSHORT_NAME_FRAGMENTS() { }
     } // end class
 
-    public class PNC_MAPPING_IDENT : ARReferrable {
+    public partial class PNC_MAPPING_IDENT : ARReferrable {
       protected PNC_MAPPING_IDENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
       public PNC_MAPPING_IDENTSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS { get { return m_SHORT_NAME_FRAGMENTS; } set { m_SHORT_NAME_FRAGMENTS = value; } }
@@ -124,7 +125,7 @@ namespace ValreRex.ASLL
         sbXml.Append("\r\n");
       }
 
-      internal override void __Write_ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+      internal void __Write_ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
         var nOff = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 17 + 12;
         sbXml.AppendCheckCapacity((uint)nOff); // est.
         sbXml.Append("<");
@@ -160,12 +161,12 @@ namespace ValreRex.ASLL
 
       public static new PNC_MAPPING_IDENT FromXml(string sXml) {
         RuntimeGuard.Validate();
-        using (var oScanner = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "PNC-MAPPING-IDENT", false)) {
+        using (var oScanner = new global::Native.XmlStreamScanner(sXml, "PNC-MAPPING-IDENT", false)) {
           return __Read_FromXml(oScanner, out var bFoundEnd);
         }
       }
 
-      internal unsafe static new PNC_MAPPING_IDENT __Read_FromXml(ValreRex.Xml.Helper.XmlStreamReader oScanner, out bool bScanEndTag) {
+      internal unsafe static new PNC_MAPPING_IDENT __Read_FromXml(global::Native.XmlStreamScanner oScanner, out bool bScanEndTag) {
         var obj = new PNC_MAPPING_IDENT();
         bool foundS = false;
         bool foundT = false;

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F4099;
 namespace ValreRex.ASLL
 {
-    public class PORT_ELEMENT_TO_COMMUNICATION_RESOURCE_MAPPING : ARIdentifiable
+    public partial class PORT_ELEMENT_TO_COMMUNICATION_RESOURCE_MAPPING : ARIdentifiable
     {
         protected PORT_ELEMENT_TO_COMMUNICATION_RESOURCE_MAPPINGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected OPERATION_IN_SYSTEM_INSTANCE_REF m_CLIENT_SERVER_OPERATION_IREF;
@@ -105,7 +106,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void WriteXmlElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen;
             iLen = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : m_S.Length * 8) + 5 + ((m_T == null) ? 0 : m_T.Length * 8) + 8 + ((m_UUID == null) ? 0 : m_UUID.Length * 8) + 46 + 12;
@@ -204,14 +205,14 @@ namespace ValreRex.ASLL
 
         public static PORT_ELEMENT_TO_COMMUNICATION_RESOURCE_MAPPING FromXml(string sXml)
         {
-            using (ValreRex.Xml.Helper.XmlStreamReader xmlReader = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "PORT-ELEMENT-TO-COMMUNICATION-RESOURCE-MAPPING", false))
+            using (global::Native.XmlStreamScanner xmlReader = new global::Native.XmlStreamScanner(sXml, "PORT-ELEMENT-TO-COMMUNICATION-RESOURCE-MAPPING", false))
             {
                 bool b;
                 return FromXml(xmlReader, out b);
             }
         }
 
-        private static unsafe bool IsAt(ValreRex.Xml.Helper.XmlStreamReader s, string text)
+        private static unsafe bool IsAt(global::Native.XmlStreamScanner s, string text)
         {
             char* p = (char*)s.Buffer + s.Position;
             for (int i = 0; i < text.Length; i++)
@@ -222,7 +223,7 @@ namespace ValreRex.ASLL
             return true;
         }
 
-        internal static PORT_ELEMENT_TO_COMMUNICATION_RESOURCE_MAPPING FromXml(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+        internal static PORT_ELEMENT_TO_COMMUNICATION_RESOURCE_MAPPING FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             PORT_ELEMENT_TO_COMMUNICATION_RESOURCE_MAPPING o = new PORT_ELEMENT_TO_COMMUNICATION_RESOURCE_MAPPING();
             bool b_S = false;

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4100;
 using System;
 using System.Xml;
 using System.Xml.Serialization;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// SWC-TO-IMPL-MAPPING element
     /// </summary>
-    public class SWC_TO_IMPL_MAPPING : ARIdentifiable
+    public partial class SWC_TO_IMPL_MAPPING : ARIdentifiable
     {
         #region Member Variables
         /// <summary>
@@ -85,7 +87,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCapacity=5+sTag.Length+5+(m_S!=null ? m_S.Length*8 : 0)+5+(m_T!=null ? m_T.Length*8 : 0)+8+(m_UUID!=null ? m_UUID.Length*8 : 0)+19+12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)iCapacity);

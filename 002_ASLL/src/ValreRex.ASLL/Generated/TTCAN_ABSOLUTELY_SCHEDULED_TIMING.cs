@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4101;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class TTCAN_ABSOLUTELY_SCHEDULED_TIMING : ARObjectBase
+	public partial class TTCAN_ABSOLUTELY_SCHEDULED_TIMING : ARObjectBase
 	{
 		protected TTCAN_ABSOLUTELY_SCHEDULED_TIMINGCOMMUNICATION_CYCLE m_COMMUNICATION_CYCLE;
 		protected INTEGER m_TIME_MARK;
@@ -52,7 +54,7 @@ namespace ValreRex.ASLL
 			sbXml.WriteCharRaw('\r', '\n');
 		}
 
-		internal override void ToXmlAfterCounter(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlAfterCounter(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nXmlSize = 5 + sTag.Length + 5
 				+ ((m_S != null) ? m_S.Length * 8 : 0) + 5

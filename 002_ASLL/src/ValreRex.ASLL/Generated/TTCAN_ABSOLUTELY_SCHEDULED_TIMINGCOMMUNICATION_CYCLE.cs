@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4102;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 

@@ -1,10 +1,12 @@
+using XmlScanStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4106;
 using System.Xml.Serialization;
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class COM_EVENT_GRANTDESIGN_REF : ARRefBase
+	public partial class COM_EVENT_GRANTDESIGN_REF : ARRefBase
 	{
 		protected COM_EVENT_GRANT_DESIGN__SUBTYPES_ENUM m_DEST;
         public COM_EVENT_GRANT_DESIGN__SUBTYPES_ENUM DEST { get { return m_DEST; } set { m_DEST = value; } }
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
         /////////////////////////////////////////////////////////////////////////////////
-        internal override void ToXmlMain(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlMain(XmlStreamWriter sbXml, string sTag, string sType)
         {
             const string sXmlElementName = "COM-EVENT-GRANTDESIGN-REF";
             int nCount = 5+sTag.Length + 8

@@ -1,3 +1,5 @@
+using StreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4130;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
       sbXml.Append ('\r', '\n');
     }
 
-    internal override void ToXml2 (XmlStreamWriter sbXml, string sTag, string sType) 
+    internal void ToXml2 (XmlStreamWriter sbXml, string sTag, string sType) 
     // ECU_INSTANCE_REF, DIAGNOSTIC_CONTRIBUTION_SETECU_INSTANCE_REFSECU_INSTANCE_REF
     { // 5 * '</>' + sTag.length + 8 * DEST="" + 12 + 5 * S="" + (m_S != null ? m_S.length * 8 : 0) + 5 * T="" + (m_T != null ? m_T.length * 8 : 0) + 8 * BASE="" + (m_BASE != null ? m_BASE.length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.length * 8 : 0) + 60 + 12;
       int iLen = 5 + sTag.Length + 8 +  12+ 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 60 + 12;

@@ -1,3 +1,5 @@
+using StreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4131;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4147;
 #pragma warning disable CS1591
 
 using System;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class PORT_DEFINED_ARGUMENT_BLUEPRINTVALUE_TYPE_REF : ARRefBase
+    public partial class PORT_DEFINED_ARGUMENT_BLUEPRINTVALUE_TYPE_REF : ARRefBase
     {
         public IMPLEMENTATION_DATA_TYPE__SUBTYPES_ENUM DEST { get { return m_DEST; } set { m_DEST = value; } }
         public string Value { get { return m_Value; } set { m_Value = value; } }
@@ -20,7 +22,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize = 5 + sTag.Length                                      // '<' + TAG
                        + 8 + 24                                                       // ' DEST="VALUE"'

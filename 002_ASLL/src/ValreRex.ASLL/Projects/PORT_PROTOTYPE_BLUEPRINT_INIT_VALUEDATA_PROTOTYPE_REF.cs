@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4149;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class PORT_PROTOTYPE_BLUEPRINT_INIT_VALUEDATA_PROTOTYPE_REF : ARRefBase
+    public partial class PORT_PROTOTYPE_BLUEPRINT_INIT_VALUEDATA_PROTOTYPE_REF : ARRefBase
     {
 	
 	protected ValreRex.ASLL.AUTOSAR_DATA_PROTOTYPE__SUBTYPES_ENUM    m_DEST   ;
@@ -47,7 +49,7 @@ namespace ValreRex.ASLL
 	}
 
 
-	internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 	    int l = 5 + sTag.Length +
 				    8 +

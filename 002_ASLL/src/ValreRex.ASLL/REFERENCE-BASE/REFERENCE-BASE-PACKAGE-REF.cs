@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4151;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.DevTools;
+
 
 using System.Runtime.CompilerServices;
 
@@ -31,7 +33,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int len=
 				5+sTag.Length +

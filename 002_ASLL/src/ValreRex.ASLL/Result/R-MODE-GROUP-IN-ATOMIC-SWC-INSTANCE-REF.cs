@@ -1,12 +1,14 @@
+using XmlStreamScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4156;
 using System.Xml;
-using System.Windows.Forms;
+
 using System.Text;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL.Models;
 
 namespace ValreRex.ASLL
 {
-    public class R_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REF : ARObjectBase
+    public partial class R_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REF : ARObjectBase
     {
         protected R_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF m_CONTEXT_R_PORT_REF;
         public R_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF CONTEXT_R_PORT_REF
@@ -24,11 +26,11 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            OutputLocationHandler();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlNoStartEnd(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         }
-        internal override void ToXmlNoStartEnd(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlNoStartEnd(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nNeededSize = 5 + sTag.Length
                 + 5 + (m_S != null ? m_S.Length << 3 : 0)
@@ -54,7 +56,7 @@ namespace ValreRex.ASLL
 
         public static R_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REF FromXml(string sXml)
         {
-            OutputLocationHandler();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlStreamScan xmlStreamScan = new XmlStreamScan(sXml, "R-MODE-GROUP-IN-ATOMIC-SWC-INSTANCE-REF", false))
             {
                 return ScanXml(xmlStreamScan, out _);

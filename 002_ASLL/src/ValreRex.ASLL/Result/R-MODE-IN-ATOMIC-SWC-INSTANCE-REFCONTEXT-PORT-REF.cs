@@ -1,12 +1,14 @@
+using XmlStreamScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4157;
 using System.Xml;
-using System.Windows.Forms;
+
 using System.Text;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL.Models;
 
 namespace ValreRex.ASLL
 {
-    public class R_MODE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_PORT_REF : ARRefBase
+    public partial class R_MODE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_PORT_REF : ARRefBase
     {
         protected ABSTRACT_REQUIRED_PORT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         public ABSTRACT_REQUIRED_PORT_PROTOTYPE__SUBTYPES_ENUM DEST
@@ -24,11 +26,11 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            OutputLocationHandler();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlNoStartEnd(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         }
-        internal override void ToXmlNoStartEnd(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlNoStartEnd(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nNeededSize = 5 + sTag.Length
                 + 8 + 32
@@ -59,7 +61,7 @@ namespace ValreRex.ASLL
 
         public static R_MODE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_PORT_REF FromXml(string sXml)
         {
-            OutputLocationHandler();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlStreamScan xmlStreamScan = new XmlStreamScan(sXml, "CONTEXT-PORT-REF", false))
             {
                 return ScanXml(xmlStreamScan, out _);

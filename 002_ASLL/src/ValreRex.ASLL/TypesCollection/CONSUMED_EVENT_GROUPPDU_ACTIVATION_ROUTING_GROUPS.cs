@@ -1,11 +1,13 @@
+using XmlTextScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4183;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 
 namespace ValreRex.ASLL
 {
-    public class CONSUMED_EVENT_GROUPPDU_ACTIVATION_ROUTING_GROUPS
+    public partial class CONSUMED_EVENT_GROUPPDU_ACTIVATION_ROUTING_GROUPS
     {
         /// <summary>
         /// Contains PDU_ACTIVATION_ROUTING_GROUP elements.

@@ -1,6 +1,8 @@
+using XmlTextScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4184;
 using System;
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 
 namespace ValreRex.ASLL
 {
@@ -57,7 +59,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             uint uExpectedXmlStreamContentSize = (uint)(5 + sTag.Length + 8 + 19 +
                                                         5 + (m_S != null ? m_S.Length * 8 : 0) +

@@ -1,11 +1,13 @@
+using XmlTextScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4185;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 
 namespace ValreRex.ASLL
 {
-    public class CONSUMED_EVENT_GROUPROUTING_GROUP_REFS
+    public partial class CONSUMED_EVENT_GROUPROUTING_GROUP_REFS
     {
         /// <summary>
         /// Contains ROUTING_GROUP_REF elements.

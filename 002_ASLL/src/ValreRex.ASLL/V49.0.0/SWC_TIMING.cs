@@ -1,3 +1,5 @@
+using __Xml = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4189;
 using System.Collections.Generic;
 
 using System.Xml.Schema;
@@ -11,7 +13,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SWC_TIMINGTIMING_GUARANTEES
+	public partial class SWC_TIMINGTIMING_GUARANTEES
 	{
 		protected List<ARIdentifiable> m_Choice;
 		public List<ARIdentifiable> Choice

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4195;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class BSW_TIMING_EVENTSTARTS_ON_EVENT_REF : ARRefBase
+	public partial class BSW_TIMING_EVENTSTARTS_ON_EVENT_REF : ARRefBase
 	{
 		protected BSW_MODULE_ENTITY__SUBTYPES_ENUM m_DEST;
 
@@ -34,12 +36,12 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			AssureInit();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			WriteXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iSize = 5 + sTag.Length;
 			iSize += 8;
@@ -104,7 +106,7 @@ namespace ValreRex.ASLL
 
 		public static BSW_TIMING_EVENTSTARTS_ON_EVENT_REF FromXml(string sXml)
 		{
-			AssureInit();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlScanner xs = new XmlScanner(sXml, "STARTS-ON-EVENT-REF", false))
 			{
 				bool bScanEndTag;

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4197;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class DATA_TRANSFORMATION : ARIdentifiable
+  public partial class DATA_TRANSFORMATION : ARIdentifiable
   {
     protected DATA_TRANSFORMATIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
     protected DATA_TRANSFORMATION_KIND_ENUM m_DATA_TRANSFORMATION_KIND = null;
@@ -18,12 +20,12 @@ namespace ValreRex.ASLL
 
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
-      XmlScanner.PerformCheck();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       this.WriteXml(sbXml, sTag, sType);
       sbXml.Append('\r', '\n');
     }
 
-    internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iLength = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_UUID == null ? 0 : m_UUID.Length * 8) + 19 + 12;
       sbXml.EnsureCapacity((uint)iLength);
@@ -105,7 +107,7 @@ namespace ValreRex.ASLL
 
     public static DATA_TRANSFORMATION FromXml(string sXml)
     {
-      XmlScanner.PerformCheck();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using(XmlScanner s = new XmlScanner(sXml, "DATA-TRANSFORMATION", false))
       {
         bool bScanEndTag;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4198;
 using ValreRex.Xml.Helper;
 #pragma warning disable IDE1006
 
@@ -164,7 +165,7 @@ public class DDS_REQUIRED_SERVICE_INSTANCE : ARIdentifiable
     /// <param name="sType">
     /// Declared type of the element. If it differs from this object's type, an xsi:type attribute is written.
     /// </param>
-    internal override void ToXml_XmlStreamWriter_String_String(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXml_XmlStreamWriter_String_String(XmlStreamWriter sbXml, string sTag, string sType)
     {
         int len = 5 + sTag.Length + 5 + (this.m_S == null ? 0 : this.m_S.Length << 3) + 5 + (this.m_T == null ? 0 : this.m_T.Length << 3) +
             8 + (this.m_UUID == null ? 0 : this.m_UUID.Length << 3) + 29 + 12;
@@ -278,11 +279,11 @@ public class DDS_REQUIRED_SERVICE_INSTANCE : ARIdentifiable
     public static DDS_REQUIRED_SERVICE_INSTANCE FromXml(string sXml)
     {
         RuntimeGuard.Check();
-        using ValreRex.Xml.Helper.XmlStreamScanner s = new(sXml, "DDS-REQUIRED-SERVICE-INSTANCE", false);
+        using global::Native.XmlStreamScanner s = new(sXml, "DDS-REQUIRED-SERVICE-INSTANCE", false);
         return FromXml(s, out _);
     }
 
-    internal static DDS_REQUIRED_SERVICE_INSTANCE FromXml(ValreRex.Xml.Helper.XmlStreamScanner s, out bool bScanEndTag)
+    internal static DDS_REQUIRED_SERVICE_INSTANCE FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         unsafe
         {

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4200;
 #region XML Utilities
 
 
@@ -40,7 +41,7 @@ __n2db1beb22c24b1d2b270bcc3 ( sbXml, sTag, sType);
 			sbXml . __n34ba19e9bfdbd1b774bd8080 ( '\r', '\n');
 		}
 		
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter   sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter   sbXml, string sTag, string sType)
 		{
 			int scanlen = (        5
 			            + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + (9 + 12)
@@ -88,14 +89,14 @@ __n2db1beb22c24b1d2b270bcc3 ( sbXml, sTag, sType);
 		)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-using ( var s1Xml = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff ( sXml, "LIST-ENUM", false))
+using ( var s1Xml = new global::Native.XmlStreamScanner ( sXml, "LIST-ENUM", false))
 			{
 				bool bE;
 				return FromXmlScanner ( s1Xml, out bE);
 			}
 		}
 
-		internal static unsafe LIST_ENUM FromXmlScanner(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe LIST_ENUM FromXmlScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			LIST_ENUM   oEntity = new LIST_ENUM();
 			bool S_Loaded = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4201;
 #region XML Utilities
 
 
@@ -9,7 +10,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// LOGGING_BEHAVIOR_ENUM.
 	/// </summary>
-	public class LOGGING_BEHAVIOR_ENUM : ARObjectBase
+	public partial class LOGGING_BEHAVIOR_ENUM : ARObjectBase
 	{
 		#region Class Members
 		protected LOGGING_BEHAVIOR_ENUM__SIMPLE m_Value;
@@ -40,7 +41,7 @@ __n2db1beb22c24b1d2b270bcc3 ( sbXml, sTag, sType);
 			sbXml . __n34ba19e9bfdbd1b774bd8080 ( '\r', '\n');
 		}
 		
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter   sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter   sbXml, string sTag, string sType)
 		{
 			int scanlen = (        5
 			            + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + (21 + 12)
@@ -88,14 +89,14 @@ __n2db1beb22c24b1d2b270bcc3 ( sbXml, sTag, sType);
 		)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-using ( var s1Xml = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff ( sXml, "LOGGING-BEHAVIOR-ENUM", false))
+using ( var s1Xml = new global::Native.XmlStreamScanner ( sXml, "LOGGING-BEHAVIOR-ENUM", false))
 			{
 				bool bE;
 				return FromXmlScanner ( s1Xml, out bE);
 			}
 		}
 
-		internal static unsafe LOGGING_BEHAVIOR_ENUM FromXmlScanner(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe LOGGING_BEHAVIOR_ENUM FromXmlScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			LOGGING_BEHAVIOR_ENUM   oEntity = new LOGGING_BEHAVIOR_ENUM();
 			bool S_Loaded = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4204;
 #region XML Utilities
 
 
@@ -9,7 +10,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// MAC_ADDRESS_STRING.
 	/// </summary>
-	public class MAC_ADDRESS_STRING : ARObjectBase
+	public partial class MAC_ADDRESS_STRING : ARObjectBase
 	{
 		#region Class Members
 		protected string m_Value;
@@ -40,7 +41,7 @@ __n2db1beb22c24b1d2b270bcc3 ( sbXml, sTag, sType);
 			sbXml . __n34ba19e9bfdbd1b774bd8080 ( '\r', '\n');
 		}
 		
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter   sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter   sbXml, string sTag, string sType)
 		{
 			int scanlen = (        5
 			            + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + (18 + 12)
@@ -91,14 +92,14 @@ __n2db1beb22c24b1d2b270bcc3 ( sbXml, sTag, sType);
 		)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-using ( var s1Xml = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff ( sXml, "MAC-ADDRESS-STRING", false))
+using ( var s1Xml = new global::Native.XmlStreamScanner ( sXml, "MAC-ADDRESS-STRING", false))
 			{
 				bool bE;
 				return FromXmlScanner ( s1Xml, out bE);
 			}
 		}
 
-		internal static unsafe MAC_ADDRESS_STRING FromXmlScanner(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe MAC_ADDRESS_STRING FromXmlScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			MAC_ADDRESS_STRING   oEntity = new MAC_ADDRESS_STRING();
 			bool S_Loaded = false;

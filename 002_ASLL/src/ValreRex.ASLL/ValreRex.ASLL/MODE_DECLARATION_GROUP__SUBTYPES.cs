@@ -1,9 +1,11 @@
+using XmlScanMalloc = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4205;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanner;
+
 
 namespace ValreRex.ASLL
 {
-    public class MODE_DECLARATION_GROUP_PROTOTYPESHORT_NAME_FRAGMENTS
+    public partial class MODE_DECLARATION_GROUP_PROTOTYPESHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

@@ -1,11 +1,13 @@
+using XmlScanMalloc = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4206;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanner;
+
 
 namespace ValreRex.ASLL
 {
 
-    public class MODE_DECLARATION_GROUP_PROTOTYPETYPE_TREF : ARRefBase
+    public partial class MODE_DECLARATION_GROUP_PROTOTYPETYPE_TREF : ARRefBase
     {
         protected MODE_DECLARATION_GROUP__SUBTYPES_ENUM m_DEST;
         protected System.String m_Value;
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL
             ToXmlSerialiseNoGroup(sbXml, sTag, sType);
             sbXml.Write((char)13, (char)10);
         }
-        internal override unsafe void ToXmlSerialiseNoGroup(XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void ToXmlSerialiseNoGroup(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize = 5 + sTag.Length + 8 + 22 +
             5 + (m_S != null ? m_S.Length * 8 : 0) +

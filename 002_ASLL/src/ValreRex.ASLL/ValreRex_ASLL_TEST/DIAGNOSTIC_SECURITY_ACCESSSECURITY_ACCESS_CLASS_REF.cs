@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4207;
 using System;
 using ValreRex.Xml.Helper;
 using ns = ValreRex.ASLL;
@@ -11,7 +13,7 @@ namespace ValreRex.ASLL
 	/// 
 	/// Base type: ARRefBase
 	///</summary>
-	public class DIAGNOSTIC_SECURITY_ACCESSSECURITY_ACCESS_CLASS_REF: ARRefBase
+	public partial class DIAGNOSTIC_SECURITY_ACCESSSECURITY_ACCESS_CLASS_REF: ARRefBase
     {
         #region "Public attributes and elements"
         /// <summary>
@@ -70,7 +72,7 @@ namespace ValreRex.ASLL
         /// </summary>
         /// <param name="sTag">Tag to be used for this object</param>
         /// <param name="sType">Type to be used for this object</param>
-        internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int len = 
 			   + 5 + sTag.Length // "<tag" + ">"

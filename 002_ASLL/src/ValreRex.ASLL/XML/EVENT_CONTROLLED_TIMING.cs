@@ -1,13 +1,15 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4211;
 using System.Runtime.CompilerServices;
 
 using ValreRex.Xml.Helper;
 
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using d.h;
 
 namespace ValreRex.ASLL
 {
-    public class EVENT_CONTROLLED_TIMING : ARObjectBase
+    public partial class EVENT_CONTROLLED_TIMING : ARObjectBase
     {
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;

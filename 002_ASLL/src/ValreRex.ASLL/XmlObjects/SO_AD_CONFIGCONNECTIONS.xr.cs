@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4212;
 namespace ValreRex.ASLL { public class SO_AD_CONFIGCONNECTIONS {
 protected System.Collections.Generic.List<SOCKET_CONNECTION> m_SOCKET_CONNECTION;
 public System.Collections.Generic.List<SOCKET_CONNECTION> SOCKET_CONNECTION {
@@ -50,14 +51,14 @@ public static SO_AD_CONFIGCONNECTIONS FromXml(
 	string sXml
 	) {
 	SO_AD_CONFIGCONNECTIONS objRetval;
-	using(XmlReaderSupport.FromXmlReader fr = new XmlReaderSupport.FromXmlReader(sXml, "CONNECTIONS", false)) {
+	using(global::Native.XmlStreamScanner fr = new global::Native.XmlStreamScanner(sXml, "CONNECTIONS", false)) {
 		bool bScanEndTag;
 		objRetval = FromXml(fr, out bScanEndTag);
 	}
 return objRetval;
 } // end XmlR_DeSerializeSOCKET_CONNECTION
 internal static unsafe SO_AD_CONFIGCONNECTIONS FromXml(
-XmlReaderSupport.FromXmlReader fr,
+global::Native.XmlStreamScanner fr,
 out bool bScanEndTag
 ) {
 	SO_AD_CONFIGCONNECTIONS objRetval = new SO_AD_CONFIGCONNECTIONS();

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4213;
 namespace ValreRex.ASLL { public class SO_AD_CONFIGCONNECTION_BUNDLES {
 protected System.Collections.Generic.List<SOCKET_CONNECTION_BUNDLE> m_SOCKET_CONNECTION_BUNDLE;
 public System.Collections.Generic.List<SOCKET_CONNECTION_BUNDLE> SOCKET_CONNECTION_BUNDLE {
@@ -50,14 +51,14 @@ public static SO_AD_CONFIGCONNECTION_BUNDLES FromXml(
 	string sXml
 	) {
 	SO_AD_CONFIGCONNECTION_BUNDLES objRetval;
-	using(XmlReaderSupport.FromXmlReader fr = new XmlReaderSupport.FromXmlReader(sXml, "CONNECTION-BUNDLES", false)) {
+	using(global::Native.XmlStreamScanner fr = new global::Native.XmlStreamScanner(sXml, "CONNECTION-BUNDLES", false)) {
 		bool bScanEndTag;
 		objRetval = FromXml(fr, out bScanEndTag);
 	}
 return objRetval;
 } // end XmlR_DeSerializeSOCKET_CONNECTION_BUNDLE
 internal static unsafe SO_AD_CONFIGCONNECTION_BUNDLES FromXml(
-XmlReaderSupport.FromXmlReader fr,
+global::Native.XmlStreamScanner fr,
 out bool bScanEndTag
 ) {
 	SO_AD_CONFIGCONNECTION_BUNDLES objRetval = new SO_AD_CONFIGCONNECTION_BUNDLES();

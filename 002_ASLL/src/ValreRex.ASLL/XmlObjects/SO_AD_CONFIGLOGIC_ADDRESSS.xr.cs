@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4214;
 namespace ValreRex.ASLL { public class SO_AD_CONFIGLOGIC_ADDRESSS {
 protected System.Collections.Generic.List<LOGIC_ADDRESS> m_LOGIC_ADDRESS;
 public System.Collections.Generic.List<LOGIC_ADDRESS> LOGIC_ADDRESS {
@@ -50,14 +51,14 @@ public static SO_AD_CONFIGLOGIC_ADDRESSS FromXml(
 	string sXml
 	) {
 	SO_AD_CONFIGLOGIC_ADDRESSS objRetval;
-	using(XmlReaderSupport.FromXmlReader fr = new XmlReaderSupport.FromXmlReader(sXml, "LOGIC-ADDRESSS", false)) {
+	using(global::Native.XmlStreamScanner fr = new global::Native.XmlStreamScanner(sXml, "LOGIC-ADDRESSS", false)) {
 		bool bScanEndTag;
 		objRetval = FromXml(fr, out bScanEndTag);
 	}
 return objRetval;
 } // end XmlR_DeSerializeLOGIC_ADDRESS
 internal static unsafe SO_AD_CONFIGLOGIC_ADDRESSS FromXml(
-XmlReaderSupport.FromXmlReader fr,
+global::Native.XmlStreamScanner fr,
 out bool bScanEndTag
 ) {
 	SO_AD_CONFIGLOGIC_ADDRESSS objRetval = new SO_AD_CONFIGLOGIC_ADDRESSS();

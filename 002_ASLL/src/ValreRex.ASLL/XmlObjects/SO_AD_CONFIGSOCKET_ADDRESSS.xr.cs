@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4215;
 namespace ValreRex.ASLL { public class SO_AD_CONFIGSOCKET_ADDRESSS {
 protected System.Collections.Generic.List<SOCKET_ADDRESS> m_SOCKET_ADDRESS;
 public System.Collections.Generic.List<SOCKET_ADDRESS> SOCKET_ADDRESS {
@@ -50,14 +51,14 @@ public static SO_AD_CONFIGSOCKET_ADDRESSS FromXml(
 	string sXml
 	) {
 	SO_AD_CONFIGSOCKET_ADDRESSS objRetval;
-	using(XmlReaderSupport.FromXmlReader fr = new XmlReaderSupport.FromXmlReader(sXml, "SOCKET-ADDRESSS", false)) {
+	using(global::Native.XmlStreamScanner fr = new global::Native.XmlStreamScanner(sXml, "SOCKET-ADDRESSS", false)) {
 		bool bScanEndTag;
 		objRetval = FromXml(fr, out bScanEndTag);
 	}
 return objRetval;
 } // end XmlR_DeSerializeSOCKET_ADDRESS
 internal static unsafe SO_AD_CONFIGSOCKET_ADDRESSS FromXml(
-XmlReaderSupport.FromXmlReader fr,
+global::Native.XmlStreamScanner fr,
 out bool bScanEndTag
 ) {
 	SO_AD_CONFIGSOCKET_ADDRESSS objRetval = new SO_AD_CONFIGSOCKET_ADDRESSS();

@@ -1,11 +1,13 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4221;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 
 namespace ValreRex.ASLL {
 
-  public class ECUC_MODULE_DEFREFINED_MODULE_DEF_REF : ARRefBase {
+  public partial class ECUC_MODULE_DEFREFINED_MODULE_DEF_REF : ARRefBase {
     #region Variables
     protected ECUC_MODULE_DEF__SUBTYPES_ENUM    m_DEST;             // [1]
     protected string                            m_Value;
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL {
       sbXml.Append('\r', '\n');
     }
 
-    internal override void ToXmlInternal(
+    internal void ToXmlInternal(
       ValreRex.Xml.Helper.XmlStreamWriter               sbXml,
       string                                          sTag,
       string                                          sType
@@ -240,7 +242,7 @@ namespace ValreRex.ASLL {
     } // End FromXml REFINED-MODULE-DEF-REF
   }
 
-  public class ECUC_MODULE_DEFSUPPORTED_CONFIG_VARIANTS {
+  public partial class ECUC_MODULE_DEFSUPPORTED_CONFIG_VARIANTS {
     #region Variables
     protected List<ECUC_CONFIGURATION_VARIANT_ENUM>   m_SUPPORTED_CONFIG_VARIANT;
     #endregion

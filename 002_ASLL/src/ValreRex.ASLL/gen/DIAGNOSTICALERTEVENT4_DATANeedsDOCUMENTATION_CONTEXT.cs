@@ -1,10 +1,12 @@
+using XmlStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4226;
 using System;
 using System.Linq;
-using ValreRex.Oop;
+
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class DOCUMENTATION_CONTEXT : ARMultiLangReferrable
+    public partial class DOCUMENTATION_CONTEXT : ARMultiLangReferrable
     {
         protected DOCUMENTATION_CONTEXTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
 
@@ -51,7 +53,7 @@ namespace ValreRex.ASLL
             ToXmlRaw(sbXml, sTag, sType);
             sbXml.Append((Char)13, (Char)10);
         }
-        internal override void ToXmlRaw(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlRaw(XmlStreamWriter sbXml, string sTag, string sType)
         {
             {
                 Int32 iSize = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 21 + 12;

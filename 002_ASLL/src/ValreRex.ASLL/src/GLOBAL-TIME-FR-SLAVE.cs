@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4229;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 namespace ValreRex.ASLL
 {
-	public class GLOBAL_TIME_FR_SLAVE : ARIdentifiable
+	public partial class GLOBAL_TIME_FR_SLAVE : ARIdentifiable
 	{
 		protected GLOBAL_TIME_FR_SLAVESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
 		protected GLOBAL_TIME_FR_SLAVECOMMUNICATION_CONNECTOR_REF m_COMMUNICATION_CONNECTOR_REF = null;
@@ -130,7 +132,7 @@ namespace ValreRex.ASLL
 			sbXml.Append((char)13,(char)10);
 		}
 
-		internal override void ToXmlInner(XmlStreamWriter sbXml,string sTag,string sType)
+		internal void ToXmlInner(XmlStreamWriter sbXml,string sTag,string sType)
 		{
 			int size = 5+sTag.Length+5+(this.m_S != null ? this.m_S.Length*8 : 0)+5+(this.m_T != null ? this.m_T.Length*8 : 0)+8+(this.m_UUID != null ? this.m_UUID.Length*8 : 0)+20+12;
 			sbXml.Reserve((uint)size);

@@ -1,3 +1,5 @@
+using XmlStreamParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4237;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
     using System;
     using ValreRex.Xml.Helper;
 
-    public class DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACENAMESPACES
+    public partial class DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACENAMESPACES
     {
         protected List<SYMBOL_PROPS> m_SYMBOL_PROPS;
     

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4242;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class ECUC_ENUMERATION_PARAM_DEFLITERALS
+    public partial class ECUC_ENUMERATION_PARAM_DEFLITERALS
     {
 		protected List<ECUC_ENUMERATION_LITERAL_DEF> m_ECUC_ENUMERATION_LITERAL_DEF;
 		public List<ECUC_ENUMERATION_LITERAL_DEF> ECUC_ENUMERATION_LITERAL_DEF  
@@ -49,14 +50,14 @@ namespace ValreRex.ASLL
 		public static ECUC_ENUMERATION_PARAM_DEFLITERALS FromXml(string sXml)
 		{
 			LicenseCheck.Verify();
-			using (XmlParser.Scanner factory = new XmlParser.Scanner(sXml, "LITERALS", false) )
+			using (global::Native.XmlStreamScanner factory = new global::Native.XmlStreamScanner(sXml, "LITERALS", false) )
 			{
 				bool bTmp;
 				return ECUC_ENUMERATION_PARAM_DEFLITERALS.ftn(factory , out bTmp);
 			}
 		}
 
-		internal unsafe  static ECUC_ENUMERATION_PARAM_DEFLITERALS ftn(XmlParser.Scanner factory, out bool bScanEndTag)
+		internal unsafe  static ECUC_ENUMERATION_PARAM_DEFLITERALS ftn(global::Native.XmlStreamScanner factory, out bool bScanEndTag)
 		{
 			ECUC_ENUMERATION_PARAM_DEFLITERALS result;
 

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4243;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class BSW_INTERNAL_BEHAVIOR : ARIdentifiable
+	public partial class BSW_INTERNAL_BEHAVIOR : ARIdentifiable
 	{
 		protected BSW_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -402,7 +404,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nSize = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 21 + 12;
 			sbXml.AddSetupSize((uint)nSize);

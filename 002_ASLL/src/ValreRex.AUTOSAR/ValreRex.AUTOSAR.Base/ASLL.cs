@@ -1,9 +1,11 @@
+using __In_FromXml_Stream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4246;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
 
-    public class DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPINGSTORAGE_CONDITION_GROUP_REF : ARRefBase
+    public partial class DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPINGSTORAGE_CONDITION_GROUP_REF : ARRefBase
     {
         protected DIAGNOSTIC_STORAGE_CONDITION_GROUP__SUBTYPES_ENUM m_DEST;
 
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL
             sbXml.AppendUnsafe('\r', '\n');
         }
 
-        internal override void __In_ToXml_Body(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __In_ToXml_Body(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize = 5 + sTag.Length + 8 + 34 + 5 + (this.m_S != null ? this.m_S.Length : 0) * 8 + 5 + (this.m_T != null ? this.m_T.Length : 0) * 8 + 8 + (this.m_BASE != null ? this.m_BASE.Length : 0) * 8 + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length : 0) * 8 + 9 + (this.m_INDEX != null ? this.m_INDEX.Length : 0) * 8 + 78 + 12;
             sbXml.IncreaseUnsafe((UInt32)iSize);

@@ -1,3 +1,5 @@
+using Scan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4247;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
@@ -8,7 +10,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
     /// <remarks/>
-    public class FM_ATTRIBUTE_DEFSHORT_NAME_FRAGMENTS
+    public partial class FM_ATTRIBUTE_DEFSHORT_NAME_FRAGMENTS
     {
 
         /// <remarks/>
@@ -23,7 +25,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            SerializerAutoPatch.SerializerAutoPatch.Patch();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToSequence(sbXml, sTag);
             sbXml.Append("\r\n");
         }
@@ -54,7 +56,7 @@ namespace ValreRex.ASLL
         public static FM_ATTRIBUTE_DEFSHORT_NAME_FRAGMENTS FromXml(
             string sXml)
         {
-            SerializerAutoPatch.SerializerAutoPatch.Patch();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (var scan = new Scan(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 return FromScan(scan, out var _);

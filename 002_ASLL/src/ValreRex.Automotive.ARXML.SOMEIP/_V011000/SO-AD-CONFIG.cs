@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4249;
 namespace ValreRex.ASLL {
   using System.Xml;
   using global::ValreRex.Xml.Helper;
 
-  public class SO_AD_CONFIG : ARObjectBase {
+  public partial class SO_AD_CONFIG : ARObjectBase {
     protected SO_AD_CONFIGCONNECTIONS m_CONNECTIONS;
     protected SO_AD_CONFIGCONNECTION_BUNDLES m_CONNECTION_BUNDLES;
     protected SO_AD_CONFIGLOGIC_ADDRESSS m_LOGIC_ADDRESSS;
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL {
       ToXmlWorker(sbXml, sTag, sType);
       sbXml.Append((char)13, (char)10);
     }
-    internal override void ToXmlWorker(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void ToXmlWorker(XmlStreamWriter sbXml, string sTag, string sType) {
       var iLen = 2 + 3 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 12 + 12;
       sbXml.Reserve((uint)iLen);
       sbXml.Append('<');

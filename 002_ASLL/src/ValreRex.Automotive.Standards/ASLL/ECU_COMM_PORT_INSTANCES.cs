@@ -1,3 +1,5 @@
+using CReadXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4251;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F4253;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;
 
-public class HW_ATTRIBUTE_LITERAL_DEFSHORT_NAME_FRAGMENTS
+public partial class HW_ATTRIBUTE_LITERAL_DEFSHORT_NAME_FRAGMENTS
 {
 	protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -49,12 +50,12 @@ public class HW_ATTRIBUTE_LITERAL_DEFSHORT_NAME_FRAGMENTS
 	public static HW_ATTRIBUTE_LITERAL_DEFSHORT_NAME_FRAGMENTS FromXml(string sXml)
 	{
 		d.h.oop.__n27e57941036901c1dd22e0d4();
-		using __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff xmlPointer = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false);
+		using global::Native.XmlStreamScanner xmlPointer = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false);
 		bool bScanEndTag;
 		return hfy(xmlPointer, out bScanEndTag);
 	}
 
-	internal static HW_ATTRIBUTE_LITERAL_DEFSHORT_NAME_FRAGMENTS hfy(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+	internal static HW_ATTRIBUTE_LITERAL_DEFSHORT_NAME_FRAGMENTS hfy(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 	{
 		HW_ATTRIBUTE_LITERAL_DEFSHORT_NAME_FRAGMENTS hW_ATTRIBUTE_LITERAL_DEFSHORT_NAME_FRAGMENTS = new HW_ATTRIBUTE_LITERAL_DEFSHORT_NAME_FRAGMENTS();
 		bScanEndTag = true;
@@ -119,7 +120,7 @@ public class HW_ATTRIBUTE_LITERAL_DEFSHORT_NAME_FRAGMENTS
 	}
 
 	// Checks for "<SHORT-NAME-FRAGMENT" at the current position.
-	private static bool IsFragmentStartTag(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s)
+	private static bool IsFragmentStartTag(global::Native.XmlStreamScanner s)
 	{
 		ulong pos = s.__nfbf985a0b409cfd823ca7453;
 		return CharAt(s, pos) == 60
@@ -133,7 +134,7 @@ public class HW_ATTRIBUTE_LITERAL_DEFSHORT_NAME_FRAGMENTS
 	}
 
 	// Checks for "</SHORT-NAME-FRAGMENT" at the current position.
-	private static bool IsFragmentEndTag(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s)
+	private static bool IsFragmentEndTag(global::Native.XmlStreamScanner s)
 	{
 		ulong pos = s.__nfbf985a0b409cfd823ca7453;
 		return UIntAt(s, pos) == 3080252u
@@ -145,17 +146,17 @@ public class HW_ATTRIBUTE_LITERAL_DEFSHORT_NAME_FRAGMENTS
 			&& CharAt(s, pos + 20) == 84;
 	}
 
-	private static unsafe ushort CharAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, ulong index)
+	private static unsafe ushort CharAt(global::Native.XmlStreamScanner s, ulong index)
 	{
 		return *(ushort*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)(index * 2ul));
 	}
 
-	private static unsafe uint UIntAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, ulong index)
+	private static unsafe uint UIntAt(global::Native.XmlStreamScanner s, ulong index)
 	{
 		return *(uint*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)(index * 2ul));
 	}
 
-	private static unsafe long LongAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, ulong index)
+	private static unsafe long LongAt(global::Native.XmlStreamScanner s, ulong index)
 	{
 		return *(long*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)(index * 2ul));
 	}

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4254;
 using ValreRex.ASLL;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL{
 	/// <summary>
 	/// NM_ECUBUS_SPECIFIC_NM_ECU
 	/// </summary>
-	public class NM_ECUBUS_SPECIFIC_NM_ECU{
+	public partial class NM_ECUBUS_SPECIFIC_NM_ECU{
 		protected ARObjectBase m_Choice;
 
 		public ARObjectBase Choice{
@@ -221,7 +223,7 @@ namespace ValreRex.ASLL{
 	/// <summary>
 	/// NM_ECUECU_INSTANCE_REF
 	/// </summary>
-	public class NM_ECUECU_INSTANCE_REF : ARRefBase{
+	public partial class NM_ECUECU_INSTANCE_REF : ARRefBase{
 		//@#ASLL.AutomaticAttributeDeclaration
 		protected ECU_INSTANCE__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -246,7 +248,7 @@ namespace ValreRex.ASLL{
 			WriteXml( sbXml, sTag, sType );
 			sbXml.Append( '\r', '\n' );
 		}
-		internal override void WriteXml( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void WriteXml( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			//@#ASLL.CalculateRequiredCapacity(base.ToXml)
 			uint nCapacity = (uint)( 5 + sTag.Length + 8 + 12 + 5 + ( m_S != null ? m_S.Length*8 : 0 ) + 5 + ( m_T != null ? m_T.Length*8 : 0 ) + 8 + ( m_BASE != null ? m_BASE.Length*8 : 0 ) + 19 + ( m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length*8 : 0 ) + 9 + ( m_INDEX != null ? m_INDEX.Length*8 : 0 ) + 22 + 12 );

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F4258;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REF : ARObjectBase
+    public partial class REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REF : ARObjectBase
     {
         protected REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF m_CONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF;
         public REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF CONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF
@@ -38,7 +39,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int size = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 42 + 12;
             sbXml.Ensure((uint)size);
@@ -89,14 +90,14 @@ namespace ValreRex.ASLL
         public static REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REF FromXml(string sXml)
         {
             LicenseCheck.Verify();
-            using (XmlParser.Scanner scanner = new XmlParser.Scanner(sXml, "REQUIRED-METHOD-IN-EXECUTABLE-INSTANCE-REF", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "REQUIRED-METHOD-IN-EXECUTABLE-INSTANCE-REF", false))
             {
                 bool scanEndTag;
                 return Scan(scanner, out scanEndTag);
             }
         }
 
-        internal static REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REF Scan(XmlParser.Scanner s, out bool bScanEndTag)
+        internal static REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REF Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REF result = new REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REF();
             bool hasS = false;
@@ -231,7 +232,7 @@ namespace ValreRex.ASLL
             return result;
         }
 
-        private static unsafe bool Matches(XmlParser.Scanner s, string text)
+        private static unsafe bool Matches(global::Native.XmlStreamScanner s, string text)
         {
             char* p = (char*)s.Buffer + s.Position;
             for (int i = 0; i < text.Length; i++)
@@ -244,7 +245,7 @@ namespace ValreRex.ASLL
             return true;
         }
 
-        private static bool ReadStartTag(XmlParser.Scanner s, string tag)
+        private static bool ReadStartTag(global::Native.XmlStreamScanner s, string tag)
         {
             s.Ensure(tag.Length + 2);
             if (!Matches(s, "<" + tag) || !s.IsNameEnd((uint)(tag.Length + 1)))
@@ -255,7 +256,7 @@ namespace ValreRex.ASLL
             return true;
         }
 
-        private static void ReadEndTag(XmlParser.Scanner s, string tag)
+        private static void ReadEndTag(global::Native.XmlStreamScanner s, string tag)
         {
             s.Ensure(tag.Length + 3);
             if (!Matches(s, "</" + tag))

@@ -1,7 +1,9 @@
+using UnsafeXmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4262;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
     public class DIAGNOSTIC_UPLOAD_INTERFACENAMESPACES
     {
@@ -101,7 +103,7 @@ namespace ValreRex.WELTEVIK
                     }
 
                     bool bRet;
-                    weltevik.m_SYMBOL_PROPS.Add(ValreRex.WELTEVIK.SYMBOL_PROPS.FromEmcXmlInternal(emc_src, out bRet));
+                    weltevik.m_SYMBOL_PROPS.Add(ValreRex.ASLL.SYMBOL_PROPS.FromEmcXmlInternal(emc_src, out bRet));
 
                     if (bRet)
                     {

@@ -1,13 +1,15 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4267;
 using System;
 using System.Collections.Generic;
 using System.Runtime;
-using ValreRex.Protection;
-using ValreRex.Xml.Scan;
+
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class TRIGGER_INTERFACEBLUEPRINT_POLICYS
+	public partial class TRIGGER_INTERFACEBLUEPRINT_POLICYS
 	{
 		// TRIGGER_INTERFACE_blueprint_policys
 

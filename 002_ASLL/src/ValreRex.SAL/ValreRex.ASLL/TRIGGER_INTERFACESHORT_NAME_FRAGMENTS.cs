@@ -1,13 +1,15 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4268;
 using System;
 using System.Collections.Generic;
 using System.Runtime;
-using ValreRex.Protection;
-using ValreRex.Xml.Scan;
+
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class TRIGGER_INTERFACESHORT_NAME_FRAGMENTS
+	public partial class TRIGGER_INTERFACESHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;
 

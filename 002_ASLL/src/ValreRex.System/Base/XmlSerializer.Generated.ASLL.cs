@@ -1,10 +1,12 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4271;
 using System.Collections.Generic;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ECUC_LINKER_SYMBOL_DEFECUC_LINKER_SYMBOL_DEF_VARIANTS
+    public partial class ECUC_LINKER_SYMBOL_DEFECUC_LINKER_SYMBOL_DEF_VARIANTS
     {
         protected List<ECUC_LINKER_SYMBOL_DEF_CONDITIONAL> m_ECUC_LINKER_SYMBOL_DEF_CONDITIONAL;
         public List<ECUC_LINKER_SYMBOL_DEF_CONDITIONAL> ECUC_LINKER_SYMBOL_DEF_CONDITIONAL

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4272;
 namespace ValreRex.ASLL
 {
 	public class POST_BUILD_VARIANT_CRITERION_VALUEVARIANT_CRITERION_REF : ARRefBase
@@ -14,7 +15,7 @@ namespace ValreRex.ASLL
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iXmlLength =
 				5 + sTag.Length
@@ -79,13 +80,13 @@ namespace ValreRex.ASLL
 		public static ValreRex.ASLL.POST_BUILD_VARIANT_CRITERION_VALUEVARIANT_CRITERION_REF FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff xs = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "VARIANT-CRITERION-REF", false))
+			using (global::Native.XmlStreamScanner xs = new global::Native.XmlStreamScanner(sXml, "VARIANT-CRITERION-REF", false))
 			{
 				bool bScanEndTag;
 				return ValreRex.ASLL.POST_BUILD_VARIANT_CRITERION_VALUEVARIANT_CRITERION_REF.jsm(xs, out bScanEndTag);
 			}
 		}
-		unsafe internal static ValreRex.ASLL.POST_BUILD_VARIANT_CRITERION_VALUEVARIANT_CRITERION_REF jsm(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		unsafe internal static ValreRex.ASLL.POST_BUILD_VARIANT_CRITERION_VALUEVARIANT_CRITERION_REF jsm(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ValreRex.ASLL.POST_BUILD_VARIANT_CRITERION_VALUEVARIANT_CRITERION_REF o = new ValreRex.ASLL.POST_BUILD_VARIANT_CRITERION_VALUEVARIANT_CRITERION_REF();
 			#region ATTRIBUTES
@@ -224,7 +225,7 @@ namespace ValreRex.ASLL
 		#region CUSTOM_NESTED
 		#endregion
 	}
-	public class POST_BUILD_VARIANT_CRITERION_VALUE : ARObjectBase
+	public partial class POST_BUILD_VARIANT_CRITERION_VALUE : ARObjectBase
 	{
 		protected ValreRex.ASLL.POST_BUILD_VARIANT_CRITERION_VALUEVARIANT_CRITERION_REF m_VARIANT_CRITERION_REF;
 		public ValreRex.ASLL.POST_BUILD_VARIANT_CRITERION_VALUEVARIANT_CRITERION_REF VARIANT_CRITERION_REF { get { return m_VARIANT_CRITERION_REF; } set { m_VARIANT_CRITERION_REF = value; } }
@@ -240,7 +241,7 @@ namespace ValreRex.ASLL
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iXmlLength =
 				5 + sTag.Length
@@ -286,13 +287,13 @@ namespace ValreRex.ASLL
 		public static ValreRex.ASLL.POST_BUILD_VARIANT_CRITERION_VALUE FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff xs = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "POST-BUILD-VARIANT-CRITERION-VALUE", false))
+			using (global::Native.XmlStreamScanner xs = new global::Native.XmlStreamScanner(sXml, "POST-BUILD-VARIANT-CRITERION-VALUE", false))
 			{
 				bool bScanEndTag;
 				return ValreRex.ASLL.POST_BUILD_VARIANT_CRITERION_VALUE.jsn(xs, out bScanEndTag);
 			}
 		}
-		unsafe internal static ValreRex.ASLL.POST_BUILD_VARIANT_CRITERION_VALUE jsn(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		unsafe internal static ValreRex.ASLL.POST_BUILD_VARIANT_CRITERION_VALUE jsn(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ValreRex.ASLL.POST_BUILD_VARIANT_CRITERION_VALUE o = new ValreRex.ASLL.POST_BUILD_VARIANT_CRITERION_VALUE();
 			#region ATTRIBUTES

@@ -1,10 +1,12 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4277;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 
 namespace ValreRex.ASLL
 {
 
-  public class ECUC_INTEGER_PARAM_DEF : ARIdentifiable
+  public partial class ECUC_INTEGER_PARAM_DEF : ARIdentifiable
   {
     protected ECUC_INTEGER_PARAM_DEFSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     
@@ -320,7 +322,7 @@ namespace ValreRex.ASLL
       sbXml.Append("\r\n");
     }
 
-    internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
 
       int iSize = 5 + sTag.Length;

@@ -1,7 +1,9 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4282;
 namespace ValreRex.ASLL;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-public class SOCKET_CONNECTION_IPDU_IDENTIFIER_SETSHORT_NAME_FRAGMENTS
+public partial class SOCKET_CONNECTION_IPDU_IDENTIFIER_SETSHORT_NAME_FRAGMENTS
 {
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
     public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -76,7 +78,7 @@ public class SOCKET_CONNECTION_IPDU_IDENTIFIER_SETSHORT_NAME_FRAGMENTS
         return retVal;
     }
 }
-public class SOCKET_CONNECTION_IPDU_IDENTIFIER_SETI_PDU_IDENTIFIERS
+public partial class SOCKET_CONNECTION_IPDU_IDENTIFIER_SETI_PDU_IDENTIFIERS
 {
     protected List<SO_CON_I_PDU_IDENTIFIER> m_SO_CON_I_PDU_IDENTIFIER;
     public List<SO_CON_I_PDU_IDENTIFIER> SO_CON_I_PDU_IDENTIFIER

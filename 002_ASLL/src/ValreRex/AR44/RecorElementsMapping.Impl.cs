@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F4290;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
 using x = __ne1bf3cb5cc3d292e69c859c8;
 
-public class CLIENT_SERVER_RECORD_TYPE_MAPPING : ARObjectBase
+public partial class CLIENT_SERVER_RECORD_TYPE_MAPPING : ARObjectBase
 {
     protected CLIENT_SERVER_RECORD_TYPE_MAPPINGARGUMENT_REF m_ARGUMENT_REF;
     protected CLIENT_SERVER_RECORD_TYPE_MAPPINGRECORD_ELEMENT_MAPPINGS m_RECORD_ELEMENT_MAPPINGS;
@@ -27,7 +28,7 @@ public class CLIENT_SERVER_RECORD_TYPE_MAPPING : ARObjectBase
         sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
     }
 
-    internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
     {
          int tmp = 5 + (int) sTag.Length + 5 + (int) (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (int) (this.m_T != null ? this.m_T.Length * 8 : 0) + 33 + 12;
         sbXml.__n25847212264bcb4a2fbc2383((uint) tmp);
@@ -64,14 +65,14 @@ public class CLIENT_SERVER_RECORD_TYPE_MAPPING : ARObjectBase
     public static CLIENT_SERVER_RECORD_TYPE_MAPPING FromXml(string sXml)
     {
         d.h.oop.__n27e57941036901c1dd22e0d4();
-        using (x.__n6045912dfca806d1449910ff s = new x.__n6045912dfca806d1449910ff(sXml, "CLIENT-SERVER-RECORD-TYPE-MAPPING", false))
+        using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "CLIENT-SERVER-RECORD-TYPE-MAPPING", false))
         {
             bool bScanEndTag;
             return cen(s, out bScanEndTag);
         }
     }
 
-    internal static unsafe CLIENT_SERVER_RECORD_TYPE_MAPPING cen(x.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+    internal static unsafe CLIENT_SERVER_RECORD_TYPE_MAPPING cen(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         CLIENT_SERVER_RECORD_TYPE_MAPPING obj = new CLIENT_SERVER_RECORD_TYPE_MAPPING();
         bool f_S = false;
@@ -190,7 +191,7 @@ public class CLIENT_SERVER_RECORD_TYPE_MAPPING : ARObjectBase
     }
 }
 
-public class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGEVENT_GROUP_REFSEVENT_GROUP_REF : ARRefBase
+public partial class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGEVENT_GROUP_REFSEVENT_GROUP_REF : ARRefBase
 {
     protected CONSUMED_EVENT_GROUP__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -213,7 +214,7 @@ public class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGEVENT_GROUP_REFSEVENT_GROUP_RE
         sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
     }
 
-    internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
     {
          int tmp = 5 + (int) sTag.Length + 8 + 20 + 5 + (int) (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (int) (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (int) (this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19 + (int) (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (int) (this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0) + 68 + 12;
         sbXml.__n25847212264bcb4a2fbc2383((uint) tmp);
@@ -270,14 +271,14 @@ public class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGEVENT_GROUP_REFSEVENT_GROUP_RE
     public static CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGEVENT_GROUP_REFSEVENT_GROUP_REF FromXml(string sXml)
     {
         d.h.oop.__n27e57941036901c1dd22e0d4();
-        using (x.__n6045912dfca806d1449910ff s = new x.__n6045912dfca806d1449910ff(sXml, "EVENT-GROUP-REF", false))
+        using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "EVENT-GROUP-REF", false))
         {
             bool bScanEndTag;
             return ceo(s, out bScanEndTag);
         }
     }
 
-    internal static unsafe CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGEVENT_GROUP_REFSEVENT_GROUP_REF ceo(x.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+    internal static unsafe CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGEVENT_GROUP_REFSEVENT_GROUP_REF ceo(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGEVENT_GROUP_REFSEVENT_GROUP_REF obj = new CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGEVENT_GROUP_REFSEVENT_GROUP_REF();
         bool f_DEST = false;

@@ -1,10 +1,12 @@
+using CXmlInStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4291;
 using System;
 using System.Xml.Schema;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SW_DATA_DEF_PROPS_CONDITIONALIMPLEMENTATION_DATA_TYPE_REF : ARRefBase
+    public partial class SW_DATA_DEF_PROPS_CONDITIONALIMPLEMENTATION_DATA_TYPE_REF : ARRefBase
     {
         protected ABSTRACT_IMPLEMENTATION_DATA_TYPE__SUBTYPES_ENUM m_DEST;
         public ABSTRACT_IMPLEMENTATION_DATA_TYPE__SUBTYPES_ENUM DEST
@@ -37,7 +39,7 @@ namespace ValreRex.ASLL
             sbXml.WriteLine();
         }
 
-        internal override void ToXmlImpl(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void ToXmlImpl(XmlStreamWriter sbXml, String sTag, String sType)
         {
             int nSize = 1 + 4 + sTag.Length + 8 + 35 + 12;
             nSize += 5 + (null == m_S ? 0 : m_S.Length * 8); // S

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4295;
 using RuntimeSupport;
-using ScannerSupport;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SOCKET_CONNECTIONALLOWED_I_PV_6_EXT_HEADERS_REF: ARRefBase
+    public partial class SOCKET_CONNECTIONALLOWED_I_PV_6_EXT_HEADERS_REF: ARRefBase
     {
         protected I_PV_6_EXT_HEADER_FILTER_LIST__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -17,7 +19,7 @@ namespace ValreRex.ASLL
             WriteXml(sbXml, sTag, sType);
             sbXml.Add('\r', '\n');
         }
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
     	int iLen=5+sTag.Length+8+29+5+(m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+8+(m_BASE!=null?m_BASE.Length*8:0)+19+(m_BLUEPRINT_VALUE!=null?m_BLUEPRINT_VALUE.Length*8:0)+9+(m_INDEX!=null?m_INDEX.Length*8:0)+47+12;
             sbXml.EnsureCapacity((uint)iLen);
             sbXml.Add('<'); sbXml.Add(sTag);

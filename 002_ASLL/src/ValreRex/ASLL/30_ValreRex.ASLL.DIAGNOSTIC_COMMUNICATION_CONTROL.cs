@@ -1,8 +1,10 @@
+using XmlParseString = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4305;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_STORAGE_CONDITION_NEEDSSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_STORAGE_CONDITION_NEEDSSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -128,7 +130,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class DIAGNOSTIC_STORAGE_CONDITION_NEEDSAUDIENCES
+    public partial class DIAGNOSTIC_STORAGE_CONDITION_NEEDSAUDIENCES
     {
         protected List<DIAGNOSTIC_AUDIENCE_ENUM> m_AUDIENCE;
         public List<DIAGNOSTIC_AUDIENCE_ENUM> AUDIENCE

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4308;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -87,7 +88,7 @@ namespace ValreRex.ASLL
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int n = 5+sTag.Length + 5+(null!=m_S?m_S.Length*8:0)+5+(null!=m_T?m_T.Length*8:0)+8+(null!=m_UUID?m_UUID.Length*8:0)+23+12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)n);
@@ -123,8 +124,8 @@ sbXml.__n34ba19e9bfdbd1b774bd8080('>','\r','\n');
 
 		public static ANALYZED_EXECUTION_TIME FromXml(string sXml)
 		{d.h.oop.__n27e57941036901c1dd22e0d4();
-			using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "ANALYZED-EXECUTION-TIME", false)) { bool __bScanEndTag; return alh(s,out __bScanEndTag); }}
-		internal static unsafe ANALYZED_EXECUTION_TIME alh(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+			using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ANALYZED-EXECUTION-TIME", false)) { bool __bScanEndTag; return alh(s,out __bScanEndTag); }}
+		internal static unsafe ANALYZED_EXECUTION_TIME alh(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			var o = new ANALYZED_EXECUTION_TIME();
 			bool __B_S=false,__B_T=false,__B_UUID=false;

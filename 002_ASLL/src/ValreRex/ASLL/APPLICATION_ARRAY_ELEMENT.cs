@@ -1,7 +1,9 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4310;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class APPLICATION_ARRAY_ELEMENT : ARIdentifiable
+    public partial class APPLICATION_ARRAY_ELEMENT : ARIdentifiable
     {
         protected APPLICATION_ARRAY_ELEMENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected SW_DATA_DEF_PROPS m_SW_DATA_DEF_PROPS;
@@ -52,7 +54,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXml_A_(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_A_(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nMinBytes_M_ = 5 + sTag.Length + 5 + (m_S != null ? (m_S.Length * 8) : 0) + 5 + (m_T != null ? (m_T.Length * 8) : 0) + 8 + (m_UUID != null ? (m_UUID.Length * 8) : 0) + 25 + 12;
             sbXml.EnsureCapacity((uint)nMinBytes_M_);

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4312;
 // ****************************************************************
 // DLT_LOG_CHANNEL_TO_PROCESS_MAPPINGPROCESS_REF
 // ****************************************************************
@@ -21,11 +22,11 @@ namespace ValreRex.ASLL
         }
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            ThrowObsoleteMessage();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToSeperateXml(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         }
-        internal override void ToSeperateXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToSeperateXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             unsafe
             {
@@ -95,15 +96,15 @@ namespace ValreRex.ASLL
         }
         public static DLT_LOG_CHANNEL_TO_PROCESS_MAPPINGPROCESS_REF FromXml(string sXml)
         {
-            ThrowObsoleteMessage();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
-            using (ValreRex.Xml.Helper.XmlStreamScanner arScanner = new ValreRex.Xml.Helper.XmlStreamScanner(sXml, "PROCESS-REF", false))
+            using (global::Native.XmlStreamScanner arScanner = new global::Native.XmlStreamScanner(sXml, "PROCESS-REF", false))
             {
                 bool bScanEndTag;
                 return FromXml(arScanner, out bScanEndTag);
             }
         }
-        internal unsafe static DLT_LOG_CHANNEL_TO_PROCESS_MAPPINGPROCESS_REF FromXml(ValreRex.Xml.Helper.XmlStreamScanner arScanner, out bool bScanEndTag)
+        internal unsafe static DLT_LOG_CHANNEL_TO_PROCESS_MAPPINGPROCESS_REF FromXml(global::Native.XmlStreamScanner arScanner, out bool bScanEndTag)
         {
             DLT_LOG_CHANNEL_TO_PROCESS_MAPPINGPROCESS_REF arRef = new DLT_LOG_CHANNEL_TO_PROCESS_MAPPINGPROCESS_REF();
             int fDEST = 0;

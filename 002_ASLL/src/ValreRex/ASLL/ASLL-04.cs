@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4315;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
     using XmlError = ValreRex.Xml.Helper.Error;
 
-    public class ECU_INSTANCE_REF_CONDITIONALECU_INSTANCE_REF : ARRefBase
+    public partial class ECU_INSTANCE_REF_CONDITIONALECU_INSTANCE_REF : ARRefBase
     {
         protected ECU_INSTANCE__SUBTYPES_ENUM m_DEST;
 
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
             ToXml2(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         }
-        internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iAll = 5 + sTag.Length + 8 + 12 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 44 + 12;
 

@@ -1,4 +1,6 @@
-using ValreRex.Xml.Scanner;
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4316;
+
 namespace ValreRex.ASLL {
 	using System;
 	using System.Runtime.CompilerServices;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL {
 	/// <summary>
 	/// Class Definition for element SECURITY-EVENT-THRESHOLD-FILTER.
 	/// </summary>
-	public class SECURITY_EVENT_THRESHOLD_FILTER: ARIdentifiable {
+	public partial class SECURITY_EVENT_THRESHOLD_FILTER: ARIdentifiable {
 		#region Attributes
 		/// <summary>
 		/// Member attribute for SHORT-NAME-FRAGMENTS.
@@ -82,7 +84,7 @@ namespace ValreRex.ASLL {
 			sbXml.Append('\r','\n');
 		}
 
-		internal override void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType) {
 			#region Calculate size
 			int m_cchToXml = 5+sTag.Length+5;
 			if (m_S!=null) {

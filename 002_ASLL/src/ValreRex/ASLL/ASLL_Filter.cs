@@ -1,3 +1,5 @@
+using XmlStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4319;
 using System;
 using System.Collections.Generic;
 using System.Xml;
@@ -5,7 +7,7 @@ using System.Xml;
 namespace ValreRex.ASLL
 {
     #region Element(s)
-    public class TCP_OPTION_FILTER_LISTSHORT_NAME_FRAGMENTS
+    public partial class TCP_OPTION_FILTER_LISTSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -126,7 +128,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class TCP_OPTION_FILTER_LISTALLOWED_TCP_OPTIONS
+    public partial class TCP_OPTION_FILTER_LISTALLOWED_TCP_OPTIONS
     {
         protected List<POSITIVE_INTEGER> m_ALLOWED_TCP_OPTION;
         public System.Collections.Generic.List<POSITIVE_INTEGER> ALLOWED_TCP_OPTION

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F4320;
 using ValreRex.Xml.Helper;
 using System;
 
 namespace ValreRex.ASLL
 {
-	public class ASSIGN_FRAME_ID_RANGE : ARObjectBase
+	public partial class ASSIGN_FRAME_ID_RANGE : ARObjectBase
 	{
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
@@ -110,7 +111,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlVariant(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlVariant(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int value = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 21 + 12;
 			sbXml.Ensure((uint)value);
@@ -172,14 +173,14 @@ namespace ValreRex.ASLL
 		public static ASSIGN_FRAME_ID_RANGE FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using (XmlScanner.State s = new XmlScanner.State(sXml, "ASSIGN-FRAME-ID-RANGE", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ASSIGN-FRAME-ID-RANGE", false))
 			{
 				bool bScanEndTag;
 				return ParseXml(s, out bScanEndTag);
 			}
 		}
 
-		internal static unsafe ASSIGN_FRAME_ID_RANGE ParseXml(XmlScanner.State s, out bool bScanEndTag)
+		internal static unsafe ASSIGN_FRAME_ID_RANGE ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ASSIGN_FRAME_ID_RANGE obj = new ASSIGN_FRAME_ID_RANGE();
 			bool bSeenS = false;

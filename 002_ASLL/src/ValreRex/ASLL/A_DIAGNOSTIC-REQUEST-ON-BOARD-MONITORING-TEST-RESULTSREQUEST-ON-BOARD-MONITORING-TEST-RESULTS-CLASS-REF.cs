@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4321;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -17,7 +18,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCapacity = 5 + sTag.Length + 8 + 57 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 101 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)iCapacity);
@@ -74,14 +75,14 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTSREQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASS_REF FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "REQUEST-ON-BOARD-MONITORING-TEST-RESULTS-CLASS-REF", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "REQUEST-ON-BOARD-MONITORING-TEST-RESULTS-CLASS-REF", false))
             {
                 bool bEndTag;
                 return esk(scanner, out bEndTag);
             }
         }
 
-        internal unsafe static DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTSREQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASS_REF esk(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTSREQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASS_REF esk(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTSREQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASS_REF result = new DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTSREQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASS_REF();
             bool bDest = false;

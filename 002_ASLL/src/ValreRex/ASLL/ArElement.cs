@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4323;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Xml.Helper;
-	using ValreRex.Xml.Helper.Scanning;
+
 	using System;
 
-	public class TIMING_EVENT : ARIdentifiable
+	public partial class TIMING_EVENT : ARIdentifiable
 	{
 		internal delegate T ScanMethod<T>(XmlScanner s, out bool bScanEndTag);
 
@@ -71,7 +73,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXml_Identity_Content(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_Identity_Content(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int length = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 12 + 12;
 			sbXml.salloc((UInt32)length);

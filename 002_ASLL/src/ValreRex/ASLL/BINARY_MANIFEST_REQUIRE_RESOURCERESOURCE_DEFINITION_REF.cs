@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F4325;
 using System;
 namespace ValreRex.ASLL
 {
-	public class BINARY_MANIFEST_REQUIRE_RESOURCERESOURCE_DEFINITION_REF : ARRefBase
+	public partial class BINARY_MANIFEST_REQUIRE_RESOURCERESOURCE_DEFINITION_REF : ARRefBase
 	{
 		protected BINARY_MANIFEST_RESOURCE_DEFINITION__SUBTYPES_ENUM m_DEST;
 
@@ -38,7 +39,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLength = sTag.Length + 5 + 8 + 35 + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_BASE != null) ? m_BASE.Length * 8 : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ((m_INDEX != null) ? m_INDEX.Length * 8 : 0) + 55 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)nLength);
@@ -95,14 +96,14 @@ namespace ValreRex.ASLL
 		public static BINARY_MANIFEST_REQUIRE_RESOURCERESOURCE_DEFINITION_REF FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "RESOURCE-DEFINITION-REF", false))
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "RESOURCE-DEFINITION-REF", false))
 			{
 				bool bScanEndTag;
 				return ReadXml(scanner, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static BINARY_MANIFEST_REQUIRE_RESOURCERESOURCE_DEFINITION_REF ReadXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, out bool bScanEndTag)
+		internal unsafe static BINARY_MANIFEST_REQUIRE_RESOURCERESOURCE_DEFINITION_REF ReadXml(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
 		{
 			BINARY_MANIFEST_REQUIRE_RESOURCERESOURCE_DEFINITION_REF binaryManifestRequireResourceresourceDefinitionRef = new BINARY_MANIFEST_REQUIRE_RESOURCERESOURCE_DEFINITION_REF();
 			bool bDest = false;

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F4326;
 namespace ValreRex.ASLL
 {
-  public class BINARY_MANIFEST_REQUIRE_RESOURCERESOURCE_REF : ARRefBase
+  public partial class BINARY_MANIFEST_REQUIRE_RESOURCERESOURCE_REF : ARRefBase
   {
     protected CP_SOFTWARE_CLUSTER_RESOURCE__SUBTYPES_ENUM m_DEST;
     public CP_SOFTWARE_CLUSTER_RESOURCE__SUBTYPES_ENUM DEST
@@ -22,7 +23,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void _ToXml(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void _ToXml(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       //Serializing data fields
       int iSize = 5 + sTag.Length + 8 + 42;//"> ... ".length + "<ARRef:RESOURCE-REF xsi:type=".length + "DEST=".length&"xsi:nil=".length
@@ -87,7 +88,7 @@ namespace ValreRex.ASLL
         bool bScanEndTag; return ValreRex.ASLL.BINARY_MANIFEST_REQUIRE_RESOURCERESOURCE_REF._FromXml(s, out bScanEndTag);
       }
     }
-    internal static unsafe BINARY_MANIFEST_REQUIRE_RESOURCERESOURCE_REF _FromXml(ValreRex.Xml.Helper.XmlStreamScanner s, out bool bScanEndTag)
+    internal static unsafe BINARY_MANIFEST_REQUIRE_RESOURCERESOURCE_REF _FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       BINARY_MANIFEST_REQUIRE_RESOURCERESOURCE_REF r = new BINARY_MANIFEST_REQUIRE_RESOURCERESOURCE_REF();
 

@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F4327;
 using System;
 namespace ValreRex.ASLL
 {
-	public class BINARY_MANIFEST_REQUIRE_RESOURCESHORT_NAME_FRAGMENTS
+	public partial class BINARY_MANIFEST_REQUIRE_RESOURCESHORT_NAME_FRAGMENTS
 	{
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -47,14 +48,14 @@ namespace ValreRex.ASLL
 		public static BINARY_MANIFEST_REQUIRE_RESOURCESHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bScanEndTag;
 				return ReadXml(scanner, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static BINARY_MANIFEST_REQUIRE_RESOURCESHORT_NAME_FRAGMENTS ReadXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, out bool bScanEndTag)
+		internal unsafe static BINARY_MANIFEST_REQUIRE_RESOURCESHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
 		{
 			BINARY_MANIFEST_REQUIRE_RESOURCESHORT_NAME_FRAGMENTS binaryManifestRequireResourceshortNameFragments = new BINARY_MANIFEST_REQUIRE_RESOURCESHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

@@ -1,8 +1,10 @@
+using XmlScanStr = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4329;
 using ValreRex.Xml.Helper;
-using ValreRex.AutosarObjectLoader;
+
 namespace ValreRex.ASLL
 {
-	public class BLUEPRINT_FORMULAECUC_REF : ARRefBase
+	public partial class BLUEPRINT_FORMULAECUC_REF : ARRefBase
 	{
 		protected ECUC_DEFINITION_ELEMENT__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -18,13 +20,13 @@ namespace ValreRex.ASLL
 		}
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			BECheck();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			ToXmlX(sbXml,sTag,sType);
 
 			sbXml.Append('\r','\n');
 		}
-		internal override void ToXmlX(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlX(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			uint uListSize = (uint)(
 			5+sTag.Length+8
@@ -82,7 +84,7 @@ namespace ValreRex.ASLL
 		}
 		public static BLUEPRINT_FORMULAECUC_REF FromXml(string sXml)
 		{
-			BECheck();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			using (XmlScanStr s = new XmlScanStr(sXml,"ECUC-REF", false))
 			{

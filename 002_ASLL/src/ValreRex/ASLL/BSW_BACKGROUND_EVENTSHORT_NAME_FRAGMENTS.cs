@@ -1,8 +1,10 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4331;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_BACKGROUND_EVENTSHORT_NAME_FRAGMENTS
+    public partial class BSW_BACKGROUND_EVENTSHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

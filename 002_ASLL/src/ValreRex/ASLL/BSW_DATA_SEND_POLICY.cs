@@ -1,9 +1,11 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4332;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 namespace ValreRex.ASLL
 {
-    public class BSW_DATA_SEND_POLICY : ARObjectBase
+    public partial class BSW_DATA_SEND_POLICY : ARObjectBase
     {
         protected BOOLEAN m_ENABLE_TAKE_ADDRESS;
         protected BSW_DATA_SEND_POLICYPROVIDED_DATA_REF m_PROVIDED_DATA_REF;
@@ -64,7 +66,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlI(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void ToXmlI(XmlStreamWriter sbXml, String sTag, String sType)
         {
             // calculate the max len this element could have and grow the stream only once even though it might mean claming some different or even unnecessary memory
             Int32 iTemp = 5 + sTag.Length                // "<tag"

@@ -1,10 +1,12 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4333;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 namespace ValreRex.ASLL
 {
-    public class BSW_DEBUG_INFOSHORT_NAME_FRAGMENTS
+    public partial class BSW_DEBUG_INFOSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4334;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL
 {
-   public class BSW_EXCLUSIVE_AREA_POLICY : ARObjectBase
+   public partial class BSW_EXCLUSIVE_AREA_POLICY : ARObjectBase
    {
       #region Member
 
@@ -46,12 +48,12 @@ namespace ValreRex.ASLL
 
       public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
       {
-         Licensing.Check();
+         global::ValreRex.ASLL.VToolbox.INSTANCE.require();
          WriteXml(sbXml, sTag, sType);
          sbXml.Append( '\r', '\n' );
       }
 
-      internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
       {
          int n = 5 + sTag.Length + 5 + ( ( m_S != null ) ? m_S.Length * 8 : 0 ) + 5 + ( ( m_T != null ) ? m_T.Length * 8 : 0 ) + 25 + 12;
          sbXml.ReserveMore((uint) n);
@@ -98,7 +100,7 @@ namespace ValreRex.ASLL
 
       public static BSW_EXCLUSIVE_AREA_POLICY FromXml(string sXml)
       {
-         Licensing.Check();
+         global::ValreRex.ASLL.VToolbox.INSTANCE.require();
          using( XmlScanner scanner = new XmlScanner(sXml, "BSW-EXCLUSIVE-AREA-POLICY", false) )
          {
             bool bDummy;

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4335;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTSHORT_NAME_FRAGMENTS
+    public partial class BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTSHORT_NAME_FRAGMENTS
     {
       #region Member
 
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
 
       public void ToXml(XmlStreamWriter sbXml, string sTag)
       {
-         Licensing.Check();
+         global::ValreRex.ASLL.VToolbox.INSTANCE.require();
          WriteXml(sbXml, sTag);
          sbXml.Append( '\r', '\n' );
       }
@@ -55,7 +57,7 @@ namespace ValreRex.ASLL
 
       public static BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTSHORT_NAME_FRAGMENTS FromXml(string sXml)
       {
-         Licensing.Check();
+         global::ValreRex.ASLL.VToolbox.INSTANCE.require();
          using( XmlScanner scanner = new XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false) )
          {
             bool bDummy;

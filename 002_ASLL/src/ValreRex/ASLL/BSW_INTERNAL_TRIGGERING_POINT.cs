@@ -1,9 +1,11 @@
+using SmartXml = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4336;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 using System;
 
 namespace ValreRex.ASLL {
-    public class BSW_INTERNAL_TRIGGERING_POINT : ARIdentifiable {
+    public partial class BSW_INTERNAL_TRIGGERING_POINT : ARIdentifiable {
         // -------------------- BSW_INTERNAL_TRIGGERING_POINT sub nodes ---------------------
         protected BSW_INTERNAL_TRIGGERING_POINTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected SW_IMPL_POLICY_ENUM m_SW_IMPL_POLICY;
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL {
             ToXml_C01(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
-        internal override void ToXml_C01(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXml_C01(XmlStreamWriter sbXml, string sTag, string sType) {
             int nLength = 5 + sTag.Length + 5 + (m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0) + 8 + (m_UUID!=null?m_UUID.Length*8:0) + 29+ 12;
             sbXml.EnsureCapacity((uint)nLength);
             sbXml.Write('<');

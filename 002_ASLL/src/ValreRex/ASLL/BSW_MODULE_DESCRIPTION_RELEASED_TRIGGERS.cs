@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4338;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-    public class BSW_MODULE_DESCRIPTIONRELEASED_TRIGGERS {
+    public partial class BSW_MODULE_DESCRIPTIONRELEASED_TRIGGERS {
         protected List<TRIGGER> m_TRIGGER;
         public List<TRIGGER> TRIGGER {
             get {
@@ -32,12 +33,12 @@ namespace ValreRex.ASLL {
         }
         public static BSW_MODULE_DESCRIPTIONRELEASED_TRIGGERS FromXml(string sXml) {
             Initializator.Initialize();
-            using (ValreRex.Internals.XmlPointer ptr = new ValreRex.Internals.XmlPointer(sXml, "RELEASED-TRIGGERS", false)) {
+            using (global::Native.XmlStreamScanner ptr = new global::Native.XmlStreamScanner(sXml, "RELEASED-TRIGGERS", false)) {
                 bool dummy;
                 return FromXml1(ptr, out dummy);
             }
         }
-        internal static unsafe BSW_MODULE_DESCRIPTIONRELEASED_TRIGGERS FromXml1(ValreRex.Internals.XmlPointer ptr, out bool bScanEndTag) {
+        internal static unsafe BSW_MODULE_DESCRIPTIONRELEASED_TRIGGERS FromXml1(global::Native.XmlStreamScanner ptr, out bool bScanEndTag) {
             BSW_MODULE_DESCRIPTIONRELEASED_TRIGGERS pDesc = new BSW_MODULE_DESCRIPTIONRELEASED_TRIGGERS();
             bScanEndTag = true;
             if (ptr.pszCurrentLine[ptr.nCurrentPos] == '>') { ptr.nCurrentPos++; } else { bScanEndTag = ptr.setNextTag(); }

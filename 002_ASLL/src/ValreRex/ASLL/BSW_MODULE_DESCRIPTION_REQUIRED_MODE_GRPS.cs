@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4339;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-    public class BSW_MODULE_DESCRIPTIONREQUIRED_MODE_GROUPS {
+    public partial class BSW_MODULE_DESCRIPTIONREQUIRED_MODE_GROUPS {
         protected List<MODE_DECLARATION_GROUP_PROTOTYPE> m_MODE_DECLARATION_GROUP_PROTOTYPE;
         public List<MODE_DECLARATION_GROUP_PROTOTYPE> MODE_DECLARATION_GROUP_PROTOTYPE {
             get {
@@ -32,12 +33,12 @@ namespace ValreRex.ASLL {
         }
         public static BSW_MODULE_DESCRIPTIONREQUIRED_MODE_GROUPS FromXml(string sXml) {
             Initializator.Initialize();
-            using (ValreRex.Internals.XmlPointer ptr = new ValreRex.Internals.XmlPointer(sXml, "REQUIRED-MODE-GROUPS", false)) {
+            using (global::Native.XmlStreamScanner ptr = new global::Native.XmlStreamScanner(sXml, "REQUIRED-MODE-GROUPS", false)) {
                 bool dummy;
                 return FromXml1(ptr, out dummy);
             }
         }
-        internal static unsafe BSW_MODULE_DESCRIPTIONREQUIRED_MODE_GROUPS FromXml1(ValreRex.Internals.XmlPointer ptr, out bool bScanEndTag) {
+        internal static unsafe BSW_MODULE_DESCRIPTIONREQUIRED_MODE_GROUPS FromXml1(global::Native.XmlStreamScanner ptr, out bool bScanEndTag) {
             BSW_MODULE_DESCRIPTIONREQUIRED_MODE_GROUPS pDesc = new BSW_MODULE_DESCRIPTIONREQUIRED_MODE_GROUPS();
             bScanEndTag = true;
             if (ptr.pszCurrentLine[ptr.nCurrentPos] == '>') { ptr.nCurrentPos++; } else { bScanEndTag = ptr.setNextTag(); }

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4340;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-    public class BSW_MODULE_DESCRIPTIONREQUIRED_TRIGGERS {
+    public partial class BSW_MODULE_DESCRIPTIONREQUIRED_TRIGGERS {
         protected List<TRIGGER> m_TRIGGER;
         public List<TRIGGER> TRIGGER {
             get {
@@ -32,12 +33,12 @@ namespace ValreRex.ASLL {
         }
         public static BSW_MODULE_DESCRIPTIONREQUIRED_TRIGGERS FromXml(string sXml) {
             Initializator.Initialize();
-            using (ValreRex.Internals.XmlPointer ptr = new ValreRex.Internals.XmlPointer(sXml, "REQUIRED-TRIGGERS", false)) {
+            using (global::Native.XmlStreamScanner ptr = new global::Native.XmlStreamScanner(sXml, "REQUIRED-TRIGGERS", false)) {
                 bool dummy;
                 return FromXml1(ptr, out dummy);
             }
         }
-        internal static unsafe BSW_MODULE_DESCRIPTIONREQUIRED_TRIGGERS FromXml1(ValreRex.Internals.XmlPointer ptr, out bool bScanEndTag) {
+        internal static unsafe BSW_MODULE_DESCRIPTIONREQUIRED_TRIGGERS FromXml1(global::Native.XmlStreamScanner ptr, out bool bScanEndTag) {
             BSW_MODULE_DESCRIPTIONREQUIRED_TRIGGERS pDesc = new BSW_MODULE_DESCRIPTIONREQUIRED_TRIGGERS();
             bScanEndTag = true;
             if (ptr.pszCurrentLine[ptr.nCurrentPos] == '>') { ptr.nCurrentPos++; } else { bScanEndTag = ptr.setNextTag(); }

@@ -1,9 +1,11 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4341;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-	public class BSW_TIMING_EVENTCONTEXT_LIMITATION_REFS
+	public partial class BSW_TIMING_EVENTCONTEXT_LIMITATION_REFS
 	{
 
 		public List<BSW_TIMING_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF> CONTEXT_LIMITATION_REF { get => m_CONTEXT_LIMITATION_REF; set => m_CONTEXT_LIMITATION_REF = value; }

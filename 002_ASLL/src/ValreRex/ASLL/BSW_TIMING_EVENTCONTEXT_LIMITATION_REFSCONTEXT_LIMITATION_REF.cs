@@ -1,3 +1,5 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4342;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -16,7 +18,7 @@ namespace ValreRex.ASLL {
 			__ToXml(sbXml, sTag, sType);
 			sbXml.Add('\r', '\n');
 		}
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iMinLength = 5 + sTag.Length + 8 + 27 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 73;
 			sbXml.Require( (uint)iMinLength );

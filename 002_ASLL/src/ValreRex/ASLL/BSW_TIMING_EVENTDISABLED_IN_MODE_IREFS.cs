@@ -1,9 +1,11 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4343;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-	public class BSW_TIMING_EVENTDISABLED_IN_MODE_IREFS
+	public partial class BSW_TIMING_EVENTDISABLED_IN_MODE_IREFS
 	{
 
 		public List<MODE_IN_BSW_MODULE_DESCRIPTION_INSTANCE_REF> DISABLED_IN_MODE_IREF { get => m_DISABLED_IN_MODE_IREF; set => m_DISABLED_IN_MODE_IREF = value; }

@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4344;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINEDSHORT_NAME_FRAGMENTS
+    public partial class BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINEDSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT           = null;
 
@@ -118,7 +120,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINEDTARGET_PDU_TRIGGERINGS
+    public partial class BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINEDTARGET_PDU_TRIGGERINGS
     {
         protected List<PDU_TRIGGERING_REF_CONDITIONAL> m_PDU_TRIGGERING_REF_CONDITIONAL = null;
 

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F4345;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using _XmlScanner = XmlScanning.XmlScanner;
+using _XmlScanner = global::Native.XmlStreamScanner;
 using _ScanStates = ScanSupport.ScanStates;
 
 namespace ValreRex.ASLL {
@@ -127,7 +128,7 @@ namespace ValreRex.ASLL {
                     __OP_ToXml(sbXml, sTag, sType);
     sbXml.Append('\r', '\n');
 }
-    internal override void __OP_ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void __OP_ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
         int capacity = 5+sTag.Length+(8+37)+(5+(this.m_S==null?0:m_S.Length*8))+(5+(this.m_T==null?0:m_T.Length*8))+(8+(this.m_BASE==null?0:m_BASE.Length*8))+(19+(this.m_BLUEPRINT_VALUE==null?0:m_BLUEPRINT_VALUE.Length*8))+(9+(this.m_INDEX==null?0:m_INDEX.Length*8))+(46+12);
         sbXml.IncreaseLogicalCapacity((uint)capacity);
         sbXml.Append('<');

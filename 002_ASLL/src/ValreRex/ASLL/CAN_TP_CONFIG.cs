@@ -1,7 +1,9 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4346;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 
 namespace ValreRex.ASLL;
 
@@ -125,7 +127,7 @@ public class CAN_TP_CONFIG : ARIdentifiable
 		sbXml.Append('\r', '\n');
 	}
 
-	internal override void ToXmlChild(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void ToXmlChild(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int capacity = 5 + sTag.Length + 5
 			+ ((m_S != null) ? m_S.Length * 8 : 0) + 5

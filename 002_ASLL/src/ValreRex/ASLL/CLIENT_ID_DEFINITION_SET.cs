@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4347;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -112,7 +114,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">XML stream</param>
         /// <param name="sTag">XML tag name</param>
         /// <param name="sType">XML type</param>
-        internal override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 24 + 12;
             sbXml.Resize((uint)iLength);

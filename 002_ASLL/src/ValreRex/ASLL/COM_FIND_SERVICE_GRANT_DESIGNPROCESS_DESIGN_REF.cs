@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4348;
 using ValreRex.Xml.Helper;
 using c = ValreRex.ASLL.Codes;
 
 namespace ValreRex.ASLL
 {
-	public class COM_FIND_SERVICE_GRANT_DESIGNPROCESS_DESIGN_REF : ARRefBase
+	public partial class COM_FIND_SERVICE_GRANT_DESIGNPROCESS_DESIGN_REF : ARRefBase
 	{
 		protected PROCESS_DESIGN__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -35,7 +37,7 @@ namespace ValreRex.ASLL
             ToXml2(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
-		internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
 		{
             var nNameValueLength = sTag.Length + 5 + 8 + 14;
             nNameValueLength += 5 + (this.m_S != null ? this.m_S.Length * 8 : 0);

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4349;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using c = ValreRex.ASLL.Codes;
 
 namespace ValreRex.ASLL
 {
-	public class COM_FIND_SERVICE_GRANT_DESIGNSHORT_NAME_FRAGMENTS
+	public partial class COM_FIND_SERVICE_GRANT_DESIGNSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

@@ -1,13 +1,15 @@
+using XmlSlidingWindow = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4350;
 using System.Collections.Generic;
 using System;
 
-using ValreRex.Expression;
+
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.XPath;
+
 
 namespace ValreRex.ASLL
 {
-    public  class COM_METHOD_GRANTREMOTE_SUBJECT_REFS
+    public  partial class COM_METHOD_GRANTREMOTE_SUBJECT_REFS
     {
         #region members
 	    protected List<COM_METHOD_GRANTREMOTE_SUBJECT_REFSREMOTE_SUBJECT_REF> m_REMOTE_SUBJECT_REF; 

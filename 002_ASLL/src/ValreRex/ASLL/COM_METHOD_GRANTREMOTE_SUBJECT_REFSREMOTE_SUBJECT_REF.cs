@@ -1,8 +1,10 @@
+using XmlSlidingWindow = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4351;
 using System;
 
-using ValreRex.Expression;
+
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.XPath;
+
 
 namespace ValreRex.ASLL
 {
@@ -52,7 +54,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">XmlStreamWriter receiving the serialized object</param> 
         /// <param name="sTag">Tag is used to serialize the root object.</param>    
         /// <param name="sType">Type attribute is inserted into root object.</param>
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nNumOfChars = 5+sTag.Length+8+27+5+ (m_S != null ? m_S.Length << 3:0)+5+ (m_T != null ? m_T.Length << 3:0)+8+ (m_BASE != null ? m_BASE.Length << 3:0)+19+ (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length << 3:0)+9+ (m_INDEX != null ? m_INDEX.Length << 3:0)+53+12;
             sbXml.Alloc((uint)nNumOfChars);

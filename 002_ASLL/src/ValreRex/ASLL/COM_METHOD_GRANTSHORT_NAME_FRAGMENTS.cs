@@ -1,13 +1,15 @@
+using XmlSlidingWindow = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4352;
 using System.Collections.Generic;
 using System;
 
-using ValreRex.Expression;
+
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.XPath;
+
 
 namespace ValreRex.ASLL
 {
-    public  class COM_METHOD_GRANTSHORT_NAME_FRAGMENTS
+    public  partial class COM_METHOD_GRANTSHORT_NAME_FRAGMENTS
     {
         #region members
 	    protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT; 

@@ -1,10 +1,12 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4353;
 using System;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CONDITIONAL_CHANGE_NADASSIGNED_CONTROLLER_REF : ARRefBase
+    public partial class CONDITIONAL_CHANGE_NADASSIGNED_CONTROLLER_REF : ARRefBase
     {
         protected LIN_SLAVE__SUBTYPES_ENUM m_DEST;
         protected string                   m_Value;
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
             sbXml.__Write( '\r', '\n' );
         }
 
-        internal override void __SubToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __SubToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int uiLiteralLength;
 

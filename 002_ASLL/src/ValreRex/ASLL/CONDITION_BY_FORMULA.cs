@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4354;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CONDITION_BY_FORMULA : ARObjectBase
+    public partial class CONDITION_BY_FORMULA : ARObjectBase
     {
         protected BINDING_TIME_ENUM__SIMPLE m_BINDING_TIME;
         protected bool					    m_BINDING_TIMESpecified;
@@ -57,7 +59,7 @@ namespace ValreRex.ASLL
             sbXml.__Write( '\r', '\n' );
         }
 
-        internal override void __SubToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __SubToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int uiLiteralLength;
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4355;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -8,7 +9,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Container for the short name fragments.
     /// </summary>
-    public class COUPLING_PORT_SHAPERSHORT_NAME_FRAGMENTS
+    public partial class COUPLING_PORT_SHAPERSHORT_NAME_FRAGMENTS
     {
 
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -80,12 +81,12 @@ namespace ValreRex.ASLL
         /// 
         public static COUPLING_PORT_SHAPERSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            using (XmlScan.XmlByRef s = new XmlScan.XmlByRef(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 return FromXml_COUPLING_PORT_SHAPERSHORT_NAME_FRAGMENTS(s, out _);
             }
         }
-        internal static unsafe COUPLING_PORT_SHAPERSHORT_NAME_FRAGMENTS FromXml_COUPLING_PORT_SHAPERSHORT_NAME_FRAGMENTS(XmlScan.XmlByRef s, out bool bScanEndTag)
+        internal static unsafe COUPLING_PORT_SHAPERSHORT_NAME_FRAGMENTS FromXml_COUPLING_PORT_SHAPERSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             COUPLING_PORT_SHAPERSHORT_NAME_FRAGMENTS Res = new COUPLING_PORT_SHAPERSHORT_NAME_FRAGMENTS();
 

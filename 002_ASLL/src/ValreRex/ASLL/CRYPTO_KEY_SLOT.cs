@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4358;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-    public class CRYPTO_KEY_SLOT : ARIdentifiable {
+    public partial class CRYPTO_KEY_SLOT : ARIdentifiable {
         protected CRYPTO_KEY_SLOTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected BOOLEAN m_ALLOCATE_SHADOW_COPY;
         protected STRING m_CRYPTO_ALG_ID;
@@ -88,7 +90,7 @@ namespace ValreRex.ASLL {
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
             int nCapacity = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 15 + 12;
             sbXml.Reserve((uint)nCapacity);
             sbXml.Append('<');

@@ -1,10 +1,12 @@
-using ValreRex.ASLL.Internal;
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4359;
+
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 
 namespace ValreRex.ASLL;
 
-public class CYCLIC_TIMING : ARObjectBase
+public partial class CYCLIC_TIMING : ARObjectBase
 {
 	protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 
@@ -97,7 +99,7 @@ public class CYCLIC_TIMING : ARObjectBase
 		sbXml.Write('\r', '\n');
 	}
 
-	internal override void ToXml_Open_Data_Reference_Array_Value_Type(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void ToXml_Open_Data_Reference_Array_Value_Type(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int bias = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 13 + 12;
 		sbXml.Grow((uint)bias);

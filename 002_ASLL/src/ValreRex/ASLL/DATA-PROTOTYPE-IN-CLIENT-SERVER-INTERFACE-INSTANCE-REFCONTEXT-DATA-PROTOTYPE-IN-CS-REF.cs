@@ -1,3 +1,5 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4363;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DATA_PROTOTYPE_IN_CLIENT_SERVER_INTERFACE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_IN_CS_REF : ARRefBase
+	public partial class DATA_PROTOTYPE_IN_CLIENT_SERVER_INTERFACE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_IN_CS_REF : ARRefBase
 	{
 		protected APPLICATION_COMPOSITE_ELEMENT_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -33,7 +35,7 @@ namespace ValreRex.ASLL
 			sbXml.Append((char)0x0d,(char)0x0a);
 		}
 
-		internal override void ToXmlElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int __SIZE__ = 5 + sTag.Length + 8 + 44 + 5 + (m_S==null?0:m_S.Length*8) + 5 + (m_T==null?0:m_T.Length*8) + 8 + (m_BASE==null?0:m_BASE.Length*8) + 19 + (m_BLUEPRINT_VALUE==null?0:m_BLUEPRINT_VALUE.Length*8) + 9 + (m_INDEX==null?0:m_INDEX.Length*8) + 86 + 12;
 			sbXml.EnsureCapacity((uint)__SIZE__);

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4365;
 using System.Xml;
 using ValreRex.Xml.Helper;
 
@@ -25,7 +26,7 @@ namespace ValreRex.ASLL
 			sbXml.cStream.WriteLF();
 		}
 
-        internal override void ToXml_a(ValreRex.Xml.Helper.XmlStreamWriter sbXml,
+        internal void ToXml_a(ValreRex.Xml.Helper.XmlStreamWriter sbXml,
 			string sTag, string sType)
         {
 			int cb = 5 + sTag.Length + 8 + 44
@@ -99,7 +100,7 @@ namespace ValreRex.ASLL
 #if DEVEL
 			System.Diagnostics.Debug.Assert(sXml!=null);
 #endif
-			using (ValreRex.ASLL.XmlScanner s = new ValreRex.ASLL.XmlScanner(sXml, "TARGET-DATA-PROTOTYPE-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TARGET-DATA-PROTOTYPE-REF", false))
 			{
 				bool bScanEndTag;
 				return FromXml(s, out bScanEndTag);
@@ -107,7 +108,7 @@ namespace ValreRex.ASLL
 		}
 
         internal unsafe static DATA_PROTOTYPE_IN_SERVICE_INTERFACE_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF
-			FromXml(ValreRex.ASLL.XmlScanner s, out bool bScanEndTag)
+			FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 #if DEVEL
 			System.Diagnostics.Debug.Assert(s!=null);

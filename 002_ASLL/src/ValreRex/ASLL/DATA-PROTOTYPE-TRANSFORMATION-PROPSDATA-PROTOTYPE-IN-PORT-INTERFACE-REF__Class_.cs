@@ -1,13 +1,14 @@
+using ValreRex.Xml.Dialects.F4366;
 using System;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
-using XmlScanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScanner = global::Native.XmlStreamScanner;
 #pragma warning disable 162
 #pragma warning disable 219
 #pragma warning disable 618
 namespace ValreRex.ASLL
 {
-    public class DATA_PROTOTYPE_TRANSFORMATION_PROPSDATA_PROTOTYPE_IN_PORT_INTERFACE_REF
+    public partial class DATA_PROTOTYPE_TRANSFORMATION_PROPSDATA_PROTOTYPE_IN_PORT_INTERFACE_REF
     {
         protected ARObjectBase m_Choice = null;
         public ARObjectBase Choice

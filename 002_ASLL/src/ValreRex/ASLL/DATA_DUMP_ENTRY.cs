@@ -1,8 +1,10 @@
+using XmlScanReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4367;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DATA_DUMP_ENTRY : ARObjectBase
+	public partial class DATA_DUMP_ENTRY : ARObjectBase
 	{
 
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
@@ -92,7 +94,7 @@ namespace ValreRex.ASLL
 		} //ToXml(...)
 
 		/// <exclude />
-		internal override void ToXml_fields( XmlStreamWriter sbXml, /*No Null*/ string sTag, /*No Null*/ string sType )
+		internal void ToXml_fields( XmlStreamWriter sbXml, /*No Null*/ string sTag, /*No Null*/ string sType )
 		{
 			//calculate an upper estimation for the buffer size required to store the complete xml
 			int iGuessCapa = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 15 + 12;

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4368;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
 
 
-    public class DEPENDENCY_ON_ARTIFACT : ARIdentifiable
+    public partial class DEPENDENCY_ON_ARTIFACT : ARIdentifiable
 	{
 
 		#region members (4)
@@ -76,7 +78,7 @@ namespace ValreRex.ASLL
 		/// <param name="sbXml"></param>
 		/// <param name="sTag"></param>
 		/// <param name="sType"></param>
-		internal override void writeXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void writeXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			var dCap = 5 +
 				sTag.Length + 5 +

@@ -1,3 +1,5 @@
+using CXmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4369;
 namespace ValreRex.ASLL
 {
 using ValreRex.Xml.Helper;
@@ -38,7 +40,7 @@ public class DIAGNOSTIC_J_1939_SW_MAPPING :ARIdentifiable
     sbXml.Str ('\r', '\n');
   }
   
-  internal override void ToXml2 (XmlStreamWriter sbXml, string sTag, string sType)
+  internal void ToXml2 (XmlStreamWriter sbXml, string sTag, string sType)
   {
     int nLength = 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length * 8 : 0) // LENGTH, TAG,  S, M_S
                 + 5 + ((m_T != null) ? m_T.Length *8 : 0) // T, M_T

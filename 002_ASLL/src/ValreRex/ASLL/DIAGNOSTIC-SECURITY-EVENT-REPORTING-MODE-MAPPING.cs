@@ -1,3 +1,5 @@
+using XmlTurboScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4370;
 using ValreRex.Xml.Helper;
 
 using System;
@@ -77,7 +79,7 @@ namespace ValreRex.ASLL {
 		/// <param name="sbXml">The XmlStreamWriter to emit to.</param>
 		/// <param name="sTag">The XML tag to use.</param>
 		/// <param name="sType">The XML type to use.</param>
-		internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType) {
 			int Size = (int)5 + sTag.Length + (int)5 + (m_S != null ? (int)m_S.Length * (int)8 : (int)0) + (int)5 + (m_T != null ? (int)m_T.Length * (int)8 : (int)0) + (int)8 + (m_UUID != null ? (int)m_UUID.Length * (int)8 : (int)0) + (int)48 + (int)12;
 			sbXml.SetMinCapacity((uint)Size);
 			sbXml.Append('<');

@@ -1,10 +1,12 @@
+using Scan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4371;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.DevTools;
+
 
 namespace ValreRex.ASLL
 {
-  public class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASSACCESS_PERMISSION_REF : ARRefBase
+  public partial class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASSACCESS_PERMISSION_REF : ARRefBase
   {
     //
     // --- Fields ----------------------------------------------------------------------------------
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
     }
     //
     /// <remarks/>
-    internal override void ToXmlKernel(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlKernel(XmlStreamWriter sbXml, string sTag, string sType)
     {
       {
         uint capacity = (uint)(5 + sTag.Length + 8 + 28 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 62 + 12);

@@ -1,11 +1,13 @@
+using Scan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4372;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.DevTools;
+
 
 namespace ValreRex.ASLL
 {
-  public class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS
+  public partial class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS
   {
     //
     // --- Fields ----------------------------------------------------------------------------------

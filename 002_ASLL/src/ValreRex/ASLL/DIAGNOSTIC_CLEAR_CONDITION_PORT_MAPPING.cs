@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4373;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Xml.Helper;
@@ -84,7 +86,7 @@ namespace ValreRex.ASLL
 			__produceXml(sbXml, sTag, sType);
 			sbXml.WriteShortCode('\r', '\n');
 		}
-		internal override void __produceXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __produceXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLen;
 			unsafe

@@ -1,3 +1,5 @@
+using ScanContext = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4374;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -54,7 +56,7 @@ namespace ValreRex.ASLL {
         public override void ToXml(XmlStreamWriter sbXml,
         string            sTag,
         string            sType) {
-            ASLL_init();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             TOXML(sbXml,
             sTag,
             sType);
@@ -62,7 +64,7 @@ namespace ValreRex.ASLL {
             sbXml.Append((char) 0x0D,
             (char) 0x0A);
         }
-        internal override void TOXML(XmlStreamWriter sbXml,
+        internal void TOXML(XmlStreamWriter sbXml,
         string                                       sTag,
         string                                       sType) {
             int    strsize;
@@ -156,7 +158,7 @@ namespace ValreRex.ASLL {
             sbXml.AppendEndTag(sTag);
         }
         public static DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS FromXml(String sXml) {
-            ASLL_init();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (ScanContext s =
             new
             ScanContext(sXml,

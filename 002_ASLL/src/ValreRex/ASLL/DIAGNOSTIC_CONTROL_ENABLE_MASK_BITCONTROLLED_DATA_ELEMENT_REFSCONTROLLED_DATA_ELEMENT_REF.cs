@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F4375;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 namespace ValreRex.ASLL 
 {
     public class DIAGNOSTIC_CONTROL_ENABLE_MASK_BITCONTROLLED_DATA_ELEMENT_REFSCONTROLLED_DATA_ELEMENT_REF : ARRefBase
@@ -25,7 +26,7 @@ namespace ValreRex.ASLL
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, 
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, 
             string sType)
         {
             int ____nSize = 5 + sTag.Length + 8 + 23 + 5 + 
@@ -90,7 +91,7 @@ namespace ValreRex.ASLL
             string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using ( var s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CONTROLLED-DATA-ELEMENT-REF",
+            using ( var s = new global::Native.XmlStreamScanner(sXml, "CONTROLLED-DATA-ELEMENT-REF",
                 false))
             {
                 bool bScanEndTag;
@@ -99,7 +100,7 @@ namespace ValreRex.ASLL
         }
 
         // Compares the scanner's UTF-16 buffer at the current position plus nOffset with sExpected.
-        internal static unsafe bool IsAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,
+        internal static unsafe bool IsAt(global::Native.XmlStreamScanner s,
             uint nOffset, string sExpected)
         {
             byte* pText = (byte*)s.__nc02178d24f5ed778c06f45b1;
@@ -112,7 +113,7 @@ namespace ValreRex.ASLL
         }
 
         internal static unsafe DIAGNOSTIC_CONTROL_ENABLE_MASK_BITCONTROLLED_DATA_ELEMENT_REFSCONTROLLED_DATA_ELEMENT_REF DIAGNOSTIC_CONTROL_ENABLE_MASK_BITCONTROLLED_DATA_ELEMENT_REFSCONTROLLED_DATA_ELEMENT_REF_FromXml(
-            __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,
+            global::Native.XmlStreamScanner s,
             out bool bScanEndTag)
         {
             DIAGNOSTIC_CONTROL_ENABLE_MASK_BITCONTROLLED_DATA_ELEMENT_REFSCONTROLLED_DATA_ELEMENT_REF ret = new DIAGNOSTIC_CONTROL_ENABLE_MASK_BITCONTROLLED_DATA_ELEMENT_REFSCONTROLLED_DATA_ELEMENT_REF();

@@ -1,11 +1,12 @@
+using ValreRex.Xml.Dialects.F4376;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 namespace ValreRex.ASLL 
 {
-    public class DIAGNOSTIC_CONTROL_ENABLE_MASK_BITCONTROLLED_DATA_ELEMENT_REFS
+    public partial class DIAGNOSTIC_CONTROL_ENABLE_MASK_BITCONTROLLED_DATA_ELEMENT_REFS
     {
         protected List<DIAGNOSTIC_CONTROL_ENABLE_MASK_BITCONTROLLED_DATA_ELEMENT_REFSCONTROLLED_DATA_ELEMENT_REF> m_CONTROLLED_DATA_ELEMENT_REF;
         public List<DIAGNOSTIC_CONTROL_ENABLE_MASK_BITCONTROLLED_DATA_ELEMENT_REFSCONTROLLED_DATA_ELEMENT_REF> CONTROLLED_DATA_ELEMENT_REF
@@ -41,7 +42,7 @@ namespace ValreRex.ASLL
             string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using ( var s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CONTROLLED-DATA-ELEMENT-REFS",
+            using ( var s = new global::Native.XmlStreamScanner(sXml, "CONTROLLED-DATA-ELEMENT-REFS",
                 false))
             {
                 bool bScanEndTag;
@@ -49,7 +50,7 @@ namespace ValreRex.ASLL
             }
         }
         internal static unsafe DIAGNOSTIC_CONTROL_ENABLE_MASK_BITCONTROLLED_DATA_ELEMENT_REFS DIAGNOSTIC_CONTROL_ENABLE_MASK_BITCONTROLLED_DATA_ELEMENT_REFS_FromXml(
-            __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,
+            global::Native.XmlStreamScanner s,
             out bool bScanEndTag)
         {
             DIAGNOSTIC_CONTROL_ENABLE_MASK_BITCONTROLLED_DATA_ELEMENT_REFS ret = new DIAGNOSTIC_CONTROL_ENABLE_MASK_BITCONTROLLED_DATA_ELEMENT_REFS();

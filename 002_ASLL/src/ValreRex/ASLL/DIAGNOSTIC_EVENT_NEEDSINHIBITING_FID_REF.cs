@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4378;
 using System.Text;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_EVENT_NEEDSINHIBITING_FID_REF : ARRefBase
+	public partial class DIAGNOSTIC_EVENT_NEEDSINHIBITING_FID_REF : ARRefBase
 	{
 		// source type attribute DEST
 		protected FUNCTION_INHIBITION_NEEDS__SUBTYPES_ENUM m_DEST;
@@ -31,7 +33,7 @@ namespace ValreRex.ASLL
 			sbXml.Append("\r\n");
 		}
 
-		internal override void ToXmlFields(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlFields(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			// we compute an approximate estimate for this XML element's length in advance
 			// so that the StringBuilder does not have to expand during writing the XML

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4380;
 using System;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
@@ -83,7 +85,7 @@ namespace ValreRex.ASLL
          sbXml.Append("\r\n");
       }
 
-      internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
       {
          uint u;
          u =

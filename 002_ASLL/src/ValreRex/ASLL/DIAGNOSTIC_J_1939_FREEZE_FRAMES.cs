@@ -1,3 +1,5 @@
+using XmlScanMemory = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4381;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
@@ -17,7 +19,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iMinLength = 5 +
                 sTag.Length + 8 +
@@ -191,7 +193,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class DIAGNOSTIC_J_1939_FREEZE_FRAMESPN_REFS
+    public partial class DIAGNOSTIC_J_1939_FREEZE_FRAMESPN_REFS
     {
         protected System.Collections.Generic.List<DIAGNOSTIC_J_1939_FREEZE_FRAMESPN_REFSSPN_REF> m_SPN_REF;
 

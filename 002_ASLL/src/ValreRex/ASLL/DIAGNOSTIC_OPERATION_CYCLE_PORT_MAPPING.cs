@@ -1,3 +1,5 @@
+using XmlScanTok = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4382;
 using ValreRex.Xml.Helper;
 
 
@@ -98,7 +100,7 @@ LicenseCheck.Verify();
 			sbXml.WriteChar('\r', '\n');
 }
 
-        internal override void XmlToXml
+        internal void XmlToXml
             ( XmlStreamWriter sbXml
             , string sTag
             , string sType)

@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4383;
 using System.Linq;
 using ValreRex.Xml.Helper;
-using ValreRex.Toolbox.Shared;
-using ValreRex.Xml.Scanning;
-using ValreRex.ASLL.Runtime;
+
+
+
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATAACCESS_PERMISSION_REF : ARRefBase
+	public partial class DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATAACCESS_PERMISSION_REF : ARRefBase
 	{
         protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
             ToXml_A(sbXml,sTag,sType);
             sbXml.Append('\r', '\n');
         }
-		internal override void ToXml_A(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_A(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLen = 5 + sTag.Length + 8+28 + 5 + (m_S == null?0:m_S.Length*8) + 5 + (m_T == null?0:m_T.Length*8) + 8 + (m_BASE == null?0:m_BASE.Length*8) + 19 + (m_BLUEPRINT_VALUE == null?0:m_BLUEPRINT_VALUE.Length*8) + 9 + (m_INDEX == null?0:m_INDEX.Length*8) + 63 + 12; // '<' + '/' + '>' + TYPE + DEST + S + T + BASE + BLUEPRINT_VALUE + INDEX + REX_TAG + CRLF;
 			sbXml.EnsureCapacity((uint)iLen);

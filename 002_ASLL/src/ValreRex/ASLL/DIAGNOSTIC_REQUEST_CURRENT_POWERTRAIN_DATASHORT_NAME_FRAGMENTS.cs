@@ -1,13 +1,15 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4384;
 using System.Linq;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Toolbox.Shared;
-using ValreRex.Xml.Scanning;
-using ValreRex.ASLL.Runtime;
+
+
+
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATASHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATASHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;
 

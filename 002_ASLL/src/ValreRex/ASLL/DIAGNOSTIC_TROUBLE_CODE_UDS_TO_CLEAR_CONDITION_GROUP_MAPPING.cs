@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4385;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
@@ -54,7 +56,7 @@ namespace ValreRex.ASLL {
     }
 
 
-    internal override void ToXmlVirtual(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void ToXmlVirtual(XmlStreamWriter sbXml, string sTag, string sType) {
       int iSize = 5+sTag.Length+5+
       ((this.m_S != null) ? (this.m_S.Length*8) : 0)+5+
       ((this.m_T != null) ? (this.m_T.Length*8) : 0)+8+

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4386;
 using System.Xml;
 
 namespace ValreRex.ASLL
@@ -22,7 +23,7 @@ unsafe {
 	 sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n' );
 }
 }
-internal override unsafe void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+internal unsafe void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 {
 
 	int nLen = 5 + sTag.Length +

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4388;
 using System;
 
 namespace ValreRex.ASLL
 {
-    public class ECUC_URI_REFERENCE_DEF : ValreRex.ASLL.ARIdentifiable
+    public partial class ECUC_URI_REFERENCE_DEF : ValreRex.ASLL.ARIdentifiable
     {
         public ECUC_URI_REFERENCE_DEFSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
@@ -156,7 +157,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iEstimated = 5 + sTag.Length + 5 + (m_S is null ? 0 : m_S.Length * 8) + 5 + (m_T is null ? 0 : m_T.Length * 8) + (8 + (m_UUID is null ? 0 : m_UUID.Length * 8)) + 22 + 12;
             sbXml.EnsureCapacity((uint)iEstimated);
@@ -242,11 +243,11 @@ namespace ValreRex.ASLL
         public static ECUC_URI_REFERENCE_DEF FromXml(string sXml)
         {
             Debug.Assert.AssertXmlHelper();
-            using (var xs = new ValreRex.Xml.Helper.XmlScan(sXml, "ECUC-URI-REFERENCE-DEF", false))
+            using (var xs = new global::Native.XmlStreamScanner(sXml, "ECUC-URI-REFERENCE-DEF", false))
                 return FromXmlScan(xs, out bool bScanEndTag);
         }
 
-        internal static unsafe ECUC_URI_REFERENCE_DEF FromXmlScan(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+        internal static unsafe ECUC_URI_REFERENCE_DEF FromXmlScan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ECUC_URI_REFERENCE_DEF obj = new ECUC_URI_REFERENCE_DEF();
             bool bS = false;

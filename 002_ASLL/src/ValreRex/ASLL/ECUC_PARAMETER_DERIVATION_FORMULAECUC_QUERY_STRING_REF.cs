@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4390;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 #pragma warning disable 1591
@@ -6,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class ECUC_PARAMETER_DERIVATION_FORMULAECUC_QUERY_STRING_REF : ARRefBase
+public partial class ECUC_PARAMETER_DERIVATION_FORMULAECUC_QUERY_STRING_REF : ARRefBase
 {
 protected ECUC_QUERY__SUBTYPES_ENUM
 m_DEST;
@@ -27,7 +28,7 @@ sType)
 	sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 }
 
-internal unsafe override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string
+internal unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string
 sTag, string
 sType)
 {
@@ -97,15 +98,15 @@ public static ECUC_PARAMETER_DERIVATION_FORMULAECUC_QUERY_STRING_REF FromXml(str
 sXml)
 {
 	d.h.oop.__n27e57941036901c1dd22e0d4();
-	using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff
-		s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "ECUC-QUERY-STRING-REF", false))
+	using (global::Native.XmlStreamScanner
+		s = new global::Native.XmlStreamScanner(sXml, "ECUC-QUERY-STRING-REF", false))
 	{
 		bool bScanEndTag;return FromXml_ECUC_PARAMETER_DERIVATION_FORMULAECUC_QUERY_STRING_REF(s, out bScanEndTag);
 	}
 }
 
 internal static unsafe ECUC_PARAMETER_DERIVATION_FORMULAECUC_QUERY_STRING_REF FromXml_ECUC_PARAMETER_DERIVATION_FORMULAECUC_QUERY_STRING_REF
-	(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+	(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 {
 	ECUC_PARAMETER_DERIVATION_FORMULAECUC_QUERY_STRING_REF e = new ECUC_PARAMETER_DERIVATION_FORMULAECUC_QUERY_STRING_REF
 		();

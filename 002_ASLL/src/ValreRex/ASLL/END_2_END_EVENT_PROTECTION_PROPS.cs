@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F4391;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	using XmlScanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScanner = global::Native.XmlStreamScanner;
 
-	public class END_2_END_EVENT_PROTECTION_PROPS : ARIdentifiable
+	public partial class END_2_END_EVENT_PROTECTION_PROPS : ARIdentifiable
 	{
 		protected END_2_END_EVENT_PROTECTION_PROPSSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected END_2_END_EVENT_PROTECTION_PROPSDATA_IDS m_DATA_IDS;
@@ -60,7 +61,7 @@ namespace ValreRex.ASLL
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nSize = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 32 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)nSize);

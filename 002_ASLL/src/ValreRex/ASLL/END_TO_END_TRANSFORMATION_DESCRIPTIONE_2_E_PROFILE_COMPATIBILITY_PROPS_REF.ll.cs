@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F4392;
 namespace ValreRex.ASLL
 {
     /// <summary>
     /// Partition for E-2-E-PROFILE-COMPATIBILITY-PROPS-REF
     /// </summary>
-    public class END_TO_END_TRANSFORMATION_DESCRIPTIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF : ARRefBase
+    public partial class END_TO_END_TRANSFORMATION_DESCRIPTIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF : ARRefBase
     {
 #if DEBUG
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "<Pending>")]
@@ -39,7 +40,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">XML target</param>
         /// <param name="sTag">XML tag name.</param>
         /// <param name="sType">Value for 'xsi:type'.</param>
-        internal override void ToXmlCore(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlCore(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int localsize = sTag.Length + 46;
             sbXml.TakeCapacity((uint)(localsize
@@ -109,19 +110,19 @@ namespace ValreRex.ASLL
         public static END_TO_END_TRANSFORMATION_DESCRIPTIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF FromXml(string sXml)
         {
             d.h.oop.compile();
-            using (ValreRex.Xml.Helper.XmlStreamScanner s = new ValreRex.Xml.Helper.XmlStreamScanner(sXml, "E-2-E-PROFILE-COMPATIBILITY-PROPS-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "E-2-E-PROFILE-COMPATIBILITY-PROPS-REF", false))
             {
                 return FromXml(s, out _);
             }
         }
         /// <summary>
-        /// Deserializes from XML using <see cref="ValreRex.Xml.Helper.XmlStreamScanner"/>.
+        /// Deserializes from XML using <see cref="global::Native.XmlStreamScanner"/>.
         /// </summary>
         /// <param name="s">XML source</param>
         /// <param name="bScanEndTag">Return 'bScanEndTag == false' if there are no end tag to scan.</param>
         /// <returns>--e2e-profile-compatibility-props-ref instance</returns>
         internal static unsafe END_TO_END_TRANSFORMATION_DESCRIPTIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF FromXml
-            (ValreRex.Xml.Helper.XmlStreamScanner s, out bool bScanEndTag)
+            (global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             END_TO_END_TRANSFORMATION_DESCRIPTIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF my = new END_TO_END_TRANSFORMATION_DESCRIPTIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF();
             bool bDEST = false;

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4394;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
@@ -5,13 +7,13 @@ namespace ValreRex.ASLL {
         protected EXECUTION_TIME_TYPE_ENUM__SIMPLE m_Value;
         public EXECUTION_TIME_TYPE_ENUM__SIMPLE Value { get { return m_Value; } set { m_Value = value; } }
         public override void ToXml( XmlStreamWriter sbXml, string sTag, string sType ) {
-            ScanContext.TestStackOverflow();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInternal( sbXml, sTag, sType );
             sbXml.UnsafeAppendChar( '\r' );
             sbXml.UnsafeAppendChar( '\n' );
         }
 
-        internal override void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType ) {
+        internal void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType ) {
             int nMemSize = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 24 + 12;
             sbXml.UnsafeReserveWriteItems( (uint) nMemSize );
             sbXml.UnsafeAppendChar( '<' );
@@ -33,7 +35,7 @@ namespace ValreRex.ASLL {
         }
 
         public static EXECUTION_TIME_TYPE_ENUM FromXml( string sXml ) {
-            ScanContext.TestStackOverflow();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using( XmlScan s = new XmlScan( sXml, "EXECUTION-TIME-TYPE-ENUM", false ) )
                 return FromXml( s, out bool bScanEndTag );
         }

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4398;
 using System;
 using System.Xml;
 using System.Security;
@@ -47,7 +49,7 @@ namespace ValreRex.ASLL
         /// <summary>
         /// XMLisieren des Inhaltsttribute der Klasse mit vorangegangenen Tags und nachfolgenden Tags
         /// </summary>
-        internal override void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
         {
             unchecked
             {

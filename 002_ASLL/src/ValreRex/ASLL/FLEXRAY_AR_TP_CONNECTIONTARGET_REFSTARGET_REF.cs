@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4399;
 using System;
 using System.Xml;
 using System.Security;
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Klasse FLEXRAY_AR_TP_CONNECTIONTARGET_REFSTARGET_REF
     /// </summary>
-    public class FLEXRAY_AR_TP_CONNECTIONTARGET_REFSTARGET_REF : ARRefBase
+    public partial class FLEXRAY_AR_TP_CONNECTIONTARGET_REFSTARGET_REF : ARRefBase
     {
         #region ***** Felder, Attribute und Properties *****
         /// <summary>
@@ -47,7 +49,7 @@ namespace ValreRex.ASLL
         /// <summary>
         /// XMLisieren des Inhaltsttribute der Klasse mit vorangegangenen Tags und nachfolgenden Tags
         /// </summary>
-        internal override void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
         {
             unchecked
             {

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4400;
 #region Using Directives
 using ValreRex.Xml.Helper;
 
@@ -190,7 +192,7 @@ namespace ValreRex.ASLL
 			sbXml.WriteChars('\r', '\n');
 		}
 		
-		internal override void ToXml0(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml0(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iCount = 5 /*<???>*/ + sTag.Length + 5 /*</???>*/ + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_UUID != null) ? m_UUID.Length * 8 : 0) /*Approximation*/ + 10 + 12 /*<SHORT-NAME+SHORT-NAME-FRAGMENTS+LONG-NAME+DESC+CATEGORY+ADMIN-DATA+INTRODUCTION+ANNOTATIONS+VARIATION-POINT+ATTRIBUTE-DEFS+DECOMPOSITIONS+MAXIMUM-INTENDED-BINDING-TIME+MINIMUM-INTENDED-BINDING-TIME+RELATIONS+RESTRICTIONS><xsi:type="FM-FEATURE" />*/;
 			sbXml.EnsureCharsLeft((UInt32) iCount);

@@ -1,8 +1,10 @@
+using XmlScannerAllInBounds = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4404;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class   HW_ATTRIBUTE_VALUEHW_ATTRIBUTE_DEF_REF : ARRefBase
+    public partial class   HW_ATTRIBUTE_VALUEHW_ATTRIBUTE_DEF_REF : ARRefBase
     {
         protected HW_ATTRIBUTE_DEF__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -38,7 +40,7 @@ namespace ValreRex.ASLL
             sbXml.AppendUtf8('\r', '\n');
         }}
 
-        internal override void ToXmlBodyScopeHW_ATTRIBUTE_VALUEHW_ATTRIBUTE_DEF_REF(XmlStreamWriter sbXml, string sTag, string sType) { unchecked
+        internal void ToXmlBodyScopeHW_ATTRIBUTE_VALUEHW_ATTRIBUTE_DEF_REF(XmlStreamWriter sbXml, string sTag, string sType) { unchecked
         {
             int nPredictedLength = 5 + sTag.Length + 8 + 16 + 5 +
                 (m_S != null ? m_S.Length * 8 : 0) + 5 +

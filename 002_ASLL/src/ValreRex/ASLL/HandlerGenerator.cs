@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4405;
 using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
         }
         //----------------------------------------------------------------------
         //---          generates XML items.
-        internal override void ToXml_bodyFull(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void ToXml_bodyFull(XmlStreamWriter sbXml, String sTag, String sType)
         {
             {
                 int initSize;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4409;
 namespace ValreRex.ASLL {
     using System.Collections.Generic;
 
@@ -6,7 +7,7 @@ namespace ValreRex.ASLL {
     /// <summary> The actual occurrence of a certain event defined in an
     /// element inside a Prototype created by a different composition.
     /// @tags atp </summary>
-    public class INSTANCE_EVENT_IN_COMPOSITION_INSTANCE_REF : ARObjectBase {
+    public partial class INSTANCE_EVENT_IN_COMPOSITION_INSTANCE_REF : ARObjectBase {
         protected List<INSTANCE_EVENT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF> m_CONTEXT_COMPONENT_PROTOTYPE_REF;
 
         protected INSTANCE_EVENT_IN_COMPOSITION_INSTANCE_REFTARGET_EVENT_REF m_TARGET_EVENT_REF;
@@ -44,7 +45,7 @@ namespace ValreRex.ASLL {
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
             int iLen = 5 + sTag.Length + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 42 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint) iLen);
             sbXml.__n34ba19e9bfdbd1b774bd8080('<');
@@ -79,12 +80,12 @@ namespace ValreRex.ASLL {
         public static INSTANCE_EVENT_IN_COMPOSITION_INSTANCE_REF FromXml(string sXml) {
             d.h.oop.__n27e57941036901c1dd22e0d4();
 
-            using (var helper = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "INSTANCE-EVENT-IN-COMPOSITION-INSTANCE-REF", false)) {
+            using (var helper = new global::Native.XmlStreamScanner(sXml, "INSTANCE-EVENT-IN-COMPOSITION-INSTANCE-REF", false)) {
                 return INSTANCE_EVENT_IN_COMPOSITION_INSTANCE_REF.hrj(helper, out _);
             }
         }
 
-        internal static unsafe INSTANCE_EVENT_IN_COMPOSITION_INSTANCE_REF hrj(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+        internal static unsafe INSTANCE_EVENT_IN_COMPOSITION_INSTANCE_REF hrj(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             INSTANCE_EVENT_IN_COMPOSITION_INSTANCE_REF oThis = new INSTANCE_EVENT_IN_COMPOSITION_INSTANCE_REF();
 
             bool bS = false;

@@ -1,9 +1,11 @@
+using XmlScanStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4410;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 
 namespace ValreRex.ASLL
 {
-  public class I_PDU_PORT: ARIdentifiable
+  public partial class I_PDU_PORT: ARIdentifiable
   {
     protected I_PDU_PORTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected COMMUNICATION_DIRECTION_TYPE m_COMMUNICATION_DIRECTION;
@@ -79,7 +81,7 @@ namespace ValreRex.ASLL
       sbXml.Append("\r\n");
     }
 
-    internal override void X2XML(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void X2XML(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iNeed = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 10 + 12;
 

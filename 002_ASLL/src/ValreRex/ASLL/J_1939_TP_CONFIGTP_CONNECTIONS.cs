@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4411;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-public class J_1939_TP_CONFIGTP_CONNECTIONS
+public partial class J_1939_TP_CONFIGTP_CONNECTIONS
 {
 	protected List<J_1939_TP_CONNECTION> m_J_1939_TP_CONNECTION;
 	public List<J_1939_TP_CONNECTION> J_1939_TP_CONNECTION { get { return m_J_1939_TP_CONNECTION; } set { m_J_1939_TP_CONNECTION = value; } }

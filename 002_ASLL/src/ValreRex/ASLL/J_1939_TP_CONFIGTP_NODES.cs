@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4412;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-public class J_1939_TP_CONFIGTP_NODES
+public partial class J_1939_TP_CONFIGTP_NODES
 {
 	protected List<J_1939_TP_NODE> m_J_1939_TP_NODE;
 	public List<J_1939_TP_NODE> J_1939_TP_NODE { get { return m_J_1939_TP_NODE; } set { m_J_1939_TP_NODE = value; } }

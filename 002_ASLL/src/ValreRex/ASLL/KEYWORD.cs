@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F4413;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    using XmlScanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScanner = global::Native.XmlStreamScanner;
 
-    public class KEYWORD : ARIdentifiable
+    public partial class KEYWORD : ARIdentifiable
     {
         public KEYWORD()
         {
@@ -44,7 +45,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter
         sbXml, string sTag, string sType)
         {
             int estimatedLength = 5 + sTag.Length + 5

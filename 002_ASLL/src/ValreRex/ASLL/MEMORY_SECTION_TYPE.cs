@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F4415;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 using oop=d.h.oop;
 
 namespace ValreRex.ASLL;
 
-public class MEMORY_SECTION_TYPE : ARObjectBase
+public partial class MEMORY_SECTION_TYPE : ARObjectBase
 {
 	protected MEMORY_SECTION_TYPE__SIMPLE m_Value;
 
@@ -27,7 +28,7 @@ public class MEMORY_SECTION_TYPE : ARObjectBase
 		sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 	}
 
-	internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		var sTagName_iLength = 5 + sTag.Length + 5 + (m_S!= null ? m_S.Length* 8: 0) + 5 + (m_T!= null ? m_T.Length* 8: 0) + 19 + 12;
 		sbXml.__n25847212264bcb4a2fbc2383((uint)sTagName_iLength);
@@ -59,13 +60,13 @@ public class MEMORY_SECTION_TYPE : ARObjectBase
 	{
 		oop.__n27e57941036901c1dd22e0d4();
 
-		using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff sc = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "MEMORY-SECTION-TYPE", false))
+		using (global::Native.XmlStreamScanner sc = new global::Native.XmlStreamScanner(sXml, "MEMORY-SECTION-TYPE", false))
 		{
 			return ocj(sc, out var _);
 		}
 	}
 
-	internal unsafe static MEMORY_SECTION_TYPE ocj(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+	internal unsafe static MEMORY_SECTION_TYPE ocj(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 	{
 		MEMORY_SECTION_TYPE result = new MEMORY_SECTION_TYPE();
 		bool bHasS = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4417;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 using oop=d.h.oop;
@@ -27,7 +28,7 @@ public class MIME_TYPE_STRING : ARObjectBase
 		sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 	}
 
-	internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		var sTagName_iLength = 5 + sTag.Length + 5 + (m_S!= null ? m_S.Length* 8: 0) + 5 + (m_T!= null ? m_T.Length* 8: 0) + 16 + 12;
 		sbXml.__n25847212264bcb4a2fbc2383((uint)sTagName_iLength);
@@ -59,13 +60,13 @@ public class MIME_TYPE_STRING : ARObjectBase
 	{
 		oop.__n27e57941036901c1dd22e0d4();
 
-		using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff sc = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "MIME-TYPE-STRING", false))
+		using (global::Native.XmlStreamScanner sc = new global::Native.XmlStreamScanner(sXml, "MIME-TYPE-STRING", false))
 		{
 			return ocl(sc, out var _);
 		}
 	}
 
-	internal unsafe static MIME_TYPE_STRING ocl(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+	internal unsafe static MIME_TYPE_STRING ocl(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 	{
 		MIME_TYPE_STRING result = new MIME_TYPE_STRING();
 		bool bHasS = false;

@@ -1,13 +1,14 @@
+using ValreRex.Xml.Dialects.F4418;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	using XmlScan = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScan = global::Native.XmlStreamScanner;
 
 	/// <summary>
 	/// Defines the MODE-INTERFACE-MAPPING element together with its XML writing and reading.
 	/// </summary>
-	public class MODE_INTERFACE_MAPPING : ARATPBluePrint {
+	public partial class MODE_INTERFACE_MAPPING : ARATPBluePrint {
 		#region Public SHORT_NAME_FRAGMENTS
 		public MODE_INTERFACE_MAPPINGSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
@@ -55,7 +56,7 @@ namespace ValreRex.ASLL
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length << 3 : 0) + 5 + ((m_T != null) ? m_T.Length << 3 : 0) + 8 + ((m_UUID != null) ? m_UUID.Length << 3 : 0) + 22 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)capacity);

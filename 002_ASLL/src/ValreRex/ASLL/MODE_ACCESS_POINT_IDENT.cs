@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4419;
 namespace ValreRex.ASLL
 {
-    public class MODE_ACCESS_POINT_IDENT : ARIdentifiable
+    public partial class MODE_ACCESS_POINT_IDENT : ARIdentifiable
     {
         protected MODE_ACCESS_POINT_IDENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
             ToXmlContent(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
-        internal override void ToXmlContent(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlContent(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             uint n = (uint)(5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 23 + 12);
             sbXml.AddCapacity(n);

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F4420;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 using oop=d.h.oop;
 
 namespace ValreRex.ASLL;
 
-public class MODE_ACTIVATION_KIND : ARObjectBase
+public partial class MODE_ACTIVATION_KIND : ARObjectBase
 {
 	protected MODE_ACTIVATION_KIND__SIMPLE m_Value;
 
@@ -27,7 +28,7 @@ public class MODE_ACTIVATION_KIND : ARObjectBase
 		sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 	}
 
-	internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		var sTagName_iLength = 5 + sTag.Length + 5 + (m_S!= null ? m_S.Length* 8: 0) + 5 + (m_T!= null ? m_T.Length* 8: 0) + 20 + 12;
 		sbXml.__n25847212264bcb4a2fbc2383((uint)sTagName_iLength);
@@ -59,13 +60,13 @@ public class MODE_ACTIVATION_KIND : ARObjectBase
 	{
 		oop.__n27e57941036901c1dd22e0d4();
 
-		using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff sc = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "MODE-ACTIVATION-KIND", false))
+		using (global::Native.XmlStreamScanner sc = new global::Native.XmlStreamScanner(sXml, "MODE-ACTIVATION-KIND", false))
 		{
 			return ocm(sc, out var _);
 		}
 	}
 
-	internal unsafe static MODE_ACTIVATION_KIND ocm(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+	internal unsafe static MODE_ACTIVATION_KIND ocm(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 	{
 		MODE_ACTIVATION_KIND result = new MODE_ACTIVATION_KIND();
 		bool bHasS = false;

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4425;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Internal;
+
 
 namespace ValreRex.ASLL
 {
-	public class NM_COORDINATOR : ARObjectBase
+	public partial class NM_COORDINATOR : ARObjectBase
 	{
 		protected INTEGER m_INDEX;
 
@@ -96,7 +98,7 @@ namespace ValreRex.ASLL
 			sbXml.Write("\r\n");
 		}
 
-		internal override unsafe void ToXmlIntern(XmlStreamWriter sbXml, string sTag, string sType)
+		internal unsafe void ToXmlIntern(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 5 + ((this.m_S != null) ? (this.m_S.Length * 4 * 2) : 0) + 5 + ((this.m_T != null) ? (this.m_T.Length * 4 * 2) : 0) + 14 + 12;
 			sbXml.EnsureCapacity((uint)num);

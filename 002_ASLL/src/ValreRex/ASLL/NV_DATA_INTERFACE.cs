@@ -1,3 +1,5 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4426;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 /// <summary>
 /// Class for the SHORT-NAME-FRAGMENTS element of an NV DATA INTERFACE, holding any number of SHORT-NAME-FRAGMENT items.
 /// </summary>
-public class NV_DATA_INTERFACESHORT_NAME_FRAGMENTS {
+public partial class NV_DATA_INTERFACESHORT_NAME_FRAGMENTS {
 
 	/// <summary>
 	/// Getter/Setter for (anonymous) property holding more than one item.

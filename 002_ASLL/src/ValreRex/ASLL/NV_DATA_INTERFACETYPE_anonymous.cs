@@ -1,3 +1,5 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4427;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 /// <summary>
 /// Class for the BLUEPRINT-POLICYS element of an NV DATA INTERFACE, holding a choice of BLUEPRINT-POLICY-LIST, BLUEPRINT-POLICY-NOT-MODIFIABLE and BLUEPRINT-POLICY-SINGLE items.
 /// </summary>
-public class NV_DATA_INTERFACEBLUEPRINT_POLICYS {
+public partial class NV_DATA_INTERFACEBLUEPRINT_POLICYS {
 
 	/// <summary>
 	/// Getter/Setter for (anonymous) property holding more than one item.

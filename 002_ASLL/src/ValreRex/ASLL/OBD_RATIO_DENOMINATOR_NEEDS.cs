@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4428;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -51,7 +53,7 @@ namespace ValreRex.ASLL
   		sbXml.Write('\r', '\n');
   	}
 
-  	internal override void ToXmlInternal(XmlStreamWriter sbXml,
+  	internal void ToXmlInternal(XmlStreamWriter sbXml,
   				string sTag, string sType)
   	{
   		unsafe

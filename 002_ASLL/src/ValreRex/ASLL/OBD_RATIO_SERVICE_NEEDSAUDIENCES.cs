@@ -1,3 +1,5 @@
+using XmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4429;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

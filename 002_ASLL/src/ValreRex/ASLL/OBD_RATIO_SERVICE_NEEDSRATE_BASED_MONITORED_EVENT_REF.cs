@@ -1,3 +1,5 @@
+using XmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4430;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -52,7 +54,7 @@ namespace ValreRex.ASLL
       ToXml0 (sbXml, sTag, sType);
       sbXml.Write ('\r', '\n');
     }
-    internal override void ToXml0(XmlStreamWriter sbXml, string sTag, 
+    internal void ToXml0(XmlStreamWriter sbXml, string sTag, 
     string  sType)
     {
       int len;

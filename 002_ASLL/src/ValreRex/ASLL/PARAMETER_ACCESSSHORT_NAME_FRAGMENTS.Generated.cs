@@ -1,7 +1,9 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4432;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-	public class PARAMETER_ACCESSSHORT_NAME_FRAGMENTS {
+	public partial class PARAMETER_ACCESSSHORT_NAME_FRAGMENTS {
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		/// <summary>
 		/// Getter / Setter for SHORT-NAME-FRAGMENT<br />

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4433;
 using System.Xml;
 
 namespace ValreRex.ASLL {
@@ -27,12 +28,12 @@ namespace ValreRex.ASLL {
     public STRING VERIFICATION_HASH { get { return m_VERIFICATION_HASH; } set { m_VERIFICATION_HASH = value; } }
 
     public override void ToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
-      Runtime.EnsureInitialized();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXmlInternal(sbXml, sTag, sType);
       sbXml.WriteNoCheck('\r', '\n');
     }
 
-    internal override void ToXmlInternal(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void ToXmlInternal(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
       int iGuardLength = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length) * 8 + 5 + (m_T == null ? 0 : m_T.Length) * 8 + 8 + (m_UUID == null ? 0 : m_UUID.Length) * 8 + 49 + 12;
       sbXml.Ensure((uint)iGuardLength);
       sbXml.WriteNoCheck('<');
@@ -99,14 +100,14 @@ namespace ValreRex.ASLL {
     }
 
     public static global::ValreRex.ASLL.PERSISTENCY_DEPLOYMENT_TO_CRYPTO_KEY_SLOT_MAPPING FromXml(string sXml) {
-      Runtime.EnsureInitialized();
-      using (global::ValreRex.Xml.Helper.XmlParsePtr s = new global::ValreRex.Xml.Helper.XmlParsePtr(sXml, "PERSISTENCY-DEPLOYMENT-TO-CRYPTO-KEY-SLOT-MAPPING", false)) {
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "PERSISTENCY-DEPLOYMENT-TO-CRYPTO-KEY-SLOT-MAPPING", false)) {
         bool bScanEndTag;
         return FromXml(s, out bScanEndTag);
       }
     }
 
-    internal static unsafe PERSISTENCY_DEPLOYMENT_TO_CRYPTO_KEY_SLOT_MAPPING FromXml(global::ValreRex.Xml.Helper.XmlParsePtr s, out bool bScanEndTag) {
+    internal static unsafe PERSISTENCY_DEPLOYMENT_TO_CRYPTO_KEY_SLOT_MAPPING FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
       PERSISTENCY_DEPLOYMENT_TO_CRYPTO_KEY_SLOT_MAPPING pPERSISTENCY_DEPLOYMENT_TO_CRYPTO_KEY_SLOT_MAPPING = new PERSISTENCY_DEPLOYMENT_TO_CRYPTO_KEY_SLOT_MAPPING();
       bool bS = false;
       bool bT = false;

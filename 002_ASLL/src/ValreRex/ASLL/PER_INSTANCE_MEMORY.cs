@@ -1,6 +1,8 @@
-using ValreRex.Toolbox.DevTools.Verification;
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4434;
+
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 
 namespace ValreRex.ASLL
 {
@@ -109,7 +111,7 @@ public class PER_INSTANCE_MEMORY : ARIdentifiable
 		sbXml.Write('\r', '\n');
 	}
 
-	internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int iXmlTagSize = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 19 + 12;
 

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4436;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFTARGET_METHOD_REF : ARRefBase
+    public partial class PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFTARGET_METHOD_REF : ARRefBase
     {
         protected CLIENT_SERVER_OPERATION__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -12,7 +14,7 @@ namespace ValreRex.ASLL
             ToXmlX(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
-        unsafe internal override void ToXmlX(XmlStreamWriter sbXml, string sTag, string sType)
+        unsafe internal void ToXmlX(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int i;
             i = 5 + sTag.Length + 8 + 23 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 59 + 12;

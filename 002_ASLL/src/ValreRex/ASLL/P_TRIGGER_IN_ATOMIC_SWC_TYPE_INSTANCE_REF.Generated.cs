@@ -1,6 +1,8 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4437;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-	public class P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REF : ARObjectBase {
+	public partial class P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REF : ARObjectBase {
 		protected P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFCONTEXT_P_PORT_REF m_CONTEXT_P_PORT_REF;
 		protected P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFTARGET_TRIGGER_REF m_TARGET_TRIGGER_REF;
 		/// <summary>
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL {
 			ToXmlWithParent(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXmlWithParent(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void ToXmlWithParent(XmlStreamWriter sbXml, string sTag, string sType) {
 			int nLen1 = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 41 + 12;
 			sbXml.AppendCapacity((uint) nLen1);
 			sbXml.Append('<');

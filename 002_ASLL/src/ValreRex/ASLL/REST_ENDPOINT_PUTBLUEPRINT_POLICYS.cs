@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4438;
 using System;
 using System.Collections.Generic;
 #nullable enable annotations
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class REST_ENDPOINT_PUTBLUEPRINT_POLICYS
+	public partial class REST_ENDPOINT_PUTBLUEPRINT_POLICYS
 	{
 		protected List<ARObjectBase> m_Choice;
 

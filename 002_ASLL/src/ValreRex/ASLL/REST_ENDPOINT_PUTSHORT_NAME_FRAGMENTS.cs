@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4439;
 using System;
 using System.Collections.Generic;
 #nullable enable annotations
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class REST_ENDPOINT_PUTSHORT_NAME_FRAGMENTS
+	public partial class REST_ENDPOINT_PUTSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

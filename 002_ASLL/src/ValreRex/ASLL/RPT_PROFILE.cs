@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4440;
 using System;
 
 namespace ValreRex.ASLL
@@ -5,7 +6,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// RPT-PROFILE
     /// </summary>
-    public class RPT_PROFILE: ARIdentifiable
+    public partial class RPT_PROFILE: ARIdentifiable
     {
         protected RPT_PROFILESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -56,7 +57,7 @@ namespace ValreRex.ASLL
             ToXmlInner(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlInner(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int _length = (
                 5 +
@@ -153,12 +154,12 @@ namespace ValreRex.ASLL
         unsafe public static RPT_PROFILE FromXml(string sXml)
         {
             ValreRexLicensing.CheckLicense();
-            using (XmlScanHelper.XmlScanner s = new XmlScanHelper.XmlScanner(sXml, "RPT-PROFILE", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "RPT-PROFILE", false))
             {
                 return ParseXml(s, out _);
             }
         }
-        internal static unsafe RPT_PROFILE ParseXml(XmlScanHelper.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe RPT_PROFILE ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             RPT_PROFILE o = new RPT_PROFILE();
             bool __S = false;

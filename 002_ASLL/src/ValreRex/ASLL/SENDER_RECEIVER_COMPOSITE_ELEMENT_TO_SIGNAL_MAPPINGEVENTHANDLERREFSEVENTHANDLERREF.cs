@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4444;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void __ToXmlA(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXmlA(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iNeeded = 5 + sTag.Length													// <{0}
 				+ 8 + 13 + 5 + (m_S == null ? 0 : m_S.Length * 8)							// xsi:type="{0}" DEST="{1}" S="{2}"

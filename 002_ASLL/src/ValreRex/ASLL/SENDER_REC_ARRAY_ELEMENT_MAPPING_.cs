@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4445;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
 {
 #pragma warning disable 0108, 1591
 
-	public class SENDER_REC_ARRAY_ELEMENT_MAPPINGCOMPLEX_TYPE_MAPPING
+	public partial class SENDER_REC_ARRAY_ELEMENT_MAPPINGCOMPLEX_TYPE_MAPPING
 	{
 protected ARObjectBase m_Choice;
 public ARObjectBase Choice
@@ -135,7 +137,7 @@ public ARObjectBase Choice
 
 	}
 
-	public class SENDER_REC_ARRAY_ELEMENT_MAPPINGSYSTEM_SIGNAL_REF:ARRefBase
+	public partial class SENDER_REC_ARRAY_ELEMENT_MAPPINGSYSTEM_SIGNAL_REF:ARRefBase
 	{
 protected SYSTEM_SIGNAL__SUBTYPES_ENUM m_DEST;
 protected string m_Value;
@@ -156,7 +158,7 @@ public string Value
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int n = 5+sTag.Length + 8 + 13 + 5 + (m_S!=null?m_S.Length*8:0) + 5 + (m_T!=null?m_T.Length*8:0) + 8 + (m_BASE!=null?m_BASE.Length*8:0) + 19 + (m_BLUEPRINT_VALUE!=null?m_BLUEPRINT_VALUE.Length*8:0) + 9 + (m_INDEX!=null?m_INDEX.Length*8:0) + 49 + 12;
 			sbXml.EnsureAvailCapacity((uint)n);

@@ -1,8 +1,10 @@
+using XmlStreamParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4447;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-public class SERVICE_INSTANCE_COLLECTION_SETSHORT_NAME_FRAGMENTS
+public partial class SERVICE_INSTANCE_COLLECTION_SETSHORT_NAME_FRAGMENTS
 {
 #region members
 

@@ -1,3 +1,5 @@
+using XmlScanTag = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4448;
 using ValreRex.Xml.Helper;
 #nullable disable
 namespace ValreRex.ASLL;
@@ -48,7 +50,7 @@ public class SERVICE_INTERFACE : ARATPBluePrint
         sbXml.Write('\r', '\n');
     }
 
-    internal override void ScreamXml(XmlStreamWriter sbXml, string? sTag, string? sType)
+    internal void ScreamXml(XmlStreamWriter sbXml, string? sTag, string? sType)
     {
         // ru объём аллокации в памяти
         // en memory alloc size

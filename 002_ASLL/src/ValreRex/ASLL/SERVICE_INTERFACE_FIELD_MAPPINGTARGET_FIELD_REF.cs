@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4449;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// class SERVICE_INTERFACE_FIELD_MAPPINGTARGET_FIELD_REF | XSD class type: [header]
     /// </summary>
-    public class SERVICE_INTERFACE_FIELD_MAPPINGTARGET_FIELD_REF : ARRefBase
+    public partial class SERVICE_INTERFACE_FIELD_MAPPINGTARGET_FIELD_REF : ARRefBase
     {
         /// <summary>
         /// DEST | XSD simple json type: FIELD--SUBTYPES-ENUM
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLength = 5 /* '<'+' '+'>'+'<'+'/' */ + sTag.Length
                 + 8 + 5 + 5 + 5 + 8 + 19 + 9 + 47 + 12;

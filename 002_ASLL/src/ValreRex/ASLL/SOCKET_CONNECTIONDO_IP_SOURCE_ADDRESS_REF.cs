@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4451;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Parsing;
+
 
 namespace ValreRex.ASLL
 {
@@ -23,7 +25,7 @@ namespace ValreRex.ASLL
 			ToXmlCore(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
 		}
-		internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			uint nLen = (uint)(5 + sTag.Length + 8 + 13 + 5 + (null == m_S ? 0 : m_S.Length * 8) + 5 + (null == m_T ? 0 : m_T.Length * 8) + 8 + (null == m_BASE ? 0 : m_BASE.Length * 8) + 19 + (null == m_BLUEPRINT_VALUE ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (null == m_INDEX ? 0 : m_INDEX.Length * 8) + 41 + 12);
 			sbXml.AssertSpace(nLen);

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F4452;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SOMEIP_METHOD_DEPLOYMENTMETHOD_REF : ARRefBase
+    public partial class SOMEIP_METHOD_DEPLOYMENTMETHOD_REF : ARRefBase
     {
         protected CLIENT_SERVER_OPERATION__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -23,7 +24,7 @@ namespace ValreRex.ASLL
             ToXml3(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
-        internal override void ToXml3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             uint nRequiredSize = 5 + (uint)sTag.Length + 8 + 23 + 5 + (m_S != null ? (uint)m_S.Length * 8 : 0) + 5 + (m_T != null ? (uint)m_T.Length * 8 : 0) + 8 + (m_BASE != null ? (uint)m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? (uint)m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? (uint)m_INDEX.Length * 8 : 0) + 34 + 12;
             sbXml.CheckBuffer(nRequiredSize);
@@ -73,10 +74,10 @@ namespace ValreRex.ASLL
         public static SOMEIP_METHOD_DEPLOYMENTMETHOD_REF FromXml(string sXml)
         {
             xxValreRexHelper.InitializeAssembly();
-            using (XmlScanner.Reader s = new XmlScanner.Reader(sXml, "METHOD-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "METHOD-REF", false))
                 return FromXml3(s, out _);
         }
-        internal static unsafe SOMEIP_METHOD_DEPLOYMENTMETHOD_REF FromXml3(XmlScanner.Reader s, out bool bScanEndTag)
+        internal static unsafe SOMEIP_METHOD_DEPLOYMENTMETHOD_REF FromXml3(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SOMEIP_METHOD_DEPLOYMENTMETHOD_REF _SOMEIP_METHOD_DEPLOYMENTMETHOD_REF = new SOMEIP_METHOD_DEPLOYMENTMETHOD_REF();
 

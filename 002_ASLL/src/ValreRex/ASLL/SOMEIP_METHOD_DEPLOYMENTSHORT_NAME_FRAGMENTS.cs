@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F4453;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SOMEIP_METHOD_DEPLOYMENTSHORT_NAME_FRAGMENTS
+    public partial class SOMEIP_METHOD_DEPLOYMENTSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -38,10 +39,10 @@ namespace ValreRex.ASLL
         public static SOMEIP_METHOD_DEPLOYMENTSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             xxValreRexHelper.InitializeAssembly();
-            using (XmlScanner.Reader s = new XmlScanner.Reader(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
                 return FromXml3(s,out _);
         }
-        internal static unsafe SOMEIP_METHOD_DEPLOYMENTSHORT_NAME_FRAGMENTS FromXml3(XmlScanner.Reader s, out bool bScanEndTag)
+        internal static unsafe SOMEIP_METHOD_DEPLOYMENTSHORT_NAME_FRAGMENTS FromXml3(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SOMEIP_METHOD_DEPLOYMENTSHORT_NAME_FRAGMENTS _SOMEIP_METHOD_DEPLOYMENTSHORT_NAME_FRAGMENTS = new SOMEIP_METHOD_DEPLOYMENTSHORT_NAME_FRAGMENTS();
 

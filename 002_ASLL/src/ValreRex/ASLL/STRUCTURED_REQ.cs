@@ -1,5 +1,6 @@
+using ValreRex.Xml.Dialects.F4454;
 namespace ValreRex.ASLL {
-    public class STRUCTURED_REQ : ARIdentifiable {
+    public partial class STRUCTURED_REQ : ARIdentifiable {
 
         protected string m_SI;
 
@@ -258,11 +259,11 @@ namespace ValreRex.ASLL {
         }
 
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
-            ValreRex.Xml.Helper.XmlSettings.Init();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInt(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlInt(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXmlInt(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             int _Max2 = 5 + sTag.Length + 5 + ((null == m_S) ? 0 : m_S.Length*8) + 5 + ((null == m_T) ? 0 : m_T.Length*8) + 8 + ((null == m_UUID) ? 0 : m_UUID.Length*8) + 6 + ((null == m_SI) ? 0 : m_SI.Length*8) + 8 + ((null == m_VIEW) ? 0 : m_VIEW.Length*8) + 9 + 8 + 22 + 7 + 14 + 12;
             sbXml.requireSize((uint)_Max2);
             sbXml.Append('<');
@@ -382,14 +383,14 @@ namespace ValreRex.ASLL {
         
         }
         public static STRUCTURED_REQ FromXml(string sXml) {
-            ValreRex.Xml.Helper.XmlSettings.Init();
-            using(ValreRex.Xml.Helper.XmlStreamReader xr = new ValreRex.Xml.Helper.XmlStreamReader(sXml, @"STRUCTURED-REQ", false)) {
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            using(global::Native.XmlStreamScanner xr = new global::Native.XmlStreamScanner(sXml, @"STRUCTURED-REQ", false)) {
                 return FromXmlInt(xr, out bool scanEndTag);
             }
         }
     
         #pragma warning disable CS0162
-unsafe internal static STRUCTURED_REQ FromXmlInt(ValreRex.Xml.Helper.XmlStreamReader xsr, out bool bScanEndTag) {
+unsafe internal static STRUCTURED_REQ FromXmlInt(global::Native.XmlStreamScanner xsr, out bool bScanEndTag) {
             STRUCTURED_REQ rSTRUCTURED_REQ = new STRUCTURED_REQ();
             bool bImmediate_S = false;
             bool bImmediate_T = false;
@@ -1035,7 +1036,7 @@ unsafe internal static STRUCTURED_REQ FromXmlInt(ValreRex.Xml.Helper.XmlStreamRe
         }
         #pragma warning restore CS0162
 
-        private static unsafe bool MatchAt(ValreRex.Xml.Helper.XmlStreamReader xsr, string sText) {
+        private static unsafe bool MatchAt(global::Native.XmlStreamScanner xsr, string sText) {
             char* pc = (char*)xsr.pch + xsr.iread;
             for (int i = 0; i < sText.Length; i++) {
                 if (pc[i] != sText[i])

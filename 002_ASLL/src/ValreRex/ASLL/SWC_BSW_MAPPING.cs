@@ -1,9 +1,11 @@
+using XmlDataParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4455;
 namespace ValreRex.ASLL
 {
-	using ValreRex.Xml.Utils;
+
 	using ValreRex.Xml.Helper;
 	
-	public class MODE_SWITCH_SENDER_COM_SPECMODE_GROUP_REF : ARRefBase
+	public partial class MODE_SWITCH_SENDER_COM_SPECMODE_GROUP_REF : ARRefBase
 	{
 		#region private fields
 
@@ -50,7 +52,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iToXmlLength = 5 + sTag.Length + 8 + 32 + 5 + (m_S != null? m_S.Length * 8 : 0) + 5 + (m_T != null? m_T.Length * 8 : 0) + 8 + (m_BASE != null? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null? m_INDEX.Length * 8 : 0) + 41 + 12;
 			

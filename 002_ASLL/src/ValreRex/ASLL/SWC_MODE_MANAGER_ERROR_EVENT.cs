@@ -1,13 +1,14 @@
+using ValreRex.Xml.Dialects.F4456;
 using System;
 using ValreRex.Xml.Helper;
-using XmlScanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScanner = global::Native.XmlStreamScanner;
 #pragma warning disable CS0162 // Unreachable code detected
 #pragma warning disable CS0219 // variable assigned but not used
 #pragma warning disable CS1591
 #nullable enable
 namespace ValreRex.ASLL
 {
-    public class SWC_MODE_MANAGER_ERROR_EVENT : ARIdentifiable
+    public partial class SWC_MODE_MANAGER_ERROR_EVENT : ARIdentifiable
     {
         protected SWC_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -106,7 +107,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int expected = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 28 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)expected);

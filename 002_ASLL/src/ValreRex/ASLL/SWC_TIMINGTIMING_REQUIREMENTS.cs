@@ -1,7 +1,9 @@
+using Latin1IgnoreWhitespace = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4457;
 using System.Collections.Generic;
 using System.Security;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Strings;
+
 #pragma warning disable 1591
 #pragma warning disable 618
 
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// The container for the timing requirements.
     /// </summary>
-    public class SWC_TIMINGTIMING_REQUIREMENTS
+    public partial class SWC_TIMINGTIMING_REQUIREMENTS
     {
         protected List<ARIdentifiable> m_Choice;
         public	List<ARIdentifiable> Choice

@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4459;
 using System;
 using System.Linq;
-using ValreRex.DevTools;
+
 using ValreRex.Xml.Helper;
 using Char = System.Char;
 using System.Runtime.CompilerServices;
 
 namespace ValreRex.ASLL {
-		public class SWC_TO_ECU_MAPPINGPARTITION_REF : ValreRex.ASLL.ARRefBase {
+		public partial class SWC_TO_ECU_MAPPINGPARTITION_REF : ValreRex.ASLL.ARRefBase {
 				protected ECU_PARTITION__SUBTYPES_ENUM m_DEST;
 				
 				protected string m_Value;
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL {
 						this.__ToXml(sbXml, sTag, sType);
 						sbXml.Append('\r', '\n');
 				}
-				internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
+				internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
 						int iLen = 5 + sTag.Length
 										 + 8 + 13
 										 + 5 + (m_S?.Length * 8 ?? 0)

@@ -1,10 +1,12 @@
+using XmlStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4460;
 using System;
 using ValreRex.Xml.Helper;
-using ___XSDToCS___;
+
 
 namespace ValreRex.ASLL
 {
-	public class SWC_TO_ECU_MAPPING_CONSTRAINT : ARObjectBase
+	public partial class SWC_TO_ECU_MAPPING_CONSTRAINT : ARObjectBase
 	{
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 		public DOCUMENTATION_BLOCK INTRODUCTION { get { return m_INTRODUCTION; } set { m_INTRODUCTION = value; } }
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
 			fOpt6(sbXml, sTag, sType);
 			sbXml.WriteChar('\r', '\n');
 		}
-		internal override void fOpt6(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void fOpt6(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capa = 5 + sTag.Length + 5;
 			capa += (m_S != null ? m_S.Length : 0) * 8;

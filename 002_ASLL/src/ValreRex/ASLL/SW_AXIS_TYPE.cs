@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4462;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
@@ -35,7 +37,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 	  
-    internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
     {
 	    int usSize = 5 + sTag.Length + 5 + (m_S!=null? m_S.Length*8 :0) + 5 + (m_T!=null? m_T.Length*8 :0) + 8 + (m_UUID!=null? m_UUID.Length*8 :0) + 12 + 12;
 	    sbXml.Ensure((uint)usSize);

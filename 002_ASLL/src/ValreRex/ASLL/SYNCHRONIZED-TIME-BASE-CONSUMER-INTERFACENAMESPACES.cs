@@ -1,9 +1,11 @@
+using XmlHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4463;
 using ValreRex.Xml.Helper;
-using ValreRex.Toolbox.Helper;
+
 
 namespace ValreRex.ASLL
 {
-    public class SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACENAMESPACES
+    public partial class SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACENAMESPACES
     {
         protected System.Collections.Generic.List<SYMBOL_PROPS> m_SYMBOL_PROPS;
         public System.Collections.Generic.List<SYMBOL_PROPS> SYMBOL_PROPS

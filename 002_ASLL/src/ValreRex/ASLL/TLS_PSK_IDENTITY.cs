@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4467;
 using Formatting = System.Xml.Formatting;
 using System.Runtime.CompilerServices;
 using System.Xml;
@@ -72,7 +73,7 @@ namespace ValreRex.ASLL
 	        sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 	    }
 
-	    internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+	    internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 	    {
 	        int nInitStrLength = (5 + sTag.Length 
 	                    + 5 + (m_S != null ? m_S.Length*8 : 0) 
@@ -123,7 +124,7 @@ namespace ValreRex.ASLL
 	    public static TLS_PSK_IDENTITY FromXml(string sXml)
 	    {
 	        d.h.oop.__n27e57941036901c1dd22e0d4();
-	        using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "TLS-PSK-IDENTITY", false))
+	        using(global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "TLS-PSK-IDENTITY", false))
 	        {
 	            bool bScanEndTag;
 	            return nby(scanner, out bScanEndTag);
@@ -131,7 +132,7 @@ namespace ValreRex.ASLL
 
 	    }
 
-	    internal static unsafe TLS_PSK_IDENTITY nby(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+	    internal static unsafe TLS_PSK_IDENTITY nby(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 	    {
 	        TLS_PSK_IDENTITY o = new TLS_PSK_IDENTITY();
 	        bool m_000 = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4468;
 using Formatting = System.Xml.Formatting;
 using System.Runtime.CompilerServices;
 using System.Xml;
@@ -47,7 +48,7 @@ namespace ValreRex.ASLL
 	        sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 	    }
 
-	    internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+	    internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 	    {
 	        int nInitStrLength = (5 + sTag.Length 
 	                    + 8 + 18 + 5 + (m_S != null ? m_S.Length*8 : 0) 
@@ -119,7 +120,7 @@ namespace ValreRex.ASLL
 	    public static TLS_PSK_IDENTITYPRE_SHARED_KEY_REF FromXml(string sXml)
 	    {
 	        d.h.oop.__n27e57941036901c1dd22e0d4();
-	        using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "PRE-SHARED-KEY-REF", false))
+	        using(global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "PRE-SHARED-KEY-REF", false))
 	        {
 	            bool bScanEndTag;
 	            return nbx(scanner, out bScanEndTag);
@@ -127,7 +128,7 @@ namespace ValreRex.ASLL
 
 	    }
 
-	    internal static unsafe TLS_PSK_IDENTITYPRE_SHARED_KEY_REF nbx(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+	    internal static unsafe TLS_PSK_IDENTITYPRE_SHARED_KEY_REF nbx(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 	    {
 	        TLS_PSK_IDENTITYPRE_SHARED_KEY_REF o = new TLS_PSK_IDENTITYPRE_SHARED_KEY_REF();
 	        bool m_000 = false;

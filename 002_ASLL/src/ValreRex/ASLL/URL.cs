@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4471;
 using ValreRex.Xml.Helper;
 
 #nullable disable
 namespace ValreRex.ASLL
 {
-  public class URL : ARObjectBase
+  public partial class URL : ARObjectBase
   {
     protected string m_MIME_TYPE;
     protected string m_Value;
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void WriteXmlContent(
+    internal void WriteXmlContent(
       XmlStreamWriter sbXml,
       string sTag,
       string sType)

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4472;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 #nullable disable
 namespace ValreRex.ASLL
 {
-  public class USER_DEFINED_CLUSTERSHORT_NAME_FRAGMENTS
+  public partial class USER_DEFINED_CLUSTERSHORT_NAME_FRAGMENTS
   {
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

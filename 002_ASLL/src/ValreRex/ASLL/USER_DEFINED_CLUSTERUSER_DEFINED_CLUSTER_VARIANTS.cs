@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4473;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 #nullable disable
 namespace ValreRex.ASLL
 {
-  public class USER_DEFINED_CLUSTERUSER_DEFINED_CLUSTER_VARIANTS
+  public partial class USER_DEFINED_CLUSTERUSER_DEFINED_CLUSTER_VARIANTS
   {
     protected List<USER_DEFINED_CLUSTER_CONDITIONAL> m_USER_DEFINED_CLUSTER_CONDITIONAL;
 

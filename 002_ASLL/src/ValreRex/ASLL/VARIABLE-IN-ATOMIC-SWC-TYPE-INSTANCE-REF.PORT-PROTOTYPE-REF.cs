@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4475;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL
 {
-    public class VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REFPORT_PROTOTYPE_REF : ARRefBase
+    public partial class VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REFPORT_PROTOTYPE_REF : ARRefBase
     {
         protected PORT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         public PORT_PROTOTYPE__SUBTYPES_ENUM DEST
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r','\n');
         }
 
-        internal override void __toXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __toXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int dSize = 5 + sTag.Length + 8 + 32 + 5 + (m_S != null ? m_S.Length*8 : 0) + 5 + (m_T != null ? m_T.Length*8 : 0) + 8 + (m_BASE != null ? m_BASE.Length*8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length*8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length*8 : 0) + 58 + 12;
 

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4477;
 namespace ValreRex.ASLL
 {
   using System.Collections.Generic;
   using System.Xml.Serialization;
   using ValreRex.Xml.Helper;
 
-  public class VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF : ARObjectBase
+  public partial class VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF : ARObjectBase
   {
     protected List<VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF> m_CONTEXT_COMPONENT_REF;
     public List<VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF> CONTEXT_COMPONENT_REF
@@ -45,7 +47,7 @@ namespace ValreRex.ASLL
       WriteXml(sbXml, sTag, sType);
       sbXml.Append('\r', '\n');
     }
-    internal override unsafe void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal unsafe void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nRequestedDataSize = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 46 + 12;
       sbXml.Reserve((uint)nRequestedDataSize);

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F4486;
 using System.Collections.Generic;
 using ValreRex;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class EOC_EVENT_REFSHORT_NAME_FRAGMENTS
+  public partial class EOC_EVENT_REFSHORT_NAME_FRAGMENTS
   {
     protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
     public System.Collections.Generic.List<ValreRex.ASLL.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -48,13 +49,13 @@ namespace ValreRex.ASLL
     public static ValreRex.ASLL.EOC_EVENT_REFSHORT_NAME_FRAGMENTS FromXml(string sXml)
     {
       StackGuard.CheckStackOverflow();
-      using (ValreRex.Xml.Helper.XmlScan s = new ValreRex.Xml.Helper.XmlScan(sXml, "SHORT-NAME-FRAGMENTS", false))
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
       {
         return ValreRex.ASLL.EOC_EVENT_REFSHORT_NAME_FRAGMENTS.Scan(s, out bool bScanEndTag);
       }
     }
 
-    internal unsafe static ValreRex.ASLL.EOC_EVENT_REFSHORT_NAME_FRAGMENTS Scan(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+    internal unsafe static ValreRex.ASLL.EOC_EVENT_REFSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       var it = new ValreRex.ASLL.EOC_EVENT_REFSHORT_NAME_FRAGMENTS();
       bScanEndTag = true;
@@ -153,7 +154,7 @@ namespace ValreRex.ASLL
       this.__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
       sbXml.Append('\r', '\n');
     }
-    internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iCapacity = 5 + sTag.Length + 8 + 34 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0) + 54 + 12;
       sbXml.Reserve((uint)iCapacity);
@@ -208,13 +209,13 @@ namespace ValreRex.ASLL
     public static ValreRex.ASLL.EOC_EVENT_REFDIRECT_SUCCESSOR_REFSDIRECT_SUCCESSOR_REF FromXml(string sXml)
     {
       StackGuard.CheckStackOverflow();
-      using (ValreRex.Xml.Helper.XmlScan s = new ValreRex.Xml.Helper.XmlScan(sXml, "DIRECT-SUCCESSOR-REF", false))
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DIRECT-SUCCESSOR-REF", false))
       {
         return ValreRex.ASLL.EOC_EVENT_REFDIRECT_SUCCESSOR_REFSDIRECT_SUCCESSOR_REF.Scan(s, out bool bScanEndTag);
       }
     }
 
-    internal unsafe static ValreRex.ASLL.EOC_EVENT_REFDIRECT_SUCCESSOR_REFSDIRECT_SUCCESSOR_REF Scan(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+    internal unsafe static ValreRex.ASLL.EOC_EVENT_REFDIRECT_SUCCESSOR_REFSDIRECT_SUCCESSOR_REF Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       var it = new ValreRex.ASLL.EOC_EVENT_REFDIRECT_SUCCESSOR_REFSDIRECT_SUCCESSOR_REF();
       bool f_DEST = false;
@@ -325,7 +326,7 @@ namespace ValreRex.ASLL
     }
   }
 
-  public class EOC_EVENT_REFDIRECT_SUCCESSOR_REFS
+  public partial class EOC_EVENT_REFDIRECT_SUCCESSOR_REFS
   {
     protected System.Collections.Generic.List<EOC_EVENT_REFDIRECT_SUCCESSOR_REFSDIRECT_SUCCESSOR_REF> m_DIRECT_SUCCESSOR_REF;
     public System.Collections.Generic.List<ValreRex.ASLL.EOC_EVENT_REFDIRECT_SUCCESSOR_REFSDIRECT_SUCCESSOR_REF> DIRECT_SUCCESSOR_REF
@@ -369,13 +370,13 @@ namespace ValreRex.ASLL
     public static ValreRex.ASLL.EOC_EVENT_REFDIRECT_SUCCESSOR_REFS FromXml(string sXml)
     {
       StackGuard.CheckStackOverflow();
-      using (ValreRex.Xml.Helper.XmlScan s = new ValreRex.Xml.Helper.XmlScan(sXml, "DIRECT-SUCCESSOR-REFS", false))
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DIRECT-SUCCESSOR-REFS", false))
       {
         return ValreRex.ASLL.EOC_EVENT_REFDIRECT_SUCCESSOR_REFS.Scan(s, out bool bScanEndTag);
       }
     }
 
-    internal unsafe static ValreRex.ASLL.EOC_EVENT_REFDIRECT_SUCCESSOR_REFS Scan(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+    internal unsafe static ValreRex.ASLL.EOC_EVENT_REFDIRECT_SUCCESSOR_REFS Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       var it = new ValreRex.ASLL.EOC_EVENT_REFDIRECT_SUCCESSOR_REFS();
       bScanEndTag = true;

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4487;
 #pragma warning disable 1591
 using ValreRex.Xml.Helper;
 using System;

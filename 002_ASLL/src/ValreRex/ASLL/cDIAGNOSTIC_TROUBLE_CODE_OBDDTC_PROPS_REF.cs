@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4495;
 using ValreRex.Xml.Helper;
 using System;
 using c = ValreRex.ASLL.Common;
@@ -8,7 +10,7 @@ using c = ValreRex.ASLL.Common;
 
 namespace ValreRex.ASLL
 {
-public class DIAGNOSTIC_TROUBLE_CODE_OBDDTC_PROPS_REF : ARRefBase
+public partial class DIAGNOSTIC_TROUBLE_CODE_OBDDTC_PROPS_REF : ARRefBase
 {
 	#region Fields
 	protected DIAGNOSTIC_TROUBLE_CODE_PROPS__SUBTYPES_ENUM m_DEST;
@@ -36,7 +38,7 @@ public class DIAGNOSTIC_TROUBLE_CODE_OBDDTC_PROPS_REF : ARRefBase
 		sbXml.Write((char)0x0d, (char)0x0a);
 	}
 
-	internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int gal = sTag.Length;
 		int lvh = 5 + gal + 8 + 29 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 40 + 12;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4496;
 using ValreRex.Xml.Helper;
 using c = ValreRex.ASLL.Common;
 // ReSharper disable RedundantCast
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL
 /// <summary>
 /// List of event readiness groups
 /// </summary>
-public class DIAGNOSTIC_TROUBLE_CODE_OBDEVENT_READINESS_GROUPS
+public partial class DIAGNOSTIC_TROUBLE_CODE_OBDEVENT_READINESS_GROUPS
 {
 	#region Fields
 	/// <summary>

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4497;
 using ValreRex.Xml.Helper;
 using c = ValreRex.ASLL.Common;
 // ReSharper disable RedundantCast
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL
 /// <summary>
 /// Formatted short name for re-usable access from interfaces
 /// </summary>
-public class DIAGNOSTIC_TROUBLE_CODE_OBDSHORT_NAME_FRAGMENTS
+public partial class DIAGNOSTIC_TROUBLE_CODE_OBDSHORT_NAME_FRAGMENTS
 {
 	#region Fields
 	/// <summary>

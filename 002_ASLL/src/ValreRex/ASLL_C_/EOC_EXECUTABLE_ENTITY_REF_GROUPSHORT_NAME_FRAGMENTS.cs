@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4505;
 using System.Collections.Generic;
 using System;
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
 #region EOC_EXECUTABLE_ENTITY_REF_GROUPSHORT_NAME_FRAGMENTS
-	public class EOC_EXECUTABLE_ENTITY_REF_GROUPSHORT_NAME_FRAGMENTS
+	public partial class EOC_EXECUTABLE_ENTITY_REF_GROUPSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT	

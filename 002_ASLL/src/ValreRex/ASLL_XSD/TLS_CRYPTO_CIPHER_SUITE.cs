@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4508;
 namespace ValreRex.ASLL;
 
 using System;
@@ -5,7 +6,7 @@ using System;
 using ValreRex.Xml.Helper;
 #nullable disable
 
-public class TLS_CRYPTO_CIPHER_SUITE : ARIdentifiable
+public partial class TLS_CRYPTO_CIPHER_SUITE : ARIdentifiable
 {
 	protected TLS_CRYPTO_CIPHER_SUITESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 	protected TLS_CRYPTO_CIPHER_SUITEAUTHENTICATION_REF m_AUTHENTICATION_REF;
@@ -78,7 +79,7 @@ public class TLS_CRYPTO_CIPHER_SUITE : ARIdentifiable
 		sbXml.Write('\r', '\n');
 	}
 
-	internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int num = 5 + sTag.Length + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_UUID != null ? this.m_UUID.Length * 8 : 0) + 23 + 12;
 		sbXml.EnsureCapacity((uint)num);
@@ -143,13 +144,13 @@ public class TLS_CRYPTO_CIPHER_SUITE : ARIdentifiable
 	public static TLS_CRYPTO_CIPHER_SUITE FromXml(string sXml)
 	{
 		RuntimeGuard.Check();
-		using TLS_CRYPTO_CIPHER_SUITE.XmlScan xmlScan = new TLS_CRYPTO_CIPHER_SUITE.XmlScan(sXml, "TLS-CRYPTO-CIPHER-SUITE", false);
+		using global::Native.XmlStreamScanner xmlScan = new global::Native.XmlStreamScanner(sXml, "TLS-CRYPTO-CIPHER-SUITE", false);
 		bool bScanEndTag;
 		return TLS_CRYPTO_CIPHER_SUITE.nas(xmlScan, out bScanEndTag);
 	}
 
 	internal unsafe static TLS_CRYPTO_CIPHER_SUITE nas(
-	  TLS_CRYPTO_CIPHER_SUITE.XmlScan s,
+	  global::Native.XmlStreamScanner s,
 	  out bool bScanEndTag)
 	{
 		TLS_CRYPTO_CIPHER_SUITE cryptoCipherSuite = new TLS_CRYPTO_CIPHER_SUITE();

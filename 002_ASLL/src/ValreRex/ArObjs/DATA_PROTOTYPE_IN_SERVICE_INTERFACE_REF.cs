@@ -1,9 +1,11 @@
-using ValreRex.IntPtrHelperFunctions;
+using UnmanagedString = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4510;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DATA_PROTOTYPE_IN_SERVICE_INTERFACE_REF : ARObjectBase
+    public partial class DATA_PROTOTYPE_IN_SERVICE_INTERFACE_REF : ARObjectBase
     {
         protected DATA_PROTOTYPE_IN_SERVICE_INTERFACE_INSTANCE_REF m_DATA_PROTOTYPE_IREF;
         protected PORT_INTERFACE_ELEMENT_IN_IMPLEMENTATION_DATATYPE_REF m_ELEMENT_IN_IMPL_DATATYPE;
@@ -43,7 +45,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal unsafe override void ToXml_Ascii(XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void ToXml_Ascii(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize = 
                   (int)(

@@ -1,9 +1,11 @@
-using ValreRex.IntPtrHelperFunctions;
+using UnmanagedString = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4511;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_ROOT_COMPOSITION_REF : ARRefBase
+    public partial class DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_ROOT_COMPOSITION_REF : ARRefBase
     {
         protected ROOT_SW_COMPOSITION_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal unsafe override void ToXml_Ascii(XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void ToXml_Ascii(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize = 
                   (int)(

@@ -1,11 +1,12 @@
+using ValreRex.Xml.Dialects.F4526;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Extentions;
+
 
 namespace ValreRex.ASLL
 {
-    public class MC_FUNCTIONSHORT_NAME_FRAGMENTS
+    public partial class MC_FUNCTIONSHORT_NAME_FRAGMENTS
     {
         #region Properties
 
@@ -51,13 +52,13 @@ namespace ValreRex.ASLL
         public static MC_FUNCTIONSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             Licensing.Instance.Check();
-            using (var s = new ValreRex.Xml.Helper.Scanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (var s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool _; return MC_FUNCTIONSHORT_NAME_FRAGMENTS.ReadElement(s, out _);
             }
         }
 
-        internal unsafe static MC_FUNCTIONSHORT_NAME_FRAGMENTS ReadElement(ValreRex.Xml.Helper.Scanner s, out Boolean bScanEndTag)
+        internal unsafe static MC_FUNCTIONSHORT_NAME_FRAGMENTS ReadElement(global::Native.XmlStreamScanner s, out Boolean bScanEndTag)
         {
             MC_FUNCTIONSHORT_NAME_FRAGMENTS tn = new MC_FUNCTIONSHORT_NAME_FRAGMENTS();
 

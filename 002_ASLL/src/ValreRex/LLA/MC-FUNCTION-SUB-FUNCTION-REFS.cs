@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F4527;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Extentions;
+
 
 namespace ValreRex.ASLL
 {
@@ -25,7 +26,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize = 1 * 5 + sTag.Length + 1 * 8 
             + 1 * 11 
@@ -102,13 +103,13 @@ namespace ValreRex.ASLL
         public static MC_FUNCTIONSUB_FUNCTION_REFSSUB_FUNCTION_REF FromXml(string sXml)
         {
             Licensing.Instance.Check();
-            using (var s = new ValreRex.Xml.Helper.Scanner(sXml, "SUB-FUNCTION-REF", false))
+            using (var s = new global::Native.XmlStreamScanner(sXml, "SUB-FUNCTION-REF", false))
             {
                 bool _; return MC_FUNCTIONSUB_FUNCTION_REFSSUB_FUNCTION_REF.ReadElement(s, out _);
             }
         }
 
-        internal unsafe static MC_FUNCTIONSUB_FUNCTION_REFSSUB_FUNCTION_REF ReadElement(ValreRex.Xml.Helper.Scanner s, out Boolean bScanEndTag)
+        internal unsafe static MC_FUNCTIONSUB_FUNCTION_REFSSUB_FUNCTION_REF ReadElement(global::Native.XmlStreamScanner s, out Boolean bScanEndTag)
         {
             MC_FUNCTIONSUB_FUNCTION_REFSSUB_FUNCTION_REF tn = new MC_FUNCTIONSUB_FUNCTION_REFSSUB_FUNCTION_REF();
             Boolean bDest = false;
@@ -232,7 +233,7 @@ namespace ValreRex.ASLL
         #endregion
     }
 
-    public class MC_FUNCTIONSUB_FUNCTION_REFS
+    public partial class MC_FUNCTIONSUB_FUNCTION_REFS
     {
         #region Properties
 
@@ -278,13 +279,13 @@ namespace ValreRex.ASLL
         public static MC_FUNCTIONSUB_FUNCTION_REFS FromXml(string sXml)
         {
             Licensing.Instance.Check();
-            using (var s = new ValreRex.Xml.Helper.Scanner(sXml, "SUB-FUNCTION-REFS", false))
+            using (var s = new global::Native.XmlStreamScanner(sXml, "SUB-FUNCTION-REFS", false))
             {
                 bool _; return MC_FUNCTIONSUB_FUNCTION_REFS.ReadElement(s, out _);
             }
         }
 
-        internal unsafe static MC_FUNCTIONSUB_FUNCTION_REFS ReadElement(ValreRex.Xml.Helper.Scanner s, out Boolean bScanEndTag)
+        internal unsafe static MC_FUNCTIONSUB_FUNCTION_REFS ReadElement(global::Native.XmlStreamScanner s, out Boolean bScanEndTag)
         {
             MC_FUNCTIONSUB_FUNCTION_REFS tn = new MC_FUNCTIONSUB_FUNCTION_REFS();
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4538;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Schema;
@@ -5,7 +6,7 @@ using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class SW_ADDR_METHODBLUEPRINT_POLICYS
+    public partial class SW_ADDR_METHODBLUEPRINT_POLICYS
     {
         protected List<ARObjectBase> m_Choice;
         
@@ -72,14 +73,14 @@ namespace ValreRex.ASLL
         {
             Global.Check();
             
-            using (var s = new ValreRex.Xml.Helper.XmlScanStringAnsi(sXml, "BLUEPRINT-POLICYS", false))
+            using (var s = new global::Native.XmlStreamScanner(sXml, "BLUEPRINT-POLICYS", false))
             {
                 bool scanEndTag;
                 return FromXmlInternal(s, out scanEndTag);
             }
         }
         
-        internal static SW_ADDR_METHODBLUEPRINT_POLICYS FromXmlInternal(ValreRex.Xml.Helper.XmlScanStringAnsi s, out bool bScanEndTag)
+        internal static SW_ADDR_METHODBLUEPRINT_POLICYS FromXmlInternal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var val = new SW_ADDR_METHODBLUEPRINT_POLICYS();
             bScanEndTag = true;

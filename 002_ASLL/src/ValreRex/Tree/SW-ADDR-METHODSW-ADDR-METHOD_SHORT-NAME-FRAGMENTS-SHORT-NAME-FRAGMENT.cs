@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4539;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Schema;
@@ -5,7 +6,7 @@ using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class SW_ADDR_METHODSHORT_NAME_FRAGMENTS
+    public partial class SW_ADDR_METHODSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         
@@ -60,14 +61,14 @@ namespace ValreRex.ASLL
         {
             Global.Check();
             
-            using (var s = new ValreRex.Xml.Helper.XmlScanStringAnsi(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (var s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool scanEndTag;
                 return FromXmlInternal(s, out scanEndTag);
             }
         }
         
-        internal static SW_ADDR_METHODSHORT_NAME_FRAGMENTS FromXmlInternal(ValreRex.Xml.Helper.XmlScanStringAnsi s, out bool bScanEndTag)
+        internal static SW_ADDR_METHODSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var val = new SW_ADDR_METHODSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4543;
 #pragma warning disable 0182
 #pragma warning disable 1591
 
@@ -9,7 +11,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALDATA_PROTOTYPE_TRANSFORMATION_PROPSS
+    public partial class SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALDATA_PROTOTYPE_TRANSFORMATION_PROPSS
     {
         protected List <DATA_PROTOTYPE_TRANSFORMATION_PROPS> m_DATA_PROTOTYPE_TRANSFORMATION_PROPS;
         public List <DATA_PROTOTYPE_TRANSFORMATION_PROPS> DATA_PROTOTYPE_TRANSFORMATION_PROPS
@@ -134,7 +136,7 @@ namespace ValreRex.ASLL
             return pobj;
         }
     }
-    public class SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTRANSFORMER_REF : ARRefBase
+    public partial class SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTRANSFORMER_REF : ARRefBase
     {
         protected TRANSFORMATION_TECHNOLOGY__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -171,7 +173,7 @@ namespace ValreRex.ASLL
             ToXml_ARRefBase(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXml_ARRefBase(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_ARRefBase(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iXMLLengthEstimated = 5 + sTag.Length + 8 + 25 + 5 + (null != m_S ? m_S.Length * 8 : 0) + 5 + (null != m_T ? m_T.Length * 8 : 0) + 8 + (null != m_BASE ? m_BASE.Length * 8 : 0) + 19 + (null != m_BLUEPRINT_VALUE ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (null != m_INDEX ? m_INDEX.Length * 8 : 0) + 63 + 12;
             sbXml.Prealloc((uint)(iXMLLengthEstimated));
@@ -363,7 +365,7 @@ namespace ValreRex.ASLL
             return pobj;
         }
     }
-    public class SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_IDS
+    public partial class SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_IDS
     {
         protected List <TLV_DATA_ID_DEFINITION> m_TLV_DATA_ID_DEFINITION;
         public List <TLV_DATA_ID_DEFINITION> TLV_DATA_ID_DEFINITION

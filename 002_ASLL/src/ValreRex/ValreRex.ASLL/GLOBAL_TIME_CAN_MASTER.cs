@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4546;
 using System;
 using ValreRex.ASLL;
 
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
- public class GLOBAL_TIME_CAN_MASTER : ARIdentifiable
+ public partial class GLOBAL_TIME_CAN_MASTER : ARIdentifiable
  {
   public GLOBAL_TIME_CAN_MASTERSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
   {
@@ -139,7 +141,7 @@ namespace ValreRex.ASLL
    sbXml.Append("\r\n");
   }
 
-  internal override void ToXml0(XmlStreamWriter sbXml, string sTag, string sType)
+  internal void ToXml0(XmlStreamWriter sbXml, string sTag, string sType)
   {
    int nLen = 5 + sTag.Length
     + 5 + (null != m_S ? m_S.Length * 8 : 0)

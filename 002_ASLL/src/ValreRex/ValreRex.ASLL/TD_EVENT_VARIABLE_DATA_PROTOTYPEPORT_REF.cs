@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4548;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class TD_EVENT_VARIABLE_DATA_PROTOTYPEPORT_REF : ARRefBase
+	public partial class TD_EVENT_VARIABLE_DATA_PROTOTYPEPORT_REF : ARRefBase
 	{
 		protected PORT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 
@@ -40,7 +42,7 @@ namespace ValreRex.ASLL
 			sbXml.AppendRawChar('\r', '\n');
 		}
 
-		internal override void mx(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void mx(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iCap = ((5 + sTag.Length)
 				+ (8 + 32)

@@ -1,10 +1,12 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4554;
 using System.Collections.Generic;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_COMMUNICATION_MANAGER_NEEDSAUDIENCES
+    public partial class DIAGNOSTIC_COMMUNICATION_MANAGER_NEEDSAUDIENCES
     {
         protected List<DIAGNOSTIC_AUDIENCE_ENUM> m_AUDIENCE;
         public List<DIAGNOSTIC_AUDIENCE_ENUM> AUDIENCE
@@ -82,7 +84,7 @@ namespace ValreRex.WELTEVIK
                                 o.m_AUDIENCE = new List<DIAGNOSTIC_AUDIENCE_ENUM>();
                             }
                             bool x;
-                            o.m_AUDIENCE.Add(ValreRex.WELTEVIK.DIAGNOSTIC_AUDIENCE_ENUM.GetFromXml(s, out x));
+                            o.m_AUDIENCE.Add(ValreRex.ASLL.DIAGNOSTIC_AUDIENCE_ENUM.GetFromXml(s, out x));
                             if (x)
                             {
                                 s.Ensure(11);

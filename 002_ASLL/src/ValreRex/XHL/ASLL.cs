@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4556;
 namespace ValreRex.ASLL
 {
     using System;
@@ -17,7 +18,7 @@ namespace ValreRex.ASLL
         }
 
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity;
             capacity = 5 + sTag.Length + 5 + ((this.m_S == null ? 0 : this.m_S.Length * 8)) + 5 + ((this.m_T == null ? 0 : this.m_T.Length * 8)) + 35 + 12;
@@ -52,14 +53,14 @@ namespace ValreRex.ASLL
         public static ValreRex.ASLL.ETH_GLOBAL_TIME_MESSAGE_FORMAT_ENUM FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "ETH-GLOBAL-TIME-MESSAGE-FORMAT-ENUM", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "ETH-GLOBAL-TIME-MESSAGE-FORMAT-ENUM", false))
             {
                 bool scanEndTag;
                 return ValreRex.ASLL.ETH_GLOBAL_TIME_MESSAGE_FORMAT_ENUM.nzv(scanner, out scanEndTag);
             }
         }
 
-        internal static unsafe ValreRex.ASLL.ETH_GLOBAL_TIME_MESSAGE_FORMAT_ENUM nzv(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe ValreRex.ASLL.ETH_GLOBAL_TIME_MESSAGE_FORMAT_ENUM nzv(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.ETH_GLOBAL_TIME_MESSAGE_FORMAT_ENUM result;
             bool hasS;
@@ -125,7 +126,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class ETHERNET_CONNECTION_NEGOTIATION_ENUM : ARObjectBase
+    public partial class ETHERNET_CONNECTION_NEGOTIATION_ENUM : ARObjectBase
     {
         protected ETHERNET_CONNECTION_NEGOTIATION_ENUM__SIMPLE m_Value;
 
@@ -140,7 +141,7 @@ namespace ValreRex.ASLL
         }
 
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity;
             capacity = 5 + sTag.Length + 5 + ((this.m_S == null ? 0 : this.m_S.Length * 8)) + 5 + ((this.m_T == null ? 0 : this.m_T.Length * 8)) + 36 + 12;
@@ -175,14 +176,14 @@ namespace ValreRex.ASLL
         public static ValreRex.ASLL.ETHERNET_CONNECTION_NEGOTIATION_ENUM FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "ETHERNET-CONNECTION-NEGOTIATION-ENUM", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "ETHERNET-CONNECTION-NEGOTIATION-ENUM", false))
             {
                 bool scanEndTag;
                 return ValreRex.ASLL.ETHERNET_CONNECTION_NEGOTIATION_ENUM.nzw(scanner, out scanEndTag);
             }
         }
 
-        internal static unsafe ValreRex.ASLL.ETHERNET_CONNECTION_NEGOTIATION_ENUM nzw(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe ValreRex.ASLL.ETHERNET_CONNECTION_NEGOTIATION_ENUM nzw(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.ETHERNET_CONNECTION_NEGOTIATION_ENUM result;
             bool hasS;
@@ -263,7 +264,7 @@ namespace ValreRex.ASLL
         }
 
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity;
             capacity = 5 + sTag.Length + 5 + ((this.m_S == null ? 0 : this.m_S.Length * 8)) + 5 + ((this.m_T == null ? 0 : this.m_T.Length * 8)) + 37 + 12;
@@ -298,14 +299,14 @@ namespace ValreRex.ASLL
         public static ValreRex.ASLL.ETHERNET_COUPLING_PORT_SCHEDULER_ENUM FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "ETHERNET-COUPLING-PORT-SCHEDULER-ENUM", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "ETHERNET-COUPLING-PORT-SCHEDULER-ENUM", false))
             {
                 bool scanEndTag;
                 return ValreRex.ASLL.ETHERNET_COUPLING_PORT_SCHEDULER_ENUM.nzx(scanner, out scanEndTag);
             }
         }
 
-        internal static unsafe ValreRex.ASLL.ETHERNET_COUPLING_PORT_SCHEDULER_ENUM nzx(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe ValreRex.ASLL.ETHERNET_COUPLING_PORT_SCHEDULER_ENUM nzx(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.ETHERNET_COUPLING_PORT_SCHEDULER_ENUM result;
             bool hasS;
@@ -371,7 +372,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class ETHERNET_MAC_LAYER_TYPE_ENUM : ARObjectBase
+    public partial class ETHERNET_MAC_LAYER_TYPE_ENUM : ARObjectBase
     {
         protected ETHERNET_MAC_LAYER_TYPE_ENUM__SIMPLE m_Value;
 
@@ -386,7 +387,7 @@ namespace ValreRex.ASLL
         }
 
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity;
             capacity = 5 + sTag.Length + 5 + ((this.m_S == null ? 0 : this.m_S.Length * 8)) + 5 + ((this.m_T == null ? 0 : this.m_T.Length * 8)) + 28 + 12;
@@ -421,14 +422,14 @@ namespace ValreRex.ASLL
         public static ValreRex.ASLL.ETHERNET_MAC_LAYER_TYPE_ENUM FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "ETHERNET-MAC-LAYER-TYPE-ENUM", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "ETHERNET-MAC-LAYER-TYPE-ENUM", false))
             {
                 bool scanEndTag;
                 return ValreRex.ASLL.ETHERNET_MAC_LAYER_TYPE_ENUM.nzy(scanner, out scanEndTag);
             }
         }
 
-        internal static unsafe ValreRex.ASLL.ETHERNET_MAC_LAYER_TYPE_ENUM nzy(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe ValreRex.ASLL.ETHERNET_MAC_LAYER_TYPE_ENUM nzy(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.ETHERNET_MAC_LAYER_TYPE_ENUM result;
             bool hasS;
@@ -494,7 +495,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class ETHERNET_PHYSICAL_LAYER_TYPE_ENUM : ARObjectBase
+    public partial class ETHERNET_PHYSICAL_LAYER_TYPE_ENUM : ARObjectBase
     {
         protected ETHERNET_PHYSICAL_LAYER_TYPE_ENUM__SIMPLE m_Value;
 
@@ -509,7 +510,7 @@ namespace ValreRex.ASLL
         }
 
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity;
             capacity = 5 + sTag.Length + 5 + ((this.m_S == null ? 0 : this.m_S.Length * 8)) + 5 + ((this.m_T == null ? 0 : this.m_T.Length * 8)) + 33 + 12;
@@ -544,14 +545,14 @@ namespace ValreRex.ASLL
         public static ValreRex.ASLL.ETHERNET_PHYSICAL_LAYER_TYPE_ENUM FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "ETHERNET-PHYSICAL-LAYER-TYPE-ENUM", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "ETHERNET-PHYSICAL-LAYER-TYPE-ENUM", false))
             {
                 bool scanEndTag;
                 return ValreRex.ASLL.ETHERNET_PHYSICAL_LAYER_TYPE_ENUM.nzz(scanner, out scanEndTag);
             }
         }
 
-        internal static unsafe ValreRex.ASLL.ETHERNET_PHYSICAL_LAYER_TYPE_ENUM nzz(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe ValreRex.ASLL.ETHERNET_PHYSICAL_LAYER_TYPE_ENUM nzz(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.ETHERNET_PHYSICAL_LAYER_TYPE_ENUM result;
             bool hasS;

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4558;
 namespace ValreRex.ASLL
 {
     using System.Text;
     using ValreRex.Xml.Helper;
-    using XmlExtension;
+
     
-    public class PROCESS_TO_MACHINE_MAPPING:ARIdentifiable {
+    public partial class PROCESS_TO_MACHINE_MAPPING:ARIdentifiable {
         
         protected PROCESS_TO_MACHINE_MAPPINGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         
@@ -91,7 +93,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
         }
         
-        internal override void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType) {
 
             int size =
                 5 + sTag.Length + // Tags

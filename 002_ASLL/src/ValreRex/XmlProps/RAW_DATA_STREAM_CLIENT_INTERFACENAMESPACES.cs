@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4559;
 using System.Collections.Generic;
 using System.Xml;
 
@@ -24,7 +25,7 @@ namespace ValreRex.ASLL {
 
     using ASLL;
     using ValreRex.Toolbox.DevTools;
-    using XmlHelper = ValreRex.Xml.Helper.XmlStreamReader;
+using XmlHelper = global::Native.XmlStreamScanner;
     using StringWriter = ValreRex.Xml.Helper.XmlStreamWriter;
 
     public partial class RAW_DATA_STREAM_CLIENT_INTERFACENAMESPACES {

@@ -1,12 +1,14 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4563;
 using System;
 using System.Runtime.CompilerServices;
 using System.Web;
 using ValreRex.Xml.Helper;
-using ValreRex.Text.Helper;
+
 
 namespace ValreRex.ASLL
 {
-    public class SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPING : ARObjectBase
+    public partial class SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPING : ARObjectBase
     {
         protected COMMUNICATION_DIRECTION_TYPE m_COMMUNICATION_DIRECTION;
         protected SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS m_EVENT_GROUP_REFS;
@@ -78,7 +80,7 @@ namespace ValreRex.ASLL
             sbXml.XmlwriteCRLF();
         }
 
-        internal override void ToXml_0(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_0(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int l=5+sTag.Length+5+(m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+51+12;
             sbXml.CapacityAdjust((uint)l);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4564;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -101,7 +103,7 @@ namespace ValreRex.ASLL
 			WriteXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iXmlNester=(5+sTag.Length+5+((m_S!=null)?(m_S.Length * 8):(0))+5+((m_T!=null)?(m_T.Length * 8):(0))+22+12);
 			sbXml.Reserve((uint)iXmlNester);

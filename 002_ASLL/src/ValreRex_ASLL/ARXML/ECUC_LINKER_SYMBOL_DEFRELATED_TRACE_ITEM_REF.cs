@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4572;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class ECUC_LINKER_SYMBOL_DEFRELATED_TRACE_ITEM_REF : ARRefBase
+  public partial class ECUC_LINKER_SYMBOL_DEFRELATED_TRACE_ITEM_REF : ARRefBase
   {
     protected TRACEABLE__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -36,7 +38,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iSize;
       iSize = 5 + sTag.Length + 8 + 33 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 44 + 12;

@@ -1,3 +1,5 @@
+using DeepScannerDETERMINISTIC_CLIENTSHORT_NAME_FRAGMENTSRoot = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4573;
 ////////////////////////////////////////////////////////////////////////////////
 /// <summary>Version 49.0.0.0
 /// created with ValreRex.Toolbox.XmlDomDesigner and XmlGen version 49.0.0.0 

@@ -1,9 +1,11 @@
+using XmlScanReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4585;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Protocol.SAE.J1939;
-namespace ValreRex.WELTEVIK
+
+namespace ValreRex.ASLL
 {
-	public class J_1939_TP_CONNECTIONRECEIVER_REFS
+	public partial class J_1939_TP_CONNECTIONRECEIVER_REFS
 	{
 	protected List<J_1939_TP_CONNECTIONRECEIVER_REFSRECEIVER_REF> m_RECEIVER_REF;
 		public List<J_1939_TP_CONNECTIONRECEIVER_REFSRECEIVER_REF> RECEIVER_REF

@@ -1,7 +1,9 @@
+using XmlScanReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4586;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Protocol.SAE.J1939;
-namespace ValreRex.WELTEVIK
+
+namespace ValreRex.ASLL
 {
 	public class J_1939_TP_CONNECTIONRECEIVER_REFSRECEIVER_REF : ARRefBase
 	{
@@ -25,7 +27,7 @@ namespace ValreRex.WELTEVIK
 			ToXmlCore(sbXml,sTag,sType);
 			sbXml.AppendLine();
 		}
-		internal override void ToXmlCore(XmlStreamWriter sbXml,string sTag,string sType)
+		internal void ToXmlCore(XmlStreamWriter sbXml,string sTag,string sType)
 		{
 		int iLen;
 		#if(DEBUG)

@@ -1,9 +1,11 @@
+using XmlScanReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4587;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Protocol.SAE.J1939;
-namespace ValreRex.WELTEVIK
+
+namespace ValreRex.ASLL
 {
-	public class J_1939_TP_CONNECTIONTP_PGS
+	public partial class J_1939_TP_CONNECTIONTP_PGS
 	{
 	protected List<J_1939_TP_PG> m_J_1939_TP_PG;
 		public List<J_1939_TP_PG> J_1939_TP_PG
@@ -89,7 +91,7 @@ namespace ValreRex.WELTEVIK
 					{
 						r.m_J_1939_TP_PG= new List<J_1939_TP_PG>();
 					}
-					r.m_J_1939_TP_PG.Add(ValreRex.WELTEVIK.J_1939_TP_PG.FromXmlCore(s,out bool bScanChildEndTag));
+					r.m_J_1939_TP_PG.Add(ValreRex.ASLL.J_1939_TP_PG.FromXmlCore(s,out bool bScanChildEndTag));
 					if( bScanChildEndTag )
 					{
 						s.EnsureRemain(15);

@@ -1,10 +1,12 @@
+using XmlCheckout = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4588;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class NM_CONFIGNM_CLUSTERS
+    public partial class NM_CONFIGNM_CLUSTERS
     {
         protected List<ARIdentifiable> m_Choice = null;
 
@@ -16,7 +18,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            Licensing.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInner(sbXml, sTag);
             sbXml.Append('\r', '\n');
         }
@@ -76,7 +78,7 @@ namespace ValreRex.ASLL
 
         unsafe public static NM_CONFIGNM_CLUSTERS FromXml(string sXml)
         {
-            Licensing.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlCheckout scan = new XmlCheckout(sXml, "NM-CLUSTERS", false))
             {
                 bool bScanEndTag;

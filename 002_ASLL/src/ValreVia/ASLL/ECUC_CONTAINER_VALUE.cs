@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4597;
 using System.Diagnostics;
 using System.Linq;
 using ValreRex.Xml;
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 ///---------------------------------------------------------------------------
 namespace ValreRex.ASLL {
 ///---------------------------------------------------------------------------
-public class ECUC_CONTAINER_VALUE: ARIdentifiable {
+public partial class ECUC_CONTAINER_VALUE: ARIdentifiable {
 
 	///---------------------------------------------------------------------------
 	/*
@@ -100,7 +102,7 @@ public class ECUC_CONTAINER_VALUE: ARIdentifiable {
 		sbXml.Append('\r','\n');
 	}
 	///---------------------------------------------------------------------------
-	internal override void ToXmlInternal( XmlStreamWriter sbXml , string sTag, string sType)
+	internal void ToXmlInternal( XmlStreamWriter sbXml , string sTag, string sType)
 	{
 		int lenNeeded=5+sTag.Length+5					//	<tag ...
 						+5+(m_S==null ? 0 : m_S.Length*8)	//	lent=len(m_S)

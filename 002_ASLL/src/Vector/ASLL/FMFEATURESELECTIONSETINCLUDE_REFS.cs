@@ -1,5 +1,6 @@
+using ValreRex.Xml.Dialects.F4599;
 using System.Collections.Generic;
-using XmlScanning;
+
 
 namespace ValreRex.ASLL
 {
@@ -14,7 +15,7 @@ namespace ValreRex.ASLL
     /// </CODE>
     /// </summary>
 
-    public class FM_FEATURE_SELECTION_SETINCLUDE_REFS
+    public partial class FM_FEATURE_SELECTION_SETINCLUDE_REFS
     {
 
         //Sequence... INCLUDE_REF
@@ -65,7 +66,7 @@ namespace ValreRex.ASLL
         {
             PRIMITIVE.CheckNotSAXMode();
 
-            using (var s = new XmlScanning.XmlScanner(sXml, "INCLUDE-REFS", false))
+            using (var s = new global::Native.XmlStreamScanner(sXml, "INCLUDE-REFS", false))
             {
                 bool bScanEndTag;
                 var _Value = FromXmlElement(s, out bScanEndTag);
@@ -74,7 +75,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static unsafe FM_FEATURE_SELECTION_SETINCLUDE_REFS FromXmlElement(XmlScanning.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe FM_FEATURE_SELECTION_SETINCLUDE_REFS FromXmlElement(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             FM_FEATURE_SELECTION_SETINCLUDE_REFS _Value = new FM_FEATURE_SELECTION_SETINCLUDE_REFS();
 

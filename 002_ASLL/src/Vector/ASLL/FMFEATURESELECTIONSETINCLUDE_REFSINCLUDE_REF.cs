@@ -1,5 +1,6 @@
+using ValreRex.Xml.Dialects.F4600;
 using System;
-using XmlScanning;
+
 
 namespace ValreRex.ASLL
 {
@@ -55,7 +56,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nStringLength = (((5 + sTag.Length) + 8) + 24 + (5 + (((m_S != null))?(m_S.Length * 8):0)) + (5 + (((m_T != null))?(m_T.Length * 8):0)) + (8 + (((m_BASE != null))?(m_BASE.Length * 8):0)) + (19 + (((m_BLUEPRINT_VALUE != null))?(m_BLUEPRINT_VALUE.Length * 8):0)) + (9 + (((m_INDEX != null))?(m_INDEX.Length * 8):0)) + 47 + 12);
 
@@ -126,7 +127,7 @@ namespace ValreRex.ASLL
         {
             PRIMITIVE.CheckNotSAXMode();
 
-            using (var s = new XmlScanning.XmlScanner(sXml, "INCLUDE-REF", false))
+            using (var s = new global::Native.XmlStreamScanner(sXml, "INCLUDE-REF", false))
             {
                 bool bScanEndTag;
                 var _Value = FromXmlElement(s, out bScanEndTag);
@@ -135,7 +136,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static unsafe FM_FEATURE_SELECTION_SETINCLUDE_REFSINCLUDE_REF FromXmlElement(XmlScanning.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe FM_FEATURE_SELECTION_SETINCLUDE_REFSINCLUDE_REF FromXmlElement(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             FM_FEATURE_SELECTION_SETINCLUDE_REFSINCLUDE_REF _Value = new FM_FEATURE_SELECTION_SETINCLUDE_REFSINCLUDE_REF();
 

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F4601;
 using System.Collections.Generic;
 using ValreRex.ASLL;
-using XmlScanning;
+
 
 namespace ValreRex.ASLL
 {
@@ -15,7 +16,7 @@ namespace ValreRex.ASLL
     /// </CODE>
     /// </summary>
 
-    public class FM_FEATURE_SELECTION_SETSELECTIONS
+    public partial class FM_FEATURE_SELECTION_SETSELECTIONS
     {
 
         //Sequence... FM_FEATURE_SELECTION
@@ -66,7 +67,7 @@ namespace ValreRex.ASLL
         {
             PRIMITIVE.CheckNotSAXMode();
 
-            using (var s = new XmlScanning.XmlScanner(sXml, "SELECTIONS", false))
+            using (var s = new global::Native.XmlStreamScanner(sXml, "SELECTIONS", false))
             {
                 bool bScanEndTag;
                 var _Value = FromXmlElement(s, out bScanEndTag);
@@ -75,7 +76,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static unsafe FM_FEATURE_SELECTION_SETSELECTIONS FromXmlElement(XmlScanning.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe FM_FEATURE_SELECTION_SETSELECTIONS FromXmlElement(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             FM_FEATURE_SELECTION_SETSELECTIONS _Value = new FM_FEATURE_SELECTION_SETSELECTIONS();
 

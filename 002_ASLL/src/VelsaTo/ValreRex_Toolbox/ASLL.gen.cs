@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4602;
 namespace ValreRex.ASLL
 {
 	public class CRYPTO_CERTIFICATE_KEY_SLOT_NEEDS : ARIdentifiable
@@ -23,7 +24,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080( '\r', '\n' );
 		}
 		
-		internal override void __n2db1beb22c24b1d2b270bcc3( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nTagLen = 5 + sTag.Length + 5 + ( m_S!=null ? m_S.Length*8 : 0 ) + 5 + ( m_T!=null ? m_T.Length*8 : 0 ) + 8 + ( m_UUID!=null ? m_UUID.Length*8 : 0 ) + 33 + 2 + 10;
 			sbXml.__n25847212264bcb4a2fbc2383( (uint) nTagLen );
@@ -50,7 +51,7 @@ namespace ValreRex.ASLL
 		public static CRYPTO_CERTIFICATE_KEY_SLOT_NEEDS FromXml( string sXml )
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using ( global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff( sXml, "CRYPTO-CERTIFICATE-KEY-SLOT-NEEDS", false ) )
+			using ( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner( sXml, "CRYPTO-CERTIFICATE-KEY-SLOT-NEEDS", false ) )
 			{
 				bool bScanEndTag;
 				return ReadElement( s, out bScanEndTag );
@@ -59,7 +60,7 @@ namespace ValreRex.ASLL
 
 #pragma warning disable CS1591
 
-		internal static unsafe CRYPTO_CERTIFICATE_KEY_SLOT_NEEDS ReadElement( global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag )
+		internal static unsafe CRYPTO_CERTIFICATE_KEY_SLOT_NEEDS ReadElement( global::Native.XmlStreamScanner s, out bool bScanEndTag )
 		{
 			CRYPTO_CERTIFICATE_KEY_SLOT_NEEDS it = new ValreRex.ASLL.CRYPTO_CERTIFICATE_KEY_SLOT_NEEDS();
 			bool bHasS = false;

@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4612;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
 using System.Collections.Generic;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-    public class SYSTEM_TIMINGSHORT_NAME_FRAGMENTS {
+    public partial class SYSTEM_TIMINGSHORT_NAME_FRAGMENTS {
 
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -96,7 +98,7 @@ namespace ValreRex.WELTEVIK
                         oResult.SHORT_NAME_FRAGMENT = new System.Collections.Generic.List<SHORT_NAME_FRAGMENT>();
                     }
                     bool bChildScanEndTag;
-                    SHORT_NAME_FRAGMENT iSHORT_NAME_FRAGMENT = ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT.FromXmlInternal(s, out bChildScanEndTag);
+                    SHORT_NAME_FRAGMENT iSHORT_NAME_FRAGMENT = ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXmlInternal(s, out bChildScanEndTag);
 
                     oResult.SHORT_NAME_FRAGMENT.Add(iSHORT_NAME_FRAGMENT);
                     if (bChildScanEndTag)
@@ -140,7 +142,7 @@ namespace ValreRex.WELTEVIK
     }
 
 
-    public class SYSTEM_TIMINGTIMING_CONDITIONS {
+    public partial class SYSTEM_TIMINGTIMING_CONDITIONS {
 
         protected System.Collections.Generic.List<TIMING_CONDITION> m_TIMING_CONDITION;
 
@@ -230,7 +232,7 @@ namespace ValreRex.WELTEVIK
                         oResult.TIMING_CONDITION = new System.Collections.Generic.List<TIMING_CONDITION>();
                     }
                     bool bChildScanEndTag;
-                    TIMING_CONDITION iTIMING_CONDITION = ValreRex.WELTEVIK.TIMING_CONDITION.FromXmlInternal(s, out bChildScanEndTag);
+                    TIMING_CONDITION iTIMING_CONDITION = ValreRex.ASLL.TIMING_CONDITION.FromXmlInternal(s, out bChildScanEndTag);
 
                     oResult.TIMING_CONDITION.Add(iTIMING_CONDITION);
                     if (bChildScanEndTag)

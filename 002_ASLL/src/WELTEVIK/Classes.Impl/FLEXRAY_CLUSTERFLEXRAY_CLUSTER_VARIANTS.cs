@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4616;
 using System.Collections.Generic;
 using System.Diagnostics;
 
-namespace ValreRex.WELTEVIK {
-    public class FLEXRAY_CLUSTERFLEXRAY_CLUSTER_VARIANTS {
+namespace ValreRex.ASLL {
+    public partial class FLEXRAY_CLUSTERFLEXRAY_CLUSTER_VARIANTS {
         #region Classes
 
         #endregion
@@ -56,7 +57,7 @@ namespace ValreRex.WELTEVIK {
 
         public static FLEXRAY_CLUSTERFLEXRAY_CLUSTER_VARIANTS FromXml(string sXml) {
             unsafe {
-                using (ValreRex.Xml.Helper.Deserializer sP = new ValreRex.Xml.Helper.Deserializer(sXml, "FLEXRAY-CLUSTER-VARIANTS", false)) {
+                using (global::Native.XmlStreamScanner sP = new global::Native.XmlStreamScanner(sXml, "FLEXRAY-CLUSTER-VARIANTS", false)) {
                     bool bScanEndTag = false;
                     FLEXRAY_CLUSTERFLEXRAY_CLUSTER_VARIANTS pInstance = FromXmlIntern(sP, out bScanEndTag);
                     return pInstance;
@@ -64,7 +65,7 @@ namespace ValreRex.WELTEVIK {
             }
         }
 
-        internal static unsafe FLEXRAY_CLUSTERFLEXRAY_CLUSTER_VARIANTS FromXmlIntern(ValreRex.Xml.Helper.Deserializer s, out bool bScanEndTag) {
+        internal static unsafe FLEXRAY_CLUSTERFLEXRAY_CLUSTER_VARIANTS FromXmlIntern(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             FLEXRAY_CLUSTERFLEXRAY_CLUSTER_VARIANTS x = new FLEXRAY_CLUSTERFLEXRAY_CLUSTER_VARIANTS();
             bScanEndTag = true;
 
@@ -90,7 +91,7 @@ namespace ValreRex.WELTEVIK {
                     if (x.m_FLEXRAY_CLUSTER_CONDITIONAL == null) {
                         x.m_FLEXRAY_CLUSTER_CONDITIONAL = new List<FLEXRAY_CLUSTER_CONDITIONAL>(); // assume more than one
                     }
-                    x.m_FLEXRAY_CLUSTER_CONDITIONAL.Add(ValreRex.WELTEVIK.FLEXRAY_CLUSTER_CONDITIONAL.FromXmlIntern(s, out bool bChildScan));
+                    x.m_FLEXRAY_CLUSTER_CONDITIONAL.Add(ValreRex.ASLL.FLEXRAY_CLUSTER_CONDITIONAL.FromXmlIntern(s, out bool bChildScan));
 
                     if (bChildScan) {
                         s.CheckPointer(30);

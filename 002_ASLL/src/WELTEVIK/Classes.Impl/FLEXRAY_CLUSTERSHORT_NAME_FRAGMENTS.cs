@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4617;
 using System.Collections.Generic;
 using System.Diagnostics;
 
-namespace ValreRex.WELTEVIK {
-    public class FLEXRAY_CLUSTERSHORT_NAME_FRAGMENTS {
+namespace ValreRex.ASLL {
+    public partial class FLEXRAY_CLUSTERSHORT_NAME_FRAGMENTS {
         #region Classes
 
         #endregion
@@ -56,7 +57,7 @@ namespace ValreRex.WELTEVIK {
 
         public static FLEXRAY_CLUSTERSHORT_NAME_FRAGMENTS FromXml(string sXml) {
             unsafe {
-                using (ValreRex.Xml.Helper.Deserializer sP = new ValreRex.Xml.Helper.Deserializer(sXml, "SHORT-NAME-FRAGMENTS", false)) {
+                using (global::Native.XmlStreamScanner sP = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
                     bool bScanEndTag = false;
                     FLEXRAY_CLUSTERSHORT_NAME_FRAGMENTS pInstance = FromXmlIntern(sP, out bScanEndTag);
                     return pInstance;
@@ -64,7 +65,7 @@ namespace ValreRex.WELTEVIK {
             }
         }
 
-        internal static unsafe FLEXRAY_CLUSTERSHORT_NAME_FRAGMENTS FromXmlIntern(ValreRex.Xml.Helper.Deserializer s, out bool bScanEndTag) {
+        internal static unsafe FLEXRAY_CLUSTERSHORT_NAME_FRAGMENTS FromXmlIntern(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             FLEXRAY_CLUSTERSHORT_NAME_FRAGMENTS x = new FLEXRAY_CLUSTERSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
 
@@ -90,7 +91,7 @@ namespace ValreRex.WELTEVIK {
                     if (x.m_SHORT_NAME_FRAGMENT == null) {
                         x.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>(); // assume more than one
                     }
-                    x.m_SHORT_NAME_FRAGMENT.Add(ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT.FromXmlIntern(s, out bool bChildScan));
+                    x.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXmlIntern(s, out bool bChildScan));
 
                     if (bChildScan) {
                         s.CheckPointer(22);

@@ -1,6 +1,8 @@
+using XmlStaticBuffer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4623;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
     // Referenz auf APPLICATION-ENDPOINT (Anwendung eines Endpunktes)
 
@@ -28,7 +30,7 @@ namespace ValreRex.WELTEVIK
             sbXml.add('\r', '\n');
         }
 
-        internal override void ToXmlEmbedded(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlEmbedded(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLen = 5+sTag.Length+8+20+5+(m_S==null ? 0 : m_S.Length*2*4)+5+(m_T==null ? 0 : m_T.Length*2*4)+8+(m_BASE==null ? 0 : m_BASE.Length*2*4)+19+(m_BLUEPRINT_VALUE==null ? 0 : m_BLUEPRINT_VALUE.Length*2*4)+9+(m_INDEX==null ? 0 : m_INDEX.Length*2*4)+60+12;
             sbXml.ensureCapacity(((uint) (nLen)));

@@ -1,10 +1,12 @@
+using XmlStaticBuffer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4624;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
     // APPLICATION-ENDPOINT-REF-CONDITIONAL (Referenz auf einen Endpunkt mit optionalem VARIATION-POINT)
 
-    public class APPLICATION_ENDPOINT_REF_CONDITIONAL : ARObjectBase
+    public partial class APPLICATION_ENDPOINT_REF_CONDITIONAL : ARObjectBase
     {
         protected APPLICATION_ENDPOINT_REF_CONDITIONALAPPLICATION_ENDPOINT_REF m_APPLICATION_ENDPOINT_REF;
         protected VARIATION_POINT m_VARIATION_POINT;
@@ -28,7 +30,7 @@ namespace ValreRex.WELTEVIK
             sbXml.add('\r', '\n');
         }
 
-        internal override void ToXmlEmbedded(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlEmbedded(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLen = 5+sTag.Length+5+(m_S==null ? 0 : m_S.Length*2*4)+5+(m_T==null ? 0 : m_T.Length*2*4)+36+12;
             sbXml.ensureCapacity(((uint) (nLen)));

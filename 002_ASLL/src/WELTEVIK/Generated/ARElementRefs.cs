@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4625;
 using System;
 using System.Reflection;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
 	#region OFFSET-TIMING-CONSTRAINTTIMING-CONDITION-REF definition.
-	public class OFFSET_TIMING_CONSTRAINTTIMING_CONDITION_REF : ARRefBase
+	public partial class OFFSET_TIMING_CONSTRAINTTIMING_CONDITION_REF : ARRefBase
 	{
 		protected TIMING_CONDITION__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -27,11 +29,11 @@ namespace ValreRex.WELTEVIK
 
 		public override void ToXml(XmlStreamWriter sbXml, String sTag, String sType)
 		{
-			vAssertForThisVersion();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			this.ToXml2(sbXml, sTag, sType);
 			sbXml.writeExactString("\r\n");
 		}
-		internal override void ToXml2(XmlStreamWriter sbXml, String sTag, String sType)
+		internal void ToXml2(XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			Int32 nEstimatedArrayPos = 5 + sTag.Length + 8 + 16 + 5 + (null != m_S ? (m_S.Length * 8) : 0) + 5 + (null != m_T ? (m_T.Length * 8) : 0) + 8 + (null != m_BASE ? (m_BASE.Length * 8) : 0) + 19 + (null != m_BLUEPRINT_VALUE ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + (null != m_INDEX ? (m_INDEX.Length * 8) : 0) + 44 + 12;
 			sbXml.Allocate((UInt32)(nEstimatedArrayPos)/*slack*/);
@@ -85,7 +87,7 @@ namespace ValreRex.WELTEVIK
 
 		public static OFFSET_TIMING_CONSTRAINTTIMING_CONDITION_REF FromXml(String sXml)
 		{
-			vAssertForThisVersion();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlScanner s = new XmlScanner(sXml, @"TIMING-CONDITION-REF", false))
 			{
 				Boolean bScanEndTag;
@@ -193,7 +195,7 @@ namespace ValreRex.WELTEVIK
 	#endregion
 
 	#region OFFSET-TIMING-CONSTRAINTSOURCE-REF definition.
-	public class OFFSET_TIMING_CONSTRAINTSOURCE_REF : ARRefBase
+	public partial class OFFSET_TIMING_CONSTRAINTSOURCE_REF : ARRefBase
 	{
 		protected TIMING_DESCRIPTION_EVENT__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -215,11 +217,11 @@ namespace ValreRex.WELTEVIK
 
 		public override void ToXml(XmlStreamWriter sbXml, String sTag, String sType)
 		{
-			vAssertForThisVersion();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			this.ToXml2(sbXml, sTag, sType);
 			sbXml.writeExactString("\r\n");
 		}
-		internal override void ToXml2(XmlStreamWriter sbXml, String sTag, String sType)
+		internal void ToXml2(XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			Int32 nEstimatedArrayPos = 5 + sTag.Length + 8 + 40 + 5 + (null != m_S ? (m_S.Length * 8) : 0) + 5 + (null != m_T ? (m_T.Length * 8) : 0) + 8 + (null != m_BASE ? (m_BASE.Length * 8) : 0) + 19 + (null != m_BLUEPRINT_VALUE ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + (null != m_INDEX ? (m_INDEX.Length * 8) : 0) + 34 + 12;
 			sbXml.Allocate((UInt32)(nEstimatedArrayPos)/*slack*/);
@@ -273,7 +275,7 @@ namespace ValreRex.WELTEVIK
 
 		public static OFFSET_TIMING_CONSTRAINTSOURCE_REF FromXml(String sXml)
 		{
-			vAssertForThisVersion();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlScanner s = new XmlScanner(sXml, @"SOURCE-REF", false))
 			{
 				Boolean bScanEndTag;

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F4634;
 using System.Collections.Generic;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-	public class REST_ENDPOINT_PUTARGUMENTS
+	public partial class REST_ENDPOINT_PUTARGUMENTS
 	{
 		protected List<REST_ENDPOINT_ARGUMENT> m_REST_ENDPOINT_ARGUMENT;
 		public List<REST_ENDPOINT_ARGUMENT> REST_ENDPOINT_ARGUMENT
@@ -40,12 +41,12 @@ namespace ValreRex.WELTEVIK
 		public static REST_ENDPOINT_PUTARGUMENTS FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "ARGUMENTS", false))
+			using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "ARGUMENTS", false))
 			{
 				return ReadXml(reader, out _);
 			}
 		}
-		internal unsafe static REST_ENDPOINT_PUTARGUMENTS ReadXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader, out bool bScanEndTag)
+		internal unsafe static REST_ENDPOINT_PUTARGUMENTS ReadXml(global::Native.XmlStreamScanner reader, out bool bScanEndTag)
 		{
 			REST_ENDPOINT_PUTARGUMENTS result = new REST_ENDPOINT_PUTARGUMENTS();
 			bScanEndTag = true;
@@ -65,7 +66,7 @@ namespace ValreRex.WELTEVIK
 					}
 					reader.__nfbf985a0b409cfd823ca7453 += 23u;
 					if (result.m_REST_ENDPOINT_ARGUMENT == null) result.m_REST_ENDPOINT_ARGUMENT = new List<REST_ENDPOINT_ARGUMENT>();
-					result.m_REST_ENDPOINT_ARGUMENT.Add(ValreRex.WELTEVIK.REST_ENDPOINT_ARGUMENT.khk(reader, out bool bEndScan));
+					result.m_REST_ENDPOINT_ARGUMENT.Add(ValreRex.ASLL.REST_ENDPOINT_ARGUMENT.khk(reader, out bool bEndScan));
 					if (bEndScan)
 					{
 						reader.__n25847212264bcb4a2fbc2383(25);

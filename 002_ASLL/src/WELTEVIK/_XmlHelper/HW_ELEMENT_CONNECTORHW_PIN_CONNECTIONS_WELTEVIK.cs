@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4638;
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -5,10 +7,10 @@ using ValreRex.Xml.Helper;
 
 #pragma warning disable 612
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
 	/// <summary>Verbindungsbeschreibung von Pins am Element Connetor<br />Die Tabelle informiert ber die Pin-Verbindungen am Element Connector (Stecker). Die bereinstimmung der Pin-Nummern ist in diesem Fall entscheidend fr die Funktionsweise.<br />Outdated: om_HW.xsd<br />Outdated: om_HW.sps<br />Outdated: om_Diagram.xsd<br />Outdated: om_Diagram.sps<br />Diese Klasse umfasst nur optionale Elemente, von denen mindestens eines verwendet werden kann.</summary>
-	public class HW_ELEMENT_CONNECTORHW_PIN_CONNECTIONS
+	public partial class HW_ELEMENT_CONNECTORHW_PIN_CONNECTIONS
 	{
 		protected List<HW_PIN_CONNECTOR>	m_HW_PIN_CONNECTOR;	// 1, 45(41)
 

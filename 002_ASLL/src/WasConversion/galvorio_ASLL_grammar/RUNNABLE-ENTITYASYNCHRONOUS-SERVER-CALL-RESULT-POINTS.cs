@@ -1,11 +1,13 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4649;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 
 namespace ValreRex.ASLL
 {
-	public class RUNNABLE_ENTITYASYNCHRONOUS_SERVER_CALL_RESULT_POINTS
+	public partial class RUNNABLE_ENTITYASYNCHRONOUS_SERVER_CALL_RESULT_POINTS
 	{
 		protected System.Collections.Generic.List<ASYNCHRONOUS_SERVER_CALL_RESULT_POINT> m_ASYNCHRONOUS_SERVER_CALL_RESULT_POINT;
 

@@ -1,11 +1,13 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4650;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 
 namespace ValreRex.ASLL
 {
-	public class RUNNABLE_ENTITYDATA_READ_ACCESSS
+	public partial class RUNNABLE_ENTITYDATA_READ_ACCESSS
 	{
 		protected System.Collections.Generic.List<VARIABLE_ACCESS> m_VARIABLE_ACCESS;
 

@@ -1,13 +1,15 @@
+using XmlScannerFast = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4652;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.WithoutUnsafe;
-using System.Xml.Serialization;
-using ValreRex.WELTEVIK.AU;
-using XmlHelper;
 
-namespace ValreRex.WELTEVIK
+using System.Xml.Serialization;
+
+
+
+namespace ValreRex.ASLL
 {
-public class REST_ENDPOINT_GETARGUMENTS
+public partial class REST_ENDPOINT_GETARGUMENTS
 {
     public REST_ENDPOINT_GETARGUMENTS() { }
     
@@ -98,7 +100,7 @@ public class REST_ENDPOINT_GETARGUMENTS
                             obj.m_REST_ENDPOINT_ARGUMENT = new List< REST_ENDPOINT_ARGUMENT >();
                         }
                         bool bTagHasContent;
-                        obj.m_REST_ENDPOINT_ARGUMENT.Add( ValreRex.WELTEVIK.REST_ENDPOINT_ARGUMENT.__Im_FromXml( s, out bTagHasContent ) );
+                        obj.m_REST_ENDPOINT_ARGUMENT.Add( ValreRex.ASLL.REST_ENDPOINT_ARGUMENT.__Im_FromXml( s, out bTagHasContent ) );
                         if( bTagHasContent )
                         {
                             s.AddLength( 25 );
@@ -147,4 +149,4 @@ public class REST_ENDPOINT_GETARGUMENTS
         } // unsafe
     } // __Im_FromXml
 } // class REST_ENDPOINT_GETARGUMENTS
-} // ValreRex.WELTEVIK
+} // ValreRex.ASLL

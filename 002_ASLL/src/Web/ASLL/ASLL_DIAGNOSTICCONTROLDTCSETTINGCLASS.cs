@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4653;
 using System.Collections.Generic;
 using System.Text;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_CONTROL_DTC_SETTING_CLASSSHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_CONTROL_DTC_SETTING_CLASSSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		/// <summary>
@@ -108,7 +110,7 @@ namespace ValreRex.ASLL
 		#endregion
 	}
 
-	public class DIAGNOSTIC_CONTROL_DTC_SETTING_CLASSACCESS_PERMISSION_REF : ARRefBase
+	public partial class DIAGNOSTIC_CONTROL_DTC_SETTING_CLASSACCESS_PERMISSION_REF : ARRefBase
 	{
 		protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -122,7 +124,7 @@ namespace ValreRex.ASLL
 		}
 
 		#region Internal methods
-		internal override void ToXml_Sub(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_Sub(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			sbXml.AppendNeededCapacity((uint)(5 + sTag.Length + 8 + 28 + 5 + (null != m_S ? m_S.Length * 8 : 0) + 5 + (null != m_T ? m_T.Length * 8 : 0) + 8 + (null != m_BASE ? m_BASE.Length * 8 : 0) + 19 + (null != m_BLUEPRINT_VALUE ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (null != m_INDEX ? m_INDEX.Length * 8 : 0) + 57 + 12));
 			sbXml.Append('<');

@@ -1,3 +1,5 @@
+using StreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4658;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,3 +1,5 @@
+using StreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4659;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -37,7 +39,7 @@ public class CLIENT_SERVER_OPERATIONPOSSIBLE_AP_ERROR_SET_REFSPOSSIBLE_AP_ERROR_
 		          , sType	 );
 		sbXml					.Append( '\r', '\n'			)	;
 	}
-	internal override void ToXmlInner	( XmlStreamWriter	sbXml
+	internal void ToXmlInner	( XmlStreamWriter	sbXml
           , string		sTag				
           , string		sType		)
 	{

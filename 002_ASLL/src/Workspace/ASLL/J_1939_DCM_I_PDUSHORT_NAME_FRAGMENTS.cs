@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4666;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -72,7 +73,7 @@ namespace ValreRex.ASLL
         /// <returns></returns>
         public static J_1939_DCM_I_PDUSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            using (AutoSAR_Xml.Helper.XmlTagScanner scanner = new AutoSAR_Xml.Helper.XmlTagScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 //XML 解析对象
                 return J_1939_DCM_I_PDUSHORT_NAME_FRAGMENTS.FromXml(scanner, out bool bEndTag);
@@ -81,7 +82,7 @@ namespace ValreRex.ASLL
         /// <summary>
         /// J1939 //XML 解析对象
         /// </summary>
-        internal unsafe static J_1939_DCM_I_PDUSHORT_NAME_FRAGMENTS FromXml(AutoSAR_Xml.Helper.XmlTagScanner scanner, out bool bScanEndTag)
+        internal unsafe static J_1939_DCM_I_PDUSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
         {
             J_1939_DCM_I_PDUSHORT_NAME_FRAGMENTS obj = new J_1939_DCM_I_PDUSHORT_NAME_FRAGMENTS();
 

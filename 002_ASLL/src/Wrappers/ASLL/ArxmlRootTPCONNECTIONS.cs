@@ -1,3 +1,5 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4669;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Xml.Schema;
@@ -6,9 +8,9 @@ using System.Runtime.CompilerServices;
 
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Schema;
-using ValreRex.Toolbox.Arrays;
-using ValreRex.Toolbox.Unsafe;
+
+
+
 using ValreRex.ASLL;
 
 namespace ValreRex.ASLL
@@ -16,7 +18,7 @@ namespace ValreRex.ASLL
     /***************************************************************************
     * SOMEIP_TP_CONFIG/TP_CONNECTION\TP_CONNECTIONS
     ***************************************************************************/
-    public class SOMEIP_TP_CONFIGTP_CONNECTIONS
+    public partial class SOMEIP_TP_CONFIGTP_CONNECTIONS
     #region SOMEIP_TP_CONFIGTP_CONNECTIONS
     {
         /***********************************************************************

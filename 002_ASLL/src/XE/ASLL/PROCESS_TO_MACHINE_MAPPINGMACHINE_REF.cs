@@ -1,3 +1,5 @@
+using XmlParseString = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4677;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
 /// <summary>
@@ -33,7 +35,7 @@ public class PROCESS_TO_MACHINE_MAPPINGMACHINE_REF : ARRefBase {
 	} //void ToXml()
 
 #pragma warning disable 1591 // ignore "missing XML comment", these are internal functions!!
-	internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType) {
+	internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType) {
 		uint iLen = (uint)(5 + sTag.Length + 8 + 7 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 37 + 12);
 		sbXml.VerifyBuffer(iLen);
 		sbXml.Output('<');

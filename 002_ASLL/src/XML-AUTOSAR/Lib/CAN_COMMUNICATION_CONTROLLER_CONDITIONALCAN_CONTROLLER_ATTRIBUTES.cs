@@ -1,10 +1,12 @@
+using ScanXml = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4684;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanning;
+
 
 
 namespace ValreRex.ASLL
 {
-    public class CAN_COMMUNICATION_CONTROLLER_CONDITIONALCAN_CONTROLLER_ATTRIBUTES
+    public partial class CAN_COMMUNICATION_CONTROLLER_CONDITIONALCAN_CONTROLLER_ATTRIBUTES
     {
         protected ARObjectBase m_Choice;
 

@@ -1,8 +1,10 @@
+using XmlStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4689;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_DEBOUNCE_ALGORITHM_PROPSDEBOUNCE_ALGORITHM
+	public partial class DIAGNOSTIC_DEBOUNCE_ALGORITHM_PROPSDEBOUNCE_ALGORITHM
 	{
 		protected ARIdentifiable m_Choice;
 		public ARIdentifiable Choice

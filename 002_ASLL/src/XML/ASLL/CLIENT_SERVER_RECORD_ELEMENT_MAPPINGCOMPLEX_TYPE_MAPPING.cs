@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4697;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CLIENT_SERVER_RECORD_ELEMENT_MAPPINGCOMPLEX_TYPE_MAPPING
+    public partial class CLIENT_SERVER_RECORD_ELEMENT_MAPPINGCOMPLEX_TYPE_MAPPING
     {
         protected ARObjectBase m_Choice;
         public ARObjectBase Choice

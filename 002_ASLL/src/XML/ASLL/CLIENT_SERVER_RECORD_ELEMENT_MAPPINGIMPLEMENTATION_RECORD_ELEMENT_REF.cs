@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4698;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CLIENT_SERVER_RECORD_ELEMENT_MAPPINGIMPLEMENTATION_RECORD_ELEMENT_REF : ARRefBase
+    public partial class CLIENT_SERVER_RECORD_ELEMENT_MAPPINGIMPLEMENTATION_RECORD_ELEMENT_REF : ARRefBase
     {
         protected IMPLEMENTATION_DATA_TYPE_ELEMENT__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
             sbXml.AppendXml((char)0x0D, (char)0x0A);
         }
 
-        internal override void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int size = 5 + sTag.Length + 8 + 32 + 5 + (m_S?.Length * 8 ?? 0) + 5 + (m_T?.Length * 8 ?? 0) + 8 + (m_BASE?.Length * 8 ?? 0) + 19 + (m_BLUEPRINT_VALUE?.Length * 8 ?? 0) + 9 + (m_INDEX?.Length * 8 ?? 0) + 69 + 12;
             sbXml.IncreaseCurrentXmlSize((uint)(size));

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4699;
 using System.Collections.Generic;
 using ValreRex;
 using ValreRex.Xml.Helper;
@@ -7,7 +8,7 @@ namespace ValreRex.ASLL
 	#region Class DIAGNOSTIC_ENABLE_CONDITION_NEEDSSHORT_NAME_FRAGMENTS
 
 
-	public class DIAGNOSTIC_ENABLE_CONDITION_NEEDSSHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_ENABLE_CONDITION_NEEDSSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT ;
 
@@ -50,14 +51,14 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_ENABLE_CONDITION_NEEDSSHORT_NAME_FRAGMENTS FromXml (string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff __ss = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner __ss = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool __s;
 				return ReadFromStream ( __ss, out __s );
 			}
 		}
 
-		unsafe internal static DIAGNOSTIC_ENABLE_CONDITION_NEEDSSHORT_NAME_FRAGMENTS ReadFromStream (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		unsafe internal static DIAGNOSTIC_ENABLE_CONDITION_NEEDSSHORT_NAME_FRAGMENTS ReadFromStream (global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_ENABLE_CONDITION_NEEDSSHORT_NAME_FRAGMENTS __result = new DIAGNOSTIC_ENABLE_CONDITION_NEEDSSHORT_NAME_FRAGMENTS() ;
 			bScanEndTag = true;
@@ -104,7 +105,7 @@ namespace ValreRex.ASLL
 	#region Class DIAGNOSTIC_ENABLE_CONDITION_NEEDSAUDIENCES
 
 
-	public class DIAGNOSTIC_ENABLE_CONDITION_NEEDSAUDIENCES
+	public partial class DIAGNOSTIC_ENABLE_CONDITION_NEEDSAUDIENCES
 	{
 		protected List<DIAGNOSTIC_AUDIENCE_ENUM> m_AUDIENCE ;
 
@@ -147,14 +148,14 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_ENABLE_CONDITION_NEEDSAUDIENCES FromXml (string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff __ss = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "AUDIENCES", false))
+			using (global::Native.XmlStreamScanner __ss = new global::Native.XmlStreamScanner(sXml, "AUDIENCES", false))
 			{
 				bool __s;
 				return ReadFromStream ( __ss, out __s );
 			}
 		}
 
-		unsafe internal static DIAGNOSTIC_ENABLE_CONDITION_NEEDSAUDIENCES ReadFromStream (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		unsafe internal static DIAGNOSTIC_ENABLE_CONDITION_NEEDSAUDIENCES ReadFromStream (global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_ENABLE_CONDITION_NEEDSAUDIENCES __result = new DIAGNOSTIC_ENABLE_CONDITION_NEEDSAUDIENCES() ;
 			bScanEndTag = true;

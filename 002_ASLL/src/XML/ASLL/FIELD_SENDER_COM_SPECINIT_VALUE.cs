@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F4700;
 namespace ValreRex.ASLL
 {
     //
     // INIT-VALUE
     //
-    public class FIELD_SENDER_COM_SPECINIT_VALUE
+    public partial class FIELD_SENDER_COM_SPECINIT_VALUE
     {
         protected ARObjectBase m_Choice;
 
@@ -148,7 +149,7 @@ namespace ValreRex.ASLL
         //
         public static FIELD_SENDER_COM_SPECINIT_VALUE FromXml(string sXml)
         {
-            using (ValreRex.Xml.Helper.XmlStreamReader xs = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "INIT-VALUE", false))
+            using (global::Native.XmlStreamScanner xs = new global::Native.XmlStreamScanner(sXml, "INIT-VALUE", false))
             {
                 bool __bScanEndTag;
                 return (FIELD_SENDER_COM_SPECINIT_VALUE.ReadXml(xs, out __bScanEndTag));
@@ -158,7 +159,7 @@ namespace ValreRex.ASLL
         //
         // Compares the characters at the current position plus offset with the tag name
         //
-        private static unsafe bool IsTagAt(ValreRex.Xml.Helper.XmlStreamReader xs, uint iOffset, string sTag)
+        private static unsafe bool IsTagAt(global::Native.XmlStreamScanner xs, uint iOffset, string sTag)
         {
             for (int i = 0; i < sTag.Length; i++)
             {
@@ -173,7 +174,7 @@ namespace ValreRex.ASLL
         //
         // Checks for the end tag "</" + tag name at the current position
         //
-        private static unsafe bool IsEndTagAt(ValreRex.Xml.Helper.XmlStreamReader xs, string sTag)
+        private static unsafe bool IsEndTagAt(global::Native.XmlStreamScanner xs, string sTag)
         {
             return (xs.xFD[xs.iPos] == 60) && (xs.xFD[xs.iPos + 1] == 47) && IsTagAt(xs, 2, sTag);
         }
@@ -181,7 +182,7 @@ namespace ValreRex.ASLL
         //
         // Implement the choice with XML scan
         //
-        internal static unsafe FIELD_SENDER_COM_SPECINIT_VALUE ReadXml(ValreRex.Xml.Helper.XmlStreamReader xs, out bool __bScanEndTag)
+        internal static unsafe FIELD_SENDER_COM_SPECINIT_VALUE ReadXml(global::Native.XmlStreamScanner xs, out bool __bScanEndTag)
         {
             FIELD_SENDER_COM_SPECINIT_VALUE this_class = new FIELD_SENDER_COM_SPECINIT_VALUE();
             __bScanEndTag = true;

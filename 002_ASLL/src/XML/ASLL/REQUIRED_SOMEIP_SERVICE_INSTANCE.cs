@@ -1,3 +1,5 @@
+using XmlRepresentServant = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4701;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Contains the REQUIRED-EVENT-GROUP.
 	/// </summary>
-	public class REQUIRED_SOMEIP_SERVICE_INSTANCEREQUIRED_EVENT_GROUPS {
+	public partial class REQUIRED_SOMEIP_SERVICE_INSTANCEREQUIRED_EVENT_GROUPS {
 		
 		protected List<SOMEIP_REQUIRED_EVENT_GROUP> m_SOMEIP_REQUIRED_EVENT_GROUP;
 
@@ -131,7 +133,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Contains the SD-CLIENT-CONFIG-REF.
 	/// </summary>
-	public class REQUIRED_SOMEIP_SERVICE_INSTANCESD_CLIENT_CONFIG_REF : ARRefBase {
+	public partial class REQUIRED_SOMEIP_SERVICE_INSTANCESD_CLIENT_CONFIG_REF : ARRefBase {
 		
 		protected SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIG__SUBTYPES_ENUM m_DEST;
 		
@@ -166,7 +168,7 @@ namespace ValreRex.ASLL
 		/// <summary>
 		/// Write the instance of this class to the contained construction.
 		/// </summary>
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
 			sbXml.__SetMaxLenght((uint)(5 + sTag.Length + 8 + 40 + 5 + ((this.m_S != null) ? (this.m_S.Length * 8) : 0) + 5 + ((this.m_T != null) ? (this.m_T.Length * 8) : 0) + 8 + ((this.m_BASE != null) ? (this.m_BASE.Length * 8) : 0) + 19 + ((this.m_BLUEPRINT_VALUE != null) ? (this.m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((this.m_INDEX != null) ? (this.m_INDEX.Length * 8) : 0) + 52 + 12));
 			sbXml.Write('<');
 			sbXml.Write(sTag);

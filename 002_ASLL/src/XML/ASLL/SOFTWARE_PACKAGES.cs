@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4702;
 using System.Collections.Generic;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 {
     #region Lists (not * REFS)
 
-    public class SOFTWARE_PACKAGESHORT_NAME_FRAGMENTS
+    public partial class SOFTWARE_PACKAGESHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -136,7 +138,7 @@ namespace ValreRex.ASLL
 
     } // End of entity SOFTWARE_PACKAGESHORT_NAME_FRAGMENTS
 
-    public class SOFTWARE_PACKAGEPACKAGER_SIGNATURE_REF : ARRefBase
+    public partial class SOFTWARE_PACKAGEPACKAGER_SIGNATURE_REF : ARRefBase
     {
         protected CRYPTO_SERVICE_CERTIFICATE__SUBTYPES_ENUM m_DEST;
 
@@ -176,7 +178,7 @@ namespace ValreRex.ASLL
             sbXml.Append(CONST_XMLENTITY.CHAR_CR, CONST_XMLENTITY.CHAR_LF);
         }
 
-        internal override void OnToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void OnToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iReserveChars = 5 + sTag.Length + 8 + 26
     + 5 + (this.m_S == null ? 0 : (this.m_S.Length * 8)) + 5 + (this.m_T == null ? 0 : (this.m_T.Length * 8))
@@ -380,7 +382,7 @@ namespace ValreRex.ASLL
 
     } // End of entity SOFTWARE_PACKAGEPACKAGER_SIGNATURE_REF
 
-    public class SOFTWARE_PACKAGEPRE_ACTIVATE_IREFS
+    public partial class SOFTWARE_PACKAGEPRE_ACTIVATE_IREFS
     {
         protected List<FUNCTION_GROUP_STATE_IN_FUNCTION_GROUP_SET_INSTANCE_REF> m_PRE_ACTIVATE_IREF;
 

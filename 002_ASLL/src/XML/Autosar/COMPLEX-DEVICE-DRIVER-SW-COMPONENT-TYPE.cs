@@ -1,11 +1,13 @@
+using XmlScannerUtf16 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4704;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Parsing;
-using ValreRex.ASLL.Runtime;
+
+
 using ValreRex.ASLL;
 
 namespace ValreRex.ASLL {
-    public class BSW_INTERRUPT_ENTITYACCESSED_MODE_GROUPS
+    public partial class BSW_INTERRUPT_ENTITYACCESSED_MODE_GROUPS
     {
         protected List<MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONAL> m_MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONAL;/// <summary>
         /// MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONAL (AUTOSAR 3.2.3): 
@@ -167,7 +169,7 @@ namespace ValreRex.ASLL {
             return __object;
         }
         }
-    public class BSW_INTERRUPT_ENTITYACTIVATION_POINTS
+    public partial class BSW_INTERRUPT_ENTITYACTIVATION_POINTS
     {
         protected List<BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL> m_BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL;/// <summary>
         /// BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL (AUTOSAR 3.2.3): 

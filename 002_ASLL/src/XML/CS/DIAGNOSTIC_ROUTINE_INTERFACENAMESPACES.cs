@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F4705;
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_ROUTINE_INTERFACENAMESPACES
+    public partial class DIAGNOSTIC_ROUTINE_INTERFACENAMESPACES
     {
         protected System.Collections.Generic.List<ValreRex.ASLL.SYMBOL_PROPS> m_SYMBOL_PROPS;
         public System.Collections.Generic.List<ValreRex.ASLL.SYMBOL_PROPS> SYMBOL_PROPS
@@ -42,13 +43,13 @@ namespace ValreRex.ASLL
         }
         public static ValreRex.ASLL.DIAGNOSTIC_ROUTINE_INTERFACENAMESPACES FromXml(string sXml)
         {
-            using (XmlParsing.XmlScanner xsc = new XmlParsing.XmlScanner(sXml, "NAMESPACES", false))
+            using (global::Native.XmlStreamScanner xsc = new global::Native.XmlStreamScanner(sXml, "NAMESPACES", false))
             {
                 bool bScanEndTag;
                 return _FromXml(xsc, out bScanEndTag);
             }
         }
-        internal static unsafe ValreRex.ASLL.DIAGNOSTIC_ROUTINE_INTERFACENAMESPACES _FromXml(XmlParsing.XmlScanner xsc, out bool bScanEndTag)
+        internal static unsafe ValreRex.ASLL.DIAGNOSTIC_ROUTINE_INTERFACENAMESPACES _FromXml(global::Native.XmlStreamScanner xsc, out bool bScanEndTag)
         {
             ValreRex.ASLL.DIAGNOSTIC_ROUTINE_INTERFACENAMESPACES _diagnostic_routine_interfacenamespaces_properties_collection = new ValreRex.ASLL.DIAGNOSTIC_ROUTINE_INTERFACENAMESPACES();
             bScanEndTag = true;

@@ -1,9 +1,11 @@
+using XmlInputCache = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4710;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SERVICE_INTERFACE_METHOD_MAPPINGTARGET_METHOD_REF : ARRefBase
+	public partial class SERVICE_INTERFACE_METHOD_MAPPINGTARGET_METHOD_REF : ARRefBase
 	{
 		protected CLIENT_SERVER_OPERATION__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -35,7 +37,7 @@ namespace ValreRex.ASLL
 			ToXmlBody(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 8 + 23 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + (5 + ((m_T != null) ? (m_T.Length * 8) : 0)) + (8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0)) + (19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0)) + (9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0)) + (49 + 12);
 			sbXml.HaveFreeCacheChars((uint)num);

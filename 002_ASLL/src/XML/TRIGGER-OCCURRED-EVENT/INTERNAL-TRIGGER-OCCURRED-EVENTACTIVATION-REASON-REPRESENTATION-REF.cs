@@ -1,11 +1,12 @@
+using ValreRex.Xml.Dialects.F4720;
 using ValreRex.Xml.Helper;
 using c = ValreRex.ASLL.CommonEnumMethods;
 using d = ValreRex.DevTools;
-using s = ValreRex.Xml.Helper.XmlScan;
+using s = global::Native.XmlStreamScanner;
 using sb = ValreRex.Xml.Helper.XmlStreamWriter;
 namespace ValreRex.ASLL;
 
-public class INTERNAL_TRIGGER_OCCURRED_EVENTACTIVATION_REASON_REPRESENTATION_REF
+public partial class INTERNAL_TRIGGER_OCCURRED_EVENTACTIVATION_REASON_REPRESENTATION_REF
 	: ARRefBase
 {
 	#region 成员
@@ -49,7 +50,7 @@ public class INTERNAL_TRIGGER_OCCURRED_EVENTACTIVATION_REASON_REPRESENTATION_REF
 		sbXml.Append('\r', '\n');
 	}
 
-	internal override void InternalToXml(sb sbXml, string sTag, string sType)
+	internal void InternalToXml(sb sbXml, string sTag, string sType)
 	{
 		int cchCapacity = 5 + sTag.Length
 			+ 8 + 35

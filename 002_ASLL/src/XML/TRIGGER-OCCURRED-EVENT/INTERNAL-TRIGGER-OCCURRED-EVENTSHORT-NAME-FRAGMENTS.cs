@@ -1,12 +1,13 @@
+using ValreRex.Xml.Dialects.F4722;
 using ValreRex.Xml.Helper;
 using c = ValreRex.ASLL.CommonEnumMethods;
 using d = ValreRex.DevTools;
-using s = ValreRex.Xml.Helper.XmlScan;
+using s = global::Native.XmlStreamScanner;
 using sb = ValreRex.Xml.Helper.XmlStreamWriter;
 namespace ValreRex.ASLL;
 using System.Collections.Generic;
 
-public class INTERNAL_TRIGGER_OCCURRED_EVENTSHORT_NAME_FRAGMENTS
+public partial class INTERNAL_TRIGGER_OCCURRED_EVENTSHORT_NAME_FRAGMENTS
 {
 	#region 成员
 	/// <summary>

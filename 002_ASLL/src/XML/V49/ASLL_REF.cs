@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4723;
 #nullable disable
 #pragma warning disable CS8618
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;
 
-public class DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATAPID_REF: ARRefBase
+public partial class DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATAPID_REF: ARRefBase
 {
 
    protected DIAGNOSTIC_PARAMETER_IDENTIFIER__SUBTYPES_ENUM  m_DEST;
@@ -30,7 +32,7 @@ public class DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATAPID_REF: ARRefBase
       sbXml.Write("\r\n");
    }
 
-   internal override  void WriteXmlRef(XmlStreamWriter sbXml, string sTag, string sType)
+   internal void WriteXmlRef(XmlStreamWriter sbXml, string sTag, string sType)
    {
       int iLazyEstimatedSize = ((5 + sTag.Length) + (8 + 31)) + (5 + ((((((m_S != null)) ? (m_S.Length) : (0))) * 8))) + (5 + ((((((m_T != null)) ? (m_T.Length) : (0))) * 8))) + (8 + ((((((m_BASE != null)) ? (m_BASE.Length) : (0))) * 8))) + (19 + ((((((m_BLUEPRINT_VALUE != null)) ? (m_BLUEPRINT_VALUE.Length) : (0))) * 8))) + (9 + ((((((m_INDEX != null)) ? (m_INDEX.Length) : (0))) * 8))) + 49 + 12;
    sbXml.Flush((uint)iLazyEstimatedSize );
@@ -208,7 +210,7 @@ public class DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATAPID_REF: ARRefBase
 
 
 
-public class DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATAREQUEST_CURRENT_POWERTRAIN_DIAGNOSTIC_DATA_CLASS_REF: ARRefBase
+public partial class DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATAREQUEST_CURRENT_POWERTRAIN_DIAGNOSTIC_DATA_CLASS_REF: ARRefBase
 {
 
    protected DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASS__SUBTYPES_ENUM  m_DEST;
@@ -234,7 +236,7 @@ public class DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATAREQUEST_CURRENT_POWERTRAI
       sbXml.Write("\r\n");
    }
 
-   internal override  void WriteXmlRef(XmlStreamWriter sbXml, string sTag, string sType)
+   internal void WriteXmlRef(XmlStreamWriter sbXml, string sTag, string sType)
    {
       int iLazyEstimatedSize = ((5 + sTag.Length) + (8 + 48)) + (5 + ((((((m_S != null)) ? (m_S.Length) : (0))) * 8))) + (5 + ((((((m_T != null)) ? (m_T.Length) : (0))) * 8))) + (8 + ((((((m_BASE != null)) ? (m_BASE.Length) : (0))) * 8))) + (19 + ((((((m_BLUEPRINT_VALUE != null)) ? (m_BLUEPRINT_VALUE.Length) : (0))) * 8))) + (9 + ((((((m_INDEX != null)) ? (m_INDEX.Length) : (0))) * 8))) + 94 + 12;
    sbXml.Flush((uint)iLazyEstimatedSize );

@@ -1,9 +1,11 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4728;
 using System;
 using ValreRex.Xml.Helper;
-using XmlParsing;
+
 
 namespace ValreRex.ASLL {
-    public class REST_HTTP_PORT_PROTOTYPE_MAPPINGTLS_SECURE_COM_PROPS_REF : ARRefBase {
+    public partial class REST_HTTP_PORT_PROTOTYPE_MAPPINGTLS_SECURE_COM_PROPS_REF : ARRefBase {
         protected TLS_SECURE_COM_PROPS__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
         #region Members
@@ -33,7 +35,7 @@ namespace ValreRex.ASLL {
             sbXml.Append('\r', '\n');
         }
 
-        internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
             int nAllocate = 5 + sTag.Length + 8 + 20 + 5 + (m_S != null ? (m_S.Length * 8) : 0) + 5 + (m_T != null ? (m_T.Length * 8) : 0) + 8 + (m_BASE != null ? (m_BASE.Length * 8) : 0) + 19 + (m_BLUEPRINT_VALUE != null ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + (m_INDEX != null ? (m_INDEX.Length * 8) : 0) + 56 + 12;
             sbXml.Reserve((uint)nAllocate);
             sbXml.Append('<');

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4731;
 using System;
 using System.Linq;
 
@@ -26,7 +27,7 @@ namespace ValreRex.ASLL {
             ToXmlInternal(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlInternal (ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType) {
+        internal void ToXmlInternal (ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType) {
             Int32 len = 5 + sTag.Length + 8 + 17 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 61 + 12;
             sbXml.CheckSpace((UInt32)len);
             sbXml.Append('<');
@@ -72,12 +73,12 @@ namespace ValreRex.ASLL {
         }
         public static GLOBAL_SUPERVISIONLOCAL_SUPERVISION_REFSLOCAL_SUPERVISION_REF FromXml (String sXml) {
             RuntimeCheck.Verify();
-            using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "LOCAL-SUPERVISION-REF", false)) {
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "LOCAL-SUPERVISION-REF", false)) {
                 bool bScanEndTag;
                 return Parse(s, out bScanEndTag);
             }
         }
-        internal static unsafe GLOBAL_SUPERVISIONLOCAL_SUPERVISION_REFSLOCAL_SUPERVISION_REF Parse (ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag) {
+        internal static unsafe GLOBAL_SUPERVISIONLOCAL_SUPERVISION_REFSLOCAL_SUPERVISION_REF Parse (global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             GLOBAL_SUPERVISIONLOCAL_SUPERVISION_REFSLOCAL_SUPERVISION_REF cx = new GLOBAL_SUPERVISIONLOCAL_SUPERVISION_REFSLOCAL_SUPERVISION_REF();
             Boolean bDEST = false;
 			Boolean bS = false;

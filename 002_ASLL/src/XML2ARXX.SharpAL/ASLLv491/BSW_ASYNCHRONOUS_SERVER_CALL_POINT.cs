@@ -1,9 +1,11 @@
+using XmlStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4733;
 using ValreRex.Xml.Helper;
 using vix = ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_ASYNCHRONOUS_SERVER_CALL_POINT : ARReferrable
+    public partial class BSW_ASYNCHRONOUS_SERVER_CALL_POINT : ARReferrable
     {
         protected BSW_ASYNCHRONOUS_SERVER_CALL_POINTSHORT_NAME_FRAGMENTS    m_SHORT_NAME_FRAGMENTS;
         protected BSW_ASYNCHRONOUS_SERVER_CALL_POINTCONTEXT_LIMITATION_REFS    m_CONTEXT_LIMITATION_REFS;
@@ -37,7 +39,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
         
-        internal override void SBLen(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void SBLen(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLength = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : m_S.Length * 8) + 5 + ((m_T == null) ? 0 : m_T.Length * 8) + 34 + 12;
             sbXml.Enlarge((uint)iLength);

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4736;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class I_SIGNAL_GROUPI_SIGNAL_REFS
+    public partial class I_SIGNAL_GROUPI_SIGNAL_REFS
     {
 
         protected List<I_SIGNAL_GROUPI_SIGNAL_REFSI_SIGNAL_REF> m_I_SIGNAL_REF;

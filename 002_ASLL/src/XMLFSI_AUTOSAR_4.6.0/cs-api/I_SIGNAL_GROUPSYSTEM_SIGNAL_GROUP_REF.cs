@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4737;
 using System.Text;
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class I_SIGNAL_GROUPSYSTEM_SIGNAL_GROUP_REF : ARRefBase
+    public partial class I_SIGNAL_GROUPSYSTEM_SIGNAL_GROUP_REF : ARRefBase
     {
 
         protected SYSTEM_SIGNAL_GROUP__SUBTYPES_ENUM m_DEST;
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
         
-        internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int sbLen = 5 + sTag.Length + 8 + 19 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 37 + 12;
 

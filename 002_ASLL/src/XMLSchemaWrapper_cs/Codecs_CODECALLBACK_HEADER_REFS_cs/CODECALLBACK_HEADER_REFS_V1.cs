@@ -1,11 +1,13 @@
+using XmlClass = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4745;
 using System;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-public class CODECALLBACK_HEADER_REFS
+public partial class CODECALLBACK_HEADER_REFS
 {
 								
 		protected System.Collections.Generic.List<CODECALLBACK_HEADER_REFSCALLBACK_HEADER_REF> m_CALLBACK_HEADER_REF;

@@ -1,3 +1,5 @@
+using XmlScanStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4746;
 using System.Collections.Generic;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using Xml;
 
 namespace ValreRex.ASLL
 {
-    public class PR_PORT_PROTOTYPEREQUIRED_COM_SPECS
+    public partial class PR_PORT_PROTOTYPEREQUIRED_COM_SPECS
     {
         protected List<ARObjectBase> m_Choice = null;
         public List<ARObjectBase> Choice

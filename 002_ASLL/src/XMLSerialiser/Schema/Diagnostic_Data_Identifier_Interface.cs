@@ -1,10 +1,12 @@
+using XmlRoot = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4747;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {    
-    public class DIAGNOSTIC_DATA_IDENTIFIER_INTERFACESHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_DATA_IDENTIFIER_INTERFACESHORT_NAME_FRAGMENTS
     {                    
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT;} set { m_SHORT_NAME_FRAGMENT = value; } }
@@ -142,7 +144,7 @@ namespace ValreRex.ASLL
         } 
     }
     
-    public class DIAGNOSTIC_DATA_IDENTIFIER_INTERFACEBLUEPRINT_POLICYS
+    public partial class DIAGNOSTIC_DATA_IDENTIFIER_INTERFACEBLUEPRINT_POLICYS
     {                   
         protected List<ARObjectBase> m_Choice;
         public List<ARObjectBase> Choice { get { return m_Choice;} set { m_Choice = value; } }

@@ -1,8 +1,10 @@
+using SarScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4752;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_CONTROL_ENABLE_MASK_BIT : ARObjectBase
+    public partial class DIAGNOSTIC_CONTROL_ENABLE_MASK_BIT : ARObjectBase
     {
         protected POSITIVE_INTEGER m_BIT_NUMBER;
         protected DIAGNOSTIC_CONTROL_ENABLE_MASK_BITCONTROLLED_DATA_ELEMENT_REFS m_CONTROLLED_DATA_ELEMENT_REFS;
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
             sbXml.AddString('\r', '\n');
         }
 
-        internal override void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nSize = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 34 + 12;
             sbXml.EnsureCapacity((uint)nSize);

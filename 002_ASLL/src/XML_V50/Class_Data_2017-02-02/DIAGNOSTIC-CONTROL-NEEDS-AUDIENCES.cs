@@ -1,10 +1,12 @@
+using SarScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4753;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_CONTROL_NEEDSAUDIENCES
+    public partial class DIAGNOSTIC_CONTROL_NEEDSAUDIENCES
     {
         protected List<DIAGNOSTIC_AUDIENCE_ENUM> m_AUDIENCE;
 

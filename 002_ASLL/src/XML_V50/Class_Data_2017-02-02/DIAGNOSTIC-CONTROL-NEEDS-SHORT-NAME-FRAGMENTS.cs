@@ -1,10 +1,12 @@
+using SarScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4754;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_CONTROL_NEEDSSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_CONTROL_NEEDSSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

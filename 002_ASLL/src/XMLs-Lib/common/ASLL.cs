@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4755;
 using System.Collections.Generic;
 using Ax = ValreRex.Xml.Helper;
 using System.Linq;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL{
-    public class FLEXRAY_CLUSTER_CONDITIONALPHYSICAL_CHANNELS
+    public partial class FLEXRAY_CLUSTER_CONDITIONALPHYSICAL_CHANNELS
     {
         protected System.Collections.Generic.List<ARIdentifiable> m_Choice;
 

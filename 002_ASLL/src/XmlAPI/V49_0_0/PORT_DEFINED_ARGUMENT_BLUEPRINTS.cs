@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4767;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGPORT_DEFINED_ARGUMENT_BLUEPRINTS
+    public partial class CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGPORT_DEFINED_ARGUMENT_BLUEPRINTS
     {
         protected List<PORT_DEFINED_ARGUMENT_BLUEPRINT> m_PORT_DEFINED_ARGUMENT_BLUEPRINT;
 

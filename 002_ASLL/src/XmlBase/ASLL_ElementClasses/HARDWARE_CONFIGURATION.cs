@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4771;
 using System;
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class HARDWARE_CONFIGURATION : ARObjectBase
+	public partial class HARDWARE_CONFIGURATION : ARObjectBase
 	{
 		#region Members
 		protected STRING m_ADDITIONAL_INFORMATION;
@@ -37,7 +39,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			UInt32 cch;
 

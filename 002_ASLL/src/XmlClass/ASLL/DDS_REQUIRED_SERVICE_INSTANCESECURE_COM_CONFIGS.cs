@@ -1,3 +1,5 @@
+using DML_Scan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4773;
 using System;
 using System.Collections.Generic;
 
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DDS_REQUIRED_SERVICE_INSTANCESECURE_COM_CONFIGS
+	public partial class DDS_REQUIRED_SERVICE_INSTANCESECURE_COM_CONFIGS
 	{
 
 

@@ -1,10 +1,12 @@
+using DML_Scan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4774;
 using System;
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DDS_REQUIRED_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF : ARRefBase
+	public partial class DDS_REQUIRED_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF : ARRefBase
 	{
 
 		protected SERVICE_INTERFACE_DEPLOYMENT__SUBTYPES_ENUM	m_DEST;

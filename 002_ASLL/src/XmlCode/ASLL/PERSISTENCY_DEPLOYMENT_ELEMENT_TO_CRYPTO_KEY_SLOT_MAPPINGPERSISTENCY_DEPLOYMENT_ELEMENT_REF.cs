@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4776;
 using System;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 
 namespace ValreRex.ASLL
 {
-    public class PERSISTENCY_DEPLOYMENT_ELEMENT_TO_CRYPTO_KEY_SLOT_MAPPINGPERSISTENCY_DEPLOYMENT_ELEMENT_REF : ARRefBase
+    public partial class PERSISTENCY_DEPLOYMENT_ELEMENT_TO_CRYPTO_KEY_SLOT_MAPPINGPERSISTENCY_DEPLOYMENT_ELEMENT_REF : ARRefBase
     {
         protected PERSISTENCY_DEPLOYMENT_ELEMENT__SUBTYPES_ENUM m_DEST;
         public PERSISTENCY_DEPLOYMENT_ELEMENT__SUBTYPES_ENUM DEST
@@ -22,12 +24,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            XmlHelper.CheckStackUsage();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.Append((Char)0x0D, (Char)0x0A);
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCapacity = 5 + sTag.Length + 8 + 30 + 5 + (m_S == null ? 0 : m_S.Length) * 8 + 5 + (m_T == null ? 0 : m_T.Length) * 8 + 8 + (m_BASE == null ? 0 : m_BASE.Length) * 8 + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length) * 8 + 9 + (m_INDEX == null ? 0 : m_INDEX.Length) * 8 + 91 + 12;
             sbXml.IncreaseCapacity((uint)iCapacity);
@@ -81,7 +83,7 @@ namespace ValreRex.ASLL
 
         public static PERSISTENCY_DEPLOYMENT_ELEMENT_TO_CRYPTO_KEY_SLOT_MAPPINGPERSISTENCY_DEPLOYMENT_ELEMENT_REF FromXml(string sXml)
         {
-            XmlHelper.CheckStackUsage();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (var scannedXml = new XmlScanner(sXml, @"PERSISTENCY-DEPLOYMENT-ELEMENT-REF", false))
             {
                 bool bScanEndTag;

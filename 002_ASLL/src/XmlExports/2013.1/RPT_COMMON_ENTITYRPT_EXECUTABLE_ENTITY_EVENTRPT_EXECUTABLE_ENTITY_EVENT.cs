@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4783;
 #pragma warning disable CS1591
 namespace ValreRex.ASLL
 {
     using System;
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;
-    using XmlScanning;
 
-    public class RPT_EXECUTABLE_ENTITY_EVENTMC_DATA_ASSIGNMENTS
+
+    public partial class RPT_EXECUTABLE_ENTITY_EVENTMC_DATA_ASSIGNMENTS
     {
 
         protected List<ROLE_BASED_MC_DATA_ASSIGNMENT> m_ROLE_BASED_MC_DATA_ASSIGNMENT;
@@ -141,7 +143,7 @@ namespace ValreRex.ASLL
             WriteXmlCore(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void WriteXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int numBytes__ = 5;
             numBytes__ += sTag.Length;
@@ -329,7 +331,7 @@ namespace ValreRex.ASLL
 
     }
 
-    public class RPT_EXECUTABLE_ENTITY_EVENTRPT_SERVICE_POINT_POST_REFS
+    public partial class RPT_EXECUTABLE_ENTITY_EVENTRPT_SERVICE_POINT_POST_REFS
     {
 
         protected List<RPT_EXECUTABLE_ENTITY_EVENTRPT_SERVICE_POINT_POST_REFSRPT_SERVICE_POINT_POST_REF> m_RPT_SERVICE_POINT_POST_REF;

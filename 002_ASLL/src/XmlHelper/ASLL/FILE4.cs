@@ -1,8 +1,10 @@
+using ASLLReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4785;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-        public class DIAG_EVENT_DEBOUNCE_TIME_BASEDSHORT_NAME_FRAGMENTS
+        public partial class DIAG_EVENT_DEBOUNCE_TIME_BASEDSHORT_NAME_FRAGMENTS
         {
 
             protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4787;
 namespace ValreRex.ASLL;
 
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 using Error = ValreRex.Xml.Helper.Error;
 
-public class PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF : ARRefBase
+public partial class PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF : ARRefBase
 {
 	#region Fields
 

@@ -1,10 +1,12 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4788;
 using System.Xml;
 using System.Xml.Schema;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SYNCHRONOUS_SERVER_CALL_POINT : ARIdentifiable
+    public partial class SYNCHRONOUS_SERVER_CALL_POINT : ARIdentifiable
     {
         protected SYNCHRONOUS_SERVER_CALL_POINTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected RTE_API_RETURN_VALUE_PROVISION_ENUM m_RETURN_VALUE_PROVISION;
@@ -50,7 +52,7 @@ namespace ValreRex.ASLL
             sbXml.WriteChar('\r', '\n');
         }
 
-        internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize = 5 + sTag.Length +
                 5 + (m_S == null ? 0 : (m_S.Length * 8)) +

@@ -1,7 +1,9 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4791;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class ACL_SCOPE_ENUM : ARObjectBase
+	public partial class ACL_SCOPE_ENUM : ARObjectBase
 	{
 		protected ACL_SCOPE_ENUM__SIMPLE m_Value;
 		public ACL_SCOPE_ENUM__SIMPLE Value
@@ -16,7 +18,7 @@ namespace ValreRex.ASLL
 			ToXmlEmit(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXmlEmit( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
+		internal void ToXmlEmit( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int iLen = 5 + sTag.Length													// tag
 						+ 5 + (m_S != null ? m_S.Length*8 : 0)	// S

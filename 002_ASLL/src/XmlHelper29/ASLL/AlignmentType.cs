@@ -1,7 +1,9 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4795;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class ALIGNMENT_TYPE : ARObjectBase
+	public partial class ALIGNMENT_TYPE : ARObjectBase
 	{
 		protected string m_Value;
 		public string Value
@@ -16,7 +18,7 @@ namespace ValreRex.ASLL
 			ToXmlEmit(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXmlEmit( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
+		internal void ToXmlEmit( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int iLen = 5 + sTag.Length													// tag
 						+ 5 + (m_S != null ? m_S.Length*8 : 0)	// S

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4796;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
@@ -40,7 +42,7 @@ public class SOFTWARE_PACKAGE_STORINGTRANSFER_REFSTRANSFER_REF : ARRefBase
 		sbXml.Append('\r', '\n');
 	}
 
-	internal override void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int size = 5 + sTag.Length + 8 + 16 + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) + 5 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 8 + ((m_BASE == null) ? 0 : (m_BASE.Length * 8)) + 19 + ((m_BLUEPRINT_VALUE == null) ? 0 : (m_BLUEPRINT_VALUE.Length * 8)) + 9 + ((m_INDEX == null) ? 0 : (m_INDEX.Length * 8)) + 49 + 12;
 		sbXml.Reserve((uint)size);
@@ -226,7 +228,7 @@ public class SOFTWARE_PACKAGE_STORINGTRANSFER_REFSTRANSFER_REF : ARRefBase
 	{
 	}
 }
-public class SOFTWARE_PACKAGE_STORINGTRANSFER_REFS
+public partial class SOFTWARE_PACKAGE_STORINGTRANSFER_REFS
 {
 	protected List<SOFTWARE_PACKAGE_STORINGTRANSFER_REFSTRANSFER_REF> m_TRANSFER_REF;
 

@@ -1,3 +1,5 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4797;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,3 +1,5 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4798;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
         {
             const int TAG_SIZE = 5 + 8 + 38 + 5 + 5 + 8 + 19 + 9 + 107 + 12;
             int iNeededCapacity = TAG_SIZE + sTag.Length +

@@ -1,8 +1,10 @@
+using ScanHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4799;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-  public class INDEX_ENTRY : ARObjectBase
+  public partial class INDEX_ENTRY : ARObjectBase
   {
     protected List<object> m_Choice;
     public List<object> Choice
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
       this.ToXmlContent(sbXml, sTag, sType);
       sbXml.Append('\r', '\n');
     }
-    internal override void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int num = 5 + sTag.Length + 5 + ((this.m_S == null) ? 0 : (this.m_S.Length * 8)) + 5 + ((this.m_T == null) ? 0 : (this.m_T.Length * 8)) + 11 + 12;
       sbXml.EnsureCapacity((uint)num);

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4800;
 namespace ValreRex.ASLL
 {
     using System;
 
-	public class DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASSACCESS_PERMISSION_REF : ARRefBase
+	public partial class DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASSACCESS_PERMISSION_REF : ARRefBase
 	{
 		protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
 		protected System.String m_Value;
@@ -82,14 +83,14 @@ namespace ValreRex.ASLL
 
 		public static DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASSACCESS_PERMISSION_REF FromXml(string sXml)
 		{
-			using (ValreRex.Xml.Helper.XmlScan s = new ValreRex.Xml.Helper.XmlScan(sXml, "ACCESS-PERMISSION-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ACCESS-PERMISSION-REF", false))
 			{
 				Boolean bScanEndTag;
 				return ScanXml(s, out bScanEndTag);
 			}
 		}
 
-		unsafe static internal DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASSACCESS_PERMISSION_REF ScanXml(ValreRex.Xml.Helper.XmlScan s, out Boolean bScanEndTag)
+		unsafe static internal DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASSACCESS_PERMISSION_REF ScanXml(global::Native.XmlStreamScanner s, out Boolean bScanEndTag)
 		{
 			DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASSACCESS_PERMISSION_REF obj = new DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASSACCESS_PERMISSION_REF();
 			Boolean bScanError_DEST = false;

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F4801;
 namespace ValreRex.ASLL
 {
     using System;
     using System.Collections.Generic;
 
-	public class DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -42,14 +43,14 @@ namespace ValreRex.ASLL
 
 		public static DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			using (ValreRex.Xml.Helper.XmlScan s = new ValreRex.Xml.Helper.XmlScan(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				Boolean bScanEndTag;
 				return ScanXml(s, out bScanEndTag);
 			}
 		}
 
-		unsafe static internal DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS ScanXml(ValreRex.Xml.Helper.XmlScan s, out Boolean bScanEndTag)
+		unsafe static internal DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out Boolean bScanEndTag)
 		{
 			DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS obj = new DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

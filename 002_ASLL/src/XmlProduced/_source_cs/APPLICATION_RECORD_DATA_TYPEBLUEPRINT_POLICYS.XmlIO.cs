@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4806;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class APPLICATION_RECORD_DATA_TYPEBLUEPRINT_POLICYS
+    public partial class APPLICATION_RECORD_DATA_TYPEBLUEPRINT_POLICYS
     {
         protected List<ARObjectBase> m_Choice;
 

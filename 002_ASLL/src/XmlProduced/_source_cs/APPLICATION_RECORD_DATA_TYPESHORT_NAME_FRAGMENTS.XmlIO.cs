@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4807;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class APPLICATION_RECORD_DATA_TYPESHORT_NAME_FRAGMENTS
+    public partial class APPLICATION_RECORD_DATA_TYPESHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4808;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -17,7 +19,7 @@ namespace ValreRex.ASLL
       sbXml.IndentXml('\r', '\n');
     }
 
-    internal override void Arg_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void Arg_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       var iNeedBytes = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 6 + (m_SI != null ? m_SI.Length * 8 : 0) + 13 + 12;
       sbXml.IncreaseMemory((uint)iNeedBytes);

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4809;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class REFERRABLE_REF_CONDITIONALREFERRABLE_REF : ARRefBase
+  public partial class REFERRABLE_REF_CONDITIONALREFERRABLE_REF : ARRefBase
   {
     protected REFERRABLE__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -17,7 +19,7 @@ namespace ValreRex.ASLL
       sbXml.IndentXml('\r', '\n');
     }
 
-    internal override void Arg_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void Arg_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       var iNeedBytes = 5 + sTag.Length + 8 + 71 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 40 + 12;
       sbXml.IncreaseMemory((uint)iNeedBytes);

@@ -1,10 +1,12 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4811;
 using System;
 using ValreRex.Xml.Helper;
 
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-public class FUNCTION_INHIBITION_AVAILABILITY_NEEDSCONTROLLED_FID_REF : ARRefBase
+public partial class FUNCTION_INHIBITION_AVAILABILITY_NEEDSCONTROLLED_FID_REF : ARRefBase
 {
 
  protected FUNCTION_INHIBITION_NEEDS__SUBTYPES_ENUM m_DEST;
@@ -19,7 +21,7 @@ InternalToXml(sbXml, sTag, sType);
 sbXml.Append('\r', '\n');
 }
 
-internal override void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
+internal void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
 {
 
 int iElemSize = 5 + sTag.Length + 8

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4816;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class TRIGGER_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF : ARRefBase
+    public partial class TRIGGER_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF : ARRefBase
     {
       protected ROOT_SW_COMPOSITION_PROTOTYPE__SUBTYPES_ENUM m_DEST;
       public ROOT_SW_COMPOSITION_PROTOTYPE__SUBTYPES_ENUM DEST { get { return m_DEST; } set { m_DEST = value; } }
@@ -14,7 +15,7 @@ namespace ValreRex.ASLL
         __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
         sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
       }
-      internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
       {  int nCapacity = 5 + sTag.Length
             + 8 + 29
             + 5 + (m_S == null ? 0 : (m_S.Length * 8))
@@ -67,14 +68,14 @@ namespace ValreRex.ASLL
       public static TRIGGER_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF FromXml(string sXml)
       {
         d.h.oop.__n27e57941036901c1dd22e0d4();
-        using(var scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CONTEXT-COMPOSITION-REF", false))
+        using(var scanner = new global::Native.XmlStreamScanner(sXml, "CONTEXT-COMPOSITION-REF", false))
         {
           bool bScanEndTag;
           var r = ngb(scanner, out bScanEndTag);
           return r;
         }
       }
-      internal static unsafe TRIGGER_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF ngb(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, out bool bScanEndTag)
+      internal static unsafe TRIGGER_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF ngb(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
       {
         TRIGGER_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF r = new TRIGGER_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF();
         bool bHasAttributeDEST = false;

@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F4819;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class ADMIN_DATA : ARObjectBase
+    public partial class ADMIN_DATA : ARObjectBase
     {
         protected L_ENUM m_LANGUAGE;
         protected MULTI_LANGUAGE_PLAIN_TEXT m_USED_LANGUAGES;
@@ -21,7 +22,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 10 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)capacity);
@@ -73,13 +74,13 @@ namespace ValreRex.ASLL
         public static ADMIN_DATA FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "ADMIN-DATA", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "ADMIN-DATA", false))
             {
                 return ScanXml(scanner, out bool scanEndTag);
             }
         }
 
-        internal unsafe static ADMIN_DATA ScanXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static ADMIN_DATA ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ADMIN_DATA result = new ADMIN_DATA();
             bool hasS = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4820;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 namespace ValreRex.ASLL
@@ -37,13 +38,13 @@ namespace ValreRex.ASLL
         public static ADMIN_DATASDGS FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SDGS", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SDGS", false))
             {
                 return ScanXml(scanner, out bool scanEndTag);
             }
         }
 
-        internal unsafe static ADMIN_DATASDGS ScanXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static ADMIN_DATASDGS ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ADMIN_DATASDGS result = new ADMIN_DATASDGS();
             bScanEndTag = true;

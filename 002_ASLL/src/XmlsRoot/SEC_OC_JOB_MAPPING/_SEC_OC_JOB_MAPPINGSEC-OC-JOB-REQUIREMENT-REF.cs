@@ -1,9 +1,11 @@
+using HybridXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4829;
 using System.Security.Cryptography;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SEC_OC_JOB_MAPPINGSEC_OC_JOB_REQUIREMENT_REF : ARRefBase
+	public partial class SEC_OC_JOB_MAPPINGSEC_OC_JOB_REQUIREMENT_REF : ARRefBase
 	{
 		protected SEC_OC_JOB_REQUIREMENT__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -40,7 +42,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r','\n');
 		}
 		
-		internal override void __WriteToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __WriteToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			sbXml.Allocate((uint)(5 + sTag.Length + 8 + 22 + 5 + (m_S==null ? 0 : (uint)m_S.Length * 8) + 5 + (m_T==null ? 0 : (uint)m_T.Length * 8) + 8 + (m_BASE==null ? 0 : (uint)m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE==null ? 0 : (uint)m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX==null ? 0 : (uint)m_INDEX.Length * 8) + 44+12));
 			

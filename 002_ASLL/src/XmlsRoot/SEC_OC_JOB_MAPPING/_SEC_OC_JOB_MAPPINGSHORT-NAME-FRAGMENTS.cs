@@ -1,10 +1,12 @@
+using HybridXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4830;
 using System.Security.Cryptography;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SEC_OC_JOB_MAPPINGSHORT_NAME_FRAGMENTS
+	public partial class SEC_OC_JOB_MAPPINGSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,10 +1,12 @@
+using ScanXml = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4832;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 #pragma warning disable 0108,1591
 
 namespace ValreRex.ASLL { 
-    public class SWC_TIMINGSHORT_NAME_FRAGMENTS { 
+    public partial class SWC_TIMINGSHORT_NAME_FRAGMENTS { 
         
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT; 
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { 

@@ -1,10 +1,12 @@
+using ScanXml = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4833;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 #pragma warning disable 0108,1591
 
 namespace ValreRex.ASLL { 
-    public class SWC_TIMINGTIMING_CONDITIONS { 
+    public partial class SWC_TIMINGTIMING_CONDITIONS { 
         
         protected List<TIMING_CONDITION> m_TIMING_CONDITION; 
         public List<TIMING_CONDITION> TIMING_CONDITION { 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4834;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -57,7 +58,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXml_0(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_0(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			System.Diagnostics.Debug.Assert(Helper.StringValidate(sbXml, "sbXml", "DATA_TYPE_MAPPING_SET::ToXml_0"));
 			System.Diagnostics.Debug.Assert(Helper.StringValidate(sTag, 1, "iw", "sTag", "DATA_TYPE_MAPPING_SET::ToXml_0"));
@@ -126,14 +127,14 @@ namespace ValreRex.ASLL
 		{
 			System.Diagnostics.Debug.Assert(Helper.StringValidate(sXml, "sXml", "DATA_TYPE_MAPPING_SET::FromXml"));
 			RuntimeGuard.Check();
-			using (var s = new XmlParser.XmlScanner(sXml, "DATA-TYPE-MAPPING-SET", false))
+			using (var s = new global::Native.XmlStreamScanner(sXml, "DATA-TYPE-MAPPING-SET", false))
 			{
 				bool bScanEndTag;
 				return Scan_DATA_TYPE_MAPPING_SET(s, out bScanEndTag);
 			}
 		}
 
-		internal static DATA_TYPE_MAPPING_SET Scan_DATA_TYPE_MAPPING_SET(XmlParser.XmlScanner s, out bool bScanEndTag)
+		internal static DATA_TYPE_MAPPING_SET Scan_DATA_TYPE_MAPPING_SET(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			DATA_TYPE_MAPPING_SET _ = new DATA_TYPE_MAPPING_SET();
 
@@ -399,7 +400,7 @@ namespace ValreRex.ASLL
 			return _;
 		}
 
-		private static unsafe bool IsAt(XmlParser.XmlScanner s, uint nOffset, string sText)
+		private static unsafe bool IsAt(global::Native.XmlStreamScanner s, uint nOffset, string sText)
 		{
 			char* p = (char*)s.pXml + s.nPos + nOffset;
 			for (int i = 0; i < sText.Length; i++)
@@ -408,13 +409,13 @@ namespace ValreRex.ASLL
 			return true;
 		}
 
-		private static bool IsOpeningTag(XmlParser.XmlScanner s, string sTag)
+		private static bool IsOpeningTag(global::Native.XmlStreamScanner s, string sTag)
 		{
 			s.Reserve(sTag.Length + 2);
 			return IsAt(s, 0u, "<") && IsAt(s, 1u, sTag) && s.IsTagNameEnd((uint)sTag.Length + 1u);
 		}
 
-		private static void ScanClosingTag(XmlParser.XmlScanner s, string sTag)
+		private static void ScanClosingTag(global::Native.XmlStreamScanner s, string sTag)
 		{
 			s.Reserve(sTag.Length + 3);
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4838;
 using System;
 using System.Xml;
 using ValreRex.Toolbox;
@@ -97,7 +98,7 @@ namespace ValreRex.ASLL
             sbXml.PutString("\r\n");
         }
 
-        internal override void ToXmlElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
+        internal void ToXmlElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
         {
             int iLen = 5 + sTag.Length + 5
                 + ((m_S == null) ? 0 : m_S.Length * 8)
@@ -198,14 +199,14 @@ namespace ValreRex.ASLL
         public static DDS_SERVICE_INTERFACE_DEPLOYMENT FromXml(string sXml)
         {
             DevTools.Hook();
-            using (ValreRex.Xml.Helper.XmlScanBuffer s = new ValreRex.Xml.Helper.XmlScanBuffer(sXml,"DDS-SERVICE-INTERFACE-DEPLOYMENT",false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml,"DDS-SERVICE-INTERFACE-DEPLOYMENT",false))
             {
                 bool b;
                 return FromXml(s,out b);
             }
         }
 
-        internal static unsafe DDS_SERVICE_INTERFACE_DEPLOYMENT FromXml(ValreRex.Xml.Helper.XmlScanBuffer s,out bool bScanEndTag)
+        internal static unsafe DDS_SERVICE_INTERFACE_DEPLOYMENT FromXml(global::Native.XmlStreamScanner s,out bool bScanEndTag)
         {
             DDS_SERVICE_INTERFACE_DEPLOYMENT rx = new DDS_SERVICE_INTERFACE_DEPLOYMENT();
             bool KEY_S = false;

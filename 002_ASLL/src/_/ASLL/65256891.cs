@@ -1,7 +1,9 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4840;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class TD_EVENT_TT_CAN_CYCLE_STARTSHORT_NAME_FRAGMENTS
+    public partial class TD_EVENT_TT_CAN_CYCLE_STARTSHORT_NAME_FRAGMENTS
     {
         #region ##### XML Member #####
         protected System.Collections.Generic.List< ValreRex.ASLL.SHORT_NAME_FRAGMENT > m_SHORT_NAME_FRAGMENT ;

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4841;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
@@ -33,7 +35,7 @@ namespace ValreRex.ASLL
             ToXmlRw( sbXml , sTag , sType ) ;
             sbXml.Char( '\r' , '\n' ) ;
         }
-        internal override void ToXmlRw( XmlStreamWriter sbXml , string sTag , string sType )
+        internal void ToXmlRw( XmlStreamWriter sbXml , string sTag , string sType )
         {
             int iMax = 5 + sTag.Length + 8 + 12 + 5 + (m_S!=null ? m_S.Length * 8 : 0) + 5 + (m_T!=null ? m_T.Length * 8 : 0) + 8 + (m_BASE!=null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE!=null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX!=null ? m_INDEX.Length * 8 : 0) + 43 + 12 ;
             sbXml.Reserve( (uint)iMax ) ;

@@ -1,9 +1,11 @@
+using XmlInStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4844;
 using System.Collections.Generic;
-using ValreRex.Toolbox.DevTools.StringHelpers;
+
 using ValreRex.Xml.Helper;
 using static ValreRex.Toolbox.DevTools.StringHelpers.Functions;
 
-using ValreRex.Toolbox.DevTools.DevelopmentTools;
+
 
 namespace ValreRex.ASLL
 {

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4851;
 namespace ValreRex.ASLL
 {
   using System.Collections.Generic;
 
-  public class PERSISTENCY_PORT_PROTOTYPE_TO_FILE_STORAGE_MAPPINGSHORT_NAME_FRAGMENTS
+  public partial class PERSISTENCY_PORT_PROTOTYPE_TO_FILE_STORAGE_MAPPINGSHORT_NAME_FRAGMENTS
   {
     #region Элементы
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -35,14 +36,14 @@ namespace ValreRex.ASLL
     public static PERSISTENCY_PORT_PROTOTYPE_TO_FILE_STORAGE_MAPPINGSHORT_NAME_FRAGMENTS FromXml(string sXml)
     {
       d.h.oop.__n27e57941036901c1dd22e0d4();
-      using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false))
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
       {
         bool b;
         return ReadXml(s, out b);
       }
     }
 
-    internal static unsafe PERSISTENCY_PORT_PROTOTYPE_TO_FILE_STORAGE_MAPPINGSHORT_NAME_FRAGMENTS ReadXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+    internal static unsafe PERSISTENCY_PORT_PROTOTYPE_TO_FILE_STORAGE_MAPPINGSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       PERSISTENCY_PORT_PROTOTYPE_TO_FILE_STORAGE_MAPPINGSHORT_NAME_FRAGMENTS o = new PERSISTENCY_PORT_PROTOTYPE_TO_FILE_STORAGE_MAPPINGSHORT_NAME_FRAGMENTS();
       bScanEndTag = true;
@@ -107,7 +108,7 @@ namespace ValreRex.ASLL
     #endregion
   }
 
-  public class PERSISTENCY_PORT_PROTOTYPE_TO_FILE_STORAGE_MAPPINGPROCESS_REF : ARRefBase
+  public partial class PERSISTENCY_PORT_PROTOTYPE_TO_FILE_STORAGE_MAPPINGPROCESS_REF : ARRefBase
   {
     #region Атрибуты
     protected PROCESS__SUBTYPES_ENUM m_DEST;
@@ -125,7 +126,7 @@ namespace ValreRex.ASLL
       sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
     }
 
-    internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       int i = 5 + sTag.Length + 8 + 7 + 5 + (m_S != null ? m_S.Length * 8 :
         0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ?
@@ -180,14 +181,14 @@ namespace ValreRex.ASLL
     public static PERSISTENCY_PORT_PROTOTYPE_TO_FILE_STORAGE_MAPPINGPROCESS_REF FromXml(string sXml)
     {
       d.h.oop.__n27e57941036901c1dd22e0d4();
-      using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "PROCESS-REF", false))
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "PROCESS-REF", false))
       {
         bool b;
         return ReadXml(s, out b);
       }
     }
 
-    internal static unsafe PERSISTENCY_PORT_PROTOTYPE_TO_FILE_STORAGE_MAPPINGPROCESS_REF ReadXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+    internal static unsafe PERSISTENCY_PORT_PROTOTYPE_TO_FILE_STORAGE_MAPPINGPROCESS_REF ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       PERSISTENCY_PORT_PROTOTYPE_TO_FILE_STORAGE_MAPPINGPROCESS_REF o = new PERSISTENCY_PORT_PROTOTYPE_TO_FILE_STORAGE_MAPPINGPROCESS_REF();
       bool bDest = false;

@@ -1,6 +1,8 @@
+using ArxmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4858;
 using System;
 using ValreRex.Xml.Helper;
-using ArxmlScan;
+
 
 namespace ValreRex.ASLL
 {
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCapNeeded = 5 + (sTag).Length// "</" + sTag + ">"
                                                + 8 + 18// Length(" xsi:type=\"GLOBAL-TIME-DOMAINSUB-DOMAIN-REFSSUB-DOMAIN-REF\"")

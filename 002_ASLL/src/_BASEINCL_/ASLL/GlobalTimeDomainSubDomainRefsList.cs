@@ -1,6 +1,8 @@
+using ArxmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4859;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ArxmlScan;
+
 
 namespace ValreRex.ASLL
 {

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4861;
 using System;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {    
-    public class BSW_CLIENT_POLICY : ARObjectBase
+    public partial class BSW_CLIENT_POLICY : ARObjectBase
     {
         protected BOOLEAN m_ENABLE_TAKE_ADDRESS;
         public BOOLEAN ENABLE_TAKE_ADDRESS	
@@ -51,7 +53,7 @@ namespace ValreRex.ASLL
 	        sbXml.Append("\r\n");
 	    }
         
-        internal override void ToXml_BSW_CLIENT_POLICY(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_BSW_CLIENT_POLICY(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int uiMinLength = 5 + sTag.Length + 5 + ((null == m_S) ? 0 : m_S.Length * 8) +                 5 + ((null == m_T) ? 0 : m_T.Length * 8) +                 17 + 12;
             sbXml.AssureFreeBufferSpace((UInt32)uiMinLength);

@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4865;
 using System;
 using ValreRex.Xml.Helper;
 
-using ValreRex.ASLL.Interfaces;
+
 
 
 namespace ValreRex.ASLL
 {
-public class ECUC_CONDITION_FORMULAECUC_QUERY_REF : ARRefBase
+public partial class ECUC_CONDITION_FORMULAECUC_QUERY_REF : ARRefBase
 {
 	protected ECUC_QUERY__SUBTYPES_ENUM m_DEST;
 	protected string m_Value;
@@ -46,7 +48,7 @@ public class ECUC_CONDITION_FORMULAECUC_QUERY_REF : ARRefBase
 	}
 
 	
-	internal override void AppendXml(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void AppendXml(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int captacity = 5 + sTag.Length + 8 + 10 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((this.m_T != null) ? (this.m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 36 + 12;
 		sbXml.EnsureCapacity((uint)captacity);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4869;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
 	using System;
 	
 	/// <summary>element DATA-TYPE-MAPPING-REFS in group BSW-INTERNAL-BEHAVIOR</summary>
-	public class BSW_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFS
+	public partial class BSW_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFS
 	{
 		
 		protected System.Collections.Generic.List<BSW_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFSDATA_TYPE_MAPPING_REF> m_DATA_TYPE_MAPPING_REF;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4870;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 		
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			uint num = (uint)(5 + sTag.Length + 8 + 21 + 5 + ((m_S != null) ? m_S.Length : 0) * 8 + 5 + ((m_T != null) ? m_T.Length : 0) * 8 + 8 + ((m_BASE != null) ? m_BASE.Length : 0) * 8 + 19 + ((m_BLUEPRINT_VALUE != null) ? m_BLUEPRINT_VALUE.Length : 0) * 8 + 9 + ((m_INDEX != null) ? m_INDEX.Length : 0) * 8 + 64 + 12);
 			sbXml.EnsureAdditionalSpace(num);

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4874;
 namespace ValreRex.ASLL
 {
     using System.Runtime.CompilerServices;

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F4877;
 namespace ValreRex.ASLL
 {
-	public class TD_EVENT_BSW_MODE_DECLARATIONBSW_MODULE_DESCRIPTION_REF:ARRefBase
+	public partial class TD_EVENT_BSW_MODE_DECLARATIONBSW_MODULE_DESCRIPTION_REF:ARRefBase
 	{
 		protected BSW_MODULE_DESCRIPTION__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -16,7 +17,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r','\n');
 			#endregion
 		}
-		internal override void NODETAG(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void NODETAG(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			#region INIT    
 			sbXml.AssureCapacity((uint)(5+sTag.Length+8+22+5+(m_S!=null?(m_S.Length * 8):0)+5+(m_T!=null?(m_T.Length * 8):0)+8+(m_BASE!=null?(m_BASE.Length * 8):0)+19+(m_BLUEPRINT_VALUE!=null?(m_BLUEPRINT_VALUE.Length * 8):0)+9+(m_INDEX!=null?(m_INDEX.Length * 8):0)+55+12));
@@ -73,10 +74,10 @@ namespace ValreRex.ASLL
 		
 		public static TD_EVENT_BSW_MODE_DECLARATIONBSW_MODULE_DESCRIPTION_REF FromXml(string sXml)
 		{
-			using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml,"BSW-MODULE-DESCRIPTION-REF",false))
+			using (ValreRex.global::Native.XmlStreamScanner s = new ValreRex.global::Native.XmlStreamScanner(sXml,"BSW-MODULE-DESCRIPTION-REF",false))
 			return FromXml(s,out var bScanEndTag);
 		}
-		unsafe internal static TD_EVENT_BSW_MODE_DECLARATIONBSW_MODULE_DESCRIPTION_REF FromXml(Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		unsafe internal static TD_EVENT_BSW_MODE_DECLARATIONBSW_MODULE_DESCRIPTION_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			#region INIT    
 			var o = new TD_EVENT_BSW_MODE_DECLARATIONBSW_MODULE_DESCRIPTION_REF();

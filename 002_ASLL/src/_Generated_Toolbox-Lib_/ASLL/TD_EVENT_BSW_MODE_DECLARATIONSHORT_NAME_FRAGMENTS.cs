@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4878;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-	public class TD_EVENT_BSW_MODE_DECLARATIONSHORT_NAME_FRAGMENTS
+	public partial class TD_EVENT_BSW_MODE_DECLARATIONSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }
@@ -32,10 +33,10 @@ namespace ValreRex.ASLL
 		
 		public static TD_EVENT_BSW_MODE_DECLARATIONSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml,"SHORT-NAME-FRAGMENTS",false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml,"SHORT-NAME-FRAGMENTS",false))
 			return FromXml(s,out var bScanEndTag);
 		}
-		unsafe internal static TD_EVENT_BSW_MODE_DECLARATIONSHORT_NAME_FRAGMENTS FromXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		unsafe internal static TD_EVENT_BSW_MODE_DECLARATIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			var o = new TD_EVENT_BSW_MODE_DECLARATIONSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

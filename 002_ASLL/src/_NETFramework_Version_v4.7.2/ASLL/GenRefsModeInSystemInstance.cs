@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4882;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 {
 #pragma warning disable 1591
 
-    public class P_MODE_IN_SYSTEM_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_REF : ARRefBase
+    public partial class P_MODE_IN_SYSTEM_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_REF : ARRefBase
     {
         protected MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -52,7 +54,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml"></param>
         /// <param name="sTag"></param>
         /// <param name="sType"></param>
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType) {
             System.Diagnostics.Contracts.Contract.Requires(sbXml != null);
             System.Diagnostics.Contracts.Contract.Requires(sTag != null);
             System.Diagnostics.Contracts.Contract.Requires(sType != null);
@@ -307,7 +309,7 @@ namespace ValreRex.ASLL
 
 
 
-    public class P_MODE_IN_SYSTEM_INSTANCE_REFTARGET_MODE_REF : ARRefBase
+    public partial class P_MODE_IN_SYSTEM_INSTANCE_REFTARGET_MODE_REF : ARRefBase
     {
         protected MODE_DECLARATION__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -353,7 +355,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml"></param>
         /// <param name="sTag"></param>
         /// <param name="sType"></param>
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType) {
             System.Diagnostics.Contracts.Contract.Requires(sbXml != null);
             System.Diagnostics.Contracts.Contract.Requires(sTag != null);
             System.Diagnostics.Contracts.Contract.Requires(sType != null);

@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4887;
 using ValreRex.Xml.Helper;
 
-using ValreRex.Runtime;
-using ValreRex.Xml.Scanning;
+
+
 
 namespace ValreRex.ASLL
 {
 //Simple Reference from "INSTANCE-REF" to "ABSTRACT-PROVIDED-PORT-PROTOTYPE"
-	public class P_MODE_IN_SYSTEM_INSTANCE_REFCONTEXT_P_PORT_REF : ARRefBase
+	public partial class P_MODE_IN_SYSTEM_INSTANCE_REFCONTEXT_P_PORT_REF : ARRefBase
 	{
 	protected ABSTRACT_PROVIDED_PORT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 	public ABSTRACT_PROVIDED_PORT_PROTOTYPE__SUBTYPES_ENUM DEST {get {return m_DEST;}	set{m_DEST=value;}}
@@ -21,7 +23,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType) {
 			
 int lengthXX=5 + sTag.Length + 8 + 32+ 
 				5 + (m_S!=null?(m_S.Length*8):0)+

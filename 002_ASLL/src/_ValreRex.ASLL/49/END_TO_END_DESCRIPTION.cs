@@ -1,7 +1,9 @@
+using XmlSerializeScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4888;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
 
-    public class END_TO_END_DESCRIPTION : ARObjectBase {
+    public partial class END_TO_END_DESCRIPTION : ARObjectBase {
         //	Derived classes must have protected members to hold child values.
         protected NMTOKEN_STRING m_CATEGORY;
         protected END_TO_END_DESCRIPTIONDATA_IDS m_DATA_IDS;
@@ -74,7 +76,7 @@ namespace ValreRex.ASLL {
             sbXml.Write('\r', '\n');
         }
 //		To avoid CR/LFs at the end of every end tag, when serializing.
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType) {
             int iReserve = 5			// Reserving for XML-tag (and attribute: xsi:type) always: <>="="=2 chars. 
                 + sTag.Length + 5		// Reserving for quotes= "S="xx""
                 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5		// Reserving for quoting: T="yy"<TT>

@@ -1,3 +1,5 @@
+using XmlDeserializeHandler = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4889;
 using System;
 using System.IO;
 using System.Text;
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// ARXML20 - TD-EVENT-OCCURRENCE-EXPRESSION-FORMULAEVENT-REF
 	/// </summary>
-	public class TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAEVENT_REF : ARRefBase
+	public partial class TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAEVENT_REF : ARRefBase
 	{
 		protected TIMING_DESCRIPTION_EVENT__SUBTYPES_ENUM	m_DEST;	// DEST ENUM
 		protected string				m_Value;

@@ -1,3 +1,5 @@
+using XmlDeserializeHandler = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4890;
 using System;
 using System.IO;
 using System.Text;
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// ARXML20 - TD-EVENT-OCCURRENCE-EXPRESSION-FORMULAMODE-REF
 	/// </summary>
-	public class TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAMODE_REF : ARRefBase
+	public partial class TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAMODE_REF : ARRefBase
 	{
 		protected TIMING_MODE_INSTANCE__SUBTYPES_ENUM	m_DEST;	// DEST ENUM
 		protected string				m_Value;

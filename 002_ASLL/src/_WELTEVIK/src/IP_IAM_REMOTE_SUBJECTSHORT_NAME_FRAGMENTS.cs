@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4891;
 using System;
 using System.Collections.Generic;
 using System.Xml;
@@ -8,12 +9,12 @@ using Xml = global::System.Xml;
 using Collections = global::System.Collections;
 using Collections_o = global::System.Collections.ObjectModel;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
 	/// <summary>
 	/// Item Type: SHORT-NAME-FRAGMENT
 	/// </summary>
-	public class IP_IAM_REMOTE_SUBJECTSHORT_NAME_FRAGMENTS
+	public partial class IP_IAM_REMOTE_SUBJECTSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -52,14 +53,14 @@ namespace ValreRex.WELTEVIK
 		public static IP_IAM_REMOTE_SUBJECTSHORT_NAME_FRAGMENTS FromXml( string sXml )
 		{
 			SerializerRuntime.EnsureInitialized();
-			using (var scanner = new global::XmlParsing.XmlScanner( sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (var scanner = new global::Native.XmlStreamScanner( sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bScanEndTag;
 				return ParseXml( scanner, out bScanEndTag );
 			}
 		}
 
-		internal static unsafe IP_IAM_REMOTE_SUBJECTSHORT_NAME_FRAGMENTS ParseXml( global::XmlParsing.XmlScanner scanner, out bool bScanEndTag )
+		internal static unsafe IP_IAM_REMOTE_SUBJECTSHORT_NAME_FRAGMENTS ParseXml( global::Native.XmlStreamScanner scanner, out bool bScanEndTag )
 		{
 			var result = new IP_IAM_REMOTE_SUBJECTSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;
@@ -87,7 +88,7 @@ namespace ValreRex.WELTEVIK
 					if( result.m_SHORT_NAME_FRAGMENT == null )
 					{ result.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>(); }
 					bool bSubTag;
-					result.m_SHORT_NAME_FRAGMENT.Add( global::ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT.ParseXml( scanner, out bSubTag) );
+					result.m_SHORT_NAME_FRAGMENT.Add( global::ValreRex.ASLL.SHORT_NAME_FRAGMENT.ParseXml( scanner, out bSubTag) );
 					if( bSubTag )
 					{
 						scanner.EnsureCapacity(22);
@@ -118,7 +119,7 @@ namespace ValreRex.WELTEVIK
 		}
 	}
 
-	public class IP_IAM_REMOTE_SUBJECTAUTHENTIC_CONNECTION_PROPSS
+	public partial class IP_IAM_REMOTE_SUBJECTAUTHENTIC_CONNECTION_PROPSS
 	{
 		protected List<IP_IAM_AUTHENTIC_CONNECTION_PROPS> m_IP_IAM_AUTHENTIC_CONNECTION_PROPS = null;
 		public List<IP_IAM_AUTHENTIC_CONNECTION_PROPS> IP_IAM_AUTHENTIC_CONNECTION_PROPS
@@ -157,14 +158,14 @@ namespace ValreRex.WELTEVIK
 		public static IP_IAM_REMOTE_SUBJECTAUTHENTIC_CONNECTION_PROPSS FromXml( string sXml )
 		{
 			SerializerRuntime.EnsureInitialized();
-			using (var scanner = new global::XmlParsing.XmlScanner( sXml, "AUTHENTIC-CONNECTION-PROPSS", false))
+			using (var scanner = new global::Native.XmlStreamScanner( sXml, "AUTHENTIC-CONNECTION-PROPSS", false))
 			{
 				bool bScanEndTag;
 				return ParseXml( scanner, out bScanEndTag );
 			}
 		}
 
-		internal static unsafe IP_IAM_REMOTE_SUBJECTAUTHENTIC_CONNECTION_PROPSS ParseXml( global::XmlParsing.XmlScanner scanner, out bool bScanEndTag )
+		internal static unsafe IP_IAM_REMOTE_SUBJECTAUTHENTIC_CONNECTION_PROPSS ParseXml( global::Native.XmlStreamScanner scanner, out bool bScanEndTag )
 		{
 			var result = new IP_IAM_REMOTE_SUBJECTAUTHENTIC_CONNECTION_PROPSS();
 			bScanEndTag = true;
@@ -195,7 +196,7 @@ namespace ValreRex.WELTEVIK
 					if( result.m_IP_IAM_AUTHENTIC_CONNECTION_PROPS == null )
 					{ result.m_IP_IAM_AUTHENTIC_CONNECTION_PROPS = new List<IP_IAM_AUTHENTIC_CONNECTION_PROPS>(); }
 					bool bSubTag;
-					result.m_IP_IAM_AUTHENTIC_CONNECTION_PROPS.Add( global::ValreRex.WELTEVIK.IP_IAM_AUTHENTIC_CONNECTION_PROPS.ParseXml( scanner, out bSubTag) );
+					result.m_IP_IAM_AUTHENTIC_CONNECTION_PROPS.Add( global::ValreRex.ASLL.IP_IAM_AUTHENTIC_CONNECTION_PROPS.ParseXml( scanner, out bSubTag) );
 					if( bSubTag )
 					{
 						scanner.EnsureCapacity(36);

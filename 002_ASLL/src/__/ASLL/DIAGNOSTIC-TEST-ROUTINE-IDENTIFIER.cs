@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4893;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -43,12 +45,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            FixDefaultValues();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             _ToXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
 
-        internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
 #pragma warning disable IDE0010
             int capacity =
@@ -99,7 +101,7 @@ namespace ValreRex.ASLL
 
         public static DIAGNOSTIC_TEST_ROUTINE_IDENTIFIER FromXml(string sXml)
         {
-            FixDefaultValues();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlStreamReader s = new XmlStreamReader(sXml, "DIAGNOSTIC-TEST-ROUTINE-IDENTIFIER", false))
                 return _FromXml(s, out bool _);
         }

@@ -1,3 +1,5 @@
+using cXmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4900;
 using System;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
@@ -31,7 +33,7 @@ namespace ValreRex.ASLL
 
 
 
-        internal override void __ToXml(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void __ToXml(XmlStreamWriter sbXml, String sTag, String sType)
         {
             int iLength = 5 + sTag.Length
                           + 8 + 27

@@ -1,6 +1,8 @@
+using StringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4904;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
-using ValreRex.Xml.Helper.EventArguments;
+
 
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,7 @@
+using StringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4905;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.EventArguments;
+
 
 namespace ValreRex.ASLL
 {
@@ -18,7 +20,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void ToXmlPrivate ( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void ToXmlPrivate ( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int iLen = 5 /*"<tag>".Length*/ + sTag.Length;
 			iLen += 8 + 57 +

@@ -12,7 +12,7 @@ namespace ValreRex.ASLL
 		}
 
 		
-		internal override void ToXmlCore( XmlStreamWriter/*!*/sbXml, string/*!*/sTag, string sType )
+		internal void ToXmlCore( XmlStreamWriter/*!*/sbXml, string/*!*/sTag, string sType )
 		{	
 			int nLen = ( 5 + sTag.Length + 5
 				+ ( (null != m_S) ? m_S.Length * 8 : 0 ) + 5

@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F4917;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class  INTERNAL_TRIGGER_OCCURRED_EVENTEVENT_SOURCE_REF   :   ARRefBase
+	public partial class  INTERNAL_TRIGGER_OCCURRED_EVENTEVENT_SOURCE_REF   :   ARRefBase
 	{
 		protected INTERNAL_TRIGGERING_POINT__SUBTYPES_ENUM	m_DEST;
 		protected string	m_Value;
@@ -21,7 +22,7 @@ namespace ValreRex.ASLL
 			WriteXml(sbXml, sTag, sType);
 			sbXml.Append('\r','\n');
 		}
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int	iLenMax;
 			iLenMax  = 5 + sTag.Length + 8 + 25 + 5 + (m_S  == null ? 0 : m_S.Length * 8   ) + 5 + (m_T  == null ? 0 : m_T.Length * 8   ) + 8 + (m_BASE  == null ? 0 : m_BASE.Length * 8   ) + 19 + (m_BLUEPRINT_VALUE  == null ? 0 : m_BLUEPRINT_VALUE.Length * 8   ) + 9 + (m_INDEX  == null ? 0 : m_INDEX.Length * 8   ) + 47 + 12;
@@ -76,13 +77,13 @@ namespace ValreRex.ASLL
 		public static  INTERNAL_TRIGGER_OCCURRED_EVENTEVENT_SOURCE_REF   FromXml (string sXml)
 		{
 			Guard.Check();
-			using (XmlScanner.Context pc = new XmlScanner.Context(sXml, "EVENT-SOURCE-REF", false))
+			using (global::Native.XmlStreamScanner pc = new global::Native.XmlStreamScanner(sXml, "EVENT-SOURCE-REF", false))
 			{
 				bool	bScanEndTag;
 				return Scan(pc, out bScanEndTag);
 			}
 		}
-		internal unsafe static  INTERNAL_TRIGGER_OCCURRED_EVENTEVENT_SOURCE_REF   Scan (XmlScanner.Context s, out bool bScanEndTag)
+		internal unsafe static  INTERNAL_TRIGGER_OCCURRED_EVENTEVENT_SOURCE_REF   Scan (global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			INTERNAL_TRIGGER_OCCURRED_EVENTEVENT_SOURCE_REF	R = new INTERNAL_TRIGGER_OCCURRED_EVENTEVENT_SOURCE_REF();
 			bool	bHaveDEST = false;

@@ -1,3 +1,5 @@
+using kXml = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4935;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Class 'AUTOSAR_VARIABLE_REFLOCAL_VARIABLE_REF' corresponds to XML attribute 'AUTOSAR-VARIABLE-REFLOCAL-VARIABLE-REF/'
 	/// </summary>
-	public class AUTOSAR_VARIABLE_REFLOCAL_VARIABLE_REF: ARRefBase
+	public partial class AUTOSAR_VARIABLE_REFLOCAL_VARIABLE_REF: ARRefBase
 	{
 		protected VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 		protected string     m_Value;
@@ -28,13 +30,13 @@ namespace ValreRex.ASLL
 		/// <param name="sTag">Tag to be used (default: "AUTOSAR-VARIABLE-REFLOCAL-VARIABLE-REF")</param>
 		public override void ToXml(XmlStreamWriter sbXml, String sTag, String sType)
 		{
-			ME_TI();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			ToXml_Base(sbXml, sTag, sType);
 			sbXml.WriteN('\r', '\n');
 		}
 
-		internal override void ToXml_Base(XmlStreamWriter sbXml, String sTag, String sType)
+		internal void ToXml_Base(XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			// Start-Tag: <{Tag} xsi:type="AUTOSAR-VARIABLE-REFLOCAL-VARIABLE-REF" DEST="..." />
 			
@@ -112,7 +114,7 @@ namespace ValreRex.ASLL
 		/// <returns>Instance of class generated.</returns>
 		public static AUTOSAR_VARIABLE_REFLOCAL_VARIABLE_REF FromXml(string sXml)
 		{
-			ME_TI();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			Boolean    bScanEndTag;
 
 			using (kXml xml = new kXml(sXml, "LOCAL-VARIABLE-REF", false))

@@ -1,11 +1,13 @@
+using ScanHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4936;
 #pragma warning disable
 
-using ValreRex.ToolBox.DevTools;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class RPT_EXECUTABLE_ENTITY : ARIdentifiable
+    public partial class RPT_EXECUTABLE_ENTITY : ARIdentifiable
     {
         // child elements
         protected RPT_EXECUTABLE_ENTITYSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -53,7 +55,7 @@ namespace ValreRex.ASLL
             ToXmlWOEP(sbXml, sTag, sType);
             sbXml.Write("\r\n");
         }
-        internal override void ToXmlWOEP(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlWOEP(XmlStreamWriter sbXml, string sTag, string sType)
         {
             uint uLength = (uint)(5 + sTag.Length
                  + 5 + (m_S == null ? 0 : m_S.Length * 8)

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4937;
 namespace ValreRex.ASLL
 {
   using System;
@@ -5,12 +6,12 @@ namespace ValreRex.ASLL
 
   using ValreRex.Xml.Helper;
 
-  using ValreRex.AS.Types;
+
   #region Classes
   /// <summary>
   /// Class SOMEIP_EVENT_PROPS
   /// </summary>
-  public class SOMEIP_EVENT_PROPS : ARObjectBase
+  public partial class SOMEIP_EVENT_PROPS : ARObjectBase
   {
     #region Fields
     protected SOMEIP_COLLECTION_PROPS m_COLLECTION_PROPS = null;
@@ -44,7 +45,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int  iXmlSize=5 + sTag.Length + 5 + (m_S != null?m_S.Length * 8:0) + 5 + (m_T != null?m_T.Length * 8:0) + 18 + 12;
       sbXml.Reserve((uint) iXmlSize);
@@ -75,7 +76,7 @@ namespace ValreRex.ASLL
     public static SOMEIP_EVENT_PROPS FromXml(string sXml)
     {
       RuntimeGuard.Check();
-      using (XmlScan.Scanner oScan = new XmlScan.Scanner(sXml, "SOMEIP-EVENT-PROPS", false))
+      using (global::Native.XmlStreamScanner oScan = new global::Native.XmlStreamScanner(sXml, "SOMEIP-EVENT-PROPS", false))
       {
         bool bScanEndTag;
         SOMEIP_EVENT_PROPS obj = Scan(oScan, out bScanEndTag);
@@ -83,22 +84,22 @@ namespace ValreRex.ASLL
       }
     }
 
-    private static unsafe ushort CharAt(XmlScan.Scanner s, ulong offset)
+    private static unsafe ushort CharAt(global::Native.XmlStreamScanner s, ulong offset)
     {
       return *(ushort*) ((nint) s.BufferPtr + (nint) ((s.Position + offset) * 2ul));
     }
 
-    private static unsafe uint UIntAt(XmlScan.Scanner s, ulong offset)
+    private static unsafe uint UIntAt(global::Native.XmlStreamScanner s, ulong offset)
     {
       return *(uint*) ((nint) s.BufferPtr + (nint) ((s.Position + offset) * 2ul));
     }
 
-    private static unsafe long LongAt(XmlScan.Scanner s, ulong offset)
+    private static unsafe long LongAt(global::Native.XmlStreamScanner s, ulong offset)
     {
       return *(long*) ((nint) s.BufferPtr + (nint) ((s.Position + offset) * 2ul));
     }
 
-    internal static SOMEIP_EVENT_PROPS Scan(XmlScan.Scanner s, out bool bScanEndTag)
+    internal static SOMEIP_EVENT_PROPS Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       SOMEIP_EVENT_PROPS oXml = new SOMEIP_EVENT_PROPS();
       bool bHasS = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4938;
 namespace ValreRex.ASLL
 {
   using System;
@@ -5,7 +6,7 @@ namespace ValreRex.ASLL
 
   using ValreRex.Xml.Helper;
 
-  using ValreRex.AS.Types;
+
   #region Classes
   /// <summary>
   /// Class SOMEIP_EVENT_PROPSEVENT_REF
@@ -45,7 +46,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int  iXmlSize=5 + sTag.Length + 8 + 23 + 5 + (m_S != null?m_S.Length * 8:0) + 5 + (m_T != null?m_T.Length * 8:0) + 8 + (m_BASE != null?m_BASE.Length * 8:0) + 19 + (m_BLUEPRINT_VALUE != null?m_BLUEPRINT_VALUE.Length * 8:0) + 9 + (m_INDEX != null?m_INDEX.Length * 8:0) + 27 + 12;
       sbXml.Reserve((uint) iXmlSize);
@@ -98,7 +99,7 @@ namespace ValreRex.ASLL
     public static SOMEIP_EVENT_PROPSEVENT_REF FromXml(string sXml)
     {
       RuntimeGuard.Check();
-      using (XmlScan.Scanner oScan = new XmlScan.Scanner(sXml, "EVENT-REF", false))
+      using (global::Native.XmlStreamScanner oScan = new global::Native.XmlStreamScanner(sXml, "EVENT-REF", false))
       {
         bool bScanEndTag;
         SOMEIP_EVENT_PROPSEVENT_REF obj = Scan(oScan, out bScanEndTag);
@@ -106,22 +107,22 @@ namespace ValreRex.ASLL
       }
     }
 
-    private static unsafe ushort CharAt(XmlScan.Scanner s, ulong offset)
+    private static unsafe ushort CharAt(global::Native.XmlStreamScanner s, ulong offset)
     {
       return *(ushort*) ((nint) s.BufferPtr + (nint) ((s.Position + offset) * 2ul));
     }
 
-    private static unsafe uint UIntAt(XmlScan.Scanner s, ulong offset)
+    private static unsafe uint UIntAt(global::Native.XmlStreamScanner s, ulong offset)
     {
       return *(uint*) ((nint) s.BufferPtr + (nint) ((s.Position + offset) * 2ul));
     }
 
-    private static unsafe long LongAt(XmlScan.Scanner s, ulong offset)
+    private static unsafe long LongAt(global::Native.XmlStreamScanner s, ulong offset)
     {
       return *(long*) ((nint) s.BufferPtr + (nint) ((s.Position + offset) * 2ul));
     }
 
-    internal static SOMEIP_EVENT_PROPSEVENT_REF Scan(XmlScan.Scanner s, out bool bScanEndTag)
+    internal static SOMEIP_EVENT_PROPSEVENT_REF Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       SOMEIP_EVENT_PROPSEVENT_REF oXml = new SOMEIP_EVENT_PROPSEVENT_REF();
       bool bHasDest = false;

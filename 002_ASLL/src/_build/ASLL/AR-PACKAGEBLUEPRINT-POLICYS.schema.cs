@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F4945;
 namespace ValreRex.ASLL
 {
-public class AR_PACKAGEBLUEPRINT_POLICYS
+public partial class AR_PACKAGEBLUEPRINT_POLICYS
 {
  protected global::System.Collections.Generic.List<ARObjectBase> m_Choice ;
  public global::System.Collections.Generic.List<ARObjectBase> Choice
@@ -48,13 +49,13 @@ sbXml.AppendEndTag(sTag);
 public static AR_PACKAGEBLUEPRINT_POLICYS FromXml(string sXml)
 {
             DevTools.h.oop.Check();	
-using (global::ValreRex.Xml.Helper.XmlScanner s = new global::ValreRex.Xml.Helper.XmlScanner (sXml, "BLUEPRINT-POLICYS", false))
+using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner (sXml, "BLUEPRINT-POLICYS", false))
  {
   bool bScanEndTag ;
  return sFromXml(s, out bScanEndTag);
 }
 } // FromXml
-internal unsafe static AR_PACKAGEBLUEPRINT_POLICYS sFromXml(global::ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+internal unsafe static AR_PACKAGEBLUEPRINT_POLICYS sFromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 {
  AR_PACKAGEBLUEPRINT_POLICYS me= new AR_PACKAGEBLUEPRINT_POLICYS();
  bScanEndTag =true;

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F4946;
 namespace ValreRex.ASLL
 {
-public class AR_PACKAGEREFERENCE_BASES
+public partial class AR_PACKAGEREFERENCE_BASES
 {
  protected global::System.Collections.Generic.List<REFERENCE_BASE> m_REFERENCE_BASE ;
  public global::System.Collections.Generic.List<REFERENCE_BASE> REFERENCE_BASE
@@ -37,13 +38,13 @@ sbXml.AppendEndTag(sTag);
 public static AR_PACKAGEREFERENCE_BASES FromXml(string sXml)
 {
             DevTools.h.oop.Check();	
-using (global::ValreRex.Xml.Helper.XmlScanner s = new global::ValreRex.Xml.Helper.XmlScanner (sXml, "REFERENCE-BASES", false))
+using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner (sXml, "REFERENCE-BASES", false))
  {
   bool bScanEndTag ;
  return sFromXml(s, out bScanEndTag);
 }
 } // FromXml
-internal unsafe static AR_PACKAGEREFERENCE_BASES sFromXml(global::ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+internal unsafe static AR_PACKAGEREFERENCE_BASES sFromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 {
  AR_PACKAGEREFERENCE_BASES me= new AR_PACKAGEREFERENCE_BASES();
  bScanEndTag =true;

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4947;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class NV_BLOCK_DESCRIPTORTIMING_EVENT_REF : ARRefBase
+	public partial class NV_BLOCK_DESCRIPTORTIMING_EVENT_REF : ARRefBase
 	{
 		protected TIMING_EVENT__SUBTYPES_ENUM m_DEST;
 
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
 			sbXml.AppendLine();
 		}
 
-		internal override void ToXmlPart(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlPart(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int size = 10 + sTag.Length + 8 + 12 + 11 + ((m_S != null) ? (m_S.Length * 8) : 0) + 11 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 35 + 12;
 			sbXml.SetSize((uint)size);

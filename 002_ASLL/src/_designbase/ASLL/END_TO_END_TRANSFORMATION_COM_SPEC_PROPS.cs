@@ -1,4 +1,6 @@
-using ValreRex.Xml.Base;
+using XmlScanContext = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4950;
+
 using ValreRex.Xml.Helper;
 using System;
 using System.Runtime.CompilerServices;
@@ -6,7 +8,7 @@ using System.Runtime.InteropServices;
 
 namespace ValreRex.ASLL
 {
-    public class END_TO_END_TRANSFORMATION_COM_SPEC_PROPS : ARObjectBase
+    public partial class END_TO_END_TRANSFORMATION_COM_SPEC_PROPS : ARObjectBase
     {
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
@@ -61,7 +63,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // Calculate the required size
             int iCapacity =

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4955;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -5,7 +6,7 @@ namespace ValreRex.ASLL
 {
     public class DIAGNOSTIC_DATA_TRANSFER : ARIdentifiable
     {
-        private delegate T ChildScanner<T>(XmlScan.Scanner s, out bool bScanEndTag);
+        private delegate T ChildScanner<T>(global::Native.XmlStreamScanner s, out bool bScanEndTag);
 
         protected DIAGNOSTIC_DATA_TRANSFERSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -70,7 +71,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int length = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 24 + 12;
             sbXml.Reserve((uint)length);
@@ -149,14 +150,14 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_DATA_TRANSFER FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (XmlScan.Scanner scanner = new XmlScan.Scanner(sXml, "DIAGNOSTIC-DATA-TRANSFER", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-DATA-TRANSFER", false))
             {
                 bool bScanEndTag;
                 return Scan(scanner, out bScanEndTag);
             }
         }
 
-        internal static DIAGNOSTIC_DATA_TRANSFER Scan(XmlScan.Scanner s, out bool bScanEndTag)
+        internal static DIAGNOSTIC_DATA_TRANSFER Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_DATA_TRANSFER diagnosticDataTransfer = new DIAGNOSTIC_DATA_TRANSFER();
             bool hasS = false;
@@ -246,7 +247,7 @@ namespace ValreRex.ASLL
             return diagnosticDataTransfer;
         }
 
-        private static T ScanElement<T>(XmlScan.Scanner s, string tag, ChildScanner<T> scan, bool required) where T : class
+        private static T ScanElement<T>(global::Native.XmlStreamScanner s, string tag, ChildScanner<T> scan, bool required) where T : class
         {
             T result = null;
             s.SkipWhitespace();
@@ -284,7 +285,7 @@ namespace ValreRex.ASLL
             return result;
         }
 
-        private static bool MatchesAt(XmlScan.Scanner s, uint offset, string text)
+        private static bool MatchesAt(global::Native.XmlStreamScanner s, uint offset, string text)
         {
             for (int i = 0; i < text.Length; i++)
             {
@@ -296,7 +297,7 @@ namespace ValreRex.ASLL
             return true;
         }
 
-        private static unsafe char CharAt(XmlScan.Scanner s, uint offset)
+        private static unsafe char CharAt(global::Native.XmlStreamScanner s, uint offset)
         {
             return *(char*)((nint)s.Buffer + (nint)((s.Position + offset) * 2ul));
         }

@@ -1,12 +1,14 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4959;
 using System.Collections.Generic;
-using ValreRex.Toolbox.Support;
+
 using ValreRex.Xml.Helper;
-using ValreRex.CPP.Helper;
+
 
 
 namespace ValreRex.ASLL
 {
-    public class CRYPTO_TRUST_MASTER_INTERFACENAMESPACES
+    public partial class CRYPTO_TRUST_MASTER_INTERFACENAMESPACES
     {
         protected List<SYMBOL_PROPS> m_SYMBOL_PROPS;
         public List<SYMBOL_PROPS> SYMBOL_PROPS { get { return m_SYMBOL_PROPS; } set { m_SYMBOL_PROPS = value; } }

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4963;
 namespace ValreRex.ASLL
 {
 	using System;
@@ -228,7 +229,7 @@ namespace ValreRex.ASLL
 			WriteXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 21 + 12;
 			sbXml.Reserve((uint) iLength);
@@ -319,8 +320,8 @@ namespace ValreRex.ASLL
 		public static FLEXRAY_TP_CONNECTION FromXml(string sXml)
 		{
 			FLEXRAY_TP_CONNECTION xoThis;
-			using( ValreRex.Xml.Helper.XmlStreamReader xsSrc = 
-			       new ValreRex.Xml.Helper.XmlStreamReader(sXml, "FLEXRAY-TP-CONNECTION", false))
+			using( global::Native.XmlStreamScanner xsSrc = 
+			       new global::Native.XmlStreamScanner(sXml, "FLEXRAY-TP-CONNECTION", false))
 			{
 				bool dummy;
 				xoThis = ParseXml(xsSrc, out dummy);
@@ -328,7 +329,7 @@ namespace ValreRex.ASLL
 			return xoThis;
 		}
 		// XML deserialization
-		internal static FLEXRAY_TP_CONNECTION ParseXml(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+		internal static FLEXRAY_TP_CONNECTION ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			FLEXRAY_TP_CONNECTION xoThis = new FLEXRAY_TP_CONNECTION();
 			bool bScannedS = false;
@@ -505,12 +506,12 @@ namespace ValreRex.ASLL
 			return xoThis;
 		}
 		// reads the character at the given offset from the current scan position
-		private static unsafe ushort CharAt(ValreRex.Xml.Helper.XmlStreamReader s, uint iOffset)
+		private static unsafe ushort CharAt(global::Native.XmlStreamScanner s, uint iOffset)
 		{
 			return *((ushort*) s.Buffer.ToPointer() + (s.Position + iOffset));
 		}
 		// compares the text at the given offset from the current scan position
-		private static bool MatchesAt(ValreRex.Xml.Helper.XmlStreamReader s, uint iOffset, string sText)
+		private static bool MatchesAt(global::Native.XmlStreamScanner s, uint iOffset, string sText)
 		{
 			for(int i = 0; i < sText.Length; i++)
 			{
@@ -522,7 +523,7 @@ namespace ValreRex.ASLL
 			return true;
 		}
 		// enters a child element and consumes its start tag name if present
-		private static bool ScanChildStartTag(ValreRex.Xml.Helper.XmlStreamReader s, string sName)
+		private static bool ScanChildStartTag(global::Native.XmlStreamScanner s, string sName)
 		{
 			s.SkipWhitespace();
 			s.Depth++;
@@ -536,7 +537,7 @@ namespace ValreRex.ASLL
 			return false;
 		}
 		// consumes the end tag of a child element
-		private static void ScanChildEndTag(ValreRex.Xml.Helper.XmlStreamReader s, string sName)
+		private static void ScanChildEndTag(global::Native.XmlStreamScanner s, string sName)
 		{
 			s.Reserve(sName.Length + 3);
 			if(!MatchesAt(s, 0, "</" + sName))

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F4968;
 namespace ValreRex.ASLL
 {
-    public class I_PSEC_DPD_ACTION_ENUM : ARObjectBase
+    public partial class I_PSEC_DPD_ACTION_ENUM : ARObjectBase
     {
         protected I_PSEC_DPD_ACTION_ENUM__SIMPLE m_Value; 
         public I_PSEC_DPD_ACTION_ENUM__SIMPLE Value { get { return m_Value; } set { m_Value = value; } }
@@ -11,7 +12,7 @@ namespace ValreRex.ASLL
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType); /* nested then line feed */ sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nMaxNeed = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 22 + 3 + 2 + 7;
             sbXml.__n25847212264bcb4a2fbc2383((uint)nMaxNeed);
@@ -27,14 +28,14 @@ namespace ValreRex.ASLL
         public static I_PSEC_DPD_ACTION_ENUM FromXml(string sXml)
         {
             global::d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scan = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "I-PSEC-DPD-ACTION-ENUM", false))
+            using (global::Native.XmlStreamScanner scan = new global::Native.XmlStreamScanner(sXml, "I-PSEC-DPD-ACTION-ENUM", false))
             {
                 bool bScanEndTag;
                 return ScanFromXml(scan, out bScanEndTag);
             }
         } // FromXML
 
-        internal static unsafe I_PSEC_DPD_ACTION_ENUM ScanFromXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe I_PSEC_DPD_ACTION_ENUM ScanFromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             I_PSEC_DPD_ACTION_ENUM o = new I_PSEC_DPD_ACTION_ENUM();
             bool bSeenS = false;
@@ -97,7 +98,7 @@ namespace ValreRex.ASLL
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType); /* nested then line feed */ sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nMaxNeed = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 23 + 3 + 2 + 7;
             sbXml.__n25847212264bcb4a2fbc2383((uint)nMaxNeed);
@@ -113,14 +114,14 @@ namespace ValreRex.ASLL
         public static I_PSEC_HEADER_TYPE_ENUM FromXml(string sXml)
         {
             global::d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scan = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "I-PSEC-HEADER-TYPE-ENUM", false))
+            using (global::Native.XmlStreamScanner scan = new global::Native.XmlStreamScanner(sXml, "I-PSEC-HEADER-TYPE-ENUM", false))
             {
                 bool bScanEndTag;
                 return ScanFromXml(scan, out bScanEndTag);
             }
         } // FromXML
 
-        internal static unsafe I_PSEC_HEADER_TYPE_ENUM ScanFromXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe I_PSEC_HEADER_TYPE_ENUM ScanFromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             I_PSEC_HEADER_TYPE_ENUM o = new I_PSEC_HEADER_TYPE_ENUM();
             bool bSeenS = false;
@@ -183,7 +184,7 @@ namespace ValreRex.ASLL
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType); /* nested then line feed */ sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nMaxNeed = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 23 + 3 + 2 + 7;
             sbXml.__n25847212264bcb4a2fbc2383((uint)nMaxNeed);
@@ -199,14 +200,14 @@ namespace ValreRex.ASLL
         public static I_PSEC_IP_PROTOCOL_ENUM FromXml(string sXml)
         {
             global::d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scan = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "I-PSEC-IP-PROTOCOL-ENUM", false))
+            using (global::Native.XmlStreamScanner scan = new global::Native.XmlStreamScanner(sXml, "I-PSEC-IP-PROTOCOL-ENUM", false))
             {
                 bool bScanEndTag;
                 return ScanFromXml(scan, out bScanEndTag);
             }
         } // FromXML
 
-        internal static unsafe I_PSEC_IP_PROTOCOL_ENUM ScanFromXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe I_PSEC_IP_PROTOCOL_ENUM ScanFromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             I_PSEC_IP_PROTOCOL_ENUM o = new I_PSEC_IP_PROTOCOL_ENUM();
             bool bSeenS = false;
@@ -269,7 +270,7 @@ namespace ValreRex.ASLL
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType); /* nested then line feed */ sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nMaxNeed = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 16 + 3 + 2 + 7;
             sbXml.__n25847212264bcb4a2fbc2383((uint)nMaxNeed);
@@ -285,14 +286,14 @@ namespace ValreRex.ASLL
         public static I_PSEC_MODE_ENUM FromXml(string sXml)
         {
             global::d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scan = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "I-PSEC-MODE-ENUM", false))
+            using (global::Native.XmlStreamScanner scan = new global::Native.XmlStreamScanner(sXml, "I-PSEC-MODE-ENUM", false))
             {
                 bool bScanEndTag;
                 return ScanFromXml(scan, out bScanEndTag);
             }
         } // FromXML
 
-        internal static unsafe I_PSEC_MODE_ENUM ScanFromXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe I_PSEC_MODE_ENUM ScanFromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             I_PSEC_MODE_ENUM o = new I_PSEC_MODE_ENUM();
             bool bSeenS = false;
@@ -355,7 +356,7 @@ namespace ValreRex.ASLL
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType); /* nested then line feed */ sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nMaxNeed = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 18 + 3 + 2 + 7;
             sbXml.__n25847212264bcb4a2fbc2383((uint)nMaxNeed);
@@ -371,14 +372,14 @@ namespace ValreRex.ASLL
         public static I_PSEC_POLICY_ENUM FromXml(string sXml)
         {
             global::d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scan = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "I-PSEC-POLICY-ENUM", false))
+            using (global::Native.XmlStreamScanner scan = new global::Native.XmlStreamScanner(sXml, "I-PSEC-POLICY-ENUM", false))
             {
                 bool bScanEndTag;
                 return ScanFromXml(scan, out bScanEndTag);
             }
         } // FromXML
 
-        internal static unsafe I_PSEC_POLICY_ENUM ScanFromXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe I_PSEC_POLICY_ENUM ScanFromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             I_PSEC_POLICY_ENUM o = new I_PSEC_POLICY_ENUM();
             bool bSeenS = false;

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F4969;
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_DATA_IDENTIFIER_INTERFACENAMESPACES
+    public partial class DIAGNOSTIC_DATA_IDENTIFIER_INTERFACENAMESPACES
     {
         protected System.Collections.Generic.List<SYMBOL_PROPS> m_SYMBOL_PROPS;
         public System.Collections.Generic.List<SYMBOL_PROPS> SYMBOL_PROPS
@@ -33,12 +34,12 @@ namespace ValreRex.ASLL
         }
         public static DIAGNOSTIC_DATA_IDENTIFIER_INTERFACENAMESPACES FromXml(string sXml)
         {
-            using (ValreRex.ASLLSchema.TextReader s = new ValreRex.ASLLSchema.TextReader(sXml, "NAMESPACES", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "NAMESPACES", false))
             {
                 return duu(s, out bool t);
             }
         }
-        internal unsafe static DIAGNOSTIC_DATA_IDENTIFIER_INTERFACENAMESPACES duu(ValreRex.ASLLSchema.TextReader s, out bool bScanEndTag)
+        internal unsafe static DIAGNOSTIC_DATA_IDENTIFIER_INTERFACENAMESPACES duu(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_DATA_IDENTIFIER_INTERFACENAMESPACES t = new DIAGNOSTIC_DATA_IDENTIFIER_INTERFACENAMESPACES();
             bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4975;
 namespace ValreRex.ASLL
 {
     public class DATA_TRANSFORMATION_SET : ARIdentifiable
@@ -40,7 +41,7 @@ namespace ValreRex.ASLL
             sbXml.AppendChar('\u000D', '\u000A');
         }
 
-        internal override void ToXmlImpl(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlImpl(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iAttributesLength = 5 + sTag.Length + // for <sTag
                                     5 + ((m_S == null) ? 0 : (m_S.Length * 8)) + // for S=m_S
@@ -104,14 +105,14 @@ namespace ValreRex.ASLL
         public static DATA_TRANSFORMATION_SET FromXml(string sXml)
         {
             System.Diagnostics.Debug.Assert(sXml != null);
-            using (ScanSupport.XmlScanner scanner = new ScanSupport.XmlScanner(sXml, "DATA-TRANSFORMATION-SET", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "DATA-TRANSFORMATION-SET", false))
             {
                 bool bScanEndTag;
                 return FromXml(scanner, out bScanEndTag);
             }
         }
 
-        internal static unsafe DATA_TRANSFORMATION_SET FromXml(ScanSupport.XmlScanner scanner, out bool bScanEndTag)
+        internal static unsafe DATA_TRANSFORMATION_SET FromXml(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
         {
             DATA_TRANSFORMATION_SET inst;
             inst = new DATA_TRANSFORMATION_SET();

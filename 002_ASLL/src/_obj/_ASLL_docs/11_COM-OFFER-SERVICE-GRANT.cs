@@ -1,3 +1,5 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4976;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 
@@ -43,7 +45,7 @@ namespace ValreRex.ASLL
       sbXml.Write('\r', '\n');
     }
 
-    internal override void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iLength = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0)
         + 5 + ((m_T != null) ? (m_T.Length * 8) : 0)

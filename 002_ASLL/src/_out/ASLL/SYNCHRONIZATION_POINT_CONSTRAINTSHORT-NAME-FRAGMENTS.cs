@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4979;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;

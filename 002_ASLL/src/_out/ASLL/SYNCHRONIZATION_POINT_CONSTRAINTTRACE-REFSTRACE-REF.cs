@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4981;
 using System.Linq;
 using System.Xml;
 using ValreRex.Xml.Helper;
@@ -31,7 +33,7 @@ namespace ValreRex.ASLL
             InternalToXml( sbXml, sTag, sType );
             sbXml.Append( '\r', '\n');
         }
-        internal override void InternalToXml( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
+        internal void InternalToXml( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
         {
             int iLength = 5 + sTag.Length + 8 + 33 + 5 + (m_S != null ? ( (int) m_S.Length ) * 8 : 0 ) + 5 + (m_T != null ? ( (int) m_T.Length ) * 8 : 0 ) + 8 + (m_BASE != null ? ( (int) m_BASE.Length ) * 8 : 0 ) + 19 + (m_BLUEPRINT_VALUE != null ? ( (int) m_BLUEPRINT_VALUE.Length ) * 8 : 0 ) + 9 + (m_INDEX != null ? ( (int) m_INDEX.Length ) * 8 : 0 ) + 51 + 12;
             sbXml.EnsureCapacity( (uint) iLength );

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4982;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -34,7 +35,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(Xml.Helper.XmlStreamWriter sbXml,
+		internal void WriteXml(Xml.Helper.XmlStreamWriter sbXml,
 		                                String sTag,
 		                                String sType)
 		{
@@ -108,8 +109,8 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_COM_CONTROL_CLASSALL_CHANNELS_REFSALL_CHANNELS_REF FromXml(String sXml)
 		{
 			RuntimeHelpers.EnsureSufficientExecutionStack();
-			using (Xml.Helper.XmlBufferScanner xmlScanner =
-			       new Xml.Helper.XmlBufferScanner(sXml, "ALL-CHANNELS-REF", false))
+			using (global::Native.XmlStreamScanner xmlScanner =
+			       new global::Native.XmlStreamScanner(sXml, "ALL-CHANNELS-REF", false))
 			{
 				return ParseDIAGNOSTIC_COM_CONTROL_CLASSALL_CHANNELS_REFSALL_CHANNELS_REF(
 					xmlScanner, out bool _);
@@ -117,7 +118,7 @@ namespace ValreRex.ASLL
 		}
 		
 		internal static unsafe DIAGNOSTIC_COM_CONTROL_CLASSALL_CHANNELS_REFSALL_CHANNELS_REF ParseDIAGNOSTIC_COM_CONTROL_CLASSALL_CHANNELS_REFSALL_CHANNELS_REF(
-			Xml.Helper.XmlBufferScanner xmlScanner,
+			global::Native.XmlStreamScanner xmlScanner,
 			out bool bScanEndTag)
 		{
 			DIAGNOSTIC_COM_CONTROL_CLASSALL_CHANNELS_REFSALL_CHANNELS_REF xmlValue = new DIAGNOSTIC_COM_CONTROL_CLASSALL_CHANNELS_REFSALL_CHANNELS_REF();
@@ -270,7 +271,7 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	public class DIAGNOSTIC_COM_CONTROL_CLASSALL_CHANNELS_REFS
+	public partial class DIAGNOSTIC_COM_CONTROL_CLASSALL_CHANNELS_REFS
 	{
 		protected List<DIAGNOSTIC_COM_CONTROL_CLASSALL_CHANNELS_REFSALL_CHANNELS_REF> m_ALL_CHANNELS_REF;
 
@@ -322,8 +323,8 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_COM_CONTROL_CLASSALL_CHANNELS_REFS FromXml(String sXml)
 		{
 			RuntimeHelpers.EnsureSufficientExecutionStack();
-			using (Xml.Helper.XmlBufferScanner xmlScanner =
-			       new Xml.Helper.XmlBufferScanner(sXml, "ALL-CHANNELS-REFS", false))
+			using (global::Native.XmlStreamScanner xmlScanner =
+			       new global::Native.XmlStreamScanner(sXml, "ALL-CHANNELS-REFS", false))
 			{
 				return ParseDIAGNOSTIC_COM_CONTROL_CLASSALL_CHANNELS_REFS(
 					xmlScanner, out bool _);
@@ -331,7 +332,7 @@ namespace ValreRex.ASLL
 		}
 		
 		internal static unsafe DIAGNOSTIC_COM_CONTROL_CLASSALL_CHANNELS_REFS ParseDIAGNOSTIC_COM_CONTROL_CLASSALL_CHANNELS_REFS(
-			Xml.Helper.XmlBufferScanner xmlScanner,
+			global::Native.XmlStreamScanner xmlScanner,
 			out bool bScanEndTag)
 		{
 			DIAGNOSTIC_COM_CONTROL_CLASSALL_CHANNELS_REFS xmlValue = new DIAGNOSTIC_COM_CONTROL_CLASSALL_CHANNELS_REFS();
@@ -415,7 +416,7 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	public class DIAGNOSTIC_COM_CONTROL_CLASSSPECIFIC_CHANNELS
+	public partial class DIAGNOSTIC_COM_CONTROL_CLASSSPECIFIC_CHANNELS
 	{
 		protected List<DIAGNOSTIC_COM_CONTROL_SPECIFIC_CHANNEL> m_DIAGNOSTIC_COM_CONTROL_SPECIFIC_CHANNEL;
 
@@ -467,8 +468,8 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_COM_CONTROL_CLASSSPECIFIC_CHANNELS FromXml(String sXml)
 		{
 			RuntimeHelpers.EnsureSufficientExecutionStack();
-			using (Xml.Helper.XmlBufferScanner xmlScanner =
-			       new Xml.Helper.XmlBufferScanner(sXml, "SPECIFIC-CHANNELS", false))
+			using (global::Native.XmlStreamScanner xmlScanner =
+			       new global::Native.XmlStreamScanner(sXml, "SPECIFIC-CHANNELS", false))
 			{
 				return ParseDIAGNOSTIC_COM_CONTROL_CLASSSPECIFIC_CHANNELS(
 					xmlScanner, out bool _);
@@ -476,7 +477,7 @@ namespace ValreRex.ASLL
 		}
 		
 		internal static unsafe DIAGNOSTIC_COM_CONTROL_CLASSSPECIFIC_CHANNELS ParseDIAGNOSTIC_COM_CONTROL_CLASSSPECIFIC_CHANNELS(
-			Xml.Helper.XmlBufferScanner xmlScanner,
+			global::Native.XmlStreamScanner xmlScanner,
 			out bool bScanEndTag)
 		{
 			DIAGNOSTIC_COM_CONTROL_CLASSSPECIFIC_CHANNELS xmlValue = new DIAGNOSTIC_COM_CONTROL_CLASSSPECIFIC_CHANNELS();

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4990;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
 
-    public class TD_CP_SOFTWARE_CLUSTER_MAPPING : ARIdentifiable
+    public partial class TD_CP_SOFTWARE_CLUSTER_MAPPING : ARIdentifiable
     {
         protected TD_CP_SOFTWARE_CLUSTER_MAPPINGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected TD_CP_SOFTWARE_CLUSTER_MAPPINGPROVIDER_REF m_PROVIDER_REF;
@@ -24,7 +25,7 @@ this.m_TIMING_DESCRIPTION_REF; set => this.m_TIMING_DESCRIPTION_REF = value; }
         public VARIATION_POINT VARIATION_POINT { get => this.m_VARIATION_POINT; set => 
 this.m_VARIATION_POINT = value; }
 
-        private delegate T ScanMethod<T>(XmlScanner.Reader s, out bool bScanEndTag);
+        private delegate T ScanMethod<T>(global::Native.XmlStreamScanner s, out bool bScanEndTag);
 
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
@@ -33,7 +34,7 @@ this.m_VARIATION_POINT = value; }
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             var nStringLengths = 5 + sTag.Length + 5 + (m_S != null ? (8 * m_S.Length) : 0) + 5 + (m_T != null ? (8 * m_T.Length) : 0) + 8 + (m_UUID != null ? (8 * m_UUID.Length) : 0) + 30 + 12;
             sbXml.Push((uint)nStringLengths);
@@ -116,14 +117,14 @@ this.m_VARIATION_POINT = value; }
         public static TD_CP_SOFTWARE_CLUSTER_MAPPING FromXml(string sXml)
         {
             Loader.EnsureLoaded();
-            using (XmlScanner.Reader scanner = new XmlScanner.Reader(sXml, "TD-CP-SOFTWARE-CLUSTER-MAPPING", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "TD-CP-SOFTWARE-CLUSTER-MAPPING", false))
             {
                 bool bScanEndTag;
                 return Scan(scanner, out bScanEndTag);
             }
         }
 
-        internal static unsafe TD_CP_SOFTWARE_CLUSTER_MAPPING Scan(XmlScanner.Reader s, out bool bScanEndTag)
+        internal static unsafe TD_CP_SOFTWARE_CLUSTER_MAPPING Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var THIS = new TD_CP_SOFTWARE_CLUSTER_MAPPING();
             var S_lfound = false;
@@ -204,7 +205,7 @@ this.m_VARIATION_POINT = value; }
             return THIS;
         }
 
-        private static unsafe void ScanElement<T>(XmlScanner.Reader s, string sName, ScanMethod<T> scan, ref T field, bool bRequired)
+        private static unsafe void ScanElement<T>(global::Native.XmlStreamScanner s, string sName, ScanMethod<T> scan, ref T field, bool bRequired)
         {
             s.SkipWhitespace();
             s.Depth++;
@@ -240,7 +241,7 @@ this.m_VARIATION_POINT = value; }
             s.Depth--;
         }
 
-        private static unsafe bool IsAt(XmlScanner.Reader s, uint nOffset, string sText)
+        private static unsafe bool IsAt(global::Native.XmlStreamScanner s, uint nOffset, string sText)
         {
             char* p = (char*)s.Buffer + s.Position + nOffset;
             for (int i = 0; i < sText.Length; i++)

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4992;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public  class VFB_TIMINGTIMING_REQUIREMENTS // complexType
+	public  partial class VFB_TIMINGTIMING_REQUIREMENTS // complexType
 	{
         protected System.Collections.Generic.List<ARIdentifiable> m_Choice = null;
         public System.Collections.Generic.List<ARIdentifiable> Choice { get => m_Choice; set => m_Choice = value; }
@@ -60,12 +61,12 @@ namespace ValreRex.ASLL
         {
             DevTools.DebugSupport.CheckCaller();
 
-            using (ValreRex.Xml.Helper.ScanHelper xss = new ScanHelper(sXml, "TIMING-REQUIREMENTS", false))
+            using (global::Native.XmlStreamScanner xss = new ScanHelper(sXml, "TIMING-REQUIREMENTS", false))
             {
                 return FromXml(xss, out bool bScanEndTag);
             }
         }
-        internal unsafe static VFB_TIMINGTIMING_REQUIREMENTS FromXml(ValreRex.Xml.Helper.ScanHelper xss, out bool bScanEndTag)
+        internal unsafe static VFB_TIMINGTIMING_REQUIREMENTS FromXml(global::Native.XmlStreamScanner xss, out bool bScanEndTag)
         {
             VFB_TIMINGTIMING_REQUIREMENTS oResult = new VFB_TIMINGTIMING_REQUIREMENTS();
             bScanEndTag = true;

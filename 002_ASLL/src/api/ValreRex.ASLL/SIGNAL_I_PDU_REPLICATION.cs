@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F4994;
 using System;
 using System.Linq;
 
 namespace ValreRex.ASLL
 {
-    public class SIGNAL_I_PDU_REPLICATION : ARObjectBase
+    public partial class SIGNAL_I_PDU_REPLICATION : ARObjectBase
     {
         #region Properties
 
@@ -25,7 +26,7 @@ namespace ValreRex.ASLL
             sbXml.Append((char)13, (char)10);
         }
         
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCapacity = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 24 + 12;
             sbXml.MakeSpaceAtEnd((uint)iCapacity);
@@ -68,13 +69,13 @@ namespace ValreRex.ASLL
         public static SIGNAL_I_PDU_REPLICATION FromXml(string sXml)
         {
             Licensing.LicenseGuard.Check();
-            using (var s = new XmlScan.XmlScanner(sXml, "SIGNAL-I-PDU-REPLICATION", false))
+            using (var s = new global::Native.XmlStreamScanner(sXml, "SIGNAL-I-PDU-REPLICATION", false))
             {
                 return Scan(s, out _);
             }
         }
         
-        internal static unsafe SIGNAL_I_PDU_REPLICATION Scan(XmlScan.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe SIGNAL_I_PDU_REPLICATION Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SIGNAL_I_PDU_REPLICATION o = new SIGNAL_I_PDU_REPLICATION();
             var bS = false;

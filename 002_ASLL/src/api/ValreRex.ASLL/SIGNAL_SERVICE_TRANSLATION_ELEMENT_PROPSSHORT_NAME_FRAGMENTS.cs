@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F4995;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 
 namespace ValreRex.ASLL
 {
-    public class SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPSSHORT_NAME_FRAGMENTS
+    public partial class SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPSSHORT_NAME_FRAGMENTS
     {
         #region Properties
 
@@ -45,13 +46,13 @@ namespace ValreRex.ASLL
         public static SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPSSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             Licensing.LicenseGuard.Check();
-            using (var s = new XmlScan.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (var s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 return Scan(s, out _);
             }
         }
         
-        internal static unsafe SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPSSHORT_NAME_FRAGMENTS Scan(XmlScan.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         { 
             SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPSSHORT_NAME_FRAGMENTS o = new SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPSSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4998;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 
 namespace ValreRex.ASLL {
-	public class CALIBRATION_PARAMETER_VALUEIMPL_INIT_VALUE {
+	public partial class CALIBRATION_PARAMETER_VALUEIMPL_INIT_VALUE {
 		protected ARObjectBase m_Choice;
 		public ARObjectBase Choice {
 			get { return m_Choice; }

@@ -1,3 +1,5 @@
+using xml_reader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5000;
 using System.Xml;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Documentation of ValreRex.ASLL.ETHERNET_SWITCH_VLAN_INGRESS_TAG_ENUM
 	/// </summary>
-	public class ETHERNET_SWITCH_VLAN_INGRESS_TAG_ENUM : ARObjectBase
+	public partial class ETHERNET_SWITCH_VLAN_INGRESS_TAG_ENUM : ARObjectBase
 	{
 		/// <summary>
 		/// Ethernet switch VLAN Ingress Tag Configuration (ENUMTYPE)
@@ -47,7 +49,7 @@ namespace ValreRex.ASLL
 		/// <param name="sbXml">string builder for generated xml file</param>
 		/// <param name="sTag">name of the tag used in generated xml file</param>
 		/// <param name="sType">Name identifying the type. The same as in AUTOSAR/AUTOSARTemplates.arxml</param>
-		internal override void __nclass_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __nclass_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLenghtOfXmlTag = 5+sTag.Length+5+((this.m_S!=null)?this.m_S.Length:0)*2*4+5+((this.m_T!=null)?this.m_T.Length:0)*2*4+37+12;
 			sbXml.IncCapacity((uint)iLenghtOfXmlTag);

@@ -1,3 +1,5 @@
+using xml_reader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5003;
 using System.Xml;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Documentation of ValreRex.ASLL.EVENT_OCCURRENCE_KIND_ENUM
 	/// </summary>
-	public class EVENT_OCCURRENCE_KIND_ENUM : ARObjectBase
+	public partial class EVENT_OCCURRENCE_KIND_ENUM : ARObjectBase
 	{
 		/// <summary>
 		/// Describes the EventOccurrenceKind of . (ENUMTYPE)
@@ -47,7 +49,7 @@ namespace ValreRex.ASLL
 		/// <param name="sbXml">string builder for generated xml file</param>
 		/// <param name="sTag">name of the tag used in generated xml file</param>
 		/// <param name="sType">Name identifying the type. The same as in AUTOSAR/AUTOSARTemplates.arxml</param>
-		internal override void __nclass_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __nclass_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLenghtOfXmlTag = 5+sTag.Length+5+((this.m_S!=null)?this.m_S.Length:0)*2*4+5+((this.m_T!=null)?this.m_T.Length:0)*2*4+26+12;
 			sbXml.IncCapacity((uint)iLenghtOfXmlTag);

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5004;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 #pragma warning disable CS0162, CS0168
 #nullable disable
 namespace ValreRex.ASLL
 {
-	public class COM_EVENT_GRANTSHORT_NAME_FRAGMENTS
+	public partial class COM_EVENT_GRANTSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -144,7 +146,7 @@ namespace ValreRex.ASLL
 			sbXml._Write_I2('\r', '\n');
 			return;
 		}
-		internal override void __s_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __s_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iCntChar  = 5 + sTag.Length
 				 + 8 + 27 + 5 + (m_S != null ? (m_S.Length * 2 ) << 2 : 0)
@@ -312,7 +314,7 @@ namespace ValreRex.ASLL
 			return me;
 		}
 	}
-	public class COM_EVENT_GRANTREMOTE_SUBJECT_REFS
+	public partial class COM_EVENT_GRANTREMOTE_SUBJECT_REFS
 	{
 		protected List<COM_EVENT_GRANTREMOTE_SUBJECT_REFSREMOTE_SUBJECT_REF> m_REMOTE_SUBJECT_REF;
 

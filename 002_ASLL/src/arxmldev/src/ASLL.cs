@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5005;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Xml;
 
 namespace ValreRex.ASLL
 {
-	public class LIN_TP_CONNECTIONDATA_PDU_REF : ARRefBase
+	public partial class LIN_TP_CONNECTIONDATA_PDU_REF : ARRefBase
 	{
 		protected N_PDU__SUBTYPES_ENUM	m_DEST			;
 		protected string				m_Value			;
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlImpl(XmlStreamWriter sbXml,
+		internal void ToXmlImpl(XmlStreamWriter sbXml,
 		                                 string          sTag, string sType)
 		{
 			int nRemainingCharsInBuffer =	(5+sTag.Length+8
@@ -232,7 +234,7 @@ namespace ValreRex.ASLL
 
 namespace ValreRex.ASLL
 {
-	public class LIN_TP_CONNECTIONFLOW_CONTROL_REF : ARRefBase
+	public partial class LIN_TP_CONNECTIONFLOW_CONTROL_REF : ARRefBase
 	{
 		protected N_PDU__SUBTYPES_ENUM	m_DEST			;
 		protected string				m_Value			;
@@ -256,7 +258,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlImpl(XmlStreamWriter sbXml,
+		internal void ToXmlImpl(XmlStreamWriter sbXml,
 		                                 string          sTag, string sType)
 		{
 			int nRemainingCharsInBuffer =	(5+sTag.Length+8

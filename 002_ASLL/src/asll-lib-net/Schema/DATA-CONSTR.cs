@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5007;
 using System;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;
@@ -45,7 +47,7 @@ namespace ValreRex.ASLL
             sbXml.Add('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int sizeOfTag = 5 + sTag.Length + 5 + (null != m_S ? 8 * m_S.Length : 0) + 5 + (null != m_T ? 8 * m_T.Length : 0) + 8 + (null != m_UUID ? 8 * m_UUID.Length : 0) + 11 + 12;
             sbXml.NewNode((uint)sizeOfTag);

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5008;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-public class TRANSIENT_FAULT : ARIdentifiable
+public partial class TRANSIENT_FAULT : ARIdentifiable
 {
    protected TRANSIENT_FAULTSHORT_NAME_FRAGMENTS	m_SHORT_NAME_FRAGMENTS;
    protected POSITIVE_INTEGER	m_ID;
@@ -38,7 +40,7 @@ public class TRANSIENT_FAULT : ARIdentifiable
 
       sbXml.Append('\r', '\n');
    }
-   internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+   internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
    {
       int iSize = 5 + sTag.Length + 5 + (null == m_S ? 0 : m_S.Length*8) + 5 + (null == m_T ? 0 : m_T.Length*8) + 8 + (null == m_UUID ? 0 : m_UUID.Length*8) + 15 + 12;
       sbXml.EnsureCapacity((uint) iSize);

@@ -1,10 +1,12 @@
+using XmlScanString = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5009;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
     //Class
-    public class ECUC_MODULE_CONFIGURATION_VALUESDEFINITION_REF : ARRefBase
+    public partial class ECUC_MODULE_CONFIGURATION_VALUESDEFINITION_REF : ARRefBase
     {
 
         #region LibFeatureChoice(DEST)
@@ -43,7 +45,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">Stream to write data to</param>
         /// <param name="sTag">Which tag will we see instance of this ARRef</param>
         /// <param name="sType">which type will we see instance of this ARRef</param>
-        internal override void ToXml_Fws(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Fws(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // Writing Open Tag
             int iLen = 5 + // '<'+' '+'='+'\"'+'\"'

@@ -1,3 +1,5 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5011;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5012;
 #pragma warning disable 0618
 #pragma warning disable 1591
 using ValreRex.Xml.Helper;
@@ -98,7 +99,7 @@ namespace ValreRex.ASLL
     }
 
     #nullable enable
-    internal override void ToXmlDirect(
+    internal void ToXmlDirect(
       XmlStreamWriter sbXml,
       string? sTag,
       string? sType
@@ -163,7 +164,7 @@ namespace ValreRex.ASLL
       oop.Check();
 
       // Create scanner and call scan method
-      using (APPLICATION_ASSOC_MAP_DATA_TYPE.Scanner rScanner = new APPLICATION_ASSOC_MAP_DATA_TYPE.Scanner(sXml, "APPLICATION-ASSOC-MAP-DATA-TYPE", false))
+      using (global::Native.XmlStreamScanner rScanner = new global::Native.XmlStreamScanner(sXml, "APPLICATION-ASSOC-MAP-DATA-TYPE", false))
       {
         bool b;
         return Scan(rScanner, out b);
@@ -171,7 +172,7 @@ namespace ValreRex.ASLL
     }
 
     internal static new unsafe APPLICATION_ASSOC_MAP_DATA_TYPE Scan(
-      APPLICATION_ASSOC_MAP_DATA_TYPE.Scanner rScanner,
+      global::Native.XmlStreamScanner rScanner,
       out bool bScanEndTag)
     {
       // Instantiate

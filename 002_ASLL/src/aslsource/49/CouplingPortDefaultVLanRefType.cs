@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5014;
 using System.Security;
 using System.Xml;
 using System.Xml.Serialization;
@@ -30,7 +31,7 @@ using __n6f5413544d5bef61b1ccb8fb = ValreRex.ASLL.CONTROL_PORT.__n259efc0793fefd
 
 namespace ValreRex.ASLL
 {
-    public class COUPLING_PORTDEFAULT_VLAN_REF : ARRefBase
+    public partial class COUPLING_PORTDEFAULT_VLAN_REF : ARRefBase
     {
         protected ETHERNET_PHYSICAL_CHANNEL__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -68,7 +69,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
         
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nMax = 5 + sTag.Length
                 + 8 + 25
@@ -143,14 +144,14 @@ namespace ValreRex.ASLL
         public static COUPLING_PORTDEFAULT_VLAN_REF FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "DEFAULT-VLAN-REF", false))
+            using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DEFAULT-VLAN-REF", false))
             {
                 bool bScanEndTag=true;
                 return ctr(s, out bScanEndTag);
             }
         }
         
-        unsafe internal static COUPLING_PORTDEFAULT_VLAN_REF ctr(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        unsafe internal static COUPLING_PORTDEFAULT_VLAN_REF ctr(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             COUPLING_PORTDEFAULT_VLAN_REF qx = new COUPLING_PORTDEFAULT_VLAN_REF();
             

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5015;
 using System.Security;
 using System.Xml;
 using System.Xml.Serialization;
@@ -31,7 +32,7 @@ using __n6f5413544d5bef61b1ccb8fb = ValreRex.ASLL.CONTROL_PORT.__n259efc0793fefd
 
 namespace ValreRex.ASLL
 {
-    public class COUPLING_PORTSHORT_NAME_FRAGMENTS
+    public partial class COUPLING_PORTSHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         
@@ -80,14 +81,14 @@ namespace ValreRex.ASLL
         public static COUPLING_PORTSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag=true;
                 return ctq(s, out bScanEndTag);
             }
         }
         
-        unsafe internal static COUPLING_PORTSHORT_NAME_FRAGMENTS ctq(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        unsafe internal static COUPLING_PORTSHORT_NAME_FRAGMENTS ctq(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             COUPLING_PORTSHORT_NAME_FRAGMENTS qx = new COUPLING_PORTSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5028;
 using System;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
@@ -10,7 +12,7 @@ using ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL
 {
-	public class IDSM_SIGNATURE_SUPPORT_CPCRYPTO_SERVICE_KEY_REF : ARRefBase
+	public partial class IDSM_SIGNATURE_SUPPORT_CPCRYPTO_SERVICE_KEY_REF : ARRefBase
 	{
 		protected CRYPTO_SERVICE_KEY__SUBTYPES_ENUM m_DEST;
 		public CRYPTO_SERVICE_KEY__SUBTYPES_ENUM DEST { get => m_DEST; set => m_DEST = value; }
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL
 	        sbXml.Append('\r', '\n'); 
 	    }
 	
-	    internal override void m_ToXml(XmlStreamWriter sbXml, String sTag, String sType)
+	    internal void m_ToXml(XmlStreamWriter sbXml, String sTag, String sType)
 	    {
 	        int nSize = 
 	            5 + sTag.Length +

@@ -1,15 +1,16 @@
+using ValreRex.Xml.Dialects.F5031;
 using System;
 using ValreRex.Xml.Helper;
 // ReSharper disable UseNameofExpression
 using LXR = ValreRex.XmlHelper.LetterXmlReader;
 using LXW = ValreRex.XmlHelper.LetterXmlWriter;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
 	/// <summary>
 	/// IEEE_1722_TP
 	/// </summary>
-	public class IEEE_1722_TP : ARObjectBase
+	public partial class IEEE_1722_TP : ARObjectBase
 	{
 		// Elements
 		/// <summary>
@@ -106,7 +107,7 @@ namespace ValreRex.WELTEVIK
 		}
 
 
-		internal override void ToXmlInl(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInl(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nStringSize = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length << 3) + 5 + (m_T == null ? 0 : m_T.Length << 3) + 12 + 12;
 
@@ -168,14 +169,14 @@ namespace ValreRex.WELTEVIK
 		{
 			LXW.PerformInlineCodeAudits();
 
-			using (LXR.LetterXmlScanner s = new LXR.LetterXmlScanner(sXml, "IEEE-1722-TP", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "IEEE-1722-TP", false))
 			{
 				return FromXmlInl(s, out bool _);
 			}
 		}
 
 
-		internal static unsafe IEEE_1722_TP FromXmlInl(LXR.LetterXmlScanner s, out bool bScanEndTag)
+		internal static unsafe IEEE_1722_TP FromXmlInl(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			IEEE_1722_TP objectClass = new IEEE_1722_TP();
 

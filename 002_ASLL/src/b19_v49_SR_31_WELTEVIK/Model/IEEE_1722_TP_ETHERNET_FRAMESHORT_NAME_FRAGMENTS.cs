@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5032;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -5,12 +6,12 @@ using ValreRex.Xml.Helper;
 using LXR = ValreRex.XmlHelper.LetterXmlReader;
 using LXW = ValreRex.XmlHelper.LetterXmlWriter;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
 	/// <summary>
 	/// TP_ETHERNET_FRAME_SHORT_NAME_FRAGMENTS
 	/// </summary>
-	public class IEEE_1722_TP_ETHERNET_FRAMESHORT_NAME_FRAGMENTS
+	public partial class IEEE_1722_TP_ETHERNET_FRAMESHORT_NAME_FRAGMENTS
 	{
 		// Elements
 		/// <summary>
@@ -83,14 +84,14 @@ namespace ValreRex.WELTEVIK
 		{
 			LXW.PerformInlineCodeAudits();
 
-			using (LXR.LetterXmlScanner s = new LXR.LetterXmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				return FromXmlInl(s, out bool _);
 			}
 		}
 
 
-		internal static unsafe IEEE_1722_TP_ETHERNET_FRAMESHORT_NAME_FRAGMENTS FromXmlInl(LXR.LetterXmlScanner s, out bool bScanEndTag)
+		internal static unsafe IEEE_1722_TP_ETHERNET_FRAMESHORT_NAME_FRAGMENTS FromXmlInl(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			IEEE_1722_TP_ETHERNET_FRAMESHORT_NAME_FRAGMENTS objectClass = new IEEE_1722_TP_ETHERNET_FRAMESHORT_NAME_FRAGMENTS();
 
@@ -150,7 +151,7 @@ namespace ValreRex.WELTEVIK
 							objectClass.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
 						}
 
-						objectClass.m_SHORT_NAME_FRAGMENT.Add(ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT.FromXmlInl(s, out bool bFoundScanEndTag));
+						objectClass.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXmlInl(s, out bool bFoundScanEndTag));
 
 					if (bFoundScanEndTag)
 						{

@@ -1,3 +1,5 @@
+using XmlScanObject = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5034;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -106,7 +108,7 @@ namespace ValreRex.ASLL {
             this.WriteXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int __buffSZ = 5 + sTag.Length + 8 + 28 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0) + 45 + 12;  
             sbXml.AppendBufferSz((uint)__buffSZ);

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5035;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
 using System.Runtime.CompilerServices;
 
 namespace ValreRex.ASLL
 {
-    public class ECUC_TEXTUAL_PARAM_VALUE : ARObjectBase
+    public partial class ECUC_TEXTUAL_PARAM_VALUE : ARObjectBase
     {
         protected POSITIVE_INTEGER m_INDEX;
         protected ECUC_TEXTUAL_PARAM_VALUEDEFINITION_REF m_DEFINITION_REF;
@@ -59,7 +61,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">Writer that will receive the XML</param>
         /// <param name="sTag">Tag name of the element to write</param>
         /// <param name="sType">XML type that this instance corresponds to, if any</param>
-        internal override unsafe void Generated_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void Generated_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             #region Compute the length of XML to be generated
             int iMax = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 24 + 12;

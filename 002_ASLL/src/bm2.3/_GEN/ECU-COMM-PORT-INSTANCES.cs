@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5039;
 namespace ValreRex.ASLL
 {
 	using System.Collections.Generic;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
 	using ValreRex.Xml.Helper;
 	using ValreRex.ASLL;
 	
-	public class ETHERNET_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES
+	public partial class ETHERNET_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES
 	{
 		protected List<ARIdentifiable> m_Choice;
 		// Auto Generated Properties

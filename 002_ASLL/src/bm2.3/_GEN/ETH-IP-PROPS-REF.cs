@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5040;
 namespace ValreRex.ASLL
 {
 	using System.Diagnostics;
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 	using ValreRex.Xml.Helper;
 	using ValreRex.ASLL;
 	
-	public class ETHERNET_COMMUNICATION_CONNECTORETH_IP_PROPS_REF : ARRefBase
+	public partial class ETHERNET_COMMUNICATION_CONNECTORETH_IP_PROPS_REF : ARRefBase
 	{
 		protected ETH_IP_PROPS__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -22,7 +24,7 @@ public string Value { get { return m_Value; } set { m_Value = value; } }
 			sbXml.Write('\r', '\n');
 		}
 		
-		internal override void GEN_IToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void GEN_IToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int __l = 5 + sTag.Length + 8 + 12 + 5 + ( m_S == null ? 0 : m_S.Length*8) + 5 + ( m_T == null ? 0 : m_T.Length*8) + 8 + ( m_BASE == null ? 0 : m_BASE.Length*8) + 19 + ( m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length*8) + 9 + ( m_INDEX == null ? 0 : m_INDEX.Length*8) + 48 + 12;
 			sbXml.CheckBufferCapacity((uint)__l);

@@ -1,4 +1,6 @@
-using ValreRex.ASLL.Runtime;
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5053;
+
 using System;
 using System.Text;
 using ValreRex.Xml.Helper;
@@ -6,7 +8,7 @@ using static ValreRex.ASLL.EnumStrings;
 
 namespace ValreRex.ASLL
 {
-    public class CLIENT_SERVER_APPLICATION_ERROR_MAPPINGSECOND_APPLICATION_ERROR_REF : ARRefBase
+    public partial class CLIENT_SERVER_APPLICATION_ERROR_MAPPINGSECOND_APPLICATION_ERROR_REF : ARRefBase
     {
         protected APPLICATION_ERROR__SUBTYPES_ENUM m_DEST;
         protected String m_Value;

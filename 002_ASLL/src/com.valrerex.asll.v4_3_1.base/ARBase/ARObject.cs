@@ -1,3 +1,5 @@
+using XmlScanState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5060;
 using ValreRex.Xml.Helper;
 using System.Xml.Serialization;
 
@@ -7,7 +9,7 @@ using System.Xml.Serialization;
 
 namespace ValreRex.ASLL
 {
-    public  class INVERT_CONDITION : ARObjectBase
+    public  partial class INVERT_CONDITION : ARObjectBase
     {
         protected INVERT_CONDITIONCONDITION m_CONDITION;
         public INVERT_CONDITIONCONDITION CONDITION
@@ -24,7 +26,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\n');
         }
 
-        internal override void ToUnformattedXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToUnformattedXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCapacity =
                 5 + sTag.Length +			   /* sTag.Length       */

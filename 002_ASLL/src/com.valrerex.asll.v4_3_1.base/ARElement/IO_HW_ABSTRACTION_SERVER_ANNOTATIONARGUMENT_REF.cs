@@ -1,3 +1,5 @@
+using XmlScanState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5061;
 using ValreRex.Xml.Helper;
 using System.Xml.Serialization;
 
@@ -7,7 +9,7 @@ using System.Xml.Serialization;
 
 namespace ValreRex.ASLL
 {
-    public  class IO_HW_ABSTRACTION_SERVER_ANNOTATIONARGUMENT_REF : ARRefBase
+    public  partial class IO_HW_ABSTRACTION_SERVER_ANNOTATIONARGUMENT_REF : ARRefBase
     {
                 protected ARGUMENT_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
                 public ARGUMENT_DATA_PROTOTYPE__SUBTYPES_ENUM DEST
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\n');
         }
 
-        internal override void ToUnformattedXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToUnformattedXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCapacity =
                 5 + sTag.Length +			   /* sTag.Length       */

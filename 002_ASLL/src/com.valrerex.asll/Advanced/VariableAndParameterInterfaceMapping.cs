@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5062;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Text;
+
 
 
 namespace ValreRex.ASLL
 {
-    public class VARIABLE_AND_PARAMETER_INTERFACE_MAPPINGBLUEPRINT_POLICYS
+    public partial class VARIABLE_AND_PARAMETER_INTERFACE_MAPPINGBLUEPRINT_POLICYS
     {
         protected System.Collections.Generic.List<ARObjectBase> m_Choice;
 
@@ -188,7 +190,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class VARIABLE_AND_PARAMETER_INTERFACE_MAPPINGDATA_MAPPINGS
+    public partial class VARIABLE_AND_PARAMETER_INTERFACE_MAPPINGDATA_MAPPINGS
     {
         protected System.Collections.Generic.List<DATA_PROTOTYPE_MAPPING> m_DATA_PROTOTYPE_MAPPING;
 

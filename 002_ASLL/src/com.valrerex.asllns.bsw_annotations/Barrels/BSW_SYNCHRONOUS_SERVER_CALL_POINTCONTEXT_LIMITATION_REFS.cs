@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5063;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -40,12 +41,12 @@ namespace ValreRex.ASLL
         public static BSW_SYNCHRONOUS_SERVER_CALL_POINTCONTEXT_LIMITATION_REFS FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (var scanner = new XmlScanning.Scanner(sXml, "CONTEXT-LIMITATION-REFS", false))
+            using (var scanner = new global::Native.XmlStreamScanner(sXml, "CONTEXT-LIMITATION-REFS", false))
             {
                 return Scan(scanner, out _);
             }
         }
-        internal static unsafe BSW_SYNCHRONOUS_SERVER_CALL_POINTCONTEXT_LIMITATION_REFS Scan(XmlScanning.Scanner scanner, out bool bScanEndTag)
+        internal static unsafe BSW_SYNCHRONOUS_SERVER_CALL_POINTCONTEXT_LIMITATION_REFS Scan(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
         {
             BSW_SYNCHRONOUS_SERVER_CALL_POINTCONTEXT_LIMITATION_REFS result = new BSW_SYNCHRONOUS_SERVER_CALL_POINTCONTEXT_LIMITATION_REFS();
             bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5064;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -23,7 +24,7 @@ namespace ValreRex.ASLL
             WriteXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             var nSize = 5 + sTag.Length + 8 + 27 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 78 + 12;
             sbXml.TryEnsurePadding((uint)nSize);
@@ -82,12 +83,12 @@ namespace ValreRex.ASLL
         public static BSW_SYNCHRONOUS_SERVER_CALL_POINTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (var scanner = new XmlScanning.Scanner(sXml, "CONTEXT-LIMITATION-REF", false))
+            using (var scanner = new global::Native.XmlStreamScanner(sXml, "CONTEXT-LIMITATION-REF", false))
             {
                 return Scan(scanner, out _);
             }
         }
-        internal static unsafe BSW_SYNCHRONOUS_SERVER_CALL_POINTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF Scan(XmlScanning.Scanner scanner, out bool bScanEndTag)
+        internal static unsafe BSW_SYNCHRONOUS_SERVER_CALL_POINTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF Scan(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
         {
             BSW_SYNCHRONOUS_SERVER_CALL_POINTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF result = new BSW_SYNCHRONOUS_SERVER_CALL_POINTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF();
             bool bDest = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5065;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -40,12 +41,12 @@ namespace ValreRex.ASLL
         public static BSW_SYNCHRONOUS_SERVER_CALL_POINTSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (var scanner = new XmlScanning.Scanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (var scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 return Scan(scanner, out _);
             }
         }
-        internal static unsafe BSW_SYNCHRONOUS_SERVER_CALL_POINTSHORT_NAME_FRAGMENTS Scan(XmlScanning.Scanner scanner, out bool bScanEndTag)
+        internal static unsafe BSW_SYNCHRONOUS_SERVER_CALL_POINTSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
         {
             BSW_SYNCHRONOUS_SERVER_CALL_POINTSHORT_NAME_FRAGMENTS result = new BSW_SYNCHRONOUS_SERVER_CALL_POINTSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

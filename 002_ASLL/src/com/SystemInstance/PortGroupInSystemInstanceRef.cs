@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5068;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;
 
     using ValreRex.Xml.Helper;
 
-    public class PORT_GROUP_IN_SYSTEM_INSTANCE_REF : ARObjectBase
+    public partial class PORT_GROUP_IN_SYSTEM_INSTANCE_REF : ARObjectBase
     {
         protected PORT_GROUP_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF m_CONTEXT_COMPOSITION_REF;
         public PORT_GROUP_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF CONTEXT_COMPOSITION_REF
@@ -33,7 +35,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iNeed =
                 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 33 + 12 + 

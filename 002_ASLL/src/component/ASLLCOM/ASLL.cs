@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5074;
 using System;
 using System.Security;
 using ValreRex.Xml.Helper;
@@ -41,12 +43,12 @@ namespace ValreRex.ASLL
         //==========================================================================================
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            ValreRex.DevTools.HighLevel.LicChk.LicenseCheck.Verify();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             WriteXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iMaxBufferLength = 5 + sTag.Length + 8 + 20 + 5 + ((m_S!=null) ? m_S.Length * 8 : 0) + 5 + ((m_T!=null) ? m_T.Length * 8 : 0) + 8 + ((m_BASE!=null) ? m_BASE.Length * 8 : 0) + 19 + ((m_BLUEPRINT_VALUE!=null) ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ((m_INDEX!=null) ? m_INDEX.Length * 8 : 0) + 51 + 12;
             sbXml.EnsureCapacity((uint)iMaxBufferLength);
@@ -110,7 +112,7 @@ namespace ValreRex.ASLL
 
         public static BUS_MIRROR_CAN_ID_TO_CAN_ID_MAPPINGSOUCE_CAN_ID_REF FromXml(string sXml)
         {
-            ValreRex.DevTools.HighLevel.LicChk.LicenseCheck.Verify();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using(XmlScanner scanner = new XmlScanner(sXml, "SOUCE-CAN-ID-REF", false))
             {
                 bool bScanEndTag;
@@ -263,7 +265,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class BUS_MIRROR_CAN_ID_TO_CAN_ID_MAPPING : ARObjectBase
+    public partial class BUS_MIRROR_CAN_ID_TO_CAN_ID_MAPPING : ARObjectBase
     {
         protected POSITIVE_INTEGER m_REMAPPED_CAN_ID;
 
@@ -300,12 +302,12 @@ namespace ValreRex.ASLL
         //==========================================================================================
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            ValreRex.DevTools.HighLevel.LicChk.LicenseCheck.Verify();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             WriteXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iMaxBufferLength = 5 + sTag.Length + 5 + ((m_S!=null) ? m_S.Length * 8 : 0) + 5 + ((m_T!=null) ? m_T.Length * 8 : 0) + 35 + 12;
             sbXml.EnsureCapacity((uint)iMaxBufferLength);
@@ -346,7 +348,7 @@ namespace ValreRex.ASLL
 
         public static BUS_MIRROR_CAN_ID_TO_CAN_ID_MAPPING FromXml(string sXml)
         {
-            ValreRex.DevTools.HighLevel.LicChk.LicenseCheck.Verify();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using(XmlScanner scanner = new XmlScanner(sXml, "BUS-MIRROR-CAN-ID-TO-CAN-ID-MAPPING", false))
             {
                 bool bScanEndTag;

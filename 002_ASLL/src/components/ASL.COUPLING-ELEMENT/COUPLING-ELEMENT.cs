@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5075;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -58,7 +60,7 @@ namespace ValreRex.ASLL
 		}
 
 		// XML - Unsafe serialize
-		internal override unsafe void ToXmlUnsafe(XmlStreamWriter sbXml,string sTag,string sType)
+		internal unsafe void ToXmlUnsafe(XmlStreamWriter sbXml,string sTag,string sType)
 		{
 			// reserve buffer space
 			int iBufferSize = 5 + sTag.Length + 5 + (m_S==null ? 0 : m_S.Length * 8 ) + 5 + (m_T==null ? 0 : m_T.Length * 8 ) + 8 + (m_UUID==null ? 0 : m_UUID.Length * 8 ) + 16 + 12  ;

@@ -1,13 +1,15 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5078;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Scanning;
+
 
 namespace ValreRex.ASLL
 {
     /// <summary>
     ///  Class for element <c>BSW-MODE-RECEIVER-POLICY</c> with type <c>BSW-MODE-RECEIVER-POLICY</c>.
     /// </summary>
-    public class BSW_MODE_RECEIVER_POLICY : ARObjectBase
+    public partial class BSW_MODE_RECEIVER_POLICY : ARObjectBase
     {
         protected BOOLEAN m_ENHANCED_MODE_API;
         protected BSW_MODE_RECEIVER_POLICYREQUIRED_MODE_GROUP_REF m_REQUIRED_MODE_GROUP_REF;
@@ -51,7 +53,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iMaxStrLen = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 24 + 12;
             sbXml.Ensure((uint)iMaxStrLen);

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5080;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SOFTWARE_CLUSTER_DEPENDENCY_COMPARE_CONDITION : ARObjectBase
+    public partial class SOFTWARE_CLUSTER_DEPENDENCY_COMPARE_CONDITION : ARObjectBase
     {
         protected SOFTWARE_CLUSTER_DEPENDENCY_OPERATOR_ENUM m_COMPARE_TYPE;
         protected BOOLEAN m_CONSIDER_BUILD_NUMBER;
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
 
         }
 
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
 			const int bmllen = 45 + 12;
 			uint len = (uint)(5 + sTag.Length + 5 + (m_S==null?0:m_S.Length * 8) + 5 + (m_T==null?0:m_T.Length * 8) + bmllen);

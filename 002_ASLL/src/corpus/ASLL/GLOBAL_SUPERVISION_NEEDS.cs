@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5084;
 //****************************************************
 //***** ARXML ValreRex.ASLL
 //***** Created by autogenerator.exe 
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
 			ToXml_Internal(sbXml, sTag, sType);
 			sbXml.Append((char)0x0D, (char)0x0A);
 		}
-		internal override void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iCapacity = 5 + sTag.Length +
 			+ 5 + (m_S == null ? 0 : (m_S.Length) * 8)

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F5086;
 namespace ValreRex.ASLL
 {
-  public class AP_SOMEIP_TRANSFORMATION_PROPS
+  public partial class AP_SOMEIP_TRANSFORMATION_PROPS
     : ARIdentifiable
   {
     protected AP_SOMEIP_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -98,7 +99,7 @@ namespace ValreRex.ASLL
       sbXml.Write('\r', '\n');
     }
   
-    internal override void __ToXml(
+    internal void __ToXml(
       ValreRex.Xml.Helper.XmlStreamWriter sbXml,
       string sTag,
       string sType)
@@ -222,8 +223,8 @@ namespace ValreRex.ASLL
     {
       LicenseGuard.Check();
       using (
-        XmlScanHelper.XmlStreamScanner sl =
-          new XmlScanHelper.XmlStreamScanner(
+        global::Native.XmlStreamScanner sl =
+          new global::Native.XmlStreamScanner(
             sXml,
             "AP-SOMEIP-TRANSFORMATION-PROPS",
             false))
@@ -234,14 +235,14 @@ namespace ValreRex.ASLL
     }
 
     private static unsafe char CharAt(
-      XmlScanHelper.XmlStreamScanner sl,
+      global::Native.XmlStreamScanner sl,
       uint offset)
     {
       return ((char*)sl.szBuf)[sl.ofs + offset];
     }
 
     private static bool Matches(
-      XmlScanHelper.XmlStreamScanner sl,
+      global::Native.XmlStreamScanner sl,
       string text)
     {
       for (int i = 0; i < text.Length; i++)
@@ -255,7 +256,7 @@ namespace ValreRex.ASLL
     }
   
     internal static unsafe AP_SOMEIP_TRANSFORMATION_PROPS Scan(
-      XmlScanHelper.XmlStreamScanner sl,
+      global::Native.XmlStreamScanner sl,
       out bool bScanEndTag)
     {
       AP_SOMEIP_TRANSFORMATION_PROPS obj = new AP_SOMEIP_TRANSFORMATION_PROPS();

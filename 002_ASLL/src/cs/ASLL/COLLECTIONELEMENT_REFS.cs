@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F5089;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class COLLECTIONELEMENT_REFS
+	public partial class COLLECTIONELEMENT_REFS
 	{
 		protected List<COLLECTIONELEMENT_REFSELEMENT_REF> m_ELEMENT_REF;
 
@@ -51,14 +52,14 @@ namespace ValreRex.ASLL
 		public static COLLECTIONELEMENT_REFS FromXml(string sXml)
 		{
 		d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (var cScanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "ELEMENT-REFS", false))
+			using (var cScanner = new global::Native.XmlStreamScanner(sXml, "ELEMENT-REFS", false))
 			{
 				bool bEndTag;
 				return cgd(cScanner, out bEndTag);
 			}
 		}
 		
-		internal static unsafe COLLECTIONELEMENT_REFS cgd(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff  s,out bool bScanEndTag)
+		internal static unsafe COLLECTIONELEMENT_REFS cgd(global::Native.XmlStreamScanner  s,out bool bScanEndTag)
 		{
 			 COLLECTIONELEMENT_REFS o = new COLLECTIONELEMENT_REFS();
 			bScanEndTag= true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5090;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -25,7 +26,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 		var nCount = 5;
 		  nCount += sTag.Length;
@@ -91,14 +92,14 @@ namespace ValreRex.ASLL
 		public static COLLECTIONELEMENT_REFSELEMENT_REF FromXml(string sXml)
 		{
 		d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (var cScanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "ELEMENT-REF", false))
+			using (var cScanner = new global::Native.XmlStreamScanner(sXml, "ELEMENT-REF", false))
 			{
 				bool bEndTag;
 				return cgb(cScanner, out bEndTag);
 			}
 		}
 		
-		internal static unsafe COLLECTIONELEMENT_REFSELEMENT_REF cgb(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff  s,out bool bScanEndTag)
+		internal static unsafe COLLECTIONELEMENT_REFSELEMENT_REF cgb(global::Native.XmlStreamScanner  s,out bool bScanEndTag)
 		{
 			 COLLECTIONELEMENT_REFSELEMENT_REF o = new COLLECTIONELEMENT_REFSELEMENT_REF();
 			bool bDestAttr =false;

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F5091;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class COLLECTIONSHORT_NAME_FRAGMENTS
+	public partial class COLLECTIONSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -51,14 +52,14 @@ namespace ValreRex.ASLL
 		public static COLLECTIONSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 		d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (var cScanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (var cScanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bEndTag;
 				return cga(cScanner, out bEndTag);
 			}
 		}
 		
-		internal static unsafe COLLECTIONSHORT_NAME_FRAGMENTS cga(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff  s,out bool bScanEndTag)
+		internal static unsafe COLLECTIONSHORT_NAME_FRAGMENTS cga(global::Native.XmlStreamScanner  s,out bool bScanEndTag)
 		{
 			 COLLECTIONSHORT_NAME_FRAGMENTS o = new COLLECTIONSHORT_NAME_FRAGMENTS();
 			bScanEndTag= true;

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F5092;
 namespace ValreRex.ASLL
 {
 	using static d.h.oop;
 	using ValreRex.Xml.Helper;
 	using static ValreRex.Xml.Helper.XmlHelper;
-	using Scanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using Scanner = global::Native.XmlStreamScanner;
     public class IMPLEMENTATION_DATA_TYPE: ValreRex.ASLL.ARATPBluePrint
 	{
         protected ValreRex.ASLL.IMPLEMENTATION_DATA_TYPESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -58,7 +59,7 @@ namespace ValreRex.ASLL
 		    __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType );
 		    sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 
 		    int nC=5+sTag.Length+5+(m_S==null?0:m_S.Length*8)+5+(m_T==null?0:m_T.Length*8)+8+(m_UUID==null?0:m_UUID.Length*8)+24+12;

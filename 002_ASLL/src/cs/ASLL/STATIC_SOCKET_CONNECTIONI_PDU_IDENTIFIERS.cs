@@ -1,9 +1,11 @@
+using XmlStreamPtr_Encoding = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5093;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class STATIC_SOCKET_CONNECTIONI_PDU_IDENTIFIERS
+    public partial class STATIC_SOCKET_CONNECTIONI_PDU_IDENTIFIERS
     {
         protected List<SO_CON_I_PDU_IDENTIFIER_REF_CONDITIONAL> m_SO_CON_I_PDU_IDENTIFIER_REF_CONDITIONAL;
         public List<SO_CON_I_PDU_IDENTIFIER_REF_CONDITIONAL> SO_CON_I_PDU_IDENTIFIER_REF_CONDITIONAL { get { return m_SO_CON_I_PDU_IDENTIFIER_REF_CONDITIONAL; } set { m_SO_CON_I_PDU_IDENTIFIER_REF_CONDITIONAL = value; } }

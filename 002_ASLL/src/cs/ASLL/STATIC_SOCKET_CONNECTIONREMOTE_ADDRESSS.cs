@@ -1,9 +1,11 @@
+using XmlStreamPtr_Encoding = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5094;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class STATIC_SOCKET_CONNECTIONREMOTE_ADDRESSS
+    public partial class STATIC_SOCKET_CONNECTIONREMOTE_ADDRESSS
     {
         protected List<SOCKET_ADDRESS_REF_CONDITIONAL> m_SOCKET_ADDRESS_REF_CONDITIONAL;
         public List<SOCKET_ADDRESS_REF_CONDITIONAL> SOCKET_ADDRESS_REF_CONDITIONAL { get { return m_SOCKET_ADDRESS_REF_CONDITIONAL; } set { m_SOCKET_ADDRESS_REF_CONDITIONAL = value; } }

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5095;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class TLS_CRYPTO_SERVICE_MAPPING : ARIdentifiable
+	public partial class TLS_CRYPTO_SERVICE_MAPPING : ARIdentifiable
 	{
 		protected TLS_CRYPTO_SERVICE_MAPPINGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected VARIATION_POINT m_VARIATION_POINT;
@@ -45,7 +47,7 @@ namespace ValreRex.ASLL
 			ToXmlSub(sbXml,sTag,sType);
 			sbXml.Append( '\r', '\n' );
 		}
-		internal override void ToXmlSub(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void ToXmlSub(XmlStreamWriter sbXml, string sTag, string sType) {
 				int capcheck = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 26 + 12;
 			sbXml.SetCapacityOrThrow( (uint)capcheck );
 			

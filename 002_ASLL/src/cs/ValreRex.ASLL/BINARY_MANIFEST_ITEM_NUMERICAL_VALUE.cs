@@ -1,14 +1,16 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5108;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using XmlHelper;
+
 
 namespace ValreRex.ASLL
 {
 	//
 	// BINARY_MANIFEST_ITEM_NUMERICAL_VALUE
 	//
-	public class BINARY_MANIFEST_ITEM_NUMERICAL_VALUE : ARObjectBase
+	public partial class BINARY_MANIFEST_ITEM_NUMERICAL_VALUE : ARObjectBase
 	{
 		protected NUMERICAL_VALUE m_VALUE;
 		public NUMERICAL_VALUE VALUE
@@ -29,7 +31,7 @@ namespace ValreRex.ASLL
 			WriteXml(sbXml, sTag, sType);
 			sbXml.Append('\r','\n');
 		}
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLengthEstimation = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length*8 : 0) + 5 + (m_T != null ? m_T.Length*8 : 0)
 				+ 36

@@ -1,14 +1,16 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5109;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using XmlHelper;
+
 
 namespace ValreRex.ASLL
 {
 	//
 	// BINARY_MANIFEST_ITEM_POINTER_VALUE
 	//
-	public class BINARY_MANIFEST_ITEM_POINTER_VALUE : ARObjectBase
+	public partial class BINARY_MANIFEST_ITEM_POINTER_VALUE : ARObjectBase
 	{
 		protected ADDRESS m_ADDRESS;
 		protected SYMBOL_STRING m_SYMBOL;
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL
 			WriteXml(sbXml, sTag, sType);
 			sbXml.Append('\r','\n');
 		}
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLengthEstimation = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length*8 : 0) + 5 + (m_T != null ? m_T.Length*8 : 0)
 				+ 34

@@ -1,15 +1,17 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5110;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using XmlHelper;
+
 
 namespace ValreRex.ASLL
 {
 	//
 	// BINARY_MANIFEST_META_DATA_FIELDSHORT_NAME_FRAGMENTS
 	//
-	public class BINARY_MANIFEST_META_DATA_FIELDSHORT_NAME_FRAGMENTS
+	public partial class BINARY_MANIFEST_META_DATA_FIELDSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

@@ -1,10 +1,12 @@
+using XmlStringReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5111;
 using ValreRex.Xml.Helper;
 namespace  ValreRex.ASLL
 {
 	///<summary>
 	/// Represents a UCM-STEP element.
 	///</summary>
-	public class UCM_STEP: ARIdentifiable
+	public partial class UCM_STEP: ARIdentifiable
 	{
 
 		///<summary>
@@ -74,7 +76,7 @@ namespace  ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		} //ToXml
 
-		internal override void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int __nTagLen = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) + 5 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 8 + ((m_UUID == null) ? 0 : (m_UUID.Length * 8)) + 8 + 12;
 			sbXml.EnsureCapacity((uint)(__nTagLen));

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F5124;
 namespace ValreRex.ASLL
 {
     using System.Runtime.CompilerServices;
     using ValreRex.Xml.Helper;
     using oop = d.h.oop;
 
-    public class ECUC_QUERY_EXPRESSIONCONFIG_ELEMENT_DEF_LOCAL_REF : ARRefBase
+    public partial class ECUC_QUERY_EXPRESSIONCONFIG_ELEMENT_DEF_LOCAL_REF : ARRefBase
     {
         // Methods
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
@@ -14,7 +15,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int length = 5 + sTag.Length + 8 + 36 + 5 + ((this.m_S != null) ? (this.m_S.Length * 8) : 0) + 5 + ((this.m_T != null) ? (this.m_T.Length * 8) : 0) + 8 + ((this.m_BASE != null) ? (this.m_BASE.Length * 8) : 0) + 0x13 + ((this.m_BLUEPRINT_VALUE != null) ? (this.m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((this.m_INDEX != null) ? (this.m_INDEX.Length * 8) : 0) + 0x31 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint) length);
@@ -72,13 +73,13 @@ namespace ValreRex.ASLL
         {
             oop.__n27e57941036901c1dd22e0d4();
             bool scanEndTag;
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CONFIG-ELEMENT-DEF-LOCAL-REF", false))
+            using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "CONFIG-ELEMENT-DEF-LOCAL-REF", false))
             {
                 return fze(reader, out scanEndTag);
             }
         }
 
-        internal static unsafe ECUC_QUERY_EXPRESSIONCONFIG_ELEMENT_DEF_LOCAL_REF fze(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader, out bool bScanEndTag)
+        internal static unsafe ECUC_QUERY_EXPRESSIONCONFIG_ELEMENT_DEF_LOCAL_REF fze(global::Native.XmlStreamScanner reader, out bool bScanEndTag)
         {
             ECUC_QUERY_EXPRESSIONCONFIG_ELEMENT_DEF_LOCAL_REF result = new ECUC_QUERY_EXPRESSIONCONFIG_ELEMENT_DEF_LOCAL_REF();
             bool seenDest = false;
@@ -197,12 +198,12 @@ namespace ValreRex.ASLL
             return result;
         }
 
-        private static unsafe char CharAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader, uint offset)
+        private static unsafe char CharAt(global::Native.XmlStreamScanner reader, uint offset)
         {
             return (char) *(ushort*) ((byte*) reader.__nc02178d24f5ed778c06f45b1 + ((reader.__nfbf985a0b409cfd823ca7453 + offset) * 2ul));
         }
 
-        private static bool IsAttributeAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader, string name)
+        private static bool IsAttributeAt(global::Native.XmlStreamScanner reader, string name)
         {
             for (int i = 0; i < name.Length; i++)
             {

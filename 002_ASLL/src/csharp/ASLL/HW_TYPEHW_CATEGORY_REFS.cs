@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5126;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
@@ -17,7 +19,7 @@ namespace ValreRex.ASLL
 
     public void ToXml(XmlStreamWriter sbXml, string sTag)
     {
-    XmlStreamWriter.Init();
+    global::ValreRex.ASLL.VToolbox.INSTANCE.require();
     this.WriteXml(sbXml, sTag);
     sbXml.Append("\r\n");
     }
@@ -40,7 +42,7 @@ namespace ValreRex.ASLL
     }
     public static HW_TYPEHW_CATEGORY_REFS FromXml(string sXml)
     {
-    XmlScan.Init();
+    global::ValreRex.ASLL.VToolbox.INSTANCE.require();
     using (XmlScan s = new XmlScan(sXml, "HW-CATEGORY-REFS", false))
     {
     bool bScanEndTag;

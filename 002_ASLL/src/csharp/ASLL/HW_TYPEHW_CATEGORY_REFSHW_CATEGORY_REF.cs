@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5127;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -21,11 +23,11 @@ namespace ValreRex.ASLL
 
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
-    XmlStreamWriter.Init();
+    global::ValreRex.ASLL.VToolbox.INSTANCE.require();
     this.WriteXml(sbXml, sTag, sType);
     sbXml.Append("\r\n");
     }
-    internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
     int nLen = 5 + sTag.Length + 8 + 11 + 5  + (m_S != null ? m_S.Length * 8 : 0) + 5  + (m_T != null ? m_T.Length * 8 : 0) + 8  + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19  + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9  + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 38 + 12; 
     sbXml.Reserve((uint)nLen);
@@ -80,7 +82,7 @@ namespace ValreRex.ASLL
     }
     public static HW_TYPEHW_CATEGORY_REFSHW_CATEGORY_REF FromXml(string sXml)
     {
-    XmlScan.Init();
+    global::ValreRex.ASLL.VToolbox.INSTANCE.require();
     using (XmlScan s = new XmlScan(sXml, "HW-CATEGORY-REF", false))
     {
     bool bScanEndTag;

@@ -1,3 +1,5 @@
+using ScanXml = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5128;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -46,7 +48,7 @@ namespace ValreRex.ASLL
          ToXmlInner(sbXml, sTag, sType);
          sbXml.Write('\r'); sbXml.Write('\n');
       }
-      internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
       {
          int iTotalLength = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_UUID == null ? 0 : m_UUID.Length * 8) + 39 + 12;
          sbXml.SetAddedCapacity((uint)iTotalLength);

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F5135;
 namespace ValreRex.ASLL
 {
-	public class PROCESS_TO_MACHINE_MAPPING_SETPROCESS_TO_MACHINE_MAPPINGS
+	public partial class PROCESS_TO_MACHINE_MAPPING_SETPROCESS_TO_MACHINE_MAPPINGS
 	{
 	
 		protected System.Collections.Generic.List<PROCESS_TO_MACHINE_MAPPING> m_PROCESS_TO_MACHINE_MAPPING;
@@ -22,7 +23,7 @@ namespace ValreRex.ASLL
 	
 		public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
 		{
-			ValreRex.DevTools.Block.GetCall();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			DoScanToXml_2c8a2d2ba8(sbXml, sTag);
 
@@ -72,15 +73,15 @@ namespace ValreRex.ASLL
 	
 		public static PROCESS_TO_MACHINE_MAPPING_SETPROCESS_TO_MACHINE_MAPPINGS FromXml(string sXml)
 		{
-			ValreRex.DevTools.Block.GetCall();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
-			using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "PROCESS-TO-MACHINE-MAPPINGS", false)) {
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "PROCESS-TO-MACHINE-MAPPINGS", false)) {
 				return DoScanFromXml_54f8de589a(s, out _);
 			}
 		}
 
 	
-		internal static unsafe PROCESS_TO_MACHINE_MAPPING_SETPROCESS_TO_MACHINE_MAPPINGS DoScanFromXml_54f8de589a(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe PROCESS_TO_MACHINE_MAPPING_SETPROCESS_TO_MACHINE_MAPPINGS DoScanFromXml_54f8de589a(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			PROCESS_TO_MACHINE_MAPPING_SETPROCESS_TO_MACHINE_MAPPINGS rv = new PROCESS_TO_MACHINE_MAPPING_SETPROCESS_TO_MACHINE_MAPPINGS();
 

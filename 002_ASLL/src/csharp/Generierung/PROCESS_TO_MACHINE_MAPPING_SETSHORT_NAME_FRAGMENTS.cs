@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F5136;
 namespace ValreRex.ASLL
 {
-	public class PROCESS_TO_MACHINE_MAPPING_SETSHORT_NAME_FRAGMENTS
+	public partial class PROCESS_TO_MACHINE_MAPPING_SETSHORT_NAME_FRAGMENTS
 	{
 	
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -22,7 +23,7 @@ namespace ValreRex.ASLL
 	
 		public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
 		{
-			ValreRex.DevTools.Block.GetCall();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			DoScanToXml_0eebf8f3ff(sbXml, sTag);
 
@@ -72,15 +73,15 @@ namespace ValreRex.ASLL
 	
 		public static PROCESS_TO_MACHINE_MAPPING_SETSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			ValreRex.DevTools.Block.GetCall();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
-			using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
 				return DoScanFromXml_abd517ea21(s, out _);
 			}
 		}
 
 	
-		internal static unsafe PROCESS_TO_MACHINE_MAPPING_SETSHORT_NAME_FRAGMENTS DoScanFromXml_abd517ea21(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe PROCESS_TO_MACHINE_MAPPING_SETSHORT_NAME_FRAGMENTS DoScanFromXml_abd517ea21(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			PROCESS_TO_MACHINE_MAPPING_SETSHORT_NAME_FRAGMENTS rv = new PROCESS_TO_MACHINE_MAPPING_SETSHORT_NAME_FRAGMENTS();
 

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5140;
 using System;
 using System.Collections.Generic;
 using System.Dynamic;
-using ValreRex.Xml.Scanner;
+
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
 
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL
 #pragma warning disable CS0162 // Code inaccessible due to defined config.
 
     #region BSW_IMPLEMENTATIONSHORT_NAME_FRAGMENTS
-    public class BSW_IMPLEMENTATIONSHORT_NAME_FRAGMENTS
+    public partial class BSW_IMPLEMENTATIONSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -106,7 +108,7 @@ namespace ValreRex.ASLL
     #region BSW_IMPLEMENTATIONBUILD_ACTION_MANIFESTS
 #pragma warning disable CS0162 // Code inaccessible due to defined config.
 
-    public class BSW_IMPLEMENTATIONBUILD_ACTION_MANIFESTS
+    public partial class BSW_IMPLEMENTATIONBUILD_ACTION_MANIFESTS
     {
         protected List<BUILD_ACTION_MANIFEST_REF_CONDITIONAL> m_BUILD_ACTION_MANIFEST_REF_CONDITIONAL;
         public List<BUILD_ACTION_MANIFEST_REF_CONDITIONAL> BUILD_ACTION_MANIFEST_REF_CONDITIONAL
@@ -202,7 +204,7 @@ namespace ValreRex.ASLL
     #region BSW_IMPLEMENTATIONCODE_DESCRIPTORS
 #pragma warning disable CS0162 // Code inaccessible due to defined config.
 
-    public class BSW_IMPLEMENTATIONCODE_DESCRIPTORS
+    public partial class BSW_IMPLEMENTATIONCODE_DESCRIPTORS
     {
         protected List<CODE> m_CODE;
         public List<CODE> CODE
@@ -298,7 +300,7 @@ namespace ValreRex.ASLL
     #region BSW_IMPLEMENTATIONCOMPILERS
 #pragma warning disable CS0162 // Code inaccessible due to defined config.
 
-    public class BSW_IMPLEMENTATIONCOMPILERS
+    public partial class BSW_IMPLEMENTATIONCOMPILERS
     {
         protected List<COMPILER> m_COMPILER;
         public List<COMPILER> COMPILER

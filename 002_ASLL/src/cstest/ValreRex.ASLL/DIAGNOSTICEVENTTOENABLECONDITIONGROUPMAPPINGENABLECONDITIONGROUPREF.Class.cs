@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5141;
 namespace ValreRex.ASLL;
 using System.Xml;
 using ValreRex.Xml.Helper;
@@ -58,7 +59,7 @@ public class DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGENABLE_CONDITION_
         sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
     }
 
-    internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
         int ncLenghtValue =
             5 + sTag.Length + 8 +
@@ -133,7 +134,7 @@ public class DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGENABLE_CONDITION_
     public static DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGENABLE_CONDITION_GROUP_REF FromXml(string sXml)
     {
         d.h.oop.__n27e57941036901c1dd22e0d4();
-        using (ValreRex.Xml.Helper.XmlStreamScan sr = new ValreRex.Xml.Helper.XmlStreamScan(sXml, "ENABLE-CONDITION-GROUP-REF", false))
+        using (global::Native.XmlStreamScanner sr = new global::Native.XmlStreamScanner(sXml, "ENABLE-CONDITION-GROUP-REF", false))
         {
             bool bScanEndTag;
             DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGENABLE_CONDITION_GROUP_REF dreta = ecq(sr, out bScanEndTag);
@@ -141,7 +142,7 @@ public class DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGENABLE_CONDITION_
         }
     }
 
-    internal unsafe static DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGENABLE_CONDITION_GROUP_REF ecq(ValreRex.Xml.Helper.XmlStreamScan s, out bool bScanEndTag)
+    internal unsafe static DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGENABLE_CONDITION_GROUP_REF ecq(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
 
         DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGENABLE_CONDITION_GROUP_REF inst = new DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGENABLE_CONDITION_GROUP_REF();

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5142;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGPROCESS_REF : ARRefBase
+	public partial class DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGPROCESS_REF : ARRefBase
 	{
 		protected PROCESS_DESIGN__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -36,7 +38,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length + 8 + 14 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 50 + 12;
 			sbXml.EnsureCapacity((uint)capacity);
@@ -230,7 +232,7 @@ namespace ValreRex.ASLL
 			return result;
 		}
 	}
-	public class DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF : ARRefBase
+	public partial class DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF : ARRefBase
 	{
 		protected SWC_SERVICE_DEPENDENCY__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -263,7 +265,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length + 8 + 22 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 70 + 12;
 			sbXml.EnsureCapacity((uint)capacity);

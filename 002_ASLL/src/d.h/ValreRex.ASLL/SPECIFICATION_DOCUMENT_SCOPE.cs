@@ -1,11 +1,13 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5159;
 #pragma warning disable 1591
 
-using ValreRex.Xml.Base.XmlBase;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SPECIFICATION_DOCUMENT_SCOPE : ARIdentifiable
+    public partial class SPECIFICATION_DOCUMENT_SCOPE : ARIdentifiable
     {
         protected SPECIFICATION_DOCUMENT_SCOPESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected STRING m_ALTERNATIVE_NAME;
@@ -53,7 +55,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int Cap = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 28 + 12;
             sbXml.WriteCapacity(((uint)Cap));

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5165;
 using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;
@@ -14,11 +16,11 @@ namespace ValreRex.ASLL
 			public string Value { get { return this.m_Value; } set { this.m_Value = value; } }
 			public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 			{
-				add_Attributi();
+				global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 				ToXmlA(sbXml, sTag, sType);
 				sbXml.nl();
 			}
-			internal override void  ToXmlA(XmlStreamWriter sbXml, string sTag, string sType)
+			internal void  ToXmlA(XmlStreamWriter sbXml, string sTag, string sType)
 			{
 				int iBufLen = 5 + sTag.Length + 38 + 32 + 5 + (this.m_S==null?0:this.m_S.Length * 8) + 5 + (this.m_T==null?0:this.m_T.Length * 8) + 8 + (this.m_BASE==null?0:this.m_BASE.Length * 8) + 19 + (this.m_BLUEPRINT_VALUE==null?0:this.m_BLUEPRINT_VALUE.Length * 8) + 9 + (this.m_INDEX==null?0:this.m_INDEX.Length * 8) + 45 + 12;
 				sbXml.ensure((uint) iBufLen);
@@ -103,7 +105,7 @@ namespace ValreRex.ASLL
 			}
 			public static TD_EVENT_MODE_DECLARATIONMODE_DECLARATION_REF FromXml(string sXml)
 			{
-				add_Attributi();
+				global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 				TD_EVENT_MODE_DECLARATIONMODE_DECLARATION_REF pRetVal;
 				using (XmlStreamReader sReader = new XmlStreamReader(sXml, "MODE-DECLARATION-REF", false))
 				{

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F5172;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class BSW_SCHEDULABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFS
+  public partial class BSW_SCHEDULABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFS
   {
     protected System.Collections.Generic.List<BSW_SCHEDULABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF> m_RUNS_INSIDE_EXCLUSIVE_AREA_REF;
     public System.Collections.Generic.List<BSW_SCHEDULABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF> RUNS_INSIDE_EXCLUSIVE_AREA_REF
@@ -49,13 +50,13 @@ namespace ValreRex.ASLL
     public static BSW_SCHEDULABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFS FromXml(string sXml)
     {
       LibraryInitialization.ThisInitializations();
-      using (ScannerLibrary.XmlScanner xmlScanner = new ScannerLibrary.XmlScanner(sXml, "RUNS-INSIDE-EXCLUSIVE-AREA-REFS", false)) {
+      using (global::Native.XmlStreamScanner xmlScanner = new global::Native.XmlStreamScanner(sXml, "RUNS-INSIDE-EXCLUSIVE-AREA-REFS", false)) {
         bool bScanEndTag = false;
         return ScanXml(xmlScanner, out bScanEndTag);
       }
     }
 
-    internal static unsafe BSW_SCHEDULABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFS ScanXml(ScannerLibrary.XmlScanner xmlScanner, out bool bScanEndTag)
+    internal static unsafe BSW_SCHEDULABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFS ScanXml(global::Native.XmlStreamScanner xmlScanner, out bool bScanEndTag)
     {
       BSW_SCHEDULABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFS rTT = new BSW_SCHEDULABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFS();
       bScanEndTag = true;

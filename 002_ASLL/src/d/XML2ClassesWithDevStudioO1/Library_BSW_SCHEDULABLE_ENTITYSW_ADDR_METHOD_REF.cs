@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F5173;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class BSW_SCHEDULABLE_ENTITYSW_ADDR_METHOD_REF : ARRefBase
+  public partial class BSW_SCHEDULABLE_ENTITYSW_ADDR_METHOD_REF : ARRefBase
   {
     protected SW_ADDR_METHOD__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -38,7 +39,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void ToXmlContent(XmlStreamWriter sbXml,
+    internal void ToXmlContent(XmlStreamWriter sbXml,
                        string sTag,
                        string sType)
     {
@@ -96,13 +97,13 @@ namespace ValreRex.ASLL
     public static BSW_SCHEDULABLE_ENTITYSW_ADDR_METHOD_REF FromXml(string sXml)
     {
       LibraryInitialization.ThisInitializations();
-      using (ScannerLibrary.XmlScanner xmlScanner = new ScannerLibrary.XmlScanner(sXml, "SW-ADDR-METHOD-REF", false)) {
+      using (global::Native.XmlStreamScanner xmlScanner = new global::Native.XmlStreamScanner(sXml, "SW-ADDR-METHOD-REF", false)) {
         bool bScanEndTag = false;
         return ScanXml(xmlScanner, out bScanEndTag);
       }
     }
 
-    internal static unsafe BSW_SCHEDULABLE_ENTITYSW_ADDR_METHOD_REF ScanXml(ScannerLibrary.XmlScanner xmlScanner, out bool bScanEndTag)
+    internal static unsafe BSW_SCHEDULABLE_ENTITYSW_ADDR_METHOD_REF ScanXml(global::Native.XmlStreamScanner xmlScanner, out bool bScanEndTag)
     {
       BSW_SCHEDULABLE_ENTITYSW_ADDR_METHOD_REF rTT = new BSW_SCHEDULABLE_ENTITYSW_ADDR_METHOD_REF();
       bool bDEST_found = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5176;
 using ValreRex.Xml.Helper;
 
 
@@ -29,7 +30,7 @@ public class EXCLUSIVE_AREA_NESTING_ORDEREXCLUSIVE_AREA_REFSEXCLUSIVE_AREA_REF :
         __n2db1beb22c24b1d2b270bcc3(sbXml,sTag,sType);
         sbXml.__n34ba19e9bfdbd1b774bd8080((char)13,(char)10); // cr&lf
     } //ToXml
-    internal override unsafe void __n2db1beb22c24b1d2b270bcc3(
+    internal unsafe void __n2db1beb22c24b1d2b270bcc3(
         ValreRex.Xml.Helper.XmlStreamWriter sbXml,
         string sTag,
         string sType
@@ -94,7 +95,7 @@ public class EXCLUSIVE_AREA_NESTING_ORDEREXCLUSIVE_AREA_REFSEXCLUSIVE_AREA_REF :
     {
         d.h.oop.__n27e57941036901c1dd22e0d4();
         using (
-            __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s=new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(
+            global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(
             sXml,
             "EXCLUSIVE-AREA-REF",
             false
@@ -111,7 +112,7 @@ public class EXCLUSIVE_AREA_NESTING_ORDEREXCLUSIVE_AREA_REFSEXCLUSIVE_AREA_REF :
         }
     } //FromXmlit
     internal static unsafe ValreRex.ASLL.EXCLUSIVE_AREA_NESTING_ORDEREXCLUSIVE_AREA_REFSEXCLUSIVE_AREA_REF glu(
-        __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,
+        global::Native.XmlStreamScanner s,
         out bool bScanEndTag
         )
     {

@@ -1,8 +1,10 @@
+using ScanFile = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5181;
 using System;
 
 namespace ValreRex.ASLL
 {
-    public class SOCKET_CONNECTION_IPDU_IDENTIFIERPDU_REF : ARRefBase
+    public partial class SOCKET_CONNECTION_IPDU_IDENTIFIERPDU_REF : ARRefBase
     {
         #region members
         protected PDU__SUBTYPES_ENUM m_DEST;
@@ -33,7 +35,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXml_internal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_internal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iMaxLength =
                  5 + sTag.Length + 8 + 21
@@ -237,7 +239,7 @@ namespace ValreRex.ASLL
         #endregion
     }
 
-    public class SOCKET_CONNECTION_IPDU_IDENTIFIERPDU_TRIGGERING_REF : ARRefBase
+    public partial class SOCKET_CONNECTION_IPDU_IDENTIFIERPDU_TRIGGERING_REF : ARRefBase
     {
         #region members
         protected PDU_TRIGGERING__SUBTYPES_ENUM m_DEST;
@@ -268,7 +270,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXml_internal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_internal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iMaxLength =
                  5 + sTag.Length + 8 + 14

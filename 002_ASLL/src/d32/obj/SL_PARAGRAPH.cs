@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F5196;
 namespace ValreRex.ASLL
 {
 	using System.Collections.Generic;
 	using ValreRex.Xml.Helper;
 
-	public class SL_PARAGRAPH : ARObjectBase
+	public partial class SL_PARAGRAPH : ARObjectBase
 	{
 		protected L_ENUM__SIMPLE m_L;
 		protected bool m_LSpecified;
@@ -25,12 +26,12 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			__ModelGuard();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			__CommonToXml(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');		// SL_PARAGRAPH
 		}
 
-		internal unsafe override void __CommonToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal unsafe void __CommonToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nChars = 5 + sTag.Length + 5 +
 				((m_S != null)?(m_S.Length*8):0)+5+((m_T != null)?(m_T.Length*8):0)+5+7+12+12;
@@ -79,40 +80,40 @@ namespace ValreRex.ASLL
 						oSL_PARAGRAPH.__CommonToXml(sbXml, "FT", "SL-PARAGRAPH");
 					SL_PARAGRAPHTRACE_REF oSL_PARAGRAPHTRACE_REF = o as SL_PARAGRAPHTRACE_REF;
 					if (oSL_PARAGRAPHTRACE_REF != null)
-						oSL_PARAGRAPHTRACE_REF.__CommonToXml(sbXml, "TRACE-REF", "SL-PARAGRAPHTRACE-REF");
+						oSL_PARAGRAPHTRACE_REF.__n2db1beb22c24b1d2b270bcc3(sbXml, "TRACE-REF", "SL-PARAGRAPHTRACE-REF");
 					TT oTT = o as TT;
 					if (oTT != null)
-						oTT.__CommonToXml(sbXml, "TT", "TT");
+						oTT.ToXmlx(sbXml, "TT", "TT");
 					BR oBR = o as BR;
 					if (oBR != null)
-						oBR.__CommonToXml(sbXml, "BR", "BR");
+						oBR.__n2db1beb22c24b1d2b270bcc3(sbXml, "BR", "BR");
 					XREF oXREF = o as XREF;
 					if (oXREF != null)
-						oXREF.__CommonToXml(sbXml, "XREF", "XREF");
+						oXREF.WriteXml(sbXml, "XREF", "XREF");
 					XREF_TARGET oXREF_TARGET = o as XREF_TARGET;
 					if (oXREF_TARGET != null)
-						oXREF_TARGET.__CommonToXml(sbXml, "XREF-TARGET", "XREF-TARGET");
+						oXREF_TARGET.ToXml2(sbXml, "XREF-TARGET", "XREF-TARGET");
 					EMPHASIS_TEXT oEMPHASIS_TEXT = o as EMPHASIS_TEXT;
 					if (oEMPHASIS_TEXT != null)
-						oEMPHASIS_TEXT.__CommonToXml(sbXml, "E", "EMPHASIS-TEXT");
+						oEMPHASIS_TEXT.InternalToXml(sbXml, "E", "EMPHASIS-TEXT");
 					SUPSCRIPT oSUPSCRIPT = o as SUPSCRIPT;
 					if (oSUPSCRIPT != null)
-						oSUPSCRIPT.__CommonToXml(sbXml, "SUP", "SUPSCRIPT");
+						oSUPSCRIPT.ToXmlx(sbXml, "SUP", "SUPSCRIPT");
 					SUBSCRIPT oSUBSCRIPT = o as SUBSCRIPT;
 					if (oSUBSCRIPT != null)
-						oSUBSCRIPT.__CommonToXml(sbXml, "SUB", "SUBSCRIPT");
+						oSUBSCRIPT.ToXmlx(sbXml, "SUB", "SUBSCRIPT");
 					INDEX_ENTRY oINDEX_ENTRY = o as INDEX_ENTRY;
 					if (oINDEX_ENTRY != null)
-						oINDEX_ENTRY.__CommonToXml(sbXml, "IE", "INDEX-ENTRY");
+						oINDEX_ENTRY.ToXmlContent(sbXml, "IE", "INDEX-ENTRY");
 					STD oSTD = o as STD;
 					if (oSTD != null)
-						oSTD.__CommonToXml(sbXml, "STD", "STD");
+						oSTD.ToXmlNonVirtual(sbXml, "STD", "STD");
 					XDOC oXDOC = o as XDOC;
 					if (oXDOC != null)
-						oXDOC.__CommonToXml(sbXml, "XDOC", "XDOC");
+						oXDOC.ToXml_InternalFunc(sbXml, "XDOC", "XDOC");
 					XFILE oXFILE = o as XFILE;
 					if (oXFILE != null)
-						oXFILE.__CommonToXml(sbXml, "XFILE", "XFILE");
+						oXFILE.ToXml_internal(sbXml, "XFILE", "XFILE");
 					if (o is XString)
 					{
 						XString t = (XString)o;
@@ -126,16 +127,16 @@ namespace ValreRex.ASLL
 
 public static SL_PARAGRAPH FromXml(string sXml)
 {
-__ModelGuard();
+global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
-	using (ValreRex.Xml.Helper.XmlStreamReader s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "SL-PARAGRAPH", false))
+	using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SL-PARAGRAPH", false))
 	{
 		bool bScanEndTag;
 		return __CommonFromXml(s, out bScanEndTag);
 	}
 }
 		internal static unsafe SL_PARAGRAPH __CommonFromXml(
-			ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+			global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SL_PARAGRAPH o = new SL_PARAGRAPH();
 			bool bFound__S = false;

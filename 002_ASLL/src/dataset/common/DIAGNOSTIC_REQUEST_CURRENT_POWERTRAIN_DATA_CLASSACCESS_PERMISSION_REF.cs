@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5208;
 using ValreRex.Xml.Helper;
 using c = ValreRex.ASLL.Constant;
 
 namespace ValreRex.ASLL
 {
-public class DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASSACCESS_PERMISSION_REF : ARRefBase
+public partial class DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASSACCESS_PERMISSION_REF : ARRefBase
 {
 	protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
 	protected string m_Value;
@@ -22,7 +24,7 @@ public class DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASSACCESS_PERMISSION_R
 		ToXml_internal(sbXml, sTag, sType);
 		sbXml.Append('\r', '\n');
 	}
-	internal override void ToXml_internal(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void ToXml_internal(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int nReserve = 5 + sTag.Length																														   					+ 8 + 28 																															   					+ 5 + (m_S != null ? m_S.Length * 8 : 0) 																											   					+ 5 + (m_T != null ? m_T.Length * 8 : 0) 																											   					+ 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) 																										   					+ 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) 																				   					+ 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0)																									   					+ 69																																						   					+ 12;
 		sbXml.Reserve((uint)nReserve);

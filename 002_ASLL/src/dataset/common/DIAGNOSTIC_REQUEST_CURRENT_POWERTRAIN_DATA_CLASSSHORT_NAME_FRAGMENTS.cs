@@ -1,10 +1,12 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5209;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using c = ValreRex.ASLL.Constant;
 
 namespace ValreRex.ASLL
 {
-public class DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASSSHORT_NAME_FRAGMENTS
+public partial class DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASSSHORT_NAME_FRAGMENTS
 {
 	protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 	public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

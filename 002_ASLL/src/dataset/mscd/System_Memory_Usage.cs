@@ -1,8 +1,10 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5210;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SYSTEM_MEMORY_USAGE : ARIdentifiable
+    public partial class SYSTEM_MEMORY_USAGE : ARIdentifiable
     {
         protected SYSTEM_MEMORY_USAGESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXmlHead(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlHead(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int num = 5 + sTag.Length + 5
                 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5

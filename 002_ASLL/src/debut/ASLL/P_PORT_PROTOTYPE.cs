@@ -1,10 +1,12 @@
+using XmlScanParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5219;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL
 {
-    public class P_PORT_PROTOTYPE : ARIdentifiable
+    public partial class P_PORT_PROTOTYPE : ARIdentifiable
     {
         protected P_PORT_PROTOTYPESHORT_NAME_FRAGMENTS            m_SHORT_NAME_FRAGMENTS;
         protected P_PORT_PROTOTYPECLIENT_SERVER_ANNOTATIONS       m_CLIENT_SERVER_ANNOTATIONS;
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL
             sbXml.Append((char)13, (char)10);
         }
 
-        internal override void ToXmlPriv(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlPriv(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLength = 5 + sTag.Length + 5 + ((m_S != null)?m_S.Length * 8:0) + 5 + ((m_T != null)?m_T.Length * 8:0) +
                           8 + ((m_UUID != null)?m_UUID.Length * 8:0) + 16 + 12;

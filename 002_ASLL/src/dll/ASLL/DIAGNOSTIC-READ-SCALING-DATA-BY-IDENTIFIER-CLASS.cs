@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5228;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -21,7 +23,7 @@ namespace ValreRex.ASLL
 		/// nested XXXTypes, or NULL.</param>
 		public override void ToXml( XmlStreamWriter sbXml, string sTag, string sType )
 		{
-			XmlHelper.Check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			this_ToXml( sbXml, sTag, sType );
 			sbXml.Append( '\r', '\n' );
 		}
@@ -31,7 +33,7 @@ namespace ValreRex.ASLL
 		/// <param name="sTag">Tag for object.</param>
 		/// <param name="sType">Serialization type hint for MIXED content, derived class name, "SubClass" for
 		/// nested XXXTypes, or NULL.</param>
-		internal override void this_ToXml( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void this_ToXml( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			// Compute maximum possible content length.
 			int nMaxLen = 5+sTag.Length                                                                         // '<' sTag   
@@ -97,7 +99,7 @@ namespace ValreRex.ASLL
 		/// <param name="sXml">Input XML.</param>
 		public static DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER_CLASS FromXml( string sXml )
 		{
-			XmlHelper.Check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using( XmlScan s = new XmlScan( sXml, "DIAGNOSTIC-READ-SCALING-DATA-BY-IDENTIFIER-CLASS", false ) )
 				return FromXml( s, out bool bEndScanned );
 		}

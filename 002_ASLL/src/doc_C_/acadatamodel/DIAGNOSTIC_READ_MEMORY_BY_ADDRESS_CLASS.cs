@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5231;
 namespace ValreRex.ASLL
 {
   /// <summary>
@@ -40,7 +41,7 @@ namespace ValreRex.ASLL
       sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
     }
 
-    internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       int
         nSize = 5 + sTag.Length + 5 + (null != m_S ? m_S.Length * 8 : 0) + 5 + (null != m_T ? m_T.Length * 8 : 0) + 8 + (null != m_UUID ? m_UUID.Length * 8 : 0) + 39 + 12;
@@ -127,15 +128,15 @@ namespace ValreRex.ASLL
     public static DIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASS  FromXml(string  sXml)
     {
       d.h.oop.__n27e57941036901c1dd22e0d4();
-      using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff
-          s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "DIAGNOSTIC-READ-MEMORY-BY-ADDRESS-CLASS", false))
+      using (global::Native.XmlStreamScanner
+          s = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-READ-MEMORY-BY-ADDRESS-CLASS", false))
       {
         return eph(s,
             out bool bScanEndTag);
       }
     }
 
-    internal static unsafe DIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASS  eph(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,
+    internal static unsafe DIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASS  eph(global::Native.XmlStreamScanner s,
       out bool  bScanEndTag)
     {    DIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASS  ex = new DIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASS();
       bool

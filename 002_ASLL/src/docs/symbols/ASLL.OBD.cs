@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5232;
 using System;
 using System.Xml.Serialization;
 using System.Xml;
@@ -6,7 +7,7 @@ using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-	public class OBD_RATIO_DENOMINATOR_NEEDSSHORT_NAME_FRAGMENTS
+	public partial class OBD_RATIO_DENOMINATOR_NEEDSSHORT_NAME_FRAGMENTS
 	{
 
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -20,7 +21,7 @@ namespace ValreRex.ASLL
 
 		public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
 		{
-			ValreRex.Tools.DevTools.d.h.oop.l();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			this.iyh(sbXml, sTag);
 			sbXml.Append(new Char[] { '\r', '\n' });
 		}
@@ -54,8 +55,8 @@ namespace ValreRex.ASLL
 
 		public static OBD_RATIO_DENOMINATOR_NEEDSSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			ValreRex.Tools.DevTools.d.h.oop.l();
-			using (XmlHelper.XmlScanner.ScanXml s = new XmlHelper.XmlScanner.ScanXml(sXml, "SHORT-NAME-FRAGMENTS", false))
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				Boolean bScanEndTag;
 				return iyi(s, out bScanEndTag);
@@ -63,7 +64,7 @@ namespace ValreRex.ASLL
 		}
 
 
-		internal unsafe static OBD_RATIO_DENOMINATOR_NEEDSSHORT_NAME_FRAGMENTS iyi(XmlHelper.XmlScanner.ScanXml s, out Boolean bScanEndTag)
+		internal unsafe static OBD_RATIO_DENOMINATOR_NEEDSSHORT_NAME_FRAGMENTS iyi(global::Native.XmlStreamScanner s, out Boolean bScanEndTag)
 		{
 			unchecked
 			{
@@ -136,7 +137,7 @@ namespace ValreRex.ASLL
 
 
 
-	public class OBD_RATIO_DENOMINATOR_NEEDSAUDIENCES
+	public partial class OBD_RATIO_DENOMINATOR_NEEDSAUDIENCES
 	{
 
 		protected List<DIAGNOSTIC_AUDIENCE_ENUM> m_AUDIENCE;
@@ -150,7 +151,7 @@ namespace ValreRex.ASLL
 
 		public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
 		{
-			ValreRex.Tools.DevTools.d.h.oop.l();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			this.iyj(sbXml, sTag);
 			sbXml.Append(new Char[] { '\r', '\n' });
 		}
@@ -184,8 +185,8 @@ namespace ValreRex.ASLL
 
 		public static OBD_RATIO_DENOMINATOR_NEEDSAUDIENCES FromXml(string sXml)
 		{
-			ValreRex.Tools.DevTools.d.h.oop.l();
-			using (XmlHelper.XmlScanner.ScanXml s = new XmlHelper.XmlScanner.ScanXml(sXml, "AUDIENCES", false))
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "AUDIENCES", false))
 			{
 				Boolean bScanEndTag;
 				return iyk(s, out bScanEndTag);
@@ -193,7 +194,7 @@ namespace ValreRex.ASLL
 		}
 
 
-		internal unsafe static OBD_RATIO_DENOMINATOR_NEEDSAUDIENCES iyk(XmlHelper.XmlScanner.ScanXml s, out Boolean bScanEndTag)
+		internal unsafe static OBD_RATIO_DENOMINATOR_NEEDSAUDIENCES iyk(global::Native.XmlStreamScanner s, out Boolean bScanEndTag)
 		{
 			unchecked
 			{

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F5233;
 namespace ValreRex.ASLL
 {
 	using System;
 
-	public class CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGSERVICE_RESOURCE_REF : ARRefBase
+	public partial class CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGSERVICE_RESOURCE_REF : ARRefBase
 	{
 		protected CP_SOFTWARE_CLUSTER_SERVICE_RESOURCE__SUBTYPES_ENUM	m_DEST;
 
@@ -27,7 +28,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter	sbXml, string	sTag, string	sType)
+		internal void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter	sbXml, string	sTag, string	sType)
 		{
 			int	iLength;
 
@@ -89,14 +90,14 @@ namespace ValreRex.ASLL
 		static public CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGSERVICE_RESOURCE_REF FromXml(string	sXml)
 		{
 			AccessGuard.Default.BeforeObjectAccess();
-			using (ValreRex.Xml.Helper.XmlStreamReader sr = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "SERVICE-RESOURCE-REF", false))
+			using (global::Native.XmlStreamScanner sr = new global::Native.XmlStreamScanner(sXml, "SERVICE-RESOURCE-REF", false))
 			{
 				bool	bDummy;
 				return FromXml(sr, out bDummy);
 			}
 		}
 
-		static internal unsafe CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGSERVICE_RESOURCE_REF FromXml(ValreRex.Xml.Helper.XmlStreamReader sr, out bool bScanEndTag)
+		static internal unsafe CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGSERVICE_RESOURCE_REF FromXml(global::Native.XmlStreamScanner sr, out bool bScanEndTag)
 		{
 			ValreRex.ASLL.CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGSERVICE_RESOURCE_REF	obj = new ValreRex.ASLL.CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGSERVICE_RESOURCE_REF();
 			bool	iDEST_SET = false;

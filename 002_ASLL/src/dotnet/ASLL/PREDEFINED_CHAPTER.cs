@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5234;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-  public class PREDEFINED_CHAPTER : ARObjectBase {
+  public partial class PREDEFINED_CHAPTER : ARObjectBase {
     protected object m_Choice;
     public object Choice {
       get { return m_Choice; }
@@ -11,7 +13,7 @@ namespace ValreRex.ASLL {
       ValreRex.Toolbox.DevTools.StackDepth.Check();
       ToXmlSub(sbXml, sTag, sType);sbXml.Append('\r','\n');
     }
-    internal override void ToXmlSub(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void ToXmlSub(XmlStreamWriter sbXml, string sTag, string sType) {
       int iLenST = 5 + sTag.Length + 5 + (m_S==null ?0:m_S.Length * 8) + 5 + (m_T==null ?0:m_T.Length * 8) + 18 + 12 ;sbXml.Reserve((uint)iLenST);
       sbXml.Append('<');sbXml.Append(sTag);
       if (sType != "PREDEFINED-CHAPTER") {sbXml.Append(" xsi:type=\"PREDEFINED-CHAPTER\"");}

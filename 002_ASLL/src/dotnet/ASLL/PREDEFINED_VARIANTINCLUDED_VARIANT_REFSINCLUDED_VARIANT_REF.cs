@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5235;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-  public class PREDEFINED_VARIANTINCLUDED_VARIANT_REFSINCLUDED_VARIANT_REF : ARRefBase {
+  public partial class PREDEFINED_VARIANTINCLUDED_VARIANT_REFSINCLUDED_VARIANT_REF : ARRefBase {
     protected PREDEFINED_VARIANT__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
     public PREDEFINED_VARIANT__SUBTYPES_ENUM DEST {
@@ -16,7 +18,7 @@ namespace ValreRex.ASLL {
       ValreRex.Toolbox.DevTools.StackDepth.Check();
       ToXmlSub(sbXml, sTag, sType);sbXml.Append('\r','\n');
     }
-    internal override void ToXmlSub(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void ToXmlSub(XmlStreamWriter sbXml, string sTag, string sType) {
       int iLenST = 5 + sTag.Length + 8 + 18 + 5 + (m_S==null ?0:m_S.Length * 8) + 5 + (m_T==null ?0:m_T.Length * 8) + 8 + (m_BASE==null ?0:m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE==null ?0:m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX==null ?0:m_INDEX.Length * 8) + 59 + 12 ;sbXml.Reserve((uint)iLenST);
       sbXml.Append('<');sbXml.Append(sTag);
       if (sType != "PREDEFINED-VARIANTINCLUDED-VARIANT-REFSINCLUDED-VARIANT-REF") {sbXml.Append(" xsi:type=\"PREDEFINED-VARIANTINCLUDED-VARIANT-REFSINCLUDED-VARIANT-REF\"");}

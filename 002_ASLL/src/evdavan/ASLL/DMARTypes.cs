@@ -1,8 +1,10 @@
+using ScannerHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5249;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-    public class SOMEIP_TRANSFORMATION_PROPS : ARIdentifiable {
+    public partial class SOMEIP_TRANSFORMATION_PROPS : ARIdentifiable {
         #region fields
 
         protected SOMEIP_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -35,7 +37,7 @@ namespace ValreRex.ASLL {
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType) {
             int nSize =
               5 + sTag.Length                                  // <TAG>
               + 5 + (m_S != null ? m_S.Length * 8 : 0)         // S="VAL"

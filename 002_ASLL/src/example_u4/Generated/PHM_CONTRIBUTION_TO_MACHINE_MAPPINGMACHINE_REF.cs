@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F5251;
 using System.Runtime.CompilerServices;
 using System.Xml;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class PHM_CONTRIBUTION_TO_MACHINE_MAPPINGMACHINE_REF :ARRefBase
+	public partial class PHM_CONTRIBUTION_TO_MACHINE_MAPPINGMACHINE_REF :ARRefBase
 	{
 		protected MACHINE__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -21,7 +22,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLength;
 			nLength=5+sTag.Length*1			//Length of <tag>...</tag>
@@ -81,7 +82,7 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		internal unsafe static PHM_CONTRIBUTION_TO_MACHINE_MAPPINGMACHINE_REF jku(ValreRex.ASLL.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal unsafe static PHM_CONTRIBUTION_TO_MACHINE_MAPPINGMACHINE_REF jku(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			PHM_CONTRIBUTION_TO_MACHINE_MAPPINGMACHINE_REF o=new PHM_CONTRIBUTION_TO_MACHINE_MAPPINGMACHINE_REF();
 			bool DEST__set=false;

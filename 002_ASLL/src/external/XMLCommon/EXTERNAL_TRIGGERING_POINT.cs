@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5254;
 using System;
 using System.Linq;
 using System.Security;
@@ -47,7 +48,7 @@ namespace ValreRex.ASLL
 	public static EXTERNAL_TRIGGERING_POINTTRIGGER_IREF FromXml(string sXml)
 	{
 		DebugGuard.KeepThisFileForDebuggingAndNeverSaveResults();
-		using (var xsc = new XmlScanner.Context(sXml, "TRIGGER-IREF", false))
+		using (var xsc = new global::Native.XmlStreamScanner(sXml, "TRIGGER-IREF", false))
 		{
 			bool bScanEndTag;
 			return Scan(xsc, out bScanEndTag);
@@ -55,7 +56,7 @@ namespace ValreRex.ASLL
 	}
 
 	
-	internal static unsafe EXTERNAL_TRIGGERING_POINTTRIGGER_IREF Scan(XmlScanner.Context xsc, out bool bScanEndTag)
+	internal static unsafe EXTERNAL_TRIGGERING_POINTTRIGGER_IREF Scan(global::Native.XmlStreamScanner xsc, out bool bScanEndTag)
 	{
 		var obj = new EXTERNAL_TRIGGERING_POINTTRIGGER_IREF();
 		bScanEndTag = true;
@@ -127,7 +128,7 @@ namespace ValreRex.ASLL
 	}
 	
 }
-	public class EXTERNAL_TRIGGERING_POINT : ARObjectBase
+	public partial class EXTERNAL_TRIGGERING_POINT : ARObjectBase
 {
 	protected EXTERNAL_TRIGGERING_POINT_IDENT m_IDENT;
 	protected EXTERNAL_TRIGGERING_POINTTRIGGER_IREF m_TRIGGER_IREF;
@@ -157,7 +158,7 @@ namespace ValreRex.ASLL
 		sbXml.Append((char)13, (char)10);
 	}
 	
-	internal override void WriteContent(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void WriteContent(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int iChars = 5 + sTag.Length	// <SOMETHING x> x=13+10
 			+ 5 + (m_S != null ? m_S.Length*8 : 0)
@@ -210,7 +211,7 @@ namespace ValreRex.ASLL
 	public static EXTERNAL_TRIGGERING_POINT FromXml(string sXml)
 	{
 		DebugGuard.KeepThisFileForDebuggingAndNeverSaveResults();
-		using (var xsc = new XmlScanner.Context(sXml, "EXTERNAL-TRIGGERING-POINT", false))
+		using (var xsc = new global::Native.XmlStreamScanner(sXml, "EXTERNAL-TRIGGERING-POINT", false))
 		{
 			bool bScanEndTag;
 			return Scan(xsc, out bScanEndTag);
@@ -218,7 +219,7 @@ namespace ValreRex.ASLL
 	}
 
 	
-	internal static unsafe EXTERNAL_TRIGGERING_POINT Scan(XmlScanner.Context xsc, out bool bScanEndTag)
+	internal static unsafe EXTERNAL_TRIGGERING_POINT Scan(global::Native.XmlStreamScanner xsc, out bool bScanEndTag)
 	{
 		var obj = new EXTERNAL_TRIGGERING_POINT();
 		bool bS = false;

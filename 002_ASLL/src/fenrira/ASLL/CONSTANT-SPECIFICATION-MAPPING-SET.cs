@@ -1,3 +1,5 @@
+using XmlScanHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5260;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
@@ -52,7 +54,7 @@ public class CONSTANT_SPECIFICATION_MAPPING_SET : ARIdentifiable
         this.ToXml2(sbXml, sTag, sType);
         sbXml.WriteEndOfLine();
     }
-    internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
     {
         // Maximum length of tags
         int nEndTagLength = 5 + sTag.Length; // '</'+Strlen(TagName)+'>'

@@ -1,3 +1,5 @@
+using s_Scan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5277;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
@@ -33,7 +35,7 @@ public class PORT_PROTOTYPE_BLUEPRINT : ARATPBluePrint
 		sbXml.Append('\r', '\n');
 	}
 
-	internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int __nXmlSize__ =
 			

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F5280;
 namespace ValreRex.ASLL {
     using System.Collections.Generic;
 
     #pragma warning disable 1591
 
-    public class APPLICATION_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS {
+    public partial class APPLICATION_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS {
         protected List<SWC_INTERNAL_BEHAVIOR> m_SWC_INTERNAL_BEHAVIOR;
         public List<SWC_INTERNAL_BEHAVIOR> SWC_INTERNAL_BEHAVIOR { get => m_SWC_INTERNAL_BEHAVIOR; set => m_SWC_INTERNAL_BEHAVIOR = value; }
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag) {
@@ -24,12 +25,12 @@ namespace ValreRex.ASLL {
             sbXml.AppendEndTag(sTag);
         }
         public static APPLICATION_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS FromXml(string sXml) {
-            using (ValreRex.Xml.Helper.XmlStringReader xmlReader = new ValreRex.Xml.Helper.XmlStringReader(sXml, "INTERNAL-BEHAVIORS", false)) {
+            using (global::Native.XmlStreamScanner xmlReader = new global::Native.XmlStreamScanner(sXml, "INTERNAL-BEHAVIORS", false)) {
                 bool dummy1;
                 return FromXmlMain_91f46910a60d39c0e3e93ec45c4b5ce7(xmlReader, out dummy1);
             }
         }
-        internal unsafe static APPLICATION_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS FromXmlMain_91f46910a60d39c0e3e93ec45c4b5ce7(ValreRex.Xml.Helper.XmlStringReader sm, out bool bScanEndTag) {
+        internal unsafe static APPLICATION_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS FromXmlMain_91f46910a60d39c0e3e93ec45c4b5ce7(global::Native.XmlStreamScanner sm, out bool bScanEndTag) {
             APPLICATION_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS xObj = new APPLICATION_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS();
             bScanEndTag = true;
             if (*(ushort*)(sm.m_pszMain + (sm.m_nxIndex*2)) == 0x3E) {

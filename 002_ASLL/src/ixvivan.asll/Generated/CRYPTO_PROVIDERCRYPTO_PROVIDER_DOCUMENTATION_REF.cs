@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5305;
 using System;
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 using Licensing;
 namespace ValreRex.ASLL
 {
-	public class CRYPTO_PROVIDERCRYPTO_PROVIDER_DOCUMENTATION_REF : ARRefBase
+	public partial class CRYPTO_PROVIDERCRYPTO_PROVIDER_DOCUMENTATION_REF : ARRefBase
 	{
 		protected DOCUMENTATION__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
             });
         }
 
-		internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 8 + 13 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 48 + 12;
 			sbXml.EnsureCapacity((uint)num);

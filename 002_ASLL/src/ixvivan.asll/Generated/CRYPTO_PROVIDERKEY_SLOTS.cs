@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5306;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 using Licensing;
 namespace ValreRex.ASLL
 {
-	public class CRYPTO_PROVIDERKEY_SLOTS
+	public partial class CRYPTO_PROVIDERKEY_SLOTS
 	{
         protected List<CRYPTO_KEY_SLOT> m_CRYPTO_KEY_SLOT;
         public List<CRYPTO_KEY_SLOT> CRYPTO_KEY_SLOT

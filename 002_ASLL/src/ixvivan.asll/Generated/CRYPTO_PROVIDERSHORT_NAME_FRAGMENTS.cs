@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5307;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 using Licensing;
 namespace ValreRex.ASLL
 	{
-		public class CRYPTO_PROVIDERSHORT_NAME_FRAGMENTS
+		public partial class CRYPTO_PROVIDERSHORT_NAME_FRAGMENTS
 		{
             protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
             public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

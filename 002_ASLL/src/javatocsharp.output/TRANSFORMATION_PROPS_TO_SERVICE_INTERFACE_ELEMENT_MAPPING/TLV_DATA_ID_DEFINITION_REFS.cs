@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5313;
 using System;
 using System.Collections.Generic;
 using ValreRex.Toolbox.DevTools;
@@ -6,12 +8,12 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
     using Protection;
-    using Scanning;
+
 
     /// <summary>
     /// The AUTOSAR data type TRANSFORMATION-PROPS-TO-SERVICE-INTERFACE-ELEMENT-MAPPINGTLV-DATA-ID-DEFINITION-REFS complexType.
     /// </summary>
-    public class TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGTLV_DATA_ID_DEFINITION_REFS
+    public partial class TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGTLV_DATA_ID_DEFINITION_REFS
     {
         /// <summary>
         /// TLV-DATA-ID-DEFINITION-REF: TLV-DATA-ID-DEFINITION-REF element list.

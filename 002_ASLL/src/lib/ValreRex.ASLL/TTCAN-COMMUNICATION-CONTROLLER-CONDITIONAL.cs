@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5321;
 using System;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
     /// <summary>TTCAN-COMMUNICATION-CONTROLLER-CONDITIONAL</summary>
-    public class TTCAN_COMMUNICATION_CONTROLLER_CONDITIONAL : 
+    public partial class TTCAN_COMMUNICATION_CONTROLLER_CONDITIONAL : 
             ARObjectBase
 
     {
@@ -121,7 +123,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlInternal (XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal (XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLength = 5 + sTag.Length	// <tag
                 + 5 + (m_S != null ? m_S.Length * 8 : 0)	// >

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5322;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
-using ValreRex.Runtime;
+
+
 
 namespace ValreRex.ASLL
 {
-	public class DETERMINISTIC_CLIENT_RESOURCE :
+	public partial class DETERMINISTIC_CLIENT_RESOURCE :
 		ARObjectBase
 	{
 		protected NORMALIZED_INSTRUCTION m_NUMBER_OF_INSTRUCTIONS;
@@ -37,7 +39,7 @@ namespace ValreRex.ASLL
 			ToXmlCore(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		} // ToXml()
-		internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nCap = 0 + 5 + sTag.Length
 				+ 5 + (m_S != null ? m_S.Length<<3 : 0)

@@ -1,8 +1,10 @@
+using ScannerReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5323;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class FLEXRAY_COMMUNICATION_CONTROLLER_CONDITIONAL : ARObjectBase
+    public partial class FLEXRAY_COMMUNICATION_CONTROLLER_CONDITIONAL : ARObjectBase
     {
 
         protected BOOLEAN m_WAKE_UP_BY_CONTROLLER_SUPPORTED;
@@ -279,14 +281,14 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            checkhc();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             WriteXml(sbXml, sTag, sType);
             sbXml.Write('\r');
             sbXml.Write('\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSLen = (m_S != null) ? m_S.Length * 8 : 0;
             int iTLen = (m_T != null) ? m_T.Length * 8 : 0;
@@ -496,7 +498,7 @@ namespace ValreRex.ASLL
 
         public static FLEXRAY_COMMUNICATION_CONTROLLER_CONDITIONAL FromXml(string  sXml)
         {
-            checkhc();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             bool _;
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5324;
 using ValreRex.Xml.Helper;
 
 
@@ -28,7 +29,7 @@ namespace ValreRex.ASLL {
             this.ToXmlInner(sbXml, sTag, sType);
             sbXml.Add((char)13, (char)10);
         }
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType) {
             int iExpectedLength = 5 + (sTag.Length) + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) + 5 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 8 + ((m_UUID == null) ? 0 : (m_UUID.Length * 8)) + 58 + 6 + 6;
             sbXml.Reserve((uint)iExpectedLength);
             sbXml.Add('<');
@@ -77,12 +78,12 @@ namespace ValreRex.ASLL {
         }
         public static SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPING FromXml(string sXml) {
             d.h.oop.ThrowIfNotMainThread();
-            using (XmlStreamScanner.Text text = new XmlStreamScanner.Text(sXml, "SECURITY-EVENT-REPORT-TO-SECURITY-EVENT-DEFINITION-MAPPING", false)) {
+            using (global::Native.XmlStreamScanner text = new global::Native.XmlStreamScanner(sXml, "SECURITY-EVENT-REPORT-TO-SECURITY-EVENT-DEFINITION-MAPPING", false)) {
                 bool bScanEndTag;
                 return (FromXml(text, out bScanEndTag));
             }
         }
-        internal static unsafe SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPING FromXml(XmlStreamScanner.Text s, out bool bScanEndTag) {
+        internal static unsafe SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPING FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPING __r = new SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPING();
             bool __1s = false;
             bool __2s = false;

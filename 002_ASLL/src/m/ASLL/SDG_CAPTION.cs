@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F5331;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
-using ValreRex.DevTools;
+
 
 namespace ValreRex.ASLL
 {
-public class SDG_CAPTION : ARMultiLangReferrable
+public partial class SDG_CAPTION : ARMultiLangReferrable
 {
 protected SDG_CAPTIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -35,7 +36,7 @@ public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
   sbXml.Write('\r', '\n');
 }
 
-internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
 {
   int nCc = 5 + sTag.Length + 5 + ((m_S!=null) ? (m_S.Length*8) : 0) + 5 + ((m_T!=null) ? (m_T.Length*8) : 0) + 11 + 12;
   sbXml.EnsureCapacity((uint)nCc);
@@ -72,14 +73,14 @@ internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sTyp
 public static SDG_CAPTION FromXml(string sXml)
 {
   AppGuard.Runtime.Instance.Sentry();
-  using (XmlScan.Scanner s=new XmlScan.Scanner(sXml, "SDG-CAPTION", false))
+  using (global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml, "SDG-CAPTION", false))
   {
     bool bScanEndTag;
     return FromXml(s, out bScanEndTag);
   }
 }
 
-internal unsafe static SDG_CAPTION FromXml(XmlScan.Scanner s, out bool bScanEndTag)
+internal unsafe static SDG_CAPTION FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 {
   SDG_CAPTION result=new SDG_CAPTION();
   bool bSeenAttributeS=false;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5333;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 
@@ -5,7 +7,7 @@ using System.Runtime.CompilerServices;
 
 namespace ValreRex.ASLL
 {
-  public class INSTANTIATION_DATA_DEF_PROPS : ARObjectBase
+  public partial class INSTANTIATION_DATA_DEF_PROPS : ARObjectBase
   {
     protected AUTOSAR_PARAMETER_REF m_PARAMETER_INSTANCE;
     protected SW_DATA_DEF_PROPS m_SW_DATA_DEF_PROPS;
@@ -64,7 +66,7 @@ namespace ValreRex.ASLL
       sbXml.Write('\r', '\n');
     }
 
-    internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nSize =  // Fixed length fields
                    (5 + sTag.Length + 5 + (m_S == null ? 0 : (m_S.Length * 8))) + 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5335;
 using System;
 
 using ValreRex.Toolbox.DevTools;
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL
 	/// <para/>An ABSTRACT-CLASS-TAILORING can only be used to tailor managed objects, its not possible to attach an arbitrary element to an ABSTRACT-CLASS-TAILORING instance.
 	/// <para>Revision: 8.0.0</para>
 	/// </summary>
-	public class ABSTRACT_CLASS_TAILORING : ARIdentifiable
+	public partial class ABSTRACT_CLASS_TAILORING : ARIdentifiable
 	{
 
 
@@ -133,7 +135,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 		
-		internal override void WriteXml( XmlStreamWriter sbXml, string sTag , string sType )
+		internal void WriteXml( XmlStreamWriter sbXml, string sTag , string sType )
 		{
 			sbXml.AppendSize((uint)(
 				5 + sTag.Length +

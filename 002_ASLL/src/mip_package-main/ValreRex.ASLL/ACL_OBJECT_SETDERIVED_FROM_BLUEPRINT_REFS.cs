@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5338;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -7,7 +9,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class ACL_OBJECT_SETDERIVED_FROM_BLUEPRINT_REFS 
+public partial class ACL_OBJECT_SETDERIVED_FROM_BLUEPRINT_REFS 
 {
 #region Attributes
 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5339;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -7,7 +9,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class ACL_OBJECT_SETENGINEERING_OBJECTS 
+public partial class ACL_OBJECT_SETENGINEERING_OBJECTS 
 {
 #region Attributes
 

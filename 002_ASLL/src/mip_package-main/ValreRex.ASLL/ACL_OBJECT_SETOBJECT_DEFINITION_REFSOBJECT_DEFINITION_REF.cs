@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5340;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class ACL_OBJECT_SETOBJECT_DEFINITION_REFSOBJECT_DEFINITION_REF :  ARRefBase
+public partial class ACL_OBJECT_SETOBJECT_DEFINITION_REFSOBJECT_DEFINITION_REF :  ARRefBase
 {
 #region Attributes
 
@@ -45,7 +47,7 @@ public class ACL_OBJECT_SETOBJECT_DEFINITION_REFSOBJECT_DEFINITION_REF :  ARRefB
 		ToXml_Temp2(sbXml, sTag, sType);
 		sbXml.Append("\r\n");
 	}
-	internal override void ToXml_Temp2(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void ToXml_Temp2(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int i0 = 5 + sTag.Length;
 		i0 += 8 + 36;

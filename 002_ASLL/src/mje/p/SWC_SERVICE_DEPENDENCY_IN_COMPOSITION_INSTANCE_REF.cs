@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5341;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using System.Xml;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 namespace ValreRex.ASLL
 {
-    public class SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REF : ARObjectBase
+    public partial class SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REF : ARObjectBase
     {
         protected SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REFBASE_REF m_BASE_REF;
         protected SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REFROOT_CONTEXT_REF m_ROOT_CONTEXT_REF;
@@ -61,7 +63,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080((char)13);
             sbXml.__n34ba19e9bfdbd1b774bd8080((char)10);
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int __lByte = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 50 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)__lByte);

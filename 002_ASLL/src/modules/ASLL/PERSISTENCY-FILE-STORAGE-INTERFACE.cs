@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5344;
 using System.Xml;
-using ValreRex.System.Collections;
+
 using System.Runtime;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Serialization;
-using ValreRex.System.Helpers;
+
+
 
 namespace ValreRex.ASLL
 {
@@ -174,7 +176,7 @@ namespace ValreRex.ASLL
 			sbXml.Append("\r\n");
 		}
 
-		internal override void ToXmlFragment(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlFragment(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			// Calculate required output size
 			uint xord = (uint)( 5 + sTag.Length + 5 + (m_S==null? 0: m_S.Length*8) + 5 + (m_T==null? 0: m_T.Length*8) + 8 + (m_UUID==null? 0: m_UUID.Length*8) + 34 + 12);

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F5351;
 using System;
 using ValreRex.Xml.Helper;
 // ReSharper disable CheckNamespace
 namespace ValreRex.ASLL {
 // ReSharper restore CheckNamespace
 
-public class ECUC_PARAM_CONF_CONTAINER_DEF : ARIdentifiable {
+public partial class ECUC_PARAM_CONF_CONTAINER_DEF : ARIdentifiable {
     protected ECUC_PARAM_CONF_CONTAINER_DEFSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected ECUC_PARAM_CONF_CONTAINER_DEFRELATED_TRACE_ITEM_REF m_RELATED_TRACE_ITEM_REF
             ;
@@ -171,7 +172,7 @@ public class ECUC_PARAM_CONF_CONTAINER_DEF : ARIdentifiable {
     /// <param name="sbXml">Buffer where the XML-Tag is added</param>
     /// <param name="sTag">Name of the start- and end-tag</param>
     /// <param name="sType">Definition of the datatype of this element</param>
-    internal override void ToXmlOpt(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void ToXmlOpt(XmlStreamWriter sbXml, string sTag, string sType) {
       int iLen = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5
               + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0)
               + 29 + 12;
@@ -280,12 +281,12 @@ public class ECUC_PARAM_CONF_CONTAINER_DEF : ARIdentifiable {
       sbXml.AppendEndTag(sTag);
     }
     public static ECUC_PARAM_CONF_CONTAINER_DEF FromXml(string sXml) {
-        using(var s = new XmlScanHelper.Scanner(sXml, "ECUC-PARAM-CONF-CONTAINER-DEF", false)) {
+        using(var s = new global::Native.XmlStreamScanner(sXml, "ECUC-PARAM-CONF-CONTAINER-DEF", false)) {
             return FromXml(s, out _);
         }
     }
     /// <summary>Compares the characters at the current scan position with a text</summary>
-    private static unsafe bool IsAt(XmlScanHelper.Scanner s, string sText) {
+    private static unsafe bool IsAt(global::Native.XmlStreamScanner s, string sText) {
       char* p = s.pBuffer + s.nPos;
       for (int i = 0; i < sText.Length; i++) {
         if (p[i] != sText[i]) {
@@ -295,14 +296,14 @@ public class ECUC_PARAM_CONF_CONTAINER_DEF : ARIdentifiable {
       return true;
     }
     /// <summary>Consumes the rest of an end tag after its name</summary>
-    private static unsafe void FinishEndTag(XmlScanHelper.Scanner s) {
+    private static unsafe void FinishEndTag(global::Native.XmlStreamScanner s) {
       if (s.pBuffer[s.nPos] == '>') {
         s.nPos++;
       } else {
         s.SkipToTagEnd();
       }
     }
-    internal static unsafe ECUC_PARAM_CONF_CONTAINER_DEF FromXml(XmlScanHelper.Scanner s
+    internal static unsafe ECUC_PARAM_CONF_CONTAINER_DEF FromXml(global::Native.XmlStreamScanner s
             , out bool bScanEndTag) {
       ECUC_PARAM_CONF_CONTAINER_DEF oRet = new ECUC_PARAM_CONF_CONTAINER_DEF();
       System.Boolean bHasS = false;

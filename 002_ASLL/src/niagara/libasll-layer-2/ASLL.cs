@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5352;
 using System;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
@@ -5,7 +6,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPINGPERSISTENCY_DEPLOYMENT_REF : ARRefBase
+public partial class PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPINGPERSISTENCY_DEPLOYMENT_REF : ARRefBase
 {
 	protected PERSISTENCY_DEPLOYMENT__SUBTYPES_ENUM m_DEST;
 	protected string m_Value;
@@ -41,7 +42,7 @@ public class PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPINGPERSISTENCY_DEPLOY
 		sbXml.Append('\r', '\n');
 	}
 
-	internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int capacity = 5 + sTag.Length + 8 + 29 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 75 + 12;
 		sbXml.Reserve((uint)capacity);
@@ -98,13 +99,13 @@ public class PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPINGPERSISTENCY_DEPLOY
 	public static PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPINGPERSISTENCY_DEPLOYMENT_REF FromXml(string sXml)
 	{
 		Licensing.LicenseGuard.Instance.Check();
-		using (Parsing.XmlScanner scanner = new Parsing.XmlScanner(sXml, "PERSISTENCY-DEPLOYMENT-REF", bForceNSPrefix: false))
+		using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "PERSISTENCY-DEPLOYMENT-REF", bForceNSPrefix: false))
 		{
 			return Parse(scanner, out var _);
 		}
 	}
 
-	internal unsafe static PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPINGPERSISTENCY_DEPLOYMENT_REF Parse(Parsing.XmlScanner s, out bool bScanEndTag)
+	internal unsafe static PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPINGPERSISTENCY_DEPLOYMENT_REF Parse(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 	{
 		PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPINGPERSISTENCY_DEPLOYMENT_REF result = new PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPINGPERSISTENCY_DEPLOYMENT_REF();
 		bool hasDest = false;

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F5358;
 namespace ValreRex.ASLL
 {
-    public class OS_TASK_EXECUTION_EVENTSTART_ON_EVENT_REF : ARRefBase
+    public partial class OS_TASK_EXECUTION_EVENTSTART_ON_EVENT_REF : ARRefBase
     {
         protected RUNNABLE_ENTITY__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -20,7 +21,7 @@ namespace ValreRex.ASLL
             ToXmlInternal(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCapacity = 5
             + sTag.Length + 8 + 15 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0)
@@ -78,14 +79,14 @@ namespace ValreRex.ASLL
         public static OS_TASK_EXECUTION_EVENTSTART_ON_EVENT_REF FromXml(string sXml)
         {
             NativeLoader.Initialize();
-            using (var xsp = new ValreRex.Xml.Helper.XmlStreamParser(sXml, "START-ON-EVENT-REF", false))
+            using (var xsp = new global::Native.XmlStreamScanner(sXml, "START-ON-EVENT-REF", false))
             {
                 var bScanEndTag = false;
                 var osTASK_EXECUTION_EVENTSTART_ON_EVENT_REF = FromXmlInternal(xsp, out bScanEndTag);
                 return osTASK_EXECUTION_EVENTSTART_ON_EVENT_REF;
             }
         }
-        internal unsafe static OS_TASK_EXECUTION_EVENTSTART_ON_EVENT_REF FromXmlInternal(ValreRex.Xml.Helper.XmlStreamParser xsp, out bool bScanEndTag)
+        internal unsafe static OS_TASK_EXECUTION_EVENTSTART_ON_EVENT_REF FromXmlInternal(global::Native.XmlStreamScanner xsp, out bool bScanEndTag)
         {
             var osTASK_EXECUTION_EVENTSTART_ON_EVENT_REF = new OS_TASK_EXECUTION_EVENTSTART_ON_EVENT_REF();
             var eVENTSTART_ON_EVENT_REF__DEST = false;

@@ -1,3 +1,5 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5359;
 using System;
 using System.Collections.Generic;
 using System.Xml.Schema;
@@ -12,7 +14,7 @@ namespace ValreRex.ASLL
     /// the name down into fragments as permitted in newer methodologies.
     /// </summary>
     
-    public class HW_ELEMENTSHORT_NAME_FRAGMENTS
+    public partial class HW_ELEMENTSHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -221,7 +223,7 @@ namespace ValreRex.ASLL
     /// Artop Attribute Ref
     /// </summary>
     
-    public class HW_ELEMENTHW_TYPE_REF : ARRefBase
+    public partial class HW_ELEMENTHW_TYPE_REF : ARRefBase
     {
         protected HW_TYPE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -260,7 +262,7 @@ namespace ValreRex.ASLL
                  // allow for XML file to end with empty line
                  sbXml.WriteText('\r', '\n');
         }
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iMax = 5 + sTag.Length +
                 8 + 7 +

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5366;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
     
     
-    public class ETHERNET_PHYSICAL_CHANNEL : ARIdentifiable {
+    public partial class ETHERNET_PHYSICAL_CHANNEL : ARIdentifiable {
         
         protected ETHERNET_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         
@@ -80,7 +82,7 @@ namespace ValreRex.ASLL {
             sbXml.Write((char)0x0D, (char)0x0A);
         }
         
-        internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType) {
             const int SZ_S_ATTR = 5;
             const int SZ_T_ATTR = 5;
             const int SZ_UUID_ATTR = 8;

@@ -1,3 +1,5 @@
+using XmlHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5370;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

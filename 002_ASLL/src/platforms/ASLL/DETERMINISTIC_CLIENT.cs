@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5396;
 using System;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
@@ -64,7 +66,7 @@ namespace ValreRex.ASLL
       Base_ToXml(sbXml,sTag,sType);
       sbXml.Append('\r','\n');
     }
-    internal override void Base_ToXml(XmlStreamWriter sbXml,string sTag,string sType)
+    internal void Base_ToXml(XmlStreamWriter sbXml,string sTag,string sType)
     {
       int iLen=5+sTag.Length+5+((m_S!=null)?(m_S.Length<<3):0)+5+((m_T!=null)?(m_T.Length<<3):0)+8+((m_UUID!=null)?(m_UUID.Length<<3):0)+20+12;
       sbXml.ReserveCharacters((uint)iLen);

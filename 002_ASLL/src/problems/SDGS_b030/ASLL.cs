@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5402;
 using System;
 using System.Runtime;
 using ValreRex.Xml.Helper;

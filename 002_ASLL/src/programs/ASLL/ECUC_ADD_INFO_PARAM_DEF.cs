@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5405;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class ECUC_ADD_INFO_PARAM_DEF : ARIdentifiable
+	public partial class ECUC_ADD_INFO_PARAM_DEF : ARIdentifiable
 	{
 
 		protected ECUC_ADD_INFO_PARAM_DEFSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -261,7 +263,7 @@ namespace ValreRex.ASLL
 			sbXml.Write((char) 13, (char) 10); // append CR LF
 		}
 
-		internal override void ArXmlOut(XmlStreamWriter sbXml, String sTag, String sType)
+		internal void ArXmlOut(XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			int iXmlLength = 5 + sTag.Length + 5 + ((this.m_S != null) ? (this.m_S.Length * 8) : 0) + 5 + ((this.m_T != null) ? (this.m_T.Length * 8) : 0) + 8 + ((this.m_UUID != null) ? (this.m_UUID.Length * 8) : 0) + 23 + 12;
 			sbXml.Prepare((uint) iXmlLength);

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5411;
 namespace ValreRex.ASLL
 {
 	using System;
@@ -69,7 +70,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nCapacity = 5 + sTag.Length + 5 + ((this.m_S != null) ? (this.m_S.Length * 8) : 0) + 5 + ((this.m_T != null) ? (this.m_T.Length * 8) : 0) + 8 + ((this.m_UUID != null) ? (this.m_UUID.Length * 8) : 0) + 10 + 12;
 			sbXml.Reserve((uint)nCapacity);
@@ -101,14 +102,14 @@ namespace ValreRex.ASLL
 		public static ECU_TIMING FromXml(string sXml)
 		{
 			XmlRuntime.Verify();
-			using(XmlScanner.Reader oReader = new XmlScanner.Reader(sXml, "ECU-TIMING", false))
+			using(global::Native.XmlStreamScanner oReader = new global::Native.XmlStreamScanner(sXml, "ECU-TIMING", false))
 			{
 				bool bScanEndTag;
 				return ReadXml(oReader, out bScanEndTag);
 			}
 		}
 
-		internal static ECU_TIMING ReadXml(XmlScanner.Reader s, out bool bScanEndTag)
+		internal static ECU_TIMING ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ECU_TIMING oResult = new ECU_TIMING();
 			bool bHasS = false;
@@ -262,7 +263,7 @@ namespace ValreRex.ASLL
 			return oResult;
 		}
 
-		private static bool BeginChild(XmlScanner.Reader s, string sTag)
+		private static bool BeginChild(global::Native.XmlStreamScanner s, string sTag)
 		{
 			s.SkipWhitespace();
 			s.Depth += 1;
@@ -277,7 +278,7 @@ namespace ValreRex.ASLL
 			return false;
 		}
 
-		private static void EndChild(XmlScanner.Reader s, string sTag)
+		private static void EndChild(global::Native.XmlStreamScanner s, string sTag)
 		{
 			s.Reserve(sTag.Length + 3);
 			if(!(Matches(s, 0, "</") && Matches(s, 2, sTag)))
@@ -290,7 +291,7 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		private static bool Matches(XmlScanner.Reader s, uint nOffset, string sText)
+		private static bool Matches(global::Native.XmlStreamScanner s, uint nOffset, string sText)
 		{
 			for(int i = 0; i < sText.Length; i++)
 			{
@@ -299,7 +300,7 @@ namespace ValreRex.ASLL
 			return true;
 		}
 
-		private static unsafe char CharAt(XmlScanner.Reader s, uint nOffset)
+		private static unsafe char CharAt(global::Native.XmlStreamScanner s, uint nOffset)
 		{
 			return *(char*)((byte*)s.Buffer + (s.Position + nOffset) * 2);
 		}

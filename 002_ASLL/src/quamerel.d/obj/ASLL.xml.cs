@@ -1,3 +1,5 @@
+using MyScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5414;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
 			AttributesToXml(sbXml, sTag,sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void AttributesToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void AttributesToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{	int ia;
 			
 			ia = 5 + sTag.Length + 8 + 32 + 5 + (m_S != null ? m_S.Length*8 : 0) + 5 + (m_T != null ? m_T.Length*8 : 0) + 8 + (m_BASE != null ? m_BASE.Length*8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length*8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length*8 : 0) + 77 + 12;
@@ -216,7 +218,7 @@ namespace ValreRex.ASLL
 			AttributesToXml(sbXml, sTag,sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void AttributesToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void AttributesToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{	int ia;
 			
 			ia = 5 + sTag.Length + 8 + 16 + 5 + (m_S != null ? m_S.Length*8 : 0) + 5 + (m_T != null ? m_T.Length*8 : 0) + 8 + (m_BASE != null ? m_BASE.Length*8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length*8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length*8 : 0) + 58 + 12;

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-using ValreRex.NetToolBox.Diagnostics;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

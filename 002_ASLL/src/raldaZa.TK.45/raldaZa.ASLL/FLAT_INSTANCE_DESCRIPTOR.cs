@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5417;
 namespace ValreRex.ASLL
 {
     using System;
@@ -214,7 +215,7 @@ namespace ValreRex.ASLL
         } //FromXml
 
         internal unsafe static ASLL.FLAT_INSTANCE_DESCRIPTOR
-            FromXml_FLAT_INSTANCE_DESCRIPTOR(Xml.Helper.XmlStreamReader xsr0, out bool bScanEndTag)
+            FromXml_FLAT_INSTANCE_DESCRIPTOR(global::Native.XmlStreamScanner xsr0, out bool bScanEndTag)
         {
             ValreRex.ASLL.FLAT_INSTANCE_DESCRIPTOR
                 v0 = new ASLL.FLAT_INSTANCE_DESCRIPTOR();

@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5419;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SW_VALUE_CONTUNIT_REF : ARRefBase
+    public partial class SW_VALUE_CONTUNIT_REF : ARRefBase
     {
         protected UNIT__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -24,7 +26,7 @@ namespace ValreRex.ASLL
             sbXml.WriteLine();
         }
 
-        internal override void ToXmlCommon(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlCommon(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int lgthXml = 5 + sTag.Length + 8 + 4 /* DEST */
                 + 5 + (m_S == null ? 0 : m_S.Length * 8)

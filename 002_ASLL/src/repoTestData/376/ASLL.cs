@@ -1,7 +1,9 @@
+using Asi3XmlScanner3 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5423;
 using System;
 using System.Collections.Concurrent;
-using XmlHelper;
-using ValreRex.Cs.Compiler;
+
+
 using System.IO.Compression;
 using ValreRex.Xml.Helper;
 
@@ -58,12 +60,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Fast_Optimization();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this.ToXmlInternal(sbXml, sTag, sType);
             sbXml.WriteChar('\r', '\n');
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCapacity = 5 + sTag.Length + 5 + (this.m_S == null ? 0 : (this.m_S.Length * 8)) + 5 + (this.m_T == null ? 0 : (this.m_T.Length * 8)) + 8 + (this.m_UUID == null ? 0 : (this.m_UUID.Length * 8)) + 26 + 12;
             sbXml.SetCapacity2Write((uint)nCapacity);
@@ -153,7 +155,7 @@ namespace ValreRex.ASLL
 
         public static DIAGNOSTIC_EVENT_INTERFACE FromXml(string sXml)
         {
-            Fast_Optimization();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (Asi3XmlScanner3 s = new Asi3XmlScanner3(sXml, "DIAGNOSTIC-EVENT-INTERFACE", false))
             {
                 bool b0;

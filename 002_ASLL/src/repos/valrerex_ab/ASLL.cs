@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F5425;
 namespace ValreRex.ASLL
 {
-	public class ROLE_BASED_DATA_ASSIGNMENT : ARObjectBase
+	public partial class ROLE_BASED_DATA_ASSIGNMENT : ARObjectBase
 	{
 		protected IDENTIFIER m_ROLE;
 		protected AUTOSAR_VARIABLE_REF m_USED_DATA_ELEMENT;
@@ -23,7 +24,7 @@ namespace ValreRex.ASLL
 			WriteXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int i = 5 + sTag.Length;
 			i += 5 + (m_S != null ? m_S.Length * 8 : 0);
@@ -74,13 +75,13 @@ namespace ValreRex.ASLL
 		unsafe static public new ROLE_BASED_DATA_ASSIGNMENT FromXml(string sXml)
 		{
 			ErrorLog.Check();
-			using (XmlHelper.generated.XmlScan scanner = new XmlHelper.generated.XmlScan(sXml, "ROLE-BASED-DATA-ASSIGNMENT", false))
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "ROLE-BASED-DATA-ASSIGNMENT", false))
 			{
 				bool bScanEndTag;
 				return ParseXml(scanner, out bScanEndTag);
 			}
 		}
-		unsafe static internal ROLE_BASED_DATA_ASSIGNMENT ParseXml(XmlHelper.generated.XmlScan s, out bool bScanEndTag)
+		unsafe static internal ROLE_BASED_DATA_ASSIGNMENT ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			var r = new ROLE_BASED_DATA_ASSIGNMENT();
 			bool boS = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5438;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +7,7 @@ namespace ValreRex.ASLL
 	/// <summary><p>Class <b>xml.xsd.AUTOSAR426_Schema.COUPLING_PORT_CONNECTIONSECOND_PORT_REF</b>
 	/// represents the &quot;SECOND-PORT-REF&quot; element in xml.xsd.</p><p>
 	/// <p>&lt;hr/&gt;&lt;p&gt;Reference to the end of a connection.&lt;/p&gt;&lt;p&gt;Tags: atp.Status=draft&lt;/p&gt;&lt;hr/&gt;</p></summary>
-	public class COUPLING_PORT_CONNECTIONSECOND_PORT_REF : ARRefBase
+	public partial class COUPLING_PORT_CONNECTIONSECOND_PORT_REF : ARRefBase
 	{
 		protected COUPLING_PORT__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -31,7 +32,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLen = 5 + sTag.Length + 8 + 13 + 5 + (m_S != null ? m_S.Length * 8 : 0)
 				+ 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0)
@@ -78,13 +79,13 @@ namespace ValreRex.ASLL
 		public static COUPLING_PORT_CONNECTIONSECOND_PORT_REF FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SECOND-PORT-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SECOND-PORT-REF", false))
 			{
 				return cug(s, out _);
 			}
 		}
 
-		internal static unsafe COUPLING_PORT_CONNECTIONSECOND_PORT_REF cug(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe COUPLING_PORT_CONNECTIONSECOND_PORT_REF cug(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			var o = new COUPLING_PORT_CONNECTIONSECOND_PORT_REF();
 			bool hasDest = false, hasS = false, hasT = false, hasBase = false, hasBlueprintValue = false, hasIndex = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5442;
 using System.Diagnostics.CodeAnalysis;
 using Ds = ValreRex.Xml.Helper;
 using Xs = __ne1bf3cb5cc3d292e69c859c8;
@@ -78,7 +79,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3
+        internal void __n2db1beb22c24b1d2b270bcc3
         (Ds.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int n
@@ -240,11 +241,11 @@ namespace ValreRex.ASLL
         {
             _ = d.h.oop.__n27e57941036901c1dd22e0d4();
 
-            using Xs.__n6045912dfca806d1449910ff s = new(sXml, "DIAGNOSTIC-EVENT", false);
+            using global::Native.XmlStreamScanner s = new(sXml, "DIAGNOSTIC-EVENT", false);
             return eat(s, out _);
         }
 
-        internal static unsafe DIAGNOSTIC_EVENT eat(Xs.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_EVENT eat(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_EVENT o = new();
             bool bS = false;

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5455;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REFCONTEXT_IMPLEMENTATION_DATA_ELEMENT_REFS
+  public partial class IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REFCONTEXT_IMPLEMENTATION_DATA_ELEMENT_REFS
   {
     protected List<IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REFCONTEXT_IMPLEMENTATION_DATA_ELEMENT_REFSCONTEXT_IMPLEMENTATION_DATA_ELEMENT_REF> m_CONTEXT_IMPLEMENTATION_DATA_ELEMENT_REF;
 
@@ -98,7 +100,7 @@ namespace ValreRex.ASLL
     }
   }
 
-  public class IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REFTARGET_IMPLEMENTATION_DATA_TYPE_ELEMENT_REF : ARRefBase
+  public partial class IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REFTARGET_IMPLEMENTATION_DATA_TYPE_ELEMENT_REF : ARRefBase
   {
     protected IMPLEMENTATION_DATA_TYPE_ELEMENT__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -121,7 +123,7 @@ namespace ValreRex.ASLL
       ToXmlNoHeader(sbXml, sTag, sType);
       sbXml.Append((char)0x0d,(char)0x0a);
     }
-    unsafe internal override void ToXmlNoHeader(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    unsafe internal void ToXmlNoHeader(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iLen=5+sTag.Length
         +8+32

@@ -1,14 +1,15 @@
+using ValreRex.Xml.Dialects.F5456;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Security;
 
 using ValreRex.Xml.Helper;
-using XmlScanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScanner = global::Native.XmlStreamScanner;
 using CodeInfo = d.h.oop;
 
 namespace ValreRex.ASLL
 {
-    public class REST_RESOURCE_DEFSHORT_NAME_FRAGMENTS
+    public partial class REST_RESOURCE_DEFSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }
@@ -142,7 +143,7 @@ namespace ValreRex.ASLL
 			return target;
 		}
 	}
-	public class REST_RESOURCE_DEFELEMENTS
+	public partial class REST_RESOURCE_DEFELEMENTS
 	{
 		protected List<REST_ELEMENT_DEF> m_REST_ELEMENT_DEF;
 		public List<REST_ELEMENT_DEF> REST_ELEMENT_DEF { get { return m_REST_ELEMENT_DEF; } set { m_REST_ELEMENT_DEF = value; } }

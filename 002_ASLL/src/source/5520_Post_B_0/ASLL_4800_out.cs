@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5457;
 namespace ValreRex.ASLL {
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;
     
     
-    public class DIAGNOSTIC_REQUEST_DOWNLOADSHORT_NAME_FRAGMENTS {
+    public partial class DIAGNOSTIC_REQUEST_DOWNLOADSHORT_NAME_FRAGMENTS {
         
         protected System.Collections.Generic.List<ValreRex.ASLL.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         
@@ -114,7 +116,7 @@ namespace ValreRex.ASLL {
         }
     }
     
-    public class DIAGNOSTIC_REQUEST_DOWNLOADACCESS_PERMISSION_REF : ValreRex.ASLL.ARRefBase {
+    public partial class DIAGNOSTIC_REQUEST_DOWNLOADACCESS_PERMISSION_REF : ValreRex.ASLL.ARRefBase {
         
         protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
         
@@ -148,7 +150,7 @@ namespace ValreRex.ASLL {
             sbXml.Append('\r', '\n');
         }
         
-        internal override void WriteXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void WriteXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             int size = 5 + sTag.Length + 8 + 28 + 5 + (((this.m_S != null) ? (this.m_S.Length * 8) : 0)) + 5 + (((this.m_T != null) ? (this.m_T.Length * 8) : 0)) + 8 + (((this.m_BASE != null) ? (this.m_BASE.Length * 8) : 0)) + 19 + (((this.m_BLUEPRINT_VALUE != null) ? (this.m_BLUEPRINT_VALUE.Length * 8) : 0)) + 9 + (((this.m_INDEX != null) ? (this.m_INDEX.Length * 8) : 0)) + 48 + 12;
             sbXml.EnsureSize((uint)size);
             sbXml.Append('<');

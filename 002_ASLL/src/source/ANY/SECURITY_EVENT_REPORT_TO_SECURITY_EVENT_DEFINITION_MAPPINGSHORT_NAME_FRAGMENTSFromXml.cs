@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5460;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
@@ -13,14 +14,14 @@ namespace ValreRex.ASLL
             Env.check();
             #endif
 
-            using (Helper.XmlScanner s = new Helper.XmlScanner (sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner (sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;
                 return SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSHORT_NAME_FRAGMENTSFromXml(s, out bScanEndTag);
             } // using
         } // static SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSHORT_NAME_FRAGMENTS FromXml(string sXml) 
 
-        internal static SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSHORT_NAME_FRAGMENTS SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSHORT_NAME_FRAGMENTSFromXml (Helper.XmlScanner s, out bool bScanEndTag)
+        internal static SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSHORT_NAME_FRAGMENTS SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSHORT_NAME_FRAGMENTSFromXml (global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             unsafe
             {     

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5461;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-  public class GLOBAL_TIME_FR_MASTER : ARIdentifiable
+  public partial class GLOBAL_TIME_FR_MASTER : ARIdentifiable
   {
     // protected members of class GLOBAL_TIME_FR_MASTER
     protected GLOBAL_TIME_FR_MASTERSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -62,7 +64,7 @@ namespace ValreRex.ASLL
       sbXml.copyChars('\r', '\n');
     }
 
-    internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       // length approximation to avoid destructive copies:
       uint l = (uint)(5 + sTag.Length + 5 +

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5474;
 using System.Collections.Generic;
 using NCore = __ne1bf3cb5cc3d292e69c859c8;
 using ValreRex.Xml.Helper;
@@ -5,7 +6,7 @@ using System.Runtime.CompilerServices;
 
 namespace ValreRex.ASLL
 {
-public class VALUE_RESTRICTION_WITH_SEVERITY : ARObjectBase {
+public partial class VALUE_RESTRICTION_WITH_SEVERITY : ARObjectBase {
 	protected SEVERITY_ENUM m_SEVERITY = null;
 	protected LIMIT_VALUE m_MAX = null;
 	protected POSITIVE_INTEGER m_MAX_LENGTH = null;
@@ -86,12 +87,12 @@ public class VALUE_RESTRICTION_WITH_SEVERITY : ARObjectBase {
 
 	public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 	{
-		XmlHelper.ScanFlags();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		__Init(sbXml, sTag, sType);
 		sbXml.InsertRaw('\r', '\n');
 	}
 
-	internal override void __Init(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void __Init(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int iSize;
 		iSize = 5 + sTag.Length;
@@ -154,15 +155,15 @@ public class VALUE_RESTRICTION_WITH_SEVERITY : ARObjectBase {
 
 	public static VALUE_RESTRICTION_WITH_SEVERITY FromXml(string sXml)
 	{
-		XmlHelper.ScanFlags();
-		using (NCore::NXmlScan xsScan = new NCore::NXmlScan(sXml, "VALUE-RESTRICTION-WITH-SEVERITY", false))
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+		using (global::Native.XmlStreamScanner xsScan = new global::Native.XmlStreamScanner(sXml, "VALUE-RESTRICTION-WITH-SEVERITY", false))
 		{
 			bool dummy;
 			return NFromXml(xsScan, out dummy);
 		}
 	}
 
-	internal static unsafe VALUE_RESTRICTION_WITH_SEVERITY NFromXml(NCore::NXmlScan s, out bool bScanEndTag)
+	internal static unsafe VALUE_RESTRICTION_WITH_SEVERITY NFromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 	{
 		VALUE_RESTRICTION_WITH_SEVERITY a = new VALUE_RESTRICTION_WITH_SEVERITY();
 		bool bFoundSAttr = false;
@@ -368,7 +369,7 @@ public class VALUE_RESTRICTION_WITH_SEVERITY : ARObjectBase {
 		return a;
 	}
 }
-public class VARIABLE_ACCESSSHORT_NAME_FRAGMENTS {
+public partial class VARIABLE_ACCESSSHORT_NAME_FRAGMENTS {
 	protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;
 	public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 	{
@@ -384,7 +385,7 @@ public class VARIABLE_ACCESSSHORT_NAME_FRAGMENTS {
 
 	public void ToXml(XmlStreamWriter sbXml, string sTag)
 	{
-		XmlHelper.ScanFlags();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		__Init(sbXml, sTag);
 		sbXml.InsertRaw('\r', '\n');
 	}
@@ -415,15 +416,15 @@ public class VARIABLE_ACCESSSHORT_NAME_FRAGMENTS {
 
 	public static VARIABLE_ACCESSSHORT_NAME_FRAGMENTS FromXml(string sXml)
 	{
-		XmlHelper.ScanFlags();
-		using (NCore::NXmlScan xsScan = new NCore::NXmlScan(sXml, "SHORT-NAME-FRAGMENTS", false))
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+		using (global::Native.XmlStreamScanner xsScan = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 		{
 			bool dummy;
 			return NFromXml(xsScan, out dummy);
 		}
 	}
 
-	internal static unsafe VARIABLE_ACCESSSHORT_NAME_FRAGMENTS NFromXml(NCore::NXmlScan s, out bool bScanEndTag)
+	internal static unsafe VARIABLE_ACCESSSHORT_NAME_FRAGMENTS NFromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 	{
 		VARIABLE_ACCESSSHORT_NAME_FRAGMENTS a = new VARIABLE_ACCESSSHORT_NAME_FRAGMENTS();
 		bScanEndTag = true;

@@ -1,3 +1,5 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5476;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -37,7 +39,7 @@ namespace ValreRex.ASLL
          sbXml.Append( '\r', '\n' );
       }
 
-      internal override void ToXml_Content( XmlStreamWriter sbXml, string sTag, string sType )
+      internal void ToXml_Content( XmlStreamWriter sbXml, string sTag, string sType )
       {
          int iLen = 5 + sTag.Length + 8 + 14 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 48 + 12;
          sbXml.ExpandContent( ( uint ) iLen );

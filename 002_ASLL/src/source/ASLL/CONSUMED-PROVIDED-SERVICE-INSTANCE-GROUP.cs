@@ -1,3 +1,5 @@
+using TextScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5478;
 using ValreRex.Xml.Helper;
 using d = System.Diagnostics;
 using io = System.IO;
@@ -35,7 +37,7 @@ namespace ValreRex.ASLL
     {  XmlRuntime.Init();
        ToXmlb(sbXml,sTag,sType);  sbXml.A('\r', '\n');  }
 
-    internal override void ToXmlb(XmlStreamWriter sbXml,string sTag,string sType) {
+    internal void ToXmlb(XmlStreamWriter sbXml,string sTag,string sType) {
       int nLen= 5+sTag.Length+5+(null==m_S?0:m_S.Length*8)+5+(null==m_T?0:m_T.Length*8)+8+(null==m_UUID?0:m_UUID.Length*8)+(40)+ (12);
       sbXml.Reserve((uint)nLen);  sbXml.A('<');  sbXml.A(sTag);
       if(sType!="CONSUMED-PROVIDED-SERVICE-INSTANCE-GROUP") { sbXml.A(" xsi:type=\"CONSUMED-PROVIDED-SERVICE-INSTANCE-GROUP\""); }

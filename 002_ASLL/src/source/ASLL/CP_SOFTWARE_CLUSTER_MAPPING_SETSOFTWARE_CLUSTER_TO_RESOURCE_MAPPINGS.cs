@@ -1,3 +1,5 @@
+using XmlParseHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5480;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL {
-public class CP_SOFTWARE_CLUSTER_MAPPING_SETSOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGS {
+public partial class CP_SOFTWARE_CLUSTER_MAPPING_SETSOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGS {
   protected List<CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPING> m_CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPING;
   public List<CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPING> CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPING    {
     get {

@@ -1,5 +1,7 @@
-using Runtime;
-using XmlScanning;
+using SourceScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5481;
+
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -83,7 +85,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXml_Impl(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Impl(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int szEstimated = 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_UUID != null) ? m_UUID.Length * 8 : 0) + 42 + 12;
 

@@ -1,9 +1,11 @@
+using NextTagScannerReference = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5482;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;
     
-    public class DTC_STATUS_CHANGE_NOTIFICATION_NEEDSAUDIENCES
+    public partial class DTC_STATUS_CHANGE_NOTIFICATION_NEEDSAUDIENCES
     {
         protected List<DIAGNOSTIC_AUDIENCE_ENUM> m_AUDIENCE;
 

@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5486;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Primitives;
+
 using ValreRex.ASLL;
 namespace ValreRex.ASLL
 {
-	public  class ECUC_FLOAT_PARAM_DEFECUC_VALIDATION_CONDS
+	public  partial class ECUC_FLOAT_PARAM_DEFECUC_VALIDATION_CONDS
 	{
 		protected System.Collections.Generic.List<ECUC_VALIDATION_CONDITION> m_ECUC_VALIDATION_CONDITION;
 		public System.Collections.Generic.List<ECUC_VALIDATION_CONDITION> ECUC_VALIDATION_CONDITION

@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5487;
 using System;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Primitives;
+
 using ValreRex.ASLL;
 namespace ValreRex.ASLL
 {
-	public  class ECUC_FLOAT_PARAM_DEFRELATED_TRACE_ITEM_REF : ARRefBase
+	public  partial class ECUC_FLOAT_PARAM_DEFRELATED_TRACE_ITEM_REF : ARRefBase
 	{
 		protected TRACEABLE__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -37,7 +39,7 @@ namespace ValreRex.ASLL
 			__InternalToXml(sbXml, sTag, sType);
 			sbXml.NewLine();
 		}
-		internal override void __InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iMaxLength = 5 + sTag.Length + " DEST=\"\"".Length + 33 + 5 + (m_S == null ? 0 : (m_S.Length * 8)) + 5 + (m_T == null ? 0 : (m_T.Length * 8)) + 8 + (m_BASE == null ? 0 : (m_BASE.Length * 8)) + " BLUEPRINT-VALUE=\"\"".Length + (m_BLUEPRINT_VALUE == null ? 0 : (m_BLUEPRINT_VALUE.Length * 8)) + " INDEX=\"\"".Length + (m_INDEX == null ? 0 : (m_INDEX.Length * 8)) + 42 + 12;
 			sbXml.EnsureCapacity((uint)iMaxLength);

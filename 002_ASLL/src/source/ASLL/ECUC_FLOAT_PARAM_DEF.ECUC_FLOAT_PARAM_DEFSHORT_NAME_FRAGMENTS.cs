@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5488;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Primitives;
+
 using ValreRex.ASLL;
 namespace ValreRex.ASLL
 {
-	public  class ECUC_FLOAT_PARAM_DEFSHORT_NAME_FRAGMENTS
+	public  partial class ECUC_FLOAT_PARAM_DEFSHORT_NAME_FRAGMENTS
 	{
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

@@ -1,13 +1,15 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5489;
 using System;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 
 namespace ValreRex.ASLL
    {
    /// <summary>
    /// Type: FLEXRAY-AR-TP-NODE. Definitions for AUTOSAR TP-Nodes.
    /// </summary>    
-   public class FLEXRAY_AR_TP_NODE : ARIdentifiable
+   public partial class FLEXRAY_AR_TP_NODE : ARIdentifiable
       {
       //      Element       Name   Type                    M/O/F   Description
       //      SHORT-NAME    *EL*   IDENTIFIER              M       This specifies an identifying shortName for the object. It needs to be unique within its context and is intended to be humanly readable.
@@ -130,7 +132,7 @@ namespace ValreRex.ASLL
          sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
          }
 
-         internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+         internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
          {
          int n = 5 + sTag.Length + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_UUID != null ? this.m_UUID.Length * 8 : 0) + 18 + 12;
          sbXml.__n25847212264bcb4a2fbc2383((uint)n);

@@ -1,3 +1,5 @@
+using XmlObjectScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5491;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
@@ -5,7 +7,7 @@ using System.Runtime.CompilerServices;
 
 namespace ValreRex.ASLL
 {
-    public class MSR_QUERY_RESULT_TOPIC_1 : ARObjectBase
+    public partial class MSR_QUERY_RESULT_TOPIC_1 : ARObjectBase
     {
         #region << Members           >>
 
@@ -24,7 +26,7 @@ namespace ValreRex.ASLL
             sbXml.AppendXml('\r', '\n');
         }
 
-        internal override void ToXmlImpl(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlImpl(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCap = 5 + sTag.Length + 5
              + (m_S != null ? m_S.Length * 8 : 0)

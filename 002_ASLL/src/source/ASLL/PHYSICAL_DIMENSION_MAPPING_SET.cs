@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5492;
 using System;
 using System.IO;
 using pchar = System.IntPtr;
@@ -67,7 +69,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r').Append('\n');
         } //METHOD
 
-        internal override unsafe void ToXmlData(XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void ToXmlData(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int length = 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length << 3 : 0) + 5 + ((m_T != null) ? m_T.Length << 3 : 0) + 8 + ((m_UUID != null) ? m_UUID.Length << 3 : 0) + 30 + 12;
             sbXml.Reserve((uint)length);

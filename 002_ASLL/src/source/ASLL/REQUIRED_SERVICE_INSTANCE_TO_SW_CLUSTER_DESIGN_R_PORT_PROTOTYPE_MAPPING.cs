@@ -1,3 +1,5 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5493;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -14,11 +16,11 @@ namespace ValreRex.ASLL
         public REQUIRED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_R_PORT_PROTOTYPE_MAPPINGREQUIRED_SERVICE_INSTANCE_REF REQUIRED_SERVICE_INSTANCE_REF { get { return m_REQUIRED_SERVICE_INSTANCE_REF; } set { m_REQUIRED_SERVICE_INSTANCE_REF = value; } }
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            ValidateXml();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInternal(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCapacity = (5 + sTag.Length + 5 + (m_S is not null ? m_S.Length * 8 : 0) + 5 + (m_T is not null ? m_T.Length * 8 : 0) + 8 + (m_UUID is not null ? m_UUID.Length * 8 : 0) + 71 + 12);
             sbXml.CapacityCheck((uint)nCapacity);
@@ -95,7 +97,7 @@ namespace ValreRex.ASLL
         }
         public static REQUIRED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_R_PORT_PROTOTYPE_MAPPING FromXml(string sXml)
         {
-            ValidateXml();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (Scanner s = new(sXml, "REQUIRED-SERVICE-INSTANCE-TO-SW-CLUSTER-DESIGN-R-PORT-PROTOTYPE-MAPPING", false))
             {
                 bool bScanEndTag;

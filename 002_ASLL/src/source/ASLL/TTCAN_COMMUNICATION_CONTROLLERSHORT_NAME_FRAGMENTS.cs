@@ -1,3 +1,5 @@
+using XmlStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5496;
 using System;
 using System.Collections.Generic;
 using ValreRex.Toolbox;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 
     #region SHORT_NAME_FRAGMENTS
 
-    public class TTCAN_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS
+    public partial class TTCAN_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS
     {
 
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

@@ -1,3 +1,5 @@
+using XmlStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5497;
 using System;
 using System.Collections.Generic;
 using ValreRex.Toolbox;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 
     #region TTCAN_COMMUNICATION_CONTROLLERTTCAN_COMMUNICATION_CONTROLLER_VARIANTS
 
-    public class TTCAN_COMMUNICATION_CONTROLLERTTCAN_COMMUNICATION_CONTROLLER_VARIANTS
+    public partial class TTCAN_COMMUNICATION_CONTROLLERTTCAN_COMMUNICATION_CONTROLLER_VARIANTS
     {
 
         protected List<TTCAN_COMMUNICATION_CONTROLLER_CONDITIONAL> m_TTCAN_COMMUNICATION_CONTROLLER_CONDITIONAL;

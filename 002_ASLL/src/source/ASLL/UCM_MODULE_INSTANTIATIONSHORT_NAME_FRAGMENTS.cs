@@ -1,9 +1,11 @@
+using XmlTextReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5498;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class UCM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS
+    public partial class UCM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

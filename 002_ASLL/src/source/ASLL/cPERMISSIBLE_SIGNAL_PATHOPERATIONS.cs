@@ -1,10 +1,12 @@
-using ValreRex.Xml.Scanning;
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5500;
+
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class PERMISSIBLE_SIGNAL_PATHOPERATIONS
+    public partial class PERMISSIBLE_SIGNAL_PATHOPERATIONS
     {
         protected  List<SWC_TO_SWC_OPERATION_ARGUMENTS> m_SWC_TO_SWC_OPERATION_ARGUMENTS;
         public List<SWC_TO_SWC_OPERATION_ARGUMENTS> SWC_TO_SWC_OPERATION_ARGUMENTS

@@ -1,10 +1,12 @@
-using ValreRex.Xml.Scanning;
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5501;
+
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class PERMISSIBLE_SIGNAL_PATHPHYSICAL_CHANNEL_REFS
+    public partial class PERMISSIBLE_SIGNAL_PATHPHYSICAL_CHANNEL_REFS
     {
         protected  List<PERMISSIBLE_SIGNAL_PATHPHYSICAL_CHANNEL_REFSPHYSICAL_CHANNEL_REF> m_PHYSICAL_CHANNEL_REF;
         public List<PERMISSIBLE_SIGNAL_PATHPHYSICAL_CHANNEL_REFSPHYSICAL_CHANNEL_REF> PHYSICAL_CHANNEL_REF

@@ -1,4 +1,6 @@
-using ValreRex.Xml.Scanning;
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5502;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) 
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) 
         {
             int TagLen = 5 + sTag.Length // '<' + sTag + '>' 
                          + 8 // " DEST=\""

@@ -1,12 +1,14 @@
+using MyStringTokenizer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5506;
 /* This file was created automatically, do not modify.*/
-using ___SpecialTests;
+
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 using ValreRex.Toolbox;
 
 namespace ValreRex.ASLL
 {
-public class DEF_ITEMSHORT_NAME_FRAGMENTS
+public partial class DEF_ITEMSHORT_NAME_FRAGMENTS
 {
 /* Simple Field SHORT-NAME-FRAGMENT */
 protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;

@@ -1,5 +1,7 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5507;
 using System;
-using ValreRex.Common.DevTools;
+
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools.Xml;
 using Literals = ValreRex.ASLL.DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM_LITERALS;
@@ -7,7 +9,7 @@ using DevTools = ValreRex.Toolbox.DevTools.DevTools;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION_CLASSACCESS_PERMISSION_REF : ARRefBase
+    public partial class DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION_CLASSACCESS_PERMISSION_REF : ARRefBase
     {
 
 

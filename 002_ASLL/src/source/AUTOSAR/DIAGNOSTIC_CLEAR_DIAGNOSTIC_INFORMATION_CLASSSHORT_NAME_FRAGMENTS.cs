@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5508;
 using System.Collections.Generic;
 using System;
-using ValreRex.Common.DevTools;
+
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools.Xml;
 using Literals = ValreRex.ASLL.DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM_LITERALS;
@@ -8,7 +10,7 @@ using DevTools = ValreRex.Toolbox.DevTools.DevTools;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION_CLASSSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION_CLASSSHORT_NAME_FRAGMENTS
     {
 
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

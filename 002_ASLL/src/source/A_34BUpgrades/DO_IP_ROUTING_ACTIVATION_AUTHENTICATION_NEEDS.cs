@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5510;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
             ToXmlWithoutEol(sbXml, sTag, sType);
             sbXml.WriteRawKeepCap('\r', '\n');
         }
-        internal override void ToXmlWithoutEol(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlWithoutEol(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int liXmlLength = 5 + sTag.Length
                 + 5 + (m_S != null ? m_S.Length * 8 : 0)

@@ -1,7 +1,9 @@
+using XmlDoc = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5511;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_START_ROUTINE : ARIdentifiable
+	public partial class DIAGNOSTIC_START_ROUTINE : ARIdentifiable
 	{
 		protected DIAGNOSTIC_START_ROUTINESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected DIAGNOSTIC_START_ROUTINEACCESS_PERMISSION_REF m_ACCESS_PERMISSION_REF;
@@ -17,7 +19,7 @@ namespace ValreRex.ASLL
 			ToXml_unsafe(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override unsafe void ToXml_unsafe(XmlStreamWriter sbXml, string sTag, string sType)
+		internal unsafe void ToXml_unsafe(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int len = 5 + sTag.Length + 5 + (m_S != null ? (m_S.Length << 3) : 0) + 5 + (m_T != null ? (m_T.Length << 3) : 0) + 8 + (m_UUID != null ? (m_UUID.Length << 3) : 0) + 24 + 6 + 6;	// (<Tag...>\r\n....</Tag>\r\n)
 			sbXml.AppendMaxLength((uint)len);

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5530;
 #pragma warning disable CLSCompliant // Remove warning "is not CLS-compliant"
 #pragma warning disable CA1014       // Mark assemblies with 'CLSCompliant'
 #pragma warning disable CA1031       // Catch a more specific allowed exception type, or rethrow the exception.
@@ -15,7 +16,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// DIAGNOSTIC-CLEAR-CONDITION.SHORT-NAME-FRAGMENTS
     /// </summary>
-    public class DIAGNOSTIC_CLEAR_CONDITIONSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_CLEAR_CONDITIONSHORT_NAME_FRAGMENTS
     {
         #region Elements
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT; // Max. occurrence = unbounded, Min. occurrence = 0
@@ -71,12 +72,12 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_CLEAR_CONDITIONSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             Bootstrap.EnsureInitialized();
-            using var streamIn = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS", false);
+            using var streamIn = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false);
             var dIAGNOSTIC_CLEAR_CONDITIONSHORT_NAME_FRAGMENTS = FromXmlCore(streamIn, out var _);
             return dIAGNOSTIC_CLEAR_CONDITIONSHORT_NAME_FRAGMENTS;
         }
 
-        internal static unsafe DIAGNOSTIC_CLEAR_CONDITIONSHORT_NAME_FRAGMENTS FromXmlCore(ValreRex.Xml.Helper.XmlStreamReader intern_streamIn, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_CLEAR_CONDITIONSHORT_NAME_FRAGMENTS FromXmlCore(global::Native.XmlStreamScanner intern_streamIn, out bool bScanEndTag)
         {
             DIAGNOSTIC_CLEAR_CONDITIONSHORT_NAME_FRAGMENTS result = new DIAGNOSTIC_CLEAR_CONDITIONSHORT_NAME_FRAGMENTS();
             #region Read attributes

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5533;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
@@ -5,7 +6,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class PREDEFINED_VARIANTSW_SYSTEMCONSTANT_VALUE_SET_REFS
+  public partial class PREDEFINED_VARIANTSW_SYSTEMCONSTANT_VALUE_SET_REFS
     {
     protected List<PREDEFINED_VARIANTSW_SYSTEMCONSTANT_VALUE_SET_REFSSW_SYSTEMCONSTANT_VALUE_SET_REF> m_SW_SYSTEMCONSTANT_VALUE_SET_REF;
     /// <summary>Retourne ou définit la valeur de SW_SYSTEMCONSTANT_VALUE_SET_REF.</summary>
@@ -58,7 +59,7 @@ namespace ValreRex.ASLL
       {
       d.h.oop.Logger();
       PREDEFINED_VARIANTSW_SYSTEMCONSTANT_VALUE_SET_REFS loObjectXml = null;
-      using (XmlScan.StringScanner hScan = new XmlScan.StringScanner(sXml, "SW-SYSTEMCONSTANT-VALUE-SET-REFS", false))
+      using (global::Native.XmlStreamScanner hScan = new global::Native.XmlStreamScanner(sXml, "SW-SYSTEMCONSTANT-VALUE-SET-REFS", false))
         {
         bool bScanEndTag;
         loObjectXml = FromXml_Recurse(hScan, out bScanEndTag);
@@ -66,7 +67,7 @@ namespace ValreRex.ASLL
       return loObjectXml;
       }
 
-    internal static unsafe PREDEFINED_VARIANTSW_SYSTEMCONSTANT_VALUE_SET_REFS FromXml_Recurse(XmlScan.StringScanner s, out bool bScanEndTag)
+    internal static unsafe PREDEFINED_VARIANTSW_SYSTEMCONSTANT_VALUE_SET_REFS FromXml_Recurse(global::Native.XmlStreamScanner s, out bool bScanEndTag)
       {
       PREDEFINED_VARIANTSW_SYSTEMCONSTANT_VALUE_SET_REFS xml = new PREDEFINED_VARIANTSW_SYSTEMCONSTANT_VALUE_SET_REFS();
 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5534;
 #pragma warning disable CS0219 // unused value assigned
 #pragma warning disable CA1303 // string literal, use resource
 #pragma warning disable CA1822 // use static
@@ -8,7 +10,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class DO_IP_TP_CONNECTION : ARObjectBase
+  public partial class DO_IP_TP_CONNECTION : ARObjectBase
   {
    protected  TP_CONNECTION_IDENT                      m_IDENT;
    protected  DO_IP_TP_CONNECTIONDO_IP_SOURCE_ADDRESS_REF           m_DO_IP_SOURCE_ADDRESS_REF;
@@ -33,7 +35,7 @@ namespace ValreRex.ASLL
       sbXml.Append((byte)'\r', (byte)'\n');
     }
 
-    internal override void __ToXml  (XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __ToXml  (XmlStreamWriter sbXml, string sTag, string sType)
     {
       int  iSize = sTag.Length + 5;
       if (!string.IsNullOrEmpty(m_S)) iSize += m_S.Length * 8;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5535;
 #pragma warning disable CS0219 // unused value assigned
 #pragma warning disable CA1303 // string literal, use resource
 #pragma warning disable CA1822 // use static
@@ -9,7 +11,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class DOCUMENT_ELEMENT_SCOPESHORT_NAME_FRAGMENTS
+  public partial class DOCUMENT_ELEMENT_SCOPESHORT_NAME_FRAGMENTS
   {
    protected  List<SHORT_NAME_FRAGMENT>                   m_SHORT_NAME_FRAGMENT;
 

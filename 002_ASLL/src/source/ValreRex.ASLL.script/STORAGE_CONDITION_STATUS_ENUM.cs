@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5557;
 using System;
 
 namespace ValreRex.ASLL
@@ -5,7 +6,7 @@ namespace ValreRex.ASLL
   /// <summary>
   /// Class: STORAGE_CONDITION_STATUS_ENUM
   /// </summary>
-  public class STORAGE_CONDITION_STATUS_ENUM : ValreRex.Toolbox.Xml.ARObjectBase
+  public partial class STORAGE_CONDITION_STATUS_ENUM : ValreRex.Toolbox.Xml.ARObjectBase
   {
     protected STORAGE_CONDITION_STATUS_ENUM__SIMPLE m_Value;
     public STORAGE_CONDITION_STATUS_ENUM__SIMPLE Value
@@ -85,7 +86,7 @@ namespace ValreRex.ASLL
     {
       ImplementationId.Validate();
       bool bScanEndTag_Ignored;
-      using (var s = new ASLLXmlTools.Helper.XmlFromScanner(sXml, "STORAGE-CONDITION-STATUS-ENUM", false))
+      using (var s = new global::Native.XmlStreamScanner(sXml, "STORAGE-CONDITION-STATUS-ENUM", false))
       {
         return FromXmlAlreadyOpen(s, out bScanEndTag_Ignored);
       }
@@ -96,7 +97,7 @@ namespace ValreRex.ASLL
     /// </summary>
     /// <param name="s">Scanner to generate this element from.</param>
     /// <returns>A new STORAGE_CONDITION_STATUS_ENUM instance based on the XML in stream s.</returns>
-    internal static STORAGE_CONDITION_STATUS_ENUM FromXmlAlreadyOpen(ASLLXmlTools.Helper.XmlFromScanner s, out bool bScanEndTag)
+    internal static STORAGE_CONDITION_STATUS_ENUM FromXmlAlreadyOpen(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       STORAGE_CONDITION_STATUS_ENUM obj = new STORAGE_CONDITION_STATUS_ENUM();
       bool bS_found = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5558;
 using System;
 
 namespace ValreRex.ASLL
@@ -5,7 +6,7 @@ namespace ValreRex.ASLL
   /// <summary>
   /// Class: STRONG_REVISION_LABEL_STRING
   /// </summary>
-  public class STRONG_REVISION_LABEL_STRING : ValreRex.Toolbox.Xml.ARObjectBase
+  public partial class STRONG_REVISION_LABEL_STRING : ValreRex.Toolbox.Xml.ARObjectBase
   {
     protected string m_Value;
     public string Value
@@ -85,7 +86,7 @@ namespace ValreRex.ASLL
     {
       ImplementationId.Validate();
       bool bScanEndTag_Ignored;
-      using (var s = new ASLLXmlTools.Helper.XmlFromScanner(sXml, "STRONG-REVISION-LABEL-STRING", false))
+      using (var s = new global::Native.XmlStreamScanner(sXml, "STRONG-REVISION-LABEL-STRING", false))
       {
         return FromXmlAlreadyOpen(s, out bScanEndTag_Ignored);
       }
@@ -96,7 +97,7 @@ namespace ValreRex.ASLL
     /// </summary>
     /// <param name="s">Scanner to generate this element from.</param>
     /// <returns>A new STRONG_REVISION_LABEL_STRING instance based on the XML in stream s.</returns>
-    internal static STRONG_REVISION_LABEL_STRING FromXmlAlreadyOpen(ASLLXmlTools.Helper.XmlFromScanner s, out bool bScanEndTag)
+    internal static STRONG_REVISION_LABEL_STRING FromXmlAlreadyOpen(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       STRONG_REVISION_LABEL_STRING obj = new STRONG_REVISION_LABEL_STRING();
       bool bS_found = false;

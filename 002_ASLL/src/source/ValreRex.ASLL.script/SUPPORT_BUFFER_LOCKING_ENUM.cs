@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5559;
 using System;
 
 namespace ValreRex.ASLL
@@ -5,7 +6,7 @@ namespace ValreRex.ASLL
   /// <summary>
   /// Class: SUPPORT_BUFFER_LOCKING_ENUM
   /// </summary>
-  public class SUPPORT_BUFFER_LOCKING_ENUM : ValreRex.Toolbox.Xml.ARObjectBase
+  public partial class SUPPORT_BUFFER_LOCKING_ENUM : ValreRex.Toolbox.Xml.ARObjectBase
   {
     protected SUPPORT_BUFFER_LOCKING_ENUM__SIMPLE m_Value;
     public SUPPORT_BUFFER_LOCKING_ENUM__SIMPLE Value
@@ -85,7 +86,7 @@ namespace ValreRex.ASLL
     {
       ImplementationId.Validate();
       bool bScanEndTag_Ignored;
-      using (var s = new ASLLXmlTools.Helper.XmlFromScanner(sXml, "SUPPORT-BUFFER-LOCKING-ENUM", false))
+      using (var s = new global::Native.XmlStreamScanner(sXml, "SUPPORT-BUFFER-LOCKING-ENUM", false))
       {
         return FromXmlAlreadyOpen(s, out bScanEndTag_Ignored);
       }
@@ -96,7 +97,7 @@ namespace ValreRex.ASLL
     /// </summary>
     /// <param name="s">Scanner to generate this element from.</param>
     /// <returns>A new SUPPORT_BUFFER_LOCKING_ENUM instance based on the XML in stream s.</returns>
-    internal static SUPPORT_BUFFER_LOCKING_ENUM FromXmlAlreadyOpen(ASLLXmlTools.Helper.XmlFromScanner s, out bool bScanEndTag)
+    internal static SUPPORT_BUFFER_LOCKING_ENUM FromXmlAlreadyOpen(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       SUPPORT_BUFFER_LOCKING_ENUM obj = new SUPPORT_BUFFER_LOCKING_ENUM();
       bool bS_found = false;

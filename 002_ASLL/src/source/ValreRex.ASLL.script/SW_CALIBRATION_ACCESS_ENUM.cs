@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5560;
 using System;
 
 namespace ValreRex.ASLL
@@ -5,7 +6,7 @@ namespace ValreRex.ASLL
   /// <summary>
   /// Class: SW_CALIBRATION_ACCESS_ENUM
   /// </summary>
-  public class SW_CALIBRATION_ACCESS_ENUM : ValreRex.Toolbox.Xml.ARObjectBase
+  public partial class SW_CALIBRATION_ACCESS_ENUM : ValreRex.Toolbox.Xml.ARObjectBase
   {
     protected SW_CALIBRATION_ACCESS_ENUM__SIMPLE m_Value;
     public SW_CALIBRATION_ACCESS_ENUM__SIMPLE Value
@@ -85,7 +86,7 @@ namespace ValreRex.ASLL
     {
       ImplementationId.Validate();
       bool bScanEndTag_Ignored;
-      using (var s = new ASLLXmlTools.Helper.XmlFromScanner(sXml, "SW-CALIBRATION-ACCESS-ENUM", false))
+      using (var s = new global::Native.XmlStreamScanner(sXml, "SW-CALIBRATION-ACCESS-ENUM", false))
       {
         return FromXmlAlreadyOpen(s, out bScanEndTag_Ignored);
       }
@@ -96,7 +97,7 @@ namespace ValreRex.ASLL
     /// </summary>
     /// <param name="s">Scanner to generate this element from.</param>
     /// <returns>A new SW_CALIBRATION_ACCESS_ENUM instance based on the XML in stream s.</returns>
-    internal static SW_CALIBRATION_ACCESS_ENUM FromXmlAlreadyOpen(ASLLXmlTools.Helper.XmlFromScanner s, out bool bScanEndTag)
+    internal static SW_CALIBRATION_ACCESS_ENUM FromXmlAlreadyOpen(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       SW_CALIBRATION_ACCESS_ENUM obj = new SW_CALIBRATION_ACCESS_ENUM();
       bool bS_found = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5561;
 using System;
 
 namespace ValreRex.ASLL
@@ -5,7 +6,7 @@ namespace ValreRex.ASLL
   /// <summary>
   /// Class: SW_IMPL_POLICY_ENUM
   /// </summary>
-  public class SW_IMPL_POLICY_ENUM : ValreRex.Toolbox.Xml.ARObjectBase
+  public partial class SW_IMPL_POLICY_ENUM : ValreRex.Toolbox.Xml.ARObjectBase
   {
     protected SW_IMPL_POLICY_ENUM__SIMPLE m_Value;
     public SW_IMPL_POLICY_ENUM__SIMPLE Value
@@ -85,7 +86,7 @@ namespace ValreRex.ASLL
     {
       ImplementationId.Validate();
       bool bScanEndTag_Ignored;
-      using (var s = new ASLLXmlTools.Helper.XmlFromScanner(sXml, "SW-IMPL-POLICY-ENUM", false))
+      using (var s = new global::Native.XmlStreamScanner(sXml, "SW-IMPL-POLICY-ENUM", false))
       {
         return FromXmlAlreadyOpen(s, out bScanEndTag_Ignored);
       }
@@ -96,7 +97,7 @@ namespace ValreRex.ASLL
     /// </summary>
     /// <param name="s">Scanner to generate this element from.</param>
     /// <returns>A new SW_IMPL_POLICY_ENUM instance based on the XML in stream s.</returns>
-    internal static SW_IMPL_POLICY_ENUM FromXmlAlreadyOpen(ASLLXmlTools.Helper.XmlFromScanner s, out bool bScanEndTag)
+    internal static SW_IMPL_POLICY_ENUM FromXmlAlreadyOpen(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       SW_IMPL_POLICY_ENUM obj = new SW_IMPL_POLICY_ENUM();
       bool bS_found = false;

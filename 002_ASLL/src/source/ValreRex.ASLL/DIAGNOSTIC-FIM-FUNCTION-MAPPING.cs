@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5562;
 namespace ValreRex.ASLL
 {
   public class DIAGNOSTIC_FIM_FUNCTION_MAPPING : ARIdentifiable
@@ -82,7 +83,7 @@ namespace ValreRex.ASLL
       sbXml.Write('\r', '\n');
     }
 
-    internal override void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       int ending = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 31 + 12;
       sbXml.Check((uint)ending);
@@ -171,7 +172,7 @@ namespace ValreRex.ASLL
       RuntimeGuard.Verify();
       unsafe
       {
-        using (ValreRex.Xml.Helper.XmlStreamReader _s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "DIAGNOSTIC-FIM-FUNCTION-MAPPING", false))
+        using (global::Native.XmlStreamScanner _s = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-FIM-FUNCTION-MAPPING", false))
         {
           bool _bScanEndTag;
           return FromXml(_s, out _bScanEndTag);
@@ -189,7 +190,7 @@ namespace ValreRex.ASLL
       return true;
     }
 
-    internal unsafe static DIAGNOSTIC_FIM_FUNCTION_MAPPING FromXml(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+    internal unsafe static DIAGNOSTIC_FIM_FUNCTION_MAPPING FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       DIAGNOSTIC_FIM_FUNCTION_MAPPING _p = new DIAGNOSTIC_FIM_FUNCTION_MAPPING();
       bool _fS = false;

@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F5565;
 using System;
 namespace ValreRex.ASLL
 {
-    public class DO_IP_ENTITY : ValreRex.ASLL.ARObjectBase
+    public partial class DO_IP_ENTITY : ValreRex.ASLL.ARObjectBase
     {
         protected ValreRex.ASLL.DO_IP_ENTITY_ROLE_ENUM m_DO_IP_ENTITY_ROLE;
         public ValreRex.ASLL.DO_IP_ENTITY_ROLE_ENUM DO_IP_ENTITY_ROLE
@@ -16,7 +17,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length
                                + 5 + (m_S == null ? 0 : (int)(m_S.Length * 8))
@@ -57,14 +58,14 @@ namespace ValreRex.ASLL
 
         public static DO_IP_ENTITY FromXml(string sXml)
         {
-            using (ValreRex.Xml.Helper.XmlStreamReader s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "DO-IP-ENTITY", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DO-IP-ENTITY", false))
             {
                 bool bScanEndTag;
                 return DO_IP_ENTITY.ReadXml(s, out bScanEndTag);
             }
         }
 
-        internal unsafe static DO_IP_ENTITY ReadXml(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+        internal unsafe static DO_IP_ENTITY ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DO_IP_ENTITY obj = new DO_IP_ENTITY();
             bool bSpresent = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5566;
 using System;
 using System.Collections.Generic;
 namespace ValreRex.ASLL
@@ -43,14 +44,14 @@ namespace ValreRex.ASLL
 
         public static DO_IP_CONFIGDOIP_INTERFACES FromXml(string sXml)
         {
-            using (ValreRex.Xml.Helper.XmlStreamReader s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "DOIP-INTERFACES", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DOIP-INTERFACES", false))
             {
                 bool bScanEndTag;
                 return DO_IP_CONFIGDOIP_INTERFACES.ReadXml(s, out bScanEndTag);
             }
         }
 
-        internal unsafe static DO_IP_CONFIGDOIP_INTERFACES ReadXml(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+        internal unsafe static DO_IP_CONFIGDOIP_INTERFACES ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DO_IP_CONFIGDOIP_INTERFACES obj = new DO_IP_CONFIGDOIP_INTERFACES();
             bScanEndTag = true;
@@ -141,7 +142,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class DO_IP_CONFIG : ValreRex.ASLL.ARObjectBase
+    public partial class DO_IP_CONFIG : ValreRex.ASLL.ARObjectBase
     {
         protected ValreRex.ASLL.DO_IP_CONFIGDOIP_INTERFACES m_DOIP_INTERFACES;
         public ValreRex.ASLL.DO_IP_CONFIGDOIP_INTERFACES DOIP_INTERFACES
@@ -163,7 +164,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length
                                + 5 + (m_S == null ? 0 : (int)(m_S.Length * 8))
@@ -209,14 +210,14 @@ namespace ValreRex.ASLL
 
         public static DO_IP_CONFIG FromXml(string sXml)
         {
-            using (ValreRex.Xml.Helper.XmlStreamReader s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "DO-IP-CONFIG", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DO-IP-CONFIG", false))
             {
                 bool bScanEndTag;
                 return DO_IP_CONFIG.ReadXml(s, out bScanEndTag);
             }
         }
 
-        internal unsafe static DO_IP_CONFIG ReadXml(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+        internal unsafe static DO_IP_CONFIG ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DO_IP_CONFIG obj = new DO_IP_CONFIG();
             bool bSpresent = false;

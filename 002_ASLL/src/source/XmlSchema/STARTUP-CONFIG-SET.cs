@@ -1,5 +1,6 @@
+using ValreRex.Xml.Dialects.F5570;
 using ValreRex.Xml.Helper;
-using Scanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using Scanner = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL 
 {
@@ -33,7 +34,7 @@ namespace ValreRex.ASLL
        __n2db1beb22c24b1d2b270bcc3( sbXml, sTag, sType );
        sbXml.__n34ba19e9bfdbd1b774bd8080( '\r', '\n' );
     }
-    internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nEstimatedSize = 5 + sTag.Length + 5 + (m_S!=null ? m_S.Length*8 : 0) + 5 + (m_T!=null ? m_T.Length*8 : 0) + 8 + (m_UUID!=null ? m_UUID.Length*8 : 0) + 18 + 12;
       sbXml.__n25847212264bcb4a2fbc2383( (uint) nEstimatedSize );

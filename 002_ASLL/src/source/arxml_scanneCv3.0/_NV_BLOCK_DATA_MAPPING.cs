@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5573;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -10,7 +11,7 @@ namespace ValreRex.ASLL
             _spToXml(sbXml, sTag, sType);
             sbXml.__('\r', '\n');
         }
-        internal unsafe override void _spToXml(XmlStreamWriter sbXml, String sTag, String sType)
+        internal unsafe void _spToXml(XmlStreamWriter sbXml, String sTag, String sType)
         {
             int charsNeeded = 5 + sTag.Length + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 21 + 12;
             sbXml.__Require((uint)charsNeeded);
@@ -67,13 +68,13 @@ namespace ValreRex.ASLL
         public static NV_BLOCK_DATA_MAPPING FromXml(String sXml)
         {
             XmlRuntime.__XmlIni();
-            using (var xs = new __.XmlScanner(sXml, "NV-BLOCK-DATA-MAPPING", false))
+            using (var xs = new global::Native.XmlStreamScanner(sXml, "NV-BLOCK-DATA-MAPPING", false))
             {
                 bool bScanEndTag;
                 return _sFromXml(xs, out bScanEndTag);
             }
         }
-        internal static unsafe NV_BLOCK_DATA_MAPPING _sFromXml(__.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe NV_BLOCK_DATA_MAPPING _sFromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             NV_BLOCK_DATA_MAPPING r = new NV_BLOCK_DATA_MAPPING();
             bool _S_found = false;

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5576;
 namespace ValreRex.ASLL
 {
-    using ValreRex.Runtime;
+
     using ValreRex.Xml.Helper;
-    using ValreRex.Xml.Scanning;
+
 
     public class J_1939_RM_INCOMING_REQUEST_SERVICE_NEEDS : ARIdentifiable
     {
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nXmlLenNotIncludingEndTag = 5 + sTag.Length + 5 + (null == m_S ? 0 : m_S.Length * 8)
                 + 5 + (null == m_T ? 0 : m_T.Length * 8)

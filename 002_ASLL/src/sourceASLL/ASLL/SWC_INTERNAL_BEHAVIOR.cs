@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F5593;
 #pragma warning disable 219
 
 namespace ValreRex.ASLL
 {	using System;
 
-	public  class SWC_INTERNAL_BEHAVIOR : ARIdentifiable
+	public  partial class SWC_INTERNAL_BEHAVIOR : ARIdentifiable
 	{	
 
 		protected SWC_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -359,7 +360,7 @@ namespace ValreRex.ASLL
 		sbXml.Write('\r', '\n');
 		} 
 
-		internal override void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int __needed = 0;         
 			__needed += 5+sTag.Length+5+( m_S == null ? 0 : m_S.Length)*8+5+( m_T == null ? 0 : m_T.Length)*8+8+( m_UUID == null ? 0 : m_UUID.Length)*8+21+12;
@@ -414,11 +415,11 @@ namespace ValreRex.ASLL
 		///<param name="sXml">A string containing XML data beginning with optional delimiters followed by the XML declaration and root element</param>
 		public static SWC_INTERNAL_BEHAVIOR FromXml(string sXml)
 		{ 
-		using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "SWC-INTERNAL-BEHAVIOR", false))
+		using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SWC-INTERNAL-BEHAVIOR", false))
 		{  bool bScan; return __FromXml(s, out bScan); }
 		} // public static SWC_INTERNAL_BEHAVIOR FromXml(string sXml)
 
-		internal static unsafe SWC_INTERNAL_BEHAVIOR __FromXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe SWC_INTERNAL_BEHAVIOR __FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SWC_INTERNAL_BEHAVIOR o = new SWC_INTERNAL_BEHAVIOR(); bool bS = false, bT = false, bUUID = false;
 
@@ -665,7 +666,7 @@ namespace ValreRex.ASLL
 			return o;
 		} // internal static  SWC_INTERNAL_BEHAVIOR __FromXml(XmlScanner s)
 
-		private static unsafe bool __Matches(ValreRex.Xml.Helper.XmlScanner s, string sText)
+		private static unsafe bool __Matches(global::Native.XmlStreamScanner s, string sText)
 		{
 			for (int k = 0; k < sText.Length; k++)
 			{

@@ -1,3 +1,5 @@
+using XmlHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5596;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
@@ -14,7 +16,7 @@ internal static class ContainerTagScan
     }
 }
 
-public class CUSTOM_CPP_IMPLEMENTATION_DATA_TYPENAMESPACES
+public partial class CUSTOM_CPP_IMPLEMENTATION_DATA_TYPENAMESPACES
     {
     
     protected List<SYMBOL_PROPS> m_SYMBOL_PROPS;
@@ -142,7 +144,7 @@ public class CUSTOM_CPP_IMPLEMENTATION_DATA_TYPENAMESPACES
 
 
 
-public class CUSTOM_CPP_IMPLEMENTATION_DATA_TYPESUB_ELEMENTS
+public partial class CUSTOM_CPP_IMPLEMENTATION_DATA_TYPESUB_ELEMENTS
     {
     
     protected List<CPP_IMPLEMENTATION_DATA_TYPE_ELEMENT> m_CPP_IMPLEMENTATION_DATA_TYPE_ELEMENT;
@@ -270,7 +272,7 @@ public class CUSTOM_CPP_IMPLEMENTATION_DATA_TYPESUB_ELEMENTS
 
 
 
-public class CUSTOM_CPP_IMPLEMENTATION_DATA_TYPETEMPLATE_ARGUMENTS
+public partial class CUSTOM_CPP_IMPLEMENTATION_DATA_TYPETEMPLATE_ARGUMENTS
     {
     
     protected List<CPP_TEMPLATE_ARGUMENT> m_CPP_TEMPLATE_ARGUMENT;

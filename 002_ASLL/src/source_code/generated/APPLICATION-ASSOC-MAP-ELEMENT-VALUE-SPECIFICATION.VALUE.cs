@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F5597;
 namespace ValreRex.ASLL
 {
     #region APPLICATION_ASSOC_MAP_ELEMENT_VALUE_SPECIFICATIONVALUE
-    public class APPLICATION_ASSOC_MAP_ELEMENT_VALUE_SPECIFICATIONVALUE
+    public partial class APPLICATION_ASSOC_MAP_ELEMENT_VALUE_SPECIFICATIONVALUE
     {
         protected ARObjectBase m_Choice;
         public ARObjectBase Choice
@@ -78,14 +79,14 @@ namespace ValreRex.ASLL
         public static APPLICATION_ASSOC_MAP_ELEMENT_VALUE_SPECIFICATIONVALUE FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (XmlSax.XmlIterator iter = new XmlSax.XmlIterator(sXml, "VALUE", false))
+            using (global::Native.XmlStreamScanner iter = new global::Native.XmlStreamScanner(sXml, "VALUE", false))
             {
                 bool bScanEndTag;
                 return APPLICATION_ASSOC_MAP_ELEMENT_VALUE_SPECIFICATIONVALUE.SaxScan(iter, out bScanEndTag);
             }
         }
 
-        private static unsafe bool Matches(XmlSax.XmlIterator s, string sText)
+        private static unsafe bool Matches(global::Native.XmlStreamScanner s, string sText)
         {
             for (int i = 0; i < sText.Length; ++i)
             {
@@ -94,7 +95,7 @@ namespace ValreRex.ASLL
             return true;
         }
 
-        unsafe internal static APPLICATION_ASSOC_MAP_ELEMENT_VALUE_SPECIFICATIONVALUE SaxScan(XmlSax.XmlIterator s, out bool bScanEndTag)
+        unsafe internal static APPLICATION_ASSOC_MAP_ELEMENT_VALUE_SPECIFICATIONVALUE SaxScan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             APPLICATION_ASSOC_MAP_ELEMENT_VALUE_SPECIFICATIONVALUE obj = new APPLICATION_ASSOC_MAP_ELEMENT_VALUE_SPECIFICATIONVALUE();
             bScanEndTag = true;

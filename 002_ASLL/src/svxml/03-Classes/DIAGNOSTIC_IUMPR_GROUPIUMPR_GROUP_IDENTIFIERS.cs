@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5611;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_IUMPR_GROUPIUMPR_GROUP_IDENTIFIERS
+	public partial class DIAGNOSTIC_IUMPR_GROUPIUMPR_GROUP_IDENTIFIERS
 	{
 		#region Properties
 

@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5612;
 using System;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_IUMPR_GROUPIUMPR_REFSIUMPR_REF : ARRefBase
+	public partial class DIAGNOSTIC_IUMPR_GROUPIUMPR_REFSIUMPR_REF : ARRefBase
 	{
 		#region Properties
 
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL
 			sbXml.W('\r', '\n');
 		}
 
-		internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nSize = 5 + sTag.Length + 8 + 16 + 5+ (m_S != null ? m_S.Length*8 : 0) + 5+ (m_T != null ? m_T.Length*8 : 0) + 8+ (m_BASE != null ? m_BASE.Length*8 : 0) + 19+ (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length*8 : 0) + 9+ (m_INDEX != null ? m_INDEX.Length*8 : 0) + 41 + 12;
 			sbXml.Wnd((uint)nSize);

@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5613;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_IUMPR_GROUPSHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_IUMPR_GROUPSHORT_NAME_FRAGMENTS
 	{
 		#region Properties
 

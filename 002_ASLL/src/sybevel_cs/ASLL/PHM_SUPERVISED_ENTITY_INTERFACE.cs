@@ -1,3 +1,5 @@
+using XmlStreamScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5615;
 namespace ValreRex.ASLL {
   using System;
   using System.Runtime.CompilerServices;
@@ -55,7 +57,7 @@ namespace ValreRex.ASLL {
     }
 
     #region Endknoten
-    internal override void ToXmlFun(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlFun(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nReserve = 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_UUID != null) ? m_UUID.Length * 8 : 0) + 31 + 12;
 

@@ -1,5 +1,7 @@
+using XmlScannerStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5621;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using static d.h.oop;
 
 namespace ValreRex.ASLL
@@ -56,12 +58,12 @@ namespace ValreRex.ASLL
         //
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            __n27e57941036901c1dd22e0d4();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             __n2db1beb22c24b1d2b270bcc3(sbXml,sTag,sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iXml =
                 5 +
@@ -147,7 +149,7 @@ namespace ValreRex.ASLL
         //
         public static ETHERNET_RAW_DATA_STREAM_GRANT FromXml(string sXml)
         {
-            __n27e57941036901c1dd22e0d4();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScannerStream cScanner = new XmlScannerStream(sXml, "ETHERNET-RAW-DATA-STREAM-GRANT", false))
             {
                 return __n3b5a91aa5c49402c461201ab(cScanner, out bool bScanEnd);

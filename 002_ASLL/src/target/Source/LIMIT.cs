@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5622;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml;
@@ -7,7 +8,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	///  Repräsentiert eine Grenzendarstellung des datenmöglichen Wertes
 	/// </summary>
-	public class LIMIT: ARObjectBase
+	public partial class LIMIT: ARObjectBase
 	{
 		protected BINDING_TIME_ENUM__SIMPLE m_BINDING_TIME;
 		protected bool m_BINDING_TIMESpecified = false;
@@ -136,7 +137,7 @@ namespace ValreRex.ASLL
 			this.__ToXml(sbXml,sTag, sType);
 			sbXml.Append("\r\n");
 		}
-		internal override void __ToXml(XmlStreamWriter sbXml,string sTag, string sType)
+		internal void __ToXml(XmlStreamWriter sbXml,string sTag, string sType)
 		{
 			int __Len = 
 			(5 + sTag.Length) + 
@@ -247,14 +248,14 @@ namespace ValreRex.ASLL
 		public static LIMIT FromXml(string sXml)
 		{
 			XmlRuntime.EnsureInitialized();
-			using (ValreRex.ASLL.XmlScan xs = new ValreRex.ASLL.XmlScan(sXml, "LIMIT", false))
+			using (global::Native.XmlStreamScanner xs = new global::Native.XmlStreamScanner(sXml, "LIMIT", false))
 			{
 				bool bScanEndTag;
 				LIMIT x = XScanLIMIT(xs, out bScanEndTag);
 				return x;
 			}
 		}
-		internal static unsafe LIMIT XScanLIMIT(ValreRex.ASLL.XmlScan s, out bool bScanEndTag)
+		internal static unsafe LIMIT XScanLIMIT(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			LIMIT x = new LIMIT();
 			bool bFoundS = false;

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5626;
 #pragma warning disable
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
-using ValreRex.Runtime;
+
+
 
 namespace ValreRex.ASLL
 {
@@ -175,7 +177,7 @@ sbXml.Append('>', '\r', '\n');
 			
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXml(XmlStreamWriter sbXml, string sTag, string sType, bool b)
+		internal void ToXml(XmlStreamWriter sbXml, string sTag, string sType, bool b)
 		{
 			int iApproxLength = 5 + sTag.Length
 				+ 15          // TYPE DIAGNOSTIC-ENV-BSW-MODE-ELEMENT

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5627;
 using System;
 using System.Xml;
 using System.Xml.XPath;
@@ -39,7 +40,7 @@ namespace ValreRex.ASLL
       this.__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
       sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
     }
-    internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int num = 5 + sTag.Length + 8 + 32 + 5 + ((this.m_S != null) ? (this.m_S.Length * 8) : 0) + 5 + ((this.m_T != null) ? (this.m_T.Length * 8) : 0) + 8 + ((this.m_BASE != null) ? (this.m_BASE.Length * 8) : 0) + 19 + ((this.m_BLUEPRINT_VALUE != null) ? (this.m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((this.m_INDEX != null) ? (this.m_INDEX.Length * 8) : 0) + 51 + 12;
       sbXml.__n25847212264bcb4a2fbc2383((uint)num);
@@ -89,13 +90,13 @@ namespace ValreRex.ASLL
     public static R_PORT_IN_COMPOSITION_INSTANCE_REFTARGET_R_PORT_REF FromXml(string sXml)
     {
       d.h.oop.__n27e57941036901c1dd22e0d4();
-      using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "TARGET-R-PORT-REF", false))
+      using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "TARGET-R-PORT-REF", false))
       {
         bool bScanEndTag;
         return R_PORT_IN_COMPOSITION_INSTANCE_REFTARGET_R_PORT_REF.kan(scanner, out bScanEndTag);
       }
     }
-    internal unsafe static R_PORT_IN_COMPOSITION_INSTANCE_REFTARGET_R_PORT_REF kan(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+    internal unsafe static R_PORT_IN_COMPOSITION_INSTANCE_REFTARGET_R_PORT_REF kan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       R_PORT_IN_COMPOSITION_INSTANCE_REFTARGET_R_PORT_REF r_PORT_IN_COMPOSITION_INSTANCE_REFTARGET_R_PORT_REF1 = new R_PORT_IN_COMPOSITION_INSTANCE_REFTARGET_R_PORT_REF();
       bool flag1 = false;
@@ -204,7 +205,7 @@ namespace ValreRex.ASLL
       return r_PORT_IN_COMPOSITION_INSTANCE_REFTARGET_R_PORT_REF1;
     }
   }
-  public class R_PORT_IN_COMPOSITION_INSTANCE_REF : ARObjectBase
+  public partial class R_PORT_IN_COMPOSITION_INSTANCE_REF : ARObjectBase
   {
     protected R_PORT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_REF m_CONTEXT_COMPONENT_REF;
     protected R_PORT_IN_COMPOSITION_INSTANCE_REFTARGET_R_PORT_REF m_TARGET_R_PORT_REF;
@@ -236,7 +237,7 @@ namespace ValreRex.ASLL
       this.__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
       sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
     }
-    internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int num = 5 + sTag.Length + 5 + ((this.m_S != null) ? (this.m_S.Length * 8) : 0) + 5 + ((this.m_T != null) ? (this.m_T.Length * 8) : 0) + 34 + 12;
       sbXml.__n25847212264bcb4a2fbc2383((uint)num);
@@ -266,13 +267,13 @@ namespace ValreRex.ASLL
     public static R_PORT_IN_COMPOSITION_INSTANCE_REF FromXml(string sXml)
     {
       d.h.oop.__n27e57941036901c1dd22e0d4();
-      using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "R-PORT-IN-COMPOSITION-INSTANCE-REF", false))
+      using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "R-PORT-IN-COMPOSITION-INSTANCE-REF", false))
       {
         bool bScanEndTag;
         return R_PORT_IN_COMPOSITION_INSTANCE_REF.kao(scanner, out bScanEndTag);
       }
     }
-    internal unsafe static R_PORT_IN_COMPOSITION_INSTANCE_REF kao(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+    internal unsafe static R_PORT_IN_COMPOSITION_INSTANCE_REF kao(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       R_PORT_IN_COMPOSITION_INSTANCE_REF r_PORT_IN_COMPOSITION_INSTANCE_REF1 = new R_PORT_IN_COMPOSITION_INSTANCE_REF();
       bool flag1 = false;

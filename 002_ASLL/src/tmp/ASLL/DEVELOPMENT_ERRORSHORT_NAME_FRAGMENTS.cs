@@ -1,3 +1,5 @@
+using HASH_XmlStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5632;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -7,7 +9,7 @@ using ValreRex;
 
 namespace ValreRex.ASLL
 {
-    public class DEVELOPMENT_ERRORSHORT_NAME_FRAGMENTS
+    public partial class DEVELOPMENT_ERRORSHORT_NAME_FRAGMENTS
     {
 
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5641;
 namespace ValreRex.ASLL
 {
 	using System;
@@ -10,8 +11,7 @@ namespace ValreRex.ASLL
 	using int64 = System.Int64;
 
 	using ValreRex.Xml.Helper;
-
-	using XmlScanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScanner = global::Native.XmlStreamScanner;
 
 	public class DIAGNOSTIC_ROUTINE_GENERIC_INTERFACE : ARATPBluePrint
 	{
@@ -109,7 +109,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nCount = 5 + sTag.Length + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_UUID != null ? this.m_UUID.Length * 8 : 0) +
 				36 + 12;

@@ -1,3 +1,5 @@
+using XmlStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5643;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -7,7 +9,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
     // 9173 GLOBAL-TIME-ETH-SLAVESHORT-NAME-FRAGMENTS (5)
-    public class GLOBAL_TIME_ETH_SLAVESHORT_NAME_FRAGMENTS
+    public partial class GLOBAL_TIME_ETH_SLAVESHORT_NAME_FRAGMENTS
     {
         // Data elements
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;
@@ -151,7 +153,7 @@ namespace ValreRex.ASLL
     }
 
     // 9810 GLOBAL-TIME-ETH-SLAVECOMMUNICATION-CONNECTOR-REF (3)
-    public class GLOBAL_TIME_ETH_SLAVECOMMUNICATION_CONNECTOR_REF : ARRefBase
+    public partial class GLOBAL_TIME_ETH_SLAVECOMMUNICATION_CONNECTOR_REF : ARRefBase
     {
         // Data elements
         protected COMMUNICATION_CONNECTOR__SUBTYPES_ENUM m_DEST;
@@ -168,7 +170,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXmlBase(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void ToXmlBase(XmlStreamWriter sbXml, String sTag, String sType)
         {
             // Create the opening tag
             uint h = 5u + (uint)sTag.Length + 8u + 36u + 5u + (uint)(m_S != null ? m_S.Length * 8u : 0u) + 5u + (uint)(m_T != null ? m_T.Length * 8u : 0u) + 8u + (uint)(m_BASE != null ? m_BASE.Length * 8u : 0u) + 19u + (uint)(m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8u : 0u) + 9u + (uint)(m_INDEX != null ? m_INDEX.Length * 8u : 0u) + 48u + 12u;

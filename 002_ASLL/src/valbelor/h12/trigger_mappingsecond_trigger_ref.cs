@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5649;
 using System;
 
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Serializer;
 
-using Consts;
+
+
 
 namespace ValreRex.ASLL
 {
@@ -48,7 +50,7 @@ namespace ValreRex.ASLL
             sbXml.OneChar('\r', '\n');
         }
 
-        internal override void WriteXml( XmlStreamWriter sbXml , string sTag , string sType )
+        internal void WriteXml( XmlStreamWriter sbXml , string sTag , string sType )
         {
           int len=
               5+ sTag.Length // < TAG xsi:type="..

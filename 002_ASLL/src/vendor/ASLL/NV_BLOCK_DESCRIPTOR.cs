@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F5669;
 namespace ValreRex.ASLL
 {
     using System;
     using System.Xml.Serialization;
     using ValreRex.Xml.Helper;
     /// <remarks/>
-    public class NV_BLOCK_DESCRIPTOR : ARIdentifiable
+    public partial class NV_BLOCK_DESCRIPTOR : ARIdentifiable
     {
 
         protected NV_BLOCK_DESCRIPTORSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -226,7 +227,7 @@ namespace ValreRex.ASLL
         }
 
         /// <remarks/>
-        internal override void ToXmlInner(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             System.Int32 nSize = 5 + sTag.Length + 5 + ((null != m_S) ? m_S.Length * 8 : 0) + 5 + ((null != m_T) ? m_T.Length * 8 : 0) + 8 + ((null != m_UUID) ? m_UUID.Length * 8 : 0);
             nSize += 19 + 3 * 4;
@@ -303,14 +304,14 @@ namespace ValreRex.ASLL
         public static NV_BLOCK_DESCRIPTOR FromXml(System.String sXml)
         {
             Debug.AssertInit();
-            using (var s = new ValreRex.Xml.Helper.XmlScanner(sXml, "NV-BLOCK-DESCRIPTOR", false))
+            using (var s = new global::Native.XmlStreamScanner(sXml, "NV-BLOCK-DESCRIPTOR", false))
             {
                 return ScantagNV_BLOCK_DESCRIPTOR(s, out var _);
             }
         }
 
         /// <remarks/>
-        internal static NV_BLOCK_DESCRIPTOR ScantagNV_BLOCK_DESCRIPTOR(ValreRex.Xml.Helper.XmlScanner s, out System.Boolean bScanEndTag)
+        internal static NV_BLOCK_DESCRIPTOR ScantagNV_BLOCK_DESCRIPTOR(global::Native.XmlStreamScanner s, out System.Boolean bScanEndTag)
         {
             NV_BLOCK_DESCRIPTOR t = new NV_BLOCK_DESCRIPTOR();
             System.Boolean bS = false;

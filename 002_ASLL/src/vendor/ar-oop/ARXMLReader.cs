@@ -1,9 +1,11 @@
+using ARXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5671;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DLT_ARGUMENT : ARIdentifiable
+    public partial class DLT_ARGUMENT : ARIdentifiable
     {
         protected DLT_ARGUMENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected SW_DATA_DEF_PROPS m_NETWORK_REPRESENTATION;
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXmlSlow(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlSlow(XmlStreamWriter sbXml, string sTag, string sType)
         {
             Int32 nStrLen = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 12 + 12;
             sbXml.LengthPreTest((uint)nStrLen);

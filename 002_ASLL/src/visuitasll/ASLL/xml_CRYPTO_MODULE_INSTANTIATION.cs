@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5673;
 #region Using Directives
 
 using System;
@@ -5,18 +7,18 @@ using System.Xml;
 
 using ValreRex.Xml.Helper;
 
-using AR;
 
-using XmlDiagnostics;
-using XmlInternals;
-using XmlScanning;
+
+
+
+
 
 #endregion
 
 namespace ValreRex.ASLL
 {
 	#region CRYPTO-MODULE-INSTANTIATION
-	public class CRYPTO_MODULE_INSTANTIATION: ARIdentifiable
+	public partial class CRYPTO_MODULE_INSTANTIATION: ARIdentifiable
 	{
 		#region Attributes
 		protected CRYPTO_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -79,7 +81,7 @@ namespace ValreRex.ASLL
 		    ToXmlThis(sbXml, sTag, sType);
 		    sbXml.Append('\r', '\n');
 		}
-		internal override void ToXmlThis(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlThis(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 #region ToXmlCode [TList:]
 			int a = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 27 + 12;

@@ -1,15 +1,16 @@
+using ValreRex.Xml.Dialects.F5674;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.WELTEVIK;
+using ValreRex.ASLL;
 
 
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-	public class TLS_JOB_MAPPINGSHORT_NAME_FRAGMENTS
+	public partial class TLS_JOB_MAPPINGSHORT_NAME_FRAGMENTS
 	{
-		protected List<ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
-		public System.Collections.Generic.List<ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		protected List<ValreRex.ASLL.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		public System.Collections.Generic.List<ValreRex.ASLL.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			get
 			{
@@ -46,15 +47,15 @@ namespace ValreRex.WELTEVIK
 		#endregion ToXml
 
 		#region FromXml
-		public static ValreRex.WELTEVIK.TLS_JOB_MAPPINGSHORT_NAME_FRAGMENTS FromXml(string sXml)
+		public static ValreRex.ASLL.TLS_JOB_MAPPINGSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			using (ValreRex.WELTEVIK.XDocSpan xmld = new ValreRex.WELTEVIK.XDocSpan(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner xmld = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bScanEndTag;
 				return aef_WELTEVIK_TLS_JOB_MAPPINGSHORT_NAME_FRAGMENTS(xmld, out bScanEndTag);
 			}
 		} // End FromXml
-		internal static unsafe TLS_JOB_MAPPINGSHORT_NAME_FRAGMENTS aef_WELTEVIK_TLS_JOB_MAPPINGSHORT_NAME_FRAGMENTS(ValreRex.WELTEVIK.XDocSpan xmld, out bool bScanEndTag)
+		internal static unsafe TLS_JOB_MAPPINGSHORT_NAME_FRAGMENTS aef_WELTEVIK_TLS_JOB_MAPPINGSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner xmld, out bool bScanEndTag)
 		{
 			TLS_JOB_MAPPINGSHORT_NAME_FRAGMENTS X = new TLS_JOB_MAPPINGSHORT_NAME_FRAGMENTS();
 
@@ -83,7 +84,7 @@ namespace ValreRex.WELTEVIK
 							X.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
 						}
 						bool baviA;
-						X.m_SHORT_NAME_FRAGMENT.Add(ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT.aef_WELTEVIK_SHORT_NAME_FRAGMENT(xmld, out baviA));
+						X.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.aef_WELTEVIK_SHORT_NAME_FRAGMENT(xmld, out baviA));
 						if (baviA)
 						{
 							xmld.EnsureEnoughBufferSizeIfPossible(22);

@@ -1,7 +1,9 @@
+using XmlScanBuf = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5675;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
-    using ValreRex.Xml.Scanner;
+
 
     using d = System.Diagnostics;
     using Error = ValreRex.Xml.Helper.Error;
@@ -113,7 +115,7 @@ namespace ValreRex.ASLL
             return;
         }
 
-        internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag
+        internal void ToXmlCore(XmlStreamWriter sbXml, string sTag
                                                   , string sType)
         {
             d.Debug.Assert((!((object)sbXml == (object)null)), "sbXml must not be null.");

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5676;
 using ValreRex.Xml.Helper;
 using d.h.oop;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 
 namespace ValreRex.ASLL
 {
-	public class SERVICE_INSTANCE_TO_SIGNAL_MAPPING: ARIdentifiable
+	public partial class SERVICE_INSTANCE_TO_SIGNAL_MAPPING: ARIdentifiable
 	{
 		#region fields
 
@@ -55,7 +57,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iSize = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8)
 				+ 5 + (m_T == null ? 0 : m_T.Length * 8)

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5678;
 namespace ValreRex.ASLL
 {
     using System;
@@ -34,7 +35,7 @@ namespace ValreRex.ASLL
             ToXmlInternal(sbXml, sTag, sType);
             sbXml.Add('\r', '\n');
         }
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int n = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 24 + 12;
             sbXml.EnsureBuffer((System.UInt32)n);
@@ -72,10 +73,10 @@ namespace ValreRex.ASLL
         public static SIMULATED_EXECUTION_TIME FromXml(string sXml)
         {
             ASLL.Check.Initialize();
-            using (Scanner.ReadingOperation s = new Scanner.ReadingOperation(sXml, "SIMULATED-EXECUTION-TIME", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SIMULATED-EXECUTION-TIME", false))
                 return Scan(s, out _);
         }
-        internal static unsafe SIMULATED_EXECUTION_TIME Scan(Scanner.ReadingOperation s, out bool bScanEndTag)
+        internal static unsafe SIMULATED_EXECUTION_TIME Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SIMULATED_EXECUTION_TIME r = new SIMULATED_EXECUTION_TIME();
             bool bSet_S = false;

@@ -1,3 +1,5 @@
+using XmlDocScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5679;
 namespace ValreRex.ASLL
 {
 public class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER : ARIdentifiable
@@ -14,11 +16,11 @@ public class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER : ARIdentifiable
         public DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIERWRITE_CLASS_REF WRITE_CLASS_REF {get{return m_WRITE_CLASS_REF;} set{m_WRITE_CLASS_REF=value;}}
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
         {
-            Init();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInner(sbXml,sTag,sType);
             sbXml.Write('\r','\n');
         }
-        internal override void ToXmlInner(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
+        internal void ToXmlInner(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
         {
             int nLen=
                   5+sTag.Length
@@ -62,7 +64,7 @@ public class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER : ARIdentifiable
         }
         public static DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER FromXml(string sXml)
         {
-            Init();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlDocScanner s = new XmlDocScanner(sXml, "DIAGNOSTIC-WRITE-DATA-BY-IDENTIFIER", false))
             {
                 return FromXmlInner(s, out bool bScanEndTag);

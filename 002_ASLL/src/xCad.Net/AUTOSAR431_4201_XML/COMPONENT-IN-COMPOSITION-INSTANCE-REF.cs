@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5680;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
@@ -9,7 +10,7 @@ namespace ValreRex.ASLL {
 
 
   // ----------------------------------------------------------
-  public class COMPONENT_IN_COMPOSITION_INSTANCE_REF : ARObjectBase
+  public partial class COMPONENT_IN_COMPOSITION_INSTANCE_REF : ARObjectBase
   {
     protected System.Collections.Generic.List<COMPONENT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_REF> m_CONTEXT_COMPONENT_REF;
     protected COMPONENT_IN_COMPOSITION_INSTANCE_REFTARGET_COMPONENT_REF m_TARGET_COMPONENT_REF;
@@ -31,7 +32,7 @@ namespace ValreRex.ASLL {
       sbXml.__n34ba19e9bfdbd1b774bd8080 ('\r', '\n');
     }
 
-    internal override void __n2db1beb22c24b1d2b270bcc3 (XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __n2db1beb22c24b1d2b270bcc3 (XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nLen = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 37 + 12;
       sbXml.__n25847212264bcb4a2fbc2383 ((uint) nLen);
@@ -65,14 +66,14 @@ namespace ValreRex.ASLL {
     public static COMPONENT_IN_COMPOSITION_INSTANCE_REF FromXml (string sXml)
     {
       d.h.oop.__n27e57941036901c1dd22e0d4();
-      using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff (sXml, "COMPONENT-IN-COMPOSITION-INSTANCE-REF", false))
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner (sXml, "COMPONENT-IN-COMPOSITION-INSTANCE-REF", false))
       {
         bool bScanEndTag;
         return clm (s, out bScanEndTag);
       }
     }
 
-    internal static unsafe COMPONENT_IN_COMPOSITION_INSTANCE_REF clm (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+    internal static unsafe COMPONENT_IN_COMPOSITION_INSTANCE_REF clm (global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       COMPONENT_IN_COMPOSITION_INSTANCE_REF result = new COMPONENT_IN_COMPOSITION_INSTANCE_REF();
       bool _b_S = false;
@@ -169,7 +170,7 @@ namespace ValreRex.ASLL {
   }
 
   // ----------------------------------------------------------
-  public class COMPONENT_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF : ARRefBase
+  public partial class COMPONENT_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF : ARRefBase
   {
     protected ROOT_SW_COMPOSITION_PROTOTYPE__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -191,7 +192,7 @@ namespace ValreRex.ASLL {
       sbXml.__n34ba19e9bfdbd1b774bd8080 ('\r', '\n');
     }
 
-    internal override void __n2db1beb22c24b1d2b270bcc3 (XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __n2db1beb22c24b1d2b270bcc3 (XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nLen = 5 + sTag.Length + 8 + 29 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 55 + 12;
       sbXml.__n25847212264bcb4a2fbc2383 ((uint) nLen);
@@ -237,14 +238,14 @@ namespace ValreRex.ASLL {
     public static COMPONENT_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF FromXml (string sXml)
     {
       d.h.oop.__n27e57941036901c1dd22e0d4();
-      using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff (sXml, "CONTEXT-COMPOSITION-REF", false))
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner (sXml, "CONTEXT-COMPOSITION-REF", false))
       {
         bool bScanEndTag;
         return cln (s, out bScanEndTag);
       }
     }
 
-    internal static unsafe COMPONENT_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF cln (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+    internal static unsafe COMPONENT_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF cln (global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       COMPONENT_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF result = new COMPONENT_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF();
       bool _b_DEST = false;

@@ -1,8 +1,10 @@
+using XmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5691;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class EVENT_MAPPINGDATA_ELEMENT_REF : ARRefBase
+	public partial class EVENT_MAPPINGDATA_ELEMENT_REF : ARRefBase
 	{
 		protected VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -13,7 +15,7 @@ namespace ValreRex.ASLL
 			this.WriteXml(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
 		}
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int n = 5 + sTag.Length + 8 + 23 + 5 + (m_S != null ? (int)(m_S.Length * 8) : 0) + 5 + (m_T != null ? (int)(m_T.Length * 8) : 0) + 8 + (m_BASE != null ? (int)(m_BASE.Length * 8) : 0) + 19 + (m_BLUEPRINT_VALUE != null ? (int)(m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + (m_INDEX != null ? (int)(m_INDEX.Length * 8) : 0) + 29 + 12;
 			sbXml.SetBuffer((uint)n);

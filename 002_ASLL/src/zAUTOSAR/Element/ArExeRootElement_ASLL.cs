@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F5696;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;
     
     
-    public class ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSHORT_NAME_FRAGMENTS
+    public partial class ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSHORT_NAME_FRAGMENTS
     {
         
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -59,7 +60,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static unsafe ValreRex.ASLL.ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSHORT_NAME_FRAGMENTS ReadXml(ValreRex.Xml.Helper.StringParser s, out bool bScanEndTag)
+        internal static unsafe ValreRex.ASLL.ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSHORT_NAME_FRAGMENTS oRefObj = new ValreRex.ASLL.ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
@@ -150,7 +151,7 @@ namespace ValreRex.ASLL
         }
     }
     
-    public class ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTACTIVATION_REASON_REPRESENTATION_REF : ValreRex.ASLL.ARRefBase
+    public partial class ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTACTIVATION_REASON_REPRESENTATION_REF : ValreRex.ASLL.ARRefBase
     {
         
         protected ValreRex.ASLL.EXECUTABLE_ENTITY_ACTIVATION_REASON__SUBTYPES_ENUM m_DEST;
@@ -188,7 +189,7 @@ namespace ValreRex.ASLL
             sbXml.WriteChar('\r', '\n');
         }
 
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iBufferLength = 5 + sTag.Length + 8
                         + 35 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 74 + 12;
@@ -261,7 +262,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static unsafe ValreRex.ASLL.ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTACTIVATION_REASON_REPRESENTATION_REF ReadXml(ValreRex.Xml.Helper.StringParser s, out bool bScanEndTag)
+        internal static unsafe ValreRex.ASLL.ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTACTIVATION_REASON_REPRESENTATION_REF ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTACTIVATION_REASON_REPRESENTATION_REF oRefObj = new ValreRex.ASLL.ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTACTIVATION_REASON_REPRESENTATION_REF();
             bool bDEST = false;
@@ -413,7 +414,7 @@ namespace ValreRex.ASLL
         }
     }
     
-    public class ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTDISABLED_MODE_IREFS
+    public partial class ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTDISABLED_MODE_IREFS
     {
         
         protected System.Collections.Generic.List<ValreRex.ASLL.R_MODE_IN_ATOMIC_SWC_INSTANCE_REF> m_DISABLED_MODE_IREF;
@@ -468,7 +469,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static unsafe ValreRex.ASLL.ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTDISABLED_MODE_IREFS ReadXml(ValreRex.Xml.Helper.StringParser s, out bool bScanEndTag)
+        internal static unsafe ValreRex.ASLL.ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTDISABLED_MODE_IREFS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTDISABLED_MODE_IREFS oRefObj = new ValreRex.ASLL.ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTDISABLED_MODE_IREFS();
             bScanEndTag = true;

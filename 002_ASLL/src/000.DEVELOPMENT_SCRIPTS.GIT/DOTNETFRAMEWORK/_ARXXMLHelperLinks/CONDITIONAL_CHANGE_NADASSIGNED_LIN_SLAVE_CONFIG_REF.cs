@@ -1,8 +1,10 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class CONDITIONAL_CHANGE_NADASSIGNED_LIN_SLAVE_CONFIG_REF : ARRefBase
+	public partial class CONDITIONAL_CHANGE_NADASSIGNED_LIN_SLAVE_CONFIG_REF : ARRefBase
 	{
 		protected LIN_SLAVE_CONFIG_IDENT__SUBTYPES_ENUM m_DEST;
 
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void ToXmlRef(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlRef(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iCapacity = 5 + sTag.Length + 8 + 22 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 51 + 12;
 			sbXml.EnsureCapacity((uint)iCapacity);

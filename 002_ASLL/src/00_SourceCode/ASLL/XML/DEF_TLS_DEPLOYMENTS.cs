@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F10;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,7 +12,7 @@ using global::System.Xml.Schema;
 namespace ValreRex.ASLL
 {
 
-    public class TLS_DEPLOYMENTSHORT_NAME_FRAGMENTS
+    public partial class TLS_DEPLOYMENTSHORT_NAME_FRAGMENTS
     {
     
 
@@ -137,7 +139,7 @@ namespace ValreRex.ASLL
 
     }
 
-    public class TLS_DEPLOYMENTPSK_IDENTITY_TO_KEY_SLOT_MAPPINGS
+    public partial class TLS_DEPLOYMENTPSK_IDENTITY_TO_KEY_SLOT_MAPPINGS
     {
     
 
@@ -264,7 +266,7 @@ namespace ValreRex.ASLL
 
     }
 
-    public class TLS_DEPLOYMENTTLS_JOB_MAPPINGS
+    public partial class TLS_DEPLOYMENTTLS_JOB_MAPPINGS
     {
     
 

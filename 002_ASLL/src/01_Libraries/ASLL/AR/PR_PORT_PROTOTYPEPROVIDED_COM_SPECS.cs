@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F12;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
@@ -85,7 +86,7 @@ namespace ValreRex.ASLL
 
         public static PR_PORT_PROTOTYPEPROVIDED_COM_SPECS FromXml(string sXml)
         {
-            using (ValreRex.Xml.Helper.XmlStringScanner s = new ValreRex.Xml.Helper.XmlStringScanner(sXml, "PROVIDED-COM-SPECS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "PROVIDED-COM-SPECS", false))
             {
                 bool bScanEndTag;
 
@@ -93,7 +94,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal unsafe static PR_PORT_PROTOTYPEPROVIDED_COM_SPECS FromXml(ValreRex.Xml.Helper.XmlStringScanner s, out bool bScanEndTag)
+        internal unsafe static PR_PORT_PROTOTYPEPROVIDED_COM_SPECS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             PR_PORT_PROTOTYPEPROVIDED_COM_SPECS ret = new PR_PORT_PROTOTYPEPROVIDED_COM_SPECS();
 

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F14;
 using System.Xml.Serialization;
 
 namespace ValreRex.ASLL
 {
-  public class BSW_SERVICE_DEPENDENCY : ARObjectBase
+  public partial class BSW_SERVICE_DEPENDENCY : ARObjectBase
   {
 
     //* Data block for properties
@@ -105,13 +106,13 @@ namespace ValreRex.ASLL
     //** This function writes object data as xml
     public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
-      CheckNotNullValues();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
       ToXmlDirect(sbXml, sTag, sType);
       sbXml.AddString("\r\n");
     }
 
-    internal override void ToXmlDirect(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlDirect(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       //* Calculate buffer length
       int iBufferLenth = 5
@@ -185,13 +186,13 @@ namespace ValreRex.ASLL
 
     public static BSW_SERVICE_DEPENDENCY FromXml(string sXml)
     {
-      CheckNotNullValues();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
-      using (MemXml.Helper xml = new MemXml.Helper(sXml, "BSW-SERVICE-DEPENDENCY", false))
+      using (global::Native.XmlStreamScanner xml = new global::Native.XmlStreamScanner(sXml, "BSW-SERVICE-DEPENDENCY", false))
         return FromXmlDirect(xml, out _);
     }
 
-    internal unsafe static BSW_SERVICE_DEPENDENCY FromXmlDirect(MemXml.Helper xml, out bool bScanEndTag)
+    internal unsafe static BSW_SERVICE_DEPENDENCY FromXmlDirect(global::Native.XmlStreamScanner xml, out bool bScanEndTag)
     {
       var result = new BSW_SERVICE_DEPENDENCY();
 

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F20;
 namespace ValreRex.ASLL {
-    public class AP_APPLICATION_ERROR_DOMAINSHORT_NAME_FRAGMENTS {
+    public partial class AP_APPLICATION_ERROR_DOMAINSHORT_NAME_FRAGMENTS {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
-            GlobalSymbols.dummy.dummy();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this.WriteXml(sbXml, sTag);
             sbXml.Append('\r', '\n');
         }
@@ -27,14 +28,14 @@ namespace ValreRex.ASLL {
         }
         public static AP_APPLICATION_ERROR_DOMAINSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            GlobalSymbols.dummy.dummy();
-            using (XsUtil.XsStringParserEx parser = new XsUtil.XsStringParserEx(sXml, "SHORT-NAME-FRAGMENTS", false))
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            using (global::Native.XmlStreamScanner parser = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;
                 return Parse(parser, out bScanEndTag);
             }
         }
-        internal unsafe static AP_APPLICATION_ERROR_DOMAINSHORT_NAME_FRAGMENTS Parse(XsUtil.XsStringParserEx parser, out bool bScanEndTag)
+        internal unsafe static AP_APPLICATION_ERROR_DOMAINSHORT_NAME_FRAGMENTS Parse(global::Native.XmlStreamScanner parser, out bool bScanEndTag)
         {
             AP_APPLICATION_ERROR_DOMAINSHORT_NAME_FRAGMENTS obj = new AP_APPLICATION_ERROR_DOMAINSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
@@ -79,12 +80,12 @@ namespace ValreRex.ASLL {
             return obj;
         }
     }
-    public class AP_APPLICATION_ERROR_DOMAINNAMESPACES {
+    public partial class AP_APPLICATION_ERROR_DOMAINNAMESPACES {
         protected System.Collections.Generic.List<SYMBOL_PROPS> m_SYMBOL_PROPS;
         public System.Collections.Generic.List<SYMBOL_PROPS> SYMBOL_PROPS { get { return m_SYMBOL_PROPS; } set { m_SYMBOL_PROPS = value; } }
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
-            GlobalSymbols.dummy.dummy();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this.WriteXml(sbXml, sTag);
             sbXml.Append('\r', '\n');
         }
@@ -107,14 +108,14 @@ namespace ValreRex.ASLL {
         }
         public static AP_APPLICATION_ERROR_DOMAINNAMESPACES FromXml(string sXml)
         {
-            GlobalSymbols.dummy.dummy();
-            using (XsUtil.XsStringParserEx parser = new XsUtil.XsStringParserEx(sXml, "NAMESPACES", false))
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            using (global::Native.XmlStreamScanner parser = new global::Native.XmlStreamScanner(sXml, "NAMESPACES", false))
             {
                 bool bScanEndTag;
                 return Parse(parser, out bScanEndTag);
             }
         }
-        internal unsafe static AP_APPLICATION_ERROR_DOMAINNAMESPACES Parse(XsUtil.XsStringParserEx parser, out bool bScanEndTag)
+        internal unsafe static AP_APPLICATION_ERROR_DOMAINNAMESPACES Parse(global::Native.XmlStreamScanner parser, out bool bScanEndTag)
         {
             AP_APPLICATION_ERROR_DOMAINNAMESPACES obj = new AP_APPLICATION_ERROR_DOMAINNAMESPACES();
             bScanEndTag = true;

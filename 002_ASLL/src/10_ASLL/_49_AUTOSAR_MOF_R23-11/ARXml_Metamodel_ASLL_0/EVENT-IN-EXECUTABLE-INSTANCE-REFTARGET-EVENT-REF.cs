@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F23;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class EVENT_IN_EXECUTABLE_INSTANCE_REFTARGET_EVENT_REF : ARRefBase
+  public partial class EVENT_IN_EXECUTABLE_INSTANCE_REFTARGET_EVENT_REF : ARRefBase
   {
     protected VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
     public VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM DEST { get => m_DEST; set => m_DEST = value; }
@@ -17,7 +19,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       var iLength = 5 + sTag.Length + 8 + 23;
       iLength += 5 + (m_S != null ? m_S.Length * 8 : 0);

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F32;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class PERSISTENCY_KEY_VALUE_PAIRVALUE_DATA_TYPE_REF : ARRefBase
+public partial class PERSISTENCY_KEY_VALUE_PAIRVALUE_DATA_TYPE_REF : ARRefBase
 {
 	protected ABSTRACT_IMPLEMENTATION_DATA_TYPE__SUBTYPES_ENUM m_DEST;
 	protected string m_Value;
@@ -23,12 +24,12 @@ public class PERSISTENCY_KEY_VALUE_PAIRVALUE_DATA_TYPE_REF : ARRefBase
 
 	public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 	{
-		this.EnsureSTI();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		ToXmlLowLevel(sbXml, sTag, sType);
 		sbXml.AppendChar('\r', '\n');
 	}
 
-	internal override void ToXmlLowLevel(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void ToXmlLowLevel(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int iSize = 5 + sTag.Length + 8 + 35 + 5 + ((m_S != null) ? m_S.Length * 8 : 0) +  5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_BASE != null) ? m_BASE.Length * 8 : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ((m_INDEX != null) ? m_INDEX.Length * 8 : 0) + 45 + 12;
 		sbXml.Reserve((UInt32)iSize);
@@ -88,14 +89,14 @@ public class PERSISTENCY_KEY_VALUE_PAIRVALUE_DATA_TYPE_REF : ARRefBase
 		ValreRex.ASLL.PERSISTENCY_KEY_VALUE_PAIRVALUE_DATA_TYPE_REF asn1f = null;
 		bool bScanEndTag;
 
-		using (ValreRex.ASLL.Common.XmlScan scan = new ValreRex.ASLL.Common.XmlScan(sXml, "VALUE-DATA-TYPE-REF", false))
+		using (global::Native.XmlStreamScanner scan = new global::Native.XmlStreamScanner(sXml, "VALUE-DATA-TYPE-REF", false))
 		{
 			asn1f = ScanFromXmlLowLevel(scan, out bScanEndTag);
 		}
 		return asn1f;
 	}
 
-	internal static unsafe ValreRex.ASLL.PERSISTENCY_KEY_VALUE_PAIRVALUE_DATA_TYPE_REF ScanFromXmlLowLevel(ValreRex.ASLL.Common.XmlScan s, out bool bScanEndTag)
+	internal static unsafe ValreRex.ASLL.PERSISTENCY_KEY_VALUE_PAIRVALUE_DATA_TYPE_REF ScanFromXmlLowLevel(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 	{
 		ValreRex.ASLL.PERSISTENCY_KEY_VALUE_PAIRVALUE_DATA_TYPE_REF asn1f = new ValreRex.ASLL.PERSISTENCY_KEY_VALUE_PAIRVALUE_DATA_TYPE_REF();
 		bool bDEST = false, bS = false, bT = false, bBASE = false, bBLUEPRINT_VALUE = false, bINDEX = false;

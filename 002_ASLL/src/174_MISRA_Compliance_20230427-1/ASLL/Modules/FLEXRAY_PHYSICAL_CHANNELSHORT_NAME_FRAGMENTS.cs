@@ -1,3 +1,5 @@
+using FasterXmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F38;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.Contracts;
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL
 	//			<SHORT-NAME-FRAGMENT>
 	//		</SHORT-NAME-FRAGMENTS>
 	//	</FLEXRAY-PHYSICAL-CHANNEL>
-	public class FLEXRAY_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS
+	public partial class FLEXRAY_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }

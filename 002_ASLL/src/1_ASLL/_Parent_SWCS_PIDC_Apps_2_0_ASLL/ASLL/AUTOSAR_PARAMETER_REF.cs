@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F45;
 using System.Xml;
 
 using ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL
 {
-    public class AUTOSAR_PARAMETER_REF : ARObjectBase
+    public partial class AUTOSAR_PARAMETER_REF : ARObjectBase
     {
         protected PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REF m_AUTOSAR_PARAMETER_IREF = null;
         protected AUTOSAR_PARAMETER_REFLOCAL_PARAMETER_REF m_LOCAL_PARAMETER_REF = null;
@@ -28,7 +29,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int __stack_cap = 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 21 + 12;
 
@@ -65,14 +66,14 @@ namespace ValreRex.ASLL
 
         public static AUTOSAR_PARAMETER_REF FromXml(string sXml)
         {
-            using (ValreRex.Xml.Helper.Parser s = new ValreRex.Xml.Helper.Parser(sXml, "AUTOSAR-PARAMETER-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "AUTOSAR-PARAMETER-REF", false))
             {
                 bool bScanEndTag;
                 return Parse(s, out bScanEndTag);
             }
         }
 
-        internal static unsafe AUTOSAR_PARAMETER_REF Parse(ValreRex.Xml.Helper.Parser s, out bool bScanEndTag)
+        internal static unsafe AUTOSAR_PARAMETER_REF Parse(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             AUTOSAR_PARAMETER_REF self = new AUTOSAR_PARAMETER_REF();
             bool __bRead_S = false;

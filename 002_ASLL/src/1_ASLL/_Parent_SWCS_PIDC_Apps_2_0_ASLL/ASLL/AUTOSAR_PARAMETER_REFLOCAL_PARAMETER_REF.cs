@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F46;
 using System.Xml;
 
 using ValreRex.Toolbox.DevTools;
@@ -28,7 +29,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int __stack_cap = 5 + sTag.Length + 8 + 44 + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_BASE != null) ? m_BASE.Length * 8 : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ((m_INDEX != null) ? m_INDEX.Length * 8 : 0) + 40 + 12;
 
@@ -85,14 +86,14 @@ namespace ValreRex.ASLL
 
         public static AUTOSAR_PARAMETER_REFLOCAL_PARAMETER_REF FromXml(string sXml)
         {
-            using (ValreRex.Xml.Helper.Parser s = new ValreRex.Xml.Helper.Parser(sXml, "LOCAL-PARAMETER-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "LOCAL-PARAMETER-REF", false))
             {
                 bool bScanEndTag;
                 return Parse(s, out bScanEndTag);
             }
         }
 
-        internal static unsafe AUTOSAR_PARAMETER_REFLOCAL_PARAMETER_REF Parse(ValreRex.Xml.Helper.Parser s, out bool bScanEndTag)
+        internal static unsafe AUTOSAR_PARAMETER_REFLOCAL_PARAMETER_REF Parse(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             AUTOSAR_PARAMETER_REFLOCAL_PARAMETER_REF self = new AUTOSAR_PARAMETER_REFLOCAL_PARAMETER_REF();
             bool __bRead_DEST = false;

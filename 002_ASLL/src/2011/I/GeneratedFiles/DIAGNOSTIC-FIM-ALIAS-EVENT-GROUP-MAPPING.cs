@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F52;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP_MAPPINGSHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP_MAPPINGSHORT_NAME_FRAGMENTS
 	{		
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		
@@ -160,7 +162,7 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	public class DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP_MAPPINGACTUAL_EVENT_REF : ARRefBase {
+	public partial class DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP_MAPPINGACTUAL_EVENT_REF : ARRefBase {
 		protected DIAGNOSTIC_FIM_EVENT_GROUP__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
 
@@ -186,7 +188,7 @@ namespace ValreRex.ASLL
 			}
 		}
 		
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			unchecked
 			{

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F65;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 namespace ValreRex.ASLL
 {
-public class USER_DEFINED_EVENT_DEPLOYMENT : ARIdentifiable{
+public partial class USER_DEFINED_EVENT_DEPLOYMENT : ARIdentifiable{
 #region Properties
 	protected USER_DEFINED_EVENT_DEPLOYMENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 	public USER_DEFINED_EVENT_DEPLOYMENTSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {get {return m_SHORT_NAME_FRAGMENTS;} set { m_SHORT_NAME_FRAGMENTS = value;}}
@@ -16,7 +17,7 @@ public override void ToXml(XmlStreamWriter sbXml,string sTag,string sType)
 	ToXmlCore(sbXml, sTag, sType);
 	sbXml.Append('\r', '\n');
 }
-internal override void ToXmlCore(XmlStreamWriter sbXml,string sTag,string sType)
+internal void ToXmlCore(XmlStreamWriter sbXml,string sTag,string sType)
 {
 	int nStatic = 
 		5 + sTag.Length + 5 + (m_S?.Length??0) * 8 +
@@ -62,10 +63,10 @@ internal override void ToXmlCore(XmlStreamWriter sbXml,string sTag,string sType)
 public static USER_DEFINED_EVENT_DEPLOYMENT FromXml(string sXml)
 {
 	RuntimeCheck.Verify();
-	using(var s = new XmlScanner.Reader(sXml, "USER-DEFINED-EVENT-DEPLOYMENT", false))
+	using(var s = new global::Native.XmlStreamScanner(sXml, "USER-DEFINED-EVENT-DEPLOYMENT", false))
 		return ReadXml(s, out bool bScanEndTag);
 }
-internal static USER_DEFINED_EVENT_DEPLOYMENT ReadXml(XmlScanner.Reader s, out bool bScanEndTag)
+internal static USER_DEFINED_EVENT_DEPLOYMENT ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 {
 	USER_DEFINED_EVENT_DEPLOYMENT self = new USER_DEFINED_EVENT_DEPLOYMENT();
 	bool bSF_S = false;

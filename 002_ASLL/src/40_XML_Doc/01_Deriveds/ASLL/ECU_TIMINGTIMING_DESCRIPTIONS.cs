@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F83;
 using System.Xml;
 using ValreRex.Xml.Helper;
 using System.Xml.Schema;
@@ -5,7 +6,7 @@ using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-	public class ECU_TIMINGTIMING_DESCRIPTIONS
+	public partial class ECU_TIMINGTIMING_DESCRIPTIONS
 	{
 		protected System.Collections.Generic.List<ARIdentifiable> m_Choice;
 		public System.Collections.Generic.List<ARIdentifiable> Choice { get { return m_Choice; }set { m_Choice = value; } }
@@ -58,9 +59,9 @@ namespace ValreRex.ASLL
 		public static ECU_TIMINGTIMING_DESCRIPTIONS FromXml(string sXml)
 		{
 			CaptionedCode.IsMember();
-			using (var s = new ValreRex.Xml.Helper.XmlScan(sXml, "TIMING-DESCRIPTIONS", false)){ bool bScanEndTag; return fot(s, out bScanEndTag); }
+			using (var s = new global::Native.XmlStreamScanner(sXml, "TIMING-DESCRIPTIONS", false)){ bool bScanEndTag; return fot(s, out bScanEndTag); }
 		}
-		unsafe internal static ECU_TIMINGTIMING_DESCRIPTIONS fot(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+		unsafe internal static ECU_TIMINGTIMING_DESCRIPTIONS fot(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			var o = new ECU_TIMINGTIMING_DESCRIPTIONS();
 			bScanEndTag = true;

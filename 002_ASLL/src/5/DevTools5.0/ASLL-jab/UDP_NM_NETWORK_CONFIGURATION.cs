@@ -1,5 +1,7 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F90;
 using ValreRex.Xml.Helper;
-using ValreRex.Toolbox.OOP;
+
 using System;
 
 namespace ValreRex.ASLL
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 	/// represents the data model UDP-NM-NETWORK-CONFIGURATION of the AUTOSAR
 	/// standard
 	///</summary>
-	public class UDP_NM_NETWORK_CONFIGURATION : ARObjectBase
+	public partial class UDP_NM_NETWORK_CONFIGURATION : ARObjectBase
 	{
 		// -------------------------------------------------------------------------------------------
 		// UDP_NM_NETWORK_CONFIGURATION
@@ -51,7 +53,7 @@ namespace ValreRex.ASLL
 			sbXml.Write( '\r', '\n' );
 		}
 
-		 internal override void WriteXml( XmlStreamWriter sbXml, string sTag, string sType)
+		 internal void WriteXml( XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int n;
 

@@ -1,5 +1,7 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F91;
 using System;
-using ValreRex.Toolbox.OOP;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 	/// represents the data model UDP-NM-NODESHORT-NAME-FRAGMENTS of the AUTOSAR
 	/// standard
 	///</summary>
-	public class UDP_NM_NODESHORT_NAME_FRAGMENTS
+	public partial class UDP_NM_NODESHORT_NAME_FRAGMENTS
 	{
 		// -------------------------------------------------------------------------------------------
 		// UDP_NM_NODESHORT_NAME_FRAGMENTS

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F97;
 using System;
 using System.Linq;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-    public class SOFTWARE_PACKAGE_STEPPROCESS_REF:ARRefBase
+    public partial class SOFTWARE_PACKAGE_STEPPROCESS_REF:ARRefBase
     {
 		#region Members
     	protected SOFTWARE_PACKAGE__SUBTYPES_ENUM m_DEST;
@@ -31,7 +32,7 @@ namespace ValreRex.WELTEVIK
 			_ToXml_(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
 		}
-		internal override void _ToXml_(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void _ToXml_(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iBufLen = 5 + sTag.Length + 8 + 16 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 32 + 3*4;
 			sbXml.CheckBuffer((uint)iBufLen);
@@ -54,13 +55,13 @@ namespace ValreRex.WELTEVIK
 		public static SOFTWARE_PACKAGE_STEPPROCESS_REF FromXml(string sXml)
 		{
 			StaticInit._Init_();
-			using (ValreRex.Xml.Helper.XmlStreamReader s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "PROCESS-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "PROCESS-REF", false))
 			{
 				return (_FromXml_(s, out bool b_));
 			}
 		}
 
-		internal static unsafe SOFTWARE_PACKAGE_STEPPROCESS_REF _FromXml_(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+		internal static unsafe SOFTWARE_PACKAGE_STEPPROCESS_REF _FromXml_(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SOFTWARE_PACKAGE_STEPPROCESS_REF p = new SOFTWARE_PACKAGE_STEPPROCESS_REF();
 			bool bDone2_0 = false;

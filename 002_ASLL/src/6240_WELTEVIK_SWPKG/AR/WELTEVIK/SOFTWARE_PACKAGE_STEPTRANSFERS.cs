@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F98;
 using System;
 using System.Collections.Generic;
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-    public class SOFTWARE_PACKAGE_STEPTRANSFERS
+    public partial class SOFTWARE_PACKAGE_STEPTRANSFERS
     {
         #region Members
         protected List<SOFTWARE_PACKAGE_STORING> m_SOFTWARE_PACKAGE_STORING;
@@ -44,13 +45,13 @@ namespace ValreRex.WELTEVIK
 		public static SOFTWARE_PACKAGE_STEPTRANSFERS FromXml(string sXml)
 		{
 			StaticInit._Init_();
-			using (ValreRex.Xml.Helper.XmlStreamReader s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "TRANSFERS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TRANSFERS", false))
 			{
 				return (_FromXml_(s, out bool b_));
 			}
 		}
 
-		internal static unsafe SOFTWARE_PACKAGE_STEPTRANSFERS _FromXml_(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+		internal static unsafe SOFTWARE_PACKAGE_STEPTRANSFERS _FromXml_(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SOFTWARE_PACKAGE_STEPTRANSFERS p = new SOFTWARE_PACKAGE_STEPTRANSFERS();
 			bScanEndTag = true;
@@ -89,9 +90,9 @@ namespace ValreRex.WELTEVIK
 					s.m_BufIdx += 25;
 					if (p.m_SOFTWARE_PACKAGE_STORING == null)
 					{
-						p.m_SOFTWARE_PACKAGE_STORING = new List<ValreRex.WELTEVIK.SOFTWARE_PACKAGE_STORING>();
+						p.m_SOFTWARE_PACKAGE_STORING = new List<ValreRex.ASLL.SOFTWARE_PACKAGE_STORING>();
 					}
-					p.m_SOFTWARE_PACKAGE_STORING.Add(ValreRex.WELTEVIK.SOFTWARE_PACKAGE_STORING._FromXml_(s, out bool bChildScanEndTag));
+					p.m_SOFTWARE_PACKAGE_STORING.Add(ValreRex.ASLL.SOFTWARE_PACKAGE_STORING._FromXml_(s, out bool bChildScanEndTag));
 					if (bChildScanEndTag)
 					{
 						s.CheckBuffer(27);

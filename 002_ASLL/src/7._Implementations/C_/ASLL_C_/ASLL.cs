@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F106;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class STRUCTURED_REQAPPLIES_TO_DEPENDENCIES
+	public partial class STRUCTURED_REQAPPLIES_TO_DEPENDENCIES
 	{
 		protected List<STANDARD_NAME_ENUM> m_APPLIES_TO;
 		public List<STANDARD_NAME_ENUM> APPLIES_TO
@@ -102,7 +104,7 @@ namespace ValreRex.ASLL
 			__ToXml(sbXml, sTag, sType);
 			sbXml.Add('\r', '\n');
 		}
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iCapacity = 5 + sTag.Length										// '<' + '>' + "\r\n" = 5
 				 + 8 + 33
@@ -235,7 +237,7 @@ namespace ValreRex.ASLL
 			return _obj;
 		}
 	}
-	public class STRUCTURED_REQTESTED_ITEM_REFS
+	public partial class STRUCTURED_REQTESTED_ITEM_REFS
 	{
 		protected List<STRUCTURED_REQTESTED_ITEM_REFSTESTED_ITEM_REF> m_TESTED_ITEM_REF;
 		public List<STRUCTURED_REQTESTED_ITEM_REFSTESTED_ITEM_REF> TESTED_ITEM_REF

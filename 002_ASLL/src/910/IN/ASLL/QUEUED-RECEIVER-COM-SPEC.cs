@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F107;
 using System;
 using ValreRex.Xml.Helper;
-using ASLL.Core;
-using ASLL.Scanning;
+
+
 
 namespace ValreRex.ASLL
 {
-  public class QUEUED_RECEIVER_COM_SPEC : ARObjectBase
+  public partial class QUEUED_RECEIVER_COM_SPEC : ARObjectBase
   {
     protected QUEUED_RECEIVER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS m_COMPOSITE_NETWORK_REPRESENTATIONS = null;
     protected QUEUED_RECEIVER_COM_SPECDATA_ELEMENT_REF m_DATA_ELEMENT_REF = null;
@@ -173,7 +175,7 @@ namespace ValreRex.ASLL
       ToXmlC(sbXml, sTag, sType);
       sbXml.Append('\r', '\n');
     }
-    internal override void ToXmlC(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlC(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nCapacity = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : m_S.Length * 8) + 5 + ((m_T == null) ? 0 : m_T.Length * 8) + 24 + 12;
       sbXml.EnsureCapacity((uint)nCapacity);

@@ -1,9 +1,11 @@
+using XmlStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F108;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class STATE_DEPENDENT_STARTUP_CONFIG	: ARObjectBase
+    public partial class STATE_DEPENDENT_STARTUP_CONFIG	: ARObjectBase
     {
 	    protected STATE_DEPENDENT_STARTUP_CONFIGEXECUTION_DEPENDENCYS		m_EXECUTION_DEPENDENCYS = null;
 	    public STATE_DEPENDENT_STARTUP_CONFIGEXECUTION_DEPENDENCYS 	EXECUTION_DEPENDENCYS { get { return m_EXECUTION_DEPENDENCYS; } set { m_EXECUTION_DEPENDENCYS = value;} }
@@ -23,7 +25,7 @@ namespace ValreRex.ASLL
 		    sbXml.Append('\r', '\n');
 	    }
 
-	    internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+	    internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 	    {
 		    int	len;
 		    len = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 30 + 12;

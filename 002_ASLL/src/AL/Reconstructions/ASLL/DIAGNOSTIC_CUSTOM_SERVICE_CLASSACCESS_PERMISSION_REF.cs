@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F139;
 using System;
 using ValreRex.Xml.Helper;
-using XmlScanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScanner = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_CUSTOM_SERVICE_CLASSACCESS_PERMISSION_REF : ARRefBase
+    public partial class DIAGNOSTIC_CUSTOM_SERVICE_CLASSACCESS_PERMISSION_REF : ARRefBase
     {
         protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -16,7 +17,7 @@ namespace ValreRex.ASLL
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nRequired = 5 + sTag.Length +
                 8 +

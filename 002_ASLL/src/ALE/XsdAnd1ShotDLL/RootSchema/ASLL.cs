@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F143;
 namespace ValreRex.ASLL
 {
     using System;
     using System.Collections.Generic;
     using System.Diagnostics.CodeAnalysis;
     using ValreRex.Xml.Helper;
-    using XmlScanning;
 
-    public class SENSOR_ACTUATOR_SW_COMPONENT_TYPEPORT_GROUPS
+
+    public partial class SENSOR_ACTUATOR_SW_COMPONENT_TYPEPORT_GROUPS
     {
         protected List<PORT_GROUP> m_PORT_GROUP;
 
@@ -121,7 +123,7 @@ namespace ValreRex.ASLL
     using System.Collections.Generic;
     using System.Diagnostics.CodeAnalysis;
     using ValreRex.Xml.Helper;
-    using XmlScanning;
+
 
     public class SENSOR_ACTUATOR_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF : ARRefBase
     {
@@ -148,7 +150,7 @@ namespace ValreRex.ASLL
             sbXml.WriteUnchecked('\r', '\n');
         }
 
-        internal override void WriteXml(
+        internal void WriteXml(
             XmlStreamWriter sbXml,
             string sTag,
             string sType
@@ -414,9 +416,9 @@ namespace ValreRex.ASLL
     using System.Collections.Generic;
     using System.Diagnostics.CodeAnalysis;
     using ValreRex.Xml.Helper;
-    using XmlScanning;
 
-    public class SENSOR_ACTUATOR_SW_COMPONENT_TYPEUNIT_GROUP_REFS
+
+    public partial class SENSOR_ACTUATOR_SW_COMPONENT_TYPEUNIT_GROUP_REFS
     {
         protected List<SENSOR_ACTUATOR_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF> m_UNIT_GROUP_REF;
 

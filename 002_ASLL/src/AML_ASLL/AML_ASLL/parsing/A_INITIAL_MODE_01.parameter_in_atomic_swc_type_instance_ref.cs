@@ -1,10 +1,12 @@
+using XmlStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F145;
 using System;
-using ValreRex.ASLL.Scanner;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFPORT_PROTOTYPE_REF : ARRefBase
+  public partial class PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFPORT_PROTOTYPE_REF : ARRefBase
   {
     protected PORT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -20,7 +22,7 @@ namespace ValreRex.ASLL
       sbXml.append( '\r', '\n' );
     }
 
-    internal override void WriteXmlElement( XmlStreamWriter sbXml, string sTag, string sType )
+    internal void WriteXmlElement( XmlStreamWriter sbXml, string sTag, string sType )
     {
       int nSize = 5 + sTag.Length + 8 + 32
                 + 5 + (m_S != null ? m_S.Length * 8 : 0)
@@ -213,7 +215,7 @@ namespace ValreRex.ASLL
     }
   }
 
-  public class PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFROOT_PARAMETER_DATA_PROTOTYPE_REF : ARRefBase
+  public partial class PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFROOT_PARAMETER_DATA_PROTOTYPE_REF : ARRefBase
   {
     protected DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -228,7 +230,7 @@ namespace ValreRex.ASLL
       sbXml.append( '\r', '\n' );
     }
 
-    internal override void WriteXmlElement( XmlStreamWriter sbXml, string sTag, string sType )
+    internal void WriteXmlElement( XmlStreamWriter sbXml, string sTag, string sType )
     {
       int nSize = 5 + sTag.Length + 8 + 44
                 + 5 + (m_S != null ? m_S.Length * 8 : 0)

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F148;
 namespace ValreRex.ASLL
 {
 	#region usings
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 	#endregion
 
 	#region J_1939_CLUSTER_CONDITIONALPHYSICAL_CHANNELS
-	public class J_1939_CLUSTER_CONDITIONALPHYSICAL_CHANNELS
+	public partial class J_1939_CLUSTER_CONDITIONALPHYSICAL_CHANNELS
 	{
 		protected List< ARIdentifiable> m_Choice;
 		public List< ARIdentifiable> Choice

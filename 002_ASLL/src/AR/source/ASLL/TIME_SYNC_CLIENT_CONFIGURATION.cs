@@ -1,9 +1,11 @@
+using ScannerCpp = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F163;
 using System.Xml;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class TIME_SYNC_CLIENT_CONFIGURATION : ARObjectBase
+    public partial class TIME_SYNC_CLIENT_CONFIGURATION : ARObjectBase
     {
         /// <summary>
         ///  TIME_SYNC_CLIENT_CONFIGURATION.ORDERED_MASTER_LIST
@@ -51,7 +53,7 @@ namespace ValreRex.ASLL
             ToXml2(sbXml, sTag, sType);
             sbXml.Write('\r','\n');  
         }
-        internal override void ToXml2(XmlStreamWriter sbXml, string sTag, 
+        internal void ToXml2(XmlStreamWriter sbXml, string sTag, 
             string sType)
         {
             int nBytes = 5 + sTag.Length

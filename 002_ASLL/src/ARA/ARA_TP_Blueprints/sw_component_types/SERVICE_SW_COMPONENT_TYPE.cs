@@ -1,5 +1,7 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F171;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanning;
+
 
 namespace ValreRex.ASLL
 {
@@ -92,7 +94,7 @@ namespace ValreRex.ASLL
       sbXml.Append("\r\n");
     }
     
-    internal override void ToXmlI(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlI(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nLength = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_UUID == null ? 0 : m_UUID.Length * 8) + 25 + 12;
 

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F185;
 namespace ValreRex.ASLL
 {
    using System;
 
    using ValreRex.Xml.Helper;
-   using __n6045912dfca806d1449910ff = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
 
    /// <summary>
    /// Klasse für SimpleType R-TRIGGER-IN-ATOMIC-SWC-INSTANCE-REF
@@ -11,7 +12,7 @@ namespace ValreRex.ASLL
    ///                           Reference to Trigger Receiver Port, Trigger and Atomic SWC using the R- Trigger ARType
    ///                         
    /// </summary>
-   public class R_TRIGGER_IN_ATOMIC_SWC_INSTANCE_REF : ARObjectBase
+   public partial class R_TRIGGER_IN_ATOMIC_SWC_INSTANCE_REF : ARObjectBase
    {
       protected R_TRIGGER_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF m_CONTEXT_R_PORT_REF;
       public R_TRIGGER_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF CONTEXT_R_PORT_REF
@@ -55,7 +56,7 @@ namespace ValreRex.ASLL
          return;
       }
 
-      internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
       {
          Int32 iLength = 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 36 + 12;
          sbXml.__n25847212264bcb4a2fbc2383((UInt32)iLength);

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F186;
 namespace ValreRex.ASLL
 {
    using System;
 
    using ValreRex.Xml.Helper;
-   using __n6045912dfca806d1449910ff = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
 
    /// <summary>
    /// Klasse für SimpleType R-TRIGGER-IN-ATOMIC-SWC-INSTANCE-REFTARGET-TRIGGER-REF
@@ -52,7 +53,7 @@ namespace ValreRex.ASLL
          return;
       }
 
-      internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
       {
          Int32 iLength = 5 + sTag.Length + 8 + 7 + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_BASE != null) ? m_BASE.Length * 8 : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ((m_INDEX != null) ? m_INDEX.Length * 8 : 0) + 54 + 12;
          sbXml.__n25847212264bcb4a2fbc2383((UInt32)iLength);

@@ -1,3 +1,5 @@
+using FixedSet = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F196;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL {
             ToXmlImpl(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType) {
             int cbLength = 5 + sTag.Length + 8 + 19 + 5 + 8 * (m_S != null ? m_S.Length : 0)
                 + 5 + 8 * (m_T != null ? m_T.Length : 0) + 8
                 + 8 * (m_BASE != null ? m_BASE.Length : 0) + 19

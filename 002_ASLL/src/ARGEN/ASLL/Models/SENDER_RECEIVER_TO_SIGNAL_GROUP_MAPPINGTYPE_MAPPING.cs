@@ -1,3 +1,5 @@
+using FixedSet = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F197;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {

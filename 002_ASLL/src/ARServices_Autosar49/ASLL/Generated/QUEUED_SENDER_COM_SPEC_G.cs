@@ -1,6 +1,6 @@
-using System.Extensions;
+
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Util;
+
 
 namespace ValreRex.ASLL
 {

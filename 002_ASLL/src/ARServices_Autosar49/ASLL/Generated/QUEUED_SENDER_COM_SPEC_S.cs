@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F223;
 using ValreRex.Xml.Helper;
-using System.Extensions;
-using ValreRex.Xml.Helper.Util;
 
-using __ne1bf3cb5cc3d292e69c859c8;
+
+
+
 
 namespace ValreRex.ASLL
 {
@@ -20,7 +22,7 @@ namespace ValreRex.ASLL
 			sbXml.AddChar('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			// Max Size calculation: reference for reallocations
 			int iReserved

@@ -1,3 +1,5 @@
+using XmlLightScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F224;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 
@@ -29,7 +31,7 @@ namespace ValreRex.ASLL
 			ToXmlInternal( sbXml, sTag, sType);
 			sbXml.Append( '\r', '\n');
 		}
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			sbXml.Reserve( (uint)(5+sTag.Length //Start <tag
 				+8 + 28 //DEST
@@ -261,7 +263,7 @@ namespace ValreRex.ASLL
 			ToXmlInternal( sbXml, sTag, sType);
 			sbXml.Append( '\r', '\n');
 		}
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			sbXml.Reserve( (uint)(5+sTag.Length //Start <tag
 				+8 + 22 //DEST

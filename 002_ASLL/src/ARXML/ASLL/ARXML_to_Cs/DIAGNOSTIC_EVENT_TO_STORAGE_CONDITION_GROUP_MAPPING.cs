@@ -1,3 +1,5 @@
+using XmlCharStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F238;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox;
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
 
 			sbXml.Write((char)0x0D, (char)0x0A);
 		}
-		internal override void ToXmlDirect(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlDirect(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iCapacity = 5 + sTag.Length
 				+ 5 + (m_S != null ? m_S.Length * 8 : 0)

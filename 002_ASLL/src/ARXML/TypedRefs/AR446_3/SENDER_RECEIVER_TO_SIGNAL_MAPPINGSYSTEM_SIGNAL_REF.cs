@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F260;
 namespace ValreRex.ASLL
 {
 	using Xml.Helper;
@@ -12,12 +14,12 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			HandlingOfProblems();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			ToXml1984197957(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXml1984197957(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml1984197957(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iXmlLength =
 					5 +
@@ -58,7 +60,7 @@ namespace ValreRex.ASLL
 		}
 		public static SENDER_RECEIVER_TO_SIGNAL_MAPPINGSYSTEM_SIGNAL_REF FromXml(string sXml)
 		{
-			HandlingOfProblems();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			using (var xmlScanner = new XmlScanner(sXml, "SYSTEM-SIGNAL-REF", false))
 			{

@@ -1,10 +1,12 @@
+using XmlIntScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F283;
 using c= d.h.oop;
 
 using ValreRex.Xml.Helper; 
 
 namespace ValreRex.ASLL
 {
-  public class RAW_DATA_STREAM_DEPLOYMENTRAW_DATA_STREAM_INTERFACE_REF: ARRefBase
+  public partial class RAW_DATA_STREAM_DEPLOYMENTRAW_DATA_STREAM_INTERFACE_REF: ARRefBase
 	{
     protected ABSTRACT_RAW_DATA_STREAM_INTERFACE__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -31,7 +33,7 @@ namespace ValreRex.ASLL
       sbXml.AppendCrLf();
     }
 
-    internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int capacity = 5 + sTag.Length + 8 + 34 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 55 + 12 ;
       sbXml.EnsureCapacity((uint)capacity);

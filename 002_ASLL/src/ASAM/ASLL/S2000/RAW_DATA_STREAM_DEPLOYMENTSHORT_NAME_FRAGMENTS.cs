@@ -1,3 +1,5 @@
+using XmlIntScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F284;
 using System.Collections.Generic;
 using c= d.h.oop;
 
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class RAW_DATA_STREAM_DEPLOYMENTSHORT_NAME_FRAGMENTS
+	public partial class RAW_DATA_STREAM_DEPLOYMENTSHORT_NAME_FRAGMENTS
 	{
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
     

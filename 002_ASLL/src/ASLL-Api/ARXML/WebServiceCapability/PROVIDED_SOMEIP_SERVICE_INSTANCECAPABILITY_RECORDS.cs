@@ -1,3 +1,5 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F293;
 using System;
 using System.Linq;
 using System.Collections.Generic;
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Describes the capability requirements required for the SdInstance of a SOMEIP ServiceInstance.
 	/// </summary>
-	public class PROVIDED_SOMEIP_SERVICE_INSTANCECAPABILITY_RECORDS
+	public partial class PROVIDED_SOMEIP_SERVICE_INSTANCECAPABILITY_RECORDS
 	{
 		protected List<TAG_WITH_OPTIONAL_VALUE> m_TAG_WITH_OPTIONAL_VALUE;
 

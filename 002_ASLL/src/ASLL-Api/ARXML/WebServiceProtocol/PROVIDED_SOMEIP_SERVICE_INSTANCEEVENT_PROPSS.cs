@@ -1,3 +1,5 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F294;
 using System;
 using System.Linq;
 using System.Collections.Generic;
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Contains the SOMEIP event properties for Service Instances.
 	/// </summary>
-	public class PROVIDED_SOMEIP_SERVICE_INSTANCEEVENT_PROPSS
+	public partial class PROVIDED_SOMEIP_SERVICE_INSTANCEEVENT_PROPSS
 	{
 		protected List<SOMEIP_EVENT_PROPS> m_SOMEIP_EVENT_PROPS;
 

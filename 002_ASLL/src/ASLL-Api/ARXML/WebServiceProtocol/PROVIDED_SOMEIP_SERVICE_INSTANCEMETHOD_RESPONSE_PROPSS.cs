@@ -1,3 +1,5 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F295;
 using System;
 using System.Linq;
 using System.Collections.Generic;
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Contains the SOMEIP method properties for Service Instances.
 	/// </summary>
-	public class PROVIDED_SOMEIP_SERVICE_INSTANCEMETHOD_RESPONSE_PROPSS
+	public partial class PROVIDED_SOMEIP_SERVICE_INSTANCEMETHOD_RESPONSE_PROPSS
 	{
 		protected List<SOMEIP_METHOD_PROPS> m_SOMEIP_METHOD_PROPS;
 

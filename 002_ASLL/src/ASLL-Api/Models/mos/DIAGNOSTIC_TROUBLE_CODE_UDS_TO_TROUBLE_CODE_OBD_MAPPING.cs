@@ -1,3 +1,5 @@
+using ScanString = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F296;
 using System.Linq;
 
 using ValreRex.Xml.Helper;
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
 			sbXml.Append( '\r', '\n' );
 		}
 
-		internal override void	ToXml_Detail( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void	ToXml_Detail( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			var nResvSize = 5 + sTag.Length + 5 +
 				(m_S != null ? m_S.Length * 8 : 0) + 5 +

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F301;
 #pragma warning disable CS1591
 using System.Collections.Generic;
 using sstr = System.String;
@@ -6,11 +8,11 @@ using stringbuilder = System.Text.StringBuilder;
 using ValreRex.Xml.Helper;
 using uint16_t = System.UInt16;
 using uint32_t = System.UInt32;
-using XmlParsing;
+
 // ReSharper disable once UnusedVariable
 namespace ValreRex.ASLL
 {
-    public class PROVIDED_SERVICE_INSTANCELOCAL_UNICAST_ADDRESSS
+    public partial class PROVIDED_SERVICE_INSTANCELOCAL_UNICAST_ADDRESSS
     {
         protected System.Collections.Generic.List<APPLICATION_ENDPOINT_REF_CONDITIONAL> m_APPLICATION_ENDPOINT_REF_CONDITIONAL;
         public System.Collections.Generic.List<APPLICATION_ENDPOINT_REF_CONDITIONAL> APPLICATION_ENDPOINT_REF_CONDITIONAL
@@ -92,7 +94,7 @@ namespace ValreRex.ASLL
             return msg;
         }
     }
-    public class PROVIDED_SERVICE_INSTANCEREMOTE_UNICAST_ADDRESSS
+    public partial class PROVIDED_SERVICE_INSTANCEREMOTE_UNICAST_ADDRESSS
     {
         protected System.Collections.Generic.List<APPLICATION_ENDPOINT_REF_CONDITIONAL> m_APPLICATION_ENDPOINT_REF_CONDITIONAL;
         public System.Collections.Generic.List<APPLICATION_ENDPOINT_REF_CONDITIONAL> APPLICATION_ENDPOINT_REF_CONDITIONAL
@@ -174,7 +176,7 @@ namespace ValreRex.ASLL
             return msg;
         }
     }
-    public class PROVIDED_SERVICE_INSTANCESD_SERVER_TIMER_CONFIGS
+    public partial class PROVIDED_SERVICE_INSTANCESD_SERVER_TIMER_CONFIGS
     {
         protected System.Collections.Generic.List<SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG_REF_CONDITIONAL> m_SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG_REF_CONDITIONAL;
         public System.Collections.Generic.List<SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG_REF_CONDITIONAL> SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG_REF_CONDITIONAL

@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F305;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Runtime;
-using ValreRex.ASLL.Scanning;
+
+
 
 namespace ValreRex.ASLL
 {
-	public class AR_PACKAGESHORT_NAME_FRAGMENTS
+	public partial class AR_PACKAGESHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

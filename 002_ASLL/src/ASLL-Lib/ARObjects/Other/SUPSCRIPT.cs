@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F307;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Runtime;
-using ValreRex.ASLL.Scanning;
+
+
 
 namespace ValreRex.ASLL
 {
-	public class SUPSCRIPT : ARObjectBase
+	public partial class SUPSCRIPT : ARObjectBase
 	{
 		protected string m_Value;
 
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
 			sbXml.Append("\r\n");
 		}
 
-		internal override void ToXmlx(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlx(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int siz = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 9 + 12;
 			sbXml.Reserve((uint) siz);

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F308;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Runtime;
-using ValreRex.ASLL.Scanning;
+
+
 
 namespace ValreRex.ASLL
 {
-	public class TT : ARObjectBase
+	public partial class TT : ARObjectBase
 	{
 		protected string m_TEX_RENDER;
 
@@ -55,7 +57,7 @@ namespace ValreRex.ASLL
 			sbXml.Append("\r\n");
 		}
 
-		internal override void ToXmlx(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlx(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int siz = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 14 + (m_TEX_RENDER != null ? m_TEX_RENDER.Length * 8 : 0) + 8 + (m_TYPE != null ? m_TYPE.Length * 8 : 0) + 2 + 12;
 			sbXml.Reserve((uint) siz);

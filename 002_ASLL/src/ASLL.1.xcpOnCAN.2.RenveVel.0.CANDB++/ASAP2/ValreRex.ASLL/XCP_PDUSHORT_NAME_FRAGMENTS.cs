@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F319;
 #region Project: Using Statements.
 using System;
 using System.Collections.Generic;
@@ -14,7 +15,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// class XCP_PDUSHORT_NAME_FRAGMENTS 
     /// </summary>
-    public class XCP_PDUSHORT_NAME_FRAGMENTS
+    public partial class XCP_PDUSHORT_NAME_FRAGMENTS
     {
         #region Properties.
         #region SHORT_NAME_FRAGMENT : List<SHORT_NAME_FRAGMENT>
@@ -101,12 +102,12 @@ namespace ValreRex.ASLL
         public static XCP_PDUSHORT_NAME_FRAGMENTS FromXml(String sXml)
         {
             Debugger.RaiseEvent();
-            using (Xml.Helper.XmlStreamReader sbXml = new Xml.Helper.XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner sbXml = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 return FromXml(sbXml, out bool bScanEndTag);
             }
         }
-        internal static unsafe XCP_PDUSHORT_NAME_FRAGMENTS FromXml(Xml.Helper.XmlStreamReader c, out bool bScanEndTag)
+        internal static unsafe XCP_PDUSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner c, out bool bScanEndTag)
         {
             XCP_PDUSHORT_NAME_FRAGMENTS vRet = new XCP_PDUSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F412;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ECUC_INSTANCE_REFERENCE_DEF : ARIdentifiable
+    public partial class ECUC_INSTANCE_REFERENCE_DEF : ARIdentifiable
     {
         protected ECUC_INSTANCE_REFERENCE_DEFSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
         protected ECUC_INSTANCE_REFERENCE_DEFRELATED_TRACE_ITEM_REF m_RELATED_TRACE_ITEM_REF = null;
@@ -47,7 +49,7 @@ namespace ValreRex.ASLL
             ToXmlInternal(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, String sTag, String sType)
         {
             Int32 iSize = 5 + sTag.Length + 5
                         + (m_S != null ? m_S.Length * 8 : 0)

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F419;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class REST_BOOLEAN_PROPERTY_DEFSHORT_NAME_FRAGMENTS
+    public partial class REST_BOOLEAN_PROPERTY_DEFSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -38,13 +39,13 @@ namespace ValreRex.ASLL
 
         public static REST_BOOLEAN_PROPERTY_DEFSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            using (ValreRexXmlReader.XmlReadStream s = new ValreRexXmlReader.XmlReadStream(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;
                 return FromXml(s, out bScanEndTag);
             }
         }
-        internal static unsafe REST_BOOLEAN_PROPERTY_DEFSHORT_NAME_FRAGMENTS FromXml(ValreRexXmlReader.XmlReadStream s, out bool bScanEndTag)
+        internal static unsafe REST_BOOLEAN_PROPERTY_DEFSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             REST_BOOLEAN_PROPERTY_DEFSHORT_NAME_FRAGMENTS ret = new REST_BOOLEAN_PROPERTY_DEFSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

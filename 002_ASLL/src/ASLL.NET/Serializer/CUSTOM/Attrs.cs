@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F421;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -7,7 +8,7 @@ using c = global::common;
 
 namespace ValreRex.ASLL 
 {
-	public class EVENT_HANDLERPDU_ACTIVATION_ROUTING_GROUPS
+	public partial class EVENT_HANDLERPDU_ACTIVATION_ROUTING_GROUPS
 	{
 
 		protected List<PDU_ACTIVATION_ROUTING_GROUP> m_PDU_ACTIVATION_ROUTING_GROUP;
@@ -48,14 +49,14 @@ namespace ValreRex.ASLL
 		public static EVENT_HANDLERPDU_ACTIVATION_ROUTING_GROUPS FromXml(string sXml)
 		{
 			ds.oop.EnsureInitialized();
-			using (ops.XmlScanBase s = new ops.XmlScanBase(sXml, "PDU-ACTIVATION-ROUTING-GROUPS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "PDU-ACTIVATION-ROUTING-GROUPS", false))
 			{
 				bool bScanEndTag;
 				return FromXml(s, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static EVENT_HANDLERPDU_ACTIVATION_ROUTING_GROUPS FromXml(ops.XmlScanBase s, out bool bScanEndTag)
+		internal unsafe static EVENT_HANDLERPDU_ACTIVATION_ROUTING_GROUPS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			EVENT_HANDLERPDU_ACTIVATION_ROUTING_GROUPS	tOut	=	new EVENT_HANDLERPDU_ACTIVATION_ROUTING_GROUPS();
 
@@ -156,7 +157,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmli(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmli(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int sbXmlAddLen = 5 + sTag.Length + 8 + 19 + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_BASE != null) ? m_BASE.Length * 8 : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ((m_INDEX != null) ? m_INDEX.Length * 8 : 0) + 48 + 12;
 			sbXml.ExpandBy((System.UInt32)sbXmlAddLen);
@@ -207,14 +208,14 @@ namespace ValreRex.ASLL
 		public static EVENT_HANDLERROUTING_GROUP_REFSROUTING_GROUP_REF FromXml(string sXml)
 		{
 			ds.oop.EnsureInitialized();
-			using (ops.XmlScanBase s = new ops.XmlScanBase(sXml, "ROUTING-GROUP-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ROUTING-GROUP-REF", false))
 			{
 				bool bScanEndTag;
 				return FromXml(s, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static EVENT_HANDLERROUTING_GROUP_REFSROUTING_GROUP_REF FromXml(ops.XmlScanBase s, out bool bScanEndTag)
+		internal unsafe static EVENT_HANDLERROUTING_GROUP_REFSROUTING_GROUP_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			EVENT_HANDLERROUTING_GROUP_REFSROUTING_GROUP_REF	tOut	=	new EVENT_HANDLERROUTING_GROUP_REFSROUTING_GROUP_REF();
 
@@ -346,7 +347,7 @@ namespace ValreRex.ASLL
 		#endregion
 		#endregion
 	}
-	public class EVENT_HANDLERROUTING_GROUP_REFS
+	public partial class EVENT_HANDLERROUTING_GROUP_REFS
 	{
 
 		protected List<EVENT_HANDLERROUTING_GROUP_REFSROUTING_GROUP_REF> m_ROUTING_GROUP_REF;
@@ -387,14 +388,14 @@ namespace ValreRex.ASLL
 		public static EVENT_HANDLERROUTING_GROUP_REFS FromXml(string sXml)
 		{
 			ds.oop.EnsureInitialized();
-			using (ops.XmlScanBase s = new ops.XmlScanBase(sXml, "ROUTING-GROUP-REFS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ROUTING-GROUP-REFS", false))
 			{
 				bool bScanEndTag;
 				return FromXml(s, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static EVENT_HANDLERROUTING_GROUP_REFS FromXml(ops.XmlScanBase s, out bool bScanEndTag)
+		internal unsafe static EVENT_HANDLERROUTING_GROUP_REFS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			EVENT_HANDLERROUTING_GROUP_REFS	tOut	=	new EVENT_HANDLERROUTING_GROUP_REFS();
 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F433;
 using System;
 
 using ValreRex.Xml.Helper;
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class RTP_TP : ARObjectBase
+	public partial class RTP_TP : ARObjectBase
 	{
 		protected POSITIVE_INTEGER m_SSRC;
 		protected RTP_TPTCP_UDP_CONFIG m_TCP_UDP_CONFIG;
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
 			sbXml.WriteChar('\r', '\n');
 		}
 
-		internal override void ToXmlBase(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlBase(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			Int32 nLength = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : m_S.Length * 8) + 5 + ((m_T == null) ? 0 : m_T.Length * 8) + 6 + 12;
 			sbXml.CheckLength((UInt32)nLength);

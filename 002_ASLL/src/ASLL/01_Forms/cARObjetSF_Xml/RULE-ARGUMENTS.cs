@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F434;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class RULE_ARGUMENTS : ARObjectBase
+	public partial class RULE_ARGUMENTS : ARObjectBase
 	{
 		protected List<ARObjectBase> m_Choice;
 
@@ -23,7 +25,7 @@ namespace ValreRex.ASLL
 			sbXml.WriteChar('\r', '\n');
 		}
 
-		internal override void ToXmlBase(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlBase(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			Int32 nLength = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : m_S.Length * 8) + 5 + ((m_T == null) ? 0 : m_T.Length * 8) + 14 + 12;
 			sbXml.CheckLength((UInt32)nLength);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F435;
 using ValreRex.Xml.Helper;
 using System;
 using System.Collections.Generic;
@@ -5,7 +7,7 @@ using System.Linq;
 
 namespace ValreRex.ASLL
 {
-    public class DATA_TRANSFORMATIONSHORT_NAME_FRAGMENTS
+    public partial class DATA_TRANSFORMATIONSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

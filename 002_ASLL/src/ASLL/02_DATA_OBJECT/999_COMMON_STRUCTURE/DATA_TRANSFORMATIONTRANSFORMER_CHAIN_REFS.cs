@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F436;
 using ValreRex.Xml.Helper;
 using System;
 using System.Collections.Generic;
@@ -5,7 +7,7 @@ using System.Linq;
 
 namespace ValreRex.ASLL
 {
-    public class DATA_TRANSFORMATIONTRANSFORMER_CHAIN_REFS
+    public partial class DATA_TRANSFORMATIONTRANSFORMER_CHAIN_REFS
     {
         protected List<DATA_TRANSFORMATIONTRANSFORMER_CHAIN_REFSTRANSFORMER_CHAIN_REF> m_TRANSFORMER_CHAIN_REF;
 

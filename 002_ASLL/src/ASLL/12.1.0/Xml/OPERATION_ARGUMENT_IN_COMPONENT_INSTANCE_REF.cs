@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F438;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REF
+	public partial class OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REF
 	:
 		ARObjectBase
 	{
@@ -76,7 +78,7 @@ namespace ValreRex.ASLL
 		}
 
 		[SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
-		internal override void ToXml_OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REF(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REF(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity;
 			capacity =

@@ -1,3 +1,5 @@
+using XmlElementScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F439;
 using System;
 using System.Linq;
 using System.Reflection;
@@ -83,7 +85,7 @@ namespace ValreRex.ASLL
 		/// <param name="sType">The name of the parent type as string of the GENERAL_PURPOSE_I_PDU object.</param>
 		/// <returns>returns void.</returns>
 		/// <remarks>None</remarks>
-		internal override void ToXmlObject(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlObject(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			#region Method ToXmlObject of GENERAL_PURPOSE_I_PDU
 

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F442;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class MC_GROUP_DATA_REF_SET_CONDITIONAL : ARObjectBase
+  public partial class MC_GROUP_DATA_REF_SET_CONDITIONAL : ARObjectBase
     { 
     #region Properties
 
@@ -62,7 +63,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\x000D', '\x000A');
     }
 
-    internal override void WriteXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
     {
       var nLenTag = 5 + sTag.Length +
                   5 + (m_S == null ? 0 : m_S.Length * 8) +
@@ -111,7 +112,7 @@ namespace ValreRex.ASLL
     public new static MC_GROUP_DATA_REF_SET_CONDITIONAL FromXml(string sXml)
     {
       LicenseGuard.Check();
-      using (XmlScan.XmlBIScanner biScan = new XmlScan.XmlBIScanner(sXml, "MC-GROUP-DATA-REF-SET-CONDITIONAL", false))
+      using (global::Native.XmlStreamScanner biScan = new global::Native.XmlStreamScanner(sXml, "MC-GROUP-DATA-REF-SET-CONDITIONAL", false))
         {
         return FromScanner(biScan, out bool bScanEndTag);
         }
@@ -120,7 +121,7 @@ namespace ValreRex.ASLL
     /// [BIScanner] Updates the contents of this instance based on the AUTOSAR XML description contained inside the XmlBIScanner instance.
     /// </summary>
     /// <param name="s">XmlBIScanner instance containing the AUTOSAR XML description.</param>
-    internal static unsafe MC_GROUP_DATA_REF_SET_CONDITIONAL FromScanner(XmlScan.XmlBIScanner s, out bool bScanEndTag)
+    internal static unsafe MC_GROUP_DATA_REF_SET_CONDITIONAL FromScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       MC_GROUP_DATA_REF_SET_CONDITIONAL o = new MC_GROUP_DATA_REF_SET_CONDITIONAL();
       bool bS = false, bT = false;

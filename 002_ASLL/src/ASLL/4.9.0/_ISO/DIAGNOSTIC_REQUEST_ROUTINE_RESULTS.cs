@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F445;
 using ValreRex.Xml.Helper;
 using System;
 
@@ -6,7 +7,7 @@ namespace ValreRex.ASLL
 {
 	/// <summary>Popis navratove hodnoty pozadovane sluzby. Priklad: vratit ADC hodnotu zvoleneho kanalu, ze ktereho je nutne vycist konkretni data. 
 	///  </summary>
-	public class DIAGNOSTIC_REQUEST_ROUTINE_RESULTS : ARIdentifiable
+	public partial class DIAGNOSTIC_REQUEST_ROUTINE_RESULTS : ARIdentifiable
 	{
 		protected DIAGNOSTIC_REQUEST_ROUTINE_RESULTSSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected DIAGNOSTIC_REQUEST_ROUTINE_RESULTSACCESS_PERMISSION_REF m_ACCESS_PERMISSION_REF;
@@ -68,7 +69,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteElement(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteElement(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLength = 5 + sTag.Length + 5 + (null == m_S ? 0 : m_S.Length * 8) + 5 + (null == m_T ? 0 : m_T.Length * 8) + 8 + (null == m_UUID ? 0 : m_UUID.Length * 8) + 34 + 12;
 
@@ -164,14 +165,14 @@ namespace ValreRex.ASLL
 		public static global::ValreRex.ASLL.DIAGNOSTIC_REQUEST_ROUTINE_RESULTS FromXml(string sXml)
 		{
 			global::ValreRex.ASLL.RuntimeGuard.Check();
-			using (global::ValreRex.Xml.Helper.XmlScanner scanner = new global::ValreRex.Xml.Helper.XmlScanner(sXml, "DIAGNOSTIC-REQUEST-ROUTINE-RESULTS", false))
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-REQUEST-ROUTINE-RESULTS", false))
 			{
 				bool bIgnore;
 				return Scan(scanner, out bIgnore);
 			}
 		}
 
-		internal static global::ValreRex.ASLL.DIAGNOSTIC_REQUEST_ROUTINE_RESULTS Scan(global::ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal static global::ValreRex.ASLL.DIAGNOSTIC_REQUEST_ROUTINE_RESULTS Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_REQUEST_ROUTINE_RESULTS rObj = new DIAGNOSTIC_REQUEST_ROUTINE_RESULTS();
 			bool bSScanned = false;
@@ -398,7 +399,7 @@ namespace ValreRex.ASLL
 			return rObj;
 		}
 
-		private static bool ScanStartTag(global::ValreRex.Xml.Helper.XmlScanner s, string sTag)
+		private static bool ScanStartTag(global::Native.XmlStreamScanner s, string sTag)
 		{
 			s.EnsureAvailable(sTag.Length + 2);
 			uint nLength = (uint)sTag.Length + 1;
@@ -411,7 +412,7 @@ namespace ValreRex.ASLL
 			return false;
 		}
 
-		private static void ScanEndTag(global::ValreRex.Xml.Helper.XmlScanner s, string sTag)
+		private static void ScanEndTag(global::Native.XmlStreamScanner s, string sTag)
 		{
 			s.EnsureAvailable(sTag.Length + 3);
 			if (!IsAt(s, 0, "</") || !IsAt(s, 2, sTag))
@@ -430,7 +431,7 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		private static unsafe bool IsAt(global::ValreRex.Xml.Helper.XmlScanner s, uint nOffset, string sText)
+		private static unsafe bool IsAt(global::Native.XmlStreamScanner s, uint nOffset, string sText)
 		{
 			char* pText = (char*)(nint)s.Buffer + s.Position + nOffset;
 			for (int i = 0; i < sText.Length; i++)

@@ -1,5 +1,7 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F455;
 using System;
-using ValreRex.Internal;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
     // ----------------------------------------------------------------
     // DATA-PROTOTYPE-GROUP
 
-    public class DATA_PROTOTYPE_GROUP : ARIdentifiable
+    public partial class DATA_PROTOTYPE_GROUP : ARIdentifiable
     {
 
 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F457;
 using System.Collections.Concurrent;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F459;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class RPT_CONTAINER : ARIdentifiable
+    public partial class RPT_CONTAINER : ARIdentifiable
     {
         protected RPT_CONTAINERSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected RPT_CONTAINERBY_PASS_POINT_IREFS m_BY_PASS_POINT_IREFS;
@@ -84,7 +86,7 @@ namespace ValreRex.ASLL
         /// se adauga CRLF, asumandu-se ca acest obiect e serializat complet 
         /// ca XML. Daca e sub-obiect (de ex SHORT-NAME), fiind sub-obiect se va 
         /// apela _ToXml care e normal si fara CRLF.
-        internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLenghtTag = sTag.Length;
             int iLengthS = m_S == null ? 0 : ((m_S.Length) * 8);

@@ -1,3 +1,5 @@
+using PosStringNex = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F473;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Class SW_CALPRM_AXIS : ARObjectBase
     /// </summary>
-    public class SW_CALPRM_AXIS : ARObjectBase
+    public partial class SW_CALPRM_AXIS : ARObjectBase
     {
         protected AXIS_INDEX_TYPE m_SW_AXIS_INDEX = null;
         public AXIS_INDEX_TYPE SW_AXIS_INDEX
@@ -58,7 +60,7 @@ namespace ValreRex.ASLL
             sbXml.AddBinaryBlock("\x0d\x0a");
         }
         /* internal - XML generation for class SW_CALPRM_AXIS in schema Autosar_v2.5.0 ---- */
-        internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             sbXml.EnsureCapacity((uint)(5 +
                  sTag.Length + 5 +

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F506;
 namespace ValreRex.ASLL
 {
     using Xml.Helper;
-    using XmlScanning;
+
 
 
     /// <summary>
@@ -132,7 +134,7 @@ namespace ValreRex.ASLL
         }
 
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
 
             // 5 bytes safty, because of max.8 char type converter for utf-8 per write.

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F517;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL
     /// 
     ///  Stage: AUTOSAR CP R4.3.1
     /// </summary>
-    public class BSW_MODE_SWITCHED_ACK_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase
+    public partial class BSW_MODE_SWITCHED_ACK_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase
     {
         #region Properties
         /// <summary>
@@ -59,7 +61,7 @@ namespace ValreRex.ASLL
         /// For top level elements, this should be the element/class name.
         /// This cannot be NULL for nested objects.</param>
         /// <exception cref="XmlScanException"></exception>
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // Calculate the estimated space of this object
             var esize = 0;

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F518;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL
     /// 
     ///  Stage: AUTOSAR CP R4.3.1
     /// </summary>
-    public class BSW_MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS
+    public partial class BSW_MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS
     {
         #region Properties
         /// <summary>

@@ -1,3 +1,5 @@
+using XmlScanHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F532;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -47,7 +49,7 @@ namespace ValreRex.ASLL
 			ToXmlInternal(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLength = 5 + sTag.Length + 5 + (m_S?.Length ?? 0) * 8 + 5 + (m_T?.Length ?? 0) * 8 + 8 + (m_UUID?.Length ?? 0) * 8 + 51 + 12;
 			sbXml.Reserve((uint)nLength);

@@ -1,12 +1,13 @@
+using ValreRex.Xml.Dialects.F540;
 using System;
 using System.Linq;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
-using XmlScan = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScan = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {
-    public class TEXTUAL_CONDITION : ARObjectBase
+    public partial class TEXTUAL_CONDITION : ARObjectBase
     {
 
         protected STRING m_TEXT;
@@ -44,7 +45,7 @@ namespace ValreRex.ASLL
         /// <param name="sTag">XML start tag for serialization, normally the element name.</param>
         /// <param name="sType">XML type for serialization, normally the element name in lower case plus "ref",
         /// or "STRING" for exceptional type STRING.</param>
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 17 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)iLen);

@@ -1,3 +1,5 @@
+using ReadOnlyBuffer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F557;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -84,7 +86,7 @@ public class EXECUTABLE : ARIdentifiable
 	}
 
 
-	internal override void ToXmlInternal(XmlStreamWriter xmlStreamWriter, string sTag, string sType)
+	internal void ToXmlInternal(XmlStreamWriter xmlStreamWriter, string sTag, string sType)
 	{
 		int num = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 10 + 12;
 		xmlStreamWriter.CheckCapacity((uint)num);

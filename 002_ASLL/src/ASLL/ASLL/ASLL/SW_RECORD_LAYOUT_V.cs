@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F558;
 using ValreRex.Xml.Helper;
 using System.CodeDom.Compiler;
 
 
 namespace ValreRex.ASLL
 {
-  public class SW_RECORD_LAYOUT_V: ARObjectBase
+  public partial class SW_RECORD_LAYOUT_V: ARObjectBase
   {
     protected IDENTIFIER      m_SHORT_LABEL;
     protected ASAM_RECORD_LAYOUT_SEMANTICS    m_CATEGORY;
@@ -72,12 +74,12 @@ namespace ValreRex.ASLL
     /// <exclude />
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
-      this.CheckBluePrint();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXml(sbXml, 0, sTag, sType);
       sbXml.AppendChars('\r', '\n');
     }
 
-    internal override void ToXml(XmlStreamWriter sbXml, int iDepth, string sTag, string sType)
+    internal void ToXml(XmlStreamWriter sbXml, int iDepth, string sTag, string sType)
     {
       int iExpextedBufferSize = 5 + sTag.Length + 5 + (null == m_S ? 0 : m_S.Length * 8) + 5 + (null == m_T ? 0 : m_T.Length * 8) + 18 + iDepth + iDepth;
       sbXml.EnsureFreeCapacity((uint)iExpextedBufferSize);

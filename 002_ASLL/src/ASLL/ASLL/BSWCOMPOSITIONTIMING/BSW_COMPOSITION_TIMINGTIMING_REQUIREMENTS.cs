@@ -1,3 +1,5 @@
+using XmlHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F565;
 using System.Collections.Generic;
 using ValreRex;
 using ValreRex.Xml.Helper;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F585;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -81,7 +83,7 @@ namespace ValreRex.ASLL
 			sbXml.Write( '\r', '\n' );
 		}
 
-		internal override void WriteXml( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void WriteXml( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int iSize = 5 + sTag.Length + 5 + ( m_S == null? 0: m_S.Length * 8 ) + 5 + ( m_T == null? 0: m_T.Length * 8 ) + 8 + ( m_UUID == null? 0: m_UUID.Length * 8 ) + 29 + 12;
 			sbXml.Expand( (uint)iSize );

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F595;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 
 namespace ValreRex.ASLL
 {
-    public class CONSTANT_SPECIFICATIONVALUE_SPEC
+    public partial class CONSTANT_SPECIFICATIONVALUE_SPEC
     {
         protected ARObjectBase m_Choice;
         public ARObjectBase Choice
@@ -100,13 +101,13 @@ namespace ValreRex.ASLL
         public static CONSTANT_SPECIFICATIONVALUE_SPEC FromXml( string sXml )
         {
             ModuleGuard.Verify();
-            using ( Valrerex.Common.XmlScanBuffer _scanbufferOBJ = new Valrerex.Common.XmlScanBuffer( sXml, "VALUE-SPEC", false ) )
+            using ( global::Native.XmlStreamScanner _scanbufferOBJ = new global::Native.XmlStreamScanner( sXml, "VALUE-SPEC", false ) )
             {
                 bool bScan;
                 return FromXml_Impl( _scanbufferOBJ, out bScan );
             }
         }
-        unsafe internal static CONSTANT_SPECIFICATIONVALUE_SPEC FromXml_Impl( Valrerex.Common.XmlScanBuffer obj, out bool bScanEndTag )
+        unsafe internal static CONSTANT_SPECIFICATIONVALUE_SPEC FromXml_Impl( global::Native.XmlStreamScanner obj, out bool bScanEndTag )
         {
             CONSTANT_SPECIFICATIONVALUE_SPEC newObj = new CONSTANT_SPECIFICATIONVALUE_SPEC();
             bScanEndTag = true;

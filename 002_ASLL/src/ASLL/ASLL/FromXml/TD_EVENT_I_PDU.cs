@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F601;
 using System.Diagnostics;
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;

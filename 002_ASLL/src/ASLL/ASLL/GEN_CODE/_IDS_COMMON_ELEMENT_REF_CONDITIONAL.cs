@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F602;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
  /// <summary>   Defines a conditional reference to a data collection element or a variation point. The reference 
 ///might be substituted with another reference to an alternative element of exactly the same type. </summary>
-    public class IDS_COMMON_ELEMENT_REF_CONDITIONAL : ARObjectBase
+    public partial class IDS_COMMON_ELEMENT_REF_CONDITIONAL : ARObjectBase
     {
                 protected  IDS_COMMON_ELEMENT_REF_CONDITIONALIDS_COMMON_ELEMENT_REF  m_IDS_COMMON_ELEMENT_REF;
                 protected  VARIATION_POINT                                           m_VARIATION_POINT;
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL
 
 #pragma warning disable 168
 #pragma warning disable 219
-      internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
       {
         // Estimate required buffer size to speed up dynamic memory allocation:
         var nBufSize = 5 + sTag.Length +

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F603;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -43,7 +45,7 @@ namespace ValreRex.ASLL
 
 #pragma warning disable 168
 #pragma warning disable 219
-      internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
       {
         // Estimate required buffer size to speed up dynamic memory allocation:
         var nBufSize = 5 + sTag.Length + 8 + 49 +

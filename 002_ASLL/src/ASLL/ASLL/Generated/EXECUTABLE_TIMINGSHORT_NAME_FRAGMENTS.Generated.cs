@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F605;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 using d.h;
 
 namespace ValreRex.ASLL
 {
-	public class EXECUTABLE_TIMINGSHORT_NAME_FRAGMENTS
+	public partial class EXECUTABLE_TIMINGSHORT_NAME_FRAGMENTS
 	{
 		#region Declares
 

@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F606;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 using d.h;
 
 namespace ValreRex.ASLL
 {
-	public class EXECUTABLE_TIMINGTIMING_CONDITIONS
+	public partial class EXECUTABLE_TIMINGTIMING_CONDITIONS
 	{
 		#region Declares
 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F611;
 // Auto-generated
 namespace ValreRex.ASLL
 {
@@ -33,7 +35,7 @@ namespace ValreRex.ASLL
         /// This is the main method for the class to implement
         /// </summary>
         /// <param name="sbXml">reference to the XML data array converted from the VIF data structure</param>
-        internal override void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int maxLength = 5 + sTag.Length + 5 + (null == m_S ? 0 : m_S.Length * 8) + 5 + (null == m_T ? 0 : m_T.Length * 8) + 8 + (null == m_UUID ? 0 : m_UUID.Length * 8) + 16 + 12;
             sbXml.EnsureCapacity((uint)maxLength);

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F612;
 using System;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
@@ -38,7 +39,7 @@ namespace ValreRex.ASLL
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, String sTag, String sType)
         {
             int uiLength = 5 + sTag.Length + 8 + 20 + 5 + ((m_S != null) ? (int)m_S.Length * 8 : 0) + 5 + ((m_T != null) ? (int)m_T.Length * 8 : 0) + 8 + ((m_BASE != null) ? (int)m_BASE.Length * 8 : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (int)m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ((m_INDEX != null) ? (int)m_INDEX.Length * 8 : 0) + 82 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)uiLength);
@@ -100,14 +101,14 @@ namespace ValreRex.ASLL
         public static SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGEVENT_GROUP_REFSEVENT_GROUP_REF FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "EVENT-GROUP-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "EVENT-GROUP-REF", false))
             {
                 bool bScanEndTag;
                 return ParseXml(s, out bScanEndTag);
             }
         }
         // Parses the XML representation to an instance of SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGEVENT_GROUP_REFSEVENT_GROUP_REF
-        internal unsafe static SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGEVENT_GROUP_REFSEVENT_GROUP_REF ParseXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGEVENT_GROUP_REFSEVENT_GROUP_REF ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGEVENT_GROUP_REFSEVENT_GROUP_REF oResult = new SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGEVENT_GROUP_REFSEVENT_GROUP_REF();
             bool bScanDEST = false;
@@ -245,7 +246,7 @@ namespace ValreRex.ASLL
         }
         #endregion
     }
-    public class SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS
+    public partial class SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS
     {
         protected List<SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGEVENT_GROUP_REFSEVENT_GROUP_REF> m_EVENT_GROUP_REF;
         public List<SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGEVENT_GROUP_REFSEVENT_GROUP_REF> EVENT_GROUP_REF
@@ -299,14 +300,14 @@ namespace ValreRex.ASLL
         public static SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "EVENT-GROUP-REFS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "EVENT-GROUP-REFS", false))
             {
                 bool bScanEndTag;
                 return ParseXml(s, out bScanEndTag);
             }
         }
         // Parses the XML representation to an instance of SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS
-        internal unsafe static SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS ParseXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS oResult = new SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS();
             bScanEndTag = true;

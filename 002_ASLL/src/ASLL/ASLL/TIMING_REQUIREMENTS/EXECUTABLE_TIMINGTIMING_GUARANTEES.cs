@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F628;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class EXECUTABLE_TIMINGTIMING_GUARANTEES
+    public partial class EXECUTABLE_TIMINGTIMING_GUARANTEES
     {
         #region Contructor
 

@@ -28,7 +28,7 @@ namespace ValreRex.ASLL
             ToXmlContent(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iChSize = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length << 3 : 0) + 5 + (m_T != null ? m_T.Length << 3 : 0) + 8 + (m_UUID != null ? m_UUID.Length << 3 : 0) + 14 + 12;
             sbXml.Reserve((uint)iChSize);

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F633;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
     using ValreRex.ASLL;
     
-    public class SYNCHRONIZED_TIME_BASE_CONSUMERNETWORK_TIME_CONSUMER_REF: ARRefBase
+    public partial class SYNCHRONIZED_TIME_BASE_CONSUMERNETWORK_TIME_CONSUMER_REF: ARRefBase
     {
         
         #region Fields
@@ -49,7 +51,7 @@ namespace ValreRex.ASLL
 
         }
 
-        internal override void Helper (XmlStreamWriter sbXml, string sTag, string sType)
+        internal void Helper (XmlStreamWriter sbXml, string sTag, string sType)
         {
 
             unchecked {

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F634;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;
     using ValreRex.ASLL;
     
-    public class SYNCHRONIZED_TIME_BASE_CONSUMERSHORT_NAME_FRAGMENTS
+    public partial class SYNCHRONIZED_TIME_BASE_CONSUMERSHORT_NAME_FRAGMENTS
     {
         
         #region Fields

@@ -1,10 +1,12 @@
-using Ix.Helper;
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F636;
+
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class USER_DEFINED_GLOBAL_TIME_SLAVESHORT_NAME_FRAGMENTS
+    public partial class USER_DEFINED_GLOBAL_TIME_SLAVESHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT //* 1  AS COMPOSITION
@@ -15,7 +17,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            __();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             nms(sbXml, sTag);
             sbXml.C('\r', '\n');
         }
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
 
         public static USER_DEFINED_GLOBAL_TIME_SLAVESHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            __();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner s = new XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", bReader: false))
             {
                 return nmt(s, out bool bScanEndTag);

@@ -1,9 +1,11 @@
-using Ix.Helper;
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F637;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class USER_DEFINED_GLOBAL_TIME_SLAVECOMMUNICATION_CONNECTOR_REF : ARRefBase
+    public partial class USER_DEFINED_GLOBAL_TIME_SLAVECOMMUNICATION_CONNECTOR_REF : ARRefBase
     {
         protected COMMUNICATION_CONNECTOR__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -22,12 +24,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            __();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             nms2(sbXml, sTag, sType);
             sbXml.C('\r', '\n');
         }
 
-        internal override void nms2(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void nms2(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iTextLength = sTag.Length + 5 + 8 + 36 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 57 + 12;
 
@@ -78,7 +80,7 @@ namespace ValreRex.ASLL
 
         public static USER_DEFINED_GLOBAL_TIME_SLAVECOMMUNICATION_CONNECTOR_REF FromXml(string sXml)
         {
-            __();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner s = new XmlScanner(sXml, "COMMUNICATION-CONNECTOR-REF", bReader: false))
             {
                 return nmu(s, out bool bScanEndTag);

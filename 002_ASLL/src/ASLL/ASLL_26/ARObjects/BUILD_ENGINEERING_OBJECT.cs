@@ -1,10 +1,12 @@
+using UnsafeScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F646;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
     /// <summary>Represents BUILD-ENGINEERING-OBJECT.
     /// </summary>
-    public class BUILD_ENGINEERING_OBJECT : ARObjectBase
+    public partial class BUILD_ENGINEERING_OBJECT : ARObjectBase
     {
         private delegate T ScanFunc<T>(UnsafeScanner scanner, out bool bScanEndTag);
 
@@ -145,7 +147,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = 5 + sTag.Length + 5 + ((this.m_S != null) ? this.m_S.Length * 8 : 0) + 5 + ((this.m_T != null) ? this.m_T.Length * 8 : 0) + 24 + 12;
             sbXml.ResizeForAppend((uint)iLen);

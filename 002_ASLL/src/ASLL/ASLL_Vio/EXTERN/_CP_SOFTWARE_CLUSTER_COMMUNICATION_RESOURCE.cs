@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F663;
 namespace ValreRex.ASLL
 {
 	public class CP_SOFTWARE_CLUSTER_COMMUNICATION_RESOURCE : ARIdentifiable
@@ -43,7 +44,7 @@ namespace ValreRex.ASLL
 
 		}
 
-		internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 
 			int	iTest = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 42 + 12;
@@ -130,7 +131,7 @@ namespace ValreRex.ASLL
 		public static CP_SOFTWARE_CLUSTER_COMMUNICATION_RESOURCE FromXml(string sXml)
 		{
 			LicenseCheck.Verify();
-			using(ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "CP-SOFTWARE-CLUSTER-COMMUNICATION-RESOURCE", false))
+			using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "CP-SOFTWARE-CLUSTER-COMMUNICATION-RESOURCE", false))
 			{
 				bool	bDummy;
 
@@ -138,7 +139,7 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		internal static unsafe CP_SOFTWARE_CLUSTER_COMMUNICATION_RESOURCE FromXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe CP_SOFTWARE_CLUSTER_COMMUNICATION_RESOURCE FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			CP_SOFTWARE_CLUSTER_COMMUNICATION_RESOURCE	r = new CP_SOFTWARE_CLUSTER_COMMUNICATION_RESOURCE();
 			bool	bS = false;

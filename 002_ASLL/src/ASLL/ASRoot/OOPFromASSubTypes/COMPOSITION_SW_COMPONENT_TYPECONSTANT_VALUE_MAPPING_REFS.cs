@@ -1,8 +1,10 @@
+using XmlStreamScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F672;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class COMPOSITION_SW_COMPONENT_TYPECONSTANT_VALUE_MAPPING_REFS
+    public partial class COMPOSITION_SW_COMPONENT_TYPECONSTANT_VALUE_MAPPING_REFS
     {
         protected List<COMPOSITION_SW_COMPONENT_TYPECONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF> m_CONSTANT_VALUE_MAPPING_REF;
 

@@ -1,3 +1,5 @@
+using XmlStreamScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F673;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -24,7 +26,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             string csET = "COMPOSITION-SW-COMPONENT-TYPECONSTANT-VALUE-MAPPING-REFSCONSTANT-VALUE-MAPPING-REF";
             int iLen;

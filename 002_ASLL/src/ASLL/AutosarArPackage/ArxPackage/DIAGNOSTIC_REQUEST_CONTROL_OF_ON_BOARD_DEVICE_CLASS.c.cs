@@ -1,3 +1,5 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F729;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -59,7 +61,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXml_internal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_internal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nta =
                  5 + sTag.Length + 5

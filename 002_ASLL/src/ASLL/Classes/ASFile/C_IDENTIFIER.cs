@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F863;
 namespace ValreRex.ASLL
 {
-  public class C_IDENTIFIER : ARObjectBase
+  public partial class C_IDENTIFIER : ARObjectBase
   {
     protected string m_BLUEPRINT_VALUE;
     protected string m_NAME_PATTERN;
@@ -29,7 +30,7 @@ namespace ValreRex.ASLL
       sbXml.Write('\r');
       sbXml.Write('\n');
     }
-    internal override void ToXmlNC(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlNC(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       int s = (5 + sTag.Length) + (5 + (((m_S != null) ? m_S.Length : 0) * 8));
       s += (5 + (((m_T != null) ? m_T.Length : 0) * 8));
@@ -76,13 +77,13 @@ namespace ValreRex.ASLL
     }
     static public C_IDENTIFIER FromXml(string sXml)
     {
-      using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "C-IDENTIFIER", false))
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "C-IDENTIFIER", false))
       {
         bool bScanEndTag;
         return Scan(s, out bScanEndTag);
       }
     }
-    unsafe internal static C_IDENTIFIER Scan(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+    unsafe internal static C_IDENTIFIER Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       C_IDENTIFIER o = new C_IDENTIFIER();
       bool mS = false;

@@ -1,15 +1,17 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F865;
 namespace ValreRex.ASLL {
     using System;
     using ValreRex.Xml;
     using ValreRex.Xml.Helper;
-    using ValreRex.Backbone;
-    using ValreRex.AUTOSAR;
-    using ValreRex.Xml.Static;
-    using ValreRex.Model;
+
+
+
+
     using ValreRex.Toolbox;
-    using ValreRex.Backlog.Attributes;
-    using ValreRex.Backlog;
-    using ValreRex.Backlog.Shortcomings;
+
+
+
 
     public class TIMING_DESCRIPTION_EVENT_CHAINRESPONSE_REF : ARRefBase {
         protected TIMING_DESCRIPTION_EVENT__SUBTYPES_ENUM m_DEST;
@@ -35,7 +37,7 @@ namespace ValreRex.ASLL {
             ToXmlContent(sbXml, sTag, sType);
             sbXml.startNewLine();
         }
-        internal override void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType) {
             int iProjectedLen = 5 + sTag.Length + 8 + 40 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0) + 42 + 12;
             sbXml.reserveRoom((uint)iProjectedLen);
             sbXml.appendChar('<');

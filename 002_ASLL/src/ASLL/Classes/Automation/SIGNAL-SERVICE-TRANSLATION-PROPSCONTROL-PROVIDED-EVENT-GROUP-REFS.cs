@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F866;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -7,7 +8,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Class representing SIGNAL-SERVICE-TRANSLATION-PROPSCONTROL-PROVIDED-EVENT-GROUP-REFS
 	/// </summary>
-	public    class SIGNAL_SERVICE_TRANSLATION_PROPSCONTROL_PROVIDED_EVENT_GROUP_REFS
+	public    partial class SIGNAL_SERVICE_TRANSLATION_PROPSCONTROL_PROVIDED_EVENT_GROUP_REFS
 	{
 		//	Properties
 		protected List<SIGNAL_SERVICE_TRANSLATION_PROPSCONTROL_PROVIDED_EVENT_GROUP_REFSCONTROL_PROVIDED_EVENT_GROUP_REF>   m_CONTROL_PROVIDED_EVENT_GROUP_REF;
@@ -59,7 +60,7 @@ namespace ValreRex.ASLL
 		public    static   SIGNAL_SERVICE_TRANSLATION_PROPSCONTROL_PROVIDED_EVENT_GROUP_REFS   FromXml( string sXml )
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CONTROL-PROVIDED-EVENT-GROUP-REFS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "CONTROL-PROVIDED-EVENT-GROUP-REFS", false))
 			{
 				bool    bScanEndTag;
 				return  lkp(s, out bScanEndTag);
@@ -67,7 +68,7 @@ namespace ValreRex.ASLL
 		}
 
 		unsafe
-		internal   static   SIGNAL_SERVICE_TRANSLATION_PROPSCONTROL_PROVIDED_EVENT_GROUP_REFS   lkp( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s , out bool bScanEndTag )
+		internal   static   SIGNAL_SERVICE_TRANSLATION_PROPSCONTROL_PROVIDED_EVENT_GROUP_REFS   lkp( global::Native.XmlStreamScanner s , out bool bScanEndTag )
 		{
 			SIGNAL_SERVICE_TRANSLATION_PROPSCONTROL_PROVIDED_EVENT_GROUP_REFS  o = new SIGNAL_SERVICE_TRANSLATION_PROPSCONTROL_PROVIDED_EVENT_GROUP_REFS ();
 			bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F867;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -39,7 +40,7 @@ namespace ValreRex.ASLL
 			return;
 		}
 
-		internal   override   void   __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml , string sTag , string sType )
+		internal   void   __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml , string sTag , string sType )
 		{
 			int  nCharCount = 5+sTag.Length + 8 + 13 + 5+(m_S!=null ? m_S.Length*8 : 0) + 5+(m_T!=null ? m_T.Length*8 : 0) + 8+(m_BASE!=null ? m_BASE.Length*8 : 0) + 19+(m_BLUEPRINT_VALUE!=null ? m_BLUEPRINT_VALUE.Length*8 : 0) + 9+(m_INDEX!=null ? m_INDEX.Length*8 : 0) + 97 + (12);
 			sbXml.__n25847212264bcb4a2fbc2383((uint)nCharCount);
@@ -103,7 +104,7 @@ namespace ValreRex.ASLL
 		public    static   SIGNAL_SERVICE_TRANSLATION_PROPSCONTROL_PROVIDED_EVENT_GROUP_REFSCONTROL_PROVIDED_EVENT_GROUP_REF   FromXml( string sXml )
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CONTROL-PROVIDED-EVENT-GROUP-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "CONTROL-PROVIDED-EVENT-GROUP-REF", false))
 			{
 				bool    bScanEndTag;
 				return  lkn(s, out bScanEndTag);
@@ -111,7 +112,7 @@ namespace ValreRex.ASLL
 		}
 
 		unsafe
-		internal   static   SIGNAL_SERVICE_TRANSLATION_PROPSCONTROL_PROVIDED_EVENT_GROUP_REFSCONTROL_PROVIDED_EVENT_GROUP_REF   lkn( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s , out bool bScanEndTag )
+		internal   static   SIGNAL_SERVICE_TRANSLATION_PROPSCONTROL_PROVIDED_EVENT_GROUP_REFSCONTROL_PROVIDED_EVENT_GROUP_REF   lkn( global::Native.XmlStreamScanner s , out bool bScanEndTag )
 		{
 			SIGNAL_SERVICE_TRANSLATION_PROPSCONTROL_PROVIDED_EVENT_GROUP_REFSCONTROL_PROVIDED_EVENT_GROUP_REF  o = new SIGNAL_SERVICE_TRANSLATION_PROPSCONTROL_PROVIDED_EVENT_GROUP_REFSCONTROL_PROVIDED_EVENT_GROUP_REF ();
 			bool bDestValid = false;

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F873;
 using System;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL
 {
-	public class ECUC_ENUMERATION_PARAM_DEF : ARIdentifiable
+	public partial class ECUC_ENUMERATION_PARAM_DEF : ARIdentifiable
 	{
 		protected ECUC_ENUMERATION_PARAM_DEFSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
 		protected ECUC_ENUMERATION_PARAM_DEFRELATED_TRACE_ITEM_REF m_RELATED_TRACE_ITEM_REF = null;
@@ -266,7 +267,7 @@ namespace ValreRex.ASLL
 			ToXmlInternal(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
 		}
-		internal override unsafe void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal unsafe void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLen = 5;
 			nLen += sTag.Length;
@@ -363,13 +364,13 @@ namespace ValreRex.ASLL
 		public static ECUC_ENUMERATION_PARAM_DEF FromXml (string sXml)
 		{
 			Breakpoint.Hit();
-			using (ValreRex.Xml.Helper.XmlScanner xms = new ValreRex.Xml.Helper.XmlScanner(sXml, "ECUC-ENUMERATION-PARAM-DEF", false))
+			using (global::Native.XmlStreamScanner xms = new global::Native.XmlStreamScanner(sXml, "ECUC-ENUMERATION-PARAM-DEF", false))
 			{
 				bool bScanEndTag;
 				return FromXmlInternal(xms, out bScanEndTag);
 			}
 		}
-		internal static unsafe ECUC_ENUMERATION_PARAM_DEF FromXmlInternal(ValreRex.Xml.Helper.XmlScanner xms, out bool bScanEndTag)
+		internal static unsafe ECUC_ENUMERATION_PARAM_DEF FromXmlInternal(global::Native.XmlStreamScanner xms, out bool bScanEndTag)
 		{
 			ValreRex.ASLL.ECUC_ENUMERATION_PARAM_DEF xo = new ValreRex.ASLL.ECUC_ENUMERATION_PARAM_DEF();
 			bool bS = false;

@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F874;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class P_PORT_PROTOTYPEPROVIDED_COM_SPECS 
+    public partial class P_PORT_PROTOTYPEPROVIDED_COM_SPECS 
     {
 
         protected List<ARObjectBase> m_Choice = null;

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F876;
 using ValreRex.Xml.Helper;
 using System.ComponentModel.Design;
 
 namespace ValreRex.ASLL {
-    public class COM_METHOD_GRANTDESIGN_REF : ARRefBase {
+    public partial class COM_METHOD_GRANTDESIGN_REF : ARRefBase {
         protected COM_METHOD_GRANT_DESIGN__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
         //
@@ -13,7 +14,7 @@ namespace ValreRex.ASLL {
             FillXml(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
-        internal override void FillXml(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void FillXml(XmlStreamWriter sbXml, string sTag, string sType) {
             int iXmlSize2 = 5 + sTag.Length + 8 + 23 + 5 + (null == m_S ? 0 : m_S.Length * 2 * 4) + 5 + (null == m_T ? 0 : m_T.Length * 2 * 4) + 8 + (null == m_BASE ? 0 : m_BASE.Length * 2 * 4) + 19 + (null == m_BLUEPRINT_VALUE ? 0 : m_BLUEPRINT_VALUE.Length * 2 * 4) + 9 + (null == m_INDEX ? 0 : m_INDEX.Length * 2 * 4) + 26 + 12;
             sbXml.EnsureBytes((uint)iXmlSize2);
             sbXml.Write('<');sbXml.Write(sTag);
@@ -53,11 +54,11 @@ namespace ValreRex.ASLL {
         }
         public static new COM_METHOD_GRANTDESIGN_REF FromXml(string sXml) {
             ASLLAssembly.Info();
-            using (Scanning.UTF16Scanner s = new Scanning.UTF16Scanner(sXml, "DESIGN-REF", false)) {
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DESIGN-REF", false)) {
                 return FromXmlSub(s, out bool bScanEndTag);
             }
         }
-        internal static unsafe COM_METHOD_GRANTDESIGN_REF FromXmlSub(Scanning.UTF16Scanner s, out bool bScanEndTag) {
+        internal static unsafe COM_METHOD_GRANTDESIGN_REF FromXmlSub(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             COM_METHOD_GRANTDESIGN_REF result = new COM_METHOD_GRANTDESIGN_REF();
             bool bFoundDEST = false;
             bool bFoundS = false;

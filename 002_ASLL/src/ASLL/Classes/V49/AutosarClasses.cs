@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F882;
 namespace ValreRex.ASLL {
   using System;
   using System.Xml.Schema;
   using ValreRex.Xml.Helper;
 
   
-  public class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGREQUEST_GROUP_REF : ARRefBase
+  public partial class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGREQUEST_GROUP_REF : ARRefBase
   {
     protected SYSTEM_SIGNAL_GROUP__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -17,7 +19,7 @@ namespace ValreRex.ASLL {
       ToXmlBase(sbXml, sTag, sType); 
       sbXml.MakeLine();
     }
-    internal override void ToXmlBase(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void ToXmlBase(XmlStreamWriter sbXml, string sTag, string sType) {
       int iExpLength = 5 + sTag.Length
         + 8 + 19  //DEST
         + 5 + (m_S != null ? m_S.Length * 8 : 0)
@@ -134,7 +136,7 @@ namespace ValreRex.ASLL {
 
   }
   
-  public class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGRESPONSE_GROUP_REF : ARRefBase
+  public partial class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGRESPONSE_GROUP_REF : ARRefBase
   {
     protected SYSTEM_SIGNAL_GROUP__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -147,7 +149,7 @@ namespace ValreRex.ASLL {
       ToXmlBase(sbXml, sTag, sType); 
       sbXml.MakeLine();
     }
-    internal override void ToXmlBase(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void ToXmlBase(XmlStreamWriter sbXml, string sTag, string sType) {
       int iExpLength = 5 + sTag.Length
         + 8 + 19  //DEST
         + 5 + (m_S != null ? m_S.Length * 8 : 0)

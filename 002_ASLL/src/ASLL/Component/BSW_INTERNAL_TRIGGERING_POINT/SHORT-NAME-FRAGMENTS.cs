@@ -1,10 +1,12 @@
+using helper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F893;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL
 {
    
-    public  class BSW_INTERNAL_TRIGGERING_POINTSHORT_NAME_FRAGMENTS 
+    public  partial class BSW_INTERNAL_TRIGGERING_POINTSHORT_NAME_FRAGMENTS 
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;
 

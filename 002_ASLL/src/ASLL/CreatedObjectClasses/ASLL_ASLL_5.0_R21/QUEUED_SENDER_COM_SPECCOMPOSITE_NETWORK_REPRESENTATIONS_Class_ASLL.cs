@@ -1,3 +1,5 @@
+using XmlClassScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F901;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

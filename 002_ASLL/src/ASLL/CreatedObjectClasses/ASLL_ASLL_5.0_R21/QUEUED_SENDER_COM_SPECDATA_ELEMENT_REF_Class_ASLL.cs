@@ -1,3 +1,5 @@
+using XmlClassScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F902;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
 		}
 		
 		// WriteXml
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nNoChars = 5 + sTag.Length + 8 + 24 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 38 + 12;
 			sbXml.Expand((uint)nNoChars);

@@ -1,3 +1,5 @@
+using ASLLReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F915;
 using System.Text.RegularExpressions;
 using System.Xml.Serialization;
 using System.Xml.Schema;
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class NAME_TOKEN_VALUE_VARIATION_POINT: ARObjectBase
+    public partial class NAME_TOKEN_VALUE_VARIATION_POINT: ARObjectBase
     {
         protected BINDING_TIME_ENUM__SIMPLE m_BINDING_TIME;
         protected bool m_BINDING_TIMESpecified;
@@ -81,7 +83,7 @@ namespace ValreRex.ASLL
             ToXmlImplementation( sbXml,  sTag,  sType);
             sbXml.Write("\r\n");
         }
-        internal override void ToXmlImplementation(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlImplementation(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = 5 + sTag.Length + 5 +(m_S  != null ? m_S.Length * 8: 0) + 5 +(m_T  != null ? m_T.Length * 8: 0) + 16 + 20 + 19 +(m_BLUEPRINT_VALUE  != null ? m_BLUEPRINT_VALUE.Length * 8: 0) + 6 +(m_SD  != null ? m_SD.Length * 8: 0) + 15 +(m_SHORT_LABEL  != null ? m_SHORT_LABEL.Length * 8: 0) + 32 + 12;
             sbXml.LengthCheck((uint)iLen);

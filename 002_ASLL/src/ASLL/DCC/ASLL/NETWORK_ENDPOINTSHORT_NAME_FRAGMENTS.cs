@@ -1,3 +1,5 @@
+using ASLLReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F916;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Collections.Generic;

@@ -1,3 +1,5 @@
+using ZReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F958;
 namespace ValreRex.ASLL
 {
     using System.Runtime.InteropServices;
@@ -72,12 +74,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            ASLLXmlMaterializeBegin();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             Xml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
 
-        internal override void Xml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void Xml(XmlStreamWriter sbXml, string sTag, string sType)
         {
 
             var capacity25730 = 5 + sTag.Length +
@@ -154,7 +156,7 @@ namespace ValreRex.ASLL
 
         public static DIAGNOSTIC_TROUBLE_CODE_UDS FromXml(string sXml)
         {
-            ASLLXmlMaterializeBegin();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (ZReader s = new ZReader(sXml, "DIAGNOSTIC-TROUBLE-CODE-UDS", false))
             return DIAGNOSTIC_TROUBLE_CODE_UDS.Xml(s, out _);
         }

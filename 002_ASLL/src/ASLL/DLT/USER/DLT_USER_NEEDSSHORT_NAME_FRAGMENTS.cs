@@ -1,7 +1,9 @@
+using XmlCharArrayScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1017;
 using System.Collections.Generic;
 using System.Diagnostics;
-using ValreRex.Diag;
-using ValreRex.Toolbox.String;
+
+
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,6 @@
+using ValreRex.Xml.Dialects.F1038;
 using System;
-using ValreRex.Common;
+
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 
@@ -96,7 +97,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, String sTag, String sType)
+		internal unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			// Estimates buffer size and preallocates required memory
 			int iBufferSize = 5 + sTag.Length + 5
@@ -223,7 +224,7 @@ namespace ValreRex.ASLL
 			d.h.oop.__n27e57941036901c1dd22e0d4();
 			bool bScanEndTag;
 
-			using (var pState = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "OBD-MONITOR-SERVICE-NEEDS", false))
+			using (var pState = new global::Native.XmlStreamScanner(sXml, "OBD-MONITOR-SERVICE-NEEDS", false))
 			{
 				OBD_MONITOR_SERVICE_NEEDS retVal = OBD_MONITOR_SERVICE_NEEDS.iyb(pState, out bScanEndTag);
 				return retVal;
@@ -234,7 +235,7 @@ namespace ValreRex.ASLL
 
 		#region Deserialization
 
-		internal static unsafe OBD_MONITOR_SERVICE_NEEDS iyb(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe OBD_MONITOR_SERVICE_NEEDS iyb(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			OBD_MONITOR_SERVICE_NEEDS inst=new OBD_MONITOR_SERVICE_NEEDS();
 			bool bHasS=false;

@@ -1,7 +1,9 @@
+using AnyXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1039;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_CONNECTION_REF_CONDITIONAL : ARObjectBase
+    public partial class DIAGNOSTIC_CONNECTION_REF_CONDITIONAL : ARObjectBase
     {
         protected DIAGNOSTIC_CONNECTION_REF_CONDITIONALDIAGNOSTIC_CONNECTION_REF m_DIAGNOSTIC_CONNECTION_REF;
  
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
             ToXmlInternal(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         }
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {     
             int iLength = 5;
             iLength += sTag.Length;

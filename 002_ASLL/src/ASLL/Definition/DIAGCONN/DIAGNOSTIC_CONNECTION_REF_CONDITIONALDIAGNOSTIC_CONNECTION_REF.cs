@@ -1,3 +1,5 @@
+using AnyXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1040;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
             ToXmlInternal(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         }
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {     
             int iLength = 5;
             iLength += sTag.Length;

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F1042;
 namespace ValreRex.ASLL
 {
 	/// <summary>
 	/// INITIAL_SD_DELAY_CONFIG element
 	/// </summary>
-	public class INITIAL_SD_DELAY_CONFIG : ARObjectBase
+	public partial class INITIAL_SD_DELAY_CONFIG : ARObjectBase
 	{
 		#region Protected fields
 		protected TIME_VALUE			m_INITIAL_DELAY_MAX_VALUE = null;
@@ -83,7 +84,7 @@ namespace ValreRex.ASLL
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLength = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) + 5 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 23 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)nLength);
@@ -128,14 +129,14 @@ namespace ValreRex.ASLL
 		public static INITIAL_SD_DELAY_CONFIG FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff xmlStreamReader = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "INITIAL-SD-DELAY-CONFIG", false))
+			using (global::Native.XmlStreamScanner xmlStreamReader = new global::Native.XmlStreamScanner(sXml, "INITIAL-SD-DELAY-CONFIG", false))
 			{
 				bool bScanEndTag;
 				return hqx(xmlStreamReader, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static INITIAL_SD_DELAY_CONFIG hqx(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal unsafe static INITIAL_SD_DELAY_CONFIG hqx(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ushort CharAt(uint nOffset) => *(ushort*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)((s.__nfbf985a0b409cfd823ca7453 + nOffset) * 2ul));
 			uint UIntAt(uint nOffset) => *(uint*)((nint)s.__nc02178d24f5ed778c06f45b1 + (nint)((s.__nfbf985a0b409cfd823ca7453 + nOffset) * 2ul));

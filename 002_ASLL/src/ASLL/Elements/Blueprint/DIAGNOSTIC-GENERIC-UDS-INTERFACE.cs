@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1127;
 using System;
 
 using ValreRex.Xml.Helper;
@@ -78,7 +80,7 @@ namespace ValreRex.ASLL
 		/// <param name="sbXml">the stream.</param>
 		/// <param name="sTag">the enclosing tag to use.</param>
 		/// <param name="sType">the xsi:type of the enclosing tag to use, or null to skip the emission of this attribute.</param>
-		internal override void AddToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void AddToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nStreamPreferredMinSize =
 				5 + sTag.Length + 5 + // tag and line end

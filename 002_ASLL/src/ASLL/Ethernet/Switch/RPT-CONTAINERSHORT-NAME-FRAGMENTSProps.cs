@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1131;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class RPT_CONTAINERSHORT_NAME_FRAGMENTS
+    public partial class RPT_CONTAINERSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -109,7 +111,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class RPT_CONTAINERBY_PASS_POINT_IREFS
+    public partial class RPT_CONTAINERBY_PASS_POINT_IREFS
     {
         protected List<ANY_INSTANCE_REF> m_BY_PASS_POINT_IREF;
 
@@ -239,7 +241,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, String sTag, String sType)
         {
             int iCapacity = 5 + sTag.Length + 8 + 11 + 5 + (m_S != null ? m_S.Length * 8 : 0) +
                             5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 +

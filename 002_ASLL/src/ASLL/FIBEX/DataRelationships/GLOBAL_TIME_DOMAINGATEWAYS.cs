@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1145;
 namespace ValreRex.ASLL {
 
     public class  GLOBAL_TIME_DOMAINGATEWAYS
@@ -43,14 +44,14 @@ namespace ValreRex.ASLL {
         public static GLOBAL_TIME_DOMAINGATEWAYS FromXml(string sXml)
         {
 			oop.Performance.Measuring.Measure();
-            using (ValreRex.Xml.Helper.XmlDynScanner xml1_xmlDynScanner = new ValreRex.Xml.Helper.XmlDynScanner(sXml, "GATEWAYS", false))
+            using (global::Native.XmlStreamScanner xml1_xmlDynScanner = new global::Native.XmlStreamScanner(sXml, "GATEWAYS", false))
 			{
                 bool bScanEndTag;
                 return FromXml_native(xml1_xmlDynScanner, out bScanEndTag);
 			}
         }
         
-        internal  static unsafe GLOBAL_TIME_DOMAINGATEWAYS FromXml_native(ValreRex.Xml.Helper.XmlDynScanner xml1_xmlDynScanner, out bool bScanEndTag)
+        internal  static unsafe GLOBAL_TIME_DOMAINGATEWAYS FromXml_native(global::Native.XmlStreamScanner xml1_xmlDynScanner, out bool bScanEndTag)
         {
             GLOBAL_TIME_DOMAINGATEWAYS _GLOBAL_TIME_DOMAINGATEWAYS_ = new GLOBAL_TIME_DOMAINGATEWAYS();
             bScanEndTag = true;

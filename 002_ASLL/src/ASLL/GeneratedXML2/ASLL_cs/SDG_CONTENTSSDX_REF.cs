@@ -1,9 +1,11 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1211;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL
 {
-  public class SDG_CONTENTSSDX_REF: ARRefBase
+  public partial class SDG_CONTENTSSDX_REF: ARRefBase
   {
     protected REFERRABLE__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -20,7 +22,7 @@ namespace ValreRex.ASLL
       sbXml.WriteLine();
     }
 
-    internal override void ToXml_( XmlStreamWriter sbXml, string sTag, string sType )
+    internal void ToXml_( XmlStreamWriter sbXml, string sTag, string sType )
     {
       int l = 5 + sTag.Length + 8 + 71 + 5 + (m_S!=null ? m_S.Length*8 : 0) + 5 + (m_T!=null ? m_T.Length*8 : 0) + 8 + (m_BASE!=null ? m_BASE.Length*8 : 0) + 19 + (m_BLUEPRINT_VALUE!=null ? m_BLUEPRINT_VALUE.Length*8 : 0) + 9 + (m_INDEX!=null ? m_INDEX.Length*8 : 0) + 19 + 12;
       sbXml.CheckCapacity((uint)l);

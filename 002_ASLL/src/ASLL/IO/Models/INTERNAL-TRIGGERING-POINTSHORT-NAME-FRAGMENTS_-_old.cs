@@ -1,11 +1,13 @@
+using _XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1247;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Internal;
+
 
 namespace ValreRex.ASLL
 {
-    public class INTERNAL_TRIGGERING_POINTSHORT_NAME_FRAGMENTS
+    public partial class INTERNAL_TRIGGERING_POINTSHORT_NAME_FRAGMENTS
     {
 
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

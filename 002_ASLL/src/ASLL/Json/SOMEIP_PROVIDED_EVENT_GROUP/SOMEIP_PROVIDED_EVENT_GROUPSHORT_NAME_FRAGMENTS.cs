@@ -1,9 +1,11 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1269;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 
 namespace ValreRex.ASLL
 {
-    public class SOMEIP_PROVIDED_EVENT_GROUPSHORT_NAME_FRAGMENTS
+    public partial class SOMEIP_PROVIDED_EVENT_GROUPSHORT_NAME_FRAGMENTS
     {
 
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1302;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanning;
+
 
 namespace ValreRex.ASLL
 {
@@ -82,7 +84,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // Calculate size of XML string:
             //

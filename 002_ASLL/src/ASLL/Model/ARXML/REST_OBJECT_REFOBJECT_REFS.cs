@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1326;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class REST_OBJECT_REFOBJECT_REFS
+	public partial class REST_OBJECT_REFOBJECT_REFS
 	{
 
 		protected List<REST_OBJECT_REFOBJECT_REFSOBJECT_REF> m_OBJECT_REF = null;

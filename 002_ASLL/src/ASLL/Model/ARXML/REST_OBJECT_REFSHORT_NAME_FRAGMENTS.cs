@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1327;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class REST_OBJECT_REFSHORT_NAME_FRAGMENTS
+	public partial class REST_OBJECT_REFSHORT_NAME_FRAGMENTS
 	{
 
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;

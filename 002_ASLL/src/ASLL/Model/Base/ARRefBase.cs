@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1329;
 using System.Linq;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL {
 		}
 
 		#pragma warning disable 1591 // Nicht blockweise dokumentierter Codeabschnitt
-		internal override /** Not ReadOnly **/ void WriteXml(XmlStreamWriter sbXml, string /** ReadOnly **/ sTag, string /** ReadOnly **/ sType)
+		internal /** Not ReadOnly **/ void WriteXml(XmlStreamWriter sbXml, string /** ReadOnly **/ sTag, string /** ReadOnly **/ sType)
 		{
 			int iCapacity = 5 + sTag.Length + 8+16 + 5+((m_S != null) ? m_S.Length * 8 : 0) + 5+((m_T != null) ? m_T.Length * 8 : 0) + 8+((m_BASE != null) ? m_BASE.Length * 8 : 0) + 19+((m_BLUEPRINT_VALUE != null) ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9+((m_INDEX != null) ? m_INDEX.Length * 8 : 0) + 36 + 12;
 			sbXml.Ensure((uint)iCapacity);

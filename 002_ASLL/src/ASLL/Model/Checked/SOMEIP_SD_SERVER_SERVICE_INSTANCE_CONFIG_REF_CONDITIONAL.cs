@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1330;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL
     /// <remarks>
     /// Autosar Type Definition:<br />complexType:SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG_REF_CONDITIONAL
     /// </remarks>
-    public class SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG_REF_CONDITIONAL : ARObjectBase
+    public partial class SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG_REF_CONDITIONAL : ARObjectBase
     {
         /// <summary>
         /// AUTOSAR XML Schema element SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG_REF (simple1, optional:1, unambiguous:SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG_REF, XSD-node:SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG_REF)
@@ -81,7 +83,7 @@ namespace ValreRex.ASLL
         /// <remarks>
         /// Autosar Type Definition:complexType:SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG_REF_CONDITIONAL<br />Multiplicity:0..*
         /// </remarks>
-        internal override void ToXml_Impl(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Impl(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize =
             5 + sTag.Length

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1331;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -81,7 +83,7 @@ namespace ValreRex.ASLL
         /// <remarks>
         /// Autosar Type Definition:complexType:SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG_REF-CONDITIONALSOMEIP-SD-SERVER-SERVICE-INSTANCE-CONFIG-REF<br />Multiplicity:0..*
         /// </remarks>
-        internal override void ToXml_Impl(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Impl(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize =
             5 + sTag.Length + 8 + 40

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1333;
 using System.Xml.XPath;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
@@ -61,7 +63,7 @@ namespace ValreRex.ASLL
 			__ToXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		unsafe internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		unsafe internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nSize = (5 + sTag.Length)
 				+ (5 + (m_S == null ? 0 : m_S.Length * 8))

@@ -1,10 +1,12 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1355;
 using ValreRex.Xml.Helper;
 using System;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class PERSISTENCY_KEY_VALUE_STORAGE_INTERFACENAMESPACES
+    public partial class PERSISTENCY_KEY_VALUE_STORAGE_INTERFACENAMESPACES
     {
         protected List<SYMBOL_PROPS> m_SYMBOL_PROPS;
         public List<SYMBOL_PROPS> SYMBOL_PROPS { get { return m_SYMBOL_PROPS; } set { m_SYMBOL_PROPS = value; } }

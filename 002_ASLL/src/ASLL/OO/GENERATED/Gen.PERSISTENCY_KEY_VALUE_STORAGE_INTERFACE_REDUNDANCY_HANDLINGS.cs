@@ -1,10 +1,12 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1356;
 using ValreRex.Xml.Helper;
 using System;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEREDUNDANCY_HANDLINGS
+    public partial class PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEREDUNDANCY_HANDLINGS
     {
         protected List<ARObjectBase> m_Choice;
         public List<ARObjectBase> Choice { get { return m_Choice; } set { m_Choice = value; } }

@@ -1,4 +1,6 @@
-using __ne1bf3cb5cc3d292e69c859c8;
+using CXmlDataSerializer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1367;
+
 
 using System.Collections.Generic;
 using System.Linq;
@@ -8,7 +10,7 @@ using ValreRex.ASLL;
 
 namespace ValreRex.ASLL
 {
-    public class IDSM_INSTANCEBLOCK_STATES // InstanceSpecification    
+    public partial class IDSM_INSTANCEBLOCK_STATES // InstanceSpecification    
     {       
         protected List<BLOCK_STATE> m_BLOCK_STATE;
         public List<BLOCK_STATE> BLOCK_STATE

@@ -1,4 +1,6 @@
-using __ne1bf3cb5cc3d292e69c859c8;
+using CXmlDataSerializer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1368;
+
 
 using System.Collections.Generic;
 using System.Linq;
@@ -8,7 +10,7 @@ using ValreRex.ASLL;
 
 namespace ValreRex.ASLL
 {
-    public class IDSM_INSTANCEECU_INSTANCES // InstanceSpecification    
+    public partial class IDSM_INSTANCEECU_INSTANCES // InstanceSpecification    
     {       
         protected List<ECU_INSTANCE_REF_CONDITIONAL> m_ECU_INSTANCE_REF_CONDITIONAL;
         public List<ECU_INSTANCE_REF_CONDITIONAL> ECU_INSTANCE_REF_CONDITIONAL

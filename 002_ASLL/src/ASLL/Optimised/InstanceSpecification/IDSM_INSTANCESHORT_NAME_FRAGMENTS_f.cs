@@ -1,4 +1,6 @@
-using __ne1bf3cb5cc3d292e69c859c8;
+using CXmlDataSerializer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1369;
+
 
 using System.Collections.Generic;
 using System.Linq;
@@ -8,7 +10,7 @@ using ValreRex.ASLL;
 
 namespace ValreRex.ASLL
 {
-    public class IDSM_INSTANCESHORT_NAME_FRAGMENTS // InstanceSpecification    
+    public partial class IDSM_INSTANCESHORT_NAME_FRAGMENTS // InstanceSpecification    
     {       
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

@@ -1,10 +1,12 @@
+using XmlStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1566;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;
     
 
-    public class IPV_6_DHCP_SERVER_CONFIGURATIONDNS_SERVER_ADDRESSES
+    public partial class IPV_6_DHCP_SERVER_CONFIGURATIONDNS_SERVER_ADDRESSES
     {   // class IPV_6_DHCP_SERVER_CONFIGURATION.DNS_SERVER_ADDRESSES
         protected List<IP6_ADDRESS_STRING> m_DNS_SERVER_ADDRESS;
         public List<IP6_ADDRESS_STRING> DNS_SERVER_ADDRESS

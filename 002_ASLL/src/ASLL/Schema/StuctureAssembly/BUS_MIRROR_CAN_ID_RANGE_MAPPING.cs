@@ -1,9 +1,11 @@
+using XmlScanSimple = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1621;
 using ValreRex.Xml.Helper;
-using ValreRex.Math.Helper;
+
 
 namespace ValreRex.ASLL
 {
-    public class BUS_MIRROR_CAN_ID_RANGE_MAPPING : ARObjectBase
+    public partial class BUS_MIRROR_CAN_ID_RANGE_MAPPING : ARObjectBase
     {
         // sub-elements
         protected POSITIVE_INTEGER m_DESTINATION_BASE_ID;
@@ -35,7 +37,7 @@ namespace ValreRex.ASLL
 			sbXml.AppendChars('\r', '\n');
         }
 
-        internal override void ToXml_BASECLASS(XmlStreamWriter  sbXml, string sTag, string sType)
+        internal void ToXml_BASECLASS(XmlStreamWriter  sbXml, string sTag, string sType)
         {
 			// tag length
 			int iLength = 5 + sTag.Length;

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1622;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ECUC_ADD_INFO_PARAM_VALUEDEFINITION_REF : ARRefBase
+    public partial class ECUC_ADD_INFO_PARAM_VALUEDEFINITION_REF : ARRefBase
     {
         protected ECUC_PARAMETER_DEF__SUBTYPES_ENUM m_DEST;
 
@@ -43,7 +45,7 @@ namespace ValreRex.ASLL
         }
 
         // this method does not test disposed.
-        internal override void __ToXml__(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml__(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // compute the maximum capacity of XML
             int capacity =

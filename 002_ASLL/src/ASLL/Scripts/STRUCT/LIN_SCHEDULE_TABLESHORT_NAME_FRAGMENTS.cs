@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1623;
 namespace ValreRex.ASLL
 {
     using ApplicationWriteStandard;
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;
 
-    public class LIN_SCHEDULE_TABLESHORT_NAME_FRAGMENTS
+    public partial class LIN_SCHEDULE_TABLESHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1628;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class SERVICE_SW_COMPONENT_TYPEBLUEPRINT_POLICYS {
+public partial class SERVICE_SW_COMPONENT_TYPEBLUEPRINT_POLICYS {
 protected List<ARObjectBase> m_Choice;
 public List<ARObjectBase> Choice {
 	get { return m_Choice;}

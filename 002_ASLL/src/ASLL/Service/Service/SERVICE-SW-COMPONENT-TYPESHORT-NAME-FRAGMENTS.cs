@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1629;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class SERVICE_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS {
+public partial class SERVICE_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS {
 protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {
 	get { return m_SHORT_NAME_FRAGMENT;}

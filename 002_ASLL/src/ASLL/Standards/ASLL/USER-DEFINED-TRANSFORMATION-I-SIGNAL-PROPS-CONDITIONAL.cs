@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F1643;
 namespace ValreRex.ASLL
 {
-    public class USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONAL : ARObjectBase
+    public partial class USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONAL : ARObjectBase
     {
         protected CS_TRANSFORMER_ERROR_REACTION_ENUM m_CS_ERROR_REACTION;
         protected USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALDATA_PROTOTYPE_TRANSFORMATION_PROPSS m_DATA_PROTOTYPE_TRANSFORMATION_PROPSS;
@@ -38,7 +39,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 5 + ((this.m_S != null) ? (this.m_S.Length *8) : 0) + 5 + ((this.m_T != null) ? (this.m_T.Length * 8):0) + 54 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)capacity);
@@ -82,14 +83,14 @@ namespace ValreRex.ASLL
         public static USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONAL FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "USER-DEFINED-TRANSFORMATION-I-SIGNAL-PROPS-CONDITIONAL", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "USER-DEFINED-TRANSFORMATION-I-SIGNAL-PROPS-CONDITIONAL", false))
             {
                 bool bScanEndTag;
                 return USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONAL.npd(s, out bScanEndTag);
             }
         }
 
-        internal unsafe static USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONAL npd(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONAL npd(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONAL result = new USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONAL();
             bool hasS = false;

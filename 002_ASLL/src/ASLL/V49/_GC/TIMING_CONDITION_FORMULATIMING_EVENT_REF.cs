@@ -1,8 +1,10 @@
+using XmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1723;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class TIMING_CONDITION_FORMULATIMING_EVENT_REF : ARRefBase
+	public partial class TIMING_CONDITION_FORMULATIMING_EVENT_REF : ARRefBase
 	{
 		protected TIMING_DESCRIPTION_EVENT__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -10,11 +12,11 @@ namespace ValreRex.ASLL
 		public string Value { get => m_Value; set => m_Value = value; }
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			__funcref();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			__ToXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int _Len;
 			_Len = 5 + sTag.Length + 8 + 40 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 40 + 12;
@@ -70,7 +72,7 @@ namespace ValreRex.ASLL
 		}
 		public static TIMING_CONDITION_FORMULATIMING_EVENT_REF FromXml(string sXml)
 		{
-			__funcref();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlReader s = new XmlReader(sXml, "TIMING-EVENT-REF", false))
 			{
 				bool bScanEndTag;

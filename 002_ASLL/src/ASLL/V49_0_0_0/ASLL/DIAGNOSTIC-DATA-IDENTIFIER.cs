@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1725;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_DATA_IDENTIFIERSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_DATA_IDENTIFIERSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -127,7 +129,7 @@ namespace ValreRex.ASLL
         }
 
     }
-    public class DIAGNOSTIC_DATA_IDENTIFIERDATA_ELEMENTS
+    public partial class DIAGNOSTIC_DATA_IDENTIFIERDATA_ELEMENTS
     {
         protected List<DIAGNOSTIC_PARAMETER> m_DIAGNOSTIC_PARAMETER;
 

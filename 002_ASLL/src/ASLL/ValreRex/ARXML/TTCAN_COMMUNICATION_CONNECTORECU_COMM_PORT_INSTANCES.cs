@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1747;
 using System.Collections.Generic;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class TTCAN_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES
+    public partial class TTCAN_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES
     {
         protected List<ARIdentifiable> m_Choice;
         public List<ARIdentifiable> Choice

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1748;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     ///  Instanzreferenz auf einen PARAMETER-DATA-PROTOTYPE innerhalb eines atomaren Software-Komponententyps.
     /// </summary>
-    public class PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REF : ARObjectBase
+    public partial class PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REF : ARObjectBase
     {
         protected PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFPORT_PROTOTYPE_REF m_PORT_PROTOTYPE_REF;
         protected PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFROOT_PARAMETER_DATA_PROTOTYPE_REF m_ROOT_PARAMETER_DATA_PROTOTYPE_REF;
@@ -53,7 +55,7 @@ namespace ValreRex.ASLL
         /// Converts the object data to an XML string
         /// </summary>
         /// <param name="sbXml">XmlStreamWriter to create the XML string representation</param>
-        internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLen =
               5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) +

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F1767;
 using System.Security.Cryptography;
 using System.Xml;
 using System.Collections.Generic;
-using XmlScanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScanner = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL {
-    public class ROLE_BASED_MC_DATA_ASSIGNMENTEXECUTION_CONTEXT_REFS
+    public partial class ROLE_BASED_MC_DATA_ASSIGNMENTEXECUTION_CONTEXT_REFS
     {
 
         ///<summary>

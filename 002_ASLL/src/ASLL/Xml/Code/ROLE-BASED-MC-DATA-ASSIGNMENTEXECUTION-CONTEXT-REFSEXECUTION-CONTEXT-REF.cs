@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F1768;
 using System.Security.Cryptography;
 using System.Xml;
-using XmlScanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScanner = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL {
     public class ROLE_BASED_MC_DATA_ASSIGNMENTEXECUTION_CONTEXT_REFSEXECUTION_CONTEXT_REF : ARRefBase
@@ -37,7 +38,7 @@ namespace ValreRex.ASLL {
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nBufSize = 5 + sTag.Length + 8 + 21 + 5 + (m_S != null ? m_S.Length * 8 : 0)
             + 5 + (m_T != null ? m_T.Length * 8 : 0)

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F1781;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class FLEXRAY_AR_TP_CONNECTIONTRANSMIT_PDU_REFS
+	public partial class FLEXRAY_AR_TP_CONNECTIONTRANSMIT_PDU_REFS
 	{
 		protected List<FLEXRAY_AR_TP_CONNECTIONTRANSMIT_PDU_REFSTRANSMIT_PDU_REF> m_TRANSMIT_PDU_REF;
 		public List<FLEXRAY_AR_TP_CONNECTIONTRANSMIT_PDU_REFSTRANSMIT_PDU_REF> TRANSMIT_PDU_REF
@@ -45,14 +46,14 @@ namespace ValreRex.ASLL
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
 			FLEXRAY_AR_TP_CONNECTIONTRANSMIT_PDU_REFS result;
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "TRANSMIT-PDU-REFS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TRANSMIT-PDU-REFS", false))
 			{
 				bool s2;
 				result = FLEXRAY_AR_TP_CONNECTIONTRANSMIT_PDU_REFS.gqv(s, out s2);
 			}
 			return result;
 		}
-		internal unsafe static FLEXRAY_AR_TP_CONNECTIONTRANSMIT_PDU_REFS gqv(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal unsafe static FLEXRAY_AR_TP_CONNECTIONTRANSMIT_PDU_REFS gqv(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			FLEXRAY_AR_TP_CONNECTIONTRANSMIT_PDU_REFS refs = new FLEXRAY_AR_TP_CONNECTIONTRANSMIT_PDU_REFS();
 			bScanEndTag = true;
@@ -117,15 +118,15 @@ namespace ValreRex.ASLL
 			}
 			return refs;
 		}
-		private static unsafe ushort CharAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint offset)
+		private static unsafe ushort CharAt(global::Native.XmlStreamScanner s, uint offset)
 		{
 			return *(ushort*)((byte*)s.__nc02178d24f5ed778c06f45b1 + (ulong)(s.__nfbf985a0b409cfd823ca7453 + offset) * 2uL);
 		}
-		private static unsafe uint TwoCharsAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint offset)
+		private static unsafe uint TwoCharsAt(global::Native.XmlStreamScanner s, uint offset)
 		{
 			return *(uint*)((byte*)s.__nc02178d24f5ed778c06f45b1 + (ulong)(s.__nfbf985a0b409cfd823ca7453 + offset) * 2uL);
 		}
-		private static unsafe long FourCharsAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint offset)
+		private static unsafe long FourCharsAt(global::Native.XmlStreamScanner s, uint offset)
 		{
 			return *(long*)((byte*)s.__nc02178d24f5ed778c06f45b1 + (ulong)(s.__nfbf985a0b409cfd823ca7453 + offset) * 2uL);
 		}

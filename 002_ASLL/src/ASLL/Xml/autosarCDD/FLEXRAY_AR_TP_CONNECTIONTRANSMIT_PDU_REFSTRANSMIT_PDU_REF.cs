@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1782;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
@@ -33,7 +34,7 @@ namespace ValreRex.ASLL
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length + 8 + 5 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 57 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)capacity);
@@ -90,14 +91,14 @@ namespace ValreRex.ASLL
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
 			FLEXRAY_AR_TP_CONNECTIONTRANSMIT_PDU_REFSTRANSMIT_PDU_REF result;
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "TRANSMIT-PDU-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TRANSMIT-PDU-REF", false))
 			{
 				bool s2;
 				result = FLEXRAY_AR_TP_CONNECTIONTRANSMIT_PDU_REFSTRANSMIT_PDU_REF.gqt(s, out s2);
 			}
 			return result;
 		}
-		internal unsafe static FLEXRAY_AR_TP_CONNECTIONTRANSMIT_PDU_REFSTRANSMIT_PDU_REF gqt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal unsafe static FLEXRAY_AR_TP_CONNECTIONTRANSMIT_PDU_REFSTRANSMIT_PDU_REF gqt(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			FLEXRAY_AR_TP_CONNECTIONTRANSMIT_PDU_REFSTRANSMIT_PDU_REF pduRef = new FLEXRAY_AR_TP_CONNECTIONTRANSMIT_PDU_REFSTRANSMIT_PDU_REF();
 			bool hasDest = false;
@@ -226,15 +227,15 @@ namespace ValreRex.ASLL
 			}
 			return pduRef;
 		}
-		private static unsafe ushort CharAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint offset)
+		private static unsafe ushort CharAt(global::Native.XmlStreamScanner s, uint offset)
 		{
 			return *(ushort*)((byte*)s.__nc02178d24f5ed778c06f45b1 + (ulong)(s.__nfbf985a0b409cfd823ca7453 + offset) * 2uL);
 		}
-		private static unsafe uint TwoCharsAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint offset)
+		private static unsafe uint TwoCharsAt(global::Native.XmlStreamScanner s, uint offset)
 		{
 			return *(uint*)((byte*)s.__nc02178d24f5ed778c06f45b1 + (ulong)(s.__nfbf985a0b409cfd823ca7453 + offset) * 2uL);
 		}
-		private static unsafe long FourCharsAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint offset)
+		private static unsafe long FourCharsAt(global::Native.XmlStreamScanner s, uint offset)
 		{
 			return *(long*)((byte*)s.__nc02178d24f5ed778c06f45b1 + (ulong)(s.__nfbf985a0b409cfd823ca7453 + offset) * 2uL);
 		}

@@ -1,10 +1,12 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1786;
 namespace ValreRex.ASLL
 {
 	using System;
 	using System.Xml.XPath;
 	using ValreRex.Xml.Helper;
 
-	public class SW_DATA_DEPENDENCY_ARGS_NESTED_SEQ
+	public partial class SW_DATA_DEPENDENCY_ARGS_NESTED_SEQ
 	{
 		protected AUTOSAR_PARAMETER_REF m_AR_PARAMETER;
 		protected SW_DATA_DEPENDENCY_ARGS_NESTED_SEQMC_DATA_INSTANCE_REF m_MC_DATA_INSTANCE_REF;

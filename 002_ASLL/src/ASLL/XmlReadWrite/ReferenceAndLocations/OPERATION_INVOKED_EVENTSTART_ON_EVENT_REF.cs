@@ -1,3 +1,5 @@
+using XmlScanner2 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1788;
 namespace ValreRex.ASLL
 {
     using System.Text;
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Reference to the event that starts a runnable entity when the operation is invoked.
     /// </summary>
-    public class OPERATION_INVOKED_EVENTSTART_ON_EVENT_REF : ARRefBase
+    public partial class OPERATION_INVOKED_EVENTSTART_ON_EVENT_REF : ARRefBase
     {
         // class members
         protected RUNNABLE_ENTITY__SUBTYPES_ENUM m_DEST;
@@ -55,7 +57,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nIndent = 5 + sTag.Length;
 

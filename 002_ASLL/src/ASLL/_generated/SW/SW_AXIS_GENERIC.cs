@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F1819;
 namespace ValreRex.ASLL
 {
 
-	public class SW_AXIS_GENERIC:global::ValreRex.ASLL.ARObjectBase
+	public partial class SW_AXIS_GENERIC:global::ValreRex.ASLL.ARObjectBase
 	{
 		protected global::ValreRex.ASLL.SW_AXIS_GENERICSW_AXIS_TYPE_REF m_SW_AXIS_TYPE_REF;
 
@@ -58,7 +59,7 @@ namespace ValreRex.ASLL
 		}
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502")]
-		internal override void __n2db1beb22c24b1d2b270bcc3(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nReqSpace = 5 + sTag.Length + 5 + (m_S != null ? (3 * 8) + ((m_S.Length - 3) * 8) : 0) + 5 + (m_T != null ? (3 * 8) + ((m_T.Length - 3) * 8) : 0) + 15 + 12; // <tag att="...">
 			sbXml.__n25847212264bcb4a2fbc2383((uint)nReqSpace);
@@ -109,7 +110,7 @@ namespace ValreRex.ASLL
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
 
-			using (global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SW-AXIS-GENERIC", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SW-AXIS-GENERIC", false))
 			{
 				bool bScanEndTag;
 				return maj(s, out bScanEndTag);
@@ -117,7 +118,7 @@ namespace ValreRex.ASLL
 		}
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502")]
-		internal static unsafe global::ValreRex.ASLL.SW_AXIS_GENERIC maj(global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe global::ValreRex.ASLL.SW_AXIS_GENERIC maj(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			global::ValreRex.ASLL.SW_AXIS_GENERIC obj = new global::ValreRex.ASLL.SW_AXIS_GENERIC();
 

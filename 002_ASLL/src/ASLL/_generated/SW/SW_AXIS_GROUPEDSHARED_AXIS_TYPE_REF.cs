@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F1820;
 namespace ValreRex.ASLL
 {
-	public class SW_AXIS_GROUPEDSHARED_AXIS_TYPE_REF:global::ValreRex.ASLL.ARRefBase
+	public partial class SW_AXIS_GROUPEDSHARED_AXIS_TYPE_REF:global::ValreRex.ASLL.ARRefBase
 	{
 		protected global::ValreRex.ASLL.APPLICATION_PRIMITIVE_DATA_TYPE__SUBTYPES_ENUM m_DEST;
 
@@ -41,7 +42,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nReqSpace = 5 + sTag.Length + 8 + 31 + 5 + (m_S != null ? (3 * 8) + ((m_S.Length - 3) * 8) : 0) + 5 + (m_T != null ? (3 * 8) + ((m_T.Length - 3) * 8) : 0) + 8 + (m_BASE != null ? (3 * 8) + ((m_BASE.Length - 3) * 8) : 0) + 19 + (m_BLUEPRINT_VALUE != null ? (3 * 8) + ((m_BLUEPRINT_VALUE.Length - 3) * 8) : 0) + 9 + (m_INDEX != null ? (3 * 8) + ((m_INDEX.Length - 3) * 8) : 0) + 35 + 12; // <tag att="...">
 			sbXml.__n25847212264bcb4a2fbc2383((uint)nReqSpace);
@@ -110,7 +111,7 @@ namespace ValreRex.ASLL
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
 
-			using (global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHARED-AXIS-TYPE-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHARED-AXIS-TYPE-REF", false))
 			{
 				bool bScanEndTag;
 				return mak(s, out bScanEndTag);
@@ -118,7 +119,7 @@ namespace ValreRex.ASLL
 		}
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502")]
-		internal static unsafe global::ValreRex.ASLL.SW_AXIS_GROUPEDSHARED_AXIS_TYPE_REF mak(global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe global::ValreRex.ASLL.SW_AXIS_GROUPEDSHARED_AXIS_TYPE_REF mak(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			global::ValreRex.ASLL.SW_AXIS_GROUPEDSHARED_AXIS_TYPE_REF obj = new global::ValreRex.ASLL.SW_AXIS_GROUPEDSHARED_AXIS_TYPE_REF();
 

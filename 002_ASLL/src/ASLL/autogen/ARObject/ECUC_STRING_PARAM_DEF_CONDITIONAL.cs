@@ -1,3 +1,5 @@
+using ARContainer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1826;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -23,7 +25,7 @@ namespace ValreRex.ASLL
 			
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			Int32 le = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 33 + 12;
 			sbXml.EnsureCapacity((UInt32)le);

@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1862;
 using System;
 using System.Runtime.InteropServices;
-using ValreRex.Runtime;
+
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 
 namespace ValreRex.ASLL
 {
-	public class BURST_PATTERN_EVENT_TRIGGERING : ARIdentifiable
+	public partial class BURST_PATTERN_EVENT_TRIGGERING : ARIdentifiable
    {
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
       {
@@ -16,7 +18,7 @@ namespace ValreRex.ASLL
          sbXml.Append('\r','\n');
       }
 
-		internal override void WriteXmlElement( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void WriteXmlElement( XmlStreamWriter sbXml, string sTag, string sType )
       {
 			int iXMLLen = 5 + sTag.Length +  
                        5 + ( m_S == null ? 0 : m_S.Length * 8 )  +  

@@ -1,11 +1,13 @@
-using ValreRex.Xml.Scanner;
+using ScanState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1867;
+
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
     #region Class Starters
-    public class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIERACCESS_PERMISSION_REF : ARRefBase
+    public partial class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIERACCESS_PERMISSION_REF : ARRefBase
     {
         protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
 		public DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM DEST
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL
             sbXml.Add((char)13, (char)10);
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize = ((5 + sTag.Length) + 8 + 28 + 5 +
               (m_S == null ? 0 : m_S.Length * 8) + 5 +

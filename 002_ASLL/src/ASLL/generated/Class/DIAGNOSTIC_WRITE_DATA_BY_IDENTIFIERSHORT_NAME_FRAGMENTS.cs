@@ -1,12 +1,14 @@
+using ScanState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1868;
 using System.Collections.Generic;
-using ValreRex.Xml.Scanner;
+
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
     #region Class Starters
-    public class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIERSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIERSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F1879;
 #pragma warning disable IDE0017, IDE0057, CS7022
 namespace ValreRex.ASLL {
-public class REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF : ARRefBase
+public partial class REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF : ARRefBase
 {
 protected SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 protected string m_Value;
@@ -22,7 +23,7 @@ public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag
 ValreRex.ASLL.DefinesDefs._init_(); this.__n2db1beb22c24b1d2b270bcc3(sbXml,sTag,sType); sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
 }
 
-internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
+internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
 {
 int c_size =
 5+sTag.Length+8/*<tagname*/+22/*" xsi:type="*/+5+(@m_S!=null?(@m_S.Length*8):0)/*" DEST="*/+5+(@m_T!=null?(@m_T.Length*8):0)/*" T="*/+8+(@m_BASE!=null?(@m_BASE.Length*8):0)/*" BASE="*/+19+(@m_BLUEPRINT_VALUE!=null?(@m_BLUEPRINT_VALUE.Length*8):0)/*" BLUEPRINT-VALUE="*/+9+(@m_INDEX!=null?(@m_INDEX.Length*8):0)/*" INDEX="*/+73/*">*/+12;
@@ -79,14 +80,14 @@ sbXml.__n6d83278b37037cb5896dce68(sTag);/*</tagname>*/
 public static REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF FromXml(string sXml)
 {
 ValreRex.ASLL.DefinesDefs._init_();
-using(ValreRex.Xml.Helper.XmlScanner s=new ValreRex.Xml.Helper.XmlScanner(sXml,"CONTEXT-COMPONENT-PROTOTYPE-REF"))
+using(global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml,"CONTEXT-COMPONENT-PROTOTYPE-REF"))
 {
 bool bScanEndTag_NA; return REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF.ken(s,out bScanEndTag_NA);
 }
 }//Conversion of XML text to a class instance END
 
 ///<summary>Conversion from XML text to an instance of type REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF</summary>
-internal static unsafe REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF ken(ValreRex.Xml.Helper.XmlScanner s,out bool bScanEndTag)
+internal static unsafe REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF ken(global::Native.XmlStreamScanner s,out bool bScanEndTag)
 {
 ValreRex.ASLL.REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF z=new ValreRex.ASLL.REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF();
 unsafe

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F1887;
 namespace ValreRex.ASLL
 {
-    public class SECURITY_EVENT_ONE_EVERY_N_FILTERSHORT_NAME_FRAGMENTS
+    public partial class SECURITY_EVENT_ONE_EVERY_N_FILTERSHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }
@@ -34,7 +35,7 @@ namespace ValreRex.ASLL
 
         public static SECURITY_EVENT_ONE_EVERY_N_FILTERSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            using (XmlHelper.Support s = new XmlHelper.Support(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;
                 return FromXml(s, out bScanEndTag);
@@ -42,7 +43,7 @@ namespace ValreRex.ASLL
         }
 
 
-        internal static unsafe SECURITY_EVENT_ONE_EVERY_N_FILTERSHORT_NAME_FRAGMENTS FromXml(XmlHelper.Support s, out bool bScanEndTag)
+        internal static unsafe SECURITY_EVENT_ONE_EVERY_N_FILTERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SECURITY_EVENT_ONE_EVERY_N_FILTERSHORT_NAME_FRAGMENTS xo = new ValreRex.ASLL.SECURITY_EVENT_ONE_EVERY_N_FILTERSHORT_NAME_FRAGMENTS();
 

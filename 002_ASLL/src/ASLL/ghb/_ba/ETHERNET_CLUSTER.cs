@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1891;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -50,7 +52,7 @@ namespace ValreRex.ASLL
 			ToXmlInternal( sbXml, sTag, sType );
 			sbXml.Append('\r','\n');
 		}
-		internal override unsafe void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType )
+		internal unsafe void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int iSizeToGrow =
 				( 5 + sTag.Length ) // <>

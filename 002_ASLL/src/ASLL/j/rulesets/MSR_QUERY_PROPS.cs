@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1895;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class MSR_QUERY_PROPS : ARObjectBase
+	public partial class MSR_QUERY_PROPS : ARObjectBase
 	{
 		protected STRING m_MSR_QUERY_NAME;
 		public STRING MSR_QUERY_NAME { get { return m_MSR_QUERY_NAME; } set { m_MSR_QUERY_NAME = value; } }
@@ -20,7 +22,7 @@ namespace ValreRex.ASLL
 			WriteXml( sbXml, sTag, sType );
 			sbXml.Append( '\r', '\n' );
 		}
-		internal override void WriteXml( XmlStreamWriter sbXml, string sTag, string sType ) // internal
+		internal void WriteXml( XmlStreamWriter sbXml, string sTag, string sType ) // internal
 		{
 			int xmlSize = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) + 5 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 15 + 12;
 			sbXml.Preflight( (uint)xmlSize );

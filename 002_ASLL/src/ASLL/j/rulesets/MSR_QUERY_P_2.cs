@@ -1,8 +1,10 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1896;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class MSR_QUERY_P_2 : ARObjectBase
+	public partial class MSR_QUERY_P_2 : ARObjectBase
 	{
 		protected MSR_QUERY_PROPS m_MSR_QUERY_PROPS;
 		public MSR_QUERY_PROPS MSR_QUERY_PROPS { get { return m_MSR_QUERY_PROPS; } set { m_MSR_QUERY_PROPS = value; } }
@@ -17,7 +19,7 @@ namespace ValreRex.ASLL
 			WriteXml( sbXml, sTag, sType );
 			sbXml.Append( '\r', '\n' );
 		}
-		internal override void WriteXml( XmlStreamWriter sbXml, string sTag, string sType ) // internal
+		internal void WriteXml( XmlStreamWriter sbXml, string sTag, string sType ) // internal
 		{
 			int xmlSize = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) + 5 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 13 + 12;
 			sbXml.Preflight( (uint)xmlSize );

@@ -1,3 +1,5 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1897;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox;
 
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\n');
 		}
 		
-		internal override void _ToXml(XmlStreamWriter sbXml,string sTag, string sType)
+		internal void _ToXml(XmlStreamWriter sbXml,string sTag, string sType)
 		{
 			int len = 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length*8 : 0) + 5 + ((m_T != null) ? m_T.Length*8 : 0) + 8 + ((m_UUID != null) ? m_UUID.Length*8 : 0) + 31 + 12;
 			sbXml.Reserve((uint)len);

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1901;
 namespace ValreRex.ASLL {
     using System.Xml;
     using System.Xml.Serialization;
@@ -40,7 +41,7 @@ public class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS_CLASS : AR
         sbXml.Append('\r', '\n');
     }
 
-internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
 {
   int iLen = 5; iLen += sTag.Length; iLen += 5; if (m_S != null) iLen += m_S.Length*8; iLen += 5; if (m_T != null) iLen += m_T.Length*8; iLen += 8; if (m_UUID != null) iLen += m_UUID.Length*8; iLen += "DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-PERMANENT-STATUS-CLASS".Length; iLen += 12;
   sbXml.Reserve((uint)iLen);
@@ -74,13 +75,13 @@ internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
 public static DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS_CLASS FromXml(string sXml) {
   XmlRuntime.EnsureInitialized();
 
-  using (ValreRex.Xml.Helper.XmlScanBuffer scan = new ValreRex.Xml.Helper.XmlScanBuffer(sXml, "DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-PERMANENT-STATUS-CLASS", false)) {
+  using (global::Native.XmlStreamScanner scan = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-PERMANENT-STATUS-CLASS", false)) {
     bool bScanEndTag;
     return FromXml2(scan, out bScanEndTag);
   }
 }
 
-internal static unsafe DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS_CLASS FromXml2(ValreRex.Xml.Helper.XmlScanBuffer scan, out bool bScanEndTag) {
+internal static unsafe DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS_CLASS FromXml2(global::Native.XmlStreamScanner scan, out bool bScanEndTag) {
   DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS_CLASS cls = new DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS_CLASS();
   char* p;
 

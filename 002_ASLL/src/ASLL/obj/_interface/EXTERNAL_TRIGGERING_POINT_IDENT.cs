@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1902;
 using ValreRex.Xml.Helper ;
 
 
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 // --> SECTION: imports ... do not change this line!   (Schablone  ==>> INTERFACE#START&1#ASLL IMPORTS, )
 
 
-	public class EXTERNAL_TRIGGERING_POINT_IDENT : ARIdentifiable
+	public partial class EXTERNAL_TRIGGERING_POINT_IDENT : ARIdentifiable
 	{
 
 		protected EXTERNAL_TRIGGERING_POINT_IDENTSHORT_NAME_FRAGMENTS	m_SHORT_NAME_FRAGMENTS ; 
@@ -40,7 +42,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void  WriteXml2 (XmlStreamWriter sbXml, string sTag, string sType)
+		internal void  WriteXml2 (XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iL = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_UUID == null ? 0 : m_UUID.Length * 8) + 31 + 12 ;
 			sbXml.WriteIL((uint)iL);

@@ -1,10 +1,12 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1924;
 namespace ValreRex.ASLL
 {
   using ValreRex.Xml.Helper;
   using __ne1bf3cb5cc3d292e69c859c8;
   
   
-  public class BSW_CALLED_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS
+  public partial class BSW_CALLED_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS
   {
     
     protected System.Collections.Generic.List<BSW_CALLED_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFSEXCLUSIVE_AREA_NESTING_ORDER_REF> m_EXCLUSIVE_AREA_NESTING_ORDER_REF;

@@ -1,13 +1,15 @@
+using IXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1925;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 
 namespace ValreRex.ASLL
 {
-    public class HEALTH_CHANNEL_EXTERNAL_STATUSNOTIFIED_STATUSS
+    public partial class HEALTH_CHANNEL_EXTERNAL_STATUSNOTIFIED_STATUSS
     {
         protected List<HEALTH_CHANNEL_EXTERNAL_REPORTED_STATUS> m_HEALTH_CHANNEL_EXTERNAL_REPORTED_STATUS;
 

@@ -1,11 +1,13 @@
+using IXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1926;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 
 namespace ValreRex.ASLL
 {
-    public class HEALTH_CHANNEL_EXTERNAL_STATUSPROCESS_REF : ARRefBase
+    public partial class HEALTH_CHANNEL_EXTERNAL_STATUSPROCESS_REF : ARRefBase
     {
         protected PROCESS__SUBTYPES_ENUM m_DEST;
 
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXml_PROCESS_REF(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_PROCESS_REF(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 8 + 7 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 41 + 12;
             sbXml.Reserve((uint)capacity);

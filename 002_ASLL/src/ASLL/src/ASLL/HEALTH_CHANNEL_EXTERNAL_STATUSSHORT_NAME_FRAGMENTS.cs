@@ -1,13 +1,15 @@
+using IXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1927;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 
 namespace ValreRex.ASLL
 {
-    public class HEALTH_CHANNEL_EXTERNAL_STATUSSHORT_NAME_FRAGMENTS
+    public partial class HEALTH_CHANNEL_EXTERNAL_STATUSSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F1934;
 namespace ValreRex.ASLL
 {
-	public class SEC_OC_CRYPTO_SERVICE_MAPPINGCRYPTO_SERVICE_KEY_REF : ARRefBase
+	public partial class SEC_OC_CRYPTO_SERVICE_MAPPINGCRYPTO_SERVICE_KEY_REF : ARRefBase
 	{
 		protected CRYPTO_SERVICE_KEY__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -34,7 +35,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void __ToXmlInner(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXmlInner(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 8 + 18 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 51 + 12;
 			sbXml.Reserve((uint)num);
@@ -92,14 +93,14 @@ namespace ValreRex.ASLL
 		{
 			RuntimeGuard.Check();
 
-			using (global::__xml.__XmlInputScan inputScan = new global::__xml.__XmlInputScan(sXml, "CRYPTO-SERVICE-KEY-REF", false))
+			using (global::Native.XmlStreamScanner inputScan = new global::Native.XmlStreamScanner(sXml, "CRYPTO-SERVICE-KEY-REF", false))
 			{
 				bool bScanEndTag;
 				return _FromXml(inputScan, out bScanEndTag);
 			}
 		}
 
-		internal static SEC_OC_CRYPTO_SERVICE_MAPPINGCRYPTO_SERVICE_KEY_REF _FromXml(global::__xml.__XmlInputScan inputScan, out bool bScanEndTag)
+		internal static SEC_OC_CRYPTO_SERVICE_MAPPINGCRYPTO_SERVICE_KEY_REF _FromXml(global::Native.XmlStreamScanner inputScan, out bool bScanEndTag)
 		{
 			SEC_OC_CRYPTO_SERVICE_MAPPINGCRYPTO_SERVICE_KEY_REF _SEC_OC_CRYPTO_SERVICE_MAPPINGCRYPTO_SERVICE_KEY_REF = new SEC_OC_CRYPTO_SERVICE_MAPPINGCRYPTO_SERVICE_KEY_REF();
 			bool flag = false;

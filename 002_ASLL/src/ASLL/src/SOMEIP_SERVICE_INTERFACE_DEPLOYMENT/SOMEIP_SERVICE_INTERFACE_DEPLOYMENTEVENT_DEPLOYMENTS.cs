@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1946;
 using System;
 using System.Collections.Generic;
 using System.Xml.Schema;
@@ -6,7 +7,7 @@ using System.Xml.Serialization;
 
 namespace ValreRex.ASLL
 {
-  public  class SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_DEPLOYMENTS 
+  public  partial class SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_DEPLOYMENTS 
 
     			
   {
@@ -56,12 +57,12 @@ USER_DEFINED_EVENT_DEPLOYMENT elem_3 = item as USER_DEFINED_EVENT_DEPLOYMENT; if
 
     public static unsafe SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_DEPLOYMENTS FromXml(string sXml)
     {
-using (ValreRex.Xml.Helper.XmlStreamReader scanner = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "EVENT-DEPLOYMENTS", false)) {
+using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "EVENT-DEPLOYMENTS", false)) {
 bool bScanEndTag;
 return SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_DEPLOYMENTS.FromXml(scanner, out bScanEndTag);
 }
   }
-  internal static unsafe SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_DEPLOYMENTS FromXml(ValreRex.Xml.Helper.XmlStreamReader scanner, out bool bScanEndTag)
+  internal static unsafe SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_DEPLOYMENTS FromXml(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
   {
   SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_DEPLOYMENTS obj = new SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_DEPLOYMENTS();
    bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1947;
 using System;
 using System.Collections.Generic;
 using System.Xml.Schema;
@@ -6,7 +7,7 @@ using System.Xml.Serialization;
 
 namespace ValreRex.ASLL
 {
-  public  class SOMEIP_SERVICE_INTERFACE_DEPLOYMENTSHORT_NAME_FRAGMENTS 
+  public  partial class SOMEIP_SERVICE_INTERFACE_DEPLOYMENTSHORT_NAME_FRAGMENTS 
   {
 	 
 	  
@@ -48,12 +49,12 @@ if (m_SHORT_NAME_FRAGMENT!=null) foreach (SHORT_NAME_FRAGMENT item in m_SHORT_NA
 
     public static unsafe SOMEIP_SERVICE_INTERFACE_DEPLOYMENTSHORT_NAME_FRAGMENTS FromXml(string sXml)
     {
-using (ValreRex.Xml.Helper.XmlStreamReader scanner = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS", false)) {
+using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
 bool bScanEndTag;
 return SOMEIP_SERVICE_INTERFACE_DEPLOYMENTSHORT_NAME_FRAGMENTS.FromXml(scanner, out bScanEndTag);
 }
   }
-  internal static unsafe SOMEIP_SERVICE_INTERFACE_DEPLOYMENTSHORT_NAME_FRAGMENTS FromXml(ValreRex.Xml.Helper.XmlStreamReader scanner, out bool bScanEndTag)
+  internal static unsafe SOMEIP_SERVICE_INTERFACE_DEPLOYMENTSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
   {
   SOMEIP_SERVICE_INTERFACE_DEPLOYMENTSHORT_NAME_FRAGMENTS obj = new SOMEIP_SERVICE_INTERFACE_DEPLOYMENTSHORT_NAME_FRAGMENTS();
    bScanEndTag = true;

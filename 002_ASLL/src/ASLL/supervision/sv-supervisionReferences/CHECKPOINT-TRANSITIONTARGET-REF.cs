@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1954;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class CHECKPOINT_TRANSITIONTARGET_REF : ARRefBase
+  public partial class CHECKPOINT_TRANSITIONTARGET_REF : ARRefBase
   {
     #region Attribute fields
 
@@ -53,7 +55,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iMaxCapacity = 5 + sTag.Length + 8 + 22 + 5 + ((m_S != null)?((m_S.Length)*8):(0)) + 5 + ((m_T != null)?((m_T.Length)*8):(0)) + 8 + ((m_BASE != null)?((m_BASE.Length)*8):(0)) + 19 + ((m_BLUEPRINT_VALUE != null)?((m_BLUEPRINT_VALUE.Length)*8):(0)) + 9 + ((m_INDEX != null)?((m_INDEX.Length)*8):(0))+31+12;
       sbXml.EnsureCapacity((uint)iMaxCapacity);

@@ -1,11 +1,13 @@
+using XmlScanInfo = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1956;
 using System;
 
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
-using ValreRex.Xml.Scanning;
+
 
 namespace ValreRex.ASLL  {
-	public class BLUEPRINT_POLICY_SINGLE : ARObjectBase {
+	public partial class BLUEPRINT_POLICY_SINGLE : ARObjectBase {
 
 		protected STRING m_ATTRIBUTE_NAME;
 		public STRING ATTRIBUTE_NAME { get { return m_ATTRIBUTE_NAME; } set { m_ATTRIBUTE_NAME = value; } }
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL  {
 			ToXmlEx(sbXml, sTag, sType); sbXml.Append((char)13, (char)10);
 		}
 
-		internal override void ToXmlEx(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlEx(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			Debug2.ThrowIfTrue (sbXml == null);
 			Debug2.ThrowIfTrue (string.IsNullOrEmpty(sTag));

@@ -1,11 +1,13 @@
+using XmlScanBuilder = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1958;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
-using ValreRex.ASLL.XmlScan;
+
 
 namespace ValreRex.ASLL
 {
-    public class RUNNABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFS
+    public partial class RUNNABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFS
     {
         protected System.Collections.Generic.List<ValreRex.ASLL.RUNNABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF> m_RUNS_INSIDE_EXCLUSIVE_AREA_REF;
 

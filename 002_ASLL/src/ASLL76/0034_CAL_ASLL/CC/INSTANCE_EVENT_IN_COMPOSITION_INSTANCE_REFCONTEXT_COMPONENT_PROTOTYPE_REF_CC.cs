@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1994;
 using System;
 namespace ValreRex.ASLL
 {   
@@ -26,7 +27,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\x000D', '\x000A');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nSize = ( 5 + sTag.Length + 8 + 22 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 73 + 12);
 			sbXml.__n25847212264bcb4a2fbc2383((uint)nSize);
@@ -83,13 +84,13 @@ namespace ValreRex.ASLL
 		 public static INSTANCE_EVENT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff oScanner =new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CONTEXT-COMPONENT-PROTOTYPE-REF", false))
+			using(global::Native.XmlStreamScanner oScanner =new global::Native.XmlStreamScanner(sXml, "CONTEXT-COMPONENT-PROTOTYPE-REF", false))
 			{
 				bool bScanEndTag=default; return hrh(oScanner, out bScanEndTag);
 			}
 		}
 
-		internal static unsafe INSTANCE_EVENT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF hrh(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe INSTANCE_EVENT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF hrh(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			INSTANCE_EVENT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF oResult = new INSTANCE_EVENT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF();
 			bool bDEST = false;

@@ -1,9 +1,10 @@
-using c;
+using ValreRex.Xml.Dialects.F2012;
+
 using d.h;
 using System.Collections.Generic;
 namespace ValreRex.ASLL
 {
-    public class FM_FEATURE_SELECTION_SETSHORT_NAME_FRAGMENTS
+    public partial class FM_FEATURE_SELECTION_SETSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -40,13 +41,13 @@ namespace ValreRex.ASLL
         }
         public static FM_FEATURE_SELECTION_SETSHORT_NAME_FRAGMENTS FromXml(string sXml) {
             CHecK.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner =
-                new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false)) {
+            using (global::Native.XmlStreamScanner scanner =
+                new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
                 bool scanEndTag;
                 return Scan(scanner, out scanEndTag);
             }
         }
-        internal static unsafe FM_FEATURE_SELECTION_SETSHORT_NAME_FRAGMENTS Scan(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, out bool bScanEndTag) {
+        internal static unsafe FM_FEATURE_SELECTION_SETSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner scanner, out bool bScanEndTag) {
             FM_FEATURE_SELECTION_SETSHORT_NAME_FRAGMENTS FMFEATURESELECTION = new FM_FEATURE_SELECTION_SETSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
             char* text = (char*)scanner.__nc02178d24f5ed778c06f45b1 + scanner.__nfbf985a0b409cfd823ca7453;
@@ -139,7 +140,7 @@ namespace ValreRex.ASLL
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int a = 5 + sTag.Length + 8 + 16 + 5 + ((this.m_S != null) ? (this.m_S.Length * 8) : 0) + 5 + ((this.m_T != null) ? (this.m_T.Length * 8) : 0) + 8 + ((this.m_BASE != null) ? (this.m_BASE.Length * 8) : 0) + 19 + ((this.m_BLUEPRINT_VALUE != null) ? (this.m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((this.m_INDEX != null) ? (this.m_INDEX.Length * 8) : 0) + 59 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)a);
@@ -186,13 +187,13 @@ namespace ValreRex.ASLL
         }
         public static FM_FEATURE_SELECTION_SETFEATURE_MODEL_REFSFEATURE_MODEL_REF FromXml(string sXml) {
             CHecK.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner =
-                new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "FEATURE-MODEL-REF", false)) {
+            using (global::Native.XmlStreamScanner scanner =
+                new global::Native.XmlStreamScanner(sXml, "FEATURE-MODEL-REF", false)) {
                 bool scanEndTag;
                 return Scan(scanner, out scanEndTag);
             }
         }
-        internal static unsafe FM_FEATURE_SELECTION_SETFEATURE_MODEL_REFSFEATURE_MODEL_REF Scan(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, out bool bScanEndTag) {
+        internal static unsafe FM_FEATURE_SELECTION_SETFEATURE_MODEL_REFSFEATURE_MODEL_REF Scan(global::Native.XmlStreamScanner scanner, out bool bScanEndTag) {
             FM_FEATURE_SELECTION_SETFEATURE_MODEL_REFSFEATURE_MODEL_REF featureModelRef = new FM_FEATURE_SELECTION_SETFEATURE_MODEL_REFSFEATURE_MODEL_REF();
             bool hasDest = false;
             bool hasS = false;
@@ -301,7 +302,7 @@ namespace ValreRex.ASLL
             return featureModelRef;
         }
     }
-    public class FM_FEATURE_SELECTION_SETFEATURE_MODEL_REFS
+    public partial class FM_FEATURE_SELECTION_SETFEATURE_MODEL_REFS
     {
         protected List<FM_FEATURE_SELECTION_SETFEATURE_MODEL_REFSFEATURE_MODEL_REF> m_FEATURE_MODEL_REF;
         public List<FM_FEATURE_SELECTION_SETFEATURE_MODEL_REFSFEATURE_MODEL_REF> FEATURE_MODEL_REF
@@ -338,13 +339,13 @@ namespace ValreRex.ASLL
         }
         public static FM_FEATURE_SELECTION_SETFEATURE_MODEL_REFS FromXml(string sXml) {
             CHecK.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner =
-                new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "FEATURE-MODEL-REFS", false)) {
+            using (global::Native.XmlStreamScanner scanner =
+                new global::Native.XmlStreamScanner(sXml, "FEATURE-MODEL-REFS", false)) {
                 bool scanEndTag;
                 return Scan(scanner, out scanEndTag);
             }
         }
-        internal static unsafe FM_FEATURE_SELECTION_SETFEATURE_MODEL_REFS Scan(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, out bool bScanEndTag) {
+        internal static unsafe FM_FEATURE_SELECTION_SETFEATURE_MODEL_REFS Scan(global::Native.XmlStreamScanner scanner, out bool bScanEndTag) {
             FM_FEATURE_SELECTION_SETFEATURE_MODEL_REFS FMFEATUREMODELREFS = new FM_FEATURE_SELECTION_SETFEATURE_MODEL_REFS();
             bScanEndTag = true;
             char* text = (char*)scanner.__nc02178d24f5ed778c06f45b1 + scanner.__nfbf985a0b409cfd823ca7453;

@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2036;
 namespace ValreRex.ASLL
 {
     using ValreRex.ASLL;
     using ValreRex.Xml.Helper;
-    using ValreRex.ASLL.Scanning;
-    using ValreRex.ASLL.Runtime;
+
+
     using System;
     
-    public  class SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIG_REF_CONDITIONAL : ARObjectBase
+    public  partial class SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIG_REF_CONDITIONAL : ARObjectBase
     {
         protected SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIG_REF_CONDITIONALSOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIG_REF m_SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIG_REF;
         
@@ -43,7 +45,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
         
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCapacity = 5 + sTag.Length + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 56 + 12;
             sbXml.Reserve((uint) iCapacity);

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2037;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
-    using ValreRex.ASLL.Scanning;
-    using ValreRex.ASLL.Runtime;
+
+
     
-    public  class SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIGSHORT_NAME_FRAGMENTS
+    public  partial class SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIGSHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         

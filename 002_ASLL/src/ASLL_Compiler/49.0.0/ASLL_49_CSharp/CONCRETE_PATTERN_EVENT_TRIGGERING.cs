@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F2049;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-   public class CONCRETE_PATTERN_EVENT_TRIGGERING : ARIdentifiable
+   public partial class CONCRETE_PATTERN_EVENT_TRIGGERING : ARIdentifiable
    {
       protected CONCRETE_PATTERN_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
       protected CONCRETE_PATTERN_EVENT_TRIGGERINGTRACE_REFS m_TRACE_REFS;
@@ -64,7 +65,7 @@ namespace ValreRex.ASLL
          ToXml2(sbXml, sTag, sType);
          sbXml.Append('\r', '\n');
       }
-      internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
       {
          var u8Bfr = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 3 * 11 + 12;
          sbXml.ExpandCapacityTo((uint)u8Bfr);
@@ -125,12 +126,12 @@ namespace ValreRex.ASLL
       public static CONCRETE_PATTERN_EVENT_TRIGGERING FromXml(string sXml)
       {
          AslRuntime.Check();
-         using (var s = new ValreRex.Xml.Helper.XmlScan(sXml, "CONCRETE-PATTERN-EVENT-TRIGGERING", false))
+         using (var s = new global::Native.XmlStreamScanner(sXml, "CONCRETE-PATTERN-EVENT-TRIGGERING", false))
          {
             return ScanXml(s, out var bDummy);
          }
       }
-      internal static unsafe CONCRETE_PATTERN_EVENT_TRIGGERING ScanXml(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+      internal static unsafe CONCRETE_PATTERN_EVENT_TRIGGERING ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
       {
          var c = new CONCRETE_PATTERN_EVENT_TRIGGERING();
          char CharAt(uint i) => s.pBfr[s.iBfr + i];

@@ -1,10 +1,12 @@
+using ReadXmlStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2055;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class EXTERNAL_TRIGGER_OCCURRED_EVENTDISABLED_MODE_IREFS
+    public partial class EXTERNAL_TRIGGER_OCCURRED_EVENTDISABLED_MODE_IREFS
     {
         protected List<R_MODE_IN_ATOMIC_SWC_INSTANCE_REF> m_DISABLED_MODE_IREF;
         public List<R_MODE_IN_ATOMIC_SWC_INSTANCE_REF> DISABLED_MODE_IREF { get => m_DISABLED_MODE_IREF; set => m_DISABLED_MODE_IREF = value; }

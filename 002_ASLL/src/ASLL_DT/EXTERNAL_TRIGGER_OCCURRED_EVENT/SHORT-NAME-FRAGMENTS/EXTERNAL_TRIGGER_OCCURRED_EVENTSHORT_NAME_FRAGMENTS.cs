@@ -1,10 +1,12 @@
+using ReadXmlStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2056;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class EXTERNAL_TRIGGER_OCCURRED_EVENTSHORT_NAME_FRAGMENTS
+    public partial class EXTERNAL_TRIGGER_OCCURRED_EVENTSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get => m_SHORT_NAME_FRAGMENT; set => m_SHORT_NAME_FRAGMENT = value; }

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F2062;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class FIELD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF : ARRefBase
+  public partial class FIELD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF : ARRefBase
   {
     protected SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 
@@ -43,7 +44,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int num  =  5 + sTag.Length + 8 + 22 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 66 + 12;
       sbXml.Resrv((uint)num);
@@ -100,13 +101,13 @@ namespace ValreRex.ASLL
     public static FIELD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF FromXml(string sXml)
     {
       AsllRuntime.Instance.State.Verify();
-      using (XmlScanning.XmlScanner2 xmlScanner  =  new XmlScanning.XmlScanner2(sXml, "CONTEXT-SW-COMPONENT-PROTOTYPE-REF", false))
+      using (global::Native.XmlStreamScanner xmlScanner  =  new global::Native.XmlStreamScanner(sXml, "CONTEXT-SW-COMPONENT-PROTOTYPE-REF", false))
       {
         return FromXml2(xmlScanner, out var _);
       }
     }
 
-    internal static unsafe FIELD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF FromXml2(XmlScanning.XmlScanner2 xsc, out bool bScanEndTag)
+    internal static unsafe FIELD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF FromXml2(global::Native.XmlStreamScanner xsc, out bool bScanEndTag)
     {
       FIELD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF instance = new FIELD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF();
       bool flag  =  false;

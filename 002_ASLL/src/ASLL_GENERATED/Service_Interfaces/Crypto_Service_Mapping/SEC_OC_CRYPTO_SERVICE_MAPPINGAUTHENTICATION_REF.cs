@@ -1,9 +1,11 @@
+using XmlSpanScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2067;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SEC_OC_CRYPTO_SERVICE_MAPPINGAUTHENTICATION_REF : ARRefBase
+	public partial class SEC_OC_CRYPTO_SERVICE_MAPPINGAUTHENTICATION_REF : ARRefBase
 	{
 		#region Properties
 		public CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUM DEST
@@ -38,7 +40,7 @@ namespace ValreRex.ASLL
 			sbXml.Put('\r', '\n');
 		}
 
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iCapacity = 5 + sTag.Length + 8 + 24 + 5 + (m_S != null ? m_S.Length * 8: 0) + 5 + (m_T != null ? m_T.Length * 8: 0) + 8 + (m_BASE != null ? m_BASE.Length * 8: 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8: 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8: 0) + 47 + 12;
 			sbXml.Ensure((uint)iCapacity);

@@ -1,10 +1,12 @@
+using XmlSpanScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2068;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SEC_OC_CRYPTO_SERVICE_MAPPINGSHORT_NAME_FRAGMENTS
+	public partial class SEC_OC_CRYPTO_SERVICE_MAPPINGSHORT_NAME_FRAGMENTS
 	{
 		#region Properties
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

@@ -1,11 +1,12 @@
+using ValreRex.Xml.Dialects.F2081;
 using System.Xml;
 
 using Seq=ValreRex.Xml.Helper.WriterSequences;
-using MScanner=ValreRex.Xml.Helper.HelperMScanner;
+using MScanner = global::Native.XmlStreamScanner;
 using Helper=ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public  class CLIENT_SERVER_ARRAY_TYPE_MAPPINGARGUMENT_REF : ARRefBase
+	public  partial class CLIENT_SERVER_ARRAY_TYPE_MAPPINGARGUMENT_REF : ARRefBase
 	{
 		protected ARGUMENT_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;

@@ -1,11 +1,11 @@
+using ValreRex.Xml.Dialects.F2082;
 using System.Xml;
 using System.Collections.Generic;
-
-using MScanner=ValreRex.Xml.Helper.HelperMScanner;
+using MScanner = global::Native.XmlStreamScanner;
 using Helper=ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public  class CLIENT_SERVER_ARRAY_TYPE_MAPPINGARRAY_ELEMENT_MAPPINGS
+	public  partial class CLIENT_SERVER_ARRAY_TYPE_MAPPINGARRAY_ELEMENT_MAPPINGS
 	{
 		protected List<CLIENT_SERVER_ARRAY_ELEMENT_MAPPING> m_CLIENT_SERVER_ARRAY_ELEMENT_MAPPING;
 		public List<CLIENT_SERVER_ARRAY_ELEMENT_MAPPING> CLIENT_SERVER_ARRAY_ELEMENT_MAPPING

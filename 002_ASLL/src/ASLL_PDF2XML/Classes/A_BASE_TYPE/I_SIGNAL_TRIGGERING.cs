@@ -1,8 +1,10 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2089;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class I_SIGNAL_TRIGGERING : ARIdentifiable
+    public partial class I_SIGNAL_TRIGGERING : ARIdentifiable
     {
         protected I_SIGNAL_TRIGGERINGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected I_SIGNAL_TRIGGERINGI_SIGNAL_GROUP_REF m_I_SIGNAL_GROUP_REF;
@@ -47,7 +49,7 @@ namespace ValreRex.ASLL
             sbXml.Append( "\r\n");
         }
 
-        internal override void I_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void I_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nAprLength = 5 + sTag.Length + 5
                 + (m_S != null ? m_S.Length * 8 : 0) + 5

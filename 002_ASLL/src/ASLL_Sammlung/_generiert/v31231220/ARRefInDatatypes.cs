@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F2101;
 #pragma warning disable 1591,618
 
 namespace ValreRex.ASLL
 {
-	public class OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF : ARRefBase
+	public partial class OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF : ARRefBase
 	{
 		protected DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 
@@ -39,7 +40,7 @@ namespace ValreRex.ASLL
 			sbXml.Append((char)13, (char)10);
 		}
 
-		internal override void __ToXml__(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml__(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			uint nSize = (uint)(5 + sTag.Length + (8 + 44) + 5 + ((m_S == null) ? 0 : (m_S.Length << 3)) + 5 + ((m_T == null) ? 0 : (m_T.Length << 3)) + 8 + ((m_BASE == null) ? 0 : (m_BASE.Length << 3)) + 19 + ((m_BLUEPRINT_VALUE == null) ? 0 : (m_BLUEPRINT_VALUE.Length << 3)) + 9 + ((m_INDEX == null) ? 0 : (m_INDEX.Length << 3)) + (69 + 12));
 			sbXml.EnsureCapacity(nSize);
@@ -96,13 +97,13 @@ namespace ValreRex.ASLL
 		public static OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF FromXml(string sXml)
 		{
 			__stat__.CheckVersion();
-			using (__.D_XmlScanField scan = new __.D_XmlScanField(sXml, "TARGET-DATA-PROTOTYPE-REF", false))
+			using (global::Native.XmlStreamScanner scan = new global::Native.XmlStreamScanner(sXml, "TARGET-DATA-PROTOTYPE-REF", false))
 			{
 				return __FromXml__(scan, out var _);
 			}
 		}
 
-		internal unsafe static OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF __FromXml__(__.D_XmlScanField s, out bool bScanEndTag)
+		internal unsafe static OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF __FromXml__(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF result = new OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF();
 			bool bDEST = false;

@@ -1,14 +1,16 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2102;
 #pragma warning disable
 
 using System.Collections.Generic;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Internal;
+
 using ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL
 {
-	public class WARNING_INDICATOR_REQUESTED_BIT_NEEDSAUDIENCES
+	public partial class WARNING_INDICATOR_REQUESTED_BIT_NEEDSAUDIENCES
 	{
 		protected List<DIAGNOSTIC_AUDIENCE_ENUM> m_AUDIENCE;
 

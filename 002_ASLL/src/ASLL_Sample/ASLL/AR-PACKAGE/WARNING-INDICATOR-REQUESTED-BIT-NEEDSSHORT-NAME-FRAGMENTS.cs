@@ -1,14 +1,16 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2103;
 #pragma warning disable
 
 using System.Collections.Generic;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Internal;
+
 using ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL
 {
-	public class WARNING_INDICATOR_REQUESTED_BIT_NEEDSSHORT_NAME_FRAGMENTS
+	public partial class WARNING_INDICATOR_REQUESTED_BIT_NEEDSSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,16 +1,18 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2108;
 namespace ValreRex.ASLL
 {
   using System;
   using System.Collections.Generic;
   using ValreRex.Xml.Helper;
 
-  public class DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTSDIAGNOSTIC_TEST_RESULT_REFS
+  public partial class DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTSDIAGNOSTIC_TEST_RESULT_REFS
   {
     protected List<DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTSDIAGNOSTIC_TEST_RESULT_REFSDIAGNOSTIC_TEST_RESULT_REF> m_DIAGNOSTIC_TEST_RESULT_REF;
     public List<DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTSDIAGNOSTIC_TEST_RESULT_REFSDIAGNOSTIC_TEST_RESULT_REF> DIAGNOSTIC_TEST_RESULT_REF { get {return m_DIAGNOSTIC_TEST_RESULT_REF;} set {m_DIAGNOSTIC_TEST_RESULT_REF = value;} }
     public void ToXml(XmlStreamWriter sbXml, String sTag)
     {
-      Helper.TestPO();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXmlDIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTSDIAGNOSTIC_TEST_RESULT_REFS(sbXml, sTag);
       sbXml.Append('\r', '\n');
     }
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL
     }
     public static DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTSDIAGNOSTIC_TEST_RESULT_REFS FromXml(String sXml)
     {
-      Helper.TestPO();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (XmlScan scan = new XmlScan(sXml, "DIAGNOSTIC-TEST-RESULT-REFS", false))
       {
         bool bScanEndTag;

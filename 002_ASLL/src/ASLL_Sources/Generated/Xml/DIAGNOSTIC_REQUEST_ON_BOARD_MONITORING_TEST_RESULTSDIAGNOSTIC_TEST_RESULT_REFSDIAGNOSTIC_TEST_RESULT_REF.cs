@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2109;
 namespace ValreRex.ASLL
 {
   using System;
@@ -11,11 +13,11 @@ namespace ValreRex.ASLL
     public String Value { get {return m_Value;} set {m_Value = value;} }
     public override void ToXml(XmlStreamWriter sbXml, String sTag, String sType)
     {
-      Helper.TestPO();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
       sbXml.Append('\r', '\n');
     }
-    internal override unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, String sTag, String sType)
+    internal unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, String sTag, String sType)
     {
       int length = 5 + sTag.Length + 8
                    + 22 + 5 + (m_S != null ? m_S.Length * 8 : 0)
@@ -76,7 +78,7 @@ namespace ValreRex.ASLL
     }
     public static DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTSDIAGNOSTIC_TEST_RESULT_REFSDIAGNOSTIC_TEST_RESULT_REF FromXml(String sXml)
     {
-      Helper.TestPO();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (XmlScan scan = new XmlScan(sXml, "DIAGNOSTIC-TEST-RESULT-REF", false))
       {
         bool bScanEndTag;

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2122;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXmlI(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void ToXmlI(XmlStreamWriter sbXml, String sTag, String sType)
         {
             Int32 iRawLen =
                 5 + sTag.Length + 

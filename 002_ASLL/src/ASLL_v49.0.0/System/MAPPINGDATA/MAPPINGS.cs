@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F2143;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 #pragma warning disable CS1570
 namespace ValreRex.ASLL
 {
-  public class SYSTEM_MAPPINGDATA_MAPPINGS
+  public partial class SYSTEM_MAPPINGDATA_MAPPINGS
   {
     protected List<ARObjectBase> m_Choice = null;
 
@@ -64,13 +65,13 @@ sbXml.SEndTag(sTag); }
       public static SYSTEM_MAPPINGDATA_MAPPINGS FromXml(string sXml)
       {
         RuntimeGuard.Check();
-        using (ASLL_Elements.ScanContext ScanContext = new ASLL_Elements.ScanContext(sXml, "DATA-MAPPINGS", false))
+        using (global::Native.XmlStreamScanner ScanContext = new global::Native.XmlStreamScanner(sXml, "DATA-MAPPINGS", false))
         {
           return SScanInternal(ScanContext, out bool bScanEndTag);
         }
       }
 
-      internal static unsafe SYSTEM_MAPPINGDATA_MAPPINGS SScanInternal(ASLL_Elements.ScanContext ScanContext, out bool bScanEndTag)
+      internal static unsafe SYSTEM_MAPPINGDATA_MAPPINGS SScanInternal(global::Native.XmlStreamScanner ScanContext, out bool bScanEndTag)
       {
         var instance = new SYSTEM_MAPPINGDATA_MAPPINGS();
         bScanEndTag = true; ARObjectBase ARTemplate;

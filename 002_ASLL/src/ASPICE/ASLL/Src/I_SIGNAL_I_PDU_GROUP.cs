@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F2150;
 using System.Collections.Generic;
 
-using ValreRex.ASLL.HelperClasses;
+
 
 namespace ValreRex.ASLL
 {
-public class I_SIGNAL_I_PDU_GROUPCONTAINED_I_SIGNAL_I_PDU_GROUP_REFS
+public partial class I_SIGNAL_I_PDU_GROUPCONTAINED_I_SIGNAL_I_PDU_GROUP_REFS
 {
     protected System.Collections.Generic.List<I_SIGNAL_I_PDU_GROUPCONTAINED_I_SIGNAL_I_PDU_GROUP_REFSCONTAINED_I_SIGNAL_I_PDU_GROUP_REF> m_CONTAINED_I_SIGNAL_I_PDU_GROUP_REF;
     public System.Collections.Generic.List<I_SIGNAL_I_PDU_GROUPCONTAINED_I_SIGNAL_I_PDU_GROUP_REFSCONTAINED_I_SIGNAL_I_PDU_GROUP_REF> CONTAINED_I_SIGNAL_I_PDU_GROUP_REF { get => m_CONTAINED_I_SIGNAL_I_PDU_GROUP_REF; set => m_CONTAINED_I_SIGNAL_I_PDU_GROUP_REF = value; }
@@ -31,13 +32,13 @@ public class I_SIGNAL_I_PDU_GROUPCONTAINED_I_SIGNAL_I_PDU_GROUP_REFS
 
     public static I_SIGNAL_I_PDU_GROUPCONTAINED_I_SIGNAL_I_PDU_GROUP_REFS FromXml(string sXml)
     {
-        using (HelperClasses.stsXmlScan xs = new HelperClasses.stsXmlScan(sXml, "CONTAINED-I-SIGNAL-I-PDU-GROUP-REFS", false))
+        using (global::Native.XmlStreamScanner xs = new global::Native.XmlStreamScanner(sXml, "CONTAINED-I-SIGNAL-I-PDU-GROUP-REFS", false))
         {
             bool bScanEndTag;
             return FromXml(xs, out bScanEndTag);
         }
     }
-    internal static unsafe I_SIGNAL_I_PDU_GROUPCONTAINED_I_SIGNAL_I_PDU_GROUP_REFS FromXml(HelperClasses.stsXmlScan s, out bool bScanEndTag)
+    internal static unsafe I_SIGNAL_I_PDU_GROUPCONTAINED_I_SIGNAL_I_PDU_GROUP_REFS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         I_SIGNAL_I_PDU_GROUPCONTAINED_I_SIGNAL_I_PDU_GROUP_REFS o = new I_SIGNAL_I_PDU_GROUPCONTAINED_I_SIGNAL_I_PDU_GROUP_REFS();
         bScanEndTag = true;
@@ -105,7 +106,7 @@ public class I_SIGNAL_I_PDU_GROUPCONTAINED_I_SIGNAL_I_PDU_GROUP_REFS
     }
 }
 
-public class I_SIGNAL_I_PDU_GROUPI_SIGNAL_I_PDUS
+public partial class I_SIGNAL_I_PDU_GROUPI_SIGNAL_I_PDUS
 {
     protected System.Collections.Generic.List<I_SIGNAL_I_PDU_REF_CONDITIONAL> m_I_SIGNAL_I_PDU_REF_CONDITIONAL;
     public System.Collections.Generic.List<I_SIGNAL_I_PDU_REF_CONDITIONAL> I_SIGNAL_I_PDU_REF_CONDITIONAL { get => m_I_SIGNAL_I_PDU_REF_CONDITIONAL; set => m_I_SIGNAL_I_PDU_REF_CONDITIONAL = value; }
@@ -132,13 +133,13 @@ public class I_SIGNAL_I_PDU_GROUPI_SIGNAL_I_PDUS
 
     public static I_SIGNAL_I_PDU_GROUPI_SIGNAL_I_PDUS FromXml(string sXml)
     {
-        using (HelperClasses.stsXmlScan xs = new HelperClasses.stsXmlScan(sXml, "I-SIGNAL-I-PDUS", false))
+        using (global::Native.XmlStreamScanner xs = new global::Native.XmlStreamScanner(sXml, "I-SIGNAL-I-PDUS", false))
         {
             bool bScanEndTag;
             return FromXml(xs, out bScanEndTag);
         }
     }
-    internal static unsafe I_SIGNAL_I_PDU_GROUPI_SIGNAL_I_PDUS FromXml(HelperClasses.stsXmlScan s, out bool bScanEndTag)
+    internal static unsafe I_SIGNAL_I_PDU_GROUPI_SIGNAL_I_PDUS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         I_SIGNAL_I_PDU_GROUPI_SIGNAL_I_PDUS o = new I_SIGNAL_I_PDU_GROUPI_SIGNAL_I_PDUS();
         bScanEndTag = true;
@@ -206,7 +207,7 @@ public class I_SIGNAL_I_PDU_GROUPI_SIGNAL_I_PDUS
     }
 }
 
-public class I_SIGNAL_I_PDU_GROUPNM_PDUS
+public partial class I_SIGNAL_I_PDU_GROUPNM_PDUS
 {
     protected System.Collections.Generic.List<NM_PDU_REF_CONDITIONAL> m_NM_PDU_REF_CONDITIONAL;
     public System.Collections.Generic.List<NM_PDU_REF_CONDITIONAL> NM_PDU_REF_CONDITIONAL { get => m_NM_PDU_REF_CONDITIONAL; set => m_NM_PDU_REF_CONDITIONAL = value; }
@@ -233,13 +234,13 @@ public class I_SIGNAL_I_PDU_GROUPNM_PDUS
 
     public static I_SIGNAL_I_PDU_GROUPNM_PDUS FromXml(string sXml)
     {
-        using (HelperClasses.stsXmlScan xs = new HelperClasses.stsXmlScan(sXml, "NM-PDUS", false))
+        using (global::Native.XmlStreamScanner xs = new global::Native.XmlStreamScanner(sXml, "NM-PDUS", false))
         {
             bool bScanEndTag;
             return FromXml(xs, out bScanEndTag);
         }
     }
-    internal static unsafe I_SIGNAL_I_PDU_GROUPNM_PDUS FromXml(HelperClasses.stsXmlScan s, out bool bScanEndTag)
+    internal static unsafe I_SIGNAL_I_PDU_GROUPNM_PDUS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         I_SIGNAL_I_PDU_GROUPNM_PDUS o = new I_SIGNAL_I_PDU_GROUPNM_PDUS();
         bScanEndTag = true;

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2151;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class ECU_INSTANCE_REF_CONDITIONAL : ARObjectBase
+public partial class ECU_INSTANCE_REF_CONDITIONAL : ARObjectBase
 {
 protected ECU_INSTANCE_REF_CONDITIONALECU_INSTANCE_REF m_ECU_INSTANCE_REF;
 protected VARIATION_POINT m_VARIATION_POINT;
@@ -15,7 +17,7 @@ LibraryGuard.Check();
 WriteXml(sbXml, sTag, sType);
 sbXml.Append("\r\n");
 }
-internal unsafe override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType){
+internal unsafe void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType){
 int nLen =5 + sTag.Length +5 + (m_S!=null?m_S.Length*8:0) +5 + (m_T!=null?m_T.Length*8:0) +28+12;
 sbXml.Reserve((uint)nLen);
 sbXml.Append("<");

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2152;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class ECU_MAPPINGCOMM_CONTROLLER_MAPPINGS
+public partial class ECU_MAPPINGCOMM_CONTROLLER_MAPPINGS
 {
 protected List<COMMUNICATION_CONTROLLER_MAPPING> m_COMMUNICATION_CONTROLLER_MAPPING;
 public List<COMMUNICATION_CONTROLLER_MAPPING> COMMUNICATION_CONTROLLER_MAPPING { get { return m_COMMUNICATION_CONTROLLER_MAPPING; } set { m_COMMUNICATION_CONTROLLER_MAPPING = value; } }

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2164;
 namespace ValreRex.ASLL
 {
     using System.Runtime.CompilerServices;
     using System.Text;
     using ValreRex.Xml.Helper;
 
-    public class P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFTARGET_P_PORT_PROTOTYPE_REF : ARRefBase
+    public partial class P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFTARGET_P_PORT_PROTOTYPE_REF : ARRefBase
     {
         protected P_PORT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -40,7 +42,7 @@ namespace ValreRex.ASLL
         }
 
         // used by EnumerationArrayReftarget
-        internal override void ToXmlIntern(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlIntern(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // each attribute: its name plus up to 8 chars per encoded char
             int nCapacity = (5 + sTag.Length) + 8 + 0x10;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2168;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL;
 #pragma warning disable 1591
@@ -39,7 +41,7 @@ public class PORT_INTERFACE_TO_DATA_TYPE_MAPPING : ARIdentifiable
 		sbXml.Add('\r', '\n');
 	}
 
-	internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int iMinLength = 5 + sTag.Length + 5
 		  + (m_S != null ? m_S.Length * 8 : 0) + 5

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2181;
 namespace ValreRex.ASLL
 {
  using System; 
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 
 using ValreRex.Xml.Helper;
 
- public class SOMEIP_SERVICE_INTERFACE_DEPLOYMENTFIELD_DEPLOYMENTS
+ public partial class SOMEIP_SERVICE_INTERFACE_DEPLOYMENTFIELD_DEPLOYMENTS
  {
   protected List<ARIdentifiable> m_Choice; 
   public List<ARIdentifiable> Choice 
@@ -189,7 +191,7 @@ return(ret);
         }
  }
 
- public class SOMEIP_SERVICE_INTERFACE_DEPLOYMENTMETHOD_DEPLOYMENTS
+ public partial class SOMEIP_SERVICE_INTERFACE_DEPLOYMENTMETHOD_DEPLOYMENTS
  {
   protected List<ARIdentifiable> m_Choice; 
   public List<ARIdentifiable> Choice 

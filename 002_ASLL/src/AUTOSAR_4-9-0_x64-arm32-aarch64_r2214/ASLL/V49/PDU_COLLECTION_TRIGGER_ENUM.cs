@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2196;
 using System;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
@@ -9,7 +11,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class PDU_COLLECTION_TRIGGER_ENUM : ARObjectBase
+    public partial class PDU_COLLECTION_TRIGGER_ENUM : ARObjectBase
     {
         protected PDU_COLLECTION_TRIGGER_ENUM__SIMPLE m_Value;
 
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize = 0;
             iSize += 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 27 + 4 * 3;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2216;
 using System.Text;
 using System.Linq;
 using System.Xml;
@@ -128,7 +129,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize = 5 + sTag.Length + 5 +
                         (m_S != null ? m_S.Length * 8 : 0) + 5 +
@@ -229,13 +230,13 @@ namespace ValreRex.ASLL
         public static COM_FIELD_GRANT_DESIGN FromXml(string sXml)
         {
             Check.IsTrue((sXml != null), "COM-FIELD-GRANT-DESIGN.FROM-XML: XML string is null", null);
-            using (ValreRex.Xml.Helper.XmlScanStream s = new ValreRex.Xml.Helper.XmlScanStream(sXml, "COM-FIELD-GRANT-DESIGN", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "COM-FIELD-GRANT-DESIGN", false))
             {
                 return Scan(s, out bool bScanEndTag);
             }
         }
 
-        internal static COM_FIELD_GRANT_DESIGN Scan(ValreRex.Xml.Helper.XmlScanStream s, out bool bScanEndTag)
+        internal static COM_FIELD_GRANT_DESIGN Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             COM_FIELD_GRANT_DESIGN o = new COM_FIELD_GRANT_DESIGN();
             

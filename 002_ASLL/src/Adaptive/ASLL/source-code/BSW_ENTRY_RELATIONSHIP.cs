@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2223;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL
 {
-	public class BSW_ENTRY_RELATIONSHIP : ARObjectBase
+	public partial class BSW_ENTRY_RELATIONSHIP : ARObjectBase
 	{
 		protected BSW_ENTRY_RELATIONSHIPFROM_REF m_FROM_REF;
 		protected BSW_ENTRY_RELATIONSHIPTO_REF m_TO_REF;
@@ -17,7 +18,7 @@ namespace ValreRex.ASLL
 			ToXmlInternal( sbXml, sTag, sType );
 			sbXml.Append( '\r', '\n' );
 		}
-		internal override void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int capacity = 
 				5 + sTag.Length + 5 + ((m_S!=null) ? (m_S.Length*8) : 0 ) + 5 + ((m_T!=null) ? (m_T.Length*8) : 0 ) + 22 + 12; // sizeof( "<'tag' xsi:type=\"" ) + length( 'tag' ) + sizeof( "\" S=\"" ) + max-expected( length( 'attr' ) ) + sizeof( "\" T=\"" ) + max-expected( length( 'attr' ) ) + sizeof( "BSW-ENTRY-RELATIONSHIP" ) + sizeof( "\">" );
@@ -58,13 +59,13 @@ namespace ValreRex.ASLL
 		public static BSW_ENTRY_RELATIONSHIP FromXml( string sXml )
 		{
 			DebugHelper.Breakpoint(); // ### breakpoint ###
-			using( ValreRex.Xml.Helper.XmlFastScanner xs = new ValreRex.Xml.Helper.XmlFastScanner( sXml, "BSW-ENTRY-RELATIONSHIP", false ) )
+			using( global::Native.XmlStreamScanner xs = new global::Native.XmlStreamScanner( sXml, "BSW-ENTRY-RELATIONSHIP", false ) )
 			{
 				bool bScanEndTag;
 				return( FromXml( xs, out bScanEndTag ) );
 			}
 		}
-		internal static unsafe BSW_ENTRY_RELATIONSHIP FromXml( ValreRex.Xml.Helper.XmlFastScanner xs, out bool bScanEndTag )
+		internal static unsafe BSW_ENTRY_RELATIONSHIP FromXml( global::Native.XmlStreamScanner xs, out bool bScanEndTag )
 		{
 			BSW_ENTRY_RELATIONSHIP o = new BSW_ENTRY_RELATIONSHIP();
 			bool b_r1_1_ = false;

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F2224;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL
 {
-	public class BSW_ENTRY_RELATIONSHIP_SETSHORT_NAME_FRAGMENTS
+	public partial class BSW_ENTRY_RELATIONSHIP_SETSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return( m_SHORT_NAME_FRAGMENT ); } set { m_SHORT_NAME_FRAGMENT=value; } }
@@ -37,13 +38,13 @@ namespace ValreRex.ASLL
 		public static BSW_ENTRY_RELATIONSHIP_SETSHORT_NAME_FRAGMENTS FromXml( string sXml )
 		{
 			DebugHelper.Breakpoint(); // ### breakpoint ###
-			using( ValreRex.Xml.Helper.XmlFastScanner xs = new ValreRex.Xml.Helper.XmlFastScanner( sXml, "SHORT-NAME-FRAGMENTS", false ) )
+			using( global::Native.XmlStreamScanner xs = new global::Native.XmlStreamScanner( sXml, "SHORT-NAME-FRAGMENTS", false ) )
 			{
 				bool bScanEndTag;
 				return( FromXml( xs, out bScanEndTag ) );
 			}
 		}
-		internal static unsafe BSW_ENTRY_RELATIONSHIP_SETSHORT_NAME_FRAGMENTS FromXml( ValreRex.Xml.Helper.XmlFastScanner xs, out bool bScanEndTag )
+		internal static unsafe BSW_ENTRY_RELATIONSHIP_SETSHORT_NAME_FRAGMENTS FromXml( global::Native.XmlStreamScanner xs, out bool bScanEndTag )
 		{
 			BSW_ENTRY_RELATIONSHIP_SETSHORT_NAME_FRAGMENTS o = new BSW_ENTRY_RELATIONSHIP_SETSHORT_NAME_FRAGMENTS();
 			bScanEndTag=true;

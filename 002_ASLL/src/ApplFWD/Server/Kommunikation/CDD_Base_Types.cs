@@ -1,6 +1,7 @@
-namespace ValreRex.WELTEVIK
+using ValreRex.Xml.Dialects.F2230;
+namespace ValreRex.ASLL
 {
-    public class BUILD_TYPE_ENUM : ARObjectBase
+    public partial class BUILD_TYPE_ENUM : ARObjectBase
     {
         /// superclass: SIMPLE-TYPE
 
@@ -27,7 +28,7 @@ namespace ValreRex.WELTEVIK
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3( ValreRex.Xml.Helper.XmlStreamWriter sbXml,  string sTag,  string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3( ValreRex.Xml.Helper.XmlStreamWriter sbXml,  string sTag,  string sType)
         {
           uint nRequired=
             (uint)(
@@ -67,13 +68,13 @@ namespace ValreRex.WELTEVIK
         public static BUILD_TYPE_ENUM FromXml(string sXml)
         {
           d.h.oop.__n27e57941036901c1dd22e0d4();
-          using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner=new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,"BUILD-TYPE-ENUM",false))
+          using (global::Native.XmlStreamScanner scanner=new global::Native.XmlStreamScanner(sXml,"BUILD-TYPE-ENUM",false))
           {
             bool bScanEndTag; return nwc(scanner,out bScanEndTag);
           }
         }
 
-        internal static unsafe BUILD_TYPE_ENUM nwc(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner,out bool bScanEndTag)
+        internal static unsafe BUILD_TYPE_ENUM nwc(global::Native.XmlStreamScanner scanner,out bool bScanEndTag)
         {
           BUILD_TYPE_ENUM result=new BUILD_TYPE_ENUM ();
 
@@ -156,7 +157,7 @@ namespace ValreRex.WELTEVIK
         {
         }
     }
-    public class BYTE_ORDER_ENUM : ARObjectBase
+    public partial class BYTE_ORDER_ENUM : ARObjectBase
     {
         /// superclass: SIMPLE-TYPE
 
@@ -183,7 +184,7 @@ namespace ValreRex.WELTEVIK
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3( ValreRex.Xml.Helper.XmlStreamWriter sbXml,  string sTag,  string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3( ValreRex.Xml.Helper.XmlStreamWriter sbXml,  string sTag,  string sType)
         {
           uint nRequired=
             (uint)(
@@ -223,13 +224,13 @@ namespace ValreRex.WELTEVIK
         public static BYTE_ORDER_ENUM FromXml(string sXml)
         {
           d.h.oop.__n27e57941036901c1dd22e0d4();
-          using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner=new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,"BYTE-ORDER-ENUM",false))
+          using (global::Native.XmlStreamScanner scanner=new global::Native.XmlStreamScanner(sXml,"BYTE-ORDER-ENUM",false))
           {
             bool bScanEndTag; return nwd(scanner,out bScanEndTag);
           }
         }
 
-        internal static unsafe BYTE_ORDER_ENUM nwd(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner,out bool bScanEndTag)
+        internal static unsafe BYTE_ORDER_ENUM nwd(global::Native.XmlStreamScanner scanner,out bool bScanEndTag)
         {
           BYTE_ORDER_ENUM result=new BYTE_ORDER_ENUM ();
 
@@ -339,7 +340,7 @@ namespace ValreRex.WELTEVIK
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3( ValreRex.Xml.Helper.XmlStreamWriter sbXml,  string sTag,  string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3( ValreRex.Xml.Helper.XmlStreamWriter sbXml,  string sTag,  string sType)
         {
           uint nRequired=
             (uint)(
@@ -379,13 +380,13 @@ namespace ValreRex.WELTEVIK
         public static C_IDENTIFIER_WITH_INDEX FromXml(string sXml)
         {
           d.h.oop.__n27e57941036901c1dd22e0d4();
-          using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner=new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,"C-IDENTIFIER-WITH-INDEX",false))
+          using (global::Native.XmlStreamScanner scanner=new global::Native.XmlStreamScanner(sXml,"C-IDENTIFIER-WITH-INDEX",false))
           {
             bool bScanEndTag; return nwe(scanner,out bScanEndTag);
           }
         }
 
-        internal static unsafe C_IDENTIFIER_WITH_INDEX nwe(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner,out bool bScanEndTag)
+        internal static unsafe C_IDENTIFIER_WITH_INDEX nwe(global::Native.XmlStreamScanner scanner,out bool bScanEndTag)
         {
           C_IDENTIFIER_WITH_INDEX result=new C_IDENTIFIER_WITH_INDEX ();
 
@@ -468,7 +469,7 @@ namespace ValreRex.WELTEVIK
         {
         }
     }
-    public class CALPRM_AXIS_CATEGORY_ENUM : ARObjectBase
+    public partial class CALPRM_AXIS_CATEGORY_ENUM : ARObjectBase
     {
         /// superclass: SIMPLE-TYPE
 
@@ -495,7 +496,7 @@ namespace ValreRex.WELTEVIK
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3( ValreRex.Xml.Helper.XmlStreamWriter sbXml,  string sTag,  string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3( ValreRex.Xml.Helper.XmlStreamWriter sbXml,  string sTag,  string sType)
         {
           uint nRequired=
             (uint)(
@@ -535,13 +536,13 @@ namespace ValreRex.WELTEVIK
         public static CALPRM_AXIS_CATEGORY_ENUM FromXml(string sXml)
         {
           d.h.oop.__n27e57941036901c1dd22e0d4();
-          using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner=new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,"CALPRM-AXIS-CATEGORY-ENUM",false))
+          using (global::Native.XmlStreamScanner scanner=new global::Native.XmlStreamScanner(sXml,"CALPRM-AXIS-CATEGORY-ENUM",false))
           {
             bool bScanEndTag; return nwf(scanner,out bScanEndTag);
           }
         }
 
-        internal static unsafe CALPRM_AXIS_CATEGORY_ENUM nwf(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner,out bool bScanEndTag)
+        internal static unsafe CALPRM_AXIS_CATEGORY_ENUM nwf(global::Native.XmlStreamScanner scanner,out bool bScanEndTag)
         {
           CALPRM_AXIS_CATEGORY_ENUM result=new CALPRM_AXIS_CATEGORY_ENUM ();
 
@@ -624,7 +625,7 @@ namespace ValreRex.WELTEVIK
         {
         }
     }
-    public class CAN_ADDRESSING_MODE_TYPE : ARObjectBase
+    public partial class CAN_ADDRESSING_MODE_TYPE : ARObjectBase
     {
         /// superclass: SIMPLE-TYPE
 
@@ -651,7 +652,7 @@ namespace ValreRex.WELTEVIK
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3( ValreRex.Xml.Helper.XmlStreamWriter sbXml,  string sTag,  string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3( ValreRex.Xml.Helper.XmlStreamWriter sbXml,  string sTag,  string sType)
         {
           uint nRequired=
             (uint)(
@@ -691,13 +692,13 @@ namespace ValreRex.WELTEVIK
         public static CAN_ADDRESSING_MODE_TYPE FromXml(string sXml)
         {
           d.h.oop.__n27e57941036901c1dd22e0d4();
-          using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner=new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,"CAN-ADDRESSING-MODE-TYPE",false))
+          using (global::Native.XmlStreamScanner scanner=new global::Native.XmlStreamScanner(sXml,"CAN-ADDRESSING-MODE-TYPE",false))
           {
             bool bScanEndTag; return nwg(scanner,out bScanEndTag);
           }
         }
 
-        internal static unsafe CAN_ADDRESSING_MODE_TYPE nwg(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner,out bool bScanEndTag)
+        internal static unsafe CAN_ADDRESSING_MODE_TYPE nwg(global::Native.XmlStreamScanner scanner,out bool bScanEndTag)
         {
           CAN_ADDRESSING_MODE_TYPE result=new CAN_ADDRESSING_MODE_TYPE ();
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2231;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -33,7 +34,7 @@ public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 	WriteXmlContent(sbXml, sTag, sType);
 	sbXml.Append((char)13,(char)10);
 }
-internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
 {
 	int cbXml = 5+
 		sTag.Length+
@@ -116,13 +117,13 @@ internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, strin
 public static SERVICE_INSTANCE_COLLECTION_SET FromXml(string sXml)
 {
 	RuntimeGuard.Check();
-	using(XmlScanner.StringScanner s = new XmlScanner.StringScanner(sXml, "SERVICE-INSTANCE-COLLECTION-SET", false))
+	using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SERVICE-INSTANCE-COLLECTION-SET", false))
 	{
 		bool bScanEndTag;
 		return ParseXml(s, out bScanEndTag);
 	}
 }
-internal static unsafe SERVICE_INSTANCE_COLLECTION_SET ParseXml(XmlScanner.StringScanner s, out bool bScanEndTag)
+internal static unsafe SERVICE_INSTANCE_COLLECTION_SET ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 {
 	SERVICE_INSTANCE_COLLECTION_SET autoValue = new SERVICE_INSTANCE_COLLECTION_SET();
 	bool bHasS=false;

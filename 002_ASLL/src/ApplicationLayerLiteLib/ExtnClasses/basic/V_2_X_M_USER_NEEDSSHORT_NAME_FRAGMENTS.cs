@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2233;
 using System.Security;
 using System.Xml.Serialization;
 using System.Collections.Generic;

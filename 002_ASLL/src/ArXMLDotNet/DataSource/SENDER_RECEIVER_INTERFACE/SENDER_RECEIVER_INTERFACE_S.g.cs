@@ -1,3 +1,5 @@
+using XmlStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2237;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -15,7 +17,7 @@ namespace ValreRex.ASLL
     /// </Type>
     ///
     /// </remarks>
-    public class SENDER_RECEIVER_INTERFACESHORT_NAME_FRAGMENTS
+    public partial class SENDER_RECEIVER_INTERFACESHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT>  m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -122,7 +124,7 @@ namespace ValreRex.ASLL
     /// </Type>
     ///
     /// </remarks>
-    public class SENDER_RECEIVER_INTERFACEBLUEPRINT_POLICYS
+    public partial class SENDER_RECEIVER_INTERFACEBLUEPRINT_POLICYS
     {
         protected List<ARObjectBase> m_Choice;
         public List<ARObjectBase> Choice

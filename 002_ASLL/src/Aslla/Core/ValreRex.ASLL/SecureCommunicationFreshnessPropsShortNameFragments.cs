@@ -1,3 +1,5 @@
+using LEX<char> = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2247;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.VsYaccLEX;
 
 namespace ValreRex.ASLL
 {
-	public class SECURE_COMMUNICATION_FRESHNESS_PROPSSHORT_NAME_FRAGMENTS
+	public partial class SECURE_COMMUNICATION_FRESHNESS_PROPSSHORT_NAME_FRAGMENTS
 	{
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

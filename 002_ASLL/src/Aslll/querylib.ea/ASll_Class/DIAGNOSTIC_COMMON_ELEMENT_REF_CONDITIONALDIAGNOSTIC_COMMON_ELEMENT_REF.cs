@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2249;
 using System.Linq;
 using System.Windows;
 using Microsoft.Win32;
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
         }
 
         //=========================================================================
-        internal override void ToXmlMembers(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlMembers(XmlStreamWriter sbXml, string sTag, string sType)
         {
             var i = 5 + sTag.Length + 8 + 62 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 70 + 12;
             sbXml.Reserve((uint)i);
@@ -186,7 +188,7 @@ namespace ValreRex.ASLL
     }
 
     //=========================================================================
-    public class DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONAL : ARObjectBase
+    public partial class DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONAL : ARObjectBase
     {
         protected DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONALDIAGNOSTIC_COMMON_ELEMENT_REF m_DIAGNOSTIC_COMMON_ELEMENT_REF;
 
@@ -213,7 +215,7 @@ namespace ValreRex.ASLL
         }
 
         //=========================================================================
-        internal override void ToXmlMembers(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlMembers(XmlStreamWriter sbXml, string sTag, string sType)
         {
             var i = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 41 + 12;
             sbXml.Reserve((uint)i);

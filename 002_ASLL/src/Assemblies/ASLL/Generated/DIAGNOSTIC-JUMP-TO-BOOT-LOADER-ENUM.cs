@@ -1,3 +1,5 @@
+using XmlFastScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2251;
 namespace ValreRex.ASLL {
   using System.Diagnostics.CodeAnalysis;
   using System.IO;
@@ -33,7 +35,7 @@ namespace ValreRex.ASLL {
     }
     // ------------------------------------------------------------------------------
     //
-    internal override void ToXmlPre(
+    internal void ToXmlPre(
                     ValreRex.Xml.Helper.XmlStreamWriter sbXml, 
                     string sTag, 
                     string sType) {

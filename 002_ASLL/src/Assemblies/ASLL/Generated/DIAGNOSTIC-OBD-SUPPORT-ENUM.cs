@@ -1,3 +1,5 @@
+using XmlFastScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2255;
 namespace ValreRex.ASLL {
   using System.Diagnostics.CodeAnalysis;
   using System.IO;
@@ -12,7 +14,7 @@ namespace ValreRex.ASLL {
   //
   // Changes can be overwritten by the next code generation 
   // ------------------------------------------------------------------------------
-  public class DIAGNOSTIC_OBD_SUPPORT_ENUM : ARObjectBase {
+  public partial class DIAGNOSTIC_OBD_SUPPORT_ENUM : ARObjectBase {
 
     protected DIAGNOSTIC_OBD_SUPPORT_ENUM__SIMPLE m_Value;
 
@@ -33,7 +35,7 @@ namespace ValreRex.ASLL {
     }
     // ------------------------------------------------------------------------------
     //
-    internal override void ToXmlPre(
+    internal void ToXmlPre(
                     ValreRex.Xml.Helper.XmlStreamWriter sbXml, 
                     string sTag, 
                     string sType) {

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2265;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
 /// <summary>&lt;FLEXRAY-TP-NODE&gt;
-public class FLEXRAY_TP_NODE : ARIdentifiable
+public partial class FLEXRAY_TP_NODE : ARIdentifiable
 {
   protected FLEXRAY_TP_NODESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
   protected FLEXRAY_TP_NODECONNECTOR_REFS m_CONNECTOR_REFS;
@@ -25,7 +27,7 @@ public class FLEXRAY_TP_NODE : ARIdentifiable
 /// <returns>FLEXRAY-TP-NODE, or null in case of error</returns>
 public static FLEXRAY_TP_NODE FromXml( string sXml )
   {
-    XmlScanner.CheckPointF();
+    global::ValreRex.ASLL.VToolbox.INSTANCE.require();
     using (var s = new XmlScanner(sXml, "FLEXRAY-TP-NODE", false))
     {
       return FromXml(s, out bool bScanEndTagDummy);
@@ -443,7 +445,7 @@ public static FLEXRAY_TP_NODE FromXml( string sXml )
 /// <param name="sType">Type that will be written</param>
   public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
   {
-    XmlStreamWriter.CheckPointF();
+    global::ValreRex.ASLL.VToolbox.INSTANCE.require();
     ToXmlInternal(sbXml, sTag, sType);
     sbXml.AppendRaw('\r', '\n');
 
@@ -452,7 +454,7 @@ public static FLEXRAY_TP_NODE FromXml( string sXml )
     /// <summary>
     /// Optimized internal logic. Used internally.
     /// </summary>
-    internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iBufferLength = 5 + sTag.Length + 5
         + (m_S != null ? m_S.Length*8 : 0) + 5

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2269;
 namespace ValreRex.ASLL
 {
     using System;
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;
 
-    public class DIAGNOSTIC_ECU_RESET_INTERFACESHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_ECU_RESET_INTERFACESHORT_NAME_FRAGMENTS
     {
 
         #region Properties

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2283;
 using ValreRex.Xml.Helper;
 
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL
 {
-    public class OS_TASK_EXECUTION_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase
+    public partial class OS_TASK_EXECUTION_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase
     {
         protected EXECUTABLE_ENTITY_ACTIVATION_REASON__SUBTYPES_ENUM m_DEST;
 
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int len = 5 + sTag.Length + 8 + 35 + 5 + (m_S == null ? 0 : m_S.Length << 3) + 5 +
                       (m_T == null ? 0 : m_T.Length << 3) + 8 + (m_BASE == null ? 0 : m_BASE.Length << 3) + 19 +

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2284;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class OS_TASK_EXECUTION_EVENTDISABLED_MODE_IREFS
+    public partial class OS_TASK_EXECUTION_EVENTDISABLED_MODE_IREFS
     {
         protected List<R_MODE_IN_ATOMIC_SWC_INSTANCE_REF> m_DISABLED_MODE_IREF;
 

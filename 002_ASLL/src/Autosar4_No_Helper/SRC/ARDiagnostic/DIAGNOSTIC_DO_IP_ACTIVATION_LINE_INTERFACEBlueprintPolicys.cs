@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2288;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	///Collection of a variable number of abstraction elements to achieve certain constraints for the lower level model. These constraints can restrict or enhance the aspects wanted from the standardized AUTOSAR model without having an effect on the namespace regarding the roles.
 	/// </summary>
-	public class DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACEBLUEPRINT_POLICYS
+	public partial class DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACEBLUEPRINT_POLICYS
 	{
 		protected List<ARObjectBase> m_Choice;
 

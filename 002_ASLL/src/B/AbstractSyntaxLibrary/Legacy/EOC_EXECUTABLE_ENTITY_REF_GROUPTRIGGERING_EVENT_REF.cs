@@ -1,3 +1,5 @@
+using XmlVerticalEdgeScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2296;
 using ValreRex.Xml.Helper;
 #pragma warning disable CS1591  
 namespace ValreRex.ASLL
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
 			ToXml2(sbXml,sTag,sType);
             sbXml.Append('\r','\n');
         }
-        internal override void ToXml2(XmlStreamWriter sbXml,string sTag,string sType)
+        internal void ToXml2(XmlStreamWriter sbXml,string sTag,string sType)
         {
 			int   iLen=5+sTag.Length+" DEST=\"\"".Length+40
 							+5+(m_S!=null?   m_S.Length*8:0)

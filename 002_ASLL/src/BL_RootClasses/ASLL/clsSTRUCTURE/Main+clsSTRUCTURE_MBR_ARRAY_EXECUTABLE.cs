@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2301;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -7,7 +9,7 @@ using System.Linq.Expressions;
 
 using ValreRex.Toolbox.DevTools;
 
-using ValreRex.Common;
+
 
 using ValreRex.Xml.Helper;        // Damit : from XML
 
@@ -45,7 +47,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // Estimate SB Capacity
             int iCapBeforeExtend = 5 + sTag.Length +
@@ -300,7 +302,7 @@ namespace ValreRex.ASLL
     /// Forward-Deklarierter Array-Content des Modellobjektkomplex mit der XML-Tag 'EOC-EXECUTABLE-ENTITY-REF-GROUPSUCCESSOR-REFS'
     /// </remarks>
     /// 
-    public class EOC_EXECUTABLE_ENTITY_REF_GROUPSUCCESSOR_REFS  // v.0
+    public partial class EOC_EXECUTABLE_ENTITY_REF_GROUPSUCCESSOR_REFS  // v.0
     {
         protected List<EOC_EXECUTABLE_ENTITY_REF_GROUPSUCCESSOR_REFSSUCCESSOR_REF> m_SUCCESSOR_REF; // Rw
 

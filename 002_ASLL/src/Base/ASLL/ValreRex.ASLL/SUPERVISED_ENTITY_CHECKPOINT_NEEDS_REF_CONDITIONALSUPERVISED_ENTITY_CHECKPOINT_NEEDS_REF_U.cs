@@ -1,3 +1,5 @@
+using XmlScanStruct = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2326;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;
@@ -43,7 +45,7 @@ namespace ValreRex.ASLL
 		/// <param name="sType">Type</param>
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			SScsXYZScsXYZ();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			_ToXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
@@ -53,7 +55,7 @@ namespace ValreRex.ASLL
 		/// <param name="sbXml">Reference to xml file/param>
 		/// <param name="sTag">Tag</param>
 		/// <param name="sType">Type</param>
-		internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int l=5 + sTag.Length+8;
 			l+=34; // SUPERVISED-ENTITY-CHECKPOINT-NEEDS-REF-CONDITIONALSUPERVISED-ENTITY-CHECKPOINT-NEEDS-REF
@@ -115,7 +117,7 @@ namespace ValreRex.ASLL
 		/// <returns>Class</returns>
 		public static SUPERVISED_ENTITY_CHECKPOINT_NEEDS_REF_CONDITIONALSUPERVISED_ENTITY_CHECKPOINT_NEEDS_REF FromXml(string sXml)
 		{
-			SScsXYZScsXYZ();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(XmlScanStruct scan=new XmlScanStruct(sXml, "SUPERVISED-ENTITY-CHECKPOINT-NEEDS-REF", false))
 			{
 				bool bScanEndTag;

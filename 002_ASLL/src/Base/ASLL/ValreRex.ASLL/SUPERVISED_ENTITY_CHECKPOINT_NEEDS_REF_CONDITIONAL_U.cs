@@ -1,3 +1,5 @@
+using XmlScanStruct = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2327;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// U-Class for SUPERVISED-ENTITY-CHECKPOINT-NEEDS-REF-CONDITIONAL
 	/// </summary>
-	public class SUPERVISED_ENTITY_CHECKPOINT_NEEDS_REF_CONDITIONAL : ARObjectBase
+	public partial class SUPERVISED_ENTITY_CHECKPOINT_NEEDS_REF_CONDITIONAL : ARObjectBase
 	{
 		/// <summary>
 		/// SUPERVISED-ENTITY-CHECKPOINT-NEEDS-REF-CONDITIONAL elements
@@ -43,7 +45,7 @@ namespace ValreRex.ASLL
 		/// <param name="sType">Type</param>
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			SScsXYZScsXYZ();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			_ToXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
@@ -53,7 +55,7 @@ namespace ValreRex.ASLL
 		/// <param name="sbXml">Reference to xml file/param>
 		/// <param name="sTag">Tag</param>
 		/// <param name="sType">Type</param>
-		internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int l=5 + sTag.Length;
 			l+=5+(m_S!=null ? m_S.Length*8 : 0) ;			// S
@@ -94,7 +96,7 @@ namespace ValreRex.ASLL
 		/// <returns>Class</returns>
 		public static SUPERVISED_ENTITY_CHECKPOINT_NEEDS_REF_CONDITIONAL FromXml(string sXml)
 		{
-			SScsXYZScsXYZ();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(XmlScanStruct scan=new XmlScanStruct(sXml, "SUPERVISED-ENTITY-CHECKPOINT-NEEDS-REF-CONDITIONAL", false))
 			{
 				bool bScanEndTag;

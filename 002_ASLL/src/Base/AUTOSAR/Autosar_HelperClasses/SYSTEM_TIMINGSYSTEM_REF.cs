@@ -1,3 +1,5 @@
+using XmlScanStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2328;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
 
         }
-        internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen;
             iLen = 5

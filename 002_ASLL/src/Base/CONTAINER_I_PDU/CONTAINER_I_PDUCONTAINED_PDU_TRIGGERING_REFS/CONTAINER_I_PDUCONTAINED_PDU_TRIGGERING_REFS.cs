@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2331;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CONTAINER_I_PDUCONTAINED_PDU_TRIGGERING_REFS 
+    public partial class CONTAINER_I_PDUCONTAINED_PDU_TRIGGERING_REFS 
     {
         protected List<CONTAINER_I_PDUCONTAINED_PDU_TRIGGERING_REFSCONTAINED_PDU_TRIGGERING_REF> m_CONTAINED_PDU_TRIGGERING_REF;
 

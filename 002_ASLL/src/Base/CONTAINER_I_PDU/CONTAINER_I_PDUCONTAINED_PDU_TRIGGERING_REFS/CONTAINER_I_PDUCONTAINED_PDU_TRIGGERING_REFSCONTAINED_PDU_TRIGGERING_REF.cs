@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2332;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -40,7 +42,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlNR(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlNR(XmlStreamWriter sbXml, string sTag, string sType)
         {
             unsafe
             {

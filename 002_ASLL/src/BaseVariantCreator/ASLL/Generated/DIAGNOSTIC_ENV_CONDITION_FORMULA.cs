@@ -1,10 +1,12 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2338;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
-using ValreRex.Xml.Scanner.Checks;
+
+
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_ENV_CONDITION_FORMULA : ARObjectBase
+    public partial class DIAGNOSTIC_ENV_CONDITION_FORMULA : ARObjectBase
     {
         protected POSITIVE_INTEGER m_NRC_VALUE;
         public POSITIVE_INTEGER NRC_VALUE 
@@ -38,12 +40,12 @@ namespace ValreRex.ASLL
  
         public override void ToXml( XmlStreamWriter sbXml, string sTag, string sType )
         {
-            XmlScanBase.WarnFirstMissmatch();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml__all( sbXml, sTag, sType );
             sbXml.Append( '\r', '\n' );
         }
 
-        internal override void ToXml__all( XmlStreamWriter sbXml, string sTag, string sType )
+        internal void ToXml__all( XmlStreamWriter sbXml, string sTag, string sType )
         {
             uint uXmlSize = (uint)( 5 + sTag.Length + 5 +
                 ( m_S == null ? 0u : (uint)( m_S.Length * 8 ) ) + 5 +
@@ -76,7 +78,7 @@ namespace ValreRex.ASLL
 
         public static DIAGNOSTIC_ENV_CONDITION_FORMULA FromXml( string sXml )
         {
-            XmlScanBase.WarnFirstMissmatch();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using( XmlScan s = new XmlScan( sXml, "DIAGNOSTIC-ENV-CONDITION-FORMULA", false ) )
             {
                 bool bTmpScan;

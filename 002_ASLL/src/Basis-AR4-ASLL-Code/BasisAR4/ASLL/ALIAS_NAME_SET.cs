@@ -1,3 +1,5 @@
+using XmlMemoryScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2340;
 using System;
 
 using ValreRex.Xml.Helper;
@@ -24,7 +26,7 @@ namespace ValreRex.ASLL
             sbXml.Add('\r', '\n');
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             //////////////////////////////// PREFIX ////////////////////////////////
             UInt32 iNeeded = (UInt32)(5 + sTag.Length + 5 +

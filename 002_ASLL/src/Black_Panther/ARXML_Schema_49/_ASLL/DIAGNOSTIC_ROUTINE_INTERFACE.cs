@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2343;
 namespace ValreRex.ASLL
 {
 	using System;
@@ -9,7 +10,7 @@ namespace ValreRex.ASLL
 		XML represenation of <code>DIAGNOSTIC-ROUTINE-INTERFACE</code>.<br/>
 		C++ Type Name '<code>DIAGNOSTIC_ROUTINE_INTERFACE</code>'
 	*/
-    public class DIAGNOSTIC_ROUTINE_INTERFACESHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_ROUTINE_INTERFACESHORT_NAME_FRAGMENTS
     {
     	/*
 			XML represenation of <code>SHORT-NAME-FRAGMENTS</code>.<br/>
@@ -64,11 +65,11 @@ namespace ValreRex.ASLL
     	*/
     	public static ValreRex.ASLL.DIAGNOSTIC_ROUTINE_INTERFACESHORT_NAME_FRAGMENTS FromXml(string sXml)
     	{
-    		using(Helper.XmlStreamReader itXml = new Helper.XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS", false))
+    		using(global::Native.XmlStreamScanner itXml = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
     		return(ValreRex.ASLL.DIAGNOSTIC_ROUTINE_INTERFACESHORT_NAME_FRAGMENTS.FromXml1(itXml, out bool bScanEndTagIGNORE));
     	}
 
-    	internal static unsafe ValreRex.ASLL.DIAGNOSTIC_ROUTINE_INTERFACESHORT_NAME_FRAGMENTS FromXml1(Helper.XmlStreamReader itXml, out bool bScanEndTag)
+    	internal static unsafe ValreRex.ASLL.DIAGNOSTIC_ROUTINE_INTERFACESHORT_NAME_FRAGMENTS FromXml1(global::Native.XmlStreamScanner itXml, out bool bScanEndTag)
     	{
         	ValreRex.ASLL.DIAGNOSTIC_ROUTINE_INTERFACESHORT_NAME_FRAGMENTS oThis = new ValreRex.ASLL.DIAGNOSTIC_ROUTINE_INTERFACESHORT_NAME_FRAGMENTS();
         	bScanEndTag = true;
@@ -138,7 +139,7 @@ namespace ValreRex.ASLL
 		XML represenation of <code>BLUEPRINT-POLICYS</code>.<br/>
 		C++ Type Name '<code>DIAGNOSTIC_ROUTINE_INTERFACEBLUEPRINT_POLICYS</code>'
 	*/
-    public class DIAGNOSTIC_ROUTINE_INTERFACEBLUEPRINT_POLICYS
+    public partial class DIAGNOSTIC_ROUTINE_INTERFACEBLUEPRINT_POLICYS
     {
     	/*
 			XML represenation of <code>CHOICE</code>.<br/>
@@ -197,11 +198,11 @@ namespace ValreRex.ASLL
     	*/
     	public static ValreRex.ASLL.DIAGNOSTIC_ROUTINE_INTERFACEBLUEPRINT_POLICYS FromXml(string sXml)
     	{
-    		using(Helper.XmlStreamReader itXml = new Helper.XmlStreamReader(sXml, "BLUEPRINT-POLICYS", false))
+    		using(global::Native.XmlStreamScanner itXml = new global::Native.XmlStreamScanner(sXml, "BLUEPRINT-POLICYS", false))
     		return(ValreRex.ASLL.DIAGNOSTIC_ROUTINE_INTERFACEBLUEPRINT_POLICYS.FromXml1(itXml, out bool bScanEndTagIGNORE));
     	}
 
-    	internal static unsafe ValreRex.ASLL.DIAGNOSTIC_ROUTINE_INTERFACEBLUEPRINT_POLICYS FromXml1(Helper.XmlStreamReader itXml, out bool bScanEndTag)
+    	internal static unsafe ValreRex.ASLL.DIAGNOSTIC_ROUTINE_INTERFACEBLUEPRINT_POLICYS FromXml1(global::Native.XmlStreamScanner itXml, out bool bScanEndTag)
     	{
         	ValreRex.ASLL.DIAGNOSTIC_ROUTINE_INTERFACEBLUEPRINT_POLICYS oThis = new ValreRex.ASLL.DIAGNOSTIC_ROUTINE_INTERFACEBLUEPRINT_POLICYS();
         	bScanEndTag = true;

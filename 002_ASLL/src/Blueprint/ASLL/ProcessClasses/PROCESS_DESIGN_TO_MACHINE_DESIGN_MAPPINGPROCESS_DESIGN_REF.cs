@@ -1,3 +1,5 @@
+using ReadAndCheckXml = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2344;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -24,11 +26,11 @@ namespace ValreRex.ASLL
         }
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            InitUse();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlO(sbXml, sTag, sType);
             sbXml.AddLine();
         }
-        internal override void ToXmlO(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlO(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iTotallen = 5 + sTag.Length + 8 + 14 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 58 + 12;
             sbXml.AddCapacity((uint)iTotallen);
@@ -85,7 +87,7 @@ namespace ValreRex.ASLL
         }
         public static new PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPINGPROCESS_DESIGN_REF FromXml(string sXml)
         {
-            InitUse();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (ReadAndCheckXml c = new ReadAndCheckXml(sXml, "PROCESS-DESIGN-REF", false))
             {
                 return FromXml(c, out bool b);

@@ -1,3 +1,5 @@
+using XmlState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2356;
 //
 // CP_SOFTWARE_CLUSTER_RESOURCE_POOLECU_SCOPE_REFS.cs : Implementation of CP_SOFTWARE_CLUSTER_RESOURCE_POOLECU_SCOPE_REFSs class.
 //
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Class representing ECU-SCOPE-REFS."
     /// </summary>
-    public class CP_SOFTWARE_CLUSTER_RESOURCE_POOLECU_SCOPE_REFS
+    public partial class CP_SOFTWARE_CLUSTER_RESOURCE_POOLECU_SCOPE_REFS
     {
         // ECU-SCOPE-REF is container of type CP_SOFTWARE_CLUSTER_RESOURCE_POOLECU_SCOPE_REFSECU_SCOPE_REF.
         protected List<CP_SOFTWARE_CLUSTER_RESOURCE_POOLECU_SCOPE_REFSECU_SCOPE_REF> m_ECU_SCOPE_REF;

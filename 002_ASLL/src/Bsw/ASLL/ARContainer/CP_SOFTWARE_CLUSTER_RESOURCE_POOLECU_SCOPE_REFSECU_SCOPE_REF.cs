@@ -1,3 +1,5 @@
+using XmlState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2357;
 //
 // CP_SOFTWARE_CLUSTER_RESOURCE_POOLECU_SCOPE_REFSECU_SCOPE_REF.cs : Implementation of CP_SOFTWARE_CLUSTER_RESOURCE_POOLECU_SCOPE_REFSECU_SCOPE_REFs class.
 //
@@ -47,7 +49,7 @@ namespace ValreRex.ASLL
         }
 
         //----------------------------------------------------------------------
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = 2 + 3 + sTag.Length;
 #region Generate attributes

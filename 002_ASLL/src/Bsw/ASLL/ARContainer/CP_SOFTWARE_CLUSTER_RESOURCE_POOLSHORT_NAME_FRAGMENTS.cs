@@ -1,3 +1,5 @@
+using XmlState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2358;
 //
 // CP_SOFTWARE_CLUSTER_RESOURCE_POOLSHORT_NAME_FRAGMENTS.cs : Implementation of CP_SOFTWARE_CLUSTER_RESOURCE_POOLSHORT_NAME_FRAGMENTSs class.
 //
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Class representing SHORT-NAME-FRAGMENTS."
     /// </summary>
-    public class CP_SOFTWARE_CLUSTER_RESOURCE_POOLSHORT_NAME_FRAGMENTS
+    public partial class CP_SOFTWARE_CLUSTER_RESOURCE_POOLSHORT_NAME_FRAGMENTS
     {
         // SHORT-NAME-FRAGMENT is container of type SHORT_NAME_FRAGMENT.
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

@@ -1,3 +1,5 @@
+using TagScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2360;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 using System;
@@ -5,7 +7,7 @@ using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-	public class FM_FEATURE_RESTRICTIONSHORT_NAME_FRAGMENTS
+	public partial class FM_FEATURE_RESTRICTIONSHORT_NAME_FRAGMENTS
 	{
 		#region Properties
 

@@ -1,14 +1,15 @@
+using ValreRex.Xml.Dialects.F2372;
 using System;
 
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Diagnostics;
+
 
 namespace ValreRex.ASLL
 {
 	/// <summary>
 	/// Helper class for the MEASURED_EXECUTION_TIMEEXECUTABLE_ENTITY_REF element
 	/// </summary>
-	public class MEASURED_EXECUTION_TIMEEXECUTABLE_ENTITY_REF : ARRefBase
+	public partial class MEASURED_EXECUTION_TIMEEXECUTABLE_ENTITY_REF : ARRefBase
 	{
 
 		#region Class MEASURED_EXECUTION_TIMEEXECUTABLE_ENTITY_REF Methods
@@ -67,7 +68,7 @@ namespace ValreRex.ASLL
 
 		} // ToXml
 
-		internal override unsafe void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal unsafe void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nSize = 5 + sTag.Length + 8 + 22 + 5 + ((this.m_S!=null) ? this.m_S.Length*8 : 0) + 5 + ((this.m_T!=null) ? this.m_T.Length*8 : 0) + 8 + ((this.m_BASE!=null) ? this.m_BASE.Length*8 : 0) + 19 + ((this.m_BLUEPRINT_VALUE!=null) ? this.m_BLUEPRINT_VALUE.Length*8 : 0) + 9 + ((this.m_INDEX!=null) ? this.m_INDEX.Length*8 : 0) + 44 + 12;
 			sbXml.ReserveSpace( (uint)nSize);
@@ -129,14 +130,14 @@ namespace ValreRex.ASLL
 		public static MEASURED_EXECUTION_TIMEEXECUTABLE_ENTITY_REF FromXml(string sXml)
 		{
 			Tracer.Trace();
-			using (XmlScanner.Reader readXml = new XmlScanner.Reader(sXml, "EXECUTABLE-ENTITY-REF", false))
+			using (global::Native.XmlStreamScanner readXml = new global::Native.XmlStreamScanner(sXml, "EXECUTABLE-ENTITY-REF", false))
 			{
 				bool bScanEndTag;
 				return ReadXml(readXml, out bScanEndTag);
 			} // using
 		} // FromXml
 
-		internal static unsafe MEASURED_EXECUTION_TIMEEXECUTABLE_ENTITY_REF ReadXml(XmlScanner.Reader s, out bool bScanEndTag)
+		internal static unsafe MEASURED_EXECUTION_TIMEEXECUTABLE_ENTITY_REF ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			MEASURED_EXECUTION_TIMEEXECUTABLE_ENTITY_REF res = new MEASURED_EXECUTION_TIMEEXECUTABLE_ENTITY_REF();
 			bool bDestFound = false;
@@ -266,7 +267,7 @@ namespace ValreRex.ASLL
 			} // else
 
 			return res;
-		} // ReadXml(XmlScanner.Reader s, out bool bScanEndTag)
+		} // ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 
 
 		#endregion // Class MEASURED_EXECUTION_TIMEEXECUTABLE_ENTITY_REF Methods		

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2373;
 using System.Collections.Generic;
 using System.Text;
 using ValreRex.Xml.Helper;
@@ -163,7 +165,7 @@ namespace ValreRex.ASLL
 			sbXml.Append((char)13,(char)10);
 		}
 
-		internal override void __MT_SERVICE_INTERFACE_REF_SAVE(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __MT_SERVICE_INTERFACE_REF_SAVE(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iAlloc=5 + sTag.Length + 8+17 + 5+(this.m_S != null ? this.m_S.Length * 8 : 0) +5+(this.m_T != null ? this.m_T.Length * 8 : 0) +8+(this.m_BASE != null ? this.m_BASE.Length * 8 : 0) +19+(this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) +9+(this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0) +69 +12;
 			sbXml.AllocAppend((uint)iAlloc);

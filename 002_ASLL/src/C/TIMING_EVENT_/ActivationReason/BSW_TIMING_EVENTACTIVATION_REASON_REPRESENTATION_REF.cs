@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2379;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class BSW_TIMING_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase
+    public partial class BSW_TIMING_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase
     {
         #region Fields
 
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
             sbXml.Append((char)0x0a);
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLength = 5 + sTag.Length
             +8 + 35

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2380;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_TIMING_EVENTSHORT_NAME_FRAGMENTS
+    public partial class BSW_TIMING_EVENTSHORT_NAME_FRAGMENTS
     {
         #region Fields
 

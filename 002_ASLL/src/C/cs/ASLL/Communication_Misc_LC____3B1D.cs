@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2384;
 using System.Linq;
 using System.Security.Cryptography;
 #pragma warning disable
@@ -7,7 +8,7 @@ using System.Security.Cryptography.X509Certificates;
 
 namespace ValreRex.ASLL
 {
-  public class COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPINGCRYPTO_SERVICE_CERTIFICATE_REF:ValreRex.ASLL.ARRefBase
+  public partial class COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPINGCRYPTO_SERVICE_CERTIFICATE_REF:ValreRex.ASLL.ARRefBase
   {
 
     protected CRYPTO_SERVICE_CERTIFICATE__SUBTYPES_ENUM m_DEST;
@@ -21,7 +22,7 @@ namespace ValreRex.ASLL
       GetSizXml(sbXml,sTag,sType);
       sbXml.Append('\r','\n');
     }
-    internal override void GetSizXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
+    internal void GetSizXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
     {
       var ns=0;
       ns+=5+sTag.Length+(8)+(26)+(5)+(this.m_S==null?0:8*this.m_S.Length)+(5)+(this.m_T==null?0:8*this.m_T.Length)+(8)+(this.m_BASE==null?0:8*this.m_BASE.Length)+(19)+(this.m_BLUEPRINT_VALUE==null?0:8*this.m_BLUEPRINT_VALUE.Length)+(9)+(this.m_INDEX==null?0:8*this.m_INDEX.Length)+(75);
@@ -80,12 +81,12 @@ namespace ValreRex.ASLL
     public static COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPINGCRYPTO_SERVICE_CERTIFICATE_REF FromXml(string sXml)
     {
       Tracer.Meth();
-      using(var u=new c.XmlScan(sXml,"CRYPTO-SERVICE-CERTIFICATE-REF",false))
+      using(var u=new global::Native.XmlStreamScanner(sXml,"CRYPTO-SERVICE-CERTIFICATE-REF",false))
       {
         return ScanFrom(u,out _);
       }
     }
-    internal static unsafe COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPINGCRYPTO_SERVICE_CERTIFICATE_REF ScanFrom(c.XmlScan s,out bool bScanEndTag)
+    internal static unsafe COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPINGCRYPTO_SERVICE_CERTIFICATE_REF ScanFrom(global::Native.XmlStreamScanner s,out bool bScanEndTag)
     {
       var xy=new COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPINGCRYPTO_SERVICE_CERTIFICATE_REF();
       var bDEST=false;

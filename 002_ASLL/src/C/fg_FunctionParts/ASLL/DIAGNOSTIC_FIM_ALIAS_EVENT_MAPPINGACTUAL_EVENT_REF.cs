@@ -1,9 +1,11 @@
+using XmlScanHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2385;
 using System;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_FIM_ALIAS_EVENT_MAPPINGACTUAL_EVENT_REF : ARRefBase
+	public partial class DIAGNOSTIC_FIM_ALIAS_EVENT_MAPPINGACTUAL_EVENT_REF : ARRefBase
 	{
 		
 		protected DIAGNOSTIC_EVENT__SUBTYPES_ENUM m_DEST;
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 			
 		}
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iAllocation = 5 + sTag.Length + 8 + 16 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 50 + 12;
 			sbXml.Reserve((uint)iAllocation);

@@ -10,7 +10,7 @@ public partial class ECU_INSTANCECAN_TP_ADDRESS_REFSCAN_TP_ADDRESS_REF
 		this.WriteXml(sbXml, sTag, sType);
 		sbXml.Append('\r', '\n');
 	}
-	internal override void WriteXml( XmlStreamWriter sbXml , string sTag , string sType ){
+	internal void WriteXml( XmlStreamWriter sbXml , string sTag , string sType ){
 		int __ciIndex = 5 + sTag.Length + 8 + 14 + 5 + ((null != this.m_S) ? this.m_S.Length * 8 : 0) + 5 + ((null != this.m_T) ? this.m_T.Length * 8 : 0) + 8 + ((null != this.m_BASE) ? this.m_BASE.Length * 8 : 0) + 19 + ((null != this.m_BLUEPRINT_VALUE) ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ((null != this.m_INDEX) ? this.m_INDEX.Length * 8 : 0) + 49 + 12;
 		sbXml.EnsureCapacity( (uint)__ciIndex );
 		sbXml.Append('<');

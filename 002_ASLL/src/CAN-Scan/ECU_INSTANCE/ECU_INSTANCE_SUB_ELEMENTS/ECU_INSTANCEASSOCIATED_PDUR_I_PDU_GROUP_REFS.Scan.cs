@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2396;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -9,13 +10,13 @@ public partial class ECU_INSTANCEASSOCIATED_PDUR_I_PDU_GROUP_REFS
 	public static ECU_INSTANCEASSOCIATED_PDUR_I_PDU_GROUP_REFS FromXml( string sXml )
 	{
 		LicenseCheck.Verify();
-		using ( XmlScanning.XmlScanner __ciScanXml = new XmlScanning.XmlScanner(
+		using ( global::Native.XmlStreamScanner __ciScanXml = new global::Native.XmlStreamScanner(
 			  sXml, "ASSOCIATED-PDUR-I-PDU-GROUP-REFS", false ) )
 		{
 			return FromXml( __ciScanXml , out _);
 		}
 	}
-	internal static unsafe ECU_INSTANCEASSOCIATED_PDUR_I_PDU_GROUP_REFS FromXml( XmlScanning.XmlScanner s , out bool bScanEndTag )
+	internal static unsafe ECU_INSTANCEASSOCIATED_PDUR_I_PDU_GROUP_REFS FromXml( global::Native.XmlStreamScanner s , out bool bScanEndTag )
 	{
 		ECU_INSTANCEASSOCIATED_PDUR_I_PDU_GROUP_REFS r = new ECU_INSTANCEASSOCIATED_PDUR_I_PDU_GROUP_REFS();
 		bScanEndTag = true;

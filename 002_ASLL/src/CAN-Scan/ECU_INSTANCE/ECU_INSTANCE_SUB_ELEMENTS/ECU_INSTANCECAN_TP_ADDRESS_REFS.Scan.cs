@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2397;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -9,13 +10,13 @@ public partial class ECU_INSTANCECAN_TP_ADDRESS_REFS
 	public static ECU_INSTANCECAN_TP_ADDRESS_REFS FromXml( string sXml )
 	{
 		LicenseCheck.Verify();
-		using ( XmlScanning.XmlScanner __ciScanXml = new XmlScanning.XmlScanner(
+		using ( global::Native.XmlStreamScanner __ciScanXml = new global::Native.XmlStreamScanner(
 			  sXml, "CAN-TP-ADDRESS-REFS", false ) )
 		{
 			return FromXml( __ciScanXml , out _);
 		}
 	}
-	internal static unsafe ECU_INSTANCECAN_TP_ADDRESS_REFS FromXml( XmlScanning.XmlScanner s , out bool bScanEndTag )
+	internal static unsafe ECU_INSTANCECAN_TP_ADDRESS_REFS FromXml( global::Native.XmlStreamScanner s , out bool bScanEndTag )
 	{
 		ECU_INSTANCECAN_TP_ADDRESS_REFS r = new ECU_INSTANCECAN_TP_ADDRESS_REFS();
 		bScanEndTag = true;

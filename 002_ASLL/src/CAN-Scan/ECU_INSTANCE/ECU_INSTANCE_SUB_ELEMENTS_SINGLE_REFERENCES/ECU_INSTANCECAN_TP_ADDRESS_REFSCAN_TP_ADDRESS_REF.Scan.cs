@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2398;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -8,13 +9,13 @@ public partial class ECU_INSTANCECAN_TP_ADDRESS_REFSCAN_TP_ADDRESS_REF
 	public static ECU_INSTANCECAN_TP_ADDRESS_REFSCAN_TP_ADDRESS_REF FromXml( string sXml )
 	{
 		LicenseCheck.Verify();
-		using ( XmlScanning.XmlScanner __ciScanXml = new XmlScanning.XmlScanner(
+		using ( global::Native.XmlStreamScanner __ciScanXml = new global::Native.XmlStreamScanner(
 			  sXml, "CAN-TP-ADDRESS-REF", false ) )
 		{
 			return FromXml( __ciScanXml , out _);
 		}
 	}
-	internal static unsafe ECU_INSTANCECAN_TP_ADDRESS_REFSCAN_TP_ADDRESS_REF FromXml( XmlScanning.XmlScanner s , out bool bScanEndTag )
+	internal static unsafe ECU_INSTANCECAN_TP_ADDRESS_REFSCAN_TP_ADDRESS_REF FromXml( global::Native.XmlStreamScanner s , out bool bScanEndTag )
 	{
 		ECU_INSTANCECAN_TP_ADDRESS_REFSCAN_TP_ADDRESS_REF r = new ECU_INSTANCECAN_TP_ADDRESS_REFSCAN_TP_ADDRESS_REF();
 		bool bDEST = false;

@@ -1,3 +1,5 @@
+using XmlStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2409;
 using System.Collections;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SW_GENERIC_AXIS_PARAM : ARObjectBase
+    public partial class SW_GENERIC_AXIS_PARAM : ARObjectBase
     {
         protected SW_GENERIC_AXIS_PARAMSW_GENERIC_AXIS_PARAM_TYPE_REF m_SW_GENERIC_AXIS_PARAM_TYPE_REF;
         protected List<NUMERICAL_VALUE_VARIATION_POINT> m_VF;
@@ -44,7 +46,7 @@ namespace ValreRex.ASLL
             sbXml.Write ('\r', '\n');
         }
         
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize = 5 + sTag.Length
                       + 5 + (m_S == null ? 0 : m_S.Length*8)

@@ -1,11 +1,12 @@
+using ValreRex.Xml.Dialects.F2414;
 using System;
 
 namespace ValreRex.ASLL
 {
-  using CodeCoverage;
+
   using ValreRex.Xml;
   using ValreRex.Xml.Helper;
-  public class BSW_MODULE_ENTRY_REF_CONDITIONAL : ARObjectBase
+  public partial class BSW_MODULE_ENTRY_REF_CONDITIONAL : ARObjectBase
   {
     #region Properties
 
@@ -37,7 +38,7 @@ namespace ValreRex.ASLL
         sbXml.Append('\r', '\n');
       }
 
-    internal override void WriteXml(XmlStreamWriter sbXml, String sTag, String sType)
+    internal void WriteXml(XmlStreamWriter sbXml, String sTag, String sType)
     {
       int nSize =
         (5) + sTag.Length +
@@ -78,12 +79,12 @@ namespace ValreRex.ASLL
     public static BSW_MODULE_ENTRY_REF_CONDITIONAL FromXml(string sXml)
     {
       CSharpCodeCoverage.OOP.Hit();
-      using (XmlScanning.XmlScan s = new XmlScanning.XmlScan(sXml, "BSW-MODULE-ENTRY-REF-CONDITIONAL", false))
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "BSW-MODULE-ENTRY-REF-CONDITIONAL", false))
       {
         return FromXml(s, out bool bScanEndTag_DoBeacuseOfSonarWarning);
       }
     }
-    internal static BSW_MODULE_ENTRY_REF_CONDITIONAL FromXml(XmlScanning.XmlScan s, out bool bScanEndTag)
+    internal static BSW_MODULE_ENTRY_REF_CONDITIONAL FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       unsafe
       {

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2415;
 using System;
 
 namespace ValreRex.ASLL
 {
   using EnumText;
-  using CodeCoverage;
+
   using ValreRex.Xml;
   using ValreRex.Xml.Helper;
   public class BSW_MODULE_ENTRY_REF_CONDITIONALBSW_MODULE_ENTRY_REF : ARRefBase
@@ -38,7 +39,7 @@ namespace ValreRex.ASLL
         sbXml.Append('\r', '\n');
       }
 
-    internal override void WriteXml(XmlStreamWriter sbXml, String sTag, String sType)
+    internal void WriteXml(XmlStreamWriter sbXml, String sTag, String sType)
     {
       int nSize =
         (5) + sTag.Length +
@@ -100,12 +101,12 @@ namespace ValreRex.ASLL
     public static BSW_MODULE_ENTRY_REF_CONDITIONALBSW_MODULE_ENTRY_REF FromXml(string sXml)
     {
       CSharpCodeCoverage.OOP.Hit();
-      using (XmlScanning.XmlScan s = new XmlScanning.XmlScan(sXml, "BSW-MODULE-ENTRY-REF", false))
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "BSW-MODULE-ENTRY-REF", false))
       {
         return FromXml(s, out bool bScanEndTag_DoBeacuseOfSonarWarning);
       }
     }
-    internal static BSW_MODULE_ENTRY_REF_CONDITIONALBSW_MODULE_ENTRY_REF FromXml(XmlScanning.XmlScan s, out bool bScanEndTag)
+    internal static BSW_MODULE_ENTRY_REF_CONDITIONALBSW_MODULE_ENTRY_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       unsafe
       {

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2450;
 using System;
 
 namespace ValreRex.ASLL
@@ -70,7 +71,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void _ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void _ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iDataSize = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 32 + 12;
 			sbXml.EnsureCapacity((uint)iDataSize);
@@ -153,14 +154,14 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using (XmlScanner.XmlScan scan = new XmlScanner.XmlScan(sXml, "DIAGNOSTIC-FIM-ALIAS-EVENT-GROUP", false))
+			using (global::Native.XmlStreamScanner scan = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-FIM-ALIAS-EVENT-GROUP", false))
 			{
 				bool bScanEndTag;
 				return Scan(scan, out bScanEndTag);
 			}
 		}
 
-		internal static unsafe DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP Scan(XmlScanner.XmlScan s, out bool bScanEndTag)
+		internal static unsafe DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP xo = new DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP();
 			bool bS = false;

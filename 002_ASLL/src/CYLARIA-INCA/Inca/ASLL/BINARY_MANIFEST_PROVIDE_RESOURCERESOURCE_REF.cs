@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2452;
 namespace ValreRex.ASLL
 {
     public class BINARY_MANIFEST_PROVIDE_RESOURCERESOURCE_REF : ARRefBase
@@ -26,7 +27,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlInner(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             var i = 5 + sTag.Length + 8 + 42
                   + 5 + (m_S == null ? 0 : m_S.Length << 3)
@@ -91,14 +92,14 @@ namespace ValreRex.ASLL
         public static BINARY_MANIFEST_PROVIDE_RESOURCERESOURCE_REF FromXml(string sXml)
         {
             Guard.Check();
-            using (ASLL.Scanner s = new ASLL.Scanner(sXml, "RESOURCE-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "RESOURCE-REF", false))
             {
                 bool bScanEndTag;
                 return FromXml(s, out bScanEndTag);
             }
         }
 
-        internal static unsafe BINARY_MANIFEST_PROVIDE_RESOURCERESOURCE_REF FromXml(ASLL.Scanner s, out bool bScanEndTag)
+        internal static unsafe BINARY_MANIFEST_PROVIDE_RESOURCERESOURCE_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             BINARY_MANIFEST_PROVIDE_RESOURCERESOURCE_REF _this = new BINARY_MANIFEST_PROVIDE_RESOURCERESOURCE_REF();
             bool seen_DEST = false, seen_S = false, seen_T = false, seen_BASE = false, seen_BLUEPRINT_VALUE = false, seen_INDEX = false;

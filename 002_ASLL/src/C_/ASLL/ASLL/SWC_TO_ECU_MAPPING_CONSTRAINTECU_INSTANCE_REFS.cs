@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2459;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFS
+    public partial class SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFS
     {
 		protected List<SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFSECU_INSTANCE_REF> m_ECU_INSTANCE_REF;
 		public List<SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFSECU_INSTANCE_REF> ECU_INSTANCE_REF

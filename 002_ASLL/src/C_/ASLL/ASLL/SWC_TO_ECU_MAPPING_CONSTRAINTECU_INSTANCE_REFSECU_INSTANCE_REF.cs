@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2460;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
 		    ToXml_(sbXml, sTag, sType);
 		    sbXml.Append('\r', '\n');
 		}
-		internal override void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 		    int MaxSize =
 		    ((sTag == null) ? 0 : sTag.Length) * 2         // <TAG ...>

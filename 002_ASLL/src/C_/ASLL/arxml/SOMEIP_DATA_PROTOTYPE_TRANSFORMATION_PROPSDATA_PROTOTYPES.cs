@@ -1,10 +1,12 @@
+using XmlComponent = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2471;
 using System.Collections.Generic;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SOMEIP_DATA_PROTOTYPE_TRANSFORMATION_PROPSDATA_PROTOTYPES
+	public partial class SOMEIP_DATA_PROTOTYPE_TRANSFORMATION_PROPSDATA_PROTOTYPES
 		{
 			#region Fields
 

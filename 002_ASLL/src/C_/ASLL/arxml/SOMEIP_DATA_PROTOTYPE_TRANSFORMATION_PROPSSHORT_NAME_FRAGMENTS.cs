@@ -1,10 +1,12 @@
+using XmlComponent = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2472;
 using System.Collections.Generic;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SOMEIP_DATA_PROTOTYPE_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS
+	public partial class SOMEIP_DATA_PROTOTYPE_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS
 		{
 			#region Fields
 

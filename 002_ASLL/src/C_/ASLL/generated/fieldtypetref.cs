@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2474;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class FIELDTYPE_TREF : ARRefBase
+    public partial class FIELDTYPE_TREF : ARRefBase
     {
         protected AUTOSAR_DATA_TYPE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
             ToXml_AR_REF_BASE(sbXml, sTag, sType);
             sbXml.addStrChar(Solver.aCR, Solver.aLF);
         }
-        internal override void ToXml_AR_REF_BASE(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_AR_REF_BASE(XmlStreamWriter sbXml, string sTag, string sType)
         {
             uint uiFree = (uint)(5 + (sTag.Length) + 8 + 35 + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_BASE != null) ? m_BASE.Length * 8 : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ((m_INDEX != null) ? m_INDEX.Length * 8 : 0) + 14 + 12); // "\t<%s%s%s%s%s%s%s%s DEST=\"\"%s>%s<><SR LLN=\"\"/></></>\n"
             sbXml.ensureCapacity(uiFree);

@@ -1,11 +1,13 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2475;
 using System.Linq;
 
 using ValreRex.Xml.Helper;
-using ValreRex.ARXML.Parser;
+
 
 namespace ValreRex.ASLL
 {
-	public class CAN_NM_RANGE_CONFIG : ARObjectBase
+	public partial class CAN_NM_RANGE_CONFIG : ARObjectBase
 	{
 		protected POSITIVE_INTEGER m_LOWER_CAN_ID;
 		protected POSITIVE_INTEGER m_UPPER_CAN_ID;
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 		
-		internal override void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nCount = 0;
 			nCount += 5 + sTag.Length; // <TAG>

@@ -1,12 +1,14 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2476;
 using System.Collections.Generic;
 using System.Linq;
 
 using ValreRex.Xml.Helper;
-using ValreRex.ARXML.Parser;
+
 
 namespace ValreRex.ASLL
 {
-	public class CAN_PHYSICAL_CHANNELCOMM_CONNECTORS
+	public partial class CAN_PHYSICAL_CHANNELCOMM_CONNECTORS
 	{
 		protected List<COMMUNICATION_CONNECTOR_REF_CONDITIONAL> m_COMMUNICATION_CONNECTOR_REF_CONDITIONAL;
 	

@@ -1,12 +1,14 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2477;
 using System.Collections.Generic;
 using System.Linq;
 
 using ValreRex.Xml.Helper;
-using ValreRex.ARXML.Parser;
+
 
 namespace ValreRex.ASLL
 {
-	public class CAN_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS
+	public partial class CAN_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 	

@@ -1,3 +1,5 @@
+using ScanString = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2481;
 namespace ValreRex.ASLL
 {
 	using System.Xml.Serialization;
@@ -44,7 +46,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLength =
 				5 + sTag.Length + 5 +

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2498;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// USER_DEFINED_GLOBAL_TIME_SLAVE.
     /// </summary>
-    public class USER_DEFINED_GLOBAL_TIME_SLAVE : ARIdentifiable
+    public partial class USER_DEFINED_GLOBAL_TIME_SLAVE : ARIdentifiable
     {
         #region Attributes ----------------------------------------------------------------
 
@@ -103,7 +105,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             uint nOutputLength = (uint)(5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 30 + 12);
 

@@ -1,8 +1,10 @@
-using ValreRex.Xml.Scanning;
+using Scan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2504;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-public class SW_COMPONENT_PROTOTYPE: ARIdentifiable {
+public partial class SW_COMPONENT_PROTOTYPE: ARIdentifiable {
     //
     //  PROPERTIES
     //
@@ -63,7 +65,7 @@ public class SW_COMPONENT_PROTOTYPE: ARIdentifiable {
         sbXml.AppendRaw('\r', '\n');
     }
     
-    internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
     {
         int nTagLength = 
                 +5 + sTag.Length 

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2508;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.Contracts;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class PHM_RECOVERY_ACTION_INTERFACESHORT_NAME_FRAGMENTS
+    public partial class PHM_RECOVERY_ACTION_INTERFACESHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT{get{return m_SHORT_NAME_FRAGMENT;}set{m_SHORT_NAME_FRAGMENT=value;}}
@@ -101,7 +103,7 @@ namespace ValreRex.ASLL
         #endregion
     }
     //=============================================================================
-    public class PHM_RECOVERY_ACTION_INTERFACEBLUEPRINT_POLICYS
+    public partial class PHM_RECOVERY_ACTION_INTERFACEBLUEPRINT_POLICYS
     {
         protected List<ARObjectBase> m_Choice;
         public List<ARObjectBase> Choice{get{return m_Choice;}set{m_Choice=value;}}

@@ -1,3 +1,5 @@
+using XmlString = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2509;
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL

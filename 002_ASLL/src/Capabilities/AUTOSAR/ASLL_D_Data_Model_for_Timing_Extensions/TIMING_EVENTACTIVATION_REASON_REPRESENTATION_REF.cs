@@ -1,3 +1,5 @@
+using XmlString = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2510;
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
 			sbXml.Add('\r', '\n');
 		}
 
-		internal override void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			sbXml.Indent(5 + sTag.Length + 8 + (35) + 5 + (m_S!=null?(m_S.Length*8):0) + 5 + (m_T!=null?(m_T.Length*8):0) + 8 + (m_BASE!=null?(m_BASE.Length*8):0) + 19 + (m_BLUEPRINT_VALUE!=null?(m_BLUEPRINT_VALUE.Length*8):0) + 9 + (m_INDEX!=null?(m_INDEX.Length*8):0) + (48) + 6*2);
 			sbXml.Add('<');

@@ -1,3 +1,5 @@
+using XmlString = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2511;
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL

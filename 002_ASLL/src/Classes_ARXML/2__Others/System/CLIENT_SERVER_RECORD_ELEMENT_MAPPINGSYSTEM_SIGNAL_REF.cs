@@ -1,8 +1,10 @@
+using XmlFragmentScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2537;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
 
-    public class CLIENT_SERVER_RECORD_ELEMENT_MAPPINGSYSTEM_SIGNAL_REF : ARRefBase
+    public partial class CLIENT_SERVER_RECORD_ELEMENT_MAPPINGSYSTEM_SIGNAL_REF : ARRefBase
     {
         protected SYSTEM_SIGNAL__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -38,7 +40,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXmlEx(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlEx(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int num = (((((((5 + sTag.Length) + 8) + 13) + 5) + ((this.m_S != null) ? (8 * this.m_S.Length) : 0)) + 5) + ((this.m_T != null) ? (8 * this.m_T.Length) : 0)) + 8;
             num += (this.m_BASE != null) ? (8 * this.m_BASE.Length) : 0;

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2543;
 #pragma warning disable 0183, 0429, 0436, 0612, 1591, 1701, 105, 162, 168, 219
 using System;
 using ValreRex.Xml.Helper;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Classe DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGTROUBLE_CODE_UDS_REF.
     /// </summary>
-    public class DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGTROUBLE_CODE_UDS_REF : ARRefBase
+    public partial class DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGTROUBLE_CODE_UDS_REF : ARRefBase
     {
     /// <summary>
     /// Gestione proprietà DEST.
@@ -57,7 +59,7 @@ namespace ValreRex.ASLL
     /// <param name="sbXml">StringBuilder nel quale verrà serializzata la classe ASLL.</param>
     /// <param name="sTag">Tag xml da usare per il tag generale.</param>
     /// <param name="sType">Valore per il tag di tipo.</param>
-    internal override void ToXmlForBase(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlForBase(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int _stimatedSize = 5 + sTag.Length + 8 + 27 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 64 + 12;
 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2544;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -14,7 +16,7 @@ namespace ValreRex.ASLL
 			sbXml.Append ( '\r', '\n' );
 		}
 
-		internal override void ToXmlBody ( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void ToXmlBody ( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int nLength_PERSISTENCY_PORT_PROTOTYPE_TO_KEY_VALUE_STORAGE_MAPPINGPROCESS_REF = 5 + sTag.Length
 			                                                                             + 8 + 7

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2553;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;
 
-    public class DATA_TYPE_MAPPING_SETBLUEPRINT_POLICYS
+    public partial class DATA_TYPE_MAPPING_SETBLUEPRINT_POLICYS
     {
         protected List<ARObjectBase> m_Choice;
 
@@ -77,7 +78,7 @@ namespace ValreRex.ASLL
         {
             Guard.Check();
 
-            using( var s = new XmlScanner.Source(sXml, "BLUEPRINT-POLICYS", false) )
+            using( var s = new global::Native.XmlStreamScanner(sXml, "BLUEPRINT-POLICYS", false) )
             {
                 bool bScanEndTag;
                 return InternalFromXml(s, out bScanEndTag);
@@ -86,7 +87,7 @@ namespace ValreRex.ASLL
 
         #region Internal
 
-        internal static unsafe DATA_TYPE_MAPPING_SETBLUEPRINT_POLICYS InternalFromXml(XmlScanner.Source s, out bool bScanEndTag)
+        internal static unsafe DATA_TYPE_MAPPING_SETBLUEPRINT_POLICYS InternalFromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DATA_TYPE_MAPPING_SETBLUEPRINT_POLICYS value = new DATA_TYPE_MAPPING_SETBLUEPRINT_POLICYS();
 
@@ -416,7 +417,7 @@ namespace ValreRex.ASLL
         #endregion
     }
 
-    public class DATA_TYPE_MAPPING_SETDATA_TYPE_MAPS
+    public partial class DATA_TYPE_MAPPING_SETDATA_TYPE_MAPS
     {
         protected List<DATA_TYPE_MAP> m_DATA_TYPE_MAP;
 
@@ -470,7 +471,7 @@ namespace ValreRex.ASLL
         {
             Guard.Check();
 
-            using( var s = new XmlScanner.Source(sXml, "DATA-TYPE-MAPS", false) )
+            using( var s = new global::Native.XmlStreamScanner(sXml, "DATA-TYPE-MAPS", false) )
             {
                 bool bScanEndTag;
                 return InternalFromXml(s, out bScanEndTag);
@@ -479,7 +480,7 @@ namespace ValreRex.ASLL
 
         #region Internal
 
-        internal static unsafe DATA_TYPE_MAPPING_SETDATA_TYPE_MAPS InternalFromXml(XmlScanner.Source s, out bool bScanEndTag)
+        internal static unsafe DATA_TYPE_MAPPING_SETDATA_TYPE_MAPS InternalFromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DATA_TYPE_MAPPING_SETDATA_TYPE_MAPS value = new DATA_TYPE_MAPPING_SETDATA_TYPE_MAPS();
 

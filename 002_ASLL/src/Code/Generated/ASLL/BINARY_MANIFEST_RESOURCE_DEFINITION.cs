@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2561;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class BINARY_MANIFEST_RESOURCE_DEFINITION : ARIdentifiable
+	public partial class BINARY_MANIFEST_RESOURCE_DEFINITION : ARIdentifiable
 	{
 		protected BINARY_MANIFEST_RESOURCE_DEFINITIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -40,7 +41,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXming(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXming(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 5 + (((m_S != null) ? m_S.Length : 0) << 3) + 5 + (((m_T != null) ? m_T.Length : 0) << 3) + 8 + (((m_UUID != null) ? m_UUID.Length : 0) << 3) + 35 + 9 + 3;
 			sbXml.EnsureCapacity((uint)num);
@@ -111,19 +112,19 @@ namespace ValreRex.ASLL
 		public static BINARY_MANIFEST_RESOURCE_DEFINITION FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using (XmlScanning.XmlScanner s = new XmlScanning.XmlScanner(sXml, "BINARY-MANIFEST-RESOURCE-DEFINITION", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "BINARY-MANIFEST-RESOURCE-DEFINITION", false))
 			{
 				bool bScanEndTag;
 				return FromXming(s, out bScanEndTag);
 			}
 		}
 
-		private static unsafe char CharAt(XmlScanning.XmlScanner s, int offset)
+		private static unsafe char CharAt(global::Native.XmlStreamScanner s, int offset)
 		{
 			return *(char*)((byte*)s.pb + ((ulong)(s.i + (uint)offset) << 1));
 		}
 
-		private static bool IsAt(XmlScanning.XmlScanner s, string text)
+		private static bool IsAt(global::Native.XmlStreamScanner s, string text)
 		{
 			for (int k = 0; k < text.Length; k++)
 			{
@@ -135,7 +136,7 @@ namespace ValreRex.ASLL
 			return true;
 		}
 
-		internal static BINARY_MANIFEST_RESOURCE_DEFINITION FromXming(XmlScanning.XmlScanner s, out bool bScanEndTag)
+		internal static BINARY_MANIFEST_RESOURCE_DEFINITION FromXming(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			BINARY_MANIFEST_RESOURCE_DEFINITION result = new BINARY_MANIFEST_RESOURCE_DEFINITION();
 			bool bScanS = false;

@@ -1,9 +1,11 @@
+using StreamParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2563;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class NV_DATA_INTERFACENAMESPACES
+public partial class NV_DATA_INTERFACENAMESPACES
 {
 	protected List<SYMBOL_PROPS> m_SYMBOL_PROPS;
 

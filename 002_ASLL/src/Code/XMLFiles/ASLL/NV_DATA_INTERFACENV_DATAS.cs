@@ -1,9 +1,11 @@
+using StreamParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2564;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class NV_DATA_INTERFACENV_DATAS
+public partial class NV_DATA_INTERFACENV_DATAS
 {
 	protected List<VARIABLE_DATA_PROTOTYPE> m_VARIABLE_DATA_PROTOTYPE;
 

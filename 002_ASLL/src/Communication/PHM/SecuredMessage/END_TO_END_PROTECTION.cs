@@ -1,8 +1,10 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2588;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class END_TO_END_PROTECTION : ARIdentifiable
+    public partial class END_TO_END_PROTECTION : ARIdentifiable
     {
         protected END_TO_END_PROTECTIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         /// <summary>
@@ -53,7 +55,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">Streaming XML writer.</param>
         /// <param name="sTag">Element Tag.</param>
         /// <param name="sType">XML compliant type declaration.</param>
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCap = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length*8 : 0) + 5 + (m_T != null ? m_T.Length*8 : 0) + 8 + (m_UUID != null ? m_UUID.Length*8 : 0) + 21 + 12;
 

@@ -1,8 +1,10 @@
+using XmlSpan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2590;
 using System;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK {
-public class DIAGNOSTIC_DATA_TRANSFER_CLASSACCESS_PERMISSION_REF : ARRefBase {
+namespace ValreRex.ASLL {
+public partial class DIAGNOSTIC_DATA_TRANSFER_CLASSACCESS_PERMISSION_REF : ARRefBase {
 	/// <summary>按索引所引用的节点类型ENUM值</summary>
 protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM
  m_DEST;
@@ -25,7 +27,7 @@ ToXml_NoClear(sbXml, sTag, sType);
 sbXml.Append('\r', '\n');
 }
 
-internal override void ToXml_NoClear(XmlStreamWriter sbXml, string sTag, string sType) {
+internal void ToXml_NoClear(XmlStreamWriter sbXml, string sTag, string sType) {
 uint iBytes = 5U + (uint)sTag.Length + 8U + 28U + 5U + (m_S != null ? (uint)m_S.Length * 8U : 0) + 5U + (m_T != null ? (uint)m_T.Length * 8U : 0) + 8U + (m_BASE != null ? (uint)m_BASE.Length * 8U : 0) + 19U + (m_BLUEPRINT_VALUE != null ? (uint)m_BLUEPRINT_VALUE.Length * 8U : 0) + 9U + (m_INDEX != null ? (uint)m_INDEX.Length * 8U : 0) + 51U + 12U;
 
 sbXml.SetLengthAndBorder(iBytes);

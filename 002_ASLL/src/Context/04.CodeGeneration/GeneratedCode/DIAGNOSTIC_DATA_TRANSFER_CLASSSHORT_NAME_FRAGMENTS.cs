@@ -1,9 +1,11 @@
+using XmlSpan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2591;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK {
-public class DIAGNOSTIC_DATA_TRANSFER_CLASSSHORT_NAME_FRAGMENTS {
+namespace ValreRex.ASLL {
+public partial class DIAGNOSTIC_DATA_TRANSFER_CLASSSHORT_NAME_FRAGMENTS {
 protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 	/// <summary>Element or Attribute SHORT_NAME_FRAGMENT<br/>
@@ -67,7 +69,7 @@ if(o.m_SHORT_NAME_FRAGMENT == null) {
 o.m_SHORT_NAME_FRAGMENT=new List<SHORT_NAME_FRAGMENT>();
 }
 bool bLastScanEndTag;
-o.m_SHORT_NAME_FRAGMENT.Add(ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT.FromXml(s, out bLastScanEndTag));
+o.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml(s, out bLastScanEndTag));
 if(bLastScanEndTag) {
 s.Ensure(22);
 if(s.Text[s.Offset]!='<' || s.Text[s.Offset+1]!='/' || s.Text[s.Offset+2]!='S' || s.Text[s.Offset+3]!='H' || s.Text[s.Offset+4]!='O' || s.Text[s.Offset+5]!='R' || s.Text[s.Offset+6]!='T' 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2596;
 using System;
 using ValreRex.Xml.Helper;
 #pragma warning disable CS0649
@@ -6,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public unsafe class GATEWAYSHORT_NAME_FRAGMENTS
+    public unsafe partial class GATEWAYSHORT_NAME_FRAGMENTS
     {
              #region Properties
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -47,13 +48,13 @@ namespace ValreRex.ASLL
             #region FromXml
             public static GATEWAYSHORT_NAME_FRAGMENTS FromXml(string sXml)
             {
-                        using (ValreRex.Xml.Helper.XmlScan s = new ValreRex.Xml.Helper.XmlScan(sXml, "SHORT-NAME-FRAGMENTS", false))
+                        using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
                         {
                             bool bScanEndTag;
                             return FromXml_(s, out bScanEndTag);
                         }
             }
-            internal static GATEWAYSHORT_NAME_FRAGMENTS FromXml_(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+            internal static GATEWAYSHORT_NAME_FRAGMENTS FromXml_(global::Native.XmlStreamScanner s, out bool bScanEndTag)
             {
                     GATEWAYSHORT_NAME_FRAGMENTS pThis = new GATEWAYSHORT_NAME_FRAGMENTS();
 
@@ -145,7 +146,7 @@ namespace ValreRex.ASLL
             #endregion FromXml
 
     }
-    public unsafe class GATEWAYECU_REF : ARRefBase
+    public unsafe partial class GATEWAYECU_REF : ARRefBase
     {
              #region Properties
         protected ECU_INSTANCE__SUBTYPES_ENUM m_DEST;
@@ -161,7 +162,7 @@ namespace ValreRex.ASLL
                 ToXml_(sbXml, sTag, sType);
                 sbXml.RawData('\r', '\n');
             }
-            internal override void ToXml_(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+            internal void ToXml_(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
             {
                 unchecked
                 {
@@ -202,13 +203,13 @@ namespace ValreRex.ASLL
             #region FromXml
             public static GATEWAYECU_REF FromXml(string sXml)
             {
-                        using (ValreRex.Xml.Helper.XmlScan s = new ValreRex.Xml.Helper.XmlScan(sXml, "ECU-REF", false))
+                        using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ECU-REF", false))
                         {
                             bool bScanEndTag;
                             return FromXml_(s, out bScanEndTag);
                         }
             }
-            internal static GATEWAYECU_REF FromXml_(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+            internal static GATEWAYECU_REF FromXml_(global::Native.XmlStreamScanner s, out bool bScanEndTag)
             {
                     GATEWAYECU_REF pThis = new GATEWAYECU_REF();
 
@@ -343,7 +344,7 @@ namespace ValreRex.ASLL
             #endregion FromXml
 
     }
-    public unsafe class GATEWAYFRAME_MAPPINGS
+    public unsafe partial class GATEWAYFRAME_MAPPINGS
     {
              #region Properties
         protected System.Collections.Generic.List<FRAME_MAPPING> m_FRAME_MAPPING;
@@ -384,13 +385,13 @@ namespace ValreRex.ASLL
             #region FromXml
             public static GATEWAYFRAME_MAPPINGS FromXml(string sXml)
             {
-                        using (ValreRex.Xml.Helper.XmlScan s = new ValreRex.Xml.Helper.XmlScan(sXml, "FRAME-MAPPINGS", false))
+                        using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "FRAME-MAPPINGS", false))
                         {
                             bool bScanEndTag;
                             return FromXml_(s, out bScanEndTag);
                         }
             }
-            internal static GATEWAYFRAME_MAPPINGS FromXml_(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+            internal static GATEWAYFRAME_MAPPINGS FromXml_(global::Native.XmlStreamScanner s, out bool bScanEndTag)
             {
                     GATEWAYFRAME_MAPPINGS pThis = new GATEWAYFRAME_MAPPINGS();
 

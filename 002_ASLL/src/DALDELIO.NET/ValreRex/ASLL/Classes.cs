@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F2607;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-    public class SOCKET_CONNECTIONDO_IP_TARGET_ADDRESS_REF : ARRefBase
+    public partial class SOCKET_CONNECTIONDO_IP_TARGET_ADDRESS_REF : ARRefBase
     {
         /// <summary>
         /// DEST, type: LOGIC-ADDRESS--SUBTYPES-ENUM 
@@ -22,7 +23,7 @@ namespace ValreRex.ASLL {
             this.ToXml_Live(sbXml, sTag, sType);
             sbXml.Append(XmlConst.CRLF);
         }
-        internal override void ToXml_Live(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXml_Live(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             int iLength = 5 + sTag.Length + 8 + 13 + 5 + xconst.Length(m_S) +
                                            5 + xconst.Length(m_T) +
                                            8 + xconst.Length(m_BASE) +
@@ -48,7 +49,7 @@ namespace ValreRex.ASLL {
             return obj;
         }
 
-        unsafe internal static /*  SOCKET_CONNECTIONDO_IP_TARGET_ADDRESS_REF */ SOCKET_CONNECTIONDO_IP_TARGET_ADDRESS_REF FromXml_Live(ValreRex.ASLL.XmlScanner s, out bool bScanEndTag) {
+        unsafe internal static /*  SOCKET_CONNECTIONDO_IP_TARGET_ADDRESS_REF */ SOCKET_CONNECTIONDO_IP_TARGET_ADDRESS_REF FromXml_Live(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             SOCKET_CONNECTIONDO_IP_TARGET_ADDRESS_REF obj = new SOCKET_CONNECTIONDO_IP_TARGET_ADDRESS_REF();
             bool bAny = false; bool _S = false; bool _T = false; bool _BASE = false; bool _BLUEPRINT_VALUE = false; bool _INDEX = false;
             for (; ; ) // AR-ELEMENTS
@@ -115,7 +116,7 @@ namespace ValreRex.ASLL {
 
     };// SOCKET_CONNECTIONDO_IP_TARGET_ADDRESS_REF
     //
-    public class SOCKET_CONNECTIONLOCAL_PORT_REF : ARRefBase
+    public partial class SOCKET_CONNECTIONLOCAL_PORT_REF : ARRefBase
     {
         /// <summary>
         /// DEST, type: SOCKET-ADDRESS--SUBTYPES-ENUM 
@@ -135,7 +136,7 @@ namespace ValreRex.ASLL {
             this.ToXml_Live(sbXml, sTag, sType);
             sbXml.Append(XmlConst.CRLF);
         }
-        internal override void ToXml_Live(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXml_Live(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             int iLength = 5 + sTag.Length + 8 + 14 + 5 + xconst.Length(m_S) +
                                            5 + xconst.Length(m_T) +
                                            8 + xconst.Length(m_BASE) +
@@ -161,7 +162,7 @@ namespace ValreRex.ASLL {
             return obj;
         }
 
-        unsafe internal static /*  SOCKET_CONNECTIONLOCAL_PORT_REF */ SOCKET_CONNECTIONLOCAL_PORT_REF FromXml_Live(ValreRex.ASLL.XmlScanner s, out bool bScanEndTag) {
+        unsafe internal static /*  SOCKET_CONNECTIONLOCAL_PORT_REF */ SOCKET_CONNECTIONLOCAL_PORT_REF FromXml_Live(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             SOCKET_CONNECTIONLOCAL_PORT_REF obj = new SOCKET_CONNECTIONLOCAL_PORT_REF();
             bool bAny = false; bool _S = false; bool _T = false; bool _BASE = false; bool _BLUEPRINT_VALUE = false; bool _INDEX = false;
             for (; ; ) // AR-ELEMENTS

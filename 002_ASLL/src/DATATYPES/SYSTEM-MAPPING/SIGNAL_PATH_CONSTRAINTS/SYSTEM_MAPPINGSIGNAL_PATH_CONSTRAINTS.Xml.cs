@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2629;
 #region Using
 
 using System;
@@ -5,7 +7,7 @@ using System.Collections.Generic;
 using System.Xml.XPath;
 
 using ValreRex.Xml.Helper;
-using ValreRex.DevTools;
+
 
 using d = ValreRex.DevTools.i;
 

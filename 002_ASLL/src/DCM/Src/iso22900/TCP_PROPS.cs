@@ -1,3 +1,5 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2641;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
   /// <para>TCP/IP protocol related parameters.</para>
   /// <para>Contains all TCP protocol related settings used by the CCD layer</para>
   /// </summary>
-  public class TCP_PROPS : ARObjectBase
+  public partial class TCP_PROPS : ARObjectBase
   {
     /// <summary>
     /// <para>Controls the behaviour in case of TCP Congestion.</para>
@@ -291,7 +293,7 @@ namespace ValreRex.ASLL
     /// <param name="sbXml">XML encoding will be appended to this.</param>
     /// <param name="sTag">XML start tag to use.</param>
     /// <param name="sType">Base schema type of the current element if existing. <c>null</c> if not existing.</param>
-    internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int capTotal = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 9 + 12;
       sbXml.EnsureCapacity((uint)capTotal);

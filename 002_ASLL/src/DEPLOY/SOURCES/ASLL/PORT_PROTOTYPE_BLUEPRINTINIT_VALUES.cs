@@ -1,10 +1,12 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2649;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class PORT_PROTOTYPE_BLUEPRINTINIT_VALUES
+    public partial class PORT_PROTOTYPE_BLUEPRINTINIT_VALUES
     {
         protected List<ValreRex.ASLL.PORT_PROTOTYPE_BLUEPRINT_INIT_VALUE> m_PORT_PROTOTYPE_BLUEPRINT_INIT_VALUE;
         

@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2650;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class PORT_PROTOTYPE_BLUEPRINTINTERFACE_REF : ValreRex.ASLL.ARRefBase
+    public partial class PORT_PROTOTYPE_BLUEPRINTINTERFACE_REF : ValreRex.ASLL.ARRefBase
     {
         protected ValreRex.ASLL.PORT_INTERFACE__SUBTYPES_ENUM m_DEST;
         
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
         
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int num = 5 + sTag.Length + 8 + 55 + 5 + ((this.m_S != null) ? ((this.m_S.Length * 8)) : 0) + 5 + ((this.m_T != null) ? ((this.m_T.Length * 8)) : 0) + 8 + ((this.m_BASE != null) ? ((this.m_BASE.Length * 8)) : 0) + 19 + ((this.m_BLUEPRINT_VALUE != null) ? ((this.m_BLUEPRINT_VALUE.Length * 8)) : 0) + 9 + ((this.m_INDEX != null) ? ((this.m_INDEX.Length * 8)) : 0) + 37 + 12;
             sbXml.Ensure(((uint)(num)));

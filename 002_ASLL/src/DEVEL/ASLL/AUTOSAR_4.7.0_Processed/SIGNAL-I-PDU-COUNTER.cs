@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2651;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 {
   #region Classes
 
-  public class SIGNAL_I_PDU_COUNTER : ARObjectBase
+  public partial class SIGNAL_I_PDU_COUNTER : ARObjectBase
   {
     #region Member Declarations
     protected INTEGER m_PDU_COUNTER_SIZE;

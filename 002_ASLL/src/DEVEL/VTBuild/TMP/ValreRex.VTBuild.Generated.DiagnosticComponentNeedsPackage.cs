@@ -1,8 +1,10 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2652;
 using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using System.Xml.Serialization.Advanced;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {

@@ -1,9 +1,11 @@
+using XmlScanState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2667;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
 	// RESPONSE-REF
-public class DIAGNOSTIC_CONNECTIONRESPONSE_REF : ARRefBase
+public partial class DIAGNOSTIC_CONNECTIONRESPONSE_REF : ARRefBase
 {
 	#region Member Variables
 
@@ -23,12 +25,12 @@ public class DIAGNOSTIC_CONNECTIONRESPONSE_REF : ARRefBase
 	#region XML Serialization
 	public override void ToXml( XmlStreamWriter sbXml, string sTag, string sType )
 	{
-		PreserveStringPools();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		InternalToXml( sbXml, sTag, sType );
 		sbXml.Append( '\r', '\n' );
 	}
 
-	internal override void InternalToXml( XmlStreamWriter sbXml, string sTag, string sType )
+	internal void InternalToXml( XmlStreamWriter sbXml, string sTag, string sType )
 	{
 		// Capacity: <RESPONSE-REF xsi:type="DIAGNOSTIC-CONNECTIONRESPONSE-REF" DEST="XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX" S="" T="" BASE="" BLUEPRINT-VALUE="" INDEX=""></RESPONSE-REF>
 		int iCapacity = 5 + sTag.Length + 8 + 19 + 5 + (m_S == null ? 0 : m_S.Length << 3) + 5 + (m_T == null ? 0 : m_T.Length << 3) + 8 + (m_BASE == null ? 0 : m_BASE.Length << 3) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length << 3) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length << 3) + 33 + 12;
@@ -89,7 +91,7 @@ public class DIAGNOSTIC_CONNECTIONRESPONSE_REF : ARRefBase
 
 	public static DIAGNOSTIC_CONNECTIONRESPONSE_REF FromXml(string sXml)
 	{
-		PreserveStringPools();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		using (XmlScanState s = new XmlScanState(sXml, "RESPONSE-REF", false))
 		{
 			bool bScanEndTag;

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F2709;
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS
 	{
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -46,7 +47,7 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS FromXml(System.String sXml)
 		{
 			SerializerRuntime.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 		{
 			bool bScanEndTag;
 			unsafe
@@ -57,7 +58,7 @@ namespace ValreRex.ASLL
 		}
 		
 
-		internal static unsafe DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS __n663b06ecf2f62e303a121165(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out System.Boolean bScanEndTag)
+		internal static unsafe DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS __n663b06ecf2f62e303a121165(global::Native.XmlStreamScanner s, out System.Boolean bScanEndTag)
 		{
 			DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS oFoo = new DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;
@@ -120,7 +121,7 @@ namespace ValreRex.ASLL
 			return oFoo;
 		}
 	}
-	public class DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER_CLASSACCESS_PERMISSION_REF : ARRefBase
+	public partial class DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER_CLASSACCESS_PERMISSION_REF : ARRefBase
 	{
 		protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
 		protected System.String m_Value;
@@ -156,7 +157,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, System.String sTag, System.String sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, System.String sTag, System.String sType)
 		{
 			System.Int32 iCapacity = 5 + sTag.Length + 8 + 28 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 69 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((System.UInt32)iCapacity);
@@ -213,7 +214,7 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER_CLASSACCESS_PERMISSION_REF FromXml(System.String sXml)
 		{
 			SerializerRuntime.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "ACCESS-PERMISSION-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ACCESS-PERMISSION-REF", false))
 		{
 			bool bScanEndTag;
 			unsafe
@@ -224,7 +225,7 @@ namespace ValreRex.ASLL
 		}
 		
 
-		internal static unsafe DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER_CLASSACCESS_PERMISSION_REF __n393f75eda17544e2603c2207(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out System.Boolean bScanEndTag)
+		internal static unsafe DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER_CLASSACCESS_PERMISSION_REF __n393f75eda17544e2603c2207(global::Native.XmlStreamScanner s, out System.Boolean bScanEndTag)
 		{
 			DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER_CLASSACCESS_PERMISSION_REF oFoo = new DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER_CLASSACCESS_PERMISSION_REF();
 			System.Boolean bDEST = false;

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2713;
 using System;
 using System.Collections.Generic;
 using System.Xml;
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
     
-    internal override void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nBufferSize = 5 + sTag.Length
       + 8 + 19
@@ -248,7 +250,7 @@ namespace ValreRex.ASLL
 
   }
   
-    public class MAC_MULTICAST_CONFIGURATION: ARObjectBase
+    public partial class MAC_MULTICAST_CONFIGURATION: ARObjectBase
     {
       protected MAC_MULTICAST_CONFIGURATIONMAC_MULTICAST_GROUP_REF m_MAC_MULTICAST_GROUP_REF;
 
@@ -263,7 +265,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
     
-    internal override void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nBufferSize = 5 + sTag.Length
       + 5 + (m_S==null?0:m_S.Length*8)
@@ -415,7 +417,7 @@ namespace ValreRex.ASLL
 
   }
   
-    public class MAC_MULTICAST_GROUPSHORT_NAME_FRAGMENTS
+    public partial class MAC_MULTICAST_GROUPSHORT_NAME_FRAGMENTS
     {
       protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

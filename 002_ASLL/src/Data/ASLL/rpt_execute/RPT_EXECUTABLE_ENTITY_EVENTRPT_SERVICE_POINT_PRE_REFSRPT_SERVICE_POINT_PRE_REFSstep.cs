@@ -1,7 +1,9 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2717;
 using ValreRex.ASLL;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 
 namespace ValreRex.ASLL
 {
@@ -48,7 +50,7 @@ namespace ValreRex.ASLL
          __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
          sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
       }
-      internal unsafe override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,string sTag, string sType)
+      internal unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,string sTag, string sType)
       {
          int nTotalCharEscapeRoom=5 + sTag.Length
           + 8 + 17

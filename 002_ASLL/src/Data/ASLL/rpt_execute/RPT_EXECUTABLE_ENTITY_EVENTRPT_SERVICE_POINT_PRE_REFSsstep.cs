@@ -1,15 +1,17 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2718;
 using ValreRex.ASLL;
 using System.Collections.Generic;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 
 namespace ValreRex.ASLL
 {
    /// <summary>
    /// <para>RPT-SERVICE-POINT-PRE-REFS</para>
    /// </summary>
-   public class RPT_EXECUTABLE_ENTITY_EVENTRPT_SERVICE_POINT_PRE_REFS
+   public partial class RPT_EXECUTABLE_ENTITY_EVENTRPT_SERVICE_POINT_PRE_REFS
    { 
       
       protected List<RPT_EXECUTABLE_ENTITY_EVENTRPT_SERVICE_POINT_PRE_REFSRPT_SERVICE_POINT_PRE_REF> m_RPT_SERVICE_POINT_PRE_REF;

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2745;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

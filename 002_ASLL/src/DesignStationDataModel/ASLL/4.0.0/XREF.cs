@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F2753;
 using ValreRex.Xml.Helper;
-using XmlScanner = XmlScanning.XmlScanner;
+using XmlScanner = global::Native.XmlStreamScanner;
 namespace ValreRex.ASLL;
-public class XREF : ARObjectBase
+public partial class XREF : ARObjectBase
 {
     protected RESOLUTION_POLICY_ENUM__SIMPLE m_RESOLUTION_POLICY;
     protected bool m_RESOLUTION_POLICYSpecified;
@@ -252,7 +253,7 @@ public class XREF : ARObjectBase
 
 
 
-    internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
         int nXml = 5 + sTag.Length + 5 + (null != m_S ? 8 * m_S.Length : 0) + 5 + (null != m_T ? 8 * m_T.Length : 0) + 21 + 9 + 16 + 15 + 28 + 18 + 26 + 16 + 27 + 17 + 24 + 14 + 22 + 12 + 28 + 18 + 22 + 12 + 12 + 11 + 4 + 12;
         sbXml.Reserve((System.UInt32)nXml);

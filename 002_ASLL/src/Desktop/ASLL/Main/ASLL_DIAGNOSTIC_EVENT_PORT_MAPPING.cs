@@ -1,8 +1,10 @@
+using MemoryScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2755;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_EVENT_PORT_MAPPINGBSW_SERVICE_DEPENDENCY_REF : ARRefBase
+    public partial class DIAGNOSTIC_EVENT_PORT_MAPPINGBSW_SERVICE_DEPENDENCY_REF : ARRefBase
     { 
         protected BSW_SERVICE_DEPENDENCY_IDENT__SUBTYPES_ENUM m_DEST;
     
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
     
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int __delta = 5;
             __delta += sTag.Length;

@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2758;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Scanner;
+
 namespace ValreRex.ASLL {
-    public class J_1939_NM_NODETX_NM_PDU_REFS {
+    public partial class J_1939_NM_NODETX_NM_PDU_REFS {
         protected List<J_1939_NM_NODETX_NM_PDU_REFSTX_NM_PDU_REF> m_TX_NM_PDU_REF = null;
         public List<J_1939_NM_NODETX_NM_PDU_REFSTX_NM_PDU_REF> TX_NM_PDU_REF {
             get {

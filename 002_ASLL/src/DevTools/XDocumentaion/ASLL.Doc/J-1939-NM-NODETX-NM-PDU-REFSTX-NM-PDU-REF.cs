@@ -1,7 +1,9 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2759;
 using System;
 using System.Reflection;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Scanner;
+
 namespace ValreRex.ASLL {
     public class J_1939_NM_NODETX_NM_PDU_REFSTX_NM_PDU_REF : ARRefBase {
         protected NM_PDU__SUBTYPES_ENUM m_DEST = default;
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL {
             this.WriteXmlContent(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         } // End ToXml
-        internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType) {
             int iSize = 5 + sTag.Length + 8 + 6 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 41 + 12;
             sbXml.EnsureCapacity((uint) iSize);
             sbXml.Append('<');

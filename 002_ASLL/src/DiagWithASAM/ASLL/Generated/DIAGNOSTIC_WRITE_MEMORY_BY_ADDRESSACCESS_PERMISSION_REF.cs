@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F2769;
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSACCESS_PERMISSION_REF : ARRefBase
+    public partial class DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSACCESS_PERMISSION_REF : ARRefBase
     {
         // Member declarations of this class.
         protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
@@ -33,7 +34,7 @@ namespace ValreRex.ASLL
         /// <summary>Serialize this class into an existing stream/instance of the class XmlStreamWriter as tag 'ACCESS-PERMISSION-REF'.</summary>
         /// <param name="sbXml">Instance of the class XmlStreamWriter in which this class is written as an XML file.</param>
         /// <param name="sTag">Current Tag used for this class.</param>
-        internal override void ToXmlEx(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlEx(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize = 2 + 3 + sTag.Length + 8 + 28 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0) + 55 + 12;
             sbXml.Reserve((uint)iSize);
@@ -91,7 +92,7 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSACCESS_PERMISSION_REF FromXml(string sXml)
         {
             Initializer.Init();
-            using (ValreRex.Xml.Helper.XmlScanner refXmlScanner = new ValreRex.Xml.Helper.XmlScanner(sXml, "ACCESS-PERMISSION-REF", false))
+            using (global::Native.XmlStreamScanner refXmlScanner = new global::Native.XmlStreamScanner(sXml, "ACCESS-PERMISSION-REF", false))
             {
                 return FromXmlEx(refXmlScanner, out bool bScanEndTag);
             }
@@ -100,7 +101,7 @@ namespace ValreRex.ASLL
         /// <summary>Read attributes and elements of the 'ACCESS-PERMISSION-REF' tag into this new instance of the class 'DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSACCESS_PERMISSION_REF'.</summary>
         /// <param name="s">XML stream (including class XmlScanner) that is parsed for showing the attributes of this instance of the class 'DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSACCESS_PERMISSION_REF'.</param>
         /// <param name="bScanEndTag">Return value for SCAN_END_TAG. True indicates to the calling function that the end tag still has to be scanned.</param>
-        internal static unsafe DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSACCESS_PERMISSION_REF FromXmlEx(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSACCESS_PERMISSION_REF FromXmlEx(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSACCESS_PERMISSION_REF o = new DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSACCESS_PERMISSION_REF();
 

@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F2770;
 using System.Collections.Generic;
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSSHORT_NAME_FRAGMENTS
     {
         // Member declarations of this class.
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;
@@ -54,7 +55,7 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             Initializer.Init();
-            using (ValreRex.Xml.Helper.XmlScanner refXmlScanner = new ValreRex.Xml.Helper.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner refXmlScanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 return FromXmlEx(refXmlScanner, out bool bScanEndTag);
             }
@@ -63,7 +64,7 @@ namespace ValreRex.ASLL
         /// <summary>Read attributes and elements of the 'SHORT-NAME-FRAGMENTS' tag into this new instance of the class 'DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSSHORT_NAME_FRAGMENTS'.</summary>
         /// <param name="s">XML stream (including class XmlScanner) that is parsed for showing the attributes of this instance of the class 'DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSSHORT_NAME_FRAGMENTS'.</param>
         /// <param name="bScanEndTag">Return value for SCAN_END_TAG. True indicates to the calling function that the end tag still has to be scanned.</param>
-        internal static unsafe DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSSHORT_NAME_FRAGMENTS FromXmlEx(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSSHORT_NAME_FRAGMENTS FromXmlEx(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSSHORT_NAME_FRAGMENTS o = new DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

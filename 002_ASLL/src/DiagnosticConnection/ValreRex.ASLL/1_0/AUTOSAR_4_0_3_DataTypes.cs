@@ -1,9 +1,11 @@
+using XmlFastReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2772;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Toolbox.Helpers;
+
 namespace ValreRex.ASLL
 {
-    public class DLT_MESSAGE_COLLECTION_SETSHORT_NAME_FRAGMENTS
+    public partial class DLT_MESSAGE_COLLECTION_SETSHORT_NAME_FRAGMENTS
     {
 
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -133,7 +135,7 @@ namespace ValreRex.ASLL
         }
         
     }
-    public class DLT_MESSAGE_COLLECTION_SETDLT_MESSAGES
+    public partial class DLT_MESSAGE_COLLECTION_SETDLT_MESSAGES
     {
 
         protected List<DLT_MESSAGE> m_DLT_MESSAGE;

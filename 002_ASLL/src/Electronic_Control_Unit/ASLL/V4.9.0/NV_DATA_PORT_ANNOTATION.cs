@@ -1,6 +1,8 @@
+using XmlHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2818;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 
 using ValreRex.ASLL;
 
@@ -10,11 +12,11 @@ namespace ValreRex.ASLL
 {
 	using System;
 	using ValreRex.Xml.Helper;
-	using ValreRex.Xml.Scanner;
+
 
 	using ValreRex.ASLL;
 	
-	public class NV_DATA_PORT_ANNOTATION : ARObjectBase
+	public partial class NV_DATA_PORT_ANNOTATION : ARObjectBase
 	{
 	protected MULTILANGUAGE_LONG_NAME	m_LABEL = null;
 	protected STRING	m_ANNOTATION_ORIGIN = null;
@@ -56,7 +58,7 @@ namespace ValreRex.ASLL
 			sbXml.Add('\r', '\n');
 		}
 
-		internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
             int  iSizeBegin =	
 				(5 + (int)sTag.Length) +	// <	tag	>

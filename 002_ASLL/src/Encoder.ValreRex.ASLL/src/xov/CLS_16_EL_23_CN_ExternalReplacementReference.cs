@@ -15,7 +15,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlValreRexStackAlloc(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlValreRexStackAlloc(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nTotalLen = 5 + sTag.Length + 8 + 24 + 5 + (m_S == null ? 0 : m_S.Length) * 8 + 5 + (m_T == null ? 0 : m_T.Length) * 8 + 8 + (m_BASE == null ? 0 : m_BASE.Length) * 8 + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length) * 8 + 9 + (m_INDEX == null ? 0 : m_INDEX.Length) * 8 + 48 + 12;
             sbXml.SetLength((uint)nTotalLen);

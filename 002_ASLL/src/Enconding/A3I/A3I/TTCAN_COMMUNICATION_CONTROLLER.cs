@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2841;
 using ValreRex.Xml.Helper;
 
 
@@ -54,7 +56,7 @@ namespace ValreRex.ASLL
             sbXml.sbXml.Append('\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCapacity = 5 + sTag.Length + 5 + (m_S?.Length ?? 0) * 8 + 5 + (m_T?.Length ?? 0) * 8 + 8 + (m_UUID?.Length ?? 0) * 8 + 30 + 12;
 

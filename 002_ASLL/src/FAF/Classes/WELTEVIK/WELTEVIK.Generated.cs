@@ -1,11 +1,13 @@
+using SXmlParserState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2865;
 #pragma warning disable 0168, 1591, 8602, 8603
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK {
-public class CAN_TP_CONFIGTP_CHANNELS {
-	protected System.Collections.Generic.List<ValreRex.WELTEVIK.CAN_TP_CHANNEL> m_CAN_TP_CHANNEL;
-	public System.Collections.Generic.List<ValreRex.WELTEVIK.CAN_TP_CHANNEL> CAN_TP_CHANNEL { get { return m_CAN_TP_CHANNEL; } set { m_CAN_TP_CHANNEL = value; } }
+namespace ValreRex.ASLL {
+public partial class CAN_TP_CONFIGTP_CHANNELS {
+	protected System.Collections.Generic.List<ValreRex.ASLL.CAN_TP_CHANNEL> m_CAN_TP_CHANNEL;
+	public System.Collections.Generic.List<ValreRex.ASLL.CAN_TP_CHANNEL> CAN_TP_CHANNEL { get { return m_CAN_TP_CHANNEL; } set { m_CAN_TP_CHANNEL = value; } }
 	//---------------------------------------------------------------------
 	public void ToXml( ValreRex.Xml.Helper.XmlStreamWriter sbXml , string sTag )
 	{	XmlRuntime.Init();
@@ -60,9 +62,9 @@ public class CAN_TP_CONFIGTP_CHANNELS {
 					&& s.IsAvailable(15) )
 					{
 						s.i+=15;
-						if( o.m_CAN_TP_CHANNEL == null ) o.m_CAN_TP_CHANNEL = new System.Collections.Generic.List<ValreRex.WELTEVIK.CAN_TP_CHANNEL>();
+						if( o.m_CAN_TP_CHANNEL == null ) o.m_CAN_TP_CHANNEL = new System.Collections.Generic.List<ValreRex.ASLL.CAN_TP_CHANNEL>();
 						bool bScannedEndTag;
-						o.m_CAN_TP_CHANNEL.Add( ValreRex.WELTEVIK.CAN_TP_CHANNEL.FromXml_1( s , out bScannedEndTag ) );
+						o.m_CAN_TP_CHANNEL.Add( ValreRex.ASLL.CAN_TP_CHANNEL.FromXml_1( s , out bScannedEndTag ) );
 						if (bScannedEndTag)
 						{	s.EnsureSpace(17);
 							if (   *((uint*)(((ushort*)s.doc)+s.i))	!= ((47u << 16 | 60u))
@@ -94,13 +96,13 @@ public class CAN_TP_CONFIGTP_CHANNELS {
 		return o;
 	}
 }// CAN_TP_CONFIGTP_CHANNELS
-} // namespace ValreRex.WELTEVIK
+} // namespace ValreRex.ASLL
 
-namespace ValreRex.WELTEVIK {
+namespace ValreRex.ASLL {
 
-public class CAN_TP_CONFIGTP_CONNECTIONS {
-	protected System.Collections.Generic.List<ValreRex.WELTEVIK.CAN_TP_CONNECTION> m_CAN_TP_CONNECTION;
-	public System.Collections.Generic.List<ValreRex.WELTEVIK.CAN_TP_CONNECTION> CAN_TP_CONNECTION { get { return m_CAN_TP_CONNECTION; } set { m_CAN_TP_CONNECTION = value; } }
+public partial class CAN_TP_CONFIGTP_CONNECTIONS {
+	protected System.Collections.Generic.List<ValreRex.ASLL.CAN_TP_CONNECTION> m_CAN_TP_CONNECTION;
+	public System.Collections.Generic.List<ValreRex.ASLL.CAN_TP_CONNECTION> CAN_TP_CONNECTION { get { return m_CAN_TP_CONNECTION; } set { m_CAN_TP_CONNECTION = value; } }
 	//---------------------------------------------------------------------
 	public void ToXml( ValreRex.Xml.Helper.XmlStreamWriter sbXml , string sTag )
 	{	XmlRuntime.Init();
@@ -156,9 +158,9 @@ public class CAN_TP_CONFIGTP_CONNECTIONS {
 					&& s.IsAvailable(18) )
 					{
 						s.i+=18;
-						if( o.m_CAN_TP_CONNECTION == null ) o.m_CAN_TP_CONNECTION = new System.Collections.Generic.List<ValreRex.WELTEVIK.CAN_TP_CONNECTION>();
+						if( o.m_CAN_TP_CONNECTION == null ) o.m_CAN_TP_CONNECTION = new System.Collections.Generic.List<ValreRex.ASLL.CAN_TP_CONNECTION>();
 						bool bScannedEndTag;
-						o.m_CAN_TP_CONNECTION.Add( ValreRex.WELTEVIK.CAN_TP_CONNECTION.FromXml_1( s , out bScannedEndTag ) );
+						o.m_CAN_TP_CONNECTION.Add( ValreRex.ASLL.CAN_TP_CONNECTION.FromXml_1( s , out bScannedEndTag ) );
 						if (bScannedEndTag)
 						{	s.EnsureSpace(20);
 							if (   *((uint*)(((ushort*)s.doc)+s.i))	!= ((47u << 16 | 60u))
@@ -191,13 +193,13 @@ public class CAN_TP_CONFIGTP_CONNECTIONS {
 		return o;
 	}
 }// CAN_TP_CONFIGTP_CONNECTIONS
-} // namespace ValreRex.WELTEVIK
+} // namespace ValreRex.ASLL
 
-namespace ValreRex.WELTEVIK {
+namespace ValreRex.ASLL {
 
-public class CAN_TP_CONFIGTP_ECUS {
-	protected System.Collections.Generic.List<ValreRex.WELTEVIK.CAN_TP_ECU> m_CAN_TP_ECU;
-	public System.Collections.Generic.List<ValreRex.WELTEVIK.CAN_TP_ECU> CAN_TP_ECU { get { return m_CAN_TP_ECU; } set { m_CAN_TP_ECU = value; } }
+public partial class CAN_TP_CONFIGTP_ECUS {
+	protected System.Collections.Generic.List<ValreRex.ASLL.CAN_TP_ECU> m_CAN_TP_ECU;
+	public System.Collections.Generic.List<ValreRex.ASLL.CAN_TP_ECU> CAN_TP_ECU { get { return m_CAN_TP_ECU; } set { m_CAN_TP_ECU = value; } }
 	//---------------------------------------------------------------------
 	public void ToXml( ValreRex.Xml.Helper.XmlStreamWriter sbXml , string sTag )
 	{	XmlRuntime.Init();
@@ -251,9 +253,9 @@ public class CAN_TP_CONFIGTP_ECUS {
 					&& s.IsAvailable(11) )
 					{
 						s.i+=11;
-						if( o.m_CAN_TP_ECU == null ) o.m_CAN_TP_ECU = new System.Collections.Generic.List<ValreRex.WELTEVIK.CAN_TP_ECU>();
+						if( o.m_CAN_TP_ECU == null ) o.m_CAN_TP_ECU = new System.Collections.Generic.List<ValreRex.ASLL.CAN_TP_ECU>();
 						bool bScannedEndTag;
-						o.m_CAN_TP_ECU.Add( ValreRex.WELTEVIK.CAN_TP_ECU.FromXml_1( s , out bScannedEndTag ) );
+						o.m_CAN_TP_ECU.Add( ValreRex.ASLL.CAN_TP_ECU.FromXml_1( s , out bScannedEndTag ) );
 						if (bScannedEndTag)
 						{	s.EnsureSpace(13);
 							if (   *((uint*)(((ushort*)s.doc)+s.i))	!= ((47u << 16 | 60u))
@@ -284,13 +286,13 @@ public class CAN_TP_CONFIGTP_ECUS {
 		return o;
 	}
 }// CAN_TP_CONFIGTP_ECUS
-} // namespace ValreRex.WELTEVIK
+} // namespace ValreRex.ASLL
 
-namespace ValreRex.WELTEVIK {
+namespace ValreRex.ASLL {
 
-public class CAN_TP_CONFIGTP_NODES {
-	protected System.Collections.Generic.List<ValreRex.WELTEVIK.CAN_TP_NODE> m_CAN_TP_NODE;
-	public System.Collections.Generic.List<ValreRex.WELTEVIK.CAN_TP_NODE> CAN_TP_NODE { get { return m_CAN_TP_NODE; } set { m_CAN_TP_NODE = value; } }
+public partial class CAN_TP_CONFIGTP_NODES {
+	protected System.Collections.Generic.List<ValreRex.ASLL.CAN_TP_NODE> m_CAN_TP_NODE;
+	public System.Collections.Generic.List<ValreRex.ASLL.CAN_TP_NODE> CAN_TP_NODE { get { return m_CAN_TP_NODE; } set { m_CAN_TP_NODE = value; } }
 	//---------------------------------------------------------------------
 	public void ToXml( ValreRex.Xml.Helper.XmlStreamWriter sbXml , string sTag )
 	{	XmlRuntime.Init();
@@ -345,9 +347,9 @@ public class CAN_TP_CONFIGTP_NODES {
 					&& s.IsAvailable(12) )
 					{
 						s.i+=12;
-						if( o.m_CAN_TP_NODE == null ) o.m_CAN_TP_NODE = new System.Collections.Generic.List<ValreRex.WELTEVIK.CAN_TP_NODE>();
+						if( o.m_CAN_TP_NODE == null ) o.m_CAN_TP_NODE = new System.Collections.Generic.List<ValreRex.ASLL.CAN_TP_NODE>();
 						bool bScannedEndTag;
-						o.m_CAN_TP_NODE.Add( ValreRex.WELTEVIK.CAN_TP_NODE.FromXml_1( s , out bScannedEndTag ) );
+						o.m_CAN_TP_NODE.Add( ValreRex.ASLL.CAN_TP_NODE.FromXml_1( s , out bScannedEndTag ) );
 						if (bScannedEndTag)
 						{	s.EnsureSpace(14);
 							if (   *((uint*)(((ushort*)s.doc)+s.i))	!= ((47u << 16 | 60u))
@@ -379,5 +381,5 @@ public class CAN_TP_CONFIGTP_NODES {
 		return o;
 	}
 }// CAN_TP_CONFIGTP_NODES
-} // namespace ValreRex.WELTEVIK
+} // namespace ValreRex.ASLL
 #pragma warning restore 0168, 1591, 8602, 8603

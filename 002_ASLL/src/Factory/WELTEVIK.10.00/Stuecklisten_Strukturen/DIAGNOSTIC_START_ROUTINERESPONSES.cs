@@ -1,10 +1,12 @@
+using XmlStreamParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2910;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_START_ROUTINERESPONSES
+	public partial class DIAGNOSTIC_START_ROUTINERESPONSES
 	{
 		protected List<DIAGNOSTIC_PARAMETER> m_DIAGNOSTIC_PARAMETER;
 		public List<DIAGNOSTIC_PARAMETER> DIAGNOSTIC_PARAMETER { get { return m_DIAGNOSTIC_PARAMETER; } set { m_DIAGNOSTIC_PARAMETER = value; } }
@@ -72,7 +74,7 @@ namespace ValreRex.WELTEVIK
 					if( ret.m_DIAGNOSTIC_PARAMETER == null )
 						ret.m_DIAGNOSTIC_PARAMETER = new List<DIAGNOSTIC_PARAMETER>();
 					bool bFound;
-					ret.m_DIAGNOSTIC_PARAMETER.Add( ValreRex.WELTEVIK.DIAGNOSTIC_PARAMETER.FromXml( s, out bFound ) );
+					ret.m_DIAGNOSTIC_PARAMETER.Add( ValreRex.ASLL.DIAGNOSTIC_PARAMETER.FromXml( s, out bFound ) );
 					
 					if( bFound )
 						{

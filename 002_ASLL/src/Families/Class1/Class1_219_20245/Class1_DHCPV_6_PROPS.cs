@@ -1,3 +1,5 @@
+using XmlHelperReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2911;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL {
 			ToXmlBody( sbXml, sTag, sType );
 			sbXml.Append( '\r', '\n' );
 		}
-		internal override void ToXmlBody( XmlStreamWriter sbXml, string sTag, string sType ) {
+		internal void ToXmlBody( XmlStreamWriter sbXml, string sTag, string sType ) {
 			#region DHCPV_6_PROPS_ToXml1(from)
 			#endregion DHCPV_6_PROPS_ToXml1(from)
 			int iLen = 5 + sTag.Length + 5 + ( m_S != null ? m_S.Length * 8 : 0 ) + 5 + ( m_T != null ? m_T.Length * 8 : 0 ) + 13 + 12;

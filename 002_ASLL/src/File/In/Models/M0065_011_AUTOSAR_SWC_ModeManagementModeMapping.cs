@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2917;
 using System;
 using System.Text;
 using System.Diagnostics.CodeAnalysis;
@@ -12,7 +13,7 @@ namespace ValreRex.ASLL
 /// <para>TPS: SoftwareComponentTemplate, AUTOSAR Release 4.1.3</para>
 /// <para>Referable: &gt; Identifiable &gt; PackageableElement &gt; atpStructureElement</para><para>Derived: &gt; FIRST-MODE-GROUP-REF</para>
 /// </summary>
-	public class MODE_DECLARATION_GROUP_PROTOTYPE_MAPPINGFIRST_MODE_GROUP_REF : ARRefBase
+	public partial class MODE_DECLARATION_GROUP_PROTOTYPE_MAPPINGFIRST_MODE_GROUP_REF : ARRefBase
 {
 	protected MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM	m_DEST;
 	/// <summary>
@@ -48,7 +49,7 @@ namespace ValreRex.ASLL
 		sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
   }
 
-	internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		var capacity = 5+sTag.Length+8+32+5+(m_S != null ? (m_S.Length*8) : 0)+5+(m_T != null ? (m_T.Length*8) : 0)+8+(m_BASE != null ? (m_BASE.Length*8) : 0)+19+(m_BLUEPRINT_VALUE != null ? (m_BLUEPRINT_VALUE.Length*8) : 0)+9+(m_INDEX != null ? (m_INDEX.Length*8) : 0)+60+12;
 		sbXml.__n25847212264bcb4a2fbc2383((uint)capacity);// 1
@@ -113,11 +114,11 @@ namespace ValreRex.ASLL
 	public static MODE_DECLARATION_GROUP_PROTOTYPE_MAPPINGFIRST_MODE_GROUP_REF FromXml(string sXml)
   {
 		d.h.oop.__n27e57941036901c1dd22e0d4();
-		using var s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "FIRST-MODE-GROUP-REF", false);
+		using var s = new global::Native.XmlStreamScanner(sXml, "FIRST-MODE-GROUP-REF", false);
 		return iok(s, out bool bScanEndTag);
 	}
 
-	internal static unsafe MODE_DECLARATION_GROUP_PROTOTYPE_MAPPINGFIRST_MODE_GROUP_REF iok(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+	internal static unsafe MODE_DECLARATION_GROUP_PROTOTYPE_MAPPINGFIRST_MODE_GROUP_REF iok(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 	{
 		MODE_DECLARATION_GROUP_PROTOTYPE_MAPPINGFIRST_MODE_GROUP_REF result = new MODE_DECLARATION_GROUP_PROTOTYPE_MAPPINGFIRST_MODE_GROUP_REF();
 		bool hasDest = false, hasS = false, hasT = false, hasBase = false, hasBlueprintValue = false, hasIndex = false;// attribute guard variable

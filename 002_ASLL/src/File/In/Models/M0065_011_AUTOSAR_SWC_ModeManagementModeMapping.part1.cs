@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2918;
 using System;
 using System.Text;
 using System.Diagnostics.CodeAnalysis;
@@ -12,7 +13,7 @@ namespace ValreRex.ASLL
 /// <para>TPS: SoftwareComponentTemplate, AUTOSAR Release 4.1.3</para>
 /// <para>Referable: &gt; Identifiable &gt; PackageableElement &gt; atpStructureElement</para><para>Derived: &gt; MODE-DECLARATION-MAPPING-SET-REF</para>
 /// </summary>
-	public class MODE_DECLARATION_GROUP_PROTOTYPE_MAPPINGMODE_DECLARATION_MAPPING_SET_REF : ARRefBase
+	public partial class MODE_DECLARATION_GROUP_PROTOTYPE_MAPPINGMODE_DECLARATION_MAPPING_SET_REF : ARRefBase
 {
 	protected MODE_DECLARATION_MAPPING_SET__SUBTYPES_ENUM	m_DEST;
 	/// <summary>
@@ -48,7 +49,7 @@ namespace ValreRex.ASLL
 		sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
   }
 
-	internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		var capacity = 5+sTag.Length+8+28+5+(m_S != null ? (m_S.Length*8) : 0)+5+(m_T != null ? (m_T.Length*8) : 0)+8+(m_BASE != null ? (m_BASE.Length*8) : 0)+19+(m_BLUEPRINT_VALUE != null ? (m_BLUEPRINT_VALUE.Length*8) : 0)+9+(m_INDEX != null ? (m_INDEX.Length*8) : 0)+72+12;
 		sbXml.__n25847212264bcb4a2fbc2383((uint)capacity);// 1
@@ -113,11 +114,11 @@ namespace ValreRex.ASLL
 	public static MODE_DECLARATION_GROUP_PROTOTYPE_MAPPINGMODE_DECLARATION_MAPPING_SET_REF FromXml(string sXml)
   {
 		d.h.oop.__n27e57941036901c1dd22e0d4();
-		using var s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "MODE-DECLARATION-MAPPING-SET-REF", false);
+		using var s = new global::Native.XmlStreamScanner(sXml, "MODE-DECLARATION-MAPPING-SET-REF", false);
 		return iol(s, out bool bScanEndTag);
 	}
 
-	internal static unsafe MODE_DECLARATION_GROUP_PROTOTYPE_MAPPINGMODE_DECLARATION_MAPPING_SET_REF iol(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+	internal static unsafe MODE_DECLARATION_GROUP_PROTOTYPE_MAPPINGMODE_DECLARATION_MAPPING_SET_REF iol(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 	{
 		MODE_DECLARATION_GROUP_PROTOTYPE_MAPPINGMODE_DECLARATION_MAPPING_SET_REF result = new MODE_DECLARATION_GROUP_PROTOTYPE_MAPPINGMODE_DECLARATION_MAPPING_SET_REF();
 		bool hasDest = false, hasS = false, hasT = false, hasBase = false, hasBlueprintValue = false, hasIndex = false;// attribute guard variable

@@ -1,10 +1,12 @@
+using XmlScanEngine = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2920;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class CP_SOFTWARE_CLUSTER_COMMUNICATION_RESOURCEDEPENDENT_RESOURCES
+	public partial class CP_SOFTWARE_CLUSTER_COMMUNICATION_RESOURCEDEPENDENT_RESOURCES
 	{
 		public List<ROLE_BASED_RESOURCE_DEPENDENCY> ROLE_BASED_RESOURCE_DEPENDENCY { get => m_ROLE_BASED_RESOURCE_DEPENDENCY; set => m_ROLE_BASED_RESOURCE_DEPENDENCY = value; }
 		protected List<ROLE_BASED_RESOURCE_DEPENDENCY> m_ROLE_BASED_RESOURCE_DEPENDENCY = null;

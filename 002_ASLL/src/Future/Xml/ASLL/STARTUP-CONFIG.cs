@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2926;
 namespace ValreRex.ASLL
 {
     using System.Runtime.CompilerServices;
@@ -16,7 +18,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class STARTUP_CONFIGSHORT_NAME_FRAGMENTS
+    public partial class STARTUP_CONFIGSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public  List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get {return m_SHORT_NAME_FRAGMENT; } set {m_SHORT_NAME_FRAGMENT = value; } }
@@ -106,7 +108,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class STARTUP_CONFIGENVIRONMENT_VARIABLES
+    public partial class STARTUP_CONFIGENVIRONMENT_VARIABLES
     {
         protected List<TAG_WITH_OPTIONAL_VALUE> m_TAG_WITH_OPTIONAL_VALUE;
         public  List<TAG_WITH_OPTIONAL_VALUE> TAG_WITH_OPTIONAL_VALUE { get {return m_TAG_WITH_OPTIONAL_VALUE; } set {m_TAG_WITH_OPTIONAL_VALUE = value; } }
@@ -196,7 +198,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class STARTUP_CONFIGEXECUTION_ERROR_REF : ARRefBase
+    public partial class STARTUP_CONFIGEXECUTION_ERROR_REF : ARRefBase
     {
         protected PROCESS_EXECUTION_ERROR__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -207,7 +209,7 @@ namespace ValreRex.ASLL
             __ToXml__(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void __ToXml__(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml__(XmlStreamWriter sbXml, string sTag, string sType)
         {
             var nL = 5 + sTag.Length + 8 + 23 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 33 + 12;
             sbXml.EnsureCapacity((uint)nL);

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2931;
 // AUTOSAR Release R21-11
 //
 // This Class represents an AUTOSAR Reference XML Element.  
@@ -8,7 +9,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-   public class METHOD_MAPPINGCLIENT_SERVER_OPERATION_REF : ARRefBase
+   public partial class METHOD_MAPPINGCLIENT_SERVER_OPERATION_REF : ARRefBase
    {
       #region Constructors
 
@@ -39,7 +40,7 @@ namespace ValreRex.ASLL
          ToXmlInternal(sbXml, sTag, sType); 
          sbXml.Append("\r\n");
       }
-      internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
       {
          int iL = 5 + sTag.Length + 8 + 23 + 5 + (m_S!=null?m_S.Length*8:0) + 5 + (m_T!=null?m_T.Length*8:0) + 8 + (m_BASE!=null?m_BASE.Length*8:0) + 19 + (m_BLUEPRINT_VALUE!=null?m_BLUEPRINT_VALUE.Length*8:0) + 9 + (m_INDEX!=null?m_INDEX.Length*8:0) + 41 + 12; 
          sbXml.Last64((uint)iL);
@@ -96,14 +97,14 @@ namespace ValreRex.ASLL
 
       public static METHOD_MAPPINGCLIENT_SERVER_OPERATION_REF FromXml(string sXml)
       {
-         using (XmlScanner.Scanner s = new XmlScanner.Scanner(sXml, "CLIENT-SERVER-OPERATION-REF", false))
+         using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "CLIENT-SERVER-OPERATION-REF", false))
          {
             bool bScanEndTag;
             return METHOD_MAPPINGCLIENT_SERVER_OPERATION_REF.inc(s, out bScanEndTag);
          }
       }
       
-      internal unsafe static METHOD_MAPPINGCLIENT_SERVER_OPERATION_REF inc(XmlScanner.Scanner s, out bool bScanEndTag)
+      internal unsafe static METHOD_MAPPINGCLIENT_SERVER_OPERATION_REF inc(global::Native.XmlStreamScanner s, out bool bScanEndTag)
       {
          METHOD_MAPPINGCLIENT_SERVER_OPERATION_REF sd = new METHOD_MAPPINGCLIENT_SERVER_OPERATION_REF();
         bool DEST_done = false;

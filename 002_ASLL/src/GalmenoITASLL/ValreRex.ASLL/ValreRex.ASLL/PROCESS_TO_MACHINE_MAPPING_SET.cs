@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2947;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Helper;
+
 namespace ValreRex.ASLL
 {
     public class PROCESS_TO_MACHINE_MAPPING_SET : ARIdentifiable
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
             ToXmlInline(sbXml, sTag, sType);
             sbXml.Append((char)13, (char)10);
         }
-        internal override void ToXmlInline(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInline(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCapacity = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 30 + 12;
             sbXml.EnsureCapacity((uint) nCapacity);

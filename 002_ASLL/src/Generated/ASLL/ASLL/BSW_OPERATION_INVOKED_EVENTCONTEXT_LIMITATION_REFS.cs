@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2967;
 using System ;
 using System.Collections.Generic ;
 using ValreRex.Xml.Helper ;
 
 namespace ValreRex.ASLL
 {
-	public class BSW_OPERATION_INVOKED_EVENTCONTEXT_LIMITATION_REFS
+	public partial class BSW_OPERATION_INVOKED_EVENTCONTEXT_LIMITATION_REFS
 	{
 		protected List < BSW_OPERATION_INVOKED_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF > m_CONTEXT_LIMITATION_REF;
 		public List < BSW_OPERATION_INVOKED_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF > CONTEXT_LIMITATION_REF

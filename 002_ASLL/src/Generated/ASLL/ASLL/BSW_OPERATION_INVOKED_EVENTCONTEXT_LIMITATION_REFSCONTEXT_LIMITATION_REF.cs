@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2968;
 using System ;
 using ValreRex.Xml.Helper ;
 
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
 			sbXml.Append ( '\r' , '\n' ) ;
 		}
 
-		internal override void ToXml2 ( XmlStreamWriter sbXml , string sTag , string sType)
+		internal void ToXml2 ( XmlStreamWriter sbXml , string sTag , string sType)
 		{
 			int iLen =
 				5 + sTag.Length

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2969;
 using System ;
 using System.Collections.Generic ;
 using ValreRex.Xml.Helper ;
 
 namespace ValreRex.ASLL
 {
-	public class BSW_OPERATION_INVOKED_EVENTDISABLED_IN_MODE_IREFS
+	public partial class BSW_OPERATION_INVOKED_EVENTDISABLED_IN_MODE_IREFS
 	{
 		protected List < MODE_IN_BSW_MODULE_DESCRIPTION_INSTANCE_REF > m_DISABLED_IN_MODE_IREF;
 		public List < MODE_IN_BSW_MODULE_DESCRIPTION_INSTANCE_REF > DISABLED_IN_MODE_IREF

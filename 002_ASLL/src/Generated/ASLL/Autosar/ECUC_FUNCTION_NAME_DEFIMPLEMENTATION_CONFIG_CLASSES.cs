@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2970;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -59,7 +60,7 @@ namespace ValreRex.ASLL
             }
     }
 
-    internal static unsafe ECUC_FUNCTION_NAME_DEFIMPLEMENTATION_CONFIG_CLASSES FromXml_FromXml(ValreRex.Xml.Helper.SAXHelper s, out System.Boolean bScanEndTag)
+    internal static unsafe ECUC_FUNCTION_NAME_DEFIMPLEMENTATION_CONFIG_CLASSES FromXml_FromXml(global::Native.XmlStreamScanner s, out System.Boolean bScanEndTag)
     {
             ECUC_FUNCTION_NAME_DEFIMPLEMENTATION_CONFIG_CLASSES _this = new ECUC_FUNCTION_NAME_DEFIMPLEMENTATION_CONFIG_CLASSES();
 

@@ -1,8 +1,10 @@
+using DDT_fixed = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3005;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_CLEAR_CONDITION_NEEDSAUDIENCES
+    public partial class DIAGNOSTIC_CLEAR_CONDITION_NEEDSAUDIENCES
     {
         protected List<DIAGNOSTIC_AUDIENCE_ENUM> m_AUDIENCE = null;
 

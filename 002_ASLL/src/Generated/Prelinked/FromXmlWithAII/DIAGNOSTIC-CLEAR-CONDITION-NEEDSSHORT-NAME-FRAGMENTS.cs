@@ -1,8 +1,10 @@
+using DDT_fixed = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3006;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_CLEAR_CONDITION_NEEDSSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_CLEAR_CONDITION_NEEDSSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3016;
 using System.Collections.Generic;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
@@ -84,14 +85,14 @@ namespace ValreRex.ASLL
             d.h.oop.__n27e57941036901c1dd22e0d4();
 
 
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff sScanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner sScanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;
                 return csf(sScanner, out bScanEndTag);
             }
         }
 
-        internal unsafe static ValreRex.ASLL.CONSUMED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS csf(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static ValreRex.ASLL.CONSUMED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS csf(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.CONSUMED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS p = new ValreRex.ASLL.CONSUMED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS();
 
@@ -237,14 +238,14 @@ namespace ValreRex.ASLL
             d.h.oop.__n27e57941036901c1dd22e0d4();
 
 
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff sScanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CAPABILITY-RECORDS", false))
+            using (global::Native.XmlStreamScanner sScanner = new global::Native.XmlStreamScanner(sXml, "CAPABILITY-RECORDS", false))
             {
                 bool bScanEndTag;
                 return csh(sScanner, out bScanEndTag);
             }
         }
 
-        internal unsafe static ValreRex.ASLL.CONSUMED_SERVICE_INSTANCECAPABILITY_RECORDS csh(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static ValreRex.ASLL.CONSUMED_SERVICE_INSTANCECAPABILITY_RECORDS csh(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.CONSUMED_SERVICE_INSTANCECAPABILITY_RECORDS p = new ValreRex.ASLL.CONSUMED_SERVICE_INSTANCECAPABILITY_RECORDS();
 
@@ -390,14 +391,14 @@ namespace ValreRex.ASLL
             d.h.oop.__n27e57941036901c1dd22e0d4();
 
 
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff sScanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "METHOD-ACTIVATION-ROUTING-GROUPS", false))
+            using (global::Native.XmlStreamScanner sScanner = new global::Native.XmlStreamScanner(sXml, "METHOD-ACTIVATION-ROUTING-GROUPS", false))
             {
                 bool bScanEndTag;
                 return csj(sScanner, out bScanEndTag);
             }
         }
 
-        internal unsafe static ValreRex.ASLL.CONSUMED_SERVICE_INSTANCEMETHOD_ACTIVATION_ROUTING_GROUPS csj(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static ValreRex.ASLL.CONSUMED_SERVICE_INSTANCEMETHOD_ACTIVATION_ROUTING_GROUPS csj(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.CONSUMED_SERVICE_INSTANCEMETHOD_ACTIVATION_ROUTING_GROUPS p = new ValreRex.ASLL.CONSUMED_SERVICE_INSTANCEMETHOD_ACTIVATION_ROUTING_GROUPS();
 

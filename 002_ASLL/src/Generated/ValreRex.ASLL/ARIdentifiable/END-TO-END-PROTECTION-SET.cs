@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3023;
 using ValreRex.Xml.Scanning;using ValreRex.Runtime;using ValreRex.Xml.Helper;
 using System;using System.Collections.Generic;
 namespace ValreRex.ASLL{public class END_TO_END_PROTECTION_SET:ARIdentifiable{protected END_TO_END_PROTECTION_SETSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;public
@@ -7,7 +9,7 @@ VARIATION_POINT{get{return m_VARIATION_POINT;}set{m_VARIATION_POINT=value;}}
 protected END_TO_END_PROTECTION_SETEND_TO_END_PROTECTIONS m_END_TO_END_PROTECTIONS;public END_TO_END_PROTECTION_SETEND_TO_END_PROTECTIONS
 END_TO_END_PROTECTIONS{get{return m_END_TO_END_PROTECTIONS;}set{m_END_TO_END_PROTECTIONS=value;}}public
 override void ToXml(XmlStreamWriter sbXml,string sTag,string sType){MemoryHints.NoLimitManagedAllocationBlockHint();
-ToXml_(sbXml,sTag,sType);sbXml.Append('\r','\n');}internal override void ToXml_(XmlStreamWriter
+ToXml_(sbXml,sTag,sType);sbXml.Append('\r','\n');}internal void ToXml_(XmlStreamWriter
 sbXml,string sTag,string sType){int loc=((5+sTag.Length+5+(m_S!=null?m_S.Length*8:0)+5+(m_T
 !=null?m_T.Length*8:0))+8+(m_UUID!=null?m_UUID.Length*8:0)+(25+12));sbXml.EnsureCapacity((uint)(loc
 ));sbXml.Append('<');sbXml.Append(sTag);if(sType!="END-TO-END-PROTECTION-SET")sbXml.Append(" xsi:type=\"END-TO-END-PROTECTION-SET\"");

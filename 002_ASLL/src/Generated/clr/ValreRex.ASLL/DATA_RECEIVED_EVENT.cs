@@ -1,10 +1,12 @@
+using XmlTokenScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3031;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DATA_RECEIVED_EVENT : ARIdentifiable
+	public partial class DATA_RECEIVED_EVENT : ARIdentifiable
 	{
 
 		protected DATA_RECEIVED_EVENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -63,7 +65,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			var nExpectedBytes = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 19 + 12;
 			sbXml.PlanToWrite((uint)nExpectedBytes);

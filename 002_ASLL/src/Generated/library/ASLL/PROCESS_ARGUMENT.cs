@@ -1,6 +1,8 @@
+using XmlScanner2 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3032;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Scanning;
+
 namespace ValreRex.ASLL
 {
 	/// <summary>
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
 			WriteContent(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void WriteContent(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteContent(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			// <PROCESS-ARGUMENT 
 			int len = 5 + sTag.Length

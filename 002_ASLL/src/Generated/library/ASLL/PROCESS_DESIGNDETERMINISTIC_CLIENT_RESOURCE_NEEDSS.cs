@@ -1,10 +1,12 @@
+using XmlScanner2 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3033;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Scanning;
+
 namespace ValreRex.ASLL
 {
-	public class PROCESS_DESIGNDETERMINISTIC_CLIENT_RESOURCE_NEEDSS
+	public partial class PROCESS_DESIGNDETERMINISTIC_CLIENT_RESOURCE_NEEDSS
 	{
 		protected List<DETERMINISTIC_CLIENT_RESOURCE_NEEDS> m_DETERMINISTIC_CLIENT_RESOURCE_NEEDS;
 		public List<DETERMINISTIC_CLIENT_RESOURCE_NEEDS> DETERMINISTIC_CLIENT_RESOURCE_NEEDS

@@ -1,8 +1,10 @@
+using ArXmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3036;
 #region Usings
 
 using System.Xml;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.ArXml;
+
 
 #endregion
 
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXmlInner(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             // An estimation about the required space
             int iLength = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_UUID == null ? 0 : m_UUID.Length * 8) + 19 + 12;

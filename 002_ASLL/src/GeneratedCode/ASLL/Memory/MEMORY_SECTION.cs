@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F3042;
 using System;
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
   /// <summary>MEMORY-SECTION</summary>
-public class MEMORY_SECTION : ARIdentifiable {
+public partial class MEMORY_SECTION : ARIdentifiable {
 
   public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
     XmlRuntime.EnsureInitialized();
@@ -14,7 +15,7 @@ public class MEMORY_SECTION : ARIdentifiable {
 
   public static MEMORY_SECTION FromXml(string sXml) {
     XmlRuntime.EnsureInitialized();
-    using(Importer.Scanner s = new Importer.Scanner(sXml, "MEMORY-SECTION", false)) {
+    using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "MEMORY-SECTION", false)) {
       bool bScanEndTag;
       return imp(s, out bScanEndTag);
     }
@@ -120,7 +121,7 @@ public VARIATION_POINT VARIATION_POINT {
         m_VARIATION_POINT = value;
       }
   }
-  internal override void __impToXml(XmlStreamWriter sbXml, string sTag, string sType) {
+  internal void __impToXml(XmlStreamWriter sbXml, string sTag, string sType) {
 
     int iCap = 5 + sTag.Length +
         /* "S" */ 5 + (m_S == null ? 0 : m_S.Length*8)+
@@ -209,7 +210,7 @@ public VARIATION_POINT VARIATION_POINT {
     sbXml.End(sTag);
   }
 
-internal static unsafe MEMORY_SECTION imp(Importer.Scanner s, out bool bScanEndTag) {
+internal static unsafe MEMORY_SECTION imp(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
   MEMORY_SECTION _this = new MEMORY_SECTION();
   char* p;
 

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3047;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGECU_PARTITION_REF : ARRefBase
+	public partial class APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGECU_PARTITION_REF : ARRefBase
 	{
 		protected ECU_PARTITION__SUBTYPES_ENUM m_DEST;
 		public ECU_PARTITION__SUBTYPES_ENUM DEST
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
 			sbXml.Append( '\r', '\n' );
 		}
 
-		internal override void ToXml_( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void ToXml_( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int nSizeEstimate = 5 + sTag.Length + 8 + 13 +
 				5 + (m_S != null ? m_S.Length * 8 : 0) +

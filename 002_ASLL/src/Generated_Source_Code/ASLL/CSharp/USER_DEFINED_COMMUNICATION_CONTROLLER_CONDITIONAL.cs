@@ -1,3 +1,5 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3050;
 namespace ValreRex.ASLL
 {
     using System;
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
     using __ne1bf3cb5cc3d292e69c859c8;
 
     public
-    class USER_DEFINED_COMMUNICATION_CONTROLLER_CONDITIONAL : ARObjectBase
+    partial class USER_DEFINED_COMMUNICATION_CONTROLLER_CONDITIONAL : ARObjectBase
     {
         protected BOOLEAN m_WAKE_UP_BY_CONTROLLER_SUPPORTED;
         protected VARIATION_POINT m_VARIATION_POINT;
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080((char)13);
             sbXml.__n34ba19e9bfdbd1b774bd8080((char)10);
         }
-        internal  override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal  void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nSizeEstimate = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length *8) : 0) + 5 + ((m_T != null) ? (m_T.Length *8) : 0) + 49 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)nSizeEstimate);

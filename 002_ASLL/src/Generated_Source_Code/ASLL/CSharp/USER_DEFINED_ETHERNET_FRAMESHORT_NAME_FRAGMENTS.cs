@@ -1,3 +1,5 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3052;
 namespace ValreRex.ASLL
 {
     using System;

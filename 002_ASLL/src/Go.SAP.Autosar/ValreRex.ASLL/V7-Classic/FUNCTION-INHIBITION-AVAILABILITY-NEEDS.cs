@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3059;
 namespace ValreRex.ASLL
 {
    using Bootstrap;
@@ -21,13 +23,13 @@ namespace ValreRex.ASLL
       }
       public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
       {
-         Runtime.Init();
+         global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
          WriteXml(sbXml, sTag, sType);
          sbXml.Append('\r', '\n');
       }
 
-      internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
       {
          int iLength =
             5 + sTag.Length +
@@ -105,7 +107,7 @@ namespace ValreRex.ASLL
 
       public static FUNCTION_INHIBITION_AVAILABILITY_NEEDS FromXml(string sXml)
       {
-         Runtime.Init();
+         global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
          using (XmlScanner s = new XmlScanner(sXml, "FUNCTION-INHIBITION-AVAILABILITY-NEEDS", false))
          {

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3077;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Toolbox.DevTools;
@@ -6,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class COMPOSITION_SW_COMPONENT_TYPECONSISTENCY_NEEDSS { // SectionCLASS
+	public partial class COMPOSITION_SW_COMPONENT_TYPECONSISTENCY_NEEDSS { // SectionCLASS
 		protected List<CONSISTENCY_NEEDS> m_CONSISTENCY_NEEDS;
 		#region ClassMembers
 		public List<CONSISTENCY_NEEDS> CONSISTENCY_NEEDS
@@ -45,12 +46,12 @@ namespace ValreRex.ASLL
 		#endregion
 		public static COMPOSITION_SW_COMPONENT_TYPECONSISTENCY_NEEDSS FromXml(string sXml) {
 			_ = L_SW1.Instance;
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff __ns = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CONSISTENCY-NEEDSS", false)) {
+			using (global::Native.XmlStreamScanner __ns = new global::Native.XmlStreamScanner(sXml, "CONSISTENCY-NEEDSS", false)) {
 				return cmy(__ns, out var __bScanEndTag);
 			}
 		}
 		#region ClassXmlRead
-		internal static unsafe COMPOSITION_SW_COMPONENT_TYPECONSISTENCY_NEEDSS cmy(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff __ns, out bool __bScanEndTag) {
+		internal static unsafe COMPOSITION_SW_COMPONENT_TYPECONSISTENCY_NEEDSS cmy(global::Native.XmlStreamScanner __ns, out bool __bScanEndTag) {
 			var __this = new COMPOSITION_SW_COMPONENT_TYPECONSISTENCY_NEEDSS();
 			__bScanEndTag = true;
 			if (__ns.__nc02178d24f5ed778c06f45b1[__ns.__nfbf985a0b409cfd823ca7453] == '>') {
@@ -98,7 +99,7 @@ namespace ValreRex.ASLL
 
 			return __this;
 		}
-		private static unsafe bool TagMatches(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff __ns, uint nOffset, string sName) {
+		private static unsafe bool TagMatches(global::Native.XmlStreamScanner __ns, uint nOffset, string sName) {
 			for (int i = 0; i < sName.Length; i++) {
 				if (__ns.__nc02178d24f5ed778c06f45b1[__ns.__nfbf985a0b409cfd823ca7453 + nOffset + (uint)i] != sName[i]) {
 					return false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3079;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Toolbox.DevTools;
@@ -6,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class COMPOSITION_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS { // SectionCLASS
+	public partial class COMPOSITION_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS { // SectionCLASS
 		protected List<SW_COMPONENT_DOCUMENTATION> m_SW_COMPONENT_DOCUMENTATION;
 		#region ClassMembers
 		public List<SW_COMPONENT_DOCUMENTATION> SW_COMPONENT_DOCUMENTATION
@@ -45,12 +46,12 @@ namespace ValreRex.ASLL
 		#endregion
 		public static COMPOSITION_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS FromXml(string sXml) {
 			_ = L_SW1.Instance;
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff __ns = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SW-COMPONENT-DOCUMENTATIONS", false)) {
+			using (global::Native.XmlStreamScanner __ns = new global::Native.XmlStreamScanner(sXml, "SW-COMPONENT-DOCUMENTATIONS", false)) {
 				return cmw(__ns, out var __bScanEndTag);
 			}
 		}
 		#region ClassXmlRead
-		internal static unsafe COMPOSITION_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS cmw(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff __ns, out bool __bScanEndTag) {
+		internal static unsafe COMPOSITION_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS cmw(global::Native.XmlStreamScanner __ns, out bool __bScanEndTag) {
 			var __this = new COMPOSITION_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS();
 			__bScanEndTag = true;
 			if (__ns.__nc02178d24f5ed778c06f45b1[__ns.__nfbf985a0b409cfd823ca7453] == '>') {
@@ -98,7 +99,7 @@ namespace ValreRex.ASLL
 
 			return __this;
 		}
-		private static unsafe bool TagMatches(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff __ns, uint nOffset, string sName) {
+		private static unsafe bool TagMatches(global::Native.XmlStreamScanner __ns, uint nOffset, string sName) {
 			for (int i = 0; i < sName.Length; i++) {
 				if (__ns.__nc02178d24f5ed778c06f45b1[__ns.__nfbf985a0b409cfd823ca7453 + nOffset + (uint)i] != sName[i]) {
 					return false;

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3122;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DEADLINE_SUPERVISIONCHECKPOINT_TRANSITION_REF : ARRefBase
+    public partial class DEADLINE_SUPERVISIONCHECKPOINT_TRANSITION_REF : ARRefBase
     {
         protected CHECKPOINT_TRANSITION__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -37,7 +39,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLength = 5 + sTag.Length
                 + 8 + 21

@@ -1,4 +1,5 @@
-namespace ValreRex.WELTEVIK
+using ValreRex.Xml.Dialects.F3125;
+namespace ValreRex.ASLL
 {
         public class TRIGGER_INTERFACE_MAPPINGTRIGGER_MAPPINGS
         {
@@ -8,7 +9,7 @@ namespace ValreRex.WELTEVIK
 
             public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
             {
-        XmlHelper.XmlDotNetReader.NeedInit();
+        global::Native.XmlStreamScanner.NeedInit();
         ToXml_3(sbXml, sTag);
                 sbXml.Add('\r', '\n');
             }
@@ -35,14 +36,14 @@ sbXml.Add('>', '\r', '\n');
 
             public static TRIGGER_INTERFACE_MAPPINGTRIGGER_MAPPINGS FromXml(string sXml)
             {
-        XmlHelper.XmlDotNetReader.NeedInit();
-                using (XmlHelper.XmlDotNetReader s = new XmlHelper.XmlDotNetReader(sXml, "TRIGGER-MAPPINGS", false))
+        global::Native.XmlStreamScanner.NeedInit();
+                using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TRIGGER-MAPPINGS", false))
                 {
                     bool bScanEndTag;
                     return FromXml_87(s, out bScanEndTag);
                 }
             }
-	        internal static unsafe TRIGGER_INTERFACE_MAPPINGTRIGGER_MAPPINGS FromXml_87(XmlHelper.XmlDotNetReader s, out bool bScanEndTag)
+	        internal static unsafe TRIGGER_INTERFACE_MAPPINGTRIGGER_MAPPINGS FromXml_87(global::Native.XmlStreamScanner s, out bool bScanEndTag)
             {
                 TRIGGER_INTERFACE_MAPPINGTRIGGER_MAPPINGS obj = new TRIGGER_INTERFACE_MAPPINGTRIGGER_MAPPINGS();
                 bScanEndTag = true;
@@ -72,7 +73,7 @@ sbXml.Add('>', '\r', '\n');
                             obj.m_TRIGGER_MAPPING = new System.Collections.Generic.List<TRIGGER_MAPPING>();
                         }
                         bool bScanEndTag_0;
-                        obj.m_TRIGGER_MAPPING.Add(ValreRex.WELTEVIK.TRIGGER_MAPPING.FromXml_84(s, out bScanEndTag_0));
+                        obj.m_TRIGGER_MAPPING.Add(ValreRex.ASLL.TRIGGER_MAPPING.FromXml_84(s, out bScanEndTag_0));
                         if (bScanEndTag_0)
                         {
                             s.Reserve(18);

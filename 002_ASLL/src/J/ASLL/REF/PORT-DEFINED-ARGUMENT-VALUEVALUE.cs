@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3130;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
     public class PORT_DEFINED_ARGUMENT_VALUEVALUE {
@@ -45,27 +46,27 @@ namespace ValreRex.ASLL {
         }
         public static PORT_DEFINED_ARGUMENT_VALUEVALUE FromXml(string sXml) {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff sc = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "VALUE", false)) {
+            using (global::Native.XmlStreamScanner sc = new global::Native.XmlStreamScanner(sXml, "VALUE", false)) {
                 bool bScanEndTag;
                 return jpn(sc, out bScanEndTag);
             }
         }
-        private static unsafe ushort CharAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint offset) {
+        private static unsafe ushort CharAt(global::Native.XmlStreamScanner s, uint offset) {
             return *(ushort*)((byte*)(void*)s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + offset) * 2ul);
         }
-        private static bool TextAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint offset, string sText) {
+        private static bool TextAt(global::Native.XmlStreamScanner s, uint offset, string sText) {
             for (int i = 0; i < sText.Length; i++) {
                 if (CharAt(s, offset + (uint)i) != sText[i]) { return false; }
             }
             return true;
         }
-        private static bool IsStartTag(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, string sTag) {
+        private static bool IsStartTag(global::Native.XmlStreamScanner s, string sTag) {
             return CharAt(s, 0u) == '<' && TextAt(s, 1u, sTag);
         }
-        private static bool IsEndTag(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, string sTag) {
+        private static bool IsEndTag(global::Native.XmlStreamScanner s, string sTag) {
             return CharAt(s, 0u) == '<' && CharAt(s, 1u) == '/' && TextAt(s, 2u, sTag);
         }
-        internal static unsafe PORT_DEFINED_ARGUMENT_VALUEVALUE jpn(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+        internal static unsafe PORT_DEFINED_ARGUMENT_VALUEVALUE jpn(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             PORT_DEFINED_ARGUMENT_VALUEVALUE portdefinedargumentvaluevalue = new PORT_DEFINED_ARGUMENT_VALUEVALUE();
             bScanEndTag = true;
             switch (CharAt(s, 0u)) {

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3131;
 #pragma warning disable 162, 219, 168
 
 namespace ValreRex.ASLL
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 
     using ValreRex.Xml.Helper;
 
-    public class NM_PDU_REF_CONDITIONAL : ARObjectBase
+    public partial class NM_PDU_REF_CONDITIONAL : ARObjectBase
     {
         protected NM_PDU_REF_CONDITIONALNM_PDU_REF m_NM_PDU_REF;
         protected VARIATION_POINT m_VARIATION_POINT;
@@ -44,7 +46,7 @@ namespace ValreRex.ASLL
             /*EOL*/sbXml.Append((char)'\r', (char)'\n');
         }
 
-        internal override void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
         {
 
             int siz = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 22 + 12;
@@ -91,7 +93,7 @@ namespace ValreRex.ASLL
 
         public static NM_PDU_REF_CONDITIONAL FromXml(string sXml)
         {
-            ValreRex.Debug.TROOP.t();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (ValreRex.Xml.Helper.XmlScanner scanner = new ValreRex.Xml.Helper.XmlScanner(sXml, "NM-PDU-REF-CONDITIONAL", false))
             {
                 bool bScanEndTag;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3132;
 #pragma warning disable 162, 219, 168
 
 namespace ValreRex.ASLL
@@ -44,7 +46,7 @@ namespace ValreRex.ASLL
             /*EOL*/sbXml.Append((char)'\r', (char)'\n');
         }
 
-        internal override void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
         {
 
             int siz = 5 + sTag.Length + 8 + 6 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 32 + 12;
@@ -109,7 +111,7 @@ namespace ValreRex.ASLL
 
         public static NM_PDU_REF_CONDITIONALNM_PDU_REF FromXml(string sXml)
         {
-            ValreRex.Debug.TROOP.t();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (ValreRex.Xml.Helper.XmlScanner scanner = new ValreRex.Xml.Helper.XmlScanner(sXml, "NM-PDU-REF", false))
             {
                 bool bScanEndTag;

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3133;
 using System.Xml;
 using System.Xml.Schema;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPINGDIAGNOSTIC_EVENT_REF : ARRefBase
+public partial class DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPINGDIAGNOSTIC_EVENT_REF : ARRefBase
 {
 	protected DIAGNOSTIC_EVENT__SUBTYPES_ENUM m_DEST;
 	protected string m_Value;

@@ -1,3 +1,5 @@
+using XmlSIOStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3135;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 #nullable enable
 namespace ValreRex.ASLL
 {
-    public class GENERAL_PARAMETER : ARIdentifiable
+    public partial class GENERAL_PARAMETER : ARIdentifiable
     {
 		protected GENERAL_PARAMETERSHORT_NAME_FRAGMENTS? m_SHORT_NAME_FRAGMENTS;
 		public GENERAL_PARAMETERSHORT_NAME_FRAGMENTS? SHORT_NAME_FRAGMENTS
@@ -40,7 +42,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r','\n');
 		}
 		
-		internal override void GENERAL_PARAMETER_ToXml(XmlStreamWriter  sbXml, string sTag, string sType)
+		internal void GENERAL_PARAMETER_ToXml(XmlStreamWriter  sbXml, string sTag, string sType)
 		{
 			int Len = 5 + sTag.Length + 5 + (m_S == null ? 0 : (m_S.Length*8)) + 5 + (m_T == null ? 0 : (m_T.Length*8)) + 8 + (m_UUID == null ? 0 : (m_UUID.Length*8)) + 17+12;
 			sbXml.SperAppend((uint)Len);

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3140;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
 	#region  BSW_MODULE_TIMING.TIMING_DESCRIPTIONS  -  (0 .. *)
-	public class BSW_MODULE_TIMINGTIMING_DESCRIPTIONS
+	public partial class BSW_MODULE_TIMINGTIMING_DESCRIPTIONS
 	{
 		protected List<ARIdentifiable> m_Choice;
 		/// <summary>
@@ -24,7 +26,7 @@ namespace ValreRex.ASLL
 
 		public void ToXml(XmlStreamWriter sbXml, string sTag)
 		{
-			XmlHelper.Initialize();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlSlave(sbXml, sTag);
 			sbXml.Append('\r','\n');
 		}
@@ -121,7 +123,7 @@ namespace ValreRex.ASLL
 
 		public static BSW_MODULE_TIMINGTIMING_DESCRIPTIONS FromXml(string sXml)
 		{
-			XmlHelper.Initialize();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlScanner xmlScan = new XmlScanner(sXml,"TIMING-DESCRIPTIONS",false))
 			{
 				bool bScanEndTag;

@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3153;
 using System.Linq;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 
 ///////////////////////////////////////////////////////////////////////////////
 // THIS CODE IS GENERATED. DO NOT CHANGE, MODIFY OR DELETE THIS CODE.        //

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3154;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 
 ///////////////////////////////////////////////////////////////////////////////
 // THIS CODE IS GENERATED. DO NOT CHANGE, MODIFY OR DELETE THIS CODE.        //
@@ -10,7 +12,7 @@ using ValreRex.Xml.Scanning;
 ///////////////////////////////////////////////////////////////////////////////
 
 namespace ValreRex.ASLL {
-public class VEHICLE_PACKAGEDRIVER_NOTIFICATIONS {
+public partial class VEHICLE_PACKAGEDRIVER_NOTIFICATIONS {
 	protected List<VEHICLE_DRIVER_NOTIFICATION> m_VEHICLE_DRIVER_NOTIFICATION;
 
 	public List<VEHICLE_DRIVER_NOTIFICATION> VEHICLE_DRIVER_NOTIFICATION {

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3155;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 
 ///////////////////////////////////////////////////////////////////////////////
 // THIS CODE IS GENERATED. DO NOT CHANGE, MODIFY OR DELETE THIS CODE.        //
@@ -10,7 +12,7 @@ using ValreRex.Xml.Scanning;
 ///////////////////////////////////////////////////////////////////////////////
 
 namespace ValreRex.ASLL {
-public class VEHICLE_PACKAGESHORT_NAME_FRAGMENTS {
+public partial class VEHICLE_PACKAGESHORT_NAME_FRAGMENTS {
 	protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 	public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {

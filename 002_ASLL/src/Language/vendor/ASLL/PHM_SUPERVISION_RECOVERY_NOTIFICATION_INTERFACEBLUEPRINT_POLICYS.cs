@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3174;
 #pragma warning disable 1591
 #pragma warning disable 1573
 #pragma warning disable 612
@@ -11,7 +12,7 @@
 
 namespace ValreRex.ASLL
 {
-    public class PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACEBLUEPRINT_POLICYS
+    public partial class PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACEBLUEPRINT_POLICYS
     {
         protected System.Collections.Generic.List<ASLL.ARObjectBase> m_Choice;
 
@@ -88,7 +89,7 @@ namespace ValreRex.ASLL
             ASLL.Helper.EnsureVersion();
             PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACEBLUEPRINT_POLICYS objOutput;
             bool bScanEndTag;
-            using (ValreRex.Xml.Helper.__sXmlScanner s = new ValreRex.Xml.Helper.__sXmlScanner(sXml, "BLUEPRINT-POLICYS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "BLUEPRINT-POLICYS", false))
             {
                 objOutput = PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACEBLUEPRINT_POLICYS.FromXmlInternal(s, out bScanEndTag);
             }
@@ -96,7 +97,7 @@ namespace ValreRex.ASLL
             return objOutput;
         }
 
-        internal static unsafe PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACEBLUEPRINT_POLICYS FromXmlInternal(ValreRex.Xml.Helper.__sXmlScanner s, out bool bScanEndTag)
+        internal static unsafe PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACEBLUEPRINT_POLICYS FromXmlInternal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACEBLUEPRINT_POLICYS objOutput = new PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACEBLUEPRINT_POLICYS();
             bScanEndTag = true;// Defaults

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3175;
 #pragma warning disable 1591
 #pragma warning disable 1573
 #pragma warning disable 612
@@ -11,7 +12,7 @@
 
 namespace ValreRex.ASLL
 {
-    public class PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACESHORT_NAME_FRAGMENTS
+    public partial class PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACESHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -75,7 +76,7 @@ namespace ValreRex.ASLL
             ASLL.Helper.EnsureVersion();
             PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACESHORT_NAME_FRAGMENTS objOutput;
             bool bScanEndTag;
-            using (ValreRex.Xml.Helper.__sXmlScanner s = new ValreRex.Xml.Helper.__sXmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 objOutput = PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACESHORT_NAME_FRAGMENTS.FromXmlInternal(s, out bScanEndTag);
             }
@@ -83,7 +84,7 @@ namespace ValreRex.ASLL
             return objOutput;
         }
 
-        internal static unsafe PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACESHORT_NAME_FRAGMENTS FromXmlInternal(ValreRex.Xml.Helper.__sXmlScanner s, out bool bScanEndTag)
+        internal static unsafe PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACESHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACESHORT_NAME_FRAGMENTS objOutput = new PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACESHORT_NAME_FRAGMENTS();
             bScanEndTag = true;// Defaults

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3178;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Class SOCKET_ADDRESSMULTICAST_CONNECTOR_REFS.
 	/// </summary>
-	public class SOCKET_ADDRESSMULTICAST_CONNECTOR_REFS
+	public partial class SOCKET_ADDRESSMULTICAST_CONNECTOR_REFS
 	{
 		protected List<SOCKET_ADDRESSMULTICAST_CONNECTOR_REFSMULTICAST_CONNECTOR_REF> m_MULTICAST_CONNECTOR_REF;
 		/// <summary>

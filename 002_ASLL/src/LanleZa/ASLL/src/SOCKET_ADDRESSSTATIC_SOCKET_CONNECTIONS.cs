@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3180;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Class SOCKET_ADDRESSSTATIC_SOCKET_CONNECTIONS.
 	/// </summary>
-	public class SOCKET_ADDRESSSTATIC_SOCKET_CONNECTIONS
+	public partial class SOCKET_ADDRESSSTATIC_SOCKET_CONNECTIONS
 	{
 		protected List<STATIC_SOCKET_CONNECTION> m_STATIC_SOCKET_CONNECTION;
 		/// <summary>

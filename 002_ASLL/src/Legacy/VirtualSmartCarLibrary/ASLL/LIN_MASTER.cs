@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3188;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Schema;
@@ -7,7 +9,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
 /// <summary />
-public class LIN_MASTERSHORT_NAME_FRAGMENTS
+public partial class LIN_MASTERSHORT_NAME_FRAGMENTS
 {
     /// <summary />
     protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -114,7 +116,7 @@ public class LIN_MASTERSHORT_NAME_FRAGMENTS
     }
 }
 /// <summary />
-public class LIN_MASTERLIN_MASTER_VARIANTS
+public partial class LIN_MASTERLIN_MASTER_VARIANTS
 {
     /// <summary />
     protected System.Collections.Generic.List<LIN_MASTER_CONDITIONAL> m_LIN_MASTER_CONDITIONAL;

@@ -1,3 +1,5 @@
+using ARXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3193;
     #pragma warning disable
     namespace ValreRex.ASLL
     {
@@ -67,7 +69,7 @@
             /// <param name="sbXml">StringBuilder Xml</param>
             /// <param name="sTag">Tag</param>
             /// <param name="sType">Type</param>
-            internal override void ToXmlInternal(XmlStreamWriter sbXml, 
+            internal void ToXmlInternal(XmlStreamWriter sbXml, 
                                         string sTag, string sType)
             {
 

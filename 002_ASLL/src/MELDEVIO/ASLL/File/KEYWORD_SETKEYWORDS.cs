@@ -1,9 +1,11 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3219;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class KEYWORD_SETKEYWORDS
+    public partial class KEYWORD_SETKEYWORDS
     {
         protected List<KEYWORD> m_KEYWORD;
 

@@ -1,7 +1,9 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3224;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.XmlParsing;
+
 using System.Runtime.CompilerServices;
 
 // I created this class because there can be one or more SHORT_NAME_FRAGMENT inside XML tag

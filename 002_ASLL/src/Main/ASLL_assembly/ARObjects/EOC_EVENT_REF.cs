@@ -1,5 +1,7 @@
+using XmlObject_ST = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3245;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanner;
+
 
 namespace ValreRex.ASLL
 {
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
 
     //+ === ValreRex.ASLL.EOC_EVENT_REF =========================================\\
 
-    public class EOC_EVENT_REF : ARIdentifiable
+    public partial class EOC_EVENT_REF : ARIdentifiable
     {
         #region Members
 
@@ -62,7 +64,7 @@ namespace ValreRex.ASLL
             CreateXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void CreateXml(XmlStreamWriter sbXml,
+        internal void CreateXml(XmlStreamWriter sbXml,
             string                                       sTag,
             string                                       sMyType)
         {

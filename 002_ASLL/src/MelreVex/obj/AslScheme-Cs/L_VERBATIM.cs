@@ -1,3 +1,5 @@
+using ParserMain = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3253;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
@@ -8,7 +10,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
 /// <summary>type L.VERBATIM</summary>
-public class L_VERBATIM : ARObjectBase
+public partial class L_VERBATIM : ARObjectBase
 {
 
     #region Constructors
@@ -52,7 +54,7 @@ public class L_VERBATIM : ARObjectBase
     }
 
     /// <summary>Converts instance to XML string</summary>
-    internal override void WriteXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nCapacity = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 5 + 7 + 13 + (m_xml_space != null ? m_xml_space.Length * 8 : 0) + 10 + 12;
       sbXml.Reserve((uint)nCapacity);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3260;
 using System;
 using d.h;
 using ValreRex.Xml.Helper;
@@ -7,7 +9,7 @@ using System.Runtime.CompilerServices;
 
 namespace ValreRex.ASLL
 {
-	public class IDSM_INSTANCEIDSM_MODULE_INSTANTIATION_REF : ARRefBase
+	public partial class IDSM_INSTANCEIDSM_MODULE_INSTANTIATION_REF : ARRefBase
 	{
 		protected IDSM_MODULE_INSTANTIATION__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
 			ToXmlNq(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXmlNq(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
+		internal void ToXmlNq(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			int nSize = 5 + sTag.Length + 8 + 25 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 42 + 12;
 			sbXml.Ensure((uint)nSize);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3261;
 using System;
 using d.h;
 using ValreRex.Xml.Helper;
@@ -8,7 +10,7 @@ using System.Runtime.CompilerServices;
 
 namespace ValreRex.ASLL
 {
-	public class IDSM_INSTANCERATE_LIMITATION_FILTERS
+	public partial class IDSM_INSTANCERATE_LIMITATION_FILTERS
 	{
 		protected List<IDSM_RATE_LIMITATION_REF_CONDITIONAL> m_IDSM_RATE_LIMITATION_REF_CONDITIONAL;
 		public List<IDSM_RATE_LIMITATION_REF_CONDITIONAL> IDSM_RATE_LIMITATION_REF_CONDITIONAL

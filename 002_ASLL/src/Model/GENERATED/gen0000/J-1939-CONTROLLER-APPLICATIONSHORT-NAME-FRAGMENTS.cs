@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F3273;
 namespace ValreRex.ASLL
 {
-	public class J_1939_CONTROLLER_APPLICATIONSHORT_NAME_FRAGMENTS
+	public partial class J_1939_CONTROLLER_APPLICATIONSHORT_NAME_FRAGMENTS
 	{
 		#region Attributes
 
@@ -54,11 +55,11 @@ namespace ValreRex.ASLL
 		public static J_1939_CONTROLLER_APPLICATIONSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
             EntryPointGuard.VerifyEntryPoint();
-			using (ValreRex.Xml.Helper.AXmlStringReader reader = new ValreRex.Xml.Helper.AXmlStringReader(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 				return Chain_FromXmlA(reader, out _);
 		}
 
-		internal static unsafe J_1939_CONTROLLER_APPLICATIONSHORT_NAME_FRAGMENTS Chain_FromXmlA(ValreRex.Xml.Helper.AXmlStringReader s, out bool bScanEndTag)
+		internal static unsafe J_1939_CONTROLLER_APPLICATIONSHORT_NAME_FRAGMENTS Chain_FromXmlA(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			J_1939_CONTROLLER_APPLICATIONSHORT_NAME_FRAGMENTS sc = new J_1939_CONTROLLER_APPLICATIONSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3282;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ECU_MAPPINGHW_PORT_MAPPINGS
+    public partial class ECU_MAPPINGHW_PORT_MAPPINGS
     {
         protected List<HW_PORT_MAPPING> m_HW_PORT_MAPPING;
         public List<HW_PORT_MAPPING> HW_PORT_MAPPING

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3286;
 using System.Collections.Generic;
 using System.Diagnostics.Contracts;
 using System.Xml.Serialization;
@@ -35,7 +37,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCapacity = 2 + 3 + sTag.Length + 8 + 21 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 97 + 12;
             sbXml.EnsureCapacity((uint)nCapacity);
@@ -249,7 +251,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGAPPLICATION_PARTITION_REFS
+    public partial class APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGAPPLICATION_PARTITION_REFS
     {
         #region Fields
 

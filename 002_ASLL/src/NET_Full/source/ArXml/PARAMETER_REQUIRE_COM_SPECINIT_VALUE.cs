@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3304;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanner;
+
 
 namespace ValreRex.ASLL
 {
-    public class PARAMETER_REQUIRE_COM_SPECINIT_VALUE
+    public partial class PARAMETER_REQUIRE_COM_SPECINIT_VALUE
     {
         protected ARObjectBase m_Choice;
 

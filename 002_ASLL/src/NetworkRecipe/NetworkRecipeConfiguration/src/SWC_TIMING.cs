@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3316;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -107,7 +109,7 @@ namespace ValreRex.ASLL
 			sbXml.Append((char)13);
 			sbXml.Append((char)10);
 		}
-		internal override void doXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void doXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLength = 5 + sTag.Length +
 										5 + (m_S == null ? 0 : m_S.Length * 8) +
@@ -152,7 +154,7 @@ namespace ValreRex.ASLL
 			// SHORT-NAME
 			if(m_SHORT_NAME != null)
 			{
-				m_SHORT_NAME.doXml(sbXml, "SHORT-NAME", "IDENTIFIER");
+				m_SHORT_NAME.WriteXml(sbXml, "SHORT-NAME", "IDENTIFIER");
 			}
 
 			// SHORT-NAME-FRAGMENTS
@@ -170,25 +172,25 @@ namespace ValreRex.ASLL
 			// DESC
 			if(m_DESC != null)
 			{
-				m_DESC.doXml(sbXml, "DESC", "MULTI-LANGUAGE-OVERVIEW-PARAGRAPH");
+				m_DESC.ToXml__0(sbXml, "DESC", "MULTI-LANGUAGE-OVERVIEW-PARAGRAPH");
 			}
 
 			// CATEGORY
 			if(m_CATEGORY != null)
 			{
-				m_CATEGORY.doXml(sbXml, "CATEGORY", "CATEGORY-STRING");
+				m_CATEGORY.ToXml__0(sbXml, "CATEGORY", "CATEGORY-STRING");
 			}
 
 			// ADMIN-DATA
 			if(m_ADMIN_DATA != null)
 			{
-				m_ADMIN_DATA.doXml(sbXml, "ADMIN-DATA", "ADMIN-DATA");
+				m_ADMIN_DATA.WriteXmlContent(sbXml, "ADMIN-DATA", "ADMIN-DATA");
 			}
 
 			// INTRODUCTION
 			if(m_INTRODUCTION != null)
 			{
-				m_INTRODUCTION.doXml(sbXml, "INTRODUCTION", "DOCUMENTATION-BLOCK");
+				m_INTRODUCTION.ToXmlInternal(sbXml, "INTRODUCTION", "DOCUMENTATION-BLOCK");
 			}
 
 			// ANNOTATIONS
@@ -200,7 +202,7 @@ namespace ValreRex.ASLL
 			// VARIATION-POINT
 			if(m_VARIATION_POINT != null)
 			{
-				m_VARIATION_POINT.doXml(sbXml, "VARIATION-POINT", "VARIATION-POINT");
+				m_VARIATION_POINT._ToXml(sbXml, "VARIATION-POINT", "VARIATION-POINT");
 			}
 
 			// TIMING-CONDITIONS
@@ -230,19 +232,19 @@ namespace ValreRex.ASLL
 			// TIMING-RESOURCE
 			if(m_TIMING_RESOURCE != null)
 			{
-				m_TIMING_RESOURCE.doXml(sbXml, "TIMING-RESOURCE", "TIMING-EXTENSION-RESOURCE");
+				m_TIMING_RESOURCE.ToXmlElement(sbXml, "TIMING-RESOURCE", "TIMING-EXTENSION-RESOURCE");
 			}
 
 			// BEHAVIOR-REF
 			if(m_BEHAVIOR_REF != null)
 			{
-				m_BEHAVIOR_REF.doXml(sbXml, "BEHAVIOR-REF", "SWC-TIMINGBEHAVIOR-REF");
+				m_BEHAVIOR_REF.ToXmlElement(sbXml, "BEHAVIOR-REF", "SWC-TIMINGBEHAVIOR-REF");
 			}
 
 			// COMPONENT-REF
 			if(m_COMPONENT_REF != null)
 			{
-				m_COMPONENT_REF.doXml(sbXml, "COMPONENT-REF", "SWC-TIMINGCOMPONENT-REF");
+				m_COMPONENT_REF.ToXmlElement(sbXml, "COMPONENT-REF", "SWC-TIMINGCOMPONENT-REF");
 			}
 			sbXml.xmlEndTag(sTag);
 		}

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3317;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class IPV_6_PROPS : ARObjectBase
+	public partial class IPV_6_PROPS : ARObjectBase
 	{
 		protected DHCPV_6_PROPS m_DHCP_PROPS;
 
@@ -52,7 +54,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlBase(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlBase(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 5 + 5 + 11 + 12;
 			if (m_S != null)

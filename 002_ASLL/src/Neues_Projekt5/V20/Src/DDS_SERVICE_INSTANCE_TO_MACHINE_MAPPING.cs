@@ -1,3 +1,5 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3318;
 using System;
 using ValreRex.Xml.Helper;
 using c = ASLL.Constants;
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
             ToXml1(sbXml, sTag, sType);
             sbXml.AppendByte((byte)'\r'); sbXml.AppendByte((byte)'\n');
         }
-        internal override void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize =  (5 + sTag.Length) + (8 + 23) + (5 + (m_S == null ? 0 : m_S.Length * 8)) + (5 + (m_T == null ? 0 : m_T.Length * 8)) + (8 + (m_BASE == null ? 0 : m_BASE.Length * 8)) + (19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8)) + (9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8)) + 96 + 12;
             sbXml.Enlarge((uint)iSize);

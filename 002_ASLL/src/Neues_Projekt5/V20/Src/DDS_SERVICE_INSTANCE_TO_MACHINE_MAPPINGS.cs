@@ -1,3 +1,5 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3319;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using c = ASLL.Constants;
@@ -5,7 +7,7 @@ using g = ASLL.Globals;
 
 namespace ValreRex.ASLL
 {
-    public class DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFS
+    public partial class DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFS
     {
         protected System.Collections.Generic.List<DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFSSECURE_COM_PROPS_FOR_TCP_REF> m_SECURE_COM_PROPS_FOR_TCP_REF;
 

@@ -1,3 +1,5 @@
+using XmlContent = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3321;
 #region
 
 using System.Collections.Generic;
@@ -11,7 +13,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// This class implements the associated XML element
 	/// </summary>
-	public class PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACENAMESPACES
+	public partial class PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACENAMESPACES
 	{
 		protected List<SYMBOL_PROPS> m_SYMBOL_PROPS;
 		#region Property accessors

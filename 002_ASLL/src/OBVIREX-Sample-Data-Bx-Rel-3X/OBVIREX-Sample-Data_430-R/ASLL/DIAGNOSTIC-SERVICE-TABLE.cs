@@ -1,3 +1,5 @@
+using XmlStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3328;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_SERVICE_TABLEDIAGNOSTIC_CONNECTIONS
+    public partial class DIAGNOSTIC_SERVICE_TABLEDIAGNOSTIC_CONNECTIONS
     {
         protected List<DIAGNOSTIC_CONNECTION_REF_CONDITIONAL> m_DIAGNOSTIC_CONNECTION_REF_CONDITIONAL;
         public List<DIAGNOSTIC_CONNECTION_REF_CONDITIONAL> DIAGNOSTIC_CONNECTION_REF_CONDITIONAL

@@ -1,3 +1,5 @@
+using XmlStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3329;
 using System;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_SERVICE_TABLEECU_INSTANCE_REF : ARRefBase
+    public partial class DIAGNOSTIC_SERVICE_TABLEECU_INSTANCE_REF : ARRefBase
     {
         protected ECU_INSTANCE__SUBTYPES_ENUM m_DEST;
         public ECU_INSTANCE__SUBTYPES_ENUM DEST
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
             _ToXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override unsafe void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             UInt32 iLen = (UInt32)(5 + sTag.Length + 8 + 12 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 40 + 12);
             sbXml.Reserve(iLen);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3355;
 using ValreRex.Xml.Helper;
 using System.Linq;
 using System;
@@ -5,7 +7,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 namespace ValreRex.ASLL
 {
-	public class COMPOSITION_R_PORT_TO_EXECUTABLE_R_PORT_MAPPINGSHORT_NAME_FRAGMENTS
+	public partial class COMPOSITION_R_PORT_TO_EXECUTABLE_R_PORT_MAPPINGSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		/// <summary>
@@ -98,7 +100,7 @@ namespace ValreRex.ASLL
 			return shortNameFragments;
 		}
 	}
-	public class COMPOSITION_R_PORT_TO_EXECUTABLE_R_PORT_MAPPINGPROCESS_DESIGN_REF : ARRefBase
+	public partial class COMPOSITION_R_PORT_TO_EXECUTABLE_R_PORT_MAPPINGPROCESS_DESIGN_REF : ARRefBase
 	{
 		protected PROCESS_DESIGN__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -117,7 +119,7 @@ namespace ValreRex.ASLL
 			WriteXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			var iSumLength = 5 + sTag.Length + 8 + 14 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 65 + 12;
 			sbXml.EnsureCapacity((uint)iSumLength);

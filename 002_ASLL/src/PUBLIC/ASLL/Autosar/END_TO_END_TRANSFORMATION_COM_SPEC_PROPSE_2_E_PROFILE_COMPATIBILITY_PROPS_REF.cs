@@ -1,8 +1,10 @@
+using XmlScanHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3388;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public  class END_TO_END_TRANSFORMATION_COM_SPEC_PROPSE_2_E_PROFILE_COMPATIBILITY_PROPS_REF: ARRefBase
+    public  partial class END_TO_END_TRANSFORMATION_COM_SPEC_PROPSE_2_E_PROFILE_COMPATIBILITY_PROPS_REF: ARRefBase
     {
         #region fields
         protected E_2_E_PROFILE_COMPATIBILITY_PROPS__SUBTYPES_ENUM m_DEST;
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int l = 5 + sTag.Length + 8 + 33 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 77 + 12;
 			sbXml.CheckLength((uint)l);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3390;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXml(XmlStreamWriter sbXml, string sTag, string sType, uint uIndentationDepth)
+		internal void ToXml(XmlStreamWriter sbXml, string sTag, string sType, uint uIndentationDepth)
 		{
 			int iLen = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 2 + 4 : 0) + 5 + (m_T != null ? m_T.Length * 2 + 4 : 0) +
 				5 + 1 + 1 + 1 + 16 + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 2 + 4 : 0) + 1 + 1 + 11 + 1 + 1 + 12;
@@ -71,15 +73,15 @@ namespace ValreRex.ASLL
 				foreach (Object obj in m_Choice)
 				{
 					if (obj is TT)
-						((TT)obj).ToXml(sbXml, "TT", "TT", uIndentationDepth + 1);
+						((TT)obj).ToXml(sbXml, "TT", "TT");
 					if (obj is EMPHASIS_TEXT)
-						((EMPHASIS_TEXT)obj).ToXml(sbXml, "E", "EMPHASIS-TEXT", uIndentationDepth + 1);
+						((EMPHASIS_TEXT)obj).ToXml(sbXml, "E", "EMPHASIS-TEXT");
 					if (obj is SUPSCRIPT)
-						((SUPSCRIPT)obj).ToXml(sbXml, "SUP", "SUPSCRIPT", uIndentationDepth + 1);
+						((SUPSCRIPT)obj).ToXml(sbXml, "SUP", "SUPSCRIPT");
 					if (obj is SUBSCRIPT)
-						((SUBSCRIPT)obj).ToXml(sbXml, "SUB", "SUBSCRIPT", uIndentationDepth + 1);
+						((SUBSCRIPT)obj).ToXml(sbXml, "SUB", "SUBSCRIPT");
 					if (obj is INDEX_ENTRY)
-						((INDEX_ENTRY)obj).ToXml(sbXml, "IE", "INDEX-ENTRY", uIndentationDepth + 1);
+						((INDEX_ENTRY)obj).ToXml(sbXml, "IE", "INDEX-ENTRY");
 					if (obj is XString)
 					{
 						XString xs = (XString)obj;
@@ -381,7 +383,7 @@ namespace ValreRex.ASLL
         }
     }
 
-	public class MULTILANGUAGE_LONG_NAME : ARObjectBase
+	public partial class MULTILANGUAGE_LONG_NAME : ARObjectBase
 	{
 		protected System.Collections.Generic.List<ValreRex.ASLL.L_LONG_NAME> m_L_4;
 
@@ -398,7 +400,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXml(XmlStreamWriter sbXml, string sTag, string sType, uint uIndentationDepth)
+		internal void ToXml(XmlStreamWriter sbXml, string sTag, string sType, uint uIndentationDepth)
 		{
 			int iLen = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 2 + 4 : 0) + 5 + (m_T != null ? m_T.Length * 2 + 4 : 0) +
 				1 + 1 + 1 + 1 + 23 + 12;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3393;
 using System;
 
 namespace ValreRex.ASLL
@@ -77,12 +78,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            ValreRex.Debug.AppTrace.Entering();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             __ToXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
 
-        internal override void __ToXml(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             //length
             int iLength = (5 + sTag.Length + 5 + (((m_S != null) ? m_S.Length : 0) * 8) + 5 + (((m_T != null) ? m_T.Length : 0) * 8)
@@ -178,9 +179,9 @@ namespace ValreRex.ASLL
 
         public static DIAGNOSTIC_ENABLE_CONDITION_NEEDS FromXml(string sXml)
         {
-            ValreRex.Debug.AppTrace.Entering();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             DIAGNOSTIC_ENABLE_CONDITION_NEEDS obj;
-            using (Xml.Helper.XmlScanner xs = new Xml.Helper.XmlScanner(sXml, "DIAGNOSTIC-ENABLE-CONDITION-NEEDS", false))
+            using (global::Native.XmlStreamScanner xs = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-ENABLE-CONDITION-NEEDS", false))
             {
                 bool bScanEndTag;
                 obj = FromXml(xs, out bScanEndTag);
@@ -188,7 +189,7 @@ namespace ValreRex.ASLL
             return obj;
         }
 
-        internal static unsafe DIAGNOSTIC_ENABLE_CONDITION_NEEDS FromXml(Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_ENABLE_CONDITION_NEEDS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_ENABLE_CONDITION_NEEDS o = new DIAGNOSTIC_ENABLE_CONDITION_NEEDS();
             bool bS=false;

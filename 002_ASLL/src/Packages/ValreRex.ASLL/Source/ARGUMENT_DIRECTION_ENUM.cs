@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F3396;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
 	/// <summary>Implements the &lt;ARGUMENT-DIRECTION-ENUM&gt;</summary>
-	 public class ARGUMENT_DIRECTION_ENUM: ARObjectBase
+	 public partial class ARGUMENT_DIRECTION_ENUM: ARObjectBase
 	 {
 		#region  Properties
 		/// <summary>gets or sets the value of the simple content</summary>
@@ -17,12 +18,12 @@ namespace ValreRex.ASLL
 		/// <summary>Writes a derived ARGUMENT_DIRECTION_ENUM to the stream object </summary>
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			ValreRex.ASLL.d.h.oop.Trace();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			this.__ToXml__1f54a4319d23406d8bef00fb(sbXml, sTag, sType);
 			sbXml.__ToChar('\r', '\n');
 		}
 		/// <summary>Writes a derived ARGUMENT_DIRECTION_ENUM to the stream object </summary>
-		internal override void __ToXml__1f54a4319d23406d8bef00fb(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml__1f54a4319d23406d8bef00fb(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int n = 5 
 				+ sTag.Length
@@ -56,13 +57,13 @@ namespace ValreRex.ASLL
 		/// <summary>Reads a XML fragment to create a new <see cref="ARGUMENT_DIRECTION_ENUM"/> instance.</summary>
 		public static ARGUMENT_DIRECTION_ENUM FromXml(string sXml)
 		{
-			ValreRex.ASLL.d.h.oop.Trace();
-			using (U.d.XmlScannerImpl2 s = new U.d.XmlScannerImpl2(sXml, "ARGUMENT-DIRECTION-ENUM", false))
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ARGUMENT-DIRECTION-ENUM", false))
 			{ bool bScanEndTag;
 				return __FromDomHelper__d2e0b59879eb9c5949c7b0d07e(s, out bScanEndTag); }
 		}
 		#region 		/// <summary>Creates instance from XmlStreamScanner.</summary>
-		internal static unsafe ValreRex.ASLL.ARGUMENT_DIRECTION_ENUM __FromDomHelper__d2e0b59879eb9c5949c7b0d07e(U.d.XmlScannerImpl2 s, out bool bScanEndTag)
+		internal static unsafe ValreRex.ASLL.ARGUMENT_DIRECTION_ENUM __FromDomHelper__d2e0b59879eb9c5949c7b0d07e(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ARGUMENT_DIRECTION_ENUM o = new ARGUMENT_DIRECTION_ENUM();
 			

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F3397;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
 	/// <summary>Implements the &lt;ARRAY-IMPL-POLICY-ENUM&gt;</summary>
-	 public class ARRAY_IMPL_POLICY_ENUM: ARObjectBase
+	 public partial class ARRAY_IMPL_POLICY_ENUM: ARObjectBase
 	 {
 		#region  Properties
 		/// <summary>gets or sets the value of the simple content</summary>
@@ -17,12 +18,12 @@ namespace ValreRex.ASLL
 		/// <summary>Writes a derived ARRAY_IMPL_POLICY_ENUM to the stream object </summary>
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			ValreRex.ASLL.d.h.oop.Trace();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			this.__ToXml__1f54a4319d23406d8bef00fb(sbXml, sTag, sType);
 			sbXml.__ToChar('\r', '\n');
 		}
 		/// <summary>Writes a derived ARRAY_IMPL_POLICY_ENUM to the stream object </summary>
-		internal override void __ToXml__1f54a4319d23406d8bef00fb(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml__1f54a4319d23406d8bef00fb(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int n = 5 
 				+ sTag.Length
@@ -56,13 +57,13 @@ namespace ValreRex.ASLL
 		/// <summary>Reads a XML fragment to create a new <see cref="ARRAY_IMPL_POLICY_ENUM"/> instance.</summary>
 		public static ARRAY_IMPL_POLICY_ENUM FromXml(string sXml)
 		{
-			ValreRex.ASLL.d.h.oop.Trace();
-			using (U.d.XmlScannerImpl2 s = new U.d.XmlScannerImpl2(sXml, "ARRAY-IMPL-POLICY-ENUM", false))
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ARRAY-IMPL-POLICY-ENUM", false))
 			{ bool bScanEndTag;
 				return __FromDomHelperB2__93050c9ced9458b1eb690e622d(s, out bScanEndTag); }
 		}
 		#region 		/// <summary>Creates instance from XmlStreamScanner.</summary>
-		internal static unsafe ValreRex.ASLL.ARRAY_IMPL_POLICY_ENUM __FromDomHelperB2__93050c9ced9458b1eb690e622d(U.d.XmlScannerImpl2 s, out bool bScanEndTag)
+		internal static unsafe ValreRex.ASLL.ARRAY_IMPL_POLICY_ENUM __FromDomHelperB2__93050c9ced9458b1eb690e622d(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ARRAY_IMPL_POLICY_ENUM o = new ARRAY_IMPL_POLICY_ENUM();
 			

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F3400;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
 	/// <summary>Implements the &lt;ASAM-RECORD-LAYOUT-SEMANTICS&gt;</summary>
-	 public class ASAM_RECORD_LAYOUT_SEMANTICS: ARObjectBase
+	 public partial class ASAM_RECORD_LAYOUT_SEMANTICS: ARObjectBase
 	 {
 		#region  Properties
 		/// <summary>gets or sets the value of the simple content</summary>
@@ -17,12 +18,12 @@ namespace ValreRex.ASLL
 		/// <summary>Writes a derived ASAM_RECORD_LAYOUT_SEMANTICS to the stream object </summary>
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			ValreRex.ASLL.d.h.oop.Trace();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			this.__ToXml__1f54a4319d23406d8bef00fb(sbXml, sTag, sType);
 			sbXml.__ToChar('\r', '\n');
 		}
 		/// <summary>Writes a derived ASAM_RECORD_LAYOUT_SEMANTICS to the stream object </summary>
-		internal override void __ToXml__1f54a4319d23406d8bef00fb(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml__1f54a4319d23406d8bef00fb(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int n = 5 
 				+ sTag.Length
@@ -57,13 +58,13 @@ namespace ValreRex.ASLL
 		/// <summary>Reads a XML fragment to create a new <see cref="ASAM_RECORD_LAYOUT_SEMANTICS"/> instance.</summary>
 		public static ASAM_RECORD_LAYOUT_SEMANTICS FromXml(string sXml)
 		{
-			ValreRex.ASLL.d.h.oop.Trace();
-			using (U.d.XmlScannerImpl2 s = new U.d.XmlScannerImpl2(sXml, "ASAM-RECORD-LAYOUT-SEMANTICS", false))
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ASAM-RECORD-LAYOUT-SEMANTICS", false))
 			{ bool bScanEndTag;
 				return __FromDomHelperC8__9c0f27eca433a57eb216647478(s, out bScanEndTag); }
 		}
 		#region 		/// <summary>Creates instance from XmlStreamScanner.</summary>
-		internal static unsafe ValreRex.ASLL.ASAM_RECORD_LAYOUT_SEMANTICS __FromDomHelperC8__9c0f27eca433a57eb216647478(U.d.XmlScannerImpl2 s, out bool bScanEndTag)
+		internal static unsafe ValreRex.ASLL.ASAM_RECORD_LAYOUT_SEMANTICS __FromDomHelperC8__9c0f27eca433a57eb216647478(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ASAM_RECORD_LAYOUT_SEMANTICS o = new ASAM_RECORD_LAYOUT_SEMANTICS();
 			

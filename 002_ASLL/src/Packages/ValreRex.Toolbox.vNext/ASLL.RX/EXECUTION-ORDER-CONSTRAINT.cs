@@ -1,7 +1,9 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3401;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class EXECUTION_ORDER_CONSTRAINT : ARIdentifiable
+	public partial class EXECUTION_ORDER_CONSTRAINT : ARIdentifiable
 	{
 		protected EXECUTION_ORDER_CONSTRAINTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 

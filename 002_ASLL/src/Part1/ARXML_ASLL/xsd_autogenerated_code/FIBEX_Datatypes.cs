@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3406;
 using System.Xml;
 
 namespace ValreRex.ASLL
@@ -10,11 +11,11 @@ namespace ValreRex.ASLL
 		public string Value {get{return m_Value;}set{m_Value=value;}}
 		public override void ToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml ,string sTag, string sType)
 		{
-			SerOut();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXml2(sbXml,sTag,sType);
 			sbXml.Write('\r', '\n');
 		}
-		internal override void ToXml2(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
+		internal void ToXml2(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
 		{
 			int iSize =5+sTag.Length+8+30+5+(m_S!=null?(m_S.Length *8):0)+5+(m_T!=null?(m_T.Length *8):0)+8+(m_BASE!=null?(m_BASE.Length *8):0)+19+(m_BLUEPRINT_VALUE!=null?(m_BLUEPRINT_VALUE.Length *8):0)+9+(m_INDEX!=null?(m_INDEX.Length *8):0)+34+12;
 			sbXml.Alloc((uint)iSize);
@@ -70,13 +71,13 @@ namespace ValreRex.ASLL
 			ORDERED_MASTERTIME_SYNC_SERVER_REF _this = null;
 			bool bScanEndTag;
 			SerOut();
-			using(XmlScan.XmlProps xmlProps=new XmlScan.XmlProps(sXml,"TIME-SYNC-SERVER-REF",false))
+			using(global::Native.XmlStreamScanner xmlProps=new global::Native.XmlStreamScanner(sXml,"TIME-SYNC-SERVER-REF",false))
 			{
 				_this= FromXml2(xmlProps, out bScanEndTag) ;
 				return _this;
 			}
 		}
-		internal static unsafe ORDERED_MASTERTIME_SYNC_SERVER_REF FromXml2(XmlScan.XmlProps xmlProps, out bool bScanEndTag)
+		internal static unsafe ORDERED_MASTERTIME_SYNC_SERVER_REF FromXml2(global::Native.XmlStreamScanner xmlProps, out bool bScanEndTag)
 		{
 			ORDERED_MASTERTIME_SYNC_SERVER_REF _this = new ORDERED_MASTERTIME_SYNC_SERVER_REF();
 			bool Count1=false;
@@ -192,7 +193,7 @@ namespace ValreRex.ASLL
 		}
 		public ORDERED_MASTERTIME_SYNC_SERVER_REF(){}
 	}
-	public class ORDERED_MASTER : ARObjectBase
+	public partial class ORDERED_MASTER : ARObjectBase
 	{
 		protected POSITIVE_INTEGER m_INDEX = null;
 		protected ORDERED_MASTERTIME_SYNC_SERVER_REF m_TIME_SYNC_SERVER_REF = null;
@@ -200,11 +201,11 @@ namespace ValreRex.ASLL
 		public ORDERED_MASTERTIME_SYNC_SERVER_REF TIME_SYNC_SERVER_REF { get { return m_TIME_SYNC_SERVER_REF; } set { m_TIME_SYNC_SERVER_REF = value; } }
 		public override void ToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml ,string sTag, string sType)
 		{
-			SerOut();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXml2(sbXml,sTag,sType);
 			sbXml.Write('\r', '\n');
 		}
-		internal override void ToXml2(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
+		internal void ToXml2(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
 		{
 			int iSize =5+sTag.Length+5+(m_S!=null?(m_S.Length *8):0)+5+(m_T!=null?(m_T.Length *8):0)+14+12;
 			sbXml.Alloc((uint)iSize);
@@ -242,13 +243,13 @@ namespace ValreRex.ASLL
 			ORDERED_MASTER _this = null;
 			bool bScanEndTag;
 			SerOut();
-			using(XmlScan.XmlProps xmlProps=new XmlScan.XmlProps(sXml,"ORDERED-MASTER",false))
+			using(global::Native.XmlStreamScanner xmlProps=new global::Native.XmlStreamScanner(sXml,"ORDERED-MASTER",false))
 			{
 				_this= FromXml2(xmlProps, out bScanEndTag) ;
 				return _this;
 			}
 		}
-		internal static unsafe ORDERED_MASTER FromXml2(XmlScan.XmlProps xmlProps, out bool bScanEndTag)
+		internal static unsafe ORDERED_MASTER FromXml2(global::Native.XmlStreamScanner xmlProps, out bool bScanEndTag)
 		{
 			ORDERED_MASTER _this = new ORDERED_MASTER();
 			bool Count1=false;

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F3409;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;
     using Xml.Helper;
-    using Reader = Xml.Helper.XmlStreamReader;
+using Reader = global::Native.XmlStreamScanner;
     
     public  class USER_DEFINED_PDUSHORT_NAME_FRAGMENTS
     {

@@ -1,8 +1,10 @@
+using XmlScanIterator = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3410;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-public class ARRAY_VALUE_SPECIFICATIONELEMENTS {
+public partial class ARRAY_VALUE_SPECIFICATIONELEMENTS {
     protected List<ARObjectBase> m_Choice;
 
     public List<ARObjectBase> Choice {

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3412;
 #pragma warning disable 1591
 using System.Runtime;
 using ValreRex.Xml.Helper;
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag,
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag,
                                              string sType)
         {
             int nLen = 5 + sTag.Length // <sTag

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F3428;
 using System;
 
 namespace ValreRex.ASLL
 {
     // Element DISPLAY-FORMAT-STRING (SimpleObj, Text Or SimpleString, Since AR)
-    public class DISPLAY_FORMAT_STRING : ARObjectBase
+    public partial class DISPLAY_FORMAT_STRING : ARObjectBase
     {		
         protected string m_Value;
             public string Value
@@ -68,7 +69,7 @@ namespace ValreRex.ASLL
         {
             System.Diagnostics.Debug.Assert(System.Threading.Thread.CurrentThread.CurrentCulture.ToString() == "en-US");
 
-            using(ValreRex.Xml.Helper.XmlTextScanner ScannerX = new ValreRex.Xml.Helper.XmlTextScanner(sXml, "DISPLAY-FORMAT-STRING"))
+            using(global::Native.XmlStreamScanner ScannerX = new global::Native.XmlStreamScanner(sXml, "DISPLAY-FORMAT-STRING"))
             {
                 bool bIntern1;
                 return __Impl(ScannerX, out bIntern1);
@@ -76,7 +77,7 @@ namespace ValreRex.ASLL
         }
 
         // FromXml_Impl
-        internal unsafe static ValreRex.ASLL.DISPLAY_FORMAT_STRING __Impl(ValreRex.Xml.Helper.XmlTextScanner s, out bool bScanEndTag)
+        internal unsafe static ValreRex.ASLL.DISPLAY_FORMAT_STRING __Impl(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             // get object mem
             ValreRex.ASLL.DISPLAY_FORMAT_STRING sro = new ValreRex.ASLL.DISPLAY_FORMAT_STRING();

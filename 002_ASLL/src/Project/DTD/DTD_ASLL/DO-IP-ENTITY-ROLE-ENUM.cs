@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F3430;
 using System;
 
 namespace ValreRex.ASLL
 {
     // Element DO-IP-ENTITY-ROLE-ENUM (Class 'VarList2', Text Or SimpleString, Since AR)
-    public class DO_IP_ENTITY_ROLE_ENUM : ARObjectBase
+    public partial class DO_IP_ENTITY_ROLE_ENUM : ARObjectBase
     {		
         protected ValreRex.ASLL.DO_IP_ENTITY_ROLE_ENUM__SIMPLE m_Value;
             public ValreRex.ASLL.DO_IP_ENTITY_ROLE_ENUM__SIMPLE Value
@@ -67,7 +68,7 @@ namespace ValreRex.ASLL
         {
             System.Diagnostics.Debug.Assert(System.Threading.Thread.CurrentThread.CurrentCulture.ToString() == "en-US");
 
-            using(ValreRex.Xml.Helper.XmlTextScanner ScannerX = new ValreRex.Xml.Helper.XmlTextScanner(sXml, "DO-IP-ENTITY-ROLE-ENUM"))
+            using(global::Native.XmlStreamScanner ScannerX = new global::Native.XmlStreamScanner(sXml, "DO-IP-ENTITY-ROLE-ENUM"))
             {
                 bool bIntern1;
                 return __Impl(ScannerX, out bIntern1);
@@ -75,7 +76,7 @@ namespace ValreRex.ASLL
         }
 
         // FromXml_Impl
-        internal unsafe static ValreRex.ASLL.DO_IP_ENTITY_ROLE_ENUM __Impl(ValreRex.Xml.Helper.XmlTextScanner s, out bool bScanEndTag)
+        internal unsafe static ValreRex.ASLL.DO_IP_ENTITY_ROLE_ENUM __Impl(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             // get object mem
             ValreRex.ASLL.DO_IP_ENTITY_ROLE_ENUM sro = new ValreRex.ASLL.DO_IP_ENTITY_ROLE_ENUM();

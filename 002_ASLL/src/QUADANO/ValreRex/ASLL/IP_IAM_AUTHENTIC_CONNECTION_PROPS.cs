@@ -1,3 +1,5 @@
+using XmlStrScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3440;
 namespace ValreRex.ASLL
 {
 using System;
@@ -8,7 +10,7 @@ using ValreRex.Xml.Helper;
 ///<summary>
 ///Parameters for machine to machine authentication via IP-IAM configurations
 ///</summary>
-public class IP_IAM_AUTHENTIC_CONNECTION_PROPS : ARObjectBase {
+public partial class IP_IAM_AUTHENTIC_CONNECTION_PROPS : ARObjectBase {
     ///<summary>
     ///IP-PROTOCOL - IP-TRANSPORT-PROTOCOL-ENUM
     ///</summary>
@@ -79,7 +81,7 @@ public class IP_IAM_AUTHENTIC_CONNECTION_PROPS : ARObjectBase {
         sbXml.Write('\r', '\n');
     }
 
-    internal override void ToXml_1(XmlStreamWriter sbXml, String sTag, String sType)  {
+    internal void ToXml_1(XmlStreamWriter sbXml, String sTag, String sType)  {
         int iLen = 5+sTag.Length+5 + (m_S == null ? 0 : m_S.Length * 8) +5 + (m_T == null ? 0 : m_T.Length * 8) +33 +12;
         sbXml.AssumeCapacity((uint)iLen);
         sbXml.Write('<');

@@ -1,7 +1,9 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3453;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-  public class COM_METHOD_GRANT_DESIGNPROCESS_DESIGN_REF : ARRefBase
+  public partial class COM_METHOD_GRANT_DESIGNPROCESS_DESIGN_REF : ARRefBase
   {
     protected PROCESS_DESIGN__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -14,7 +16,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nSize = (5 + sTag.Length + 8 + 14 + 5 + (m_S != null ? m_S.Length*8 : 0) + 5 + (m_T != null ? m_T.Length*8 : 0) + 8 + (m_BASE != null ? m_BASE.Length*8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length*8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length*8 : 0) + 41 + 12);
       sbXml.EnsureBuffer((uint)nSize);

@@ -1,7 +1,9 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3454;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-  public class COM_METHOD_GRANT_DESIGNSHORT_NAME_FRAGMENTS
+  public partial class COM_METHOD_GRANT_DESIGNSHORT_NAME_FRAGMENTS
   {
     protected global::System.Collections.Generic.List< SHORT_NAME_FRAGMENT > m_SHORT_NAME_FRAGMENT;
     public global::System.Collections.Generic.List< SHORT_NAME_FRAGMENT > SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }

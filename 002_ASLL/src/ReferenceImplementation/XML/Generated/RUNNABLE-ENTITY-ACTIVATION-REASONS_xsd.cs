@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F3477;
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL {
     /// <remarks/>
-    public class RUNNABLE_ENTITYACTIVATION_REASONS {
+    public partial class RUNNABLE_ENTITYACTIVATION_REASONS {
 
         protected System.Collections.Generic.List<EXECUTABLE_ENTITY_ACTIVATION_REASON> m_EXECUTABLE_ENTITY_ACTIVATION_REASON;
 
@@ -47,13 +48,13 @@ namespace ValreRex.ASLL {
 
         static public RUNNABLE_ENTITYACTIVATION_REASONS FromXml(string sXml) {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "ACTIVATION-REASONS", false)) {
+            using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ACTIVATION-REASONS", false)) {
                 bool bScanEndTag;
                 return RUNNABLE_ENTITYACTIVATION_REASONS.kps(s, out bScanEndTag);
             }
         }
 
-        unsafe internal static RUNNABLE_ENTITYACTIVATION_REASONS kps(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+        unsafe internal static RUNNABLE_ENTITYACTIVATION_REASONS kps(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             RUNNABLE_ENTITYACTIVATION_REASONS result = new RUNNABLE_ENTITYACTIVATION_REASONS();
 
             bScanEndTag = true;

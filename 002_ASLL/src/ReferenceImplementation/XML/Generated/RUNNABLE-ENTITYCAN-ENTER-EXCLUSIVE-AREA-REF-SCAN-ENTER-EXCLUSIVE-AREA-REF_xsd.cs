@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F3478;
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL {
     /// <remarks/>
-    public class RUNNABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFSCAN_ENTER_EXCLUSIVE_AREA_REF : ARRefBase {
+    public partial class RUNNABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFSCAN_ENTER_EXCLUSIVE_AREA_REF : ARRefBase {
 
         protected EXCLUSIVE_AREA__SUBTYPES_ENUM m_DEST;
 
@@ -36,7 +37,7 @@ namespace ValreRex.ASLL {
             sbXml.__n34ba19e9bfdbd1b774bd8080((char)13, (char)10);
         }
 
-        unsafe internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        unsafe internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             int zCount = 5
                 + sTag.Length
                 /* xsi:type="..." */ + 8 + 14
@@ -96,13 +97,13 @@ namespace ValreRex.ASLL {
 
         static public RUNNABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFSCAN_ENTER_EXCLUSIVE_AREA_REF FromXml(string sXml) {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CAN-ENTER-EXCLUSIVE-AREA-REF", false)) {
+            using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "CAN-ENTER-EXCLUSIVE-AREA-REF", false)) {
                 bool bScanEndTag;
                 return RUNNABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFSCAN_ENTER_EXCLUSIVE_AREA_REF.kpt(s, out bScanEndTag);
             }
         }
 
-        unsafe internal static RUNNABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFSCAN_ENTER_EXCLUSIVE_AREA_REF kpt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+        unsafe internal static RUNNABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFSCAN_ENTER_EXCLUSIVE_AREA_REF kpt(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             RUNNABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFSCAN_ENTER_EXCLUSIVE_AREA_REF result = new RUNNABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFSCAN_ENTER_EXCLUSIVE_AREA_REF();
 
             bool X_DEST = false; bool X_S = false; bool X_T = false; bool X_BASE = false; bool X_BLUEPRINT_VALUE = false; bool X_INDEX = false;

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3486;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class CAN_COMMUNICATION_CONTROLLER_CONDITIONAL : ARObjectBase
+	public partial class CAN_COMMUNICATION_CONTROLLER_CONDITIONAL : ARObjectBase
 	{
 		public CAN_COMMUNICATION_CONTROLLER_CONDITIONAL() {}
 		
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void ToXmlEx(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlEx(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			uint uiBufferLength =
 				 5 + (uint)sTag.Length

@@ -1,11 +1,12 @@
+using ValreRex.Xml.Dialects.F3487;
 using System;
 using d.h;
-using XmlScanner = ValreRex.ASLL.Scanner.XmlScanner;
+using XmlScanner = global::Native.XmlStreamScanner;
 using x = ValreRex.Xml.Helper;
 using XmlStreamWriter = ValreRex.Xml.Helper.XmlStreamWriter;
 
 namespace ValreRex.ASLL {
-    public class NV_DATA_PORT_ANNOTATIONVARIABLE_REF : ARRefBase {
+    public partial class NV_DATA_PORT_ANNOTATIONVARIABLE_REF : ARRefBase {
         #region m_DEST
         protected VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         #endregion // m_DEST
@@ -34,7 +35,7 @@ namespace ValreRex.ASLL {
         }
         #endregion // ToXml
         #region WriteXml
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             Int32 i = 5 + sTag.Length +
                       8 + 23 + //DEST

@@ -1,3 +1,5 @@
+using XmlSCB = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3489;
 using System.Collections.Generic;
 using System.Runtime;
 using System.Xml;
@@ -7,7 +9,7 @@ using ValreRex.ASLL;
 
 namespace ValreRex.ASLL
 {
-public class SOFTWARE_CLUSTERCONTAINED_FIBEX_ELEMENT_REFS
+public partial class SOFTWARE_CLUSTERCONTAINED_FIBEX_ELEMENT_REFS
 {
   protected System.Collections.Generic.List<SOFTWARE_CLUSTERCONTAINED_FIBEX_ELEMENT_REFSCONTAINED_FIBEX_ELEMENT_REF> m_CONTAINED_FIBEX_ELEMENT_REF;
 
@@ -23,7 +25,7 @@ public class SOFTWARE_CLUSTERCONTAINED_FIBEX_ELEMENT_REFS
   /// <param name="sbXml">the XmlStreamWriter to use</param>
   public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
   {
-    ValreRex.Common.Addon.Lic.Check();
+    global::ValreRex.ASLL.VToolbox.INSTANCE.require();
     this.ToXmlInner(sbXml, sTag);
     sbXml.Add("\r\n");
   }
@@ -47,7 +49,7 @@ public class SOFTWARE_CLUSTERCONTAINED_FIBEX_ELEMENT_REFS
 
   public new static SOFTWARE_CLUSTERCONTAINED_FIBEX_ELEMENT_REFS FromXml(string sXml)
   {
-    ValreRex.Common.Addon.Lic.Check();
+    global::ValreRex.ASLL.VToolbox.INSTANCE.require();
     using (XmlSCB scb = new XmlSCB(sXml, "CONTAINED-FIBEX-ELEMENT-REFS", false))
     {
       bool b;

@@ -1,3 +1,5 @@
+using XmlSCB = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3490;
 using System.Runtime;
 using System.Xml;
 using System.Xml.Schema;
@@ -30,12 +32,12 @@ public class SOFTWARE_CLUSTERCONTAINED_FIBEX_ELEMENT_REFSCONTAINED_FIBEX_ELEMENT
   /// <param name="sbXml">the XmlStreamWriter to use</param>
   public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
   {
-    ValreRex.Common.Addon.Lic.Check();
+    global::ValreRex.ASLL.VToolbox.INSTANCE.require();
     this.ToXmlInner(sbXml, sTag, sType);
     sbXml.Add("\r\n");
   }
 
-  internal override void ToXmlInner(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+  internal void ToXmlInner(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
   {
     int Size = 5 + sTag.Length + 8 + 44
              + 5 + (null == this.m_S ? 0 : this.m_S.Length << 3)
@@ -63,7 +65,7 @@ public class SOFTWARE_CLUSTERCONTAINED_FIBEX_ELEMENT_REFSCONTAINED_FIBEX_ELEMENT
 
   public static new SOFTWARE_CLUSTERCONTAINED_FIBEX_ELEMENT_REFSCONTAINED_FIBEX_ELEMENT_REF FromXml(string sXml)
   {
-    ValreRex.Common.Addon.Lic.Check();
+    global::ValreRex.ASLL.VToolbox.INSTANCE.require();
     using (XmlSCB scb = new XmlSCB(sXml, "CONTAINED-FIBEX-ELEMENT-REF", false))
     {
       bool b;

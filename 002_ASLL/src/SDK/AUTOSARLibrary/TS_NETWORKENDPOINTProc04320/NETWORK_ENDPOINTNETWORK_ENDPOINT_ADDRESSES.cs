@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F3505;
 using ValreRex.Toolbox;
 namespace ValreRex.ASLL {
 	//---------------------------------------
 	// NETWORK_ENDPOINTNETWORK_ENDPOINT_ADDRESSES group class.
 
-	public class NETWORK_ENDPOINTNETWORK_ENDPOINT_ADDRESSES {
+	public partial class NETWORK_ENDPOINTNETWORK_ENDPOINT_ADDRESSES {
 
 		// IPv4, IPv6 or MAC multicast configurations
 		protected System.Collections.Generic.List<ARObjectBase> m_Choice;
@@ -61,7 +62,7 @@ namespace ValreRex.ASLL {
             Debugger.StartExecution();
 
 			// A new scanner.
-			using(Xml.Helper.XmlStreamReader scanner = new Xml.Helper.XmlStreamReader(sXml, "NETWORK-ENDPOINT-ADDRESSES", false)) {
+			using(global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "NETWORK-ENDPOINT-ADDRESSES", false)) {
 				bool bScanEndTag;
 
 				// Scan tag.
@@ -70,7 +71,7 @@ namespace ValreRex.ASLL {
 		}
 
 		// Called by other methods
-		internal static unsafe NETWORK_ENDPOINTNETWORK_ENDPOINT_ADDRESSES DoFromXml(Xml.Helper.XmlStreamReader scanner, out bool bScanEndTag)
+		internal static unsafe NETWORK_ENDPOINTNETWORK_ENDPOINT_ADDRESSES DoFromXml(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
 		{
 			// Instance to receive parsed tag data.
 			NETWORK_ENDPOINTNETWORK_ENDPOINT_ADDRESSES retVal = new NETWORK_ENDPOINTNETWORK_ENDPOINT_ADDRESSES();

@@ -1,13 +1,14 @@
+using ValreRex.Xml.Dialects.F3506;
 using System;
 using System.Xml.Serialization;
 using System.Runtime.InteropServices;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
-using XmlScanner = ValreRex.ASLL.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScanner = global::Native.XmlStreamScanner;
 #pragma warning disable 109
 namespace ValreRex.ASLL
 {
-public class USER_DEFINED_METHOD_DEPLOYMENT : ARIdentifiable
+public partial class USER_DEFINED_METHOD_DEPLOYMENT : ARIdentifiable
 {
     protected USER_DEFINED_METHOD_DEPLOYMENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected USER_DEFINED_METHOD_DEPLOYMENTMETHOD_REF m_METHOD_REF;
@@ -39,7 +40,7 @@ public class USER_DEFINED_METHOD_DEPLOYMENT : ARIdentifiable
             '\n');
     }
 
-    internal override unsafe void __n2db1beb22c24b1d2b270bcc3(
+    internal unsafe void __n2db1beb22c24b1d2b270bcc3(
         XmlStreamWriter sbXml,
         string sTag,
         string sType)

@@ -1,3 +1,5 @@
+using XmlTextReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3532;
 #pragma warning disable
 
 namespace ValreRex.ASLL
@@ -11,7 +13,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// PORT-API-OPTIONPORT-REF
     /// </summary>
-    public class PORT_API_OPTIONPORT_REF : ARRefBase
+    public partial class PORT_API_OPTIONPORT_REF : ARRefBase
     {
         protected PORT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = 0;
 

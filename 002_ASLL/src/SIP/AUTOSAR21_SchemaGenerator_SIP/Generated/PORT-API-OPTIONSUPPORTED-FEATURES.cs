@@ -1,3 +1,5 @@
+using XmlTextReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3533;
 #pragma warning disable
 
 namespace ValreRex.ASLL
@@ -11,7 +13,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// PORT-API-OPTIONSUPPORTED-FEATURES
     /// </summary>
-    public class PORT_API_OPTIONSUPPORTED_FEATURES
+    public partial class PORT_API_OPTIONSUPPORTED_FEATURES
     {
         protected List<COMMUNICATION_BUFFER_LOCKING> m_COMMUNICATION_BUFFER_LOCKING;
 

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F3534;
 using d.h;
-using XmlScanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScanner = global::Native.XmlStreamScanner;
 namespace ValreRex.ASLL
 {
-	public class FIRE_AND_FORGET_MAPPINGDATA_ELEMENT_REF : ARRefBase
+	public partial class FIRE_AND_FORGET_MAPPINGDATA_ELEMENT_REF : ARRefBase
 	{
 		protected VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 
@@ -39,7 +40,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int length = 5 + sTag.Length + 8 + 23 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 39 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)length);

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3555;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class BUILD_ACTION_INVOCATOR : ARObjectBase
+    public partial class BUILD_ACTION_INVOCATOR : ARObjectBase
     {
         protected VERBATIM_STRING m_COMMAND;
 
@@ -43,7 +45,7 @@ namespace ValreRex.ASLL
         #endregion
 
         #region internal methods
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCapacity = 5 + sTag.Length /* start tag */ + 5
                  + (m_S != null ? m_S.Length * 8 : 0) + 5

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3574;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL
 {
     #region DIAGNOSTIC_FIM_ALIAS_EVENTSHORT_NAME_FRAGMENTS
 
-    public class DIAGNOSTIC_FIM_ALIAS_EVENTSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_FIM_ALIAS_EVENTSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3597;
 using cstr = System.String;
 using sb = ValreRex.Xml.Helper;
 using ae = System.Collections.Generic;
@@ -24,7 +25,7 @@ namespace ValreRex.ASLL
             ToXmlInternal(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
-        internal override void ToXmlInternal(sb.XmlStreamWriter sbXml, cstr sTag, cstr sType)
+        internal void ToXmlInternal(sb.XmlStreamWriter sbXml, cstr sTag, cstr sType)
         {
             int c = 5 + sTag.Length + 8 + 24 + 5 + (m_S != null ? (m_S.Length * 8) : 0) + 5 + (m_T != null ? (m_T.Length * 8) : 0) + 8 + (m_BASE != null ? (m_BASE.Length * 8) : 0) + 19 + (m_BLUEPRINT_VALUE != null ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + (m_INDEX != null ? (m_INDEX.Length * 8) : 0) + 68 + 12;
             sbXml.EnsureFlush((uint)c);
@@ -80,14 +81,14 @@ namespace ValreRex.ASLL
         public static ECUC_PARAM_CONF_CONTAINER_DEFDESTINATION_URI_REFSDESTINATION_URI_REF FromXml(cstr sXml)
         {
             Guard.Verify();
-            using (sb.XmlScanner p = new sb.XmlScanner(sXml, "DESTINATION-URI-REF", false))
+            using (global::Native.XmlStreamScanner p = new global::Native.XmlStreamScanner(sXml, "DESTINATION-URI-REF", false))
             {
                 bool b;
                 return FromXmlInternal(p, out b);
             }
         }
 
-        private static unsafe bool Match(sb.XmlScanner p, uint offset, cstr sText)
+        private static unsafe bool Match(global::Native.XmlStreamScanner p, uint offset, cstr sText)
         {
             char* pc = (char*)(void*)p.m_pData + p.m_cIndex + offset;
             for (int i = 0; i < sText.Length; i++)
@@ -100,7 +101,7 @@ namespace ValreRex.ASLL
             return true;
         }
 
-        internal static ECUC_PARAM_CONF_CONTAINER_DEFDESTINATION_URI_REFSDESTINATION_URI_REF FromXmlInternal(sb.XmlScanner p, out bool bScanEndTag)
+        internal static ECUC_PARAM_CONF_CONTAINER_DEFDESTINATION_URI_REFSDESTINATION_URI_REF FromXmlInternal(global::Native.XmlStreamScanner p, out bool bScanEndTag)
         {
             ECUC_PARAM_CONF_CONTAINER_DEFDESTINATION_URI_REFSDESTINATION_URI_REF o = new ECUC_PARAM_CONF_CONTAINER_DEFDESTINATION_URI_REFSDESTINATION_URI_REF();
             bool bDEST = false;

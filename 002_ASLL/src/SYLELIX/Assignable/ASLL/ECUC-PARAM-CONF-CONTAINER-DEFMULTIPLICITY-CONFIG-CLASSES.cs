@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F3598;
 using cstr = System.String;
 using sb = ValreRex.Xml.Helper;
 using ae = System.Collections.Generic;
 namespace ValreRex.ASLL
 {
-    public class ECUC_PARAM_CONF_CONTAINER_DEFMULTIPLICITY_CONFIG_CLASSES
+    public partial class ECUC_PARAM_CONF_CONTAINER_DEFMULTIPLICITY_CONFIG_CLASSES
     {
         protected ae::List<ValreRex.ASLL.ECUC_MULTIPLICITY_CONFIGURATION_CLASS> m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS;
 
@@ -40,14 +41,14 @@ namespace ValreRex.ASLL
         public static ECUC_PARAM_CONF_CONTAINER_DEFMULTIPLICITY_CONFIG_CLASSES FromXml(cstr sXml)
         {
             Guard.Verify();
-            using (sb.XmlScanner p = new sb.XmlScanner(sXml, "MULTIPLICITY-CONFIG-CLASSES", false))
+            using (global::Native.XmlStreamScanner p = new global::Native.XmlStreamScanner(sXml, "MULTIPLICITY-CONFIG-CLASSES", false))
             {
                 bool b;
                 return FromXmlInternal(p, out b);
             }
         }
 
-        private static unsafe bool Match(sb.XmlScanner p, uint offset, cstr sText)
+        private static unsafe bool Match(global::Native.XmlStreamScanner p, uint offset, cstr sText)
         {
             char* pc = (char*)(void*)p.m_pData + p.m_cIndex + offset;
             for (int i = 0; i < sText.Length; i++)
@@ -60,7 +61,7 @@ namespace ValreRex.ASLL
             return true;
         }
 
-        internal static ECUC_PARAM_CONF_CONTAINER_DEFMULTIPLICITY_CONFIG_CLASSES FromXmlInternal(sb.XmlScanner p, out bool bScanEndTag)
+        internal static ECUC_PARAM_CONF_CONTAINER_DEFMULTIPLICITY_CONFIG_CLASSES FromXmlInternal(global::Native.XmlStreamScanner p, out bool bScanEndTag)
         {
             ECUC_PARAM_CONF_CONTAINER_DEFMULTIPLICITY_CONFIG_CLASSES o = new ECUC_PARAM_CONF_CONTAINER_DEFMULTIPLICITY_CONFIG_CLASSES();
             bScanEndTag = true;

@@ -1,9 +1,11 @@
+using XmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3611;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Read;
+
 
 namespace ValreRex.ASLL
 {
-	public class TD_HEADER_ID_RANGE : ARObjectBase {
+	public partial class TD_HEADER_ID_RANGE : ARObjectBase {
 		#region Properties
 		protected INTEGER m_MAX_HEADER_ID;
 		protected INTEGER m_MIN_HEADER_ID;
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlEx(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlEx(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			// Open tag
 			int iMaxLen = 5 + sTag.Length + 5 + ((m_S != null) ? (2 * 4 * m_S.Length) : 0) + 5 + ((m_T != null) ? (2 * 4 * m_T.Length) : 0) + 18 + 12;

@@ -1,10 +1,12 @@
+using XmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3612;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Read;
+
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-	public class TEXT_TABLE_MAPPINGVALUE_PAIRS {
+	public partial class TEXT_TABLE_MAPPINGVALUE_PAIRS {
 		#region Properties
 		protected List<TEXT_TABLE_VALUE_PAIR> m_TEXT_TABLE_VALUE_PAIR;
 		public List<TEXT_TABLE_VALUE_PAIR> TEXT_TABLE_VALUE_PAIR { get { return m_TEXT_TABLE_VALUE_PAIR; } set { m_TEXT_TABLE_VALUE_PAIR = value; } }

@@ -1,9 +1,11 @@
+using XmlScanStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3623;
 using ValreRex.Toolbox.DevTools;
-using ValreRex.Toolbox.TextTools;
+
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 namespace ValreRex.ASLL {
-  public class COMMUNICATION_DIRECTION_TYPE: ARObjectBase {
+  public partial class COMMUNICATION_DIRECTION_TYPE: ARObjectBase {
     protected COMMUNICATION_DIRECTION_TYPE__SIMPLE m_Value;
     ///<summary>
     ///getter = public COMMUNICATION_DIRECTION_TYPE__SIMPLE get_VALUE ()
@@ -29,7 +31,7 @@ namespace ValreRex.ASLL {
       this.ToXml2(sbXml, sTag, sType);
       sbXml.WriteString("\r\n");
     }
-    internal override void ToXml2 (XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void ToXml2 (XmlStreamWriter sbXml, string sTag, string sType) {
       int dLen = 5 + sTag.Length + 5 + (this.m_S!=null?this.m_S.Length*8:0) + 5 + (this.m_T!=null?this.m_T.Length*8:0) + 28+ 12;
       sbXml.ReserveSpace((uint)dLen);
       sbXml.WriteChar('<');

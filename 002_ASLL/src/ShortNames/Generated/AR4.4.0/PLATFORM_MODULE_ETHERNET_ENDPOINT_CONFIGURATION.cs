@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3650;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
@@ -98,7 +99,7 @@ namespace ValreRex.ASLL
                 sbXml.Append('\r', '\n');
             }
 
-            internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+            internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
             {
                 int iStringLen = 5 + sTag.Length + 5 +
                                  (m_S != null ? 8 * m_S.Length : 0) + 5 +
@@ -220,12 +221,12 @@ namespace ValreRex.ASLL
 
             public static PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATION FromXml(string sXml)
             {
-                using (XmlScanning.XmlScanner s =
-                       new XmlScanning.XmlScanner(sXml, "PLATFORM-MODULE-ETHERNET-ENDPOINT-CONFIGURATION",
+                using (global::Native.XmlStreamScanner s =
+                       new global::Native.XmlStreamScanner(sXml, "PLATFORM-MODULE-ETHERNET-ENDPOINT-CONFIGURATION",
                            false)) return fromXmlInner(s, out bool scanEndTag);
             }
 
-            internal static unsafe PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATION fromXmlInner(XmlScanning.XmlScanner s,
+            internal static unsafe PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATION fromXmlInner(global::Native.XmlStreamScanner s,
                 out bool bScanEndTag)
             {
                 PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATION record =

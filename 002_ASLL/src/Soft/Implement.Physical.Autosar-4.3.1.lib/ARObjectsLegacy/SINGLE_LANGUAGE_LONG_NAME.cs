@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F3652;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class SINGLE_LANGUAGE_LONG_NAME : ARObjectBase
+public partial class SINGLE_LANGUAGE_LONG_NAME : ARObjectBase
 {
 protected List<object> m_Choice;
 
@@ -27,7 +28,7 @@ public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 /// <param name="sbXml">output stream pointer</param>
 /// <param name="sTag">prefered tag name to use</param>
 /// <param name="sType">implicit Xsd type name, written as a xsi:type attribute if different from argument</param>
-internal override void ToXmlInline(XmlStreamWriter sbXml, string sTag, string sType)
+internal void ToXmlInline(XmlStreamWriter sbXml, string sTag, string sType)
 {
 	int __capacity = 5 + sTag.Length + 5 + (null!=m_S?m_S.Length*8:0) + 5 + (null!=m_T?m_T.Length*8:0) + 25 + 12
 	;
@@ -56,27 +57,27 @@ internal override void ToXmlInline(XmlStreamWriter sbXml, string sTag, string sT
 	TT tt=value as TT;
 	if(null!=tt)
 	{
-	tt.ToXmlInline(sbXml,"TT","TT");
+	tt.ToXmlx(sbXml,"TT","TT");
 	}
 	EMPHASIS_TEXT emphasis=value as EMPHASIS_TEXT;
 	if(null!=emphasis)
 	{
-	emphasis.ToXmlInline(sbXml,"E","EMPHASIS-TEXT");
+	emphasis.InternalToXml(sbXml,"E","EMPHASIS-TEXT");
 	}
 	SUPSCRIPT sup=value as SUPSCRIPT;
 	if(null!=sup)
 	{
-	sup.ToXmlInline(sbXml,"SUP","SUPSCRIPT");
+	sup.ToXmlx(sbXml,"SUP","SUPSCRIPT");
 	}
 	SUBSCRIPT sub=value as SUBSCRIPT;
 	if(null!=sub)
 	{
-	sub.ToXmlInline(sbXml,"SUB","SUBSCRIPT");
+	sub.ToXmlx(sbXml,"SUB","SUBSCRIPT");
 	}
 	INDEX_ENTRY indexEntry=value as INDEX_ENTRY;
 	if(null!=indexEntry)
 	{
-	indexEntry.ToXmlInline(sbXml,"IE","INDEX-ENTRY");
+	indexEntry.ToXmlContent(sbXml,"IE","INDEX-ENTRY");
 	}
 	if(value is XString)
 	{
@@ -92,14 +93,14 @@ internal override void ToXmlInline(XmlStreamWriter sbXml, string sTag, string sT
 public static SINGLE_LANGUAGE_LONG_NAME FromXml(string sXml)
 {
 	d.h.oop.__n27e57941036901c1dd22e0d4();
-	using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s=new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SINGLE-LANGUAGE-LONG-NAME", false))
+	using(global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml, "SINGLE-LANGUAGE-LONG-NAME", false))
 	{	bool bScanEndTag;
 		return Scan(s, out bScanEndTag);
 	}
 }
 
 
-internal static unsafe SINGLE_LANGUAGE_LONG_NAME Scan(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+internal static unsafe SINGLE_LANGUAGE_LONG_NAME Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 {
 	SINGLE_LANGUAGE_LONG_NAME self=new SINGLE_LANGUAGE_LONG_NAME();
 	bool bHasS=false;

@@ -1,8 +1,10 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3658;
 using System.Diagnostics.Contracts;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class SECURED_I_PDUAUTHENTICATION_PROPS_REF : ARRefBase
+	public partial class SECURED_I_PDUAUTHENTICATION_PROPS_REF : ARRefBase
 	{
 		protected	SECURE_COMMUNICATION_AUTHENTICATION_PROPS__SUBTYPES_ENUM m_DEST;
 		protected	string m_Value;
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL
 			sbXml.WriteRawLineBreak();
 		}
 		
-		internal override void base_ToXml( XmlStreamWriter sbXml, string sTag, string sType)
+		internal void base_ToXml( XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nSize = 5 + sTag.Length + 8 + 41 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 37 + 12;
 			sbXml.EnsureCapacity((uint)nSize);

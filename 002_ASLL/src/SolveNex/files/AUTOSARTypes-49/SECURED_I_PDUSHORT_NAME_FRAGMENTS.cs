@@ -1,9 +1,11 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3659;
 using System.Collections.Generic;
 using System.Diagnostics.Contracts;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class SECURED_I_PDUSHORT_NAME_FRAGMENTS
+	public partial class SECURED_I_PDUSHORT_NAME_FRAGMENTS
 	{
 		protected	List< SHORT_NAME_FRAGMENT > m_SHORT_NAME_FRAGMENT;
 		public List< SHORT_NAME_FRAGMENT > SHORT_NAME_FRAGMENT

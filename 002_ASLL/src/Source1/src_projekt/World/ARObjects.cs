@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3661;
 using System;
 using System.Linq;
 
@@ -5,14 +6,14 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_EVENT_WINDOW_TIME_ENUM : ARObjectBase
+    public partial class DIAGNOSTIC_EVENT_WINDOW_TIME_ENUM : ARObjectBase
     {
         protected DIAGNOSTIC_EVENT_WINDOW_TIME_ENUM__SIMPLE m_Value;
         public DIAGNOSTIC_EVENT_WINDOW_TIME_ENUM__SIMPLE Value { get { return m_Value; } set { m_Value = value; } }
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) { RuntimeCheck.Verify(); WriteXml(sbXml, sTag, sType); sbXml.Append('\r', '\n'); }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 33 + 12;
             sbXml.Reserve((uint)capacity);
@@ -33,14 +34,14 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_EVENT_WINDOW_TIME_ENUM FromXml(string sXml)
         {
             RuntimeCheck.Verify();
-            using (XmlScanner.Cursor s = new XmlScanner.Cursor(sXml, "DIAGNOSTIC-EVENT-WINDOW-TIME-ENUM", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-EVENT-WINDOW-TIME-ENUM", false))
             {
                 bool b;
                 return ScanXml(s, out b);
             }
         }
 
-        internal static unsafe DIAGNOSTIC_EVENT_WINDOW_TIME_ENUM ScanXml(XmlScanner.Cursor s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_EVENT_WINDOW_TIME_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var obj = new DIAGNOSTIC_EVENT_WINDOW_TIME_ENUM();
             bool hasS = false;
@@ -89,14 +90,14 @@ namespace ValreRex.ASLL
             return obj;
         }
     }
-    public class DIAGNOSTIC_HANDLE_DDDI_CONFIGURATION_ENUM : ARObjectBase
+    public partial class DIAGNOSTIC_HANDLE_DDDI_CONFIGURATION_ENUM : ARObjectBase
     {
         protected DIAGNOSTIC_HANDLE_DDDI_CONFIGURATION_ENUM__SIMPLE m_Value;
         public DIAGNOSTIC_HANDLE_DDDI_CONFIGURATION_ENUM__SIMPLE Value { get { return m_Value; } set { m_Value = value; } }
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) { RuntimeCheck.Verify(); WriteXml(sbXml, sTag, sType); sbXml.Append('\r', '\n'); }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 41 + 12;
             sbXml.Reserve((uint)capacity);
@@ -117,14 +118,14 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_HANDLE_DDDI_CONFIGURATION_ENUM FromXml(string sXml)
         {
             RuntimeCheck.Verify();
-            using (XmlScanner.Cursor s = new XmlScanner.Cursor(sXml, "DIAGNOSTIC-HANDLE-DDDI-CONFIGURATION-ENUM", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-HANDLE-DDDI-CONFIGURATION-ENUM", false))
             {
                 bool b;
                 return ScanXml(s, out b);
             }
         }
 
-        internal static unsafe DIAGNOSTIC_HANDLE_DDDI_CONFIGURATION_ENUM ScanXml(XmlScanner.Cursor s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_HANDLE_DDDI_CONFIGURATION_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var obj = new DIAGNOSTIC_HANDLE_DDDI_CONFIGURATION_ENUM();
             bool hasS = false;
@@ -173,14 +174,14 @@ namespace ValreRex.ASLL
             return obj;
         }
     }
-    public class DIAGNOSTIC_INDICATOR_TYPE_ENUM : ARObjectBase
+    public partial class DIAGNOSTIC_INDICATOR_TYPE_ENUM : ARObjectBase
     {
         protected DIAGNOSTIC_INDICATOR_TYPE_ENUM__SIMPLE m_Value;
         public DIAGNOSTIC_INDICATOR_TYPE_ENUM__SIMPLE Value { get { return m_Value; } set { m_Value = value; } }
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) { RuntimeCheck.Verify(); WriteXml(sbXml, sTag, sType); sbXml.Append('\r', '\n'); }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 30 + 12;
             sbXml.Reserve((uint)capacity);
@@ -201,14 +202,14 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_INDICATOR_TYPE_ENUM FromXml(string sXml)
         {
             RuntimeCheck.Verify();
-            using (XmlScanner.Cursor s = new XmlScanner.Cursor(sXml, "DIAGNOSTIC-INDICATOR-TYPE-ENUM", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-INDICATOR-TYPE-ENUM", false))
             {
                 bool b;
                 return ScanXml(s, out b);
             }
         }
 
-        internal static unsafe DIAGNOSTIC_INDICATOR_TYPE_ENUM ScanXml(XmlScanner.Cursor s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_INDICATOR_TYPE_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var obj = new DIAGNOSTIC_INDICATOR_TYPE_ENUM();
             bool hasS = false;
@@ -257,14 +258,14 @@ namespace ValreRex.ASLL
             return obj;
         }
     }
-    public class DIAGNOSTIC_INHIBITION_MASK_ENUM : ARObjectBase
+    public partial class DIAGNOSTIC_INHIBITION_MASK_ENUM : ARObjectBase
     {
         protected DIAGNOSTIC_INHIBITION_MASK_ENUM__SIMPLE m_Value;
         public DIAGNOSTIC_INHIBITION_MASK_ENUM__SIMPLE Value { get { return m_Value; } set { m_Value = value; } }
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) { RuntimeCheck.Verify(); WriteXml(sbXml, sTag, sType); sbXml.Append('\r', '\n'); }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 31 + 12;
             sbXml.Reserve((uint)capacity);
@@ -285,14 +286,14 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_INHIBITION_MASK_ENUM FromXml(string sXml)
         {
             RuntimeCheck.Verify();
-            using (XmlScanner.Cursor s = new XmlScanner.Cursor(sXml, "DIAGNOSTIC-INHIBITION-MASK-ENUM", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-INHIBITION-MASK-ENUM", false))
             {
                 bool b;
                 return ScanXml(s, out b);
             }
         }
 
-        internal static unsafe DIAGNOSTIC_INHIBITION_MASK_ENUM ScanXml(XmlScanner.Cursor s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_INHIBITION_MASK_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var obj = new DIAGNOSTIC_INHIBITION_MASK_ENUM();
             bool hasS = false;
@@ -341,14 +342,14 @@ namespace ValreRex.ASLL
             return obj;
         }
     }
-    public class DIAGNOSTIC_INITIAL_EVENT_STATUS_ENUM : ARObjectBase
+    public partial class DIAGNOSTIC_INITIAL_EVENT_STATUS_ENUM : ARObjectBase
     {
         protected DIAGNOSTIC_INITIAL_EVENT_STATUS_ENUM__SIMPLE m_Value;
         public DIAGNOSTIC_INITIAL_EVENT_STATUS_ENUM__SIMPLE Value { get { return m_Value; } set { m_Value = value; } }
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) { RuntimeCheck.Verify(); WriteXml(sbXml, sTag, sType); sbXml.Append('\r', '\n'); }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 36 + 12;
             sbXml.Reserve((uint)capacity);
@@ -369,14 +370,14 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_INITIAL_EVENT_STATUS_ENUM FromXml(string sXml)
         {
             RuntimeCheck.Verify();
-            using (XmlScanner.Cursor s = new XmlScanner.Cursor(sXml, "DIAGNOSTIC-INITIAL-EVENT-STATUS-ENUM", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-INITIAL-EVENT-STATUS-ENUM", false))
             {
                 bool b;
                 return ScanXml(s, out b);
             }
         }
 
-        internal static unsafe DIAGNOSTIC_INITIAL_EVENT_STATUS_ENUM ScanXml(XmlScanner.Cursor s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_INITIAL_EVENT_STATUS_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var obj = new DIAGNOSTIC_INITIAL_EVENT_STATUS_ENUM();
             bool hasS = false;

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F3664;
 namespace ValreRex.ASLL
 {
     public partial class BINARY_MANIFEST_ITEM_DEFINITION
     {
-        internal static unsafe BINARY_MANIFEST_ITEM_DEFINITION FromXmlContent(Xom.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe BINARY_MANIFEST_ITEM_DEFINITION FromXmlContent(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             BINARY_MANIFEST_ITEM_DEFINITION o = new BINARY_MANIFEST_ITEM_DEFINITION();
             bool bS = false, bT = false, bUUID = false;

@@ -14,14 +14,14 @@ namespace ValreRex.ASLL
 
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Xom.XmlHelper.Block();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             ToXmlContent(sbXml, sTag, sType);
 
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nSize = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 31 + 12;
             sbXml.Ensure((uint)nSize);
@@ -114,7 +114,7 @@ namespace ValreRex.ASLL
         /// </summary>
         public static BINARY_MANIFEST_ITEM_DEFINITION FromXml(string sXml)
         {
-            Xom.XmlHelper.Block();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             using (Xom.XmlScanner scanner = new Xom.XmlScanner(sXml, "BINARY-MANIFEST-ITEM-DEFINITION", false))
             {

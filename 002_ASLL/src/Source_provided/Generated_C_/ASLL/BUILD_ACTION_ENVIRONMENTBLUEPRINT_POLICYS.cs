@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F3667;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;
     
-    public class BUILD_ACTION_ENVIRONMENTBLUEPRINT_POLICYS
+    public partial class BUILD_ACTION_ENVIRONMENTBLUEPRINT_POLICYS
     {
         protected List< ARObjectBase > m_Choice;
     
@@ -53,14 +54,14 @@ namespace ValreRex.ASLL
         
         public static BUILD_ACTION_ENVIRONMENTBLUEPRINT_POLICYS FromXml(string sXml)
         {
-            using (ValreRex.Xml.Helper.DOMScanner domScanner = new ValreRex.Xml.Helper.DOMScanner(sXml, "BLUEPRINT-POLICYS", false))
+            using (global::Native.XmlStreamScanner domScanner = new global::Native.XmlStreamScanner(sXml, "BLUEPRINT-POLICYS", false))
             {
                 bool m_ScanEndTag;
                 return ValreRex.ASLL.BUILD_ACTION_ENVIRONMENTBLUEPRINT_POLICYS.brj(domScanner, out m_ScanEndTag);
             }
         }
         
-        internal static unsafe BUILD_ACTION_ENVIRONMENTBLUEPRINT_POLICYS brj(ValreRex.Xml.Helper.DOMScanner s, out bool bScanEndTag)
+        internal static unsafe BUILD_ACTION_ENVIRONMENTBLUEPRINT_POLICYS brj(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.BUILD_ACTION_ENVIRONMENTBLUEPRINT_POLICYS _this = new ValreRex.ASLL.BUILD_ACTION_ENVIRONMENTBLUEPRINT_POLICYS();
             bScanEndTag = true;

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F3668;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;
     
-    public class BUILD_ACTION_ENVIRONMENTSHORT_NAME_FRAGMENTS
+    public partial class BUILD_ACTION_ENVIRONMENTSHORT_NAME_FRAGMENTS
     {
         protected List< SHORT_NAME_FRAGMENT > m_SHORT_NAME_FRAGMENT;
     
@@ -42,14 +43,14 @@ namespace ValreRex.ASLL
         
         public static BUILD_ACTION_ENVIRONMENTSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            using (ValreRex.Xml.Helper.DOMScanner domScanner = new ValreRex.Xml.Helper.DOMScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner domScanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool m_ScanEndTag;
                 return ValreRex.ASLL.BUILD_ACTION_ENVIRONMENTSHORT_NAME_FRAGMENTS.brh(domScanner, out m_ScanEndTag);
             }
         }
         
-        internal static unsafe BUILD_ACTION_ENVIRONMENTSHORT_NAME_FRAGMENTS brh(ValreRex.Xml.Helper.DOMScanner s, out bool bScanEndTag)
+        internal static unsafe BUILD_ACTION_ENVIRONMENTSHORT_NAME_FRAGMENTS brh(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.BUILD_ACTION_ENVIRONMENTSHORT_NAME_FRAGMENTS _this = new ValreRex.ASLL.BUILD_ACTION_ENVIRONMENTSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

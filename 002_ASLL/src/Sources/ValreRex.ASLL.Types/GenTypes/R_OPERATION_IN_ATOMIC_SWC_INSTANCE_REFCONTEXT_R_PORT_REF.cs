@@ -1,9 +1,11 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3689;
 using ValreRex.Xml.Helper; 
-using __ne1bf3cb5cc3d292e69c859c8;  
+
 
 namespace ValreRex.ASLL
 {
-   public class R_OPERATION_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF : ARRefBase
+   public partial class R_OPERATION_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF : ARRefBase
    {
       protected ABSTRACT_REQUIRED_PORT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
       protected string m_Value;
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL
          sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
       }
 
-      internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
       {
          int tagLength = sTag.Length;
          string sS = m_S;

@@ -1,12 +1,14 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3691;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL.Enums;
-using ValreRex.ASLL.Runtime;
-using ValreRex.ASLL.Scanning;
+
+
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_ACCESS_PERMISSIONENVIRONMENTAL_CONDITION_REF : ARRefBase
+	public partial class DIAGNOSTIC_ACCESS_PERMISSIONENVIRONMENTAL_CONDITION_REF : ARRefBase
 	{
 
 		protected DIAGNOSTIC_ENVIRONMENTAL_CONDITION__SUBTYPES_ENUM m_DEST;
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void Sequence1(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void Sequence1(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLen = 5 + sTag.Length + 8;
 			iLen += 34;

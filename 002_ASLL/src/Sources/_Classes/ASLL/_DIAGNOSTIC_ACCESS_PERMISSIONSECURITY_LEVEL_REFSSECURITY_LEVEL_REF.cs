@@ -1,12 +1,14 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3692;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL.Enums;
-using ValreRex.ASLL.Runtime;
-using ValreRex.ASLL.Scanning;
+
+
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_ACCESS_PERMISSIONSECURITY_LEVEL_REFSSECURITY_LEVEL_REF : ARRefBase
+	public partial class DIAGNOSTIC_ACCESS_PERMISSIONSECURITY_LEVEL_REFSSECURITY_LEVEL_REF : ARRefBase
 	{
 
 		protected DIAGNOSTIC_SECURITY_LEVEL__SUBTYPES_ENUM m_DEST;
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void Sequence1(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void Sequence1(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLen = 5 + sTag.Length + 8;
 			iLen += 25;

@@ -1,3 +1,5 @@
+using XmlStringScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3706;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -157,7 +159,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iCapacity = 5 + sTag.Length
         + 8 + 16

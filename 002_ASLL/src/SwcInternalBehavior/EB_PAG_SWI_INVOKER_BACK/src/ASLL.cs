@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3713;
 #pragma warning disable 1591
 namespace ValreRex.ASLL
 {
@@ -5,11 +7,11 @@ namespace ValreRex.ASLL
   using System.Collections.Generic;
   using System.Runtime.ConstrainedExecution;
   using System.Xml.Schema;
-  using ValreRex.Common.DebugFactory;
+
   using ValreRex.Xml.Helper;
   using ValreRex.Toolbox.DevTools;
 
-  public class MACHINE_TIMINGTIMING_DESCRIPTIONS
+  public partial class MACHINE_TIMINGTIMING_DESCRIPTIONS
   {
     protected List<ARIdentifiable> m_Choice;
     public List<ARIdentifiable> Choice

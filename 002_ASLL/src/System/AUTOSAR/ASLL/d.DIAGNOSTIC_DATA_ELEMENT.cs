@@ -1,9 +1,11 @@
+using XmlStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3718;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_DATA_ELEMENT : ARIdentifiable
+	public partial class DIAGNOSTIC_DATA_ELEMENT : ARIdentifiable
 	{
 
 		// Properties
@@ -128,7 +130,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int n;
 

@@ -1,3 +1,5 @@
+using AsScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3719;
 using System;
 using System.Xml.Serialization;
 using System.Xml.Schema;
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 using Char = System.UInt16;
 using String = System.String;
 namespace ValreRex.ASLL {
-public class NV_REQUIRE_COM_SPECINIT_VALUE {
+public partial class NV_REQUIRE_COM_SPECINIT_VALUE {
   protected ARObjectBase m_Choice;
 
     public ARObjectBase Choice { get { return m_Choice; } set { m_Choice = value;}}

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3724;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
             this.ToXmlContent(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
-        internal override void ToXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int ulLength
                 = (5 + sTag.Length) // <sTag
@@ -217,7 +219,7 @@ namespace ValreRex.ASLL
     }
     #endregion
     #region CLIENT_ID_MAPPING
-    public class CLIENT_ID_MAPPING : ARObjectBase
+    public partial class CLIENT_ID_MAPPING : ARObjectBase
     {
         #region SYSTEM_SIGNAL_REF
         protected CLIENT_ID_MAPPINGSYSTEM_SIGNAL_REF m_SYSTEM_SIGNAL_REF;
@@ -234,7 +236,7 @@ namespace ValreRex.ASLL
             this.ToXmlContent(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
-        internal override void ToXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int ulLength
                 = (5 + sTag.Length) // <sTag

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3727;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.ASLL;
 
 namespace ValreRex.ASLL
 {
-	public class SYSTEM_TIMINGTIMING_REQUIREMENTS
+	public partial class SYSTEM_TIMINGTIMING_REQUIREMENTS
 	{
 		protected List<ARIdentifiable> m_Choice= null;
 

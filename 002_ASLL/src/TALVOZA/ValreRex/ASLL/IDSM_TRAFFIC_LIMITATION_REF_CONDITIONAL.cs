@@ -1,9 +1,11 @@
+using XmlArrayScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3730;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class IDSM_TRAFFIC_LIMITATION_REF_CONDITIONAL :ARObjectBase
+public partial class IDSM_TRAFFIC_LIMITATION_REF_CONDITIONAL :ARObjectBase
 {
 	#region Members
 	protected IDSM_TRAFFIC_LIMITATION_REF_CONDITIONALIDSM_TRAFFIC_LIMITATION_REF m_IDSM_TRAFFIC_LIMITATION_REF; 
@@ -32,7 +34,7 @@ public class IDSM_TRAFFIC_LIMITATION_REF_CONDITIONAL :ARObjectBase
 		sbXml.WriteC('\r', '\n');
 	}
 	
-	internal override void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType)
+	internal void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int iSize = 5; 
 		iSize = iSize + sTag.Length;

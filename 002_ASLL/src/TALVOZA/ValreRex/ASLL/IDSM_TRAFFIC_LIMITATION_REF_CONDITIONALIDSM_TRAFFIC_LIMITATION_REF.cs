@@ -1,3 +1,5 @@
+using XmlArrayScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3731;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -32,7 +34,7 @@ public class IDSM_TRAFFIC_LIMITATION_REF_CONDITIONALIDSM_TRAFFIC_LIMITATION_REF 
 		sbXml.WriteC('\r', '\n');
 	}
 	
-	internal override void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType)
+	internal void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int iSize = 5; 
 		iSize = iSize + sTag.Length;

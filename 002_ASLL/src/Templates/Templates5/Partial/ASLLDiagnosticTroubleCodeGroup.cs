@@ -1,9 +1,11 @@
+using XmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3766;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_TROUBLE_CODE_GROUPSHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_TROUBLE_CODE_GROUPSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT>	m_SHORT_NAME_FRAGMENT;
 
@@ -107,7 +109,7 @@ namespace ValreRex.ASLL
 	}
 
 
-	public class DIAGNOSTIC_TROUBLE_CODE_GROUPDTCS
+	public partial class DIAGNOSTIC_TROUBLE_CODE_GROUPDTCS
 	{
 		protected List<DIAGNOSTIC_TROUBLE_CODE_REF_CONDITIONAL>	m_DIAGNOSTIC_TROUBLE_CODE_REF_CONDITIONAL;
 

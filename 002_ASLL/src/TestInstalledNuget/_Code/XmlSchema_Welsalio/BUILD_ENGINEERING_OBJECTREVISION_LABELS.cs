@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3767;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
@@ -54,7 +55,7 @@ public class BUILD_ENGINEERING_OBJECTREVISION_LABELS
 	public static ValreRex.ASLL.BUILD_ENGINEERING_OBJECTREVISION_LABELS FromXml(string sXml)
 	{
 		SYNC_XML.CheckInit();
-        ValreRex.ASLL.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader = new ValreRex.ASLL.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "REVISION-LABELS", false);
+        global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "REVISION-LABELS", false);
         using (reader)
         {
 		// block start, id: read object REVISION-LABELS
@@ -66,7 +67,7 @@ public class BUILD_ENGINEERING_OBJECTREVISION_LABELS
 
 	// local read method begin
 	// s => s
-	internal unsafe static ValreRex.ASLL.BUILD_ENGINEERING_OBJECTREVISION_LABELS ReadXmlContent(ValreRex.ASLL.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+	internal unsafe static ValreRex.ASLL.BUILD_ENGINEERING_OBJECTREVISION_LABELS ReadXmlContent(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 	{
 		ValreRex.ASLL.BUILD_ENGINEERING_OBJECTREVISION_LABELS result = new ValreRex.ASLL.BUILD_ENGINEERING_OBJECTREVISION_LABELS();
 

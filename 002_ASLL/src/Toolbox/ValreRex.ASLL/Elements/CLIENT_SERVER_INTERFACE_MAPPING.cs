@@ -1,8 +1,10 @@
+using XmlStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3778;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class CLIENT_SERVER_INTERFACE_MAPPING : ARATPBluePrint
+  public partial class CLIENT_SERVER_INTERFACE_MAPPING : ARATPBluePrint
   {
     #region member
     /// <summary>

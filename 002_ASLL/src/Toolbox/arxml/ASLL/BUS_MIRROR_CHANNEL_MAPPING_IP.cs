@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3780;
 using System.Linq;
 using System.Text;
 using ValreRex.Xml.Helper;
@@ -57,7 +59,7 @@ public class BUS_MIRROR_CHANNEL_MAPPING_IP
         sbXml.Write ('\r', '\n');
         }
 
-    internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
         int nLen = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length*8) + 5 + (m_T == null ? 0 : m_T.Length*8) + 8 + (m_UUID == null ? 0 : m_UUID.Length*8) + 29 + 12;
         sbXml.Set((uint)nLen);

@@ -1,3 +1,5 @@
+using ARXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3781;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml;
 using System.Xml.Serialization;
@@ -7,7 +9,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ECUC_INSTANCE_REFERENCE_VALUEDEFINITION_REF: ARRefBase
+    public partial class ECUC_INSTANCE_REFERENCE_VALUEDEFINITION_REF: ARRefBase
     {
         protected ECUC_ABSTRACT_REFERENCE_DEF__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
 		
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-			FlushDatasInDebugger();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 
 			// Errechnung des kompletten Text-Strings
@@ -36,7 +38,7 @@ namespace ValreRex.ASLL
 			sbXml.WriteLiteral<char>('\r', '\n');
         }
 
-		internal override void base_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void base_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			// Errechnung des kompletten Text-Strings
 			int iLen = 5 + sTag.Length	// <ECUC - PARAMETER - VALUE 
@@ -118,7 +120,7 @@ namespace ValreRex.ASLL
 
 		public static ECUC_INSTANCE_REFERENCE_VALUEDEFINITION_REF FromXml(string sXml)
 		{
-			FlushDatasInDebugger();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			using(var s = new ARXmlScanner(sXml, "DEFINITION-REF", false))
          {

@@ -1,7 +1,9 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3783;
 using System;
-using ValreRex.Strings;
+
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 
 namespace ValreRex.ASLL
 {
@@ -36,7 +38,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag,string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag,string sType)
         {
             int iLen = 5 + sTag.Length + 8 + 32+5+(m_S!=null ? m_S.Length*8:0)+5+(m_T!=null ? m_T.Length*8:0)+8+(m_BASE!=null ? m_BASE.Length*8:0)+19+(m_BLUEPRINT_VALUE!=null ? m_BLUEPRINT_VALUE.Length*8:0)+9+(m_INDEX!=null ? m_INDEX.Length*8:0)+100;
             

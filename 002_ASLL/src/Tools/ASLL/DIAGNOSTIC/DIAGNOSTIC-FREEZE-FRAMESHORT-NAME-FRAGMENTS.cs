@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3786;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -6,7 +7,7 @@ using System.Xml;
 
 namespace ValreRex.ASLL
 {
-  public class DIAGNOSTIC_FREEZE_FRAMESHORT_NAME_FRAGMENTS
+  public partial class DIAGNOSTIC_FREEZE_FRAMESHORT_NAME_FRAGMENTS
   {
     // 0..* SHORT-NAME-FRAGMENT
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -46,7 +47,7 @@ namespace ValreRex.ASLL
     public static DIAGNOSTIC_FREEZE_FRAMESHORT_NAME_FRAGMENTS FromXml(string sXml)
     {
       LicenseGuard.Check();
-      using (ValreRex.Xml.Helper.XmlPointer a = new ValreRex.Xml.Helper.XmlPointer(sXml, "SHORT-NAME-FRAGMENTS", false))
+      using (global::Native.XmlStreamScanner a = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
       {
         bool b;
         return ReadXmlContent(a, out b);
@@ -54,7 +55,7 @@ namespace ValreRex.ASLL
     }
 
     internal static unsafe DIAGNOSTIC_FREEZE_FRAMESHORT_NAME_FRAGMENTS ReadXmlContent(
-      ValreRex.Xml.Helper.XmlPointer s,
+      global::Native.XmlStreamScanner s,
       out bool bScanEndTag)
     {
       DIAGNOSTIC_FREEZE_FRAMESHORT_NAME_FRAGMENTS a = new DIAGNOSTIC_FREEZE_FRAMESHORT_NAME_FRAGMENTS();

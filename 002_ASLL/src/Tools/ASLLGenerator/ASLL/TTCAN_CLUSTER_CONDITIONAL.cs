@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3787;
 using System;
 using System.Text;
 using ValreRex.Xml.Helper;
-using ValreRex.Toolbox.DevTools.Commentary;
+
 
 #nullable enable
 
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL
 	{
 	//TTCAN-CLUSTER-CONDITIONAL 
 	[LazyEvaluation]
-	public class TTCAN_CLUSTER_CONDITIONAL: ARObjectBase	//TTCAN-CLUSTER-CONDITIONAL.Attributes
+	public partial class TTCAN_CLUSTER_CONDITIONAL: ARObjectBase	//TTCAN-CLUSTER-CONDITIONAL.Attributes
 		{
 		#region Attributes
 		protected			POSITIVE_UNLIMITED_INTEGER?	m_BAUDRATE;
@@ -168,7 +170,7 @@ namespace ValreRex.ASLL
 			sbXml.AppendLine();
 			}
 
-		internal override void ToXml_core(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_core(XmlStreamWriter sbXml, string sTag, string sType)
 			{
 			uint	_uiLen	= (uint)(
 								+ 5 + (uint)sTag.Length

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F3792;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class INSTANTIATION_TIMING_EVENT_PROPS: ARObjectBase
+  public partial class INSTANTIATION_TIMING_EVENT_PROPS: ARObjectBase
   {
     protected INSTANCE_EVENT_IN_COMPOSITION_INSTANCE_REF m_REFINED_EVENT_IREF;
     protected IDENTIFIER m_SHORT_LABEL;
@@ -41,7 +42,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void ToXmlNoDT1(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
+    internal void ToXmlNoDT1(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
     {
       Int32 iEstimatedChars = 5 + sTag.Length + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5
     + (this.m_T != null ? this.m_T.Length * 8 : 0) + 32 + 12;
@@ -92,14 +93,14 @@ namespace ValreRex.ASLL
     public static new INSTANTIATION_TIMING_EVENT_PROPS FromXml(String sXml)
     {
       DT1.Init();
-      using (ValreRex.Xml.Helper.XmlScanner xsXml = new ValreRex.Xml.Helper.XmlScanner(sXml, "INSTANTIATION-TIMING-EVENT-PROPS", false))
+      using (global::Native.XmlStreamScanner xsXml = new global::Native.XmlStreamScanner(sXml, "INSTANTIATION-TIMING-EVENT-PROPS", false))
       {
         Boolean bScanEndTag;
         return FromXmlNoDT1(xsXml, out bScanEndTag);
       }
     }
 
-    internal new static unsafe INSTANTIATION_TIMING_EVENT_PROPS FromXmlNoDT1(ValreRex.Xml.Helper.XmlScanner xsXml,
+    internal new static unsafe INSTANTIATION_TIMING_EVENT_PROPS FromXmlNoDT1(global::Native.XmlStreamScanner xsXml,
       out Boolean bScanEndTag)
     {
       INSTANTIATION_TIMING_EVENT_PROPS objResult = new INSTANTIATION_TIMING_EVENT_PROPS();

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3808;
 using System;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
@@ -47,7 +49,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length + 8 + 25 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0) + 70 + 12;
 			sbXml.EnsureCapacity((uint)capacity);
@@ -242,7 +244,7 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	public class CONSUMED_SERVICE_INSTANCE_REF_CONDITIONAL : ARObjectBase
+	public partial class CONSUMED_SERVICE_INSTANCE_REF_CONDITIONAL : ARObjectBase
 	{
 		protected CONSUMED_SERVICE_INSTANCE_REF_CONDITIONALCONSUMED_SERVICE_INSTANCE_REF m_CONSUMED_SERVICE_INSTANCE_REF;
 
@@ -283,7 +285,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 41 + 12;
 			sbXml.EnsureCapacity((uint)capacity);

@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3821;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class BSW_MODULE_DESCRIPTIONREQUIRED_DATAS
+    public partial class BSW_MODULE_DESCRIPTIONREQUIRED_DATAS
     {
         protected List<VARIABLE_DATA_PROTOTYPE> m_VARIABLE_DATA_PROTOTYPE;
         public  List<VARIABLE_DATA_PROTOTYPE> VARIABLE_DATA_PROTOTYPE
@@ -151,7 +153,7 @@ namespace ValreRex.ASLL
             return true;
         }
     }/* class BSW_MODULE_DESCRIPTIONREQUIRED_DATAS */
-    public class BSW_MODULE_DESCRIPTIONINTERNAL_BEHAVIORS
+    public partial class BSW_MODULE_DESCRIPTIONINTERNAL_BEHAVIORS
     {
         protected List<BSW_INTERNAL_BEHAVIOR> m_BSW_INTERNAL_BEHAVIOR;
         public  List<BSW_INTERNAL_BEHAVIOR> BSW_INTERNAL_BEHAVIOR

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3825;
 using System.Runtime.CompilerServices;
 using System.Xml.Schema;
 using System.Xml.Serialization;
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
     </xsd:complexContent>
   </xsd:complexType>
 */
-public class TIMING_CONDITION : ARIdentifiable
+public partial class TIMING_CONDITION : ARIdentifiable
 {
     // <element minOccurs="0" SHORT-NAME-FRAGMENTS>
     protected TIMING_CONDITIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -35,14 +37,14 @@ public class TIMING_CONDITION : ARIdentifiable
 
     public override void ToXml( XmlStreamWriter sbXml, string sTag, string sType )
     {
-        ENTER();
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
         ToXmlImplementation( sbXml, sTag, sType );
         sbXml.Append('\r', '\n');
     }
 
     // enter derived string sType: sType should be "TIMING-CONDITION" or sType should be blank.
-    internal override void ToXmlImplementation( XmlStreamWriter sbXml, string sTag, string sType )
+    internal void ToXmlImplementation( XmlStreamWriter sbXml, string sTag, string sType )
     {
         int iLen = 5 + sTag.Length +
                    5 + (m_S == null ? 0 : m_S.Length * 8) +
@@ -124,7 +126,7 @@ public class TIMING_CONDITION : ARIdentifiable
 
     public static new TIMING_CONDITION FromXml( string sXml )
     {
-        ENTER();
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
         using( XmlScanner xs = new XmlScanner( sXml, "TIMING-CONDITION", false ) )
         {

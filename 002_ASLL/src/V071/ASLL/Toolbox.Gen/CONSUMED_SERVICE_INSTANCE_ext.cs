@@ -1,3 +1,5 @@
+using XmlScanHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3828;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -40,7 +42,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 8 + 19 + 5 + (m_S is null ? 0 : m_S.Length * 8) + 5 + (m_T is null ? 0 : m_T.Length * 8) + 8 + (m_BASE is null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE is null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX is null ? 0 : m_INDEX.Length * 8) + 60 + 12;
             sbXml.ASSURE((uint)capacity);
@@ -228,7 +230,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class CONSUMED_SERVICE_INSTANCEROUTING_GROUP_REFS
+    public partial class CONSUMED_SERVICE_INSTANCEROUTING_GROUP_REFS
     {
         protected List<CONSUMED_SERVICE_INSTANCEROUTING_GROUP_REFSROUTING_GROUP_REF> m_ROUTING_GROUP_REF;
 

@@ -1,9 +1,11 @@
+using XmlScanHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3829;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CONSUMED_SERVICE_INSTANCEBLACKLISTED_VERSIONS
+    public partial class CONSUMED_SERVICE_INSTANCEBLACKLISTED_VERSIONS
     {
         protected List<SOMEIP_SERVICE_VERSION> m_SOMEIP_SERVICE_VERSION;
 

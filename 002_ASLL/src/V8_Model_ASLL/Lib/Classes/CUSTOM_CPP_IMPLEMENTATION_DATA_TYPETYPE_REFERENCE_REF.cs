@@ -1,10 +1,12 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3844;
 using System;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL {
     /// <remarks/>
-    public class CUSTOM_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF : ARRefBase {
+    public partial class CUSTOM_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF : ARRefBase {
         
         /// <remarks/>
         protected CPP_IMPLEMENTATION_DATA_TYPE__SUBTYPES_ENUM m_DEST;
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL {
             sbXml.AppendString("\r\n");
         }
 
-        internal override void ToXmlFast(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXmlFast(XmlStreamWriter sbXml, string sTag, string sType) {
             int iTotal = 5 +
                          sTag.Length + 
                          8 + 

@@ -1,3 +1,5 @@
+using XmlParserHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3846;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using d.h;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_MODULE_DESCRIPTIONPROVIDED_CLIENT_SERVER_ENTRYS
+    public partial class BSW_MODULE_DESCRIPTIONPROVIDED_CLIENT_SERVER_ENTRYS
     {
         protected List<BSW_MODULE_CLIENT_SERVER_ENTRY> m_BSW_MODULE_CLIENT_SERVER_ENTRY;
 		public List<BSW_MODULE_CLIENT_SERVER_ENTRY> BSW_MODULE_CLIENT_SERVER_ENTRY
@@ -139,7 +141,7 @@ namespace ValreRex.ASLL
     }
 
 
-    public class BSW_MODULE_DESCRIPTIONREQUIRED_CLIENT_SERVER_ENTRYS
+    public partial class BSW_MODULE_DESCRIPTIONREQUIRED_CLIENT_SERVER_ENTRYS
     {
         protected List<BSW_MODULE_CLIENT_SERVER_ENTRY> m_BSW_MODULE_CLIENT_SERVER_ENTRY;
 		public List<BSW_MODULE_CLIENT_SERVER_ENTRY> BSW_MODULE_CLIENT_SERVER_ENTRY
@@ -273,7 +275,7 @@ namespace ValreRex.ASLL
     }
 
 
-    public class BSW_MODULE_DESCRIPTIONPROVIDED_DATAS
+    public partial class BSW_MODULE_DESCRIPTIONPROVIDED_DATAS
     {
         protected List<VARIABLE_DATA_PROTOTYPE> m_VARIABLE_DATA_PROTOTYPE;
 		public List<VARIABLE_DATA_PROTOTYPE> VARIABLE_DATA_PROTOTYPE

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F3856;
 namespace ValreRex.ASLL {
 
-    public class ETHERNET_COMMUNICATION_CONNECTOR : ARIdentifiable {
+    public partial class ETHERNET_COMMUNICATION_CONNECTOR : ARIdentifiable {
       
         protected ETHERNET_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -229,7 +230,7 @@ namespace ValreRex.ASLL {
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) 
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) 
         {
             int estimatedLength = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) + 5 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 8 + ((m_UUID == null) ? 0 : (m_UUID.Length * 8)) + 32 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint) estimatedLength);
@@ -332,35 +333,35 @@ namespace ValreRex.ASLL {
         public static ETHERNET_COMMUNICATION_CONNECTOR FromXml(string sXml) 
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "ETHERNET-COMMUNICATION-CONNECTOR", false)) {
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "ETHERNET-COMMUNICATION-CONNECTOR", false)) {
                 bool scanEndTag;
                 return ValreRex.ASLL.ETHERNET_COMMUNICATION_CONNECTOR.ght(scanner, out scanEndTag);
             }
         }
 
-        private static unsafe ushort CharAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint offset) 
+        private static unsafe ushort CharAt(global::Native.XmlStreamScanner s, uint offset) 
         {
             return *(ushort*) ((long) s.__nc02178d24f5ed778c06f45b1 + (long) ((s.__nfbf985a0b409cfd823ca7453 + offset) * 2ul));
         }
 
-        private static unsafe uint ReadUInt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint offset) 
+        private static unsafe uint ReadUInt(global::Native.XmlStreamScanner s, uint offset) 
         {
             return *(uint*) ((long) s.__nc02178d24f5ed778c06f45b1 + (long) ((s.__nfbf985a0b409cfd823ca7453 + offset) * 2ul));
         }
 
-        private static unsafe long ReadLong(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint offset) 
+        private static unsafe long ReadLong(global::Native.XmlStreamScanner s, uint offset) 
         {
             return *(long*) ((long) s.__nc02178d24f5ed778c06f45b1 + (long) ((s.__nfbf985a0b409cfd823ca7453 + offset) * 2ul));
         }
 
-        private static void BeginElement(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, string tag) 
+        private static void BeginElement(global::Native.XmlStreamScanner s, string tag) 
         {
             s.__n5e747b5623309ecb8547ce49();
             s.__n422bc3492ff34cb974613531++;
             s.__n47583fe7b7ca5a7c666238e6[s.__n422bc3492ff34cb974613531] = tag;
         }
 
-        private static void FinishElement(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, bool closeTagMismatch, string tag, uint closeTagLength) 
+        private static void FinishElement(global::Native.XmlStreamScanner s, bool closeTagMismatch, string tag, uint closeTagLength) 
         {
             if (closeTagMismatch) s.__ne0e72642323c3b9944a1ee93(tag);
             s.__nfbf985a0b409cfd823ca7453 += closeTagLength;
@@ -371,7 +372,7 @@ namespace ValreRex.ASLL {
             }
         }
 
-        internal static ETHERNET_COMMUNICATION_CONNECTOR ght(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) 
+        internal static ETHERNET_COMMUNICATION_CONNECTOR ght(global::Native.XmlStreamScanner s, out bool bScanEndTag) 
         {
             ValreRex.ASLL.ETHERNET_COMMUNICATION_CONNECTOR connector = new ValreRex.ASLL.ETHERNET_COMMUNICATION_CONNECTOR();
             bool hasS = false;

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F3857;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 #nullable enable
 
 namespace ValreRex.ASLL
 {
-    public class VEHICLE_PACKAGEPACKAGER_SIGNATURE_REF : ARRefBase
+    public partial class VEHICLE_PACKAGEPACKAGER_SIGNATURE_REF : ARRefBase
     {
         protected ValreRex.ASLL.CRYPTO_SERVICE_CERTIFICATE__SUBTYPES_ENUM m_DEST;
         public ValreRex.ASLL.CRYPTO_SERVICE_CERTIFICATE__SUBTYPES_ENUM DEST
@@ -27,7 +28,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string? sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string? sTag, string sType)
         {
             int iXmlLength = 5 + sTag.Length + 8 + 26 + 5 + (m_S?.Length ?? 0) * 8 + 5 + (m_T?.Length ?? 0) * 8 + 8 + (m_BASE?.Length ?? 0) * 8 + 19 + (m_BLUEPRINT_VALUE?.Length ?? 0) * 8 + 9 + (m_INDEX?.Length ?? 0) * 8 + 37 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)iXmlLength);
@@ -91,11 +92,11 @@ namespace ValreRex.ASLL
         public static VEHICLE_PACKAGEPACKAGER_SIGNATURE_REF? FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "PACKAGER-SIGNATURE-REF", false);
+            using global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "PACKAGER-SIGNATURE-REF", false);
             bool bScanEndTag;
             return nrx(s, out bScanEndTag);
         }
-        internal static unsafe VEHICLE_PACKAGEPACKAGER_SIGNATURE_REF nrx(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe VEHICLE_PACKAGEPACKAGER_SIGNATURE_REF nrx(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             VEHICLE_PACKAGEPACKAGER_SIGNATURE_REF result = new VEHICLE_PACKAGEPACKAGER_SIGNATURE_REF();
             bool bHasDest = false;
@@ -228,7 +229,7 @@ namespace ValreRex.ASLL
             return result;
         }
     }
-    public class VEHICLE_PACKAGEROLLOUT_QUALIFICATIONS
+    public partial class VEHICLE_PACKAGEROLLOUT_QUALIFICATIONS
     {
         protected List<ValreRex.ASLL.VEHICLE_ROLLOUT_STEP?>? m_VEHICLE_ROLLOUT_STEP;
 
@@ -266,12 +267,12 @@ namespace ValreRex.ASLL
         public static VEHICLE_PACKAGEROLLOUT_QUALIFICATIONS? FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "ROLLOUT-QUALIFICATIONS", false);
+            using global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ROLLOUT-QUALIFICATIONS", false);
             bool bScanEndTag;
             return nrz(s, out bScanEndTag);
         }
 
-        internal static unsafe VEHICLE_PACKAGEROLLOUT_QUALIFICATIONS nrz(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe VEHICLE_PACKAGEROLLOUT_QUALIFICATIONS nrz(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             VEHICLE_PACKAGEROLLOUT_QUALIFICATIONS result = new VEHICLE_PACKAGEROLLOUT_QUALIFICATIONS();
             bScanEndTag = true;
@@ -339,7 +340,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class VEHICLE_PACKAGEUCMS
+    public partial class VEHICLE_PACKAGEUCMS
     {
         protected List<ValreRex.ASLL.UCM_DESCRIPTION?>? m_UCM_DESCRIPTION;
 
@@ -377,12 +378,12 @@ namespace ValreRex.ASLL
         public static VEHICLE_PACKAGEUCMS? FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "UCMS", false);
+            using global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "UCMS", false);
             bool bScanEndTag;
             return nsb(s, out bScanEndTag);
         }
 
-        internal static unsafe VEHICLE_PACKAGEUCMS nsb(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe VEHICLE_PACKAGEUCMS nsb(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             VEHICLE_PACKAGEUCMS result = new VEHICLE_PACKAGEUCMS();
             bScanEndTag = true;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3860;
 using System;
 using System.IO;
 
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class TP_ADDRESS : ARIdentifiable
+    public partial class TP_ADDRESS : ARIdentifiable
     {
         protected TP_ADDRESSSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected INTEGER m_TP_ADDRESS1;
@@ -50,7 +52,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void WriteXml(XmlStreamWriter sbXml, String sTag, String sType)
         {
             int length = 5 + sTag.Length +
                 5 + (this.m_S == null ? 0 : this.m_S.Length * 8) +

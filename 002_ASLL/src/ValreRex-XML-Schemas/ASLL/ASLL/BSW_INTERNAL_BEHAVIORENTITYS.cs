@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3878;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_INTERNAL_BEHAVIORENTITYS
+    public partial class BSW_INTERNAL_BEHAVIORENTITYS
     {
         protected System.Collections.Generic.List<ValreRex.ASLL.ARIdentifiable> m_Choice;
         public System.Collections.Generic.List<ValreRex.ASLL.ARIdentifiable> Choice

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3879;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_INTERNAL_BEHAVIORINTERNAL_TRIGGERING_POINTS
+    public partial class BSW_INTERNAL_BEHAVIORINTERNAL_TRIGGERING_POINTS
     {
         protected System.Collections.Generic.List<ValreRex.ASLL.BSW_INTERNAL_TRIGGERING_POINT> m_BSW_INTERNAL_TRIGGERING_POINT;
         public System.Collections.Generic.List<ValreRex.ASLL.BSW_INTERNAL_TRIGGERING_POINT> BSW_INTERNAL_TRIGGERING_POINT

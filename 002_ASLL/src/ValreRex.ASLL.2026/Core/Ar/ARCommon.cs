@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3893;
 // ReSharper disable All
 using System.Collections.Generic;
 
@@ -6,7 +7,7 @@ namespace ValreRex.ASLL
 /*
 <!ELEMENT BSW-INTERNAL-BEHAVIORSHORT-NAME-FRAGMENTS (SHORT-NAME-FRAGMENT)+>
 */
-public class BSW_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS
+public partial class BSW_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS
 {
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
     
@@ -48,13 +49,13 @@ public class BSW_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS
 	public static BSW_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS FromXml(string sXml)
 	{
 		d.h.oop.__n27e57941036901c1dd22e0d4();
-		using(var scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false))
+		using(var scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 		{
 			bool bScanEndTag;
 			return InternalFromXml(scanner, out bScanEndTag);
 		}
 	}
-	internal static unsafe BSW_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS InternalFromXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+	internal static unsafe BSW_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS InternalFromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 	{
 		var obj = new BSW_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS();
 		
@@ -129,7 +130,7 @@ public class BSW_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS
 /*
 <!ELEMENT BSW-INTERNAL-BEHAVIORCONSTANT-MEMORYS (PARAMETER-DATA-PROTOTYPE)+>
 */
-public class BSW_INTERNAL_BEHAVIORCONSTANT_MEMORYS
+public partial class BSW_INTERNAL_BEHAVIORCONSTANT_MEMORYS
 {
     protected List<PARAMETER_DATA_PROTOTYPE> m_PARAMETER_DATA_PROTOTYPE;
     
@@ -171,13 +172,13 @@ public class BSW_INTERNAL_BEHAVIORCONSTANT_MEMORYS
 	public static BSW_INTERNAL_BEHAVIORCONSTANT_MEMORYS FromXml(string sXml)
 	{
 		d.h.oop.__n27e57941036901c1dd22e0d4();
-		using(var scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CONSTANT-MEMORYS", false))
+		using(var scanner = new global::Native.XmlStreamScanner(sXml, "CONSTANT-MEMORYS", false))
 		{
 			bool bScanEndTag;
 			return InternalFromXml(scanner, out bScanEndTag);
 		}
 	}
-	internal static unsafe BSW_INTERNAL_BEHAVIORCONSTANT_MEMORYS InternalFromXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+	internal static unsafe BSW_INTERNAL_BEHAVIORCONSTANT_MEMORYS InternalFromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 	{
 		var obj = new BSW_INTERNAL_BEHAVIORCONSTANT_MEMORYS();
 		
@@ -260,7 +261,7 @@ public class BSW_INTERNAL_BEHAVIORCONSTANT_MEMORYS
 	INDEX CDATA #IMPLIED
 	>
 */
-public class BSW_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF : ARRefBase
+public partial class BSW_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF : ARRefBase
 {
     protected CONSTANT_SPECIFICATION_MAPPING_SET__SUBTYPES_ENUM m_DEST;
 
@@ -284,7 +285,7 @@ public class BSW_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPP
 		InternalToXml(sbXml, sTag, sType);
 		sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
 	}
-    internal override void InternalToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void InternalToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
         const int nLengthWstrFactor = 8;
 		int nLength = 5+sTag.Length+8+34+5+(m_S != null ? m_S.Length*nLengthWstrFactor : 0)+5+(m_T != null ? m_T.Length*nLengthWstrFactor : 0)+8+(m_BASE != null ? m_BASE.Length*nLengthWstrFactor : 0)+19+(m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length*nLengthWstrFactor : 0)+9+(m_INDEX != null ? m_INDEX.Length*nLengthWstrFactor : 0)+74+12;
@@ -348,14 +349,14 @@ public class BSW_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPP
 	{
 		d.h.oop.__n27e57941036901c1dd22e0d4();
 
-		using(var scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CONSTANT-VALUE-MAPPING-REF", false)) 
+		using(var scanner = new global::Native.XmlStreamScanner(sXml, "CONSTANT-VALUE-MAPPING-REF", false)) 
 		{
 			bool bScanEndTag;
 			return InternalFromXml(scanner, out bScanEndTag);
 		}
     }
 
-    internal static unsafe BSW_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF InternalFromXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+    internal static unsafe BSW_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF InternalFromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         var obj = new BSW_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF();
 

@@ -1,13 +1,14 @@
+using ValreRex.Xml.Dialects.F3904;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;
-using XmlScanner = XmlReaders.XmlScanner;
+using XmlScanner = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {
     #region Support Classes
-	public class DIAGNOSTIC_EVENTSHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_EVENTSHORT_NAME_FRAGMENTS
 	{
 	    #region Members
 	
@@ -167,7 +168,7 @@ else
 	    #endregion // Methods
 	
 	}
-	public class DIAGNOSTIC_EVENTCONNECTED_INDICATORS
+	public partial class DIAGNOSTIC_EVENTCONNECTED_INDICATORS
 	{
 	    #region Members
 	

@@ -1,5 +1,6 @@
+using ValreRex.Xml.Dialects.F3907;
 namespace ValreRex.ASLL {
-    public class ECUC_CHOICE_CONTAINER_DEFCHOICES{
+    public partial class ECUC_CHOICE_CONTAINER_DEFCHOICES{
         protected System.Collections.Generic.List<ECUC_PARAM_CONF_CONTAINER_DEF>  m_ECUC_PARAM_CONF_CONTAINER_DEF;
         public    System.Collections.Generic.List<ECUC_PARAM_CONF_CONTAINER_DEF>  ECUC_PARAM_CONF_CONTAINER_DEF {get { return m_ECUC_PARAM_CONF_CONTAINER_DEF; } set { m_ECUC_PARAM_CONF_CONTAINER_DEF = value; }}
 
@@ -49,14 +50,14 @@ namespace ValreRex.ASLL {
         {
             System.Diagnostics.Debug.Assert( sXml != null );
 
-            using( ValreRex.Xml.Helper.XmlScanner scanner = new ValreRex.Xml.Helper.XmlScanner( sXml, @"CHOICES", false ) )
+            using( global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner( sXml, @"CHOICES", false ) )
             {
                 return ReadXml( scanner , out var _ );
             }
         }
 
 
-        internal static unsafe ECUC_CHOICE_CONTAINER_DEFCHOICES ReadXml( ValreRex.Xml.Helper.XmlScanner scanner, out bool bScanEndTag )
+        internal static unsafe ECUC_CHOICE_CONTAINER_DEFCHOICES ReadXml( global::Native.XmlStreamScanner scanner, out bool bScanEndTag )
         {
             System.Diagnostics.Debug.Assert( scanner          != null );
 

@@ -1,10 +1,12 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3949;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
     /// <summary>
     /// Defines a member of a CPP-IMPLEMENTATION-DATA-TYPE. For details see section 4.2.11.1 in CPP Generation Requirements.
     /// </summary>
-    public class CPP_IMPLEMENTATION_DATA_TYPE_ELEMENT : ARIdentifiable
+    public partial class CPP_IMPLEMENTATION_DATA_TYPE_ELEMENT : ARIdentifiable
     {
         /// <summary>
         /// This property supports the application of CPP namespaces which should be used in the generated code.
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
             sbXml.writeChars('\r', '\n');
         }
 
-        internal override void ToXml_f3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_f3(XmlStreamWriter sbXml, string sTag, string sType)
         {
                                             int capacity = 5 + sTag.Length
                             + 5 + ((m_S == null) ? 0 : (m_S.Length * 8))

@@ -1,3 +1,5 @@
+using XmlHandler = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3958;
 using ValreRex.Xml.Helper;
 using ns=ValreRex.ASLL.Automation;
 namespace ValreRex.ASLL
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
     /// xml-type-name: DIAGNOSTIC-RECORD-TRIGGER-ENUM
     /// Atp Type: ENUMERATION-TYPE
     /// </summary>
-    public class DIAGNOSTIC_RECORD_TRIGGER_ENUM: ARObjectBase
+    public partial class DIAGNOSTIC_RECORD_TRIGGER_ENUM: ARObjectBase
     {
         protected DIAGNOSTIC_RECORD_TRIGGER_ENUM__SIMPLE m_Value;
         public DIAGNOSTIC_RECORD_TRIGGER_ENUM__SIMPLE Value
@@ -23,7 +25,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void AddMemberXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void AddMemberXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iDataSize = 5+sTag.Length+ 5+(m_S != null ? m_S.Length * 8 : 0) + 5+(m_T != null ? m_T.Length * 8 : 0)+30+12;
             sbXml.AppendDataSize((uint)iDataSize);

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3960;
 using System;
 using System.Text;
 using System.Collections.Generic;
@@ -38,7 +40,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int len = 5 + sTag.Length + 8 + 13 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 42 + 12;
             sbXml.Reserve((uint)len);
@@ -264,7 +266,7 @@ namespace ValreRex.ASLL
     /// XML Tag			: APPLICATION-ERROR-MAPPING
     /// 
     /// </summary>
-    public class APPLICATION_ERROR_MAPPING : ARObjectBase
+    public partial class APPLICATION_ERROR_MAPPING : ARObjectBase
     {
         protected APPLICATION_ERROR_MAPPINGSYSTEM_SIGNAL_REF m_SYSTEM_SIGNAL_REF;
         /// <summary>
@@ -283,7 +285,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int len = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 25 + 12;
             sbXml.Reserve((uint)len);
@@ -451,7 +453,7 @@ namespace ValreRex.ASLL
     /// XML Tag			: SHORT-NAME-FRAGMENTS
     /// 
     /// </summary>
-    public class APPLICATION_PARTITIONSHORT_NAME_FRAGMENTS
+    public partial class APPLICATION_PARTITIONSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3978;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +7,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Holds the list of audiences of a diagnostic indicator.
 	/// </summary>
-	public class DIAGNOSTIC_INDICATOR_NEEDSAUDIENCES
+	public partial class DIAGNOSTIC_INDICATOR_NEEDSAUDIENCES
 	{
 		/// <summary>
 		/// The list of audiences.
@@ -65,13 +66,13 @@ namespace ValreRex.ASLL
 		static public DIAGNOSTIC_INDICATOR_NEEDSAUDIENCES FromXml(string sXml)
 		{
 			XmlAsLocalLang.ReadAreaWithinType1FromXml.MakeTestOk();
-			using (XmlAsLocalLang.Unsafe_Ushorts s = new XmlAsLocalLang.Unsafe_Ushorts(sXml, "AUDIENCES", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "AUDIENCES", false))
 			{
 				return FromXml(s, out _);
 			}
 		}
 
-		static unsafe internal DIAGNOSTIC_INDICATOR_NEEDSAUDIENCES FromXml(XmlAsLocalLang.Unsafe_Ushorts s, out bool bScanEndTag)
+		static unsafe internal DIAGNOSTIC_INDICATOR_NEEDSAUDIENCES FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_INDICATOR_NEEDSAUDIENCES DIAGNOSTIC_INDICATOR_NEEDSAUDIENCES = new DIAGNOSTIC_INDICATOR_NEEDSAUDIENCES();
 			bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3979;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +7,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// The ShortNameFragments element allows to build CDA paths independent from the short names or shortened short names of data elements within the diagnostic layer (in case of variant copies) to specify the target information in the operation.
 	/// </summary>
-	public class DIAGNOSTIC_INDICATOR_NEEDSSHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_INDICATOR_NEEDSSHORT_NAME_FRAGMENTS
 	{
 		/// <summary>
 		/// Contains the single short name elements.
@@ -65,13 +66,13 @@ namespace ValreRex.ASLL
 		static public DIAGNOSTIC_INDICATOR_NEEDSSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			XmlAsLocalLang.ReadAreaWithinType1FromXml.MakeTestOk();
-			using (XmlAsLocalLang.Unsafe_Ushorts s = new XmlAsLocalLang.Unsafe_Ushorts(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				return FromXml(s, out _);
 			}
 		}
 
-		static unsafe internal DIAGNOSTIC_INDICATOR_NEEDSSHORT_NAME_FRAGMENTS FromXml(XmlAsLocalLang.Unsafe_Ushorts s, out bool bScanEndTag)
+		static unsafe internal DIAGNOSTIC_INDICATOR_NEEDSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_INDICATOR_NEEDSSHORT_NAME_FRAGMENTS DIAGNOSTIC_INDICATOR_NEEDSSHORT_NAME_FRAGMENTS = new DIAGNOSTIC_INDICATOR_NEEDSSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

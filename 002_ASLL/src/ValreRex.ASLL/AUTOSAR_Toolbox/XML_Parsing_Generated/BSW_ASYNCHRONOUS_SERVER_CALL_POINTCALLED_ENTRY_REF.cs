@@ -1,8 +1,10 @@
+using XmlStreamScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3991;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class BSW_ASYNCHRONOUS_SERVER_CALL_POINTCALLED_ENTRY_REF : ARRefBase
+  public partial class BSW_ASYNCHRONOUS_SERVER_CALL_POINTCALLED_ENTRY_REF : ARRefBase
   {
     #region Dump.Fields
 
@@ -46,7 +48,7 @@ namespace ValreRex.ASLL
       sbXml.WriteShortString("\r\n");
     }
 
-    internal override void _ToXml_(
+    internal void _ToXml_(
       XmlStreamWriter sbXml,
       string sTag,
       string sType)

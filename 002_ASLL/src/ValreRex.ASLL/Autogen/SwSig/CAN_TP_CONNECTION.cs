@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3995;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class CAN_TP_CONNECTION : ARObjectBase
+	public partial class CAN_TP_CONNECTION : ARObjectBase
 	{
 		protected TP_CONNECTION_IDENT m_IDENT;	// 01..1
 		protected CAN_TP_ADDRESSING_FORMAT_TYPE m_ADDRESSING_FORMAT;	// 01..1
@@ -143,7 +145,7 @@ namespace ValreRex.ASLL
 			this.ToXmlInner(sbXml, sTag, sType); sbXml.Append('\r', '\n'); 
 		}
 
-		internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType) {
 			int c = 5 + sTag.Length + 5
 				+ (m_S != null ? m_S.Length * 8 : 0) + 5
 				+ (m_T != null ? m_T.Length * 8 : 0)

@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4030;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Toolbox.Essentials;
+
 
 namespace ValreRex.ASLL
 {
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL
             sbXml.Write("\r\n");
         }
 
-        internal override void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCap = 5 + sTag.Length + 8 + 15 + 5 + (m_S != null ? @m_S.Length * 8 : 0) + 5 + (m_T != null ? @m_T.Length * 8 : 0) + 8 + (m_BASE != null ? @m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? @m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? @m_INDEX.Length * 8 : 0) + 42 + 12;
             sbXml.EnsureBufferSize((uint)iCap);

@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4075;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class LIN_SLAVE_CONFIG_IDENT:ValreRex.ASLL.ARReferrable
+    public partial class LIN_SLAVE_CONFIG_IDENT:ValreRex.ASLL.ARReferrable
     {
         protected LIN_SLAVE_CONFIG_IDENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         public LIN_SLAVE_CONFIG_IDENTSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
 			int nLen = 5 + sTag.Length + 5 + ((null != m_S) ? m_S.Length * 8 : 0) + 5 + ((null != m_T) ? m_T.Length * 8 : 0) + 22 + 12;
             sbXml.ReserveCapacity((uint)nLen);

@@ -1,8 +1,10 @@
+using XmlPreScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4103;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
     /// <summary>'Class DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-PERMANENT-STATUSACCESS-PERMISSION-REF'</summary>
-    public class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUSACCESS_PERMISSION_REF : ARRefBase {
+    public partial class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUSACCESS_PERMISSION_REF : ARRefBase {
         /// <summary>Specifies the protected provisional member variable holding the state of DEST</summary>
         protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
         /// <summary>Specifies the protected provisional member variable holding the state of $</summary>
@@ -21,7 +23,7 @@ namespace ValreRex.ASLL {
         }
 
         /// <summary>Converts the contents of this instance to an XML-string, including the specified outer <paramref name="sTag"/></summary>
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType) {
             int iAppCapacity = 5 + sTag.Length + 8 + 28 + 5 + (m_S != null ? m_S.Length << 3 : 0) + 5 + (m_T != null ? m_T.Length << 3 : 0) + 8 + (m_BASE != null ? m_BASE.Length << 3 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length << 3 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length << 3 : 0) + 77 + 12;
             sbXml.EnsureCapacity((uint)iAppCapacity);
             sbXml.Add('<');

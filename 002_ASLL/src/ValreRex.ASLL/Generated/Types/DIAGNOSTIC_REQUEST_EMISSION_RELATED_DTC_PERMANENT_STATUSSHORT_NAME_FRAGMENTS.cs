@@ -1,9 +1,11 @@
+using XmlPreScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4104;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
     /// <summary>'Class DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-PERMANENT-STATUSSHORT-NAME-FRAGMENTS'</summary>
-    public class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUSSHORT_NAME_FRAGMENTS {
+    public partial class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUSSHORT_NAME_FRAGMENTS {
         /// <summary>Specifies the protected provisional member variable holding the state of SHORT_NAME_FRAGMENT</summary>
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4133;
 using System;
 using System.Xml;
 using System.Xml.XPath;
@@ -11,7 +13,7 @@ namespace ValreRex.ASLL
   /// <summary type="group">
   /// Possible value specifications for the initialization arguments.
   /// </summary>    
-  public class PARAMETER_DATA_PROTOTYPEINIT_VALUE
+  public partial class PARAMETER_DATA_PROTOTYPEINIT_VALUE
   {
     #region Constructor
     #region Variables

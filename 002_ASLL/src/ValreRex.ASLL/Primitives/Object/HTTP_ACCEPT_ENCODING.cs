@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4148;
 using System;
 using System.Xml;
 using System.Diagnostics.CodeAnalysis;
@@ -5,7 +6,7 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace ValreRex.ASLL
 {
-    public class HTTP_ACCEPT_ENCODING : ARObjectBase 
+    public partial class HTTP_ACCEPT_ENCODING : ARObjectBase 
     {
         #region ACCEPT_ENCODING
         protected HTTP_ACCEPT_ENCODING_ENUM m_ACCEPT_ENCODING; // MAIN
@@ -27,7 +28,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXmlElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iGuessedXmlSize = 5 + sTag.Length + 5
                + (m_S != null ? m_S.Length * 8 : 0)
@@ -82,7 +83,7 @@ namespace ValreRex.ASLL
 
 
             // needed xml scan parser 
-            using (Xml.Helper.XmlScan s = new Xml.Helper.XmlScan(sXml, "HTTP-ACCEPT-ENCODING", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "HTTP-ACCEPT-ENCODING", false))
             {
 
                 bool bScanEndTag;
@@ -96,7 +97,7 @@ namespace ValreRex.ASLL
         [SuppressMessage("Microsoft.Performance",
             "CA1807:AvoidUnnecessaryStringCreation", MessageId = "s")]
         internal static unsafe HTTP_ACCEPT_ENCODING ParseFromScan(
-            Xml.Helper.XmlScan scan, 
+            global::Native.XmlStreamScanner scan, 
             out bool bScanEndTag)
         { // always has an end 
             // WE ARE IN FINAL OBJECT round"|HTTP-ACCEPT-ENCODING" 

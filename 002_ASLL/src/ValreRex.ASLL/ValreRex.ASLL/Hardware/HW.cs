@@ -1,6 +1,8 @@
+using ReadStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4199;
 using System.Collections.Generic;
 using System.Linq;
-using ValreRex.XmlTools;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
         // serialize to xml-string
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            ENTER();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInternal(sbXml, sTag);
             sbXml.Write('\r', '\n');
         }
@@ -56,7 +58,7 @@ namespace ValreRex.ASLL
         // deserialize from xml-string
         public static HW_CATEGORYHW_ATTRIBUTE_DEFS FromXml(string sXml)
         {
-            ENTER();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (ReadStream s = new ReadStream(sXml, "HW-ATTRIBUTE-DEFS", false))
             {
                 return FromXmlInternal(s, out _);

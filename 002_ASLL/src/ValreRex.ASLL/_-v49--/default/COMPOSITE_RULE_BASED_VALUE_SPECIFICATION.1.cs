@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4217;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL
     /// <p>MAX-SIZE-TO-FILL is used for the parsing of an array of unspecified
     /// length and will be the number of elements in the array.</p>
     /// </summary>
-    public class COMPOSITE_RULE_BASED_VALUE_SPECIFICATION : ARObjectBase
+    public partial class COMPOSITE_RULE_BASED_VALUE_SPECIFICATION : ARObjectBase
     {
         /// <summary>
         /// <p>A short human readable name to be used in the shortname-path (i. e. in generated configuration names and references).</p>
@@ -77,12 +79,12 @@ namespace ValreRex.ASLL
         /// <param name='sTag'>XML element name to use.</param>
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Licensing.EnforceLicensing();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             _ToXml(sbXml, sTag, sType);
             sbXml.AppendS("\r\n");
         }
 
-        internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLen = 5 + sTag.Length + 5 +
                                                     (m_S == null ? 0 : m_S.Length * 8) +
@@ -144,7 +146,7 @@ namespace ValreRex.ASLL
         /// <returns>An instance of this class.</returns>
         public static COMPOSITE_RULE_BASED_VALUE_SPECIFICATION FromXml(string sXml)
         {
-            Licensing.EnforceLicensing();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner s = new XmlScanner(sXml,
                                             "COMPOSITE-RULE-BASED-VALUE-SPECIFICATION",
                                             false))

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4220;
 using System;
 
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public unsafe class DATA_PROTOTYPE_MAPPINGFIRST_TO_SECOND_DATA_TRANSFORMATION_REF : ARRefBase
+  public unsafe partial class DATA_PROTOTYPE_MAPPINGFIRST_TO_SECOND_DATA_TRANSFORMATION_REF : ARRefBase
   {
     #region Members
     protected DATA_TRANSFORMATION__SUBTYPES_ENUM m_DEST;
@@ -28,14 +30,14 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
-      this.ThrowIfParentIDE02();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
       Xml_ToXml(sbXml, sTag, sType);
 			sbXml.Write((char)13);
 			sbXml.Write((char)10);
 		}
 
-    internal override void Xml_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void Xml_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iLen =
         5 + sTag.Length +                                         //<tag/> 5 + len(tag)
@@ -103,7 +105,7 @@ namespace ValreRex.ASLL
     /// <returns>DATA-PROTOTYPE-MAPPINGFIRST-TO-SECOND-DATA-TRANSFORMATION-REF object</returns>
     public static DATA_PROTOTYPE_MAPPINGFIRST_TO_SECOND_DATA_TRANSFORMATION_REF FromXml(string sXml)
     {
-      Setup_For_FromXml();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
       using(XmlScanner s = new XmlScanner(sXml, "FIRST-TO-SECOND-DATA-TRANSFORMATION-REF", false))
       {

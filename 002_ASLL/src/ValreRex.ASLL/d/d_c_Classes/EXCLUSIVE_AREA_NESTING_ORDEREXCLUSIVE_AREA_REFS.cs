@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F4223;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL
 {
-public class EXCLUSIVE_AREA_NESTING_ORDEREXCLUSIVE_AREA_REFS 
+public partial class EXCLUSIVE_AREA_NESTING_ORDEREXCLUSIVE_AREA_REFS 
 {
     protected System.Collections.Generic.List<ValreRex.ASLL.EXCLUSIVE_AREA_NESTING_ORDEREXCLUSIVE_AREA_REFSEXCLUSIVE_AREA_REF> m_EXCLUSIVE_AREA_REF;
     public System.Collections.Generic.List<ValreRex.ASLL.EXCLUSIVE_AREA_NESTING_ORDEREXCLUSIVE_AREA_REFSEXCLUSIVE_AREA_REF> EXCLUSIVE_AREA_REF
@@ -57,7 +58,7 @@ public class EXCLUSIVE_AREA_NESTING_ORDEREXCLUSIVE_AREA_REFS
     {
         d.h.oop.__n27e57941036901c1dd22e0d4();
         using (
-            __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s=new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(
+            global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(
             sXml,
             "EXCLUSIVE-AREA-REFS",
             false
@@ -74,7 +75,7 @@ public class EXCLUSIVE_AREA_NESTING_ORDEREXCLUSIVE_AREA_REFS
         }
     } //FromXmlit
     internal static unsafe ValreRex.ASLL.EXCLUSIVE_AREA_NESTING_ORDEREXCLUSIVE_AREA_REFS glw(
-        __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,
+        global::Native.XmlStreamScanner s,
         out bool bScanEndTag
         )
     {

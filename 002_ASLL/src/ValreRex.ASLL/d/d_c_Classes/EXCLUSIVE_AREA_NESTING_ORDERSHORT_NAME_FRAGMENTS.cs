@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F4224;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL
 {
-public class EXCLUSIVE_AREA_NESTING_ORDERSHORT_NAME_FRAGMENTS 
+public partial class EXCLUSIVE_AREA_NESTING_ORDERSHORT_NAME_FRAGMENTS 
 {
     protected System.Collections.Generic.List<ValreRex.ASLL.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
     public System.Collections.Generic.List<ValreRex.ASLL.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -57,7 +58,7 @@ public class EXCLUSIVE_AREA_NESTING_ORDERSHORT_NAME_FRAGMENTS
     {
         d.h.oop.__n27e57941036901c1dd22e0d4();
         using (
-            __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s=new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(
+            global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(
             sXml,
             "SHORT-NAME-FRAGMENTS",
             false
@@ -74,7 +75,7 @@ public class EXCLUSIVE_AREA_NESTING_ORDERSHORT_NAME_FRAGMENTS
         }
     } //FromXmlit
     internal static unsafe ValreRex.ASLL.EXCLUSIVE_AREA_NESTING_ORDERSHORT_NAME_FRAGMENTS glt(
-        __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,
+        global::Native.XmlStreamScanner s,
         out bool bScanEndTag
         )
     {

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4228;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL{public class DEADLINE_SUPERVISION:ARIdentifiable{protected DEADLINE_SUPERVISIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;protected DEADLINE_SUPERVISIONCHECKPOINT_TRANSITION_REF m_CHECKPOINT_TRANSITION_REF;protected TIME_VALUE m_MAX_DEADLINE;protected TIME_VALUE m_MIN_DEADLINE;public DEADLINE_SUPERVISIONSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS{get{return m_SHORT_NAME_FRAGMENTS;}set{m_SHORT_NAME_FRAGMENTS=value;}}public DEADLINE_SUPERVISIONCHECKPOINT_TRANSITION_REF CHECKPOINT_TRANSITION_REF{get{return m_CHECKPOINT_TRANSITION_REF;}set{m_CHECKPOINT_TRANSITION_REF=value;}}public TIME_VALUE MAX_DEADLINE{get{return m_MAX_DEADLINE;}set{m_MAX_DEADLINE=value;}}public TIME_VALUE MIN_DEADLINE{get{return m_MIN_DEADLINE;}set{m_MIN_DEADLINE=value;}}public override void ToXml(XmlStreamWriter sbXml,string sTag,string sType){
 	ASLLHelper.TASK.PerformHaltCheck();
-this.ToXmlContent(sbXml,sTag,sType);sbXml.WriteData('\r','\n');}internal override void ToXmlContent(XmlStreamWriter sbXml,string sTag,string sType){
+this.ToXmlContent(sbXml,sTag,sType);sbXml.WriteData('\r','\n');}internal void ToXmlContent(XmlStreamWriter sbXml,string sTag,string sType){
 		uint uiLength=(uint)(5+sTag.Length+5+(m_S!=null?m_S.Length<<3:0)+5+(m_T!=null?m_T.Length<<3:0)+8+(m_UUID!=null?m_UUID.Length<<3:0)+20+9+3);
 		sbXml.CheckSize(uiLength);sbXml.WriteData('<');
 		sbXml.WriteData(sTag);if(sType!="DEADLINE-SUPERVISION"){sbXml.WriteData(" xsi:type=\"DEADLINE-SUPERVISION\"");}

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4232;
 using System;
 using Protection;
 using System.Collections.Generic;
@@ -5,7 +6,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class LIN_UNCONDITIONAL_FRAMEPDU_TO_FRAME_MAPPINGS
+    public partial class LIN_UNCONDITIONAL_FRAMEPDU_TO_FRAME_MAPPINGS
     {
         protected List<PDU_TO_FRAME_MAPPING> m_PDU_TO_FRAME_MAPPING;
         public List<PDU_TO_FRAME_MAPPING> PDU_TO_FRAME_MAPPING { get { return m_PDU_TO_FRAME_MAPPING; } set { m_PDU_TO_FRAME_MAPPING = value; } }
@@ -31,14 +32,14 @@ namespace ValreRex.ASLL
         public static LIN_UNCONDITIONAL_FRAMEPDU_TO_FRAME_MAPPINGS FromXml(string sXml)
         {
             Guard.Check();
-            using (XmlParsing.XmlSimpleScanner scanner = new XmlParsing.XmlSimpleScanner(sXml, "PDU-TO-FRAME-MAPPINGS", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "PDU-TO-FRAME-MAPPINGS", false))
             {
                 bool bEndTag;
                 return ReadElement(scanner, out bEndTag);
             }
         }
 
-        internal unsafe static LIN_UNCONDITIONAL_FRAMEPDU_TO_FRAME_MAPPINGS ReadElement(XmlParsing.XmlSimpleScanner scanner, out bool bScanEndTag)
+        internal unsafe static LIN_UNCONDITIONAL_FRAMEPDU_TO_FRAME_MAPPINGS ReadElement(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
         {
             LIN_UNCONDITIONAL_FRAMEPDU_TO_FRAME_MAPPINGS LIN_UNCONDITIONAL_FRAMEPDU_TO_FRAME_MAPPINGS = new LIN_UNCONDITIONAL_FRAMEPDU_TO_FRAME_MAPPINGS();
             bScanEndTag = true;

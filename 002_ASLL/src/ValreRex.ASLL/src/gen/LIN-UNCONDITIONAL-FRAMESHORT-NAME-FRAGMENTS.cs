@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4233;
 using System;
 using Protection;
 using System.Collections.Generic;
@@ -5,7 +6,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class LIN_UNCONDITIONAL_FRAMESHORT_NAME_FRAGMENTS
+    public partial class LIN_UNCONDITIONAL_FRAMESHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }
@@ -31,14 +32,14 @@ namespace ValreRex.ASLL
         public static LIN_UNCONDITIONAL_FRAMESHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             Guard.Check();
-            using (XmlParsing.XmlSimpleScanner scanner = new XmlParsing.XmlSimpleScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bEndTag;
                 return ReadElement(scanner, out bEndTag);
             }
         }
 
-        internal unsafe static LIN_UNCONDITIONAL_FRAMESHORT_NAME_FRAGMENTS ReadElement(XmlParsing.XmlSimpleScanner scanner, out bool bScanEndTag)
+        internal unsafe static LIN_UNCONDITIONAL_FRAMESHORT_NAME_FRAGMENTS ReadElement(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
         {
             LIN_UNCONDITIONAL_FRAMESHORT_NAME_FRAGMENTS LIN_UNCONDITIONAL_FRAMESHORT_NAME_FRAGMENTS = new LIN_UNCONDITIONAL_FRAMESHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

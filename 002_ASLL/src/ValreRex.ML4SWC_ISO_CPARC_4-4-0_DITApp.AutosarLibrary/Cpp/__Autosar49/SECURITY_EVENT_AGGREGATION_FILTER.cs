@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F4263;
 namespace ValreRex.ASLL
 {
 	#region "SECURITY_EVENT_AGGREGATION_FILTER"
 
 /// <summary> SECURITY EVENT FILTER used to aggregate security event instances occurring frequently in a certain time interval.\n--------------------------------------------\n\nSpecifies filter rules to combine fragments of Security Event short-names\nconsidered to be of the same type.\n\nEnables the Security Management to detect similar events even though the Event name is\ndifferent due to \u201cdynamic\u201d attributes appended to the event name.\n\nSet of optional short-name fragments used for Security Event short-names aggregation.\n\nData source that shall be considered for the security event aggregation (out of a standardized enumeration).\n\nMinimum time interval duration between which two Security Event instances can be considered\nas belonging to the same Security Event aggregation class.\n</summary>
-public class SECURITY_EVENT_AGGREGATION_FILTER : ARIdentifiable
+public partial class SECURITY_EVENT_AGGREGATION_FILTER : ARIdentifiable
 {
 	#region "SECURITY_EVENT_AGGREGATION_FILTER <aggregation> INTRODUCTION"
 
@@ -43,7 +44,7 @@ public class SECURITY_EVENT_AGGREGATION_FILTER : ARIdentifiable
 		sbXml.Append( '\r', '\n' );
 	}
 
-	internal override void __ToXml( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
+	internal void __ToXml( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
 	{
 		// ------ SINGLE OBJECT ( NO ARRAY ) ------ //
 		// Calculate the approximate size of the start tag
@@ -145,11 +146,11 @@ public class SECURITY_EVENT_AGGREGATION_FILTER : ARIdentifiable
 
 	public static SECURITY_EVENT_AGGREGATION_FILTER FromXml( string sXml )
 	{
-		using( XmlScan.XmlScanHelper xm = new XmlScan.XmlScanHelper( sXml, "SECURITY-EVENT-AGGREGATION-FILTER", false ) )
+		using( global::Native.XmlStreamScanner xm = new global::Native.XmlStreamScanner( sXml, "SECURITY-EVENT-AGGREGATION-FILTER", false ) )
 			return FromXml( xm, out _ );
 	}
 
-	internal static unsafe SECURITY_EVENT_AGGREGATION_FILTER FromXml( XmlScan.XmlScanHelper s, out bool bScanEndTag )
+	internal static unsafe SECURITY_EVENT_AGGREGATION_FILTER FromXml( global::Native.XmlStreamScanner s, out bool bScanEndTag )
 	{
 		SECURITY_EVENT_AGGREGATION_FILTER o = new SECURITY_EVENT_AGGREGATION_FILTER();
 		bool bHasS = false;

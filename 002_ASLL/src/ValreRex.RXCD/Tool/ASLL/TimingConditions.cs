@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4266;
 namespace ValreRex.ASLL
 {
   using System.Xml.Serialization;
   using System.Collections.Generic;
   using ValreRex.Xml.Helper;
 
-  public class ECU_TIMINGSHORT_NAME_FRAGMENTS
+  public partial class ECU_TIMINGSHORT_NAME_FRAGMENTS
   {
     protected
        List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -108,7 +110,7 @@ namespace ValreRex.ASLL
     }
   }
 
-  public class ECU_TIMINGTIMING_CONDITIONS
+  public partial class ECU_TIMINGTIMING_CONDITIONS
   {
     protected
        List<TIMING_CONDITION> m_TIMING_CONDITION;

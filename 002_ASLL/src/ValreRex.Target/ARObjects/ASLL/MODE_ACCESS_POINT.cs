@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F4273;
 namespace ValreRex.ASLL
 {
-	public class MODE_ACCESS_POINT: ARObjectBase
+	public partial class MODE_ACCESS_POINT: ARObjectBase
 	{
 		protected MODE_ACCESS_POINT_IDENT m_IDENT;
 		protected MODE_ACCESS_POINTMODE_GROUP_IREF m_MODE_GROUP_IREF;
@@ -23,12 +24,12 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			Runtime.InitToXml();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			__ToXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			 int sbLen = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 17 + 12;
 			sbXml.AddLength((uint)sbLen);
@@ -67,14 +68,14 @@ namespace ValreRex.ASLL
 		}
 		public static MODE_ACCESS_POINT FromXml(string sXml)
 		{
-			Runtime.InitToXml();
-			using( ValreRex.Xml.Helper.XmlScanner xmlscan = new ValreRex.Xml.Helper.XmlScanner(sXml, "MODE-ACCESS-POINT", false) )
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+			using( global::Native.XmlStreamScanner xmlscan = new global::Native.XmlStreamScanner(sXml, "MODE-ACCESS-POINT", false) )
 			{
 				bool bScanEndTag;
 				return FromXml(xmlscan, out bScanEndTag);
 			}
 		}
-		internal static unsafe MODE_ACCESS_POINT FromXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe MODE_ACCESS_POINT FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			MODE_ACCESS_POINT elem = new MODE_ACCESS_POINT();
 			bool bS = false, bT = false;

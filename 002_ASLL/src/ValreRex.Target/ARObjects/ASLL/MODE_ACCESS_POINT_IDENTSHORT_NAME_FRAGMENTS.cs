@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F4274;
 namespace ValreRex.ASLL
 {
-	public class MODE_ACCESS_POINT_IDENTSHORT_NAME_FRAGMENTS
+	public partial class MODE_ACCESS_POINT_IDENTSHORT_NAME_FRAGMENTS
 	{
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -11,7 +12,7 @@ namespace ValreRex.ASLL
 
 		public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
 		{
-			Runtime.InitToXml();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			__ToXml(sbXml, sTag);
 			sbXml.Append('\r', '\n');
 		}
@@ -37,14 +38,14 @@ namespace ValreRex.ASLL
 		}
 		public static MODE_ACCESS_POINT_IDENTSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			Runtime.InitToXml();
-			using( ValreRex.Xml.Helper.XmlScanner xmlscan = new ValreRex.Xml.Helper.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false) )
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+			using( global::Native.XmlStreamScanner xmlscan = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false) )
 			{
 				bool bScanEndTag;
 				return FromXml(xmlscan, out bScanEndTag);
 			}
 		}
-		internal static unsafe MODE_ACCESS_POINT_IDENTSHORT_NAME_FRAGMENTS FromXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe MODE_ACCESS_POINT_IDENTSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			MODE_ACCESS_POINT_IDENTSHORT_NAME_FRAGMENTS elem = new MODE_ACCESS_POINT_IDENTSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

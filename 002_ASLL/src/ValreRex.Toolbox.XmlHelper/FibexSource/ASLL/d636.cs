@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4279;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
@@ -108,7 +110,7 @@ namespace ValreRex.ASLL
 			ToXmlInner(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int length = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0)
 				+ 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 42 + 12;

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4280;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ROOT_SW_COMPOSITION_PROTOTYPESOFTWARE_COMPOSITION_TREF : ARRefBase
+    public partial class ROOT_SW_COMPOSITION_PROTOTYPESOFTWARE_COMPOSITION_TREF : ARRefBase
     {
         protected COMPOSITION_SW_COMPONENT_TYPE__SUBTYPES_ENUM m_DEST;
         ///---------------------------------------------------------------------
@@ -25,7 +26,7 @@ namespace ValreRex.ASLL
             ToXmlFromRoot(sbXml, sTag, sType);
             sbXml?.Append('\r', '\n');
         }
-        internal override void ToXmlFromRoot(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlFromRoot(XmlStreamWriter sbXml, string sTag, string sType)
         {
             var iXMLStrSize = 5 + sTag.Length + 8 + 29 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 0x36 + 12;
             sbXml?.Reserve((uint)iXMLStrSize);
@@ -74,12 +75,12 @@ namespace ValreRex.ASLL
         public static ROOT_SW_COMPOSITION_PROTOTYPESOFTWARE_COMPOSITION_TREF FromXml(string sXml)
         {
             LibraryGuard.Check();
-            using (var s = new Scan.XmlTextScanner(sXml, "SOFTWARE-COMPOSITION-TREF", false))
+            using (var s = new global::Native.XmlStreamScanner(sXml, "SOFTWARE-COMPOSITION-TREF", false))
             {
                 return XmlFromXml(s, out _);
             }
         }
-        internal unsafe static ROOT_SW_COMPOSITION_PROTOTYPESOFTWARE_COMPOSITION_TREF XmlFromXml(Scan.XmlTextScanner s, out bool bScanEndTag)
+        internal unsafe static ROOT_SW_COMPOSITION_PROTOTYPESOFTWARE_COMPOSITION_TREF XmlFromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var l = new ROOT_SW_COMPOSITION_PROTOTYPESOFTWARE_COMPOSITION_TREF();
             var DEST = false;

@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4284;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-    public class PER_INSTANCE_MEMORYSHORT_NAME_FRAGMENTS
+    public partial class PER_INSTANCE_MEMORYSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }
@@ -68,7 +70,7 @@ namespace ValreRex.WELTEVIK
                             eXmlClassInstance.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
 
                         bool bHasContent;
-                        eXmlClassInstance.m_SHORT_NAME_FRAGMENT.Add(ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT.FromXml(sXmlStruct, out bHasContent));
+                        eXmlClassInstance.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml(sXmlStruct, out bHasContent));
                         if (bHasContent)
                         {
                             sXmlStruct.EnsureBufferSize(22);

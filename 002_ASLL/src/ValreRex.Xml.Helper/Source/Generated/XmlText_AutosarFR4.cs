@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4287;
 using System.Xml;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
@@ -7,7 +8,7 @@ namespace ValreRex.ASLL
 /// <summary>
 /// Reference from the service needs of an OBD monitor to a diagnostic event needs element.
 /// </summary>
-public class OBD_MONITOR_SERVICE_NEEDSEVENT_NEEDS_REF : ARRefBase /* Rule 99,100 */
+public partial class OBD_MONITOR_SERVICE_NEEDSEVENT_NEEDS_REF : ARRefBase /* Rule 99,100 */
 {
 		/// <summary>
 		/// Reference target ECU in target addressing scenario.
@@ -63,7 +64,7 @@ public class OBD_MONITOR_SERVICE_NEEDSEVENT_NEEDS_REF : ARRefBase /* Rule 99,100
 			sbXml.Append( '\r', '\n' ); 
 		} // ToXml
 
-		internal override void OBD_MONITOR_SERVICE_NEEDSEVENT_NEEDS_REF_ToXml( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void OBD_MONITOR_SERVICE_NEEDSEVENT_NEEDS_REF_ToXml( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 
 			 int iSize = ((5+sTag.Length+8)+22) // <OBD-MONITOR-SERVICE-NEEDSEVENT-NEEDS-REF
@@ -129,7 +130,7 @@ public class OBD_MONITOR_SERVICE_NEEDSEVENT_NEEDS_REF : ARRefBase /* Rule 99,100
         {
 		    StringArrayBuilder.ReferenceCountIncrement();
 
-            using (TextScannerPool.TextScanner scNode = new TextScannerPool.TextScanner(sXml, "EVENT-NEEDS-REF", false))
+            using (global::Native.XmlStreamScanner scNode = new global::Native.XmlStreamScanner(sXml, "EVENT-NEEDS-REF", false))
                 { 
                 bool bScanEndTag;
                 OBD_MONITOR_SERVICE_NEEDSEVENT_NEEDS_REF tmp = OBD_MONITOR_SERVICE_NEEDSEVENT_NEEDS_REF_FromXml1(scNode, out bScanEndTag);
@@ -139,7 +140,7 @@ public class OBD_MONITOR_SERVICE_NEEDSEVENT_NEEDS_REF : ARRefBase /* Rule 99,100
 
 
 
-		internal static unsafe OBD_MONITOR_SERVICE_NEEDSEVENT_NEEDS_REF OBD_MONITOR_SERVICE_NEEDSEVENT_NEEDS_REF_FromXml1(TextScannerPool.TextScanner sc, out bool bScanEndTag)
+		internal static unsafe OBD_MONITOR_SERVICE_NEEDSEVENT_NEEDS_REF OBD_MONITOR_SERVICE_NEEDSEVENT_NEEDS_REF_FromXml1(global::Native.XmlStreamScanner sc, out bool bScanEndTag)
 		{
 
 			OBD_MONITOR_SERVICE_NEEDSEVENT_NEEDS_REF result = new OBD_MONITOR_SERVICE_NEEDSEVENT_NEEDS_REF();

@@ -1,11 +1,13 @@
+using XmlExpressScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4288;
 using ValreRex.Xml.Helper;
 using ValreRex.Xml;
-using ValreRex.Core.Helper;
+
 using System.CodeDom.Compiler;
 
 namespace ValreRex.ASLL
 {
-    public class COMPONENT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_REF : ARRefBase
+    public partial class COMPONENT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_REF : ARRefBase
     {
         protected SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         public SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM DEST
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL
             sbXml.Add('\r');
             sbXml.Add('\n');
         }
-        internal override void CheckModified(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void CheckModified(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int _LenXmlTxt = 5/*<></>*/ + sTag.Length + 8/* DEST=""*/ + 22/*DEST value*/ + 5/* S=""*/ + (m_S != null ? m_S.Length << 3 : 0) + 5/* T=""*/ + (m_T != null ? m_T.Length << 3 : 0) + 8/* BASE=""*/ + (m_BASE != null ? m_BASE.Length << 3 : 0) + 19/* BLUEPRINT-VALUE=""*/ + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length << 3 : 0) + 9/* INDEX=""*/ + (m_INDEX != null ? m_INDEX.Length << 3 : 0) + 58/*COMPONENT-IN-COMPOSITION-INSTANCE-REFCONTEXT-COMPONENT-REF*/ + 12/* xsi:type=""*/;
             sbXml.AddSizeToExpand((uint)_LenXmlTxt);
@@ -182,7 +184,7 @@ namespace ValreRex.ASLL
         public COMPONENT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_REF() : base() { }
     }
 
-    public class COMPONENT_IN_COMPOSITION_INSTANCE_REFTARGET_COMPONENT_REF : ARRefBase
+    public partial class COMPONENT_IN_COMPOSITION_INSTANCE_REFTARGET_COMPONENT_REF : ARRefBase
     {
         protected SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         public SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM DEST
@@ -202,7 +204,7 @@ namespace ValreRex.ASLL
             sbXml.Add('\r');
             sbXml.Add('\n');
         }
-        internal override void CheckModified(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void CheckModified(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int _LenXmlTxt = 5/*<></>*/ + sTag.Length + 8/* DEST=""*/ + 22/*DEST value*/ + 5/* S=""*/ + (m_S != null ? m_S.Length << 3 : 0) + 5/* T=""*/ + (m_T != null ? m_T.Length << 3 : 0) + 8/* BASE=""*/ + (m_BASE != null ? m_BASE.Length << 3 : 0) + 19/* BLUEPRINT-VALUE=""*/ + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length << 3 : 0) + 9/* INDEX=""*/ + (m_INDEX != null ? m_INDEX.Length << 3 : 0) + 57/*COMPONENT-IN-COMPOSITION-INSTANCE-REFTARGET-COMPONENT-REF*/ + 12/* xsi:type=""*/;
             sbXml.AddSizeToExpand((uint)_LenXmlTxt);

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F4292;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
 	/// <summary>ASSIGN-FRAME-IDASSIGNED-FRAME-TRIGGERING-REF class.</summary>
-	public class ASSIGN_FRAME_IDASSIGNED_FRAME_TRIGGERING_REF:ARRefBase
+	public partial class ASSIGN_FRAME_IDASSIGNED_FRAME_TRIGGERING_REF:ARRefBase
 	{
 		/// <summary>DEST property. Ancestor properties: none.</summary>
 		protected LIN_FRAME_TRIGGERING__SUBTYPES_ENUM m_DEST;
@@ -31,7 +32,7 @@ namespace ValreRex.ASLL
    sbXml.__n34ba19e9bfdbd1b774bd8080('\n');
 
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(
+		internal void __n2db1beb22c24b1d2b270bcc3(
 						XmlStreamWriter sbXml,
 						string sTag,
 						string sType)
@@ -95,8 +96,8 @@ namespace ValreRex.ASLL
 		FromXml(string sXml)
 		{
 		d.h.oop.__n27e57941036901c1dd22e0d4();
-			using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff X=
-			new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,"ASSIGNED-FRAME-TRIGGERING-REF",false))
+			using(global::Native.XmlStreamScanner X=
+			new global::Native.XmlStreamScanner(sXml,"ASSIGNED-FRAME-TRIGGERING-REF",false))
 			{
 				bool bScanEndTag;
 				return FromXml(X,out bScanEndTag);
@@ -104,7 +105,7 @@ namespace ValreRex.ASLL
 		}
 		
 		internal static unsafe ASSIGN_FRAME_IDASSIGNED_FRAME_TRIGGERING_REF
-		FromXml(	__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,
+		FromXml(	global::Native.XmlStreamScanner s,
 					out bool bScanEndTag)
 		{
 		   int iHandledProperties=0;

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4301;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL;
 
-public class DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASSPERIODIC_RATES
+public partial class DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASSPERIODIC_RATES
 {
     protected List<DIAGNOSTIC_PERIODIC_RATE> m_DIAGNOSTIC_PERIODIC_RATE;
 
@@ -50,13 +51,13 @@ public class DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASSPERIODIC_RATES
     public static DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASSPERIODIC_RATES FromXml(string sXml)
     {
         d.h.oop.__n27e57941036901c1dd22e0d4();
-        using (var s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "PERIODIC-RATES", false))
+        using (var s = new global::Native.XmlStreamScanner(sXml, "PERIODIC-RATES", false))
         {
             return ScanXml(s, out var _);
         }
     }
 
-    internal unsafe static DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASSPERIODIC_RATES ScanXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+    internal unsafe static DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASSPERIODIC_RATES ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASSPERIODIC_RATES result = new DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASSPERIODIC_RATES();
         bScanEndTag = true;

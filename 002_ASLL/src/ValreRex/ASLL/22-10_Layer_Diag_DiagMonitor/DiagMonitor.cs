@@ -1,13 +1,15 @@
+using XmlScanStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4303;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
-using XmlHelper;
-using ValreRex.Xml.Serialize;
+
+
 using System.Xml.Schema;
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_MONITOR_INTERFACESHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_MONITOR_INTERFACESHORT_NAME_FRAGMENTS
 	{
 
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT; 	public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -105,7 +107,7 @@ namespace ValreRex.ASLL
 }
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_MONITOR_INTERFACEBLUEPRINT_POLICYS
+	public partial class DIAGNOSTIC_MONITOR_INTERFACEBLUEPRINT_POLICYS
 	{
 
 		protected List<ARObjectBase> m_Choice;

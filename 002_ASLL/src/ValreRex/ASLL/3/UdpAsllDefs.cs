@@ -1,10 +1,12 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4304;
 using System.Linq;
 using System.Xml;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class UDP_NM_NODENM_IF_ECU_REF : ARRefBase
+    public partial class UDP_NM_NODENM_IF_ECU_REF : ARRefBase
     {
         protected NM_ECU__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -32,7 +34,7 @@ public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTa
 		sbXml.Append("\r\n");
 
 	}
-	internal override void ToXmlEx(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+	internal void ToXmlEx(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLengthEstimate;
 
@@ -287,7 +289,7 @@ public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTa
 
 	}
 
-    public class UDP_NM_NODERX_NM_PDU_REFSRX_NM_PDU_REF : ARRefBase
+    public partial class UDP_NM_NODERX_NM_PDU_REFSRX_NM_PDU_REF : ARRefBase
     {
         protected NM_PDU__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -315,7 +317,7 @@ public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTa
 		sbXml.Append("\r\n");
 
 	}
-	internal override void ToXmlEx(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+	internal void ToXmlEx(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLengthEstimate;
 

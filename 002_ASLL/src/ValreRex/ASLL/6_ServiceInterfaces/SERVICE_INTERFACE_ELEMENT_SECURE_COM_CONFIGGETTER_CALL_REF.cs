@@ -1,14 +1,16 @@
-using ValreRex.AUTOSAR.OO.Reflection.Base;
+using XmlStringScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4307;
+
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.CommonTypes;
-using ValreRex.AUTOSAR.XMLConstants;
+
+
 namespace ValreRex.ASLL
 {
 	/// <summary>
 	/// <para>This class represents the XML type plain 'GETTER-CALL-REF', with direct substitutes: SERVICE-INTERFACE-ELEMENT-SECURE-COM-CONFIGGETTER-CALL-REF.
 	/// </para>
 	/// </summary>
-	public class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGGETTER_CALL_REF : ARRefBase
+	public partial class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGGETTER_CALL_REF : ARRefBase
 	{
 		/// <summary>
 		/// <para>XML attribute 'DEST' of type 'SERVICE_FIELD_DEPLOYMENT__SUBTYPES_ENUM'.</para>
@@ -46,7 +48,7 @@ namespace ValreRex.ASLL
 			ToXml__(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
 		}
-		internal override void ToXml__(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml__(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			// XML attribute
 			int nLen = 5 + sTag.Length + 8 + 29

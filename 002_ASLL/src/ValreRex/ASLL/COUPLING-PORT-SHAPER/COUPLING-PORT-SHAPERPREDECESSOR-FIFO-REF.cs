@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4356;
 using System;
 using ValreRex.Xml.Helper;
 using XmlScan = ValreRex.XmlHelper.XmlByRef;
@@ -7,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Reference to the predecessor FIFO of a coupling port shaper.
     /// </summary>
-    public class COUPLING_PORT_SHAPERPREDECESSOR_FIFO_REF : ARRefBase
+    public partial class COUPLING_PORT_SHAPERPREDECESSOR_FIFO_REF : ARRefBase
     {
 
         protected COUPLING_PORT_FIFO__SUBTYPES_ENUM m_DEST = 0;
@@ -60,7 +61,7 @@ namespace ValreRex.ASLL
             sbXml.Append_CrLf();
             return;
         }
-        internal override void ToXml_Element(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Element(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // Check if there is enough space in the output buffer.
             int iLen = 5 + sTag.Length + 8 + 18 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 40 + 12;
@@ -129,12 +130,12 @@ namespace ValreRex.ASLL
         /// 
         public static new COUPLING_PORT_SHAPERPREDECESSOR_FIFO_REF FromXml(string sXml)
         {
-            using (XmlScan.XmlByRef s = new XmlScan.XmlByRef(sXml, "PREDECESSOR-FIFO-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "PREDECESSOR-FIFO-REF", false))
             {
                 return FromXml_COUPLING_PORT_SHAPERPREDECESSOR_FIFO_REF(s, out _);
             }
         }
-        internal new static unsafe COUPLING_PORT_SHAPERPREDECESSOR_FIFO_REF FromXml_COUPLING_PORT_SHAPERPREDECESSOR_FIFO_REF(XmlScan.XmlByRef s, out bool bScanEndTag)
+        internal new static unsafe COUPLING_PORT_SHAPERPREDECESSOR_FIFO_REF FromXml_COUPLING_PORT_SHAPERPREDECESSOR_FIFO_REF(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             COUPLING_PORT_SHAPERPREDECESSOR_FIFO_REF Res = new COUPLING_PORT_SHAPERPREDECESSOR_FIFO_REF();
 

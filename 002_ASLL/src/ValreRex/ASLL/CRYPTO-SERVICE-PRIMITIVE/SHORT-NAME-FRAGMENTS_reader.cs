@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4357;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

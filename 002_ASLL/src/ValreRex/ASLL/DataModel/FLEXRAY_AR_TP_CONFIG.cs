@@ -1,3 +1,5 @@
+using XmlScanStrR = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4387;
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;
 
@@ -63,7 +65,7 @@ namespace ValreRex.ASLL
 
 		}
 
-		internal override void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nMem = (5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_UUID != null) ? m_UUID.Length * 8 : 0) + 20 + 12);
 			sbXml.Ensure((uint)nMem);

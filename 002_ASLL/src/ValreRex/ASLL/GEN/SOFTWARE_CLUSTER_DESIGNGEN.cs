@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4401;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -15,7 +17,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlInlined(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInlined(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int length=5+sTag.Length+5+((m_S != null)?m_S.Length*8:0)+5+((m_T != null)?m_T.Length*8:0)+8+((m_UUID != null)?m_UUID.Length*8:0)+23+12;
 			sbXml.EnsureCapacity((uint)length);

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4402;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;
@@ -5,7 +6,7 @@ using Fast = ValreRex.ASLL.FastXml;
 
 namespace ValreRex.ASLL
 {
-  public class GENERAL_PURPOSE_PDUSHORT_NAME_FRAGMENTS
+  public partial class GENERAL_PURPOSE_PDUSHORT_NAME_FRAGMENTS
   {
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -33,11 +34,11 @@ namespace ValreRex.ASLL
 
     public static GENERAL_PURPOSE_PDUSHORT_NAME_FRAGMENTS FromXml(string sXml)
     {
-      using (Fast.Scan s = new Fast.Scan(sXml, "SHORT-NAME-FRAGMENTS", false))
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
         return FromXmlx(s, out _);
     }
 
-    internal static unsafe GENERAL_PURPOSE_PDUSHORT_NAME_FRAGMENTS FromXmlx(Fast.Scan s, out bool bScanEndTag)
+    internal static unsafe GENERAL_PURPOSE_PDUSHORT_NAME_FRAGMENTS FromXmlx(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       GENERAL_PURPOSE_PDUSHORT_NAME_FRAGMENTS GENERAL_PURPOSE_PDUSHORT_NAME_FRAGMENTSx = new GENERAL_PURPOSE_PDUSHORT_NAME_FRAGMENTS();
       bScanEndTag = true;

@@ -1,11 +1,13 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4403;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Toolbox.IO;
+
 namespace ValreRex.ASLL
 {
     #region DELEGATION-SW-CONNECTOROUTER-PORT-REF
     //--element DELEGATION-SW-CONNECTOROUTER-PORT-REF
-    public class DELEGATION_SW_CONNECTOROUTER_PORT_REF : ARRefBase
+    public partial class DELEGATION_SW_CONNECTOROUTER_PORT_REF : ARRefBase
     {
         //--attribute:DEST
         protected PORT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override unsafe void ToXmlNoHeader(XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void ToXmlNoHeader(XmlStreamWriter sbXml, string sTag, string sType)
         {
             //header
             int iMaxLen = 5 + sTag.Length + 8 + 32 + 5 + ((base.m_S != null) ? (base.m_S.Length * 8) : 0) + 5 + ((base.m_T != null) ? (base.m_T.Length * 8) : 0) + 8 + ((base.m_BASE != null) ? (base.m_BASE.Length * 8) : 0) + 19 + ((base.m_BLUEPRINT_VALUE != null) ? (base.m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((base.m_INDEX != null) ? (base.m_INDEX.Length * 8) : 0) + 37 + 12;

@@ -1,12 +1,14 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4407;
 using System;
 
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 
 
 namespace ValreRex.ASLL
 {
-    public class I_SIGNAL_TO_I_PDU_MAPPINGI_SIGNAL_GROUP_REF : ARRefBase
+    public partial class I_SIGNAL_TO_I_PDU_MAPPINGI_SIGNAL_GROUP_REF : ARRefBase
     {
         protected I_SIGNAL_GROUP__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -33,7 +35,7 @@ namespace ValreRex.ASLL
         }
 
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int _iBackPatch = 5 + sTag.Length;
 

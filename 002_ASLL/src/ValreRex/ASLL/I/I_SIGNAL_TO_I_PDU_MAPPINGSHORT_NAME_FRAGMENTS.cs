@@ -1,13 +1,15 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4408;
 using System;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 
 
 namespace ValreRex.ASLL
 {
-    public class I_SIGNAL_TO_I_PDU_MAPPINGSHORT_NAME_FRAGMENTS
+    public partial class I_SIGNAL_TO_I_PDU_MAPPINGSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4422;
 using global::System;
 using global::System.Collections.Generic;
 using global::ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class OBD_MONITOR_SERVICE_NEEDSAPPLICATION_DATA_TYPE_REF : ARRefBase
+    public partial class OBD_MONITOR_SERVICE_NEEDSAPPLICATION_DATA_TYPE_REF : ARRefBase
     {
         protected APPLICATION_DATA_TYPE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
             sbXml.Write( '\r', '\n' );
         }
 
-        internal override void __ToXml( XmlStreamWriter sbXml, string sTag, string sType )
+        internal void __ToXml( XmlStreamWriter sbXml, string sTag, string sType )
         {
             sbXml.EstimateCapacity( (uint)( 5 + sTag.Length + 8 + 31
                 + 5 + (m_S != null ? m_S.Length * 8 : 0)

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4423;
 using global::System;
 using global::System.Collections.Generic;
 using global::ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class OBD_MONITOR_SERVICE_NEEDSAUDIENCES
+    public partial class OBD_MONITOR_SERVICE_NEEDSAUDIENCES
     {
         protected List<DIAGNOSTIC_AUDIENCE_ENUM> m_AUDIENCE;
         public List<DIAGNOSTIC_AUDIENCE_ENUM> AUDIENCE { get { return m_AUDIENCE; } set { m_AUDIENCE = value; } }

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4424;
 using global::System;
 using global::System.Collections.Generic;
 using global::ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class OBD_MONITOR_SERVICE_NEEDSSHORT_NAME_FRAGMENTS
+    public partial class OBD_MONITOR_SERVICE_NEEDSSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4441;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-	public class SYNCHRONIZATION_POINT_CONSTRAINTTARGET_EVENT_REFS
+	public partial class SYNCHRONIZATION_POINT_CONSTRAINTTARGET_EVENT_REFS
 	{
 		protected List<SYNCHRONIZATION_POINT_CONSTRAINTTARGET_EVENT_REFSTARGET_EVENT_REF> m_TARGET_EVENT_REF;
 		

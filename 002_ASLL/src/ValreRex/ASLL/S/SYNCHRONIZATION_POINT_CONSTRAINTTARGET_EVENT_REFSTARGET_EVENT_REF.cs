@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4442;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -43,7 +45,7 @@ namespace ValreRex.ASLL
 #endregion
 		}
 
-		internal override unsafe void ToXmlInternal(XmlStreamWriter sbXml,string sTag,string sType)
+		internal unsafe void ToXmlInternal(XmlStreamWriter sbXml,string sTag,string sType)
 		{
 			int ArrowElementAddGrow=5+sTag.Length
 				+8+42

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4464;
 namespace ValreRex.ASLL {
 	using System.Collections.Generic;
 	using ValreRex.Xml.Helper;
 
-	public class TD_EVENT_FRAME_ETHERNETTD_HEADER_ID_FILTERS {
+	public partial class TD_EVENT_FRAME_ETHERNETTD_HEADER_ID_FILTERS {
 
 		protected System.Collections.Generic.List<TD_HEADER_ID_RANGE> m_TD_HEADER_ID_RANGE;
 		public System.Collections.Generic.List<TD_HEADER_ID_RANGE> TD_HEADER_ID_RANGE
@@ -40,13 +41,13 @@ namespace ValreRex.ASLL {
 
 		public static TD_EVENT_FRAME_ETHERNETTD_HEADER_ID_FILTERS FromXml(string sXml) {
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff helper = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "TD-HEADER-ID-FILTERS", false)) {
+			using (global::Native.XmlStreamScanner helper = new global::Native.XmlStreamScanner(sXml, "TD-HEADER-ID-FILTERS", false)) {
 				bool dummy;
 				return ScanXml(helper, out dummy);
 			}
 		}
 
-		internal unsafe static TD_EVENT_FRAME_ETHERNETTD_HEADER_ID_FILTERS ScanXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+		internal unsafe static TD_EVENT_FRAME_ETHERNETTD_HEADER_ID_FILTERS ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 			TD_EVENT_FRAME_ETHERNETTD_HEADER_ID_FILTERS result = new TD_EVENT_FRAME_ETHERNETTD_HEADER_ID_FILTERS();
 			bScanEndTag = true;
 			if (*(s.__nc02178d24f5ed778c06f45b1 + s.__nfbf985a0b409cfd823ca7453) == 62u) {

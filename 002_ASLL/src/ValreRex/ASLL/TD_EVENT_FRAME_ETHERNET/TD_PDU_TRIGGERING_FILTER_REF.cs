@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4465;
 namespace ValreRex.ASLL {
 	using ValreRex.Xml.Helper;
 
@@ -35,7 +36,7 @@ namespace ValreRex.ASLL {
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
 			int l = 5 + sTag.Length + 8 + 14 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0) + 80 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)l);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('<');
@@ -82,13 +83,13 @@ namespace ValreRex.ASLL {
 
 		public static TD_EVENT_FRAME_ETHERNETTD_PDU_TRIGGERING_FILTER_REFSTD_PDU_TRIGGERING_FILTER_REF FromXml(string sXml) {
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff helper = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "TD-PDU-TRIGGERING-FILTER-REF", false)) {
+			using (global::Native.XmlStreamScanner helper = new global::Native.XmlStreamScanner(sXml, "TD-PDU-TRIGGERING-FILTER-REF", false)) {
 				bool dummy;
 				return ScanXml(helper, out dummy);
 			}
 		}
 
-		internal unsafe static TD_EVENT_FRAME_ETHERNETTD_PDU_TRIGGERING_FILTER_REFSTD_PDU_TRIGGERING_FILTER_REF ScanXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+		internal unsafe static TD_EVENT_FRAME_ETHERNETTD_PDU_TRIGGERING_FILTER_REFSTD_PDU_TRIGGERING_FILTER_REF ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 			TD_EVENT_FRAME_ETHERNETTD_PDU_TRIGGERING_FILTER_REFSTD_PDU_TRIGGERING_FILTER_REF result = new TD_EVENT_FRAME_ETHERNETTD_PDU_TRIGGERING_FILTER_REFSTD_PDU_TRIGGERING_FILTER_REF();
 			bool bHasDEST = false;
 			bool bHasS = false;

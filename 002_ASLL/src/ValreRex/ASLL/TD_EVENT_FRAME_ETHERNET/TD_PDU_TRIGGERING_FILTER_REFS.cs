@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4466;
 namespace ValreRex.ASLL {
 	using System.Collections.Generic;
 	using ValreRex.Xml.Helper;
 
-	public class TD_EVENT_FRAME_ETHERNETTD_PDU_TRIGGERING_FILTER_REFS {
+	public partial class TD_EVENT_FRAME_ETHERNETTD_PDU_TRIGGERING_FILTER_REFS {
 
 		protected System.Collections.Generic.List<TD_EVENT_FRAME_ETHERNETTD_PDU_TRIGGERING_FILTER_REFSTD_PDU_TRIGGERING_FILTER_REF> m_TD_PDU_TRIGGERING_FILTER_REF;
 		public System.Collections.Generic.List<TD_EVENT_FRAME_ETHERNETTD_PDU_TRIGGERING_FILTER_REFSTD_PDU_TRIGGERING_FILTER_REF> TD_PDU_TRIGGERING_FILTER_REF
@@ -40,13 +41,13 @@ namespace ValreRex.ASLL {
 
 		public static TD_EVENT_FRAME_ETHERNETTD_PDU_TRIGGERING_FILTER_REFS FromXml(string sXml) {
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff helper = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "TD-PDU-TRIGGERING-FILTER-REFS", false)) {
+			using (global::Native.XmlStreamScanner helper = new global::Native.XmlStreamScanner(sXml, "TD-PDU-TRIGGERING-FILTER-REFS", false)) {
 				bool dummy;
 				return ScanXml(helper, out dummy);
 			}
 		}
 
-		internal unsafe static TD_EVENT_FRAME_ETHERNETTD_PDU_TRIGGERING_FILTER_REFS ScanXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+		internal unsafe static TD_EVENT_FRAME_ETHERNETTD_PDU_TRIGGERING_FILTER_REFS ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 			TD_EVENT_FRAME_ETHERNETTD_PDU_TRIGGERING_FILTER_REFS result = new TD_EVENT_FRAME_ETHERNETTD_PDU_TRIGGERING_FILTER_REFS();
 			bScanEndTag = true;
 			if (*(s.__nc02178d24f5ed778c06f45b1 + s.__nfbf985a0b409cfd823ca7453) == 62u) {

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F4470;
 using MsXHlp = ValreRex.Xml.Helper;
 using MsXHlpQuick = ValreRex.Xml.Helper.Quick;
 
 namespace ValreRex.ASLL
 {
-	public class REST_ELEMENT_DEFPROPERTYS {
-		private delegate ValreRex.ASLL.ARIdentifiable ElementReader(MsXHlpQuick.XmlStreamScanner s, out bool bScanEndTag);
+	public partial class REST_ELEMENT_DEFPROPERTYS {
+		private delegate ValreRex.ASLL.ARIdentifiable ElementReader(global::Native.XmlStreamScanner s, out bool bScanEndTag);
 
 		protected System.Collections.Generic.List<ValreRex.ASLL.ARIdentifiable> m_Choice;
 		public System.Collections.Generic.List<ValreRex.ASLL.ARIdentifiable> Choice { get { return m_Choice; }
@@ -47,12 +48,12 @@ namespace ValreRex.ASLL
 		}
 		public static ValreRex.ASLL.REST_ELEMENT_DEFPROPERTYS FromXml(string sXml) {
 			RuntimeGuard.Check();
-			using (MsXHlpQuick.XmlStreamScanner __scn = new MsXHlpQuick.XmlStreamScanner(sXml, "PROPERTYS", false)) {
+			using (global::Native.XmlStreamScanner __scn = new global::Native.XmlStreamScanner(sXml, "PROPERTYS", false)) {
 				bool __b_ScanEndTag;
 				return ReadContent(__scn, out __b_ScanEndTag);
 			}
 		}
-		internal static ValreRex.ASLL.REST_ELEMENT_DEFPROPERTYS ReadContent(MsXHlpQuick.XmlStreamScanner s, out bool bScanEndTag) {
+		internal static ValreRex.ASLL.REST_ELEMENT_DEFPROPERTYS ReadContent(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 			ValreRex.ASLL.REST_ELEMENT_DEFPROPERTYS result = new ValreRex.ASLL.REST_ELEMENT_DEFPROPERTYS();
 			bScanEndTag = true;
 			if (MatchesAt(s, 0, ">")) {
@@ -94,7 +95,7 @@ namespace ValreRex.ASLL
 			}
 			return result;
 		}
-		private static ValreRex.ASLL.ARIdentifiable ReadChoice(MsXHlpQuick.XmlStreamScanner s, string sTag, ElementReader read) {
+		private static ValreRex.ASLL.ARIdentifiable ReadChoice(global::Native.XmlStreamScanner s, string sTag, ElementReader read) {
 			ValreRex.ASLL.ARIdentifiable choice = null;
 			uint length = (uint)sTag.Length;
 			s.TagDepth++;
@@ -121,7 +122,7 @@ namespace ValreRex.ASLL
 			s.TagDepth--;
 			return choice;
 		}
-		private static unsafe bool MatchesAt(MsXHlpQuick.XmlStreamScanner s, uint offset, string text) {
+		private static unsafe bool MatchesAt(global::Native.XmlStreamScanner s, uint offset, string text) {
 			ushort* chars = (ushort*)((byte*)s.Buffer + (s.Position + offset) * 2ul);
 			for (int i = 0; i < text.Length; i++) {
 				if (chars[i] != text[i]) {

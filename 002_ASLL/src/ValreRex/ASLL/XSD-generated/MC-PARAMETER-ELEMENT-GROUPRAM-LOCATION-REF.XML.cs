@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4482;
 #region BuildCheck
 
 #pragma warning disable 0105
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Xml;
+
 #pragma warning restore 0105
 
 #endregion
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
 
 	#endregion
 
-	public class MC_PARAMETER_ELEMENT_GROUPRAM_LOCATION_REF : ARRefBase
+	public partial class MC_PARAMETER_ELEMENT_GROUPRAM_LOCATION_REF : ARRefBase
 	{
 
 		#region Members
@@ -56,7 +58,7 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, String sTag, String sType)
 		{
-			CheckBuildVersion();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			#region EDITABLE
 
 			// Start of user code 'MC-PARAMETER-ELEMENT-GROUPRAM-LOCATION-REF-ToXmlCustomCode'
@@ -68,7 +70,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void Xml_Generator(XmlStreamWriter sbXml, String sTag, String sType)
+		internal void Xml_Generator(XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			#region EDITABLE
 
@@ -247,7 +249,7 @@ namespace ValreRex.ASLL
 
 		public static MC_PARAMETER_ELEMENT_GROUPRAM_LOCATION_REF FromXml(String sXml)
 		{
-			CheckBuildVersion();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(XmlScanner s = new XmlScanner(sXml, "RAM-LOCATION-REF", false))
 			{
 				Boolean bScanEndTag;

@@ -1,9 +1,11 @@
+using XmlParserRules_Array = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4484;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class END_TO_END_PROTECTION_SETEND_TO_END_PROTECTIONS
+    public partial class END_TO_END_PROTECTION_SETEND_TO_END_PROTECTIONS
     {
 
         protected List<END_TO_END_PROTECTION> m_END_TO_END_PROTECTION;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4492;
 using System.Xml;
 using Helper = ValreRex.Xml.Helper;
 
@@ -5,7 +6,7 @@ using Helper = ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
 #pragma warning disable 0169,0219,0414,0693,0728,0184,1792,1577,1076,1591,1734,3021,8632,9113
-    public class DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIERDATA_IDENTIFIER_REF : ARRefBase
+    public partial class DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIERDATA_IDENTIFIER_REF : ARRefBase
     {
         protected DIAGNOSTIC_ABSTRACT_DATA_IDENTIFIER__SUBTYPES_ENUM m_DEST;
 
@@ -25,7 +26,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            global::ValreRex.Native.MainNative.InitializeOOP();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             ToXmlAbstract(sbXml, sTag, sType);
             sbXml.Append("\r\n");
@@ -85,16 +86,16 @@ namespace ValreRex.ASLL
 
 		public static DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIERDATA_IDENTIFIER_REF FromXml(string sXml)
 		{
-			global::ValreRex.Native.MainNative.InitializeOOP();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
-			using(var xs = new  Helper.XmlSupport.XmlScanner(sXml, "DATA-IDENTIFIER-REF", false))
+			using(var xs = new  global::Native.XmlStreamScanner(sXml, "DATA-IDENTIFIER-REF", false))
 			{
 				bool bScanEndTag;
 				return FromXmlAbstract(xs, out bScanEndTag);
 			} // using xs
 		}
 
-        internal unsafe static DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIERDATA_IDENTIFIER_REF FromXmlAbstract(Helper.XmlSupport.XmlScanner s, out bool bScanEndTag)
+        internal unsafe static DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIERDATA_IDENTIFIER_REF FromXmlAbstract(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var self = new DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIERDATA_IDENTIFIER_REF();
 	        bool bDEST = false; bool bS = false; bool bT = false; bool bBASE = false; bool bBLUEPRINT_VALUE = false; bool bINDEX = false; 

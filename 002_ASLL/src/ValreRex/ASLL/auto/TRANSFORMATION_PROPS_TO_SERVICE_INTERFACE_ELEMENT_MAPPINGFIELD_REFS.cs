@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F4494;
 using System.Collections.Generic;
 using System.Diagnostics;
 
 namespace ValreRex.ASLL
 {
-    public class TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGFIELD_REFS
+    public partial class TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGFIELD_REFS
     {
         protected List<global::ValreRex.ASLL.TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGFIELD_REFSFIELD_REF> m_FIELD_REF;
 
@@ -44,14 +45,14 @@ namespace ValreRex.ASLL
         public static TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGFIELD_REFS FromXml(string sXml)
         {
             System.Diagnostics.Debug.Assert(sXml != null);
-            using (global::ValreRex.Xml.Helper.XmlScanner sr = new global::ValreRex.Xml.Helper.XmlScanner(sXml, "FIELD-REFS", false))
+            using (global::Native.XmlStreamScanner sr = new global::Native.XmlStreamScanner(sXml, "FIELD-REFS", false))
             {
                 bool bScanEnd;
                 return FromXml(sr, out bScanEnd);
             }
         }
 
-        internal static unsafe TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGFIELD_REFS FromXml(global::ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGFIELD_REFS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             Debug.Assert(s != null);
             TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGFIELD_REFS x = new TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGFIELD_REFS();

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4500;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -130,7 +131,7 @@ namespace ValreRex.ASLL
 		  __To_Xml(sbXml, sTag, sType);
 		  sbXml.Write((Char)13, (Char)10);
 		}
-		internal override void __To_Xml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __To_Xml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 		  Int32 cSkipLength =
 		          ((5) + sTag.Length) +
@@ -245,7 +246,7 @@ namespace ValreRex.ASLL
 		}
 		
 		internal unsafe static ValreRex.ASLL.DIAGNOSTIC_EVENT_PORT_MAPPING FromXml_DIAGNOSTIC_EVENT_PORT_MAPPING(
-		  ValreRex.ASLL.UsXmlScan s, out Boolean bScanEndTag)
+		  global::Native.XmlStreamScanner s, out Boolean bScanEndTag)
 		{
 		  ValreRex.ASLL.DIAGNOSTIC_EVENT_PORT_MAPPING This = new ValreRex.ASLL.DIAGNOSTIC_EVENT_PORT_MAPPING();
 		  Boolean bS = false;

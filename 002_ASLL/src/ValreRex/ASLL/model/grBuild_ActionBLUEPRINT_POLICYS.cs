@@ -1,10 +1,12 @@
+using ValreRex_System_Char = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4501;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-	public class BUILD_ACTIONBLUEPRINT_POLICYS
+	public partial class BUILD_ACTIONBLUEPRINT_POLICYS
 	{
 		protected List<ARObjectBase> m_Choice;
 		public List<ARObjectBase> Choice

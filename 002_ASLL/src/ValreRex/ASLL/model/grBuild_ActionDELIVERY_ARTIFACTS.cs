@@ -1,10 +1,12 @@
+using ValreRex_System_Char = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4502;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-	public class BUILD_ACTIONDELIVERY_ARTIFACTS
+	public partial class BUILD_ACTIONDELIVERY_ARTIFACTS
 	{
 		protected List<AUTOSAR_ENGINEERING_OBJECT> m_AUTOSAR_ENGINEERING_OBJECT;
 		public List<AUTOSAR_ENGINEERING_OBJECT> AUTOSAR_ENGINEERING_OBJECT

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4503;
 using System.Diagnostics;
 
 namespace ValreRex.ASLL
@@ -27,7 +28,7 @@ namespace ValreRex.ASLL
 			sbXml.AppendUnsafe('\r', '\n');
 		}
 
-		internal override void WriteXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			System.Diagnostics.Debug.Assert(sbXml != null);
 			System.Diagnostics.Debug.Assert(sTag != null);
@@ -93,14 +94,14 @@ namespace ValreRex.ASLL
 		public static ValreRex.ASLL.TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGFIELD_REFSFIELD_REF FromXml(string sXml)
 		{
 			System.Diagnostics.Debug.Assert(sXml != null);
-			using (global::ValreRex.Xml.Helper.XmlScanner sr = new global::ValreRex.Xml.Helper.XmlScanner(sXml, "FIELD-REF", false))
+			using (global::Native.XmlStreamScanner sr = new global::Native.XmlStreamScanner(sXml, "FIELD-REF", false))
 			{
 				bool bScanEnd;
 				return FromXml(sr, out bScanEnd);
 			}
 		}
 
-		internal static unsafe ValreRex.ASLL.TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGFIELD_REFSFIELD_REF FromXml(global::ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe ValreRex.ASLL.TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGFIELD_REFSFIELD_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			System.Diagnostics.Debug.Assert(null != s);
 			ValreRex.ASLL.TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGFIELD_REFSFIELD_REF x = new TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGFIELD_REFSFIELD_REF();

@@ -1,10 +1,12 @@
+using XmlScanHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4512;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class SOMEIP_SERVICE_DISCOVERYUNICAST_SECURE_COM_PROPS_REFS
+  public partial class SOMEIP_SERVICE_DISCOVERYUNICAST_SECURE_COM_PROPS_REFS
   {
     protected List<SOMEIP_SERVICE_DISCOVERYUNICAST_SECURE_COM_PROPS_REFSUNICAST_SECURE_COM_PROPS_REF> m_UNICAST_SECURE_COM_PROPS_REF;
 

@@ -1,3 +1,5 @@
+using XmlScanHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4513;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;
@@ -31,7 +33,7 @@ namespace ValreRex.ASLL
       sbXml.Add('\r', '\n');
     }
 
-    internal override void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iLength = 5 + sTag.Length
          + 8 + 23

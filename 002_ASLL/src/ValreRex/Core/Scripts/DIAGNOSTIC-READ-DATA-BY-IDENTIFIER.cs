@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4520;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -106,7 +108,7 @@ namespace ValreRex.ASLL
     /// <param name="sbXml">XML stream</param>
     /// <param name="sTag">XML opening/closing tag</param>
     /// <param name="sType">XML 'xsi:type' attribute</param>
-    internal override void __ToXml
+    internal void __ToXml
     (
       XmlStreamWriter sbXml, string sTag, string sType
     )

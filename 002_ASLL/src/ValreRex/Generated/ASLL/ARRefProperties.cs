@@ -1,3 +1,5 @@
+using XmlScanStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4523;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL
         {
            ToXmlInternal(sbXml, sTag, sType);
         }
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, String sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, String sTag, string sType)
         {
             int iBlockLength = 5+sTag.Length+8 // <{sTag}
                 + 9  //  xsi:type=""

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4532;
 using System.Collections.Generic;
 using X = ValreRex.Xml.Helper;
 using ValreRex.Xml.Helper;
@@ -34,10 +35,10 @@ namespace ValreRex.ASLL
 		public static SDG_CLASSSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			RuntimeGuard.Enter();
-			using(X::CParse.CCloseXmlDocParse m = new X::CParse.CCloseXmlDocParse(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using(global::Native.XmlStreamScanner m = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 				return SDG_CLASSSHORT_NAME_FRAGMENTS.kss(m,out _);
 		}
-		internal static unsafe SDG_CLASSSHORT_NAME_FRAGMENTS kss(X::CParse.CCloseXmlDocParse s, out bool bScanEndTag)
+		internal static unsafe SDG_CLASSSHORT_NAME_FRAGMENTS kss(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SDG_CLASSSHORT_NAME_FRAGMENTS m = new SDG_CLASSSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;
@@ -76,11 +77,11 @@ namespace ValreRex.ASLL
 			}
 			return m;
 		}
-		private static unsafe char CharAt(X::CParse.CCloseXmlDocParse s, uint offset)
+		private static unsafe char CharAt(global::Native.XmlStreamScanner s, uint offset)
 		{
 			return *((char*)s.c16_buf + s.wpos + offset);
 		}
-		private static bool TextAt(X::CParse.CCloseXmlDocParse s, string text)
+		private static bool TextAt(global::Native.XmlStreamScanner s, string text)
 		{
 			for(int i = 0; i < text.Length; i++)
 			{

@@ -1,3 +1,5 @@
+using SuppressedXmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4534;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXmlElementEntry(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlElementEntry(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nDataWCount =
                   5 + sTag.Length + 8 + 55 + 5 + (m_S != null ? 8 * this.m_S.Length : 0) + 5 + (m_T != null ? 8 * this.m_T.Length : 0) + 8 + (m_BASE != null ? 8 * this.m_BASE.Length : 0) + 19 + (m_BLUEPRINT_VALUE != null ? 8 * this.m_BLUEPRINT_VALUE.Length : 0) + 9 + (m_INDEX != null ? 8 * this.m_INDEX.Length : 0) + 49 +

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F4544;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class DIAGNOSTIC_CONNECTIONFUNCTIONAL_REQUEST_REFS
+public partial class DIAGNOSTIC_CONNECTIONFUNCTIONAL_REQUEST_REFS
 {
     protected List<DIAGNOSTIC_CONNECTIONFUNCTIONAL_REQUEST_REFSFUNCTIONAL_REQUEST_REF> m_FUNCTIONAL_REQUEST_REF;
     public List<DIAGNOSTIC_CONNECTIONFUNCTIONAL_REQUEST_REFSFUNCTIONAL_REQUEST_REF> FUNCTIONAL_REQUEST_REF
@@ -41,13 +42,13 @@ public class DIAGNOSTIC_CONNECTIONFUNCTIONAL_REQUEST_REFS
             public static DIAGNOSTIC_CONNECTIONFUNCTIONAL_REQUEST_REFS FromXml(string sXml)
         {
             global::d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (var scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "FUNCTIONAL-REQUEST-REFS", false))
+            using (var scanner = new global::Native.XmlStreamScanner(sXml, "FUNCTIONAL-REQUEST-REFS", false))
             {
                 bool scanEndTag;
                 return ScanXml(scanner, out scanEndTag);
             }
         }
-        internal unsafe static DIAGNOSTIC_CONNECTIONFUNCTIONAL_REQUEST_REFS ScanXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, out bool bScanEndTag)
+        internal unsafe static DIAGNOSTIC_CONNECTIONFUNCTIONAL_REQUEST_REFS ScanXml(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
         {
             var result = new DIAGNOSTIC_CONNECTIONFUNCTIONAL_REQUEST_REFS();
             
@@ -150,7 +151,7 @@ public class DIAGNOSTIC_CONNECTIONFUNCTIONAL_REQUEST_REFS
                 sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
             }
 
-            unsafe internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+            unsafe internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
             {
                 int i = 5 + sTag.Length + 8 + 19 + 5 + (m_S!=null ? m_S.Length *8 : 0) + 5 + (m_T!=null ? m_T.Length *8 : 0) + 8 + (m_BASE!=null ? m_BASE.Length *8 : 0) + 19 + (m_BLUEPRINT_VALUE!=null ? m_BLUEPRINT_VALUE.Length *8 : 0) + 9 + (m_INDEX!=null ? m_INDEX.Length *8 : 0) + 66 + 12;
                 sbXml.__n25847212264bcb4a2fbc2383((uint)i);
@@ -201,13 +202,13 @@ public class DIAGNOSTIC_CONNECTIONFUNCTIONAL_REQUEST_REFS
             public static DIAGNOSTIC_CONNECTIONFUNCTIONAL_REQUEST_REFSFUNCTIONAL_REQUEST_REF FromXml(string sXml)
                 {
                     global::d.h.oop.__n27e57941036901c1dd22e0d4();
-                    using (var scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "FUNCTIONAL-REQUEST-REF", false))
+                    using (var scanner = new global::Native.XmlStreamScanner(sXml, "FUNCTIONAL-REQUEST-REF", false))
                     {
                         bool scanEndTag;
                         return ScanXml(scanner, out scanEndTag);
                     }
                 }
-                internal unsafe static DIAGNOSTIC_CONNECTIONFUNCTIONAL_REQUEST_REFSFUNCTIONAL_REQUEST_REF ScanXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, out bool bScanEndTag)
+                internal unsafe static DIAGNOSTIC_CONNECTIONFUNCTIONAL_REQUEST_REFSFUNCTIONAL_REQUEST_REF ScanXml(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
                 {
                     var result = new DIAGNOSTIC_CONNECTIONFUNCTIONAL_REQUEST_REFSFUNCTIONAL_REQUEST_REF();
                     bool destSet = false;

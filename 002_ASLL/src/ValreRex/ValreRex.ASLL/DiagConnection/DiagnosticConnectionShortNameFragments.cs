@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F4545;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class DIAGNOSTIC_CONNECTIONSHORT_NAME_FRAGMENTS
+public partial class DIAGNOSTIC_CONNECTIONSHORT_NAME_FRAGMENTS
 {
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
     public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -41,13 +42,13 @@ public class DIAGNOSTIC_CONNECTIONSHORT_NAME_FRAGMENTS
             public static DIAGNOSTIC_CONNECTIONSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             global::d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (var scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (var scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool scanEndTag;
                 return ScanXml(scanner, out scanEndTag);
             }
         }
-        internal unsafe static DIAGNOSTIC_CONNECTIONSHORT_NAME_FRAGMENTS ScanXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, out bool bScanEndTag)
+        internal unsafe static DIAGNOSTIC_CONNECTIONSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
         {
             var result = new DIAGNOSTIC_CONNECTIONSHORT_NAME_FRAGMENTS();
             

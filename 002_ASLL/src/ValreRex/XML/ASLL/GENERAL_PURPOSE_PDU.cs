@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4557;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -70,7 +71,7 @@ namespace ValreRex.ASLL
 
 
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 19 + 12; // Calculate an estimated stream length
             sbXml.Ensure((uint)iLen);
@@ -103,14 +104,14 @@ namespace ValreRex.ASLL
         public static new GENERAL_PURPOSE_PDU FromXml(string sXml) // Read <GENERAL-PURPOSE-PDU> element
         {
             ValreRex.ASLL.Methods.CheckLicence();
-            using (var s = new Read.Scanner(sXml, "GENERAL-PURPOSE-PDU", false))
+            using (var s = new global::Native.XmlStreamScanner(sXml, "GENERAL-PURPOSE-PDU", false))
             {
                 bool _;
               return FromXml(s, out _);
             }
         } // public static new GENERAL_PURPOSE_PDU FromXml(string sXml)
 
-        internal static unsafe GENERAL_PURPOSE_PDU FromXml(Read.Scanner s, out bool bScanEndTag) // Own read function for element
+        internal static unsafe GENERAL_PURPOSE_PDU FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) // Own read function for element
         {
             GENERAL_PURPOSE_PDU scope = new GENERAL_PURPOSE_PDU();
             bool _S_ = false; bool _T_ = false; bool _UUID_ = false;
@@ -342,7 +343,7 @@ namespace ValreRex.ASLL
             } // if (bScanEndTag)
             else s.SkipWhitespace();
           return scope;
-        } // internal static GENERAL_PURPOSE_PDU FromXml(Read.Scanner s, out bool bScanEndTag)
+        } // internal static GENERAL_PURPOSE_PDU FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 
 #endregion // Read xml
 

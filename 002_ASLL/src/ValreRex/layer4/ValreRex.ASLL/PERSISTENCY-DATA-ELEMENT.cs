@@ -1,10 +1,12 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4560;
 namespace ValreRex.ASLL
 {
 	using System;
 
 	using ValreRex.Xml.Helper;
 
-	public class PERSISTENCY_DATA_ELEMENT : ARIdentifiable
+	public partial class PERSISTENCY_DATA_ELEMENT : ARIdentifiable
 	{
 		protected PERSISTENCY_DATA_ELEMENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected SW_DATA_DEF_PROPS m_SW_DATA_DEF_PROPS;
@@ -23,12 +25,12 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			XmlCheck();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			this._ToXml(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 
 			int iLen =
@@ -115,7 +117,7 @@ namespace ValreRex.ASLL
 
 		public static PERSISTENCY_DATA_ELEMENT FromXml(string sXml)
 		{
-			XmlCheck();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlScan s = new XmlScan(sXml, "PERSISTENCY-DATA-ELEMENT", false))
 			{
 				return PERSISTENCY_DATA_ELEMENT._FromXml(s, out bool x);

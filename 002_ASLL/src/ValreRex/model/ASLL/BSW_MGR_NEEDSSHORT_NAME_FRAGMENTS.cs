@@ -1,8 +1,10 @@
+using XmlAccessor = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4561;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_MGR_NEEDSSHORT_NAME_FRAGMENTS
+    public partial class BSW_MGR_NEEDSSHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

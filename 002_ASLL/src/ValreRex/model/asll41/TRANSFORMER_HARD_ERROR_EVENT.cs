@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4562;
 namespace ValreRex.ASLL{
 using System.Xml;
 
@@ -6,7 +7,7 @@ using Er=ValreRex.Xml.Helper.Error;
 
 
 
-public class TRANSFORMER_HARD_ERROR_EVENT: ValreRex.ASLL.ARIdentifiable {
+public partial class TRANSFORMER_HARD_ERROR_EVENT: ValreRex.ASLL.ARIdentifiable {
 	protected ValreRex.ASLL.TRANSFORMER_HARD_ERROR_EVENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 	protected ValreRex.ASLL.TRANSFORMER_HARD_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF m_ACTIVATION_REASON_REPRESENTATION_REF;
 	protected ValreRex.ASLL.TRANSFORMER_HARD_ERROR_EVENTDISABLED_MODE_IREFS m_DISABLED_MODE_IREFS;
@@ -53,7 +54,7 @@ public class TRANSFORMER_HARD_ERROR_EVENT: ValreRex.ASLL.ARIdentifiable {
 		WriteElement(sbXml, sTag, sType);
 		sbXml.Append('\r', '\n');
 	}
-	internal override unsafe void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+	internal unsafe void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int dbSize =
 			5 + sTag.Length +
@@ -152,13 +153,13 @@ public class TRANSFORMER_HARD_ERROR_EVENT: ValreRex.ASLL.ARIdentifiable {
 	public static ValreRex.ASLL.TRANSFORMER_HARD_ERROR_EVENT FromXml(string sXml)
 	{
 		ValreRex.Xml.Helper.Runtime.Check();
-		using (ValreRex.Xml.Helper.XmlScan s = new ValreRex.Xml.Helper.XmlScan(sXml, "TRANSFORMER-HARD-ERROR-EVENT", false))
+		using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TRANSFORMER-HARD-ERROR-EVENT", false))
 		{
 			bool __bScanEndTag;
 			return FromScan(s, out __bScanEndTag);
 		}
 	}
-	internal unsafe static ValreRex.ASLL.TRANSFORMER_HARD_ERROR_EVENT FromScan(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+	internal unsafe static ValreRex.ASLL.TRANSFORMER_HARD_ERROR_EVENT FromScan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 	{
 		ValreRex.ASLL.TRANSFORMER_HARD_ERROR_EVENT o = new ValreRex.ASLL.TRANSFORMER_HARD_ERROR_EVENT();
 		bool __booleanS = false;

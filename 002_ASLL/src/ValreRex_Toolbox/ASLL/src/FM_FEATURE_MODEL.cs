@@ -1,3 +1,5 @@
+using _ElementScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4593;
 namespace ValreRex.ASLL
 {
     using System;
@@ -679,7 +681,7 @@ namespace ValreRex.ASLL
         {
         }
 
-        internal override void _WriteToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, System.String sTag, System.String sType)
+        internal void _WriteToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, System.String sTag, System.String sType)
         {
             int nSpaceLength = (5 + sTag.Length +
                 5 + (m_S != null ? m_S.Length * 8 : 0) +

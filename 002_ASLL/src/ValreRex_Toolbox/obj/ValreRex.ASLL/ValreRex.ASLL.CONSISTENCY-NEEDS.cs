@@ -1,10 +1,12 @@
+using Cooker = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4594;
 namespace ValreRex.ASLL {
     using System;
     
     using ValreRex.Xml.Helper;
 
     
-    public class CONSISTENCY_NEEDS: ARATPBluePrint {
+    public partial class CONSISTENCY_NEEDS: ARATPBluePrint {
         
         protected CONSISTENCY_NEEDSSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -89,7 +91,7 @@ namespace ValreRex.ASLL {
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
             int iLen = 5 + sTag.Length + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_UUID != null ? this.m_UUID.Length * 8 : 0) + 17 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)iLen);
             sbXml.__n34ba19e9bfdbd1b774bd8080((char)'<');

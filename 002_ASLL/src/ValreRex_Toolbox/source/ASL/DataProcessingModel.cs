@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F4595;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SD_CLIENT_CONFIG : ARObjectBase
+	public partial class SD_CLIENT_CONFIG : ARObjectBase
 	{
 		protected SD_CLIENT_CONFIGCAPABILITY_RECORDS m_CAPABILITY_RECORDS;
 
@@ -96,7 +97,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 16 + 8 + 2 + 2;
 			sbXml.Ensure((uint)num);
@@ -149,29 +150,29 @@ namespace ValreRex.ASLL
 		public static SD_CLIENT_CONFIG FromXml(string sXml)
 		{
 			LibraryGuard.Ensure();
-			using (XmlScan.Scanner s = new XmlScan.Scanner(sXml, "SD-CLIENT-CONFIG", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SD-CLIENT-CONFIG", false))
 			{
 				bool bScanEndTag;
 				return Scan(s, out bScanEndTag);
 			}
 		}
 
-		private static unsafe ushort CharAt(XmlScan.Scanner s, uint offset)
+		private static unsafe ushort CharAt(global::Native.XmlStreamScanner s, uint offset)
 		{
 			return *(ushort*)((nint)s.Buffer + (nint)((s.Position + offset) * 2ul));
 		}
 
-		private static unsafe uint PairAt(XmlScan.Scanner s, uint offset)
+		private static unsafe uint PairAt(global::Native.XmlStreamScanner s, uint offset)
 		{
 			return *(uint*)((nint)s.Buffer + (nint)((s.Position + offset) * 2ul));
 		}
 
-		private static unsafe long QuadAt(XmlScan.Scanner s, uint offset)
+		private static unsafe long QuadAt(global::Native.XmlStreamScanner s, uint offset)
 		{
 			return *(long*)((nint)s.Buffer + (nint)((s.Position + offset) * 2ul));
 		}
 
-		private static void FinishEndTag(XmlScan.Scanner s, uint tagLength)
+		private static void FinishEndTag(global::Native.XmlStreamScanner s, uint tagLength)
 		{
 			s.Position += tagLength;
 			if (CharAt(s, 0) == 62)
@@ -184,7 +185,7 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		internal static SD_CLIENT_CONFIG Scan(XmlScan.Scanner s, out bool bScanEndTag)
+		internal static SD_CLIENT_CONFIG Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SD_CLIENT_CONFIG config = new SD_CLIENT_CONFIG();
 			bool bHasS = false;

@@ -1,8 +1,10 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4607;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_J_1939_NODENM_NODE_REF : ARRefBase
+	public partial class DIAGNOSTIC_J_1939_NODENM_NODE_REF : ARRefBase
 	{
 		protected J_1939_NM_NODE__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 8 + 14 + 5 + ((base.m_S != null) ? (base.m_S.Length * 8) : 0) + 5 + ((base.m_T != null) ? (base.m_T.Length * 8) : 0) + 8 + ((base.m_BASE != null) ? (base.m_BASE.Length * 8) : 0) + 19 + ((base.m_BLUEPRINT_VALUE != null) ? (base.m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((base.m_INDEX != null) ? (base.m_INDEX.Length * 8) : 0) + 33 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)num);

@@ -1,10 +1,12 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4610;
 using System.Collections.Generic;
 using Toolbox;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DETERMINISTIC_CLIENT_RESOURCE_NEEDSSHORT_NAME_FRAGMENTS
+    public partial class DETERMINISTIC_CLIENT_RESOURCE_NEEDSSHORT_NAME_FRAGMENTS
     {
         #region Members
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

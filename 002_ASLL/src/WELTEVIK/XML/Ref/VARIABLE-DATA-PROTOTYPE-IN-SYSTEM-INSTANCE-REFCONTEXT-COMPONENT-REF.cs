@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4635;
 using ValreRex.Xml.Helper;
 
 
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-	public  class VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF: ARRefBase
+	public  partial class VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF: ARRefBase
 	{
         protected SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         public SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM DEST
@@ -27,7 +29,7 @@ namespace ValreRex.WELTEVIK
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCap = 5 + sTag.Length + 8 + (22 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 67) + 12;
 

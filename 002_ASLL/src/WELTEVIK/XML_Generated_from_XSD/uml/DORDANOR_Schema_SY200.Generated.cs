@@ -1,11 +1,13 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4637;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-	public class BLOCK_STATESHORT_NAME_FRAGMENTS
+	public partial class BLOCK_STATESHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get => m_SHORT_NAME_FRAGMENT; set => m_SHORT_NAME_FRAGMENT = value; }

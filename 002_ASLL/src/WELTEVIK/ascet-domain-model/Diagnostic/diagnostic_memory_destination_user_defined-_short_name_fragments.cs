@@ -1,10 +1,12 @@
+using XmlChars = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4639;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_MEMORY_DESTINATION_USER_DEFINEDSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_MEMORY_DESTINATION_USER_DEFINEDSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -75,7 +77,7 @@ namespace ValreRex.WELTEVIK
                     if (oRecord.m_SHORT_NAME_FRAGMENT == null)
                     { oRecord.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>(); }
                     bool bChildEndTag;
-                    oRecord.m_SHORT_NAME_FRAGMENT.Add(ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT.Scan(s, out bChildEndTag));
+                    oRecord.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.Scan(s, out bChildEndTag));
                     if (bChildEndTag)
                     {
                         s.EnsureRoomFor(22);

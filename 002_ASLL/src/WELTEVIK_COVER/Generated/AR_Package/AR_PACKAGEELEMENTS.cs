@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
     public partial class AR_PACKAGEELEMENTS
     {

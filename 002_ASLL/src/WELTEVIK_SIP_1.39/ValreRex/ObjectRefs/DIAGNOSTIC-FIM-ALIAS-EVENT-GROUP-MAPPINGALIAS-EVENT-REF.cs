@@ -1,12 +1,14 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4642;
 using ValreRex.Xml.Helper;
-using ValreRex.XObjects;
-using ValreRex.XObjects.ObjectTypes;
-using ValreRex.XObjects.ARObjects;
 
 
-namespace ValreRex.WELTEVIK
+
+
+
+namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP_MAPPINGALIAS_EVENT_REF : ARRefBase
+	public partial class DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP_MAPPINGALIAS_EVENT_REF : ARRefBase
 	{
 		protected DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -35,7 +37,7 @@ namespace ValreRex.WELTEVIK
 		}
 	
 	
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length + 8 + 32 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 55 + 12;
 			sbXml.CheckCapacity((uint)capacity);

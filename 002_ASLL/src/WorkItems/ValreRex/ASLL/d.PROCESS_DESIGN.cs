@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4662;
 namespace ValreRex.ASLL
 {
     using System;
@@ -148,7 +149,7 @@ namespace ValreRex.ASLL
         public static PROCESS_DESIGN FromXml(string sXml)
         {
             Instrumentation.Usage.Track();
-            using (XmlScanning.XmlScanner sc = new XmlScanning.XmlScanner(sXml, "PROCESS-DESIGN", false))
+            using (global::Native.XmlStreamScanner sc = new global::Native.XmlStreamScanner(sXml, "PROCESS-DESIGN", false))
             {
                 bool bScanEndTag;
                 return Scan(sc, out bScanEndTag);
@@ -157,7 +158,7 @@ namespace ValreRex.ASLL
 
         //-------------------------------------------------------------------------------------------------
 
-        internal static unsafe PROCESS_DESIGN Scan(XmlScanning.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe PROCESS_DESIGN Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             PROCESS_DESIGN o = new PROCESS_DESIGN();
             bool S_scanned = false;

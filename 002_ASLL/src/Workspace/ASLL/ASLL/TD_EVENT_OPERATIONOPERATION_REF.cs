@@ -1,14 +1,16 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4665;
 using System.Xml;
 using System.Xml.Serialization;
 using ValreRex.Xml;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Toolbox.Str;
+
 using static XmlHelper.Support;
 
 namespace ValreRex.ASLL
 {
-  public class TD_EVENT_OPERATIONOPERATION_REF : ARRefBase
+  public partial class TD_EVENT_OPERATIONOPERATION_REF : ARRefBase
   {
     protected CLIENT_SERVER_OPERATION__SUBTYPES_ENUM m_DEST;
     protected System.String m_Value;
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void XmlComment(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void XmlComment(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int num = 5 + sTag.Length + 8 + 23 + 5 + ((this.m_S != (string) null) ? this.m_S.Length * 8 : 0) + 5 + ((this.m_T != (string) null) ? this.m_T.Length * 8 : 0) + 8 + ((this.m_BASE != (string) null) ? this.m_BASE.Length * 8 : 0) + 19 + ((this.m_BLUEPRINT_VALUE != (string) null) ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ((this.m_INDEX != (string) null) ? this.m_INDEX.Length * 8 : 0) + 31 + 12;
       sbXml.Expand((uint) num);

@@ -1,8 +1,10 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4667;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BULK_NV_DATA_DESCRIPTOR : ARIdentifiable
+    public partial class BULK_NV_DATA_DESCRIPTOR : ARIdentifiable
     {
         protected BULK_NV_DATA_DESCRIPTORSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -67,7 +69,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXmlShared(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlShared(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int sp = 5 + sTag.Length + 5
                 + (m_S != null ? m_S.Length * 8 : 0)

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4668;
 #pragma warning disable CS0618
 using System;
 using System.Runtime.CompilerServices;
@@ -94,7 +96,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Serializes the current instance to the XML (virtual method)
     /// </summary>
-    internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType) {
       int iMandatory = 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length : 0) * 8 + 5 + ((m_T != null) ? m_T.Length : 0) * 8 + 8 + ((m_UUID != null) ? m_UUID.Length : 0) * 8 + 44 + 12;
       sbXml.EnsureRemaining((uint)iMandatory);
       sbXml.Write('<');

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4676;
 using System;
 using ValreRex.Xml.Helper;
 

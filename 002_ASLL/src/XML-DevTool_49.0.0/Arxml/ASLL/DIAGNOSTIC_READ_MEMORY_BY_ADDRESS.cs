@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4687;
 #pragma warning disable CA1712, CS0164, CS0219, CS0660, CS0661
 
 namespace ValreRex.ASLL
@@ -54,7 +55,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
         {
             uint dwLen = (uint)(
                   (5 + sTag.Length + 5)
@@ -146,14 +147,14 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_READ_MEMORY_BY_ADDRESS FromXml(string sXml)
         {
             Guard.HackAssert();
-            using (XmlParser.XmlScanner scanner = new XmlParser.XmlScanner(sXml, "DIAGNOSTIC-READ-MEMORY-BY-ADDRESS", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-READ-MEMORY-BY-ADDRESS", false))
             {
                 bool bScanEndTag;
                 return FromXml(scanner, out bScanEndTag);
             }
         }
 
-        internal static DIAGNOSTIC_READ_MEMORY_BY_ADDRESS FromXml(XmlParser.XmlScanner s, out bool bScanEndTag)
+        internal static DIAGNOSTIC_READ_MEMORY_BY_ADDRESS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             unsafe {
                 DIAGNOSTIC_READ_MEMORY_BY_ADDRESS new_obj = new DIAGNOSTIC_READ_MEMORY_BY_ADDRESS();

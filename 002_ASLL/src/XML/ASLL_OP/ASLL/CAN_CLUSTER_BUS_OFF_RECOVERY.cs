@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4703;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Xml.Helper;
 	
-	public class CAN_CLUSTER_BUS_OFF_RECOVERY : ARObjectBase
+	public partial class CAN_CLUSTER_BUS_OFF_RECOVERY : ARObjectBase
 	{
 		protected POSITIVE_INTEGER m_BOR_COUNTER_L_1_TO_L_2;
 		protected TIME_VALUE m_BOR_TIME_L_1;
@@ -71,7 +72,7 @@ namespace ValreRex.ASLL
 			sbXml.Add('\r', '\n');
 		}
 		
-		internal override void ToXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			unsafe
 			{
@@ -138,7 +139,7 @@ namespace ValreRex.ASLL
 			unsafe
 			{
 				AssemblyGuard.FromAssemblyCheck();
-				using (XmlParser.CXmlScan s = new XmlParser.CXmlScan(sXml,"CAN-CLUSTER-BUS-OFF-RECOVERY", false))
+				using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml,"CAN-CLUSTER-BUS-OFF-RECOVERY", false))
 				{
 					bool bScanEndTag;
 					return FromXml(s, out bScanEndTag);
@@ -146,7 +147,7 @@ namespace ValreRex.ASLL
 			}
 		}
 		
-		internal static CAN_CLUSTER_BUS_OFF_RECOVERY FromXml(XmlParser.CXmlScan s, out bool bScanEndTag)
+		internal static CAN_CLUSTER_BUS_OFF_RECOVERY FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			CAN_CLUSTER_BUS_OFF_RECOVERY xCAN_CLUSTER_BUS_OFF_RECOVERY = new CAN_CLUSTER_BUS_OFF_RECOVERY();
 			bool bis_S_scanned = false;

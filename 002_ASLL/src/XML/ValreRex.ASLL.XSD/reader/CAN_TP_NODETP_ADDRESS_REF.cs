@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4725;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class CAN_TP_NODETP_ADDRESS_REF : ARRefBase
+	public partial class CAN_TP_NODETP_ADDRESS_REF : ARRefBase
 	{
 	protected CAN_TP_ADDRESS__SUBTYPES_ENUM m_DEST ;
 

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F4726;
 using System;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class FLEXRAY_PHYSICAL_CHANNELFRAME_TRIGGERINGS
+    public partial class FLEXRAY_PHYSICAL_CHANNELFRAME_TRIGGERINGS
     {
         protected List<ARIdentifiable> m_Choice;
 
@@ -59,11 +60,11 @@ namespace ValreRex.ASLL
         public static FLEXRAY_PHYSICAL_CHANNELFRAME_TRIGGERINGS FromXml(string sXml)
         {
             Guard.Check();
-            using (XmlScanner.Reader reader = new XmlScanner.Reader(sXml, "FRAME-TRIGGERINGS", false))
+            using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "FRAME-TRIGGERINGS", false))
             return ReadXml(reader, out _);
         }
 
-        internal unsafe static FLEXRAY_PHYSICAL_CHANNELFRAME_TRIGGERINGS ReadXml(XmlScanner.Reader s, out bool bScanEndTag)
+        internal unsafe static FLEXRAY_PHYSICAL_CHANNELFRAME_TRIGGERINGS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             FLEXRAY_PHYSICAL_CHANNELFRAME_TRIGGERINGS result = new FLEXRAY_PHYSICAL_CHANNELFRAME_TRIGGERINGS();
             bScanEndTag = true;

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F4727;
 using System;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class FLEXRAY_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS
+    public partial class FLEXRAY_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS
     {
         protected List<I_SIGNAL_TRIGGERING> m_I_SIGNAL_TRIGGERING;
 
@@ -43,11 +44,11 @@ namespace ValreRex.ASLL
         public static FLEXRAY_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS FromXml(string sXml)
         {
             Guard.Check();
-            using (XmlScanner.Reader reader = new XmlScanner.Reader(sXml, "I-SIGNAL-TRIGGERINGS", false))
+            using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "I-SIGNAL-TRIGGERINGS", false))
             return ReadXml(reader, out _);
         }
 
-        internal unsafe static FLEXRAY_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS ReadXml(XmlScanner.Reader s, out bool bScanEndTag)
+        internal unsafe static FLEXRAY_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             FLEXRAY_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS result = new FLEXRAY_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS();
             bScanEndTag = true;

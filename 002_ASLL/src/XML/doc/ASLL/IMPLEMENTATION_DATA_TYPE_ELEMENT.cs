@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4732;
 using System;
 using System.Xml;
 using System.Xml.Serialization;
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL
     //
     // Class representing a IMPLEMENTATION-DATA-TYPE-ELEMENT element
     // 
-    public class IMPLEMENTATION_DATA_TYPE_ELEMENT : ARIdentifiable
+    public partial class IMPLEMENTATION_DATA_TYPE_ELEMENT : ARIdentifiable
     {
         // All attributes converted to fields
         // All group properties converted to fields
@@ -98,7 +100,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nbr = 5
                 + sTag.Length + 5

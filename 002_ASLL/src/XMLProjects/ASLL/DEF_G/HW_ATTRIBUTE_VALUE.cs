@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F4742;
 using System;
 using System.Xml;
 namespace ValreRex.ASLL{
-public  class HW_ATTRIBUTE_VALUE : ARObjectBase
+public  partial class HW_ATTRIBUTE_VALUE : ARObjectBase
 {
 	protected ANNOTATION m_ANNOTATION;
 	public ANNOTATION ANNOTATION
@@ -45,7 +46,7 @@ public  class HW_ATTRIBUTE_VALUE : ARObjectBase
 		sbXml.Write('\r', '\n');
 	}
 	
-	internal override void ToXml_XmlStreamWriter_string_string(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+	internal void ToXml_XmlStreamWriter_string_string(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		Int32 iAlloc = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 18 + 12;
 		sbXml.Allocate((uint)iAlloc);
@@ -103,7 +104,7 @@ public  class HW_ATTRIBUTE_VALUE : ARObjectBase
 	public static HW_ATTRIBUTE_VALUE FromXml(string sXml)
 	{
 		ToolboxRuntime.Check();
-		using(ValreRex.Xml.Helper.XmlScanContext c = new ValreRex.Xml.Helper.XmlScanContext(sXml, "HW-ATTRIBUTE-VALUE", false))
+		using(global::Native.XmlStreamScanner c = new global::Native.XmlStreamScanner(sXml, "HW-ATTRIBUTE-VALUE", false))
 		{
 			bool bScanEndTag;
 			return HW_ATTRIBUTE_VALUE.FromXml(c, out bScanEndTag);
@@ -111,7 +112,7 @@ public  class HW_ATTRIBUTE_VALUE : ARObjectBase
 	}
 	
 	// parses the element at the current scan position
-	internal static unsafe HW_ATTRIBUTE_VALUE FromXml(ValreRex.Xml.Helper.XmlScanContext s, out bool bScanEndTag)
+	internal static unsafe HW_ATTRIBUTE_VALUE FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 	{
 		HW_ATTRIBUTE_VALUE c = new HW_ATTRIBUTE_VALUE();
 		bool bAttrParsedTypeVersion = false;

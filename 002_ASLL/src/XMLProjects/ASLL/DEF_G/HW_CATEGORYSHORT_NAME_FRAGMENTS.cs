@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4743;
 using System;
 using System.Xml;
 using System.Collections.Generic;
@@ -43,7 +44,7 @@ public  class HW_CATEGORYSHORT_NAME_FRAGMENTS
 	public static HW_CATEGORYSHORT_NAME_FRAGMENTS FromXml(string sXml)
 	{
 		ToolboxRuntime.Check();
-		using(ValreRex.Xml.Helper.XmlScanContext c = new ValreRex.Xml.Helper.XmlScanContext(sXml, "SHORT-NAME-FRAGMENTS", false))
+		using(global::Native.XmlStreamScanner c = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 		{
 			bool bScanEndTag;
 			return HW_CATEGORYSHORT_NAME_FRAGMENTS.FromXml(c, out bScanEndTag);
@@ -51,7 +52,7 @@ public  class HW_CATEGORYSHORT_NAME_FRAGMENTS
 	}
 	
 	// parses the element at the current scan position
-	internal static unsafe HW_CATEGORYSHORT_NAME_FRAGMENTS FromXml(ValreRex.Xml.Helper.XmlScanContext s, out bool bScanEndTag)
+	internal static unsafe HW_CATEGORYSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 	{
 		HW_CATEGORYSHORT_NAME_FRAGMENTS c = new HW_CATEGORYSHORT_NAME_FRAGMENTS();
 		bScanEndTag = true;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4751;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXmlB(XmlStreamWriter sbXml, string sTag, string sType){
+        internal void ToXmlB(XmlStreamWriter sbXml, string sTag, string sType){
             int nLength= 5 + sTag.Length + 5 + (null != m_S ? m_S.Length*8 : 0) + 5 + (null != m_T ? m_T.Length*8 : 0) + 8 + (null != m_UUID ? m_UUID.Length*8 : 0) + 38 + 12;
             sbXml.Require((uint)nLength);
             sbXml.Append('<');

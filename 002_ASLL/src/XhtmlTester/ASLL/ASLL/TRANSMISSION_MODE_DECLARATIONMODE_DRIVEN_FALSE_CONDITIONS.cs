@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4761;
 using System.Collections.Generic;
 
 
@@ -8,7 +10,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 
 {
-    public  class TRANSMISSION_MODE_DECLARATIONMODE_DRIVEN_FALSE_CONDITIONS
+    public  partial class TRANSMISSION_MODE_DECLARATIONMODE_DRIVEN_FALSE_CONDITIONS
 
     {
 

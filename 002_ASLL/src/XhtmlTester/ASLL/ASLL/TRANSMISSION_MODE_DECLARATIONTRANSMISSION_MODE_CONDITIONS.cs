@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4763;
 using System.Collections.Generic;
 
 
@@ -8,7 +10,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 
 {
-    public  class TRANSMISSION_MODE_DECLARATIONTRANSMISSION_MODE_CONDITIONS
+    public  partial class TRANSMISSION_MODE_DECLARATIONTRANSMISSION_MODE_CONDITIONS
 
     {
 

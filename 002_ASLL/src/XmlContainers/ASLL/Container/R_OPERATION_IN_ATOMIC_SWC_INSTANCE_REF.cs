@@ -1,9 +1,11 @@
+using XmlScanner2 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4777;
 using ValreRex.Xml.Helper;
-using ValreRex.Toolbox.Reactor;
+
 
 namespace ValreRex.ASLL
 {
-    public class R_OPERATION_IN_ATOMIC_SWC_INSTANCE_REF : ARObjectBase
+    public partial class R_OPERATION_IN_ATOMIC_SWC_INSTANCE_REF : ARObjectBase
     {
         protected R_OPERATION_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF m_CONTEXT_R_PORT_REF;
         protected R_OPERATION_IN_ATOMIC_SWC_INSTANCE_REFTARGET_REQUIRED_OPERATION_REF m_TARGET_REQUIRED_OPERATION_REF;
@@ -18,7 +20,7 @@ namespace ValreRex.ASLL
           sbXml.Append('\r', '\n');
         } //end-method
 
-        internal override void _ToXml1 (XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _ToXml1 (XmlStreamWriter sbXml, string sTag, string sType)
         {
           int iLength;
           iLength = 5 + sTag.Length

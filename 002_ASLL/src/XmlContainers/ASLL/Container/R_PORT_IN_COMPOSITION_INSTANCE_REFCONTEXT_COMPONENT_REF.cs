@@ -1,9 +1,11 @@
+using XmlScanner2 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4778;
 using ValreRex.Xml.Helper;
-using ValreRex.Toolbox.Reactor;
+
 
 namespace ValreRex.ASLL
 {
-    public class R_PORT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_REF : ARRefBase
+    public partial class R_PORT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_REF : ARRefBase
     {
         protected SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -18,7 +20,7 @@ namespace ValreRex.ASLL
           sbXml.Append('\r', '\n');
         } //end-method
 
-        internal override void _ToXml1 (XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _ToXml1 (XmlStreamWriter sbXml, string sTag, string sType)
         {
           int iLength;
           iLength = 5 + sTag.Length

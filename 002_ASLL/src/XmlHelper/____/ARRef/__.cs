@@ -1,23 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4790;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {		
-	public class ARRefBase
-	: ARBase
-	{
-		protected string m_DEST = EMPTY_STRING;
-		public string DEST { get { return m_DEST;} set { m_DEST = value;} }
-		protected string m_S = null;
-		public string S { get { return m_S;} set { m_S = value;} }
-		protected string m_T = null;
-		public string T { get { return m_T;} set { m_T = value;} }
-		protected string m_BASE = null;
-		public string BASE { get { return m_BASE;} set { m_BASE = value;} }
-		protected string m_BLUEPRINT_VALUE = null;
-		public string BLUEPRINT_VALUE { get { return m_BLUEPRINT_VALUE;} set { m_BLUEPRINT_VALUE = value;} }
-		protected string m_INDEX = null;
-		public string INDEX { get { return m_INDEX;} set { m_INDEX = value;} }
-	}
-	public class BSW_DIRECT_CALL_POINTCALLED_ENTRY_REF
+	public partial class BSW_DIRECT_CALL_POINTCALLED_ENTRY_REF
 	: ARRefBase
 	{
 		protected BSW_MODULE_ENTRY__SUBTYPES_ENUM m_DEST;
@@ -30,7 +16,7 @@ namespace ValreRex.ASLL
 			__ToXml(sbXml, sTag, sType);
 			sbXml.Append('\r').Append('\n');
 		}
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iExpectedLength =
 						5 + sTag.Length + 8 + 16 + 5
@@ -181,7 +167,7 @@ namespace ValreRex.ASLL
 			return y;
 		}
 	}
-	public class BSW_DIRECT_CALL_POINTCALLED_FROM_WITHIN_EXCLUSIVE_AREA_REF
+	public partial class BSW_DIRECT_CALL_POINTCALLED_FROM_WITHIN_EXCLUSIVE_AREA_REF
 	: ARRefBase
 	{
 		protected EXCLUSIVE_AREA_NESTING_ORDER__SUBTYPES_ENUM m_DEST;
@@ -194,7 +180,7 @@ namespace ValreRex.ASLL
 			__ToXml(sbXml, sTag, sType);
 			sbXml.Append('\r').Append('\n');
 		}
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iExpectedLength =
 						5 + sTag.Length + 8 + 28 + 5

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4814;
 using System.Xml.Serialization;
 using System.Linq;
 using ValreRex.Toolbox.DevTools;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class APPLICATION_RECORD_ELEMENT : ARIdentifiable
+public partial class APPLICATION_RECORD_ELEMENT : ARIdentifiable
 {
     protected APPLICATION_RECORD_ELEMENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected SW_DATA_DEF_PROPS m_SW_DATA_DEF_PROPS;
@@ -32,7 +34,7 @@ public class APPLICATION_RECORD_ELEMENT : ARIdentifiable
         sbXml.Append( '\r', '\n' );
     }
 
-    internal override void ToXml_Attribute( XmlStreamWriter sbXml, string sTag, string sType )
+    internal void ToXml_Attribute( XmlStreamWriter sbXml, string sTag, string sType )
     {
         int iRequiredLength = 5 +  sTag.Length
                                 + 5 + (m_S == null ? 0 : m_S.Length * 8)

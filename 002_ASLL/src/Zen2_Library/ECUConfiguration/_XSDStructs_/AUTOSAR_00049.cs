@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F4837;
 namespace ValreRex.ASLL
 {
     //<SHORT-NAME-FRAGMENTS>
-    public class ECU_ABSTRACTION_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
+    public partial class ECU_ABSTRACTION_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;				//SHORT-NAME-FRAGMENT
         public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }
@@ -40,13 +41,13 @@ namespace ValreRex.ASLL
         public static ECU_ABSTRACTION_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             StaticInfo.OnStaticInfo();
-            using (Xml.Helper.XmlScanner xmlScanner = new Xml.Helper.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner xmlScanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bReadEndTag;
                 return Static_FromXml(xmlScanner, out bReadEndTag);
             }
         }
-        internal static unsafe ECU_ABSTRACTION_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS Static_FromXml(Xml.Helper.XmlScanner xmlScanner, out bool bScanEndTag)
+        internal static unsafe ECU_ABSTRACTION_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS Static_FromXml(global::Native.XmlStreamScanner xmlScanner, out bool bScanEndTag)
         {
             ECU_ABSTRACTION_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS obj = new ECU_ABSTRACTION_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS();
 
@@ -119,7 +120,7 @@ namespace ValreRex.ASLL
 namespace ValreRex.ASLL
 {
     //<BLUEPRINT-POLICYS>
-    public class ECU_ABSTRACTION_SW_COMPONENT_TYPEBLUEPRINT_POLICYS		//<choice>
+    public partial class ECU_ABSTRACTION_SW_COMPONENT_TYPEBLUEPRINT_POLICYS		//<choice>
     {
         protected System.Collections.Generic.List<ARObjectBase> m_Choice;                                   //<BLUEPRINT-POLICY-LIST / BLUEPRINT-POLICY-NOT-MODIFIABLE / BLUEPRINT-POLICY-SINGLE> choice
         public System.Collections.Generic.List<ARObjectBase> Choice { get { return m_Choice; } set { m_Choice = value; } }
@@ -171,13 +172,13 @@ namespace ValreRex.ASLL
         public static ECU_ABSTRACTION_SW_COMPONENT_TYPEBLUEPRINT_POLICYS FromXml(string sXml)
         {
             StaticInfo.OnStaticInfo();
-            using (Xml.Helper.XmlScanner xmlScanner = new Xml.Helper.XmlScanner(sXml, "BLUEPRINT-POLICYS", false))
+            using (global::Native.XmlStreamScanner xmlScanner = new global::Native.XmlStreamScanner(sXml, "BLUEPRINT-POLICYS", false))
             {
                 bool bReadEndTag;
                 return Static_FromXml(xmlScanner, out bReadEndTag);
             }
         }
-        internal static unsafe ECU_ABSTRACTION_SW_COMPONENT_TYPEBLUEPRINT_POLICYS Static_FromXml(Xml.Helper.XmlScanner xmlScanner, out bool bScanEndTag)
+        internal static unsafe ECU_ABSTRACTION_SW_COMPONENT_TYPEBLUEPRINT_POLICYS Static_FromXml(global::Native.XmlStreamScanner xmlScanner, out bool bScanEndTag)
         {
             ECU_ABSTRACTION_SW_COMPONENT_TYPEBLUEPRINT_POLICYS obj = new ECU_ABSTRACTION_SW_COMPONENT_TYPEBLUEPRINT_POLICYS();
 

@@ -1,6 +1,8 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4839;
 using System;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using static d.h.oop;
 
 namespace ValreRex.ASLL
@@ -33,13 +35,13 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            __n27e57941036901c1dd22e0d4();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             // Put this line after in order to ensure there is a white line after element 
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int i = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 15 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)i);
@@ -142,7 +144,7 @@ namespace ValreRex.ASLL
 
         public static COM_EVENT_GRANT FromXml(string sXml)
         {
-            __n27e57941036901c1dd22e0d4();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (__n6045912dfca806d1449910ff s = new __n6045912dfca806d1449910ff(sXml, "COM-EVENT-GRANT", false))
             {
                 return cha(s, out _);

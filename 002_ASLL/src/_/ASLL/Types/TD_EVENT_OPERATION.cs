@@ -1,5 +1,6 @@
+using ValreRex.Xml.Dialects.F4842;
 namespace ValreRex.ASLL {
-	public class TD_EVENT_OPERATION : ARIdentifiable {
+	public partial class TD_EVENT_OPERATION : ARIdentifiable {
 		#region Declarations
         protected TD_EVENT_OPERATIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected VARIATION_POINT m_VARIATION_POINT;
@@ -72,7 +73,7 @@ namespace ValreRex.ASLL {
             ToXmlString (sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         } // ToXml
-   internal override void ToXmlString ( ValreRex.Xml.Helper.XmlStreamWriter sbXml
+   internal void ToXmlString ( ValreRex.Xml.Helper.XmlStreamWriter sbXml
                                       , string sTag
                                       , string sType) {
     int cbData;
@@ -166,7 +167,7 @@ namespace ValreRex.ASLL {
 		public static TD_EVENT_OPERATION FromXml( string sXml
                                                 ) {
             Guard.Check();
-            using (ValreRex.ASLL.XmlScanner.ScanStream s = new ValreRex.ASLL.XmlScanner.ScanStream(
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(
                                                 sXml                                        /* sXml */
                                               , "TD-EVENT-OPERATION"                    /* sTag */
                                               , false                                      /* flags */
@@ -179,7 +180,7 @@ namespace ValreRex.ASLL {
             }
         } // FromXml
    internal static unsafe TD_EVENT_OPERATION
-            FromStream (ValreRex.ASLL.XmlScanner.ScanStream s
+            FromStream (global::Native.XmlStreamScanner s
                       , out bool bScanEndTag
                       ) {
     var m = new ValreRex.ASLL.TD_EVENT_OPERATION ();

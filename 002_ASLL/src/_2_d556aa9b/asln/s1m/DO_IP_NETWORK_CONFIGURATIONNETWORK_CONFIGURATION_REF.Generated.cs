@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F4845;
 using System;
 using System.Runtime.CompilerServices;
 
 namespace ValreRex.ASLL
 {
-	public class DO_IP_NETWORK_CONFIGURATIONNETWORK_CONFIGURATION_REF : ARRefBase
+	public partial class DO_IP_NETWORK_CONFIGURATIONNETWORK_CONFIGURATION_REF : ARRefBase
 	{
 		protected PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATION__SUBTYPES_ENUM m_DEST;
 
@@ -40,7 +41,7 @@ namespace ValreRex.ASLL
 			sbXml.WriteChar('\r', '\n');
 		}
 
-		internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 8 + 47 + 5 + ((m_S != null) ? (m_S.Length << 3) : 0) + 5 + ((m_T != null) ? (m_T.Length << 3) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length << 3) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length << 3) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length << 3) : 0) + 52 + 12;
 			sbXml.Ensure((uint)num);
@@ -97,14 +98,14 @@ namespace ValreRex.ASLL
 		public static DO_IP_NETWORK_CONFIGURATIONNETWORK_CONFIGURATION_REF FromXml(string sXml)
 		{
 			Runtime.Guard.Instance.EnsureReady();
-			using (XmlScan.Scanner scanner = new XmlScan.Scanner(sXml, "NETWORK-CONFIGURATION-REF", false))
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "NETWORK-CONFIGURATION-REF", false))
 			{
 				bool bScanEndTag;
 				return Scan(scanner, out bScanEndTag);
 			}
 		}
 
-		private static unsafe bool IsAttributeAt(XmlScan.Scanner scanner, string name)
+		private static unsafe bool IsAttributeAt(global::Native.XmlStreamScanner scanner, string name)
 		{
 			for (int i = 0; i < name.Length; i++)
 			{
@@ -116,7 +117,7 @@ namespace ValreRex.ASLL
 			return true;
 		}
 
-		internal static unsafe DO_IP_NETWORK_CONFIGURATIONNETWORK_CONFIGURATION_REF Scan(XmlScan.Scanner scanner, out bool bScanEndTag)
+		internal static unsafe DO_IP_NETWORK_CONFIGURATIONNETWORK_CONFIGURATION_REF Scan(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
 		{
 			DO_IP_NETWORK_CONFIGURATIONNETWORK_CONFIGURATION_REF result = new DO_IP_NETWORK_CONFIGURATIONNETWORK_CONFIGURATION_REF();
 			bool hasDest = false;

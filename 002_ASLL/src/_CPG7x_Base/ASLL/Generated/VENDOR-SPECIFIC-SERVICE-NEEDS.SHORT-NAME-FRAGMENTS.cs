@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4860;
 using System;
 using System.Collections.Generic;
 
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL
     ///	<para>Class <c>VENDOR-SPECIFIC-SERVICE-NEEDSSHORT-NAME-FRAGMENTS</c></para>
     ///	<para>Class enthält SHORT-NAME-FRAGMENT.</para>
     ///	</summary>
-    public class VENDOR_SPECIFIC_SERVICE_NEEDSSHORT_NAME_FRAGMENTS
+    public partial class VENDOR_SPECIFIC_SERVICE_NEEDSSHORT_NAME_FRAGMENTS
 	{
         #region Attribute
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4864;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
@@ -7,7 +9,7 @@ using System.Linq;
 
 namespace ValreRex.ASLL
 {
-  public class DIAGNOSTIC_COM_CONTROL_CLASSSUB_NODE_CHANNELS
+  public partial class DIAGNOSTIC_COM_CONTROL_CLASSSUB_NODE_CHANNELS
   {
     protected List<DIAGNOSTIC_COM_CONTROL_SUB_NODE_CHANNEL> m_DIAGNOSTIC_COM_CONTROL_SUB_NODE_CHANNEL;
     public List<DIAGNOSTIC_COM_CONTROL_SUB_NODE_CHANNEL> DIAGNOSTIC_COM_CONTROL_SUB_NODE_CHANNEL { get => m_DIAGNOSTIC_COM_CONTROL_SUB_NODE_CHANNEL; set => m_DIAGNOSTIC_COM_CONTROL_SUB_NODE_CHANNEL = value; }

@@ -1,9 +1,10 @@
-using ValreRex.Typesafe;
+using ValreRex.Xml.Dialects.F4875;
+
 using XH = ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SD : ARObjectBase
+    public partial class SD : ARObjectBase
     {
 
         protected string m_GID;
@@ -31,7 +32,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override unsafe void ToXmlCore(XH.XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void ToXmlCore(XH.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int xmlSize = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8)
                                           + 5 + (m_T == null ? 0 : m_T.Length * 8)
@@ -62,14 +63,14 @@ namespace ValreRex.ASLL
         public static SD FromXml(string sXml)
         {
             KnownTypes.Ctor();
-            using (var scan = new XH.XmlStreamReader(sXml, "SD", false))
+            using (var scan = new global::Native.XmlStreamScanner(sXml, "SD", false))
             {
                 bool udummy;
                 return ScanXml(scan, out udummy);
             }
         }
 
-        internal static unsafe SD ScanXml(XH.XmlStreamReader scan, out bool bScanEndTag)
+        internal static unsafe SD ScanXml(global::Native.XmlStreamScanner scan, out bool bScanEndTag)
         {
             SD inst = new SD();
             bool bSAssigned = false;

@@ -1,9 +1,10 @@
-using ValreRex.Typesafe;
+using ValreRex.Xml.Dialects.F4876;
+
 using XH = ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SCALE_CONSTR : ARObjectBase
+    public partial class SCALE_CONSTR : ARObjectBase
     {
         protected SCALE_CONSTR_VALIDITY_ENUM__SIMPLE m_VALIDITY;
 
@@ -63,7 +64,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override unsafe void ToXmlCore(XH.XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void ToXmlCore(XH.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int xmlSize = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8)
                                           + 5 + (m_T == null ? 0 : m_T.Length * 8)
@@ -96,14 +97,14 @@ namespace ValreRex.ASLL
         public static SCALE_CONSTR FromXml(string sXml)
         {
             KnownTypes.Ctor();
-            using (var scan = new XH.XmlStreamReader(sXml, "SCALE-CONSTR", false))
+            using (var scan = new global::Native.XmlStreamScanner(sXml, "SCALE-CONSTR", false))
             {
                 bool udummy;
                 return ScanXml(scan, out udummy);
             }
         }
 
-        internal static unsafe SCALE_CONSTR ScanXml(XH.XmlStreamReader scan, out bool bScanEndTag)
+        internal static unsafe SCALE_CONSTR ScanXml(global::Native.XmlStreamScanner scan, out bool bScanEndTag)
         {
             SCALE_CONSTR inst = new SCALE_CONSTR();
             bool bSAssigned = false;

@@ -1,3 +1,5 @@
+using XmlGuardedScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4879;
 using System;
 using System.Security.Cryptography;
 using System.IO.Compression;
@@ -65,7 +67,7 @@ public class SECURITY_EVENT_CONTEXT_MAPPING_APPLICATION : ARIdentifiable {
         WriteXmlContent(sbXml, sTag, sType);
         sbXml.Append('\r', '\n');
     }
-    internal override void WriteXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void WriteXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
         int iTagInfo = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_UUID == null ? 0 : m_UUID.Length * 8) + 42 + 12;
         sbXml.Reserve((uint)iTagInfo);
         sbXml.Append('<');

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4892;
 namespace ValreRex.ASLL;
 
 using char16_t = System.Char;
@@ -17,7 +18,7 @@ using uint64_t = System.UInt64;
 /// <summary>
 /// A class to represent service proxy for element SW-COMPONENT-DOCUMENTATIONS.
 /// </summary>
-public class SERVICE_PROXY_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS
+public partial class SERVICE_PROXY_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS
 {
     protected global::System.Collections.Generic.List<SW_COMPONENT_DOCUMENTATION> m_SW_COMPONENT_DOCUMENTATION;
 
@@ -59,11 +60,11 @@ public class SERVICE_PROXY_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS
     /// </summary>
     public static SERVICE_PROXY_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS FromXml(string sXml)
     {
-        using var s = new global::XmlHelper.XmlScanner.XmlScanner(sXml, "SW-COMPONENT-DOCUMENTATIONS", false);
+        using var s = new global::Native.XmlStreamScanner(sXml, "SW-COMPONENT-DOCUMENTATIONS", false);
         return SERVICE_PROXY_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONSC(s, out var _);
     }
 
-    internal static unsafe SERVICE_PROXY_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS SERVICE_PROXY_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONSC(global::XmlHelper.XmlScanner.XmlScanner s, out bool bScanEndTag)
+    internal static unsafe SERVICE_PROXY_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS SERVICE_PROXY_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONSC(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         var _self = new SERVICE_PROXY_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS();
         bScanEndTag = true;
@@ -150,7 +151,7 @@ public class SERVICE_PROXY_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS
 /// <summary>
 /// A class to represent service proxy for element CONSISTENCY-NEEDSS.
 /// </summary>
-public class SERVICE_PROXY_SW_COMPONENT_TYPECONSISTENCY_NEEDSS
+public partial class SERVICE_PROXY_SW_COMPONENT_TYPECONSISTENCY_NEEDSS
 {
     protected global::System.Collections.Generic.List<CONSISTENCY_NEEDS> m_CONSISTENCY_NEEDS;
 
@@ -192,11 +193,11 @@ public class SERVICE_PROXY_SW_COMPONENT_TYPECONSISTENCY_NEEDSS
     /// </summary>
     public static SERVICE_PROXY_SW_COMPONENT_TYPECONSISTENCY_NEEDSS FromXml(string sXml)
     {
-        using var s = new global::XmlHelper.XmlScanner.XmlScanner(sXml, "CONSISTENCY-NEEDSS", false);
+        using var s = new global::Native.XmlStreamScanner(sXml, "CONSISTENCY-NEEDSS", false);
         return SERVICE_PROXY_SW_COMPONENT_TYPECONSISTENCY_NEEDSSC(s, out var _);
     }
 
-    internal static unsafe SERVICE_PROXY_SW_COMPONENT_TYPECONSISTENCY_NEEDSS SERVICE_PROXY_SW_COMPONENT_TYPECONSISTENCY_NEEDSSC(global::XmlHelper.XmlScanner.XmlScanner s, out bool bScanEndTag)
+    internal static unsafe SERVICE_PROXY_SW_COMPONENT_TYPECONSISTENCY_NEEDSS SERVICE_PROXY_SW_COMPONENT_TYPECONSISTENCY_NEEDSSC(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         var _self = new SERVICE_PROXY_SW_COMPONENT_TYPECONSISTENCY_NEEDSS();
         bScanEndTag = true;
@@ -279,7 +280,7 @@ public class SERVICE_PROXY_SW_COMPONENT_TYPECONSISTENCY_NEEDSS
 /// <summary>
 /// A class to represent service proxy for element PORTS.
 /// </summary>
-public class SERVICE_PROXY_SW_COMPONENT_TYPEPORTS
+public partial class SERVICE_PROXY_SW_COMPONENT_TYPEPORTS
 {
     protected global::System.Collections.Generic.List<ARIdentifiable> m_Choice;
 
@@ -323,11 +324,11 @@ public class SERVICE_PROXY_SW_COMPONENT_TYPEPORTS
     /// </summary>
     public static SERVICE_PROXY_SW_COMPONENT_TYPEPORTS FromXml(string sXml)
     {
-        using var s = new global::XmlHelper.XmlScanner.XmlScanner(sXml, "PORTS", false);
+        using var s = new global::Native.XmlStreamScanner(sXml, "PORTS", false);
         return SERVICE_PROXY_SW_COMPONENT_TYPEPORTSC(s, out var _);
     }
 
-    internal static unsafe SERVICE_PROXY_SW_COMPONENT_TYPEPORTS SERVICE_PROXY_SW_COMPONENT_TYPEPORTSC(global::XmlHelper.XmlScanner.XmlScanner s, out bool bScanEndTag)
+    internal static unsafe SERVICE_PROXY_SW_COMPONENT_TYPEPORTS SERVICE_PROXY_SW_COMPONENT_TYPEPORTSC(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         var _self = new SERVICE_PROXY_SW_COMPONENT_TYPEPORTS();
         bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4894;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -53,7 +54,7 @@ namespace ValreRex.ASLL
             #endregion
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int reserveSize = 5 + sTag.Length + 5 + ((m_S != null)?(m_S.Length << 3):0) + 5 + ((m_T != null)?(m_T.Length << 3):0) + 8 + ((m_UUID != null)?(m_UUID.Length << 3):0) + 26 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)reserveSize);
@@ -144,7 +145,7 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_CLEAR_CONDITION FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "DIAGNOSTIC-CLEAR-CONDITION", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-CLEAR-CONDITION", false))
             {
                 bool bScanEndTag;
                 return dol(s, out bScanEndTag);
@@ -153,22 +154,22 @@ namespace ValreRex.ASLL
 
         #region SCAN
 
-        private static unsafe ushort ReadChar(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint nOffset)
+        private static unsafe ushort ReadChar(global::Native.XmlStreamScanner s, uint nOffset)
         {
             return *(ushort*)((byte*)s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + nOffset) * 2ul);
         }
 
-        private static unsafe uint ReadUInt32(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint nOffset)
+        private static unsafe uint ReadUInt32(global::Native.XmlStreamScanner s, uint nOffset)
         {
             return *(uint*)((byte*)s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + nOffset) * 2ul);
         }
 
-        private static unsafe long ReadInt64(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, uint nOffset)
+        private static unsafe long ReadInt64(global::Native.XmlStreamScanner s, uint nOffset)
         {
             return *(long*)((byte*)s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + nOffset) * 2ul);
         }
 
-        internal static unsafe DIAGNOSTIC_CLEAR_CONDITION dol(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_CLEAR_CONDITION dol(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_CLEAR_CONDITION result = new DIAGNOSTIC_CLEAR_CONDITION();
             #region ATTRIBUTES

@@ -1,10 +1,12 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4906;
 using System.Collections.Generic;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;
 
-public class TRANSFORMATION_PROPS_SETSHORT_NAME_FRAGMENTS
+public partial class TRANSFORMATION_PROPS_SETSHORT_NAME_FRAGMENTS
 {
   protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -113,7 +115,7 @@ public class TRANSFORMATION_PROPS_SETSHORT_NAME_FRAGMENTS
   }
 }
 
-public class TRANSFORMATION_PROPS_SETTRANSFORMATION_PROPSS
+public partial class TRANSFORMATION_PROPS_SETTRANSFORMATION_PROPSS
 {
   protected List<ARIdentifiable> m_Choice;
 

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F4923;
 namespace ValreRex.ASLL {
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;
 
 
 
-    public class LOGICAL_SUPERVISIONSHORT_NAME_FRAGMENTS {
+    public partial class LOGICAL_SUPERVISIONSHORT_NAME_FRAGMENTS {
 
 
 
@@ -56,7 +57,7 @@ namespace ValreRex.ASLL {
             XmlRuntime.Init();
                 
             using(var t =
-                new ValreRex.Xml.Scan.ScanXmlText(
+                new global::Native.XmlStreamScanner(
                         sXml, "SHORT-NAME-FRAGMENTS", false)) {
 
                 return(FromXml0(t, out _));
@@ -65,7 +66,7 @@ namespace ValreRex.ASLL {
 
 
         internal static unsafe LOGICAL_SUPERVISIONSHORT_NAME_FRAGMENTS FromXml0(
-            ValreRex.Xml.Scan.ScanXmlText s, out bool bScanEndTag) {
+            global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 
             var _this_ = new LOGICAL_SUPERVISIONSHORT_NAME_FRAGMENTS();
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4924;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
 
@@ -33,7 +34,7 @@ namespace ValreRex.ASLL {
         }
 
 
-        internal override void ToXml0(
+        internal void ToXml0(
             XmlStreamWriter sbXml, string sTag, string sType) {
 
             int n =
@@ -102,7 +103,7 @@ namespace ValreRex.ASLL {
             XmlRuntime.Init();
                 
             using(var t =
-                new ValreRex.Xml.Scan.ScanXmlText(
+                new global::Native.XmlStreamScanner(
                         sXml, "INITIAL-CHECKPOINT-REF", false)) {
 
                 return(
@@ -112,7 +113,7 @@ namespace ValreRex.ASLL {
 
 
         internal static unsafe LOGICAL_SUPERVISIONINITIAL_CHECKPOINT_REFSINITIAL_CHECKPOINT_REF FromXml0(
-            ValreRex.Xml.Scan.ScanXmlText s, out bool bScanEndTag) {
+            global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 
             var _this_ =
                 new LOGICAL_SUPERVISIONINITIAL_CHECKPOINT_REFSINITIAL_CHECKPOINT_REF();

@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4939;
 using System.Collections.Generic;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-   public class DIAGNOSTIC_GENERIC_UDS_NEEDSSHORT_NAME_FRAGMENTS
+   public partial class DIAGNOSTIC_GENERIC_UDS_NEEDSSHORT_NAME_FRAGMENTS
    {
        protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
        public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -94,7 +96,7 @@ namespace ValreRex.WELTEVIK
 	                  oDIAGNOSTIC_GENERIC_UDS_NEEDSSHORT_NAME_FRAGMENTS.m_SHORT_NAME_FRAGMENT = new System.Collections.Generic.List<SHORT_NAME_FRAGMENT>();
 	               }
                        bool bScanEndTag2;
-	               oDIAGNOSTIC_GENERIC_UDS_NEEDSSHORT_NAME_FRAGMENTS.m_SHORT_NAME_FRAGMENT.Add(ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT.FromXmlCore(_xmlStreamReader, out bScanEndTag2));
+	               oDIAGNOSTIC_GENERIC_UDS_NEEDSSHORT_NAME_FRAGMENTS.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXmlCore(_xmlStreamReader, out bScanEndTag2));
                         if (bScanEndTag2)
                         {
                             _xmlStreamReader.PreScanOneElement(22);
@@ -138,7 +140,7 @@ namespace ValreRex.WELTEVIK
            return oDIAGNOSTIC_GENERIC_UDS_NEEDSSHORT_NAME_FRAGMENTS;
        }
    }
-   public class DIAGNOSTIC_GENERIC_UDS_NEEDSAUDIENCES
+   public partial class DIAGNOSTIC_GENERIC_UDS_NEEDSAUDIENCES
    {
        protected System.Collections.Generic.List<DIAGNOSTIC_AUDIENCE_ENUM> m_AUDIENCE;
        public System.Collections.Generic.List<DIAGNOSTIC_AUDIENCE_ENUM> AUDIENCE

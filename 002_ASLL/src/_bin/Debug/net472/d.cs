@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4940;
 using System;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_OPERATION_CYCLE_NEEDSSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_OPERATION_CYCLE_NEEDSSHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -42,13 +43,13 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_OPERATION_CYCLE_NEEDSSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             d.h.oop.EnsureInitialized();
-            using (var sbXml = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (var sbXml = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool Ignore;
                 return ReadXmlContent(sbXml,out Ignore);
             }
         }
-        internal unsafe static DIAGNOSTIC_OPERATION_CYCLE_NEEDSSHORT_NAME_FRAGMENTS ReadXmlContent(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+        internal unsafe static DIAGNOSTIC_OPERATION_CYCLE_NEEDSSHORT_NAME_FRAGMENTS ReadXmlContent(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var o_result = new DIAGNOSTIC_OPERATION_CYCLE_NEEDSSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
@@ -103,7 +104,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class DIAGNOSTIC_OPERATION_CYCLE_NEEDSAUDIENCES
+    public partial class DIAGNOSTIC_OPERATION_CYCLE_NEEDSAUDIENCES
     {
         protected System.Collections.Generic.List<DIAGNOSTIC_AUDIENCE_ENUM> m_AUDIENCE;
 
@@ -143,13 +144,13 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_OPERATION_CYCLE_NEEDSAUDIENCES FromXml(string sXml)
         {
             d.h.oop.EnsureInitialized();
-            using (var sbXml = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "AUDIENCES", false))
+            using (var sbXml = new global::Native.XmlStreamScanner(sXml, "AUDIENCES", false))
             {
                 bool Ignore;
                 return ReadXmlContent(sbXml,out Ignore);
             }
         }
-        internal unsafe static DIAGNOSTIC_OPERATION_CYCLE_NEEDSAUDIENCES ReadXmlContent(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+        internal unsafe static DIAGNOSTIC_OPERATION_CYCLE_NEEDSAUDIENCES ReadXmlContent(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var o_result = new DIAGNOSTIC_OPERATION_CYCLE_NEEDSAUDIENCES();
             bScanEndTag = true;

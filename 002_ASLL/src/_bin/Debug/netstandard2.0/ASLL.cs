@@ -1,10 +1,12 @@
+using XmlScannerReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4941;
 using System.Collections.Generic;
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
 namespace ValreRex.ASLL
 {
-	public class TD_EVENT_FR_CLUSTER_CYCLE_STARTSHORT_NAME_FRAGMENTS
+	public partial class TD_EVENT_FR_CLUSTER_CYCLE_STARTSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -86,7 +88,7 @@ namespace ValreRex.ASLL
 			return __t;
 		}
 	}
-	public class TD_EVENT_FR_CLUSTER_CYCLE_STARTECU_INSTANCE_REF : ARRefBase
+	public partial class TD_EVENT_FR_CLUSTER_CYCLE_STARTECU_INSTANCE_REF : ARRefBase
 	{
 		protected ECU_INSTANCE__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -106,7 +108,7 @@ namespace ValreRex.ASLL
 			WriteXmlContent(sbXml,sTag,sType);
 			sbXml.BlockCopy('\r','\n');
 		}
-		internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int __i = 5 + sTag.Length + 8 + 12 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 47 + 12;
 			sbXml.EnsureCapacity((uint)__i);

@@ -1,9 +1,11 @@
+using XmlQuickScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4948;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CRYPTO_SERVICE_JOB_NEEDSSHORT_NAME_FRAGMENTS
+    public partial class CRYPTO_SERVICE_JOB_NEEDSSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }

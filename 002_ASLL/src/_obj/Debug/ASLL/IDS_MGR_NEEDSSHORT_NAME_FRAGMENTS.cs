@@ -1,13 +1,15 @@
+using FastReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4958;
 using System.Collections.Generic;
 using System.Xml.XPath;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
-using ValreRex.Toolbox.FastXmlReader;
+
 //----
 //IDS_MGR_NEEDSSHORT_NAME_FRAGMENTS
 namespace ValreRex.ASLL
 {
-	public class IDS_MGR_NEEDSSHORT_NAME_FRAGMENTS
+	public partial class IDS_MGR_NEEDSSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4965;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGCLEAR_CONDITION_GROUP_REF : ARRefBase
+	public partial class DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGCLEAR_CONDITION_GROUP_REF : ARRefBase
 	{
 		
 		protected DIAGNOSTIC_CLEAR_CONDITION_GROUP__SUBTYPES_ENUM m_DEST;
@@ -28,7 +29,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 		
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nArraySize = 5 + sTag.Length + 8 + 32 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 85 + 12;
 			sbXml.EnsureCapacity((uint)nArraySize);
@@ -82,13 +83,13 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGCLEAR_CONDITION_GROUP_REF FromXml(string sXml)
 		{
 			Runtime.Settings.Default.EnsureInitialized();
-			using (XmlScanner.Reader r = new XmlScanner.Reader(sXml, "CLEAR-CONDITION-GROUP-REF", false))
+			using (global::Native.XmlStreamScanner r = new global::Native.XmlStreamScanner(sXml, "CLEAR-CONDITION-GROUP-REF", false))
 			{
 				return ReadXml(r, out bool bScanEndTag);
 			}
 		}
 		
-		internal static unsafe DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGCLEAR_CONDITION_GROUP_REF ReadXml(XmlScanner.Reader r, out bool bScanEndTag)
+		internal static unsafe DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGCLEAR_CONDITION_GROUP_REF ReadXml(global::Native.XmlStreamScanner r, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGCLEAR_CONDITION_GROUP_REF p1 = new DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGCLEAR_CONDITION_GROUP_REF();
 			bool bDEST = false;
@@ -193,7 +194,7 @@ namespace ValreRex.ASLL
 			return p1;
 		}
 		
-		private static unsafe char* Current(XmlScanner.Reader r)
+		private static unsafe char* Current(global::Native.XmlStreamScanner r)
 		{
 			return (char*)r.pBuffer + r.nPos;
 		}

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F4966;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGSHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGSHORT_NAME_FRAGMENTS
 	{
 		
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -42,13 +43,13 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			Runtime.Settings.Default.EnsureInitialized();
-			using (XmlScanner.Reader r = new XmlScanner.Reader(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner r = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				return ReadXml(r, out bool bScanEndTag);
 			}
 		}
 		
-		internal static unsafe DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGSHORT_NAME_FRAGMENTS ReadXml(XmlScanner.Reader r, out bool bScanEndTag)
+		internal static unsafe DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner r, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGSHORT_NAME_FRAGMENTS p1 = new DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;
@@ -94,7 +95,7 @@ namespace ValreRex.ASLL
 			return p1;
 		}
 		
-		private static unsafe char* Current(XmlScanner.Reader r)
+		private static unsafe char* Current(global::Native.XmlStreamScanner r)
 		{
 			return (char*)r.pBuffer + r.nPos;
 		}

@@ -1,10 +1,12 @@
+using DataDef = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4970;
 using System;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {            
-    public class COM_MGR_USER_NEEDSSHORT_NAME_FRAGMENTS
+    public partial class COM_MGR_USER_NEEDSSHORT_NAME_FRAGMENTS
     {// ITEM: COM_MGR_USER_NEEDS.SHORT_NAME_FRAGMENTS
 
         #region Sub-Tags

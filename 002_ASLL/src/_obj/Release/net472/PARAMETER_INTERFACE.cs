@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4971;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class PARAMETER_INTERFACESHORT_NAME_FRAGMENTS
+    public partial class PARAMETER_INTERFACESHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<ValreRex.ASLL.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -34,13 +35,13 @@ namespace ValreRex.ASLL
 
         public static ValreRex.ASLL.PARAMETER_INTERFACESHORT_NAME_FRAGMENTS FromXml(string sXml) {
 
-            using (ValreRex.Xml.Helper.__Deserializer.__XmlScanner s = new ValreRex.Xml.Helper.__Deserializer.__XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
                 bool bIgnore;
                 return FromXml__PARAMETER_INTERFACESHORT_NAME_FRAGMENTS(s, out bIgnore);
             }
         }
         
-        internal static unsafe ValreRex.ASLL.PARAMETER_INTERFACESHORT_NAME_FRAGMENTS FromXml__PARAMETER_INTERFACESHORT_NAME_FRAGMENTS(ValreRex.Xml.Helper.__Deserializer.__XmlScanner s, out bool bScanEndTag) {
+        internal static unsafe ValreRex.ASLL.PARAMETER_INTERFACESHORT_NAME_FRAGMENTS FromXml__PARAMETER_INTERFACESHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             ValreRex.ASLL.PARAMETER_INTERFACESHORT_NAME_FRAGMENTS rc = new ValreRex.ASLL.PARAMETER_INTERFACESHORT_NAME_FRAGMENTS();
 
             byte* _base = (byte*)s.uf16_xml;
@@ -100,7 +101,7 @@ namespace ValreRex.ASLL
         }
     }
     
-    public class PARAMETER_INTERFACEBLUEPRINT_POLICYS
+    public partial class PARAMETER_INTERFACEBLUEPRINT_POLICYS
     {
 
         protected System.Collections.Generic.List<ValreRex.ASLL.ARObjectBase> m_Choice;
@@ -142,13 +143,13 @@ namespace ValreRex.ASLL
 
         public static ValreRex.ASLL.PARAMETER_INTERFACEBLUEPRINT_POLICYS FromXml(string sXml) {
 
-            using (ValreRex.Xml.Helper.__Deserializer.__XmlScanner s = new ValreRex.Xml.Helper.__Deserializer.__XmlScanner(sXml, "BLUEPRINT-POLICYS", false)) {
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "BLUEPRINT-POLICYS", false)) {
                 bool bIgnore;
                 return FromXml__PARAMETER_INTERFACEBLUEPRINT_POLICYS(s, out bIgnore);
             }
         }
 
-        internal static unsafe ValreRex.ASLL.PARAMETER_INTERFACEBLUEPRINT_POLICYS FromXml__PARAMETER_INTERFACEBLUEPRINT_POLICYS(ValreRex.Xml.Helper.__Deserializer.__XmlScanner s, out bool bScanEndTag) {
+        internal static unsafe ValreRex.ASLL.PARAMETER_INTERFACEBLUEPRINT_POLICYS FromXml__PARAMETER_INTERFACEBLUEPRINT_POLICYS(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             ValreRex.ASLL.PARAMETER_INTERFACEBLUEPRINT_POLICYS rc = new ValreRex.ASLL.PARAMETER_INTERFACEBLUEPRINT_POLICYS();
 
             byte* _base = (byte*)s.uf16_xml;

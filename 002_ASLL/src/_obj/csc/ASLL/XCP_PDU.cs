@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4977;
 namespace ValreRex.ASLL {
     using System;
     using ValreRex.Xml.Helper;
     using System.Runtime.CompilerServices;
-    using XmlScanning;
+
 
     public class XCP_PDU : ARIdentifiable
     {
@@ -92,7 +94,7 @@ namespace ValreRex.ASLL {
             sbXml.Write('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCapacity = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_UUID == null ? 0 : m_UUID.Length * 8) + 7 + 3 * 4;
             sbXml.Capacity((uint)iCapacity);

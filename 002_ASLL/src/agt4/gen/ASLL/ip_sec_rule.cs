@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4989;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanning;
+
 
 
 namespace ValreRex.ASLL {
 
 	//--------- IP-SEC-RULE ---------
-	public class IP_SEC_RULE : ARIdentifiable {
+	public partial class IP_SEC_RULE : ARIdentifiable {
 
 		//------- Fields ---------
 		protected IP_SEC_RULESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -128,7 +130,7 @@ namespace ValreRex.ASLL {
 		}
 
 		//ToXml(inner)
-		internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType) {
 			var length = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 11 + 12;
 			sbXml.Reserve((uint) length);
 			sbXml.Append('<');

@@ -1,3 +1,5 @@
+using XmlSourceStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5016;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -15,7 +17,7 @@ namespace ValreRex.ASLL
 	///mandatory initialisation.
 	///</para>
 	/// </summary>
-    public class INVALIDATION_POLICY: ARObjectBase
+    public partial class INVALIDATION_POLICY: ARObjectBase
     {
 		protected INVALIDATION_POLICYDATA_ELEMENT_REF m_DATA_ELEMENT_REF;
 
@@ -53,7 +55,7 @@ namespace ValreRex.ASLL
 			WriteXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 19 + 12;
 			sbXml.Reserve((uint)num);

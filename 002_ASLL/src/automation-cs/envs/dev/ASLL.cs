@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5023;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
@@ -27,10 +28,10 @@ sbXml.__n6d83278b37037cb5896dce68(sTag);
 public static ECUC_FUNCTION_NAME_DEFSHORT_NAME_FRAGMENTS FromXml(string sXml)
 {
 d.h.oop.__n27e57941036901c1dd22e0d4();
-using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false))
+using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 {bool bScanEndTag; return fuo(s, out bScanEndTag); }
 }
-internal unsafe static ECUC_FUNCTION_NAME_DEFSHORT_NAME_FRAGMENTS fuo(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+internal unsafe static ECUC_FUNCTION_NAME_DEFSHORT_NAME_FRAGMENTS fuo(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 {
 ECUC_FUNCTION_NAME_DEFSHORT_NAME_FRAGMENTS x = new ECUC_FUNCTION_NAME_DEFSHORT_NAME_FRAGMENTS();
 bScanEndTag = true;
@@ -96,7 +97,7 @@ d.h.oop.__n27e57941036901c1dd22e0d4();
 __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 }
-internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 {
 int n = 5 + sTag.Length + 8 + 33 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 44 + 12;
 sbXml.__n25847212264bcb4a2fbc2383((uint)n);
@@ -144,10 +145,10 @@ sbXml.__n6d83278b37037cb5896dce68(sTag);
 public static ECUC_FUNCTION_NAME_DEFRELATED_TRACE_ITEM_REF FromXml(string sXml)
 {
 d.h.oop.__n27e57941036901c1dd22e0d4();
-using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "RELATED-TRACE-ITEM-REF", false))
+using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "RELATED-TRACE-ITEM-REF", false))
 {bool bScanEndTag; return fup(s, out bScanEndTag); }
 }
-internal unsafe static ECUC_FUNCTION_NAME_DEFRELATED_TRACE_ITEM_REF fup(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+internal unsafe static ECUC_FUNCTION_NAME_DEFRELATED_TRACE_ITEM_REF fup(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 {
 ECUC_FUNCTION_NAME_DEFRELATED_TRACE_ITEM_REF x = new ECUC_FUNCTION_NAME_DEFRELATED_TRACE_ITEM_REF();
 bool m_DEST = false;
@@ -257,10 +258,10 @@ sbXml.__n6d83278b37037cb5896dce68(sTag);
 public static ECUC_FUNCTION_NAME_DEFECUC_VALIDATION_CONDS FromXml(string sXml)
 {
 d.h.oop.__n27e57941036901c1dd22e0d4();
-using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "ECUC-VALIDATION-CONDS", false))
+using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ECUC-VALIDATION-CONDS", false))
 {bool bScanEndTag; return fur(s, out bScanEndTag); }
 }
-internal unsafe static ECUC_FUNCTION_NAME_DEFECUC_VALIDATION_CONDS fur(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+internal unsafe static ECUC_FUNCTION_NAME_DEFECUC_VALIDATION_CONDS fur(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 {
 ECUC_FUNCTION_NAME_DEFECUC_VALIDATION_CONDS x = new ECUC_FUNCTION_NAME_DEFECUC_VALIDATION_CONDS();
 bScanEndTag = true;

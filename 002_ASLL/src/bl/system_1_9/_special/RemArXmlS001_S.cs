@@ -1,4 +1,4 @@
-using ValreRex.DevTools;
+
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 
@@ -13,7 +13,7 @@ namespace ValreRex.ASLL
       sbXml.Add     ('\r', '\n');
     }
 
-    internal override void XmlS0002(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void XmlS0002(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iLength = 5  + sTag.Length + 5  + (m_S !=null ? m_S       .Length * 8 : 0)
                        + 5  + (m_T !=null ? m_T       .Length * 8 : 0)

@@ -1,6 +1,8 @@
-using ValreRex.DevTools;
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5038;
+
 using System.Runtime.CompilerServices;
-using ValreRex.Xml.Scanning;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,16 +1,18 @@
-namespace ValreRex.WELTEVIK
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5050;
+namespace ValreRex.ASLL
 {
     using System;
     using System.Linq;
     using ValreRex.Xml.Helper;
-    using ValreRex.Toolbox.Helper;
+
 
     /// <summary>
     /// Reference to a top-level primitive implementation data type
     /// or global constant whose value is used to parameterize
     /// a template data instance.
     /// </summary>
-    public class IMPLEMENTATION_ELEMENT_IN_PARAMETER_INSTANCE_REF:ARObjectBase
+    public partial class IMPLEMENTATION_ELEMENT_IN_PARAMETER_INSTANCE_REF:ARObjectBase
     {
         /// <summary>
         /// Reference to a top-level primitive implementation data type
@@ -58,7 +60,7 @@ namespace ValreRex.WELTEVIK
         /// <param name="sbXml">Destination stream</param>
         /// <param name="sTag">Tag name to write.</param>
         /// <param name="sType">Type name of the enclosing declaration.</param>
-        internal override void ToXmlElement(
+        internal void ToXmlElement(
             XmlStreamWriter sbXml,
             string sTag,
             string sType)

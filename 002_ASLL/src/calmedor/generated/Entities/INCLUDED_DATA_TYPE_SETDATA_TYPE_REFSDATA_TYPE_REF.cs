@@ -1,15 +1,17 @@
-namespace ValreRex.WELTEVIK
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5051;
+namespace ValreRex.ASLL
 {
     using System;
     using System.Linq;
     using ValreRex.Xml.Helper;
-    using ValreRex.Toolbox.Helper;
+
 
     /// <summary>
     /// Reference to the effective data type of an implementation data type.
     /// Includes the SET of the respective REF class.
     /// </summary>
-    public class INCLUDED_DATA_TYPE_SETDATA_TYPE_REFSDATA_TYPE_REF:ARRefBase
+    public partial class INCLUDED_DATA_TYPE_SETDATA_TYPE_REFSDATA_TYPE_REF:ARRefBase
     {
         /// <summary>
         /// Reference to the effective data type of an implementation data type.
@@ -53,7 +55,7 @@ namespace ValreRex.WELTEVIK
         /// <param name="sbXml">Destination stream</param>
         /// <param name="sTag">Tag name to write.</param>
         /// <param name="sType">Type name of the enclosing declaration.</param>
-        internal override void ToXmlElement(
+        internal void ToXmlElement(
             XmlStreamWriter sbXml,
             string sTag,
             string sType)

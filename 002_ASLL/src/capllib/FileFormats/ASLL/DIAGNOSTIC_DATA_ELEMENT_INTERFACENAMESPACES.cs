@@ -1,3 +1,5 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5054;
 using System.Collections.Generic;
 using ValreRex.Toolbox;
 using ValreRex.Toolbox.Diagnostics;
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_DATA_ELEMENT_INTERFACENAMESPACES
+    public partial class DIAGNOSTIC_DATA_ELEMENT_INTERFACENAMESPACES
     {
         protected List<SYMBOL_PROPS> m_SYMBOL_PROPS; 
         public List<SYMBOL_PROPS> SYMBOL_PROPS 

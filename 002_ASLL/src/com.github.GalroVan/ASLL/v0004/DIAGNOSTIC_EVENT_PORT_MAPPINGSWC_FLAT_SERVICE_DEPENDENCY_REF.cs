@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5059;
 using System;
 
 namespace ValreRex.ASLL
@@ -13,7 +14,7 @@ Diagnostic Event Port Mapping SWC Flat ServiceDependency Ref
     INDEX string
     Value string
         */
-    public class DIAGNOSTIC_EVENT_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF : ARRefBase
+    public partial class DIAGNOSTIC_EVENT_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF : ARRefBase
     {
         public SWC_SERVICE_DEPENDENCY__SUBTYPES_ENUM DEST { get => m_DEST; set => m_DEST = value; }
         public string Value { get => m_Value; set => m_Value = value; }
@@ -25,7 +26,7 @@ Diagnostic Event Port Mapping SWC Flat ServiceDependency Ref
             ToXml_InternalException(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXml_InternalException(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_InternalException(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCap = 5 + sTag.Length + 8 + 22 + 5 + (m_S?.Length ?? 0) * 8 + 5 + (m_T?.Length ?? 0) * 8 + 8 + (m_BASE?.Length ?? 0) * 8 + 19 + (m_BLUEPRINT_VALUE?.Length ?? 0) * 8 + 9 + (m_INDEX?.Length ?? 0) * 8 + 60 + 12;
             sbXml.Capacity((uint)nCap);
@@ -78,13 +79,13 @@ Diagnostic Event Port Mapping SWC Flat ServiceDependency Ref
         public static DIAGNOSTIC_EVENT_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF FromXml(string sXml)
         {
             ValreRex.Xml.Helper.Worker.HelpMe();
-            using (var xmlStringScanner = new XmlScanning.XmlStringScanner(sXml, "SWC-FLAT-SERVICE-DEPENDENCY-REF", false))
+            using (var xmlStringScanner = new global::Native.XmlStreamScanner(sXml, "SWC-FLAT-SERVICE-DEPENDENCY-REF", false))
             {
                 return FromXml_InternalException(xmlStringScanner, out _);
             }
         }
 
-        internal unsafe static DIAGNOSTIC_EVENT_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF FromXml_InternalException(XmlScanning.XmlStringScanner s, out bool bScanEndTag)
+        internal unsafe static DIAGNOSTIC_EVENT_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF FromXml_InternalException(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var objToXml = new DIAGNOSTIC_EVENT_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF();
             bool bDestIsRead = false;

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F5067;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class REQUIRED_SOMEIP_SERVICE_INSTANCESECURE_COM_CONFIGS
+    public partial class REQUIRED_SOMEIP_SERVICE_INSTANCESECURE_COM_CONFIGS
     {
         #region Constructors
 public REQUIRED_SOMEIP_SERVICE_INSTANCESECURE_COM_CONFIGS() { }
@@ -48,14 +49,14 @@ public REQUIRED_SOMEIP_SERVICE_INSTANCESECURE_COM_CONFIGS() { }
 	public static REQUIRED_SOMEIP_SERVICE_INSTANCESECURE_COM_CONFIGS FromXml(string sXml)
         {
 		XmlGuard.Check();
-		using (XmlParser.Scanner s = new XmlParser.Scanner(sXml, "SECURE-COM-CONFIGS", false))
+		using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SECURE-COM-CONFIGS", false))
 		{
 			bool bD;
 			return Parse(s, out bD);
 		}
 	}
 
-	internal unsafe static REQUIRED_SOMEIP_SERVICE_INSTANCESECURE_COM_CONFIGS Parse(XmlParser.Scanner s, out bool bScanEndTag)
+	internal unsafe static REQUIRED_SOMEIP_SERVICE_INSTANCESECURE_COM_CONFIGS Parse(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
 		REQUIRED_SOMEIP_SERVICE_INSTANCESECURE_COM_CONFIGS t = new REQUIRED_SOMEIP_SERVICE_INSTANCESECURE_COM_CONFIGS();
             
@@ -116,7 +117,7 @@ public REQUIRED_SOMEIP_SERVICE_INSTANCESECURE_COM_CONFIGS() { }
 	}
 #endregion
 }
-public class REQUIRED_SOMEIP_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF : ARRefBase
+public partial class REQUIRED_SOMEIP_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF : ARRefBase
 {
         #region Constructors
 public REQUIRED_SOMEIP_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF() { }
@@ -144,7 +145,7 @@ public REQUIRED_SOMEIP_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF() { }
             sbXml.Append("\r\n");
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag,  string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag,  string sType)
 {
 int iSize = 5 + sTag.Length + 8 + 41 + 5 + ( m_S != null ? m_S.Length * 8 : 0 )
      + 5 + ( m_T != null ? m_T.Length * 8 : 0 )
@@ -202,14 +203,14 @@ int iSize = 5 + sTag.Length + 8 + 41 + 5 + ( m_S != null ? m_S.Length * 8 : 0 )
 	public static REQUIRED_SOMEIP_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF FromXml(string sXml)
         {
 		XmlGuard.Check();
-		using (XmlParser.Scanner s = new XmlParser.Scanner(sXml, "SERVICE-INTERFACE-DEPLOYMENT-REF", false))
+		using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SERVICE-INTERFACE-DEPLOYMENT-REF", false))
 		{
 			bool bD;
 			return Parse(s, out bD);
 		}
 	}
 
-	internal unsafe static REQUIRED_SOMEIP_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF Parse(XmlParser.Scanner s, out bool bScanEndTag)
+	internal unsafe static REQUIRED_SOMEIP_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF Parse(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
 		REQUIRED_SOMEIP_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF t = new REQUIRED_SOMEIP_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF();
             

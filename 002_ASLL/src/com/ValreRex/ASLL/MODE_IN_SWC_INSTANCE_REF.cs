@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F5069;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class MODE_IN_SWC_INSTANCE_REF
+    public partial class MODE_IN_SWC_INSTANCE_REF
         : ARObjectBase
     {
         protected List<MODE_IN_SWC_INSTANCE_REFCONTEXT_COMPONENT_REF> m_CONTEXT_COMPONENT_REF;
@@ -37,7 +38,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r','\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCapacity = 5 + sTag.Length + 5 + (m_S!=null ? (m_S.Length*8) : 0) + 5 + (m_T!=null ? (m_T.Length*8) : 0) + 24 + 12;
             sbXml.EnsureCapacity((uint)nCapacity);
@@ -87,14 +88,14 @@ sbXml.AppendLimited(sTag);
         public static MODE_IN_SWC_INSTANCE_REF FromXml(string sXml)
         {
             global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            using(var s = new XmlScanOptimallyInternal.XmlScanOptimizer(sXml, "MODE-IN-SWC-INSTANCE-REF", false))
+            using(var s = new global::Native.XmlStreamScanner(sXml, "MODE-IN-SWC-INSTANCE-REF", false))
             {
                 bool bScanEndTag;
                 return ipw(s, out bScanEndTag);
             }
         }
 
-        internal static unsafe MODE_IN_SWC_INSTANCE_REF ipw(XmlScanOptimallyInternal.XmlScanOptimizer s, out bool bScanEndTag)
+        internal static unsafe MODE_IN_SWC_INSTANCE_REF ipw(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             MODE_IN_SWC_INSTANCE_REF v = new MODE_IN_SWC_INSTANCE_REF();
             bool bSSet = false;

@@ -1,9 +1,11 @@
+using ASLLHelper<string> = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5070;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BUS_MIRROR_CHANNEL : ARObjectBase
+    public partial class BUS_MIRROR_CHANNEL : ARObjectBase
     {
         public POSITIVE_INTEGER BUS_MIRROR_NETWORK_ID { get { return m_BUS_MIRROR_NETWORK_ID; } set { m_BUS_MIRROR_NETWORK_ID = value; } }
 
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLength = 5 + sTag.Length
                         + 5 + (m_S != null ? m_S.Length * 8 : 0)

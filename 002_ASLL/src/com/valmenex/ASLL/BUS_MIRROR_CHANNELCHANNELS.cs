@@ -1,3 +1,5 @@
+using ASLLHelper<string> = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5071;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

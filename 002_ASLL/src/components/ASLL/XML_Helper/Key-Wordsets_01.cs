@@ -1,9 +1,11 @@
+using XmlScanBuffer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5076;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
     {
-    public class KEYWORD_SETSHORT_NAME_FRAGMENTS
+    public partial class KEYWORD_SETSHORT_NAME_FRAGMENTS
         {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -95,7 +97,7 @@ namespace ValreRex.ASLL
             return retData;
             }
         }
-    public class KEYWORD_SETBLUEPRINT_POLICYS
+    public partial class KEYWORD_SETBLUEPRINT_POLICYS
         {
         protected List<ARObjectBase> m_Choice;
         public List<ARObjectBase> Choice

@@ -1,5 +1,7 @@
+using XmlStructScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5077;
 using System.Diagnostics;
-using ValreRex.Xml.Client;
+
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
@@ -73,7 +75,7 @@ public class CRYPTO_SERVICE_CERTIFICATE : ARIdentifiable
   /// <param name="sbXml">StringBuilder to write to.</param>
   /// <param name="sTag">Name of surrounding XML-Tag.</param>
   /// ----------------------------------------------------
-  internal override void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
+  internal void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
   {
     // Reserve the estimated output length.
     int nAllocate =

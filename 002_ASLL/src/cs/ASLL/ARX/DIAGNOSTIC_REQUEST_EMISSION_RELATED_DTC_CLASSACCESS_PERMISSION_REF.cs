@@ -1,6 +1,8 @@
-using __ne1bf3cb5cc3d292e69c859c8;
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5087;
+
 using ValreRex.Xml.Helper;
-using c;
+
 using d.h;
 
 namespace ValreRex.ASLL
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 /// <summary>
 ///  ACCESS-PERMISSION-REF' class.
 /// </summary>
-	public class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_CLASSACCESS_PERMISSION_REF : ARRefBase
+	public partial class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_CLASSACCESS_PERMISSION_REF : ARRefBase
 	{
 		protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int length = (5 + sTag.Length + 8 + 28 + 5 + ((m_S != null) ? (m_S.Length * 8):0) + 5 + ((m_T != null) ? (m_T.Length * 8):0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8):0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8):0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8):0) + 66 + 12);
 			sbXml.__n25847212264bcb4a2fbc2383((uint)length);

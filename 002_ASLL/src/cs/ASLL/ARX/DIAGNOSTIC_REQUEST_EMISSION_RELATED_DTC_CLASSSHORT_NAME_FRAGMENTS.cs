@@ -1,6 +1,8 @@
-using __ne1bf3cb5cc3d292e69c859c8;
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5088;
+
 using ValreRex.Xml.Helper;
-using c;
+
 using d.h;
 
 namespace ValreRex.ASLL
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 /// <summary>
 ///  SHORT-NAME-FRAGMENTS' class.
 /// </summary>
-	public class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_CLASSSHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_CLASSSHORT_NAME_FRAGMENTS
 	{
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

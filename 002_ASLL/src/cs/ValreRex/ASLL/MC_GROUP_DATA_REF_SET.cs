@@ -1,9 +1,11 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5112;
 using ValreRex.Xml.Helper;
 using System.Text;
 
 namespace ValreRex.ASLL
 {
-    public class MC_GROUP_DATA_REF_SET : ARObjectBase
+    public partial class MC_GROUP_DATA_REF_SET : ARObjectBase
     {
         #region XML ELEMENTS
 
@@ -29,7 +31,7 @@ namespace ValreRex.ASLL
             unsafe { WriteXml(sbXml, sTag, sType); sbXml.Separator('\r', '\n'); }
         }
 
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
 
             int iLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 21 + 12;

@@ -1,3 +1,5 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5113;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5121;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -16,7 +17,7 @@ namespace ValreRex.ASLL
     /// 
     /// The element text is held in "Value".
     /// </summary>
-    public class SWC_IMPLEMENTATIONBEHAVIOR_REF : ARRefBase
+    public partial class SWC_IMPLEMENTATIONBEHAVIOR_REF : ARRefBase
     {
         protected SWC_INTERNAL_BEHAVIOR__SUBTYPES_ENUM m_DEST;
         public SWC_INTERNAL_BEHAVIOR__SUBTYPES_ENUM DEST { get { return m_DEST; } set { m_DEST = value; } }
@@ -31,7 +32,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int spaceLeft = 5 + sTag.Length + 8 + 21 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 30 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)spaceLeft);
@@ -88,14 +89,14 @@ namespace ValreRex.ASLL
         public static SWC_IMPLEMENTATIONBEHAVIOR_REF FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "BEHAVIOR-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "BEHAVIOR-REF", false))
             {
                 bool bScanEndTag;
                 return FromScanner(s, out bScanEndTag);
             }
         }
         /// <exception cref="XmlScanException">Thrown when an attribute is repeated or DEST is missing.</exception> 
-        internal unsafe static SWC_IMPLEMENTATIONBEHAVIOR_REF FromScanner(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static SWC_IMPLEMENTATIONBEHAVIOR_REF FromScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SWC_IMPLEMENTATIONBEHAVIOR_REF newVal = new SWC_IMPLEMENTATIONBEHAVIOR_REF();
             bool bScan_DEST = false, bScan_S = false, bScan_T = false, bScan_BASE = false, bScan_BLUEPRINT_VALUE = false;

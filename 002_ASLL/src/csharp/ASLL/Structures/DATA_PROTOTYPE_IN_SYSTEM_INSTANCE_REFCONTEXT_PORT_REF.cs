@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F5130;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF : ARRefBase
+public partial class DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF : ARRefBase
 {
     protected PORT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -28,7 +29,7 @@ public class DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF : ARRefBase
         sbXml.Write('\r', '\n');
     }
 
-    internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
     {
         int capacity = (((((5 + sTag.Length + 8 + 32) + 5 + ((m_S != null) ? (m_S.Length * 8) : 0)) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0)) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0)) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0)) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 53 + 12;
         sbXml.EnsureCapacity((uint)capacity);
@@ -95,13 +96,13 @@ public class DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF : ARRefBase
     public static DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF FromXml(string sXml)
     {
         Internal.Runtime.Guard.Check();
-        using (XmlScanning.XmlScanner _s = new XmlScanning.XmlScanner(sXml, "CONTEXT-PORT-REF", false))
+        using (global::Native.XmlStreamScanner _s = new global::Native.XmlStreamScanner(sXml, "CONTEXT-PORT-REF", false))
         {
             return Read(_s, out var _);
         }
     }
 
-    internal unsafe static DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF Read(XmlScanning.XmlScanner s, out bool bScanEndTag)
+    internal unsafe static DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF Read(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
 #pragma warning disable format // @formatter:off
         DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF obj = new DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF();

@@ -1,3 +1,5 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5131;
 using System;
 
 using ValreRex.Xml.Helper;
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
    /// <summary>
    /// Represents XML element TD-EVENT-I-SIGNAL.
    /// </summary>
-   public class TD_EVENT_I_SIGNAL : ARIdentifiable
+   public partial class TD_EVENT_I_SIGNAL : ARIdentifiable
    {
       protected TD_EVENT_I_SIGNALSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
       protected VARIATION_POINT m_VARIATION_POINT;
@@ -92,7 +94,7 @@ namespace ValreRex.ASLL
          sbXml.Append(c: '\r', c1: '\n');
       }
       
-      internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
       {
          int nSuggestedSize=(5+sTag.Length)+5+(m_S!=null ? m_S.Length*8 : 0)+5+(m_T!=null ? m_T.Length*8 : 0)+8+(m_UUID!=null ? m_UUID.Length*8 : 0)+17+12;
 

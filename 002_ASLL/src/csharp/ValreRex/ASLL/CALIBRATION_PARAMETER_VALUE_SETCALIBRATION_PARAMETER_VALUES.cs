@@ -1,9 +1,11 @@
+using XmlStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5137;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;
 
-    public class CALIBRATION_PARAMETER_VALUE_SETCALIBRATION_PARAMETER_VALUES
+    public partial class CALIBRATION_PARAMETER_VALUE_SETCALIBRATION_PARAMETER_VALUES
     {
         protected List<CALIBRATION_PARAMETER_VALUE>	m_CALIBRATION_PARAMETER_VALUE;
 

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5143;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
@@ -40,10 +42,10 @@ namespace ValreRex.ASLL
       get{return m_ACCESS_PERMISSION_VALIDITY;}
       set{m_ACCESS_PERMISSION_VALIDITY=value;}
     }
-    public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType){MakeDefaultXmlVersionSafe();
+    public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType){global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXmlInternal(sbXml,sTag,sType);
       sbXml.Append(Environment.NewLine); }
-    internal override void ToXmlInternal(XmlStreamWriter sbXml,string sTag, string sType)
+    internal void ToXmlInternal(XmlStreamWriter sbXml,string sTag, string sType)
     {			
       int nXmlLength = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8 ) + 8 + (m_UUID == null ? 0 : m_UUID.Length * 8 ) + 57 + 12;
       sbXml.AddCapacity((uint) nXmlLength);
@@ -70,7 +72,7 @@ namespace ValreRex.ASLL
     
     public static DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASS FromXml( string sXml)
     {  
-      MakeDefaultXmlVersionSafe();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using( XmlScan s = new XmlScan(sXml, "DIAGNOSTIC-REQUEST-ON-BOARD-MONITORING-TEST-RESULTS-CLASS", false))
       {
       Boolean   bDummy;return FromXmlInternal(s, out bDummy);

@@ -1,3 +1,5 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5147;
 namespace ValreRex.ASLL {
 	using ValreRex.Xml.Helper;
 	using System;
@@ -61,7 +63,7 @@ d.h.oop.__n27e57941036901c1dd22e0d4();
 		/// <summary>
 		/// Partial serialisation into XML data stream.
 		/// </summary>
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
 	        int iLength = 5 + sTag.Length
 	        	+ 5 + (m_S != null ? m_S.Length * 8 : 0)

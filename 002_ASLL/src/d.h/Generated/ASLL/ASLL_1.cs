@@ -1,10 +1,12 @@
+using XmlScanStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5157;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL{
-    public class FIELD_MAPPINGSHORT_NAME_FRAGMENTS{
+    public partial class FIELD_MAPPINGSHORT_NAME_FRAGMENTS{
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT; // [0:*]	 -> SHORT_NAME_FRAGMENT
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT{get{return m_SHORT_NAME_FRAGMENT;}set{m_SHORT_NAME_FRAGMENT = value;}}
 
@@ -82,7 +84,7 @@ namespace ValreRex.ASLL{
         }
     }   //end class FIELD_MAPPINGSHORT_NAME_FRAGMENTS
 
-    public class FIELD_MAPPINGFIELD_REF : ARRefBase{
+    public partial class FIELD_MAPPINGFIELD_REF : ARRefBase{
         protected FIELD__SUBTYPES_ENUM m_DEST; // REQUIRED	 (enum: FIELD__SUBTYPES_ENUM)
         protected string m_Value;
         public FIELD__SUBTYPES_ENUM DEST{get{return m_DEST;}set{m_DEST = value;}}
@@ -94,7 +96,7 @@ namespace ValreRex.ASLL{
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXmlImp(XmlStreamWriter sbXml, string sTag, string sType){
+        internal void ToXmlImp(XmlStreamWriter sbXml, string sTag, string sType){
             int iBegin = 5 + sTag.Length + 8 +5 +5 +(m_S !=null ?m_S .Length*8 :0) +5 +(m_T !=null ?m_T .Length*8 :0) + 8 +(m_BASE !=null ?m_BASE .Length*8 :0) + 19 +(m_BLUEPRINT_VALUE !=null ?m_BLUEPRINT_VALUE .Length*8 :0) + 9 +(m_INDEX !=null ?m_INDEX .Length*8 :0) + 22 + 12;
             sbXml.Preserve((uint)iBegin);
 

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F5160;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-public class FLEXRAY_TP_CONNECTIONTX_PDU_POOL_REF : ARRefBase
+public partial class FLEXRAY_TP_CONNECTIONTX_PDU_POOL_REF : ARRefBase
 {
     protected FLEXRAY_TP_PDU_POOL__SUBTYPES_ENUM m_DEST;
     protected String m_Value;
@@ -35,7 +36,7 @@ public class FLEXRAY_TP_CONNECTIONTX_PDU_POOL_REF : ARRefBase
         WriteXmlElement(sbXml, sTag, sType);
         sbXml.Append('\r', '\n');
     }
-    internal override void WriteXmlElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXmlElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
         int size = 126 + sTag.Length + ((m_S == null) ? 0 : (m_S.Length << 3)) + ((m_T == null) ? 0 : (m_T.Length << 3)) + ((m_BASE == null) ? 0 : (m_BASE.Length << 3)) + ((m_BLUEPRINT_VALUE == null) ? 0 : (m_BLUEPRINT_VALUE.Length << 3)) + ((m_INDEX == null) ? 0 : (m_INDEX.Length << 3));
         sbXml.EnsureCapacity((uint)size);
@@ -91,7 +92,7 @@ public class FLEXRAY_TP_CONNECTIONTX_PDU_POOL_REF : ARRefBase
     public static FLEXRAY_TP_CONNECTIONTX_PDU_POOL_REF FromXml(string sXml)
     {
         RuntimeGuard.Check();
-        using (XmlScanHelper.Scanner scanner = new XmlScanHelper.Scanner(sXml, "TX-PDU-POOL-REF", false))
+        using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "TX-PDU-POOL-REF", false))
         {
             bool bScanEndTag;
             return ReadXml(scanner, out bScanEndTag);
@@ -108,7 +109,7 @@ public class FLEXRAY_TP_CONNECTIONTX_PDU_POOL_REF : ARRefBase
         }
         return true;
     }
-    internal static unsafe FLEXRAY_TP_CONNECTIONTX_PDU_POOL_REF ReadXml(XmlScanHelper.Scanner scanner, out bool bScanEndTag)
+    internal static unsafe FLEXRAY_TP_CONNECTIONTX_PDU_POOL_REF ReadXml(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
     {
         FLEXRAY_TP_CONNECTIONTX_PDU_POOL_REF result = new FLEXRAY_TP_CONNECTIONTX_PDU_POOL_REF();
         bool seenDest = false;

@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5162;
 using System;
 using System.Collections.Generic;
-using ValreRex.Text;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL 
 {
     #region CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPING/Composite_Type_Mappings
-    public class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGCOMPOSITE_TYPE_MAPPINGS
+    public partial class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGCOMPOSITE_TYPE_MAPPINGS
     {
         protected List<ARObjectBase> m_Choice;
         public List<ARObjectBase> Choice

@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5163;
 using System;
 using System.Collections.Generic;
-using ValreRex.Text;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL 
 {
     #region CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPING/Primitive_Type_Mappings
-    public class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGPRIMITIVE_TYPE_MAPPINGS
+    public partial class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGPRIMITIVE_TYPE_MAPPINGS
     {
         protected List<CLIENT_SERVER_PRIMITIVE_TYPE_MAPPING> m_CLIENT_SERVER_PRIMITIVE_TYPE_MAPPING;
         public List<CLIENT_SERVER_PRIMITIVE_TYPE_MAPPING> CLIENT_SERVER_PRIMITIVE_TYPE_MAPPING

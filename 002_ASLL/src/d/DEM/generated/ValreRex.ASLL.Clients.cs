@@ -1,10 +1,12 @@
+using XmlReadHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5166;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CLIENT_SERVER_INTERFACEOPERATIONS
+    public partial class CLIENT_SERVER_INTERFACEOPERATIONS
     {
         protected List<CLIENT_SERVER_OPERATION> m_CLIENT_SERVER_OPERATION;
         public List<CLIENT_SERVER_OPERATION> CLIENT_SERVER_OPERATION
@@ -162,7 +164,7 @@ namespace ValreRex.ASLL
             return xmlTemp;
         }
     }
-    public class CLIENT_SERVER_INTERFACEPOSSIBLE_ERRORS
+    public partial class CLIENT_SERVER_INTERFACEPOSSIBLE_ERRORS
     {
         protected List<APPLICATION_ERROR> m_APPLICATION_ERROR;
         public List<APPLICATION_ERROR> APPLICATION_ERROR

@@ -1,5 +1,7 @@
+using TXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5170;
 using System.Collections.Generic;
-using ValreRex.Xml.Scanning;
+
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL
 	//	TIMING-GUARANTEES
 	//------------------------------------------------------------------------
 
-	public class MACHINE_TIMINGTIMING_GUARANTEES
+	public partial class MACHINE_TIMINGTIMING_GUARANTEES
 	{
 
 //---------------------------------------------------------------

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5182;
 /* Generated C# code to build an Object Tree from an XML stream
  */
 using ValreRex.Xml.Helper;
-using XmlParsing;
+
 using System;
 namespace ValreRex.ASLL {
 	public class DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASS
@@ -34,12 +36,12 @@ namespace ValreRex.ASLL {
 		}
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			Support.XmlLoader.Xml2Assembler();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			this.ToXML(sbXml, sTag, sType);
 			sbXml.WriteRaw('\r', '\n');
 		}
 
-		internal override void ToXML(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXML(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int n = 5+sTag.Length+5+(null!=m_S ? m_S.Length *8 :0)+5+(null!=m_T ? m_T.Length *8 :0)+8+(null!=m_UUID ? m_UUID.Length *8 :0)+40+12;
 			sbXml.Resize((uint)n);
@@ -133,7 +135,7 @@ if(null != m_UUID )
 
 		public static DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASS FromXml(string sXml)
 		{
-			Support.XmlLoader.Xml2Assembler();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(XmlScanner scanner = new XmlScanner(sXml, "DIAGNOSTIC-READ-DATA-BY-IDENTIFIER-CLASS", false))
 			{
 				bool bScanEndTag;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5184;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Represents 'SENDER-RECEIVER-TO-SIGNAL-MAPPINGEVENT-HANDLER-REFS' in Classic Autosar Format
 	/// </summary>
-	public class SENDER_RECEIVER_TO_SIGNAL_MAPPINGEVENT_HANDLER_REFS
+	public partial class SENDER_RECEIVER_TO_SIGNAL_MAPPINGEVENT_HANDLER_REFS
 	{
 		#region Fields
 	

@@ -1,3 +1,5 @@
+using XmlDocumentScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5185;
 namespace ValreRex.ASLL
 { // begin namespace ASLL
 using System;
@@ -7,7 +9,7 @@ using d.h;
 
 
 
-public class MC_FUNCTION_DATA_REF_SET_CONDITIONAL :
+public partial class MC_FUNCTION_DATA_REF_SET_CONDITIONAL :
        ARObjectBase
 { // begin class MC_FUNCTION_DATA_REF_SET_CONDITIONAL
 

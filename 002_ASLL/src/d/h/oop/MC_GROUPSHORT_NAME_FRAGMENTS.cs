@@ -1,3 +1,5 @@
+using XmlDocumentScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5186;
 namespace ValreRex.ASLL
 { // begin namespace ASLL
 using System;
@@ -8,7 +10,7 @@ using d.h;
 
 
 
-public class MC_GROUPSHORT_NAME_FRAGMENTS :
+public partial class MC_GROUPSHORT_NAME_FRAGMENTS :
        object
 { // begin class MC_GROUPSHORT_NAME_FRAGMENTS
 

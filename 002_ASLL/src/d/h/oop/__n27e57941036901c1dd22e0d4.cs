@@ -1,3 +1,5 @@
+using ARXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5189;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.ASLL;
@@ -41,12 +43,12 @@ namespace ValreRex.ASLL
         
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            ARXmlScanner.ARXmlScannerRuntimeCheck();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml_(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXml_(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLength
                 = 5 + sTag.Length + 5 + (null == m_S ?    0 : m_S.Length * 8)
@@ -127,7 +129,7 @@ namespace ValreRex.ASLL
 
         public static SERVICE_INTERFACE_EVENT_MAPPING FromXml(string sXml)
         {
-            ARXmlScanner.ARXmlScannerRuntimeCheck();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             #pragma warning disable CA2000
             var xs = new ARXmlScanner(sXml, "SERVICE-INTERFACE-EVENT-MAPPING", false);
             #pragma warning restore CA2000

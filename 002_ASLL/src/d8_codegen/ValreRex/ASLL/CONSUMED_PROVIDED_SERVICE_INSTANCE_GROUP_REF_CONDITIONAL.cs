@@ -1,10 +1,12 @@
+using XmlScanStruct = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5198;
 using ValreRex.Xml.Helper;
 using System;
 using ValreRex.ASLL;
 
 namespace ValreRex.ASLL
 {
-    public class CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF_CONDITIONAL:ARObjectBase
+    public partial class CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF_CONDITIONAL:ARObjectBase
     {
         protected CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF_CONDITIONALCONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF m_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF;
         protected VARIATION_POINT m_VARIATION_POINT;
@@ -16,7 +18,7 @@ namespace ValreRex.ASLL
             ToXmlInner(sbXml, sTag, sType);
             sbXml.Append('\r','\n');
         }
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iMaxLen=5+sTag.Length+5+(m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+56+12;
             sbXml.MaxLen((uint)iMaxLen);

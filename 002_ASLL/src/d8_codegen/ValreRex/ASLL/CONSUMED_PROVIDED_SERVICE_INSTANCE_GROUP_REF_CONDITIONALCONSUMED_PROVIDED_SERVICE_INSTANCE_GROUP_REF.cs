@@ -1,3 +1,5 @@
+using XmlScanStruct = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5199;
 using ValreRex.Xml.Helper;
 using System;
 
@@ -15,7 +17,7 @@ namespace ValreRex.ASLL
             ToXmlInner(sbXml, sTag, sType);
             sbXml.Append('\r','\n');
         }
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iMaxLen=5+sTag.Length+8+40+5+(m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+8+(m_BASE!=null?m_BASE.Length*8:0)+19+(m_BLUEPRINT_VALUE!=null?m_BLUEPRINT_VALUE.Length*8:0)+9+(m_INDEX!=null?m_INDEX.Length*8:0)+100+12;
             sbXml.MaxLen((uint)iMaxLen);

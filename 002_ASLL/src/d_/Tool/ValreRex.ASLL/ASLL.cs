@@ -1,5 +1,7 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5200;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Internal;
+
 
 // ReSharper disable InconsistentNaming
 namespace ValreRex.ASLL
@@ -60,7 +62,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r','\n');
 		}
 
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int i = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length*8 : 0) + 5 + (m_T != null ? m_T.Length*8 : 0) + 8 + (m_UUID != null ? m_UUID.Length*8 : 0) + 19 + 12;
 			sbXml.ReserveBuffer((uint)i);

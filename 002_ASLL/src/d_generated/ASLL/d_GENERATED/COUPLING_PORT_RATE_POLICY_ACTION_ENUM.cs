@@ -1,8 +1,10 @@
+using ARXmlVariant = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5204;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class COUPLING_PORT_RATE_POLICY_ACTION_ENUM: ARObjectBase
+    public partial class COUPLING_PORT_RATE_POLICY_ACTION_ENUM: ARObjectBase
     {
         protected COUPLING_PORT_RATE_POLICY_ACTION_ENUM__SIMPLE m_Value;
 
@@ -14,12 +16,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml( XmlStreamWriter sbXml, string sTag, string sType )
         {
-            Setup();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInternal( sbXml, sTag, sType );
             sbXml.Write('\r','\n');
         }
     
-        internal override void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType )
+        internal void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType )
         {
             const int _nConstLen = 37 + 12;
 
@@ -54,7 +56,7 @@ namespace ValreRex.ASLL
 
         public static COUPLING_PORT_RATE_POLICY_ACTION_ENUM FromXml( string sXml)
         {
-            Setup();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             
             using(ARXmlVariant xv = new ARXmlVariant(sXml, "COUPLING-PORT-RATE-POLICY-ACTION-ENUM", false) )
             {

@@ -1,5 +1,7 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5211;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Parsing;
+
 
 namespace ValreRex.ASLL
 {
@@ -17,14 +19,14 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			Precondition();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			ToXmlImpl(sbXml, sTag, sType);
 
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int wCount = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length*8 : 0) + 5 + (m_T != null ? m_T.Length*8 : 0) + 8 + (m_UUID != null ? m_UUID.Length*8 : 0) + 16 + 12;
 			sbXml.Capacity((uint)wCount);
@@ -71,7 +73,7 @@ namespace ValreRex.ASLL
 
 		public static PDUR_I_PDU_GROUP FromXml(string sXml)
 		{
-			Precondition();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlScanner s = new XmlScanner(sXml, "PDUR-I-PDU-GROUP", false))
 			{
 				bool bScanEndTag;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5224;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -33,7 +35,7 @@ namespace ValreRex.ASLL
 			sbXml.AppendString('\r', '\n');
 		} // ToXml
 
-		internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			// Commence serializing
 			int lenTag=sTag.Length;

@@ -1,4 +1,5 @@
-using SmallObject = ValreRex.Xml.Helper.XmlStreamReader.SmallObject;
+using ValreRex.Xml.Dialects.F5226;
+using SmallObject = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL {
   internal static class XmlStreamScan {
@@ -16,7 +17,7 @@ namespace ValreRex.ASLL {
     }
   }
 
-  public class R_PORT_PROTOTYPESHORT_NAME_FRAGMENTS {
+  public partial class R_PORT_PROTOTYPESHORT_NAME_FRAGMENTS {
    public R_PORT_PROTOTYPESHORT_NAME_FRAGMENTS() {}
    protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
    public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {
@@ -121,7 +122,7 @@ namespace ValreRex.ASLL {
     }
   }
 
-  public class R_PORT_PROTOTYPECLIENT_SERVER_ANNOTATIONS {
+  public partial class R_PORT_PROTOTYPECLIENT_SERVER_ANNOTATIONS {
    public R_PORT_PROTOTYPECLIENT_SERVER_ANNOTATIONS() {}
    protected System.Collections.Generic.List<CLIENT_SERVER_ANNOTATION> m_CLIENT_SERVER_ANNOTATION;
    public System.Collections.Generic.List<CLIENT_SERVER_ANNOTATION> CLIENT_SERVER_ANNOTATION {
@@ -226,7 +227,7 @@ namespace ValreRex.ASLL {
     }
   }
 
-  public class R_PORT_PROTOTYPEIO_HW_ABSTRACTION_SERVER_ANNOTATIONS {
+  public partial class R_PORT_PROTOTYPEIO_HW_ABSTRACTION_SERVER_ANNOTATIONS {
    public R_PORT_PROTOTYPEIO_HW_ABSTRACTION_SERVER_ANNOTATIONS() {}
    protected System.Collections.Generic.List<IO_HW_ABSTRACTION_SERVER_ANNOTATION> m_IO_HW_ABSTRACTION_SERVER_ANNOTATION;
    public System.Collections.Generic.List<IO_HW_ABSTRACTION_SERVER_ANNOTATION> IO_HW_ABSTRACTION_SERVER_ANNOTATION {

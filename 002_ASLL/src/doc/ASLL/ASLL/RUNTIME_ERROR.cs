@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5230;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class RUNTIME_ERROR : ARIdentifiable 
+    public partial class RUNTIME_ERROR : ARIdentifiable 
     {
         protected RUNTIME_ERRORSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected POSITIVE_INTEGER m_ID;
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
             ToXmlAt(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlAt(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlAt(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int i0 = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 13 + 12;
             sbXml.Capacity((uint)i0);

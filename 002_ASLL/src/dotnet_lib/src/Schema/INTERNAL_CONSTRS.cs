@@ -1,8 +1,10 @@
+using XmlStringReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5237;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class INTERNAL_CONSTRS : ARObjectBase
+	public partial class INTERNAL_CONSTRS : ARObjectBase
 	{
 		protected LIMIT m_LOWER_LIMIT;
 		
@@ -95,7 +97,7 @@ namespace ValreRex.ASLL
 			sbXml.WriteString("\r\n");
 		}
 		
-		internal override void BasicToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void BasicToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int a = 5 + sTag.Length + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 16 + 12;
 			sbXml.Reserve((uint)a);

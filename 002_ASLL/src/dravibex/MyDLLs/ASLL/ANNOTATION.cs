@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5238;
 using System.Xml.Serialization;
 using System.Xml;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class ANNOTATION : ARObjectBase
+public partial class ANNOTATION : ARObjectBase
 {
   protected MULTILANGUAGE_LONG_NAME m_LABEL;
   public MULTILANGUAGE_LONG_NAME LABEL
@@ -34,7 +36,7 @@ public class ANNOTATION : ARObjectBase
 	sbXml.Write((char)13, (char)10);
   }
 
-  internal override void ToXmlEx(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+  internal void ToXmlEx(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
   {
 	int xmlLength = 5+sTag.Length+5+((m_S!=null)?m_S.Length*8:0)+5+((m_T!=null)?m_T.Length*8:0)+10+12;
 	sbXml.ExpandBuffer((uint)(xmlLength));

@@ -1,3 +1,5 @@
+using XmlInStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5244;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
@@ -18,7 +20,7 @@ namespace ValreRex.ASLL
 		/// <param name="sType">
 		/// The name of the type to be used with the xsi:type attribute.
 		/// </param>
-		internal override void ToXmlP(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlP(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iBytes = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length*8 : 0) + 5 + (m_T != null ? m_T.Length*8 : 0) + 17 + 12;
 			sbXml.EnsureCapacity((uint)iBytes);

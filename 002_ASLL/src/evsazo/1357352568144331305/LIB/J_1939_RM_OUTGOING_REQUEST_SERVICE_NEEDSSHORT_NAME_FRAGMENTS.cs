@@ -1,3 +1,5 @@
+using ReaderStringU16 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5250;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -6,7 +8,7 @@ using ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL
 {
-	public class J_1939_RM_OUTGOING_REQUEST_SERVICE_NEEDSSHORT_NAME_FRAGMENTS
+	public partial class J_1939_RM_OUTGOING_REQUEST_SERVICE_NEEDSSHORT_NAME_FRAGMENTS
 	{
 		//===============================================================
 		// SHORT_NAME_FRAGMENTs

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5270;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
@@ -5,7 +6,7 @@ using ValreRex.Xml.Helper;
  
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_READ_DTC_INFORMATION_CLASSACCESS_PERMISSION_REF : ARRefBase 
+	public partial class DIAGNOSTIC_READ_DTC_INFORMATION_CLASSACCESS_PERMISSION_REF : ARRefBase 
 	{
       	protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
       	protected string m_Value;
@@ -29,7 +30,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080 ('\r','\n');
 		}
 		
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nSize = 5 + sTag.Length + 8 + 28
 				+ 5 + (m_S != null ? m_S.Length * 8 : 0)
@@ -84,13 +85,13 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_READ_DTC_INFORMATION_CLASSACCESS_PERMISSION_REF FromXml (string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (var s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff (sXml, "ACCESS-PERMISSION-REF", false))
+			using (var s = new global::Native.XmlStreamScanner (sXml, "ACCESS-PERMISSION-REF", false))
 			{
 				return eou (s, out _);
 			}
 		}
 	
-		internal static unsafe DIAGNOSTIC_READ_DTC_INFORMATION_CLASSACCESS_PERMISSION_REF eou(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scan, out bool bScanEndTag)
+		internal static unsafe DIAGNOSTIC_READ_DTC_INFORMATION_CLASSACCESS_PERMISSION_REF eou(global::Native.XmlStreamScanner scan, out bool bScanEndTag)
 		{
 			var ret = new DIAGNOSTIC_READ_DTC_INFORMATION_CLASSACCESS_PERMISSION_REF ();
 			bool bDEST=false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5271;
 using System;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
@@ -6,7 +7,7 @@ using ValreRex.Xml.Helper;
  
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_READ_DTC_INFORMATION_CLASSSHORT_NAME_FRAGMENTS 
+	public partial class DIAGNOSTIC_READ_DTC_INFORMATION_CLASSSHORT_NAME_FRAGMENTS 
 	{
       	protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
       	
@@ -37,13 +38,13 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_READ_DTC_INFORMATION_CLASSSHORT_NAME_FRAGMENTS FromXml (string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (var s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff (sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (var s = new global::Native.XmlStreamScanner (sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				return eot (s, out _);
 			}
 		}
 	
-		internal static unsafe DIAGNOSTIC_READ_DTC_INFORMATION_CLASSSHORT_NAME_FRAGMENTS eot(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scan, out bool bScanEndTag)
+		internal static unsafe DIAGNOSTIC_READ_DTC_INFORMATION_CLASSSHORT_NAME_FRAGMENTS eot(global::Native.XmlStreamScanner scan, out bool bScanEndTag)
 		{
 			var ret = new DIAGNOSTIC_READ_DTC_INFORMATION_CLASSSHORT_NAME_FRAGMENTS ();
 			bScanEndTag = true;

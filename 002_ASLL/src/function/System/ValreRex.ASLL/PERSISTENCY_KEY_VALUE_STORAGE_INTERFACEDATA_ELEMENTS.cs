@@ -1,10 +1,12 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5275;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scan;
+
 
 namespace ValreRex.ASLL
 {
-    public class PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEDATA_ELEMENTS
+    public partial class PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEDATA_ELEMENTS
     {
         #region Properties
         protected List<PERSISTENCY_DATA_ELEMENT> m_PERSISTENCY_DATA_ELEMENT;

@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5276;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scan;
+
 
 namespace ValreRex.ASLL
 {
-    public class PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEDATA_TYPE_FOR_SERIALIZATION_REFSDATA_TYPE_FOR_SERIALIZATION_REF : ARRefBase
+    public partial class PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEDATA_TYPE_FOR_SERIALIZATION_REFSDATA_TYPE_FOR_SERIALIZATION_REF : ARRefBase
     {
         #region Properties
         protected ABSTRACT_IMPLEMENTATION_DATA_TYPE__SUBTYPES_ENUM m_DEST;
@@ -46,7 +48,7 @@ namespace ValreRex.ASLL
         }
 
         #region internal Xml serialize function
-        internal override void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // Allocate data size to XML buffer.
             int nSize = 5 + sTag.Length + 8 + 35 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 102 + 12;

@@ -1,10 +1,11 @@
-using XmlScanning;
+using ValreRex.Xml.Dialects.F5278;
+
 
 
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_ROUTINE_CONTROL_CLASSACCESS_PERMISSION_REF : ARRefBase
+    public partial class DIAGNOSTIC_ROUTINE_CONTROL_CLASSACCESS_PERMISSION_REF : ARRefBase
     {
         protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -32,7 +33,7 @@ namespace ValreRex.ASLL
             sbXml._AppendUnsafe('\r', '\n');
         }
 
-        internal override void _ToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _ToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             var len = 5 /* XML opening tag chars '<', '\r', '\n', '>' plus one char reserved for XML closing tag '/' */ +
                       sTag.Length +
@@ -96,11 +97,11 @@ namespace ValreRex.ASLL
         {
             ThreadGuard.Check();
 
-            using (var s = new XmlScanning.XmlCursor(sXml, "ACCESS-PERMISSION-REF", false))
+            using (var s = new global::Native.XmlStreamScanner(sXml, "ACCESS-PERMISSION-REF", false))
                 return _FromXml(s, out _);
         }
 
-        internal static unsafe DIAGNOSTIC_ROUTINE_CONTROL_CLASSACCESS_PERMISSION_REF _FromXml(XmlScanning.XmlCursor s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_ROUTINE_CONTROL_CLASSACCESS_PERMISSION_REF _FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var v = new DIAGNOSTIC_ROUTINE_CONTROL_CLASSACCESS_PERMISSION_REF();
             var bDEST = false;

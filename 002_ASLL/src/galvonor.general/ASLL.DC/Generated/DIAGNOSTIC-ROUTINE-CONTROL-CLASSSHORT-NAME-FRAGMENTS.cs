@@ -1,11 +1,12 @@
-using XmlScanning;
+using ValreRex.Xml.Dialects.F5279;
+
 
 using System.Collections.Generic;
 
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_ROUTINE_CONTROL_CLASSSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_ROUTINE_CONTROL_CLASSSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -51,11 +52,11 @@ namespace ValreRex.ASLL
         {
             ThreadGuard.Check();
 
-            using (var s = new XmlScanning.XmlCursor(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (var s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
                 return _FromXml(s, out _);
         }
 
-        internal static unsafe DIAGNOSTIC_ROUTINE_CONTROL_CLASSSHORT_NAME_FRAGMENTS _FromXml(XmlScanning.XmlCursor s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_ROUTINE_CONTROL_CLASSSHORT_NAME_FRAGMENTS _FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var v = new DIAGNOSTIC_ROUTINE_CONTROL_CLASSSHORT_NAME_FRAGMENTS();
 

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5287;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -18,7 +20,7 @@ namespace ValreRex.ASLL
         /// </summary>
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            Cs.XmlHelper.Instance.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             __ToXml(sbXml, sTag);
             sbXml.Append("\r\n");
         }
@@ -45,7 +47,7 @@ namespace ValreRex.ASLL
         /// </summary>
         public static FM_FEATURE_MODELSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            Cs.XmlHelper.Instance.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (var s = new XmlScan(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 return FromXml(s, out bool bEndTag);
@@ -117,11 +119,11 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Cs.XmlHelper.Instance.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             __ToXml(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         }
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nl = 5 + sTag.Length + 8 + 10 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 39 + 12;
             sbXml.Reserve((uint)nl);
@@ -175,7 +177,7 @@ namespace ValreRex.ASLL
         /// </summary>
         public static FM_FEATURE_MODELFEATURE_REFSFEATURE_REF FromXml(string sXml)
         {
-            Cs.XmlHelper.Instance.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (var s = new XmlScan(sXml, "FEATURE-REF", false))
             {
                 return FromXml(s, out bool bEndTag);
@@ -288,7 +290,7 @@ namespace ValreRex.ASLL
         /// </summary>
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            Cs.XmlHelper.Instance.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             __ToXml(sbXml, sTag);
             sbXml.Append("\r\n");
         }
@@ -316,7 +318,7 @@ namespace ValreRex.ASLL
         /// </summary>
         public static FM_FEATURE_MODELFEATURE_REFS FromXml(string sXml)
         {
-            Cs.XmlHelper.Instance.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (var s = new XmlScan(sXml, "FEATURE-REFS", false))
             {
                 return FromXml(s, out bool bEndTag);

@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5288;
 using System;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-public class DIAG_EVENT_DEBOUNCE_MONITOR_INTERNALSHORT_NAME_FRAGMENTS
+public partial class DIAG_EVENT_DEBOUNCE_MONITOR_INTERNALSHORT_NAME_FRAGMENTS
 {
 protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -31,15 +33,15 @@ internal void DoToXml (XmlStreamWriter sbXml, string sTag)
 		sbXml.CloseTag(sTag);
 }
 
-public static ValreRex.WELTEVIK.DIAG_EVENT_DEBOUNCE_MONITOR_INTERNALSHORT_NAME_FRAGMENTS FromXml(string sXml)
+public static ValreRex.ASLL.DIAG_EVENT_DEBOUNCE_MONITOR_INTERNALSHORT_NAME_FRAGMENTS FromXml(string sXml)
 {
 		GlobalInit.DoInit();
 		using (var scanner = new XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS", false))
 		return DoFromXml(scanner, out var bScanEndTag_);
 }
-internal static unsafe ValreRex.WELTEVIK.DIAG_EVENT_DEBOUNCE_MONITOR_INTERNALSHORT_NAME_FRAGMENTS DoFromXml (XmlStreamReader s, out Boolean bScanEndTag)
+internal static unsafe ValreRex.ASLL.DIAG_EVENT_DEBOUNCE_MONITOR_INTERNALSHORT_NAME_FRAGMENTS DoFromXml (XmlStreamReader s, out Boolean bScanEndTag)
 {
-		ValreRex.WELTEVIK.DIAG_EVENT_DEBOUNCE_MONITOR_INTERNALSHORT_NAME_FRAGMENTS self = new DIAG_EVENT_DEBOUNCE_MONITOR_INTERNALSHORT_NAME_FRAGMENTS();
+		ValreRex.ASLL.DIAG_EVENT_DEBOUNCE_MONITOR_INTERNALSHORT_NAME_FRAGMENTS self = new DIAG_EVENT_DEBOUNCE_MONITOR_INTERNALSHORT_NAME_FRAGMENTS();
 	bScanEndTag = true;
 	if (*(UInt16*)((Byte*)s.sBuf + 2UL * s.ix) == '>') s.ix++;
 	else bScanEndTag = s.ScanAttribsAndGt();
@@ -62,7 +64,7 @@ internal static unsafe ValreRex.WELTEVIK.DIAG_EVENT_DEBOUNCE_MONITOR_INTERNALSHO
 			{
 				s.ix += 20;
 				if (self.m_SHORT_NAME_FRAGMENT == null) self.m_SHORT_NAME_FRAGMENT = new System.Collections.Generic.List<SHORT_NAME_FRAGMENT>();
-				var item_ = ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT.DoFromXml(s, out var bScanEnd_);
+				var item_ = ValreRex.ASLL.SHORT_NAME_FRAGMENT.DoFromXml(s, out var bScanEnd_);
 				self.m_SHORT_NAME_FRAGMENT.Add(item_);
 				if (bScanEnd_)
 				{

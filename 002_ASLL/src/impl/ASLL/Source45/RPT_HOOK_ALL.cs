@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5293;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using d = global::De.Alnelin.ValreRex.ASLCommon45;
@@ -47,13 +48,13 @@ internal void WriteXmlContent( XmlStreamWriter sbXml, string sTag )
 public static RPT_HOOKSDGS FromXml( string sXml )
 {
       d.h.oop.EnsureInitialized();
-      using ( XmlScanner.XmlInPlaceScanner scanner = new XmlScanner.XmlInPlaceScanner( sXml, "SDGS", false ) ) {
+      using ( global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner( sXml, "SDGS", false ) ) {
         bool bScanEndTag;
         return ReadXml( scanner, out bScanEndTag );
       }
 }
 
-internal static unsafe RPT_HOOKSDGS ReadXml( XmlScanner.XmlInPlaceScanner scanner, out bool bScanEndTag )
+internal static unsafe RPT_HOOKSDGS ReadXml( global::Native.XmlStreamScanner scanner, out bool bScanEndTag )
 {
       RPT_HOOKSDGS rt = new RPT_HOOKSDGS();
       bScanEndTag = true;
@@ -109,7 +110,7 @@ internal static unsafe RPT_HOOKSDGS ReadXml( XmlScanner.XmlInPlaceScanner scanne
 //
 // ClassDef
 //
-public class RPT_HOOK
+public partial class RPT_HOOK
   : ARObjectBase
 {
 protected C_IDENTIFIER m_CODE_LABEL;
@@ -156,7 +157,7 @@ public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
       sbXml.Append( '\r', '\n' );
 }
 
-internal override void WriteXmlContent( XmlStreamWriter sbXml, string sTag, string sType )
+internal void WriteXmlContent( XmlStreamWriter sbXml, string sTag, string sType )
 {
       int iLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length*8 : 0) + 5 + (m_T != null ? m_T.Length*8 : 0) + 8 + 12;
       sbXml.EnsureAvailable( (uint) iLength );
@@ -197,13 +198,13 @@ internal override void WriteXmlContent( XmlStreamWriter sbXml, string sTag, stri
 public static new RPT_HOOK FromXml( string sXml )
 {
       d.h.oop.EnsureInitialized();
-      using ( XmlScanner.XmlInPlaceScanner scanner = new XmlScanner.XmlInPlaceScanner( sXml, "RPT-HOOK", false ) ) {
+      using ( global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner( sXml, "RPT-HOOK", false ) ) {
         bool bScanEndTag;
         return ReadXml( scanner, out bScanEndTag );
       }
 }
 
-internal static unsafe RPT_HOOK ReadXml( XmlScanner.XmlInPlaceScanner scanner, out bool bScanEndTag )
+internal static unsafe RPT_HOOK ReadXml( global::Native.XmlStreamScanner scanner, out bool bScanEndTag )
 {
       RPT_HOOK rt = new RPT_HOOK();
       bool bSScanned = false;

@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5297;
 using System;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL{
-public class DATA_TYPE_MAPAPPLICATION_DATA_TYPE_REF : ValreRex.ASLL.ARRefBase
+public partial class DATA_TYPE_MAPAPPLICATION_DATA_TYPE_REF : ValreRex.ASLL.ARRefBase
 {
 	//Constructors
 
@@ -43,7 +45,7 @@ public class DATA_TYPE_MAPAPPLICATION_DATA_TYPE_REF : ValreRex.ASLL.ARRefBase
 	
 	
 	/// <summary>Generate XML output, internal-use only</summary>
-	internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int nLengthEstimate = 5 + sTag.Length + 8 + 31 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 38 + 12;
 		sbXml.EnsureCapacity((uint)nLengthEstimate);

@@ -1,10 +1,12 @@
+using XmlReaderIterator = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5300;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using d.h;
 
 namespace ValreRex.ASLL 
 {
-   public class BSW_MODULE_DEPENDENCYEXPECTED_CALLBACKS
+   public partial class BSW_MODULE_DEPENDENCYEXPECTED_CALLBACKS
    {
       protected List<BSW_MODULE_ENTRY_REF_CONDITIONAL>	m_BSW_MODULE_ENTRY_REF_CONDITIONAL	=null;
       public List<BSW_MODULE_ENTRY_REF_CONDITIONAL>	BSW_MODULE_ENTRY_REF_CONDITIONAL

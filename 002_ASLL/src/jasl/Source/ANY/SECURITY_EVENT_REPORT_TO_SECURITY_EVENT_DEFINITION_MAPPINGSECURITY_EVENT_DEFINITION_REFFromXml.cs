@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5310;
 namespace ValreRex.ASLL
 {
     using Helper = Xml.Helper;
@@ -11,14 +12,14 @@ namespace ValreRex.ASLL
             Env.check();
             #endif
 
-            using (Helper.XmlScanner s = new Helper.XmlScanner (sXml, "SECURITY-EVENT-DEFINITION-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner (sXml, "SECURITY-EVENT-DEFINITION-REF", false))
             {
                 bool bScanEndTag;
                 return SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSECURITY_EVENT_DEFINITION_REFFromXml(s, out bScanEndTag);
             } // using
         } // static SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSECURITY_EVENT_DEFINITION_REF FromXml(string sXml) 
 
-        internal static SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSECURITY_EVENT_DEFINITION_REF SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSECURITY_EVENT_DEFINITION_REFFromXml (Helper.XmlScanner s, out bool bScanEndTag)
+        internal static SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSECURITY_EVENT_DEFINITION_REF SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSECURITY_EVENT_DEFINITION_REFFromXml (global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             unsafe
             {     

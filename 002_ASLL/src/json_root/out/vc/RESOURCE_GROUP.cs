@@ -1,8 +1,10 @@
+using XmlScannerBound = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5314;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class RESOURCE_GROUP : ARIdentifiable
+    public partial class RESOURCE_GROUP : ARIdentifiable
     {
         protected RESOURCE_GROUPSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected POSITIVE_INTEGER m_CPU_USAGE;
@@ -44,12 +46,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            CheckInvariants();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlWorker(sbXml, sTag, sType);
             sbXml.WriteString( "\r\n" );
         }
 
-        internal override void ToXmlWorker(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlWorker(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iStringLength =
                 5 + sTag.Length +
@@ -146,7 +148,7 @@ namespace ValreRex.ASLL
         }
         public static RESOURCE_GROUP FromXml( string sXml )
         {
-            CheckInvariants();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (var s = new XmlScannerBound(sXml, "RESOURCE-GROUP", false))
             {
                 bool bScanEndTag;

@@ -1,11 +1,13 @@
+using XmlScanStrictFast = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5318;
 namespace ValreRex.ASLL
 {
     using System;
 
-    using ValreRex.XMLDB;
+
     using ValreRex.Xml.Helper;
 
-    public class BUILD_ACTION_ENVIRONMENT : ARATPBluePrint
+    public partial class BUILD_ACTION_ENVIRONMENT : ARATPBluePrint
         {
         protected BUILD_ACTION_ENVIRONMENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected BUILD_ACTION_ENVIRONMENTBLUEPRINT_POLICYS m_BLUEPRINT_POLICYS;
@@ -59,7 +61,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
             }
 
-        internal override void WriteXmlElement( XmlStreamWriter sbXml, string sTag, string sType )
+        internal void WriteXmlElement( XmlStreamWriter sbXml, string sTag, string sType )
             {
             int __iLen = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) +
                     5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) +

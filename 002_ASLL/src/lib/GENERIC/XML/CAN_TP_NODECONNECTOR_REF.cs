@@ -1,10 +1,12 @@
+using ASLLXmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5319;
 using System.IO.Compression;
-using ValreRex.Toolbox.DevTools.ZDOT;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CAN_TP_NODECONNECTOR_REF:ARRefBase
+    public partial class CAN_TP_NODECONNECTOR_REF:ARRefBase
     {
         protected COMMUNICATION_CONNECTOR__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r','\n');
         }
 
-        internal override void WriteXmlBody(XmlStreamWriter sbXml,string sTag,string sType)
+        internal void WriteXmlBody(XmlStreamWriter sbXml,string sTag,string sType)
         {
             int capacity=(5+sTag.Length+8+36+5+((m_S!=null) ? (m_S.Length*8) : 0)+5+((m_T!=null) ? (m_T.Length*8) : 0)+8+((m_BASE!=null) ? (m_BASE.Length*8) : 0)+19+((m_BLUEPRINT_VALUE!=null) ? (m_BLUEPRINT_VALUE.Length*8) : 0)+9+((m_INDEX!=null) ? (m_INDEX.Length*8) : 0)+24+12);
             sbXml.EnsureAdditionalChars((uint)capacity);

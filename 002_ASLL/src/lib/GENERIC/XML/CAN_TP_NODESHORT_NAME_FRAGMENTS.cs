@@ -1,11 +1,13 @@
+using ASLLXmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5320;
 using System.Collections.Generic;
 using System.IO.Compression;
-using ValreRex.Toolbox.DevTools.ZDOT;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CAN_TP_NODESHORT_NAME_FRAGMENTS
+    public partial class CAN_TP_NODESHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

@@ -1,3 +1,5 @@
+using SmallXmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5325;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
 			WriteElement(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int LEN = 5 /* <, >, <, / and > */ + sTag.Length
 				+ 5

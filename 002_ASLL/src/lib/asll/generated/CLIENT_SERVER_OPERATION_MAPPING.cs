@@ -1,14 +1,15 @@
+using ValreRex.Xml.Dialects.F5326;
 using System.Collections.Generic;
-using XmlHelper;
+
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 using System.Xml.Schema;
-using ValreRex.ASLL_Helper;
+
 
 namespace ValreRex.ASLL
 {
 #region CLIENT_SERVER_OPERATION_MAPPING 
-public class CLIENT_SERVER_OPERATION_MAPPINGARGUMENT_MAPPINGS 
+public partial class CLIENT_SERVER_OPERATION_MAPPINGARGUMENT_MAPPINGS 
 {
     protected List<DATA_PROTOTYPE_MAPPING> m_DATA_PROTOTYPE_MAPPING;
     public List<DATA_PROTOTYPE_MAPPING> DATA_PROTOTYPE_MAPPING
@@ -42,13 +43,13 @@ internal void cdv(XmlStreamWriter sbXml, string sTag)
 }
 public static CLIENT_SERVER_OPERATION_MAPPINGARGUMENT_MAPPINGS FromXml(string sXml)
 { 
-	using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s=new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,"ARGUMENT-MAPPINGS", false))
+	using (global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml,"ARGUMENT-MAPPINGS", false))
 	{
 	bool bScanEndTag;
 	return cdw(s, out bScanEndTag);
 }
 }
-internal unsafe static CLIENT_SERVER_OPERATION_MAPPINGARGUMENT_MAPPINGS cdw(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+internal unsafe static CLIENT_SERVER_OPERATION_MAPPINGARGUMENT_MAPPINGS cdw(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 { 
 	CLIENT_SERVER_OPERATION_MAPPINGARGUMENT_MAPPINGS o = new  CLIENT_SERVER_OPERATION_MAPPINGARGUMENT_MAPPINGS();
 	bScanEndTag = true;

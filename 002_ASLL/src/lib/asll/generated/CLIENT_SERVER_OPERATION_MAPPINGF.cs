@@ -1,14 +1,15 @@
+using ValreRex.Xml.Dialects.F5327;
 using System.Xml;
-using XmlHelper;
+
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 using System.Xml.Schema;
-using ValreRex.ASLL_Helper;
+
 
 namespace ValreRex.ASLL
 {
 #region CLIENT_SERVER_OPERATION_MAPPING 
-public class CLIENT_SERVER_OPERATION_MAPPINGFIRST_OPERATION_REF : ARRefBase
+public partial class CLIENT_SERVER_OPERATION_MAPPINGFIRST_OPERATION_REF : ARRefBase
 {
     protected CLIENT_SERVER_OPERATION__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -27,7 +28,7 @@ public class CLIENT_SERVER_OPERATION_MAPPINGFIRST_OPERATION_REF : ARRefBase
 __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 	sbXml.WstrCrlf();
 }
-internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 { 
 	int len = 5 + sTag.Length + 8 + 23 + 5+(m_S != null ? m_S.Length*8 : 0) + 5+(m_T != null ? m_T.Length*8 : 0) + 8+(m_BASE != null ? m_BASE.Length*8 : 0) + 19+(m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length*8 : 0) + 9+(m_INDEX != null ? m_INDEX.Length*8 : 0) + 50 + 12;
 	sbXml.FlushCheck((uint)len);
@@ -82,13 +83,13 @@ internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string
 }
 public static CLIENT_SERVER_OPERATION_MAPPINGFIRST_OPERATION_REF FromXml(string sXml)
 { 
-	using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s=new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,"FIRST-OPERATION-REF", false))
+	using (global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml,"FIRST-OPERATION-REF", false))
 	{
 	bool bScanEndTag;
 	return cdx(s, out bScanEndTag);
 	}
 }
-internal unsafe static CLIENT_SERVER_OPERATION_MAPPINGFIRST_OPERATION_REF cdx(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+internal unsafe static CLIENT_SERVER_OPERATION_MAPPINGFIRST_OPERATION_REF cdx(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 { 
 	CLIENT_SERVER_OPERATION_MAPPINGFIRST_OPERATION_REF o = new  CLIENT_SERVER_OPERATION_MAPPINGFIRST_OPERATION_REF();
 	bool x_DEST = false;

@@ -1,10 +1,12 @@
+using XmlScanWorker = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5329;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SW_AXIS_CONTUNIT_REF : ARRefBase
+	public partial class SW_AXIS_CONTUNIT_REF : ARRefBase
 	{
 		protected UNIT__SUBTYPES_ENUM m_DEST;
 
@@ -40,7 +42,7 @@ namespace ValreRex.ASLL
 			sbXml.WriteChar('\r', '\n');
 		}
 
-		internal override void ToXmlWorker(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlWorker(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 8 + 4 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 20 + 12;
 			sbXml.GarantizeSpace((uint)num);

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5345;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL
 {
-  public class FLEXRAY_FIFO_RANGE : ARObjectBase
+  public partial class FLEXRAY_FIFO_RANGE : ARObjectBase
   {
 
     protected INTEGER m_RANGE_MAX;
@@ -31,7 +33,7 @@ namespace ValreRex.ASLL
     }
 
 
-    internal override void InternalToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void InternalToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nLen = 5 + sTag.Length + 5 + (this.m_S == null ? 0 : this.m_S.Length * 8) + 5 + (this.m_T == null ? 0 : this.m_T.Length * 8) + 18 + 12;
       sbXml.EnsureBufferContainsSpace((uint)nLen);

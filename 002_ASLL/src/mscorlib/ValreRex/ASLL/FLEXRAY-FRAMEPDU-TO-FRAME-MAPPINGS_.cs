@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5346;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL
 {
-  public class FLEXRAY_FRAMEPDU_TO_FRAME_MAPPINGS
+  public partial class FLEXRAY_FRAMEPDU_TO_FRAME_MAPPINGS
   {
 
     protected List<PDU_TO_FRAME_MAPPING> m_PDU_TO_FRAME_MAPPING;

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5347;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL
 {
-  public class FLEXRAY_FRAMESHORT_NAME_FRAGMENTS
+  public partial class FLEXRAY_FRAMESHORT_NAME_FRAGMENTS
   {
 
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

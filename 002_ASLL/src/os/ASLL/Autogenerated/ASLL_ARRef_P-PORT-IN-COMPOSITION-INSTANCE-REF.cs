@@ -1,3 +1,5 @@
+using XmlEnumerable = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5360;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 	// <summary>
 	// Auto-generated class P_PORT_IN_COMPOSITION_INSTANCE_REF
 	// </summary>
-	public class P_PORT_IN_COMPOSITION_INSTANCE_REF : ARObjectBase
+	public partial class P_PORT_IN_COMPOSITION_INSTANCE_REF : ARObjectBase
 	{
 		protected P_PORT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_REF m_CONTEXT_COMPONENT_REF;
 		/// <summary>
@@ -37,7 +39,7 @@ namespace ValreRex.ASLL
 			sbXml.Append((char)13, (char)10);
 		}
 
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLength = (5 + sTag.Length				// <TAG> //
 				+ 5 + (m_S!=null ? m_S.Length*8 : 0)		// S="" //

@@ -1,3 +1,5 @@
+using WorkData = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5368;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// type "PROVIDED-SERVICE-INSTANCE-TO-SW-CLUSTER-DESIGN-P-PORT-PROTOTYPE-MAPPINGPROVIDED-SERVICE-INSTANCE-REF"
 	/// </summary>
-	public class PROVIDED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_P_PORT_PROTOTYPE_MAPPINGPROVIDED_SERVICE_INSTANCE_REF: ARRefBase
+	public partial class PROVIDED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_P_PORT_PROTOTYPE_MAPPINGPROVIDED_SERVICE_INSTANCE_REF: ARRefBase
 	{
 		#region members
 		protected PROVIDED_AP_SERVICE_INSTANCE__SUBTYPES_ENUM m_DEST;
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL
 		} // ---------------------------------------------------------------------
 
 		// ---------------------------------------------------------------------
-		internal override void ToXmlInternal1(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal1(XmlStreamWriter sbXml, string sTag, string sType)
 		{	// ---------------------------------------------------------------------
 			// ByteScan == estimated length of output
 			int nToMaxLength = 2 + 3 + sTag.Length;

@@ -1,3 +1,5 @@
+using WorkData = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5369;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// type "PROVIDED-SERVICE-INSTANCE-TO-SW-CLUSTER-DESIGN-P-PORT-PROTOTYPE-MAPPINGSHORT-NAME-FRAGMENTS"
 	/// </summary>
-	public class PROVIDED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_P_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS
+	public partial class PROVIDED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_P_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS
 	{
 		#region members
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5373;
 using System.Linq;
 using System.Diagnostics;
 
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class LIN_TP_CONNECTION : ARObjectBase
+    public partial class LIN_TP_CONNECTION : ARObjectBase
     {
         /* ELEMENTS */
         protected TP_CONNECTION_IDENT m_IDENT;
@@ -233,7 +235,7 @@ namespace ValreRex.ASLL
             
         }
         
-        internal override void TagBegin(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void TagBegin(XmlStreamWriter sbXml, string sTag, string sType)
         {
             uint u32Need = (uint)(
               ( 5 + sTag.Length + 5) 

@@ -1,11 +1,13 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5382;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using c = ValreRex.ASLL.c;
 using ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL
 {
-    public class IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REFCONTEXT_IMPLEMENTATION_DATA_ELEMENT_REFSCONTEXT_IMPLEMENTATION_DATA_ELEMENT_REF : ARRefBase
+    public partial class IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REFCONTEXT_IMPLEMENTATION_DATA_ELEMENT_REFSCONTEXT_IMPLEMENTATION_DATA_ELEMENT_REF : ARRefBase
     {
         protected IMPLEMENTATION_DATA_TYPE_ELEMENT__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
         }
         
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLength = 5+sTag.Length+8+32+5+((m_S != null) ? (m_S.Length * 8) : 0)+5+((m_T != null) ? (m_T.Length * 8) : 0)+8+((m_BASE != null) ? (m_BASE.Length * 8) : 0)+19+((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0)+9+((m_INDEX != null) ? (m_INDEX.Length * 8) : 0)+133+12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)(nLength));

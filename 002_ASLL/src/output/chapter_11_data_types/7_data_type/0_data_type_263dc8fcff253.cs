@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5386;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// 7.3.4.2.117.28 ARGUMENT-DATA-PROTOTYPE~TYPE-BLUEPRINTS
     /// </summary>
-    public class ARGUMENT_DATA_PROTOTYPETYPE_BLUEPRINTS
+    public partial class ARGUMENT_DATA_PROTOTYPETYPE_BLUEPRINTS
     {
         #region Variables
         /// <summary>

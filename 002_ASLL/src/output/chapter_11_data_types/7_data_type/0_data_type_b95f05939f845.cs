@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5387;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// 7.3.4.2.117.3 ARGUMENT-DATA-PROTOTYPE~SHORT-NAME-FRAGMENTS
     /// </summary>
-    public class ARGUMENT_DATA_PROTOTYPESHORT_NAME_FRAGMENTS
+    public partial class ARGUMENT_DATA_PROTOTYPESHORT_NAME_FRAGMENTS
     {
         #region Variables
         /// <summary>

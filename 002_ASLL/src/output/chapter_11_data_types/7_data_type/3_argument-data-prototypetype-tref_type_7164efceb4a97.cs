@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5388;
 namespace ValreRex.ASLL
 {
     using System;
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// 7.3.4.2.117.21 ARGUMENT-DATA-PROTOTYPE~TYPE-TREF
     /// </summary>
-    public class ARGUMENT_DATA_PROTOTYPETYPE_TREF : ARRefBase
+    public partial class ARGUMENT_DATA_PROTOTYPETYPE_TREF : ARRefBase
     {
         #region Variables
         /// <summary>
@@ -55,7 +57,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
         {
 
             int iLength = 5 + sTag.Length

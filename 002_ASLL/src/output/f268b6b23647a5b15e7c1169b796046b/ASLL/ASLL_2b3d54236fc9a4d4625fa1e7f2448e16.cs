@@ -1,7 +1,9 @@
+using XmlScanEngine = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5389;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Unchecked;
+
 
 namespace ValreRex.ASLL
 {
@@ -36,7 +38,7 @@ namespace ValreRex.ASLL
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.W('\r', '\n');
         }
-        internal override unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             sbXml.E((uint)(5 + sTag.Length + 8 + 42 + 5 + ((this.m_S == null) ? 0 : (this.m_S.Length * 8)) + 5 + ((this.m_T == null) ? 0 : (this.m_T.Length * 8)) + 8 + ((this.m_BASE == null) ? 0 : (this.m_BASE.Length * 8)) + 19 + ((this.m_BLUEPRINT_VALUE == null) ? 0 : (this.m_BLUEPRINT_VALUE.Length * 8)) + 9 + ((this.m_INDEX == null) ? 0 : (this.m_INDEX.Length * 8)) + 64 + 12));
             sbXml.W('<');

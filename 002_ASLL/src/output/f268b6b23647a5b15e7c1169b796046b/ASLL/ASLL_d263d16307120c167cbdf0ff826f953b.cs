@@ -1,8 +1,10 @@
+using XmlScanEngine = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5390;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Unchecked;
+
 
 namespace ValreRex.ASLL
 {

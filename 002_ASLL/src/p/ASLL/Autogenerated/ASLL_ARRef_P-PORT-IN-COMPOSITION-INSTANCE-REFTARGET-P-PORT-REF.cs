@@ -1,3 +1,5 @@
+using XmlEnumerable = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5391;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -37,7 +39,7 @@ namespace ValreRex.ASLL
 			sbXml.Append((char)13, (char)10);
 		}
 
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLength = (5 + sTag.Length				// <TAG /> //
 				+ 8 + 32								// xsi:type="32" //

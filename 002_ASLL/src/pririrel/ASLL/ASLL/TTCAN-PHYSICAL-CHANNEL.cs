@@ -1,17 +1,18 @@
+using ValreRex.Xml.Dialects.F5397;
 namespace ValreRex.ASLL
 {
   using System.Collections.Generic;
   using System.Data.SqlTypes;
   using ValreRex.Xml.Helper;
-  using ValreRex.Xml.Helper.ARline;
-  using ValreRex.Xml.Helper.Extension;
-  using ValreRex.Xml.Helper.StaticTools;
+
+
+
   using System.Linq;
 
   /// <summary>
   /// ASLL object: FRAME-TRIGGERINGS. 
   /// </summary>
-  public class TTCAN_PHYSICAL_CHANNELFRAME_TRIGGERINGS
+  public partial class TTCAN_PHYSICAL_CHANNELFRAME_TRIGGERINGS
   {
     protected List<ARIdentifiable> m_Choice;
 
@@ -23,7 +24,7 @@ namespace ValreRex.ASLL
 
     public void ToXml(XmlStreamWriter sbXml, string sTag)
     {
-      Licensing.Check();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXmlInternal(sbXml, sTag);
       sbXml.Append('\r', '\n');
     }
@@ -54,15 +55,15 @@ namespace ValreRex.ASLL
 
     public static TTCAN_PHYSICAL_CHANNELFRAME_TRIGGERINGS FromXml(string sXml)
     {
-      Licensing.Check();
-      using( ASLL.Scan s = new ASLL.Scan(sXml, "FRAME-TRIGGERINGS", false) )
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+      using( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "FRAME-TRIGGERINGS", false) )
       {
         bool bScanEndTag;
         return FromXml(s, out bScanEndTag);
       }
     }
 
-    internal static unsafe TTCAN_PHYSICAL_CHANNELFRAME_TRIGGERINGS FromXml(ASLL.Scan s, out bool bScanEndTag)
+    internal static unsafe TTCAN_PHYSICAL_CHANNELFRAME_TRIGGERINGS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       TTCAN_PHYSICAL_CHANNELFRAME_TRIGGERINGS obj = new TTCAN_PHYSICAL_CHANNELFRAME_TRIGGERINGS();
       bScanEndTag = true;

@@ -1,17 +1,18 @@
+using ValreRex.Xml.Dialects.F5398;
 namespace ValreRex.ASLL
 {
   using System.Collections.Generic;
   using System.Data.SqlTypes;
   using ValreRex.Xml.Helper;
-  using ValreRex.Xml.Helper.ARline;
-  using ValreRex.Xml.Helper.Extension;
-  using ValreRex.Xml.Helper.StaticTools;
+
+
+
   using System.Linq;
 
   /// <summary>
   /// ASLL object: I-SIGNAL-TRIGGERINGS. 
   /// </summary>
-  public class TTCAN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS
+  public partial class TTCAN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS
   {
     protected List<I_SIGNAL_TRIGGERING> m_I_SIGNAL_TRIGGERING;
 
@@ -23,7 +24,7 @@ namespace ValreRex.ASLL
 
     public void ToXml(XmlStreamWriter sbXml, string sTag)
     {
-      Licensing.Check();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXmlInternal(sbXml, sTag);
       sbXml.Append('\r', '\n');
     }
@@ -47,15 +48,15 @@ namespace ValreRex.ASLL
 
     public static TTCAN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS FromXml(string sXml)
     {
-      Licensing.Check();
-      using( ASLL.Scan s = new ASLL.Scan(sXml, "I-SIGNAL-TRIGGERINGS", false) )
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+      using( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "I-SIGNAL-TRIGGERINGS", false) )
       {
         bool bScanEndTag;
         return FromXml(s, out bScanEndTag);
       }
     }
 
-    internal static unsafe TTCAN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS FromXml(ASLL.Scan s, out bool bScanEndTag)
+    internal static unsafe TTCAN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       TTCAN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS obj = new TTCAN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS();
       bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5399;
 using d.h;
 namespace ValreRex.ASLL
 {
@@ -15,7 +16,7 @@ namespace ValreRex.ASLL
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iEstimatedSize = 5 + sTag.Length + 8 + 25 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 31 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)iEstimatedSize);
@@ -71,12 +72,12 @@ namespace ValreRex.ASLL
         public static LIN_CONFIGURABLE_FRAMEFRAME_REF FromXml(string sXml)
         {
             oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "FRAME-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "FRAME-REF", false))
             {
                 return LIN_CONFIGURABLE_FRAMEFRAME_REF.ibw(s, out _);
             }
         }
-        internal static unsafe LIN_CONFIGURABLE_FRAMEFRAME_REF ibw(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe LIN_CONFIGURABLE_FRAMEFRAME_REF ibw(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             LIN_CONFIGURABLE_FRAMEFRAME_REF o = new LIN_CONFIGURABLE_FRAMEFRAME_REF();
             bool bDestFound = false, bSFound = false, bTFound = false, bBaseFound = false, bBlueprintValueFound = false, bIndexFound = false;
@@ -202,7 +203,7 @@ namespace ValreRex.ASLL
         }
     } // class LIN_CONFIGURABLE_FRAMEFRAME_REF
 
-    public class LIN_CONFIGURABLE_FRAME : ARObjectBase
+    public partial class LIN_CONFIGURABLE_FRAME : ARObjectBase
     {
         protected LIN_CONFIGURABLE_FRAMEFRAME_REF m_FRAME_REF;
         protected POSITIVE_INTEGER m_MESSAGE_ID;
@@ -216,7 +217,7 @@ namespace ValreRex.ASLL
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iEstimatedSize = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 22 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)iEstimatedSize);
@@ -252,12 +253,12 @@ namespace ValreRex.ASLL
         public static LIN_CONFIGURABLE_FRAME FromXml(string sXml)
         {
             oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "LIN-CONFIGURABLE-FRAME", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "LIN-CONFIGURABLE-FRAME", false))
             {
                 return LIN_CONFIGURABLE_FRAME.ibx(s, out _);
             }
         }
-        internal static unsafe LIN_CONFIGURABLE_FRAME ibx(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe LIN_CONFIGURABLE_FRAME ibx(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             LIN_CONFIGURABLE_FRAME o = new LIN_CONFIGURABLE_FRAME();
             bool bSFound = false, bTFound = false;

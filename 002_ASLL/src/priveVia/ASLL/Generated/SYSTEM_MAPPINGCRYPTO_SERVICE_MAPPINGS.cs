@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F5400;
 using System.Collections.Generic;
 using System.Xml;
 namespace ValreRex.ASLL {
-  public class SYSTEM_MAPPINGCRYPTO_SERVICE_MAPPINGS {
+  public partial class SYSTEM_MAPPINGCRYPTO_SERVICE_MAPPINGS {
     protected List<ARIdentifiable> m_Choice;
     public List<ARIdentifiable> Choice {
       get {
@@ -52,7 +53,7 @@ namespace ValreRex.ASLL {
     /// <returns>Reference to the new object generated from the XML input stream.</returns>
     public static SYSTEM_MAPPINGCRYPTO_SERVICE_MAPPINGS FromXml(string sXml) {
       oS.DesignFlaw();
-      using (Xml.Helper.XmlScanner oScanner = new Xml.Helper.XmlScanner(sXml,"CRYPTO-SERVICE-MAPPINGS",false)) {
+      using (global::Native.XmlStreamScanner oScanner = new global::Native.XmlStreamScanner(sXml,"CRYPTO-SERVICE-MAPPINGS",false)) {
         bool bUseless;
         return FromXmlInternal(oScanner,out bUseless);
       }
@@ -64,7 +65,7 @@ namespace ValreRex.ASLL {
     /// <param name="s">an opened scanner already assessed to the head of the data to deserialize</param>
     /// <param name="bScanEndTag">true if the trailing tag should be scanned -- false if it will be handled elsewhere.</param>
     /// <returns>a new instance containing does the deserialized data in <c>s</c></returns>
-    internal static unsafe SYSTEM_MAPPINGCRYPTO_SERVICE_MAPPINGS FromXmlInternal(Xml.Helper.XmlScanner s, out bool bScanEndTag) {
+    internal static unsafe SYSTEM_MAPPINGCRYPTO_SERVICE_MAPPINGS FromXmlInternal(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
       SYSTEM_MAPPINGCRYPTO_SERVICE_MAPPINGS oReturn = new SYSTEM_MAPPINGCRYPTO_SERVICE_MAPPINGS();
       bScanEndTag = true;
       if (s.InternalCharPointer[s.InternalCharIndex] == '>') { // Faster to avoid the function call when not necessary.

@@ -1,10 +1,12 @@
-using __ne1bf3cb5cc3d292e69c859c8;
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5413;
+
 using d.h;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class J_1939_TP_NODETP_ADDRESS_REF : ARRefBase
+  public partial class J_1939_TP_NODETP_ADDRESS_REF : ARRefBase
   {
     protected TP_ADDRESS__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -31,7 +33,7 @@ namespace ValreRex.ASLL
       sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
     }
 
-    internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
     {
       var xml_length = 5 //< <Tag>
         + sTag.Length

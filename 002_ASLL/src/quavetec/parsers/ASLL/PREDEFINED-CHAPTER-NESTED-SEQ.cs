@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5415;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class PREDEFINED_CHAPTER_NESTED_SEQ
+	public partial class PREDEFINED_CHAPTER_NESTED_SEQ
 	{
 		protected List<object> m_Choice;
 		protected List<object> m_Choice2;

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F5420;
 namespace ValreRex.ASLL
 {
-  public class ECU_ABSTRACTION_SW_COMPONENT_TYPEPORT_GROUPS
+  public partial class ECU_ABSTRACTION_SW_COMPONENT_TYPEPORT_GROUPS
   {
     protected System.Collections.Generic.List<ValreRex.ASLL.PORT_GROUP> m_PORT_GROUP;
 
@@ -47,14 +48,14 @@ namespace ValreRex.ASLL
     public static ValreRex.ASLL.ECU_ABSTRACTION_SW_COMPONENT_TYPEPORT_GROUPS FromXml(string sXml)
     {
       d.h.oop.__n27e57941036901c1dd22e0d4();
-      using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "PORT-GROUPS", false))
+      using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "PORT-GROUPS", false))
       {
         bool scanEndTag;
         return ParseElement(scanner, out scanEndTag);
       }
     }
 
-    internal static unsafe ValreRex.ASLL.ECU_ABSTRACTION_SW_COMPONENT_TYPEPORT_GROUPS ParseElement(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, out bool bScanEndTag)
+    internal static unsafe ValreRex.ASLL.ECU_ABSTRACTION_SW_COMPONENT_TYPEPORT_GROUPS ParseElement(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
     {
       ValreRex.ASLL.ECU_ABSTRACTION_SW_COMPONENT_TYPEPORT_GROUPS result = new ValreRex.ASLL.ECU_ABSTRACTION_SW_COMPONENT_TYPEPORT_GROUPS();
       bScanEndTag = true;

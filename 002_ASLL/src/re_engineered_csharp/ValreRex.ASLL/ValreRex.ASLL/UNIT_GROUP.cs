@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5421;
 namespace ValreRex.ASLL
 {
   public class ECU_ABSTRACTION_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF : ValreRex.ASLL.ARRefBase
@@ -37,7 +38,7 @@ namespace ValreRex.ASLL
       sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
     }
 
-    internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       int capacity = 5 + sTag.Length + 8 + 10 + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_BASE != null) ? m_BASE.Length * 8 : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ((m_INDEX != null) ? m_INDEX.Length * 8 : 0) + 62 + 12;
       sbXml.__n25847212264bcb4a2fbc2383((uint)capacity);
@@ -102,14 +103,14 @@ namespace ValreRex.ASLL
     public static ValreRex.ASLL.ECU_ABSTRACTION_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF FromXml(string sXml)
     {
       d.h.oop.__n27e57941036901c1dd22e0d4();
-      using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "UNIT-GROUP-REF", false))
+      using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "UNIT-GROUP-REF", false))
       {
         bool scanEndTag;
         return ParseElement(scanner, out scanEndTag);
       }
     }
 
-    internal static unsafe ValreRex.ASLL.ECU_ABSTRACTION_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF ParseElement(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, out bool bScanEndTag)
+    internal static unsafe ValreRex.ASLL.ECU_ABSTRACTION_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF ParseElement(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
     {
       ValreRex.ASLL.ECU_ABSTRACTION_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF result = new ValreRex.ASLL.ECU_ABSTRACTION_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF();
       bool hasDest = false;
@@ -251,7 +252,7 @@ namespace ValreRex.ASLL
     }
   }
 
-  public class ECU_ABSTRACTION_SW_COMPONENT_TYPEUNIT_GROUP_REFS
+  public partial class ECU_ABSTRACTION_SW_COMPONENT_TYPEUNIT_GROUP_REFS
   {
     protected System.Collections.Generic.List<ValreRex.ASLL.ECU_ABSTRACTION_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF> m_UNIT_GROUP_REF;
 
@@ -298,14 +299,14 @@ namespace ValreRex.ASLL
     public static ValreRex.ASLL.ECU_ABSTRACTION_SW_COMPONENT_TYPEUNIT_GROUP_REFS FromXml(string sXml)
     {
       d.h.oop.__n27e57941036901c1dd22e0d4();
-      using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "UNIT-GROUP-REFS", false))
+      using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "UNIT-GROUP-REFS", false))
       {
         bool scanEndTag;
         return ParseElement(scanner, out scanEndTag);
       }
     }
 
-    internal static unsafe ValreRex.ASLL.ECU_ABSTRACTION_SW_COMPONENT_TYPEUNIT_GROUP_REFS ParseElement(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, out bool bScanEndTag)
+    internal static unsafe ValreRex.ASLL.ECU_ABSTRACTION_SW_COMPONENT_TYPEUNIT_GROUP_REFS ParseElement(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
     {
       ValreRex.ASLL.ECU_ABSTRACTION_SW_COMPONENT_TYPEUNIT_GROUP_REFS result = new ValreRex.ASLL.ECU_ABSTRACTION_SW_COMPONENT_TYPEUNIT_GROUP_REFS();
       bScanEndTag = true;

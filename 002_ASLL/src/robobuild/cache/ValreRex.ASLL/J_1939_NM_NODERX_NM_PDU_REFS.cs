@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5427;
 namespace ValreRex.ASLL
 {
   using System;
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL
   // /<summary>
   // /artop/ARRefBase.arxml/ARObject/J-1939-NM-NODE/RX-NM-PDU-REFS
   // /</summary>
-  public class J_1939_NM_NODERX_NM_PDU_REFS
+  public partial class J_1939_NM_NODERX_NM_PDU_REFS
   {
     // RX-NM-PDU-REF
     protected List<J_1939_NM_NODERX_NM_PDU_REFSRX_NM_PDU_REF> m_RX_NM_PDU_REF;

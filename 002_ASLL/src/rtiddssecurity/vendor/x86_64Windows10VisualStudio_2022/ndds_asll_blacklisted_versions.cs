@@ -1,10 +1,12 @@
+using NamespaceAwareToxicTokenReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5434;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DDS_REQUIRED_SERVICE_INSTANCEBLACKLISTED_VERSIONS
+    public partial class DDS_REQUIRED_SERVICE_INSTANCEBLACKLISTED_VERSIONS
     {
         protected List<DDS_SERVICE_VERSION> m_DDS_SERVICE_VERSION;
         public List<DDS_SERVICE_VERSION> DDS_SERVICE_VERSION

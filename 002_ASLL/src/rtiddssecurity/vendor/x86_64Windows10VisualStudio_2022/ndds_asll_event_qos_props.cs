@@ -1,10 +1,12 @@
+using NamespaceAwareToxicTokenReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5435;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DDS_REQUIRED_SERVICE_INSTANCEEVENT_QOS_PROPSS
+    public partial class DDS_REQUIRED_SERVICE_INSTANCEEVENT_QOS_PROPSS
     {
         protected List<DDS_EVENT_QOS_PROPS> m_DDS_EVENT_QOS_PROPS;
         public List<DDS_EVENT_QOS_PROPS> DDS_EVENT_QOS_PROPS

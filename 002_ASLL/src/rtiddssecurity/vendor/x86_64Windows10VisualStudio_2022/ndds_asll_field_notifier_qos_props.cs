@@ -1,10 +1,12 @@
+using NamespaceAwareToxicTokenReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5436;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DDS_REQUIRED_SERVICE_INSTANCEFIELD_NOTIFIER_QOS_PROPSS
+    public partial class DDS_REQUIRED_SERVICE_INSTANCEFIELD_NOTIFIER_QOS_PROPSS
     {
         protected List<DDS_FIELD_QOS_PROPS> m_DDS_FIELD_QOS_PROPS;
         public List<DDS_FIELD_QOS_PROPS> DDS_FIELD_QOS_PROPS

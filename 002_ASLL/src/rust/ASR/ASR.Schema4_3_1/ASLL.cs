@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5437;
 namespace ValreRex.ASLL
 {
 public class LATENCY_TIMING_CONSTRAINTTIMING_CONDITION_REF : ARRefBase
@@ -41,7 +42,7 @@ public class LATENCY_TIMING_CONSTRAINTTIMING_CONDITION_REF : ARRefBase
         ToXml_Internal(sbXml, sTag, sType);
         sbXml.Append('\r', '\n');
     }
-    internal override void ToXml_Internal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXml_Internal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
         uint count = (uint) 0 +
             (uint) 5 + (uint) sTag.Length + 
@@ -107,13 +108,13 @@ public class LATENCY_TIMING_CONSTRAINTTIMING_CONDITION_REF : ARRefBase
     public static LATENCY_TIMING_CONSTRAINTTIMING_CONDITION_REF FromXml(string sXml)
     {
         RuntimeGuard.Check();
-        using(ValreRex.Xml.Helper.XmlScan xscan = new ValreRex.Xml.Helper.XmlScan(sXml, "TIMING-CONDITION-REF", false))
+        using(global::Native.XmlStreamScanner xscan = new global::Native.XmlStreamScanner(sXml, "TIMING-CONDITION-REF", false))
         {
             bool b;
             return FromXml_Internal(xscan, out b);
         }
     }
-    internal static unsafe LATENCY_TIMING_CONSTRAINTTIMING_CONDITION_REF FromXml_Internal(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+    internal static unsafe LATENCY_TIMING_CONSTRAINTTIMING_CONDITION_REF FromXml_Internal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         LATENCY_TIMING_CONSTRAINTTIMING_CONDITION_REF root = new LATENCY_TIMING_CONSTRAINTTIMING_CONDITION_REF();
         bool bAttr_DEST = false;
@@ -281,7 +282,7 @@ public class LATENCY_TIMING_CONSTRAINTSCOPE_REF : ARRefBase
         ToXml_Internal(sbXml, sTag, sType);
         sbXml.Append('\r', '\n');
     }
-    internal override void ToXml_Internal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXml_Internal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
         uint count = (uint) 0 +
             (uint) 5 + (uint) sTag.Length + 
@@ -347,13 +348,13 @@ public class LATENCY_TIMING_CONSTRAINTSCOPE_REF : ARRefBase
     public static LATENCY_TIMING_CONSTRAINTSCOPE_REF FromXml(string sXml)
     {
         RuntimeGuard.Check();
-        using(ValreRex.Xml.Helper.XmlScan xscan = new ValreRex.Xml.Helper.XmlScan(sXml, "SCOPE-REF", false))
+        using(global::Native.XmlStreamScanner xscan = new global::Native.XmlStreamScanner(sXml, "SCOPE-REF", false))
         {
             bool b;
             return FromXml_Internal(xscan, out b);
         }
     }
-    internal static unsafe LATENCY_TIMING_CONSTRAINTSCOPE_REF FromXml_Internal(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+    internal static unsafe LATENCY_TIMING_CONSTRAINTSCOPE_REF FromXml_Internal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         LATENCY_TIMING_CONSTRAINTSCOPE_REF root = new LATENCY_TIMING_CONSTRAINTSCOPE_REF();
         bool bAttr_DEST = false;

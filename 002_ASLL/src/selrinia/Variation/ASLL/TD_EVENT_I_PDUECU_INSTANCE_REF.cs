@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5439;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
 
-    public class TD_EVENT_I_PDUECU_INSTANCE_REF : ARRefBase
+    public partial class TD_EVENT_I_PDUECU_INSTANCE_REF : ARRefBase
     {
         /// <summary>
         /// gets or sets the Dest
@@ -62,7 +64,7 @@ namespace ValreRex.ASLL
         /// <summary>
         /// Writes the element with its attributes and value
         /// </summary>
-        internal override void ToXmlCode(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlCode(XmlStreamWriter sbXml, string sTag, string sType)
         {
             const int iTagAdditionalLength = 5;
 

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5440;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;
 
-    public class TD_EVENT_I_PDUSHORT_NAME_FRAGMENTS
+    public partial class TD_EVENT_I_PDUSHORT_NAME_FRAGMENTS
     {
         /// <summary>
         /// gets or sets the ShortNameFragment

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F5451;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SYSTEM_SIGNAL_GROUPTRANSFORMING_SYSTEM_SIGNAL_REF: ARRefBase
+	public partial class SYSTEM_SIGNAL_GROUPTRANSFORMING_SYSTEM_SIGNAL_REF: ARRefBase
 	{
 		protected SYSTEM_SIGNAL__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -40,7 +41,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int iCapacity = 5 + sTag.Length + 8 + 13 + 5 +
 				((m_S != null) ? m_S.Length * 8 : 0) + 
@@ -75,14 +76,14 @@ namespace ValreRex.ASLL
 			#pragma warning disable
 			d.h.oop.__n27e57941036901c1dd22e0d4();
 			#pragma warning restore
-			using( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff( sXml, "TRANSFORMING-SYSTEM-SIGNAL-REF", false ) )
+			using( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner( sXml, "TRANSFORMING-SYSTEM-SIGNAL-REF", false ) )
 			{
 				bool bScanEndTag;
 				return  mqn( s, out bScanEndTag );
 			}
 		}
 
-		internal static unsafe SYSTEM_SIGNAL_GROUPTRANSFORMING_SYSTEM_SIGNAL_REF mqn( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag )
+		internal static unsafe SYSTEM_SIGNAL_GROUPTRANSFORMING_SYSTEM_SIGNAL_REF mqn( global::Native.XmlStreamScanner s, out bool bScanEndTag )
 		{
 			SYSTEM_SIGNAL_GROUPTRANSFORMING_SYSTEM_SIGNAL_REF result = new SYSTEM_SIGNAL_GROUPTRANSFORMING_SYSTEM_SIGNAL_REF();
 			bool bDEST = false;

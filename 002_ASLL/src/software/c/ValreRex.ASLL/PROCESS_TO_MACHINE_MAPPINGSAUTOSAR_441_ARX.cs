@@ -1,8 +1,10 @@
+using XmlScanner286 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5452;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class PROCESS_TO_MACHINE_MAPPINGDESIGN_REF : ARRefBase
+    public partial class PROCESS_TO_MACHINE_MAPPINGDESIGN_REF : ARRefBase
     {
         protected PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -20,7 +22,7 @@ namespace ValreRex.ASLL
         {
             RuntimeGuard.Check(); WriteXmlContent(sbXml, sTag, sType); sbXml.Append('\r', '\n');
         }
-        internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCapacity = 5 + sTag.Length + 8 + 40 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 36 + 12; sbXml.Reserve((uint)nCapacity); sbXml.Append('<'); sbXml.Append(sTag); if (sType != "PROCESS-TO-MACHINE-MAPPINGDESIGN-REF") sbXml.Append(" xsi:type=\"PROCESS-TO-MACHINE-MAPPINGDESIGN-REF\"");
             sbXml.Append(" DEST=\""); if ((int)m_DEST < 1) sbXml.AppendRaw(EnumStrings.ProcessDesignToMachineDesignMappingSubtypes[(int)m_DEST]); sbXml.Append('"');

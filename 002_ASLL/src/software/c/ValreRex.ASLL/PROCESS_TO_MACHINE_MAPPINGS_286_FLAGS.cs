@@ -1,9 +1,11 @@
+using XmlScanner286 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5453;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class PROCESS_TO_MACHINE_MAPPINGSHORT_NAME_FRAGMENTS
+    public partial class PROCESS_TO_MACHINE_MAPPINGSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

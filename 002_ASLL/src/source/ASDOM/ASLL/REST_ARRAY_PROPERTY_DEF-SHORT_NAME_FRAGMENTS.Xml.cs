@@ -1,3 +1,5 @@
+using XmlPullParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5465;
 using System;
 using System.Collections.Generic;
 
@@ -11,7 +13,7 @@ namespace ValreRex.ASLL
 	/// This concatenation forms the identifier for the array element.
 	/// </para>
 	/// </summary>
-	public class REST_ARRAY_PROPERTY_DEFSHORT_NAME_FRAGMENTS
+	public partial class REST_ARRAY_PROPERTY_DEFSHORT_NAME_FRAGMENTS
 	{
 		/// <summary>
 		/// <para>

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5467;
 namespace ValreRex.ASLL {
   using System.Collections.Generic;
   using ValreRex.Xml.Helper;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5468;
 namespace ValreRex.ASLL {
   using ValreRex.Xml.Helper;
 
@@ -14,7 +16,7 @@ namespace ValreRex.ASLL {
       ToXml0760(sbXml, sTag, sType);
       sbXml.Append('\r', '\n');
     }
-    internal override void ToXml0760(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void ToXml0760(XmlStreamWriter sbXml, string sTag, string sType) {
       var len = 1 + 4 + sTag.Length + 8 + 16 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 54 + 12;
       sbXml.ReserveNotNull((uint)len);
       sbXml.Append('<');

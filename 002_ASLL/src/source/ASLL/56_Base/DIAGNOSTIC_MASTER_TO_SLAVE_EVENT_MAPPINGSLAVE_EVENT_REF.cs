@@ -1,9 +1,11 @@
+using AutoXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5473;
 using System.Runtime.ConstrainedExecution;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPINGSLAVE_EVENT_REF : ARRefBase
+	public partial class DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPINGSLAVE_EVENT_REF : ARRefBase
 	{
 		protected DIAGNOSTIC_EVENT__SUBTYPES_ENUM m_DEST;
 
@@ -20,7 +22,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int chrLen = 5 + sTag.Length + 8 + 16 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 55 + 6 + 6;
 			sbXml.EnsureCapacity((uint)chrLen);

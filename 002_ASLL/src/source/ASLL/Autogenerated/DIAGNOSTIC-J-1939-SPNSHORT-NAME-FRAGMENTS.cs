@@ -1,12 +1,14 @@
+using XmlToObjectStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5475;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
-using ValreRex.ToolBox;
+
 
 namespace ValreRex.ASLL
 {
-  public class DIAGNOSTIC_J_1939_SPNSHORT_NAME_FRAGMENTS
+  public partial class DIAGNOSTIC_J_1939_SPNSHORT_NAME_FRAGMENTS
   {
     #region STARTOF: Local member variables
     protected System.Collections.Generic.List

@@ -1,3 +1,5 @@
+using XmlCharStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5483;
 namespace ValreRex.ASLL
 {
   using ValreRex.Xml.Helper;
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
             sbXml.Add('\r', '\n');
         }
 
-        internal override void ToXml_INTERNAL(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_INTERNAL(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLen;
             nLen = 5 + sTag.Length; //<sTag>

@@ -1,3 +1,5 @@
+using XmlCharStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5484;
 namespace ValreRex.ASLL
 {
   using ValreRex.Xml.Helper;
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Auto-generated from DataTypes.xsd
     /// </summary>
-    public class CONCRETE_CLASS_TAILORINGSHORT_NAME_FRAGMENTS
+    public partial class CONCRETE_CLASS_TAILORINGSHORT_NAME_FRAGMENTS
     {
         #region Data Model
 
@@ -156,7 +158,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Auto-generated from DataTypes.xsd
     /// </summary>
-    public class CONCRETE_CLASS_TAILORINGCLASS_CONTENTS
+    public partial class CONCRETE_CLASS_TAILORINGCLASS_CONTENTS
     {
         #region Data Model
 

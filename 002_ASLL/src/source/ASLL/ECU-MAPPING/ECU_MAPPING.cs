@@ -1,10 +1,12 @@
+using XmlScanStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5485;
 using ValreRex.Xml.Helper;
 
 
 
 namespace ValreRex.ASLL
 {
-  public class ECU_MAPPING : ARIdentifiable
+  public partial class ECU_MAPPING : ARIdentifiable
   {
     protected ECU_MAPPINGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -61,7 +63,7 @@ namespace ValreRex.ASLL
       sbXml.AddText('\r', '\n');
     }
 
-    internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
     {
       var num = 5 + sTag.Length + 5 + (m_S is not null ? (m_S.Length * 8) : 0) + 5 + (m_T is not null ? (m_T.Length * 8) : 0) + 8 + (m_UUID is not null ? (m_UUID.Length * 8) : 0) + 11 + 12;
       sbXml.Make((uint)num);

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5494;
 using System;
 using System.Diagnostics;
 using System.Collections.Generic;
@@ -48,13 +49,13 @@ namespace ValreRex.ASLL
 		{
 			Debug.Assert(null != sXml);
 
-			using (pugi.xml_parser pi = new pugi.xml_parser(sXml, "ACCESS-COUNT-SETS", false))
+			using (global::Native.XmlStreamScanner pi = new global::Native.XmlStreamScanner(sXml, "ACCESS-COUNT-SETS", false))
 			{
 				return FromXml(pi, out Boolean bScanEndTag);
 			}
 		}
 
-		static internal RESOURCE_CONSUMPTIONACCESS_COUNT_SETS FromXml(pugi.xml_parser s, out bool bScanEndTag)
+		static internal RESOURCE_CONSUMPTIONACCESS_COUNT_SETS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			RESOURCE_CONSUMPTIONACCESS_COUNT_SETS rec = new RESOURCE_CONSUMPTIONACCESS_COUNT_SETS();
 			bScanEndTag = true;

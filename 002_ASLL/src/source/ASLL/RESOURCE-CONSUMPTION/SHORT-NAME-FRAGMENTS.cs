@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5495;
 using System;
 using System.Diagnostics;
 using System.Collections.Generic;
@@ -48,13 +49,13 @@ namespace ValreRex.ASLL
 		{
 			Debug.Assert(null != sXml);
 
-			using (pugi.xml_parser pi = new pugi.xml_parser(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner pi = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				return FromXml(pi, out Boolean bScanEndTag);
 			}
 		}
 
-		static internal RESOURCE_CONSUMPTIONSHORT_NAME_FRAGMENTS FromXml(pugi.xml_parser s, out bool bScanEndTag)
+		static internal RESOURCE_CONSUMPTIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			RESOURCE_CONSUMPTIONSHORT_NAME_FRAGMENTS rec = new RESOURCE_CONSUMPTIONSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

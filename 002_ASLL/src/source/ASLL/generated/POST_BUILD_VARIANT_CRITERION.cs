@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5503;
 using System.Linq;
 using System.Xml;
 using System.Xml.Serialization;
@@ -36,7 +38,7 @@ namespace ValreRex.ASLL
             SerializeBegin(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void SerializeBegin(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void SerializeBegin(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCap = 5 + sTag.Length + 5 + (null != m_S ? m_S.Length * 8 : 0) + 5 + (null != m_T ? m_T.Length * 8 : 0) + 8 + (null != m_UUID ? m_UUID.Length * 8 : 0) + 28 + 12;
             sbXml.Grow((uint)iCap);

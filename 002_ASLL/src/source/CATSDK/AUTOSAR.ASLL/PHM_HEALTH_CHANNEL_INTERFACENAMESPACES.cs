@@ -1,11 +1,13 @@
+using ScanXML = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5512;
 using System;
 using ValreRex.Xml.Helper;
 using System.Runtime.InteropServices;
-using ValreRex.Xml.Scan;
+
 
 namespace ValreRex.ASLL
 {
-    public class PHM_HEALTH_CHANNEL_INTERFACENAMESPACES
+    public partial class PHM_HEALTH_CHANNEL_INTERFACENAMESPACES
     {
         protected System.Collections.Generic.List<SYMBOL_PROPS> m_SYMBOL_PROPS;
 

@@ -1,11 +1,13 @@
+using ScanXML = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5513;
 using System;
 using ValreRex.Xml.Helper;
 using System.Runtime.InteropServices;
-using ValreRex.Xml.Scan;
+
 
 namespace ValreRex.ASLL
 {
-    public class PHM_HEALTH_CHANNEL_INTERFACESTATUSS
+    public partial class PHM_HEALTH_CHANNEL_INTERFACESTATUSS
     {
         protected System.Collections.Generic.List<PHM_HEALTH_CHANNEL_STATUS> m_PHM_HEALTH_CHANNEL_STATUS;
 

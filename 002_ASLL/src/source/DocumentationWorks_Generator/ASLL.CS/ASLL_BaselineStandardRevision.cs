@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5522;
 #region Using directives
 
 using System.Collections.Generic;
@@ -9,7 +11,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BASELINESTANDARD_REVISIONS : object
+    public partial class BASELINESTANDARD_REVISIONS : object
     {
 
         #region Properties
@@ -184,7 +186,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override unsafe void ToXml_UnsafeBlock(XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void ToXml_UnsafeBlock(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 8 + 13 + 5 + (m_S is object ? m_S.Length * 8 : 0) + 5 + (m_T is object ? m_T.Length * 8 : 0) + 8 + (m_BASE is object ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE is object ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX is object ? m_INDEX.Length * 8 : 0) + 57 + 12;
             sbXml.Require((uint) capacity);            sbXml.Append('<');
@@ -399,7 +401,7 @@ namespace ValreRex.ASLL
 
     }
 
-    public class BASELINECUSTOM_SPECIFICATION_REFS : object
+    public partial class BASELINECUSTOM_SPECIFICATION_REFS : object
     {
 
         #region Properties

@@ -1,11 +1,12 @@
+using ValreRex.Xml.Dialects.F5523;
 using System;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using _XMLScanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using _XMLScanner = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL  {
-  public class CHAPTERSHORT_NAME_FRAGMENTS {
+  public partial class CHAPTERSHORT_NAME_FRAGMENTS {
 
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
     public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { 

@@ -1,8 +1,10 @@
+using declarations = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5529;
 using System;
 using System.Collections.Generic;
-using ValreRex.Internal;
+
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Scanning;
+
 
 namespace ValreRex.ASLL
 {
@@ -109,7 +111,7 @@ namespace ValreRex.ASLL
             return THIS;
         }
     }
-    public class END_TO_END_PROTECTION_VARIABLE_PROTOTYPE: ARObjectBase
+    public partial class END_TO_END_PROTECTION_VARIABLE_PROTOTYPE: ARObjectBase
     {
         protected END_TO_END_PROTECTION_VARIABLE_PROTOTYPERECEIVER_IREFS m_RECEIVER_IREFS;
         protected VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF m_SENDER_IREF;
@@ -150,7 +152,7 @@ namespace ValreRex.ASLL
         /// <summary>
         /// Not for general use.
         /// </summary>
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLength =
                 5 + sTag.Length

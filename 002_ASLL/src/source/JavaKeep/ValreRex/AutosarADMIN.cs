@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F5537;
 using System;
 
 namespace ValreRex.ASLL
 {
-  public class PROCESSEXECUTABLE_REF : ARRefBase
+  public partial class PROCESSEXECUTABLE_REF : ARRefBase
   {
     protected EXECUTABLE__SUBTYPES_ENUM m_DEST;
     protected String m_Value;
@@ -28,7 +29,7 @@ namespace ValreRex.ASLL
       ToXmlQuoted( sbXml, sTag, sType );
       sbXml.Append( '\r', '\n' );
     }
-    internal override void ToXmlQuoted( ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag,
+    internal void ToXmlQuoted( ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag,
       String sType )
     {
       {
@@ -91,14 +92,14 @@ namespace ValreRex.ASLL
     static public PROCESSEXECUTABLE_REF FromXml( String sXml )
     {
       DevTools.Enter();
-      using(ValreRex.Xml.Helper.XmlScanner scan = new ValreRex.Xml.Helper.XmlScanner( sXml,
+      using(global::Native.XmlStreamScanner scan = new global::Native.XmlStreamScanner( sXml,
         "EXECUTABLE-REF", false ))
       {
         Boolean dummy;
         return FromXmlQuoted( scan, out dummy );
       }
     }
-    internal static unsafe PROCESSEXECUTABLE_REF FromXmlQuoted( ValreRex.Xml.Helper.XmlScanner s,
+    internal static unsafe PROCESSEXECUTABLE_REF FromXmlQuoted( global::Native.XmlStreamScanner s,
       out Boolean bScanEndTag )
     {
       PROCESSEXECUTABLE_REF r = new PROCESSEXECUTABLE_REF();
@@ -251,7 +252,7 @@ namespace ValreRex.ASLL
       return r;
     }
   }
-  public class PROCESSSECURITY_EVENT_REFSSECURITY_EVENT_REF : ARRefBase
+  public partial class PROCESSSECURITY_EVENT_REFSSECURITY_EVENT_REF : ARRefBase
   {
     protected SECURITY_EVENT_DEFINITION__SUBTYPES_ENUM m_DEST;
     protected String m_Value;
@@ -277,7 +278,7 @@ namespace ValreRex.ASLL
       ToXmlQuoted( sbXml, sTag, sType );
       sbXml.Append( '\r', '\n' );
     }
-    internal override void ToXmlQuoted( ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag,
+    internal void ToXmlQuoted( ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag,
       String sType )
     {
       {
@@ -340,7 +341,7 @@ namespace ValreRex.ASLL
     static public PROCESSSECURITY_EVENT_REFSSECURITY_EVENT_REF FromXml( String sXml )
     {
       DevTools.Enter();
-      using(ValreRex.Xml.Helper.XmlScanner scan = new ValreRex.Xml.Helper.XmlScanner( sXml,
+      using(global::Native.XmlStreamScanner scan = new global::Native.XmlStreamScanner( sXml,
         "SECURITY-EVENT-REF", false ))
       {
         Boolean dummy;
@@ -348,7 +349,7 @@ namespace ValreRex.ASLL
       }
     }
     internal static unsafe PROCESSSECURITY_EVENT_REFSSECURITY_EVENT_REF FromXmlQuoted(
-      ValreRex.Xml.Helper.XmlScanner s, out Boolean bScanEndTag )
+      global::Native.XmlStreamScanner s, out Boolean bScanEndTag )
     {
       PROCESSSECURITY_EVENT_REFSSECURITY_EVENT_REF r =
         new PROCESSSECURITY_EVENT_REFSSECURITY_EVENT_REF();

@@ -1,9 +1,11 @@
+using XmlStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5538;
 namespace ValreRex.ASLL {
   using System.Collections.Generic;
 
   using ValreRex.Xml.Helper;
 
-  public class DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASSSHORT_NAME_FRAGMENTS {
+  public partial class DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASSSHORT_NAME_FRAGMENTS {
 
     protected System.Collections.Generic.List<ValreRex.ASLL.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,7 +1,9 @@
+using XmlStringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5539;
 namespace ValreRex.ASLL {
   using ValreRex.Xml.Helper;
 
-  public class DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASSACCESS_PERMISSION_REF : ValreRex.ASLL.ARRefBase {
+  public partial class DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASSACCESS_PERMISSION_REF : ValreRex.ASLL.ARRefBase {
 
     protected ValreRex.ASLL.DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
 
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL {
       sbXml.Append('\r', '\n');
     }
 
-    internal override void ToXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void ToXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
       sbXml.MinLength((uint)((((((((((((5 + sTag.Length) + 8)
               + (28
               + ((5

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5540;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class IDSM_MODULE_INSTANTIATIONREPORTABLE_SECURITY_EVENT_REFS
+public partial class IDSM_MODULE_INSTANTIATIONREPORTABLE_SECURITY_EVENT_REFS
 {
     protected List<IDSM_MODULE_INSTANTIATIONREPORTABLE_SECURITY_EVENT_REFSREPORTABLE_SECURITY_EVENT_REF> m_REPORTABLE_SECURITY_EVENT_REF ;
 

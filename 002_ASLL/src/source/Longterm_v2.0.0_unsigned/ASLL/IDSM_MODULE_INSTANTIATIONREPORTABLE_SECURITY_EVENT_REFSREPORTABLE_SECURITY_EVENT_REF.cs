@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5541;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -18,7 +20,7 @@ public class IDSM_MODULE_INSTANTIATIONREPORTABLE_SECURITY_EVENT_REFSREPORTABLE_S
                                 sbXml.Append('\r', '\n') ;
                 }
 
-                internal override void WriteXml(XmlStreamWriter sbXml , string sTag , string sType)
+                internal void WriteXml(XmlStreamWriter sbXml , string sTag , string sType)
                 {
                                 int nLength = 5 + sTag.Length + 8 + 22 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 84 + 12;
                                 sbXml.CheckBuffer((uint)nLength) ;

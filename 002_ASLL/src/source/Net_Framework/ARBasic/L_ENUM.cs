@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F5546;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
     using ValreRex.ASLL;
 
-    public class L_ENUM : ARObjectBase
+    public partial class L_ENUM : ARObjectBase
     {
         protected L_ENUM__SIMPLE m_Value;
 
@@ -15,12 +16,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Core.Assert();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml__0(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
         
-        internal override void ToXml__0(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml__0(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int size = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 6 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint) size);
@@ -52,15 +53,15 @@ namespace ValreRex.ASLL
         
         public static ValreRex.ASLL.L_ENUM FromXml(string sXml)
         {
-            Core.Assert();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "L-ENUM", false))
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "L-ENUM", false))
             {
                 bool scanEndTag;
                 return L_ENUM.FromXml__0(scanner, out scanEndTag);
             }
         }
 
-        internal static ValreRex.ASLL.L_ENUM FromXml__0(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, out bool bScanEndTag)
+        internal static ValreRex.ASLL.L_ENUM FromXml__0(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
         {
             unsafe
             {

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5549;
 using ValreRex.Xml.Helper;
 using xh = ValreRex.Xml.Helper;
 using d = ValreRex.Toolbox.DevTools;
@@ -66,14 +67,14 @@ namespace ValreRex.ASLL
         public static DLT_LOG_CHANNELDLT_MESSAGE_REFS FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (xh.__n6045912dfca806d1449910ff s = new xh.__n6045912dfca806d1449910ff(sXml, "DLT-MESSAGE-REFS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DLT-MESSAGE-REFS", false))
             {
                 bool bScanEndTag;
                 return ParseXml(s, out bScanEndTag);
             }
         }
 
-        internal unsafe static DLT_LOG_CHANNELDLT_MESSAGE_REFS ParseXml(xh.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static DLT_LOG_CHANNELDLT_MESSAGE_REFS ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var that = new DLT_LOG_CHANNELDLT_MESSAGE_REFS();
             bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5550;
 using ValreRex.Xml.Helper;
 using c = ValreRex.ASLL;
 using xh = ValreRex.Xml.Helper;
@@ -66,7 +67,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nRequiredLength = 5 + sTag.Length + 8 + 11 + 5 + (this.m_S != null ? (this.m_S.Length * 8) : 0) + 5 + (this.m_T != null ? (this.m_T.Length * 8) : 0) + 8 + (this.m_BASE != null ? (this.m_BASE.Length * 8) : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? (this.m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + (this.m_INDEX != null ? (this.m_INDEX.Length * 8) : 0) + 0x2E + 8 + 4;
             sbXml.__n25847212264bcb4a2fbc2383((uint)nRequiredLength);
@@ -123,14 +124,14 @@ namespace ValreRex.ASLL
         public static DLT_LOG_CHANNELDLT_MESSAGE_REFSDLT_MESSAGE_REF FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (xh.__n6045912dfca806d1449910ff s = new xh.__n6045912dfca806d1449910ff(sXml, "DLT-MESSAGE-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DLT-MESSAGE-REF", false))
             {
                 bool bScanEndTag;
                 return ParseXml(s, out bScanEndTag);
             }
         }
 
-        internal unsafe static DLT_LOG_CHANNELDLT_MESSAGE_REFSDLT_MESSAGE_REF ParseXml(xh.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static DLT_LOG_CHANNELDLT_MESSAGE_REFSDLT_MESSAGE_REF ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var that = new DLT_LOG_CHANNELDLT_MESSAGE_REFSDLT_MESSAGE_REF();
             bool bParsedDEST = false;

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F5551;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class COM_FIELD_GRANTSERVICE_INSTANCE_REF : ARRefBase  /////////////"COM-FIELD-GRANTSERVICE-INSTANCE-REF"
+	public partial class COM_FIELD_GRANTSERVICE_INSTANCE_REF : ARRefBase  /////////////"COM-FIELD-GRANTSERVICE-INSTANCE-REF"
 	{
 
 		protected ADAPTIVE_PLATFORM_SERVICE_INSTANCE__SUBTYPES_ENUM 											m_DEST;
@@ -38,7 +39,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iCapacity = 5 + sTag.Length + 8 + 38 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0) + 35 + 12;
 
@@ -69,7 +70,7 @@ namespace ValreRex.ASLL
 		public static COM_FIELD_GRANTSERVICE_INSTANCE_REF FromXml(string sXml)
 		{
 			RuntimeSupport.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff	cXS = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SERVICE-INSTANCE-REF", false))
+			using (global::Native.XmlStreamScanner	cXS = new global::Native.XmlStreamScanner(sXml, "SERVICE-INSTANCE-REF", false))
 			{
 				bool bTmp;
 				return COM_FIELD_GRANTSERVICE_INSTANCE_REF.ScanXml(cXS, out bTmp);
@@ -77,7 +78,7 @@ namespace ValreRex.ASLL
 		}
 
 		#region __AROP2__
-		internal static unsafe COM_FIELD_GRANTSERVICE_INSTANCE_REF ScanXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe COM_FIELD_GRANTSERVICE_INSTANCE_REF ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			COM_FIELD_GRANTSERVICE_INSTANCE_REF _AR = new COM_FIELD_GRANTSERVICE_INSTANCE_REF();
 			bool	ocAttributSet_DEST = false;
@@ -193,7 +194,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Generated class
 	/// </summary>
-	public class COM_FIELD_GRANTDESIGN_REF : ARRefBase
+	public partial class COM_FIELD_GRANTDESIGN_REF : ARRefBase
 	{
 
 		protected COM_FIELD_GRANT_DESIGN__SUBTYPES_ENUM 											m_DEST;
@@ -229,7 +230,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iCapacity = 5 + sTag.Length + 8 + 22 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0) + 25 + 12;
 
@@ -260,7 +261,7 @@ namespace ValreRex.ASLL
 		public static COM_FIELD_GRANTDESIGN_REF FromXml(string sXml)
 		{
 			RuntimeSupport.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff	cXS = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "DESIGN-REF", false))
+			using (global::Native.XmlStreamScanner	cXS = new global::Native.XmlStreamScanner(sXml, "DESIGN-REF", false))
 			{
 				bool bTmp;
 				return COM_FIELD_GRANTDESIGN_REF.ScanXml(cXS, out bTmp);
@@ -268,7 +269,7 @@ namespace ValreRex.ASLL
 		}
 
 		#region __AROP2__
-		internal static unsafe COM_FIELD_GRANTDESIGN_REF ScanXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe COM_FIELD_GRANTDESIGN_REF ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			COM_FIELD_GRANTDESIGN_REF _AR = new COM_FIELD_GRANTDESIGN_REF();
 			bool	ocAttributSet_DEST = false;

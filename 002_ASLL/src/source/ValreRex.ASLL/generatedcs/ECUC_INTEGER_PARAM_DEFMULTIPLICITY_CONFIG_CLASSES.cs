@@ -1,10 +1,12 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5563;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class ECUC_INTEGER_PARAM_DEFMULTIPLICITY_CONFIG_CLASSES
+	public partial class ECUC_INTEGER_PARAM_DEFMULTIPLICITY_CONFIG_CLASSES
 	{
 		#region Elements
 protected List<ECUC_MULTIPLICITY_CONFIGURATION_CLASS> m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS;

@@ -1,5 +1,5 @@
 using System;
-using LicenseContracts;
+
 
 namespace Licensing
 {

@@ -1,12 +1,13 @@
+using ValreRex.Xml.Dialects.F5571;
 namespace ValreRex.ASLL
 {
-  public class ACL_ROLESHORT_NAME_FRAGMENTS
+  public partial class ACL_ROLESHORT_NAME_FRAGMENTS
   {
     protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
     public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { this.m_SHORT_NAME_FRAGMENT = value; } }
     public void ToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
     {
-      global::Runtime.Startup.EnsureInitialized();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       this.WriteXml(sbXml, sTag);
       sbXml.Append('\r', '\n');
       return;
@@ -36,15 +37,15 @@ namespace ValreRex.ASLL
 
     public static ValreRex.ASLL.ACL_ROLESHORT_NAME_FRAGMENTS FromXml(string sXml)
     {
-      global::Runtime.Startup.EnsureInitialized();
-      using (global::XmlScanning.XmlScanner ss = new global::XmlScanning.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+      using (global::Native.XmlStreamScanner ss = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
       {
         bool scanEndTag;
         return ValreRex.ASLL.ACL_ROLESHORT_NAME_FRAGMENTS.ReadXml(ss, out scanEndTag);
       };
     }
     
-    internal unsafe static ValreRex.ASLL.ACL_ROLESHORT_NAME_FRAGMENTS ReadXml(global::XmlScanning.XmlScanner s, out bool bScanEndTag)
+    internal unsafe static ValreRex.ASLL.ACL_ROLESHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       ValreRex.ASLL.ACL_ROLESHORT_NAME_FRAGMENTS result = new ValreRex.ASLL.ACL_ROLESHORT_NAME_FRAGMENTS();
       bScanEndTag = true;
@@ -109,13 +110,13 @@ namespace ValreRex.ASLL
 
   }
 
-  public class ACL_ROLEBLUEPRINT_POLICYS
+  public partial class ACL_ROLEBLUEPRINT_POLICYS
   {
     protected System.Collections.Generic.List<ValreRex.ASLL.ARObjectBase> m_Choice;
     public System.Collections.Generic.List<ValreRex.ASLL.ARObjectBase> Choice { get { return m_Choice; } set { this.m_Choice = value; } }
     public void ToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
     {
-      global::Runtime.Startup.EnsureInitialized();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       this.WriteXml(sbXml, sTag);
       sbXml.Append('\r', '\n');
       return;
@@ -164,15 +165,15 @@ namespace ValreRex.ASLL
 
     public static ValreRex.ASLL.ACL_ROLEBLUEPRINT_POLICYS FromXml(string sXml)
     {
-      global::Runtime.Startup.EnsureInitialized();
-      using (global::XmlScanning.XmlScanner ss = new global::XmlScanning.XmlScanner(sXml, "BLUEPRINT-POLICYS", false))
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+      using (global::Native.XmlStreamScanner ss = new global::Native.XmlStreamScanner(sXml, "BLUEPRINT-POLICYS", false))
       {
         bool scanEndTag;
         return ValreRex.ASLL.ACL_ROLEBLUEPRINT_POLICYS.ReadXml(ss, out scanEndTag);
       };
     }
     
-    internal unsafe static ValreRex.ASLL.ACL_ROLEBLUEPRINT_POLICYS ReadXml(global::XmlScanning.XmlScanner s, out bool bScanEndTag)
+    internal unsafe static ValreRex.ASLL.ACL_ROLEBLUEPRINT_POLICYS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       ValreRex.ASLL.ACL_ROLEBLUEPRINT_POLICYS result = new ValreRex.ASLL.ACL_ROLEBLUEPRINT_POLICYS();
       bScanEndTag = true;

@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5572;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.ScannerNamespace;
+
 namespace ValreRex.ASLL
 {
 	/// <summary>
@@ -18,7 +20,7 @@ namespace ValreRex.ASLL
 	/// REFERENCE-VALUE-SPECIFICATION
 	/// TEXT-VALUE-SPECIFICATION
 	/// </summary>
-	public class PORT_PROTOTYPE_BLUEPRINT_INIT_VALUEVALUE
+	public partial class PORT_PROTOTYPE_BLUEPRINT_INIT_VALUEVALUE
 	{
 		#region Serialization code
 		#region Attributes and Properties

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F5583;
 namespace ValreRex.ASLL
 {
 
 using ValreRex.Xml.Helper;
 using C = ValreRex.ASLL.Context;
 
-public class ROUGH_ESTIMATE_STACK_USAGE : ARIdentifiable
+public partial class ROUGH_ESTIMATE_STACK_USAGE : ARIdentifiable
 {
     // associations
     public ROUGH_ESTIMATE_STACK_USAGEEXECUTABLE_ENTITY_REF EXECUTABLE_ENTITY_REF
@@ -71,7 +72,7 @@ public class ROUGH_ESTIMATE_STACK_USAGE : ARIdentifiable
         sbXml.AddString("\r\n");
     }
 
-    internal override void ToXmlInternal (ValreRex.Xml.Helper.XmlStreamWriter
+    internal void ToXmlInternal (ValreRex.Xml.Helper.XmlStreamWriter
  sbXml, string sTag, string sType)
  {
     unchecked {
@@ -173,7 +174,7 @@ public class ROUGH_ESTIMATE_STACK_USAGE : ARIdentifiable
     }
 
     // true when '<' followed by the tag name is at the current position
-    private static unsafe bool TestStartTag (ValreRex.Xml.Helper.XmlReadStream s, string sTag)
+    private static unsafe bool TestStartTag (global::Native.XmlStreamScanner s, string sTag)
     {
         if (s.cData[s.iCurrentPos] != '<') {
             return false;
@@ -187,7 +188,7 @@ public class ROUGH_ESTIMATE_STACK_USAGE : ARIdentifiable
     }
 
     // consumes the closing tag of a child element when one is expected
-    private static unsafe void TestEndTag (ValreRex.Xml.Helper.XmlReadStream s, string sTag, bool bScanEndTag)
+    private static unsafe void TestEndTag (global::Native.XmlStreamScanner s, string sTag, bool bScanEndTag)
     {
         if (!bScanEndTag) {
             return;
@@ -209,7 +210,7 @@ public class ROUGH_ESTIMATE_STACK_USAGE : ARIdentifiable
         }
     }
 
-    internal static unsafe ROUGH_ESTIMATE_STACK_USAGE FromXml (ValreRex.Xml.Helper.XmlReadStream s, out bool bScanEndTag)
+    internal static unsafe ROUGH_ESTIMATE_STACK_USAGE FromXml (global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         ROUGH_ESTIMATE_STACK_USAGE obj = new ROUGH_ESTIMATE_STACK_USAGE();
         bool bSeenS = false;

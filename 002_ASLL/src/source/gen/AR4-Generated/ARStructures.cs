@@ -1,3 +1,5 @@
+using XmlGenScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5584;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
@@ -125,7 +127,7 @@ namespace ValreRex.ASLL
 		WriteXmlContent(sbXml, sTag, sType);
 		sbXml.Append('\r', '\n');
 	}
-	internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int nLength = 5 + sTag.Length + 8 + 21 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 39 + 12;
 		sbXml.Reserve((uint)nLength);

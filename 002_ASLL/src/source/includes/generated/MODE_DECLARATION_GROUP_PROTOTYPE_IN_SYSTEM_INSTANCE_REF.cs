@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5585;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-	public  class  MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REF : ARObjectBase {
+	public  partial class  MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REF : ARObjectBase {
 		/// <summary>
 		/// ASAM Element: CONTEXT-COMPOSITION-REF
 		/// Multiplicity: 0..1
@@ -44,7 +46,7 @@ namespace ValreRex.ASLL {
             ToXmlInternal(sbXml, sTag, sType);
             sbXml.ipeAppend('\r', '\n');
         }
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType) {
             // 5 for the '<', '/', '>', '\r' & '\n'
             int iLength = 5 + sTag.Length
 				// S is never bigger than 8 bytes per character (8*S.Length)

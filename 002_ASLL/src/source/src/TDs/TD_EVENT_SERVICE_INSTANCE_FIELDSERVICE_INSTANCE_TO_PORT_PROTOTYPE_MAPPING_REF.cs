@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5587;
 namespace ValreRex.ASLL 
 {
 	/// <summary>
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
 	
 	///////////////////////////////////////////////////////////////////////////////////////////////////////////////////
 	
-	public class TD_EVENT_SERVICE_INSTANCE_FIELDSERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING_REF : ValreRex.ASLL.ARRefBase
+	public partial class TD_EVENT_SERVICE_INSTANCE_FIELDSERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING_REF : ValreRex.ASLL.ARRefBase
 	{
 		#region Protected Attributes
 		protected SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING__SUBTYPES_ENUM m_DEST;  // 1:1, Pflichtattribut Nr. 0
@@ -51,7 +53,7 @@ namespace ValreRex.ASLL
 			aedInhalt(sbXml, sTag, sType);
 			sbXml.AppendGeaendert('\r', '\n');
 		}
-		internal override void aedInhalt(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void aedInhalt(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			// Aus Performance-Gruenden wird die Groesse des zu erreichenden StringBuilders
 			// abgeschaetzt und sichergestellt!

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5588;
 namespace ValreRex.ASLL 
 {
 	/// <summary>
@@ -11,7 +13,7 @@ namespace ValreRex.ASLL
 	
 	///////////////////////////////////////////////////////////////////////////////////////////////////////////////////
 	
-	public class TD_EVENT_SERVICE_INSTANCE_FIELDSHORT_NAME_FRAGMENTS 	{
+	public partial class TD_EVENT_SERVICE_INSTANCE_FIELDSHORT_NAME_FRAGMENTS 	{
 		#region Protected Attributes --> optionale Kindelemente
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		#endregion

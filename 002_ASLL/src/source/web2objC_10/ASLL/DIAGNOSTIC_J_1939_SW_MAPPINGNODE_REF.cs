@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F5590;
 namespace ValreRex.ASLL {
     /// <summary>Class representing XML schema element 'NODE-REF'.</summary>
-    public class DIAGNOSTIC_J_1939_SW_MAPPINGNODE_REF : ValreRex.ASLL.ARRefBase {
+    public partial class DIAGNOSTIC_J_1939_SW_MAPPINGNODE_REF : ValreRex.ASLL.ARRefBase {
         protected ValreRex.ASLL.DIAGNOSTIC_J_1939_NODE__SUBTYPES_ENUM m_DEST;
         protected System.String m_Value;
         /// <summary>Property for XML attribute DEST with minOccurs=1, maxOccurs=1.</summary>
@@ -12,7 +13,7 @@ namespace ValreRex.ASLL {
             this.__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
-        unsafe internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        unsafe internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             int iLength = 5 + sTag.Length + 8 + 22 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 36 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)iLength);
             sbXml.__n34ba19e9bfdbd1b774bd8080('<');
@@ -58,12 +59,12 @@ namespace ValreRex.ASLL {
         }
         public static ValreRex.ASLL.DIAGNOSTIC_J_1939_SW_MAPPINGNODE_REF FromXml(string sXml) {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff sr = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "NODE-REF", false)) {
+            using (global::Native.XmlStreamScanner sr = new global::Native.XmlStreamScanner(sXml, "NODE-REF", false)) {
                 bool bDummyScanEndTag;
                 return ValreRex.ASLL.DIAGNOSTIC_J_1939_SW_MAPPINGNODE_REF.ReadXmlElement(sr, out bDummyScanEndTag);
             }
         }
-        unsafe internal static ValreRex.ASLL.DIAGNOSTIC_J_1939_SW_MAPPINGNODE_REF ReadXmlElement(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+        unsafe internal static ValreRex.ASLL.DIAGNOSTIC_J_1939_SW_MAPPINGNODE_REF ReadXmlElement(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             ValreRex.ASLL.DIAGNOSTIC_J_1939_SW_MAPPINGNODE_REF me = new ValreRex.ASLL.DIAGNOSTIC_J_1939_SW_MAPPINGNODE_REF();
             System.Boolean bDEST = false;
             System.Boolean bS = false;

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F5591;
 namespace ValreRex.ASLL {
     /// <summary>Class representing XML schema element 'DIAGNOSTIC-J-1939-SW-MAPPING/SHORT-NAME-FRAGMENTS'.</summary>
-    public class DIAGNOSTIC_J_1939_SW_MAPPINGSHORT_NAME_FRAGMENTS {
+    public partial class DIAGNOSTIC_J_1939_SW_MAPPINGSHORT_NAME_FRAGMENTS {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         /// <summary>Property for XML child element SHORT-NAME-FRAGMENT, which may occur any number of times.</summary>
         public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return this.m_SHORT_NAME_FRAGMENT; } set { this.m_SHORT_NAME_FRAGMENT = value; } }
@@ -25,12 +26,12 @@ namespace ValreRex.ASLL {
         }
         public static DIAGNOSTIC_J_1939_SW_MAPPINGSHORT_NAME_FRAGMENTS FromXml(string sXml) {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff sr = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false)) {
+            using (global::Native.XmlStreamScanner sr = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
                 bool bDummyScanEndTag;
                 return ValreRex.ASLL.DIAGNOSTIC_J_1939_SW_MAPPINGSHORT_NAME_FRAGMENTS.ReadXmlElement(sr, out bDummyScanEndTag);
             }
         }
-        unsafe internal static ValreRex.ASLL.DIAGNOSTIC_J_1939_SW_MAPPINGSHORT_NAME_FRAGMENTS ReadXmlElement(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+        unsafe internal static ValreRex.ASLL.DIAGNOSTIC_J_1939_SW_MAPPINGSHORT_NAME_FRAGMENTS ReadXmlElement(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             ValreRex.ASLL.DIAGNOSTIC_J_1939_SW_MAPPINGSHORT_NAME_FRAGMENTS me = new ValreRex.ASLL.DIAGNOSTIC_J_1939_SW_MAPPINGSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
             if (s.__nc02178d24f5ed778c06f45b1[s.__nfbf985a0b409cfd823ca7453] == 62) s.__nfbf985a0b409cfd823ca7453++; else

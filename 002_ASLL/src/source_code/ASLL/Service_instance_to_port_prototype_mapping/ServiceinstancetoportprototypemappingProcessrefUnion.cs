@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5594;
 namespace ValreRex.ASLL
 {
 	using Xml = ValreRex.Xml.Helper;
@@ -5,7 +6,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Reference from a service instance to port prototype mapping to a process.
 	/// </summary>
-	public class SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGPROCESS_REF : ARRefBase
+	public partial class SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGPROCESS_REF : ARRefBase
 	{
 		#region Loading/saving data
 
@@ -18,7 +19,7 @@ namespace ValreRex.ASLL
 			sbXml.Append((char)13,(char)10); // newline
 		}
 
-		internal override void ToXmlBase(Xml.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlBase(Xml.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iL = 5 + sTag.Length + 8 + 7 + 5 + ((m_S!=null)?m_S.Length*8:0) + 5 + ((m_T!=null)?m_T.Length*8:0) + 8 + ((m_BASE!=null)?m_BASE.Length*8:0) + 19 + ((m_BLUEPRINT_VALUE!=null)?m_BLUEPRINT_VALUE.Length*8:0) + 9 + ((m_INDEX!=null)?m_INDEX.Length*8:0) + 53 + 12;
 			sbXml.AddLength((uint)iL);
@@ -61,12 +62,12 @@ namespace ValreRex.ASLL
 		/// <param name="sXml"> - XML string to parse</param>
 		public static ValreRex.ASLL.SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGPROCESS_REF FromXml(string sXml)
 		{
-			Xml.XmlParser om = new Xml.XmlParser(sXml, "PROCESS-REF");
+			global::Native.XmlStreamScanner om = new global::Native.XmlStreamScanner(sXml, "PROCESS-REF");
 			bool bScanEndTag;
 			return LocFromXml(om, out bScanEndTag);
 		}
 
-		internal static unsafe ValreRex.ASLL.SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGPROCESS_REF LocFromXml(Xml.XmlParser s, out bool bScanEndTag)
+		internal static unsafe ValreRex.ASLL.SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGPROCESS_REF LocFromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ValreRex.ASLL.SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGPROCESS_REF y = new ValreRex.ASLL.SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGPROCESS_REF();
 			bool b_DEST = false;

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5604;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
@@ -13,7 +15,7 @@ namespace ValreRex.ASLL
             ToXml_exec(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
-        internal override void ToXml_exec(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void ToXml_exec(XmlStreamWriter sbXml, String sTag, String sType)
         {
             Int32 iReq = 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_UUID != null) ? m_UUID.Length * 8 : 0) + 28 + 12;
             sbXml.CheckBuffer((UInt32)iReq);

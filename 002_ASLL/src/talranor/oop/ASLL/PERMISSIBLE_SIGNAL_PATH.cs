@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5620;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;
@@ -14,7 +16,7 @@ namespace ValreRex.ASLL
 
 
 
-    public class PERMISSIBLE_SIGNAL_PATH : ARObjectBase
+    public partial class PERMISSIBLE_SIGNAL_PATH : ARObjectBase
     {
 
         // 0- N	INTRODUCTION			the introduction of the communication part

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5623;
 namespace ValreRex.ASLL;
 public class IDS_MGR_CUSTOM_TIMESTAMP_NEEDS : ARIdentifiable
 {
@@ -11,12 +12,12 @@ public class IDS_MGR_CUSTOM_TIMESTAMP_NEEDS : ARIdentifiable
 
 	public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 	{
-		AUTOSAR.__X.__Verify();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		__XToXml(sbXml, sTag, sType);
 		sbXml.Append('\r', '\n');
 	}
 
-	internal override void __XToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+	internal void __XToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int iLen = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_UUID == null ? 0 : m_UUID.Length * 8) + 30 + 12;
 		sbXml.EnsureCapacity((uint)iLen);
@@ -83,13 +84,13 @@ public class IDS_MGR_CUSTOM_TIMESTAMP_NEEDS : ARIdentifiable
 	public static IDS_MGR_CUSTOM_TIMESTAMP_NEEDS? FromXml(string sXml)
 	{
 		AUTOSAR.__X.__Verify();
-		using (ValreRex.ASLL.__X.__XXmlScanner s = new ValreRex.ASLL.__X.__XXmlScanner(sXml, "IDS-MGR-CUSTOM-TIMESTAMP-NEEDS", false))
+		using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "IDS-MGR-CUSTOM-TIMESTAMP-NEEDS", false))
 		{
 			return IDS_MGR_CUSTOM_TIMESTAMP_NEEDS.__XFromXml(s, out bool bScanEndTag);
 		}
 	}
 
-	internal unsafe static IDS_MGR_CUSTOM_TIMESTAMP_NEEDS? __XFromXml(ValreRex.ASLL.__X.__XXmlScanner s, out bool bScanEndTag)
+	internal unsafe static IDS_MGR_CUSTOM_TIMESTAMP_NEEDS? __XFromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 	{
 		IDS_MGR_CUSTOM_TIMESTAMP_NEEDS self = new IDS_MGR_CUSTOM_TIMESTAMP_NEEDS();
 		bool bS_0 = false;

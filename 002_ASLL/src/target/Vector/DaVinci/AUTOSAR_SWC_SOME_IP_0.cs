@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F5624;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class MACHINE_DESIGNETH_IP_PROPS_REF : ARRefBase
+	public partial class MACHINE_DESIGNETH_IP_PROPS_REF : ARRefBase
 	{
 		#region Public Fields
 		protected ETH_IP_PROPS__SUBTYPES_ENUM m_DEST;
@@ -28,7 +29,7 @@ namespace ValreRex.ASLL
 
 		#region Internal
 		#region Pseudo Virtuals
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int cbLen =
 				(sTag.Length + 5) + 8 +
@@ -119,7 +120,7 @@ namespace ValreRex.ASLL
 		#region Public
 		public static MACHINE_DESIGNETH_IP_PROPS_REF FromXml(string sXml)
 		{
-			using (global::ValreRex.Xml.Helper.xmlscanner s = new global::ValreRex.Xml.Helper.xmlscanner(sXml, "ETH-IP-PROPS-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ETH-IP-PROPS-REF", false))
 			{
 				bool __ScanEndTag;
 				return FromXml(s, out __ScanEndTag);
@@ -129,7 +130,7 @@ namespace ValreRex.ASLL
 
 		#region Internal
 		#region Pseudo Virtuals
-		internal static unsafe MACHINE_DESIGNETH_IP_PROPS_REF FromXml(global::ValreRex.Xml.Helper.xmlscanner s, out bool bScanEndTag)
+		internal static unsafe MACHINE_DESIGNETH_IP_PROPS_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			MACHINE_DESIGNETH_IP_PROPS_REF obj = new MACHINE_DESIGNETH_IP_PROPS_REF();
 			bool bFound_DEST = false;

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F5625;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class MACHINE_DESIGNSERVICE_DISCOVER_CONFIGS
+	public partial class MACHINE_DESIGNSERVICE_DISCOVER_CONFIGS
 	{
 		#region Public Fields
 		protected List<SOMEIP_SERVICE_DISCOVERY> m_SOMEIP_SERVICE_DISCOVERY;
@@ -59,7 +60,7 @@ namespace ValreRex.ASLL
 		#region Public
 		public static MACHINE_DESIGNSERVICE_DISCOVER_CONFIGS FromXml(string sXml)
 		{
-			using (global::ValreRex.Xml.Helper.xmlscanner s = new global::ValreRex.Xml.Helper.xmlscanner(sXml, "SERVICE-DISCOVER-CONFIGS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SERVICE-DISCOVER-CONFIGS", false))
 			{
 				bool __ScanEndTag;
 				return FromXml(s, out __ScanEndTag);
@@ -69,7 +70,7 @@ namespace ValreRex.ASLL
 
 		#region Internal
 		#region Pseudo Virtuals
-		internal static unsafe MACHINE_DESIGNSERVICE_DISCOVER_CONFIGS FromXml(global::ValreRex.Xml.Helper.xmlscanner s, out bool bScanEndTag)
+		internal static unsafe MACHINE_DESIGNSERVICE_DISCOVER_CONFIGS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			MACHINE_DESIGNSERVICE_DISCOVER_CONFIGS obj = new MACHINE_DESIGNSERVICE_DISCOVER_CONFIGS();
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5628;
 #pragma warning disable
 #region Using namespaces
 
@@ -31,11 +32,11 @@ namespace ValreRex.ASLL
 		}
 		public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			ValreRex.DevTools.Profiler.Enter();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			this.WriteXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{	
 			int iSize = 5 + sTag.Length + 8 + 38 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0) + 89 + 12;
 			sbXml.CheckCapacity((uint)iSize);
@@ -93,15 +94,15 @@ namespace ValreRex.ASLL
 
 		public static USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF FromXml(string sXml)
 		{
-			ValreRex.DevTools.Profiler.Enter();
-			using (XmlScan.Scanner s = new XmlScan.Scanner(sXml, "SERVICE-INSTANCE-REF", false))
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SERVICE-INSTANCE-REF", false))
 			{
 				bool bScanEndTag;
 				return USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF.ParseXml(s, out bScanEndTag);
 			}
 		}
 	
-		unsafe internal static USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF ParseXml(XmlScan.Scanner s, out bool bScanEndTag)
+		unsafe internal static USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{	
 			USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF o = new USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF();
 			bool bDEST = false;

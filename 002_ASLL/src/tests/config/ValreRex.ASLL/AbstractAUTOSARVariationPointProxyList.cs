@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5629;
 #pragma warning disable
 #region Using namespaces
 
@@ -15,7 +16,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
 	[System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-	public class USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFS
+	public partial class USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFS
 	{
 		protected List<USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF> m_SERVICE_INSTANCE_REF;
 		
@@ -26,7 +27,7 @@ namespace ValreRex.ASLL
 		}
 		public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
 		{
-			ValreRex.DevTools.Profiler.Enter();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			this.WriteXml(sbXml, sTag);
 			sbXml.Append('\r', '\n');
 		}
@@ -52,15 +53,15 @@ namespace ValreRex.ASLL
 
 		public static USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFS FromXml(string sXml)
 		{
-			ValreRex.DevTools.Profiler.Enter();
-			using (XmlScan.Scanner s = new XmlScan.Scanner(sXml, "SERVICE-INSTANCE-REFS", false))
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SERVICE-INSTANCE-REFS", false))
 			{
 				bool bScanEndTag;
 				return USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFS.ParseXml(s, out bScanEndTag);
 			}
 		}
 	
-		unsafe internal static USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFS ParseXml(XmlScan.Scanner s, out bool bScanEndTag)
+		unsafe internal static USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFS ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{	
 			USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFS o = new USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFS();
 			bScanEndTag = true;

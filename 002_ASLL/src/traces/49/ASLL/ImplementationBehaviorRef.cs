@@ -1,9 +1,11 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5637;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_IMPLEMENTATIONBEHAVIOR_REF: ARRefBase
+    public partial class BSW_IMPLEMENTATIONBEHAVIOR_REF: ARRefBase
     {
       protected BSW_INTERNAL_BEHAVIOR__SUBTYPES_ENUM m_DEST;
 

@@ -1,9 +1,11 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5638;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_IMPLEMENTATIONSWC_BSW_MAPPING_REF: ARRefBase
+    public partial class BSW_IMPLEMENTATIONSWC_BSW_MAPPING_REF: ARRefBase
     {
       protected SWC_BSW_MAPPING__SUBTYPES_ENUM m_DEST;
 

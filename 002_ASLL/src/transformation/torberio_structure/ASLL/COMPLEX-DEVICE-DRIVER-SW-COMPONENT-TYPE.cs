@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5639;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
 {
     #pragma warning disable
 
-public class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEPORT_GROUPS
+public partial class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEPORT_GROUPS
 {
     protected System.Collections.Generic.List<PORT_GROUP> m_PORT_GROUP;
     public System.Collections.Generic.List<PORT_GROUP> PORT_GROUP { get { return m_PORT_GROUP; } set { m_PORT_GROUP = value; } }
@@ -100,7 +102,7 @@ public class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_RE
         _ToXmlwv_04(sbXml, sTag, sType);
         sbXml.Append((char)'\r', (char)'\n');
     }
-    internal override void _ToXmlwv_04(XmlStreamWriter sbXml, string sTag, string sType) 
+    internal void _ToXmlwv_04(XmlStreamWriter sbXml, string sTag, string sType) 
     {
           int iRequiredLength = 5+sTag.Length+8+10+5 + (m_S==null?0:m_S.Length*8)+5 + (m_T==null?0:m_T.Length*8)+8 + (m_BASE == null?0:m_BASE.Length*8)+19 + (m_BLUEPRINT_VALUE == null?0:m_BLUEPRINT_VALUE.Length*8)+9 + (m_INDEX == null?0:m_INDEX.Length*8)+68+12;
           sbXml.Ensure((uint)iRequiredLength);
@@ -247,7 +249,7 @@ public class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_RE
     }
 }
 
-public class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEUNIT_GROUP_REFS
+public partial class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEUNIT_GROUP_REFS
 {
     protected System.Collections.Generic.List<COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF> m_UNIT_GROUP_REF;
     public System.Collections.Generic.List<COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF> UNIT_GROUP_REF { get { return m_UNIT_GROUP_REF; } set { m_UNIT_GROUP_REF = value; } }

@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5650;
 using System.Collections.Generic;
-using ValreRex.Xml.Scanning;
-using ValreRex.ASLL.Runtime;
+
+
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
     #region Class definitions
     //================================
-    public class LIN_CLUSTER_CONDITIONALPHYSICAL_CHANNELS
+    public partial class LIN_CLUSTER_CONDITIONALPHYSICAL_CHANNELS
     {
         /// <summary>
         /// Choice between PHYSICAL-CHANNEL and other variation handling concepts of BswModule descriptions.

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5654;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -39,7 +40,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLength = 5 + sTag.Length + 8 + 29 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 78 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)nLength);
@@ -96,11 +97,11 @@ namespace ValreRex.ASLL
 		public static BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONALBSW_INTERNAL_TRIGGERING_POINT_REF FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "BSW-INTERNAL-TRIGGERING-POINT-REF", ThrowException: false);
+			using global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "BSW-INTERNAL-TRIGGERING-POINT-REF", ThrowException: false);
 			return bgr(s, out var _);
 		}
 
-		internal unsafe static BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONALBSW_INTERNAL_TRIGGERING_POINT_REF bgr(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal unsafe static BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONALBSW_INTERNAL_TRIGGERING_POINT_REF bgr(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONALBSW_INTERNAL_TRIGGERING_POINT_REF oResult = new BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONALBSW_INTERNAL_TRIGGERING_POINT_REF();
 			bool bDEST = false;
@@ -218,7 +219,7 @@ namespace ValreRex.ASLL
 			return oResult;
 		}
 	}
-	public class BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL : ARObjectBase
+	public partial class BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL : ARObjectBase
 	{
 		protected BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONALBSW_INTERNAL_TRIGGERING_POINT_REF m_BSW_INTERNAL_TRIGGERING_POINT_REF;
 
@@ -255,7 +256,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLength = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 45 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)nLength);
@@ -292,11 +293,11 @@ namespace ValreRex.ASLL
 		public static BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "BSW-INTERNAL-TRIGGERING-POINT-REF-CONDITIONAL", ThrowException: false);
+			using global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "BSW-INTERNAL-TRIGGERING-POINT-REF-CONDITIONAL", ThrowException: false);
 			return bgs(s, out var _);
 		}
 
-		internal unsafe static BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL bgs(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal unsafe static BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL bgs(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL oResult = new BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL();
 			bool bS = false;

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F5656;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.DevTools.Helpers;
+
 
 namespace ValreRex.ASLL
 {
-	public class DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFTARGET_DATA_PROTOTYPE_IN_SR_REF : ARRefBase
+	public partial class DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFTARGET_DATA_PROTOTYPE_IN_SR_REF : ARRefBase
 	{
 		protected DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -35,7 +36,7 @@ namespace ValreRex.ASLL
 
 		#region Additional base methods: __n2db1beb22c24b1d2b270bcc3
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int ___nLength =
 				5 + sTag.Length + 8 + 44 + 5 + (m_S != null ? m_S.Length << 3 : 0) + 5 + (m_T != null ? m_T.Length << 3 : 0) + 8 + (m_BASE != null ? m_BASE.Length << 3 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length << 3 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length << 3 : 0) + 87 + 12;
@@ -106,13 +107,13 @@ namespace ValreRex.ASLL
 		public static DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFTARGET_DATA_PROTOTYPE_IN_SR_REF FromXml(string sXml)
 		{
 			D.Enter();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff xs = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "TARGET-DATA-PROTOTYPE-IN-SR-REF", false))
+			using (global::Native.XmlStreamScanner xs = new global::Native.XmlStreamScanner(sXml, "TARGET-DATA-PROTOTYPE-IN-SR-REF", false))
 			{
 				return ScanXml(xs, out _);
 			}
 		}
 
-		internal static unsafe DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFTARGET_DATA_PROTOTYPE_IN_SR_REF ScanXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal static unsafe DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFTARGET_DATA_PROTOTYPE_IN_SR_REF ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFTARGET_DATA_PROTOTYPE_IN_SR_REF obj = new DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFTARGET_DATA_PROTOTYPE_IN_SR_REF();
 			bool DEST = false;

@@ -1,9 +1,11 @@
+using GalmenoXmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5668;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 namespace ValreRex.ASLL
 {
     #region migrated types from package org.asam.ods
-	public class REST_ELEMENT_DEFSHORT_NAME_FRAGMENTS 
+	public partial class REST_ELEMENT_DEFSHORT_NAME_FRAGMENTS 
 	{
 	  #region migrated properties from package org.asam.ods
 	  protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -89,7 +91,7 @@ namespace ValreRex.ASLL
 	  }
 	}
 
-	public class REST_ELEMENT_DEFENDPOINTS 
+	public partial class REST_ELEMENT_DEFENDPOINTS 
 	{
 	  #region migrated properties from package org.asam.ods
 	  protected List<ARATPBluePrint> m_Choice;

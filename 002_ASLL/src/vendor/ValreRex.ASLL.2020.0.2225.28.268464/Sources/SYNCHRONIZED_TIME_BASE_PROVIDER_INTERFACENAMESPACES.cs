@@ -1,6 +1,8 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5670;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.XmlScanning;
+
 using static ValreRex.ASLL.Runtime.XmlRuntime;
 using System.Runtime.InteropServices;
 
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
 
 		public void ToXml ( XmlStreamWriter sbXml, string sTag )
 		{
-			Prefetch ( );
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require ( );
 
 			___ToXml( sbXml, sTag );
 
@@ -43,7 +45,7 @@ namespace ValreRex.ASLL
 
 		public static SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACENAMESPACES FromXml ( string sXml )
 		{
-			Prefetch ( );
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require ( );
 
 			using var oScanner = new XmlStreamScanner ( sXml, "NAMESPACES", false );
 			return ___FromXml ( oScanner, out _);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5683;
 using System.Xml.XPath;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -8,7 +10,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPINGDEBOUNCE_ALGORITHM_REF : ARRefBase
+    public partial class DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPINGDEBOUNCE_ALGORITHM_REF : ARRefBase
     {
         protected DIAGNOSTIC_DEBOUNCE_ALGORITHM_PROPS__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -20,7 +22,7 @@ namespace ValreRex.ASLL
             __ToXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             uint preview = (uint)(5 + sTag.Length + 8 + 35 + 5 + (m_S != null ? 8 * m_S.Length : 0) + 5 + (m_T != null ? 8 * m_T.Length : 0) + 8 + (m_BASE != null ? 8 * m_BASE.Length : 0) + 19 + (m_BLUEPRINT_VALUE != null ? 8 * m_BLUEPRINT_VALUE.Length : 0) + 9 + (m_INDEX != null ? 8 * m_INDEX.Length : 0) + 68 + 12);
             sbXml.PreAllocate(preview);

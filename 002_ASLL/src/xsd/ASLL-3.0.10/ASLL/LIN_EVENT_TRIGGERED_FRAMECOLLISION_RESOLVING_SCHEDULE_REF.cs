@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5687;
 using ValreRex.Xml.Helper;
 
 
 
 namespace ValreRex.ASLL
 {
-	public class LIN_EVENT_TRIGGERED_FRAMECOLLISION_RESOLVING_SCHEDULE_REF : ValreRex.ASLL.ARRefBase
+	public partial class LIN_EVENT_TRIGGERED_FRAMECOLLISION_RESOLVING_SCHEDULE_REF : ValreRex.ASLL.ARRefBase
 	{
 		
 		
@@ -47,7 +49,7 @@ namespace ValreRex.ASLL
 		// ==========================================================================
 		// CLASS ==== ToXml
 
-		internal override void WriteXml(
+		internal void WriteXml(
 			XmlStreamWriter sbXml,
 			string sTag,
 			string sType)

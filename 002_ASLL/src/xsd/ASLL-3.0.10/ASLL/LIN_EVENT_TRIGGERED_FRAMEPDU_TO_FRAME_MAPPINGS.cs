@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5688;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class LIN_EVENT_TRIGGERED_FRAMEPDU_TO_FRAME_MAPPINGS
+	public partial class LIN_EVENT_TRIGGERED_FRAMEPDU_TO_FRAME_MAPPINGS
 	{
 		
 		

@@ -1,3 +1,5 @@
+using Scan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5698;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
@@ -9,7 +11,7 @@ using System.Text.RegularExpressions;
 namespace ValreRex.ASLL
 {
     /// <remarks/>
-    public class FLOAT_VALUE_VARIATION_POINT : ARObjectBase
+    public partial class FLOAT_VALUE_VARIATION_POINT : ARObjectBase
     {
         /// <remarks/>
         protected BINDING_TIME_ENUM__SIMPLE m_BINDING_TIME;
@@ -89,12 +91,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            SerializerAutoPatch.SerializerAutoPatch.Patch();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToSequence(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         }
 
-        internal override void ToSequence(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToSequence(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity =
                 5 + sTag.Length
@@ -183,7 +185,7 @@ namespace ValreRex.ASLL
         public static FLOAT_VALUE_VARIATION_POINT FromXml(
             string sXml)
         {
-            SerializerAutoPatch.SerializerAutoPatch.Patch();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (var scan = new Scan(sXml, "FLOAT-VALUE-VARIATION-POINT", false))
             {
                 return FromScan(scan, out var _);

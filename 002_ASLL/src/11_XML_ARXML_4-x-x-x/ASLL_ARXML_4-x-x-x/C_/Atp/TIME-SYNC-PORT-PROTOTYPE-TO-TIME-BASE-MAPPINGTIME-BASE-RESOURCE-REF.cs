@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F28;
 using System;
 
 namespace ValreRex.ASLL
 {
-    public class TIME_SYNC_PORT_PROTOTYPE_TO_TIME_BASE_MAPPINGTIME_BASE_RESOURCE_REF : ARRefBase
+    public partial class TIME_SYNC_PORT_PROTOTYPE_TO_TIME_BASE_MAPPINGTIME_BASE_RESOURCE_REF : ARRefBase
     {
         #region | Protected Member |
         #region | Rt |
@@ -59,7 +60,7 @@ namespace ValreRex.ASLL
 
         #region | Hidden Call |
 
-        internal override void ToXml2(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml2(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLength;
             nLength = 5 + sTag.Length + 8 + sDest_TIME_BASE_RESOURCE__SUBTYPES_ENUM[ (int)m_DEST ].Length + 1 +
@@ -130,7 +131,7 @@ namespace ValreRex.ASLL
         }
 
         internal static unsafe TIME_SYNC_PORT_PROTOTYPE_TO_TIME_BASE_MAPPINGTIME_BASE_RESOURCE_REF FromXml2(
-            ValreRex.Xml.Helper.XmlStreamReader s, out Boolean bScanEndTag)
+            global::Native.XmlStreamScanner s, out Boolean bScanEndTag)
         {
             TIME_SYNC_PORT_PROTOTYPE_TO_TIME_BASE_MAPPINGTIME_BASE_RESOURCE_REF oVIT = new TIME_SYNC_PORT_PROTOTYPE_TO_TIME_BASE_MAPPINGTIME_BASE_RESOURCE_REF();
             Boolean bDEST = false;
@@ -276,8 +277,8 @@ namespace ValreRex.ASLL
         public static new TIME_SYNC_PORT_PROTOTYPE_TO_TIME_BASE_MAPPINGTIME_BASE_RESOURCE_REF FromXml(String sXml)
         {
             DevTools.g_nHierarchie++;
-            using (ValreRex.Xml.Helper.XmlStreamReader s =
-                new ValreRex.Xml.Helper.XmlStreamReader(sXml, "TIME-BASE-RESOURCE-REF", false))
+            using (global::Native.XmlStreamScanner s =
+                new global::Native.XmlStreamScanner(sXml, "TIME-BASE-RESOURCE-REF", false))
             {
                 Boolean bScanEndTag;
                 return FromXml2(s, out bScanEndTag);

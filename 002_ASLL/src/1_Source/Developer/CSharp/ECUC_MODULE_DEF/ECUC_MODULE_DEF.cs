@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F47;
 namespace ValreRex.ASLL
 {
-    using ValreRex.Xml.Scanning;
+
     using ValreRex.Xml.Helper;
     
  
@@ -260,7 +262,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
         {
         int iListLen = 5 + sTag.Length +5;
         iListLen +=   5   + ( this.m_S == null ? 0 : (this.m_S.Length * 8)) +

@@ -1,3 +1,5 @@
+using XmlStreamScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F53;
 using System;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
@@ -53,7 +55,7 @@ ToolboxRuntime.Check();
 ToXmlBody(sbXml,sTag,sType);
 sbXml.Append('\r','\n');
 }
-internal override void ToXmlBody(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType) {
+internal void ToXmlBody(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType) {
 int num = (5+sTag.Length)+(5+((m_S != null)?(m_S.Length*8):0))+(5+((m_T != null)?(m_T.Length*8):0))+(8+((m_UUID != null)?(m_UUID.Length*8):0))+22+12;
 sbXml.Reserve((uint)(num));
 sbXml.Append('<');

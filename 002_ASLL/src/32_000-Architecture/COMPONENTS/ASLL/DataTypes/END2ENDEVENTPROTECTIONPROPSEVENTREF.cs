@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F77;
 namespace ValreRex.ASLL
 {
-	public class END_2_END_EVENT_PROTECTION_PROPSEVENT_REF : ARRefBase
+	public partial class END_2_END_EVENT_PROTECTION_PROPSEVENT_REF : ARRefBase
 	{
 		protected SERVICE_EVENT_DEPLOYMENT__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -22,7 +23,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlIntro(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlIntro(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iNew = 5 + sTag.Length + 8 + 29 + 5 + 5 + 8 + 19 + 9 + 41 + 12;
 			if (this.m_S != null)
@@ -98,14 +99,14 @@ namespace ValreRex.ASLL
 
 		public static END_2_END_EVENT_PROTECTION_PROPSEVENT_REF FromXml(string sXml)
 		{
-			using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "EVENT-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "EVENT-REF", false))
 			{
 				bool dummy;
 				return END_2_END_EVENT_PROTECTION_PROPSEVENT_REF.ScanFromXml(s, out dummy);
 			}
 		}
 
-		internal static END_2_END_EVENT_PROTECTION_PROPSEVENT_REF ScanFromXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal static END_2_END_EVENT_PROTECTION_PROPSEVENT_REF ScanFromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			END_2_END_EVENT_PROTECTION_PROPSEVENT_REF obj = new END_2_END_EVENT_PROTECTION_PROPSEVENT_REF();
 			bool end_2_end_event_protection_propsevent_ref_fnd = false;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F172;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;
@@ -6,7 +7,7 @@ namespace ValreRex.ASLL
 
     // ========
 
-    public class USER_DEFINED_I_PDUSHORT_NAME_FRAGMENTS
+    public partial class USER_DEFINED_I_PDUSHORT_NAME_FRAGMENTS
     {
         // ~ Protected Members ------------------------------------------------
 
@@ -71,14 +72,14 @@ namespace ValreRex.ASLL
         {
             DebugNavigator.LogCalledMethod();
 
-            using (var r = new Xml.XmlStaticReader(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (var r = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;
                 return ReadXml(r, out bScanEndTag);
             }
         }
 
-        internal unsafe static USER_DEFINED_I_PDUSHORT_NAME_FRAGMENTS ReadXml(Xml.XmlStaticReader r, out bool bScanEndTag)
+        internal unsafe static USER_DEFINED_I_PDUSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner r, out bool bScanEndTag)
         {
             USER_DEFINED_I_PDUSHORT_NAME_FRAGMENTS _value = new USER_DEFINED_I_PDUSHORT_NAME_FRAGMENTS();
 

@@ -1,10 +1,12 @@
+using Utf16Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F177;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class CONSISTENCY_NEEDSBLUEPRINT_POLICYS
+    public partial class CONSISTENCY_NEEDSBLUEPRINT_POLICYS
     {
         protected List<ARObjectBase> m_Choice;
         public List<ARObjectBase> Choice

@@ -1,10 +1,12 @@
+using Utf16Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F178;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class CONSISTENCY_NEEDSDPG_DOES_NOT_REQUIRE_COHERENCYS
+    public partial class CONSISTENCY_NEEDSDPG_DOES_NOT_REQUIRE_COHERENCYS
     {
         protected List<DATA_PROTOTYPE_GROUP> m_DATA_PROTOTYPE_GROUP;
         public List<DATA_PROTOTYPE_GROUP> DATA_PROTOTYPE_GROUP

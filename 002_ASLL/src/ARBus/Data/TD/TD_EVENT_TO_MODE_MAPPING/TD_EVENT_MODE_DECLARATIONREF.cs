@@ -1,3 +1,5 @@
+using XmlScanObject = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F189;
 namespace ValreRex.ASLL
 {
     using System;
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
             sbXml.WriteBufferAsLine();
         }
 
-        internal override void ToXmlMe(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlMe(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSizeTotal = 5+sTag.Length+
                                                    (8+32)+

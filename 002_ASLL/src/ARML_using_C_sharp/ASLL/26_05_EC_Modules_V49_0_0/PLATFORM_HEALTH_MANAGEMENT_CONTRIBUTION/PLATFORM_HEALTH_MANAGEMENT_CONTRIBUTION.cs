@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F202;
 using ValreRex.Xml.Helper;
 using System;
 
@@ -80,7 +82,7 @@ namespace ValreRex.ASLL {
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
 			int nLength;
 			nLength = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length << 3) : 0) + 5 + ((m_T != null) ? (m_T.Length << 3) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length << 3) : 0) + 39 + 12;
 			sbXml.Reserve((UInt32)nLength);

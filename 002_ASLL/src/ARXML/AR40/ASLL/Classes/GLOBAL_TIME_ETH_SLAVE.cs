@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F231;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class GLOBAL_TIME_ETH_SLAVE : ARIdentifiable
+    public partial class GLOBAL_TIME_ETH_SLAVE : ARIdentifiable
     {
         
         
@@ -148,7 +150,7 @@ namespace ValreRex.ASLL
         }
         
         // overwrite only the tagless version 
-        internal override void ToXmlTagless(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlTagless(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // reserve enough space for this tag
             uint nMinTagSize =

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F261;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class P_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_P_PORT_PROTOTYPE_REF : ARRefBase
+    public partial class P_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_P_PORT_PROTOTYPE_REF : ARRefBase
     {
         protected P_PORT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXmlTag(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlTag(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nXmlLenLog2 = 5 + sTag.Length + 8 + 16 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 70 + 12;
             sbXml.Reserve((uint)nXmlLenLog2);

@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F266;
 using System.Runtime;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-	public class RUNNABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS {
+	public partial class RUNNABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS {
 		#region properties
 		//RUNNABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS
 		//Properties
@@ -41,7 +42,7 @@ namespace ValreRex.ASLL {
 
 		public static RUNNABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS FromXml(string sXml) {
 			d.h.oop.Ooops();
-			using(ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "EXCLUSIVE-AREA-NESTING-ORDER-REFS", false)) {
+			using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "EXCLUSIVE-AREA-NESTING-ORDER-REFS", false)) {
 				bool bScanEndTag;
 				return ScanXml(s, out bScanEndTag);
 			}
@@ -52,7 +53,7 @@ namespace ValreRex.ASLL {
 		//RUNNABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS
 
 		// Pure Life Cyle code for simple subtype - without derivates
-		internal static unsafe RUNNABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS ScanXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag) {
+		internal static unsafe RUNNABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 			#region instance local data
 			RUNNABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS result=new RUNNABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS();
 			char* p;

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F267;
 using System;
 using System.Runtime;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-	public class RUNNABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF : ARRefBase {
+	public partial class RUNNABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF : ARRefBase {
 		#region properties
 		//RUNNABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF
 		//Properties
@@ -35,7 +36,7 @@ namespace ValreRex.ASLL {
 		} //ToXml()
 
 		// Derivate complex subtype: code for root class
-		internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
 			int dwXmlSize = 5 + sTag.Length + 8+14+5+ ((null!=m_S)?(m_S.Length*8):0)+5+ ((null!=m_T)?(m_T.Length*8):0)+8+ ((null!=m_BASE)?(m_BASE.Length*8):0)+19+ ((null!=m_BLUEPRINT_VALUE)?(m_BLUEPRINT_VALUE.Length*8):0)+9+ ((null!=m_INDEX)?(m_INDEX.Length*8):0)+76+12;
 			sbXml.Prepare((uint)dwXmlSize); //Preallocate
 			sbXml.Write('<'); sbXml.Write(sTag);
@@ -71,7 +72,7 @@ namespace ValreRex.ASLL {
 
 		public static RUNNABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF FromXml(string sXml) {
 			d.h.oop.Ooops();
-			using(ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "RUNS-INSIDE-EXCLUSIVE-AREA-REF", false)) {
+			using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "RUNS-INSIDE-EXCLUSIVE-AREA-REF", false)) {
 				bool bScanEndTag;
 				return ScanXml(s, out bScanEndTag);
 			}
@@ -82,7 +83,7 @@ namespace ValreRex.ASLL {
 		//RUNNABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF
 
 		// Derivate complex subtype: code for root class
-		internal static unsafe RUNNABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF ScanXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag) {
+		internal static unsafe RUNNABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 			#region instance local data
 			RUNNABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF result=new RUNNABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF();
 			bool bFound_DEST=false;

@@ -1,3 +1,5 @@
+using Scan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F273;
 using ValreRex.Xml.Helper;
 
 
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class NV_PROVIDE_COM_SPECROM_BLOCK_INIT_VALUE
+	public partial class NV_PROVIDE_COM_SPECROM_BLOCK_INIT_VALUE
 	{
 		#region Базовые свойства.
 		
@@ -29,7 +31,7 @@ namespace ValreRex.ASLL
 		public void
 		ToXml(XmlStreamWriter sbXml, string sTag)
 		{
-			Licensing.Check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			NV_PROVIDE_COM_SPECROM_BLOCK_INIT_VALUE oThis = (NV_PROVIDE_COM_SPECROM_BLOCK_INIT_VALUE)this;
 			oThis.ToXml_Internal(sbXml, sTag);
 			sbXml.Write('\r', '\n');

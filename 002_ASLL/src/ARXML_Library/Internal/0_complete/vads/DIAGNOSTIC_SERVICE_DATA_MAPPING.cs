@@ -1,3 +1,5 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F274;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 namespace ValreRex.ASLL
@@ -82,7 +84,7 @@ namespace ValreRex.ASLL
 			ToXmlInternal(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLen = 5 + sTag.Length + 5 + ((m_S != null)?(m_S.Length * 8):0) + 5 + ((m_T != null)?(m_T.Length * 8):0) + 8 + ((m_UUID != null)?(m_UUID.Length * 8):0) + 31 + 12;
 			sbXml.EnsureAdditionalCapacity((uint)iLen);

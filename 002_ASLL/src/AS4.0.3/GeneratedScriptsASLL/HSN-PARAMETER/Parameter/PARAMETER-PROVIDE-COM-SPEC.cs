@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F282;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
         
-        internal override void InternalToXmlAsRef(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void InternalToXmlAsRef(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int MaxSize = 5 + sTag.Length 
                         + 8 
@@ -246,7 +248,7 @@ namespace ValreRex.ASLL
         }
     }
     
-    public class PARAMETER_PROVIDE_COM_SPEC : ARObjectBase
+    public partial class PARAMETER_PROVIDE_COM_SPEC : ARObjectBase
     {
         protected PARAMETER_PROVIDE_COM_SPECINIT_VALUE m_INIT_VALUE;
         
@@ -283,7 +285,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
         
-        internal override void InternalToXmlAsRef(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void InternalToXmlAsRef(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int MaxSize = 5 + sTag.Length 
                         + 5 + ((this.m_S != null) ? (this.m_S.Length * 8) : 0) 

@@ -1,11 +1,13 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F288;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 
 namespace ValreRex.ASLL
 {
    /* BSW-OS-TASK-EXECUTION-EVENTCONTEXT_LIMITATION_REFS */
-   public class BSW_OS_TASK_EXECUTION_EVENTCONTEXT_LIMITATION_REFS
+   public partial class BSW_OS_TASK_EXECUTION_EVENTCONTEXT_LIMITATION_REFS
    {
       #region BSW_OS_TASK_EXECUTION_EVENTCONTEXT_LIMITATION_REFSFields
       protected List<BSW_OS_TASK_EXECUTION_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF> m_CONTEXT_LIMITATION_REF;

@@ -1,11 +1,13 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F289;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 
 namespace ValreRex.ASLL
 {
    /* BSW-OS-TASK-EXECUTION-EVENTDISABLED_IN_MODE_IREFS */
-   public class BSW_OS_TASK_EXECUTION_EVENTDISABLED_IN_MODE_IREFS
+   public partial class BSW_OS_TASK_EXECUTION_EVENTDISABLED_IN_MODE_IREFS
    {
       #region BSW_OS_TASK_EXECUTION_EVENTDISABLED_IN_MODE_IREFSFields
       protected List<MODE_IN_BSW_MODULE_DESCRIPTION_INSTANCE_REF> m_DISABLED_IN_MODE_IREF;

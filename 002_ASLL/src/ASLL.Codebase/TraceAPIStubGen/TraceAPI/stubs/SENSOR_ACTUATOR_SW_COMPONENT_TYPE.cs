@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F413;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public  class SENSOR_ACTUATOR_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS
+	public  partial class SENSOR_ACTUATOR_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS
 	{
 		protected List<SW_COMPONENT_DOCUMENTATION> m_SW_COMPONENT_DOCUMENTATION;
 		public List<SW_COMPONENT_DOCUMENTATION> SW_COMPONENT_DOCUMENTATION{get{return m_SW_COMPONENT_DOCUMENTATION;} set{m_SW_COMPONENT_DOCUMENTATION=value;}}
@@ -148,7 +150,7 @@ namespace ValreRex.ASLL
 	}// class SENSOR_ACTUATOR_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS
 
 
-	public  class SENSOR_ACTUATOR_SW_COMPONENT_TYPECONSISTENCY_NEEDSS
+	public  partial class SENSOR_ACTUATOR_SW_COMPONENT_TYPECONSISTENCY_NEEDSS
 	{
 		protected List<CONSISTENCY_NEEDS> m_CONSISTENCY_NEEDS;
 		public List<CONSISTENCY_NEEDS> CONSISTENCY_NEEDS{get{return m_CONSISTENCY_NEEDS;} set{m_CONSISTENCY_NEEDS=value;}}
@@ -290,7 +292,7 @@ namespace ValreRex.ASLL
 	}// class SENSOR_ACTUATOR_SW_COMPONENT_TYPECONSISTENCY_NEEDSS
 
 
-	public  class SENSOR_ACTUATOR_SW_COMPONENT_TYPEPORTS
+	public  partial class SENSOR_ACTUATOR_SW_COMPONENT_TYPEPORTS
 	{
 		protected List<ARIdentifiable> m_Choice;
 		public List<ARIdentifiable> Choice{get{return m_Choice;} set{m_Choice=value;}}

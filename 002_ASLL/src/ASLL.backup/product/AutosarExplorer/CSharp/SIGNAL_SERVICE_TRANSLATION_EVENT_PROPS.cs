@@ -1,13 +1,15 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F430;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;
-using ValreRex.Xsd.Data;
-using ValreRex.ASLL.Base;
+
+
 
 namespace ValreRex.ASLL
 {
-	public class SIGNAL_SERVICE_TRANSLATION_PROPSSIGNAL_SERVICE_TRANSLATION_EVENT_PROPSS
+	public partial class SIGNAL_SERVICE_TRANSLATION_PROPSSIGNAL_SERVICE_TRANSLATION_EVENT_PROPSS
 	{
 		protected List<SIGNAL_SERVICE_TRANSLATION_EVENT_PROPS> m_SIGNAL_SERVICE_TRANSLATION_EVENT_PROPS;
 		public List<SIGNAL_SERVICE_TRANSLATION_EVENT_PROPS> SIGNAL_SERVICE_TRANSLATION_EVENT_PROPS { get { return m_SIGNAL_SERVICE_TRANSLATION_EVENT_PROPS; } set { m_SIGNAL_SERVICE_TRANSLATION_EVENT_PROPS = value; } }

@@ -1,10 +1,12 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F441;
 using System.Collections.Generic;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class REQUIRED_SOMEIP_SERVICE_INSTANCESHORT_NAME_FRAGMENTS
+	public partial class REQUIRED_SOMEIP_SERVICE_INSTANCESHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -117,7 +119,7 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	public class REQUIRED_SOMEIP_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS
+	public partial class REQUIRED_SOMEIP_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS
 	{
 		protected List<END_2_END_EVENT_PROTECTION_PROPS> m_END_2_END_EVENT_PROTECTION_PROPS;
 
@@ -230,7 +232,7 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	public class REQUIRED_SOMEIP_SERVICE_INSTANCEE_2_E_METHOD_PROTECTION_PROPSS
+	public partial class REQUIRED_SOMEIP_SERVICE_INSTANCEE_2_E_METHOD_PROTECTION_PROPSS
 	{
 		protected List<END_2_END_METHOD_PROTECTION_PROPS> m_END_2_END_METHOD_PROTECTION_PROPS;
 

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F596;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
     /// <summary>This class <see cref="DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDSAUDIENCES"/> represent <c><![CDATA[<AUDIENCES>]]></c> XML node.</summary>
-    public class DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDSAUDIENCES
+    public partial class DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDSAUDIENCES
     {
         #region Protected Fields
         /// <summary>Property <see cref="AUDIENCE"/> field.</summary>
@@ -46,7 +47,7 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDSAUDIENCES FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,
+            using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml,
                 "AUDIENCES",
                 false)) {
                 bool bScanEndTag;
@@ -81,7 +82,7 @@ namespace ValreRex.ASLL
         }
 
         /// <summary>Helper function for deserialization, not suitable for user.</summary>
-        internal static unsafe DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDSAUDIENCES fdu(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,
+        internal static unsafe DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDSAUDIENCES fdu(global::Native.XmlStreamScanner s,
             out bool bScanEndTag)
         {
             DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDSAUDIENCES me = new DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDSAUDIENCES();

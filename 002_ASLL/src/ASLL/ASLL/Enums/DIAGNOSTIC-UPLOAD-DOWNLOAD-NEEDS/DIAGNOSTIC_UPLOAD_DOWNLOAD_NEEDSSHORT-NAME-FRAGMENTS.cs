@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F597;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
     /// <summary>This class <see cref="DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDSSHORT_NAME_FRAGMENTS"/> represent <c><![CDATA[<SHORT-NAME-FRAGMENTS>]]></c> XML node.</summary>
-    public class DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDSSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDSSHORT_NAME_FRAGMENTS
     {
         #region Protected Fields
         /// <summary>Property <see cref="SHORT_NAME_FRAGMENT"/> field.</summary>
@@ -46,7 +47,7 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDSSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,
+            using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml,
                 "SHORT-NAME-FRAGMENTS",
                 false)) {
                 bool bScanEndTag;
@@ -81,7 +82,7 @@ namespace ValreRex.ASLL
         }
 
         /// <summary>Helper function for deserialization, not suitable for user.</summary>
-        internal static unsafe DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDSSHORT_NAME_FRAGMENTS fds(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,
+        internal static unsafe DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDSSHORT_NAME_FRAGMENTS fds(global::Native.XmlStreamScanner s,
             out bool bScanEndTag)
         {
             DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDSSHORT_NAME_FRAGMENTS me = new DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDSSHORT_NAME_FRAGMENTS();

@@ -1,10 +1,12 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F715;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Internal;
+
 namespace ValreRex.ASLL
 {
-  public class PRIMITIVE_ATTRIBUTE_CONDITIONATTRIBUTE_REF: ARRefBase
+  public partial class PRIMITIVE_ATTRIBUTE_CONDITIONATTRIBUTE_REF: ARRefBase
   {//CPublicClass-VCG
 
     // INFO: extra attribute
@@ -23,7 +25,7 @@ namespace ValreRex.ASLL
 
     }//Worked
 
-    internal override void ToXmlStatic(XmlStreamWriter xml, string sTag, string sType)
+    internal void ToXmlStatic(XmlStreamWriter xml, string sTag, string sType)
     {//Worked
       int nChars = 5 + sTag.Length + 8+29+ 5 + (m_S == null ? 0 : m_S.Length*8) + 5 + (m_T == null ? 0 : m_T.Length*8) + 8 + (m_BASE == null ? 0 : m_BASE.Length*8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length*8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length*8) + 42 + 12 ;
       xml.PreAllocChars((uint)nChars);

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1133;
 using System;
 
 namespace ValreRex.ASLL
@@ -7,7 +8,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Class for DIAGNOSTIC-EVENT-TO-TROUBLE-CODE-J-1939-MAPPINGTROUBLE-CODE-J-1939-REF.
 	/// </summary>
-	public class DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPINGTROUBLE_CODE_J_1939_REF : ARRefBase
+	public partial class DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPINGTROUBLE_CODE_J_1939_REF : ARRefBase
 	{
 		#region DIAGNOSTIC-EVENT-TO-TROUBLE-CODE-J-1939-MAPPINGTROUBLE-CODE-J-1939-REF properties
 
@@ -55,7 +56,7 @@ namespace ValreRex.ASLL
 			sbXml.WriteLine();
 		}
 
-		internal override void ToXmlImpl(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlImpl(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			unchecked
 			{
@@ -103,7 +104,7 @@ namespace ValreRex.ASLL
 		{
 			unsafe
 			{
-				using (ValreRex.Xml.Helper.XmlScanner sr = new ValreRex.Xml.Helper.XmlScanner(sXml, "TROUBLE-CODE-J-1939-REF", false))
+				using (global::Native.XmlStreamScanner sr = new global::Native.XmlStreamScanner(sXml, "TROUBLE-CODE-J-1939-REF", false))
 				{
 					bool bScanEndTag;
 					return FromXml(sr, out bScanEndTag);
@@ -112,7 +113,7 @@ namespace ValreRex.ASLL
 		}
 
 		// Do not call this directly. Use FromXml(string sXml) instead.
-		internal static unsafe DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPINGTROUBLE_CODE_J_1939_REF FromXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPINGTROUBLE_CODE_J_1939_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPINGTROUBLE_CODE_J_1939_REF target = new DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPINGTROUBLE_CODE_J_1939_REF();
 

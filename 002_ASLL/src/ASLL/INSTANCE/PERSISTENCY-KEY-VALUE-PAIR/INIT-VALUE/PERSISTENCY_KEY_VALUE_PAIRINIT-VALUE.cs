@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1243;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
    /// <summary>
    /// The element PERSISTENCY-KEY-VALUE-PAIR::INIT-VALUE, holding one value specification as a choice.
    /// </summary>
-   public class PERSISTENCY_KEY_VALUE_PAIRINIT_VALUE
+   public partial class PERSISTENCY_KEY_VALUE_PAIRINIT_VALUE
    {
       /// <summary>
       /// "tag-name: APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION APPLICATION-RULE-BASED-VALUE-SPECIFICATION

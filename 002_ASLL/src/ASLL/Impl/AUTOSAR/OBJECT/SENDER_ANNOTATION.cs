@@ -1,8 +1,10 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1257;
 namespace ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 
 // ******************************************************************************
-public class SENDER_ANNOTATION : ARObjectBase
+public partial class SENDER_ANNOTATION : ARObjectBase
 {
     protected MULTILANGUAGE_LONG_NAME m_LABEL;
 // ******************************************************************************
@@ -109,7 +111,7 @@ public class SENDER_ANNOTATION : ARObjectBase
         sbXml.Add('\r', '\n');
     }
 
-    internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
     {
         // Compute the data length of object.
         int iDataLen = 5 + sTag.Length + 5 + ((m_S != null) ? 8*m_S.Length : 0) + 5 + ((m_T != null) ? 8*m_T.Length : 0) + 17 + 12;

@@ -1,3 +1,5 @@
+using XmlScanPointer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1350;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,3 +1,5 @@
+using StateMachine = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1378;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -15,7 +17,7 @@ namespace ValreRex.ASLL
     /// xml_Format:    indent='true' omit-xml-declaration='no' encoding='UTF-8'
     /// ===================================================================
     /// </summary>
-    public class SOFTWARE_CLUSTER_DESIGNREQUIRED_PACKAGE_ELEMENT_REFS
+    public partial class SOFTWARE_CLUSTER_DESIGNREQUIRED_PACKAGE_ELEMENT_REFS
     {
         /// <summary>
         /// BasicType: Uncertain Sequence

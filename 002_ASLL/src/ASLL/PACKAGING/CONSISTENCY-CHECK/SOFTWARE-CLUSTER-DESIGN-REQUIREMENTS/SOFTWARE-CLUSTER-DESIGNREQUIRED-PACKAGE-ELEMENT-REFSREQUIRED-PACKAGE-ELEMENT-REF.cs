@@ -1,3 +1,5 @@
+using StateMachine = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1379;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -55,7 +57,7 @@ namespace ValreRex.ASLL
             ToXml_Inner(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         }
-        internal override void ToXml_Inner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Inner(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int idxSaveLength = 5 + sTag.Length + 8 + 60 + 5 +//$"<{sTag}"
                 +((null != m_S) ? (m_S.Length << 3) : 0)

@@ -1,11 +1,13 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1431;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.AXML.Helper;
+
 using XML = ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class ECUC_ENUMERATION_PARAM_DEFECUC_VALIDATION_CONDS
+  public partial class ECUC_ENUMERATION_PARAM_DEFECUC_VALIDATION_CONDS
   {
     protected List<ECUC_VALIDATION_CONDITION> m_ECUC_VALIDATION_CONDITION;
     public List<ECUC_VALIDATION_CONDITION> ECUC_VALIDATION_CONDITION

@@ -1,10 +1,12 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1432;
 using ValreRex.Xml.Helper;
-using ValreRex.AXML.Helper;
+
 using XML = ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class ECUC_ENUMERATION_PARAM_DEFRELATED_TRACE_ITEM_REF : ARRefBase
+  public partial class ECUC_ENUMERATION_PARAM_DEFRELATED_TRACE_ITEM_REF : ARRefBase
   {
     // infrastructure
     protected TRACEABLE__SUBTYPES_ENUM    m_DEST;
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
       sbXml.WriteNoChk('\r', '\n');
     }
 
-    internal override void ToXml_Internal( XmlStreamWriter sbXml, string sTag, string sType )
+    internal void ToXml_Internal( XmlStreamWriter sbXml, string sTag, string sType )
     {
       var ec = 5 + sTag.Length + 8 + 33 + 5 + (m_S != null ? m_S.Length * 8 : 0)
                  + 5 + (m_T != null ? m_T.Length * 8 : 0)

@@ -1,11 +1,13 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1433;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.AXML.Helper;
+
 using XML = ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class ECUC_ENUMERATION_PARAM_DEFSHORT_NAME_FRAGMENTS
+  public partial class ECUC_ENUMERATION_PARAM_DEFSHORT_NAME_FRAGMENTS
   {
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
     public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

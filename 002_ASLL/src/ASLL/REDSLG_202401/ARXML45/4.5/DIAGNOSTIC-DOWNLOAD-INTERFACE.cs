@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1445;
 namespace ValreRex.ASLL
 {
     using System;
@@ -10,7 +11,7 @@ namespace ValreRex.ASLL
     ///                 list depends on the position given as attribute to the short name fragment.
     ///               
     /// </summary>
-    public class DIAGNOSTIC_DOWNLOAD_INTERFACESHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_DOWNLOAD_INTERFACESHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -70,7 +71,7 @@ namespace ValreRex.ASLL
         public static ValreRex.ASLL.DIAGNOSTIC_DOWNLOAD_INTERFACESHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             System.Diagnostics.Debug.Assert(ValreRex.Xml.Helper.LoadContext.OnLoad == null);
-            using (ValreRex.Xml.Helper.StringScanner scanner = new ValreRex.Xml.Helper.StringScanner(sXml, new string[] {
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, new string[] {
                             "SHORT-NAME-FRAGMENTS"}, false))
             {
                 bool bScanner;
@@ -78,7 +79,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal unsafe static ValreRex.ASLL.DIAGNOSTIC_DOWNLOAD_INTERFACESHORT_NAME_FRAGMENTS FromXml(ValreRex.Xml.Helper.StringScanner s, out bool bScanEndTag)
+        internal unsafe static ValreRex.ASLL.DIAGNOSTIC_DOWNLOAD_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             // create element
             ValreRex.ASLL.DIAGNOSTIC_DOWNLOAD_INTERFACESHORT_NAME_FRAGMENTS oObject = new ValreRex.ASLL.DIAGNOSTIC_DOWNLOAD_INTERFACESHORT_NAME_FRAGMENTS();
@@ -179,7 +180,7 @@ namespace ValreRex.ASLL
     ///                 Related blueprint policy.
     ///               
     /// </summary>
-    public class DIAGNOSTIC_DOWNLOAD_INTERFACEBLUEPRINT_POLICYS
+    public partial class DIAGNOSTIC_DOWNLOAD_INTERFACEBLUEPRINT_POLICYS
     {
         protected List<ARObjectBase> m_Choice;
 
@@ -252,7 +253,7 @@ namespace ValreRex.ASLL
         public static ValreRex.ASLL.DIAGNOSTIC_DOWNLOAD_INTERFACEBLUEPRINT_POLICYS FromXml(string sXml)
         {
             System.Diagnostics.Debug.Assert(ValreRex.Xml.Helper.LoadContext.OnLoad == null);
-            using (ValreRex.Xml.Helper.StringScanner scanner = new ValreRex.Xml.Helper.StringScanner(sXml, new string[] {
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, new string[] {
                             "BLUEPRINT-POLICYS"}, false))
             {
                 bool bScanner;
@@ -260,7 +261,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal unsafe static ValreRex.ASLL.DIAGNOSTIC_DOWNLOAD_INTERFACEBLUEPRINT_POLICYS FromXml(ValreRex.Xml.Helper.StringScanner s, out bool bScanEndTag)
+        internal unsafe static ValreRex.ASLL.DIAGNOSTIC_DOWNLOAD_INTERFACEBLUEPRINT_POLICYS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             // create element
             ValreRex.ASLL.DIAGNOSTIC_DOWNLOAD_INTERFACEBLUEPRINT_POLICYS oObject = new ValreRex.ASLL.DIAGNOSTIC_DOWNLOAD_INTERFACEBLUEPRINT_POLICYS();

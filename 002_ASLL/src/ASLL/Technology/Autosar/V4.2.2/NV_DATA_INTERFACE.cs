@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1678;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -97,7 +98,7 @@ namespace ValreRex.ASLL
 
         }
         //-----------------------------------------------------------------
-        internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType)
         {
             //---- exactly this many bytes needed for tag, attributes ----
             int nNeeds = 5 + sTag.Length
@@ -171,7 +172,7 @@ namespace ValreRex.ASLL
         public static NV_DATA_INTERFACE FromXml(string sXml)
         {
             LicenseGuard.Check();
-            using (XmlScanner.XmlParser s = new XmlScanner.XmlParser(sXml, "NV-DATA-INTERFACE", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "NV-DATA-INTERFACE", false))
             {
                 bool bScanEndTag;
                 NV_DATA_INTERFACE ae = FromXml(s, out bScanEndTag);
@@ -180,7 +181,7 @@ namespace ValreRex.ASLL
         }
 
         //-----------------------------------------------------------------
-        internal static unsafe NV_DATA_INTERFACE FromXml(XmlScanner.XmlParser s, out bool bScanEndTag)
+        internal static unsafe NV_DATA_INTERFACE FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             NV_DATA_INTERFACE m = new NV_DATA_INTERFACE();
 

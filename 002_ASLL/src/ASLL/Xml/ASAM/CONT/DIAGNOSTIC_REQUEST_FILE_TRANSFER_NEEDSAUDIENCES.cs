@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F1764;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_REQUEST_FILE_TRANSFER_NEEDSAUDIENCES
+    public partial class DIAGNOSTIC_REQUEST_FILE_TRANSFER_NEEDSAUDIENCES
     {
 		protected List<DIAGNOSTIC_AUDIENCE_ENUM> m_AUDIENCE;
 		public List<DIAGNOSTIC_AUDIENCE_ENUM> AUDIENCE
@@ -46,14 +47,14 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_REQUEST_FILE_TRANSFER_NEEDSAUDIENCES FromXml( string sXml )
 		{
 			Helpers.AssertPrecondition();
-			using ( Scanner.XmlScanner s = new Scanner.XmlScanner( sXml, "AUDIENCES", false ) )
+			using ( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner( sXml, "AUDIENCES", false ) )
 			{
 				bool bScanEndTag;
 				return Impl( s, out bScanEndTag );
 			}
 		}
 
-		internal unsafe static DIAGNOSTIC_REQUEST_FILE_TRANSFER_NEEDSAUDIENCES Impl( Scanner.XmlScanner scanner, out bool bScanEndTag )
+		internal unsafe static DIAGNOSTIC_REQUEST_FILE_TRANSFER_NEEDSAUDIENCES Impl( global::Native.XmlStreamScanner scanner, out bool bScanEndTag )
 		{
 			DIAGNOSTIC_REQUEST_FILE_TRANSFER_NEEDSAUDIENCES self = new DIAGNOSTIC_REQUEST_FILE_TRANSFER_NEEDSAUDIENCES();
 			bScanEndTag = true;

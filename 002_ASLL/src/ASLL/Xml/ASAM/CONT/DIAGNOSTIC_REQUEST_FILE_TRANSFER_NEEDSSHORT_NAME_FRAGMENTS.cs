@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F1765;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_REQUEST_FILE_TRANSFER_NEEDSSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_REQUEST_FILE_TRANSFER_NEEDSSHORT_NAME_FRAGMENTS
     {
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -46,14 +47,14 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_REQUEST_FILE_TRANSFER_NEEDSSHORT_NAME_FRAGMENTS FromXml( string sXml )
 		{
 			Helpers.AssertPrecondition();
-			using ( Scanner.XmlScanner s = new Scanner.XmlScanner( sXml, "SHORT-NAME-FRAGMENTS", false ) )
+			using ( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner( sXml, "SHORT-NAME-FRAGMENTS", false ) )
 			{
 				bool bScanEndTag;
 				return Impl( s, out bScanEndTag );
 			}
 		}
 
-		internal unsafe static DIAGNOSTIC_REQUEST_FILE_TRANSFER_NEEDSSHORT_NAME_FRAGMENTS Impl( Scanner.XmlScanner scanner, out bool bScanEndTag )
+		internal unsafe static DIAGNOSTIC_REQUEST_FILE_TRANSFER_NEEDSSHORT_NAME_FRAGMENTS Impl( global::Native.XmlStreamScanner scanner, out bool bScanEndTag )
 		{
 			DIAGNOSTIC_REQUEST_FILE_TRANSFER_NEEDSSHORT_NAME_FRAGMENTS self = new DIAGNOSTIC_REQUEST_FILE_TRANSFER_NEEDSSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

@@ -1,13 +1,15 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1798;
 namespace ValreRex.ASLL
 {
   using System;
   using System.Collections.Generic;
   using System.Xml.Serialization;
   using ValreRex.Xml.Helper;
-  using ValreRex.Toolbox.Proc;
-  using ValreRex.Toolbox.dotNet;
+
+
   
-  public class APPLICATION_ASSOC_MAP_DATA_TYPESHORT_NAME_FRAGMENTS
+  public partial class APPLICATION_ASSOC_MAP_DATA_TYPESHORT_NAME_FRAGMENTS
   {
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
     public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT ; } set { m_SHORT_NAME_FRAGMENT = value; } }
@@ -125,7 +127,7 @@ namespace ValreRex.ASLL
     } // FromXmlImpl()
   }
   
-  public class APPLICATION_ASSOC_MAP_DATA_TYPEBLUEPRINT_POLICYS
+  public partial class APPLICATION_ASSOC_MAP_DATA_TYPEBLUEPRINT_POLICYS
   {
     protected List<ARObjectBase> m_Choice;
     public List<ARObjectBase> Choice { get { return m_Choice ; } set { m_Choice = value; } }

@@ -1,9 +1,11 @@
+using TXmlLight = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1800;
 using ValreRex.Xml.Helper;
 
 using System.Runtime.CompilerServices;
 namespace ValreRex.ASLL 
 {
-	public class DATA_PROTOTYPE_TRANSFORMATION_PROPSDATA_PROTOTOTYPE_IN_PORT_INTERFACE_REF 
+	public partial class DATA_PROTOTYPE_TRANSFORMATION_PROPSDATA_PROTOTOTYPE_IN_PORT_INTERFACE_REF 
 	{
 		protected ARObjectBase m_Choice;
 		public ARObjectBase Choice

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F1810;
 using System;
 #pragma warning disable 108
 
@@ -5,7 +6,7 @@ using System;
 namespace ValreRex.ASLL
 {
 	// <MODE-DECLARATION-GROUP-PROTOTYPE>
-	public class MODE_DECLARATION_GROUP_PROTOTYPE : ARIdentifiable
+	public partial class MODE_DECLARATION_GROUP_PROTOTYPE : ARIdentifiable
 	{
 		protected MODE_DECLARATION_GROUP_PROTOTYPESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected SW_CALIBRATION_ACCESS_ENUM m_SW_CALIBRATION_ACCESS;
@@ -42,7 +43,7 @@ namespace ValreRex.ASLL
 		}
 
 		// die ToXml-Methode
-		internal override void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nEstimatedLength = 5 + sTag.Length + 5 + (null == this.m_S ? 0 : this.m_S.Length * 8) + 5 + (null == this.m_T ? 0 : this.m_T.Length * 8) + 8 + (null == this.m_UUID ? 0 : this.m_UUID.Length * 8) + 32 + 12;
 			sbXml.Reserve((uint) nEstimatedLength);
@@ -122,14 +123,14 @@ namespace ValreRex.ASLL
 		public static MODE_DECLARATION_GROUP_PROTOTYPE FromXml(string sXml)
 		{
 			IdealAutosar.DotNetEnvProvider.Call();
-			using (XmlHelper.XmlScanner s = new XmlHelper.XmlScanner(sXml, "MODE-DECLARATION-GROUP-PROTOTYPE", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "MODE-DECLARATION-GROUP-PROTOTYPE", false))
 			{
 				Boolean bScanEndTag; 
 				return ScanXml(s, out bScanEndTag);
 			}
 		}
 		// reader method for this class
-		internal unsafe static MODE_DECLARATION_GROUP_PROTOTYPE ScanXml(XmlHelper.XmlScanner s, out Boolean bScanEndTag)
+		internal unsafe static MODE_DECLARATION_GROUP_PROTOTYPE ScanXml(global::Native.XmlStreamScanner s, out Boolean bScanEndTag)
 		{
 			MODE_DECLARATION_GROUP_PROTOTYPE o = new MODE_DECLARATION_GROUP_PROTOTYPE();
 			Boolean bS = false;

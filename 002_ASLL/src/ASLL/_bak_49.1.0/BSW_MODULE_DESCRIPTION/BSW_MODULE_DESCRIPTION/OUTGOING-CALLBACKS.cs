@@ -1,13 +1,15 @@
+using XmlReaderEx = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1812;
 using System;
-using IO;
-using BindingHelper;
+
+
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.ReaderUtils;
+
 
 
 namespace ValreRex.ASLL
 {
-	public class BSW_MODULE_DESCRIPTIONOUTGOING_CALLBACKS
+	public partial class BSW_MODULE_DESCRIPTIONOUTGOING_CALLBACKS
 	{
 		#region 0.0 Properties
 		#region 0.1 Properties

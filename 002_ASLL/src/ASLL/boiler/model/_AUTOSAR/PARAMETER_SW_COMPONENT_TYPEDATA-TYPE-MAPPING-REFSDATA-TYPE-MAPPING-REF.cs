@@ -1,17 +1,19 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1840;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Cache;
 
 
-using ValreRex.ARGraf;
-using ValreRex.CDDI;
-using ValreRex.CM4;
-using ValreRex.COMM;
-using ValreRex.CP;
-using ValreRex.Debug;
-using ValreRex.FIBEX;
-using ValreRex.UI;
-using ValreRex.IL;
-using ValreRex.PDX;
+
+
+
+
+
+
+
+
+
+
+
 
 
 
@@ -46,7 +48,7 @@ namespace ValreRex.ASLL
             
             sbXml.Append('\r','\n');
         }
-        internal override void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             
             int nLen = 5 + sTag.Length + 8 + 21 + 5 + ((m_S != null) ? m_S.Length*8 : 0) + 5 + ((m_T != null) ? m_T.Length*8 : 0) + 8 + ((m_BASE != null) ? m_BASE.Length*8 : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? m_BLUEPRINT_VALUE.Length*8 : 0) + 9 + ((m_INDEX != null) ? m_INDEX.Length*8 : 0) + 70 + 12;

@@ -1,25 +1,27 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1842;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Cache;
 
 
-using ValreRex.ARGraf;
-using ValreRex.CDDI;
-using ValreRex.CM4;
-using ValreRex.COMM;
-using ValreRex.CP;
-using ValreRex.Debug;
-using ValreRex.FIBEX;
-using ValreRex.UI;
-using ValreRex.IL;
-using ValreRex.PDX;
+
+
+
+
+
+
+
+
+
+
+
 
 
 
 
 namespace ValreRex.ASLL
 {
-    public class PARAMETER_SW_COMPONENT_TYPEINSTANTIATION_DATA_DEF_PROPSS
+    public partial class PARAMETER_SW_COMPONENT_TYPEINSTANTIATION_DATA_DEF_PROPSS
 
     {
         #region protected fields

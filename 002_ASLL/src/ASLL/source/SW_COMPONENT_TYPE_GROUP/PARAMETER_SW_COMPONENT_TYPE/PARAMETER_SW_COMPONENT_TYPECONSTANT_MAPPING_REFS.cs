@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1917;
 #region Using
 
 using System.Collections.Generic;
@@ -72,7 +74,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCapacity = 5 + sTag.Length + 8 + 34+ 5 + (null == this.m_S ? 0 : (this.m_S.Length << 3)) + 5 + (null == this.m_T ? 0 : (this.m_T.Length << 3)) + 8 + (null == this.m_BASE ? 0 : (this.m_BASE.Length << 3)) + 19 + (null == this.m_BLUEPRINT_VALUE ? 0 : (this.m_BLUEPRINT_VALUE.Length << 3)) + 9 + (null == this.m_INDEX ? 0 : (this.m_INDEX.Length << 3)) + 68 + 12;
             sbXml.EnsureCapacity((uint)nCapacity);
@@ -252,7 +254,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Represents an element of type PARAMETER_SW_COMPONENT_TYPEConstantMappingRefs.
     /// </summary>
-    public class PARAMETER_SW_COMPONENT_TYPECONSTANT_MAPPING_REFS
+    public partial class PARAMETER_SW_COMPONENT_TYPECONSTANT_MAPPING_REFS
     {
         #region Fields
 

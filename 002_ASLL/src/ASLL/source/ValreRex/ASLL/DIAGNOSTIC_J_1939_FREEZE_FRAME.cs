@@ -1,5 +1,7 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1919;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 
 namespace ValreRex.ASLL
 {
@@ -45,7 +47,7 @@ namespace ValreRex.ASLL
 		   sbXml.Append("\r\n");
       }                                                                
             
-      internal override void ToXmlAttributes(XmlStreamWriter sbXml, 
+      internal void ToXmlAttributes(XmlStreamWriter sbXml, 
           string sTag, string sType)
       {
          int nSize = 

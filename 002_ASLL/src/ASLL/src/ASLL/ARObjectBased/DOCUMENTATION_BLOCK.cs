@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1921;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DOCUMENTATION_BLOCK : ARObjectBase
+    public partial class DOCUMENTATION_BLOCK : ARObjectBase
     {
         protected List<object>  m_Choice;
         public List<object> Choice 
@@ -22,12 +24,12 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			InvokeSkinWeaverHandler();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlInternal(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iChars = 5+sTag.Length+5+(null!=m_S ? m_S.Length*8 : 0)+5+(null!=m_T ? m_T.Length*8 : 0)+19+12;
 
@@ -110,7 +112,7 @@ namespace ValreRex.ASLL
 
         public static DOCUMENTATION_BLOCK FromXml(string sXml)
         {
-			InvokeSkinWeaverHandler();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			using (XmlScanner xmlScanner = new XmlScanner(sXml, "DOCUMENTATION-BLOCK", false))
 			{

@@ -1,8 +1,10 @@
-using SerializerBase;
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1922;
+
 
 namespace ValreRex.ASLL
 {
-public class MC_SW_EMULATION_METHOD_SUPPORTBASE_REFERENCE_REF : ARRefBase
+public partial class MC_SW_EMULATION_METHOD_SUPPORTBASE_REFERENCE_REF : ARRefBase
 {
 public VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM DEST { get { return m_DEST; } set { m_DEST = value; } }
 public string Value { get { return m_Value; } set { m_Value = value; } }
@@ -15,7 +17,7 @@ ToXmlINTERNAL(sbXml, sTag, sType);
 sbXml.Append('\r', '\n');
 }
 
-internal override void ToXmlINTERNAL(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+internal void ToXmlINTERNAL(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 {
 int iL = 5 + sTag.Length + 8 + 23 + 5 + (null != m_S? m_S.Length * 8: 0) + 5 + (null != m_T? m_T.Length * 8: 0) + 8 + (null != m_BASE? m_BASE.Length * 8: 0) + 19 + (null != m_BLUEPRINT_VALUE? m_BLUEPRINT_VALUE.Length * 8: 0) + 9 + (null != m_INDEX? m_INDEX.Length * 8: 0) + 48 + 12;
 sbXml.CheckCapacity((uint) iL);

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1923;
 using System.Collections.Generic;
-using SerializerBase;
+
 
 namespace ValreRex.ASLL
 {
-public class MC_SW_EMULATION_METHOD_SUPPORTELEMENT_GROUPS
+public partial class MC_SW_EMULATION_METHOD_SUPPORTELEMENT_GROUPS
 {
 public List<MC_PARAMETER_ELEMENT_GROUP> MC_PARAMETER_ELEMENT_GROUP { get { return m_MC_PARAMETER_ELEMENT_GROUP; } set { m_MC_PARAMETER_ELEMENT_GROUP = value; } }
 protected List<MC_PARAMETER_ELEMENT_GROUP> m_MC_PARAMETER_ELEMENT_GROUP;

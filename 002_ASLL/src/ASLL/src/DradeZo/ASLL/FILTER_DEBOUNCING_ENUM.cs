@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1937;
 using System.Linq;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
@@ -7,7 +9,7 @@ using d = ValreRex.ASLL.types;
 
 namespace ValreRex.ASLL
 {
-	public class FILTER_DEBOUNCING_ENUM : ARObjectBase
+	public partial class FILTER_DEBOUNCING_ENUM : ARObjectBase
 	{
 		protected FILTER_DEBOUNCING_ENUM__SIMPLE m_Value;
 		public FILTER_DEBOUNCING_ENUM__SIMPLE Value
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\x0D', '\x0A');
 		}
 		
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLen = 5 + sTag.Length + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 22 + 12;
 			sbXml.CheckSpace((uint) iLen);

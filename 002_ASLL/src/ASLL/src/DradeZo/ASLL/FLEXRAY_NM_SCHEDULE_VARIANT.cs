@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1939;
 using System.Linq;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\x0D', '\x0A');
 		}
 		
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLen = 5 + sTag.Length + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 27 + 12;
 			sbXml.CheckSpace((uint) iLen);

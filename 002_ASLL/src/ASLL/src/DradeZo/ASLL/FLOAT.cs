@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1940;
 using System.Linq;
 using System.Globalization;
 using ValreRex.Toolbox.DevTools;
@@ -9,7 +11,7 @@ using d = ValreRex.ASLL.types;
 
 namespace ValreRex.ASLL
 {
-	public class FLOAT : ARObjectBase
+	public partial class FLOAT : ARObjectBase
 	{
 		protected double m_Value;
 		public double Value
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\x0D', '\x0A');
 		}
 		
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLen = 5 + sTag.Length + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 5 + 12;
 			sbXml.CheckSpace((uint) iLen);

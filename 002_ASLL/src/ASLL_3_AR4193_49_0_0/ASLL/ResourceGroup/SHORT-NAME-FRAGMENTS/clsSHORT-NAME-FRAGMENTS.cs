@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F2022;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class RESOURCE_GROUPSHORT_NAME_FRAGMENTS
+    public partial class RESOURCE_GROUPSHORT_NAME_FRAGMENTS
     {
         protected List<ValreRex.ASLL.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<ValreRex.ASLL.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -40,13 +41,13 @@ namespace ValreRex.ASLL
         {
             ValreRex.ASLL.RESOURCE_GROUPSHORT_NAME_FRAGMENTS The_val = new ValreRex.ASLL.RESOURCE_GROUPSHORT_NAME_FRAGMENTS();
             bool bScanEndTag;
-            using (ValreRex.Xml.Helper.XmlStreamReader __s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS"))
+            using (global::Native.XmlStreamScanner __s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS"))
             {
                 The_val = RESOURCE_GROUPSHORT_NAME_FRAGMENTS.FromXml(__s, out bScanEndTag);
             }
             return The_val;
         }
-        internal static RESOURCE_GROUPSHORT_NAME_FRAGMENTS FromXml(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+        internal static RESOURCE_GROUPSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.RESOURCE_GROUPSHORT_NAME_FRAGMENTS The_val = new ValreRex.ASLL.RESOURCE_GROUPSHORT_NAME_FRAGMENTS();
             unsafe

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F2090;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Xml.Helper;
 
-	public class APPLICATION_ASSOC_MAP_ELEMENT: ARIdentifiable	// AUTOSAR
+	public partial class APPLICATION_ASSOC_MAP_ELEMENT: ARIdentifiable	// AUTOSAR
 	{
 		protected APPLICATION_ASSOC_MAP_ELEMENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
 		protected SW_DATA_DEF_PROPS m_SW_DATA_DEF_PROPS = null;
@@ -51,7 +52,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlMain(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlMain(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			// Approximate buffer length required
 			var iBufferLength = 
@@ -153,14 +154,14 @@ namespace ValreRex.ASLL
 			//BuildScanner: This creates a Scanner for this autosar package.
 			MethodBase.ContractCheck();
 
-			using (var scanner = new ASLLScanner.Scanner(sXml, "APPLICATION-ASSOC-MAP-ELEMENT", false))
+			using (var scanner = new global::Native.XmlStreamScanner(sXml, "APPLICATION-ASSOC-MAP-ELEMENT", false))
 			{
 				bool b;
 				return FromXml(scanner, out b);
 			}
 		}
 
-		internal static unsafe APPLICATION_ASSOC_MAP_ELEMENT FromXml(ASLLScanner.Scanner s, out bool bScanEndTag)
+		internal static unsafe APPLICATION_ASSOC_MAP_ELEMENT FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			// The object to return
 			APPLICATION_ASSOC_MAP_ELEMENT oTemp = new APPLICATION_ASSOC_MAP_ELEMENT();

@@ -1,3 +1,5 @@
+using XmlScanner_UTF16 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2178;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
     ///ASLL-CLASS:SW-COMPONENT-DOCUMENTATIONS
     /// &lt;xs:group name="SW-COMPONENT-DOCUMENTATIONS" source="ADAPTIVE-APPLICATION-SW-COMPONENT-TYPE"/>
     ///</summary>
-    public class ADAPTIVE_APPLICATION_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS 
+    public partial class ADAPTIVE_APPLICATION_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS 
     {
         protected List<SW_COMPONENT_DOCUMENTATION> m_SW_COMPONENT_DOCUMENTATION;
         public List<SW_COMPONENT_DOCUMENTATION> SW_COMPONENT_DOCUMENTATION
@@ -116,7 +118,7 @@ namespace ValreRex.ASLL
     ///ASLL-CLASS:CONSISTENCY-NEEDSS
     /// &lt;xs:group name="CONSISTENCY-NEEDSS" source="ADAPTIVE-APPLICATION-SW-COMPONENT-TYPE"/>
     ///</summary>
-    public class ADAPTIVE_APPLICATION_SW_COMPONENT_TYPECONSISTENCY_NEEDSS 
+    public partial class ADAPTIVE_APPLICATION_SW_COMPONENT_TYPECONSISTENCY_NEEDSS 
     {
         protected List<CONSISTENCY_NEEDS> m_CONSISTENCY_NEEDS;
         public List<CONSISTENCY_NEEDS> CONSISTENCY_NEEDS
@@ -221,7 +223,7 @@ namespace ValreRex.ASLL
     ///ASLL-CLASS:PORTS
     /// &lt;xs:group name="PORTS" source="ADAPTIVE-APPLICATION-SW-COMPONENT-TYPE"/>
     ///</summary>
-    public class ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEPORTS 
+    public partial class ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEPORTS 
     {
         protected List<ARIdentifiable> m_Choice;
         public List<ARIdentifiable> Choice

@@ -1,10 +1,12 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2218;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
-using ValreRex.DevTools;
+
 
 namespace ValreRex.ASLL
 {
-   public class DIAGNOSTIC_REQUEST_ROUTINE_RESULTSACCESS_PERMISSION_REF : ARRefBase
+   public partial class DIAGNOSTIC_REQUEST_ROUTINE_RESULTSACCESS_PERMISSION_REF : ARRefBase
    {
       // Start of protected fields ---------------------------------------------
       protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
@@ -44,7 +46,7 @@ namespace ValreRex.ASLL
          ToXml_Core( sbXml, sTag, sType);
          sbXml.Write( Chars.CARRIAGE_RETURN, Chars.LINE_FEED);
       }
-      internal override void ToXml_Core( XmlStreamWriter sbXml, string sTag, string sType)
+      internal void ToXml_Core( XmlStreamWriter sbXml, string sTag, string sType)
       {
          int iTagLen;
          

@@ -1,11 +1,13 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2219;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
-using ValreRex.DevTools;
+
 
 namespace ValreRex.ASLL
 {
-   public class DIAGNOSTIC_REQUEST_ROUTINE_RESULTSREQUESTS
+   public partial class DIAGNOSTIC_REQUEST_ROUTINE_RESULTSREQUESTS
    {
       // Start of protected fields ---------------------------------------------
       protected List<DIAGNOSTIC_PARAMETER> m_DIAGNOSTIC_PARAMETER;

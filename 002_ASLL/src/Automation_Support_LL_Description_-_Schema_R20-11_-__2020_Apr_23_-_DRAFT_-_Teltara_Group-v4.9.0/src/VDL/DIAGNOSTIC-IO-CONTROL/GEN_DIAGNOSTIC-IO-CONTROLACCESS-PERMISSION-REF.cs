@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2270;
 using System;
 using ValreRex.Xml.Helper;
 using XmlScan = ValreRex.ASLL.XmlScanSupport;
@@ -5,7 +6,7 @@ using XmlScan = ValreRex.ASLL.XmlScanSupport;
 namespace ValreRex.ASLL
 {
     /// <summary>A reference to a DIAGNOSTIC-ACCESS-PERMISSON element.</summary>
-    public class DIAGNOSTIC_IO_CONTROLACCESS_PERMISSION_REF : ARRefBase
+    public partial class DIAGNOSTIC_IO_CONTROLACCESS_PERMISSION_REF : ARRefBase
     {
         ///<summary>Mandatory attribute, type <see cref="DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM"/>. Destination element type of the reference.</summary>
         protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
@@ -34,7 +35,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
         {
             #region Calculation of maximum resulting length
             Int32 nNeededLength = 5 + sTag.Length; //Opening tag
@@ -120,13 +121,13 @@ namespace ValreRex.ASLL
         {
             VdzOperators.LogChange();
 
-            using (XmlScan.XmlScanner oScanner = new XmlScan.XmlScanner(sXml, "ACCESS-PERMISSION-REF", false))
+            using (global::Native.XmlStreamScanner oScanner = new global::Native.XmlStreamScanner(sXml, "ACCESS-PERMISSION-REF", false))
             {
                 return FromXml(oScanner, out _);
             }
         }
 
-        internal static unsafe DIAGNOSTIC_IO_CONTROLACCESS_PERMISSION_REF FromXml(XmlScan.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_IO_CONTROLACCESS_PERMISSION_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_IO_CONTROLACCESS_PERMISSION_REF result = new DIAGNOSTIC_IO_CONTROLACCESS_PERMISSION_REF();
             Boolean bAtrDEST = false;

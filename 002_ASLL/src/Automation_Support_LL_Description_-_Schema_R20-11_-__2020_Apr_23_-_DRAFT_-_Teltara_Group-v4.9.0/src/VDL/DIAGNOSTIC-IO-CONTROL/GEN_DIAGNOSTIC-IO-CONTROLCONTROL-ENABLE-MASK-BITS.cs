@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2271;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -6,7 +7,7 @@ using XmlScan = ValreRex.ASLL.XmlScanSupport;
 namespace ValreRex.ASLL
 {
     /// <summary>Contains a list of <see cref="DIAGNOSTIC_CONTROL_ENABLE_MASK_BIT"/></summary>
-    public class DIAGNOSTIC_IO_CONTROLCONTROL_ENABLE_MASK_BITS
+    public partial class DIAGNOSTIC_IO_CONTROLCONTROL_ENABLE_MASK_BITS
     {
         protected List<DIAGNOSTIC_CONTROL_ENABLE_MASK_BIT> m_DIAGNOSTIC_CONTROL_ENABLE_MASK_BIT;
 
@@ -54,14 +55,14 @@ namespace ValreRex.ASLL
         {
             VdzOperators.LogChange();
 
-            using (XmlScan.XmlScanner oScanner = new XmlScan.XmlScanner(sXml, "CONTROL-ENABLE-MASK-BITS", false))
+            using (global::Native.XmlStreamScanner oScanner = new global::Native.XmlStreamScanner(sXml, "CONTROL-ENABLE-MASK-BITS", false))
             {
                 return FromXml(oScanner, out _);
             }
         }
 
 
-        internal static unsafe DIAGNOSTIC_IO_CONTROLCONTROL_ENABLE_MASK_BITS FromXml(XmlScan.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_IO_CONTROLCONTROL_ENABLE_MASK_BITS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_IO_CONTROLCONTROL_ENABLE_MASK_BITS result = new DIAGNOSTIC_IO_CONTROLCONTROL_ENABLE_MASK_BITS();
             bScanEndTag = true;

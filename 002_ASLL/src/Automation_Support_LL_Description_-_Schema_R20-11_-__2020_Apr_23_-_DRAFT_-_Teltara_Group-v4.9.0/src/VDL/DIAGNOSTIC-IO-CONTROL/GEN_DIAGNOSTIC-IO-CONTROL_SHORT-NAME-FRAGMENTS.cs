@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2272;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -8,7 +9,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Contains a list of <see cref="SHORT_NAME_FRAGMENT"/>.
     /// </summary>
-    public class DIAGNOSTIC_IO_CONTROLSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_IO_CONTROLSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -55,14 +56,14 @@ namespace ValreRex.ASLL
         {
             VdzOperators.LogChange();
 
-            using (XmlScan.XmlScanner oScanner = new XmlScan.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner oScanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 return FromXml(oScanner, out _);
             }
         }
 
 
-        internal static unsafe DIAGNOSTIC_IO_CONTROLSHORT_NAME_FRAGMENTS FromXml(XmlScan.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_IO_CONTROLSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_IO_CONTROLSHORT_NAME_FRAGMENTS result = new DIAGNOSTIC_IO_CONTROLSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

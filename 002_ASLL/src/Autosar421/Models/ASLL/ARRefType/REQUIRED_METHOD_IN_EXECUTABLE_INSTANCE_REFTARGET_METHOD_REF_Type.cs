@@ -1,8 +1,10 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2287;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFTARGET_METHOD_REF : ARRefBase
+    public partial class REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFTARGET_METHOD_REF : ARRefBase
     {
         protected  CLIENT_SERVER_OPERATION__SUBTYPES_ENUM m_DEST;
         protected  string m_Value;
@@ -10,11 +12,11 @@ namespace ValreRex.ASLL
         public string Value { get => m_Value; set => m_Value = value;} 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Requires();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             InternalToXml(sbXml, sTag, sType);
             sbXml.NewLine();
         }
-        internal override void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 8 + 23 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 59 + 12 ;
             sbXml.EnsureCapacity(capacity);
@@ -65,7 +67,7 @@ namespace ValreRex.ASLL
         }
         public static REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFTARGET_METHOD_REF FromXml(string sXml)
         {
-            Requires();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScan s = new XmlScan(sXml, "TARGET-METHOD-REF", false))
             {
                 bool bScanEndTag;

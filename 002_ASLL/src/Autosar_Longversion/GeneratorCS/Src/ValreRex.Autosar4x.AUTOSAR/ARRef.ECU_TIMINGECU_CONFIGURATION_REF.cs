@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2292;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -18,7 +20,7 @@ namespace ValreRex.ASLL
   /// <summary>
   /// GEN-CLASS.
   /// </summary>
-  public class ECU_TIMINGECU_CONFIGURATION_REF : ARRefBase
+  public partial class ECU_TIMINGECU_CONFIGURATION_REF : ARRefBase
   {
     #region Members
     //----------------------------------------------------------------
@@ -71,7 +73,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
     {
       //-----------------------------------------------------------
       // Calculate new string length and resize input buffer.

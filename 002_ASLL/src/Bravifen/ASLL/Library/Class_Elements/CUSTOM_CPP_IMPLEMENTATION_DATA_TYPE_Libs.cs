@@ -1,9 +1,11 @@
+using AdvancedXmlDeserialization = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2350;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class CUSTOM_CPP_IMPLEMENTATION_DATA_TYPESHORT_NAME_FRAGMENTS
+	public partial class CUSTOM_CPP_IMPLEMENTATION_DATA_TYPESHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -130,7 +132,7 @@ namespace ValreRex.ASLL
 			return result;
 		}
 	}
-	public class CUSTOM_CPP_IMPLEMENTATION_DATA_TYPEBLUEPRINT_POLICYS
+	public partial class CUSTOM_CPP_IMPLEMENTATION_DATA_TYPEBLUEPRINT_POLICYS
 	{
 		protected List<ARObjectBase> m_Choice;
 		public List<ARObjectBase> Choice

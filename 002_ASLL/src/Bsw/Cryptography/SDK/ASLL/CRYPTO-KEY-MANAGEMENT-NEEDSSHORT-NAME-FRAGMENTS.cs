@@ -1,11 +1,12 @@
+using ValreRex.Xml.Dialects.F2359;
 namespace ValreRex.ASLL
 {
     using global::System;
     using global::ValreRex.Xml.Helper;
     using global::System.Collections.Generic;
-    using XmlStreamReader = global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlStreamReader = global::Native.XmlStreamScanner;
 
-    public class CRYPTO_KEY_MANAGEMENT_NEEDSSHORT_NAME_FRAGMENTS
+    public partial class CRYPTO_KEY_MANAGEMENT_NEEDSSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

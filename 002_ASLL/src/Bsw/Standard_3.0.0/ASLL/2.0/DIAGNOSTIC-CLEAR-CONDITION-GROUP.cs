@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2364;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -67,7 +68,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         } // ToXml()
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLengthXml = (
                 5 + sTag.Length +
@@ -154,7 +155,7 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_CLEAR_CONDITION_GROUP FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "DIAGNOSTIC-CLEAR-CONDITION-GROUP", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-CLEAR-CONDITION-GROUP", false))
             {
                 bool bScanEndTag;
                 return dor(s, out bScanEndTag);
@@ -167,7 +168,7 @@ namespace ValreRex.ASLL
         /// <param name="s">The XML scanner to deserialize from.</param>
         /// <param name="bScanEndTag">[OUT] Type <see cref="bool" />: Is set to <c>true</c> if the end tag of <see cref="T:ValreRex.ASLL.DIAGNOSTIC_CLEAR_CONDITION_GROUP" /> still has to be scanned.</param>
         /// <returns>The new <see cref="T:ValreRex.ASLL.DIAGNOSTIC_CLEAR_CONDITION_GROUP" /> object.</returns>
-        internal static unsafe DIAGNOSTIC_CLEAR_CONDITION_GROUP dor(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_CLEAR_CONDITION_GROUP dor(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var pc = new DIAGNOSTIC_CLEAR_CONDITION_GROUP();
             bool bS = false; // S

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2453;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
 			ToXmlI(sbXml, sTag, sType);
 			sbXml.AppendRaw('\r', '\n');
 		}
-		internal override void ToXmlI(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType) {
+		internal void ToXmlI(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType) {
 			int length = 5 + sTag.Length + 8 + 27 + 5 + ((m_S != null) ? m_S.Length*8 : 0) + 5 + ((m_T != null) ? m_T.Length*8 : 0) + 8 + ((m_BASE != null) ? m_BASE.Length*8 : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? m_BLUEPRINT_VALUE.Length*8 : 0) + 9 + ((m_INDEX != null) ? m_INDEX.Length*8 : 0) + 34 + 12; // &,g,t,;,<g t DEST="g" S="g" T="g" BASE="g"  BLUEPRINT-VALUE="g" INDEX="g" xsi:type="ETHERNET-FRAME-TRIGGERINGFRAME-REF">g</g t>
 			sbXml.Reserve((uint)length);
 			sbXml.AppendRaw('<');

@@ -1,8 +1,10 @@
+using ScanXml = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2489;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class PDU_MAPPING_DEFAULT_VALUE : ARObjectBase
+    public partial class PDU_MAPPING_DEFAULT_VALUE : ARObjectBase
     {
         protected PDU_MAPPING_DEFAULT_VALUEDEFAULT_VALUE_ELEMENTS m_DEFAULT_VALUE_ELEMENTS;
 
@@ -17,7 +19,7 @@ namespace ValreRex.ASLL
             __ToXml(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             sbXml.EnsureSpace((uint)(sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 25 + 12));
             sbXml.Write('<');

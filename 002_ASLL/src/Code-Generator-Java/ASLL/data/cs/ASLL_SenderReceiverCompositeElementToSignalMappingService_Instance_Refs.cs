@@ -1,3 +1,5 @@
+using XmlScan_internal = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2539;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
@@ -47,7 +49,7 @@ namespace ValreRex.ASLL
         //------------------------
         // ToXml_internal
         //------------------------
-        internal override void ToXml_internal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_internal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nMax;
             nMax =
@@ -267,7 +269,7 @@ namespace ValreRex.ASLL
             return oObject;
         }    // FromXml_internal()
     }    // class SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF
-    public class SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFS
+    public partial class SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFS
     {
 
         protected List<SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF> m_SERVICE_INSTANCE_REF;

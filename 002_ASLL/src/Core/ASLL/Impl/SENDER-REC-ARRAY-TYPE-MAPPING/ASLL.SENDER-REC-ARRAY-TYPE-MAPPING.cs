@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2592;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-public class SENDER_REC_ARRAY_TYPE_MAPPING : ARObjectBase
+public partial class SENDER_REC_ARRAY_TYPE_MAPPING : ARObjectBase
 {
 protected SENDER_REC_ARRAY_TYPE_MAPPINGARRAY_ELEMENT_MAPPINGS m_ARRAY_ELEMENT_MAPPINGS;
 protected TEXT_TABLE_MAPPING m_SENDER_TO_SIGNAL_TEXT_TABLE_MAPPING;
@@ -49,7 +51,7 @@ public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 	sbXml.Append("\r\n");
 }
 
-internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 {
 	int nDesiredCapacity = 5 + sTag.Length + 5	+ ((m_S != null) ? m_S.Length * 8 : 0) + 5	+ ((m_T != null) ? m_T.Length * 8 : 0)	+ 29 + 12;
 	sbXml.EnsureSize((uint)nDesiredCapacity);

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2601;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;
@@ -5,7 +6,7 @@ namespace ValreRex.ASLL
 
     /// <summary>Holds the CAN-NM-CLUSTER-COUPLING, FLEXRAY-NM-CLUSTER-COUPLING and UDP-NM-CLUSTER-COUPLING
     /// elements of an NM-CLUSTER-COUPLINGS element.</summary>
-    public class NM_CONFIGNM_CLUSTER_COUPLINGS
+    public partial class NM_CONFIGNM_CLUSTER_COUPLINGS
     {
         protected List<ARObjectBase> m_Choice;
 
@@ -58,14 +59,14 @@ _ = new NS_DevTools.methodLog();
         public static ValreRex.ASLL.NM_CONFIGNM_CLUSTER_COUPLINGS FromXml(string sXml)
         {
 _ = new NS_DevTools.methodLog();
-            using (ValreRex.Xml.Helper.XmlScan iScanner = new ValreRex.Xml.Helper.XmlScan(sXml, "NM-CLUSTER-COUPLINGS", false))
+            using (global::Native.XmlStreamScanner iScanner = new global::Native.XmlStreamScanner(sXml, "NM-CLUSTER-COUPLINGS", false))
             {
                 return isq(iScanner, out bool bDummy);
             }
         }
 
 
-        internal unsafe static ValreRex.ASLL.NM_CONFIGNM_CLUSTER_COUPLINGS isq(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+        internal unsafe static ValreRex.ASLL.NM_CONFIGNM_CLUSTER_COUPLINGS isq(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.NM_CONFIGNM_CLUSTER_COUPLINGS oRet = new ValreRex.ASLL.NM_CONFIGNM_CLUSTER_COUPLINGS();
             bScanEndTag = true;

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F2602;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;
 
 
     /// <summary>Holds the NM-ECU elements of an NM-IF-ECUS element.</summary>
-    public class NM_CONFIGNM_IF_ECUS
+    public partial class NM_CONFIGNM_IF_ECUS
     {
         protected List<NM_ECU> m_NM_ECU;
 
@@ -43,14 +44,14 @@ _ = new NS_DevTools.methodLog();
         public static ValreRex.ASLL.NM_CONFIGNM_IF_ECUS FromXml(string sXml)
         {
 _ = new NS_DevTools.methodLog();
-            using (ValreRex.Xml.Helper.XmlScan iScanner = new ValreRex.Xml.Helper.XmlScan(sXml, "NM-IF-ECUS", false))
+            using (global::Native.XmlStreamScanner iScanner = new global::Native.XmlStreamScanner(sXml, "NM-IF-ECUS", false))
             {
                 return iss(iScanner, out bool bDummy);
             }
         }
 
 
-        internal unsafe static ValreRex.ASLL.NM_CONFIGNM_IF_ECUS iss(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+        internal unsafe static ValreRex.ASLL.NM_CONFIGNM_IF_ECUS iss(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.NM_CONFIGNM_IF_ECUS oRet = new ValreRex.ASLL.NM_CONFIGNM_IF_ECUS();
             bScanEndTag = true;

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F2606;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;
 
-public class TD_EVENT_SERVICE_INSTANCE_EVENTEVENT_REF : ARRefBase
+public partial class TD_EVENT_SERVICE_INSTANCE_EVENTEVENT_REF : ARRefBase
 {
     protected VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -23,7 +24,7 @@ public class TD_EVENT_SERVICE_INSTANCE_EVENTEVENT_REF : ARRefBase
         ToXmlEx(sbXml, sTag, sType);
         sbXml.Put('\r', '\n');
     }
-    internal override void ToXmlEx(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlEx(XmlStreamWriter sbXml, string sTag, string sType)
     {
         var num = 5 + sTag.Length + 8 + 23 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 40 + 12;
         sbXml.Reserve((uint)num);
@@ -79,10 +80,10 @@ public class TD_EVENT_SERVICE_INSTANCE_EVENTEVENT_REF : ARRefBase
     public static TD_EVENT_SERVICE_INSTANCE_EVENTEVENT_REF FromXml(string sXml)
     {
         RuntimeCheck.Verify();
-        using var s = new XmlScan.Scanner(sXml, "EVENT-REF", false);
+        using var s = new global::Native.XmlStreamScanner(sXml, "EVENT-REF", false);
         return FromXml(s, out var _);
     }
-    internal static unsafe TD_EVENT_SERVICE_INSTANCE_EVENTEVENT_REF FromXml(XmlScan.Scanner s, out bool bScanEndTag)
+    internal static unsafe TD_EVENT_SERVICE_INSTANCE_EVENTEVENT_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         var result = new TD_EVENT_SERVICE_INSTANCE_EVENTEVENT_REF();
         var hasDest = false;

@@ -1,8 +1,10 @@
+using MemoryScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2707;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_EVENT_PORT_MAPPINGSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_EVENT_PORT_MAPPINGSHORT_NAME_FRAGMENTS
     { 
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
     

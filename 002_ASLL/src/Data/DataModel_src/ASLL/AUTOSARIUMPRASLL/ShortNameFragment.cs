@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2719;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Schemaversion: 4.6.0 File: StandardizationTemplate.arxml
     /// </summary>
-    public class DIAGNOSTIC_IUMPRSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_IUMPRSHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         /// <summary>

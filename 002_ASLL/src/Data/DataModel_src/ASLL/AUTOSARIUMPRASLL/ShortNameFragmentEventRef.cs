@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2720;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Schemaversion: 4.6.0 File: StandardizationTemplate.arxml
     /// </summary>
-    public class DIAGNOSTIC_IUMPREVENT_REF : ARRefBase
+    public partial class DIAGNOSTIC_IUMPREVENT_REF : ARRefBase
     {
         protected DIAGNOSTIC_EVENT__SUBTYPES_ENUM m_DEST;
         /// <summary>
@@ -48,7 +50,7 @@ namespace ValreRex.ASLL
         }
 
 
-        internal override void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iTotal;
             iTotal = 5 + sTag.Length + 8 + 16;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2729;
 using RuntimeSupport;
 using System.Runtime.CompilerServices;
 using System.Text;
@@ -8,7 +9,7 @@ namespace ValreRex.ASLL
   ///<summary>
   ///<para>Container for attributes and sub-elements of the TCP-IP-ICMPV-6-PROPS element type.</para>
   ///</summary>
-  public class TCP_IP_ICMPV_6_PROPS : ARObjectBase
+  public partial class TCP_IP_ICMPV_6_PROPS : ARObjectBase
   {
 
     /// <summary>Contained element holder</summary>
@@ -83,7 +84,7 @@ namespace ValreRex.ASLL
     }
 
 
-    internal override void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
     {
       // compute maximal space needed for the fix parts
       int i = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length*8 : 0 ) + 5 + (m_T != null ? m_T.Length*8 : 0 ) + 20 + 12;
@@ -145,13 +146,13 @@ namespace ValreRex.ASLL
     public static TCP_IP_ICMPV_6_PROPS FromXml(string sXml)
     {
       oop.Enter();
-      using (XmlScanning.XmlScanner scanner = new XmlScanning.XmlScanner(sXml, "TCP-IP-ICMPV-6-PROPS", false))
+      using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "TCP-IP-ICMPV-6-PROPS", false))
       {
         return FromXml_(scanner, out _);
       }
     }
 
-    internal unsafe static TCP_IP_ICMPV_6_PROPS FromXml_(XmlScanning.XmlScanner s, out bool bScanEndTag)
+    internal unsafe static TCP_IP_ICMPV_6_PROPS FromXml_(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       // construct new instance
       TCP_IP_ICMPV_6_PROPS newObj = new TCP_IP_ICMPV_6_PROPS();

@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2732;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class PRIMITIVE_ATTRIBUTE_TAILORINGSUB_ATTRIBUTE_TAILORINGS
+    public partial class PRIMITIVE_ATTRIBUTE_TAILORINGSUB_ATTRIBUTE_TAILORINGS
     {
 
         protected List<PRIMITIVE_ATTRIBUTE_TAILORING> m_PRIMITIVE_ATTRIBUTE_TAILORING;

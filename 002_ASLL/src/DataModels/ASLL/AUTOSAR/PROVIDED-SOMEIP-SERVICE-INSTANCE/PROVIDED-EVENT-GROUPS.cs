@@ -1,8 +1,9 @@
-using XmlScanReader = global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using ValreRex.Xml.Dialects.F2735;
+using XmlScanReader = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {
-	public class PROVIDED_SOMEIP_SERVICE_INSTANCEPROVIDED_EVENT_GROUPS
+	public partial class PROVIDED_SOMEIP_SERVICE_INSTANCEPROVIDED_EVENT_GROUPS
 	{
 		protected System.Collections.Generic.List<SOMEIP_PROVIDED_EVENT_GROUP> m_SOMEIP_PROVIDED_EVENT_GROUP;
 		public System.Collections.Generic.List<SOMEIP_PROVIDED_EVENT_GROUP> SOMEIP_PROVIDED_EVENT_GROUP

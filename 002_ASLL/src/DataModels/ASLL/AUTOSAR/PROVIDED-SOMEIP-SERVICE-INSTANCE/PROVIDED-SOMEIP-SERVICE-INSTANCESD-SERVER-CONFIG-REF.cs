@@ -1,8 +1,9 @@
-using XmlScanReader = global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using ValreRex.Xml.Dialects.F2736;
+using XmlScanReader = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {
-	public class PROVIDED_SOMEIP_SERVICE_INSTANCESD_SERVER_CONFIG_REF : ARRefBase
+	public partial class PROVIDED_SOMEIP_SERVICE_INSTANCESD_SERVER_CONFIG_REF : ARRefBase
 	{
 		protected SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG__SUBTYPES_ENUM m_DEST;
 		public SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG__SUBTYPES_ENUM DEST
@@ -22,7 +23,7 @@ namespace ValreRex.ASLL
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nNeededLength = (5+sTag.Length)+8+40+5+(((m_S!=null))?(m_S.Length*8):0)+5+(((m_T!=null))?(m_T.Length*8):0)+8+(((m_BASE!=null))?(m_BASE.Length*8):0)+19+(((m_BLUEPRINT_VALUE!=null))?(m_BLUEPRINT_VALUE.Length*8):0)+9+(((m_INDEX!=null))?(m_INDEX.Length*8):0)+52+12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)nNeededLength);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2754;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Toolbox.DevTools.Xml;
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIERSHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIERSHORT_NAME_FRAGMENTS
 	{
 		#region Members
 
@@ -163,7 +165,7 @@ namespace ValreRex.ASLL
 	}
 
 
-	public class DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIERACCESS_PERMISSION_REF : ARRefBase
+	public partial class DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIERACCESS_PERMISSION_REF : ARRefBase
 	{
 		#region Members
 
@@ -222,7 +224,7 @@ namespace ValreRex.ASLL
 
 		#region "ToXmlInternal"
 
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int l_lSize;
 			l_lSize = 5 + sTag.Length + 8 + 28 + 5 + (m_S == null ? 0 : m_S.Length* 8) + 5 + (m_T == null ? 0 : m_T.Length* 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length* 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length* 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length* 8) + 63 + 12;

@@ -1,3 +1,5 @@
+using SimpleXmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2757;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;
@@ -121,12 +123,12 @@ namespace ValreRex.ASLL
         /// </summary>
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Init();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInternal(sbXml, sTag, sType);
             sbXml.Write((char)13, (char)10);
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iAllocExtra = 5 /* <> */ + sTag.Length + 5 /* <S> */ + (m_S == null ? 0 : m_S.Length * 8) + 5 /* <T> */ + (m_T == null ? 0 : m_T.Length * 8) + 8 /* <UUID> */ + (m_UUID == null ? 0 : m_UUID.Length * 8) + 42 /* SERVICE-INSTANCE-TO-PORT-PROTOTYPE-MAPPING */ + 12;
             sbXml.Extend((uint)iAllocExtra);
@@ -201,7 +203,7 @@ namespace ValreRex.ASLL
         /// processed. </remarks>
         public static SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING FromXml(string sXml)
         {
-            Init();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             bool dummy;
             using (SimpleXmlReader smplReader = new SimpleXmlReader(sXml, "SERVICE-INSTANCE-TO-PORT-PROTOTYPE-MAPPING", false))
             {

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2762;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -6,7 +8,7 @@ using System.Runtime.InteropServices;
 namespace ValreRex.ASLL {
     // Title	    : ETHERNET-CLUSTER
     // IsAbstract   : False
-    public class ETHERNET_CLUSTERETHERNET_CLUSTER_VARIANTS {
+    public partial class ETHERNET_CLUSTERETHERNET_CLUSTER_VARIANTS {
         // Class Members
        protected List<ETHERNET_CLUSTER_CONDITIONAL> m_ETHERNET_CLUSTER_CONDITIONAL;
 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2765;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -6,7 +8,7 @@ using System.Runtime.InteropServices;
 namespace ValreRex.ASLL {
     // Title	    : ETHERNET-CLUSTER
     // IsAbstract   : False
-    public class ETHERNET_CLUSTERSHORT_NAME_FRAGMENTS {
+    public partial class ETHERNET_CLUSTERSHORT_NAME_FRAGMENTS {
         // Class Members
        protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2766;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class ECUC_MULTILINE_STRING_PARAM_DEF_CONDITIONAL : ARObjectBase
+	public partial class ECUC_MULTILINE_STRING_PARAM_DEF_CONDITIONAL : ARObjectBase
 	{
 		# region Properties
 		protected VERBATIM_STRING m_DEFAULT_VALUE;
@@ -26,12 +28,12 @@ namespace ValreRex.ASLL
 		# region Stream
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			InitializeLocals();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlHelper(sbXml, sTag, sType);
 			sbXml.WriteChars('\r', '\n');
 		}
 
-		internal override void ToXmlHelper(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlHelper(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			uint length = 5U + (uint)sTag.Length
 			            + 5U + (m_S == null ? 0U : 8U * (uint)m_S.Length)
@@ -85,7 +87,7 @@ namespace ValreRex.ASLL
 		#region FromStream
 		public static ECUC_MULTILINE_STRING_PARAM_DEF_CONDITIONAL FromXml(string sXml)
 		{
-			InitializeLocals();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (var helper = new XmlStreamReader(sXml, "ECUC-MULTILINE-STRING-PARAM-DEF-CONDITIONAL", false))
 			{
 				return FromXml_1(helper, out _);

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2843;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SWC_INTERNAL_BEHAVIOREXCLUSIVE_AREAS
+    public partial class SWC_INTERNAL_BEHAVIOREXCLUSIVE_AREAS
     {
         protected List<EXCLUSIVE_AREA> m_EXCLUSIVE_AREA;
         public List<EXCLUSIVE_AREA> EXCLUSIVE_AREA

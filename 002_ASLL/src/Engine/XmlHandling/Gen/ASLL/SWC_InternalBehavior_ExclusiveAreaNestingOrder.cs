@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2844;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SWC_INTERNAL_BEHAVIOREXCLUSIVE_AREA_NESTING_ORDERS
+    public partial class SWC_INTERNAL_BEHAVIOREXCLUSIVE_AREA_NESTING_ORDERS
     {
         protected List<EXCLUSIVE_AREA_NESTING_ORDER> m_EXCLUSIVE_AREA_NESTING_ORDER;
         public List<EXCLUSIVE_AREA_NESTING_ORDER> EXCLUSIVE_AREA_NESTING_ORDER

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2845;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SWC_INTERNAL_BEHAVIORSTATIC_MEMORYS
+    public partial class SWC_INTERNAL_BEHAVIORSTATIC_MEMORYS
     {
         protected List<VARIABLE_DATA_PROTOTYPE> m_VARIABLE_DATA_PROTOTYPE;
         public List<VARIABLE_DATA_PROTOTYPE> VARIABLE_DATA_PROTOTYPE

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2846;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-   public class BSW_MODE_SWITCHED_ACK_EVENTMODE_GROUP_REF : ARRefBase
+   public partial class BSW_MODE_SWITCHED_ACK_EVENTMODE_GROUP_REF : ARRefBase
    {
       #region MODE_DECLARATION_GROUP_PROTOTYPE_SUBTYPES_ENUM.DEST attribute
       protected MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM m_DEST;
@@ -20,7 +22,7 @@ namespace ValreRex.ASLL
       }
       #endregion
       #region ToXml_inline()
-      internal override void ToXml_inline(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void ToXml_inline(XmlStreamWriter sbXml, string sTag, string sType)
       {
          int iLength =
             5 + sTag.Length + 8 +

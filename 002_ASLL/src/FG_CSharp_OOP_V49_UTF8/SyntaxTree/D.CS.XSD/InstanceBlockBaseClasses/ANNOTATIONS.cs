@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2868;
 using System.Collections.Generic;
 using System.CodeDom.Compiler;
 
@@ -6,7 +8,7 @@ using ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL
 {
-    public class ANNOTATIONS
+    public partial class ANNOTATIONS
     {
 
         protected List<ANNOTATION> m_ANNOTATION ; 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2871;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
             sbXml.WriteRawData( "\r\n"  );  
         }
 
-        internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
         {
             
             int iLen = 5  +    sTag.Length + 5  +   (  m_S == null ? 0  : m_S.Length*8 ) + 5  +   (  m_T == null ? 0  : m_T.Length*8 ) + 14 +  12;

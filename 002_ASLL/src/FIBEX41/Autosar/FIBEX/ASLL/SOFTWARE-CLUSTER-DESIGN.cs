@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2872;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
-using ValreRex.ASLL.Converters;
-using ValreRex.ASLL.Licensing;
+
+
+
 
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL {
-    public class SOFTWARE_CLUSTER_DESIGNSHORT_NAME_FRAGMENTS { // Wrapper
+    public partial class SOFTWARE_CLUSTER_DESIGNSHORT_NAME_FRAGMENTS { // Wrapper
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }
         public void ToXml(XmlStreamWriter sbXml, string sTag)
@@ -121,7 +123,7 @@ namespace ValreRex.ASLL {
             ToXml_NoNullCheck(sbXml, sTag, @sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXml_NoNullCheck(XmlStreamWriter sbXml, string sTag, string @sType)
+        internal void ToXml_NoNullCheck(XmlStreamWriter sbXml, string sTag, string @sType)
         {
             int _num = 5 + sTag.Length + 8 + 14 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 66 + 12;
             sbXml.IncSize((uint)_num);
@@ -305,7 +307,7 @@ namespace ValreRex.ASLL {
         }
 
     }
-    public class SOFTWARE_CLUSTER_DESIGNCONTAINED_PROCESS_REFS { // Wrapper
+    public partial class SOFTWARE_CLUSTER_DESIGNCONTAINED_PROCESS_REFS { // Wrapper
         protected System.Collections.Generic.List<SOFTWARE_CLUSTER_DESIGNCONTAINED_PROCESS_REFSCONTAINED_PROCESS_REF> m_CONTAINED_PROCESS_REF;
         public System.Collections.Generic.List<SOFTWARE_CLUSTER_DESIGNCONTAINED_PROCESS_REFSCONTAINED_PROCESS_REF> CONTAINED_PROCESS_REF { get { return m_CONTAINED_PROCESS_REF; } set { m_CONTAINED_PROCESS_REF = value; } }
         public void ToXml(XmlStreamWriter sbXml, string sTag)

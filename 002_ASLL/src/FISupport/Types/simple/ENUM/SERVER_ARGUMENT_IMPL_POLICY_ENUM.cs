@@ -1,8 +1,10 @@
-using XmlHelper;
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2880;
+
 
 namespace ValreRex.ASLL
 {
-	public class SERVER_ARGUMENT_IMPL_POLICY_ENUM : ARObjectBase
+	public partial class SERVER_ARGUMENT_IMPL_POLICY_ENUM : ARObjectBase
 	{
 		protected SERVER_ARGUMENT_IMPL_POLICY_ENUM__SIMPLE m_Value;
 		
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r'); sbXml.Append('\n');
 		}
 		
-		unsafe internal override void __ToXml_Helper(XmlStreamWriter sbXml, string sTag, string sType) {
+		unsafe internal void __ToXml_Helper(XmlStreamWriter sbXml, string sTag, string sType) {
 			int iSizeAndNull = 
 				5 + sTag.Length + 		/* <TAG       */
 				5 + (m_S == null ? 0 : m_S.Length * 8) 	/* S=SSSSS    */

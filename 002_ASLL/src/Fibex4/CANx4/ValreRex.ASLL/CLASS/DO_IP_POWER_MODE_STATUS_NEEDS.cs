@@ -1,3 +1,5 @@
+using Pars = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2913;
     using System;
     using ValreRex.Xml.Helper;
 
@@ -19,7 +21,7 @@
                 _ToXml(sbXml, sTag, sType);
                 sbXml._Append('\r', '\n');
             }
-            internal override void _ToXml(XmlStreamWriter sbXml, String sTag, String sType)
+            internal void _ToXml(XmlStreamWriter sbXml, String sTag, String sType)
             {
                 var iLen = 5 + sTag.Length + /* tag */
                             5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + /* "@'s + space" */

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F2943;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-    public class PERSISTENCY_FILE_STORAGEFILES
+    public partial class PERSISTENCY_FILE_STORAGEFILES
     {
         /// <summary>
         /// ABL call-by-reference attribute, that refers PERSISTENCY_FILE_STORAGEFILES. Only available for declared variables of complex type data.
@@ -28,7 +29,7 @@ namespace ValreRex.WELTEVIK
         /// </summary>
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            d.h.oop.oop();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             __BuildXml(sbXml, sTag);
             sbXml.Write('\r', '\n');
         }
@@ -65,8 +66,8 @@ namespace ValreRex.WELTEVIK
         /// <param name="sXml">xml encoded as a string</param>
         public static PERSISTENCY_FILE_STORAGEFILES FromXml(string sXml)
         {
-            d.h.oop.oop();
-            using (XmlScanners.Scanner scanr = new XmlScanners.Scanner(sXml, "FILES", false))
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            using (global::Native.XmlStreamScanner scanr = new global::Native.XmlStreamScanner(sXml, "FILES", false))
             {
                 bool bScanEndTag;
                 return FromXml(scanr, out bScanEndTag);
@@ -78,7 +79,7 @@ namespace ValreRex.WELTEVIK
         /// </summary>
         /// <param name="scanr">formatted scanner object used to read from input buffer</param>
         /// <param name="bScanEndTag">external tag is open</param>
-        internal static unsafe PERSISTENCY_FILE_STORAGEFILES FromXml(XmlScanners.Scanner scanr, out bool bScanEndTag)
+        internal static unsafe PERSISTENCY_FILE_STORAGEFILES FromXml(global::Native.XmlStreamScanner scanr, out bool bScanEndTag)
         {
             PERSISTENCY_FILE_STORAGEFILES outV = new PERSISTENCY_FILE_STORAGEFILES();
 
@@ -115,7 +116,7 @@ namespace ValreRex.WELTEVIK
                         outV.m_PERSISTENCY_FILE = new List<PERSISTENCY_FILE>();
 
                     bool bScanEndTag_PERSISTENCY_FILE;
-                    outV.m_PERSISTENCY_FILE.Add(ValreRex.WELTEVIK.PERSISTENCY_FILE.FromXml(scanr, out bScanEndTag_PERSISTENCY_FILE));
+                    outV.m_PERSISTENCY_FILE.Add(ValreRex.ASLL.PERSISTENCY_FILE.FromXml(scanr, out bScanEndTag_PERSISTENCY_FILE));
 
                     if (bScanEndTag_PERSISTENCY_FILE)
                     {

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2945;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -14,7 +16,7 @@ namespace ValreRex.ASLL
    //         </Choice>
    //     </Sequence>
    // </Group>
-   public class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEBLUEPRINT_POLICYS
+   public partial class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEBLUEPRINT_POLICYS
    {
       protected List<ARObjectBase> m_Choice;
 

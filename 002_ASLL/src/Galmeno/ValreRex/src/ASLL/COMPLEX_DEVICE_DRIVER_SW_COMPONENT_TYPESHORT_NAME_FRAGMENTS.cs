@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2946;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL
    //         <Element name="SHORT-NAME-FRAGMENTS" type="SHORT-NAME-FRAGMENT" minOccurs="1" maxOccurs="unbounded"/>
    //     </Sequence>
    // </Group>
-   public class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
+   public partial class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
    {
       protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2949;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL;
 public class RAW_DATA_STREAM_SERVER_INTERFACE: ARATPBluePrint
@@ -45,7 +47,7 @@ global::Debug.Monitor.Once();
 ToXmlCore(sbXml, sTag, sType);
 sbXml.Append('\r', '\n');
 }
-internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
 {
 const string sTypeValue="RAW-DATA-STREAM-SERVER-INTERFACE";
 int iLength=5+sTag.Length+5+(m_S==null?0:m_S.Length*8)+5+(m_T==null?0:m_T.Length*8)+8+(m_UUID==null?0:m_UUID.Length*8)+32+12;

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3002;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -6,7 +8,7 @@ using ValreRex.ASLL;
 
 namespace ValreRex.ASLL
 {
-    public class COMPOSITION_SW_COMPONENT_TYPEPORT_GROUPS
+    public partial class COMPOSITION_SW_COMPONENT_TYPEPORT_GROUPS
     {
 
         protected List< PORT_GROUP > m_PORT_GROUP;

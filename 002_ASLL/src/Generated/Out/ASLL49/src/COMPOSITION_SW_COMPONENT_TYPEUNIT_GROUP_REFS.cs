@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3003;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -6,7 +8,7 @@ using ValreRex.ASLL;
 
 namespace ValreRex.ASLL
 {
-    public class COMPOSITION_SW_COMPONENT_TYPEUNIT_GROUP_REFS
+    public partial class COMPOSITION_SW_COMPONENT_TYPEUNIT_GROUP_REFS
     {
 
         protected List< COMPOSITION_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF > m_UNIT_GROUP_REF;

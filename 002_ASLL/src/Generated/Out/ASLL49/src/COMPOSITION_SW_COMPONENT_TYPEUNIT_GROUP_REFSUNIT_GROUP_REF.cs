@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3004;
 using System;
 using System.IO;
 using System.Runtime.CompilerServices;
@@ -33,7 +35,7 @@ namespace ValreRex.ASLL
             sbXml.AppendChar('\r', '\n');
         }
 
-        internal override void ToXmlInner(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, String sTag, String sType)
         {
             int __nSize = 5 + sTag.Length
                 + 8 + 10

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3026;
 namespace ValreRex.ASLL {
 	using System.Collections.Generic;
 	using ValreRex.Xml.Helper;
-	using ValreRex.ASLL.Runtime;
-	using ValreRex.ASLL.XmlScanning;
 
-	public class TIMING_DESCRIPTION_EVENT_CHAINSHORT_NAME_FRAGMENTS {
+
+
+	public partial class TIMING_DESCRIPTION_EVENT_CHAINSHORT_NAME_FRAGMENTS {
 
 		protected	List<SHORT_NAME_FRAGMENT>	m_SHORT_NAME_FRAGMENT;
 		public		List<SHORT_NAME_FRAGMENT>	SHORT_NAME_FRAGMENT {

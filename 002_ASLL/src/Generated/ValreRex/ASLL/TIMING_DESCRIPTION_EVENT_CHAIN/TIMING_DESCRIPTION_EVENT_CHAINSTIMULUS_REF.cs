@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3027;
 namespace ValreRex.ASLL {
 	using System;
 	using System.Diagnostics.CodeAnalysis;
 	using ValreRex.Xml.Helper;
-	using ValreRex.ASLL.Runtime;
-	using ValreRex.ASLL.XmlScanning;
+
+
 	using ValreRex.ASLL.EnumTables;
 
-	public class TIMING_DESCRIPTION_EVENT_CHAINSTIMULUS_REF : ARRefBase {
+	public partial class TIMING_DESCRIPTION_EVENT_CHAINSTIMULUS_REF : ARRefBase {
 
 		protected	TIMING_DESCRIPTION_EVENT__SUBTYPES_ENUM	m_DEST;
 		public		TIMING_DESCRIPTION_EVENT__SUBTYPES_ENUM	DEST {
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL {
 			_ToXml(sbXml, sTag, sType);
 			sbXml.Append((char) 0x0D, (char) 0x0A);
 		}
-		internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
 			int nCapacity =
 				5 +
 				sTag.Length +

@@ -1,3 +1,5 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3035;
 using System;
 
 using System.Collections.Generic;
@@ -8,7 +10,7 @@ using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-  public class CRYPTO_NEED_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS
+  public partial class CRYPTO_NEED_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS
   {
     protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -128,7 +130,7 @@ namespace ValreRex.ASLL
     }
   };
   
-  public class CRYPTO_NEED_TO_PORT_PROTOTYPE_MAPPINGPORT_PROTOTYPE_REF: ARRefBase
+  public partial class CRYPTO_NEED_TO_PORT_PROTOTYPE_MAPPINGPORT_PROTOTYPE_REF: ARRefBase
   {
     protected PORT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
     
@@ -165,7 +167,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void ToXmlIteratorSafe(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlIteratorSafe(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int dwBookmark0 = 5 + sTag.Length + 8 + 32 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 55 + 12;
       sbXml.Reserve((uint) dwBookmark0);

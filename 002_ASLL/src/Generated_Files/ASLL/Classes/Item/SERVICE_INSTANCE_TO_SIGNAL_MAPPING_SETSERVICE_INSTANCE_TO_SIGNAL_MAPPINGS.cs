@@ -1,3 +1,5 @@
+using XmlDocumentStructureReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3048;
 using System;
 using System.Collections.Generic;
 
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SERVICE_INSTANCE_TO_SIGNAL_MAPPING_SETSERVICE_INSTANCE_TO_SIGNAL_MAPPINGS
+    public partial class SERVICE_INSTANCE_TO_SIGNAL_MAPPING_SETSERVICE_INSTANCE_TO_SIGNAL_MAPPINGS
     {
         protected List<SERVICE_INSTANCE_TO_SIGNAL_MAPPING> m_SERVICE_INSTANCE_TO_SIGNAL_MAPPING;
         public List<SERVICE_INSTANCE_TO_SIGNAL_MAPPING> SERVICE_INSTANCE_TO_SIGNAL_MAPPING { get { return m_SERVICE_INSTANCE_TO_SIGNAL_MAPPING; } set { m_SERVICE_INSTANCE_TO_SIGNAL_MAPPING = value; } }

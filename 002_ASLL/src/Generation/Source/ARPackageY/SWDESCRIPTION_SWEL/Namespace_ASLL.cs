@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3056;
 namespace ValreRex.ASLL
 {
     using System.Xml.Serialization;
@@ -6,7 +7,7 @@ namespace ValreRex.ASLL
 /// <summary>
 /// XML element holding a SW-SERVICE-IMPL-POLICY-ENUM value.
 /// </summary>
-    public  class  SW_SERVICE_IMPL_POLICY_ENUM : ARObjectBase
+    public  partial class  SW_SERVICE_IMPL_POLICY_ENUM : ARObjectBase
     {
     /// <summary>
     /// Enumeration value of the element.
@@ -47,7 +48,7 @@ namespace ValreRex.ASLL
     /// <param name="sTag">name of the XML tag used for this given class</param>
     /// <param name="sType">real type of this class used for XML, null or empty accepted</param>
     ///
-    internal override void ToXmlInline(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInline(XmlStreamWriter sbXml, string sTag, string sType)
     {
         int nRoom = 5 /*<{0}>*/ + sTag.Length /*{0}*/ + 5/*</{0}>*/ + (m_S != null ? m_S.Length*8 : 0) + 5 + (m_T != null ? m_T.Length*8 : 0) + 27 + 12;
         sbXml.Ensure((uint)nRoom);
@@ -89,7 +90,7 @@ namespace ValreRex.ASLL
     public static new SW_SERVICE_IMPL_POLICY_ENUM FromXml(string sXml)
     {
 		MemoryWatch.Guard.ScanMemoryExhaust();
-        using (XmlScanHelper.XmlScanner s = new XmlScanHelper.XmlScanner(sXml, "SW-SERVICE-IMPL-POLICY-ENUM", false))
+        using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SW-SERVICE-IMPL-POLICY-ENUM", false))
         {
             bool bScanEndTag;
             return FromXml(s, out bScanEndTag);
@@ -105,7 +106,7 @@ namespace ValreRex.ASLL
     /// <param name="bScanEndTag">Tell system to scan the rest string to
     ///  reach the end tag.</param>
     /// <returns>a class object.</returns>
-    internal static unsafe SW_SERVICE_IMPL_POLICY_ENUM FromXml(XmlScanHelper.XmlScanner s, out bool bScanEndTag)
+    internal static unsafe SW_SERVICE_IMPL_POLICY_ENUM FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         SW_SERVICE_IMPL_POLICY_ENUM a = new SW_SERVICE_IMPL_POLICY_ENUM();
         bool bHasS = false;
@@ -207,7 +208,7 @@ namespace ValreRex.ASLL
     /// <param name="sTag">name of the XML tag used for this given class</param>
     /// <param name="sType">real type of this class used for XML, null or empty accepted</param>
     ///
-    internal override void ToXmlInline(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInline(XmlStreamWriter sbXml, string sTag, string sType)
     {
         int nRoom = 5 /*<{0}>*/ + sTag.Length /*{0}*/ + 5/*</{0}>*/ + (m_S != null ? m_S.Length*8 : 0) + 5 + (m_T != null ? m_T.Length*8 : 0) + 26 + 12;
         sbXml.Ensure((uint)nRoom);
@@ -249,7 +250,7 @@ namespace ValreRex.ASLL
     public static new SW_SERVICE_REENTRANCE_ENUM FromXml(string sXml)
     {
 		MemoryWatch.Guard.ScanMemoryExhaust();
-        using (XmlScanHelper.XmlScanner s = new XmlScanHelper.XmlScanner(sXml, "SW-SERVICE-REENTRANCE-ENUM", false))
+        using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SW-SERVICE-REENTRANCE-ENUM", false))
         {
             bool bScanEndTag;
             return FromXml(s, out bScanEndTag);
@@ -265,7 +266,7 @@ namespace ValreRex.ASLL
     /// <param name="bScanEndTag">Tell system to scan the rest string to
     ///  reach the end tag.</param>
     /// <returns>a class object.</returns>
-    internal static unsafe SW_SERVICE_REENTRANCE_ENUM FromXml(XmlScanHelper.XmlScanner s, out bool bScanEndTag)
+    internal static unsafe SW_SERVICE_REENTRANCE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         SW_SERVICE_REENTRANCE_ENUM a = new SW_SERVICE_REENTRANCE_ENUM();
         bool bHasS = false;
@@ -367,7 +368,7 @@ namespace ValreRex.ASLL
     /// <param name="sTag">name of the XML tag used for this given class</param>
     /// <param name="sType">real type of this class used for XML, null or empty accepted</param>
     ///
-    internal override void ToXmlInline(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInline(XmlStreamWriter sbXml, string sTag, string sType)
     {
         int nRoom = 5 /*<{0}>*/ + sTag.Length /*{0}*/ + 5/*</{0}>*/ + (m_S != null ? m_S.Length*8 : 0) + 5 + (m_T != null ? m_T.Length*8 : 0) + 35 + 12;
         sbXml.Ensure((uint)nRoom);
@@ -409,7 +410,7 @@ namespace ValreRex.ASLL
     public static new SW_VARIABLE_ACCESS_IMPL_POLICY_ENUM FromXml(string sXml)
     {
 		MemoryWatch.Guard.ScanMemoryExhaust();
-        using (XmlScanHelper.XmlScanner s = new XmlScanHelper.XmlScanner(sXml, "SW-VARIABLE-ACCESS-IMPL-POLICY-ENUM", false))
+        using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SW-VARIABLE-ACCESS-IMPL-POLICY-ENUM", false))
         {
             bool bScanEndTag;
             return FromXml(s, out bScanEndTag);
@@ -425,7 +426,7 @@ namespace ValreRex.ASLL
     /// <param name="bScanEndTag">Tell system to scan the rest string to
     ///  reach the end tag.</param>
     /// <returns>a class object.</returns>
-    internal static unsafe SW_VARIABLE_ACCESS_IMPL_POLICY_ENUM FromXml(XmlScanHelper.XmlScanner s, out bool bScanEndTag)
+    internal static unsafe SW_VARIABLE_ACCESS_IMPL_POLICY_ENUM FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         SW_VARIABLE_ACCESS_IMPL_POLICY_ENUM a = new SW_VARIABLE_ACCESS_IMPL_POLICY_ENUM();
         bool bHasS = false;
@@ -486,7 +487,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// XML element holding a SWC-TO-ECU-MAPPING-CONSTRAINT-TYPE value.
     /// </summary>
-    public  class  SWC_TO_ECU_MAPPING_CONSTRAINT_TYPE : ARObjectBase
+    public  partial class  SWC_TO_ECU_MAPPING_CONSTRAINT_TYPE : ARObjectBase
     {
     /// <summary>
     /// Enumeration value of the element.
@@ -527,7 +528,7 @@ namespace ValreRex.ASLL
     /// <param name="sTag">name of the XML tag used for this given class</param>
     /// <param name="sType">real type of this class used for XML, null or empty accepted</param>
     ///
-    internal override void ToXmlInline(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInline(XmlStreamWriter sbXml, string sTag, string sType)
     {
         int nRoom = 5 /*<{0}>*/ + sTag.Length /*{0}*/ + 5/*</{0}>*/ + (m_S != null ? m_S.Length*8 : 0) + 5 + (m_T != null ? m_T.Length*8 : 0) + 34 + 12;
         sbXml.Ensure((uint)nRoom);
@@ -569,7 +570,7 @@ namespace ValreRex.ASLL
     public static new SWC_TO_ECU_MAPPING_CONSTRAINT_TYPE FromXml(string sXml)
     {
 		MemoryWatch.Guard.ScanMemoryExhaust();
-        using (XmlScanHelper.XmlScanner s = new XmlScanHelper.XmlScanner(sXml, "SWC-TO-ECU-MAPPING-CONSTRAINT-TYPE", false))
+        using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SWC-TO-ECU-MAPPING-CONSTRAINT-TYPE", false))
         {
             bool bScanEndTag;
             return FromXml(s, out bScanEndTag);
@@ -585,7 +586,7 @@ namespace ValreRex.ASLL
     /// <param name="bScanEndTag">Tell system to scan the rest string to
     ///  reach the end tag.</param>
     /// <returns>a class object.</returns>
-    internal static unsafe SWC_TO_ECU_MAPPING_CONSTRAINT_TYPE FromXml(XmlScanHelper.XmlScanner s, out bool bScanEndTag)
+    internal static unsafe SWC_TO_ECU_MAPPING_CONSTRAINT_TYPE FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         SWC_TO_ECU_MAPPING_CONSTRAINT_TYPE a = new SWC_TO_ECU_MAPPING_CONSTRAINT_TYPE();
         bool bHasS = false;
@@ -646,7 +647,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// XML element holding a SWC-TO-SWC-OPERATION-ARGUMENTS-DIRECTION-ENUM value.
     /// </summary>
-    public  class  SWC_TO_SWC_OPERATION_ARGUMENTS_DIRECTION_ENUM : ARObjectBase
+    public  partial class  SWC_TO_SWC_OPERATION_ARGUMENTS_DIRECTION_ENUM : ARObjectBase
     {
     /// <summary>
     /// Enumeration value of the element.
@@ -687,7 +688,7 @@ namespace ValreRex.ASLL
     /// <param name="sTag">name of the XML tag used for this given class</param>
     /// <param name="sType">real type of this class used for XML, null or empty accepted</param>
     ///
-    internal override void ToXmlInline(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlInline(XmlStreamWriter sbXml, string sTag, string sType)
     {
         int nRoom = 5 /*<{0}>*/ + sTag.Length /*{0}*/ + 5/*</{0}>*/ + (m_S != null ? m_S.Length*8 : 0) + 5 + (m_T != null ? m_T.Length*8 : 0) + 45 + 12;
         sbXml.Ensure((uint)nRoom);
@@ -729,7 +730,7 @@ namespace ValreRex.ASLL
     public static new SWC_TO_SWC_OPERATION_ARGUMENTS_DIRECTION_ENUM FromXml(string sXml)
     {
 		MemoryWatch.Guard.ScanMemoryExhaust();
-        using (XmlScanHelper.XmlScanner s = new XmlScanHelper.XmlScanner(sXml, "SWC-TO-SWC-OPERATION-ARGUMENTS-DIRECTION-ENUM", false))
+        using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SWC-TO-SWC-OPERATION-ARGUMENTS-DIRECTION-ENUM", false))
         {
             bool bScanEndTag;
             return FromXml(s, out bScanEndTag);
@@ -745,7 +746,7 @@ namespace ValreRex.ASLL
     /// <param name="bScanEndTag">Tell system to scan the rest string to
     ///  reach the end tag.</param>
     /// <returns>a class object.</returns>
-    internal static unsafe SWC_TO_SWC_OPERATION_ARGUMENTS_DIRECTION_ENUM FromXml(XmlScanHelper.XmlScanner s, out bool bScanEndTag)
+    internal static unsafe SWC_TO_SWC_OPERATION_ARGUMENTS_DIRECTION_ENUM FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         SWC_TO_SWC_OPERATION_ARGUMENTS_DIRECTION_ENUM a = new SWC_TO_SWC_OPERATION_ARGUMENTS_DIRECTION_ENUM();
         bool bHasS = false;

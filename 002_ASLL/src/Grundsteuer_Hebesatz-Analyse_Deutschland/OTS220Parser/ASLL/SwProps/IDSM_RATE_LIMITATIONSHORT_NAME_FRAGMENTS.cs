@@ -1,14 +1,16 @@
+using TagLstr = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3060;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ValreRex.Xml.Parsing;
+
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
     #region using ...
     using static ValreRex.Xml.Runtime.XmlRuntime;
     #endregion
-    public class IDSM_RATE_LIMITATIONSHORT_NAME_FRAGMENTS
+    public partial class IDSM_RATE_LIMITATIONSHORT_NAME_FRAGMENTS
     {
         #region class members
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -16,7 +18,7 @@ namespace ValreRex.ASLL
         #endregion
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            EnsureInitialized();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             WriteXml(sbXml, sTag);
             sbXml.Append('\r', '\n');
         }
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL
         }
         public static IDSM_RATE_LIMITATIONSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            EnsureInitialized();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (TagLstr ps_7286850 = new(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;

@@ -1,8 +1,10 @@
+using XmlScanShort = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3069;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class MC_DATA_ACCESS_DETAILS : ARObjectBase
+    public partial class MC_DATA_ACCESS_DETAILS : ARObjectBase
     {
         // Member Variables
         protected MC_DATA_ACCESS_DETAILSRTE_EVENT_IREFS m_RTE_EVENT_IREFS;
@@ -20,7 +22,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXml_Insert(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Insert(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCapacity = 5 + sTag.Length +
                 5 + (m_S != null ? m_S.Length * 8 : 0) +

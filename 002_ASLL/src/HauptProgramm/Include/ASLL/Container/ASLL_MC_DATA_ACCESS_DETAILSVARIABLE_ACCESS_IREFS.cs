@@ -1,3 +1,5 @@
+using XmlScanShort = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3071;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3104;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
 
-    public class DIAGNOSTIC_SERVICE_DATA_MAPPINGDIAGNOSTIC_DATA_ELEMENT_REF : ARRefBase {
+    public partial class DIAGNOSTIC_SERVICE_DATA_MAPPINGDIAGNOSTIC_DATA_ELEMENT_REF : ARRefBase {
         protected DIAGNOSTIC_DATA_ELEMENT__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
 
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL {
             sbXml.Add('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
             uint nLength;
 
             nLength = ((uint)(5 + sTag.Length + 8 + 23 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length * 8 : 0) + 58 + 12));

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3105;
 namespace ValreRex.ASLL {
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;
 
-    public class DIAGNOSTIC_SERVICE_DATA_MAPPINGSHORT_NAME_FRAGMENTS {
+    public partial class DIAGNOSTIC_SERVICE_DATA_MAPPINGSHORT_NAME_FRAGMENTS {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {

@@ -1,11 +1,12 @@
+using ValreRex.Xml.Dialects.F3151;
 using ValreRex.Xml.Helper;
 using c = ValreRex.ASLL.Constants;
-using XmlScanReader = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScanReader = global::Native.XmlStreamScanner;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class FLEXRAY_AR_TP_CONFIGSHORT_NAME_FRAGMENTS
+    public partial class FLEXRAY_AR_TP_CONFIGSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -79,7 +80,7 @@ namespace ValreRex.ASLL
         }//ReadXml
     }//FLEXRAY_AR_TP_CONFIGSHORT_NAME_FRAGMENTS
 
-    public class FLEXRAY_AR_TP_CONFIGCOMMUNICATION_CLUSTER_REF:ARRefBase
+    public partial class FLEXRAY_AR_TP_CONFIGCOMMUNICATION_CLUSTER_REF:ARRefBase
     {
         protected COMMUNICATION_CLUSTER__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -101,7 +102,7 @@ namespace ValreRex.ASLL
         }//ToXml
 
 
-        internal override void WriteXmlElement(XmlStreamWriter sbXml,string sTag,string sType)
+        internal void WriteXmlElement(XmlStreamWriter sbXml,string sTag,string sType)
         {
             uint length=(uint)(5 + sTag.Length + 8 + 21 + 5 + (m_S!=null?m_S.Length*8:0) + 5 + (m_T!=null?m_T.Length*8:0) + 8 + (m_BASE!=null?m_BASE.Length*8:0) + 19 + (m_BLUEPRINT_VALUE!=null?m_BLUEPRINT_VALUE.Length*8:0) + 9 + (m_INDEX!=null?m_INDEX.Length*8:0) + 45 + 12);
             sbXml.__n25847212264bcb4a2fbc2383(length);
@@ -254,7 +255,7 @@ namespace ValreRex.ASLL
     }//FLEXRAY_AR_TP_CONFIGCOMMUNICATION_CLUSTER_REF
 
 
-    public class FLEXRAY_AR_TP_CONFIGTP_ADDRESSS
+    public partial class FLEXRAY_AR_TP_CONFIGTP_ADDRESSS
     {
         protected List<TP_ADDRESS> m_TP_ADDRESS;
         public List<TP_ADDRESS> TP_ADDRESS

@@ -1,15 +1,17 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3167;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
-using ValreRex.Application;
-using ValreRex.Xml.Helper;
-using ValreRex.Xml.Model;
 
-namespace ValreRex.WELTEVIK {
+using ValreRex.Xml.Helper;
+
+
+namespace ValreRex.ASLL {
     /**
      * TYPE-TAILORINGS
      */
-    public class REFERENCE_TAILORINGTYPE_TAILORINGS {
+    public partial class REFERENCE_TAILORINGTYPE_TAILORINGS {
         protected List<ARIdentifiable > m_Choice; // ARIdentifiable
         public  List<ARIdentifiable >   Choice { get => m_Choice; set => m_Choice = value; }
         // Write XML Element

@@ -1,6 +1,8 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3176;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
-using c;
+
+
 using d.h;
 
 #pragma warning disable CS0649
@@ -19,7 +21,7 @@ using d.h;
 
 namespace ValreRex.ASLL
 {
-	public class SOCKET_ADDRESSALLOWED_I_PV_6_EXT_HEADERS_REF : ARRefBase
+	public partial class SOCKET_ADDRESSALLOWED_I_PV_6_EXT_HEADERS_REF : ARRefBase
 	{
 		protected I_PV_6_EXT_HEADER_FILTER_LIST__SUBTYPES_ENUM m_DEST;
 
@@ -36,7 +38,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 8 + 29 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 44 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)num);

@@ -1,7 +1,9 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3177;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
-using c;
+
+
 using d.h;
 
 #pragma warning disable CS0649
@@ -20,7 +22,7 @@ using d.h;
 
 namespace ValreRex.ASLL
 {
-   public class SOCKET_ADDRESSSHORT_NAME_FRAGMENTS
+   public partial class SOCKET_ADDRESSSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

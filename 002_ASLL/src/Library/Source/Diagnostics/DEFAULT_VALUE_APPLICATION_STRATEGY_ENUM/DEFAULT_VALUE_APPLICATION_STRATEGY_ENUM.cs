@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3194;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DEFAULT_VALUE_APPLICATION_STRATEGY_ENUM : ARObjectBase
+    public partial class DEFAULT_VALUE_APPLICATION_STRATEGY_ENUM : ARObjectBase
     {
         //************************ Fields and Properties ***********************************
         protected DEFAULT_VALUE_APPLICATION_STRATEGY_ENUM__SIMPLE m_Value;
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // Tag + attributes
             int iLen = 5 + sTag.Length;

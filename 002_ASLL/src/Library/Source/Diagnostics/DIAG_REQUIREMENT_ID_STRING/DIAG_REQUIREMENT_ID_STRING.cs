@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3198;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAG_REQUIREMENT_ID_STRING : ARObjectBase
+    public partial class DIAG_REQUIREMENT_ID_STRING : ARObjectBase
     {
         //************************ Fields and Properties ***********************************
         protected string m_Value;
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // Tag + attributes
             int iLen = 5 + sTag.Length;

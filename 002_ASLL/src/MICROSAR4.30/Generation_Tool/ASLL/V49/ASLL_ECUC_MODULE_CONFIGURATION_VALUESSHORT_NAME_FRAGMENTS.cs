@@ -1,3 +1,5 @@
+using XmlScanString = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3225;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
 {
 #pragma warning disable CS1591
     //Class
-    public class ECUC_MODULE_CONFIGURATION_VALUESSHORT_NAME_FRAGMENTS
+    public partial class ECUC_MODULE_CONFIGURATION_VALUESSHORT_NAME_FRAGMENTS
     {
         //Metavariable
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT = null;

@@ -1,8 +1,10 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3235;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class GLOBAL_TIME_CRC_VALIDATION_ENUM : ARObjectBase
+    public partial class GLOBAL_TIME_CRC_VALIDATION_ENUM : ARObjectBase
     {
         protected GLOBAL_TIME_CRC_VALIDATION_ENUM__SIMPLE m_Value;
         public GLOBAL_TIME_CRC_VALIDATION_ENUM__SIMPLE Value { get { return m_Value; } set { m_Value = value; } }
@@ -12,7 +14,7 @@ namespace ValreRex.ASLL
             ToXmlInternal(sbXml, sTag, sType);
             sbXml.WriteUnchecked('\r', '\n');
         }
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + "GLOBAL-TIME-CRC-VALIDATION-ENUM".Length + 12;
             sbXml.EnsureCapacity((uint)iLen);

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3237;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -12,7 +14,7 @@ namespace ValreRex.ASLL
             ToXmlInternal(sbXml, sTag, sType);
             sbXml.WriteUnchecked('\r', '\n');
         }
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + "GRAPHIC-NOTATION-ENUM".Length + 12;
             sbXml.EnsureCapacity((uint)iLen);

@@ -1,8 +1,10 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3238;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class HANDLE_INVALID_ENUM : ARObjectBase
+    public partial class HANDLE_INVALID_ENUM : ARObjectBase
     {
         protected HANDLE_INVALID_ENUM__SIMPLE m_Value;
         public HANDLE_INVALID_ENUM__SIMPLE Value { get { return m_Value; } set { m_Value = value; } }
@@ -12,7 +14,7 @@ namespace ValreRex.ASLL
             ToXmlInternal(sbXml, sTag, sType);
             sbXml.WriteUnchecked('\r', '\n');
         }
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + "HANDLE-INVALID-ENUM".Length + 12;
             sbXml.EnsureCapacity((uint)iLen);

@@ -1,3 +1,5 @@
+using XmlInPlaceScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3246;
 namespace ValreRex.ASLL
 {
 	using System;
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 
 	using ValreRex.Xml.Helper;
 
-	public class MACHINEMODULE_INSTANTIATIONS
+	public partial class MACHINEMODULE_INSTANTIATIONS
 	{
 		protected List<ARIdentifiable> m_Choice;
 

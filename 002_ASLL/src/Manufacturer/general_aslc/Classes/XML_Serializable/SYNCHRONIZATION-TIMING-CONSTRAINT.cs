@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3247;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 #pragma warning disable 8602
 namespace ValreRex.ASLL
 {
-    public class SYNCHRONIZATION_TIMING_CONSTRAINT: ARIdentifiable
+    public partial class SYNCHRONIZATION_TIMING_CONSTRAINT: ARIdentifiable
     {
 		protected SYNCHRONIZATION_TIMING_CONSTRAINTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected SYNCHRONIZATION_TIMING_CONSTRAINTTRACE_REFS m_TRACE_REFS;
@@ -31,7 +33,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-		internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
 			int nCapacity=
 				5 + sTag.Length + 5				/* Tags for element		</[]>			*/+
 				(m_S!=null ? m_S.Length*8 : 0) + 5		/* Attribute S					*/+

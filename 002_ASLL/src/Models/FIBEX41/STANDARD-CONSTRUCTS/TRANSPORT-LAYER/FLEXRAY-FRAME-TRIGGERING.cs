@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F3289;
 using System;
-using __n657b43e8871149c08f2b69c8;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class FLEXRAY_FRAME_TRIGGERING : ARIdentifiable
+	public partial class FLEXRAY_FRAME_TRIGGERING : ARIdentifiable
 	{
 		protected FLEXRAY_FRAME_TRIGGERINGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -139,7 +140,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 24 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)capacity);
@@ -238,12 +239,12 @@ namespace ValreRex.ASLL
 		public static FLEXRAY_FRAME_TRIGGERING FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "FLEXRAY-FRAME-TRIGGERING", false);
+			using global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "FLEXRAY-FRAME-TRIGGERING", false);
 			bool bScanEndTag;
 			return gsu(s, out bScanEndTag);
 		}
 
-		internal unsafe static FLEXRAY_FRAME_TRIGGERING gsu(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal unsafe static FLEXRAY_FRAME_TRIGGERING gsu(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			FLEXRAY_FRAME_TRIGGERING result = new FLEXRAY_FRAME_TRIGGERING();
 			bool hasS = false;

@@ -1,10 +1,12 @@
-namespace ValreRex.WELTEVIK
+using Reader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3305;
+namespace ValreRex.ASLL
 {
 	using System;
 	using System.Collections.Generic;
 	using ValreRex.Xml.Helper;
 
-	public class TLV_DATA_ID_DEFINITION_SETTLV_DATA_ID_DEFINITIONS{
+	public partial class TLV_DATA_ID_DEFINITION_SETTLV_DATA_ID_DEFINITIONS{
 		protected List<TLV_DATA_ID_DEFINITION> m_TLV_DATA_ID_DEFINITION;
 
 		public List<TLV_DATA_ID_DEFINITION> TLV_DATA_ID_DEFINITION {
@@ -61,7 +63,7 @@ namespace ValreRex.WELTEVIK
 						if (obj1.m_TLV_DATA_ID_DEFINITION == null) {
 							obj1.m_TLV_DATA_ID_DEFINITION = new List<TLV_DATA_ID_DEFINITION>();
 						}
-						obj1.m_TLV_DATA_ID_DEFINITION.Add(ValreRex.WELTEVIK.TLV_DATA_ID_DEFINITION.FromXmlHelper(s, out Boolean flag2));
+						obj1.m_TLV_DATA_ID_DEFINITION.Add(ValreRex.ASLL.TLV_DATA_ID_DEFINITION.FromXmlHelper(s, out Boolean flag2));
 						if (flag2) {
 							s.EnsureCapacity(25);
 							if (((*(UInt32*) ((byte*) s.m_pcBuffer + s.m_nIdx * 2) - 3080252L) | (*(Int64*) ((byte*) s.m_pcBuffer + (s.m_nIdx + 2) * 2) - 12666743324147796L) | (*(Int64*) ((byte*) s.m_pcBuffer + (s.m_nIdx + 6) * 2) - 18296234267705412L) | (*(Int64*) ((byte*) s.m_pcBuffer + (s.m_nIdx + 10) * 2) - 12666666014539821L) | (*(Int64*) ((byte*) s.m_pcBuffer + (s.m_nIdx + 14) * 2) - 20547973952110660L) | (*(Int64*) ((byte*) s.m_pcBuffer + (s.m_nIdx + 18) * 2) - 20548034081914958L) | (*(UInt32*) ((byte*) s.m_pcBuffer + (s.m_nIdx + 22) * 2) - 5111887L)) != 0L) {

@@ -1,10 +1,12 @@
-namespace ValreRex.WELTEVIK
+using Reader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3306;
+namespace ValreRex.ASLL
 {
 	using System;
 	using System.Collections.Generic;
 	using ValreRex.Xml.Helper;
 
-	public class TLV_DATA_ID_DEFINITION_SETSHORT_NAME_FRAGMENTS{
+	public partial class TLV_DATA_ID_DEFINITION_SETSHORT_NAME_FRAGMENTS{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {
@@ -61,7 +63,7 @@ namespace ValreRex.WELTEVIK
 						if (obj1.m_SHORT_NAME_FRAGMENT == null) {
 							obj1.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
 						}
-						obj1.m_SHORT_NAME_FRAGMENT.Add(ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT.FromXmlHelper(s, out Boolean flag2));
+						obj1.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXmlHelper(s, out Boolean flag2));
 						if (flag2) {
 							s.EnsureCapacity(22);
 							if (((*(UInt32*) ((byte*) s.m_pcBuffer + s.m_nIdx * 2) - 3080252L) | (*(Int64*) ((byte*) s.m_pcBuffer + (s.m_nIdx + 2) * 2) - 23081287397408851L) | (*(Int64*) ((byte*) s.m_pcBuffer + (s.m_nIdx + 6) * 2) - 18296208496590932L) | (*(Int64*) ((byte*) s.m_pcBuffer + (s.m_nIdx + 10) * 2) - 19703441647796301L) | (*(Int64*) ((byte*) s.m_pcBuffer + (s.m_nIdx + 14) * 2) - 21673878153658450L) | (*(UInt32*) ((byte*) s.m_pcBuffer + (s.m_nIdx + 18) * 2) - 5111877L) | (*(UInt16*) ((byte*) s.m_pcBuffer + (s.m_nIdx + 20) * 2) - 84)) != 0L) {

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3314;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class PROCESS_TO_MACHINE_MAPPINGPROCESS_REF : ARRefBase
+    public partial class PROCESS_TO_MACHINE_MAPPINGPROCESS_REF : ARRefBase
     {
         protected PROCESS__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -10,13 +12,13 @@ namespace ValreRex.ASLL
         public string Value { get => m_Value; set => m_Value = value; }
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             _ToXml(sbXml, sTag, sType);
             sbXml.AppendCrLf();
         }
 
-        internal override unsafe void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iStreamCount = 5 + sTag.Length + 8 + 7 + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_BASE != null) ? m_BASE.Length * 8 : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ((m_INDEX != null) ? m_INDEX.Length * 8 : 0) + 37 + 12;
             sbXml.ReserveStreamLen((uint)(iStreamCount));
@@ -75,7 +77,7 @@ namespace ValreRex.ASLL
         }
         public static PROCESS_TO_MACHINE_MAPPINGPROCESS_REF FromXml(string sXml)
         {
-            Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             using (var s = new XmlScanner(sXml, "PROCESS-REF", false))
             {
@@ -220,7 +222,7 @@ namespace ValreRex.ASLL
             return typ;
         }
     }
-    public class PROCESS_TO_MACHINE_MAPPINGSHALL_NOT_RUN_ON_REFSSHALL_NOT_RUN_ON_REF : ARRefBase
+    public partial class PROCESS_TO_MACHINE_MAPPINGSHALL_NOT_RUN_ON_REFSSHALL_NOT_RUN_ON_REF : ARRefBase
     {
         protected PROCESSOR_CORE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -228,13 +230,13 @@ namespace ValreRex.ASLL
         public string Value { get => m_Value; set => m_Value = value; }
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             _ToXml(sbXml, sTag, sType);
             sbXml.AppendCrLf();
         }
 
-        internal override unsafe void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iStreamCount = 5 + sTag.Length + 8 + 14 + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_BASE != null) ? m_BASE.Length * 8 : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ((m_INDEX != null) ? m_INDEX.Length * 8 : 0) + 67 + 12;
             sbXml.ReserveStreamLen((uint)(iStreamCount));
@@ -293,7 +295,7 @@ namespace ValreRex.ASLL
         }
         public static PROCESS_TO_MACHINE_MAPPINGSHALL_NOT_RUN_ON_REFSSHALL_NOT_RUN_ON_REF FromXml(string sXml)
         {
-            Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             using (var s = new XmlScanner(sXml, "SHALL-NOT-RUN-ON-REF", false))
             {

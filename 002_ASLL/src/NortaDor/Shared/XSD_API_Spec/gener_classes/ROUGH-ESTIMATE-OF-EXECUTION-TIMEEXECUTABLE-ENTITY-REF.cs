@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3323;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// class for element type ROUGH-ESTIMATE-OF-EXECUTION-TIMEEXECUTABLE-ENTITY-REF
 	/// </summary>
-	public	class ROUGH_ESTIMATE_OF_EXECUTION_TIMEEXECUTABLE_ENTITY_REF	:	ARRefBase
+	public	partial class ROUGH_ESTIMATE_OF_EXECUTION_TIMEEXECUTABLE_ENTITY_REF	:	ARRefBase
 	{
 		#region Constructors
 		#endregion
@@ -62,7 +64,7 @@ namespace ValreRex.ASLL
 		}
 		#region Serialize fast
 
-		internal	override void ToXml_Fast(
+		internal	void ToXml_Fast(
 			XmlStreamWriter sbXml,
 			string sTag,
 			string sType

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3336;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
@@ -13,7 +14,7 @@ namespace ValreRex.ASLL
 ///Class
 ///  P-TRIGGER-IN-ATOMIC-SWC-TYPE-INSTANCE-REF/CONTEXT-P-PORT-REF
 ///</summary>
-public class P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFCONTEXT_P_PORT_REF : ARRefBase
+public partial class P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFCONTEXT_P_PORT_REF : ARRefBase
 {
 
     /// <summary>
@@ -103,7 +104,7 @@ public class P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFCONTEXT_P_PORT_REF : ARRef
     /// <param name="sType">
     /// xsi:type="..." to output.
     /// </param>
-    internal override void __n2db1beb22c24b1d2b270bcc3
+    internal void __n2db1beb22c24b1d2b270bcc3
     (
         XmlStreamWriter sbXml,
         string sTag,
@@ -213,8 +214,8 @@ public class P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFCONTEXT_P_PORT_REF : ARRef
         //  re-constitute this object and its sub-objects.
         //
         Boolean s;
-        using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff h
-                = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CONTEXT-P-PORT-REF", false))
+        using (global::Native.XmlStreamScanner h
+                = new global::Native.XmlStreamScanner(sXml, "CONTEXT-P-PORT-REF", false))
         {
             return ASLL.P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFCONTEXT_P_PORT_REF.jce(h, out s);
         } // End using
@@ -245,7 +246,7 @@ public class P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFCONTEXT_P_PORT_REF : ARRef
     /// </returns>
     internal static unsafe P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFCONTEXT_P_PORT_REF jce
     (
-        __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff h,
+        global::Native.XmlStreamScanner h,
         out bool bScanEndTag
     )
     {

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3352;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml;
@@ -6,7 +8,7 @@ using c=Resx.Strings;
 
 namespace ValreRex.ASLL
 {
-	public class SOFTWARE_CLUSTERCONTAINED_PROCESS_REFS
+	public partial class SOFTWARE_CLUSTERCONTAINED_PROCESS_REFS
 	{
 		protected List<SOFTWARE_CLUSTERCONTAINED_PROCESS_REFSCONTAINED_PROCESS_REF> m_CONTAINED_PROCESS_REF;
 		public List<SOFTWARE_CLUSTERCONTAINED_PROCESS_REFSCONTAINED_PROCESS_REF> CONTAINED_PROCESS_REF { get { return m_CONTAINED_PROCESS_REF; } set { m_CONTAINED_PROCESS_REF = value; } }

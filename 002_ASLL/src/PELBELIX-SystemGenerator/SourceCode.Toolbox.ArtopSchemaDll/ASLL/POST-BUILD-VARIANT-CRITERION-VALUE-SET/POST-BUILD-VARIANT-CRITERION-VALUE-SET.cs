@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3364;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
@@ -15,7 +17,7 @@ namespace ValreRex.ASLL {
 			WriteXml(sbXml, sTag, sType);
 			sbXml.AppendRaw('\r', '\n');
 		}
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
 			int nCapacity = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 38 + 12;
 			sbXml.EnsureCapacity((uint)nCapacity);
 			sbXml.AppendRaw('<');

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3392;
 using System.Collections.Generic;
 using System.Data.Common;
 using System.Xml.Serialization;
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL 
 {
-	public class ETH_TCP_IP_PROPSSHORT_NAME_FRAGMENTS
+	public partial class ETH_TCP_IP_PROPSSHORT_NAME_FRAGMENTS
 	{
 		
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;  // xml:"SHORT-NAME-FRAGMENT"

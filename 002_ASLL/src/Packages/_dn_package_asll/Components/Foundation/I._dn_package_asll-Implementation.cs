@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3402;
 namespace ValreRex.ASLL
 {
 	public class DIAGNOSTIC_STORAGE_CONDITION_REF_CONDITIONALDIAGNOSTIC_STORAGE_CONDITION_REF : ARRefBase
@@ -20,7 +21,7 @@ namespace ValreRex.ASLL
 			ToXml0(sbXml, sTag, sType);
 			sbXml.Append("\r\n");
 		}
-		internal override void ToXml0(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml0(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iMax = 5 + sTag.Length + 8 + 28 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 76 + 12;
 			sbXml.EnsureCapa((uint)iMax);
@@ -76,9 +77,9 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_STORAGE_CONDITION_REF_CONDITIONALDIAGNOSTIC_STORAGE_CONDITION_REF FromXml(string sXml)
 		{
 			Toolbox.SConv.KillTC();
-			using (Xml.Helper.XmlScan Scan = new Xml.Helper.XmlScan(sXml, "DIAGNOSTIC-STORAGE-CONDITION-REF", false)) return DIAGNOSTIC_STORAGE_CONDITION_REF_CONDITIONALDIAGNOSTIC_STORAGE_CONDITION_REF.FromXmlFastLevelY(Scan, out bool _);
+			using (global::Native.XmlStreamScanner Scan = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-STORAGE-CONDITION-REF", false)) return DIAGNOSTIC_STORAGE_CONDITION_REF_CONDITIONALDIAGNOSTIC_STORAGE_CONDITION_REF.FromXmlFastLevelY(Scan, out bool _);
 		}
-		internal unsafe static DIAGNOSTIC_STORAGE_CONDITION_REF_CONDITIONALDIAGNOSTIC_STORAGE_CONDITION_REF FromXmlFastLevelY(Xml.Helper.XmlScan Scan, out bool bScanEndTag)
+		internal unsafe static DIAGNOSTIC_STORAGE_CONDITION_REF_CONDITIONALDIAGNOSTIC_STORAGE_CONDITION_REF FromXmlFastLevelY(global::Native.XmlStreamScanner Scan, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_STORAGE_CONDITION_REF_CONDITIONALDIAGNOSTIC_STORAGE_CONDITION_REF Value = new DIAGNOSTIC_STORAGE_CONDITION_REF_CONDITIONALDIAGNOSTIC_STORAGE_CONDITION_REF();
 			bool bDEST = false;
@@ -212,7 +213,7 @@ namespace ValreRex.ASLL
 		{
 		}
 	}
-	public class DIAGNOSTIC_STORAGE_CONDITION_REF_CONDITIONAL : ARObjectBase
+	public partial class DIAGNOSTIC_STORAGE_CONDITION_REF_CONDITIONAL : ARObjectBase
 	{
 		protected DIAGNOSTIC_STORAGE_CONDITION_REF_CONDITIONALDIAGNOSTIC_STORAGE_CONDITION_REF	m_DIAGNOSTIC_STORAGE_CONDITION_REF;
 		protected VARIATION_POINT	m_VARIATION_POINT;
@@ -232,7 +233,7 @@ namespace ValreRex.ASLL
 			ToXml0(sbXml, sTag, sType);
 			sbXml.Append("\r\n");
 		}
-		internal override void ToXml0(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml0(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iMax = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 44 + 12;
 			sbXml.EnsureCapa((uint)iMax);
@@ -269,9 +270,9 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_STORAGE_CONDITION_REF_CONDITIONAL FromXml(string sXml)
 		{
 			Toolbox.SConv.KillTC();
-			using (Xml.Helper.XmlScan Scan = new Xml.Helper.XmlScan(sXml, "DIAGNOSTIC-STORAGE-CONDITION-REF-CONDITIONAL", false)) return DIAGNOSTIC_STORAGE_CONDITION_REF_CONDITIONAL.FromXmlFastLevelY(Scan, out bool _);
+			using (global::Native.XmlStreamScanner Scan = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-STORAGE-CONDITION-REF-CONDITIONAL", false)) return DIAGNOSTIC_STORAGE_CONDITION_REF_CONDITIONAL.FromXmlFastLevelY(Scan, out bool _);
 		}
-		internal unsafe static DIAGNOSTIC_STORAGE_CONDITION_REF_CONDITIONAL FromXmlFastLevelY(Xml.Helper.XmlScan Scan, out bool bScanEndTag)
+		internal unsafe static DIAGNOSTIC_STORAGE_CONDITION_REF_CONDITIONAL FromXmlFastLevelY(global::Native.XmlStreamScanner Scan, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_STORAGE_CONDITION_REF_CONDITIONAL Value = new DIAGNOSTIC_STORAGE_CONDITION_REF_CONDITIONAL();
 			bool bS = false;

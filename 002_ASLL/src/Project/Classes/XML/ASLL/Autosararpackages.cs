@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F3426;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class AUTOSARAR_PACKAGES
+    public partial class AUTOSARAR_PACKAGES
     {
         protected List<AR_PACKAGE> m_AR_PACKAGE;
         public List<AR_PACKAGE> AR_PACKAGE { get { return m_AR_PACKAGE; } set { m_AR_PACKAGE = value; } }
@@ -32,13 +33,13 @@ namespace ValreRex.ASLL
         }
         public static AUTOSARAR_PACKAGES FromXml(string sXml)
         {
-            using (global::ValreRex.ASLL.XmlArxmlReader xmlArxmlReader = new global::ValreRex.ASLL.XmlArxmlReader(sXml, "AR-PACKAGES", false))
+            using (global::Native.XmlStreamScanner xmlArxmlReader = new global::Native.XmlStreamScanner(sXml, "AR-PACKAGES", false))
             {
                 bool bScanEndTag;
                 return AUTOSARAR_PACKAGESFromXml(xmlArxmlReader, out bScanEndTag);
             }
         }
-        internal unsafe static AUTOSARAR_PACKAGES AUTOSARAR_PACKAGESFromXml(global::ValreRex.ASLL.XmlArxmlReader xmlArxmlReader, out bool bScanEndTag)
+        internal unsafe static AUTOSARAR_PACKAGES AUTOSARAR_PACKAGESFromXml(global::Native.XmlStreamScanner xmlArxmlReader, out bool bScanEndTag)
         {
             AUTOSARAR_PACKAGES autosararpackages = new AUTOSARAR_PACKAGES();
             bScanEndTag = true;

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F3474;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
 	/// <summary>STATIC-SOCKET-CONNECTION</summary>
-	public class STATIC_SOCKET_CONNECTION : ARIdentifiable { 
+	public partial class STATIC_SOCKET_CONNECTION : ARIdentifiable { 
 
 
 		/// <summary>SHORT-NAME-FRAGMENTS</summary>
@@ -62,7 +63,7 @@ namespace ValreRex.ASLL {
 			sbXml.Append( '\r', '\n'); 
 		} // ToXml
 
-		internal override void 			ToXmlContent			( XmlStreamWriter sbXml, string sTag, string sType)
+		internal void 			ToXmlContent			( XmlStreamWriter sbXml, string sTag, string sType)
 		{ 
 		// attributes
 			int iLengthAttributes = 5 + sTag.Length 
@@ -115,14 +116,14 @@ namespace ValreRex.ASLL {
 		public static STATIC_SOCKET_CONNECTION 	FromXml					( string sXml)
 		{
 			d.h.oop.print_stackTrace();
-			using ( ValreRex.ASLL.Scanner.Reader s = new ValreRex.ASLL.Scanner.Reader( sXml, "STATIC-SOCKET-CONNECTION", false))
+			using ( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner( sXml, "STATIC-SOCKET-CONNECTION", false))
 			{
 				bool bScanEndTag;
 				return GetSTATIC_SOCKET_CONNECTION( s, out bScanEndTag);
 			} // using
 		} // FromXml
 
-		internal static STATIC_SOCKET_CONNECTION 	GetSTATIC_SOCKET_CONNECTION	( ValreRex.ASLL.Scanner.Reader s, out bool bScanEndTag)
+		internal static STATIC_SOCKET_CONNECTION 	GetSTATIC_SOCKET_CONNECTION	( global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			STATIC_SOCKET_CONNECTION obj = new STATIC_SOCKET_CONNECTION();
 			unsafe {

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3481;
 #pragma warning disable IDE1006
 #pragma warning disable CS0414
 namespace ValreRex.ASLL
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// FM FEATURE MAP ASSERTIONS.SHORT-NAME-FRAGMENTS class.
     /// </summary>
-    public class FM_FEATURE_MAP_ASSERTIONSHORT_NAME_FRAGMENTS 
+    public partial class FM_FEATURE_MAP_ASSERTIONSHORT_NAME_FRAGMENTS 
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         /// <summary>

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3504;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Specifies the coupling between FLEXRAY-CLUSTERs.
     /// </summary>
-    public class FLEXRAY_NM_CLUSTER_COUPLING : ARObjectBase
+    public partial class FLEXRAY_NM_CLUSTER_COUPLING : ARObjectBase
     {
         protected   VARIATION_POINT m_VARIATION_POINT;
         
@@ -83,7 +85,7 @@ namespace ValreRex.ASLL
             ToXml_(sbXml, sTag, sType);
             sbXml.Write("\r\n");
         }
-        internal override void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int ix = 5+ sTag.Length+5+((m_S!=(null))?(m_S.Length*8):(0))+5+((m_T!=(null))?(m_T.Length*8):(0))+27+12;
             sbXml.ReserveCapacity((uint)ix);

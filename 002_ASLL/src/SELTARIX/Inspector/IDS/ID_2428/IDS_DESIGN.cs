@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3513;
 using System;
 using System.Xml;
 using ValreRex.Xml;
@@ -58,7 +60,7 @@ namespace ValreRex.ASLL
 			ToXml_Internal(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iXct = 5 + sTag.Length + 5 +
 				( m_S == null ? 0 : m_S.Length * 8) + 5 +

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3629;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -7,7 +8,7 @@ namespace ValreRex.ASLL
   /// TARGET-DATA-PROTOTYPE-REF
   /// Reference representation of a TARGET-DATA-PROTOTYPE-REF element.
   /// </summary>
-  public class VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF : ARRefBase
+  public partial class VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF : ARRefBase
   {
     protected VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -36,7 +37,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Writes out the XML data into the stream.
     /// </summary>
-    internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int _LIB2SEHELPER_XMLCAPACITY =
         5 + sTag.Length            // <tag
@@ -105,7 +106,7 @@ namespace ValreRex.ASLL
     static public VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF FromXml(string sXml)
     {
       d.h.oop.__n27e57941036901c1dd22e0d4();
-      using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new ValreRex.Xml.Helper.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "TARGET-DATA-PROTOTYPE-REF", false))
+      using (global::Native.XmlStreamScanner s = new ValreRex.Xml.Helper.global::Native.XmlStreamScanner(sXml, "TARGET-DATA-PROTOTYPE-REF", false))
       { bool bScanEndTag; return ValreRex.ASLL.VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF.nqr(s, out bScanEndTag); }
     }
     // FromXml
@@ -114,7 +115,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Reads the attributes and the simple content of the element from the scanner.
     /// </summary>
-    internal unsafe static VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF nqr(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+    internal unsafe static VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF nqr(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF o = new VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF();
       bool bGotDEST = false;

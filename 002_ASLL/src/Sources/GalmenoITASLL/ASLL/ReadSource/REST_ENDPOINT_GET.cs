@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3686;
 using System.Diagnostics;
 using System.Xml.Serialization;
 using System.Xml.Schema;
@@ -5,7 +7,7 @@ using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-  public class REST_ENDPOINT_GET : ARATPBluePrint
+  public partial class REST_ENDPOINT_GET : ARATPBluePrint
   {
     protected REST_ENDPOINT_GETSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -64,7 +66,7 @@ namespace ValreRex.ASLL
     }
 
     [DebuggerNonUserCode]
-    internal override void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nCapacity = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 17 + 12;
       sbXml.SetLength((uint)nCapacity);

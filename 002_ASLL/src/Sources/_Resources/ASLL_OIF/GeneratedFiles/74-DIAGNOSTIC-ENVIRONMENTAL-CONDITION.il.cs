@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3693;
 namespace ValreRex.ASLL {
 	public class DIAGNOSTIC_ENVIRONMENTAL_CONDITION : ARIdentifiable {
 		protected DIAGNOSTIC_ENVIRONMENTAL_CONDITIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -50,7 +51,7 @@ namespace ValreRex.ASLL {
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
 			int nCapacity = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 34 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)nCapacity);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('<');
@@ -112,13 +113,13 @@ namespace ValreRex.ASLL {
 
 		public static DIAGNOSTIC_ENVIRONMENTAL_CONDITION FromXml(string sXml) {
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "DIAGNOSTIC-ENVIRONMENTAL-CONDITION", false)) {
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-ENVIRONMENTAL-CONDITION", false)) {
 				bool bScanEndTag;
 				return eao(scanner, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static DIAGNOSTIC_ENVIRONMENTAL_CONDITION eao(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, out bool bScanEndTag) {
+		internal unsafe static DIAGNOSTIC_ENVIRONMENTAL_CONDITION eao(global::Native.XmlStreamScanner scanner, out bool bScanEndTag) {
 			DIAGNOSTIC_ENVIRONMENTAL_CONDITION result = new DIAGNOSTIC_ENVIRONMENTAL_CONDITION();
 			bool bHasS = false;
 			bool bHasT = false;

@@ -1,9 +1,11 @@
+using ASLLReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3697;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_ACCESS_PERMISSIONSECURITY_LEVEL_REFS
+	public partial class DIAGNOSTIC_ACCESS_PERMISSIONSECURITY_LEVEL_REFS
 	{
 		protected List<DIAGNOSTIC_ACCESS_PERMISSIONSECURITY_LEVEL_REFSSECURITY_LEVEL_REF> m_SECURITY_LEVEL_REF;
 		public List<DIAGNOSTIC_ACCESS_PERMISSIONSECURITY_LEVEL_REFSSECURITY_LEVEL_REF> SECURITY_LEVEL_REF
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
 
 		public static DIAGNOSTIC_ACCESS_PERMISSIONSECURITY_LEVEL_REFS FromXml(string sXml)
 		{
-			ASLLReader.initCharArrays();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (var sbXml = new ASLLReader(sXml, @"SECURITY-LEVEL-REFS", false))
 			{
 				return doc(sbXml, out var _);

@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3712;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
 	#region ------------------BSW-INTERRUPT-ENTITY---------------------------
-	public class BSW_INTERRUPT_ENTITYCALLED_ENTRYS
+	public partial class BSW_INTERRUPT_ENTITYCALLED_ENTRYS
 	{
 		protected System.Collections.Generic.List<BSW_MODULE_ENTRY_REF_CONDITIONAL> m_BSW_MODULE_ENTRY_REF_CONDITIONAL;
 		public System.Collections.Generic.List<BSW_MODULE_ENTRY_REF_CONDITIONAL> BSW_MODULE_ENTRY_REF_CONDITIONAL { 
@@ -125,7 +127,7 @@ namespace ValreRex.ASLL
 	}
 	#endregion
 	#region ------------------BSW-INTERRUPT-ENTITY---------------------------
-	public class BSW_INTERRUPT_ENTITYDATA_RECEIVE_POINTS
+	public partial class BSW_INTERRUPT_ENTITYDATA_RECEIVE_POINTS
 	{
 		protected System.Collections.Generic.List<BSW_VARIABLE_ACCESS> m_BSW_VARIABLE_ACCESS;
 		public System.Collections.Generic.List<BSW_VARIABLE_ACCESS> BSW_VARIABLE_ACCESS { 
@@ -247,7 +249,7 @@ namespace ValreRex.ASLL
 	}
 	#endregion
 	#region ------------------BSW-INTERRUPT-ENTITY---------------------------
-	public class BSW_INTERRUPT_ENTITYDATA_SEND_POINTS
+	public partial class BSW_INTERRUPT_ENTITYDATA_SEND_POINTS
 	{
 		protected System.Collections.Generic.List<BSW_VARIABLE_ACCESS> m_BSW_VARIABLE_ACCESS;
 		public System.Collections.Generic.List<BSW_VARIABLE_ACCESS> BSW_VARIABLE_ACCESS { 

@@ -1,9 +1,11 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3777;
 namespace ValreRex.ASLL
 {
     using System;
     using ValreRex.Xml.Helper;
 
-    public class SWC_TIMINGCOMPONENT_REF : ARRefBase
+    public partial class SWC_TIMINGCOMPONENT_REF : ARRefBase
     {
         protected SW_COMPONENT_TYPE__SUBTYPES_ENUM m_DEST;
         public SW_COMPONENT_TYPE__SUBTYPES_ENUM DEST { get { return m_DEST; } set { m_DEST = value; } }
@@ -17,7 +19,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCapacity = 5 + sTag.Length + 8 + 39
                 + 5 + (m_S != null ? m_S.Length * 8 : 0)

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3791;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class TRANSMISSION_MODE_DECLARATION : ARObjectBase
+    public partial class TRANSMISSION_MODE_DECLARATION : ARObjectBase
     {
         protected TRANSMISSION_MODE_DECLARATIONMODE_DRIVEN_FALSE_CONDITIONS m_MODE_DRIVEN_FALSE_CONDITIONS;
         protected TRANSMISSION_MODE_DECLARATIONMODE_DRIVEN_TRUE_CONDITIONS m_MODE_DRIVEN_TRUE_CONDITIONS;
@@ -81,7 +83,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCapacity = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 29 + 12;
             sbXml.EnsureCapacity((uint)nCapacity);

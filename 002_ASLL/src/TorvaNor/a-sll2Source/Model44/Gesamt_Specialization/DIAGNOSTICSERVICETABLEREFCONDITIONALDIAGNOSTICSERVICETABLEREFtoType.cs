@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3793;
 namespace ValreRex.ASLL
 {
     using System;
     using ValreRex.Xml.Helper;
     using Licensing;
-    using XmlScanning;
+
     using Enums;
 
     public class DIAGNOSTIC_SERVICE_TABLE_REF_CONDITIONALDIAGNOSTIC_SERVICE_TABLE_REF : ARRefBase
@@ -47,7 +49,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iTotalLength = 5 + sTag.Length + 8 + 24 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 68 + 12;
             sbXml.EnsureBuffer((uint)iTotalLength);

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3794;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
     using Licensing;
-    using XmlScanning;
 
-    public class DIAGNOSTIC_SERVICE_TABLE_REF_CONDITIONAL : ARObjectBase
+
+    public partial class DIAGNOSTIC_SERVICE_TABLE_REF_CONDITIONAL : ARObjectBase
     {
         protected DIAGNOSTIC_SERVICE_TABLE_REF_CONDITIONALDIAGNOSTIC_SERVICE_TABLE_REF m_DIAGNOSTIC_SERVICE_TABLE_REF;	// minOccurs="1", maxOccurs="1"
         protected VARIATION_POINT m_VARIATION_POINT;	// minOccurs="0", maxOccurs="1"
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iTotalLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 40 + 12;
             sbXml.EnsureBuffer((uint)iTotalLength);

@@ -1,7 +1,9 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3795;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
     using System;
-    public class CALIBRATION_PARAMETER_VALUEAPPL_INIT_VALUE {
+    public partial class CALIBRATION_PARAMETER_VALUEAPPL_INIT_VALUE {
         // Choice APPL-INIT-VALUE
         protected ARObjectBase m_Choice;
 

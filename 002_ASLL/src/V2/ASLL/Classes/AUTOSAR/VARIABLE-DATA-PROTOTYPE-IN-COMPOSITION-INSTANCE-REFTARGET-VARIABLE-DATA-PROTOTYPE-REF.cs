@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3834;
 namespace ValreRex.ASLL
 {
     /// <summary>
@@ -5,7 +6,7 @@ namespace ValreRex.ASLL
     /// base Xml N.V.: AR:ARRefBase
     /// ns N.V.: ValreRex.ASLL
     /// </summary>
-    public class VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REFTARGET_VARIABLE_DATA_PROTOTYPE_REF : ARRefBase 
+    public partial class VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REFTARGET_VARIABLE_DATA_PROTOTYPE_REF : ARRefBase 
     {
         /// <summary>
         /// attribute name: DEST
@@ -52,7 +53,7 @@ namespace ValreRex.ASLL
             ToXml_Implementation(sbXml, sTag, sType);
             sbXml.Writeln();
         }
-        internal override void ToXml_Implementation(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Implementation(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nReserve =
             5 + sTag.Length // Plus Start <
@@ -119,13 +120,13 @@ namespace ValreRex.ASLL
         static public VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REFTARGET_VARIABLE_DATA_PROTOTYPE_REF FromXml(string sXml)
         {
             ASLL.TimeLogger.Log();
-            using (ASLL.XmlScan xscan = new ASLL.XmlScan(sXml, "TARGET-VARIABLE-DATA-PROTOTYPE-REF", false))
+            using (global::Native.XmlStreamScanner xscan = new global::Native.XmlStreamScanner(sXml, "TARGET-VARIABLE-DATA-PROTOTYPE-REF", false))
             {
                 bool bScanEndTag;
                 return FromXml(xscan, out bScanEndTag);
             }
         }
-        static unsafe internal VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REFTARGET_VARIABLE_DATA_PROTOTYPE_REF FromXml(ASLL.XmlScan s, out bool bScanEndTag)
+        static unsafe internal VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REFTARGET_VARIABLE_DATA_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REFTARGET_VARIABLE_DATA_PROTOTYPE_REF _VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REFTARGET_VARIABLE_DATA_PROTOTYPE_REF = new VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REFTARGET_VARIABLE_DATA_PROTOTYPE_REF();
             bool bE_DEST = false;

@@ -1,11 +1,12 @@
+using ValreRex.Xml.Dialects.F3840;
 using System;
 using System.Collections.Generic;
-using __na10ec76949d943149b931f50;
+
 using __ne1bf3cb5cc3d292e69c859c8 = global::ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class MACHINEPROCESSORS
+    public partial class MACHINEPROCESSORS
     {
         protected List<PROCESSOR> m_PROCESSOR;
         public List<PROCESSOR> PROCESSOR { get => m_PROCESSOR; set => m_PROCESSOR = value; }
@@ -38,14 +39,14 @@ namespace ValreRex.ASLL
         public static MACHINEPROCESSORS FromXml(string sXml)
         {
             __na10ec76949d943149b931f50.__n27e57941036901c1dd22e0d4();
-            using (var parser = new __ne1bf3cb5cc3d292e69c859c8.XmlParser(sXml, "PROCESSORS", false))
+            using (var parser = new global::Native.XmlStreamScanner(sXml, "PROCESSORS", false))
             {
                 bool bEndTag;
                 return ihx(parser, out bEndTag);
             }
         }
 
-        internal static unsafe MACHINEPROCESSORS ihx(__ne1bf3cb5cc3d292e69c859c8.XmlParser s, out bool bScanEndTag)
+        internal static unsafe MACHINEPROCESSORS ihx(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             MACHINEPROCESSORS __Result = new MACHINEPROCESSORS();
             bScanEndTag = true;

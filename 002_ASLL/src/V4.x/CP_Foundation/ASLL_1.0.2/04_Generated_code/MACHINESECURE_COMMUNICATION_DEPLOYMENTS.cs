@@ -1,11 +1,12 @@
+using ValreRex.Xml.Dialects.F3841;
 using System;
 using System.Collections.Generic;
-using __na10ec76949d943149b931f50;
+
 using __ne1bf3cb5cc3d292e69c859c8 = global::ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class MACHINESECURE_COMMUNICATION_DEPLOYMENTS
+    public partial class MACHINESECURE_COMMUNICATION_DEPLOYMENTS
     {
         protected List<ARIdentifiable> m_Choice;
         public List<ARIdentifiable> Choice { get => m_Choice; set => m_Choice = value; }
@@ -51,14 +52,14 @@ namespace ValreRex.ASLL
         public static MACHINESECURE_COMMUNICATION_DEPLOYMENTS FromXml(string sXml)
         {
             __na10ec76949d943149b931f50.__n27e57941036901c1dd22e0d4();
-            using (var parser = new __ne1bf3cb5cc3d292e69c859c8.XmlParser(sXml, "SECURE-COMMUNICATION-DEPLOYMENTS", false))
+            using (var parser = new global::Native.XmlStreamScanner(sXml, "SECURE-COMMUNICATION-DEPLOYMENTS", false))
             {
                 bool bEndTag;
                 return ihz(parser, out bEndTag);
             }
         }
 
-        internal static unsafe MACHINESECURE_COMMUNICATION_DEPLOYMENTS ihz(__ne1bf3cb5cc3d292e69c859c8.XmlParser s, out bool bScanEndTag)
+        internal static unsafe MACHINESECURE_COMMUNICATION_DEPLOYMENTS ihz(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             MACHINESECURE_COMMUNICATION_DEPLOYMENTS __Result = new MACHINESECURE_COMMUNICATION_DEPLOYMENTS();
             bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3845;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;
@@ -9,7 +10,7 @@ namespace ValreRex.ASLL
     /// Children: SW-COMP-TO-ECU-MAPPING-REF[*]
     /// Siblings: IMPOSED-SPEED?,IMPOSED-QUEUE-TYPE?,IMPOSED-MEMORY-SIZE?,CPU-TARGET-METRICS-SET?,COMPILER-OVERHEAD-METRICS-SET?,ANALYSIS-METH-ATTR-SET?,IGNORED-REALIZATION-LAYERS?,PRUNING-ELEMENTS?,PRUNING-TASKS?,CONFIGURED-ANALYSIS-TARGETS?
     /// </summary>
-    public class ECU_RESOURCE_ESTIMATIONSW_COMP_TO_ECU_MAPPING_REFS
+    public partial class ECU_RESOURCE_ESTIMATIONSW_COMP_TO_ECU_MAPPING_REFS
     {
         protected List<ECU_RESOURCE_ESTIMATIONSW_COMP_TO_ECU_MAPPING_REFSSW_COMP_TO_ECU_MAPPING_REF> m_SW_COMP_TO_ECU_MAPPING_REF;
 
@@ -56,14 +57,14 @@ namespace ValreRex.ASLL
 
         public static ECU_RESOURCE_ESTIMATIONSW_COMP_TO_ECU_MAPPING_REFS FromXml( string sXml)
 		{
-		    using (XmlHelper.Parser s = new XmlHelper.Parser( sXml, "SW-COMP-TO-ECU-MAPPING-REFS", false))
+		    using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner( sXml, "SW-COMP-TO-ECU-MAPPING-REFS", false))
 		    {
 				bool bScanEndTag;
 				return FromXmlImpl( s, out bScanEndTag);
 		    }
 		}
 
-        internal static ECU_RESOURCE_ESTIMATIONSW_COMP_TO_ECU_MAPPING_REFS FromXmlImpl(XmlHelper.Parser s, out bool bScanEndTag)
+        internal static ECU_RESOURCE_ESTIMATIONSW_COMP_TO_ECU_MAPPING_REFS FromXmlImpl(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
             ECU_RESOURCE_ESTIMATIONSW_COMP_TO_ECU_MAPPING_REFS v = new ECU_RESOURCE_ESTIMATIONSW_COMP_TO_ECU_MAPPING_REFS();
 			bScanEndTag = true;

@@ -1,6 +1,8 @@
+using XmlReadDataBase = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3872;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-  public class SWC_BSW_MAPPINGBSW_BEHAVIOR_REF : ARRefBase {
+  public partial class SWC_BSW_MAPPINGBSW_BEHAVIOR_REF : ARRefBase {
     protected BSW_INTERNAL_BEHAVIOR__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
     public BSW_INTERNAL_BEHAVIOR__SUBTYPES_ENUM DEST { get { return m_DEST; } set { m_DEST = value; } }
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL {
       ToXmlInline(sbXml, sTag, sType);
       sbXml.Add('\r', '\n');
     }
-    internal override void ToXmlInline(XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void ToXmlInline(XmlStreamWriter sbXml, string sTag, string sType) {
       int nL = 5 + sTag.Length + 8 + 21 + 5 + (m_S == null ? 0 : (int)m_S.Length) * 2
       + 5 + (m_T == null ? 0 : (int)m_T.Length) * 2
       + 8 + (m_BASE == null ? 0 : (int)m_BASE.Length) * 2

@@ -1,7 +1,9 @@
+using XmlReadDataBase = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3873;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-  public class SWC_BSW_MAPPINGRUNNABLE_MAPPINGS  {
+  public partial class SWC_BSW_MAPPINGRUNNABLE_MAPPINGS  {
     protected List<SWC_BSW_RUNNABLE_MAPPING> m_SWC_BSW_RUNNABLE_MAPPING;
     public List<SWC_BSW_RUNNABLE_MAPPING> SWC_BSW_RUNNABLE_MAPPING { get { return m_SWC_BSW_RUNNABLE_MAPPING; } set { m_SWC_BSW_RUNNABLE_MAPPING = value; } }
     public void ToXml(XmlStreamWriter sbXml, string sTag) {

@@ -1,5 +1,7 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3883;
 using System;
-using ValreRex.Xml.Scanning;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -52,7 +54,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             System.Int32 n = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 +
                 (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) +

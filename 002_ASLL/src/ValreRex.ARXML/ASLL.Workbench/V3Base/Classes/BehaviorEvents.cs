@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3886;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
    // PARAMETER-POLICYS->BSW-PARAMETER-POLICY
-   public class BSW_INTERNAL_BEHAVIORPARAMETER_POLICYS
+   public partial class BSW_INTERNAL_BEHAVIORPARAMETER_POLICYS
     {
         protected List<BSW_PARAMETER_POLICY> m_BSW_PARAMETER_POLICY;
         public List<BSW_PARAMETER_POLICY> BSW_PARAMETER_POLICY
@@ -115,7 +117,7 @@ namespace ValreRex.ASLL
         }
     }
    // RELEASED-TRIGGER-POLICYS->BSW-RELEASED-TRIGGER-POLICY
-   public class BSW_INTERNAL_BEHAVIORRELEASED_TRIGGER_POLICYS
+   public partial class BSW_INTERNAL_BEHAVIORRELEASED_TRIGGER_POLICYS
     {
         protected List<BSW_RELEASED_TRIGGER_POLICY> m_BSW_RELEASED_TRIGGER_POLICY;
         public List<BSW_RELEASED_TRIGGER_POLICY> BSW_RELEASED_TRIGGER_POLICY
@@ -232,7 +234,7 @@ namespace ValreRex.ASLL
         }
     }
    // SEND-POLICYS->BSW-DATA-SEND-POLICY
-   public class BSW_INTERNAL_BEHAVIORSEND_POLICYS
+   public partial class BSW_INTERNAL_BEHAVIORSEND_POLICYS
     {
         protected List<BSW_DATA_SEND_POLICY> m_BSW_DATA_SEND_POLICY;
         public List<BSW_DATA_SEND_POLICY> BSW_DATA_SEND_POLICY
@@ -343,7 +345,7 @@ namespace ValreRex.ASLL
         }
     }
    // VARIATION-POINT-PROXYS->VARIATION-POINT-PROXY
-   public class BSW_INTERNAL_BEHAVIORVARIATION_POINT_PROXYS
+   public partial class BSW_INTERNAL_BEHAVIORVARIATION_POINT_PROXYS
     {
         protected List<VARIATION_POINT_PROXY> m_VARIATION_POINT_PROXY;
         public List<VARIATION_POINT_PROXY> VARIATION_POINT_PROXY

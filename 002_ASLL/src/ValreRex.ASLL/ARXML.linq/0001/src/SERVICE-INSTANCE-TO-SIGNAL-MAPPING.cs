@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3959;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
 	/// <summary>The class represents the arxml element SHORT-NAME-FRAGMENTS within the dialect 4.2.2</summary>
-	public class SERVICE_INSTANCE_TO_SIGNAL_MAPPINGSHORT_NAME_FRAGMENTS {
+	public partial class SERVICE_INSTANCE_TO_SIGNAL_MAPPINGSHORT_NAME_FRAGMENTS {
 		#region Properties
 		/// <summary>
 		/// recursed (infinite) list for SHORT_NAME_FRAGMENT
@@ -18,7 +20,7 @@ namespace ValreRex.ASLL {
 		#region Serialization
 		/// <summary>Converts the object into its Xml representation</summary>
 		public void ToXml(XmlStreamWriter sbXml, string sTag) {
-			XmlHelper.Construct();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlInternal(sbXml, sTag);
 			sbXml.append('\r', '\n');
 		}
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL {
 		/// <summary>Constructs the object from an Xml representation in a string</summary>
 		/// <returns>SERVICE_INSTANCE_TO_SIGNAL_MAPPINGSHORT_NAME_FRAGMENTS object</returns>
 		public static SERVICE_INSTANCE_TO_SIGNAL_MAPPINGSHORT_NAME_FRAGMENTS FromXml(string sXml) {
-			XmlHelper.Construct();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlStreamReader s = new XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS", false)) {
 				bool bScanEndTag;
 				return FromXmlInternal(s, out bScanEndTag);
@@ -95,7 +97,7 @@ namespace ValreRex.ASLL {
 
 
 	/// <summary>The class represents the arxml element EVENT-ELEMENT-MAPPINGS within the dialect 4.2.2</summary>
-	public class SERVICE_INSTANCE_TO_SIGNAL_MAPPINGEVENT_ELEMENT_MAPPINGS {
+	public partial class SERVICE_INSTANCE_TO_SIGNAL_MAPPINGEVENT_ELEMENT_MAPPINGS {
 		#region Properties
 		/// <summary>
 		/// recursed (infinite) list for SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPING
@@ -110,7 +112,7 @@ namespace ValreRex.ASLL {
 		#region Serialization
 		/// <summary>Converts the object into its Xml representation</summary>
 		public void ToXml(XmlStreamWriter sbXml, string sTag) {
-			XmlHelper.Construct();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlInternal(sbXml, sTag);
 			sbXml.append('\r', '\n');
 		}
@@ -133,7 +135,7 @@ namespace ValreRex.ASLL {
 		/// <summary>Constructs the object from an Xml representation in a string</summary>
 		/// <returns>SERVICE_INSTANCE_TO_SIGNAL_MAPPINGEVENT_ELEMENT_MAPPINGS object</returns>
 		public static SERVICE_INSTANCE_TO_SIGNAL_MAPPINGEVENT_ELEMENT_MAPPINGS FromXml(string sXml) {
-			XmlHelper.Construct();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlStreamReader s = new XmlStreamReader(sXml, "EVENT-ELEMENT-MAPPINGS", false)) {
 				bool bScanEndTag;
 				return FromXmlInternal(s, out bScanEndTag);

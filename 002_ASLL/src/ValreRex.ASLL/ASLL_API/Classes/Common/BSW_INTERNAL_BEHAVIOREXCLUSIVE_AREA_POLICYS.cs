@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3981;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -7,7 +9,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_INTERNAL_BEHAVIOREXCLUSIVE_AREA_POLICYS
+    public partial class BSW_INTERNAL_BEHAVIOREXCLUSIVE_AREA_POLICYS
     {
         #region Common
 

@@ -1,3 +1,5 @@
+using XmlScanStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4041;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
@@ -7,7 +9,7 @@ namespace ValreRex.ASLL
 
 
 {
-    public class HW_ATTRIBUTE_DEFHW_ATTRIBUTE_LITERALS
+    public partial class HW_ATTRIBUTE_DEFHW_ATTRIBUTE_LITERALS
     {
 		protected System.Collections.Generic.List<ValreRex.ASLL.HW_ATTRIBUTE_LITERAL_DEF> m_HW_ATTRIBUTE_LITERAL_DEF;
 		public System.Collections.Generic.List<ValreRex.ASLL.HW_ATTRIBUTE_LITERAL_DEF> HW_ATTRIBUTE_LITERAL_DEF { get => m_HW_ATTRIBUTE_LITERAL_DEF; set => m_HW_ATTRIBUTE_LITERAL_DEF = value; }

@@ -1,3 +1,5 @@
+using XmlScanStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4042;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 
 
 {
-    public class HW_ATTRIBUTE_DEFUNIT_REF : ARRefBase
+    public partial class HW_ATTRIBUTE_DEFUNIT_REF : ARRefBase
     {
 		protected ValreRex.ASLL.UNIT__SUBTYPES_ENUM m_DEST;
 		public ValreRex.ASLL.UNIT__SUBTYPES_ENUM DEST { get => m_DEST; set => m_DEST = value; }
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
             sbXml.Append((char)13, (char)10);
         }
 
-        internal override void ToXmlInternalFunction(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternalFunction(XmlStreamWriter sbXml, string sTag, string sType)
         {
             System.Diagnostics.Debug.Assert(sbXml != null);
 			System.Diagnostics.Debug.Assert(!string.IsNullOrEmpty(sTag));

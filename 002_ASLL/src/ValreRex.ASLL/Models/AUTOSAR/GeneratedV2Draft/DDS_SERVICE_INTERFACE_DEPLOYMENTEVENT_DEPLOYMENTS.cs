@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F4127;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DDS_SERVICE_INTERFACE_DEPLOYMENTEVENT_DEPLOYMENTS
+    public partial class DDS_SERVICE_INTERFACE_DEPLOYMENTEVENT_DEPLOYMENTS
     {
         protected List<ARIdentifiable> m_Choice;
 
@@ -53,7 +54,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static unsafe DDS_SERVICE_INTERFACE_DEPLOYMENTEVENT_DEPLOYMENTS FromXmlIns(Xml.Helper.XmlParser xmlParser, out bool bScanEndTag)
+        internal static unsafe DDS_SERVICE_INTERFACE_DEPLOYMENTEVENT_DEPLOYMENTS FromXmlIns(global::Native.XmlStreamScanner xmlParser, out bool bScanEndTag)
         {
             DDS_SERVICE_INTERFACE_DEPLOYMENTEVENT_DEPLOYMENTS aThis = new DDS_SERVICE_INTERFACE_DEPLOYMENTEVENT_DEPLOYMENTS();
             bScanEndTag = true;

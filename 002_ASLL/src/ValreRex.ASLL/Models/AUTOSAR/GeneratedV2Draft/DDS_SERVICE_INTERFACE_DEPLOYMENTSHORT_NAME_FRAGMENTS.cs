@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F4128;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DDS_SERVICE_INTERFACE_DEPLOYMENTSHORT_NAME_FRAGMENTS
+    public partial class DDS_SERVICE_INTERFACE_DEPLOYMENTSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -46,7 +47,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static unsafe DDS_SERVICE_INTERFACE_DEPLOYMENTSHORT_NAME_FRAGMENTS FromXmlIns(Xml.Helper.XmlParser xmlParser, out bool bScanEndTag)
+        internal static unsafe DDS_SERVICE_INTERFACE_DEPLOYMENTSHORT_NAME_FRAGMENTS FromXmlIns(global::Native.XmlStreamScanner xmlParser, out bool bScanEndTag)
         {
             DDS_SERVICE_INTERFACE_DEPLOYMENTSHORT_NAME_FRAGMENTS aThis = new DDS_SERVICE_INTERFACE_DEPLOYMENTSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

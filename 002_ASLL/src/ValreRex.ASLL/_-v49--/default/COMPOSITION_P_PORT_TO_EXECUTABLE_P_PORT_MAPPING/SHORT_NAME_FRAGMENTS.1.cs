@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4218;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class COMPOSITION_P_PORT_TO_EXECUTABLE_P_PORT_MAPPINGSHORT_NAME_FRAGMENTS
+    public partial class COMPOSITION_P_PORT_TO_EXECUTABLE_P_PORT_MAPPINGSHORT_NAME_FRAGMENTS
     {
         //Property elements
         //---------------------------------
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(XmlStreamWriter sbXml, String sTag)
         {
-            Licensing.EnforceLicensing();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             _ToXml(sbXml, sTag);
             sbXml.AppendS("\r\n");
         }
@@ -49,7 +51,7 @@ namespace ValreRex.ASLL
         }
         static public COMPOSITION_P_PORT_TO_EXECUTABLE_P_PORT_MAPPINGSHORT_NAME_FRAGMENTS FromXml(String sXml)
         {
-            Licensing.EnforceLicensing();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner s = new XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 Boolean bScanEndTag;

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F4225;
 namespace ValreRex.ASLL
 {
-    public class IO_HW_ABSTRACTION_SERVER_ANNOTATION : ARObjectBase
+    public partial class IO_HW_ABSTRACTION_SERVER_ANNOTATION : ARObjectBase
     {
         protected MULTILANGUAGE_LONG_NAME m_LABEL;
         protected STRING m_ANNOTATION_ORIGIN;
@@ -30,7 +31,7 @@ namespace ValreRex.ASLL
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int v = 0;
             v += 5 + sTag.Length
@@ -100,12 +101,12 @@ namespace ValreRex.ASLL
         public static IO_HW_ABSTRACTION_SERVER_ANNOTATION FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "IO-HW-ABSTRACTION-SERVER-ANNOTATION", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "IO-HW-ABSTRACTION-SERVER-ANNOTATION", false))
             {
                 bool b; return htl(s, out b);
             }
         }
-        internal unsafe static IO_HW_ABSTRACTION_SERVER_ANNOTATION htl(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal unsafe static IO_HW_ABSTRACTION_SERVER_ANNOTATION htl(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             IO_HW_ABSTRACTION_SERVER_ANNOTATION o = new IO_HW_ABSTRACTION_SERVER_ANNOTATION();
             bool mS = false;

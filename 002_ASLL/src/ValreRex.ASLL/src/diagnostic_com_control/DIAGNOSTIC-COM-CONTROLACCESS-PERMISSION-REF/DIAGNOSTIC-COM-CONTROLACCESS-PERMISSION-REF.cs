@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4230;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_COM_CONTROLACCESS_PERMISSION_REF : ARRefBase
+	public partial class DIAGNOSTIC_COM_CONTROLACCESS_PERMISSION_REF : ARRefBase
 	{
 		protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM	m_DEST;
 		public DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM DEST { get => m_DEST; set => m_DEST = value; }
@@ -14,7 +16,7 @@ namespace ValreRex.ASLL
 			WriteXml( sbXml, sTag, sType);
 			sbXml.Append('\r','\n');
 		}
-		internal override void WriteXml( XmlStreamWriter sbXml, String sTag, String sType)
+		internal void WriteXml( XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			sbXml.EnsureCapacity( (UInt32)(5 /* '<', '>', '<', '/', '>' */
 			+ sTag.Length

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4236;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
 {
 	// Implementation for DIAGNOSTIC-REQUEST-ROUTINE-RESULTSRESPONSES
 	
-	public class DIAGNOSTIC_REQUEST_ROUTINE_RESULTSRESPONSES 
+	public partial class DIAGNOSTIC_REQUEST_ROUTINE_RESULTSRESPONSES 
 	{
 		protected List<DIAGNOSTIC_PARAMETER> m_DIAGNOSTIC_PARAMETER;
 		public List<DIAGNOSTIC_PARAMETER> DIAGNOSTIC_PARAMETER

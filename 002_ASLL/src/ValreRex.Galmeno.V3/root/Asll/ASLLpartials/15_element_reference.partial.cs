@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F4259;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class USER_DEFINED_EVENT_DEPLOYMENTEVENT_REF : ARRefBase {
+    public partial class USER_DEFINED_EVENT_DEPLOYMENTEVENT_REF : ARRefBase {
 
         /// <summary>
         /// Field storing the DEST attribute.
@@ -57,7 +58,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">The string to serialize into.</param>
         /// <param name="sTag">Element tag name.</param>
         /// <param name="sType">Type name. If same as sTag, type defaults to sTag.</param>
-        internal override void ToXmlBase(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXmlBase(XmlStreamWriter sbXml, string sTag, string sType) {
             int nLength = 5 + sTag.Length + 8 + 23 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 38 + 12;
             sbXml.EnsureMaximumCapacity((uint)nLength);
             sbXml.Append('<');
@@ -121,7 +122,7 @@ namespace ValreRex.ASLL
         /// <param name="s">Reference to the scanner of the string or stream data containing the serialized object.</param>
         /// <param name="bScanEndTag">Returns false, if an empty tag was found. If true, the calling function has to call XmlScanner.HandleClosingTag().</param>
         /// <returns>The deserialized element object.</returns>
-        internal unsafe static USER_DEFINED_EVENT_DEPLOYMENTEVENT_REF FromXmlBase(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag) {
+        internal unsafe static USER_DEFINED_EVENT_DEPLOYMENTEVENT_REF FromXmlBase(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             USER_DEFINED_EVENT_DEPLOYMENTEVENT_REF obj = new USER_DEFINED_EVENT_DEPLOYMENTEVENT_REF();
             bool bmandatoryDEST = false;
             bool bmandatoryS = false;
@@ -224,7 +225,7 @@ namespace ValreRex.ASLL
         /// <summary>
         /// Checks whether the scanner buffer holds <paramref name="sText"/> at the current index.
         /// </summary>
-        private static unsafe bool MatchesAt(ValreRex.Xml.Helper.XmlScanner s, string sText) {
+        private static unsafe bool MatchesAt(global::Native.XmlStreamScanner s, string sText) {
             char* p = (char*)s.m_pAddress + s.m_nBufferIndex;
             for (int i = 0; i < sText.Length; i++) {
                 if (p[i] != sText[i]) {

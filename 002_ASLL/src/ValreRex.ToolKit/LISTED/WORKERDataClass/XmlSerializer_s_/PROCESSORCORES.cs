@@ -1,9 +1,11 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4275;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK {
-  using ValreRex.Xml.Helper.Parsing;
+namespace ValreRex.ASLL {
+
   public class PROCESSORCORES {
     #region SubParent
 
@@ -77,7 +79,7 @@ namespace ValreRex.WELTEVIK {
             obj.PROCESSOR_CORE = new List<PROCESSOR_CORE>();
           }
           bool bArrayScanEndTag;
-          obj.PROCESSOR_CORE.Add(ValreRex.WELTEVIK.PROCESSOR_CORE.FromXml(s, out bArrayScanEndTag));
+          obj.PROCESSOR_CORE.Add(ValreRex.ASLL.PROCESSOR_CORE.FromXml(s, out bArrayScanEndTag));
           if (bArrayScanEndTag) {
             s.CheckRemainingBytes(17);
             if ((*(uint*)(s.pPreserveStart + s.nOffset * 2) - 3080252 | *(long*)(s.pPreserveStart + (s.nOffset + 2) * 2) - 18859162747404368L | *(long*)(s.pPreserveStart + (s.nOffset + 6) * 2) - 22236879647866949L | *(long*)(s.pPreserveStart + (s.nOffset + 10) * 2) - 22236810925899858L | *(uint*)(s.pPreserveStart + (s.nOffset + 14) * 2) - 4522066) != 0) {

@@ -1,9 +1,11 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4276;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK {
-  using ValreRex.Xml.Helper.Parsing;
+namespace ValreRex.ASLL {
+
   public class PROCESSORSHORT_NAME_FRAGMENTS {
     #region SubParent
 
@@ -77,7 +79,7 @@ namespace ValreRex.WELTEVIK {
             obj.SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
           }
           bool bArrayScanEndTag;
-          obj.SHORT_NAME_FRAGMENT.Add(ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT.FromXml(s, out bArrayScanEndTag));
+          obj.SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml(s, out bArrayScanEndTag));
           if (bArrayScanEndTag) {
             s.CheckRemainingBytes(22);
             if ((*(uint*)(s.pPreserveStart + s.nOffset * 2) - 3080252 | *(long*)(s.pPreserveStart + (s.nOffset + 2) * 2) - 23081287397408851L | *(long*)(s.pPreserveStart + (s.nOffset + 6) * 2) - 18296208496590932L | *(long*)(s.pPreserveStart + (s.nOffset + 10) * 2) - 19703441647796301L | *(long*)(s.pPreserveStart + (s.nOffset + 14) * 2) - 21673878153658450L | *(uint*)(s.pPreserveStart + (s.nOffset + 18) * 2) - 5111877 | *(ushort*)(s.pPreserveStart + (s.nOffset + 20) * 2) - 84) != 0) {

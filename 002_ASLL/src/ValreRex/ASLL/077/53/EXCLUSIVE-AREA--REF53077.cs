@@ -1,8 +1,10 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4298;
 using System;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using d.h;
 using ValreRex.Xml.Helper;
-using c;
+
 
 namespace ValreRex.ASLL
 {
@@ -13,7 +15,7 @@ namespace ValreRex.ASLL
     /// <para>role:Simple</para>
     /// <para>string-content-type=ASPathReference</para>
     /// </summary>
-    public class MEASURED_EXECUTION_TIMEEXCLUSIVE_AREA_REF : ARRefBase
+    public partial class MEASURED_EXECUTION_TIMEEXCLUSIVE_AREA_REF : ARRefBase
     {
         /// <summary>
         /// <para>xml-tag:DEST</para>
@@ -77,7 +79,7 @@ namespace ValreRex.ASLL
         /// serialized for the newly created XMLElement object', any content
         /// other than 'MEASURED-EXECUTION-TIMEEXCLUSIVE-AREA-REF' will cause
         /// the xsi:type attribute to be serialized into the element.</param>
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int __iLength = 5 // `_CRLF + '<'`
                 + sTag.Length

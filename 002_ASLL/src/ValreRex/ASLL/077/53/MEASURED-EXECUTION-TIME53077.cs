@@ -1,9 +1,11 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4299;
 using System;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using d.h;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using c;
+
 
 namespace ValreRex.ASLL
 {
@@ -14,7 +16,7 @@ namespace ValreRex.ASLL
     /// <para>xsd-source:AUTOSAR_4-0-1</para>
     /// <para>role:Contains</para>
     /// </summary>
-    public class MEASURED_EXECUTION_TIMESHORT_NAME_FRAGMENTS
+    public partial class MEASURED_EXECUTION_TIMESHORT_NAME_FRAGMENTS
     {
         /// <summary>
         /// <para>Kind-Element(e):SHORT-NAME-FRAGMENT</para>

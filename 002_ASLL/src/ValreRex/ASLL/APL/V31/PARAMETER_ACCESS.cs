@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4309;
 using System;
-using ObjectRuntime;
+
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Scanning;
+
 
 namespace ValreRex.ASLL
 {
-    public class PARAMETER_ACCESS : ARIdentifiable
+    public partial class PARAMETER_ACCESS : ARIdentifiable
     {
         protected PARAMETER_ACCESSSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected RTE_API_RETURN_VALUE_PROVISION_ENUM m_RETURN_VALUE_PROVISION;
@@ -45,7 +47,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void PARAMETER_ACCESS_Xml(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void PARAMETER_ACCESS_Xml(XmlStreamWriter sbXml, String sTag, String sType)
         {
             Int32 iSize = 5 + sTag.Length + 5 + (m_S == null?0:m_S.Length << 3) + 5 + (m_T == null?0:m_T.Length << 3) + 8 + (m_UUID == null?0:m_UUID.Length << 3) + 16 + 12;
             sbXml.HintCapacity((UInt32)iSize);

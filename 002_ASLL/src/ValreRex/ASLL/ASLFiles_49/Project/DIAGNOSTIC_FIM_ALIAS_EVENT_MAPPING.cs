@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4313;
 namespace ValreRex.ASLL
 {
     /// <summary>
@@ -83,7 +84,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">StreamWriteBuffer.</param>
         /// <param name="sTag">Tag name.</param>
         /// <param name="sType">Expected data type.</param>
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLength = 5 + sTag.Length + 5 +
                 (m_S != null ? m_S.Length << 3 : 0) +
@@ -150,11 +151,11 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_FIM_ALIAS_EVENT_MAPPING FromXml(string sXml)
         {
             HandlerLicense.Check();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "DIAGNOSTIC-FIM-ALIAS-EVENT-MAPPING", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-FIM-ALIAS-EVENT-MAPPING", false))
                 return DIAGNOSTIC_FIM_ALIAS_EVENT_MAPPING.eer(s, out bool bIgnore);
         }
 
-        internal static unsafe DIAGNOSTIC_FIM_ALIAS_EVENT_MAPPING eer(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_FIM_ALIAS_EVENT_MAPPING eer(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_FIM_ALIAS_EVENT_MAPPING _this = new DIAGNOSTIC_FIM_ALIAS_EVENT_MAPPING();
             bool bS = false;

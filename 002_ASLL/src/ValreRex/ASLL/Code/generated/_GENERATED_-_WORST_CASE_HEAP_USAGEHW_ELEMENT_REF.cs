@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4360;
 using System;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class WORST_CASE_HEAP_USAGEHW_ELEMENT_REF : ARRefBase
+    public partial class WORST_CASE_HEAP_USAGEHW_ELEMENT_REF : ARRefBase
     {
 
         /* Base class attributes */
@@ -36,7 +38,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = sTag.Length + 3 + 2 + 8 + 10;
 

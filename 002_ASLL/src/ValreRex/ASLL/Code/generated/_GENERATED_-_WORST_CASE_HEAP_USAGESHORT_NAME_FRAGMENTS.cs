@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4361;
 using System.Diagnostics;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class WORST_CASE_HEAP_USAGESHORT_NAME_FRAGMENTS
+    public partial class WORST_CASE_HEAP_USAGESHORT_NAME_FRAGMENTS
     {
 
         /* Base class attributes */

@@ -1,11 +1,13 @@
+using XmlCharBuffer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4362;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
-using DevTools;
+
 using System.Runtime.CompilerServices;
 namespace ValreRex.ASLL
 {
-    public class SWC_INTERNAL_BEHAVIOREXCLUSIVE_AREA_POLICYS
+    public partial class SWC_INTERNAL_BEHAVIOREXCLUSIVE_AREA_POLICYS
     {
         /// <summary>SWC_EXCLUSIVE_AREA_POLICY: EXCLUSIVE-AREA-POLICY-BASE Class</summary>
 		protected List<SWC_EXCLUSIVE_AREA_POLICY> m_SWC_EXCLUSIVE_AREA_POLICY;

@@ -1,3 +1,5 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4461;
 namespace ValreRex.ASLL
 {
     using System.Linq;
@@ -11,7 +13,7 @@ namespace ValreRex.ASLL
     /// This enumeration specifies how the limits will be calculated in combination with the values specified in \DataLimit.
     /// </summary>
     
-    public class DATA_LIMIT_KIND_ENUM : ARObjectBase
+    public partial class DATA_LIMIT_KIND_ENUM : ARObjectBase
     {
     
         protected DATA_LIMIT_KIND_ENUM__SIMPLE m_Value;
@@ -38,7 +40,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\n');
         }
         
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCapacity =
                 5 + sTag.Length +
@@ -175,7 +177,7 @@ namespace ValreRex.ASLL
     /// access error is signaled from the RTE via the operations status RTE_E_DATA_ACCESS_FAILED.
     /// </summary>
     
-    public class DATA_TRANSFORMATION_ERROR_HANDLING_ENUM : ARObjectBase
+    public partial class DATA_TRANSFORMATION_ERROR_HANDLING_ENUM : ARObjectBase
     {
     
         protected DATA_TRANSFORMATION_ERROR_HANDLING_ENUM__SIMPLE m_Value;
@@ -202,7 +204,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\n');
         }
         
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCapacity =
                 5 + sTag.Length +
@@ -338,7 +340,7 @@ namespace ValreRex.ASLL
     /// This enumeration defines the behaviour of a Data Transformation, if the initial value is detected: INIT-VALUE.
     /// </summary>
     
-    public class DATA_TRANSFORMATION_KIND_ENUM : ARObjectBase
+    public partial class DATA_TRANSFORMATION_KIND_ENUM : ARObjectBase
     {
     
         protected DATA_TRANSFORMATION_KIND_ENUM__SIMPLE m_Value;
@@ -365,7 +367,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\n');
         }
         
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCapacity =
                 5 + sTag.Length +
@@ -507,7 +509,7 @@ namespace ValreRex.ASLL
     /// data element).
     /// </summary>
     
-    public class DATA_TRANSFORMATION_STATUS_FORWARDING_ENUM : ARObjectBase
+    public partial class DATA_TRANSFORMATION_STATUS_FORWARDING_ENUM : ARObjectBase
     {
     
         protected DATA_TRANSFORMATION_STATUS_FORWARDING_ENUM__SIMPLE m_Value;
@@ -534,7 +536,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\n');
         }
         
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCapacity =
                 5 + sTag.Length +
@@ -700,7 +702,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\n');
         }
         
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCapacity =
                 5 + sTag.Length +

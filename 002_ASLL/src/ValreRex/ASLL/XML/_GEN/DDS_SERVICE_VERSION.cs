@@ -1,8 +1,10 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4480;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
 
-    public unsafe class DDS_SERVICE_VERSION : ARObjectBase
+    public unsafe partial class DDS_SERVICE_VERSION : ARObjectBase
     {
         protected POSITIVE_INTEGER m_MAJOR_VERSION;
         protected POSITIVE_INTEGER m_MINOR_VERSION;
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
             sbXml.Append((char) '\r', (char) '\n');
         }
 
-        internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
 
             int nMaxCharsToAppend =

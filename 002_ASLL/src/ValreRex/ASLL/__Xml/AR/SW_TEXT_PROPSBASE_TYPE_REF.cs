@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4488;
 #pragma warning disable
 
 using System;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SW_TEXT_PROPSBASE_TYPE_REF : ARRefBase
+	public partial class SW_TEXT_PROPSBASE_TYPE_REF : ARRefBase
 	{		
 		protected SW_BASE_TYPE__SUBTYPES_ENUM m_DEST;		
 		protected string m_Value;		
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL
 			sbXml.WriteRawChar('\r');
 			sbXml.WriteRawChar('\n');
 		}
-		internal override void ToXml_BASE_TYPE_REF_INTERN(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_BASE_TYPE_REF_INTERN(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			uint nLengthMyKnownXml = (UInt32)((5)+sTag.Length+(8)+(12)+(5)+(m_S!=null ? m_S.Length*8:0)+(5)+(m_T!=null ? m_T.Length*8:0)+(8)+(m_BASE!=null ? m_BASE.Length*8:0)+(19)+(m_BLUEPRINT_VALUE!=null ? m_BLUEPRINT_VALUE.Length*8:0)+(9)+(m_INDEX!=null ? m_INDEX.Length*8:0)+(26) + (12));
 			sbXml.ReserveMemoryAtEnd(nLengthMyKnownXml);

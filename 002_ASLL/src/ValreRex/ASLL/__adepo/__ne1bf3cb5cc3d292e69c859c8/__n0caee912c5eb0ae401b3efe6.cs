@@ -1,14 +1,16 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4489;
 namespace ValreRex.ASLL
 {
   using System.Xml.Schema;
   using System.Collections.Generic;
   using ValreRex.Xml.Helper;
-  using ValreRex.ASLL.Parsing;
+
 
   //
   // - ELEMENT HW-ELEMENT-CONNECTIONS
   //
-  public class HW_ELEMENTHW_ELEMENT_CONNECTIONS 
+  public partial class HW_ELEMENTHW_ELEMENT_CONNECTIONS 
   { 	
 	  protected List< HW_ELEMENT_CONNECTOR> m_HW_ELEMENT_CONNECTOR = null;
 	

@@ -1,14 +1,16 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4490;
 namespace ValreRex.ASLL
 {
   using System.Xml.Schema;
   using System.Collections.Generic;
   using ValreRex.Xml.Helper;
-  using ValreRex.ASLL.Parsing;
+
 
   //
   // - ELEMENT HW-PIN-GROUPS
   //
-  public class HW_ELEMENTHW_PIN_GROUPS 
+  public partial class HW_ELEMENTHW_PIN_GROUPS 
   { 	
 	  protected List< HW_PIN_GROUP> m_HW_PIN_GROUP = null;
 	

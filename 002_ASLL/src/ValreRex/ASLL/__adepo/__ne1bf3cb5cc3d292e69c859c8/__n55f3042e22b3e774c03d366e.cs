@@ -1,14 +1,16 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4491;
 namespace ValreRex.ASLL
 {
   using System.Xml.Schema;
   using System.Collections.Generic;
   using ValreRex.Xml.Helper;
-  using ValreRex.ASLL.Parsing;
+
 
   //
   // - ELEMENT NESTED-ELEMENTS
   //
-  public class HW_ELEMENTNESTED_ELEMENTS 
+  public partial class HW_ELEMENTNESTED_ELEMENTS 
   { 	
 	  protected List< HW_ELEMENT_REF_CONDITIONAL> m_HW_ELEMENT_REF_CONDITIONAL = null;
 	

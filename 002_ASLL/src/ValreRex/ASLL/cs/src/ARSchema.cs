@@ -1,11 +1,13 @@
+using ScanCache = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4498;
 using System.Collections.Generic;
-using ValreRex.ASLL.Internal;
+
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Scanning;
+
 
 namespace ValreRex.ASLL
 {
-	public class PROVIDED_SOMEIP_SERVICE_INSTANCESECURE_COM_CONFIGS
+	public partial class PROVIDED_SOMEIP_SERVICE_INSTANCESECURE_COM_CONFIGS
 	{
 		protected List<SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG> m_SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG;
 
@@ -122,7 +124,7 @@ namespace ValreRex.ASLL
 			return result;
 		}
 	}
-	public class PROVIDED_SOMEIP_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF : ARRefBase
+	public partial class PROVIDED_SOMEIP_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF : ARRefBase
 	{
 		protected SERVICE_INTERFACE_DEPLOYMENT__SUBTYPES_ENUM m_DEST;
 
@@ -159,7 +161,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 8 + 41 + 5 + ((m_S != null) ? (m_S.Length * 2 * 4) : 0) + 5 + ((m_T != null) ? (m_T.Length * 2 * 4) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 2 * 4) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 2 * 4) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 2 * 4) : 0) + 64 + 12;
 			sbXml.EnsureCapacity((uint)num);

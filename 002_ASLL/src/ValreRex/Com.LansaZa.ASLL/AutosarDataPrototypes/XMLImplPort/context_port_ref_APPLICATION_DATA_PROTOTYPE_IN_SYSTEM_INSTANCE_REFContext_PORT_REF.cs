@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4518;
 using System;
 using System.Xml;
 
@@ -38,7 +39,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");  
         }
 
-        internal override void ToXml_Content(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Content(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             UInt32 nCap = 5 + (UInt32)sTag.Length
                 + 8 + 32 + 5 + (UInt32)(m_S != null ? m_S.Length * 8 : 0)
@@ -96,14 +97,14 @@ namespace ValreRex.ASLL
 
         public static APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF FromXml(string sXml)
         {
-            using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "CONTEXT-PORT-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "CONTEXT-PORT-REF", false))
             {
                 bool bScanEndTag;
                 return ann(s, out bScanEndTag);
             }
         }
 
-        internal static unsafe APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF ann(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF ann(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF item = new APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF();
 

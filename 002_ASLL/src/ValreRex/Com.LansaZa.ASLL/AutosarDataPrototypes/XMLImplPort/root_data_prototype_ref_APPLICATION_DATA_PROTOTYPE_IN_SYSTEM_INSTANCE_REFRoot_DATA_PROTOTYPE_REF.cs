@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4519;
 using System;
 using System.Xml;
 
@@ -38,7 +39,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");  
         }
 
-        internal override void ToXml_Content(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Content(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             UInt32 nCap = 5 + (UInt32)sTag.Length
                 + 8 + 24 + 5 + (UInt32)(m_S != null ? m_S.Length * 8 : 0)
@@ -96,14 +97,14 @@ namespace ValreRex.ASLL
 
         public static APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFROOT_DATA_PROTOTYPE_REF FromXml(string sXml)
         {
-            using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "ROOT-DATA-PROTOTYPE-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ROOT-DATA-PROTOTYPE-REF", false))
             {
                 bool bScanEndTag;
                 return ano(s, out bScanEndTag);
             }
         }
 
-        internal static unsafe APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFROOT_DATA_PROTOTYPE_REF ano(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFROOT_DATA_PROTOTYPE_REF ano(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFROOT_DATA_PROTOTYPE_REF item = new APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFROOT_DATA_PROTOTYPE_REF();
 

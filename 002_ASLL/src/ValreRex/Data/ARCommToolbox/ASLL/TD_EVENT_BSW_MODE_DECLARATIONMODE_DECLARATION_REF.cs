@@ -1,9 +1,11 @@
+using XmlObjScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4522;
 using System.Dynamic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class TD_EVENT_BSW_MODE_DECLARATIONMODE_DECLARATION_REF : ARRefBase
+    public partial class TD_EVENT_BSW_MODE_DECLARATIONMODE_DECLARATION_REF : ARRefBase
     {
         protected MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -21,7 +23,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal override void __Lxml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __Lxml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int i = 5 + sTag.Length + 8 + 32 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 49 + 12;
             sbXml.Ensure((uint)i);

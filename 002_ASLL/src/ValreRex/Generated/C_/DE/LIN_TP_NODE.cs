@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4524;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
@@ -6,7 +7,7 @@ namespace ValreRex.ASLL
     /// <summary>This element allows a definition of Lin TP specific network endpoint properties.
     /// 
     /// </summary>
-    public class LIN_TP_NODE : ARIdentifiable
+    public partial class LIN_TP_NODE : ARIdentifiable
     {
         protected LIN_TP_NODESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected LIN_TP_NODECONNECTOR_REF m_CONNECTOR_REF;
@@ -147,7 +148,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">XmlStreamWriter to serialize this element to.</param>
         /// <param name="sTag">Name of the XML Tag to use for serialization.</param>
         /// <param name="sType">AUTOSAR type to serialize as the "xsi:type" attribute.</param>
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             {
                 int s = 5 + sTag.Length + 5 + ((m_S != null ? m_S.Length * 8 : 0)) + 5 + ((m_T != null ? m_T.Length * 8 : 0)) + 8 + ((m_UUID != null ? m_UUID.Length * 8 : 0)) + 11 + 3 + 9;
@@ -244,7 +245,7 @@ namespace ValreRex.ASLL
         public static LIN_TP_NODE FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "LIN-TP-NODE", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "LIN-TP-NODE", false))
             {
 
                 return ifu(s, out bool bCanScanEnd);
@@ -253,7 +254,7 @@ namespace ValreRex.ASLL
         }
 
 #pragma warning disable IDE1006
-        internal static unsafe LIN_TP_NODE ifu(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe LIN_TP_NODE ifu(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             LIN_TP_NODE result = new LIN_TP_NODE();
             bool hasS = false;

@@ -1,7 +1,9 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4528;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-public class SEC_OC_DEPLOYMENT:ARIdentifiable
+public partial class SEC_OC_DEPLOYMENT:ARIdentifiable
 {
 protected SEC_OC_DEPLOYMENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 protected SEC_OC_DEPLOYMENTSEC_OC_JOB_MAPPINGS m_SEC_OC_JOB_MAPPINGS;

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4536;
 #nullable disable
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

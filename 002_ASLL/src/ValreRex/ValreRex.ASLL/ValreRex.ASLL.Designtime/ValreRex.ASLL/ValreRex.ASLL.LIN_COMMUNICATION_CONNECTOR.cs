@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4549;
 using System.Collections.Generic;
 using xh = ValreRex.Xml.Helper;
 
@@ -5,7 +6,7 @@ namespace ValreRex.ASLL
 {
     internal static class XmlTagCompare
     {
-        internal static bool IsAt(ValreRex.Xml.Helper.XmlStreamReader reader, string sText)
+        internal static bool IsAt(global::Native.XmlStreamScanner reader, string sText)
         {
 			for(int i = 0; i < sText.Length; i++)
 			{
@@ -17,7 +18,7 @@ namespace ValreRex.ASLL
     }
 
     #region EcuCommPortInstances
-    public class LIN_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES
+    public partial class LIN_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES
     {
         protected List<ARIdentifiable> m_Choice;
 
@@ -71,7 +72,7 @@ namespace ValreRex.ASLL
 
         public static LIN_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES FromXml(string sXml)
         {
-            using(var reader = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "ECU-COMM-PORT-INSTANCES", false))
+            using(var reader = new global::Native.XmlStreamScanner(sXml, "ECU-COMM-PORT-INSTANCES", false))
 			{
 				bool bScanEndTag;
 				return FromXml(reader, out bScanEndTag);
@@ -79,7 +80,7 @@ namespace ValreRex.ASLL
                 
         }
 
-        internal static LIN_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES FromXml(ValreRex.Xml.Helper.XmlStreamReader reader, out bool bScanEndTag)
+        internal static LIN_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES FromXml(global::Native.XmlStreamScanner reader, out bool bScanEndTag)
         {
 			LIN_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES result = new LIN_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES();
 			bScanEndTag = true;
@@ -222,7 +223,7 @@ namespace ValreRex.ASLL
 
 
     #region LinConfigurableFrames
-    public class LIN_COMMUNICATION_CONNECTORLIN_CONFIGURABLE_FRAMES
+    public partial class LIN_COMMUNICATION_CONNECTORLIN_CONFIGURABLE_FRAMES
     {
         protected List<LIN_CONFIGURABLE_FRAME> m_LIN_CONFIGURABLE_FRAME;
 
@@ -261,7 +262,7 @@ namespace ValreRex.ASLL
 
         public static LIN_COMMUNICATION_CONNECTORLIN_CONFIGURABLE_FRAMES FromXml(string sXml)
         {
-            using(var reader	= new ValreRex.Xml.Helper.XmlStreamReader(sXml, "LIN-CONFIGURABLE-FRAMES", false))
+            using(var reader	= new global::Native.XmlStreamScanner(sXml, "LIN-CONFIGURABLE-FRAMES", false))
 			{
 				bool bScanEndTag;
 				return FromXml(reader, out bScanEndTag);
@@ -269,7 +270,7 @@ namespace ValreRex.ASLL
                 
         }
 
-        internal static LIN_COMMUNICATION_CONNECTORLIN_CONFIGURABLE_FRAMES FromXml(ValreRex.Xml.Helper.XmlStreamReader reader, out bool bScanEndTag)
+        internal static LIN_COMMUNICATION_CONNECTORLIN_CONFIGURABLE_FRAMES FromXml(global::Native.XmlStreamScanner reader, out bool bScanEndTag)
         {
 			LIN_COMMUNICATION_CONNECTORLIN_CONFIGURABLE_FRAMES result	= new LIN_COMMUNICATION_CONNECTORLIN_CONFIGURABLE_FRAMES();
 			bScanEndTag = true;
@@ -336,7 +337,7 @@ namespace ValreRex.ASLL
     #endregion
 
     #region LinOrderedConfigurableFrames
-	public class LIN_COMMUNICATION_CONNECTORLIN_ORDERED_CONFIGURABLE_FRAMES
+	public partial class LIN_COMMUNICATION_CONNECTORLIN_ORDERED_CONFIGURABLE_FRAMES
     {
         protected List<LIN_ORDERED_CONFIGURABLE_FRAME> m_LIN_ORDERED_CONFIGURABLE_FRAME;
 
@@ -375,7 +376,7 @@ namespace ValreRex.ASLL
 
         public static LIN_COMMUNICATION_CONNECTORLIN_ORDERED_CONFIGURABLE_FRAMES FromXml(string sXml)
         {
-            using(var reader	= new ValreRex.Xml.Helper.XmlStreamReader(sXml, "LIN-ORDERED-CONFIGURABLE-FRAMES", false))
+            using(var reader	= new global::Native.XmlStreamScanner(sXml, "LIN-ORDERED-CONFIGURABLE-FRAMES", false))
 			{
 				bool bScanEndTag;
 				return FromXml(reader, out bScanEndTag);
@@ -383,7 +384,7 @@ namespace ValreRex.ASLL
                 
         }
 
-        internal static LIN_COMMUNICATION_CONNECTORLIN_ORDERED_CONFIGURABLE_FRAMES FromXml(ValreRex.Xml.Helper.XmlStreamReader reader, out bool bScanEndTag)
+        internal static LIN_COMMUNICATION_CONNECTORLIN_ORDERED_CONFIGURABLE_FRAMES FromXml(global::Native.XmlStreamScanner reader, out bool bScanEndTag)
         {
 			LIN_COMMUNICATION_CONNECTORLIN_ORDERED_CONFIGURABLE_FRAMES result = new LIN_COMMUNICATION_CONNECTORLIN_ORDERED_CONFIGURABLE_FRAMES();
 			bScanEndTag = true;

@@ -1,6 +1,8 @@
+using XmlScanBuffer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4550;
 using ValreRex.Xml.Helper;
-using ValreRex.XMLHelperGenerator.XmlHelper;
-using ValreRex.XMLHelperGenerator.ARXmlHelper;
+
+
 
 namespace ValreRex.ASLL
 {
@@ -37,11 +39,11 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            TriggerStaticConstructor(); xmltoc(sbXml, sTag, sType);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require(); xmltoc(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
 
-        internal override unsafe void xmltoc(XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void xmltoc(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCapacityMin = 5
                              + sTag.Length      // Tag: opening tag
@@ -131,7 +133,7 @@ namespace ValreRex.ASLL
 
         public static SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIG FromXml(string sXml)
         {
-            TriggerStaticConstructor();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanBuffer s = new XmlScanBuffer(sXml, "SOMEIP-SD-CLIENT-SERVICE-INSTANCE-CONFIG", false))
             {
                 return (ctol(s, out _));

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4551;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
     
     /// <remarks/>
-    public class MC_PARAMETER_ELEMENT_GROUP : ValreRex.ASLL.ARObjectBase {
+    public partial class MC_PARAMETER_ELEMENT_GROUP : ValreRex.ASLL.ARObjectBase {
         
         /// <remarks/>
         protected ValreRex.ASLL.IDENTIFIER m_SHORT_LABEL;
@@ -38,7 +39,7 @@ namespace ValreRex.ASLL {
         }
 
         /// <remarks/>
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
             sbXml.__n25847212264bcb4a2fbc2383((uint)(5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length*8) + 5 + (m_T == null ? 0 : m_T.Length*8) + 26 + 12));
             
             sbXml.__n34ba19e9bfdbd1b774bd8080('<');
@@ -72,14 +73,14 @@ namespace ValreRex.ASLL {
 
         /// <remarks/>
         public static new ValreRex.ASLL.MC_PARAMETER_ELEMENT_GROUP FromXml(string sXml) {
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff c = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "MC-PARAMETER-ELEMENT-GROUP", false)) {
+            using (global::Native.XmlStreamScanner c = new global::Native.XmlStreamScanner(sXml, "MC-PARAMETER-ELEMENT-GROUP", false)) {
                 bool bScanEndTag;
                 return ScanXml(c, out bScanEndTag);
             }
         }
         
         internal static unsafe ValreRex.ASLL.MC_PARAMETER_ELEMENT_GROUP ScanXml(
-            __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+            global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             ValreRex.ASLL.MC_PARAMETER_ELEMENT_GROUP result = new ValreRex.ASLL.MC_PARAMETER_ELEMENT_GROUP();
             bool bHasS = false;
             bool bHasT = false;

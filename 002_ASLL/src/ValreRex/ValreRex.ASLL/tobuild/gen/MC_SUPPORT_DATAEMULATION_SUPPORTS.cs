@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F4552;
 namespace ValreRex.ASLL {
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;
     
     /// <remarks/>
-    public class MC_SUPPORT_DATAEMULATION_SUPPORTS {
+    public partial class MC_SUPPORT_DATAEMULATION_SUPPORTS {
         
         /// <remarks/>
         protected System.Collections.Generic.List<ValreRex.ASLL.MC_SW_EMULATION_METHOD_SUPPORT> m_MC_SW_EMULATION_METHOD_SUPPORT;
@@ -39,14 +40,14 @@ namespace ValreRex.ASLL {
 
         /// <remarks/>
         public static ValreRex.ASLL.MC_SUPPORT_DATAEMULATION_SUPPORTS FromXml(string sXml) {
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff c = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "EMULATION-SUPPORTS", false)) {
+            using (global::Native.XmlStreamScanner c = new global::Native.XmlStreamScanner(sXml, "EMULATION-SUPPORTS", false)) {
                 bool bScanEndTag;
                 return ScanXml(c, out bScanEndTag);
             }
         }
         
         internal static unsafe ValreRex.ASLL.MC_SUPPORT_DATAEMULATION_SUPPORTS ScanXml(
-            __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+            global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             ValreRex.ASLL.MC_SUPPORT_DATAEMULATION_SUPPORTS result = new ValreRex.ASLL.MC_SUPPORT_DATAEMULATION_SUPPORTS();
             bScanEndTag = true;
             

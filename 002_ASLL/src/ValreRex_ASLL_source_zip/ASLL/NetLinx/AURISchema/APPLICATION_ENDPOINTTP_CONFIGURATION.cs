@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4584;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
-using ValreRex.Xml.Scanning;
+
 
 namespace ValreRex.ASLL
 {

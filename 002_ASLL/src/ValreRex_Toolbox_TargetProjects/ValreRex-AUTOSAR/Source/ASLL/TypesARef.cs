@@ -1,8 +1,10 @@
+using SmartXmlCache = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4596;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class PDU_TRIGGERINGI_PDU_REF : ARRefBase {
+    public partial class PDU_TRIGGERINGI_PDU_REF : ARRefBase {
         protected PDU__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
         public PDU__SUBTYPES_ENUM DEST { get => m_DEST; set => m_DEST = value; }
@@ -12,7 +14,7 @@ namespace ValreRex.ASLL
             ToXmlM(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlM(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXmlM(XmlStreamWriter sbXml, string sTag, string sType) {
             int iCapacity = 5 + sTag.Length + 8 + 21 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 23 + 12;
             sbXml.EnsureCapacity((uint)iCapacity);
             sbXml.Append('<');
@@ -130,7 +132,7 @@ namespace ValreRex.ASLL
             return objRet;
         }
     }
-    public class PDU_TRIGGERINGI_SIGNAL_TRIGGERINGS {
+    public partial class PDU_TRIGGERINGI_SIGNAL_TRIGGERINGS {
         protected List<I_SIGNAL_TRIGGERING_REF_CONDITIONAL> m_I_SIGNAL_TRIGGERING_REF_CONDITIONAL;
         public List<I_SIGNAL_TRIGGERING_REF_CONDITIONAL> I_SIGNAL_TRIGGERING_REF_CONDITIONAL { get => m_I_SIGNAL_TRIGGERING_REF_CONDITIONAL; set => m_I_SIGNAL_TRIGGERING_REF_CONDITIONAL = value; }
         public void ToXml(XmlStreamWriter sbXml, string sTag) {

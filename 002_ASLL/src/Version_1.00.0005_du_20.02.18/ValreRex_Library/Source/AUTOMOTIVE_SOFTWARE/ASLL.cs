@@ -1,5 +1,7 @@
+using XmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4606;
 #pragma warning disable 162
-using Standard;
+
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -58,7 +60,7 @@ namespace ValreRex.ASLL
             
         }
 
-        internal override void ToXml_opt(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_opt(XmlStreamWriter sbXml, string sTag, string sType)
         {
             
             const uint _TA_T__Len = 5;
@@ -368,7 +370,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// <para>Set of executable references</para>
     /// </summary>
-    public class EXECUTABLE_TIMINGEXECUTABLE_REFS
+    public partial class EXECUTABLE_TIMINGEXECUTABLE_REFS
     {
     
         /// <summary>

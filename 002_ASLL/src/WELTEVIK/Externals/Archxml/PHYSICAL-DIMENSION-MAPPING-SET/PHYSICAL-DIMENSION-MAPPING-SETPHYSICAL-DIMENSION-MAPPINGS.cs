@@ -1,8 +1,10 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4622;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
 	public class PHYSICAL_DIMENSION_MAPPING_SETPHYSICAL_DIMENSION_MAPPINGS
 
@@ -86,7 +88,7 @@ if (*(ushort*)p == 60 && (*(ulong*)(p + 1*2) == 23362805323792464) && (*(ulong*)
 						if (ret.PHYSICAL_DIMENSION_MAPPING == null)
 							ret.PHYSICAL_DIMENSION_MAPPING = new List<PHYSICAL_DIMENSION_MAPPING>();
 						bool bHasChildren;					
-						ret.PHYSICAL_DIMENSION_MAPPING.Add(ValreRex.WELTEVIK.PHYSICAL_DIMENSION_MAPPING.FromXml(s, out bHasChildren));
+						ret.PHYSICAL_DIMENSION_MAPPING.Add(ValreRex.ASLL.PHYSICAL_DIMENSION_MAPPING.FromXml(s, out bHasChildren));
 						if(bHasChildren)
 {						s.NeedNextChars(29);
 						p = (byte*)s.Buffer + s.Position * 2;

@@ -1,17 +1,19 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4647;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
 using ValreRex.Xml.Helper;
-using ValreRex.InterfaceDoc.Common;
-using ValreRex.Xml.TagAccess.Common;
-using ValreRex.Xml.TagAccess.Utils;
-using ValreRex.Xml.TagAccess.Exceptions;
-using XmlStreamer;
 
-namespace ValreRex.WELTEVIK
+
+
+
+
+
+namespace ValreRex.ASLL
 {
-    public class INTERFACE_MAPPINGMETHOD_MAPPINGS
+    public partial class INTERFACE_MAPPINGMETHOD_MAPPINGS
     {
 
         #region Variables
@@ -103,7 +105,7 @@ namespace ValreRex.WELTEVIK
 
                     bool bScanEndTag1;
 
-                    Obj.m_METHOD_MAPPING.Add(ValreRex.WELTEVIK.METHOD_MAPPING.FromXmlPriv(s, out bScanEndTag1));
+                    Obj.m_METHOD_MAPPING.Add(ValreRex.ASLL.METHOD_MAPPING.FromXmlPriv(s, out bScanEndTag1));
 
                     if (bScanEndTag1)
                     {

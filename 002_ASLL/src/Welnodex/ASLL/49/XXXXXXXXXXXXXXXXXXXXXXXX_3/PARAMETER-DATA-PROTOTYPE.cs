@@ -1,13 +1,15 @@
+using StringScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4654;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
 
-using ValreRex.Licensing;
+
+
 
 using System.Runtime.CompilerServices;
 namespace ValreRex.ASLL
 {
-public class PARAMETER_DATA_PROTOTYPE : ARIdentifiable
+public partial class PARAMETER_DATA_PROTOTYPE : ARIdentifiable
 {
 
 protected PARAMETER_DATA_PROTOTYPESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -50,7 +52,7 @@ public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType){
 	sbXml.Append('\r','\n');
 }
 
-internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType){
+internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType){
 	int iLenAll = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length*8 : 0) 
 		+ 5 + (m_T != null ? m_T.Length*8 : 0) + 8 + (m_UUID != null ? m_UUID.Length*8 : 0) 
 		+ 24 + 12

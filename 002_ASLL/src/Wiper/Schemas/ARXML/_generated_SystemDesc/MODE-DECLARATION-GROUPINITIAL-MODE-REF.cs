@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4655;
 using System.Linq;
 using System.Xml.Serialization;
 using System.Diagnostics;
@@ -8,7 +9,7 @@ using Res = ValreRex.ASLL.ASLL_Resources;
 namespace ValreRex.ASLL
 {
 	[System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Benennungsstile", Justification = "<Ausstehend>")]
-	public class MODE_DECLARATION_GROUPINITIAL_MODE_REF : ARRefBase
+	public partial class MODE_DECLARATION_GROUPINITIAL_MODE_REF : ARRefBase
 	{
 		protected MODE_DECLARATION__SUBTYPES_ENUM m_DEST;
 		/// <summary>@DEST </summary>
@@ -30,7 +31,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\x0D', '\x0A');
 		}
 
-		internal override void ToXml_Impl( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
+		internal void ToXml_Impl( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int iSize = 5 + sTag.Length + 8 + 16 + 5 + (m_S != null ? m_S.Length<<3 : 0) + 5 + (m_T != null ? m_T.Length<<3 : 0) + 8 + (m_BASE != null ? m_BASE.Length<<3 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length<<3 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length<<3 : 0) + 38 + 12;
 
@@ -90,14 +91,14 @@ namespace ValreRex.ASLL
 		{
 			System.Diagnostics.Debug.Assert (typeof(MODE_DECLARATION_GROUPINITIAL_MODE_REF).BaseType == typeof (ValreRex.ASLL.ARRefBase));
 
-			using( ValreRex.Xml.Helper.XmlStringScanner scanner = new ValreRex.Xml.Helper.XmlStringScanner( sXml, "INITIAL-MODE-REF", false ) )
+			using( global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner( sXml, "INITIAL-MODE-REF", false ) )
 			{
 				bool bScanEndTag;
 				return FromXmlX( scanner, out bScanEndTag );
 			}
 		}
 
-		internal static unsafe MODE_DECLARATION_GROUPINITIAL_MODE_REF FromXmlX(ValreRex.Xml.Helper.XmlStringScanner scanner, out bool bScanEndTag)
+		internal static unsafe MODE_DECLARATION_GROUPINITIAL_MODE_REF FromXmlX(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
 		{
 #if DEBUG
 			System.Diagnostics.Debug.Assert (typeof(MODE_DECLARATION_GROUPINITIAL_MODE_REF).BaseType == typeof (ValreRex.ASLL.ARRefBase));

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4656;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,7 +11,7 @@ using Res = ValreRex.ASLL.ASLL_Resources;
 namespace ValreRex.ASLL
 {
 	[System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Benennungsstile", Justification = "<Ausstehend>")]
-	public class MODE_DECLARATION_GROUPMODE_DECLARATIONS
+	public partial class MODE_DECLARATION_GROUPMODE_DECLARATIONS
 	{
 		protected List<MODE_DECLARATION> m_MODE_DECLARATION;
 		public List<MODE_DECLARATION> MODE_DECLARATION
@@ -52,14 +53,14 @@ namespace ValreRex.ASLL
 		{
 			System.Diagnostics.Debug.Assert (typeof(MODE_DECLARATION_GROUPMODE_DECLARATIONS).BaseType == typeof (System.Object));
 
-			using( ValreRex.Xml.Helper.XmlStringScanner scanner = new ValreRex.Xml.Helper.XmlStringScanner( sXml, "MODE-DECLARATIONS", false ) ) 
+			using( global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner( sXml, "MODE-DECLARATIONS", false ) ) 
 			{
 				bool bScanEndTag;
 				return FromXmlX( scanner, out bScanEndTag );
 			}
 		}
 
-		internal static unsafe MODE_DECLARATION_GROUPMODE_DECLARATIONS FromXmlX(ValreRex.Xml.Helper.XmlStringScanner scanner, out bool bScanEndTag)
+		internal static unsafe MODE_DECLARATION_GROUPMODE_DECLARATIONS FromXmlX(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
 		{
 #if DEBUG
 			System.Diagnostics.Debug.Assert (typeof(MODE_DECLARATION_GROUPMODE_DECLARATIONS).BaseType == typeof (System.Object));

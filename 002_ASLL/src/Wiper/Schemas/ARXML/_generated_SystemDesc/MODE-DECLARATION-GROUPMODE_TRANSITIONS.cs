@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4657;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,7 +11,7 @@ using Res = ValreRex.ASLL.ASLL_Resources;
 namespace ValreRex.ASLL
 {
 	[System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Benennungsstile", Justification = "<Ausstehend>")]
-	public class MODE_DECLARATION_GROUPMODE_TRANSITIONS
+	public partial class MODE_DECLARATION_GROUPMODE_TRANSITIONS
 	{
 		protected System.Collections.Generic.List<MODE_TRANSITION> m_MODE_TRANSITION;
 		public System.Collections.Generic.List<MODE_TRANSITION> MODE_TRANSITION
@@ -52,14 +53,14 @@ namespace ValreRex.ASLL
 		{
 			System.Diagnostics.Debug.Assert (typeof(MODE_DECLARATION_GROUPMODE_TRANSITIONS).BaseType == typeof (System.Object));
 
-			using( ValreRex.Xml.Helper.XmlStringScanner scanner = new ValreRex.Xml.Helper.XmlStringScanner( sXml, "MODE-TRANSITIONS", false ) ) 
+			using( global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner( sXml, "MODE-TRANSITIONS", false ) ) 
 			{
 				bool bScanEndTag;
 				return FromXmlX( scanner, out bScanEndTag );
 			}
 		}
 
-		internal static unsafe MODE_DECLARATION_GROUPMODE_TRANSITIONS FromXmlX(ValreRex.Xml.Helper.XmlStringScanner scanner, out bool bScanEndTag)
+		internal static unsafe MODE_DECLARATION_GROUPMODE_TRANSITIONS FromXmlX(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
 		{
 #if DEBUG
 			System.Diagnostics.Debug.Assert (typeof(MODE_DECLARATION_GROUPMODE_TRANSITIONS).BaseType == typeof (System.Object));

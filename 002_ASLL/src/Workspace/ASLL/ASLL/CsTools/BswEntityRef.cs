@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4663;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SWC_BSW_RUNNABLE_MAPPINGBSW_ENTITY_REF : ARRefBase
+    public partial class SWC_BSW_RUNNABLE_MAPPINGBSW_ENTITY_REF : ARRefBase
     {
         #region UPROPERTY()
 

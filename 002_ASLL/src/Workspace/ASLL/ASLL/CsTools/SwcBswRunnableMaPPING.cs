@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4664;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SWC_BSW_RUNNABLE_MAPPINGSWC_RUNNABLE_REF : ARRefBase
+    public partial class SWC_BSW_RUNNABLE_MAPPINGSWC_RUNNABLE_REF : ARRefBase
     {
         #region UPROPERTY()
 

@@ -1,13 +1,12 @@
+using ValreRex.Xml.Dialects.F4674;
 using System.Collections.Generic;
-using c = __n45107c8e6df082ea0083948c.__n7b9c6bba625503731d50b3ff;
-using d = __n45107c8e6df082ea0083948c.__n16a805c83f86f2f4d250c501;
 
 using ValreRex.Xml.Helper;
-using xb = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using xb = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {
-  public class L_OVERVIEW_PARAGRAPH : ARObjectBase
+  public partial class L_OVERVIEW_PARAGRAPH : ARObjectBase
   {
     #region Members
 
@@ -44,7 +43,7 @@ namespace ValreRex.ASLL
       sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
     }
 
-    internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int size = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 5 + 7 + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 20 + 12;
       sbXml.__n25847212264bcb4a2fbc2383((uint)size);

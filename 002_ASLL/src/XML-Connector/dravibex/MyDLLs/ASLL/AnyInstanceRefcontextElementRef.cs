@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4686;
 using System.Xml.Serialization;
 using System.Xml;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class ANY_INSTANCE_REFCONTEXT_ELEMENT_REF: ARRefBase
+public partial class ANY_INSTANCE_REFCONTEXT_ELEMENT_REF: ARRefBase
 {
   protected ATP_FEATURE__SUBTYPES_ENUM m_DEST;
   public ATP_FEATURE__SUBTYPES_ENUM DEST
@@ -26,7 +28,7 @@ public class ANY_INSTANCE_REFCONTEXT_ELEMENT_REF: ARRefBase
 	sbXml.Write((char)13, (char)10);
   }
 
-  internal override void ToXmlEx(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+  internal void ToXmlEx(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
   {
 	int xmlLength = 5+sTag.Length+8+44+
 	5+((m_S!=null)?m_S.Length*8:0)+5+((m_T!=null)?m_T.Length*8:0)+8+((m_BASE!=null)?m_BASE.Length*8:0)+

@@ -1,13 +1,15 @@
+using ScanXml = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4694;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Linq;
-using ValreRex.XmlDeserializer;
-using ValreRex.Xml.Createor;
+
+
 using ValreRex.Xml.Helper;
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-    public class MC_GROUPSUB_GROUP_REFS
+    public partial class MC_GROUPSUB_GROUP_REFS
     {
         /// <TEXT>
         /// Reference to component groups.

@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4740;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
   #region class SERVICE_INTERFACE_METHOD_MAPPINGSHORT_NAME_FRAGMENTS
-  public class SERVICE_INTERFACE_METHOD_MAPPINGSHORT_NAME_FRAGMENTS
+  public partial class SERVICE_INTERFACE_METHOD_MAPPINGSHORT_NAME_FRAGMENTS
   {
     #region Member variables
     #region [optional]: [element name=SHORT-NAME-FRAGMENT min=0 max=*], represented as List<SHORT_NAME_FRAGMENT>, direct collection class  ==> SERVICE_INTERFACE_METHOD_MAPPINGSHORT_NAME_FRAGMENTS.SHORT_NAME_FRAGMENT
@@ -121,7 +123,7 @@ namespace ValreRex.WELTEVIK
             {
               result.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
             }
-            result.m_SHORT_NAME_FRAGMENT.Add(ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT.aef(scanner, out bool bFragmentEndTag));
+            result.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.aef(scanner, out bool bFragmentEndTag));
             if(bFragmentEndTag)
             {
               scanner.EnsureDataAvailable(22);

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4741;
 using System;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
   #region class SERVICE_INTERFACE_METHOD_MAPPINGSOURCE_METHOD_REF
-  public class SERVICE_INTERFACE_METHOD_MAPPINGSOURCE_METHOD_REF : ARRefBase
+  public partial class SERVICE_INTERFACE_METHOD_MAPPINGSOURCE_METHOD_REF : ARRefBase
   {
     #region Member variables
     #region [mandatory]: [attribute name=DEST, type=CLIENT_SERVER_OPERATION__SUBTYPES_ENUM]
@@ -46,7 +48,7 @@ namespace ValreRex.WELTEVIK
     }
     /// <param name="sbXml">Serialization destination</param>
     /// <param name="sTag">XML tag name for Serializion</param>
-    internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
     { 
       // Ensure capacity
       int nLengthProduct = 5 + sTag.Length + 8 + 23 + 5 + (this.m_S != null ? (this.m_S.Length * 8) : 0) + 5 + (this.m_T != null ? (this.m_T.Length * 8) : 0) + 8 + (this.m_BASE != null ? (this.m_BASE.Length * 8) : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? (this.m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + (this.m_INDEX != null ? (this.m_INDEX.Length * 8) : 0) + 49 + 12;

@@ -55,7 +55,7 @@ namespace ValreRex.ASLL
 			sbXml.CopyData('\r', '\n');
 		}
 
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, String sTag, String sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			int TTCAN_PHYSICAL_CHANNEL_ASCII_SIZE= 5+sTag.Length + 5+(m_S!=null? m_S.Length*8:0) + 5+(m_T!=null? m_T.Length*8:0) + 8+(m_UUID!=null? m_UUID.Length*8:0) +22 + 12;
 			sbXml.CheckSpace((uint)TTCAN_PHYSICAL_CHANNEL_ASCII_SIZE);

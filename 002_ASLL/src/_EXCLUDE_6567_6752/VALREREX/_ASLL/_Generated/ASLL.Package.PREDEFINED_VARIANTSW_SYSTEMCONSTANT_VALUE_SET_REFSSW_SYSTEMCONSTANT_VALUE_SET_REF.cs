@@ -1,8 +1,10 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4873;
 using System;
-using ValreRex.Toolbox.AR;
+
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-	public class PREDEFINED_VARIANTSW_SYSTEMCONSTANT_VALUE_SET_REFSSW_SYSTEMCONSTANT_VALUE_SET_REF : ARRefBase {
+	public partial class PREDEFINED_VARIANTSW_SYSTEMCONSTANT_VALUE_SET_REFSSW_SYSTEMCONSTANT_VALUE_SET_REF : ARRefBase {
 		protected SW_SYSTEMCONSTANT_VALUE_SET__SUBTYPES_ENUM m_DEST;
 		public  SW_SYSTEMCONSTANT_VALUE_SET__SUBTYPES_ENUM DEST { get { return m_DEST; } set { m_DEST = value; } }
 		protected String m_Value;
@@ -14,7 +16,7 @@ namespace ValreRex.ASLL {
 			sbXml.Append("\r\n");
 		}
 		
-		internal override void HandleChilds(XmlStreamWriter sbXml,string sTag,string sType) {
+		internal void HandleChilds(XmlStreamWriter sbXml,string sTag,string sType) {
 			var vLengthGuess = 5+sTag.Length+8+27+5+(m_S != null?m_S.Length*8:0)+5+(m_T != null?m_T.Length*8:0)+8+(m_BASE != null?m_BASE.Length*8:0)+19+(m_BLUEPRINT_VALUE != null?m_BLUEPRINT_VALUE.Length*8:0)+9+(m_INDEX != null?m_INDEX.Length*8:0)+81+12;
 			sbXml.SetLength((UInt32) vLengthGuess);
 			sbXml.Append((char) '<');

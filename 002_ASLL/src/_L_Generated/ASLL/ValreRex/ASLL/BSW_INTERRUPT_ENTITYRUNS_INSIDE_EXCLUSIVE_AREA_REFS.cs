@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4880;
 using System;
 using System.Collections.Generic;
 using Helper = ValreRex.Xml.Helper;
@@ -48,7 +49,7 @@ namespace ValreRex.ASLL
 
         public static BSW_INTERRUPT_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFS FromXml(string sXml)
         {
-            using (Helper.XmlStreamScanner scanner = new Helper.XmlStreamScanner(sXml, "RUNS-INSIDE-EXCLUSIVE-AREA-REFS", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "RUNS-INSIDE-EXCLUSIVE-AREA-REFS", false))
             {
                 bool b;
 
@@ -56,7 +57,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static unsafe BSW_INTERRUPT_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFS Scan(Helper.XmlStreamScanner scanner, out bool bScanEndTag)
+        internal static unsafe BSW_INTERRUPT_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFS Scan(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
         {
             BSW_INTERRUPT_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFS result = new BSW_INTERRUPT_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFS();
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4881;
 using System;
 using Helper = ValreRex.Xml.Helper;
 
@@ -90,7 +91,7 @@ namespace ValreRex.ASLL
 
         public static BSW_INTERRUPT_ENTITYSW_ADDR_METHOD_REF FromXml(string sXml)
         {
-            using (Helper.XmlStreamScanner scanner = new Helper.XmlStreamScanner(sXml, "SW-ADDR-METHOD-REF", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SW-ADDR-METHOD-REF", false))
             {
                 bool b;
 
@@ -98,7 +99,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static unsafe BSW_INTERRUPT_ENTITYSW_ADDR_METHOD_REF Scan(Helper.XmlStreamScanner scanner, out bool bScanEndTag)
+        internal static unsafe BSW_INTERRUPT_ENTITYSW_ADDR_METHOD_REF Scan(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
         {
             BSW_INTERRUPT_ENTITYSW_ADDR_METHOD_REF result = new BSW_INTERRUPT_ENTITYSW_ADDR_METHOD_REF();
 

@@ -1,11 +1,11 @@
+using ValreRex.Xml.Dialects.F4913;
 #pragma warning disable
 namespace ValreRex.ASLL
 {
    using ValreRex.Xml.Helper;
-
-   using XmlScanner = XmlParsing.XmlScanner;
+using XmlScanner = global::Native.XmlStreamScanner;
    
-   public class DIAGNOSTIC_COMMON_PROPS_CONDITIONAL : ARObjectBase
+   public partial class DIAGNOSTIC_COMMON_PROPS_CONDITIONAL : ARObjectBase
    {
       protected BOOLEAN m_AGING_REQUIRES_TESTED_CYCLE = null;
       protected DIAGNOSTIC_CLEAR_DTC_LIMITATION_ENUM m_CLEAR_DTC_LIMITATION = null;
@@ -135,7 +135,7 @@ namespace ValreRex.ASLL
          sbXml.Append('\r', '\n');
       }
       
-      internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
       {
          var iLen =
             5 + sTag.Length +

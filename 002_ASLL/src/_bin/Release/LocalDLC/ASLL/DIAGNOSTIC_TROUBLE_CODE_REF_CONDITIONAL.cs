@@ -1,9 +1,11 @@
+using XmlScanData = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4942;
 using System.Diagnostics.Contracts;
 using ValreRex.Xml.Helper;
  
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_TROUBLE_CODE_REF_CONDITIONAL : ARObjectBase
+	public partial class DIAGNOSTIC_TROUBLE_CODE_REF_CONDITIONAL : ARObjectBase
 	{
 		protected DIAGNOSTIC_TROUBLE_CODE_REF_CONDITIONALDIAGNOSTIC_TROUBLE_CODE_REF m_DIAGNOSTIC_TROUBLE_CODE_REF = null;
 		protected VARIATION_POINT m_VARIATION_POINT = null;
@@ -29,7 +31,7 @@ namespace ValreRex.ASLL
 			sbXml.AppendChar('\r', '\n');
 		}
 
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iSize = 5+sTag.Length+5+(m_S!=null ? m_S.Length*8 : 0)+5+(m_T!=null ? m_T.Length*8 : 0)+39+12;
 			sbXml.SetLengthWithAllocation((uint)iSize);

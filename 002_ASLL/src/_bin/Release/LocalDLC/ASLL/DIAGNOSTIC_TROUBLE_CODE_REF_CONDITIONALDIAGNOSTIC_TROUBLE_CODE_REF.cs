@@ -1,3 +1,5 @@
+using XmlScanData = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4943;
 using System.Diagnostics.Contracts;
 using ValreRex.Xml.Helper;
  
@@ -29,7 +31,7 @@ namespace ValreRex.ASLL
 			sbXml.AppendChar('\r', '\n');
 		}
 
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iSize = 5+sTag.Length+8+30+5+(m_S!=null ? m_S.Length*8 : 0)+5+(m_T!=null ? m_T.Length*8 : 0)+8+(m_BASE!=null ? m_BASE.Length*8 : 0)+19+(m_BLUEPRINT_VALUE!=null ? m_BLUEPRINT_VALUE.Length*8 : 0)+9+(m_INDEX!=null ? m_INDEX.Length*8 : 0)+66+12;
 			sbXml.SetLengthWithAllocation((uint)iSize);

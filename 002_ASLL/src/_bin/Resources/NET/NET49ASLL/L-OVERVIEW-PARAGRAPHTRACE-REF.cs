@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4944;
 namespace ValreRex.ASLL
 {
     public class L_OVERVIEW_PARAGRAPHTRACE_REF: ARRefBase
@@ -22,7 +23,7 @@ namespace ValreRex.ASLL
             __n2db1beb22c24b1d2b270bcc3(sbXml,sTag,sType);sbXml.__n34ba19e9bfdbd1b774bd8080((char)13,(char)10);
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int len=5+sTag.Length+8+33+5+(((m_S!=null))?m_S.Length*8: 0)+5+(((m_T!=null))?m_T.Length*8: 0)+8+(((m_BASE!=null))?m_BASE.Length*8: 0)+19+(((m_BLUEPRINT_VALUE!=null))?m_BLUEPRINT_VALUE.Length*8: 0)+9+(((m_INDEX!=null))?m_INDEX.Length*8: 0)+29+3*4;
             sbXml.__n25847212264bcb4a2fbc2383(unchecked((uint) len));
@@ -82,13 +83,13 @@ namespace ValreRex.ASLL
 #if DEBUG
             if (ValreRex.Xml.Helper.XmlAssert.bEnabled) ValreRex.Xml.Helper.XmlAssert.Oop();
 #endif
-            using(var s=new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,"TRACE-REF",false))
+            using(var s=new global::Native.XmlStreamScanner(sXml,"TRACE-REF",false))
             {
                 bool	bScanEndTag;
                 return aey(s,out bScanEndTag);
             }
         }
-        internal static unsafe L_OVERVIEW_PARAGRAPHTRACE_REF aey(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s,out bool bScanEndTag)
+        internal static unsafe L_OVERVIEW_PARAGRAPHTRACE_REF aey(global::Native.XmlStreamScanner s,out bool bScanEndTag)
         {
             L_OVERVIEW_PARAGRAPHTRACE_REF newObj=new L_OVERVIEW_PARAGRAPHTRACE_REF();
             bool bDEST=false;

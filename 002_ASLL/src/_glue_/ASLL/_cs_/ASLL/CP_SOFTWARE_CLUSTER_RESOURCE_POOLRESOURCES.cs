@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F4954;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CP_SOFTWARE_CLUSTER_RESOURCE_POOLRESOURCES
+    public partial class CP_SOFTWARE_CLUSTER_RESOURCE_POOLRESOURCES
     {
         protected List<ARIdentifiable> m_Choice;
         public List<ARIdentifiable> Choice
@@ -54,14 +55,14 @@ namespace ValreRex.ASLL
         public static CP_SOFTWARE_CLUSTER_RESOURCE_POOLRESOURCES FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (_pdefHelp.Scanner s = new _pdefHelp.Scanner(sXml, "RESOURCES", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "RESOURCES", false))
             {
                 bool b;
 
                 return FromXml(s, out b);
             }
         }
-        private static unsafe bool MatchText(_pdefHelp.Scanner s, string sText)
+        private static unsafe bool MatchText(global::Native.XmlStreamScanner s, string sText)
         {
             char* pData = s.c_Data + s.m_Index;
             for (int i = 0; i < sText.Length; i++)
@@ -73,7 +74,7 @@ namespace ValreRex.ASLL
             }
             return true;
         }
-        internal static unsafe CP_SOFTWARE_CLUSTER_RESOURCE_POOLRESOURCES FromXml(_pdefHelp.Scanner s, out bool bScanEndTag)
+        internal static unsafe CP_SOFTWARE_CLUSTER_RESOURCE_POOLRESOURCES FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             CP_SOFTWARE_CLUSTER_RESOURCE_POOLRESOURCES poolCP_SOFTWARE_CLUSTER_RESOURCE_POOLRESOURCES = new CP_SOFTWARE_CLUSTER_RESOURCE_POOLRESOURCES();
             bScanEndTag = true;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4960;
 namespace ValreRex.ASLL
 {
 	/// <summary>
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
 	/// Contains all collections of the element (DIAGNOSTIC-CLEAR-CONDITION-GROUPCLEAR-CONDITION-REFS)<br/>
 	/// DIAGNOSTIC-CLEAR-CONDITION-GROUPCLEAR-CONDITION-REFS type(Container)
 	/// </summary>
-	public class DIAGNOSTIC_CLEAR_CONDITION_GROUPCLEAR_CONDITION_REFS
+	public partial class DIAGNOSTIC_CLEAR_CONDITION_GROUPCLEAR_CONDITION_REFS
 	{
 		/// <summary>0..*(S)-iw,1(C)</summary>
 		protected System.Collections.Generic.List<DIAGNOSTIC_CLEAR_CONDITION_GROUPCLEAR_CONDITION_REFSCLEAR_CONDITION_REF>

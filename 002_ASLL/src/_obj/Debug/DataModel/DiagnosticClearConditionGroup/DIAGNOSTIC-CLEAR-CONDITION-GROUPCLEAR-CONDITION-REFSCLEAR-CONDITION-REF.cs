@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4961;
 using System.Text;
 
 namespace ValreRex.ASLL
@@ -40,7 +42,7 @@ Guard.Check();
  			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
  			int Hs= 5 + sTag.Length +
 				8 + 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4962;
 namespace ValreRex.ASLL
 {
 	/// <summary>
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
 	/// Contains all collections of the element (DIAGNOSTIC-CLEAR-CONDITION-GROUPSHORT-NAME-FRAGMENTS)<br/>
 	/// DIAGNOSTIC-CLEAR-CONDITION-GROUPSHORT-NAME-FRAGMENTS type(Container)
 	/// </summary>
-	public class DIAGNOSTIC_CLEAR_CONDITION_GROUPSHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_CLEAR_CONDITION_GROUPSHORT_NAME_FRAGMENTS
 	{
 		/// <summary>0..*(S)-iw</summary>
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT>

@@ -1,10 +1,12 @@
-using Logging;
-using Utils;
+using XmlScanHelper = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4964;
+
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class XDOC : ARReferrable
+	public partial class XDOC : ARReferrable
 	{
 		// SHORT_NAME_FRAGMENTS()
 		protected XDOCSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -69,7 +71,7 @@ namespace ValreRex.ASLL
 				sbXml.Write( '\r', '\n' );
 		} // ToXml( )
 
-		internal override void ToXml_InternalFunc( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void ToXml_InternalFunc( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int _XML_INDEX_LEN_ = (int)(5 + sTag.Length
 			+ 5 + ( this.m_S == null ? 0 : this.m_S.Length * 8 ) // S="

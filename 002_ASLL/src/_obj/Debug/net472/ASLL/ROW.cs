@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4967;
 using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
@@ -175,7 +177,7 @@ namespace ValreRex.ASLL
 			this.__ToXml(sbXml,sTag,sType);
 			sbXml.__Write('\x0D','\x0A');
 		}
-		internal override void __ToXml(XmlStreamWriter sbXml,string sTag,string sType)
+		internal void __ToXml(XmlStreamWriter sbXml,string sTag,string sType)
 		{
 			int __l = 
 			5 + 

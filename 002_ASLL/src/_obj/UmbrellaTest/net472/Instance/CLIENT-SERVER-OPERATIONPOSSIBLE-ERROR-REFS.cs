@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4973;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.BWM.Xdm;
+
 using static ValreRex.Xml.Helper.Strings;
 namespace ValreRex.ASLL
 {

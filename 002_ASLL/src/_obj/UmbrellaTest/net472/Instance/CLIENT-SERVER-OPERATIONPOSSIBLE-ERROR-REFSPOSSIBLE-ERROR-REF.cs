@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4974;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.BWM.Xdm;
+
 using static ValreRex.Xml.Helper.Strings;
 namespace ValreRex.ASLL
 {
@@ -16,7 +18,7 @@ namespace ValreRex.ASLL
             ToXmlWithoutNewLine(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlWithoutNewLine(XmlStreamWriter sbXml, string sTag, String sType)
+        internal void ToXmlWithoutNewLine(XmlStreamWriter sbXml, string sTag, String sType)
         {
             int iSize = (5 + sTag.Length + 8 + 17 + 5 + ((null != m_S) ? m_S.Length * (8) : 0) + 5 + ((null != m_T) ? m_T.Length * (8) : 0) + 8 + ((null != m_BASE) ? m_BASE.Length * (8) : 0) + 19 + ((null != m_BLUEPRINT_VALUE) ? m_BLUEPRINT_VALUE.Length * (8) : 0) + 9 + ((null != m_INDEX) ? m_INDEX.Length * (8) : 0) + 60 + 12);
 

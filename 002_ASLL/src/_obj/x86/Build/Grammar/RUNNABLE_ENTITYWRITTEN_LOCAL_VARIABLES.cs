@@ -1,10 +1,12 @@
+using ReadState = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4978;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class RUNNABLE_ENTITYWRITTEN_LOCAL_VARIABLES
+public partial class RUNNABLE_ENTITYWRITTEN_LOCAL_VARIABLES
 {
 	protected List<VARIABLE_ACCESS> m_VARIABLE_ACCESS;
 	public List<VARIABLE_ACCESS> VARIABLE_ACCESS { get { return m_VARIABLE_ACCESS; } set { m_VARIABLE_ACCESS = value; } }

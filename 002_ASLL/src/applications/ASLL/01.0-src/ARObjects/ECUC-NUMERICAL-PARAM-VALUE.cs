@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4996;
 using System;
 using System.Linq;
 using System.Runtime.InteropServices;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ECUC_NUMERICAL_PARAM_VALUE : ARObjectBase
+    public partial class ECUC_NUMERICAL_PARAM_VALUE : ARObjectBase
     {
         protected POSITIVE_INTEGER m_INDEX;
         protected ECUC_NUMERICAL_PARAM_VALUEDEFINITION_REF m_DEFINITION_REF;
@@ -51,7 +53,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n'); //CRLF
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             uint uiCap =
                 5u + (uint)sTag.Length + 5u +

@@ -1,9 +1,11 @@
+using StaticStringParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5037;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class BUILD_ACTION_ENVIRONMENTSDGS
+	public partial class BUILD_ACTION_ENVIRONMENTSDGS
 	{
 		protected List<SDG> m_SDG;
 

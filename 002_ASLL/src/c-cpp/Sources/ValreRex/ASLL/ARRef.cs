@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5047;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
-using ValreRex.ASLL.Internal;
+
+
 using ValreRex.ASLL.Tables;
 
 namespace ValreRex.ASLL
 {
-	public class R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF : ARRefBase
+	public partial class R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF : ARRefBase
 	{
 		protected ABSTRACT_REQUIRED_PORT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -24,12 +26,12 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			ScanState.ScanTableNotReady();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			WriteXmlElement(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
 		
-		internal override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLen = 5 + sTag.Length + 8 + 32;
 			nLen += 5 + ((m_S != null) ? m_S.Length * 8 : 0);
@@ -91,7 +93,7 @@ namespace ValreRex.ASLL
 
 		public static R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF FromXml(string sXml)
 		{
-			ScanState.ScanTableNotReady();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlScanner scanner = new XmlScanner(sXml, "CONTEXT-R-PORT-REF", bExceptionAllowAfterFunction: false))
 			{
 				return Get_R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF_ScanTable(scanner, out var _);
@@ -220,7 +222,7 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	public class R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REFTARGET_DATA_ELEMENT_REF : ARRefBase
+	public partial class R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REFTARGET_DATA_ELEMENT_REF : ARRefBase
 	{
 		protected VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -239,12 +241,12 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			ScanState.ScanTableNotReady();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			WriteXmlElement(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
 		
-		internal override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLen = 5 + sTag.Length + 8 + 23;
 			nLen += 5 + ((m_S != null) ? m_S.Length * 8 : 0);
@@ -306,7 +308,7 @@ namespace ValreRex.ASLL
 
 		public static R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REFTARGET_DATA_ELEMENT_REF FromXml(string sXml)
 		{
-			ScanState.ScanTableNotReady();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlScanner scanner = new XmlScanner(sXml, "TARGET-DATA-ELEMENT-REF", bExceptionAllowAfterFunction: false))
 			{
 				return Get_R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REFTARGET_DATA_ELEMENT_REF_ScanTable(scanner, out var _);

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5117;
 using XmlHelper = ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -5,7 +6,7 @@ namespace ValreRex.ASLL
     /// <summary>
     ///  Sequence group SHORT-NAME-FRAGMENTS
     /// </summary>
-    public class SO_CON_I_PDU_IDENTIFIERSHORT_NAME_FRAGMENTS
+    public partial class SO_CON_I_PDU_IDENTIFIERSHORT_NAME_FRAGMENTS
     {
         //  Elements
 
@@ -56,13 +57,13 @@ namespace ValreRex.ASLL
         public static SO_CON_I_PDU_IDENTIFIERSHORT_NAME_FRAGMENTS FromXml( string sXml )
         {
             RuntimeGuard.Check();
-            using ( XmlHelper.ScanBase s = new XmlHelper.ScanBase( sXml, "SHORT-NAME-FRAGMENTS", false ) )
+            using ( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner( sXml, "SHORT-NAME-FRAGMENTS", false ) )
             {
                 bool bScanEndTag;
                 return llz( s, out bScanEndTag );
             }
         }
-        internal unsafe static SO_CON_I_PDU_IDENTIFIERSHORT_NAME_FRAGMENTS llz( XmlHelper.ScanBase s, out bool bScanEndTag )
+        internal unsafe static SO_CON_I_PDU_IDENTIFIERSHORT_NAME_FRAGMENTS llz( global::Native.XmlStreamScanner s, out bool bScanEndTag )
         {
             SO_CON_I_PDU_IDENTIFIERSHORT_NAME_FRAGMENTS obj = new SO_CON_I_PDU_IDENTIFIERSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

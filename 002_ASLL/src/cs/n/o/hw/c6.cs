@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5118;
 using XmlHelper = ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -5,7 +6,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// complexType SO-CON-I-PDU-IDENTIFIERPDU-TRIGGERING-REF
     /// </summary>
-    public class SO_CON_I_PDU_IDENTIFIERPDU_TRIGGERING_REF : ARRefBase
+    public partial class SO_CON_I_PDU_IDENTIFIERPDU_TRIGGERING_REF : ARRefBase
     {
         //  Attributes
 
@@ -32,7 +33,7 @@ namespace ValreRex.ASLL
             __n2db1beb22c24b1d2b270bcc3( sbXml, sTag, sType );
             sbXml.Append( '\r', '\n' );
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3( XmlHelper.XmlStreamWriter sbXml, string sTag, string sType )
+        internal void __n2db1beb22c24b1d2b270bcc3( XmlHelper.XmlStreamWriter sbXml, string sTag, string sType )
         {
             int iLenEnd = 5 + sTag.Length + 8 + 14 + 5 + ( ( m_S != null ) ? m_S.Length * 8 : 0 ) + 5 + ( ( m_T != null ) ? m_T.Length * 8 : 0 ) + 8 + ( ( m_BASE != null ) ? m_BASE.Length * 8 : 0 ) + 19 + ( ( m_BLUEPRINT_VALUE != null ) ? m_BLUEPRINT_VALUE.Length * 8 : 0 ) + 9 + ( ( m_INDEX != null ) ? m_INDEX.Length * 8 : 0 ) + 41 + 12;
             sbXml.EnsureCapacity( (uint) iLenEnd );
@@ -98,13 +99,13 @@ namespace ValreRex.ASLL
         public static SO_CON_I_PDU_IDENTIFIERPDU_TRIGGERING_REF FromXml( string sXml )
         {
             RuntimeGuard.Check();
-            using ( XmlHelper.ScanBase s = new XmlHelper.ScanBase( sXml, "PDU-TRIGGERING-REF", false ) )
+            using ( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner( sXml, "PDU-TRIGGERING-REF", false ) )
             {
                 bool bScanEndTag;
                 return lma( s, out bScanEndTag );
             }
         }
-        internal unsafe static SO_CON_I_PDU_IDENTIFIERPDU_TRIGGERING_REF lma( XmlHelper.ScanBase s, out bool bScanEndTag )
+        internal unsafe static SO_CON_I_PDU_IDENTIFIERPDU_TRIGGERING_REF lma( global::Native.XmlStreamScanner s, out bool bScanEndTag )
         {
             SO_CON_I_PDU_IDENTIFIERPDU_TRIGGERING_REF obj = new SO_CON_I_PDU_IDENTIFIERPDU_TRIGGERING_REF();
             bool bDEST	= false;

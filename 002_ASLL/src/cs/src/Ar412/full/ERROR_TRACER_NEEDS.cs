@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5119;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
@@ -41,7 +42,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_UUID != null) ? m_UUID.Length * 8 : 0) + 18 + 12;
 			sbXml.EnsureCapacity((uint)num);
@@ -112,19 +113,19 @@ namespace ValreRex.ASLL
 		public static ERROR_TRACER_NEEDS FromXml(string sXml)
 		{
 			RuntimeCheck.Ensure();
-			using (XmlScanSource.XmlScan s = new XmlScanSource.XmlScan(sXml, "ERROR-TRACER-NEEDS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ERROR-TRACER-NEEDS", false))
 			{
 				bool bScanEndTag;
 				return ReadXml(s, out bScanEndTag);
 			}
 		}
 
-		private static unsafe char CharAt(XmlScanSource.XmlScan s, uint nOffset)
+		private static unsafe char CharAt(global::Native.XmlStreamScanner s, uint nOffset)
 		{
 			return *(char*)((byte*)s.Buffer + (ulong)(s.Position + nOffset) * 2ul);
 		}
 
-		private static bool MatchAt(XmlScanSource.XmlScan s, string sText)
+		private static bool MatchAt(global::Native.XmlStreamScanner s, string sText)
 		{
 			for (int i = 0; i < sText.Length; i++)
 			{
@@ -136,7 +137,7 @@ namespace ValreRex.ASLL
 			return true;
 		}
 
-		private static bool EnterElement(XmlScanSource.XmlScan s, string sTag)
+		private static bool EnterElement(global::Native.XmlStreamScanner s, string sTag)
 		{
 			s.SkipWhitespace();
 			s.Depth++;
@@ -151,7 +152,7 @@ namespace ValreRex.ASLL
 			return false;
 		}
 
-		private static void ScanEndTag(XmlScanSource.XmlScan s, string sTag)
+		private static void ScanEndTag(global::Native.XmlStreamScanner s, string sTag)
 		{
 			s.EnsureBuffer(sTag.Length + 3);
 			if (!MatchAt(s, "</" + sTag))
@@ -169,7 +170,7 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		internal static ERROR_TRACER_NEEDS ReadXml(XmlScanSource.XmlScan s, out bool bScanEndTag)
+		internal static ERROR_TRACER_NEEDS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ERROR_TRACER_NEEDS result = new ERROR_TRACER_NEEDS();
 			bool bHasS = false;

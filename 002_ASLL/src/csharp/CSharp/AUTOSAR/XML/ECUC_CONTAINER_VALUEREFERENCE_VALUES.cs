@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5132;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;
 
     using ValreRex.Xml.Helper;
 
-    public class ECUC_CONTAINER_VALUEREFERENCE_VALUES
+    public partial class ECUC_CONTAINER_VALUEREFERENCE_VALUES
     {
         protected List<ARObjectBase> m_Choice;
 

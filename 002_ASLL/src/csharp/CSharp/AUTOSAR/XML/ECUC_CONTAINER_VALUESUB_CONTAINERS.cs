@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5133;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;
 
     using ValreRex.Xml.Helper;
 
-    public class ECUC_CONTAINER_VALUESUB_CONTAINERS
+    public partial class ECUC_CONTAINER_VALUESUB_CONTAINERS
     {
         protected List<ECUC_CONTAINER_VALUE> m_ECUC_CONTAINER_VALUE;
 

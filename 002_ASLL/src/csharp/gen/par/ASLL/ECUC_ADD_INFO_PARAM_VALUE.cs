@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F5138;
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;
 using ___xml = global::XmlParsing;
 
 namespace ValreRex.ASLL
 {
-	public class ECUC_ADD_INFO_PARAM_VALUE : ARObjectBase
+	public partial class ECUC_ADD_INFO_PARAM_VALUE : ARObjectBase
 	{
 		protected		POSITIVE_INTEGER					m_INDEX;
 		protected		ECUC_ADD_INFO_PARAM_VALUEDEFINITION_REF	m_DEFINITION_REF;
@@ -59,7 +60,7 @@ namespace ValreRex.ASLL
 		/// Append this object as XML to the specified writer.
 		/// </summary>
 		/// <param name="sbXml">Writer to append the XML to.</param>
-		internal override void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			uint iLength = (uint)(5 + sTag.Length +
 			5 + (m_S != null ? m_S.Length * 8 : 0) +
@@ -105,7 +106,7 @@ namespace ValreRex.ASLL
 		/// <returns>A(n) ECUC_ADD_INFO_PARAM_VALUE instance.</returns>
 		public static ECUC_ADD_INFO_PARAM_VALUE FromXml(string sXml)
 		{
-			using (___xml.XmlStructure structure = new ___xml.XmlStructure(sXml, "ECUC-ADD-INFO-PARAM-VALUE", false))
+			using (global::Native.XmlStreamScanner structure = new global::Native.XmlStreamScanner(sXml, "ECUC-ADD-INFO-PARAM-VALUE", false))
 				return FromXml_(structure, out bool _);
 		}
 		
@@ -114,7 +115,7 @@ namespace ValreRex.ASLL
 		/// </summary>
 		/// <param name="bScanEndTag">Is set to true if the calling function must scan for the end tag.</param>
 		/// <returns>An instance of ECUC_ADD_INFO_PARAM_VALUE.</returns>
-		internal static unsafe ECUC_ADD_INFO_PARAM_VALUE FromXml_(___xml.XmlStructure s, out bool bScanEndTag)
+		internal static unsafe ECUC_ADD_INFO_PARAM_VALUE FromXml_(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ECUC_ADD_INFO_PARAM_VALUE	__instance = new ECUC_ADD_INFO_PARAM_VALUE();
 			bool			__bTextStateFlag = false;

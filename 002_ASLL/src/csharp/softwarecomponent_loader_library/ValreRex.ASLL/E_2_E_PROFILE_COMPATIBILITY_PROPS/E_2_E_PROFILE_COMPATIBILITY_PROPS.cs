@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5139;
 namespace ValreRex.ASLL
 {
    public class E_2_E_PROFILE_COMPATIBILITY_PROPS : ARIdentifiable
@@ -28,7 +29,7 @@ namespace ValreRex.ASLL
          sbXml.Append ("\r\n");
       }
 
-      internal override void ToXml_r(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+      internal void ToXml_r(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
       {
          int iSize = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 33 + 12;
          sbXml.EnsureCapacity ((uint)iSize);
@@ -72,14 +73,14 @@ namespace ValreRex.ASLL
 
       public static E_2_E_PROFILE_COMPATIBILITY_PROPS FromXml(string sXml)
       {
-         using (Xml.Helper.XmlStreamReader Scan = new Xml.Helper.XmlStreamReader (sXml, "E-2-E-PROFILE-COMPATIBILITY-PROPS", false))
+         using (global::Native.XmlStreamScanner Scan = new global::Native.XmlStreamScanner (sXml, "E-2-E-PROFILE-COMPATIBILITY-PROPS", false))
          {
             bool bScanEndTag;
             return Scan_E_2_E_PROFILE_COMPATIBILITY_PROPS (Scan, out bScanEndTag);
          }
       }
 
-      private static unsafe bool IsAt(Xml.Helper.XmlStreamReader Scan, string sPattern)
+      private static unsafe bool IsAt(global::Native.XmlStreamScanner Scan, string sPattern)
       {
          char* p = Scan.pXml + Scan.i;
          for (int k = 0; k < sPattern.Length; ++k)
@@ -89,7 +90,7 @@ namespace ValreRex.ASLL
          return true;
       }
 
-      internal static unsafe E_2_E_PROFILE_COMPATIBILITY_PROPS Scan_E_2_E_PROFILE_COMPATIBILITY_PROPS(Xml.Helper.XmlStreamReader Scan, out bool bScanEndTag)
+      internal static unsafe E_2_E_PROFILE_COMPATIBILITY_PROPS Scan_E_2_E_PROFILE_COMPATIBILITY_PROPS(global::Native.XmlStreamScanner Scan, out bool bScanEndTag)
       {
          E_2_E_PROFILE_COMPATIBILITY_PROPS o = new E_2_E_PROFILE_COMPATIBILITY_PROPS();
 	      bool b_S = false;

@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F5167;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
-    public class CONSTRAINT_TAILORING: ARIdentifiable
+    public partial class CONSTRAINT_TAILORING: ARIdentifiable
     {
         ///<summary><para>SHORT_NAME_FRAGMENTS of element CONSTRAINT_TAILORING.</para></summary>
         protected CONSTRAINT_TAILORINGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
@@ -93,7 +94,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">XML-Output.</param>
         /// <param name="sTag">XML-Tag of Element CONSTRAINT__TAILORING.</param>
         /// <param name="sType">XML-Type of Element CONSTRAINT__TAILORING or Empty String for real Class-Name.</param>
-        internal override void m_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void m_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iInitalLength = 5 + sTag.Length
                 + 5 + (m_S == null ? 0 : m_S.Length * 8)          //  S=""
@@ -208,7 +209,7 @@ namespace ValreRex.ASLL
         /// <returns>Instance of CONSTRAINT_TAILORING.</returns>
         public static CONSTRAINT_TAILORING FromXml(string sXml)
         {
-            using (XmlHelper.XmlScanner s = new XmlHelper.XmlScanner(sXml, "CONSTRAINT-TAILORING", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "CONSTRAINT-TAILORING", false))
             {
                 return FromXml(s, out _);
             }
@@ -221,7 +222,7 @@ namespace ValreRex.ASLL
         /// and therefore has to parse at least one attribute or child-element of CONSTRAINT-TAILORING or the end-tag of CONSTRAINT-TAILORING.</param>
         /// <param name="bScanEndTag">Returns true, when there was no scan-read of the end-tag of CONSTRAINT-TAILORING.</param>
         /// <returns>Instance of CONSTRAINT_TAILORING.</returns>
-        internal static unsafe CONSTRAINT_TAILORING FromXml(XmlHelper.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe CONSTRAINT_TAILORING FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             CONSTRAINT_TAILORING r = new CONSTRAINT_TAILORING();
             bool checkS = false;
@@ -688,7 +689,7 @@ namespace ValreRex.ASLL
         }
 
         /// <summary><para>Checks whether the input at the current position of the scanner starts with sText.</para></summary>
-        private static unsafe bool IsAt(XmlHelper.XmlScanner s, string sText)
+        private static unsafe bool IsAt(global::Native.XmlStreamScanner s, string sText)
         {
             char* p = s.InString + s.Pos;
             for (int i = 0; i < sText.Length; i++)

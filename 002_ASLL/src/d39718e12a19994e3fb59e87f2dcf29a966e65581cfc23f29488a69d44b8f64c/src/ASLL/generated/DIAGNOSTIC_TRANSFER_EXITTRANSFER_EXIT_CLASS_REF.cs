@@ -1,3 +1,5 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5197;
 namespace ValreRex.ASLL {
     using __ne1bf3cb5cc3d292e69c859c8;
     using d.h;
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL {
     ///etc.
     ///7) TRANSITION EXIT type.
     ///</summary>
-    public class DIAGNOSTIC_TRANSFER_EXITTRANSFER_EXIT_CLASS_REF : ARRefBase {
+    public partial class DIAGNOSTIC_TRANSFER_EXITTRANSFER_EXIT_CLASS_REF : ARRefBase {
         
         protected DIAGNOSTIC_TRANSFER_EXIT_CLASS__SUBTYPES_ENUM m_DEST;
         
@@ -55,7 +57,7 @@ namespace ValreRex.ASLL {
         /// <summary>
         ///ToXml method.
         ///</summary>
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
             int num = 5 + sTag.Length + 8 + 30 + 5 + ((this.m_S != null) ? (this.m_S.Length * 8) : 0) + 5 + ((this.m_T != null) ? (this.m_T.Length * 8) : 0) + 8 + ((this.m_BASE != null) ? (this.m_BASE.Length * 8) : 0) + 19 + ((this.m_BLUEPRINT_VALUE != null) ? (this.m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((this.m_INDEX != null) ? (this.m_INDEX.Length * 8) : 0) + 47 + 12;
             sbXml.__n25847212264bcb4a2fbc2383(((uint)(num)));
             sbXml.__n34ba19e9bfdbd1b774bd8080('<');

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5217;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
 			sbXml.WriteNewLine();
 		}
 
-		internal override void ToXmlINTERNAL(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlINTERNAL(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			const string sXmlTagClass = "APPLICATION-ENDPOINTTLS-CRYPTO-MAPPING-REF";
 

@@ -1,16 +1,18 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5255;
 namespace ValreRex.ASLL
 {
 	using System;
 	using ValreRex.Xml.Helper;
 	using ValreRex.ASLL;
-	using ValreRex.ASLL.Base;
+
 	using ValreRex.ASLL;
 
 	/// <summary>
 	/// Represents a LIN-ORDERED-CONFIGURABLE-FRAME complex type.
 	/// </summary>
 	/// 
-	public class LIN_ORDERED_CONFIGURABLE_FRAME : ARObjectBase
+	public partial class LIN_ORDERED_CONFIGURABLE_FRAME : ARObjectBase
 	{
 		/// <summary/>
 		protected LIN_ORDERED_CONFIGURABLE_FRAMEFRAME_REF m_FRAME_REF;
@@ -66,7 +68,7 @@ namespace ValreRex.ASLL
 		/// Memory allocation failed. The system could run low of memory.
 		/// </exception>
 		/// 
-		internal override void ToXml_Intern(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_Intern(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			unsafe
 			{

@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5256;
 namespace ValreRex.ASLL
 {
 	using System;
 	using ValreRex.Xml.Helper;
 	using ValreRex.ASLL;
-	using ValreRex.ASLL.Base;
+
 
 	/// <summary>
 	/// Represents the FRAME-REF reference of a LIN-ORDERED-CONFIGURABLE-FRAME.
@@ -67,7 +69,7 @@ namespace ValreRex.ASLL
 		/// Memory allocation failed. The system could run low of memory.
 		/// </exception>
 		/// 
-		internal override void ToXml_Intern(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_Intern(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			unsafe
 			{

@@ -1,3 +1,5 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5273;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int i0 = 5 + sTag.Length + 8 + 10 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 49 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)i0);
@@ -222,7 +224,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class CAN_FRAME_TRIGGERINGFRAME_PORT_REFS
+    public partial class CAN_FRAME_TRIGGERINGFRAME_PORT_REFS
     {
         protected List<CAN_FRAME_TRIGGERINGFRAME_PORT_REFSFRAME_PORT_REF> m_FRAME_PORT_REF;
 

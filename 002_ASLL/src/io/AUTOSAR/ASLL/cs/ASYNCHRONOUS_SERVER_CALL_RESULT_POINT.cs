@@ -1,10 +1,12 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5299;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 
 namespace ValreRex.ASLL
 {
-	public class ASYNCHRONOUS_SERVER_CALL_RESULT_POINTSHORT_NAME_FRAGMENTS
+	public partial class ASYNCHRONOUS_SERVER_CALL_RESULT_POINTSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -123,7 +125,7 @@ namespace ValreRex.ASLL
 			return result;
 		}
 	}
-	public class ASYNCHRONOUS_SERVER_CALL_RESULT_POINTASYNCHRONOUS_SERVER_CALL_POINT_REF : ARRefBase
+	public partial class ASYNCHRONOUS_SERVER_CALL_RESULT_POINTASYNCHRONOUS_SERVER_CALL_POINT_REF : ARRefBase
 	{
 		protected ASYNCHRONOUS_SERVER_CALL_POINT__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -143,7 +145,7 @@ namespace ValreRex.ASLL
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080((char)'\r', (char)'\n');
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLength = 5 + sTag.Length + 8 + 30 + 5 + (m_S != null ? m_S.Length*8 : 0) + 5 + (m_T != null ? m_T.Length*8 : 0) + 8 + (m_BASE != null ? m_BASE.Length*8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length*8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length*8 : 0) + 71 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)nLength);

@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F5301;
 namespace ValreRex.ASLL
 {
 	using XmlScanException = ValreRex.Xml.Helper.XmlScanException;
-	using XmlScanner = ValreRex.Xml.Helper.XmlScanner;
+using XmlScanner = global::Native.XmlStreamScanner;
 	using XmlStreamWriter = ValreRex.Xml.Helper.XmlStreamWriter;
 	
 	public class DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASS:ValreRex.ASLL.ARIdentifiable
@@ -78,7 +79,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\n');
 		}
 		
-		internal override void  WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void  WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nCapacity = 5 + sTag.Length + 5 + (m_S != null?(m_S.Length * 8):0) + 5 + (m_T != null?(m_T.Length * 8):0) + 8 + (m_UUID != null?(m_UUID.Length * 8):0) + 37 + 12;
 			

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F5302;
 using System;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-	public class BOOLEAN_VALUE_VARIATION_POINT : ARObjectBase {
+	public partial class BOOLEAN_VALUE_VARIATION_POINT : ARObjectBase {
 
 		protected BINDING_TIME_ENUM__SIMPLE m_BINDING_TIME;
 
@@ -100,7 +101,7 @@ namespace ValreRex.ASLL
 			sbXml.Append((char)0x0D, (char)0x0A);
 		}
 
-		internal override void WriteXmlCore(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXmlCore(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			//Estimate XMLnode length
 			int nLength =  5 + sTag.Length + 5 +(m_S != null ? m_S.Length * 8 :0) + 5 +(m_T != null ? m_T.Length * 8 :0) + 16 + 20 + 19 +(m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 :0) + 6 +(m_SD != null ? m_SD.Length * 8 :0) + 15 +(m_SHORT_LABEL != null ? m_SHORT_LABEL.Length * 8 :0) + 29 + 12;
@@ -181,11 +182,11 @@ namespace ValreRex.ASLL
 		public static BOOLEAN_VALUE_VARIATION_POINT FromXml(string sXml)
 		{
 			LibraryGuard.Check();
-			using (var sx = new Parsing.XmlScanner(sXml, "BOOLEAN-VALUE-VARIATION-POINT", false))
+			using (var sx = new global::Native.XmlStreamScanner(sXml, "BOOLEAN-VALUE-VARIATION-POINT", false))
 				return ParseXml(sx, out _);
 		}
 
-		internal static unsafe BOOLEAN_VALUE_VARIATION_POINT ParseXml(Parsing.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe BOOLEAN_VALUE_VARIATION_POINT ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			var XsObject = new BOOLEAN_VALUE_VARIATION_POINT();
 
@@ -442,7 +443,7 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	public class BSW_ASYNCHRONOUS_SERVER_CALL_POINTSHORT_NAME_FRAGMENTS {
+	public partial class BSW_ASYNCHRONOUS_SERVER_CALL_POINTSHORT_NAME_FRAGMENTS {
 
 		protected List<ValreRex.ASLL.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -490,11 +491,11 @@ namespace ValreRex.ASLL
 		public static BSW_ASYNCHRONOUS_SERVER_CALL_POINTSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			LibraryGuard.Check();
-			using (var sx = new Parsing.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (var sx = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 				return ParseXml(sx, out _);
 		}
 
-		internal static unsafe BSW_ASYNCHRONOUS_SERVER_CALL_POINTSHORT_NAME_FRAGMENTS ParseXml(Parsing.XmlScanner s, out bool bScanEndTag)
+		internal static unsafe BSW_ASYNCHRONOUS_SERVER_CALL_POINTSHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			var XsObject = new BSW_ASYNCHRONOUS_SERVER_CALL_POINTSHORT_NAME_FRAGMENTS();
 			//XML end tag: detect tag closing bracket

@@ -1,12 +1,14 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5308;
 using System;
 using System.Collections.Generic;
 
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-	public class MC_GROUP_DATA_REF_SET_CONDITIONALFLAT_MAP_ENTRY_REFS
+	public partial class MC_GROUP_DATA_REF_SET_CONDITIONALFLAT_MAP_ENTRY_REFS
 	{
 	protected List<MC_GROUP_DATA_REF_SET_CONDITIONALFLAT_MAP_ENTRY_REFSFLAT_MAP_ENTRY_REF> m_FLAT_MAP_ENTRY_REF;
 	public List<MC_GROUP_DATA_REF_SET_CONDITIONALFLAT_MAP_ENTRY_REFSFLAT_MAP_ENTRY_REF> FLAT_MAP_ENTRY_REF { get{ return m_FLAT_MAP_ENTRY_REF; } set{ m_FLAT_MAP_ENTRY_REF = value; } }

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5309;
 using System;
 
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
 	public class MC_GROUP_DATA_REF_SET_CONDITIONALFLAT_MAP_ENTRY_REFSFLAT_MAP_ENTRY_REF : ARRefBase
 	{
@@ -18,7 +20,7 @@ namespace ValreRex.WELTEVIK
 	___ToXml(sbXml, sTag, sType);
 	sbXml.Append('\r', '\n');
 	}
-internal override void ___ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+internal void ___ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int nSize = 5 + sTag.Length + 8 + 24 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 70 + 12;
 		sbXml.Reserve((uint)nSize);

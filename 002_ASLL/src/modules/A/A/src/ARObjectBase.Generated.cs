@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5342;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-    public class REFERRABLE_REF_CONDITIONAL : ARObjectBase {
+    public partial class REFERRABLE_REF_CONDITIONAL : ARObjectBase {
         protected REFERRABLE_REF_CONDITIONALREFERRABLE_REF m_REFERRABLE_REF;
         protected VARIATION_POINT m_VARIATION_POINT;
         public REFERRABLE_REF_CONDITIONALREFERRABLE_REF REFERRABLE_REF {
@@ -24,7 +26,7 @@ namespace ValreRex.ASLL {
             this.WriteElement(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType) {
             int capacity = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 26 + 12;
             sbXml.Reserve((uint)capacity);
             sbXml.Append('<');

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5348;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class BSW_QUEUED_DATA_RECEPTION_POLICY : ARObjectBase
+	public partial class BSW_QUEUED_DATA_RECEPTION_POLICY : ARObjectBase
 	{
 		protected BOOLEAN m_ENABLE_TAKE_ADDRESS;
 		protected BSW_QUEUED_DATA_RECEPTION_POLICYRECEIVED_DATA_REF m_RECEIVED_DATA_REF;
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag , string sType)
+		internal void ToXmlCore(XmlStreamWriter sbXml, string sTag , string sType)
 		{
 			int nLenTag = sTag.Length;
 			int nLenS = m_S!=null ? m_S.Length : 0;

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5354;
 using System;
-using ValreRex.Toolbox.Data.EnAs;
+
 using ValreRex.Xml.Helper;
-using XmlScanning;
+
 namespace ValreRex.ASLL
 {
-    public class FLEXRAY_NM_NODENM_IF_ECU_REF : ARRefBase
+    public partial class FLEXRAY_NM_NODENM_IF_ECU_REF : ARRefBase
     {
         #region FLEXRAY_NM_NODENM_IF_ECU_REF Members, Constructors and ToString
 
@@ -36,7 +38,7 @@ namespace ValreRex.ASLL
         }
 
 
-        internal override void Write(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void Write(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = 5 + sTag.Length + 8 + 6 + 5 + ((m_S == null) ? 0 : m_S.Length * 8) + 5 + ((m_T == null) ? 0 : m_T.Length * 8) + 8 + ((m_BASE == null) ? 0 : m_BASE.Length * 8) + 19 + ((m_BLUEPRINT_VALUE == null) ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + ((m_INDEX == null) ? 0 : m_INDEX.Length * 8) + 28 + 12;
             sbXml.Reserve((uint)iLen);

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F5355;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
     {
-    public class ETHERNET_PHYSICAL_CHANNELNETWORK_ENDPOINTS
+    public partial class ETHERNET_PHYSICAL_CHANNELNETWORK_ENDPOINTS
         {
         protected List<NETWORK_ENDPOINT> m_NETWORK_ENDPOINT;
         public List<NETWORK_ENDPOINT> NETWORK_ENDPOINT { get => m_NETWORK_ENDPOINT; set => m_NETWORK_ENDPOINT = value; }
@@ -45,7 +46,7 @@ namespace ValreRex.ASLL
         /// <returns>New object</returns>
         public static ETHERNET_PHYSICAL_CHANNELNETWORK_ENDPOINTS FromXml(string sXml)
             {
-            using (ValreRex.Xml.Helper.XmlStreamReader sr = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "NETWORK-ENDPOINTS", false))
+            using (global::Native.XmlStreamScanner sr = new global::Native.XmlStreamScanner(sXml, "NETWORK-ENDPOINTS", false))
                 {
                 return FromXml(sr, out bool bScanEndTag);
                 }
@@ -57,7 +58,7 @@ namespace ValreRex.ASLL
         /// <param name="sr">Xml reader</param>
         /// <param name="bScanEndTag">Flag whether closing tag must be scanned explicitly or not</param>
         /// <returns>New object</returns>
-        internal static unsafe ETHERNET_PHYSICAL_CHANNELNETWORK_ENDPOINTS FromXml(ValreRex.Xml.Helper.XmlStreamReader sr, out bool bScanEndTag)
+        internal static unsafe ETHERNET_PHYSICAL_CHANNELNETWORK_ENDPOINTS FromXml(global::Native.XmlStreamScanner sr, out bool bScanEndTag)
             {
             ValreRex.ASLL.ETHERNET_PHYSICAL_CHANNELNETWORK_ENDPOINTS rz = new ValreRex.ASLL.ETHERNET_PHYSICAL_CHANNELNETWORK_ENDPOINTS();
             bScanEndTag = true;

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F5374;
 using System.Collections.Generic;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
-	public class SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REF: ARObjectBase {
+	public partial class SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REF: ARObjectBase {
 		#pragma warning disable 0169, 0184
 		protected SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFBASE_REF m_BASE_REF;
 		protected SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFCONTEXT_ROOT_SW_COMPOSITION_REF m_CONTEXT_ROOT_SW_COMPOSITION_REF;
@@ -42,11 +43,11 @@ namespace ValreRex.ASLL {
 			}
 		}
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
-			Tables.Initialize();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			this.ToXmlImpl(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void ToXmlImpl(XmlStreamWriter sbXml, string sTag, string sType) {
 			int iCharCount = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) +
 			5 + (m_T == null ? 0 : m_T.Length * 8) +
 			45 + 12;
@@ -86,13 +87,13 @@ namespace ValreRex.ASLL {
 			sbXml.EndTag(sTag);
 		}
 		public static SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REF FromXml(string sXml) {
-			Tables.Initialize();
-			using (ValreRex.XmlInputSource.XmlScan s = new ValreRex.XmlInputSource.XmlScan(sXml, "SWC-SERVICE-DEPENDENCY-IN-SYSTEM-INSTANCE-REF", false)) {
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SWC-SERVICE-DEPENDENCY-IN-SYSTEM-INSTANCE-REF", false)) {
 				bool bScanEndTag;
 				return FromXmlImpl(s, out bScanEndTag);
 			}
 		}
-		internal unsafe static SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REF FromXmlImpl(ValreRex.XmlInputSource.XmlScan s, out bool bScanEndTag) {
+		internal unsafe static SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REF FromXmlImpl(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 			SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REF retVal = new SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REF();
 			bool bS_Specified = false;
 			bool bT_Specified = false;
@@ -235,19 +236,19 @@ namespace ValreRex.ASLL {
 			}
 			return retVal;
 		}
-		private static unsafe byte* InputAt(ValreRex.XmlInputSource.XmlScan s, uint iOffset) {
+		private static unsafe byte* InputAt(global::Native.XmlStreamScanner s, uint iOffset) {
 			return (byte*)(void*)s.pInput + (s.iInput + iOffset) * 2ul;
 		}
-		private static unsafe ushort CharAt(ValreRex.XmlInputSource.XmlScan s, uint iOffset) {
+		private static unsafe ushort CharAt(global::Native.XmlStreamScanner s, uint iOffset) {
 			return *(ushort*)InputAt(s, iOffset);
 		}
-		private static unsafe long LongDiff(ValreRex.XmlInputSource.XmlScan s, uint iOffset, long lExpected) {
+		private static unsafe long LongDiff(global::Native.XmlStreamScanner s, uint iOffset, long lExpected) {
 			return *(long*)InputAt(s, iOffset) - lExpected;
 		}
-		private static unsafe long UIntDiff(ValreRex.XmlInputSource.XmlScan s, uint iOffset, uint uExpected) {
+		private static unsafe long UIntDiff(global::Native.XmlStreamScanner s, uint iOffset, uint uExpected) {
 			return (long)(ulong)(*(uint*)InputAt(s, iOffset) - uExpected);
 		}
-		private static long CharDiff(ValreRex.XmlInputSource.XmlScan s, uint iOffset, ushort uExpected) {
+		private static long CharDiff(global::Native.XmlStreamScanner s, uint iOffset, ushort uExpected) {
 			return (long)(ulong)(uint)(CharAt(s, iOffset) - uExpected);
 		}
 	}

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5401;
 using System;
 using System.Collections.Generic;
 using System.Xml;
@@ -6,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBITSHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBITSHORT_NAME_FRAGMENTS
 	{
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -51,8 +52,8 @@ namespace ValreRex.ASLL
 				string sXml)
 		{
 			RuntimeGuard.Check();
-			using (global::ValreRex.Xml.Helper.Parse.XmlReader reader =
-					new global::ValreRex.Xml.Helper.Parse.XmlReader(sXml,
+			using (global::Native.XmlStreamScanner reader =
+					new global::Native.XmlStreamScanner(sXml,
 						"SHORT-NAME-FRAGMENTS", false))
 			{
 				DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBITSHORT_NAME_FRAGMENTS result;
@@ -65,7 +66,7 @@ namespace ValreRex.ASLL
 		internal unsafe static
 			DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBITSHORT_NAME_FRAGMENTS
 			ReadXml(
-				global::ValreRex.Xml.Helper.Parse.XmlReader s, out bool
+				global::Native.XmlStreamScanner s, out bool
 				bScanEndTag)
 		{
 			DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBITSHORT_NAME_FRAGMENTS result =
@@ -149,7 +150,7 @@ namespace ValreRex.ASLL
 			return result;
 		}
 	}
-	public class DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBITFUNCTION_IDENTIFIER_REF :
+	public partial class DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBITFUNCTION_IDENTIFIER_REF :
 			ARRefBase
 	{
 		protected DIAGNOSTIC_FUNCTION_IDENTIFIER__SUBTYPES_ENUM
@@ -172,7 +173,7 @@ namespace ValreRex.ASLL
 			WriteXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void WriteXml(
+		internal void WriteXml(
 				global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			{
@@ -243,8 +244,8 @@ namespace ValreRex.ASLL
 				string sXml)
 		{
 			RuntimeGuard.Check();
-			using (global::ValreRex.Xml.Helper.Parse.XmlReader reader =
-					new global::ValreRex.Xml.Helper.Parse.XmlReader(sXml,
+			using (global::Native.XmlStreamScanner reader =
+					new global::Native.XmlStreamScanner(sXml,
 						"FUNCTION-IDENTIFIER-REF", false))
 			{
 				DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBITFUNCTION_IDENTIFIER_REF result;
@@ -257,7 +258,7 @@ namespace ValreRex.ASLL
 		internal unsafe static
 			DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBITFUNCTION_IDENTIFIER_REF
 			ReadXml(
-				global::ValreRex.Xml.Helper.Parse.XmlReader s, out bool bScanEndTag)
+				global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBITFUNCTION_IDENTIFIER_REF result =
 					new DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBITFUNCTION_IDENTIFIER_REF();
@@ -405,7 +406,7 @@ namespace ValreRex.ASLL
 			return result;
 		}
 	}
-	public class DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBITINHIBIT_SOURCES
+	public partial class DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBITINHIBIT_SOURCES
 	{
 		protected
 			System.Collections.Generic.List<DIAGNOSTIC_FUNCTION_INHIBIT_SOURCE>
@@ -453,8 +454,8 @@ namespace ValreRex.ASLL
 				string sXml)
 		{
 			RuntimeGuard.Check();
-			using (global::ValreRex.Xml.Helper.Parse.XmlReader reader =
-					new global::ValreRex.Xml.Helper.Parse.XmlReader(sXml,
+			using (global::Native.XmlStreamScanner reader =
+					new global::Native.XmlStreamScanner(sXml,
 						"INHIBIT-SOURCES", false))
 			{
 				DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBITINHIBIT_SOURCES result;
@@ -467,7 +468,7 @@ namespace ValreRex.ASLL
 		internal unsafe static
 			DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBITINHIBIT_SOURCES
 			ReadXml(
-				global::ValreRex.Xml.Helper.Parse.XmlReader s, out bool bScanEndTag)
+				global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBITINHIBIT_SOURCES result = new
 					DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBITINHIBIT_SOURCES();

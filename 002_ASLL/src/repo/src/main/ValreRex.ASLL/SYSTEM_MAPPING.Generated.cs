@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5422;
 using System;
 using System.Xml;
 using System.Collections;
@@ -8,7 +9,7 @@ using ValreRex.Toolbox;
 
 namespace ValreRex.ASLL
 {
-  public class SYSTEM_MAPPINGSW_MAPPINGS
+  public partial class SYSTEM_MAPPINGSW_MAPPINGS
   {
 
     protected System.Collections.Generic.List<ValreRex.ASLL.SWC_TO_ECU_MAPPING> m_SWC_TO_ECU_MAPPING;
@@ -57,7 +58,7 @@ namespace ValreRex.ASLL
     {
       d.h.oop.RC();
 
-      using (ValreRex.Xml.Helper.XmlScanner xmlScanner = new ValreRex.Xml.Helper.XmlScanner(sXml, "SW-MAPPINGS", false))
+      using (global::Native.XmlStreamScanner xmlScanner = new global::Native.XmlStreamScanner(sXml, "SW-MAPPINGS", false))
       {
         Boolean bScanEndTag;
         return _FromXml(xmlScanner, out bScanEndTag);
@@ -65,7 +66,7 @@ namespace ValreRex.ASLL
       
     }
 
-    internal static unsafe SYSTEM_MAPPINGSW_MAPPINGS _FromXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+    internal static unsafe SYSTEM_MAPPINGSW_MAPPINGS _FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       var item = new SYSTEM_MAPPINGSW_MAPPINGS();
       bScanEndTag = true;
@@ -149,7 +150,7 @@ namespace ValreRex.ASLL
   }
 
 
-  public class SYSTEM_MAPPINGSWC_TO_APPLICATION_PARTITION_MAPPINGS
+  public partial class SYSTEM_MAPPINGSWC_TO_APPLICATION_PARTITION_MAPPINGS
   {
 
     protected System.Collections.Generic.List<ValreRex.ASLL.SWC_TO_APPLICATION_PARTITION_MAPPING> m_SWC_TO_APPLICATION_PARTITION_MAPPING;
@@ -198,7 +199,7 @@ namespace ValreRex.ASLL
     {
       d.h.oop.RC();
 
-      using (ValreRex.Xml.Helper.XmlScanner xmlScanner = new ValreRex.Xml.Helper.XmlScanner(sXml, "SWC-TO-APPLICATION-PARTITION-MAPPINGS", false))
+      using (global::Native.XmlStreamScanner xmlScanner = new global::Native.XmlStreamScanner(sXml, "SWC-TO-APPLICATION-PARTITION-MAPPINGS", false))
       {
         Boolean bScanEndTag;
         return _FromXml(xmlScanner, out bScanEndTag);
@@ -206,7 +207,7 @@ namespace ValreRex.ASLL
       
     }
 
-    internal static unsafe SYSTEM_MAPPINGSWC_TO_APPLICATION_PARTITION_MAPPINGS _FromXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+    internal static unsafe SYSTEM_MAPPINGSWC_TO_APPLICATION_PARTITION_MAPPINGS _FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       var item = new SYSTEM_MAPPINGSWC_TO_APPLICATION_PARTITION_MAPPINGS();
       bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5443;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -66,12 +67,12 @@ public class CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTOR : ARIdentifiable {
 	public POSITIVE_INTEGER SOFTWARE_CLUSTER_ID { get => this.m_SOFTWARE_CLUSTER_ID; set => this.m_SOFTWARE_CLUSTER_ID = value; }
 
 	public override void ToXml( XmlStreamWriter sbXml, string sTag, string sType ) {
-		XmlScan.Any();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		this.WriteXmlElement( sbXml, sTag, sType );
 		sbXml.Append( '\r', '\n' );
 	}
 
-	internal override void WriteXmlElement( XmlStreamWriter sbXml, string sTag, string sType ) {
+	internal void WriteXmlElement( XmlStreamWriter sbXml, string sTag, string sType ) {
 		int cbLength =
 			5 +
 			sTag.Length +
@@ -153,12 +154,12 @@ public class CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTOR : ARIdentifiable {
 	}
 
 	public static CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTOR FromXml( string sXml ) {
-		XmlScan.Any();
-		using (XmlScanner.Context s = new XmlScanner.Context(sXml, "CP-SOFTWARE-CLUSTER-BINARY-MANIFEST-DESCRIPTOR", false))
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+		using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "CP-SOFTWARE-CLUSTER-BINARY-MANIFEST-DESCRIPTOR", false))
 			return ScanXml( s, out _);
 	}
 
-	internal static unsafe CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTOR ScanXml( XmlScanner.Context s, out bool bScanEndTag ) {
+	internal static unsafe CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTOR ScanXml( global::Native.XmlStreamScanner s, out bool bScanEndTag ) {
 		CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTOR oInstance = new CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTOR();
 		bool bSAssigned = false;
 		bool bTAssigned = false;

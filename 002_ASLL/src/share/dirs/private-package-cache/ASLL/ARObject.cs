@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5444;
 using ValreRex.Xml.Helper;
 using System.Diagnostics.CodeAnalysis;
 

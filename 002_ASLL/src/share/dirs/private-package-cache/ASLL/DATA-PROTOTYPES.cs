@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5445;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace ValreRex.ASLL
 {
-    public class SW_DATA_DEPENDENCY_ARGS : ARObjectBase
+    public partial class SW_DATA_DEPENDENCY_ARGS : ARObjectBase
     {
         protected System.Collections.Generic.List<object> m_Choice;
 
@@ -29,7 +31,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
 
             int iSizeOf = 5 + sTag.Length;

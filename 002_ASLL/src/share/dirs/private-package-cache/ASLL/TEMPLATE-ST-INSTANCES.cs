@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5446;
 using ValreRex.Xml.Helper;
 using System.Diagnostics.CodeAnalysis;
 
 namespace ValreRex.ASLL
 {
-    public class SW_GENERIC_AXIS_PARAMSW_GENERIC_AXIS_PARAM_TYPE_REF : ARRefBase
+    public partial class SW_GENERIC_AXIS_PARAMSW_GENERIC_AXIS_PARAM_TYPE_REF : ARRefBase
     {
         protected SW_GENERIC_AXIS_PARAM_TYPE__SUBTYPES_ENUM m_DEST;
 
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
 
             int iSizeOf = 5 + sTag.Length;

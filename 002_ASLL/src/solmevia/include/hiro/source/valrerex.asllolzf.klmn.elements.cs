@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5454;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -15,7 +17,7 @@ namespace ValreRex.ASLL
         //---------------------------------------------------------------------
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            Licensing.NameCheckSequenceProduction();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             jjc(sbXml, sTag);
             sbXml.Write('\r', '\n');
         }
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
         //---------------------------------------------------------------------
         public static PERSISTENCY_KEY_VALUE_STORAGESHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            Licensing.NameCheckSequenceProduction();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner xs = new XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
                 bool bScanEndTag;
                 return jjd(xs, out bScanEndTag);
@@ -118,7 +120,7 @@ namespace ValreRex.ASLL
         //---------------------------------------------------------------------
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            Licensing.NameCheckSequenceProduction();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             jje(sbXml, sTag);
             sbXml.Write('\r', '\n');
         }
@@ -151,7 +153,7 @@ namespace ValreRex.ASLL
         //---------------------------------------------------------------------
         public static PERSISTENCY_KEY_VALUE_STORAGEREDUNDANCY_HANDLINGS FromXml(string sXml)
         {
-            Licensing.NameCheckSequenceProduction();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner xs = new XmlScanner(sXml, "REDUNDANCY-HANDLINGS", false)) {
                 bool bScanEndTag;
                 return jjf(xs, out bScanEndTag);

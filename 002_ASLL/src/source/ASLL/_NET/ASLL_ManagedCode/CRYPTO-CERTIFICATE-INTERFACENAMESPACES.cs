@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F5499;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-    public class CRYPTO_CERTIFICATE_INTERFACENAMESPACES {
+    public partial class CRYPTO_CERTIFICATE_INTERFACENAMESPACES {
         protected System.Collections.Generic.List<SYMBOL_PROPS> m_SYMBOL_PROPS;
 
         //Sequence: SYMBOL-PROPS
@@ -34,13 +35,13 @@ namespace ValreRex.ASLL {
 
         public static CRYPTO_CERTIFICATE_INTERFACENAMESPACES FromXml(string sXml) {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "NAMESPACES", false)) {
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "NAMESPACES", false)) {
                 bool bScanEndTag;
                 return czd(s, out bScanEndTag);
             }
         }
 
-        internal static unsafe CRYPTO_CERTIFICATE_INTERFACENAMESPACES czd(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag) {
+        internal static unsafe CRYPTO_CERTIFICATE_INTERFACENAMESPACES czd(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             CRYPTO_CERTIFICATE_INTERFACENAMESPACES item = new CRYPTO_CERTIFICATE_INTERFACENAMESPACES();
             bScanEndTag = true;
             if (s.__nc02178d24f5ed778c06f45b1[s.__nfbf985a0b409cfd823ca7453] == '>') {

@@ -1,12 +1,14 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5509;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
-using ASLLXmlParsing;
+
 
 namespace ValreRex.ASLL
 {
-	public class CLIENT_ID_DEFINITION_SETSHORT_NAME_FRAGMENTS
+	public partial class CLIENT_ID_DEFINITION_SETSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -137,7 +139,7 @@ namespace ValreRex.ASLL
 			return cLIENT_ID_DEFINITION_SETSHORT_NAME_FRAGMENTS;
 		}
 	}
-	public class CLIENT_ID_DEFINITION_SETCLIENT_ID_DEFINITIONS
+	public partial class CLIENT_ID_DEFINITION_SETCLIENT_ID_DEFINITIONS
 	{
 		protected List<CLIENT_ID_DEFINITION> m_CLIENT_ID_DEFINITION;
 		public List<CLIENT_ID_DEFINITION> CLIENT_ID_DEFINITION

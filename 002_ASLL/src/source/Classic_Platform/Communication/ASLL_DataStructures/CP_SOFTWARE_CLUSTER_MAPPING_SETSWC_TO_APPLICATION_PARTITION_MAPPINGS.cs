@@ -1,10 +1,12 @@
+using QuickXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5515;
 using System;
 using System.Xml.XPath;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CP_SOFTWARE_CLUSTER_MAPPING_SETSWC_TO_APPLICATION_PARTITION_MAPPINGS
+    public partial class CP_SOFTWARE_CLUSTER_MAPPING_SETSWC_TO_APPLICATION_PARTITION_MAPPINGS
     {
         protected System.Collections.Generic.List<SWC_TO_APPLICATION_PARTITION_MAPPING> m_SWC_TO_APPLICATION_PARTITION_MAPPING;
         public System.Collections.Generic.List<SWC_TO_APPLICATION_PARTITION_MAPPING> SWC_TO_APPLICATION_PARTITION_MAPPING

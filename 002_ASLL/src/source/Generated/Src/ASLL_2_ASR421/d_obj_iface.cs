@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5531;
 using System;
 namespace ValreRex.ASLL
 {
@@ -17,11 +19,11 @@ set {m_Value = value;}
 }
 public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 {
-Initialize();
+global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 ToXml2(sbXml, sTag, sType);
 sbXml.Append('\r','\n');
 }
-internal override void ToXml2(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+internal void ToXml2(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 {
 int nLen = 5+sTag.Length+8+16+5+(m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+8+(m_BASE!=null?m_BASE.Length*8:0)+19+(m_BLUEPRINT_VALUE!=null?m_BLUEPRINT_VALUE.Length*8:0)+9+(m_INDEX!=null?m_INDEX.Length*8:0)+66+12;
 sbXml.EnsureCapacity((uint)nLen);
@@ -76,7 +78,7 @@ sbXml.AppendStringWithLength("</", sTag);
 }
 public static DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPINGDIAGNOSTIC_EVENT_REF FromXml(string sXml)
 {
-Initialize();
+global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 using (XmlScanner sc = new XmlScanner(sXml, "DIAGNOSTIC-EVENT-REF",false))
 {
 bool bScanEndTag;

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F5568;
 using ValreRex.Xml.Helper;
 using ns = __ne1bf3cb5cc3d292e69c859c8;
 
 namespace ValreRex.ASLL
 {
-public class MACHINE_TIMINGMACHINE_REF : ARRefBase
+public partial class MACHINE_TIMINGMACHINE_REF : ARRefBase
 {
     protected MACHINE__SUBTYPES_ENUM m_DEST;
     protected string m_Value;
@@ -18,7 +19,7 @@ public class MACHINE_TIMINGMACHINE_REF : ARRefBase
         sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
     }
 
-    internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
     {
         int nLength = 5+sTag.Length+8+7+5+(this.m_S!=null ? this.m_S.Length*8 : 0)+5+(this.m_T!=null ? this.m_T.Length*8 : 0)+8+(this.m_BASE!=null ? this.m_BASE.Length*8 : 0)+19+(this.m_BLUEPRINT_VALUE!=null ? this.m_BLUEPRINT_VALUE.Length*8 : 0)+9+(this.m_INDEX!=null ? this.m_INDEX.Length*8 : 0)+25+12;
         sbXml.__n25847212264bcb4a2fbc2383((uint)nLength);
@@ -64,14 +65,14 @@ public class MACHINE_TIMINGMACHINE_REF : ARRefBase
     public static MACHINE_TIMINGMACHINE_REF FromXml(string sXml)
     {
         d.h.oop.__n27e57941036901c1dd22e0d4();
-        using (ns.__n6045912dfca806d1449910ff s = new ns.__n6045912dfca806d1449910ff(sXml, "MACHINE-REF", false))
+        using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "MACHINE-REF", false))
         {
             bool bScanEndTag;
             return MACHINE_TIMINGMACHINE_REF.iiv(s, out bScanEndTag);
         }
     }
 
-    unsafe internal static MACHINE_TIMINGMACHINE_REF iiv(ns.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+    unsafe internal static MACHINE_TIMINGMACHINE_REF iiv(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         MACHINE_TIMINGMACHINE_REF pv = new MACHINE_TIMINGMACHINE_REF();
         bool bDest = false, bS = false, bT = false, bBase = false, bBlueprintValue = false, bIndex = false;

@@ -1,8 +1,10 @@
+using XmlScanner2 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5575;
 using System;
-using ASLL;
+
 
 namespace ValreRex.ASLL {
-  public class SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPING : ARIdentifiable {
+  public partial class SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPING : ARIdentifiable {
 
     protected SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPINGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected DATA_PROTOTYPE_IN_SERVICE_INTERFACE_REF m_DATA_PROTOTYPE_IN_SERVICE_INTERFACE_REF;
@@ -100,7 +102,7 @@ namespace ValreRex.ASLL {
       sbXml.Append("\r\n");
     }
 
-    internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+    internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
       int nInitialLength =
         5 + sTag.Length +
         5 + (m_S != null ? m_S.Length : 0) * 8 +

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5579;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL
             sbXml.Append((char)13);
             sbXml.Append((char)10);
         }
-        internal override void WriteXml(XmlStreamWriter sbXml , string sTag , string sType )
+        internal void WriteXml(XmlStreamWriter sbXml , string sTag , string sType )
         { 
             uint s = 5;
             

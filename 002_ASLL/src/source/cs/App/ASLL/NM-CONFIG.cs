@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5581;
 namespace ValreRex.ASLL
 {
-    using Internal.Runtime;
+
     using System;
     using System.IO;
     using ValreRex.Toolbox;
@@ -72,7 +74,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int num;
             num = (((((((((5 + sTag.Length) + 5) + ((this.m_S != null) ? (this.m_S.Length * 8) : 0)) + 5) + ((this.m_T != null) ? (this.m_T.Length * 8) : 0)) + 8) + ((this.m_UUID != null) ? (this.m_UUID.Length * 8) : 0)) + 9) + 12);

@@ -1,10 +1,12 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5582;
 namespace ValreRex.ASLL {
 using System;
 using System.Linq;
 
 using ValreRex.Xml.Helper;
 
-	public class SEPARATE_SIGNAL_PATH : ARObjectBase 
+	public partial class SEPARATE_SIGNAL_PATH : ARObjectBase 
     {
 		// Deklaration
 		#region Deklaration
@@ -25,7 +27,7 @@ using ValreRex.Xml.Helper;
 			sbXml.Append('\r', '\n');
 		}
 
-    internal override void ToXml_S_T(XmlStreamWriter sb, string sTag, string sType)
+    internal void ToXml_S_T(XmlStreamWriter sb, string sTag, string sType)
         {
                 int iNeeded = 5 + sTag.Length + 5
                     + (((m_S != null) ? (m_S.Length * 8) : 0)) + 5

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5599;
 using System.Xml;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
         /// <summary>
         /// Generated Auto AUTOSAR Tag Code.
         /// </summary>
-        public class DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF : ARRefBase
+        public partial class DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF : ARRefBase
         {
                 protected APPLICATION_COMPOSITE_ELEMENT_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
                 protected string m_Value;
@@ -43,12 +45,12 @@ namespace ValreRex.ASLL
             /// <param name="sType"></param>
             public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
                 {
-                        XmlHelper.ThereArr();
+                        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
                         ToXmlInner(sbXml,sTag,sType);
                         sbXml.Write('\r','\n');
                 }
 
-            internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+            internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
                 {
 			int nStr;
 			nStr=5/*<></>*/+sTag.Length
@@ -122,7 +124,7 @@ namespace ValreRex.ASLL
                 /// <returns></returns>
                 public static DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF FromXml(string sXml)
                 {
-                        XmlHelper.ThereArr();
+                        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
                         using(XmlScanner sp=new XmlScanner(sXml,"CONTEXT-DATA-PROTOTYPE-REF",false))
                         {
                                 bool bScanEnd;

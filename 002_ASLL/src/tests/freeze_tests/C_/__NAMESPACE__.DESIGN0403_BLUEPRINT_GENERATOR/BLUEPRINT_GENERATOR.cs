@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5630;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class BLUEPRINT_GENERATOR : ARObjectBase
+  public partial class BLUEPRINT_GENERATOR : ARObjectBase
   {
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
     protected VERBATIM_STRING m_EXPRESSION;
@@ -13,12 +15,12 @@ namespace ValreRex.ASLL
     { get { return m_EXPRESSION; } set { m_EXPRESSION = value; } }
     public override void ToXml(XmlStreamWriter sbXml,String sTag, String sType)
     {
-      ASSERT_INVARIANTS();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXmlHeader(sbXml, sTag, sType);
       sbXml.Append((char)0x0d); sbXml.Append((char)0x0a);
     }
 
-    internal override void ToXmlHeader(XmlStreamWriter sbXml,String sTag, String sType)
+    internal void ToXmlHeader(XmlStreamWriter sbXml,String sTag, String sType)
     {
       UInt32 uiLength = (UInt32)(
       5 + sTag.Length
@@ -62,7 +64,7 @@ namespace ValreRex.ASLL
 
     public static BLUEPRINT_GENERATOR FromXml(String sXml)
     {
-      ASSERT_INVARIANTS();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (XmlScanner s = new XmlScanner(sXml, "BLUEPRINT-GENERATOR", false))
       {
         bool bScanEndTag;

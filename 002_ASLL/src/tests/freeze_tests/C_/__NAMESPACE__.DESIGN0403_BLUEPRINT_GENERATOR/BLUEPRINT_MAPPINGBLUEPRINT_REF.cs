@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5631;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -13,12 +15,12 @@ namespace ValreRex.ASLL
     { get { return m_Value; } set { m_Value = value; } }
     public override void ToXml(XmlStreamWriter sbXml,String sTag, String sType)
     {
-      ASSERT_INVARIANTS();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXmlHeader(sbXml, sTag, sType);
       sbXml.Append((char)0x0d); sbXml.Append((char)0x0a);
     }
 
-    internal override void ToXmlHeader(XmlStreamWriter sbXml,String sTag, String sType)
+    internal void ToXmlHeader(XmlStreamWriter sbXml,String sTag, String sType)
     {
       UInt32 uiLength = (UInt32)(
       5 + sTag.Length
@@ -85,7 +87,7 @@ namespace ValreRex.ASLL
 
     public static BLUEPRINT_MAPPINGBLUEPRINT_REF FromXml(String sXml)
     {
-      ASSERT_INVARIANTS();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (XmlScanner s = new XmlScanner(sXml, "BLUEPRINT-REF", false))
       {
         bool bScanEndTag;

@@ -1,12 +1,14 @@
+using XmlMarkupScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5635;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
-using XmlMarkup;
-using XmlHelper;
+
+
 
 namespace ValreRex.ASLL
 {
 #region DELEGATED-PORT-ANNOTATION
-public class DELEGATED_PORT_ANNOTATION : ARObjectBase
+public partial class DELEGATED_PORT_ANNOTATION : ARObjectBase
 {
   protected MULTILANGUAGE_LONG_NAME m_LABEL;
   protected STRING m_ANNOTATION_ORIGIN;
@@ -69,7 +71,7 @@ public class DELEGATED_PORT_ANNOTATION : ARObjectBase
     sbXml.Append('\r', '\n');
   }
 
-  internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+  internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
   {
     int iLen = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 5 * 5 + 12;
     sbXml.CheckAppendCapacity((uint)iLen);

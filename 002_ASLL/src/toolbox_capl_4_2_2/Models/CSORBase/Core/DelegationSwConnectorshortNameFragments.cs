@@ -1,13 +1,15 @@
+using XmlMarkupScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5636;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
-using XmlMarkup;
-using XmlHelper;
+
+
 
 namespace ValreRex.ASLL
 {
 #region CSOR_CORE_DELEGATION_SW_CONNECTOR_LIST-SHORT_NAME_FRAGMENTS
-public class DELEGATION_SW_CONNECTORSHORT_NAME_FRAGMENTS
+public partial class DELEGATION_SW_CONNECTORSHORT_NAME_FRAGMENTS
 {
   protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
   #region CSOR_CORE_DELEGATION_SW_CONNECTOR_LIST-SHORT_NAME_FRAGMENTS Properties

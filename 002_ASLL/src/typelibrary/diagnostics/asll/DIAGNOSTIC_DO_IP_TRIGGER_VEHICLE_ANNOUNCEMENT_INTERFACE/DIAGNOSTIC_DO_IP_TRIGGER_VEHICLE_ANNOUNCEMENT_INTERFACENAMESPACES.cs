@@ -1,10 +1,12 @@
+using XmlCharParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5640;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL 
 {
-    public class DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACENAMESPACES
+    public partial class DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACENAMESPACES
 	{
         //
         // A list of SYMBOL-PROPS properties.

@@ -1,8 +1,10 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5652;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
 
-    public class BUILD_ACTION_IO_ELEMENT : ARObjectBase
+    public partial class BUILD_ACTION_IO_ELEMENT : ARObjectBase
     {
         protected NMTOKEN_STRING m_CATEGORY;
 
@@ -66,7 +68,7 @@ namespace ValreRex.ASLL
         }
 
 
-        internal override void WriteRoot(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteRoot(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int lenHD =
                 5 + sTag.Length + 5 +

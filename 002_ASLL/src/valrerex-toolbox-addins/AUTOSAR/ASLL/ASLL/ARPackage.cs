@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5653;
 #region Using directives
 
 using System.Collections.Generic;
@@ -8,7 +9,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class PARAMETER_SW_COMPONENT_TYPEPORT_GROUPS
+	public partial class PARAMETER_SW_COMPONENT_TYPEPORT_GROUPS
 	{
 		protected List<PORT_GROUP> m_PORT_GROUP;
 
@@ -55,7 +56,7 @@ namespace ValreRex.ASLL
 		public static PARAMETER_SW_COMPONENT_TYPEPORT_GROUPS FromXml(string sXml)
 		{
 			RuntimeCheck.Run();
-			using (XmlScanner.Parser xmlp = new XmlScanner.Parser(sXml, "PORT-GROUPS", false))
+			using (global::Native.XmlStreamScanner xmlp = new global::Native.XmlStreamScanner(sXml, "PORT-GROUPS", false))
 			{
 				bool bScanEndTag;
 				return FromXmlIntern(xmlp, out bScanEndTag);
@@ -63,7 +64,7 @@ namespace ValreRex.ASLL
 		}
 
 		unsafe internal static PARAMETER_SW_COMPONENT_TYPEPORT_GROUPS FromXmlIntern(
-			XmlScanner.Parser xmlp, out bool bScanEndTag)
+			global::Native.XmlStreamScanner xmlp, out bool bScanEndTag)
 		{
 			PARAMETER_SW_COMPONENT_TYPEPORT_GROUPS PARAMETER_SW_COMPONENT_TYPEPORT_GROUPSIntern =
 				new PARAMETER_SW_COMPONENT_TYPEPORT_GROUPS();
@@ -164,7 +165,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		unsafe internal override void ToXmlIntern(XmlStreamWriter sbXml,
+		unsafe internal void ToXmlIntern(XmlStreamWriter sbXml,
 			string sTag, string sType)
 		{
 			uint length = (uint) (
@@ -197,7 +198,7 @@ namespace ValreRex.ASLL
 			FromXml(string sXml)
 		{
 			RuntimeCheck.Run();
-			using (XmlScanner.Parser xmlp = new XmlScanner.Parser(sXml, "UNIT-GROUP-REF", false))
+			using (global::Native.XmlStreamScanner xmlp = new global::Native.XmlStreamScanner(sXml, "UNIT-GROUP-REF", false))
 			{
 				bool bScanEndTag;
 				return FromXmlIntern(xmlp, out bScanEndTag);
@@ -206,7 +207,7 @@ namespace ValreRex.ASLL
 
 		unsafe internal static
 		PARAMETER_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF FromXmlIntern(
-			XmlScanner.Parser xmlp, out bool bScanEndTag)
+			global::Native.XmlStreamScanner xmlp, out bool bScanEndTag)
 		{
 			PARAMETER_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF
 			PARAMETER_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REFIntern =
@@ -342,7 +343,7 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	public class PARAMETER_SW_COMPONENT_TYPEUNIT_GROUP_REFS
+	public partial class PARAMETER_SW_COMPONENT_TYPEUNIT_GROUP_REFS
 	{
 		protected List<PARAMETER_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF>
 			m_UNIT_GROUP_REF;
@@ -393,7 +394,7 @@ namespace ValreRex.ASLL
 			sXml)
 		{
 			RuntimeCheck.Run();
-			using (XmlScanner.Parser xmlp = new XmlScanner.Parser(sXml, "UNIT-GROUP-REFS", false))
+			using (global::Native.XmlStreamScanner xmlp = new global::Native.XmlStreamScanner(sXml, "UNIT-GROUP-REFS", false))
 			{
 				bool bScanEndTag;
 				return FromXmlIntern(xmlp, out bScanEndTag);
@@ -401,7 +402,7 @@ namespace ValreRex.ASLL
 		}
 
 		unsafe internal static
-		PARAMETER_SW_COMPONENT_TYPEUNIT_GROUP_REFS FromXmlIntern(XmlScanner.Parser
+		PARAMETER_SW_COMPONENT_TYPEUNIT_GROUP_REFS FromXmlIntern(global::Native.XmlStreamScanner
 			xmlp, out bool bScanEndTag)
 		{
 			PARAMETER_SW_COMPONENT_TYPEUNIT_GROUP_REFS

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5659;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Collection of references to context limitation.
     /// </summary>
-    public class BSW_MODE_SWITCHED_ACK_EVENTCONTEXT_LIMITATION_REFS
+    public partial class BSW_MODE_SWITCHED_ACK_EVENTCONTEXT_LIMITATION_REFS
     {
         protected System.Collections.Generic.List<BSW_MODE_SWITCHED_ACK_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF> m_CONTEXT_LIMITATION_REF;
 
@@ -33,7 +35,7 @@ namespace ValreRex.ASLL
         /// <param name="sTag">XML tag of this element.</param>
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            ValreRex.oop.CheckLicence();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this.__ToXml(sbXml, sTag);
             sbXml.Write('\r', '\n');
         }
@@ -67,7 +69,7 @@ namespace ValreRex.ASLL
         /// <returns>New instance.</returns>
         public static BSW_MODE_SWITCHED_ACK_EVENTCONTEXT_LIMITATION_REFS FromXml(string sXml)
         {
-            ValreRex.oop.CheckLicence();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             unsafe {
                 using (XmlScan s = new XmlScan(sXml, "CONTEXT-LIMITATION-REFS", false))
                     return FromXml(s, out _);

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5660;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;
@@ -48,7 +50,7 @@ namespace ValreRex.ASLL
         /// <param name="sType">Type name of this element.</param>
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            ValreRex.oop.CheckLicence();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this.__ToXml(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
@@ -59,7 +61,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">XML stream to serialize to.</param>
         /// <param name="sTag">XML tag of this element.</param>
         /// <param name="sType">Type name of this element.</param>
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int __iMaxCapacity = 5 + sTag.Length + 8 + 27 + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_BASE != null) ? m_BASE.Length * 8 : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ((m_INDEX != null) ? m_INDEX.Length * 8 : 0) + 72 + 12;
             sbXml.EnsureCapacity((uint)__iMaxCapacity);
@@ -118,7 +120,7 @@ namespace ValreRex.ASLL
         /// <returns>New instance.</returns>
         public static BSW_MODE_SWITCHED_ACK_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF FromXml(string sXml)
         {
-            ValreRex.oop.CheckLicence();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             unsafe {
                 using (XmlScan s = new XmlScan(sXml, "CONTEXT-LIMITATION-REF", false))
                     return FromXml(s, out _);

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5661;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 
@@ -6,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Collection of instance references to disabled in mode.
     /// </summary>
-    public class BSW_MODE_SWITCHED_ACK_EVENTDISABLED_IN_MODE_IREFS
+    public partial class BSW_MODE_SWITCHED_ACK_EVENTDISABLED_IN_MODE_IREFS
     {
         protected System.Collections.Generic.List<MODE_IN_BSW_MODULE_DESCRIPTION_INSTANCE_REF> m_DISABLED_IN_MODE_IREF;
 
@@ -33,7 +35,7 @@ namespace ValreRex.ASLL
         /// <param name="sTag">XML tag of this element.</param>
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            ValreRex.oop.CheckLicence();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this.__ToXml(sbXml, sTag);
             sbXml.Write('\r', '\n');
         }
@@ -67,7 +69,7 @@ namespace ValreRex.ASLL
         /// <returns>New instance.</returns>
         public static BSW_MODE_SWITCHED_ACK_EVENTDISABLED_IN_MODE_IREFS FromXml(string sXml)
         {
-            ValreRex.oop.CheckLicence();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             unsafe {
                 using (XmlScan s = new XmlScan(sXml, "DISABLED-IN-MODE-IREFS", false))
                     return FromXml(s, out _);

@@ -1,3 +1,5 @@
+using FromXmlContainer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5665;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
@@ -5,7 +7,7 @@ using System.Collections.Generic;
 #pragma warning disable 1591
 namespace ValreRex.ASLL
 {
-    public class MC_SUPPORT_DATAMC_PARAMETER_INSTANCES
+    public partial class MC_SUPPORT_DATAMC_PARAMETER_INSTANCES
     {
         protected List<MC_DATA_INSTANCE> m_MC_DATA_INSTANCE;
 

@@ -1,3 +1,5 @@
+using FromXmlContainer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5666;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
@@ -7,7 +9,7 @@ using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class MC_SUPPORT_DATAMC_VARIABLE_INSTANCES
+    public partial class MC_SUPPORT_DATAMC_VARIABLE_INSTANCES
     {
         protected System.Collections.Generic.List<MC_DATA_INSTANCE> m_MC_DATA_INSTANCE;
 

@@ -1,3 +1,5 @@
+using FromXmlContainer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5667;
 using System.Xml;
 using System.Xml.Serialization;
 
@@ -5,7 +7,7 @@ using System.Xml.Serialization;
 
 namespace ValreRex.ASLL
 {
-    public class MC_SUPPORT_DATAMEASURABLE_SYSTEM_CONSTANT_VALUES_REFSMEASURABLE_SYSTEM_CONSTANT_VALUES_REF : ARRefBase
+    public partial class MC_SUPPORT_DATAMEASURABLE_SYSTEM_CONSTANT_VALUES_REFSMEASURABLE_SYSTEM_CONSTANT_VALUES_REF : ARRefBase
     {
         protected SW_SYSTEMCONSTANT_VALUE_SET__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -42,7 +44,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlInner(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int kLength = 5 + sTag.Length + 8 + 27
                  + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0)

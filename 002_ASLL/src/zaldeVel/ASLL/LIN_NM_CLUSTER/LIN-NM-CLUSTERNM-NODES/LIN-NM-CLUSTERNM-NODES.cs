@@ -1,5 +1,7 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5697;
 using System.Collections.Generic;
-using ValreRex.Verify;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -12,7 +12,7 @@ public partial class AREA
         sbXml.Append("\r\n");
     }
 
-    internal override void ToXml_AREA(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXml_AREA(XmlStreamWriter sbXml, string sTag, string sType)
     {
         var nSize = (5 + sTag.Length + 5
                                    + (m_S != null ? m_S.Length * 8 : 0) + 5

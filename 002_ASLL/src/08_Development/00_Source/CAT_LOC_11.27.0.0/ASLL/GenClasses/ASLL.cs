@@ -1,10 +1,12 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F19;
 using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
 public
-class ENTRY : ARObjectBase {
+partial class ENTRY : ARObjectBase {
 protected  ALIGN_ENUM__SIMPLE m_ALIGN;
 protected  bool m_ALIGNSpecified;
 protected  string m_BGCOLOR;
@@ -158,7 +160,7 @@ Body_ToXml(sbXml, sTag, sType);
 sbXml.Append('\r', '\n');
 }
 
-internal override  void Body_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+internal void Body_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 {
 int iLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 9 + 7 + 11 + (m_BGCOLOR != null ? m_BGCOLOR.Length * 8 : 0) + 11 + (m_COLNAME != null ? m_COLNAME.Length * 8 : 0) + 10 + (m_COLSEP != null ? m_COLSEP.Length * 8 : 0) + 12 + (m_MOREROWS != null ? m_MOREROWS.Length * 8 : 0) + 11 + (m_NAMEEND != null ? m_NAMEEND.Length * 8 : 0) + 10 + (m_NAMEST != null ? m_NAMEST.Length * 8 : 0) + 10 + (m_ROTATE != null ? m_ROTATE.Length * 8 : 0) + 10 + (m_ROWSEP != null ? m_ROWSEP.Length * 8 : 0) + 12 + (m_SPANNAME != null ? m_SPANNAME.Length * 8 : 0) + 10 + 6 + 5 + 12;
 sbXml.Buffer((uint) (iLength));

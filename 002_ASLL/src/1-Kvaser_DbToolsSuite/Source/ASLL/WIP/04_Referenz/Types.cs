@@ -1,3 +1,5 @@
+using XmlSyntax = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F21;
 using ValreRex;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

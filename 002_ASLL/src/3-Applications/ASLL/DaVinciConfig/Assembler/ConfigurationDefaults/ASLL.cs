@@ -1,9 +1,9 @@
 #pragma warning disable CS1591,CS0419,CS1574
 namespace ValreRex.ASLL
 {
-	using ValreRex.Toolbox.DevTools.AUTOSAR;
-	using ValreRex.Toolbox.DevTools.AUTOSAR.AR44;
-	using ValreRex.Toolbox.DevTools.AUTOSAR.AR44.SYS_Configuration;
+
+
+
 	using AR = ValreRex.Toolbox.DevTools.AUTOSAR.AR44;
 
 

@@ -1,5 +1,6 @@
+using ValreRex.Xml.Dialects.F81;
 using ValreRex.Xml.Helper;
-using XmlParsing;
+
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -7,7 +8,7 @@ using Licensing;
 
 namespace ValreRex.ASLL
 {
-public class DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SETSHORT_NAME_FRAGMENTS
+public partial class DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SETSHORT_NAME_FRAGMENTS
 {
 #region Class member(s)
 protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -55,13 +56,13 @@ public static DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SETSHORT_NAME_FRAGMENTS F
 #if !LICENSELESS
 Licensing.LibLicense.getLibProfile().validate();
 #endif
-bool bScanEndTag = false; using(XmlParsing.XmlParseState objXmlState = new XmlParsing.XmlParseState(sXml, "SHORT-NAME-FRAGMENTS",false))
+bool bScanEndTag = false; using(global::Native.XmlStreamScanner objXmlState = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS",false))
 {
 return ASLL.DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SETSHORT_NAME_FRAGMENTS.ParseXml(objXmlState/*false*/, out bScanEndTag);
 }
 }
 
-internal static unsafe DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SETSHORT_NAME_FRAGMENTS ParseXml (XmlParsing.XmlParseState s,out bool bScanEndTag)
+internal static unsafe DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SETSHORT_NAME_FRAGMENTS ParseXml (global::Native.XmlStreamScanner s,out bool bScanEndTag)
 {
 DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SETSHORT_NAME_FRAGMENTS objDIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SETSHORT_NAME_FRAGMENTS = (new DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SETSHORT_NAME_FRAGMENTS());
 bScanEndTag = true;

@@ -1,5 +1,6 @@
+using ValreRex.Xml.Dialects.F82;
 using ValreRex.Xml.Helper;
-using XmlParsing;
+
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -7,7 +8,7 @@ using Licensing;
 
 namespace ValreRex.ASLL
 {
-public class DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SETMASTER_TO_SLAVE_EVENT_MAPPINGS
+public partial class DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SETMASTER_TO_SLAVE_EVENT_MAPPINGS
 {
 #region Class member(s)
 protected List<ValreRex.ASLL.DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING> m_DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING;
@@ -55,13 +56,13 @@ public static DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SETMASTER_TO_SLAVE_EVENT_
 #if !LICENSELESS
 Licensing.LibLicense.getLibProfile().validate();
 #endif
-bool bScanEndTag = false; using(XmlParsing.XmlParseState objXmlState = new XmlParsing.XmlParseState(sXml, "MASTER-TO-SLAVE-EVENT-MAPPINGS",false))
+bool bScanEndTag = false; using(global::Native.XmlStreamScanner objXmlState = new global::Native.XmlStreamScanner(sXml, "MASTER-TO-SLAVE-EVENT-MAPPINGS",false))
 {
 return ASLL.DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SETMASTER_TO_SLAVE_EVENT_MAPPINGS.ParseXml(objXmlState/*false*/, out bScanEndTag);
 }
 }
 
-internal static unsafe DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SETMASTER_TO_SLAVE_EVENT_MAPPINGS ParseXml (XmlParsing.XmlParseState s,out bool bScanEndTag)
+internal static unsafe DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SETMASTER_TO_SLAVE_EVENT_MAPPINGS ParseXml (global::Native.XmlStreamScanner s,out bool bScanEndTag)
 {
 DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SETMASTER_TO_SLAVE_EVENT_MAPPINGS objDIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SETMASTER_TO_SLAVE_EVENT_MAPPINGS = (new DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SETMASTER_TO_SLAVE_EVENT_MAPPINGS());
 bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F176;
 namespace ValreRex.ASLL
 {
 using System.Security;
@@ -50,7 +51,7 @@ public class RAW_DATA_STREAM_CLIENT_INTERFACE : ARATPBluePrint
 
     }   // ToXml()
 
-   	internal override void ToXmlCheck(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+   	internal void ToXmlCheck(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 		int iLen = (5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 32 + 12);
 		sbXml.Reserve((uint)iLen);
@@ -111,12 +112,12 @@ public class RAW_DATA_STREAM_CLIENT_INTERFACE : ARATPBluePrint
 	public static RAW_DATA_STREAM_CLIENT_INTERFACE FromXml(string sXml)
 		{
 		ValreRex.Toolbox.DevTools.utl.HandlerScope();
-		using (var s = new ValreRex.Xml.Helper.XmlScan(sXml, "RAW-DATA-STREAM-CLIENT-INTERFACE", false)) {
+		using (var s = new global::Native.XmlStreamScanner(sXml, "RAW-DATA-STREAM-CLIENT-INTERFACE", false)) {
 			bool bScanEndTag;
 			return FromXml(s, out bScanEndTag);
 			}
 		}
-	internal static unsafe RAW_DATA_STREAM_CLIENT_INTERFACE FromXml(ValreRex.Xml.Helper.XmlScan s, out bool bScanEndTag)
+	internal static unsafe RAW_DATA_STREAM_CLIENT_INTERFACE FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 		RAW_DATA_STREAM_CLIENT_INTERFACE _OBJ = new RAW_DATA_STREAM_CLIENT_INTERFACE();
 		bool _ATTR_S = false;

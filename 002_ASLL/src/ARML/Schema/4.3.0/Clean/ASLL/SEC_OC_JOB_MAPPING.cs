@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F201;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-public class SEC_OC_JOB_MAPPING : ARIdentifiable
+public partial class SEC_OC_JOB_MAPPING : ARIdentifiable
 {
 	protected SEC_OC_JOB_MAPPINGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS=null;
 	protected SEC_OC_JOB_MAPPINGSEC_OC_JOB_REQUIREMENT_REF m_SEC_OC_JOB_REQUIREMENT_REF=null;
@@ -38,7 +39,7 @@ public class SEC_OC_JOB_MAPPING : ARIdentifiable
 		}
 		sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 	}
-	internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+	internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int nCapacity = 5+sTag.Length+5+(m_S!=null?m_S.Length*8:0)+ 5+(m_T!=null?m_T.Length*8:0)+ 8+(m_UUID!=null?m_UUID.Length*8:0) +18+12;
 		sbXml.__n25847212264bcb4a2fbc2383((uint)nCapacity);
@@ -109,14 +110,14 @@ public class SEC_OC_JOB_MAPPING : ARIdentifiable
 	{
 		d.h.oop.__n27e57941036901c1dd22e0d4();
 		{
-		using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SEC-OC-JOB-MAPPING", false))
+		using(global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "SEC-OC-JOB-MAPPING", false))
 		{
 			bool bScanEndTag;
 			return kus(reader, out bScanEndTag);
 		}
 		}
 	}
-	internal unsafe static SEC_OC_JOB_MAPPING kus(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader, out bool bScanEndTag)
+	internal unsafe static SEC_OC_JOB_MAPPING kus(global::Native.XmlStreamScanner reader, out bool bScanEndTag)
 	{
 		SEC_OC_JOB_MAPPING obj = new SEC_OC_JOB_MAPPING();
 		bool b1 = false, b2 = false, b3 = false;

@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F250;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CRYPTO_KEY_SLOT_INTERFACEBLUEPRINT_POLICYS
+    public partial class CRYPTO_KEY_SLOT_INTERFACEBLUEPRINT_POLICYS
     {
 
         protected System.Collections.Generic.List<ARObjectBase> m_Choice;

@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F251;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CRYPTO_KEY_SLOT_INTERFACENAMESPACES
+    public partial class CRYPTO_KEY_SLOT_INTERFACENAMESPACES
     {
 
         protected System.Collections.Generic.List<SYMBOL_PROPS> m_SYMBOL_PROPS;

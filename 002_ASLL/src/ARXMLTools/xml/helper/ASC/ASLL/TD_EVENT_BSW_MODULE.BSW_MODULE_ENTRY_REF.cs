@@ -1,3 +1,5 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F270;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -34,7 +36,7 @@ namespace ValreRex.ASLL
 		}
 
 		// Writes this members of this class and all derived classes into Xml
-		internal override void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int cbLength = 5/*<\'>*/ + sTag.Length + 8/*/\' xsi:\'*/ + 16/*\'DEST\' xsi:type=\'\'*/ + 5 + (m_S != null ? (m_S.Length << 3) : 0) /*\' S=\'\'\'*/ + 5 + (m_T != null ? (m_T.Length << 3) : 0) /*\' T=\'\'\'*/ + 8 + (m_BASE != null ? (m_BASE.Length << 3) : 0) /*\' BASE=\'\'\'*/ + 19 + (m_BLUEPRINT_VALUE != null ? (m_BLUEPRINT_VALUE.Length << 3) : 0) /*\' BLUEPRINT-VALUE=\'\'\'*/ + 9 + (m_INDEX != null ? (m_INDEX.Length << 3) : 0) /*\' INDEX=\'\'\'*/ + 39 + 12;
 			sbXml.EnsureCapacity((uint)cbLength);

@@ -11,7 +11,7 @@ namespace ValreRex.ASLL
 			sbXml.unsafe_Write('\r', '\n');
 		}
 		
-		internal override void ToXmlWithoutTail(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlWithoutTail(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iCapacity = 
 				5 + 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F604;
 namespace ValreRex.ASLL
 {
 	public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQTARGET_DATA_PROTOTYPE_IN_CS_REF : ARRefBase
@@ -6,14 +7,14 @@ namespace ValreRex.ASLL
 		public static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQTARGET_DATA_PROTOTYPE_IN_CS_REF FromXml(string sXml)
 		{
 			ValreRex.Toolbox.DevTools.h.oop.OwnKey();
-			using (var hS = new ValreRex.Xml.Helper.XmlScan(sXml, "TARGET-DATA-PROTOTYPE-IN-CS-REF", false))
+			using (var hS = new global::Native.XmlStreamScanner(sXml, "TARGET-DATA-PROTOTYPE-IN-CS-REF", false))
 			{
 				bool iDummy;
 				return FromXmlKey(hS, out iDummy);
 			}
 		}
 		
-		internal static unsafe DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQTARGET_DATA_PROTOTYPE_IN_CS_REF FromXmlKey(ValreRex.Xml.Helper.XmlScan hS, out bool bScanEndTag)
+		internal static unsafe DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQTARGET_DATA_PROTOTYPE_IN_CS_REF FromXmlKey(global::Native.XmlStreamScanner hS, out bool bScanEndTag)
 		{
 			DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQTARGET_DATA_PROTOTYPE_IN_CS_REF hRet = 
 				new DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQTARGET_DATA_PROTOTYPE_IN_CS_REF();

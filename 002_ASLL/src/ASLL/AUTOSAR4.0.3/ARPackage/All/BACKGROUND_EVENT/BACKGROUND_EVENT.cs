@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F690;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class BACKGROUND_EVENT:ARIdentifiable
+	public partial class BACKGROUND_EVENT:ARIdentifiable
 	{
 		protected BACKGROUND_EVENTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		public BACKGROUND_EVENTSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
@@ -43,7 +45,7 @@ namespace ValreRex.ASLL
 			sbXml.Append((char)0x0D);
 			sbXml.Append((char)0x0A);
 		}
-		internal override void ToXmlIntern(XmlStreamWriter sbXml,string sTag,string sType)
+		internal void ToXmlIntern(XmlStreamWriter sbXml,string sTag,string sType)
 		{
 			int nLen = 5+sTag.Length+5+(m_S==null?0:m_S.Length*8)+5+(m_T==null?0:m_T.Length*8)+8+(m_UUID==null?0:m_UUID.Length*8)+16+28;
 			sbXml.begin((uint)nLen);

@@ -1,11 +1,13 @@
+using XmlCharBuffer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F892;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
-using DevTools;
+
 using System.Runtime.CompilerServices;
 namespace ValreRex.ASLL
 {
-    public class SWC_INTERNAL_BEHAVIORIMPLICIT_INTER_RUNNABLE_VARIABLES
+    public partial class SWC_INTERNAL_BEHAVIORIMPLICIT_INTER_RUNNABLE_VARIABLES
     {
         /// <summary>SWC_DATA_PROTOTYPE: VARIABLE-DATA-PROTOTYPE Class</summary>
 		protected List<VARIABLE_DATA_PROTOTYPE> m_VARIABLE_DATA_PROTOTYPE;

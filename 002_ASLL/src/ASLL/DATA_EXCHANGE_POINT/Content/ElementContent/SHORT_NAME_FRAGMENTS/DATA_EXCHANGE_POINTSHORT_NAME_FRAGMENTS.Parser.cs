@@ -1,3 +1,5 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F908;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

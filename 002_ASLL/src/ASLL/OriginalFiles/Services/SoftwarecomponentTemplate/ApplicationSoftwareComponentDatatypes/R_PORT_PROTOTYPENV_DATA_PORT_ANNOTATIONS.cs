@@ -1,10 +1,12 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1371;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 namespace ValreRex.ASLL {
-    public class R_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS {
+    public partial class R_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS {
         protected List<NV_DATA_PORT_ANNOTATION> m_NV_DATA_PORT_ANNOTATION ;
         
         // Properties

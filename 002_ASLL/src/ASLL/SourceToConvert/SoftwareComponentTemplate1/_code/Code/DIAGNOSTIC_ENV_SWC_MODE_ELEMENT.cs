@@ -1,11 +1,12 @@
+using ValreRex.Xml.Dialects.F1633;
 using ValreRex.Xml.Helper;
-using SxML = ValreRex.Xml.Helper.XmlStreamReaderXXHash64;
+using SxML = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {
 	#region Partial classes
 
-	public class DIAGNOSTIC_ENV_SWC_MODE_ELEMENT : ARReferrable
+	public partial class DIAGNOSTIC_ENV_SWC_MODE_ELEMENT : ARReferrable
 	{		
 		#region Attributes
 		
@@ -48,7 +49,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iBytesTagLength;
 			

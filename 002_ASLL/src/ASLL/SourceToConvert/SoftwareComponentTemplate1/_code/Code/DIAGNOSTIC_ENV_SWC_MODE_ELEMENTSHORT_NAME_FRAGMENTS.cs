@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F1634;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using SxML = ValreRex.Xml.Helper.XmlStreamReaderXXHash64;
+using SxML = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {

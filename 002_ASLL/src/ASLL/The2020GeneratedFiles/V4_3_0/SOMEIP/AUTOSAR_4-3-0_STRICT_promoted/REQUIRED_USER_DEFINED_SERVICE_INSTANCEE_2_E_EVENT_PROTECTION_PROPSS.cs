@@ -1,9 +1,11 @@
+using XmlRefStringReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1679;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class REQUIRED_USER_DEFINED_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS
+    public partial class REQUIRED_USER_DEFINED_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS
     {
         protected System.Collections.Generic.List<END_2_END_EVENT_PROTECTION_PROPS> m_END_2_END_EVENT_PROTECTION_PROPS;
 

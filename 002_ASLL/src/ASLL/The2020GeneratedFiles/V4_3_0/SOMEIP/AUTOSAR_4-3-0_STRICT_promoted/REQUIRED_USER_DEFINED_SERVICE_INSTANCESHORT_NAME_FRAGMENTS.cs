@@ -1,9 +1,11 @@
+using XmlRefStringReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1681;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class REQUIRED_USER_DEFINED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS
+    public partial class REQUIRED_USER_DEFINED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

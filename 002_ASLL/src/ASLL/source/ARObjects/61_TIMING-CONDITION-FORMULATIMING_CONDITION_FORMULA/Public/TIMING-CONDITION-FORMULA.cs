@@ -19,7 +19,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLength = 5 + sTag.Length;
             iLength += 5 + (m_S == null ? 0 : m_S.Length * 8);

@@ -1,3 +1,5 @@
+using ARXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1910;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

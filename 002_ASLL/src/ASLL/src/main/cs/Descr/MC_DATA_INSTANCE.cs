@@ -1,11 +1,13 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1952;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
-using c;
+
+
 using System.Runtime.CompilerServices;
 namespace ValreRex.ASLL
 {
-	public  class MC_DATA_INSTANCESHORT_NAME_FRAGMENTS
+	public  partial class MC_DATA_INSTANCESHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -108,7 +110,7 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	public  class MC_DATA_INSTANCEFLAT_MAP_ENTRY_REF:ARRefBase
+	public  partial class MC_DATA_INSTANCEFLAT_MAP_ENTRY_REF:ARRefBase
 	{
 		protected FLAT_INSTANCE_DESCRIPTOR__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -128,7 +130,7 @@ namespace ValreRex.ASLL
 			__n2db1beb22c24b1d2b270bcc3(sbXml,sTag,sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,string sTag,string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml,string sTag,string sType)
 		{
 			int size = 5+sTag.Length + 8 + 24 + 5 + (m_S != null ? m_S.Length <<3 : 0) + 5 + (m_T != null ? m_T.Length <<3 : 0) + 8 + (m_BASE != null ? m_BASE.Length <<3 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length <<3 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length <<3 : 0) + 34 + 12; // <Tag  > ~
 			sbXml.__n25847212264bcb4a2fbc2383((uint)size);  // new chunk (guaranteed)
@@ -303,7 +305,7 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	public  class MC_DATA_INSTANCEMC_DATA_ASSIGNMENTS
+	public  partial class MC_DATA_INSTANCEMC_DATA_ASSIGNMENTS
 	{
 		protected List<ROLE_BASED_MC_DATA_ASSIGNMENT> m_ROLE_BASED_MC_DATA_ASSIGNMENT;
 		public List<ROLE_BASED_MC_DATA_ASSIGNMENT> ROLE_BASED_MC_DATA_ASSIGNMENT

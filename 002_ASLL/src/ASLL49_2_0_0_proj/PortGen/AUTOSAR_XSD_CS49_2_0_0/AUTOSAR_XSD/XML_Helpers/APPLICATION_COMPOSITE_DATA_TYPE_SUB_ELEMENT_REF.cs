@@ -1,11 +1,13 @@
+using XmlScanRndr = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1991;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL.Core;
-using ValreRex.ASLL.Texts;
-using ValreRex.ASLL.XmlScan;
+
+
 
 namespace ValreRex.ASLL{
-	public class APPLICATION_COMPOSITE_DATA_TYPE_SUB_ELEMENT_REF:ARObjectBase
+	public partial class APPLICATION_COMPOSITE_DATA_TYPE_SUB_ELEMENT_REF:ARObjectBase
 	{
 		// ==========begin in class body region===================
 		protected VARIATION_POINT m_VARIATION_POINT;
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL{
 			sbXml.Write ('\r');
 			sbXml.Write ('\n');
 		}
-		internal override void ToXml_Core(XmlStreamWriter sbXml,string sTag,string sType)
+		internal void ToXml_Core(XmlStreamWriter sbXml,string sTag,string sType)
 		{
 			int iLen = 0;
 			iLen += 5 + sTag.Length;

@@ -1,11 +1,13 @@
+using XmlScanRndr = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1992;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL.Core;
-using ValreRex.ASLL.Texts;
-using ValreRex.ASLL.XmlScan;
+
+
 
 namespace ValreRex.ASLL{
-	public class APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REFROOT_DATA_PROTOTYPE_REF:ARRefBase
+	public partial class APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REFROOT_DATA_PROTOTYPE_REF:ARRefBase
 	{
 		// ==========begin in class body region===================
 		protected AUTOSAR_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL{
 			sbXml.Write ('\r');
 			sbXml.Write ('\n');
 		}
-		internal override void ToXml_Core(XmlStreamWriter sbXml,string sTag,string sType)
+		internal void ToXml_Core(XmlStreamWriter sbXml,string sTag,string sType)
 		{
 			int iLen = 0;
 			iLen += 5 + sTag.Length;

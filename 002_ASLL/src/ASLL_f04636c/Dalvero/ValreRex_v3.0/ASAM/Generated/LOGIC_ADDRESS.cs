@@ -1,10 +1,12 @@
-using ValreRex.Runtime;
+using XmlScannerCS2 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2137;
+
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 
 namespace ValreRex.ASLL
 {
-	public class LOGIC_ADDRESS : ARIdentifiable
+	public partial class LOGIC_ADDRESS : ARIdentifiable
 	{
 		protected LOGIC_ADDRESSSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected INTEGER m_ADDRESS;
@@ -53,7 +55,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) + 5 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 8 + ((m_UUID == null) ? 0 : (m_UUID.Length * 8)) + 13 + 12;
 			sbXml.EnsureCapacity((uint)num);

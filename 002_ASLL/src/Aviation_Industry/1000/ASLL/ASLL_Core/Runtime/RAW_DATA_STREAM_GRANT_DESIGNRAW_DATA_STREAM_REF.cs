@@ -1,11 +1,13 @@
+using XmlScanner01 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2295;
 using System.Xml.XPath;
 
 using ValreRex.Xml.Helper;
-using ValreRex.Metadata.BaseRepresentation;
+
 
 namespace ValreRex.ASLL
 {
-	public class RAW_DATA_STREAM_GRANT_DESIGNRAW_DATA_STREAM_REF : ARRefBase
+	public partial class RAW_DATA_STREAM_GRANT_DESIGNRAW_DATA_STREAM_REF : ARRefBase
 	{
 
 		protected RAW_DATA_STREAM_CLIENT_INTERFACE__SUBTYPES_ENUM m_DEST;
@@ -44,7 +46,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml (XmlStreamWriter sbXml, string sTag, string sType) 
+		internal void WriteXml (XmlStreamWriter sbXml, string sTag, string sType) 
 		{
 			int iLength	=	5 	/*tagstart+newline+end*/
 						+	sTag.Length

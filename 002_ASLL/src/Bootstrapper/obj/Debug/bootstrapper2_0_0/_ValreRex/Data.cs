@@ -1,4 +1,5 @@
 #define CodeFirst
+using ValreRex.Xml.Dialects.F2348;
 #pragma warning disable 169, 649
 #if CodeFirst
 using System; 
@@ -6,7 +7,7 @@ using System.Collections.Generic;
 #endif
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_TROUBLE_CODE_UDSSHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_TROUBLE_CODE_UDSSHORT_NAME_FRAGMENTS
 	{
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get => m_SHORT_NAME_FRAGMENT; set => m_SHORT_NAME_FRAGMENT = value; }
@@ -36,14 +37,14 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_TROUBLE_CODE_UDSSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			System.Diagnostics.Debug.Assert(sXml != null);
-			using (var s = new ValreRex.Xml.Helper.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (var s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bScanEndTag;
 				return ReadXml(s, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static DIAGNOSTIC_TROUBLE_CODE_UDSSHORT_NAME_FRAGMENTS ReadXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal unsafe static DIAGNOSTIC_TROUBLE_CODE_UDSSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			var 	result = new DIAGNOSTIC_TROUBLE_CODE_UDSSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;
@@ -98,7 +99,7 @@ namespace ValreRex.ASLL
 }
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_TROUBLE_CODE_UDSDTC_PROPS_REF : ARRefBase
+	public partial class DIAGNOSTIC_TROUBLE_CODE_UDSDTC_PROPS_REF : ARRefBase
 	{
 		protected DIAGNOSTIC_TROUBLE_CODE_PROPS__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -110,7 +111,7 @@ namespace ValreRex.ASLL
 			WriteXml(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iSize= 5 + sTag.Length + 8 + 29 + 5 + (m_S?.Length ?? 0) * 8 + 5 + (m_T?.Length ?? 0) * 8 + 8 + (m_BASE?.Length ?? 0) * 8 + 19 + (m_BLUEPRINT_VALUE?.Length ?? 0) * 8 + 9 + (m_INDEX?.Length ?? 0) * 8 + 40 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((UInt32)iSize);
@@ -161,14 +162,14 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_TROUBLE_CODE_UDSDTC_PROPS_REF FromXml(string sXml)
 		{
 			System.Diagnostics.Debug.Assert(sXml != null);
-			using (var s = new ValreRex.Xml.Helper.XmlScanner(sXml, "DTC-PROPS-REF", false))
+			using (var s = new global::Native.XmlStreamScanner(sXml, "DTC-PROPS-REF", false))
 			{
 				bool bScanEndTag;
 				return ReadXml(s, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static DIAGNOSTIC_TROUBLE_CODE_UDSDTC_PROPS_REF ReadXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal unsafe static DIAGNOSTIC_TROUBLE_CODE_UDSDTC_PROPS_REF ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			var 	result = new DIAGNOSTIC_TROUBLE_CODE_UDSDTC_PROPS_REF();
 			bool danger_DEST_read = false;

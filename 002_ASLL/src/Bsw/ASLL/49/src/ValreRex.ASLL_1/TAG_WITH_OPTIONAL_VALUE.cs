@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2354;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
 
-    public class TAG_WITH_OPTIONAL_VALUE : ARObjectBase
+    public partial class TAG_WITH_OPTIONAL_VALUE : ARObjectBase
     {
         protected STRING m_KEY;
 
@@ -30,12 +32,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml( XmlStreamWriter sbXml, string sTag, string sType )
         {
-            Contract();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlBase(sbXml,sTag,sType);
             sbXml.Write('\r'); sbXml.Write('\n');
         }
 
-        internal override void ToXmlBase(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlBase(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length*8) : 0) + 5 + ((m_T != null) ? (m_T.Length*8) : 0) + 23 + 12;
             sbXml.SetSize((uint)iSize);
@@ -58,7 +60,7 @@ namespace ValreRex.ASLL
         /// </summary>
         public static TAG_WITH_OPTIONAL_VALUE FromXml(string sXml)
         {
-            Contract();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner scanner = new XmlScanner(sXml, "TAG-WITH-OPTIONAL-VALUE", false))
             {
                 bool bScanEndTag;

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2355;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
 
-    public class TARGET_I_PDU_REFTARGET_I_PDU_REF : ARRefBase
+    public partial class TARGET_I_PDU_REFTARGET_I_PDU_REF : ARRefBase
     {
         protected PDU_TRIGGERING__SUBTYPES_ENUM m_DEST;
 
@@ -22,12 +24,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml( XmlStreamWriter sbXml, string sTag, string sType )
         {
-            Contract();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlBase(sbXml,sTag,sType);
             sbXml.Write('\r'); sbXml.Write('\n');
         }
 
-        internal override void ToXmlBase(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlBase(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iSize = 5 + sTag.Length + 8 + 14 + 5 + ((m_S != null) ? (m_S.Length*8) : 0) + 5 + ((m_T != null) ? (m_T.Length*8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length*8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length*8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length*8) : 0) + 32 + 12;
             sbXml.SetSize((uint)iSize);
@@ -52,7 +54,7 @@ namespace ValreRex.ASLL
         /// </summary>
         public static TARGET_I_PDU_REFTARGET_I_PDU_REF FromXml(string sXml)
         {
-            Contract();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner scanner = new XmlScanner(sXml, "TARGET-I-PDU-REF", false))
             {
                 bool bScanEndTag;

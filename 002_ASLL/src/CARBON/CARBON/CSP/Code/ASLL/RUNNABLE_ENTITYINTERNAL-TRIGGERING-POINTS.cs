@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2410;
 using System;
 using System.Collections.Generic;
-using ValreRex.Diagnostics;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class RUNNABLE_ENTITYINTERNAL_TRIGGERING_POINTS
+    public partial class RUNNABLE_ENTITYINTERNAL_TRIGGERING_POINTS
     {
         protected List<INTERNAL_TRIGGERING_POINT> m_INTERNAL_TRIGGERING_POINT;
 

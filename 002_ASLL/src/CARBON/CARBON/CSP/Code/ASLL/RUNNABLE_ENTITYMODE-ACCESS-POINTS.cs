@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2411;
 using System;
 using System.Collections.Generic;
-using ValreRex.Diagnostics;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class RUNNABLE_ENTITYMODE_ACCESS_POINTS
+    public partial class RUNNABLE_ENTITYMODE_ACCESS_POINTS
     {
         protected List<MODE_ACCESS_POINT> m_MODE_ACCESS_POINT;
 

@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2412;
 using System;
 using System.Collections.Generic;
-using ValreRex.Diagnostics;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class RUNNABLE_ENTITYMODE_SWITCH_POINTS
+    public partial class RUNNABLE_ENTITYMODE_SWITCH_POINTS
     {
         protected List<MODE_SWITCH_POINT> m_MODE_SWITCH_POINT;
 

@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2413;
 using System;
 using System.Collections.Generic;
-using ValreRex.Diagnostics;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class RUNNABLE_ENTITYPARAMETER_ACCESSS
+    public partial class RUNNABLE_ENTITYPARAMETER_ACCESSS
     {
         protected List<PARAMETER_ACCESS> m_PARAMETER_ACCESS;
 

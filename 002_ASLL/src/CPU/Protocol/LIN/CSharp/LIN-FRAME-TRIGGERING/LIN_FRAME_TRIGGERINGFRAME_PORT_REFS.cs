@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F2445;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using XmlScanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScanner = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {
-        public class LIN_FRAME_TRIGGERINGFRAME_PORT_REFS {
+        public partial class LIN_FRAME_TRIGGERINGFRAME_PORT_REFS {
                 protected List<LIN_FRAME_TRIGGERINGFRAME_PORT_REFSFRAME_PORT_REF> m_FRAME_PORT_REF;
                 public List<LIN_FRAME_TRIGGERINGFRAME_PORT_REFSFRAME_PORT_REF> FRAME_PORT_REF {
                         get { return m_FRAME_PORT_REF;  }

@@ -1,5 +1,6 @@
+using ValreRex.Xml.Dialects.F2446;
 using ValreRex.Xml.Helper;
-using XmlScanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScanner = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {
@@ -19,7 +20,7 @@ namespace ValreRex.ASLL
                         __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
                         sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
                 }
-                internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
+                internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType) {
                         int iRequiredCapacity = 5 + sTag.Length + 8 + 10 + 5 + (m_S != null ? m_S.Length * 8 : 0) +
                             5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) +
                             19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 49 + 12;

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F2447;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using XmlScanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScanner = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {
-        public class LIN_FRAME_TRIGGERINGSHORT_NAME_FRAGMENTS {
+        public partial class LIN_FRAME_TRIGGERINGSHORT_NAME_FRAGMENTS {
                 protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
                 public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {
                         get { return m_SHORT_NAME_FRAGMENT;  }

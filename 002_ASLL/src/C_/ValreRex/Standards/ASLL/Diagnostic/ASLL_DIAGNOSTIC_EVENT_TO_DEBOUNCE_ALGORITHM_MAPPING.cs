@@ -1,4 +1,6 @@
-using ValreRex.Xml.Helper.Scanning;
+using XmlScannerWithTags = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2497;
+
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
 
@@ -111,7 +113,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int cch = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 46 + 12;
             sbXml.Grow((uint)cch);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2558;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL
         #endregion
         }
         
-        internal override void ToXmlIntern(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlIntern(XmlStreamWriter sbXml, string sTag, string sType)
         {
             #region Body
 

@@ -1,3 +1,5 @@
+using TagXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2566;
 #pragma warning disable 0219
 using System;
 using ValreRex.Xml;
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
     #endregion
 
     #region internal_functions
-    internal override void ToXmlInternal(XmlStreamWriter sbXml, String sTag, String sType)
+    internal void ToXmlInternal(XmlStreamWriter sbXml, String sTag, String sType)
     {
       int nRequired = 5 + sTag.Length + 8 + 29 + 5 + (m_S != null? m_S.Length * 8 : 0) + 5 + (m_T != null? m_T.Length * 8 : 0) + 8 + (m_BASE != null? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null? m_INDEX.Length * 8 : 0) + 56 + 12;
       sbXml.CheckCapacity((uint)nRequired);

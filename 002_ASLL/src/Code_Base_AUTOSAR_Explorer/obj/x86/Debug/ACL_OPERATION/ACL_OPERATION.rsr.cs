@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2575;
 using System;
 
 
@@ -15,7 +16,7 @@ namespace ValreRex.ASLL {
 			sbXml.AddToStream('\r', '\n');
 		}
 		
-		internal override void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
 			int capacity=5 + sTag.Length + 5 + (null!=m_S ? m_S.Length<<3 : 0) + 5 + (null!=m_T ? m_T.Length<<3 : 0) + 8 + (null!=m_UUID ? m_UUID.Length<<3 : 0) + 13+12;
 			sbXml.SetCapacity((uint)capacity);
 			sbXml.AddToStream((char)'<');
@@ -81,14 +82,14 @@ namespace ValreRex.ASLL {
 		
 		// ####exported
 		public static ACL_OPERATION FromXml(string sXml) {
-			using (ValreRex.ASLL.__XI.XmlScanner s=new ValreRex.ASLL.__XI.XmlScanner(sXml, "ACL-OPERATION", false)) {
+			using (global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml, "ACL-OPERATION", false)) {
 				bool b;
 				return FromXml(s, out b);
 			}
 		}
 
 		
-		unsafe internal static ACL_OPERATION FromXml(ValreRex.ASLL.__XI.XmlScanner s, out bool bScanEndTag) {
+		unsafe internal static ACL_OPERATION FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 			ACL_OPERATION x=new ACL_OPERATION();
 			{
 				bool __b_S=false;

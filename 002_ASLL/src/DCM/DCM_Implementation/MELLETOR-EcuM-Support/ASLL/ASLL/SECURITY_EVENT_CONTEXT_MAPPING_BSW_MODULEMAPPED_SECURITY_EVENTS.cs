@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2640;
 using System;
 using System.Collections.Generic;
-using ValreRex.Basics;
+
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 

@@ -1,9 +1,11 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2653;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASSACCESS_PERMISSION_REF : ARRefBase
+	public partial class DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASSACCESS_PERMISSION_REF : ARRefBase
 	{
 		protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
 		public DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM DEST
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
 			ToXmlA	(	sbXml, sTag, sType	);
 			sbXml.Append((char)13,(char)10);
 		}
-		internal override void ToXmlA( XmlStreamWriter	sbXml, string sTag, string sType	)
+		internal void ToXmlA( XmlStreamWriter	sbXml, string sTag, string sType	)
 		{
 			int	iLen = 5 + sTag.Length + 8 + 28 + 5 + (m_S == null ? 0 : m_S.Length *8) + 5 + (m_T == null ? 0 : m_T.Length *8) + 8 + (m_BASE == null ? 0 : m_BASE.Length *8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length *8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length *8) + 78 + 12;
 			sbXml.Preallocate((uint)iLen);

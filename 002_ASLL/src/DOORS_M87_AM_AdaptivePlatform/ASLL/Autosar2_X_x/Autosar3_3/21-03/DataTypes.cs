@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2701;
 using System.Collections.Generic;
 using System.Linq;
 
 namespace ValreRex.ASLL
 {
-	public class SW_SYSTEMCONSTANT_VALUE_SETSHORT_NAME_FRAGMENTS
+	public partial class SW_SYSTEMCONSTANT_VALUE_SETSHORT_NAME_FRAGMENTS
 	{
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get{return m_SHORT_NAME_FRAGMENT;} set{m_SHORT_NAME_FRAGMENT=value;} }
@@ -41,10 +42,10 @@ namespace ValreRex.ASLL
 		
 		public static SW_SYSTEMCONSTANT_VALUE_SETSHORT_NAME_FRAGMENTS FromXml(string sXml) 
 		{
-			using (var scanner = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (var scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 				return XmlScannerInternal(scanner, out bool bScanEndTag);
 		}
-	  internal static unsafe SW_SYSTEMCONSTANT_VALUE_SETSHORT_NAME_FRAGMENTS XmlScannerInternal(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+	  internal static unsafe SW_SYSTEMCONSTANT_VALUE_SETSHORT_NAME_FRAGMENTS XmlScannerInternal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SW_SYSTEMCONSTANT_VALUE_SETSHORT_NAME_FRAGMENTS self = new SW_SYSTEMCONSTANT_VALUE_SETSHORT_NAME_FRAGMENTS();
 		  bScanEndTag = true;
@@ -115,7 +116,7 @@ namespace ValreRex.ASLL
 		}
 	}
 	
-	public class SW_SYSTEMCONSTANT_VALUE_SETSW_SYSTEMCONSTANT_VALUES
+	public partial class SW_SYSTEMCONSTANT_VALUE_SETSW_SYSTEMCONSTANT_VALUES
 	{
 		protected System.Collections.Generic.List<SW_SYSTEMCONST_VALUE> m_SW_SYSTEMCONST_VALUE;
 		public System.Collections.Generic.List<SW_SYSTEMCONST_VALUE> SW_SYSTEMCONST_VALUE { get{return m_SW_SYSTEMCONST_VALUE;} set{m_SW_SYSTEMCONST_VALUE=value;} }
@@ -153,10 +154,10 @@ namespace ValreRex.ASLL
 		
 		public static SW_SYSTEMCONSTANT_VALUE_SETSW_SYSTEMCONSTANT_VALUES FromXml(string sXml) 
 		{
-			using (var scanner = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "SW-SYSTEMCONSTANT-VALUES", false))
+			using (var scanner = new global::Native.XmlStreamScanner(sXml, "SW-SYSTEMCONSTANT-VALUES", false))
 				return XmlScannerInternal(scanner, out bool bScanEndTag);
 		}
-	  internal static unsafe SW_SYSTEMCONSTANT_VALUE_SETSW_SYSTEMCONSTANT_VALUES XmlScannerInternal(ValreRex.Xml.Helper.XmlStreamReader s, out bool bScanEndTag)
+	  internal static unsafe SW_SYSTEMCONSTANT_VALUE_SETSW_SYSTEMCONSTANT_VALUES XmlScannerInternal(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SW_SYSTEMCONSTANT_VALUE_SETSW_SYSTEMCONSTANT_VALUES self = new SW_SYSTEMCONSTANT_VALUE_SETSW_SYSTEMCONSTANT_VALUES();
 		  bScanEndTag = true;

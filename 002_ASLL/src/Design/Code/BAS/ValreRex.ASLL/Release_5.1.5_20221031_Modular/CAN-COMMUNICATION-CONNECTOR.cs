@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F2752;
 using System;
 using ValreRex.Xml.Helper;
-using XmlScanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlScanner = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {
-	public class CAN_COMMUNICATION_CONNECTOR : ARIdentifiable
+	public partial class CAN_COMMUNICATION_CONNECTOR : ARIdentifiable
 	{
 		private delegate T ElementReader<T>(XmlScanner s, out bool bScanEndTag);
 
@@ -158,7 +159,7 @@ namespace ValreRex.ASLL
 			this.__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int capacity = 5 + sTag.Length + 5 + ((this.m_S != null) ? (this.m_S.Length * 8) : 0) + 5 + ((this.m_T != null) ? (this.m_T.Length * 8) : 0) + 8 + ((this.m_UUID != null) ? (this.m_UUID.Length * 8) : 0) + 27 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)capacity);

@@ -1,10 +1,12 @@
+using XmlStreamScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2779;
 using System.Xml.Serialization;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class TRIGGER_MAPPING : ARObjectBase
+    public partial class TRIGGER_MAPPING : ARObjectBase
     {
         protected TRIGGER_MAPPINGFIRST_TRIGGER_REF m_FIRST_TRIGGER_REF;
 
@@ -41,7 +43,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int xmlLength = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 15 + 12;
             sbXml.IncreaseLengthAndCheck((uint)xmlLength);

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2795;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
 
@@ -77,7 +79,7 @@ namespace ValreRex.ASLL {
             sbXml.Write('\n');
         }
         
-        internal override void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             int num = 5 + sTag.Length + 5 + ((this.m_S != null) ? (this.m_S.Length * 8) : 0) + 5 + ((this.m_T != null) ? (this.m_T.Length * 8) : 0) + 8 + ((this.m_UUID != null) ? (this.m_UUID.Length * 8) : 0) + 27 + 12;
             sbXml.AdjustBuilder(((uint)(num)));
             sbXml.Write('<');

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F2821;
 using System;
 
 namespace ValreRex.ASLL {
 	/// <summary>
 	/// Autosar DIAGNOSTIC_FUNCTION_INHIBIT_SOURCEEVENT_REF element
 	/// </summary>
-	public class DIAGNOSTIC_FUNCTION_INHIBIT_SOURCEEVENT_REF : ARRefBase
+	public partial class DIAGNOSTIC_FUNCTION_INHIBIT_SOURCEEVENT_REF : ARRefBase
 	{
 		protected DIAGNOSTIC_FIM_ALIAS_EVENT__SUBTYPES_ENUM m_DEST;
 		/// <summary>
@@ -33,7 +34,7 @@ namespace ValreRex.ASLL {
 			sbXml.__n34ba19e9bfdbd1b774bd8080(Environment.NewLine);
 		}
 		
-		internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int __v = 5
 			+ sTag.Length
@@ -95,13 +96,13 @@ namespace ValreRex.ASLL {
 		public static new DIAGNOSTIC_FUNCTION_INHIBIT_SOURCEEVENT_REF FromXml(string sXml)
 		{
 			DEVTOOL.Begin("E27E57941036901C1DD22E0D4");
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "EVENT-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "EVENT-REF", false))
 			{
 				bool bScanEndTag;
 				return efv(s, out bScanEndTag);
 			}
 		}
-		internal unsafe static DIAGNOSTIC_FUNCTION_INHIBIT_SOURCEEVENT_REF efv(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		internal unsafe static DIAGNOSTIC_FUNCTION_INHIBIT_SOURCEEVENT_REF efv(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_FUNCTION_INHIBIT_SOURCEEVENT_REF __result= new DIAGNOSTIC_FUNCTION_INHIBIT_SOURCEEVENT_REF();
 			bool b0 = false; //DEST

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2853;
 namespace ValreRex.ASLL
 {
 
@@ -5,7 +6,7 @@ namespace ValreRex.ASLL
 	using global::System.Collections.Generic;
 	using ValreRex.Xml.Helper;
 	
-	public class RPT_COMPONENTSHORT_NAME_FRAGMENTS
+	public partial class RPT_COMPONENTSHORT_NAME_FRAGMENTS
 	{		
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get {return this.m_SHORT_NAME_FRAGMENT;} set{this.m_SHORT_NAME_FRAGMENT = value;}}
@@ -37,13 +38,13 @@ namespace ValreRex.ASLL
 		}
 		public static RPT_COMPONENTSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			using (var s = new ValreRex.Xml.Helper.XmlStringScan(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (var s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool cBEndTag;
 				return ReadXml( s, out cBEndTag);
 			}
 		}
-		internal unsafe static RPT_COMPONENTSHORT_NAME_FRAGMENTS ReadXml(ValreRex.Xml.Helper.XmlStringScan s, out bool bScanEndTag)
+		internal unsafe static RPT_COMPONENTSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			RPT_COMPONENTSHORT_NAME_FRAGMENTS ret = new RPT_COMPONENTSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2854;
 namespace ValreRex.ASLL
 {
 
@@ -5,7 +6,7 @@ namespace ValreRex.ASLL
 	using global::System.Collections.Generic;
 	using ValreRex.Xml.Helper;
 	
-	public class RPT_COMPONENTMC_DATA_ASSIGNMENTS
+	public partial class RPT_COMPONENTMC_DATA_ASSIGNMENTS
 	{		
 		protected List<ROLE_BASED_MC_DATA_ASSIGNMENT> m_ROLE_BASED_MC_DATA_ASSIGNMENT;
 		public List<ROLE_BASED_MC_DATA_ASSIGNMENT> ROLE_BASED_MC_DATA_ASSIGNMENT { get {return this.m_ROLE_BASED_MC_DATA_ASSIGNMENT;} set{this.m_ROLE_BASED_MC_DATA_ASSIGNMENT = value;}}
@@ -37,13 +38,13 @@ namespace ValreRex.ASLL
 		}
 		public static RPT_COMPONENTMC_DATA_ASSIGNMENTS FromXml(string sXml)
 		{
-			using (var s = new ValreRex.Xml.Helper.XmlStringScan(sXml, "MC-DATA-ASSIGNMENTS", false))
+			using (var s = new global::Native.XmlStreamScanner(sXml, "MC-DATA-ASSIGNMENTS", false))
 			{
 				bool cBEndTag;
 				return ReadXml( s, out cBEndTag);
 			}
 		}
-		internal unsafe static RPT_COMPONENTMC_DATA_ASSIGNMENTS ReadXml(ValreRex.Xml.Helper.XmlStringScan s, out bool bScanEndTag)
+		internal unsafe static RPT_COMPONENTMC_DATA_ASSIGNMENTS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			RPT_COMPONENTMC_DATA_ASSIGNMENTS ret = new RPT_COMPONENTMC_DATA_ASSIGNMENTS();
 			bScanEndTag = true;

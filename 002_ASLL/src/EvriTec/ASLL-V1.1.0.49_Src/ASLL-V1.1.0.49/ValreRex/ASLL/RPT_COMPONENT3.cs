@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2855;
 namespace ValreRex.ASLL
 {
 
@@ -5,7 +6,7 @@ namespace ValreRex.ASLL
 	using global::System.Collections.Generic;
 	using ValreRex.Xml.Helper;
 	
-	public class RPT_COMPONENTRPT_EXECUTABLE_ENTITYS
+	public partial class RPT_COMPONENTRPT_EXECUTABLE_ENTITYS
 	{		
 		protected List<RPT_EXECUTABLE_ENTITY> m_RPT_EXECUTABLE_ENTITY;
 		public List<RPT_EXECUTABLE_ENTITY> RPT_EXECUTABLE_ENTITY { get {return this.m_RPT_EXECUTABLE_ENTITY;} set{this.m_RPT_EXECUTABLE_ENTITY = value;}}
@@ -37,13 +38,13 @@ namespace ValreRex.ASLL
 		}
 		public static RPT_COMPONENTRPT_EXECUTABLE_ENTITYS FromXml(string sXml)
 		{
-			using (var s = new ValreRex.Xml.Helper.XmlStringScan(sXml, "RPT-EXECUTABLE-ENTITYS", false))
+			using (var s = new global::Native.XmlStreamScanner(sXml, "RPT-EXECUTABLE-ENTITYS", false))
 			{
 				bool cBEndTag;
 				return ReadXml( s, out cBEndTag);
 			}
 		}
-		internal unsafe static RPT_COMPONENTRPT_EXECUTABLE_ENTITYS ReadXml(ValreRex.Xml.Helper.XmlStringScan s, out bool bScanEndTag)
+		internal unsafe static RPT_COMPONENTRPT_EXECUTABLE_ENTITYS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			RPT_COMPONENTRPT_EXECUTABLE_ENTITYS ret = new RPT_COMPONENTRPT_EXECUTABLE_ENTITYS();
 			bScanEndTag = true;

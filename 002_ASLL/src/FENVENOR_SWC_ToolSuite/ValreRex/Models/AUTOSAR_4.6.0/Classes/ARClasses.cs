@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F2866;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
-    using XmlTextScanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlTextScanner = global::Native.XmlStreamScanner;
 
 
-    public class XREF_TARGET : ARReferrable {
+    public partial class XREF_TARGET : ARReferrable {
         protected  XREF_TARGETSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected  SINGLE_LANGUAGE_LONG_NAME m_LONG_NAME_1;
 
@@ -16,7 +17,7 @@ namespace ValreRex.ASLL {
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void ToXml2(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXml2(XmlStreamWriter sbXml, string sTag, string sType) {
             int iBufMax = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length << 3 : 0) + 5 + (m_T != null ? m_T.Length << 3 : 0) + 11 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)iBufMax);
             sbXml.__n34ba19e9bfdbd1b774bd8080('<');

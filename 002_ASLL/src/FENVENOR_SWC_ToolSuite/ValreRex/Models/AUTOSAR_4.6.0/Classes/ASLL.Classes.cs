@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F2867;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
-    using XmlTextScanner = __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff;
+using XmlTextScanner = global::Native.XmlStreamScanner;
 
 
     public class XREF_TARGETSHORT_NAME_FRAGMENTS {

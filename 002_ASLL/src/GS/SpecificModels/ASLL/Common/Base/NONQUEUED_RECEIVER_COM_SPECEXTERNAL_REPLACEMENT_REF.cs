@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2941;
 using System.Runtime.CompilerServices;
 using System.Text;
 using ValreRex.Xml.Helper;
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlInternal(StringBuilder sbXml, string sTag, string sType)
+        internal void ToXmlInternal(StringBuilder sbXml, string sTag, string sType)
         {
             int iReserve = 5 + sTag.Length
                 + 8 + 24

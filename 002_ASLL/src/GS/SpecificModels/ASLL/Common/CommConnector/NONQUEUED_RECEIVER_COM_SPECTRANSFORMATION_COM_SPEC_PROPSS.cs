@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2942;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Text;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3022;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -16,7 +18,7 @@ namespace ValreRex.ASLL
             sbXml.NewLine();
         }
         #endregion
-        internal override void WriteXml(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void WriteXml(XmlStreamWriter sbXml, String sTag, String sType)
         {
             Int32 iXmlLength = 5 + sTag.Length + 8 + 33
                 + 5 + (m_S != null ? m_S.Length * 8 : 0)

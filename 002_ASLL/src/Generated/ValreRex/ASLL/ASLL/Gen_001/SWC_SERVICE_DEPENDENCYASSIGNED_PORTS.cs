@@ -1,3 +1,5 @@
+using XmlValueScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3024;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

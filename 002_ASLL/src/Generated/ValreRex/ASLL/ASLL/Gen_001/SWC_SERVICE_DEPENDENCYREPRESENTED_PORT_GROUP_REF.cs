@@ -1,3 +1,5 @@
+using XmlValueScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3025;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -38,7 +40,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int liCapacity = 5 + sTag.Length + 8 + 10 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 48 + 12;
             sbXml.EnsureCapacity((uint)(liCapacity));

@@ -1,3 +1,5 @@
+using SL = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3113;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -12,7 +14,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n'); //Just for more readable XML
         }
 
-        internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nMaxXmlAttrLength = 5 //5 chars for: <sTag>
                  + sTag.Length

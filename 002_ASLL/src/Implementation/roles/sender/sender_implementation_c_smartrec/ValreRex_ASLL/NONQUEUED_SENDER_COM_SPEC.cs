@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F3116;
 using System;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
- public class NONQUEUED_SENDER_COM_SPECDATA_ELEMENT_REF : ARRefBase
+ public partial class NONQUEUED_SENDER_COM_SPECDATA_ELEMENT_REF : ARRefBase
   {
    protected AUTOSAR_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
    protected string m_Value;
@@ -37,7 +38,7 @@ namespace ValreRex.ASLL
     sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
    }
 
-   internal  override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+   internal  void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
     {
      int num = 5 + sTag.Length + 8 + 24 + 5 + (m_S!=null?m_S.Length * 8:0) + 5 + (m_T!=null?m_T.Length * 8:0) + 8 + (m_BASE!=null?m_BASE.Length * 8:0) + 19 + (m_BLUEPRINT_VALUE!=null?m_BLUEPRINT_VALUE.Length * 8:0) + 9 + (m_INDEX!=null?m_INDEX.Length * 8:0) + 41 + 12;
      sbXml.__n25847212264bcb4a2fbc2383((uint)(num));
@@ -102,7 +103,7 @@ namespace ValreRex.ASLL
    public static NONQUEUED_SENDER_COM_SPECDATA_ELEMENT_REF FromXml(string sXml)
     {
     d.h.oop.__n27e57941036901c1dd22e0d4();
-    using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff xsr = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff (sXml, "DATA-ELEMENT-REF", false))
+    using (global::Native.XmlStreamScanner xsr = new global::Native.XmlStreamScanner (sXml, "DATA-ELEMENT-REF", false))
     {
     bool bScanEndTag;
     return iuo(xsr, out bScanEndTag);
@@ -114,7 +115,7 @@ namespace ValreRex.ASLL
    /// <returns>Scanned instance of data</returns>
    /// <param name="s">The source of scanning</param>
    /// <param name="bScanEndTag">Whether to scan the end of tag</param>
-   internal static unsafe NONQUEUED_SENDER_COM_SPECDATA_ELEMENT_REF iuo(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+   internal static unsafe NONQUEUED_SENDER_COM_SPECDATA_ELEMENT_REF iuo(global::Native.XmlStreamScanner s, out bool bScanEndTag)
    {
     NONQUEUED_SENDER_COM_SPECDATA_ELEMENT_REF instance = new NONQUEUED_SENDER_COM_SPECDATA_ELEMENT_REF();
     bool bHaveDEST = false;

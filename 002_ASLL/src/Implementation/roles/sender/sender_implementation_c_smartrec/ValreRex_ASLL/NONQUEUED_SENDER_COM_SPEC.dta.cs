@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F3117;
 using System.Collections.Generic;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
- public class NONQUEUED_SENDER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS
+ public partial class NONQUEUED_SENDER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS
   {
    protected List<COMPOSITE_NETWORK_REPRESENTATION> m_COMPOSITE_NETWORK_REPRESENTATION;
 
@@ -60,7 +61,7 @@ if (item!=null)
    public static NONQUEUED_SENDER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS FromXml(string sXml)
     {
     d.h.oop.__n27e57941036901c1dd22e0d4();
-    using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff xsr = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff (sXml, "COMPOSITE-NETWORK-REPRESENTATIONS", false))
+    using (global::Native.XmlStreamScanner xsr = new global::Native.XmlStreamScanner (sXml, "COMPOSITE-NETWORK-REPRESENTATIONS", false))
     {
     bool bScanEndTag;
     return iun(xsr, out bScanEndTag);
@@ -72,7 +73,7 @@ if (item!=null)
    /// <returns>Scanned instance of data</returns>
    /// <param name="s">The source of scanning</param>
    /// <param name="bScanEndTag">Whether to scan the end of tag</param>
-   internal static unsafe NONQUEUED_SENDER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS iun(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+   internal static unsafe NONQUEUED_SENDER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS iun(global::Native.XmlStreamScanner s, out bool bScanEndTag)
    {
     NONQUEUED_SENDER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS instance = new NONQUEUED_SENDER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS();
      bScanEndTag = true;

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3172;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ECUC_MODULE_CONFIGURATION_VALUESMODULE_DESCRIPTION_REF : ARRefBase
+    public partial class ECUC_MODULE_CONFIGURATION_VALUESMODULE_DESCRIPTION_REF : ARRefBase
     {
         protected BSW_IMPLEMENTATION__SUBTYPES_ENUM m_DEST;
         protected System.String m_Value;
@@ -48,7 +50,7 @@ namespace ValreRex.ASLL
                 return FromXml__(s, out bScanEndTag);
             }
         }
-        internal override void ToXml__(XmlStreamWriter sbXml, System.String sTag, System.String sType)
+        internal void ToXml__(XmlStreamWriter sbXml, System.String sTag, System.String sType)
         {
             #region Variables
             System.Int32 xmlCount;

@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3173;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ECUC_MODULE_CONFIGURATION_VALUESCONTAINERS
+    public partial class ECUC_MODULE_CONFIGURATION_VALUESCONTAINERS
     {
         protected List<ECUC_CONTAINER_VALUE> m_ECUC_CONTAINER_VALUE;
         public List<ECUC_CONTAINER_VALUE> ECUC_CONTAINER_VALUE

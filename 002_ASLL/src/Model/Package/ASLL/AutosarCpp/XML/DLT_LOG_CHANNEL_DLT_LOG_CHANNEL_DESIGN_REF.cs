@@ -1,3 +1,5 @@
+using XMLScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3275;
 using System.Xml;
 using ValreRex.Xml.Helper;
 
@@ -40,7 +42,7 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		internal override void	ToXmlDo( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void	ToXmlDo( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			unsafe
 			{

@@ -1,3 +1,5 @@
+using XMLScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3276;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,3 +1,5 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3302;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		} //ToXml
 
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			// preallocate memory
 			var l_iLen = 5 + sTag.Length + /* attr DEST */ 8 + 26 + /* S */ 5 + ((m_S == null) ? 0x0 : m_S.Length * 8) +  /* T */ 5 + ((m_T == null) ? 0x0 : m_T.Length * 8) +  /* BASE */ 8 + ((m_BASE == null) ? 0x0 : m_BASE.Length * 8) +  /* BLUEPRINT-VALUE */ 19 + ((m_BLUEPRINT_VALUE == null) ? 0x0 : m_BLUEPRINT_VALUE.Length * 8) +  /* INDEX */ 9 + ((m_INDEX == null) ? 0x0 : m_INDEX.Length * 8) + 85 +  /* member DEST */ 12;

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3363;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
- public class SAVE_CONFIGURATION_ENTRY: ARObjectBase
+ public partial class SAVE_CONFIGURATION_ENTRY: ARObjectBase
  {
   protected DOCUMENTATION_BLOCK  m_INTRODUCTION;
   public DOCUMENTATION_BLOCK  INTRODUCTION
@@ -69,7 +71,7 @@ namespace ValreRex.ASLL
    WriteElement(sbXml, sTag, sType);
    sbXml.Write('\r', '\n');
   }
-  internal override void   WriteElement(XmlStreamWriter  sbXml, string  sTag, string  sType)
+  internal void   WriteElement(XmlStreamWriter  sbXml, string  sTag, string  sType)
   {
    int  iLengthSum = 5
     + sTag.Length

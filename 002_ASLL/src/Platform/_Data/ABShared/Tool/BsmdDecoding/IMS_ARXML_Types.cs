@@ -1,3 +1,5 @@
+using UnsafeXmlDiggerAsync = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3411;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using Toolbox = ValreRex.Toolbox;

@@ -1,15 +1,16 @@
+using ValreRex.Xml.Dialects.F3416;
 namespace ValreRex.ASLL
 {
     using System;
     using System.Collections.Generic;
-    public class DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACESHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACESHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { set { m_SHORT_NAME_FRAGMENT = value; } get { return m_SHORT_NAME_FRAGMENT; } }
 
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag)
         {
-            ValreRex.Xml.Helper.XmlHelper.InitXmlHelper();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml_2090574585(sbXml, sTag);
             sbXml.Append((Char)13, (Char)10);
         }
@@ -51,14 +52,14 @@ namespace ValreRex.ASLL
         /// <returns>Created object</returns>
         public static DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACESHORT_NAME_FRAGMENTS FromXml(String sXml)
         {
-            ValreRex.Xml.Helper.XmlHelper.InitXmlHelper();
-            using (ValreRex.Xml.Helper.XmlScanUnmanagedHelper s = new ValreRex.Xml.Helper.XmlScanUnmanagedHelper(sXml, "SHORT-NAME-FRAGMENTS", false))
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 return FromXml_2090574585(s, out var bScanEndTag);
             }
         }
 
-        internal static unsafe DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACESHORT_NAME_FRAGMENTS FromXml_2090574585(ValreRex.Xml.Helper.XmlScanUnmanagedHelper s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACESHORT_NAME_FRAGMENTS FromXml_2090574585(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACESHORT_NAME_FRAGMENTS r0 = new DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACESHORT_NAME_FRAGMENTS();
 

@@ -1,3 +1,5 @@
+using XmlTextScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3445;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -36,7 +38,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
         {
             /* Calculate estimated length of the object representation */
             int nLengthEstimation = 5 + sTag.Length /* '<tag' */
@@ -240,7 +242,7 @@ namespace ValreRex.ASLL
         #endregion
     }
 
-    public class VEHICLE_PACKAGEUCM_MASTER_FALLBACK_REFS
+    public partial class VEHICLE_PACKAGEUCM_MASTER_FALLBACK_REFS
     {
         #region properties
 

@@ -1,8 +1,10 @@
+using ASLLXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3471;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SECURITY_EVENT_CONTEXT_DATA_SOURCE_ENUM : ARObjectBase
+    public partial class SECURITY_EVENT_CONTEXT_DATA_SOURCE_ENUM : ARObjectBase
     {
         protected SECURITY_EVENT_CONTEXT_DATA_SOURCE_ENUM__SIMPLE m_Value;
         public SECURITY_EVENT_CONTEXT_DATA_SOURCE_ENUM__SIMPLE Value {
@@ -15,7 +17,7 @@ namespace ValreRex.ASLL
             __ToXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int n_ToXml = (5 + sTag.Length)
                 + (5 + (m_S != null ? m_S.Length * 8 : 0))

@@ -1,8 +1,10 @@
+using ASLLXmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3472;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class SEC_OC_JOB_SEMANTIC_ENUM : ARObjectBase
+    public partial class SEC_OC_JOB_SEMANTIC_ENUM : ARObjectBase
     {
         protected SEC_OC_JOB_SEMANTIC_ENUM__SIMPLE m_Value;
         public SEC_OC_JOB_SEMANTIC_ENUM__SIMPLE Value {
@@ -15,7 +17,7 @@ namespace ValreRex.ASLL
             __ToXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int n_ToXml = (5 + sTag.Length)
                 + (5 + (m_S != null ? m_S.Length * 8 : 0))

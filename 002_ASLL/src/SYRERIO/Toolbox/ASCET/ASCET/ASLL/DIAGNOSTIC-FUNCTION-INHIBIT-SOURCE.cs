@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3607;
 using System;
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class DIAGNOSTIC_FUNCTION_INHIBIT_SOURCE : ARIdentifiable 
+	public partial class DIAGNOSTIC_FUNCTION_INHIBIT_SOURCE : ARIdentifiable 
 {
 		protected DIAGNOSTIC_FUNCTION_INHIBIT_SOURCESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		public DIAGNOSTIC_FUNCTION_INHIBIT_SOURCESHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
@@ -44,7 +46,7 @@ namespace ValreRex.ASLL
 			WriteXml ( sbXml, sTag, sType );
 			sbXml.Write('\r', '\n');
 		}
-		internal override void WriteXml ( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void WriteXml ( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int i_XmlCapacity =
 			(5 + sTag.Length + 5) +

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F3645;
 using System;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
 	#region LINKERSHORT_NAME_FRAGMENTS.cs
-	public class LINKERSHORT_NAME_FRAGMENTS
+	public partial class LINKERSHORT_NAME_FRAGMENTS
 	{
 		#region internal SHORT_NAME_FRAGMENT
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -54,14 +55,14 @@ namespace ValreRex.ASLL
 
 		public static LINKERSHORT_NAME_FRAGMENTS FromXml( string sXml )
 		{
-			using ( ValreRex.Xml.Helper.XmlReader x = new ValreRex.Xml.Helper.XmlReader( sXml, "SHORT-NAME-FRAGMENTS", false ) )
+			using ( global::Native.XmlStreamScanner x = new global::Native.XmlStreamScanner( sXml, "SHORT-NAME-FRAGMENTS", false ) )
 			{
 				bool bScanEndTag;
 				return FromXml( x, out bScanEndTag );
 			}
 		}
 
-		internal static unsafe LINKERSHORT_NAME_FRAGMENTS FromXml( ValreRex.Xml.Helper.XmlReader x, out bool bScanEndTag )
+		internal static unsafe LINKERSHORT_NAME_FRAGMENTS FromXml( global::Native.XmlStreamScanner x, out bool bScanEndTag )
 		{
 			LINKERSHORT_NAME_FRAGMENTS linkerSHORT_NAME_FRAGMENTS = new LINKERSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

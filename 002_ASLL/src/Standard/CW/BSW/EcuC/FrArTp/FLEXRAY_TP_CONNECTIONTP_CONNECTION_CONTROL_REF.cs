@@ -1,18 +1,20 @@
+using UnsafeXmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3700;
 using System;
 using System.Xml;
-using ValrerexApiT.Check;
-using ValrerexApiT.Compare;
-using ValrerexApiT.Convert;
-using ValrerexApiT.Diagnostic;
-using ValrerexApiT.File;
-using ValrerexApiT.Helper;
-using ValrerexApiT.Input;
-using ValrerexApiT.IO;
+
+
+
+
+
+
+
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class FLEXRAY_TP_CONNECTIONTP_CONNECTION_CONTROL_REF : ARRefBase
+	public partial class FLEXRAY_TP_CONNECTIONTP_CONNECTION_CONTROL_REF : ARRefBase
 	{
 		protected FLEXRAY_TP_CONNECTION_CONTROL__SUBTYPES_ENUM m_DEST;
 		protected String m_Value;
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL
 			sbXml.Write((char)0x0D, (char)0x0A);
 			return;
 		}
-		internal override unsafe void ToXmlCT(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
+		internal unsafe void ToXmlCT(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
 		{
 			int iLength = 5 + sTag.Length + 8 + 29 + 5 + (this.m_S != null ? (this.m_S.Length * 8) : 0) + 5 + (this.m_T != null ? (this.m_T.Length * 8) : 0) + 8 + (this.m_BASE != null ? (this.m_BASE.Length * 8) : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? (this.m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + (this.m_INDEX != null ? (this.m_INDEX.Length * 8) : 0) + 46 + 12;
 			sbXml.XmlReserve(iLength);

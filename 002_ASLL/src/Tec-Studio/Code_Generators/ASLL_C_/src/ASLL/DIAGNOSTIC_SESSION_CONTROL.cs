@@ -1,3 +1,5 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3764;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -59,7 +61,7 @@ namespace ValreRex.ASLL
 		/// <param name="sbXml">string builder to which Xml text if written</param>
 		/// <param name="sTag">Tag denoting the value</param>
 		/// <param name="sType">Name of an element type used (to allow inheritance)</param>
-		internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int n = 5 + sTag.Length + 5 + ((m_S != null ? m_S.Length : 0) << 3) + 5 + ((m_T != null ? m_T.Length : 0) << 3) + 8 + ((m_UUID != null ? m_UUID.Length : 0) << 3) + 26 + 6 + 6;
 			sbXml.resize((uint)n);

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3769;
 using System;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
@@ -33,7 +35,7 @@ namespace ValreRex.ASLL
             sbXml.AppendMasked('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void WriteXml(XmlStreamWriter sbXml, String sTag, String sType)
         {
             // Optimize Stream
             Int32 nSize = 5 + sTag.Length + 5 + (this.m_S == null ? 0 : this.m_S.Length << 3) + 5 + (this.m_T == null ? 0 : this.m_T.Length << 3) + 8 + (this.m_UUID == null ? 0 : this.m_UUID.Length << 3) + 14 + 12;

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3773;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 
 namespace ValreRex.ASLL {
-    public class CONSUMED_EVENT_GROUPAPPLICATION_ENDPOINT_REF : ARRefBase
+    public partial class CONSUMED_EVENT_GROUPAPPLICATION_ENDPOINT_REF : ARRefBase
     {
         protected APPLICATION_ENDPOINT__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -27,7 +29,7 @@ namespace ValreRex.ASLL {
             sbXml.Write( '\x0D' , '\x0A' );
         }
 
-        internal override void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iMaxCharCount = 5 + sTag.Length +
                 8 + 20 +

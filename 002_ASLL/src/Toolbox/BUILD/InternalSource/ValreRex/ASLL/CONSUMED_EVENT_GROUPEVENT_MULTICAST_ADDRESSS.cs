@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3774;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 
 namespace ValreRex.ASLL {
-    public class CONSUMED_EVENT_GROUPEVENT_MULTICAST_ADDRESSS
+    public partial class CONSUMED_EVENT_GROUPEVENT_MULTICAST_ADDRESSS
     {
         protected List<APPLICATION_ENDPOINT_REF_CONDITIONAL> m_APPLICATION_ENDPOINT_REF_CONDITIONAL;
 

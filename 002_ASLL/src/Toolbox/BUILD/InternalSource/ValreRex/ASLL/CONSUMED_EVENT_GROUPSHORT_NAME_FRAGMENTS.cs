@@ -1,10 +1,12 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3775;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 
 namespace ValreRex.ASLL {
-    public class CONSUMED_EVENT_GROUPSHORT_NAME_FRAGMENTS
+    public partial class CONSUMED_EVENT_GROUPSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F3807;
 using ValreRex.Xml.Helper;
 using System.Diagnostics.CodeAnalysis;
 
 namespace ValreRex.ASLL
 {
-    public class R_PORT_PROTOTYPE : ARIdentifiable
+    public partial class R_PORT_PROTOTYPE : ARIdentifiable
     {
         #region Properties
 
@@ -107,7 +108,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\xD', '\xA');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nSize = 5 + sTag.Length + 5 + ((m_S == null) ? 0 : (m_S.Length * 8)) + 5 + ((m_T == null) ? 0 : (m_T.Length * 8)) + 8 + ((m_UUID == null) ? 0 : (m_UUID.Length * 8)) + 16 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)nSize);
@@ -223,14 +224,14 @@ namespace ValreRex.ASLL
         public static R_PORT_PROTOTYPE FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "R-PORT-PROTOTYPE", false))
+            using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "R-PORT-PROTOTYPE", false))
             {
                 bool bScanEndTag;
                 return kbi(reader, out bScanEndTag);
             }
         }
 
-        internal static unsafe R_PORT_PROTOTYPE kbi(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader, out bool bScanEndTag)
+        internal static unsafe R_PORT_PROTOTYPE kbi(global::Native.XmlStreamScanner reader, out bool bScanEndTag)
         {
             R_PORT_PROTOTYPE result = new R_PORT_PROTOTYPE();
             bool bHasS = false;

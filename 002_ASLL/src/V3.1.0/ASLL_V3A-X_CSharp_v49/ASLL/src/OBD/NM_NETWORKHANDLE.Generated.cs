@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3835;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
 
-	public class NM_NETWORK_HANDLESHORT_NAME_FRAGMENTS
+	public partial class NM_NETWORK_HANDLESHORT_NAME_FRAGMENTS
 	{
 		#region Serialization
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -114,7 +116,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlInternal( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
+		internal void ToXmlInternal( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int l=		
 			   5+sTag.Length+8+17
@@ -263,7 +265,7 @@ sbXml.Append('"');
 	}
 
 
-	public class NM_NETWORK_HANDLEPARTIAL_NETWORK_REFS
+	public partial class NM_NETWORK_HANDLEPARTIAL_NETWORK_REFS
 	{
 		#region Serialization
 		protected System.Collections.Generic.List<NM_NETWORK_HANDLEPARTIAL_NETWORK_REFSPARTIAL_NETWORK_REF> m_PARTIAL_NETWORK_REF;

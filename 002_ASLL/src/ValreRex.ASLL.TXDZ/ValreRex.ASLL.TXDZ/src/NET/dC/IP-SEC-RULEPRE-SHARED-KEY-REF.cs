@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3933;
 using System.Xml;
 #pragma warning disable IDE0060, IDE0090
 using i1 = ValreRex.Xml.Helper;
@@ -28,7 +29,7 @@ m_Value=value;}}
 public override void ToXml(i1.XmlStreamWriter sbXml,string sTag,string sType){d.h.oop.__n27e57941036901c1dd22e0d4();
 __n2db1beb22c24b1d2b270bcc3(sbXml,sTag,sType);
 sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n'); }
-internal override void __n2db1beb22c24b1d2b270bcc3(i1.XmlStreamWriter sbXml,string sTag,string sType) { int sz=
+internal void __n2db1beb22c24b1d2b270bcc3(i1.XmlStreamWriter sbXml,string sTag,string sType) { int sz=
 5+sTag.Length+   /* E sTag   : length */
 8+18+  /* E xsi:type */
 5+(m_S!=null?m_S.Length*8:0)+  /* E " S=\"" */ /* E S/m_S : length */
@@ -54,9 +55,9 @@ sbXml.__n6d83278b37037cb5896dce68(sTag);}
 /// convert XML
 /// </summary>
 public static IP_SEC_RULEPRE_SHARED_KEY_REF FromXml(string sXml){d.h.oop.__n27e57941036901c1dd22e0d4();
-using ia.__n6045912dfca806d1449910ff scanner=new ia.__n6045912dfca806d1449910ff(sXml,"PRE-SHARED-KEY-REF",false);
+using global::Native.XmlStreamScanner scanner=new global::Native.XmlStreamScanner(sXml,"PRE-SHARED-KEY-REF",false);
 return huq(scanner,out _);}
-internal static unsafe IP_SEC_RULEPRE_SHARED_KEY_REF huq(ia.__n6045912dfca806d1449910ff s,out bool bScanEndTag){
+internal static unsafe IP_SEC_RULEPRE_SHARED_KEY_REF huq(global::Native.XmlStreamScanner s,out bool bScanEndTag){
 IP_SEC_RULEPRE_SHARED_KEY_REF ret=new IP_SEC_RULEPRE_SHARED_KEY_REF();
 bool hasDest=false;//DEST
 bool hasS=false;//Without quotes for the tag: "S"

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F3972;
 namespace ValreRex.ASLL
 {
     public class GLOBAL_TIME_DOMAIN : ARIdentifiable
     {
-        private delegate T ScanMethod<T>(XmlScan.Scanner s, out bool bScanEndTag);
+        private delegate T ScanMethod<T>(global::Native.XmlStreamScanner s, out bool bScanEndTag);
 
         protected GLOBAL_TIME_DOMAINSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected VARIATION_POINT m_VARIATION_POINT;
@@ -298,7 +299,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
         
-        internal override void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int capacity = 5 + sTag.Length + 5 + ((this.m_S != null)
                         ? (this.m_S.Length * 8)
@@ -455,14 +456,14 @@ namespace ValreRex.ASLL
         public static GLOBAL_TIME_DOMAIN FromXml(string sXml)
         {
             RuntimeCheck.Verify();
-            using (XmlScan.Scanner s = new XmlScan.Scanner(sXml, "GLOBAL-TIME-DOMAIN", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "GLOBAL-TIME-DOMAIN", false))
             {
                 bool bScanEndTag;
                 return ValreRex.ASLL.GLOBAL_TIME_DOMAIN.Scan(s, out bScanEndTag);
             }
         }
         
-        internal static GLOBAL_TIME_DOMAIN Scan(XmlScan.Scanner s, out bool bScanEndTag)
+        internal static GLOBAL_TIME_DOMAIN Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.GLOBAL_TIME_DOMAIN result = new ValreRex.ASLL.GLOBAL_TIME_DOMAIN();
             bool hasS = false;
@@ -560,7 +561,7 @@ namespace ValreRex.ASLL
             return result;
         }
         
-        private static void ReadChild<T>(XmlScan.Scanner s, string name, ScanMethod<T> scan, ref T target, bool required)
+        private static void ReadChild<T>(global::Native.XmlStreamScanner s, string name, ScanMethod<T> scan, ref T target, bool required)
         {
             s.SkipWhitespace();
             s.Depth++;
@@ -596,7 +597,7 @@ namespace ValreRex.ASLL
             s.Depth--;
         }
         
-        private static unsafe bool IsAt(XmlScan.Scanner s, uint offset, string text)
+        private static unsafe bool IsAt(global::Native.XmlStreamScanner s, uint offset, string text)
         {
             char* p = (char*)(nint)s.Buffer + s.Position + offset;
             for (int i = 0; i < text.Length; i++)

@@ -1,5 +1,7 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4105;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 
 namespace ValreRex.ASLL;
 
@@ -41,7 +43,7 @@ public class PERSISTENCY_FILE_STORAGE : ARIdentifiable
         sbXml.Write('\r', '\n');
     }
 
-    internal override void ToXmlx(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlx(XmlStreamWriter sbXml, string sTag, string sType)
     {
         //calculate the length of the text that this object will produce
         int iLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 24 + 12;

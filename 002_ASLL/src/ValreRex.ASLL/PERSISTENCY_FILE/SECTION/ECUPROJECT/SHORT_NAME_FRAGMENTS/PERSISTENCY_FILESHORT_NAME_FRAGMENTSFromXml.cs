@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4136;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
@@ -5,7 +6,7 @@ namespace ValreRex.ASLL
     {
         public static PERSISTENCY_FILESHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            using (ValreRex.Xml.Helper.XmlScanner xscan = new ValreRex.Xml.Helper.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner xscan = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bDummyVar_e_bScanEndTag;
                 PERSISTENCY_FILESHORT_NAME_FRAGMENTS __ISTap = internalFromXml(xscan, out bDummyVar_e_bScanEndTag);
@@ -13,7 +14,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static PERSISTENCY_FILESHORT_NAME_FRAGMENTS internalFromXml(ValreRex.Xml.Helper.XmlScanner xscan, out bool bScanEndtag)
+        internal static PERSISTENCY_FILESHORT_NAME_FRAGMENTS internalFromXml(global::Native.XmlStreamScanner xscan, out bool bScanEndtag)
         {
             PERSISTENCY_FILESHORT_NAME_FRAGMENTS iReturnClass = new PERSISTENCY_FILESHORT_NAME_FRAGMENTS();
             bScanEndtag = true;

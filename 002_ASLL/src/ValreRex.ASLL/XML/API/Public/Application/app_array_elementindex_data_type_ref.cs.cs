@@ -16,12 +16,12 @@ namespace ValreRex.ASLL {
         }
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
-            Licensing.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInternal(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType) {
             int iLen = 5 + sTag.Length + 8
                      + 31
                      + 5 + (m_S == null ? 0 : m_S.Length * 8)

@@ -1,9 +1,11 @@
+using XmlCharPtr = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4255;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class CODEARTIFACT_DESCRIPTORS
+	public partial class CODEARTIFACT_DESCRIPTORS
 	{
 		protected List<AUTOSAR_ENGINEERING_OBJECT> m_AUTOSAR_ENGINEERING_OBJECT;
 		public List<AUTOSAR_ENGINEERING_OBJECT> AUTOSAR_ENGINEERING_OBJECT

@@ -1,8 +1,10 @@
+using XmlCharPtr = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4256;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class CODECALLBACK_HEADER_REFSCALLBACK_HEADER_REF : ARRefBase
+	public partial class CODECALLBACK_HEADER_REFSCALLBACK_HEADER_REF : ARRefBase
 	{
 		protected SERVICE_NEEDS__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -37,7 +39,7 @@ namespace ValreRex.ASLL
 				sbXml.Write("\r\n");
 			}
 		}
-		unsafe internal override void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
+		unsafe internal void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iL = 2 + 1 + sTag.Length + 2 + 8 + 45 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 43 + 12;
 			sbXml.FastEnsureCapacity((UInt32)(iL));

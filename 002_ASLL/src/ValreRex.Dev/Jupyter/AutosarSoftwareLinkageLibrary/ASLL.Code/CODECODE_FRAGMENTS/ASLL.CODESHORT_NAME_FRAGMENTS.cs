@@ -1,9 +1,11 @@
+using XmlCharPtr = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4257;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class CODESHORT_NAME_FRAGMENTS
+	public partial class CODESHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

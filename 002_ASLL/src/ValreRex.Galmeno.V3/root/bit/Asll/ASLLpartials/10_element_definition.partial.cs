@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4260;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;
@@ -7,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Holds the <![CDATA[<SHORT-NAME-FRAGMENTS>]]> part of a &lt;USER-DEFINED-EVENT-DEPLOYMENT> element.
     /// </summary>
-    public class USER_DEFINED_EVENT_DEPLOYMENTSHORT_NAME_FRAGMENTS {
+    public partial class USER_DEFINED_EVENT_DEPLOYMENTSHORT_NAME_FRAGMENTS {
         
         /// <summary>
         /// Field storing the content of the <![CDATA[<SHORT-NAME-FRAGMENT>]]> and <![CDATA[</SHORT-NAME-FRAGMENT>]]> child elements.
@@ -75,7 +76,7 @@ namespace ValreRex.ASLL
         /// </summary>
         /// <param name="s">Reference to the scanner of the string or stream data containing the serialized object.</param>
         /// <param name="bScanEndTag">Returns false, if an empty tag was found. If true, the calling function has to call XmlScanner.HandleClosingTag().</param>
-        internal unsafe static USER_DEFINED_EVENT_DEPLOYMENTSHORT_NAME_FRAGMENTS FromXmlBase(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag) {
+        internal unsafe static USER_DEFINED_EVENT_DEPLOYMENTSHORT_NAME_FRAGMENTS FromXmlBase(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
             USER_DEFINED_EVENT_DEPLOYMENTSHORT_NAME_FRAGMENTS obj = new USER_DEFINED_EVENT_DEPLOYMENTSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
             if (*((char*)s.m_pAddress + (s.m_nBufferIndex)) == '>') {
@@ -133,7 +134,7 @@ namespace ValreRex.ASLL
         /// <summary>
         /// Checks whether the scanner buffer holds <paramref name="sText"/> at the current index plus <paramref name="nOffset"/>.
         /// </summary>
-        private static unsafe bool MatchesAt(ValreRex.Xml.Helper.XmlScanner s, int nOffset, string sText) {
+        private static unsafe bool MatchesAt(global::Native.XmlStreamScanner s, int nOffset, string sText) {
             char* p = (char*)s.m_pAddress + s.m_nBufferIndex + nOffset;
             for (int i = 0; i < sText.Length; i++) {
                 if (p[i] != sText[i]) {

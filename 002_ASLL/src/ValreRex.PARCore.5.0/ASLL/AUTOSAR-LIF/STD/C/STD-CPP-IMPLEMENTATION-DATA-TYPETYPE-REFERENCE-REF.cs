@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4265;
 using hlp= ValreRex.Xml.Helper;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
@@ -18,7 +19,7 @@ public class STD_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF: ARRefBase
 		sbXml.AppendCR();
 	}
 
-	internal override void ToXmlStart(hlp::XmlStreamWriter sbXml, string sTag, string sType)
+	internal void ToXmlStart(hlp::XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int iSpaceSlots= (0
 			+ sTag.Length
@@ -87,7 +88,7 @@ public class STD_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF: ARRefBase
 		string sXml)
 	{
 		Debug.Assert(!typeof(STD_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF).IsAbstract);
-		using (hlp::ScanXml s=new hlp::ScanXml(sXml, "TYPE-REFERENCE-REF"))
+		using (global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml, "TYPE-REFERENCE-REF"))
 		{
 			bool Q; ;
 			return STD_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF.FromXml(s, out Q);
@@ -96,7 +97,7 @@ public class STD_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF: ARRefBase
 
 	[SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity")]
 	internal unsafe static STD_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF FromXml(
-		hlp::ScanXml s, out bool bScanEndTag)
+		global::Native.XmlStreamScanner s, out bool bScanEndTag)
 	{
 		STD_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF t=new STD_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF(); 
 		bool AttributeDestDone= false;

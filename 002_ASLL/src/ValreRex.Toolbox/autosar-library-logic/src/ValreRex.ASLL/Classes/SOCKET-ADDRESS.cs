@@ -1,3 +1,5 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4281;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
    /// <summary>
    /// Class representing AUTOSAR meta model element SOCKET-ADDRESS.
    /// </summary>
-   public class SOCKET_ADDRESS : ARIdentifiable
+   public partial class SOCKET_ADDRESS : ARIdentifiable
    {
       /// <summary>
       /// Gets or sets the SOCKET_ADDRESS/SHORT-NAME-FRAGMENTS element.
@@ -201,7 +203,7 @@ namespace ValreRex.ASLL
       /// <param name="sbXml">Stream to put the XML into.</param>
       /// <param name="sTag">Tag name to use instead of the default tag name "SOCKET-ADDRESS".</param>
       /// <param name="sType">Type name to use instead of the default type name "SOCKET-ADDRESS".</param>
-      internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
       {
          var lenAttr = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) +
                           5 + (m_T == null ? 0 : m_T.Length * 8) +

@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F4396;
 using System.Xml;
 namespace ValreRex.ASLL
 {
-    public  class USER_DEFINED_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF:ARRefBase
+    public  partial class USER_DEFINED_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF:ARRefBase
     {
         protected COMMUNICATION_CONTROLLER__SUBTYPES_ENUM m_DEST;
 
@@ -24,7 +25,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r','\n');
 
         }
-        internal override void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCheck = 
                 5 + sTag.Length +
@@ -86,14 +87,14 @@ namespace ValreRex.ASLL
         }
         public static USER_DEFINED_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF FromXml(string sXml)
         {
-            using (ValreRex.Xml.Helper.XmlStreamScanner scanner = new ValreRex.Xml.Helper.XmlStreamScanner(sXml, "COMM-CONTROLLER-REF",false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "COMM-CONTROLLER-REF",false))
             {
                 bool bScanEndTag;
                 return FromXmlInternal(scanner,out bScanEndTag);
 
             }
         }
-        internal unsafe static USER_DEFINED_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF FromXmlInternal(ValreRex.Xml.Helper.XmlStreamScanner scanner,out bool bScanEndTag)
+        internal unsafe static USER_DEFINED_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF FromXmlInternal(global::Native.XmlStreamScanner scanner,out bool bScanEndTag)
         {
             //start parse
              USER_DEFINED_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF Out = new USER_DEFINED_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF();

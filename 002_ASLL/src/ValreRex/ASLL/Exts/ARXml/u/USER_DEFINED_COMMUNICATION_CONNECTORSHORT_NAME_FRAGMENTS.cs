@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F4397;
 using System.Collections.Generic;
 using System.Xml;
 namespace ValreRex.ASLL
 {
-    public  class USER_DEFINED_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS
+    public  partial class USER_DEFINED_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
          
@@ -42,14 +43,14 @@ namespace ValreRex.ASLL
         }
         public static USER_DEFINED_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            using (ValreRex.Xml.Helper.XmlStreamScanner scanner = new ValreRex.Xml.Helper.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS",false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS",false))
             {
                 bool bScanEndTag;
                 return FromXmlInternal(scanner,out bScanEndTag);
 
             }
         }
-        internal unsafe static USER_DEFINED_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS FromXmlInternal(ValreRex.Xml.Helper.XmlStreamScanner scanner,out bool bScanEndTag)
+        internal unsafe static USER_DEFINED_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner scanner,out bool bScanEndTag)
         {
             //start parse
              USER_DEFINED_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS Out = new USER_DEFINED_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS();

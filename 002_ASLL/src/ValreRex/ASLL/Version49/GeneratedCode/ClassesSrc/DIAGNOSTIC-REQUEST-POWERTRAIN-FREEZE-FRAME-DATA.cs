@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F4478;
 namespace ValreRex.ASLL
 {
 
-    public class DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATASHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATASHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -41,14 +42,14 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATASHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             System.Diagnostics.Debug.Assert(System.Threading.Thread.CurrentThread.Name == "{BC1FB8E2-9A96-4EE8-B70E-894524609035}");
-            using (var rScanContext = new MsXml.ValreRexParser.ScanContext(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (var rScanContext = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;
                 return DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATASHORT_NAME_FRAGMENTS.FromXmlI(rScanContext, out bScanEndTag);
             }
         }
 
-        internal unsafe static DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATASHORT_NAME_FRAGMENTS FromXmlI(MsXml.ValreRexParser.ScanContext rScanContext, out bool bScanEndTag)
+        internal unsafe static DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATASHORT_NAME_FRAGMENTS FromXmlI(global::Native.XmlStreamScanner rScanContext, out bool bScanEndTag)
         {
             DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATASHORT_NAME_FRAGMENTS rObj = new DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATASHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

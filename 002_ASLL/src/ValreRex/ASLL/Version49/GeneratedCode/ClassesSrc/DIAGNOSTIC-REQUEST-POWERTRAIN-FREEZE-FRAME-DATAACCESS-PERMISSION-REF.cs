@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F4479;
 namespace ValreRex.ASLL
 {
 
-    public class DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATAACCESS_PERMISSION_REF : ARRefBase
+    public partial class DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATAACCESS_PERMISSION_REF : ARRefBase
     {
         protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -25,7 +26,7 @@ namespace ValreRex.ASLL
             sbXml.WriteLine();
         }
 
-        internal override void ToXmlI(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlI(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int rRequiredCapacity = 5 + sTag.Length + 8 + 28 + 5 + (this.m_S != null ? this.m_S.Length << 3 : 0) + 5 + (this.m_T != null ? this.m_T.Length << 3 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length << 3 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length << 3 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length << 3 : 0) + 68 + 12;
             sbXml.Reserve((uint)rRequiredCapacity);
@@ -82,14 +83,14 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATAACCESS_PERMISSION_REF FromXml(string sXml)
         {
             System.Diagnostics.Debug.Assert(System.Threading.Thread.CurrentThread.Name == "{BC1FB8E2-9A96-4EE8-B70E-894524609035}");
-            using (var rScanContext = new MsXml.ValreRexParser.ScanContext(sXml, "ACCESS-PERMISSION-REF", false))
+            using (var rScanContext = new global::Native.XmlStreamScanner(sXml, "ACCESS-PERMISSION-REF", false))
             {
                 bool bScanEndTag;
                 return DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATAACCESS_PERMISSION_REF.FromXmlI(rScanContext, out bScanEndTag);
             }
         }
 
-        internal unsafe static DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATAACCESS_PERMISSION_REF FromXmlI(MsXml.ValreRexParser.ScanContext rScanContext, out bool bScanEndTag)
+        internal unsafe static DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATAACCESS_PERMISSION_REF FromXmlI(global::Native.XmlStreamScanner rScanContext, out bool bScanEndTag)
         {
             DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATAACCESS_PERMISSION_REF rObj = new DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATAACCESS_PERMISSION_REF();
             bool bMatchedDEST = false;

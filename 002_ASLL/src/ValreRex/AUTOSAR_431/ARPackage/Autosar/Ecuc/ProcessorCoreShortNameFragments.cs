@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4509;
 using System.Xml;
 using System.Xml.Serialization;
 using ValreRex;
@@ -54,14 +55,14 @@ namespace ValreRex.ASLL
     public static PROCESSOR_CORESHORT_NAME_FRAGMENTS FromXml(string sXml)
     {
       d.h.oop.__n27e57941036901c1dd22e0d4();
-      using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false))
+      using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
       {
         bool bScanEndTag;
         return jxg(s, out bScanEndTag);
       }
     }
 
-    internal unsafe static PROCESSOR_CORESHORT_NAME_FRAGMENTS jxg(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+    internal unsafe static PROCESSOR_CORESHORT_NAME_FRAGMENTS jxg(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       PROCESSOR_CORESHORT_NAME_FRAGMENTS p = new PROCESSOR_CORESHORT_NAME_FRAGMENTS();
       bScanEndTag = true;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4525;
 namespace ValreRex.ASLL
 {
     using d.h;
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
     using ValreRex.Xml.Helper;
     using System;
 
-    public class DO_IP_ROUTING_ACTIVATION : ARIdentifiable
+    public partial class DO_IP_ROUTING_ACTIVATION : ARIdentifiable
     {
         protected DO_IP_ROUTING_ACTIVATIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected DO_IP_ROUTING_ACTIVATIONDO_IP_TARGET_ADDRESS_REFS m_DO_IP_TARGET_ADDRESS_REFS;
@@ -37,7 +39,7 @@ namespace ValreRex.ASLL
             ToXml_DO_IP_ROUTING_ACTIVATION(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
-        internal override void ToXml_DO_IP_ROUTING_ACTIVATION(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_DO_IP_ROUTING_ACTIVATION(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCap = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_UUID == null ? 0 : m_UUID.Length * 8) + 24 + 12;
             sbXml.IncreaseCapacity((uint)nCap);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4535;
 using System.Text;
 using System.Xml;
 
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
     /// <para>
     /// Tags: atp.Status=obsolete</para>
     /// </summary>
-    public class RUNNABLE_ENTITY_GROUP : ARIdentifiable
+    public partial class RUNNABLE_ENTITY_GROUP : ARIdentifiable
     {
         #region SHORT_NAME_FRAGMENTS
 		/// <summary>
@@ -163,7 +165,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
 		}
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCapacityRequired = (5 + sTag.Length) + 5 + (((m_S != null)? m_S.Length*8: 0)) + 5 + (((m_T != null)? m_T.Length*8: 0)) + 8 + (((m_UUID != null)? m_UUID.Length*8: 0)) + 21 + 12;
             sbXml.EnsureCapacity((uint)nCapacityRequired);

@@ -1,5 +1,7 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4553;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Serialization;
+
 
 namespace ValreRex.ASLL
 {
@@ -38,7 +40,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			uint num = (uint)(5 + sTag.Length + 8 + 10 + 5 + (((this.m_S != null) ? this.m_S.Length : 0) * 8 + 5) + (((this.m_T != null) ? this.m_T.Length : 0) * 8 + 8) + (((this.m_BASE != null) ? this.m_BASE.Length : 0) * 8 + 19) + (((this.m_BLUEPRINT_VALUE != null) ? this.m_BLUEPRINT_VALUE.Length : 0) * 8 + 9) + (((this.m_INDEX != null) ? this.m_INDEX.Length : 0) * 8 + 40) + 12);
 			sbXml.__n25847212264bcb4a2fbc2383(num);

@@ -1,5 +1,7 @@
+using XmlDataScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4566;
 using ValreRex.Xml.Helper;
-namespace ValreRex.WELTEVIK {
+namespace ValreRex.ASLL {
 
 ///******************************************************************************
 /// <summary>
@@ -8,7 +10,7 @@ namespace ValreRex.WELTEVIK {
 /// </summary>
 ///
 ///******************************************************************************
-	public class SWC_TIMINGTIMING_DESCRIPTIONS {
+	public partial class SWC_TIMINGTIMING_DESCRIPTIONS {
 
 		/// <summary>
 		/// _choice property.

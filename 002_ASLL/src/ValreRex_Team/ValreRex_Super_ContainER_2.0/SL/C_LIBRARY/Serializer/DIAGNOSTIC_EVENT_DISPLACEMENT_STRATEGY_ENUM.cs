@@ -1,9 +1,11 @@
+using ARScanner2 = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4591;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-   public class DIAGNOSTIC_EVENT_DISPLACEMENT_STRATEGY_ENUM : ARObjectBase
+   public partial class DIAGNOSTIC_EVENT_DISPLACEMENT_STRATEGY_ENUM : ARObjectBase
    {
       protected DIAGNOSTIC_EVENT_DISPLACEMENT_STRATEGY_ENUM__SIMPLE m_Value;
       public DIAGNOSTIC_EVENT_DISPLACEMENT_STRATEGY_ENUM__SIMPLE Value
@@ -20,7 +22,7 @@ namespace ValreRex.ASLL
       #region ToXml member
       public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
       {
-         CheckBusy();
+         global::ValreRex.ASLL.VToolbox.INSTANCE.require();
          #if DEBUG
          SourceCodeLineBuilder++;
          #endif
@@ -31,7 +33,7 @@ namespace ValreRex.ASLL
          sbXml.Write('\r', '\n');
       } // end function ToXml
 
-      internal  override void ToXml_simple(XmlStreamWriter sbXml, string sTag, string sType)
+      internal  void ToXml_simple(XmlStreamWriter sbXml, string sTag, string sType)
       {
          // estimate length of the output string
          int iEstimatedSize = 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length*8 : 0)
@@ -77,7 +79,7 @@ namespace ValreRex.ASLL
       #region FromXml member
       public static DIAGNOSTIC_EVENT_DISPLACEMENT_STRATEGY_ENUM FromXml(string sXml)
       {
-         CheckBusy();
+         global::ValreRex.ASLL.VToolbox.INSTANCE.require();
          #if DEBUG
          SourceCodeLineBuilder++;
          #endif

@@ -1,10 +1,12 @@
+using XmlClassScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4598;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class USER_DEFINED_FIELD_DEPLOYMENTSHORT_NAME_FRAGMENTS {
+	public partial class USER_DEFINED_FIELD_DEPLOYMENTSHORT_NAME_FRAGMENTS {
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return this.m_SHORT_NAME_FRAGMENT; } set { this.m_SHORT_NAME_FRAGMENT = value; } } // SHORT-NAME-FRAGMENT
@@ -101,7 +103,7 @@ namespace ValreRex.ASLL
 
 	} // class USER_DEFINED_FIELD_DEPLOYMENTSHORT_NAME_FRAGMENTS
 
-	public class USER_DEFINED_FIELD_DEPLOYMENTFIELD_REF: ARRefBase {
+	public partial class USER_DEFINED_FIELD_DEPLOYMENTFIELD_REF: ARRefBase {
 
 		protected FIELD__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -117,7 +119,7 @@ namespace ValreRex.ASLL
 			sbXml.AppendUInt8Or16LE('\r', '\n');
 		}
 
-		internal override void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType) {
 			int nSize = 5 + sTag.Length
 			+ 8 + 5 + 5 + (this.m_S != null ? this.m_S.Length*8 : 0) + 5 + (this.m_T != null ? this.m_T.Length*8 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length*8 : 0) + 19 + (this.m_BLUEPRINT_VALUE != null ? this.m_BLUEPRINT_VALUE.Length*8 : 0) + 9 + (this.m_INDEX != null ? this.m_INDEX.Length*8 : 0) + 38 + 12 // FIELD-REF max
 			;

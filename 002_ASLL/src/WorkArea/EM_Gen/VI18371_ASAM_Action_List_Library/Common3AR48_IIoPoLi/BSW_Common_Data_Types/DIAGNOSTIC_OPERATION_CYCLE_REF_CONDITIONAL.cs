@@ -1,6 +1,8 @@
+using __XmlScannerInstance = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4660;
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_OPERATION_CYCLE_REF_CONDITIONAL : ARObjectBase
+    public partial class DIAGNOSTIC_OPERATION_CYCLE_REF_CONDITIONAL : ARObjectBase
     {
         protected DIAGNOSTIC_OPERATION_CYCLE_REF_CONDITIONALDIAGNOSTIC_OPERATION_CYCLE_REF m_DIAGNOSTIC_OPERATION_CYCLE_REF;
         protected VARIATION_POINT m_VARIATION_POINT;
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlElts(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlElts(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iNeeded = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 42 + 12;
             sbXml.EnsureCapacity((uint)iNeeded);

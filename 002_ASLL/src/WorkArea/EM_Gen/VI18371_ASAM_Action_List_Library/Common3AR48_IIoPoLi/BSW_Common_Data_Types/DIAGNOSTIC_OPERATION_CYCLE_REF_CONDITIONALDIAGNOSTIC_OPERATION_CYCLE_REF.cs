@@ -1,3 +1,5 @@
+using __XmlScannerInstance = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4661;
 namespace ValreRex.ASLL
 {
     public class DIAGNOSTIC_OPERATION_CYCLE_REF_CONDITIONALDIAGNOSTIC_OPERATION_CYCLE_REF : ARRefBase
@@ -30,7 +32,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlElts(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlElts(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iNeeded = 5 + sTag.Length + 8 + 26 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 72 + 12;
             sbXml.EnsureCapacity((uint)iNeeded);

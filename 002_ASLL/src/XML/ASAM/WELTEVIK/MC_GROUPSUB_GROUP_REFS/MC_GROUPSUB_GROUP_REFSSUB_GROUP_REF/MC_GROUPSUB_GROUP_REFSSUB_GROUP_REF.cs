@@ -1,11 +1,13 @@
+using ScanXml = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4695;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Linq;
-using ValreRex.XmlDeserializer;
-using ValreRex.Xml.Createor;
+
+
 using ValreRex.Xml.Helper;
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
     public class MC_GROUPSUB_GROUP_REFSSUB_GROUP_REF : ARRefBase
     {
@@ -41,7 +43,7 @@ namespace ValreRex.WELTEVIK
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlDoWork(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlDoWork(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int ivMaxLength = 5 + sTag.Length
             + 8

@@ -1,10 +1,11 @@
+using ValreRex.Xml.Dialects.F4711;
 using System;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class CAN_CLUSTER_CONDITIONAL : ARObjectBase
+  public partial class CAN_CLUSTER_CONDITIONAL : ARObjectBase
   {
     #region Fields ...
 
@@ -78,7 +79,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int _sbLen = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 23 + 12;
       
@@ -155,7 +156,7 @@ namespace ValreRex.ASLL
     public static CAN_CLUSTER_CONDITIONAL FromXml(string sXml)
     {
       Sys.CheckVersion();
-      using (XmlScanner.XmlScan s = new XmlScanner.XmlScan(sXml, "CAN-CLUSTER-CONDITIONAL", false))
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "CAN-CLUSTER-CONDITIONAL", false))
       {
         bool bScanEndTag;
         return FromXml(s, out bScanEndTag);
@@ -163,7 +164,7 @@ namespace ValreRex.ASLL
     }
 
     /// <returns>A new object of type CAN_CLUSTER_CONDITIONAL .</returns>
-    internal static unsafe CAN_CLUSTER_CONDITIONAL FromXml(XmlScanner.XmlScan s, out bool bScanEndTag)
+    internal static unsafe CAN_CLUSTER_CONDITIONAL FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       CAN_CLUSTER_CONDITIONAL _r = new CAN_CLUSTER_CONDITIONAL();
       bool m_SPresent = false;

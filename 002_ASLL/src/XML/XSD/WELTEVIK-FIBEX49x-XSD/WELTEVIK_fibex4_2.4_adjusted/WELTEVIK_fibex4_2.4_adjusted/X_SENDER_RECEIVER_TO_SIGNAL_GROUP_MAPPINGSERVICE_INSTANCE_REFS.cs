@@ -1,4 +1,5 @@
-namespace ValreRex.WELTEVIK
+using ValreRex.Xml.Dialects.F4729;
+namespace ValreRex.ASLL
 {
     using System;
     using System.Collections.Generic;
@@ -9,7 +10,7 @@ namespace ValreRex.WELTEVIK
     using d = System.Diagnostics;
     using Xml.Helper;
     
-    public class SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFS
+    public partial class SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFS
     {
         
         protected System.Collections.Generic.List<SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF> m_SERVICE_INSTANCE_REF;
@@ -57,14 +58,14 @@ namespace ValreRex.WELTEVIK
         public static SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFS FromXml(string sXml)
         {
             d::Debug.Assert(!Object.ReferenceEquals(sXml, null));
-            using (ent.XmlScanner s = new ent.XmlScanner(sXml, "SERVICE-INSTANCE-REFS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SERVICE-INSTANCE-REFS", false))
             {
                 bool bScanEndTag;
                 return SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFS.__my_Scan(s, out bScanEndTag);
             }
         }
         
-        internal unsafe static SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFS __my_Scan(ent.XmlScanner s, out bool bScanEndTag)
+        internal unsafe static SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFS __my_Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFS result = new SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFS();
             bScanEndTag = true;

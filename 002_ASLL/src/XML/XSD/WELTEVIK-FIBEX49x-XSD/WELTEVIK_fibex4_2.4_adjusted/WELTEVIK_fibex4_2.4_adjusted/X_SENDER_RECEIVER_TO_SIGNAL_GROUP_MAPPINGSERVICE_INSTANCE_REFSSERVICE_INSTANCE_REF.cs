@@ -1,4 +1,5 @@
-namespace ValreRex.WELTEVIK
+using ValreRex.Xml.Dialects.F4730;
+namespace ValreRex.ASLL
 {
     using System;
     using System.Xml;
@@ -47,7 +48,7 @@ namespace ValreRex.WELTEVIK
             sbXml.Write('\r', '\n');
         }
         
-        internal override void __my_WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __my_WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = 5 + sTag.Length + 8 + 25 + 5 + ((m_S != null) ? m_S.Length * 8 : 0) + 5 + ((m_T != null) ? m_T.Length * 8 : 0) + 8 + ((m_BASE != null) ? m_BASE.Length * 8 : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + ((m_INDEX != null) ? m_INDEX.Length * 8 : 0) + 80 + 12 + 0 ;
             sbXml.Check(((uint)(iLen)));
@@ -104,14 +105,14 @@ namespace ValreRex.WELTEVIK
         public static SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF FromXml(string sXml)
         {
             d::Debug.Assert(!Object.ReferenceEquals(sXml, null));
-            using (ent.XmlScanner s = new ent.XmlScanner(sXml, "SERVICE-INSTANCE-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SERVICE-INSTANCE-REF", false))
             {
                 bool bScanEndTag;
                 return SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF.__my_Scan(s, out bScanEndTag);
             }
         }
         
-        internal unsafe static SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF __my_Scan(ent.XmlScanner s, out bool bScanEndTag)
+        internal unsafe static SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF __my_Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF result = new SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF();
             bool __RequiredAttributeScanned_DEST = false;

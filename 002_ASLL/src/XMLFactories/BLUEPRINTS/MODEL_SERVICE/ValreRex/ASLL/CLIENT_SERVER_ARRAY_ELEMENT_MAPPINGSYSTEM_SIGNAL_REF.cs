@@ -1,9 +1,11 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4738;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class CLIENT_SERVER_ARRAY_ELEMENT_MAPPINGSYSTEM_SIGNAL_REF : ARRefBase
+	public partial class CLIENT_SERVER_ARRAY_ELEMENT_MAPPINGSYSTEM_SIGNAL_REF : ARRefBase
 	{
 		protected SYSTEM_SIGNAL__SUBTYPES_ENUM m_DEST;
 
@@ -40,7 +42,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 8 + 13 + 5 + ((m_S != null) ? m_S.Length : 0) * 8 + 5 + ((m_T != null) ? m_T.Length : 0) * 8 + 8 + ((m_BASE != null) ? m_BASE.Length : 0) * 8 + 19 + ((m_BLUEPRINT_VALUE != null) ? m_BLUEPRINT_VALUE.Length : 0) * 8 + 9 + ((m_INDEX != null) ? m_INDEX.Length : 0) * 8 + 52 + 12;
 			sbXml.Reserve((uint)num);

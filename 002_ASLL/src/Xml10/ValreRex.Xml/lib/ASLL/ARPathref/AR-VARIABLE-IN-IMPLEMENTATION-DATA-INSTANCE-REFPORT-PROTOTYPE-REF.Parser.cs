@@ -1,9 +1,11 @@
+using XmlLongPtr = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4764;
 #pragma warning disable CS0168
 #pragma warning disable CS0219
 namespace ValreRex.ASLL
 {
    using ValreRex.Xml.Helper;
-   using ValreRex.Xml.Scanner;
+
 
    public partial class AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REFPORT_PROTOTYPE_REF
    {

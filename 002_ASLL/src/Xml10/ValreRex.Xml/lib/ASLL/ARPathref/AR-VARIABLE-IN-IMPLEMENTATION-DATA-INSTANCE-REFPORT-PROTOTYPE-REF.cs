@@ -2,7 +2,7 @@
 namespace ValreRex.ASLL
 {
    using ValreRex.Xml.Helper;
-   using ValreRex.Xml.Scanner;
+
 
    public partial class AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REFPORT_PROTOTYPE_REF : ARRefBase
    {
@@ -18,7 +18,7 @@ namespace ValreRex.ASLL
          sbXml.Append('\r', '\n');
       }
 
-      internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
+      internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
       {
    int iLen = 5 +
       sTag.Length +

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4769;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
-    using XmlScanning;
+
     public class PROVIDED_USER_DEFINED_SERVICE_INSTANCE : ARIdentifiable
 
     {
@@ -45,7 +47,7 @@ namespace ValreRex.ASLL
             WriteXmlElement(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
-        internal override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iCapacity = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length) * 8 + 5 + (m_T == null ? 0 : m_T.Length) * 8 + 8 + (m_UUID == null ? 0 : m_UUID.Length) * 8 + 38 + 12;
             sbXml.EnsureCapacity((uint)(iCapacity));

@@ -1,3 +1,5 @@
+using XmlScanStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4780;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL {
-    public class USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTFIELD_DEPLOYMENTS {
+    public partial class USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTFIELD_DEPLOYMENTS {
     /// <summary>
     /// Contains possible choices
     /// </summary>

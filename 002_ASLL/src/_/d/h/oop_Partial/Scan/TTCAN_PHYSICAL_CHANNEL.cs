@@ -1,6 +1,8 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4843;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
+
 namespace ValreRex.ASLL
 {
 	public partial class TTCAN_PHYSICAL_CHANNEL

@@ -1,11 +1,12 @@
+using ValreRex.Xml.Dialects.F4857;
 using System;
 using ValreRex.Xml.Helper;
-using s = ValreRex.Xml.Helper.XmlScan;
+using s = global::Native.XmlStreamScanner;
 using c = ValreRex.ASLL;
 
 namespace ValreRex.ASLL
 {
-    public class R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_R_PORT_PROTOTYPE_REF : ARRefBase
+    public partial class R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_R_PORT_PROTOTYPE_REF : ARRefBase
     {
         protected R_PORT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 
@@ -35,7 +36,7 @@ namespace ValreRex.ASLL
         }
 
         /// <summary>Write object as xml without \r\n after tag.</summary>
-        internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
             int iLen = 5+sTag.Length+8+16+5+((m_S!=null)?m_S.Length*8:0)+5+((m_T!=null)?m_T.Length*8:0)+8+((m_BASE!=null)?m_BASE.Length*8:0)+19+((m_BLUEPRINT_VALUE!=null)?m_BLUEPRINT_VALUE.Length*8:0)+9+((m_INDEX!=null)?m_INDEX.Length*8:0)+70+12;
             sbXml.Reserve((uint)iLen);
             sbXml.AddChar('<');

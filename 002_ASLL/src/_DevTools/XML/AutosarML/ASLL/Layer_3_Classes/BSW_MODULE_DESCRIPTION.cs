@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4871;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -126,7 +128,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void ToXmlRecursive(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlRecursive(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			uint	iCapacity= (uint)(
 				(5)

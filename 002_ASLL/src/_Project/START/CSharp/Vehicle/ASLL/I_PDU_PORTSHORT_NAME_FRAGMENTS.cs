@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4884;
 using System.Collections.Generic;
 using System.Runtime;
 using System.Diagnostics;
@@ -48,13 +49,13 @@ namespace ValreRex.ASLL
         public static ValreRex.ASLL.I_PDU_PORTSHORT_NAME_FRAGMENTS FromXml( string sXml)
         {
             Debug.Assert( !string.IsNullOrEmpty( sXml));
-            using( Xml.Helper.XmlSpanReader struct_in = new Xml.Helper.XmlSpanReader( sXml, "SHORT-NAME-FRAGMENTS", false))
+            using( global::Native.XmlStreamScanner struct_in = new global::Native.XmlStreamScanner( sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;
                 return FromXml( struct_in, out bScanEndTag);
             }
         }
-        internal static unsafe ValreRex.ASLL.I_PDU_PORTSHORT_NAME_FRAGMENTS FromXml( Xml.Helper.XmlSpanReader struct_in, out bool bScanEndTag)
+        internal static unsafe ValreRex.ASLL.I_PDU_PORTSHORT_NAME_FRAGMENTS FromXml( global::Native.XmlStreamScanner struct_in, out bool bScanEndTag)
         {
             ValreRex.ASLL.I_PDU_PORTSHORT_NAME_FRAGMENTS item = new ValreRex.ASLL.I_PDU_PORTSHORT_NAME_FRAGMENTS();
             bScanEndTag=true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4972;
 namespace ValreRex.ASLL
 {
    using System.Text;
@@ -55,20 +56,20 @@ namespace ValreRex.ASLL
             {
             d.h.oop.__n27e57941036901c1dd22e0d4();
 		
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff tvScanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "GLOBAL-TIME-DOMAIN-PROPS", false))
+            using (global::Native.XmlStreamScanner tvScanner = new global::Native.XmlStreamScanner(sXml, "GLOBAL-TIME-DOMAIN-PROPS", false))
             {
                 bool bScanEndTag;
                 return hdg(tvScanner, out bScanEndTag);
             }
             }
 
-        private static unsafe char CurrentChar(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s)
+        private static unsafe char CurrentChar(global::Native.XmlStreamScanner s)
         {
             char* p = (char*)(void*)s.__nc02178d24f5ed778c06f45b1;
             return p[s.__nfbf985a0b409cfd823ca7453];
         }
 
-        private static unsafe bool MatchesAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, string text)
+        private static unsafe bool MatchesAt(global::Native.XmlStreamScanner s, string text)
         {
             char* p = (char*)(void*)s.__nc02178d24f5ed778c06f45b1 + s.__nfbf985a0b409cfd823ca7453;
             for (int i = 0; i < text.Length; i++)
@@ -78,7 +79,7 @@ namespace ValreRex.ASLL
             return true;
         }
 
-        internal static GLOBAL_TIME_DOMAINGLOBAL_TIME_DOMAIN_PROPS hdg(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static GLOBAL_TIME_DOMAINGLOBAL_TIME_DOMAIN_PROPS hdg(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             GLOBAL_TIME_DOMAINGLOBAL_TIME_DOMAIN_PROPS sx = new GLOBAL_TIME_DOMAINGLOBAL_TIME_DOMAIN_PROPS();
             bScanEndTag = true;

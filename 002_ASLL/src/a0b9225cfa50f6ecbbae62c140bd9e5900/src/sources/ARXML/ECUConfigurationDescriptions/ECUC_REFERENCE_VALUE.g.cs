@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4984;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 namespace ValreRex.ASLL {
     /// <summary>
     /// conatins the IDs of reference declaration, reference implementation values
@@ -17,7 +19,7 @@ namespace ValreRex.ASLL {
     /// &lt;BR&gt;&lt;B&gt;tags:atp.Status=valid tags:atp.Splitable=yes
     /// tags:atp.Variability=post-build&lt;/B&gt;.&lt;BR&gt;
     /// </summary>
-    public class ECUC_REFERENCE_VALUE : ARObjectBase {
+    public partial class ECUC_REFERENCE_VALUE : ARObjectBase {
         // member
         /// <summary>
         /// contains the order of the values in case of multi value reference
@@ -79,7 +81,7 @@ namespace ValreRex.ASLL {
             ToXmlCore(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType) {
             int nCapacity = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 20 + 12;
             sbXml.EnsureAppendCap((UInt32) nCapacity);
             sbXml.Append('<');
@@ -300,7 +302,7 @@ namespace ValreRex.ASLL {
     /// &lt;BR&gt;&lt;B&gt;Atp.Status&lt;/B&gt;=&lt;I&gt;candidate&lt;/I&gt;.&lt;BR&gt;
     /// &lt;BR&gt;&lt;B&gt;tags:atp.Status=candidate&lt;/B&gt;.&lt;BR&gt;
     /// </summary>
-    public class ECUC_STRING_PARAM_DEFSHORT_NAME_FRAGMENTS {
+    public partial class ECUC_STRING_PARAM_DEFSHORT_NAME_FRAGMENTS {
         // member
         protected global::System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public global::System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {

@@ -1,10 +1,12 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4985;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Stream;
+
 
 namespace ValreRex.ASLL
 {
-	public class PARAMETER_INTERFACENAMESPACES
+	public partial class PARAMETER_INTERFACENAMESPACES
 	{
 		protected List<SYMBOL_PROPS> m_SYMBOL_PROPS;
 

@@ -1,10 +1,12 @@
+using XmlParser = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4986;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Stream;
+
 
 namespace ValreRex.ASLL
 {
-	public class PARAMETER_INTERFACEPARAMETERS
+	public partial class PARAMETER_INTERFACEPARAMETERS
 	{
 		protected List<PARAMETER_DATA_PROTOTYPE> m_PARAMETER_DATA_PROTOTYPE;
 

@@ -1,10 +1,12 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5019;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 
 namespace ValreRex.ASLL
 {
-    public class SECURITY_EVENT_CONTEXT_MAPPING_FUNCTIONAL_CLUSTERIDSM_INSTANCES
+    public partial class SECURITY_EVENT_CONTEXT_MAPPING_FUNCTIONAL_CLUSTERIDSM_INSTANCES
     {
         protected List<IDSM_INSTANCE_REF_CONDITIONAL> m_IDSM_INSTANCE_REF_CONDITIONAL;
         public List<IDSM_INSTANCE_REF_CONDITIONAL> IDSM_INSTANCE_REF_CONDITIONAL { get { return m_IDSM_INSTANCE_REF_CONDITIONAL; } set { m_IDSM_INSTANCE_REF_CONDITIONAL = value; } }

@@ -1,3 +1,5 @@
+using RdXml = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5033;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -128,7 +130,7 @@ namespace ValreRex.ASLL
         #endregion
     }
 
-    public class ECUC_DERIVATION_SPECIFICATION : ARObjectBase
+    public partial class ECUC_DERIVATION_SPECIFICATION : ARObjectBase
     {
         #region Properties
         #region Protected members
@@ -179,7 +181,7 @@ namespace ValreRex.ASLL
             sbXml.AddChar('\r', '\n');
         }
 
-        internal override void ToXmlMaxPerformance(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlMaxPerformance(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iNewCharsMaxCalc;
 
@@ -379,7 +381,7 @@ namespace ValreRex.ASLL
         #endregion
     }
 
-    public class ECUC_DESTINATION_URI_DEFSHORT_NAME_FRAGMENTS
+    public partial class ECUC_DESTINATION_URI_DEFSHORT_NAME_FRAGMENTS
     {
         #region Properties
         #region Protected members

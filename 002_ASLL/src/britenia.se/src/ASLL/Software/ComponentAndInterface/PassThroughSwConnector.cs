@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5041;
 using System.IO;
 using ValreRex.Xml.Helper;
 
@@ -6,7 +7,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// An atpStructure representing PASS-THROUGH-SW-CONNECTOR.
     /// </summary>
-    public class PASS_THROUGH_SW_CONNECTOR : ARIdentifiable
+    public partial class PASS_THROUGH_SW_CONNECTOR : ARIdentifiable
     {
         protected PASS_THROUGH_SW_CONNECTORSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected PASS_THROUGH_SW_CONNECTORMAPPING_REF m_MAPPING_REF;
@@ -38,7 +39,7 @@ namespace ValreRex.ASLL
         {
             Bootstrap.EnsureInitialized(); WriteXml(sbXml, sTag, sType); sbXml.Write('\r', '\n'); return;
         }
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nSize = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 1 * 25 + 12;   sbXml.FixBuffer((uint)(nSize));
             sbXml.Write('<'); sbXml.Write(sTag); if (sType != "PASS-THROUGH-SW-CONNECTOR") { sbXml.Write(" xsi:type=\"PASS-THROUGH-SW-CONNECTOR\""); }
@@ -66,9 +67,9 @@ namespace ValreRex.ASLL
         public static PASS_THROUGH_SW_CONNECTOR FromXml(string sXml)
         {
             Bootstrap.EnsureInitialized();
-            using (global::ValreRex.ASLL.XmlScanHelper.Scanner s = new global::ValreRex.ASLL.XmlScanHelper.Scanner(sXml, "PASS-THROUGH-SW-CONNECTOR", false)) { bool bScanEndTag; return FromScan(s, out bScanEndTag); }
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "PASS-THROUGH-SW-CONNECTOR", false)) { bool bScanEndTag; return FromScan(s, out bScanEndTag); }
         }
-        internal static unsafe PASS_THROUGH_SW_CONNECTOR FromScan(global::ValreRex.ASLL.XmlScanHelper.Scanner s, out bool bScanEndTag)
+        internal static unsafe PASS_THROUGH_SW_CONNECTOR FromScan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             PASS_THROUGH_SW_CONNECTOR pt = new PASS_THROUGH_SW_CONNECTOR();
             bool bS = false; bool bT = false; bool bUUID = false;

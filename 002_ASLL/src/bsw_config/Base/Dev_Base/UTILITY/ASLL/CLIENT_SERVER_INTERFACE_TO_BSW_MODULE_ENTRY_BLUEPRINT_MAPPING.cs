@@ -1,3 +1,5 @@
+using Scanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5042;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -87,7 +89,7 @@ namespace ValreRex.ASLL
             sbXml.WriteUtf16('\r', '\n');
         }
 
-            internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+            internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
             {
                 int nCapacity = 5 /* "<" */ + sTag.Length //byte[]
                     + 5 /* " S="" */ + ((m_S != null) ? m_S.Length * 8 : 0)//byte[]

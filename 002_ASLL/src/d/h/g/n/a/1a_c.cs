@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5179;
 namespace ValreRex.ASLL
 {
     #region Using Directives
@@ -16,7 +17,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Auto generated XSD code
     /// </summary>
-    public class MODE_IN_SWC_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF : ARRefBase
+    public partial class MODE_IN_SWC_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF : ARRefBase
     {
         #region Member data
 
@@ -65,7 +66,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlExt(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void ToXmlExt(XmlStreamWriter sbXml, String sTag, String sType)
         {
             UInt32 iContentLength = (UInt32)(5 + sTag.Length + 8 + 32 + 5 + (m_S !=  null ? m_S.Length * 8 : 0) + 5 + (m_T !=  null ? m_T.Length * 8 : 0) + 8 + (m_BASE !=  null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE !=  null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX !=  null ? m_INDEX.Length * 8 : 0) + 68 + 12);
             sbXml.EnsureCapacity(iContentLength);
@@ -125,13 +126,13 @@ namespace ValreRex.ASLL
         {
             RuntimeGuard.Check();
             
-            using (XmlParsing.XmlScanner s = new XmlParsing.XmlScanner(sXml, "CONTEXT-MODE-DECLARATION-GROUP-PROTOTYPE-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "CONTEXT-MODE-DECLARATION-GROUP-PROTOTYPE-REF", false))
             {
                 return ScanXml(s, out bool scanEndTag/*dummy*/);
             }
         }
 
-        internal static unsafe MODE_IN_SWC_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF ScanXml(XmlParsing.XmlScanner s, out Boolean bScanEndTag)
+        internal static unsafe MODE_IN_SWC_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF ScanXml(global::Native.XmlStreamScanner s, out Boolean bScanEndTag)
         {
             MODE_IN_SWC_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF obj = new MODE_IN_SWC_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF();
             Boolean Found_DEST = false;

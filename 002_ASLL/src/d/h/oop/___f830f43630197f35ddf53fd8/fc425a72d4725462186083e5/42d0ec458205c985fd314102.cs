@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5187;
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;
 
@@ -5,7 +6,7 @@ namespace ValreRex.ASLL
 {
 	#region SOMEIP_METHOD_PROPS
 
-	public class SOMEIP_METHOD_PROPS : ARObjectBase
+	public partial class SOMEIP_METHOD_PROPS : ARObjectBase
 	{
 		protected SOMEIP_COLLECTION_PROPS m_COLLECTION_PROPS;
 		public SOMEIP_COLLECTION_PROPS COLLECTION_PROPS { get { return (m_COLLECTION_PROPS); } set { m_COLLECTION_PROPS = value; } }
@@ -23,7 +24,7 @@ namespace ValreRex.ASLL
 		}
 
 
-		internal override void ToXml_Int(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_Int(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nRatLen = 5 + sTag.Length + 5 + (null != m_S ? m_S.Length * 8 : 0) + 5 + (null != m_T ? m_T.Length * 8 : 0) + 19 + 12;
 
@@ -66,14 +67,14 @@ namespace ValreRex.ASLL
 		{
 			d.h.oop.Verify();
 
-			using (XmlScanner.ScanBuffer Scan = new XmlScanner.ScanBuffer(sXml, "SOMEIP-METHOD-PROPS", false))
+			using (global::Native.XmlStreamScanner Scan = new global::Native.XmlStreamScanner(sXml, "SOMEIP-METHOD-PROPS", false))
 			{
 				return (FromXml_Int(Scan, out bool bScanEndTag));
 			}
 		}
 
 
-		internal static unsafe SOMEIP_METHOD_PROPS FromXml_Int(XmlScanner.ScanBuffer Scan, out bool bScanEndTag)
+		internal static unsafe SOMEIP_METHOD_PROPS FromXml_Int(global::Native.XmlStreamScanner Scan, out bool bScanEndTag)
 		{
 			SOMEIP_METHOD_PROPS DataXml = new SOMEIP_METHOD_PROPS();
 

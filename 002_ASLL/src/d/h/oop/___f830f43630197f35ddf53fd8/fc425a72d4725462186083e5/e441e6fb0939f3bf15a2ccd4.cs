@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5188;
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;
 
@@ -23,7 +24,7 @@ namespace ValreRex.ASLL
 		}
 
 
-		internal override void ToXml_Int(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_Int(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nRatLen = 5 + sTag.Length + 8 + 24 + 5 + (null != m_S ? m_S.Length * 8 : 0) + 5 + (null != m_T ? m_T.Length * 8 : 0) + 8 + (null != m_BASE ? m_BASE.Length * 8 : 0) + 19 + (null != m_BLUEPRINT_VALUE ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (null != m_INDEX ? m_INDEX.Length * 8 : 0) + 29 + 12;
 
@@ -90,14 +91,14 @@ namespace ValreRex.ASLL
 		{
 			d.h.oop.Verify();
 
-			using (XmlScanner.ScanBuffer Scan = new XmlScanner.ScanBuffer(sXml, "METHOD-REF", false))
+			using (global::Native.XmlStreamScanner Scan = new global::Native.XmlStreamScanner(sXml, "METHOD-REF", false))
 			{
 				return (FromXml_Int(Scan, out bool bScanEndTag));
 			}
 		}
 
 
-		internal static unsafe SOMEIP_METHOD_PROPSMETHOD_REF FromXml_Int(XmlScanner.ScanBuffer Scan, out bool bScanEndTag)
+		internal static unsafe SOMEIP_METHOD_PROPSMETHOD_REF FromXml_Int(global::Native.XmlStreamScanner Scan, out bool bScanEndTag)
 		{
 			SOMEIP_METHOD_PROPSMETHOD_REF DataXml = new SOMEIP_METHOD_PROPSMETHOD_REF();
 

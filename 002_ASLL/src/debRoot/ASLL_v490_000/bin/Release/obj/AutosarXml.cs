@@ -1,15 +1,17 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5218;
 using ValreRex.ASLL;
-using ValreRex.ASLL.DataValidation;
-using ValreRex.ASLL.XmlExceptions;
+
+
 using System;
-using ValreRex.Toolbox.SourceManagement;
+
 using System.CodeDom.Compiler;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class GLOBAL_TIME_GATEWAYMASTER_REF : ARRefBase {
+public partial class GLOBAL_TIME_GATEWAYMASTER_REF : ARRefBase {
 	
     protected GLOBAL_TIME_MASTER__SUBTYPES_ENUM	m_DEST;
 
@@ -43,7 +45,7 @@ public class GLOBAL_TIME_GATEWAYMASTER_REF : ARRefBase {
 		  sbXml.Append((char)13, (char)10);
     }
 
-	internal override void WriteXml(XmlStreamWriter sbXml, String sTag, String sType)
+	internal void WriteXml(XmlStreamWriter sbXml, String sTag, String sType)
 	{
       int _nSap_ = 5 + sTag.Length + 8 + 31 + 5 + (m_S==null?0:m_S.Length * 8) + 5 + (m_T==null?0:m_T.Length * 8) + 8 + (m_BASE==null?0:m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE==null?0:m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX==null?0:m_INDEX.Length * 8) + 29 + 12;
       sbXml.AppendCheck((uint)_nSap_);
@@ -207,7 +209,7 @@ return(value);
 
 }
 
-public class GLOBAL_TIME_GATEWAYSLAVE_REF : ARRefBase {
+public partial class GLOBAL_TIME_GATEWAYSLAVE_REF : ARRefBase {
 	
     protected GLOBAL_TIME_SLAVE__SUBTYPES_ENUM	m_DEST;
 
@@ -241,7 +243,7 @@ public class GLOBAL_TIME_GATEWAYSLAVE_REF : ARRefBase {
 		  sbXml.Append((char)13, (char)10);
     }
 
-	internal override void WriteXml(XmlStreamWriter sbXml, String sTag, String sType)
+	internal void WriteXml(XmlStreamWriter sbXml, String sTag, String sType)
 	{
       int _nSap_ = 5 + sTag.Length + 8 + 30 + 5 + (m_S==null?0:m_S.Length * 8) + 5 + (m_T==null?0:m_T.Length * 8) + 8 + (m_BASE==null?0:m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE==null?0:m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX==null?0:m_INDEX.Length * 8) + 28 + 12;
       sbXml.AppendCheck((uint)_nSap_);

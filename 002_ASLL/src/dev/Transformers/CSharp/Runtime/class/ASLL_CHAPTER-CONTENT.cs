@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5225;
 using System;
 using System.Collections.Generic;
-using ValreRex.Xml.Translation;
+
 using ValreRex.Xml.Helper;
 
 
@@ -37,12 +39,12 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			ValreRex.DevTools.oop.CheckRegistered();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXml1(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml1(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			uint len = (uint)(
 				5 + sTag.Length + 5 + 
@@ -181,7 +183,7 @@ namespace ValreRex.ASLL
 
 		public static CHAPTER_CONTENT FromXml(string sXml)
 		{
-			ValreRex.DevTools.oop.CheckRegistered();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlScanner s = new XmlScanner(sXml, "CHAPTER-CONTENT", false))
 			{
 				bool bScanEndTag;

@@ -1,3 +1,5 @@
+using XmlPointer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5281;
 using System;
 using System.Text;
 using System.Collections.Generic;
@@ -11,7 +13,7 @@ namespace ValreRex.ASLL
 /// <para />
 /// ATP.Editor: BSW-INTERRUPT-ENTITYCAN-ENTER-EXCLUSIVE-AREA-REFS
 /// </summary>
-public class BSW_INTERRUPT_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS
+public partial class BSW_INTERRUPT_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS
 	{
 	#region member variables
 

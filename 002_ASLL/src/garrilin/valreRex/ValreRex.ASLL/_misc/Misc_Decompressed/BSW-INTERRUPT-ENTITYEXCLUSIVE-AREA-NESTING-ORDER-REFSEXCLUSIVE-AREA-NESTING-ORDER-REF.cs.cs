@@ -1,3 +1,5 @@
+using XmlPointer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5282;
 using System;
 using System.Text;
 using ValreRex.Xml.Helper;
@@ -10,7 +12,7 @@ namespace ValreRex.ASLL
 /// <para />
 /// ATP.Editor: BSW-INTERRUPT-ENTITYEXCLUSIVE-AREA-NESTING-ORDER-REFSEXCLUSIVE-AREA-NESTING-ORDER-REF
 /// </summary>
-public class BSW_INTERRUPT_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFSEXCLUSIVE_AREA_NESTING_ORDER_REF: ARRefBase
+public partial class BSW_INTERRUPT_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFSEXCLUSIVE_AREA_NESTING_ORDER_REF: ARRefBase
 	{
 	#region member variables
 

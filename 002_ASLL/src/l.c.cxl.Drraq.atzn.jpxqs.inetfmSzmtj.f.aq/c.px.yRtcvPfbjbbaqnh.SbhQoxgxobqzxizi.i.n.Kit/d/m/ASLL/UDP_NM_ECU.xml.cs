@@ -1,11 +1,12 @@
+using ValreRex.Xml.Dialects.F5315;
 using System;
-using ValreRex.Tools.Runtime;
+
 using ValreRex.Xml.Helper;
 using XmlDev = ValreRex.DevTools.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class UDP_NM_ECU : ARObjectBase
+    public partial class UDP_NM_ECU : ARObjectBase
     {
         protected BOOLEAN m_NM_REPEAT_MSG_INDICATION_ENABLED;
         protected BOOLEAN m_NM_SYNCHRONIZATION_POINT_ENABLED;
@@ -40,7 +41,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\n');
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) +
                 10 + 12;
@@ -84,14 +85,14 @@ namespace ValreRex.ASLL
         {
             FunctionTracker.FunctionStart();
 
-            using (XmlDev.XmlScan s = new XmlDev.XmlScan(sXml, "UDP-NM-ECU", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "UDP-NM-ECU", false))
             {
                 bool bScanEndTag;
                 return ParseUDP_NM_ECU(s, out bScanEndTag);
             }
         }
 
-        internal unsafe static UDP_NM_ECU ParseUDP_NM_ECU(XmlDev.XmlScan s,
+        internal unsafe static UDP_NM_ECU ParseUDP_NM_ECU(global::Native.XmlStreamScanner s,
             out bool bScanEndTag)
         {
             UDP_NM_ECU r = new UDP_NM_ECU();

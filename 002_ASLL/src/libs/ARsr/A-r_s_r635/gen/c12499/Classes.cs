@@ -1,3 +1,5 @@
+using XmlSpanParserT = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5330;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 using System;
@@ -18,7 +20,7 @@ public class  DIAGNOSTIC_COM_CONTROL_SUB_NODE_CHANNELSUB_NODE_CHANNEL_REF : ARRe
 		sbXml.Append('\r'); sbXml.Append('\n');
 	}
 
-	internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int n_len = 5 + sTag.Length + 8 + 21 + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) +
 		5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 8 + (this.m_BASE != null ? this.m_BASE.Length * 8 : 0) + 19 +
@@ -189,7 +191,7 @@ public class  DIAGNOSTIC_COM_CONTROL_SUB_NODE_CHANNELSUB_NODE_CHANNEL_REF : ARRe
 }
 
 
-public class  DIAGNOSTIC_COM_CONTROL_SUB_NODE_CHANNEL : ARObjectBase
+public partial class  DIAGNOSTIC_COM_CONTROL_SUB_NODE_CHANNEL : ARObjectBase
 {
 	protected DIAGNOSTIC_COM_CONTROL_SUB_NODE_CHANNELSUB_NODE_CHANNEL_REF	m_SUB_NODE_CHANNEL_REF;
 	protected POSITIVE_INTEGER	m_SUB_NODE_NUMBER;
@@ -203,7 +205,7 @@ public class  DIAGNOSTIC_COM_CONTROL_SUB_NODE_CHANNEL : ARObjectBase
 		sbXml.Append('\r'); sbXml.Append('\n');
 	}
 
-	internal override void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void WriteXmlContent(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int n_len = 5 + sTag.Length + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) +
 		5 + (this.m_T != null ? this.m_T.Length * 8 : 0) + 39 + 12;

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5418;
 using System;
 using ValreRex.Xml.Helper;
 /**********************************************
@@ -78,7 +80,7 @@ namespace ValreRex.ASLL
 			WriteElement(sbXml,sTag,sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int cnMaxString = 5 + sTag.Length + 5 + (null==m_S ? 0 : m_S.Length*8) + 5 + (null==m_T ? 0 : m_T.Length*8) + 8 + (null==m_UUID ? 0 : m_UUID.Length*8) + 50 + 12;
 			sbXml.Reserve((uint)cnMaxString);

@@ -1,16 +1,17 @@
+using ValreRex.Xml.Dialects.F5450;
 using System.Collections.Generic;
-using DevTools;
+
 
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using System.Xml.Serialization.Advanced;
+
 using ValreRex.Xml.Helper;
 
 #pragma warning disable 1591, 1574
 
 namespace ValreRex.ASLL
 {
-        public class RPT_EXECUTABLE_ENTITYSHORT_NAME_FRAGMENTS
+        public partial class RPT_EXECUTABLE_ENTITYSHORT_NAME_FRAGMENTS
         {
                 /// <summary>
                 /// Complextype: SHORT-NAME-FRAGMENTS
@@ -63,7 +64,7 @@ namespace ValreRex.ASLL
                 public static RPT_EXECUTABLE_ENTITYSHORT_NAME_FRAGMENTS FromXml( string sXml )
                 {
                   oop.ThrowExceptionsForUnitTests();
-                           using (var xmlScanner                          = new ValreRex.ASLL.ASLL_Serializer(sXml,"SHORT-NAME-FRAGMENTS", false ))
+                           using (var xmlScanner                          = new global::Native.XmlStreamScanner(sXml,"SHORT-NAME-FRAGMENTS", false ))
                            {
                                   bool bScanEndTag;
                                   return FromXml( xmlScanner, out bScanEndTag );
@@ -73,7 +74,7 @@ namespace ValreRex.ASLL
                /// <summary>
                //  FromXml recursive method.
                /// </summary>
-                internal static RPT_EXECUTABLE_ENTITYSHORT_NAME_FRAGMENTS FromXml( ValreRex.ASLL.ASLL_Serializer s , out bool bScanEndTag )
+                internal static RPT_EXECUTABLE_ENTITYSHORT_NAME_FRAGMENTS FromXml( global::Native.XmlStreamScanner s , out bool bScanEndTag )
                  {
                  unsafe{
 
@@ -155,7 +156,7 @@ namespace ValreRex.ASLL
                         }// unsafe
                 } // FromXml
         }
-        public class RPT_EXECUTABLE_ENTITYRPT_EXECUTABLE_ENTITY_EVENTS
+        public partial class RPT_EXECUTABLE_ENTITYRPT_EXECUTABLE_ENTITY_EVENTS
         {
                 /// <summary>
                 /// Complextype: RPT-EXECUTABLE-ENTITY-EVENTS
@@ -208,7 +209,7 @@ namespace ValreRex.ASLL
                 public static RPT_EXECUTABLE_ENTITYRPT_EXECUTABLE_ENTITY_EVENTS FromXml( string sXml )
                 {
                   oop.ThrowExceptionsForUnitTests();
-                           using (var xmlScanner                          = new ValreRex.ASLL.ASLL_Serializer(sXml,"RPT-EXECUTABLE-ENTITY-EVENTS", false ))
+                           using (var xmlScanner                          = new global::Native.XmlStreamScanner(sXml,"RPT-EXECUTABLE-ENTITY-EVENTS", false ))
                            {
                                   bool bScanEndTag;
                                   return FromXml( xmlScanner, out bScanEndTag );
@@ -218,7 +219,7 @@ namespace ValreRex.ASLL
                /// <summary>
                //  FromXml recursive method.
                /// </summary>
-                internal static RPT_EXECUTABLE_ENTITYRPT_EXECUTABLE_ENTITY_EVENTS FromXml( ValreRex.ASLL.ASLL_Serializer s , out bool bScanEndTag )
+                internal static RPT_EXECUTABLE_ENTITYRPT_EXECUTABLE_ENTITY_EVENTS FromXml( global::Native.XmlStreamScanner s , out bool bScanEndTag )
                  {
                  unsafe{
 
@@ -304,7 +305,7 @@ namespace ValreRex.ASLL
                         }// unsafe
                 } // FromXml
         }
-        public class RPT_EXECUTABLE_ENTITYRPT_READS
+        public partial class RPT_EXECUTABLE_ENTITYRPT_READS
         {
                 /// <summary>
                 /// Complextype: RPT-READS
@@ -357,7 +358,7 @@ namespace ValreRex.ASLL
                 public static RPT_EXECUTABLE_ENTITYRPT_READS FromXml( string sXml )
                 {
                   oop.ThrowExceptionsForUnitTests();
-                           using (var xmlScanner                          = new ValreRex.ASLL.ASLL_Serializer(sXml,"RPT-READS", false ))
+                           using (var xmlScanner                          = new global::Native.XmlStreamScanner(sXml,"RPT-READS", false ))
                            {
                                   bool bScanEndTag;
                                   return FromXml( xmlScanner, out bScanEndTag );
@@ -367,7 +368,7 @@ namespace ValreRex.ASLL
                /// <summary>
                //  FromXml recursive method.
                /// </summary>
-                internal static RPT_EXECUTABLE_ENTITYRPT_READS FromXml( ValreRex.ASLL.ASLL_Serializer s , out bool bScanEndTag )
+                internal static RPT_EXECUTABLE_ENTITYRPT_READS FromXml( global::Native.XmlStreamScanner s , out bool bScanEndTag )
                  {
                  unsafe{
 

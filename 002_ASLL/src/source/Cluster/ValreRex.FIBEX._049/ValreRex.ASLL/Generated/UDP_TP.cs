@@ -1,12 +1,14 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5517;
 using System;
 using ValreRex.Xml.Helper;
 using d.h;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using System.Runtime.CompilerServices;
 
 namespace ValreRex.ASLL
 {
-    public class UDP_TP : ARObjectBase
+    public partial class UDP_TP : ARObjectBase
     {
         protected TP_PORT m_UDP_TP_PORT = null;
         public TP_PORT UDP_TP_PORT
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL
         }
         #endregion // ToXml
         #region "ToXml core"
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCapacityNeeded = 5 + sTag.Length + 5 +
                 (m_S != null ? m_S.Length * 8 : 0) + 5 +

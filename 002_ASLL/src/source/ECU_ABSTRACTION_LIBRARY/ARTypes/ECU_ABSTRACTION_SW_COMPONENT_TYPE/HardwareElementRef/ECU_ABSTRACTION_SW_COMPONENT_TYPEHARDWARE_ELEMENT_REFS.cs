@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F5524;
 namespace ValreRex.ASLL
 {
-	public class ECU_ABSTRACTION_SW_COMPONENT_TYPEHARDWARE_ELEMENT_REFS 
+	public partial class ECU_ABSTRACTION_SW_COMPONENT_TYPEHARDWARE_ELEMENT_REFS 
 	{
 		// HARDWARE-ELEMENT-REF
  		protected System.Collections.Generic.List<ECU_ABSTRACTION_SW_COMPONENT_TYPEHARDWARE_ELEMENT_REFSHARDWARE_ELEMENT_REF> m_HARDWARE_ELEMENT_REF;
@@ -41,14 +42,14 @@ namespace ValreRex.ASLL
 		public static ECU_ABSTRACTION_SW_COMPONENT_TYPEHARDWARE_ELEMENT_REFS FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using(var s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "HARDWARE-ELEMENT-REFS", false))
+			using(var s = new global::Native.XmlStreamScanner(sXml, "HARDWARE-ELEMENT-REFS", false))
 			{
                 bool bScanEndTag;
                 return ReadXml(s, out bScanEndTag);
 			}
 		}
 
-		unsafe internal static ECU_ABSTRACTION_SW_COMPONENT_TYPEHARDWARE_ELEMENT_REFS ReadXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		unsafe internal static ECU_ABSTRACTION_SW_COMPONENT_TYPEHARDWARE_ELEMENT_REFS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ECU_ABSTRACTION_SW_COMPONENT_TYPEHARDWARE_ELEMENT_REFS items = new ECU_ABSTRACTION_SW_COMPONENT_TYPEHARDWARE_ELEMENT_REFS();
 			bScanEndTag = true;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5525;
 namespace ValreRex.ASLL
 {
 	public class ECU_ABSTRACTION_SW_COMPONENT_TYPEHARDWARE_ELEMENT_REFSHARDWARE_ELEMENT_REF : ARRefBase
@@ -25,7 +26,7 @@ namespace ValreRex.ASLL
 		}
 
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLen = 5 + sTag.Length +
 				8 + 21 + 5 + (m_S != null ? m_S.Length * 8 : 0) +
@@ -84,14 +85,14 @@ namespace ValreRex.ASLL
 		public static ECU_ABSTRACTION_SW_COMPONENT_TYPEHARDWARE_ELEMENT_REFSHARDWARE_ELEMENT_REF FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using(var s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "HARDWARE-ELEMENT-REF", false))
+			using(var s = new global::Native.XmlStreamScanner(sXml, "HARDWARE-ELEMENT-REF", false))
 			{
                 bool bScanEndTag;
                 return ReadXml(s, out bScanEndTag);
 			}
 		}
 
-		unsafe internal static ECU_ABSTRACTION_SW_COMPONENT_TYPEHARDWARE_ELEMENT_REFSHARDWARE_ELEMENT_REF ReadXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		unsafe internal static ECU_ABSTRACTION_SW_COMPONENT_TYPEHARDWARE_ELEMENT_REFSHARDWARE_ELEMENT_REF ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ECU_ABSTRACTION_SW_COMPONENT_TYPEHARDWARE_ELEMENT_REFSHARDWARE_ELEMENT_REF items = new ECU_ABSTRACTION_SW_COMPONENT_TYPEHARDWARE_ELEMENT_REFSHARDWARE_ELEMENT_REF();
 			bool bDEST = false;

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F5526;
 namespace ValreRex.ASLL
 {
-	public class ECU_ABSTRACTION_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS 
+	public partial class ECU_ABSTRACTION_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS 
 	{
 		// SWC-INTERNAL-BEHAVIOR
  		protected System.Collections.Generic.List<SWC_INTERNAL_BEHAVIOR> m_SWC_INTERNAL_BEHAVIOR;
@@ -41,14 +42,14 @@ namespace ValreRex.ASLL
 		public static ECU_ABSTRACTION_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using(var s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "INTERNAL-BEHAVIORS", false))
+			using(var s = new global::Native.XmlStreamScanner(sXml, "INTERNAL-BEHAVIORS", false))
 			{
                 bool bScanEndTag;
                 return ReadXml(s, out bScanEndTag);
 			}
 		}
 
-		unsafe internal static ECU_ABSTRACTION_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS ReadXml(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		unsafe internal static ECU_ABSTRACTION_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS ReadXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			ECU_ABSTRACTION_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS items = new ECU_ABSTRACTION_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS();
 			bScanEndTag = true;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5543;
 #pragma warning disable CS1591
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,3 +1,5 @@
+using ScannerString = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5554;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
@@ -29,7 +31,7 @@ namespace ValreRex.ASLL {
 			sbXml.Append((char)13, (char)10);
 		}
 
-		internal override void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void InternalToXml(XmlStreamWriter sbXml, string sTag, string sType) {
 			int iXmlLen = 5 + sTag.Length + 8
 								+ 5 + 5 + (m_S == null ? 0 : m_S.Length * 8)
 								+ 5 + (m_T == null ? 0 : m_T.Length * 8)

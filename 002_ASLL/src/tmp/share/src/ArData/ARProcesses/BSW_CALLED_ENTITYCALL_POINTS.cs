@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F5634;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-  public class BSW_CALLED_ENTITYCALL_POINTS
+  public partial class BSW_CALLED_ENTITYCALL_POINTS
   {
     /// <summary>
     /// Defines a sequence or choice of one or more occurrences of an 
@@ -55,13 +56,13 @@ namespace ValreRex.ASLL {
     public static BSW_CALLED_ENTITYCALL_POINTS FromXml(string sXml)
     {
       __Startup.Init();
-      using(ValreRex.Xml.Helper.XmlStreamScanner s = new ValreRex.Xml.Helper.XmlStreamScanner(sXml, "CALL-POINTS", false))
+      using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "CALL-POINTS", false))
       {
         bool bScanEndTag;
         return FromXmlHelper(s, out bScanEndTag);
       }
     }
-    internal static unsafe BSW_CALLED_ENTITYCALL_POINTS FromXmlHelper(ValreRex.Xml.Helper.XmlStreamScanner s, out bool bScanEndTag)
+    internal static unsafe BSW_CALLED_ENTITYCALL_POINTS FromXmlHelper(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       BSW_CALLED_ENTITYCALL_POINTS item_BSW_CALLED_ENTITYCALL_POINTS = new BSW_CALLED_ENTITYCALL_POINTS();
       bScanEndTag = true;

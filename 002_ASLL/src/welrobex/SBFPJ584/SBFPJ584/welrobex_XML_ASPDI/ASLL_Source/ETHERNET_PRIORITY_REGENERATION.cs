@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5677;
 using SblId = d.h.oop;
 using SblStrS = __ne1bf3cb5cc3d292e69c859c8;
 using sblGalmeno = ValreRex.Xml.Helper;
@@ -51,14 +52,14 @@ namespace ValreRex.ASLL
         public static ETHERNET_PRIORITY_REGENERATIONSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             SblId.__n27e57941036901c1dd22e0d4();
-            using (SblStrS.__n6045912dfca806d1449910ff s = new SblStrS.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bSkipEt;
                 return ReadElement(s, out bSkipEt);
             }
         }
 
-        internal static unsafe ETHERNET_PRIORITY_REGENERATIONSHORT_NAME_FRAGMENTS ReadElement(SblStrS.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe ETHERNET_PRIORITY_REGENERATIONSHORT_NAME_FRAGMENTS ReadElement(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             // ETHERNET_PRIORITY_REGENERATIONSHORT_NAME_FRAGMENTS-Objekt erzeugen
             ETHERNET_PRIORITY_REGENERATIONSHORT_NAME_FRAGMENTS o = new ETHERNET_PRIORITY_REGENERATIONSHORT_NAME_FRAGMENTS();
@@ -163,7 +164,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class ETHERNET_PRIORITY_REGENERATION : ARReferrable
+    public partial class ETHERNET_PRIORITY_REGENERATION : ARReferrable
     {
         protected ETHERNET_PRIORITY_REGENERATIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         public ETHERNET_PRIORITY_REGENERATIONSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
@@ -195,7 +196,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(sblGalmeno.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(sblGalmeno.XmlStreamWriter sbXml, string sTag, string sType)
         {
             // Basispuffer vorbelegen
             int iBase = 5 + sTag.Length +
@@ -242,14 +243,14 @@ namespace ValreRex.ASLL
         public static ETHERNET_PRIORITY_REGENERATION FromXml(string sXml)
         {
             SblId.__n27e57941036901c1dd22e0d4();
-            using (SblStrS.__n6045912dfca806d1449910ff s = new SblStrS.__n6045912dfca806d1449910ff(sXml, "ETHERNET-PRIORITY-REGENERATION", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ETHERNET-PRIORITY-REGENERATION", false))
             {
                 bool bSkipEt;
                 return gji(s, out bSkipEt);
             }
         }
 
-        internal static unsafe ETHERNET_PRIORITY_REGENERATION gji(SblStrS.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe ETHERNET_PRIORITY_REGENERATION gji(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             // ETHERNET_PRIORITY_REGENERATION-Objekt erzeugen
             ETHERNET_PRIORITY_REGENERATION o = new ETHERNET_PRIORITY_REGENERATION();

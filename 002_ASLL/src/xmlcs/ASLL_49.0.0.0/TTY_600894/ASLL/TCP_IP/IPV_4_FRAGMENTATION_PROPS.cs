@@ -1,15 +1,17 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5685;
 using System;
 using ValreRex.ASLL;
-using ValreRex.Diag.RTE;
-using ValreRex.Toolbox.OOP;
-using ValreRex.Toolbox.OOP.Collections;
-using ValreRex.Toolbox.OOP.Extensions;
+
+
+
+
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 
 namespace ValreRex.ASLL
 {
-    public class IPV_4_FRAGMENTATION_PROPS : ARObjectBase
+    public partial class IPV_4_FRAGMENTATION_PROPS : ARObjectBase
     {
     	protected global::ValreRex.ASLL.BOOLEAN m_TCP_IP_IP_FRAGMENTATION_RX_ENABLED;
     	public global::ValreRex.ASLL.BOOLEAN TCP_IP_IP_FRAGMENTATION_RX_ENABLED
@@ -72,7 +74,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
         
-        internal override void ToXml0(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml0(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLen = 5 + /*Tag*/ sTag.Length + 5 + /* Attribute S */ (this.m_S == null ? 0 : this.m_S.Length << 3) + 5 + /* Attribute T */ (this.m_T == null ? 0 : this.m_T.Length << 3) + 25 + 12;
     

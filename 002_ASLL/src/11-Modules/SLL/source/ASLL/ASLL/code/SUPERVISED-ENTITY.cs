@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F24;
 #pragma warning disable CS0169
 using System;
 using System.Collections.Generic;
@@ -11,7 +13,7 @@ using System.Linq;
 
 namespace ValreRex.ASLL
 {
-	public class SUPERVISED_ENTITY_NEEDSCHECKPOINTSS
+	public partial class SUPERVISED_ENTITY_NEEDSCHECKPOINTSS
 	{
 		protected List<SUPERVISED_ENTITY_CHECKPOINT_NEEDS_REF_CONDITIONAL> m_SUPERVISED_ENTITY_CHECKPOINT_NEEDS_REF_CONDITIONAL;
 		#pragma warning disable 1591

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F25;
 #pragma warning disable CS0169
 using System;
 using System.Collections.Generic;
@@ -11,7 +13,7 @@ using System.Linq;
 
 namespace ValreRex.ASLL
 {
-	public class SUPERVISED_ENTITY_NEEDSSHORT_NAME_FRAGMENTS
+	public partial class SUPERVISED_ENTITY_NEEDSSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		#pragma warning disable 1591

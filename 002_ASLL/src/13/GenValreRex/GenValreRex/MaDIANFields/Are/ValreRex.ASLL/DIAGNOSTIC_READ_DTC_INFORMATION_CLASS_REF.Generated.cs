@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F31;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_READ_DTC_INFORMATIONREAD_DTC_INFORMATION_CLASS_REF : ARRefBase
+    public partial class DIAGNOSTIC_READ_DTC_INFORMATIONREAD_DTC_INFORMATION_CLASS_REF : ARRefBase
     {
         protected
             DIAGNOSTIC_READ_DTC_INFORMATION_CLASS__SUBTYPES_ENUM m_DEST;
@@ -69,14 +70,14 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_READ_DTC_INFORMATIONREAD_DTC_INFORMATION_CLASS_REF FromXml( string sXml )
         {
             XmlCulture.EnsureCulture(  );
-            using( ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner( sXml, "READ-DTC-INFORMATION-CLASS-REF", false ) )
+            using( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner( sXml, "READ-DTC-INFORMATION-CLASS-REF", false ) )
             {
                 bool bScanEndTag;
                 return FromXmlRaw( s, out bScanEndTag );
             }
         }
         internal static unsafe DIAGNOSTIC_READ_DTC_INFORMATIONREAD_DTC_INFORMATION_CLASS_REF
-            FromXmlRaw( ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag )
+            FromXmlRaw( global::Native.XmlStreamScanner s, out bool bScanEndTag )
         {
             DIAGNOSTIC_READ_DTC_INFORMATIONREAD_DTC_INFORMATION_CLASS_REF _this = new DIAGNOSTIC_READ_DTC_INFORMATIONREAD_DTC_INFORMATION_CLASS_REF(  );
             bool bS_DEST = false;

@@ -1,10 +1,12 @@
+using XmlStreamScannerString = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F60;
 using ValreRex.Toolbox;
-using ValreRex.Guard;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_CALL_TYPE : ARObjectBase
+    public partial class BSW_CALL_TYPE : ARObjectBase
     {
         protected BSW_CALL_TYPE__SIMPLE m_Value;
 

@@ -1,10 +1,12 @@
+using XmlStreamScannerString = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F61;
 using ValreRex.Toolbox;
-using ValreRex.Guard;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_ENTRY_KIND_ENUM : ARObjectBase
+    public partial class BSW_ENTRY_KIND_ENUM : ARObjectBase
     {
         protected BSW_ENTRY_KIND_ENUM__SIMPLE m_Value;
 

@@ -1,10 +1,12 @@
+using XmlStreamScannerString = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F63;
 using ValreRex.Toolbox;
-using ValreRex.Guard;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_EXECUTION_CONTEXT : ARObjectBase
+    public partial class BSW_EXECUTION_CONTEXT : ARObjectBase
     {
         protected BSW_EXECUTION_CONTEXT__SIMPLE m_Value;
 

@@ -1,10 +1,12 @@
+using XmlStreamScannerString = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F64;
 using ValreRex.Toolbox;
-using ValreRex.Guard;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class BSW_INTERRUPT_CATEGORY : ARObjectBase
+    public partial class BSW_INTERRUPT_CATEGORY : ARObjectBase
     {
         protected BSW_INTERRUPT_CATEGORY__SIMPLE m_Value;
 

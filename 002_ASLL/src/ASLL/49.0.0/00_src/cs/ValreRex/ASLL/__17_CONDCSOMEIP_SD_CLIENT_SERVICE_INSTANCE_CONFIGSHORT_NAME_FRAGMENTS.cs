@@ -1,13 +1,15 @@
+using XmlDocumentScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F447;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using XmlScanning;
-using ModuleRuntime;
+
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIGSHORT_NAME_FRAGMENTS
+public partial class SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIGSHORT_NAME_FRAGMENTS
 {
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
     public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get => m_SHORT_NAME_FRAGMENT; set => m_SHORT_NAME_FRAGMENT = value; }

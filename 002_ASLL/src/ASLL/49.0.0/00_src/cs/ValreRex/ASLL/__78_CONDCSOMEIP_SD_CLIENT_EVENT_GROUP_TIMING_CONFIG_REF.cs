@@ -1,12 +1,14 @@
+using XmlDocumentScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F448;
 using System;
 using System.Diagnostics;
-using XmlScanning;
-using ModuleRuntime;
+
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL : ARObjectBase
+public partial class SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL : ARObjectBase
 {
     protected SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONALSOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF m_SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF;
     public SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONALSOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF { get => m_SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF; set => m_SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF = value; }
@@ -18,7 +20,7 @@ public class SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL : ARObje
             ToXmlWorker(sbXml,sTag,sType);
             sbXml.WriteFast('\r', '\n');
         }
-        internal override void ToXmlWorker(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlWorker(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLen=
                5+sTag.Length

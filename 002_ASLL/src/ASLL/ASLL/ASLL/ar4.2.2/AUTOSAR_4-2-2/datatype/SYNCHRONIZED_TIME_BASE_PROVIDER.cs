@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F559;
 using ValreRex.Xml.Helper;
 
 // ReSharper disable CheckNamespace
@@ -7,7 +8,7 @@ namespace ValreRex.ASLL
 // ReSharper restore CheckNamespace
 {
 	// AUTOSAR_TPS_SystemTemplate.pdf, p. 109: 'A cluster may contain more than one synchronized time base provider. All synchronized'
-	public class SYNCHRONIZED_TIME_BASE_PROVIDER : ARIdentifiable
+	public partial class SYNCHRONIZED_TIME_BASE_PROVIDER : ARIdentifiable
     {
         protected SYNCHRONIZED_TIME_BASE_PROVIDERSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -55,7 +56,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080((char)13, (char)10);
         }
 
-        internal override unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int cnt = (5 + sTag.Length + 5 + (m_S is null ? 0 : m_S.Length << 3) + 5 + (m_T is null ? 0 : m_T.Length << 3) +
                 8 + (m_UUID is null ? 0 : m_UUID.Length << 3) + 31 + 12);
@@ -127,13 +128,13 @@ namespace ValreRex.ASLL
         public static SYNCHRONIZED_TIME_BASE_PROVIDER FromXml(string sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (var xr = new ASLL.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SYNCHRONIZED-TIME-BASE-PROVIDER", false))
+            using (var xr = new global::Native.XmlStreamScanner(sXml, "SYNCHRONIZED-TIME-BASE-PROVIDER", false))
             {
                 return mnk(xr, out _);
             }
         }
 
-        internal static unsafe SYNCHRONIZED_TIME_BASE_PROVIDER mnk(ASLL.__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe SYNCHRONIZED_TIME_BASE_PROVIDER mnk(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             var obj = new SYNCHRONIZED_TIME_BASE_PROVIDER();
             bool S_ = false;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1112;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -73,7 +75,7 @@ public partial class SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULE : ARIdentifiable
 		sbXml.Write('\r','\n');
 	}
 
-	internal override void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
+	internal void __ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
 	{
 		int iSize = 4+2+sTag.Length+4+2
 			+ (m_S==null?0:m_S.Length)*sizeof(char) + 4

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1838;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
     // ## Nested Class ##
     // ##################
 
-    public class SOMEIP_EVENT_GROUPSHORT_NAME_FRAGMENTS
+    public partial class SOMEIP_EVENT_GROUPSHORT_NAME_FRAGMENTS
     {
         // ####################
         // ## Child Elements ##
@@ -187,7 +189,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void ARRefBase__ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ARRefBase__ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nXmlSize = 5 + sTag.Length + 8 + 23 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 37 + 12;
 
@@ -404,7 +406,7 @@ namespace ValreRex.ASLL
     // ## Nested Class ##
     // ##################
 
-    public class SOMEIP_EVENT_GROUPEVENT_REFS
+    public partial class SOMEIP_EVENT_GROUPEVENT_REFS
     {
         // ####################
         // ## Child Elements ##

@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1949;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
-public class FLEXRAY_NM_NODEMACHINE_REF : ARRefBase {
+public partial class FLEXRAY_NM_NODEMACHINE_REF : ARRefBase {
 protected MACHINE_DESIGN__SUBTYPES_ENUM m_DEST;
 protected string m_Value;
 public MACHINE_DESIGN__SUBTYPES_ENUM DEST {get { return m_DEST;} set { m_DEST = value;}}
@@ -12,7 +14,7 @@ public override void ToXml( XmlStreamWriter sbXml, string sTag, string sType)
 ToXmlInternal( sbXml, sTag, sType);
 sbXml.Add( '\r', '\n'); 
 }
-internal override void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType)
+internal void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType)
 {
 int nLen = 5 + sTag.Length + 8 + 14 + 5 + (m_S == null ? 0 : m_S.Length*8) +
 5 + (m_T == null ? 0 : m_T.Length*8) +

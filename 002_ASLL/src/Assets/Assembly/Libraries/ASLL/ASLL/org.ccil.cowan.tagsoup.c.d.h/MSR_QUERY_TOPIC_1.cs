@@ -1,5 +1,6 @@
+using ValreRex.Xml.Dialects.F2258;
 namespace ValreRex.ASLL {
-   public class MSR_QUERY_TOPIC_1: ARObjectBase {
+   public partial class MSR_QUERY_TOPIC_1: ARObjectBase {
       protected string m_SI;
       protected string m_VIEW;
       public string VIEWPattern { get { return "(-?[a-zA-Z_]+)(( )+-?[a-zA-Z_]+)*"; } }
@@ -81,11 +82,11 @@ namespace ValreRex.ASLL {
          }
       }
       public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType) {
-         ValreRex.Xml.Helper.XmlHelper.initThread();
+         global::ValreRex.ASLL.VToolbox.INSTANCE.require();
          ToXmlData(sbXml,sTag,sType);
          sbXml.Append('\r','\n');
       }
-      internal override void ToXmlData(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType) {
+      internal void ToXmlData(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType) {
          int n=
             5+sTag.Length+
             5+(m_S!=null?m_S.Length*8:0)+
@@ -145,11 +146,11 @@ namespace ValreRex.ASLL {
          sbXml.AppendEndTag(sTag);
       }
       public static MSR_QUERY_TOPIC_1 FromXml(string sXml) {
-         ValreRex.Xml.Helper.XmlHelper.initThread();
-         using(ValreRex.ASLL.XmlScanning.XmlScanner s=new ValreRex.ASLL.XmlScanning.XmlScanner(sXml,"MSR-QUERY-TOPIC-1",false))
+         global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+         using(global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml,"MSR-QUERY-TOPIC-1",false))
             return FromXml1(s,out _);
       }
-      internal static unsafe MSR_QUERY_TOPIC_1 FromXml1(ValreRex.ASLL.XmlScanning.XmlScanner s,out bool bScanEndTag) {
+      internal static unsafe MSR_QUERY_TOPIC_1 FromXml1(global::Native.XmlStreamScanner s,out bool bScanEndTag) {
          MSR_QUERY_TOPIC_1 obj=new MSR_QUERY_TOPIC_1();
          bool bGot_S=false;
          bool bGot_T=false;

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2308;
 using System.Collections.Generic;
 
 
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
     #region Class DIAGNOSTIC_READ_DATA_BY_IDENTIFIERSHORT_NAME_FRAGMENTS
-    public class DIAGNOSTIC_READ_DATA_BY_IDENTIFIERSHORT_NAME_FRAGMENTS 
+    public partial class DIAGNOSTIC_READ_DATA_BY_IDENTIFIERSHORT_NAME_FRAGMENTS 
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -136,7 +138,7 @@ namespace ValreRex.ASLL
     }
 	#endregion
 	#region Class DIAGNOSTIC_READ_DATA_BY_IDENTIFIERACCESS_PERMISSION_REF
-    public class DIAGNOSTIC_READ_DATA_BY_IDENTIFIERACCESS_PERMISSION_REF : ARRefBase 
+    public partial class DIAGNOSTIC_READ_DATA_BY_IDENTIFIERACCESS_PERMISSION_REF : ARRefBase 
     {
         protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -162,7 +164,7 @@ namespace ValreRex.ASLL
             sbXml.WriteChar((char)0x0A);
         }
 
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int    liTagLength;
 

@@ -1,3 +1,5 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2484;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
@@ -26,7 +28,7 @@ namespace ValreRex.ASLL {
 		}
 
 
-		internal override void ToXmlBody( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void ToXmlBody( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int iTotalLength =
 				5 + sTag.Length +

@@ -1,11 +1,13 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2515;
 using System.Runtime.CompilerServices;
-using ValreRex.Toolbox.CSUtil;
+
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-	public class RAPID_PROTOTYPING_SCENARIORPT_SYSTEM_REF : ARRefBase
+	public partial class RAPID_PROTOTYPING_SCENARIORPT_SYSTEM_REF : ARRefBase
 	{
 		protected SYSTEM__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -29,7 +31,7 @@ namespace ValreRex.WELTEVIK
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
 
-		internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nCapacity = 5 + sTag.Length + 8 + 6 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 40 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)nCapacity);

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2538;
 using System;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
@@ -5,7 +7,7 @@ using ValreRex.Xml.Parser;  // XML Parser
 
 namespace ValreRex.ASLL
 {
-    public class IDSM_RATE_LIMITATION : ARIdentifiable
+    public partial class IDSM_RATE_LIMITATION : ARIdentifiable
     {
         protected IDSM_RATE_LIMITATIONSHORT_NAME_FRAGMENTS  m_SHORT_NAME_FRAGMENTS;
         protected POSITIVE_INTEGER                          m_MAX_EVENTS_IN_INTERVAL;
@@ -32,7 +34,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXml_into(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_into(XmlStreamWriter sbXml, string sTag, string sType)
         {
            int iNeed =
                   5 +  sTag.Length + 5

@@ -1,14 +1,16 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2797;
 using d.h;
 using System.Collections.Generic;
 using System.IO.Compression;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
-using ValreRex.WELTEVIK;
+
+using ValreRex.ASLL;
 #pragma warning disable 1591
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-	public class SUPERVISION_CHECKPOINTSHORT_NAME_FRAGMENTS
+	public partial class SUPERVISION_CHECKPOINTSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -92,7 +94,7 @@ namespace ValreRex.WELTEVIK
 						sUPERVISION_CHECKPOINTSHORT_NAME_FRAGMENTS.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
 					}
 					bool bScanEndTag2;
-					sUPERVISION_CHECKPOINTSHORT_NAME_FRAGMENTS.m_SHORT_NAME_FRAGMENT.Add( ValreRex.WELTEVIK.SHORT_NAME_FRAGMENT.aef( s, out bScanEndTag2 ) );
+					sUPERVISION_CHECKPOINTSHORT_NAME_FRAGMENTS.m_SHORT_NAME_FRAGMENT.Add( ValreRex.ASLL.SHORT_NAME_FRAGMENT.aef( s, out bScanEndTag2 ) );
 					if( bScanEndTag2 )
 					{
 						s.__n25847212264bcb4a2fbc2383( 22u );
@@ -125,7 +127,7 @@ namespace ValreRex.WELTEVIK
 			return sUPERVISION_CHECKPOINTSHORT_NAME_FRAGMENTS;
 		}
 	}
-	public class SUPERVISION_CHECKPOINTPROCESS_REF : ARRefBase
+	public partial class SUPERVISION_CHECKPOINTPROCESS_REF : ARRefBase
 	{
 		protected PROCESS__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
@@ -145,7 +147,7 @@ namespace ValreRex.WELTEVIK
 			__n2db1beb22c24b1d2b270bcc3( sbXml, sTag, sType );
 			sbXml.__n34ba19e9bfdbd1b774bd8080( '\r', '\n' );
 		}
-		internal override void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml, string sTag, string sType )
+		internal void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int num = 5 + sTag.Length + checked( ( int )unchecked( 8uL + 7uL + 5uL ) + ( ( m_S != null ) ? ( m_S.Length * 8 ) : 0 ) ) + checked( ( int )unchecked( 5uL + ( ( m_T != null ) ? ( m_T.Length * 8 ) : 0 ) ) ) + checked( ( int )unchecked( 8uL + ( ( m_BASE != null ) ? ( m_BASE.Length * 8 ) : 0 ) ) ) + checked( ( int )unchecked( 19uL + ( ( m_BLUEPRINT_VALUE != null ) ? ( m_BLUEPRINT_VALUE.Length * 8 ) : 0 ) ) ) + checked( ( int )unchecked( 9uL + ( ( m_INDEX != null ) ? ( m_INDEX.Length * 8 ) : 0 ) ) ) + 33 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383( ( uint )num );

@@ -1,8 +1,9 @@
+using ValreRex.Xml.Dialects.F2965;
 using Oop = ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
 
-public class TTCAN_COMMUNICATION_CONTROLLER_CONDITIONALCAN_CONTROLLER_ATTRIBUTES {
+public partial class TTCAN_COMMUNICATION_CONTROLLER_CONDITIONALCAN_CONTROLLER_ATTRIBUTES {
 	protected ARObjectBase    m_Choice;                     // ATTRIBUTE-TYPE = ANY-CHOICE
 
 	public ARObjectBase Choice {
@@ -33,20 +34,20 @@ public class TTCAN_COMMUNICATION_CONTROLLER_CONDITIONALCAN_CONTROLLER_ATTRIBUTES
 
 	public static TTCAN_COMMUNICATION_CONTROLLER_CONDITIONALCAN_CONTROLLER_ATTRIBUTES FromXml(string sXml) {
 		d.h.oop.__n27e57941036901c1dd22e0d4();
-		using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff xs = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "CAN-CONTROLLER-ATTRIBUTES", false)) {
+		using (global::Native.XmlStreamScanner xs = new global::Native.XmlStreamScanner(sXml, "CAN-CONTROLLER-ATTRIBUTES", false)) {
 			System.Boolean bScanEndTag;
 			return FromXml0(xs, out bScanEndTag);
 		}
 	}
 
 	// Character at the current scan position plus offset.
-	static unsafe char PeekChar(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff xs, uint offset) {
+	static unsafe char PeekChar(global::Native.XmlStreamScanner xs, uint offset) {
 		char* pBuf = (char*)(long)xs.__nc02178d24f5ed778c06f45b1;
 		return pBuf[xs.__nfbf985a0b409cfd823ca7453 + offset];
 	}
 
 	// True if the text stands at the current scan position plus offset.
-	static unsafe bool IsAt(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff xs, uint offset, string text) {
+	static unsafe bool IsAt(global::Native.XmlStreamScanner xs, uint offset, string text) {
 		char* pBuf = (char*)(long)xs.__nc02178d24f5ed778c06f45b1;
 		uint ixStart = xs.__nfbf985a0b409cfd823ca7453 + offset;
 		for (int i = 0; i < text.Length; i++) {
@@ -55,7 +56,7 @@ public class TTCAN_COMMUNICATION_CONTROLLER_CONDITIONALCAN_CONTROLLER_ATTRIBUTES
 		return true;
 	}
 
-	static internal TTCAN_COMMUNICATION_CONTROLLER_CONDITIONALCAN_CONTROLLER_ATTRIBUTES FromXml0(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff xs, out System.Boolean bScanEndTag) { 
+	static internal TTCAN_COMMUNICATION_CONTROLLER_CONDITIONALCAN_CONTROLLER_ATTRIBUTES FromXml0(global::Native.XmlStreamScanner xs, out System.Boolean bScanEndTag) { 
 		TTCAN_COMMUNICATION_CONTROLLER_CONDITIONALCAN_CONTROLLER_ATTRIBUTES obj = new TTCAN_COMMUNICATION_CONTROLLER_CONDITIONALCAN_CONTROLLER_ATTRIBUTES();
 		bScanEndTag = true;
 		if (PeekChar(xs, 0) == '>') { xs.__nfbf985a0b409cfd823ca7453++; } else { bScanEndTag = xs.__nb20b79d72fb45f4d02c9b038(); }

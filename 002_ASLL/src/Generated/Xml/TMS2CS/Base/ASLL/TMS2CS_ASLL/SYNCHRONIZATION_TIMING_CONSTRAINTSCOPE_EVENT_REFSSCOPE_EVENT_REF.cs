@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F3028;
 namespace ValreRex.ASLL;
 using System;
 using System.Xml.Serialization;
 using Helper = ValreRex.Xml.Helper;
 
-public class SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_EVENT_REFSSCOPE_EVENT_REF : ARRefBase
+public partial class SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_EVENT_REFSSCOPE_EVENT_REF : ARRefBase
 {
   protected TIMING_DESCRIPTION_EVENT__SUBTYPES_ENUM m_DEST;
   protected string m_Value;
@@ -26,7 +27,7 @@ public class SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_EVENT_REFSSCOPE_EVENT_REF : 
     sbXml.Append((char) 13, (char) 10);
   }
 
-  internal  override void ToXmlInner(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+  internal  void ToXmlInner(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
   {
     Int32 iMaxLen;
     iMaxLen=5
@@ -94,14 +95,14 @@ public class SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_EVENT_REFSSCOPE_EVENT_REF : 
   public static  SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_EVENT_REFSSCOPE_EVENT_REF  FromXml(string sXml)
   {
     XmlRuntime.EnsureInitialized();
-    using (Helper.XmlScanner s = new Helper.XmlScanner(sXml, "SCOPE-EVENT-REF", false)) {
+    using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SCOPE-EVENT-REF", false)) {
       Boolean bScanEndTag;
       return FromXml(s, out bScanEndTag);
     }
 
   }
 
-  internal  static unsafe SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_EVENT_REFSSCOPE_EVENT_REF  FromXml(Helper.XmlScanner s, out Boolean bScanEndTag)
+  internal  static unsafe SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_EVENT_REFSSCOPE_EVENT_REF  FromXml(global::Native.XmlStreamScanner s, out Boolean bScanEndTag)
   {
     SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_EVENT_REFSSCOPE_EVENT_REF _r;
     _r=new SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_EVENT_REFSSCOPE_EVENT_REF();

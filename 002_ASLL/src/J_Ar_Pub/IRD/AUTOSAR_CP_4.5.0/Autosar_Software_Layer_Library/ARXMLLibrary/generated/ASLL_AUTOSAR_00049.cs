@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F3139;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -49,14 +50,14 @@ namespace ValreRex.ASLL
 		public static EVENT_HANDLERSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			Licensing.Current.Validate();
-			using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bScanEndTag;
 				return Scan(s, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static EVENT_HANDLERSHORT_NAME_FRAGMENTS Scan(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal unsafe static EVENT_HANDLERSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			EVENT_HANDLERSHORT_NAME_FRAGMENTS eVENT_HANDLERSHORT_NAME_FRAGMENTS = new EVENT_HANDLERSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;
@@ -156,7 +157,7 @@ namespace ValreRex.ASLL
 			sbXml.WriteRaw('\r', '\n');
 		}
 
-		internal override void _ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void _ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 8 + 20 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 37 + 12;
 			sbXml.EnsureFreeCapacity((uint)num);
@@ -213,14 +214,14 @@ namespace ValreRex.ASLL
 		public new static EVENT_HANDLERAPPLICATION_ENDPOINT_REF FromXml(string sXml)
 		{
 			Licensing.Current.Validate();
-			using (ValreRex.Xml.Helper.XmlScanner s = new ValreRex.Xml.Helper.XmlScanner(sXml, "APPLICATION-ENDPOINT-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "APPLICATION-ENDPOINT-REF", false))
 			{
 				bool bScanEndTag;
 				return Scan(s, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static EVENT_HANDLERAPPLICATION_ENDPOINT_REF Scan(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+		internal unsafe static EVENT_HANDLERAPPLICATION_ENDPOINT_REF Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			EVENT_HANDLERAPPLICATION_ENDPOINT_REF eVENT_HANDLERAPPLICATION_ENDPOINT_REF = new EVENT_HANDLERAPPLICATION_ENDPOINT_REF();
 			bool flag = false;

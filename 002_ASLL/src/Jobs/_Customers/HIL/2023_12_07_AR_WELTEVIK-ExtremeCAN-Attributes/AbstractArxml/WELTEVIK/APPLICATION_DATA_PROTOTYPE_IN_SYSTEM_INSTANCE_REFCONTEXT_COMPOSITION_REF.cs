@@ -1,9 +1,11 @@
+using XmlReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3146;
 using ValreRex.Xml.Helper;
 
 // ReSharper disable InconsistentNaming
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
-    public class APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF : ARRefBase
+    public partial class APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF : ARRefBase
     {
         protected ROOT_SW_COMPOSITION_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         public ROOT_SW_COMPOSITION_PROTOTYPE__SUBTYPES_ENUM DEST { get { return m_DEST; } set { m_DEST = value; } }
@@ -16,7 +18,7 @@ namespace ValreRex.WELTEVIK
             sbXml.Append((char)13, (char)10);
         }
     
-        internal override unsafe void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int size = (5 + sTag.Length + 8 + 29 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 72 + 12);
             sbXml.Reserve((uint)size);

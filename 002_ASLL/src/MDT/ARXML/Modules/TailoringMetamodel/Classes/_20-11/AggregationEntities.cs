@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3212;
 namespace ValreRex.ASLL
 {
 	using System;
@@ -5,9 +7,9 @@ namespace ValreRex.ASLL
 	using System.Collections.Generic;
 	using ValreRex.Xml.Helper;
 	using d.h.oop;
-	using d.h.reflection;
-	using ValreRex.TBX;
-	using ValreRex.TBX.Converter;
+
+
+
 	
 
 	// AGGREGATION_TAILORINGTYPE_TAILORINGS

@@ -1,11 +1,13 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3240;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 using d.h;
-using c;
+
 namespace ValreRex.ASLL
 {
-    public class SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_ID_DEFINITION_REFS
+    public partial class SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_ID_DEFINITION_REFS
     {
         protected List< SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_ID_DEFINITION_REFSTLV_DATA_ID_DEFINITION_REF > m_TLV_DATA_ID_DEFINITION_REF;
         public List< SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_ID_DEFINITION_REFSTLV_DATA_ID_DEFINITION_REF > TLV_DATA_ID_DEFINITION_REF  { get { return this.m_TLV_DATA_ID_DEFINITION_REF; } set { this.m_TLV_DATA_ID_DEFINITION_REF = value; } }

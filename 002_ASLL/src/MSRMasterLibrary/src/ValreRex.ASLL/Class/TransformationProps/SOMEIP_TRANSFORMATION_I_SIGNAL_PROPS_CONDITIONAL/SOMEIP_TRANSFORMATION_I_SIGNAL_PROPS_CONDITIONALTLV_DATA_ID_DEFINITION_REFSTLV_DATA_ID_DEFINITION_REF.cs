@@ -1,7 +1,9 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3241;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 using d.h;
-using c;
+
 namespace ValreRex.ASLL
 {
     public class SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_ID_DEFINITION_REFSTLV_DATA_ID_DEFINITION_REF: ARRefBase
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL
                 return SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_ID_DEFINITION_REFSTLV_DATA_ID_DEFINITION_REF.lvz(reader, out scanEndTag);
             }
         }
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int size = 5 + sTag.Length + 8 + 26 + 5 + (null != this.m_S ? ((int)this.m_S.Length*8) : 0) + 5 + (null != this.m_T ? ((int)this.m_T.Length*8) : 0) + 8 + (null != this.m_BASE ? ((int)this.m_BASE.Length*8) : 0) + 19 + (null != this.m_BLUEPRINT_VALUE ? ((int)this.m_BLUEPRINT_VALUE.Length*8) : 0) + 9 + (null != this.m_INDEX ? ((int)this.m_INDEX.Length*8) : 0) + 101 + 12;
             sbXml.__n25847212264bcb4a2fbc2383((uint)size);

@@ -1,3 +1,5 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3265;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
@@ -6,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class STATIC_PARTSEGMENT_POSITIONS {
+  public partial class STATIC_PARTSEGMENT_POSITIONS {
 
     protected List<SEGMENT_POSITION> m_SEGMENT_POSITION;
 
@@ -124,7 +126,7 @@ namespace ValreRex.ASLL
     }
   }
 
-  public class STATIC_PARTI_PDU_REF : ARRefBase {
+  public partial class STATIC_PARTI_PDU_REF : ARRefBase {
 
     protected I_SIGNAL_I_PDU__SUBTYPES_ENUM m_DEST;
 
@@ -157,7 +159,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int iReserve = 5 + sTag.Length
                      + 8 + 14

@@ -1,11 +1,13 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4210;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Data;
+
 
 namespace ValreRex.ASLL {
     public partial class APPLICATION_ARRAY_ELEMENTINDEX_DATA_TYPE_REF : ARRefBase {
 
         public static APPLICATION_ARRAY_ELEMENTINDEX_DATA_TYPE_REF FromXml(string sXml) {
-            Licensing.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlStreamReader reader = new XmlStreamReader(sXml, "INDEX-DATA-TYPE-REF", false))
                 return FromXml(reader, out bool _);
         }

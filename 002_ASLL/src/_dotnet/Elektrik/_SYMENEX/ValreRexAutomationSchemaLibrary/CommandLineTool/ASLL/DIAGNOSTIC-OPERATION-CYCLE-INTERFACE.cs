@@ -1,3 +1,5 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4951;
  using System.Collections.Generic;
  using System.Diagnostics;
  using ValreRex.Xml.Helper;
@@ -7,7 +9,7 @@
  namespace ValreRex.ASLL
  {
 
-   public class  DIAGNOSTIC_OPERATION_CYCLE_INTERFACENAMESPACES
+   public partial class  DIAGNOSTIC_OPERATION_CYCLE_INTERFACENAMESPACES
     {
         
         #region DIAGNOSTIC_OPERATION_CYCLE_INTERFACENAMESPACES Children

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5168;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;
 
-    public class DIAGNOSTIC_OPERATION_CYCLE_INTERFACEBLUEPRINT_POLICYS
+    public partial class DIAGNOSTIC_OPERATION_CYCLE_INTERFACEBLUEPRINT_POLICYS
     {
         protected List<ARObjectBase> m_Choice;
 

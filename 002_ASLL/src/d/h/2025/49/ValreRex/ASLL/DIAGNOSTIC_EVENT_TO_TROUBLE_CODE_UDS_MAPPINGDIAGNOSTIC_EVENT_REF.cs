@@ -1,8 +1,10 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5177;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGDIAGNOSTIC_EVENT_REF : ARRefBase
+    public partial class DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGDIAGNOSTIC_EVENT_REF : ARRefBase
     {
         protected DIAGNOSTIC_EVENT__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -25,7 +27,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXml17CE2F(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml17CE2F(XmlStreamWriter sbXml, string sTag, string sType)
         {
             sbXml.CheckCapacity(5 + sTag.Length + 8 + 16 + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_BASE == null ? 0 : m_BASE.Length * 8) + 19 + (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8) + 9 + (m_INDEX == null ? 0 : m_INDEX.Length * 8) + 64 + 12);
             sbXml.Append("<");

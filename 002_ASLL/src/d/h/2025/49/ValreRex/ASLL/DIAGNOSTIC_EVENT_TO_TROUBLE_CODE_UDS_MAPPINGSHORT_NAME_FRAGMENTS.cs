@@ -1,9 +1,11 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5178;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5221;
 using System.Linq;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
@@ -8,7 +10,7 @@ namespace ValreRex.ASLL
 {
 	#region Element Classes
 
-	public class DIAGNOSTIC_READ_DTC_INFORMATIONACCESS_PERMISSION_REF: ARRefBase
+	public partial class DIAGNOSTIC_READ_DTC_INFORMATIONACCESS_PERMISSION_REF: ARRefBase
 	{
 		#region Sub Elements and Attributes
         protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
@@ -40,7 +42,7 @@ namespace ValreRex.ASLL
 			sbXml.Append("\r\n");
 		}
 
-		internal override void ToXmlWriter(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlWriter(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			unsafe
 			{

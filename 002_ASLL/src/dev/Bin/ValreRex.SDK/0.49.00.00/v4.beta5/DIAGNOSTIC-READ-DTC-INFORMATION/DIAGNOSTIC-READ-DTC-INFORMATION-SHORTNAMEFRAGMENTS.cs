@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5222;
 using System.Linq;
 using System.Xml.Serialization;
 using System.Collections.Generic;
@@ -9,7 +11,7 @@ namespace ValreRex.ASLL
 {
 	#region Element Classes
 
-	public class DIAGNOSTIC_READ_DTC_INFORMATIONSHORT_NAME_FRAGMENTS
+	public partial class DIAGNOSTIC_READ_DTC_INFORMATIONSHORT_NAME_FRAGMENTS
 	{
 		#region Sub Element Child Collections
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

@@ -1,11 +1,13 @@
+using XmlTokenScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5290;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Types;
+
 
 namespace ValreRex.ASLL
 {
-    public class TIMING_MODE_INSTANCEMODE_INSTANCE
+    public partial class TIMING_MODE_INSTANCEMODE_INSTANCE
 {
     protected ARObjectBase m_Choice;
 

@@ -1,12 +1,14 @@
+using XmlTokenScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5291;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Types;
+
 
 namespace ValreRex.ASLL
 {
-    public class TIMING_MODE_INSTANCESHORT_NAME_FRAGMENTS
+    public partial class TIMING_MODE_INSTANCESHORT_NAME_FRAGMENTS
 {
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F5363;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	 public  class DIAGNOSTIC_IUMPR_DENOMINATOR_GROUPIUMPR_REFS
+	 public  partial class DIAGNOSTIC_IUMPR_DENOMINATOR_GROUPIUMPR_REFS
 	{
 		protected  System.Collections.Generic.List< DIAGNOSTIC_IUMPR_DENOMINATOR_GROUPIUMPR_REFSIUMPR_REF> m_IUMPR_REF;
 		public System.Collections.Generic.List< DIAGNOSTIC_IUMPR_DENOMINATOR_GROUPIUMPR_REFSIUMPR_REF> IUMPR_REF
@@ -39,13 +40,13 @@ namespace ValreRex.ASLL
 		 public static DIAGNOSTIC_IUMPR_DENOMINATOR_GROUPIUMPR_REFS FromXml( string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,"IUMPR-REFS",false))
+			using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml,"IUMPR-REFS",false))
 			{
 				 bool bEndTag;
 				 return eip(reader,out bEndTag);
 			}
 		}
-		 internal static unsafe DIAGNOSTIC_IUMPR_DENOMINATOR_GROUPIUMPR_REFS eip( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		 internal static unsafe DIAGNOSTIC_IUMPR_DENOMINATOR_GROUPIUMPR_REFS eip( global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_IUMPR_DENOMINATOR_GROUPIUMPR_REFS o = new DIAGNOSTIC_IUMPR_DENOMINATOR_GROUPIUMPR_REFS();
 			bScanEndTag=true;

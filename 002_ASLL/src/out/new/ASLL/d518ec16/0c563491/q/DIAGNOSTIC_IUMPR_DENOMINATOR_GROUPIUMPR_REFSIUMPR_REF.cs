@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5364;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -22,7 +23,7 @@ namespace ValreRex.ASLL
 			__n2db1beb22c24b1d2b270bcc3(sbXml,sTag,sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
 		}
-		 internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+		 internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int i = 5+sTag.Length+8+16+5+(m_S!=null?m_S.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+8+(m_BASE!=null?m_BASE.Length*8:0)+19+(m_BLUEPRINT_VALUE!=null?m_BLUEPRINT_VALUE.Length*8:0)+9+(m_INDEX!=null?m_INDEX.Length*8:0)+53+12;
 			sbXml.__n25847212264bcb4a2fbc2383((uint)i);
@@ -78,13 +79,13 @@ namespace ValreRex.ASLL
 		 public static DIAGNOSTIC_IUMPR_DENOMINATOR_GROUPIUMPR_REFSIUMPR_REF FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,"IUMPR-REF",false))
+			using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml,"IUMPR-REF",false))
 			{
 				 bool bEndTag;
 				 return ein(reader,out bEndTag);
 			}
 		}
-		 internal static unsafe DIAGNOSTIC_IUMPR_DENOMINATOR_GROUPIUMPR_REFSIUMPR_REF ein( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		 internal static unsafe DIAGNOSTIC_IUMPR_DENOMINATOR_GROUPIUMPR_REFSIUMPR_REF ein( global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_IUMPR_DENOMINATOR_GROUPIUMPR_REFSIUMPR_REF o = new DIAGNOSTIC_IUMPR_DENOMINATOR_GROUPIUMPR_REFSIUMPR_REF();
 			bool DEST0=false;

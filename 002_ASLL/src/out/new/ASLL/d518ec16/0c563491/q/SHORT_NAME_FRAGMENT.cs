@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F5365;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	 public  class DIAGNOSTIC_IUMPR_DENOMINATOR_GROUPSHORT_NAME_FRAGMENTS
+	 public  partial class DIAGNOSTIC_IUMPR_DENOMINATOR_GROUPSHORT_NAME_FRAGMENTS
 	{
 		protected  System.Collections.Generic.List< SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public System.Collections.Generic.List< SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -39,13 +40,13 @@ namespace ValreRex.ASLL
 		 public static DIAGNOSTIC_IUMPR_DENOMINATOR_GROUPSHORT_NAME_FRAGMENTS FromXml( string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,"SHORT-NAME-FRAGMENTS",false))
+			using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml,"SHORT-NAME-FRAGMENTS",false))
 			{
 				 bool bEndTag;
 				 return eim(reader,out bEndTag);
 			}
 		}
-		 internal static unsafe DIAGNOSTIC_IUMPR_DENOMINATOR_GROUPSHORT_NAME_FRAGMENTS eim( __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+		 internal static unsafe DIAGNOSTIC_IUMPR_DENOMINATOR_GROUPSHORT_NAME_FRAGMENTS eim( global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_IUMPR_DENOMINATOR_GROUPSHORT_NAME_FRAGMENTS o = new DIAGNOSTIC_IUMPR_DENOMINATOR_GROUPSHORT_NAME_FRAGMENTS();
 			bScanEndTag=true;

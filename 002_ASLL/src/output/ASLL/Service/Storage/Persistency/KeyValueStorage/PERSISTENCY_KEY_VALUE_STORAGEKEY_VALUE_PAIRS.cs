@@ -1,6 +1,8 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5367;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
-using Xml.Tools;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

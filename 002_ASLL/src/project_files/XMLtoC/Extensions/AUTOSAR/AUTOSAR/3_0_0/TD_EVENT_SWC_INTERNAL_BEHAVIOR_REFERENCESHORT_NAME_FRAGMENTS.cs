@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5409;
 using System;
 using System.Collections.Generic;
 using System.Collections.Concurrent;
@@ -8,7 +10,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class TD_EVENT_SWC_INTERNAL_BEHAVIOR_REFERENCESHORT_NAME_FRAGMENTS 
+    public partial class TD_EVENT_SWC_INTERNAL_BEHAVIOR_REFERENCESHORT_NAME_FRAGMENTS 
     {
         protected List<ValreRex.ASLL.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -20,7 +22,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(XmlStreamWriter sbXml, String sTag)
         {
-            XmlHelper.Debug_AllThreads_ThreadID_PrintOnce();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             InternalWriteToXml(sbXml, sTag);
             sbXml.Write_CR_LF();
         }
@@ -47,7 +49,7 @@ namespace ValreRex.ASLL
         
         public static TD_EVENT_SWC_INTERNAL_BEHAVIOR_REFERENCESHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            XmlHelper.Debug_AllThreads_ThreadID_PrintOnce();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlStreamReader xs = new XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 Boolean bScanEndTag;

@@ -1,3 +1,5 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5410;
 using System;
 using System.Collections.Concurrent;
 using ValreRex.Xml.Helper;
@@ -7,7 +9,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class TD_EVENT_SWC_INTERNAL_BEHAVIOR_REFERENCEREFERENCED_TD_EVENT_SWC_REF : ARRefBase
+    public partial class TD_EVENT_SWC_INTERNAL_BEHAVIOR_REFERENCEREFERENCED_TD_EVENT_SWC_REF : ARRefBase
     {
         protected TD_EVENT_SWC__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -25,12 +27,12 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, String sTag, String sType)
         {
-            XmlHelper.Debug_AllThreads_ThreadID_PrintOnce();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             InternalWriteToXml(sbXml, sTag, sType);
             sbXml.Write_CR_LF();
         }
 
-        internal override void InternalWriteToXml(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void InternalWriteToXml(XmlStreamWriter sbXml, String sTag, String sType)
         {
             sbXml.PreAlloc((uint)(5 + sTag.Length + 8 + 40 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 67+12));
             sbXml.Write('<');
@@ -101,7 +103,7 @@ namespace ValreRex.ASLL
 
         public static TD_EVENT_SWC_INTERNAL_BEHAVIOR_REFERENCEREFERENCED_TD_EVENT_SWC_REF FromXml(string sXml)
         {
-            XmlHelper.Debug_AllThreads_ThreadID_PrintOnce();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlStreamReader xs = new XmlStreamReader(sXml, "REFERENCED-TD-EVENT-SWC-REF", false))
             {
                 Boolean bScanEndTag;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5532;
 using System;
 using System.Collections.Generic;
 using __ne1bf3cb5cc3d292e69c859c8 = ValreRex.Compiler.CodeDom.__n0fb6b79cdd998db4e9b12805;
@@ -48,14 +49,14 @@ namespace ValreRex.ASLL
         public static ValreRex.ASLL.BSW_COMPOSITION_TIMINGTIMING_CONDITIONS FromXml(System.String sXml)
         {
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "TIMING-CONDITIONS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TIMING-CONDITIONS", false))
             {
                 bool scanEndTag;
                 return azv(s, out scanEndTag);
             }
         }
 
-        internal static unsafe ValreRex.ASLL.BSW_COMPOSITION_TIMINGTIMING_CONDITIONS azv(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe ValreRex.ASLL.BSW_COMPOSITION_TIMINGTIMING_CONDITIONS azv(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             ValreRex.ASLL.BSW_COMPOSITION_TIMINGTIMING_CONDITIONS ret = new ValreRex.ASLL.BSW_COMPOSITION_TIMINGTIMING_CONDITIONS();
             bScanEndTag = true;

@@ -1,3 +1,5 @@
+using XmlMstReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5552;
 namespace ValreRex.ASLL
 {
     using System;
@@ -5,7 +7,7 @@ namespace ValreRex.ASLL
     using ValreRex.Xml.Helper;
 
     [Serializable()]
-    public class ECUC_INSTANCE_REFERENCE_DEFRELATED_TRACE_ITEM_REF : ARRefBase
+    public partial class ECUC_INSTANCE_REFERENCE_DEFRELATED_TRACE_ITEM_REF : ARRefBase
     {
         #region Class Properties
 
@@ -48,7 +50,7 @@ namespace ValreRex.ASLL
                 throw new XmlToException(Error.Stack_Overflow) { ElementType = $"{typeof(ARObject).Name}." + sTag };
             }
         }
-        internal override void ToXmlOpt(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlOpt(XmlStreamWriter sbXml, string sTag, string sType)
         {
             try
             {

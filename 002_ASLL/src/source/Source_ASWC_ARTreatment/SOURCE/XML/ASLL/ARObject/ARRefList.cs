@@ -1,3 +1,5 @@
+using XmlMstReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5553;
 namespace ValreRex.ASLL
 {
     using System;
@@ -13,7 +15,7 @@ namespace ValreRex.ASLL
     /// Element has no attribute
     /// </summary>
     [Serializable()]
-    public class ECUC_INSTANCE_REFERENCE_DEFECUC_VALIDATION_CONDS
+    public partial class ECUC_INSTANCE_REFERENCE_DEFECUC_VALIDATION_CONDS
     {
         #region Class Properties
 
@@ -206,7 +208,7 @@ namespace ValreRex.ASLL
     /// Element has no attribute
     /// </summary>
     [Serializable()]
-    public class ECUC_INSTANCE_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES
+    public partial class ECUC_INSTANCE_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES
     {
         #region Class Properties
 

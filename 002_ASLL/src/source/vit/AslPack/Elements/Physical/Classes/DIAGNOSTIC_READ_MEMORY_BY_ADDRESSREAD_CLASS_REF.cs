@@ -1,13 +1,15 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5589;
 using System.Xml;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Reader;
+
 
 namespace ValreRex.ASLL
 {
 /// <summary>
 /// This class holds the purely generated code of class DIAGNOSTIC-READ-MEMORY-BY-ADDRESSREAD-CLASS-REF + its serialization and de-serialization logic.
 /// </summary>
-public class DIAGNOSTIC_READ_MEMORY_BY_ADDRESSREAD_CLASS_REF : ARRefBase
+public partial class DIAGNOSTIC_READ_MEMORY_BY_ADDRESSREAD_CLASS_REF : ARRefBase
 {
 	protected  DIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASS__SUBTYPES_ENUM m_DEST;
 	public     DIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASS__SUBTYPES_ENUM DEST { get {return m_DEST;} set {m_DEST = value;} }
@@ -32,7 +34,7 @@ public class DIAGNOSTIC_READ_MEMORY_BY_ADDRESSREAD_CLASS_REF : ARRefBase
 	/// <param name="sbXml"></param>
 	/// <param name="sTag"></param>
 	/// <param name="sType"></param>
-	internal override void CoreToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+	internal void CoreToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int iSizeNeeded = 5 + sTag.Length 
 		+ 8 + 39 + 5 

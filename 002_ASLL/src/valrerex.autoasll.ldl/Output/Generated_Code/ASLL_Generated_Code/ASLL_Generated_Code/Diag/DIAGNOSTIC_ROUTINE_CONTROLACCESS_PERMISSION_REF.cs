@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5657;
 using System;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
@@ -47,7 +48,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal override void ToXml_Children(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Children(XmlStreamWriter sbXml, string sTag, string sType)
         {
             sbXml.AddCapacity((uint)(5 + (uint)sTag.Length + 8 + 28 + 5 + (this.m_S == null ? 0 : (uint)(this.m_S.Length * 8)) + 5 + (this.m_T == null ? 0 : (uint)(this.m_T.Length * 8)) + 8 + (this.m_BASE == null ? 0 : (uint)(this.m_BASE.Length * 8)) + 19 + (this.m_BLUEPRINT_VALUE == null ? 0 : (uint)(this.m_BLUEPRINT_VALUE.Length * 8)) + 9 + (this.m_INDEX == null ? 0 : (uint)(this.m_INDEX.Length * 8)) + 47 + 12));
             sbXml.WriteRawChar('<');
@@ -109,14 +110,14 @@ namespace ValreRex.ASLL
             MethodBase mbXmlMethod = null;
             XmlDebugHelper.WriteMethodEnter(out mbXmlMethod);
 
-            using (var s = new ValreRex.Xml.Helper.XmlScanner(sXml, "ACCESS-PERMISSION-REF") { XmlSchemaValidation = false })
+            using (var s = new global::Native.XmlStreamScanner(sXml, "ACCESS-PERMISSION-REF") { XmlSchemaValidation = false })
             {
                 bool bScanEndTag;
                 return DIAGNOSTIC_ROUTINE_CONTROLACCESS_PERMISSION_REF.FromXml(s, out bScanEndTag);
             }
         }
 
-        internal static unsafe DIAGNOSTIC_ROUTINE_CONTROLACCESS_PERMISSION_REF FromXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_ROUTINE_CONTROLACCESS_PERMISSION_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_ROUTINE_CONTROLACCESS_PERMISSION_REF result = new DIAGNOSTIC_ROUTINE_CONTROLACCESS_PERMISSION_REF();
             bool estDEST = false;
@@ -227,9 +228,9 @@ namespace ValreRex.ASLL
                 }
 
                 // unknown #attr#'s
-                if (*(ushort*)(((IntPtr)s.m_pInputString + (int)(s.m_iXmlInputStringPos * 2)).ToPointer()) == ValreRex.Xml.Helper.XmlScanner.c_chTagClose ||
+                if (*(ushort*)(((IntPtr)s.m_pInputString + (int)(s.m_iXmlInputStringPos * 2)).ToPointer()) == global::Native.XmlStreamScanner.c_chTagClose ||
                     *(ushort*)(((IntPtr)s.m_pInputString + (int)(s.m_iXmlInputStringPos * 2)).ToPointer()) == '/' &&
-                    *(ushort*)(((IntPtr)s.m_pInputString + (int)((s.m_iXmlInputStringPos + 1) * 2)).ToPointer()) == ValreRex.Xml.Helper.XmlScanner.c_chTagClose)
+                    *(ushort*)(((IntPtr)s.m_pInputString + (int)((s.m_iXmlInputStringPos + 1) * 2)).ToPointer()) == global::Native.XmlStreamScanner.c_chTagClose)
                 {
                     break;
                 }
@@ -243,7 +244,7 @@ namespace ValreRex.ASLL
                 throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.ElementMissing, "DIAGNOSTIC-ROUTINE-CONTROLACCESS-PERMISSION-REF", s.m_sInputString);
             }
             bScanEndTag = true;
-            if (*(ushort*)(((IntPtr)s.m_pInputString + (int)(s.m_iXmlInputStringPos * 2)).ToPointer()) == ValreRex.Xml.Helper.XmlScanner.c_chTagClose)
+            if (*(ushort*)(((IntPtr)s.m_pInputString + (int)(s.m_iXmlInputStringPos * 2)).ToPointer()) == global::Native.XmlStreamScanner.c_chTagClose)
             {
                 // Scan the element content ...
                 s.m_iXmlInputStringPos++;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5658;
 using System;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
@@ -68,20 +69,20 @@ namespace ValreRex.ASLL
             MethodBase mbXmlMethod = null;
             XmlDebugHelper.WriteMethodEnter(out mbXmlMethod);
 
-            using (var s = new ValreRex.Xml.Helper.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS") { XmlSchemaValidation = false })
+            using (var s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS") { XmlSchemaValidation = false })
             {
                 bool bScanEndTag;
                 return DIAGNOSTIC_ROUTINE_CONTROLSHORT_NAME_FRAGMENTS.FromXml(s, out bScanEndTag);
             }
         }
 
-        internal static unsafe DIAGNOSTIC_ROUTINE_CONTROLSHORT_NAME_FRAGMENTS FromXml(ValreRex.Xml.Helper.XmlScanner s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_ROUTINE_CONTROLSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_ROUTINE_CONTROLSHORT_NAME_FRAGMENTS result = new DIAGNOSTIC_ROUTINE_CONTROLSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
 
             // Scan the element <#childnode#>SHORT-NAME-FRAGMENTS</#childnode#> on xml-level 0 ...
-            if (*(ushort*)(((IntPtr)s.m_pInputString + (int)(s.m_iXmlInputStringPos * 2)).ToPointer()) == ValreRex.Xml.Helper.XmlScanner.c_chTagClose)
+            if (*(ushort*)(((IntPtr)s.m_pInputString + (int)(s.m_iXmlInputStringPos * 2)).ToPointer()) == global::Native.XmlStreamScanner.c_chTagClose)
             {
                 s.m_iXmlInputStringPos++;
             }
@@ -98,7 +99,7 @@ namespace ValreRex.ASLL
                     s.SkipSeparators();
                     s.EnsureRange(21);
 
-                    if (*(ushort*)(((IntPtr)s.m_pInputString + (int)(s.m_iXmlInputStringPos * 2)).ToPointer()) != ValreRex.Xml.Helper.XmlScanner.c_chTagOpen ||
+                    if (*(ushort*)(((IntPtr)s.m_pInputString + (int)(s.m_iXmlInputStringPos * 2)).ToPointer()) != global::Native.XmlStreamScanner.c_chTagOpen ||
                         *(ushort*)(((IntPtr)s.m_pInputString + (int)((s.m_iXmlInputStringPos + 1) * 2)).ToPointer()) != 83 ||
                         (((*(long*)(((IntPtr)s.m_pInputString + (int)((s.m_iXmlInputStringPos + 1) * 2)).ToPointer()) - 23081287397408851) |
                         (*(long*)(((IntPtr)s.m_pInputString + (int)((s.m_iXmlInputStringPos + 5) * 2)).ToPointer()) - 18296208496590932)) |
@@ -134,7 +135,7 @@ namespace ValreRex.ASLL
                             s.ThrowEndTagMissingException("SHORT-NAME-FRAGMENT");
                         }
                         s.m_iXmlInputStringPos = s.m_iXmlInputStringPos + 21;
-                        if (*(ushort*)(((IntPtr)s.m_pInputString + (int)(s.m_iXmlInputStringPos * 2)).ToPointer()) == ValreRex.Xml.Helper.XmlScanner.c_chTagClose)
+                        if (*(ushort*)(((IntPtr)s.m_pInputString + (int)(s.m_iXmlInputStringPos * 2)).ToPointer()) == global::Native.XmlStreamScanner.c_chTagClose)
                         {
                             s.m_iXmlInputStringPos++;
                         }

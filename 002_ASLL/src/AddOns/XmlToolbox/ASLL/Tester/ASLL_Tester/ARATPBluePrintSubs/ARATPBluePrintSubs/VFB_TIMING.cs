@@ -1,3 +1,5 @@
+using ASLL_Scan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2225;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
             WriteXmlElement(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
-        internal override void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 10 + 12;
             sbXml.Indent((uint)iLength);

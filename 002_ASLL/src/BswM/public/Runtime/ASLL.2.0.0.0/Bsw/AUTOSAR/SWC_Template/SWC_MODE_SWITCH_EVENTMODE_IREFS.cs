@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2365;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
@@ -19,7 +21,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            XmlHelper.EnsureIntegrity();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml_Internal(sbXml, sTag);
             sbXml.Append('\r', '\n');
         }

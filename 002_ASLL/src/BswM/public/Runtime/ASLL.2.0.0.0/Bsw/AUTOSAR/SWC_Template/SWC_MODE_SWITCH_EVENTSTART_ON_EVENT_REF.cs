@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2366;
 using System;
 using System.Runtime.CompilerServices;
 
@@ -26,11 +28,11 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            XmlHelper.EnsureIntegrity();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml_Internal(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        internal override void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iReq = (int)(5 + sTag.Length + 8
               + 15

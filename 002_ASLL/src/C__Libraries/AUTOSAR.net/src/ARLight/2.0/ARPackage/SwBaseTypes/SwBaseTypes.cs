@@ -1,9 +1,11 @@
-using ValreRex.Toolbox.CALVARADevTools;
+using XmlScanStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F2502;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class SW_DATA_DEF_PROPS_CONDITIONALVALUE_AXIS_DATA_TYPE_REF : ARRefBase
+	public partial class SW_DATA_DEF_PROPS_CONDITIONALVALUE_AXIS_DATA_TYPE_REF : ARRefBase
 	{
 		protected APPLICATION_PRIMITIVE_DATA_TYPE__SUBTYPES_ENUM m_DEST;
 
@@ -40,7 +42,7 @@ namespace ValreRex.ASLL
 			sbXml.Write('\r', '\n');
 		}
 
-		internal override void process_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void process_ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int num = 5 + sTag.Length + 8 + 31 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 53 + 12;
 			sbXml.WriteBeginning((uint)num);

@@ -17,7 +17,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag)
         {
-            Helper.InitBlock();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInternal(sbXml, sTag);
             sbXml.Add('\r', '\n');
         }

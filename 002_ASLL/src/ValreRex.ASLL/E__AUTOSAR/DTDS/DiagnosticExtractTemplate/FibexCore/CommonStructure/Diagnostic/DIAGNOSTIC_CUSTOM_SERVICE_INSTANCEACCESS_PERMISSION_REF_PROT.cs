@@ -1,10 +1,12 @@
+using XmlCharStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4090;
 using ValreRex.Xml.Helper;
 
 #pragma warning disable 1591, 3021
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_CUSTOM_SERVICE_INSTANCEACCESS_PERMISSION_REF : ARRefBase
+    public partial class DIAGNOSTIC_CUSTOM_SERVICE_INSTANCEACCESS_PERMISSION_REF : ARRefBase
 	{
 
         public override void ToXml (XmlStreamWriter sbXml, string sTag, string sType)
@@ -13,7 +15,7 @@ namespace ValreRex.ASLL
             sbXml.Write ("\r\n");
         }
 
-        internal override void ToXmlImpl (XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlImpl (XmlStreamWriter sbXml, string sTag, string sType)
         {
             int _i = 5 + sTag.Length +8+ 28 + 5+(this.m_S==null?0:this.m_S.Length*8) + 5+(this.m_T==null?0:this.m_T.Length*8) + 8+(this.m_BASE==null?0:this.m_BASE.Length*8) + 19+(this.m_BLUEPRINT_VALUE==null?0:this.m_BLUEPRINT_VALUE.Length*8) + 9+(this.m_INDEX==null?0:this.m_INDEX.Length*8) + 55 + 12;
 

@@ -1,10 +1,12 @@
+using XmlCharStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4091;
 using ValreRex.Xml.Helper;
 
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_CUSTOM_SERVICE_INSTANCESHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_CUSTOM_SERVICE_INSTANCESHORT_NAME_FRAGMENTS
     {
 
 

@@ -1,3 +1,5 @@
+using XmlStreamScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4318;
 using System.Linq;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox;
@@ -5,7 +7,7 @@ using ValreRex.Toolbox;
 namespace ValreRex.ASLL
 {
     #region UDP-NM-NODECONTROLLER-REF
-    public class UDP_NM_NODECONTROLLER_REF : ARRefBase
+    public partial class UDP_NM_NODECONTROLLER_REF : ARRefBase
     {
         #region Attributen
         protected COMMUNICATION_CONTROLLER__SUBTYPES_ENUM m_DEST;
@@ -31,7 +33,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXml_Intern(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Intern(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLen = 5 + sTag.Length + 8 + 37 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 +
                             (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 +
@@ -254,7 +256,7 @@ namespace ValreRex.ASLL
     #endregion
 
     #region UDP-NM-NODEMACHINE-REF
-    public class UDP_NM_NODEMACHINE_REF : ARRefBase
+    public partial class UDP_NM_NODEMACHINE_REF : ARRefBase
     {
         #region Attributen
         protected MACHINE_DESIGN__SUBTYPES_ENUM m_DEST;
@@ -280,7 +282,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXml_Intern(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_Intern(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLen = 5 + sTag.Length + 8 + 14 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 +
                             (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 +

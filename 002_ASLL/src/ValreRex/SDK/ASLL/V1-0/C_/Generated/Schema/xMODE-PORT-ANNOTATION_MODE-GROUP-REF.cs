@@ -1,3 +1,5 @@
+using XmlStreamScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F4531;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -31,7 +33,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(
+        internal void WriteXml(
             XmlStreamWriter sbXml, string sTag, string sType)
         {
             uint uiBufferBytes;

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5190;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 using System;
@@ -56,7 +57,7 @@ namespace ValreRex.ASLL
             sbXml.AddChar('\r', '\n');
 		}// ToXml
 
-		internal override void WriteXmlBody(
+		internal void WriteXmlBody(
             XmlStreamWriter sbXml, 
             string sTag,
             string sType)
@@ -134,7 +135,7 @@ namespace ValreRex.ASLL
 		{
             DevToolsGuard.Check();
 
-            using (ScanHelper.XmlScanner kScan = new ScanHelper.XmlScanner(sXml, "TARGET-REF", false))
+            using (global::Native.XmlStreamScanner kScan = new global::Native.XmlStreamScanner(sXml, "TARGET-REF", false))
             {
                 bool bScanEndTag;
                 return FromXml(kScan, out bScanEndTag);
@@ -142,7 +143,7 @@ namespace ValreRex.ASLL
 		}// FromXml
 
 		internal unsafe static PORT_GROUP_IN_SYSTEM_INSTANCE_REFTARGET_REF FromXml(
-            ScanHelper.XmlScanner pkScan, 
+            global::Native.XmlStreamScanner pkScan, 
             out bool bScanEndTag)
 		{
 			PORT_GROUP_IN_SYSTEM_INSTANCE_REFTARGET_REF kPARSED = new PORT_GROUP_IN_SYSTEM_INSTANCE_REFTARGET_REF();

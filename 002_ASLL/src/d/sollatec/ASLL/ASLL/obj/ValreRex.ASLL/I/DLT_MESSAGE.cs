@@ -1,9 +1,10 @@
+using ValreRex.Xml.Dialects.F5192;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public class DLT_MESSAGE: ARIdentifiable
+	public partial class DLT_MESSAGE: ARIdentifiable
 	{
 		protected DLT_MESSAGESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected DLT_MESSAGEDLT_ARGUMENTS m_DLT_ARGUMENTS;
@@ -83,7 +84,7 @@ namespace ValreRex.ASLL
 			WriteXml(sbXml,sTag,sType);
 			sbXml.Append('\r', '\n');
 		}
-		internal override void WriteXml(XmlStreamWriter sbXml,string sTag,string sType)
+		internal void WriteXml(XmlStreamWriter sbXml,string sTag,string sType)
 		{
 			int dh = 5 +
 				sTag.Length +
@@ -174,13 +175,13 @@ namespace ValreRex.ASLL
 		public static DLT_MESSAGE FromXml(string sXml)
 		{
 			ProtectionRuntime.Initialize();
-			using(XmlScanner.Reader s=new XmlScanner.Reader(sXml,"DLT-MESSAGE",false))
+			using(global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml,"DLT-MESSAGE",false))
 			{
 				bool bDummy;
 				return Scan(s,out bDummy);
 			}
 		}
-		internal unsafe static DLT_MESSAGE Scan(XmlScanner.Reader s, out bool bScanEndTag)
+		internal unsafe static DLT_MESSAGE Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			DLT_MESSAGE obj = new DLT_MESSAGE();
 			bool bSED = false;

@@ -1,7 +1,8 @@
+using ValreRex.Xml.Dialects.F5193;
 using System;
 
 namespace ValreRex.ASLL {
-    public class BUS_MIRROR_CHANNEL_MAPPING_FLEXRAYSHORT_NAME_FRAGMENTS
+    public partial class BUS_MIRROR_CHANNEL_MAPPING_FLEXRAYSHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -55,7 +56,7 @@ namespace ValreRex.ASLL {
         {
             global::d.h.oop.__n27e57941036901c1dd22e0d4();
             bool bScanEndTag;
-            using (global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader = new global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 return BUS_MIRROR_CHANNEL_MAPPING_FLEXRAYSHORT_NAME_FRAGMENTS.FromXmlInternal(reader, out bScanEndTag);
             }
@@ -74,7 +75,7 @@ namespace ValreRex.ASLL {
             return true;
         }
 
-        internal unsafe static BUS_MIRROR_CHANNEL_MAPPING_FLEXRAYSHORT_NAME_FRAGMENTS FromXmlInternal(global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader, out bool bScanEndTag)
+        internal unsafe static BUS_MIRROR_CHANNEL_MAPPING_FLEXRAYSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner reader, out bool bScanEndTag)
         {
             BUS_MIRROR_CHANNEL_MAPPING_FLEXRAYSHORT_NAME_FRAGMENTS Result = new BUS_MIRROR_CHANNEL_MAPPING_FLEXRAYSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
@@ -141,7 +142,7 @@ namespace ValreRex.ASLL {
         }
     }
 
-    public class BUS_MIRROR_CHANNEL_MAPPING_FLEXRAYTARGET_PDU_TRIGGERINGS
+    public partial class BUS_MIRROR_CHANNEL_MAPPING_FLEXRAYTARGET_PDU_TRIGGERINGS
     {
         protected System.Collections.Generic.List<PDU_TRIGGERING_REF_CONDITIONAL> m_PDU_TRIGGERING_REF_CONDITIONAL;
 
@@ -195,7 +196,7 @@ namespace ValreRex.ASLL {
         {
             global::d.h.oop.__n27e57941036901c1dd22e0d4();
             bool bScanEndTag;
-            using (global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader = new global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "TARGET-PDU-TRIGGERINGS", false))
+            using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "TARGET-PDU-TRIGGERINGS", false))
             {
                 return BUS_MIRROR_CHANNEL_MAPPING_FLEXRAYTARGET_PDU_TRIGGERINGS.FromXmlInternal(reader, out bScanEndTag);
             }
@@ -214,7 +215,7 @@ namespace ValreRex.ASLL {
             return true;
         }
 
-        internal unsafe static BUS_MIRROR_CHANNEL_MAPPING_FLEXRAYTARGET_PDU_TRIGGERINGS FromXmlInternal(global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff reader, out bool bScanEndTag)
+        internal unsafe static BUS_MIRROR_CHANNEL_MAPPING_FLEXRAYTARGET_PDU_TRIGGERINGS FromXmlInternal(global::Native.XmlStreamScanner reader, out bool bScanEndTag)
         {
             BUS_MIRROR_CHANNEL_MAPPING_FLEXRAYTARGET_PDU_TRIGGERINGS Result = new BUS_MIRROR_CHANNEL_MAPPING_FLEXRAYTARGET_PDU_TRIGGERINGS();
             bScanEndTag = true;

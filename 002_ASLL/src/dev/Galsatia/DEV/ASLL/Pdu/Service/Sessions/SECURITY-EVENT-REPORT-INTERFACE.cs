@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F5223;
 using XmlHelper=ValreRex.Xml.Helper;
 
 #pragma warning disable CS0108 // X.m_Y hides inherited member. Use the new keyword if hiding was intended.
@@ -98,7 +99,7 @@ public class SECURITY_EVENT_REPORT_INTERFACE : ARATPBluePrint
     sbXml.AppendXml('\r', '\n');
   }
 
-  internal override void WriteXmlElement(XmlHelper::XmlStreamWriter sbXml,
+  internal void WriteXmlElement(XmlHelper::XmlStreamWriter sbXml,
                                          string sTag,
                                          string sType)
   {
@@ -177,14 +178,14 @@ public class SECURITY_EVENT_REPORT_INTERFACE : ARATPBluePrint
   public static SECURITY_EVENT_REPORT_INTERFACE FromXml(string sXml)
   {
     ModuleGuard.Check();
-    using (XmlHelper::XmlScanner s = new XmlHelper::XmlScanner(
+    using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(
       sXml, "SECURITY-EVENT-REPORT-INTERFACE", false)) {
       bool _;
       return FromXml(s, out _);
     }
   }
 
-  internal static unsafe SECURITY_EVENT_REPORT_INTERFACE FromXml(XmlHelper::XmlScanner s,
+  internal static unsafe SECURITY_EVENT_REPORT_INTERFACE FromXml(global::Native.XmlStreamScanner s,
                                                                  out bool bScanEndTag)
   {
     SECURITY_EVENT_REPORT_INTERFACE obj = new SECURITY_EVENT_REPORT_INTERFACE();

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5463;
 using ValreRex.Xml.Helper;
 
 /// <summary>
@@ -5,7 +7,7 @@ using ValreRex.Xml.Helper;
 /// </summary>
 namespace ValreRex.ASLL
 {
-public class VARIATION_RESTRICTION_WITH_SEVERITY : ARObjectBase
+public partial class VARIATION_RESTRICTION_WITH_SEVERITY : ARObjectBase
 {
 	protected SEVERITY_ENUM m_SEVERITY;
 	protected BOOLEAN m_VARIATION;
@@ -36,7 +38,7 @@ public class VARIATION_RESTRICTION_WITH_SEVERITY : ARObjectBase
 		sbXml.Write('\r', '\n');
 	}
 
-	internal override void ToXmlHelp(XmlStreamWriter sbXml, string sTag, string sType)
+	internal void ToXmlHelp(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		var lCapacity = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 +
 		                (m_T != null ? m_T.Length * 8 : 0) + 35 +

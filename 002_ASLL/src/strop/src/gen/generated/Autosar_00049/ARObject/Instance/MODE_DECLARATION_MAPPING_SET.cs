@@ -1,3 +1,5 @@
+using ScanBuffer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5609;
 namespace ValreRex.ASLL {
 	using global::ValreRex.Xml.Helper;
 	using global::ValreRex.ASLL;
@@ -67,7 +69,7 @@ namespace ValreRex.ASLL {
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType) {
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType) {
 			int iNestedXmlByteLength = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5
 				+ (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_UUID == null ? 0 : m_UUID.Length * 8) + 28
 				+ 12;

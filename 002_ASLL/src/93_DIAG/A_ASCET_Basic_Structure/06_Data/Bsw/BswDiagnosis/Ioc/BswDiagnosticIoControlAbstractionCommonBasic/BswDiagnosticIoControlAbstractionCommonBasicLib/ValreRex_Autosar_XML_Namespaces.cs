@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F109;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -5,7 +6,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACENAMESPACES
+  public partial class DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACENAMESPACES
   {
     /// <summary>
     /// Access/set via/to children of "NAMESPACES", data container for attributes and sub-elements
@@ -64,14 +65,14 @@ namespace ValreRex.ASLL
       {
         GeneratedCode.Guard.Verify();
       }
-      using (XmlParser.Reader s = new XmlParser.Reader(sXml, "NAMESPACES", false))
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "NAMESPACES", false))
       {
         bool bScanEndTag;
         return FromXml_Inner(s, out bScanEndTag);
       }
     }
 
-    internal unsafe static DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACENAMESPACES FromXml_Inner(XmlParser.Reader s, out bool bScanEndTag)
+    internal unsafe static DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACENAMESPACES FromXml_Inner(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACENAMESPACES objRet = new DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACENAMESPACES();
 

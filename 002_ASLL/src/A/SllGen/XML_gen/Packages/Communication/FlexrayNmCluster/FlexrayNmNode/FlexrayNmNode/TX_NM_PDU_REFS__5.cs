@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F121;
 using System.Runtime.CompilerServices;
 using System.Xml;
 using System.Reflection.Emit;
 using System.Collections.Generic;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using d.h;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

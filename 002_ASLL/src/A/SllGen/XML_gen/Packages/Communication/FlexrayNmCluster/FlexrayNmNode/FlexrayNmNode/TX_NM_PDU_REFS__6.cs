@@ -1,7 +1,9 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F122;
 using System.Runtime.CompilerServices;
 using System.Xml;
 using System.Reflection.Emit;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using d.h;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -52,7 +54,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             string s1 = m_S;
             string s2 = m_T;

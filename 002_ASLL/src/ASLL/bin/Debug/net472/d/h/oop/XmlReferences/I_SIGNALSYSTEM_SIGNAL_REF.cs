@@ -1,10 +1,12 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1839;
 using System;
-using __ne1bf3cb5cc3d292e69c859c8;
+
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class I_SIGNALSYSTEM_SIGNAL_REF : ARRefBase
+    public partial class I_SIGNALSYSTEM_SIGNAL_REF : ARRefBase
     {
         protected SYSTEM_SIGNAL__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -28,7 +30,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int num = sTag.Length + 26;
             num += 5 + 5 + 8 + 19 + 9;

@@ -1,8 +1,10 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F1890;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ROLE_BASED_DATA_ASSIGNMENTUSED_PIM_REF : ARRefBase
+    public partial class ROLE_BASED_DATA_ASSIGNMENTUSED_PIM_REF : ARRefBase
     {
         protected PER_INSTANCE_MEMORY__SUBTYPES_ENUM m_DEST;
 
@@ -38,7 +40,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInner(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int estimatedSize = 5 + sTag.Length + 8 + 19 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 38 + 12;
             sbXml.CheckMemSize((uint)estimatedSize);

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2162;
 using System.Dynamic;
 using ValreRex.Xml.Helper;
 
@@ -27,7 +28,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal override void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int tcSize = 5 + sTag.Length;                        // tags
             tcSize += 5 + (m_S == null ? 0 : m_S.Length * 8);    // attribute: S
@@ -63,10 +64,10 @@ namespace ValreRex.ASLL
         {
 
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "META-DATA-ITEM-SET", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "META-DATA-ITEM-SET", false))
             { bool bScanEndTag; return imz(s, out bScanEndTag); }
         }
-        internal static unsafe META_DATA_ITEM_SET imz(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe META_DATA_ITEM_SET imz(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         { 
                 META_DATA_ITEM_SET _this = new META_DATA_ITEM_SET();
                 bool bParsed_S = false;

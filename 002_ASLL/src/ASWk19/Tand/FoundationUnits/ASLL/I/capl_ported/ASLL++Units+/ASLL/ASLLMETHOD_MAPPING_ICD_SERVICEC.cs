@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F2163;
 using System.Collections.Generic;
 using System.Dynamic;
 using ValreRex.Xml.Helper;
@@ -6,7 +7,7 @@ namespace ValreRex.ASLL
 {  /// <summary>
    /// METHOD-MAPPING/SHORT-NAME-FRAGMENTS data type class.
    /// </summary>
-    public class METHOD_MAPPINGSHORT_NAME_FRAGMENTS
+    public partial class METHOD_MAPPINGSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -42,10 +43,10 @@ namespace ValreRex.ASLL
         {
 
             d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             { bool bScanEndTag; return inb(s, out bScanEndTag); }
         }
-        internal static unsafe METHOD_MAPPINGSHORT_NAME_FRAGMENTS inb(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out bool bScanEndTag)
+        internal static unsafe METHOD_MAPPINGSHORT_NAME_FRAGMENTS inb(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         { 
                 METHOD_MAPPINGSHORT_NAME_FRAGMENTS _this = new METHOD_MAPPINGSHORT_NAME_FRAGMENTS();
                 bScanEndTag = true;

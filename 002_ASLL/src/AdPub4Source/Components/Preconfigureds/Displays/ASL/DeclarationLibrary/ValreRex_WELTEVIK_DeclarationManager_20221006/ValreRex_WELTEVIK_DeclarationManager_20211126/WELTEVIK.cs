@@ -1,11 +1,11 @@
 using System;
-using ValreRex.ToolboxSupport;
-using System.Windows.Controls;
+
+
 using System.Windows;
-using System.Windows.Controls.Primitives;
+
 using ValreRex.Toolbox.DevTools;
 
-namespace ValreRex.WELTEVIK
+namespace ValreRex.ASLL
 {
     public partial class SWC_SERVICE_DEPENDENCYSERVICE_NEEDS : Object
     {

@@ -1,8 +1,10 @@
+using TextScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F3838;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-    public class FLEXRAY_AR_TP_CHANNELFLOW_CONTROL_PDU_REF : ARRefBase
+    public partial class FLEXRAY_AR_TP_CHANNELFLOW_CONTROL_PDU_REF : ARRefBase
     {
         protected N_PDU__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -22,7 +24,7 @@ namespace ValreRex.ASLL
             ToXmlInternal(sbXml, sTag, sType);
             sbXml.AddRaw('\r', '\n');
         }
-        internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nXmlCapacity = 5 + sTag.Length + 8 + 5 + 5
             + ((null == m_S) ? 0 : m_S.Length * 8)

@@ -1,6 +1,7 @@
+using ValreRex.Xml.Dialects.F4685;
 namespace ValreRex.ASLL
 {
-    public class EXTERNAL_TRIGGER_OCCURRED_EVENTSTART_ON_EVENT_REF : ARRefBase
+    public partial class EXTERNAL_TRIGGER_OCCURRED_EVENTSTART_ON_EVENT_REF : ARRefBase
     {
         protected RUNNABLE_ENTITY__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
@@ -20,7 +21,7 @@ namespace ValreRex.ASLL
             ToXmlUnchecked( sbXml, sTag, sType );
             sbXml.AppendChar( '\r' ); sbXml.AppendChar( '\n' );
         }
-        internal override void ToXmlUnchecked( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
+        internal void ToXmlUnchecked( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
         {
             int buffer_exact_size = 5+sTag.Length+8+15+5+(null!=m_S?m_S.Length*8+(0):0)+5+(null!=m_T?m_T.Length*8+(0):0)+8+(null!=m_BASE?m_BASE.Length*8+(0):0)+19+(null!=m_BLUEPRINT_VALUE?m_BLUEPRINT_VALUE.Length*8+(0):0)+9+(null!=m_INDEX?m_INDEX.Length*8+(0):0)+49+12;
             sbXml.AdjustBuffer( (uint)buffer_exact_size );
@@ -76,13 +77,13 @@ namespace ValreRex.ASLL
         public static EXTERNAL_TRIGGER_OCCURRED_EVENTSTART_ON_EVENT_REF FromXml( string sXml )
         {
             ValreRex.DevTools.Checker.CheckParameter( sXml );
-            using ( ValreRex.Xml.Helper.Internal.XmlScanContext sc=new ValreRex.Xml.Helper.Internal.XmlScanContext(sXml,"START-ON-EVENT-REF",false) )
+            using ( global::Native.XmlStreamScanner sc=new global::Native.XmlStreamScanner(sXml,"START-ON-EVENT-REF",false) )
             {
                 bool bScanEndTag;
                 return ScanXml(sc,out bScanEndTag);
             }
         }
-        internal static unsafe EXTERNAL_TRIGGER_OCCURRED_EVENTSTART_ON_EVENT_REF ScanXml( ValreRex.Xml.Helper.Internal.XmlScanContext sc, out bool bScanEndTag )
+        internal static unsafe EXTERNAL_TRIGGER_OCCURRED_EVENTSTART_ON_EVENT_REF ScanXml( global::Native.XmlStreamScanner sc, out bool bScanEndTag )
         {
             EXTERNAL_TRIGGER_OCCURRED_EVENTSTART_ON_EVENT_REF res=new EXTERNAL_TRIGGER_OCCURRED_EVENTSTART_ON_EVENT_REF();
             bool b_DEST=false;

@@ -1,8 +1,10 @@
+using XmlScanStream = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5049;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class COM_METHOD_GRANTSERVICE_DEPLOYMENT_REF : ARRefBase
+    public partial class COM_METHOD_GRANTSERVICE_DEPLOYMENT_REF : ARRefBase
     {
         protected SERVICE_METHOD_DEPLOYMENT__SUBTYPES_ENUM m_DEST;
 
@@ -39,7 +41,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLength = 5 + sTag.Length + 8 + 30 + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_BASE != null) ? (m_BASE.Length * 8) : 0) + 19 + ((m_BLUEPRINT_VALUE != null) ? (m_BLUEPRINT_VALUE.Length * 8) : 0) + 9 + ((m_INDEX != null) ? (m_INDEX.Length * 8) : 0) + 38 + 12;
             sbXml.EnsureCapacity((uint)nLength);

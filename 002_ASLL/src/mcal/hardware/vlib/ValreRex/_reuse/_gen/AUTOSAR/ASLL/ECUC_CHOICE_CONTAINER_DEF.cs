@@ -1,11 +1,13 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5334;
 using System;
-using ValreRex.Runtime;
+
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
+
 
 namespace ValreRex.ASLL
 {
-  public class ECUC_CHOICE_CONTAINER_DEF : ARIdentifiable
+  public partial class ECUC_CHOICE_CONTAINER_DEF : ARIdentifiable
   {
     protected ECUC_CHOICE_CONTAINER_DEFSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -210,7 +212,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     }
 
-    internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int estimatedLength = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 25 + 12;
       sbXml.EnsureCapacity((uint)estimatedLength);

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5577;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public unsafe class COMMON_SIGNAL_PATH : ARObjectBase
+    public unsafe partial class COMMON_SIGNAL_PATH : ARObjectBase
     {
         #region ATTRIBUTES
         // Attribute: INTRODUCTION
@@ -59,7 +61,7 @@ namespace ValreRex.ASLL
         //--------------------------------------------------
         // Output XML data.
         //--------------------------------------------------
-        internal override void WriteElement(
+        internal void WriteElement(
             XmlStreamWriter sbXml,
             string sTag,
             string sType)

@@ -1,3 +1,5 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5578;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -35,7 +37,7 @@ namespace ValreRex.ASLL
         //--------------------------------------------------
         // Output XML data.
         //--------------------------------------------------
-        internal override void WriteElement(
+        internal void WriteElement(
             XmlStreamWriter sbXml,
             string sTag,
             string sType)

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F484;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
     /// PROCESS-REF
-    public class SECURITY_EVENT_MAPPINGPROCESS_REF : ARRefBase
+    public partial class SECURITY_EVENT_MAPPINGPROCESS_REF : ARRefBase
     {
         /// <summary>
         /// Stuff that belongs to DEST
@@ -52,7 +54,7 @@ namespace ValreRex.ASLL
         /// </summary>
         /// <param name="sbXml">Xml stream</param>
         /// <param name="sTag">Tag of this</param>
-        internal override void ToXmlStartTag(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlStartTag(XmlStreamWriter sbXml, string sTag, string sType)
         {
             // Fragment that belongs to start tag <SECURITY-EVENT-MAPPINGPROCESS-REF>
             uint uiCapacity = (uint)(5+sTag.Length+8+7+5+(m_S == null ? 0 : m_S.Length*8)+5+(m_T == null ? 0 : m_T.Length*8)+8+(m_BASE == null ? 0 : m_BASE.Length*8)+19+(m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length*8)+9+(m_INDEX == null ? 0 : m_INDEX.Length*8)+33+12);

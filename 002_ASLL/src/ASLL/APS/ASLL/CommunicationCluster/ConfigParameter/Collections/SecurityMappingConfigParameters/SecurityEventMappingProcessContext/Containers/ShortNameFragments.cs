@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F485;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public class SECURITY_EVENT_MAPPINGSHORT_NAME_FRAGMENTS
+    public partial class SECURITY_EVENT_MAPPINGSHORT_NAME_FRAGMENTS
     {
         /// <summary>
         /// Stuff that belongs to SHORT-NAME-FRAGMENTS

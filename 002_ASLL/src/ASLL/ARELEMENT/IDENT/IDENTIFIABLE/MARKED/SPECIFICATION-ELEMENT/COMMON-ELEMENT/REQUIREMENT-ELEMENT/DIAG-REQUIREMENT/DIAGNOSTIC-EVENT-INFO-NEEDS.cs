@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F502;
 namespace ValreRex.ASLL;
 
 using ValreRex.Xml.Helper;
@@ -126,7 +127,7 @@ public class DIAGNOSTIC_EVENT_INFO_NEEDS
         sbXml.Append('\r', '\n');
     }
 
-    internal override void ToXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+    internal void ToXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
     {
         int num = 5 + sTag.Length + 5
                 + ((this.@m_S != null) ? this.@m_S.Length * 8 : 0) + 5
@@ -251,7 +252,7 @@ public class DIAGNOSTIC_EVENT_INFO_NEEDS
         DIAGNOSTIC_EVENT_INFO_NEEDS element;
         bool bScanEndTag;
 
-        using (XmlScanner.CharScanner s = new XmlScanner.CharScanner(sXml, "DIAGNOSTIC-EVENT-INFO-NEEDS", false))
+        using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-EVENT-INFO-NEEDS", false))
         {
             element = @FromXml_DIAGNOSTIC_EVENT_INFO_NEEDS(s, out bScanEndTag);
         }
@@ -259,7 +260,7 @@ public class DIAGNOSTIC_EVENT_INFO_NEEDS
         return element;
     }
 
-    internal static unsafe DIAGNOSTIC_EVENT_INFO_NEEDS @FromXml_DIAGNOSTIC_EVENT_INFO_NEEDS(XmlScanner.CharScanner s, out bool bScanEndTag)
+    internal static unsafe DIAGNOSTIC_EVENT_INFO_NEEDS @FromXml_DIAGNOSTIC_EVENT_INFO_NEEDS(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
         DIAGNOSTIC_EVENT_INFO_NEEDS element = new DIAGNOSTIC_EVENT_INFO_NEEDS();
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.F4311;
 using System;
 using System.Text;
 using System.Xml;
@@ -13,7 +14,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Xml schema type class CLIENT-SERVER-OPERATION-MAPPING.
 	/// </summary>
-	public class CLIENT_SERVER_OPERATION_MAPPING : ARObjectBase
+	public partial class CLIENT_SERVER_OPERATION_MAPPING : ARObjectBase
 	{
 		protected CLIENT_SERVER_OPERATION_MAPPINGARGUMENT_MAPPINGS m_ARGUMENT_MAPPINGS;
 		protected CLIENT_SERVER_OPERATION_MAPPINGFIRST_OPERATION_REF m_FIRST_OPERATION_REF;
@@ -69,7 +70,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\x0D', '\x0A');
 		}
 
-		internal override void __Serialize(vx::XmlStreamWriter sbXml, string sTag, string sType)
+		internal void __Serialize(vx::XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			// Serializer overhead is calculated and the stream is initialized appropriately for better performance.
 			int         cstRequiredStreamCapacity =
@@ -115,14 +116,14 @@ namespace ValreRex.ASLL
 		public static CLIENT_SERVER_OPERATION_MAPPING FromXml(string sXml)
 		{
 			XmlRuntime.PreSerialize();
-			using (vxr.XmlReader xr = new vxr.XmlReader(sXml, "CLIENT-SERVER-OPERATION-MAPPING", false))
+			using (global::Native.XmlStreamScanner xr = new global::Native.XmlStreamScanner(sXml, "CLIENT-SERVER-OPERATION-MAPPING", false))
 			{
 				bool bScanEndTag;
 				return __GetXmlScanner(xr, out bScanEndTag);
 			}
 		}
 
-		internal unsafe static CLIENT_SERVER_OPERATION_MAPPING __GetXmlScanner(vxr.XmlReader s, out bool bScanEndTag)
+		internal unsafe static CLIENT_SERVER_OPERATION_MAPPING __GetXmlScanner(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			CLIENT_SERVER_OPERATION_MAPPING __obj = new CLIENT_SERVER_OPERATION_MAPPING();
 			bool		b_S = false;

@@ -1,9 +1,11 @@
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5175;
 using System;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public class I_SIGNAL_I_PDU_GROUPSHORT_NAME_FRAGMENTS
+  public partial class I_SIGNAL_I_PDU_GROUPSHORT_NAME_FRAGMENTS
   {
     protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

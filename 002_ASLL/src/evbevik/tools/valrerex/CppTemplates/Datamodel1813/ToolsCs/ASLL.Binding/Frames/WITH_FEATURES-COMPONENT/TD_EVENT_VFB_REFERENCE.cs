@@ -1,8 +1,10 @@
+using XmlScan = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F5248;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class TD_EVENT_VFB_REFERENCE : ARIdentifiable
+    public partial class TD_EVENT_VFB_REFERENCE : ARIdentifiable
     {
   protected TD_EVENT_VFB_REFERENCESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
@@ -82,7 +84,7 @@ namespace ValreRex.ASLL
             sbXml.WriteChar((char) 0x0a);
         }
 
-        internal override void ToXml0(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml0(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int cEstimate = 0;
             cEstimate += 5;

@@ -1,0 +1,2 @@
+global using ValreRex.Xml.Helper.WriterAliases;
+global using ValreRex.Xml.Helper.ErrorNames;
