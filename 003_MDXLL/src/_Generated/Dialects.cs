@@ -891,7 +891,7 @@ namespace ValreRex.Xml.Dialects.F53 { internal static unsafe class D { extension
       internal void CheckLeft(long n) => s.EnsureChars((int)n);
       internal bool CanHandle(long o) => s.IsTagEnd((uint)o);
       internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
-      internal void IsAt(string t) => s.ThrowEndTagMismatch(t);
+      internal bool IsAt(string t) { s.EnsureChars(t.Length); return s.MatchesAt(t); }
       internal void SkipToEndOfTag() => s.ReadEndTagClose();
       internal void ScanUnknownAttr() => s.ExpectEqualSign();
       internal bool GotEmptyTag() => s.SkipAttributesUntilTagEnd();
@@ -936,7 +936,7 @@ namespace ValreRex.Xml.Dialects.F56 { internal static unsafe class D { extension
       internal uint sXml => s.LineNumber;
       internal void CheckLeft(long n) => s.EnsureChars((int)n);
       internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
-      internal void IsAt(string t) => s.ThrowEndTagMismatch(t);
+      internal bool IsAt(string t) { s.EnsureChars(t.Length); return s.MatchesAt(t); }
       internal void ScanUnknownAttr() => s.ExpectEqualSign();
       internal bool GotEmptyTag() => s.SkipAttributesUntilTagEnd();
       internal string GetAttrValue() => s.ReadAttributeString();
@@ -1042,7 +1042,7 @@ namespace ValreRex.Xml.Dialects.F62 { internal static unsafe class D { extension
       internal uint m_Xml => s.LineNumber;
       internal void CheckSize(long n) => s.EnsureChars((int)n);
       internal void SkipWhitespaces() => s.SkipWhitespaceAndComments();
-      internal void ScanString(string t) => s.ThrowEndTagMismatch(t);
+      internal bool ScanString(string t) { s.EnsureChars(t.Length); if (!s.MatchesAt(t)) return false; s.ReadPosition += (uint)t.Length; return true; }
       internal void SkipUnknown() => s.ExpectEqualSign();
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
       internal string ParseAttribute() => s.ReadAttributeString();
@@ -1056,7 +1056,7 @@ namespace ValreRex.Xml.Dialects.F63 { internal static unsafe class D { extension
       internal uint m_Xml => s.LineNumber;
       internal void CheckSize(long n) => s.EnsureChars((int)n);
       internal void SkipWhitespaces() => s.SkipWhitespaceAndComments();
-      internal void ScanString(string t) => s.ThrowEndTagMismatch(t);
+      internal bool ScanString(string t) { s.EnsureChars(t.Length); if (!s.MatchesAt(t)) return false; s.ReadPosition += (uint)t.Length; return true; }
       internal void SkipUnknown() => s.ExpectEqualSign();
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
       internal string ParseAttribute() => s.ReadAttributeString();
@@ -1070,7 +1070,7 @@ namespace ValreRex.Xml.Dialects.F64 { internal static unsafe class D { extension
       internal uint m_Xml => s.LineNumber;
       internal void CheckSize(long n) => s.EnsureChars((int)n);
       internal void SkipWhitespaces() => s.SkipWhitespaceAndComments();
-      internal void ScanString(string t) => s.ThrowEndTagMismatch(t);
+      internal bool ScanString(string t) { s.EnsureChars(t.Length); if (!s.MatchesAt(t)) return false; s.ReadPosition += (uint)t.Length; return true; }
       internal void SkipUnknown() => s.ExpectEqualSign();
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
       internal string ParseAttribute() => s.ReadAttributeString();
@@ -3846,7 +3846,7 @@ namespace ValreRex.Xml.Dialects.F231 { internal static unsafe class D { extensio
       internal uint Location => s.LineNumber;
       internal void CheckSpace(long n) => s.EnsureChars((int)n);
       internal void ScanSpace() => s.SkipWhitespaceAndComments();
-      internal void Match(string t) => s.ThrowEndTagMismatch(t);
+      internal bool Match(string t) { s.EnsureChars(t.Length); return s.MatchesAt(t); }
       internal bool ScanBeginTagEnd() => s.SkipAttributesUntilTagEnd();
       internal string ScanString() => s.ReadAttributeString();
       internal string ScanBody() => s.ReadOptionalText();

@@ -135,7 +135,11 @@ namespace Protection
     internal static class RuntimeGuard { internal static void Verify() => global::ValreRex.MDXLL.RuntimeGuard.Check(); }
 }
 
-internal static class XmlRuntime
+namespace __na5509dafb1a7cee5d4d714d7
 {
-    internal static class SerializerContext { internal static global::ValreRex.MDXLL.GuardInstance Instance => global::ValreRex.MDXLL.GuardInstance.Instance; }
+    /// <summary>Base of XmlRuntime.SerializerContext (003_MDXLL/src/Examples/MDXLL.cs): creating the context passes the guard.</summary>
+    internal abstract class __n6860447457668e4231cd352b
+    {
+        protected __n6860447457668e4231cd352b() { global::ValreRex.MDXLL.RuntimeGuard.Check(); }
+    }
 }

@@ -101,3 +101,22 @@ namespace ValreRex.MDXLL
         }
     }
 }
+
+namespace ValreRex.MDXLL
+{
+    internal static unsafe class ScannerMatch
+    {
+        extension(global::Native.XmlStreamScanner s)
+        {
+            /// <summary>True if the chars at the read position are the given text (EnsureChars before).</summary>
+            internal bool MatchesAt(string text)
+            {
+                for (int i = 0; i < text.Length; i++)
+                {
+                    if (s.CharBuffer[s.ReadPosition + i] != text[i]) return false;
+                }
+                return true;
+            }
+        }
+    }
+}

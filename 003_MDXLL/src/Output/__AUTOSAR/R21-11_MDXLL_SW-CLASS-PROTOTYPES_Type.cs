@@ -7,7 +7,7 @@ namespace ValreRex.MDXLL {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("ValreRex.XmlClassDef", "1.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     
-    public class SW_CLASS_PROTOTYPESType {
+    public partial class SW_CLASS_PROTOTYPESType {
         
         protected string m_S;
         

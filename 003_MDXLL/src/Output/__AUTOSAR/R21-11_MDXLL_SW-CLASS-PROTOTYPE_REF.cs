@@ -6,7 +6,7 @@ namespace ValreRex.MDXLL {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("ValreRex.XmlClassDef", "1.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     
-    public class SW_CLASS_PROTOTYPE_REFType {
+    public partial class SW_CLASS_PROTOTYPE_REFType {
         
         protected string m_BASE;
         

@@ -159,7 +159,7 @@ s.Dispose();
 	s.EnsureLength(5);
 	s.sLastName="S";
 	//Attribute found
-	if (s[s.NameLastIndex]=='S' && s[s.NameLastIndex+1]=='='){
+	if (s.CharBuffer[s.NameLastIndex]=='S' && s.CharBuffer[s.NameLastIndex+1]=='='){
 	s.NameLastIndex+=2;
 		if (bDone_S) { throw new XmlScanException(Error.AttributeRepeated,"S",s.Line); }
 	obj.m_S=s.GetStringWithEntities();
@@ -168,7 +168,7 @@ s.Dispose();
 else
 	{
 	s.sLastName="SI";
-	if (s[s.NameLastIndex]=='S' && s[s.NameLastIndex+1]=='I' && s[s.NameLastIndex+2]=='='){
+	if (s.CharBuffer[s.NameLastIndex]=='S' && s.CharBuffer[s.NameLastIndex+1]=='I' && s.CharBuffer[s.NameLastIndex+2]=='='){
 	s.NameLastIndex+=3;
 		if (bDone_SI) { throw new XmlScanException(Error.AttributeRepeated,"SI",s.Line); }
 	obj.m_SI=s.GetStringWithEntities();
@@ -177,7 +177,7 @@ else
 else
 	{
 	s.sLastName="T";
-	if (s[s.NameLastIndex]=='T' && s[s.NameLastIndex+1]=='='){
+	if (s.CharBuffer[s.NameLastIndex]=='T' && s.CharBuffer[s.NameLastIndex+1]=='='){
 	s.NameLastIndex+=2;
 		if (bDone_T) { throw new XmlScanException(Error.AttributeRepeated,"T",s.Line); }
 	obj.m_T=s.GetStringWithEntities();
@@ -186,14 +186,14 @@ else
 else
 	{
 	s.sLastName="VIEW";
-	if (s[s.NameLastIndex]=='V' && s[s.NameLastIndex+1]=='I' && s[s.NameLastIndex+2]=='E' && s[s.NameLastIndex+3]=='W' && s[s.NameLastIndex+4]=='='){
+	if (s.CharBuffer[s.NameLastIndex]=='V' && s.CharBuffer[s.NameLastIndex+1]=='I' && s.CharBuffer[s.NameLastIndex+2]=='E' && s.CharBuffer[s.NameLastIndex+3]=='W' && s.CharBuffer[s.NameLastIndex+4]=='='){
 	s.NameLastIndex+=5;
 		if (bDone_VIEW) { throw new XmlScanException(Error.AttributeRepeated,"VIEW",s.Line); }
 	obj.m_VIEW=s.GetStringWithEntities();
 	bDone_VIEW=true;
 }
 else
-	if (s[s.NameLastIndex]=='>' || ( s[s.NameLastIndex]=='/' && s[s.NameLastIndex+1]=='>' ))
+	if (s.CharBuffer[s.NameLastIndex]=='>' || ( s.CharBuffer[s.NameLastIndex]=='/' && s.CharBuffer[s.NameLastIndex+1]=='>' ))
 	break;
 	else
 	//Skip unknow Attribute
@@ -204,7 +204,7 @@ else
 	}
 	s.sLastName=null;
 	//Element found or closing
-	if (s[s.NameLastIndex]=='>')
+	if (s.CharBuffer[s.NameLastIndex]=='>')
 	{
 	s.NameLastIndex++;
 	bScanEndTag=true;
@@ -219,7 +219,7 @@ else
 	object memberResult=null;
 	s.m_stackName[++s.m_stackNameIdx]="DATA-CONSTR-REF";
 	s.EnsureLength(17);
-	if (s[s.NameLastIndex]=='<' && s[s.NameLastIndex+1]=='D' && s[s.NameLastIndex+2]=='A' && s[s.NameLastIndex+3]=='T' && s[s.NameLastIndex+4]=='A' && s[s.NameLastIndex+5]=='-' && s[s.NameLastIndex+6]=='C' && s[s.NameLastIndex+7]=='O' && s[s.NameLastIndex+8]=='N' && s[s.NameLastIndex+9]=='S' && s[s.NameLastIndex+10]=='T' && s[s.NameLastIndex+11]=='R' && s[s.NameLastIndex+12]=='-' && s[s.NameLastIndex+13]=='R' && s[s.NameLastIndex+14]=='E' && s[s.NameLastIndex+15]=='F' && s.IsMemValid(16))
+	if (s.CharBuffer[s.NameLastIndex]=='<' && s.CharBuffer[s.NameLastIndex+1]=='D' && s.CharBuffer[s.NameLastIndex+2]=='A' && s.CharBuffer[s.NameLastIndex+3]=='T' && s.CharBuffer[s.NameLastIndex+4]=='A' && s.CharBuffer[s.NameLastIndex+5]=='-' && s.CharBuffer[s.NameLastIndex+6]=='C' && s.CharBuffer[s.NameLastIndex+7]=='O' && s.CharBuffer[s.NameLastIndex+8]=='N' && s.CharBuffer[s.NameLastIndex+9]=='S' && s.CharBuffer[s.NameLastIndex+10]=='T' && s.CharBuffer[s.NameLastIndex+11]=='R' && s.CharBuffer[s.NameLastIndex+12]=='-' && s.CharBuffer[s.NameLastIndex+13]=='R' && s.CharBuffer[s.NameLastIndex+14]=='E' && s.CharBuffer[s.NameLastIndex+15]=='F' && s.IsMemValid(16))
 	{
 	s.NameLastIndex+=16;
 		if (memberResult!=null) { throw new XmlScanException(Error.ElementRepeated,"DATA-CONSTR-REF",s.Line); }
@@ -228,10 +228,10 @@ else
 	if (_b) 
 	{
 	s.EnsureLength(18);
-		if (s[s.NameLastIndex]!='<' || s[s.NameLastIndex+1]!='/' || s[s.NameLastIndex+2]!='D' || s[s.NameLastIndex+3]!='A' || s[s.NameLastIndex+4]!='T' || s[s.NameLastIndex+5]!='A' || s[s.NameLastIndex+6]!='-' || s[s.NameLastIndex+7]!='C' || s[s.NameLastIndex+8]!='O' || s[s.NameLastIndex+9]!='N' || s[s.NameLastIndex+10]!='S' || s[s.NameLastIndex+11]!='T' || s[s.NameLastIndex+12]!='R' || s[s.NameLastIndex+13]!='-' || s[s.NameLastIndex+14]!='R' || s[s.NameLastIndex+15]!='E' || s[s.NameLastIndex+16]!='F')
+		if (s.CharBuffer[s.NameLastIndex]!='<' || s.CharBuffer[s.NameLastIndex+1]!='/' || s.CharBuffer[s.NameLastIndex+2]!='D' || s.CharBuffer[s.NameLastIndex+3]!='A' || s.CharBuffer[s.NameLastIndex+4]!='T' || s.CharBuffer[s.NameLastIndex+5]!='A' || s.CharBuffer[s.NameLastIndex+6]!='-' || s.CharBuffer[s.NameLastIndex+7]!='C' || s.CharBuffer[s.NameLastIndex+8]!='O' || s.CharBuffer[s.NameLastIndex+9]!='N' || s.CharBuffer[s.NameLastIndex+10]!='S' || s.CharBuffer[s.NameLastIndex+11]!='T' || s.CharBuffer[s.NameLastIndex+12]!='R' || s.CharBuffer[s.NameLastIndex+13]!='-' || s.CharBuffer[s.NameLastIndex+14]!='R' || s.CharBuffer[s.NameLastIndex+15]!='E' || s.CharBuffer[s.NameLastIndex+16]!='F')
 	s.ThrowBadEndTag("DATA-CONSTR-REF");
 	s.NameLastIndex+=17;
-	if (s[s.NameLastIndex]=='>')
+	if (s.CharBuffer[s.NameLastIndex]=='>')
 	s.NameLastIndex++;
 	else
 	s.Throw1();
@@ -242,7 +242,7 @@ else
 	{
 	s.m_stackName[++s.m_stackNameIdx]="DATA-CONSTR-REF-SYSCOND";
 	s.EnsureLength(25);
-	if (s[s.NameLastIndex]=='<' && s[s.NameLastIndex+1]=='D' && s[s.NameLastIndex+2]=='A' && s[s.NameLastIndex+3]=='T' && s[s.NameLastIndex+4]=='A' && s[s.NameLastIndex+5]=='-' && s[s.NameLastIndex+6]=='C' && s[s.NameLastIndex+7]=='O' && s[s.NameLastIndex+8]=='N' && s[s.NameLastIndex+9]=='S' && s[s.NameLastIndex+10]=='T' && s[s.NameLastIndex+11]=='R' && s[s.NameLastIndex+12]=='-' && s[s.NameLastIndex+13]=='R' && s[s.NameLastIndex+14]=='E' && s[s.NameLastIndex+15]=='F' && s[s.NameLastIndex+16]=='-' && s[s.NameLastIndex+17]=='S' && s[s.NameLastIndex+18]=='Y' && s[s.NameLastIndex+19]=='S' && s[s.NameLastIndex+20]=='C' && s[s.NameLastIndex+21]=='O' && s[s.NameLastIndex+22]=='N' && s[s.NameLastIndex+23]=='D' && s.IsMemValid(24))
+	if (s.CharBuffer[s.NameLastIndex]=='<' && s.CharBuffer[s.NameLastIndex+1]=='D' && s.CharBuffer[s.NameLastIndex+2]=='A' && s.CharBuffer[s.NameLastIndex+3]=='T' && s.CharBuffer[s.NameLastIndex+4]=='A' && s.CharBuffer[s.NameLastIndex+5]=='-' && s.CharBuffer[s.NameLastIndex+6]=='C' && s.CharBuffer[s.NameLastIndex+7]=='O' && s.CharBuffer[s.NameLastIndex+8]=='N' && s.CharBuffer[s.NameLastIndex+9]=='S' && s.CharBuffer[s.NameLastIndex+10]=='T' && s.CharBuffer[s.NameLastIndex+11]=='R' && s.CharBuffer[s.NameLastIndex+12]=='-' && s.CharBuffer[s.NameLastIndex+13]=='R' && s.CharBuffer[s.NameLastIndex+14]=='E' && s.CharBuffer[s.NameLastIndex+15]=='F' && s.CharBuffer[s.NameLastIndex+16]=='-' && s.CharBuffer[s.NameLastIndex+17]=='S' && s.CharBuffer[s.NameLastIndex+18]=='Y' && s.CharBuffer[s.NameLastIndex+19]=='S' && s.CharBuffer[s.NameLastIndex+20]=='C' && s.CharBuffer[s.NameLastIndex+21]=='O' && s.CharBuffer[s.NameLastIndex+22]=='N' && s.CharBuffer[s.NameLastIndex+23]=='D' && s.IsMemValid(24))
 	{
 	s.NameLastIndex+=24;
 		if (memberResult!=null) { throw new XmlScanException(Error.ElementRepeated,"DATA-CONSTR-REF-SYSCOND",s.Line); }
@@ -251,10 +251,10 @@ else
 	if (_b) 
 	{
 	s.EnsureLength(26);
-		if (s[s.NameLastIndex]!='<' || s[s.NameLastIndex+1]!='/' || s[s.NameLastIndex+2]!='D' || s[s.NameLastIndex+3]!='A' || s[s.NameLastIndex+4]!='T' || s[s.NameLastIndex+5]!='A' || s[s.NameLastIndex+6]!='-' || s[s.NameLastIndex+7]!='C' || s[s.NameLastIndex+8]!='O' || s[s.NameLastIndex+9]!='N' || s[s.NameLastIndex+10]!='S' || s[s.NameLastIndex+11]!='T' || s[s.NameLastIndex+12]!='R' || s[s.NameLastIndex+13]!='-' || s[s.NameLastIndex+14]!='R' || s[s.NameLastIndex+15]!='E' || s[s.NameLastIndex+16]!='F' || s[s.NameLastIndex+17]!='-' || s[s.NameLastIndex+18]!='S' || s[s.NameLastIndex+19]!='Y' || s[s.NameLastIndex+20]!='S' || s[s.NameLastIndex+21]!='C' || s[s.NameLastIndex+22]!='O' || s[s.NameLastIndex+23]!='N' || s[s.NameLastIndex+24]!='D')
+		if (s.CharBuffer[s.NameLastIndex]!='<' || s.CharBuffer[s.NameLastIndex+1]!='/' || s.CharBuffer[s.NameLastIndex+2]!='D' || s.CharBuffer[s.NameLastIndex+3]!='A' || s.CharBuffer[s.NameLastIndex+4]!='T' || s.CharBuffer[s.NameLastIndex+5]!='A' || s.CharBuffer[s.NameLastIndex+6]!='-' || s.CharBuffer[s.NameLastIndex+7]!='C' || s.CharBuffer[s.NameLastIndex+8]!='O' || s.CharBuffer[s.NameLastIndex+9]!='N' || s.CharBuffer[s.NameLastIndex+10]!='S' || s.CharBuffer[s.NameLastIndex+11]!='T' || s.CharBuffer[s.NameLastIndex+12]!='R' || s.CharBuffer[s.NameLastIndex+13]!='-' || s.CharBuffer[s.NameLastIndex+14]!='R' || s.CharBuffer[s.NameLastIndex+15]!='E' || s.CharBuffer[s.NameLastIndex+16]!='F' || s.CharBuffer[s.NameLastIndex+17]!='-' || s.CharBuffer[s.NameLastIndex+18]!='S' || s.CharBuffer[s.NameLastIndex+19]!='Y' || s.CharBuffer[s.NameLastIndex+20]!='S' || s.CharBuffer[s.NameLastIndex+21]!='C' || s.CharBuffer[s.NameLastIndex+22]!='O' || s.CharBuffer[s.NameLastIndex+23]!='N' || s.CharBuffer[s.NameLastIndex+24]!='D')
 	s.ThrowBadEndTag("DATA-CONSTR-REF-SYSCOND");
 	s.NameLastIndex+=25;
-	if (s[s.NameLastIndex]=='>')
+	if (s.CharBuffer[s.NameLastIndex]=='>')
 	s.NameLastIndex++;
 	else
 	s.Throw1();

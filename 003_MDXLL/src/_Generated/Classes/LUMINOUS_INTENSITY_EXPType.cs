@@ -1,0 +1,136 @@
+using System.Collections.Generic;
+using ValreRex.Xml.Helper;
+
+namespace ValreRex.MDXLL {
+    public class LUMINOUS_INTENSITY_EXPType {
+        protected string m_S;
+        protected string m_SI;
+        protected string m_T;
+        protected string m_VIEW;
+        protected string m_Value;
+        public string S {
+            get {
+                return this.m_S;
+            }
+            set {
+                this.m_S = value;
+            }
+        }
+        public string SI {
+            get {
+                return this.m_SI;
+            }
+            set {
+                this.m_SI = value;
+            }
+        }
+        public string T {
+            get {
+                return this.m_T;
+            }
+            set {
+                this.m_T = value;
+            }
+        }
+        public string VIEW {
+            get {
+                return this.m_VIEW;
+            }
+            set {
+                this.m_VIEW = value;
+            }
+        }
+        public string Value {
+            get {
+                return this.m_Value;
+            }
+            set {
+                this.m_Value = value;
+            }
+        }
+        public void ToXml(XmlStreamWriter sbXml, string sTag) {
+            RuntimeGuard.Check();
+            WriteXml(sbXml, sTag);
+            sbXml.Write('\r', '\n');
+        }
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag) {
+            sbXml.Write('<');
+            sbXml.Write(sTag);
+            if (m_S != null) {
+                sbXml.Write(" S=\"");
+                sbXml.WriteEscaped(m_S);
+                sbXml.Write('"');
+            }
+            if (m_SI != null) {
+                sbXml.Write(" SI=\"");
+                sbXml.WriteEscaped(m_SI);
+                sbXml.Write('"');
+            }
+            if (m_T != null) {
+                sbXml.Write(" T=\"");
+                sbXml.WriteEscaped(m_T);
+                sbXml.Write('"');
+            }
+            if (m_VIEW != null) {
+                sbXml.Write(" VIEW=\"");
+                sbXml.WriteEscaped(m_VIEW);
+                sbXml.Write('"');
+            }
+            sbXml.Write('>');
+            if (m_Value != null) {
+                sbXml.WriteEscaped(m_Value);
+            }
+            sbXml.WriteEndTag(sTag);
+        }
+        public static LUMINOUS_INTENSITY_EXPType FromXml(string sXml) {
+            RuntimeGuard.Check();
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "LUMINOUS-INTENSITY-EXPType", false)) {
+                bool bScanEndTag;
+                return FromXml_p1(s, out bScanEndTag);
+            }
+        }
+        internal static unsafe LUMINOUS_INTENSITY_EXPType FromXml_p1(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
+            LUMINOUS_INTENSITY_EXPType o = new LUMINOUS_INTENSITY_EXPType();
+            for (;;) {
+                s.SkipWhitespaceAndComments();
+                s.EnsureChars(12);
+                if (s.MatchesAt("S=")) {
+                    s.LastAttributeName = "S";
+                    if (o.m_S != null) throw new XmlScanException(Error.AttributeAlreadyDefined, "S", s.LineNumber);
+                    s.ReadPosition += 2;
+                    o.m_S = s.ReadAttributeString();
+                    continue;
+                }
+                if (s.MatchesAt("SI=")) {
+                    s.LastAttributeName = "SI";
+                    if (o.m_SI != null) throw new XmlScanException(Error.AttributeAlreadyDefined, "SI", s.LineNumber);
+                    s.ReadPosition += 3;
+                    o.m_SI = s.ReadAttributeString();
+                    continue;
+                }
+                if (s.MatchesAt("T=")) {
+                    s.LastAttributeName = "T";
+                    if (o.m_T != null) throw new XmlScanException(Error.AttributeAlreadyDefined, "T", s.LineNumber);
+                    s.ReadPosition += 2;
+                    o.m_T = s.ReadAttributeString();
+                    continue;
+                }
+                if (s.MatchesAt("VIEW=")) {
+                    s.LastAttributeName = "VIEW";
+                    if (o.m_VIEW != null) throw new XmlScanException(Error.AttributeAlreadyDefined, "VIEW", s.LineNumber);
+                    s.ReadPosition += 5;
+                    o.m_VIEW = s.ReadAttributeString();
+                    continue;
+                }
+                break;
+            }
+            s.LastAttributeName = null;
+            bScanEndTag = s.SkipAttributesUntilTagEnd();
+            if (bScanEndTag) {
+                string sText = s.ReadOptionalText();
+                o.m_Value = string.Concat(sText, s.ReadString());
+            }
+            return o;
+        }
+    }
+}
