@@ -133,7 +133,7 @@ namespace ValreRex.MDXLL
                 s.Verify(5);
                 s.LastName = "S";
                 if (3997779u == *(uint*)(s.XmlBase + s.XmlOffset)
-                    && (s.XmlOffset += 2, true)
+                    && ((s.XmlOffset += 2) >= 0)
                    )
                 {
                     if (bS)
@@ -146,7 +146,7 @@ namespace ValreRex.MDXLL
                 s.LastName = "SI";
                 if (4784211u == *(uint*)(s.XmlBase + s.XmlOffset)
                     && 61 == *(ushort*)(s.XmlBase + s.XmlOffset + 2)
-                    && (s.XmlOffset += 3, true)
+                    && ((s.XmlOffset += 3) >= 0)
                    )
                 {
                     if (bSI)
@@ -158,7 +158,7 @@ namespace ValreRex.MDXLL
                 }
                 s.LastName = "T";
                 if (3997780u == *(uint*)(s.XmlBase + s.XmlOffset)
-                    && (s.XmlOffset += 2, true)
+                    && ((s.XmlOffset += 2) >= 0)
                    )
                 {
                     if (bT)
@@ -176,7 +176,7 @@ namespace ValreRex.MDXLL
                                 | *(ushort*)(s.XmlBase + s.XmlOffset + 4) - 61
                                 )
                     )
-                    && (s.XmlOffset += 5, true)
+                    && ((s.XmlOffset += 5) >= 0)
                    )
                 {
                     if (bVIEW)

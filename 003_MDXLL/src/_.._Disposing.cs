@@ -1,7 +1,6 @@
 using ParserState = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F203;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.ScanHelp;
 
 namespace ValreRex.MDXLL
 {

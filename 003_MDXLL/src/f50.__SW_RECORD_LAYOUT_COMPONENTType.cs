@@ -1,7 +1,6 @@
 using XmlScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F224;
 using System;
-using vBaseHelper;
 using ValreRex.Xml.Helper;
 namespace ValreRex.MDXLL
 {

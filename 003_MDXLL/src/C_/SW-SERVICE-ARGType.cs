@@ -1,7 +1,6 @@
 using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F12;
 using System;
-using c_Corba;
 
 namespace ValreRex.MDXLL
 {

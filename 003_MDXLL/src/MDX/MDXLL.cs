@@ -4,7 +4,6 @@ using System;
 using System.Xml;
 using ValreRex.Xml.Helper;
 using ds = ValreRex.Xml.Helper.Default;
-using ValreRex.Xml.Parser;
 
 namespace ValreRex.MDXLL
 {

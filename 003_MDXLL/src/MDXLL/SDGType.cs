@@ -9,7 +9,6 @@ using ValreRex.Xml.Dialects.F71;
 
 namespace ValreRex.MDXLL {
 	using ValreRex.Xml.Helper;
-	using ValreRex.Xml.Base;
 	using System.Diagnostics;
 	using System.Collections.Generic;
 

@@ -2,7 +2,6 @@ using AutoScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F91;
 using System;
 using Xh = ValreRex.Xml.Helper;
-using XmlHelper.Scanning;
 
 namespace ValreRex.MDXLL
 {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 namespace ValreRex.MDXLL
 {
-	using ValreRex.Xml.Helper.Scanning;
 	using ValreRex.Xml.Helper;
 
 	public class SW_COLLECTIONSType

@@ -2,7 +2,6 @@ using XmlScanString = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F95;
 namespace ValreRex.MDXLL
 {
-	using ValreRex.Xml.Helper.Scanning;
 	using ValreRex.Xml.Helper;
 
 	public class SW_COLLECTION_SPECType

@@ -2,7 +2,6 @@ using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F140;
 using System;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8;
 namespace ValreRex.MDXLL{
 public class SW_SERVICEType {
 protected string m_F_ID_CLASS = "SW-SERVICE";

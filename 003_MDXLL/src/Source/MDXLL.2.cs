@@ -7,7 +7,6 @@ using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;
 [assembly: ComCompatibleVersion(1, 0, 3300, 19556)]
 [assembly: Guid("5d29ff44-b774-470d-9c97-1a5f1d58d258")]
-[assembly: AssemblyVersion("1.2.0.0")]
 [assembly: AssemblyTitle("ValreRex.MDXLL")]
 [assembly: AssemblyTrademark("")]
 [assembly: AssemblyDefaultAlias("MDXLL.dll")]

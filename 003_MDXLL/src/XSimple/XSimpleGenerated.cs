@@ -68,25 +68,25 @@ namespace ValreRex.MDXLL {
         s.EnsureLength(5);
         s.sLastAttribute= "S";
         if (*(uint*)(s.pC + s.iPosC) == 0x3d0053u) { s.iPosC += 2;
-       if (bS) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.MultiAttr, "S", s);
+       if (bS) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.MultiAttr, "S", s.LineNumber);
        swCLASSESTypeX.m_S = s.ReadValue();
           bS= true; continue;
         }
         s.sLastAttribute= "SI";
         if (*(uint*)(s.pC + s.iPosC) == 0x490053u && *((ushort*)(s.pC + s.iPosC) + 2) == 0x3d) { s.iPosC += 3;
-       if (bSI) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.MultiAttr, "SI", s);
+       if (bSI) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.MultiAttr, "SI", s.LineNumber);
        swCLASSESTypeX.m_SI = s.ReadValue();
           bSI= true; continue;
         }
         s.sLastAttribute= "T";
         if (*(uint*)(s.pC + s.iPosC) == 0x3d0054u) { s.iPosC += 2;
-       if (bT) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.MultiAttr, "T", s);
+       if (bT) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.MultiAttr, "T", s.LineNumber);
        swCLASSESTypeX.m_T = s.ReadValue();
           bT= true; continue;
         }
         s.sLastAttribute= "VIEW";
         if (*(ushort*)(s.pC + s.iPosC) == 0x56 && (*(long*)(s.pC + s.iPosC) - 0x0057004500490056L | (*((ushort*)(s.pC + s.iPosC) + 4) - 0x3d)) == 0) { s.iPosC += 5;
-       if (bVIEW) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.MultiAttr, "VIEW", s);
+       if (bVIEW) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.MultiAttr, "VIEW", s.LineNumber);
        swCLASSESTypeX.m_VIEW = s.ReadValue();
           bVIEW= true; continue;
         }

@@ -1509,7 +1509,7 @@ namespace ValreRex.Xml.Dialects.F90 { internal static unsafe class D { extension
       internal char* m_s => (char*)s.CharBuffer;
       internal string m_sMember { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint m_pPos => s.LineNumber;
-      internal void EnsureBuffered(long n) => s.EnsureChars((int)n);
+      internal bool EnsureBuffered(long n) { s.EnsureChars((int)n); return s.IsTagEnd((uint)n); }
       internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
       internal bool ScanEndOfStartTag() => s.SkipAttributesUntilTagEnd();
       internal string ReadAttributeValue() => s.ReadAttributeString();
@@ -1527,7 +1527,7 @@ namespace ValreRex.Xml.Dialects.F91 { internal static unsafe class D { extension
       internal string[] m_asPath => s.TagStack;
       internal string m_sMember { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint m_pPos => s.LineNumber;
-      internal void EnsureBuffered(long n) => s.EnsureChars((int)n);
+      internal bool EnsureBuffered(long n) { s.EnsureChars((int)n); return s.IsTagEnd((uint)n); }
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
       internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
       internal void ReportEndTagMismatch(string t) => s.ThrowEndTagMismatch(t);
@@ -1548,7 +1548,7 @@ namespace ValreRex.Xml.Dialects.F92 { internal static unsafe class D { extension
       internal void EnsureBuffer(long n) => s.EnsureChars((int)n);
       internal bool ProcessEnd(long o) => s.IsTagEnd((uint)o);
       internal void UnknownEnd(string t) => s.ThrowEndTagMismatch(t);
-      internal void ScanTagEnd() => s.ReadEndTagClose();
+      internal bool ScanTagEnd() => s.SkipAttributesUntilTagEnd();
       internal void ScanUnknownAttribute() => s.ExpectEqualSign();
       internal string ScanString() => s.ReadAttributeString();
 } } }
@@ -1665,7 +1665,7 @@ namespace ValreRex.Xml.Dialects.F99 { internal static unsafe class D { extension
       internal string[] tag_stack => s.TagStack;
       internal string ConstMethodName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint InputFileName => s.LineNumber;
-      internal void EnsureTextLen(long n) => s.EnsureChars((int)n);
+      internal bool EnsureTextLen(long n) { s.EnsureChars((int)n); return s.IsTagEnd((uint)n); }
       internal void SkipWs() => s.SkipWhitespaceAndComments();
       internal void EndTagScanError(string t) => s.ThrowEndTagMismatch(t);
       internal void SkipDtd() => s.ExpectEqualSign();
@@ -1679,7 +1679,7 @@ namespace ValreRex.Xml.Dialects.F100 { internal static unsafe class D { extensio
       internal char* char_buf => (char*)s.CharBuffer;
       internal string ConstMethodName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint InputFileName => s.LineNumber;
-      internal void EnsureTextLen(long n) => s.EnsureChars((int)n);
+      internal bool EnsureTextLen(long n) { s.EnsureChars((int)n); return s.IsTagEnd((uint)n); }
       internal void SkipWs() => s.SkipWhitespaceAndComments();
       internal void SkipDtd() => s.ExpectEqualSign();
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
@@ -1693,7 +1693,7 @@ namespace ValreRex.Xml.Dialects.F101 { internal static unsafe class D { extensio
       internal char* char_buf => (char*)s.CharBuffer;
       internal string ConstMethodName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint InputFileName => s.LineNumber;
-      internal void EnsureTextLen(long n) => s.EnsureChars((int)n);
+      internal bool EnsureTextLen(long n) { s.EnsureChars((int)n); return s.IsTagEnd((uint)n); }
       internal void SkipWs() => s.SkipWhitespaceAndComments();
       internal void SkipDtd() => s.ExpectEqualSign();
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
@@ -1704,7 +1704,8 @@ namespace ValreRex.Xml.Dialects.F101 { internal static unsafe class D { extensio
 // 003_MDXLL/src/MDXLL/SW_RECORD_LAYOUT.cs
 namespace ValreRex.Xml.Dialects.F102 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint pPos { get => s.ReadPosition; set => s.ReadPosition = value; }
-      internal char* p => (char*)s.CharBuffer;
+      internal char* p => (char*)s.CharBuffer + s.ReadPosition;
+      internal long L00 => *(long*)((char*)s.CharBuffer + s.ReadPosition);
       internal string NameC { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint sXml => s.LineNumber;
       internal void Ensure(long n) => s.EnsureChars((int)n);
@@ -1895,7 +1896,7 @@ namespace ValreRex.Xml.Dialects.F113 { internal static unsafe class D { extensio
 
 // 003_MDXLL/src/MDXLL/TcMDXInfoUpdater/MDXLL_XmlStrEqBISO8859-1.cs
 namespace ValreRex.Xml.Dialects.F114 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
-      internal char* PszIn => (char*)s.CharBuffer;
+      internal char* PszIn => (char*)s.CharBuffer + s.ReadPosition;
       internal string Tag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint sXml => s.LineNumber;
       internal void Advance(long n) => s.EnsureChars((int)n);
@@ -2217,7 +2218,7 @@ namespace ValreRex.Xml.Dialects.F133 { internal static unsafe class D { extensio
       internal string[] M_sElStack => s.TagStack;
       internal string M_sScanEndTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint M_ui64Line => s.LineNumber;
-      internal void EnsureBuffered(long n) => s.EnsureChars((int)n);
+      internal bool EnsureBuffered(long n) { s.EnsureChars((int)n); return s.IsTagEnd((uint)n); }
       internal void ScanWhiteSpaces() => s.SkipWhitespaceAndComments();
       internal void MatchingEndTagError(string t) => s.ThrowEndTagMismatch(t);
       internal void ExpectEndTag0() => s.ReadEndTagClose();
@@ -2858,7 +2859,7 @@ namespace ValreRex.Xml.Dialects.F172 { internal static unsafe class D { extensio
       internal void MoreCapacity(long n) => s.EnsureChars((int)n);
       internal bool DetectBeginTagSameTag(long o) => s.IsTagEnd((uint)o);
       internal void SkipS() => s.SkipWhitespaceAndComments();
-      internal void ScanEndTag() => s.ReadEndTagClose();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
       internal string ScanUnescapedAttributStringUnchecked() => s.ReadAttributeString();
 } } }
 
@@ -2873,7 +2874,7 @@ namespace ValreRex.Xml.Dialects.F173 { internal static unsafe class D { extensio
       internal void MoreCapacity(long n) => s.EnsureChars((int)n);
       internal bool DetectBeginTagSameTag(long o) => s.IsTagEnd((uint)o);
       internal void SkipS() => s.SkipWhitespaceAndComments();
-      internal void ScanEndTag() => s.ReadEndTagClose();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
       internal string ScanUnescapedAttributStringUnchecked() => s.ReadAttributeString();
 } } }
 
@@ -2987,7 +2988,7 @@ namespace ValreRex.Xml.Dialects.F180 { internal static unsafe class D { extensio
       internal bool AssureRead(long o) => s.IsTagEnd((uint)o);
       internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
       internal void RaiseEndTagException(string t) => s.ThrowEndTagMismatch(t);
-      internal void ScanEndTag() => s.ReadEndTagClose();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
       internal string ScanString() => s.ReadAttributeString();
 } } }
 
@@ -3253,7 +3254,7 @@ namespace ValreRex.Xml.Dialects.F196 { internal static unsafe class D { extensio
       internal uint m_nScanCurrentRow => s.LineNumber;
       internal void CheckBufferScanBlank(long n) => s.EnsureChars((int)n);
       internal void FirstScanBlank() => s.SkipWhitespaceAndComments();
-      internal void ScanUntil(string t) => s.ThrowEndTagMismatch(t);
+      internal string ScanUntil(string t) => s.ReadOptionalText();
       internal bool FirstScanEndTag() => s.SkipAttributesUntilTagEnd();
       internal string GetValueString() => s.ReadAttributeString();
       internal string GetValueUntilCharacter() => s.ReadString();
@@ -3863,7 +3864,7 @@ namespace ValreRex.Xml.Dialects.F232 { internal static unsafe class D { extensio
       internal uint Location => s.LineNumber;
       internal void CheckSpace(long n) => s.EnsureChars((int)n);
       internal void ScanSpace() => s.SkipWhitespaceAndComments();
-      internal void Match(string t) => s.ThrowEndTagMismatch(t);
+      internal bool Match(string t) { s.EnsureChars(t.Length); return s.MatchesAt(t); }
       internal bool ScanBeginTagEnd() => s.SkipAttributesUntilTagEnd();
       internal string ScanString() => s.ReadAttributeString();
       internal void ScanEndTagClose() => s.ReadEndTagClose();

@@ -78,6 +78,17 @@ namespace ValreRex.Xml.Dialects.F29 { internal static unsafe class D2 { extensio
       internal global::ValreRex.Xml.Helper.XString scan_XString() => s.ReadXmlString();
 } } }
 
+// 003_MDXLL/src/MDXLL.4.cs
+namespace ValreRex.Xml.Dialects.F33 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
+      internal string ReadBinHex() => s.ReadOptionalText();
+} } }
+
+// 003_MDXLL/src/MDXLL.7.cs
+namespace ValreRex.Xml.Dialects.F35 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
+      internal void Invalid() => s.ReadEndTagClose();
+      internal string ScanString() => s.ReadOptionalText();
+} } }
+
 // 003_MDXLL/src/MDXLL/COMPU_SCALEType.cs
 namespace ValreRex.Xml.Dialects.F37 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAnyAttribute() => s.ExpectEqualSign();
@@ -98,6 +109,13 @@ namespace ValreRex.Xml.Dialects.F40 { internal static unsafe class D2 { extensio
       internal void FlushAttrNext() => s.ExpectEqualSign();
 } } }
 
+// 003_MDXLL/src/MDXLL/DATA_CONSTRType.cs
+namespace ValreRex.Xml.Dialects.F43 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
+      internal void SkipGarbage() => s.ExpectEqualSign();
+      internal void CheckPosUp(string t) => s.PushTag(t);
+      internal void CheckPosDown(string t) => s.PopTag();
+} } }
+
 // 003_MDXLL/src/MDXLL/DataObjects/MDXLL_MAX_BASE_TYPE_SIZEType.cs
 namespace ValreRex.Xml.Dialects.F44 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal uint _sXml => s.LineNumber;
@@ -106,6 +124,11 @@ namespace ValreRex.Xml.Dialects.F44 { internal static unsafe class D2 { extensio
 // 003_MDXLL/src/MDXLL/DataObjects/MDXLL_MEM_ALIGNMENTType.cs
 namespace ValreRex.Xml.Dialects.F45 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal uint _sXml => s.LineNumber;
+} } }
+
+// 003_MDXLL/src/MDXLL/Generated.cs
+namespace ValreRex.Xml.Dialects.F47 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool AvailableBuffer(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 003_MDXLL/src/MDXLL/Generated/SW_FEATURE_INTERFACESType.cs
@@ -121,6 +144,11 @@ namespace ValreRex.Xml.Dialects.F51 { internal static unsafe class D2 { extensio
 // 003_MDXLL/src/MDXLL/Generated/sw/bin/SW_MIN_AXIS_POINTSType.cs
 namespace ValreRex.Xml.Dialects.F52 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString ReadText() => s.ReadXmlString();
+} } }
+
+// 003_MDXLL/src/MDXLL/INTERNAL_CONSTRSType.cs
+namespace ValreRex.Xml.Dialects.F53 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanExpectedEndTag(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 003_MDXLL/src/MDXLL/LABELType.cs
@@ -157,6 +185,17 @@ namespace ValreRex.Xml.Dialects.F64 { internal static unsafe class D2 { extensio
       internal bool PeekByte(byte b) { s.EnsureChars(1); return s.CharBuffer[s.ReadPosition] == b; }
       internal bool PeekString(string t) { s.EnsureChars(t.Length); return s.MatchesAt(t); }
       internal bool ScanByte(byte b) { s.EnsureChars(1); if (s.CharBuffer[s.ReadPosition] != b) return false; s.ReadPosition++; return true; }
+} } }
+
+// 003_MDXLL/src/MDXLL/MDXLL/ValreRex.MDXLL.cs
+namespace ValreRex.Xml.Dialects.F65 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
+      internal void Error_EndTag() => s.ReadEndTagClose();
+} } }
+
+// 003_MDXLL/src/MDXLL/Model/SW_NUMBER_OF_AXIS_POINTSType.cs
+namespace ValreRex.Xml.Dialects.F66 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
+      internal void SkipEndTagRest() => s.ReadEndTagClose();
+      internal global::ValreRex.Xml.Helper.XString ReadText() => s.ReadXmlString();
 } } }
 
 // 003_MDXLL/src/MDXLL/SD.cs
@@ -203,6 +242,22 @@ namespace ValreRex.Xml.Dialects.F84 { internal static unsafe class D2 { extensio
 namespace ValreRex.Xml.Dialects.F86 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal string ScanXmlString() => s.ReadAttributeString();
       internal global::ValreRex.Xml.Helper.XString ScanXString() => s.ReadXmlString();
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW_CLASS_ATTRType.cs
+namespace ValreRex.Xml.Dialects.F92 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
+      internal void EnsureBuffer() => s.SkipWhitespaceAndComments();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW_CLASS_IMPLSType.cs
+namespace ValreRex.Xml.Dialects.F93 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
+      internal void checkEndTag() => s.ReadEndTagClose();
+} } }
+
+// 003_MDXLL/src/MDXLL/SW_GENERIC_AXIS_DESCType.cs
+namespace ValreRex.Xml.Dialects.F98 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 003_MDXLL/src/MDXLL/SW_RECORD_LAYOUT.cs
@@ -218,6 +273,7 @@ namespace ValreRex.Xml.Dialects.F103 { internal static unsafe class D2 { extensi
 // 003_MDXLL/src/MDXLL/SW_REFRESH_TIMINGType.cs
 namespace ValreRex.Xml.Dialects.F104 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttrUnknown() => s.ExpectEqualSign();
+      internal bool IsEqual(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 003_MDXLL/src/MDXLL/SW_SERVICE_IMPLType.cs
@@ -229,6 +285,7 @@ namespace ValreRex.Xml.Dialects.F106 { internal static unsafe class D2 { extensi
 namespace ValreRex.Xml.Dialects.F107 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void Enter(string t) => s.PushTag(t);
       internal void Leave() => s.PopTag();
+      internal void AttrOrClosingTagOrSlashCloseAngle() => s.ReadEndTagClose();
 } } }
 
 // 003_MDXLL/src/MDXLL/SW_SOURCE_REFType.cs
@@ -253,11 +310,13 @@ namespace ValreRex.Xml.Dialects.F112 { internal static unsafe class D2 { extensi
 namespace ValreRex.Xml.Dialects.F113 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal string scanAttribString() => s.ReadAttributeString();
       internal void ScanErrorTagEnd() => s.ReadEndTagClose();
+      internal void ScanError() => s.ExpectEqualSign();
 } } }
 
 // 003_MDXLL/src/MDXLL/UNIT-SPECType.cs
 namespace ValreRex.Xml.Dialects.F115 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void Skip_Attribute() => s.ExpectEqualSign();
+      internal void SkipCharZeroSeries() => s.ReadEndTagClose();
 } } }
 
 // 003_MDXLL/src/MDXLL/ValreRex/MDXLL/SW_AXIS_INDIVIDUALType.cs
@@ -313,6 +372,12 @@ namespace ValreRex.Xml.Dialects.F126 { internal static unsafe class D2 { extensi
 namespace ValreRex.Xml.Dialects.F127 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAttributeContent() => s.ExpectEqualSign();
       internal void PushElement(string t) => s.PushTag(t);
+      internal void PopElement() => s.PopTag();
+} } }
+
+// 003_MDXLL/src/MDX_Library/MDXLL/MDXLL.cs
+namespace ValreRex.Xml.Dialects.F129 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanError() => s.ExpectEqualSign();
 } } }
 
 // 003_MDXLL/src/MDX_Library/NUMBER_OF_BITSType.cs
@@ -345,6 +410,21 @@ namespace ValreRex.Xml.Dialects.F141 { internal static unsafe class D2 { extensi
       internal void ScanAttributeOrError() => s.ExpectEqualSign();
 } } }
 
+// 003_MDXLL/src/Projects/MDXLL/CURRENT_EXPType.cs
+namespace ValreRex.Xml.Dialects.F142 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
+      internal void SkipUntilGT() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/Projects/MDXLL/TEMPERATURE_EXPType.cs
+namespace ValreRex.Xml.Dialects.F143 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
+      internal void SkipUntilGT() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/Projects/MDXLL/TIME_EXPType.cs
+namespace ValreRex.Xml.Dialects.F144 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
+      internal void SkipUntilGT() => s.ExpectEqualSign();
+} } }
+
 // 003_MDXLL/src/SW-CALPRM-REF-SYSCONDType.cs
 namespace ValreRex.Xml.Dialects.F148 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void Push(string t) => s.PushTag(t);
@@ -374,6 +454,8 @@ namespace ValreRex.Xml.Dialects.F152 { internal static unsafe class D2 { extensi
 // 003_MDXLL/src/SW/20-00/SW_CALPRM_IMPLType.cs
 namespace ValreRex.Xml.Dialects.F153 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void LevelPop() => s.PopTag();
+      internal void ErrorLastTag() => s.ExpectEqualSign();
+      internal void ErrorTag(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 003_MDXLL/src/SW/MDXLL/SW-FEATURE-INTERFACEType.cs
@@ -384,6 +466,8 @@ namespace ValreRex.Xml.Dialects.F154 { internal static unsafe class D2 { extensi
 // 003_MDXLL/src/SW_CALPRM_PROTOTYPEType.cs
 namespace ValreRex.Xml.Dialects.F155 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal string LastAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal void CheckEndElement(string t) => s.ThrowEndTagMismatch(t);
+      internal void PopElement() => s.PopTag();
 } } }
 
 // 003_MDXLL/src/SW_CALPRM_PROTOTYPE_REFType.cs
@@ -395,26 +479,35 @@ namespace ValreRex.Xml.Dialects.F156 { internal static unsafe class D2 { extensi
 // 003_MDXLL/src/SW_SERVICE_PROTOTYPEType.cs
 namespace ValreRex.Xml.Dialects.F158 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal bool FScanEndTag() => s.SkipAttributesUntilTagEnd();
+      internal void Punt() => s.ReadPosition++;
 } } }
 
 // 003_MDXLL/src/SYLERIX/MDXLL/MDX.FILE_STRUCTURE.PART.SW_SUBCOMPONENTType.cs
 namespace ValreRex.Xml.Dialects.F161 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAnotherAttribute() => s.ExpectEqualSign();
+      internal void ScanPastEndOfTag() => s.ReadEndTagClose();
 } } }
 
 // 003_MDXLL/src/Source/Generated/SW_MAX_AXIS_POINTSType.cs
 namespace ValreRex.Xml.Dialects.F162 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString ScanContentEsc() => s.ReadXmlString();
+      internal void ScanNextStartTagNotFound() => s.ExpectEqualSign();
 } } }
 
 // 003_MDXLL/src/Source/MDXLL.2.cs
 namespace ValreRex.Xml.Dialects.F163 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnsupportedTokenAttribute() => s.ExpectEqualSign();
+      internal void SkipToClosingBracket() => s.ReadEndTagClose();
 } } }
 
 // 003_MDXLL/src/Source/MDXLL.cs
 namespace ValreRex.Xml.Dialects.F164 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTagEnd() => s.ReadEndTagClose();
+} } }
+
+// 003_MDXLL/src/Source/MDXLL/PHYSICAL_DIMENSIONS.cs
+namespace ValreRex.Xml.Dialects.F165 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndBracketError() => s.ReadEndTagClose();
 } } }
 
 // 003_MDXLL/src/Source/MDXLL/SW_VARIABLE_ARRAY_INDEX.cs
@@ -433,14 +526,34 @@ namespace ValreRex.Xml.Dialects.F168 { internal static unsafe class D2 { extensi
       internal string ScanString() => s.ReadAttributeString();
 } } }
 
+// 003_MDXLL/src/Source/ValreRex.Ariel.MDXLL_1_2/Generated/LOCSType.cs
+namespace ValreRex.Xml.Dialects.F169 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanNoise() => s.ExpectEqualSign();
+      internal void ScanEndDelimiter() => s.ReadEndTagClose();
+} } }
+
 // 003_MDXLL/src/Source/ValreRex.Ariel.MDXLL_1_2/Generated/LOWER_LIMITType.cs
 namespace ValreRex.Xml.Dialects.F170 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString ScanXString() => s.ReadXmlString();
+      internal void ScanNoise() => s.ExpectEqualSign();
+      internal void ScanEndDelimiter() => s.ReadEndTagClose();
 } } }
 
 // 003_MDXLL/src/Src_MinimumCodeExtension_SW_BIT_REPRESENTATIONType_NsXsdNamespace_XsdverHvDefault_ElementCommonAttrib/MDX_Library/SW_CALIBRATION_ACCESSType.cs
 namespace ValreRex.Xml.Dialects.F171 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void A_ExhaustUnknownElementOrAttribute() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/StudioReverse/Source/ValreRex.MDXLL/SWAccessedService.cs
+namespace ValreRex.Xml.Dialects.F172 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
+      internal void Error(global::ValreRex.Xml.Helper.Error e) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, s.LineNumber);
+      internal void ReportScanError(global::ValreRex.Xml.Helper.Error e, string t, object context) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
+} } }
+
+// 003_MDXLL/src/StudioReverse/Source/ValreRex.MDXLL/SWAccessedServices.cs
+namespace ValreRex.Xml.Dialects.F173 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
+      internal void Error(global::ValreRex.Xml.Helper.Error e) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, s.LineNumber);
+      internal void ReportScanError(global::ValreRex.Xml.Helper.Error e, string t, object context) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
 } } }
 
 // 003_MDXLL/src/Tools/MDX/MDXLL/MDXLL/ValreRex/MDXLL/SDX_REFType.cs
@@ -451,6 +564,11 @@ namespace ValreRex.Xml.Dialects.F174 { internal static unsafe class D2 { extensi
 // 003_MDXLL/src/ValreRex.MDXLL/SW_FEATURE_VARIANT_OFType.cs
 namespace ValreRex.Xml.Dialects.F180 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void SkipJunk() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/ValreRex.MDXLL/SW_POINTER_TARGET_PROPSType.cs
+namespace ValreRex.Xml.Dialects.F181 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndOfTag() => s.ReadEndTagClose();
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/Tag_ARRAY_SIZE_SEMANTICSType.cs
@@ -492,6 +610,7 @@ namespace ValreRex.Xml.Dialects.F194 { internal static unsafe class D2 { extensi
 // 003_MDXLL/src/ValreRex/MDXLL/SW_VARIABLE_PROTOTYPESType.cs
 namespace ValreRex.Xml.Dialects.F195 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAttributeValue() => s.ExpectEqualSign();
+      internal void CheckBufferScanTextBlank(long count) => s.EnsureChars((int)count);
 } } }
 
 // 003_MDXLL/src/ValreRex/MDXLL/SW_VARIABLE_PROTOTYPE_REFType.cs
@@ -502,6 +621,7 @@ namespace ValreRex.Xml.Dialects.F196 { internal static unsafe class D2 { extensi
 // 003_MDXLL/src/Visual_I.T/Demos/MDX-LL/SW_RECORD_LAYOUT_GROUPType.cs
 namespace ValreRex.Xml.Dialects.F200 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void Error(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkimQuick() => s.ExpectEqualSign();
 } } }
 
 // 003_MDXLL/src/XSimple/XSimpleGenerated.cs
@@ -523,6 +643,11 @@ namespace ValreRex.Xml.Dialects.F209 { internal static unsafe class D2 { extensi
 // 003_MDXLL/src/__WinForm/SPMMXML/MDXLL/VType-P.xml.cs
 namespace ValreRex.Xml.Dialects.F211 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString GetStringUnescape() => s.ReadXmlString();
+} } }
+
+// 003_MDXLL/src/autosar-common/XML_CLASSES/SW_SERVICE_ACCESSED_ELEMENT_SETSType.cs
+namespace ValreRex.Xml.Dialects.F214 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ExceptionInTags() => s.ExpectEqualSign();
 } } }
 
 // 003_MDXLL/src/cs/MPM/MDXLL/SW_CLASS_ATTR_INSTANCE_IMPLType.cs
@@ -547,6 +672,11 @@ namespace ValreRex.Xml.Dialects.F229 { internal static unsafe class D2 { extensi
       internal void Skip() => s.ExpectEqualSign();
 } } }
 
+// 003_MDXLL/src/gen.MDXLL/SW_SERVICE_IMPLSType.cs
+namespace ValreRex.Xml.Dialects.F230 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTagOfUnknownField() => s.ReadEndTagClose();
+} } }
+
 // 003_MDXLL/src/lib/MDXLL/SW-TASK-DEADLINEType.cs
 namespace ValreRex.Xml.Dialects.F232 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTagMismatch(string t) => s.ThrowEndTagMismatch(t);
@@ -555,11 +685,13 @@ namespace ValreRex.Xml.Dialects.F232 { internal static unsafe class D2 { extensi
 // 003_MDXLL/src/mdx2-1_2_0/src/MDXLL/SW_INTERFACE_EXPORTS.cs
 namespace ValreRex.Xml.Dialects.F233 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 003_MDXLL/src/mdx2-1_2_0/src/MDXLL/SW_INTERFACE_EXPORT_SCOPEType.cs
 namespace ValreRex.Xml.Dialects.F234 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 003_MDXLL/src/mdxll.6.cs
@@ -590,6 +722,15 @@ namespace ValreRex.Xml.Dialects.F244 { internal static unsafe class D2 { extensi
 // 003_MDXLL/src/src-EVRARIA/MDXL/C_/SW-FEATURE-VARIANTType.cs-API.cs
 namespace ValreRex.Xml.Dialects.F245 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanNextAttribute() => s.ExpectEqualSign();
+      internal bool ScanString(string t) => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 003_MDXLL/src/sytelio/can_mdxll/MDXLL_CSharp/COMPU-METHOD-REF-SYSCONDType.cs
+namespace ValreRex.Xml.Dialects.F247 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
+      internal global::ValreRex.MDXLL.PinnableChars CharArray => new global::ValreRex.MDXLL.PinnableChars((char*)s.CharBuffer);
+      internal char* CP(uint pos) => (char*)s.CharBuffer + pos;
+      internal void SkipToNext() => s.ExpectEqualSign();
+      internal void Scan_CloseTag() => s.ReadEndTagClose();
 } } }
 
 // 003_MDXLL/src/vfs/nt-base/XWIN/__CashData/modculgen/MDXLL/class.SW_VARIABLE_IMPLType.cs

@@ -59,3 +59,15 @@ namespace ValreRex.Xml.Helper
 {
     internal static class DATA_ENUM { internal static readonly string[] DEST = EnumValues.EnumStrings.SwBaseTypeValues; }
 }
+
+namespace ValreRex.MDXLL
+{
+    internal static class EnumBounds
+    {
+        extension(DEST)
+        {
+            /// <summary>The first value past the last DEST label.</summary>
+            internal static DEST _INVALID_ => (DEST)EnumValues.EnumStrings.SwBaseTypeValues.Length;
+        }
+    }
+}

@@ -69,7 +69,7 @@ namespace ValreRex.MDXLL
         internal static void EnsureReady() => RuntimeGuard.Check();
         internal static void Init() => RuntimeGuard.Check();
         internal static void Initialize() => RuntimeGuard.Check();
-        internal static GuardInstance Guard => GuardInstance.Instance;
+        internal static class Guard { internal static GuardInstance Instance => GuardInstance.Instance; }
     }
     internal static class XmlSerializerHelper { internal static void Initialize() => RuntimeGuard.Check(); }
     internal static class XmlSwap { internal static void Init() => RuntimeGuard.Check(); }

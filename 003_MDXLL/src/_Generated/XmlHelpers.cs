@@ -52,7 +52,7 @@ namespace ValreRex.Xml.Helper
 
     internal static class XmlHelper
     {
-        internal const string EncodingName = "utf-8";
+        internal const string EncodingName = "Utf8";
         internal static readonly bool IsUtf16LittleEndian = BitConverter.IsLittleEndian;
         internal const string LineFeed = "\r\n";
         internal static void UseXmlHelper() => global::ValreRex.MDXLL.RuntimeGuard.Check();
@@ -99,10 +99,20 @@ namespace ValreRex.MDXLL
             internal static bool AllocationBarrier => false;
             internal static string MSDOS_NEW_LINE => "\r\n";
         }
+        extension(global::ValreRex.Xml.Helper.XmlStreamWriter w)
+        {
+            internal unsafe uint Length => (uint)(w.WritePos - w.BufferStart);
+            internal bool DelayedNewLineRequested => false;
+            internal string EncodingName => w.TextEncoding.ToString();
+        }
+        internal static void ThrowIfNull<T>(this T value, string name) where T : class
+        {
+            if (value == null) throw new ArgumentNullException(name);
+        }
     }
 }
 
-namespace ValreRex.MDXLL
+namespace ValreRex
 {
     internal static unsafe class ScannerMatch
     {
@@ -117,6 +127,31 @@ namespace ValreRex.MDXLL
                 }
                 return true;
             }
+        }
+    }
+}
+
+namespace ValreRex.MDXLL
+{
+    /// <summary>The scan buffer as a target of <c>fixed (char* p = ...)</c>.</summary>
+    internal readonly unsafe struct PinnableChars
+    {
+        readonly char* _chars;
+        internal PinnableChars(char* chars) { _chars = chars; }
+        public ref char GetPinnableReference() => ref *_chars;
+    }
+
+    internal static class WriterViews
+    {
+        extension(global::ValreRex.Xml.Helper.XmlStreamWriter w)
+        {
+            /// <summary>The writer under the name of its text builder.</summary>
+            internal global::ValreRex.Xml.Helper.XmlStreamWriter Sb => w;
+        }
+        internal static global::ValreRex.Xml.Helper.XmlStreamWriter AppendXMLEncoded(this global::ValreRex.Xml.Helper.XmlStreamWriter w, string value)
+        {
+            w.WriteEscaped(value);
+            return w;
         }
     }
 }

@@ -2,8 +2,6 @@ using XmlSpanScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F30;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Scanning;
-using ValreRex.Runtime;
 using NFX = ValreRex.Xml.Helper.XmlStreamWriter;
 
 namespace ValreRex.MDXLL

@@ -3,7 +3,6 @@ using ValreRex.Xml.Dialects.F45;
 using System.Xml ;
 using System.Xml.Serialization ;
 using ValreRex.Xml.Helper;
-using ValreRex.Data.Allocation;
 
 namespace ValreRex.MDXLL
 {

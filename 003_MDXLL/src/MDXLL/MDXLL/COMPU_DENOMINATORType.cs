@@ -3,7 +3,6 @@ using ValreRex.Xml.Dialects.F58;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.ODX.Search;
 
 
 namespace ValreRex.MDXLL {

@@ -2,7 +2,6 @@ using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F59;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.ODX.Search;
 
 
 namespace ValreRex.MDXLL {

@@ -2,7 +2,6 @@ using XmlParser = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F61;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.MDXLL.Parsing;
 
 namespace ValreRex.MDXLL
 {

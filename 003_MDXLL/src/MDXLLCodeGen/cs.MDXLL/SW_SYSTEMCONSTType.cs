@@ -1,8 +1,6 @@
 using ValreRex.Xml.Dialects.F120;
 using System;
 using ValreRex.Xml.Helper;
-using XmlHelperRuntime;
-using XmlScanning;
 namespace ValreRex.MDXLL
 {
 #pragma warning disable 219

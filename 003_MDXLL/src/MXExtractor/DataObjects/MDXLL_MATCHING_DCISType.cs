@@ -4,7 +4,6 @@ using System.Xml ;
 using System.Xml.Serialization ;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Data.Allocation;
 
 namespace ValreRex.MDXLL
 {

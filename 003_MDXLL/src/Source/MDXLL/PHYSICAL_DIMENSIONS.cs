@@ -126,7 +126,7 @@ namespace ValreRex.MDXLL
         }
         public static PHYSICAL_DIMENSIONSType FromXml(string sXml)
         {
-            using (XmlScanner xmlScanner = new XmlScanner(sXml, "PHYSICAL-DIMENSIONSType", bNamespaceQualified: false))
+            using (XmlScanner xmlScanner = new XmlScanner(sXml, "PHYSICAL-DIMENSIONSType", false))
             {
                 bool bScanEndTag;
                 return FromScanner(xmlScanner, out bScanEndTag);

@@ -2,7 +2,6 @@ using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F176;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Converter;
 
 namespace ValreRex.MDXLL
 {

@@ -3,8 +3,6 @@ using ValreRex.Xml.Dialects.F188;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
-using ValreRex.MDXLL.Internal;
 
 namespace ValreRex.MDXLL
 {

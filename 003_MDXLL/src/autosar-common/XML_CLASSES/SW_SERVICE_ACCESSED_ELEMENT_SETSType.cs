@@ -2,7 +2,6 @@ using XmlByteScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F214;
 using System;
 using System.Collections.Generic;
-using ValreRex.Xml.Scanner;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL

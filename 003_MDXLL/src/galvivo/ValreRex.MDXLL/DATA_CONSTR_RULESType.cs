@@ -3,7 +3,6 @@ using ValreRex.Xml.Dialects.F228;
 using System.Xml.Serialization;
 using System;
 using System.Collections.Generic;
-using XmlScanning;
 namespace ValreRex.MDXLL{
 	public class DATA_CONSTR_RULESType {
 		protected string m_S;

@@ -2,7 +2,6 @@ using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F229;
 using System.Xml.Serialization;
 using System;
-using XmlScanning;
 namespace ValreRex.MDXLL{
 	public class DATA_CONSTR_RULEType {
 		protected string m_S;

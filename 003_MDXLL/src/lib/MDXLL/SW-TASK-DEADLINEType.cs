@@ -1,6 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F232;
-using ValreRex.Xml.Scanner;
 using ValreRex.Xml.Helper;
 namespace ValreRex.MDXLL
 {

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Scanning;
 
 namespace ValreRex.MDXLL
 {

@@ -2,7 +2,6 @@ using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F21;
 namespace ValreRex.MDXLL
 {
-  using __ne1bf3cb5cc3d292e69c859c8;
   using ValreRex.Xml.Helper;
   using System.Xml.Serialization;
   using System.Xml.Schema;

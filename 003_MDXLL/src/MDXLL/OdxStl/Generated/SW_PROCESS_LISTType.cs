@@ -1,9 +1,7 @@
 using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F68;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Dom;
 using System.Xml.Serialization;
-using ODX;
 namespace ValreRex.MDXLL
 {
     public class SW_PROCESS_LISTType

@@ -6,7 +6,6 @@ using System.Xml;                    // XmlReader;
 using System.Data;                   // DbDataReader
 using System.Collections.Generic;    // List
 using System.Linq;
-using EP.Ariel.Xml.Helper;
 using ValreRex.Xml.Helper;
 using VX=ValreRex.Xml.Helper;          // xml xml helper
 

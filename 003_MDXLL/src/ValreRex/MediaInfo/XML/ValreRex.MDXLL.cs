@@ -2,7 +2,6 @@ using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F197;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanner;
 
 namespace ValreRex.MDXLL {
 public class URLType {

@@ -332,7 +332,7 @@ namespace ValreRex.MDXLL
 		{
 			global::b.e.wx.ReferenceOldMDX();
 
-			using (global::Native.XmlStreamScanner xsScanner = new Xml.Helper.XmlStreamScanner(sXml, @"SW-RECORD-LAYOUT-GROUPType", false))
+			using (global::Native.XmlStreamScanner xsScanner = new global::Native.XmlStreamScanner(sXml, @"SW-RECORD-LAYOUT-GROUPType", false))
 			{
 				bool bScanEndTag;
 				return FromXml(xsScanner, out bScanEndTag);

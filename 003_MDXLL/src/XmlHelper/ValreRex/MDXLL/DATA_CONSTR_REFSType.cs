@@ -9,7 +9,7 @@ using System.Xml.Schema;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
-public class DATA_CONSTR_REFSType{
+public unsafe class DATA_CONSTR_REFSType{
 	
 	protected string m_S;
 	

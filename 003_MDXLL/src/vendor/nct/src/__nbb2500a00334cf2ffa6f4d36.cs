@@ -3,8 +3,6 @@ using ValreRex.Xml.Dialects.F248;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Scanning;
-using ValreRex.Runtime;
 
 namespace ValreRex.MDXLL {
     public class UNIT_REFSType {

@@ -2,7 +2,6 @@ using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F52;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Scanning;
 namespace ValreRex.MDXLL
 {
 	public class SW_MIN_AXIS_POINTSType
