@@ -179,7 +179,7 @@ namespace ValreRex.MDXLL
                         }
                         catch (global::System.ApplicationException ae)
                         {
-                                throw new global::ValreRex.Xml.Helper.XmlScanException(global::ValreRex.Xml.Helper.Error.XML_EXCEPTION, ae.Message, sXml, -1);
+                                throw new global::ValreRex.Xml.Helper.XmlScanException(global::ValreRex.Xml.Helper.Error.XML_EXCEPTION, ae.Message, sXml, uint.MaxValue);
                         }
                 }
 

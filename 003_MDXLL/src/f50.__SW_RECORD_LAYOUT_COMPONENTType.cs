@@ -193,7 +193,7 @@ namespace ValreRex.MDXLL
 					s_=true;
 				} // Case RawElement, SingleNonRepeatable, DT_TOKEN.
 				else
-				if((s.m_sOption="SI",(*(uint*)(s.m_pb+(nint)s.m_ic*2)==0x490053u)&&(*(ushort*)(s.m_pb+(nint)((s.m_ic+2)*2))=='='))){
+				if(((s.m_sOption="SI") != null && (*(uint*)(s.m_pb+(nint)s.m_ic*2)==0x490053u)&&(*(ushort*)(s.m_pb+(nint)((s.m_ic+2)*2))=='='))){
 					s.m_ic+=3;
 					if(s0)
 					throw new XmlScanException(Error.DuplicateElementName,"SI",
@@ -202,7 +202,7 @@ namespace ValreRex.MDXLL
 					s0=true;
 				} // Case RawElement, SingleNonRepeatable, DT_TOKEN.
 				else
-				if((s.m_sOption="T",*(uint*)(s.m_pb+(nint)s.m_ic*2)==0x3d0054u)){
+				if(((s.m_sOption="T") != null && *(uint*)(s.m_pb+(nint)s.m_ic*2)==0x3d0054u)){
 					s.m_ic+=2;
 					if(s1)
 					throw new XmlScanException(Error.DuplicateElementName,"T",
@@ -211,7 +211,7 @@ namespace ValreRex.MDXLL
 					s1=true;
 				} // Case RawElement, SingleNonRepeatable, DT_TOKEN.
 				else
-				if((s.m_sOption="VIEW",*(ushort*)(s.m_pb+(nint)s.m_ic*2)=='V'&&
+				if(((s.m_sOption="VIEW") != null && *(ushort*)(s.m_pb+(nint)s.m_ic*2)=='V'&&
 				(*(long*)(s.m_pb+(nint)s.m_ic*2)-0x57004500490056
 				|*(ushort*)(s.m_pb+(nint)((s.m_ic+4)*2))-'='
 				)==0)){

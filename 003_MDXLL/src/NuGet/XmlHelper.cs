@@ -2,6 +2,7 @@ using XmlScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F139;
 using System.Collections.Generic;
 using System.Text;
+using Encoding = System.Text.Encoding;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL
@@ -116,7 +117,7 @@ namespace ValreRex.MDXLL
                 Database.Hint = false;
                 Hint.ComputeHints(Encoding.UTF8);
             }
-            using (XmlScanText s = new XmlScanText(sXml, "UNIT-GROUPSType", bFastSkipWhiteSpace: false))
+            using (XmlScan s = new XmlScan(sXml, "UNIT-GROUPSType", false))
             {
                 bool bScanEndTag;
                 return cq(s, out bScanEndTag);
@@ -364,7 +365,7 @@ namespace ValreRex.MDXLL
                 Database.Hint = false;
                 Hint.ComputeHints(Encoding.UTF8);
             }
-            using (XmlScanText s = new XmlScanText(sXml, "DISPLAY-NAMEType", bFastSkipWhiteSpace: false))
+            using (XmlScan s = new XmlScan(sXml, "DISPLAY-NAMEType", false))
             {
                 bool bScanEndTag;
                 return cs(s, out bScanEndTag);
@@ -572,7 +573,7 @@ namespace ValreRex.MDXLL
                 Database.Hint = false;
                 Hint.ComputeHints(Encoding.UTF8);
             }
-            using (XmlScanText s = new XmlScanText(sXml, "FACTOR-SI-TO-UNITType", bFastSkipWhiteSpace: false))
+            using (XmlScan s = new XmlScan(sXml, "FACTOR-SI-TO-UNITType", false))
             {
                 bool bScanEndTag;
                 return cu(s, out bScanEndTag);

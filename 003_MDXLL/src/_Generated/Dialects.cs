@@ -124,7 +124,7 @@ namespace ValreRex.Xml.Dialects.F7 { internal static unsafe class D { extension(
       internal string[] xmlElementNames => s.TagStack;
       internal string ElementName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint Position => s.LineNumber;
-      internal void WantXmlChars(long n) => s.EnsureChars((int)n);
+      internal bool WantXmlChars(long n) { s.EnsureChars((int)n); return s.IsTagEnd((uint)n); }
       internal void Read() => s.SkipWhitespaceAndComments();
       internal void WantEndTag(string t) => s.ThrowEndTagMismatch(t);
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
@@ -611,10 +611,10 @@ namespace ValreRex.Xml.Dialects.F35 { internal static unsafe class D { extension
 namespace ValreRex.Xml.Dialects.F36 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal string aQualifiedNames { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint sXml => s.LineNumber;
-      internal void XmltSkipQualifiedNamePrefix(long n) => s.EnsureChars((int)n);
-      internal bool CharsAvailable(long o) => s.IsTagEnd((uint)o);
+      internal void XmltSkipQualifiedNamePrefix(long n) => s.ReadPosition += (uint)n;
+      internal bool CharsAvailable(long n) { s.EnsureChars((int)n); return s.FilledLength - s.ReadPosition >= n; }
       internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
-      internal void PushQualifiedName(string t) => s.ThrowEndTagMismatch(t);
+      internal void PushQualifiedName(string t) => s.PushTag(t);
       internal bool IfTagSelfClosedSkip() => s.SkipAttributesUntilTagEnd();
       internal string XmltGetAttributeStringOrNull() => s.ReadAttributeString();
       internal string XmltGetCData() => s.ReadOptionalText();
@@ -1857,7 +1857,7 @@ namespace ValreRex.Xml.Dialects.F111 { internal static unsafe class D { extensio
       internal uint Filename => s.LineNumber;
       internal void PreAllocate(long n) => s.EnsureChars((int)n);
       internal void SkipWhiteSpaces() => s.SkipWhitespaceAndComments();
-      internal void Open(string t) => s.ThrowEndTagMismatch(t);
+      internal void Open(string t) => s.PushTag(t);
       internal void SkipAttribute() => s.ExpectEqualSign();
       internal bool ScanAdditionalBlanks() => s.SkipAttributesUntilTagEnd();
 } } }
@@ -2319,11 +2319,12 @@ namespace ValreRex.Xml.Dialects.F139 { internal static unsafe class D { extensio
       internal string m_sCurAttrName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal void DataSize(long n) => s.EnsureChars((int)n);
       internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
-      internal void Check(string t) => s.ThrowEndTagMismatch(t);
+      internal bool Check(string t) { s.EnsureChars(t.Length); return s.MatchesAt(t); }
+      internal bool Check(char c) { s.EnsureChars(1); return s.CharBuffer[s.ReadPosition] == c; }
       internal bool ScanEndOrSkipUknownAttribute() => s.SkipAttributesUntilTagEnd();
       internal string ScanTextToString() => s.ReadOptionalText();
       internal string ScanTextToEnd() => s.ReadString();
-      internal void SkipUnknownAttribute() => s.ExpectEqualSign();
+      internal bool SkipUnknownAttribute() { s.ExpectEqualSign(); return true; }
 } } }
 
 // 003_MDXLL/src/Output/MDXLL.cs

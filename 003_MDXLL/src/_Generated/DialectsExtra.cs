@@ -65,6 +65,13 @@ namespace ValreRex.Xml.Dialects.F22 { internal static unsafe class D2 { extensio
       internal void SkipUnknownAtt() => s.ExpectEqualSign();
 } } }
 
+// 003_MDXLL/src/MDX/MDXLL.cs
+namespace ValreRex.Xml.Dialects.F26 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanStartTag() => s.SkipWhitespaceAndComments();
+      internal void ElemStart() => s.SkipWhitespaceAndComments();
+      internal void SkipToken() => s.ExpectEqualSign();
+} } }
+
 // 003_MDXLL/src/MDXL/AbstractionLayerMDXL.cs
 namespace ValreRex.Xml.Dialects.F28 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void SkipProprietaryAttribute() => s.ExpectEqualSign();
@@ -87,6 +94,18 @@ namespace ValreRex.Xml.Dialects.F33 { internal static unsafe class D2 { extensio
 namespace ValreRex.Xml.Dialects.F35 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void Invalid() => s.ReadEndTagClose();
       internal string ScanString() => s.ReadOptionalText();
+} } }
+
+// 003_MDXLL/src/MDXLL.cs
+namespace ValreRex.Xml.Dialects.F36 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
+      internal int QualifiedNamesLen() { s.EnsureChars(64); return (int)(s.FilledLength - s.ReadPosition); }
+      internal bool XmltCompareQualifiedName(int offset, int length) { s.EnsureChars(offset + length + 1); string name = s.LastAttributeName; if (name == null || name.Length != length) return false; for (int i = 0; i < length; i++) if (s.CharBuffer[s.ReadPosition + offset + i] != name[i]) return false; return s.CharBuffer[s.ReadPosition + offset + length] == (ushort)'='; }
+      internal bool FirstIs(int offset, params char[] cs) { s.EnsureChars(offset + cs.Length); for (int i = 0; i < cs.Length; i++) if (s.CharBuffer[s.ReadPosition + offset + i] != cs[i]) return false; return true; }
+      internal bool NextTagNameIs(int offset, string name) { s.EnsureChars(offset + name.Length + 1); for (int i = 0; i < name.Length; i++) if (s.CharBuffer[s.ReadPosition + offset + i] != name[i]) return false; return s.IsTagEnd((uint)(offset + name.Length)); }
+      internal bool MemNCmp(int offset, string text, int length) { s.EnsureChars(offset + length); for (int i = 0; i < length; i++) if (s.CharBuffer[s.ReadPosition + offset + i] != text[i]) return false; return true; }
+      internal void IfUnexpectedThrowXmlExpected(char expected) => s.ReadEndTagClose();
+      internal void ForgetQualifiedName() => s.PopTag();
+      internal void XmltSkipUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
 // 003_MDXLL/src/MDXLL/COMPU_SCALEType.cs
@@ -216,6 +235,9 @@ namespace ValreRex.Xml.Dialects.F73 { internal static unsafe class D2 { extensio
 // 003_MDXLL/src/MDXLL/SW-CODE-SYNTAXESType.cs
 namespace ValreRex.Xml.Dialects.F78 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void SkipOrScanAssertAttributeName() => s.ExpectEqualSign();
+      internal global::ValreRex.MDXLL.CharWords32 m_arrsInputUInt32 => new global::ValreRex.MDXLL.CharWords32((char*)s.CharBuffer);
+      internal global::ValreRex.MDXLL.CharWords64 m_arrsInputUInt64 => new global::ValreRex.MDXLL.CharWords64((char*)s.CharBuffer);
+      internal uint m_iEndPlus1 => s.FilledLength;
 } } }
 
 // 003_MDXLL/src/MDXLL/SW-COLLECTIONType.cs
@@ -299,6 +321,8 @@ namespace ValreRex.Xml.Dialects.F109 { internal static unsafe class D2 { extensi
 namespace ValreRex.Xml.Dialects.F111 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal string GetAttributeString() => s.ReadAttributeString();
       internal void ErrorExpectedTag(string t) => s.ThrowEndTagMismatch(t);
+      internal bool At(params char[] cs) { s.EnsureChars(cs.Length); for (int i = 0; i < cs.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != cs[i]) return false; return true; }
+      internal void Close() => s.PopTag();
 } } }
 
 // 003_MDXLL/src/MDXLL/SW_TASK_ASSIGNMENTType.cs
@@ -322,6 +346,7 @@ namespace ValreRex.Xml.Dialects.F115 { internal static unsafe class D2 { extensi
 // 003_MDXLL/src/MDXLL/ValreRex/MDXLL/SW_AXIS_INDIVIDUALType.cs
 namespace ValreRex.Xml.Dialects.F117 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void UnexpectedChar() => s.ExpectEqualSign();
+      internal int LookAheadLength { set => s.EnsureChars(value); }
 } } }
 
 // 003_MDXLL/src/MDXLL/XmlElements/SW_VARIABLEType.cs
@@ -403,6 +428,14 @@ namespace ValreRex.Xml.Dialects.F134 { internal static unsafe class D2 { extensi
 // 003_MDXLL/src/MXLL/SW-SERVICE-REENTRANCEType.cs
 namespace ValreRex.Xml.Dialects.F135 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAttribvalue() => s.ExpectEqualSign();
+} } }
+
+// 003_MDXLL/src/NuGet/XmlHelper.cs
+namespace ValreRex.Xml.Dialects.F139 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
+      internal string ReadAttrValue(string name) { s.ReadPosition += (uint)name.Length + 1; return s.ReadAttributeString(); }
+      internal string GetDebugString() => "line " + s.LineNumber;
+      internal void Expected(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 003_MDXLL/src/Preparazioni/MDXLL.cs

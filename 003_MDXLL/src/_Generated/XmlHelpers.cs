@@ -20,7 +20,11 @@ namespace ValreRex.MDXLL
         {
             if (!condition) throw new ArgumentException("Precondition failed: " + text);
         }
-        internal static void Scope(string name, Action body) => body();
+        internal static void Scope(string name, Func<bool> condition, string context, string text)
+        {
+            if (!condition()) throw new InvalidOperationException("Contract violated: " + text);
+        }
+        internal static string Unull(this string value, string replacement) => value ?? replacement;
     }
     internal static class TRACELOGGER { internal static void TraceFunction(int level) => RuntimeGuard.Check(); }
     internal static class Database { internal static bool Hint = true; }
@@ -104,6 +108,13 @@ namespace ValreRex.MDXLL
             internal unsafe uint Length => (uint)(w.WritePos - w.BufferStart);
             internal bool DelayedNewLineRequested => false;
             internal string EncodingName => w.TextEncoding.ToString();
+            internal int m_iLineIndent => 0;
+            internal global::ValreRex.Xml.Helper.Encoding Encoding => w.TextEncoding;
+            /// <summary>Chars reserved per char of a value (worst case of escaping).</summary>
+            internal int shL => 8;
+            internal uint m_nSlack => 0;
+            internal unsafe uint GetSize() => (uint)(w.WritePos - w.BufferStart);
+            internal unsafe uint GetLength() => (uint)(w.WritePos - w.BufferStart);
         }
         internal static void ThrowIfNull<T>(this T value, string name) where T : class
         {
@@ -148,10 +159,49 @@ namespace ValreRex.MDXLL
             /// <summary>The writer under the name of its text builder.</summary>
             internal global::ValreRex.Xml.Helper.XmlStreamWriter Sb => w;
         }
+        internal static void Write(this global::ValreRex.Xml.Helper.XmlStreamWriter w, string a, string b, string c)
+        {
+            w.Write(a);
+            w.Write(b);
+            w.Write(c);
+        }
         internal static global::ValreRex.Xml.Helper.XmlStreamWriter AppendXMLEncoded(this global::ValreRex.Xml.Helper.XmlStreamWriter w, string value)
         {
             w.WriteEscaped(value);
             return w;
         }
+    }
+}
+
+namespace ValreRex.MDXLL
+{
+    internal static class ScanExceptionNames
+    {
+        extension(global::ValreRex.Xml.Helper.XmlScanException x)
+        {
+            internal global::ValreRex.Xml.Helper.Error Errorcode => x.ErrorCode;
+            /// <summary>The exception keeps the failing element only in its message.</summary>
+            internal string ElementPath => x.Message;
+            internal uint Position => x.LineNumber;
+        }
+    }
+}
+
+namespace ValreRex.MDXLL
+{
+    /// <summary>The scan buffer read as 32-bit words at a char index.</summary>
+    internal readonly unsafe struct CharWords32
+    {
+        readonly char* _chars;
+        internal CharWords32(char* chars) { _chars = chars; }
+        internal uint this[uint index] => *(uint*)(_chars + index);
+    }
+
+    /// <summary>The scan buffer read as 64-bit words at a char index.</summary>
+    internal readonly unsafe struct CharWords64
+    {
+        readonly char* _chars;
+        internal CharWords64(char* chars) { _chars = chars; }
+        internal ulong this[uint index] => *(ulong*)(_chars + index);
     }
 }

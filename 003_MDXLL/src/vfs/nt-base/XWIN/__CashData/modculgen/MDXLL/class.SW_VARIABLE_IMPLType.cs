@@ -126,7 +126,7 @@ namespace ValreRex.MDXLL {
                 if (*((uint*)((char*)xscanner.m_pBuf + xscanner.m_iCurrentTag))==0x003d0053u) {
                     xscanner.m_iCurrentTag += 2;
                     if (flg_S) {
-                        throw new XmlScanException(Error.XML_ATTRIBUTE_MULTIPLE , new Object[] { "S", xscanner.AtPosition });
+                        throw new XmlScanException(Error.XML_ATTRIBUTE_MULTIPLE , "S", xscanner.AtPosition);
                     }
                     _li.m_S = xscanner.FinishAttributeValue(); 
                     flg_S = true;
@@ -135,7 +135,7 @@ namespace ValreRex.MDXLL {
                     if (*((uint*)((char*)xscanner.m_pBuf + xscanner.m_iCurrentTag))==0x00490053u&&*((char*)xscanner.m_pBuf + xscanner.m_iCurrentTag+2)=='=') {
                         xscanner.m_iCurrentTag += 3;
                         if (flg_SI) {
-                            throw new XmlScanException(Error.XML_ATTRIBUTE_MULTIPLE , new Object[] { "SI", xscanner.AtPosition });
+                            throw new XmlScanException(Error.XML_ATTRIBUTE_MULTIPLE , "SI", xscanner.AtPosition);
                         }
                         _li.m_SI = xscanner.FinishAttributeValue(); 
                         flg_SI = true;
@@ -144,7 +144,7 @@ namespace ValreRex.MDXLL {
                         if (*((uint*)((char*)xscanner.m_pBuf + xscanner.m_iCurrentTag))==0x003d0054u) {
                             xscanner.m_iCurrentTag += 2;
                             if (flg_T) {
-                                throw new XmlScanException(Error.XML_ATTRIBUTE_MULTIPLE , new Object[] { "T", xscanner.AtPosition });
+                                throw new XmlScanException(Error.XML_ATTRIBUTE_MULTIPLE , "T", xscanner.AtPosition);
                             }
                             _li.m_T = xscanner.FinishAttributeValue(); 
                             flg_T = true;
@@ -153,7 +153,7 @@ namespace ValreRex.MDXLL {
                             if (*((char*)xscanner.m_pBuf + xscanner.m_iCurrentTag)=='V' && *((ulong*)((char*)xscanner.m_pBuf + xscanner.m_iCurrentTag)) == 0x0057004500490056u && *((char*)xscanner.m_pBuf + xscanner.m_iCurrentTag+4)=='=') {
                                 xscanner.m_iCurrentTag += 5;
                                 if (flg_VIEW) {
-                                    throw new XmlScanException(Error.XML_ATTRIBUTE_MULTIPLE , new Object[] { "VIEW", xscanner.AtPosition });
+                                    throw new XmlScanException(Error.XML_ATTRIBUTE_MULTIPLE , "VIEW", xscanner.AtPosition);
                                 }
                                 _li.m_VIEW = xscanner.FinishAttributeValue(); 
                                 flg_VIEW = true;
