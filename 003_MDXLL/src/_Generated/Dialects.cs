@@ -316,7 +316,7 @@ namespace ValreRex.Xml.Dialects.F19 { internal static unsafe class D { extension
       internal uint __nc56c8504fd170a4b9af90909 => s.LineNumber;
       internal void __n25847212264bcb4a2fbc2383(long n) => s.EnsureChars((int)n);
       internal void __n5e747b5623309ecb8547ce49() => s.SkipWhitespaceAndComments();
-      internal void __na1175cd06f56bc240511edd3(string t) => s.ThrowEndTagMismatch(t);
+      internal void __na1175cd06f56bc240511edd3(string t) => s.ReadEndTag(t);
       internal void __n81a45d805e05f83160c284ff() => s.ExpectEqualSign();
       internal bool __nfe493f531edc16447b242354() => s.SkipAttributesUntilTagEnd();
       internal string __n895a7a184db74916e849a5ff() => s.ReadAttributeString();
@@ -470,7 +470,7 @@ namespace ValreRex.Xml.Dialects.F28 { internal static unsafe class D { extension
       internal void GetTransferBuffer(long n) => s.EnsureChars((int)n);
       internal bool CheckSufficientTransferBuffer(long o) => s.IsTagEnd((uint)o);
       internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
-      internal void PushMdxlElementScan(string t) => s.ThrowEndTagMismatch(t);
+      internal void PushMdxlElementScan(string t) => s.PushTag(t);
       internal void ScanAndHandleEndTag() => s.ReadEndTagClose();
       internal bool ScanEndTagOfEmptyElement() => s.SkipAttributesUntilTagEnd();
       internal string ScanToQuote() => s.ReadAttributeString();
@@ -1826,7 +1826,7 @@ namespace ValreRex.Xml.Dialects.F109 { internal static unsafe class D { extensio
       internal void RequireRemaining(long n) => s.EnsureChars((int)n);
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
       internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
-      internal void Push(string t) => s.ThrowEndTagMismatch(t);
+      internal void Push(string t) => s.PushTag(t);
       internal void SkipEndArrow() => s.ReadEndTagClose();
       internal bool ScanEndArrow() => s.SkipAttributesUntilTagEnd();
       internal string With() => s.ReadAttributeString();
@@ -2195,7 +2195,7 @@ namespace ValreRex.Xml.Dialects.F131 { internal static unsafe class D { extensio
 // 003_MDXLL/src/MELLETOR-MDX-XML/ValreRex.MDXLL/v12.0.0/SW_VARIABLE_REFSType.cs
 namespace ValreRex.Xml.Dialects.F132 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Pos { get => s.ReadPosition; set => s.ReadPosition = value; }
-      internal char* Buf => (char*)s.CharBuffer;
+      internal byte* Buf => (byte*)s.CharBuffer;
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
       internal string[] ElemStack => s.TagStack;
       internal string CurrentName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -2549,7 +2549,7 @@ namespace ValreRex.Xml.Dialects.F153 { internal static unsafe class D { extensio
       internal void Check(long n) => s.EnsureChars((int)n);
       internal bool IsSelected(long o) => s.IsTagEnd((uint)o);
       internal void Trim() => s.SkipWhitespaceAndComments();
-      internal void LevelPush(string t) => s.ThrowEndTagMismatch(t);
+      internal void LevelPush(string t) => s.PushTag(t);
       internal void ErrorTag() => s.ReadEndTagClose();
       internal bool EndTag() => s.SkipAttributesUntilTagEnd();
       internal string GetChars() => s.ReadAttributeString();

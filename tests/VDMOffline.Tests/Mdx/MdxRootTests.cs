@@ -1,0 +1,82 @@
+using System;
+using System.IO;
+using System.Linq;
+using ValreRex.MDXLL;
+using ValreRex.Xml.Helper;
+using Xunit;
+
+namespace VDMOffline.Tests.Mdx
+{
+    public class MdxRootTests
+    {
+        static readonly string DataFile = Path.Combine(AppContext.BaseDirectory, "Mdx", "Data", "system.mdx");
+
+        [Fact]
+        public void LoadFromFile_reads_system_features_data_dictionary_and_interfaces()
+        {
+            MSRSW root = MDXRoot.LoadFromFile(DataFile);
+
+            Assert.Equal("Demo", root.SHORT_NAME.Value);
+            SW_SYSTEMType system = Assert.Single(root.SW_SYSTEMS.SW_SYSTEM);
+            Assert.Equal("SoftwareDemo", system.SHORT_NAME.Value);
+
+            SW_DATA_DICTIONARY_SPECType dictionary = system.SW_DATA_DICTIONARY_SPEC;
+            Assert.Equal(new[] { "rpm", "degC" }, dictionary.UNIT_SPEC.UNITS.UNIT.Select(u => u.SHORT_NAME.Value));
+            Assert.Equal("U_rpm", dictionary.UNIT_SPEC.UNITS.UNIT[0].ID);
+            Assert.Equal(new[] { "EngSpeed", "CoolantTemp" }, dictionary.SW_VARIABLES.SW_VARIABLE.Select(v => v.SHORT_NAME.Value));
+            Assert.Equal(new[] { "CM_Speed", "CM_Temp" }, dictionary.COMPU_METHODS.COMPU_METHOD.Select(c => c.SHORT_NAME.Value));
+            Assert.Equal(new[] { "uint16", "sint8" }, dictionary.BASE_TYPES.BASE_TYPE.Select(b => b.SHORT_NAME.Value));
+
+            SW_CALPRMType calprm = Assert.Single(dictionary.SW_CALPRMS.SW_CALPRM);
+            Assert.Equal("IdleSpeed", calprm.SHORT_NAME.Value);
+            Assert.Equal("VALUE", calprm.CATEGORY.Value);
+
+            SW_DATA_DEF_PROPSType props = dictionary.SW_VARIABLES.SW_VARIABLE[0].SW_DATA_DEF_PROPS;
+            Assert.Equal("uint16", props.BASE_TYPE_REF.Value);
+            Assert.Equal("CM_Speed", props.COMPU_METHOD_REF.Value);
+            Assert.Equal("rpm", props.UNIT_REF.Value);
+            Assert.Equal("U_rpm", props.UNIT_REF.ID_REF);
+
+            var features = system.SW_COMPONENT_SPEC.SW_COMPONENTS.Choice.OfType<SW_FEATUREType>().ToList();
+            Assert.Equal(new[] { "EngineCtrl", "CoolingCtrl" }, features.Select(f => f.SHORT_NAME.Value));
+            Assert.All(features, f => Assert.Equal("FCT", f.CATEGORY.Value));
+
+            SW_FEATURE_INTERFACEType engineInterface = Assert.Single(features[0].SW_FEATURE_INTERFACES.SW_FEATURE_INTERFACE);
+            SW_FEATURE_ELEMENTSType exported = Assert.Single(engineInterface.SW_INTERFACE_EXPORTS.SW_INTERFACE_EXPORT).SW_FEATURE_ELEMENTS;
+            Assert.Equal(new[] { "EngSpeed" }, exported.SW_VARIABLE_REFS.Choice.OfType<SW_VARIABLE_REFType>().Select(r => r.Value));
+            Assert.Single(exported.SW_CALPRM_REFS.Choice.OfType<SW_CALPRM_REFType>(), r => r.Value == "IdleSpeed");
+            SW_FEATURE_ELEMENTSType imported = Assert.Single(engineInterface.SW_INTERFACE_IMPORTS.SW_INTERFACE_IMPORT).SW_FEATURE_ELEMENTS;
+            Assert.Equal(new[] { "CoolantTemp" }, imported.SW_VARIABLE_REFS.Choice.OfType<SW_VARIABLE_REFType>().Select(r => r.Value));
+        }
+
+        [Fact]
+        public void LoadFromFile_of_a_truncated_file_raises_XmlScanException()
+        {
+            string text = File.ReadAllText(DataFile);
+            string truncated = Path.Combine(Path.GetTempPath(), "mdx-truncated-" + Guid.NewGuid().ToString("N") + ".mdx");
+            File.WriteAllText(truncated, text.Substring(0, text.IndexOf("<SW-COMPONENT-SPEC>", StringComparison.Ordinal)));
+            try
+            {
+                Assert.Throws<XmlScanException>(() => MDXRoot.LoadFromFile(truncated));
+            }
+            finally
+            {
+                File.Delete(truncated);
+            }
+        }
+
+        [Fact]
+        public void Public_FromXml_and_ToXml_refuse_without_a_licence()
+        {
+            Exception refused = Assert.ThrowsAny<Exception>(() => DATEType.FromXml("<DATEType>2024-01-01</DATEType>"));
+            Assert.Equal("ValreRex.Xml.Helper.License.InvalidLicenseException", refused.GetType().FullName);
+
+            MSRSW root = MDXRoot.LoadFromFile(DataFile);
+            using (var stream = new MemoryStream())
+            {
+                refused = Assert.ThrowsAny<Exception>(() => MDXRoot.WriteToFile(root, stream, ValreRex.Xml.Helper.Encoding.Utf8));
+            }
+            Assert.Equal("ValreRex.Xml.Helper.License.InvalidLicenseException", refused.GetType().FullName);
+        }
+    }
+}
