@@ -3034,7 +3034,7 @@ namespace ValreRex.Xml.Dialects.F183 { internal static unsafe class D { extensio
       internal void PreScan(long n) => s.EnsureChars((int)n);
       internal void sk() => s.SkipWhitespaceAndComments();
       internal bool sn() => s.SkipAttributesUntilTagEnd();
-      internal string RetString() => s.ReadAttributeString();
+      internal string RetString() => s.LastAttributeName != null ? s.ReadAttributeString() : s.ReadString(); // attribute value in the attribute loop, element text after it
       internal string ScanText() => s.ReadOptionalText();
 } } }
 

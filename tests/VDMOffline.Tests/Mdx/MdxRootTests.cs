@@ -31,7 +31,10 @@ namespace VDMOffline.Tests.Mdx
             Assert.Equal("IdleSpeed", calprm.SHORT_NAME.Value);
             Assert.Equal("VALUE", calprm.CATEGORY.Value);
 
-            SW_DATA_DEF_PROPSType props = dictionary.SW_VARIABLES.SW_VARIABLE[0].SW_DATA_DEF_PROPS;
+            SW_VARIABLEType engSpeed = dictionary.SW_VARIABLES.SW_VARIABLE[0];
+            Assert.Equal("V_EngSpeed", engSpeed.ID);
+            Assert.Equal("Engine speed", engSpeed.LONG_NAME.Value);
+            SW_DATA_DEF_PROPSType props = engSpeed.SW_DATA_DEF_PROPS;
             Assert.Equal("uint16", props.BASE_TYPE_REF.Value);
             Assert.Equal("CM_Speed", props.COMPU_METHOD_REF.Value);
             Assert.Equal("rpm", props.UNIT_REF.Value);
@@ -40,10 +43,13 @@ namespace VDMOffline.Tests.Mdx
             var features = system.SW_COMPONENT_SPEC.SW_COMPONENTS.Choice.OfType<SW_FEATUREType>().ToList();
             Assert.Equal(new[] { "EngineCtrl", "CoolingCtrl" }, features.Select(f => f.SHORT_NAME.Value));
             Assert.All(features, f => Assert.Equal("FCT", f.CATEGORY.Value));
+            Assert.Equal("Engine control", features[0].LONG_NAME.Value);
 
             SW_FEATURE_INTERFACEType engineInterface = Assert.Single(features[0].SW_FEATURE_INTERFACES.SW_FEATURE_INTERFACE);
             SW_FEATURE_ELEMENTSType exported = Assert.Single(engineInterface.SW_INTERFACE_EXPORTS.SW_INTERFACE_EXPORT).SW_FEATURE_ELEMENTS;
-            Assert.Equal(new[] { "EngSpeed" }, exported.SW_VARIABLE_REFS.Choice.OfType<SW_VARIABLE_REFType>().Select(r => r.Value));
+            SW_VARIABLE_REFType exportedVariable = Assert.Single(exported.SW_VARIABLE_REFS.Choice.OfType<SW_VARIABLE_REFType>());
+            Assert.Equal("EngSpeed", exportedVariable.Value);
+            Assert.Equal("V_EngSpeed", exportedVariable.ID_REF);
             Assert.Single(exported.SW_CALPRM_REFS.Choice.OfType<SW_CALPRM_REFType>(), r => r.Value == "IdleSpeed");
             SW_FEATURE_ELEMENTSType imported = Assert.Single(engineInterface.SW_INTERFACE_IMPORTS.SW_INTERFACE_IMPORT).SW_FEATURE_ELEMENTS;
             Assert.Equal(new[] { "CoolantTemp" }, imported.SW_VARIABLE_REFS.Choice.OfType<SW_VARIABLE_REFType>().Select(r => r.Value));
