@@ -103,8 +103,8 @@ namespace VDMOffline.Tests.XmlRuntime
         }
 
         [Theory]
-        [InlineData("<AR-PACKAGE>\n<SHORT-NAME>A</LONG-NAME>", Error.EndTagMismatch, 2u)]
-        [InlineData("<AR-PACKAGE T=2024>", Error.HochkommaExpected, 1u)]
+        [InlineData("<AR-PACKAGE>\n\n<SHORT-NAME>A</LONG-NAME>", Error.EndTagMismatch, 3u)]
+        [InlineData("<AR-PACKAGE\r\n T=2024>", Error.HochkommaExpected, 2u)]
         [InlineData("<AR-PACKAGE>\n<!-- a\n b -- c --><SHORT-NAME>A</SHORT-NAME>", Error.InvalidCommentEnd, 3u)]
         public void MalformedXmlRaisesXmlScanException(string xml, Error expected, uint line)
         {

@@ -571,7 +571,7 @@ namespace Native
                 {
                     ReadPosition++;
                     LineNumber++;
-                    if (CharBuffer[ReadPosition] == '\n')
+                    if (wCh == '\r' && CharBuffer[ReadPosition] == '\n')
                     {
                         ReadPosition++;
                     }
@@ -605,7 +605,7 @@ namespace Native
                 {
                     ReadPosition++;
                     LineNumber++;
-                    if (CharBuffer[ReadPosition] == '\n')
+                    if (wCh == '\r' && CharBuffer[ReadPosition] == '\n')
                     {
                         ReadPosition++;
                     }
@@ -655,7 +655,7 @@ namespace Native
                     CheckStringLength(iChIdx);
                     _AchStrBuf[iChIdx++] = wCh;
                     wCh = (char)CharBuffer[ReadPosition];
-                    if (wCh == '\n')
+                    if (wCh == '\n' && _AchStrBuf[iChIdx - 1] == '\r')
                     {
                         ReadPosition++;
                         CheckStringLength(iChIdx);
@@ -1121,7 +1121,7 @@ namespace Native
                 {
                     ReadPosition++;
                     LineNumber++;
-                    if (CharBuffer[ReadPosition] == '\n')
+                    if (pChTmp[0] == '\r' && CharBuffer[ReadPosition] == '\n')
                     {
                         ReadPosition++;
                     }
@@ -1195,7 +1195,7 @@ namespace Native
                                     _AchStrBuf[iChIdx++] = wChar;
                                     ReadPosition++;
                                     LineNumber++;
-                                    if (*(CharBuffer + ReadPosition) == '\n')
+                                    if (wChar == '\r' && *(CharBuffer + ReadPosition) == '\n')
                                     {
                                         CheckStringLength(iChIdx);
                                         _AchStrBuf[iChIdx++] = (char)CharBuffer[ReadPosition];
@@ -1248,7 +1248,7 @@ namespace Native
                         _AchStrBuf[iChIdx++] = wChar;
                         ReadPosition++;
                         LineNumber++;
-                        if (*(CharBuffer + ReadPosition) == '\n')
+                        if (wChar == '\r' && *(CharBuffer + ReadPosition) == '\n')
                         {
                             CheckStringLength(iChIdx);
                             _AchStrBuf[iChIdx++] = (char)CharBuffer[ReadPosition];
