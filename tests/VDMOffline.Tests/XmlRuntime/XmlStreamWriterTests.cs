@@ -48,10 +48,11 @@ namespace VDMOffline.Tests.XmlRuntime
         [InlineData(ValreRex.Xml.Helper.Encoding.Latin1)]
         public void WrittenFileReadsBack(ValreRex.Xml.Helper.Encoding encoding)
         {
-            var path = Path.Combine(Path.GetTempPath(), "vdm-" + Guid.NewGuid() + ".arxml");
+            var path = Path.Combine(Path.GetTempPath(), "vdm-\u00DCbersicht-\u263A-" + Guid.NewGuid() + ".arxml");
             try {
                 using (var w = XmlStreamWriter.CreateXmlWriter(path, encoding))
                     WritePackage(w);
+                Assert.True(File.Exists(path));
 
                 using (var s = new XmlStreamScanner(path, "AR-PACKAGE")) {
                     var attributes = new Dictionary<string, string>();
