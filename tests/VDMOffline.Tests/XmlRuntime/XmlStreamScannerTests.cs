@@ -86,13 +86,15 @@ namespace VDMOffline.Tests.XmlRuntime
         [Fact]
         public void ReadsTagsAttributesAndTextFromFileAndString()
         {
-            Package fromFile, fromString;
+            Package fromFile, fromString, fromLatin1String;
             using (var s = new XmlStreamScanner(DataFile, "AR-PACKAGE"))
                 fromFile = ReadPackage(s);
             using (var s = new XmlStreamScanner(File.ReadAllText(DataFile), "AR-PACKAGE", false))
                 fromString = ReadPackage(s);
+            using (var s = new XmlStreamScanner(File.ReadAllText(DataFile).Replace("UTF-8", "ISO-8859-1"), "AR-PACKAGE", false))
+                fromLatin1String = ReadPackage(s);
 
-            foreach (var package in new[] { fromFile, fromString }) {
+            foreach (var package in new[] { fromFile, fromString, fromLatin1String }) {
                 Assert.Equal("p-1", package.Attributes["UUID"]);
                 Assert.Equal("2024-05-01", package.Attributes["T"]);
                 Assert.Equal("Body&Chassis \u263A", package.ShortName);

@@ -97,7 +97,7 @@ namespace Native
             switch(requestedEncoding)
             {
                 case Encoding.Latin1:
-                    return System.Text.Encoding.ASCII;
+                    return System.Text.Encoding.GetEncoding(28591);
                 case Encoding.Unicode:
                     return System.Text.Encoding.Unicode;
                 case Encoding.UnicodeBE:
