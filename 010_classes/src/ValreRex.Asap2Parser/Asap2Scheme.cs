@@ -202,7 +202,7 @@ namespace ValreRex.ASAP2.Parser
             "AXIS_PTS_* - Position:uint Datatype:" + DATATYPE + " IndexIncr_:{INDEX_INCR|INDEX_DECR} Addressing:" + ADDRTYPE,
             "AXIS_RESCALE_* - Position:uint Datatype:" + DATATYPE + " MaxNumberOfRescalePairs:uint IndexIncr_:{INDEX_INCR|INDEX_DECR} Addressing:" + ADDRTYPE,
             "FIX_NO_AXIS_PTS_* - NumberOfAxisPoints:uint",
-            "FNC_VALUES - Position:uint Datatype:" + DATATYPE + " IndexMode:{ALTERNATE_CURVES|ALTERNATE_WITH_X|ALTERNATE_WITH_Y|COLUMN_DIR|ROW_DIR} Addressing:" + ADDRTYPE,
+            "FNC_VALUES - Position:uint Datatype:" + DATATYPE + " IndexMode:{ALTERNATE_CURVES|ALTERNATE_WITH_X|ALTERNATE_WITH_Y|COLUMN_DIR|ROW_DIR} Addresstype:" + ADDRTYPE,
             "RESERVED - Position:uint DataSize:{BYTE|WORD|LONG}",
             "DIST_OP_* IDENTIFICATION NO_AXIS_PTS_* NO_RESCALE_* OFFSET_* RIP_ADDR_* RIP_ADDR_W SHIFT_OP_* SRC_ADDR_* - Position:uint Datatype:" + DATATYPE,
             "STATIC_RECORD_LAYOUT -",

@@ -187,8 +187,8 @@ namespace ValreRex.ASAP2.A2Lib
         public List<string> FunctionListIdent { get { return Asap2ElementAccess.GetFunctionNames(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetFunctionNames(A2HighLevel, m_rawBlock, value); } }
         public List<string> MapListIdent { get { return GetIdents(Da.MAP_LIST, Da.Name); } set { SetIdents(Da.MAP_LIST, Da.Name, value); } }
         public string ModelLink { get { return Asap2ElementAccess.GetModelLink(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetModelLink(A2HighLevel, m_rawBlock, value); } }
-        /// <summary>NUMBER (ASCII length), 0 if none</summary>
-        public ushort Number { get { return (ushort)GetKeywordInteger(Da.NUMBER, Da.Number, 0); } set { SetKeywordInteger(Da.NUMBER, Da.Number, value); } }
+        /// <summary>NUMBER (ASCII length, VAL_BLK size), -1 if none</summary>
+        public long Number { get { return GetKeywordInteger(Da.NUMBER, Da.Number, -1); } set { SetKeywordInteger(Da.NUMBER, Da.Number, value); } }
         public string PhysUnit { get { return Asap2ElementAccess.GetPhysUnit(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetPhysUnit(A2HighLevel, m_rawBlock, value); } }
         public string RefMemorySegmentIdent { get { return Asap2ElementAccess.GetRefMemorySegmentName(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetRefMemorySegmentName(A2HighLevel, m_rawBlock, value); } }
         public A2MemorySegment RefMemorySegment { get { return Asap2ElementAccess.GetRefMemorySegment(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetRefMemorySegment(A2HighLevel, m_rawBlock, value); } }
