@@ -265,7 +265,11 @@ namespace ValreRex.ASAP2.Parser
                 throw new Asap2ParserException(
                              ErrorCodes.A2PARSER_E_WRITER_NOT_LICENSED);
             }
-
+            return PrintText(asCommentLines);
+        }
+        // the writer's work behind its licence check
+        internal string PrintText(List<String> asCommentLines)
+        {
             moStringBuilder = new StringBuilder();
             mbIsFirstChar = true;
 

@@ -269,7 +269,11 @@ namespace ValreRex.ASAP2.Parser
                     break;
                 if (f.Kind == FieldKind.Raw)
                 {
-                    node.Values[i].Add(ReadRaw(type.Name));
+                    uint dwLine = mdwLine;
+                    string sRaw = ReadRaw(type.Name);
+                    node.Values[i].Add(sRaw);
+                    if (type.Name == "A2ML")
+                        CheckA2ml(sRaw, dwLine);
                     continue;
                 }
                 if (f.IsList)
@@ -313,6 +317,20 @@ namespace ValreRex.ASAP2.Parser
             }
             Error("/end " + sTag + " missing");
             return msText.Substring(nStart).TrimEnd();
+        }
+
+        // an A2ML section that cannot be read is kept as written, with a warning
+        private void CheckA2ml(string sRaw, uint dwLine)
+        {
+            try
+            {
+                A2mlDeclarations.Parse(sRaw);
+            }
+            catch (FormatException e)
+            {
+                if (mOnError != null && !mOnError(msPath, dwLine, 1, MessageSeverity.Warning, (uint)ErrorCodes.A2PARSER_E_UNSUPPORTED_DATATYPE, e.Message))
+                    throw new Asap2ParserException(ErrorCodes.A2PARSER_E_CANCELLED);
+            }
         }
 
         private object ReadValue(FieldDef f, BlockNode parent)

@@ -18,6 +18,7 @@ namespace ValreRex.ASAP2.Parser
     {
         internal string Name;
         internal List<string> Members = new List<string>();
+        internal List<long> Values = new List<long>();   // A2ML enums: the values given; else the ordinal
     }
 
     /// <summary>A positional field of a block, or one of its keywords (IsKeyword).</summary>
@@ -30,6 +31,8 @@ namespace ValreRex.ASAP2.Parser
         internal bool IsHex;
         internal bool IsList;       // a value list, or a keyword that may occur more than once
         internal bool IsKeyword;
+        internal bool IsSubBlock;   // A2ML: a struct, taggedstruct or taggedunion member without tag
+        internal uint ArraySize;    // A2ML: member[n]
         internal EnumDef Enum;
         internal BlockDef Block;
         internal BlockDef Parent;
@@ -40,6 +43,7 @@ namespace ValreRex.ASAP2.Parser
     {
         internal string Name;
         internal bool IsBlocked;
+        internal bool IsUnion;
         internal List<FieldDef> Fields = new List<FieldDef>();
         private readonly Dictionary<string, int> mIndex = new Dictionary<string, int>();
 

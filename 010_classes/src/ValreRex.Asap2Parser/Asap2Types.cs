@@ -290,7 +290,7 @@ namespace ValreRex.ASAP2.Parser
         public string Description { get { return Def.Name; } }
         public bool IsBlocked { [return: MarshalAs(UnmanagedType.U1)] get { return Def.IsBlocked; } }
         public bool IsNamed { [return: MarshalAs(UnmanagedType.U1)] get { return Def.IsNamed; } }
-        public bool IsUnion { [return: MarshalAs(UnmanagedType.U1)] get { return false; } }
+        public bool IsUnion { [return: MarshalAs(UnmanagedType.U1)] get { return Def.IsUnion; } }
 
         public Asap2ElementType GetElementType(uint dwIdx)
         {
@@ -329,11 +329,11 @@ namespace ValreRex.ASAP2.Parser
         public bool IsIdent { [return: MarshalAs(UnmanagedType.U1)] get { return Def.Kind == FieldKind.Ident || Def.Kind == FieldKind.Enum; } }
         public bool IsEnum { [return: MarshalAs(UnmanagedType.U1)] get { return Def.Kind == FieldKind.Enum; } }
         public bool IsEmbeddedBlock { [return: MarshalAs(UnmanagedType.U1)] get { return Def.Kind == FieldKind.Block; } }
-        public bool IsSubBlock { [return: MarshalAs(UnmanagedType.U1)] get { return Def.Kind == FieldKind.Block && Def.Block.IsBlocked; } }
+        public bool IsSubBlock { [return: MarshalAs(UnmanagedType.U1)] get { return Def.IsSubBlock; } }
         public bool IsOptional { [return: MarshalAs(UnmanagedType.U1)] get { return Def.IsKeyword; } }
         public bool IsList { [return: MarshalAs(UnmanagedType.U1)] get { return Def.IsList; } }
-        public bool IsArray { [return: MarshalAs(UnmanagedType.U1)] get { return false; } }
-        public uint ArraySize { get { return 0; } }
+        public bool IsArray { [return: MarshalAs(UnmanagedType.U1)] get { return Def.ArraySize > 0; } }
+        public uint ArraySize { get { return Def.ArraySize; } }
         public bool IsRef { [return: MarshalAs(UnmanagedType.U1)] get { return Def.Kind == FieldKind.Ident; } }
         public bool HasHexFormatting { [return: MarshalAs(UnmanagedType.U1)] get { return Def.IsHex; } }
         public bool HasUnsignedFormatting { [return: MarshalAs(UnmanagedType.U1)] get { return false; } }
@@ -357,7 +357,7 @@ namespace ValreRex.ASAP2.Parser
 
         public Asap2Symbol TypeName { get { return new Asap2Symbol(mDef.Name); } }
         public uint CountMembers { get { return (uint)mDef.Members.Count; } }
-        public Asap2EnumMember GetEnumMember(uint dwIdx) { return new Asap2EnumMember(mDef.Members[(int)dwIdx], dwIdx); }
+        public Asap2EnumMember GetEnumMember(uint dwIdx) { return new Asap2EnumMember(mDef.Members[(int)dwIdx], dwIdx < mDef.Values.Count ? mDef.Values[(int)dwIdx] : dwIdx); }
         public override string ToString() { return mDef.Name; }
     }
 

@@ -55,6 +55,33 @@ namespace ValreRex.ASAP2.Parser
             }
         }
 
+        private static void CollectTypeNames(BlockDef type, HashSet<string> names, HashSet<BlockDef> seen)
+        {
+            if (!seen.Add(type))
+                return;
+            if (type.Name.Length > 0)
+                names.Add(type.Name);
+            foreach (FieldDef f in type.Fields)
+            {
+                if (f.Block != null)
+                    CollectTypeNames(f.Block, names, seen);
+                if (f.Enum != null && f.Enum.Name.Length > 0)
+                    names.Add(f.Enum.Name);
+            }
+        }
+
+        private static List<A2mlDeclarations.Declaration> TryParseA2ml(string sText)
+        {
+            try
+            {
+                return A2mlDeclarations.Parse(sText);
+            }
+            catch (FormatException)
+            {
+                return null;
+            }
+        }
+
         // prints the body of a block: its positional fields, then its keywords
         private void enk(string sIndent, ref Asap2Block block)
         {
@@ -71,7 +98,31 @@ namespace ValreRex.ASAP2.Parser
                 {
                     if (f.Kind == FieldKind.Raw)
                     {
-                        moStringBuilder.Append((string)node.Values[i][(int)dwIdx]);
+                        string sRaw = (string)node.Values[i][(int)dwIdx];
+                        List<A2mlDeclarations.Declaration> decls = type.Name == "A2ML" ? TryParseA2ml(sRaw) : null;
+                        if (decls == null)
+                        {
+                            moStringBuilder.Append(sRaw);
+                            continue;
+                        }
+                        // the A2ML declarations, printed from their types
+                        int nLevel = string.IsNullOrEmpty(IndentString) ? 0 : sIndent.Length / IndentString.Length;
+                        HashSet<string> asInBlocks = new HashSet<string>();
+                        foreach (A2mlDeclarations.Declaration d in decls)
+                        {
+                            if (d.BlockTag != null)
+                                CollectTypeNames(d.Type, asInBlocks, new HashSet<BlockDef>());
+                        }
+                        foreach (A2mlDeclarations.Declaration d in decls)
+                        {
+                            // a type used by a block is declared in front of that block (TypeDecl)
+                            if (d.BlockTag == null && asInBlocks.Contains(d.Type.Name))
+                                continue;
+                            moStringBuilder.Append("\r\n");
+                            moStringBuilder.Append(sIndent);
+                            Asap2BlockType blkType = new Asap2BlockType((SchemeNode*)d.Type.Ptr);
+                            TypeDecl(ref blkType, nLevel, d.BlockTag);
+                        }
                     }
                     else if (f.Kind == FieldKind.Block)
                     {

@@ -70,3 +70,34 @@ namespace VDMOffline.Tests.Asap2
         }
     }
 }
+
+namespace VDMOffline.Tests.Asap2
+{
+    using System.IO;
+    using ValreRex.ASAP2.Parser;
+    using Xunit;
+
+    public class A2mlTests
+    {
+        [Fact]
+        public void A2mlDeclarationsArePrintedFromTheirTypesAndReadAgain()
+        {
+            DataAccess da = A2LFileTests.Parse(A2LFileTests.DataPath("small.a2l"));
+            string text = da.PrintText(null);
+
+            int iStruct = text.IndexOf("struct Protocol_Layer{");
+            Assert.True(iStruct > 0 && iStruct < text.IndexOf("block \"IF_DATA\" taggedunion if_data{"));
+            Assert.Contains("block \"PROTOCOL_LAYER\" struct Protocol_Layer;", text);
+            Assert.Contains("\"GET_ID\" = 250", text);
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, text);
+            Assert.Equal(text, A2LFileTests.Parse(path).PrintText(null));   // throws on any syntax error
+            File.Delete(path);
+
+            da.EmbedTypesForAmlExport();
+            text = da.PrintText(null);
+            Assert.Contains("block \"PROTOCOL_LAYER\" struct Protocol_Layer{", text);
+            Assert.DoesNotContain("struct Protocol_Layer;", text);
+        }
+    }
+}
