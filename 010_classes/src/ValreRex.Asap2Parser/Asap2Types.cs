@@ -136,7 +136,7 @@ namespace ValreRex.ASAP2.Parser
 
         public bool IsNULL { [return: MarshalAs(UnmanagedType.U1)] get { return mpBlock == null || mnIndex < 0; } }
         public bool IsExisting { [return: MarshalAs(UnmanagedType.U1)] get { return !IsNULL && Values.Count > 0; } }
-        public uint Count { get { return (uint)Values.Count; } }
+        public uint Count { get { return IsNULL ? 0 : (uint)Values.Count; } }
         public Asap2ElementType Type { get { return IsNULL ? new Asap2ElementType(null) : new Asap2ElementType((SchemeNode*)Def.Ptr); } }
 
         private object Value(uint dwIdx, FieldKind eKind)

@@ -138,6 +138,15 @@ namespace ValreRex.ASAP2.A2Lib
             return false;
         }
 
+        // the FUNCTION_LIST names functions that exist
+        internal bool CheckFunctionList()
+        {
+            bool bOK = true;
+            foreach (string s in Asap2ElementAccess.GetFunctionNames(A2HighLevel, m_rawBlock) ?? new List<string>())
+                bOK &= CheckReference(Da.FUNCTION_LIST, s, A2HighLevel.GetFunction(s) != null);
+            return bOK;
+        }
+
         // creates a named block (MEASUREMENT, ...) in the MODULE
         internal static Asap2Block AddNamedBlock(A2HL a2, Asap2Block blockModule, Asap2Symbol symKey, string sName)
         {

@@ -101,7 +101,7 @@ namespace ValreRex.ASAP2.A2Lib
 
         public bool CheckReferences()
         {
-            bool bOK = FunctionList.Check(this);
+            bool bOK = CheckFunctionList();
             foreach (string s in RefCharacteristicsIdent ?? new List<string>())
                 bOK &= CheckReference(Da.REF_CHARACTERISTIC, s, A2HighLevel.GetCharacteristicRef(s) != null || A2HighLevel.GetAxisPts(s) != null);
             foreach (string s in RefMeasurementsIdent ?? new List<string>())

@@ -6,9 +6,45 @@ using A2LibInternal;
 namespace ValreRex.ASAP2.A2Lib
 {
     /// <summary>
+    /// What MEASUREMENT, CHARACTERISTIC and AXIS_PTS have in common.
+    /// </summary>
+    public class A2DataObject : A2Base
+    {
+        internal A2DataObject(A2HL a2, Asap2Block blk) : base(a2, blk) { }
+
+        public string Name { get { return GetIdent(Da.Name); } }
+        public string LongIdentifier { get { return GetString(Da.LongIdentifier); } set { SetString(Da.LongIdentifier, value); } }
+        public string ConversionIdent { get { return GetIdent(Da.Conversion); } set { SetIdent(Da.Conversion, value ?? "NO_COMPU_METHOD"); } }
+        public A2Conversion Conversion { get { return A2HighLevel.GetConversion(ConversionIdent); } set { ConversionIdent = value == null ? null : value.Name; } }
+        public double LowerLimit { get { return GetReal(Da.LowerLimit); } set { SetReal(Da.LowerLimit, value); } }
+        public double UpperLimit { get { return GetReal(Da.UpperLimit); } set { SetReal(Da.UpperLimit, value); } }
+        public List<A2Annotation> Annotations { get { return A2Annotation.GetAnnotations(A2HighLevel, m_rawBlock); } }
+        public A2Annotation AddAnnotation(string sLabel, string sOrigin, List<string> listText) { return A2Annotation.CreateAnnotation(A2HighLevel, m_rawBlock, sLabel, sOrigin, listText); }
+        public string ByteOrder { get { return Asap2ElementAccess.GetByteOrder(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetByteOrder(A2HighLevel, m_rawBlock, value); } }
+        public string DisplayIdentifier { get { return Asap2ElementAccess.GetDisplayIdentifier(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetDisplayIdentifier(A2HighLevel, m_rawBlock, value); } }
+        public int EcuAddressExtension { get { return Asap2ElementAccess.GetEcuAddressExtension(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetEcuAddressExtension(A2HighLevel, m_rawBlock, value); } }
+        public string Format { get { return Asap2ElementAccess.GetFormatString(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetFormatString(A2HighLevel, m_rawBlock, value); } }
+        public List<string> FunctionListIdent { get { return Asap2ElementAccess.GetFunctionNames(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetFunctionNames(A2HighLevel, m_rawBlock, value); } }
+        public string ModelLink { get { return Asap2ElementAccess.GetModelLink(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetModelLink(A2HighLevel, m_rawBlock, value); } }
+        public string PhysUnit { get { return Asap2ElementAccess.GetPhysUnit(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetPhysUnit(A2HighLevel, m_rawBlock, value); } }
+        public string RefMemorySegmentIdent { get { return Asap2ElementAccess.GetRefMemorySegmentName(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetRefMemorySegmentName(A2HighLevel, m_rawBlock, value); } }
+        public bool GetMaxRefresh(out ushort wScalingUnit, out uint dwRate) { return GetKeywordIntegers(Da.MAX_REFRESH, Da.ScalingUnit, Da.Rate, out wScalingUnit, out dwRate); }
+        public void SetMaxRefresh(ushort wScalingUnit, uint dwRate) { SetKeywordInteger(Da.MAX_REFRESH, Da.ScalingUnit, wScalingUnit); SetKeywordInteger(Da.MAX_REFRESH, Da.Rate, dwRate); }
+        public bool GetSymbolLink(out string sSymbolName, out long lOffset) { return Asap2ElementAccess.TryGetSymbolLink(A2HighLevel, m_rawBlock, out sSymbolName, out lOffset); }
+        public void SetSymbolLink(string sSymbolName, long lOffset) { Asap2ElementAccess.SetSymbolLink(A2HighLevel, m_rawBlock, sSymbolName, lOffset); }
+
+        private bool GetKeywordIntegers(Asap2Symbol symKey, Asap2Symbol sym1, Asap2Symbol sym2, out ushort w1, out uint dw2)
+        {
+            w1 = (ushort)GetKeywordInteger(symKey, sym1, 0);
+            dw2 = (uint)GetKeywordInteger(symKey, sym2, 0);
+            return HasKeyword(symKey);
+        }
+    }
+
+    /// <summary>
     /// A2L MEASUREMENT
     /// </summary>
-    public class A2Measurement : A2Base
+    public class A2Measurement : A2DataObject
     {
         internal A2Measurement(A2HL a2, Asap2Block blk) : base(a2, blk) { }
 
@@ -25,43 +61,23 @@ namespace ValreRex.ASAP2.A2Lib
             return m;
         }
 
-        public string Name { get { return GetIdent(Da.Name); } }
-        public string LongIdentifier { get { return GetString(Da.LongIdentifier); } set { SetString(Da.LongIdentifier, value); } }
         public string Datatype { get { return GetIdent(Da.Datatype); } set { SetIdent(Da.Datatype, value); } }
-        public string ConversionIdent { get { return GetIdent(Da.Conversion); } set { SetIdent(Da.Conversion, value ?? "NO_COMPU_METHOD"); } }
-        public A2Conversion Conversion { get { return A2HighLevel.GetConversion(ConversionIdent); } set { ConversionIdent = value == null ? null : value.Name; } }
         public ushort Resolution { get { return (ushort)GetInteger(Da.Resolution); } set { SetInteger(Da.Resolution, value); } }
         public double Accuracy { get { return GetReal(Da.Accuracy); } set { SetReal(Da.Accuracy, value); } }
-        public double LowerLimit { get { return GetReal(Da.LowerLimit); } set { SetReal(Da.LowerLimit, value); } }
-        public double UpperLimit { get { return GetReal(Da.UpperLimit); } set { SetReal(Da.UpperLimit, value); } }
 
         public string AddressType { get { return Asap2ElementAccess.GetAddressType(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetAddressType(A2HighLevel, m_rawBlock, value); } }
-        public List<A2Annotation> Annotations { get { return A2Annotation.GetAnnotations(A2HighLevel, m_rawBlock); } }
-        public A2Annotation AddAnnotation(string sLabel, string sOrigin, List<string> listText) { return A2Annotation.CreateAnnotation(A2HighLevel, m_rawBlock, sLabel, sOrigin, listText); }
         /// <summary>ARRAY_SIZE, -1 if none</summary>
         public int ArraySize { get { return (int)GetKeywordInteger(Da.ARRAY_SIZE, Da.Number, -1); } set { SetKeywordInteger(Da.ARRAY_SIZE, Da.Number, value); } }
         public ulong BitMask { get { return Asap2ElementAccess.GetBitMask(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetBitMask(A2HighLevel, m_rawBlock, value); } }
-        public string ByteOrder { get { return Asap2ElementAccess.GetByteOrder(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetByteOrder(A2HighLevel, m_rawBlock, value); } }
         public bool IsDiscrete { get { return HasKeyword(Da.DISCRETE); } set { SetKeyword(Da.DISCRETE, value); } }
         public bool IsReadWrite { get { return HasKeyword(Da.READ_WRITE); } set { SetKeyword(Da.READ_WRITE, value); } }
-        public string DisplayIdentifier { get { return Asap2ElementAccess.GetDisplayIdentifier(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetDisplayIdentifier(A2HighLevel, m_rawBlock, value); } }
         /// <summary>ECU_ADDRESS, -1 if none</summary>
         public long EcuAddress { get { return GetKeywordInteger(Da.ECU_ADDRESS, Da.Address, -1); } set { SetKeywordInteger(Da.ECU_ADDRESS, Da.Address, value); } }
-        public int EcuAddressExtension { get { return Asap2ElementAccess.GetEcuAddressExtension(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetEcuAddressExtension(A2HighLevel, m_rawBlock, value); } }
         public ulong ErrorMask { get { return (ulong)GetKeywordInteger(Da.ERROR_MASK, Da.Mask, 0); } set { SetKeywordInteger(Da.ERROR_MASK, Da.Mask, (long)value); } }
-        public string Format { get { return Asap2ElementAccess.GetFormatString(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetFormatString(A2HighLevel, m_rawBlock, value); } }
-        public List<string> FunctionListIdent { get { return Asap2ElementAccess.GetFunctionNames(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetFunctionNames(A2HighLevel, m_rawBlock, value); } }
         public string Layout { get { return GetKeywordIdent(Da.LAYOUT, Da.IndexMode); } set { SetKeywordIdent(Da.LAYOUT, Da.IndexMode, value); } }
-        public string ModelLink { get { return Asap2ElementAccess.GetModelLink(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetModelLink(A2HighLevel, m_rawBlock, value); } }
-        public string PhysUnit { get { return Asap2ElementAccess.GetPhysUnit(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetPhysUnit(A2HighLevel, m_rawBlock, value); } }
-        public string RefMemorySegmentIdent { get { return Asap2ElementAccess.GetRefMemorySegmentName(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetRefMemorySegmentName(A2HighLevel, m_rawBlock, value); } }
         public List<string> VirtualIdent { get { return GetIdents(Da.VIRTUAL, Da.MeasuringChannel); } set { SetIdents(Da.VIRTUAL, Da.MeasuringChannel, value); } }
         public bool GetMatrixDim(out ushort xDim, out ushort yDim, out ushort zDim) { return Asap2ElementAccess.TryGetMatrixDim(A2HighLevel, m_rawBlock, out xDim, out yDim, out zDim); }
         public void SetMatrixDim(ushort xDim, ushort yDim, ushort zDim) { Asap2ElementAccess.SetMatrixDim(A2HighLevel, m_rawBlock, xDim, yDim, zDim); }
-        public bool GetMaxRefresh(out ushort wScalingUnit, out uint dwRate) { return MaxRefresh.Get(this, out wScalingUnit, out dwRate); }
-        public void SetMaxRefresh(ushort wScalingUnit, uint dwRate) { MaxRefresh.Set(this, wScalingUnit, dwRate); }
-        public bool GetSymbolLink(out string sSymbolName, out long lOffset) { return Asap2ElementAccess.TryGetSymbolLink(A2HighLevel, m_rawBlock, out sSymbolName, out lOffset); }
-        public void SetSymbolLink(string sSymbolName, long lOffset) { Asap2ElementAccess.SetSymbolLink(A2HighLevel, m_rawBlock, sSymbolName, lOffset); }
 
         /// <summary>
         /// BIT_OPERATION: dwDataSize bits shifted left (bLeft) or right by dwBitOffset, bSignExtend.
@@ -101,7 +117,7 @@ namespace ValreRex.ASAP2.A2Lib
             string s = ConversionIdent;
             if (s != "NO_COMPU_METHOD")
                 bOK &= CheckReference(Da.Conversion, s, A2HighLevel.GetConversion(s) != null);
-            bOK &= FunctionList.Check(this);
+            bOK &= CheckFunctionList();
             s = RefMemorySegmentIdent;
             if (s != null)
                 bOK &= CheckReference(Da.REF_MEMORY_SEGMENT, s, A2HighLevel.GetModPar().GetMemorySegment(s) != null);
@@ -112,7 +128,7 @@ namespace ValreRex.ASAP2.A2Lib
     /// <summary>
     /// A2L CHARACTERISTIC
     /// </summary>
-    public class A2Characteristic : A2Base
+    public class A2Characteristic : A2DataObject
     {
         public const string VALUE = "VALUE";
         public const string CURVE = "CURVE";
@@ -145,8 +161,6 @@ namespace ValreRex.ASAP2.A2Lib
             return c;
         }
 
-        public string Name { get { return GetIdent(Da.Name); } }
-        public string LongIdentifier { get { return GetString(Da.LongIdentifier); } set { SetString(Da.LongIdentifier, value); } }
         public string Type { get { return GetIdent(Da.Type); } set { SetIdent(Da.Type, value); } }
         /// <summary>VALUE 0, CURVE 1, MAP 2, CUBOID 3, CUBE_4 4, CUBE_5 5, VAL_BLK 6, ASCII 7</summary>
         public long TypeValue { get { return Field(Da.Type).GetEnumValue(0); } }
@@ -154,10 +168,6 @@ namespace ValreRex.ASAP2.A2Lib
         public string DepositIdent { get { return GetIdent(Da.Deposit); } set { SetIdent(Da.Deposit, value); } }
         public A2RecordLayout Deposit { get { return A2HighLevel.GetRecordLayout(DepositIdent); } set { DepositIdent = value.Name; } }
         public double MaxDiff { get { return GetReal(Da.MaxDiff); } set { SetReal(Da.MaxDiff, value); } }
-        public string ConversionIdent { get { return GetIdent(Da.Conversion); } set { SetIdent(Da.Conversion, value ?? "NO_COMPU_METHOD"); } }
-        public A2Conversion Conversion { get { return A2HighLevel.GetConversion(ConversionIdent); } set { ConversionIdent = value == null ? null : value.Name; } }
-        public double LowerLimit { get { return GetReal(Da.LowerLimit); } set { SetReal(Da.LowerLimit, value); } }
-        public double UpperLimit { get { return GetReal(Da.UpperLimit); } set { SetReal(Da.UpperLimit, value); } }
 
         public List<A2AxisDescr> AxisDescr
         {
@@ -171,26 +181,16 @@ namespace ValreRex.ASAP2.A2Lib
             }
         }
 
-        public List<A2Annotation> Annotations { get { return A2Annotation.GetAnnotations(A2HighLevel, m_rawBlock); } }
-        public A2Annotation AddAnnotation(string sLabel, string sOrigin, List<string> listText) { return A2Annotation.CreateAnnotation(A2HighLevel, m_rawBlock, sLabel, sOrigin, listText); }
         public ulong BitMask { get { return Asap2ElementAccess.GetBitMask(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetBitMask(A2HighLevel, m_rawBlock, value); } }
-        public string ByteOrder { get { return Asap2ElementAccess.GetByteOrder(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetByteOrder(A2HighLevel, m_rawBlock, value); } }
         public long ByteOrderValue { get { return Asap2ElementAccess.GetByteOrderValue(A2HighLevel, m_rawBlock); } }
         public string CalibrationAccess { get { return Asap2ElementAccess.GetCalibrationAccess(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetCalibrationAccess(A2HighLevel, m_rawBlock, value); } }
         public string ComparisonQuantityIdent { get { return GetKeywordIdent(Da.COMPARISON_QUANTITY, Da.Name); } set { SetKeywordIdent(Da.COMPARISON_QUANTITY, Da.Name, value); } }
         public bool IsDiscrete { get { return HasKeyword(Da.DISCRETE); } set { SetKeyword(Da.DISCRETE, value); } }
         public bool IsReadOnly { get { return HasKeyword(Da.READ_ONLY); } set { SetKeyword(Da.READ_ONLY, value); } }
         public bool HasGuardRails { get { return HasKeyword(Da.GUARD_RAILS); } set { SetKeyword(Da.GUARD_RAILS, value); } }
-        public string DisplayIdentifier { get { return Asap2ElementAccess.GetDisplayIdentifier(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetDisplayIdentifier(A2HighLevel, m_rawBlock, value); } }
-        public int EcuAddressExtension { get { return Asap2ElementAccess.GetEcuAddressExtension(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetEcuAddressExtension(A2HighLevel, m_rawBlock, value); } }
-        public string Format { get { return Asap2ElementAccess.GetFormatString(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetFormatString(A2HighLevel, m_rawBlock, value); } }
-        public List<string> FunctionListIdent { get { return Asap2ElementAccess.GetFunctionNames(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetFunctionNames(A2HighLevel, m_rawBlock, value); } }
         public List<string> MapListIdent { get { return GetIdents(Da.MAP_LIST, Da.Name); } set { SetIdents(Da.MAP_LIST, Da.Name, value); } }
-        public string ModelLink { get { return Asap2ElementAccess.GetModelLink(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetModelLink(A2HighLevel, m_rawBlock, value); } }
         /// <summary>NUMBER (ASCII length, VAL_BLK size), -1 if none</summary>
         public long Number { get { return GetKeywordInteger(Da.NUMBER, Da.Number, -1); } set { SetKeywordInteger(Da.NUMBER, Da.Number, value); } }
-        public string PhysUnit { get { return Asap2ElementAccess.GetPhysUnit(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetPhysUnit(A2HighLevel, m_rawBlock, value); } }
-        public string RefMemorySegmentIdent { get { return Asap2ElementAccess.GetRefMemorySegmentName(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetRefMemorySegmentName(A2HighLevel, m_rawBlock, value); } }
         public A2MemorySegment RefMemorySegment { get { return Asap2ElementAccess.GetRefMemorySegment(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetRefMemorySegment(A2HighLevel, m_rawBlock, value); } }
         public double StepSize { get { return Asap2ElementAccess.GetStepSize(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetStepSize(A2HighLevel, m_rawBlock, value); } }
         public bool GetExtendedLimits(out double dLowerLimit, out double dUpperLimit) { return Asap2ElementAccess.TryGetExtendedLimits(A2HighLevel, m_rawBlock, out dLowerLimit, out dUpperLimit); }
@@ -198,10 +198,6 @@ namespace ValreRex.ASAP2.A2Lib
         public bool GetMatrixDim(out ushort xDim, out ushort yDim, out ushort zDim) { return Asap2ElementAccess.TryGetMatrixDim(A2HighLevel, m_rawBlock, out xDim, out yDim, out zDim); }
         public void SetMatrixDim(ushort xDim, ushort yDim, ushort zDim) { Asap2ElementAccess.SetMatrixDim(A2HighLevel, m_rawBlock, xDim, yDim, zDim); }
         public List<ushort> GetMatrixDimList() { return Asap2ElementAccess.GetMatrixDimList(A2HighLevel, m_rawBlock); }
-        public bool GetMaxRefresh(out ushort wScalingUnit, out uint dwRate) { return MaxRefresh.Get(this, out wScalingUnit, out dwRate); }
-        public void SetMaxRefresh(ushort wScalingUnit, uint dwRate) { MaxRefresh.Set(this, wScalingUnit, dwRate); }
-        public bool GetSymbolLink(out string sSymbolName, out long lOffset) { return Asap2ElementAccess.TryGetSymbolLink(A2HighLevel, m_rawBlock, out sSymbolName, out lOffset); }
-        public void SetSymbolLink(string sSymbolName, long lOffset) { Asap2ElementAccess.SetSymbolLink(A2HighLevel, m_rawBlock, sSymbolName, lOffset); }
         public bool GetDependentCharacteristicIdent(out string sFormula, out List<string> aIdentifiers) { return GetFormulaRef(Da.DEPENDENT_CHARACTERISTIC, out sFormula, out aIdentifiers); }
         public void SetDependentCharacteristicIdent(string sFormula, List<string> aIdentifiers) { SetFormulaRef(Da.DEPENDENT_CHARACTERISTIC, sFormula, aIdentifiers); }
         public bool GetVirtualCharacteristicIdent(out string sFormula, out List<string> aIdentifiers) { return GetFormulaRef(Da.VIRTUAL_CHARACTERISTIC, out sFormula, out aIdentifiers); }
@@ -232,7 +228,7 @@ namespace ValreRex.ASAP2.A2Lib
             s = ComparisonQuantityIdent;
             if (s != null)
                 bOK &= CheckReference(Da.COMPARISON_QUANTITY, s, A2HighLevel.GetMeasurementRef(s) != null);
-            bOK &= FunctionList.Check(this);
+            bOK &= CheckFunctionList();
             return bOK;
         }
     }
@@ -240,7 +236,7 @@ namespace ValreRex.ASAP2.A2Lib
     /// <summary>
     /// A2L AXIS_PTS
     /// </summary>
-    public class A2AxisPts : A2Base
+    public class A2AxisPts : A2DataObject
     {
         internal A2AxisPts(A2HL a2, Asap2Block blk) : base(a2, blk) { }
 
@@ -260,8 +256,6 @@ namespace ValreRex.ASAP2.A2Lib
             return ap;
         }
 
-        public string Name { get { return GetIdent(Da.Name); } }
-        public string LongIdentifier { get { return GetString(Da.LongIdentifier); } set { SetString(Da.LongIdentifier, value); } }
         public uint Address { get { return (uint)GetInteger(Da.Address); } set { SetInteger(Da.Address, value); } }
         public string InputQuantityIdent { get { return GetIdent(Da.InputQuantity); } set { SetIdent(Da.InputQuantity, value ?? "NO_INPUT_QUANTITY"); } }
         public A2MeasurementRef InputQuantity
@@ -272,37 +266,19 @@ namespace ValreRex.ASAP2.A2Lib
         public string DepositIdent { get { return GetIdent(Da.Deposit); } set { SetIdent(Da.Deposit, value); } }
         public A2RecordLayout Deposit_RecordLayout { get { return A2HighLevel.GetRecordLayout(DepositIdent); } set { DepositIdent = value.Name; } }
         public double MaxDiff { get { return GetReal(Da.MaxDiff); } set { SetReal(Da.MaxDiff, value); } }
-        public string ConversionIdent { get { return GetIdent(Da.Conversion); } set { SetIdent(Da.Conversion, value ?? "NO_COMPU_METHOD"); } }
-        public A2Conversion Conversion { get { return A2HighLevel.GetConversion(ConversionIdent); } set { ConversionIdent = value == null ? null : value.Name; } }
         public ushort MaxAxisPoints { get { return (ushort)GetInteger(Da.MaxAxisPoints); } set { SetInteger(Da.MaxAxisPoints, value); } }
-        public double LowerLimit { get { return GetReal(Da.LowerLimit); } set { SetReal(Da.LowerLimit, value); } }
-        public double UpperLimit { get { return GetReal(Da.UpperLimit); } set { SetReal(Da.UpperLimit, value); } }
 
-        public List<A2Annotation> Annotations { get { return A2Annotation.GetAnnotations(A2HighLevel, m_rawBlock); } }
-        public A2Annotation AddAnnotation(string sLabel, string sOrigin, List<string> listText) { return A2Annotation.CreateAnnotation(A2HighLevel, m_rawBlock, sLabel, sOrigin, listText); }
-        public string ByteOrder { get { return Asap2ElementAccess.GetByteOrder(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetByteOrder(A2HighLevel, m_rawBlock, value); } }
         public long ByteOrderValue { get { return Asap2ElementAccess.GetByteOrderValue(A2HighLevel, m_rawBlock); } }
         public string CalibrationAccess { get { return Asap2ElementAccess.GetCalibrationAccess(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetCalibrationAccess(A2HighLevel, m_rawBlock, value); } }
         /// <summary>DEPOSIT mode (ABSOLUTE, DIFFERENCE), null if none</summary>
         public string Deposit { get { return Asap2ElementAccess.GetDepositMode(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetDepositMode(A2HighLevel, m_rawBlock, value); } }
-        public string DisplayIdentifier { get { return Asap2ElementAccess.GetDisplayIdentifier(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetDisplayIdentifier(A2HighLevel, m_rawBlock, value); } }
-        public int EcuAddressExtension { get { return Asap2ElementAccess.GetEcuAddressExtension(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetEcuAddressExtension(A2HighLevel, m_rawBlock, value); } }
-        public string Format { get { return Asap2ElementAccess.GetFormatString(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetFormatString(A2HighLevel, m_rawBlock, value); } }
-        public List<string> FunctionListIdent { get { return Asap2ElementAccess.GetFunctionNames(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetFunctionNames(A2HighLevel, m_rawBlock, value); } }
         public bool HasGuardRails { get { return HasKeyword(Da.GUARD_RAILS); } set { SetKeyword(Da.GUARD_RAILS, value); } }
         public bool IsReadOnly { get { return HasKeyword(Da.READ_ONLY); } set { SetKeyword(Da.READ_ONLY, value); } }
-        public string ModelLink { get { return Asap2ElementAccess.GetModelLink(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetModelLink(A2HighLevel, m_rawBlock, value); } }
         public string Monotony { get { return Asap2ElementAccess.GetMonotony(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetMonotony(A2HighLevel, m_rawBlock, value); } }
-        public string PhysUnit { get { return Asap2ElementAccess.GetPhysUnit(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetPhysUnit(A2HighLevel, m_rawBlock, value); } }
-        public string RefMemorySegmentIdent { get { return Asap2ElementAccess.GetRefMemorySegmentName(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetRefMemorySegmentName(A2HighLevel, m_rawBlock, value); } }
         public A2MemorySegment RefMemorySegment { get { return Asap2ElementAccess.GetRefMemorySegment(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetRefMemorySegment(A2HighLevel, m_rawBlock, value); } }
         public double StepSize { get { return Asap2ElementAccess.GetStepSize(A2HighLevel, m_rawBlock); } set { Asap2ElementAccess.SetStepSize(A2HighLevel, m_rawBlock, value); } }
         public bool GetExtendedLimits(out double dLowerLimit, out double dUpperLimit) { return Asap2ElementAccess.TryGetExtendedLimits(A2HighLevel, m_rawBlock, out dLowerLimit, out dUpperLimit); }
         public void SetExtendedLimits(double dLowerLimit, double dUpperLimit) { Asap2ElementAccess.SetExtendedLimits(A2HighLevel, m_rawBlock, dLowerLimit, dUpperLimit); }
-        public bool GetMaxRefresh(out ushort wScalingUnit, out uint dwRate) { return MaxRefresh.Get(this, out wScalingUnit, out dwRate); }
-        public void SetMaxRefresh(ushort wScalingUnit, uint dwRate) { MaxRefresh.Set(this, wScalingUnit, dwRate); }
-        public bool GetSymbolLink(out string sSymbolName, out long lOffset) { return Asap2ElementAccess.TryGetSymbolLink(A2HighLevel, m_rawBlock, out sSymbolName, out lOffset); }
-        public void SetSymbolLink(string sSymbolName, long lOffset) { Asap2ElementAccess.SetSymbolLink(A2HighLevel, m_rawBlock, sSymbolName, lOffset); }
 
         public bool CheckReferences()
         {
@@ -313,39 +289,7 @@ namespace ValreRex.ASAP2.A2Lib
             s = ConversionIdent;
             if (s != "NO_COMPU_METHOD")
                 bOK &= CheckReference(Da.Conversion, s, A2HighLevel.GetConversion(s) != null);
-            bOK &= FunctionList.Check(this);
-            return bOK;
-        }
-    }
-
-    // MAX_REFRESH and FUNCTION_LIST, the same in MEASUREMENT, CHARACTERISTIC and AXIS_PTS
-    internal static class MaxRefresh
-    {
-        internal static bool Get(A2Base o, out ushort wScalingUnit, out uint dwRate)
-        {
-            wScalingUnit = (ushort)o.GetKeywordInteger(o.Da.MAX_REFRESH, o.Da.ScalingUnit, 0);
-            dwRate = (uint)o.GetKeywordInteger(o.Da.MAX_REFRESH, o.Da.Rate, 0);
-            return o.HasKeyword(o.Da.MAX_REFRESH);
-        }
-
-        internal static void Set(A2Base o, ushort wScalingUnit, uint dwRate)
-        {
-            o.SetKeywordInteger(o.Da.MAX_REFRESH, o.Da.ScalingUnit, wScalingUnit);
-            o.SetKeywordInteger(o.Da.MAX_REFRESH, o.Da.Rate, dwRate);
-        }
-    }
-
-    internal static class FunctionList
-    {
-        internal static bool Check(A2Base o)
-        {
-            bool bOK = true;
-            List<string> names = Asap2ElementAccess.GetFunctionNames(o.A2HighLevel, o.m_rawBlock);
-            if (names != null)
-            {
-                foreach (string s in names)
-                    bOK &= o.CheckReference(o.Da.FUNCTION_LIST, s, o.A2HighLevel.GetFunction(s) != null);
-            }
+            bOK &= CheckFunctionList();
             return bOK;
         }
     }
