@@ -22,6 +22,7 @@ namespace ValreRex.ASAP2.Parser
         private int mnLineStart;
         private bool mbFailed;
         private string msFirstError;
+        private readonly List<Asap2Instance> maInstances = new List<Asap2Instance>();   // what the DataAccess handed out point into
 
         public Asap2Parser(ErrorDelegate onError, ProgressDelegate onProgress)
         {
@@ -60,6 +61,7 @@ namespace ValreRex.ASAP2.Parser
             mdwLine = 1;
             mnLineStart = 0;
             Asap2Instance db = new Asap2Instance { Source = sText, PathName = sPath };
+            maInstances.Add(db);
             db.Root = new BlockNode(Asap2Scheme.Root, null);
             SkipBlanks();
             db.Header = sText.Substring(0, mnPos).TrimEnd();

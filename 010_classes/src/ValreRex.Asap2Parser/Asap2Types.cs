@@ -24,8 +24,9 @@ namespace ValreRex.ASAP2.Parser
         {
             get
             {
+                // weak: the parsed tree lives as long as its Asap2Parser (held by every DataAccess) keeps it
                 if (mHandle == IntPtr.Zero)
-                    mHandle = GCHandle.ToIntPtr(GCHandle.Alloc(this));
+                    mHandle = GCHandle.ToIntPtr(GCHandle.Alloc(this, GCHandleType.Weak));
                 return (void*)mHandle;
             }
         }
