@@ -22,6 +22,7 @@ namespace ValreRex.ASAP2.Parser
         private int mnLineStart;
         private bool mbFailed;
         private string msFirstError;
+        private readonly List<Asap2Instance> maInstances = new List<Asap2Instance>();   // what the DataAccess handed out point into
 
         public Asap2Parser(ErrorDelegate onError, ProgressDelegate onProgress)
         {
@@ -60,6 +61,7 @@ namespace ValreRex.ASAP2.Parser
             mdwLine = 1;
             mnLineStart = 0;
             Asap2Instance db = new Asap2Instance { Source = sText, PathName = sPath };
+            maInstances.Add(db);
             db.Root = new BlockNode(Asap2Scheme.Root, null);
             SkipBlanks();
             db.Header = sText.Substring(0, mnPos).TrimEnd();
@@ -269,7 +271,11 @@ namespace ValreRex.ASAP2.Parser
                     break;
                 if (f.Kind == FieldKind.Raw)
                 {
-                    node.Values[i].Add(ReadRaw(type.Name));
+                    uint dwLine = mdwLine;
+                    string sRaw = ReadRaw(type.Name);
+                    node.Values[i].Add(sRaw);
+                    if (type.Name == "A2ML")
+                        CheckA2ml(sRaw, dwLine);
                     continue;
                 }
                 if (f.IsList)
@@ -313,6 +319,20 @@ namespace ValreRex.ASAP2.Parser
             }
             Error("/end " + sTag + " missing");
             return msText.Substring(nStart).TrimEnd();
+        }
+
+        // an A2ML section that cannot be read is kept as written, with a warning
+        private void CheckA2ml(string sRaw, uint dwLine)
+        {
+            try
+            {
+                A2mlDeclarations.Parse(sRaw);
+            }
+            catch (FormatException e)
+            {
+                if (mOnError != null && !mOnError(msPath, dwLine, 1, MessageSeverity.Warning, (uint)ErrorCodes.A2PARSER_E_UNSUPPORTED_DATATYPE, e.Message))
+                    throw new Asap2ParserException(ErrorCodes.A2PARSER_E_CANCELLED);
+            }
         }
 
         private object ReadValue(FieldDef f, BlockNode parent)
