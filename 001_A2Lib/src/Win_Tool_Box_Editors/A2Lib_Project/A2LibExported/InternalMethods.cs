@@ -101,7 +101,7 @@ namespace A2LibInternal
       CharacteristicInfo caData = new CharacteristicInfo();
       A2LibAxisData ret = new A2LibAxisData(caData, axis);
       ret.Flag = (axisPts != null);
-      caData.Kind = CharacteristicKind.Value; // we are only axis points, so no curve.
+      caData.Kind = CharacteristicKind.Curve; // we are only axis points, so no curve.
 
       A2ModCommon mc;
       if (axisPts != null)
@@ -173,9 +173,9 @@ namespace A2LibInternal
 
       DataAccess plDatAccess;
       if (axisPts != null)
-        plDatAccess = axisPts.Owner.TheDataAccess;
+        plDatAccess = axisPts.Owner.RawAsap2;
       else
-        plDatAccess = charac.Owner.TheDataAccess;
+        plDatAccess = charac.Owner.RawAsap2;
 
       bool bHasFncValues = false;
       uint dwRecordSize = 0U;
@@ -363,25 +363,25 @@ namespace A2LibInternal
         caData.Kind = CharacteristicKind.Parameter;
         break;
       case 1L:
-        caData.Kind = CharacteristicKind.Value;
-        break;
-      case 2L:
         caData.Kind = CharacteristicKind.Curve;
         break;
-      case 3L:
-        caData.Kind = CharacteristicKind.RequestedSwitch;
-        break;
-      case 4L:
+      case 2L:
         caData.Kind = CharacteristicKind.Map;
         break;
+      case 3L:
+        caData.Kind = CharacteristicKind.Cuboid;
+        break;
+      case 4L:
+        caData.Kind = CharacteristicKind.Cube4;
+        break;
       case 5L:
-        caData.Kind = CharacteristicKind.BasicValue;
+        caData.Kind = CharacteristicKind.Cube5;
         break;
       case 6L:
-        caData.Kind = CharacteristicKind.ValBlk0;
+        caData.Kind = CharacteristicKind.ValueBlock;
         break;
       case 7L:
-        caData.Kind = CharacteristicKind.ASCII;
+        caData.Kind = CharacteristicKind.Value;
         break;
       default:
         throw new System.ApplicationException("Unvalid type specification of CHARACTERISTIC!");
@@ -445,7 +445,7 @@ namespace A2LibInternal
       aCtxAxes.Add(new ValueLayout());
       aCtxAxes.Add(new ValueLayout());
 
-      DataAccess plDatAccess = charac.Owner.TheDataAccess;
+      DataAccess plDatAccess = charac.Owner.RawAsap2;
 
       uint dwRecordSize = 0U;
       uint dwCurObjectSize = 0U;
