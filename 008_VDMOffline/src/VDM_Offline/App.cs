@@ -22,6 +22,7 @@ namespace OfflineAppBootstrap
         protected override void OnStartup(StartupEventArgs e)
         {
             base.OnStartup(e);
+            Resources.MergedDictionaries.Add(ResourceLoader.LoadResourceDictionary("OfflineTemplates", "VDMOffline"));
             VDMControl vdmControl = null;
             IVDMWindowHelper windowHelper = new VDMWindowHelper();
             var factory = new MainControlFactory(

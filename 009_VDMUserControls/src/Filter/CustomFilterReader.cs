@@ -12,7 +12,7 @@ namespace ValreRex.VDMUserControls.Helper
         public List<FilterViewModel> ReadCustomFilters(
             IVDMWindowHelper windowHelper,
             IErrorHandler errorHandler, 
-            IDataProvider dataProvider)
+            IDataProvider dataProvider = null)
         {
             FilterController filterController = new FilterController(dataProvider);
             LoadCustomFilterLibraries(filterController, errorHandler);

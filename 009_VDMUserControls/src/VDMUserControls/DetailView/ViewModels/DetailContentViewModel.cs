@@ -5,6 +5,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Reflection;
 using ValreRex.CascadeUserControl.ViewModel;
+using ValreRex.Toolbox.DevTools.Extensions;
 using ValreRex.VDMCore.Common;
 using ValreRex.VDMCore.Interfaces;
 using ValreRex.VDMCore.OverviewViewModel;

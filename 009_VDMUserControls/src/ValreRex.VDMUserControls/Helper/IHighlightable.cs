@@ -1,0 +1,7 @@
+namespace ValreRex.VDMUserControls.Helper
+{
+    public interface IHighlightable
+    {
+        bool IsHighlighted { get; set; }
+    }
+}

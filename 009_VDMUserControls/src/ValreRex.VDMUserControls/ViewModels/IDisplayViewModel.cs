@@ -1,0 +1,7 @@
+namespace ValreRex.VDMUserControls.ViewModels
+{
+    public interface IDisplayViewModel
+    {
+        string DisplayText { get; }
+    }
+}
