@@ -15,7 +15,7 @@ namespace ValreRex.VDM.Autosar.ViewModels
     [System.Reflection.Obfuscation(Exclude = true, ApplyToMembers = true)]
     public class InterfaceTypeFilterViewModel : ViewDependentFilterViewModel
     {
-        public InterfaceTypeFilterViewModel() : base(showPrefix: false)
+        public InterfaceTypeFilterViewModel() : base(isActiveByDefault: false)
         {
             InterfaceTypes = new ObservableCollection<InterfaceTypeViewModel> {
                 new InterfaceTypeViewModel("Sender-Receiver", eAutosarPortInterfaceType.SenderReceiver),
