@@ -34,8 +34,9 @@ namespace VDMOffline.Tests.VdmCore
             return model;
         }
 
-        private static ISingleMapping Connect(IFactory factory, string id, string output, IContainer source, string input, IContainer target)
-            => factory.GetOrCreateSingleMapping(id, (int)eAutosarMappingType.PORT_INTERFACE, id,
+        private static ISingleMapping Connect(IFactory factory, string id, string output, IContainer source, string input, IContainer target,
+            eAutosarMappingType type = eAutosarMappingType.PORT_INTERFACE)
+            => factory.GetOrCreateSingleMapping(id, (int)type, id,
                 factory.GetOrCreateDataElement(input, (int)eAutosarPortType.RPortSenderReceiver, target.Identifier + "/" + input), target, true,
                 factory.GetOrCreateDataElement(output, (int)eAutosarPortType.PPortSenderReceiver, source.Identifier + "/" + output), source);
 
@@ -84,6 +85,26 @@ namespace VDMOffline.Tests.VdmCore
             Assert.All(model.Mappings, x => Assert.False(x.IsGroup));
             Assert.False(combine.FiltersOutElements);
             Assert.True(combineAndFilter.FiltersOutElements);
+        }
+
+        [Fact]
+        public void CombineMappingsCombinesAutosarConnectorsByInterfaceTypeAndOtherMappingsByContainers()
+        {
+            var autosar = BuildModel();
+            var mdx = BuildModel((int)InterfaceElementTypes.Unknown);
+            foreach (var model in new[] { autosar, mdx })
+            {
+                var containers = model.ContainerGroup.Containers;
+                model.Mappings.Add(Connect(new Factory(), "m4", "P_Nv", containers[0], "R_Nv", containers[1], eAutosarMappingType.NVRAM_DATA_INTERFACE));
+            }
+
+            var byType = new VersatileCombineMappingsFilter().UseFilter(autosar);
+            var byContainers = new VersatileCombineMappingsFilter().UseFilter(mdx);
+
+            Assert.Equal(new[] { "m1", "m2" }, byType.Mappings.OfType<IMappingGroup>().Single().SingleMappings.Select(x => x.Identifier).OrderBy(x => x));
+            Assert.Equal(3, byType.Mappings.Count);
+            Assert.Equal(new[] { "m1", "m2", "m4" }, byContainers.Mappings.OfType<IMappingGroup>().Single().SingleMappings.Select(x => x.Identifier).OrderBy(x => x));
+            Assert.All(autosar.Mappings, x => Assert.False(x.IsGroup));
         }
 
         [Fact]
