@@ -19,11 +19,11 @@ namespace ValreRex.VDMCore.Common
 
         public event PropertyChangedEventHandler PropertyChanged;
 
-        public double Minimum { get; }
+        private double Minimum { get; }
 
-        public double Maximum { get; }
+        private double Maximum { get; }
 
-        public double StepFactor { get; }
+        private double StepFactor { get; }
 
         /// <summary>
         /// The current zoom factor (1 = 100 %).
