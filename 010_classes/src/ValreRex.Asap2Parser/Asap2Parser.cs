@@ -20,6 +20,7 @@ namespace ValreRex.ASAP2.Parser
         private int mnPos;
         private uint mdwLine;
         private int mnLineStart;
+        private int mnTokenStart;     // column of the last token read, for messages
         private bool mbFailed;
         private string msFirstError;
         private readonly List<Asap2Instance> maInstances = new List<Asap2Instance>();   // what the DataAccess handed out point into
@@ -151,6 +152,7 @@ namespace ValreRex.ASAP2.Parser
             if (mnPos >= msText.Length)
                 return null;
             int nStart = mnPos;
+            mnTokenStart = mnPos - mnLineStart;
             if (msText[mnPos] == '"')
             {
                 mnPos++;
@@ -189,7 +191,7 @@ namespace ValreRex.ASAP2.Parser
         private void Error(string sText)
         {
             mbFailed = true;
-            uint dwColumn = (uint)(mnPos - mnLineStart + 1);
+            uint dwColumn = (uint)(mnTokenStart + 1);
             if (msFirstError == null)
                 msFirstError = string.Format(CultureInfo.InvariantCulture, "{0}({1}): {2}", msPath, mdwLine, sText);
             if (mOnError != null && !mOnError(msPath, mdwLine, dwColumn, MessageSeverity.Error, (uint)ErrorCodes.A2PARSER_E_REQUESTED_DATA_INVALID, sText))
@@ -232,6 +234,11 @@ namespace ValreRex.ASAP2.Parser
                     Error("unexpected " + (bBegin ? "/begin " : "") + sKey + " in " + type.Name);
                     if (bBegin)
                         SkipToEnd(sKey);
+                    else
+                    {
+                        while (IsValueAhead(type))
+                            Next();     // the values of an unknown keyword
+                    }
                     continue;
                 }
                 BlockNode child = new BlockNode(f.Block, node);
