@@ -57,7 +57,7 @@ namespace ValreRex.VDMUserControls.Filters
             }
 
             model.ContainerGroup.Containers.Add(systemConstantsContainer);
-            return new ContainerCriteriaFilter(x => !x.IsSystemConstantContainer() || x == systemConstantsContainer).UseFilter(model);
+            return new ContainerCriteriaFilter(x => !x.IsSystemConstantContainer() || x.Identifier == SystemConstantsContainerIdentifier).UseFilter(model);
         }
 
         private static bool IsSystemConstantMapping(IInterfaceElement element)
