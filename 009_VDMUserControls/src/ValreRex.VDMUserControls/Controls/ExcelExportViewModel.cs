@@ -1,6 +1,5 @@
 using System;
 using System.Reflection;
-using ValreRex.VDMCore.OverviewViewModel;
 using ValreRex.VDMUserControls.Helper;
 
 namespace ValreRex.VDMUserControls.Controls
@@ -9,29 +8,16 @@ namespace ValreRex.VDMUserControls.Controls
     /// Asks for a file and exports the current view to Excel.
     /// </summary>
     [Obfuscation(Exclude = true, ApplyToMembers = true)]
-    public class ExcelExportViewModel : ViewDependentToolViewModel
+    public class ExcelExportViewModel : FileExportViewModel
     {
-        public ExcelExportViewModel(IVDMWindowHelper windowHelper)
+        public ExcelExportViewModel(IVDMWindowHelper windowHelper) : base(windowHelper, "Excel file (*.xlsx)|*.xlsx", "Export to Excel")
         {
-            WindowHelper = windowHelper;
-            ExportCommand = new DelegateCommand(Export);
         }
 
         public event EventHandler<TextEventArgs> ExportExcel;
 
-        private IVDMWindowHelper WindowHelper { get; }
-
-        public DelegateCommand ExportCommand { get; }
-
         protected override bool IsEnabledForView(IContentViewModelBuilder view) => view.CanBeExportedToExcel;
 
-        private void Export()
-        {
-            string filePath = WindowHelper.SaveFile("Excel file (*.xlsx)|*.xlsx", "Export to Excel");
-            if (filePath != null)
-            {
-                ExportExcel?.Invoke(this, new TextEventArgs(filePath));
-            }
-        }
+        protected override void OnFileChosen(string filePath) => ExportExcel?.Invoke(this, new TextEventArgs(filePath));
     }
 }
