@@ -69,7 +69,7 @@ namespace ValreRex.MDXLL
         internal static void EnsureReady() => RuntimeGuard.Check();
         internal static void Init() => RuntimeGuard.Check();
         internal static void Initialize() => RuntimeGuard.Check();
-        internal static GuardInstance Guard => GuardInstance.Instance;
+        internal static class Guard { internal static GuardInstance Instance => GuardInstance.Instance; }
     }
     internal static class XmlSerializerHelper { internal static void Initialize() => RuntimeGuard.Check(); }
     internal static class XmlSwap { internal static void Init() => RuntimeGuard.Check(); }
@@ -135,7 +135,11 @@ namespace Protection
     internal static class RuntimeGuard { internal static void Verify() => global::ValreRex.MDXLL.RuntimeGuard.Check(); }
 }
 
-internal static class XmlRuntime
+namespace __na5509dafb1a7cee5d4d714d7
 {
-    internal static class SerializerContext { internal static global::ValreRex.MDXLL.GuardInstance Instance => global::ValreRex.MDXLL.GuardInstance.Instance; }
+    /// <summary>Base of XmlRuntime.SerializerContext (003_MDXLL/src/Examples/MDXLL.cs): creating the context passes the guard.</summary>
+    internal abstract class __n6860447457668e4231cd352b
+    {
+        protected __n6860447457668e4231cd352b() { global::ValreRex.MDXLL.RuntimeGuard.Check(); }
+    }
 }
