@@ -18,6 +18,7 @@ namespace ValreRex.ASAP2.Parser
     {
         internal string Name;
         internal List<string> Members = new List<string>();
+        internal List<long> Values = new List<long>();   // A2ML enums: the values given; else the ordinal
     }
 
     /// <summary>A positional field of a block, or one of its keywords (IsKeyword).</summary>
@@ -30,6 +31,8 @@ namespace ValreRex.ASAP2.Parser
         internal bool IsHex;
         internal bool IsList;       // a value list, or a keyword that may occur more than once
         internal bool IsKeyword;
+        internal bool IsSubBlock;   // A2ML: a struct, taggedstruct or taggedunion member without tag
+        internal uint ArraySize;    // A2ML: member[n]
         internal EnumDef Enum;
         internal BlockDef Block;
         internal BlockDef Parent;
@@ -40,6 +43,7 @@ namespace ValreRex.ASAP2.Parser
     {
         internal string Name;
         internal bool IsBlocked;
+        internal bool IsUnion;
         internal List<FieldDef> Fields = new List<FieldDef>();
         private readonly Dictionary<string, int> mIndex = new Dictionary<string, int>();
 
@@ -202,7 +206,7 @@ namespace ValreRex.ASAP2.Parser
             "AXIS_PTS_* - Position:uint Datatype:" + DATATYPE + " IndexIncr_:{INDEX_INCR|INDEX_DECR} Addressing:" + ADDRTYPE,
             "AXIS_RESCALE_* - Position:uint Datatype:" + DATATYPE + " MaxNumberOfRescalePairs:uint IndexIncr_:{INDEX_INCR|INDEX_DECR} Addressing:" + ADDRTYPE,
             "FIX_NO_AXIS_PTS_* - NumberOfAxisPoints:uint",
-            "FNC_VALUES - Position:uint Datatype:" + DATATYPE + " IndexMode:{ALTERNATE_CURVES|ALTERNATE_WITH_X|ALTERNATE_WITH_Y|COLUMN_DIR|ROW_DIR} Addressing:" + ADDRTYPE,
+            "FNC_VALUES - Position:uint Datatype:" + DATATYPE + " IndexMode:{ALTERNATE_CURVES|ALTERNATE_WITH_X|ALTERNATE_WITH_Y|COLUMN_DIR|ROW_DIR} Addresstype:" + ADDRTYPE,
             "RESERVED - Position:uint DataSize:{BYTE|WORD|LONG}",
             "DIST_OP_* IDENTIFICATION NO_AXIS_PTS_* NO_RESCALE_* OFFSET_* RIP_ADDR_* RIP_ADDR_W SHIFT_OP_* SRC_ADDR_* - Position:uint Datatype:" + DATATYPE,
             "STATIC_RECORD_LAYOUT -",

@@ -24,8 +24,9 @@ namespace ValreRex.ASAP2.Parser
         {
             get
             {
+                // weak: the parsed tree lives as long as its Asap2Parser (held by every DataAccess) keeps it
                 if (mHandle == IntPtr.Zero)
-                    mHandle = GCHandle.ToIntPtr(GCHandle.Alloc(this));
+                    mHandle = GCHandle.ToIntPtr(GCHandle.Alloc(this, GCHandleType.Weak));
                 return (void*)mHandle;
             }
         }
@@ -136,7 +137,7 @@ namespace ValreRex.ASAP2.Parser
 
         public bool IsNULL { [return: MarshalAs(UnmanagedType.U1)] get { return mpBlock == null || mnIndex < 0; } }
         public bool IsExisting { [return: MarshalAs(UnmanagedType.U1)] get { return !IsNULL && Values.Count > 0; } }
-        public uint Count { get { return (uint)Values.Count; } }
+        public uint Count { get { return IsNULL ? 0 : (uint)Values.Count; } }
         public Asap2ElementType Type { get { return IsNULL ? new Asap2ElementType(null) : new Asap2ElementType((SchemeNode*)Def.Ptr); } }
 
         private object Value(uint dwIdx, FieldKind eKind)
@@ -290,7 +291,7 @@ namespace ValreRex.ASAP2.Parser
         public string Description { get { return Def.Name; } }
         public bool IsBlocked { [return: MarshalAs(UnmanagedType.U1)] get { return Def.IsBlocked; } }
         public bool IsNamed { [return: MarshalAs(UnmanagedType.U1)] get { return Def.IsNamed; } }
-        public bool IsUnion { [return: MarshalAs(UnmanagedType.U1)] get { return false; } }
+        public bool IsUnion { [return: MarshalAs(UnmanagedType.U1)] get { return Def.IsUnion; } }
 
         public Asap2ElementType GetElementType(uint dwIdx)
         {
@@ -329,11 +330,11 @@ namespace ValreRex.ASAP2.Parser
         public bool IsIdent { [return: MarshalAs(UnmanagedType.U1)] get { return Def.Kind == FieldKind.Ident || Def.Kind == FieldKind.Enum; } }
         public bool IsEnum { [return: MarshalAs(UnmanagedType.U1)] get { return Def.Kind == FieldKind.Enum; } }
         public bool IsEmbeddedBlock { [return: MarshalAs(UnmanagedType.U1)] get { return Def.Kind == FieldKind.Block; } }
-        public bool IsSubBlock { [return: MarshalAs(UnmanagedType.U1)] get { return Def.Kind == FieldKind.Block && Def.Block.IsBlocked; } }
+        public bool IsSubBlock { [return: MarshalAs(UnmanagedType.U1)] get { return Def.IsSubBlock; } }
         public bool IsOptional { [return: MarshalAs(UnmanagedType.U1)] get { return Def.IsKeyword; } }
         public bool IsList { [return: MarshalAs(UnmanagedType.U1)] get { return Def.IsList; } }
-        public bool IsArray { [return: MarshalAs(UnmanagedType.U1)] get { return false; } }
-        public uint ArraySize { get { return 0; } }
+        public bool IsArray { [return: MarshalAs(UnmanagedType.U1)] get { return Def.ArraySize > 0; } }
+        public uint ArraySize { get { return Def.ArraySize; } }
         public bool IsRef { [return: MarshalAs(UnmanagedType.U1)] get { return Def.Kind == FieldKind.Ident; } }
         public bool HasHexFormatting { [return: MarshalAs(UnmanagedType.U1)] get { return Def.IsHex; } }
         public bool HasUnsignedFormatting { [return: MarshalAs(UnmanagedType.U1)] get { return false; } }
@@ -357,7 +358,7 @@ namespace ValreRex.ASAP2.Parser
 
         public Asap2Symbol TypeName { get { return new Asap2Symbol(mDef.Name); } }
         public uint CountMembers { get { return (uint)mDef.Members.Count; } }
-        public Asap2EnumMember GetEnumMember(uint dwIdx) { return new Asap2EnumMember(mDef.Members[(int)dwIdx], dwIdx); }
+        public Asap2EnumMember GetEnumMember(uint dwIdx) { return new Asap2EnumMember(mDef.Members[(int)dwIdx], dwIdx < mDef.Values.Count ? mDef.Values[(int)dwIdx] : dwIdx); }
         public override string ToString() { return mDef.Name; }
     }
 
