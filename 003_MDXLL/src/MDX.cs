@@ -146,7 +146,7 @@ public class SW_VARIABLE_ACCESS_IMPLType
 				{
 					throw new XmlScanException(Error.XMLDoubleAttribute, "S", scan.FileName);
 				}
-				sw_VARIABLE_ACCESS_IMPLType.m_S = scan.ReadString();
+				sw_VARIABLE_ACCESS_IMPLType.m_S = scan.ReadAttributeString();
 				fDone_S = true;
 				continue;
 			}
@@ -158,7 +158,7 @@ public class SW_VARIABLE_ACCESS_IMPLType
 				{
 					throw new XmlScanException(Error.XMLDoubleAttribute, "SI", scan.FileName);
 				}
-				sw_VARIABLE_ACCESS_IMPLType.m_SI = scan.ReadString();
+				sw_VARIABLE_ACCESS_IMPLType.m_SI = scan.ReadAttributeString();
 				fDone_SI = true;
 				continue;
 			}
@@ -170,7 +170,7 @@ public class SW_VARIABLE_ACCESS_IMPLType
 				{
 					throw new XmlScanException(Error.XMLDoubleAttribute, "T", scan.FileName);
 				}
-				sw_VARIABLE_ACCESS_IMPLType.m_T = scan.ReadString();
+				sw_VARIABLE_ACCESS_IMPLType.m_T = scan.ReadAttributeString();
 				fDone_T = true;
 				continue;
 			}
@@ -182,7 +182,7 @@ public class SW_VARIABLE_ACCESS_IMPLType
 				{
 					throw new XmlScanException(Error.XMLDoubleAttribute, "VIEW", scan.FileName);
 				}
-				sw_VARIABLE_ACCESS_IMPLType.m_VIEW = scan.ReadString();
+				sw_VARIABLE_ACCESS_IMPLType.m_VIEW = scan.ReadAttributeString();
 				fDone_VIEW = true;
 				continue;
 			}
@@ -358,7 +358,7 @@ public class SW_VARIABLE_ACCESS_IMPL_POLICYType
 				{
 					throw new XmlScanException(Error.XMLDoubleAttribute, "S", scan.FileName);
 				}
-				sw_VARIABLE_ACCESS_IMPL_POLICYType.m_S = scan.ReadString();
+				sw_VARIABLE_ACCESS_IMPL_POLICYType.m_S = scan.ReadAttributeString();
 				fDone_S = true;
 				continue;
 			}
@@ -370,7 +370,7 @@ public class SW_VARIABLE_ACCESS_IMPL_POLICYType
 				{
 					throw new XmlScanException(Error.XMLDoubleAttribute, "SI", scan.FileName);
 				}
-				sw_VARIABLE_ACCESS_IMPL_POLICYType.m_SI = scan.ReadString();
+				sw_VARIABLE_ACCESS_IMPL_POLICYType.m_SI = scan.ReadAttributeString();
 				fDone_SI = true;
 				continue;
 			}
@@ -382,7 +382,7 @@ public class SW_VARIABLE_ACCESS_IMPL_POLICYType
 				{
 					throw new XmlScanException(Error.XMLDoubleAttribute, "T", scan.FileName);
 				}
-				sw_VARIABLE_ACCESS_IMPL_POLICYType.m_T = scan.ReadString();
+				sw_VARIABLE_ACCESS_IMPL_POLICYType.m_T = scan.ReadAttributeString();
 				fDone_T = true;
 				continue;
 			}
@@ -394,7 +394,7 @@ public class SW_VARIABLE_ACCESS_IMPL_POLICYType
 				{
 					throw new XmlScanException(Error.XMLDoubleAttribute, "VIEW", scan.FileName);
 				}
-				sw_VARIABLE_ACCESS_IMPL_POLICYType.m_VIEW = scan.ReadString();
+				sw_VARIABLE_ACCESS_IMPL_POLICYType.m_VIEW = scan.ReadAttributeString();
 				fDone_VIEW = true;
 				continue;
 			}

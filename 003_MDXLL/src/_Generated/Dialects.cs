@@ -389,7 +389,6 @@ namespace ValreRex.Xml.Dialects.F23 { internal static unsafe class D { extension
       internal void SkipBlanks() => s.SkipWhitespaceAndComments();
       internal void ReadLiteral() => s.ExpectEqualSign();
       internal bool SkipBlanksAndQuickScanNameAndBlanksAndCheckGreaterThan() => s.SkipAttributesUntilTagEnd();
-      internal string ReadString() => s.ReadAttributeString();
       internal string ReadTextBeforeEndTag() => s.ReadOptionalText();
       internal string ReadContent() => s.ReadString();
 } } }
@@ -1280,7 +1279,7 @@ namespace ValreRex.Xml.Dialects.F76 { internal static unsafe class D { extension
       internal string Scan_Text() => s.ReadOptionalText();
       internal string Scan_ElementText() => s.ReadString();
       internal int Scan_EnumText(string[] l) => s.ReadAttributeEnumIndex(l);
-      internal char* m_pBuffer => (char*)s.CharBuffer;
+      internal byte* m_pBuffer => (byte*)s.CharBuffer;
 } } }
 
 // 003_MDXLL/src/MDXLL/SW-CLASS-REFType.cs
@@ -1296,7 +1295,7 @@ namespace ValreRex.Xml.Dialects.F77 { internal static unsafe class D { extension
       internal string Scan_Text() => s.ReadOptionalText();
       internal string Scan_ElementText() => s.ReadString();
       internal int Scan_EnumText(string[] l) => s.ReadAttributeEnumIndex(l);
-      internal char* m_pBuffer => (char*)s.CharBuffer;
+      internal byte* m_pBuffer => (byte*)s.CharBuffer;
 } } }
 
 // 003_MDXLL/src/MDXLL/SW-CODE-SYNTAXESType.cs
@@ -1684,7 +1683,7 @@ namespace ValreRex.Xml.Dialects.F100 { internal static unsafe class D { extensio
       internal void SkipDtd() => s.ExpectEqualSign();
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
       internal string GetXmlEncodedAttrValue() => s.ReadAttributeString();
-      internal string ScanCharData() => s.ReadOptionalText();
+      internal string ScanCharData() => string.Concat(s.ReadOptionalText(), s.ReadString()); // called twice: leading text, then the rest
 } } }
 
 // 003_MDXLL/src/MDXLL/SW_MEM_BASE_ADDRType.cs
@@ -1698,7 +1697,7 @@ namespace ValreRex.Xml.Dialects.F101 { internal static unsafe class D { extensio
       internal void SkipDtd() => s.ExpectEqualSign();
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
       internal string GetXmlEncodedAttrValue() => s.ReadAttributeString();
-      internal string ScanCharData() => s.ReadOptionalText();
+      internal string ScanCharData() => string.Concat(s.ReadOptionalText(), s.ReadString()); // called twice: leading text, then the rest
 } } }
 
 // 003_MDXLL/src/MDXLL/SW_RECORD_LAYOUT.cs
@@ -1899,7 +1898,7 @@ namespace ValreRex.Xml.Dialects.F114 { internal static unsafe class D { extensio
       internal char* PszIn => (char*)s.CharBuffer + s.ReadPosition;
       internal string Tag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint sXml => s.LineNumber;
-      internal void Advance(long n) => s.EnsureChars((int)n);
+      internal void Advance(long n) => s.ReadPosition += (uint)n;
       internal void SkipToNextTag() => s.SkipWhitespaceAndComments();
       internal void SkipAttribute() => s.ExpectEqualSign();
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
@@ -2636,7 +2635,7 @@ namespace ValreRex.Xml.Dialects.F158 { internal static unsafe class D { extensio
 // 003_MDXLL/src/SW_TASKSType.cs
 namespace ValreRex.Xml.Dialects.F159 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint nScanPos { get => s.ReadPosition; set => s.ReadPosition = value; }
-      internal char* psz => (char*)s.CharBuffer;
+      internal byte* psz => (byte*)s.CharBuffer;
       internal int u_lastXmlStack { get => s.TagDepth; set => s.TagDepth = value; }
       internal string[] u_xmlStack => s.TagStack;
       internal string u_lastName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -2654,7 +2653,7 @@ namespace ValreRex.Xml.Dialects.F159 { internal static unsafe class D { extensio
 // 003_MDXLL/src/SW_TASK_SPECType.cs
 namespace ValreRex.Xml.Dialects.F160 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint nScanPos { get => s.ReadPosition; set => s.ReadPosition = value; }
-      internal char* psz => (char*)s.CharBuffer;
+      internal byte* psz => (byte*)s.CharBuffer;
       internal int u_lastXmlStack { get => s.TagDepth; set => s.TagDepth = value; }
       internal string[] u_xmlStack => s.TagStack;
       internal string u_lastName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -2749,7 +2748,6 @@ namespace ValreRex.Xml.Dialects.F165 { internal static unsafe class D { extensio
       internal void SkipWhiteSpaceScanTmp() => s.SkipWhitespaceAndComments();
       internal void ScanErrorEndTag(string t) => s.ThrowEndTagMismatch(t);
       internal bool ScanEndBracket() => s.SkipAttributesUntilTagEnd();
-      internal string ReadString() => s.ReadAttributeString();
       internal void SkipAttribute() => s.ExpectEqualSign();
 } } }
 
@@ -4008,7 +4006,6 @@ namespace ValreRex.Xml.Dialects.F240 { internal static unsafe class D { extensio
       internal void ReportEndTagMismatch(string t) => s.ThrowEndTagMismatch(t);
       internal void ReadCloseTag() => s.ReadEndTagClose();
       internal bool CheckCharE() => s.SkipAttributesUntilTagEnd();
-      internal string ReadString() => s.ReadAttributeString();
       internal void SkipUnknownAttribute() => s.ExpectEqualSign();
 } } }
 

@@ -637,7 +637,7 @@ namespace ValreRex.Xml.Dialects.F190 { internal static unsafe class D2 { extensi
 
 // 003_MDXLL/src/ValreRex/MDXLL/SW_CLASS_ATTR_IMPLSType.cs
 namespace ValreRex.Xml.Dialects.F194 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
-      internal void ScanBlankChars() => s.SkipWhitespaceAndComments();
+      internal void ScanBlankChars() => s.ExpectEqualSign();
 } } }
 
 // 003_MDXLL/src/ValreRex/MDXLL/SW_VARIABLE_PROTOTYPESType.cs

@@ -153,7 +153,7 @@ namespace ValreRex.MDXLL
                         {
                             throw new XmlScanException(Error.XMLLL_DuplAttr, "S", s.m_sName);
                         }
-                        result.m_S = s.ReadString();
+                        result.m_S = s.ReadAttributeString();
                         bHasS = true;
                         continue;
                     }
@@ -165,7 +165,7 @@ namespace ValreRex.MDXLL
                         {
                             throw new XmlScanException(Error.XMLLL_DuplAttr, "SI", s.m_sName);
                         }
-                        result.m_SI = s.ReadString();
+                        result.m_SI = s.ReadAttributeString();
                         bHasSI = true;
                         continue;
                     }
@@ -177,7 +177,7 @@ namespace ValreRex.MDXLL
                         {
                             throw new XmlScanException(Error.XMLLL_DuplAttr, "T", s.m_sName);
                         }
-                        result.m_T = s.ReadString();
+                        result.m_T = s.ReadAttributeString();
                         bHasT = true;
                         continue;
                     }
@@ -189,7 +189,7 @@ namespace ValreRex.MDXLL
                         {
                             throw new XmlScanException(Error.XMLLL_DuplAttr, "VIEW", s.m_sName);
                         }
-                        result.m_VIEW = s.ReadString();
+                        result.m_VIEW = s.ReadAttributeString();
                         bHasVIEW = true;
                         continue;
                     }

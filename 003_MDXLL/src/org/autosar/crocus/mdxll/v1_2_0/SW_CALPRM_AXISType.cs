@@ -137,13 +137,13 @@ namespace ValreRex.MDXLL
 				s.SkipComments();
 				s.AssureChars( 5 );
 				s.NodeName = "S";
-                if( IsAt( s, "S=" ) ) { s.Index += 2; if( S_read ) { throw new XmlScanException( Error.DuplicatedAttribute, "S", s.Frame ); } o.m_S = s.ReadString(); S_read = true; continue; } // S
+                if( IsAt( s, "S=" ) ) { s.Index += 2; if( S_read ) { throw new XmlScanException( Error.DuplicatedAttribute, "S", s.Frame ); } o.m_S = s.ReadAttributeString(); S_read = true; continue; } // S
 				s.NodeName = "SI";
-				if( IsAt( s, "SI=" ) ) { s.Index += 3; if( SI_read ) { throw new XmlScanException( Error.DuplicatedAttribute, "SI", s.Frame ); } o.m_SI = s.ReadString(); SI_read = true; continue; } // SI
+				if( IsAt( s, "SI=" ) ) { s.Index += 3; if( SI_read ) { throw new XmlScanException( Error.DuplicatedAttribute, "SI", s.Frame ); } o.m_SI = s.ReadAttributeString(); SI_read = true; continue; } // SI
 				s.NodeName = "T";
-				if( IsAt( s, "T=" ) ) { s.Index += 2; if( T_read ) { throw new XmlScanException( Error.DuplicatedAttribute, "T", s.Frame ); } o.m_T = s.ReadString(); T_read = true; continue; } // T
+				if( IsAt( s, "T=" ) ) { s.Index += 2; if( T_read ) { throw new XmlScanException( Error.DuplicatedAttribute, "T", s.Frame ); } o.m_T = s.ReadAttributeString(); T_read = true; continue; } // T
 				s.NodeName = "VIEW";
-				if( IsAt( s, "VIEW=" ) ) { s.Index += 5; if( VIEW_read ) { throw new XmlScanException( Error.DuplicatedAttribute, "VIEW", s.Frame ); } o.m_VIEW = s.ReadString(); VIEW_read = true; continue; } // VIEW
+				if( IsAt( s, "VIEW=" ) ) { s.Index += 5; if( VIEW_read ) { throw new XmlScanException( Error.DuplicatedAttribute, "VIEW", s.Frame ); } o.m_VIEW = s.ReadAttributeString(); VIEW_read = true; continue; } // VIEW
 				if( '>' == s.Text[ s.Index ] || ( '/' == s.Text[ s.Index ] && '>' == s.Text[ s.Index + 1 ] ) ) break;
 				s.SkipUnknownAttribute();
 			}
