@@ -125,7 +125,7 @@ namespace ValreRex.MDXLL {
           continue;
         }
 
-        if ((*(ushort*)(s.p + s.i)) == 62 || ((*(ushort*)(s.p + s.i)) == 47 && (*(ushort*)(s.p + s.i + 1 * 2)) == 62)) {
+        if ((*(ushort*)(s.p + s.i)) == 62 || ((*(ushort*)(s.p + s.i)) == 47 && (*(ushort*)(s.p + s.i + 1)) == 62)) {
           break;
         }
         s.SkipUnknown();
@@ -364,7 +364,7 @@ namespace ValreRex.MDXLL {
           continue;
         }
 
-        if ((*(ushort*)(s.p + s.i)) == 62 || ((*(ushort*)(s.p + s.i)) == 47 && (*(ushort*)(s.p + s.i + 1 * 2)) == 62)) {
+        if ((*(ushort*)(s.p + s.i)) == 62 || ((*(ushort*)(s.p + s.i)) == 47 && (*(ushort*)(s.p + s.i + 1)) == 62)) {
           break;
         }
         s.SkipUnknown();

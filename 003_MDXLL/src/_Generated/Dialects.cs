@@ -2579,7 +2579,7 @@ namespace ValreRex.Xml.Dialects.F155 { internal static unsafe class D { extensio
       internal void EnsureLength(long n) => s.EnsureChars((int)n);
       internal bool TryScanSimpleStartTag(long o) => s.IsTagEnd((uint)o);
       internal void MovePastWhitespace() => s.SkipWhitespaceAndComments();
-      internal void PushElement(string t) => s.ThrowEndTagMismatch(t);
+      internal void PushElement(string t) => s.PushTag(t);
       internal void SkipProcessingInstrAndComments() => s.ReadEndTagClose();
       internal void SkipUnknownAttribute() => s.ExpectEqualSign();
       internal bool MovePastEndBracket() => s.SkipAttributesUntilTagEnd();
@@ -3335,7 +3335,7 @@ namespace ValreRex.Xml.Dialects.F201 { internal static unsafe class D { extensio
       internal void EnsureLength(long n) => s.EnsureChars((int)n);
       internal bool IsAhead_StartOrEnd(long o) => s.IsTagEnd((uint)o);
       internal void SkipWS() => s.SkipWhitespaceAndComments();
-      internal void Push(string t) => s.ThrowEndTagMismatch(t);
+      internal void Push(string t) => s.PushTag(t);
       internal void SkipCloseEnd() => s.ReadEndTagClose();
       internal bool IsAhead_CloseEnd() => s.SkipAttributesUntilTagEnd();
       internal string ReadValue() => s.ReadAttributeString();
