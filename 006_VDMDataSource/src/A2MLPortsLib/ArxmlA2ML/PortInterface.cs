@@ -66,7 +66,7 @@ namespace App.AutosarModel
                 case eAutosarPortInterfaceType.PersistencyInterface:
                     return GetPortType(portType, eAutosarPortType.Node_PI_Provider, eAutosarPortType.Node_PI_Receiver, eAutosarPortType.none);
                 case eAutosarPortInterfaceType.Trigger:
-                    return GetPortType(portType, eAutosarPortType.PPortTrigger, eAutosarPortType.RPortTrigger, eAutosarPortType.PrPortTrigger);
+                    return GetPortType(portType, eAutosarPortType.PPortTrigger, eAutosarPortType.RPortTrigger, eAutosarPortType.none);
                 case eAutosarPortInterfaceType.ClientServerInterface:
                     throw new InvalidOperationException("ClientServerInterfaces are not supported in this context.");
                 default:
