@@ -124,7 +124,7 @@ namespace ValreRex.Xml.Dialects.F7 { internal static unsafe class D { extension(
       internal string[] xmlElementNames => s.TagStack;
       internal string ElementName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint Position => s.LineNumber;
-      internal void WantXmlChars(long n) => s.EnsureChars((int)n);
+      internal bool WantXmlChars(long n) { s.EnsureChars((int)n); return s.IsTagEnd((uint)n); }
       internal void Read() => s.SkipWhitespaceAndComments();
       internal void WantEndTag(string t) => s.ThrowEndTagMismatch(t);
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
@@ -316,7 +316,7 @@ namespace ValreRex.Xml.Dialects.F19 { internal static unsafe class D { extension
       internal uint __nc56c8504fd170a4b9af90909 => s.LineNumber;
       internal void __n25847212264bcb4a2fbc2383(long n) => s.EnsureChars((int)n);
       internal void __n5e747b5623309ecb8547ce49() => s.SkipWhitespaceAndComments();
-      internal void __na1175cd06f56bc240511edd3(string t) => s.ThrowEndTagMismatch(t);
+      internal void __na1175cd06f56bc240511edd3(string t) => s.ReadEndTag(t);
       internal void __n81a45d805e05f83160c284ff() => s.ExpectEqualSign();
       internal bool __nfe493f531edc16447b242354() => s.SkipAttributesUntilTagEnd();
       internal string __n895a7a184db74916e849a5ff() => s.ReadAttributeString();
@@ -470,7 +470,7 @@ namespace ValreRex.Xml.Dialects.F28 { internal static unsafe class D { extension
       internal void GetTransferBuffer(long n) => s.EnsureChars((int)n);
       internal bool CheckSufficientTransferBuffer(long o) => s.IsTagEnd((uint)o);
       internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
-      internal void PushMdxlElementScan(string t) => s.ThrowEndTagMismatch(t);
+      internal void PushMdxlElementScan(string t) => s.PushTag(t);
       internal void ScanAndHandleEndTag() => s.ReadEndTagClose();
       internal bool ScanEndTagOfEmptyElement() => s.SkipAttributesUntilTagEnd();
       internal string ScanToQuote() => s.ReadAttributeString();
@@ -611,10 +611,10 @@ namespace ValreRex.Xml.Dialects.F35 { internal static unsafe class D { extension
 namespace ValreRex.Xml.Dialects.F36 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal string aQualifiedNames { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint sXml => s.LineNumber;
-      internal void XmltSkipQualifiedNamePrefix(long n) => s.EnsureChars((int)n);
-      internal bool CharsAvailable(long o) => s.IsTagEnd((uint)o);
+      internal void XmltSkipQualifiedNamePrefix(long n) => s.ReadPosition += (uint)n;
+      internal bool CharsAvailable(long n) { s.EnsureChars((int)n); return s.FilledLength - s.ReadPosition >= n; }
       internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
-      internal void PushQualifiedName(string t) => s.ThrowEndTagMismatch(t);
+      internal void PushQualifiedName(string t) => s.PushTag(t);
       internal bool IfTagSelfClosedSkip() => s.SkipAttributesUntilTagEnd();
       internal string XmltGetAttributeStringOrNull() => s.ReadAttributeString();
       internal string XmltGetCData() => s.ReadOptionalText();
@@ -1826,7 +1826,7 @@ namespace ValreRex.Xml.Dialects.F109 { internal static unsafe class D { extensio
       internal void RequireRemaining(long n) => s.EnsureChars((int)n);
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
       internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
-      internal void Push(string t) => s.ThrowEndTagMismatch(t);
+      internal void Push(string t) => s.PushTag(t);
       internal void SkipEndArrow() => s.ReadEndTagClose();
       internal bool ScanEndArrow() => s.SkipAttributesUntilTagEnd();
       internal string With() => s.ReadAttributeString();
@@ -1857,7 +1857,7 @@ namespace ValreRex.Xml.Dialects.F111 { internal static unsafe class D { extensio
       internal uint Filename => s.LineNumber;
       internal void PreAllocate(long n) => s.EnsureChars((int)n);
       internal void SkipWhiteSpaces() => s.SkipWhitespaceAndComments();
-      internal void Open(string t) => s.ThrowEndTagMismatch(t);
+      internal void Open(string t) => s.PushTag(t);
       internal void SkipAttribute() => s.ExpectEqualSign();
       internal bool ScanAdditionalBlanks() => s.SkipAttributesUntilTagEnd();
 } } }
@@ -2195,7 +2195,7 @@ namespace ValreRex.Xml.Dialects.F131 { internal static unsafe class D { extensio
 // 003_MDXLL/src/MELLETOR-MDX-XML/ValreRex.MDXLL/v12.0.0/SW_VARIABLE_REFSType.cs
 namespace ValreRex.Xml.Dialects.F132 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Pos { get => s.ReadPosition; set => s.ReadPosition = value; }
-      internal char* Buf => (char*)s.CharBuffer;
+      internal byte* Buf => (byte*)s.CharBuffer;
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
       internal string[] ElemStack => s.TagStack;
       internal string CurrentName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -2319,11 +2319,12 @@ namespace ValreRex.Xml.Dialects.F139 { internal static unsafe class D { extensio
       internal string m_sCurAttrName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal void DataSize(long n) => s.EnsureChars((int)n);
       internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
-      internal void Check(string t) => s.ThrowEndTagMismatch(t);
+      internal bool Check(string t) { s.EnsureChars(t.Length); return s.MatchesAt(t); }
+      internal bool Check(char c) { s.EnsureChars(1); return s.CharBuffer[s.ReadPosition] == c; }
       internal bool ScanEndOrSkipUknownAttribute() => s.SkipAttributesUntilTagEnd();
       internal string ScanTextToString() => s.ReadOptionalText();
       internal string ScanTextToEnd() => s.ReadString();
-      internal void SkipUnknownAttribute() => s.ExpectEqualSign();
+      internal bool SkipUnknownAttribute() { s.ExpectEqualSign(); return true; }
 } } }
 
 // 003_MDXLL/src/Output/MDXLL.cs
@@ -2548,7 +2549,7 @@ namespace ValreRex.Xml.Dialects.F153 { internal static unsafe class D { extensio
       internal void Check(long n) => s.EnsureChars((int)n);
       internal bool IsSelected(long o) => s.IsTagEnd((uint)o);
       internal void Trim() => s.SkipWhitespaceAndComments();
-      internal void LevelPush(string t) => s.ThrowEndTagMismatch(t);
+      internal void LevelPush(string t) => s.PushTag(t);
       internal void ErrorTag() => s.ReadEndTagClose();
       internal bool EndTag() => s.SkipAttributesUntilTagEnd();
       internal string GetChars() => s.ReadAttributeString();
@@ -3033,7 +3034,7 @@ namespace ValreRex.Xml.Dialects.F183 { internal static unsafe class D { extensio
       internal void PreScan(long n) => s.EnsureChars((int)n);
       internal void sk() => s.SkipWhitespaceAndComments();
       internal bool sn() => s.SkipAttributesUntilTagEnd();
-      internal string RetString() => s.ReadAttributeString();
+      internal string RetString() => s.LastAttributeName != null ? s.ReadAttributeString() : s.ReadString(); // attribute value in the attribute loop, element text after it
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
