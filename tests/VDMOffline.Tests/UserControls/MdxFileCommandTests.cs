@@ -1,0 +1,46 @@
+using System;
+using System.IO;
+using System.Linq;
+using ValreRex.VDM.Offline.Helper;
+using ValreRex.VDMCore.Interfaces;
+using Xunit;
+
+namespace VDMOffline.Tests.UserControls
+{
+    /// <summary>
+    /// The MDX commands of VDM Offline's data-loading toolbar: the model loaders they hand to the control.
+    /// </summary>
+    public class MdxFileCommandTests
+    {
+        private static readonly string EngineMdx = Path.Combine(AppContext.BaseDirectory, "DataSources", "Data", "Engine.mdx");
+        private static readonly string SystemMdx = Path.Combine(AppContext.BaseDirectory, "Mdx", "Data", "system.mdx");
+
+        [Fact]
+        public void LoadFileLoadsAnMdxFileIntoAModelAndKeepsItsWarnings()
+        {
+            bool stylesSwitched = false;
+
+            var loader = new LoadFileCommand(() => stylesSwitched = true).CreateModelLoader(new[] { EngineMdx });
+            IModel model = loader.LoadModel();
+
+            Assert.True(stylesSwitched);
+            Assert.Equal("EngineProject", model.ContainerGroup.Name);
+            Assert.Contains(model.ContainerGroup.GetAllContainers(), x => x.Name == "SpeedCtrl");
+            Assert.Contains("V_Missing", Assert.Single(loader.GetLoadArtifacts().Warnings));
+        }
+
+        [Fact]
+        public void OpenFilesLoadsSeveralMdxFilesIntoOneModel()
+        {
+            var single = new LoadFileCommand(null);
+            IModel engine = single.CreateModelLoader(new[] { EngineMdx }).LoadModel();
+            IModel system = single.CreateModelLoader(new[] { SystemMdx }).LoadModel();
+
+            IModel model = new OpenFilesCommand(null).CreateModelLoader(new[] { EngineMdx, SystemMdx }).LoadModel();
+
+            Assert.Equal("Engine.mdx, system.mdx", model.Name);
+            Assert.Equal(new[] { engine.ContainerGroup.Name, system.ContainerGroup.Name }, model.ContainerGroup.Containers.Select(x => x.Name));
+            Assert.Equal(engine.Mappings.Count + system.Mappings.Count, model.Mappings.Count);
+        }
+    }
+}
