@@ -3,6 +3,8 @@ using System.IO;
 using System.Linq;
 using ValreRex.VDM.Offline.Helper;
 using ValreRex.VDMCore.Interfaces;
+using ValreRex.VDMUserControls;
+using ValreRex.VDMUserControls.Common;
 using Xunit;
 
 namespace VDMOffline.Tests.UserControls
@@ -41,6 +43,30 @@ namespace VDMOffline.Tests.UserControls
             Assert.Equal("Engine.mdx, system.mdx", model.Name);
             Assert.Equal(new[] { engine.ContainerGroup.Name, system.ContainerGroup.Name }, model.ContainerGroup.Containers.Select(x => x.Name));
             Assert.Equal(engine.Mappings.Count + system.Mappings.Count, model.Mappings.Count);
+        }
+    
+        [Fact]
+        public void DroppedFilesGoToTheCommandForTheirKind()
+        {
+            string switchedBy = null;
+            ModelLoader loaded = null;
+            var dragDrop = new DragDropViewModel(new ModelLoadingHelper(x => loaded = x));
+            dragDrop.RegisterFileLoader(new LoadFileCommand(() => switchedBy = "LoadFile"));
+            dragDrop.RegisterFileLoader(new OpenFilesCommand(() => switchedBy = "OpenFiles"));
+
+            string Drop(params string[] files)
+            {
+                switchedBy = null;
+                loaded = null;
+                dragDrop.LoadFiles(files);
+                Assert.Equal(switchedBy != null, loaded != null);
+                return switchedBy;
+            }
+
+            Assert.Equal("LoadFile", Drop("a.MDX"));
+            Assert.Equal("OpenFiles", Drop("a.mdx", "b.mdx"));
+            Assert.Null(Drop("a.mdx", "b.txt"));
+            Assert.Null(Drop("notes.txt"));
         }
     }
 }
