@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading;
+using App.BackgroundTasks;
 using ValreRex.VDM.Offline.Helper;
 using ValreRex.VDMCore.Interfaces;
 using ValreRex.VDMUserControls;
@@ -67,6 +69,23 @@ namespace VDMOffline.Tests.UserControls
             Assert.Equal("OpenFiles", Drop("a.mdx", "b.mdx"));
             Assert.Null(Drop("a.mdx", "b.txt"));
             Assert.Null(Drop("notes.txt"));
+        }
+    
+        [Fact]
+        public void ALoadThatFailsIsReportedAsTheControlRunsIt()
+        {
+            var errors = new RecordingErrorHandler();
+            var executor = new BackgroundExecutor(errors);
+            var finished = new ManualResetEventSlim();
+            executor.ProgressFinished += (sender, args) => finished.Set();
+            var loader = new LoadFileCommand(null).CreateModelLoader(new[] { Path.Combine(AppContext.BaseDirectory, "missing.mdx") });
+            bool completed = false;
+
+            executor.ExecuteBackgroundTask("Loading model...", () => loader.LoadModel(), () => completed = true, "Loading of model failed");
+
+            Assert.True(finished.Wait(TimeSpan.FromSeconds(30)));
+            Assert.False(completed);
+            Assert.StartsWith("Loading of model failed: ", Assert.Single(errors.Errors));
         }
     }
 }
