@@ -124,7 +124,7 @@ namespace ValreRex.Xml.Dialects.F7 { internal static unsafe class D { extension(
       internal string[] xmlElementNames => s.TagStack;
       internal string ElementName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint Position => s.LineNumber;
-      internal void WantXmlChars(long n) => s.EnsureChars((int)n);
+      internal bool WantXmlChars(long n) { s.EnsureChars((int)n); return s.IsTagEnd((uint)n); }
       internal void Read() => s.SkipWhitespaceAndComments();
       internal void WantEndTag(string t) => s.ThrowEndTagMismatch(t);
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
@@ -316,7 +316,7 @@ namespace ValreRex.Xml.Dialects.F19 { internal static unsafe class D { extension
       internal uint __nc56c8504fd170a4b9af90909 => s.LineNumber;
       internal void __n25847212264bcb4a2fbc2383(long n) => s.EnsureChars((int)n);
       internal void __n5e747b5623309ecb8547ce49() => s.SkipWhitespaceAndComments();
-      internal void __na1175cd06f56bc240511edd3(string t) => s.ThrowEndTagMismatch(t);
+      internal void __na1175cd06f56bc240511edd3(string t) => s.ReadEndTag(t);
       internal void __n81a45d805e05f83160c284ff() => s.ExpectEqualSign();
       internal bool __nfe493f531edc16447b242354() => s.SkipAttributesUntilTagEnd();
       internal string __n895a7a184db74916e849a5ff() => s.ReadAttributeString();
@@ -389,7 +389,6 @@ namespace ValreRex.Xml.Dialects.F23 { internal static unsafe class D { extension
       internal void SkipBlanks() => s.SkipWhitespaceAndComments();
       internal void ReadLiteral() => s.ExpectEqualSign();
       internal bool SkipBlanksAndQuickScanNameAndBlanksAndCheckGreaterThan() => s.SkipAttributesUntilTagEnd();
-      internal string ReadString() => s.ReadAttributeString();
       internal string ReadTextBeforeEndTag() => s.ReadOptionalText();
       internal string ReadContent() => s.ReadString();
 } } }
@@ -470,7 +469,7 @@ namespace ValreRex.Xml.Dialects.F28 { internal static unsafe class D { extension
       internal void GetTransferBuffer(long n) => s.EnsureChars((int)n);
       internal bool CheckSufficientTransferBuffer(long o) => s.IsTagEnd((uint)o);
       internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
-      internal void PushMdxlElementScan(string t) => s.ThrowEndTagMismatch(t);
+      internal void PushMdxlElementScan(string t) => s.PushTag(t);
       internal void ScanAndHandleEndTag() => s.ReadEndTagClose();
       internal bool ScanEndTagOfEmptyElement() => s.SkipAttributesUntilTagEnd();
       internal string ScanToQuote() => s.ReadAttributeString();
@@ -611,10 +610,10 @@ namespace ValreRex.Xml.Dialects.F35 { internal static unsafe class D { extension
 namespace ValreRex.Xml.Dialects.F36 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal string aQualifiedNames { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint sXml => s.LineNumber;
-      internal void XmltSkipQualifiedNamePrefix(long n) => s.EnsureChars((int)n);
-      internal bool CharsAvailable(long o) => s.IsTagEnd((uint)o);
+      internal void XmltSkipQualifiedNamePrefix(long n) => s.ReadPosition += (uint)n;
+      internal bool CharsAvailable(long n) { s.EnsureChars((int)n); return s.FilledLength - s.ReadPosition >= n; }
       internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
-      internal void PushQualifiedName(string t) => s.ThrowEndTagMismatch(t);
+      internal void PushQualifiedName(string t) => s.PushTag(t);
       internal bool IfTagSelfClosedSkip() => s.SkipAttributesUntilTagEnd();
       internal string XmltGetAttributeStringOrNull() => s.ReadAttributeString();
       internal string XmltGetCData() => s.ReadOptionalText();
@@ -891,7 +890,7 @@ namespace ValreRex.Xml.Dialects.F53 { internal static unsafe class D { extension
       internal void CheckLeft(long n) => s.EnsureChars((int)n);
       internal bool CanHandle(long o) => s.IsTagEnd((uint)o);
       internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
-      internal void IsAt(string t) => s.ThrowEndTagMismatch(t);
+      internal bool IsAt(string t) { s.EnsureChars(t.Length); return s.MatchesAt(t); }
       internal void SkipToEndOfTag() => s.ReadEndTagClose();
       internal void ScanUnknownAttr() => s.ExpectEqualSign();
       internal bool GotEmptyTag() => s.SkipAttributesUntilTagEnd();
@@ -936,7 +935,7 @@ namespace ValreRex.Xml.Dialects.F56 { internal static unsafe class D { extension
       internal uint sXml => s.LineNumber;
       internal void CheckLeft(long n) => s.EnsureChars((int)n);
       internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
-      internal void IsAt(string t) => s.ThrowEndTagMismatch(t);
+      internal bool IsAt(string t) { s.EnsureChars(t.Length); return s.MatchesAt(t); }
       internal void ScanUnknownAttr() => s.ExpectEqualSign();
       internal bool GotEmptyTag() => s.SkipAttributesUntilTagEnd();
       internal string GetAttrValue() => s.ReadAttributeString();
@@ -1042,7 +1041,7 @@ namespace ValreRex.Xml.Dialects.F62 { internal static unsafe class D { extension
       internal uint m_Xml => s.LineNumber;
       internal void CheckSize(long n) => s.EnsureChars((int)n);
       internal void SkipWhitespaces() => s.SkipWhitespaceAndComments();
-      internal void ScanString(string t) => s.ThrowEndTagMismatch(t);
+      internal bool ScanString(string t) { s.EnsureChars(t.Length); if (!s.MatchesAt(t)) return false; s.ReadPosition += (uint)t.Length; return true; }
       internal void SkipUnknown() => s.ExpectEqualSign();
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
       internal string ParseAttribute() => s.ReadAttributeString();
@@ -1056,7 +1055,7 @@ namespace ValreRex.Xml.Dialects.F63 { internal static unsafe class D { extension
       internal uint m_Xml => s.LineNumber;
       internal void CheckSize(long n) => s.EnsureChars((int)n);
       internal void SkipWhitespaces() => s.SkipWhitespaceAndComments();
-      internal void ScanString(string t) => s.ThrowEndTagMismatch(t);
+      internal bool ScanString(string t) { s.EnsureChars(t.Length); if (!s.MatchesAt(t)) return false; s.ReadPosition += (uint)t.Length; return true; }
       internal void SkipUnknown() => s.ExpectEqualSign();
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
       internal string ParseAttribute() => s.ReadAttributeString();
@@ -1070,7 +1069,7 @@ namespace ValreRex.Xml.Dialects.F64 { internal static unsafe class D { extension
       internal uint m_Xml => s.LineNumber;
       internal void CheckSize(long n) => s.EnsureChars((int)n);
       internal void SkipWhitespaces() => s.SkipWhitespaceAndComments();
-      internal void ScanString(string t) => s.ThrowEndTagMismatch(t);
+      internal bool ScanString(string t) { s.EnsureChars(t.Length); if (!s.MatchesAt(t)) return false; s.ReadPosition += (uint)t.Length; return true; }
       internal void SkipUnknown() => s.ExpectEqualSign();
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
       internal string ParseAttribute() => s.ReadAttributeString();
@@ -1280,7 +1279,7 @@ namespace ValreRex.Xml.Dialects.F76 { internal static unsafe class D { extension
       internal string Scan_Text() => s.ReadOptionalText();
       internal string Scan_ElementText() => s.ReadString();
       internal int Scan_EnumText(string[] l) => s.ReadAttributeEnumIndex(l);
-      internal char* m_pBuffer => (char*)s.CharBuffer;
+      internal byte* m_pBuffer => (byte*)s.CharBuffer;
 } } }
 
 // 003_MDXLL/src/MDXLL/SW-CLASS-REFType.cs
@@ -1296,7 +1295,7 @@ namespace ValreRex.Xml.Dialects.F77 { internal static unsafe class D { extension
       internal string Scan_Text() => s.ReadOptionalText();
       internal string Scan_ElementText() => s.ReadString();
       internal int Scan_EnumText(string[] l) => s.ReadAttributeEnumIndex(l);
-      internal char* m_pBuffer => (char*)s.CharBuffer;
+      internal byte* m_pBuffer => (byte*)s.CharBuffer;
 } } }
 
 // 003_MDXLL/src/MDXLL/SW-CODE-SYNTAXESType.cs
@@ -1509,7 +1508,7 @@ namespace ValreRex.Xml.Dialects.F90 { internal static unsafe class D { extension
       internal char* m_s => (char*)s.CharBuffer;
       internal string m_sMember { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint m_pPos => s.LineNumber;
-      internal void EnsureBuffered(long n) => s.EnsureChars((int)n);
+      internal bool EnsureBuffered(long n) { s.EnsureChars((int)n); return s.IsTagEnd((uint)n); }
       internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
       internal bool ScanEndOfStartTag() => s.SkipAttributesUntilTagEnd();
       internal string ReadAttributeValue() => s.ReadAttributeString();
@@ -1527,7 +1526,7 @@ namespace ValreRex.Xml.Dialects.F91 { internal static unsafe class D { extension
       internal string[] m_asPath => s.TagStack;
       internal string m_sMember { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint m_pPos => s.LineNumber;
-      internal void EnsureBuffered(long n) => s.EnsureChars((int)n);
+      internal bool EnsureBuffered(long n) { s.EnsureChars((int)n); return s.IsTagEnd((uint)n); }
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
       internal void SkipWhitespace() => s.SkipWhitespaceAndComments();
       internal void ReportEndTagMismatch(string t) => s.ThrowEndTagMismatch(t);
@@ -1548,7 +1547,7 @@ namespace ValreRex.Xml.Dialects.F92 { internal static unsafe class D { extension
       internal void EnsureBuffer(long n) => s.EnsureChars((int)n);
       internal bool ProcessEnd(long o) => s.IsTagEnd((uint)o);
       internal void UnknownEnd(string t) => s.ThrowEndTagMismatch(t);
-      internal void ScanTagEnd() => s.ReadEndTagClose();
+      internal bool ScanTagEnd() => s.SkipAttributesUntilTagEnd();
       internal void ScanUnknownAttribute() => s.ExpectEqualSign();
       internal string ScanString() => s.ReadAttributeString();
 } } }
@@ -1665,7 +1664,7 @@ namespace ValreRex.Xml.Dialects.F99 { internal static unsafe class D { extension
       internal string[] tag_stack => s.TagStack;
       internal string ConstMethodName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint InputFileName => s.LineNumber;
-      internal void EnsureTextLen(long n) => s.EnsureChars((int)n);
+      internal bool EnsureTextLen(long n) { s.EnsureChars((int)n); return s.IsTagEnd((uint)n); }
       internal void SkipWs() => s.SkipWhitespaceAndComments();
       internal void EndTagScanError(string t) => s.ThrowEndTagMismatch(t);
       internal void SkipDtd() => s.ExpectEqualSign();
@@ -1679,12 +1678,12 @@ namespace ValreRex.Xml.Dialects.F100 { internal static unsafe class D { extensio
       internal char* char_buf => (char*)s.CharBuffer;
       internal string ConstMethodName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint InputFileName => s.LineNumber;
-      internal void EnsureTextLen(long n) => s.EnsureChars((int)n);
+      internal bool EnsureTextLen(long n) { s.EnsureChars((int)n); return s.IsTagEnd((uint)n); }
       internal void SkipWs() => s.SkipWhitespaceAndComments();
       internal void SkipDtd() => s.ExpectEqualSign();
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
       internal string GetXmlEncodedAttrValue() => s.ReadAttributeString();
-      internal string ScanCharData() => s.ReadOptionalText();
+      internal string ScanCharData() => string.Concat(s.ReadOptionalText(), s.ReadString()); // called twice: leading text, then the rest
 } } }
 
 // 003_MDXLL/src/MDXLL/SW_MEM_BASE_ADDRType.cs
@@ -1693,18 +1692,19 @@ namespace ValreRex.Xml.Dialects.F101 { internal static unsafe class D { extensio
       internal char* char_buf => (char*)s.CharBuffer;
       internal string ConstMethodName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint InputFileName => s.LineNumber;
-      internal void EnsureTextLen(long n) => s.EnsureChars((int)n);
+      internal bool EnsureTextLen(long n) { s.EnsureChars((int)n); return s.IsTagEnd((uint)n); }
       internal void SkipWs() => s.SkipWhitespaceAndComments();
       internal void SkipDtd() => s.ExpectEqualSign();
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
       internal string GetXmlEncodedAttrValue() => s.ReadAttributeString();
-      internal string ScanCharData() => s.ReadOptionalText();
+      internal string ScanCharData() => string.Concat(s.ReadOptionalText(), s.ReadString()); // called twice: leading text, then the rest
 } } }
 
 // 003_MDXLL/src/MDXLL/SW_RECORD_LAYOUT.cs
 namespace ValreRex.Xml.Dialects.F102 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint pPos { get => s.ReadPosition; set => s.ReadPosition = value; }
-      internal char* p => (char*)s.CharBuffer;
+      internal char* p => (char*)s.CharBuffer + s.ReadPosition;
+      internal long L00 => *(long*)((char*)s.CharBuffer + s.ReadPosition);
       internal string NameC { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint sXml => s.LineNumber;
       internal void Ensure(long n) => s.EnsureChars((int)n);
@@ -1825,7 +1825,7 @@ namespace ValreRex.Xml.Dialects.F109 { internal static unsafe class D { extensio
       internal void RequireRemaining(long n) => s.EnsureChars((int)n);
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
       internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
-      internal void Push(string t) => s.ThrowEndTagMismatch(t);
+      internal void Push(string t) => s.PushTag(t);
       internal void SkipEndArrow() => s.ReadEndTagClose();
       internal bool ScanEndArrow() => s.SkipAttributesUntilTagEnd();
       internal string With() => s.ReadAttributeString();
@@ -1856,7 +1856,7 @@ namespace ValreRex.Xml.Dialects.F111 { internal static unsafe class D { extensio
       internal uint Filename => s.LineNumber;
       internal void PreAllocate(long n) => s.EnsureChars((int)n);
       internal void SkipWhiteSpaces() => s.SkipWhitespaceAndComments();
-      internal void Open(string t) => s.ThrowEndTagMismatch(t);
+      internal void Open(string t) => s.PushTag(t);
       internal void SkipAttribute() => s.ExpectEqualSign();
       internal bool ScanAdditionalBlanks() => s.SkipAttributesUntilTagEnd();
 } } }
@@ -1895,10 +1895,10 @@ namespace ValreRex.Xml.Dialects.F113 { internal static unsafe class D { extensio
 
 // 003_MDXLL/src/MDXLL/TcMDXInfoUpdater/MDXLL_XmlStrEqBISO8859-1.cs
 namespace ValreRex.Xml.Dialects.F114 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
-      internal char* PszIn => (char*)s.CharBuffer;
+      internal char* PszIn => (char*)s.CharBuffer + s.ReadPosition;
       internal string Tag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint sXml => s.LineNumber;
-      internal void Advance(long n) => s.EnsureChars((int)n);
+      internal void Advance(long n) => s.ReadPosition += (uint)n;
       internal void SkipToNextTag() => s.SkipWhitespaceAndComments();
       internal void SkipAttribute() => s.ExpectEqualSign();
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
@@ -2194,7 +2194,7 @@ namespace ValreRex.Xml.Dialects.F131 { internal static unsafe class D { extensio
 // 003_MDXLL/src/MELLETOR-MDX-XML/ValreRex.MDXLL/v12.0.0/SW_VARIABLE_REFSType.cs
 namespace ValreRex.Xml.Dialects.F132 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Pos { get => s.ReadPosition; set => s.ReadPosition = value; }
-      internal char* Buf => (char*)s.CharBuffer;
+      internal byte* Buf => (byte*)s.CharBuffer;
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
       internal string[] ElemStack => s.TagStack;
       internal string CurrentName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -2217,7 +2217,7 @@ namespace ValreRex.Xml.Dialects.F133 { internal static unsafe class D { extensio
       internal string[] M_sElStack => s.TagStack;
       internal string M_sScanEndTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint M_ui64Line => s.LineNumber;
-      internal void EnsureBuffered(long n) => s.EnsureChars((int)n);
+      internal bool EnsureBuffered(long n) { s.EnsureChars((int)n); return s.IsTagEnd((uint)n); }
       internal void ScanWhiteSpaces() => s.SkipWhitespaceAndComments();
       internal void MatchingEndTagError(string t) => s.ThrowEndTagMismatch(t);
       internal void ExpectEndTag0() => s.ReadEndTagClose();
@@ -2318,11 +2318,12 @@ namespace ValreRex.Xml.Dialects.F139 { internal static unsafe class D { extensio
       internal string m_sCurAttrName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal void DataSize(long n) => s.EnsureChars((int)n);
       internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
-      internal void Check(string t) => s.ThrowEndTagMismatch(t);
+      internal bool Check(string t) { s.EnsureChars(t.Length); return s.MatchesAt(t); }
+      internal bool Check(char c) { s.EnsureChars(1); return s.CharBuffer[s.ReadPosition] == c; }
       internal bool ScanEndOrSkipUknownAttribute() => s.SkipAttributesUntilTagEnd();
       internal string ScanTextToString() => s.ReadOptionalText();
       internal string ScanTextToEnd() => s.ReadString();
-      internal void SkipUnknownAttribute() => s.ExpectEqualSign();
+      internal bool SkipUnknownAttribute() { s.ExpectEqualSign(); return true; }
 } } }
 
 // 003_MDXLL/src/Output/MDXLL.cs
@@ -2547,7 +2548,7 @@ namespace ValreRex.Xml.Dialects.F153 { internal static unsafe class D { extensio
       internal void Check(long n) => s.EnsureChars((int)n);
       internal bool IsSelected(long o) => s.IsTagEnd((uint)o);
       internal void Trim() => s.SkipWhitespaceAndComments();
-      internal void LevelPush(string t) => s.ThrowEndTagMismatch(t);
+      internal void LevelPush(string t) => s.PushTag(t);
       internal void ErrorTag() => s.ReadEndTagClose();
       internal bool EndTag() => s.SkipAttributesUntilTagEnd();
       internal string GetChars() => s.ReadAttributeString();
@@ -2578,7 +2579,7 @@ namespace ValreRex.Xml.Dialects.F155 { internal static unsafe class D { extensio
       internal void EnsureLength(long n) => s.EnsureChars((int)n);
       internal bool TryScanSimpleStartTag(long o) => s.IsTagEnd((uint)o);
       internal void MovePastWhitespace() => s.SkipWhitespaceAndComments();
-      internal void PushElement(string t) => s.ThrowEndTagMismatch(t);
+      internal void PushElement(string t) => s.PushTag(t);
       internal void SkipProcessingInstrAndComments() => s.ReadEndTagClose();
       internal void SkipUnknownAttribute() => s.ExpectEqualSign();
       internal bool MovePastEndBracket() => s.SkipAttributesUntilTagEnd();
@@ -2634,7 +2635,7 @@ namespace ValreRex.Xml.Dialects.F158 { internal static unsafe class D { extensio
 // 003_MDXLL/src/SW_TASKSType.cs
 namespace ValreRex.Xml.Dialects.F159 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint nScanPos { get => s.ReadPosition; set => s.ReadPosition = value; }
-      internal char* psz => (char*)s.CharBuffer;
+      internal byte* psz => (byte*)s.CharBuffer;
       internal int u_lastXmlStack { get => s.TagDepth; set => s.TagDepth = value; }
       internal string[] u_xmlStack => s.TagStack;
       internal string u_lastName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -2652,7 +2653,7 @@ namespace ValreRex.Xml.Dialects.F159 { internal static unsafe class D { extensio
 // 003_MDXLL/src/SW_TASK_SPECType.cs
 namespace ValreRex.Xml.Dialects.F160 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint nScanPos { get => s.ReadPosition; set => s.ReadPosition = value; }
-      internal char* psz => (char*)s.CharBuffer;
+      internal byte* psz => (byte*)s.CharBuffer;
       internal int u_lastXmlStack { get => s.TagDepth; set => s.TagDepth = value; }
       internal string[] u_xmlStack => s.TagStack;
       internal string u_lastName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -2747,7 +2748,6 @@ namespace ValreRex.Xml.Dialects.F165 { internal static unsafe class D { extensio
       internal void SkipWhiteSpaceScanTmp() => s.SkipWhitespaceAndComments();
       internal void ScanErrorEndTag(string t) => s.ThrowEndTagMismatch(t);
       internal bool ScanEndBracket() => s.SkipAttributesUntilTagEnd();
-      internal string ReadString() => s.ReadAttributeString();
       internal void SkipAttribute() => s.ExpectEqualSign();
 } } }
 
@@ -2858,7 +2858,7 @@ namespace ValreRex.Xml.Dialects.F172 { internal static unsafe class D { extensio
       internal void MoreCapacity(long n) => s.EnsureChars((int)n);
       internal bool DetectBeginTagSameTag(long o) => s.IsTagEnd((uint)o);
       internal void SkipS() => s.SkipWhitespaceAndComments();
-      internal void ScanEndTag() => s.ReadEndTagClose();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
       internal string ScanUnescapedAttributStringUnchecked() => s.ReadAttributeString();
 } } }
 
@@ -2873,7 +2873,7 @@ namespace ValreRex.Xml.Dialects.F173 { internal static unsafe class D { extensio
       internal void MoreCapacity(long n) => s.EnsureChars((int)n);
       internal bool DetectBeginTagSameTag(long o) => s.IsTagEnd((uint)o);
       internal void SkipS() => s.SkipWhitespaceAndComments();
-      internal void ScanEndTag() => s.ReadEndTagClose();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
       internal string ScanUnescapedAttributStringUnchecked() => s.ReadAttributeString();
 } } }
 
@@ -2987,7 +2987,7 @@ namespace ValreRex.Xml.Dialects.F180 { internal static unsafe class D { extensio
       internal bool AssureRead(long o) => s.IsTagEnd((uint)o);
       internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
       internal void RaiseEndTagException(string t) => s.ThrowEndTagMismatch(t);
-      internal void ScanEndTag() => s.ReadEndTagClose();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
       internal string ScanString() => s.ReadAttributeString();
 } } }
 
@@ -3032,7 +3032,7 @@ namespace ValreRex.Xml.Dialects.F183 { internal static unsafe class D { extensio
       internal void PreScan(long n) => s.EnsureChars((int)n);
       internal void sk() => s.SkipWhitespaceAndComments();
       internal bool sn() => s.SkipAttributesUntilTagEnd();
-      internal string RetString() => s.ReadAttributeString();
+      internal string RetString() => s.LastAttributeName != null ? s.ReadAttributeString() : s.ReadString(); // attribute value in the attribute loop, element text after it
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
@@ -3253,7 +3253,7 @@ namespace ValreRex.Xml.Dialects.F196 { internal static unsafe class D { extensio
       internal uint m_nScanCurrentRow => s.LineNumber;
       internal void CheckBufferScanBlank(long n) => s.EnsureChars((int)n);
       internal void FirstScanBlank() => s.SkipWhitespaceAndComments();
-      internal void ScanUntil(string t) => s.ThrowEndTagMismatch(t);
+      internal string ScanUntil(string t) => s.ReadOptionalText();
       internal bool FirstScanEndTag() => s.SkipAttributesUntilTagEnd();
       internal string GetValueString() => s.ReadAttributeString();
       internal string GetValueUntilCharacter() => s.ReadString();
@@ -3335,7 +3335,7 @@ namespace ValreRex.Xml.Dialects.F201 { internal static unsafe class D { extensio
       internal void EnsureLength(long n) => s.EnsureChars((int)n);
       internal bool IsAhead_StartOrEnd(long o) => s.IsTagEnd((uint)o);
       internal void SkipWS() => s.SkipWhitespaceAndComments();
-      internal void Push(string t) => s.ThrowEndTagMismatch(t);
+      internal void Push(string t) => s.PushTag(t);
       internal void SkipCloseEnd() => s.ReadEndTagClose();
       internal bool IsAhead_CloseEnd() => s.SkipAttributesUntilTagEnd();
       internal string ReadValue() => s.ReadAttributeString();
@@ -3846,7 +3846,7 @@ namespace ValreRex.Xml.Dialects.F231 { internal static unsafe class D { extensio
       internal uint Location => s.LineNumber;
       internal void CheckSpace(long n) => s.EnsureChars((int)n);
       internal void ScanSpace() => s.SkipWhitespaceAndComments();
-      internal void Match(string t) => s.ThrowEndTagMismatch(t);
+      internal bool Match(string t) { s.EnsureChars(t.Length); return s.MatchesAt(t); }
       internal bool ScanBeginTagEnd() => s.SkipAttributesUntilTagEnd();
       internal string ScanString() => s.ReadAttributeString();
       internal string ScanBody() => s.ReadOptionalText();
@@ -3863,7 +3863,7 @@ namespace ValreRex.Xml.Dialects.F232 { internal static unsafe class D { extensio
       internal uint Location => s.LineNumber;
       internal void CheckSpace(long n) => s.EnsureChars((int)n);
       internal void ScanSpace() => s.SkipWhitespaceAndComments();
-      internal void Match(string t) => s.ThrowEndTagMismatch(t);
+      internal bool Match(string t) { s.EnsureChars(t.Length); return s.MatchesAt(t); }
       internal bool ScanBeginTagEnd() => s.SkipAttributesUntilTagEnd();
       internal string ScanString() => s.ReadAttributeString();
       internal void ScanEndTagClose() => s.ReadEndTagClose();
@@ -4006,7 +4006,6 @@ namespace ValreRex.Xml.Dialects.F240 { internal static unsafe class D { extensio
       internal void ReportEndTagMismatch(string t) => s.ThrowEndTagMismatch(t);
       internal void ReadCloseTag() => s.ReadEndTagClose();
       internal bool CheckCharE() => s.SkipAttributesUntilTagEnd();
-      internal string ReadString() => s.ReadAttributeString();
       internal void SkipUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
