@@ -35,7 +35,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Licensing.LicenseManager.Instance.EnsureValid();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this.WriteElement(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
@@ -101,7 +101,7 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_ECU_RESETECU_RESET_CLASS_REF FromXml(
             string sXml)
         {
-            Licensing.LicenseManager.Instance.EnsureValid();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (global::Native.XmlStreamScanner
                    scanner = new
                        global::Native.XmlStreamScanner(sXml, "ECU-RESET-CLASS-REF", false))

@@ -116,13 +116,6 @@ namespace Licensing
             internal static void Check() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
         }
     }
-    internal static partial class LicenseManager
-    {
-        internal static partial class Instance
-        {
-            internal static void EnsureValid() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
-        }
-    }
 }
 namespace Toolbox
 {

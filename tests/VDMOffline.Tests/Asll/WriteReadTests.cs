@@ -1,0 +1,79 @@
+using System.IO;
+using Native;
+using ValreRex.ASLL;
+using ValreRex.Xml.Helper;
+using Xunit;
+
+namespace VDMOffline.Tests.Asll
+{
+    /// <summary>Writing and reading begin behind the licence check: the internal methods that the public ToXml / FromXml call.</summary>
+    public class WriteReadTests
+    {
+        private static string Write(System.Action<XmlStreamWriter> write)
+        {
+            var ms = new MemoryStream();
+            using (XmlStreamWriter w = XmlStreamWriter.CreateXmlWriter(ms, ValreRex.Xml.Helper.Encoding.Utf8))
+            {
+                write(w);
+            }
+            return System.Text.Encoding.UTF8.GetString(ms.ToArray());
+        }
+
+        [Fact]
+        public void CategoryString_WritesAttributeAndEscapedText()
+        {
+            var category = new CATEGORY_STRING { Value = "A<B&C" };
+            category.S = "s1";
+            string xml = Write(w => category.ToXml__0(w, "CATEGORY", "CATEGORY-STRING"));
+            Assert.Contains("<CATEGORY S=\"s1\">A&lt;B&amp;C</CATEGORY>", xml);
+        }
+
+        [Fact]
+        public void CategoryString_UnderAnotherType_NamesItsXsiType()
+        {
+            var category = new CATEGORY_STRING { Value = "X" };
+            string xml = Write(w => category.ToXml__0(w, "CATEGORY", "OTHER"));
+            Assert.Contains("<CATEGORY xsi:type=\"CATEGORY-STRING\">X</CATEGORY>", xml);
+        }
+
+        [Fact]
+        public void ShortNameFragment_WritesItsChildren()
+        {
+            var fragment = new SHORT_NAME_FRAGMENT
+            {
+                FRAGMENT = new IDENTIFIER { Value = "Engine" },
+                ROLE = new STRING { Value = "prefix" },
+            };
+            string xml = Write(w => fragment.WriteXml(w, "SHORT-NAME-FRAGMENT", "SHORT-NAME-FRAGMENT"));
+            Assert.Contains("<SHORT-NAME-FRAGMENT>\r\n<FRAGMENT>Engine</FRAGMENT>\r\n<ROLE>prefix</ROLE>\r\n</SHORT-NAME-FRAGMENT>", xml);
+        }
+
+        [Fact]
+        public void CategoryString_ReadsAttributeAndText_ThroughItsScannerDialect()
+        {
+            using (var s = new XmlStreamScanner("<CATEGORY S=\"s1\" T=\"2024\">A&amp;B</CATEGORY>", "CATEGORY", false))
+            {
+                CATEGORY_STRING category = CATEGORY_STRING.FromXml__0(s, out bool bScanEndTag);
+                Assert.True(bScanEndTag);
+                Assert.Equal("s1", category.S);
+                Assert.Equal("2024", category.T);
+                Assert.Equal("A&B", category.Value);
+            }
+        }
+
+        [Fact]
+        public void ShortNameFragment_ReadsItsChildren_AndAMissingChildIsAnError()
+        {
+            using (var s = new XmlStreamScanner("<SHORT-NAME-FRAGMENT><FRAGMENT>Engine</FRAGMENT><ROLE>prefix</ROLE></SHORT-NAME-FRAGMENT>", "SHORT-NAME-FRAGMENT", false))
+            {
+                SHORT_NAME_FRAGMENT fragment = SHORT_NAME_FRAGMENT.FromXml(s, out bool bScanEndTag);
+                Assert.Equal("Engine", fragment.FRAGMENT.Value);
+                Assert.Equal("prefix", fragment.ROLE.Value);
+            }
+            using (var s = new XmlStreamScanner("<SHORT-NAME-FRAGMENT><ROLE>prefix</ROLE></SHORT-NAME-FRAGMENT>", "SHORT-NAME-FRAGMENT", false))
+            {
+                Assert.Throws<XmlScanException>(() => SHORT_NAME_FRAGMENT.FromXml(s, out bool bScanEndTag));
+            }
+        }
+    }
+}
