@@ -1,0 +1,53 @@
+using System.IO;
+using Native;
+using ValreRex.ASLL;
+using ValreRex.Xml.Helper;
+using Xunit;
+
+namespace VDMOffline.Tests.AsllClasses
+{
+    /// <summary>The classes written for issue 7, read and written by the elements that hold them, behind the licence check.</summary>
+    public class MissingClassTests
+    {
+        private static string Write(System.Action<XmlStreamWriter> write)
+        {
+            var ms = new MemoryStream();
+            using (XmlStreamWriter w = XmlStreamWriter.CreateXmlWriter(ms, ValreRex.Xml.Helper.Encoding.Utf8))
+            {
+                write(w);
+            }
+            return System.Text.Encoding.UTF8.GetString(ms.ToArray());
+        }
+
+        [Fact]
+        public void ModeInProcessInstanceRef_ReadsItsContextReference_AsTheReferenceWritesIt()
+        {
+            var context = new MODE_IN_PROCESS_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF
+            {
+                DEST = MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM.MODE_DECLARATION_GROUP_PROTOTYPE,
+                Value = "/Modes/A&B",
+                INDEX = "2",
+            };
+            string written = Write(w => context.WriteXml(w, "CONTEXT-MODE-DECLARATION-GROUP-PROTOTYPE-REF", "MODE-IN-PROCESS-INSTANCE-REFCONTEXT-MODE-DECLARATION-GROUP-PROTOTYPE-REF"));
+            string reference = written.Substring(written.IndexOf("<CONTEXT"));
+            Assert.Equal("<CONTEXT-MODE-DECLARATION-GROUP-PROTOTYPE-REF DEST=\"MODE-DECLARATION-GROUP-PROTOTYPE\" INDEX=\"2\">/Modes/A&amp;B</CONTEXT-MODE-DECLARATION-GROUP-PROTOTYPE-REF>", reference);
+
+            using (var s = new XmlStreamScanner("<MODE-IREF>" + reference + "</MODE-IREF>", "MODE-IREF", false))
+            {
+                MODE_IN_PROCESS_INSTANCE_REF read = MODE_IN_PROCESS_INSTANCE_REF.ipr(s, out bool bScanEndTag);
+                Assert.Equal(MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM.MODE_DECLARATION_GROUP_PROTOTYPE, read.CONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF.DEST);
+                Assert.Equal("/Modes/A&B", read.CONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF.Value);
+                Assert.Equal("2", read.CONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF.INDEX);
+            }
+        }
+
+        [Fact]
+        public void Reference_WithoutDest_IsAnError()
+        {
+            using (var s = new XmlStreamScanner("<START-ON-EVENT-REF>/A/R</START-ON-EVENT-REF>", "START-ON-EVENT-REF", false))
+            {
+                Assert.Throws<XmlScanException>(() => TIMING_EVENTSTART_ON_EVENT_REF.Scan(s, out bool bScanEndTag));
+            }
+        }
+    }
+}
