@@ -3,13 +3,13 @@ using XmlScanner = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {
-    /// <summary>IMPLEMENTATION-DATA-TYPE-REF of a MODE-REQUEST-TYPE-MAP: reference to a ABSTRACT-IMPLEMENTATION-DATA-TYPE.</summary>
-    public partial class MODE_REQUEST_TYPE_MAPIMPLEMENTATION_DATA_TYPE_REF : ARRefBase
+    /// <summary>REQUIRED-OUTER-PORT-REF of a PASS-THROUGH-SW-CONNECTOR: reference to a ABSTRACT-REQUIRED-PORT-PROTOTYPE.</summary>
+    public partial class PASS_THROUGH_SW_CONNECTORREQUIRED_OUTER_PORT_REF : ARRefBase
     {
-        protected ABSTRACT_IMPLEMENTATION_DATA_TYPE__SUBTYPES_ENUM m_DEST;
+        protected ABSTRACT_REQUIRED_PORT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
 
-        public ABSTRACT_IMPLEMENTATION_DATA_TYPE__SUBTYPES_ENUM DEST
+        public ABSTRACT_REQUIRED_PORT_PROTOTYPE__SUBTYPES_ENUM DEST
         {
             get { return m_DEST; }
             set { m_DEST = value; }
@@ -31,17 +31,17 @@ namespace ValreRex.ASLL
 
         internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            sbXml.EnsureCapacity((uint)(5 + sTag.Length + 60 + 64));
+            sbXml.EnsureCapacity((uint)(5 + sTag.Length + 59 + 64));
             sbXml.Append('<');
             sbXml.Append(sTag);
-            if (sType != "MODE-REQUEST-TYPE-MAPIMPLEMENTATION-DATA-TYPE-REF")
+            if (sType != "PASS-THROUGH-SW-CONNECTORREQUIRED-OUTER-PORT-REF")
             {
-                sbXml.Append(" xsi:type=\"MODE-REQUEST-TYPE-MAPIMPLEMENTATION-DATA-TYPE-REF\"");
+                sbXml.Append(" xsi:type=\"PASS-THROUGH-SW-CONNECTORREQUIRED-OUTER-PORT-REF\"");
             }
             sbXml.Append(" DEST=\"");
-            if ((int)m_DEST < ArEnumTables.s_ABSTRACT_IMPLEMENTATION_DATA_TYPE__SUBTYPES_ENUM_xml.Length)
+            if ((int)m_DEST < ASScanTables.ABSTRACT_REQUIRED_PORT_PROTOTYPE__SUBTYPES_ENUM_SET.Length)
             {
-                sbXml.Append(ArEnumTables.s_ABSTRACT_IMPLEMENTATION_DATA_TYPE__SUBTYPES_ENUM_xml[(int)m_DEST]);
+                sbXml.Append(ASScanTables.ABSTRACT_REQUIRED_PORT_PROTOTYPE__SUBTYPES_ENUM_SET[(int)m_DEST]);
             }
             sbXml.Append('"');
             if (m_S != null)
@@ -82,12 +82,12 @@ namespace ValreRex.ASLL
             sbXml.WriteEndTag(sTag);
         }
 
-        public static MODE_REQUEST_TYPE_MAPIMPLEMENTATION_DATA_TYPE_REF FromXml(string sXml)
+        public static PASS_THROUGH_SW_CONNECTORREQUIRED_OUTER_PORT_REF FromXml(string sXml)
         {
             VToolbox.INSTANCE.require();
-            using (XmlScanner s = new XmlScanner(sXml, "IMPLEMENTATION-DATA-TYPE-REF", false))
+            using (XmlScanner s = new XmlScanner(sXml, "REQUIRED-OUTER-PORT-REF", false))
             {
-                return ReadXmlSubtree(s, out bool bScanEndTag);
+                return FromScan(s, out bool bScanEndTag);
             }
         }
 
@@ -112,9 +112,9 @@ namespace ValreRex.ASLL
             return true;
         }
 
-        internal static unsafe MODE_REQUEST_TYPE_MAPIMPLEMENTATION_DATA_TYPE_REF ReadXmlSubtree(XmlScanner s, out bool bScanEndTag)
+        internal static unsafe PASS_THROUGH_SW_CONNECTORREQUIRED_OUTER_PORT_REF FromScan(XmlScanner s, out bool bScanEndTag)
         {
-            MODE_REQUEST_TYPE_MAPIMPLEMENTATION_DATA_TYPE_REF o = new MODE_REQUEST_TYPE_MAPIMPLEMENTATION_DATA_TYPE_REF();
+            PASS_THROUGH_SW_CONNECTORREQUIRED_OUTER_PORT_REF o = new PASS_THROUGH_SW_CONNECTORREQUIRED_OUTER_PORT_REF();
             bool bDEST = false;
             bool bS = false;
             bool bT = false;
@@ -130,7 +130,7 @@ namespace ValreRex.ASLL
                     {
                         throw new XmlScanException(Error.AttributeAlreadyDefined, "DEST", s.LineNumber);
                     }
-                    o.m_DEST = (ABSTRACT_IMPLEMENTATION_DATA_TYPE__SUBTYPES_ENUM)s.ReadAttributeEnumIndex(ArEnumTables.s_ABSTRACT_IMPLEMENTATION_DATA_TYPE__SUBTYPES_ENUM_xml);
+                    o.m_DEST = (ABSTRACT_REQUIRED_PORT_PROTOTYPE__SUBTYPES_ENUM)s.ReadAttributeEnumIndex(ASScanTables.ABSTRACT_REQUIRED_PORT_PROTOTYPE__SUBTYPES_ENUM_SET);
                     bDEST = true;
                     continue;
                 }
@@ -193,7 +193,7 @@ namespace ValreRex.ASLL
             s.LastAttributeName = null;
             if (!bDEST)
             {
-                throw new XmlScanException(Error.MissingAttributeInClass, "MODE-REQUEST-TYPE-MAPIMPLEMENTATION-DATA-TYPE-REF", s.LineNumber);
+                throw new XmlScanException(Error.MissingAttributeInClass, "PASS-THROUGH-SW-CONNECTORREQUIRED-OUTER-PORT-REF", s.LineNumber);
             }
             bScanEndTag = true;
             if (s.CharBuffer[s.ReadPosition] == '>')
