@@ -8,7 +8,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public partial class DEF_LIST : ValreRex.Xml.Helper.ARObjectBase
+    public partial class DEF_LIST : ARObjectBase
     {
 
         #region Class/XML - Mapping (Semantic)
@@ -158,7 +158,7 @@ namespace ValreRex.ASLL
         }
 
         // Membervariablenversion
-        internal override void ToXml_local(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXml_local(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int dynamicTextLength = 5 + sTag.Length + 5 + (this.m_S != null ? this.m_S.Length * 8 : 0) + 5 + (this.m_T != null ? this.m_T.Length * 8 : 0) +
                 6 + (this.m_SI != null ? this.m_SI.Length * 8 : 0) + 8 + (this.m_VIEW != null ? this.m_VIEW.Length * 8 : 0) +

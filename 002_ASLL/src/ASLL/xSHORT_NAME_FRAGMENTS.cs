@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using static ValreRex.ASLL.ASLL_WS49;
 using static System.Runtime.CompilerServices.RuntimeHelpers;
 using ValreRex.Xml.Helper;
 

@@ -86,7 +86,7 @@ public partial class XREFREFERRABLE_REF : ARRefBase
     public static XREFREFERRABLE_REF FromXml(string sXml)
     {
         TypeAttributes.s_InitTypeAttributes();
-        using var s = new XmlStreamReader(sXml, "REFERRABLE-REF", bRev: false);
+        using var s = new XmlStreamReader(sXml, "REFERRABLE-REF", false);
         return _FromXml(s, out var _);
     }
 

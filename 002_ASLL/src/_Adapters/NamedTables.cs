@@ -40,6 +40,9 @@ namespace ValreRex.Xml.Helper.ErrorNames
         {
             /// <summary>The text of a mixed-content string.</summary>
             internal string m_sText { get => x.Text; set => x.Text = value; }
+
+            /// <summary>The text of a mixed-content string.</summary>
+            internal string m_sXString { get => x.Text; set => x.Text = value; }
         }
     }
 }

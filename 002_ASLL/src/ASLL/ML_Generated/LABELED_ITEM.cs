@@ -2,7 +2,6 @@ using StringParser = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F1309;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using c = ValreRex.ASLL.Converters;
 
 namespace ValreRex.ASLL
 {

@@ -8,9 +8,6 @@ namespace ValreRex.ASLL {
     using System.Xml.Schema;
     using System.Xml.Serialization;
     using ValreRex.Xml.Helper;
-    using XmlScanning = ValreRex.Xml.Helper.XmlScanning;
-    using Tables = ValreRex.Xml.Helper.XmlScanning.Tables;
-    using Runtime = ValreRex.Xml.Helper.XmlRuntime;
 
     /// <summary>
     /// Remark/Additional Information for Picture/Graphic, Figure, Example, Paragraph and List Item
@@ -67,7 +64,7 @@ namespace ValreRex.ASLL {
         /// The optional type argument overrules the built-in type when written in the Xml 'xsi:type' attribute.
         /// </remarks>
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
-            Runtime.Instance.Session.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlCore(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
@@ -105,7 +102,7 @@ namespace ValreRex.ASLL {
             }
             if (m_LSpecified) {
                 sbXml.Write(" L=\"");
-                if ((int)m_L < 137) sbXml.WriteValue(Tables.Enums.LEnum[(int)m_L]);
+                if ((int)m_L < 137) sbXml.WriteValue(c.e.pi[(int)m_L]);
                 sbXml.Write('"');
             }
             sbXml.Write('>');
@@ -136,7 +133,7 @@ namespace ValreRex.ASLL {
         /// <param name="sXml">The Xml body of the OARObject to return.</param>
         /// <returns>Returns the OARObjectfrom the Xml body, if successful.</returns>
         public static SL_OVERVIEW_PARAGRAPH FromXml(string sXml) {
-            Runtime.Instance.Session.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SL-OVERVIEW-PARAGRAPH", false))
                 return FromXml(s,out bool b);
         }
@@ -171,7 +168,7 @@ namespace ValreRex.ASLL {
                 if (*(uint*)(s.Buffer + (s.Position<<1)) == 3997772u) { //Attribute Name="L";
                     s.Position+=2;
                     if (bL) throw new XmlScanException(Error.XmlScanAttribute, "L", s.Location);
-                    co.m_L = (L_ENUM__SIMPLE) s.ReadAttributeEnum(Tables.Enums.LEnum);
+                    co.m_L = (L_ENUM__SIMPLE) s.ReadAttributeEnum(c.e.pi);
                     co.m_LSpecified = true;
                     bL=true;
                     continue;

@@ -31,7 +31,7 @@ namespace ValreRex.ASLL
 			ToXmlRef (sbXml, sTag, sType);
 			sbXml.Append_CRLF ();
 		}
-		internal override void 
+		internal void 
 		ToXmlRef (XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			uint _Xs = 

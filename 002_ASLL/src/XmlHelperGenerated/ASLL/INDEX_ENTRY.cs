@@ -20,7 +20,7 @@ namespace ValreRex.ASLL
     }
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
-      Data.useType(Data.VersionInfo);
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       this.ToXmlContent(sbXml, sTag, sType);
       sbXml.Append('\r', '\n');
     }
@@ -54,12 +54,12 @@ namespace ValreRex.ASLL
           SUPSCRIPT supscript = e as SUPSCRIPT;
           if (supscript != null)
           {
-            supscript.ToXmlContent(sbXml, "SUP", "SUPSCRIPT");
+            supscript.ToXmlx(sbXml, "SUP", "SUPSCRIPT");
           }
           SUBSCRIPT subscript = e as SUBSCRIPT;
           if (subscript != null)
           {
-            subscript.ToXmlContent(sbXml, "SUB", "SUBSCRIPT");
+            subscript.ToXmlx(sbXml, "SUB", "SUBSCRIPT");
           }
           if (e is XString)
           {
@@ -72,7 +72,7 @@ namespace ValreRex.ASLL
     }
     public static INDEX_ENTRY FromXml(string sXml)
     {
-      Data.useType(Data.VersionInfo);
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (ScanHelper scanHelper = new ScanHelper(sXml, "INDEX-ENTRY", false))
       {
         bool flag;

@@ -1,3 +1,4 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
 using System.Collections.Generic;
 
 

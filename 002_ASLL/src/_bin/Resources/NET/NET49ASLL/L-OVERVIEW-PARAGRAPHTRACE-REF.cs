@@ -18,7 +18,7 @@ namespace ValreRex.ASLL
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag, string sType)
         {
 #if DEBUG
-            if (ValreRex.Xml.Helper.XmlAssert.bEnabled) ValreRex.Xml.Helper.XmlAssert.Oop();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 #endif
             __n2db1beb22c24b1d2b270bcc3(sbXml,sTag,sType);sbXml.__n34ba19e9bfdbd1b774bd8080((char)13,(char)10);
         }
@@ -81,7 +81,7 @@ namespace ValreRex.ASLL
 
         public static L_OVERVIEW_PARAGRAPHTRACE_REF FromXml(string sXml){
 #if DEBUG
-            if (ValreRex.Xml.Helper.XmlAssert.bEnabled) ValreRex.Xml.Helper.XmlAssert.Oop();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 #endif
             using(var s=new global::Native.XmlStreamScanner(sXml,"TRACE-REF",false))
             {
