@@ -10,12 +10,442 @@ namespace ValreRex.ASLL
     {
         internal static ACL_PERMISSIONSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => super_FromXml(s, out b);
     }
+    public partial class ADMIN_DATA
+    {
+        internal static ADMIN_DATA ADMIN_DATAFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ADMIN_DATAFromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ADMIN_DATAImpl(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ADMIN_DATA_1FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ADMIN_DATA_FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ADMIN_DATA_Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ADMIN_DATA_from_xml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ADMIN_DATAfy(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA APG(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA Agd(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA Create(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA CreateFromTokenList(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA Decode(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA DecodeXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA DeserializeBegin_ADMIN_DATA(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA DoFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA DoScan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA Ext(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FindADMIN_DATA(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA From(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA From0(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromArXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromInputStream(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromScan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromScanner(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromStream(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromTag(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXML(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXming(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXml0(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXml1(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXml2(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXml3(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlA(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlADMIN_DATA(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlAdminData(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlAsn2(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlAssumesPreCheck(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlB(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlC(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlChild(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlContent(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlDM(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlEnsureEnded(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlFast_ADMIN_DATA(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlFound(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlH(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlHelper(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlI(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlImplementation(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlInlined(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlInnerXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlInternal_0(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlLocalWork(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlObject(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlOnly(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlOverride(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlPart(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlReader(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlS(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlScanHandler(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlSelf(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlStaticCall(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlStream(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlStreamReader(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlSubRoutine(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlTail(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlToClass(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlUnchecked(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlV(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlV3242(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlVirtual(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlWOEP(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlWithOutInitOrExt(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlWork(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlXsdNs(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXml_(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXml_0(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXml_A81F2CD6(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXml_ADMIN_DATA(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXml_C01(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXml_I(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXml_Inner(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXml_Native(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXml__private(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXml_agd(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXml_b(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXml_f99837d5177f817d931015f584b06cdc(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXml_r(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXml_unmanaged(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXml_unsafe(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXmlb(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA FromXsd(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA Functor(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA Get(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA GetADMIN_DATA(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA GetElements(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA GetXmlValue(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA Get_ADMIN_DATA(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA Goto(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ImplicitDataType_Inner(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA Import(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA MSCANADMIN_DATA(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA NADMINDATAFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA NoParent_FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA OneIn(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA Parse(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ParseADMIN_DATA(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ParseElement(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ParseXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA Process(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA Read(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ReadFrom(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ReadFromXMLint(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ReadFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ReadXML_ADMIN_DATA(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ReadXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ReadXmlElement(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA SCAN(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA STATIC_ScanTo(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA STD_FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA SXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA S_ScanXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ScanADMINDATA(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ScanADMIN_DATA(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ScanElement(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ScanFrom(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ScanFromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ScanNext(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ScanOne(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ScanTAG_ADMIN_DATA(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ScanTag(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ScanThis(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ScanXmlContent(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ScanXmlDefinition(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ScanXmlFields(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA Scan_ADMIN_DATA(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA Scan_Open_Data_Reference_Array_Value_Type(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA Scanner(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ScantagADMIN_DATA(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA Static(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA Unpack(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA Xml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA XmlFrom(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA XmlReadElement(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA XmlS0000(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA XmlScan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA Xml_ADMIN_DATA(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA Xml_FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA _ADMIN_DATA(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA _FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA _FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA _FromXml_ADMIN_DATA(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA _Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA _Scan_ADMIN_DATA_(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA __ADMIN_DATA(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA __FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA __FromXmlADMIN_DATA(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA __FromXmlBase(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA __FromXml__(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA __GeneratedFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA __Read(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA __Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA __XFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ___FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA __context_FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA __fragment(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA __fromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA __na5926ccb56c602e1ecbebda6(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA __nad9349bdd6defd8c0b8f2f43(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA _scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA aDMINDATA(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA a_ADMIN_DATA_(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA agd(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA bin(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ctol(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA deserialize(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA fromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA fromXmlCore(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA fromXmlInner(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA fromXmlStream(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA fromXmlTable(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA from_xml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA gen(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA imp(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA inp(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA ms_ADMIN_DATA(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA nov(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA s_FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA scanADMIN_DATA(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA scanNode(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA scf(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA schemaShared(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA xFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA xml_ADMIN_DATA(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class ANNOTATION
+    {
+        internal static ANNOTATION FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
+    }
+    public partial class ANNOTATIONS
+    {
+        internal static ANNOTATIONS ANNOTATIONSFromXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ANNOTATIONSFromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ANNOTATIONSImpl(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ANNOTATIONS_1FromXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ANNOTATIONS_Scan(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ANNOTATIONSfy(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS APG(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS Create(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS Decode(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS DecodeXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS DeserializeBegin_ANNOTATIONS(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS DoFromXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS DoScan(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS Ext(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FindANNOTATIONS(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS From(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS From0(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromArXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromInputStream(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromScan(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromScanner(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromStream(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromTag(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXML(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXming(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXml0(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXml1(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXml2(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXml3(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlA(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlANNOTATIONS(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlAnnotations(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlAsn2(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlAssumesPreCheck(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlB(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlC(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlChild(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlContent(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlDM(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlData(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlEnsureEnded(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlFast_ANNOTATIONS(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlFound(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlH(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlHelper(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlI(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlImplementation(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlInlined(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlInnerXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlInternal_0(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlLocalWork(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlObject(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlOnly(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlOverride(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlPart(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlReader(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlS(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlScanHandler(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlSelf(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlStaticCall(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlStream(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlStreamReader(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlSubRoutine(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlTail(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlToClass(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlUnchecked(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlV(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlV3242(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlVirtual(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlWOEP(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlWithOutInitOrExt(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlWork(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlXsdNs(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXml_(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXml_0(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXml_A81F2CD6(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXml_ANNOTATIONS(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXml_C01(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXml_I(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXml_Inner(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXml_Native(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXml__private(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXml_f1dad66096352b4f3a5cd9b0c3d06e3a(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXml_ohw(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXml_r(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXml_unmanaged(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXml_unsafe(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXmlb(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS FromXsd(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS Functor(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS Get(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS GetANNOTATIONS(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS GetElements(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS GetXmlValue(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS Goto(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ImplicitDataType_Inner(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS Import(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS MSCANANNOTATIONS(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS NANNOTATIONSFromXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS NoParent_FromXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS Ohw(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS OneIn(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS Parse(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ParseANNOTATIONS(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ParseElement(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ParseXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS Process(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS Read(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ReadFrom(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ReadFromXMLint(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ReadFromXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ReadXML_ANNOTATIONS(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ReadXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ReadXmlElement(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS SCAN(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS STATIC_ScanTo(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS STD_FromXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS SXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS Scan(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ScanANNOTATIONS(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ScanElement(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ScanFrom(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ScanFromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ScanNext(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ScanOne(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ScanTAG_ANNOTATIONS(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ScanTag(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ScanThis(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ScanXmlContent(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ScanXmlDefinition(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ScanXmlFields(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS Scan_ANNOTATIONS(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS Scanner(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ScantagANNOTATIONS(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS Static(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS Unpack(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS Xml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS XmlFrom(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS XmlReadElement(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS XmlS0000(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS XmlScan(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS Xml_ANNOTATIONS(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS Xml_FromXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS _ANNOTATIONS(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS _FromXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS _FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS _FromXml_ANNOTATIONS(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS _Scan(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS _Scan_ANNOTATIONS_(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS __ANNOTATIONS(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS __FromXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS __FromXmlANNOTATIONS(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS __FromXmlBase(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS __FromXml__(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS __GeneratedFromXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS __Read(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS __Scan(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS __XFromXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ___FromXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS __context_FromXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS __fragment(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS __fromXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS __n62903a93c52d167bbe83af16(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS __nd4ab3b05cc7854d1f3030e1d(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS _scan(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS aNNOTATIONS(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS a_ANNOTATIONS_(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS bin(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ctol(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS deserialize(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS fromXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS fromXmlCore(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS fromXmlInner(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS fromXmlStream(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS fromXmlTable(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS from_xml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS gen(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS imp(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS inp(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ms_ANNOTATIONS(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS ohw(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS s_FromXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS scan(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS scanANNOTATIONS(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS scanNode(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS scf(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS schemaShared(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS xFromXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS xml_ANNOTATIONS(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+    }
     public partial class ANY_INSTANCE_REFCONTEXT_ELEMENT_REF
     {
         internal static ANY_INSTANCE_REFCONTEXT_ELEMENT_REF alj(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
     }
     public partial class APPLICATION_ARRAY_ELEMENTINDEX_DATA_TYPE_REF
     {
+        internal static APPLICATION_ARRAY_ELEMENTINDEX_DATA_TYPE_REF ScanAPPLICATION_ARRAY_ELEMENTINDEX_DATA_TYPE_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF
     {
@@ -156,6 +586,22 @@ namespace ValreRex.ASLL
     public partial class BINARY_MANIFEST_REQUIRE_RESOURCESHORT_NAME_FRAGMENTS
     {
         internal static BINARY_MANIFEST_REQUIRE_RESOURCESHORT_NAME_FRAGMENTS FromXmlPart(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class BLUEPRINT_FORMULA
+    {
+        internal static BLUEPRINT_FORMULA _FromXml(global::Native.XmlStreamScanner s, out bool b) => awm(s, out b);
+    }
+    public partial class BLUEPRINT_FORMULAECUC_QUERY_REF
+    {
+        internal static BLUEPRINT_FORMULAECUC_QUERY_REF awk(global::Native.XmlStreamScanner s, out bool b) => FromXmlX(s, out b);
+    }
+    public partial class BLUEPRINT_FORMULAECUC_REF
+    {
+        internal static BLUEPRINT_FORMULAECUC_REF awl(global::Native.XmlStreamScanner s, out bool b) => FromXmlX(s, out b);
+    }
+    public partial class BLUEPRINT_GENERATOR
+    {
+        internal static BLUEPRINT_GENERATOR _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class BR
     {
@@ -397,6 +843,11 @@ namespace ValreRex.ASLL
     {
         internal static CAN_TP_NODECONNECTOR_REF bzs(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class CAPTION
+    {
+        internal static CAPTION Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static CAPTION ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class CHAPTERSHORT_NAME_FRAGMENTS
     {
         internal static CHAPTERSHORT_NAME_FRAGMENTS Functor(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
@@ -517,6 +968,11 @@ namespace ValreRex.ASLL
     {
         internal static CONCRETE_PATTERN_EVENT_TRIGGERINGTRACE_REFS ScanXml(global::Native.XmlStreamScanner s, out bool b) => cpm(s, out b);
     }
+    public partial class CONDITION_BY_FORMULA
+    {
+        internal static CONDITION_BY_FORMULA FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static CONDITION_BY_FORMULA _FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class CONSISTENCY_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static CONSISTENCY_NEEDSSHORT_NAME_FRAGMENTS cpy(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
@@ -531,9 +987,11 @@ namespace ValreRex.ASLL
     }
     public partial class COUPLING_ELEMENTCOMMUNICATION_CLUSTER_REF
     {
+        internal static COUPLING_ELEMENTCOMMUNICATION_CLUSTER_REF Read(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class COUPLING_ELEMENTSHORT_NAME_FRAGMENTS
     {
+        internal static COUPLING_ELEMENTSHORT_NAME_FRAGMENTS Read(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class COUPLING_PORTVLAN_MODIFIER_REF
     {
@@ -673,6 +1131,7 @@ namespace ValreRex.ASLL
     }
     public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQTARGET_DATA_PROTOTYPE_IN_CS_REF
     {
+        internal static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQTARGET_DATA_PROTOTYPE_IN_CS_REF dfd(global::Native.XmlStreamScanner s, out bool b) => FromXmlKey(s, out b);
     }
     public partial class DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFROOT_DATA_PROTOTYPE_IN_SR_REF
     {
@@ -742,9 +1201,23 @@ namespace ValreRex.ASLL
     {
         internal static DDS_SERVICE_INTERFACE_DEPLOYMENTTRANSPORT_PROTOCOLS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlAfterCheck(s, out b);
     }
+    public partial class DEF_ITEM
+    {
+        internal static DEF_ITEM FromXml_local(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class DEF_ITEMSHORT_NAME_FRAGMENTS
     {
         internal static DEF_ITEMSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
+    public partial class DEF_LIST
+    {
+        internal static DEF_LIST FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_local(s, out b);
+        internal static DEF_LIST FromXml1(global::Native.XmlStreamScanner s, out bool b) => FromXml_local(s, out b);
+        internal static DEF_LIST FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_local(s, out b);
+        internal static DEF_LIST Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_local(s, out b);
+        internal static DEF_LIST ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_local(s, out b);
+        internal static DEF_LIST __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_local(s, out b);
+        internal static DEF_LIST dmk(global::Native.XmlStreamScanner s, out bool b) => FromXml_local(s, out b);
     }
     public partial class DELEGATION_SW_CONNECTORSHORT_NAME_FRAGMENTS
     {
@@ -1158,6 +1631,235 @@ namespace ValreRex.ASLL
     {
         internal static DOCUMENTATIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => fko(s, out b);
     }
+    public partial class DOCUMENTATION_BLOCK
+    {
+        internal static DOCUMENTATION_BLOCK APG(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK Afx(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK Create(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK CreateFromTokenList(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK DOCUMENTATION_BLOCKFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK DOCUMENTATION_BLOCKFromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK DOCUMENTATION_BLOCKImpl(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK DOCUMENTATION_BLOCK_1FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK DOCUMENTATION_BLOCK_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK DOCUMENTATION_BLOCK_Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK DOCUMENTATION_BLOCK_from_xml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK DOCUMENTATION_BLOCKfy(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK Decode(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK DecodeXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK DeserializeBegin_DOCUMENTATION_BLOCK(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK DoFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK DoScan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK DocumentationBlockFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK Ext(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FindDOCUMENTATION_BLOCK(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK From(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK From0(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromArXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromInputStream(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromScan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromStream(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromTag(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXML(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXming(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXml0(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXml1(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXml3(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlA(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlAsn2(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlAssumesPreCheck(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlB(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlC(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlChild(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlContent(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlDM(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlDOCUMENTATION_BLOCK(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlDocumentationBlock(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlEnsureEnded(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlEx(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlFast_DOCUMENTATION_BLOCK(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlFound(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlH(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlHelper(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlI(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlImplementation(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlInlined(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlInnerXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlInternal_0(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlLocalWork(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlObject(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlOnly(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlOverride(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlPart(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlReader(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlS(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlScanHandler(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlSelf(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlStaticCall(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlStream(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlStreamReader(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlSubRoutine(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlTail(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlToClass(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlUnchecked(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlUnsynced(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlV(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlV3242(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlVirtual(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlWOEP(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlWithOutInitOrExt(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlWork(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlXsdNs(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXml_0(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXml_3cd16e2886996f034253bd0ee52c3bda(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXml_A81F2CD6(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXml_C01(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXml_DOCUMENTATION_BLOCK(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXml_I(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXml_Inner(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXml_Native(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXml__private(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXml_afx(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXml_b(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXml_r(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXml_sub(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXml_unmanaged(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXml_unsafe(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlb(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXmlbase(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK FromXsd(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK Functor(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK Get(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK GetDOCUMENTATION_BLOCK(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK GetElements(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK GetXmlValue(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK Get_INTRODUCTION(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK Goto(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK ImplicitDataType_Inner(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK Import(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK Inner_Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK MSCANDOCUMENTATION_BLOCK(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK NDOCUMENTATIONBLOCKFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK NoParent_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK OneIn(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK Parse(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK ParseDOCUMENTATION_BLOCK(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK ParseElement(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK Process(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK Read(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK ReadFrom(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK ReadFromXMLint(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK ReadFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK ReadXML_INTRODUCTION(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK ReadXmlElement(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK SCAN(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK SCN(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK STATIC_ScanTo(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK STD_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK SXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK S_FROM_XML(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK ScanDOCUMENTATIONBLOCK(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK ScanDOCUMENTATION_BLOCK(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK ScanElement(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK ScanFrom(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK ScanFromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK ScanNext(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK ScanTAG_INTRODUCTION(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK ScanTag(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK ScanThis(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK ScanXmlContent(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK ScanXmlDefinition(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK ScanXmlFields(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK Scan_DOCUMENTATION_BLOCK(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK Scan_INTRODUCTION(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK Scan_Open_Data_Reference_Array_Value_Type(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK Scanner(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK ScantagINTRODUCTION(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK Static(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK Unpack(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK Xml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK XmlFrom(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK XmlReadElement(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK XmlS0000(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK XmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK Xml_DOCUMENTATION_BLOCK(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK Xml_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK _DOCUMENTATION_BLOCK(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK _FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK _FromXml_DOCUMENTATION_BLOCK(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK _Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK _Scan_DOCUMENTATION_BLOCK_(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK __DOCUMENTATION_BLOCK(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK __FromXmlBase(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK __FromXmlDOCUMENTATION_BLOCK(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK __FromXml__(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK __GeneratedFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK __Read(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK __Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK __XFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK ___FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK __context_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK __fragment(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK __fromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK __n8d4728442a0adaf2bddb3ab2(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK __ndce65016afc601e2716ff50c(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK _scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK a_INTRODUCTION_(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK afx(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK bin(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK ctol(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK deserialize(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK fOpt14(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK fromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK fromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK fromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK fromXmlStream(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK fromXmlTable(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK from_xml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK gen(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK iNTRODUCTION(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK imp(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK inp(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK ms_DOCUMENTATION_BLOCK(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK nov(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK s_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK scanDOCUMENTATION_BLOCK(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK scanNode(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK scf(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK schema(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK xFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK xml_DOCUMENTATION_BLOCK(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class DOC_REVISIONMODIFICATIONS
+    {
+        internal static DOC_REVISIONMODIFICATIONS ScanInner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DO_IP_ACTIVATION_LINE_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static DO_IP_ACTIVATION_LINE_NEEDSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlNoTC(s, out b);
@@ -1265,6 +1967,13 @@ namespace ValreRex.ASLL
     public partial class ECU_STATE_MGR_USER_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static ECU_STATE_MGR_USER_NEEDSSHORT_NAME_FRAGMENTS FromScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class EMPHASIS_TEXT
+    {
+        internal static EMPHASIS_TEXT FromXml(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+        internal static EMPHASIS_TEXT FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+        internal static EMPHASIS_TEXT Scan(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+        internal static EMPHASIS_TEXT __CommonFromXml(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
     }
     public partial class ENTER_EXIT_TIMEOUT
     {
@@ -1522,6 +2231,14 @@ namespace ValreRex.ASLL
     }
     public partial class FRAME_MAPPINGTARGET_FRAME_REF
     {
+        internal static FRAME_MAPPINGTARGET_FRAME_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlFound(s, out b);
+    }
+    public partial class FULL_BINDING_TIME_ENUM
+    {
+        internal static FULL_BINDING_TIME_ENUM FromXmlHelp(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static FULL_BINDING_TIME_ENUM ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static FULL_BINDING_TIME_ENUM _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static FULL_BINDING_TIME_ENUM oas(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class FUNCTION_GROUP_STATE_IN_FUNCTION_GROUP_SET_INSTANCE_REF
     {
@@ -1576,6 +2293,10 @@ namespace ValreRex.ASLL
     public partial class GLOBAL_TIME_GATEWAYSLAVE_REF
     {
         internal static GLOBAL_TIME_GATEWAYSLAVE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Deserialize(s, out b);
+    }
+    public partial class GRAPHIC
+    {
+        internal static GRAPHIC hey(global::Native.XmlStreamScanner s, out bool b) => FromXml_GRAPHIC(s, out b);
     }
     public partial class HEALTH_CHANNEL_EXTERNAL_STATUSPROCESS_REF
     {
@@ -1657,6 +2378,10 @@ namespace ValreRex.ASLL
     {
         internal static IMPLEMENTATION_ELEMENT_IN_PARAMETER_INSTANCE_REFTARGET_REF XmlScanNestedType(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class INDENT_SAMPLE
+    {
+        internal static INDENT_SAMPLE ScanXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class INDEXED_ARRAY_ELEMENTAPPLICATION_ARRAY_ELEMENT_REF
     {
         internal static INDEXED_ARRAY_ELEMENTAPPLICATION_ARRAY_ELEMENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadFromScanner(s, out b);
@@ -1664,6 +2389,12 @@ namespace ValreRex.ASLL
     public partial class INDEXED_ARRAY_ELEMENTIMPLEMENTATION_ARRAY_ELEMENT_REF
     {
         internal static INDEXED_ARRAY_ELEMENTIMPLEMENTATION_ARRAY_ELEMENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadFromScanner(s, out b);
+    }
+    public partial class INDEX_ENTRY
+    {
+        internal static INDEX_ENTRY FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static INDEX_ENTRY Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static INDEX_ENTRY __CommonFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class INDICATOR_STATUS_NEEDSSHORT_NAME_FRAGMENTS
     {
@@ -1688,6 +2419,14 @@ namespace ValreRex.ASLL
     public partial class INSTANCE_EVENT_IN_COMPOSITION_INSTANCE_REF
     {
         internal static INSTANCE_EVENT_IN_COMPOSITION_INSTANCE_REF FromXmlNoDT1(global::Native.XmlStreamScanner s, out bool b) => hrj(s, out b);
+    }
+    public partial class INTEGER_VALUE_VARIATION_POINT
+    {
+        internal static INTEGER_VALUE_VARIATION_POINT FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static INTEGER_VALUE_VARIATION_POINT Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static INTEGER_VALUE_VARIATION_POINT ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static INTEGER_VALUE_VARIATION_POINT hrm(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static INTEGER_VALUE_VARIATION_POINT map(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class INTERNAL_TRIGGERING_POINTSHORT_NAME_FRAGMENTS
     {
@@ -1739,6 +2478,10 @@ namespace ValreRex.ASLL
     public partial class IP_TRANSPORT_PROTOCOL_ENUM
     {
         internal static IP_TRANSPORT_PROTOCOL_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class ITEM
+    {
+        internal static ITEM FromXml01(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class I_PV_6_EXT_HEADER_FILTER_SETSHORT_NAME_FRAGMENTS
     {
@@ -1816,8 +2559,22 @@ namespace ValreRex.ASLL
     {
         internal static J_1939_TP_NODECONNECTOR_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => J_1939_TP_NODECONNECTOR_REF_parse(s, out b);
     }
+    public partial class LABELED_ITEM
+    {
+        internal static LABELED_ITEM ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class LABELED_LIST
+    {
+        internal static LABELED_LIST FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static LABELED_LIST FromXml1(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static LABELED_LIST FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static LABELED_LIST Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static LABELED_LIST __FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static LABELED_LIST hzt(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class LIFE_CYCLE_INFOUSE_INSTEAD_REFS
     {
+        internal static LIFE_CYCLE_INFOUSE_INSTEAD_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_IMPL(s, out b);
     }
     public partial class LIFE_CYCLE_INFO_SETSHORT_NAME_FRAGMENTS
     {
@@ -1867,6 +2624,16 @@ namespace ValreRex.ASLL
     {
         internal static LIN_TP_NODESHORT_NAME_FRAGMENTS ifr(global::Native.XmlStreamScanner s, out bool b) => LIN_TP_NODESHORT_NAME_FRAGMENTS_FromXml(s, out b);
     }
+    public partial class LIST
+    {
+        internal static LIST FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml01(s, out b);
+        internal static LIST FromXml1(global::Native.XmlStreamScanner s, out bool b) => FromXml01(s, out b);
+        internal static LIST FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml01(s, out b);
+        internal static LIST Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml01(s, out b);
+        internal static LIST ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml01(s, out b);
+        internal static LIST __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml01(s, out b);
+        internal static LIST igd(global::Native.XmlStreamScanner s, out bool b) => FromXml01(s, out b);
+    }
     public partial class LOGGING_BEHAVIOR_ENUM
     {
         internal static LOGGING_BEHAVIOR_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
@@ -1879,9 +2646,27 @@ namespace ValreRex.ASLL
     {
         internal static LOG_TRACE_LOG_MODE_ENUM oca(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
     }
+    public partial class L_GRAPHIC
+    {
+        internal static L_GRAPHIC Scan(global::Native.XmlStreamScanner s, out bool b) => hzo(s, out b);
+        internal static L_GRAPHIC ScanXml(global::Native.XmlStreamScanner s, out bool b) => hzo(s, out b);
+    }
+    public partial class L_OVERVIEW_PARAGRAPH
+    {
+        internal static L_OVERVIEW_PARAGRAPH FromXml__0(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static L_OVERVIEW_PARAGRAPH _FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class L_PARAGRAPH
+    {
+        internal static L_PARAGRAPH FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInt(s, out b);
+    }
     public partial class L_PARAGRAPHTRACE_REF
     {
         internal static L_PARAGRAPHTRACE_REF FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => hzp(s, out b);
+    }
+    public partial class L_VERBATIM
+    {
+        internal static L_VERBATIM ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class MACHINE_DESIGNETH_IP_PROPS_REF
     {
@@ -1983,9 +2768,11 @@ namespace ValreRex.ASLL
     }
     public partial class MEMORY_SECTION_LOCATIONPROVIDED_MEMORY_REF
     {
+        internal static MEMORY_SECTION_LOCATIONPROVIDED_MEMORY_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class MEMORY_SECTION_LOCATIONSOFTWARE_MEMORY_SECTION_REF
     {
+        internal static MEMORY_SECTION_LOCATIONSOFTWARE_MEMORY_SECTION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class MEMORY_SECTION_TYPE
     {
@@ -1999,6 +2786,25 @@ namespace ValreRex.ASLL
     public partial class METHOD_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static METHOD_MAPPINGSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => inb(s, out b);
+    }
+    public partial class ML_FIGURE
+    {
+        internal static ML_FIGURE FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ML_FIGURE FromXml1(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ML_FIGURE FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ML_FIGURE Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ML_FIGURE __FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ML_FIGURE inf(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class ML_FORMULA
+    {
+        internal static ML_FORMULA FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static ML_FORMULA FromXml1(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static ML_FORMULA FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static ML_FORMULA FromXmlMaxPerformance(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static ML_FORMULA ScanXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static ML_FORMULA __FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static ML_FORMULA ing(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class MODE_ACCESS_POINT_IDENTSHORT_NAME_FRAGMENTS
     {
@@ -2045,10 +2851,258 @@ namespace ValreRex.ASLL
     {
         internal static MODE_SWITCH_RECEIVER_COM_SPECMODE_GROUP_REF FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
+    public partial class MSR_QUERY_PROPS
+    {
+        internal static MSR_QUERY_PROPS FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MSR_QUERY_PROPS _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MSR_QUERY_PROPS afv(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class MSR_QUERY_P_2
+    {
+        internal static MSR_QUERY_P_2 FromXml1(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MSR_QUERY_P_2 FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MSR_QUERY_P_2 Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MSR_QUERY_P_2 ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MSR_QUERY_P_2 __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MSR_QUERY_P_2 afw(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class MULTILANGUAGE_LONG_NAME
+    {
+        internal static MULTILANGUAGE_LONG_NAME APG(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME Aeo(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME Create(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME Decode(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME DecodeXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME DeserializeBegin_MULTILANGUAGE_LONG_NAME(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME DoFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME DoScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME Ext(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FindMULTILANGUAGE_LONG_NAME(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME From(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME From0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromArXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromInputStream(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromStream(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromTag(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXML(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXming(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXml0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXml1(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXml3(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlA(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlAsn2(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlAssumesPreCheck(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlB(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlC(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlChild(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlContent(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlDM(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlEnsureEnded(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlEx(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlFast_MULTILANGUAGE_LONG_NAME(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlFound(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlH(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlHelper(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlI(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlImplementation(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlInlined(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlInnerXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlInternal_0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlLocalWork(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlMULTILANGUAGE_LONG_NAME(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlMultilanguageLongName(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlObject(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlOnly(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlOverride(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlPart(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlReader(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlScanHandler(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlSelf(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlStaticCall(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlStream(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlStreamReader(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlSubRoutine(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlTail(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlToClass(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlUnchecked(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlV(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlV3242(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlVirtual(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlWOEP(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlWithOutInitOrExt(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlWork(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlXsdNs(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXml_0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXml_399da1918c2c6b8c77ec176fc5d08d1e(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXml_A81F2CD6(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXml_C01(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXml_I(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXml_Inner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXml_MULTILANGUAGE_LONG_NAME(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXml_Native(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXml__private(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXml_aeo(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXml_r(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXml_unmanaged(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXml_unsafe(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlb(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXmlbase(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME FromXsd(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME Functor(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME Get(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME GetElements(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME GetLONG_NAME(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME GetMULTILANGUAGE_LONG_NAME(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME GetXmlValue(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME Goto(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME ImplicitDataType_Inner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME Import(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME MSCANMULTILANGUAGE_LONG_NAME(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME MULTILANGUAGE_LONG_NAMEFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME MULTILANGUAGE_LONG_NAMEFromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME MULTILANGUAGE_LONG_NAMEImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME MULTILANGUAGE_LONG_NAME_1FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME MULTILANGUAGE_LONG_NAME_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME MULTILANGUAGE_LONG_NAME_Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME MULTILANGUAGE_LONG_NAMEfy(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME MultiLanguageLongNameFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME NMULTILANGUAGELONGNAMEFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME NoParent_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME OneIn(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME ParseElement(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME ParseMULTILANGUAGE_LONG_NAME(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME Process(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME Read(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME ReadFrom(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME ReadFromXMLint(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME ReadFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME ReadXML_LONG_NAME(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME ReadXmlElement(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME SCAN(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME SCN(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME STATIC_ScanTo(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME STD_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME SXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME ScanElement(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME ScanFrom(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME ScanFromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME ScanMULTILANGUAGELONGNAME(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME ScanMULTILANGUAGE_LONG_NAME(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME ScanNext(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME ScanTAG_LONG_NAME(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME ScanTag(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME ScanThis(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME ScanXmlContent(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME ScanXmlDefinition(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME ScanXmlFields(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME Scan_LONG_NAME(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME Scan_MULTILANGUAGE_LONG_NAME(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME Scanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME ScantagLONG_NAME(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME Static(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME Unpack(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME Xml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME XmlFrom(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME XmlReadElement(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME XmlS0000(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME XmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME Xml_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME Xml_MULTILANGUAGE_LONG_NAME(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME _FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME _FromXml_MULTILANGUAGE_LONG_NAME(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME _MULTILANGUAGE_LONG_NAME(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME _Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME _Scan_MULTILANGUAGE_LONG_NAME_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME __FromXmlBase(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME __FromXmlMULTILANGUAGE_LONG_NAME(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME __FromXml__(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME __GeneratedFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME __MULTILANGUAGE_LONG_NAME(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME __Read(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME __Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME __XFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME ___FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME __context_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME __fragment(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME __fromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME __n21bab7c2bf5d9740d54f22db(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME __n28adef7b619b421b23a7caff(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME _scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME a_LONG_NAME_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME aeo(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME bin(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME ctol(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME deserialize(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME fromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME fromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME fromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME fromXmlStream(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME fromXmlTable(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME from_xml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME gen(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME imp(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME inp(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME mULTILANGUAGELONGNAME(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME ms_MULTILANGUAGE_LONG_NAME(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME s_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME scanMULTILANGUAGE_LONG_NAME(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME scanNode(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME scf(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME schema(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME xFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME xml_MULTILANGUAGE_LONG_NAME(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class MULTI_LANGUAGE_PARAGRAPH
+    {
+        internal static MULTI_LANGUAGE_PARAGRAPH FromXml1(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTI_LANGUAGE_PARAGRAPH FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTI_LANGUAGE_PARAGRAPH Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTI_LANGUAGE_PARAGRAPH ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTI_LANGUAGE_PARAGRAPH __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTI_LANGUAGE_PARAGRAPH irq(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class MULTI_LANGUAGE_PLAIN_TEXT
     {
         internal static MULTI_LANGUAGE_PLAIN_TEXT Scan(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
         internal static MULTI_LANGUAGE_PLAIN_TEXT ScanXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class MULTI_LANGUAGE_VERBATIM
+    {
+        internal static MULTI_LANGUAGE_VERBATIM FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static MULTI_LANGUAGE_VERBATIM FromXml1(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static MULTI_LANGUAGE_VERBATIM FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static MULTI_LANGUAGE_VERBATIM Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static MULTI_LANGUAGE_VERBATIM __FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static MULTI_LANGUAGE_VERBATIM irr(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class NMTOKEN_STRING
     {
@@ -2085,6 +3139,26 @@ namespace ValreRex.ASLL
     public partial class NONQUEUED_SENDER_COM_SPECDATA_ELEMENT_REF
     {
         internal static NONQUEUED_SENDER_COM_SPECDATA_ELEMENT_REF FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => iuo(s, out b);
+    }
+    public partial class NOTE
+    {
+        internal static NOTE FromXml(global::Native.XmlStreamScanner s, out bool b) => iut(s, out b);
+        internal static NOTE FromXml1(global::Native.XmlStreamScanner s, out bool b) => iut(s, out b);
+        internal static NOTE FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => iut(s, out b);
+        internal static NOTE Scan(global::Native.XmlStreamScanner s, out bool b) => iut(s, out b);
+        internal static NOTE ScanXml(global::Native.XmlStreamScanner s, out bool b) => iut(s, out b);
+        internal static NOTE __FromXml(global::Native.XmlStreamScanner s, out bool b) => iut(s, out b);
+    }
+    public partial class NUMERICAL_VALUE_VARIATION_POINT
+    {
+        internal static NUMERICAL_VALUE_VARIATION_POINT FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static NUMERICAL_VALUE_VARIATION_POINT ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static NUMERICAL_VALUE_VARIATION_POINT Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static NUMERICAL_VALUE_VARIATION_POINT ScanNUMERICAL_VALUE_VARIATION_POINT(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static NUMERICAL_VALUE_VARIATION_POINT ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static NUMERICAL_VALUE_VARIATION_POINT ScanXmlElement(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static NUMERICAL_VALUE_VARIATION_POINT _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static NUMERICAL_VALUE_VARIATION_POINT iux(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class NV_BLOCK_DESCRIPTORCONSTANT_VALUE_MAPPING_REFS
     {
@@ -2207,6 +3281,7 @@ namespace ValreRex.ASLL
     }
     public partial class PERSISTENCY_FILESHORT_NAME_FRAGMENTS
     {
+        internal static PERSISTENCY_FILESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => internalFromXml(s, out b);
     }
     public partial class PERSISTENCY_PORT_PROTOTYPE_TO_FILE_STORAGE_MAPPINGFILE_STORAGE_REF
     {
@@ -2271,6 +3346,11 @@ namespace ValreRex.ASLL
     public partial class PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF
     {
         internal static PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class POST_BUILD_VARIANT_CONDITION
+    {
+        internal static POST_BUILD_VARIANT_CONDITION FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static POST_BUILD_VARIANT_CONDITION __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class POST_BUILD_VARIANT_CRITERION_VALUE_SETSHORT_NAME_FRAGMENTS
     {
@@ -2397,6 +3477,15 @@ namespace ValreRex.ASLL
         internal static REENTRANCY_LEVEL_ENUM FromXmlS(global::Native.XmlStreamScanner s, out bool b) => odt(s, out b);
         internal static REENTRANCY_LEVEL_ENUM FromXmlV(global::Native.XmlStreamScanner s, out bool b) => odt(s, out b);
         internal static REENTRANCY_LEVEL_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => odt(s, out b);
+    }
+    public partial class REFERRABLE_REF_CONDITIONAL
+    {
+        internal static REFERRABLE_REF_CONDITIONAL FromXml0(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static REFERRABLE_REF_CONDITIONAL fromxml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class REFERRABLE_REF_CONDITIONALREFERRABLE_REF
+    {
+        internal static REFERRABLE_REF_CONDITIONALREFERRABLE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class REGULAR_EXPRESSION
     {
@@ -2614,9 +3703,39 @@ namespace ValreRex.ASLL
         internal static SD FromXml0(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static SD fromxml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class SDF
+    {
+        internal static SDF FromXml0(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static SDF fromxml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class SDG
+    {
+        internal static SDG FromXml(global::Native.XmlStreamScanner s, out bool b) => fromxml(s, out b);
+        internal static SDG FromXml0(global::Native.XmlStreamScanner s, out bool b) => fromxml(s, out b);
+        internal static SDG ReadXml(global::Native.XmlStreamScanner s, out bool b) => fromxml(s, out b);
+        internal static SDG ScanXml(global::Native.XmlStreamScanner s, out bool b) => fromxml(s, out b);
+        internal static SDG _FromXml(global::Native.XmlStreamScanner s, out bool b) => fromxml(s, out b);
+        internal static SDG __FromXml(global::Native.XmlStreamScanner s, out bool b) => fromxml(s, out b);
+    }
     public partial class SDGSDG_CAPTION_REF
     {
         internal static SDGSDG_CAPTION_REF fromxml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SDGSDX_REF
+    {
+        internal static SDGSDX_REF fromxml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SDG_AGGREGATION_WITH_VARIATIONSHORT_NAME_FRAGMENTS
+    {
+        internal static SDG_AGGREGATION_WITH_VARIATIONSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class SDG_AGGREGATION_WITH_VARIATIONVALID_BINDING_TIMES
+    {
+        internal static SDG_AGGREGATION_WITH_VARIATIONVALID_BINDING_TIMES Scan(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class SDG_CAPTION
+    {
+        internal static SDG_CAPTION fromxml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SDG_CLASSSDG_CONSTRAINT_REFS
     {
@@ -2652,9 +3771,11 @@ namespace ValreRex.ASLL
     }
     public partial class SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSECURITY_EVENT_DEFINITION_REF
     {
+        internal static SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSECURITY_EVENT_DEFINITION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSECURITY_EVENT_DEFINITION_REFFromXml(s, out b);
     }
     public partial class SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSHORT_NAME_FRAGMENTS
     {
+        internal static SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSHORT_NAME_FRAGMENTSFromXml(s, out b);
     }
     public partial class SEC_OC_CRYPTO_SERVICE_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -2760,9 +3881,33 @@ namespace ValreRex.ASLL
     {
         internal static SIMULATED_EXECUTION_TIMEHW_ELEMENT_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
     }
+    public partial class SINGLE_LANGUAGE_LONG_NAME
+    {
+        internal static SINGLE_LANGUAGE_LONG_NAME FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static SINGLE_LANGUAGE_LONG_NAME FromXml2(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static SINGLE_LANGUAGE_LONG_NAME FromXml_Scan(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static SINGLE_LANGUAGE_LONG_NAME FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static SINGLE_LANGUAGE_LONG_NAME __new(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class SINGLE_LANGUAGE_UNIT_NAMES
+    {
+        internal static SINGLE_LANGUAGE_UNIT_NAMES FromXml(global::Native.XmlStreamScanner s, out bool b) => llj(s, out b);
+        internal static SINGLE_LANGUAGE_UNIT_NAMES FromXml_SINGLE_LANGUAGE_UNIT_NAMES(global::Native.XmlStreamScanner s, out bool b) => llj(s, out b);
+        internal static SINGLE_LANGUAGE_UNIT_NAMES SINGLELANGUAGEUNITNAMES_FromXml1(global::Native.XmlStreamScanner s, out bool b) => llj(s, out b);
+        internal static SINGLE_LANGUAGE_UNIT_NAMES __FromXml(global::Native.XmlStreamScanner s, out bool b) => llj(s, out b);
+        internal static SINGLE_LANGUAGE_UNIT_NAMES scan_TAG_led(global::Native.XmlStreamScanner s, out bool b) => llj(s, out b);
+    }
     public partial class SL_OVERVIEW_PARAGRAPHTRACE_REF
     {
         internal static SL_OVERVIEW_PARAGRAPHTRACE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => aeq(s, out b);
+    }
+    public partial class SL_PARAGRAPH
+    {
+        internal static SL_PARAGRAPH FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => __CommonFromXml(s, out b);
+    }
+    public partial class SL_PARAGRAPHTRACE_REF
+    {
+        internal static SL_PARAGRAPHTRACE_REF __CommonFromXml(global::Native.XmlStreamScanner s, out bool b) => llk(s, out b);
     }
     public partial class SOCKET_ADDRESSALLOWED_I_PV_6_EXT_HEADERS_REF
     {
@@ -2872,6 +4017,10 @@ namespace ValreRex.ASLL
     {
         internal static SPORADIC_EVENT_TRIGGERINGTRACE_REFS _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
+    public partial class STANDARD_NAME_ENUM
+    {
+        internal static STANDARD_NAME_ENUM FromXml_AttributeContent(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class STATE_DEPENDENT_STARTUP_CONFIGFUNCTION_GROUP_STATE_IREFS
     {
         internal static STATE_DEPENDENT_STARTUP_CONFIGFUNCTION_GROUP_STATE_IREFS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -2879,6 +4028,57 @@ namespace ValreRex.ASLL
     public partial class STATE_DEPENDENT_STARTUP_CONFIGRESOURCE_GROUP_REF
     {
         internal static STATE_DEPENDENT_STARTUP_CONFIGRESOURCE_GROUP_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class STD
+    {
+        internal static STD FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static STD __CommonFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class STDSHORT_NAME_FRAGMENTS
+    {
+        internal static STDSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class STRUCTURED_REQ
+    {
+        internal static STRUCTURED_REQ FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInt(s, out b);
+        internal static STRUCTURED_REQ FromXml1(global::Native.XmlStreamScanner s, out bool b) => FromXmlInt(s, out b);
+        internal static STRUCTURED_REQ FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlInt(s, out b);
+        internal static STRUCTURED_REQ Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInt(s, out b);
+        internal static STRUCTURED_REQ ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInt(s, out b);
+        internal static STRUCTURED_REQ __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInt(s, out b);
+        internal static STRUCTURED_REQ lzb(global::Native.XmlStreamScanner s, out bool b) => FromXmlInt(s, out b);
+    }
+    public partial class STRUCTURED_REQAPPLIES_TO_DEPENDENCIES
+    {
+        internal static STRUCTURED_REQAPPLIES_TO_DEPENDENCIES FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class STRUCTURED_REQSHORT_NAME_FRAGMENTS
+    {
+        internal static STRUCTURED_REQSHORT_NAME_FRAGMENTS FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class STRUCTURED_REQTESTED_ITEM_REFS
+    {
+        internal static STRUCTURED_REQTESTED_ITEM_REFS FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class STRUCTURED_REQTRACE_REFS
+    {
+        internal static STRUCTURED_REQTRACE_REFS FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class SUBSCRIPT
+    {
+        internal static SUBSCRIPT FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SUBSCRIPT InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SUBSCRIPT Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SUBSCRIPT __CommonFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SUBSCRIPT aej(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SUPSCRIPT
+    {
+        internal static SUPSCRIPT FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SUPSCRIPT InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SUPSCRIPT Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SUPSCRIPT __CommonFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SUPSCRIPT aek(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SWC_IMPLEMENTATIONBEHAVIOR_REF
     {
@@ -3013,6 +4213,34 @@ namespace ValreRex.ASLL
     public partial class SYNCHRONIZED_TIME_BASE_CONSUMERSHORT_NAME_FRAGMENTS
     {
         internal static SYNCHRONIZED_TIME_BASE_CONSUMERSHORT_NAME_FRAGMENTS mmx(global::Native.XmlStreamScanner s, out bool b) => Helper(s, out b);
+    }
+    public partial class SYSC_REF
+    {
+        internal static SYSC_REF FromScan(global::Native.XmlStreamScanner s, out bool b) => FromXml_impl(s, out b);
+        internal static SYSC_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_impl(s, out b);
+        internal static SYSC_REF FromXml1(global::Native.XmlStreamScanner s, out bool b) => FromXml_impl(s, out b);
+        internal static SYSC_REF FromXmlElement(global::Native.XmlStreamScanner s, out bool b) => FromXml_impl(s, out b);
+        internal static SYSC_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_impl(s, out b);
+        internal static SYSC_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_impl(s, out b);
+        internal static SYSC_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_impl(s, out b);
+        internal static SYSC_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_impl(s, out b);
+        internal static SYSC_REF XScanSYSC_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml_impl(s, out b);
+        internal static SYSC_REF __SYSC_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml_impl(s, out b);
+        internal static SYSC_REF ohy(global::Native.XmlStreamScanner s, out bool b) => FromXml_impl(s, out b);
+    }
+    public partial class SYSC_STRING_REF
+    {
+        internal static SYSC_STRING_REF FromScan(global::Native.XmlStreamScanner s, out bool b) => FromXml_impl(s, out b);
+        internal static SYSC_STRING_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_impl(s, out b);
+        internal static SYSC_STRING_REF FromXml1(global::Native.XmlStreamScanner s, out bool b) => FromXml_impl(s, out b);
+        internal static SYSC_STRING_REF FromXmlElement(global::Native.XmlStreamScanner s, out bool b) => FromXml_impl(s, out b);
+        internal static SYSC_STRING_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_impl(s, out b);
+        internal static SYSC_STRING_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_impl(s, out b);
+        internal static SYSC_STRING_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_impl(s, out b);
+        internal static SYSC_STRING_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_impl(s, out b);
+        internal static SYSC_STRING_REF XScanSYSC_STRING_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml_impl(s, out b);
+        internal static SYSC_STRING_REF __SYSC_STRING_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml_impl(s, out b);
+        internal static SYSC_STRING_REF ohx(global::Native.XmlStreamScanner s, out bool b) => FromXml_impl(s, out b);
     }
     public partial class SYSTEMCLIENT_ID_DEFINITION_SET_REFS
     {
@@ -3234,6 +4462,16 @@ namespace ValreRex.ASLL
     {
         internal static TRACEABLE_TABLESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ndf(s, out b);
     }
+    public partial class TRACEABLE_TEXT
+    {
+        internal static TRACEABLE_TEXT FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanTRACEABLE_TEXT(s, out b);
+        internal static TRACEABLE_TEXT FromXml1(global::Native.XmlStreamScanner s, out bool b) => ScanTRACEABLE_TEXT(s, out b);
+        internal static TRACEABLE_TEXT FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ScanTRACEABLE_TEXT(s, out b);
+        internal static TRACEABLE_TEXT Scan(global::Native.XmlStreamScanner s, out bool b) => ScanTRACEABLE_TEXT(s, out b);
+        internal static TRACEABLE_TEXT ScanXml(global::Native.XmlStreamScanner s, out bool b) => ScanTRACEABLE_TEXT(s, out b);
+        internal static TRACEABLE_TEXT __FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanTRACEABLE_TEXT(s, out b);
+        internal static TRACEABLE_TEXT ndp(global::Native.XmlStreamScanner s, out bool b) => ScanTRACEABLE_TEXT(s, out b);
+    }
     public partial class TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGMETHOD_REFS
     {
         internal static TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGMETHOD_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -3265,6 +4503,13 @@ namespace ValreRex.ASLL
     public partial class TRIGGER_TO_SIGNAL_MAPPINGEVENT_HANDLER_REFS
     {
         internal static TRIGGER_TO_SIGNAL_MAPPINGEVENT_HANDLER_REFS nhi(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class TT
+    {
+        internal static TT FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TT InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TT Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TT __CommonFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class TTCAN_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF
     {
@@ -3309,6 +4554,12 @@ namespace ValreRex.ASLL
     public partial class UNIT_GROUPUNIT_REFS
     {
         internal static UNIT_GROUPUNIT_REFS ScanXml(global::Native.XmlStreamScanner s, out bool b) => nlc(s, out b);
+    }
+    public partial class URL
+    {
+        internal static URL FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static URL FromXml_Scan(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static URL FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class USER_DEFINED_CLUSTERSHORT_NAME_FRAGMENTS
     {
@@ -3362,9 +4613,240 @@ namespace ValreRex.ASLL
     {
         internal static VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
     }
+    public partial class VARIATION_POINT
+    {
+        internal static VARIATION_POINT APG(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT Create(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT Decode(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT DeserializeBegin_VARIATION_POINT(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT DoScan(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT Ext(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT From(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT From0(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromArXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromInputStream(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromScan(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromScanner(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromScannerInternal(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromStream(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromTag(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXML(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXML_(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXml0(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXml01(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXml1(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXml2(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXml3(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlAssumesPreCheck(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlC(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlChild(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlContent(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlData(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlDirect(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlEnsureEnded(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlEx(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlFastLevelY(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlFound(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlH(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlHelper(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlI(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlImplementation(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlInlined(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlInnerXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlInternal_0(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlLocalWork(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlMembers(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlNoDT1(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlObject(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlOnly(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlP(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlPart(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlPart2(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlS(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlScanHandler(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlSelf(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlStaticCall(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlStream(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlStreamReader(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlSubRoutine(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlTail(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlUnchecked(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlUnsynced(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlV(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlVARIATION_POINT(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlVariationPoint(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlVirtual(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlWOEP(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlWork(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXml_(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXml_0(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXml_1(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXml_A81F2CD6(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXml_C01(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXml_I(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXml_Impl(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXml_Inner(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXml_P(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXml_VARIATION_POINT(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXml_VARIATION_POINT_Internal(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXml__private(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXml_afy(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXml_b(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXml_c9025e2bb58268c75724fa24c8236142(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXml_embedded(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXml_local(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXml_r(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXml_sub(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXml_unmanaged(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXmlb(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT FromXsd(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT Functor(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT Get(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT GetElements(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT GetVARIATION_POINT(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT GetXmlValue(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT Goto(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT HandleElement(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT ImplicitDataType_Inner(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT MSCANVARIATION_POINT(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT NVARIATIONPOINTFromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT NoParent_FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT OneIn(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT Parse(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT Parse1_VARIATION_POINT(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT ParseElement(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT ParseRoot(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT ParseXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT Parse_VARIATION_POINT(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT Read(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT ReadFrom(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT ReadFromXMLint(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT ReadFromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT ReadXML_VARIATION_POINT(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT ReadXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT ReadXmlVARIATION_POINT(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT SCAN(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT STATIC_ScanTo(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT STD_FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT S_FROM_XML(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT Scan(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT ScanElement(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT ScanFrom(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT ScanFromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT ScanNext(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT ScanOne(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT ScanTag(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT ScanVARIATIONPOINT(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT ScanVARIATION_POINT(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT ScanXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT ScanXmlContent(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT ScanXmlDefinition(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT ScanXmlElement(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT Scan_VARIATION_POINT(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT Scanner(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT ScantagVARIATION_POINT(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT Serialize(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT StaticFromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT ToXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT TryFromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT Unpack(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT VARIATION_POINTFromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT VARIATION_POINTFromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT VARIATION_POINT_1FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT VARIATION_POINT_FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT VARIATION_POINT_Scan(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT VARIATION_POINT_from_xml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT VARIATION_POINTfy(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT VariationPointFromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT Xml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT XmlFrom(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT XmlS0000(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT XmlScan(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT Xml_FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT _FromXmlVARIATION_POINT(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT _FromXml_VARIATION_POINT(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT _Scan(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT _Scan_VARIATION_POINT_(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT __FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT __FromXmlBase(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT __FromXml__(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT __GeneratedFromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT __Read(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT __Scan(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT __VARIATION_POINT(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT ___FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT __fragment(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT __fromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT __n5d0858c4889ac85fe2e8ad04(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT __nb8aaa3151ba10af063afcf35(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT _sFromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT _scan(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT afy(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT bin(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT ctol(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT deserialize(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT fOpt15(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT fromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT fromXmlCore(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT fromXmlInner(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT fromXmlStream(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT from_xml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT fromxml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT imp(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT inp(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT parseXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT s_FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT scan(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT scanNode(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT scf(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT schema(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT xml_VARIATION_POINT(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class VARIATION_POINTPOST_BUILD_VARIANT_CONDITIONS
+    {
+        internal static VARIATION_POINTPOST_BUILD_VARIANT_CONDITIONS _FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class VARIATION_POINT_PROXYIMPLEMENTATION_DATA_TYPE_REF
+    {
+        internal static VARIATION_POINT_PROXYIMPLEMENTATION_DATA_TYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class VARIATION_POINT_PROXYSHORT_NAME_FRAGMENTS
+    {
+        internal static VARIATION_POINT_PROXYSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
     public partial class VENDOR_SPECIFIC_SERVICE_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static VENDOR_SPECIFIC_SERVICE_NEEDSSHORT_NAME_FRAGMENTS Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class VERBATIM_STRING
+    {
+        internal static VERBATIM_STRING FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+        internal static VERBATIM_STRING FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+        internal static VERBATIM_STRING FromXml_1(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+        internal static VERBATIM_STRING Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+        internal static VERBATIM_STRING ScanXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+        internal static VERBATIM_STRING ScanXmlElement(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+        internal static VERBATIM_STRING nsp(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class VFB_TIMINGSHORT_NAME_FRAGMENTS
+    {
+        internal static VFB_TIMINGSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class VIEW_MAPSHORT_NAME_FRAGMENTS
     {
@@ -3386,8 +4868,38 @@ namespace ValreRex.ASLL
     {
         internal static WORST_CASE_HEAP_USAGESHORT_NAME_FRAGMENTS FromXml_unmanaged(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class XDOC
+    {
+        internal static XDOC FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => FromXml_Scan(s, out b);
+        internal static XDOC __CommonFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Scan(s, out b);
+    }
+    public partial class XDOCSHORT_NAME_FRAGMENTS
+    {
+        internal static XDOCSHORT_NAME_FRAGMENTS FromXml_Scan(global::Native.XmlStreamScanner s, out bool b) => xSHORT_NAME_FRAGMENTS(s, out b);
+    }
+    public partial class XFILE
+    {
+        internal static XFILE FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => FromXml_internal(s, out b);
+        internal static XFILE __CommonFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_internal(s, out b);
+    }
+    public partial class XFILESHORT_NAME_FRAGMENTS
+    {
+        internal static XFILESHORT_NAME_FRAGMENTS FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class XREF
+    {
+        internal static XREF FromXml(global::Native.XmlStreamScanner s, out bool b) => __new(s, out b);
+        internal static XREF FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => __new(s, out b);
+        internal static XREF __CommonFromXml(global::Native.XmlStreamScanner s, out bool b) => __new(s, out b);
+    }
     public partial class XREFREFERRABLE_REF
     {
         internal static XREFREFERRABLE_REF __new(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class XREF_TARGET
+    {
+        internal static XREF_TARGET FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+        internal static XREF_TARGET FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+        internal static XREF_TARGET __CommonFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
     }
 }
