@@ -116,7 +116,7 @@ namespace ValreRex.ASLL
 					}
 
 					// Store attribute; optional
-					objMOD.m_S = xmlScanner.ReadString();
+					objMOD.m_S = xmlScanner.ReadAttributeString();
 					bWasS = true;
 
 					continue;
@@ -132,7 +132,7 @@ namespace ValreRex.ASLL
 					}
 
 					// Store attribute; optional
-					objMOD.m_T = xmlScanner.ReadString();
+					objMOD.m_T = xmlScanner.ReadAttributeString();
 					bWasT = true;
 
 					continue;
@@ -172,7 +172,7 @@ namespace ValreRex.ASLL
 				{
 					xmlScanner.Offset += 7;
 					bool bScnEndTag;
-					objMOD.m_CHANGE = MULTI_LANGUAGE_OVERVIEW_PARAGRAPH.FromXml(xmlScanner, out bScnEndTag);
+					objMOD.m_CHANGE = MULTI_LANGUAGE_OVERVIEW_PARAGRAPH.FromXml__0(xmlScanner, out bScnEndTag);
 					if(bScnEndTag)
 					{
 						xmlScanner.RequireBufferRoom(9);
@@ -212,7 +212,7 @@ namespace ValreRex.ASLL
 				{
 					xmlScanner.Offset += 7;
 					bool bScnEndTag;
-					objMOD.m_REASON = MULTI_LANGUAGE_OVERVIEW_PARAGRAPH.FromXml(xmlScanner, out bScnEndTag);
+					objMOD.m_REASON = MULTI_LANGUAGE_OVERVIEW_PARAGRAPH.FromXml__0(xmlScanner, out bScnEndTag);
 					if(bScnEndTag)
 					{
 						xmlScanner.RequireBufferRoom(9);

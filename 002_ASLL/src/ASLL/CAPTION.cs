@@ -271,7 +271,7 @@ namespace ValreRex.ASLL
 				{
 					r.m_i += 5;
 					bool bScanE;
-					SELF.m_DESC = MULTI_LANGUAGE_OVERVIEW_PARAGRAPH.FromXml(r, out bScanE);
+					SELF.m_DESC = MULTI_LANGUAGE_OVERVIEW_PARAGRAPH.FromXml__0(r, out bScanE);
 					if (bScanE)
 					{
 						r.Expand(7);

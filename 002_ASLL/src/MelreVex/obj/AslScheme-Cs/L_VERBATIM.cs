@@ -83,12 +83,12 @@ public partial class L_VERBATIM : ARObjectBase
         foreach (object objAnon in m_Choice) {
           TT objTT = objAnon as TT;
           if (objTT != null) {
-            objTT.WriteXml(sbXml, "TT", "TT");
+            objTT.ToXmlx(sbXml, "TT", "TT");
           }
           
           EMPHASIS_TEXT objEMPHASIS_TEXT = objAnon as EMPHASIS_TEXT;
           if (objEMPHASIS_TEXT != null) {
-            objEMPHASIS_TEXT.WriteXml(sbXml, "E", "EMPHASIS-TEXT");
+            objEMPHASIS_TEXT.InternalToXml(sbXml, "E", "EMPHASIS-TEXT");
           }
           
           XREF objXREF = objAnon as XREF;
@@ -98,7 +98,7 @@ public partial class L_VERBATIM : ARObjectBase
           
           BR objBR = objAnon as BR;
           if (objBR != null) {
-            objBR.WriteXml(sbXml, "BR", "BR");
+            objBR.__n2db1beb22c24b1d2b270bcc3(sbXml, "BR", "BR");
           }
           
           if (objAnon is ValreRex.Xml.Helper.XString) {

@@ -85,22 +85,22 @@ namespace ValreRex.ASLL
           BR br = item as BR;
           if (br != null)
           {
-            br.WriteXml(sbXml, "BR", "BR");
+            br.__n2db1beb22c24b1d2b270bcc3(sbXml, "BR", "BR");
           }
           SL_OVERVIEW_PARAGRAPH formattedText = item as SL_OVERVIEW_PARAGRAPH;
           if (formattedText != null)
           {
-            formattedText.WriteXml(sbXml, "FT", "SL-OVERVIEW-PARAGRAPH");
+            formattedText.ToXmlCore(sbXml, "FT", "SL-OVERVIEW-PARAGRAPH");
           }
           L_OVERVIEW_PARAGRAPHTRACE_REF traceRef = item as L_OVERVIEW_PARAGRAPHTRACE_REF;
           if (traceRef != null)
           {
-            traceRef.WriteXml(sbXml, "TRACE-REF", "L-OVERVIEW-PARAGRAPHTRACE-REF");
+            traceRef.__n2db1beb22c24b1d2b270bcc3(sbXml, "TRACE-REF", "L-OVERVIEW-PARAGRAPHTRACE-REF");
           }
           TT tt = item as TT;
           if (tt != null)
           {
-            tt.WriteXml(sbXml, "TT", "TT");
+            tt.ToXmlx(sbXml, "TT", "TT");
           }
           XREF xref = item as XREF;
           if (xref != null)
@@ -110,27 +110,27 @@ namespace ValreRex.ASLL
           XREF_TARGET xrefTarget = item as XREF_TARGET;
           if (xrefTarget != null)
           {
-            xrefTarget.WriteXml(sbXml, "XREF-TARGET", "XREF-TARGET");
+            xrefTarget.ToXml2(sbXml, "XREF-TARGET", "XREF-TARGET");
           }
           EMPHASIS_TEXT emphasis = item as EMPHASIS_TEXT;
           if (emphasis != null)
           {
-            emphasis.WriteXml(sbXml, "E", "EMPHASIS-TEXT");
+            emphasis.InternalToXml(sbXml, "E", "EMPHASIS-TEXT");
           }
           SUPSCRIPT superscript = item as SUPSCRIPT;
           if (superscript != null)
           {
-            superscript.WriteXml(sbXml, "SUP", "SUPSCRIPT");
+            superscript.ToXmlx(sbXml, "SUP", "SUPSCRIPT");
           }
           SUBSCRIPT subscript = item as SUBSCRIPT;
           if (subscript != null)
           {
-            subscript.WriteXml(sbXml, "SUB", "SUBSCRIPT");
+            subscript.ToXmlx(sbXml, "SUB", "SUBSCRIPT");
           }
           INDEX_ENTRY indexEntry = item as INDEX_ENTRY;
           if (indexEntry != null)
           {
-            indexEntry.WriteXml(sbXml, "IE", "INDEX-ENTRY");
+            indexEntry.ToXmlContent(sbXml, "IE", "INDEX-ENTRY");
           }
           if (item is XString text)
           {
@@ -235,14 +235,14 @@ namespace ValreRex.ASLL
         while (true)
         {
           string leadingText = s.__n07a82d4871b7af9b64a27f37();
-          object child = ScanChild(s, "BR", BR.Scan);
+          object child = ScanChild(s, "BR", BR.aep);
           if (child == null)
           {
-            child = ScanChild(s, "FT", SL_OVERVIEW_PARAGRAPH.Scan);
+            child = ScanChild(s, "FT", SL_OVERVIEW_PARAGRAPH.FromXml);
           }
           if (child == null)
           {
-            child = ScanChild(s, "TRACE-REF", L_OVERVIEW_PARAGRAPHTRACE_REF.Scan);
+            child = ScanChild(s, "TRACE-REF", L_OVERVIEW_PARAGRAPHTRACE_REF.aey);
           }
           if (child == null)
           {
@@ -250,11 +250,11 @@ namespace ValreRex.ASLL
           }
           if (child == null)
           {
-            child = ScanChild(s, "XREF", XREF.Scan);
+            child = ScanChild(s, "XREF", XREF.__new);
           }
           if (child == null)
           {
-            child = ScanChild(s, "XREF-TARGET", XREF_TARGET.Scan);
+            child = ScanChild(s, "XREF-TARGET", XREF_TARGET.FromXml2);
           }
           if (child == null)
           {

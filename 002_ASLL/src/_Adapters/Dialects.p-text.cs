@@ -1,0 +1,115 @@
+// Scanner dialect members of the paragraph/text files (L-PARAGRAPH, TT, SUB, SUP, L-VERBATIM, L-OVERVIEW-PARAGRAPH,
+// SL-PARAGRAPH, SL-OVERVIEW-PARAGRAPH, SINGLE-LANGUAGE-LONG-NAME, MULTI-LANGUAGE-PARAGRAPH, XDOC, INDENT-SAMPLE, URL)
+// that their blocks in Dialects.g.cs lack: each maps the file's own name onto the role it plays in Native.XmlStreamScanner.
+
+// 002_ASLL/src/ASLL/L-PARAGRAPH.cs
+namespace ValreRex.Xml.Dialects.F1270 { internal static unsafe class D_p_text {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void EnsureReserve(long n) => s.EnsureChars((int)n);
+      /// <summary>The n UTF-16 chars at the read position + o, the first one in the lowest 16 bits.</summary>
+      internal ulong PeekULong(long o, long n)
+      {
+          ushort* p = s.CharBuffer + s.ReadPosition + o;
+          ulong v = 0;
+          for (long i = n - 1; i >= 0; i--)
+              v = (v << 16) | p[i];
+          return v;
+      }
+      internal global::ValreRex.Xml.Helper.XString ScanXString() => s.ReadXmlString();
+  }
+  extension(global::ValreRex.Xml.Helper.XString x) {
+      internal string __s { get => x.Text; set => x.Text = value; }
+  }
+  extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
+      internal void Write(global::ValreRex.Xml.Helper.XString x) => w.WriteEscaped(x);
+  }
+} }
+
+// 002_ASLL/src/ASLL-Lib/ARObjects/Other/SUBSCRIPT.cs
+namespace ValreRex.Xml.Dialects.F306 { internal static unsafe class D_p_text { extension(global::Native.XmlStreamScanner s) {
+      internal uint Xmlx { get => s.ReadPosition; set => s.ReadPosition = value; }
+} } }
+
+// 002_ASLL/src/ASLL-Lib/ARObjects/Other/SUPSCRIPT.cs
+namespace ValreRex.Xml.Dialects.F307 { internal static unsafe class D_p_text { extension(global::Native.XmlStreamScanner s) {
+      internal uint Xmlx { get => s.ReadPosition; set => s.ReadPosition = value; }
+} } }
+
+// 002_ASLL/src/ASLL-Lib/ARObjects/Other/TT.cs
+namespace ValreRex.Xml.Dialects.F308 { internal static unsafe class D_p_text { extension(global::Native.XmlStreamScanner s) {
+      internal uint Xmlx { get => s.ReadPosition; set => s.ReadPosition = value; }
+} } }
+
+// 002_ASLL/src/MelreVex/obj/AslScheme-Cs/L_VERBATIM.cs
+namespace ValreRex.Xml.Dialects.F3253 { internal static unsafe class D_p_text {
+  extension(global::Native.XmlStreamScanner s) {
+      internal int Scan(string[] l) => s.ReadAttributeEnumIndex(l);
+      internal bool MatchEndTag() => s.SkipAttributesUntilTagEnd();
+      internal global::ValreRex.Xml.Helper.XString ScanText() => s.ReadXmlString();
+  }
+  extension(global::ValreRex.Xml.Helper.XString x) {
+      internal string value { get => x.Text; set => x.Text = value; }
+  }
+} }
+
+// 002_ASLL/src/XCL/src/Generated/ASL/L_OVERVIEW_PARAGRAPH.cs
+namespace ValreRex.Xml.Dialects.F4674 { internal static unsafe class D_p_text {
+  extension(global::Native.XmlStreamScanner s) {
+      internal global::ValreRex.Xml.Helper.XString __n3ca0e74da0d3920fb1f3a020() => s.ReadXmlString();
+  }
+  extension(global::ValreRex.Xml.Helper.XString x) {
+      internal string __n080c6bec36088345d741de4b { get => x.Text; set => x.Text = value; }
+  }
+} }
+
+// 002_ASLL/src/d32/obj/SL_PARAGRAPH.cs
+namespace ValreRex.Xml.Dialects.F5196 { internal static unsafe class D_p_text {
+  extension(global::Native.XmlStreamScanner s) {
+      internal global::ValreRex.Xml.Helper.XString ScanXString() => s.ReadXmlString();
+  }
+  extension(global::ValreRex.Xml.Helper.XString x) {
+      internal string Value { get => x.Text; set => x.Text = value; }
+  }
+} }
+
+// 002_ASLL/src/Gen/ASLL/SL_OVERVIEW_PARAGRAPH.cs
+namespace ValreRex.Xml.Dialects.F2954 { internal static unsafe class D_p_text {
+  extension(global::Native.XmlStreamScanner s) {
+      internal global::ValreRex.Xml.Helper.XString ReadXString() => s.ReadXmlString();
+  }
+  extension(global::ValreRex.Xml.Helper.XString x) {
+      internal string m_Value { get => x.Text; set => x.Text = value; }
+  }
+} }
+
+// 002_ASLL/src/Soft/Implement.Physical.Autosar-4.3.1.lib/ARObjectsLegacy/SINGLE_LANGUAGE_LONG_NAME.cs
+namespace ValreRex.Xml.Dialects.F3652 { internal static unsafe class D_p_text {
+  extension(global::Native.XmlStreamScanner s) {
+      internal global::ValreRex.Xml.Helper.XString __n3ca0e74da0d3920fb1f3a020() => s.ReadXmlString();
+  }
+  extension(global::ValreRex.Xml.Helper.XString x) {
+      internal string __n080c6bec36088345d741de4b { get => x.Text; set => x.Text = value; }
+  }
+} }
+
+// 002_ASLL/src/drawings/MULTI_LANGUAGE_PARAGRAPH.cs
+namespace ValreRex.Xml.Dialects.F5239 { internal static class D_p_text { extension(global::ValreRex.Xml.Helper.XmlSettings) {
+      /// <summary>Whether values are checked against their patterns when set.</summary>
+      internal static bool CheckPattern => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
+} } }
+
+// 002_ASLL/src/_obj/Debug/Generated/ASLL.Model/XDOC.cs
+namespace ValreRex.Xml.Dialects.F4964 { internal static unsafe class D_p_text { extension(global::Native.XmlStreamScanner s) {
+      internal void ReportCurrentAttribute() => s.ExpectEqualSign();
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL/INDENT_SAMPLE.cs
+namespace ValreRex.Xml.Dialects.F4112 { internal static unsafe class D_p_text { extension(global::Native.XmlStreamScanner s) {
+      internal int GetAttributeShortList(string[] l) => s.ReadAttributeEnumIndex(l);
+      internal void UnknownChild() => s.ExpectEqualSign();
+} } }
+
+// 002_ASLL/src/ValreRex/ASLL/URL.cs
+namespace ValreRex.Xml.Dialects.F4471 { internal static unsafe class D_p_text { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanAttribute() => s.ExpectEqualSign();
+} } }
