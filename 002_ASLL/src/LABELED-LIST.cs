@@ -92,7 +92,7 @@ namespace ValreRex.ASLL
   } //VARIATION_POINT
   public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
   {
-   Trace.Scope();
+   global::ValreRex.ASLL.VToolbox.INSTANCE.require();
    ToXmlCore(sbXml, sTag, sType); 
    sbXml.Write('\r', '\n');
   }//ToXml
@@ -169,7 +169,7 @@ namespace ValreRex.ASLL
 
   public static LABELED_LIST FromXml(string sXml)
   {
-   Trace.Scope();
+   global::ValreRex.ASLL.VToolbox.INSTANCE.require();
    using (XmlScanner scanner = new XmlScanner(sXml, @"LABELED-LIST", false))
    {
     bool bScanEndTag;
@@ -356,7 +356,7 @@ namespace ValreRex.ASLL
       labeled_list.m_LABELED_ITEM = new List<LABELED_ITEM>();
      }
      bool bref;
-     labeled_list.m_LABELED_ITEM.Add(LABELED_ITEM.ScanXml(scanner, out bref));
+     labeled_list.m_LABELED_ITEM.Add(ValreRex.ASLL.LABELED_ITEM.ScanXml(scanner, out bref));
      if (bref)
      {
       scanner.RequiredByteCount(15);

@@ -1,0 +1,127 @@
+// Scanner members of the p-lists files' dialects that Dialects.g.cs does not map, each onto Native.XmlStreamScanner's own
+// members (positions and offsets count UTF-16 chars, as everywhere in that scanner).
+
+// 002_ASLL/src/LABELED-LIST.cs
+namespace ValreRex.Xml.Dialects.F3150
+{
+    internal static unsafe class D_p_lists
+    {
+        extension(global::Native.XmlStreamScanner s)
+        {
+            internal bool Is2BytesAt(long o, string t) => s.CharBuffer[s.ReadPosition + o] == t[0] && s.CharBuffer[s.ReadPosition + o + 1] == t[1];
+            internal bool IsByteAt(long o, char c) => s.CharBuffer[s.ReadPosition + o] == c;
+            internal void Move2Bytes(long n) => s.ReadPosition += (uint)n;
+            internal void MoveBytes(long n) => s.ReadPosition += (uint)n;
+            internal void MoveByte() => s.ReadPosition++;
+            internal void ThrowMissingEndElement(string sTag) => s.ThrowEndTagMismatch(sTag);
+            internal void ScanComplete() => s.ReadEndTagClose();
+        }
+
+        extension(global::ValreRex.Xml.Helper.XmlSettings)
+        {
+            internal static bool XmlCheck => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
+        }
+    }
+}
+
+// 002_ASLL/src/ASLL/ML_Generated/LABELED_ITEM.cs
+namespace ValreRex.Xml.Dialects.F1309
+{
+    internal static unsafe class D_p_lists
+    {
+        extension(global::Native.XmlStreamScanner s)
+        {
+            internal void ScanAttribute() => s.ExpectEqualSign();
+        }
+
+        extension(global::ValreRex.ASLL.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)
+        {
+            internal static global::ValreRex.ASLL.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXml(global::Native.XmlStreamScanner s, out bool b) => global::ValreRex.ASLL.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH.FromXml__0(s, out b);
+        }
+    }
+}
+
+// 002_ASLL/src/ASLL/TRACEABLE_TEXT.cs
+namespace ValreRex.Xml.Dialects.F1673
+{
+    internal static unsafe class D_p_lists
+    {
+        extension(global::Native.XmlStreamScanner s)
+        {
+            internal int m__levelU { get => s.TagDepth; set => s.TagDepth = value; }
+            internal string[] m__elementNames => s.TagStack;
+            internal bool VCheckElementExist(uint o) => s.IsTagEnd(o);
+            internal void VMoveForwardAndThrow(string sTag) => s.ThrowEndTagMismatch(sTag);
+            internal void VThrowTagNotClosed() => s.ReadEndTagClose();
+            internal int VScanXsdNCName(string[] l) => s.ReadAttributeEnumIndex(l);
+        }
+
+        extension(global::ValreRex.Xml.Helper.XmlSettings)
+        {
+            internal static bool Validate => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
+        }
+
+        // read methods of children whose classes are not partial, under the names TRACEABLE-TEXT calls them by
+        extension(global::ValreRex.ASLL.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)
+        {
+            internal static global::ValreRex.ASLL.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ScanMULTI_LANGUAGE_OVERVIEW_PARAGRAPH(global::Native.XmlStreamScanner s, out bool b) => global::ValreRex.ASLL.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH.FromXml__0(s, out b);
+        }
+        extension(global::ValreRex.ASLL.CATEGORY_STRING)
+        {
+            internal static global::ValreRex.ASLL.CATEGORY_STRING ScanCATEGORY_STRING(global::Native.XmlStreamScanner s, out bool b) => global::ValreRex.ASLL.CATEGORY_STRING.FromXml__0(s, out b);
+        }
+        extension(global::ValreRex.ASLL.TRACEABLE_TEXTSHORT_NAME_FRAGMENTS)
+        {
+            internal static global::ValreRex.ASLL.TRACEABLE_TEXTSHORT_NAME_FRAGMENTS ScanTRACEABLE_TEXTSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => global::ValreRex.ASLL.TRACEABLE_TEXTSHORT_NAME_FRAGMENTS.ReadXml(s, out b);
+        }
+        extension(global::ValreRex.ASLL.TRACEABLE_TEXTTRACE_REFS)
+        {
+            internal static global::ValreRex.ASLL.TRACEABLE_TEXTTRACE_REFS ScanTRACEABLE_TEXTTRACE_REFS(global::Native.XmlStreamScanner s, out bool b) => global::ValreRex.ASLL.TRACEABLE_TEXTTRACE_REFS.ReadXml(s, out b);
+        }
+    }
+}
+
+// read methods under the names TRACEABLE-TEXT calls them by, as members of the (partial) child classes
+namespace ValreRex.ASLL
+{
+    public partial class MSR_QUERY_P_2
+    {
+        internal static MSR_QUERY_P_2 ScanMSR_QUERY_P_2(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class MULTI_LANGUAGE_PARAGRAPH
+    {
+        internal static MULTI_LANGUAGE_PARAGRAPH ScanMULTI_LANGUAGE_PARAGRAPH(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class MULTI_LANGUAGE_VERBATIM
+    {
+        internal static MULTI_LANGUAGE_VERBATIM ScanMULTI_LANGUAGE_VERBATIM(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class LIST
+    {
+        internal static LIST ScanLIST(global::Native.XmlStreamScanner s, out bool b) => FromXml01(s, out b);
+    }
+    public partial class DEF_LIST
+    {
+        internal static DEF_LIST ScanDEF_LIST(global::Native.XmlStreamScanner s, out bool b) => FromXml_local(s, out b);
+    }
+    public partial class LABELED_LIST
+    {
+        internal static LABELED_LIST ScanLABELED_LIST(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class ML_FORMULA
+    {
+        internal static ML_FORMULA ScanML_FORMULA(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class ML_FIGURE
+    {
+        internal static ML_FIGURE ScanML_FIGURE(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class NOTE
+    {
+        internal static NOTE ScanNOTE(global::Native.XmlStreamScanner s, out bool b) => iut(s, out b);
+    }
+    public partial class STRUCTURED_REQ
+    {
+        internal static STRUCTURED_REQ ScanSTRUCTURED_REQ(global::Native.XmlStreamScanner s, out bool b) => FromXmlInt(s, out b);
+    }
+}
