@@ -125,3 +125,44 @@ namespace ValreRex.ASLL
         internal static STRUCTURED_REQ ScanSTRUCTURED_REQ(global::Native.XmlStreamScanner s, out bool b) => FromXmlInt(s, out b);
     }
 }
+
+// 002_ASLL/src/ValreRex/ASLL/STRUCTURED_REQ.cs
+namespace ValreRex.Xml.Dialects.F4454
+{
+    internal static unsafe class D_p_lists
+    {
+        extension(global::Native.XmlStreamScanner s)
+        {
+            internal void SkipEndTag() => s.ReadEndTagClose();
+        }
+
+        extension(global::ValreRex.Xml.Helper.XmlSettings)
+        {
+            internal static bool bUsePatternCheckOnSet => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
+        }
+
+        extension(global::ValreRex.ASLL.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)
+        {
+            internal static global::ValreRex.ASLL.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => global::ValreRex.ASLL.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH.FromXml__0(s, out b);
+        }
+    }
+
+    // a second class: the read method has the same name and parameters as the one above
+    internal static unsafe class D_p_lists_2
+    {
+        extension(global::ValreRex.ASLL.CATEGORY_STRING)
+        {
+            internal static global::ValreRex.ASLL.CATEGORY_STRING FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => global::ValreRex.ASLL.CATEGORY_STRING.FromXml__0(s, out b);
+        }
+    }
+}
+
+// the enum label tables STRUCTURED-REQ reads and writes its BREAK and KEEP-WITH-PREVIOUS attributes with (index = enum value)
+namespace ValreRex.Xml.Helper
+{
+    internal static class XmlEnum
+    {
+        internal static readonly string[] ga_sCHAPTER_ENUM_BREAK__SIMPLE = { "BREAK", "NO-BREAK" };
+        internal static readonly string[] ga_sKEEP_WITH_PREVIOUS_ENUM__SIMPLE = { "KEEP", "NO-KEEP" };
+    }
+}
