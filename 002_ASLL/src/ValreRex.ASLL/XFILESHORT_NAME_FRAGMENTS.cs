@@ -30,7 +30,7 @@ namespace ValreRex.ASLL
 
 		public void ToXml(XmlStreamWriter sbXml, string sTag)
 		{
-			DBGIf.Begin(DBGC.Defaults,DBGT.Always);
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			WriteXml(sbXml, sTag);
 			sbXml.Write('\r', '\n');
 		}
@@ -60,7 +60,7 @@ namespace ValreRex.ASLL
 
 		public static XFILESHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			DBGIf.Begin(DBGC.Defaults,DBGT.Always);
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			// open stream
 			using (XmlScanner XmlReader = new XmlScanner(sXml,"SHORT-NAME-FRAGMENTS",false))
 			{

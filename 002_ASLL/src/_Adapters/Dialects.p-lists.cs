@@ -166,3 +166,187 @@ namespace ValreRex.Xml.Helper
         internal static readonly string[] ga_sKEEP_WITH_PREVIOUS_ENUM__SIMPLE = { "KEEP", "NO-KEEP" };
     }
 }
+
+// 002_ASLL/src/Import/STRUCTURED-REQTRACE-REFSTRACE-REF.cs
+namespace ValreRex.Xml.Dialects.F3121
+{
+    internal static unsafe class D_p_lists
+    {
+        extension(global::Native.XmlStreamScanner s)
+        {
+            internal string ScanContentXs() => s.ReadString();
+        }
+    }
+}
+
+// 002_ASLL/src/ValreRex.ASLL/XFILESHORT_NAME_FRAGMENTS.cs: CChar/ChN are the chars at the read position and N chars after it,
+// CBWChar4 the two chars at the read position as one 32-bit value
+namespace ValreRex.Xml.Dialects.F4209
+{
+    internal static unsafe class D_p_lists
+    {
+        extension(global::Native.XmlStreamScanner s)
+        {
+            internal char CChar => (char)s.CharBuffer[s.ReadPosition];
+            internal void PInc() => s.ReadPosition++;
+            internal uint CBWChar4 => *(uint*)(s.CharBuffer + s.ReadPosition);
+            internal char Ch1 => (char)s.CharBuffer[s.ReadPosition + 1];
+            internal char Ch2 => (char)s.CharBuffer[s.ReadPosition + 2];
+            internal char Ch3 => (char)s.CharBuffer[s.ReadPosition + 3];
+            internal char Ch4 => (char)s.CharBuffer[s.ReadPosition + 4];
+            internal char Ch5 => (char)s.CharBuffer[s.ReadPosition + 5];
+            internal char Ch6 => (char)s.CharBuffer[s.ReadPosition + 6];
+            internal char Ch7 => (char)s.CharBuffer[s.ReadPosition + 7];
+            internal char Ch8 => (char)s.CharBuffer[s.ReadPosition + 8];
+            internal char Ch9 => (char)s.CharBuffer[s.ReadPosition + 9];
+            internal char Ch10 => (char)s.CharBuffer[s.ReadPosition + 10];
+            internal char Ch11 => (char)s.CharBuffer[s.ReadPosition + 11];
+            internal char Ch12 => (char)s.CharBuffer[s.ReadPosition + 12];
+            internal char Ch13 => (char)s.CharBuffer[s.ReadPosition + 13];
+            internal char Ch14 => (char)s.CharBuffer[s.ReadPosition + 14];
+            internal char Ch15 => (char)s.CharBuffer[s.ReadPosition + 15];
+            internal char Ch16 => (char)s.CharBuffer[s.ReadPosition + 16];
+            internal char Ch17 => (char)s.CharBuffer[s.ReadPosition + 17];
+            internal char Ch18 => (char)s.CharBuffer[s.ReadPosition + 18];
+            internal char Ch19 => (char)s.CharBuffer[s.ReadPosition + 19];
+            internal char Ch20 => (char)s.CharBuffer[s.ReadPosition + 20];
+        }
+    }
+}
+
+// 002_ASLL/src/ASLL/DEF_LIST.cs
+namespace ValreRex.Xml.Dialects.F924
+{
+    internal static unsafe class D_p_lists
+    {
+        extension(global::Native.XmlStreamScanner s)
+        {
+            internal void SkipFuzzyEndTag() => s.ReadEndTagClose();
+        }
+
+        extension(global::ValreRex.Xml.Helper.XmlSettings)
+        {
+            internal static bool checkPatterns => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
+        }
+    }
+}
+
+// 002_ASLL/src/ASLL/ML-FIGURE.cs
+namespace ValreRex.Xml.Dialects.F1308
+{
+    internal static unsafe class D_p_lists
+    {
+        extension(global::ValreRex.Xml.Helper.XmlSettings)
+        {
+            internal static bool DoCheckPatterns => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
+        }
+    }
+}
+
+// 002_ASLL/src/ASLL/XFILE.cs
+namespace ValreRex.Xml.Dialects.F1756
+{
+    internal static unsafe class D_p_lists
+    {
+        extension(global::Native.XmlStreamScanner s)
+        {
+            internal void UnexpectedChain() => s.ExpectEqualSign();
+        }
+    }
+}
+
+// 002_ASLL/src/PublicationXML_2.46.0/WELTEVIK/LIST.cs
+namespace ValreRex.Xml.Dialects.F3437
+{
+    internal static unsafe class D_p_lists
+    {
+        extension(global::Native.XmlStreamScanner s)
+        {
+            internal void CountError() => s.ExpectEqualSign();
+            internal void StackPop() => s.PopTag();
+        }
+
+        extension(global::ValreRex.Xml.Helper.XmlSettings)
+        {
+            internal static bool bCheckPattern_VIEW => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
+        }
+    }
+}
+
+// 002_ASLL/src/XmlReader.d/cs/MSR_QUERY_ARG.cs
+namespace ValreRex.Xml.Dialects.F4808
+{
+    internal static unsafe class D_p_lists
+    {
+        extension(global::Native.XmlStreamScanner s)
+        {
+            internal void VulcanScanThrowsXmlException() => s.ExpectEqualSign();
+        }
+    }
+}
+
+// 002_ASLL/src/XmlReader.d/cs/SDGSDX_REF.cs
+namespace ValreRex.Xml.Dialects.F4810
+{
+    internal static unsafe class D_p_lists
+    {
+        extension(global::Native.XmlStreamScanner s)
+        {
+            internal void VulcanScanThrowsXmlException() => s.ExpectEqualSign();
+        }
+    }
+}
+
+// 002_ASLL/src/m/ASLL/SDG_CAPTION.cs
+namespace ValreRex.Xml.Dialects.F5331
+{
+    internal static unsafe class D_p_lists
+    {
+        extension(global::ValreRex.ASLL.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)
+        {
+            internal static global::ValreRex.ASLL.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXml(global::Native.XmlStreamScanner s, out bool b) => global::ValreRex.ASLL.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH.FromXml__0(s, out b);
+        }
+    }
+}
+
+// 002_ASLL/src/GRAPHIC.cs
+namespace ValreRex.Xml.Dialects.F2940
+{
+    internal static unsafe class D_p_lists
+    {
+        extension(global::Native.XmlStreamScanner s)
+        {
+            internal void ScanUnknownXmlAttribute() => s.ExpectEqualSign();
+        }
+    }
+}
+
+// 002_ASLL/src/ralbetor/ASLL/GRAPHICREVISION-LABELS.cs (a file without a generated dialect block)
+namespace ValreRex.Xml.Dialects.P_lists_GRAPHICREVISION_LABELS
+{
+    internal static unsafe class D_p_lists
+    {
+        extension(global::Native.XmlStreamScanner s)
+        {
+            internal uint pc { get => s.ReadPosition; set => s.ReadPosition = value; }
+            internal ushort* _iBufferStart => s.CharBuffer;
+            internal int ts { get => s.TagDepth; set => s.TagDepth = value; }
+            internal string[] te => s.TagStack;
+            internal void EnsureScan(long n) => s.EnsureChars((int)n);
+            internal bool IsPresent_(long o) => s.IsTagEnd((uint)o);
+            internal void FastScan_S() => s.SkipWhitespaceAndComments();
+            internal void ExpectETag_(string sTag) => s.ThrowEndTagMismatch(sTag);
+            internal void ETagRest_() => s.ReadEndTagClose();
+            internal bool STag_rest_() => s.ReadTagClose();
+        }
+    }
+}
+
+// read methods under the names the p-lists files call them by, as members of the (partial) child classes
+namespace ValreRex.ASLL
+{
+    public partial class GRAPHICREVISION_LABELS
+    {
+        internal static GRAPHICREVISION_LABELS FromXml_GRAPHICREVISION_LABELS(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
+}

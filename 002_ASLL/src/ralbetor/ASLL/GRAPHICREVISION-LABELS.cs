@@ -1,4 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.P_lists_GRAPHICREVISION_LABELS;
 using System.Collections.Generic;
 
 
@@ -6,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class GRAPHICREVISION_LABELS
+	public partial class GRAPHICREVISION_LABELS
 	{
 		#region REVISION_LABEL
 
@@ -23,7 +24,7 @@ namespace ValreRex.ASLL
 
 		public void ToXml(XmlStreamWriter sbXml, string sTag)
 		{
-			DC.AssertLevel(0);
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXml_(sbXml, sTag);
 			sbXml.Append("\r\n");
 		}
@@ -56,7 +57,7 @@ namespace ValreRex.ASLL
 
 		public static GRAPHICREVISION_LABELS  FromXml(string sXml)
 		{
-			DC.AssertLevel(0); 
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require(); 
 			using(var stream = new XmlStreamReader(sXml, "REVISION-LABELS", false))
 			{
 				bool bScanEndTag;
