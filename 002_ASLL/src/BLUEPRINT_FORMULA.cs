@@ -66,11 +66,11 @@ namespace ValreRex.ASLL
                 {
                     SYSC_STRING_REF x_1;
                     if ((x_1 = o as SYSC_STRING_REF) != null)
-                        x_1.__n2db1beb22c24b1d2b270bcc3(sbXml, "SYSC-STRING-REF", "SYSC-STRING-REF");
+                        x_1.ToXml_impl(sbXml, "SYSC-STRING-REF", "SYSC-STRING-REF");
 
                     SYSC_REF x_2;
                     if ((x_2 = o as SYSC_REF) != null)
-                        x_2.__n2db1beb22c24b1d2b270bcc3(sbXml, "SYSC-REF", "SYSC-REF");
+                        x_2.ToXml_impl(sbXml, "SYSC-REF", "SYSC-REF");
 
                     BLUEPRINT_FORMULAECUC_QUERY_REF x_3;
                     if ((x_3 = o as BLUEPRINT_FORMULAECUC_QUERY_REF) != null)

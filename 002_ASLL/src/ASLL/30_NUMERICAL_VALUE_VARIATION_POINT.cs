@@ -128,9 +128,9 @@ namespace ValreRex.ASLL
                 foreach (object x in m_Choice)
                 {
                     if (x is SYSC_STRING_REF)
-                        ((SYSC_STRING_REF)x).ToXmlInternal(sbXml, "SYSC-STRING-REF", "SYSC-STRING-REF");
+                        ((SYSC_STRING_REF)x).ToXml_impl(sbXml, "SYSC-STRING-REF", "SYSC-STRING-REF");
                     if (x is SYSC_REF)
-                        ((SYSC_REF)x).ToXmlInternal(sbXml, "SYSC-REF", "SYSC-REF");
+                        ((SYSC_REF)x).ToXml_impl(sbXml, "SYSC-REF", "SYSC-REF");
                     if (x is ValreRex.Xml.Helper.XString)
                     {
                         ValreRex.Xml.Helper.XString s = (ValreRex.Xml.Helper.XString)x;

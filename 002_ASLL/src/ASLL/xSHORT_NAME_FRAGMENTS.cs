@@ -1,3 +1,4 @@
+using ReadCtl = global::Native.XmlStreamScanner;
 using System.Collections.Generic;
 using static System.Runtime.CompilerServices.RuntimeHelpers;
 using ValreRex.Xml.Helper;

@@ -2,7 +2,6 @@ using ReadCtl = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F1962;
 using System;
 using System.Collections.Generic;
-using static ValreRex.ASLL.ASLL_WS49;
 using ValreRex.Xml.Helper;
 using static System.Runtime.CompilerServices.RuntimeHelpers;
 

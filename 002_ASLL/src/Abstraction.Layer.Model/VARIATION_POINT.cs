@@ -273,7 +273,7 @@ namespace ValreRex.ASLL
           s.Skip(5);
 
           bool bR;
-          obj.m_DESC = MULTI_LANGUAGE_OVERVIEW_PARAGRAPH._FromXml (s, out bR);
+          obj.m_DESC = MULTI_LANGUAGE_OVERVIEW_PARAGRAPH.FromXml__0 (s, out bR);
 
           if( bR )
           {

@@ -253,7 +253,7 @@ public partial class DEF_ITEM : ARMultiLangReferrable
 	public static DEF_ITEM FromXml(string sXml)
 	{
 		CodeInjection.Check();
-		using XmlScanner scanner = new XmlScanner(sXml, "DEF-ITEM", bScanHeader: false);
+		using XmlScanner scanner = new XmlScanner(sXml, "DEF-ITEM", false);
 		return ReadXml(scanner, out var _);
 	}
 

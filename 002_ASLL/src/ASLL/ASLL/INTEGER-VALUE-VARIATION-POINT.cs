@@ -66,12 +66,12 @@ namespace ValreRex.ASLL
 								{
 								SYSC_STRING_REF y = x as SYSC_STRING_REF;
 								if (y != null) {
-										y._ToXml(sbXml, "SYSC-STRING-REF", "SYSC-STRING-REF");
+										y.ToXml_impl(sbXml, "SYSC-STRING-REF", "SYSC-STRING-REF");
 								} }
 								{
 								SYSC_REF y = x as SYSC_REF;
 								if (y != null) {
-										y._ToXml(sbXml, "SYSC-REF", "SYSC-REF");
+										y.ToXml_impl(sbXml, "SYSC-REF", "SYSC-REF");
 								} }
 								if ((x is XString)) {
 										XString y = (XString)x;

@@ -104,12 +104,12 @@ namespace ValreRex.ASLL
                     if (obj is SYSC_STRING_REF)
                     {
                         SYSC_STRING_REF instance = (SYSC_STRING_REF)obj;
-                    instance.__SubToXml(sbXml, "SYSC-STRING-REF", "SYSC-STRING-REF");
+                    instance.ToXml_impl(sbXml, "SYSC-STRING-REF", "SYSC-STRING-REF");
                     }
                     if (obj is SYSC_REF)
                     {
                         SYSC_REF instance = (SYSC_REF)obj;
-                    instance.__SubToXml(sbXml, "SYSC-REF", "SYSC-REF");
+                    instance.ToXml_impl(sbXml, "SYSC-REF", "SYSC-REF");
                     }
                     if (obj is XString)
                     {

@@ -132,7 +132,7 @@ namespace ValreRex.ASLL
           | (*(long*)&s.m_pwBuff[s.m_pos+5] - 0x004300550044004FL)
           | (*(long*)&s.m_pwBuff[s.m_pos+9] - 0x004E004F00490054L)
           )
-          && s.EnsureChars(13))
+          && s.IsTagEnd(13))
         {
           s.m_pos += 13;
           bool bIos_ScanEndTag;
@@ -173,7 +173,7 @@ namespace ValreRex.ASLL
           | (*(long*)&s.m_pwBuff[s.m_pos+5] - 0x0049005300530045L)
           | (long)(*(uint*)&s.m_pwBuff[s.m_pos+9] - 0x004E004Fu)
           )
-          && s.EnsureChars(11))
+          && s.IsTagEnd(11))
         {
           s.m_pos += 11;
           bool bEx_ScanEndTag;

@@ -1,0 +1,190 @@
+// Scanner dialect members that Dialects.g.cs lacks, for the variation-point / blueprint-formula files of the
+// ARIdentifiable closure (one namespace per file, as in Dialects.g.cs; each member is mapped onto the role it
+// has in its file). Also the XString / XmlSettings / enum names those files read under their own spellings.
+
+// VARIATION_POINT.cs (Abstraction.Layer.Model)
+namespace ValreRex.Xml.Dialects.F2221 { internal static unsafe class D_p_varpts { extension(global::Native.XmlStreamScanner s) {
+      internal void SkipCharacter() => s.ReadPosition++;
+      internal void ThrowBadEndOfTag() => s.ReadEndTagClose();
+} } }
+
+// CONDITION_BY_FORMULA.cs
+namespace ValreRex.Xml.Dialects.F4354 { internal static unsafe class D_p_varpts {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void __SkipAtt() => s.ExpectEqualSign();
+      internal string __ScanString() => s.ReadOptionalText();
+      internal void __SkipToTagEnd() => s.ReadEndTagClose();
+      internal global::ValreRex.Xml.Helper.XString __ScanXString() => s.ReadXmlString();
+  }
+  extension(global::ValreRex.Xml.Helper.XString x) {
+      internal string m_ValreRex_Xml_Helper_XString { get => x.Text; set => x.Text = value; }
+  }
+} }
+
+// BLUEPRINT_FORMULA.cs
+namespace ValreRex.Xml.Dialects.F2300 { internal static unsafe class D_p_varpts {
+  extension(global::Native.XmlStreamScanner s) {
+      internal global::ValreRex.Xml.Helper.XString __n3ca0e74da0d3920fb1f3a020() => s.ReadXmlString();
+  }
+  extension(global::ValreRex.Xml.Helper.XString x) {
+      internal string __n080c6bec36088345d741de4b { get => x.Text; set => x.Text = value; }
+  }
+} }
+
+// build/ASLL.cs
+namespace ValreRex.Xml.Dialects.F5046 { internal static unsafe class D_p_varpts {
+  extension(global::Native.XmlStreamScanner s) {
+      internal global::ValreRex.Xml.Helper.XString __n3ca0e74da0d3920fb1f3a020() => s.ReadXmlString();
+  }
+  extension(global::ValreRex.Xml.Helper.XString x) {
+      internal string __n080c6bec36088345d741de4b { get => x.Text; set => x.Text = value; }
+  }
+} }
+
+// BLUEPRINT-FORMULAECUC-QUERY-REF.cs: the DEST bound (one past the last literal) under which the DEST name is written
+namespace ValreRex.Xml.Dialects.F4328 { internal static class D_p_varpts {
+  extension(global::ValreRex.ASLL.ECUC_QUERY__SUBTYPES_ENUM) {
+      internal static global::ValreRex.ASLL.ECUC_QUERY__SUBTYPES_ENUM UNKNOWN =>
+          (global::ValreRex.ASLL.ECUC_QUERY__SUBTYPES_ENUM)global::System.Enum.GetValues(typeof(global::ValreRex.ASLL.ECUC_QUERY__SUBTYPES_ENUM)).Length;
+  }
+} }
+
+// BLUEPRINT-FORMULAECUC-REF.cs
+namespace ValreRex.Xml.Dialects.F4329 { internal static class D_p_varpts {
+  extension(global::ValreRex.ASLL.ECUC_DEFINITION_ELEMENT__SUBTYPES_ENUM) {
+      internal static global::ValreRex.ASLL.ECUC_DEFINITION_ELEMENT__SUBTYPES_ENUM UNKNOWN =>
+          (global::ValreRex.ASLL.ECUC_DEFINITION_ELEMENT__SUBTYPES_ENUM)global::System.Enum.GetValues(typeof(global::ValreRex.ASLL.ECUC_DEFINITION_ELEMENT__SUBTYPES_ENUM)).Length;
+  }
+} }
+
+// ValreRex.ASLL/POST_BUILD_VARIANT_CONDITION.cs (VARIATION-POINT containers and proxy ref)
+namespace ValreRex.Xml.Dialects.F4141 { internal static unsafe class D_p_varpts { extension(global::Native.XmlStreamScanner s) {
+      internal bool FindEndEmptyTag() { s.ReadEndTagClose(); return true; }
+      internal int SBStringTableFindLinear(string[] l) => s.ReadAttributeEnumIndex(l);
+      internal void ScanAttributeToken() => s.ExpectEqualSign();
+      internal bool FindEndofEmptyTag_2() => s.SkipAttributesUntilTagEnd();
+} } }
+
+// ValreRex.ASLL.ASLL/ASLL/POST_BUILD_VARIANT_CONDITION.cs
+namespace ValreRex.Xml.Dialects.F3900 { internal static unsafe class D_p_varpts { extension(global::Native.XmlStreamScanner s) {
+      internal void SkipParameter() => s.ExpectEqualSign();
+} } }
+
+// POST_BUILD_VARIANT_CONDITIONMATCHING_CRITERION_REF.cs
+namespace ValreRex.Xml.Dialects.F3901 { internal static unsafe class D_p_varpts {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void SkipParameter() => s.ExpectEqualSign();
+      internal string GetInterpretedValue() => s.ReadString();
+  }
+  extension(global::ValreRex.ASLL.POST_BUILD_VARIANT_CRITERION__SUBTYPES_ENUM) {
+      internal static global::ValreRex.ASLL.POST_BUILD_VARIANT_CRITERION__SUBTYPES_ENUM EMPTY =>
+          (global::ValreRex.ASLL.POST_BUILD_VARIANT_CRITERION__SUBTYPES_ENUM)global::System.Enum.GetValues(typeof(global::ValreRex.ASLL.POST_BUILD_VARIANT_CRITERION__SUBTYPES_ENUM)).Length;
+  }
+} }
+
+// 30_NUMERICAL_VALUE_VARIATION_POINT.cs
+namespace ValreRex.Xml.Dialects.F444 { internal static class D_p_varpts {
+  extension(global::ValreRex.Xml.Helper.XString x) {
+      internal string Value { get => x.Text; set => x.Text = value; }
+  }
+  extension(global::ValreRex.Xml.Helper.XmlSettings) {
+      internal static bool CheckValues => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
+  }
+} }
+
+// INTEGER-VALUE-VARIATION-POINT.cs
+namespace ValreRex.Xml.Dialects.F608 { internal static unsafe class D_p_varpts {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void XSkipAttribute() => s.ExpectEqualSign();
+      internal global::ValreRex.Xml.Helper.XString XReadText() => s.ReadXmlString();
+  }
+  extension(global::ValreRex.Xml.Helper.XString x) {
+      internal string XS { get => x.Text; set => x.Text = value; }
+  }
+  extension(global::ValreRex.Xml.Helper.XmlSettings) {
+      internal static bool Validate => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
+  }
+} }
+
+// FULL_BINDING_TIME_ENUM.cs
+namespace ValreRex.Xml.Dialects.F1178 { internal static unsafe class D_p_varpts { extension(global::Native.XmlStreamScanner s) {
+      internal void skipToTagEnd() => s.ExpectEqualSign();
+} } }
+
+// ARVoidObjectBase_8c.cs
+namespace ValreRex.Xml.Dialects.F516 { internal static unsafe class D_p_varpts { extension(global::Native.XmlStreamScanner s) {
+      internal void CheckAnyAttr() => s.ExpectEqualSign();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+} } }
+
+// REFERRABLE_REF_CONDITIONALREFERRABLE_REF.cs
+namespace ValreRex.Xml.Dialects.F4809 { internal static unsafe class D_p_varpts { extension(global::Native.XmlStreamScanner s) {
+      internal void VulcanScanThrowsXmlException() => s.ExpectEqualSign();
+} } }
+
+// 7._Implementations/C_/ASLL_C_/ASLL.cs: pCur is the cursor, indexed relative to the read position; as the third
+// argument of XmlScanException it gives the line number.
+namespace ValreRex.Xml.Dialects.F106 { internal static unsafe class D_p_varpts {
+  internal readonly struct Cursor
+  {
+      readonly global::Native.XmlStreamScanner m_s;
+      internal Cursor(global::Native.XmlStreamScanner s) { m_s = s; }
+      internal char this[long i] => (char)m_s.CharBuffer[m_s.ReadPosition + i];
+      public static implicit operator uint(Cursor c) => c.m_s.LineNumber;
+  }
+  extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanTag_gt_psb() => s.SkipAttributesUntilTagEnd();
+  }
+  extension(global::Native.XmlStreamScanner) {
+      /// <summary>The scanner needs no static set-up.</summary>
+      internal static bool InitializeDone => true;
+  }
+} }
+
+// MDX7.1-SchemaClasses/ASLL/ASLL.cs
+namespace ValreRex.Xml.Dialects.F3213 { internal static unsafe class D_p_varpts { extension(global::Native.XmlStreamScanner s) {
+      internal string ScanAttributValue() => s.ReadAttributeString();
+      internal void SkipToElementStart() => s.ExpectEqualSign();
+      internal void CheckItemCountError(string t) => s.ThrowEndTagMismatch(t);
+      internal void PopItem() => s.PopTag();
+} } }
+
+// WELTEVIK.cs
+namespace ValreRex.Xml.Dialects.F4613 { internal static unsafe class D_p_varpts {
+  extension(global::Native.XmlStreamScanner s) {
+      internal global::ValreRex.Xml.Helper.XString ScanXString() => s.ReadXmlString();
+  }
+  extension(global::ValreRex.Xml.Helper.XString x) {
+      internal string m_v { get => x.Text; set => x.Text = value; }
+  }
+} }
+
+// Pattern checks on set, under the spellings of ValreRex/ASLL.cs, ASLL.57.cs, ASLL-Csharp-Lib/ASLLlib.cs, DOORS-XSD-A-SW-LLRS-v4_9.cs
+namespace ValreRex.Xml.Dialects.F4297 { internal static class D_p_varpts { extension(global::ValreRex.Xml.Helper.XmlSettings) {
+      internal static bool ValidatePatterns => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
+} } }
+namespace ValreRex.Xml.Dialects.F370 { internal static class D_p_varpts { extension(global::ValreRex.Xml.Helper.XmlSettings) {
+      internal static bool ValidatePatterns => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
+} } }
+namespace ValreRex.Xml.Dialects.F304 { internal static class D_p_varpts { extension(global::ValreRex.Xml.Helper.XmlSettings) {
+      internal static bool DEBUG_SCANNER => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
+} } }
+namespace ValreRex.Xml.Dialects.F3617 { internal static class D_p_varpts { extension(global::ValreRex.Xml.Helper.XmlSettings) {
+      internal static bool CheckAttrValueConstraints => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
+} } }
+
+// STANDARD_NAME_ENUM.cs: its literal table (index = STANDARD_NAME_ENUM__SIMPLE value)
+namespace ValreRex.ASLL
+{
+  public partial class STANDARD_NAME_ENUM
+  {
+    static readonly string[] _aXmlValues = { "AP", "CP", "FO", "TA", "TC" };
+  }
+}
+
+// The licence guard under the spelling of the *_ENUM element classes (STANDARD_NAME_ENUM.cs and others):
+// class_init(class hash, product hash) forwards to the one guard, like the spellings in Guards.g.cs.
+internal static partial class MD5Lib
+{
+    internal static void class_init(string sClassHash, string sProductHash) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+}
