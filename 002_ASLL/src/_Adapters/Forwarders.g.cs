@@ -2,6 +2,10 @@
 // each forwards to the child's own read method.
 namespace ValreRex.ASLL
 {
+    public partial class ACL_PERMISSIONACL_CONTEXTS
+    {
+        internal static ACL_PERMISSIONACL_CONTEXTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class ACL_PERMISSIONACL_OPERATION_REFS
     {
         internal static ACL_PERMISSIONACL_OPERATION_REFS ScanXml(global::Native.XmlStreamScanner s, out bool b) => aii(s, out b);
@@ -439,13 +443,23 @@ namespace ValreRex.ASLL
         internal static ANNOTATIONS xFromXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
         internal static ANNOTATIONS xml_ANNOTATIONS(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
     }
+    public partial class ANY_INSTANCE_REF
+    {
+        internal static ANY_INSTANCE_REF FromStringObject(global::Native.XmlStreamScanner s, out bool b) => all(s, out b);
+        internal static ANY_INSTANCE_REF FromXmlData(global::Native.XmlStreamScanner s, out bool b) => all(s, out b);
+        internal static ANY_INSTANCE_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => all(s, out b);
+        internal static ANY_INSTANCE_REF FromXml_ANY_INSTANCE_REF(global::Native.XmlStreamScanner s, out bool b) => all(s, out b);
+        internal static ANY_INSTANCE_REF FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => all(s, out b);
+        internal static ANY_INSTANCE_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => all(s, out b);
+        internal static ANY_INSTANCE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => all(s, out b);
+        internal static ANY_INSTANCE_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => all(s, out b);
+    }
     public partial class ANY_INSTANCE_REFCONTEXT_ELEMENT_REF
     {
         internal static ANY_INSTANCE_REFCONTEXT_ELEMENT_REF alj(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
     }
     public partial class APPLICATION_ARRAY_ELEMENTINDEX_DATA_TYPE_REF
     {
-        internal static APPLICATION_ARRAY_ELEMENTINDEX_DATA_TYPE_REF ScanAPPLICATION_ARRAY_ELEMENTINDEX_DATA_TYPE_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF
     {
@@ -563,6 +577,13 @@ namespace ValreRex.ASLL
     {
         internal static ASYNCHRONOUS_SERVER_CALL_RESULT_POINTSHORT_NAME_FRAGMENTS _scan(global::Native.XmlStreamScanner s, out bool b) => ate(s, out b);
     }
+    public partial class AUTOSAR_ENGINEERING_OBJECT
+    {
+        internal static AUTOSAR_ENGINEERING_OBJECT AUTOSAR_ENGINEERING_OBJECT_FromXml_Temp2(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+        internal static AUTOSAR_ENGINEERING_OBJECT BodyFromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+        internal static AUTOSAR_ENGINEERING_OBJECT FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+        internal static AUTOSAR_ENGINEERING_OBJECT deserialize(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class AUTOSAR_OPERATION_ARGUMENT_INSTANCESHORT_NAME_FRAGMENTS
     {
         internal static AUTOSAR_OPERATION_ARGUMENT_INSTANCESHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
@@ -625,9 +646,21 @@ namespace ValreRex.ASLL
     {
         internal static BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSTARTS_ON_EVENT_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
+    public partial class BSW_CALLED_ENTITYACCESSED_MODE_GROUPS
+    {
+        internal static BSW_CALLED_ENTITYACCESSED_MODE_GROUPS FromXmlS(global::Native.XmlStreamScanner s, out bool b) => BSW_CALLED_ENTITYACCESSED_MODE_GROUPSFromXML(s, out b);
+    }
     public partial class BSW_CALLED_ENTITYIMPLEMENTED_ENTRY_REF
     {
         internal static BSW_CALLED_ENTITYIMPLEMENTED_ENTRY_REF FromXmlS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_CALLED_ENTITYISSUED_TRIGGERS
+    {
+        internal static BSW_CALLED_ENTITYISSUED_TRIGGERS FromXmlS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_CALLED_ENTITYMANAGED_MODE_GROUPS
+    {
+        internal static BSW_CALLED_ENTITYMANAGED_MODE_GROUPS FromXmlS(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class BSW_CALL_TYPE
     {
@@ -660,6 +693,10 @@ namespace ValreRex.ASLL
     public partial class BSW_DEBUG_INFOVARIABLE_ACCESSED_FOR_DEBUG_REFSVARIABLE_ACCESSED_FOR_DEBUG_REF
     {
         internal static BSW_DEBUG_INFOVARIABLE_ACCESSED_FOR_DEBUG_REFSVARIABLE_ACCESSED_FOR_DEBUG_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class BSW_DISTINGUISHED_PARTITION
+    {
+        internal static BSW_DISTINGUISHED_PARTITION FromXmlX(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class BSW_ENTRY_KIND_ENUM
     {
@@ -745,6 +782,14 @@ namespace ValreRex.ASLL
     {
         internal static BSW_SCHEDULABLE_ENTITYIMPLEMENTED_ENTRY_REF FromXmlV(global::Native.XmlStreamScanner s, out bool b) => ParseElement(s, out b);
     }
+    public partial class BSW_SCHEDULABLE_ENTITYISSUED_TRIGGERS
+    {
+        internal static BSW_SCHEDULABLE_ENTITYISSUED_TRIGGERS FromXmlV(global::Native.XmlStreamScanner s, out bool b) => ParseElement(s, out b);
+    }
+    public partial class BSW_SCHEDULABLE_ENTITYMANAGED_MODE_GROUPS
+    {
+        internal static BSW_SCHEDULABLE_ENTITYMANAGED_MODE_GROUPS FromXmlV(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class BSW_SCHEDULABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFS
     {
         internal static BSW_SCHEDULABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFS FromXmlV(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -761,9 +806,17 @@ namespace ValreRex.ASLL
     {
         internal static BSW_SCHEDULABLE_ENTITYSW_ADDR_METHOD_REF FromXmlV(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class BSW_SCHEDULER_NAME_PREFIX
+    {
+        internal static BSW_SCHEDULER_NAME_PREFIX FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+    }
     public partial class BSW_VARIABLE_ACCESSSHORT_NAME_FRAGMENTS
     {
         internal static BSW_VARIABLE_ACCESSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class BUILD_ACTION_ENVIRONMENTSDGS
+    {
+        internal static BUILD_ACTION_ENVIRONMENTSDGS __fragment(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class BUILD_ACTION_MANIFESTDYNAMIC_ACTION_REFS
     {
@@ -780,6 +833,14 @@ namespace ValreRex.ASLL
     public partial class BURST_PATTERN_EVENT_TRIGGERINGTIMING_CONDITION_REF
     {
         internal static BURST_PATTERN_EVENT_TRIGGERINGTIMING_CONDITION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class BUS_MIRROR_CHANNEL_MAPPING_FLEXRAYSHORT_NAME_FRAGMENTS
+    {
+        internal static BUS_MIRROR_CHANNEL_MAPPING_FLEXRAYSHORT_NAME_FRAGMENTS __FromXml__(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class BUS_MIRROR_CHANNEL_MAPPING_FLEXRAYTARGET_PDU_TRIGGERINGS
+    {
+        internal static BUS_MIRROR_CHANNEL_MAPPING_FLEXRAYTARGET_PDU_TRIGGERINGS __FromXml__(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class BYTE_ORDER_ENUM
     {
@@ -839,6 +900,10 @@ namespace ValreRex.ASLL
     {
         internal static CAN_TP_CONNECTIONTRANSMITTER_REF StaticFromXml(global::Native.XmlStreamScanner s, out bool b) => bzm(s, out b);
     }
+    public partial class CAN_TP_ECU
+    {
+        internal static CAN_TP_ECU FromXml_1(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class CAN_TP_NODECONNECTOR_REF
     {
         internal static CAN_TP_NODECONNECTOR_REF bzs(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -847,6 +912,225 @@ namespace ValreRex.ASLL
     {
         internal static CAPTION Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static CAPTION ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class CATEGORY_STRING
+    {
+        internal static CATEGORY_STRING APG(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING Afb(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING CATEGORY_STRINGFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING CATEGORY_STRINGFromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING CATEGORY_STRINGImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING CATEGORY_STRING_1FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING CATEGORY_STRING_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING CATEGORY_STRING_Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING CATEGORY_STRING_from_xml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING CATEGORY_STRINGfy(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING Create(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING CreateFromTokenList(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING Decode(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING DecodeXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING DeserializeBegin_CATEGORY_STRING(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING DoFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING DoScan(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING Ext(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FindCATEGORY_STRING(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING From(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING From0(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromArXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromInputStream(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromScan(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromStream(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromTag(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXML(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXming(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXml0(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXml1(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXml3(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlA(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlAsn2(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlAssumesPreCheck(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlB(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlC(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlCATEGORY_STRING(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlCategoryString(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlChild(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlContent(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlDM(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlEnsureEnded(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlFast_CATEGORY_STRING(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlFound(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlH(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlHelper(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlI(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlImplementation(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlInlined(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlInnerXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlInternal_0(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlLocalWork(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlObject(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlOnly(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlOverride(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlPart(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlReader(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlS(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlScanHandler(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlSelf(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlStaticCall(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlStream(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlStreamReader(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlSubRoutine(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlTail(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlToClass(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlUnchecked(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlV(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlV3242(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlVirtual(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlWOEP(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlWithOutInitOrExt(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlWork(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlXsdNs(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXml_0(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXml_95888c516061fc70dbd56eca44f12dd9(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXml_A81F2CD6(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXml_C01(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXml_CATEGORY_STRING(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXml_I(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXml_Inner(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXml_Native(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXml__private(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXml_afb(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXml_b(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXml_r(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXml_unmanaged(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXml_unsafe(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXmlb(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING FromXsd(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING Functor(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING Get(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING GetCATEGORY(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING GetCATEGORY_STRING(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING GetElements(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING GetXmlValue(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING Goto(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING ImplicitDataType_Inner(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING Import(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING MSCANCATEGORY_STRING(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING NCATEGORYSTRINGFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING NoParent_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING OneIn(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING ParseCATEGORY_STRING(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING ParseElement(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING Process(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING Read(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING ReadFrom(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING ReadFromXMLint(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING ReadFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING ReadXML_CATEGORY(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING ReadXmlElement(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING SCAN(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING STATIC_ScanTo(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING STD_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING SXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING S_ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING ScanCATEGORY(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING ScanCATEGORYSTRING(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING ScanCATEGORY_STRING(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING ScanElement(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING ScanFrom(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING ScanFromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING ScanNext(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING ScanTAG_CATEGORY(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING ScanTag(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING ScanThis(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING ScanXmlContent(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING ScanXmlDefinition(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING ScanXmlFields(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING Scan_CATEGORY(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING Scan_CATEGORY_STRING(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING Scan_Open_Data_Reference_Array_Value_Type(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING Scanner(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING ScantagCATEGORY(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING Static(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING Unpack(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING Xml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING XmlFrom(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING XmlReadElement(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING XmlS0000(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING XmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING Xml_CATEGORY_STRING(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING Xml_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING _CATEGORY_STRING(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING _FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING _FromXml_CATEGORY_STRING(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING _Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING _Scan_CATEGORY_STRING_(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING __CATEGORY_STRING(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING __FromXmlBase(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING __FromXmlCATEGORY_STRING(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING __FromXml__(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING __GeneratedFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING __Read(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING __Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING __XFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING ___FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING __context_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING __fragment(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING __fromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING __n4405ffc899690060f6e49d86(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING __nf52f0cf40582fa1ce7c2c3e5(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING _scan(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING a_CATEGORY_(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING afb(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING bin(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING cATEGORY(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING ctol(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING deserialize(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING fromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING fromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING fromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING fromXmlStream(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING fromXmlTable(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING from_xml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING gen(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING imp(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING inp(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING ms_CATEGORY_STRING(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING nov(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING s_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING scan(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING scanCATEGORY_STRING(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING scanNode(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING scf(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING schema(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING xFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING xml_CATEGORY_STRING(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
     }
     public partial class CHAPTERSHORT_NAME_FRAGMENTS
     {
@@ -912,9 +1196,16 @@ namespace ValreRex.ASLL
     {
         internal static COLLECTIONSHORT_NAME_FRAGMENTS fromXml(global::Native.XmlStreamScanner s, out bool b) => cga(s, out b);
     }
+    public partial class COLLECTIONSOURCE_INSTANCE_IREFS
+    {
+        internal static COLLECTIONSOURCE_INSTANCE_IREFS fromXml(global::Native.XmlStreamScanner s, out bool b) => FromStringObject(s, out b);
+    }
     public partial class COMPILERSHORT_NAME_FRAGMENTS
     {
         internal static COMPILERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class COMPU_RATIONAL_COEFFS
+    {
     }
     public partial class COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -987,11 +1278,9 @@ namespace ValreRex.ASLL
     }
     public partial class COUPLING_ELEMENTCOMMUNICATION_CLUSTER_REF
     {
-        internal static COUPLING_ELEMENTCOMMUNICATION_CLUSTER_REF Read(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class COUPLING_ELEMENTSHORT_NAME_FRAGMENTS
     {
-        internal static COUPLING_ELEMENTSHORT_NAME_FRAGMENTS Read(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class COUPLING_PORTVLAN_MODIFIER_REF
     {
@@ -1131,7 +1420,6 @@ namespace ValreRex.ASLL
     }
     public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQTARGET_DATA_PROTOTYPE_IN_CS_REF
     {
-        internal static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQTARGET_DATA_PROTOTYPE_IN_CS_REF dfd(global::Native.XmlStreamScanner s, out bool b) => FromXmlKey(s, out b);
     }
     public partial class DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFROOT_DATA_PROTOTYPE_IN_SR_REF
     {
@@ -1350,6 +1638,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_IUMPR_DENOMINATOR_GROUPSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_IUMPR_DENOMINATOR_GROUPSHORT_NAME_FRAGMENTS ScanXmlDefinition(global::Native.XmlStreamScanner s, out bool b) => eim(s, out b);
+    }
+    public partial class DIAGNOSTIC_IUMPR_GROUP_IDENTIFIER
+    {
+        internal static DIAGNOSTIC_IUMPR_GROUP_IDENTIFIER FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAMESHORT_NAME_FRAGMENTS
     {
@@ -1916,6 +2208,10 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_INTEGER_PARAM_DEFRELATED_TRACE_ITEM_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan_ECUC_INTEGER_PARAM_DEFRELATED_TRACE_ITEM_REF(s, out b);
     }
+    public partial class ECUC_MODULE_CONFIGURATION_VALUES_REF_CONDITIONAL
+    {
+        internal static ECUC_MODULE_CONFIGURATION_VALUES_REF_CONDITIONAL ReadXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class ECUC_PARAMETER_DERIVATION_FORMULAECUC_QUERY_REF
     {
         internal static ECUC_PARAMETER_DERIVATION_FORMULAECUC_QUERY_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_ECUC_PARAMETER_DERIVATION_FORMULAECUC_QUERY_REF(s, out b);
@@ -2077,6 +2373,11 @@ namespace ValreRex.ASLL
     {
         internal static EVENT_OCCURRENCE_KIND_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => __nStatic_FromXml(s, out b);
     }
+    public partial class EXCLUSIVE_AREA_NESTING_ORDER
+    {
+        internal static EXCLUSIVE_AREA_NESTING_ORDER FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlHelper(s, out b);
+        internal static EXCLUSIVE_AREA_NESTING_ORDER FromXmlx(global::Native.XmlStreamScanner s, out bool b) => FromXmlHelper(s, out b);
+    }
     public partial class EXCLUSIVE_AREA_NESTING_ORDEREXCLUSIVE_AREA_REFS
     {
         internal static EXCLUSIVE_AREA_NESTING_ORDEREXCLUSIVE_AREA_REFS FromXmlHelper(global::Native.XmlStreamScanner s, out bool b) => glw(s, out b);
@@ -2092,6 +2393,18 @@ namespace ValreRex.ASLL
     public partial class EXECUTABLE_TIMINGSHORT_NAME_FRAGMENTS
     {
         internal static EXECUTABLE_TIMINGSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => gmf(s, out b);
+    }
+    public partial class EXECUTION_DEPENDENCY
+    {
+        internal static EXECUTION_DEPENDENCY ReadXml(global::Native.XmlStreamScanner s, out bool b) => gms(s, out b);
+    }
+    public partial class EXECUTION_ORDER_CONSTRAINTSHORT_NAME_FRAGMENTS
+    {
+        internal static EXECUTION_ORDER_CONSTRAINTSHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool b) => gmu(s, out b);
+    }
+    public partial class EXECUTION_ORDER_CONSTRAINTTRACE_REFSTRACE_REF
+    {
+        internal static EXECUTION_ORDER_CONSTRAINTTRACE_REFSTRACE_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => gmv(s, out b);
     }
     public partial class EXECUTION_ORDER_CONSTRAINT_TYPE_ENUM
     {
@@ -2231,7 +2544,6 @@ namespace ValreRex.ASLL
     }
     public partial class FRAME_MAPPINGTARGET_FRAME_REF
     {
-        internal static FRAME_MAPPINGTARGET_FRAME_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlFound(s, out b);
     }
     public partial class FULL_BINDING_TIME_ENUM
     {
@@ -2329,6 +2641,10 @@ namespace ValreRex.ASLL
     public partial class IDSM_INSTANCESHORT_NAME_FRAGMENTS
     {
         internal static IDSM_INSTANCESHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => hmv(s, out b);
+    }
+    public partial class IDSM_INSTANCE_REF_CONDITIONAL
+    {
+        internal static IDSM_INSTANCE_REF_CONDITIONAL FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => hnh(s, out b);
     }
     public partial class IDSM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS
     {
@@ -2574,7 +2890,6 @@ namespace ValreRex.ASLL
     }
     public partial class LIFE_CYCLE_INFOUSE_INSTEAD_REFS
     {
-        internal static LIFE_CYCLE_INFOUSE_INSTEAD_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_IMPL(s, out b);
     }
     public partial class LIFE_CYCLE_INFO_SETSHORT_NAME_FRAGMENTS
     {
@@ -2599,6 +2914,10 @@ namespace ValreRex.ASLL
     public partial class LIN_FRAME_TRIGGERINGFRAME_REF
     {
         internal static LIN_FRAME_TRIGGERINGFRAME_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => icp(s, out b);
+    }
+    public partial class LIN_FRAME_TRIGGERINGPDU_TRIGGERINGS
+    {
+        internal static LIN_FRAME_TRIGGERINGPDU_TRIGGERINGS __FromXml(global::Native.XmlStreamScanner s, out bool b) => icr(s, out b);
     }
     public partial class LIN_FRAME_TRIGGERINGSHORT_NAME_FRAGMENTS
     {
@@ -2646,6 +2965,10 @@ namespace ValreRex.ASLL
     {
         internal static LOG_TRACE_LOG_MODE_ENUM oca(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
     }
+    public partial class L_ENUM
+    {
+        internal static L_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+    }
     public partial class L_GRAPHIC
     {
         internal static L_GRAPHIC Scan(global::Native.XmlStreamScanner s, out bool b) => hzo(s, out b);
@@ -2663,6 +2986,10 @@ namespace ValreRex.ASLL
     public partial class L_PARAGRAPHTRACE_REF
     {
         internal static L_PARAGRAPHTRACE_REF FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => hzp(s, out b);
+    }
+    public partial class L_PLAIN_TEXT
+    {
+        internal static L_PLAIN_TEXT Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
     }
     public partial class L_VERBATIM
     {
@@ -2697,6 +3024,10 @@ namespace ValreRex.ASLL
     public partial class MC_GROUPMC_FUNCTION_REFS
     {
         internal static MC_GROUPMC_FUNCTION_REFS iki(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class MC_GROUP_DATA_REF_SET_CONDITIONAL
+    {
+        internal static MC_GROUP_DATA_REF_SET_CONDITIONAL FromXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
     public partial class MC_GROUP_DATA_REF_SET_CONDITIONALFLAT_MAP_ENTRY_REFS
     {
@@ -2768,11 +3099,9 @@ namespace ValreRex.ASLL
     }
     public partial class MEMORY_SECTION_LOCATIONPROVIDED_MEMORY_REF
     {
-        internal static MEMORY_SECTION_LOCATIONPROVIDED_MEMORY_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class MEMORY_SECTION_LOCATIONSOFTWARE_MEMORY_SECTION_REF
     {
-        internal static MEMORY_SECTION_LOCATIONSOFTWARE_MEMORY_SECTION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class MEMORY_SECTION_TYPE
     {
@@ -2826,6 +3155,14 @@ namespace ValreRex.ASLL
     public partial class MODE_DECLARATION_GROUP_PROTOTYPE_MAPPINGMODE_DECLARATION_MAPPING_SET_REF
     {
         internal static MODE_DECLARATION_GROUP_PROTOTYPE_MAPPINGMODE_DECLARATION_MAPPING_SET_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => iol(s, out b);
+    }
+    public partial class MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONAL
+    {
+        internal static MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONAL FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+        internal static MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONAL FromXml_New(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+        internal static MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONAL MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONALFromXML(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+        internal static MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONAL ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+        internal static MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONAL __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
     }
     public partial class MODE_DECLARATION_MAPPINGSECOND_MODE_REF
     {
@@ -3081,6 +3418,224 @@ namespace ValreRex.ASLL
         internal static MULTILANGUAGE_LONG_NAME xFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static MULTILANGUAGE_LONG_NAME xml_MULTILANGUAGE_LONG_NAME(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class MULTI_LANGUAGE_OVERVIEW_PARAGRAPH
+    {
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH APG(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH Afa(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH Create(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH CreateFromTokenList(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH Decode(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DecodeXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DeserializeBegin_MULTI_LANGUAGE_OVERVIEW_PARAGRAPH(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DoFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DoScan(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH Ext(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FindMULTI_LANGUAGE_OVERVIEW_PARAGRAPH(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH From(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH From0(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromArXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromInputStream(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromScan(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromStream(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromTag(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXML(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXming(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXml0(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXml1(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXml3(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlA(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlAsn2(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlAssumesPreCheck(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlB(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlC(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlChild(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlContent(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlDM(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlEnsureEnded(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlFast_MULTI_LANGUAGE_OVERVIEW_PARAGRAPH(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlFound(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlH(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlHelper(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlI(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlImplementation(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlInlined(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlInnerXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlInternal_0(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlLocalWork(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlMULTI_LANGUAGE_OVERVIEW_PARAGRAPH(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlMultiLanguageOverviewParagraph(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlObject(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlOnly(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlOverride(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlPart(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlReader(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlS(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlScanHandler(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlSelf(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlStaticCall(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlStream(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlStreamReader(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlSubRoutine(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlTail(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlToClass(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlUnchecked(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlV(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlV3242(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlVirtual(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlWOEP(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlWithOutInitOrExt(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlWork(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlXsdNs(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXml_0(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXml_A81F2CD6(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXml_C01(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXml_I(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXml_Inner(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXml_MULTI_LANGUAGE_OVERVIEW_PARAGRAPH(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXml_Native(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXml__private(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXml_afa(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXml_b(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXml_b10283ecb772839f54060115e06c5534(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXml_r(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXml_unmanaged(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXml_unsafe(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXmlb(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH FromXsd(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH Functor(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH Get(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH GetDESC(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH GetElements(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH GetMULTI_LANGUAGE_OVERVIEW_PARAGRAPH(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH GetXmlValue(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH Goto(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ImplicitDataType_Inner(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH Import(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH MSCANMULTI_LANGUAGE_OVERVIEW_PARAGRAPH(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH MULTI_LANGUAGE_OVERVIEW_PARAGRAPHFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH MULTI_LANGUAGE_OVERVIEW_PARAGRAPHFromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH MULTI_LANGUAGE_OVERVIEW_PARAGRAPHImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH MULTI_LANGUAGE_OVERVIEW_PARAGRAPH_1FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH MULTI_LANGUAGE_OVERVIEW_PARAGRAPH_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH MULTI_LANGUAGE_OVERVIEW_PARAGRAPH_Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH MULTI_LANGUAGE_OVERVIEW_PARAGRAPH_from_xml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH MULTI_LANGUAGE_OVERVIEW_PARAGRAPHfy(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH NMULTILANGUAGEOVERVIEWPARAGRAPHFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH NoParent_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH OneIn(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ParseElement(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ParseMULTI_LANGUAGE_OVERVIEW_PARAGRAPH(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH Process(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH Read(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ReadFrom(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ReadFromXMLint(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ReadFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ReadXML_DESC(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ReadXmlElement(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH SCAN(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH STATIC_ScanTo(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH STD_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH SXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH S_ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ScanElement(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ScanFrom(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ScanFromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ScanMULTILANGUAGEOVERVIEWPARAGRAPH(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ScanMULTI_LANGUAGE_OVERVIEW_PARAGRAPH(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ScanNext(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ScanTAG_DESC(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ScanTag(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ScanThis(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ScanXmlContent(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ScanXmlDefinition(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ScanXmlFields(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH Scan_DESC(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH Scan_MULTI_LANGUAGE_OVERVIEW_PARAGRAPH(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH Scan_Open_Data_Reference_Array_Value_Type(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH Scanner(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ScantagDESC(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH Static(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH Unpack(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH Xml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH XmlFrom(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH XmlReadElement(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH XmlS0000(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH XmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH Xml_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH Xml_MULTI_LANGUAGE_OVERVIEW_PARAGRAPH(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH _FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH _FromXml_MULTI_LANGUAGE_OVERVIEW_PARAGRAPH(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH _MULTI_LANGUAGE_OVERVIEW_PARAGRAPH(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH _Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH _Scan_MULTI_LANGUAGE_OVERVIEW_PARAGRAPH_(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH __FromXmlBase(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH __FromXmlMULTI_LANGUAGE_OVERVIEW_PARAGRAPH(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH __FromXml__(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH __GeneratedFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH __MULTI_LANGUAGE_OVERVIEW_PARAGRAPH(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH __Read(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH __Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH __XFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ___FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH __context_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH __fragment(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH __fromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH __n6d2fe72331fa02e7c0782f2a(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH __nab041a6865db2d53752030c1(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH _scan(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH a_DESC_(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH afa(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH bin(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ctol(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH deserialize(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH fromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH fromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH fromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH fromXmlStream(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH fromXmlTable(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH from_xml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH gen(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH imp(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH inp(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH mULTILANGUAGEOVERVIEWPARAGRAPH(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ms_MULTI_LANGUAGE_OVERVIEW_PARAGRAPH(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH nov(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH s_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH scan(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH scanMULTI_LANGUAGE_OVERVIEW_PARAGRAPH(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH scanNode(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH scf(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH schema(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH xFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH xml_MULTI_LANGUAGE_OVERVIEW_PARAGRAPH(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+    }
     public partial class MULTI_LANGUAGE_PARAGRAPH
     {
         internal static MULTI_LANGUAGE_PARAGRAPH FromXml1(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -3176,6 +3731,11 @@ namespace ValreRex.ASLL
     {
         internal static NV_DATA_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
     }
+    public partial class NV_DATA_PORT_ANNOTATION
+    {
+        internal static NV_DATA_PORT_ANNOTATION FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static NV_DATA_PORT_ANNOTATION ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class NV_DATA_PORT_ANNOTATIONVARIABLE_REF
     {
         internal static NV_DATA_PORT_ANNOTATIONVARIABLE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
@@ -3248,6 +3808,14 @@ namespace ValreRex.ASLL
     {
         internal static PASS_THROUGH_SW_CONNECTORSHORT_NAME_FRAGMENTS FromScan(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
     }
+    public partial class PDUR_I_PDU_GROUPI_PDUS
+    {
+        internal static PDUR_I_PDU_GROUPI_PDUS FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class PDUR_I_PDU_GROUPSHORT_NAME_FRAGMENTS
+    {
+        internal static PDUR_I_PDU_GROUPSHORT_NAME_FRAGMENTS FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class PDU_COLLECTION_SEMANTICS_ENUM
     {
         internal static PDU_COLLECTION_SEMANTICS_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -3256,6 +3824,15 @@ namespace ValreRex.ASLL
     {
         internal static PDU_COLLECTION_TRIGGER_ENUM FromXml0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static PDU_COLLECTION_TRIGGER_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PDU_TRIGGERING_REF_CONDITIONAL
+    {
+        internal static PDU_TRIGGERING_REF_CONDITIONAL FromXmlI(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static PDU_TRIGGERING_REF_CONDITIONAL FromXmlReal(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static PDU_TRIGGERING_REF_CONDITIONAL GetNext(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static PDU_TRIGGERING_REF_CONDITIONAL ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static PDU_TRIGGERING_REF_CONDITIONAL __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static PDU_TRIGGERING_REF_CONDITIONAL jga(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class PERMISSIBLE_SIGNAL_PATHPHYSICAL_CHANNEL_REFS
     {
@@ -3281,7 +3858,6 @@ namespace ValreRex.ASLL
     }
     public partial class PERSISTENCY_FILESHORT_NAME_FRAGMENTS
     {
-        internal static PERSISTENCY_FILESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => internalFromXml(s, out b);
     }
     public partial class PERSISTENCY_PORT_PROTOTYPE_TO_FILE_STORAGE_MAPPINGFILE_STORAGE_REF
     {
@@ -3352,6 +3928,14 @@ namespace ValreRex.ASLL
         internal static POST_BUILD_VARIANT_CONDITION FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
         internal static POST_BUILD_VARIANT_CONDITION __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class POST_BUILD_VARIANT_CRITERION_VALUE
+    {
+        internal static POST_BUILD_VARIANT_CRITERION_VALUE FromXmlSpecial(global::Native.XmlStreamScanner s, out bool b) => jsn(s, out b);
+    }
+    public partial class POST_BUILD_VARIANT_CRITERION_VALUE_SETPOST_BUILD_VARIANT_CRITERION_VALUES
+    {
+        internal static POST_BUILD_VARIANT_CRITERION_VALUE_SETPOST_BUILD_VARIANT_CRITERION_VALUES ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlSpecial(s, out b);
+    }
     public partial class POST_BUILD_VARIANT_CRITERION_VALUE_SETSHORT_NAME_FRAGMENTS
     {
         internal static POST_BUILD_VARIANT_CRITERION_VALUE_SETSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlSpecial(s, out b);
@@ -3410,6 +3994,10 @@ namespace ValreRex.ASLL
     {
         internal static PROVIDED_SOMEIP_SERVICE_INSTANCESHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class PR_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS
+    {
+        internal static PR_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
     public partial class PULSE_TEST_ENUM
     {
         internal static PULSE_TEST_ENUM odp(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
@@ -3426,6 +4014,10 @@ namespace ValreRex.ASLL
     public partial class P_OPERATION_IN_ATOMIC_SWC_INSTANCE_REFTARGET_PROVIDED_OPERATION_REF
     {
         internal static P_OPERATION_IN_ATOMIC_SWC_INSTANCE_REFTARGET_PROVIDED_OPERATION_REF FromXml_(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class P_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS
+    {
+        internal static P_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS P_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONSFromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class P_PORT_PROTOTYPESHORT_NAME_FRAGMENTS
     {
@@ -3556,6 +4148,11 @@ namespace ValreRex.ASLL
     public partial class ROLE_BASED_MC_DATA_ASSIGNMENTEXECUTION_CONTEXT_REFS
     {
         internal static ROLE_BASED_MC_DATA_ASSIGNMENTEXECUTION_CONTEXT_REFS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class ROLE_BASED_PORT_ASSIGNMENT
+    {
+        internal static ROLE_BASED_PORT_ASSIGNMENT ParseXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static ROLE_BASED_PORT_ASSIGNMENT __FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPEAPPLICATION_TYPE_REF
     {
@@ -3690,6 +4287,10 @@ namespace ValreRex.ASLL
     {
         internal static R_OPERATION_IN_ATOMIC_SWC_INSTANCE_REFTARGET_REQUIRED_OPERATION_REF _FromXml1(global::Native.XmlStreamScanner s, out bool b) => kak(s, out b);
     }
+    public partial class R_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS
+    {
+        internal static R_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS kay(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
     public partial class R_PORT_PROTOTYPEREQUIRED_INTERFACE_TREF
     {
         internal static R_PORT_PROTOTYPEREQUIRED_INTERFACE_TREF kbh(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
@@ -3745,6 +4346,10 @@ namespace ValreRex.ASLL
     {
         internal static SDG_CONTENTSSDX_REF FromXml0(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
     }
+    public partial class SDG_DEFSHORT_NAME_FRAGMENTS
+    {
+        internal static SDG_DEFSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml0(s, out b);
+    }
     public partial class SDG_FOREIGN_REFERENCESHORT_NAME_FRAGMENTS
     {
         internal static SDG_FOREIGN_REFERENCESHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -3753,9 +4358,17 @@ namespace ValreRex.ASLL
     {
         internal static SDG_FOREIGN_REFERENCE_WITH_VARIATIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ktk(s, out b);
     }
+    public partial class SDG_FOREIGN_REFERENCE_WITH_VARIATIONVALID_BINDING_TIMES
+    {
+        internal static SDG_FOREIGN_REFERENCE_WITH_VARIATIONVALID_BINDING_TIMES FromXml(global::Native.XmlStreamScanner s, out bool b) => ktm(s, out b);
+    }
     public partial class SDG_PRIMITIVE_ATTRIBUTESHORT_NAME_FRAGMENTS
     {
         internal static SDG_PRIMITIVE_ATTRIBUTESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class SECTION_NAME_PREFIX
+    {
+        internal static SECTION_NAME_PREFIX GenTestDataIn(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SECTION_NAME_PREFIXIMPLEMENTED_IN_REF
     {
@@ -3771,11 +4384,9 @@ namespace ValreRex.ASLL
     }
     public partial class SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSECURITY_EVENT_DEFINITION_REF
     {
-        internal static SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSECURITY_EVENT_DEFINITION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSECURITY_EVENT_DEFINITION_REFFromXml(s, out b);
     }
     public partial class SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSHORT_NAME_FRAGMENTS
     {
-        internal static SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSHORT_NAME_FRAGMENTSFromXml(s, out b);
     }
     public partial class SEC_OC_CRYPTO_SERVICE_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -3836,6 +4447,10 @@ namespace ValreRex.ASLL
     public partial class SERVICE_INTERFACE_METHOD_MAPPINGTARGET_METHOD_REF
     {
         internal static SERVICE_INTERFACE_METHOD_MAPPINGTARGET_METHOD_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlBody(s, out b);
+    }
+    public partial class SERVICE_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
+    {
+        internal static SERVICE_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS FromXmlI(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml1349022618(s, out b);
     }
     public partial class SERVICE_SW_COMPONENT_TYPEUNIT_GROUP_REFS
     {
@@ -3921,6 +4536,10 @@ namespace ValreRex.ASLL
     {
         internal static SOCKET_ADDRESSSHORT_NAME_FRAGMENTS ScanFrom(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class SOCKET_ADDRESS_REF_CONDITIONAL
+    {
+        internal static SOCKET_ADDRESS_REF_CONDITIONAL SerFromXml_0(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class SOFTWARE_CLUSTERCONTAINED_FIBEX_ELEMENT_REFS
     {
         internal static SOFTWARE_CLUSTERCONTAINED_FIBEX_ELEMENT_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => SOFTWARE_CLUSTERCONTAINED_FIBEX_ELEMENT_REFS_FromXmlScan(s, out b);
@@ -3977,9 +4596,17 @@ namespace ValreRex.ASLL
     {
         internal static SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIGSHORT_NAME_FRAGMENTS ctol(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
     }
+    public partial class SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIG_REF_CONDITIONAL
+    {
+        internal static SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIG_REF_CONDITIONAL lte(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIGSHORT_NAME_FRAGMENTS
     {
         internal static SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIGSHORT_NAME_FRAGMENTS ScanFromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL
+    {
+        internal static SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL ltj(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONALSOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF
     {
@@ -4021,6 +4648,10 @@ namespace ValreRex.ASLL
     {
         internal static STANDARD_NAME_ENUM FromXml_AttributeContent(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class STATE_DEPENDENT_STARTUP_CONFIGEXECUTION_DEPENDENCYS
+    {
+        internal static STATE_DEPENDENT_STARTUP_CONFIGEXECUTION_DEPENDENCYS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class STATE_DEPENDENT_STARTUP_CONFIGFUNCTION_GROUP_STATE_IREFS
     {
         internal static STATE_DEPENDENT_STARTUP_CONFIGFUNCTION_GROUP_STATE_IREFS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -4028,6 +4659,10 @@ namespace ValreRex.ASLL
     public partial class STATE_DEPENDENT_STARTUP_CONFIGRESOURCE_GROUP_REF
     {
         internal static STATE_DEPENDENT_STARTUP_CONFIGRESOURCE_GROUP_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class STATIC_SOCKET_CONNECTIONREMOTE_ADDRESSS
+    {
+        internal static STATIC_SOCKET_CONNECTIONREMOTE_ADDRESSS GetSTATIC_SOCKET_CONNECTIONREMOTE_ADDRESSS(global::Native.XmlStreamScanner s, out bool b) => SerFromXml(s, out b);
     }
     public partial class STD
     {
@@ -4176,6 +4811,10 @@ namespace ValreRex.ASLL
     {
         internal static SW_COMPONENT_PROTOTYPETYPE_TREF __Read(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
     }
+    public partial class SW_DATA_DEF_PROPS_CONDITIONALSW_VALUE_BLOCK_SIZE_MULTS
+    {
+        internal static SW_DATA_DEF_PROPS_CONDITIONALSW_VALUE_BLOCK_SIZE_MULTS mcb(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SW_DATA_DEPENDENCY_ARGS_NESTED_SEQ2MC_DATA_INSTANCE_VAR_REF
     {
         internal static SW_DATA_DEPENDENCY_ARGS_NESTED_SEQ2MC_DATA_INSTANCE_VAR_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -4187,6 +4826,18 @@ namespace ValreRex.ASLL
     public partial class SW_RECORD_LAYOUT_GROUP_CONTENTSW_RECORD_LAYOUT_REF
     {
         internal static SW_RECORD_LAYOUT_GROUP_CONTENTSW_RECORD_LAYOUT_REF FromXml_SW_RECORD_LAYOUT_GROUP_CONTENTSW_RECORD_LAYOUT_REF(global::Native.XmlStreamScanner s, out bool b) => mdo(s, out b);
+    }
+    public partial class SW_SYSTEMCONSTANT_VALUE_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static SW_SYSTEMCONSTANT_VALUE_SETSHORT_NAME_FRAGMENTS FromXmlScanHandler(global::Native.XmlStreamScanner s, out bool b) => XmlScannerInternal(s, out b);
+    }
+    public partial class SW_SYSTEMCONSTANT_VALUE_SETSW_SYSTEMCONSTANT_VALUES
+    {
+        internal static SW_SYSTEMCONSTANT_VALUE_SETSW_SYSTEMCONSTANT_VALUES FromXmlScanHandler(global::Native.XmlStreamScanner s, out bool b) => XmlScannerInternal(s, out b);
+    }
+    public partial class SW_SYSTEMCONST_VALUE
+    {
+        internal static SW_SYSTEMCONST_VALUE XmlScannerInternal(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class SW_VARIABLE_REF_PROXYMC_DATA_INSTANCE_VAR_REF
     {
@@ -4371,6 +5022,30 @@ namespace ValreRex.ASLL
         internal static TEXTUAL_CONDITION FromXml_Renamed(global::Native.XmlStreamScanner s, out bool b) => mxs(s, out b);
         internal static TEXTUAL_CONDITION __FromXml(global::Native.XmlStreamScanner s, out bool b) => mxs(s, out b);
     }
+    public partial class TEXT_TABLE_MAPPINGVALUE_PAIRS
+    {
+        internal static TEXT_TABLE_MAPPINGVALUE_PAIRS FromXml_VALUE_PAIRS(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
+    }
+    public partial class TEXT_TABLE_VALUE_PAIR
+    {
+        internal static TEXT_TABLE_VALUE_PAIR FromXmlEx(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class TEXT_VALUE_SPECIFICATION
+    {
+        internal static TEXT_VALUE_SPECIFICATION DeserializeXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TEXT_VALUE_SPECIFICATION FromUtil(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TEXT_VALUE_SPECIFICATION FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TEXT_VALUE_SPECIFICATION FromXml_DEFAULT(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TEXT_VALUE_SPECIFICATION InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TEXT_VALUE_SPECIFICATION ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TEXT_VALUE_SPECIFICATION SaxScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TEXT_VALUE_SPECIFICATION Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TEXT_VALUE_SPECIFICATION ScanInternal_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TEXT_VALUE_SPECIFICATION ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TEXT_VALUE_SPECIFICATION TextValueSpecificationFromXmlAsh(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TEXT_VALUE_SPECIFICATION __PrivateFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TEXT_VALUE_SPECIFICATION mxr(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGPERSISTENCY_DEPLOYMENT_ELEMENT_REF
     {
         internal static TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGPERSISTENCY_DEPLOYMENT_ELEMENT_REF mxw(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -4499,6 +5174,12 @@ namespace ValreRex.ASLL
     public partial class TRIGGER_I_PDU_SEND_CONDITION
     {
         internal static TRIGGER_I_PDU_SEND_CONDITION FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class TRIGGER_REF_CONDITIONAL
+    {
+        internal static TRIGGER_REF_CONDITIONAL FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_TRIGGER_REF_CONDITIONAL(s, out b);
+        internal static TRIGGER_REF_CONDITIONAL FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_TRIGGER_REF_CONDITIONAL(s, out b);
+        internal static TRIGGER_REF_CONDITIONAL ParseElement(global::Native.XmlStreamScanner s, out bool b) => FromXml_TRIGGER_REF_CONDITIONAL(s, out b);
     }
     public partial class TRIGGER_TO_SIGNAL_MAPPINGEVENT_HANDLER_REFS
     {
@@ -4847,6 +5528,10 @@ namespace ValreRex.ASLL
     public partial class VFB_TIMINGSHORT_NAME_FRAGMENTS
     {
         internal static VFB_TIMINGSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class VIEW_MAPSECOND_ELEMENT_INSTANCE_IREFS
+    {
+        internal static VIEW_MAPSECOND_ELEMENT_INSTANCE_IREFS ntp(global::Native.XmlStreamScanner s, out bool b) => FromXml_all(s, out b);
     }
     public partial class VIEW_MAPSHORT_NAME_FRAGMENTS
     {

@@ -560,14 +560,3 @@ namespace ValreRex.ASLL
     }
 }
 
-namespace ValreRex.ASLL
-{
-    partial class L_ENUM
-    {
-        internal static L_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) => FromXml__0(s, out bScanEndTag);
-    }
-    partial class L_PLAIN_TEXT
-    {
-        internal static L_PLAIN_TEXT Parse(global::Native.XmlStreamScanner s, out bool bScanEndTag) => FromXml__0(s, out bScanEndTag);
-    }
-}

@@ -4,7 +4,7 @@ namespace ValreRex.ASLL
     using ValreRex.Xml.Helper;
     using ValreRex.ASLL;
 
-    public class CATEGORY_STRING : ARObjectBase
+    public partial class CATEGORY_STRING : ARObjectBase
     {
         protected string m_Value;
 

@@ -4,7 +4,7 @@ namespace ValreRex.ASLL
     using ValreRex.Xml.Helper;
     using ValreRex.ASLL;
 
-    public class MULTI_LANGUAGE_OVERVIEW_PARAGRAPH : ARObjectBase
+    public partial class MULTI_LANGUAGE_OVERVIEW_PARAGRAPH : ARObjectBase
     {
         protected System.Collections.Generic.List<L_OVERVIEW_PARAGRAPH> m_L_2;
 
