@@ -54,13 +54,13 @@ public partial class L_PARAGRAPH : ARObjectBase
     if (m_S != null)
     {
       sbXml.Append(" S=\"");
-      sbXml.Write(m_S);
+      sbXml.WriteEscaped(m_S);
       sbXml.Append('\"');
     }
     if (m_T != null)
     {
       sbXml.Append(" T=\"");
-      sbXml.Write(m_T);
+      sbXml.WriteEscaped(m_T);
       sbXml.Append('\"');
     }
     /* Required */

@@ -26,12 +26,12 @@ namespace VDMOffline.Tests.AsllText
         [Fact]
         public void LanguageParagraph_ReadsMixedContent_AndWritesItBack()
         {
-            string xml = "<L-1 S=\"s\" L=\"FOR-ALL\">" + Mixed + "<FT>ft <TT>q</TT></FT>x</L-1>";
+            string xml = "<L-1 S=\"a&amp;b\" L=\"FOR-ALL\">" + Mixed + "<FT>ft <TT>q</TT></FT>x</L-1>";
             using (var s = new XmlStreamScanner(xml, "L-1", false))
             {
                 L_PARAGRAPH p = L_PARAGRAPH.FromXmlInt(s, out bool bScanEndTag);
                 Assert.True(bScanEndTag);
-                Assert.Equal("s", p.S);
+                Assert.Equal("a&b", p.S);
                 Assert.Equal("Hello ", ((XString)p.Choice[0]).Text);
                 Assert.IsType<TT>(p.Choice[1]);
                 Assert.IsType<SL_PARAGRAPH>(p.Choice[7]);
