@@ -375,7 +375,7 @@ namespace ValreRex.ASLL
                         sp.NeedChars(10);
                         if (sp.m_pXml[sp.m_iOff] == '<' && sp.m_pXml[sp.m_iOff + 1] == 'D' &&
                             *(long*)(sp.m_pXml + sp.m_iOff + 1) == 0x002D004600450044 &&
-                            *(long*)(sp.m_pXml + sp.m_iOff + 5) == 0x004D005400450049 &&
+                            *(long*)(sp.m_pXml + sp.m_iOff + 5) == 0x004D004500540049 &&
                             sp.IsStartTagChar(9))
                         {
                             sp.m_iOff = sp.m_iOff + 9;
@@ -391,7 +391,7 @@ namespace ValreRex.ASLL
                                 if (
                                     *(uint*)(sp.m_pXml + sp.m_iOff) != 0x002F003C
                                  || *(long*)(sp.m_pXml + sp.m_iOff + 2) != 0x002D004600450044
-                                 || *(long*)(sp.m_pXml + sp.m_iOff + 6) != 0x004D005400450049) // ErrorHandling </DEF-ITEM>
+                                 || *(long*)(sp.m_pXml + sp.m_iOff + 6) != 0x004D004500540049) // ErrorHandling </DEF-ITEM>
                                 {
                                     sp.ThrowExpectedException("DEF-ITEM");
                                 }
