@@ -126,6 +126,26 @@ namespace VDMOffline.Tests.AsllLists
         }
 
         [Fact]
+        public void MsrQueryP2_ReadsPropsNameAndArguments()
+        {
+            MSR_QUERY_P_2 query = Read<MSR_QUERY_P_2>("<MSR-QUERY-P-2><MSR-QUERY-PROPS><MSR-QUERY-NAME>n</MSR-QUERY-NAME><MSR-QUERY-ARG SI=\"a\">v</MSR-QUERY-ARG><MSR-QUERY-ARG SI=\"b\">w</MSR-QUERY-ARG></MSR-QUERY-PROPS></MSR-QUERY-P-2>",
+                "MSR-QUERY-P-2", MSR_QUERY_P_2.FromXml);
+            Assert.Equal("n", query.MSR_QUERY_PROPS.MSR_QUERY_NAME.Value);
+            Assert.Equal(2, query.MSR_QUERY_PROPS.MSR_QUERY_ARG.Count);
+            Assert.Equal("b", query.MSR_QUERY_PROPS.MSR_QUERY_ARG[1].SI);
+            Assert.Equal("w", query.MSR_QUERY_PROPS.MSR_QUERY_ARG[1].Value);
+        }
+
+        [Fact]
+        public void SdgsdxRef_ReadsDestIndexAndPath()
+        {
+            SDGSDX_REF reference = Read<SDGSDX_REF>("<SDGSDX-REF DEST=\"TRACEABLE-TEXT\" INDEX=\"3\">/p/x</SDGSDX-REF>", "SDGSDX-REF", SDGSDX_REF.FromXml);
+            Assert.Equal("TRACEABLE_TEXT", reference.DEST.ToString());
+            Assert.Equal("3", reference.INDEX);
+            Assert.Equal("/p/x", reference.Value);
+        }
+
+        [Fact]
         public void LabeledList_AWrongEndTagIsAnError()
         {
             Assert.Throws<ValreRex.Xml.Helper.XmlScanException>(() => Read<LABELED_LIST>("<LABELED-LIST><LABELED-ITEM><ITEM-LABEL><L-2 L=\"EN\">one</L-2></ITEM-LABEL></LABELED-ITEX></LABELED-LIST>", "LABELED-LIST", LABELED_LIST.ScanXml));
