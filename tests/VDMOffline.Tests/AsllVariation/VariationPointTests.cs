@@ -96,6 +96,29 @@ namespace VDMOffline.Tests.AsllVariation
         }
 
         [Fact]
+        public void EcucQueryRef_WritesItsDest_AndReadsItBack()
+        {
+            var query = new BLUEPRINT_FORMULAECUC_QUERY_REF { DEST = ECUC_QUERY__SUBTYPES_ENUM.ECUC_QUERY, Value = "/Ecuc/Q1" };
+            string written = Write(w => query.ToXmlX(w, "ECUC-QUERY-REF", "BLUEPRINT-FORMULAECUC-QUERY-REF"));
+            string element = written.Substring(written.IndexOf("<ECUC-QUERY-REF"));
+            Assert.StartsWith("<ECUC-QUERY-REF DEST=\"ECUC-QUERY\">/Ecuc/Q1</ECUC-QUERY-REF>", element);
+
+            using (var s = new XmlStreamScanner(element, "ECUC-QUERY-REF", false))
+            {
+                BLUEPRINT_FORMULAECUC_QUERY_REF read = BLUEPRINT_FORMULAECUC_QUERY_REF.FromXmlX(s, out bool bScanEndTag);
+                Assert.Equal(ECUC_QUERY__SUBTYPES_ENUM.ECUC_QUERY, read.DEST);
+                Assert.Equal("/Ecuc/Q1", read.Value);
+            }
+        }
+
+        [Fact]
+        public void StandardNameEnum_PublicEntries_RefuseWithoutLicence()
+        {
+            Assert.Throws<ValreRex.Xml.Helper.License.InvalidLicenseException>(() => STANDARD_NAME_ENUM.FromXml("<STANDARD-NAME-ENUM>AP</STANDARD-NAME-ENUM>"));
+            Assert.Throws<ValreRex.Xml.Helper.License.InvalidLicenseException>(() => new STANDARD_NAME_ENUM().ToXml(null, "APPLIES-TO", "STANDARD-NAME-ENUM"));
+        }
+
+        [Fact]
         public void StandardNameEnum_ReadsItsLiteral_AndRejectsAnUnknownOne()
         {
             using (var s = new XmlStreamScanner("<APPLIES-TO>FO</APPLIES-TO>", "APPLIES-TO", false))
