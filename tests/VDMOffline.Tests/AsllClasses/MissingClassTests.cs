@@ -49,5 +49,26 @@ namespace VDMOffline.Tests.AsllClasses
                 Assert.Throws<XmlScanException>(() => TIMING_EVENTSTART_ON_EVENT_REF.Scan(s, out bool bScanEndTag));
             }
         }
+        [Fact]
+        public void ModeInBswModuleDescriptionInstanceRef_IsReadByTheEventThatHoldsIt()
+        {
+            const string xml = "<DISABLED-IN-MODE-IREFS>\r\n"
+                + "<DISABLED-IN-MODE-IREF>\r\n"
+                + "  <CONTEXT-MODE-DECLARATION-GROUP-REF DEST=\"MODE-DECLARATION-GROUP-PROTOTYPE\">/Bsw/EcuM/Modes</CONTEXT-MODE-DECLARATION-GROUP-REF>\r\n"
+                + "  <TARGET-MODE-REF DEST=\"MODE-DECLARATION\">/Modes/EcuM/RUN</TARGET-MODE-REF>\r\n"
+                + "</DISABLED-IN-MODE-IREF>\r\n"
+                + "<DISABLED-IN-MODE-IREF S=\"x\"/>\r\n"
+                + "</DISABLED-IN-MODE-IREFS>";
+            using (var s = new XmlStreamScanner(xml, "DISABLED-IN-MODE-IREFS", false))
+            {
+                BSW_OPERATION_INVOKED_EVENTDISABLED_IN_MODE_IREFS read = BSW_OPERATION_INVOKED_EVENTDISABLED_IN_MODE_IREFS.FromXml(s, out bool bScanEndTag);
+                Assert.Equal(2, read.DISABLED_IN_MODE_IREF.Count);
+                Assert.Equal("/Bsw/EcuM/Modes", read.DISABLED_IN_MODE_IREF[0].CONTEXT_MODE_DECLARATION_GROUP_REF.Value);
+                Assert.Equal(MODE_DECLARATION__SUBTYPES_ENUM.MODE_DECLARATION, read.DISABLED_IN_MODE_IREF[0].TARGET_MODE_REF.DEST);
+                Assert.Equal("/Modes/EcuM/RUN", read.DISABLED_IN_MODE_IREF[0].TARGET_MODE_REF.Value);
+                Assert.Equal("x", read.DISABLED_IN_MODE_IREF[1].S);
+                Assert.Null(read.DISABLED_IN_MODE_IREF[1].TARGET_MODE_REF);
+            }
+        }
     }
 }

@@ -120,7 +120,7 @@ namespace ValreRex.ASLL
 				if (s.CanMatch(@"DEST"))
 				{
 					if (bFound_DEST)
-						throw new XmlScanException(Error.iDoubleAttribute, "DEST", s);
+						throw new XmlScanException(Error.iDoubleAttribute, "DEST", s.LineNumber);
 					r.m_DEST = (MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM) s.MatchEnum(EnumNames.ModeDeclarationGroupPrototypeSubtypes);
 					
 					bFound_DEST = true;
@@ -128,35 +128,35 @@ namespace ValreRex.ASLL
 				else if (s.CanMatch(@"S"))
 				{
 					if (bFound_S)
-						throw new XmlScanException(Error.iDoubleAttribute, "S", s);
+						throw new XmlScanException(Error.iDoubleAttribute, "S", s.LineNumber);
 					r.m_S = s.MatchStringValue();
 					bFound_S = true;
 				}
 				else if (s.CanMatch(@"T"))
 				{
 					if (bFound_T)
-						throw new XmlScanException(Error.iDoubleAttribute, "T", s);
+						throw new XmlScanException(Error.iDoubleAttribute, "T", s.LineNumber);
 					r.m_T = s.MatchStringValue();
 					bFound_T = true;
 				}
 				else if (s.CanMatch(@"BASE"))
 				{
 					if (bFound_BASE)
-						throw new XmlScanException(Error.iDoubleAttribute, "BASE", s);
+						throw new XmlScanException(Error.iDoubleAttribute, "BASE", s.LineNumber);
 					r.m_BASE = s.MatchStringValue();
 					bFound_BASE = true;
 				}
 				else if (s.CanMatch(@"BLUEPRINT-VALUE"))
 				{
 					if (bFound_BLUEPRINT_VALUE)
-						throw new XmlScanException(Error.iDoubleAttribute, "BLUEPRINT-VALUE", s);
+						throw new XmlScanException(Error.iDoubleAttribute, "BLUEPRINT-VALUE", s.LineNumber);
 					r.m_BLUEPRINT_VALUE = s.MatchStringValue();
 					bFound_BLUEPRINT_VALUE = true;
 				}
 				else if (s.CanMatch(@"INDEX"))
 				{
 					if (bFound_INDEX)
-						throw new XmlScanException(Error.iDoubleAttribute, "INDEX", s);
+						throw new XmlScanException(Error.iDoubleAttribute, "INDEX", s.LineNumber);
 					r.m_INDEX = s.MatchStringValue();
 					bFound_INDEX = true;
 				}
@@ -168,7 +168,7 @@ namespace ValreRex.ASLL
 			s.CurrentAttributeName = null;
 			
 			if (!bFound_DEST)
- 				throw new XmlScanException(Error.iMandatoryAttsMiss, "MODE-IN-BSW-MODULE-DESCRIPTION-INSTANCE-REFCONTEXT-MODE-DECLARATION-GROUP-REF", s);
+ 				throw new XmlScanException(Error.iMandatoryAttsMiss, "MODE-IN-BSW-MODULE-DESCRIPTION-INSTANCE-REFCONTEXT-MODE-DECLARATION-GROUP-REF", s.LineNumber);
 
 			bScanEndTag = true;
 			if (s.CanMatch(@">"))
@@ -314,7 +314,7 @@ namespace ValreRex.ASLL
 				if (s.CanMatch(@"DEST"))
 				{
 					if (bFound_DEST)
-						throw new XmlScanException(Error.iDoubleAttribute, "DEST", s);
+						throw new XmlScanException(Error.iDoubleAttribute, "DEST", s.LineNumber);
 					r.m_DEST = (MODE_DECLARATION__SUBTYPES_ENUM) s.MatchEnum(EnumNames.ModeDeclarationSubtypes);
 					
 					bFound_DEST = true;
@@ -322,35 +322,35 @@ namespace ValreRex.ASLL
 				else if (s.CanMatch(@"S"))
 				{
 					if (bFound_S)
-						throw new XmlScanException(Error.iDoubleAttribute, "S", s);
+						throw new XmlScanException(Error.iDoubleAttribute, "S", s.LineNumber);
 					r.m_S = s.MatchStringValue();
 					bFound_S = true;
 				}
 				else if (s.CanMatch(@"T"))
 				{
 					if (bFound_T)
-						throw new XmlScanException(Error.iDoubleAttribute, "T", s);
+						throw new XmlScanException(Error.iDoubleAttribute, "T", s.LineNumber);
 					r.m_T = s.MatchStringValue();
 					bFound_T = true;
 				}
 				else if (s.CanMatch(@"BASE"))
 				{
 					if (bFound_BASE)
-						throw new XmlScanException(Error.iDoubleAttribute, "BASE", s);
+						throw new XmlScanException(Error.iDoubleAttribute, "BASE", s.LineNumber);
 					r.m_BASE = s.MatchStringValue();
 					bFound_BASE = true;
 				}
 				else if (s.CanMatch(@"BLUEPRINT-VALUE"))
 				{
 					if (bFound_BLUEPRINT_VALUE)
-						throw new XmlScanException(Error.iDoubleAttribute, "BLUEPRINT-VALUE", s);
+						throw new XmlScanException(Error.iDoubleAttribute, "BLUEPRINT-VALUE", s.LineNumber);
 					r.m_BLUEPRINT_VALUE = s.MatchStringValue();
 					bFound_BLUEPRINT_VALUE = true;
 				}
 				else if (s.CanMatch(@"INDEX"))
 				{
 					if (bFound_INDEX)
-						throw new XmlScanException(Error.iDoubleAttribute, "INDEX", s);
+						throw new XmlScanException(Error.iDoubleAttribute, "INDEX", s.LineNumber);
 					r.m_INDEX = s.MatchStringValue();
 					bFound_INDEX = true;
 				}
@@ -362,7 +362,7 @@ namespace ValreRex.ASLL
 			s.CurrentAttributeName = null;
 			
 			if (!bFound_DEST)
- 				throw new XmlScanException(Error.iMandatoryAttsMiss, "MODE-IN-BSW-MODULE-DESCRIPTION-INSTANCE-REFTARGET-MODE-REF", s);
+ 				throw new XmlScanException(Error.iMandatoryAttsMiss, "MODE-IN-BSW-MODULE-DESCRIPTION-INSTANCE-REFTARGET-MODE-REF", s.LineNumber);
 
 			bScanEndTag = true;
 			if (s.CanMatch(@">"))

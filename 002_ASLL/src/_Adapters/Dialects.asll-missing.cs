@@ -1,0 +1,47 @@
+// Scanner members that the read methods of files brought back for issue 7 call and that their dialect blocks in
+// Dialects.g.cs lack, written from the core scanner's own members.
+namespace ValreRex.Xml.Dialects.F5414
+{
+    internal static unsafe class D_asll_missing
+    {
+        extension(global::Native.XmlStreamScanner s)
+        {
+            /// <summary>true when the text at the read position is sText: an attribute name followed by '=' (the
+            /// position is then behind the '='), or the tag end '>' or '/>' (the position is then behind it).</summary>
+            internal bool CanMatch(string sText)
+            {
+                if (!s.Peek(sText))
+                {
+                    return false;
+                }
+                if (sText[0] == '>' || sText[0] == '/')
+                {
+                    s.ReadPosition += (uint)sText.Length;
+                    return true;
+                }
+                if (s.CharBuffer[s.ReadPosition + (uint)sText.Length] != '=')
+                {
+                    return false;
+                }
+                s.LastAttributeName = sText;
+                s.ReadPosition += (uint)sText.Length + 1;
+                return true;
+            }
+
+            /// <summary>true when the text at the read position is sText; the position stays.</summary>
+            internal bool Peek(string sText)
+            {
+                s.EnsureChars(sText.Length + 1);
+                ushort* p = s.CharBuffer + s.ReadPosition;
+                for (int i = 0; i < sText.Length; i++)
+                {
+                    if (p[i] != sText[i])
+                    {
+                        return false;
+                    }
+                }
+                return true;
+            }
+        }
+    }
+}
