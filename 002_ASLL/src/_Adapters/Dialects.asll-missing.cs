@@ -45,3 +45,15 @@ namespace ValreRex.Xml.Dialects.F5414
         }
     }
 }
+
+namespace ValreRex.Xml.Dialects.F4111
+{
+    internal static unsafe class D_asll_missing
+    {
+        extension(global::Native.XmlStreamScanner s)
+        {
+            /// <summary>skips an attribute that the element does not know (its name, '=' and value).</summary>
+            internal void UnknownChild() => s.ExpectEqualSign();
+        }
+    }
+}

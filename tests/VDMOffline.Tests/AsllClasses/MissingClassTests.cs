@@ -70,5 +70,20 @@ namespace VDMOffline.Tests.AsllClasses
                 Assert.Null(read.DISABLED_IN_MODE_IREF[1].TARGET_MODE_REF);
             }
         }
+        [Fact]
+        public void ModeDeclarationGroupRefs_AreReadByTheIncludedModeDeclarationGroupSet()
+        {
+            const string xml = "<INCLUDED-MODE-DECLARATION-GROUP-SET>\r\n"
+                + "  <MODE-DECLARATION-GROUP-REFS>\r\n"
+                + "    <MODE-DECLARATION-GROUP-REF DEST=\"MODE-DECLARATION-GROUP\">/Modes/EcuMode</MODE-DECLARATION-GROUP-REF>\r\n"
+                + "    <MODE-DECLARATION-GROUP-REF DEST=\"MODE-DECLARATION-GROUP\">/Modes/ComMode</MODE-DECLARATION-GROUP-REF>\r\n"
+                + "  </MODE-DECLARATION-GROUP-REFS>\r\n"
+                + "</INCLUDED-MODE-DECLARATION-GROUP-SET>";
+            using (var s = new XmlStreamScanner(xml, "INCLUDED-MODE-DECLARATION-GROUP-SET", false))
+            {
+                INCLUDED_MODE_DECLARATION_GROUP_SET read = INCLUDED_MODE_DECLARATION_GROUP_SET._FromXml(s, out bool bScanEndTag);
+                Assert.Equal(new[] { "/Modes/EcuMode", "/Modes/ComMode" }, read.MODE_DECLARATION_GROUP_REFS.MODE_DECLARATION_GROUP_REF.ConvertAll(r => r.Value).ToArray());
+            }
+        }
     }
 }
