@@ -57,3 +57,15 @@ namespace ValreRex.Xml.Dialects.F4111
         }
     }
 }
+
+namespace ValreRex.Xml.Dialects.F1545
+{
+    internal static unsafe class D_asll_missing
+    {
+        extension(global::Native.XmlStreamScanner s)
+        {
+            /// <summary>skips an attribute that the element does not know (its name, '=' and value).</summary>
+            internal void _Scan_AttributesIgnore() => s.ExpectEqualSign();
+        }
+    }
+}

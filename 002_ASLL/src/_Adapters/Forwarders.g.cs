@@ -2824,6 +2824,10 @@ namespace ValreRex.ASLL
     {
         internal static SOMEIP_PROVIDED_EVENT_GROUPSHORT_NAME_FRAGMENTS _SOMEIP_PROVIDED_EVENT_GROUP_a_SHORT_NAME_FRAGMENTS_(global::Native.XmlStreamScanner s, out bool b) => lsm(s, out b);
     }
+    public partial class SOMEIP_REQUIRED_EVENT_GROUPEVENT_GROUP_REF
+    {
+        internal static SOMEIP_REQUIRED_EVENT_GROUPEVENT_GROUP_REF Parse(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class SOMEIP_REQUIRED_EVENT_GROUPSHORT_NAME_FRAGMENTS
     {
         internal static SOMEIP_REQUIRED_EVENT_GROUPSHORT_NAME_FRAGMENTS Parse(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
