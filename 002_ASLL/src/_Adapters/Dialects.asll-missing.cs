@@ -69,3 +69,15 @@ namespace ValreRex.Xml.Dialects.F1545
         }
     }
 }
+
+namespace ValreRex.Xml.Dialects.F4234
+{
+    internal static unsafe class D_asll_missing
+    {
+        extension(global::Native.XmlStreamScanner s)
+        {
+            /// <summary>the element at the read position is not the end tag sTag that the list expects.</summary>
+            internal void ReportUnexpectedElementSwitchError(string sTag) => s.ThrowEndTagMismatch(sTag);
+        }
+    }
+}

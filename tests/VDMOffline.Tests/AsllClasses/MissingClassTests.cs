@@ -85,5 +85,22 @@ namespace VDMOffline.Tests.AsllClasses
                 Assert.Equal(new[] { "/Modes/EcuMode", "/Modes/ComMode" }, read.MODE_DECLARATION_GROUP_REFS.MODE_DECLARATION_GROUP_REF.ConvertAll(r => r.Value).ToArray());
             }
         }
+        [Fact]
+        public void TlsSecureComPropsRefs_AreReadInOrder_AndAForeignElementEndsTheList()
+        {
+            const string xml = "<IAM-RELEVANT-TLS-SECURE-COM-PROPS-REFS>\r\n"
+                + "  <IAM-RELEVANT-TLS-SECURE-COM-PROPS-REF DEST=\"TLS-SECURE-COM-PROPS\">/Sec/TlsA</IAM-RELEVANT-TLS-SECURE-COM-PROPS-REF>\r\n"
+                + "  <IAM-RELEVANT-TLS-SECURE-COM-PROPS-REF DEST=\"TLS-SECURE-COM-PROPS\" BASE=\"Sec\">TlsB</IAM-RELEVANT-TLS-SECURE-COM-PROPS-REF>\r\n"
+                + "  <IAM-RELEVANT-TLS-SECURE-COM-PROPS-REFX/>\r\n"
+                + "</IAM-RELEVANT-TLS-SECURE-COM-PROPS-REFS>";
+            using (var s = new XmlStreamScanner(xml, "IAM-RELEVANT-TLS-SECURE-COM-PROPS-REFS", false))
+            {
+                var read = TLS_IAM_REMOTE_SUBJECTIAM_RELEVANT_TLS_SECURE_COM_PROPS_REFS.FromXml(s, out bool bScanEndTag);
+                Assert.Equal(2, read.IAM_RELEVANT_TLS_SECURE_COM_PROPS_REF.Count);
+                Assert.Equal("/Sec/TlsA", read.IAM_RELEVANT_TLS_SECURE_COM_PROPS_REF[0].Value);
+                Assert.Equal("Sec", read.IAM_RELEVANT_TLS_SECURE_COM_PROPS_REF[1].BASE);
+                Assert.Equal("TlsB", read.IAM_RELEVANT_TLS_SECURE_COM_PROPS_REF[1].Value);
+            }
+        }
     }
 }
