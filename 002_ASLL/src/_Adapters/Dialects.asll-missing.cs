@@ -81,3 +81,15 @@ namespace ValreRex.Xml.Dialects.F4234
         }
     }
 }
+
+namespace ValreRex.Xml.Dialects.F5661
+{
+    internal static unsafe class D_asll_missing
+    {
+        extension(global::Native.XmlStreamScanner s)
+        {
+            /// <summary>reads the rest of an end tag up to its '>'.</summary>
+            internal void SkipEndOfEndTag() => s.ReadEndTagClose();
+        }
+    }
+}
