@@ -336,7 +336,7 @@ namespace ValreRex.ASLL
 			}
 			else
 			{
-				bScanEndTag = reader.SkipAttributes();
+				bScanEndTag = reader.SkipAttributesUntilTagEnd();
 			}
 			if (bScanEndTag)
 			{
@@ -472,7 +472,7 @@ namespace ValreRex.ASLL
 			}
 			else
 			{
-				bScanEndTag = reader.SkipAttributes();
+				bScanEndTag = reader.SkipAttributesUntilTagEnd();
 			}
 			if (bScanEndTag)
 			{

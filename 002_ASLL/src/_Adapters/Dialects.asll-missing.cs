@@ -93,3 +93,18 @@ namespace ValreRex.Xml.Dialects.F5661
         }
     }
 }
+
+namespace ValreRex.Xml.Dialects.F505
+{
+    internal static unsafe class D_asll_missing
+    {
+        extension(global::Native.XmlStreamScanner s)
+        {
+            /// <summary>reads an attribute value that is one of the labels in aLabels and gives its index.</summary>
+            internal int AttributeEnum(string[] aLabels) => s.ReadAttributeEnumIndex(aLabels);
+
+            /// <summary>reads the rest of a start tag: true after '>', false after '/>'.</summary>
+            internal bool ScanUntilGreaterThan() => s.SkipAttributesUntilTagEnd();
+        }
+    }
+}
