@@ -354,6 +354,8 @@ namespace ValreRex.ASLL
             return o;
         }
 
+        internal static ETHERNET_FRAME_TRIGGERING Constructor(XmlScanner s, out bool bScanEndTag) => FromXml(s, out bScanEndTag);
+
         internal static ETHERNET_FRAME_TRIGGERING ReadXml(XmlScanner s, out bool bScanEndTag) => FromXml(s, out bScanEndTag);
     }
 }
