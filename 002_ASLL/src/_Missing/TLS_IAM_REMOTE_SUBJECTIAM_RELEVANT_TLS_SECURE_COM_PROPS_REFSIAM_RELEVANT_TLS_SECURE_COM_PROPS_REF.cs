@@ -3,13 +3,15 @@ using XmlScanner = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {
-    /// <summary>ASSIGNED-CONTROLLER-REF of a SAVE-CONFIGURATION-ENTRY: reference to a LIN-SLAVE.</summary>
-    public partial class SAVE_CONFIGURATION_ENTRYASSIGNED_CONTROLLER_REF : ARRefBase
+    /// <summary>IAM-RELEVANT-TLS-SECURE-COM-PROPS-REF of a TLS-IAM-REMOTE-SUBJECT: reference to a TLS-SECURE-COM-PROPS.</summary>
+    public partial class TLS_IAM_REMOTE_SUBJECTIAM_RELEVANT_TLS_SECURE_COM_PROPS_REFSIAM_RELEVANT_TLS_SECURE_COM_PROPS_REF : ARRefBase
     {
-        protected LIN_SLAVE__SUBTYPES_ENUM m_DEST;
+        static readonly string[] s_DEST_Names = { "TLS-SECURE-COM-PROPS" };
+
+        protected TLS_SECURE_COM_PROPS__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
 
-        public LIN_SLAVE__SUBTYPES_ENUM DEST
+        public TLS_SECURE_COM_PROPS__SUBTYPES_ENUM DEST
         {
             get { return m_DEST; }
             set { m_DEST = value; }
@@ -31,17 +33,17 @@ namespace ValreRex.ASLL
 
         internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            sbXml.EnsureCapacity((uint)(5 + sTag.Length + 58 + 64));
+            sbXml.EnsureCapacity((uint)(5 + sTag.Length + 41 + 64));
             sbXml.Append('<');
             sbXml.Append(sTag);
-            if (sType != "SAVE-CONFIGURATION-ENTRYASSIGNED-CONTROLLER-REF")
+            if (sType != "TLS-IAM-REMOTE-SUBJECTIAM-RELEVANT-TLS-SECURE-COM-PROPS-REFSIAM-RELEVANT-TLS-SECURE-COM-PROPS-REF")
             {
-                sbXml.Append(" xsi:type=\"SAVE-CONFIGURATION-ENTRYASSIGNED-CONTROLLER-REF\"");
+                sbXml.Append(" xsi:type=\"TLS-IAM-REMOTE-SUBJECTIAM-RELEVANT-TLS-SECURE-COM-PROPS-REFSIAM-RELEVANT-TLS-SECURE-COM-PROPS-REF\"");
             }
             sbXml.Append(" DEST=\"");
-            if ((int)m_DEST < EnumNames.LIN_SLAVE__SUBTYPES_ENUM.Length)
+            if ((int)m_DEST < s_DEST_Names.Length)
             {
-                sbXml.Append(EnumNames.LIN_SLAVE__SUBTYPES_ENUM[(int)m_DEST]);
+                sbXml.Append(s_DEST_Names[(int)m_DEST]);
             }
             sbXml.Append('"');
             if (m_S != null)
@@ -82,12 +84,12 @@ namespace ValreRex.ASLL
             sbXml.WriteEndTag(sTag);
         }
 
-        public static SAVE_CONFIGURATION_ENTRYASSIGNED_CONTROLLER_REF FromXml(string sXml)
+        public static TLS_IAM_REMOTE_SUBJECTIAM_RELEVANT_TLS_SECURE_COM_PROPS_REFSIAM_RELEVANT_TLS_SECURE_COM_PROPS_REF FromXml(string sXml)
         {
             VToolbox.INSTANCE.require();
-            using (XmlScanner s = new XmlScanner(sXml, "ASSIGNED-CONTROLLER-REF", false))
+            using (XmlScanner s = new XmlScanner(sXml, "IAM-RELEVANT-TLS-SECURE-COM-PROPS-REF", false))
             {
-                return Scan(s, out bool bScanEndTag);
+                return FromXml(s, out bool bScanEndTag);
             }
         }
 
@@ -112,9 +114,9 @@ namespace ValreRex.ASLL
             return true;
         }
 
-        internal static unsafe SAVE_CONFIGURATION_ENTRYASSIGNED_CONTROLLER_REF Scan(XmlScanner s, out bool bScanEndTag)
+        internal static unsafe TLS_IAM_REMOTE_SUBJECTIAM_RELEVANT_TLS_SECURE_COM_PROPS_REFSIAM_RELEVANT_TLS_SECURE_COM_PROPS_REF FromXml(XmlScanner s, out bool bScanEndTag)
         {
-            SAVE_CONFIGURATION_ENTRYASSIGNED_CONTROLLER_REF o = new SAVE_CONFIGURATION_ENTRYASSIGNED_CONTROLLER_REF();
+            TLS_IAM_REMOTE_SUBJECTIAM_RELEVANT_TLS_SECURE_COM_PROPS_REFSIAM_RELEVANT_TLS_SECURE_COM_PROPS_REF o = new TLS_IAM_REMOTE_SUBJECTIAM_RELEVANT_TLS_SECURE_COM_PROPS_REFSIAM_RELEVANT_TLS_SECURE_COM_PROPS_REF();
             bool bDEST = false;
             bool bS = false;
             bool bT = false;
@@ -130,7 +132,7 @@ namespace ValreRex.ASLL
                     {
                         throw new XmlScanException(Error.AttributeAlreadyDefined, "DEST", s.LineNumber);
                     }
-                    o.m_DEST = (LIN_SLAVE__SUBTYPES_ENUM)s.ReadAttributeEnumIndex(EnumNames.LIN_SLAVE__SUBTYPES_ENUM);
+                    o.m_DEST = (TLS_SECURE_COM_PROPS__SUBTYPES_ENUM)s.ReadAttributeEnumIndex(s_DEST_Names);
                     bDEST = true;
                     continue;
                 }
@@ -193,7 +195,7 @@ namespace ValreRex.ASLL
             s.LastAttributeName = null;
             if (!bDEST)
             {
-                throw new XmlScanException(Error.MissingAttributeInClass, "SAVE-CONFIGURATION-ENTRYASSIGNED-CONTROLLER-REF", s.LineNumber);
+                throw new XmlScanException(Error.MissingAttributeInClass, "TLS-IAM-REMOTE-SUBJECTIAM-RELEVANT-TLS-SECURE-COM-PROPS-REFSIAM-RELEVANT-TLS-SECURE-COM-PROPS-REF", s.LineNumber);
             }
             bScanEndTag = true;
             if (s.CharBuffer[s.ReadPosition] == '>')
