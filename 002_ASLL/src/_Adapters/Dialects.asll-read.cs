@@ -678,11 +678,6 @@ namespace ValreRex.Xml.Dialects.F1177 { internal static unsafe class D_asll_read
       internal void skipToTagEnd() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/FULL_BINDING_TIME_ENUM.cs
-namespace ValreRex.Xml.Dialects.F1178 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void skipToTagEnd() => s.ExpectEqualSign();
-} } }
-
 // 002_ASLL/src/ASLL/Full/SM_DIAGNOSTIC_INST_FCN_GROUP-2025-07-18.cs
 namespace ValreRex.Xml.Dialects.F1185 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal void ScanGreaterThanAndText() => s.ReadEndTagClose();
@@ -2465,11 +2460,6 @@ namespace ValreRex.Xml.Dialects.F4449 { internal static unsafe class D_asll_read
       internal void FindFollowOfAttribut() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/URL.cs
-namespace ValreRex.Xml.Dialects.F4471 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void ScanAttribute() => s.ExpectEqualSign();
-} } }
-
 // 002_ASLL/src/ValreRex/ASLL/VARIABLE-IN-ATOMIC-SWC-TYPE-INSTANCE-REF.ROOT-VARIABLE-DATA-PROTOTYPE-REF.cs
 namespace ValreRex.Xml.Dialects.F4476 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal int ConvertStringToEnum(string[] l) => s.ReadAttributeEnumIndex(l);
@@ -2724,21 +2714,6 @@ namespace ValreRex.Xml.Dialects.F4807 { internal static unsafe class D_asll_read
       internal void EndTagFoundError(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void PopElement() => s.PopTag();
       internal void UnexpectedEndTagError() => s.ReadEndTagClose();
-} } }
-
-// 002_ASLL/src/XmlReader.d/cs/MSR_QUERY_ARG.cs
-namespace ValreRex.Xml.Dialects.F4808 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void VulcanScanThrowsXmlException() => s.ExpectEqualSign();
-} } }
-
-// 002_ASLL/src/XmlReader.d/cs/REFERRABLE_REF_CONDITIONALREFERRABLE_REF.cs
-namespace ValreRex.Xml.Dialects.F4809 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void VulcanScanThrowsXmlException() => s.ExpectEqualSign();
-} } }
-
-// 002_ASLL/src/XmlReader.d/cs/SDGSDX_REF.cs
-namespace ValreRex.Xml.Dialects.F4810 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void VulcanScanThrowsXmlException() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/XmlsRoot/SEC_OC_JOB_MAPPING/_SEC_OC_JOB_MAPPINGSEC-OC-JOB-REQUIREMENT-REF.cs

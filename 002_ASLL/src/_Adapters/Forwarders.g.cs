@@ -2,6 +2,10 @@
 // each forwards to the child's own read method.
 namespace ValreRex.ASLL
 {
+    public partial class ACCESS_CONTROL_ENUM
+    {
+        internal static ACCESS_CONTROL_ENUM nvc(global::Native.XmlStreamScanner s, out bool b) => FromXml_internal(s, out b);
+    }
     public partial class ACL_PERMISSIONACL_CONTEXTS
     {
         internal static ACL_PERMISSIONACL_CONTEXTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -229,6 +233,34 @@ namespace ValreRex.ASLL
         internal static ADMIN_DATA schemaShared(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static ADMIN_DATA xFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static ADMIN_DATA xml_ADMIN_DATA(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class AGGREGATION_CONDITIONAGGREGATION_REF
+    {
+        internal static AGGREGATION_CONDITIONAGGREGATION_REF __FromXml_AGGREGATION_CONDITIONAGGREGATION_REF(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class ALIVE_SUPERVISIONCHECKPOINT_REF
+    {
+        internal static ALIVE_SUPERVISIONCHECKPOINT_REF akq(global::Native.XmlStreamScanner s, out bool b) => FromXml_ALIVE_SUPERVISIONCHECKPOINT_REF(s, out b);
+    }
+    public partial class ALIVE_SUPERVISIONSHORT_NAME_FRAGMENTS
+    {
+        internal static ALIVE_SUPERVISIONSHORT_NAME_FRAGMENTS akp(global::Native.XmlStreamScanner s, out bool b) => FromXml_ALIVE_SUPERVISIONSHORT_NAME_FRAGMENTS(s, out b);
+    }
+    public partial class ANALYZED_EXECUTION_TIMEEXCLUSIVE_AREA_REF
+    {
+        internal static ANALYZED_EXECUTION_TIMEEXCLUSIVE_AREA_REF akz(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class ANALYZED_EXECUTION_TIMEEXECUTABLE_ENTITY_REF
+    {
+        internal static ANALYZED_EXECUTION_TIMEEXECUTABLE_ENTITY_REF ala(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
+    public partial class ANALYZED_EXECUTION_TIMEHW_ELEMENT_REF
+    {
+        internal static ANALYZED_EXECUTION_TIMEHW_ELEMENT_REF alb(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
+    public partial class ANALYZED_EXECUTION_TIMESHORT_NAME_FRAGMENTS
+    {
+        internal static ANALYZED_EXECUTION_TIMESHORT_NAME_FRAGMENTS aky(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class ANNOTATION
     {
@@ -460,6 +492,15 @@ namespace ValreRex.ASLL
     }
     public partial class APPLICATION_ARRAY_ELEMENTINDEX_DATA_TYPE_REF
     {
+        internal static APPLICATION_ARRAY_ELEMENTINDEX_DATA_TYPE_REF ScanAPPLICATION_ARRAY_ELEMENTINDEX_DATA_TYPE_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class APPLICATION_ARRAY_ELEMENTSHORT_NAME_FRAGMENTS
+    {
+        internal static APPLICATION_ARRAY_ELEMENTSHORT_NAME_FRAGMENTS ScanAPPLICATION_ARRAY_ELEMENTSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class APPLICATION_ARRAY_ELEMENTTYPE_TREF
+    {
+        internal static APPLICATION_ARRAY_ELEMENTTYPE_TREF ScanAPPLICATION_ARRAY_ELEMENTTYPE_TREF(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF
     {
@@ -468,6 +509,14 @@ namespace ValreRex.ASLL
     public partial class APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF
     {
         internal static APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF
+    {
+        internal static APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF anm(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF
+    {
+        internal static APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF anl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class APPLICATION_DEFERRED_DATA_TYPESHORT_NAME_FRAGMENTS
     {
@@ -480,6 +529,10 @@ namespace ValreRex.ASLL
     public partial class APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGECU_PARTITION_REF
     {
         internal static APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGECU_PARTITION_REF apa(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGSHORT_NAME_FRAGMENTS aow(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
     }
     public partial class APPLICATION_PRIMITIVE_DATA_TYPESHORT_NAME_FRAGMENTS
     {
@@ -553,6 +606,10 @@ namespace ValreRex.ASLL
     {
         internal static ASSEMBLY_SW_CONNECTORMAPPING_REF FromScan(global::Native.XmlStreamScanner s, out bool b) => asm(s, out b);
     }
+    public partial class ASSEMBLY_SW_CONNECTORSHORT_NAME_FRAGMENTS
+    {
+        internal static ASSEMBLY_SW_CONNECTORSHORT_NAME_FRAGMENTS FromScan(global::Native.XmlStreamScanner s, out bool b) => FromXml_embedded(s, out b);
+    }
     public partial class ASSIGN_FRAME_IDASSIGNED_CONTROLLER_REF
     {
         internal static ASSIGN_FRAME_IDASSIGNED_CONTROLLER_REF Scanner(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -564,6 +621,14 @@ namespace ValreRex.ASLL
     public partial class ASSIGN_FRAME_IDASSIGNED_LIN_SLAVE_CONFIG_REF
     {
         internal static ASSIGN_FRAME_IDASSIGNED_LIN_SLAVE_CONFIG_REF Scanner(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class ASSIGN_FRAME_ID_RANGEASSIGNED_CONTROLLER_REF
+    {
+        internal static ASSIGN_FRAME_ID_RANGEASSIGNED_CONTROLLER_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlStream(s, out b);
+    }
+    public partial class ASSIGN_FRAME_ID_RANGEASSIGNED_LIN_SLAVE_CONFIG_REF
+    {
+        internal static ASSIGN_FRAME_ID_RANGEASSIGNED_LIN_SLAVE_CONFIG_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlStream(s, out b);
     }
     public partial class ASYNCHRONOUS_SERVER_CALL_POINTSHORT_NAME_FRAGMENTS
     {
@@ -591,6 +656,18 @@ namespace ValreRex.ASLL
     public partial class AUTOSAR_VARIABLE_INSTANCESHORT_NAME_FRAGMENTS
     {
         internal static AUTOSAR_VARIABLE_INSTANCESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => impFromXml(s, out b);
+    }
+    public partial class BACKGROUND_EVENTACTIVATION_REASON_REPRESENTATION_REF
+    {
+        internal static BACKGROUND_EVENTACTIVATION_REASON_REPRESENTATION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BASELINECUSTOM_SPECIFICATION_REFS
+    {
+        internal static BASELINECUSTOM_SPECIFICATION_REFS ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_UnsafeBlock(s, out b);
+    }
+    public partial class BASELINESTANDARD_REVISIONS
+    {
+        internal static BASELINESTANDARD_REVISIONS ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_UnsafeBlock(s, out b);
     }
     public partial class BINARY_MANIFEST_ITEMSHORT_NAME_FRAGMENTS
     {
@@ -646,6 +723,22 @@ namespace ValreRex.ASLL
     {
         internal static BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSTARTS_ON_EVENT_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
+    public partial class BSW_BACKGROUND_EVENTACTIVATION_REASON_REPRESENTATION_REF
+    {
+        internal static BSW_BACKGROUND_EVENTACTIVATION_REASON_REPRESENTATION_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_BACKGROUND_EVENTCONTEXT_LIMITATION_REFS
+    {
+        internal static BSW_BACKGROUND_EVENTCONTEXT_LIMITATION_REFS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_BACKGROUND_EVENTDISABLED_IN_MODE_IREFS
+    {
+        internal static BSW_BACKGROUND_EVENTDISABLED_IN_MODE_IREFS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_BACKGROUND_EVENTSHORT_NAME_FRAGMENTS
+    {
+        internal static BSW_BACKGROUND_EVENTSHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class BSW_CALLED_ENTITYACCESSED_MODE_GROUPS
     {
         internal static BSW_CALLED_ENTITYACCESSED_MODE_GROUPS FromXmlS(global::Native.XmlStreamScanner s, out bool b) => BSW_CALLED_ENTITYACCESSED_MODE_GROUPSFromXML(s, out b);
@@ -662,9 +755,17 @@ namespace ValreRex.ASLL
     {
         internal static BSW_CALLED_ENTITYMANAGED_MODE_GROUPS FromXmlS(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class BSW_CALLED_ENTITYSW_ADDR_METHOD_REF
+    {
+        internal static BSW_CALLED_ENTITYSW_ADDR_METHOD_REF FromXmlS(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class BSW_CALL_TYPE
     {
         internal static BSW_CALL_TYPE FromInputStream(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_CLIENT_POLICYREQUIRED_CLIENT_SERVER_ENTRY_REF
+    {
+        internal static BSW_CLIENT_POLICYREQUIRED_CLIENT_SERVER_ENTRY_REF FromXml_BSW_CLIENT_POLICYREQUIRED_CLIENT_SERVER_ENTRY_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml_inner(s, out b);
     }
     public partial class BSW_DATA_RECEIVED_EVENTACTIVATION_REASON_REPRESENTATION_REF
     {
@@ -714,6 +815,10 @@ namespace ValreRex.ASLL
     {
         internal static BSW_EXECUTION_CONTEXT FromInputStream(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTDISABLED_IN_MODE_IREFS
+    {
+        internal static BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTDISABLED_IN_MODE_IREFS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTSHORT_NAME_FRAGMENTS
     {
         internal static BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTSHORT_NAME_FRAGMENTS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -758,9 +863,49 @@ namespace ValreRex.ASLL
     {
         internal static BSW_MODE_MANAGER_ERROR_EVENTSTARTS_ON_EVENT_REF bin(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class BSW_MODE_RECEIVER_POLICYREQUIRED_MODE_GROUP_REF
+    {
+        internal static BSW_MODE_RECEIVER_POLICYREQUIRED_MODE_GROUP_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => bio(s, out b);
+    }
+    public partial class BSW_MODE_SWITCHED_ACK_EVENTCONTEXT_LIMITATION_REFS
+    {
+        internal static BSW_MODE_SWITCHED_ACK_EVENTCONTEXT_LIMITATION_REFS Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_MODE_SWITCHED_ACK_EVENTDISABLED_IN_MODE_IREFS
+    {
+        internal static BSW_MODE_SWITCHED_ACK_EVENTDISABLED_IN_MODE_IREFS Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_MODE_SWITCHED_ACK_EVENTMODE_GROUP_REF
+    {
+        internal static BSW_MODE_SWITCHED_ACK_EVENTMODE_GROUP_REF Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_MODE_SWITCHED_ACK_EVENTSTARTS_ON_EVENT_REF
+    {
+        internal static BSW_MODE_SWITCHED_ACK_EVENTSTARTS_ON_EVENT_REF Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_MODE_SWITCH_EVENTCONTEXT_LIMITATION_REFS
+    {
+        internal static BSW_MODE_SWITCH_EVENTCONTEXT_LIMITATION_REFS FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class BSW_MODE_SWITCH_EVENTDISABLED_IN_MODE_IREFS
+    {
+        internal static BSW_MODE_SWITCH_EVENTDISABLED_IN_MODE_IREFS FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class BSW_MODE_SWITCH_EVENTMODE_IREFS
+    {
+        internal static BSW_MODE_SWITCH_EVENTMODE_IREFS FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class BSW_MODE_SWITCH_EVENTSTARTS_ON_EVENT_REF
     {
         internal static BSW_MODE_SWITCH_EVENTSTARTS_ON_EVENT_REF FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_MODULE_TIMINGBEHAVIOR_REF
+    {
+        internal static BSW_MODULE_TIMINGBEHAVIOR_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_OPERATION_INVOKED_EVENTDISABLED_IN_MODE_IREFS
+    {
+        internal static BSW_OPERATION_INVOKED_EVENTDISABLED_IN_MODE_IREFS bms(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class BSW_OS_TASK_EXECUTION_EVENTACTIVATION_REASON_REPRESENTATION_REF
     {
@@ -770,13 +915,25 @@ namespace ValreRex.ASLL
     {
         internal static BSW_OS_TASK_EXECUTION_EVENTCONTEXT_LIMITATION_REFS ScanXml(global::Native.XmlStreamScanner s, out bool b) => bnb(s, out b);
     }
+    public partial class BSW_OS_TASK_EXECUTION_EVENTDISABLED_IN_MODE_IREFS
+    {
+        internal static BSW_OS_TASK_EXECUTION_EVENTDISABLED_IN_MODE_IREFS ScanXml(global::Native.XmlStreamScanner s, out bool b) => bnd(s, out b);
+    }
     public partial class BSW_OS_TASK_EXECUTION_EVENTSHORT_NAME_FRAGMENTS
     {
         internal static BSW_OS_TASK_EXECUTION_EVENTSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class BSW_PER_INSTANCE_MEMORY_POLICYAR_TYPED_PER_INSTANCE_MEMORY_REF
+    {
+        internal static BSW_PER_INSTANCE_MEMORY_POLICYAR_TYPED_PER_INSTANCE_MEMORY_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
     public partial class BSW_SCHEDULABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS
     {
         internal static BSW_SCHEDULABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS FromXmlV(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class BSW_SCHEDULABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFSEXCLUSIVE_AREA_NESTING_ORDER_REF
+    {
+        internal static BSW_SCHEDULABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFSEXCLUSIVE_AREA_NESTING_ORDER_REF ReadElement(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
     public partial class BSW_SCHEDULABLE_ENTITYIMPLEMENTED_ENTRY_REF
     {
@@ -814,13 +971,25 @@ namespace ValreRex.ASLL
     {
         internal static BSW_VARIABLE_ACCESSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class BUILD_ACTIONPREDECESSOR_ACTION_REFS
+    {
+        internal static BUILD_ACTIONPREDECESSOR_ACTION_REFS FromXml_(global::Native.XmlStreamScanner s, out bool b) => BUILD_ACTIONPREDECESSOR_ACTION_REFSFromXmlInlineArray(s, out b);
+    }
     public partial class BUILD_ACTION_ENVIRONMENTSDGS
     {
         internal static BUILD_ACTION_ENVIRONMENTSDGS __fragment(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class BUILD_ACTION_ENVIRONMENTSHORT_NAME_FRAGMENTS
+    {
+        internal static BUILD_ACTION_ENVIRONMENTSHORT_NAME_FRAGMENTS __fragment(global::Native.XmlStreamScanner s, out bool b) => brh(s, out b);
+    }
     public partial class BUILD_ACTION_MANIFESTDYNAMIC_ACTION_REFS
     {
         internal static BUILD_ACTION_MANIFESTDYNAMIC_ACTION_REFS __GeneratedFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class BUILD_ACTION_MANIFESTSTART_ACTION_REFS
+    {
+        internal static BUILD_ACTION_MANIFESTSTART_ACTION_REFS __GeneratedFromXml(global::Native.XmlStreamScanner s, out bool b) => ReadFromScanner(s, out b);
     }
     public partial class BUILD_TYPE_ENUM
     {
@@ -830,9 +999,17 @@ namespace ValreRex.ASLL
     {
         internal static BURST_PATTERN_EVENT_TRIGGERINGEVENT_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class BURST_PATTERN_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS
+    {
+        internal static BURST_PATTERN_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class BURST_PATTERN_EVENT_TRIGGERINGTIMING_CONDITION_REF
     {
         internal static BURST_PATTERN_EVENT_TRIGGERINGTIMING_CONDITION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class BURST_PATTERN_EVENT_TRIGGERINGTRACE_REFS
+    {
+        internal static BURST_PATTERN_EVENT_TRIGGERINGTRACE_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class BUS_MIRROR_CHANNEL_MAPPING_FLEXRAYSHORT_NAME_FRAGMENTS
     {
@@ -868,6 +1045,10 @@ namespace ValreRex.ASLL
     {
         internal static CAN_CLUSTERSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
+    public partial class CAN_NM_NODECONTROLLER_REF
+    {
+        internal static CAN_NM_NODECONTROLLER_REF FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class CAN_NM_NODEMACHINE_REF
     {
         internal static CAN_NM_NODEMACHINE_REF FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -875,6 +1056,10 @@ namespace ValreRex.ASLL
     public partial class CAN_NM_NODENM_IF_ECU_REF
     {
         internal static CAN_NM_NODENM_IF_ECU_REF FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class CAN_NM_NODERX_NM_PDU_REFS
+    {
+        internal static CAN_NM_NODERX_NM_PDU_REFS FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
     }
     public partial class CAN_NM_NODESHORT_NAME_FRAGMENTS
     {
@@ -895,6 +1080,14 @@ namespace ValreRex.ASLL
     public partial class CAN_TP_CONNECTIONMULTICAST_REF
     {
         internal static CAN_TP_CONNECTIONMULTICAST_REF StaticFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class CAN_TP_CONNECTIONRECEIVER_REFS
+    {
+        internal static CAN_TP_CONNECTIONRECEIVER_REFS StaticFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class CAN_TP_CONNECTIONTP_SDU_REF
+    {
+        internal static CAN_TP_CONNECTIONTP_SDU_REF StaticFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class CAN_TP_CONNECTIONTRANSMITTER_REF
     {
@@ -1156,9 +1349,21 @@ namespace ValreRex.ASLL
     {
         internal static CLIENT_SERVER_ARRAY_ELEMENT_MAPPINGSYSTEM_SIGNAL_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGCLIENT_SERVER_INTERFACE_REF
+    {
+        internal static CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGCLIENT_SERVER_INTERFACE_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => LocalFromXml(s, out b);
+    }
     public partial class CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
+    public partial class CLIENT_SERVER_OPERATION_MAPPINGFIRST_TO_SECOND_DATA_TRANSFORMATION_REF
+    {
+        internal static CLIENT_SERVER_OPERATION_MAPPINGFIRST_TO_SECOND_DATA_TRANSFORMATION_REF __GetXmlScanner(global::Native.XmlStreamScanner s, out bool b) => FromXmlBody(s, out b);
+    }
+    public partial class CLIENT_SERVER_OPERATION_MAPPINGSECOND_OPERATION_REF
+    {
+        internal static CLIENT_SERVER_OPERATION_MAPPINGSECOND_OPERATION_REF __GetXmlScanner(global::Native.XmlStreamScanner s, out bool b) => FromXmlBody(s, out b);
     }
     public partial class CLIENT_SERVER_PRIMITIVE_TYPE_MAPPING
     {
@@ -1175,6 +1380,14 @@ namespace ValreRex.ASLL
     public partial class CLIENT_SERVER_RECORD_ELEMENT_MAPPINGAPPLICATION_RECORD_ELEMENT_REF
     {
         internal static CLIENT_SERVER_RECORD_ELEMENT_MAPPINGAPPLICATION_RECORD_ELEMENT_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class CLIENT_SERVER_RECORD_ELEMENT_MAPPINGIMPLEMENTATION_RECORD_ELEMENT_REF
+    {
+        internal static CLIENT_SERVER_RECORD_ELEMENT_MAPPINGIMPLEMENTATION_RECORD_ELEMENT_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+    }
+    public partial class CLIENT_SERVER_RECORD_ELEMENT_MAPPINGSYSTEM_SIGNAL_REF
+    {
+        internal static CLIENT_SERVER_RECORD_ELEMENT_MAPPINGSYSTEM_SIGNAL_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
     }
     public partial class CLIENT_SERVER_TO_SIGNAL_MAPPINGCALL_SIGNAL_REF
     {
@@ -1204,6 +1417,26 @@ namespace ValreRex.ASLL
     {
         internal static COMPILERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class COMPONENT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_REF
+    {
+        internal static COMPONENT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_REF clk(global::Native.XmlStreamScanner s, out bool b) => FromXmlWork(s, out b);
+    }
+    public partial class COMPONENT_IN_COMPOSITION_INSTANCE_REFTARGET_COMPONENT_REF
+    {
+        internal static COMPONENT_IN_COMPOSITION_INSTANCE_REFTARGET_COMPONENT_REF cll(global::Native.XmlStreamScanner s, out bool b) => FromXmlWork(s, out b);
+    }
+    public partial class COMPOSITION_P_PORT_TO_EXECUTABLE_P_PORT_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static COMPOSITION_P_PORT_TO_EXECUTABLE_P_PORT_MAPPINGSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class COMPOSITION_R_PORT_TO_EXECUTABLE_R_PORT_MAPPINGPROCESS_DESIGN_REF
+    {
+        internal static COMPOSITION_R_PORT_TO_EXECUTABLE_R_PORT_MAPPINGPROCESS_DESIGN_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class COMPOSITION_R_PORT_TO_EXECUTABLE_R_PORT_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static COMPOSITION_R_PORT_TO_EXECUTABLE_R_PORT_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class COMPU_RATIONAL_COEFFS
     {
     }
@@ -1211,9 +1444,29 @@ namespace ValreRex.ASLL
     {
         internal static COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPINGSHORT_NAME_FRAGMENTS COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPINGSHORT_NAME_FRAGMENTS_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlT(s, out b);
     }
+    public partial class COM_EVENT_GRANTDESIGN_REF
+    {
+        internal static COM_EVENT_GRANTDESIGN_REF cgy(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class COM_EVENT_GRANTREMOTE_SUBJECT_REFS
+    {
+        internal static COM_EVENT_GRANTREMOTE_SUBJECT_REFS cgw(global::Native.XmlStreamScanner s, out bool b) => _S_FromXml(s, out b);
+    }
     public partial class COM_EVENT_GRANTSERVICE_DEPLOYMENT_REF
     {
         internal static COM_EVENT_GRANTSERVICE_DEPLOYMENT_REF cgz(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class COM_EVENT_GRANTSERVICE_INSTANCE_REF
+    {
+        internal static COM_EVENT_GRANTSERVICE_INSTANCE_REF cgx(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class COM_EVENT_GRANTSHORT_NAME_FRAGMENTS
+    {
+        internal static COM_EVENT_GRANTSHORT_NAME_FRAGMENTS cgt(global::Native.XmlStreamScanner s, out bool b) => _S_FromXml(s, out b);
+    }
+    public partial class COM_EVENT_GRANT_DESIGNREMOTE_SUBJECT_REF
+    {
+        internal static COM_EVENT_GRANT_DESIGNREMOTE_SUBJECT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => che(s, out b);
     }
     public partial class COM_FIELD_GRANTDESIGN_REF
     {
@@ -1231,13 +1484,25 @@ namespace ValreRex.ASLL
     {
         internal static COM_FIELD_GRANTSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => chh(s, out b);
     }
+    public partial class COM_FIND_SERVICE_GRANTSERVICE_INSTANCE_REF
+    {
+        internal static COM_FIND_SERVICE_GRANTSERVICE_INSTANCE_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPINGKEY_SLOT_REF
     {
         internal static COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPINGKEY_SLOT_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class COM_METHOD_GRANTDESIGN_REF
+    {
+        internal static COM_METHOD_GRANTDESIGN_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlSub(s, out b);
+    }
     public partial class COM_METHOD_GRANTSERVICE_DEPLOYMENT_REF
     {
         internal static COM_METHOD_GRANTSERVICE_DEPLOYMENT_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class COM_METHOD_GRANTSERVICE_INSTANCE_REF
+    {
+        internal static COM_METHOD_GRANTSERVICE_INSTANCE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlSub(s, out b);
     }
     public partial class COM_METHOD_GRANTSHORT_NAME_FRAGMENTS
     {
@@ -1246,6 +1511,10 @@ namespace ValreRex.ASLL
     public partial class COM_METHOD_GRANT_DESIGNREMOTE_SUBJECT_REF
     {
         internal static COM_METHOD_GRANT_DESIGNREMOTE_SUBJECT_REF cjf(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
+    }
+    public partial class CONCRETE_PATTERN_EVENT_TRIGGERINGEVENT_REF
+    {
+        internal static CONCRETE_PATTERN_EVENT_TRIGGERINGEVENT_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => ScanEventRef(s, out b);
     }
     public partial class CONCRETE_PATTERN_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS
     {
@@ -1259,6 +1528,10 @@ namespace ValreRex.ASLL
     {
         internal static CONCRETE_PATTERN_EVENT_TRIGGERINGTRACE_REFS ScanXml(global::Native.XmlStreamScanner s, out bool b) => cpm(s, out b);
     }
+    public partial class CONDITIONAL_CHANGE_NADASSIGNED_CONTROLLER_REF
+    {
+        internal static CONDITIONAL_CHANGE_NADASSIGNED_CONTROLLER_REF Parse(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class CONDITION_BY_FORMULA
     {
         internal static CONDITION_BY_FORMULA FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -1268,9 +1541,17 @@ namespace ValreRex.ASLL
     {
         internal static CONSISTENCY_NEEDSSHORT_NAME_FRAGMENTS cpy(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
+    public partial class CONSISTENCY_NEEDS_BLUEPRINT_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static CONSISTENCY_NEEDS_BLUEPRINT_SETSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+    }
     public partial class CONSUMED_EVENT_GROUPROUTING_GROUP_REFS
     {
         internal static CONSUMED_EVENT_GROUPROUTING_GROUP_REFS Parse(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class CONSUMED_SERVICE_INSTANCEROUTING_GROUP_REFS
+    {
+        internal static CONSUMED_SERVICE_INSTANCEROUTING_GROUP_REFS csm(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class CONTAINER_I_PDUSHORT_NAME_FRAGMENTS
     {
@@ -1293,6 +1574,10 @@ namespace ValreRex.ASLL
     public partial class COUPLING_PORT_CONNECTIONSECOND_PORT_REF
     {
         internal static COUPLING_PORT_CONNECTIONSECOND_PORT_REF ToXml(global::Native.XmlStreamScanner s, out bool b) => cug(s, out b);
+    }
+    public partial class COUPLING_PORT_FIFOSHORT_NAME_FRAGMENTS
+    {
+        internal static COUPLING_PORT_FIFOSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlUs(s, out b);
     }
     public partial class COUPLING_PORT_RATE_POLICYV_LAN_REFS
     {
@@ -1326,6 +1611,14 @@ namespace ValreRex.ASLL
     {
         internal static CP_SOFTWARE_CLUSTER_RESOURCE_TO_APPLICATION_PARTITION_MAPPINGRESOURCE_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
+    public partial class CP_SOFTWARE_CLUSTER_TO_ECU_INSTANCE_MAPPINGECU_INSTANCE_REF
+    {
+        internal static CP_SOFTWARE_CLUSTER_TO_ECU_INSTANCE_MAPPINGECU_INSTANCE_REF FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => InnerFromXml(s, out b);
+    }
+    public partial class CP_SOFTWARE_CLUSTER_TO_ECU_INSTANCE_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static CP_SOFTWARE_CLUSTER_TO_ECU_INSTANCE_MAPPINGSHORT_NAME_FRAGMENTS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => InnerFromXml(s, out b);
+    }
     public partial class CP_SOFTWARE_CLUSTER_TO_ECU_INSTANCE_MAPPINGSW_CLUSTER_REFS
     {
         internal static CP_SOFTWARE_CLUSTER_TO_ECU_INSTANCE_MAPPINGSW_CLUSTER_REFS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
@@ -1333,6 +1626,10 @@ namespace ValreRex.ASLL
     public partial class CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGPROVIDER_REF
     {
         internal static CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGPROVIDER_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGSERVICE_RESOURCE_REF
+    {
+        internal static CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGSERVICE_RESOURCE_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -1357,6 +1654,14 @@ namespace ValreRex.ASLL
     public partial class CRYPTO_CERTIFICATE_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static CRYPTO_CERTIFICATE_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => CRYPTO_CERTIFICATE_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS_FromXmlScanner(s, out b);
+    }
+    public partial class CRYPTO_NEED_TO_PORT_PROTOTYPE_MAPPINGPORT_PROTOTYPE_REF
+    {
+        internal static CRYPTO_NEED_TO_PORT_PROTOTYPE_MAPPINGPORT_PROTOTYPE_REF FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXmlIteratorSafe(s, out b);
+    }
+    public partial class CRYPTO_NEED_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static CRYPTO_NEED_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXmlIteratorSafe(s, out b);
     }
     public partial class CRYPTO_PROVIDERCRYPTO_PROVIDER_DOCUMENTATION_REF
     {
@@ -1388,6 +1693,10 @@ namespace ValreRex.ASLL
     {
         internal static CRYPTO_TRUST_MASTER_INTERFACESHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
     }
+    public partial class CYCLE_REPETITION_TYPE
+    {
+        internal static CYCLE_REPETITION_TYPE Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class C_IDENTIFIER
     {
         internal static C_IDENTIFIER FromScanner(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -1406,9 +1715,33 @@ namespace ValreRex.ASLL
     {
         internal static DATA_EXCHANGE_POINTSHORT_NAME_FRAGMENTS FromXmlHelper(global::Native.XmlStreamScanner s, out bool b) => dec(s, out b);
     }
+    public partial class DATA_EXCHANGE_POINT_KIND
+    {
+        internal static DATA_EXCHANGE_POINT_KIND FromXmlHelper(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DATA_ID_MODE_ENUM
+    {
+        internal static DATA_ID_MODE_ENUM nxf(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DATA_PROTOTYPE_GROUPSHORT_NAME_FRAGMENTS
     {
         internal static DATA_PROTOTYPE_GROUPSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class DATA_PROTOTYPE_IN_CLIENT_SERVER_INTERFACE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_IN_CS_REF
+    {
+        internal static DATA_PROTOTYPE_IN_CLIENT_SERVER_INTERFACE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_IN_CS_REF des(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DATA_PROTOTYPE_IN_CLIENT_SERVER_INTERFACE_INSTANCE_REFROOT_DATA_PROTOTYPE_IN_CS_REF
+    {
+        internal static DATA_PROTOTYPE_IN_CLIENT_SERVER_INTERFACE_INSTANCE_REFROOT_DATA_PROTOTYPE_IN_CS_REF der(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DATA_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_REF
+    {
+        internal static DATA_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class DATA_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_COMPONENT_REF
+    {
+        internal static DATA_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_COMPONENT_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class DATA_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF
     {
@@ -1424,6 +1757,14 @@ namespace ValreRex.ASLL
     public partial class DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFROOT_DATA_PROTOTYPE_IN_SR_REF
     {
         internal static DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFROOT_DATA_PROTOTYPE_IN_SR_REF __Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF
+    {
+        internal static DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => Read(s, out b);
+    }
+    public partial class DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF
+    {
+        internal static DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => Read(s, out b);
     }
     public partial class DATA_PROTOTYPE_MAPPINGSECOND_DATA_PROTOTYPE_REF
     {
@@ -1465,6 +1806,10 @@ namespace ValreRex.ASLL
         internal static DATE FromXml_Scan(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
         internal static DATE ScanInner(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
+    public partial class DDS_EVENT_DEPLOYMENTEVENT_REF
+    {
+        internal static DDS_EVENT_DEPLOYMENTEVENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => TryFromXml(s, out b);
+    }
     public partial class DDS_EVENT_DEPLOYMENTTRANSPORT_PROTOCOLS
     {
         internal static DDS_EVENT_DEPLOYMENTTRANSPORT_PROTOCOLS FromXml(global::Native.XmlStreamScanner s, out bool b) => TryFromXml(s, out b);
@@ -1488,6 +1833,10 @@ namespace ValreRex.ASLL
     public partial class DDS_SERVICE_INTERFACE_DEPLOYMENTTRANSPORT_PROTOCOLS
     {
         internal static DDS_SERVICE_INTERFACE_DEPLOYMENTTRANSPORT_PROTOCOLS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlAfterCheck(s, out b);
+    }
+    public partial class DEADLINE_SUPERVISIONCHECKPOINT_TRANSITION_REF
+    {
+        internal static DEADLINE_SUPERVISIONCHECKPOINT_TRANSITION_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
     }
     public partial class DEF_ITEM
     {
@@ -1515,6 +1864,18 @@ namespace ValreRex.ASLL
     {
         internal static DETERMINISTIC_CLIENTSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ScanDETERMINISTIC_CLIENTSHORT_NAME_FRAGMENTS(s, out b);
     }
+    public partial class DETERMINISTIC_CLIENT_RESOURCE_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static DETERMINISTIC_CLIENT_RESOURCE_NEEDSSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class DIAGNOSTIC_ACCESS_PERMISSIONDIAGNOSTIC_SESSION_REFS
+    {
+        internal static DIAGNOSTIC_ACCESS_PERMISSIONDIAGNOSTIC_SESSION_REFS ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlAsFirst(s, out b);
+    }
+    public partial class DIAGNOSTIC_ACCESS_PERMISSIONSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_ACCESS_PERMISSIONSHORT_NAME_FRAGMENTS ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlAsFirst(s, out b);
+    }
     public partial class DIAGNOSTIC_CLEAR_CONDITIONSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_CLEAR_CONDITIONSHORT_NAME_FRAGMENTS dok(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
@@ -1523,9 +1884,17 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_CLEAR_CONDITION_GROUPCLEAR_CONDITION_REFS doq(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONCLEAR_DIAGNOSTIC_INFORMATION_CLASS_REF
+    {
+        internal static DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONCLEAR_DIAGNOSTIC_INFORMATION_CLASS_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_COMMUNICATION_MANAGER_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_COMMUNICATION_MANAGER_NEEDSSHORT_NAME_FRAGMENTS FromXmlB(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_COM_CONTROLACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_COM_CONTROLACCESS_PERMISSION_REF FromXml_A81F2CD6(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_COM_CONTROLSHORT_NAME_FRAGMENTS
     {
@@ -1543,9 +1912,29 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_CONNECTIONRESPONSE_ON_EVENT_REF dsb(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
+    public partial class DIAGNOSTIC_CONNECTIONRESPONSE_REF
+    {
+        internal static DIAGNOSTIC_CONNECTIONRESPONSE_REF dsc(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_CONNECTIONSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_CONNECTIONSHORT_NAME_FRAGMENTS drt(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_CONTROL_DTC_SETTINGACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_CONTROL_DTC_SETTINGACCESS_PERMISSION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => dss(s, out b);
+    }
+    public partial class DIAGNOSTIC_CONTROL_DTC_SETTINGSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_CONTROL_DTC_SETTINGSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => dsr(s, out b);
+    }
+    public partial class DIAGNOSTIC_CONTROL_DTC_SETTING_CLASSACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_CONTROL_DTC_SETTING_CLASSACCESS_PERMISSION_REF SCAN(global::Native.XmlStreamScanner s, out bool b) => FromXml_Sub(s, out b);
+    }
+    public partial class DIAGNOSTIC_CONTROL_DTC_SETTING_CLASSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_CONTROL_DTC_SETTING_CLASSSHORT_NAME_FRAGMENTS SCAN(global::Native.XmlStreamScanner s, out bool b) => FromXml_Sub(s, out b);
     }
     public partial class DIAGNOSTIC_CONTROL_NEEDSSHORT_NAME_FRAGMENTS
     {
@@ -1558,6 +1947,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_CUSTOM_SERVICE_CLASSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_CUSTOM_SERVICE_CLASSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => dtj(s, out b);
+    }
+    public partial class DIAGNOSTIC_DATA_TRANSFER_CLASSACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_DATA_TRANSFER_CLASSACCESS_PERMISSION_REF FromXml0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_DATA_TRANSFER_CLASSSHORT_NAME_FRAGMENTS
     {
@@ -1579,9 +1972,21 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_DTC_INFORMATION_INTERFACESHORT_NAME_FRAGMENTS FromXml_DIAGNOSTIC_DTC_INFORMATION_INTERFACESHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_ECU_INSTANCE_PROPSECU_INSTANCE_REFS
+    {
+        internal static DIAGNOSTIC_ECU_INSTANCE_PROPSECU_INSTANCE_REFS ReadXml(global::Native.XmlStreamScanner s, out bool b) => __FromXmlFragments(s, out b);
+    }
+    public partial class DIAGNOSTIC_ECU_INSTANCE_PROPSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_ECU_INSTANCE_PROPSSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => __FromXmlFragments(s, out b);
+    }
     public partial class DIAGNOSTIC_ECU_RESETACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_ECU_RESETACCESS_PERMISSION_REF dym(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class DIAGNOSTIC_ECU_RESET_CLASSACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_ECU_RESET_CLASSACCESS_PERMISSION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_ECU_RESET_CLASSSHORT_NAME_FRAGMENTS
     {
@@ -1591,21 +1996,49 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_ENABLE_CONDITIONSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class DIAGNOSTIC_ENABLE_CONDITION_GROUPSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_ENABLE_CONDITION_GROUPSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => dze(s, out b);
+    }
     public partial class DIAGNOSTIC_ENVIRONMENTAL_CONDITIONSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_ENVIRONMENTAL_CONDITIONSHORT_NAME_FRAGMENTS eal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_EVENT_NEEDSDEFERRING_FID_REFSDEFERRING_FID_REF
+    {
+        internal static DIAGNOSTIC_EVENT_NEEDSDEFERRING_FID_REFSDEFERRING_FID_REF m_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlPrive(s, out b);
     }
     public partial class DIAGNOSTIC_EVENT_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_EVENT_NEEDSSHORT_NAME_FRAGMENTS ebm(global::Native.XmlStreamScanner s, out bool b) => FromXmlPrive(s, out b);
     }
+    public partial class DIAGNOSTIC_EVENT_PORT_MAPPINGBSW_SERVICE_DEPENDENCY_REF
+    {
+        internal static DIAGNOSTIC_EVENT_PORT_MAPPINGBSW_SERVICE_DEPENDENCY_REF FromXml_DIAGNOSTIC_EVENT_PORT_MAPPINGBSW_SERVICE_DEPENDENCY_REF(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
     public partial class DIAGNOSTIC_EVENT_PORT_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_EVENT_PORT_MAPPINGSHORT_NAME_FRAGMENTS FromXml_DIAGNOSTIC_EVENT_PORT_MAPPINGSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
+    public partial class DIAGNOSTIC_EVENT_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF
+    {
+        internal static DIAGNOSTIC_EVENT_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF FromXml_DIAGNOSTIC_EVENT_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml_InternalException(s, out b);
+    }
+    public partial class DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_EVENT_TO_OPERATION_CYCLE_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_EVENT_TO_OPERATION_CYCLE_MAPPINGSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_EVENT_TO_SECURITY_EVENT_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_EVENT_TO_SECURITY_EVENT_MAPPINGSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ecy(s, out b);
+    }
+    public partial class DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPINGSTORAGE_CONDITION_GROUP_REF
+    {
+        internal static DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPINGSTORAGE_CONDITION_GROUP_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __In_FromXml_Body(s, out b);
     }
     public partial class DIAGNOSTIC_EXTENDED_DATA_RECORDSHORT_NAME_FRAGMENTS
     {
@@ -1635,6 +2068,18 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_INFO_TYPESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => DIAGNOSTIC_INFO_TYPESHORT_NAME_FRAGMENTS_Scan(s, out b);
     }
+    public partial class DIAGNOSTIC_IO_CONTROL_CLASSACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_IO_CONTROL_CLASSACCESS_PERMISSION_REF FromXml_0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_IO_CONTROL_CLASSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_IO_CONTROL_CLASSSHORT_NAME_FRAGMENTS FromXml_0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_IUMPRSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_IUMPRSHORT_NAME_FRAGMENTS eii(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_IUMPR_DENOMINATOR_GROUPSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_IUMPR_DENOMINATOR_GROUPSHORT_NAME_FRAGMENTS ScanXmlDefinition(global::Native.XmlStreamScanner s, out bool b) => eim(s, out b);
@@ -1655,9 +2100,17 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_J_1939_SW_MAPPINGSHORT_NAME_FRAGMENTS S_FROM_XML(global::Native.XmlStreamScanner s, out bool b) => ReadXmlElement(s, out b);
     }
+    public partial class DIAGNOSTIC_MEMORY_DESTINATION_PORT_MAPPINGPROCESS_REF
+    {
+        internal static DIAGNOSTIC_MEMORY_DESTINATION_PORT_MAPPINGPROCESS_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInter(s, out b);
+    }
     public partial class DIAGNOSTIC_MEMORY_DESTINATION_USER_DEFINEDSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_MEMORY_DESTINATION_USER_DEFINEDSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class DIAGNOSTIC_MEMORY_IDENTIFIERACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_MEMORY_IDENTIFIERACCESS_PERMISSION_REF FromXmlI(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class DIAGNOSTIC_MEMORY_IDENTIFIERSHORT_NAME_FRAGMENTS
     {
@@ -1679,13 +2132,25 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_PROTOCOLSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => fromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_READ_DATA_BY_IDENTIFIERACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_READ_DATA_BY_IDENTIFIERACCESS_PERMISSION_REF GetXmlValue(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class DIAGNOSTIC_READ_DATA_BY_IDENTIFIERDATA_IDENTIFIER_REF
     {
         internal static DIAGNOSTIC_READ_DATA_BY_IDENTIFIERDATA_IDENTIFIER_REF GetXmlValue(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_READ_DATA_BY_IDENTIFIERSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_READ_DATA_BY_IDENTIFIERSHORT_NAME_FRAGMENTS GetXmlValue(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS FromXML(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDDATA_IDENTIFIER_REF
+    {
+        internal static DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDDATA_IDENTIFIER_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDDATA_IDENTIFIER_REF_0080e09d(s, out b);
     }
     public partial class DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASSACCESS_PERMISSION_REF
     {
@@ -1707,6 +2172,14 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_READ_DTC_INFORMATION_CLASSSHORT_NAME_FRAGMENTS ___FromXml(global::Native.XmlStreamScanner s, out bool b) => eot(s, out b);
     }
+    public partial class DIAGNOSTIC_READ_MEMORY_BY_ADDRESSACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_READ_MEMORY_BY_ADDRESSACCESS_PERMISSION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_DIAGNOSTIC_READ_MEMORY_BY_ADDRESSACCESS_PERMISSION_REF(s, out b);
+    }
+    public partial class DIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASSACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASSACCESS_PERMISSION_REF epg(global::Native.XmlStreamScanner s, out bool b) => _From_ACCESS_PERMISSION_REF(s, out b);
+    }
     public partial class DIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASSSHORT_NAME_FRAGMENTS epf(global::Native.XmlStreamScanner s, out bool b) => _From_SHORT_NAME_FRAGMENTS(s, out b);
@@ -1719,6 +2192,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => __n663b06ecf2f62e303a121165(s, out b);
     }
+    public partial class DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICEACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICEACCESS_PERMISSION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
     public partial class DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICESHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
@@ -1726,6 +2203,18 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICETEST_ID_REF
     {
         internal static DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICETEST_ID_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASSACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASSACCESS_PERMISSION_REF FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASSSHORT_NAME_FRAGMENTS FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATAACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATAACCESS_PERMISSION_REF scanNode(global::Native.XmlStreamScanner s, out bool b) => FromXml_A(s, out b);
     }
     public partial class DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATASHORT_NAME_FRAGMENTS
     {
@@ -1739,6 +2228,14 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_CLASSSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
     }
+    public partial class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS_CLASSACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS_CLASSACCESS_PERMISSION_REF FromXml2(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS_CLASSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS_CLASSSHORT_NAME_FRAGMENTS FromXml2(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class DIAGNOSTIC_REQUEST_FILE_TRANSFERACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_REQUEST_FILE_TRANSFERACCESS_PERMISSION_REF ers(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
@@ -1747,13 +2244,53 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_REQUEST_FILE_TRANSFERSHORT_NAME_FRAGMENTS err(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
+    public partial class DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASSACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASSACCESS_PERMISSION_REF ImplicitDataType_Inner(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASSSHORT_NAME_FRAGMENTS ImplicitDataType_Inner(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class DIAGNOSTIC_REQUEST_FILE_TRANSFER_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_REQUEST_FILE_TRANSFER_NEEDSSHORT_NAME_FRAGMENTS _FromXml(global::Native.XmlStreamScanner s, out bool b) => Impl(s, out b);
     }
+    public partial class DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTSACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTSACCESS_PERMISSION_REF esg(global::Native.XmlStreamScanner s, out bool b) => FromXml_x(s, out b);
+    }
     public partial class DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTSDIAGNOSTIC_TEST_RESULT_REFS
     {
         internal static DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTSDIAGNOSTIC_TEST_RESULT_REFS esj(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATAACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATAACCESS_PERMISSION_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlI(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATASHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATASHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlI(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASSACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASSACCESS_PERMISSION_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASSSHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_UPLOAD_CLASSACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_REQUEST_UPLOAD_CLASSACCESS_PERMISSION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_UPLOAD_CLASSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_REQUEST_UPLOAD_CLASSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASSACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASSACCESS_PERMISSION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASSSHORT_NAME_FRAGMENTS
     {
@@ -1791,6 +2328,14 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_SERVICE_DATA_MAPPINGSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_SERVICE_GENERIC_MAPPINGDIAGNOSTIC_SERVICE_INSTANCE_REF
+    {
+        internal static DIAGNOSTIC_SERVICE_GENERIC_MAPPINGDIAGNOSTIC_SERVICE_INSTANCE_REF Ext(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_SERVICE_GENERIC_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_SERVICE_GENERIC_MAPPINGSHORT_NAME_FRAGMENTS Ext(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class DIAGNOSTIC_SERVICE_REQUEST_CALLBACK_TYPE_ENUM
     {
         internal static DIAGNOSTIC_SERVICE_REQUEST_CALLBACK_TYPE_ENUM FromXmlB(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
@@ -1807,9 +2352,17 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_SERVICE_TABLESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => _ScanXml(s, out b);
     }
+    public partial class DIAGNOSTIC_SESSIONSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_SESSIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_START_ROUTINEACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_START_ROUTINEACCESS_PERMISSION_REF FromXml_unsafe(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class DIAGNOSTIC_STATUS_BIT_HANDLING_TEST_FAILED_SINCE_LAST_CLEAR_ENUM
+    {
+        internal static DIAGNOSTIC_STATUS_BIT_HANDLING_TEST_FAILED_SINCE_LAST_CLEAR_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlBase(s, out b);
     }
     public partial class DIAGNOSTIC_STOP_ROUTINEACCESS_PERMISSION_REF
     {
@@ -1835,6 +2388,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => fat(s, out b);
     }
+    public partial class DIAGNOSTIC_STORE_EVENT_SUPPORT_ENUM
+    {
+        internal static DIAGNOSTIC_STORE_EVENT_SUPPORT_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlBase(s, out b);
+    }
     public partial class DIAGNOSTIC_TRANSFER_EXITACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_TRANSFER_EXITACCESS_PERMISSION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
@@ -1851,6 +2408,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_TROUBLE_CODE_J_1939SHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
+    public partial class DIAGNOSTIC_TROUBLE_CODE_J_1939_DTC_KIND_ENUM
+    {
+        internal static DIAGNOSTIC_TROUBLE_CODE_J_1939_DTC_KIND_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlBase(s, out b);
+    }
     public partial class DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGCLEAR_CONDITION_GROUP_REF
     {
         internal static DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGCLEAR_CONDITION_GROUP_REF FromXmlVirtual(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -1862,6 +2423,14 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_TROUBLE_CODE_UDS_TO_TROUBLE_CODE_OBD_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_TROUBLE_CODE_UDS_TO_TROUBLE_CODE_OBD_MAPPINGSHORT_NAME_FRAGMENTS _FromXml_DIAGNOSTIC_TROUBLE_CODE_UDS_TO_TROUBLE_CODE_OBD_MAPPINGSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => ScanReferenced(s, out b);
+    }
+    public partial class DIAGNOSTIC_TROUBLE_CODE_UDS_TO_TROUBLE_CODE_OBD_MAPPINGTROUBLE_CODE_OBD_REF
+    {
+        internal static DIAGNOSTIC_TROUBLE_CODE_UDS_TO_TROUBLE_CODE_OBD_MAPPINGTROUBLE_CODE_OBD_REF _FromXml_DIAGNOSTIC_TROUBLE_CODE_UDS_TO_TROUBLE_CODE_OBD_MAPPINGTROUBLE_CODE_OBD_REF(global::Native.XmlStreamScanner s, out bool b) => ScanReferenced(s, out b);
+    }
+    public partial class DIAGNOSTIC_TROUBLE_CODE_UDS_TO_TROUBLE_CODE_OBD_MAPPINGTROUBLE_CODE_UDS_REF
+    {
+        internal static DIAGNOSTIC_TROUBLE_CODE_UDS_TO_TROUBLE_CODE_OBD_MAPPINGTROUBLE_CODE_UDS_REF _FromXml_DIAGNOSTIC_TROUBLE_CODE_UDS_TO_TROUBLE_CODE_OBD_MAPPINGTROUBLE_CODE_UDS_REF(global::Native.XmlStreamScanner s, out bool b) => fdp(s, out b);
     }
     public partial class DIAGNOSTIC_TYPE_OF_DTC_SUPPORTED_ENUM
     {
@@ -1887,9 +2456,21 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_VALUE_ACCESS_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
+    public partial class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIERACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIERACCESS_PERMISSION_REF FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIERDATA_IDENTIFIER_REF
+    {
+        internal static DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIERDATA_IDENTIFIER_REF FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIERSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIERSHORT_NAME_FRAGMENTS FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIERWRITE_CLASS_REF
+    {
+        internal static DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIERWRITE_CLASS_REF FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSSHORT_NAME_FRAGMENTS
     {
@@ -1910,6 +2491,10 @@ namespace ValreRex.ASLL
     public partial class DIAG_EVENT_DEBOUNCE_MONITOR_INTERNALSHORT_NAME_FRAGMENTS
     {
         internal static DIAG_EVENT_DEBOUNCE_MONITOR_INTERNALSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => DoFromXml(s, out b);
+    }
+    public partial class DLT_ARGUMENTSHORT_NAME_FRAGMENTS
+    {
+        internal static DLT_ARGUMENTSHORT_NAME_FRAGMENTS xFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlData(s, out b);
     }
     public partial class DLT_LOG_CHANNEL_TO_PROCESS_MAPPINGDLT_LOG_CHANNEL_REF
     {
@@ -2148,6 +2733,10 @@ namespace ValreRex.ASLL
         internal static DOCUMENTATION_BLOCK xFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
         internal static DOCUMENTATION_BLOCK xml_DOCUMENTATION_BLOCK(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class DOCUMENT_ELEMENT_SCOPECUSTOM_DOCUMENT_ELEMENT_REF
+    {
+        internal static DOCUMENT_ELEMENT_SCOPECUSTOM_DOCUMENT_ELEMENT_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DOC_REVISIONMODIFICATIONS
     {
         internal static DOC_REVISIONMODIFICATIONS ScanInner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -2155,6 +2744,10 @@ namespace ValreRex.ASLL
     public partial class DO_IP_ACTIVATION_LINE_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static DO_IP_ACTIVATION_LINE_NEEDSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlNoTC(s, out b);
+    }
+    public partial class DO_IP_GID_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static DO_IP_GID_NEEDSSHORT_NAME_FRAGMENTS FromXmlV3242(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
     }
     public partial class DO_IP_INSTANTIATIONSHORT_NAME_FRAGMENTS
     {
@@ -2167,6 +2760,18 @@ namespace ValreRex.ASLL
     public partial class DO_IP_NETWORK_CONFIGURATIONNETWORK_CONFIGURATION_REF
     {
         internal static DO_IP_NETWORK_CONFIGURATIONNETWORK_CONFIGURATION_REF scan_DO_IP_NETWORK_CONFIGURATIONNETWORK_CONFIGURATION_REF(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class DO_IP_POWER_MODE_STATUS_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static DO_IP_POWER_MODE_STATUS_NEEDSSHORT_NAME_FRAGMENTS _DO_IP_POWER_MODE_STATUS_NEEDSSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => fjf(s, out b);
+    }
+    public partial class DO_IP_ROUTING_ACTIVATION_AUTHENTICATION_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static DO_IP_ROUTING_ACTIVATION_AUTHENTICATION_NEEDSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_2(s, out b);
+    }
+    public partial class DO_IP_TP_CONFIGCOMMUNICATION_CLUSTER_REF
+    {
+        internal static DO_IP_TP_CONFIGCOMMUNICATION_CLUSTER_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_9(s, out b);
     }
     public partial class DO_IP_TP_CONFIGSHORT_NAME_FRAGMENTS
     {
@@ -2184,6 +2789,10 @@ namespace ValreRex.ASLL
     {
         internal static DO_IP_TP_CONNECTIONTP_SDU_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => fke(s, out b);
     }
+    public partial class DTC_STATUS_CHANGE_NOTIFICATION_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static DTC_STATUS_CHANGE_NOTIFICATION_NEEDSSHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class ECUC_CONDITION_FORMULAECUC_QUERY_REF
     {
         internal static ECUC_CONDITION_FORMULAECUC_QUERY_REF FromXmlData(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
@@ -2192,13 +2801,35 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_CONDITION_FORMULAECUC_QUERY_STRING_REF FromXmlData(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
+    public partial class ECUC_CONFIGURATION_VARIANT_ENUM
+    {
+        internal static ECUC_CONFIGURATION_VARIANT_ENUM FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => ECUC_CONFIGURATION_VARIANT_ENUM__Scan(s, out b);
+        internal static ECUC_CONFIGURATION_VARIANT_ENUM Parse(global::Native.XmlStreamScanner s, out bool b) => ECUC_CONFIGURATION_VARIANT_ENUM__Scan(s, out b);
+        internal static ECUC_CONFIGURATION_VARIANT_ENUM nzq(global::Native.XmlStreamScanner s, out bool b) => ECUC_CONFIGURATION_VARIANT_ENUM__Scan(s, out b);
+    }
+    public partial class ECUC_DESTINATION_URI_DEF_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static ECUC_DESTINATION_URI_DEF_SETSHORT_NAME_FRAGMENTS Parse(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class ECUC_DESTINATION_URI_NESTING_CONTRACT_ENUM
+    {
+        internal static ECUC_DESTINATION_URI_NESTING_CONTRACT_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool b) => ECUC_DESTINATION_URI_NESTING_CONTRACT_ENUM__Scan(s, out b);
+    }
     public partial class ECUC_ENUMERATION_LITERAL_DEFSHORT_NAME_FRAGMENTS
     {
         internal static ECUC_ENUMERATION_LITERAL_DEFSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class ECUC_ENUMERATION_PARAM_DEFRELATED_TRACE_ITEM_REF
+    {
+        internal static ECUC_ENUMERATION_PARAM_DEFRELATED_TRACE_ITEM_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
+    }
     public partial class ECUC_ENUMERATION_PARAM_DEFSHORT_NAME_FRAGMENTS
     {
         internal static ECUC_ENUMERATION_PARAM_DEFSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
+    }
+    public partial class ECUC_FOREIGN_REFERENCE_DEFRELATED_TRACE_ITEM_REF
+    {
+        internal static ECUC_FOREIGN_REFERENCE_DEFRELATED_TRACE_ITEM_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlEvil(s, out b);
     }
     public partial class ECUC_FOREIGN_REFERENCE_DEFSHORT_NAME_FRAGMENTS
     {
@@ -2207,6 +2838,22 @@ namespace ValreRex.ASLL
     public partial class ECUC_INTEGER_PARAM_DEFRELATED_TRACE_ITEM_REF
     {
         internal static ECUC_INTEGER_PARAM_DEFRELATED_TRACE_ITEM_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan_ECUC_INTEGER_PARAM_DEFRELATED_TRACE_ITEM_REF(s, out b);
+    }
+    public partial class ECUC_INTEGER_PARAM_DEFSHORT_NAME_FRAGMENTS
+    {
+        internal static ECUC_INTEGER_PARAM_DEFSHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlData(s, out b);
+    }
+    public partial class ECUC_LINKER_SYMBOL_DEFRELATED_TRACE_ITEM_REF
+    {
+        internal static ECUC_LINKER_SYMBOL_DEFRELATED_TRACE_ITEM_REF fwf(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class ECUC_MODULE_CONFIGURATION_VALUESDEFINITION_REF
+    {
+        internal static ECUC_MODULE_CONFIGURATION_VALUESDEFINITION_REF Parse(global::Native.XmlStreamScanner s, out bool b) => ECUC_MODULE_CONFIGURATION_VALUESDEFINITION_REF_fws(s, out b);
+    }
+    public partial class ECUC_MODULE_CONFIGURATION_VALUESSHORT_NAME_FRAGMENTS
+    {
+        internal static ECUC_MODULE_CONFIGURATION_VALUESSHORT_NAME_FRAGMENTS Parse(global::Native.XmlStreamScanner s, out bool b) => ECUC_MODULE_CONFIGURATION_VALUESSHORT_NAME_FRAGMENTS_fws(s, out b);
     }
     public partial class ECUC_MODULE_CONFIGURATION_VALUES_REF_CONDITIONAL
     {
@@ -2228,6 +2875,25 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_QUERY_EXPRESSIONCONFIG_ELEMENT_DEF_LOCAL_REF Read(global::Native.XmlStreamScanner s, out bool b) => fze(s, out b);
     }
+    public partial class ECUC_SCOPE_ENUM
+    {
+        internal static ECUC_SCOPE_ENUM FromScanner(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
+        internal static ECUC_SCOPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
+        internal static ECUC_SCOPE_ENUM FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
+        internal static ECUC_SCOPE_ENUM FromXmlOverride(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
+        internal static ECUC_SCOPE_ENUM FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
+        internal static ECUC_SCOPE_ENUM ReadXml(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
+        internal static ECUC_SCOPE_ENUM ScanECUC_SCOPE_ENUM(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
+        internal static ECUC_SCOPE_ENUM ScanThis(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
+        internal static ECUC_SCOPE_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
+        internal static ECUC_SCOPE_ENUM __FromXml(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
+        internal static ECUC_SCOPE_ENUM eCUCSCOPEENUM(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
+        internal static ECUC_SCOPE_ENUM nzs(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
+    }
+    public partial class ECUC_SYMBOLIC_NAME_REFERENCE_DEFDESTINATION_REF
+    {
+        internal static ECUC_SYMBOLIC_NAME_REFERENCE_DEFDESTINATION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Extract_ECUC_SYMBOLIC_NAME_REFERENCE_DEFDESTINATION_REF(s, out b);
+    }
     public partial class ECUC_VALIDATION_CONDITIONSHORT_NAME_FRAGMENTS
     {
         internal static ECUC_VALIDATION_CONDITIONSHORT_NAME_FRAGMENTS gbo(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -2248,6 +2914,10 @@ namespace ValreRex.ASLL
     {
         internal static ECU_INSTANCETCP_IP_PROPS_REF xml_ECU_INSTANCETCP_IP_PROPS_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class ECU_INSTANCETP_ADDRESS_REFS
+    {
+        internal static ECU_INSTANCETP_ADDRESS_REFS xml_ECU_INSTANCETP_ADDRESS_REFS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class ECU_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static ECU_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -2264,6 +2934,10 @@ namespace ValreRex.ASLL
     {
         internal static ECU_STATE_MGR_USER_NEEDSSHORT_NAME_FRAGMENTS FromScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class ECU_TIMINGECU_CONFIGURATION_REF
+    {
+        internal static ECU_TIMINGECU_CONFIGURATION_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class EMPHASIS_TEXT
     {
         internal static EMPHASIS_TEXT FromXml(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
@@ -2271,10 +2945,22 @@ namespace ValreRex.ASLL
         internal static EMPHASIS_TEXT Scan(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
         internal static EMPHASIS_TEXT __CommonFromXml(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
     }
+    public partial class END_TO_END_PROFILE_BEHAVIOR_ENUM
+    {
+        internal static END_TO_END_PROFILE_BEHAVIOR_ENUM nzt(global::Native.XmlStreamScanner s, out bool b) => END_TO_END_PROFILE_BEHAVIOR_ENUM__Scan(s, out b);
+    }
+    public partial class END_TO_END_TRANSFORMATION_DESCRIPTIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF
+    {
+        internal static END_TO_END_TRANSFORMATION_DESCRIPTIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF gdk(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class ENTER_EXIT_TIMEOUT
     {
         internal static ENTER_EXIT_TIMEOUT FromXmlImplementation(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
         internal static ENTER_EXIT_TIMEOUT ScanXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class EOC_EXECUTABLE_ENTITY_REF_GROUPLET_INTERVAL_REFS
+    {
+        internal static EOC_EXECUTABLE_ENTITY_REF_GROUPLET_INTERVAL_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => Read(s, out b);
     }
     public partial class EOC_EXECUTABLE_ENTITY_REF_GROUPSHORT_NAME_FRAGMENTS
     {
@@ -2283,6 +2969,14 @@ namespace ValreRex.ASLL
     public partial class ERROR_TRACER_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static ERROR_TRACER_NEEDSSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => WalkXml(s, out b);
+    }
+    public partial class ETHERNET_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF
+    {
+        internal static ETHERNET_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF ghl(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class ETHERNET_COMMUNICATION_CONNECTORETH_IP_PROPS_REF
+    {
+        internal static ETHERNET_COMMUNICATION_CONNECTORETH_IP_PROPS_REF gho(global::Native.XmlStreamScanner s, out bool b) => GEN_FromXml(s, out b);
     }
     public partial class ETHERNET_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS
     {
@@ -2305,9 +2999,17 @@ namespace ValreRex.ASLL
     {
         internal static ETHERNET_PHYSICAL_LAYER_TYPE_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => nzz(s, out b);
     }
+    public partial class ETHERNET_RAW_DATA_STREAM_GRANTETHERNET_RAW_DATA_STREAM_MAPPING_REF
+    {
+        internal static ETHERNET_RAW_DATA_STREAM_GRANTETHERNET_RAW_DATA_STREAM_MAPPING_REF __n01ae040018df99bcd36eb65c(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class ETHERNET_RAW_DATA_STREAM_MAPPINGCOMMUNICATION_CONNECTOR_REF
     {
         internal static ETHERNET_RAW_DATA_STREAM_MAPPINGCOMMUNICATION_CONNECTOR_REF InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanCommunicationConnectorRef(s, out b);
+    }
+    public partial class ETHERNET_RAW_DATA_STREAM_MAPPINGDEPLOYMENT_REF
+    {
+        internal static ETHERNET_RAW_DATA_STREAM_MAPPINGDEPLOYMENT_REF InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class ETHERNET_RAW_DATA_STREAM_MAPPINGPROCESS_REF
     {
@@ -2329,9 +3031,17 @@ namespace ValreRex.ASLL
     {
         internal static ETHERNET_SWITCH_VLAN_INGRESS_TAG_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => __nStatic_FromXml(s, out b);
     }
+    public partial class ETH_IP_PROPSSHORT_NAME_FRAGMENTS
+    {
+        internal static ETH_IP_PROPSSHORT_NAME_FRAGMENTS FromXml_ETH_IP_PROPSSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXmlS(s, out b);
+    }
     public partial class ETH_TP_CONFIGCOMMUNICATION_CLUSTER_REF
     {
         internal static ETH_TP_CONFIGCOMMUNICATION_CLUSTER_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml_Int(s, out b);
+    }
+    public partial class ETH_TP_CONFIGSHORT_NAME_FRAGMENTS
+    {
+        internal static ETH_TP_CONFIGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml_Int(s, out b);
     }
     public partial class EVENT_ACCEPTANCE_STATUS_ENUM
     {
@@ -2390,6 +3100,10 @@ namespace ValreRex.ASLL
     {
         internal static EXECUTABLESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlHelper(s, out b);
     }
+    public partial class EXECUTABLE_TIMINGEXECUTABLE_REFS
+    {
+        internal static EXECUTABLE_TIMINGEXECUTABLE_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_opt(s, out b);
+    }
     public partial class EXECUTABLE_TIMINGSHORT_NAME_FRAGMENTS
     {
         internal static EXECUTABLE_TIMINGSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => gmf(s, out b);
@@ -2418,21 +3132,57 @@ namespace ValreRex.ASLL
     {
         internal static EXECUTION_TIME_CONSTRAINTTIMING_CONDITION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => gni(s, out b);
     }
+    public partial class EXTERNAL_TRIGGERING_POINT_IDENTSHORT_NAME_FRAGMENTS
+    {
+        internal static EXTERNAL_TRIGGERING_POINT_IDENTSHORT_NAME_FRAGMENTS FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
+    }
+    public partial class EXTERNAL_TRIGGER_OCCURRED_EVENTACTIVATION_REASON_REPRESENTATION_REF
+    {
+        internal static EXTERNAL_TRIGGER_OCCURRED_EVENTACTIVATION_REASON_REPRESENTATION_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlStream(s, out b);
+    }
     public partial class E_2_E_PROFILE_COMPATIBILITY_PROPSSHORT_NAME_FRAGMENTS
     {
         internal static E_2_E_PROFILE_COMPATIBILITY_PROPSSHORT_NAME_FRAGMENTS Scan_E_2_E_PROFILE_COMPATIBILITY_PROPSSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class E_2_E_PROFILE_CONFIGURATIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF
+    {
+        internal static E_2_E_PROFILE_CONFIGURATIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class FIELD_ACCESS_ENUM
     {
         internal static FIELD_ACCESS_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class FIELD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF
+    {
+        internal static FIELD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF goe(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
     public partial class FIELD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_R_PORT_PROTOTYPE_REF
     {
         internal static FIELD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_R_PORT_PROTOTYPE_REF gog(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
     }
+    public partial class FIELD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF
+    {
+        internal static FIELD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF gof(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
     public partial class FIELD_IN_EXECUTABLE_INSTANCE_REFTARGET_FIELD_REF
     {
         internal static FIELD_IN_EXECUTABLE_INSTANCE_REFTARGET_FIELD_REF goh(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+    }
+    public partial class FIELD_MAPPINGFIELD_REF
+    {
+        internal static FIELD_MAPPINGFIELD_REF ScanFIELD_MAPPINGFIELD_REF(global::Native.XmlStreamScanner s, out bool b) => FromXmlImp(s, out b);
+    }
+    public partial class FIELD_MAPPINGSETTER_OPERATION_REF
+    {
+        internal static FIELD_MAPPINGSETTER_OPERATION_REF ScanFIELD_MAPPINGSETTER_OPERATION_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class FIELD_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static FIELD_MAPPINGSHORT_NAME_FRAGMENTS ScanFIELD_MAPPINGSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXmlImp(s, out b);
+    }
+    public partial class FIELD_SENDER_COM_SPECDATA_ELEMENT_REF
+    {
+        internal static FIELD_SENDER_COM_SPECDATA_ELEMENT_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class FIRE_AND_FORGET_MAPPINGDATA_ELEMENT_REF
     {
@@ -2442,6 +3192,22 @@ namespace ValreRex.ASLL
     {
         internal static FIRE_AND_FORGET_MAPPINGMETHOD_REF FromXmlHelper(global::Native.XmlStreamScanner s, out bool b) => gpc(s, out b);
     }
+    public partial class FIRE_AND_FORGET_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static FIRE_AND_FORGET_MAPPINGSHORT_NAME_FRAGMENTS FromXmlHelper(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class FIRE_AND_FORGET_MAPPINGTRIGGER_REF
+    {
+        internal static FIRE_AND_FORGET_MAPPINGTRIGGER_REF FromXmlHelper(global::Native.XmlStreamScanner s, out bool b) => FromXmlClo(s, out b);
+    }
+    public partial class FLEXRAY_AR_TP_CHANNELFLOW_CONTROL_PDU_REF
+    {
+        internal static FLEXRAY_AR_TP_CHANNELFLOW_CONTROL_PDU_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => gps(s, out b);
+    }
+    public partial class FLEXRAY_AR_TP_CHANNELN_PDU_REFSN_PDU_REF
+    {
+        internal static FLEXRAY_AR_TP_CHANNELN_PDU_REFSN_PDU_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => gpt(s, out b);
+    }
     public partial class FLEXRAY_AR_TP_CONNECTIONDIRECT_TP_SDU_REF
     {
         internal static FLEXRAY_AR_TP_CONNECTIONDIRECT_TP_SDU_REF FromXml4(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -2449,6 +3215,14 @@ namespace ValreRex.ASLL
     public partial class FLEXRAY_AR_TP_CONNECTIONFLOW_CONTROL_PDU_REF
     {
         internal static FLEXRAY_AR_TP_CONNECTIONFLOW_CONTROL_PDU_REF FromXml3(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class FLEXRAY_AR_TP_CONNECTIONMULTICAST_REF
+    {
+        internal static FLEXRAY_AR_TP_CONNECTIONMULTICAST_REF FromXml5(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class FLEXRAY_AR_TP_CONNECTIONREVERSED_TP_SDU_REF
+    {
+        internal static FLEXRAY_AR_TP_CONNECTIONREVERSED_TP_SDU_REF FromXml6(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class FLEXRAY_CLUSTERSHORT_NAME_FRAGMENTS
     {
@@ -2469,6 +3243,14 @@ namespace ValreRex.ASLL
     public partial class FLEXRAY_FRAMESHORT_NAME_FRAGMENTS
     {
         internal static FLEXRAY_FRAMESHORT_NAME_FRAGMENTS _FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class FLEXRAY_FRAME_TRIGGERINGFRAME_PORT_REFS
+    {
+        internal static FLEXRAY_FRAME_TRIGGERINGFRAME_PORT_REFS gso(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class FLEXRAY_FRAME_TRIGGERINGSHORT_NAME_FRAGMENTS
+    {
+        internal static FLEXRAY_FRAME_TRIGGERINGSHORT_NAME_FRAGMENTS gsl(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class FLEXRAY_NM_NODENM_IF_ECU_REF
     {
@@ -2534,9 +3316,17 @@ namespace ValreRex.ASLL
     {
         internal static FM_FEATURE_SELECTION_SETFEATURE_MODEL_REFS ScanFMFEATURESELECTIONSETFEATUREMODELREFS(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class FM_FEATURE_SELECTION_SETINCLUDE_REFS
+    {
+        internal static FM_FEATURE_SELECTION_SETINCLUDE_REFS ScanFMFEATURESELECTIONSETINCLUDEREFS(global::Native.XmlStreamScanner s, out bool b) => FromXmlElement(s, out b);
+    }
     public partial class FM_FEATURE_SELECTION_SETSHORT_NAME_FRAGMENTS
     {
         internal static FM_FEATURE_SELECTION_SETSHORT_NAME_FRAGMENTS ScanFMFEATURESELECTIONSETSHORTNAMEFRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class FM_FEATURE_SELECTION_STATE
+    {
+        internal static FM_FEATURE_SELECTION_STATE DecodeXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class FOREIGN_MODEL_REFERENCE
     {
@@ -2544,6 +3334,7 @@ namespace ValreRex.ASLL
     }
     public partial class FRAME_MAPPINGTARGET_FRAME_REF
     {
+        internal static FRAME_MAPPINGTARGET_FRAME_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlFound(s, out b);
     }
     public partial class FULL_BINDING_TIME_ENUM
     {
@@ -2582,9 +3373,31 @@ namespace ValreRex.ASLL
     {
         internal static GENERAL_PURPOSE_I_PDUSHORT_NAME_FRAGMENTS FromXmlObject(global::Native.XmlStreamScanner s, out bool b) => parse(s, out b);
     }
+    public partial class GLOBAL_TIME_CAN_MASTERCOMMUNICATION_CONNECTOR_REF
+    {
+        internal static GLOBAL_TIME_CAN_MASTERCOMMUNICATION_CONNECTOR_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => hco(s, out b);
+    }
     public partial class GLOBAL_TIME_CAN_MASTERSHORT_NAME_FRAGMENTS
     {
         internal static GLOBAL_TIME_CAN_MASTERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => hcn(s, out b);
+    }
+    public partial class GLOBAL_TIME_CRC_SUPPORT_ENUM
+    {
+        internal static GLOBAL_TIME_CRC_SUPPORT_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class GLOBAL_TIME_CRC_VALIDATION_ENUM
+    {
+        internal static GLOBAL_TIME_CRC_VALIDATION_ENUM FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static GLOBAL_TIME_CRC_VALIDATION_ENUM ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static GLOBAL_TIME_CRC_VALIDATION_ENUM oau(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class GLOBAL_TIME_ETH_SLAVECOMMUNICATION_CONNECTOR_REF
+    {
+        internal static GLOBAL_TIME_ETH_SLAVECOMMUNICATION_CONNECTOR_REF ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+    }
+    public partial class GLOBAL_TIME_ETH_SLAVESHORT_NAME_FRAGMENTS
+    {
+        internal static GLOBAL_TIME_ETH_SLAVESHORT_NAME_FRAGMENTS ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
     }
     public partial class GLOBAL_TIME_FR_SLAVECOMMUNICATION_CONNECTOR_REF
     {
@@ -2593,6 +3406,10 @@ namespace ValreRex.ASLL
     public partial class GLOBAL_TIME_FR_SLAVESHORT_NAME_FRAGMENTS
     {
         internal static GLOBAL_TIME_FR_SLAVESHORT_NAME_FRAGMENTS FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class GLOBAL_TIME_GATEWAYHOST_REF
+    {
+        internal static GLOBAL_TIME_GATEWAYHOST_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml0(s, out b);
     }
     public partial class GLOBAL_TIME_GATEWAYMASTER_REF
     {
@@ -2610,9 +3427,29 @@ namespace ValreRex.ASLL
     {
         internal static GRAPHIC hey(global::Native.XmlStreamScanner s, out bool b) => FromXml_GRAPHIC(s, out b);
     }
+    public partial class HANDLE_INVALID_ENUM
+    {
+        internal static HANDLE_INVALID_ENUM From0(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static HANDLE_INVALID_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class HANDLE_OUT_OF_RANGE_ENUM
+    {
+        internal static HANDLE_OUT_OF_RANGE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static HANDLE_OUT_OF_RANGE_ENUM FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static HANDLE_OUT_OF_RANGE_ENUM __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static HANDLE_OUT_OF_RANGE_ENUM oay(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class HEALTH_CHANNEL_EXTERNAL_STATUSPROCESS_REF
     {
         internal static HEALTH_CHANNEL_EXTERNAL_STATUSPROCESS_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_PROCESS_REF(s, out b);
+    }
+    public partial class HEALTH_CHANNEL_EXTERNAL_STATUSSHORT_NAME_FRAGMENTS
+    {
+        internal static HEALTH_CHANNEL_EXTERNAL_STATUSSHORT_NAME_FRAGMENTS _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_SHORT_NAME_FRAGMENTS(s, out b);
+    }
+    public partial class HW_ATTRIBUTE_DEFUNIT_REF
+    {
+        internal static HW_ATTRIBUTE_DEFUNIT_REF __FromXmlHW_ATTRIBUTE_DEFUNIT_REF(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternalFunction(s, out b);
     }
     public partial class HW_ATTRIBUTE_LITERAL_DEFSHORT_NAME_FRAGMENTS
     {
@@ -2626,6 +3463,14 @@ namespace ValreRex.ASLL
     {
         internal static HW_PIN_CONNECTORHW_PIN_REFS HW_PIN_CONNECTORHW_PIN_REFS_from_xml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class HW_PIN_GROUPHW_TYPE_REF
+    {
+        internal static HW_PIN_GROUPHW_TYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class HW_PIN_GROUPSHORT_NAME_FRAGMENTS
+    {
+        internal static HW_PIN_GROUPSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
     public partial class HW_TYPESHORT_NAME_FRAGMENTS
     {
         internal static HW_TYPESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => hin(s, out b);
@@ -2638,6 +3483,10 @@ namespace ValreRex.ASLL
     {
         internal static IAM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => __IAM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS_FromXml(s, out b);
     }
+    public partial class IDSM_INSTANCEIDSM_MODULE_INSTANTIATION_REF
+    {
+        internal static IDSM_INSTANCEIDSM_MODULE_INSTANTIATION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlNq(s, out b);
+    }
     public partial class IDSM_INSTANCESHORT_NAME_FRAGMENTS
     {
         internal static IDSM_INSTANCESHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => hmv(s, out b);
@@ -2646,9 +3495,17 @@ namespace ValreRex.ASLL
     {
         internal static IDSM_INSTANCE_REF_CONDITIONAL FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => hnh(s, out b);
     }
+    public partial class IDSM_MODULE_INSTANTIATIONNETWORK_INTERFACE_REF
+    {
+        internal static IDSM_MODULE_INSTANTIATIONNETWORK_INTERFACE_REF SXml(global::Native.XmlStreamScanner s, out bool b) => FromStream(s, out b);
+    }
     public partial class IDSM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS
     {
         internal static IDSM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS SXml(global::Native.XmlStreamScanner s, out bool b) => FromStream(s, out b);
+    }
+    public partial class IDSM_SIGNATURE_SUPPORT_AP
+    {
+        internal static IDSM_SIGNATURE_SUPPORT_AP Scan(global::Native.XmlStreamScanner s, out bool b) => ReadFrom(s, out b);
     }
     public partial class IDSM_SIGNATURE_SUPPORT_CP
     {
@@ -2666,6 +3523,14 @@ namespace ValreRex.ASLL
     {
         internal static IDSM_TRAFFIC_LIMITATIONSHORT_NAME_FRAGMENTS FromScanner(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class IDS_MGR_CUSTOM_TIMESTAMP_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static IDS_MGR_CUSTOM_TIMESTAMP_NEEDSSHORT_NAME_FRAGMENTS __XFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REFCONTEXT_IMPLEMENTATION_DATA_ELEMENT_REFS
+    {
+        internal static IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REFCONTEXT_IMPLEMENTATION_DATA_ELEMENT_REFS FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => Scan1(s, out b);
+    }
     public partial class IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REFCONTEXT_IMPLEMENTATION_DATA_ELEMENT_REFSCONTEXT_IMPLEMENTATION_DATA_ELEMENT_REF
     {
         internal static IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REFCONTEXT_IMPLEMENTATION_DATA_ELEMENT_REFSCONTEXT_IMPLEMENTATION_DATA_ELEMENT_REF Scan1(global::Native.XmlStreamScanner s, out bool b) => __nb55a337c81f57ca1282ba171(s, out b);
@@ -2673,6 +3538,10 @@ namespace ValreRex.ASLL
     public partial class IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REFROOT_DATA_PROTOTYPE_REF
     {
         internal static IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REFROOT_DATA_PROTOTYPE_REF FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => __nc32c93cd0db9c7f9b47e14e0(s, out b);
+    }
+    public partial class IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REFTARGET_IMPLEMENTATION_DATA_TYPE_ELEMENT_REF
+    {
+        internal static IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REFTARGET_IMPLEMENTATION_DATA_TYPE_ELEMENT_REF FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => Scan1(s, out b);
     }
     public partial class IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFCONTEXT_IMPLEMENTATION_DATA_ELEMENT_REFSCONTEXT_IMPLEMENTATION_DATA_ELEMENT_REF
     {
@@ -2693,6 +3562,10 @@ namespace ValreRex.ASLL
     public partial class IMPLEMENTATION_ELEMENT_IN_PARAMETER_INSTANCE_REFTARGET_REF
     {
         internal static IMPLEMENTATION_ELEMENT_IN_PARAMETER_INSTANCE_REFTARGET_REF XmlScanNestedType(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class INCLUDED_MODE_DECLARATION_GROUP_SET
+    {
+        internal static INCLUDED_MODE_DECLARATION_GROUP_SET FromXmlCustom(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class INDENT_SAMPLE
     {
@@ -2720,6 +3593,14 @@ namespace ValreRex.ASLL
     {
         internal static INIT_EVENTSHORT_NAME_FRAGMENTS FromXml_(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class INNER_DATA_PROTOTYPE_GROUP_IN_COMPOSITION_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF
+    {
+        internal static INNER_DATA_PROTOTYPE_GROUP_IN_COMPOSITION_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF _FromXmlINNER_DATA_PROTOTYPE_GROUP_IN_COMPOSITION_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class INNER_DATA_PROTOTYPE_GROUP_IN_COMPOSITION_INSTANCE_REFTARGET_DATA_PROTOTYPE_GROUP_REF
+    {
+        internal static INNER_DATA_PROTOTYPE_GROUP_IN_COMPOSITION_INSTANCE_REFTARGET_DATA_PROTOTYPE_GROUP_REF _FromXmlINNER_DATA_PROTOTYPE_GROUP_IN_COMPOSITION_INSTANCE_REFTARGET_DATA_PROTOTYPE_GROUP_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class INNER_PORT_GROUP_IN_COMPOSITION_INSTANCE_REFCONTEXT_REF
     {
         internal static INNER_PORT_GROUP_IN_COMPOSITION_INSTANCE_REFCONTEXT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => hrb(s, out b);
@@ -2735,6 +3616,52 @@ namespace ValreRex.ASLL
     public partial class INSTANCE_EVENT_IN_COMPOSITION_INSTANCE_REF
     {
         internal static INSTANCE_EVENT_IN_COMPOSITION_INSTANCE_REF FromXmlNoDT1(global::Native.XmlStreamScanner s, out bool b) => hrj(s, out b);
+    }
+    public partial class INTEGER
+    {
+        internal static INTEGER Create(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER FromScan(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER FromXml(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER FromXml2(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER FromXmlAfterCounter(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER FromXmlC(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER FromXmlEx(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER FromXmlI(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER FromXmlINTEGER(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER FromXmlInteger(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER FromXmlObject(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER FromXmlReader(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER FromXmlSelf(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER FromXml_(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER FromXml_0(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER FromXml_Intern(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER FromXml_P(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER FromXml_contract(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER Get(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER Instance(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER Parse(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER Parse1_INTEGER(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER ParseXml(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER ReadXml(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER Scan(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER ScanElement(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER ScanFrom(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER ScanNext(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER ScanXml(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER Scanner(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER StaticFromXml(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER XmlScan(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER _FromXml(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER __FromXml(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER __INTEGER(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER __Scan(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER ___ReadXml(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER obl(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER xml_INTEGER(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
     }
     public partial class INTEGER_VALUE_VARIATION_POINT
     {
@@ -2764,6 +3691,15 @@ namespace ValreRex.ASLL
     {
         internal static IO_HW_ABSTRACTION_SERVER_ANNOTATIONFAILURE_MONITORING_REF htj(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class IP4_ADDRESS_STRING
+    {
+        internal static IP4_ADDRESS_STRING FromScanner(global::Native.XmlStreamScanner s, out bool b) => CreateIP4_ADDRESS_STRING(s, out b);
+        internal static IP4_ADDRESS_STRING FromXml(global::Native.XmlStreamScanner s, out bool b) => CreateIP4_ADDRESS_STRING(s, out b);
+        internal static IP4_ADDRESS_STRING FromXml2(global::Native.XmlStreamScanner s, out bool b) => CreateIP4_ADDRESS_STRING(s, out b);
+        internal static IP4_ADDRESS_STRING a_IPV_4_MULTICAST_IP_ADDRESS_(global::Native.XmlStreamScanner s, out bool b) => CreateIP4_ADDRESS_STRING(s, out b);
+        internal static IP4_ADDRESS_STRING fromXmlInner(global::Native.XmlStreamScanner s, out bool b) => CreateIP4_ADDRESS_STRING(s, out b);
+        internal static IP4_ADDRESS_STRING obn(global::Native.XmlStreamScanner s, out bool b) => CreateIP4_ADDRESS_STRING(s, out b);
+    }
     public partial class IP6_ADDRESS_STRING
     {
         internal static IP6_ADDRESS_STRING FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -2781,6 +3717,10 @@ namespace ValreRex.ASLL
     public partial class IPV_6_ADDRESS_SOURCE_ENUM
     {
         internal static IPV_6_ADDRESS_SOURCE_ENUM FromXmlHVK(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class IPV_6_DHCP_SERVER_CONFIGURATIONDNS_SERVER_ADDRESSES
+    {
+        internal static IPV_6_DHCP_SERVER_CONFIGURATIONDNS_SERVER_ADDRESSES ReadXml(global::Native.XmlStreamScanner s, out bool b) => hvm(s, out b);
     }
     public partial class IP_ADDRESS_KEEP_ENUM
     {
@@ -2823,6 +3763,14 @@ namespace ValreRex.ASLL
     {
         internal static I_SIGNAL_I_PDU_GROUPSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class I_SIGNAL_MAPPINGSOURCE_SIGNAL_REF
+    {
+        internal static I_SIGNAL_MAPPINGSOURCE_SIGNAL_REF FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXmlLocal(s, out b);
+    }
+    public partial class I_SIGNAL_MAPPINGTARGET_SIGNAL_REF
+    {
+        internal static I_SIGNAL_MAPPINGTARGET_SIGNAL_REF FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXmlLocal(s, out b);
+    }
     public partial class I_SIGNAL_TO_I_PDU_MAPPINGI_SIGNAL_GROUP_REF
     {
         internal static I_SIGNAL_TO_I_PDU_MAPPINGI_SIGNAL_GROUP_REF hlo(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -2839,9 +3787,17 @@ namespace ValreRex.ASLL
     {
         internal static I_SIGNAL_TRIGGERINGSHORT_NAME_FRAGMENTS FromXmlStreamReader(global::Native.XmlStreamScanner s, out bool b) => hls(s, out b);
     }
+    public partial class I_SIGNAL_TYPE_ENUM
+    {
+        internal static I_SIGNAL_TYPE_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool b) => CreateI_SIGNAL_TYPE_ENUM(s, out b);
+    }
     public partial class J_1939_CONTROLLER_APPLICATIONSHORT_NAME_FRAGMENTS
     {
         internal static J_1939_CONTROLLER_APPLICATIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Chain_FromXmlA(s, out b);
+    }
+    public partial class J_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPING
+    {
+        internal static J_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPING FromXml_typeJ_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPING(global::Native.XmlStreamScanner s, out bool b) => FromXmlChecked(s, out b);
     }
     public partial class J_1939_DCM_DM_19_SUPPORTSHORT_NAME_FRAGMENTS
     {
@@ -2867,6 +3823,10 @@ namespace ValreRex.ASLL
     {
         internal static J_1939_NM_NODETX_NM_PDU_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class J_1939_RM_INCOMING_REQUEST_SERVICE_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static J_1939_RM_INCOMING_REQUEST_SERVICE_NEEDSSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => CreatefromXMLStruct(s, out b);
+    }
     public partial class J_1939_TP_CONNECTIONFLOW_CONTROL_PDU_REFS
     {
         internal static J_1939_TP_CONNECTIONFLOW_CONTROL_PDU_REFS FromXmlP(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
@@ -2874,6 +3834,14 @@ namespace ValreRex.ASLL
     public partial class J_1939_TP_NODECONNECTOR_REF
     {
         internal static J_1939_TP_NODECONNECTOR_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => J_1939_TP_NODECONNECTOR_REF_parse(s, out b);
+    }
+    public partial class J_1939_TP_NODESHORT_NAME_FRAGMENTS
+    {
+        internal static J_1939_TP_NODESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => J_1939_TP_NODESHORT_NAME_FRAGMENTS_parse(s, out b);
+    }
+    public partial class J_1939_TP_PGTP_SDU_REF
+    {
+        internal static J_1939_TP_PGTP_SDU_REF ScanElement(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class LABELED_ITEM
     {
@@ -2890,6 +3858,10 @@ namespace ValreRex.ASLL
     }
     public partial class LIFE_CYCLE_INFOUSE_INSTEAD_REFS
     {
+    }
+    public partial class LIFE_CYCLE_INFO_SETDEFAULT_LC_STATE_REF
+    {
+        internal static LIFE_CYCLE_INFO_SETDEFAULT_LC_STATE_REF FromArXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
     public partial class LIFE_CYCLE_INFO_SETSHORT_NAME_FRAGMENTS
     {
@@ -2923,6 +3895,10 @@ namespace ValreRex.ASLL
     {
         internal static LIN_FRAME_TRIGGERINGSHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
     }
+    public partial class LIN_SCHEDULE_TABLESHORT_NAME_FRAGMENTS
+    {
+        internal static LIN_SCHEDULE_TABLESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class LIN_TP_CONFIGCOMMUNICATION_CLUSTER_REF
     {
         internal static LIN_TP_CONFIGCOMMUNICATION_CLUSTER_REF iez(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -2953,6 +3929,10 @@ namespace ValreRex.ASLL
         internal static LIST __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml01(s, out b);
         internal static LIST igd(global::Native.XmlStreamScanner s, out bool b) => FromXml01(s, out b);
     }
+    public partial class LOCAL_SUPERVISIONSHORT_NAME_FRAGMENTS
+    {
+        internal static LOCAL_SUPERVISIONSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml01(s, out b);
+    }
     public partial class LOGGING_BEHAVIOR_ENUM
     {
         internal static LOGGING_BEHAVIOR_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
@@ -2960,6 +3940,10 @@ namespace ValreRex.ASLL
     public partial class LOGICAL_SUPERVISIONSHORT_NAME_FRAGMENTS
     {
         internal static LOGICAL_SUPERVISIONSHORT_NAME_FRAGMENTS FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXml0(s, out b);
+    }
+    public partial class LOG_AND_TRACE_INSTANTIATIONTIME_BASE_RESOURCE_REF
+    {
+        internal static LOG_AND_TRACE_INSTANTIATIONTIME_BASE_RESOURCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => LOG_AND_TRACE_INSTANTIATIONTIME_BASE_RESOURCE_REFFromXml(s, out b);
     }
     public partial class LOG_TRACE_LOG_MODE_ENUM
     {
@@ -3049,9 +4033,17 @@ namespace ValreRex.ASLL
     {
         internal static MC_PARAMETER_ELEMENT_GROUPROM_LOCATION_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Lexer(s, out b);
     }
+    public partial class MC_SW_EMULATION_METHOD_SUPPORTBASE_REFERENCE_REF
+    {
+        internal static MC_SW_EMULATION_METHOD_SUPPORTBASE_REFERENCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlINTERNAL(s, out b);
+    }
     public partial class MC_SW_EMULATION_METHOD_SUPPORTELEMENT_GROUPS
     {
         internal static MC_SW_EMULATION_METHOD_SUPPORTELEMENT_GROUPS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlINTERNAL(s, out b);
+    }
+    public partial class MC_SW_EMULATION_METHOD_SUPPORTREFERENCE_TABLE_REF
+    {
+        internal static MC_SW_EMULATION_METHOD_SUPPORTREFERENCE_TABLE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __toMC_SW_EMULATION_METHOD_SUPPORTREFERENCE_TABLE_REF(s, out b);
     }
     public partial class MEASURED_EXECUTION_TIMEEXCLUSIVE_AREA_REF
     {
@@ -3072,6 +4064,10 @@ namespace ValreRex.ASLL
     public partial class MEASURED_EXECUTION_TIMESHORT_NAME_FRAGMENTS
     {
         internal static MEASURED_EXECUTION_TIMESHORT_NAME_FRAGMENTS FromXmlFound(global::Native.XmlStreamScanner s, out bool b) => iln(s, out b);
+    }
+    public partial class MEASURED_STACK_USAGEEXECUTABLE_ENTITY_REF
+    {
+        internal static MEASURED_STACK_USAGEEXECUTABLE_ENTITY_REF FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class MEASURED_STACK_USAGEHW_ELEMENT_REF
     {
@@ -3164,9 +4160,17 @@ namespace ValreRex.ASLL
         internal static MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONAL ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
         internal static MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONAL __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
     }
+    public partial class MODE_DECLARATION_MAPPINGFIRST_MODE_REFS
+    {
+        internal static MODE_DECLARATION_MAPPINGFIRST_MODE_REFS iou(global::Native.XmlStreamScanner s, out bool b) => m_FromXmlSB_(s, out b);
+    }
     public partial class MODE_DECLARATION_MAPPINGSECOND_MODE_REF
     {
         internal static MODE_DECLARATION_MAPPINGSECOND_MODE_REF iov(global::Native.XmlStreamScanner s, out bool b) => FromXmlA(s, out b);
+    }
+    public partial class MODE_DECLARATION_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static MODE_DECLARATION_MAPPINGSHORT_NAME_FRAGMENTS ior(global::Native.XmlStreamScanner s, out bool b) => m_FromXmlSB_(s, out b);
     }
     public partial class MODE_IN_SWC_INSTANCE_REFCONTEXT_COMPONENT_REF
     {
@@ -3183,6 +4187,10 @@ namespace ValreRex.ASLL
     public partial class MODE_SWITCH_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static MODE_SWITCH_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
+    public partial class MODE_SWITCH_POINTSHORT_NAME_FRAGMENTS
+    {
+        internal static MODE_SWITCH_POINTSHORT_NAME_FRAGMENTS FromScan(global::Native.XmlStreamScanner s, out bool b) => MODE_SWITCH_POINTSHORT_NAME_FRAGMENTS_FromXml_Decode_3c1c10c64b1162657d316e6b(s, out b);
     }
     public partial class MODE_SWITCH_RECEIVER_COM_SPECMODE_GROUP_REF
     {
@@ -3687,6 +4695,14 @@ namespace ValreRex.ASLL
     {
         internal static NM_INSTANTIATIONSHORT_NAME_FRAGMENTS Ith(global::Native.XmlStreamScanner s, out bool b) => FromXmlItg(s, out b);
     }
+    public partial class NM_NETWORK_HANDLEPARTIAL_NETWORK_REFS
+    {
+        internal static NM_NETWORK_HANDLEPARTIAL_NETWORK_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class NM_NETWORK_HANDLESHORT_NAME_FRAGMENTS
+    {
+        internal static NM_NETWORK_HANDLESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class NONQUEUED_RECEIVER_COM_SPECDATA_ELEMENT_REF
     {
         internal static NONQUEUED_RECEIVER_COM_SPECDATA_ELEMENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -3723,6 +4739,10 @@ namespace ValreRex.ASLL
     {
         internal static NV_BLOCK_DESCRIPTORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF ivd(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class NV_BLOCK_DESCRIPTORSHORT_NAME_FRAGMENTS
+    {
+        internal static NV_BLOCK_DESCRIPTORSHORT_NAME_FRAGMENTS ScantagSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
     public partial class NV_BLOCK_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static NV_BLOCK_NEEDSSHORT_NAME_FRAGMENTS ivs(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -3752,6 +4772,18 @@ namespace ValreRex.ASLL
     {
         internal static OBD_MONITOR_SERVICE_NEEDSSHORT_NAME_FRAGMENTS ixw(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class OBD_PID_SERVICE_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static OBD_PID_SERVICE_NEEDSSHORT_NAME_FRAGMENTS FromXml0(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class OFFSET_TIMING_CONSTRAINTSOURCE_REF
+    {
+        internal static OFFSET_TIMING_CONSTRAINTSOURCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class OFFSET_TIMING_CONSTRAINTTIMING_CONDITION_REF
+    {
+        internal static OFFSET_TIMING_CONSTRAINTTIMING_CONDITION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFBASE_REF
     {
         internal static OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFBASE_REF FromXml_OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFBASE_REF(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
@@ -3767,6 +4799,14 @@ namespace ValreRex.ASLL
     public partial class OPERATION_CYCLE_TYPE_ENUM
     {
         internal static OPERATION_CYCLE_TYPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => oda(s, out b);
+    }
+    public partial class OPERATION_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF
+    {
+        internal static OPERATION_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml50(s, out b);
+    }
+    public partial class OPERATION_IN_SYSTEM_INSTANCE_REFTARGET_OPERATION_REF
+    {
+        internal static OPERATION_IN_SYSTEM_INSTANCE_REFTARGET_OPERATION_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml50(s, out b);
     }
     public partial class OS_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS
     {
@@ -3792,6 +4832,14 @@ namespace ValreRex.ASLL
     {
         internal static PARAMETER_DATA_PROTOTYPETYPE_TREF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF
+    {
+        internal static PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF jcr(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF
+    {
+        internal static PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF jcq(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF
     {
         internal static PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF jcs(global::Native.XmlStreamScanner s, out bool b) => FromXmlChild(s, out b);
@@ -3799,6 +4847,26 @@ namespace ValreRex.ASLL
     public partial class PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_PARAMETER_DATA_PROTOTYPE_REF
     {
         internal static PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_PARAMETER_DATA_PROTOTYPE_REF jct(global::Native.XmlStreamScanner s, out bool b) => FromXmlChild(s, out b);
+    }
+    public partial class PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF
+    {
+        internal static PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF FromXmlS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFPORT_PROTOTYPE_REF
+    {
+        internal static PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFPORT_PROTOTYPE_REF FromXmlS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFROOT_PARAMETER_DATA_PROTOTYPE_REF
+    {
+        internal static PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFROOT_PARAMETER_DATA_PROTOTYPE_REF FromXmlS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF
+    {
+        internal static PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF FromXmlS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PARAMETER_SW_COMPONENT_TYPECONSTANT_MAPPING_REFS
+    {
+        internal static PARAMETER_SW_COMPONENT_TYPECONSTANT_MAPPING_REFS FromXml_4575c82993074cb5d3f2879370f57e68(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class PASS_THROUGH_SW_CONNECTORMAPPING_REF
     {
@@ -3843,6 +4911,22 @@ namespace ValreRex.ASLL
         internal static PERSISTENCY_COLLECTION_LEVEL_UPDATE_STRATEGY_ENUM Read(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static PERSISTENCY_COLLECTION_LEVEL_UPDATE_STRATEGY_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class PERSISTENCY_DATA_ELEMENTSHORT_NAME_FRAGMENTS
+    {
+        internal static PERSISTENCY_DATA_ELEMENTSHORT_NAME_FRAGMENTS _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
+    }
+    public partial class PERSISTENCY_DATA_ELEMENTTYPE_TREF
+    {
+        internal static PERSISTENCY_DATA_ELEMENTTYPE_TREF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
+    }
+    public partial class PERSISTENCY_DEPLOYMENT_ELEMENT_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_KEY_SLOT_REF
+    {
+        internal static PERSISTENCY_DEPLOYMENT_ELEMENT_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_KEY_SLOT_REF FromXml_jhl(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class PERSISTENCY_DEPLOYMENT_ELEMENT_TO_CRYPTO_KEY_SLOT_MAPPINGPERSISTENCY_DEPLOYMENT_ELEMENT_REF
+    {
+        internal static PERSISTENCY_DEPLOYMENT_ELEMENT_TO_CRYPTO_KEY_SLOT_MAPPINGPERSISTENCY_DEPLOYMENT_ELEMENT_REF FromXml_jhm(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class PERSISTENCY_DEPLOYMENT_ELEMENT_TO_CRYPTO_KEY_SLOT_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static PERSISTENCY_DEPLOYMENT_ELEMENT_TO_CRYPTO_KEY_SLOT_MAPPINGSHORT_NAME_FRAGMENTS FromXml_jhk(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
@@ -3858,6 +4942,14 @@ namespace ValreRex.ASLL
     }
     public partial class PERSISTENCY_FILESHORT_NAME_FRAGMENTS
     {
+    }
+    public partial class PERSISTENCY_FILE_ELEMENTSHORT_NAME_FRAGMENTS
+    {
+        internal static PERSISTENCY_FILE_ELEMENTSHORT_NAME_FRAGMENTS XmlReadElement(global::Native.XmlStreamScanner s, out bool b) => PERSISTENCY_FILE_ELEMENTSHORT_NAME_FRAGMENTSFromXml(s, out b);
+    }
+    public partial class PERSISTENCY_KEY_VALUE_STORAGE_INTERFACESHORT_NAME_FRAGMENTS
+    {
+        internal static PERSISTENCY_KEY_VALUE_STORAGE_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
     public partial class PERSISTENCY_PORT_PROTOTYPE_TO_FILE_STORAGE_MAPPINGFILE_STORAGE_REF
     {
@@ -3879,6 +4971,14 @@ namespace ValreRex.ASLL
     {
         internal static PHM_HEALTH_CHANNEL_INTERFACESHORT_NAME_FRAGMENTS FromXmlAssumesPreCheck(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanState(s, out b);
     }
+    public partial class PHM_HEALTH_CHANNEL_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF
+    {
+        internal static PHM_HEALTH_CHANNEL_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlRootWithCheck(s, out b);
+    }
+    public partial class PHM_HEALTH_CHANNEL_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF
+    {
+        internal static PHM_HEALTH_CHANNEL_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlRootWithCheck(s, out b);
+    }
     public partial class PHM_HEALTH_CHANNEL_IN_EXECUTABLE_INSTANCE_REFCONTEXT_R_PORT_PROTOTYPE_REF
     {
         internal static PHM_HEALTH_CHANNEL_IN_EXECUTABLE_INSTANCE_REFCONTEXT_R_PORT_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlIn(s, out b);
@@ -3895,9 +4995,21 @@ namespace ValreRex.ASLL
     {
         internal static PHM_SUPERVISED_ENTITY_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlNoPrepare(s, out b);
     }
+    public partial class PNC_MAPPINGDYNAMIC_PNC_MAPPING_PDU_GROUP_REFS
+    {
+        internal static PNC_MAPPINGDYNAMIC_PNC_MAPPING_PDU_GROUP_REFS FromXml_b(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
     public partial class PNC_MAPPINGDYNAMIC_PNC_MAPPING_PDU_GROUP_REFSDYNAMIC_PNC_MAPPING_PDU_GROUP_REF
     {
         internal static PNC_MAPPINGDYNAMIC_PNC_MAPPING_PDU_GROUP_REFSDYNAMIC_PNC_MAPPING_PDU_GROUP_REF FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class PNC_MAPPINGPHYSICAL_CHANNEL_REFS
+    {
+        internal static PNC_MAPPINGPHYSICAL_CHANNEL_REFS FromXml_b(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
+    public partial class PNC_MAPPING_IDENT
+    {
+        internal static PNC_MAPPING_IDENT FromXml_b(global::Native.XmlStreamScanner s, out bool b) => __Read_FromXml(s, out b);
     }
     public partial class PORT_API_OPTIONPORT_REF
     {
@@ -3906,6 +5018,14 @@ namespace ValreRex.ASLL
     public partial class PORT_GROUPSHORT_NAME_FRAGMENTS
     {
         internal static PORT_GROUPSHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
+    public partial class PORT_GROUP_IN_SYSTEM_INSTANCE_REF
+    {
+        internal static PORT_GROUP_IN_SYSTEM_INSTANCE_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PORT_PROTOTYPE_BLUEPRINTINTERFACE_REF
+    {
+        internal static PORT_PROTOTYPE_BLUEPRINTINTERFACE_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class PORT_PROTOTYPE_BLUEPRINTSHORT_NAME_FRAGMENTS
     {
@@ -3948,6 +5068,14 @@ namespace ValreRex.ASLL
     {
         internal static PREDEFINED_VARIANTSHORT_NAME_FRAGMENTS jtt(global::Native.XmlStreamScanner s, out bool b) => FromXmlSub(s, out b);
     }
+    public partial class PRIMITIVE_ATTRIBUTE_CONDITIONATTRIBUTE_REF
+    {
+        internal static PRIMITIVE_ATTRIBUTE_CONDITIONATTRIBUTE_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => fromXml(s, out b);
+    }
+    public partial class PRIMITIVE_ATTRIBUTE_TAILORINGSHORT_NAME_FRAGMENTS
+    {
+        internal static PRIMITIVE_ATTRIBUTE_TAILORINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlLoc(s, out b);
+    }
     public partial class PRM_CHAR_NESTED_SEQ2
     {
         internal static PRM_CHAR_NESTED_SEQ2 FromXml(global::Native.XmlStreamScanner s, out bool b) => scan_content(s, out b);
@@ -3986,6 +5114,14 @@ namespace ValreRex.ASLL
         internal static PROGRAMMINGLANGUAGE_ENUM FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
         internal static PROGRAMMINGLANGUAGE_ENUM _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
     }
+    public partial class PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_P_PORT_PROTOTYPE_REF
+    {
+        internal static PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_P_PORT_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlX(s, out b);
+    }
+    public partial class PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFTARGET_METHOD_REF
+    {
+        internal static PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFTARGET_METHOD_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlX(s, out b);
+    }
     public partial class PROVIDED_SOMEIP_SERVICE_INSTANCESD_SERVER_CONFIG_REF
     {
         internal static PROVIDED_SOMEIP_SERVICE_INSTANCESD_SERVER_CONFIG_REF Scan(global::Native.XmlStreamScanner s, out bool b) => jzc(s, out b);
@@ -3994,6 +5130,10 @@ namespace ValreRex.ASLL
     {
         internal static PROVIDED_SOMEIP_SERVICE_INSTANCESHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class PROVIDED_USER_DEFINED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS
+    {
+        internal static PROVIDED_USER_DEFINED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
+    }
     public partial class PR_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS
     {
         internal static PR_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
@@ -4001,6 +5141,14 @@ namespace ValreRex.ASLL
     public partial class PULSE_TEST_ENUM
     {
         internal static PULSE_TEST_ENUM odp(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class P_MODE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF
+    {
+        internal static P_MODE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF xFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class P_MODE_IN_SYSTEM_INSTANCE_REFCONTEXT_P_PORT_REF
+    {
+        internal static P_MODE_IN_SYSTEM_INSTANCE_REFCONTEXT_P_PORT_REF xFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class P_OPERATION_IN_ATOMIC_SWC_INSTANCE_REF
     {
@@ -4027,6 +5175,10 @@ namespace ValreRex.ASLL
     {
         internal static P_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class P_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF
+    {
+        internal static P_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFCONTEXT_ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE_REF
     {
         internal static P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFCONTEXT_ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE_REF jca(global::Native.XmlStreamScanner s, out bool b) => FromXml_Core(s, out b);
@@ -4038,6 +5190,14 @@ namespace ValreRex.ASLL
     public partial class RAM_BLOCK_STATUS_CONTROL_ENUM
     {
         internal static RAM_BLOCK_STATUS_CONTROL_ENUM odq(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class RAPID_PROTOTYPING_SCENARIOHOST_SYSTEM_REF
+    {
+        internal static RAPID_PROTOTYPING_SCENARIOHOST_SYSTEM_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Worker(s, out b);
+    }
+    public partial class RAW_DATA_STREAM_CLIENT_INTERFACESHORT_NAME_FRAGMENTS
+    {
+        internal static RAW_DATA_STREAM_CLIENT_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => kci(s, out b);
     }
     public partial class RAW_DATA_STREAM_SERVER_INTERFACESHORT_NAME_FRAGMENTS
     {
@@ -4059,6 +5219,10 @@ namespace ValreRex.ASLL
     {
         internal static RECOVERY_NOTIFICATIONSHORT_NAME_FRAGMENTS FromXml_Inner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class RECOVERY_NOTIFICATION_TO_P_PORT_PROTOTYPE_MAPPINGPROCESS_REF
+    {
+        internal static RECOVERY_NOTIFICATION_TO_P_PORT_PROTOTYPE_MAPPINGPROCESS_REF kdp(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+    }
     public partial class RECOVERY_NOTIFICATION_TO_P_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static RECOVERY_NOTIFICATION_TO_P_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS kdo(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
@@ -4069,6 +5233,10 @@ namespace ValreRex.ASLL
         internal static REENTRANCY_LEVEL_ENUM FromXmlS(global::Native.XmlStreamScanner s, out bool b) => odt(s, out b);
         internal static REENTRANCY_LEVEL_ENUM FromXmlV(global::Native.XmlStreamScanner s, out bool b) => odt(s, out b);
         internal static REENTRANCY_LEVEL_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => odt(s, out b);
+    }
+    public partial class REFERENCE_CONDITIONREFERENCE_REF
+    {
+        internal static REFERENCE_CONDITIONREFERENCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
     }
     public partial class REFERRABLE_REF_CONDITIONAL
     {
@@ -4119,6 +5287,10 @@ namespace ValreRex.ASLL
     {
         internal static REST_ENDPOINT_PUTSHORT_NAME_FRAGMENTS scanREST_ENDPOINT_PUTSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => ReadXmlContent(s, out b);
     }
+    public partial class REST_ENUMERATOR_DEF
+    {
+        internal static REST_ENUMERATOR_DEF FromXmlNoStyle(global::Native.XmlStreamScanner s, out bool b) => REST_ENUMERATOR_DEF_FromXml(s, out b);
+    }
     public partial class REST_HTTP_PORT_PROTOTYPE_MAPPINGTLS_SECURE_COM_PROPS_REF
     {
         internal static REST_HTTP_PORT_PROTOTYPE_MAPPINGTLS_SECURE_COM_PROPS_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -4145,6 +5317,10 @@ namespace ValreRex.ASLL
         internal static REVISION_LABEL_STRING _FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
         internal static REVISION_LABEL_STRING aff(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
+    public partial class ROLE_BASED_DATA_ASSIGNMENTUSED_PIM_REF
+    {
+        internal static ROLE_BASED_DATA_ASSIGNMENTUSED_PIM_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class ROLE_BASED_MC_DATA_ASSIGNMENTEXECUTION_CONTEXT_REFS
     {
         internal static ROLE_BASED_MC_DATA_ASSIGNMENTEXECUTION_CONTEXT_REFS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -4170,6 +5346,10 @@ namespace ValreRex.ASLL
     {
         internal static ROOT_SW_COMPONENT_PROTOTYPESHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class ROOT_SW_COMPOSITION_PROTOTYPECALIBRATION_PARAMETER_VALUE_SET_REFSCALIBRATION_PARAMETER_VALUE_SET_REF
+    {
+        internal static ROOT_SW_COMPOSITION_PROTOTYPECALIBRATION_PARAMETER_VALUE_SET_REFSCALIBRATION_PARAMETER_VALUE_SET_REF Parse(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
     public partial class ROOT_SW_COMPOSITION_PROTOTYPEFLAT_MAP_REF
     {
         internal static ROOT_SW_COMPOSITION_PROTOTYPEFLAT_MAP_REF kln(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
@@ -4177,6 +5357,10 @@ namespace ValreRex.ASLL
     public partial class ROOT_SW_COMPOSITION_PROTOTYPESHORT_NAME_FRAGMENTS
     {
         internal static ROOT_SW_COMPOSITION_PROTOTYPESHORT_NAME_FRAGMENTS klj(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class ROOT_SW_COMPOSITION_PROTOTYPESOFTWARE_COMPOSITION_TREF
+    {
+        internal static ROOT_SW_COMPOSITION_PROTOTYPESOFTWARE_COMPOSITION_TREF klo(global::Native.XmlStreamScanner s, out bool b) => XmlFromXml(s, out b);
     }
     public partial class ROUGH_ESTIMATE_HEAP_USAGEHW_ELEMENT_REF
     {
@@ -4198,6 +5382,10 @@ namespace ValreRex.ASLL
     {
         internal static ROUGH_ESTIMATE_OF_EXECUTION_TIMEHW_ELEMENT_REF ScanElement(global::Native.XmlStreamScanner s, out bool b) => XmlFromXml(s, out b);
     }
+    public partial class ROUGH_ESTIMATE_OF_EXECUTION_TIMEINCLUDED_LIBRARY_REFS
+    {
+        internal static ROUGH_ESTIMATE_OF_EXECUTION_TIMEINCLUDED_LIBRARY_REFS ScanElement(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
     public partial class ROUGH_ESTIMATE_OF_EXECUTION_TIMESHORT_NAME_FRAGMENTS
     {
         internal static ROUGH_ESTIMATE_OF_EXECUTION_TIMESHORT_NAME_FRAGMENTS ScanElement(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -4215,9 +5403,20 @@ namespace ValreRex.ASLL
     {
         internal static RPT_EXECUTION_CONTROL_ENUM FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class RPT_IMPL_POLICY
+    {
+        internal static RPT_IMPL_POLICY FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+        internal static RPT_IMPL_POLICY NRPTIMPLPOLICYFromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+        internal static RPT_IMPL_POLICY ScanElement(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+        internal static RPT_IMPL_POLICY scan(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
     public partial class RPT_PREPARATION_ENUM
     {
         internal static RPT_PREPARATION_ENUM __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class RPT_PROFILESHORT_NAME_FRAGMENTS
+    {
+        internal static RPT_PROFILESHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
     public partial class RPT_SERVICE_POINTSHORT_NAME_FRAGMENTS
     {
@@ -4227,9 +5426,18 @@ namespace ValreRex.ASLL
     {
         internal static RPT_SERVICE_POINT_ENUM FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class RPT_SW_PROTOTYPING_ACCESS
+    {
+        internal static RPT_SW_PROTOTYPING_ACCESS NRPTSWPROTOTYPINGACCESSFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static RPT_SW_PROTOTYPING_ACCESS scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class RTE_EVENT_IN_ECU_INSTANCE_REFCONTEXT_ATOMIC_COMPONENT_REF
     {
         internal static RTE_EVENT_IN_ECU_INSTANCE_REFCONTEXT_ATOMIC_COMPONENT_REF koy(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class RTE_EVENT_IN_ECU_INSTANCE_REFCONTEXT_ROOT_COMPOSITION_REF
+    {
+        internal static RTE_EVENT_IN_ECU_INSTANCE_REFCONTEXT_ROOT_COMPOSITION_REF kox(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class RTE_EVENT_IN_ECU_INSTANCE_REFTARGET_RTE_EVENT_REF
     {
@@ -4279,6 +5487,19 @@ namespace ValreRex.ASLL
     {
         internal static RUNTIME_ERRORSHORT_NAME_FRAGMENTS GetElements(global::Native.XmlStreamScanner s, out bool b) => FromXML_(s, out b);
     }
+    public partial class R_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF
+    {
+        internal static R_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
+    public partial class R_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REFTARGET_MODE_GROUP_REF
+    {
+        internal static R_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REFTARGET_MODE_GROUP_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
+    public partial class R_OPERATION_IN_ATOMIC_SWC_INSTANCE_REF
+    {
+        internal static R_OPERATION_IN_ATOMIC_SWC_INSTANCE_REF R_OPERATION_IN_ATOMIC_SWC_INSTANCE_REFFromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml1(s, out b);
+        internal static R_OPERATION_IN_ATOMIC_SWC_INSTANCE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => _FromXml1(s, out b);
+    }
     public partial class R_OPERATION_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF
     {
         internal static R_OPERATION_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF _FromXml1(global::Native.XmlStreamScanner s, out bool b) => kaj(s, out b);
@@ -4286,6 +5507,10 @@ namespace ValreRex.ASLL
     public partial class R_OPERATION_IN_ATOMIC_SWC_INSTANCE_REFTARGET_REQUIRED_OPERATION_REF
     {
         internal static R_OPERATION_IN_ATOMIC_SWC_INSTANCE_REFTARGET_REQUIRED_OPERATION_REF _FromXml1(global::Native.XmlStreamScanner s, out bool b) => kak(s, out b);
+    }
+    public partial class R_PORT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_REF
+    {
+        internal static R_PORT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_REF kam(global::Native.XmlStreamScanner s, out bool b) => _FromXml1(s, out b);
     }
     public partial class R_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS
     {
@@ -4330,6 +5555,10 @@ namespace ValreRex.ASLL
     {
         internal static SDG_AGGREGATION_WITH_VARIATIONSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class SDG_AGGREGATION_WITH_VARIATIONSUB_SDG_REF
+    {
+        internal static SDG_AGGREGATION_WITH_VARIATIONSUB_SDG_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SDG_AGGREGATION_WITH_VARIATIONVALID_BINDING_TIMES
     {
         internal static SDG_AGGREGATION_WITH_VARIATIONVALID_BINDING_TIMES Scan(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
@@ -4366,6 +5595,10 @@ namespace ValreRex.ASLL
     {
         internal static SDG_PRIMITIVE_ATTRIBUTESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class SECTION_INITIALIZATION_POLICY_TYPE
+    {
+        internal static SECTION_INITIALIZATION_POLICY_TYPE Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_SECTION_INITIALIZATION_POLICY_TYPE_1(s, out b);
+    }
     public partial class SECTION_NAME_PREFIX
     {
         internal static SECTION_NAME_PREFIX GenTestDataIn(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -4378,6 +5611,18 @@ namespace ValreRex.ASLL
     {
         internal static SECTION_NAME_PREFIXSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => kvc(s, out b);
     }
+    public partial class SECURED_I_PDUFRESHNESS_PROPS_REF
+    {
+        internal static SECURED_I_PDUFRESHNESS_PROPS_REF Get(global::Native.XmlStreamScanner s, out bool b) => ms_FromXml(s, out b);
+    }
+    public partial class SECURED_I_PDUPAYLOAD_REF
+    {
+        internal static SECURED_I_PDUPAYLOAD_REF Get(global::Native.XmlStreamScanner s, out bool b) => ms_FromXml(s, out b);
+    }
+    public partial class SECURITY_EVENT_ONE_EVERY_N_FILTERSHORT_NAME_FRAGMENTS
+    {
+        internal static SECURITY_EVENT_ONE_EVERY_N_FILTERSHORT_NAME_FRAGMENTS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SECURITY_EVENT_REPORT_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static SECURITY_EVENT_REPORT_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => kyw(s, out b);
@@ -4387,6 +5632,23 @@ namespace ValreRex.ASLL
     }
     public partial class SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSHORT_NAME_FRAGMENTS
     {
+        internal static SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSHORT_NAME_FRAGMENTSFromXml(s, out b);
+    }
+    public partial class SECURITY_EVENT_THRESHOLD_FILTERSHORT_NAME_FRAGMENTS
+    {
+        internal static SECURITY_EVENT_THRESHOLD_FILTERSHORT_NAME_FRAGMENTS DoFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SEC_OC_CRYPTO_SERVICE_MAPPINGAUTHENTICATION_REF
+    {
+        internal static SEC_OC_CRYPTO_SERVICE_MAPPINGAUTHENTICATION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class SEC_OC_CRYPTO_SERVICE_MAPPINGCRYPTO_SERVICE_KEY_REF
+    {
+        internal static SEC_OC_CRYPTO_SERVICE_MAPPINGCRYPTO_SERVICE_KEY_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class SEC_OC_CRYPTO_SERVICE_MAPPINGCRYPTO_SERVICE_QUEUE_REF
+    {
+        internal static SEC_OC_CRYPTO_SERVICE_MAPPINGCRYPTO_SERVICE_QUEUE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class SEC_OC_CRYPTO_SERVICE_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -4420,6 +5682,10 @@ namespace ValreRex.ASLL
     {
         internal static SERVICE_INSTANCE_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REF lei(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class SERVICE_INSTANCE_TO_SIGNAL_MAPPING_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static SERVICE_INSTANCE_TO_SIGNAL_MAPPING_SETSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class SERVICE_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static SERVICE_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
@@ -4431,6 +5697,14 @@ namespace ValreRex.ASLL
     public partial class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGMETHOD_CALL_REF
     {
         internal static SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGMETHOD_CALL_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGMETHOD_RETURN_REF
+    {
+        internal static SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGMETHOD_RETURN_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlUnsafe(s, out b);
+    }
+    public partial class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGSETTER_CALL_REF
+    {
+        internal static SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGSETTER_CALL_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlUnsafe(s, out b);
     }
     public partial class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGSETTER_RETURN_REF
     {
@@ -4444,9 +5718,37 @@ namespace ValreRex.ASLL
     {
         internal static SERVICE_INTERFACE_FIELD_MAPPINGSOURCE_FIELD_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class SERVICE_INTERFACE_FIELD_MAPPINGTARGET_FIELD_REF
+    {
+        internal static SERVICE_INTERFACE_FIELD_MAPPINGTARGET_FIELD_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
     public partial class SERVICE_INTERFACE_METHOD_MAPPINGTARGET_METHOD_REF
     {
         internal static SERVICE_INTERFACE_METHOD_MAPPINGTARGET_METHOD_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlBody(s, out b);
+    }
+    public partial class SERVICE_PROVIDER_ENUM
+    {
+        internal static SERVICE_PROVIDER_ENUM Decode(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+        internal static SERVICE_PROVIDER_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+        internal static SERVICE_PROVIDER_ENUM FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+        internal static SERVICE_PROVIDER_ENUM FromXmlAssumesPreCheck(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+        internal static SERVICE_PROVIDER_ENUM FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+        internal static SERVICE_PROVIDER_ENUM FromXmlInternal_0(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+        internal static SERVICE_PROVIDER_ENUM FromXmlStaticCall(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+        internal static SERVICE_PROVIDER_ENUM FromXml_SERVICE_PROVIDER_ENUM(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+        internal static SERVICE_PROVIDER_ENUM ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+        internal static SERVICE_PROVIDER_ENUM Read(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+        internal static SERVICE_PROVIDER_ENUM ReadFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+        internal static SERVICE_PROVIDER_ENUM ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+        internal static SERVICE_PROVIDER_ENUM SERVICE_PROVIDER_ENUM_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+        internal static SERVICE_PROVIDER_ENUM STD_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+        internal static SERVICE_PROVIDER_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+        internal static SERVICE_PROVIDER_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+        internal static SERVICE_PROVIDER_ENUM _Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+        internal static SERVICE_PROVIDER_ENUM fromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+        internal static SERVICE_PROVIDER_ENUM from_xml(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+        internal static SERVICE_PROVIDER_ENUM oev(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+        internal static SERVICE_PROVIDER_ENUM s_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
     }
     public partial class SERVICE_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
     {
@@ -4456,9 +5758,30 @@ namespace ValreRex.ASLL
     {
         internal static SERVICE_SW_COMPONENT_TYPEUNIT_GROUP_REFS FromXmlI(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
+    public partial class SERVICE_VERSION_ACCEPTANCE_KIND_ENUM
+    {
+        internal static SERVICE_VERSION_ACCEPTANCE_KIND_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+        internal static SERVICE_VERSION_ACCEPTANCE_KIND_ENUM oew(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+    }
+    public partial class SEVERITY_ENUM
+    {
+        internal static SEVERITY_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+        internal static SEVERITY_ENUM FromXmlHelp(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+        internal static SEVERITY_ENUM NFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+        internal static SEVERITY_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+        internal static SEVERITY_ENUM _SEVERITY_ENUM(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+    }
+    public partial class SIGNAL_FAN_ENUM
+    {
+        internal static SIGNAL_FAN_ENUM SignalFanEnumFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlContent(s, out b);
+    }
     public partial class SIGNAL_I_PDU_REPLICATIONREPLICA_PDUS_REFS
     {
         internal static SIGNAL_I_PDU_REPLICATIONREPLICA_PDUS_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_Value(s, out b);
+    }
+    public partial class SIGNAL_SERVICE_TRANSLATION_CONTROL_ENUM
+    {
+        internal static SIGNAL_SERVICE_TRANSLATION_CONTROL_ENUM ParseSIGNAL_SERVICE_TRANSLATION_CONTROL_ENUM(global::Native.XmlStreamScanner s, out bool b) => FromXmlContent(s, out b);
     }
     public partial class SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPSSHORT_NAME_FRAGMENTS
     {
@@ -4528,6 +5851,14 @@ namespace ValreRex.ASLL
     {
         internal static SOCKET_ADDRESSALLOWED_I_PV_6_EXT_HEADERS_REF ScanFrom(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class SOCKET_ADDRESSALLOWED_TCP_OPTIONS_REF
+    {
+        internal static SOCKET_ADDRESSALLOWED_TCP_OPTIONS_REF ScanFrom(global::Native.XmlStreamScanner s, out bool b) => XmlScanClass(s, out b);
+    }
+    public partial class SOCKET_ADDRESSCONNECTOR_REF
+    {
+        internal static SOCKET_ADDRESSCONNECTOR_REF ScanFrom(global::Native.XmlStreamScanner s, out bool b) => XmlScanClass(s, out b);
+    }
     public partial class SOCKET_ADDRESSMULTICAST_CONNECTOR_REFS
     {
         internal static SOCKET_ADDRESSMULTICAST_CONNECTOR_REFS ScanFrom(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -4539,6 +5870,10 @@ namespace ValreRex.ASLL
     public partial class SOCKET_ADDRESS_REF_CONDITIONAL
     {
         internal static SOCKET_ADDRESS_REF_CONDITIONAL SerFromXml_0(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class SOFTWARE_CLUSTERCLAIMED_FUNCTION_GROUP_REFS
+    {
+        internal static SOFTWARE_CLUSTERCLAIMED_FUNCTION_GROUP_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
     }
     public partial class SOFTWARE_CLUSTERCONTAINED_FIBEX_ELEMENT_REFS
     {
@@ -4552,6 +5887,10 @@ namespace ValreRex.ASLL
     {
         internal static SOFTWARE_CLUSTERRELEASE_NOTES_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromScan(s, out b);
     }
+    public partial class SOFTWARE_CLUSTERSHORT_NAME_FRAGMENTS
+    {
+        internal static SOFTWARE_CLUSTERSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
     public partial class SOFTWARE_CLUSTERVENDOR_SIGNATURE_REF
     {
         internal static SOFTWARE_CLUSTERVENDOR_SIGNATURE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromScan(s, out b);
@@ -4560,9 +5899,21 @@ namespace ValreRex.ASLL
     {
         internal static SOFTWARE_CLUSTER_DESIGNDEPENDS_ON_REFS FromXmlInlined(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
     }
+    public partial class SOFTWARE_CLUSTER_DESIGNINTENDED_TARGET_MACHINE_REF
+    {
+        internal static SOFTWARE_CLUSTER_DESIGNINTENDED_TARGET_MACHINE_REF FromXmlInlined(global::Native.XmlStreamScanner s, out bool b) => _FromXmlInner(s, out b);
+    }
+    public partial class SOFTWARE_CLUSTER_DESIGNREQUIRED_AR_ELEMENT_REFSREQUIRED_AR_ELEMENT_REF
+    {
+        internal static SOFTWARE_CLUSTER_DESIGNREQUIRED_AR_ELEMENT_REFSREQUIRED_AR_ELEMENT_REF FromXmlProtected(global::Native.XmlStreamScanner s, out bool b) => _FromXmlInner(s, out b);
+    }
     public partial class SOFTWARE_CLUSTER_DESIGNSUB_SOFTWARE_CLUSTER_REFS
     {
         internal static SOFTWARE_CLUSTER_DESIGNSUB_SOFTWARE_CLUSTER_REFS FromXmlInlined(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SOFTWARE_PACKAGE_STEPPROCESS_REF
+    {
+        internal static SOFTWARE_PACKAGE_STEPPROCESS_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml_(s, out b);
     }
     public partial class SOFTWARE_PACKAGE_STEPSHORT_NAME_FRAGMENTS
     {
@@ -4571,6 +5922,10 @@ namespace ValreRex.ASLL
     public partial class SOFTWARE_PACKAGE_STEPVERIFY_REFS
     {
         internal static SOFTWARE_PACKAGE_STEPVERIFY_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlHelper(s, out b);
+    }
+    public partial class SOFTWARE_PACKAGE_STORINGTRANSFER_REFS
+    {
+        internal static SOFTWARE_PACKAGE_STORINGTRANSFER_REFS FromXml_SOFTWARE_PACKAGE_STORINGTRANSFER_REFS(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class SOMEIP_METHOD_DEPLOYMENTMETHOD_REF
     {
@@ -4587,10 +5942,6 @@ namespace ValreRex.ASLL
     public partial class SOMEIP_PROVIDED_EVENT_GROUPSHORT_NAME_FRAGMENTS
     {
         internal static SOMEIP_PROVIDED_EVENT_GROUPSHORT_NAME_FRAGMENTS _SOMEIP_PROVIDED_EVENT_GROUP_a_SHORT_NAME_FRAGMENTS_(global::Native.XmlStreamScanner s, out bool b) => lsm(s, out b);
-    }
-    public partial class SOMEIP_REQUIRED_EVENT_GROUPEVENT_GROUP_REF
-    {
-        internal static SOMEIP_REQUIRED_EVENT_GROUPEVENT_GROUP_REF Parse(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class SOMEIP_REQUIRED_EVENT_GROUPSHORT_NAME_FRAGMENTS
     {
@@ -4632,9 +5983,21 @@ namespace ValreRex.ASLL
     {
         internal static SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_ID_DEFINITION_REFS FromScanner(global::Native.XmlStreamScanner s, out bool b) => lwb(s, out b);
     }
+    public partial class SO_AD_CONNECTOR_TYPE
+    {
+        internal static SO_AD_CONNECTOR_TYPE FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlContent(s, out b);
+    }
+    public partial class SO_CON_I_PDU_IDENTIFIERPDU_TRIGGERING_REF
+    {
+        internal static SO_CON_I_PDU_IDENTIFIERPDU_TRIGGERING_REF Scan(global::Native.XmlStreamScanner s, out bool b) => lma(s, out b);
+    }
     public partial class SO_CON_I_PDU_IDENTIFIERSHORT_NAME_FRAGMENTS
     {
         internal static SO_CON_I_PDU_IDENTIFIERSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => llz(s, out b);
+    }
+    public partial class SPORADIC_EVENT_TRIGGERINGEVENT_REF
+    {
+        internal static SPORADIC_EVENT_TRIGGERINGEVENT_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImp(s, out b);
     }
     public partial class SPORADIC_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS
     {
@@ -4711,6 +6074,10 @@ namespace ValreRex.ASLL
         internal static SUBSCRIPT __CommonFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static SUBSCRIPT aej(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class SUPERVISED_ENTITY_CHECKPOINT_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static SUPERVISED_ENTITY_CHECKPOINT_NEEDSSHORT_NAME_FRAGMENTS Parse(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
     public partial class SUPSCRIPT
     {
         internal static SUPSCRIPT FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -4727,6 +6094,10 @@ namespace ValreRex.ASLL
     {
         internal static SWC_IMPLEMENTATIONSWC_BSW_MAPPING_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
+    public partial class SWC_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF
+    {
+        internal static SWC_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF mgj(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class SWC_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFS
     {
         internal static SWC_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFS __FromXml(global::Native.XmlStreamScanner s, out bool b) => mgo(s, out b);
@@ -4738,6 +6109,10 @@ namespace ValreRex.ASLL
     public partial class SWC_MODE_MANAGER_ERROR_EVENTSTART_ON_EVENT_REF
     {
         internal static SWC_MODE_MANAGER_ERROR_EVENTSTART_ON_EVENT_REF mif(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class SWC_MODE_SWITCH_EVENTACTIVATION_REASON_REPRESENTATION_REF
+    {
+        internal static SWC_MODE_SWITCH_EVENTACTIVATION_REASON_REPRESENTATION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_internal(s, out b);
     }
     public partial class SWC_MODE_SWITCH_EVENTSHORT_NAME_FRAGMENTS
     {
@@ -4754,6 +6129,14 @@ namespace ValreRex.ASLL
     public partial class SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFCONTEXT_ROOT_SW_COMPOSITION_REF
     {
         internal static SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFCONTEXT_ROOT_SW_COMPOSITION_REF FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+    }
+    public partial class SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF
+    {
+        internal static SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFTARGET_SWC_SERVICE_DEPENDENCY_REF
+    {
+        internal static SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFTARGET_SWC_SERVICE_DEPENDENCY_REF FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SWC_TIMINGBEHAVIOR_REF
     {
@@ -4787,9 +6170,21 @@ namespace ValreRex.ASLL
     {
         internal static SWC_TO_ECU_MAPPINGPARTITION_REF ParseElement(global::Native.XmlStreamScanner s, out bool b) => mkn(s, out b);
     }
+    public partial class SWC_TO_ECU_MAPPINGPROCESSING_UNIT_REF
+    {
+        internal static SWC_TO_ECU_MAPPINGPROCESSING_UNIT_REF ParseElement(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SWC_TO_ECU_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static SWC_TO_ECU_MAPPINGSHORT_NAME_FRAGMENTS ParseElement(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class SWC_TO_ECU_MAPPING_CONSTRAINT_TYPE
+    {
+        internal static SWC_TO_ECU_MAPPING_CONSTRAINT_TYPE fOpt17(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SWC_TO_SWC_OPERATION_ARGUMENTS_DIRECTION_ENUM
+    {
+        internal static SWC_TO_SWC_OPERATION_ARGUMENTS_DIRECTION_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SW_ADDR_METHODOPTIONS
     {
@@ -4807,6 +6202,14 @@ namespace ValreRex.ASLL
     {
         internal static SW_AXIS_INDIVIDUALSW_VARIABLE_REFS_NESTED_SEQMC_DATA_INSTANCE_VAR_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => map(s, out b);
     }
+    public partial class SW_BASE_TYPESHORT_NAME_FRAGMENTS
+    {
+        internal static SW_BASE_TYPESHORT_NAME_FRAGMENTS FromScan(global::Native.XmlStreamScanner s, out bool b) => mbf(s, out b);
+    }
+    public partial class SW_CALPRM_AXISBASE_TYPE_REF
+    {
+        internal static SW_CALPRM_AXISBASE_TYPE_REF ScanClassNode(global::Native.XmlStreamScanner s, out bool b) => XmlScan(s, out b);
+    }
     public partial class SW_COMPONENT_PROTOTYPESHORT_NAME_FRAGMENTS
     {
         internal static SW_COMPONENT_PROTOTYPESHORT_NAME_FRAGMENTS __Read(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
@@ -4814,6 +6217,18 @@ namespace ValreRex.ASLL
     public partial class SW_COMPONENT_PROTOTYPETYPE_TREF
     {
         internal static SW_COMPONENT_PROTOTYPETYPE_TREF __Read(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
+    }
+    public partial class SW_DATA_DEF_PROPS_CONDITIONALCOMPU_METHOD_REF
+    {
+        internal static SW_DATA_DEF_PROPS_CONDITIONALCOMPU_METHOD_REF mcj(global::Native.XmlStreamScanner s, out bool b) => SCANBASE(s, out b);
+    }
+    public partial class SW_DATA_DEF_PROPS_CONDITIONALDATA_CONSTR_REF
+    {
+        internal static SW_DATA_DEF_PROPS_CONDITIONALDATA_CONSTR_REF mck(global::Native.XmlStreamScanner s, out bool b) => SCANBASE(s, out b);
+    }
+    public partial class SW_DATA_DEF_PROPS_CONDITIONALIMPLEMENTATION_DATA_TYPE_REF
+    {
+        internal static SW_DATA_DEF_PROPS_CONDITIONALIMPLEMENTATION_DATA_TYPE_REF mcl(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
     public partial class SW_DATA_DEF_PROPS_CONDITIONALSW_VALUE_BLOCK_SIZE_MULTS
     {
@@ -4823,6 +6238,10 @@ namespace ValreRex.ASLL
     {
         internal static SW_DATA_DEPENDENCY_ARGS_NESTED_SEQ2MC_DATA_INSTANCE_VAR_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class SW_GENERIC_AXIS_PARAMSW_GENERIC_AXIS_PARAM_TYPE_REF
+    {
+        internal static SW_GENERIC_AXIS_PARAMSW_GENERIC_AXIS_PARAM_TYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
     public partial class SW_RECORD_LAYOUTSHORT_NAME_FRAGMENTS
     {
         internal static SW_RECORD_LAYOUTSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanInternal(s, out b);
@@ -4830,6 +6249,10 @@ namespace ValreRex.ASLL
     public partial class SW_RECORD_LAYOUT_GROUP_CONTENTSW_RECORD_LAYOUT_REF
     {
         internal static SW_RECORD_LAYOUT_GROUP_CONTENTSW_RECORD_LAYOUT_REF FromXml_SW_RECORD_LAYOUT_GROUP_CONTENTSW_RECORD_LAYOUT_REF(global::Native.XmlStreamScanner s, out bool b) => mdo(s, out b);
+    }
+    public partial class SW_SERVICE_IMPL_POLICY_ENUM
+    {
+        internal static SW_SERVICE_IMPL_POLICY_ENUM FromInputStream(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SW_SYSTEMCONSTANT_VALUE_SETSHORT_NAME_FRAGMENTS
     {
@@ -4842,6 +6265,10 @@ namespace ValreRex.ASLL
     public partial class SW_SYSTEMCONST_VALUE
     {
         internal static SW_SYSTEMCONST_VALUE XmlScannerInternal(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class SW_TEXT_PROPSBASE_TYPE_REF
+    {
+        internal static SW_TEXT_PROPSBASE_TYPE_REF Parse(global::Native.XmlStreamScanner s, out bool b) => FromXMl_SW_TEXT_PROPSBASE_TYPE_REF(s, out b);
     }
     public partial class SW_VARIABLE_REF_PROXYMC_DATA_INSTANCE_VAR_REF
     {
@@ -4864,6 +6291,10 @@ namespace ValreRex.ASLL
     public partial class SYNCHRONIZATION_POINT_CONSTRAINTTIMING_CONDITION_REF
     {
         internal static SYNCHRONIZATION_POINT_CONSTRAINTTIMING_CONDITION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class SYNCHRONIZED_TIME_BASE_CONSUMERNETWORK_TIME_CONSUMER_REF
+    {
+        internal static SYNCHRONIZED_TIME_BASE_CONSUMERNETWORK_TIME_CONSUMER_REF mmy(global::Native.XmlStreamScanner s, out bool b) => Helper(s, out b);
     }
     public partial class SYNCHRONIZED_TIME_BASE_CONSUMERSHORT_NAME_FRAGMENTS
     {
@@ -4905,6 +6336,10 @@ namespace ValreRex.ASLL
     {
         internal static SYSTEMCLIENT_ID_DEFINITION_SET_REFSCLIENT_ID_DEFINITION_SET_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => moa(s, out b);
     }
+    public partial class SYSTEMINTERPOLATION_ROUTINE_MAPPING_SET_REFSINTERPOLATION_ROUTINE_MAPPING_SET_REF
+    {
+        internal static SYSTEMINTERPOLATION_ROUTINE_MAPPING_SET_REFSINTERPOLATION_ROUTINE_MAPPING_SET_REF mof(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class SYSTEMSHORT_NAME_FRAGMENTS
     {
         internal static SYSTEMSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => mnx(s, out b);
@@ -4912,6 +6347,10 @@ namespace ValreRex.ASLL
     public partial class SYSTEM_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static SYSTEM_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class SYSTEM_MEMORY_USAGESHORT_NAME_FRAGMENTS
+    {
+        internal static SYSTEM_MEMORY_USAGESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => mqd(s, out b);
     }
     public partial class SYSTEM_SIGNAL_GROUPTRANSFORMING_SYSTEM_SIGNAL_REF
     {
@@ -4928,6 +6367,14 @@ namespace ValreRex.ASLL
     public partial class TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPINGSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class TD_EVENT_BSW_INTERNAL_BEHAVIORBSW_MODULE_ENTITY_REF
+    {
+        internal static TD_EVENT_BSW_INTERNAL_BEHAVIORBSW_MODULE_ENTITY_REF FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class TD_EVENT_BSW_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS
+    {
+        internal static TD_EVENT_BSW_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class TD_EVENT_BSW_MODE_DECLARATIONENTRY_MODE_DECLARATION_REF
     {
@@ -4961,9 +6408,29 @@ namespace ValreRex.ASLL
     {
         internal static TD_EVENT_I_PDUSHORT_NAME_FRAGMENTS FromXmlContent(global::Native.XmlStreamScanner s, out bool b) => FromXmlCode(s, out b);
     }
+    public partial class TD_EVENT_I_SIGNALSHORT_NAME_FRAGMENTS
+    {
+        internal static TD_EVENT_I_SIGNALSHORT_NAME_FRAGMENTS FromScanner(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
+    }
+    public partial class TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAVARIABLE_REF
+    {
+        internal static TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAVARIABLE_REF mvh(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class TD_EVENT_SERVICE_INSTANCE_EVENTEVENT_REF
+    {
+        internal static TD_EVENT_SERVICE_INSTANCE_EVENTEVENT_REF scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class TD_EVENT_SERVICE_INSTANCE_FIELDSERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING_REF
+    {
+        internal static TD_EVENT_SERVICE_INSTANCE_FIELDSERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => mwa(s, out b);
+    }
     public partial class TD_EVENT_SERVICE_INSTANCE_FIELDSHORT_NAME_FRAGMENTS
     {
         internal static TD_EVENT_SERVICE_INSTANCE_FIELDSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => mvz(s, out b);
+    }
+    public partial class TD_EVENT_SERVICE_INSTANCE_METHODSHORT_NAME_FRAGMENTS
+    {
+        internal static TD_EVENT_SERVICE_INSTANCE_METHODSHORT_NAME_FRAGMENTS FromStream(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
     }
     public partial class TD_EVENT_SERVICE_INSTANCE_METHOD_TYPE_ENUM
     {
@@ -5001,9 +6468,17 @@ namespace ValreRex.ASLL
     {
         internal static TD_EVENT_TT_CAN_CYCLE_STARTTT_CAN_CLUSTER_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class TD_EVENT_VARIABLE_DATA_PROTOTYPEDATA_ELEMENT_REF
+    {
+        internal static TD_EVENT_VARIABLE_DATA_PROTOTYPEDATA_ELEMENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => mxg(s, out b);
+    }
     public partial class TD_EVENT_VARIABLE_DATA_PROTOTYPEPORT_PROTOTYPE_BLUEPRINT_REF
     {
         internal static TD_EVENT_VARIABLE_DATA_PROTOTYPEPORT_PROTOTYPE_BLUEPRINT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class TD_EVENT_VARIABLE_DATA_PROTOTYPEPORT_REF
+    {
+        internal static TD_EVENT_VARIABLE_DATA_PROTOTYPEPORT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => mxf(s, out b);
     }
     public partial class TD_EVENT_VARIABLE_DATA_PROTOTYPESHORT_NAME_FRAGMENTS
     {
@@ -5117,6 +6592,14 @@ namespace ValreRex.ASLL
     {
         internal static TIMING_MODE_INSTANCESHORT_NAME_FRAGMENTS FromXml1(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class TLS_CRYPTO_SERVICE_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static TLS_CRYPTO_SERVICE_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
+    public partial class TLS_IAM_REMOTE_SUBJECTIAM_RELEVANT_TLS_SECURE_COM_PROPS_REFS
+    {
+        internal static TLS_IAM_REMOTE_SUBJECTIAM_RELEVANT_TLS_SECURE_COM_PROPS_REFS ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class TLS_VERSION_ENUM
     {
         internal static TLS_VERSION_ENUM ohb(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -5129,6 +6612,14 @@ namespace ValreRex.ASLL
     {
         internal static TLV_DATA_ID_DEFINITIONTLV_IMPLEMENTATION_DATA_TYPE_ELEMENT_REF FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class TLV_DATA_ID_DEFINITIONTLV_RECORD_ELEMENT_REF
+    {
+        internal static TLV_DATA_ID_DEFINITIONTLV_RECORD_ELEMENT_REF FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class TLV_DATA_ID_DEFINITIONTLV_SUB_ELEMENT_REF
+    {
+        internal static TLV_DATA_ID_DEFINITIONTLV_SUB_ELEMENT_REF FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class TLV_DATA_ID_DEFINITION_SETSHORT_NAME_FRAGMENTS
     {
         internal static TLV_DATA_ID_DEFINITION_SETSHORT_NAME_FRAGMENTS scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlHelper(s, out b);
@@ -5140,6 +6631,10 @@ namespace ValreRex.ASLL
     public partial class TRACEABLE_TABLESHORT_NAME_FRAGMENTS
     {
         internal static TRACEABLE_TABLESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ndf(s, out b);
+    }
+    public partial class TRACEABLE_TABLETRACE_REFS
+    {
+        internal static TRACEABLE_TABLETRACE_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
     }
     public partial class TRACEABLE_TEXT
     {
@@ -5158,6 +6653,15 @@ namespace ValreRex.ASLL
     public partial class TRANSFORMER_HARD_ERROR_EVENTSTART_ON_EVENT_REF
     {
         internal static TRANSFORMER_HARD_ERROR_EVENTSTART_ON_EVENT_REF FromScan(global::Native.XmlStreamScanner s, out bool b) => nfb(s, out b);
+    }
+    public partial class TRIGGER_INTERFACESHORT_NAME_FRAGMENTS
+    {
+        internal static TRIGGER_INTERFACESHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class TRIGGER_IN_SYSTEM_INSTANCE_REF
+    {
+        internal static TRIGGER_IN_SYSTEM_INSTANCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static TRIGGER_IN_SYSTEM_INSTANCE_REF ngf(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class TRIGGER_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF
     {
@@ -5189,6 +6693,10 @@ namespace ValreRex.ASLL
     {
         internal static TRIGGER_TO_SIGNAL_MAPPINGEVENT_HANDLER_REFS nhi(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class TRIGGER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFS
+    {
+        internal static TRIGGER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFS nhl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class TT
     {
         internal static TT FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -5203,6 +6711,10 @@ namespace ValreRex.ASLL
     public partial class TTCAN_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS
     {
         internal static TTCAN_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS __Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class TTCAN_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS
+    {
+        internal static TTCAN_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
     }
     public partial class TTCAN_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS
     {
@@ -5240,6 +6752,13 @@ namespace ValreRex.ASLL
     {
         internal static UNIT_GROUPUNIT_REFS ScanXml(global::Native.XmlStreamScanner s, out bool b) => nlc(s, out b);
     }
+    public partial class URI_STRING
+    {
+        internal static URI_STRING FromXmlA(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static URI_STRING FromXmlSubRoutine(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static URI_STRING ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static URI_STRING XmlReadElement(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class URL
     {
         internal static URL FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -5250,9 +6769,21 @@ namespace ValreRex.ASLL
     {
         internal static USER_DEFINED_CLUSTERSHORT_NAME_FRAGMENTS FromXml1(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class USER_DEFINED_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF
+    {
+        internal static USER_DEFINED_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class USER_DEFINED_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS
     {
         internal static USER_DEFINED_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class USER_DEFINED_FIELD_DEPLOYMENTFIELD_REF
+    {
+        internal static USER_DEFINED_FIELD_DEPLOYMENTFIELD_REF Scan(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class USER_DEFINED_FIELD_DEPLOYMENTSHORT_NAME_FRAGMENTS
+    {
+        internal static USER_DEFINED_FIELD_DEPLOYMENTSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
     public partial class USER_DEFINED_I_PDUSHORT_NAME_FRAGMENTS
     {
@@ -5270,6 +6801,10 @@ namespace ValreRex.ASLL
     {
         internal static USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGCOMMUNICATION_CONNECTOR_REF fromXml(global::Native.XmlStreamScanner s, out bool b) => m_FromXml(s, out b);
     }
+    public partial class USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFS
+    {
+        internal static USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFS fromXml(global::Native.XmlStreamScanner s, out bool b) => ReadFromXml(s, out b);
+    }
     public partial class USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFS
     {
         internal static USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFS fromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
@@ -5277,6 +6812,18 @@ namespace ValreRex.ASLL
     public partial class USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF
     {
         internal static USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class VARIABLE_ACCESS_IN_ECU_INSTANCE_REFCONTEXT_ATOMIC_COMPONENT_REF
+    {
+        internal static VARIABLE_ACCESS_IN_ECU_INSTANCE_REFCONTEXT_ATOMIC_COMPONENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Load(s, out b);
+    }
+    public partial class VARIABLE_ACCESS_IN_ECU_INSTANCE_REFCONTEXT_ROOT_COMPOSITION_REF
+    {
+        internal static VARIABLE_ACCESS_IN_ECU_INSTANCE_REFCONTEXT_ROOT_COMPOSITION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Load(s, out b);
+    }
+    public partial class VARIABLE_ACCESS_SCOPE_ENUM
+    {
+        internal static VARIABLE_ACCESS_SCOPE_ENUM __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REFCONTEXT_PORT_PROTOTYPE_REF
     {
@@ -5286,6 +6833,18 @@ namespace ValreRex.ASLL
     {
         internal static VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => nqk(s, out b);
     }
+    public partial class VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REFTARGET_VARIABLE_DATA_PROTOTYPE_REF
+    {
+        internal static VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REFTARGET_VARIABLE_DATA_PROTOTYPE_REF InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF
+    {
+        internal static VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
+    public partial class VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF
+    {
+        internal static VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
     public partial class VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF
     {
         internal static VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
@@ -5293,6 +6852,10 @@ namespace ValreRex.ASLL
     public partial class VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REFPORT_PROTOTYPE_REF
     {
         internal static VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REFPORT_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __fromXml(s, out b);
+    }
+    public partial class VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REFROOT_VARIABLE_DATA_PROTOTYPE_REF
+    {
+        internal static VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REFROOT_VARIABLE_DATA_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __fromXml(s, out b);
     }
     public partial class VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF
     {
@@ -5515,6 +7078,14 @@ namespace ValreRex.ASLL
     {
         internal static VARIATION_POINT_PROXYSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class VEHICLE_DRIVER_NOTIFICATION_ENUM
+    {
+        internal static VEHICLE_DRIVER_NOTIFICATION_ENUM FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class VEHICLE_ROLLOUT_STEPSHORT_NAME_FRAGMENTS
+    {
+        internal static VEHICLE_ROLLOUT_STEPSHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class VENDOR_SPECIFIC_SERVICE_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static VENDOR_SPECIFIC_SERVICE_NEEDSSHORT_NAME_FRAGMENTS Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -5549,9 +7120,17 @@ namespace ValreRex.ASLL
     {
         internal static V_2_X_FAC_USER_NEEDSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => npi(s, out b);
     }
+    public partial class V_2_X_SUPPORT_ENUM
+    {
+        internal static V_2_X_SUPPORT_ENUM xml_V_2_X_SUPPORT_ENUM(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class WAIT_POINTSHORT_NAME_FRAGMENTS
     {
         internal static WAIT_POINTSHORT_NAME_FRAGMENTS scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
+    public partial class WARNING_INDICATOR_REQUESTED_BIT_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static WARNING_INDICATOR_REQUESTED_BIT_NEEDSSHORT_NAME_FRAGMENTS WARNING_INDICATOR_REQUESTED_BIT_NEEDSSHORT_NAME_FRAGMENTSImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
     }
     public partial class WORST_CASE_HEAP_USAGESHORT_NAME_FRAGMENTS
     {
