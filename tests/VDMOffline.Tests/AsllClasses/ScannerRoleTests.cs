@@ -1,0 +1,69 @@
+using System.IO;
+using Native;
+using ValreRex.ASLL;
+using ValreRex.Xml.Helper;
+using Xunit;
+
+namespace VDMOffline.Tests.AsllClasses
+{
+    /// <summary>Read methods whose scanner members (skip unknown attribute, enum attribute, text, tag close, tag stack)
+    /// are mapped by their role onto the core scanner; read behind the licence check through the internal methods.</summary>
+    public class ScannerRoleTests
+    {
+        private static string Write(System.Action<XmlStreamWriter> write)
+        {
+            var ms = new MemoryStream();
+            using (XmlStreamWriter w = XmlStreamWriter.CreateXmlWriter(ms, ValreRex.Xml.Helper.Encoding.Utf8))
+            {
+                write(w);
+            }
+            return System.Text.Encoding.UTF8.GetString(ms.ToArray());
+        }
+
+        [Fact]
+        public void Reference_ReadsWhatItWrites_SkippingAnUnknownAttribute()
+        {
+            var written = new TD_EVENT_SERVICE_INSTANCE_DISCOVERYSERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING_REF
+            {
+                DEST = SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING__SUBTYPES_ENUM.SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING,
+                Value = "/Mappings/M<1>",
+            };
+            string xml = Write(w => written.WriteXml(w, "MAPPING-REF", "TD-EVENT-SERVICE-INSTANCE-DISCOVERYSERVICE-INSTANCE-TO-PORT-PROTOTYPE-MAPPING-REF"));
+            xml = xml.Replace("<MAPPING-REF ", "<MAPPING-REF FOREIGN=\"x\" ");
+
+            using (var s = new XmlStreamScanner(xml, "MAPPING-REF", false))
+            {
+                var read = TD_EVENT_SERVICE_INSTANCE_DISCOVERYSERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING_REF.FromXml(s, out bool bScanEndTag);
+                Assert.True(bScanEndTag);
+                Assert.Equal(SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING__SUBTYPES_ENUM.SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING, read.DEST);
+                Assert.Equal("/Mappings/M<1>", read.Value);
+            }
+        }
+
+        [Fact]
+        public void Reference_WithAnUnknownDest_IsAnError()
+        {
+            using (var s = new XmlStreamScanner("<MAPPING-REF DEST=\"NO-SUCH-TYPE\">/A</MAPPING-REF>", "MAPPING-REF", false))
+            {
+                Assert.Throws<XmlScanException>(() => TD_EVENT_SERVICE_INSTANCE_DISCOVERYSERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING_REF.FromXml(s, out bool bScanEndTag));
+            }
+        }
+
+        [Fact]
+        public void FragmentList_ReadsItsChildren_AndLeavesTheTagStackAsItFoundIt()
+        {
+            string xml = "<SHORT-NAME-FRAGMENTS>\r\n  <SHORT-NAME-FRAGMENT><FRAGMENT>A</FRAGMENT><ROLE>r</ROLE></SHORT-NAME-FRAGMENT >\r\n  <SHORT-NAME-FRAGMENT><FRAGMENT>B</FRAGMENT><ROLE>r</ROLE></SHORT-NAME-FRAGMENT>\r\n</SHORT-NAME-FRAGMENTS>";
+            using (var s = new XmlStreamScanner(xml, "SHORT-NAME-FRAGMENTS", false))
+            {
+                int depth = s.TagDepth;
+                var read = BSW_MODULE_CLIENT_SERVER_ENTRYSHORT_NAME_FRAGMENTS.FromXml(s, out bool bScanEndTag);
+                Assert.True(bScanEndTag);
+                Assert.Equal(2, read.SHORT_NAME_FRAGMENT.Count);
+                Assert.Equal("A", read.SHORT_NAME_FRAGMENT[0].FRAGMENT.Value);
+                Assert.Equal("B", read.SHORT_NAME_FRAGMENT[1].FRAGMENT.Value);
+                Assert.Equal(depth, s.TagDepth);
+                s.ReadEndTag("SHORT-NAME-FRAGMENTS");
+            }
+        }
+    }
+}
