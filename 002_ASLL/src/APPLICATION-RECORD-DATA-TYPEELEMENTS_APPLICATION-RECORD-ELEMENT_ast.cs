@@ -18,7 +18,7 @@ m_APPLICATION_RECORD_ELEMENT= value;
 }
 public void
 ToXml(XmlStreamWriter sbXml,string sTag){
-dirty.yes();
+global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 apl(sbXml,sTag);
 sbXml.Write('\r','\n');
 }
@@ -43,7 +43,7 @@ sbXml.WriteEndTag(sTag);
 }
 public static APPLICATION_RECORD_DATA_TYPEELEMENTS
 FromXml(string sXml){
-dirty.yes();
+global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 using (global::Native.XmlStreamScanner descop = 
 new global::Native.XmlStreamScanner(sXml,"ELEMENTS",false)){
 bool bScanEndTag;

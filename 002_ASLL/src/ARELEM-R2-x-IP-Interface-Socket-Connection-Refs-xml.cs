@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using XmlScanStream = global::Native.XmlStreamScanner;
-using d = ValreRex.Toolbox.Diagnostics;
 #pragma warning restore CA1825
 
 namespace ValreRex.ASLL

@@ -15,7 +15,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            Debug.oop.Entry();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             XmlAddAndIncludeAppendeds(sbXml, sTag);
             sbXml.Append('\r', '\n');
         }
@@ -44,7 +44,7 @@ namespace ValreRex.ASLL
         
         public static BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            Debug.oop.Entry();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;
@@ -141,7 +141,7 @@ namespace ValreRex.ASLL
         
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Debug.oop.Entry();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             XmlAppend(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
@@ -204,7 +204,7 @@ namespace ValreRex.ASLL
         
         public static BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTACTIVATION_REASON_REPRESENTATION_REF FromXml(string sXml)
         {
-            Debug.oop.Entry();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ACTIVATION-REASON-REPRESENTATION-REF", false))
             {
                 bool bScanEndTag;

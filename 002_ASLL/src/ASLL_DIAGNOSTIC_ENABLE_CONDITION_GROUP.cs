@@ -53,7 +53,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Debug.EnterScope();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             __ToXml(sbXml, sTag, sType);
             sbXml.Append((char)0x0d, (char)0x0a);
         }
@@ -145,7 +145,7 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_ENABLE_CONDITION_GROUP FromXml(string 
                 sXml)
         {
-            Debug.EnterScope();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             unsafe
             {
                 DIAGNOSTIC_ENABLE_CONDITION_GROUP o;

@@ -1,5 +1,6 @@
 using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F2093;
+using d.h;
 #pragma warning disable CS0108, CS0219 // Member hides inherited, assigned but never used.
 
 

@@ -3,7 +3,6 @@ namespace ValreRex.ASLL
 {
 	using System;
 	using EnumNames = global::XmlSupport.EnumNames;
-	using RuntimeGuard = global::XmlSupport.Runtime.RuntimeGuard;
 using XmlScanner = global::Native.XmlStreamScanner;
 
 	public class BUILD_ACTION_MANIFESTTEAR_DOWN_ACTION_REFSTEAR_DOWN_ACTION_REF : ARRefBase

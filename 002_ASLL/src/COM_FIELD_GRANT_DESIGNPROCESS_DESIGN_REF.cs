@@ -2,7 +2,6 @@ using ValreRex.Xml.Dialects.F2438;
 using System;
 
 using c = ValreRex.ARXML.Common;
-using d = ValreRex.ARXML.Details;
 
 namespace ValreRex.ASLL
 {

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 
 using c = ValreRex.ARXML.Common;
-using d = ValreRex.ARXML.Details;
 
 namespace ValreRex.ASLL
 {

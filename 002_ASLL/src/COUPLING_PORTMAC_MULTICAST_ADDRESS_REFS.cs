@@ -3,6 +3,7 @@ using ValreRex.Xml.Dialects.F2444;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
+using d.h;
 
 
 

@@ -16,7 +16,7 @@ namespace ValreRex.ASLL
 
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
-      Trace.InternalHeapo();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       InternalToXml(sbXml, sTag, sType);
       sbXml.Write('\r', '\n');
     }
@@ -82,7 +82,7 @@ namespace ValreRex.ASLL
     /// <returns>Instance of AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF</returns>
     public static AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF FromXml(string sXml)
     {
-      Trace.InternalHeapo();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
       using (XmlStreamLexer s = new XmlStreamLexer(sXml, "TARGET-DATA-PROTOTYPE-REF", false))
       {

@@ -120,7 +120,7 @@ public partial class INIT_EVENT : ARIdentifiable
 
 	public override void ToXml(XmlStreamWriter sbXml, string sTag, string? sType)
 	{
-		RuntimeHelpers.Check();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		base_ToXml(sbXml, sTag, sType);
 		sbXml.Append('\r', '\n');
 	}

@@ -59,7 +59,7 @@ namespace ValreRex.ASLL
         /// <param name="sType">Xml type to extend (use Tag by default)</param>
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Debug.AssertRegistered();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlElement(sbXml, sTag, sType);
             sbXml.Append(Environment.NewLine);
         }
@@ -162,7 +162,7 @@ namespace ValreRex.ASLL
         /// <returns>New instance.</returns>
         public static LIN_SPORADIC_FRAME FromXml(string sXml)
         {
-            Debug.AssertRegistered();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (ScanContext s = new ScanContext(sXml, "LIN-SPORADIC-FRAME", false))
             {
                 bool bScanEndTag;

@@ -1,7 +1,6 @@
 using ValreRex.Xml.Dialects.F3232;
 using System.Xml;
 using c = ValreRex.Xml.Helper.Constants;
-using d = ValreRex.Toolbox;
 using Helper = ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -21,7 +21,7 @@ namespace ValreRex.ASLL
         }
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            sbXml.BeginOverflowSize();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlNoHeaderFooter(sbXml, sTag);
             sbXml.CheckOverflowAndExtend();
             sbXml.Cat('\r','\n');

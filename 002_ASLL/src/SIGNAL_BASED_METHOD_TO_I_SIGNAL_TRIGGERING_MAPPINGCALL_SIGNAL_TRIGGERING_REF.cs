@@ -4,6 +4,7 @@ using System;
 using System.Diagnostics.Eventing.Reader;
 using System.Linq;
 using ValreRex.Xml.Helper;
+using d.h;
 namespace ValreRex.ASLL
 {
     public partial class SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPINGCALL_SIGNAL_TRIGGERING_REF:ARRefBase

@@ -6,6 +6,7 @@ using ValreRex.Xml.Dialects.F3580;
 
 
 using ValreRex.Xml.Helper;
+using d.h;
 
 namespace ValreRex.ASLL
 {

@@ -1,6 +1,7 @@
 using ScanPipe = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F3604;
 using ValreRex.Xml.Helper;
+using d.h;
 
 namespace ValreRex.ASLL
 {

@@ -16,7 +16,7 @@ public partial class TD_EVENT_I_SIGNALPHYSICAL_CHANNEL_REF : ARRefBase{
 public string Value { get { return m_Value; } set { m_Value=value; } }
 
  public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
-    sbXml.Clear();
+    global::ValreRex.ASLL.VToolbox.INSTANCE.require();
   ToXml2(sbXml,sTag,sType);
   sbXml.Write("\r\n");
  }

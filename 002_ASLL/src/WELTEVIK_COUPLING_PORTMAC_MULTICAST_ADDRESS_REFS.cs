@@ -2,6 +2,7 @@ using XmlScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F4641;
 using System.Xml;
 using System.Xml.Serialization;
+using d.h;
 
 
 

@@ -7,7 +7,6 @@ namespace ValreRex.ASLL
     using ValreRex.Xml.Helper;
 
 
-    using DevTools = ValreRex.Toolbox.DevTools;
 
     public class HW_PIN_GROUPHW_CATEGORY_REFSHW_CATEGORY_REF : ARRefBase
     {

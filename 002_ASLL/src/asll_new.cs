@@ -28,7 +28,7 @@ namespace ValreRex.ASLL {
         #endregion
 
         public void ToXml(XmlStreamWriter sbXml, string sTag) {
-            d.h.oop.init();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInt(sbXml, sTag);
             sbXml.Append('\r', '\n');
         } // ToXml
@@ -54,7 +54,7 @@ namespace ValreRex.ASLL {
         }
 
         public static DATA_FORMAT_TAILORINGCLASS_TAILORINGS FromXml(string sXml) {
-            d.h.oop.init();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScan xs = new XmlScan(sXml, "CLASS-TAILORINGS", false)) {
                 bool bTemp;
                 return FromXmlInt(xs, out bTemp);
@@ -185,7 +185,7 @@ namespace ValreRex.ASLL {
         #endregion
 
         public void ToXml(XmlStreamWriter sbXml, string sTag) {
-            d.h.oop.init();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInt(sbXml, sTag);
             sbXml.Append('\r', '\n');
         } // ToXml
@@ -206,7 +206,7 @@ namespace ValreRex.ASLL {
         }
 
         public static DATA_FORMAT_TAILORINGCONSTRAINT_TAILORINGS FromXml(string sXml) {
-            d.h.oop.init();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScan xs = new XmlScan(sXml, "CONSTRAINT-TAILORINGS", false)) {
                 bool bTemp;
                 return FromXmlInt(xs, out bTemp);

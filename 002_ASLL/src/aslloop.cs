@@ -59,7 +59,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            d.h.oop.ThrowIfNull(); __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require(); __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
                   sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
         }
 
@@ -97,7 +97,7 @@ namespace ValreRex.ASLL
 
         public static DIAGNOSTIC_TEST_RESULT FromXml( string sXml)
         {
-            d.h.oop.ThrowIfNull(); using (XmlScanForward s = new XmlScanForward(sXml, "DIAGNOSTIC-TEST-RESULT", false))
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require(); using (XmlScanForward s = new XmlScanForward(sXml, "DIAGNOSTIC-TEST-RESULT", false))
             {bool bScanEndTag; return DIAGNOSTIC_TEST_RESULT.fbf(s, out bScanEndTag); };
         }
         

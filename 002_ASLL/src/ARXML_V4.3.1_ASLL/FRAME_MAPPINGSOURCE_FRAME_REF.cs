@@ -35,7 +35,7 @@ public partial class FRAME_MAPPINGSOURCE_FRAME_REF : ARRefBase
 
 	public override void ToXml(XmlStreamWriter sbXml,string sTag,string sType)
 	{
-		Debug.Assert();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		ToXmlInt(sbXml,sTag,sType);
 		sbXml.Append("\r\n");
 	}
@@ -101,7 +101,7 @@ public partial class FRAME_MAPPINGSOURCE_FRAME_REF : ARRefBase
 
 	public static FRAME_MAPPINGSOURCE_FRAME_REF FromXml(string sXml)
 	{
-		Debug.Assert();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		using (XmlScanner s = new XmlScanner(sXml,"SOURCE-FRAME-REF",false))
 		{
 			bool bScanEndTag;

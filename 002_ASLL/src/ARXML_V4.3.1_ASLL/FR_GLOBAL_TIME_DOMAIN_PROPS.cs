@@ -46,7 +46,7 @@ public partial class FR_GLOBAL_TIME_DOMAIN_PROPS : ARObjectBase
 
 	public override void ToXml(XmlStreamWriter sbXml,string sTag,string sType)
 	{
-		Debug.Assert();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		ToXmlInt(sbXml,sTag,sType);
 		sbXml.Append("\r\n");
 	}
@@ -85,7 +85,7 @@ public partial class FR_GLOBAL_TIME_DOMAIN_PROPS : ARObjectBase
 
 	public static FR_GLOBAL_TIME_DOMAIN_PROPS FromXml(string sXml)
 	{
-		Debug.Assert();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		using (XmlScanner s = new XmlScanner(sXml,"FR-GLOBAL-TIME-DOMAIN-PROPS",false))
 		{
 			bool bScanEndTag;

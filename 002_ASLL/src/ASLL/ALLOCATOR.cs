@@ -62,7 +62,7 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-	Assert.Here();
+	global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			_ToXml(sbXml, sTag, sType);
 			sbXml.Add('\r', '\n');
@@ -100,7 +100,7 @@ namespace ValreRex.ASLL
 
 		public static new ALLOCATOR FromXml(string sXml)
 		{
-	Assert.Here();
+	global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			using (XmlScanner s = new XmlScanner(sXml, "ALLOCATOR", false)) {
 				bool bScanEndTag;

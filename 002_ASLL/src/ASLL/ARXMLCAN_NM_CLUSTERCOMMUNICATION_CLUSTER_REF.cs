@@ -36,7 +36,7 @@ namespace ValreRex.ASLL
 
     public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
-      Xml();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXml_000(sbXml, sTag, sType);
       sbXml.AppendStringNewLine();
     }
@@ -112,7 +112,7 @@ namespace ValreRex.ASLL
 
     public static ValreRex.ASLL.CAN_NM_CLUSTERCOMMUNICATION_CLUSTER_REF FromXml(string sXml)
     {
-      Xml();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (ARXMLReader s = new ARXMLReader(sXml, "COMMUNICATION-CLUSTER-REF", false))
       {
         bool scanEndTag;

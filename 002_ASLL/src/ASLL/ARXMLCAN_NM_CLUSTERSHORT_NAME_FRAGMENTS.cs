@@ -24,7 +24,7 @@ namespace ValreRex.ASLL
 
     public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
     {
-      Xml();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXml_000(sbXml, sTag);
       sbXml.AppendStringNewLine();
     }
@@ -55,7 +55,7 @@ namespace ValreRex.ASLL
 
     public static ValreRex.ASLL.CAN_NM_CLUSTERSHORT_NAME_FRAGMENTS FromXml(string sXml)
     {
-      Xml();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (ARXMLReader s = new ARXMLReader(sXml, "SHORT-NAME-FRAGMENTS", false))
       {
         bool scanEndTag;

@@ -8,7 +8,6 @@ using s=global::Native.XmlStreamScanner;
 using System.Runtime.CompilerServices;
 #nullable enable
 
-using d=ValreRex.ARXML;
 
 using ValreRex.ASLL;
 

@@ -86,7 +86,7 @@ namespace ValreRex.ASLL
       /// <param name="sType">type for this element, or null if the element name shows the type.</param>
       public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
       {
-         Debugger.OOP();
+         global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
          ToXmlPart(sbXml, sTag, sType);
          sbXml.Append( '\r', '\n');
@@ -202,7 +202,7 @@ namespace ValreRex.ASLL
       /// <returns>the instance read from sXml</returns>
       public static BINARY_MANIFEST_REQUIRE_RESOURCE FromXml(string sXml)
       {
-         Debugger.OOP();
+         global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
          // implicit dispose of new XmlScan
          using (XmlScan scan = new XmlScan(sXml, "BINARY-MANIFEST-REQUIRE-RESOURCE", false))

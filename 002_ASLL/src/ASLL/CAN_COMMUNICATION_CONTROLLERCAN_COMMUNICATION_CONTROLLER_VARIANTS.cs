@@ -20,7 +20,7 @@ namespace ValreRex.ASLL {
 
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
-            sbXml.CheckMemory();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             InternalToXml(sbXml, sTag);
             sbXml.AppendNewLine();
         }

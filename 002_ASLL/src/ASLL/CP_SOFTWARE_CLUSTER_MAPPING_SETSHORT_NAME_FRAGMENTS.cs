@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 using ValreRex.Xml.Helper;
+using d.h;
 
 
 

@@ -5,7 +5,6 @@ using System;
 using System.Text;
 using System.Xml.Serialization;
 using ValreRex.Toolbox.DevTools.Extensions;
-using d = ValreRex.Toolbox.DevTools.D;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -112,7 +112,7 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			System.Diagnostics.DebugRoutines.ApplyReleaseChecksIfEnabled();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlI(sbXml, sTag, sType);
 			sbXml.__Append('\r', '\n');
 		}
@@ -218,7 +218,7 @@ namespace ValreRex.ASLL
 
 		public static DIAGNOSTIC_MEMORY_IDENTIFIER FromXml(string sXml)
 		{
-			System.Diagnostics.DebugRoutines.ApplyReleaseChecksIfEnabled();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (var scan = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-MEMORY-IDENTIFIER", false))
 			{
 				bool b;

@@ -3,6 +3,7 @@ using ValreRex.Xml.Dialects.F1022;
 #region Using
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
+using d.h;
 #endregion
 
 namespace ValreRex.ASLL

@@ -35,7 +35,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            oop.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             WriteXml(sbXml, sTag, sType);
             
@@ -95,7 +95,7 @@ namespace ValreRex.ASLL
 
         public static ECUC_IMPLEMENTATION_CONFIGURATION_CLASS FromXml(string sXml)
         {
-            oop.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             using (XmlScan s = new XmlScan(sXml, "ECUC-IMPLEMENTATION-CONFIGURATION-CLASS", false))
             {

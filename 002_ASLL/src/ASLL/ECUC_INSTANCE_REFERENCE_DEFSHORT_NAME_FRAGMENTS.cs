@@ -21,7 +21,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
-            oop.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             WriteXml(sbXml, sTag);
 
@@ -57,7 +57,7 @@ namespace ValreRex.ASLL
 
         public static ECUC_INSTANCE_REFERENCE_DEFSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            oop.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             using (XmlScan s = new XmlScan(sXml, "SHORT-NAME-FRAGMENTS", false))
             {

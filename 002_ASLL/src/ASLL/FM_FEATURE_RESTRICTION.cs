@@ -35,7 +35,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            sbXml.PrepareXmlSizeScan();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             _ToXml(sbXml, sTag, sType);
             sbXml.WriteCharC('\r', '\n');
 

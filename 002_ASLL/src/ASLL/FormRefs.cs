@@ -35,7 +35,7 @@ protected string m_Value;
  }
 public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 {
-Trace.Assert_Issue_AE271_Workaround();
+global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 ToXml_Workaround(sbXml, sTag, sType);
 sbXml.Write('\r', '\n');
 }
@@ -94,7 +94,7 @@ sbXml.WriteEndTag(sTag);
 }
 public static MODE_IN_BSW_INSTANCE_REFCONTEXT_BSW_IMPLEMENTATION_REF FromXml(string sXml)
 {
-Trace.Assert_Issue_AE271_Workaround();
+global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 using (XMLReaderScanner scanner = new XMLReaderScanner(sXml, "CONTEXT-BSW-IMPLEMENTATION-REF", false))
 {
 bool bScanEndTag;
@@ -246,7 +246,7 @@ protected string m_Value;
  }
 public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 {
-Trace.Assert_Issue_AE271_Workaround();
+global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 ToXml_Workaround(sbXml, sTag, sType);
 sbXml.Write('\r', '\n');
 }
@@ -305,7 +305,7 @@ sbXml.WriteEndTag(sTag);
 }
 public static MODE_IN_BSW_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF FromXml(string sXml)
 {
-Trace.Assert_Issue_AE271_Workaround();
+global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 using (XMLReaderScanner scanner = new XMLReaderScanner(sXml, "CONTEXT-MODE-DECLARATION-GROUP-PROTOTYPE-REF", false))
 {
 bool bScanEndTag;

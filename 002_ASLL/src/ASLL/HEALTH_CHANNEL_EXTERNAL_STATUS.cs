@@ -44,7 +44,7 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			Debug.CheckStack();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			_ToXml(sbXml, sTag, sType);
 			sbXml.Append((char)13, (char)10);
 		}
@@ -130,7 +130,7 @@ namespace ValreRex.ASLL
 		/// <returns>Read class</returns>
 		public static HEALTH_CHANNEL_EXTERNAL_STATUS FromXml(string sXml)
 		{
-			Debug.CheckStack();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (TXmlScanner s = new TXmlScanner(sXml, "HEALTH-CHANNEL-EXTERNAL-STATUS", false))
 			{
                 bool bScanEndTag;

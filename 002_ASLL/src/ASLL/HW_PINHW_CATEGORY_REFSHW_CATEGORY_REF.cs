@@ -36,7 +36,7 @@ namespace ValreRex.ASLL
         
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Contract.HasAssemblyVersion();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             BaseToXml(sbXml, sTag, sType);
             sbXml.Write_('\r', '\n');
         }
@@ -99,7 +99,7 @@ namespace ValreRex.ASLL
         
         public static HW_PINHW_CATEGORY_REFSHW_CATEGORY_REF FromXml(string sXml)
         {
-            Contract.HasAssemblyVersion();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (Scanner fS = new Scanner(sXml, "HW-CATEGORY-REF", false))
             {
                 bool bScanEndTag;

@@ -23,7 +23,7 @@ namespace ValreRex.ASLL
         
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            Contract.HasAssemblyVersion();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             BaseToXml(sbXml, sTag);
             sbXml.Write_('\r', '\n');
         }
@@ -45,7 +45,7 @@ namespace ValreRex.ASLL
         
         public static HW_PINHW_CATEGORY_REFS FromXml(string sXml)
         {
-            Contract.HasAssemblyVersion();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (Scanner fS = new Scanner(sXml, "HW-CATEGORY-REFS", false))
             {
                 bool bScanEndTag;

@@ -22,7 +22,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            Debug.CallEnter();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             ToXmlInner(sbXml, sTag);
             sbXml.Write('\r', '\n');
@@ -52,7 +52,7 @@ namespace ValreRex.ASLL
 
         public static IMPLEMENTATION_DATA_TYPE_ELEMENTSUB_ELEMENTS FromXml(string sXml)
         {
-            Debug.CallEnter();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             using (XmlSplitStream s = new XmlSplitStream(sXml, "SUB-ELEMENTS", false))
             {

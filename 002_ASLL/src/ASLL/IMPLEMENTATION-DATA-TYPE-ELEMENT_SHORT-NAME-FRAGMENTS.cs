@@ -22,7 +22,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            Debug.CallEnter();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             ToXmlInner(sbXml, sTag);
             sbXml.Write('\r', '\n');
@@ -51,7 +51,7 @@ namespace ValreRex.ASLL
         }
         public static IMPLEMENTATION_DATA_TYPE_ELEMENTSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            Debug.CallEnter();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             using (XmlSplitStream s = new XmlSplitStream(sXml, "SHORT-NAME-FRAGMENTS", false))
             {

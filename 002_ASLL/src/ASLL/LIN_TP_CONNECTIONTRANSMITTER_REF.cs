@@ -44,7 +44,7 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml,  string sTag,  string sType)
 		{
-			Trace.Enter();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			WriteXml(sbXml , sTag ,sType );
 			sbXml.Append('\r', '\n');
 		}
@@ -115,7 +115,7 @@ namespace ValreRex.ASLL
 
 		public static LIN_TP_CONNECTIONTRANSMITTER_REF FromXml(string sXml)
 		{
-			Trace.Enter();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(XmlScanContext sCtx = new XmlScanContext(sXml, "TRANSMITTER-REF", false))
 			{
 				bool bScanEndTag;

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox;
+using d.h;
 
 namespace ValreRex.ASLL
 {

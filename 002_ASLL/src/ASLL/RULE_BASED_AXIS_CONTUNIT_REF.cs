@@ -35,7 +35,7 @@ namespace ValreRex.ASLL // Metadata.xsd
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-    Debug.AutoTest();
+    global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlI(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         }
@@ -102,7 +102,7 @@ namespace ValreRex.ASLL // Metadata.xsd
 
         public static RULE_BASED_AXIS_CONTUNIT_REF FromXml(string sXml)
         {
-    Debug.AutoTest();
+    global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner scan = new XmlScanner(sXml, "UNIT-REF", false))
             {
                 bool bScanEndTag;

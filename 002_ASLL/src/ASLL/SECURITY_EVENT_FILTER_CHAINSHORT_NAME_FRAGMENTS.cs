@@ -18,7 +18,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            Contract.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml_Internal(sbXml, sTag);
             sbXml.Append('\r', '\n');
         }
@@ -47,7 +47,7 @@ namespace ValreRex.ASLL
 
         public static SECURITY_EVENT_FILTER_CHAINSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            Contract.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (var xpm = new XmlParser(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;

@@ -1,5 +1,4 @@
 using ValreRex.Xml.Dialects.F1507;
-using Internal = d2ad0b529c33e23b44ac23161d942af51;
 using Scanner = ValreRex.Xml.Helper.XmlScanner;
 
 namespace ValreRex.ASLL

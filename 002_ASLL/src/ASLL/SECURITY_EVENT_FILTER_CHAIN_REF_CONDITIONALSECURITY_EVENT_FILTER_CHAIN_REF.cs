@@ -1,7 +1,6 @@
 using ValreRex.Xml.Dialects.F1508;
 using System;
 using EnumNames = C2972e58c11b6461c890898a3bd5aa04b;
-using Internal = d2ad0b529c33e23b44ac23161d942af51;
 using Scanner = ValreRex.Xml.Helper.XmlScanner;
 
 namespace ValreRex.ASLL

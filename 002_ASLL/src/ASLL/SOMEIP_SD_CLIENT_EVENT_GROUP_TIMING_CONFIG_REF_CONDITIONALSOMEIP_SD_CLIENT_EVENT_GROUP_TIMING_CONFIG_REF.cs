@@ -1,6 +1,5 @@
 using ValreRex.Xml.Dialects.F1553;
 using c = ValreRex.ASLL.Data;
-using d = ValreRex.Xml.Helper;
 
 using g = System.Collections.Generic;
 using l = System.Xml;

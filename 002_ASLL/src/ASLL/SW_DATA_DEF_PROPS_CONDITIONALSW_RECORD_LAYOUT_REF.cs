@@ -43,7 +43,7 @@ public partial class SW_DATA_DEF_PROPS_CONDITIONALSW_RECORD_LAYOUT_REF : ARRefBa
 
 	public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 	{
-		oop.TraceCheck4();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		ToXmlImpl(sbXml, sTag, sType);
 		sbXml.AppendCRLF();
 	}
@@ -108,7 +108,7 @@ public partial class SW_DATA_DEF_PROPS_CONDITIONALSW_RECORD_LAYOUT_REF : ARRefBa
 
 	public static SW_DATA_DEF_PROPS_CONDITIONALSW_RECORD_LAYOUT_REF FromXml(string sXml)
 	{
-		oop.TraceCheck4();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		using XmlScanner2 xmlScanner = new XmlScanner2(sXml, "SW-RECORD-LAYOUT-REF");
 		bool bScanEndTag;
 		return FromXmlImpl(xmlScanner, out bScanEndTag);

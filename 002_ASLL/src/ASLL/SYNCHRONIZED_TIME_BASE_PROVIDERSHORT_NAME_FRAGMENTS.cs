@@ -2,6 +2,7 @@ using ScanPipe = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F1609;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
+using d.h;
 
 namespace ValreRex.ASLL
 {

@@ -42,7 +42,7 @@ namespace ValreRex.ASLL
 		#region XML
 		public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			Trace.DebugTrace();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			this.__ToXml(sbXml,sTag, sType);
 			sbXml.Append('\r','\n');
 		}
@@ -119,7 +119,7 @@ namespace ValreRex.ASLL
 		#region Deserialization
 		public static SERVICE_INTERFACE_EVENT_MAPPINGTARGET_EVENT_REF FromXml(string sXml)
 		{
-			Trace.DebugTrace();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlScanner scanner = new XmlScanner(sXml,"TARGET-EVENT-REF",false))
 			{
 				bool bScanEndTag;

@@ -27,7 +27,7 @@ public partial class VLAN_CONFIG : ARIdentifiable {
 		}
 	}
 	public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
-		DevTools.Helpers.Runtime.Verify();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		WriteXml(sbXml, sTag, sType);
 		sbXml.Append('\r', '\n');
 	}
@@ -85,7 +85,7 @@ public partial class VLAN_CONFIG : ARIdentifiable {
 		sbXml.AppendEndTag(sTag);
 	}
 	public static VLAN_CONFIG FromXml(string sXml) {
-		DevTools.Helpers.Runtime.Verify();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		using (XmlScanner scn = new XmlScanner(sXml, "VLAN-CONFIG", false)) {
 			bool bEatEndTag;
 			return FromXml(scn, out bEatEndTag);

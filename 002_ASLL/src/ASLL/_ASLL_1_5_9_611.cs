@@ -10,6 +10,7 @@ using ValreRex.Xml.Helper;
 
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
+using d.h;
 
 namespace ValreRex.ASLL {
 	public partial class DIAGNOSTIC_RESPONSE_ON_EVENTEVENT_WINDOWS {

@@ -53,7 +53,7 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			Assert.InitialCheck();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			this.ToXmlWithoutInitialCheck(sbXml, sTag, sType);
 			sbXml.Add('\r', '\n');
 		}
@@ -114,7 +114,7 @@ namespace ValreRex.ASLL
 
 		public static MODE_SWITCHED_ACK_EVENTSTART_ON_EVENT_REF FromXml(string sXml)
 		{
-			Assert.InitialCheck();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlScanner xmlScanner = new XmlScanner(sXml, "START-ON-EVENT-REF", bReturnAnySTag: false))
 			{
 				bool bScanEndTag;
@@ -286,7 +286,7 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			Assert.InitialCheck();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			this.ToXmlWithoutInitialCheck(sbXml, sTag, sType);
 			sbXml.Add('\r', '\n');
 		}
@@ -347,7 +347,7 @@ namespace ValreRex.ASLL
 
 		public static MODE_SWITCHED_ACK_EVENTEVENT_SOURCE_REF FromXml(string sXml)
 		{
-			Assert.InitialCheck();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlScanner xmlScanner = new XmlScanner(sXml, "EVENT-SOURCE-REF", bReturnAnySTag: false))
 			{
 				bool bScanEndTag;

@@ -3,7 +3,6 @@ using System;
 using System.Dynamic;
 using System.Xml;
 using System.Xml.XPath;
-using d = ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 using ScanHelper = ValreRex.Xml.Helper.__nb7ff5f31ede4396e444694b3;
 namespace ValreRex.ASLL

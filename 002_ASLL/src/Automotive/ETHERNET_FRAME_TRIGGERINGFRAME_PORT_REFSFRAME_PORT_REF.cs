@@ -2,6 +2,7 @@ using XmlObjectScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F2274;
 
 using ValreRex.Xml.Helper;
+using d.h;
 
 namespace ValreRex.ASLL
 {

@@ -3,6 +3,7 @@ using ValreRex.Xml.Dialects.F2275;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
+using d.h;
 
 namespace ValreRex.ASLL
 {

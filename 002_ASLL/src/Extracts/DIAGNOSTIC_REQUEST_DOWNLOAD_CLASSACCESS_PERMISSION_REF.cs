@@ -30,7 +30,7 @@ namespace ValreRex.ASLL {
         }
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
-            Debug.ProcessorService.Poll();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this.ToXml_internal(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
@@ -81,7 +81,7 @@ namespace ValreRex.ASLL {
         }
 
         public static DIAGNOSTIC_REQUEST_DOWNLOAD_CLASSACCESS_PERMISSION_REF FromXml(string sXml) {
-            Debug.ProcessorService.Poll();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using(XmlParser xmlParser = new XmlParser(sXml, "ACCESS-PERMISSION-REF", false)) {
                 bool b;
                 return FromXml(xmlParser, out b);

@@ -20,7 +20,7 @@ namespace ValreRex.ASLL {
         }
 
         public void ToXml(XmlStreamWriter sbXml, string sTag) {
-            Debug.ProcessorService.Poll();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this.ToXml_internal(sbXml, sTag);
             sbXml.Write('\r', '\n');
         }
@@ -42,7 +42,7 @@ namespace ValreRex.ASLL {
         }
 
         public static DIAGNOSTIC_REQUEST_DOWNLOAD_CLASSSHORT_NAME_FRAGMENTS FromXml(string sXml) {
-            Debug.ProcessorService.Poll();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using(XmlParser xmlParser = new XmlParser(sXml, "SHORT-NAME-FRAGMENTS", false)) {
                 bool b;
                 return FromXml(xmlParser, out b);

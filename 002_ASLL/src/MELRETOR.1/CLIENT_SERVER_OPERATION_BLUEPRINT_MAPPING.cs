@@ -27,7 +27,7 @@ namespace ValreRex.ASLL
 		/// <param name="sType">XSI type of this object.</param>
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			sbXml.ThrowForError();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       sTag = base.Mul(sTag).Str;
       ToXmlInternal(sbXml, sTag, sType);
       sbXml.Add(13, 10);
@@ -99,7 +99,7 @@ namespace ValreRex.ASLL
 		/// <param name="sXml">Xml string used for initialization of the instance.</param>
 		public static CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPING FromXml(string sXml)
 		{
-			sXml.ThrowIfNull();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlScan s = new XmlScan(sXml, "CLIENT-SERVER-OPERATION-BLUEPRINT-MAPPING",false))
       {
         bool b;        

@@ -27,7 +27,7 @@ namespace ValreRex.ASLL
 
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
-      Thread.ThreadOOP.EnsureData();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       WriteXml(sbXml, sTag, sType);
       sbXml.Append('\r', '\n');
     }
@@ -95,7 +95,7 @@ namespace ValreRex.ASLL
 
     public static UDP_NM_NODETX_NM_PDU_REFSTX_NM_PDU_REF FromXml(string sXml)
     {
-      Thread.ThreadOOP.EnsureData();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       bool bScanEndTag;
       using (XmlScanner oScanner = new XmlScanner(sXml, "TX-NM-PDU-REF", false))
       {

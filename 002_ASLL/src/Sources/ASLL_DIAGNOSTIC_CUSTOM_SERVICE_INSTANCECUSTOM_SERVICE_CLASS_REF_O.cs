@@ -1,5 +1,6 @@
 using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F3678;
+using d.h;
 namespace ValreRex.ASLL
 {
 

@@ -19,7 +19,7 @@ namespace ValreRex.ASLL
 
     public void ToXml(XmlStreamWriter sbXml, string sTag)
     {
-      Thread.ThreadOOP.EnsureData();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       WriteXml(sbXml, sTag);
       sbXml.Append('\r', '\n');
     }
@@ -49,7 +49,7 @@ namespace ValreRex.ASLL
 
     public static UDP_NM_NODETX_NM_PDU_REFS FromXml(string sXml)
     {
-      Thread.ThreadOOP.EnsureData();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       bool bScanEndTag;
       using (XmlScanner oScanner = new XmlScanner(sXml, "TX-NM-PDU-REFS", false))
       {

@@ -1,5 +1,4 @@
 using ValreRex.Xml.Dialects.F4007;
-using d = ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 using Scanner = ValreRex.Xml.Helper.Scanner;
 

@@ -1,5 +1,4 @@
 using ValreRex.Xml.Dialects.F4008;
-using d = ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 using c = ValreRex.ASLL.constants;
 using Scanner = ValreRex.Xml.Helper.Scanner;

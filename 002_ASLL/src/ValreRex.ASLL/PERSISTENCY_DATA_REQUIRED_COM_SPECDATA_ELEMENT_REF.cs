@@ -32,7 +32,7 @@ namespace ValreRex.ASLL
 				string sTag,
 				string sType)
 		{
-			Trace.Stop						();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require						();
 			ToXmlBeforeMain					(sbXml, sTag, sType);
 			sbXml.                          AppendChars('\r', '\n');
 			return;

@@ -2,6 +2,7 @@ using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F4172;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
+using d.h;
 
 namespace ValreRex.ASLL
 {

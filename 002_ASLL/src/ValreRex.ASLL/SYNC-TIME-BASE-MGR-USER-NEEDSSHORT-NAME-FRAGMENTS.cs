@@ -3,6 +3,7 @@ using ValreRex.Xml.Dialects.F4173;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
+using d.h;
 
 namespace ValreRex.ASLL
 {

@@ -86,7 +86,7 @@ namespace ValreRex.ASLL
 			string sTag,
 			string sType
 		){
-			Converter.InitClass();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			WriteXml(
 				sbXml,
 				sTag,

@@ -14,9 +14,6 @@ namespace ValreRex.ASLL
     {
         internal static ANY_INSTANCE_REFCONTEXT_ELEMENT_REF alj(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
     }
-    public partial class APPLICATION_ARRAY_ELEMENTINDEX_DATA_TYPE_REF
-    {
-    }
     public partial class APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF
     {
         internal static APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -279,6 +276,14 @@ namespace ValreRex.ASLL
     {
         internal static BSW_MODE_SWITCH_EVENTSTARTS_ON_EVENT_REF FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class BSW_OPERATION_INVOKED_EVENTENTRY_REF
+    {
+        internal static BSW_OPERATION_INVOKED_EVENTENTRY_REF bmu(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class BSW_OPERATION_INVOKED_EVENTSTARTS_ON_EVENT_REF
+    {
+        internal static BSW_OPERATION_INVOKED_EVENTSTARTS_ON_EVENT_REF bmt(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class BSW_OS_TASK_EXECUTION_EVENTACTIVATION_REASON_REPRESENTATION_REF
     {
         internal static BSW_OS_TASK_EXECUTION_EVENTACTIVATION_REASON_REPRESENTATION_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -361,6 +366,14 @@ namespace ValreRex.ASLL
     {
         internal static CAN_CLUSTERSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
+    public partial class CAN_FRAME_RX_BEHAVIOR_ENUM
+    {
+        internal static CAN_FRAME_RX_BEHAVIOR_ENUM FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class CAN_FRAME_TX_BEHAVIOR_ENUM
+    {
+        internal static CAN_FRAME_TX_BEHAVIOR_ENUM FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class CAN_NM_NODEMACHINE_REF
     {
         internal static CAN_NM_NODEMACHINE_REF FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -376,6 +389,14 @@ namespace ValreRex.ASLL
     public partial class CAN_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS
     {
         internal static CAN_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS CAN_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS_1FromXml(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+    }
+    public partial class CAN_TP_ADDRESSING_FORMAT_TYPE
+    {
+        internal static CAN_TP_ADDRESSING_FORMAT_TYPE StaticFromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class CAN_TP_CHANNEL_MODE_TYPE
+    {
+        internal static CAN_TP_CHANNEL_MODE_TYPE FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class CAN_TP_CONFIGCOMMUNICATION_CLUSTER_REF
     {
@@ -461,6 +482,16 @@ namespace ValreRex.ASLL
     {
         internal static COLLECTIONSHORT_NAME_FRAGMENTS fromXml(global::Native.XmlStreamScanner s, out bool b) => cga(s, out b);
     }
+    public partial class COMMUNICATION_DIRECTION_TYPE
+    {
+        internal static COMMUNICATION_DIRECTION_TYPE COMMUNICATION_DIRECTION_TYPEfy(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static COMMUNICATION_DIRECTION_TYPE From0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static COMMUNICATION_DIRECTION_TYPE FromXml_0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static COMMUNICATION_DIRECTION_TYPE FromXml_COMMUNICATION_DIRECTION_TYPE(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static COMMUNICATION_DIRECTION_TYPE FromXml_sub(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static COMMUNICATION_DIRECTION_TYPE ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static COMMUNICATION_DIRECTION_TYPE nwn(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class COMPILERSHORT_NAME_FRAGMENTS
     {
         internal static COMPILERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -501,9 +532,17 @@ namespace ValreRex.ASLL
     {
         internal static COM_METHOD_GRANTSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class COM_METHOD_GRANT_DESIGNPROCESS_DESIGN_REF
+    {
+        internal static COM_METHOD_GRANT_DESIGNPROCESS_DESIGN_REF cje(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class COM_METHOD_GRANT_DESIGNREMOTE_SUBJECT_REF
     {
         internal static COM_METHOD_GRANT_DESIGNREMOTE_SUBJECT_REF cjf(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
+    }
+    public partial class COM_METHOD_GRANT_DESIGNSHORT_NAME_FRAGMENTS
+    {
+        internal static COM_METHOD_GRANT_DESIGNSHORT_NAME_FRAGMENTS cjd(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class CONCRETE_PATTERN_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS
     {
@@ -525,15 +564,21 @@ namespace ValreRex.ASLL
     {
         internal static CONSUMED_EVENT_GROUPROUTING_GROUP_REFS Parse(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class CONTAINED_I_PDU_COLLECTION_SEMANTICS_ENUM
+    {
+        internal static CONTAINED_I_PDU_COLLECTION_SEMANTICS_ENUM FromXml0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class CONTAINER_I_PDUSHORT_NAME_FRAGMENTS
     {
         internal static CONTAINER_I_PDUSHORT_NAME_FRAGMENTS __CONTAINER_I_PDUSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXmlNR(s, out b);
     }
-    public partial class COUPLING_ELEMENTCOMMUNICATION_CLUSTER_REF
+    public partial class CONTAINER_I_PDU_HEADER_TYPE_ENUM
     {
+        internal static CONTAINER_I_PDU_HEADER_TYPE_ENUM __CONTAINER_I_PDU_HEADER_TYPE_ENUM(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
-    public partial class COUPLING_ELEMENTSHORT_NAME_FRAGMENTS
+    public partial class CONTAINER_I_PDU_TRIGGER_ENUM
     {
+        internal static CONTAINER_I_PDU_TRIGGER_ENUM __CONTAINER_I_PDU_TRIGGER_ENUM(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class COUPLING_PORTVLAN_MODIFIER_REF
     {
@@ -570,6 +615,10 @@ namespace ValreRex.ASLL
     public partial class CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORSHORT_NAME_FRAGMENTS
     {
         internal static CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => cwa(s, out b);
+    }
+    public partial class CP_SOFTWARE_CLUSTER_MAPPING_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static CP_SOFTWARE_CLUSTER_MAPPING_SETSHORT_NAME_FRAGMENTS FromXmlC(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
     public partial class CP_SOFTWARE_CLUSTER_RESOURCE_POOLSHORT_NAME_FRAGMENTS
     {
@@ -670,9 +719,6 @@ namespace ValreRex.ASLL
     public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3TARGET_DATA_PROTOTYPE_REF
     {
         internal static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3TARGET_DATA_PROTOTYPE_REF ScanXmlObject(global::Native.XmlStreamScanner s, out bool b) => ParseElement(s, out b);
-    }
-    public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQTARGET_DATA_PROTOTYPE_IN_CS_REF
-    {
     }
     public partial class DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFROOT_DATA_PROTOTYPE_IN_SR_REF
     {
@@ -798,6 +844,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_CUSTOM_SERVICE_CLASSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => dtj(s, out b);
     }
+    public partial class DIAGNOSTIC_DATA_ELEMENT_INTERFACESHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_DATA_ELEMENT_INTERFACESHORT_NAME_FRAGMENTS Decode(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_DATA_TRANSFER_CLASSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_DATA_TRANSFER_CLASSSHORT_NAME_FRAGMENTS FromXml0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -817,6 +867,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_DTC_INFORMATION_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_DTC_INFORMATION_INTERFACESHORT_NAME_FRAGMENTS FromXml_DIAGNOSTIC_DTC_INFORMATION_INTERFACESHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_ECU_RESETACCESS_PERMISSION_REF
     {
@@ -1126,6 +1180,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIERSHORT_NAME_FRAGMENTS FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
@@ -1205,6 +1263,10 @@ namespace ValreRex.ASLL
     public partial class ECUC_ENUMERATION_PARAM_DEFSHORT_NAME_FRAGMENTS
     {
         internal static ECUC_ENUMERATION_PARAM_DEFSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
+    }
+    public partial class ECUC_FLOAT_PARAM_DEFRELATED_TRACE_ITEM_REF
+    {
+        internal static ECUC_FLOAT_PARAM_DEFRELATED_TRACE_ITEM_REF rELATEDTRACEITEMREF(global::Native.XmlStreamScanner s, out bool b) => __InternalFromXml(s, out b);
     }
     public partial class ECUC_FOREIGN_REFERENCE_DEFSHORT_NAME_FRAGMENTS
     {
@@ -1520,9 +1582,6 @@ namespace ValreRex.ASLL
     {
         internal static FOREIGN_MODEL_REFERENCE FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
-    public partial class FRAME_MAPPINGTARGET_FRAME_REF
-    {
-    }
     public partial class FUNCTION_GROUP_STATE_IN_FUNCTION_GROUP_SET_INSTANCE_REF
     {
         internal static FUNCTION_GROUP_STATE_IN_FUNCTION_GROUP_SET_INSTANCE_REF OnFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_loc(s, out b);
@@ -1656,6 +1715,10 @@ namespace ValreRex.ASLL
     public partial class IMPLEMENTATION_ELEMENT_IN_PARAMETER_INSTANCE_REFTARGET_REF
     {
         internal static IMPLEMENTATION_ELEMENT_IN_PARAMETER_INSTANCE_REFTARGET_REF XmlScanNestedType(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class INCLUDED_DATA_TYPE_SETDATA_TYPE_REFSDATA_TYPE_REF
+    {
+        internal static INCLUDED_DATA_TYPE_SETDATA_TYPE_REFSDATA_TYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => XmlScanNestedType(s, out b);
     }
     public partial class INDEXED_ARRAY_ELEMENTAPPLICATION_ARRAY_ELEMENT_REF
     {
@@ -1816,9 +1879,6 @@ namespace ValreRex.ASLL
     {
         internal static J_1939_TP_NODECONNECTOR_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => J_1939_TP_NODECONNECTOR_REF_parse(s, out b);
     }
-    public partial class LIFE_CYCLE_INFOUSE_INSTEAD_REFS
-    {
-    }
     public partial class LIFE_CYCLE_INFO_SETSHORT_NAME_FRAGMENTS
     {
         internal static LIFE_CYCLE_INFO_SETSHORT_NAME_FRAGMENTS FromArXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
@@ -1858,6 +1918,10 @@ namespace ValreRex.ASLL
     public partial class LIN_TP_CONNECTIONFLOW_CONTROL_REF
     {
         internal static LIN_TP_CONNECTIONFLOW_CONTROL_REF LIN_TP_CONNECTIONFLOW_CONTROL_REF_FromXml(global::Native.XmlStreamScanner s, out bool b) => Pdc_LIN_TP_CONNECTIONFLOW_CONTROL_REF(s, out b);
+    }
+    public partial class LIN_TP_CONNECTIONTRANSMITTER_REF
+    {
+        internal static LIN_TP_CONNECTIONTRANSMITTER_REF LIN_TP_CONNECTIONTRANSMITTER_REF_FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class LIN_TP_NODECONNECTOR_REF
     {
@@ -1981,12 +2045,6 @@ namespace ValreRex.ASLL
     {
         internal static MEMORY_SECTIONSW_ADDRMETHOD_REF imp(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
-    public partial class MEMORY_SECTION_LOCATIONPROVIDED_MEMORY_REF
-    {
-    }
-    public partial class MEMORY_SECTION_LOCATIONSOFTWARE_MEMORY_SECTION_REF
-    {
-    }
     public partial class MEMORY_SECTION_TYPE
     {
         internal static MEMORY_SECTION_TYPE Scan(global::Native.XmlStreamScanner s, out bool b) => ocj(s, out b);
@@ -2093,6 +2151,10 @@ namespace ValreRex.ASLL
     public partial class NV_BLOCK_DESCRIPTORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF
     {
         internal static NV_BLOCK_DESCRIPTORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF ivd(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class NV_BLOCK_DESCRIPTORTIMING_EVENT_REF
+    {
+        internal static NV_BLOCK_DESCRIPTORTIMING_EVENT_REF ScantagTIMING_EVENT_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class NV_BLOCK_NEEDSSHORT_NAME_FRAGMENTS
     {
@@ -2205,9 +2267,6 @@ namespace ValreRex.ASLL
         internal static PERSISTENCY_ELEMENT_LEVEL_UPDATE_STRATEGY_ENUM XmlReadElement(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static PERSISTENCY_ELEMENT_LEVEL_UPDATE_STRATEGY_ENUM _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
-    public partial class PERSISTENCY_FILESHORT_NAME_FRAGMENTS
-    {
-    }
     public partial class PERSISTENCY_PORT_PROTOTYPE_TO_FILE_STORAGE_MAPPINGFILE_STORAGE_REF
     {
         internal static PERSISTENCY_PORT_PROTOTYPE_TO_FILE_STORAGE_MAPPINGFILE_STORAGE_REF FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => jka(s, out b);
@@ -2244,6 +2303,14 @@ namespace ValreRex.ASLL
     {
         internal static PHM_SUPERVISED_ENTITY_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlNoPrepare(s, out b);
     }
+    public partial class PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATIONCOMMUNICATION_CONNECTOR_REF
+    {
+        internal static PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATIONCOMMUNICATION_CONNECTOR_REF fromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATIONSHORT_NAME_FRAGMENTS
+    {
+        internal static PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATIONSHORT_NAME_FRAGMENTS fromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class PNC_MAPPINGDYNAMIC_PNC_MAPPING_PDU_GROUP_REFSDYNAMIC_PNC_MAPPING_PDU_GROUP_REF
     {
         internal static PNC_MAPPINGDYNAMIC_PNC_MAPPING_PDU_GROUP_REFSDYNAMIC_PNC_MAPPING_PDU_GROUP_REF FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -2271,6 +2338,10 @@ namespace ValreRex.ASLL
     public partial class PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF
     {
         internal static PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_PORT_PROTOTYPE_REF
+    {
+        internal static PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_PORT_PROTOTYPE_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class POST_BUILD_VARIANT_CRITERION_VALUE_SETSHORT_NAME_FRAGMENTS
     {
@@ -2366,6 +2437,10 @@ namespace ValreRex.ASLL
     public partial class RAM_BLOCK_STATUS_CONTROL_ENUM
     {
         internal static RAM_BLOCK_STATUS_CONTROL_ENUM odq(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class RAW_DATA_STREAM_DEPLOYMENTSHORT_NAME_FRAGMENTS
+    {
+        internal static RAW_DATA_STREAM_DEPLOYMENTSHORT_NAME_FRAGMENTS ReadXML_SHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => RAW_DATA_STREAM_DEPLOYMENTSHORT_NAME_FRAGMENTSScan(s, out b);
     }
     public partial class RAW_DATA_STREAM_SERVER_INTERFACESHORT_NAME_FRAGMENTS
     {
@@ -2650,12 +2725,6 @@ namespace ValreRex.ASLL
     {
         internal static SECURITY_EVENT_REPORT_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => kyw(s, out b);
     }
-    public partial class SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSECURITY_EVENT_DEFINITION_REF
-    {
-    }
-    public partial class SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSHORT_NAME_FRAGMENTS
-    {
-    }
     public partial class SEC_OC_CRYPTO_SERVICE_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static SEC_OC_CRYPTO_SERVICE_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
@@ -2711,6 +2780,10 @@ namespace ValreRex.ASLL
     public partial class SERVICE_INTERFACE_FIELD_MAPPINGSOURCE_FIELD_REF
     {
         internal static SERVICE_INTERFACE_FIELD_MAPPINGSOURCE_FIELD_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class SERVICE_INTERFACE_METHOD_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static SERVICE_INTERFACE_METHOD_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => lgn(s, out b);
     }
     public partial class SERVICE_INTERFACE_METHOD_MAPPINGTARGET_METHOD_REF
     {
@@ -2827,6 +2900,10 @@ namespace ValreRex.ASLL
     public partial class SOMEIP_REQUIRED_EVENT_GROUPSHORT_NAME_FRAGMENTS
     {
         internal static SOMEIP_REQUIRED_EVENT_GROUPSHORT_NAME_FRAGMENTS Parse(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONALSOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF
+    {
+        internal static SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONALSOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => lsy(s, out b);
     }
     public partial class SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIGSHORT_NAME_FRAGMENTS
     {
@@ -3014,6 +3091,10 @@ namespace ValreRex.ASLL
     {
         internal static SYNCHRONIZED_TIME_BASE_CONSUMERSHORT_NAME_FRAGMENTS mmx(global::Native.XmlStreamScanner s, out bool b) => Helper(s, out b);
     }
+    public partial class SYNCHRONIZED_TIME_BASE_PROVIDERSHORT_NAME_FRAGMENTS
+    {
+        internal static SYNCHRONIZED_TIME_BASE_PROVIDERSHORT_NAME_FRAGMENTS mni(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SYSTEMCLIENT_ID_DEFINITION_SET_REFS
     {
         internal static SYSTEMCLIENT_ID_DEFINITION_SET_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -3053,6 +3134,14 @@ namespace ValreRex.ASLL
     public partial class TD_EVENT_BSW_MODE_DECLARATIONEXIT_MODE_DECLARATION_REF
     {
         internal static TD_EVENT_BSW_MODE_DECLARATIONEXIT_MODE_DECLARATION_REF fromXmlCore(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class TD_EVENT_BSW_MODULEBSW_MODULE_DESCRIPTION_REF
+    {
+        internal static TD_EVENT_BSW_MODULEBSW_MODULE_DESCRIPTION_REF mtb(global::Native.XmlStreamScanner s, out bool b) => FromXmlWithEndTag(s, out b);
+    }
+    public partial class TD_EVENT_BSW_MODULESHORT_NAME_FRAGMENTS
+    {
+        internal static TD_EVENT_BSW_MODULESHORT_NAME_FRAGMENTS mta(global::Native.XmlStreamScanner s, out bool b) => FromXmlWithEndTag(s, out b);
     }
     public partial class TD_EVENT_COMPLEXSHORT_NAME_FRAGMENTS
     {
@@ -3262,6 +3351,10 @@ namespace ValreRex.ASLL
     {
         internal static TRIGGER_I_PDU_SEND_CONDITION FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class TRIGGER_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS
+    {
+        internal static TRIGGER_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS nhf(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+    }
     public partial class TRIGGER_TO_SIGNAL_MAPPINGEVENT_HANDLER_REFS
     {
         internal static TRIGGER_TO_SIGNAL_MAPPINGEVENT_HANDLER_REFS nhi(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -3297,6 +3390,10 @@ namespace ValreRex.ASLL
     public partial class UDP_NM_NODESHORT_NAME_FRAGMENTS
     {
         internal static UDP_NM_NODESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => UDP_NM_NODESHORT_NAME_FRAGMENTS_Scan(s, out b);
+    }
+    public partial class UDP_NM_NODETX_NM_PDU_REFS
+    {
+        internal static UDP_NM_NODETX_NM_PDU_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class UNASSIGN_FRAME_IDASSIGNED_CONTROLLER_REF
     {

@@ -9,7 +9,7 @@ public partial class LIFE_CYCLE_INFOUSE_INSTEAD_REFS
 //------------------------------------------------------------------
 public static LIFE_CYCLE_INFOUSE_INSTEAD_REFS FromXml(string sXml)
 {
-	Debug.Dummy();
+	global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 	LIFE_CYCLE_INFOUSE_INSTEAD_REFS o;
 	using (XmlScanner  s = new XmlScanner (sXml, @"USE-INSTEAD-REFS", false))
 	{ //--- EntryPoint:

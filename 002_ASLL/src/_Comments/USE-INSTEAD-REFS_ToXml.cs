@@ -9,7 +9,7 @@ public partial class LIFE_CYCLE_INFOUSE_INSTEAD_REFS
 //------------------------------------------------------------------
 public void ToXml(XmlStreamWriter sbXml, string sTag)
 {
-		 Debug.Dummy();
+		 global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		
 		ToXml_IMPL(sbXml, sTag);
 		sbXml.Append("\r\n"); 

@@ -10,7 +10,7 @@ public partial class LIFE_CYCLE_INFOUSE_INSTEAD_REFSUSE_INSTEAD_REF
 //------------------------------------------------------------------
 public static LIFE_CYCLE_INFOUSE_INSTEAD_REFSUSE_INSTEAD_REF FromXml(string sXml)
 {
-	Debug.Dummy();
+	global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 	LIFE_CYCLE_INFOUSE_INSTEAD_REFSUSE_INSTEAD_REF o;
 	using (XmlScanner  s = new XmlScanner (sXml, @"USE-INSTEAD-REF", false))
 	{ //--- EntryPoint:

@@ -9,7 +9,7 @@ public partial class LIFE_CYCLE_INFOUSE_INSTEAD_REFSUSE_INSTEAD_REF
 //------------------------------------------------------------------
 public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 {
-		 Debug.Dummy();
+		 global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		
 		ToXml_IMPL(sbXml, sTag, sType);
 		sbXml.Append("\r\n"); 

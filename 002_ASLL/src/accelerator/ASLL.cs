@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;
 using c = ValreRex.Xml.Helper.XmlHelper;
 using __ne1bf3cb5cc3d292e69c859c8 = ValreRex.Xml.Helper.XmlStringScanner2;
-using d = ValreRex.ASLL.__nf03d2504175e2e288623f4d7;
 namespace ValreRex.ASLL {
     /// <summary>
     ///                         Documentation:

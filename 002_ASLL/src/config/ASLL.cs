@@ -37,7 +37,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Contract.SkipContract();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this.ToXml_(sbXml, sTag, sType);
             sbXml.AppendChar('\r', '\n');
         }
@@ -98,7 +98,7 @@ namespace ValreRex.ASLL
 
         public static SOCKET_CONNECTION_IPDU_IDENTIFIERROUTING_GROUP_REFSROUTING_GROUP_REF FromXml(string sXml)
         {
-            Contract.SkipContract();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             XmlScanner scanner = new XmlScanner(sXml, "ROUTING-GROUP-REF", false);
             try
             {
@@ -270,7 +270,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            Contract.SkipContract();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this.ToXml_(sbXml, sTag);
             sbXml.AppendChar('\r', '\n');
         }
@@ -297,7 +297,7 @@ namespace ValreRex.ASLL
 
         public static SOCKET_CONNECTION_IPDU_IDENTIFIERROUTING_GROUP_REFS FromXml(string sXml)
         {
-            Contract.SkipContract();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             XmlScanner scanner = new XmlScanner(sXml, "ROUTING-GROUP-REFS", false);
             try
             {

@@ -3,7 +3,6 @@ using ValreRex.Xml.Dialects.F5100;
 using ValreRex.Xml.Helper;
 using System;
 using c = ValreRex.ASLL.Contents;
-using d = ValreRex.DevTools;
 namespace ValreRex.ASLL
 {
 	public partial class J_1939_TP_CONNECTIONTRANSMITTER_REF: ARRefBase

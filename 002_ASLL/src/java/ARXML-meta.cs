@@ -1,5 +1,6 @@
 using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F5311;
+using d.h;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
     public partial class SW_TEXT_PROPS : ARObjectBase {

@@ -3,7 +3,6 @@ using ValreRex.Xml.Dialects.F5375;
 using System;
 using ValreRex.Xml.Helper;
 
-using d = ValreRex.DevTools;
 
 namespace ValreRex.ASLL {
 	public partial class TD_EVENT_OPERATIONPORT_PROTOTYPE_BLUEPRINT_REF : ARRefBase {

@@ -70,7 +70,7 @@ public partial class LOGICAL_SUPERVISION : ARIdentifiable
         string sType
     )
     {
-        DevTools.Trace();
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
         this.ToXml2
         (
@@ -187,7 +187,7 @@ public partial class LOGICAL_SUPERVISION : ARIdentifiable
     /// </summary>
     public static ValreRex.ASLL.LOGICAL_SUPERVISION FromXml(string sXml)
     {
-        DevTools.Trace();
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
         using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "LOGICAL-SUPERVISION", false))
         {

@@ -49,7 +49,7 @@ namespace ValreRex.ASLL
         
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Debug.Runtime.IntegrityTests();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ARIdentifiable___XmlWrite(sbXml, sTag, sType);
             sbXml.WriteChar('\r', '\n');
         }

@@ -2,6 +2,7 @@ using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F112;
 using Xml.Helper;
 using ValreRex.Xml.Helper;
+using d.h;
 
 namespace ValreRex.ASLL
 {

@@ -6,7 +6,6 @@ using ValreRex.Xml.Helper;
 
 
 using enc = ValreRex.Xml.Helper.Encoding;
-using d = ValreRex.Toolbox.DevTools;
 using System.CodeDom;
 using System.Runtime.CompilerServices;
 

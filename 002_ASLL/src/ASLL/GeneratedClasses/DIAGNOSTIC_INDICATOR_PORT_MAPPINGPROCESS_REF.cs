@@ -26,7 +26,7 @@ namespace ValreRex.ASLL
     protected String m_Value;
 
       public override void ToXml( XmlStreamWriter sbXml, String sTag, String sType) {
-        Debug.HOP();
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
         ToXmlInternal( sbXml, sTag, sType);
 
@@ -102,7 +102,7 @@ namespace ValreRex.ASLL
     public static  DIAGNOSTIC_INDICATOR_PORT_MAPPINGPROCESS_REF
       FromXml( String sXml)
      {
-        Debug.HOP();
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
         using (XmlScanText s= new XmlScanText( sXml, "PROCESS-REF", false))
         {

@@ -166,7 +166,7 @@ namespace ValreRex.ASLL
         /// </remarks>
         public static PREDEFINED_VARIANTPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REFSPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REF FromXml(string sXml)
         {
-            Contract.EnsuresDeserializing();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (var s = new ValreRex.Xml.Helper.ScanXML_iLn(sXml, "POST-BUILD-VARIANT-CRITERION-VALUE-SET-REF", false))
             {
                 return FromXml(s, out bool b);

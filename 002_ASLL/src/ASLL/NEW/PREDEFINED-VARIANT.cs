@@ -79,7 +79,7 @@ namespace ValreRex.ASLL
         /// </remarks>
         public static PREDEFINED_VARIANTINCLUDED_VARIANT_REFS FromXml(string sXml)
         {
-            Contract.EnsuresDeserializing();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (var s = new ValreRex.Xml.Helper.ScanXML_iLn(sXml, "INCLUDED-VARIANT-REFS", false))
             {
                 return FromXml(s, out bool b);

@@ -57,7 +57,7 @@ namespace ValreRex.ASLL
 		}
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			sbXml.Indent();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlNI(sbXml, sTag, sType);
 			sbXml.Append('\r');
 			sbXml.Append('\n');

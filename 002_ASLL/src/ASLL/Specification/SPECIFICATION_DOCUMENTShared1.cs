@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
-using d = d.h.oop;
 
 namespace ValreRex.ASLL {
 ///<remarks>

@@ -4,7 +4,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
-using d = d.h.oop;
 
 namespace ValreRex.ASLL {
 ///<remarks>

@@ -29,7 +29,7 @@ namespace ValreRex.ASLL
         /// <param name="sTag">Tag to use.</param>
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            Debugger.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             ToXmlElement(sbXml, sTag);
 
@@ -64,7 +64,7 @@ namespace ValreRex.ASLL
         /// <returns></returns>
         public static PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEDATA_TYPE_FOR_SERIALIZATION_REFS FromXml(string sXml)
         {
-            Debugger.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             using (XmlScanner s = new XmlScanner(sXml, "DATA-TYPE-FOR-SERIALIZATION-REFS", false))
             {

@@ -166,7 +166,7 @@ namespace ValreRex.ASLL
 
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
-      Debug.Constructor();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXml_4ae623df34d419951d8ab0f75b1a5c00(sbXml, sTag, sType);
       sbXml.Append('\r', '\n');
     }
@@ -289,7 +289,7 @@ namespace ValreRex.ASLL
 
     public static PARAMETER_SW_COMPONENT_TYPE FromXml(string sXml)
     {
-      Debug.Constructor();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (XmlScanIterative scanner = new XmlScanIterative(sXml, "PARAMETER-SW-COMPONENT-TYPE", false))
       {
         bool bScanEndTag;

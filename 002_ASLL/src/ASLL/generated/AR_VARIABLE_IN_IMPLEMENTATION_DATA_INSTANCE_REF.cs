@@ -2,6 +2,7 @@ using XmlReaderHelper = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F1860;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
+using d.h;
 
 
 namespace ValreRex.ASLL

@@ -15,7 +15,7 @@ public partial class PHYSICAL_DIMENSION_MAPPING : ARObjectBase {
    public PHYSICAL_DIMENSION_MAPPINGFIRST_PHYSICAL_DIMENSION_REF FIRST_PHYSICAL_DIMENSION_REF { get{return m_FIRST_PHYSICAL_DIMENSION_REF;}set{m_FIRST_PHYSICAL_DIMENSION_REF = value;}}
    public PHYSICAL_DIMENSION_MAPPINGSECOND_PHYSICAL_DIMENSION_REF SECOND_PHYSICAL_DIMENSION_REF { get{return m_SECOND_PHYSICAL_DIMENSION_REF;}set{m_SECOND_PHYSICAL_DIMENSION_REF = value;}}
    public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType){
-      d::h.oop.__n27e57941036901c1dd22e0d4();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
       sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
    }
@@ -47,7 +47,7 @@ public partial class PHYSICAL_DIMENSION_MAPPING : ARObjectBase {
       sbXml.__n6d83278b37037cb5896dce68(sTag);
    }
    public static PHYSICAL_DIMENSION_MAPPING FromXml(string sXml){
-      d::h.oop.__n27e57941036901c1dd22e0d4();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml,"PHYSICAL-DIMENSION-MAPPING",false)){
          bool bScanEndTag;
          return PHYSICAL_DIMENSION_MAPPING.jnf(s, out bScanEndTag);

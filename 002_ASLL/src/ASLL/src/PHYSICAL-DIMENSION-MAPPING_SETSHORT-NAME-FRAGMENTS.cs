@@ -20,7 +20,7 @@ public partial class PHYSICAL_DIMENSION_MAPPING_SETSHORT_NAME_FRAGMENTS {
    /// </summary>
    public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get{return m_SHORT_NAME_FRAGMENT;}set{m_SHORT_NAME_FRAGMENT = value;}}
    public void ToXml(XmlStreamWriter sbXml, string sTag){
-      d::h.oop.__n27e57941036901c1dd22e0d4();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       jng(sbXml, sTag);
       sbXml.__n34ba19e9bfdbd1b774bd8080('\r','\n');
    }
@@ -38,7 +38,7 @@ public partial class PHYSICAL_DIMENSION_MAPPING_SETSHORT_NAME_FRAGMENTS {
       sbXml.__n6d83278b37037cb5896dce68(sTag);
    }
    public static PHYSICAL_DIMENSION_MAPPING_SETSHORT_NAME_FRAGMENTS FromXml(string sXml){
-      d::h.oop.__n27e57941036901c1dd22e0d4();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml,"SHORT-NAME-FRAGMENTS",false)){
          bool bScanEndTag;
          return PHYSICAL_DIMENSION_MAPPING_SETSHORT_NAME_FRAGMENTS.jnh(s, out bScanEndTag);

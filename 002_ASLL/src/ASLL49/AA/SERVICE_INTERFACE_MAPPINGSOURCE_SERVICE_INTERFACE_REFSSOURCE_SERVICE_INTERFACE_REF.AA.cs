@@ -5,7 +5,6 @@ namespace ValreRex.ASLL
     using System.Xml.Serialization;
     using System.Collections.Generic;
 using Scanner = global::Native.XmlStreamScanner;
-    using Guard = Runtime.Guard;
     using ValreRex.Xml.Helper;
 
     public partial class SERVICE_INTERFACE_MAPPINGSOURCE_SERVICE_INTERFACE_REFS

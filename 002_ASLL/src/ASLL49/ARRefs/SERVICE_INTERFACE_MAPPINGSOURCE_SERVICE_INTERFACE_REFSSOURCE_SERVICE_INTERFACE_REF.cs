@@ -9,7 +9,6 @@ namespace ValreRex.ASLL
     using System.Xml.Schema;
     using ValreRex.Xml.Helper;
 using Scanner = global::Native.XmlStreamScanner;
-    using Guard = Runtime.Guard;
 
     public class SERVICE_INTERFACE_MAPPINGSOURCE_SERVICE_INTERFACE_REFSSOURCE_SERVICE_INTERFACE_REF : ARRefBase
     {

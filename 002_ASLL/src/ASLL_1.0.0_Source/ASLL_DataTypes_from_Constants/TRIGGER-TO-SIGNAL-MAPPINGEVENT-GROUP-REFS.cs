@@ -25,7 +25,7 @@ namespace ValreRex.ASLL
 
         public void ToXml (XmlStreamWriter sbXml, string sTag)
         {
-            Debug.Enter ();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require ();
 
             InternalToXml (sbXml, sTag);
 
@@ -62,7 +62,7 @@ namespace ValreRex.ASLL
         #region 'FromXml'
         public static TRIGGER_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS FromXml (string sXml)
         {
-            Debug.Enter ();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require ();
 
             using (XmlScanner scanner = new XmlScanner (sXml, "EVENT-GROUP-REFS", false))
             {

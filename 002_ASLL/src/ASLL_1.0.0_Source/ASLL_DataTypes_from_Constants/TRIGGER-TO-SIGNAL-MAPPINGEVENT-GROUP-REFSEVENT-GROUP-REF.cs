@@ -29,7 +29,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml (XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Debug.Enter ();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require ();
 
             InternalToXml (sbXml, sTag, sType);
 
@@ -120,7 +120,7 @@ namespace ValreRex.ASLL
         #region 'FromXml'
         public static TRIGGER_TO_SIGNAL_MAPPINGEVENT_GROUP_REFSEVENT_GROUP_REF FromXml (string sXml)
         {
-            Debug.Enter ();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require ();
 
             using (XmlScanner scanner = new XmlScanner (sXml, "EVENT-GROUP-REF", false))
             {

@@ -1,6 +1,7 @@
 using XmlScanEx = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F2034;
 using ValreRex.Xml.Helper;
+using d.h;
 namespace ValreRex.ASLL {
     public partial class TD_EVENT_TRIGGER : ARIdentifiable {
         protected TD_EVENT_TRIGGERSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;

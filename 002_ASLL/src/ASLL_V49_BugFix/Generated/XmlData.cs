@@ -2,6 +2,7 @@ using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F2121;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
+using d.h;
 
 namespace ValreRex.ASLL
 {

@@ -35,7 +35,7 @@ namespace ValreRex.ASLL
             XmlStreamWriter sbXml,
             string sTag)
         {
-            Trace.Entry();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			this.ExportContents(sbXml, sTag);
 			sbXml.Append('\r', '\n');
@@ -97,7 +97,7 @@ namespace ValreRex.ASLL
         /// <returns><see cref="GLOBAL_TIME_DOMAINSLAVES">GLOBAL_TIME_DOMAINSLAVES</see> object.</returns>
         public static GLOBAL_TIME_DOMAINSLAVES FromXml(string sXml)
         {
-            Trace.Entry();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             using (XmlScanner azScanner = new XmlScanner(sXml, "SLAVES", false))
             {

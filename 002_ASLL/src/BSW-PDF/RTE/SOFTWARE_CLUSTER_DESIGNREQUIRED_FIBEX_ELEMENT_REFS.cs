@@ -14,7 +14,7 @@ public partial class SOFTWARE_CLUSTER_DESIGNREQUIRED_FIBEX_ELEMENT_REFS
 
     public void ToXml( XmlStreamWriter sbXml, string sTag)
     {
-        Debugger.Instance.CheckOut();
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
         ToXmlProtected(sbXml, sTag);
         sbXml.AppendTokenAssumeCapacity((char)'\r', (char)'\n');
     }
@@ -41,7 +41,7 @@ public partial class SOFTWARE_CLUSTER_DESIGNREQUIRED_FIBEX_ELEMENT_REFS
     }
     public static SOFTWARE_CLUSTER_DESIGNREQUIRED_FIBEX_ELEMENT_REFS FromXml(string sXml)
     {
-        Debugger.Instance.CheckOut();
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
         using ( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "REQUIRED-FIBEX-ELEMENT-REFS", false))
         {
             bool bScanEndTag;

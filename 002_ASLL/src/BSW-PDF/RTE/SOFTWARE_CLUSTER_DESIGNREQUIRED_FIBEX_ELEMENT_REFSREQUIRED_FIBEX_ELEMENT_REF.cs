@@ -13,7 +13,7 @@ public class SOFTWARE_CLUSTER_DESIGNREQUIRED_FIBEX_ELEMENT_REFSREQUIRED_FIBEX_EL
     public string Value { get { return m_Value;} set { m_Value = value;}}
     public override void ToXml( XmlStreamWriter sbXml, string sTag, string sType)
     {
-        Debugger.Instance.CheckOut();
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
         ToXmlProtected(sbXml, sTag, sType);
         sbXml.AppendTokenAssumeCapacity((char)'\r', (char)'\n');
     }
@@ -76,7 +76,7 @@ public class SOFTWARE_CLUSTER_DESIGNREQUIRED_FIBEX_ELEMENT_REFSREQUIRED_FIBEX_EL
     }
     public static SOFTWARE_CLUSTER_DESIGNREQUIRED_FIBEX_ELEMENT_REFSREQUIRED_FIBEX_ELEMENT_REF FromXml(string sXml)
     {
-        Debugger.Instance.CheckOut();
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
         using ( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "REQUIRED-FIBEX-ELEMENT-REF", false))
         {
             bool bScanEndTag;

@@ -46,7 +46,7 @@ namespace ValreRex.ASLL
         /// </summary>
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Debug.Break();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             ToXmlCore(sbXml, sTag, sType);
 
@@ -128,7 +128,7 @@ namespace ValreRex.ASLL
 
         public static BSW_VARIABLE_ACCESSCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF FromXml(string sXml)
         {
-            Debug.Break();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             //  Setup XML JCTable scan
             using (global::Native.XmlStreamScanner TableScanner = new global::Native.XmlStreamScanner(sXml, "CONTEXT-LIMITATION-REF", false))
             {

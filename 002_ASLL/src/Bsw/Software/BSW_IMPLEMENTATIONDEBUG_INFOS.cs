@@ -21,7 +21,7 @@ namespace ValreRex.ASLL
 
 		public void ToXml(XmlStreamWriter sbXml, string sTag)
 		{
-			Debug.Oops();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			_ToXml(sbXml, sTag);
 			sbXml.Write('\r', '\n');
 		}
@@ -39,7 +39,7 @@ namespace ValreRex.ASLL
 
 		public static BSW_IMPLEMENTATIONDEBUG_INFOS FromXml(string sXml)
 		{
-			Debug.Oops();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (var s = new ParseContext(sXml, "DEBUG-INFOS", false))
 				return _FromXml(s, out _);
 		}

@@ -21,7 +21,7 @@ namespace ValreRex.ASLL
 
 		public void ToXml(XmlStreamWriter sbXml, string sTag)
 		{
-			Debug.Oops();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			_ToXml(sbXml, sTag);
 			sbXml.Write('\r', '\n');
 		}
@@ -39,7 +39,7 @@ namespace ValreRex.ASLL
 
 		public static BSW_IMPLEMENTATIONPRECONFIGURED_CONFIGURATION_REFS FromXml(string sXml)
 		{
-			Debug.Oops();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (var s = new ParseContext(sXml, "PRECONFIGURED-CONFIGURATION-REFS", false))
 				return _FromXml(s, out _);
 		}

@@ -27,7 +27,7 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			Debug.Oops();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			_ToXml(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
 		}
@@ -90,7 +90,7 @@ namespace ValreRex.ASLL
 
 		public static BSW_IMPLEMENTATIONPRECONFIGURED_CONFIGURATION_REFSPRECONFIGURED_CONFIGURATION_REF FromXml(string sXml)
 		{
-			Debug.Oops();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (var s = new ParseContext(sXml, "PRECONFIGURED-CONFIGURATION-REF", false))
 				return _FromXml(s, out _);
 		}

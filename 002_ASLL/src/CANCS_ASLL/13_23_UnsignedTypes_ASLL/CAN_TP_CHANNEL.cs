@@ -53,7 +53,7 @@ namespace ValreRex.ASLL
         }
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            oop.ThrowIfDisposed();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInternal(sbXml, sTag, sType);
             sbXml.Add('\r', '\n');
         }
@@ -137,7 +137,7 @@ namespace ValreRex.ASLL
         }
         public static CAN_TP_CHANNEL FromXml(string sXml)
         {
-            oop.ThrowIfDisposed();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using(XmlScanner scanner=new XmlScanner(sXml, "CAN-TP-CHANNEL", false))
             {
                 bool dummy;

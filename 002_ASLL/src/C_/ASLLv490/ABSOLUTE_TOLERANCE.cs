@@ -3,6 +3,7 @@ using ValreRex.Xml.Dialects.F2478;
 using System;
 
 using ValreRex.Xml.Helper;
+using d.h;
 
 namespace ValreRex.ASLL
 {

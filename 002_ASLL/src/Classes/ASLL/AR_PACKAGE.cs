@@ -2,6 +2,7 @@ using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F2523;
 using System;
 using ValreRex.Xml.Helper;
+using d.h;
 
 
 

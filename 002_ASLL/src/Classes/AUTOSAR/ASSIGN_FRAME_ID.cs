@@ -101,7 +101,7 @@ namespace ValreRex.ASLL
 
 		public override void ToXml (XmlStreamWriter sbXml, String sTag, String sType)
 		{
-			Trace.Enter();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			Generator(sbXml, sTag, sType);
 			sbXml.Append(Environment.NewLine);
 		}
@@ -169,7 +169,7 @@ namespace ValreRex.ASLL
 		 public static ASSIGN_FRAME_ID FromXml(String sXml)
 		{
 
-			Trace.Enter();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlScanner s = new XmlScanner(sXml, "ASSIGN-FRAME-ID", false))
 			{
 				bool bScanEndTag;

@@ -13,7 +13,7 @@ namespace ValreRex.ASLL
         /// <summary>XML serialization-method</summary>
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            d.h.oop.St();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             ToXml_Internal(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
@@ -92,7 +92,7 @@ namespace ValreRex.ASLL
         /// <summary>XML deserialization-method</summary>
         public static DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF FromXml(string sXml)
         {
-            d.h.oop.St();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             using(XmlStreamScanner s=new XmlStreamScanner(sXml, "DATA-PROTOTYPE-IN-SYSTEM-INSTANCE-REF", false))
             {

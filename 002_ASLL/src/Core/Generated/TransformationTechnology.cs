@@ -64,7 +64,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Debug.Assert();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             __WriteXml(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         }
@@ -175,7 +175,7 @@ namespace ValreRex.ASLL
 
         public static TRANSFORMATION_TECHNOLOGY FromXml(string sXml)
         {
-            Debug.Assert();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScan I = new XmlScan(sXml, "TRANSFORMATION-TECHNOLOGY", false))
             {
                 return FromXml(I, out _);

@@ -57,7 +57,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Debug.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInner(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
@@ -136,7 +136,7 @@ namespace ValreRex.ASLL
 
         public static TLS_DEPLOYMENT FromXml(string sXml)
         {
-            Debug.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using XmlStreamReader xmlStreamReader = new XmlStreamReader(sXml, "TLS-DEPLOYMENT", false);
             bool bScanEndTag;
             return FromXmlInner(xmlStreamReader, out bScanEndTag);

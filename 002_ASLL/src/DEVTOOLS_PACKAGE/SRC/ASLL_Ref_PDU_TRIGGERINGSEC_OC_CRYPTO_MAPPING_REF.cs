@@ -34,7 +34,7 @@ namespace ValreRex.ASLL
     #region ToXml
         public override void ToXml(XmlStreamWriter sbXml, System.String sTag, System.String sType)
         {
-            Trace.ValreRexToolbox_VT100Sample_Constructor();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlPrivate(sbXml, sTag, sType);
             sbXml.WriteUInt16(13, 10);
         }
@@ -115,7 +115,7 @@ namespace ValreRex.ASLL
     #region FromXml
         public static PDU_TRIGGERINGSEC_OC_CRYPTO_MAPPING_REF FromXml(System.String sXml)
         {
-            Trace.ValreRexToolbox_VT100Sample_Constructor();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (ScannerXmlAR sr = new ScannerXmlAR(sXml, "SEC-OC-CRYPTO-MAPPING-REF", false))
             {
                 return FromXmlPrivate(sr, out Boolean _);

@@ -29,7 +29,7 @@ namespace ValreRex.ASLL
     #region ToXml
         public void ToXml(XmlStreamWriter sbXml, System.String sTag)
         {
-            Trace.ValreRexToolbox_VT100Sample_Constructor();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlPrivate(sbXml, sTag);
             sbXml.WriteUInt16(13, 10);
         }
@@ -61,7 +61,7 @@ namespace ValreRex.ASLL
     #region FromXml
         public static PDU_TRIGGERINGTRIGGER_I_PDU_SEND_CONDITIONS FromXml(System.String sXml)
         {
-            Trace.ValreRexToolbox_VT100Sample_Constructor();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (ScannerXmlAR sr = new ScannerXmlAR(sXml, "TRIGGER-I-PDU-SEND-CONDITIONS", false))
             {
                 return FromXmlPrivate(sr, out Boolean _);

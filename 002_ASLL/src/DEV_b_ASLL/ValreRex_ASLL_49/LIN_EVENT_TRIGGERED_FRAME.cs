@@ -1,6 +1,7 @@
 using XmlScanStream = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F2658;
 using ValreRex.Xml.Helper;
+using d.h;
 
 namespace ValreRex.ASLL;
 

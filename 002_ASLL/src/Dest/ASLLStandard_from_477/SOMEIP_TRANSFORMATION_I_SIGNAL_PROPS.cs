@@ -74,7 +74,7 @@ namespace ValreRex.ASLL
 		#region Serializer
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			Assert.Op();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			LocalToXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
@@ -146,7 +146,7 @@ namespace ValreRex.ASLL
 		#region Generated Deserializer
 		public static SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS FromXml(string sXml)
 		{
-			Assert.Op();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlTokenizer xmlTokenizer = new XmlTokenizer(sXml, "SOMEIP-TRANSFORMATION-I-SIGNAL-PROPS", false))
 			{
 				bool bScanEndTag;

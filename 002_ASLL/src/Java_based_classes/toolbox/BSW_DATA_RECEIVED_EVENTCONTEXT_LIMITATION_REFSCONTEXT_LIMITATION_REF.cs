@@ -36,7 +36,7 @@ public class BSW_DATA_RECEIVED_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_RE
 
     public override unsafe void ToXml (XmlStreamWriter sbXml, string sTag, string sType)
     {
-        VTB.oop.ThrowIfNotActive();
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
         this.__ToXml(sbXml, sTag, sType);
         sbXml.Append((char)13, (char)10);
     }
@@ -89,7 +89,7 @@ public class BSW_DATA_RECEIVED_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_RE
 
     public static BSW_DATA_RECEIVED_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF FromXml (string sXml)
     {
-        VTB.oop.ThrowIfNotActive();
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
         using (global::Native.XmlStreamScanner xrl = new global::Native.XmlStreamScanner(sXml, "CONTEXT-LIMITATION-REF", false)) {
             bool bScanEndTag;
             return __FromXml(xrl, out bScanEndTag);

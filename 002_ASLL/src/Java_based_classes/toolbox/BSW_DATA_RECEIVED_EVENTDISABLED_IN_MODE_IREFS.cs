@@ -24,7 +24,7 @@ public partial class BSW_DATA_RECEIVED_EVENTDISABLED_IN_MODE_IREFS
 
     public unsafe void ToXml (XmlStreamWriter sbXml, string sTag)
     {
-        VTB.oop.ThrowIfNotActive();
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
         this.ToXml_0(sbXml, sTag);
         sbXml.Append((char)13, (char)10);
     }
@@ -46,7 +46,7 @@ public partial class BSW_DATA_RECEIVED_EVENTDISABLED_IN_MODE_IREFS
 
     public static BSW_DATA_RECEIVED_EVENTDISABLED_IN_MODE_IREFS FromXml (string sXml)
     {
-        VTB.oop.ThrowIfNotActive();
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
         using (global::Native.XmlStreamScanner xrl = new global::Native.XmlStreamScanner(sXml, "DISABLED-IN-MODE-IREFS", false)) {
             bool bScanEndTag;
             return FromXml_0(xrl, out bScanEndTag);

@@ -36,7 +36,7 @@ namespace ValreRex.ASLL
 #region ToXml
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
-      sbXml.WriteIndent();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       WriteElement(sbXml, sTag, sType);
       sbXml.WriteChars('\r', '\n');
     }

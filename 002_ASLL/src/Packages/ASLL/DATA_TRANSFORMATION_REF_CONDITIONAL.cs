@@ -2,6 +2,7 @@ using XmlStreamReader = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F3394;
 #pragma warning disable CS0168
 using ValreRex.Xml.Helper;
+using d.h;
 
 namespace ValreRex.ASLL {
     public class DATA_TRANSFORMATION_REF_CONDITIONALDATA_TRANSFORMATION_REF: ARRefBase {

@@ -2,6 +2,7 @@ using XmlStreamReader = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F3395;
 #pragma warning disable CS0168
 using ValreRex.Xml.Helper;
+using d.h;
 
 namespace ValreRex.ASLL {
     public partial class DATA_TRANSFORMATION_REF_CONDITIONAL: ARObjectBase {

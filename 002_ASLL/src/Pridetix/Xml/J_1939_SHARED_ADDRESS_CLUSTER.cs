@@ -2,6 +2,7 @@ using UnsafeScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F3417;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
+using d.h;
 
 
 namespace ValreRex.ASLL

@@ -26,7 +26,7 @@ namespace ValreRex.ASLL
 		/// </summary>
 		public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
 		{
-			Debug.ManageUnresolvedAssemblies.EnableRedirect();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			WriteXml(sbXml, sTag);
 			sbXml.Append('\r', '\n');
 		}
@@ -53,7 +53,7 @@ namespace ValreRex.ASLL
 		/// </summary>
 		public static CLIENT_SERVER_INTERFACENAMESPACES FromXml(string sXml)
 		{
-			Debug.ManageUnresolvedAssemblies.EnableRedirect();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(var s = new XmlScanner(sXml, "NAMESPACES", false)){
 			return Scan(s, out var bScanEndTag);
 			}

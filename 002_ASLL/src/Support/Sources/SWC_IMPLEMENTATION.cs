@@ -3,6 +3,7 @@ using ValreRex.Xml.Dialects.F3711;
 using System;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
+using d.h;
 namespace ValreRex.ASLL
 {
 	// <summary>

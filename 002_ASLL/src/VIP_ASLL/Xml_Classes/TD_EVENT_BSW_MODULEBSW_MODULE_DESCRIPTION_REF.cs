@@ -24,7 +24,7 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			Debug.LineAndFile();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlWithEndTag(sbXml, sTag, sType);
 			sbXml.Append("\r\n");
 		}
@@ -93,7 +93,7 @@ namespace ValreRex.ASLL
 
 		public new static TD_EVENT_BSW_MODULEBSW_MODULE_DESCRIPTION_REF FromXml(string sXml)
 		{
-			Debug.LineAndFile();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlFeedProc InputSeq = new XmlFeedProc(sXml, "BSW-MODULE-DESCRIPTION-REF", false))
 			{
 				Boolean bScanEndTag;

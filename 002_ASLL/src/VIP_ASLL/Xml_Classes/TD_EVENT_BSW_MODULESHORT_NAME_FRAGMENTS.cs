@@ -18,7 +18,7 @@ namespace ValreRex.ASLL
 
 		public void ToXml(XmlStreamWriter sbXml, string sTag)
 		{
-			Debug.LineAndFile();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlWithEndTag(sbXml, sTag);
 			sbXml.Append("\r\n");
 		}
@@ -46,7 +46,7 @@ namespace ValreRex.ASLL
 
 		public static ValreRex.ASLL.TD_EVENT_BSW_MODULESHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			Debug.LineAndFile();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlFeedProc InputSeq = new XmlFeedProc(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				Boolean bScanEndTag;

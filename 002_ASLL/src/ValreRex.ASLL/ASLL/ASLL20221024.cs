@@ -13,7 +13,7 @@ public partial class RPT_EXECUTABLE_ENTITY_EVENTSHORT_NAME_FRAGMENTS
     public void ToXml(
         XmlHelper.XmlStreamWriter sbXml, string sTag)
     {
-        DevTools.Runtime.Check();
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
         WriteElement(sbXml, sTag);
         sbXml.Add((char)0xD, (char)0xA);
     }
@@ -34,7 +34,7 @@ public partial class RPT_EXECUTABLE_ENTITY_EVENTSHORT_NAME_FRAGMENTS
     public static RPT_EXECUTABLE_ENTITY_EVENTSHORT_NAME_FRAGMENTS FromXml(
         string sXml)
     {
-        DevTools.Runtime.Check();
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
         using (var s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
         {
             bool bScanEndTag_;
@@ -99,7 +99,7 @@ public class RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFSEXECUTION_CONTEXT_
     public override void ToXml(
         XmlHelper.XmlStreamWriter sbXml, string sTag, string sType)
     {
-        DevTools.Runtime.Check();
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
         WriteElement(sbXml, sTag, sType);
         sbXml.Add((char)0xD, (char)0xA);
     }
@@ -154,7 +154,7 @@ public class RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFSEXECUTION_CONTEXT_
     public static RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFSEXECUTION_CONTEXT_REF FromXml(
         string sXml)
     {
-        DevTools.Runtime.Check();
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
         using (var s = new global::Native.XmlStreamScanner(sXml, "EXECUTION-CONTEXT-REF", false))
         {
             bool bScanEndTag_;
@@ -281,7 +281,7 @@ public partial class RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFS
     public void ToXml(
         XmlHelper.XmlStreamWriter sbXml, string sTag)
     {
-        DevTools.Runtime.Check();
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
         WriteElement(sbXml, sTag);
         sbXml.Add((char)0xD, (char)0xA);
     }
@@ -302,7 +302,7 @@ public partial class RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFS
     public static RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFS FromXml(
         string sXml)
     {
-        DevTools.Runtime.Check();
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
         using (var s = new global::Native.XmlStreamScanner(sXml, "EXECUTION-CONTEXT-REFS", false))
         {
             bool bScanEndTag_;

@@ -17,7 +17,7 @@ namespace ValreRex.ASLL
     
         public void ToXml(XmlStreamWriter sbXml, string sTag) {
     
-            Debug.oop();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             Internal_ECUC_SYMBOLIC_NAME_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES(sbXml, sTag);
             sbXml.Add("\r\n");
         }
@@ -40,7 +40,7 @@ namespace ValreRex.ASLL
     
         public static ECUC_SYMBOLIC_NAME_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES FromXml(string sXml) {
     
-            Debug.oop();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (IS i = new IS(sXml, "IMPLEMENTATION-CONFIG-CLASSES", false))
                 return Internal_ECUC_SYMBOLIC_NAME_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES(i, out bool bScanEndTag);
         }
@@ -116,7 +116,7 @@ namespace ValreRex.ASLL
     
         public void ToXml(XmlStreamWriter sbXml, string sTag) {
     
-            Debug.oop();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             Internal_ECUC_SYMBOLIC_NAME_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES(sbXml, sTag);
             sbXml.Add("\r\n");
         }
@@ -139,7 +139,7 @@ namespace ValreRex.ASLL
     
         public static ECUC_SYMBOLIC_NAME_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES FromXml(string sXml) {
     
-            Debug.oop();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (IS i = new IS(sXml, "MULTIPLICITY-CONFIG-CLASSES", false))
                 return Internal_ECUC_SYMBOLIC_NAME_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES(i, out bool bScanEndTag);
         }
@@ -215,7 +215,7 @@ namespace ValreRex.ASLL
     
         public void ToXml(XmlStreamWriter sbXml, string sTag) {
     
-            Debug.oop();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             Internal_ECUC_SYMBOLIC_NAME_REFERENCE_DEFVALUE_CONFIG_CLASSES(sbXml, sTag);
             sbXml.Add("\r\n");
         }
@@ -238,7 +238,7 @@ namespace ValreRex.ASLL
     
         public static ECUC_SYMBOLIC_NAME_REFERENCE_DEFVALUE_CONFIG_CLASSES FromXml(string sXml) {
     
-            Debug.oop();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (IS i = new IS(sXml, "VALUE-CONFIG-CLASSES", false))
                 return Internal_ECUC_SYMBOLIC_NAME_REFERENCE_DEFVALUE_CONFIG_CLASSES(i, out bool bScanEndTag);
         }

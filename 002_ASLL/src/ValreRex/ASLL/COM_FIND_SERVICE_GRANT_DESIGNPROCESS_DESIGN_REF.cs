@@ -33,7 +33,7 @@ namespace ValreRex.ASLL
 		}
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			Debug.IdentifierCPU.Run();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml2(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
@@ -89,7 +89,7 @@ namespace ValreRex.ASLL
 		}
 		public static COM_FIND_SERVICE_GRANT_DESIGNPROCESS_DESIGN_REF FromXml(string sXml)
 		{
-			Debug.IdentifierCPU.Run();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlScanner s = new XmlScanner(sXml, "PROCESS-DESIGN-REF", false)) {
                 bool bScanEndTag;
 				return COM_FIND_SERVICE_GRANT_DESIGNPROCESS_DESIGN_REF.FromXml2(s, out bScanEndTag);

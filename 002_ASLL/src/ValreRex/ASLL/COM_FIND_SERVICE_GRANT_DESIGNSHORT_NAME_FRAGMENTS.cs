@@ -22,7 +22,7 @@ namespace ValreRex.ASLL
 		}
 		public void ToXml(XmlStreamWriter sbXml, string sTag)
 		{
-			Debug.IdentifierCPU.Run();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml2(sbXml, sTag);
             sbXml.Write('\r', '\n');
         }
@@ -46,7 +46,7 @@ namespace ValreRex.ASLL
 		}
 		public static COM_FIND_SERVICE_GRANT_DESIGNSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			Debug.IdentifierCPU.Run();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlScanner s = new XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
                 bool bScanEndTag;
 				return COM_FIND_SERVICE_GRANT_DESIGNSHORT_NAME_FRAGMENTS.FromXml2(s, out bScanEndTag);

@@ -2,6 +2,7 @@ using Scan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F4371;
 using System;
 using ValreRex.Xml.Helper;
+using d.h;
 
 
 namespace ValreRex.ASLL

@@ -152,7 +152,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Debug.Assert.AssertXmlHelper();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             WriteXmlContent(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
@@ -242,7 +242,7 @@ namespace ValreRex.ASLL
 
         public static ECUC_URI_REFERENCE_DEF FromXml(string sXml)
         {
-            Debug.Assert.AssertXmlHelper();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (var xs = new global::Native.XmlStreamScanner(sXml, "ECUC-URI-REFERENCE-DEF", false))
                 return FromXmlScan(xs, out bool bScanEndTag);
         }

@@ -31,7 +31,7 @@ using XmlHelper = global::Native.XmlStreamScanner;
     public partial class RAW_DATA_STREAM_CLIENT_INTERFACENAMESPACES {
         
     public void ToXml(StringWriter sbXml, string sTag){
-        Trace.L(); 
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require(); 
         ADD_TAG_NAMESPACES( sbXml, sTag );
         sbXml.AddWrapLine();
     }
@@ -53,7 +53,7 @@ using XmlHelper = global::Native.XmlStreamScanner;
     }
     
     public static RAW_DATA_STREAM_CLIENT_INTERFACENAMESPACES FromXml(string sXml) {
-        Trace.L();
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
         using (var xmlRead = new XmlHelper(sXml, "NAMESPACES", false)) {
             bool bScanEndTag;
             return Mini_RAW_DATA_STREAM_CLIENT_INTERFACENAMESPACES(xmlRead, out bScanEndTag);

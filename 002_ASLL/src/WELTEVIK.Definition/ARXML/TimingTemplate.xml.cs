@@ -21,7 +21,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
-            Debugger.IfAttachedBreak();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInternal(sbXml, sTag);
             sbXml.Push('\r', '\n');
             return ;
@@ -50,7 +50,7 @@ namespace ValreRex.ASLL
         
                 public static SYSTEM_TIMINGSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            Debugger.IfAttachedBreak();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             bool bScanEndTagDummy;
             using (XmlStreamReader s = new XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
@@ -157,7 +157,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
-            Debugger.IfAttachedBreak();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInternal(sbXml, sTag);
             sbXml.Push('\r', '\n');
             return ;
@@ -186,7 +186,7 @@ namespace ValreRex.ASLL
         
                 public static SYSTEM_TIMINGTIMING_CONDITIONS FromXml(string sXml)
         {
-            Debugger.IfAttachedBreak();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             bool bScanEndTagDummy;
             using (XmlStreamReader s = new XmlStreamReader(sXml, "TIMING-CONDITIONS", false))
             {

@@ -1,7 +1,6 @@
 using ValreRex.Xml.Dialects.F4722;
 using ValreRex.Xml.Helper;
 using c = ValreRex.ASLL.CommonEnumMethods;
-using d = ValreRex.DevTools;
 using s = global::Native.XmlStreamScanner;
 using sb = ValreRex.Xml.Helper.XmlStreamWriter;
 namespace ValreRex.ASLL;

@@ -17,7 +17,7 @@ namespace ValreRex.ASLL
         }
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            DevTools.Trace();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml_Internal(sbXml, sTag);
             sbXml.AppendHelper("\r\n");
         }
@@ -81,7 +81,7 @@ namespace ValreRex.ASLL
         }
         public static PR_PORT_PROTOTYPEREQUIRED_COM_SPECS FromXml(string sXml)
         {
-            DevTools.Trace();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             PR_PORT_PROTOTYPEREQUIRED_COM_SPECS oInstance;
             using( XmlScanStream xmlScan = new XmlScanStream(sXml, "REQUIRED-COM-SPECS", false) )
             {

@@ -36,7 +36,7 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			sbXml.NewIndent();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlPart(sbXml, sTag, sType);
 			sbXml.AppendLine();
 		}

@@ -40,7 +40,7 @@ namespace ValreRex.ASLL
 
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
-      Activity();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXml_(sbXml, sTag, sType);
       sbXml.Write('\r', '\n');
     }
@@ -102,7 +102,7 @@ namespace ValreRex.ASLL
 
     public static COM_OFFER_SERVICE_GRANT FromXml(string sXml)
     {
-      Activity();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (XmlStreamScanner s = new XmlStreamScanner(sXml, "COM-OFFER-SERVICE-GRANT", false))
         return FromXml_(s, out bool bScanEndTag);
     }

@@ -93,7 +93,7 @@ namespace ValreRex.ASLL
       string sType
       )
     {
-      oop.Check();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXmlDirect(sbXml, sTag, sType);
       sbXml.Add('\r', '\n');
     }
@@ -161,7 +161,7 @@ namespace ValreRex.ASLL
 #pragma warning disable 0168
     public static APPLICATION_ASSOC_MAP_DATA_TYPE FromXml(string sXml)
     {
-      oop.Check();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
       // Create scanner and call scan method
       using (global::Native.XmlStreamScanner rScanner = new global::Native.XmlStreamScanner(sXml, "APPLICATION-ASSOC-MAP-DATA-TYPE", false))

@@ -3,7 +3,6 @@ using System.Security;
 using System.Xml;
 using System.Xml.Serialization;
 using c = ValreRex.ASLL.BASIC_STRUCTURE__TYPES;
-using d = ValreRex.ASLL.COMMUNICATION;
 using ca = ValreRex.ASLL.CYCLIC_TIMING__TYPES;
 using cb = ValreRex.ASLL.DIAGNOSTIC_CONNECTION__TYPES;
 using cc = ValreRex.ASLL.ECU_CONFIGURATION_PARAMETER__TYPES;

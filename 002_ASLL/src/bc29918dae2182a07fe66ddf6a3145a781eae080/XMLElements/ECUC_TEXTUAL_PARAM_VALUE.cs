@@ -53,7 +53,7 @@ namespace ValreRex.ASLL
         /// <param name="sType">XML type that this instance corresponds to, if any</param>
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Trace.Assert();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             Generated_ToXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
@@ -120,7 +120,7 @@ namespace ValreRex.ASLL
         /// <returns>A new instance of this type</returns>
         public static ECUC_TEXTUAL_PARAM_VALUE FromXml(string sXml)
         {
-            Trace.Assert();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner s = new XmlScanner(sXml, "ECUC-TEXTUAL-PARAM-VALUE", false))
             {
                 bool bScanEndTag;

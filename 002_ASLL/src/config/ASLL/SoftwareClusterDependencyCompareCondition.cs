@@ -37,7 +37,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Debug.CheckAndCorrect();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			__ToXml(sbXml, sTag, sType);
             sbXml.__append('\r', '\n');
@@ -93,7 +93,7 @@ namespace ValreRex.ASLL
 		
         public static SOFTWARE_CLUSTER_DEPENDENCY_COMPARE_CONDITION FromXml(string sXml)
         {
-			Debug.CheckAndCorrect();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using ( XmlScanner s = new XmlScanner(sXml, "SOFTWARE-CLUSTER-DEPENDENCY-COMPARE-CONDITION", false) )
             {
 				return FromXml(s, out _);

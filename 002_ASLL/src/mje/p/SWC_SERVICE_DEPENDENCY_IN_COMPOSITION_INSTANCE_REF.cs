@@ -58,7 +58,7 @@ namespace ValreRex.ASLL
         }
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Debug.gth();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080((char)13);
             sbXml.__n34ba19e9bfdbd1b774bd8080((char)10);
@@ -114,7 +114,7 @@ namespace ValreRex.ASLL
         }
         public static SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REF FromXml(string sXml)
         {
-            Debug.gth();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner scan = new XmlScanner(sXml, "SWC-SERVICE-DEPENDENCY-IN-COMPOSITION-INSTANCE-REF", false))
             {
                 bool bEndTag;

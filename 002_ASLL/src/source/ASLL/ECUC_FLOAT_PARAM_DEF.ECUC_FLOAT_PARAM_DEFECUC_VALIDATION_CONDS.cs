@@ -24,7 +24,7 @@ namespace ValreRex.ASLL
 		}
 		public void ToXml(XmlStreamWriter sbXml, string sTag)
 		{
-			Debug.EnterProcedure();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			__InternalToXml(sbXml, sTag);
 			sbXml.NewLine();
 		}
@@ -49,7 +49,7 @@ namespace ValreRex.ASLL
 		}
 		public static ECUC_FLOAT_PARAM_DEFECUC_VALIDATION_CONDS FromXml(string sXml)
 		{
-			Debug.EnterProcedure();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlScanner s = new XmlScanner(sXml, "ECUC-VALIDATION-CONDS", false))
 				return __InternalFromXml(s, out bool scanEndTag);
 		}

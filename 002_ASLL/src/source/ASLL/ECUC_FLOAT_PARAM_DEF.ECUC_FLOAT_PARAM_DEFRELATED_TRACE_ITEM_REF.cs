@@ -35,7 +35,7 @@ namespace ValreRex.ASLL
 		}
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			Debug.EnterProcedure();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			__InternalToXml(sbXml, sTag, sType);
 			sbXml.NewLine();
 		}
@@ -88,7 +88,7 @@ namespace ValreRex.ASLL
 		}
 		public static ECUC_FLOAT_PARAM_DEFRELATED_TRACE_ITEM_REF FromXml(string sXml)
 		{
-			Debug.EnterProcedure();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlScanner s = new XmlScanner(sXml, "RELATED-TRACE-ITEM-REF", false))
 				return __InternalFromXml(s, out bool scanEndTag);
 		}

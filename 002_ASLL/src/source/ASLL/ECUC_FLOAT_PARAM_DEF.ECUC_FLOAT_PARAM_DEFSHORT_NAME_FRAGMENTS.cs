@@ -24,7 +24,7 @@ namespace ValreRex.ASLL
 		}
 		public void ToXml(XmlStreamWriter sbXml, string sTag)
 		{
-			Debug.EnterProcedure();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			__InternalToXml(sbXml, sTag);
 			sbXml.NewLine();
 		}
@@ -49,7 +49,7 @@ namespace ValreRex.ASLL
 		}
 		public static ECUC_FLOAT_PARAM_DEFSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			Debug.EnterProcedure();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlScanner s = new XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 				return __InternalFromXml(s, out bool scanEndTag);
 		}

@@ -3,6 +3,7 @@ using ValreRex.Xml.Dialects.F5626;
 #pragma warning disable
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
+using d.h;
 
 
 

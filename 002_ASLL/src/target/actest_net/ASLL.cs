@@ -5,7 +5,6 @@ using System.Xml.XPath;
 using c = ValreRex.Xml.Helper.XmlScan;
 using ValreRex.Xml.Helper;
 using __ne1bf3cb5cc3d292e69c859c8 = ValreRex.Xml.Helper.XmlScan;
-using d = ValreRex.Diag.Helper;
 namespace ValreRex.ASLL
 {
   public class R_PORT_IN_COMPOSITION_INSTANCE_REFTARGET_R_PORT_REF : ARRefBase

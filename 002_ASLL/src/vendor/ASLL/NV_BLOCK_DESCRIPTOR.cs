@@ -221,7 +221,7 @@ namespace ValreRex.ASLL
         /// <remarks/>
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Debug.AssertInit();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInner(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         }
@@ -303,7 +303,7 @@ namespace ValreRex.ASLL
         /// <remarks/>
         public static NV_BLOCK_DESCRIPTOR FromXml(System.String sXml)
         {
-            Debug.AssertInit();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (var s = new global::Native.XmlStreamScanner(sXml, "NV-BLOCK-DESCRIPTOR", false))
             {
                 return ScantagNV_BLOCK_DESCRIPTOR(s, out var _);

@@ -77,7 +77,7 @@ namespace ValreRex.ASLL
 		#region Serialization
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-		    Debug.Host.Instance.Check();
+		    global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		    ToXmlThis(sbXml, sTag, sType);
 		    sbXml.Append('\r', '\n');
 		}
@@ -174,7 +174,7 @@ namespace ValreRex.ASLL
 		}
 		public static CRYPTO_MODULE_INSTANTIATION FromXml(string sXml)
 		{
-		    Debug.Host.Instance.Check();
+		    global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		    using (XmlScanner o = new XmlScanner(sXml, "CRYPTO-MODULE-INSTANTIATION", false))
 		    {
 			    bool unused;

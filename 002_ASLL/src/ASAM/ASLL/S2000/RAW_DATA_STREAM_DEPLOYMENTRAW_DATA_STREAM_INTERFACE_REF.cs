@@ -28,7 +28,7 @@ namespace ValreRex.ASLL
     /// <exception>None.</exception>
     public override void ToXml( XmlStreamWriter sbXml, string sTag, string sType )
     {
-      c.e.U();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXmlInner(sbXml, sTag, sType);
       sbXml.AppendCrLf();
     }
@@ -88,7 +88,7 @@ namespace ValreRex.ASLL
     /// <exception>XmlScanException.</exception>
     public static RAW_DATA_STREAM_DEPLOYMENTRAW_DATA_STREAM_INTERFACE_REF FromXml( string sXml )
     {
-      c.e.U();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (XmlIntScanner s = new XmlIntScanner(sXml,"RAW-DATA-STREAM-INTERFACE-REF", false))
       {
         bool bScan;

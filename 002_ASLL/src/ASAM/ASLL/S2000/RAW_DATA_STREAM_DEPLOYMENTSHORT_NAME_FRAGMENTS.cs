@@ -22,7 +22,7 @@ namespace ValreRex.ASLL
     /// <exception>None.</exception>
     public void ToXml( XmlStreamWriter sbXml, string sTag )
     {
-      c.e.U();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXmlInner(sbXml, sTag);
       sbXml.AppendCrLf();
     }
@@ -55,7 +55,7 @@ namespace ValreRex.ASLL
     /// <exception>XmlScanException.</exception>
     public static RAW_DATA_STREAM_DEPLOYMENTSHORT_NAME_FRAGMENTS FromXml( string sXml )
     {
-      c.e.U();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (XmlIntScanner s = new XmlIntScanner(sXml,"SHORT-NAME-FRAGMENTS", false))
       {
         bool bScan;

@@ -101,7 +101,7 @@ namespace ValreRex.ASLL
         /// <returns>Die initialisierte Klasse.</returns>
         public static XCP_PDUSHORT_NAME_FRAGMENTS FromXml(String sXml)
         {
-            Debugger.RaiseEvent();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (global::Native.XmlStreamScanner sbXml = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 return FromXml(sbXml, out bool bScanEndTag);

@@ -9,7 +9,7 @@ namespace ValreRex.ASLL {
         #region   ToXml
         public   void  ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string   sTag) 
         {
-            oop.Performance.Measuring.Measure();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml_native  (sbXml, sTag);
             sbXml.Append('\r', '\n');
             return;
@@ -43,7 +43,7 @@ namespace ValreRex.ASLL {
         
         public static GLOBAL_TIME_DOMAINGATEWAYS FromXml(string sXml)
         {
-			oop.Performance.Measuring.Measure();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (global::Native.XmlStreamScanner xml1_xmlDynScanner = new global::Native.XmlStreamScanner(sXml, "GATEWAYS", false))
 			{
                 bool bScanEndTag;

@@ -12,7 +12,7 @@ namespace ValreRex.ASLL
         public List<SYMBOL_PROPS> SYMBOL_PROPS { get { return m_SYMBOL_PROPS; } set { m_SYMBOL_PROPS = value; } }
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            Marshal.oop();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             OOP_ToXml(sbXml, sTag);
             sbXml.Append('\r', '\n');
         }
@@ -41,7 +41,7 @@ namespace ValreRex.ASLL
         /// <returns>PERSISTENCY_KEY_VALUE_STORAGE_INTERFACENAMESPACES instance</returns>
         public static PERSISTENCY_KEY_VALUE_STORAGE_INTERFACENAMESPACES FromXml(string sXml)
         {
-            Marshal.oop();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScan s = new XmlScan(sXml, "NAMESPACES", false))
                 return OOP_FromXml(s, out _);
         }

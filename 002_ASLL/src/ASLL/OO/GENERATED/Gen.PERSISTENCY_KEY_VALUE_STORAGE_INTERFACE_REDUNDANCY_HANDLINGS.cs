@@ -12,7 +12,7 @@ namespace ValreRex.ASLL
         public List<ARObjectBase> Choice { get { return m_Choice; } set { m_Choice = value; } }
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            Marshal.oop();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             OOP_ToXml(sbXml, sTag);
             sbXml.Append('\r', '\n');
         }
@@ -48,7 +48,7 @@ namespace ValreRex.ASLL
         /// <returns>PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEREDUNDANCY_HANDLINGS instance</returns>
         public static PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEREDUNDANCY_HANDLINGS FromXml(string sXml)
         {
-            Marshal.oop();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScan s = new XmlScan(sXml, "REDUNDANCY-HANDLINGS", false))
                 return OOP_FromXml(s, out _);
         }

@@ -39,7 +39,7 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			Debugger.Instance();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			this.WriteXml(sbXml, sTag, sType);
 
@@ -146,7 +146,7 @@ namespace ValreRex.ASLL
 
 		public static DIAGNOSTIC_PROVIDED_DATA_MAPPING FromXml(string sXml)
 		{
-			Debugger.Instance();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			using (ScanString fm = new ScanString(sXml, "DIAGNOSTIC-PROVIDED-DATA-MAPPING", false))
 			{

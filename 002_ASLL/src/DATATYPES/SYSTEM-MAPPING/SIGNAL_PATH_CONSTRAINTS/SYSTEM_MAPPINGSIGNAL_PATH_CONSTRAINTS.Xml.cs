@@ -9,7 +9,6 @@ using System.Xml.XPath;
 using ValreRex.Xml.Helper;
 
 
-using d = ValreRex.DevTools.i;
 
 #endregion
 

@@ -9,7 +9,7 @@ namespace ValreRex.ASLL
 
             public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
             {
-        global::Native.XmlStreamScanner.NeedInit();
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
         ToXml_3(sbXml, sTag);
                 sbXml.Add('\r', '\n');
             }
@@ -36,7 +36,7 @@ sbXml.Add('>', '\r', '\n');
 
             public static TRIGGER_INTERFACE_MAPPINGTRIGGER_MAPPINGS FromXml(string sXml)
             {
-        global::Native.XmlStreamScanner.NeedInit();
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
                 using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TRIGGER-MAPPINGS", false))
                 {
                     bool bScanEndTag;

@@ -11,7 +11,7 @@ namespace ValreRex.ASLL
     public string Value { get { return m_Value; } set { m_Value = value; } }
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
-      Debug.SetActive();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       WriteXml(sbXml, sTag, sType);
       sbXml.Append('\r', '\n');
     }
@@ -66,7 +66,7 @@ namespace ValreRex.ASLL
 
     public static COM_METHOD_GRANT_DESIGNPROCESS_DESIGN_REF FromXml(string sXml)
     {
-      Debug.SetActive();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using( Scanner s = new Scanner(sXml, "PROCESS-DESIGN-REF", false) )
       {
         bool bScanEndTag;

@@ -9,7 +9,7 @@ namespace ValreRex.ASLL
     public global::System.Collections.Generic.List< SHORT_NAME_FRAGMENT > SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }
     public void ToXml(XmlStreamWriter sbXml, string sTag)
     {
-      Debug.SetActive();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       WriteXml(sbXml, sTag);
       sbXml.Append('\r', '\n');
     }
@@ -30,7 +30,7 @@ namespace ValreRex.ASLL
 
     public static COM_METHOD_GRANT_DESIGNSHORT_NAME_FRAGMENTS FromXml(string sXml)
     {
-      Debug.SetActive();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using( Scanner s = new Scanner(sXml, "SHORT-NAME-FRAGMENTS", false) )
       {
         bool bScanEndTag;

@@ -22,7 +22,7 @@ namespace ValreRex.ASLL {
 
 		// Exported method
 		public void ToXml(Xml.Helper.XmlStreamWriter sbXml, string sTag) {
-            Debugger.StartExecution();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			DoToXml(sbXml, sTag);
 
@@ -59,7 +59,7 @@ namespace ValreRex.ASLL {
 		// Exported method
 		public static NETWORK_ENDPOINTNETWORK_ENDPOINT_ADDRESSES FromXml(string sXml)
 		{
-            Debugger.StartExecution();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			// A new scanner.
 			using(global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "NETWORK-ENDPOINT-ADDRESSES", false)) {

@@ -1,6 +1,7 @@
 using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F4015;
 using ValreRex.Xml.Helper;
+using d.h;
 namespace ValreRex.ASLL
 {
 	// ***********************************************************************

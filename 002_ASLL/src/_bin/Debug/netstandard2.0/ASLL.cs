@@ -16,7 +16,7 @@ namespace ValreRex.ASLL
 		}
 		public void ToXml(XmlStreamWriter sbXml, string sTag)
 		{
-			Stack.FlushDebug();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			WriteXmlContent(sbXml,sTag);
 			sbXml.BlockCopy('\r','\n');
 		}
@@ -37,7 +37,7 @@ namespace ValreRex.ASLL
 		}
 		public static ValreRex.ASLL.TD_EVENT_FR_CLUSTER_CYCLE_STARTSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			Stack.FlushDebug();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(XmlScannerReader __t = new XmlScannerReader(sXml,"SHORT-NAME-FRAGMENTS",false))
 				return ReadXml(__t,out bool __b);
 		}
@@ -104,7 +104,7 @@ namespace ValreRex.ASLL
 		}
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			Stack.FlushDebug();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			WriteXmlContent(sbXml,sTag,sType);
 			sbXml.BlockCopy('\r','\n');
 		}
@@ -159,7 +159,7 @@ namespace ValreRex.ASLL
 		}
 		public static ValreRex.ASLL.TD_EVENT_FR_CLUSTER_CYCLE_STARTECU_INSTANCE_REF FromXml(string sXml)
 		{
-			Stack.FlushDebug();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(XmlScannerReader __t = new XmlScannerReader(sXml,"ECU-INSTANCE-REF",false))
 				return ReadXml(__t,out bool __b);
 		}

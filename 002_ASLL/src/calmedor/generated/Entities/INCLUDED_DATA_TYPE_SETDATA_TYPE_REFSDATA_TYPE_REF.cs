@@ -1,5 +1,6 @@
 using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F5051;
+using d.h;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,7 +1,6 @@
 using ValreRex.Xml.Dialects.F5293;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using d = global::De.Alnelin.ValreRex.ASLCommon45;
 
 namespace ValreRex.ASLL
 {

@@ -1,7 +1,6 @@
 using ValreRex.Xml.Dialects.F5549;
 using ValreRex.Xml.Helper;
 using xh = ValreRex.Xml.Helper;
-using d = ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL
 {

@@ -2,7 +2,6 @@ using ValreRex.Xml.Dialects.F5550;
 using ValreRex.Xml.Helper;
 using c = ValreRex.ASLL;
 using xh = ValreRex.Xml.Helper;
-using d = ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL
 {

@@ -3,7 +3,6 @@ namespace ValreRex.ASLL
 {
 
 using ValreRex.Xml.Helper;
-using C = ValreRex.ASLL.Context;
 
 public partial class ROUGH_ESTIMATE_STACK_USAGE : ARIdentifiable
 {

@@ -28,7 +28,7 @@ namespace ValreRex.ASLL
 		/// </summary>
 		public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
 		{
-			Debug.ManageUnresolvedAssemblies.EnableRedirect();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			WriteXml(sbXml, sTag);
 			sbXml.Append('\r', '\n');
 		}
@@ -61,7 +61,7 @@ namespace ValreRex.ASLL
 		/// </summary>
 		public static CLIENT_SERVER_INTERFACEBLUEPRINT_POLICYS FromXml(string sXml)
 		{
-			Debug.ManageUnresolvedAssemblies.EnableRedirect();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(var s = new XmlScanner(sXml, "BLUEPRINT-POLICYS", false)){
 			return Scan(s, out var bScanEndTag);
 			}

@@ -1,5 +1,6 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F1257;
+using d.h;
 namespace ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,6 @@
 using XmlScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F1798;
+using d.h;
 namespace ValreRex.ASLL
 {
   using System;

@@ -7,7 +7,6 @@ using ValreRex.Toolbox.DevTools.Extensions;
 using ValreRex.Xml.Helper;
 
 using c = ValreRex.ASLL.schema;
-using d = ValreRex.ASLL.types;
 
 namespace ValreRex.ASLL
 {

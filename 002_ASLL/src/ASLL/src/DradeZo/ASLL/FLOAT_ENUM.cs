@@ -5,7 +5,6 @@ using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 
 using c = ValreRex.ASLL.schema;
-using d = ValreRex.ASLL.types;
 
 namespace ValreRex.ASLL
 {

@@ -2,6 +2,7 @@ using XmlScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F2218;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
+using d.h;
 
 
 namespace ValreRex.ASLL

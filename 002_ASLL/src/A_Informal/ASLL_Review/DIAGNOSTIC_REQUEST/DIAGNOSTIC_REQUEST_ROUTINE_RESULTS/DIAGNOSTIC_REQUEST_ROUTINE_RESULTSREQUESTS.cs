@@ -3,6 +3,7 @@ using ValreRex.Xml.Dialects.F2219;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
+using d.h;
 
 
 namespace ValreRex.ASLL

@@ -3,6 +3,7 @@ using RuntimeSupport;
 using System.Runtime.CompilerServices;
 using System.Text;
 using ValreRex.Xml.Helper;
+using d.h;
 
 namespace ValreRex.ASLL
 {

@@ -43,7 +43,7 @@ set => m_SERVICE_KIND=value;
 }
 public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 {
-global::Debug.Monitor.Once();
+global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 ToXmlCore(sbXml, sTag, sType);
 sbXml.Append('\r', '\n');
 }
@@ -111,7 +111,7 @@ sbXml.TagEnd(sTag);
 }
 public static RAW_DATA_STREAM_SERVER_INTERFACE FromXml(string sXml)
 {
-global::Debug.Monitor.Once();
+global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 using XmlScan s=new XmlScan(sXml, "RAW-DATA-STREAM-SERVER-INTERFACE", false);
 bool bScanEndTag;
 return FromXml(s, out bScanEndTag);

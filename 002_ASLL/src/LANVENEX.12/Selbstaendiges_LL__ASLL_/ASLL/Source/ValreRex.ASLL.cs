@@ -3,6 +3,7 @@ using ValreRex.Xml.Helper;
 using c = ValreRex.ASLL.Constants;
 using XmlScanReader = global::Native.XmlStreamScanner;
 using System.Collections.Generic;
+using d.h;
 
 namespace ValreRex.ASLL
 {

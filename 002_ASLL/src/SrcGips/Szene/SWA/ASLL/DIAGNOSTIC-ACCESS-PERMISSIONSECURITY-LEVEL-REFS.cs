@@ -16,7 +16,7 @@ namespace ValreRex.ASLL
 
 		public void ToXml(XmlStreamWriter sbXml, string sTag)
 		{
-			sbXml.AssertWriteMode();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			dob(sbXml, sTag);
 			sbXml.Append("\r\n");
 		}

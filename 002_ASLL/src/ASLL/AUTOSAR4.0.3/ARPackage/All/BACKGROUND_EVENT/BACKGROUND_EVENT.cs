@@ -40,7 +40,7 @@ namespace ValreRex.ASLL
 		}
 		public override void ToXml(XmlStreamWriter sbXml,string sTag,string sType)
 		{
-			sbXml.init();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlIntern(sbXml,sTag,sType);
 			sbXml.Append((char)0x0D);
 			sbXml.Append((char)0x0A);

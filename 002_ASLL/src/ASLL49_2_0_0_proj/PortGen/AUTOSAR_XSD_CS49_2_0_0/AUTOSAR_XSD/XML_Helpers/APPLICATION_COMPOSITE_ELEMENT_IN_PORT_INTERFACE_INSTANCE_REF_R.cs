@@ -3,6 +3,7 @@ using ValreRex.Xml.Dialects.F1992;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL.Core;
+using d.h;
 
 
 

@@ -27,7 +27,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(StringBuilder sbXml, string sTag, string sType)
         {
-            Debug.Checker.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInternal(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
@@ -102,7 +102,7 @@ namespace ValreRex.ASLL
 
         public static NONQUEUED_RECEIVER_COM_SPECEXTERNAL_REPLACEMENT_REF FromXml(string sXml)
         {
-            Debug.Checker.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner s = new XmlScanner(sXml, "EXTERNAL-REPLACEMENT-REF", false))
             { return FromXml(s, out _); }
         }

@@ -20,7 +20,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(StringBuilder sbXml, string sTag)
         {
-            Debug.Checker.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInternal(sbXml, sTag);
             sbXml.Append('\r', '\n');
         }
@@ -53,7 +53,7 @@ namespace ValreRex.ASLL
 
         public static NONQUEUED_RECEIVER_COM_SPECTRANSFORMATION_COM_SPEC_PROPSS FromXml(string sXml)
         {
-            Debug.Checker.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner s = new XmlScanner(sXml, "TRANSFORMATION-COM-SPEC-PROPSS", false))
             { return FromXml(s, out _); }
         }

@@ -50,7 +50,7 @@ namespace ValreRex.ASLL
 		/// <param name="sType">Name of an element type used (to allow inheritance)</param>
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			Debug.THIS.check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			_ToXml(sbXml, sTag, sType);
 			sbXml.write('\r', '\n');
 		} // method ToXml
@@ -176,7 +176,7 @@ namespace ValreRex.ASLL
 		/// <returns>Unmarshalled object from provided Xml text</returns>
 		public static new DIAGNOSTIC_SESSION_CONTROL FromXml(string sXml)
 		{
-			Debug.THIS.check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(Scanner s = new Scanner(sXml, "DIAGNOSTIC-SESSION-CONTROL", false))
 			{
 				return Unpack(s, out var _);

@@ -22,7 +22,7 @@ namespace ValreRex.ASLL {
         }
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType )
         {
-            Assert.ALL();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             ToXml_Internal (sbXml, sTag, sType );
 
@@ -94,7 +94,7 @@ namespace ValreRex.ASLL {
 
         public static CONSUMED_EVENT_GROUPAPPLICATION_ENDPOINT_REF FromXml(string sXml)
         {
-            Assert.ALL();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             unsafe {
                 using (XmlScanner s = new XmlScanner( sXml, "APPLICATION-ENDPOINT-REF" , false )) {

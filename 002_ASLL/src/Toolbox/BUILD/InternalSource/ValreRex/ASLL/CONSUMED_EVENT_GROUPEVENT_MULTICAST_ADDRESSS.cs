@@ -17,7 +17,7 @@ namespace ValreRex.ASLL {
         }
         public void ToXml(XmlStreamWriter sbXml, string sTag )
         {
-            Assert.ALL();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             ToXml_Internal (sbXml, sTag );
 
@@ -47,7 +47,7 @@ namespace ValreRex.ASLL {
 
         public static CONSUMED_EVENT_GROUPEVENT_MULTICAST_ADDRESSS FromXml(string sXml)
         {
-            Assert.ALL();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             unsafe {
                 using (XmlScanner s = new XmlScanner( sXml, "EVENT-MULTICAST-ADDRESSS" , false )) {

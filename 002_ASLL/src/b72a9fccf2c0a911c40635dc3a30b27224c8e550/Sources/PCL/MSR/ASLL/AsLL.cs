@@ -29,7 +29,7 @@ namespace ValreRex.ASLL
         #region ToXml
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            Debug.Enter();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlMaxPerformance(sbXml, sTag);
             sbXml.AddChar('\r', '\n');
         }
@@ -68,7 +68,7 @@ namespace ValreRex.ASLL
         /// <exception cref="XmlScanException">Something happened that is unable to recover from, that caused the scan to stop ex datatype mismatch, wrong property/attribute name or read datatype oversize data</exception>
         public static ECUC_DERIVATION_SPECIFICATIONECUC_QUERYS FromXml(string sXml)
         {
-            Debug.Enter();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (RdXml rdPar = new RdXml(sXml, "ECUC-QUERYS", false))
             {
                 bool bScanEndTag;
@@ -176,7 +176,7 @@ namespace ValreRex.ASLL
         #region ToXml
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Debug.Enter();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlMaxPerformance(sbXml, sTag, sType);
             sbXml.AddChar('\r', '\n');
         }
@@ -243,7 +243,7 @@ namespace ValreRex.ASLL
         /// <exception cref="XmlScanException">Something happened that is unable to recover from, that caused the scan to stop ex datatype mismatch, wrong property/attribute name or read datatype oversize data</exception>
         public static ECUC_DERIVATION_SPECIFICATION FromXml(string sXml)
         {
-            Debug.Enter();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (RdXml rdPar = new RdXml(sXml, "ECUC-DERIVATION-SPECIFICATION", false))
             {
                 bool bScanEndTag;
@@ -403,7 +403,7 @@ namespace ValreRex.ASLL
         #region ToXml
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            Debug.Enter();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlMaxPerformance(sbXml, sTag);
             sbXml.AddChar('\r', '\n');
         }
@@ -442,7 +442,7 @@ namespace ValreRex.ASLL
         /// <exception cref="XmlScanException">Something happened that is unable to recover from, that caused the scan to stop ex datatype mismatch, wrong property/attribute name or read datatype oversize data</exception>
         public static ECUC_DESTINATION_URI_DEFSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            Debug.Enter();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (RdXml rdPar = new RdXml(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;

@@ -56,7 +56,7 @@ public partial class BSW_INTERRUPT_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS
 	/// </param>
 	public void ToXml( XmlStreamWriter sbXml, string sTag )
 		{
-		Data.Hint.Test();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 		__ToXml( sbXml, sTag );
 		sbXml.Write( '\r', '\n' );
@@ -121,7 +121,7 @@ internal void __ToXml( XmlStreamWriter sbXml, string sTag )
 public static BSW_INTERRUPT_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS
 FromXml( string sXml )
 	{
-	Data.Hint.Test();
+	global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 	using ( XmlPointer s = new XmlPointer( sXml, "CAN-ENTER-EXCLUSIVE-AREA-REFS", false ) )
 		{

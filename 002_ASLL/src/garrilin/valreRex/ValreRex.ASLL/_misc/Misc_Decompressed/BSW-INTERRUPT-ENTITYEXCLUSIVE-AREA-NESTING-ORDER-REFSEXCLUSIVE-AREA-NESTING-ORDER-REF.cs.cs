@@ -72,7 +72,7 @@ public partial class BSW_INTERRUPT_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFSEXCLUS
 public override
 void ToXml( XmlStreamWriter sbXml, string sTag, string sType )
 	{
-	Data.Hint.Test();
+	global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 	__ToXml( sbXml, sTag, sType );
 	sbXml.Write( '\r', '\n' );
@@ -201,7 +201,7 @@ void __ToXml( XmlStreamWriter sbXml, string sTag, string sType )
 public static BSW_INTERRUPT_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFSEXCLUSIVE_AREA_NESTING_ORDER_REF
 FromXml( string sXml )
 	{
-	Data.Hint.Test();
+	global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 	using ( XmlPointer s = new XmlPointer( sXml, "EXCLUSIVE-AREA-NESTING-ORDER-REF", false ) )
 		{

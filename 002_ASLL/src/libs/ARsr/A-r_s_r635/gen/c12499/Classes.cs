@@ -15,7 +15,7 @@ public class  DIAGNOSTIC_COM_CONTROL_SUB_NODE_CHANNELSUB_NODE_CHANNEL_REF : ARRe
 
 	public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 	{
-		ASLL.Check();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		this.WriteXmlContent(sbXml, sTag, sType);
 		sbXml.Append('\r'); sbXml.Append('\n');
 	}
@@ -51,7 +51,7 @@ public class  DIAGNOSTIC_COM_CONTROL_SUB_NODE_CHANNELSUB_NODE_CHANNEL_REF : ARRe
 
 	public static DIAGNOSTIC_COM_CONTROL_SUB_NODE_CHANNELSUB_NODE_CHANNEL_REF FromXml(string sXml)
 	{
-		ASLL.Check();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		using (XmlSpanParserT s = new XmlSpanParserT(sXml, "SUB-NODE-CHANNEL-REF", false))
 		{
 			return ParseXml(s, out var bScanEndTag);
@@ -200,7 +200,7 @@ public partial class  DIAGNOSTIC_COM_CONTROL_SUB_NODE_CHANNEL : ARObjectBase
 
 	public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 	{
-		ASLL.Check();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		this.WriteXmlContent(sbXml, sTag, sType);
 		sbXml.Append('\r'); sbXml.Append('\n');
 	}
@@ -227,7 +227,7 @@ public partial class  DIAGNOSTIC_COM_CONTROL_SUB_NODE_CHANNEL : ARObjectBase
 
 	public static DIAGNOSTIC_COM_CONTROL_SUB_NODE_CHANNEL FromXml(string sXml)
 	{
-		ASLL.Check();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		using (XmlSpanParserT s = new XmlSpanParserT(sXml, "DIAGNOSTIC-COM-CONTROL-SUB-NODE-CHANNEL", false))
 		{
 			return ParseXml(s, out var bScanEndTag);

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 
 using ValreRex.Xml.Helper;
+using d.h;
 
 #pragma warning disable 1591, 1574
 
