@@ -2,6 +2,10 @@
 // each forwards to the child's own read method.
 namespace ValreRex.ASLL
 {
+    public partial class ACL_PERMISSIONACL_CONTEXTS
+    {
+        internal static ACL_PERMISSIONACL_CONTEXTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class ACL_PERMISSIONACL_OPERATION_REFS
     {
         internal static ACL_PERMISSIONACL_OPERATION_REFS ScanXml(global::Native.XmlStreamScanner s, out bool b) => aii(s, out b);
@@ -130,6 +134,13 @@ namespace ValreRex.ASLL
     {
         internal static ASYNCHRONOUS_SERVER_CALL_RESULT_POINTSHORT_NAME_FRAGMENTS _scan(global::Native.XmlStreamScanner s, out bool b) => ate(s, out b);
     }
+    public partial class AUTOSAR_ENGINEERING_OBJECT
+    {
+        internal static AUTOSAR_ENGINEERING_OBJECT AUTOSAR_ENGINEERING_OBJECT_FromXml_Temp2(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+        internal static AUTOSAR_ENGINEERING_OBJECT BodyFromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+        internal static AUTOSAR_ENGINEERING_OBJECT FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+        internal static AUTOSAR_ENGINEERING_OBJECT deserialize(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class AUTOSAR_OPERATION_ARGUMENT_INSTANCESHORT_NAME_FRAGMENTS
     {
         internal static AUTOSAR_OPERATION_ARGUMENT_INSTANCESHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
@@ -255,6 +266,10 @@ namespace ValreRex.ASLL
     public partial class BSW_INTERRUPT_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF
     {
         internal static BSW_INTERRUPT_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF Scan(global::Native.XmlStreamScanner s, out bool b) => Each__FromXml_BSW_INTERRUPT_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF_XmlScanner8(s, out b);
+    }
+    public partial class BSW_MGR_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static BSW_MGR_NEEDSSHORT_NAME_FRAGMENTS bib(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class BSW_MODE_MANAGER_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF
     {
@@ -720,9 +735,17 @@ namespace ValreRex.ASLL
     {
         internal static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3TARGET_DATA_PROTOTYPE_REF ScanXmlObject(global::Native.XmlStreamScanner s, out bool b) => ParseElement(s, out b);
     }
+    public partial class DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_IN_SR_REF
+    {
+        internal static DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_IN_SR_REF __Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFROOT_DATA_PROTOTYPE_IN_SR_REF
     {
         internal static DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFROOT_DATA_PROTOTYPE_IN_SR_REF __Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFTARGET_DATA_PROTOTYPE_IN_SR_REF
+    {
+        internal static DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFTARGET_DATA_PROTOTYPE_IN_SR_REF __Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class DATA_PROTOTYPE_MAPPINGSECOND_DATA_PROTOTYPE_REF
     {
@@ -807,6 +830,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_CLEAR_CONDITION_GROUPCLEAR_CONDITION_REFS
     {
         internal static DIAGNOSTIC_CLEAR_CONDITION_GROUPCLEAR_CONDITION_REFS doq(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => doy(s, out b);
     }
     public partial class DIAGNOSTIC_COMMUNICATION_MANAGER_NEEDSSHORT_NAME_FRAGMENTS
     {
@@ -1445,6 +1472,18 @@ namespace ValreRex.ASLL
     public partial class EXECUTABLE_TIMINGSHORT_NAME_FRAGMENTS
     {
         internal static EXECUTABLE_TIMINGSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => gmf(s, out b);
+    }
+    public partial class EXECUTION_DEPENDENCY
+    {
+        internal static EXECUTION_DEPENDENCY ReadXml(global::Native.XmlStreamScanner s, out bool b) => gms(s, out b);
+    }
+    public partial class EXECUTION_ORDER_CONSTRAINTSHORT_NAME_FRAGMENTS
+    {
+        internal static EXECUTION_ORDER_CONSTRAINTSHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool b) => gmu(s, out b);
+    }
+    public partial class EXECUTION_ORDER_CONSTRAINTTRACE_REFSTRACE_REF
+    {
+        internal static EXECUTION_ORDER_CONSTRAINTTRACE_REFSTRACE_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => gmv(s, out b);
     }
     public partial class EXECUTION_ORDER_CONSTRAINT_TYPE_ENUM
     {
@@ -2873,6 +2912,17 @@ namespace ValreRex.ASLL
     {
         internal static SOFTWARE_CLUSTER_DESIGNSUB_SOFTWARE_CLUSTER_REFS FromXmlInlined(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class SOFTWARE_CONTEXT
+    {
+        internal static SOFTWARE_CONTEXT FromScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SOFTWARE_CONTEXT FromXmlFound(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SOFTWARE_CONTEXT FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SOFTWARE_CONTEXT FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SOFTWARE_CONTEXT FromXml_unmanaged(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SOFTWARE_CONTEXT Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SOFTWARE_CONTEXT ScanElement(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SOFTWARE_CONTEXT lqi(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SOFTWARE_PACKAGE_STEPSHORT_NAME_FRAGMENTS
     {
         internal static SOFTWARE_PACKAGE_STEPSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
@@ -3298,6 +3348,10 @@ namespace ValreRex.ASLL
     public partial class TIMING_MODE_INSTANCESHORT_NAME_FRAGMENTS
     {
         internal static TIMING_MODE_INSTANCESHORT_NAME_FRAGMENTS FromXml1(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class TLS_IAM_REMOTE_SUBJECTSHORT_NAME_FRAGMENTS
+    {
+        internal static TLS_IAM_REMOTE_SUBJECTSHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool b) => sbXml_TLS_IAM_REMOTE_SUBJECTSHORT_NAME_FRAGMENTS_FromXml(s, out b);
     }
     public partial class TLS_VERSION_ENUM
     {

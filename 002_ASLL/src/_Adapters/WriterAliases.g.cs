@@ -19,7 +19,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter AValue(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
  internal static XmlStreamWriter AX(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
  internal static XmlStreamWriter AavEscape(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
- internal static XmlStreamWriter AbschaetzungVergroessern(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter AbschaetzungVergroessern(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter Accommodate(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter AccommodateLength(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter AccountData(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
@@ -29,15 +29,15 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter Add(this XmlStreamWriter w, char a0, char a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
  internal static XmlStreamWriter Add(this XmlStreamWriter w, char a0, char a1, char a2) { w.Append(a0); w.Append(a1); w.Append(a2); return w; }  // RAW
  internal static XmlStreamWriter Add(this XmlStreamWriter w, char a0, char a1, char a2, char a3) { w.Append(a0); w.Append(a1); w.Append(a2); w.Append(a3); return w; }  // RAW
- internal static XmlStreamWriter Add(this XmlStreamWriter w, char a0, int a1, int a2) { w.Append(a0); w.Append(a1); w.Append(a2); return w; }  // RAW
+ internal static XmlStreamWriter Add(this XmlStreamWriter w, char a0, int a1, int a2) { w.Append(a0); w.Append((char)a1); w.Append((char)a2); return w; }  // RAW (character codes)
  internal static XmlStreamWriter Add(this XmlStreamWriter w, char a0, string a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
  internal static XmlStreamWriter Add(this XmlStreamWriter w, char a0, string a1, string a2) { w.Append(a0); w.Append(a1); w.Append(a2); return w; }  // RAW
- internal static XmlStreamWriter Add(this XmlStreamWriter w, int a0) { w.Append(a0); return w; }  // RAW
- internal static XmlStreamWriter Add(this XmlStreamWriter w, int a0, int a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
- internal static XmlStreamWriter Add(this XmlStreamWriter w, int a0, int a1, int a2) { w.Append(a0); w.Append(a1); w.Append(a2); return w; }  // RAW
+ internal static XmlStreamWriter Add(this XmlStreamWriter w, int a0) { w.Append((char)a0); return w; }  // RAW (a character code)
+ internal static XmlStreamWriter Add(this XmlStreamWriter w, int a0, int a1) { w.Append((char)a0); w.Append((char)a1); return w; }  // RAW (character codes)
+ internal static XmlStreamWriter Add(this XmlStreamWriter w, int a0, int a1, int a2) { w.Append((char)a0); w.Append((char)a1); w.Append((char)a2); return w; }  // RAW (character codes)
  internal static XmlStreamWriter Add(this XmlStreamWriter w, string a0, string a1, char a2) { w.Append(a0); w.Append(a1); w.Append(a2); return w; }  // RAW
  internal static XmlStreamWriter Add(this XmlStreamWriter w, string a0, string a1, string a2) { w.Append(a0); w.Append(a1); w.Append(a2); return w; }  // RAW
- internal static XmlStreamWriter Add(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // RAW
+ internal static XmlStreamWriter Add(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter AddA(this XmlStreamWriter w, string a0) { w.Append(a0); return w; }  // NAME
  internal static XmlStreamWriter AddAllocationSize(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter AddAmp(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
@@ -88,7 +88,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter AddCharacters(this XmlStreamWriter w, char a0, char a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
  internal static XmlStreamWriter AddCharacters(this XmlStreamWriter w, char a0, char a1, char a2) { w.Append(a0); w.Append(a1); w.Append(a2); return w; }  // RAW
  internal static XmlStreamWriter AddCharacters(this XmlStreamWriter w, string a0) { w.Append(a0); return w; }  // RAW
- internal static XmlStreamWriter AddCharacters(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // RAW
+ internal static XmlStreamWriter AddCharacters(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter AddCharactersByLenRaw(this XmlStreamWriter w, string a0) { w.WriteEndTag(a0); return w; }  // ENDTAG
  internal static XmlStreamWriter AddChars(this XmlStreamWriter w, string a0) { w.Append(a0); return w; }  // RAW
  internal static XmlStreamWriter AddChars(this XmlStreamWriter w, char a0) { w.Append(a0); return w; }  // RAW
@@ -102,7 +102,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter AddCharsCheckSpecialChars(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
  internal static XmlStreamWriter AddCharsEncoded(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
  internal static XmlStreamWriter AddCharsFast(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
- internal static XmlStreamWriter AddCharsFast(this XmlStreamWriter w, int a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter AddCharsFast(this XmlStreamWriter w, int a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter AddCheckSize(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter AddCheckedString(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
  internal static XmlStreamWriter AddClose(this XmlStreamWriter w, string a0) { w.WriteEndTag(a0); return w; }  // ENDTAG
@@ -227,7 +227,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter AddToBuffer(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter AddToCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter AddToLength(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter AddToReq_(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter AddToReq_(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter AddToStream(this XmlStreamWriter w, char a0) { w.Append(a0); return w; }  // RAW
  internal static XmlStreamWriter AddToStream(this XmlStreamWriter w, char a0, char a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
  internal static XmlStreamWriter AddToStream(this XmlStreamWriter w, char a0, char a1, char a2) { w.Append(a0); w.Append(a1); w.Append(a2); return w; }  // RAW
@@ -287,11 +287,11 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter AdjustArrayContent_Setsize_CondAt16Byte(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter AdjustBuffer(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter AdjustBufferSize(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter AdjustBuilder(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter AdjustBuilder(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter AdjustCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter AdjustCapacityExact(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter AdjustCurrentDataOffset(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter AdjustLength(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter AdjustLength(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter AdjustSize(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter Advance(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter AdvanceAllocationTo(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
@@ -317,7 +317,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter AllocHint(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter AllocLength(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter AllocMem(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter AllocSizeDirect(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter AllocSizeDirect(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter AllocWs(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter AllocXmlBuffer(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter Allocate(this XmlStreamWriter w, int a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
@@ -339,7 +339,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter AppString_Internal(this XmlStreamWriter w, string a0) { w.Append(a0); return w; }  // RAW
  internal static XmlStreamWriter Append(this XmlStreamWriter w, string a0, string a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
  internal static XmlStreamWriter Append(this XmlStreamWriter w, string a0, string a1, string a2) { w.Append(a0); w.Append(a1); w.Append(a2); return w; }  // RAW
- internal static XmlStreamWriter Append(this XmlStreamWriter w, string a0, int a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
+ internal static XmlStreamWriter Append(this XmlStreamWriter w, string a0, int a1) { w.Append(a0); return w; }  // RAW (a1: the length of a0)
  internal static XmlStreamWriter Append(this XmlStreamWriter w, byte a0, byte a1) { w.Append((char)a0); w.Append((char)a1); return w; }  // RAW
  internal static XmlStreamWriter Append(this XmlStreamWriter w, byte a0, byte a1, byte a2) { w.Append((char)a0); w.Append((char)a1); w.Append((char)a2); return w; }  // RAW
  internal static XmlStreamWriter Append(this XmlStreamWriter w, char a0, string a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
@@ -353,14 +353,14 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter Append(this XmlStreamWriter w, char a0, char a1, char a2, char a3, char a4, char a5, char a6, char a7, char a8, char a9, char a10, char a11) { w.Append(a0); w.Append(a1); w.Append(a2); w.Append(a3); w.Append(a4); w.Append(a5); w.Append(a6); w.Append(a7); w.Append(a8); w.Append(a9); w.Append(a10); w.Append(a11); return w; }  // RAW
  internal static XmlStreamWriter Append(this XmlStreamWriter w, char a0, char a1, char a2, char a3, char a4, char a5, char a6, char a7, char a8, char a9, char a10, char a11, char a12, char a13, char a14, char a15, char a16, char a17) { w.Append(a0); w.Append(a1); w.Append(a2); w.Append(a3); w.Append(a4); w.Append(a5); w.Append(a6); w.Append(a7); w.Append(a8); w.Append(a9); w.Append(a10); w.Append(a11); w.Append(a12); w.Append(a13); w.Append(a14); w.Append(a15); w.Append(a16); w.Append(a17); return w; }  // RAW
  internal static XmlStreamWriter Append(this XmlStreamWriter w, char a0, char a1, char a2, char a3, char a4, char a5, char a6, char a7, char a8, char a9, char a10, char a11, char a12, char a13, char a14, char a15, char a16, char a17, char a18, char a19, char a20, char a21, char a22, char a23, char a24, char a25, char a26, char a27, char a28, char a29, char a30, char a31, char a32, char a33, char a34, char a35, char a36, char a37, char a38, char a39, char a40, char a41, char a42, char a43, char a44, char a45, char a46, char a47, char a48, char a49, char a50, char a51, char a52, char a53, char a54, char a55, char a56, char a57, char a58, char a59, char a60, char a61, char a62, char a63, char a64, char a65, char a66, char a67, char a68, char a69, char a70, char a71, char a72, char a73, char a74, char a75, char a76, char a77, char a78, char a79, char a80, char a81, char a82, char a83, char a84, char a85, char a86, char a87, char a88) { w.Append(a0); w.Append(a1); w.Append(a2); w.Append(a3); w.Append(a4); w.Append(a5); w.Append(a6); w.Append(a7); w.Append(a8); w.Append(a9); w.Append(a10); w.Append(a11); w.Append(a12); w.Append(a13); w.Append(a14); w.Append(a15); w.Append(a16); w.Append(a17); w.Append(a18); w.Append(a19); w.Append(a20); w.Append(a21); w.Append(a22); w.Append(a23); w.Append(a24); w.Append(a25); w.Append(a26); w.Append(a27); w.Append(a28); w.Append(a29); w.Append(a30); w.Append(a31); w.Append(a32); w.Append(a33); w.Append(a34); w.Append(a35); w.Append(a36); w.Append(a37); w.Append(a38); w.Append(a39); w.Append(a40); w.Append(a41); w.Append(a42); w.Append(a43); w.Append(a44); w.Append(a45); w.Append(a46); w.Append(a47); w.Append(a48); w.Append(a49); w.Append(a50); w.Append(a51); w.Append(a52); w.Append(a53); w.Append(a54); w.Append(a55); w.Append(a56); w.Append(a57); w.Append(a58); w.Append(a59); w.Append(a60); w.Append(a61); w.Append(a62); w.Append(a63); w.Append(a64); w.Append(a65); w.Append(a66); w.Append(a67); w.Append(a68); w.Append(a69); w.Append(a70); w.Append(a71); w.Append(a72); w.Append(a73); w.Append(a74); w.Append(a75); w.Append(a76); w.Append(a77); w.Append(a78); w.Append(a79); w.Append(a80); w.Append(a81); w.Append(a82); w.Append(a83); w.Append(a84); w.Append(a85); w.Append(a86); w.Append(a87); w.Append(a88); return w; }  // RAW
- internal static XmlStreamWriter Append(this XmlStreamWriter w, char a0, int a1, int a2) { w.Append(a0); w.Append(a1); w.Append(a2); return w; }  // RAW
- internal static XmlStreamWriter Append(this XmlStreamWriter w, string a0, bool a1) { w.Append(a0); w.Append(a1 ? "true" : "false"); return w; }  // RAW
+ internal static XmlStreamWriter Append(this XmlStreamWriter w, char a0, int a1, int a2) { w.Append(a0); w.Append((char)a1); w.Append((char)a2); return w; }  // RAW (character codes)
+ internal static XmlStreamWriter Append(this XmlStreamWriter w, string a0, bool a1) { w.Append(a0); return w; }  // RAW
  internal static XmlStreamWriter Append(this XmlStreamWriter w, string a0, char a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
  internal static XmlStreamWriter Append(this XmlStreamWriter w, string a0, char a1, char a2) { w.Append(a0); w.Append(a1); w.Append(a2); return w; }  // RAW
  internal static XmlStreamWriter Append(this XmlStreamWriter w, string a0, string a1, char a2) { w.Append(a0); w.Append(a1); w.Append(a2); return w; }  // RAW
- internal static XmlStreamWriter Append(this XmlStreamWriter w, string a0, string a1, string a2, int a3, int a4) { w.Append(a0); w.Append(a1); w.Append(a2); w.Append(a3); w.Append(a4); return w; }  // RAW
+ internal static XmlStreamWriter Append(this XmlStreamWriter w, string a0, string a1, string a2, int a3, int a4) { w.Append(a0); w.Append(a1); w.Append(a2); w.Append((char)a3); w.Append((char)a4); return w; }  // RAW (character codes)
  internal static XmlStreamWriter Append(this XmlStreamWriter w, string a0, string a1, string a2, string a3, string a4) { w.Append(a0); w.Append(a1); w.Append(a2); w.Append(a3); w.Append(a4); return w; }  // RAW
- internal static XmlStreamWriter Append(this XmlStreamWriter w, string a0, uint a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
+ internal static XmlStreamWriter Append(this XmlStreamWriter w, string a0, uint a1) { w.Append(a0); return w; }  // RAW (a1: the length of a0)
  internal static XmlStreamWriter Append0(this XmlStreamWriter w, char a0) { w.Append(a0); return w; }  // RAW
  internal static XmlStreamWriter Append0(this XmlStreamWriter w, char a0, char a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
  internal static XmlStreamWriter Append0(this XmlStreamWriter w, char a0, char a1, char a2) { w.Append(a0); w.Append(a1); w.Append(a2); return w; }  // RAW
@@ -657,7 +657,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter AppendNeededCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter AppendNeutralChar(this XmlStreamWriter w, string a0) { w.Append(a0); return w; }  // NAME
  internal static XmlStreamWriter AppendNewLine(this XmlStreamWriter w) { w.Append('\r'); w.Append('\n'); return w; }  // NL
- internal static XmlStreamWriter AppendNewLine(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // NL
+ internal static XmlStreamWriter AppendNewLine(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter AppendNextLength(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter AppendNoBoundsCheck(this XmlStreamWriter w, string a0) { w.Append(a0); return w; }  // RAW
  internal static XmlStreamWriter AppendNoCheck(this XmlStreamWriter w, string a0) { w.Append(a0); return w; }  // RAW
@@ -1035,7 +1035,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter AssureCount(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter AssureFree(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter AssureFreeBufferSpace(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter AssureFreeCapacity(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter AssureFreeCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter AssureIncEspace(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter AssureLength(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter AssureSize(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
@@ -1058,7 +1058,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter Begin(this XmlStreamWriter w, char a0, char a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
  internal static XmlStreamWriter Begin(this XmlStreamWriter w, char a0, char a1, char a2) { w.Append(a0); w.Append(a1); w.Append(a2); return w; }  // RAW
  internal static XmlStreamWriter Begin(this XmlStreamWriter w, string a0) { w.Append(a0); return w; }  // RAW
- internal static XmlStreamWriter Begin(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // RAW
+ internal static XmlStreamWriter Begin(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter BeginAdd(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter BeginAppendText(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter BeginElement(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
@@ -1100,7 +1100,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter C(this XmlStreamWriter w, char a0, char a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
  internal static XmlStreamWriter C(this XmlStreamWriter w, char a0, char a1, char a2) { w.Append(a0); w.Append(a1); w.Append(a2); return w; }  // RAW
  internal static XmlStreamWriter C(this XmlStreamWriter w, string a0) { w.Append(a0); return w; }  // RAW
- internal static XmlStreamWriter C(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // RAW
+ internal static XmlStreamWriter C(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter CHECK(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter CLOSE_TAG(this XmlStreamWriter w, string a0) { w.WriteEndTag(a0); return w; }  // ENDTAG
  internal static XmlStreamWriter CR(this XmlStreamWriter w) { w.Append('\r'); w.Append('\n'); return w; }  // NL
@@ -1187,7 +1187,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter CheckLengthOfStringBuffer(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter CheckMaxChars(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter CheckMemSize(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter CheckMemory(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // RAW
+ internal static XmlStreamWriter CheckMemory(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter CheckMinBufferSpace(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter CheckRemain(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter CheckRemainCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
@@ -1271,7 +1271,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter DirectAppend(this XmlStreamWriter w, string a0) { w.Append(a0); return w; }  // RAW
  internal static XmlStreamWriter DirectEnsureCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter DirectWrite(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
- internal static XmlStreamWriter DivisionReserve(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter DivisionReserve(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter DoCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter DoPopIfEqual(this XmlStreamWriter w, string a0) { w.WriteEndTag(a0); return w; }  // ENDTAG
  internal static XmlStreamWriter DstInc(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
@@ -1290,7 +1290,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter EmitEscaped(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
  internal static XmlStreamWriter EmitEscapedBody(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
  internal static XmlStreamWriter EnLarge(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter EnableBufferCheck(this XmlStreamWriter w, bool a0) { w.Append(a0 ? "true" : "false"); return w; }  // ENSURE
+ internal static XmlStreamWriter EnableBufferCheck(this XmlStreamWriter w, bool a0) { return w; }  // the writer checks its capacity on every Append
  internal static XmlStreamWriter EnableWrite(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter Enc(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
  internal static XmlStreamWriter EncForceSize(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
@@ -1414,7 +1414,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter EnsureCapacityOrExpandAtomically(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EnsureCapacityPlus(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EnsureCapacityUnchecked(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
- internal static XmlStreamWriter EnsureCapacityUnchecked(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter EnsureCapacityUnchecked(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EnsureCapacityXml(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EnsureCapacity_Strict(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EnsureCapasity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
@@ -1429,7 +1429,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter EnsureEnoughCapacity(this XmlStreamWriter w, int a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EnsureEnoughCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EnsureEnoughCharsForWrite(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter EnsureExtendBy(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // RAW
+ internal static XmlStreamWriter EnsureExtendBy(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EnsureExtra(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EnsureExtraBufferLength(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EnsureExtraCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
@@ -1447,7 +1447,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter EnsureFreeSize(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EnsureFreeSpace(this XmlStreamWriter w, int a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EnsureFreeSpace(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter EnsureFreeSpaceInBuffer(this XmlStreamWriter w, int a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter EnsureFreeSpaceInBuffer(this XmlStreamWriter w, int a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EnsureFreeSpaceLeft(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EnsureHere(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EnsureIncrCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
@@ -1477,7 +1477,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter EnsureRemainingCharSpace(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EnsureRemainingCharacters(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EnsureRemainingSpace(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter EnsureReservation(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter EnsureReservation(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EnsureRoom(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EnsureRoomFor(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EnsureSB(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
@@ -1486,7 +1486,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter EnsureSpace(this XmlStreamWriter w, string a0) { w.Append(a0); return w; }  // ENSURE
  internal static XmlStreamWriter EnsureSpace(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EnsureSpaceBytes(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter EnsureSpaceInBuffer(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter EnsureSpaceInBuffer(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EnsureSpooling(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EnsureStreamCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EnsureStreamSize(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
@@ -1502,7 +1502,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter EnsureWriteBuffer(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EnsureWriteCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EnsureWriteSpace(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter EnsureXmlBuffer(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter EnsureXmlBuffer(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EnsureXmlText(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter Ensure_(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter Ensure_Add_Size(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
@@ -1533,7 +1533,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter EstimateBytes(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EstimateCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EstimateLength(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter EstimateNN(this XmlStreamWriter w, int a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter EstimateNN(this XmlStreamWriter w, int a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EstimateSize(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EstimateSpace(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EstimateXmlLength(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
@@ -1549,7 +1549,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter ExpandCapacityTo(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter ExpandContent(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter ExpandCurrentClassNodeIfNeeded(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter ExpandDataByAndPositionAtEnd(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter ExpandDataByAndPositionAtEnd(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter ExpandEscape(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
  internal static XmlStreamWriter ExpandFor(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter ExpandIfAppendWouldExceedMax(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
@@ -1630,10 +1630,10 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter GrowAdd(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter GrowBufferIfNeeded(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter GrowBufferToContain(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter GrowBy(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter GrowBy(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter GrowCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter GrowForWriting(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter GrowIfNecessary(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter GrowIfNecessary(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter GrowIfNeeded(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter GrowLength(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter GrowMax(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
@@ -1651,7 +1651,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter HintCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter HintSize(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter Hold(this XmlStreamWriter w, string a0) { w.WriteEndTag(a0); return w; }  // ENDTAG
- internal static XmlStreamWriter Hold(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ENDTAG
+ internal static XmlStreamWriter Hold(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter HtmlEncode(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
  internal static XmlStreamWriter I(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
  internal static XmlStreamWriter IP(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
@@ -1661,7 +1661,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter IncA(this XmlStreamWriter w, int a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter IncCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter IncInitCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter IncLength(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter IncLength(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter IncPosBy(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter IncSize(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter Inc_uDataCount(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
@@ -1672,17 +1672,17 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter IncreaseBufferIfNeeded(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter IncreaseBufferSize(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter IncreaseBufferSizeBy(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter IncreaseBufferSizeTo(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter IncreaseBufferSizeTo(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter IncreaseBufferSpaceIfNeeded(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter IncreaseBuilderLength(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter IncreaseCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter IncreaseCapacityBy(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter IncreaseCapacityCore(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter IncreaseCapacityFor(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter IncreaseCapacityFor(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter IncreaseCapacityIfNeeded(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter IncreaseCapacityToFit(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter IncreaseCurrentXmlSize(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter IncreaseDataCount(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter IncreaseDataCount(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter IncreaseEstimate(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter IncreaseEstimatedNeededBytes(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter IncreaseFor(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
@@ -1708,7 +1708,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter IncrementCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter IncrementDepth(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter IncrementLength(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
- internal static XmlStreamWriter IncrementLength(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter IncrementLength(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter IncrementSize(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter IncrementStepSize(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter IncrementTextLength(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
@@ -1716,7 +1716,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter Indent(this XmlStreamWriter w, string a0) { w.Append(a0); return w; }  // ENSURE
  internal static XmlStreamWriter Indent(this XmlStreamWriter w, int a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter Indent(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter IndentAndAssureCapacity(this XmlStreamWriter w, uint a0, int a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
+ internal static XmlStreamWriter IndentAndAssureCapacity(this XmlStreamWriter w, uint a0, int a1) { w.EnsureCapacity((uint)a1); return w; }  // ENSURE
  internal static XmlStreamWriter IndentCheck(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter IndentXml(this XmlStreamWriter w, char a0) { w.Append(a0); return w; }  // RAW
  internal static XmlStreamWriter IndentXml(this XmlStreamWriter w, char a0, char a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
@@ -1727,7 +1727,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter InitCacheWithMinSize(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter InitCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter InitLength(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter InitLine(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter InitLine(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter InitRemainingBytes(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter InitXmlLength(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter Initialize(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
@@ -1795,7 +1795,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter MAppendLine(this XmlStreamWriter w) { w.Append('\r'); w.Append('\n'); return w; }  // NL
  internal static XmlStreamWriter MAppendString(this XmlStreamWriter w, string a0) { w.Append(a0); return w; }  // RAW
  internal static XmlStreamWriter MEnsureCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter MagicAlloc(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter MagicAlloc(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter Make(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter Make8K(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter MakeEndTag(this XmlStreamWriter w, string a0) { w.WriteEndTag(a0); return w; }  // ENDTAG
@@ -1845,7 +1845,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter NormalizedAppend(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
  internal static XmlStreamWriter NoteGrowth(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter NotifyExpectedLength(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter NotifyFollowingBufferSize(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter NotifyFollowingBufferSize(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter NotifyLength(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter OneChar(this XmlStreamWriter w, char a0) { w.Append(a0); return w; }  // RAW
  internal static XmlStreamWriter OneChar(this XmlStreamWriter w, char a0, char a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
@@ -1893,7 +1893,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter PlaceUnchecked(this XmlStreamWriter w, char a0, char a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
  internal static XmlStreamWriter PlaceUnchecked(this XmlStreamWriter w, char a0, char a1, char a2) { w.Append(a0); w.Append(a1); w.Append(a2); return w; }  // RAW
  internal static XmlStreamWriter PlaceUnchecked(this XmlStreamWriter w, string a0) { w.Append(a0); return w; }  // RAW
- internal static XmlStreamWriter PlaceUnchecked(this XmlStreamWriter w, string a0, int a1, string a2) { w.Append(a0); w.Append(a1); w.Append(a2); return w; }  // RAW
+ internal static XmlStreamWriter PlaceUnchecked(this XmlStreamWriter w, string a0, int a1, string a2) { w.Append(a0); w.Append(a2); return w; }  // RAW (a1: the byte length of a0)
  internal static XmlStreamWriter PlainText(this XmlStreamWriter w, string a0) { w.Append(a0); return w; }  // RAW
  internal static XmlStreamWriter PlainText(this XmlStreamWriter w, char a0) { w.Append(a0); return w; }  // RAW
  internal static XmlStreamWriter PlainText(this XmlStreamWriter w, char a0, char a1, char a2) { w.Append(a0); w.Append(a1); w.Append(a2); return w; }  // RAW
@@ -1923,7 +1923,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter PreInsert(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter PreSizeCheck(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter PreWrite(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter PreWriteSize(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter PreWriteSize(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter Prealloc(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter Preallocate(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter PreallocateBuffer(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
@@ -1944,7 +1944,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter PrepareForAdditionalData(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter PrepareForAppendingChars(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter PrepareForBuffer(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter PrepareInsert(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter PrepareInsert(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter PrepareLength(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter PrepareMem(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter PrepareSize(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
@@ -1971,7 +1971,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter Push(this XmlStreamWriter w, char a0, char a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
  internal static XmlStreamWriter Push(this XmlStreamWriter w, char a0, char a1, char a2) { w.Append(a0); w.Append(a1); w.Append(a2); return w; }  // RAW
  internal static XmlStreamWriter Push(this XmlStreamWriter w, string a0) { w.Append(a0); return w; }  // RAW
- internal static XmlStreamWriter Push(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // RAW
+ internal static XmlStreamWriter Push(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter PushBack(this XmlStreamWriter w, char a0) { w.Append(a0); return w; }  // RAW
  internal static XmlStreamWriter PushBack(this XmlStreamWriter w, char a0, char a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
  internal static XmlStreamWriter PushBack(this XmlStreamWriter w, char a0, char a1, char a2) { w.Append(a0); w.Append(a1); w.Append(a2); return w; }  // RAW
@@ -2049,18 +2049,18 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter ReduceIndentAndAppendIndent(this XmlStreamWriter w, string a0) { w.WriteEndTag(a0); return w; }  // ENDTAG
  internal static XmlStreamWriter Remove(this XmlStreamWriter w, string a0) { w.WriteEndTag(a0); return w; }  // ENDTAG
  internal static XmlStreamWriter RemoveBackwardsIfRubbish(this XmlStreamWriter w, string a0) { w.WriteEndTag(a0); return w; }  // ENDTAG
- internal static XmlStreamWriter RepairCapacity(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // RAW
+ internal static XmlStreamWriter RepairCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter ReplaceInvalidCharcters(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
  internal static XmlStreamWriter Req(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter Request(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter RequestBuff(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter RequestBufferEndTag(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter RequestBufferEndTag(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter RequestCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter RequestLength(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter RequestLetterCount(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter RequestMem(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter RequestQueue(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
- internal static XmlStreamWriter RequestStreamCapacity(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter RequestQueue(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
+ internal static XmlStreamWriter RequestStreamCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter Require(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter RequireAdditionalCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter RequireBufferCheck(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
@@ -2118,7 +2118,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter ResizeBuffer(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter ResizeBy(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter ResizeCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter ResizeCurrent(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter ResizeCurrent(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter ResizeForAppend(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter ResizeMin(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter ResizeMoreCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
@@ -2136,7 +2136,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter S(this XmlStreamWriter w, char a0, char a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
  internal static XmlStreamWriter S(this XmlStreamWriter w, char a0, char a1, char a2) { w.Append(a0); w.Append(a1); w.Append(a2); return w; }  // RAW
  internal static XmlStreamWriter S(this XmlStreamWriter w, string a0) { w.Append(a0); return w; }  // RAW
- internal static XmlStreamWriter S(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // RAW
+ internal static XmlStreamWriter S(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter SA(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
  internal static XmlStreamWriter SBAppend(this XmlStreamWriter w, char a0) { w.Append(a0); return w; }  // RAW
  internal static XmlStreamWriter SBAppend(this XmlStreamWriter w, char a0, char a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
@@ -2155,8 +2155,8 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter SafeAdd(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
  internal static XmlStreamWriter SafeAppend(this XmlStreamWriter w, string a0) { w.Append(a0); return w; }  // NAME
  internal static XmlStreamWriter SafeAppendMax(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter SafeCapacity(this XmlStreamWriter w, int a0) { w.Append(a0); return w; }  // ESC
- internal static XmlStreamWriter SafeCapacity(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter SafeCapacity(this XmlStreamWriter w, int a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
+ internal static XmlStreamWriter SafeCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter SafeWrite(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
  internal static XmlStreamWriter SafeXmlLength(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter SaveClosingTags(this XmlStreamWriter w, string a0) { w.WriteEndTag(a0); return w; }  // ENDTAG
@@ -2183,7 +2183,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter Set(this XmlStreamWriter w, char a0, char a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
  internal static XmlStreamWriter Set(this XmlStreamWriter w, char a0, char a1, char a2) { w.Append(a0); w.Append(a1); w.Append(a2); return w; }  // RAW
  internal static XmlStreamWriter Set(this XmlStreamWriter w, string a0) { w.Append(a0); return w; }  // RAW
- internal static XmlStreamWriter Set(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // RAW
+ internal static XmlStreamWriter Set(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter Set4GBCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter SetAddedCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter SetAdditionalCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
@@ -2194,14 +2194,14 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter SetBufferSize(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter SetBytesToFalseSoRemaningCharactersAreProtected(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter SetCacheSize(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter SetCapChars(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter SetCapChars(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter SetCapLen(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter SetCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter SetCapacity2Write(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter SetCapacityAdditional(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter SetCapacityByContent(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter SetCapacityFor(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter SetCapacityForNextFragment(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter SetCapacityForNextFragment(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter SetCapacityOrThrow(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter SetChar(this XmlStreamWriter w, char a0) { w.Append(a0); return w; }  // RAW
  internal static XmlStreamWriter SetChar(this XmlStreamWriter w, char a0, char a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
@@ -2212,7 +2212,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter SetEstimatedCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter SetEstimatedCount(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter SetEstimatedLength(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
- internal static XmlStreamWriter SetEstimatedLength(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter SetEstimatedLength(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter SetEstimatedSize(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter SetExtend(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter SetFlags(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
@@ -2236,7 +2236,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter SetMinSpace(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter SetMinimalNextLength(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter SetMinimumCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter SetMinimumCapacityWithLengthAdjust(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter SetMinimumCapacityWithLengthAdjust(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter SetMinimumLength(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter SetMinimumSpace(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter SetNeedLe(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
@@ -2266,7 +2266,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter SetXmlSizeInElements(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter ShouldIncrease(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter SingleLineTagApply(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter Size(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // RAW
+ internal static XmlStreamWriter Size(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter SizeFor(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter SizeToWrite(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter SizeUpdateIncrease(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
@@ -2359,7 +2359,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter ToXmlEscaped(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
  internal static XmlStreamWriter ToXmlFooter(this XmlStreamWriter w, string a0) { w.WriteEndTag(a0); return w; }  // ENDTAG
  internal static XmlStreamWriter ToXmlRaw(this XmlStreamWriter w, string a0) { w.Append(a0); return w; }  // NAME
- internal static XmlStreamWriter ToXmlStreamAddStrEscape(this XmlStreamWriter w, string a0, uint a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
+ internal static XmlStreamWriter ToXmlStreamAddStrEscape(this XmlStreamWriter w, string a0, uint a1) { w.WriteEscaped(a0); return w; }  // ESC (a1: the length of a0)
  internal static XmlStreamWriter ToXmlString(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
  internal static XmlStreamWriter ToXmlWrite(this XmlStreamWriter w, char a0) { w.Append(a0); return w; }  // RAW
  internal static XmlStreamWriter ToXmlWrite(this XmlStreamWriter w, char a0, char a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
@@ -2422,7 +2422,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter VAppendCopyEndTag(this XmlStreamWriter w, string a0) { w.WriteEndTag(a0); return w; }  // ENDTAG
  internal static XmlStreamWriter VAppendCopyEscaped(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
  internal static XmlStreamWriter VAppendLiteral(this XmlStreamWriter w, string a0) { w.Append(a0); return w; }  // NAME
- internal static XmlStreamWriter VChangeLength(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter VChangeLength(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter Valid(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter ValidateBuffer(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter ValidateCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
@@ -2496,7 +2496,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter WriteAscii(this XmlStreamWriter w, char a0) { w.Append(a0); return w; }  // RAW
  internal static XmlStreamWriter WriteAscii(this XmlStreamWriter w, char a0, char a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
  internal static XmlStreamWriter WriteAscii(this XmlStreamWriter w, char a0, char a1, char a2) { w.Append(a0); w.Append(a1); w.Append(a2); return w; }  // RAW
- internal static XmlStreamWriter WriteAscii(this XmlStreamWriter w, string a0, int a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
+ internal static XmlStreamWriter WriteAscii(this XmlStreamWriter w, string a0, int a1) { w.Append(a0); return w; }  // RAW (a1: the length of a0)
  internal static XmlStreamWriter WriteAsciiChar(this XmlStreamWriter w, char a0) { w.Append(a0); return w; }  // RAW
  internal static XmlStreamWriter WriteAsciiChars(this XmlStreamWriter w, char a0, char a1, char a2) { w.Append(a0); w.Append(a1); w.Append(a2); return w; }  // RAW
  internal static XmlStreamWriter WriteAsciiEndTag(this XmlStreamWriter w, string a0) { w.WriteEndTag(a0); return w; }  // ENDTAG
@@ -2545,7 +2545,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter WriteByte__(this XmlStreamWriter w, char a0) { w.Append(a0); return w; }  // RAW
  internal static XmlStreamWriter WriteByte__(this XmlStreamWriter w, char a0, char a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
  internal static XmlStreamWriter WriteByte__(this XmlStreamWriter w, char a0, char a1, char a2) { w.Append(a0); w.Append(a1); w.Append(a2); return w; }  // RAW
- internal static XmlStreamWriter WriteBytes(this XmlStreamWriter w, byte a0, int a1, int a2) { w.Append((char)a0); w.Append(a1); w.Append(a2); return w; }  // RAW
+ internal static XmlStreamWriter WriteBytes(this XmlStreamWriter w, byte a0, int a1, int a2) { w.Append((char)a0); w.Append((char)a1); w.Append((char)a2); return w; }  // RAW (character codes)
  internal static XmlStreamWriter WriteBytes(this XmlStreamWriter w, char a0, char a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
  internal static XmlStreamWriter WriteBytes(this XmlStreamWriter w, char a0, char a1, char a2) { w.Append(a0); w.Append(a1); w.Append(a2); return w; }  // RAW
  internal static XmlStreamWriter WriteBytesClosingTag(this XmlStreamWriter w, string a0) { w.WriteEndTag(a0); return w; }  // ENDTAG
@@ -2889,7 +2889,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter WriteTAB(this XmlStreamWriter w, char a0, char a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
  internal static XmlStreamWriter WriteTAB(this XmlStreamWriter w, char a0, char a1, char a2) { w.Append(a0); w.Append(a1); w.Append(a2); return w; }  // RAW
  internal static XmlStreamWriter WriteTAB(this XmlStreamWriter w, string a0) { w.Append(a0); return w; }  // RAW
- internal static XmlStreamWriter WriteTAB(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // RAW
+ internal static XmlStreamWriter WriteTAB(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter WriteTag(this XmlStreamWriter w, string a0) { w.Append(a0); return w; }  // RAW
  internal static XmlStreamWriter WriteTag(this XmlStreamWriter w, char a0) { w.Append(a0); return w; }  // RAW
  internal static XmlStreamWriter WriteTag(this XmlStreamWriter w, char a0, char a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
@@ -2914,7 +2914,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter WriteU8(this XmlStreamWriter w, string a0) { w.Append(a0); return w; }  // NAME
  internal static XmlStreamWriter WriteUE(this XmlStreamWriter w, string a0) { w.WriteEndTag(a0); return w; }  // ENDTAG
  internal static XmlStreamWriter WriteUEncoded(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
- internal static XmlStreamWriter WriteUInt16(this XmlStreamWriter w, int a0, int a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
+ internal static XmlStreamWriter WriteUInt16(this XmlStreamWriter w, int a0, int a1) { w.Append((char)a0); w.Append((char)a1); return w; }  // RAW (character codes)
  internal static XmlStreamWriter WriteUInt32(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter WriteULtr(this XmlStreamWriter w, char a0) { w.Append(a0); return w; }  // RAW
  internal static XmlStreamWriter WriteULtr(this XmlStreamWriter w, char a0, char a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
@@ -3203,7 +3203,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter __AppendEscape(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
  internal static XmlStreamWriter __AppendEscaped(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
  internal static XmlStreamWriter __AssertLength(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter __CheckSize(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter __CheckSize(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter __EndTag(this XmlStreamWriter w, string a0) { w.WriteEndTag(a0); return w; }  // ENDTAG
  internal static XmlStreamWriter __EnsureCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter __EscapeString(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
@@ -3390,7 +3390,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter ipeAppend(this XmlStreamWriter w, char a0, char a1, char a2) { w.Append(a0); w.Append(a1); w.Append(a2); return w; }  // RAW
  internal static XmlStreamWriter ipeAppend(this XmlStreamWriter w, string a0) { w.Append(a0); return w; }  // RAW
  internal static XmlStreamWriter ipeAppendEscaped(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
- internal static XmlStreamWriter ipeBreakIfOverflow(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter ipeBreakIfOverflow(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter ipeCloseNode(this XmlStreamWriter w, string a0) { w.WriteEndTag(a0); return w; }  // ENDTAG
  internal static XmlStreamWriter lenIncr(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter length_AppendEndTag(this XmlStreamWriter w, string a0) { w.WriteEndTag(a0); return w; }  // ENDTAG
@@ -3433,7 +3433,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter nAssureBuffer(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter nEndTag(this XmlStreamWriter w, string a0) { w.WriteEndTag(a0); return w; }  // ENDTAG
  internal static XmlStreamWriter nGrowIfRequired(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter need(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter need(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter newElement(this XmlStreamWriter w, string a0) { w.WriteEndTag(a0); return w; }  // ENDTAG
  internal static XmlStreamWriter nl(this XmlStreamWriter w) { w.Append('\r'); w.Append('\n'); return w; }  // NL
  internal static XmlStreamWriter put(this XmlStreamWriter w, char a0) { w.Append(a0); return w; }  // RAW
