@@ -46,7 +46,7 @@ namespace ValreRex.ASLL
 			}
 
 			sbXml.Append(" DEST=\"");
-			if ((int) m_DEST < (int) CONSTANT_SPECIFICATION__SUBTYPES_ENUM.__Unknown__)
+			if ((int) m_DEST < (int) (CONSTANT_SPECIFICATION__SUBTYPES_ENUM)1)
 			{
 				sbXml.Append(v_CONSTANT_SPECIFICATION__SUBTYPES_ENUM[(int)m_DEST]);
 			}

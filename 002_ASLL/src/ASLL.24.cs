@@ -173,7 +173,7 @@ namespace ValreRex.ASLL
                 sbXml.__n34ba19e9bfdbd1b774bd8080(" xsi:type=\"DIAGNOSTIC-CLEAR-DIAGNOSTIC-INFORMATIONACCESS-PERMISSION-REF\"");
             }
             sbXml.__n34ba19e9bfdbd1b774bd8080(" DEST=\"");
-            if (m_DEST < DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM.____A1_to_org)
+            if (m_DEST < (DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM)1)
             {
                 sbXml.__nb34cdb7d35bdf9c33b336216(c.e.hy[(int)m_DEST]);
             }

@@ -50,7 +50,7 @@ namespace ValreRex.ASLL
                 sbXml.Add(" xsi:type=\"LIN-EVENT-TRIGGERED-FRAMELIN-UNCONDITIONAL-FRAME-REFSLIN-UNCONDITIONAL-FRAME-REF\"");
             }
             sbXml.Add(" DEST=\"");
-            if (DEST < LIN_UNCONDITIONAL_FRAME__SUBTYPES_ENUM.UNKNOWN)
+            if (DEST < (LIN_UNCONDITIONAL_FRAME__SUBTYPES_ENUM)1)
             {
                 sbXml.AddAscii(LIN_UNCONDITIONAL_FRAME__SUBTYPES_STRING.e[(int)DEST]);
             } 

@@ -54,7 +54,7 @@ namespace ValreRex.ASLL
 				if (sType != "BSW-SCHEDULABLE-ENTITYSCHEDULER-NAME-PREFIX-REF")
 					sbXml.Write(" xsi:type=\"BSW-SCHEDULABLE-ENTITYSCHEDULER-NAME-PREFIX-REF\"");
 				sbXml.Write(" DEST=\"");
-				if (m_DEST < BSW_SCHEDULER_NAME_PREFIX__SUBTYPES_ENUM.I)
+				if (m_DEST < (BSW_SCHEDULER_NAME_PREFIX__SUBTYPES_ENUM)1)
 					sbXml.WriteEnumName(Enums.BSW_SCHEDULER_NAME_PREFIX__SUBTYPES_ENUM[(int)m_DEST]);
 				sbXml.Write('"');
 				if (m_S != null)

@@ -60,7 +60,7 @@ namespace ValreRex.ASLL
 				sbXml.Append(" xsi:type=\"DIAGNOSTIC-ENABLE-CONDITION-PORT-MAPPINGPROCESS-REF\"");
 			}
 			sbXml.Append(" DEST=\"");
-			if (m_DEST < PROCESS_DESIGN__SUBTYPES_ENUM.__COUNT)
+			if (m_DEST < (PROCESS_DESIGN__SUBTYPES_ENUM)1)
 			{
 				sbXml.AppendRaw(ASLL_ENUMS_c.ProcessDesignSubtypes[(int)m_DEST]);
 			}
@@ -287,7 +287,7 @@ namespace ValreRex.ASLL
 				sbXml.Append(" xsi:type=\"DIAGNOSTIC-ENABLE-CONDITION-PORT-MAPPINGSWC-FLAT-SERVICE-DEPENDENCY-REF\"");
 			}
 			sbXml.Append(" DEST=\"");
-			if (m_DEST < SWC_SERVICE_DEPENDENCY__SUBTYPES_ENUM.__COUNT)
+			if (m_DEST < (SWC_SERVICE_DEPENDENCY__SUBTYPES_ENUM)1)
 			{
 				sbXml.AppendRaw(ASLL_ENUMS_c.SwcServiceDependencySubtypes[(int)m_DEST]);
 			}

@@ -55,7 +55,7 @@ namespace ValreRex.ASLL
 			}
 
 			sbXml.Append(" DEST=\"");
-			if (m_DEST < EXECUTABLE_ENTITY_ACTIVATION_REASON__SUBTYPES_ENUM.Count) 
+			if (m_DEST < (EXECUTABLE_ENTITY_ACTIVATION_REASON__SUBTYPES_ENUM)1) 
 			{
 				sbXml.AppendUnescaped(EnumStrings.ExecutableEntityActivationReasonSubtypes[(int)m_DEST]);
 			}

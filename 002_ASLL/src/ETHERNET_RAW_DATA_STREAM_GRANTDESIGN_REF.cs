@@ -47,7 +47,7 @@ namespace ValreRex.ASLL {
             }
 
             sbXml.Append(" DEST=\"");
-            if(m_DEST <= RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM.S_RAW_DATA_STREAM_GRANT_DESIGN) {
+            if(m_DEST <= (RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM)1) {
                 sbXml.Append(RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM__VALUES[(int)m_DEST]);
             }
             sbXml.Append('"');

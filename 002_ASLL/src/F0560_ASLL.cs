@@ -40,7 +40,7 @@ namespace ValreRex.ASLL
                 sbXml.Append(" xsi:type=\"HW-ELEMENT-REF-CONDITIONALHW-ELEMENT-REF\"");
             }
             sbXml.Append(" DEST=\"");
-            if (m_DEST < HW_ELEMENT__SUBTYPES_ENUM.__MAX_ENUM__)
+            if (m_DEST < (HW_ELEMENT__SUBTYPES_ENUM)1)
                 sbXml.AppendEnumValue(EnumTexts.HwElementSubtypes[(int)m_DEST]);
             sbXml.Append('"');
             if (m_S != null)

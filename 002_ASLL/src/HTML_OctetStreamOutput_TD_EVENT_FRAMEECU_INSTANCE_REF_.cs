@@ -73,7 +73,7 @@ namespace ValreRex.ASLL
         sbXml.Write(" xsi:type=\"TD-EVENT-FRAMEECU-INSTANCE-REF\""); // Complete declaration for type
       }
       sbXml.Write(" DEST=\"");
-      if (m_DEST < ECU_INSTANCE__SUBTYPES_ENUM._INVALID_ENUM_VALUE) // Attribute 1
+      if (m_DEST < (ECU_INSTANCE__SUBTYPES_ENUM)1) // Attribute 1
       {
         sbXml.WriteUnescaped(EnumTexts.EcuInstanceSubtypes[(int)m_DEST]);
       }

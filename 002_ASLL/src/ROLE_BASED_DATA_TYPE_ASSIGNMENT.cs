@@ -54,7 +54,7 @@ namespace ValreRex.ASLL
 				sbXml.Append( " xsi:type=\"ROLE-BASED-DATA-TYPE-ASSIGNMENTUSED-IMPLEMENTATION-DATA-TYPE-REF\"" );
 			}
 			sbXml.Append( " DEST=\"" );
-			if ( m_DEST < IMPLEMENTATION_DATA_TYPE__SUBTYPES_ENUM._Count )
+			if ( m_DEST < (IMPLEMENTATION_DATA_TYPE__SUBTYPES_ENUM)1 )
 			{
 				sbXml.AppendRaw( EnumNameTables.ImplementationDataTypeSubtypes[(int) m_DEST]/* DEST */ );
 			}

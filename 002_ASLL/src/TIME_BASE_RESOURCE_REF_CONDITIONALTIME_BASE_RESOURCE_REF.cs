@@ -62,7 +62,7 @@ namespace ValreRex.ASLL
             }
 
             sbXml.Write(" DEST=\"");
-            if (m_DEST < TIME_BASE_RESOURCE__SUBTYPES_ENUM.INVALID_TIME_BASE_RESOURCE__SUBTYPES)
+            if (m_DEST < (TIME_BASE_RESOURCE__SUBTYPES_ENUM)3)
                 sbXml.Write(TIME_BASE_RESOURCE__SUBTYPES_ENUM_List[(int)m_DEST]);
             sbXml.Write('"');
 

@@ -39,7 +39,7 @@ namespace ValreRex.ASLL
             }
             //Write attributes
             sbXml.Append(" DEST=\"");
-            if(m_DEST < PREDEFINED_VARIANT__SUBTYPES_ENUM.__undef_)
+            if(m_DEST < (PREDEFINED_VARIANT__SUBTYPES_ENUM)1)
             {
                 sbXml.AppendEnumValue(_EnumTables.PredefinedVariantSubtypes[(int)m_DEST]);
             }

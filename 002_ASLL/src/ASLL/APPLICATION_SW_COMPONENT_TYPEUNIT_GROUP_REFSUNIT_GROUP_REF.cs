@@ -47,7 +47,7 @@ namespace ValreRex.ASLL
         sbXml.Append(" xsi:type=\"APPLICATION-SW-COMPONENT-TYPEUNIT-GROUP-REFSUNIT-GROUP-REF\"");
       }
       sbXml.Append(" DEST=\"");
-      if(m_DEST<UNIT_GROUP__SUBTYPES_ENUM.IndexerError)
+      if(m_DEST<(UNIT_GROUP__SUBTYPES_ENUM)1)
         sbXml.AppendName(EnumNames.UNIT_GROUP__SUBTYPES_NAMES[(int)m_DEST]);
       sbXml.Append('"');
       if (m_S!=null)

@@ -53,7 +53,7 @@ public partial class ARBITRARY_EVENT_TRIGGERINGEVENT_REF : ARRefBase
             sbXml.Append(" xsi:type=\"ARBITRARY-EVENT-TRIGGERINGEVENT-REF\"");
         }
         sbXml.Append(" DEST=\"");
-        if (m_DEST < TIMING_DESCRIPTION_EVENT__SUBTYPES_ENUM.Count)
+        if (m_DEST < (TIMING_DESCRIPTION_EVENT__SUBTYPES_ENUM)29)
         {
             sbXml.AppendName(EnumNames.Tables.TimingDescriptionEventSubtypes[(int)m_DEST]);
         }

@@ -53,7 +53,7 @@ public partial class ARBITRARY_EVENT_TRIGGERINGTIMING_CONDITION_REF : ARRefBase
             sbXml.Append(" xsi:type=\"ARBITRARY-EVENT-TRIGGERINGTIMING-CONDITION-REF\"");
         }
         sbXml.Append(" DEST=\"");
-        if (m_DEST < TIMING_CONDITION__SUBTYPES_ENUM.Count)
+        if (m_DEST < (TIMING_CONDITION__SUBTYPES_ENUM)1)
         {
             sbXml.AppendName(EnumNames.Tables.TimingConditionSubtypes[(int)m_DEST]);
         }

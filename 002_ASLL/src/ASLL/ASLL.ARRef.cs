@@ -35,7 +35,7 @@ namespace ValreRex.ASLL
                 sbXml.Append((string) " xsi:type=\"DIAGNOSTIC-SERVICE-DATA-IDENTIFIER-PORT-MAPPINGDIAGNOSTIC-DATA-IDENTIFIER-REF\"");
             }
             sbXml.Append((string) " DEST=\"");
-            if (m_DEST < DIAGNOSTIC_DATA_IDENTIFIER__SUBTYPES_ENUM.__EMPTY_DEST)
+            if (m_DEST < (DIAGNOSTIC_DATA_IDENTIFIER__SUBTYPES_ENUM)1)
             {
                 sbXml.AppendRaw(EnumNames.DIAGNOSTIC_DATA_IDENTIFIER__SUBTYPES[(int) m_DEST]);
             }
@@ -253,7 +253,7 @@ namespace ValreRex.ASLL
                 sbXml.Append((string) " xsi:type=\"DIAGNOSTIC-SERVICE-DATA-IDENTIFIER-PORT-MAPPINGPROCESS-REF\"");
             }
             sbXml.Append((string) " DEST=\"");
-            if (m_DEST < PROCESS_DESIGN__SUBTYPES_ENUM.__EMPTY_DEST)
+            if (m_DEST < (PROCESS_DESIGN__SUBTYPES_ENUM)1)
             {
                 sbXml.AppendRaw(EnumNames.PROCESS_DESIGN__SUBTYPES[(int) m_DEST]);
             }

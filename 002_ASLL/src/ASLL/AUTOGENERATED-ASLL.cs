@@ -44,7 +44,7 @@ namespace ValreRex.ASLL
             if(sType != "DIAGNOSTIC-EVENT-TO-OPERATION-CYCLE-MAPPINGOPERATION-CYCLE-REF")
                 sbXml.Append(" xsi:type=\"DIAGNOSTIC-EVENT-TO-OPERATION-CYCLE-MAPPINGOPERATION-CYCLE-REF\"");
             sbXml.Append(" DEST=\"");
-            if(m_DEST < DIAGNOSTIC_OPERATION_CYCLE__SUBTYPES_ENUM.UNKNOWN)
+            if(m_DEST < (DIAGNOSTIC_OPERATION_CYCLE__SUBTYPES_ENUM)1)
                 sbXml.AppendEnumString(_XmlHelper.DIAGNOSTIC_OPERATION_CYCLE__SUBTYPES_ENUM[(int)m_DEST]);
             sbXml.Append('\"');
             if (m_S != null)

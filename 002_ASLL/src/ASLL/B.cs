@@ -55,7 +55,7 @@ namespace ValreRex.ASLL
 			if (sType != "EOC-EXECUTABLE-ENTITY-REFEXECUTABLE-REF")
 				sbXml.__n34ba19e9bfdbd1b774bd8080(" xsi:type=\"EOC-EXECUTABLE-ENTITY-REFEXECUTABLE-REF\"");
 			sbXml.__n34ba19e9bfdbd1b774bd8080(" DEST=\"");
-			if (this.m_DEST < EXECUTABLE_ENTITY__SUBTYPES_ENUM.__Last)
+			if (this.m_DEST < (EXECUTABLE_ENTITY__SUBTYPES_ENUM)6)
 				sbXml.__nb34cdb7d35bdf9c33b336216(c.e.bb[(int)this.m_DEST]);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('"');
 			if (this.m_S != null)

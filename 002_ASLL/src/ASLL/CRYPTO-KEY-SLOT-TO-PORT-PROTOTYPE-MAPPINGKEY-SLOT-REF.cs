@@ -49,7 +49,7 @@ namespace ValreRex.ASLL
 			if (sType != "CRYPTO-KEY-SLOT-TO-PORT-PROTOTYPE-MAPPINGKEY-SLOT-REF")
 				sbXml.Append(" xsi:type=\"CRYPTO-KEY-SLOT-TO-PORT-PROTOTYPE-MAPPINGKEY-SLOT-REF\"");
 			sbXml.Append(" DEST=\"");
-			if (m_DEST < CRYPTO_KEY_SLOT__SUBTYPES_ENUM.UNKNOWN) { sbXml.AppendRaw(EnumStrings.CryptoKeySlotSubtypes[(int)m_DEST]); }
+			if (m_DEST < (CRYPTO_KEY_SLOT__SUBTYPES_ENUM)1) { sbXml.AppendRaw(EnumStrings.CryptoKeySlotSubtypes[(int)m_DEST]); }
 			sbXml.Append('"');
 			if (m_S != null)
 			{

@@ -56,7 +56,7 @@ namespace ValreRex.ASLL
         sbXml.Write(" xsi:type=\"DIAGNOSTIC-READ-MEMORY-BY-ADDRESSMEMORY-RANGE-REFSMEMORY-RANGE-REF\"");
       }
       sbXml.Write(" DEST=\"");
-      if (m_DEST < DIAGNOSTIC_MEMORY_IDENTIFIER__SUBTYPES_ENUM.__UNKNOWN)
+      if (m_DEST < (DIAGNOSTIC_MEMORY_IDENTIFIER__SUBTYPES_ENUM)1)
       {
         sbXml.Write(EnumTexts.DiagnosticMemoryIdentifierSubtypes[(int)m_DEST]);
       }

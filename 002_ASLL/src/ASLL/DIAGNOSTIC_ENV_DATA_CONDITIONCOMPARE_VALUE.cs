@@ -41,14 +41,14 @@ namespace ValreRex.ASLL
 			
 		}
 		
-		public void ToXml(Helper.XmlStreamWriter sbXml, string sTag)
+		public void ToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
 		{
             Guard.Check();
 			ToXmlElement(sbXml, sTag);
             sbXml.Append("\r\n");
 		}
 		    
-		internal void ToXmlElement(Helper.XmlStreamWriter sbXml, string sTag)
+		internal void ToXmlElement(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
 		{
 			int iLength = 5 + sTag.Length;
 			sbXml.Capacity((uint)iLength);

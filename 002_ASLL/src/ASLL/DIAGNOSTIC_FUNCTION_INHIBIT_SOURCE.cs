@@ -190,7 +190,7 @@ namespace ValreRex.ASLL
             }
 
             sbXml.Write(" DEST=\"");
-            if (m_DEST < DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP__SUBTYPES_ENUM.__ENUM_NULL__) sbXml.WriteName(EnumStrings.DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP__SUBTYPES_ENUM[(int)m_DEST]);
+            if (m_DEST < (DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP__SUBTYPES_ENUM)1) sbXml.WriteName(EnumStrings.DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP__SUBTYPES_ENUM[(int)m_DEST]);
             sbXml.Write('\"');
             if (m_S != null)
             {

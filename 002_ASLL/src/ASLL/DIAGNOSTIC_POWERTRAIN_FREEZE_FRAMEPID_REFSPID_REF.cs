@@ -39,7 +39,7 @@ namespace ValreRex.ASLL
 				sbXml.Append(" xsi:type=\"DIAGNOSTIC-POWERTRAIN-FREEZE-FRAMEPID-REFSPID-REF\"");
 			}
 			sbXml.Append(" DEST=\"");
-			if ((int)m_DEST < (int)DIAGNOSTIC_PARAMETER_IDENTIFIER__SUBTYPES_ENUM._ENUM_MAX)
+			if ((int)m_DEST < (int)(DIAGNOSTIC_PARAMETER_IDENTIFIER__SUBTYPES_ENUM)1)
 			{
 				sbXml.AppendRaw(DIAGNOSTIC_PARAMETER_IDENTIFIER__SUBTYPES_ENUM_MAP.As[(int)m_DEST]);
 			}

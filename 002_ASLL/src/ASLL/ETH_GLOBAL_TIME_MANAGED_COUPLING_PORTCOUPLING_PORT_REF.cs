@@ -122,7 +122,7 @@ namespace ValreRex.ASLL
         {
           s.__nfbf985a0b409cfd823ca7453 = (s.__nfbf985a0b409cfd823ca7453 + 5u);
           if (bDEST)
-            throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.__n01d71e31d93476399d06b252() /* tag 'DEST' specified twice. */, "DEST", s.__nc56c8504fd170a4b9af90909);
+            throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.__n01d71e31d93476399d06b252 /* tag 'DEST' specified twice. */, "DEST", s.__nc56c8504fd170a4b9af90909);
           o.m_DEST = (COUPLING_PORT__SUBTYPES_ENUM)s.__n94e3eb4631c0de35e1c1c7c6(__n684b1f225fd7a3723061e63b.gs);
           bDEST = true;
         }
@@ -133,7 +133,7 @@ namespace ValreRex.ASLL
           {
             s.__nfbf985a0b409cfd823ca7453 = (s.__nfbf985a0b409cfd823ca7453 + 2u);
             if (bS)
-              throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.__n01d71e31d93476399d06b252() /* tag 'S' specified twice. */, "S", s.__nc56c8504fd170a4b9af90909);
+              throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.__n01d71e31d93476399d06b252 /* tag 'S' specified twice. */, "S", s.__nc56c8504fd170a4b9af90909);
             o.m_S = s.__n895a7a184db74916e849a5ff();
             bS = true;
           }
@@ -144,7 +144,7 @@ namespace ValreRex.ASLL
             {
               s.__nfbf985a0b409cfd823ca7453 = (s.__nfbf985a0b409cfd823ca7453 + 2u);
               if (bT)
-                throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.__n01d71e31d93476399d06b252() /* tag 'T' specified twice. */, "T", s.__nc56c8504fd170a4b9af90909);
+                throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.__n01d71e31d93476399d06b252 /* tag 'T' specified twice. */, "T", s.__nc56c8504fd170a4b9af90909);
               o.m_T = s.__n895a7a184db74916e849a5ff();
               bT = true;
             }
@@ -157,7 +157,7 @@ namespace ValreRex.ASLL
               {
                 s.__nfbf985a0b409cfd823ca7453 = (s.__nfbf985a0b409cfd823ca7453 + 5u);
                 if (bBASE)
-                  throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.__n01d71e31d93476399d06b252() /* tag 'BASE' specified twice. */, "BASE", s.__nc56c8504fd170a4b9af90909);
+                  throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.__n01d71e31d93476399d06b252 /* tag 'BASE' specified twice. */, "BASE", s.__nc56c8504fd170a4b9af90909);
                 o.m_BASE = s.__n895a7a184db74916e849a5ff();
                 bBASE = true;
               }
@@ -172,7 +172,7 @@ namespace ValreRex.ASLL
                 {
                   s.__nfbf985a0b409cfd823ca7453 = (s.__nfbf985a0b409cfd823ca7453 + 16u);
                   if (bBLUEPRINT_VALUE)
-                    throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.__n01d71e31d93476399d06b252() /* tag 'BLUEPRINT-VALUE' specified twice. */, "BLUEPRINT-VALUE", s.__nc56c8504fd170a4b9af90909);
+                    throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.__n01d71e31d93476399d06b252 /* tag 'BLUEPRINT-VALUE' specified twice. */, "BLUEPRINT-VALUE", s.__nc56c8504fd170a4b9af90909);
                   o.m_BLUEPRINT_VALUE = s.__n895a7a184db74916e849a5ff();
                   bBLUEPRINT_VALUE = true;
                 }
@@ -185,7 +185,7 @@ namespace ValreRex.ASLL
                   {
                     s.__nfbf985a0b409cfd823ca7453 = (s.__nfbf985a0b409cfd823ca7453 + 6u);
                     if (bINDEX)
-                      throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.__n01d71e31d93476399d06b252() /* tag 'INDEX' specified twice. */, "INDEX", s.__nc56c8504fd170a4b9af90909);
+                      throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.__n01d71e31d93476399d06b252 /* tag 'INDEX' specified twice. */, "INDEX", s.__nc56c8504fd170a4b9af90909);
                     o.m_INDEX = s.__n895a7a184db74916e849a5ff();
                     bINDEX = true;
                   }
@@ -208,7 +208,7 @@ namespace ValreRex.ASLL
       s.__n24ab43d3dfc57203cd8291af = null;
       if (!bDEST)
       {
-        throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.__nd6553c9c9ea091e4bb651b4f()/* Missing expected required (not nullable) attribute or element: 'ETH-GLOBAL-TIME-MANAGED-COUPLING-PORTCOUPLING-PORT-REF' */, "ETH-GLOBAL-TIME-MANAGED-COUPLING-PORTCOUPLING-PORT-REF", s.__nc56c8504fd170a4b9af90909);
+        throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.__nd6553c9c9ea091e4bb651b4f/* Missing expected required (not nullable) attribute or element: 'ETH-GLOBAL-TIME-MANAGED-COUPLING-PORTCOUPLING-PORT-REF' */, "ETH-GLOBAL-TIME-MANAGED-COUPLING-PORTCOUPLING-PORT-REF", s.__nc56c8504fd170a4b9af90909);
       }
       bScanEndTag = true;
       if (*(ushort*)((byte*)__n6045912dfca806d1449910ff.gch + (s.__nfbf985a0b409cfd823ca7453 * 2)) == (ushort)62)

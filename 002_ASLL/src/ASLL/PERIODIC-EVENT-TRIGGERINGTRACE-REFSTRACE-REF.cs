@@ -76,7 +76,7 @@ namespace ValreRex.ASLL
 			  sbXml.AppendSafe(" xsi:type=\"PERIODIC-EVENT-TRIGGERINGTRACE-REFSTRACE-REF\"");
 			// attDEST
 			sbXml.AppendSafe(" DEST=\"");
-			if (m_DEST < TRACEABLE__SUBTYPES_ENUM.UNKNOWN)
+			if (m_DEST < (TRACEABLE__SUBTYPES_ENUM)18)
 			  sbXml.AppendSafe(c.e.ar[(int)(m_DEST)]);
 			sbXml.AppendSafe('"');
 			// attS

@@ -66,7 +66,7 @@ namespace ValreRex.ASLL
 			//
 
 			sbXml.Write(" DEST=\"");
-			if (m_DEST < EXECUTABLE__SUBTYPES_ENUM.Empty) sbXml.WriteRaw(Xsd.EnumNames.ExecutableSubtypes[(int)m_DEST]);
+			if (m_DEST < (EXECUTABLE__SUBTYPES_ENUM)1) sbXml.WriteRaw(Xsd.EnumNames.ExecutableSubtypes[(int)m_DEST]);
 			sbXml.Write('"');
 			if (m_S != null)
 			{

@@ -59,7 +59,7 @@ public partial class SW_DATA_DEF_PROPS_CONDITIONALUNIT_REF : ARRefBase
 			sbXml.Append(" xsi:type=\"SW-DATA-DEF-PROPS-CONDITIONALUNIT-REF\"");
 		}
 		sbXml.Append(" DEST=\"");
-		if (m_DEST < UNIT__SUBTYPES_ENUM.UNIT__SUBTYPES__UNKNOWN)
+		if (m_DEST < (UNIT__SUBTYPES_ENUM)1)
 		{
 			sbXml.Append(UNIT__SUBTYPES_ENUM_ext.ToXmlString[(int)m_DEST]);
 		}

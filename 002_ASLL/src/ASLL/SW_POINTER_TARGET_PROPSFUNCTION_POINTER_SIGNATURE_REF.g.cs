@@ -43,7 +43,7 @@ namespace ValreRex.ASLL
 		/// <summary>Generates &lt;SW-POINTER-TARGET-PROPSFUNCTION-POINTER-SIGNATURE-REF&gt; XML element.</summary>
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			if(EnumTables.Strings.BswModuleEntrySubtypes.Length != (int)BSW_MODULE_ENTRY__SUBTYPES_ENUM.MAXVALUE) throw new ApplicationException("System internal error (enumeration table has wrong number of values)");
+			if(EnumTables.Strings.BswModuleEntrySubtypes.Length != (int)(BSW_MODULE_ENTRY__SUBTYPES_ENUM)1) throw new ApplicationException("System internal error (enumeration table has wrong number of values)");
 			ToXmlSub(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
 		}
@@ -109,7 +109,7 @@ namespace ValreRex.ASLL
 		/// <summary>Constructs SW-POINTER-TARGET-PROPSFUNCTION-POINTER-SIGNATURE-REF class from XML.</summary>
 		public static SW_POINTER_TARGET_PROPSFUNCTION_POINTER_SIGNATURE_REF FromXml(string sXml)
 		{
-			if(EnumTables.Strings.BswModuleEntrySubtypes.Length != (int)BSW_MODULE_ENTRY__SUBTYPES_ENUM.MAXVALUE) throw new ApplicationException("System internal error (enumeration table has wrong number of values)");
+			if(EnumTables.Strings.BswModuleEntrySubtypes.Length != (int)(BSW_MODULE_ENTRY__SUBTYPES_ENUM)1) throw new ApplicationException("System internal error (enumeration table has wrong number of values)");
 			using(XmlScanner s = new XmlScanner(sXml, "FUNCTION-POINTER-SIGNATURE-REF", false))
 			{
 				bool bScanEndTag;

@@ -63,7 +63,7 @@ namespace ValreRex.ASLL
 
          // DEST    
         sbXml.Append( " DEST=\"" );
-        if ( m_DEST < TRANSFORMATION_TECHNOLOGY__SUBTYPES_ENUM.__Ignore_or_Unsupported_Tag_Or_Atribute )
+        if ( m_DEST < (TRANSFORMATION_TECHNOLOGY__SUBTYPES_ENUM)1 )
         {
             sbXml.AppendRaw( enString.Names[ (int)m_DEST ] );    
         }

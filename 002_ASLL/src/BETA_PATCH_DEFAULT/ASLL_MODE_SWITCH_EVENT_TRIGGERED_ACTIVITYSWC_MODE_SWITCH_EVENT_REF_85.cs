@@ -35,7 +35,7 @@ namespace ValreRex.ASLL
                 sbXml.StreamAppend(" xsi:type=\"MODE-SWITCH-EVENT-TRIGGERED-ACTIVITYSWC-MODE-SWITCH-EVENT-REF\"");
             }
             sbXml.StreamAppend(" DEST=\"");
-            if (m_DEST < SWC_MODE_SWITCH_EVENT__SUBTYPES_ENUM._UNKNOWNENUM)
+            if (m_DEST < (SWC_MODE_SWITCH_EVENT__SUBTYPES_ENUM)1)
             {
                 sbXml.StreamAppendValue(EnumQ.SwcModeSwitchEventSubtypes[(int)m_DEST]);
             }

@@ -37,7 +37,7 @@ namespace ValreRex.ASLL
 			}
 
 			sbXml.Append(" DEST=\"");
-			if (m_DEST < FM_ATTRIBUTE_DEF__SUBTYPES_ENUM.__FM_ATTRIBUTE_DEF__SUBTYPES_ENUM_MAX)
+			if (m_DEST < (FM_ATTRIBUTE_DEF__SUBTYPES_ENUM)1)
 			{
 				sbXml.AppendRaw(FM_ATTRIBUTE_DEF__SubTypes_EnumExtensions.g_asSerialise[(int)m_DEST]);
 			}

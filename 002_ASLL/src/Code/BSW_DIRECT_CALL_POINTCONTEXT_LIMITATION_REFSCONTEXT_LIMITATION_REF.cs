@@ -58,7 +58,7 @@ namespace ValreRex.ASLL
              // Start of simple for BSW-DISTINGUISHED-PARTITION__SUBTYPES-ENUM/attribute::DEST
             sbXml.AppendChars(" DEST=\"");
 
-            if (m_DEST < BSW_DISTINGUISHED_PARTITION__SUBTYPES_ENUM.xxLastEnumValuexx)
+            if (m_DEST < (BSW_DISTINGUISHED_PARTITION__SUBTYPES_ENUM)1)
             {
                 sbXml.AppendXmlEscapeConv(__ENUMS.s_BSW_DISTINGUISHED_PARTITION__SUBTYPES_ENUM[(int) m_DEST]);
             }

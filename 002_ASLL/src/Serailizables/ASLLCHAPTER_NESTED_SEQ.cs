@@ -25,13 +25,13 @@ namespace ValreRex.ASLL
             get { return m_Choice3; }
             set { m_Choice3 = value;  }
         }
-        public void ToXml(Helper.XmlStreamWriter sbXml, string sTag)
+        public void ToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
 		{
 			__ToXmlSwitch(sbXml, sTag);
 			sbXml.WriteRaw('\r', '\n');
 
 		}
-        internal void __ToXmlSwitch(Helper.XmlStreamWriter sbXml, string sTag)
+        internal void __ToXmlSwitch(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
 		{
 			if(m_Choice != null) 
 			foreach(Object of in m_Choice)

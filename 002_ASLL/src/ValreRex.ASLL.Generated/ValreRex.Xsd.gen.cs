@@ -42,7 +42,7 @@ namespace ValreRex.ASLL
                 sbXml.W(@" xsi:type=""PDU-ACTIVATION-ROUTING-GROUPI-PDU-IDENTIFIER-UDP-REFSI-PDU-IDENTIFIER-UDP-REF""");
             }
             sbXml.W(@" DEST=""");
-            if (m_DEST < SO_CON_I_PDU_IDENTIFIER__SUBTYPES_ENUM.Invalid)
+            if (m_DEST < (SO_CON_I_PDU_IDENTIFIER__SUBTYPES_ENUM)1)
             {
                 sbXml.WName(ASLL.EnumNames.SoConIPduIdentifierSubtypes[(int)m_DEST]);
             }sbXml.W('"');

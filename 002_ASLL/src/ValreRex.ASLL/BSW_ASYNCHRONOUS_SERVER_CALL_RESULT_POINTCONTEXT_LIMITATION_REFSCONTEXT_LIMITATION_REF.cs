@@ -35,7 +35,7 @@ namespace ValreRex.ASLL {
 	
 			#region Serialize DEST
 			sbXml.Append(" DEST=\"");
-			if (m_DEST < BSW_DISTINGUISHED_PARTITION__SUBTYPES_ENUM.Unknown_enum) sbXml.AppendEnumValue(c_Atts_DEST.ats[(int)m_DEST]);
+			if (m_DEST < (BSW_DISTINGUISHED_PARTITION__SUBTYPES_ENUM)1) sbXml.AppendEnumValue(c_Atts_DEST.ats[(int)m_DEST]);
 			sbXml.Append('"');
 			#endregion //Serialize DEST
 			#region Serialize S

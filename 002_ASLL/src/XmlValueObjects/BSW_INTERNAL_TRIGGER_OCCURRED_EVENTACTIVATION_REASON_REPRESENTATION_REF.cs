@@ -50,7 +50,7 @@ namespace ValreRex.ASLL
                 sbXml.__n34ba19e9bfdbd1b774bd8080(" xsi:type=\"BSW-INTERNAL-TRIGGER-OCCURRED-EVENTACTIVATION-REASON-REPRESENTATION-REF\"");
 
 			sbXml.__n34ba19e9bfdbd1b774bd8080(" DEST=\"");
-			if (m_DEST < EXECUTABLE_ENTITY_ACTIVATION_REASON__SUBTYPES_ENUM.INVALID)
+			if (m_DEST < (EXECUTABLE_ENTITY_ACTIVATION_REASON__SUBTYPES_ENUM)1)
                 sbXml.__nb34cdb7d35bdf9c33b336216(EnumStrings.ExecutableEntityActivationReasonSubtypes[(int)m_DEST]);
             sbXml.__n34ba19e9bfdbd1b774bd8080('"');
 

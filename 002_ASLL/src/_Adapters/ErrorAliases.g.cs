@@ -3349,6 +3349,8 @@ namespace ValreRex.Xml.Helper.ErrorNames
             internal static global::ValreRex.Xml.Helper.Error xseRequiredAttributeNotFound => global::ValreRex.Xml.Helper.Error.MissingAttributeInClass;
             internal static global::ValreRex.Xml.Helper.Error xsiea_repeated => global::ValreRex.Xml.Helper.Error.AttributeAlreadyDefined;
             internal static global::ValreRex.Xml.Helper.Error xsiea_required => global::ValreRex.Xml.Helper.Error.ElementNotOptional;
+            internal static global::ValreRex.Xml.Helper.Error eAlreadyDefined => global::ValreRex.Xml.Helper.Error.AttributeAlreadyDefined;
+            internal static global::ValreRex.Xml.Helper.Error E_3010 => global::ValreRex.Xml.Helper.Error.AttributeAlreadyDefined;
         }
     }
 }

@@ -46,6 +46,10 @@ namespace ValreRex.ASLL
     {
         internal static APPLICATION_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Read(s, out b);
     }
+    public partial class APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFS
+    {
+        internal static APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
     public partial class AP_APPLICATION_ERRORERROR_DOMAIN_REF
     {
         internal static AP_APPLICATION_ERRORERROR_DOMAIN_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -401,6 +405,10 @@ namespace ValreRex.ASLL
     {
         internal static CAN_NM_NODESHORT_NAME_FRAGMENTS FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class CAN_NM_NODETX_NM_PDU_REFS
+    {
+        internal static CAN_NM_NODETX_NM_PDU_REFS FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXmlRead(s, out b);
+    }
     public partial class CAN_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS
     {
         internal static CAN_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS CAN_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS_1FromXml(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
@@ -607,6 +615,10 @@ namespace ValreRex.ASLL
     {
         internal static COUPLING_PORT_CONNECTIONSECOND_PORT_REF ToXml(global::Native.XmlStreamScanner s, out bool b) => cug(s, out b);
     }
+    public partial class COUPLING_PORT_DETAILSLAST_EGRESS_SCHEDULER_REF
+    {
+        internal static COUPLING_PORT_DETAILSLAST_EGRESS_SCHEDULER_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class COUPLING_PORT_RATE_POLICYV_LAN_REFS
     {
         internal static COUPLING_PORT_RATE_POLICYV_LAN_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
@@ -663,6 +675,14 @@ namespace ValreRex.ASLL
     {
         internal static CRYPTO_CERTIFICATE_INTERFACESHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class CRYPTO_CERTIFICATE_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_CERTIFICATE_REF
+    {
+        internal static CRYPTO_CERTIFICATE_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_CERTIFICATE_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class CRYPTO_CERTIFICATE_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_KEY_SLOT_REFSCRYPTO_KEY_SLOT_REF
+    {
+        internal static CRYPTO_CERTIFICATE_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_KEY_SLOT_REFSCRYPTO_KEY_SLOT_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class CRYPTO_CERTIFICATE_TO_PORT_PROTOTYPE_MAPPINGCRYPTO_CERTIFICATE_REF
     {
         internal static CRYPTO_CERTIFICATE_TO_PORT_PROTOTYPE_MAPPINGCRYPTO_CERTIFICATE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => CRYPTO_CERTIFICATE_TO_PORT_PROTOTYPE_MAPPINGCRYPTO_CERTIFICATE_REF_FromXmlScanner(s, out b);
@@ -692,6 +712,10 @@ namespace ValreRex.ASLL
         internal static CRYPTO_R_PORT_COM_SPEC FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static CRYPTO_R_PORT_COM_SPEC FromXml_(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static CRYPTO_R_PORT_COM_SPEC FromXml_EZa91q(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class CRYPTO_SERVICE_CERTIFICATENEXT_HIGHER_CERTIFICATE_REF
+    {
+        internal static CRYPTO_SERVICE_CERTIFICATENEXT_HIGHER_CERTIFICATE_REF scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class CRYPTO_SERVICE_CERTIFICATESHORT_NAME_FRAGMENTS
     {
@@ -766,6 +790,10 @@ namespace ValreRex.ASLL
     public partial class DATA_RECEIVE_ERROR_EVENTSTART_ON_EVENT_REF
     {
         internal static DATA_RECEIVE_ERROR_EVENTSTART_ON_EVENT_REF FromXmlPart(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DATA_SEND_COMPLETED_EVENTACTIVATION_REASON_REPRESENTATION_REF
+    {
+        internal static DATA_SEND_COMPLETED_EVENTACTIVATION_REASON_REPRESENTATION_REF FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class DATA_SEND_COMPLETED_EVENTEVENT_SOURCE_REF
     {
@@ -1299,6 +1327,10 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_FOREIGN_REFERENCE_DEFSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlEvil(s, out b);
     }
+    public partial class ECUC_INSTANCE_REFERENCE_VALUEDEFINITION_REF
+    {
+        internal static ECUC_INSTANCE_REFERENCE_VALUEDEFINITION_REF FromXmlData(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class ECUC_INTEGER_PARAM_DEFRELATED_TRACE_ITEM_REF
     {
         internal static ECUC_INTEGER_PARAM_DEFRELATED_TRACE_ITEM_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan_ECUC_INTEGER_PARAM_DEFRELATED_TRACE_ITEM_REF(s, out b);
@@ -1755,6 +1787,11 @@ namespace ValreRex.ASLL
     {
         internal static IMPLEMENTATION_ELEMENT_IN_PARAMETER_INSTANCE_REFTARGET_REF XmlScanNestedType(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class INCLUDED_DATA_TYPE_SET
+    {
+        internal static INCLUDED_DATA_TYPE_SET FromXmlCustom(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static INCLUDED_DATA_TYPE_SET FromXmlSet(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class INCLUDED_DATA_TYPE_SETDATA_TYPE_REFSDATA_TYPE_REF
     {
         internal static INCLUDED_DATA_TYPE_SETDATA_TYPE_REFSDATA_TYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => XmlScanNestedType(s, out b);
@@ -1918,6 +1955,10 @@ namespace ValreRex.ASLL
     {
         internal static J_1939_TP_NODECONNECTOR_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => J_1939_TP_NODECONNECTOR_REF_parse(s, out b);
     }
+    public partial class J_1939_TP_NODETP_ADDRESS_REF
+    {
+        internal static J_1939_TP_NODETP_ADDRESS_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => hyu(s, out b);
+    }
     public partial class LIFE_CYCLE_INFO_SETSHORT_NAME_FRAGMENTS
     {
         internal static LIFE_CYCLE_INFO_SETSHORT_NAME_FRAGMENTS FromArXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
@@ -2036,6 +2077,10 @@ namespace ValreRex.ASLL
     {
         internal static MC_PARAMETER_ELEMENT_GROUPROM_LOCATION_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Lexer(s, out b);
     }
+    public partial class MC_SUPPORT_DATAMEASURABLE_SYSTEM_CONSTANT_VALUES_REFSMEASURABLE_SYSTEM_CONSTANT_VALUES_REF
+    {
+        internal static MC_SUPPORT_DATAMEASURABLE_SYSTEM_CONSTANT_VALUES_REFSMEASURABLE_SYSTEM_CONSTANT_VALUES_REF ild(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
     public partial class MC_SW_EMULATION_METHOD_SUPPORTELEMENT_GROUPS
     {
         internal static MC_SW_EMULATION_METHOD_SUPPORTELEMENT_GROUPS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlINTERNAL(s, out b);
@@ -2093,6 +2138,14 @@ namespace ValreRex.ASLL
         internal static META_CLASS_NAME FromXml(global::Native.XmlStreamScanner s, out bool b) => ock(s, out b);
         internal static META_CLASS_NAME ScanXml(global::Native.XmlStreamScanner s, out bool b) => ock(s, out b);
     }
+    public partial class METHOD_MAPPINGCLIENT_SERVER_OPERATION_REF
+    {
+        internal static METHOD_MAPPINGCLIENT_SERVER_OPERATION_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => inc(s, out b);
+    }
+    public partial class METHOD_MAPPINGMETHOD_REF
+    {
+        internal static METHOD_MAPPINGMETHOD_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => ind(s, out b);
+    }
     public partial class METHOD_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static METHOD_MAPPINGSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => inb(s, out b);
@@ -2133,6 +2186,10 @@ namespace ValreRex.ASLL
     public partial class MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS
     {
         internal static MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class MODE_SWITCH_EVENT_TRIGGERED_ACTIVITYSWC_MODE_SWITCH_EVENT_REF
+    {
+        internal static MODE_SWITCH_EVENT_TRIGGERED_ACTIVITYSWC_MODE_SWITCH_EVENT_REF FromScanner(global::Native.XmlStreamScanner s, out bool b) => ReadXmlSubtree(s, out b);
     }
     public partial class MODE_SWITCH_INTERFACESHORT_NAME_FRAGMENTS
     {
@@ -2370,6 +2427,13 @@ namespace ValreRex.ASLL
     {
         internal static PORT_PROTOTYPE_BLUEPRINT_INIT_VALUEDATA_PROTOTYPE_REF jrp(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF
+    {
+        internal static PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF
     {
         internal static PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -2559,6 +2623,10 @@ namespace ValreRex.ASLL
     public partial class REST_INTEGER_PROPERTY_DEFSHORT_NAME_FRAGMENTS
     {
         internal static REST_INTEGER_PROPERTY_DEFSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlFragment(s, out b);
+    }
+    public partial class REST_OBJECT_REFOBJECT_REFS
+    {
+        internal static REST_OBJECT_REFOBJECT_REFS __Scan_REST_OBJECT_REFOBJECT_REFS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class REST_OBJECT_REFSHORT_NAME_FRAGMENTS
     {
@@ -2775,6 +2843,10 @@ namespace ValreRex.ASLL
     public partial class SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGEVENT_HANDLER_REFS
     {
         internal static SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGEVENT_HANDLER_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
+    public partial class SENDER_RECEIVER_TO_SIGNAL_MAPPINGEVENT_HANDLER_REFS
+    {
+        internal static SENDER_RECEIVER_TO_SIGNAL_MAPPINGEVENT_HANDLER_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class SENSOR_ACTUATOR_SW_COMPONENT_TYPESENSOR_ACTUATOR_REF
     {
@@ -2999,6 +3071,10 @@ namespace ValreRex.ASLL
     {
         internal static SPORADIC_EVENT_TRIGGERINGTRACE_REFS _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
+    public partial class STATE_DEPENDENT_STARTUP_CONFIGEXECUTION_DEPENDENCYS
+    {
+        internal static STATE_DEPENDENT_STARTUP_CONFIGEXECUTION_DEPENDENCYS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class STATE_DEPENDENT_STARTUP_CONFIGFUNCTION_GROUP_STATE_IREFS
     {
         internal static STATE_DEPENDENT_STARTUP_CONFIGFUNCTION_GROUP_STATE_IREFS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -3106,6 +3182,10 @@ namespace ValreRex.ASLL
     public partial class SW_DATA_DEPENDENCY_ARGS_NESTED_SEQ2MC_DATA_INSTANCE_VAR_REF
     {
         internal static SW_DATA_DEPENDENCY_ARGS_NESTED_SEQ2MC_DATA_INSTANCE_VAR_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class SW_POINTER_TARGET_PROPSFUNCTION_POINTER_SIGNATURE_REF
+    {
+        internal static SW_POINTER_TARGET_PROPSFUNCTION_POINTER_SIGNATURE_REF ScanInternal(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
     public partial class SW_RECORD_LAYOUTSHORT_NAME_FRAGMENTS
     {

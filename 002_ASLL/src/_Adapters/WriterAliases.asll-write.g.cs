@@ -30,4 +30,7 @@ internal static class XmlStreamWriterAliases_asll_write {
  internal static XmlStreamWriter Append(this XmlStreamWriter w, XString a0) { w.WriteEscaped(a0); return w; }  // ESC (mixed text)
  internal static XmlStreamWriter WriteLine(this XmlStreamWriter w, char a0) { w.WriteLine(a0.ToString()); return w; }  // RAW + NL
  internal static XmlStreamWriter strEscape(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
+ internal static XmlStreamWriter WriteLiteral<T>(this XmlStreamWriter w, params char[] a0) { w.Append(a0); return w; }  // RAW (called as WriteLiteral<char>; T only names the argument type)
+ internal static XmlStreamWriter Append<T>(this XmlStreamWriter w, char a0) { w.Append(a0); return w; }  // RAW (called as Append<char>; T only names the argument type)
+ internal static XmlStreamWriter Append<T>(this XmlStreamWriter w, string a0) { w.Append(a0); return w; }  // RAW (called as Append<string>)
 }}

@@ -40,7 +40,7 @@ namespace ValreRex.ASLL
 			}
 			// m_DEST
 			sbXml.Append(" DEST=\"");
-			if ((int)this.m_DEST >= (int)SWC_SERVICE_DEPENDENCY__SUBTYPES_ENUM.__Max)
+			if ((int)this.m_DEST >= (int)(SWC_SERVICE_DEPENDENCY__SUBTYPES_ENUM)1)
 			{
 				sbXml.Append(((int)this.m_DEST).ToString());
 			}
@@ -280,7 +280,7 @@ namespace ValreRex.ASLL
 			}
 			// m_DEST
 			sbXml.Append(" DEST=\"");
-			if ((int)this.m_DEST >= (int)DIAGNOSTIC_FUNCTION_IDENTIFIER__SUBTYPES_ENUM.__Max)
+			if ((int)this.m_DEST >= (int)(DIAGNOSTIC_FUNCTION_IDENTIFIER__SUBTYPES_ENUM)1)
 			{
 				sbXml.Append(((int)this.m_DEST).ToString());
 			}

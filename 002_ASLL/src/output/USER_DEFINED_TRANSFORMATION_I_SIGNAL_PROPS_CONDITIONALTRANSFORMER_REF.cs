@@ -69,7 +69,7 @@ namespace ValreRex.ASLL
             }
 
             sbXml.Write(" DEST=\"");
-            if (m_DEST < TRANSFORMATION_TECHNOLOGY__SUBTYPES_ENUM._UNSUPPORTED)
+            if (m_DEST < (TRANSFORMATION_TECHNOLOGY__SUBTYPES_ENUM)1)
             {
                 sbXml.WriteString(EnumStrings.TRANSFORMATION_TECHNOLOGY__SUBTYPES_ENUM_Values[(int)m_DEST]);
             }

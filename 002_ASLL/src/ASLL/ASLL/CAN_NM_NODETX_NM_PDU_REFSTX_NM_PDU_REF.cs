@@ -92,7 +92,7 @@ namespace ValreRex.ASLL
 
 
 			sbXml.Append(" DEST=\"");
-			if (this.m_DEST != NM_PDU__SUBTYPES_ENUM.__unset)
+			if (this.m_DEST != (NM_PDU__SUBTYPES_ENUM)1)
 			{
 				sbXml.Append(Enum.GetName(typeof(NM_PDU__SUBTYPES_ENUM), this.m_DEST));
 			}

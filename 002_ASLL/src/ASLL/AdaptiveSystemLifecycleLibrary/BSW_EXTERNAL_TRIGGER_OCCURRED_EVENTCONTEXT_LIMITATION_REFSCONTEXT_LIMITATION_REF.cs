@@ -51,7 +51,7 @@ namespace ValreRex.ASLL
                 sbXml.Append(" xsi:type=\"BSW-EXTERNAL-TRIGGER-OCCURRED-EVENTCONTEXT-LIMITATION-REFSCONTEXT-LIMITATION-REF\"");
             }
             sbXml.Append(" DEST=\"");
-            if(m_DEST<BSW_DISTINGUISHED_PARTITION__SUBTYPES_ENUM.__END){ sbXml.AppendName(EnumNames.BSW_DISTINGUISHED_PARTITION__SUBTYPES_ENUM_names[(int)m_DEST]); }
+            if(m_DEST<(BSW_DISTINGUISHED_PARTITION__SUBTYPES_ENUM)1){ sbXml.AppendName(EnumNames.BSW_DISTINGUISHED_PARTITION__SUBTYPES_ENUM_names[(int)m_DEST]); }
             sbXml.Append('"');
             if(null!=m_S)
             {

@@ -44,7 +44,7 @@ namespace ValreRex.ASLL
 			if (sType != "EXECUTION-ORDER-CONSTRAINTBASE-COMPOSITION-REF") sbXml.Append(" xsi:type=\"").Append("EXECUTION-ORDER-CONSTRAINTBASE-COMPOSITION-REF").Append('\"');
 		
 			sbXml.Append(" DEST=\"");
-			if (this.m_DEST < COMPOSITION_SW_COMPONENT_TYPE__SUBTYPES_ENUM.Invalid) sbXml.Append(XmlEnum.COMPOSITION_SW_COMPONENT_TYPE__SUBTYPES[(int)this.m_DEST]);
+			if (this.m_DEST < (COMPOSITION_SW_COMPONENT_TYPE__SUBTYPES_ENUM)1) sbXml.Append(XmlEnum.COMPOSITION_SW_COMPONENT_TYPE__SUBTYPES[(int)this.m_DEST]);
 			sbXml.Append('\"');
 
 			if (this.m_S != null)

@@ -75,7 +75,7 @@ namespace ValreRex.ASLL
             }
             // <GLOBAL-TIME-DOMAIN@DEST>d_GLOBAL_TIME_DOMAIN__SUBTYPES_ENUM</GLOBAL-TIME-DOMAIN@DEST>
             sbXml.Append(" DEST=\"");
-            if (m_DEST < GLOBAL_TIME_DOMAIN__SUBTYPES_ENUM.Invalid) 
+            if (m_DEST < (GLOBAL_TIME_DOMAIN__SUBTYPES_ENUM)1) 
             {
                 sbXml.AppendRaw(__property_setup.g_global_time_domain__subtypes_enum_[(int)m_DEST]); 
             }

@@ -68,7 +68,7 @@ namespace ValreRex.ASLL
             }
 
             sbXml.WriteText(" DEST=\"");
-            if(m_DEST < SYSTEM__SUBTYPES_ENUM.none) sbXml.WriteAscii(ArEnumLists.SYSTEM__SUBTYPES[(int)m_DEST]);
+            if(m_DEST < (SYSTEM__SUBTYPES_ENUM)1) sbXml.WriteAscii(ArEnumLists.SYSTEM__SUBTYPES[(int)m_DEST]);
             sbXml.WriteChar('\"');
 
 

@@ -68,7 +68,7 @@ namespace ValreRex.ASLL
             }
 
             sbXml.WriteText(" DEST=\"");
-            if(m_DEST < SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM.none) sbXml.WriteAscii(ArEnumLists.SW_COMPONENT_PROTOTYPE__SUBTYPES[(int)m_DEST]);
+            if(m_DEST < (SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM)1) sbXml.WriteAscii(ArEnumLists.SW_COMPONENT_PROTOTYPE__SUBTYPES[(int)m_DEST]);
             sbXml.WriteChar('\"');
 
 

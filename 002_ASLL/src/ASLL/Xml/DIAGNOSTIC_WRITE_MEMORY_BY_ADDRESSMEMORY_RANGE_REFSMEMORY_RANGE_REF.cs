@@ -38,7 +38,7 @@ namespace ValreRex.ASLL
 			{
 				sbXml.__n34ba19e9bfdbd1b774bd8080(" xsi:type=\"DIAGNOSTIC-WRITE-MEMORY-BY-ADDRESSMEMORY-RANGE-REFSMEMORY-RANGE-REF\"");
 			}
-			sbXml.__n34ba19e9bfdbd1b774bd8080(" DEST=\""); if (m_DEST < DIAGNOSTIC_MEMORY_IDENTIFIER__SUBTYPES_ENUM.NIL) sbXml.__nb34cdb7d35bdf9c33b336216(c.e.jz[(int)m_DEST]);
+			sbXml.__n34ba19e9bfdbd1b774bd8080(" DEST=\""); if (m_DEST < (DIAGNOSTIC_MEMORY_IDENTIFIER__SUBTYPES_ENUM)1) sbXml.__nb34cdb7d35bdf9c33b336216(c.e.jz[(int)m_DEST]);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('"');
 			if (m_S != null) { sbXml.__n34ba19e9bfdbd1b774bd8080(" S=\""); sbXml.__n3a49d911419a67196df561c9(m_S); sbXml.__n34ba19e9bfdbd1b774bd8080('"'); }
 			if (m_T != null) { sbXml.__n34ba19e9bfdbd1b774bd8080(" T=\""); sbXml.__n3a49d911419a67196df561c9(m_T); sbXml.__n34ba19e9bfdbd1b774bd8080('"'); }

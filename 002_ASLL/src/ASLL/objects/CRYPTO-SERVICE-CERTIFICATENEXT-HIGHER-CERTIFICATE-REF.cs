@@ -42,7 +42,7 @@ namespace ValreRex.ASLL
         sbXml.Add(" xsi:type=\"CRYPTO-SERVICE-CERTIFICATENEXT-HIGHER-CERTIFICATE-REF\"");
       }
       sbXml.Add(" DEST=\"");
-      if (m_DEST < CRYPTO_SERVICE_CERTIFICATE__SUBTYPES_ENUM._RESERVED)
+      if (m_DEST < (CRYPTO_SERVICE_CERTIFICATE__SUBTYPES_ENUM)1)
       {
         sbXml.AddXmlAttr(XmlEnumAttrs.rgCRYPTO_SERVICE_CERTIFICATE__SUBTYPES_ENUM[(int) m_DEST]);
       }

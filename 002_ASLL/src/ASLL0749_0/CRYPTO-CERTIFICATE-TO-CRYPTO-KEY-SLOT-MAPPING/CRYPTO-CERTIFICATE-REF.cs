@@ -44,7 +44,7 @@ namespace ValreRex.ASLL
             	sbXml.Append(" xsi:type=\"CRYPTO-CERTIFICATE-TO-CRYPTO-KEY-SLOT-MAPPINGCRYPTO-CERTIFICATE-REF\"");
 			}
             sbXml.Append( " DEST=\"");
-			if(m_DEST < CRYPTO_CERTIFICATE__SUBTYPES_ENUM.LAST_BUILTIN)
+			if(m_DEST < (CRYPTO_CERTIFICATE__SUBTYPES_ENUM)1)
 			{
             	sbXml.Append(CRYPTO_CERTIFICATE__SUBTYPES_Enum.Names[(int)m_DEST]);
 			}

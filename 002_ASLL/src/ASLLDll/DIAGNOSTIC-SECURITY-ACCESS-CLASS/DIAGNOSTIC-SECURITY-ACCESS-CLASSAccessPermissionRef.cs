@@ -36,7 +36,7 @@ namespace ValreRex.ASLL
             if (sType != "DIAGNOSTIC-SECURITY-ACCESS-CLASSACCESS-PERMISSION-REF")
                 sbXml.Write(" xsi:type=\"DIAGNOSTIC-SECURITY-ACCESS-CLASSACCESS-PERMISSION-REF\"");
             sbXml.Write(" DEST=\"");
-            if (m_DEST  < DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM.V__L)
+            if (m_DEST  < (DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM)1)
                 sbXml.Write(XmlAcceleration.DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES[(int)m_DEST]);
             sbXml.Write('"');
             if(m_S != null)

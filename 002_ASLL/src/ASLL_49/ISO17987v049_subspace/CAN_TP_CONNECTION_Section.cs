@@ -52,7 +52,7 @@ namespace ValreRex.ASLL
                 sbXml.Append("\"");
             }
             sbXml.Append(" DEST=\"");
-            if (m_DEST < CAN_TP_CHANNEL__SUBTYPES_ENUM.MAX_ENUM_LIMIT)
+            if (m_DEST < (CAN_TP_CHANNEL__SUBTYPES_ENUM)1)
             {
                 sbXml.Append(ARDestEnumConverter.sEnumString_CAN_TP_CONNECTIONCAN_TP_CHANNEL[(int)m_DEST]);
             }
@@ -291,7 +291,7 @@ namespace ValreRex.ASLL
                 sbXml.Append("\"");
             }
             sbXml.Append(" DEST=\"");
-            if (m_DEST < N_PDU__SUBTYPES_ENUM.MAX_ENUM_LIMIT)
+            if (m_DEST < (N_PDU__SUBTYPES_ENUM)1)
             {
                 sbXml.Append(ARDestEnumConverter.sEnumString_CAN_TP_CONNECTIONDATA_PDU[(int)m_DEST]);
             }

@@ -42,7 +42,7 @@ namespace ValreRex.ASLL
 		if(sType!="VARIATION-POINT-PROXYPOST-BUILD-VALUE-ACCESS-REF")
 		sbXml.Append(" xsi:type=\"VARIATION-POINT-PROXYPOST-BUILD-VALUE-ACCESS-REF\"");
 		sbXml.Append(" DEST=\"");
-		if(m_DEST>= POST_BUILD_VARIANT_CRITERION__SUBTYPES_ENUM.LOGICAL_AND) sbXml.Append(((int)m_DEST).ToString()); else sbXml.Append(_XmlParser.rc[(int)m_DEST]);
+		if(m_DEST>= (POST_BUILD_VARIANT_CRITERION__SUBTYPES_ENUM)1) sbXml.Append(((int)m_DEST).ToString()); else sbXml.Append(_XmlParser.rc[(int)m_DEST]);
 		sbXml.Append('"');
 		if(m_S!=null) {sbXml.Append(" S=\""); sbXml.AppendEscaped(m_S); sbXml.Append('"');}
 		if(m_T!=null) {sbXml.Append(" T=\""); sbXml.AppendEscaped(m_T); sbXml.Append('"');}

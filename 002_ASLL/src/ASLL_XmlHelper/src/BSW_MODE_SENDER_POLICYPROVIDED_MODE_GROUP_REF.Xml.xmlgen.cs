@@ -50,7 +50,7 @@ public partial class BSW_MODE_SENDER_POLICYPROVIDED_MODE_GROUP_REF : ARRefBase
 			sbXml.Append('"');
 		}
 		sbXml.Append(" DEST=\"");
-		if (m_DEST != MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM.STD_NONE)
+		if (m_DEST != (MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM)1)
 			sbXml.Append(conv.MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES.ToString((UInt32)m_DEST));
 		sbXml.Append('"');
 		if (m_S != null)

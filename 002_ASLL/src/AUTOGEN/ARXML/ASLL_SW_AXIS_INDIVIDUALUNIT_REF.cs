@@ -48,7 +48,7 @@ namespace ValreRex.ASLL
         }
         // Add attribute DEST
         sbXml.Append( " DEST=\"");
-        if ( ( int)m_DEST < (int)UNIT__SUBTYPES_ENUM.DUMMY) sbXml.Append( UNIT__SUBTYPES_ENUM_Types[ (int)m_DEST]);
+        if ( ( int)m_DEST < (int)(UNIT__SUBTYPES_ENUM)1) sbXml.Append( UNIT__SUBTYPES_ENUM_Types[ (int)m_DEST]);
         sbXml.Append( '"');
         // If we have a S attribute
         if (m_S != null)

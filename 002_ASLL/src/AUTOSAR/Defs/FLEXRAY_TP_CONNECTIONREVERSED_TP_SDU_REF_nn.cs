@@ -51,7 +51,7 @@ namespace ValreRex.ASLL
 
             // E_DEST
             sbXml.__m_Append(" DEST=\"");
-            if (m_DEST < I_PDU__SUBTYPES_ENUM.UNKNOWN)
+            if (m_DEST < (I_PDU__SUBTYPES_ENUM)11)
             {
                 sbXml.__m_AppendXmlString(I_PDU__SUBTYPES_ENUM_X.Names[(Int32)m_DEST]);
             }

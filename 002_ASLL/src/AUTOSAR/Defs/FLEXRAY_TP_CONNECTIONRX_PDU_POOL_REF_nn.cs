@@ -58,7 +58,7 @@ namespace ValreRex.ASLL
 
             // E_DEST
             sbXml.__m_Append(" DEST=\"");
-            if (m_DEST < FLEXRAY_TP_PDU_POOL__SUBTYPES_ENUM.UNKNOWN)
+            if (m_DEST < (FLEXRAY_TP_PDU_POOL__SUBTYPES_ENUM)1)
             {
                 sbXml.__m_AppendXmlString(FLEXRAY_TP_PDU_POOL__SUBTYPES_ENUM_X.Names[(Int32)m_DEST]);
             }

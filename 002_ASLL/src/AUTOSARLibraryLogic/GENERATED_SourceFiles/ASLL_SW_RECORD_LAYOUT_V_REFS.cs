@@ -37,7 +37,7 @@ namespace ValreRex.ASLL
                 sbXml.Append(@" xsi:type=""SW-RECORD-LAYOUT-VBASE-TYPE-REF""");
             }
             sbXml.Append(@" DEST=""");
-            if (m_DEST != SW_BASE_TYPE__SUBTYPES_ENUM.NULL)
+            if (m_DEST != (SW_BASE_TYPE__SUBTYPES_ENUM)1)
             {
                 sbXml.Append(SW_BASE_TYPE__SUBTYPES_ENUM__STRING.g_atszValues[(int)m_DEST]);
             }

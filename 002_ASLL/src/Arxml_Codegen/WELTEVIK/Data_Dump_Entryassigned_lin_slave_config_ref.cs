@@ -80,7 +80,7 @@ namespace ValreRex.ASLL
 				sbXml.Append(" xsi:type=\"DATA-DUMP-ENTRYASSIGNED-LIN-SLAVE-CONFIG-REF\"");
 			}
 			sbXml.Append(" DEST=\"");
-			if (m_DEST < LIN_SLAVE_CONFIG_IDENT__SUBTYPES_ENUM.OFF)
+			if (m_DEST < (LIN_SLAVE_CONFIG_IDENT__SUBTYPES_ENUM)1)
 			{
 				sbXml.AppendChars(EnumTexts.Lookup.LinSlaveConfigIdentSubtypes[(int)m_DEST]);
 			}

@@ -237,7 +237,7 @@ namespace ValreRex.ASLL
 			if (sType	!=	"SWC-BSW-SYNCHRONIZED-MODE-GROUP-PROTOTYPEBSW-MODE-GROUP-REF")
 				sbXml.Append(" xsi:type=\"SWC-BSW-SYNCHRONIZED-MODE-GROUP-PROTOTYPEBSW-MODE-GROUP-REF\"");
 			sbXml.Append(" DEST=\"");
-			if (m_DEST < MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM.UNKNOWN)
+			if (m_DEST < (MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM)1)
 				sbXml.AppendValue(d.EvalArrays.aDescMODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM[(int)m_DEST]);
 			sbXml.Append('\"');
 			if (m_S != null) { sbXml.Append(" S=\""); sbXml.AppendEscaped(m_S); sbXml.Append('\"'); }

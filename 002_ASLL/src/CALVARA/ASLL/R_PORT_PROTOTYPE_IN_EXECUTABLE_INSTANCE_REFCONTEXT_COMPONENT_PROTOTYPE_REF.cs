@@ -56,7 +56,7 @@ namespace ValreRex.ASLL
             }
 
             sbXml.AppendString(" DEST=\"");
-            if (m_DEST < SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM.unknown_enum_name) sbXml.AppendName(EnumNames.SwComponentPrototypeSubtypes[(int)m_DEST]);
+            if (m_DEST < (SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM)1) sbXml.AppendName(EnumNames.SwComponentPrototypeSubtypes[(int)m_DEST]);
             sbXml.AppendString("\"");
             if (m_S != null)
             {

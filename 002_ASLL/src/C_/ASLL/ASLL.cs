@@ -52,7 +52,7 @@ namespace ValreRex.ASLL
                 sbXml.Write(" xsi:type=\"PARAMETER-PORT-ANNOTATIONPARAMETER-REF\"");
             }
             sbXml.Write(" DEST=\"");
-            if (m_DEST < PARAMETER_DATA_PROTOTYPE__SUBTYPES_ENUM.unknown)
+            if (m_DEST < (PARAMETER_DATA_PROTOTYPE__SUBTYPES_ENUM)1)
             {
                 sbXml.Write(ValreRex.ASLL.Lookups.PARAMETER_DATA_PROTOTYPE_SUBTYPES_ENUMs[(int)m_DEST]);
             }

@@ -46,7 +46,7 @@ namespace ValreRex.ASLL
 			{
 			sbXml.Append(" xsi:type=\"TLS-SECURE-COM-PROPSKEY-EXCHANGE-REFSKEY-EXCHANGE-REF\"");
 			}
-			sbXml.Append(" DEST=\"");if(m_DEST<CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUM.INVALID_VALUE)sbXml.AppendEnumValue(EnumNames.CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUM[(int)m_DEST]);sbXml.Append('"');
+			sbXml.Append(" DEST=\"");if(m_DEST<(CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUM)1)sbXml.AppendEnumValue(EnumNames.CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUM[(int)m_DEST]);sbXml.Append('"');
 			if(m_S!=null)
 			{
 				sbXml.Append(" S=\"");

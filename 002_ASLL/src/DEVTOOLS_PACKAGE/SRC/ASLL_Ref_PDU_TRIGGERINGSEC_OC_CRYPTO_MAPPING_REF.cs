@@ -63,7 +63,7 @@ namespace ValreRex.ASLL
 
             #region write attributes
             sbXml.WriteString(@" DEST=""");
-            if (m_DEST < SEC_OC_CRYPTO_SERVICE_MAPPING__SUBTYPES_ENUM._UNDEFINED)
+            if (m_DEST < (SEC_OC_CRYPTO_SERVICE_MAPPING__SUBTYPES_ENUM)1)
                 sbXml.WriteString(Subtypes.SEC_OC_CRYPTO_SERVICE_MAPPING__SUBTYPES.OSTR[(int)m_DEST]);
             sbXml.WriteBytes((Byte)'"');
 

@@ -30,7 +30,7 @@ sbXml.__n34ba19e9bfdbd1b774bd8080('<');
 sbXml.__n34ba19e9bfdbd1b774bd8080(sTag);
 if (sType != "LOGICAL-SUPERVISIONFINAL-CHECKPOINT-REFSFINAL-CHECKPOINT-REF"){sbXml.__n34ba19e9bfdbd1b774bd8080(" xsi:type=\"LOGICAL-SUPERVISIONFINAL-CHECKPOINT-REFSFINAL-CHECKPOINT-REF\"");}
 sbXml.__n34ba19e9bfdbd1b774bd8080(" DEST=\"");
-if (m_DEST <= SUPERVISION_CHECKPOINT__SUBTYPES_ENUM.ALIVE_METER) {sbXml.__nb34cdb7d35bdf9c33b336216(c.e.ay[(int)m_DEST]);}
+if (m_DEST <= (SUPERVISION_CHECKPOINT__SUBTYPES_ENUM)1) {sbXml.__nb34cdb7d35bdf9c33b336216(c.e.ay[(int)m_DEST]);}
 sbXml.__n34ba19e9bfdbd1b774bd8080('"');
 if (m_S != null)
 {

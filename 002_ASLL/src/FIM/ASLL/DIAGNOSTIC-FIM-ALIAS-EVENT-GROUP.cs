@@ -69,7 +69,7 @@ namespace ValreRex.ASLL
 
       //Datenobjekt
       sbXml.Append(" DEST=\"");
-      if (m_DEST < DIAGNOSTIC_FIM_ALIAS_EVENT__SUBTYPES_ENUM.terminator)
+      if (m_DEST < (DIAGNOSTIC_FIM_ALIAS_EVENT__SUBTYPES_ENUM)1)
         sbXml.AppendEnumValue(EnumMaps.DIAGNOSTIC_FIM_ALIAS_EVENT__SUBTYPES_ENUM_map[(int)m_DEST]);
       sbXml.Append('"');
 

@@ -52,7 +52,7 @@ namespace ValreRex.ASLL {
             if (sType != "J-1939-TP-CONNECTIONDATA-PDU-REF")
                 sbXml.Append(" xsi:type=\"J-1939-TP-CONNECTIONDATA-PDU-REF\"");
             sbXml.Append(" DEST=\"");
-            if (m_DEST < N_PDU__SUBTYPES_ENUM.Count)
+            if (m_DEST < (N_PDU__SUBTYPES_ENUM)1)
                 sbXml.AppendUnescaped(NPduSubtypesEnumCnvPlain.FtoI_LookupTable[(int)m_DEST]);
             sbXml.Append("\"");
             if (m_S != null) { sbXml.Append(" S=\""); sbXml.AppendEscaped(m_S); sbXml.Append("\""); }

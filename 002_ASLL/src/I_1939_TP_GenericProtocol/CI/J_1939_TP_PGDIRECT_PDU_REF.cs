@@ -60,7 +60,7 @@ namespace ValreRex.ASLL
                 sbXml.Append(" xsi:type=\"J-1939-TP-PGDIRECT-PDU-REF\"");
 
             sbXml.Append(" DEST=\"");
-            if (m_DEST < N_PDU__SUBTYPES_ENUM.__ASLL_UNDEF)
+            if (m_DEST < (N_PDU__SUBTYPES_ENUM)1)
                 sbXml.AppendEnum(HelperFunctions.N_PDU__SUBTYPES_ENUM[(int)m_DEST]);
 
             sbXml.Append('"');

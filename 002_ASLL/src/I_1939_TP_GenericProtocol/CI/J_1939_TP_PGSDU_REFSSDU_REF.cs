@@ -59,7 +59,7 @@ namespace ValreRex.ASLL
                 sbXml.Append(" xsi:type=\"J-1939-TP-PGSDU-REFSSDU-REF\"");
 
             sbXml.Append(" DEST=\"");
-            if (m_DEST < I_PDU__SUBTYPES_ENUM.__ASLL_UNDEF)
+            if (m_DEST < (I_PDU__SUBTYPES_ENUM)11)
                 sbXml.AppendEnum(HelperFunctions.I_PDU__SUBTYPES_ENUM[(int)m_DEST]);
 
             sbXml.Append('"');

@@ -33,7 +33,7 @@ namespace ValreRex.ASLL
 			if (sType != "CLIENT-SERVER-OPERATION-BLUEPRINT-MAPPINGBSW-MODULE-ENTRY-REF")
 				sbXml.Append(" xsi:type=\"CLIENT-SERVER-OPERATION-BLUEPRINT-MAPPINGBSW-MODULE-ENTRY-REF\"");
 			sbXml.Append(" DEST=\"");
-			if (m_DEST < BSW_MODULE_ENTRY__SUBTYPES_ENUM.__MAX)
+			if (m_DEST < (BSW_MODULE_ENTRY__SUBTYPES_ENUM)1)
 				sbXml.Append(XmlHelper.BSW_MODULE_ENTRY__SUBTYPES_ENUM_STR[(int)m_DEST]);
 			sbXml.Append('"');
 			if (this.m_S != null)
@@ -225,7 +225,7 @@ namespace ValreRex.ASLL
 			if (sType != "CLIENT-SERVER-OPERATION-BLUEPRINT-MAPPINGCLIENT-SERVER-OPERATION-REF")
 				sbXml.Append(" xsi:type=\"CLIENT-SERVER-OPERATION-BLUEPRINT-MAPPINGCLIENT-SERVER-OPERATION-REF\"");
 			sbXml.Append(" DEST=\"");
-			if (m_DEST < CLIENT_SERVER_OPERATION__SUBTYPES_ENUM.__MAX)
+			if (m_DEST < (CLIENT_SERVER_OPERATION__SUBTYPES_ENUM)1)
 				sbXml.Append(XmlHelper.CLIENT_SERVER_OPERATION__SUBTYPES_ENUM_STR[(int)m_DEST]);
 			sbXml.Append('"');
 			if (this.m_S != null)

@@ -29,13 +29,13 @@ namespace ValreRex.ASLL
         /// Name of the XML tag to generate.
         /// The sTag parameter is usefull to include an object in another XmlConvert (ToXml).
         /// </param>
-        public void ToXml(Helper.XmlStreamWriter sbXml, string sTag)
+        public void ToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
 			ToXml_(sbXml, sTag);
 			sbXml.Append("\r\n");
         }
 
-        internal void ToXml_(Helper.XmlStreamWriter sbXml, string sTag)
+        internal void ToXml_(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
 			int xsSize = 5 + sTag.Length; // <Tag>
             sbXml.Capacity(xsSize);

@@ -47,7 +47,7 @@ namespace ValreRex.ASLL
 				sbXml.W( '"');
 			}
 			sbXml.W( '>');
-			if( m_Value < AUTO_COLLECT_ENUM__SIMPLE.Max)
+			if( m_Value < (AUTO_COLLECT_ENUM__SIMPLE)3)
 			{
 			sbXml.WU( ___AUTO__COLLECT__ENUM__SIMPLE.s_AUTO_COLLECT_ENUM__SIMPLE_500A7a_string[( int)m_Value]);
 			}
@@ -389,7 +389,7 @@ namespace ValreRex.ASLL
 				sbXml.W( '"');
 			}
 			sbXml.W( '>');
-			if( m_Value < BINDING_TIME_ENUM__SIMPLE.Max)
+			if( m_Value < (BINDING_TIME_ENUM__SIMPLE)4)
 			{
 			sbXml.WU( ___BINDING__TIME__ENUM__SIMPLE.s_BINDING_TIME_ENUM__SIMPLE_9440de_string[( int)m_Value]);
 			}

@@ -133,7 +133,7 @@ namespace ValreRex.ASLL
             sbXml.AppendString(sTag);
             if (sType != "CONSTRAINT-TAILORINGCONSTRAINT-REF") sbXml.AppendStringAndLen(" xsi:type=\"CONSTRAINT-TAILORINGCONSTRAINT-REF\"");
             sbXml.AppendStringAndLen(" DEST=\"");
-            if (m_DEST < TRACEABLE_TEXT__SUBTYPES_ENUM.INVALID) sbXml.AppendString(EnumStrings.TRACEABLE_TEXT__SUBTYPES_ENUM__Strings[(int)m_DEST]);
+            if (m_DEST < (TRACEABLE_TEXT__SUBTYPES_ENUM)1) sbXml.AppendString(EnumStrings.TRACEABLE_TEXT__SUBTYPES_ENUM__Strings[(int)m_DEST]);
             sbXml.AppendChar('"');
             if (this.m_S != null)
             {

@@ -43,7 +43,7 @@ namespace ValreRex.ASLL
                 sbXml.Write(" xsi:type=\"MODE-DECLARATION-GROUP-PROTOTYPETYPE-TREF\"");
             }
             sbXml.Write(" DEST=\"");
-            if ((m_DEST < MODE_DECLARATION_GROUP__SUBTYPES_ENUM.NOT_SET))
+            if ((m_DEST < (MODE_DECLARATION_GROUP__SUBTYPES_ENUM)1))
             {
                 sbXml.WriteRaw(XmlHelper.MODE_DECLARATION_GROUP__SUBTYPES_ENUM[(int)m_DEST]);
             }

@@ -56,7 +56,7 @@ namespace ValreRex.ASLL
 
 			// write attributes
 			sbXml.Append(" DEST=\"");
-			if (m_DEST < FUNCTION_INHIBITION_NEEDS__SUBTYPES_ENUM.__INVALID)
+			if (m_DEST < (FUNCTION_INHIBITION_NEEDS__SUBTYPES_ENUM)1)
 			{
 				sbXml.AppendAscii(EnumStrings.FUNCTION_INHIBITION_NEEDS__SUBTYPES[(int) m_DEST]);
 			}

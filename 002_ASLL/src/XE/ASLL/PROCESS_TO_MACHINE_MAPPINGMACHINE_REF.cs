@@ -44,7 +44,7 @@ public class PROCESS_TO_MACHINE_MAPPINGMACHINE_REF : ARRefBase {
 			sbXml.Output(@" xsi:type=""PROCESS-TO-MACHINE-MAPPINGMACHINE-REF""");
 		} //if(sType != "PROCESS-TO-MACHINE-MAPPINGMACHINE-REF")
 		sbXml.Output(@" DEST=""");
-		if (m_DEST < MACHINE__SUBTYPES_ENUM.MACHINE__SUBTYPES__UPPER_ENUM_BOUND) {
+		if (m_DEST < (MACHINE__SUBTYPES_ENUM)1) {
 			sbXml.Output(SCAN.MACHINE__SUBTYPES[(int)m_DEST]);
 		} else {
 			sbXml.Output((int)m_DEST);

@@ -23,14 +23,14 @@ namespace ValreRex.ASLL
 			set { this.m_SHORT_NAME_FRAGMENT = value; }
 		}
 
-		public void ToXml( Helper.XmlStreamWriter sbXml, string sTag )
+		public void ToXml( global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag )
 		{
 			SerializerRuntime.EnsureInitialized();
 			this.WriteXml( sbXml, sTag );
 			sbXml.Append( '\r', '\n' );
 		}
 
-		internal void WriteXml( Helper.XmlStreamWriter sbXml, string sTag )
+		internal void WriteXml( global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag )
 		{
 			int nReqBufferLength = 5 + sTag.Length;
 			sbXml.EnsureCapacity( (uint)nReqBufferLength );
@@ -128,14 +128,14 @@ namespace ValreRex.ASLL
 			set { this.m_IP_IAM_AUTHENTIC_CONNECTION_PROPS = value; }
 		}
 
-		public void ToXml( Helper.XmlStreamWriter sbXml, string sTag )
+		public void ToXml( global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag )
 		{
 			SerializerRuntime.EnsureInitialized();
 			this.WriteXml( sbXml, sTag );
 			sbXml.Append( '\r', '\n' );
 		}
 
-		internal void WriteXml( Helper.XmlStreamWriter sbXml, string sTag )
+		internal void WriteXml( global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag )
 		{
 			int nReqBufferLength = 5 + sTag.Length;
 			sbXml.EnsureCapacity( (uint)nReqBufferLength );

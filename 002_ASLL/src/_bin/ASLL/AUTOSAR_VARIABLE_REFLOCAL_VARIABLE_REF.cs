@@ -60,7 +60,7 @@ namespace ValreRex.ASLL
 			if ( sType != "AUTOSAR-VARIABLE-REFLOCAL-VARIABLE-REF" )
 				sbXml.WriteN(" xsi:type=\"AUTOSAR-VARIABLE-REFLOCAL-VARIABLE-REF\"");
 			sbXml.WriteN(" DEST=\"");
-			if ( m_DEST < VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM._INVALID_)
+			if ( m_DEST < (VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM)1)
 				sbXml.WriteXml_NoExpand(VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUMInfo.aEnum[(int)m_DEST]);
 			sbXml.WriteN('"');
 

@@ -52,7 +52,7 @@ namespace ValreRex.ASLL
                 sbXml.Append(" xsi:type=\"SOCKET-CONNECTION-IPDU-IDENTIFIERPDU-REF\"");
             }
             sbXml.Append(" DEST=\"");
-            if (m_DEST < PDU__SUBTYPES_ENUM.__UNKNOWN)
+            if (m_DEST < (PDU__SUBTYPES_ENUM)15)
             {
                 sbXml.Append(c.e.qo[(int)m_DEST]);
             }
@@ -287,7 +287,7 @@ namespace ValreRex.ASLL
                 sbXml.Append(" xsi:type=\"SOCKET-CONNECTION-IPDU-IDENTIFIERPDU-TRIGGERING-REF\"");
             }
             sbXml.Append(" DEST=\"");
-            if (m_DEST < PDU_TRIGGERING__SUBTYPES_ENUM.__UNKNOWN)
+            if (m_DEST < (PDU_TRIGGERING__SUBTYPES_ENUM)1)
             {
                 sbXml.Append(c.e.gm[(int)m_DEST]);
             }

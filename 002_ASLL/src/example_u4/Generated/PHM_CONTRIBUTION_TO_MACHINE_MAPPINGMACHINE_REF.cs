@@ -33,7 +33,7 @@ namespace ValreRex.ASLL
 			if(sType!="PHM-CONTRIBUTION-TO-MACHINE-MAPPINGMACHINE-REF")
 				sbXml.__n34ba19e9bfdbd1b774bd8080(" xsi:type=\"PHM-CONTRIBUTION-TO-MACHINE-MAPPINGMACHINE-REF\"");
 			sbXml.__n34ba19e9bfdbd1b774bd8080(" DEST=\"");
-			if(m_DEST<MACHINE__SUBTYPES_ENUM.__MAX__MEMBER)
+			if(m_DEST<(MACHINE__SUBTYPES_ENUM)1)
 				sbXml.__nb34cdb7d35bdf9c33b336216(c.e.pt[(int) m_DEST]);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('"');
 			if(m_S!=null)

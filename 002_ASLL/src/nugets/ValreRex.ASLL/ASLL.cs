@@ -286,7 +286,7 @@ namespace ValreRex.ASLL
 
 
             sbXml.WriteText(" DEST=\"");
-            if (m_DEST >= 0 && m_DEST < HW_TYPE__SUBTYPES_ENUM.__BOUNDCHECK)
+            if (m_DEST >= 0 && m_DEST < (HW_TYPE__SUBTYPES_ENUM)1)
                 sbXml.WriteText(HW_TYPE__SUBTYPES_ENUM_Enum.enums[(int)m_DEST]);
             sbXml.WriteText('"');
 

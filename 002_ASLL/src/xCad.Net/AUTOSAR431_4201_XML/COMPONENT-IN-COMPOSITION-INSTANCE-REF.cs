@@ -201,7 +201,7 @@ namespace ValreRex.ASLL {
       if (sType != "COMPONENT-IN-SYSTEM-INSTANCE-REFCONTEXT-COMPOSITION-REF")
         sbXml.__n34ba19e9bfdbd1b774bd8080 (" xsi:type=\"COMPONENT-IN-SYSTEM-INSTANCE-REFCONTEXT-COMPOSITION-REF\"");
       sbXml.__n34ba19e9bfdbd1b774bd8080 (" DEST=\"");
-      if (m_DEST < ROOT_SW_COMPOSITION_PROTOTYPE__SUBTYPES_ENUM.__)
+      if (m_DEST < (ROOT_SW_COMPOSITION_PROTOTYPE__SUBTYPES_ENUM)1)
         sbXml.__nb34cdb7d35bdf9c33b336216 (c.e.bo [(int) m_DEST]);
       sbXml.__n34ba19e9bfdbd1b774bd8080 ('"');
       if (m_S != null) {

@@ -42,7 +42,7 @@ namespace ValreRex.ASLL {
 			sbXml.Append(sTag);
 			if (sType != "REST-OBJECT-REFOBJECT-REFSOBJECT-REF") { sbXml.Append(" xsi:type=\"REST-OBJECT-REFOBJECT-REFSOBJECT-REF\""); }
 			sbXml.Append(" DEST=\"");
-			if (m_DEST < REST_ELEMENT_DEF__SUBTYPES_ENUM.UNDEF) { sbXml.AppendRaw(mACDP_RESTXmlNmspcInfo.REST_ELEMENT_DEF__SUBTYPES_ENUM[(int)m_DEST]); }
+			if (m_DEST < (REST_ELEMENT_DEF__SUBTYPES_ENUM)1) { sbXml.AppendRaw(mACDP_RESTXmlNmspcInfo.REST_ELEMENT_DEF__SUBTYPES_ENUM[(int)m_DEST]); }
 			sbXml.Append('"');
 
 			if (m_S != null)

@@ -23,7 +23,7 @@ namespace ValreRex.ASLL
 			set { m_Value = value; }
 		}
 
-		public override void ToXml(Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		public override void ToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{ unchecked{
 
 			mlease.mlic.CumDom18(); 
@@ -33,7 +33,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}}
 		
-		internal override void ToXmlFast(Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal override void ToXmlFast(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{ unchecked {
 			int bufSize = 5 + sTag.Length + 8 + 23
 				+ 5 + (m_S != null ? m_S.Length * 8 : 0)

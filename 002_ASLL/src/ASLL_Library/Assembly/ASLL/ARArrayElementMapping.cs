@@ -14,7 +14,7 @@ namespace ValreRex.ASLL
 			set { m_CLIENT_SERVER_ARRAY_ELEMENT_MAPPING = value; }
 		}
 
-		public void ToXml(Helper.XmlStreamWriter sbXml, string sTag)
+		public void ToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
 		{ unchecked{
 			mlease.mlic.CumDom18(); 
 
@@ -23,7 +23,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}}
 		
-		internal void ToXmlFast(Helper.XmlStreamWriter sbXml, string sTag)
+		internal void ToXmlFast(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
 		{ unchecked {
 			int bufSize = 5 + sTag.Length;
 			sbXml.CheckBuffer((uint)bufSize);

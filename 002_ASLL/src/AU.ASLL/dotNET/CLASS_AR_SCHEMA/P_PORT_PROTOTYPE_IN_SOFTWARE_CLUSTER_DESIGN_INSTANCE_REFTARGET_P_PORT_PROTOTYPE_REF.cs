@@ -60,7 +60,7 @@ namespace ValreRex.ASLL
                 sbXml.Write(" xsi:type=\"P-PORT-PROTOTYPE-IN-SOFTWARE-CLUSTER-DESIGN-INSTANCE-REFTARGET-P-PORT-PROTOTYPE-REF\"");
             }
             sbXml.Write(" DEST=\"");
-            if (m_DEST < P_PORT_PROTOTYPE__SUBTYPES_ENUM.Num_P_PORT_PROTOTYPE__SUBTYPES_ENUMs)
+            if (m_DEST < (P_PORT_PROTOTYPE__SUBTYPES_ENUM)1)
             {
                 sbXml.WriteRaw(EnumStrings.P_PORT_PROTOTYPE__SUBTYPES_ENUM_strings[(int)m_DEST]);
             }

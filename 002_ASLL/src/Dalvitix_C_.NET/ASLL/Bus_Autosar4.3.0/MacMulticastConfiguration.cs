@@ -49,7 +49,7 @@ namespace ValreRex.ASLL
         sbXml.Append(" xsi:type=\"MAC-MULTICAST-CONFIGURATIONMAC-MULTICAST-GROUP-REF\"");
       }
       sbXml.Append(" DEST=\"");
-      if (m_DEST == MAC_MULTICAST_GROUP__SUBTYPES_ENUM.ETHERNET)
+      if (m_DEST == (MAC_MULTICAST_GROUP__SUBTYPES_ENUM)1)
       {
         sbXml.AppendRaw(XmlEnumNames.MAC_MULTICAST_GROUP__SUBTYPES_ENUM[(int)m_DEST]);
       }

@@ -45,7 +45,7 @@ namespace ValreRex.ASLL
                 sbXml.AppendAscii(" xsi:type=\"DIAGNOSTIC-WRITE-MEMORY-BY-ADDRESSACCESS-PERMISSION-REF\"");
             }
             sbXml.AppendAscii(" DEST=\"");
-            if (m_DEST < DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM.__INVALID__) sbXml.AppendEnumString(EnumStrings.DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES[(int)m_DEST]);
+            if (m_DEST < (DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM)1) sbXml.AppendEnumString(EnumStrings.DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES[(int)m_DEST]);
             sbXml.AppendAscii('"');
             if (this.m_S != null)
             {

@@ -51,7 +51,7 @@ namespace ValreRex.ASLL
             sbXml.Append(" xsi:type=\"METHOD-MAPPINGMETHOD-REF\"");
          }
          sbXml.Append(" DEST=\"");
-         if (m_DEST < CLIENT_SERVER_OPERATION__SUBTYPES_ENUM.Undefined)
+         if (m_DEST < (CLIENT_SERVER_OPERATION__SUBTYPES_ENUM)1)
          {
             sbXml.AppendRaw(ENUM_HELPER.UDT_ClientServerOperationsubtypesEnum.sXML[(int)m_DEST]);
          }

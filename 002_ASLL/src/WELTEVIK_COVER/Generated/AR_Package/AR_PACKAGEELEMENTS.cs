@@ -16,7 +16,7 @@ namespace ValreRex.ASLL
         public void ToXml(XmlStreamWriter sbXml, String sTag)
         {
             RuntimeSupport.EnsureInitialized();
-            this.WriteElements(sbXml, sTag);
+            this.aqu(sbXml, sTag);
             sbXml.WriteChars('\r', '\n');
         }
     }

@@ -63,7 +63,7 @@ namespace ValreRex.ASLL
 				sbXml.Write('"');
 			}
 			sbXml.Write(" DEST=\"");
-			if (m_DEST < EVENT_HANDLER__SUBTYPES_ENUM._UNDEFINED_)
+			if (m_DEST < (EVENT_HANDLER__SUBTYPES_ENUM)1)
 			{
 				sbXml.WriteChars(EVENT_HANDLER__SUBTYPES_ENUM_XML.ks[(int)m_DEST]);
 			}

@@ -48,7 +48,7 @@ namespace ValreRex.ASLL
             }
             sbXml.Write( '>' );
 
-            if ( m_Value < COUPLING_PORT_RATE_POLICY_ACTION_ENUM__SIMPLE.__INVALID )
+            if ( m_Value < (COUPLING_PORT_RATE_POLICY_ACTION_ENUM__SIMPLE)2 )
                 sbXml.Write(COUPLING_PORT_RATE_POLICY_ACTION_ENUM__ENCODED[(int)m_Value]);
 
             sbXml.BeClosedXmlTag(sTag);

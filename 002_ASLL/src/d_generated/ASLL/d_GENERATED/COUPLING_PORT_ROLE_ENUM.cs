@@ -48,7 +48,7 @@ namespace ValreRex.ASLL
             }
             sbXml.Write( '>' );
 
-            if ( m_Value < COUPLING_PORT_ROLE_ENUM__SIMPLE.__INVALID )
+            if ( m_Value < (COUPLING_PORT_ROLE_ENUM__SIMPLE)3 )
                 sbXml.Write(COUPLING_PORT_ROLE_ENUM__ENCODED[(int)m_Value]);
 
             sbXml.BeClosedXmlTag(sTag);

@@ -48,7 +48,7 @@ namespace ValreRex.ASLL
             }
             sbXml.Write( '>' );
 
-            if ( m_Value < CRYPTO_CERTIFICATE_ALGORITHM_FAMILY_ENUM__SIMPLE.__INVALID )
+            if ( m_Value < (CRYPTO_CERTIFICATE_ALGORITHM_FAMILY_ENUM__SIMPLE)2 )
                 sbXml.Write(CRYPTO_CERTIFICATE_ALGORITHM_FAMILY_ENUM__ENCODED[(int)m_Value]);
 
             sbXml.BeClosedXmlTag(sTag);

@@ -64,7 +64,7 @@ namespace ValreRex.ASLL
       }
 
       sbXml.__n34ba19e9bfdbd1b774bd8080(" DEST=\"");
-      if (m_DEST < TP_ADDRESS__SUBTYPES_ENUM.__ERROR__)
+      if (m_DEST < (TP_ADDRESS__SUBTYPES_ENUM)1)
       {
         sbXml.__nb34cdb7d35bdf9c33b336216(c.e.lz[(int)m_DEST]);
       }

@@ -55,7 +55,7 @@ namespace ValreRex.ASLL
       #region attributes
 
       sbXml.Append(" DEST=\"");
-      if (m_DEST < NM_PDU__SUBTYPES_ENUM._UNDEFINED_)
+      if (m_DEST < (NM_PDU__SUBTYPES_ENUM)1)
       {
         sbXml.Append(NM_PDU__SUBTYPES_ENUM_Names.SaNM_PDU__SUBTYPES_ENUM_Names[(Int32)m_DEST]);
       }

@@ -31,7 +31,7 @@ public class IDSM_MODULE_INSTANTIATIONREPORTABLE_SECURITY_EVENT_REFSREPORTABLE_S
                                                 sbXml.Append(" xsi:type=\"IDSM-MODULE-INSTANTIATIONREPORTABLE-SECURITY-EVENT-REFSREPORTABLE-SECURITY-EVENT-REF\"") ;
                                 }
                                 sbXml.Append(" DEST=\"") ;
-                                if (m_DEST <= SECURITY_EVENT_MAPPING__SUBTYPES_ENUM._0)
+                                if (m_DEST <= (SECURITY_EVENT_MAPPING__SUBTYPES_ENUM)1)
                                 {
                                                 sbXml.Append(SECURITY_EVENT_MAPPING__SUBTYPES_ENUMSerialiser.XmlNames[(int)m_DEST]) ;
                                 }

@@ -58,7 +58,7 @@ namespace ValreRex.ASLL
 			
 			sbXml.Append('>');
 			
-			if ( this.m_Value < FILTER_DEBOUNCING_ENUM__SIMPLE.Unknown )
+			if ( this.m_Value < (FILTER_DEBOUNCING_ENUM__SIMPLE)3 )
 				sbXml.Append_EscapeText(c.EnumValues.FILTER_DEBOUNCING_ENUM[(int) this.m_Value]);
 			sbXml.AppendEndTag(sTag);
 		}

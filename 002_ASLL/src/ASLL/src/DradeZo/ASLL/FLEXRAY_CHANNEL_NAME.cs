@@ -58,7 +58,7 @@ namespace ValreRex.ASLL
 			
 			sbXml.Append('>');
 			
-			if ( this.m_Value < FLEXRAY_CHANNEL_NAME__SIMPLE.Unknown )
+			if ( this.m_Value < (FLEXRAY_CHANNEL_NAME__SIMPLE)2 )
 				sbXml.Append_EscapeText(c.EnumValues.FLEXRAY_CHANNEL_NAME[(int) this.m_Value]);
 			sbXml.AppendEndTag(sTag);
 		}

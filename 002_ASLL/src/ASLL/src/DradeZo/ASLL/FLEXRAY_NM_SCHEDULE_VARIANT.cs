@@ -58,7 +58,7 @@ namespace ValreRex.ASLL
 			
 			sbXml.Append('>');
 			
-			if ( this.m_Value < FLEXRAY_NM_SCHEDULE_VARIANT__SIMPLE.Unknown )
+			if ( this.m_Value < (FLEXRAY_NM_SCHEDULE_VARIANT__SIMPLE)7 )
 				sbXml.Append_EscapeText(c.EnumValues.FLEXRAY_NM_SCHEDULE_VARIANT[(int) this.m_Value]);
 			sbXml.AppendEndTag(sTag);
 		}

@@ -58,7 +58,7 @@ namespace ValreRex.ASLL
 			
 			sbXml.Append('>');
 			
-			if ( this.m_Value < FLOAT_ENUM__SIMPLE.Unknown )
+			if ( this.m_Value < (FLOAT_ENUM__SIMPLE)2 )
 				sbXml.Append_EscapeText(c.EnumValues.FLOAT_ENUM[(int) this.m_Value]);
 			sbXml.AppendEndTag(sTag);
 		}

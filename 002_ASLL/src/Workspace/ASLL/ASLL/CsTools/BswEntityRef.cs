@@ -66,7 +66,7 @@ namespace ValreRex.ASLL
             }
 
             sbXml.Append(" DEST=\"");
-            if (m_DEST < BSW_MODULE_ENTITY__SUBTYPES_ENUM._unknown)
+            if (m_DEST < (BSW_MODULE_ENTITY__SUBTYPES_ENUM)4)
             {
                 sbXml.AppendToken(XMLAttrSubtypes.BSW_MODULE_ENTITY_TOKENS[(int)m_DEST]);
             }

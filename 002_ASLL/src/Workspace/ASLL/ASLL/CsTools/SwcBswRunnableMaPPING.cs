@@ -66,7 +66,7 @@ namespace ValreRex.ASLL
             }
 
             sbXml.Append(" DEST=\"");
-            if (m_DEST < RUNNABLE_ENTITY__SUBTYPES_ENUM._unknown)
+            if (m_DEST < (RUNNABLE_ENTITY__SUBTYPES_ENUM)1)
             {
                 sbXml.AppendToken(XMLAttrSubtypes.RUNNABLE_ENTITY_TOKENS[(int)m_DEST]);
             }

@@ -14,7 +14,7 @@ namespace ValreRex.ASLL
             set { this.m_RUNS_INSIDE_EXCLUSIVE_AREA_REF = value; }
         }
 
-        public void ToXml(Helper.XmlStreamWriter sbXml,
+        public void ToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml,
             string sTag)
         {
             this.WriteXml(sbXml, sTag);
@@ -22,7 +22,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal void WriteXml(Helper.XmlStreamWriter sbXml,
+        internal void WriteXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml,
             string sTag)
         {
             {

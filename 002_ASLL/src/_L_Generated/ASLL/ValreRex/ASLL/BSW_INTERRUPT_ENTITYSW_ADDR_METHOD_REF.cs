@@ -20,7 +20,7 @@ namespace ValreRex.ASLL
             set { this.m_Value = value; }
         }
 
-        public override void ToXml(Helper.XmlStreamWriter sbXml,
+        public override void ToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml,
             string sTag,
             string sType)
         {
@@ -30,7 +30,7 @@ namespace ValreRex.ASLL
 
         }
 
-        internal override void WriteXml(Helper.XmlStreamWriter sbXml,
+        internal override void WriteXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml,
             string sTag,
             string sType)
         {

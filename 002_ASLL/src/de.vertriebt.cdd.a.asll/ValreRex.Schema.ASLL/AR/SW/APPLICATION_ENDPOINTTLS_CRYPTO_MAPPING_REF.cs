@@ -62,7 +62,7 @@ namespace ValreRex.ASLL
 			if(sType != sXmlTagClass) sbXml.Write(@" xsi:type=""APPLICATION-ENDPOINTTLS-CRYPTO-MAPPING-REF""");
 
 			sbXml.Write(@" DEST=""");
-			if(m_DEST <TLS_CRYPTO_SERVICE_MAPPING__SUBTYPES_ENUM.INVALID) sbXml.Write( TLS_CRYPTO_SERVICE_MAPPING__SUBTYPES_ENUM__NameExtension.Name(m_DEST));
+			if(m_DEST <(TLS_CRYPTO_SERVICE_MAPPING__SUBTYPES_ENUM)1) sbXml.Write( TLS_CRYPTO_SERVICE_MAPPING__SUBTYPES_ENUM__NameExtension.Name(m_DEST));
 			sbXml.Write( '"');
 
 			if (m_S != null)

@@ -61,7 +61,7 @@ namespace ValreRex.ASLL
                 sbXml.Append(@" xsi:type=""MC-SUPPORT-DATAMEASURABLE-SYSTEM-CONSTANT-VALUES-REFSMEASURABLE-SYSTEM-CONSTANT-VALUES-REF""");
             }
             sbXml.Append(" DEST=\"");
-            if (this.m_DEST < SW_SYSTEMCONSTANT_VALUE_SET__SUBTYPES_ENUM.__Count)
+            if (this.m_DEST < (SW_SYSTEMCONSTANT_VALUE_SET__SUBTYPES_ENUM)1)
                 sbXml.AppendRaw(EnumStrings.sw_systemconstant_value_set__subtypes_enumToXml[(int)this.m_DEST]);
             sbXml.Append('"');
             if (this.m_S != null)

@@ -55,7 +55,7 @@ namespace ValreRex.ASLL
                 sbXml.Write(" xsi:type=\"TRIGGER-PORT-ANNOTATIONTRIGGER-REF\"");
             }
             sbXml.Write(" DEST=\"");
-            if (m_DEST < TRIGGER__SUBTYPES_ENUM.__undefined)
+            if (m_DEST < (TRIGGER__SUBTYPES_ENUM)1)
             {
                 sbXml.WriteChars(TRIGGER__SUBTYPES_ENUM_Texts.Key[(int)m_DEST]);
             }

@@ -206,7 +206,7 @@ namespace ValreRex.ASLL
             // ## DEST - Reference Semantics - Near Relative ##
             // ################################################
             sbXml.Append(" DEST=\"");
-            if (m_DEST < SOMEIP_EVENT_DEPLOYMENT__SUBTYPES_ENUM.None) // Fast check for valid enum and not None
+            if (m_DEST < (SOMEIP_EVENT_DEPLOYMENT__SUBTYPES_ENUM)1) // Fast check for valid enum and not None
             {
                 sbXml.AppendRaw(EnumTexts.SOMEIP_EVENT_DEPLOYMENT__SUBTYPES_ENUM_Text[(int)m_DEST]);
             }

@@ -168,7 +168,7 @@ namespace ValreRex.ASLL
 				sbXml.WriteRaw(" xsi:type=\"EVENT-HANDLERAPPLICATION-ENDPOINT-REF\"");
 			}
 			sbXml.WriteRaw(" DEST=\"");
-			if (m_DEST < APPLICATION_ENDPOINT__SUBTYPES_ENUM.none)
+			if (m_DEST < (APPLICATION_ENDPOINT__SUBTYPES_ENUM)1)
 			{
 				sbXml.WriteEnumText(EnumTexts.ApplicationEndpointSubtypes[(int)m_DEST]);
 			}
