@@ -1387,6 +1387,10 @@ namespace ValreRex.ASLL
     {
         internal static ECU_STATE_MGR_USER_NEEDSSHORT_NAME_FRAGMENTS FromScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class END_2_END_EVENT_PROTECTION_PROPSSHORT_NAME_FRAGMENTS
+    {
+        internal static END_2_END_EVENT_PROTECTION_PROPSSHORT_NAME_FRAGMENTS gcc(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class ENTER_EXIT_TIMEOUT
     {
         internal static ENTER_EXIT_TIMEOUT FromXmlImplementation(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
@@ -2495,6 +2499,10 @@ namespace ValreRex.ASLL
     {
         internal static PROGRAMMINGLANGUAGE_ENUM FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
         internal static PROGRAMMINGLANGUAGE_ENUM _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class PROVIDED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_P_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static PROVIDED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_P_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
     }
     public partial class PROVIDED_SOMEIP_SERVICE_INSTANCESD_SERVER_CONFIG_REF
     {

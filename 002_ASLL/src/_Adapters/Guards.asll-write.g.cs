@@ -37,6 +37,10 @@ namespace ValreRex.ASLL
     {
         internal static void sw4() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
     }
+    internal static partial class ModuleInit
+    {
+        internal static void Check() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+    }
     internal static partial class XMLHelperServices
     {
         internal static void InitASLLXmlConverter() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }

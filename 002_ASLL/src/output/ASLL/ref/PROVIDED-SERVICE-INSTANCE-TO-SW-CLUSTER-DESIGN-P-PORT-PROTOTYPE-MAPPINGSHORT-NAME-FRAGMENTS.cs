@@ -32,7 +32,7 @@ namespace ValreRex.ASLL
 		// ---------------------------------------------------------------------
 		public void ToXml(XmlStreamWriter sbXml, string sTag)
 		{   // ---------------------------------------------------------------------
-			Functions.Enter();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlInternal1(sbXml, sTag);
 			sbXml.AddChar('\r','\n');
 		} // ---------------------------------------------------------------------
@@ -67,7 +67,7 @@ namespace ValreRex.ASLL
 		// ---------------------------------------------------------------------
 		public static PROVIDED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_P_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{   // ---------------------------------------------------------------------
-			Functions.Enter();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (WorkData workdata = new WorkData(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bTemp;
