@@ -30,7 +30,7 @@ namespace ValreRex.ASLL
         }
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            DevTools.Guard.Instance.Verify();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             WriteXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
@@ -86,7 +86,7 @@ namespace ValreRex.ASLL
         /// <param name="sXml">Der HW-CATEGORY-REF Inhalt</param>
         public static HW_PIN_GROUPHW_CATEGORY_REFSHW_CATEGORY_REF FromXml(string sXml)
         {
-            DevTools.Guard.Instance.Verify();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "HW-CATEGORY-REF", false))
                 return ReadXml(s, out _);
         }
@@ -197,7 +197,7 @@ namespace ValreRex.ASLL
         }
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            DevTools.Guard.Instance.Verify();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             WriteXml(sbXml, sTag);
             sbXml.Append('\r', '\n');
         }
@@ -217,7 +217,7 @@ namespace ValreRex.ASLL
         /// <param name="sXml">Der HW-CATEGORY-REFS Inhalt</param>
         public static HW_PIN_GROUPHW_CATEGORY_REFS FromXml(string sXml)
         {
-            DevTools.Guard.Instance.Verify();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "HW-CATEGORY-REFS", false))
                 return ReadXml(s, out _);
         }
@@ -280,7 +280,7 @@ namespace ValreRex.ASLL
         }
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            DevTools.Guard.Instance.Verify();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             WriteXml(sbXml, sTag);
             sbXml.Append('\r', '\n');
         }
@@ -300,7 +300,7 @@ namespace ValreRex.ASLL
         /// <param name="sXml">Der HW-ATTRIBUTE-VALUES Inhalt</param>
         public static HW_PIN_GROUPHW_ATTRIBUTE_VALUES FromXml(string sXml)
         {
-            DevTools.Guard.Instance.Verify();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "HW-ATTRIBUTE-VALUES", false))
                 return ReadXml(s, out _);
         }

@@ -65,7 +65,7 @@ namespace ValreRex.ASLL {
         }
 
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType){
-            d.h.oop();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this.__n2db1beb22c24b1d2b270bcc3(sbXml,sTag,sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080((char)13,(char)10);
         }
@@ -108,7 +108,7 @@ namespace ValreRex.ASLL {
         }
         
         public static ETH_GLOBAL_TIME_MANAGED_COUPLING_PORT FromXml(string sXml){
-            d.h.oop();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (var s=new global::Native.XmlStreamScanner(sXml,"ETH-GLOBAL-TIME-MANAGED-COUPLING-PORT")){
                 bool __dummy; 
                 return ggb(s, out __dummy);

@@ -68,7 +68,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            oop.AssertIsValid();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             __ToXml_Internal(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
@@ -130,7 +130,7 @@ namespace ValreRex.ASLL
 
         static public PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REF FromXml(string sXml)
         {
-            oop.AssertIsValid();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (var s = new XmlStringScanner(sXml, "PROVIDED-METHOD-IN-EXECUTABLE-INSTANCE-REF", false))
             {
                 return FromXml(s, out var b);

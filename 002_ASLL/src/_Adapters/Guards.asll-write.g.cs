@@ -109,3 +109,42 @@ namespace ValreRex.Xml.Helper
         internal static void CheckForLicense() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
     }
 }
+namespace Internal
+{
+    internal static partial class h
+    {
+        internal static partial class oop
+        {
+            internal static void __n27e57941036901c1dd22e0d4() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+        }
+    }
+}
+namespace ValreRex.ASLL
+{
+    internal static partial class C
+    {
+        internal static void Init() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+    }
+}
+namespace d
+{
+    internal static partial class Check
+    {
+        internal static void IsValidObject() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+    }
+    internal static partial class helper
+    {
+        internal static partial class VersionGuard
+        {
+            internal static void ASLLVersionCheck() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+        }
+    }
+}
+namespace d.h
+{
+    internal static partial class oop
+    {
+        internal static void EnterCodeT() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+        internal static void Trace() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+    }
+}

@@ -26,7 +26,7 @@ public partial class SPECIFICATION_DOCUMENT_SCOPESHORT_NAME_FRAGMENTS {
 	///<param name="sbXml">The XmlStreamWriter in which the XML is generated.</param>
 	///<param name="sTag">The XML tag which encloses our data</param>
 	public void ToXml(XmlStreamWriter sbXml, string sTag) {
-		d.Init();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		ToXmlInner(sbXml,sTag);
 		sbXml.Append('\r','\n');
 	}
@@ -51,7 +51,7 @@ public partial class SPECIFICATION_DOCUMENT_SCOPESHORT_NAME_FRAGMENTS {
 	///<summary>Deserialize an XML string into a SPECIFICATION_DOCUMENT_SCOPESHORT_NAME_FRAGMENTS packet.</summary>
 	///<param name="sXml">XML string containing a serialized SPECIFICATION_DOCUMENT_SCOPESHORT_NAME_FRAGMENTS packet.</param>
 	public static SPECIFICATION_DOCUMENT_SCOPESHORT_NAME_FRAGMENTS FromXml(string sXml) {
-		d.Init();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		using(var xs=new XmlStreamReader(sXml,"SHORT-NAME-FRAGMENTS",false)) return FromXmlInner(xs,out bool _);
 	}
 	///<summary>Deserialize SPECIFICATION_DOCUMENT_SCOPESHORT_NAME_FRAGMENTS from input xs (XmlStreamReader). The end tag must also be scanned.</summary>

@@ -35,7 +35,7 @@ public partial class SPECIFICATION_DOCUMENT_SCOPECUSTOM_DOCUMENTATION_REF : Valr
 	///<param name="sType">The sTag or a derived XML sTag</param>
 	[DebuggerHidden()]
 	public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
-		d.Init();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		ToXmlInner(sbXml,sTag,sType);
 		sbXml.Append('\r','\n');
 	}
@@ -94,7 +94,7 @@ public partial class SPECIFICATION_DOCUMENT_SCOPECUSTOM_DOCUMENTATION_REF : Valr
 	///<summary>Deserialize an XML string into a SPECIFICATION_DOCUMENT_SCOPECUSTOM_DOCUMENTATION_REF packet.</summary>
 	///<param name="sXml">XML string containing a serialized SPECIFICATION_DOCUMENT_SCOPECUSTOM_DOCUMENTATION_REF packet.</param>
 	public static SPECIFICATION_DOCUMENT_SCOPECUSTOM_DOCUMENTATION_REF FromXml(string sXml) {
-		d.Init();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		using(var xs=new XmlStreamReader(sXml,"CUSTOM-DOCUMENTATION-REF",false)) return FromXmlInner(xs,out bool _);
 	}
 	///<summary>Deserialize SPECIFICATION_DOCUMENT_SCOPECUSTOM_DOCUMENTATION_REF from input xs (XmlStreamReader). The end tag must also be scanned.</summary>

@@ -25,7 +25,7 @@ public partial class SPECIFICATION_DOCUMENT_SCOPEDOCUMENT_ELEMENT_SCOPES {
 	///<param name="sbXml">The XmlStreamWriter in which the XML is generated.</param>
 	///<param name="sTag">The XML tag which encloses our data</param>
 	public void ToXml(XmlStreamWriter sbXml, string sTag) {
-		d.Init();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		ToXmlInner(sbXml,sTag);
 		sbXml.Append('\r','\n');
 	}
@@ -50,7 +50,7 @@ public partial class SPECIFICATION_DOCUMENT_SCOPEDOCUMENT_ELEMENT_SCOPES {
     ///<summary>Deserialize an XML string into a SPECIFICATION_DOCUMENT_SCOPEDOCUMENT_ELEMENT_SCOPES packet.</summary>
     ///<param name="sXml">XML string containing a serialized SPECIFICATION_DOCUMENT_SCOPEDOCUMENT_ELEMENT_SCOPES packet.</param>
     public static SPECIFICATION_DOCUMENT_SCOPEDOCUMENT_ELEMENT_SCOPES FromXml(string sXml) {
-        d.Init();
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
         using (var xs = new XmlStreamReader(sXml, "DOCUMENT-ELEMENT-SCOPES", false)) return FromXmlInner(xs, out bool _);
     }
 	///<summary>Deserialize SPECIFICATION_DOCUMENT_SCOPEDOCUMENT_ELEMENT_SCOPES from input xs (XmlStreamReader). The end tag must also be scanned.</summary>

@@ -44,7 +44,7 @@ public partial class INTERNAL_TRIGGER_OCCURRED_EVENTACTIVATION_REASON_REPRESENTA
 	#region 方法
 	public override void ToXml(sb sbXml, string sTag, string sType)
 	{
-		d.h.oop.AssertValid();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		InternalToXml(sbXml, sTag, sType);
 		sbXml.Append('\r', '\n');
 	}
@@ -114,7 +114,7 @@ public partial class INTERNAL_TRIGGER_OCCURRED_EVENTACTIVATION_REASON_REPRESENTA
 	/// </summary>
 	public static INTERNAL_TRIGGER_OCCURRED_EVENTACTIVATION_REASON_REPRESENTATION_REF FromXml(string sXml)
 	{
-		d.h.oop.AssertValid();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		using(s s = new XmlScan(sXml, "ACTIVATION-REASON-REPRESENTATION-REF", false)) // 当前标记名
 			return InternalFromXml(s, out _);
 	}

@@ -29,7 +29,7 @@ public partial class INTERNAL_TRIGGER_OCCURRED_EVENTDISABLED_MODE_IREFS
 	#region 方法
 	public void ToXml(sb sbXml, string sTag)
 	{
-		d.h.oop.AssertValid();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		InternalToXml(sbXml, sTag);
 		sbXml.Append('\r', '\n');
 	}
@@ -55,7 +55,7 @@ public partial class INTERNAL_TRIGGER_OCCURRED_EVENTDISABLED_MODE_IREFS
 	/// </summary>
 	public static INTERNAL_TRIGGER_OCCURRED_EVENTDISABLED_MODE_IREFS FromXml(string sXml)
 	{
-		d.h.oop.AssertValid();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		using(s s = new XmlScan(sXml, "DISABLED-MODE-IREFS", false)) // 当前标记名
 			return InternalFromXml(s, out _);
 	}

@@ -29,7 +29,7 @@ public partial class INTERNAL_TRIGGER_OCCURRED_EVENTSHORT_NAME_FRAGMENTS
 	#region 方法
 	public void ToXml(sb sbXml, string sTag)
 	{
-		d.h.oop.AssertValid();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		InternalToXml(sbXml, sTag);
 		sbXml.Append('\r', '\n');
 	}
@@ -55,7 +55,7 @@ public partial class INTERNAL_TRIGGER_OCCURRED_EVENTSHORT_NAME_FRAGMENTS
 	/// </summary>
 	public static INTERNAL_TRIGGER_OCCURRED_EVENTSHORT_NAME_FRAGMENTS FromXml(string sXml)
 	{
-		d.h.oop.AssertValid();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		using(s s = new XmlScan(sXml, "SHORT-NAME-FRAGMENTS", false)) // 当前标记名
 			return InternalFromXml(s, out _);
 	}
