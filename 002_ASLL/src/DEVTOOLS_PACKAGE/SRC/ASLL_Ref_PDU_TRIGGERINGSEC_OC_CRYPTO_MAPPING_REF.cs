@@ -34,7 +34,7 @@ namespace ValreRex.ASLL
     #region ToXml
         public override void ToXml(XmlStreamWriter sbXml, System.String sTag, System.String sType)
         {
-            Trace.ValreRexToolbox_VT100Sample_Constructor();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlPrivate(sbXml, sTag, sType);
             sbXml.WriteUInt16(13, 10);
         }
@@ -63,7 +63,7 @@ namespace ValreRex.ASLL
 
             #region write attributes
             sbXml.WriteString(@" DEST=""");
-            if (m_DEST < SEC_OC_CRYPTO_SERVICE_MAPPING__SUBTYPES_ENUM._UNDEFINED)
+            if (m_DEST < (SEC_OC_CRYPTO_SERVICE_MAPPING__SUBTYPES_ENUM)1)
                 sbXml.WriteString(Subtypes.SEC_OC_CRYPTO_SERVICE_MAPPING__SUBTYPES.OSTR[(int)m_DEST]);
             sbXml.WriteBytes((Byte)'"');
 
@@ -115,7 +115,7 @@ namespace ValreRex.ASLL
     #region FromXml
         public static PDU_TRIGGERINGSEC_OC_CRYPTO_MAPPING_REF FromXml(System.String sXml)
         {
-            Trace.ValreRexToolbox_VT100Sample_Constructor();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (ScannerXmlAR sr = new ScannerXmlAR(sXml, "SEC-OC-CRYPTO-MAPPING-REF", false))
             {
                 return FromXmlPrivate(sr, out Boolean _);

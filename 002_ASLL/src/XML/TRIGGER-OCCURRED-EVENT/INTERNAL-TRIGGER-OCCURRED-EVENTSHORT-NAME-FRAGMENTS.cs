@@ -1,7 +1,6 @@
 using ValreRex.Xml.Dialects.F4722;
 using ValreRex.Xml.Helper;
 using c = ValreRex.ASLL.CommonEnumMethods;
-using d = ValreRex.DevTools;
 using s = global::Native.XmlStreamScanner;
 using sb = ValreRex.Xml.Helper.XmlStreamWriter;
 namespace ValreRex.ASLL;
@@ -30,7 +29,7 @@ public partial class INTERNAL_TRIGGER_OCCURRED_EVENTSHORT_NAME_FRAGMENTS
 	#region 方法
 	public void ToXml(sb sbXml, string sTag)
 	{
-		d.h.oop.AssertValid();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		InternalToXml(sbXml, sTag);
 		sbXml.Append('\r', '\n');
 	}
@@ -56,7 +55,7 @@ public partial class INTERNAL_TRIGGER_OCCURRED_EVENTSHORT_NAME_FRAGMENTS
 	/// </summary>
 	public static INTERNAL_TRIGGER_OCCURRED_EVENTSHORT_NAME_FRAGMENTS FromXml(string sXml)
 	{
-		d.h.oop.AssertValid();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		using(s s = new XmlScan(sXml, "SHORT-NAME-FRAGMENTS", false)) // 当前标记名
 			return InternalFromXml(s, out _);
 	}

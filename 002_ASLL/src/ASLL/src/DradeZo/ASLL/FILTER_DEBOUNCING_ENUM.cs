@@ -5,7 +5,6 @@ using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 
 using c = ValreRex.ASLL.schema;
-using d = ValreRex.ASLL.types;
 
 namespace ValreRex.ASLL
 {
@@ -59,7 +58,7 @@ namespace ValreRex.ASLL
 			
 			sbXml.Append('>');
 			
-			if ( this.m_Value < FILTER_DEBOUNCING_ENUM__SIMPLE.Unknown )
+			if ( this.m_Value < (FILTER_DEBOUNCING_ENUM__SIMPLE)3 )
 				sbXml.Append_EscapeText(c.EnumValues.FILTER_DEBOUNCING_ENUM[(int) this.m_Value]);
 			sbXml.AppendEndTag(sTag);
 		}

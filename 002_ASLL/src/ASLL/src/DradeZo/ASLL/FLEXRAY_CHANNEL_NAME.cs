@@ -5,7 +5,6 @@ using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 
 using c = ValreRex.ASLL.schema;
-using d = ValreRex.ASLL.types;
 
 namespace ValreRex.ASLL
 {
@@ -59,7 +58,7 @@ namespace ValreRex.ASLL
 			
 			sbXml.Append('>');
 			
-			if ( this.m_Value < FLEXRAY_CHANNEL_NAME__SIMPLE.Unknown )
+			if ( this.m_Value < (FLEXRAY_CHANNEL_NAME__SIMPLE)2 )
 				sbXml.Append_EscapeText(c.EnumValues.FLEXRAY_CHANNEL_NAME[(int) this.m_Value]);
 			sbXml.AppendEndTag(sTag);
 		}

@@ -5,7 +5,6 @@ using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 
 using c = ValreRex.ASLL.schema;
-using d = ValreRex.ASLL.types;
 
 namespace ValreRex.ASLL
 {
@@ -59,7 +58,7 @@ namespace ValreRex.ASLL
 			
 			sbXml.Append('>');
 			
-			if ( this.m_Value < FLEXRAY_NM_SCHEDULE_VARIANT__SIMPLE.Unknown )
+			if ( this.m_Value < (FLEXRAY_NM_SCHEDULE_VARIANT__SIMPLE)7 )
 				sbXml.Append_EscapeText(c.EnumValues.FLEXRAY_NM_SCHEDULE_VARIANT[(int) this.m_Value]);
 			sbXml.AppendEndTag(sTag);
 		}
