@@ -20,9 +20,6 @@ namespace ValreRex.Xml.Dialects.F1270 { internal static unsafe class D_p_text {
   extension(global::ValreRex.Xml.Helper.XString x) {
       internal string __s { get => x.Text; set => x.Text = value; }
   }
-  extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
-      internal void Write(global::ValreRex.Xml.Helper.XString x) => w.WriteEscaped(x);
-  }
 } }
 
 // 002_ASLL/src/ASLL-Lib/ARObjects/Other/SUBSCRIPT.cs

@@ -6,13 +6,25 @@ namespace ValreRex.ASLL
     {
         internal static ACCESS_CONTROL_ENUM nvc(global::Native.XmlStreamScanner s, out bool b) => FromXml_internal(s, out b);
     }
+    public partial class ACL_OBJECT_SETOBJECT_REFS
+    {
+        internal static ACL_OBJECT_SETOBJECT_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class ACL_PERMISSIONACL_CONTEXTS
     {
         internal static ACL_PERMISSIONACL_CONTEXTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class ACL_PERMISSIONACL_OBJECT_REFS
+    {
+        internal static ACL_PERMISSIONACL_OBJECT_REFS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class ACL_PERMISSIONACL_OPERATION_REFS
     {
         internal static ACL_PERMISSIONACL_OPERATION_REFS ScanXml(global::Native.XmlStreamScanner s, out bool b) => aii(s, out b);
+    }
+    public partial class ACL_PERMISSIONACL_ROLE_REFS
+    {
+        internal static ACL_PERMISSIONACL_ROLE_REFS ScanXml(global::Native.XmlStreamScanner s, out bool b) => _ACL_PERMISSIONACL_ROLE_REFSFromXml(s, out b);
     }
     public partial class ACL_PERMISSIONSHORT_NAME_FRAGMENTS
     {
@@ -542,9 +554,16 @@ namespace ValreRex.ASLL
     {
         internal static APPLICATION_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Read(s, out b);
     }
+    public partial class APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFS
+    {
+        internal static APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
     public partial class AP_APPLICATION_ERRORERROR_DOMAIN_REF
     {
         internal static AP_APPLICATION_ERRORERROR_DOMAIN_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class AP_SOMEIP_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS
+    {
     }
     public partial class ARBITRARY_EVENT_TRIGGERINGTRACE_REFS
     {
@@ -727,14 +746,6 @@ namespace ValreRex.ASLL
     {
         internal static BSW_BACKGROUND_EVENTACTIVATION_REASON_REPRESENTATION_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
-    public partial class BSW_BACKGROUND_EVENTCONTEXT_LIMITATION_REFS
-    {
-        internal static BSW_BACKGROUND_EVENTCONTEXT_LIMITATION_REFS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
-    }
-    public partial class BSW_BACKGROUND_EVENTDISABLED_IN_MODE_IREFS
-    {
-        internal static BSW_BACKGROUND_EVENTDISABLED_IN_MODE_IREFS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
-    }
     public partial class BSW_BACKGROUND_EVENTSHORT_NAME_FRAGMENTS
     {
         internal static BSW_BACKGROUND_EVENTSHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -835,6 +846,10 @@ namespace ValreRex.ASLL
     {
         internal static BSW_IMPLEMENTATIONVENDOR_SPECIFIC_MODULE_DEF_REFS _FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class BSW_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFS
+    {
+        internal static BSW_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFS ScanOne(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
     public partial class BSW_INTERNAL_TRIGGERING_POINT_POLICYBSW_INTERNAL_TRIGGERING_POINT_REF
     {
         internal static BSW_INTERNAL_TRIGGERING_POINT_POLICYBSW_INTERNAL_TRIGGERING_POINT_REF Parse(global::Native.XmlStreamScanner s, out bool b) => FromXmlHelper(s, out b);
@@ -846,6 +861,10 @@ namespace ValreRex.ASLL
     public partial class BSW_INTERRUPT_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF
     {
         internal static BSW_INTERRUPT_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF Scan(global::Native.XmlStreamScanner s, out bool b) => Each__FromXml_BSW_INTERRUPT_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF_XmlScanner8(s, out b);
+    }
+    public partial class BSW_MGR_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static BSW_MGR_NEEDSSHORT_NAME_FRAGMENTS bib(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class BSW_MODE_MANAGER_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF
     {
@@ -870,10 +889,6 @@ namespace ValreRex.ASLL
     public partial class BSW_MODE_SWITCHED_ACK_EVENTCONTEXT_LIMITATION_REFS
     {
         internal static BSW_MODE_SWITCHED_ACK_EVENTCONTEXT_LIMITATION_REFS Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
-    }
-    public partial class BSW_MODE_SWITCHED_ACK_EVENTDISABLED_IN_MODE_IREFS
-    {
-        internal static BSW_MODE_SWITCHED_ACK_EVENTDISABLED_IN_MODE_IREFS Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class BSW_MODE_SWITCHED_ACK_EVENTMODE_GROUP_REF
     {
@@ -903,9 +918,21 @@ namespace ValreRex.ASLL
     {
         internal static BSW_MODULE_TIMINGBEHAVIOR_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class BSW_OPERATION_INVOKED_EVENTCONTEXT_LIMITATION_REFS
+    {
+        internal static BSW_OPERATION_INVOKED_EVENTCONTEXT_LIMITATION_REFS bmq(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class BSW_OPERATION_INVOKED_EVENTDISABLED_IN_MODE_IREFS
     {
         internal static BSW_OPERATION_INVOKED_EVENTDISABLED_IN_MODE_IREFS bms(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_OPERATION_INVOKED_EVENTENTRY_REF
+    {
+        internal static BSW_OPERATION_INVOKED_EVENTENTRY_REF bmu(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class BSW_OPERATION_INVOKED_EVENTSTARTS_ON_EVENT_REF
+    {
+        internal static BSW_OPERATION_INVOKED_EVENTSTARTS_ON_EVENT_REF bmt(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class BSW_OS_TASK_EXECUTION_EVENTACTIVATION_REASON_REPRESENTATION_REF
     {
@@ -930,6 +957,10 @@ namespace ValreRex.ASLL
     public partial class BSW_SCHEDULABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS
     {
         internal static BSW_SCHEDULABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS FromXmlV(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class BSW_SCHEDULABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS
+    {
+        internal static BSW_SCHEDULABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS FromXmlV(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
     }
     public partial class BSW_SCHEDULABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFSEXCLUSIVE_AREA_NESTING_ORDER_REF
     {
@@ -1045,6 +1076,14 @@ namespace ValreRex.ASLL
     {
         internal static CAN_CLUSTERSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
+    public partial class CAN_FRAME_RX_BEHAVIOR_ENUM
+    {
+        internal static CAN_FRAME_RX_BEHAVIOR_ENUM FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class CAN_FRAME_TX_BEHAVIOR_ENUM
+    {
+        internal static CAN_FRAME_TX_BEHAVIOR_ENUM FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class CAN_NM_NODECONTROLLER_REF
     {
         internal static CAN_NM_NODECONTROLLER_REF FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -1065,9 +1104,21 @@ namespace ValreRex.ASLL
     {
         internal static CAN_NM_NODESHORT_NAME_FRAGMENTS FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class CAN_NM_NODETX_NM_PDU_REFS
+    {
+        internal static CAN_NM_NODETX_NM_PDU_REFS FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXmlRead(s, out b);
+    }
     public partial class CAN_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS
     {
         internal static CAN_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS CAN_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS_1FromXml(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+    }
+    public partial class CAN_TP_ADDRESSING_FORMAT_TYPE
+    {
+        internal static CAN_TP_ADDRESSING_FORMAT_TYPE StaticFromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class CAN_TP_CHANNEL_MODE_TYPE
+    {
+        internal static CAN_TP_CHANNEL_MODE_TYPE FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class CAN_TP_CONFIGCOMMUNICATION_CLUSTER_REF
     {
@@ -1393,6 +1444,10 @@ namespace ValreRex.ASLL
     {
         internal static CLIENT_SERVER_TO_SIGNAL_MAPPINGCALL_SIGNAL_REF FromXml_CLIENT_SERVER_TO_SIGNAL_MAPPINGCALL_SIGNAL_REF(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class CLIENT_SERVER_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS
+    {
+        internal static CLIENT_SERVER_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS FromXml_CLIENT_SERVER_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class CLIENT_SERVER_TO_SIGNAL_MAPPINGEVENT_HANDLER_REFS
     {
         internal static CLIENT_SERVER_TO_SIGNAL_MAPPINGEVENT_HANDLER_REFS FromXml_CLIENT_SERVER_TO_SIGNAL_MAPPINGEVENT_HANDLER_REFS(global::Native.XmlStreamScanner s, out bool b) => cfj(s, out b);
@@ -1412,6 +1467,16 @@ namespace ValreRex.ASLL
     public partial class COLLECTIONSOURCE_INSTANCE_IREFS
     {
         internal static COLLECTIONSOURCE_INSTANCE_IREFS fromXml(global::Native.XmlStreamScanner s, out bool b) => FromStringObject(s, out b);
+    }
+    public partial class COMMUNICATION_DIRECTION_TYPE
+    {
+        internal static COMMUNICATION_DIRECTION_TYPE COMMUNICATION_DIRECTION_TYPEfy(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static COMMUNICATION_DIRECTION_TYPE From0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static COMMUNICATION_DIRECTION_TYPE FromXml_0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static COMMUNICATION_DIRECTION_TYPE FromXml_COMMUNICATION_DIRECTION_TYPE(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static COMMUNICATION_DIRECTION_TYPE FromXml_sub(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static COMMUNICATION_DIRECTION_TYPE ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static COMMUNICATION_DIRECTION_TYPE nwn(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class COMPILERSHORT_NAME_FRAGMENTS
     {
@@ -1496,6 +1561,10 @@ namespace ValreRex.ASLL
     {
         internal static COM_METHOD_GRANTDESIGN_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlSub(s, out b);
     }
+    public partial class COM_METHOD_GRANTREMOTE_SUBJECT_REFS
+    {
+        internal static COM_METHOD_GRANTREMOTE_SUBJECT_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
     public partial class COM_METHOD_GRANTSERVICE_DEPLOYMENT_REF
     {
         internal static COM_METHOD_GRANTSERVICE_DEPLOYMENT_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -1508,9 +1577,17 @@ namespace ValreRex.ASLL
     {
         internal static COM_METHOD_GRANTSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class COM_METHOD_GRANT_DESIGNPROCESS_DESIGN_REF
+    {
+        internal static COM_METHOD_GRANT_DESIGNPROCESS_DESIGN_REF cje(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class COM_METHOD_GRANT_DESIGNREMOTE_SUBJECT_REF
     {
         internal static COM_METHOD_GRANT_DESIGNREMOTE_SUBJECT_REF cjf(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
+    }
+    public partial class COM_METHOD_GRANT_DESIGNSHORT_NAME_FRAGMENTS
+    {
+        internal static COM_METHOD_GRANT_DESIGNSHORT_NAME_FRAGMENTS cjd(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class CONCRETE_PATTERN_EVENT_TRIGGERINGEVENT_REF
     {
@@ -1553,9 +1630,25 @@ namespace ValreRex.ASLL
     {
         internal static CONSUMED_SERVICE_INSTANCEROUTING_GROUP_REFS csm(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class CONTAINED_I_PDU_COLLECTION_SEMANTICS_ENUM
+    {
+        internal static CONTAINED_I_PDU_COLLECTION_SEMANTICS_ENUM FromXml0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class CONTAINER_I_PDUCONTAINED_PDU_TRIGGERING_REFS
+    {
+        internal static CONTAINER_I_PDUCONTAINED_PDU_TRIGGERING_REFS __CONTAINER_I_PDUCONTAINED_PDU_TRIGGERING_REFS(global::Native.XmlStreamScanner s, out bool b) => FromXmlNR(s, out b);
+    }
     public partial class CONTAINER_I_PDUSHORT_NAME_FRAGMENTS
     {
         internal static CONTAINER_I_PDUSHORT_NAME_FRAGMENTS __CONTAINER_I_PDUSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXmlNR(s, out b);
+    }
+    public partial class CONTAINER_I_PDU_HEADER_TYPE_ENUM
+    {
+        internal static CONTAINER_I_PDU_HEADER_TYPE_ENUM __CONTAINER_I_PDU_HEADER_TYPE_ENUM(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class CONTAINER_I_PDU_TRIGGER_ENUM
+    {
+        internal static CONTAINER_I_PDU_TRIGGER_ENUM __CONTAINER_I_PDU_TRIGGER_ENUM(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class COUPLING_ELEMENTCOMMUNICATION_CLUSTER_REF
     {
@@ -1574,6 +1667,10 @@ namespace ValreRex.ASLL
     public partial class COUPLING_PORT_CONNECTIONSECOND_PORT_REF
     {
         internal static COUPLING_PORT_CONNECTIONSECOND_PORT_REF ToXml(global::Native.XmlStreamScanner s, out bool b) => cug(s, out b);
+    }
+    public partial class COUPLING_PORT_DETAILSLAST_EGRESS_SCHEDULER_REF
+    {
+        internal static COUPLING_PORT_DETAILSLAST_EGRESS_SCHEDULER_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class COUPLING_PORT_FIFOSHORT_NAME_FRAGMENTS
     {
@@ -1603,6 +1700,14 @@ namespace ValreRex.ASLL
     {
         internal static CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => cwa(s, out b);
     }
+    public partial class CP_SOFTWARE_CLUSTER_MAPPING_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static CP_SOFTWARE_CLUSTER_MAPPING_SETSHORT_NAME_FRAGMENTS FromXmlC(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
+    public partial class CP_SOFTWARE_CLUSTER_RESOURCE_POOLECU_SCOPE_REFS
+    {
+        internal static CP_SOFTWARE_CLUSTER_RESOURCE_POOLECU_SCOPE_REFS cxh(global::Native.XmlStreamScanner s, out bool b) => FromXml_SOFTWARE_CLUSTER_RESOURCE_POOLECU_SCOPE_REFSElementName(s, out b);
+    }
     public partial class CP_SOFTWARE_CLUSTER_RESOURCE_POOLSHORT_NAME_FRAGMENTS
     {
         internal static CP_SOFTWARE_CLUSTER_RESOURCE_POOLSHORT_NAME_FRAGMENTS cxe(global::Native.XmlStreamScanner s, out bool b) => FromXml_SOFTWARE_CLUSTER_RESOURCE_POOLShort_Name_Fragments(s, out b);
@@ -1627,6 +1732,10 @@ namespace ValreRex.ASLL
     {
         internal static CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGPROVIDER_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
+    public partial class CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGREQUESTER_REFS
+    {
+        internal static CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGREQUESTER_REFS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGSERVICE_RESOURCE_REF
     {
         internal static CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGSERVICE_RESOURCE_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -1642,6 +1751,14 @@ namespace ValreRex.ASLL
     public partial class CRYPTO_CERTIFICATE_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static CRYPTO_CERTIFICATE_INTERFACESHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class CRYPTO_CERTIFICATE_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_CERTIFICATE_REF
+    {
+        internal static CRYPTO_CERTIFICATE_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_CERTIFICATE_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class CRYPTO_CERTIFICATE_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_KEY_SLOT_REFSCRYPTO_KEY_SLOT_REF
+    {
+        internal static CRYPTO_CERTIFICATE_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_KEY_SLOT_REFSCRYPTO_KEY_SLOT_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class CRYPTO_CERTIFICATE_TO_PORT_PROTOTYPE_MAPPINGCRYPTO_CERTIFICATE_REF
     {
@@ -1681,6 +1798,10 @@ namespace ValreRex.ASLL
         internal static CRYPTO_R_PORT_COM_SPEC FromXml_(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static CRYPTO_R_PORT_COM_SPEC FromXml_EZa91q(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class CRYPTO_SERVICE_CERTIFICATENEXT_HIGHER_CERTIFICATE_REF
+    {
+        internal static CRYPTO_SERVICE_CERTIFICATENEXT_HIGHER_CERTIFICATE_REF scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class CRYPTO_SERVICE_CERTIFICATESHORT_NAME_FRAGMENTS
     {
         internal static CRYPTO_SERVICE_CERTIFICATESHORT_NAME_FRAGMENTS scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -1692,6 +1813,16 @@ namespace ValreRex.ASLL
     public partial class CRYPTO_TRUST_MASTER_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static CRYPTO_TRUST_MASTER_INTERFACESHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
+    public partial class CYCLE_COUNTER
+    {
+        internal static CYCLE_COUNTER FromXmlAfterCounter(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static CYCLE_COUNTER FromXml_1(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class CYCLE_REPETITION
+    {
+        internal static CYCLE_REPETITION FromXmlAfterCounter(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static CYCLE_REPETITION FromXml_1(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class CYCLE_REPETITION_TYPE
     {
@@ -1754,9 +1885,17 @@ namespace ValreRex.ASLL
     public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQTARGET_DATA_PROTOTYPE_IN_CS_REF
     {
     }
+    public partial class DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_IN_SR_REF
+    {
+        internal static DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_IN_SR_REF __Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFROOT_DATA_PROTOTYPE_IN_SR_REF
     {
         internal static DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFROOT_DATA_PROTOTYPE_IN_SR_REF __Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFTARGET_DATA_PROTOTYPE_IN_SR_REF
+    {
+        internal static DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFTARGET_DATA_PROTOTYPE_IN_SR_REF __Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF
     {
@@ -1786,6 +1925,10 @@ namespace ValreRex.ASLL
     {
         internal static DATA_RECEIVE_ERROR_EVENTSTART_ON_EVENT_REF FromXmlPart(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DATA_SEND_COMPLETED_EVENTACTIVATION_REASON_REPRESENTATION_REF
+    {
+        internal static DATA_SEND_COMPLETED_EVENTACTIVATION_REASON_REPRESENTATION_REF FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class DATA_SEND_COMPLETED_EVENTEVENT_SOURCE_REF
     {
         internal static DATA_SEND_COMPLETED_EVENTEVENT_SOURCE_REF FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -1797,6 +1940,10 @@ namespace ValreRex.ASLL
     public partial class DATA_SEND_COMPLETED_EVENTSTART_ON_EVENT_REF
     {
         internal static DATA_SEND_COMPLETED_EVENTSTART_ON_EVENT_REF FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DATA_TRANSFORMATIONTRANSFORMER_CHAIN_REFS
+    {
+        internal static DATA_TRANSFORMATIONTRANSFORMER_CHAIN_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class DATE
     {
@@ -1825,6 +1972,10 @@ namespace ValreRex.ASLL
     public partial class DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSEC_OC_COM_PROPS_FOR_MULTICAST_REFS
     {
         internal static DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSEC_OC_COM_PROPS_FOR_MULTICAST_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
+    }
+    public partial class DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFS
+    {
+        internal static DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlBody(s, out b);
     }
     public partial class DDS_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF
     {
@@ -1883,6 +2034,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_CLEAR_CONDITION_GROUPCLEAR_CONDITION_REFS
     {
         internal static DIAGNOSTIC_CLEAR_CONDITION_GROUPCLEAR_CONDITION_REFS doq(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => doy(s, out b);
     }
     public partial class DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONCLEAR_DIAGNOSTIC_INFORMATION_CLASS_REF
     {
@@ -1948,6 +2103,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_CUSTOM_SERVICE_CLASSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => dtj(s, out b);
     }
+    public partial class DIAGNOSTIC_DATA_ELEMENT_INTERFACESHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_DATA_ELEMENT_INTERFACESHORT_NAME_FRAGMENTS Decode(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_DATA_TRANSFER_CLASSACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_DATA_TRANSFER_CLASSACCESS_PERMISSION_REF FromXml0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -1971,6 +2130,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_DTC_INFORMATION_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_DTC_INFORMATION_INTERFACESHORT_NAME_FRAGMENTS FromXml_DIAGNOSTIC_DTC_INFORMATION_INTERFACESHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_ECU_INSTANCE_PROPSECU_INSTANCE_REFS
     {
@@ -2004,6 +2167,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_ENVIRONMENTAL_CONDITIONSHORT_NAME_FRAGMENTS eal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_EVENT_NEEDSDEFERRING_FID_REFS
+    {
+        internal static DIAGNOSTIC_EVENT_NEEDSDEFERRING_FID_REFS ebr(global::Native.XmlStreamScanner s, out bool b) => m_FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_EVENT_NEEDSDEFERRING_FID_REFSDEFERRING_FID_REF
     {
         internal static DIAGNOSTIC_EVENT_NEEDSDEFERRING_FID_REFSDEFERRING_FID_REF m_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlPrive(s, out b);
@@ -2023,9 +2190,6 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_EVENT_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF
     {
         internal static DIAGNOSTIC_EVENT_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF FromXml_DIAGNOSTIC_EVENT_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml_InternalException(s, out b);
-    }
-    public partial class DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPINGSHORT_NAME_FRAGMENTS
-    {
     }
     public partial class DIAGNOSTIC_EVENT_TO_OPERATION_CYCLE_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -2359,6 +2523,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_START_ROUTINEACCESS_PERMISSION_REF FromXml_unsafe(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class DIAGNOSTIC_START_ROUTINESHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_START_ROUTINESHORT_NAME_FRAGMENTS FromXml_unsafe(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class DIAGNOSTIC_STATUS_BIT_HANDLING_TEST_FAILED_SINCE_LAST_CLEAR_ENUM
     {
         internal static DIAGNOSTIC_STATUS_BIT_HANDLING_TEST_FAILED_SINCE_LAST_CLEAR_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlBase(s, out b);
@@ -2470,6 +2638,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIERWRITE_CLASS_REF
     {
         internal static DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIERWRITE_CLASS_REF FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSSHORT_NAME_FRAGMENTS
     {
@@ -2792,6 +2964,10 @@ namespace ValreRex.ASLL
     {
         internal static DTC_STATUS_CHANGE_NOTIFICATION_NEEDSSHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class ECUC_CHOICE_CONTAINER_DEFDESTINATION_URI_REFS
+    {
+        internal static ECUC_CHOICE_CONTAINER_DEFDESTINATION_URI_REFS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
     public partial class ECUC_CONDITION_FORMULAECUC_QUERY_REF
     {
         internal static ECUC_CONDITION_FORMULAECUC_QUERY_REF FromXmlData(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
@@ -2826,6 +3002,10 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_ENUMERATION_PARAM_DEFSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
     }
+    public partial class ECUC_FLOAT_PARAM_DEFRELATED_TRACE_ITEM_REF
+    {
+        internal static ECUC_FLOAT_PARAM_DEFRELATED_TRACE_ITEM_REF rELATEDTRACEITEMREF(global::Native.XmlStreamScanner s, out bool b) => __InternalFromXml(s, out b);
+    }
     public partial class ECUC_FOREIGN_REFERENCE_DEFRELATED_TRACE_ITEM_REF
     {
         internal static ECUC_FOREIGN_REFERENCE_DEFRELATED_TRACE_ITEM_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlEvil(s, out b);
@@ -2833,6 +3013,10 @@ namespace ValreRex.ASLL
     public partial class ECUC_FOREIGN_REFERENCE_DEFSHORT_NAME_FRAGMENTS
     {
         internal static ECUC_FOREIGN_REFERENCE_DEFSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlEvil(s, out b);
+    }
+    public partial class ECUC_INSTANCE_REFERENCE_VALUEDEFINITION_REF
+    {
+        internal static ECUC_INSTANCE_REFERENCE_VALUEDEFINITION_REF FromXmlData(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class ECUC_INTEGER_PARAM_DEFRELATED_TRACE_ITEM_REF
     {
@@ -2857,6 +3041,14 @@ namespace ValreRex.ASLL
     public partial class ECUC_MODULE_CONFIGURATION_VALUES_REF_CONDITIONAL
     {
         internal static ECUC_MODULE_CONFIGURATION_VALUES_REF_CONDITIONAL ReadXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class ECUC_MODULE_DEFREFINED_MODULE_DEF_REF
+    {
+        internal static ECUC_MODULE_DEFREFINED_MODULE_DEF_REF FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+    }
+    public partial class ECUC_MODULE_DEFSUPPORTED_CONFIG_VARIANTS
+    {
+        internal static ECUC_MODULE_DEFSUPPORTED_CONFIG_VARIANTS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
     }
     public partial class ECUC_PARAMETER_DERIVATION_FORMULAECUC_QUERY_REF
     {
@@ -2944,6 +3136,10 @@ namespace ValreRex.ASLL
         internal static EMPHASIS_TEXT Scan(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
         internal static EMPHASIS_TEXT __CommonFromXml(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
     }
+    public partial class END_2_END_EVENT_PROTECTION_PROPSSHORT_NAME_FRAGMENTS
+    {
+        internal static END_2_END_EVENT_PROTECTION_PROPSSHORT_NAME_FRAGMENTS gcc(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class END_TO_END_PROFILE_BEHAVIOR_ENUM
     {
         internal static END_TO_END_PROFILE_BEHAVIOR_ENUM nzt(global::Native.XmlStreamScanner s, out bool b) => END_TO_END_PROFILE_BEHAVIOR_ENUM__Scan(s, out b);
@@ -2976,6 +3172,10 @@ namespace ValreRex.ASLL
     public partial class ETHERNET_COMMUNICATION_CONNECTORETH_IP_PROPS_REF
     {
         internal static ETHERNET_COMMUNICATION_CONNECTORETH_IP_PROPS_REF gho(global::Native.XmlStreamScanner s, out bool b) => GEN_FromXml(s, out b);
+    }
+    public partial class ETHERNET_COMMUNICATION_CONNECTORNETWORK_ENDPOINT_REFS
+    {
+        internal static ETHERNET_COMMUNICATION_CONNECTORNETWORK_ENDPOINT_REFS ghr(global::Native.XmlStreamScanner s, out bool b) => FromXmlImp(s, out b);
     }
     public partial class ETHERNET_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS
     {
@@ -3127,6 +3327,10 @@ namespace ValreRex.ASLL
     {
         internal static EXECUTION_TIME_CONSTRAINTEXECUTABLE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => gnj(s, out b);
     }
+    public partial class EXECUTION_TIME_CONSTRAINTSHORT_NAME_FRAGMENTS
+    {
+        internal static EXECUTION_TIME_CONSTRAINTSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => m_FromXml_Body(s, out b);
+    }
     public partial class EXECUTION_TIME_CONSTRAINTTIMING_CONDITION_REF
     {
         internal static EXECUTION_TIME_CONSTRAINTTIMING_CONDITION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => gni(s, out b);
@@ -3150,6 +3354,10 @@ namespace ValreRex.ASLL
     public partial class FIELD_ACCESS_ENUM
     {
         internal static FIELD_ACCESS_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class FIELD_IN_EXECUTABLE_INSTANCE_REF
+    {
+        internal static FIELD_IN_EXECUTABLE_INSTANCE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => goi(s, out b);
     }
     public partial class FIELD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF
     {
@@ -3239,6 +3447,10 @@ namespace ValreRex.ASLL
     {
         internal static FLEXRAY_FIFO_CONFIGURATIONCHANNEL_REF gsa(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
+    public partial class FLEXRAY_FIFO_RANGE
+    {
+        internal static FLEXRAY_FIFO_RANGE FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class FLEXRAY_FRAMESHORT_NAME_FRAGMENTS
     {
         internal static FLEXRAY_FRAMESHORT_NAME_FRAGMENTS _FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -3262,6 +3474,10 @@ namespace ValreRex.ASLL
     public partial class FLEXRAY_NM_NODESHORT_NAME_FRAGMENTS
     {
         internal static FLEXRAY_NM_NODESHORT_NAME_FRAGMENTS gth(global::Native.XmlStreamScanner s, out bool b) => FromXmlBody(s, out b);
+    }
+    public partial class FLEXRAY_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS
+    {
+        internal static FLEXRAY_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml__(s, out b);
     }
     public partial class FLEXRAY_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS
     {
@@ -3290,6 +3506,10 @@ namespace ValreRex.ASLL
     public partial class FLEXRAY_TP_NODETP_ADDRESS_REF
     {
         internal static FLEXRAY_TP_NODETP_ADDRESS_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => gvr(s, out b);
+    }
+    public partial class FLEXRAY_TP_PDU_POOLN_PDU_REFS
+    {
+        internal static FLEXRAY_TP_PDU_POOLN_PDU_REFS ReadXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class FLEXRAY_TP_PDU_POOLSHORT_NAME_FRAGMENTS
     {
@@ -3380,6 +3600,10 @@ namespace ValreRex.ASLL
     {
         internal static GLOBAL_TIME_CAN_MASTERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => hcn(s, out b);
     }
+    public partial class GLOBAL_TIME_COUPLING_PORT_PROPS
+    {
+        internal static GLOBAL_TIME_COUPLING_PORT_PROPS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class GLOBAL_TIME_CRC_SUPPORT_ENUM
     {
         internal static GLOBAL_TIME_CRC_SUPPORT_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -3389,6 +3613,10 @@ namespace ValreRex.ASLL
         internal static GLOBAL_TIME_CRC_VALIDATION_ENUM FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
         internal static GLOBAL_TIME_CRC_VALIDATION_ENUM ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
         internal static GLOBAL_TIME_CRC_VALIDATION_ENUM oau(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class GLOBAL_TIME_DOMAINCOMMUNICATION_CLUSTER_REFSCOMMUNICATION_CLUSTER_REF
+    {
+        internal static GLOBAL_TIME_DOMAINCOMMUNICATION_CLUSTER_REFSCOMMUNICATION_CLUSTER_REF FromXml_native(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class GLOBAL_TIME_ETH_SLAVECOMMUNICATION_CONNECTOR_REF
     {
@@ -3453,6 +3681,10 @@ namespace ValreRex.ASLL
     public partial class HW_ATTRIBUTE_LITERAL_DEFSHORT_NAME_FRAGMENTS
     {
         internal static HW_ATTRIBUTE_LITERAL_DEFSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => hfy(s, out b);
+    }
+    public partial class HW_ELEMENTHW_CATEGORY_REFS
+    {
+        internal static HW_ELEMENTHW_CATEGORY_REFS Xml_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class HW_PINSHORT_NAME_FRAGMENTS
     {
@@ -3562,9 +3794,14 @@ namespace ValreRex.ASLL
     {
         internal static IMPLEMENTATION_ELEMENT_IN_PARAMETER_INSTANCE_REFTARGET_REF XmlScanNestedType(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
-    public partial class INCLUDED_MODE_DECLARATION_GROUP_SET
+    public partial class INCLUDED_DATA_TYPE_SET
     {
-        internal static INCLUDED_MODE_DECLARATION_GROUP_SET FromXmlCustom(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static INCLUDED_DATA_TYPE_SET FromXmlCustom(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static INCLUDED_DATA_TYPE_SET FromXmlSet(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class INCLUDED_DATA_TYPE_SETDATA_TYPE_REFSDATA_TYPE_REF
+    {
+        internal static INCLUDED_DATA_TYPE_SETDATA_TYPE_REFSDATA_TYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => XmlScanNestedType(s, out b);
     }
     public partial class INDENT_SAMPLE
     {
@@ -3682,6 +3919,10 @@ namespace ValreRex.ASLL
     {
         internal static INTERNAL_TRIGGER_OCCURRED_EVENTSTART_ON_EVENT_REF FromXmlTail(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class INVALIDATION_POLICY
+    {
+        internal static INVALIDATION_POLICY htd(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class IO_HW_ABSTRACTION_SERVER_ANNOTATIONDATA_ELEMENT_REF
     {
         internal static IO_HW_ABSTRACTION_SERVER_ANNOTATIONDATA_ELEMENT_REF hti(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -3712,6 +3953,10 @@ namespace ValreRex.ASLL
     public partial class IPV_4_ADDRESS_SOURCE_ENUM
     {
         internal static IPV_4_ADDRESS_SOURCE_ENUM FromScanner(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class IPV_4_DHCP_SERVER_CONFIGURATIONDNS_SERVER_ADDRESSES
+    {
+        internal static IPV_4_DHCP_SERVER_CONFIGURATIONDNS_SERVER_ADDRESSES FromXml(global::Native.XmlStreamScanner s, out bool b) => hve(s, out b);
     }
     public partial class IPV_6_ADDRESS_SOURCE_ENUM
     {
@@ -3838,6 +4083,10 @@ namespace ValreRex.ASLL
     {
         internal static J_1939_TP_NODESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => J_1939_TP_NODESHORT_NAME_FRAGMENTS_parse(s, out b);
     }
+    public partial class J_1939_TP_NODETP_ADDRESS_REF
+    {
+        internal static J_1939_TP_NODETP_ADDRESS_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => hyu(s, out b);
+    }
     public partial class J_1939_TP_PGTP_SDU_REF
     {
         internal static J_1939_TP_PGTP_SDU_REF ScanElement(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
@@ -3909,6 +4158,10 @@ namespace ValreRex.ASLL
     public partial class LIN_TP_CONNECTIONFLOW_CONTROL_REF
     {
         internal static LIN_TP_CONNECTIONFLOW_CONTROL_REF LIN_TP_CONNECTIONFLOW_CONTROL_REF_FromXml(global::Native.XmlStreamScanner s, out bool b) => Pdc_LIN_TP_CONNECTIONFLOW_CONTROL_REF(s, out b);
+    }
+    public partial class LIN_TP_CONNECTIONTRANSMITTER_REF
+    {
+        internal static LIN_TP_CONNECTIONTRANSMITTER_REF LIN_TP_CONNECTIONTRANSMITTER_REF_FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class LIN_TP_NODECONNECTOR_REF
     {
@@ -4032,6 +4285,10 @@ namespace ValreRex.ASLL
     {
         internal static MC_PARAMETER_ELEMENT_GROUPROM_LOCATION_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Lexer(s, out b);
     }
+    public partial class MC_SUPPORT_DATAMEASURABLE_SYSTEM_CONSTANT_VALUES_REFSMEASURABLE_SYSTEM_CONSTANT_VALUES_REF
+    {
+        internal static MC_SUPPORT_DATAMEASURABLE_SYSTEM_CONSTANT_VALUES_REFSMEASURABLE_SYSTEM_CONSTANT_VALUES_REF ild(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
     public partial class MC_SW_EMULATION_METHOD_SUPPORTBASE_REFERENCE_REF
     {
         internal static MC_SW_EMULATION_METHOD_SUPPORTBASE_REFERENCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlINTERNAL(s, out b);
@@ -4106,6 +4363,14 @@ namespace ValreRex.ASLL
     {
         internal static META_CLASS_NAME FromXml(global::Native.XmlStreamScanner s, out bool b) => ock(s, out b);
         internal static META_CLASS_NAME ScanXml(global::Native.XmlStreamScanner s, out bool b) => ock(s, out b);
+    }
+    public partial class METHOD_MAPPINGCLIENT_SERVER_OPERATION_REF
+    {
+        internal static METHOD_MAPPINGCLIENT_SERVER_OPERATION_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => inc(s, out b);
+    }
+    public partial class METHOD_MAPPINGMETHOD_REF
+    {
+        internal static METHOD_MAPPINGMETHOD_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => ind(s, out b);
     }
     public partial class METHOD_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -4182,6 +4447,10 @@ namespace ValreRex.ASLL
     public partial class MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS
     {
         internal static MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class MODE_SWITCH_EVENT_TRIGGERED_ACTIVITYSWC_MODE_SWITCH_EVENT_REF
+    {
+        internal static MODE_SWITCH_EVENT_TRIGGERED_ACTIVITYSWC_MODE_SWITCH_EVENT_REF FromScanner(global::Native.XmlStreamScanner s, out bool b) => ReadXmlSubtree(s, out b);
     }
     public partial class MODE_SWITCH_INTERFACESHORT_NAME_FRAGMENTS
     {
@@ -4694,6 +4963,10 @@ namespace ValreRex.ASLL
     {
         internal static NM_INSTANTIATIONSHORT_NAME_FRAGMENTS Ith(global::Native.XmlStreamScanner s, out bool b) => FromXmlItg(s, out b);
     }
+    public partial class NM_NETWORK_HANDLE
+    {
+        internal static NM_NETWORK_HANDLE FromXmlItg(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class NM_NETWORK_HANDLEPARTIAL_NETWORK_REFS
     {
         internal static NM_NETWORK_HANDLEPARTIAL_NETWORK_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -4741,6 +5014,10 @@ namespace ValreRex.ASLL
     public partial class NV_BLOCK_DESCRIPTORSHORT_NAME_FRAGMENTS
     {
         internal static NV_BLOCK_DESCRIPTORSHORT_NAME_FRAGMENTS ScantagSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class NV_BLOCK_DESCRIPTORTIMING_EVENT_REF
+    {
+        internal static NV_BLOCK_DESCRIPTORTIMING_EVENT_REF ScantagTIMING_EVENT_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class NV_BLOCK_NEEDSSHORT_NAME_FRAGMENTS
     {
@@ -4846,6 +5123,10 @@ namespace ValreRex.ASLL
     public partial class PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_PARAMETER_DATA_PROTOTYPE_REF
     {
         internal static PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_PARAMETER_DATA_PROTOTYPE_REF jct(global::Native.XmlStreamScanner s, out bool b) => FromXmlChild(s, out b);
+    }
+    public partial class PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REF
+    {
+        internal static PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REF jcz(global::Native.XmlStreamScanner s, out bool b) => FromXmlS(s, out b);
     }
     public partial class PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF
     {
@@ -4970,6 +5251,10 @@ namespace ValreRex.ASLL
     {
         internal static PHM_HEALTH_CHANNEL_INTERFACESHORT_NAME_FRAGMENTS FromXmlAssumesPreCheck(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanState(s, out b);
     }
+    public partial class PHM_HEALTH_CHANNEL_IN_EXECUTABLE_INSTANCE_REF
+    {
+        internal static PHM_HEALTH_CHANNEL_IN_EXECUTABLE_INSTANCE_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class PHM_HEALTH_CHANNEL_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF
     {
         internal static PHM_HEALTH_CHANNEL_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlRootWithCheck(s, out b);
@@ -4994,6 +5279,14 @@ namespace ValreRex.ASLL
     {
         internal static PHM_SUPERVISED_ENTITY_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlNoPrepare(s, out b);
     }
+    public partial class PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATIONCOMMUNICATION_CONNECTOR_REF
+    {
+        internal static PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATIONCOMMUNICATION_CONNECTOR_REF fromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATIONSHORT_NAME_FRAGMENTS
+    {
+        internal static PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATIONSHORT_NAME_FRAGMENTS fromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class PNC_MAPPINGDYNAMIC_PNC_MAPPING_PDU_GROUP_REFS
     {
         internal static PNC_MAPPINGDYNAMIC_PNC_MAPPING_PDU_GROUP_REFS FromXml_b(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
@@ -5005,6 +5298,14 @@ namespace ValreRex.ASLL
     public partial class PNC_MAPPINGPHYSICAL_CHANNEL_REFS
     {
         internal static PNC_MAPPINGPHYSICAL_CHANNEL_REFS FromXml_b(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
+    public partial class PNC_MAPPINGSERVICE_INSTANCE_REFS
+    {
+        internal static PNC_MAPPINGSERVICE_INSTANCE_REFS FromXml_b(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class PNC_MAPPINGVFC_IREFS
+    {
+        internal static PNC_MAPPINGVFC_IREFS FromXml_b(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class PNC_MAPPING_IDENT
     {
@@ -5034,6 +5335,13 @@ namespace ValreRex.ASLL
     {
         internal static PORT_PROTOTYPE_BLUEPRINT_INIT_VALUEDATA_PROTOTYPE_REF jrp(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF
+    {
+        internal static PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF
     {
         internal static PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -5041,6 +5349,10 @@ namespace ValreRex.ASLL
     public partial class PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF
     {
         internal static PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_PORT_PROTOTYPE_REF
+    {
+        internal static PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_PORT_PROTOTYPE_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class POST_BUILD_VARIANT_CONDITION
     {
@@ -5121,6 +5433,10 @@ namespace ValreRex.ASLL
     {
         internal static PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFTARGET_METHOD_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlX(s, out b);
     }
+    public partial class PROVIDED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_P_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static PROVIDED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_P_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+    }
     public partial class PROVIDED_SOMEIP_SERVICE_INSTANCESD_SERVER_CONFIG_REF
     {
         internal static PROVIDED_SOMEIP_SERVICE_INSTANCESD_SERVER_CONFIG_REF Scan(global::Native.XmlStreamScanner s, out bool b) => jzc(s, out b);
@@ -5198,6 +5514,10 @@ namespace ValreRex.ASLL
     {
         internal static RAW_DATA_STREAM_CLIENT_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => kci(s, out b);
     }
+    public partial class RAW_DATA_STREAM_DEPLOYMENTSHORT_NAME_FRAGMENTS
+    {
+        internal static RAW_DATA_STREAM_DEPLOYMENTSHORT_NAME_FRAGMENTS ReadXML_SHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => RAW_DATA_STREAM_DEPLOYMENTSHORT_NAME_FRAGMENTSScan(s, out b);
+    }
     public partial class RAW_DATA_STREAM_SERVER_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static RAW_DATA_STREAM_SERVER_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -5255,6 +5575,10 @@ namespace ValreRex.ASLL
         internal static REGULAR_EXPRESSION ReadXmlElement(global::Native.XmlStreamScanner s, out bool b) => odu(s, out b);
         internal static REGULAR_EXPRESSION Scan(global::Native.XmlStreamScanner s, out bool b) => odu(s, out b);
     }
+    public partial class RELATIVE_TOLERANCE
+    {
+        internal static RELATIVE_TOLERANCE ReadXml(global::Native.XmlStreamScanner s, out bool b) => ___ReadXml(s, out b);
+    }
     public partial class REMOTING_TECHNOLOGY_ENUM
     {
         internal static REMOTING_TECHNOLOGY_ENUM ___ReadXml(global::Native.XmlStreamScanner s, out bool b) => odv(s, out b);
@@ -5273,6 +5597,10 @@ namespace ValreRex.ASLL
     public partial class REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF
     {
         internal static REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => kem(s, out b);
+    }
+    public partial class RESOURCE_GROUPSHORT_NAME_FRAGMENTS
+    {
+        internal static RESOURCE_GROUPSHORT_NAME_FRAGMENTS ScanXmlFields(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class REST_BOOLEAN_PROPERTY_DEFSHORT_NAME_FRAGMENTS
     {
@@ -5298,6 +5626,10 @@ namespace ValreRex.ASLL
     {
         internal static REST_INTEGER_PROPERTY_DEFSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlFragment(s, out b);
     }
+    public partial class REST_OBJECT_REFOBJECT_REFS
+    {
+        internal static REST_OBJECT_REFOBJECT_REFS __Scan_REST_OBJECT_REFOBJECT_REFS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class REST_OBJECT_REFSHORT_NAME_FRAGMENTS
     {
         internal static REST_OBJECT_REFSHORT_NAME_FRAGMENTS __Scan_REST_OBJECT_REFSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -5305,6 +5637,14 @@ namespace ValreRex.ASLL
     public partial class REST_SERVICE_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static REST_SERVICE_INTERFACESHORT_NAME_FRAGMENTS REST_SERVICE_INTERFACESHORT_NAME_FRAGMENTS_FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class REST_STRING_PROPERTY_DEFENUMS
+    {
+        internal static REST_STRING_PROPERTY_DEFENUMS kkf(global::Native.XmlStreamScanner s, out bool b) => FromXmlNoStyle(s, out b);
+    }
+    public partial class REST_STRING_PROPERTY_DEFSHORT_NAME_FRAGMENTS
+    {
+        internal static REST_STRING_PROPERTY_DEFSHORT_NAME_FRAGMENTS kkd(global::Native.XmlStreamScanner s, out bool b) => FromXmlNoStyle(s, out b);
     }
     public partial class REVISION_LABEL_STRING
     {
@@ -5344,6 +5684,10 @@ namespace ValreRex.ASLL
     public partial class ROOT_SW_COMPONENT_PROTOTYPESHORT_NAME_FRAGMENTS
     {
         internal static ROOT_SW_COMPONENT_PROTOTYPESHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class ROOT_SW_COMPOSITION_PROTOTYPECALIBRATION_PARAMETER_VALUE_SET_REFS
+    {
+        internal static ROOT_SW_COMPOSITION_PROTOTYPECALIBRATION_PARAMETER_VALUE_SET_REFS klm(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
     public partial class ROOT_SW_COMPOSITION_PROTOTYPECALIBRATION_PARAMETER_VALUE_SET_REFSCALIBRATION_PARAMETER_VALUE_SET_REF
     {
@@ -5429,6 +5773,10 @@ namespace ValreRex.ASLL
     {
         internal static RPT_SW_PROTOTYPING_ACCESS NRPTSWPROTOTYPINGACCESSFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static RPT_SW_PROTOTYPING_ACCESS scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class RTE_EVENT_IN_ECU_INSTANCE_REF
+    {
+        internal static RTE_EVENT_IN_ECU_INSTANCE_REF FromXml_Insert(global::Native.XmlStreamScanner s, out bool b) => kpa(s, out b);
     }
     public partial class RTE_EVENT_IN_ECU_INSTANCE_REFCONTEXT_ATOMIC_COMPONENT_REF
     {
@@ -5661,6 +6009,10 @@ namespace ValreRex.ASLL
     {
         internal static SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGEVENT_HANDLER_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
     }
+    public partial class SENDER_RECEIVER_TO_SIGNAL_MAPPINGEVENT_HANDLER_REFS
+    {
+        internal static SENDER_RECEIVER_TO_SIGNAL_MAPPINGEVENT_HANDLER_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class SENSOR_ACTUATOR_SW_COMPONENT_TYPESENSOR_ACTUATOR_REF
     {
         internal static SENSOR_ACTUATOR_SW_COMPONENT_TYPESENSOR_ACTUATOR_REF FromXmlH(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -5721,6 +6073,10 @@ namespace ValreRex.ASLL
     {
         internal static SERVICE_INTERFACE_FIELD_MAPPINGTARGET_FIELD_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
     }
+    public partial class SERVICE_INTERFACE_METHOD_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static SERVICE_INTERFACE_METHOD_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => lgn(s, out b);
+    }
     public partial class SERVICE_INTERFACE_METHOD_MAPPINGTARGET_METHOD_REF
     {
         internal static SERVICE_INTERFACE_METHOD_MAPPINGTARGET_METHOD_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlBody(s, out b);
@@ -5749,9 +6105,9 @@ namespace ValreRex.ASLL
         internal static SERVICE_PROVIDER_ENUM oev(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
         internal static SERVICE_PROVIDER_ENUM s_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
     }
-    public partial class SERVICE_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
+    public partial class SERVICE_PROXY_SW_COMPONENT_TYPEUNIT_GROUP_REFS
     {
-        internal static SERVICE_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS FromXmlI(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml1349022618(s, out b);
+        internal static SERVICE_PROXY_SW_COMPONENT_TYPEUNIT_GROUP_REFS FromXml_SERVICE_PROXY_SW_COMPONENT_TYPEUNIT_GROUP_REFS(global::Native.XmlStreamScanner s, out bool b) => FromXmlWithRootTag(s, out b);
     }
     public partial class SERVICE_SW_COMPONENT_TYPEUNIT_GROUP_REFS
     {
@@ -5906,9 +6262,24 @@ namespace ValreRex.ASLL
     {
         internal static SOFTWARE_CLUSTER_DESIGNREQUIRED_AR_ELEMENT_REFSREQUIRED_AR_ELEMENT_REF FromXmlProtected(global::Native.XmlStreamScanner s, out bool b) => _FromXmlInner(s, out b);
     }
+    public partial class SOFTWARE_CLUSTER_DESIGNREQUIRED_PACKAGE_ELEMENT_REFS
+    {
+        internal static SOFTWARE_CLUSTER_DESIGNREQUIRED_PACKAGE_ELEMENT_REFS FromXmlInlined(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SOFTWARE_CLUSTER_DESIGNSUB_SOFTWARE_CLUSTER_REFS
     {
         internal static SOFTWARE_CLUSTER_DESIGNSUB_SOFTWARE_CLUSTER_REFS FromXmlInlined(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SOFTWARE_CONTEXT
+    {
+        internal static SOFTWARE_CONTEXT FromScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SOFTWARE_CONTEXT FromXmlFound(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SOFTWARE_CONTEXT FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SOFTWARE_CONTEXT FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SOFTWARE_CONTEXT FromXml_unmanaged(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SOFTWARE_CONTEXT Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SOFTWARE_CONTEXT ScanElement(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SOFTWARE_CONTEXT lqi(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SOFTWARE_PACKAGE_STEPPROCESS_REF
     {
@@ -5946,6 +6317,10 @@ namespace ValreRex.ASLL
     {
         internal static SOMEIP_REQUIRED_EVENT_GROUPSHORT_NAME_FRAGMENTS Parse(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONALSOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF
+    {
+        internal static SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONALSOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => lsy(s, out b);
+    }
     public partial class SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIGSHORT_NAME_FRAGMENTS
     {
         internal static SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIGSHORT_NAME_FRAGMENTS ctol(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
@@ -5969,6 +6344,10 @@ namespace ValreRex.ASLL
     public partial class SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIGSHORT_NAME_FRAGMENTS
     {
         internal static SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFS
+    {
+        internal static SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => Read(s, out b);
     }
     public partial class SOMEIP_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF
     {
@@ -6093,6 +6472,10 @@ namespace ValreRex.ASLL
     {
         internal static SWC_IMPLEMENTATIONSWC_BSW_MAPPING_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
+    public partial class SWC_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFS
+    {
+        internal static SWC_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFS __FromXml(global::Native.XmlStreamScanner s, out bool b) => mgl(s, out b);
+    }
     public partial class SWC_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF
     {
         internal static SWC_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF mgj(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -6120,6 +6503,12 @@ namespace ValreRex.ASLL
     public partial class SWC_SERVICE_DEPENDENCY_IN_EXECUTABLE_INSTANCE_REFTARGET_SWC_SERVICE_DEPENDENCY_REF
     {
         internal static SWC_SERVICE_DEPENDENCY_IN_EXECUTABLE_INSTANCE_REFTARGET_SWC_SERVICE_DEPENDENCY_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => mjj(s, out b);
+    }
+    public partial class SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REF
+    {
+        internal static SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+        internal static SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REF FromXml_SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REF(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+        internal static SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
     public partial class SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFBASE_REF
     {
@@ -6205,6 +6594,10 @@ namespace ValreRex.ASLL
     {
         internal static SW_BASE_TYPESHORT_NAME_FRAGMENTS FromScan(global::Native.XmlStreamScanner s, out bool b) => mbf(s, out b);
     }
+    public partial class SW_BIT_REPRESENTATION
+    {
+        internal static SW_BIT_REPRESENTATION mbl(global::Native.XmlStreamScanner s, out bool b) => XmlScan(s, out b);
+    }
     public partial class SW_CALPRM_AXISBASE_TYPE_REF
     {
         internal static SW_CALPRM_AXISBASE_TYPE_REF ScanClassNode(global::Native.XmlStreamScanner s, out bool b) => XmlScan(s, out b);
@@ -6240,6 +6633,10 @@ namespace ValreRex.ASLL
     public partial class SW_GENERIC_AXIS_PARAMSW_GENERIC_AXIS_PARAM_TYPE_REF
     {
         internal static SW_GENERIC_AXIS_PARAMSW_GENERIC_AXIS_PARAM_TYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class SW_POINTER_TARGET_PROPSFUNCTION_POINTER_SIGNATURE_REF
+    {
+        internal static SW_POINTER_TARGET_PROPSFUNCTION_POINTER_SIGNATURE_REF ScanInternal(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
     public partial class SW_RECORD_LAYOUTSHORT_NAME_FRAGMENTS
     {
@@ -6287,6 +6684,10 @@ namespace ValreRex.ASLL
     {
         internal static SYNCHRONIZATION_POINT_CONSTRAINTSOURCE_EEC_REFSSOURCE_EEC_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class SYNCHRONIZATION_POINT_CONSTRAINTTARGET_EEC_REFS
+    {
+        internal static SYNCHRONIZATION_POINT_CONSTRAINTTARGET_EEC_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanTag_SYNCHRONIZATION_POINT_CONSTRAINTTARGET_EEC_REFS(s, out b);
+    }
     public partial class SYNCHRONIZATION_POINT_CONSTRAINTTIMING_CONDITION_REF
     {
         internal static SYNCHRONIZATION_POINT_CONSTRAINTTIMING_CONDITION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -6298,6 +6699,10 @@ namespace ValreRex.ASLL
     public partial class SYNCHRONIZED_TIME_BASE_CONSUMERSHORT_NAME_FRAGMENTS
     {
         internal static SYNCHRONIZED_TIME_BASE_CONSUMERSHORT_NAME_FRAGMENTS mmx(global::Native.XmlStreamScanner s, out bool b) => Helper(s, out b);
+    }
+    public partial class SYNCHRONIZED_TIME_BASE_PROVIDERSHORT_NAME_FRAGMENTS
+    {
+        internal static SYNCHRONIZED_TIME_BASE_PROVIDERSHORT_NAME_FRAGMENTS mni(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SYSC_REF
     {
@@ -6334,6 +6739,10 @@ namespace ValreRex.ASLL
     public partial class SYSTEMCLIENT_ID_DEFINITION_SET_REFSCLIENT_ID_DEFINITION_SET_REF
     {
         internal static SYSTEMCLIENT_ID_DEFINITION_SET_REFSCLIENT_ID_DEFINITION_SET_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => moa(s, out b);
+    }
+    public partial class SYSTEMINTERPOLATION_ROUTINE_MAPPING_SET_REFS
+    {
+        internal static SYSTEMINTERPOLATION_ROUTINE_MAPPING_SET_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => moh(s, out b);
     }
     public partial class SYSTEMINTERPOLATION_ROUTINE_MAPPING_SET_REFSINTERPOLATION_ROUTINE_MAPPING_SET_REF
     {
@@ -6382,6 +6791,14 @@ namespace ValreRex.ASLL
     public partial class TD_EVENT_BSW_MODE_DECLARATIONEXIT_MODE_DECLARATION_REF
     {
         internal static TD_EVENT_BSW_MODE_DECLARATIONEXIT_MODE_DECLARATION_REF fromXmlCore(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class TD_EVENT_BSW_MODULEBSW_MODULE_DESCRIPTION_REF
+    {
+        internal static TD_EVENT_BSW_MODULEBSW_MODULE_DESCRIPTION_REF mtb(global::Native.XmlStreamScanner s, out bool b) => FromXmlWithEndTag(s, out b);
+    }
+    public partial class TD_EVENT_BSW_MODULESHORT_NAME_FRAGMENTS
+    {
+        internal static TD_EVENT_BSW_MODULESHORT_NAME_FRAGMENTS mta(global::Native.XmlStreamScanner s, out bool b) => FromXmlWithEndTag(s, out b);
     }
     public partial class TD_EVENT_COMPLEXSHORT_NAME_FRAGMENTS
     {
@@ -6495,6 +6912,10 @@ namespace ValreRex.ASLL
     {
         internal static TD_EVENT_VFB_REFERENCESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
+    public partial class TD_HEADER_ID_RANGE
+    {
+        internal static TD_HEADER_ID_RANGE mxm(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
+    }
     public partial class TEXTUAL_CONDITION
     {
         internal static TEXTUAL_CONDITION FromXml_Renamed(global::Native.XmlStreamScanner s, out bool b) => mxs(s, out b);
@@ -6591,13 +7012,17 @@ namespace ValreRex.ASLL
     {
         internal static TIMING_MODE_INSTANCESHORT_NAME_FRAGMENTS FromXml1(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class TLS_CRYPTO_CIPHER_SUITEKEY_EXCHANGE_REFS
+    {
+        internal static TLS_CRYPTO_CIPHER_SUITEKEY_EXCHANGE_REFS naq(global::Native.XmlStreamScanner s, out bool b) => FromXml_NT(s, out b);
+    }
     public partial class TLS_CRYPTO_SERVICE_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static TLS_CRYPTO_SERVICE_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
-    public partial class TLS_IAM_REMOTE_SUBJECTIAM_RELEVANT_TLS_SECURE_COM_PROPS_REFS
+    public partial class TLS_IAM_REMOTE_SUBJECTSHORT_NAME_FRAGMENTS
     {
-        internal static TLS_IAM_REMOTE_SUBJECTIAM_RELEVANT_TLS_SECURE_COM_PROPS_REFS ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TLS_IAM_REMOTE_SUBJECTSHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool b) => sbXml_TLS_IAM_REMOTE_SUBJECTSHORT_NAME_FRAGMENTS_FromXml(s, out b);
     }
     public partial class TLS_VERSION_ENUM
     {
@@ -6688,6 +7113,10 @@ namespace ValreRex.ASLL
         internal static TRIGGER_REF_CONDITIONAL FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_TRIGGER_REF_CONDITIONAL(s, out b);
         internal static TRIGGER_REF_CONDITIONAL ParseElement(global::Native.XmlStreamScanner s, out bool b) => FromXml_TRIGGER_REF_CONDITIONAL(s, out b);
     }
+    public partial class TRIGGER_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS
+    {
+        internal static TRIGGER_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS nhf(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+    }
     public partial class TRIGGER_TO_SIGNAL_MAPPINGEVENT_HANDLER_REFS
     {
         internal static TRIGGER_TO_SIGNAL_MAPPINGEVENT_HANDLER_REFS nhi(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -6739,6 +7168,10 @@ namespace ValreRex.ASLL
     {
         internal static UDP_NM_NODESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => UDP_NM_NODESHORT_NAME_FRAGMENTS_Scan(s, out b);
     }
+    public partial class UDP_NM_NODETX_NM_PDU_REFS
+    {
+        internal static UDP_NM_NODETX_NM_PDU_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class UNASSIGN_FRAME_IDASSIGNED_CONTROLLER_REF
     {
         internal static UNASSIGN_FRAME_IDASSIGNED_CONTROLLER_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => nkq(s, out b);
@@ -6750,6 +7183,10 @@ namespace ValreRex.ASLL
     public partial class UNIT_GROUPUNIT_REFS
     {
         internal static UNIT_GROUPUNIT_REFS ScanXml(global::Native.XmlStreamScanner s, out bool b) => nlc(s, out b);
+    }
+    public partial class UNRESOLVED_REFERENCE_RESTRICTION_WITH_SEVERITY
+    {
+        internal static UNRESOLVED_REFERENCE_RESTRICTION_WITH_SEVERITY nlf(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class URI_STRING
     {
@@ -6804,6 +7241,10 @@ namespace ValreRex.ASLL
     {
         internal static USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFS fromXml(global::Native.XmlStreamScanner s, out bool b) => ReadFromXml(s, out b);
     }
+    public partial class USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSEC_OC_COM_PROPS_FOR_MULTICAST_REFS
+    {
+        internal static USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSEC_OC_COM_PROPS_FOR_MULTICAST_REFS fromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFS
     {
         internal static USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFS fromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
@@ -6811,6 +7252,10 @@ namespace ValreRex.ASLL
     public partial class USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF
     {
         internal static USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class VARIABLE_ACCESS_IN_ECU_INSTANCE_REF
+    {
+        internal static VARIABLE_ACCESS_IN_ECU_INSTANCE_REF FromXml_Insert(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class VARIABLE_ACCESS_IN_ECU_INSTANCE_REFCONTEXT_ATOMIC_COMPONENT_REF
     {
@@ -6823,6 +7268,10 @@ namespace ValreRex.ASLL
     public partial class VARIABLE_ACCESS_SCOPE_ENUM
     {
         internal static VARIABLE_ACCESS_SCOPE_ENUM __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class VARIABLE_AND_PARAMETER_INTERFACE_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static VARIABLE_AND_PARAMETER_INTERFACE_MAPPINGSHORT_NAME_FRAGMENTS scf(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REFCONTEXT_PORT_PROTOTYPE_REF
     {
@@ -6843,6 +7292,10 @@ namespace ValreRex.ASLL
     public partial class VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF
     {
         internal static VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
+    public partial class VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REF
+    {
+        internal static VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REF ParseBody(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF
     {
@@ -7102,6 +7555,10 @@ namespace ValreRex.ASLL
     public partial class VFB_TIMINGSHORT_NAME_FRAGMENTS
     {
         internal static VFB_TIMINGSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class VIEW_MAPFIRST_ELEMENT_REFS
+    {
+        internal static VIEW_MAPFIRST_ELEMENT_REFS nti(global::Native.XmlStreamScanner s, out bool b) => FromXml_VIEW_MAPFIRST_ELEMENT_REFS(s, out b);
     }
     public partial class VIEW_MAPSECOND_ELEMENT_INSTANCE_IREFS
     {
