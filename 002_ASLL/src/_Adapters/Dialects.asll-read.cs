@@ -932,12 +932,6 @@ namespace ValreRex.Xml.Dialects.F502 { internal static unsafe class D_asll_read 
       internal void SkipWsmString() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ARObject.Custom.cs
-namespace ValreRex.Xml.Dialects.F505 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal int AttributeEnum(string[] l) => s.ReadAttributeEnumIndex(l);
-      internal bool ScanUntilGreaterThan() => s.SkipAttributesUntilTagEnd();
-} } }
-
 // 002_ASLL/src/ASLL/ARObject/DiagnosticComComponent/DIAGNOSTIC_ENABLE_CONDITION.cs
 namespace ValreRex.Xml.Dialects.F506 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal void ParseAttribute() => s.ExpectEqualSign();
@@ -2721,11 +2715,6 @@ namespace ValreRex.Xml.Dialects.F1531 { internal static unsafe class D_asll_read
 // 002_ASLL/src/ASLL/SOFTWARE-PACKAGE-STEPPRE-ACTIVATE-REFSPRE-ACTIVATE-REF_.cs
 namespace ValreRex.Xml.Dialects.F1538 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
-} } }
-
-// 002_ASLL/src/ASLL/SOMEIP-REQUIRED-EVENT-GROUPEVENT-GROUP-REF.cs
-namespace ValreRex.Xml.Dialects.F1545 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void _Scan_AttributesIgnore() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ASLL/SOMEIP-TRANSFORMATION-DESCRIPTION.cs
@@ -7710,11 +7699,6 @@ namespace ValreRex.Xml.Dialects.F4107 { internal static unsafe class D_asll_read
       internal void IgnoreUnexpectedAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/INCLUDED_MODE_DECLARATION_GROUP_SET.cs
-namespace ValreRex.Xml.Dialects.F4111 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void UnknownChild() => s.ExpectEqualSign();
-} } }
-
 // 002_ASLL/src/ValreRex.ASLL/IPV_6_CONFIGURATION.cs
 namespace ValreRex.Xml.Dialects.F4116 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal void ErrScanEndHVK() => s.ReadEndTagClose();
@@ -7912,11 +7896,6 @@ namespace ValreRex.Xml.Dialects.F4227 { internal static unsafe class D_asll_read
 // 002_ASLL/src/ValreRex.ASLL/src/diagnostic_com_control/DIAGNOSTIC-COM-CONTROLACCESS-PERMISSION-REF/DIAGNOSTIC-COM-CONTROLACCESS-PERMISSION-REF.cs
 namespace ValreRex.Xml.Dialects.F4230 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal int ParseAttribEnumSimple(string[] l) => s.ReadAttributeEnumIndex(l);
-} } }
-
-// 002_ASLL/src/ValreRex.ASLL/vendors/AUTOSAR/asll/classes/processdesigndecls/bswmd/TLS_IAM_REMOTE_SUBJECTIAM_RELEVANT_TLS_SECURE_COM_PROPS_REFS.cs
-namespace ValreRex.Xml.Dialects.F4234 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void ReportUnexpectedElementSwitchError(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL_v2/CLIENT_SERVER_OPERATION_MAPPINGFIRST_TO_SECOND_DATA_TRANSFORMATION_REF.cs
@@ -10498,11 +10477,6 @@ namespace ValreRex.Xml.Dialects.F5659 { internal static unsafe class D_asll_read
 // 002_ASLL/src/valrerex_asll-art/src/ValreRex.ASLL/ARRefs/BSW_MODE_SWITCHED_ACK_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF.cs
 namespace ValreRex.Xml.Dialects.F5660 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal int ReadEnumAttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
-} } }
-
-// 002_ASLL/src/valrerex_asll-art/src/ValreRex.ASLL/ARRefs/BSW_MODE_SWITCHED_ACK_EVENTDISABLED_IN_MODE_IREFS.cs
-namespace ValreRex.Xml.Dialects.F5661 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void SkipEndOfEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/vcf/RAPID_PROTOTYPING_SCENARIOHOST_SYSTEM_REF.cs

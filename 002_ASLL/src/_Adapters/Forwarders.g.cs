@@ -746,6 +746,14 @@ namespace ValreRex.ASLL
     {
         internal static BSW_BACKGROUND_EVENTACTIVATION_REASON_REPRESENTATION_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class BSW_BACKGROUND_EVENTCONTEXT_LIMITATION_REFS
+    {
+        internal static BSW_BACKGROUND_EVENTCONTEXT_LIMITATION_REFS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_BACKGROUND_EVENTDISABLED_IN_MODE_IREFS
+    {
+        internal static BSW_BACKGROUND_EVENTDISABLED_IN_MODE_IREFS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class BSW_BACKGROUND_EVENTSHORT_NAME_FRAGMENTS
     {
         internal static BSW_BACKGROUND_EVENTSHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -889,6 +897,10 @@ namespace ValreRex.ASLL
     public partial class BSW_MODE_SWITCHED_ACK_EVENTCONTEXT_LIMITATION_REFS
     {
         internal static BSW_MODE_SWITCHED_ACK_EVENTCONTEXT_LIMITATION_REFS Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_MODE_SWITCHED_ACK_EVENTDISABLED_IN_MODE_IREFS
+    {
+        internal static BSW_MODE_SWITCHED_ACK_EVENTDISABLED_IN_MODE_IREFS Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class BSW_MODE_SWITCHED_ACK_EVENTMODE_GROUP_REF
     {
@@ -3803,6 +3815,10 @@ namespace ValreRex.ASLL
     {
         internal static INCLUDED_DATA_TYPE_SETDATA_TYPE_REFSDATA_TYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => XmlScanNestedType(s, out b);
     }
+    public partial class INCLUDED_MODE_DECLARATION_GROUP_SET
+    {
+        internal static INCLUDED_MODE_DECLARATION_GROUP_SET FromXmlCustom(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class INDENT_SAMPLE
     {
         internal static INDENT_SAMPLE ScanXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
@@ -6313,6 +6329,10 @@ namespace ValreRex.ASLL
     {
         internal static SOMEIP_PROVIDED_EVENT_GROUPSHORT_NAME_FRAGMENTS _SOMEIP_PROVIDED_EVENT_GROUP_a_SHORT_NAME_FRAGMENTS_(global::Native.XmlStreamScanner s, out bool b) => lsm(s, out b);
     }
+    public partial class SOMEIP_REQUIRED_EVENT_GROUPEVENT_GROUP_REF
+    {
+        internal static SOMEIP_REQUIRED_EVENT_GROUPEVENT_GROUP_REF Parse(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class SOMEIP_REQUIRED_EVENT_GROUPSHORT_NAME_FRAGMENTS
     {
         internal static SOMEIP_REQUIRED_EVENT_GROUPSHORT_NAME_FRAGMENTS Parse(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
@@ -7019,6 +7039,10 @@ namespace ValreRex.ASLL
     public partial class TLS_CRYPTO_SERVICE_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static TLS_CRYPTO_SERVICE_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
+    public partial class TLS_IAM_REMOTE_SUBJECTIAM_RELEVANT_TLS_SECURE_COM_PROPS_REFS
+    {
+        internal static TLS_IAM_REMOTE_SUBJECTIAM_RELEVANT_TLS_SECURE_COM_PROPS_REFS ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class TLS_IAM_REMOTE_SUBJECTSHORT_NAME_FRAGMENTS
     {
