@@ -534,6 +534,13 @@ namespace ValreRex.ASLL
     {
         internal static APPLICATION_DEFERRED_DATA_TYPESHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class APPLICATION_ENDPOINT_REF_CONDITIONAL
+    {
+        internal static APPLICATION_ENDPOINT_REF_CONDITIONAL FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => Parse_APPLICATION_ENDPOINT_REF_CONDITIONAL(s, out b);
+        internal static APPLICATION_ENDPOINT_REF_CONDITIONAL ParseXml(global::Native.XmlStreamScanner s, out bool b) => Parse_APPLICATION_ENDPOINT_REF_CONDITIONAL(s, out b);
+        internal static APPLICATION_ENDPOINT_REF_CONDITIONAL __FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse_APPLICATION_ENDPOINT_REF_CONDITIONAL(s, out b);
+        internal static APPLICATION_ENDPOINT_REF_CONDITIONAL aok(global::Native.XmlStreamScanner s, out bool b) => Parse_APPLICATION_ENDPOINT_REF_CONDITIONAL(s, out b);
+    }
     public partial class APPLICATION_ERRORSHORT_NAME_FRAGMENTS
     {
         internal static APPLICATION_ERRORSHORT_NAME_FRAGMENTS FromXmlReader(global::Native.XmlStreamScanner s, out bool b) => __Scan(s, out b);
@@ -675,6 +682,10 @@ namespace ValreRex.ASLL
     public partial class AUTOSAR_VARIABLE_INSTANCESHORT_NAME_FRAGMENTS
     {
         internal static AUTOSAR_VARIABLE_INSTANCESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => impFromXml(s, out b);
+    }
+    public partial class AUTOSAR_VARIABLE_REFLOCAL_VARIABLE_REF
+    {
+        internal static AUTOSAR_VARIABLE_REFLOCAL_VARIABLE_REF ParseBody(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class BACKGROUND_EVENTACTIVATION_REASON_REPRESENTATION_REF
     {
@@ -858,6 +869,10 @@ namespace ValreRex.ASLL
     {
         internal static BSW_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFS ScanOne(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class BSW_INTERNAL_BEHAVIORINCLUDED_DATA_TYPE_SETS
+    {
+        internal static BSW_INTERNAL_BEHAVIORINCLUDED_DATA_TYPE_SETS ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXmlSet(s, out b);
+    }
     public partial class BSW_INTERNAL_TRIGGERING_POINT_POLICYBSW_INTERNAL_TRIGGERING_POINT_REF
     {
         internal static BSW_INTERNAL_TRIGGERING_POINT_POLICYBSW_INTERNAL_TRIGGERING_POINT_REF Parse(global::Native.XmlStreamScanner s, out bool b) => FromXmlHelper(s, out b);
@@ -1025,6 +1040,10 @@ namespace ValreRex.ASLL
     public partial class BUILD_ACTION_ENVIRONMENTSHORT_NAME_FRAGMENTS
     {
         internal static BUILD_ACTION_ENVIRONMENTSHORT_NAME_FRAGMENTS __fragment(global::Native.XmlStreamScanner s, out bool b) => brh(s, out b);
+    }
+    public partial class BUILD_ACTION_INVOCATOR
+    {
+        internal static BUILD_ACTION_INVOCATOR FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class BUILD_ACTION_MANIFESTDYNAMIC_ACTION_REFS
     {
@@ -1494,6 +1513,13 @@ namespace ValreRex.ASLL
     {
         internal static COMPILERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class COMPONENT_IN_COMPOSITION_INSTANCE_REF
+    {
+        internal static COMPONENT_IN_COMPOSITION_INSTANCE_REF FromStream(global::Native.XmlStreamScanner s, out bool b) => clm(s, out b);
+        internal static COMPONENT_IN_COMPOSITION_INSTANCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => clm(s, out b);
+        internal static COMPONENT_IN_COMPOSITION_INSTANCE_REF S_FROM_XML(global::Native.XmlStreamScanner s, out bool b) => clm(s, out b);
+        internal static COMPONENT_IN_COMPOSITION_INSTANCE_REF gen(global::Native.XmlStreamScanner s, out bool b) => clm(s, out b);
+    }
     public partial class COMPONENT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_REF
     {
         internal static COMPONENT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_REF clk(global::Native.XmlStreamScanner s, out bool b) => FromXmlWork(s, out b);
@@ -1501,6 +1527,10 @@ namespace ValreRex.ASLL
     public partial class COMPONENT_IN_COMPOSITION_INSTANCE_REFTARGET_COMPONENT_REF
     {
         internal static COMPONENT_IN_COMPOSITION_INSTANCE_REFTARGET_COMPONENT_REF cll(global::Native.XmlStreamScanner s, out bool b) => FromXmlWork(s, out b);
+    }
+    public partial class COMPONENT_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF
+    {
+        internal static COMPONENT_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => cln(s, out b);
     }
     public partial class COMPOSITION_P_PORT_TO_EXECUTABLE_P_PORT_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -1634,6 +1664,10 @@ namespace ValreRex.ASLL
     {
         internal static CONSISTENCY_NEEDS_BLUEPRINT_SETSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
     }
+    public partial class CONSUMED_EVENT_GROUPAPPLICATION_ENDPOINT_REF
+    {
+        internal static CONSUMED_EVENT_GROUPAPPLICATION_ENDPOINT_REF Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
+    }
     public partial class CONSUMED_EVENT_GROUPROUTING_GROUP_REFS
     {
         internal static CONSUMED_EVENT_GROUPROUTING_GROUP_REFS Parse(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
@@ -1723,6 +1757,11 @@ namespace ValreRex.ASLL
     public partial class CP_SOFTWARE_CLUSTER_RESOURCE_POOLSHORT_NAME_FRAGMENTS
     {
         internal static CP_SOFTWARE_CLUSTER_RESOURCE_POOLSHORT_NAME_FRAGMENTS cxe(global::Native.XmlStreamScanner s, out bool b) => FromXml_SOFTWARE_CLUSTER_RESOURCE_POOLShort_Name_Fragments(s, out b);
+    }
+    public partial class CP_SOFTWARE_CLUSTER_RESOURCE_TO_APPLICATION_PARTITION_MAPPING
+    {
+        internal static CP_SOFTWARE_CLUSTER_RESOURCE_TO_APPLICATION_PARTITION_MAPPING PARSE_RECORD_LEVEL3(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static CP_SOFTWARE_CLUSTER_RESOURCE_TO_APPLICATION_PARTITION_MAPPING Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class CP_SOFTWARE_CLUSTER_RESOURCE_TO_APPLICATION_PARTITION_MAPPINGRESOURCE_REF
     {
@@ -2018,6 +2057,12 @@ namespace ValreRex.ASLL
         internal static DEF_LIST ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_local(s, out b);
         internal static DEF_LIST __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_local(s, out b);
         internal static DEF_LIST dmk(global::Native.XmlStreamScanner s, out bool b) => FromXml_local(s, out b);
+    }
+    public partial class DELEGATED_PORT_ANNOTATION
+    {
+        internal static DELEGATED_PORT_ANNOTATION DELEGATED_PORT_ANNOTATIONFromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => DelegatedPortAnnotationFromXml(s, out b);
+        internal static DELEGATED_PORT_ANNOTATION FromXml(global::Native.XmlStreamScanner s, out bool b) => DelegatedPortAnnotationFromXml(s, out b);
+        internal static DELEGATED_PORT_ANNOTATION dmm(global::Native.XmlStreamScanner s, out bool b) => DelegatedPortAnnotationFromXml(s, out b);
     }
     public partial class DELEGATION_SW_CONNECTORSHORT_NAME_FRAGMENTS
     {
@@ -2567,6 +2612,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => fat(s, out b);
     }
+    public partial class DIAGNOSTIC_STORAGE_CONDITION_REF_CONDITIONAL
+    {
+        internal static DIAGNOSTIC_STORAGE_CONDITION_REF_CONDITIONAL ScanDIAGNOSTIC_STORAGE_CONDITION_REF_CONDITIONAL(global::Native.XmlStreamScanner s, out bool b) => FromXmlFastLevelY(s, out b);
+    }
     public partial class DIAGNOSTIC_STORE_EVENT_SUPPORT_ENUM
     {
         internal static DIAGNOSTIC_STORE_EVENT_SUPPORT_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlBase(s, out b);
@@ -2590,6 +2639,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_TROUBLE_CODE_J_1939_DTC_KIND_ENUM
     {
         internal static DIAGNOSTIC_TROUBLE_CODE_J_1939_DTC_KIND_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlBase(s, out b);
+    }
+    public partial class DIAGNOSTIC_TROUBLE_CODE_REF_CONDITIONAL
+    {
+        internal static DIAGNOSTIC_TROUBLE_CODE_REF_CONDITIONAL FromXml(global::Native.XmlStreamScanner s, out bool b) => fdc(s, out b);
     }
     public partial class DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGCLEAR_CONDITION_GROUP_REF
     {
@@ -2650,6 +2703,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIERWRITE_CLASS_REF
     {
         internal static DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIERWRITE_CLASS_REF FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASSACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASSACCESS_PERMISSION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS
     {
@@ -4122,6 +4179,7 @@ namespace ValreRex.ASLL
     }
     public partial class LIFE_CYCLE_INFOUSE_INSTEAD_REFS
     {
+        internal static LIFE_CYCLE_INFOUSE_INSTEAD_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_IMPL(s, out b);
     }
     public partial class LIFE_CYCLE_INFO_SETDEFAULT_LC_STATE_REF
     {
@@ -5019,6 +5077,10 @@ namespace ValreRex.ASLL
         internal static NUMERICAL_VALUE_VARIATION_POINT _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
         internal static NUMERICAL_VALUE_VARIATION_POINT iux(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class NV_BLOCK_DESCRIPTORCLIENT_SERVER_PORTS
+    {
+        internal static NV_BLOCK_DESCRIPTORCLIENT_SERVER_PORTS ScantagCLIENT_SERVER_PORTS(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
     public partial class NV_BLOCK_DESCRIPTORCONSTANT_VALUE_MAPPING_REFS
     {
         internal static NV_BLOCK_DESCRIPTORCONSTANT_VALUE_MAPPING_REFS ScantagCONSTANT_VALUE_MAPPING_REFS(global::Native.XmlStreamScanner s, out bool b) => ivf(s, out b);
@@ -5323,6 +5385,10 @@ namespace ValreRex.ASLL
     {
         internal static PNC_MAPPINGVFC_IREFS FromXml_b(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class PNC_MAPPINGWAKEUP_FRAME_REFS
+    {
+        internal static PNC_MAPPINGWAKEUP_FRAME_REFS FromXml_b(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
+    }
     public partial class PNC_MAPPING_IDENT
     {
         internal static PNC_MAPPING_IDENT FromXml_b(global::Native.XmlStreamScanner s, out bool b) => __Read_FromXml(s, out b);
@@ -5448,6 +5514,10 @@ namespace ValreRex.ASLL
     public partial class PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFTARGET_METHOD_REF
     {
         internal static PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFTARGET_METHOD_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlX(s, out b);
+    }
+    public partial class PROVIDED_SERVICE_INSTANCE_REF_CONDITIONAL
+    {
+        internal static PROVIDED_SERVICE_INSTANCE_REF_CONDITIONAL jyg(global::Native.XmlStreamScanner s, out bool b) => FromXml_PROVIDED_SERVICE_INSTANCE_REF_CONDITIONAL(s, out b);
     }
     public partial class PROVIDED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_P_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -5672,6 +5742,10 @@ namespace ValreRex.ASLL
         internal static REVISION_LABEL_STRING _FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
         internal static REVISION_LABEL_STRING aff(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
+    public partial class ROLE_BASED_BSW_MODULE_ENTRY_ASSIGNMENT
+    {
+        internal static ROLE_BASED_BSW_MODULE_ENTRY_ASSIGNMENT FromXml2In(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
     public partial class ROLE_BASED_DATA_ASSIGNMENTUSED_PIM_REF
     {
         internal static ROLE_BASED_DATA_ASSIGNMENTUSED_PIM_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -5684,6 +5758,10 @@ namespace ValreRex.ASLL
     {
         internal static ROLE_BASED_PORT_ASSIGNMENT ParseXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static ROLE_BASED_PORT_ASSIGNMENT __FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE
+    {
+        internal static ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE FromXmlInlined(global::Native.XmlStreamScanner s, out bool b) => Import(s, out b);
     }
     public partial class ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPEAPPLICATION_TYPE_REF
     {
@@ -6001,6 +6079,10 @@ namespace ValreRex.ASLL
     {
         internal static SECURITY_EVENT_THRESHOLD_FILTERSHORT_NAME_FRAGMENTS DoFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class SEC_OC_CRYPTO_SERVICE_MAPPING
+    {
+        internal static SEC_OC_CRYPTO_SERVICE_MAPPING FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SEC_OC_CRYPTO_SERVICE_MAPPINGAUTHENTICATION_REF
     {
         internal static SEC_OC_CRYPTO_SERVICE_MAPPINGAUTHENTICATION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
@@ -6141,6 +6223,14 @@ namespace ValreRex.ASLL
         internal static SEVERITY_ENUM NFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
         internal static SEVERITY_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
         internal static SEVERITY_ENUM _SEVERITY_ENUM(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+    }
+    public partial class SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPINGCALL_SIGNAL_TRIGGERING_REF
+    {
+        internal static SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPINGCALL_SIGNAL_TRIGGERING_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlBase(s, out b);
+    }
+    public partial class SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPINGSHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlBase(s, out b);
     }
     public partial class SIGNAL_FAN_ENUM
     {
@@ -6329,6 +6419,10 @@ namespace ValreRex.ASLL
     {
         internal static SOMEIP_PROVIDED_EVENT_GROUPSHORT_NAME_FRAGMENTS _SOMEIP_PROVIDED_EVENT_GROUP_a_SHORT_NAME_FRAGMENTS_(global::Native.XmlStreamScanner s, out bool b) => lsm(s, out b);
     }
+    public partial class SOMEIP_REQUIRED_EVENT_GROUP
+    {
+        internal static SOMEIP_REQUIRED_EVENT_GROUP ReadXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
     public partial class SOMEIP_REQUIRED_EVENT_GROUPEVENT_GROUP_REF
     {
         internal static SOMEIP_REQUIRED_EVENT_GROUPEVENT_GROUP_REF Parse(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
@@ -6392,6 +6486,10 @@ namespace ValreRex.ASLL
     public partial class SO_CON_I_PDU_IDENTIFIERSHORT_NAME_FRAGMENTS
     {
         internal static SO_CON_I_PDU_IDENTIFIERSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => llz(s, out b);
+    }
+    public partial class SO_CON_I_PDU_IDENTIFIER_REF_CONDITIONAL
+    {
+        internal static SO_CON_I_PDU_IDENTIFIER_REF_CONDITIONAL SerFromXml_0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SPORADIC_EVENT_TRIGGERINGEVENT_REF
     {
@@ -6690,6 +6788,10 @@ namespace ValreRex.ASLL
     {
         internal static SW_VARIABLE_REF_PROXYMC_DATA_INSTANCE_VAR_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class SYMBOLIC_NAME_PROPS
+    {
+        internal static SYMBOLIC_NAME_PROPS FromXmlDirect(global::Native.XmlStreamScanner s, out bool b) => SYMBOLIC_NAME_PROPSFromXml(s, out b);
+    }
     public partial class SYMBOLIC_NAME_PROPSSHORT_NAME_FRAGMENTS
     {
         internal static SYMBOLIC_NAME_PROPSSHORT_NAME_FRAGMENTS ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -6719,6 +6821,10 @@ namespace ValreRex.ASLL
     public partial class SYNCHRONIZED_TIME_BASE_CONSUMERSHORT_NAME_FRAGMENTS
     {
         internal static SYNCHRONIZED_TIME_BASE_CONSUMERSHORT_NAME_FRAGMENTS mmx(global::Native.XmlStreamScanner s, out bool b) => Helper(s, out b);
+    }
+    public partial class SYNCHRONIZED_TIME_BASE_PROVIDERNETWORK_TIME_PROVIDER_REF
+    {
+        internal static SYNCHRONIZED_TIME_BASE_PROVIDERNETWORK_TIME_PROVIDER_REF mnj(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SYNCHRONIZED_TIME_BASE_PROVIDERSHORT_NAME_FRAGMENTS
     {
@@ -6832,9 +6938,21 @@ namespace ValreRex.ASLL
     {
         internal static TD_EVENT_FRAME_ETHERNETSHORT_NAME_FRAGMENTS FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => mtt(s, out b);
     }
+    public partial class TD_EVENT_FRAME_ETHERNETTD_HEADER_ID_FILTERS
+    {
+        internal static TD_EVENT_FRAME_ETHERNETTD_HEADER_ID_FILTERS FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class TD_EVENT_FRAME_ETHERNETTD_PDU_TRIGGERING_FILTER_REFS
     {
         internal static TD_EVENT_FRAME_ETHERNETTD_PDU_TRIGGERING_FILTER_REFS FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class TD_EVENT_FR_CLUSTER_CYCLE_STARTECU_INSTANCE_REF
+    {
+        internal static TD_EVENT_FR_CLUSTER_CYCLE_STARTECU_INSTANCE_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class TD_EVENT_FR_CLUSTER_CYCLE_STARTSHORT_NAME_FRAGMENTS
+    {
+        internal static TD_EVENT_FR_CLUSTER_CYCLE_STARTSHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class TD_EVENT_I_PDUECU_INSTANCE_REF
     {
@@ -6844,6 +6962,14 @@ namespace ValreRex.ASLL
     {
         internal static TD_EVENT_I_PDUSHORT_NAME_FRAGMENTS FromXmlContent(global::Native.XmlStreamScanner s, out bool b) => FromXmlCode(s, out b);
     }
+    public partial class TD_EVENT_I_SIGNALI_SIGNAL_REF
+    {
+        internal static TD_EVENT_I_SIGNALI_SIGNAL_REF FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class TD_EVENT_I_SIGNALPHYSICAL_CHANNEL_REF
+    {
+        internal static TD_EVENT_I_SIGNALPHYSICAL_CHANNEL_REF FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
     public partial class TD_EVENT_I_SIGNALSHORT_NAME_FRAGMENTS
     {
         internal static TD_EVENT_I_SIGNALSHORT_NAME_FRAGMENTS FromScanner(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
@@ -6851,6 +6977,14 @@ namespace ValreRex.ASLL
     public partial class TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAVARIABLE_REF
     {
         internal static TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAVARIABLE_REF mvh(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class TD_EVENT_OPERATIONPORT_PROTOTYPE_BLUEPRINT_REF
+    {
+        internal static TD_EVENT_OPERATIONPORT_PROTOTYPE_BLUEPRINT_REF FromStream(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
+    public partial class TD_EVENT_OPERATIONPORT_REF
+    {
+        internal static TD_EVENT_OPERATIONPORT_REF FromStream(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
     }
     public partial class TD_EVENT_SERVICE_INSTANCE_EVENTEVENT_REF
     {
@@ -7277,6 +7411,10 @@ namespace ValreRex.ASLL
     {
         internal static USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTRANSFORMER_REF
+    {
+        internal static USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTRANSFORMER_REF npc(global::Native.XmlStreamScanner s, out bool b) => USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTRANSFORMER_REF_FromXml(s, out b);
+    }
     public partial class VARIABLE_ACCESS_IN_ECU_INSTANCE_REF
     {
         internal static VARIABLE_ACCESS_IN_ECU_INSTANCE_REF FromXml_Insert(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -7296,6 +7434,10 @@ namespace ValreRex.ASLL
     public partial class VARIABLE_AND_PARAMETER_INTERFACE_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static VARIABLE_AND_PARAMETER_INTERFACE_MAPPINGSHORT_NAME_FRAGMENTS scf(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REF
+    {
+        internal static VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
     }
     public partial class VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REFCONTEXT_PORT_PROTOTYPE_REF
     {
@@ -7580,6 +7722,10 @@ namespace ValreRex.ASLL
     {
         internal static VFB_TIMINGSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class VIEW_MAPFIRST_ELEMENT_INSTANCE_IREFS
+    {
+        internal static VIEW_MAPFIRST_ELEMENT_INSTANCE_IREFS ntn(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
+    }
     public partial class VIEW_MAPFIRST_ELEMENT_REFS
     {
         internal static VIEW_MAPFIRST_ELEMENT_REFS nti(global::Native.XmlStreamScanner s, out bool b) => FromXml_VIEW_MAPFIRST_ELEMENT_REFS(s, out b);
@@ -7587,6 +7733,10 @@ namespace ValreRex.ASLL
     public partial class VIEW_MAPSECOND_ELEMENT_INSTANCE_IREFS
     {
         internal static VIEW_MAPSECOND_ELEMENT_INSTANCE_IREFS ntp(global::Native.XmlStreamScanner s, out bool b) => FromXml_all(s, out b);
+    }
+    public partial class VIEW_MAPSECOND_ELEMENT_REFS
+    {
+        internal static VIEW_MAPSECOND_ELEMENT_REFS ntl(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
     }
     public partial class VIEW_MAPSHORT_NAME_FRAGMENTS
     {
