@@ -81,7 +81,7 @@ namespace ValreRex.ASLL
 
 
 
-		internal static HANDLE_OUT_OF_RANGE_STATUS_ENUM __FromXml_HANDLE_OUT_OF_RANGE_STATUS_ENUM(global::Native.XmlStreamScanner s, out bool bScanEndTag)
+		internal static unsafe HANDLE_OUT_OF_RANGE_STATUS_ENUM __FromXml_HANDLE_OUT_OF_RANGE_STATUS_ENUM(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			HANDLE_OUT_OF_RANGE_STATUS_ENUM objret = new HANDLE_OUT_OF_RANGE_STATUS_ENUM();
 			bool __bS = false;

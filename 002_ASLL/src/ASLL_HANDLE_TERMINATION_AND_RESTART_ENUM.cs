@@ -81,7 +81,7 @@ namespace ValreRex.ASLL
 
 
 
-		internal static HANDLE_TERMINATION_AND_RESTART_ENUM __FromXml_HANDLE_TERMINATION_AND_RESTART_ENUM(global::Native.XmlStreamScanner s, out bool bScanEndTag)
+		internal static unsafe HANDLE_TERMINATION_AND_RESTART_ENUM __FromXml_HANDLE_TERMINATION_AND_RESTART_ENUM(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			HANDLE_TERMINATION_AND_RESTART_ENUM objret = new HANDLE_TERMINATION_AND_RESTART_ENUM();
 			bool __bS = false;

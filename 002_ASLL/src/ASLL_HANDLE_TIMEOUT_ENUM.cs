@@ -81,7 +81,7 @@ namespace ValreRex.ASLL
 
 
 
-		internal static HANDLE_TIMEOUT_ENUM __FromXml_HANDLE_TIMEOUT_ENUM(global::Native.XmlStreamScanner s, out bool bScanEndTag)
+		internal static unsafe HANDLE_TIMEOUT_ENUM __FromXml_HANDLE_TIMEOUT_ENUM(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			HANDLE_TIMEOUT_ENUM objret = new HANDLE_TIMEOUT_ENUM();
 			bool __bS = false;

@@ -81,7 +81,7 @@ namespace ValreRex.ASLL
 
 
 
-		internal static HTTP_ACCEPT_ENCODING_ENUM __FromXml_HTTP_ACCEPT_ENCODING_ENUM(global::Native.XmlStreamScanner s, out bool bScanEndTag)
+		internal static unsafe HTTP_ACCEPT_ENCODING_ENUM __FromXml_HTTP_ACCEPT_ENCODING_ENUM(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			HTTP_ACCEPT_ENCODING_ENUM objret = new HTTP_ACCEPT_ENCODING_ENUM();
 			bool __bS = false;

@@ -81,7 +81,7 @@ namespace ValreRex.ASLL
 
 
 
-		internal static I_PDU_SIGNAL_PROCESSING_ENUM __FromXml_I_PDU_SIGNAL_PROCESSING_ENUM(global::Native.XmlStreamScanner s, out bool bScanEndTag)
+		internal static unsafe I_PDU_SIGNAL_PROCESSING_ENUM __FromXml_I_PDU_SIGNAL_PROCESSING_ENUM(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			I_PDU_SIGNAL_PROCESSING_ENUM objret = new I_PDU_SIGNAL_PROCESSING_ENUM();
 			bool __bS = false;

@@ -130,7 +130,7 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		internal static DIAG_EVENT_DEBOUNCE_MONITOR_INTERNAL FromXml(ARXmlReader xmlScan, out bool scanEndTag)
+		internal static unsafe DIAG_EVENT_DEBOUNCE_MONITOR_INTERNAL FromXml(ARXmlReader xmlScan, out bool scanEndTag)
 		{
 			DIAG_EVENT_DEBOUNCE_MONITOR_INTERNAL o = new DIAG_EVENT_DEBOUNCE_MONITOR_INTERNAL();
 			bool bFoundS = false;

@@ -163,7 +163,7 @@ namespace ValreRex.ASLL
 		/// <param name="bScanEndTag">signals that the element end tag is not yet parsed</param>
 		/// <returns> An object of this class type.
 		/// The object is created from the serialized object in the string</returns>
-		internal static SERIALIZATION_TECHNOLOGY FromXml(XmlInputScanner scan, out bool bScanEndTag)
+		internal static unsafe SERIALIZATION_TECHNOLOGY FromXml(XmlInputScanner scan, out bool bScanEndTag)
 		{
 			var obj = new SERIALIZATION_TECHNOLOGY();
 			bool bS = false;

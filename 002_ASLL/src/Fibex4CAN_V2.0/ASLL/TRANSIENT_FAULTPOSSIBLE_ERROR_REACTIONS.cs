@@ -42,7 +42,7 @@ namespace ValreRex.ASLL
 				return FromXml(reader, out bool bScanEndTag);
 			}
 		}
-		internal static TRANSIENT_FAULTPOSSIBLE_ERROR_REACTIONS FromXml(XmlSpanReader reader, out bool bScanEndTag)
+		internal static unsafe TRANSIENT_FAULTPOSSIBLE_ERROR_REACTIONS FromXml(XmlSpanReader reader, out bool bScanEndTag)
         {
 			TRANSIENT_FAULTPOSSIBLE_ERROR_REACTIONS oRet = new TRANSIENT_FAULTPOSSIBLE_ERROR_REACTIONS();
 			bScanEndTag = true;

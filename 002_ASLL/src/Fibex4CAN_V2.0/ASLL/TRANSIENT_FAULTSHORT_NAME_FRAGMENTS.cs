@@ -42,7 +42,7 @@ namespace ValreRex.ASLL
 				return FromXml(reader, out bool bScanEndTag);
 			}
 		}
-		internal static TRANSIENT_FAULTSHORT_NAME_FRAGMENTS FromXml(XmlSpanReader reader, out bool bScanEndTag)
+		internal static unsafe TRANSIENT_FAULTSHORT_NAME_FRAGMENTS FromXml(XmlSpanReader reader, out bool bScanEndTag)
         {
 			TRANSIENT_FAULTSHORT_NAME_FRAGMENTS oRet = new TRANSIENT_FAULTSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;
