@@ -288,3 +288,53 @@ namespace ValreRex.Xml.Dialects.F5101 { internal static unsafe class D_read2a { 
 namespace ValreRex.Xml.Dialects.F5250 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
       internal void IncrementCapacity(long n) => s.EnsureChars((int)n);
 } } }
+
+// 002_ASLL/src/ASLL/ASLL/COM_MANAGEMENT_MAPPINGCOM_MANAGEMENT_PORT_GROUP_IREFS.cs
+namespace ValreRex.Xml.Dialects.F580 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+      internal char Peek() => (char)s.CharBuffer[s.ReadPosition];
+} } }
+
+// 002_ASLL/src/ASLL/COM_METHOD_GRANT.cs
+namespace ValreRex.Xml.Dialects.F808 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+      internal void ExpectEndTag(string sTag) => s.ThrowEndTagMismatch(sTag);
+} } }
+
+// 002_ASLL/src/ASLL/DO-IP-ACTIVATION-LINE-NEEDS.cs
+namespace ValreRex.Xml.Dialects.F1020 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+      internal void Throw_ScanXmlWhitespaceCloseTag_Exception() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/bc29918dae2182a07fe66ddf6a3145a781eae080/XMLElements/ECUC_TEXTUAL_PARAM_VALUE.cs
+namespace ValreRex.Xml.Dialects.F5035 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+      internal void TrimAtSignificant() => s.SkipWhitespaceAndComments();
+} } }
+
+// 002_ASLL/src/ASLL/ASLL/BSW_INTERNAL_BEHAVIOREXCLUSIVE_AREA_NESTING_ORDERS.cs
+namespace ValreRex.Xml.Dialects.F566 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+      internal string[] sUCTag => s.TagStack;
+} } }
+
+// 002_ASLL/src/ASLL/COMMONSTRUCTURE.cs
+namespace ValreRex.Xml.Dialects.F797 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+      internal void Throw_MissingMandatoryAttributes(string sTag) => throw new global::ValreRex.Xml.Helper.XmlScanException(global::ValreRex.Xml.Helper.Error.MissingAttributeInClass, sTag, s.LineNumber);
+} } }
+
+// 002_ASLL/src/AU.ASLL/dotNET/CLASS_AR_SCHEMA/P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFTARGET_P_PORT_PROTOTYPE_REF.cs
+namespace ValreRex.Xml.Dialects.F2164 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+      internal string TheRest() => s.ReadOptionalText();
+} } }
+
+// 002_ASLL/src/Arxml_Codegen/WELTEVIK/Data_Dump_Entryassigned_lin_slave_config_ref.cs
+namespace ValreRex.Xml.Dialects.F2242 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+      internal uint pszCur { get => s.ReadPosition; set => s.ReadPosition = value; }
+} } }
+
+// 002_ASLL/src/Arxml_Codegen/WELTEVIK/Data_Dump_Entrybyte_values.cs
+namespace ValreRex.Xml.Dialects.F2243 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+      internal uint pszCur { get => s.ReadPosition; set => s.ReadPosition = value; }
+} } }
+
+// 002_ASLL/src/d/h/oop.cs
+namespace ValreRex.Xml.Dialects.F5181 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+      internal char* xContent => (char*)s.CharBuffer;
+} } }

@@ -911,6 +911,10 @@ namespace ValreRex.ASLL
     {
         internal static BSW_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFS ScanOne(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class BSW_INTERNAL_BEHAVIOREXCLUSIVE_AREA_NESTING_ORDERS
+    {
+        internal static BSW_INTERNAL_BEHAVIOREXCLUSIVE_AREA_NESTING_ORDERS ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXmlx(s, out b);
+    }
     public partial class BSW_INTERNAL_TRIGGERING_POINT_POLICYBSW_INTERNAL_TRIGGERING_POINT_REF
     {
         internal static BSW_INTERNAL_TRIGGERING_POINT_POLICYBSW_INTERNAL_TRIGGERING_POINT_REF Parse(global::Native.XmlStreamScanner s, out bool b) => FromXmlHelper(s, out b);
@@ -1667,6 +1671,10 @@ namespace ValreRex.ASLL
     {
         internal static COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPINGKEY_SLOT_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class COM_MANAGEMENT_MAPPINGCOM_MANAGEMENT_PORT_GROUP_IREFS
+    {
+        internal static COM_MANAGEMENT_MAPPINGCOM_MANAGEMENT_PORT_GROUP_IREFS Parse(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class COM_MANAGEMENT_MAPPINGPHYSICAL_CHANNEL_REFS
     {
         internal static COM_MANAGEMENT_MAPPINGPHYSICAL_CHANNEL_REFS Parse(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -1971,6 +1979,14 @@ namespace ValreRex.ASLL
         internal static C_IDENTIFIER ScanXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static C_IDENTIFIER bum(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static C_IDENTIFIER imp(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class DATA_DUMP_ENTRYASSIGNED_LIN_SLAVE_CONFIG_REF
+    {
+        internal static DATA_DUMP_ENTRYASSIGNED_LIN_SLAVE_CONFIG_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Elem(s, out b);
+    }
+    public partial class DATA_DUMP_ENTRYBYTE_VALUES
+    {
+        internal static DATA_DUMP_ENTRYBYTE_VALUES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
     }
     public partial class DATA_EXCHANGE_POINTSHORT_NAME_FRAGMENTS
     {
@@ -5929,6 +5945,10 @@ namespace ValreRex.ASLL
     {
         internal static P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF jcb(global::Native.XmlStreamScanner s, out bool b) => FromXml_Core(s, out b);
     }
+    public partial class P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFTARGET_P_PORT_PROTOTYPE_REF
+    {
+        internal static P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFTARGET_P_PORT_PROTOTYPE_REF jcc(global::Native.XmlStreamScanner s, out bool b) => FromXMLIntern(s, out b);
+    }
     public partial class RAM_BLOCK_STATUS_CONTROL_ENUM
     {
         internal static RAM_BLOCK_STATUS_CONTROL_ENUM odq(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
@@ -6752,6 +6772,14 @@ namespace ValreRex.ASLL
     public partial class SOCKET_ADDRESS_REF_CONDITIONAL
     {
         internal static SOCKET_ADDRESS_REF_CONDITIONAL SerFromXml_0(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class SOCKET_CONNECTION_IPDU_IDENTIFIERPDU_REF
+    {
+        internal static SOCKET_CONNECTION_IPDU_IDENTIFIERPDU_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanContent(s, out b);
+    }
+    public partial class SOCKET_CONNECTION_IPDU_IDENTIFIERPDU_TRIGGERING_REF
+    {
+        internal static SOCKET_CONNECTION_IPDU_IDENTIFIERPDU_TRIGGERING_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanContent(s, out b);
     }
     public partial class SOCKET_CONNECTION_IPDU_IDENTIFIERROUTING_GROUP_REFS
     {
