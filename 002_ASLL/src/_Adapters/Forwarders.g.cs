@@ -246,6 +246,10 @@ namespace ValreRex.ASLL
         internal static ADMIN_DATA xFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static ADMIN_DATA xml_ADMIN_DATA(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class AGE_CONSTRAINTTRACE_REFS
+    {
+        internal static AGE_CONSTRAINTTRACE_REFS __fromXml(global::Native.XmlStreamScanner s, out bool b) => FromUtil(s, out b);
+    }
     public partial class AGGREGATION_CONDITIONAGGREGATION_REF
     {
         internal static AGGREGATION_CONDITIONAGGREGATION_REF __FromXml_AGGREGATION_CONDITIONAGGREGATION_REF(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -518,6 +522,10 @@ namespace ValreRex.ASLL
     {
         internal static APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REFROOT_DATA_PROTOTYPE_REF
+    {
+        internal static APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REFROOT_DATA_PROTOTYPE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF
     {
         internal static APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -540,6 +548,10 @@ namespace ValreRex.ASLL
         internal static APPLICATION_ENDPOINT_REF_CONDITIONAL ParseXml(global::Native.XmlStreamScanner s, out bool b) => Parse_APPLICATION_ENDPOINT_REF_CONDITIONAL(s, out b);
         internal static APPLICATION_ENDPOINT_REF_CONDITIONAL __FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse_APPLICATION_ENDPOINT_REF_CONDITIONAL(s, out b);
         internal static APPLICATION_ENDPOINT_REF_CONDITIONAL aok(global::Native.XmlStreamScanner s, out bool b) => Parse_APPLICATION_ENDPOINT_REF_CONDITIONAL(s, out b);
+    }
+    public partial class APPLICATION_ERROR
+    {
+        internal static APPLICATION_ERROR FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlReader(s, out b);
     }
     public partial class APPLICATION_ERRORSHORT_NAME_FRAGMENTS
     {
@@ -571,6 +583,11 @@ namespace ValreRex.ASLL
     }
     public partial class AP_SOMEIP_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS
     {
+        internal static AP_SOMEIP_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class ARBITRARY_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS
+    {
+        internal static ARBITRARY_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS _Scan_ARBITRARY_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS_(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class ARBITRARY_EVENT_TRIGGERINGTRACE_REFS
     {
@@ -623,6 +640,10 @@ namespace ValreRex.ASLL
     {
         internal static AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REFROOT_VARIABLE_DATA_PROTOTYPE_REF arg(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF
+    {
+        internal static AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF ark(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class ASAM_RECORD_LAYOUT_SEMANTICS
     {
         internal static ASAM_RECORD_LAYOUT_SEMANTICS FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromDomHelperC8__9c0f27eca433a57eb216647478(s, out b);
@@ -668,6 +689,10 @@ namespace ValreRex.ASLL
     {
         internal static ASYNCHRONOUS_SERVER_CALL_RESULT_POINTSHORT_NAME_FRAGMENTS _scan(global::Native.XmlStreamScanner s, out bool b) => ate(s, out b);
     }
+    public partial class AUTOSAR_DATA_TYPE_REF_CONDITIONAL
+    {
+        internal static AUTOSAR_DATA_TYPE_REF_CONDITIONAL FromXml_(global::Native.XmlStreamScanner s, out bool b) => atq(s, out b);
+    }
     public partial class AUTOSAR_ENGINEERING_OBJECT
     {
         internal static AUTOSAR_ENGINEERING_OBJECT AUTOSAR_ENGINEERING_OBJECT_FromXml_Temp2(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -678,6 +703,14 @@ namespace ValreRex.ASLL
     public partial class AUTOSAR_OPERATION_ARGUMENT_INSTANCESHORT_NAME_FRAGMENTS
     {
         internal static AUTOSAR_OPERATION_ARGUMENT_INSTANCESHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
+    }
+    public partial class AUTOSAR_PARAMETER_REF
+    {
+        internal static AUTOSAR_PARAMETER_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+        internal static AUTOSAR_PARAMETER_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+        internal static AUTOSAR_PARAMETER_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+        internal static AUTOSAR_PARAMETER_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+        internal static AUTOSAR_PARAMETER_REF aty(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
     public partial class AUTOSAR_VARIABLE_INSTANCESHORT_NAME_FRAGMENTS
     {
@@ -745,6 +778,14 @@ namespace ValreRex.ASLL
     {
         internal static BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINTSHORT_NAME_FRAGMENTS FromXml_Impl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTCONTEXT_LIMITATION_REFS
+    {
+        internal static BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTCONTEXT_LIMITATION_REFS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTDISABLED_IN_MODE_IREFS
+    {
+        internal static BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTDISABLED_IN_MODE_IREFS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTEVENT_SOURCE_REF
     {
         internal static BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTEVENT_SOURCE_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
@@ -768,6 +809,10 @@ namespace ValreRex.ASLL
     public partial class BSW_BACKGROUND_EVENTSHORT_NAME_FRAGMENTS
     {
         internal static BSW_BACKGROUND_EVENTSHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_BACKGROUND_EVENTSTARTS_ON_EVENT_REF
+    {
+        internal static BSW_BACKGROUND_EVENTSTARTS_ON_EVENT_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class BSW_CALLED_ENTITYACCESSED_MODE_GROUPS
     {
@@ -845,6 +890,14 @@ namespace ValreRex.ASLL
     {
         internal static BSW_EXECUTION_CONTEXT FromInputStream(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTACTIVATION_REASON_REPRESENTATION_REF
+    {
+        internal static BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTACTIVATION_REASON_REPRESENTATION_REF FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF
+    {
+        internal static BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTDISABLED_IN_MODE_IREFS
     {
         internal static BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTDISABLED_IN_MODE_IREFS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -869,6 +922,10 @@ namespace ValreRex.ASLL
     {
         internal static BSW_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFS ScanOne(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class BSW_INTERNAL_BEHAVIOREXCLUSIVE_AREA_NESTING_ORDERS
+    {
+        internal static BSW_INTERNAL_BEHAVIOREXCLUSIVE_AREA_NESTING_ORDERS ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXmlx(s, out b);
+    }
     public partial class BSW_INTERNAL_BEHAVIORINCLUDED_DATA_TYPE_SETS
     {
         internal static BSW_INTERNAL_BEHAVIORINCLUDED_DATA_TYPE_SETS ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXmlSet(s, out b);
@@ -880,6 +937,10 @@ namespace ValreRex.ASLL
     public partial class BSW_INTERRUPT_CATEGORY
     {
         internal static BSW_INTERRUPT_CATEGORY Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_INTERRUPT_ENTITYISSUED_TRIGGERS
+    {
+        internal static BSW_INTERRUPT_ENTITYISSUED_TRIGGERS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class BSW_INTERRUPT_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF
     {
@@ -1025,6 +1086,14 @@ namespace ValreRex.ASLL
     {
         internal static BSW_SCHEDULER_NAME_PREFIX FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
     }
+    public partial class BSW_VARIABLE_ACCESSACCESSED_VARIABLE_REF
+    {
+        internal static BSW_VARIABLE_ACCESSACCESSED_VARIABLE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_VARIABLE_ACCESSCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF
+    {
+        internal static BSW_VARIABLE_ACCESSCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF ReadFrom(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class BSW_VARIABLE_ACCESSSHORT_NAME_FRAGMENTS
     {
         internal static BSW_VARIABLE_ACCESSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -1056,6 +1125,10 @@ namespace ValreRex.ASLL
     public partial class BUILD_TYPE_ENUM
     {
         internal static BUILD_TYPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => nwc(s, out b);
+    }
+    public partial class BULK_NV_DATA_DESCRIPTORSHORT_NAME_FRAGMENTS
+    {
+        internal static BULK_NV_DATA_DESCRIPTORSHORT_NAME_FRAGMENTS ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class BURST_PATTERN_EVENT_TRIGGERINGEVENT_REF
     {
@@ -1110,6 +1183,14 @@ namespace ValreRex.ASLL
     public partial class CAN_FRAME_RX_BEHAVIOR_ENUM
     {
         internal static CAN_FRAME_RX_BEHAVIOR_ENUM FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class CAN_FRAME_TRIGGERINGFRAME_REF
+    {
+        internal static CAN_FRAME_TRIGGERINGFRAME_REF FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => FromXmlReal(s, out b);
+    }
+    public partial class CAN_FRAME_TRIGGERINGPDU_TRIGGERINGS
+    {
+        internal static CAN_FRAME_TRIGGERINGPDU_TRIGGERINGS FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => FromXmlReal(s, out b);
     }
     public partial class CAN_FRAME_TX_BEHAVIOR_ENUM
     {
@@ -1431,6 +1512,10 @@ namespace ValreRex.ASLL
     {
         internal static CLIENT_SERVER_ARRAY_ELEMENT_MAPPINGSYSTEM_SIGNAL_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class CLIENT_SERVER_INTERFACESHORT_NAME_FRAGMENTS
+    {
+        internal static CLIENT_SERVER_INTERFACESHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGCLIENT_SERVER_INTERFACE_REF
     {
         internal static CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGCLIENT_SERVER_INTERFACE_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => LocalFromXml(s, out b);
@@ -1471,6 +1556,10 @@ namespace ValreRex.ASLL
     {
         internal static CLIENT_SERVER_RECORD_ELEMENT_MAPPINGSYSTEM_SIGNAL_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
     }
+    public partial class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFS
+    {
+        internal static CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFS FromXml_sub(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
     public partial class CLIENT_SERVER_TO_SIGNAL_MAPPINGCALL_SIGNAL_REF
     {
         internal static CLIENT_SERVER_TO_SIGNAL_MAPPINGCALL_SIGNAL_REF FromXml_CLIENT_SERVER_TO_SIGNAL_MAPPINGCALL_SIGNAL_REF(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -1487,6 +1576,10 @@ namespace ValreRex.ASLL
     {
         internal static CLIENT_SERVER_TO_SIGNAL_MAPPINGRETURN_SIGNAL_REF FromXml_CLIENT_SERVER_TO_SIGNAL_MAPPINGRETURN_SIGNAL_REF(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class COLLECTIONCOLLECTED_INSTANCE_IREFS
+    {
+        internal static COLLECTIONCOLLECTED_INSTANCE_IREFS fromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class COLLECTIONELEMENT_REFS
     {
         internal static COLLECTIONELEMENT_REFS fromXml(global::Native.XmlStreamScanner s, out bool b) => cgd(s, out b);
@@ -1494,6 +1587,10 @@ namespace ValreRex.ASLL
     public partial class COLLECTIONSHORT_NAME_FRAGMENTS
     {
         internal static COLLECTIONSHORT_NAME_FRAGMENTS fromXml(global::Native.XmlStreamScanner s, out bool b) => cga(s, out b);
+    }
+    public partial class COLLECTIONSOURCE_ELEMENT_REFS
+    {
+        internal static COLLECTIONSOURCE_ELEMENT_REFS fromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class COLLECTIONSOURCE_INSTANCE_IREFS
     {
@@ -1508,6 +1605,11 @@ namespace ValreRex.ASLL
         internal static COMMUNICATION_DIRECTION_TYPE FromXml_sub(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static COMMUNICATION_DIRECTION_TYPE ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static COMMUNICATION_DIRECTION_TYPE nwn(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class COMPILER
+    {
+        internal static COMPILER FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static COMPILER Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class COMPILERSHORT_NAME_FRAGMENTS
     {
@@ -1599,6 +1701,14 @@ namespace ValreRex.ASLL
     {
         internal static COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPINGKEY_SLOT_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class COM_MANAGEMENT_MAPPINGCOM_MANAGEMENT_PORT_GROUP_IREFS
+    {
+        internal static COM_MANAGEMENT_MAPPINGCOM_MANAGEMENT_PORT_GROUP_IREFS Parse(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class COM_MANAGEMENT_MAPPINGPHYSICAL_CHANNEL_REFS
+    {
+        internal static COM_MANAGEMENT_MAPPINGPHYSICAL_CHANNEL_REFS Parse(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class COM_METHOD_GRANTDESIGN_REF
     {
         internal static COM_METHOD_GRANTDESIGN_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlSub(s, out b);
@@ -1671,6 +1781,10 @@ namespace ValreRex.ASLL
     public partial class CONSUMED_EVENT_GROUPROUTING_GROUP_REFS
     {
         internal static CONSUMED_EVENT_GROUPROUTING_GROUP_REFS Parse(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF_CONDITIONAL
+    {
+        internal static CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF_CONDITIONAL csd(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
     }
     public partial class CONSUMED_SERVICE_INSTANCEROUTING_GROUP_REFS
     {
@@ -1767,6 +1881,10 @@ namespace ValreRex.ASLL
     {
         internal static CP_SOFTWARE_CLUSTER_RESOURCE_TO_APPLICATION_PARTITION_MAPPINGRESOURCE_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
+    public partial class CP_SOFTWARE_CLUSTER_TO_ECU_INSTANCE_MAPPING
+    {
+        internal static CP_SOFTWARE_CLUSTER_TO_ECU_INSTANCE_MAPPING FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+    }
     public partial class CP_SOFTWARE_CLUSTER_TO_ECU_INSTANCE_MAPPINGECU_INSTANCE_REF
     {
         internal static CP_SOFTWARE_CLUSTER_TO_ECU_INSTANCE_MAPPINGECU_INSTANCE_REF FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => InnerFromXml(s, out b);
@@ -1778,6 +1896,10 @@ namespace ValreRex.ASLL
     public partial class CP_SOFTWARE_CLUSTER_TO_ECU_INSTANCE_MAPPINGSW_CLUSTER_REFS
     {
         internal static CP_SOFTWARE_CLUSTER_TO_ECU_INSTANCE_MAPPINGSW_CLUSTER_REFS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPING
+    {
+        internal static CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPING Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGPROVIDER_REF
     {
@@ -1857,6 +1979,10 @@ namespace ValreRex.ASLL
     {
         internal static CRYPTO_SERVICE_CERTIFICATESHORT_NAME_FRAGMENTS scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class CRYPTO_SERVICE_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static CRYPTO_SERVICE_NEEDSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlStreamImpl(s, out b);
+    }
     public partial class CRYPTO_SERVICE_PRIMITIVESHORT_NAME_FRAGMENTS
     {
         internal static CRYPTO_SERVICE_PRIMITIVESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => dcm(s, out b);
@@ -1892,6 +2018,14 @@ namespace ValreRex.ASLL
         internal static C_IDENTIFIER ScanXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static C_IDENTIFIER bum(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static C_IDENTIFIER imp(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class DATA_DUMP_ENTRYASSIGNED_LIN_SLAVE_CONFIG_REF
+    {
+        internal static DATA_DUMP_ENTRYASSIGNED_LIN_SLAVE_CONFIG_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Elem(s, out b);
+    }
+    public partial class DATA_DUMP_ENTRYBYTE_VALUES
+    {
+        internal static DATA_DUMP_ENTRYBYTE_VALUES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
     }
     public partial class DATA_EXCHANGE_POINTSHORT_NAME_FRAGMENTS
     {
@@ -2004,6 +2138,10 @@ namespace ValreRex.ASLL
         internal static DATE FromXml_Scan(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
         internal static DATE ScanInner(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
+    public partial class DCM_I_PDUSHORT_NAME_FRAGMENTS
+    {
+        internal static DCM_I_PDUSHORT_NAME_FRAGMENTS FromScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DDS_EVENT_DEPLOYMENTEVENT_REF
     {
         internal static DDS_EVENT_DEPLOYMENTEVENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => TryFromXml(s, out b);
@@ -2092,6 +2230,14 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_CLEAR_CONDITION_GROUPCLEAR_CONDITION_REFS doq(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class DIAGNOSTIC_CLEAR_CONDITION_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_CLEAR_CONDITION_NEEDSSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_NoHeapCheck(s, out b);
+    }
+    public partial class DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPINGCLEAR_CONDITION_REF
+    {
+        internal static DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPINGCLEAR_CONDITION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => doz(s, out b);
+    }
     public partial class DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => doy(s, out b);
@@ -2099,6 +2245,14 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONCLEAR_DIAGNOSTIC_INFORMATION_CLASS_REF
     {
         internal static DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONCLEAR_DIAGNOSTIC_INFORMATION_CLASS_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASSACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASSACCESS_PERMISSION_REF ParseElement(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASSSHORT_NAME_FRAGMENTS ParseElement(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
     public partial class DIAGNOSTIC_COMMUNICATION_MANAGER_NEEDSSHORT_NAME_FRAGMENTS
     {
@@ -2184,9 +2338,17 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACESHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACESHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Core(s, out b);
+    }
     public partial class DIAGNOSTIC_DTC_INFORMATION_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_DTC_INFORMATION_INTERFACESHORT_NAME_FRAGMENTS FromXml_DIAGNOSTIC_DTC_INFORMATION_INTERFACESHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASSACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASSACCESS_PERMISSION_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS
     {
@@ -2251,6 +2413,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_EVENT_TO_OPERATION_CYCLE_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_EVENT_TO_OPERATION_CYCLE_MAPPINGSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_EVENT_TO_SECURITY_EVENT_MAPPINGSECURITY_EVENT_PROPS_REF
+    {
+        internal static DIAGNOSTIC_EVENT_TO_SECURITY_EVENT_MAPPINGSECURITY_EVENT_PROPS_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_EVENT_TO_SECURITY_EVENT_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -2352,6 +2518,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_PROTOCOLSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => fromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_PROVIDED_DATA_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_PROVIDED_DATA_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class DIAGNOSTIC_READ_DATA_BY_IDENTIFIERACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_READ_DATA_BY_IDENTIFIERACCESS_PERMISSION_REF GetXmlValue(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -2440,6 +2610,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATASHORT_NAME_FRAGMENTS scanNode(global::Native.XmlStreamScanner s, out bool b) => FromXml_A(s, out b);
     }
+    public partial class DIAGNOSTIC_REQUEST_DOWNLOAD_CLASSACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_REQUEST_DOWNLOAD_CLASSACCESS_PERMISSION_REF eqw(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_CLASSACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_CLASSACCESS_PERMISSION_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
@@ -2515,6 +2689,14 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_RESPONSE_ON_EVENTACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_RESPONSE_ON_EVENTACCESS_PERMISSION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_RESPONSE_ON_EVENTSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_RESPONSE_ON_EVENTSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class DIAGNOSTIC_RESPONSE_ON_EVENT_CLASSACCESS_PERMISSION_REF
     {
@@ -2712,6 +2894,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSACCESS_PERMISSION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
+    }
     public partial class DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
@@ -2727,6 +2913,11 @@ namespace ValreRex.ASLL
     public partial class DIAG_EVENT_DEBOUNCE_COUNTER_BASEDSHORT_NAME_FRAGMENTS
     {
         internal static DIAG_EVENT_DEBOUNCE_COUNTER_BASEDSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class DIAG_EVENT_DEBOUNCE_MONITOR_INTERNAL
+    {
+        internal static DIAG_EVENT_DEBOUNCE_MONITOR_INTERNAL ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static DIAG_EVENT_DEBOUNCE_MONITOR_INTERNAL m_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAG_EVENT_DEBOUNCE_MONITOR_INTERNALSHORT_NAME_FRAGMENTS
     {
@@ -2973,6 +3164,14 @@ namespace ValreRex.ASLL
         internal static DOCUMENTATION_BLOCK xFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
         internal static DOCUMENTATION_BLOCK xml_DOCUMENTATION_BLOCK(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class DOCUMENTATION_CONTEXTIDENTIFIABLE_REF
+    {
+        internal static DOCUMENTATION_CONTEXTIDENTIFIABLE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
+    public partial class DOCUMENTATION_CONTEXTSHORT_NAME_FRAGMENTS
+    {
+        internal static DOCUMENTATION_CONTEXTSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
     public partial class DOCUMENT_ELEMENT_SCOPECUSTOM_DOCUMENT_ELEMENT_REF
     {
         internal static DOCUMENT_ELEMENT_SCOPECUSTOM_DOCUMENT_ELEMENT_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -2992,6 +3191,10 @@ namespace ValreRex.ASLL
     public partial class DO_IP_INSTANTIATIONSHORT_NAME_FRAGMENTS
     {
         internal static DO_IP_INSTANTIATIONSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class DO_IP_LOGIC_TESTER_ADDRESS_PROPSDO_IP_TESTER_ROUTING_ACTIVATION_REFSDO_IP_TESTER_ROUTING_ACTIVATION_REF
+    {
+        internal static DO_IP_LOGIC_TESTER_ADDRESS_PROPSDO_IP_TESTER_ROUTING_ACTIVATION_REFSDO_IP_TESTER_ROUTING_ACTIVATION_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DO_IP_LOGIC_TESTER_ADDRESS_PROPSSHORT_NAME_FRAGMENTS
     {
@@ -3115,6 +3318,10 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_MODULE_DEFREFINED_MODULE_DEF_REF FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
     }
+    public partial class ECUC_MODULE_DEFRELATED_TRACE_ITEM_REF
+    {
+        internal static ECUC_MODULE_DEFRELATED_TRACE_ITEM_REF FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class ECUC_MODULE_DEFSUPPORTED_CONFIG_VARIANTS
     {
         internal static ECUC_MODULE_DEFSUPPORTED_CONFIG_VARIANTS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
@@ -3205,6 +3412,14 @@ namespace ValreRex.ASLL
         internal static EMPHASIS_TEXT Scan(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
         internal static EMPHASIS_TEXT __CommonFromXml(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
     }
+    public partial class END_2_END_EVENT_PROTECTION_PROPSEVENT_REF
+    {
+        internal static END_2_END_EVENT_PROTECTION_PROPSEVENT_REF gcg(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
+    }
+    public partial class END_2_END_EVENT_PROTECTION_PROPSE_2_E_PROFILE_CONFIGURATION_REF
+    {
+        internal static END_2_END_EVENT_PROTECTION_PROPSE_2_E_PROFILE_CONFIGURATION_REF gcf(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
+    }
     public partial class END_2_END_EVENT_PROTECTION_PROPSSHORT_NAME_FRAGMENTS
     {
         internal static END_2_END_EVENT_PROTECTION_PROPSSHORT_NAME_FRAGMENTS gcc(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
@@ -3216,6 +3431,10 @@ namespace ValreRex.ASLL
     public partial class END_TO_END_TRANSFORMATION_DESCRIPTIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF
     {
         internal static END_TO_END_TRANSFORMATION_DESCRIPTIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF gdk(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTRANSFORMER_REF
+    {
+        internal static END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTRANSFORMER_REF HandleElement(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
     }
     public partial class ENTER_EXIT_TIMEOUT
     {
@@ -3229,6 +3448,10 @@ namespace ValreRex.ASLL
     public partial class EOC_EXECUTABLE_ENTITY_REF_GROUPSHORT_NAME_FRAGMENTS
     {
         internal static EOC_EXECUTABLE_ENTITY_REF_GROUPSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class EOC_EXECUTABLE_ENTITY_REF_GROUPSUCCESSOR_REFS
+    {
+        internal static EOC_EXECUTABLE_ENTITY_REF_GROUPSUCCESSOR_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlL(s, out b);
     }
     public partial class ERROR_TRACER_NEEDSSHORT_NAME_FRAGMENTS
     {
@@ -3262,6 +3485,10 @@ namespace ValreRex.ASLL
     {
         internal static ETHERNET_MAC_LAYER_TYPE_ENUM Create(global::Native.XmlStreamScanner s, out bool b) => nzy(s, out b);
         internal static ETHERNET_MAC_LAYER_TYPE_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => nzy(s, out b);
+    }
+    public partial class ETHERNET_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS
+    {
+        internal static ETHERNET_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class ETHERNET_PHYSICAL_LAYER_TYPE_ENUM
     {
@@ -3310,6 +3537,10 @@ namespace ValreRex.ASLL
     public partial class ETH_TP_CONFIGSHORT_NAME_FRAGMENTS
     {
         internal static ETH_TP_CONFIGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml_Int(s, out b);
+    }
+    public partial class EVALUATED_VARIANT_SETEVALUATED_VARIANT_REFS
+    {
+        internal static EVALUATED_VARIANT_SETEVALUATED_VARIANT_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
     public partial class EVENT_ACCEPTANCE_STATUS_ENUM
     {
@@ -3380,6 +3611,10 @@ namespace ValreRex.ASLL
     {
         internal static EXECUTION_DEPENDENCY ReadXml(global::Native.XmlStreamScanner s, out bool b) => gms(s, out b);
     }
+    public partial class EXECUTION_ORDER_CONSTRAINTBASE_COMPOSITION_REF
+    {
+        internal static EXECUTION_ORDER_CONSTRAINTBASE_COMPOSITION_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class EXECUTION_ORDER_CONSTRAINTSHORT_NAME_FRAGMENTS
     {
         internal static EXECUTION_ORDER_CONSTRAINTSHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool b) => gmu(s, out b);
@@ -3444,6 +3679,10 @@ namespace ValreRex.ASLL
     {
         internal static FIELD_IN_EXECUTABLE_INSTANCE_REFTARGET_FIELD_REF goh(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
     }
+    public partial class FIELD_MAPPING
+    {
+        internal static FIELD_MAPPING FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => ScanFIELD_MAPPING(s, out b);
+    }
     public partial class FIELD_MAPPINGFIELD_REF
     {
         internal static FIELD_MAPPINGFIELD_REF ScanFIELD_MAPPINGFIELD_REF(global::Native.XmlStreamScanner s, out bool b) => FromXmlImp(s, out b);
@@ -3500,6 +3739,14 @@ namespace ValreRex.ASLL
     {
         internal static FLEXRAY_AR_TP_CONNECTIONREVERSED_TP_SDU_REF FromXml6(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class FLEXRAY_AR_TP_NODECONNECTOR_REFS
+    {
+        internal static FLEXRAY_AR_TP_NODECONNECTOR_REFS grb(global::Native.XmlStreamScanner s, out bool b) => fromXml(s, out b);
+    }
+    public partial class FLEXRAY_AR_TP_NODESHORT_NAME_FRAGMENTS
+    {
+        internal static FLEXRAY_AR_TP_NODESHORT_NAME_FRAGMENTS gqy(global::Native.XmlStreamScanner s, out bool b) => fromXml(s, out b);
+    }
     public partial class FLEXRAY_CLUSTERSHORT_NAME_FRAGMENTS
     {
         internal static FLEXRAY_CLUSTERSHORT_NAME_FRAGMENTS grf(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
@@ -3516,6 +3763,10 @@ namespace ValreRex.ASLL
     {
         internal static FLEXRAY_FIFO_CONFIGURATIONCHANNEL_REF gsa(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
+    public partial class FLEXRAY_FIFO_CONFIGURATIONFIFO_RANGES
+    {
+        internal static FLEXRAY_FIFO_CONFIGURATIONFIFO_RANGES gsc(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
     public partial class FLEXRAY_FIFO_RANGE
     {
         internal static FLEXRAY_FIFO_RANGE FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -3531,6 +3782,10 @@ namespace ValreRex.ASLL
     public partial class FLEXRAY_FRAME_TRIGGERINGSHORT_NAME_FRAGMENTS
     {
         internal static FLEXRAY_FRAME_TRIGGERINGSHORT_NAME_FRAGMENTS gsl(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class FLEXRAY_NM_CLUSTERSHORT_NAME_FRAGMENTS
+    {
+        internal static FLEXRAY_NM_CLUSTERSHORT_NAME_FRAGMENTS FromXmlSelf(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class FLEXRAY_NM_NODENM_IF_ECU_REF
     {
@@ -3623,6 +3878,10 @@ namespace ValreRex.ASLL
     public partial class FRAME_MAPPINGTARGET_FRAME_REF
     {
         internal static FRAME_MAPPINGTARGET_FRAME_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlFound(s, out b);
+    }
+    public partial class FREE_FORMAT
+    {
+        internal static FREE_FORMAT FromXmlNew(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class FULL_BINDING_TIME_ENUM
     {
@@ -3735,6 +3994,18 @@ namespace ValreRex.ASLL
         internal static HANDLE_OUT_OF_RANGE_ENUM __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
         internal static HANDLE_OUT_OF_RANGE_ENUM oay(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class HANDLE_OUT_OF_RANGE_STATUS_ENUM
+    {
+        internal static HANDLE_OUT_OF_RANGE_STATUS_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml_HANDLE_OUT_OF_RANGE_STATUS_ENUM(s, out b);
+    }
+    public partial class HANDLE_TERMINATION_AND_RESTART_ENUM
+    {
+        internal static HANDLE_TERMINATION_AND_RESTART_ENUM __FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml_HANDLE_TERMINATION_AND_RESTART_ENUM(s, out b);
+    }
+    public partial class HANDLE_TIMEOUT_ENUM
+    {
+        internal static HANDLE_TIMEOUT_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml_HANDLE_TIMEOUT_ENUM(s, out b);
+    }
     public partial class HEALTH_CHANNEL_EXTERNAL_STATUSPROCESS_REF
     {
         internal static HEALTH_CHANNEL_EXTERNAL_STATUSPROCESS_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_PROCESS_REF(s, out b);
@@ -3743,9 +4014,17 @@ namespace ValreRex.ASLL
     {
         internal static HEALTH_CHANNEL_EXTERNAL_STATUSSHORT_NAME_FRAGMENTS _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_SHORT_NAME_FRAGMENTS(s, out b);
     }
+    public partial class HTTP_ACCEPT_ENCODING_ENUM
+    {
+        internal static HTTP_ACCEPT_ENCODING_ENUM ParseFromScan(global::Native.XmlStreamScanner s, out bool b) => __FromXml_HTTP_ACCEPT_ENCODING_ENUM(s, out b);
+    }
     public partial class HW_ATTRIBUTE_DEFUNIT_REF
     {
         internal static HW_ATTRIBUTE_DEFUNIT_REF __FromXmlHW_ATTRIBUTE_DEFUNIT_REF(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternalFunction(s, out b);
+    }
+    public partial class HW_ATTRIBUTE_LITERAL_DEF
+    {
+        internal static HW_ATTRIBUTE_LITERAL_DEF FromXmlInternalFunction(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class HW_ATTRIBUTE_LITERAL_DEFSHORT_NAME_FRAGMENTS
     {
@@ -3755,9 +4034,22 @@ namespace ValreRex.ASLL
     {
         internal static HW_ELEMENTHW_CATEGORY_REFS Xml_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class HW_ELEMENT_REF_CONDITIONAL
+    {
+        internal static HW_ELEMENT_REF_CONDITIONAL hhf(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class HW_PINHW_CATEGORY_REFS
+    {
+        internal static HW_PINHW_CATEGORY_REFS hhl(global::Native.XmlStreamScanner s, out bool b) => BaseFromXml(s, out b);
+    }
     public partial class HW_PINSHORT_NAME_FRAGMENTS
     {
         internal static HW_PINSHORT_NAME_FRAGMENTS hhh(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class HW_PIN_CONNECTOR
+    {
+        internal static HW_PIN_CONNECTOR FromXmlLite(global::Native.XmlStreamScanner s, out bool b) => HW_PIN_CONNECTOR_from_xml(s, out b);
+        internal static HW_PIN_CONNECTOR FromXmlScanIntern(global::Native.XmlStreamScanner s, out bool b) => HW_PIN_CONNECTOR_from_xml(s, out b);
     }
     public partial class HW_PIN_CONNECTORHW_PIN_REFS
     {
@@ -3827,6 +4119,10 @@ namespace ValreRex.ASLL
     {
         internal static IDS_MGR_CUSTOM_TIMESTAMP_NEEDSSHORT_NAME_FRAGMENTS __XFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class IMPLEMENTATION_DATA_TYPE_ELEMENTSHORT_NAME_FRAGMENTS
+    {
+        internal static IMPLEMENTATION_DATA_TYPE_ELEMENTSHORT_NAME_FRAGMENTS hpb(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REFCONTEXT_IMPLEMENTATION_DATA_ELEMENT_REFS
     {
         internal static IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REFCONTEXT_IMPLEMENTATION_DATA_ELEMENT_REFS FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => Scan1(s, out b);
@@ -3851,9 +4147,17 @@ namespace ValreRex.ASLL
     {
         internal static IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFCONTEXT_PORT_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFCONTEXT_PORT_PROTOTYPE_REF(s, out b);
     }
+    public partial class IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFCONTEXT_SWC_PROTOTYPE_REFSCONTEXT_SWC_PROTOTYPE_REF
+    {
+        internal static IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFCONTEXT_SWC_PROTOTYPE_REFSCONTEXT_SWC_PROTOTYPE_REF FromXml_IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFCONTEXT_SWC_PROTOTYPE_REFSCONTEXT_SWC_PROTOTYPE_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFROOT_DATA_PROTOTYPE_REF
     {
         internal static IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFROOT_DATA_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Internal_FromXml(s, out b);
+    }
+    public partial class IMPLEMENTATION_ELEMENT_IN_PARAMETER_INSTANCE_REF
+    {
+        internal static IMPLEMENTATION_ELEMENT_IN_PARAMETER_INSTANCE_REF NIMPLEMENTATIONELEMENTINPARAMETERINSTANCEREFFromXml(global::Native.XmlStreamScanner s, out bool b) => XmlScanNestedType(s, out b);
     }
     public partial class IMPLEMENTATION_ELEMENT_IN_PARAMETER_INSTANCE_REFCONTEXT_REF
     {
@@ -3901,6 +4205,10 @@ namespace ValreRex.ASLL
     public partial class INIT_EVENTSHORT_NAME_FRAGMENTS
     {
         internal static INIT_EVENTSHORT_NAME_FRAGMENTS FromXml_(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class INNER_DATA_PROTOTYPE_GROUP_IN_COMPOSITION_INSTANCE_REF
+    {
+        internal static INNER_DATA_PROTOTYPE_GROUP_IN_COMPOSITION_INSTANCE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => _FromXmlINNER_DATA_PROTOTYPE_GROUP_IN_COMPOSITION_INSTANCE_REF(s, out b);
     }
     public partial class INNER_DATA_PROTOTYPE_GROUP_IN_COMPOSITION_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF
     {
@@ -4035,6 +4343,10 @@ namespace ValreRex.ASLL
     {
         internal static IPV_6_ADDRESS_SOURCE_ENUM FromXmlHVK(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class IPV_6_DHCP_SERVER_CONFIGURATION
+    {
+        internal static IPV_6_DHCP_SERVER_CONFIGURATION FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class IPV_6_DHCP_SERVER_CONFIGURATIONDNS_SERVER_ADDRESSES
     {
         internal static IPV_6_DHCP_SERVER_CONFIGURATIONDNS_SERVER_ADDRESSES ReadXml(global::Native.XmlStreamScanner s, out bool b) => hvm(s, out b);
@@ -4055,6 +4367,10 @@ namespace ValreRex.ASLL
     public partial class ITEM
     {
         internal static ITEM FromXml01(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class I_PDU_SIGNAL_PROCESSING_ENUM
+    {
+        internal static I_PDU_SIGNAL_PROCESSING_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml_I_PDU_SIGNAL_PROCESSING_ENUM(s, out b);
     }
     public partial class I_PV_6_EXT_HEADER_FILTER_SETSHORT_NAME_FRAGMENTS
     {
@@ -4087,6 +4403,10 @@ namespace ValreRex.ASLL
     public partial class I_SIGNAL_MAPPINGTARGET_SIGNAL_REF
     {
         internal static I_SIGNAL_MAPPINGTARGET_SIGNAL_REF FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXmlLocal(s, out b);
+    }
+    public partial class I_SIGNAL_PORTSHORT_NAME_FRAGMENTS
+    {
+        internal static I_SIGNAL_PORTSHORT_NAME_FRAGMENTS From0(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
     public partial class I_SIGNAL_TO_I_PDU_MAPPINGI_SIGNAL_GROUP_REF
     {
@@ -4144,9 +4464,21 @@ namespace ValreRex.ASLL
     {
         internal static J_1939_RM_INCOMING_REQUEST_SERVICE_NEEDSSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => CreatefromXMLStruct(s, out b);
     }
+    public partial class J_1939_RM_OUTGOING_REQUEST_SERVICE_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static J_1939_RM_OUTGOING_REQUEST_SERVICE_NEEDSSHORT_NAME_FRAGMENTS FromXmlWithOutInitOrExt(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class J_1939_TP_CONNECTIONFLOW_CONTROL_PDU_REFS
     {
         internal static J_1939_TP_CONNECTIONFLOW_CONTROL_PDU_REFS FromXmlP(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class J_1939_TP_CONNECTIONTP_SDU_REFS
+    {
+        internal static J_1939_TP_CONNECTIONTP_SDU_REFS FromXmlP(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class J_1939_TP_NODE
+    {
+        internal static J_1939_TP_NODE FromXmlHelperJ_1939_TP_NODE(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class J_1939_TP_NODECONNECTOR_REF
     {
@@ -4192,6 +4524,10 @@ namespace ValreRex.ASLL
     public partial class LIFE_CYCLE_INFO_SETUSED_LIFE_CYCLE_STATE_DEFINITION_GROUP_REF
     {
         internal static LIFE_CYCLE_INFO_SETUSED_LIFE_CYCLE_STATE_DEFINITION_GROUP_REF FromArXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
+    public partial class LINKER
+    {
+        internal static LINKER FromXml(global::Native.XmlStreamScanner s, out bool b) => igc(s, out b);
     }
     public partial class LINKERSHORT_NAME_FRAGMENTS
     {
@@ -4267,6 +4603,10 @@ namespace ValreRex.ASLL
     {
         internal static LOGICAL_SUPERVISIONSHORT_NAME_FRAGMENTS FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXml0(s, out b);
     }
+    public partial class LOGICAL_SUPERVISIONTRANSITION_REFS
+    {
+        internal static LOGICAL_SUPERVISIONTRANSITION_REFS FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class LOG_AND_TRACE_INSTANTIATIONTIME_BASE_RESOURCE_REF
     {
         internal static LOG_AND_TRACE_INSTANTIATIONTIME_BASE_RESOURCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => LOG_AND_TRACE_INSTANTIATIONTIME_BASE_RESOURCE_REFFromXml(s, out b);
@@ -4323,6 +4663,18 @@ namespace ValreRex.ASLL
         internal static MAC_ADDRESS_STRING FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
         internal static MAC_ADDRESS_STRING occ(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
     }
+    public partial class MAC_MULTICAST_CONFIGURATION
+    {
+        internal static MAC_MULTICAST_CONFIGURATION DoFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlBody(s, out b);
+    }
+    public partial class MAC_MULTICAST_GROUPSHORT_NAME_FRAGMENTS
+    {
+        internal static MAC_MULTICAST_GROUPSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlBody(s, out b);
+    }
+    public partial class MC_DATA_ACCESS_DETAILS
+    {
+        internal static MC_DATA_ACCESS_DETAILS NMCDATAACCESSDETAILSFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Insert(s, out b);
+    }
     public partial class MC_FUNCTIONSHORT_NAME_FRAGMENTS
     {
         internal static MC_FUNCTIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
@@ -4330,6 +4682,10 @@ namespace ValreRex.ASLL
     public partial class MC_FUNCTIONSUB_FUNCTION_REFS
     {
         internal static MC_FUNCTIONSUB_FUNCTION_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
+    }
+    public partial class MC_FUNCTION_DATA_REF_SET_CONDITIONALMC_DATA_INSTANCE_REFS
+    {
+        internal static MC_FUNCTION_DATA_REF_SET_CONDITIONALMC_DATA_INSTANCE_REFS FromXml2(global::Native.XmlStreamScanner s, out bool b) => inst(s, out b);
     }
     public partial class MC_GROUPMC_FUNCTION_REFS
     {
@@ -4359,9 +4715,17 @@ namespace ValreRex.ASLL
     {
         internal static MC_PARAMETER_ELEMENT_GROUPROM_LOCATION_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Lexer(s, out b);
     }
+    public partial class MC_SUPPORT_DATAMEASURABLE_SYSTEM_CONSTANT_VALUES_REFS
+    {
+        internal static MC_SUPPORT_DATAMEASURABLE_SYSTEM_CONSTANT_VALUES_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => ilf(s, out b);
+    }
     public partial class MC_SUPPORT_DATAMEASURABLE_SYSTEM_CONSTANT_VALUES_REFSMEASURABLE_SYSTEM_CONSTANT_VALUES_REF
     {
         internal static MC_SUPPORT_DATAMEASURABLE_SYSTEM_CONSTANT_VALUES_REFSMEASURABLE_SYSTEM_CONSTANT_VALUES_REF ild(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
+    public partial class MC_SW_EMULATION_METHOD_SUPPORT
+    {
+        internal static MC_SW_EMULATION_METHOD_SUPPORT ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class MC_SW_EMULATION_METHOD_SUPPORTBASE_REFERENCE_REF
     {
@@ -4438,6 +4802,10 @@ namespace ValreRex.ASLL
         internal static META_CLASS_NAME FromXml(global::Native.XmlStreamScanner s, out bool b) => ock(s, out b);
         internal static META_CLASS_NAME ScanXml(global::Native.XmlStreamScanner s, out bool b) => ock(s, out b);
     }
+    public partial class METHOD_MAPPING
+    {
+        internal static METHOD_MAPPING FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class METHOD_MAPPINGCLIENT_SERVER_OPERATION_REF
     {
         internal static METHOD_MAPPINGCLIENT_SERVER_OPERATION_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => inc(s, out b);
@@ -4498,6 +4866,10 @@ namespace ValreRex.ASLL
         internal static MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONAL ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
         internal static MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONAL __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
     }
+    public partial class MODE_DECLARATION_MAPPING
+    {
+        internal static MODE_DECLARATION_MAPPING ReadElement(global::Native.XmlStreamScanner s, out bool b) => iow(s, out b);
+    }
     public partial class MODE_DECLARATION_MAPPINGFIRST_MODE_REFS
     {
         internal static MODE_DECLARATION_MAPPINGFIRST_MODE_REFS iou(global::Native.XmlStreamScanner s, out bool b) => m_FromXmlSB_(s, out b);
@@ -4521,6 +4893,10 @@ namespace ValreRex.ASLL
     public partial class MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS
     {
         internal static MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class MODE_SWITCH_EVENT_TRIGGERED_ACTIVITY
+    {
+        internal static MODE_SWITCH_EVENT_TRIGGERED_ACTIVITY ReadElement(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
     public partial class MODE_SWITCH_EVENT_TRIGGERED_ACTIVITYSWC_MODE_SWITCH_EVENT_REF
     {
@@ -5033,6 +5409,10 @@ namespace ValreRex.ASLL
     {
         internal static NM_CONFIGSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
     }
+    public partial class NM_INSTANTIATIONNETWORK_HANDLES
+    {
+        internal static NM_INSTANTIATIONNETWORK_HANDLES Itj(global::Native.XmlStreamScanner s, out bool b) => FromXmlItg(s, out b);
+    }
     public partial class NM_INSTANTIATIONSHORT_NAME_FRAGMENTS
     {
         internal static NM_INSTANTIATIONSHORT_NAME_FRAGMENTS Ith(global::Native.XmlStreamScanner s, out bool b) => FromXmlItg(s, out b);
@@ -5065,6 +5445,21 @@ namespace ValreRex.ASLL
         internal static NOTE Scan(global::Native.XmlStreamScanner s, out bool b) => iut(s, out b);
         internal static NOTE ScanXml(global::Native.XmlStreamScanner s, out bool b) => iut(s, out b);
         internal static NOTE __FromXml(global::Native.XmlStreamScanner s, out bool b) => iut(s, out b);
+    }
+    public partial class NUMERICAL_VALUE_SPECIFICATION
+    {
+        internal static NUMERICAL_VALUE_SPECIFICATION DeserializeXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static NUMERICAL_VALUE_SPECIFICATION FromUtil(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static NUMERICAL_VALUE_SPECIFICATION FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static NUMERICAL_VALUE_SPECIFICATION FromXml_DEFAULT(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static NUMERICAL_VALUE_SPECIFICATION InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static NUMERICAL_VALUE_SPECIFICATION NumericalValueSpecificationFromXmlAsh(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static NUMERICAL_VALUE_SPECIFICATION ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static NUMERICAL_VALUE_SPECIFICATION SaxScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static NUMERICAL_VALUE_SPECIFICATION ScanInternal_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static NUMERICAL_VALUE_SPECIFICATION ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static NUMERICAL_VALUE_SPECIFICATION __PrivateFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static NUMERICAL_VALUE_SPECIFICATION iuw(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class NUMERICAL_VALUE_VARIATION_POINT
     {
@@ -5226,6 +5621,10 @@ namespace ValreRex.ASLL
     {
         internal static PARAMETER_SW_COMPONENT_TYPECONSTANT_MAPPING_REFS FromXml_4575c82993074cb5d3f2879370f57e68(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class PASS_THROUGH_SW_CONNECTOR
+    {
+        internal static PASS_THROUGH_SW_CONNECTOR jew(global::Native.XmlStreamScanner s, out bool b) => FromScan(s, out b);
+    }
     public partial class PASS_THROUGH_SW_CONNECTORMAPPING_REF
     {
         internal static PASS_THROUGH_SW_CONNECTORMAPPING_REF FromScan(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
@@ -5242,6 +5641,14 @@ namespace ValreRex.ASLL
     {
         internal static PDUR_I_PDU_GROUPSHORT_NAME_FRAGMENTS FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class PDU_ACTIVATION_ROUTING_GROUPI_PDU_IDENTIFIER_TCP_REFS
+    {
+        internal static PDU_ACTIVATION_ROUTING_GROUPI_PDU_IDENTIFIER_TCP_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
+    public partial class PDU_ACTIVATION_ROUTING_GROUPSHORT_NAME_FRAGMENTS
+    {
+        internal static PDU_ACTIVATION_ROUTING_GROUPSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
     public partial class PDU_COLLECTION_SEMANTICS_ENUM
     {
         internal static PDU_COLLECTION_SEMANTICS_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -5250,6 +5657,10 @@ namespace ValreRex.ASLL
     {
         internal static PDU_COLLECTION_TRIGGER_ENUM FromXml0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static PDU_COLLECTION_TRIGGER_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PDU_TO_FRAME_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static PDU_TO_FRAME_MAPPINGSHORT_NAME_FRAGMENTS jfk(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class PDU_TRIGGERING_REF_CONDITIONAL
     {
@@ -5349,6 +5760,10 @@ namespace ValreRex.ASLL
     {
         internal static PHM_HEALTH_CHANNEL_IN_EXECUTABLE_INSTANCE_REFTARGET_HEALTH_CHANNEL_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlIn(s, out b);
     }
+    public partial class PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACESHORT_NAME_FRAGMENTS
+    {
+        internal static PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACESHORT_NAME_FRAGMENTS jlo(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class PHM_HEALTH_CHANNEL_STATUSSHORT_NAME_FRAGMENTS
     {
         internal static PHM_HEALTH_CHANNEL_STATUSSHORT_NAME_FRAGMENTS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -5435,6 +5850,10 @@ namespace ValreRex.ASLL
     public partial class PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_PORT_PROTOTYPE_REF
     {
         internal static PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_PORT_PROTOTYPE_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class PORT_PROTOTYPE_REF_CONDITIONAL
+    {
+        internal static PORT_PROTOTYPE_REF_CONDITIONAL FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class POST_BUILD_VARIANT_CONDITION
     {
@@ -5543,6 +5962,14 @@ namespace ValreRex.ASLL
     {
         internal static PULSE_TEST_ENUM odp(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
     }
+    public partial class P_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_P_PORT_REF
+    {
+        internal static P_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_P_PORT_REF __FromXml0(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class P_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REFTARGET_MODE_GROUP_REF
+    {
+        internal static P_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REFTARGET_MODE_GROUP_REF __FromXml0(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
     public partial class P_MODE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF
     {
         internal static P_MODE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF xFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -5588,6 +6015,10 @@ namespace ValreRex.ASLL
     {
         internal static P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF jcb(global::Native.XmlStreamScanner s, out bool b) => FromXml_Core(s, out b);
     }
+    public partial class P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFTARGET_P_PORT_PROTOTYPE_REF
+    {
+        internal static P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFTARGET_P_PORT_PROTOTYPE_REF jcc(global::Native.XmlStreamScanner s, out bool b) => FromXMLIntern(s, out b);
+    }
     public partial class RAM_BLOCK_STATUS_CONTROL_ENUM
     {
         internal static RAM_BLOCK_STATUS_CONTROL_ENUM odq(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
@@ -5599,6 +6030,10 @@ namespace ValreRex.ASLL
     public partial class RAW_DATA_STREAM_CLIENT_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static RAW_DATA_STREAM_CLIENT_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => kci(s, out b);
+    }
+    public partial class RAW_DATA_STREAM_DEPLOYMENTRAW_DATA_STREAM_INTERFACE_REF
+    {
+        internal static RAW_DATA_STREAM_DEPLOYMENTRAW_DATA_STREAM_INTERFACE_REF ReadXML_RAW_DATA_STREAM_INTERFACE_REF(global::Native.XmlStreamScanner s, out bool b) => RAW_DATA_STREAM_DEPLOYMENTRAW_DATA_STREAM_INTERFACE_REFScan(s, out b);
     }
     public partial class RAW_DATA_STREAM_DEPLOYMENTSHORT_NAME_FRAGMENTS
     {
@@ -5643,6 +6078,22 @@ namespace ValreRex.ASLL
     {
         internal static REFERENCE_CONDITIONREFERENCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
     }
+    public partial class REFERENCE_VALUE_SPECIFICATION
+    {
+        internal static REFERENCE_VALUE_SPECIFICATION DeserializeXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static REFERENCE_VALUE_SPECIFICATION FromUtil(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static REFERENCE_VALUE_SPECIFICATION FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static REFERENCE_VALUE_SPECIFICATION FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static REFERENCE_VALUE_SPECIFICATION FromXml_DEFAULT(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static REFERENCE_VALUE_SPECIFICATION InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static REFERENCE_VALUE_SPECIFICATION ReadXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static REFERENCE_VALUE_SPECIFICATION ReferenceValueSpecificationFromXmlAsh(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static REFERENCE_VALUE_SPECIFICATION SaxScan(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static REFERENCE_VALUE_SPECIFICATION ScanInternal_(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static REFERENCE_VALUE_SPECIFICATION ScanXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static REFERENCE_VALUE_SPECIFICATION __PrivateFromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static REFERENCE_VALUE_SPECIFICATION kei(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class REFERRABLE_REF_CONDITIONAL
     {
         internal static REFERRABLE_REF_CONDITIONAL FromXml0(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -5669,12 +6120,24 @@ namespace ValreRex.ASLL
     {
         internal static REMOTING_TECHNOLOGY_ENUM ___ReadXml(global::Native.XmlStreamScanner s, out bool b) => odv(s, out b);
     }
+    public partial class REPORT_BEHAVIOR_ENUM
+    {
+        internal static REPORT_BEHAVIOR_ENUM odw(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class REQUEST_METHOD_ENUM
+    {
+        internal static REQUEST_METHOD_ENUM FromXmlA(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
     public partial class REQUEST_RESPONSE_DELAY
     {
         internal static REQUEST_RESPONSE_DELAY FromXml(global::Native.XmlStreamScanner s, out bool b) => ___ReadXml(s, out b);
         internal static REQUEST_RESPONSE_DELAY M_FromXml(global::Native.XmlStreamScanner s, out bool b) => ___ReadXml(s, out b);
         internal static REQUEST_RESPONSE_DELAY Scan(global::Native.XmlStreamScanner s, out bool b) => ___ReadXml(s, out b);
         internal static REQUEST_RESPONSE_DELAY ScanFromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ___ReadXml(s, out b);
+    }
+    public partial class REQUEST_TYPE_ENUM
+    {
+        internal static REQUEST_TYPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
     public partial class REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF
     {
@@ -5684,9 +6147,17 @@ namespace ValreRex.ASLL
     {
         internal static REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => kem(s, out b);
     }
+    public partial class RESOURCE_CONSUMPTIONSECTION_NAME_PREFIXS
+    {
+        internal static RESOURCE_CONSUMPTIONSECTION_NAME_PREFIXS FromXml(global::Native.XmlStreamScanner s, out bool b) => GenTestDataIn(s, out b);
+    }
     public partial class RESOURCE_GROUPSHORT_NAME_FRAGMENTS
     {
         internal static RESOURCE_GROUPSHORT_NAME_FRAGMENTS ScanXmlFields(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class REST_BOOLEAN_PROPERTY_DEF
+    {
+        internal static REST_BOOLEAN_PROPERTY_DEF kha(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
     }
     public partial class REST_BOOLEAN_PROPERTY_DEFSHORT_NAME_FRAGMENTS
     {
@@ -5712,6 +6183,10 @@ namespace ValreRex.ASLL
     {
         internal static REST_INTEGER_PROPERTY_DEFSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlFragment(s, out b);
     }
+    public partial class REST_OBJECT_REF
+    {
+        internal static REST_OBJECT_REF kjh(global::Native.XmlStreamScanner s, out bool b) => __Scan_REST_OBJECT_REF(s, out b);
+    }
     public partial class REST_OBJECT_REFOBJECT_REFS
     {
         internal static REST_OBJECT_REFOBJECT_REFS __Scan_REST_OBJECT_REFOBJECT_REFS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -5731,6 +6206,10 @@ namespace ValreRex.ASLL
     public partial class REST_STRING_PROPERTY_DEFSHORT_NAME_FRAGMENTS
     {
         internal static REST_STRING_PROPERTY_DEFSHORT_NAME_FRAGMENTS kkd(global::Native.XmlStreamScanner s, out bool b) => FromXmlNoStyle(s, out b);
+    }
+    public partial class RESUME_POSITION
+    {
+        internal static RESUME_POSITION FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
     public partial class REVISION_LABEL_STRING
     {
@@ -5771,6 +6250,10 @@ namespace ValreRex.ASLL
     {
         internal static ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPESHORT_NAME_FRAGMENTS Import(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class ROOT_SW_COMPONENT_PROTOTYPE
+    {
+        internal static ROOT_SW_COMPONENT_PROTOTYPE FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class ROOT_SW_COMPONENT_PROTOTYPEAPPLICATION_TYPE_TREF
     {
         internal static ROOT_SW_COMPONENT_PROTOTYPEAPPLICATION_TYPE_TREF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -5778,6 +6261,10 @@ namespace ValreRex.ASLL
     public partial class ROOT_SW_COMPONENT_PROTOTYPESHORT_NAME_FRAGMENTS
     {
         internal static ROOT_SW_COMPONENT_PROTOTYPESHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class ROOT_SW_COMPOSITION_PROTOTYPE
+    {
+        internal static ROOT_SW_COMPOSITION_PROTOTYPE Read(global::Native.XmlStreamScanner s, out bool b) => klp(s, out b);
     }
     public partial class ROOT_SW_COMPOSITION_PROTOTYPECALIBRATION_PARAMETER_VALUE_SET_REFS
     {
@@ -5839,6 +6326,10 @@ namespace ValreRex.ASLL
     public partial class RPT_EXECUTION_CONTROL_ENUM
     {
         internal static RPT_EXECUTION_CONTROL_ENUM FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class RPT_HOOK
+    {
+        internal static RPT_HOOK FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class RPT_IMPL_POLICY
     {
@@ -5961,6 +6452,14 @@ namespace ValreRex.ASLL
     {
         internal static R_PORT_PROTOTYPEREQUIRED_INTERFACE_TREF kbh(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
+    public partial class R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF
+    {
+        internal static R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
+    public partial class R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF
+    {
+        internal static R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
     public partial class SAVE_CONFIGURATION_ENTRYASSIGNED_LIN_SLAVE_CONFIG_REF
     {
         internal static SAVE_CONFIGURATION_ENTRYASSIGNED_LIN_SLAVE_CONFIG_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ksa(s, out b);
@@ -6060,6 +6559,10 @@ namespace ValreRex.ASLL
     {
         internal static SECURED_I_PDUPAYLOAD_REF Get(global::Native.XmlStreamScanner s, out bool b) => ms_FromXml(s, out b);
     }
+    public partial class SECURITY_EVENT_FILTER_CHAINSHORT_NAME_FRAGMENTS
+    {
+        internal static SECURITY_EVENT_FILTER_CHAINSHORT_NAME_FRAGMENTS kyk(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
+    }
     public partial class SECURITY_EVENT_ONE_EVERY_N_FILTERSHORT_NAME_FRAGMENTS
     {
         internal static SECURITY_EVENT_ONE_EVERY_N_FILTERSHORT_NAME_FRAGMENTS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -6103,6 +6606,14 @@ namespace ValreRex.ASLL
     {
         internal static SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS FromXml_0(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
+    public partial class SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFS
+    {
+        internal static SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFS FromXml_0(global::Native.XmlStreamScanner s, out bool b) => FromXml_internal(s, out b);
+    }
+    public partial class SENDER_RECEIVER_INTERFACEINVALIDATION_POLICYS
+    {
+        internal static SENDER_RECEIVER_INTERFACEINVALIDATION_POLICYS lbg(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+    }
     public partial class SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGEVENT_HANDLER_REFS
     {
         internal static SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGEVENT_HANDLER_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
@@ -6126,6 +6637,10 @@ namespace ValreRex.ASLL
     public partial class SERVICE_INSTANCE_COLLECTION_SETSHORT_NAME_FRAGMENTS
     {
         internal static SERVICE_INSTANCE_COLLECTION_SETSHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool b) => ReadXmlElement(s, out b);
+    }
+    public partial class SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGPROCESS_DESIGN_REF
+    {
+        internal static SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGPROCESS_DESIGN_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml__Element(s, out b);
     }
     public partial class SERVICE_INSTANCE_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REF
     {
@@ -6159,6 +6674,10 @@ namespace ValreRex.ASLL
     {
         internal static SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGSETTER_RETURN_REF Scan(global::Native.XmlStreamScanner s, out bool b) => lfm(s, out b);
     }
+    public partial class SERVICE_INTERFACE_EVENT_MAPPINGTARGET_EVENT_REF
+    {
+        internal static SERVICE_INTERFACE_EVENT_MAPPINGTARGET_EVENT_REF lfr(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class SERVICE_INTERFACE_FIELD_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static SERVICE_INTERFACE_FIELD_MAPPINGSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -6170,6 +6689,10 @@ namespace ValreRex.ASLL
     public partial class SERVICE_INTERFACE_FIELD_MAPPINGTARGET_FIELD_REF
     {
         internal static SERVICE_INTERFACE_FIELD_MAPPINGTARGET_FIELD_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class SERVICE_INTERFACE_MAPPINGSOURCE_SERVICE_INTERFACE_REFS
+    {
+        internal static SERVICE_INTERFACE_MAPPINGSOURCE_SERVICE_INTERFACE_REFS lgd(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class SERVICE_INTERFACE_METHOD_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -6235,6 +6758,14 @@ namespace ValreRex.ASLL
     public partial class SIGNAL_FAN_ENUM
     {
         internal static SIGNAL_FAN_ENUM SignalFanEnumFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlContent(s, out b);
+    }
+    public partial class SIGNAL_I_PDU_COUNTER
+    {
+        internal static SIGNAL_I_PDU_COUNTER FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class SIGNAL_I_PDU_REPLICATION
+    {
+        internal static SIGNAL_I_PDU_REPLICATION FromXml_h(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class SIGNAL_I_PDU_REPLICATIONREPLICA_PDUS_REFS
     {
@@ -6332,6 +6863,18 @@ namespace ValreRex.ASLL
     {
         internal static SOCKET_ADDRESS_REF_CONDITIONAL SerFromXml_0(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class SOCKET_CONNECTION_IPDU_IDENTIFIERPDU_REF
+    {
+        internal static SOCKET_CONNECTION_IPDU_IDENTIFIERPDU_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanContent(s, out b);
+    }
+    public partial class SOCKET_CONNECTION_IPDU_IDENTIFIERPDU_TRIGGERING_REF
+    {
+        internal static SOCKET_CONNECTION_IPDU_IDENTIFIERPDU_TRIGGERING_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanContent(s, out b);
+    }
+    public partial class SOCKET_CONNECTION_IPDU_IDENTIFIERROUTING_GROUP_REFS
+    {
+        internal static SOCKET_CONNECTION_IPDU_IDENTIFIERROUTING_GROUP_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
     public partial class SOFTWARE_CLUSTERCLAIMED_FUNCTION_GROUP_REFS
     {
         internal static SOFTWARE_CLUSTERCLAIMED_FUNCTION_GROUP_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
@@ -6403,6 +6946,14 @@ namespace ValreRex.ASLL
     {
         internal static SOFTWARE_PACKAGE_STORINGTRANSFER_REFS FromXml_SOFTWARE_PACKAGE_STORINGTRANSFER_REFS(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class SOMEIP_EVENT_GROUPEVENT_REFS
+    {
+        internal static SOMEIP_EVENT_GROUPEVENT_REFS FromXmlFast_SOMEIP_EVENT_GROUPEVENT_REFS(global::Native.XmlStreamScanner s, out bool b) => SOMEIP_EVENT_GROUPEVENT_REFS__FromXml(s, out b);
+    }
+    public partial class SOMEIP_EVENT_GROUPSHORT_NAME_FRAGMENTS
+    {
+        internal static SOMEIP_EVENT_GROUPSHORT_NAME_FRAGMENTS FromXmlFast_SOMEIP_EVENT_GROUPSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => SOMEIP_EVENT_GROUPSHORT_NAME_FRAGMENTS__FromXml(s, out b);
+    }
     public partial class SOMEIP_METHOD_DEPLOYMENTMETHOD_REF
     {
         internal static SOMEIP_METHOD_DEPLOYMENTMETHOD_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml3(s, out b);
@@ -6430,6 +6981,10 @@ namespace ValreRex.ASLL
     public partial class SOMEIP_REQUIRED_EVENT_GROUPSHORT_NAME_FRAGMENTS
     {
         internal static SOMEIP_REQUIRED_EVENT_GROUPSHORT_NAME_FRAGMENTS Parse(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL
+    {
+        internal static SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL _ParseChildElements(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
     }
     public partial class SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONALSOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF
     {
@@ -6490,6 +7045,10 @@ namespace ValreRex.ASLL
     public partial class SO_CON_I_PDU_IDENTIFIER_REF_CONDITIONAL
     {
         internal static SO_CON_I_PDU_IDENTIFIER_REF_CONDITIONAL SerFromXml_0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SPECIFICATION_DOCUMENT_SCOPECUSTOM_DOCUMENTATION_REF
+    {
+        internal static SPECIFICATION_DOCUMENT_SCOPECUSTOM_DOCUMENTATION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
     }
     public partial class SPORADIC_EVENT_TRIGGERINGEVENT_REF
     {
@@ -6573,6 +7132,10 @@ namespace ValreRex.ASLL
     public partial class SUPERVISED_ENTITY_CHECKPOINT_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static SUPERVISED_ENTITY_CHECKPOINT_NEEDSSHORT_NAME_FRAGMENTS Parse(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class SUPERVISED_ENTITY_CHECKPOINT_NEEDS_REF_CONDITIONAL
+    {
+        internal static SUPERVISED_ENTITY_CHECKPOINT_NEEDS_REF_CONDITIONAL ReadContent(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class SUPSCRIPT
     {
@@ -6720,6 +7283,10 @@ namespace ValreRex.ASLL
     {
         internal static SW_CALPRM_AXISBASE_TYPE_REF ScanClassNode(global::Native.XmlStreamScanner s, out bool b) => XmlScan(s, out b);
     }
+    public partial class SW_COMPONENT_PROTOTYPE
+    {
+        internal static SW_COMPONENT_PROTOTYPE mbv(global::Native.XmlStreamScanner s, out bool b) => __Read(s, out b);
+    }
     public partial class SW_COMPONENT_PROTOTYPESHORT_NAME_FRAGMENTS
     {
         internal static SW_COMPONENT_PROTOTYPESHORT_NAME_FRAGMENTS __Read(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
@@ -6780,6 +7347,10 @@ namespace ValreRex.ASLL
     {
         internal static SW_SYSTEMCONST_VALUE XmlScannerInternal(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class SW_TEXT_PROPS
+    {
+        internal static SW_TEXT_PROPS meh(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
     public partial class SW_TEXT_PROPSBASE_TYPE_REF
     {
         internal static SW_TEXT_PROPSBASE_TYPE_REF Parse(global::Native.XmlStreamScanner s, out bool b) => FromXMl_SW_TEXT_PROPSBASE_TYPE_REF(s, out b);
@@ -6813,6 +7384,14 @@ namespace ValreRex.ASLL
     public partial class SYNCHRONIZATION_POINT_CONSTRAINTTIMING_CONDITION_REF
     {
         internal static SYNCHRONIZATION_POINT_CONSTRAINTTIMING_CONDITION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class SYNCHRONIZATION_TYPE_ENUM
+    {
+        internal static SYNCHRONIZATION_TYPE_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => ReadFromXml(s, out b);
+    }
+    public partial class SYNCHRONIZED_TIME_BASE_CONSUMER
+    {
+        internal static SYNCHRONIZED_TIME_BASE_CONSUMER MyHFriendInitFromXml(global::Native.XmlStreamScanner s, out bool b) => mmz(s, out b);
     }
     public partial class SYNCHRONIZED_TIME_BASE_CONSUMERNETWORK_TIME_CONSUMER_REF
     {
@@ -6878,9 +7457,17 @@ namespace ValreRex.ASLL
     {
         internal static SYSTEMSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => mnx(s, out b);
     }
+    public partial class SYSTEM_MAPPINGJ_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPINGS
+    {
+        internal static SYSTEM_MAPPINGJ_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_SYSTEM_MAPPINGJ_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPINGS(s, out b);
+    }
     public partial class SYSTEM_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static SYSTEM_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class SYSTEM_MAPPINGSOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGS
+    {
+        internal static SYSTEM_MAPPINGSOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class SYSTEM_MEMORY_USAGESHORT_NAME_FRAGMENTS
     {
@@ -6893,6 +7480,10 @@ namespace ValreRex.ASLL
     public partial class TCP_OPTION_FILTER_SETSHORT_NAME_FRAGMENTS
     {
         internal static TCP_OPTION_FILTER_SETSHORT_NAME_FRAGMENTS mro(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class TCP_ROLE_ENUM
+    {
+        internal static TCP_ROLE_ENUM GetTCP_ROLE_ENUM(global::Native.XmlStreamScanner s, out bool b) => ReadFromXml(s, out b);
     }
     public partial class TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPINGRESOURCE_REF
     {
@@ -6910,6 +7501,10 @@ namespace ValreRex.ASLL
     {
         internal static TD_EVENT_BSW_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class TD_EVENT_BSW_INTERNAL_BEHAVIOR_TYPE_ENUM
+    {
+        internal static TD_EVENT_BSW_INTERNAL_BEHAVIOR_TYPE_ENUM FromScanner(global::Native.XmlStreamScanner s, out bool b) => ReadFromXml(s, out b);
+    }
     public partial class TD_EVENT_BSW_MODE_DECLARATIONENTRY_MODE_DECLARATION_REF
     {
         internal static TD_EVENT_BSW_MODE_DECLARATIONENTRY_MODE_DECLARATION_REF fromXmlCore(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -6917,6 +7512,10 @@ namespace ValreRex.ASLL
     public partial class TD_EVENT_BSW_MODE_DECLARATIONEXIT_MODE_DECLARATION_REF
     {
         internal static TD_EVENT_BSW_MODE_DECLARATIONEXIT_MODE_DECLARATION_REF fromXmlCore(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class TD_EVENT_BSW_MODE_DECLARATION_TYPE_ENUM
+    {
+        internal static TD_EVENT_BSW_MODE_DECLARATION_TYPE_ENUM fromXmlCore(global::Native.XmlStreamScanner s, out bool b) => ReadFromXml(s, out b);
     }
     public partial class TD_EVENT_BSW_MODULEBSW_MODULE_DESCRIPTION_REF
     {
@@ -7158,6 +7757,14 @@ namespace ValreRex.ASLL
         internal static TIME_VALUE scan_TIME_VALUE(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static TIME_VALUE xml_TIME_VALUE(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class TIMING_CONDITION_FORMULATIMING_EVENT_REF
+    {
+        internal static TIMING_CONDITION_FORMULATIMING_EVENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class TIMING_CONDITION_FORMULATIMING_MODE_REF
+    {
+        internal static TIMING_CONDITION_FORMULATIMING_MODE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
     public partial class TIMING_DESCRIPTION_EVENT_CHAINSHORT_NAME_FRAGMENTS
     {
         internal static TIMING_DESCRIPTION_EVENT_CHAINSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
@@ -7170,9 +7777,17 @@ namespace ValreRex.ASLL
     {
         internal static TLS_CRYPTO_CIPHER_SUITEKEY_EXCHANGE_REFS naq(global::Native.XmlStreamScanner s, out bool b) => FromXml_NT(s, out b);
     }
+    public partial class TLS_CRYPTO_CIPHER_SUITEPRE_SHARED_KEY_REF
+    {
+        internal static TLS_CRYPTO_CIPHER_SUITEPRE_SHARED_KEY_REF nar(global::Native.XmlStreamScanner s, out bool b) => FromXmlV1(s, out b);
+    }
     public partial class TLS_CRYPTO_SERVICE_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static TLS_CRYPTO_SERVICE_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
+    public partial class TLS_IAM_REMOTE_SUBJECTACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REFSACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REF
+    {
+        internal static TLS_IAM_REMOTE_SUBJECTACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REFSACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => sbXml_TLS_IAM_REMOTE_SUBJECTACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REFSACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REF_FromXml(s, out b);
     }
     public partial class TLS_IAM_REMOTE_SUBJECTIAM_RELEVANT_TLS_SECURE_COM_PROPS_REFS
     {
@@ -7235,6 +7850,10 @@ namespace ValreRex.ASLL
     public partial class TRANSFORMER_HARD_ERROR_EVENTSTART_ON_EVENT_REF
     {
         internal static TRANSFORMER_HARD_ERROR_EVENTSTART_ON_EVENT_REF FromScan(global::Native.XmlStreamScanner s, out bool b) => nfb(s, out b);
+    }
+    public partial class TRANSIENT_FAULTSHORT_NAME_FRAGMENTS
+    {
+        internal static TRANSIENT_FAULTSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class TRIGGER_INTERFACESHORT_NAME_FRAGMENTS
     {
@@ -7410,6 +8029,15 @@ namespace ValreRex.ASLL
     public partial class USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF
     {
         internal static USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class USER_DEFINED_TRANSFORMATION_COM_SPEC_PROPS
+    {
+        internal static USER_DEFINED_TRANSFORMATION_COM_SPEC_PROPS FromXml(global::Native.XmlStreamScanner s, out bool b) => nov(s, out b);
+        internal static USER_DEFINED_TRANSFORMATION_COM_SPEC_PROPS USER_DEFINED_TRANSFORMATION_COM_SPEC_PROPS_FromXml(global::Native.XmlStreamScanner s, out bool b) => nov(s, out b);
+    }
+    public partial class USER_DEFINED_TRANSFORMATION_DESCRIPTION
+    {
+        internal static USER_DEFINED_TRANSFORMATION_DESCRIPTION FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTRANSFORMER_REF
     {
@@ -7700,6 +8328,10 @@ namespace ValreRex.ASLL
     {
         internal static VEHICLE_DRIVER_NOTIFICATION_ENUM FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class VEHICLE_PACKAGESHORT_NAME_FRAGMENTS
+    {
+        internal static VEHICLE_PACKAGESHORT_NAME_FRAGMENTS FromXmlSubRoutine(global::Native.XmlStreamScanner s, out bool b) => ScanPriv(s, out b);
+    }
     public partial class VEHICLE_ROLLOUT_STEPSHORT_NAME_FRAGMENTS
     {
         internal static VEHICLE_ROLLOUT_STEPSHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -7745,6 +8377,10 @@ namespace ValreRex.ASLL
     public partial class VLAN_CONFIGSHORT_NAME_FRAGMENTS
     {
         internal static VLAN_CONFIGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class VLAN_MEMBERSHIPVLAN_REF
+    {
+        internal static VLAN_MEMBERSHIPVLAN_REF VLAN_MEMBERSHIPVLAN_REF_FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromArXml(s, out b);
     }
     public partial class V_2_X_FAC_USER_NEEDSSHORT_NAME_FRAGMENTS
     {
