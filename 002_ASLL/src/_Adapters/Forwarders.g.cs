@@ -518,6 +518,15 @@ namespace ValreRex.ASLL
     {
         internal static APPLICATION_ARRAY_ELEMENTTYPE_TREF ScanAPPLICATION_ARRAY_ELEMENTTYPE_TREF(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class APPLICATION_COMPOSITE_DATA_TYPE_SUB_ELEMENT_REF
+    {
+        internal static APPLICATION_COMPOSITE_DATA_TYPE_SUB_ELEMENT_REF FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REF
+    {
+        internal static APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REF FromXml_(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF
     {
         internal static APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -632,6 +641,10 @@ namespace ValreRex.ASLL
     {
         internal static AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
     }
+    public partial class AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REF
+    {
+        internal static AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REF ParseBody(global::Native.XmlStreamScanner s, out bool b) => arl(s, out b);
+    }
     public partial class AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REFPORT_PROTOTYPE_REF
     {
         internal static AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REFPORT_PROTOTYPE_REF arf(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -716,6 +729,16 @@ namespace ValreRex.ASLL
     {
         internal static AUTOSAR_VARIABLE_INSTANCESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => impFromXml(s, out b);
     }
+    public partial class AUTOSAR_VARIABLE_REF
+    {
+        internal static AUTOSAR_VARIABLE_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ParseBody(s, out b);
+        internal static AUTOSAR_VARIABLE_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => ParseBody(s, out b);
+        internal static AUTOSAR_VARIABLE_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => ParseBody(s, out b);
+        internal static AUTOSAR_VARIABLE_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => ParseBody(s, out b);
+        internal static AUTOSAR_VARIABLE_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseBody(s, out b);
+        internal static AUTOSAR_VARIABLE_REF _sFromXml(global::Native.XmlStreamScanner s, out bool b) => ParseBody(s, out b);
+        internal static AUTOSAR_VARIABLE_REF aud(global::Native.XmlStreamScanner s, out bool b) => ParseBody(s, out b);
+    }
     public partial class AUTOSAR_VARIABLE_REFLOCAL_VARIABLE_REF
     {
         internal static AUTOSAR_VARIABLE_REFLOCAL_VARIABLE_REF ParseBody(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -723,6 +746,10 @@ namespace ValreRex.ASLL
     public partial class BACKGROUND_EVENTACTIVATION_REASON_REPRESENTATION_REF
     {
         internal static BACKGROUND_EVENTACTIVATION_REASON_REPRESENTATION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BACKGROUND_EVENTSHORT_NAME_FRAGMENTS
+    {
+        internal static BACKGROUND_EVENTSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ParseBody(s, out b);
     }
     public partial class BASELINECUSTOM_SPECIFICATION_REFS
     {
@@ -793,6 +820,10 @@ namespace ValreRex.ASLL
     public partial class BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSTARTS_ON_EVENT_REF
     {
         internal static BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSTARTS_ON_EVENT_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class BSW_BACKGROUND_EVENT
+    {
+        internal static BSW_BACKGROUND_EVENT ayi(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
     public partial class BSW_BACKGROUND_EVENTACTIVATION_REASON_REPRESENTATION_REF
     {
@@ -890,9 +921,17 @@ namespace ValreRex.ASLL
     {
         internal static BSW_EXECUTION_CONTEXT FromInputStream(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class BSW_EXTERNAL_TRIGGER_OCCURRED_EVENT
+    {
+        internal static BSW_EXTERNAL_TRIGGER_OCCURRED_EVENT bcm(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+    }
     public partial class BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTACTIVATION_REASON_REPRESENTATION_REF
     {
         internal static BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTACTIVATION_REASON_REPRESENTATION_REF FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTCONTEXT_LIMITATION_REFS
+    {
+        internal static BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTCONTEXT_LIMITATION_REFS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF
     {
@@ -913,6 +952,10 @@ namespace ValreRex.ASLL
     public partial class BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTTRIGGER_REF
     {
         internal static BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTTRIGGER_REF FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => bcl(s, out b);
+    }
+    public partial class BSW_IMPLEMENTATIONLINKERS
+    {
+        internal static BSW_IMPLEMENTATIONLINKERS _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class BSW_IMPLEMENTATIONVENDOR_SPECIFIC_MODULE_DEF_REFS
     {
@@ -1086,9 +1129,19 @@ namespace ValreRex.ASLL
     {
         internal static BSW_SCHEDULER_NAME_PREFIX FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
     }
+    public partial class BSW_VARIABLE_ACCESS
+    {
+        internal static BSW_VARIABLE_ACCESS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static BSW_VARIABLE_ACCESS InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static BSW_VARIABLE_ACCESS ReadXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class BSW_VARIABLE_ACCESSACCESSED_VARIABLE_REF
     {
         internal static BSW_VARIABLE_ACCESSACCESSED_VARIABLE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_VARIABLE_ACCESSCONTEXT_LIMITATION_REFS
+    {
+        internal static BSW_VARIABLE_ACCESSCONTEXT_LIMITATION_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadFrom(s, out b);
     }
     public partial class BSW_VARIABLE_ACCESSCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF
     {
@@ -1646,6 +1699,10 @@ namespace ValreRex.ASLL
     {
         internal static COMPOSITION_R_PORT_TO_EXECUTABLE_R_PORT_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class COMPOSITION_SW_COMPONENT_TYPECOMPONENTS
+    {
+        internal static COMPOSITION_SW_COMPONENT_TYPECOMPONENTS FromXml1(global::Native.XmlStreamScanner s, out bool b) => cnh(s, out b);
+    }
     public partial class COMPU_RATIONAL_COEFFS
     {
     }
@@ -1815,6 +1872,10 @@ namespace ValreRex.ASLL
     }
     public partial class COUPLING_ELEMENTSHORT_NAME_FRAGMENTS
     {
+    }
+    public partial class COUPLING_PORTMAC_MULTICAST_ADDRESS_REFS
+    {
+        internal static COUPLING_PORTMAC_MULTICAST_ADDRESS_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlR(s, out b);
     }
     public partial class COUPLING_PORTVLAN_MODIFIER_REF
     {
@@ -2574,6 +2635,14 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASSSHORT_NAME_FRAGMENTS epf(global::Native.XmlStreamScanner s, out bool b) => _From_SHORT_NAME_FRAGMENTS(s, out b);
     }
+    public partial class DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIERACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIERACCESS_PERMISSION_REF epk(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIERSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIERSHORT_NAME_FRAGMENTS epj(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER_CLASSACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER_CLASSACCESS_PERMISSION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __n393f75eda17544e2603c2207(s, out b);
@@ -2782,6 +2851,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_STORAGE_CONDITION_GROUPSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ScanSHORT_NAME_FRAGMENTS(s, out b);
     }
+    public partial class DIAGNOSTIC_STORAGE_CONDITION_GROUPSTORAGE_CONDITIONS
+    {
+        internal static DIAGNOSTIC_STORAGE_CONDITION_GROUPSTORAGE_CONDITIONS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ScanSTORAGE_CONDITIONS(s, out b);
+    }
     public partial class DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPINGDIAGNOSTIC_STORAGE_CONDITION_REF
     {
         internal static DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPINGDIAGNOSTIC_STORAGE_CONDITION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
@@ -2934,6 +3007,10 @@ namespace ValreRex.ASLL
     public partial class DLT_LOG_CHANNEL_TO_PROCESS_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static DLT_LOG_CHANNEL_TO_PROCESS_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class DOCUMENTATIONCONTEXTS
+    {
+        internal static DOCUMENTATIONCONTEXTS FromXml(global::Native.XmlStreamScanner s, out bool b) => fkq(s, out b);
     }
     public partial class DOCUMENTATIONSHORT_NAME_FRAGMENTS
     {
@@ -3163,6 +3240,10 @@ namespace ValreRex.ASLL
         internal static DOCUMENTATION_BLOCK schema(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
         internal static DOCUMENTATION_BLOCK xFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
         internal static DOCUMENTATION_BLOCK xml_DOCUMENTATION_BLOCK(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class DOCUMENTATION_CONTEXT
+    {
+        internal static DOCUMENTATION_CONTEXT fkv(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class DOCUMENTATION_CONTEXTIDENTIFIABLE_REF
     {
@@ -3456,6 +3537,10 @@ namespace ValreRex.ASLL
     public partial class ERROR_TRACER_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static ERROR_TRACER_NEEDSSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => WalkXml(s, out b);
+    }
+    public partial class ETHERNET_CLUSTER_CONDITIONALMAC_MULTICAST_GROUPS
+    {
+        internal static ETHERNET_CLUSTER_CONDITIONALMAC_MULTICAST_GROUPS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class ETHERNET_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF
     {
@@ -3811,6 +3896,10 @@ namespace ValreRex.ASLL
     {
         internal static FLEXRAY_TP_CONFIGCOMMUNICATION_CLUSTER_REF __n80ee0d67b3c978dffc30bf50(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class FLEXRAY_TP_CONFIGPDU_POOLS
+    {
+        internal static FLEXRAY_TP_CONFIGPDU_POOLS __ned35ad19e755bc8c0eb11d2e(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class FLEXRAY_TP_CONFIGSHORT_NAME_FRAGMENTS
     {
         internal static FLEXRAY_TP_CONFIGSHORT_NAME_FRAGMENTS __ne6367305c22fc2186d5c056d(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -4014,9 +4103,17 @@ namespace ValreRex.ASLL
     {
         internal static HEALTH_CHANNEL_EXTERNAL_STATUSSHORT_NAME_FRAGMENTS _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_SHORT_NAME_FRAGMENTS(s, out b);
     }
+    public partial class HTTP_ACCEPT_ENCODING
+    {
+        internal static HTTP_ACCEPT_ENCODING FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseFromScan(s, out b);
+    }
     public partial class HTTP_ACCEPT_ENCODING_ENUM
     {
         internal static HTTP_ACCEPT_ENCODING_ENUM ParseFromScan(global::Native.XmlStreamScanner s, out bool b) => __FromXml_HTTP_ACCEPT_ENCODING_ENUM(s, out b);
+    }
+    public partial class HW_ATTRIBUTE_DEFHW_ATTRIBUTE_LITERALS
+    {
+        internal static HW_ATTRIBUTE_DEFHW_ATTRIBUTE_LITERALS __FromXmlHW_ATTRIBUTE_DEFHW_ATTRIBUTE_LITERALS(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternalFunction(s, out b);
     }
     public partial class HW_ATTRIBUTE_DEFUNIT_REF
     {
@@ -4033,6 +4130,10 @@ namespace ValreRex.ASLL
     public partial class HW_ELEMENTHW_CATEGORY_REFS
     {
         internal static HW_ELEMENTHW_CATEGORY_REFS Xml_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class HW_ELEMENTNESTED_ELEMENTS
+    {
+        internal static HW_ELEMENTNESTED_ELEMENTS Xml_FromXml(global::Native.XmlStreamScanner s, out bool b) => hgq(s, out b);
     }
     public partial class HW_ELEMENT_REF_CONDITIONAL
     {
@@ -4063,6 +4164,10 @@ namespace ValreRex.ASLL
     {
         internal static HW_PIN_GROUPSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
+    public partial class HW_PIN_GROUP_CONNECTORHW_PIN_CONNECTIONS
+    {
+        internal static HW_PIN_GROUP_CONNECTORHW_PIN_CONNECTIONS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanIntern(s, out b);
+    }
     public partial class HW_TYPESHORT_NAME_FRAGMENTS
     {
         internal static HW_TYPESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => hin(s, out b);
@@ -4078,6 +4183,10 @@ namespace ValreRex.ASLL
     public partial class IDSM_INSTANCEIDSM_MODULE_INSTANTIATION_REF
     {
         internal static IDSM_INSTANCEIDSM_MODULE_INSTANTIATION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlNq(s, out b);
+    }
+    public partial class IDSM_INSTANCERATE_LIMITATION_FILTERS
+    {
+        internal static IDSM_INSTANCERATE_LIMITATION_FILTERS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlNq(s, out b);
     }
     public partial class IDSM_INSTANCESHORT_NAME_FRAGMENTS
     {
@@ -4146,6 +4255,10 @@ namespace ValreRex.ASLL
     public partial class IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFCONTEXT_PORT_PROTOTYPE_REF
     {
         internal static IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFCONTEXT_PORT_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFCONTEXT_PORT_PROTOTYPE_REF(s, out b);
+    }
+    public partial class IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFCONTEXT_SWC_PROTOTYPE_REFS
+    {
+        internal static IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFCONTEXT_SWC_PROTOTYPE_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFCONTEXT_SWC_PROTOTYPE_REFS(s, out b);
     }
     public partial class IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFCONTEXT_SWC_PROTOTYPE_REFSCONTEXT_SWC_PROTOTYPE_REF
     {
@@ -4287,6 +4400,14 @@ namespace ValreRex.ASLL
         internal static INTEGER_VALUE_VARIATION_POINT ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static INTEGER_VALUE_VARIATION_POINT hrm(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static INTEGER_VALUE_VARIATION_POINT map(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class INTERFACE_MAPPINGFIELD_MAPPINGS
+    {
+        internal static INTERFACE_MAPPINGFIELD_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlPriv(s, out b);
+    }
+    public partial class INTERFACE_MAPPINGMETHOD_MAPPINGS
+    {
+        internal static INTERFACE_MAPPINGMETHOD_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlPriv(s, out b);
     }
     public partial class INTERNAL_TRIGGERING_POINTSHORT_NAME_FRAGMENTS
     {
@@ -4715,6 +4836,10 @@ namespace ValreRex.ASLL
     {
         internal static MC_PARAMETER_ELEMENT_GROUPROM_LOCATION_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Lexer(s, out b);
     }
+    public partial class MC_SUPPORT_DATAEMULATION_SUPPORTS
+    {
+        internal static MC_SUPPORT_DATAEMULATION_SUPPORTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class MC_SUPPORT_DATAMEASURABLE_SYSTEM_CONSTANT_VALUES_REFS
     {
         internal static MC_SUPPORT_DATAMEASURABLE_SYSTEM_CONSTANT_VALUES_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => ilf(s, out b);
@@ -4881,6 +5006,14 @@ namespace ValreRex.ASLL
     public partial class MODE_DECLARATION_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static MODE_DECLARATION_MAPPINGSHORT_NAME_FRAGMENTS ior(global::Native.XmlStreamScanner s, out bool b) => m_FromXmlSB_(s, out b);
+    }
+    public partial class MODE_DECLARATION_MAPPING_SETMODE_DECLARATION_MAPPINGS
+    {
+        internal static MODE_DECLARATION_MAPPING_SETMODE_DECLARATION_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
+    }
+    public partial class MODE_DECLARATION_MAPPING_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static MODE_DECLARATION_MAPPING_SETSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
     }
     public partial class MODE_IN_SWC_INSTANCE_REFCONTEXT_COMPONENT_REF
     {
@@ -5484,6 +5617,10 @@ namespace ValreRex.ASLL
     {
         internal static NV_BLOCK_DESCRIPTORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF ivd(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class NV_BLOCK_DESCRIPTORMODE_SWITCH_EVENT_TRIGGERED_ACTIVITYS
+    {
+        internal static NV_BLOCK_DESCRIPTORMODE_SWITCH_EVENT_TRIGGERED_ACTIVITYS ScantagMODE_SWITCH_EVENT_TRIGGERED_ACTIVITYS(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
+    }
     public partial class NV_BLOCK_DESCRIPTORSHORT_NAME_FRAGMENTS
     {
         internal static NV_BLOCK_DESCRIPTORSHORT_NAME_FRAGMENTS ScantagSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
@@ -5811,6 +5948,10 @@ namespace ValreRex.ASLL
     public partial class PORT_API_OPTIONPORT_REF
     {
         internal static PORT_API_OPTIONPORT_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PORT_GROUPOUTER_PORTS
+    {
+        internal static PORT_GROUPOUTER_PORTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
     public partial class PORT_GROUPSHORT_NAME_FRAGMENTS
     {
@@ -6147,6 +6288,14 @@ namespace ValreRex.ASLL
     {
         internal static REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => kem(s, out b);
     }
+    public partial class REQUIRED_SOMEIP_SERVICE_INSTANCEREQUIRED_EVENT_GROUPS
+    {
+        internal static REQUIRED_SOMEIP_SERVICE_INSTANCEREQUIRED_EVENT_GROUPS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class REQUIRED_SOMEIP_SERVICE_INSTANCESD_CLIENT_CONFIG_REF
+    {
+        internal static REQUIRED_SOMEIP_SERVICE_INSTANCESD_CLIENT_CONFIG_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class RESOURCE_CONSUMPTIONSECTION_NAME_PREFIXS
     {
         internal static RESOURCE_CONSUMPTIONSECTION_NAME_PREFIXS FromXml(global::Native.XmlStreamScanner s, out bool b) => GenTestDataIn(s, out b);
@@ -6174,6 +6323,14 @@ namespace ValreRex.ASLL
     public partial class REST_ENUMERATOR_DEF
     {
         internal static REST_ENUMERATOR_DEF FromXmlNoStyle(global::Native.XmlStreamScanner s, out bool b) => REST_ENUMERATOR_DEF_FromXml(s, out b);
+    }
+    public partial class REST_HTTP_PORT_PROTOTYPE_MAPPINGACCEPTS_ENCODINGS
+    {
+        internal static REST_HTTP_PORT_PROTOTYPE_MAPPINGACCEPTS_ENCODINGS __FromXml(global::Native.XmlStreamScanner s, out bool b) => REST_HTTP_PORT_PROTOTYPE_MAPPINGACCEPTS_ENCODINGS_FromXml(s, out b);
+    }
+    public partial class REST_HTTP_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static REST_HTTP_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => REST_HTTP_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS_FromXml(s, out b);
     }
     public partial class REST_HTTP_PORT_PROTOTYPE_MAPPINGTLS_SECURE_COM_PROPS_REF
     {
@@ -6224,6 +6381,12 @@ namespace ValreRex.ASLL
     public partial class ROLE_BASED_BSW_MODULE_ENTRY_ASSIGNMENT
     {
         internal static ROLE_BASED_BSW_MODULE_ENTRY_ASSIGNMENT FromXml2In(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
+    public partial class ROLE_BASED_DATA_ASSIGNMENT
+    {
+        internal static ROLE_BASED_DATA_ASSIGNMENT FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static ROLE_BASED_DATA_ASSIGNMENT FromXml2In(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static ROLE_BASED_DATA_ASSIGNMENT ScantagWRITING_STRATEGY_ROLE(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
     public partial class ROLE_BASED_DATA_ASSIGNMENTUSED_PIM_REF
     {
@@ -6690,6 +6853,10 @@ namespace ValreRex.ASLL
     {
         internal static SERVICE_INTERFACE_FIELD_MAPPINGTARGET_FIELD_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
     }
+    public partial class SERVICE_INTERFACE_MAPPING
+    {
+        internal static SERVICE_INTERFACE_MAPPING __FromXmlA__(global::Native.XmlStreamScanner s, out bool b) => lge(s, out b);
+    }
     public partial class SERVICE_INTERFACE_MAPPINGSOURCE_SERVICE_INTERFACE_REFS
     {
         internal static SERVICE_INTERFACE_MAPPINGSOURCE_SERVICE_INTERFACE_REFS lgd(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -7082,6 +7249,10 @@ namespace ValreRex.ASLL
     {
         internal static STATE_DEPENDENT_STARTUP_CONFIGRESOURCE_GROUP_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class STATIC_SOCKET_CONNECTIONI_PDU_IDENTIFIERS
+    {
+        internal static STATIC_SOCKET_CONNECTIONI_PDU_IDENTIFIERS GetSTATIC_SOCKET_CONNECTIONI_PDU_IDENTIFIERS(global::Native.XmlStreamScanner s, out bool b) => SerFromXml(s, out b);
+    }
     public partial class STATIC_SOCKET_CONNECTIONREMOTE_ADDRESSS
     {
         internal static STATIC_SOCKET_CONNECTIONREMOTE_ADDRESSS GetSTATIC_SOCKET_CONNECTIONREMOTE_ADDRESSS(global::Native.XmlStreamScanner s, out bool b) => SerFromXml(s, out b);
@@ -7144,6 +7315,10 @@ namespace ValreRex.ASLL
         internal static SUPSCRIPT Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static SUPSCRIPT __CommonFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static SUPSCRIPT aek(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SWC_BSW_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static SWC_BSW_MAPPINGSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class SWC_IMPLEMENTATIONBEHAVIOR_REF
     {
@@ -7267,6 +7442,10 @@ namespace ValreRex.ASLL
     {
         internal static SW_AXIS_GROUPEDSHARED_AXIS_TYPE_REF FromScanner(global::Native.XmlStreamScanner s, out bool b) => mak(s, out b);
     }
+    public partial class SW_AXIS_INDIVIDUALSW_VARIABLE_REFS
+    {
+        internal static SW_AXIS_INDIVIDUALSW_VARIABLE_REFS map(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class SW_AXIS_INDIVIDUALSW_VARIABLE_REFS_NESTED_SEQMC_DATA_INSTANCE_VAR_REF
     {
         internal static SW_AXIS_INDIVIDUALSW_VARIABLE_REFS_NESTED_SEQMC_DATA_INSTANCE_VAR_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => map(s, out b);
@@ -7354,6 +7533,10 @@ namespace ValreRex.ASLL
     public partial class SW_TEXT_PROPSBASE_TYPE_REF
     {
         internal static SW_TEXT_PROPSBASE_TYPE_REF Parse(global::Native.XmlStreamScanner s, out bool b) => FromXMl_SW_TEXT_PROPSBASE_TYPE_REF(s, out b);
+    }
+    public partial class SW_VARIABLE_REF_PROXY
+    {
+        internal static SW_VARIABLE_REF_PROXY mem(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class SW_VARIABLE_REF_PROXYMC_DATA_INSTANCE_VAR_REF
     {
@@ -7453,6 +7636,10 @@ namespace ValreRex.ASLL
     {
         internal static SYSTEMINTERPOLATION_ROUTINE_MAPPING_SET_REFSINTERPOLATION_ROUTINE_MAPPING_SET_REF mof(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class SYSTEMROOT_SOFTWARE_COMPOSITIONS
+    {
+        internal static SYSTEMROOT_SOFTWARE_COMPOSITIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => Read(s, out b);
+    }
     public partial class SYSTEMSHORT_NAME_FRAGMENTS
     {
         internal static SYSTEMSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => mnx(s, out b);
@@ -7468,6 +7655,10 @@ namespace ValreRex.ASLL
     public partial class SYSTEM_MAPPINGSOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGS
     {
         internal static SYSTEM_MAPPINGSOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class SYSTEM_MAPPINGSW_CLUSTER_MAPPINGS
+    {
+        internal static SYSTEM_MAPPINGSW_CLUSTER_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class SYSTEM_MEMORY_USAGESHORT_NAME_FRAGMENTS
     {
@@ -7784,6 +7975,10 @@ namespace ValreRex.ASLL
     public partial class TLS_CRYPTO_SERVICE_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static TLS_CRYPTO_SERVICE_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
+    public partial class TLS_IAM_REMOTE_SUBJECTACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REFS
+    {
+        internal static TLS_IAM_REMOTE_SUBJECTACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REFS ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class TLS_IAM_REMOTE_SUBJECTACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REFSACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REF
     {
