@@ -59,7 +59,7 @@ namespace ValreRex.ASLL
             }
             else
             {
-                bScanEndTag = s.SkipAttributes();
+                bScanEndTag = s.SkipAttributesUntilTagEnd();
             }
             if (bScanEndTag)
             {

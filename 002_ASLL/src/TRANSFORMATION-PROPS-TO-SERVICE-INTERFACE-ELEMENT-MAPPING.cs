@@ -327,7 +327,7 @@ namespace ValreRex.ASLL
 						s.EnsureBytesToScan(13);
 						if (!IsAt(s, "</SHORT-NAME"))
 						{
-							s.CheckEndTag(@"SHORT-NAME");
+							s.ThrowEndTagMismatch(@"SHORT-NAME");
 						}
 						s.m_writePosition += 12;
 
@@ -365,7 +365,7 @@ namespace ValreRex.ASLL
 						s.EnsureBytesToScan(23);
 						if (!IsAt(s, "</SHORT-NAME-FRAGMENTS"))
 						{
-							s.CheckEndTag(@"SHORT-NAME-FRAGMENTS");
+							s.ThrowEndTagMismatch(@"SHORT-NAME-FRAGMENTS");
 						}
 						s.m_writePosition += 22;
 
@@ -398,7 +398,7 @@ namespace ValreRex.ASLL
 						s.EnsureBytesToScan(12);
 						if (!IsAt(s, "</LONG-NAME"))
 						{
-							s.CheckEndTag(@"LONG-NAME");
+							s.ThrowEndTagMismatch(@"LONG-NAME");
 						}
 						s.m_writePosition += 11;
 
@@ -431,7 +431,7 @@ namespace ValreRex.ASLL
 						s.EnsureBytesToScan(7);
 						if (!IsAt(s, "</DESC"))
 						{
-							s.CheckEndTag(@"DESC");
+							s.ThrowEndTagMismatch(@"DESC");
 						}
 						s.m_writePosition += 6;
 
@@ -464,7 +464,7 @@ namespace ValreRex.ASLL
 						s.EnsureBytesToScan(11);
 						if (!IsAt(s, "</CATEGORY"))
 						{
-							s.CheckEndTag(@"CATEGORY");
+							s.ThrowEndTagMismatch(@"CATEGORY");
 						}
 						s.m_writePosition += 10;
 
@@ -497,7 +497,7 @@ namespace ValreRex.ASLL
 						s.EnsureBytesToScan(13);
 						if (!IsAt(s, "</ADMIN-DATA"))
 						{
-							s.CheckEndTag(@"ADMIN-DATA");
+							s.ThrowEndTagMismatch(@"ADMIN-DATA");
 						}
 						s.m_writePosition += 12;
 
@@ -530,7 +530,7 @@ namespace ValreRex.ASLL
 						s.EnsureBytesToScan(15);
 						if (!IsAt(s, "</INTRODUCTION"))
 						{
-							s.CheckEndTag(@"INTRODUCTION");
+							s.ThrowEndTagMismatch(@"INTRODUCTION");
 						}
 						s.m_writePosition += 14;
 
@@ -563,7 +563,7 @@ namespace ValreRex.ASLL
 						s.EnsureBytesToScan(14);
 						if (!IsAt(s, "</ANNOTATIONS"))
 						{
-							s.CheckEndTag(@"ANNOTATIONS");
+							s.ThrowEndTagMismatch(@"ANNOTATIONS");
 						}
 						s.m_writePosition += 13;
 
@@ -596,7 +596,7 @@ namespace ValreRex.ASLL
 						s.EnsureBytesToScan(13);
 						if (!IsAt(s, "</EVENT-REFS"))
 						{
-							s.CheckEndTag(@"EVENT-REFS");
+							s.ThrowEndTagMismatch(@"EVENT-REFS");
 						}
 						s.m_writePosition += 12;
 
@@ -629,7 +629,7 @@ namespace ValreRex.ASLL
 						s.EnsureBytesToScan(13);
 						if (!IsAt(s, "</FIELD-REFS"))
 						{
-							s.CheckEndTag(@"FIELD-REFS");
+							s.ThrowEndTagMismatch(@"FIELD-REFS");
 						}
 						s.m_writePosition += 12;
 
@@ -662,7 +662,7 @@ namespace ValreRex.ASLL
 						s.EnsureBytesToScan(14);
 						if (!IsAt(s, "</METHOD-REFS"))
 						{
-							s.CheckEndTag(@"METHOD-REFS");
+							s.ThrowEndTagMismatch(@"METHOD-REFS");
 						}
 						s.m_writePosition += 13;
 
@@ -695,7 +695,7 @@ namespace ValreRex.ASLL
 						s.EnsureBytesToScan(30);
 						if (!IsAt(s, "</TLV-DATA-ID-DEFINITION-REFS"))
 						{
-							s.CheckEndTag(@"TLV-DATA-ID-DEFINITION-REFS");
+							s.ThrowEndTagMismatch(@"TLV-DATA-ID-DEFINITION-REFS");
 						}
 						s.m_writePosition += 29;
 
@@ -728,7 +728,7 @@ namespace ValreRex.ASLL
 						s.EnsureBytesToScan(27);
 						if (!IsAt(s, "</TRANSFORMATION-PROPS-REF"))
 						{
-							s.CheckEndTag(@"TRANSFORMATION-PROPS-REF");
+							s.ThrowEndTagMismatch(@"TRANSFORMATION-PROPS-REF");
 						}
 						s.m_writePosition += 26;
 

@@ -34,7 +34,7 @@ namespace ValreRex.ASLL
             var result = new USER_DEFINED_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
             if (*(ushort*)(reader.Buffer + reader.Position * 2ul) == 62) { reader.Position += 1; }
-            else bScanEndTag = reader.SkipAttributes();
+            else bScanEndTag = reader.SkipAttributesUntilTagEnd();
             if (bScanEndTag)
             {
                 reader.Depth += 1;
@@ -100,7 +100,7 @@ namespace ValreRex.ASLL
             var result = new USER_DEFINED_COMMUNICATION_CONTROLLERUSER_DEFINED_COMMUNICATION_CONTROLLER_VARIANTS();
             bScanEndTag = true;
             if (*(ushort*)(reader.Buffer + reader.Position * 2ul) == 62) { reader.Position += 1; }
-            else bScanEndTag = reader.SkipAttributes();
+            else bScanEndTag = reader.SkipAttributesUntilTagEnd();
             if (bScanEndTag)
             {
                 reader.Depth += 1;

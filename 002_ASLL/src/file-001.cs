@@ -106,7 +106,7 @@ namespace ValreRex.ASLL
 					s.AssertMemory(23);
 					if (*(UInt16*)((byte*)s.PCHAR + s.CH_POS * 2) == 60 // character '<' at position 0
 						&& *(UInt16*)((byte*)s.PCHAR + (s.CH_POS + 18) * 2) == 76 // character 'L' at position 18
-						&& (*(Int64*)((byte*)s.PCHAR + (s.CH_POS + 1) * 2) - 19422138470236226L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 5) * 2) - 21955361721417808L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 9) * 2) - 22236866760474708L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 13) * 2) - 25051560694841420L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 17) * 2) - 23362736604577837L | (Int64)*(UInt16*)((byte*)s.PCHAR + (s.CH_POS + 21) * 2) - 84) == 0
+						&& (*(Int64*)((byte*)s.PCHAR + (s.CH_POS + 1) * 2) - 19422138470236226L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 5) * 2) - 21955361721417808L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 9) * 2) - 22236866760474708L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 13) * 2) - 25051560694841420L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 17) * 2) - 23362736604577837L | (long)*(UInt16*)((byte*)s.PCHAR + (s.CH_POS + 21) * 2) - 84) == 0
 						// Tag name of length 22 equals "BLUEPRINT-POLICY-LIST".
 						&& s.ScanTagWsCharsWsEndOptional(22))
 						{
@@ -119,7 +119,7 @@ namespace ValreRex.ASLL
 							{
 								// Tag matched, now it must be closed.
 								s.AssertMemory(24);
-								if ((*(UInt32*)((byte*)s.PCHAR + s.CH_POS * 2) - 3080252 | (Int64)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 2) * 2) - 19422138470236226L | (Int64)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 6) * 2) - 21955361721417808L | (Int64)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 10) * 2) - 22236866760474708L | (Int64)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 14) * 2) - 25051560694841420L | (Int64)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 18) * 2) - 23362736604577837L | (Int64)*(UInt16*)((byte*)s.PCHAR + (s.CH_POS + 22) * 2) - 84) != 0) s.Error("BLUEPRINT-POLICY-LIST"); // Otherwise this error would occur later having an unknown reason.
+								if ((*(UInt32*)((byte*)s.PCHAR + s.CH_POS * 2) - 3080252 | (long)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 2) * 2) - 19422138470236226L | (long)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 6) * 2) - 21955361721417808L | (long)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 10) * 2) - 22236866760474708L | (long)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 14) * 2) - 25051560694841420L | (long)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 18) * 2) - 23362736604577837L | (long)*(UInt16*)((byte*)s.PCHAR + (s.CH_POS + 22) * 2) - 84) != 0) s.Error("BLUEPRINT-POLICY-LIST"); // Otherwise this error would occur later having an unknown reason.
 								s.CH_POS += 23;
 
 								// Scan for whitespace until ending tag ">".
@@ -138,7 +138,7 @@ namespace ValreRex.ASLL
 						s.AssertMemory(33);
 						if (*(UInt16*)((byte*)s.PCHAR + s.CH_POS * 2) == 60 // character '<' at position 0
 							&& *(UInt16*)((byte*)s.PCHAR + (s.CH_POS + 18) * 2) == 78 // character 'N' at position 18
-							&& (*(Int64*)((byte*)s.PCHAR + (s.CH_POS + 1) * 2) - 19422138470236226L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 5) * 2) - 21955361721417808L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 9) * 2) - 22236866760474708L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 13) * 2) - 25051560694841420L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 17) * 2) - 23644237351223341L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 21) * 2) - 19140637723787309L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 25) * 2) - 18296187023392841L | (Int64)*(UInt32*)((byte*)s.PCHAR + (s.CH_POS + 29) * 2) - 4980802 | (Int64)*(UInt16*)((byte*)s.PCHAR + (s.CH_POS + 31) * 2) - 69) == 0
+							&& (*(Int64*)((byte*)s.PCHAR + (s.CH_POS + 1) * 2) - 19422138470236226L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 5) * 2) - 21955361721417808L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 9) * 2) - 22236866760474708L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 13) * 2) - 25051560694841420L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 17) * 2) - 23644237351223341L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 21) * 2) - 19140637723787309L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 25) * 2) - 18296187023392841L | (long)*(UInt32*)((byte*)s.PCHAR + (s.CH_POS + 29) * 2) - 4980802 | (long)*(UInt16*)((byte*)s.PCHAR + (s.CH_POS + 31) * 2) - 69) == 0
 							// Tag name of length 32 equals "BLUEPRINT-POLICY-NOT-MODIFIABLE".
 							&& s.ScanTagWsCharsWsEndOptional(32))
 							{
@@ -151,7 +151,7 @@ namespace ValreRex.ASLL
 								{
 									// Tag matched, now it must be closed.
 									s.AssertMemory(34);
-									if ((*(UInt32*)((byte*)s.PCHAR + s.CH_POS * 2) - 3080252 | (Int64)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 2) * 2) - 19422138470236226L | (Int64)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 6) * 2) - 21955361721417808L | (Int64)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 10) * 2) - 22236866760474708L | (Int64)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 14) * 2) - 25051560694841420L | (Int64)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 18) * 2) - 23644237351223341L | (Int64)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 22) * 2) - 19140637723787309L | (Int64)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 26) * 2) - 18296187023392841L | (Int64)*(UInt32*)((byte*)s.PCHAR + (s.CH_POS + 30) * 2) - 4980802 | (Int64)*(UInt16*)((byte*)s.PCHAR + (s.CH_POS + 32) * 2) - 69) != 0) s.Error("BLUEPRINT-POLICY-NOT-MODIFIABLE"); // Otherwise this error would occur later having an unknown reason.
+									if ((*(UInt32*)((byte*)s.PCHAR + s.CH_POS * 2) - 3080252 | (long)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 2) * 2) - 19422138470236226L | (long)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 6) * 2) - 21955361721417808L | (long)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 10) * 2) - 22236866760474708L | (long)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 14) * 2) - 25051560694841420L | (long)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 18) * 2) - 23644237351223341L | (long)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 22) * 2) - 19140637723787309L | (long)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 26) * 2) - 18296187023392841L | (long)*(UInt32*)((byte*)s.PCHAR + (s.CH_POS + 30) * 2) - 4980802 | (long)*(UInt16*)((byte*)s.PCHAR + (s.CH_POS + 32) * 2) - 69) != 0) s.Error("BLUEPRINT-POLICY-NOT-MODIFIABLE"); // Otherwise this error would occur later having an unknown reason.
 									s.CH_POS += 33;
 
 									// Scan for whitespace until ending tag ">".
@@ -171,7 +171,7 @@ namespace ValreRex.ASLL
 						s.AssertMemory(25);
 						if (*(UInt16*)((byte*)s.PCHAR + s.CH_POS * 2) == 60 // character '<' at position 0
 							&& *(UInt16*)((byte*)s.PCHAR + (s.CH_POS + 18) * 2) == 83 // character 'S' at position 18
-							&& (*(Int64*)((byte*)s.PCHAR + (s.CH_POS + 1) * 2) - 19422138470236226L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 5) * 2) - 21955361721417808L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 9) * 2) - 22236866760474708L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 13) * 2) - 25051560694841420L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 17) * 2) - 21955361721483309L | (Int64)*(UInt32*)((byte*)s.PCHAR + (s.CH_POS + 21) * 2) - 4980807 | (Int64)*(UInt16*)((byte*)s.PCHAR + (s.CH_POS + 23) * 2) - 69) == 0
+							&& (*(Int64*)((byte*)s.PCHAR + (s.CH_POS + 1) * 2) - 19422138470236226L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 5) * 2) - 21955361721417808L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 9) * 2) - 22236866760474708L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 13) * 2) - 25051560694841420L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 17) * 2) - 21955361721483309L | (long)*(UInt32*)((byte*)s.PCHAR + (s.CH_POS + 21) * 2) - 4980807 | (long)*(UInt16*)((byte*)s.PCHAR + (s.CH_POS + 23) * 2) - 69) == 0
 							// Tag name of length 24 equals "BLUEPRINT-POLICY-SINGLE".
 							&& s.ScanTagWsCharsWsEndOptional(24))
 							{
@@ -184,7 +184,7 @@ namespace ValreRex.ASLL
 								{
 									// Tag matched, now it must be closed.
 									s.AssertMemory(26);
-									if ((*(UInt32*)((byte*)s.PCHAR + s.CH_POS * 2) - 3080252 | (Int64)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 2) * 2) - 19422138470236226L | (Int64)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 6) * 2) - 21955361721417808L | (Int64)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 10) * 2) - 22236866760474708L | (Int64)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 14) * 2) - 25051560694841420L | (Int64)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 18) * 2) - 21955361721483309L | (Int64)*(UInt32*)((byte*)s.PCHAR + (s.CH_POS + 22) * 2) - 4980807 | (Int64)*(UInt16*)((byte*)s.PCHAR + (s.CH_POS + 24) * 2) - 69) != 0) s.Error("BLUEPRINT-POLICY-SINGLE"); // Otherwise this error would occur later having an unknown reason.
+									if ((*(UInt32*)((byte*)s.PCHAR + s.CH_POS * 2) - 3080252 | (long)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 2) * 2) - 19422138470236226L | (long)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 6) * 2) - 21955361721417808L | (long)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 10) * 2) - 22236866760474708L | (long)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 14) * 2) - 25051560694841420L | (long)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 18) * 2) - 21955361721483309L | (long)*(UInt32*)((byte*)s.PCHAR + (s.CH_POS + 22) * 2) - 4980807 | (long)*(UInt16*)((byte*)s.PCHAR + (s.CH_POS + 24) * 2) - 69) != 0) s.Error("BLUEPRINT-POLICY-SINGLE"); // Otherwise this error would occur later having an unknown reason.
 									s.CH_POS += 25;
 
 									// Scan for whitespace until ending tag ">".

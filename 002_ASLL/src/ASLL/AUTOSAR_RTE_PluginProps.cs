@@ -6,7 +6,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
 	// RTE-PLUGIN-PROPS
-	public partial class RTE_PLUGIN_PROPS : ARObjectBase
+	public unsafe partial class RTE_PLUGIN_PROPS : ARObjectBase
 	{
         protected RTE_PLUGIN_PROPSASSOCIATED_CROSS_SW_CLUSTER_COM_RTE_PLUGIN_REF m_ASSOCIATED_CROSS_SW_CLUSTER_COM_RTE_PLUGIN_REF;
         protected RTE_PLUGIN_PROPSASSOCIATED_RTE_PLUGIN_REF m_ASSOCIATED_RTE_PLUGIN_REF;

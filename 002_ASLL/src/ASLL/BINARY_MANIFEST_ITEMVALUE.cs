@@ -55,7 +55,7 @@ namespace ValreRex.ASLL{
 				scanner.iCurrent++;
 			}
 			else{
-				ScanEndTag=scanner.SkipAttributes();
+				ScanEndTag=scanner.SkipAttributesUntilTagEnd();
 			}
 
 			if(ScanEndTag){
@@ -174,7 +174,7 @@ namespace ValreRex.ASLL{
 				scanner.iCurrent++;
 			}
 			else{
-				ScanEndTag=scanner.SkipAttributes();
+				ScanEndTag=scanner.SkipAttributesUntilTagEnd();
 			}
 
 			if(ScanEndTag){

@@ -6,7 +6,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// Container element for describing all schedulable, executable elements like runnable, ISR, or API functions.
 	/// </summary>
-	public partial class BSW_SCHEDULABLE_ENTITY: ARIdentifiable
+	public unsafe partial class BSW_SCHEDULABLE_ENTITY: ARIdentifiable
 	{
 		#region Attribute Members
 

@@ -88,7 +88,7 @@ namespace ValreRex.ASLL
 
 			bScanEndTag = true;
 
-			if (xmlSearch[xmlSearch.ScanPosition] == '>')
+			if (xmlSearch.CharBuffer[xmlSearch.ScanPosition] == '>')
 			{
 				xmlSearch.IncrementScanPosition();
 			}
@@ -108,28 +108,28 @@ namespace ValreRex.ASLL
 
 					xmlSearch.Reserve(21);
 
-					if (	xmlSearch[xmlSearch.ScanPosition + 0U] == '<'
-						 && xmlSearch[xmlSearch.ScanPosition + 1U] == 'S'
+					if (	xmlSearch.CharBuffer[xmlSearch.ScanPosition + 0U] == '<'
+						 && xmlSearch.CharBuffer[xmlSearch.ScanPosition + 1U] == 'S'
 						 && (
-						     xmlSearch[xmlSearch.ScanPosition + 1U] ^ 'S'
-						   | xmlSearch[xmlSearch.ScanPosition + 2U] ^ 'H'
-						   | xmlSearch[xmlSearch.ScanPosition + 3U] ^ 'O'
-						   | xmlSearch[xmlSearch.ScanPosition + 4U] ^ 'R'
-						   | xmlSearch[xmlSearch.ScanPosition + 5U] ^ 'T'
-						   | xmlSearch[xmlSearch.ScanPosition + 6U] ^ '-'
-						   | xmlSearch[xmlSearch.ScanPosition + 7U] ^ 'N'
-						   | xmlSearch[xmlSearch.ScanPosition + 8U] ^ 'A'
-						   | xmlSearch[xmlSearch.ScanPosition + 9U] ^ 'M'
-						   | xmlSearch[xmlSearch.ScanPosition + 10U] ^ 'E'
-						   | xmlSearch[xmlSearch.ScanPosition + 11U] ^ '-'
-						   | xmlSearch[xmlSearch.ScanPosition + 12U] ^ 'F'
-						   | xmlSearch[xmlSearch.ScanPosition + 13U] ^ 'R'
-						   | xmlSearch[xmlSearch.ScanPosition + 14U] ^ 'A'
-						   | xmlSearch[xmlSearch.ScanPosition + 15U] ^ 'G'
-						   | xmlSearch[xmlSearch.ScanPosition + 16U] ^ 'M'
-						   | xmlSearch[xmlSearch.ScanPosition + 17U] ^ 'E'
-						   | xmlSearch[xmlSearch.ScanPosition + 18U] ^ 'N'
-						   | xmlSearch[xmlSearch.ScanPosition + 19U] ^ 'T'
+						     xmlSearch.CharBuffer[xmlSearch.ScanPosition + 1U] ^ 'S'
+						   | xmlSearch.CharBuffer[xmlSearch.ScanPosition + 2U] ^ 'H'
+						   | xmlSearch.CharBuffer[xmlSearch.ScanPosition + 3U] ^ 'O'
+						   | xmlSearch.CharBuffer[xmlSearch.ScanPosition + 4U] ^ 'R'
+						   | xmlSearch.CharBuffer[xmlSearch.ScanPosition + 5U] ^ 'T'
+						   | xmlSearch.CharBuffer[xmlSearch.ScanPosition + 6U] ^ '-'
+						   | xmlSearch.CharBuffer[xmlSearch.ScanPosition + 7U] ^ 'N'
+						   | xmlSearch.CharBuffer[xmlSearch.ScanPosition + 8U] ^ 'A'
+						   | xmlSearch.CharBuffer[xmlSearch.ScanPosition + 9U] ^ 'M'
+						   | xmlSearch.CharBuffer[xmlSearch.ScanPosition + 10U] ^ 'E'
+						   | xmlSearch.CharBuffer[xmlSearch.ScanPosition + 11U] ^ '-'
+						   | xmlSearch.CharBuffer[xmlSearch.ScanPosition + 12U] ^ 'F'
+						   | xmlSearch.CharBuffer[xmlSearch.ScanPosition + 13U] ^ 'R'
+						   | xmlSearch.CharBuffer[xmlSearch.ScanPosition + 14U] ^ 'A'
+						   | xmlSearch.CharBuffer[xmlSearch.ScanPosition + 15U] ^ 'G'
+						   | xmlSearch.CharBuffer[xmlSearch.ScanPosition + 16U] ^ 'M'
+						   | xmlSearch.CharBuffer[xmlSearch.ScanPosition + 17U] ^ 'E'
+						   | xmlSearch.CharBuffer[xmlSearch.ScanPosition + 18U] ^ 'N'
+						   | xmlSearch.CharBuffer[xmlSearch.ScanPosition + 19U] ^ 'T'
 						   ) == 0
 						 && xmlSearch.Scan_Constituent(uiConstituentLength: 20U)
 						)
@@ -145,28 +145,28 @@ namespace ValreRex.ASLL
 						{
 							xmlSearch.Reserve(22);
 
-							if (	xmlSearch[xmlSearch.ScanPosition + 0U] != '<'
-								 || xmlSearch[xmlSearch.ScanPosition + 1U] != '/'
+							if (	xmlSearch.CharBuffer[xmlSearch.ScanPosition + 0U] != '<'
+								 || xmlSearch.CharBuffer[xmlSearch.ScanPosition + 1U] != '/'
 								 || (
-									  xmlSearch[xmlSearch.ScanPosition + 2U] ^ 'S'
-									| xmlSearch[xmlSearch.ScanPosition + 3U] ^ 'H'
-									| xmlSearch[xmlSearch.ScanPosition + 4U] ^ 'O'
-									| xmlSearch[xmlSearch.ScanPosition + 5U] ^ 'R'
-									| xmlSearch[xmlSearch.ScanPosition + 6U] ^ 'T'
-									| xmlSearch[xmlSearch.ScanPosition + 7U] ^ '-'
-									| xmlSearch[xmlSearch.ScanPosition + 8U] ^ 'N'
-									| xmlSearch[xmlSearch.ScanPosition + 9U] ^ 'A'
-									| xmlSearch[xmlSearch.ScanPosition + 10U] ^ 'M'
-									| xmlSearch[xmlSearch.ScanPosition + 11U] ^ 'E'
-									| xmlSearch[xmlSearch.ScanPosition + 12U] ^ '-'
-									| xmlSearch[xmlSearch.ScanPosition + 13U] ^ 'F'
-									| xmlSearch[xmlSearch.ScanPosition + 14U] ^ 'R'
-									| xmlSearch[xmlSearch.ScanPosition + 15U] ^ 'A'
-									| xmlSearch[xmlSearch.ScanPosition + 16U] ^ 'G'
-									| xmlSearch[xmlSearch.ScanPosition + 17U] ^ 'M'
-									| xmlSearch[xmlSearch.ScanPosition + 18U] ^ 'E'
-									| xmlSearch[xmlSearch.ScanPosition + 19U] ^ 'N'
-									| xmlSearch[xmlSearch.ScanPosition + 20U] ^ 'T'
+									  xmlSearch.CharBuffer[xmlSearch.ScanPosition + 2U] ^ 'S'
+									| xmlSearch.CharBuffer[xmlSearch.ScanPosition + 3U] ^ 'H'
+									| xmlSearch.CharBuffer[xmlSearch.ScanPosition + 4U] ^ 'O'
+									| xmlSearch.CharBuffer[xmlSearch.ScanPosition + 5U] ^ 'R'
+									| xmlSearch.CharBuffer[xmlSearch.ScanPosition + 6U] ^ 'T'
+									| xmlSearch.CharBuffer[xmlSearch.ScanPosition + 7U] ^ '-'
+									| xmlSearch.CharBuffer[xmlSearch.ScanPosition + 8U] ^ 'N'
+									| xmlSearch.CharBuffer[xmlSearch.ScanPosition + 9U] ^ 'A'
+									| xmlSearch.CharBuffer[xmlSearch.ScanPosition + 10U] ^ 'M'
+									| xmlSearch.CharBuffer[xmlSearch.ScanPosition + 11U] ^ 'E'
+									| xmlSearch.CharBuffer[xmlSearch.ScanPosition + 12U] ^ '-'
+									| xmlSearch.CharBuffer[xmlSearch.ScanPosition + 13U] ^ 'F'
+									| xmlSearch.CharBuffer[xmlSearch.ScanPosition + 14U] ^ 'R'
+									| xmlSearch.CharBuffer[xmlSearch.ScanPosition + 15U] ^ 'A'
+									| xmlSearch.CharBuffer[xmlSearch.ScanPosition + 16U] ^ 'G'
+									| xmlSearch.CharBuffer[xmlSearch.ScanPosition + 17U] ^ 'M'
+									| xmlSearch.CharBuffer[xmlSearch.ScanPosition + 18U] ^ 'E'
+									| xmlSearch.CharBuffer[xmlSearch.ScanPosition + 19U] ^ 'N'
+									| xmlSearch.CharBuffer[xmlSearch.ScanPosition + 20U] ^ 'T'
 									) != 0
 								)
 							{
@@ -175,7 +175,7 @@ namespace ValreRex.ASLL
 
 							xmlSearch.ScanPosition += 21U;
 
-							if (xmlSearch[xmlSearch.ScanPosition] == '>')
+							if (xmlSearch.CharBuffer[xmlSearch.ScanPosition] == '>')
 							{
 								xmlSearch.ScanPosition++;
 							}

@@ -63,7 +63,7 @@ namespace ValreRex.ASLL
         {
             SEC_OC_SECURE_COM_PROPSJOB_REQUIREMENTS o = new SEC_OC_SECURE_COM_PROPSJOB_REQUIREMENTS();
             bScanEndTag = true;
-            if (s[s.idx] == '>')
+            if (s.CharBuffer[s.idx] == '>')
             {
                 s.idx++;
             }
@@ -79,7 +79,7 @@ namespace ValreRex.ASLL
                 {
                     s.CannotContainData();
                     s.CheckStreamSize(24);
-                    if ((!(s[s.idx] == '<')) || (!(s[s.idx + 1] == 'S')) || (!(s[s.idx + 2 + 0] == 'E')) || (!(s[s.idx + 2 + 1] == 'C')) || (!(s[s.idx + 2 + 2] == '-')) || (!(s[s.idx + 2 + 3] == 'O')) || (!(s[s.idx + 2 + 4] == 'C')) || (!(s[s.idx + 2 + 5] == '-')) || (!(s[s.idx + 2 + 6] == 'J')) || (!(s[s.idx + 2 + 7] == 'O')) || (!(s[s.idx + 2 + 8] == 'B')) || (!(s[s.idx + 2 + 9] == '-')) || (!(s[s.idx + 2 + 10] == 'R')) || (!(s[s.idx + 2 + 11] == 'E')) || (!(s[s.idx + 2 + 12] == 'Q')) || (!(s[s.idx + 2 + 13] == 'U')) || (!(s[s.idx + 2 + 14] == 'I')) || (!(s[s.idx + 2 + 15] == 'R')) || (!(s[s.idx + 2 + 16] == 'E')) || (!(s[s.idx + 2 + 17] == 'M')) || (!(s[s.idx + 2 + 18] == 'E')) || (!(s[s.idx + 2 + 19] == 'N')) || (!(s[s.idx + 2 + 20] == 'T')) || (!s.EnsureRemaining(23)))
+                    if ((!(s.CharBuffer[s.idx] == '<')) || (!(s.CharBuffer[s.idx + 1] == 'S')) || (!(s.CharBuffer[s.idx + 2 + 0] == 'E')) || (!(s.CharBuffer[s.idx + 2 + 1] == 'C')) || (!(s.CharBuffer[s.idx + 2 + 2] == '-')) || (!(s.CharBuffer[s.idx + 2 + 3] == 'O')) || (!(s.CharBuffer[s.idx + 2 + 4] == 'C')) || (!(s.CharBuffer[s.idx + 2 + 5] == '-')) || (!(s.CharBuffer[s.idx + 2 + 6] == 'J')) || (!(s.CharBuffer[s.idx + 2 + 7] == 'O')) || (!(s.CharBuffer[s.idx + 2 + 8] == 'B')) || (!(s.CharBuffer[s.idx + 2 + 9] == '-')) || (!(s.CharBuffer[s.idx + 2 + 10] == 'R')) || (!(s.CharBuffer[s.idx + 2 + 11] == 'E')) || (!(s.CharBuffer[s.idx + 2 + 12] == 'Q')) || (!(s.CharBuffer[s.idx + 2 + 13] == 'U')) || (!(s.CharBuffer[s.idx + 2 + 14] == 'I')) || (!(s.CharBuffer[s.idx + 2 + 15] == 'R')) || (!(s.CharBuffer[s.idx + 2 + 16] == 'E')) || (!(s.CharBuffer[s.idx + 2 + 17] == 'M')) || (!(s.CharBuffer[s.idx + 2 + 18] == 'E')) || (!(s.CharBuffer[s.idx + 2 + 19] == 'N')) || (!(s.CharBuffer[s.idx + 2 + 20] == 'T')) || (!s.EnsureRemaining(23)))
                     {
                         break;
                     }
@@ -92,12 +92,12 @@ namespace ValreRex.ASLL
                     if (bScanEndTag5 == true)
                     {
                         s.CheckStreamSize(25);
-                        if ((!((s[s.idx] == '<') && (s[s.idx + 1] == '/') && (s[s.idx + 2] == 'S') && (s[s.idx + 3 + 0] == 'E') && (s[s.idx + 3 + 1] == 'C') && (s[s.idx + 3 + 2] == '-') && (s[s.idx + 3 + 3] == 'O') && (s[s.idx + 3 + 4] == 'C') && (s[s.idx + 3 + 5] == '-') && (s[s.idx + 3 + 6] == 'J') && (s[s.idx + 3 + 7] == 'O') && (s[s.idx + 3 + 8] == 'B') && (s[s.idx + 3 + 9] == '-') && (s[s.idx + 3 + 10] == 'R') && (s[s.idx + 3 + 11] == 'E') && (s[s.idx + 3 + 12] == 'Q') && (s[s.idx + 3 + 13] == 'U') && (s[s.idx + 3 + 14] == 'I') && (s[s.idx + 3 + 15] == 'R') && (s[s.idx + 3 + 16] == 'E') && (s[s.idx + 3 + 17] == 'M') && (s[s.idx + 3 + 18] == 'E') && (s[s.idx + 3 + 19] == 'N') && (s[s.idx + 3 + 20] == 'T'))))
+                        if ((!((s.CharBuffer[s.idx] == '<') && (s.CharBuffer[s.idx + 1] == '/') && (s.CharBuffer[s.idx + 2] == 'S') && (s.CharBuffer[s.idx + 3 + 0] == 'E') && (s.CharBuffer[s.idx + 3 + 1] == 'C') && (s.CharBuffer[s.idx + 3 + 2] == '-') && (s.CharBuffer[s.idx + 3 + 3] == 'O') && (s.CharBuffer[s.idx + 3 + 4] == 'C') && (s.CharBuffer[s.idx + 3 + 5] == '-') && (s.CharBuffer[s.idx + 3 + 6] == 'J') && (s.CharBuffer[s.idx + 3 + 7] == 'O') && (s.CharBuffer[s.idx + 3 + 8] == 'B') && (s.CharBuffer[s.idx + 3 + 9] == '-') && (s.CharBuffer[s.idx + 3 + 10] == 'R') && (s.CharBuffer[s.idx + 3 + 11] == 'E') && (s.CharBuffer[s.idx + 3 + 12] == 'Q') && (s.CharBuffer[s.idx + 3 + 13] == 'U') && (s.CharBuffer[s.idx + 3 + 14] == 'I') && (s.CharBuffer[s.idx + 3 + 15] == 'R') && (s.CharBuffer[s.idx + 3 + 16] == 'E') && (s.CharBuffer[s.idx + 3 + 17] == 'M') && (s.CharBuffer[s.idx + 3 + 18] == 'E') && (s.CharBuffer[s.idx + 3 + 19] == 'N') && (s.CharBuffer[s.idx + 3 + 20] == 'T'))))
                         {
                             s.ExpectedEndTag("SEC-OC-JOB-REQUIREMENT");
                         }
                         s.idx += 24;
-                        if (s[s.idx] == '>')
+                        if (s.CharBuffer[s.idx] == '>')
                         {
                             s.idx++;
                         }

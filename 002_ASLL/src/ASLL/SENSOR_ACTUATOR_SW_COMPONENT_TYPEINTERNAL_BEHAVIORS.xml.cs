@@ -58,7 +58,7 @@ namespace ValreRex.ASLL
 			if (s.__BufferPos[s.__iBufferPos] == '>')
 				s.__iBufferPos += 1;
 			else
-				bScanEndTag = s.SkipAttributes();
+				bScanEndTag = s.SkipAttributesUntilTagEnd();
 
 			if (bScanEndTag == false)
 			{

@@ -143,7 +143,7 @@ namespace ValreRex.ASLL {
                     that.m_DESC = MULTI_LANGUAGE_OVERVIEW_PARAGRAPH.ScanXml(s, out bScanEnd);
                     if( bScanEnd) {
                         s.ByteCapacity(7) ;
-                        if ( ( Int64)*(UInt32*)(s.__SI + s.Ndx) - 3080252 != 0 || *(Int64*)(s.__SI + (s.Ndx + 2)) - 18859179926421572 != 0)
+                        if ( (long)*(UInt32*)(s.__SI + s.Ndx) - 3080252 != 0 || *(Int64*)(s.__SI + (s.Ndx + 2)) - 18859179926421572 != 0)
                             s.TagScanEndExpected("DESC") ;
                         s.Ndx += 6 ;
                         if ( *(UInt16*)(s.__SI + s.Ndx) == 62) // '>'
@@ -165,7 +165,7 @@ namespace ValreRex.ASLL {
                     that.m_CATEGORY = CATEGORY_STRING.ScanXml(s, out bScanEnd);
                     if( bScanEnd) {
                         s.ByteCapacity(11) ;
-                        if ( ( ( ( Int64)*(UInt32*)(s.__SI + s.Ndx) - 3080252 | *(Int64*)(s.__SI + (s.Ndx + 2)) - 19422134174548035) | *(Int64*)(s.__SI + (s.Ndx + 6)) - 25051625119744071) != 0)
+                        if ( ( ( (long)*(UInt32*)(s.__SI + s.Ndx) - 3080252 | *(Int64*)(s.__SI + (s.Ndx + 2)) - 19422134174548035) | *(Int64*)(s.__SI + (s.Ndx + 6)) - 25051625119744071) != 0)
                             s.TagScanEndExpected("CATEGORY") ;
                         s.Ndx += 10 ;
                         if ( *(UInt16*)(s.__SI + s.Ndx) == 62) // '>'
@@ -187,7 +187,7 @@ namespace ValreRex.ASLL {
                     that.m_INTRODUCTION = DOCUMENTATION_BLOCK.ScanXml( s, out bScanEnd) ;
                     if( bScanEnd) {
                         s.ByteCapacity(15) ;
-                        if ( ( ( ( ( Int64)*(UInt32*)(s.__SI + s.Ndx) - 3080252 | *(Int64*)(s.__SI + (s.Ndx + 2)) - 23081308872638537) | *(Int64*)(s.__SI + (s.Ndx + 6)) - 18859188516290639) | *(Int64*)(s.__SI + (s.Ndx + 10)) - 21955387490631764) != 0)
+                        if ( ( ( ( (long)*(UInt32*)(s.__SI + s.Ndx) - 3080252 | *(Int64*)(s.__SI + (s.Ndx + 2)) - 23081308872638537) | *(Int64*)(s.__SI + (s.Ndx + 6)) - 18859188516290639) | *(Int64*)(s.__SI + (s.Ndx + 10)) - 21955387490631764) != 0)
                             s.TagScanEndExpected("INTRODUCTION") ;
                         s.Ndx += 14 ;
                         if ( *(UInt16*)(s.__SI + s.Ndx) == 62) // '>'
@@ -202,14 +202,14 @@ namespace ValreRex.ASLL {
                 s.__PushTag++;
                 s._Tags[s.__PushTag] = "ADMIN-DATA";
                 s.ByteCapacity(12) ;
-                if ( *(UInt16*)(s.__SI + s.Ndx) == 60 && *(UInt16*)(s.__SI + (s.Ndx + 1)) == 65 && ( ( ( Int64)*(UInt32*)(s.__SI + (s.Ndx + 9)) - 4259924 | *(Int64*)(s.__SI + (s.Ndx + 1)) - 20548004016816193) | *(Int64*)(s.__SI + (s.Ndx + 5)) - 18296165546917966) == 0 && s.__Cto(11) ) { // '<' 'A' "DMIN-DATA" '>'
+                if ( *(UInt16*)(s.__SI + s.Ndx) == 60 && *(UInt16*)(s.__SI + (s.Ndx + 1)) == 65 && ( ( (long)*(UInt32*)(s.__SI + (s.Ndx + 9)) - 4259924 | *(Int64*)(s.__SI + (s.Ndx + 1)) - 20548004016816193) | *(Int64*)(s.__SI + (s.Ndx + 5)) - 18296165546917966) == 0 && s.__Cto(11) ) { // '<' 'A' "DMIN-DATA" '>'
 
                     s.Ndx += 11 ;
                     bool bScanEnd;
                     that.m_ADMIN_DATA = XML.ADMIN_DATA.ScanXml( s, out bScanEnd) ;
                     if( bScanEnd) {
                         s.ByteCapacity(13) ;
-                        if ( ( ( ( ( Int64)*(UInt32*)(s.__SI + s.Ndx) - 3080252 | *(Int64*)(s.__SI + (s.Ndx + 2)) - 20548004016816193) | *(Int64*)(s.__SI + (s.Ndx + 6)) - 18296165546917966) | ( Int64)*(UInt32*)(s.__SI + (s.Ndx + 10)) - 4259924) != 0)
+                        if ( ( ( ( (long)*(UInt32*)(s.__SI + s.Ndx) - 3080252 | *(Int64*)(s.__SI + (s.Ndx + 2)) - 20548004016816193) | *(Int64*)(s.__SI + (s.Ndx + 6)) - 18296165546917966) | (long)*(UInt32*)(s.__SI + (s.Ndx + 10)) - 4259924) != 0)
                             s.TagScanEndExpected("ADMIN-DATA") ;
                         s.Ndx += 12 ;
                         if ( *(UInt16*)(s.__SI + s.Ndx) == 62) // '>'
@@ -224,14 +224,14 @@ namespace ValreRex.ASLL {
                 s.__PushTag++;
                 s._Tags[s.__PushTag] = "VARIATION-POINT";
                 s.ByteCapacity(17) ;
-                if ( *(UInt16*)(s.__SI + s.Ndx) == 60 && *(UInt16*)(s.__SI + (s.Ndx + 1)) == 86 && ( ( ( ( *(Int64*)(s.__SI + (s.Ndx + 1)) - 20548025491456086 | *(Int64*)(s.__SI + (s.Ndx + 5)) - 22236836698259521) | *(Int64*)(s.__SI + (s.Ndx + 9)) - 22236866760474702) | ( Int64)*(UInt32*)(s.__SI + (s.Ndx + 13)) - 5111881) | ( Int64)*(UInt16*)(s.__SI + (s.Ndx + 15)) - 84) == 0 && s.__Cto(16) ) { // '<' 'V' "ARIATION-POINT" '>'
+                if ( *(UInt16*)(s.__SI + s.Ndx) == 60 && *(UInt16*)(s.__SI + (s.Ndx + 1)) == 86 && ( ( ( ( *(Int64*)(s.__SI + (s.Ndx + 1)) - 20548025491456086 | *(Int64*)(s.__SI + (s.Ndx + 5)) - 22236836698259521) | *(Int64*)(s.__SI + (s.Ndx + 9)) - 22236866760474702) | (long)*(UInt32*)(s.__SI + (s.Ndx + 13)) - 5111881) | (long)*(UInt16*)(s.__SI + (s.Ndx + 15)) - 84) == 0 && s.__Cto(16) ) { // '<' 'V' "ARIATION-POINT" '>'
 
                     s.Ndx += 16 ;
                     bool bScanEnd;
                     that.m_VARIATION_POINT = XML.VARIATION_POINT.ScanXml( s, out bScanEnd) ;
                     if( bScanEnd) {
                         s.ByteCapacity(18) ;
-                        if ( ( ( ( ( ( ( Int64)*(UInt32*)(s.__SI + s.Ndx) - 3080252 | *(Int64*)(s.__SI + (s.Ndx + 2)) - 20548025491456086) | *(Int64*)(s.__SI + (s.Ndx + 6)) - 22236836698259521) | *(Int64*)(s.__SI + (s.Ndx + 10)) - 22236866760474702) | ( Int64)*(UInt32*)(s.__SI + (s.Ndx + 14)) - 5111881) | ( Int64)*(UInt16*)(s.__SI + (s.Ndx + 16)) - 84) != 0)
+                        if ( ( ( ( ( ( (long)*(UInt32*)(s.__SI + s.Ndx) - 3080252 | *(Int64*)(s.__SI + (s.Ndx + 2)) - 20548025491456086) | *(Int64*)(s.__SI + (s.Ndx + 6)) - 22236836698259521) | *(Int64*)(s.__SI + (s.Ndx + 10)) - 22236866760474702) | (long)*(UInt32*)(s.__SI + (s.Ndx + 14)) - 5111881) | (long)*(UInt16*)(s.__SI + (s.Ndx + 16)) - 84) != 0)
                             s.TagScanEndExpected("VARIATION-POINT") ;
                         s.Ndx += 17 ;
                         if ( *(UInt16*)(s.__SI + s.Ndx) == 62) // '>'
@@ -246,14 +246,14 @@ namespace ValreRex.ASLL {
                 s.__PushTag++;
                 s._Tags[s.__PushTag] = "ALIGNMENT";
                 s.ByteCapacity(11) ;
-                if ( *(UInt16*)(s.__SI + s.Ndx) == 60 && *(UInt16*)(s.__SI + (s.Ndx + 1)) == 65 && ( ( *(Int64*)(s.__SI + (s.Ndx + 1)) - 19985036884049985 | *(Int64*)(s.__SI + (s.Ndx + 5)) - 21955344541220942) | ( Int64)*(UInt16*)(s.__SI + (s.Ndx + 9)) - 84) == 0 && s.__Cto(10) ) { // '<' 'A' "LIGNMENT" '>'
+                if ( *(UInt16*)(s.__SI + s.Ndx) == 60 && *(UInt16*)(s.__SI + (s.Ndx + 1)) == 65 && ( ( *(Int64*)(s.__SI + (s.Ndx + 1)) - 19985036884049985 | *(Int64*)(s.__SI + (s.Ndx + 5)) - 21955344541220942) | (long)*(UInt16*)(s.__SI + (s.Ndx + 9)) - 84) == 0 && s.__Cto(10) ) { // '<' 'A' "LIGNMENT" '>'
 
                     s.Ndx += 10 ;
                     bool bScanEnd;
                     that.m_ALIGNMENT = POSITIVE_INTEGER.ScanXml( s, out bScanEnd) ;
                     if( bScanEnd) {
                         s.ByteCapacity(12) ;
-                        if ( ( ( ( ( Int64)*(UInt32*)(s.__SI + s.Ndx) - 3080252 | *(Int64*)(s.__SI + (s.Ndx + 2)) - 19985036884049985) | *(Int64*)(s.__SI + (s.Ndx + 6)) - 21955344541220942) | ( Int64)*(UInt16*)(s.__SI + (s.Ndx + 10)) - 84) != 0)
+                        if ( ( ( ( (long)*(UInt32*)(s.__SI + s.Ndx) - 3080252 | *(Int64*)(s.__SI + (s.Ndx + 2)) - 19985036884049985) | *(Int64*)(s.__SI + (s.Ndx + 6)) - 21955344541220942) | (long)*(UInt16*)(s.__SI + (s.Ndx + 10)) - 84) != 0)
                             s.TagScanEndExpected("ALIGNMENT") ;
                         s.Ndx += 11 ;
                         if ( *(UInt16*)(s.__SI + s.Ndx) == 62) // '>'
@@ -268,14 +268,14 @@ namespace ValreRex.ASLL {
                 s.__PushTag++;
                 s._Tags[s.__PushTag] = "BYTE-ORDER";
                 s.ByteCapacity(12) ;
-                if ( *(UInt16*)(s.__SI + s.Ndx) == 60 && *(UInt16*)(s.__SI + (s.Ndx + 1)) == 66 && ( ( ( Int64)*(UInt32*)(s.__SI + (s.Ndx + 9)) - 5374021 | *(Int64*)(s.__SI + (s.Ndx + 1)) - 19422134176120898) | *(Int64*)(s.__SI + (s.Ndx + 5)) - 19140650608820269) == 0 && s.__Cto(11) ) { // '<' 'B' "YTE-ORDER" '>'
+                if ( *(UInt16*)(s.__SI + s.Ndx) == 60 && *(UInt16*)(s.__SI + (s.Ndx + 1)) == 66 && ( ( (long)*(UInt32*)(s.__SI + (s.Ndx + 9)) - 5374021 | *(Int64*)(s.__SI + (s.Ndx + 1)) - 19422134176120898) | *(Int64*)(s.__SI + (s.Ndx + 5)) - 19140650608820269) == 0 && s.__Cto(11) ) { // '<' 'B' "YTE-ORDER" '>'
 
                     s.Ndx += 11 ;
                     bool bScanEnd;
                     that.m_BYTE_ORDER = BYTE_ORDER_ENUM.ScanXml( s, out bScanEnd) ;
                     if( bScanEnd) {
                         s.ByteCapacity(13) ;
-                        if ( ( ( ( ( Int64)*(UInt32*)(s.__SI + s.Ndx) - 3080252 | *(Int64*)(s.__SI + (s.Ndx + 2)) - 19422134176120898) | *(Int64*)(s.__SI + (s.Ndx + 6)) - 19140650608820269) | ( Int64)*(UInt32*)(s.__SI + (s.Ndx + 10)) - 5374021) != 0)
+                        if ( ( ( ( (long)*(UInt32*)(s.__SI + s.Ndx) - 3080252 | *(Int64*)(s.__SI + (s.Ndx + 2)) - 19422134176120898) | *(Int64*)(s.__SI + (s.Ndx + 6)) - 19140650608820269) | (long)*(UInt32*)(s.__SI + (s.Ndx + 10)) - 5374021) != 0)
                             s.TagScanEndExpected("BYTE-ORDER") ;
                         s.Ndx += 12 ;
                         if ( *(UInt16*)(s.__SI + s.Ndx) == 62) // '>'
@@ -290,14 +290,14 @@ namespace ValreRex.ASLL {
                 s.__PushTag++;
                 s._Tags[s.__PushTag] = "INTERFACE-VERSION";
                 s.ByteCapacity(19) ;
-                if ( *(UInt16*)(s.__SI + s.Ndx) == 60 && *(UInt16*)(s.__SI + (s.Ndx + 1)) == 73 && ( ( ( ( *(Int64*)(s.__SI + (s.Ndx + 1)) - 19422134175400009 | *(Int64*)(s.__SI + (s.Ndx + 5)) - 18859102617075794) | *(Int64*)(s.__SI + (s.Ndx + 9)) - 19422142763171909) | *(Int64*)(s.__SI + (s.Ndx + 13)) - 22236836698194002) | ( Int64)*(UInt16*)(s.__SI + (s.Ndx + 17)) - 78) == 0 && s.__Cto(18) ) { // '<' 'I' "NTERFACE-VERSION" '>'
+                if ( *(UInt16*)(s.__SI + s.Ndx) == 60 && *(UInt16*)(s.__SI + (s.Ndx + 1)) == 73 && ( ( ( ( *(Int64*)(s.__SI + (s.Ndx + 1)) - 19422134175400009 | *(Int64*)(s.__SI + (s.Ndx + 5)) - 18859102617075794) | *(Int64*)(s.__SI + (s.Ndx + 9)) - 19422142763171909) | *(Int64*)(s.__SI + (s.Ndx + 13)) - 22236836698194002) | (long)*(UInt16*)(s.__SI + (s.Ndx + 17)) - 78) == 0 && s.__Cto(18) ) { // '<' 'I' "NTERFACE-VERSION" '>'
 
                     s.Ndx += 18 ;
                     bool bScanEnd;
                     that.m_INTERFACE_VERSION = POSITIVE_INTEGER.ScanXml( s, out bScanEnd) ;
                     if( bScanEnd) {
                         s.ByteCapacity(20) ;
-                        if ( ( ( ( ( ( ( Int64)*(UInt32*)(s.__SI + s.Ndx) - 3080252 | *(Int64*)(s.__SI + (s.Ndx + 2)) - 19422134175400009) | *(Int64*)(s.__SI + (s.Ndx + 6)) - 18859102617075794) | *(Int64*)(s.__SI + (s.Ndx + 10)) - 19422142763171909) | *(Int64*)(s.__SI + (s.Ndx + 14)) - 22236836698194002) | ( Int64)*(UInt16*)(s.__SI + (s.Ndx + 18)) - 78) != 0)
+                        if ( ( ( ( ( ( (long)*(UInt32*)(s.__SI + s.Ndx) - 3080252 | *(Int64*)(s.__SI + (s.Ndx + 2)) - 19422134175400009) | *(Int64*)(s.__SI + (s.Ndx + 6)) - 18859102617075794) | *(Int64*)(s.__SI + (s.Ndx + 10)) - 19422142763171909) | *(Int64*)(s.__SI + (s.Ndx + 14)) - 22236836698194002) | (long)*(UInt16*)(s.__SI + (s.Ndx + 18)) - 78) != 0)
                             s.TagScanEndExpected("INTERFACE-VERSION") ;
                         s.Ndx += 19 ;
                         if ( *(UInt16*)(s.__SI + s.Ndx) == 62) // '>'

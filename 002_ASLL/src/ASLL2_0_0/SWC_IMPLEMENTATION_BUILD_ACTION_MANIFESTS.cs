@@ -68,7 +68,7 @@ namespace ValreRex.ASLL
 		{
 			SWC_IMPLEMENTATIONBUILD_ACTION_MANIFESTS  objTempResult = new SWC_IMPLEMENTATIONBUILD_ACTION_MANIFESTS();
 			bScanEndTag = true;
-			if ( xmlStreamReader[xmlStreamReader.uCurrentPosition] == '>')
+			if ( xmlStreamReader.CharBuffer[xmlStreamReader.uCurrentPosition] == '>')
 			{
 				xmlStreamReader.uCurrentPosition++;
 			}

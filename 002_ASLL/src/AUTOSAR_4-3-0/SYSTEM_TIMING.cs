@@ -8,7 +8,7 @@ using ValreRex.Xml.Helper;
 #endregion
 
 namespace ValreRex.ASLL {
-public class SYSTEM_TIMING:ARIdentifiable {
+public unsafe class SYSTEM_TIMING:ARIdentifiable {
 #region Properties
 
 protected SYSTEM_TIMINGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;

@@ -87,7 +87,7 @@ namespace ValreRex.ASLL
         {
             SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACEBLUEPRINT_POLICYS o = new SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACEBLUEPRINT_POLICYS();
             bScanEndTag = true;
-            if (s[s.Pos] == '>')
+            if (s.CharBuffer[s.Pos] == '>')
                 s.Pos += 1;
             else
                 bScanEndTag = s.ScanTag();
@@ -127,7 +127,7 @@ namespace ValreRex.ASLL
 
                                         s.Pos += (23);
 
-                                        if (s[s.Pos] == '>')
+                                        if (s.CharBuffer[s.Pos] == '>')
                                             s.Pos += 1;
                                         else
                                             s.ScanEndTag();
@@ -165,7 +165,7 @@ namespace ValreRex.ASLL
 
                                         s.Pos += (33);
 
-                                        if (s[s.Pos] == '>')
+                                        if (s.CharBuffer[s.Pos] == '>')
                                             s.Pos += 1;
                                         else
                                             s.ScanEndTag();
@@ -203,7 +203,7 @@ namespace ValreRex.ASLL
 
                                         s.Pos += (25);
 
-                                        if (s[s.Pos] == '>')
+                                        if (s.CharBuffer[s.Pos] == '>')
                                             s.Pos += 1;
                                         else
                                             s.ScanEndTag();

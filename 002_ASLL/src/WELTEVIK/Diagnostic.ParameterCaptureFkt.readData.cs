@@ -105,7 +105,7 @@ namespace ValreRex.ASLL
                 s.ScanLeftAngleBracket_MaybeSpaces();
                 s.AssertLength(16);
                 s.AttributeName = "DEST";
-                if (s[1] == 'E' && ((*(long*)(s.Buffer + s.Current) ^ 23644254530502724L) | (*(ushort*)(s.Buffer + s.Current + 4) ^ 61)) == 0)
+                if (s.Here[1] == 'E' && ((*(long*)(s.Buffer + s.Current) ^ 23644254530502724L) | (*(ushort*)(s.Buffer + s.Current + 4) ^ 61)) == 0)
                 {
                     s.Current += 5;
                     if(bAttrDESTFound)
@@ -147,7 +147,7 @@ namespace ValreRex.ASLL
                         else
                         {
                             s.AttributeName = "BASE";
-                            if (s[1] == 'A' && ((*(long*)(s.Buffer + s.Current) ^ 19422129879580738L) | (*(ushort*)(s.Buffer + s.Current + 4) ^ 61)) == 0)
+                            if (s.Here[1] == 'A' && ((*(long*)(s.Buffer + s.Current) ^ 19422129879580738L) | (*(ushort*)(s.Buffer + s.Current + 4) ^ 61)) == 0)
                             {
                                 s.Current += 5;
                                 if(bAttrBASEFound)
@@ -161,7 +161,7 @@ namespace ValreRex.ASLL
                             else
                             {
                                 s.AttributeName = "BLUEPRINT-VALUE";
-                                if (s[1] == 'L' && ((*(long*)(s.Buffer + s.Current) ^ 19422138470236226L) | (*(long*)(s.Buffer + s.Current + 4) ^ 21955361721417808L) | (*(long*)(s.Buffer + s.Current + 8) ^ 18296242856329300L) | (*(long*)(s.Buffer + s.Current + 12) ^ 17170269937664076L)) == 0)
+                                if (s.Here[1] == 'L' && ((*(long*)(s.Buffer + s.Current) ^ 19422138470236226L) | (*(long*)(s.Buffer + s.Current + 4) ^ 21955361721417808L) | (*(long*)(s.Buffer + s.Current + 8) ^ 18296242856329300L) | (*(long*)(s.Buffer + s.Current + 12) ^ 17170269937664076L)) == 0)
                                 {
                                     s.Current += 16;
                                     if(bAttrBLUEPRINTVALUEFound)
@@ -175,7 +175,7 @@ namespace ValreRex.ASLL
                                 else
                                 {
                                     s.AttributeName = "INDEX";
-                                    if (s[1] == 'N' && ((*(long*)(s.Buffer + s.Current) ^ 19422065455923273L) | (*(uint*)(s.Buffer + s.Current + 4) ^ 3997784)) == 0)
+                                    if (s.Here[1] == 'N' && ((*(long*)(s.Buffer + s.Current) ^ 19422065455923273L) | (*(uint*)(s.Buffer + s.Current + 4) ^ 3997784)) == 0)
                                     {
                                         s.Current += 6;
                                         if(bAttrINDEXFound)
@@ -188,7 +188,7 @@ namespace ValreRex.ASLL
                                     }
                                     else
                                     {
-                                        if (s[0] == '>' || (s[0] == '/' && s[1] == '>'))
+                                        if (s.Here[0] == '>' || (s.Here[0] == '/' && s.Here[1] == '>'))
                                         {
                                             break;
                                         }
@@ -207,7 +207,7 @@ namespace ValreRex.ASLL
                 throw new XmlScanException(Error.AttributeNotFound, "DIAGNOSTIC-READ-DATA-BY-PERIODIC-IDACCESS-PERMISSION-REF", s.ErrorPos);
             }
             bScanEndTag = true;
-            if (s[0] == '>') s.Current++; else bScanEndTag = s.ScanAssert_EndTag_MaybeSpaces();
+            if (s.Here[0] == '>') s.Current++; else bScanEndTag = s.ScanAssert_EndTag_MaybeSpaces();
 
             if (bScanEndTag)
             {

@@ -265,7 +265,6 @@ namespace ValreRex.Xml.Dialects.F160 { internal static unsafe class D_asll_read 
 
 // 002_ASLL/src/AR19-11/ASLL/INTERPOLATION_ROUTINE_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F164 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void CheckBytes(long n) => s.EnsureChars((int)n);
       internal void FewScanAttributeValue() => s.ExpectEqualSign();
 } } }
 
@@ -3865,9 +3864,8 @@ namespace ValreRex.Xml.Dialects.F2172 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/AUTOSAR/ASLL/TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGEVENT_REFSEVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F2173 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal bool ReadUInt(long o) => s.IsTagEnd((uint)o);
-      internal bool ReadUIntAscii(long o) => s.IsTagEnd((uint)o);
-      internal bool ReadULong(long o) => s.IsTagEnd((uint)o);
+      internal uint ReadUInt(long o = 0) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
+      internal ulong ReadULong(long o = 0) => *(ulong*)(s.CharBuffer + s.ReadPosition + o);
       internal int ReadXsOrQuotedEnumUInt32(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
@@ -4079,8 +4077,8 @@ namespace ValreRex.Xml.Dialects.F2277 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/Autosar.ASLL/__ASLL/PortPrototypeBlueprintProvidedComSpecs.cs
 namespace ValreRex.Xml.Dialects.F2282 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void CommentsSkip() => s.PopTag();
-      internal void IsCheckTagEnd(string sTag) => s.ThrowEndTagMismatch(sTag);
+      internal void CommentsSkip() => s.SkipWhitespaceAndComments();
+      internal void IsCheckTagEnd(string sTag) { s.EnsureChars(sTag.Length + 3); if (!s.Rd1MatchAt("</" + sTag)) s.ThrowEndTagMismatch(sTag); s.ReadPosition += (uint)sTag.Length + 2; }
 } } }
 
 // 002_ASLL/src/Autosar4.0/ASLL/Generated/OS_TASK_EXECUTION_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs
@@ -4280,15 +4278,15 @@ namespace ValreRex.Xml.Dialects.F2378 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/C/TIMING_EVENT_/ActivationReason/BSW_TIMING_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs
 namespace ValreRex.Xml.Dialects.F2379 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal bool Char32(long o) => s.IsTagEnd((uint)o);
-      internal bool Char64(long o) => s.IsTagEnd((uint)o);
+      internal uint Char32(long o) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
+      internal ulong Char64(long o) => *(ulong*)(s.CharBuffer + s.ReadPosition + o);
       internal void UnexpectedAttr() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/C/TIMING_EVENT_/ActivationReason/BSW_TIMING_EVENTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2380 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal bool CanStartTag(long o) => s.IsTagEnd((uint)o);
-      internal bool Char32(long o) => s.IsTagEnd((uint)o);
+      internal uint Char32(long o) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
 } } }
 
 // 002_ASLL/src/C/cs/ASLL/Communication_Misc.cs
@@ -5117,7 +5115,6 @@ namespace ValreRex.Xml.Dialects.F2795 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/ELBEVEL-ASLL/BSW-DATA-RECEIVED-EVENT.cs
 namespace ValreRex.Xml.Dialects.F2798 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void ScanNext(long n) => s.EnsureChars((int)n);
       internal void SkipTag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
@@ -5641,10 +5638,8 @@ namespace ValreRex.Xml.Dialects.F3106 { internal static unsafe class D_asll_read
 namespace ValreRex.Xml.Dialects.F3107 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal void Ascend() => s.PopTag();
       internal void Descend(string sTag) => s.PushTag(sTag);
-      internal bool PeekUInt16(long o) => s.IsTagEnd((uint)o);
-      internal bool PeekUInt32(long o) => s.IsTagEnd((uint)o);
-      internal bool PeekUInt64(long o) => s.IsTagEnd((uint)o);
-      internal void Skip(long n) => s.EnsureChars((int)n);
+      internal uint PeekUInt32(long o = 0) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
+      internal ulong PeekUInt64(long o = 0) => *(ulong*)(s.CharBuffer + s.ReadPosition + o);
 } } }
 
 // 002_ASLL/src/I_1939_TP_GenericProtocol/CI/J_1939_TP_PGSDU_REFSSDU_REF.cs
@@ -6898,8 +6893,8 @@ namespace ValreRex.Xml.Dialects.F3729 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/TALVOZA/ValreRex/ASLL/IDSM_TRAFFIC_LIMITATION_REF_CONDITIONAL.cs
 namespace ValreRex.Xml.Dialects.F3730 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal bool PeekOffset(long o) => s.IsTagEnd((uint)o);
-      internal bool PeekUInt(long o) => s.IsTagEnd((uint)o);
+      internal char PeekOffset(long o) => (char)s.CharBuffer[s.ReadPosition + o];
+      internal uint PeekUInt(long o) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
       internal void ScanWhiteSpaceAndParams() => s.ExpectEqualSign();
 } } }
 
@@ -6914,7 +6909,7 @@ namespace ValreRex.Xml.Dialects.F3731 { internal static unsafe class D_asll_read
 // 002_ASLL/src/TCP-IP-ICMPV-4-PROPS.cs
 namespace ValreRex.Xml.Dialects.F3732 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal void HandleScanError(string sTag) => s.ThrowEndTagMismatch(sTag);
-      internal bool PeekChar(long o) => s.IsTagEnd((uint)o);
+      internal char PeekChar(long o = 0) => (char)s.CharBuffer[s.ReadPosition + o];
 } } }
 
 // 002_ASLL/src/TC_2018/MC/MC_SW_EMULATION_METHOD_SUPPORTREFERENCE_TABLE_REF.cs
@@ -9644,9 +9639,7 @@ namespace ValreRex.Xml.Dialects.F5205 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/d_generated/ASLL/d_GENERATED/CRYPTO_CERTIFICATE_ALGORITHM_FAMILY_ENUM.cs
 namespace ValreRex.Xml.Dialects.F5206 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void BeClear(long n) => s.EnsureChars((int)n);
       internal void CutOneElement() => s.ExpectEqualSign();
-      internal bool GetU16(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/d_generated/ASLL/d_GENERATED/CRYPTO_CERTIFICATE_FORMAT_ENUM.cs
@@ -9810,7 +9803,6 @@ namespace ValreRex.Xml.Dialects.F5275 { internal static unsafe class D_asll_read
 namespace ValreRex.Xml.Dialects.F5276 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal void Forward() => s.ReadEndTagClose();
       internal int FromAttrValue(string[] l) => s.ReadAttributeEnumIndex(l);
-      internal bool GetChar(long o) => s.IsTagEnd((uint)o);
       internal void SkipUnknownAttr16() => s.ExpectEqualSign();
       internal void ThrowCheckNotOccur(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }

@@ -80,16 +80,16 @@ namespace ValreRex.ASLL
 
                     cs.Reserve(37);
                     if (*(UInt16*)(cs.pText + cs.s) != '<' || *(UInt16*)(cs.pText + cs.s + 1) != 'F'
-                        || ((Int64)*(UInt64*)(cs.pText + cs.s + (1)) - 24770094308261958L) != 0 
-                        || ((Int64)*(UInt64*)(cs.pText + cs.s + (5)) - 12666756208328786L) != 0
-                        || ((Int64)*(UInt64*)(cs.pText + cs.s + (9)) - 22236879646752833L) != 0
-                        || ((Int64)*(UInt64*)(cs.pText + cs.s + (13)) - 19422134175858764L) != 0
-                        || ((Int64)*(UInt64*)(cs.pText + cs.s + (17)) - 23362616346345548L) != 0
-                        || ((Int64)*(UInt64*)(cs.pText + cs.s + (21)) - 19140594773786691L) != 0
-                        || ((Int64)*(UInt64*)(cs.pText + cs.s + (25)) - 19140594774048853L) != 0
-                        || ((Int64)*(UInt64*)(cs.pText + cs.s + (29)) - 21673886744838189L) != 0
-                        || ((Int64)*(UInt32*)(cs.pText + cs.s + (33)) - 5111881L) != 0
-                        || ((Int64)*(UInt16*)(cs.pText + cs.s + (35)) - 71L) != 0
+                        || ((long)*(UInt64*)(cs.pText + cs.s + (1)) - 24770094308261958L) != 0 
+                        || ((long)*(UInt64*)(cs.pText + cs.s + (5)) - 12666756208328786L) != 0
+                        || ((long)*(UInt64*)(cs.pText + cs.s + (9)) - 22236879646752833L) != 0
+                        || ((long)*(UInt64*)(cs.pText + cs.s + (13)) - 19422134175858764L) != 0
+                        || ((long)*(UInt64*)(cs.pText + cs.s + (17)) - 23362616346345548L) != 0
+                        || ((long)*(UInt64*)(cs.pText + cs.s + (21)) - 19140594773786691L) != 0
+                        || ((long)*(UInt64*)(cs.pText + cs.s + (25)) - 19140594774048853L) != 0
+                        || ((long)*(UInt64*)(cs.pText + cs.s + (29)) - 21673886744838189L) != 0
+                        || ((long)*(UInt32*)(cs.pText + cs.s + (33)) - 5111881L) != 0
+                        || ((long)*(UInt16*)(cs.pText + cs.s + (35)) - 71L) != 0
                         || !cs.bIsTagEnd(36))
                         break;
 
@@ -102,17 +102,17 @@ namespace ValreRex.ASLL
                     {
                         cs.Reserve(38);
 
-                        if (    ((Int64)*(UInt32*)(cs.pText + cs.s) - 3080252L) != 0
-                            || ((Int64) *(UInt64*)(cs.pText + cs.s + (2)) - 24770094308261958L) != 0
-                            || ((Int64) *(UInt64*)(cs.pText + cs.s + (6)) - 12666756208328786L) != 0
-                            || ((Int64) *(UInt64*)(cs.pText + cs.s + (10)) - 22236879646752833L) != 0
-                            || ((Int64) *(UInt64*)(cs.pText + cs.s + (14)) - 19422134175858764L) != 0
-                            || ((Int64) *(UInt64*)(cs.pText + cs.s + (18)) - 23362616346345548L) != 0
-                            || ((Int64) *(UInt64*)(cs.pText + cs.s + (22)) - 19140594773786691L) != 0
-                            || ((Int64) *(UInt64*)(cs.pText + cs.s + (26)) - 19140594774048853L) != 0
-                            || ((Int64) *(UInt64*)(cs.pText + cs.s + (30)) - 21673886744838189L) != 0
-                            || ((Int64) *(UInt32*)(cs.pText + cs.s + (34)) - 5111881L) != 0
-                            || ((Int64) *(UInt16*)(cs.pText + cs.s + (36)) - 71L) != 0) cs.INCREMENTAL_ADD_TAG_FAILED("FLEXRAY-ABSOLUTELY-SCHEDULED-TIMING");
+                        if (    ((long)*(UInt32*)(cs.pText + cs.s) - 3080252L) != 0
+                            || ((long) *(UInt64*)(cs.pText + cs.s + (2)) - 24770094308261958L) != 0
+                            || ((long) *(UInt64*)(cs.pText + cs.s + (6)) - 12666756208328786L) != 0
+                            || ((long) *(UInt64*)(cs.pText + cs.s + (10)) - 22236879646752833L) != 0
+                            || ((long) *(UInt64*)(cs.pText + cs.s + (14)) - 19422134175858764L) != 0
+                            || ((long) *(UInt64*)(cs.pText + cs.s + (18)) - 23362616346345548L) != 0
+                            || ((long) *(UInt64*)(cs.pText + cs.s + (22)) - 19140594773786691L) != 0
+                            || ((long) *(UInt64*)(cs.pText + cs.s + (26)) - 19140594774048853L) != 0
+                            || ((long) *(UInt64*)(cs.pText + cs.s + (30)) - 21673886744838189L) != 0
+                            || ((long) *(UInt32*)(cs.pText + cs.s + (34)) - 5111881L) != 0
+                            || ((long) *(UInt16*)(cs.pText + cs.s + (36)) - 71L) != 0) cs.INCREMENTAL_ADD_TAG_FAILED("FLEXRAY-ABSOLUTELY-SCHEDULED-TIMING");
 
                         cs.s += 37;
 

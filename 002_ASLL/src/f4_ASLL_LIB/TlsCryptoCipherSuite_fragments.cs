@@ -88,7 +88,7 @@ namespace ValreRex.ASLL
 		{
 			TLS_CRYPTO_CIPHER_SUITESHORT_NAME_FRAGMENTS objReturnValue = new TLS_CRYPTO_CIPHER_SUITESHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;
-			if (s[s.m_nBufferIndex] == 0x3E)
+			if (s.CharBuffer[s.m_nBufferIndex] == 0x3E)
 			{
 				s.m_nBufferIndex++;
 			}
@@ -104,13 +104,13 @@ namespace ValreRex.ASLL
 				{
 					s.SkipWhiteSpace();
 					s.EnsureBufferRemaining(21);
-					if (s[s.m_nBufferIndex+0] != '<' || s[s.m_nBufferIndex+1] != 'S' || s[s.m_nBufferIndex+2] != 'H'
-						|| s[s.m_nBufferIndex+3] != 'O' || s[s.m_nBufferIndex+4] != 'R' || s[s.m_nBufferIndex+5] != 'T'
-						|| s[s.m_nBufferIndex+6] != '-' || s[s.m_nBufferIndex+7] != 'N' || s[s.m_nBufferIndex+8] != 'A'
-						|| s[s.m_nBufferIndex+9] != 'M' || s[s.m_nBufferIndex+10] != 'E' || s[s.m_nBufferIndex+11] != '-'
-						|| s[s.m_nBufferIndex+12] != 'F' || s[s.m_nBufferIndex+13] != 'R' || s[s.m_nBufferIndex+14] != 'A'
-						|| s[s.m_nBufferIndex+15] != 'G' || s[s.m_nBufferIndex+16] != 'M' || s[s.m_nBufferIndex+17] != 'E'
-						|| s[s.m_nBufferIndex+18] != 'N' || s[s.m_nBufferIndex+19] != 'T'
+					if (s.CharBuffer[s.m_nBufferIndex+0] != '<' || s.CharBuffer[s.m_nBufferIndex+1] != 'S' || s.CharBuffer[s.m_nBufferIndex+2] != 'H'
+						|| s.CharBuffer[s.m_nBufferIndex+3] != 'O' || s.CharBuffer[s.m_nBufferIndex+4] != 'R' || s.CharBuffer[s.m_nBufferIndex+5] != 'T'
+						|| s.CharBuffer[s.m_nBufferIndex+6] != '-' || s.CharBuffer[s.m_nBufferIndex+7] != 'N' || s.CharBuffer[s.m_nBufferIndex+8] != 'A'
+						|| s.CharBuffer[s.m_nBufferIndex+9] != 'M' || s.CharBuffer[s.m_nBufferIndex+10] != 'E' || s.CharBuffer[s.m_nBufferIndex+11] != '-'
+						|| s.CharBuffer[s.m_nBufferIndex+12] != 'F' || s.CharBuffer[s.m_nBufferIndex+13] != 'R' || s.CharBuffer[s.m_nBufferIndex+14] != 'A'
+						|| s.CharBuffer[s.m_nBufferIndex+15] != 'G' || s.CharBuffer[s.m_nBufferIndex+16] != 'M' || s.CharBuffer[s.m_nBufferIndex+17] != 'E'
+						|| s.CharBuffer[s.m_nBufferIndex+18] != 'N' || s.CharBuffer[s.m_nBufferIndex+19] != 'T'
 						|| s.CheckEndTagName(20) == false)
 					{
 						break;
@@ -124,18 +124,18 @@ namespace ValreRex.ASLL
 					if (bScan)
 					{
 						s.EnsureBufferRemaining(22);
-						if (s[s.m_nBufferIndex+0] != '<' || s[s.m_nBufferIndex+1] != '/' || s[s.m_nBufferIndex+2] != 'S'
-							|| s[s.m_nBufferIndex+3] != 'H' || s[s.m_nBufferIndex+4] != 'O' || s[s.m_nBufferIndex+5] != 'R'
-							|| s[s.m_nBufferIndex+6] != 'T' || s[s.m_nBufferIndex+7] != '-' || s[s.m_nBufferIndex+8] != 'N'
-							|| s[s.m_nBufferIndex+9] != 'A' || s[s.m_nBufferIndex+10] != 'M' || s[s.m_nBufferIndex+11] != 'E'
-							|| s[s.m_nBufferIndex+12] != '-' || s[s.m_nBufferIndex+13] != 'F' || s[s.m_nBufferIndex+14] != 'R'
-							|| s[s.m_nBufferIndex+15] != 'A' || s[s.m_nBufferIndex+16] != 'G' || s[s.m_nBufferIndex+17] != 'M'
-							|| s[s.m_nBufferIndex+18] != 'E' || s[s.m_nBufferIndex+19] != 'N' || s[s.m_nBufferIndex+20] != 'T')
+						if (s.CharBuffer[s.m_nBufferIndex+0] != '<' || s.CharBuffer[s.m_nBufferIndex+1] != '/' || s.CharBuffer[s.m_nBufferIndex+2] != 'S'
+							|| s.CharBuffer[s.m_nBufferIndex+3] != 'H' || s.CharBuffer[s.m_nBufferIndex+4] != 'O' || s.CharBuffer[s.m_nBufferIndex+5] != 'R'
+							|| s.CharBuffer[s.m_nBufferIndex+6] != 'T' || s.CharBuffer[s.m_nBufferIndex+7] != '-' || s.CharBuffer[s.m_nBufferIndex+8] != 'N'
+							|| s.CharBuffer[s.m_nBufferIndex+9] != 'A' || s.CharBuffer[s.m_nBufferIndex+10] != 'M' || s.CharBuffer[s.m_nBufferIndex+11] != 'E'
+							|| s.CharBuffer[s.m_nBufferIndex+12] != '-' || s.CharBuffer[s.m_nBufferIndex+13] != 'F' || s.CharBuffer[s.m_nBufferIndex+14] != 'R'
+							|| s.CharBuffer[s.m_nBufferIndex+15] != 'A' || s.CharBuffer[s.m_nBufferIndex+16] != 'G' || s.CharBuffer[s.m_nBufferIndex+17] != 'M'
+							|| s.CharBuffer[s.m_nBufferIndex+18] != 'E' || s.CharBuffer[s.m_nBufferIndex+19] != 'N' || s.CharBuffer[s.m_nBufferIndex+20] != 'T')
 						{
 							s.ThrowScanEndTagException("SHORT-NAME-FRAGMENT");
 						}
 						s.m_nBufferIndex += 21;
-						if (s[s.m_nBufferIndex] == 0x3E)
+						if (s.CharBuffer[s.m_nBufferIndex] == 0x3E)
 						{
 							s.m_nBufferIndex++;
 						}

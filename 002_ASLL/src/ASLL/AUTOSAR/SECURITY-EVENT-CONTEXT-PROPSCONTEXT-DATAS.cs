@@ -85,7 +85,7 @@ namespace ValreRex.ASLL
 					{
 						scan.SkipWhiteSpaces();
 						scan.EnsureMinLen(29);
-						if (scan[0] != '<' || (scan[1] != 'S' || *(long*)(scan.c + scan.iPos + 1) !=23925660787736659 || *(long*)(scan.c + scan.iPos + 5) !=25051633709285458 || *(long*)(scan.c + scan.iPos + 9) !=19422142764744749 || *(long*)(scan.c + scan.iPos + 13) !=18859016718647374 || *(long*)(scan.c + scan.iPos + 17) !=19422134175400015 || *(long*)(scan.c + scan.iPos + 21) !=19140491695358040 || *(uint*)(scan.c + scan.iPos + 25) !=5505089 || *(ushort*)(scan.c + scan.iPos + 27) !=65 || !scan.EnsureName(28))) break;
+						if (scan.Here[0] != '<' || (scan.Here[1] != 'S' || *(long*)(scan.c + scan.iPos + 1) !=23925660787736659 || *(long*)(scan.c + scan.iPos + 5) !=25051633709285458 || *(long*)(scan.c + scan.iPos + 9) !=19422142764744749 || *(long*)(scan.c + scan.iPos + 13) !=18859016718647374 || *(long*)(scan.c + scan.iPos + 17) !=19422134175400015 || *(long*)(scan.c + scan.iPos + 21) !=19140491695358040 || *(uint*)(scan.c + scan.iPos + 25) !=5505089 || *(ushort*)(scan.c + scan.iPos + 27) !=65 || !scan.EnsureName(28))) break;
 						scan.iPos += 28;
 						if(retObj.m_SECURITY_EVENT_CONTEXT_DATA == null)
 						retObj.m_SECURITY_EVENT_CONTEXT_DATA = new List<SECURITY_EVENT_CONTEXT_DATA>();

@@ -62,7 +62,7 @@ namespace ValreRex.ASLL
                 s.SkipTrivialAndCommentEtc();
                 s.CheckBuffer(16);
                 s.name = "DEST";
-                if (s[0] == 'D' && s[1] == 'E' && s[2] == 'S' && s[3] == 'T' && s[4] == '=')
+                if (s.Here[0] == 'D' && s.Here[1] == 'E' && s.Here[2] == 'S' && s.Here[3] == 'T' && s.Here[4] == '=')
                 {
                     s.Inc_P(5);
                     if (DEST) throw new XmlScanException(Error.ContentA, "DEST", s.Location);
@@ -89,7 +89,7 @@ namespace ValreRex.ASLL
                     continue;
                 }
                 s.name = "BASE";
-                if (s[0] == 'B' && s[1] == 'A' && s[2] == 'S' && s[3] == 'E' && s[4] == '=')
+                if (s.Here[0] == 'B' && s.Here[1] == 'A' && s.Here[2] == 'S' && s.Here[3] == 'E' && s.Here[4] == '=')
                 {
                     s.Inc_P(5);
                     if (BASE) throw new XmlScanException(Error.ContentA, "BASE", s.Location);
@@ -98,9 +98,9 @@ namespace ValreRex.ASLL
                     continue;
                 }
                 s.name = "BLUEPRINT-VALUE";
-                if (s[0] == 'B' && s[1] == 'L' && s[2] == 'U' && s[3] == 'E' && s[4] == 'P'
-                 && s[5] == 'R' && s[6] == 'I' && s[7] == 'N' && s[8] == 'T' && s[9] == '-'
-                 && s[10] == 'V' && s[11] == 'A' && s[12] == 'L' && s[13] == 'U' && s[14] == 'E' && s[15] == '=')
+                if (s.Here[0] == 'B' && s.Here[1] == 'L' && s.Here[2] == 'U' && s.Here[3] == 'E' && s.Here[4] == 'P'
+                 && s.Here[5] == 'R' && s.Here[6] == 'I' && s.Here[7] == 'N' && s.Here[8] == 'T' && s.Here[9] == '-'
+                 && s.Here[10] == 'V' && s.Here[11] == 'A' && s.Here[12] == 'L' && s.Here[13] == 'U' && s.Here[14] == 'E' && s.Here[15] == '=')
                 {
                     s.Inc_P(16);
                     if (BLUEPRINT_VALUE) throw new XmlScanException(Error.ContentA, "BLUEPRINT-VALUE", s.Location);
@@ -109,7 +109,7 @@ namespace ValreRex.ASLL
                     continue;
                 }
                 s.name = "INDEX";
-                if (s[0] == 'I' && s[1] == 'N' && s[2] == 'D' && s[3] == 'E' && s[4] == 'X' && s[5] == '=')
+                if (s.Here[0] == 'I' && s.Here[1] == 'N' && s.Here[2] == 'D' && s.Here[3] == 'E' && s.Here[4] == 'X' && s.Here[5] == '=')
                 {
                     s.Inc_P(6);
                     if (INDEX) throw new XmlScanException(Error.ContentA, "INDEX", s.Location);
@@ -117,13 +117,13 @@ namespace ValreRex.ASLL
                     INDEX = true;
                     continue;
                 }
-                if (s[0] == '>' || s[0] == '/' && s[1] == '>') break;
+                if (s.Here[0] == '>' || s.Here[0] == '/' && s.Here[1] == '>') break;
                 s.SkipUnknownAttribute();
             }
             s.name = null;
             if (!DEST) throw new XmlScanException(Error.MissingAttr, "EOC-EXECUTABLE-ENTITY-REFDIRECT-SUCCESSOR-REFSDIRECT-SUCCESSOR-REF", s.Location);
             bScanEndTag = true;
-            if (s[0] == '>') s.Inc_P(); else bScanEndTag = s.ScanRestOfEmptyTag();
+            if (s.Here[0] == '>') s.Inc_P(); else bScanEndTag = s.ScanRestOfEmptyTag();
             if (bScanEndTag)
             {
                 var v_Value = s.GetElementString();

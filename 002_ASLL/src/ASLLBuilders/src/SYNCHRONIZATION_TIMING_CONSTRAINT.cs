@@ -66,7 +66,7 @@ namespace ValreRex.ASLL
 			}
 			else
 			{
-				bScanEndTag = scanner.SkipAttributes();
+				bScanEndTag = scanner.SkipAttributesUntilTagEnd();
 			}
 			if ( bScanEndTag)
 			{
@@ -483,7 +483,7 @@ namespace ValreRex.ASLL
 			}
 			else
 			{
-				bScanEndTag = scanner.SkipAttributes();
+				bScanEndTag = scanner.SkipAttributesUntilTagEnd();
 			}
 			if ( bScanEndTag)
 			{

@@ -7,7 +7,7 @@ using ValreRex.ASLL;
 // Node PORT-PROTOTYPE-BLUEPRINT: PROVIDED-COM-SPECS
 namespace ValreRex.ASLL
 {
-	public partial class PORT_PROTOTYPE_BLUEPRINTPROVIDED_COM_SPECS
+	public unsafe partial class PORT_PROTOTYPE_BLUEPRINTPROVIDED_COM_SPECS
 	{
 		protected System.Collections.Generic.List<ARObjectBase> m_Choice;
 

@@ -94,7 +94,7 @@ namespace ValreRex.ASLL
             }
             else
             {
-                bScanEndTag = scanner.SkipAttributes();
+                bScanEndTag = scanner.SkipAttributesUntilTagEnd();
             }
             //XML解析
             if (bScanEndTag)

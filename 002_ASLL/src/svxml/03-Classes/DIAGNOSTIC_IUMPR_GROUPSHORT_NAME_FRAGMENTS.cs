@@ -63,7 +63,7 @@ namespace ValreRex.ASLL
 			DIAGNOSTIC_IUMPR_GROUPSHORT_NAME_FRAGMENTS obj = new DIAGNOSTIC_IUMPR_GROUPSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;
 			
-			if( sXml[0] == '>')
+			if( sXml.Here[0] == '>')
 			{
 				sXml.m_p += 1;
 			}
@@ -123,7 +123,7 @@ namespace ValreRex.ASLL
 							sXml.ScanEndTag("SHORT-NAME-FRAGMENT");
 						}
 						sXml.m_p += 21;
-						if( sXml[0] == '>')
+						if( sXml.Here[0] == '>')
 						{
 							sXml.m_p += 1;
 						}

@@ -292,7 +292,7 @@ namespace ValreRex.ASLL
 		        bUUID = true;
 		        continue;
 		      }
-		     if ((Char)*(UInt16*)(s.Packet+s.packetpos) == '>'  ||  (Char)*(UInt16*)(s.Packet+s.packetpos) == '/'  &&  (Char)*(UInt16*)(s.Packet+s.packetpos+1) == '>')
+		     if ((char)*(UInt16*)(s.Packet+s.packetpos) == '>'  ||  (char)*(UInt16*)(s.Packet+s.packetpos) == '/'  &&  (char)*(UInt16*)(s.Packet+s.packetpos+1) == '>')
 		      {
 		        break;
 		      }
@@ -300,7 +300,7 @@ namespace ValreRex.ASLL
 		   }
 		  s.scancode = null;
 		  bScanEndTag = true;
-		  if ((Char)*(UInt16*)(s.Packet + s.packetpos) == '>')
+		  if ((char)*(UInt16*)(s.Packet + s.packetpos) == '>')
 		   {
 		     s.packetpos += 1u;
 		   }
@@ -335,7 +335,7 @@ namespace ValreRex.ASLL
 		              s.EndDelimiterError("SHORT-NAME");
 		            }
 		           s.packetpos += 12u;
-		           if ((Char)*(UInt16*)(s.Packet + s.packetpos) == '>')
+		           if ((char)*(UInt16*)(s.Packet + s.packetpos) == '>')
 		            {
 		              s.packetpos += 1u;
 		            }
@@ -376,7 +376,7 @@ namespace ValreRex.ASLL
 		              s.EndDelimiterError("SHORT-NAME-FRAGMENTS");
 		            }
 		           s.packetpos += 22u;
-		           if ((Char)*(UInt16*)(s.Packet + s.packetpos) == '>')
+		           if ((char)*(UInt16*)(s.Packet + s.packetpos) == '>')
 		            {
 		              s.packetpos += 1u;
 		            }
@@ -412,7 +412,7 @@ namespace ValreRex.ASLL
 		              s.EndDelimiterError("LONG-NAME");
 		            }
 		           s.packetpos += 11u;
-		           if ((Char)*(UInt16*)(s.Packet + s.packetpos) == '>')
+		           if ((char)*(UInt16*)(s.Packet + s.packetpos) == '>')
 		            {
 		              s.packetpos += 1u;
 		            }
@@ -444,7 +444,7 @@ namespace ValreRex.ASLL
 		              s.EndDelimiterError("DESC");
 		            }
 		           s.packetpos += 6u;
-		           if ((Char)*(UInt16*)(s.Packet + s.packetpos) == '>')
+		           if ((char)*(UInt16*)(s.Packet + s.packetpos) == '>')
 		            {
 		              s.packetpos += 1u;
 		            }
@@ -478,7 +478,7 @@ namespace ValreRex.ASLL
 		              s.EndDelimiterError("CATEGORY");
 		            }
 		           s.packetpos += 10u;
-		           if ((Char)*(UInt16*)(s.Packet + s.packetpos) == '>')
+		           if ((char)*(UInt16*)(s.Packet + s.packetpos) == '>')
 		            {
 		              s.packetpos += 1u;
 		            }
@@ -514,7 +514,7 @@ namespace ValreRex.ASLL
 		              s.EndDelimiterError("ADMIN-DATA");
 		            }
 		           s.packetpos += 12u;
-		           if ((Char)*(UInt16*)(s.Packet + s.packetpos) == '>')
+		           if ((char)*(UInt16*)(s.Packet + s.packetpos) == '>')
 		            {
 		              s.packetpos += 1u;
 		            }
@@ -550,7 +550,7 @@ namespace ValreRex.ASLL
 		              s.EndDelimiterError("INTRODUCTION");
 		            }
 		           s.packetpos += 14u;
-		           if ((Char)*(UInt16*)(s.Packet + s.packetpos) == '>')
+		           if ((char)*(UInt16*)(s.Packet + s.packetpos) == '>')
 		            {
 		              s.packetpos += 1u;
 		            }
@@ -588,7 +588,7 @@ namespace ValreRex.ASLL
 		              s.EndDelimiterError("ANNOTATIONS");
 		            }
 		           s.packetpos += 13u;
-		           if ((Char)*(UInt16*)(s.Packet + s.packetpos) == '>')
+		           if ((char)*(UInt16*)(s.Packet + s.packetpos) == '>')
 		            {
 		              s.packetpos += 1u;
 		            }
@@ -628,7 +628,7 @@ namespace ValreRex.ASLL
 		              s.EndDelimiterError("VARIATION-POINT");
 		            }
 		           s.packetpos += 17u;
-		           if ((Char)*(UInt16*)(s.Packet + s.packetpos) == '>')
+		           if ((char)*(UInt16*)(s.Packet + s.packetpos) == '>')
 		            {
 		              s.packetpos += 1u;
 		            }
@@ -672,7 +672,7 @@ namespace ValreRex.ASLL
 		              s.EndDelimiterError("BSW-SERVICE-DEPENDENCY-REF");
 		            }
 		           s.packetpos += 28u;
-		           if ((Char)*(UInt16*)(s.Packet + s.packetpos) == '>')
+		           if ((char)*(UInt16*)(s.Packet + s.packetpos) == '>')
 		            {
 		              s.packetpos += 1u;
 		            }
@@ -712,7 +712,7 @@ namespace ValreRex.ASLL
 		              s.EndDelimiterError("DIAGNOSTIC-EVENT-REF");
 		            }
 		           s.packetpos += 22u;
-		           if ((Char)*(UInt16*)(s.Packet + s.packetpos) == '>')
+		           if ((char)*(UInt16*)(s.Packet + s.packetpos) == '>')
 		            {
 		              s.packetpos += 1u;
 		            }
@@ -750,7 +750,7 @@ namespace ValreRex.ASLL
 		              s.EndDelimiterError("PROCESS-REF");
 		            }
 		           s.packetpos += 13u;
-		           if ((Char)*(UInt16*)(s.Packet + s.packetpos) == '>')
+		           if ((char)*(UInt16*)(s.Packet + s.packetpos) == '>')
 		            {
 		              s.packetpos += 1u;
 		            }
@@ -798,7 +798,7 @@ namespace ValreRex.ASLL
 		              s.EndDelimiterError("SWC-FLAT-SERVICE-DEPENDENCY-REF");
 		            }
 		           s.packetpos += 33u;
-		           if ((Char)*(UInt16*)(s.Packet + s.packetpos) == '>')
+		           if ((char)*(UInt16*)(s.Packet + s.packetpos) == '>')
 		            {
 		              s.packetpos += 1u;
 		            }
@@ -850,7 +850,7 @@ namespace ValreRex.ASLL
 		              s.EndDelimiterError("SWC-SERVICE-DEPENDENCY-IN-EXECUTABLE-IREF");
 		            }
 		           s.packetpos += 43u;
-		           if ((Char)*(UInt16*)(s.Packet + s.packetpos) == '>')
+		           if ((char)*(UInt16*)(s.Packet + s.packetpos) == '>')
 		            {
 		              s.packetpos += 1u;
 		            }
@@ -900,7 +900,7 @@ namespace ValreRex.ASLL
 		              s.EndDelimiterError("SWC-SERVICE-DEPENDENCY-IN-SYSTEM-IREF");
 		            }
 		           s.packetpos += 39u;
-		           if ((Char)*(UInt16*)(s.Packet + s.packetpos) == '>')
+		           if ((char)*(UInt16*)(s.Packet + s.packetpos) == '>')
 		            {
 		              s.packetpos += 1u;
 		            }
@@ -946,7 +946,7 @@ namespace ValreRex.ASLL
 		              s.EndDelimiterError("SWC-SERVICE-DEPENDENCY-IREF");
 		            }
 		           s.packetpos += 29u;
-		           if ((Char)*(UInt16*)(s.Packet + s.packetpos) == '>')
+		           if ((char)*(UInt16*)(s.Packet + s.packetpos) == '>')
 		            {
 		              s.packetpos += 1u;
 		            }

@@ -6,7 +6,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public partial class CLIENT_SERVER_INTERFACEOPERATIONS
+    public unsafe partial class CLIENT_SERVER_INTERFACEOPERATIONS
     {
         protected List<CLIENT_SERVER_OPERATION> m_CLIENT_SERVER_OPERATION;
         public List<CLIENT_SERVER_OPERATION> CLIENT_SERVER_OPERATION
@@ -164,7 +164,7 @@ namespace ValreRex.ASLL
             return xmlTemp;
         }
     }
-    public partial class CLIENT_SERVER_INTERFACEPOSSIBLE_ERRORS
+    public unsafe partial class CLIENT_SERVER_INTERFACEPOSSIBLE_ERRORS
     {
         protected List<APPLICATION_ERROR> m_APPLICATION_ERROR;
         public List<APPLICATION_ERROR> APPLICATION_ERROR

@@ -66,7 +66,7 @@ namespace ValreRex.ASLL {
       }
       else
       {
-        bScanEndTag = soThis.SkipAttributes();
+        bScanEndTag = soThis.SkipAttributesUntilTagEnd();
       }
       if (bScanEndTag)
       {
@@ -171,7 +171,7 @@ namespace ValreRex.ASLL {
       }
       else
       {
-        bScanEndTag = soThis.SkipAttributes();
+        bScanEndTag = soThis.SkipAttributesUntilTagEnd();
       }
       if (bScanEndTag)
       {
@@ -276,7 +276,7 @@ namespace ValreRex.ASLL {
       }
       else
       {
-        bScanEndTag = soThis.SkipAttributes();
+        bScanEndTag = soThis.SkipAttributesUntilTagEnd();
       }
       if (bScanEndTag)
       {

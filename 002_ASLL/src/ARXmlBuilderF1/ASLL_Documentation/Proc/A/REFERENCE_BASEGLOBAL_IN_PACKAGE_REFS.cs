@@ -6,7 +6,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class REFERENCE_BASEGLOBAL_IN_PACKAGE_REFS
+	public unsafe class REFERENCE_BASEGLOBAL_IN_PACKAGE_REFS
 	{
 		#region Fields
 

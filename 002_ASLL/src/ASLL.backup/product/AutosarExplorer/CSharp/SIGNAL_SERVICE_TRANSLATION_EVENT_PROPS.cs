@@ -59,7 +59,7 @@ namespace ValreRex.ASLL
 			if (*(ushort*)(sbXml.pCurrent + sbXml.m_usCurrent) == '>')
 				sbXml.m_usCurrent += 1;
 			else
-				bScanEndTag = sbXml.SkipAttributes();
+				bScanEndTag = sbXml.SkipAttributesUntilTagEnd();
 	
 			if (bScanEndTag)
 			{

@@ -69,7 +69,7 @@ namespace ValreRex.ASLL
 			}
 			else
 			{
-				bScanEndTag = s.SkipAttributes();
+				bScanEndTag = s.SkipAttributesUntilTagEnd();
 			}
 			if (bScanEndTag)
 			{
@@ -200,7 +200,7 @@ namespace ValreRex.ASLL
 			}
 			else
 			{
-				bScanEndTag = s.SkipAttributes();
+				bScanEndTag = s.SkipAttributesUntilTagEnd();
 			}
 			if (bScanEndTag)
 			{

@@ -2,7 +2,7 @@ using ValreRex.Xml.Dialects.F4136;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
-    public partial class PERSISTENCY_FILESHORT_NAME_FRAGMENTS 
+    public unsafe partial class PERSISTENCY_FILESHORT_NAME_FRAGMENTS 
     {
         public static PERSISTENCY_FILESHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
