@@ -54,13 +54,13 @@ using (XmlStreamScanner S = new XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", f
 				return FromXml(S, out _);
 		}
 
-		internal static J_1939_SHARED_ADDRESS_CLUSTERSHORT_NAME_FRAGMENTS FromXml(XmlStreamScanner S, out bool bScanEndTag)
+		internal unsafe static J_1939_SHARED_ADDRESS_CLUSTERSHORT_NAME_FRAGMENTS FromXml(XmlStreamScanner S, out bool bScanEndTag)
 		{
 			J_1939_SHARED_ADDRESS_CLUSTERSHORT_NAME_FRAGMENTS O = 
 					new J_1939_SHARED_ADDRESS_CLUSTERSHORT_NAME_FRAGMENTS();
 
 			bScanEndTag = true;
-			if (S[S.p + 0] == '>')
+			if (S.CharBuffer[S.p + 0] == '>')
 				S.p += 1;
 			else
 				bScanEndTag = S.___sbXml_ScanEndTag();
@@ -75,26 +75,26 @@ using (XmlStreamScanner S = new XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", f
 					S.___sbXml_Reserve(21);
 
 					if (
-							S[S.p + 0] == '<'
-							&& S[S.p + 1] == 'S'
-							&& S[S.p + 2] == 'H'
-							&& S[S.p + 3] == 'O'
-							&& S[S.p + 4] == 'R'
-							&& S[S.p + 5] == 'T'
-							&& S[S.p + 6] == '-'
-							&& S[S.p + 7] == 'N'
-							&& S[S.p + 8] == 'A'
-							&& S[S.p + 9] == 'M'
-							&& S[S.p + 10] == 'E'
-							&& S[S.p + 11] == '-'
-							&& S[S.p + 12] == 'F'
-							&& S[S.p + 13] == 'R'
-							&& S[S.p + 14] == 'A'
-							&& S[S.p + 15] == 'G'
-							&& S[S.p + 16] == 'M'
-							&& S[S.p + 17] == 'E'
-							&& S[S.p + 18] == 'N'
-							&& S[S.p + 19] == 'T'
+							S.CharBuffer[S.p + 0] == '<'
+							&& S.CharBuffer[S.p + 1] == 'S'
+							&& S.CharBuffer[S.p + 2] == 'H'
+							&& S.CharBuffer[S.p + 3] == 'O'
+							&& S.CharBuffer[S.p + 4] == 'R'
+							&& S.CharBuffer[S.p + 5] == 'T'
+							&& S.CharBuffer[S.p + 6] == '-'
+							&& S.CharBuffer[S.p + 7] == 'N'
+							&& S.CharBuffer[S.p + 8] == 'A'
+							&& S.CharBuffer[S.p + 9] == 'M'
+							&& S.CharBuffer[S.p + 10] == 'E'
+							&& S.CharBuffer[S.p + 11] == '-'
+							&& S.CharBuffer[S.p + 12] == 'F'
+							&& S.CharBuffer[S.p + 13] == 'R'
+							&& S.CharBuffer[S.p + 14] == 'A'
+							&& S.CharBuffer[S.p + 15] == 'G'
+							&& S.CharBuffer[S.p + 16] == 'M'
+							&& S.CharBuffer[S.p + 17] == 'E'
+							&& S.CharBuffer[S.p + 18] == 'N'
+							&& S.CharBuffer[S.p + 19] == 'T'
 							&& S.___sbXml_IsSingular(20))
 					{
 						S.p += 20;
@@ -108,32 +108,32 @@ using (XmlStreamScanner S = new XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", f
 								S.___sbXml_Reserve(22);
 
 								if (!(
-										S[S.p + 0] == '<'
-										&& S[S.p + 1] == '/'
-										&& S[S.p + 2] == 'S'
-										&& S[S.p + 3] == 'H'
-										&& S[S.p + 4] == 'O'
-										&& S[S.p + 5] == 'R'
-										&& S[S.p + 6] == 'T'
-										&& S[S.p + 7] == '-'
-										&& S[S.p + 8] == 'N'
-										&& S[S.p + 9] == 'A'
-										&& S[S.p + 10] == 'M'
-										&& S[S.p + 11] == 'E'
-										&& S[S.p + 12] == '-'
-										&& S[S.p + 13] == 'F'
-										&& S[S.p + 14] == 'R'
-										&& S[S.p + 15] == 'A'
-										&& S[S.p + 16] == 'G'
-										&& S[S.p + 17] == 'M'
-										&& S[S.p + 18] == 'E'
-										&& S[S.p + 19] == 'N'
-										&& S[S.p + 20] == 'T'))
+										S.CharBuffer[S.p + 0] == '<'
+										&& S.CharBuffer[S.p + 1] == '/'
+										&& S.CharBuffer[S.p + 2] == 'S'
+										&& S.CharBuffer[S.p + 3] == 'H'
+										&& S.CharBuffer[S.p + 4] == 'O'
+										&& S.CharBuffer[S.p + 5] == 'R'
+										&& S.CharBuffer[S.p + 6] == 'T'
+										&& S.CharBuffer[S.p + 7] == '-'
+										&& S.CharBuffer[S.p + 8] == 'N'
+										&& S.CharBuffer[S.p + 9] == 'A'
+										&& S.CharBuffer[S.p + 10] == 'M'
+										&& S.CharBuffer[S.p + 11] == 'E'
+										&& S.CharBuffer[S.p + 12] == '-'
+										&& S.CharBuffer[S.p + 13] == 'F'
+										&& S.CharBuffer[S.p + 14] == 'R'
+										&& S.CharBuffer[S.p + 15] == 'A'
+										&& S.CharBuffer[S.p + 16] == 'G'
+										&& S.CharBuffer[S.p + 17] == 'M'
+										&& S.CharBuffer[S.p + 18] == 'E'
+										&& S.CharBuffer[S.p + 19] == 'N'
+										&& S.CharBuffer[S.p + 20] == 'T'))
 									S.___sbXml_Expected("SHORT-NAME-FRAGMENT");
 
 								S.p += 21;
 
-								if (S[S.p + 0] == '>')
+								if (S.CharBuffer[S.p + 0] == '>')
 									S.p += 1;
 								else
 									S.___sbXml_ScanPastEndTag();
@@ -299,11 +299,11 @@ using (XmlStreamScanner S = new XmlStreamScanner(sXml,
 
 				S.sAttribute = "DEST";
 				if (
-						S[S.p + 0] == 'D'
-						&& S[S.p + 1] == 'E'
-						&& S[S.p + 2] == 'S'
-						&& S[S.p + 3] == 'T'
-						&& S[S.p + 4] == '=')
+						S.CharBuffer[S.p + 0] == 'D'
+						&& S.CharBuffer[S.p + 1] == 'E'
+						&& S.CharBuffer[S.p + 2] == 'S'
+						&& S.CharBuffer[S.p + 3] == 'T'
+						&& S.CharBuffer[S.p + 4] == '=')
 				{
 					S.p += 5;
 					if (_m_DEST) throw new XmlScanException(
@@ -316,8 +316,8 @@ using (XmlStreamScanner S = new XmlStreamScanner(sXml,
 
 				S.sAttribute = "S";
 				if (
-						S[S.p + 0] == 'S'
-						&& S[S.p + 1] == '=')
+						S.CharBuffer[S.p + 0] == 'S'
+						&& S.CharBuffer[S.p + 1] == '=')
 				{
 					S.p += 2;
 					if (_m_S) throw new XmlScanException(
@@ -329,8 +329,8 @@ using (XmlStreamScanner S = new XmlStreamScanner(sXml,
 
 				S.sAttribute = "T";
 				if (
-						S[S.p + 0] == 'T'
-						&& S[S.p + 1] == '=')
+						S.CharBuffer[S.p + 0] == 'T'
+						&& S.CharBuffer[S.p + 1] == '=')
 				{
 					S.p += 2;
 					if (_m_T) throw new XmlScanException(
@@ -342,11 +342,11 @@ using (XmlStreamScanner S = new XmlStreamScanner(sXml,
 
 				S.sAttribute = "BASE";
 				if (
-						S[S.p + 0] == 'B'
-						&& S[S.p + 1] == 'A'
-						&& S[S.p + 2] == 'S'
-						&& S[S.p + 3] == 'E'
-						&& S[S.p + 4] == '=')
+						S.CharBuffer[S.p + 0] == 'B'
+						&& S.CharBuffer[S.p + 1] == 'A'
+						&& S.CharBuffer[S.p + 2] == 'S'
+						&& S.CharBuffer[S.p + 3] == 'E'
+						&& S.CharBuffer[S.p + 4] == '=')
 				{
 					S.p += 5;
 					if (_m_BASE) throw new XmlScanException(
@@ -358,22 +358,22 @@ using (XmlStreamScanner S = new XmlStreamScanner(sXml,
 
 				S.sAttribute = "BLUEPRINT-VALUE";
 				if (
-						S[S.p + 0] == 'B'
-						&& S[S.p + 1] == 'L'
-						&& S[S.p + 2] == 'U'
-						&& S[S.p + 3] == 'E'
-						&& S[S.p + 4] == 'P'
-						&& S[S.p + 5] == 'R'
-						&& S[S.p + 6] == 'I'
-						&& S[S.p + 7] == 'N'
-						&& S[S.p + 8] == 'T'
-						&& S[S.p + 9] == '-'
-						&& S[S.p + 10] == 'V'
-						&& S[S.p + 11] == 'A'
-						&& S[S.p + 12] == 'L'
-						&& S[S.p + 13] == 'U'
-						&& S[S.p + 14] == 'E'
-						&& S[S.p + 15] == '=')
+						S.CharBuffer[S.p + 0] == 'B'
+						&& S.CharBuffer[S.p + 1] == 'L'
+						&& S.CharBuffer[S.p + 2] == 'U'
+						&& S.CharBuffer[S.p + 3] == 'E'
+						&& S.CharBuffer[S.p + 4] == 'P'
+						&& S.CharBuffer[S.p + 5] == 'R'
+						&& S.CharBuffer[S.p + 6] == 'I'
+						&& S.CharBuffer[S.p + 7] == 'N'
+						&& S.CharBuffer[S.p + 8] == 'T'
+						&& S.CharBuffer[S.p + 9] == '-'
+						&& S.CharBuffer[S.p + 10] == 'V'
+						&& S.CharBuffer[S.p + 11] == 'A'
+						&& S.CharBuffer[S.p + 12] == 'L'
+						&& S.CharBuffer[S.p + 13] == 'U'
+						&& S.CharBuffer[S.p + 14] == 'E'
+						&& S.CharBuffer[S.p + 15] == '=')
 				{
 					S.p += 16;
 					if (_m_BLUEPRINT_VALUE) throw new XmlScanException(
@@ -385,12 +385,12 @@ using (XmlStreamScanner S = new XmlStreamScanner(sXml,
 
 				S.sAttribute = "INDEX";
 				if (
-						S[S.p + 0] == 'I'
-						&& S[S.p + 1] == 'N'
-						&& S[S.p + 2] == 'D'
-						&& S[S.p + 3] == 'E'
-						&& S[S.p + 4] == 'X'
-						&& S[S.p + 5] == '=')
+						S.CharBuffer[S.p + 0] == 'I'
+						&& S.CharBuffer[S.p + 1] == 'N'
+						&& S.CharBuffer[S.p + 2] == 'D'
+						&& S.CharBuffer[S.p + 3] == 'E'
+						&& S.CharBuffer[S.p + 4] == 'X'
+						&& S.CharBuffer[S.p + 5] == '=')
 				{
 					S.p += 6;
 					if (_m_INDEX) throw new XmlScanException(
@@ -401,9 +401,9 @@ using (XmlStreamScanner S = new XmlStreamScanner(sXml,
 				}
 
 				if (
-						S[S.p + 0] == '>'
-						|| S[S.p + 0] == '/'
-								&& S[S.p + 1] == '>')
+						S.CharBuffer[S.p + 0] == '>'
+						|| S.CharBuffer[S.p + 0] == '/'
+								&& S.CharBuffer[S.p + 1] == '>')
 				{
 					break;
 				}
@@ -418,7 +418,7 @@ using (XmlStreamScanner S = new XmlStreamScanner(sXml,
 						Error.MISSING_ATTRIBUTE, "J-1939-SHARED-ADDRESS-CLUSTERPARTICIPATING-J-1939-CLUSTER-REFSPARTICIPATING-J-1939-CLUSTER-REF", S.sTag);
 
 			bScanEndTag = true;
-			if (S[S.p + 0] == '>')
+			if (S.CharBuffer[S.p + 0] == '>')
 				S.p += 1;
 			else
 				bScanEndTag = S.___sbXml_ScanOptionalEmptyTag();
@@ -497,7 +497,7 @@ using (XmlStreamScanner S = new XmlStreamScanner(sXml,
 					new J_1939_SHARED_ADDRESS_CLUSTERPARTICIPATING_J_1939_CLUSTER_REFS();
 
 			bScanEndTag = true;
-			if (S[S.p + 0] == '>')
+			if (S.CharBuffer[S.p + 0] == '>')
 				S.p += 1;
 			else
 				bScanEndTag = S.___sbXml_ScanEndTag();
@@ -512,39 +512,39 @@ using (XmlStreamScanner S = new XmlStreamScanner(sXml,
 					S.___sbXml_Reserve(34);
 
 					if (
-							S[S.p + 0] == '<'
-							&& S[S.p + 1] == 'P'
-							&& S[S.p + 2] == 'A'
-							&& S[S.p + 3] == 'R'
-							&& S[S.p + 4] == 'T'
-							&& S[S.p + 5] == 'I'
-							&& S[S.p + 6] == 'C'
-							&& S[S.p + 7] == 'I'
-							&& S[S.p + 8] == 'P'
-							&& S[S.p + 9] == 'A'
-							&& S[S.p + 10] == 'T'
-							&& S[S.p + 11] == 'I'
-							&& S[S.p + 12] == 'N'
-							&& S[S.p + 13] == 'G'
-							&& S[S.p + 14] == '-'
-							&& S[S.p + 15] == 'J'
-							&& S[S.p + 16] == '-'
-							&& S[S.p + 17] == '1'
-							&& S[S.p + 18] == '9'
-							&& S[S.p + 19] == '3'
-							&& S[S.p + 20] == '9'
-							&& S[S.p + 21] == '-'
-							&& S[S.p + 22] == 'C'
-							&& S[S.p + 23] == 'L'
-							&& S[S.p + 24] == 'U'
-							&& S[S.p + 25] == 'S'
-							&& S[S.p + 26] == 'T'
-							&& S[S.p + 27] == 'E'
-							&& S[S.p + 28] == 'R'
-							&& S[S.p + 29] == '-'
-							&& S[S.p + 30] == 'R'
-							&& S[S.p + 31] == 'E'
-							&& S[S.p + 32] == 'F'
+							S.CharBuffer[S.p + 0] == '<'
+							&& S.CharBuffer[S.p + 1] == 'P'
+							&& S.CharBuffer[S.p + 2] == 'A'
+							&& S.CharBuffer[S.p + 3] == 'R'
+							&& S.CharBuffer[S.p + 4] == 'T'
+							&& S.CharBuffer[S.p + 5] == 'I'
+							&& S.CharBuffer[S.p + 6] == 'C'
+							&& S.CharBuffer[S.p + 7] == 'I'
+							&& S.CharBuffer[S.p + 8] == 'P'
+							&& S.CharBuffer[S.p + 9] == 'A'
+							&& S.CharBuffer[S.p + 10] == 'T'
+							&& S.CharBuffer[S.p + 11] == 'I'
+							&& S.CharBuffer[S.p + 12] == 'N'
+							&& S.CharBuffer[S.p + 13] == 'G'
+							&& S.CharBuffer[S.p + 14] == '-'
+							&& S.CharBuffer[S.p + 15] == 'J'
+							&& S.CharBuffer[S.p + 16] == '-'
+							&& S.CharBuffer[S.p + 17] == '1'
+							&& S.CharBuffer[S.p + 18] == '9'
+							&& S.CharBuffer[S.p + 19] == '3'
+							&& S.CharBuffer[S.p + 20] == '9'
+							&& S.CharBuffer[S.p + 21] == '-'
+							&& S.CharBuffer[S.p + 22] == 'C'
+							&& S.CharBuffer[S.p + 23] == 'L'
+							&& S.CharBuffer[S.p + 24] == 'U'
+							&& S.CharBuffer[S.p + 25] == 'S'
+							&& S.CharBuffer[S.p + 26] == 'T'
+							&& S.CharBuffer[S.p + 27] == 'E'
+							&& S.CharBuffer[S.p + 28] == 'R'
+							&& S.CharBuffer[S.p + 29] == '-'
+							&& S.CharBuffer[S.p + 30] == 'R'
+							&& S.CharBuffer[S.p + 31] == 'E'
+							&& S.CharBuffer[S.p + 32] == 'F'
 							&& S.___sbXml_IsSingular(33))
 					{
 						S.p += 33;
@@ -558,45 +558,45 @@ using (XmlStreamScanner S = new XmlStreamScanner(sXml,
 								S.___sbXml_Reserve(35);
 
 								if (!(
-										S[S.p + 0] == '<'
-										&& S[S.p + 1] == '/'
-										&& S[S.p + 2] == 'P'
-										&& S[S.p + 3] == 'A'
-										&& S[S.p + 4] == 'R'
-										&& S[S.p + 5] == 'T'
-										&& S[S.p + 6] == 'I'
-										&& S[S.p + 7] == 'C'
-										&& S[S.p + 8] == 'I'
-										&& S[S.p + 9] == 'P'
-										&& S[S.p + 10] == 'A'
-										&& S[S.p + 11] == 'T'
-										&& S[S.p + 12] == 'I'
-										&& S[S.p + 13] == 'N'
-										&& S[S.p + 14] == 'G'
-										&& S[S.p + 15] == '-'
-										&& S[S.p + 16] == 'J'
-										&& S[S.p + 17] == '-'
-										&& S[S.p + 18] == '1'
-										&& S[S.p + 19] == '9'
-										&& S[S.p + 20] == '3'
-										&& S[S.p + 21] == '9'
-										&& S[S.p + 22] == '-'
-										&& S[S.p + 23] == 'C'
-										&& S[S.p + 24] == 'L'
-										&& S[S.p + 25] == 'U'
-										&& S[S.p + 26] == 'S'
-										&& S[S.p + 27] == 'T'
-										&& S[S.p + 28] == 'E'
-										&& S[S.p + 29] == 'R'
-										&& S[S.p + 30] == '-'
-										&& S[S.p + 31] == 'R'
-										&& S[S.p + 32] == 'E'
-										&& S[S.p + 33] == 'F'))
+										S.CharBuffer[S.p + 0] == '<'
+										&& S.CharBuffer[S.p + 1] == '/'
+										&& S.CharBuffer[S.p + 2] == 'P'
+										&& S.CharBuffer[S.p + 3] == 'A'
+										&& S.CharBuffer[S.p + 4] == 'R'
+										&& S.CharBuffer[S.p + 5] == 'T'
+										&& S.CharBuffer[S.p + 6] == 'I'
+										&& S.CharBuffer[S.p + 7] == 'C'
+										&& S.CharBuffer[S.p + 8] == 'I'
+										&& S.CharBuffer[S.p + 9] == 'P'
+										&& S.CharBuffer[S.p + 10] == 'A'
+										&& S.CharBuffer[S.p + 11] == 'T'
+										&& S.CharBuffer[S.p + 12] == 'I'
+										&& S.CharBuffer[S.p + 13] == 'N'
+										&& S.CharBuffer[S.p + 14] == 'G'
+										&& S.CharBuffer[S.p + 15] == '-'
+										&& S.CharBuffer[S.p + 16] == 'J'
+										&& S.CharBuffer[S.p + 17] == '-'
+										&& S.CharBuffer[S.p + 18] == '1'
+										&& S.CharBuffer[S.p + 19] == '9'
+										&& S.CharBuffer[S.p + 20] == '3'
+										&& S.CharBuffer[S.p + 21] == '9'
+										&& S.CharBuffer[S.p + 22] == '-'
+										&& S.CharBuffer[S.p + 23] == 'C'
+										&& S.CharBuffer[S.p + 24] == 'L'
+										&& S.CharBuffer[S.p + 25] == 'U'
+										&& S.CharBuffer[S.p + 26] == 'S'
+										&& S.CharBuffer[S.p + 27] == 'T'
+										&& S.CharBuffer[S.p + 28] == 'E'
+										&& S.CharBuffer[S.p + 29] == 'R'
+										&& S.CharBuffer[S.p + 30] == '-'
+										&& S.CharBuffer[S.p + 31] == 'R'
+										&& S.CharBuffer[S.p + 32] == 'E'
+										&& S.CharBuffer[S.p + 33] == 'F'))
 									S.___sbXml_Expected("PARTICIPATING-J-1939-CLUSTER-REF");
 
 								S.p += 34;
 
-								if (S[S.p + 0] == '>')
+								if (S.CharBuffer[S.p + 0] == '>')
 									S.p += 1;
 								else
 									S.___sbXml_ScanPastEndTag();

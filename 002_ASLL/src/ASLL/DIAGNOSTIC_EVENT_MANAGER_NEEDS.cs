@@ -164,7 +164,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static DIAGNOSTIC_EVENT_MANAGER_NEEDS FromXml(XmlScanner s, out bool bScanEndTag)
+        internal unsafe static DIAGNOSTIC_EVENT_MANAGER_NEEDS FromXml(XmlScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_EVENT_MANAGER_NEEDS o = new DIAGNOSTIC_EVENT_MANAGER_NEEDS();
 
@@ -178,7 +178,7 @@ namespace ValreRex.ASLL
                 s.SkipWhiteSpace();
                 s.EnsureAvailable(5);
                 s.NameOfScannedProperty = "S";
-                if (s[0] == 'S' && s[1] == '=')
+                if (s.At[0] == 'S' && s.At[1] == '=')
                 {
                     s.TakeCharCount(2);
                     if (hasS) { throw new XmlScanException(Error.PropertyAssignmentInvalid, s.NameOfScannedProperty, s.Info); }
@@ -187,7 +187,7 @@ namespace ValreRex.ASLL
                     continue;
                 }
                 s.NameOfScannedProperty = "T";
-                if (s[0] == 'T' && s[1] == '=')
+                if (s.At[0] == 'T' && s.At[1] == '=')
                 {
                     s.TakeCharCount(2);
                     if (hasT) { throw new XmlScanException(Error.PropertyAssignmentInvalid, s.NameOfScannedProperty, s.Info); }
@@ -196,7 +196,7 @@ namespace ValreRex.ASLL
                     continue;
                 }
                 s.NameOfScannedProperty = "UUID";
-                if (s[0] == 'U' && s[1] == 'U' && s[2] == 'I' && s[3] == 'D' && s[4] == '=')
+                if (s.At[0] == 'U' && s.At[1] == 'U' && s.At[2] == 'I' && s.At[3] == 'D' && s.At[4] == '=')
                 {
                     s.TakeCharCount(5);
                     if (hasUUID) { throw new XmlScanException(Error.PropertyAssignmentInvalid, s.NameOfScannedProperty, s.Info); }
@@ -205,8 +205,8 @@ namespace ValreRex.ASLL
                     continue;
                 }
 
-                if (s[0] == '>' ||
-                   (s[0] == '/' && s[1] == '>'))
+                if (s.At[0] == '>' ||
+                   (s.At[0] == '/' && s.At[1] == '>'))
                 {
                     break;
                 }
@@ -217,7 +217,7 @@ namespace ValreRex.ASLL
 
             // EndTag
             bScanEndTag = true;
-            if (s[0] == '>')
+            if (s.At[0] == '>')
             {
                 s.TakeCharCount(1);
             }
@@ -233,7 +233,7 @@ namespace ValreRex.ASLL
                 s.PathEntryAdd("SHORT-NAME");
                 s.EnsureAvailable(12);
 
-                if (s[0] == '<' && s[1] == 'S' && s[2] == 'H' && s[3] == 'O' && s[4] == 'R' && s[5] == 'T' && s[6] == '-' && s[7] == 'N' && s[8] == 'A' && s[9] == 'M' && s[10] == 'E' && s.IsEndOfTagName(11 ))
+                if (s.At[0] == '<' && s.At[1] == 'S' && s.At[2] == 'H' && s.At[3] == 'O' && s.At[4] == 'R' && s.At[5] == 'T' && s.At[6] == '-' && s.At[7] == 'N' && s.At[8] == 'A' && s.At[9] == 'M' && s.At[10] == 'E' && s.IsEndOfTagName(11 ))
                 {
                      s.TakeCharCount(11);
                      bool bScan;
@@ -241,10 +241,10 @@ namespace ValreRex.ASLL
                     if(bScan)
                     { 
                         s.EnsureAvailable(13);
-                        if (s[0] != '<' || s[1] != '/' || s[2] != 'S' || s[3] != 'H' || s[4] != 'O' || s[5] != 'R' || s[6] != 'T' || s[7] != '-' || s[8] != 'N' || s[9] != 'A' || s[10] != 'M' || s[11] != 'E')
+                        if (s.At[0] != '<' || s.At[1] != '/' || s.At[2] != 'S' || s.At[3] != 'H' || s.At[4] != 'O' || s.At[5] != 'R' || s.At[6] != 'T' || s.At[7] != '-' || s.At[8] != 'N' || s.At[9] != 'A' || s.At[10] != 'M' || s.At[11] != 'E')
                         { s.ThrowExceptionForInvalidEndTag("SHORT-NAME"); }
                         s.TakeCharCount(12);
-                        if (s[0] == '>') { s.TakeCharCount(1); }
+                        if (s.At[0] == '>') { s.TakeCharCount(1); }
                         else { s.ScanErrorEndTagNotClosed(); }
                     } 
                 }
@@ -257,7 +257,7 @@ namespace ValreRex.ASLL
                 s.PathEntryAdd("SHORT-NAME-FRAGMENTS");
                 s.EnsureAvailable(22);
 
-                if (s[0] == '<' && s[1] == 'S' && s[2] == 'H' && s[3] == 'O' && s[4] == 'R' && s[5] == 'T' && s[6] == '-' && s[7] == 'N' && s[8] == 'A' && s[9] == 'M' && s[10] == 'E' && s[11] == '-' && s[12] == 'F' && s[13] == 'R' && s[14] == 'A' && s[15] == 'G' && s[16] == 'M' && s[17] == 'E' && s[18] == 'N' && s[19] == 'T' && s[20] == 'S' && s.IsEndOfTagName(21 ))
+                if (s.At[0] == '<' && s.At[1] == 'S' && s.At[2] == 'H' && s.At[3] == 'O' && s.At[4] == 'R' && s.At[5] == 'T' && s.At[6] == '-' && s.At[7] == 'N' && s.At[8] == 'A' && s.At[9] == 'M' && s.At[10] == 'E' && s.At[11] == '-' && s.At[12] == 'F' && s.At[13] == 'R' && s.At[14] == 'A' && s.At[15] == 'G' && s.At[16] == 'M' && s.At[17] == 'E' && s.At[18] == 'N' && s.At[19] == 'T' && s.At[20] == 'S' && s.IsEndOfTagName(21 ))
                 {
                      s.TakeCharCount(21);
                      bool bScan;
@@ -265,10 +265,10 @@ namespace ValreRex.ASLL
                     if(bScan)
                     { 
                         s.EnsureAvailable(23);
-                        if (s[0] != '<' || s[1] != '/' || s[2] != 'S' || s[3] != 'H' || s[4] != 'O' || s[5] != 'R' || s[6] != 'T' || s[7] != '-' || s[8] != 'N' || s[9] != 'A' || s[10] != 'M' || s[11] != 'E' || s[12] != '-' || s[13] != 'F' || s[14] != 'R' || s[15] != 'A' || s[16] != 'G' || s[17] != 'M' || s[18] != 'E' || s[19] != 'N' || s[20] != 'T' || s[21] != 'S')
+                        if (s.At[0] != '<' || s.At[1] != '/' || s.At[2] != 'S' || s.At[3] != 'H' || s.At[4] != 'O' || s.At[5] != 'R' || s.At[6] != 'T' || s.At[7] != '-' || s.At[8] != 'N' || s.At[9] != 'A' || s.At[10] != 'M' || s.At[11] != 'E' || s.At[12] != '-' || s.At[13] != 'F' || s.At[14] != 'R' || s.At[15] != 'A' || s.At[16] != 'G' || s.At[17] != 'M' || s.At[18] != 'E' || s.At[19] != 'N' || s.At[20] != 'T' || s.At[21] != 'S')
                         { s.ThrowExceptionForInvalidEndTag("SHORT-NAME-FRAGMENTS"); }
                         s.TakeCharCount(22);
-                        if (s[0] == '>') { s.TakeCharCount(1); }
+                        if (s.At[0] == '>') { s.TakeCharCount(1); }
                         else { s.ScanErrorEndTagNotClosed(); }
                     } 
                 }
@@ -277,7 +277,7 @@ namespace ValreRex.ASLL
                 s.PathEntryAdd("LONG-NAME");
                 s.EnsureAvailable(11);
 
-                if (s[0] == '<' && s[1] == 'L' && s[2] == 'O' && s[3] == 'N' && s[4] == 'G' && s[5] == '-' && s[6] == 'N' && s[7] == 'A' && s[8] == 'M' && s[9] == 'E' && s.IsEndOfTagName(10 ))
+                if (s.At[0] == '<' && s.At[1] == 'L' && s.At[2] == 'O' && s.At[3] == 'N' && s.At[4] == 'G' && s.At[5] == '-' && s.At[6] == 'N' && s.At[7] == 'A' && s.At[8] == 'M' && s.At[9] == 'E' && s.IsEndOfTagName(10 ))
                 {
                      s.TakeCharCount(10);
                      bool bScan;
@@ -285,10 +285,10 @@ namespace ValreRex.ASLL
                     if(bScan)
                     { 
                         s.EnsureAvailable(12);
-                        if (s[0] != '<' || s[1] != '/' || s[2] != 'L' || s[3] != 'O' || s[4] != 'N' || s[5] != 'G' || s[6] != '-' || s[7] != 'N' || s[8] != 'A' || s[9] != 'M' || s[10] != 'E')
+                        if (s.At[0] != '<' || s.At[1] != '/' || s.At[2] != 'L' || s.At[3] != 'O' || s.At[4] != 'N' || s.At[5] != 'G' || s.At[6] != '-' || s.At[7] != 'N' || s.At[8] != 'A' || s.At[9] != 'M' || s.At[10] != 'E')
                         { s.ThrowExceptionForInvalidEndTag("LONG-NAME"); }
                         s.TakeCharCount(11);
-                        if (s[0] == '>') { s.TakeCharCount(1); }
+                        if (s.At[0] == '>') { s.TakeCharCount(1); }
                         else { s.ScanErrorEndTagNotClosed(); }
                     } 
                 }
@@ -297,7 +297,7 @@ namespace ValreRex.ASLL
                 s.PathEntryAdd("DESC");
                 s.EnsureAvailable(6);
 
-                if (s[0] == '<' && s[1] == 'D' && s[2] == 'E' && s[3] == 'S' && s[4] == 'C' && s.IsEndOfTagName(5 ))
+                if (s.At[0] == '<' && s.At[1] == 'D' && s.At[2] == 'E' && s.At[3] == 'S' && s.At[4] == 'C' && s.IsEndOfTagName(5 ))
                 {
                      s.TakeCharCount(5);
                      bool bScan;
@@ -305,10 +305,10 @@ namespace ValreRex.ASLL
                     if(bScan)
                     { 
                         s.EnsureAvailable(7);
-                        if (s[0] != '<' || s[1] != '/' || s[2] != 'D' || s[3] != 'E' || s[4] != 'S' || s[5] != 'C')
+                        if (s.At[0] != '<' || s.At[1] != '/' || s.At[2] != 'D' || s.At[3] != 'E' || s.At[4] != 'S' || s.At[5] != 'C')
                         { s.ThrowExceptionForInvalidEndTag("DESC"); }
                         s.TakeCharCount(6);
-                        if (s[0] == '>') { s.TakeCharCount(1); }
+                        if (s.At[0] == '>') { s.TakeCharCount(1); }
                         else { s.ScanErrorEndTagNotClosed(); }
                     } 
                 }
@@ -317,7 +317,7 @@ namespace ValreRex.ASLL
                 s.PathEntryAdd("CATEGORY");
                 s.EnsureAvailable(10);
 
-                if (s[0] == '<' && s[1] == 'C' && s[2] == 'A' && s[3] == 'T' && s[4] == 'E' && s[5] == 'G' && s[6] == 'O' && s[7] == 'R' && s[8] == 'Y' && s.IsEndOfTagName(9 ))
+                if (s.At[0] == '<' && s.At[1] == 'C' && s.At[2] == 'A' && s.At[3] == 'T' && s.At[4] == 'E' && s.At[5] == 'G' && s.At[6] == 'O' && s.At[7] == 'R' && s.At[8] == 'Y' && s.IsEndOfTagName(9 ))
                 {
                      s.TakeCharCount(9);
                      bool bScan;
@@ -325,10 +325,10 @@ namespace ValreRex.ASLL
                     if(bScan)
                     { 
                         s.EnsureAvailable(11);
-                        if (s[0] != '<' || s[1] != '/' || s[2] != 'C' || s[3] != 'A' || s[4] != 'T' || s[5] != 'E' || s[6] != 'G' || s[7] != 'O' || s[8] != 'R' || s[9] != 'Y')
+                        if (s.At[0] != '<' || s.At[1] != '/' || s.At[2] != 'C' || s.At[3] != 'A' || s.At[4] != 'T' || s.At[5] != 'E' || s.At[6] != 'G' || s.At[7] != 'O' || s.At[8] != 'R' || s.At[9] != 'Y')
                         { s.ThrowExceptionForInvalidEndTag("CATEGORY"); }
                         s.TakeCharCount(10);
-                        if (s[0] == '>') { s.TakeCharCount(1); }
+                        if (s.At[0] == '>') { s.TakeCharCount(1); }
                         else { s.ScanErrorEndTagNotClosed(); }
                     } 
                 }
@@ -337,7 +337,7 @@ namespace ValreRex.ASLL
                 s.PathEntryAdd("ADMIN-DATA");
                 s.EnsureAvailable(12);
 
-                if (s[0] == '<' && s[1] == 'A' && s[2] == 'D' && s[3] == 'M' && s[4] == 'I' && s[5] == 'N' && s[6] == '-' && s[7] == 'D' && s[8] == 'A' && s[9] == 'T' && s[10] == 'A' && s.IsEndOfTagName(11 ))
+                if (s.At[0] == '<' && s.At[1] == 'A' && s.At[2] == 'D' && s.At[3] == 'M' && s.At[4] == 'I' && s.At[5] == 'N' && s.At[6] == '-' && s.At[7] == 'D' && s.At[8] == 'A' && s.At[9] == 'T' && s.At[10] == 'A' && s.IsEndOfTagName(11 ))
                 {
                      s.TakeCharCount(11);
                      bool bScan;
@@ -345,10 +345,10 @@ namespace ValreRex.ASLL
                     if(bScan)
                     { 
                         s.EnsureAvailable(13);
-                        if (s[0] != '<' || s[1] != '/' || s[2] != 'A' || s[3] != 'D' || s[4] != 'M' || s[5] != 'I' || s[6] != 'N' || s[7] != '-' || s[8] != 'D' || s[9] != 'A' || s[10] != 'T' || s[11] != 'A')
+                        if (s.At[0] != '<' || s.At[1] != '/' || s.At[2] != 'A' || s.At[3] != 'D' || s.At[4] != 'M' || s.At[5] != 'I' || s.At[6] != 'N' || s.At[7] != '-' || s.At[8] != 'D' || s.At[9] != 'A' || s.At[10] != 'T' || s.At[11] != 'A')
                         { s.ThrowExceptionForInvalidEndTag("ADMIN-DATA"); }
                         s.TakeCharCount(12);
-                        if (s[0] == '>') { s.TakeCharCount(1); }
+                        if (s.At[0] == '>') { s.TakeCharCount(1); }
                         else { s.ScanErrorEndTagNotClosed(); }
                     } 
                 }
@@ -357,7 +357,7 @@ namespace ValreRex.ASLL
                 s.PathEntryAdd("INTRODUCTION");
                 s.EnsureAvailable(14);
 
-                if (s[0] == '<' && s[1] == 'I' && s[2] == 'N' && s[3] == 'T' && s[4] == 'R' && s[5] == 'O' && s[6] == 'D' && s[7] == 'U' && s[8] == 'C' && s[9] == 'T' && s[10] == 'I' && s[11] == 'O' && s[12] == 'N' && s.IsEndOfTagName(13 ))
+                if (s.At[0] == '<' && s.At[1] == 'I' && s.At[2] == 'N' && s.At[3] == 'T' && s.At[4] == 'R' && s.At[5] == 'O' && s.At[6] == 'D' && s.At[7] == 'U' && s.At[8] == 'C' && s.At[9] == 'T' && s.At[10] == 'I' && s.At[11] == 'O' && s.At[12] == 'N' && s.IsEndOfTagName(13 ))
                 {
                      s.TakeCharCount(13);
                      bool bScan;
@@ -365,10 +365,10 @@ namespace ValreRex.ASLL
                     if(bScan)
                     { 
                         s.EnsureAvailable(15);
-                        if (s[0] != '<' || s[1] != '/' || s[2] != 'I' || s[3] != 'N' || s[4] != 'T' || s[5] != 'R' || s[6] != 'O' || s[7] != 'D' || s[8] != 'U' || s[9] != 'C' || s[10] != 'T' || s[11] != 'I' || s[12] != 'O' || s[13] != 'N')
+                        if (s.At[0] != '<' || s.At[1] != '/' || s.At[2] != 'I' || s.At[3] != 'N' || s.At[4] != 'T' || s.At[5] != 'R' || s.At[6] != 'O' || s.At[7] != 'D' || s.At[8] != 'U' || s.At[9] != 'C' || s.At[10] != 'T' || s.At[11] != 'I' || s.At[12] != 'O' || s.At[13] != 'N')
                         { s.ThrowExceptionForInvalidEndTag("INTRODUCTION"); }
                         s.TakeCharCount(14);
-                        if (s[0] == '>') { s.TakeCharCount(1); }
+                        if (s.At[0] == '>') { s.TakeCharCount(1); }
                         else { s.ScanErrorEndTagNotClosed(); }
                     } 
                 }
@@ -377,7 +377,7 @@ namespace ValreRex.ASLL
                 s.PathEntryAdd("ANNOTATIONS");
                 s.EnsureAvailable(13);
 
-                if (s[0] == '<' && s[1] == 'A' && s[2] == 'N' && s[3] == 'N' && s[4] == 'O' && s[5] == 'T' && s[6] == 'A' && s[7] == 'T' && s[8] == 'I' && s[9] == 'O' && s[10] == 'N' && s[11] == 'S' && s.IsEndOfTagName(12 ))
+                if (s.At[0] == '<' && s.At[1] == 'A' && s.At[2] == 'N' && s.At[3] == 'N' && s.At[4] == 'O' && s.At[5] == 'T' && s.At[6] == 'A' && s.At[7] == 'T' && s.At[8] == 'I' && s.At[9] == 'O' && s.At[10] == 'N' && s.At[11] == 'S' && s.IsEndOfTagName(12 ))
                 {
                      s.TakeCharCount(12);
                      bool bScan;
@@ -385,10 +385,10 @@ namespace ValreRex.ASLL
                     if(bScan)
                     { 
                         s.EnsureAvailable(14);
-                        if (s[0] != '<' || s[1] != '/' || s[2] != 'A' || s[3] != 'N' || s[4] != 'N' || s[5] != 'O' || s[6] != 'T' || s[7] != 'A' || s[8] != 'T' || s[9] != 'I' || s[10] != 'O' || s[11] != 'N' || s[12] != 'S')
+                        if (s.At[0] != '<' || s.At[1] != '/' || s.At[2] != 'A' || s.At[3] != 'N' || s.At[4] != 'N' || s.At[5] != 'O' || s.At[6] != 'T' || s.At[7] != 'A' || s.At[8] != 'T' || s.At[9] != 'I' || s.At[10] != 'O' || s.At[11] != 'N' || s.At[12] != 'S')
                         { s.ThrowExceptionForInvalidEndTag("ANNOTATIONS"); }
                         s.TakeCharCount(13);
-                        if (s[0] == '>') { s.TakeCharCount(1); }
+                        if (s.At[0] == '>') { s.TakeCharCount(1); }
                         else { s.ScanErrorEndTagNotClosed(); }
                     } 
                 }
@@ -397,7 +397,7 @@ namespace ValreRex.ASLL
                 s.PathEntryAdd("AUDIENCES");
                 s.EnsureAvailable(11);
 
-                if (s[0] == '<' && s[1] == 'A' && s[2] == 'U' && s[3] == 'D' && s[4] == 'I' && s[5] == 'E' && s[6] == 'N' && s[7] == 'C' && s[8] == 'E' && s[9] == 'S' && s.IsEndOfTagName(10 ))
+                if (s.At[0] == '<' && s.At[1] == 'A' && s.At[2] == 'U' && s.At[3] == 'D' && s.At[4] == 'I' && s.At[5] == 'E' && s.At[6] == 'N' && s.At[7] == 'C' && s.At[8] == 'E' && s.At[9] == 'S' && s.IsEndOfTagName(10 ))
                 {
                      s.TakeCharCount(10);
                      bool bScan;
@@ -405,10 +405,10 @@ namespace ValreRex.ASLL
                     if(bScan)
                     { 
                         s.EnsureAvailable(12);
-                        if (s[0] != '<' || s[1] != '/' || s[2] != 'A' || s[3] != 'U' || s[4] != 'D' || s[5] != 'I' || s[6] != 'E' || s[7] != 'N' || s[8] != 'C' || s[9] != 'E' || s[10] != 'S')
+                        if (s.At[0] != '<' || s.At[1] != '/' || s.At[2] != 'A' || s.At[3] != 'U' || s.At[4] != 'D' || s.At[5] != 'I' || s.At[6] != 'E' || s.At[7] != 'N' || s.At[8] != 'C' || s.At[9] != 'E' || s.At[10] != 'S')
                         { s.ThrowExceptionForInvalidEndTag("AUDIENCES"); }
                         s.TakeCharCount(11);
-                        if (s[0] == '>') { s.TakeCharCount(1); }
+                        if (s.At[0] == '>') { s.TakeCharCount(1); }
                         else { s.ScanErrorEndTagNotClosed(); }
                     } 
                 }
@@ -417,7 +417,7 @@ namespace ValreRex.ASLL
                 s.PathEntryAdd("DIAG-REQUIREMENT");
                 s.EnsureAvailable(18);
 
-                if (s[0] == '<' && s[1] == 'D' && s[2] == 'I' && s[3] == 'A' && s[4] == 'G' && s[5] == '-' && s[6] == 'R' && s[7] == 'E' && s[8] == 'Q' && s[9] == 'U' && s[10] == 'I' && s[11] == 'R' && s[12] == 'E' && s[13] == 'M' && s[14] == 'E' && s[15] == 'N' && s[16] == 'T' && s.IsEndOfTagName(17 ))
+                if (s.At[0] == '<' && s.At[1] == 'D' && s.At[2] == 'I' && s.At[3] == 'A' && s.At[4] == 'G' && s.At[5] == '-' && s.At[6] == 'R' && s.At[7] == 'E' && s.At[8] == 'Q' && s.At[9] == 'U' && s.At[10] == 'I' && s.At[11] == 'R' && s.At[12] == 'E' && s.At[13] == 'M' && s.At[14] == 'E' && s.At[15] == 'N' && s.At[16] == 'T' && s.IsEndOfTagName(17 ))
                 {
                      s.TakeCharCount(17);
                      bool bScan;
@@ -425,10 +425,10 @@ namespace ValreRex.ASLL
                     if(bScan)
                     { 
                         s.EnsureAvailable(19);
-                        if (s[0] != '<' || s[1] != '/' || s[2] != 'D' || s[3] != 'I' || s[4] != 'A' || s[5] != 'G' || s[6] != '-' || s[7] != 'R' || s[8] != 'E' || s[9] != 'Q' || s[10] != 'U' || s[11] != 'I' || s[12] != 'R' || s[13] != 'E' || s[14] != 'M' || s[15] != 'E' || s[16] != 'N' || s[17] != 'T')
+                        if (s.At[0] != '<' || s.At[1] != '/' || s.At[2] != 'D' || s.At[3] != 'I' || s.At[4] != 'A' || s.At[5] != 'G' || s.At[6] != '-' || s.At[7] != 'R' || s.At[8] != 'E' || s.At[9] != 'Q' || s.At[10] != 'U' || s.At[11] != 'I' || s.At[12] != 'R' || s.At[13] != 'E' || s.At[14] != 'M' || s.At[15] != 'E' || s.At[16] != 'N' || s.At[17] != 'T')
                         { s.ThrowExceptionForInvalidEndTag("DIAG-REQUIREMENT"); }
                         s.TakeCharCount(18);
-                        if (s[0] == '>') { s.TakeCharCount(1); }
+                        if (s.At[0] == '>') { s.TakeCharCount(1); }
                         else { s.ScanErrorEndTagNotClosed(); }
                     } 
                 }
@@ -437,7 +437,7 @@ namespace ValreRex.ASLL
                 s.PathEntryAdd("SECURITY-ACCESS-LEVEL");
                 s.EnsureAvailable(23);
 
-                if (s[0] == '<' && s[1] == 'S' && s[2] == 'E' && s[3] == 'C' && s[4] == 'U' && s[5] == 'R' && s[6] == 'I' && s[7] == 'T' && s[8] == 'Y' && s[9] == '-' && s[10] == 'A' && s[11] == 'C' && s[12] == 'C' && s[13] == 'E' && s[14] == 'S' && s[15] == 'S' && s[16] == '-' && s[17] == 'L' && s[18] == 'E' && s[19] == 'V' && s[20] == 'E' && s[21] == 'L' && s.IsEndOfTagName(22 ))
+                if (s.At[0] == '<' && s.At[1] == 'S' && s.At[2] == 'E' && s.At[3] == 'C' && s.At[4] == 'U' && s.At[5] == 'R' && s.At[6] == 'I' && s.At[7] == 'T' && s.At[8] == 'Y' && s.At[9] == '-' && s.At[10] == 'A' && s.At[11] == 'C' && s.At[12] == 'C' && s.At[13] == 'E' && s.At[14] == 'S' && s.At[15] == 'S' && s.At[16] == '-' && s.At[17] == 'L' && s.At[18] == 'E' && s.At[19] == 'V' && s.At[20] == 'E' && s.At[21] == 'L' && s.IsEndOfTagName(22 ))
                 {
                      s.TakeCharCount(22);
                      bool bScan;
@@ -445,10 +445,10 @@ namespace ValreRex.ASLL
                     if(bScan)
                     { 
                         s.EnsureAvailable(24);
-                        if (s[0] != '<' || s[1] != '/' || s[2] != 'S' || s[3] != 'E' || s[4] != 'C' || s[5] != 'U' || s[6] != 'R' || s[7] != 'I' || s[8] != 'T' || s[9] != 'Y' || s[10] != '-' || s[11] != 'A' || s[12] != 'C' || s[13] != 'C' || s[14] != 'E' || s[15] != 'S' || s[16] != 'S' || s[17] != '-' || s[18] != 'L' || s[19] != 'E' || s[20] != 'V' || s[21] != 'E' || s[22] != 'L')
+                        if (s.At[0] != '<' || s.At[1] != '/' || s.At[2] != 'S' || s.At[3] != 'E' || s.At[4] != 'C' || s.At[5] != 'U' || s.At[6] != 'R' || s.At[7] != 'I' || s.At[8] != 'T' || s.At[9] != 'Y' || s.At[10] != '-' || s.At[11] != 'A' || s.At[12] != 'C' || s.At[13] != 'C' || s.At[14] != 'E' || s.At[15] != 'S' || s.At[16] != 'S' || s.At[17] != '-' || s.At[18] != 'L' || s.At[19] != 'E' || s.At[20] != 'V' || s.At[21] != 'E' || s.At[22] != 'L')
                         { s.ThrowExceptionForInvalidEndTag("SECURITY-ACCESS-LEVEL"); }
                         s.TakeCharCount(23);
-                        if (s[0] == '>') { s.TakeCharCount(1); }
+                        if (s.At[0] == '>') { s.TakeCharCount(1); }
                         else { s.ScanErrorEndTagNotClosed(); }
                     } 
                 }

@@ -123,7 +123,7 @@ namespace ValreRex.ASLL {
             using (XmlStreamScanner s=new XmlStreamScanner(sXml, "DIAGNOSTIC-EXTENDED-DATA-RECORD", false))
                 return Create(s, out bool bScanEndTag);
         }
-        internal static DIAGNOSTIC_EXTENDED_DATA_RECORD Create(XmlStreamScanner s, out bool bScanEndTag) {
+        internal unsafe static DIAGNOSTIC_EXTENDED_DATA_RECORD Create(XmlStreamScanner s, out bool bScanEndTag) {
             DIAGNOSTIC_EXTENDED_DATA_RECORD o=new DIAGNOSTIC_EXTENDED_DATA_RECORD();
             bool bS=false;
             bool bT=false;

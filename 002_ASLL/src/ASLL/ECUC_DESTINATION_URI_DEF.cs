@@ -127,7 +127,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static ECUC_DESTINATION_URI_DEF FromXmlInternal( XmlStreamScanner scanner, out bool bScanEndTag )
+        internal unsafe static ECUC_DESTINATION_URI_DEF FromXmlInternal( XmlStreamScanner scanner, out bool bScanEndTag )
         {
             ECUC_DESTINATION_URI_DEF obj = new ECUC_DESTINATION_URI_DEF();
 

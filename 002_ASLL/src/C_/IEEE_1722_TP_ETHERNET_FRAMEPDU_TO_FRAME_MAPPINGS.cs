@@ -48,7 +48,7 @@ namespace ValreRex.ASLL
                 return oPARENT;
             }
         }
-        internal static IEEE_1722_TP_ETHERNET_FRAMEPDU_TO_FRAME_MAPPINGS FromXml_private(ScanReadHelper s, out bool bScanEndTag) 
+        internal unsafe static IEEE_1722_TP_ETHERNET_FRAMEPDU_TO_FRAME_MAPPINGS FromXml_private(ScanReadHelper s, out bool bScanEndTag) 
         {
             IEEE_1722_TP_ETHERNET_FRAMEPDU_TO_FRAME_MAPPINGS oPARENT = new IEEE_1722_TP_ETHERNET_FRAMEPDU_TO_FRAME_MAPPINGS();
             bScanEndTag = true;

@@ -55,7 +55,7 @@ namespace ValreRex.ASLL
                 return ArmFromXml(scanner, out bool bScanEndTag);
         }
 
-        internal static ValreRex.ASLL.COUPLING_PORT_DETAILSETHERNET_PRIORITY_REGENERATIONS ArmFromXml(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
+        internal unsafe static ValreRex.ASLL.COUPLING_PORT_DETAILSETHERNET_PRIORITY_REGENERATIONS ArmFromXml(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
         {
             ValreRex.ASLL.COUPLING_PORT_DETAILSETHERNET_PRIORITY_REGENERATIONS spl = new ValreRex.ASLL.COUPLING_PORT_DETAILSETHERNET_PRIORITY_REGENERATIONS();
             bScanEndTag = true;

@@ -51,7 +51,7 @@ namespace ValreRex.ASLL {
         public static I_SIGNAL_I_PDU_REF_CONDITIONALI_SIGNAL_I_PDU_REF FromXml(string sXml) {
             ProtectionGuard.Check();
             using (XmlStreamScanner xmlScan = new XmlStreamScanner(sXml, @"I-SIGNAL-I-PDU-REF", false)) return FromXml(xmlScan,out _); }
-        internal static I_SIGNAL_I_PDU_REF_CONDITIONALI_SIGNAL_I_PDU_REF FromXml(XmlStreamScanner xmlScan,out bool bScanEndTag) {
+        internal unsafe static I_SIGNAL_I_PDU_REF_CONDITIONALI_SIGNAL_I_PDU_REF FromXml(XmlStreamScanner xmlScan,out bool bScanEndTag) {
             unchecked{
             I_SIGNAL_I_PDU_REF_CONDITIONALI_SIGNAL_I_PDU_REF objThis = new I_SIGNAL_I_PDU_REF_CONDITIONALI_SIGNAL_I_PDU_REF();
             bool bDEST = false;
@@ -152,7 +152,7 @@ namespace ValreRex.ASLL {
         public static I_SIGNAL_I_PDU_REF_CONDITIONAL FromXml(string sXml) {
             ProtectionGuard.Check();
             using (XmlStreamScanner xmlScan = new XmlStreamScanner(sXml, @"I-SIGNAL-I-PDU-REF-CONDITIONAL", false)) return FromXml(xmlScan,out _); }
-        internal static I_SIGNAL_I_PDU_REF_CONDITIONAL FromXml(XmlStreamScanner xmlScan,out bool bScanEndTag) {
+        internal unsafe static I_SIGNAL_I_PDU_REF_CONDITIONAL FromXml(XmlStreamScanner xmlScan,out bool bScanEndTag) {
             unchecked{
             I_SIGNAL_I_PDU_REF_CONDITIONAL objThis = new I_SIGNAL_I_PDU_REF_CONDITIONAL();
             bool bS = false;

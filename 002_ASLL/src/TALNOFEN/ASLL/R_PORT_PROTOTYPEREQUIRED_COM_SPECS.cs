@@ -95,7 +95,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static R_PORT_PROTOTYPEREQUIRED_COM_SPECS FromXml_(global::Native.XmlStreamScanner s, out bool bScanEndTag)
+        internal unsafe static R_PORT_PROTOTYPEREQUIRED_COM_SPECS FromXml_(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             R_PORT_PROTOTYPEREQUIRED_COM_SPECS xnode = new R_PORT_PROTOTYPEREQUIRED_COM_SPECS();
             bScanEndTag = true;

@@ -114,7 +114,7 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		internal static BSW_TIMING_EVENTSTARTS_ON_EVENT_REF Parse(XmlScanner xs, out bool bScanEndTag)
+		internal unsafe static BSW_TIMING_EVENTSTARTS_ON_EVENT_REF Parse(XmlScanner xs, out bool bScanEndTag)
 		{
 			BSW_TIMING_EVENTSTARTS_ON_EVENT_REF result = new BSW_TIMING_EVENTSTARTS_ON_EVENT_REF();
 			bool bInscan_0 = false;

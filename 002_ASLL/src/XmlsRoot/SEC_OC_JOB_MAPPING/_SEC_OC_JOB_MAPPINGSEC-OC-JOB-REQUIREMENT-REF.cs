@@ -113,7 +113,7 @@ namespace ValreRex.ASLL
 			}
 		}
 		
-		internal new static SEC_OC_JOB_MAPPINGSEC_OC_JOB_REQUIREMENT_REF __FromXml(HybridXmlScanner pScan, out bool bScanEndTag)
+		internal new unsafe static SEC_OC_JOB_MAPPINGSEC_OC_JOB_REQUIREMENT_REF __FromXml(HybridXmlScanner pScan, out bool bScanEndTag)
 		{
 			SEC_OC_JOB_MAPPINGSEC_OC_JOB_REQUIREMENT_REF item = new SEC_OC_JOB_MAPPINGSEC_OC_JOB_REQUIREMENT_REF();
 

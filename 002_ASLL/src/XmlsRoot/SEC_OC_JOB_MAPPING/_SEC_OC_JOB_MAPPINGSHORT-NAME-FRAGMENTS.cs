@@ -54,7 +54,7 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		internal static SEC_OC_JOB_MAPPINGSHORT_NAME_FRAGMENTS __FromXml(HybridXmlScanner pScan, out bool bScanEndTag)
+		internal unsafe static SEC_OC_JOB_MAPPINGSHORT_NAME_FRAGMENTS __FromXml(HybridXmlScanner pScan, out bool bScanEndTag)
 		{
 			SEC_OC_JOB_MAPPINGSHORT_NAME_FRAGMENTS item = new SEC_OC_JOB_MAPPINGSHORT_NAME_FRAGMENTS();
 			

@@ -111,7 +111,7 @@ public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTa
 			return FromXmlEx(px, out bScanEndTag);
 		}
 	}
-	internal static UDP_NM_NODENM_IF_ECU_REF FromXmlEx(XmlParser p, out bool bScanEndTag)
+	internal unsafe static UDP_NM_NODENM_IF_ECU_REF FromXmlEx(XmlParser p, out bool bScanEndTag)
 		{
 			UDP_NM_NODENM_IF_ECU_REF xItem = new UDP_NM_NODENM_IF_ECU_REF();
 
@@ -394,7 +394,7 @@ public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTa
 			return FromXmlEx(px, out bScanEndTag);
 		}
 	}
-	internal static UDP_NM_NODERX_NM_PDU_REFSRX_NM_PDU_REF FromXmlEx(XmlParser p, out bool bScanEndTag)
+	internal unsafe static UDP_NM_NODERX_NM_PDU_REFSRX_NM_PDU_REF FromXmlEx(XmlParser p, out bool bScanEndTag)
 		{
 			UDP_NM_NODERX_NM_PDU_REFSRX_NM_PDU_REF xItem = new UDP_NM_NODERX_NM_PDU_REFSRX_NM_PDU_REF();
 
