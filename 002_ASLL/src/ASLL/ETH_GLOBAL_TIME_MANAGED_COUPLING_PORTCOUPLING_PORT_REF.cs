@@ -116,9 +116,9 @@ namespace ValreRex.ASLL
         s.__n5e747b5623309ecb8547ce49();
         s.__n25847212264bcb4a2fbc2383(16);
         s.__n24ab43d3dfc57203cd8291af = "DEST";
-        if (((*(ushort*)((byte*)__n6045912dfca806d1449910ff.gch + ((s.__nfbf985a0b409cfd823ca7453 + 1) * 2)) == (ushort)69)
-          && ((*(long*)((byte*)__n6045912dfca806d1449910ff.gch + (s.__nfbf985a0b409cfd823ca7453 * 2)) - 23644254530502724L
-          | ((long)(ulong)(*(ushort*)((byte*)__n6045912dfca806d1449910ff.gch + ((s.__nfbf985a0b409cfd823ca7453 + 4) * 2)) - 61))) == 0L)))
+        if (((*(ushort*)((byte*)s.gch + ((s.__nfbf985a0b409cfd823ca7453 + 1) * 2)) == (ushort)69)
+          && ((*(long*)((byte*)s.gch + (s.__nfbf985a0b409cfd823ca7453 * 2)) - 23644254530502724L
+          | ((long)(ulong)(*(ushort*)((byte*)s.gch + ((s.__nfbf985a0b409cfd823ca7453 + 4) * 2)) - 61))) == 0L)))
         {
           s.__nfbf985a0b409cfd823ca7453 = (s.__nfbf985a0b409cfd823ca7453 + 5u);
           if (bDEST)
@@ -129,7 +129,7 @@ namespace ValreRex.ASLL
         else
         {
           s.__n24ab43d3dfc57203cd8291af = "S";
-          if ((*(uint*)((byte*)__n6045912dfca806d1449910ff.gch + (s.__nfbf985a0b409cfd823ca7453 * 2)) == 3997779u))
+          if ((*(uint*)((byte*)s.gch + (s.__nfbf985a0b409cfd823ca7453 * 2)) == 3997779u))
           {
             s.__nfbf985a0b409cfd823ca7453 = (s.__nfbf985a0b409cfd823ca7453 + 2u);
             if (bS)
@@ -140,7 +140,7 @@ namespace ValreRex.ASLL
           else
           {
             s.__n24ab43d3dfc57203cd8291af = "T";
-            if ((*(uint*)((byte*)__n6045912dfca806d1449910ff.gch + (s.__nfbf985a0b409cfd823ca7453 * 2)) == 3997780u))
+            if ((*(uint*)((byte*)s.gch + (s.__nfbf985a0b409cfd823ca7453 * 2)) == 3997780u))
             {
               s.__nfbf985a0b409cfd823ca7453 = (s.__nfbf985a0b409cfd823ca7453 + 2u);
               if (bT)
@@ -151,9 +151,9 @@ namespace ValreRex.ASLL
             else
             {
               s.__n24ab43d3dfc57203cd8291af = "BASE";
-              if (((*(ushort*)((byte*)__n6045912dfca806d1449910ff.gch + ((s.__nfbf985a0b409cfd823ca7453 + 1) * 2)) == (ushort)65)
-                && ((*(long*)((byte*)__n6045912dfca806d1449910ff.gch + (s.__nfbf985a0b409cfd823ca7453 * 2)) - 19422129879580738L
-                | ((long)(ulong)(*(ushort*)((byte*)__n6045912dfca806d1449910ff.gch + ((s.__nfbf985a0b409cfd823ca7453 + 4) * 2)) - 61))) == 0L)))
+              if (((*(ushort*)((byte*)s.gch + ((s.__nfbf985a0b409cfd823ca7453 + 1) * 2)) == (ushort)65)
+                && ((*(long*)((byte*)s.gch + (s.__nfbf985a0b409cfd823ca7453 * 2)) - 19422129879580738L
+                | ((long)(ulong)(*(ushort*)((byte*)s.gch + ((s.__nfbf985a0b409cfd823ca7453 + 4) * 2)) - 61))) == 0L)))
               {
                 s.__nfbf985a0b409cfd823ca7453 = (s.__nfbf985a0b409cfd823ca7453 + 5u);
                 if (bBASE)
@@ -164,11 +164,11 @@ namespace ValreRex.ASLL
               else
               {
                 s.__n24ab43d3dfc57203cd8291af = "BLUEPRINT-VALUE";
-                if ((((((((*(ushort*)((byte*)__n6045912dfca806d1449910ff.gch + ((s.__nfbf985a0b409cfd823ca7453 + 1) * 2)) == (ushort)76)
-                  && ((*(long*)((byte*)__n6045912dfca806d1449910ff.gch + (s.__nfbf985a0b409cfd823ca7453 * 2)) - 19422138470236226L)) == 0L)
-                  && ((*(long*)((byte*)__n6045912dfca806d1449910ff.gch + ((s.__nfbf985a0b409cfd823ca7453 + 4) * 2)) - 21955361721417808L)) == 0L)
-                  && ((*(long*)((byte*)__n6045912dfca806d1449910ff.gch + ((s.__nfbf985a0b409cfd823ca7453 + 8) * 2)) - 18296242856329300L)) == 0L)
-                  && ((*(long*)((byte*)__n6045912dfca806d1449910ff.gch + ((s.__nfbf985a0b409cfd823ca7453 + 12) * 2)) - 17170269937664076L)) == 0L))))
+                if ((((((((*(ushort*)((byte*)s.gch + ((s.__nfbf985a0b409cfd823ca7453 + 1) * 2)) == (ushort)76)
+                  && ((*(long*)((byte*)s.gch + (s.__nfbf985a0b409cfd823ca7453 * 2)) - 19422138470236226L)) == 0L)
+                  && ((*(long*)((byte*)s.gch + ((s.__nfbf985a0b409cfd823ca7453 + 4) * 2)) - 21955361721417808L)) == 0L)
+                  && ((*(long*)((byte*)s.gch + ((s.__nfbf985a0b409cfd823ca7453 + 8) * 2)) - 18296242856329300L)) == 0L)
+                  && ((*(long*)((byte*)s.gch + ((s.__nfbf985a0b409cfd823ca7453 + 12) * 2)) - 17170269937664076L)) == 0L))))
                 {
                   s.__nfbf985a0b409cfd823ca7453 = (s.__nfbf985a0b409cfd823ca7453 + 16u);
                   if (bBLUEPRINT_VALUE)
@@ -179,9 +179,9 @@ namespace ValreRex.ASLL
                 else
                 {
                   s.__n24ab43d3dfc57203cd8291af = "INDEX";
-                  if (((*(ushort*)((byte*)__n6045912dfca806d1449910ff.gch + ((s.__nfbf985a0b409cfd823ca7453 + 1) * 2)) == (ushort)78)
-                    && ((*(long*)((byte*)__n6045912dfca806d1449910ff.gch + (s.__nfbf985a0b409cfd823ca7453 * 2)) - 19422065455923273L
-                    | ((long)(ulong)(*(uint*)((byte*)__n6045912dfca806d1449910ff.gch + ((s.__nfbf985a0b409cfd823ca7453 + 4) * 2)) - 3997784u))) == 0L)))
+                  if (((*(ushort*)((byte*)s.gch + ((s.__nfbf985a0b409cfd823ca7453 + 1) * 2)) == (ushort)78)
+                    && ((*(long*)((byte*)s.gch + (s.__nfbf985a0b409cfd823ca7453 * 2)) - 19422065455923273L
+                    | ((long)(ulong)(*(uint*)((byte*)s.gch + ((s.__nfbf985a0b409cfd823ca7453 + 4) * 2)) - 3997784u))) == 0L)))
                   {
                     s.__nfbf985a0b409cfd823ca7453 = (s.__nfbf985a0b409cfd823ca7453 + 6u);
                     if (bINDEX)
@@ -191,9 +191,9 @@ namespace ValreRex.ASLL
                   }
                   else
                   {
-                    if (((*(ushort*)((byte*)__n6045912dfca806d1449910ff.gch + (s.__nfbf985a0b409cfd823ca7453 * 2)) == (ushort)62)
-                      || (((*(ushort*)((byte*)__n6045912dfca806d1449910ff.gch + (s.__nfbf985a0b409cfd823ca7453 * 2)) == (ushort)47)
-                      && (*(ushort*)((byte*)__n6045912dfca806d1449910ff.gch + ((s.__nfbf985a0b409cfd823ca7453 + 1) * 2)) == (ushort)62)))))
+                    if (((*(ushort*)((byte*)s.gch + (s.__nfbf985a0b409cfd823ca7453 * 2)) == (ushort)62)
+                      || (((*(ushort*)((byte*)s.gch + (s.__nfbf985a0b409cfd823ca7453 * 2)) == (ushort)47)
+                      && (*(ushort*)((byte*)s.gch + ((s.__nfbf985a0b409cfd823ca7453 + 1) * 2)) == (ushort)62)))))
                     {
                       break;
                     }
@@ -211,7 +211,7 @@ namespace ValreRex.ASLL
         throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.__nd6553c9c9ea091e4bb651b4f/* Missing expected required (not nullable) attribute or element: 'ETH-GLOBAL-TIME-MANAGED-COUPLING-PORTCOUPLING-PORT-REF' */, "ETH-GLOBAL-TIME-MANAGED-COUPLING-PORTCOUPLING-PORT-REF", s.__nc56c8504fd170a4b9af90909);
       }
       bScanEndTag = true;
-      if (*(ushort*)((byte*)__n6045912dfca806d1449910ff.gch + (s.__nfbf985a0b409cfd823ca7453 * 2)) == (ushort)62)
+      if (*(ushort*)((byte*)s.gch + (s.__nfbf985a0b409cfd823ca7453 * 2)) == (ushort)62)
       {
         s.__nfbf985a0b409cfd823ca7453 = (s.__nfbf985a0b409cfd823ca7453 + 1);
       }

@@ -68,7 +68,7 @@ namespace ValreRex.ASLL
 		{
 			SWC_IMPLEMENTATIONCODE_DESCRIPTORS  objTempResult = new SWC_IMPLEMENTATIONCODE_DESCRIPTORS();
 			bScanEndTag = true;
-			if ( xmlStreamReader[xmlStreamReader.uCurrentPosition] == '>')
+			if ( xmlStreamReader.CharBuffer[xmlStreamReader.uCurrentPosition] == '>')
 			{
 				xmlStreamReader.uCurrentPosition++;
 			}

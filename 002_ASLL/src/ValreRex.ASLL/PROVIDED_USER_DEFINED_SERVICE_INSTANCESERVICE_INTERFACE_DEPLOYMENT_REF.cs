@@ -119,7 +119,7 @@ namespace ValreRex.ASLL
     // 	</simpleContent>
     // </complexType>
     //-----------------------------------------------------------------
-        internal static PROVIDED_USER_DEFINED_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF
+        internal unsafe static PROVIDED_USER_DEFINED_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF
         FromXml(XmlScanner s, out bool bScanEndTag)
         {
             PROVIDED_USER_DEFINED_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF _v = new PROVIDED_USER_DEFINED_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF();
@@ -215,7 +215,7 @@ namespace ValreRex.ASLL
             if(!_bDEST) throw new XmlScanException(Error.missproperty, "PROVIDED-USER-DEFINED-SERVICE-INSTANCESERVICE-INTERFACE-DEPLOYMENT-REF", s.Location);
 
             bScanEndTag = true;
-            if (s[s.Position] == '>') s.Position++;
+            if (s.CharBuffer[s.Position] == '>') s.Position++;
             else bScanEndTag = s.scantofixedends();
             if (bScanEndTag)
             {

@@ -240,7 +240,7 @@ namespace ValreRex.ASLL
 				s.__cdepth++;
 				s.__aTags[s.__cdepth] = "SHORT-NAME";
 				s.lenVerify(12);
-				if(*(UInt16*)(s.__sx + (s.__i * 2 + 0)) == '<' && *(UInt16*)(s.__sx + ((s.__i + 2) * 2 + 0)) == 'H' && ((*(UInt64*)(s.__sx + ((s.__i + 1) * 2 + 0)) - 0x0052004f00480053 /* SHOR */) | (*(UInt64*)(s.__sx + ((s.__i + 5) * 2 + 0)) - 0x0041004e002d0054 /* T-NA */) | (UInt64)(*(UInt32*)(s.__sx + ((s.__i + 9) * 2 + 0)) - 0x0045004du /* ME */)) == 0 && s.lenVerify(11))
+				if(*(UInt16*)(s.__sx + (s.__i * 2 + 0)) == '<' && *(UInt16*)(s.__sx + ((s.__i + 2) * 2 + 0)) == 'H' && ((*(UInt64*)(s.__sx + ((s.__i + 1) * 2 + 0)) - 0x0052004f00480053 /* SHOR */) | (*(UInt64*)(s.__sx + ((s.__i + 5) * 2 + 0)) - 0x0041004e002d0054 /* T-NA */) | (UInt64)(*(UInt32*)(s.__sx + ((s.__i + 9) * 2 + 0)) - 0x0045004du /* ME */)) == 0 && s.IsTagEnd(11))
 				{
 					s.__i += 11;
 		
@@ -275,7 +275,7 @@ namespace ValreRex.ASLL
 				s.__cdepth++;
 				s.__aTags[s.__cdepth] = "SHORT-NAME-FRAGMENTS";
 				s.lenVerify(22);
-				if(*(UInt16*)(s.__sx + (s.__i * 2 + 0)) == '<' && *(UInt16*)(s.__sx + ((s.__i + 2) * 2 + 0)) == 'H' && ((*(UInt64*)(s.__sx + ((s.__i + 1) * 2 + 0)) - 0x0052004f00480053 /* SHOR */) | (*(UInt64*)(s.__sx + ((s.__i + 5) * 2 + 0)) - 0x0041004e002d0054 /* T-NA */) | (*(UInt64*)(s.__sx + ((s.__i + 9) * 2 + 0)) - 0x0046002d0045004d /* ME-F */) | (*(UInt64*)(s.__sx + ((s.__i + 13) * 2 + 0)) - 0x004d004700410052 /* RAGM */) | (*(UInt64*)(s.__sx + ((s.__i + 17) * 2 + 0)) - 0x00530054004e0045 /* ENTS */)) == 0 && s.lenVerify(21))
+				if(*(UInt16*)(s.__sx + (s.__i * 2 + 0)) == '<' && *(UInt16*)(s.__sx + ((s.__i + 2) * 2 + 0)) == 'H' && ((*(UInt64*)(s.__sx + ((s.__i + 1) * 2 + 0)) - 0x0052004f00480053 /* SHOR */) | (*(UInt64*)(s.__sx + ((s.__i + 5) * 2 + 0)) - 0x0041004e002d0054 /* T-NA */) | (*(UInt64*)(s.__sx + ((s.__i + 9) * 2 + 0)) - 0x0046002d0045004d /* ME-F */) | (*(UInt64*)(s.__sx + ((s.__i + 13) * 2 + 0)) - 0x004d004700410052 /* RAGM */) | (*(UInt64*)(s.__sx + ((s.__i + 17) * 2 + 0)) - 0x00530054004e0045 /* ENTS */)) == 0 && s.IsTagEnd(21))
 				{
 					s.__i += 21;
 		
@@ -306,7 +306,7 @@ namespace ValreRex.ASLL
 				s.__cdepth++;
 				s.__aTags[s.__cdepth] = "LONG-NAME";
 				s.lenVerify(11);
-				if(*(UInt16*)(s.__sx + (s.__i * 2 + 0)) == '<' && *(UInt16*)(s.__sx + ((s.__i + 2) * 2 + 0)) == 'O' && ((*(UInt64*)(s.__sx + ((s.__i + 1) * 2 + 0)) - 0x0047004e004f004c /* LONG */) | (*(UInt64*)(s.__sx + ((s.__i + 5) * 2 + 0)) - 0x004d0041004e002d /* -NAM */) | (UInt64)(*(UInt16*)(s.__sx + ((s.__i + 9) * 2 + 0)) - 0x45)) == 0 && s.lenVerify(10))
+				if(*(UInt16*)(s.__sx + (s.__i * 2 + 0)) == '<' && *(UInt16*)(s.__sx + ((s.__i + 2) * 2 + 0)) == 'O' && ((*(UInt64*)(s.__sx + ((s.__i + 1) * 2 + 0)) - 0x0047004e004f004c /* LONG */) | (*(UInt64*)(s.__sx + ((s.__i + 5) * 2 + 0)) - 0x004d0041004e002d /* -NAM */) | (UInt64)(*(UInt16*)(s.__sx + ((s.__i + 9) * 2 + 0)) - 0x45)) == 0 && s.IsTagEnd(10))
 				{
 					s.__i += 10;
 		
@@ -337,7 +337,7 @@ namespace ValreRex.ASLL
 				s.__cdepth++;
 				s.__aTags[s.__cdepth] = "DESC";
 				s.lenVerify(6);
-				if(*(UInt16*)(s.__sx + (s.__i * 2 + 0)) == '<' && *(UInt16*)(s.__sx + ((s.__i + 2) * 2 + 0)) == 'E' && (*(UInt64*)(s.__sx + ((s.__i + 1) * 2 + 0)) - 0x0043005300450044 /* DESC */) == 0 && s.lenVerify(5))
+				if(*(UInt16*)(s.__sx + (s.__i * 2 + 0)) == '<' && *(UInt16*)(s.__sx + ((s.__i + 2) * 2 + 0)) == 'E' && (*(UInt64*)(s.__sx + ((s.__i + 1) * 2 + 0)) - 0x0043005300450044 /* DESC */) == 0 && s.IsTagEnd(5))
 				{
 					s.__i += 5;
 		
@@ -368,7 +368,7 @@ namespace ValreRex.ASLL
 				s.__cdepth++;
 				s.__aTags[s.__cdepth] = "CATEGORY";
 				s.lenVerify(10);
-				if(*(UInt16*)(s.__sx + (s.__i * 2 + 0)) == '<' && *(UInt16*)(s.__sx + ((s.__i + 2) * 2 + 0)) == 'A' && ((*(UInt64*)(s.__sx + ((s.__i + 1) * 2 + 0)) - 0x0045005400410043 /* CATE */) | (*(UInt64*)(s.__sx + ((s.__i + 5) * 2 + 0)) - 0x00590052004f0047 /* GORY */)) == 0 && s.lenVerify(9))
+				if(*(UInt16*)(s.__sx + (s.__i * 2 + 0)) == '<' && *(UInt16*)(s.__sx + ((s.__i + 2) * 2 + 0)) == 'A' && ((*(UInt64*)(s.__sx + ((s.__i + 1) * 2 + 0)) - 0x0045005400410043 /* CATE */) | (*(UInt64*)(s.__sx + ((s.__i + 5) * 2 + 0)) - 0x00590052004f0047 /* GORY */)) == 0 && s.IsTagEnd(9))
 				{
 					s.__i += 9;
 		
@@ -399,7 +399,7 @@ namespace ValreRex.ASLL
 				s.__cdepth++;
 				s.__aTags[s.__cdepth] = "ADMIN-DATA";
 				s.lenVerify(12);
-				if(*(UInt16*)(s.__sx + (s.__i * 2 + 0)) == '<' && *(UInt16*)(s.__sx + ((s.__i + 2) * 2 + 0)) == 'D' && ((*(UInt64*)(s.__sx + ((s.__i + 1) * 2 + 0)) - 0x0049004d00440041 /* ADMI */) | (*(UInt64*)(s.__sx + ((s.__i + 5) * 2 + 0)) - 0x00410044002d004e /* N-DA */) | (UInt64)(*(UInt32*)(s.__sx + ((s.__i + 9) * 2 + 0)) - 0x00410054u /* TA */)) == 0 && s.lenVerify(11))
+				if(*(UInt16*)(s.__sx + (s.__i * 2 + 0)) == '<' && *(UInt16*)(s.__sx + ((s.__i + 2) * 2 + 0)) == 'D' && ((*(UInt64*)(s.__sx + ((s.__i + 1) * 2 + 0)) - 0x0049004d00440041 /* ADMI */) | (*(UInt64*)(s.__sx + ((s.__i + 5) * 2 + 0)) - 0x00410044002d004e /* N-DA */) | (UInt64)(*(UInt32*)(s.__sx + ((s.__i + 9) * 2 + 0)) - 0x00410054u /* TA */)) == 0 && s.IsTagEnd(11))
 				{
 					s.__i += 11;
 		
@@ -430,7 +430,7 @@ namespace ValreRex.ASLL
 				s.__cdepth++;
 				s.__aTags[s.__cdepth] = "INTRODUCTION";
 				s.lenVerify(14);
-				if(*(UInt16*)(s.__sx + (s.__i * 2 + 0)) == '<' && *(UInt16*)(s.__sx + ((s.__i + 2) * 2 + 0)) == 'N' && ((*(UInt64*)(s.__sx + ((s.__i + 1) * 2 + 0)) - 0x00520054004e0049 /* INTR */) | (*(UInt64*)(s.__sx + ((s.__i + 5) * 2 + 0)) - 0x004300550044004f /* ODUC */) | (*(UInt64*)(s.__sx + ((s.__i + 9) * 2 + 0)) - 0x004e004f00490054 /* TION */)) == 0 && s.lenVerify(13))
+				if(*(UInt16*)(s.__sx + (s.__i * 2 + 0)) == '<' && *(UInt16*)(s.__sx + ((s.__i + 2) * 2 + 0)) == 'N' && ((*(UInt64*)(s.__sx + ((s.__i + 1) * 2 + 0)) - 0x00520054004e0049 /* INTR */) | (*(UInt64*)(s.__sx + ((s.__i + 5) * 2 + 0)) - 0x004300550044004f /* ODUC */) | (*(UInt64*)(s.__sx + ((s.__i + 9) * 2 + 0)) - 0x004e004f00490054 /* TION */)) == 0 && s.IsTagEnd(13))
 				{
 					s.__i += 13;
 		
@@ -461,7 +461,7 @@ namespace ValreRex.ASLL
 				s.__cdepth++;
 				s.__aTags[s.__cdepth] = "ANNOTATIONS";
 				s.lenVerify(13);
-				if(*(UInt16*)(s.__sx + (s.__i * 2 + 0)) == '<' && *(UInt16*)(s.__sx + ((s.__i + 2) * 2 + 0)) == 'N' && ((*(UInt64*)(s.__sx + ((s.__i + 1) * 2 + 0)) - 0x004f004e004e0041 /* ANNO */) | (*(UInt64*)(s.__sx + ((s.__i + 5) * 2 + 0)) - 0x0049005400410054 /* TATI */) | (UInt64)(*(UInt32*)(s.__sx + ((s.__i + 9) * 2 + 0)) - 0x004e004fu /* ON */) | (UInt64)(*(UInt16*)(s.__sx + ((s.__i + 11) * 2 + 0)) - 0x53)) == 0 && s.lenVerify(12))
+				if(*(UInt16*)(s.__sx + (s.__i * 2 + 0)) == '<' && *(UInt16*)(s.__sx + ((s.__i + 2) * 2 + 0)) == 'N' && ((*(UInt64*)(s.__sx + ((s.__i + 1) * 2 + 0)) - 0x004f004e004e0041 /* ANNO */) | (*(UInt64*)(s.__sx + ((s.__i + 5) * 2 + 0)) - 0x0049005400410054 /* TATI */) | (UInt64)(*(UInt32*)(s.__sx + ((s.__i + 9) * 2 + 0)) - 0x004e004fu /* ON */) | (UInt64)(*(UInt16*)(s.__sx + ((s.__i + 11) * 2 + 0)) - 0x53)) == 0 && s.IsTagEnd(12))
 				{
 					s.__i += 12;
 		
@@ -492,7 +492,7 @@ namespace ValreRex.ASLL
 				s.__cdepth++;
 				s.__aTags[s.__cdepth] = "GID";
 				s.lenVerify(5);
-				if(*(UInt16*)(s.__sx + (s.__i * 2 + 0)) == '<' && *(UInt16*)(s.__sx + ((s.__i + 2) * 2 + 0)) == 'I' && ((*(UInt32*)(s.__sx + ((s.__i + 1) * 2 + 0)) - 0x00490047 /* GI */) | (*(UInt16*)(s.__sx + ((s.__i + 3) * 2 + 0)) - 0x44)) == 0 && s.lenVerify(4))
+				if(*(UInt16*)(s.__sx + (s.__i * 2 + 0)) == '<' && *(UInt16*)(s.__sx + ((s.__i + 2) * 2 + 0)) == 'I' && ((*(UInt32*)(s.__sx + ((s.__i + 1) * 2 + 0)) - 0x00490047 /* GI */) | (*(UInt16*)(s.__sx + ((s.__i + 3) * 2 + 0)) - 0x44)) == 0 && s.IsTagEnd(4))
 				{
 					s.__i += 4;
 		
@@ -523,7 +523,7 @@ namespace ValreRex.ASLL
 				s.__cdepth++;
 				s.__aTags[s.__cdepth] = "EXTENDS-META-CLASS";
 				s.lenVerify(20);
-				if(*(UInt16*)(s.__sx + (s.__i * 2 + 0)) == '<' && *(UInt16*)(s.__sx + ((s.__i + 2) * 2 + 0)) == 'X' && ((*(UInt64*)(s.__sx + ((s.__i + 1) * 2 + 0)) - 0x0045005400580045 /* EXTE */) | (*(UInt64*)(s.__sx + ((s.__i + 5) * 2 + 0)) - 0x002d00530044004e /* NDS- */) | (*(UInt64*)(s.__sx + ((s.__i + 9) * 2 + 0)) - 0x004100540045004d /* META */) | (*(UInt64*)(s.__sx + ((s.__i + 13) * 2 + 0)) - 0x0041004c0043002d /* -CLA */) | (UInt64)(*(UInt32*)(s.__sx + ((s.__i + 17) * 2 + 0)) - 0x00530053u /* SS */)) == 0 && s.lenVerify(19))
+				if(*(UInt16*)(s.__sx + (s.__i * 2 + 0)) == '<' && *(UInt16*)(s.__sx + ((s.__i + 2) * 2 + 0)) == 'X' && ((*(UInt64*)(s.__sx + ((s.__i + 1) * 2 + 0)) - 0x0045005400580045 /* EXTE */) | (*(UInt64*)(s.__sx + ((s.__i + 5) * 2 + 0)) - 0x002d00530044004e /* NDS- */) | (*(UInt64*)(s.__sx + ((s.__i + 9) * 2 + 0)) - 0x004100540045004d /* META */) | (*(UInt64*)(s.__sx + ((s.__i + 13) * 2 + 0)) - 0x0041004c0043002d /* -CLA */) | (UInt64)(*(UInt32*)(s.__sx + ((s.__i + 17) * 2 + 0)) - 0x00530053u /* SS */)) == 0 && s.IsTagEnd(19))
 				{
 					s.__i += 19;
 		
@@ -554,7 +554,7 @@ namespace ValreRex.ASLL
 				s.__cdepth++;
 				s.__aTags[s.__cdepth] = "CAPTION";
 				s.lenVerify(9);
-				if(*(UInt16*)(s.__sx + (s.__i * 2 + 0)) == '<' && *(UInt16*)(s.__sx + ((s.__i + 2) * 2 + 0)) == 'A' && ((*(UInt64*)(s.__sx + ((s.__i + 1) * 2 + 0)) - 0x0054005000410043 /* CAPT */) | (UInt64)(*(UInt32*)(s.__sx + ((s.__i + 5) * 2 + 0)) - 0x004f0049u /* IO */) | (UInt64)(*(UInt16*)(s.__sx + ((s.__i + 7) * 2 + 0)) - 0x4e)) == 0 && s.lenVerify(8))
+				if(*(UInt16*)(s.__sx + (s.__i * 2 + 0)) == '<' && *(UInt16*)(s.__sx + ((s.__i + 2) * 2 + 0)) == 'A' && ((*(UInt64*)(s.__sx + ((s.__i + 1) * 2 + 0)) - 0x0054005000410043 /* CAPT */) | (UInt64)(*(UInt32*)(s.__sx + ((s.__i + 5) * 2 + 0)) - 0x004f0049u /* IO */) | (UInt64)(*(UInt16*)(s.__sx + ((s.__i + 7) * 2 + 0)) - 0x4e)) == 0 && s.IsTagEnd(8))
 				{
 					s.__i += 8;
 		
@@ -585,7 +585,7 @@ namespace ValreRex.ASLL
 				s.__cdepth++;
 				s.__aTags[s.__cdepth] = "ATTRIBUTES";
 				s.lenVerify(12);
-				if(*(UInt16*)(s.__sx + (s.__i * 2 + 0)) == '<' && *(UInt16*)(s.__sx + ((s.__i + 2) * 2 + 0)) == 'T' && ((*(UInt64*)(s.__sx + ((s.__i + 1) * 2 + 0)) - 0x0052005400540041 /* ATTR */) | (*(UInt64*)(s.__sx + ((s.__i + 5) * 2 + 0)) - 0x0054005500420049 /* IBUT */) | (UInt64)(*(UInt32*)(s.__sx + ((s.__i + 9) * 2 + 0)) - 0x00530045u /* ES */)) == 0 && s.lenVerify(11))
+				if(*(UInt16*)(s.__sx + (s.__i * 2 + 0)) == '<' && *(UInt16*)(s.__sx + ((s.__i + 2) * 2 + 0)) == 'T' && ((*(UInt64*)(s.__sx + ((s.__i + 1) * 2 + 0)) - 0x0052005400540041 /* ATTR */) | (*(UInt64*)(s.__sx + ((s.__i + 5) * 2 + 0)) - 0x0054005500420049 /* IBUT */) | (UInt64)(*(UInt32*)(s.__sx + ((s.__i + 9) * 2 + 0)) - 0x00530045u /* ES */)) == 0 && s.IsTagEnd(11))
 				{
 					s.__i += 11;
 		
@@ -616,7 +616,7 @@ namespace ValreRex.ASLL
 				s.__cdepth++;
 				s.__aTags[s.__cdepth] = "SDG-CONSTRAINT-REFS";
 				s.lenVerify(21);
-				if(*(UInt16*)(s.__sx + (s.__i * 2 + 0)) == '<' && *(UInt16*)(s.__sx + ((s.__i + 2) * 2 + 0)) == 'D' && ((*(UInt64*)(s.__sx + ((s.__i + 1) * 2 + 0)) - 0x002d004700440053 /* SDG- */) | (*(UInt64*)(s.__sx + ((s.__i + 5) * 2 + 0)) - 0x0053004e004f0043 /* CONS */) | (*(UInt64*)(s.__sx + ((s.__i + 9) * 2 + 0)) - 0x0049004100520054 /* TRAI */) | (*(UInt64*)(s.__sx + ((s.__i + 13) * 2 + 0)) - 0x0052002d0054004e /* NT-R */) | (UInt64)(*(UInt32*)(s.__sx + ((s.__i + 17) * 2 + 0)) - 0x00460045u /* EF */) | (UInt64)(*(UInt16*)(s.__sx + ((s.__i + 19) * 2 + 0)) - 0x53)) == 0 && s.lenVerify(20))
+				if(*(UInt16*)(s.__sx + (s.__i * 2 + 0)) == '<' && *(UInt16*)(s.__sx + ((s.__i + 2) * 2 + 0)) == 'D' && ((*(UInt64*)(s.__sx + ((s.__i + 1) * 2 + 0)) - 0x002d004700440053 /* SDG- */) | (*(UInt64*)(s.__sx + ((s.__i + 5) * 2 + 0)) - 0x0053004e004f0043 /* CONS */) | (*(UInt64*)(s.__sx + ((s.__i + 9) * 2 + 0)) - 0x0049004100520054 /* TRAI */) | (*(UInt64*)(s.__sx + ((s.__i + 13) * 2 + 0)) - 0x0052002d0054004e /* NT-R */) | (UInt64)(*(UInt32*)(s.__sx + ((s.__i + 17) * 2 + 0)) - 0x00460045u /* EF */) | (UInt64)(*(UInt16*)(s.__sx + ((s.__i + 19) * 2 + 0)) - 0x53)) == 0 && s.IsTagEnd(20))
 				{
 					s.__i += 20;
 		

@@ -85,7 +85,7 @@ namespace ValreRex.ASLL
 					{
 						scan.SkipWhiteSpaces();
 						scan.EnsureMinLen(43);
-						if (scan[0] != '<' || (scan[1] != 'S' || *(long*)(scan.c + scan.iPos + 1) !=23925660787736659 || *(long*)(scan.c + scan.iPos + 5) !=25051633709285458 || *(long*)(scan.c + scan.iPos + 9) !=19422142764744749 || *(long*)(scan.c + scan.iPos + 13) !=19140491695358030 || *(long*)(scan.c + scan.iPos + 17) !=21955361720631365 || *(long*)(scan.c + scan.iPos + 21) !=22236836698259529 || *(long*)(scan.c + scan.iPos + 25) !=19422125583302734 || *(long*)(scan.c + scan.iPos + 29) !=22236810925899846 || *(long*)(scan.c + scan.iPos + 33) !=23644211580764238 || *(long*)(scan.c + scan.iPos + 37) !=18296208498819145 || *(ushort*)(scan.c + scan.iPos + 41) !=76 || !scan.EnsureName(42))) break;
+						if (scan.c[scan.iPos] != '<' || (scan.c[scan.iPos + 1] != 'S' || *(long*)(scan.c + scan.iPos + 1) !=23925660787736659 || *(long*)(scan.c + scan.iPos + 5) !=25051633709285458 || *(long*)(scan.c + scan.iPos + 9) !=19422142764744749 || *(long*)(scan.c + scan.iPos + 13) !=19140491695358030 || *(long*)(scan.c + scan.iPos + 17) !=21955361720631365 || *(long*)(scan.c + scan.iPos + 21) !=22236836698259529 || *(long*)(scan.c + scan.iPos + 25) !=19422125583302734 || *(long*)(scan.c + scan.iPos + 29) !=22236810925899846 || *(long*)(scan.c + scan.iPos + 33) !=23644211580764238 || *(long*)(scan.c + scan.iPos + 37) !=18296208498819145 || *(ushort*)(scan.c + scan.iPos + 41) !=76 || !scan.EnsureName(42))) break;
 						scan.iPos += 42;
 						if(retObj.m_SECURITY_EVENT_DEFINITION_REF_CONDITIONAL == null)
 						retObj.m_SECURITY_EVENT_DEFINITION_REF_CONDITIONAL = new List<SECURITY_EVENT_DEFINITION_REF_CONDITIONAL>();

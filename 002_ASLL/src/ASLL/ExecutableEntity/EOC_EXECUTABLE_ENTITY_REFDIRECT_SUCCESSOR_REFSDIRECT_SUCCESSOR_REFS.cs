@@ -61,11 +61,11 @@ namespace ValreRex.ASLL
 				{
 				    s.SkipTrivialAndCommentEtc();
 					s.CheckBuffer(22);
-					if (s[0] != '<' || s[1] != 'D' || s[2] != 'I' || s[3] != 'R'
-					 || s[4] != 'E' || s[5] != 'C' || s[6] != 'T' || s[7] != '-'
-					 || s[8] != 'S' || s[9] != 'U' || s[10] != 'C' || s[11] != 'C'
-					 || s[12] != 'E' || s[13] != 'S' || s[14] != 'S' || s[15] != 'O'
-					 || s[16] != 'R' || s[17] != '-' || s[18] != 'R' || s[19] != 'E' || s[20] != 'F' || !s.Scan(21)) break;
+					if (s.p[0] != '<' || s.p[1] != 'D' || s.p[2] != 'I' || s.p[3] != 'R'
+					 || s.p[4] != 'E' || s.p[5] != 'C' || s.p[6] != 'T' || s.p[7] != '-'
+					 || s.p[8] != 'S' || s.p[9] != 'U' || s.p[10] != 'C' || s.p[11] != 'C'
+					 || s.p[12] != 'E' || s.p[13] != 'S' || s.p[14] != 'S' || s.p[15] != 'O'
+					 || s.p[16] != 'R' || s.p[17] != '-' || s.p[18] != 'R' || s.p[19] != 'E' || s.p[20] != 'F' || !s.Scan(21)) break;
 					s.Inc_P(21);
 					if (_.m_DIRECT_SUCCESSOR_REF == null) _.m_DIRECT_SUCCESSOR_REF = new List<EOC_EXECUTABLE_ENTITY_REFDIRECT_SUCCESSOR_REFSDIRECT_SUCCESSOR_REF>();
 					bool b;
@@ -73,11 +73,11 @@ namespace ValreRex.ASLL
 					if (b)
 					{
 						s.CheckBuffer(23);
-						if (*(uint*)s.p != 3080252u || s[2] != 'D' || s[3] != 'I' || s[4] != 'R'
-						 || s[5] != 'E' || s[6] != 'C' || s[7] != 'T' || s[8] != '-'
-						 || s[9] != 'S' || s[10] != 'U' || s[11] != 'C' || s[12] != 'C'
-						 || s[13] != 'E' || s[14] != 'S' || s[15] != 'S' || s[16] != 'O'
-						 || s[17] != 'R' || s[18] != '-' || s[19] != 'R' || s[20] != 'E' || s[21] != 'F') s.ErrorEndMissing("DIRECT-SUCCESSOR-REF");
+						if (*(uint*)s.p != 3080252u || s.p[2] != 'D' || s.p[3] != 'I' || s.p[4] != 'R'
+						 || s.p[5] != 'E' || s.p[6] != 'C' || s.p[7] != 'T' || s.p[8] != '-'
+						 || s.p[9] != 'S' || s.p[10] != 'U' || s.p[11] != 'C' || s.p[12] != 'C'
+						 || s.p[13] != 'E' || s.p[14] != 'S' || s.p[15] != 'S' || s.p[16] != 'O'
+						 || s.p[17] != 'R' || s.p[18] != '-' || s.p[19] != 'R' || s.p[20] != 'E' || s.p[21] != 'F') s.ErrorEndMissing("DIRECT-SUCCESSOR-REF");
 						s.Inc_P(22);
 						if (*(ushort*)s.p == '>') s.Inc_P(); else s.ScanRestOfEndTag();
 					}

@@ -105,14 +105,14 @@ namespace ValreRex.ASLL
 				return dpn(s, out _);
 			}//FromXml()
 
-		private static bool MatchAt(XmlStreamReader s, uint offset, string text)
+		private unsafe static bool MatchAt(XmlStreamReader s, uint offset, string text)
 			{
 			for(int i = 0; i < text.Length; i++)
-				if(s[s.P+offset+(uint)i] != text[i]) return false;
+				if(s.CharBuffer[s.P+offset+(uint)i] != text[i]) return false;
 			return true;
 			}//MatchAt()
 
-		internal static DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFOACCESS_PERMISSION_REF dpn(XmlStreamReader s, out bool bScanEndTag)
+		internal unsafe static DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFOACCESS_PERMISSION_REF dpn(XmlStreamReader s, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFOACCESS_PERMISSION_REF m = new DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFOACCESS_PERMISSION_REF();
 			bool Bt_DEST = false;
@@ -127,7 +127,7 @@ namespace ValreRex.ASLL
 				s.Reserve(16u);
 
 				s._sXmlMember = "DEST";
-				if(s[s.P+01u]==@"DEST"[1]&&
+				if(s.CharBuffer[s.P+01u]==@"DEST"[1]&&
 				   MatchAt(s, 0u, @"DEST="))
 				  {s.P += 5;
 				  if(Bt_DEST)throw new XmlScanException(Error.SC29,"DEST",s.sXmlS);
@@ -146,28 +146,28 @@ namespace ValreRex.ASLL
 				  m.m_T =s._nS();Bt_T = true;
 				  continue;}
 				s._sXmlMember = "BASE";
-				if(s[s.P+01u]==@"BASE"[1]&&
+				if(s.CharBuffer[s.P+01u]==@"BASE"[1]&&
 				   MatchAt(s, 0u, @"BASE="))
 				  {s.P += 5;
 				  if(Bt_BASE)throw new XmlScanException(Error.SC29,"BASE",s.sXmlS);
 				  m.m_BASE =s._nS();Bt_BASE = true;
 				  continue;}
 				s._sXmlMember = "BLUEPRINT-VALUE";
-				if(s[s.P+01u]==@"BLUEPRINT-VALUE"[1]&&
+				if(s.CharBuffer[s.P+01u]==@"BLUEPRINT-VALUE"[1]&&
 				   MatchAt(s, 0u, @"BLUEPRINT-VALUE="))
 				  {s.P += 16;
 				  if(Bt_BLUEPRINT_VALUE)throw new XmlScanException(Error.SC29,"BLUEPRINT-VALUE",s.sXmlS);
 				  m.m_BLUEPRINT_VALUE = s._nS();Bt_BLUEPRINT_VALUE = true;
 				  continue;}
 				s._sXmlMember = "INDEX";
-				if(s[s.P+01u]==@"INDEX"[1]&&
+				if(s.CharBuffer[s.P+01u]==@"INDEX"[1]&&
 				   MatchAt(s, 0u, @"INDEX="))
 				  {s.P += 6;
 				  if(Bt_INDEX)throw new XmlScanException(Error.SC29,"INDEX",s.sXmlS);
 				  m.m_INDEX =s._nS();Bt_INDEX = true;
 				  continue;}
 
-				if(s[s.P+00u]=='>'||(s[s.P+00u]=='/'&&s[s.P+01u]=='>')) break;
+				if(s.CharBuffer[s.P+00u]=='>'||(s.CharBuffer[s.P+00u]=='/'&&s.CharBuffer[s.P+01u]=='>')) break;
 
 				s.Na();
 
@@ -179,7 +179,7 @@ namespace ValreRex.ASLL
 
 			bScanEndTag = true;
 
-			if(s[s.P]=='>') s.P++;else bScanEndTag = s.__nfe493f531edc16447b242354();
+			if(s.CharBuffer[s.P]=='>') s.P++;else bScanEndTag = s.__nfe493f531edc16447b242354();
 
 			//--------
 			if(bScanEndTag)

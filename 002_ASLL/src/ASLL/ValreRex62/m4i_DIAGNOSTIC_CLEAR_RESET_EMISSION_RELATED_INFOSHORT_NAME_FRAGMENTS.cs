@@ -59,20 +59,20 @@ namespace ValreRex.ASLL
 				return dpm(s, out _);
 			}//FromXml()
 
-		private static bool MatchAt(XmlStreamReader s, uint offset, string text)
+		private unsafe static bool MatchAt(XmlStreamReader s, uint offset, string text)
 			{
 			for(int i = 0; i < text.Length; i++)
-				if(s[s.P+offset+(uint)i] != text[i]) return false;
+				if(s.CharBuffer[s.P+offset+(uint)i] != text[i]) return false;
 			return true;
 			}//MatchAt()
 
-		internal static DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFOSHORT_NAME_FRAGMENTS dpm(XmlStreamReader s, out bool bScanEndTag)
+		internal unsafe static DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFOSHORT_NAME_FRAGMENTS dpm(XmlStreamReader s, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFOSHORT_NAME_FRAGMENTS m = new DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFOSHORT_NAME_FRAGMENTS();
 
 			bScanEndTag = true;
 
-			if(s[s.P]=='>') s.P++;else bScanEndTag = s.__nb20b79d72fb45f4d02c9b038();
+			if(s.CharBuffer[s.P]=='>') s.P++;else bScanEndTag = s.__nb20b79d72fb45f4d02c9b038();
 
 			//--------
 			if(bScanEndTag)
@@ -104,7 +104,7 @@ namespace ValreRex.ASLL
 
 						s.P += 21u;
 
-						if(s[s.P]=='>') s.P++;else s.Sc();
+						if(s.CharBuffer[s.P]=='>') s.P++;else s.Sc();
 
 						}
 					}

@@ -54,18 +54,18 @@ namespace ValreRex.ASLL
 		}
 	}
 
-	internal static VARIATION_POINT_PROXYPOST_BUILD_VARIANT_CONDITIONS FromXml(global::Native.XmlStreamScanner s,out bool bScanEndTag)
+	internal unsafe static VARIATION_POINT_PROXYPOST_BUILD_VARIANT_CONDITIONS FromXml(global::Native.XmlStreamScanner s,out bool bScanEndTag)
 	{
 		VARIATION_POINT_PROXYPOST_BUILD_VARIANT_CONDITIONS p = new VARIATION_POINT_PROXYPOST_BUILD_VARIANT_CONDITIONS();
 		bScanEndTag=true;
-		if(s[s.p]=='>') s.p++; else bScanEndTag=s.ScanClose(); // Close XML tag
+		if(s.CharBuffer[s.p]=='>') s.p++; else bScanEndTag=s.ScanClose(); // Close XML tag
 		if(bScanEndTag)
 		{//read content
 			s.nLevel++; s.saTag[s.nLevel]="POST-BUILD-VARIANT-CONDITION";
 			for(;;)
 			{
 				s.ScanWs();s.IncreaseCapacity(30);
-				if(s[s.p]=='<' && s[s.p+1]=='P' && s[s.p+2]=='O' && s[s.p+3]=='S' && s[s.p+4]=='T' && s[s.p+5]=='-' && s[s.p+6]=='B' && s[s.p+7]=='U' && s[s.p+8]=='I' && s[s.p+9]=='L' && s[s.p+10]=='D' && s[s.p+11]=='-' && s[s.p+12]=='V' && s[s.p+13]=='A' && s[s.p+14]=='R' && s[s.p+15]=='I' && s[s.p+16]=='A' && s[s.p+17]=='N' && s[s.p+18]=='T' && s[s.p+19]=='-' && s[s.p+20]=='C' && s[s.p+21]=='O' && s[s.p+22]=='N' && s[s.p+23]=='D' && s[s.p+24]=='I' && s[s.p+25]=='T' && s[s.p+26]=='I' && s[s.p+27]=='O' && s[s.p+28]=='N' && s.IsTagNameEnd(29))
+				if(s.CharBuffer[s.p]=='<' && s.CharBuffer[s.p+1]=='P' && s.CharBuffer[s.p+2]=='O' && s.CharBuffer[s.p+3]=='S' && s.CharBuffer[s.p+4]=='T' && s.CharBuffer[s.p+5]=='-' && s.CharBuffer[s.p+6]=='B' && s.CharBuffer[s.p+7]=='U' && s.CharBuffer[s.p+8]=='I' && s.CharBuffer[s.p+9]=='L' && s.CharBuffer[s.p+10]=='D' && s.CharBuffer[s.p+11]=='-' && s.CharBuffer[s.p+12]=='V' && s.CharBuffer[s.p+13]=='A' && s.CharBuffer[s.p+14]=='R' && s.CharBuffer[s.p+15]=='I' && s.CharBuffer[s.p+16]=='A' && s.CharBuffer[s.p+17]=='N' && s.CharBuffer[s.p+18]=='T' && s.CharBuffer[s.p+19]=='-' && s.CharBuffer[s.p+20]=='C' && s.CharBuffer[s.p+21]=='O' && s.CharBuffer[s.p+22]=='N' && s.CharBuffer[s.p+23]=='D' && s.CharBuffer[s.p+24]=='I' && s.CharBuffer[s.p+25]=='T' && s.CharBuffer[s.p+26]=='I' && s.CharBuffer[s.p+27]=='O' && s.CharBuffer[s.p+28]=='N' && s.IsTagNameEnd(29))
 				{
 					s.p+= 29;
 					if(p.m_POST_BUILD_VARIANT_CONDITION==null) p.m_POST_BUILD_VARIANT_CONDITION=new System.Collections.Generic.List<POST_BUILD_VARIANT_CONDITION>();
@@ -74,10 +74,10 @@ namespace ValreRex.ASLL
 					if(b0)
 					{
 						s.IncreaseCapacity(31);
-						if(s[s.p]!='<' || s[s.p+1]!='/' || s[s.p+2]!='P' || s[s.p+3]!='O' || s[s.p+4]!='S' || s[s.p+5]!='T' || s[s.p+6]!='-' || s[s.p+7]!='B' || s[s.p+8]!='U' || s[s.p+9]!='I' || s[s.p+10]!='L' || s[s.p+11]!='D' || s[s.p+12]!='-' || s[s.p+13]!='V' || s[s.p+14]!='A' || s[s.p+15]!='R' || s[s.p+16]!='I' || s[s.p+17]!='A' || s[s.p+18]!='N' || s[s.p+19]!='T' || s[s.p+20]!='-' || s[s.p+21]!='C' || s[s.p+22]!='O' || s[s.p+23]!='N' || s[s.p+24]!='D' || s[s.p+25]!='I' || s[s.p+26]!='T' || s[s.p+27]!='I' || s[s.p+28]!='O' || s[s.p+29]!='N')
+						if(s.CharBuffer[s.p]!='<' || s.CharBuffer[s.p+1]!='/' || s.CharBuffer[s.p+2]!='P' || s.CharBuffer[s.p+3]!='O' || s.CharBuffer[s.p+4]!='S' || s.CharBuffer[s.p+5]!='T' || s.CharBuffer[s.p+6]!='-' || s.CharBuffer[s.p+7]!='B' || s.CharBuffer[s.p+8]!='U' || s.CharBuffer[s.p+9]!='I' || s.CharBuffer[s.p+10]!='L' || s.CharBuffer[s.p+11]!='D' || s.CharBuffer[s.p+12]!='-' || s.CharBuffer[s.p+13]!='V' || s.CharBuffer[s.p+14]!='A' || s.CharBuffer[s.p+15]!='R' || s.CharBuffer[s.p+16]!='I' || s.CharBuffer[s.p+17]!='A' || s.CharBuffer[s.p+18]!='N' || s.CharBuffer[s.p+19]!='T' || s.CharBuffer[s.p+20]!='-' || s.CharBuffer[s.p+21]!='C' || s.CharBuffer[s.p+22]!='O' || s.CharBuffer[s.p+23]!='N' || s.CharBuffer[s.p+24]!='D' || s.CharBuffer[s.p+25]!='I' || s.CharBuffer[s.p+26]!='T' || s.CharBuffer[s.p+27]!='I' || s.CharBuffer[s.p+28]!='O' || s.CharBuffer[s.p+29]!='N')
 							s.CheckCloseTag("POST-BUILD-VARIANT-CONDITION");
 						s.p+= 30;
-						if(s[s.p]=='>') s.p++; else s.ScanClose(); // Close XML tag
+						if(s.CharBuffer[s.p]=='>') s.p++; else s.ScanClose(); // Close XML tag
 					}
 				}
 				else break;

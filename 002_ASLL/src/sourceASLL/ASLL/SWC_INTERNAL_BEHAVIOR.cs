@@ -438,224 +438,224 @@ namespace ValreRex.ASLL
 			if (bScanEndTag)
 			{	s.BeginChild(); s.lvl += 1; s.lTag[s.lvl] = "SHORT-NAME"; s.EnsureAvailable(12);
 
-			if (__Matches(s, "<SHORT-NAME") && s.EnsureChars(11))
+			if (__Matches(s, "<SHORT-NAME") && s.IsTagEnd(11))
 			{	s.i += 11 ; bool bCreated; o.m_SHORT_NAME = IDENTIFIER.__FromXml(s, out bCreated);
 			if (bCreated) { s.EnsureAvailable(13); if (!__Matches(s, "</SHORT-NAME")) { s.XmlParserExceptionExpected("SHORT-NAME"); } s.i += 12; if (s.ab[s.i] == '>') { s.i += 1; } else { s.FinishEndTag(); } }
 			} else { throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.oc_any, "SHORT-NAME", s.sXmlDocFile); } 
 			s.lvl -= 1;
 		s.BeginChild(); s.lvl += 1; s.lTag[s.lvl] = "SHORT-NAME-FRAGMENTS"; s.EnsureAvailable(22);
 
-			if (__Matches(s, "<SHORT-NAME-FRAGMENTS") && s.EnsureChars(21))
+			if (__Matches(s, "<SHORT-NAME-FRAGMENTS") && s.IsTagEnd(21))
 			{	s.i += 21 ; bool bCreated; o.m_SHORT_NAME_FRAGMENTS = SWC_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS.__FromXml(s, out bCreated);
 			if (bCreated) { s.EnsureAvailable(23); if (!__Matches(s, "</SHORT-NAME-FRAGMENTS")) { s.XmlParserExceptionExpected("SHORT-NAME-FRAGMENTS"); } s.i += 22; if (s.ab[s.i] == '>') { s.i += 1; } else { s.FinishEndTag(); } }
 			}
 		s.lvl -= 1;
 		s.BeginChild(); s.lvl += 1; s.lTag[s.lvl] = "LONG-NAME"; s.EnsureAvailable(11);
 
-			if (__Matches(s, "<LONG-NAME") && s.EnsureChars(10))
+			if (__Matches(s, "<LONG-NAME") && s.IsTagEnd(10))
 			{	s.i += 10 ; bool bCreated; o.m_LONG_NAME = MULTILANGUAGE_LONG_NAME.__FromXml(s, out bCreated);
 			if (bCreated) { s.EnsureAvailable(12); if (!__Matches(s, "</LONG-NAME")) { s.XmlParserExceptionExpected("LONG-NAME"); } s.i += 11; if (s.ab[s.i] == '>') { s.i += 1; } else { s.FinishEndTag(); } }
 			}
 		s.lvl -= 1;
 		s.BeginChild(); s.lvl += 1; s.lTag[s.lvl] = "DESC"; s.EnsureAvailable(6);
 
-			if (__Matches(s, "<DESC") && s.EnsureChars(5))
+			if (__Matches(s, "<DESC") && s.IsTagEnd(5))
 			{	s.i += 5 ; bool bCreated; o.m_DESC = MULTI_LANGUAGE_OVERVIEW_PARAGRAPH.__FromXml(s, out bCreated);
 			if (bCreated) { s.EnsureAvailable(7); if (!__Matches(s, "</DESC")) { s.XmlParserExceptionExpected("DESC"); } s.i += 6; if (s.ab[s.i] == '>') { s.i += 1; } else { s.FinishEndTag(); } }
 			}
 		s.lvl -= 1;
 		s.BeginChild(); s.lvl += 1; s.lTag[s.lvl] = "CATEGORY"; s.EnsureAvailable(10);
 
-			if (__Matches(s, "<CATEGORY") && s.EnsureChars(9))
+			if (__Matches(s, "<CATEGORY") && s.IsTagEnd(9))
 			{	s.i += 9 ; bool bCreated; o.m_CATEGORY = CATEGORY_STRING.__FromXml(s, out bCreated);
 			if (bCreated) { s.EnsureAvailable(11); if (!__Matches(s, "</CATEGORY")) { s.XmlParserExceptionExpected("CATEGORY"); } s.i += 10; if (s.ab[s.i] == '>') { s.i += 1; } else { s.FinishEndTag(); } }
 			}
 		s.lvl -= 1;
 		s.BeginChild(); s.lvl += 1; s.lTag[s.lvl] = "ADMIN-DATA"; s.EnsureAvailable(12);
 
-			if (__Matches(s, "<ADMIN-DATA") && s.EnsureChars(11))
+			if (__Matches(s, "<ADMIN-DATA") && s.IsTagEnd(11))
 			{	s.i += 11 ; bool bCreated; o.m_ADMIN_DATA = ValreRex.ASLL.ADMIN_DATA.__FromXml(s, out bCreated);
 			if (bCreated) { s.EnsureAvailable(13); if (!__Matches(s, "</ADMIN-DATA")) { s.XmlParserExceptionExpected("ADMIN-DATA"); } s.i += 12; if (s.ab[s.i] == '>') { s.i += 1; } else { s.FinishEndTag(); } }
 			}
 		s.lvl -= 1;
 		s.BeginChild(); s.lvl += 1; s.lTag[s.lvl] = "INTRODUCTION"; s.EnsureAvailable(14);
 
-			if (__Matches(s, "<INTRODUCTION") && s.EnsureChars(13))
+			if (__Matches(s, "<INTRODUCTION") && s.IsTagEnd(13))
 			{	s.i += 13 ; bool bCreated; o.m_INTRODUCTION = DOCUMENTATION_BLOCK.__FromXml(s, out bCreated);
 			if (bCreated) { s.EnsureAvailable(15); if (!__Matches(s, "</INTRODUCTION")) { s.XmlParserExceptionExpected("INTRODUCTION"); } s.i += 14; if (s.ab[s.i] == '>') { s.i += 1; } else { s.FinishEndTag(); } }
 			}
 		s.lvl -= 1;
 		s.BeginChild(); s.lvl += 1; s.lTag[s.lvl] = "ANNOTATIONS"; s.EnsureAvailable(13);
 
-			if (__Matches(s, "<ANNOTATIONS") && s.EnsureChars(12))
+			if (__Matches(s, "<ANNOTATIONS") && s.IsTagEnd(12))
 			{	s.i += 12 ; bool bCreated; o.m_ANNOTATIONS = ValreRex.ASLL.ANNOTATIONS.__FromXml(s, out bCreated);
 			if (bCreated) { s.EnsureAvailable(14); if (!__Matches(s, "</ANNOTATIONS")) { s.XmlParserExceptionExpected("ANNOTATIONS"); } s.i += 13; if (s.ab[s.i] == '>') { s.i += 1; } else { s.FinishEndTag(); } }
 			}
 		s.lvl -= 1;
 		s.BeginChild(); s.lvl += 1; s.lTag[s.lvl] = "CONSTANT-MEMORYS"; s.EnsureAvailable(18);
 
-			if (__Matches(s, "<CONSTANT-MEMORYS") && s.EnsureChars(17))
+			if (__Matches(s, "<CONSTANT-MEMORYS") && s.IsTagEnd(17))
 			{	s.i += 17 ; bool bCreated; o.m_CONSTANT_MEMORYS = SWC_INTERNAL_BEHAVIORCONSTANT_MEMORYS.__FromXml(s, out bCreated);
 			if (bCreated) { s.EnsureAvailable(19); if (!__Matches(s, "</CONSTANT-MEMORYS")) { s.XmlParserExceptionExpected("CONSTANT-MEMORYS"); } s.i += 18; if (s.ab[s.i] == '>') { s.i += 1; } else { s.FinishEndTag(); } }
 			}
 		s.lvl -= 1;
 		s.BeginChild(); s.lvl += 1; s.lTag[s.lvl] = "CONSTANT-VALUE-MAPPING-REFS"; s.EnsureAvailable(29);
 
-			if (__Matches(s, "<CONSTANT-VALUE-MAPPING-REFS") && s.EnsureChars(28))
+			if (__Matches(s, "<CONSTANT-VALUE-MAPPING-REFS") && s.IsTagEnd(28))
 			{	s.i += 28 ; bool bCreated; o.m_CONSTANT_VALUE_MAPPING_REFS = SWC_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFS.__FromXml(s, out bCreated);
 			if (bCreated) { s.EnsureAvailable(30); if (!__Matches(s, "</CONSTANT-VALUE-MAPPING-REFS")) { s.XmlParserExceptionExpected("CONSTANT-VALUE-MAPPING-REFS"); } s.i += 29; if (s.ab[s.i] == '>') { s.i += 1; } else { s.FinishEndTag(); } }
 			}
 		s.lvl -= 1;
 		s.BeginChild(); s.lvl += 1; s.lTag[s.lvl] = "DATA-TYPE-MAPPING-REFS"; s.EnsureAvailable(24);
 
-			if (__Matches(s, "<DATA-TYPE-MAPPING-REFS") && s.EnsureChars(23))
+			if (__Matches(s, "<DATA-TYPE-MAPPING-REFS") && s.IsTagEnd(23))
 			{	s.i += 23 ; bool bCreated; o.m_DATA_TYPE_MAPPING_REFS = SWC_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFS.__FromXml(s, out bCreated);
 			if (bCreated) { s.EnsureAvailable(25); if (!__Matches(s, "</DATA-TYPE-MAPPING-REFS")) { s.XmlParserExceptionExpected("DATA-TYPE-MAPPING-REFS"); } s.i += 24; if (s.ab[s.i] == '>') { s.i += 1; } else { s.FinishEndTag(); } }
 			}
 		s.lvl -= 1;
 		s.BeginChild(); s.lvl += 1; s.lTag[s.lvl] = "EXCLUSIVE-AREAS"; s.EnsureAvailable(17);
 
-			if (__Matches(s, "<EXCLUSIVE-AREAS") && s.EnsureChars(16))
+			if (__Matches(s, "<EXCLUSIVE-AREAS") && s.IsTagEnd(16))
 			{	s.i += 16 ; bool bCreated; o.m_EXCLUSIVE_AREAS = SWC_INTERNAL_BEHAVIOREXCLUSIVE_AREAS.__FromXml(s, out bCreated);
 			if (bCreated) { s.EnsureAvailable(18); if (!__Matches(s, "</EXCLUSIVE-AREAS")) { s.XmlParserExceptionExpected("EXCLUSIVE-AREAS"); } s.i += 17; if (s.ab[s.i] == '>') { s.i += 1; } else { s.FinishEndTag(); } }
 			}
 		s.lvl -= 1;
 		s.BeginChild(); s.lvl += 1; s.lTag[s.lvl] = "EXCLUSIVE-AREA-NESTING-ORDERS"; s.EnsureAvailable(31);
 
-			if (__Matches(s, "<EXCLUSIVE-AREA-NESTING-ORDERS") && s.EnsureChars(30))
+			if (__Matches(s, "<EXCLUSIVE-AREA-NESTING-ORDERS") && s.IsTagEnd(30))
 			{	s.i += 30 ; bool bCreated; o.m_EXCLUSIVE_AREA_NESTING_ORDERS = SWC_INTERNAL_BEHAVIOREXCLUSIVE_AREA_NESTING_ORDERS.__FromXml(s, out bCreated);
 			if (bCreated) { s.EnsureAvailable(32); if (!__Matches(s, "</EXCLUSIVE-AREA-NESTING-ORDERS")) { s.XmlParserExceptionExpected("EXCLUSIVE-AREA-NESTING-ORDERS"); } s.i += 31; if (s.ab[s.i] == '>') { s.i += 1; } else { s.FinishEndTag(); } }
 			}
 		s.lvl -= 1;
 		s.BeginChild(); s.lvl += 1; s.lTag[s.lvl] = "STATIC-MEMORYS"; s.EnsureAvailable(16);
 
-			if (__Matches(s, "<STATIC-MEMORYS") && s.EnsureChars(15))
+			if (__Matches(s, "<STATIC-MEMORYS") && s.IsTagEnd(15))
 			{	s.i += 15 ; bool bCreated; o.m_STATIC_MEMORYS = SWC_INTERNAL_BEHAVIORSTATIC_MEMORYS.__FromXml(s, out bCreated);
 			if (bCreated) { s.EnsureAvailable(17); if (!__Matches(s, "</STATIC-MEMORYS")) { s.XmlParserExceptionExpected("STATIC-MEMORYS"); } s.i += 16; if (s.ab[s.i] == '>') { s.i += 1; } else { s.FinishEndTag(); } }
 			}
 		s.lvl -= 1;
 		s.BeginChild(); s.lvl += 1; s.lTag[s.lvl] = "AR-TYPED-PER-INSTANCE-MEMORYS"; s.EnsureAvailable(31);
 
-			if (__Matches(s, "<AR-TYPED-PER-INSTANCE-MEMORYS") && s.EnsureChars(30))
+			if (__Matches(s, "<AR-TYPED-PER-INSTANCE-MEMORYS") && s.IsTagEnd(30))
 			{	s.i += 30 ; bool bCreated; o.m_AR_TYPED_PER_INSTANCE_MEMORYS = SWC_INTERNAL_BEHAVIORAR_TYPED_PER_INSTANCE_MEMORYS.__FromXml(s, out bCreated);
 			if (bCreated) { s.EnsureAvailable(32); if (!__Matches(s, "</AR-TYPED-PER-INSTANCE-MEMORYS")) { s.XmlParserExceptionExpected("AR-TYPED-PER-INSTANCE-MEMORYS"); } s.i += 31; if (s.ab[s.i] == '>') { s.i += 1; } else { s.FinishEndTag(); } }
 			}
 		s.lvl -= 1;
 		s.BeginChild(); s.lvl += 1; s.lTag[s.lvl] = "EVENTS"; s.EnsureAvailable(8);
 
-			if (__Matches(s, "<EVENTS") && s.EnsureChars(7))
+			if (__Matches(s, "<EVENTS") && s.IsTagEnd(7))
 			{	s.i += 7 ; bool bCreated; o.m_EVENTS = SWC_INTERNAL_BEHAVIOREVENTS.__FromXml(s, out bCreated);
 			if (bCreated) { s.EnsureAvailable(9); if (!__Matches(s, "</EVENTS")) { s.XmlParserExceptionExpected("EVENTS"); } s.i += 8; if (s.ab[s.i] == '>') { s.i += 1; } else { s.FinishEndTag(); } }
 			}
 		s.lvl -= 1;
 		s.BeginChild(); s.lvl += 1; s.lTag[s.lvl] = "EXCLUSIVE-AREA-POLICYS"; s.EnsureAvailable(24);
 
-			if (__Matches(s, "<EXCLUSIVE-AREA-POLICYS") && s.EnsureChars(23))
+			if (__Matches(s, "<EXCLUSIVE-AREA-POLICYS") && s.IsTagEnd(23))
 			{	s.i += 23 ; bool bCreated; o.m_EXCLUSIVE_AREA_POLICYS = SWC_INTERNAL_BEHAVIOREXCLUSIVE_AREA_POLICYS.__FromXml(s, out bCreated);
 			if (bCreated) { s.EnsureAvailable(25); if (!__Matches(s, "</EXCLUSIVE-AREA-POLICYS")) { s.XmlParserExceptionExpected("EXCLUSIVE-AREA-POLICYS"); } s.i += 24; if (s.ab[s.i] == '>') { s.i += 1; } else { s.FinishEndTag(); } }
 			}
 		s.lvl -= 1;
 		s.BeginChild(); s.lvl += 1; s.lTag[s.lvl] = "EXPLICIT-INTER-RUNNABLE-VARIABLES"; s.EnsureAvailable(35);
 
-			if (__Matches(s, "<EXPLICIT-INTER-RUNNABLE-VARIABLES") && s.EnsureChars(34))
+			if (__Matches(s, "<EXPLICIT-INTER-RUNNABLE-VARIABLES") && s.IsTagEnd(34))
 			{	s.i += 34 ; bool bCreated; o.m_EXPLICIT_INTER_RUNNABLE_VARIABLES = SWC_INTERNAL_BEHAVIOREXPLICIT_INTER_RUNNABLE_VARIABLES.__FromXml(s, out bCreated);
 			if (bCreated) { s.EnsureAvailable(36); if (!__Matches(s, "</EXPLICIT-INTER-RUNNABLE-VARIABLES")) { s.XmlParserExceptionExpected("EXPLICIT-INTER-RUNNABLE-VARIABLES"); } s.i += 35; if (s.ab[s.i] == '>') { s.i += 1; } else { s.FinishEndTag(); } }
 			}
 		s.lvl -= 1;
 		s.BeginChild(); s.lvl += 1; s.lTag[s.lvl] = "HANDLE-TERMINATION-AND-RESTART"; s.EnsureAvailable(32);
 
-			if (__Matches(s, "<HANDLE-TERMINATION-AND-RESTART") && s.EnsureChars(31))
+			if (__Matches(s, "<HANDLE-TERMINATION-AND-RESTART") && s.IsTagEnd(31))
 			{	s.i += 31 ; bool bCreated; o.m_HANDLE_TERMINATION_AND_RESTART = HANDLE_TERMINATION_AND_RESTART_ENUM.__FromXml(s, out bCreated);
 			if (bCreated) { s.EnsureAvailable(33); if (!__Matches(s, "</HANDLE-TERMINATION-AND-RESTART")) { s.XmlParserExceptionExpected("HANDLE-TERMINATION-AND-RESTART"); } s.i += 32; if (s.ab[s.i] == '>') { s.i += 1; } else { s.FinishEndTag(); } }
 			}
 		s.lvl -= 1;
 		s.BeginChild(); s.lvl += 1; s.lTag[s.lvl] = "IMPLICIT-INTER-RUNNABLE-VARIABLES"; s.EnsureAvailable(35);
 
-			if (__Matches(s, "<IMPLICIT-INTER-RUNNABLE-VARIABLES") && s.EnsureChars(34))
+			if (__Matches(s, "<IMPLICIT-INTER-RUNNABLE-VARIABLES") && s.IsTagEnd(34))
 			{	s.i += 34 ; bool bCreated; o.m_IMPLICIT_INTER_RUNNABLE_VARIABLES = SWC_INTERNAL_BEHAVIORIMPLICIT_INTER_RUNNABLE_VARIABLES.__FromXml(s, out bCreated);
 			if (bCreated) { s.EnsureAvailable(36); if (!__Matches(s, "</IMPLICIT-INTER-RUNNABLE-VARIABLES")) { s.XmlParserExceptionExpected("IMPLICIT-INTER-RUNNABLE-VARIABLES"); } s.i += 35; if (s.ab[s.i] == '>') { s.i += 1; } else { s.FinishEndTag(); } }
 			}
 		s.lvl -= 1;
 		s.BeginChild(); s.lvl += 1; s.lTag[s.lvl] = "INCLUDED-DATA-TYPE-SETS"; s.EnsureAvailable(25);
 
-			if (__Matches(s, "<INCLUDED-DATA-TYPE-SETS") && s.EnsureChars(24))
+			if (__Matches(s, "<INCLUDED-DATA-TYPE-SETS") && s.IsTagEnd(24))
 			{	s.i += 24 ; bool bCreated; o.m_INCLUDED_DATA_TYPE_SETS = SWC_INTERNAL_BEHAVIORINCLUDED_DATA_TYPE_SETS.__FromXml(s, out bCreated);
 			if (bCreated) { s.EnsureAvailable(26); if (!__Matches(s, "</INCLUDED-DATA-TYPE-SETS")) { s.XmlParserExceptionExpected("INCLUDED-DATA-TYPE-SETS"); } s.i += 25; if (s.ab[s.i] == '>') { s.i += 1; } else { s.FinishEndTag(); } }
 			}
 		s.lvl -= 1;
 		s.BeginChild(); s.lvl += 1; s.lTag[s.lvl] = "INCLUDED-MODE-DECLARATION-GROUP-SETS"; s.EnsureAvailable(38);
 
-			if (__Matches(s, "<INCLUDED-MODE-DECLARATION-GROUP-SETS") && s.EnsureChars(37))
+			if (__Matches(s, "<INCLUDED-MODE-DECLARATION-GROUP-SETS") && s.IsTagEnd(37))
 			{	s.i += 37 ; bool bCreated; o.m_INCLUDED_MODE_DECLARATION_GROUP_SETS = SWC_INTERNAL_BEHAVIORINCLUDED_MODE_DECLARATION_GROUP_SETS.__FromXml(s, out bCreated);
 			if (bCreated) { s.EnsureAvailable(39); if (!__Matches(s, "</INCLUDED-MODE-DECLARATION-GROUP-SETS")) { s.XmlParserExceptionExpected("INCLUDED-MODE-DECLARATION-GROUP-SETS"); } s.i += 38; if (s.ab[s.i] == '>') { s.i += 1; } else { s.FinishEndTag(); } }
 			}
 		s.lvl -= 1;
 		s.BeginChild(); s.lvl += 1; s.lTag[s.lvl] = "INSTANTIATION-DATA-DEF-PROPSS"; s.EnsureAvailable(31);
 
-			if (__Matches(s, "<INSTANTIATION-DATA-DEF-PROPSS") && s.EnsureChars(30))
+			if (__Matches(s, "<INSTANTIATION-DATA-DEF-PROPSS") && s.IsTagEnd(30))
 			{	s.i += 30 ; bool bCreated; o.m_INSTANTIATION_DATA_DEF_PROPSS = SWC_INTERNAL_BEHAVIORINSTANTIATION_DATA_DEF_PROPSS.__FromXml(s, out bCreated);
 			if (bCreated) { s.EnsureAvailable(32); if (!__Matches(s, "</INSTANTIATION-DATA-DEF-PROPSS")) { s.XmlParserExceptionExpected("INSTANTIATION-DATA-DEF-PROPSS"); } s.i += 31; if (s.ab[s.i] == '>') { s.i += 1; } else { s.FinishEndTag(); } }
 			}
 		s.lvl -= 1;
 		s.BeginChild(); s.lvl += 1; s.lTag[s.lvl] = "PER-INSTANCE-MEMORYS"; s.EnsureAvailable(22);
 
-			if (__Matches(s, "<PER-INSTANCE-MEMORYS") && s.EnsureChars(21))
+			if (__Matches(s, "<PER-INSTANCE-MEMORYS") && s.IsTagEnd(21))
 			{	s.i += 21 ; bool bCreated; o.m_PER_INSTANCE_MEMORYS = SWC_INTERNAL_BEHAVIORPER_INSTANCE_MEMORYS.__FromXml(s, out bCreated);
 			if (bCreated) { s.EnsureAvailable(23); if (!__Matches(s, "</PER-INSTANCE-MEMORYS")) { s.XmlParserExceptionExpected("PER-INSTANCE-MEMORYS"); } s.i += 22; if (s.ab[s.i] == '>') { s.i += 1; } else { s.FinishEndTag(); } }
 			}
 		s.lvl -= 1;
 		s.BeginChild(); s.lvl += 1; s.lTag[s.lvl] = "PER-INSTANCE-PARAMETERS"; s.EnsureAvailable(25);
 
-			if (__Matches(s, "<PER-INSTANCE-PARAMETERS") && s.EnsureChars(24))
+			if (__Matches(s, "<PER-INSTANCE-PARAMETERS") && s.IsTagEnd(24))
 			{	s.i += 24 ; bool bCreated; o.m_PER_INSTANCE_PARAMETERS = SWC_INTERNAL_BEHAVIORPER_INSTANCE_PARAMETERS.__FromXml(s, out bCreated);
 			if (bCreated) { s.EnsureAvailable(26); if (!__Matches(s, "</PER-INSTANCE-PARAMETERS")) { s.XmlParserExceptionExpected("PER-INSTANCE-PARAMETERS"); } s.i += 25; if (s.ab[s.i] == '>') { s.i += 1; } else { s.FinishEndTag(); } }
 			}
 		s.lvl -= 1;
 		s.BeginChild(); s.lvl += 1; s.lTag[s.lvl] = "PORT-API-OPTIONS"; s.EnsureAvailable(18);
 
-			if (__Matches(s, "<PORT-API-OPTIONS") && s.EnsureChars(17))
+			if (__Matches(s, "<PORT-API-OPTIONS") && s.IsTagEnd(17))
 			{	s.i += 17 ; bool bCreated; o.m_PORT_API_OPTIONS = SWC_INTERNAL_BEHAVIORPORT_API_OPTIONS.__FromXml(s, out bCreated);
 			if (bCreated) { s.EnsureAvailable(19); if (!__Matches(s, "</PORT-API-OPTIONS")) { s.XmlParserExceptionExpected("PORT-API-OPTIONS"); } s.i += 18; if (s.ab[s.i] == '>') { s.i += 1; } else { s.FinishEndTag(); } }
 			}
 		s.lvl -= 1;
 		s.BeginChild(); s.lvl += 1; s.lTag[s.lvl] = "RUNNABLES"; s.EnsureAvailable(11);
 
-			if (__Matches(s, "<RUNNABLES") && s.EnsureChars(10))
+			if (__Matches(s, "<RUNNABLES") && s.IsTagEnd(10))
 			{	s.i += 10 ; bool bCreated; o.m_RUNNABLES = SWC_INTERNAL_BEHAVIORRUNNABLES.__FromXml(s, out bCreated);
 			if (bCreated) { s.EnsureAvailable(12); if (!__Matches(s, "</RUNNABLES")) { s.XmlParserExceptionExpected("RUNNABLES"); } s.i += 11; if (s.ab[s.i] == '>') { s.i += 1; } else { s.FinishEndTag(); } }
 			}
 		s.lvl -= 1;
 		s.BeginChild(); s.lvl += 1; s.lTag[s.lvl] = "SERVICE-DEPENDENCYS"; s.EnsureAvailable(21);
 
-			if (__Matches(s, "<SERVICE-DEPENDENCYS") && s.EnsureChars(20))
+			if (__Matches(s, "<SERVICE-DEPENDENCYS") && s.IsTagEnd(20))
 			{	s.i += 20 ; bool bCreated; o.m_SERVICE_DEPENDENCYS = SWC_INTERNAL_BEHAVIORSERVICE_DEPENDENCYS.__FromXml(s, out bCreated);
 			if (bCreated) { s.EnsureAvailable(22); if (!__Matches(s, "</SERVICE-DEPENDENCYS")) { s.XmlParserExceptionExpected("SERVICE-DEPENDENCYS"); } s.i += 21; if (s.ab[s.i] == '>') { s.i += 1; } else { s.FinishEndTag(); } }
 			}
 		s.lvl -= 1;
 		s.BeginChild(); s.lvl += 1; s.lTag[s.lvl] = "SHARED-PARAMETERS"; s.EnsureAvailable(19);
 
-			if (__Matches(s, "<SHARED-PARAMETERS") && s.EnsureChars(18))
+			if (__Matches(s, "<SHARED-PARAMETERS") && s.IsTagEnd(18))
 			{	s.i += 18 ; bool bCreated; o.m_SHARED_PARAMETERS = SWC_INTERNAL_BEHAVIORSHARED_PARAMETERS.__FromXml(s, out bCreated);
 			if (bCreated) { s.EnsureAvailable(20); if (!__Matches(s, "</SHARED-PARAMETERS")) { s.XmlParserExceptionExpected("SHARED-PARAMETERS"); } s.i += 19; if (s.ab[s.i] == '>') { s.i += 1; } else { s.FinishEndTag(); } }
 			}
 		s.lvl -= 1;
 		s.BeginChild(); s.lvl += 1; s.lTag[s.lvl] = "SUPPORTS-MULTIPLE-INSTANTIATION"; s.EnsureAvailable(33);
 
-			if (__Matches(s, "<SUPPORTS-MULTIPLE-INSTANTIATION") && s.EnsureChars(32))
+			if (__Matches(s, "<SUPPORTS-MULTIPLE-INSTANTIATION") && s.IsTagEnd(32))
 			{	s.i += 32 ; bool bCreated; o.m_SUPPORTS_MULTIPLE_INSTANTIATION = BOOLEAN.__FromXml(s, out bCreated);
 			if (bCreated) { s.EnsureAvailable(34); if (!__Matches(s, "</SUPPORTS-MULTIPLE-INSTANTIATION")) { s.XmlParserExceptionExpected("SUPPORTS-MULTIPLE-INSTANTIATION"); } s.i += 33; if (s.ab[s.i] == '>') { s.i += 1; } else { s.FinishEndTag(); } }
 			}
 		s.lvl -= 1;
 		s.BeginChild(); s.lvl += 1; s.lTag[s.lvl] = "VARIATION-POINT-PROXYS"; s.EnsureAvailable(24);
 
-			if (__Matches(s, "<VARIATION-POINT-PROXYS") && s.EnsureChars(23))
+			if (__Matches(s, "<VARIATION-POINT-PROXYS") && s.IsTagEnd(23))
 			{	s.i += 23 ; bool bCreated; o.m_VARIATION_POINT_PROXYS = SWC_INTERNAL_BEHAVIORVARIATION_POINT_PROXYS.__FromXml(s, out bCreated);
 			if (bCreated) { s.EnsureAvailable(25); if (!__Matches(s, "</VARIATION-POINT-PROXYS")) { s.XmlParserExceptionExpected("VARIATION-POINT-PROXYS"); } s.i += 24; if (s.ab[s.i] == '>') { s.i += 1; } else { s.FinishEndTag(); } }
 			}
 		s.lvl -= 1;
 		s.BeginChild(); s.lvl += 1; s.lTag[s.lvl] = "VARIATION-POINT"; s.EnsureAvailable(17);
 
-			if (__Matches(s, "<VARIATION-POINT") && s.EnsureChars(16))
+			if (__Matches(s, "<VARIATION-POINT") && s.IsTagEnd(16))
 			{	s.i += 16 ; bool bCreated; o.m_VARIATION_POINT = ValreRex.ASLL.VARIATION_POINT.__FromXml(s, out bCreated);
 			if (bCreated) { s.EnsureAvailable(18); if (!__Matches(s, "</VARIATION-POINT")) { s.XmlParserExceptionExpected("VARIATION-POINT"); } s.i += 17; if (s.ab[s.i] == '>') { s.i += 1; } else { s.FinishEndTag(); } }
 			}

@@ -130,7 +130,7 @@ namespace ValreRex.ASLL
 		    }
 		}
 		
-		internal static SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFSECU_INSTANCE_REF FromXml_(XmlScanner S, out bool bScanEndTag)
+		internal unsafe static SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFSECU_INSTANCE_REF FromXml_(XmlScanner S, out bool bScanEndTag)
 		{
 		    SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFSECU_INSTANCE_REF Obj = new SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFSECU_INSTANCE_REF();
 		    bool bDEST = false;
@@ -148,7 +148,7 @@ namespace ValreRex.ASLL
                 S.NeedRemain(16);
                 S.Tag = "DEST";    // (for error reporting)
                 // DEST=
-                if('D' == S[S.iS+0] && 'E' == S[S.iS+1] && 'S' == S[S.iS+2] && 'T' == S[S.iS+3] && '=' == S[S.iS+4]) 
+                if('D' == S.CharBuffer[S.iS+0] && 'E' == S.CharBuffer[S.iS+1] && 'S' == S.CharBuffer[S.iS+2] && 'T' == S.CharBuffer[S.iS+3] && '=' == S.CharBuffer[S.iS+4]) 
                 {
                     S.iS += 5;
                     if (bDEST) 
@@ -162,7 +162,7 @@ namespace ValreRex.ASLL
                 
                 S.Tag = "S";    // (for error reporting)
                 // S=
-                if('S' == S[S.iS+0] && '=' == S[S.iS+1]) 
+                if('S' == S.CharBuffer[S.iS+0] && '=' == S.CharBuffer[S.iS+1]) 
                 {
                     S.iS += 2;
                     if (bS) 
@@ -176,7 +176,7 @@ namespace ValreRex.ASLL
                 
                 S.Tag = "T";    // (for error reporting)
                 // T=
-                if('T' == S[S.iS+0] && '=' == S[S.iS+1]) 
+                if('T' == S.CharBuffer[S.iS+0] && '=' == S.CharBuffer[S.iS+1]) 
                 {
                     S.iS += 2;
                     if (bT) 
@@ -190,7 +190,7 @@ namespace ValreRex.ASLL
                 
                 S.Tag = "BASE";    // (for error reporting)
                 // BASE=
-                if('B' == S[S.iS+0] && 'A' == S[S.iS+1] && 'S' == S[S.iS+2] && 'E' == S[S.iS+3] && '=' == S[S.iS+4]) 
+                if('B' == S.CharBuffer[S.iS+0] && 'A' == S.CharBuffer[S.iS+1] && 'S' == S.CharBuffer[S.iS+2] && 'E' == S.CharBuffer[S.iS+3] && '=' == S.CharBuffer[S.iS+4]) 
                 {
                     S.iS += 5;
                     if (bBASE) 
@@ -204,7 +204,7 @@ namespace ValreRex.ASLL
                 
                 S.Tag = "BLUEPRINT-VALUE";    // (for error reporting)
                 // BLUEPRINT-VALUE=
-                if('B' == S[S.iS+0] && 'L' == S[S.iS+1] && 'U' == S[S.iS+2] && 'E' == S[S.iS+3] && 'P' == S[S.iS+4] && 'R' == S[S.iS+5] && 'I' == S[S.iS+6] && 'N' == S[S.iS+7] && 'T' == S[S.iS+8] && '-' == S[S.iS+9] && 'V' == S[S.iS+10] && 'A' == S[S.iS+11] && 'L' == S[S.iS+12] && 'U' == S[S.iS+13] && 'E' == S[S.iS+14] && '=' == S[S.iS+15]) 
+                if('B' == S.CharBuffer[S.iS+0] && 'L' == S.CharBuffer[S.iS+1] && 'U' == S.CharBuffer[S.iS+2] && 'E' == S.CharBuffer[S.iS+3] && 'P' == S.CharBuffer[S.iS+4] && 'R' == S.CharBuffer[S.iS+5] && 'I' == S.CharBuffer[S.iS+6] && 'N' == S.CharBuffer[S.iS+7] && 'T' == S.CharBuffer[S.iS+8] && '-' == S.CharBuffer[S.iS+9] && 'V' == S.CharBuffer[S.iS+10] && 'A' == S.CharBuffer[S.iS+11] && 'L' == S.CharBuffer[S.iS+12] && 'U' == S.CharBuffer[S.iS+13] && 'E' == S.CharBuffer[S.iS+14] && '=' == S.CharBuffer[S.iS+15]) 
                 {
                     S.iS += 16;
                     if (bBLUEPRINT_VALUE) 
@@ -218,7 +218,7 @@ namespace ValreRex.ASLL
                 
                 S.Tag = "INDEX";    // (for error reporting)
                 // INDEX=
-                if('I' == S[S.iS+0] && 'N' == S[S.iS+1] && 'D' == S[S.iS+2] && 'E' == S[S.iS+3] && 'X' == S[S.iS+4] && '=' == S[S.iS+5]) 
+                if('I' == S.CharBuffer[S.iS+0] && 'N' == S.CharBuffer[S.iS+1] && 'D' == S.CharBuffer[S.iS+2] && 'E' == S.CharBuffer[S.iS+3] && 'X' == S.CharBuffer[S.iS+4] && '=' == S.CharBuffer[S.iS+5]) 
                 {
                     S.iS += 6;
                     if (bINDEX) 
@@ -230,8 +230,8 @@ namespace ValreRex.ASLL
                     continue;
                 }
                 
-                if ('>' == S[S.iS+0] ||
-            	'/' == S[S.iS+0] && '>' == S[S.iS+1])
+                if ('>' == S.CharBuffer[S.iS+0] ||
+            	'/' == S.CharBuffer[S.iS+0] && '>' == S.CharBuffer[S.iS+1])
             	{
             	    // break from loop
             	    break;
@@ -247,7 +247,7 @@ namespace ValreRex.ASLL
 		    
 		    // Scan > or />
 		    bScanEndTag = true;
-            if ('>' == S[S.iS])
+            if ('>' == S.CharBuffer[S.iS])
             {
                 S.NextCh();
             }

@@ -49,11 +49,11 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		private static bool IsAt(XmlReader xr, uint nOffset, string sText)
+		private unsafe static bool IsAt(XmlReader xr, uint nOffset, string sText)
 		{
 			foreach (char c in sText)
 			{
-				if (xr[xr.nIndex + nOffset] != c) return false;
+				if (xr.CharBuffer[xr.nIndex + nOffset] != c) return false;
 				nOffset++;
 			}
 			return true;
@@ -63,7 +63,7 @@ namespace ValreRex.ASLL
 		{
 			DIAGNOSTIC_TROUBLE_CODE_GROUPSHORT_NAME_FRAGMENTS out_DTCGSH = new DIAGNOSTIC_TROUBLE_CODE_GROUPSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;
-			if (xr[xr.nIndex] == '>') xr.nIndex++;
+			if (xr.CharBuffer[xr.nIndex] == '>') xr.nIndex++;
 			else bScanEndTag = xr.TryToScanToGreaterSign();
 
 			if (bScanEndTag)
@@ -75,7 +75,7 @@ namespace ValreRex.ASLL
 					xr.SkipWhiteSpace();
 					xr.EnsureFreeSpace(21);
 
-					if (xr[xr.nIndex] == '<' && xr[xr.nIndex + 1] == 'S' && IsAt(xr, 1, "SHORT-NAME-FRAGMENT") && xr.IsTagNameEnd(20))
+					if (xr.CharBuffer[xr.nIndex] == '<' && xr.CharBuffer[xr.nIndex + 1] == 'S' && IsAt(xr, 1, "SHORT-NAME-FRAGMENT") && xr.IsTagNameEnd(20))
 					{
 						xr.nIndex += 20;
 						if (out_DTCGSH.m_SHORT_NAME_FRAGMENT == null)
@@ -90,7 +90,7 @@ namespace ValreRex.ASLL
 							if (!IsAt(xr, 0, "</SHORT-NAME-FRAGMENT"))
 								xr.ExitXmlBlockToScanEnc("SHORT-NAME-FRAGMENT");
 							xr.nIndex += 21;
-							if (xr[xr.nIndex] == '>') xr.nIndex++;
+							if (xr.CharBuffer[xr.nIndex] == '>') xr.nIndex++;
 							else xr.exitXmlBlockIfNotAtGreaterSign();
 						}
 					}
@@ -153,11 +153,11 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		private static bool IsAt(XmlReader xr, uint nOffset, string sText)
+		private unsafe static bool IsAt(XmlReader xr, uint nOffset, string sText)
 		{
 			foreach (char c in sText)
 			{
-				if (xr[xr.nIndex + nOffset] != c) return false;
+				if (xr.CharBuffer[xr.nIndex + nOffset] != c) return false;
 				nOffset++;
 			}
 			return true;
@@ -167,7 +167,7 @@ namespace ValreRex.ASLL
 		{
 			DIAGNOSTIC_TROUBLE_CODE_GROUPDTCS out_DTCGDT = new DIAGNOSTIC_TROUBLE_CODE_GROUPDTCS();
 			bScanEndTag = true;
-			if (xr[xr.nIndex] == '>') xr.nIndex++;
+			if (xr.CharBuffer[xr.nIndex] == '>') xr.nIndex++;
 			else bScanEndTag = xr.TryToScanToGreaterSign();
 
 			if (bScanEndTag)
@@ -179,7 +179,7 @@ namespace ValreRex.ASLL
 					xr.SkipWhiteSpace();
 					xr.EnsureFreeSpace(41);
 
-					if (xr[xr.nIndex] == '<' && xr[xr.nIndex + 1] == 'D' && IsAt(xr, 1, "DIAGNOSTIC-TROUBLE-CODE-REF-CONDITIONAL") && xr.IsTagNameEnd(40))
+					if (xr.CharBuffer[xr.nIndex] == '<' && xr.CharBuffer[xr.nIndex + 1] == 'D' && IsAt(xr, 1, "DIAGNOSTIC-TROUBLE-CODE-REF-CONDITIONAL") && xr.IsTagNameEnd(40))
 					{
 						xr.nIndex += 40;
 						if (out_DTCGDT.m_DIAGNOSTIC_TROUBLE_CODE_REF_CONDITIONAL == null)
@@ -194,7 +194,7 @@ namespace ValreRex.ASLL
 							if (!IsAt(xr, 0, "</DIAGNOSTIC-TROUBLE-CODE-REF-CONDITIONAL"))
 								xr.ExitXmlBlockToScanEnc("DIAGNOSTIC-TROUBLE-CODE-REF-CONDITIONAL");
 							xr.nIndex += 41;
-							if (xr[xr.nIndex] == '>') xr.nIndex++;
+							if (xr.CharBuffer[xr.nIndex] == '>') xr.nIndex++;
 							else xr.exitXmlBlockIfNotAtGreaterSign();
 						}
 					}

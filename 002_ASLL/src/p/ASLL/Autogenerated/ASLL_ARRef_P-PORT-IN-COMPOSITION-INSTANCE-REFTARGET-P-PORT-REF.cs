@@ -122,8 +122,8 @@ namespace ValreRex.ASLL
 				xml.ScanWhiteSpace();
 				xml.Confirm(16);
 				xml.Tag="DEST";
-				if(xml[xml.i+1]=='E' && (*(long*)(xml.s+xml.i)
-				-23644254530502724L|(0x3D-xml[xml.i+4]))==0) //DEST
+				if(xml.CharBuffer[xml.i+1]=='E' && (*(long*)(xml.s+xml.i)
+				-23644254530502724L|(0x3D-xml.CharBuffer[xml.i+4]))==0) //DEST
 				{
 					xml.i+=5;
 					if(bDest) throw new XmlScanException(Error.DuplicateTagOrAttribute, "DEST", xml.Location);
@@ -146,8 +146,8 @@ namespace ValreRex.ASLL
 					continue;
 				}
 				xml.Tag="BASE";
-				if(xml[xml.i+1]=='A' && (*(long*)(xml.s+xml.i)
-				-19422129879580738L|(0x3D-xml[xml.i+4]))==0) //BASE
+				if(xml.CharBuffer[xml.i+1]=='A' && (*(long*)(xml.s+xml.i)
+				-19422129879580738L|(0x3D-xml.CharBuffer[xml.i+4]))==0) //BASE
 				{
 					xml.i+=5;
 					if(bBase) throw new XmlScanException(Error.DuplicateTagOrAttribute, "BASE", xml.Location);
@@ -156,7 +156,7 @@ namespace ValreRex.ASLL
 					continue;
 				}
 				xml.Tag="BLUEPRINT-VALUE";
-				if(xml[xml.i+1]=='L' && (*(long*)(xml.s+xml.i)
+				if(xml.CharBuffer[xml.i+1]=='L' && (*(long*)(xml.s+xml.i)
 				-19422138470236226L|*(long*)(xml.s+xml.i+4)
 				-21955361721417808L|*(long*)(xml.s+xml.i+8)
 				-18296242856329300L|*(long*)(xml.s+xml.i+12)
@@ -169,7 +169,7 @@ namespace ValreRex.ASLL
 					continue;
 				}
 				xml.Tag="INDEX";
-				if(xml[xml.i+1]=='N' && (*(long*)(xml.s+xml.i)
+				if(xml.CharBuffer[xml.i+1]=='N' && (*(long*)(xml.s+xml.i)
 				-19422065455923273L|(*(uint*)(xml.s+xml.i+4)
 				-3997784))==0) //INDEX
 				{
@@ -179,14 +179,14 @@ namespace ValreRex.ASLL
 					bIndex=true;
 					continue;
 				}
-				if(xml[xml.i]=='>' || (xml[xml.i]=='/' && xml[xml.i+1]=='>')) break;
+				if(xml.CharBuffer[xml.i]=='>' || (xml.CharBuffer[xml.i]=='/' && xml.CharBuffer[xml.i+1]=='>')) break;
 				xml.ScanUnexpected();
 			}
 
 			xml.Tag=null;
 			if(!bDest) throw new XmlScanException(Error.MissingTagOrAttribute, "P-PORT-IN-COMPOSITION-INSTANCE-REFTARGET-P-PORT-REF", xml.Location);
 			bScanEndTag=true;
-			if(xml[xml.i]=='>') xml.i++;
+			if(xml.CharBuffer[xml.i]=='>') xml.i++;
 			else bScanEndTag=xml.ScanEndTag();
 			if(bScanEndTag)
 			{
