@@ -96,7 +96,7 @@ namespace ValreRex.ASLL
 		{
 			ValreRex.Toolbox.DEVT.Output.OutMethodCall();
 			PHYSICAL_DIMENSION_MAPPINGFIRST_PHYSICAL_DIMENSION_REF result;
-			using (global::Native.XmlStreamScanner xmlScanner = new global::Native.XmlStreamScanner(sXml, "FIRST-PHYSICAL-DIMENSION-REF", bSimple: false))
+			using (global::Native.XmlStreamScanner xmlScanner = new global::Native.XmlStreamScanner(sXml, "FIRST-PHYSICAL-DIMENSION-REF", false))
 			{
 				result = FromXmlCore(xmlScanner, out bool _);
 			}

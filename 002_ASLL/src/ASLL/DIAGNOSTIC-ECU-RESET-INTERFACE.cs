@@ -184,7 +184,7 @@ namespace ValreRex.ASLL
         {
             RuntimeGuard.Check();
             DIAGNOSTIC_ECU_RESET_INTERFACE result;
-            using (XmlStreamReader xmlStreamReader = new XmlStreamReader(sXml, "DIAGNOSTIC-ECU-RESET-INTERFACE", bTransient: false))
+            using (XmlStreamReader xmlStreamReader = new XmlStreamReader(sXml, "DIAGNOSTIC-ECU-RESET-INTERFACE", false))
             {
                 result = FromXml(xmlStreamReader, out bool _);
             }

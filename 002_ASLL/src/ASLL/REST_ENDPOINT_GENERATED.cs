@@ -53,7 +53,7 @@ namespace ValreRex.ASLL
 			{
 				scanner.m_iCur+=1;
 			}else{
-				bScanEndTag=scanner.SkipAttributes();
+				bScanEndTag=scanner.SkipAttributesUntilTagEnd();
 			}
 			
 			

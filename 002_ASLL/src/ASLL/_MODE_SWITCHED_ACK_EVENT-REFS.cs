@@ -115,7 +115,7 @@ namespace ValreRex.ASLL
 		public static MODE_SWITCHED_ACK_EVENTSTART_ON_EVENT_REF FromXml(string sXml)
 		{
 			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-			using (XmlScanner xmlScanner = new XmlScanner(sXml, "START-ON-EVENT-REF", bReturnAnySTag: false))
+			using (XmlScanner xmlScanner = new XmlScanner(sXml, "START-ON-EVENT-REF", false))
 			{
 				bool bScanEndTag;
 				return Scan(xmlScanner, out bScanEndTag);
@@ -348,7 +348,7 @@ namespace ValreRex.ASLL
 		public static MODE_SWITCHED_ACK_EVENTEVENT_SOURCE_REF FromXml(string sXml)
 		{
 			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-			using (XmlScanner xmlScanner = new XmlScanner(sXml, "EVENT-SOURCE-REF", bReturnAnySTag: false))
+			using (XmlScanner xmlScanner = new XmlScanner(sXml, "EVENT-SOURCE-REF", false))
 			{
 				bool bScanEndTag;
 				return Scan(xmlScanner, out bScanEndTag);

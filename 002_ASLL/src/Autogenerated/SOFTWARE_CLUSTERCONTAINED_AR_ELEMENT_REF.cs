@@ -96,7 +96,7 @@ namespace ValreRex.ASLL
 		public static SOFTWARE_CLUSTERCONTAINED_AR_ELEMENT_REFSCONTAINED_AR_ELEMENT_REF FromXml(string sXml)
 		{
 			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-			using (ScannerBridge s = new ScannerBridge(sXml, "CONTAINED-AR-ELEMENT-REF", bAvoidThreading: false))
+			using (ScannerBridge s = new ScannerBridge(sXml, "CONTAINED-AR-ELEMENT-REF", false))
 			{
 				return FromXmlInternal(s, out bool _);
 			}

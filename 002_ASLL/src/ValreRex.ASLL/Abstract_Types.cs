@@ -46,7 +46,7 @@ namespace ValreRex.ASLL {
             if (*(ushort*)((nint)s.ChArray + (nint)(s.Pos * 2)) == (ushort)(62)) {
                 s.Pos += 1;
             } else {
-                bScanEndTag = s.SkipAttributes();
+                bScanEndTag = s.SkipAttributesUntilTagEnd();
             }
             if (bScanEndTag) {
                 s.NestedCnt += 1;

@@ -139,7 +139,7 @@ namespace ValreRex.ASLL
         public static COUPLING_PORT_CONNECTION FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (XmlScan s = new XmlScan(sXml, "COUPLING-PORT-CONNECTION", bTryToRecover: false))
+            using (XmlScan s = new XmlScan(sXml, "COUPLING-PORT-CONNECTION", false))
             {
                 bool bScanEndTag;
                 return ToXml(s, out bScanEndTag);

@@ -79,7 +79,7 @@ namespace ValreRex.ASLL
 
             { srXml.uPos++; }
             else
-            { bScanEndTag = srXml.SkipAttributes(); }
+            { bScanEndTag = srXml.SkipAttributesUntilTagEnd(); }
 
 
             if (bScanEndTag)

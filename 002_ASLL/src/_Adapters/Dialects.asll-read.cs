@@ -4730,7 +4730,7 @@ namespace ValreRex.Xml.Dialects.F2627 { internal static unsafe class D_asll_read
 namespace ValreRex.Xml.Dialects.F2629 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal void aPopXPath() => s.PopTag();
       internal void aPushXPath(string sTag) => s.PushTag(sTag);
-      internal void abScanWhitespace() => s.PopTag();
+      internal void abScanWhitespace() => s.SkipWhitespaceAndComments();
       internal void vEnsureScan(long n) => s.EnsureChars((int)n);
 } } }
 

@@ -188,3 +188,173 @@ namespace ValreRex.Xml.Dialects.F1948 { internal static unsafe class D_rd2 { ext
       internal char* Inp => (char*)s.CharBuffer;
       internal int Scan(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
+
+// 002_ASLL/src/ASLL/ASLL9/USER_DEFINED_GLOBAL_TIME_SLAVECOMMUNICATION_CONNECTORREF/USER_DEFINED_GLOBAL_TIME_SLAVECOMMUNICATION_CONNECTORREF.cs
+namespace ValreRex.Xml.Dialects.F637 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool c(int ch) => s.CharBuffer[s.ReadPosition] == ch;
+      internal void _() => s.ExpectEqualSign();
+} } }
+
+// 002_ASLL/src/XmlsRoot/SEC_OC_JOB_MAPPING/_SEC_OC_JOB_MAPPINGSEC-OC-JOB-REQUIREMENT-REF.cs: EqBlobN(o, t) compares the N chars of t at the read position + o
+namespace ValreRex.Xml.Dialects.F4829 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool EqBlob2(long o, string t) { for (int i = 0; i < 2; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
+      internal bool EqBlob5(long o, string t) { for (int i = 0; i < 5; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
+      internal bool EqBlob6(long o, string t) { for (int i = 0; i < 6; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
+      internal bool EqBlob16(long o, string t) { for (int i = 0; i < 16; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
+} } }
+
+// 002_ASLL/src/XmlsRoot/SEC_OC_JOB_MAPPING/_SEC_OC_JOB_MAPPINGSHORT-NAME-FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F4830 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool EqBlob20(long o, string t) { for (int i = 0; i < 20; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
+} } }
+
+// 002_ASLL/src/ASSR_large/ASSR_AUTOSAR/ASLL/TLS_CRYPTO_CIPHER_SUITECERTIFICATE_REF.cs: reads at an absolute char index
+namespace ValreRex.Xml.Dialects.F2158 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal char UnsafeGetChar(uint i) => (char)s.CharBuffer[i];
+      internal ushort UnsafeGetUShort(uint i) => s.CharBuffer[i];
+      internal long UnsafeGet4Chars(uint i) => *(long*)(s.CharBuffer + i);
+      internal int IndexOf(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// 002_ASLL/src/source/NET/Base/DIAGNOSTIC-SECURITY-LEVEL-INTERFACE/DIAGNOSTIC-SECURITY-LEVEL-INTERFACE-CLASS/DIAGNOSTIC_SECURITY_LEVEL_INTERFACESHORT_NAME_FRAGMENTS.CS: `cl` is the scanner's tag stack
+namespace ValreRex.Xml.Dialects.F5544 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal global::Native.XmlStreamScanner cl => s;
+      internal void Push(string t) => s.PushTag(t);
+      internal void Pop() => s.PopTag();
+      internal uint iEOS => s.FilledLength;
+      internal char* sXml => (char*)s.CharBuffer;
+} } }
+
+// 002_ASLL/src/ASLL/AR_TP_NODETP_ADDRESS_REF.cs
+namespace ValreRex.Xml.Dialects.F527 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool Equal(long o, string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
+} } }
+
+// 002_ASLL/src/ASLL/ProvidedServiceInstanceToSwClusterDesignPPortPrototypeMapping.cs
+namespace ValreRex.Xml.Dialects.F1429 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanErrorEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ASLL/ast/PARAMETER-SW-COMPONENT-TYPE.xml.cs: setting the look-ahead asks for that many chars
+namespace ValreRex.Xml.Dialects.F1825 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal int iAhead { set => s.EnsureChars(value); }
+} } }
+
+// 002_ASLL/src/ValreRex.Autosar.ARPackage.Collection/ECUC_URI_REFERENCE_DEFSHORT_NAME_FRAGMENTS.cs: loads at an absolute char index
+namespace ValreRex.Xml.Dialects.F4252 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal long L64(uint i) => *(long*)(s.CharBuffer + i);
+      internal int L32(uint i) => *(int*)(s.CharBuffer + i);
+} } }
+
+// 002_ASLL/src/CalsaNia/ASLL/DATA_PROTOTYPE_GROUPDATA_PROTOTYPE_GROUP_IREFS.cs
+namespace ValreRex.Xml.Dialects.F2506 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+} } }
+
+// 002_ASLL/src/DATATYPES/SYSTEM-MAPPING/SIGNAL_PATH_CONSTRAINTS/SYSTEM_MAPPINGSIGNAL_PATH_CONSTRAINTS.Xml.cs
+namespace ValreRex.Xml.Dialects.F2629 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal uint iCP { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal bool bCheck(params char[] t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return true; }
+} } }
+
+// 002_ASLL/src/ASLL/Derived/DIAGNOSTIC_READ_DTC_INFORMATION_CLASS.cs: with the tag the end tag is wrong, without it the '>' is missing
+namespace ValreRex.Xml.Dialects.F1041 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ___ExpectedEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void ___ExpectedEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/csharp/ECUC_MULTILINE_STRING_PARAM_DEF.cs: CompareAt answers 0 when the text stands at the index
+namespace ValreRex.Xml.Dialects.F5134 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal ushort CharAt(uint i) => s.CharBuffer[i];
+      internal int CompareAt(uint i, string t) { for (int k = 0; k < t.Length; k++) if (s.CharBuffer[i + k] != t[k]) return s.CharBuffer[i + k] - t[k]; return 0; }
+} } }
+
+// 002_ASLL/src/pdx_stub/WELTEVIK1-Stub.cs (obfuscated names, roles as the file uses them)
+namespace ValreRex.Xml.Dialects.F5394 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal string[] @__n47583fe7b7ca5a7c666238e6 => s.TagStack;
+      internal void @__n5e747b5623309ecb8547ce49() => s.SkipWhitespaceAndComments();
+      internal void @__n25847212264bcb4a2fbc2383(long n) => s.EnsureChars((int)n);
+      internal char* @__nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
+      internal uint @__nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
+} } }
+
+// 002_ASLL/src/Core/Generated/TransformationTechnology.cs: iPL is the end of the filled chars
+namespace ValreRex.Xml.Dialects.F2593 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal uint iPL => s.FilledLength;
+} } }
+
+// 002_ASLL/src/ASLL2.0/BSW/BSW_COMPOSITION_TIMING.cs.cs: after a start tag '>' or "/>", after an end tag '>'
+namespace ValreRex.Xml.Dialects.F1966 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool DiscardToEndOf(char c) => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/XmlHelper29/ASLL/AdditionalBindingTimeEnum.cs
+namespace ValreRex.Xml.Dialects.F4792 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_ibXML { get => s.ReadPosition; set => s.ReadPosition = value; }
+} } }
+
+// 002_ASLL/src/WorkspaceRules/ValreRex/ASLL/BULK_NV_DATA_DESCRIPTOR.cs
+namespace ValreRex.Xml.Dialects.F4667 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/1921___M_P_12_ASLL.cs
+namespace ValreRex.Xml.Dialects.F39 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void SkipThisEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ASLL/SECURE-COM-PROPS-SET.cs
+namespace ValreRex.Xml.Dialects.F1498 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void CloseScope() => s.PopTag();
+} } }
+
+// 002_ASLL/src/Engine/XmlHandling/Gen/ASLL/SWC_InternalBehavior_ExclusiveArea.cs
+namespace ValreRex.Xml.Dialects.F2843 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal char PeekChar() => (char)s.CharBuffer[s.ReadPosition];
+      internal void Advance(long n = 1) => s.ReadPosition += (uint)n;
+      internal bool IsNameAt(long o, string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
+      internal bool IsMatch(long n, string t) => s.CharBuffer[s.ReadPosition] == '<' && s.CharBuffer[s.ReadPosition + 1] == '/' && s.IsNameAt(n - t.Length, t);
+} } }
+
+// 002_ASLL/src/output/chapter_11_data_types/7_data_type/3_argument-data-prototypetype-tref_type_7164efceb4a97.cs
+namespace ValreRex.Xml.Dialects.F5388 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal char* Xml => (char*)s.CharBuffer;
+} } }
+
+// 002_ASLL/src/source/c_/J-1939-RM-INCOMING-REQUEST-SERVICE-NEEDS.cs
+namespace ValreRex.Xml.Dialects.F5576 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanNonStringEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ASLL/API/Autosar_v2.5.0/TermAxisArray.cs: without a tag the '>' of the end tag is missing
+namespace ValreRex.Xml.Dialects.F473 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/AUTOSARLibraryLogic/GENERATED_SourceFiles/ASLL_SW_RECORD_LAYOUT_V_REFS.cs: the exception to throw, at the current line
+namespace ValreRex.Xml.Dialects.F2184 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal global::ValreRex.Xml.Helper.XmlScanException XmlScanException(global::ValreRex.Xml.Helper.Error e, string t) => new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
+} } }
+
+// 002_ASLL/src/applications/ASLL/01.0-src/ARObjects/ECUC-NUMERICAL-PARAM-VALUE.cs
+namespace ValreRex.Xml.Dialects.F4996 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void Pop() => s.PopTag();
+} } }
+
+// 002_ASLL/src/ARXML/ARXML50.0.2/000_IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REF.cs
+namespace ValreRex.Xml.Dialects.F232 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void InitGetAttributes() => s.SkipWhitespaceAndComments();
+      internal void ThrowCloseTagException() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL/MC_SUPPORT_DATA.cs
+namespace ValreRex.Xml.Dialects.F4125 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ExpectChar(char c) => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ValreRex/Generated/ASLL/ARRefProperties.cs: Equal steps past the attribute name it finds (called Equals, which object.Equals hid)
+namespace ValreRex.Xml.Dialects.F4523 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool Equal(string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; s.ReadPosition += (uint)t.Length; return true; }
+      internal char Char => (char)s.CharBuffer[s.ReadPosition];
+      internal void CharIncrement() => s.ReadPosition++;
+} } }

@@ -50,7 +50,7 @@ namespace ValreRex.ASLL
 
 		public static NM_PDUI_SIGNAL_TO_I_PDU_MAPPINGS FromXml(string sXml)
 		{
-			using (XmlScanner xmlScanner = new XmlScanner(sXml, "I-SIGNAL-TO-I-PDU-MAPPINGS", muteError: false))
+			using (XmlScanner xmlScanner = new XmlScanner(sXml, "I-SIGNAL-TO-I-PDU-MAPPINGS", false))
 			{
 				bool bScanEndTag;
 				return __FromXml(xmlScanner, out bScanEndTag);

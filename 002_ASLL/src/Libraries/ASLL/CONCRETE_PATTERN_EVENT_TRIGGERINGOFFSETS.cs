@@ -147,7 +147,7 @@ namespace ValreRex.ASLL
         /// </summary>
         public static CONCRETE_PATTERN_EVENT_TRIGGERINGOFFSETS FromXml(string sXml)
         {
-            using (XmlScan s = new XmlScan(sXml, "OFFSETS", bSkipBOM: false))
+            using (XmlScan s = new XmlScan(sXml, "OFFSETS", false))
             {
                 bool bScanEndTag;
 

@@ -59,7 +59,7 @@ namespace ValreRex.ASLL
             bScanEndTag = true;
             if (*(char*)((nint)s.psXml + (nint)(s.iAt*2))=='>') s.iAt++;
             else
-                bScanEndTag = s.SkipAttributes();
+                bScanEndTag = s.SkipAttributesUntilTagEnd();
             if (bScanEndTag)
             {
                 s.location++;
@@ -155,7 +155,7 @@ namespace ValreRex.ASLL
             bScanEndTag = true;
             if (*(char*)((nint)s.psXml + (nint)(s.iAt*2))=='>') s.iAt++;
             else
-                bScanEndTag = s.SkipAttributes();
+                bScanEndTag = s.SkipAttributesUntilTagEnd();
             if (bScanEndTag)
             {
                 s.location++;
@@ -251,7 +251,7 @@ namespace ValreRex.ASLL
             bScanEndTag = true;
             if (*(char*)((nint)s.psXml + (nint)(s.iAt*2))=='>') s.iAt++;
             else
-                bScanEndTag = s.SkipAttributes();
+                bScanEndTag = s.SkipAttributesUntilTagEnd();
             if (bScanEndTag)
             {
                 s.location++;
@@ -347,7 +347,7 @@ namespace ValreRex.ASLL
             bScanEndTag = true;
             if (*(char*)((nint)s.psXml + (nint)(s.iAt*2))=='>') s.iAt++;
             else
-                bScanEndTag = s.SkipAttributes();
+                bScanEndTag = s.SkipAttributesUntilTagEnd();
             if (bScanEndTag)
             {
                 s.location++;

@@ -81,7 +81,7 @@ namespace ValreRex.ASLL
         public static USER_DEFINED_GLOBAL_TIME_SLAVECOMMUNICATION_CONNECTOR_REF FromXml(string sXml)
         {
             global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-            using (XmlScanner s = new XmlScanner(sXml, "COMMUNICATION-CONNECTOR-REF", bReader: false))
+            using (XmlScanner s = new XmlScanner(sXml, "COMMUNICATION-CONNECTOR-REF", false))
             {
                 return nmu(s, out bool bScanEndTag);
             }

@@ -59,7 +59,7 @@ namespace ValreRex.ASLL
             }
             else
             {
-                bScanEndTag = Xml.SkipAttributes();
+                bScanEndTag = Xml.SkipAttributesUntilTagEnd();
             }
             if (bScanEndTag)
             {

@@ -255,7 +255,7 @@ namespace ValreRex.ASLL
 		public static EXECUTION_ORDER_CONSTRAINT FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using (XmlStreamReader s = new XmlStreamReader(sXml, "EXECUTION-ORDER-CONSTRAINT", bInit: false))
+			using (XmlStreamReader s = new XmlStreamReader(sXml, "EXECUTION-ORDER-CONSTRAINT", false))
 			{
 				return ParseXml(s, out var _);
 			}

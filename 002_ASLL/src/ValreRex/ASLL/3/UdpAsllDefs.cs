@@ -139,7 +139,7 @@ public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTa
 					p.iNext += 5;
 	
 					if (bDestFound)
-						throw new XmlScanException(ValreRex.Xml.Helper.Error.eDupAttr, sAttribut : "DEST", iPos : p.iNext);							
+						throw new XmlScanException(ValreRex.Xml.Helper.Error.eDupAttr, "DEST", p.iNext);							
 					
 					xItem.m_DEST = (NM_ECU__SUBTYPES_ENUM)p.GetAmongEx(XmlHelper.s_NM_ECU__SUBTYPES_ENUM);
 					bDestFound = true;
@@ -155,7 +155,7 @@ public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTa
 					p.iNext += 2;
 	
 					if (bSFound)
-						throw new XmlScanException(ValreRex.Xml.Helper.Error.eDupAttr, sAttribut : "S", iPos : p.iNext);							
+						throw new XmlScanException(ValreRex.Xml.Helper.Error.eDupAttr, "S", p.iNext);							
 					
 					xItem.m_S = p.GetTextToQuot();
 					bSFound = true;
@@ -171,7 +171,7 @@ public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTa
 					p.iNext += 2;
 	
 					if (bTFound)
-						throw new XmlScanException(ValreRex.Xml.Helper.Error.eDupAttr, sAttribut : "T", iPos : p.iNext);							
+						throw new XmlScanException(ValreRex.Xml.Helper.Error.eDupAttr, "T", p.iNext);							
 					
 					xItem.m_T = p.GetTextToQuot();
 					bTFound = true;
@@ -190,7 +190,7 @@ public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTa
 					p.iNext += 5;
 	
 					if (bBaseFound)
-						throw new XmlScanException(ValreRex.Xml.Helper.Error.eDupAttr, sAttribut : "BASE", iPos : p.iNext);							
+						throw new XmlScanException(ValreRex.Xml.Helper.Error.eDupAttr, "BASE", p.iNext);							
 					
 					xItem.m_BASE = p.GetTextToQuot();
 					bBaseFound = true;
@@ -220,7 +220,7 @@ public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTa
 					p.iNext += 16;
 	
 					if (bBlueprintValueFound)
-						throw new XmlScanException(ValreRex.Xml.Helper.Error.eDupAttr, sAttribut : "BLUEPRINT-VALUE", iPos : p.iNext);							
+						throw new XmlScanException(ValreRex.Xml.Helper.Error.eDupAttr, "BLUEPRINT-VALUE", p.iNext);							
 					
 					xItem.m_BLUEPRINT_VALUE = p.GetTextToQuot();
 					bBlueprintValueFound = true;
@@ -240,7 +240,7 @@ public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTa
 					p.iNext += 6;
 	
 					if (bIndexFound)
-						throw new XmlScanException(ValreRex.Xml.Helper.Error.eDupAttr, sAttribut : "INDEX", iPos : p.iNext);							
+						throw new XmlScanException(ValreRex.Xml.Helper.Error.eDupAttr, "INDEX", p.iNext);							
 					
 					xItem.m_INDEX = p.GetTextToQuot();
 					bIndexFound = true;
@@ -262,7 +262,7 @@ public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTa
 			p.sRememberAttribute = null;
 
 			if (!bDestFound)
-				throw new XmlScanException(ValreRex.Xml.Helper.Error.eAttrMissing, sAttribut : "UDP-NM-NODENM-IF-ECU-REF", iPos : p.iNext);
+				throw new XmlScanException(ValreRex.Xml.Helper.Error.eAttrMissing, "UDP-NM-NODENM-IF-ECU-REF", p.iNext);
 
 			bScanEndTag = true;
 
@@ -422,7 +422,7 @@ public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTa
 					p.iNext += 5;
 	
 					if (bDestFound)
-						throw new XmlScanException(ValreRex.Xml.Helper.Error.eDupAttr, sAttribut : "DEST", iPos : p.iNext);							
+						throw new XmlScanException(ValreRex.Xml.Helper.Error.eDupAttr, "DEST", p.iNext);							
 					
 					xItem.m_DEST = (NM_PDU__SUBTYPES_ENUM)p.GetAmongEx(XmlHelper.s_NM_PDU__SUBTYPES_ENUM);
 					bDestFound = true;
@@ -438,7 +438,7 @@ public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTa
 					p.iNext += 2;
 	
 					if (bSFound)
-						throw new XmlScanException(ValreRex.Xml.Helper.Error.eDupAttr, sAttribut : "S", iPos : p.iNext);							
+						throw new XmlScanException(ValreRex.Xml.Helper.Error.eDupAttr, "S", p.iNext);							
 					
 					xItem.m_S = p.GetTextToQuot();
 					bSFound = true;
@@ -454,7 +454,7 @@ public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTa
 					p.iNext += 2;
 	
 					if (bTFound)
-						throw new XmlScanException(ValreRex.Xml.Helper.Error.eDupAttr, sAttribut : "T", iPos : p.iNext);							
+						throw new XmlScanException(ValreRex.Xml.Helper.Error.eDupAttr, "T", p.iNext);							
 					
 					xItem.m_T = p.GetTextToQuot();
 					bTFound = true;
@@ -473,7 +473,7 @@ public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTa
 					p.iNext += 5;
 	
 					if (bBaseFound)
-						throw new XmlScanException(ValreRex.Xml.Helper.Error.eDupAttr, sAttribut : "BASE", iPos : p.iNext);							
+						throw new XmlScanException(ValreRex.Xml.Helper.Error.eDupAttr, "BASE", p.iNext);							
 					
 					xItem.m_BASE = p.GetTextToQuot();
 					bBaseFound = true;
@@ -503,7 +503,7 @@ public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTa
 					p.iNext += 16;
 	
 					if (bBlueprintValueFound)
-						throw new XmlScanException(ValreRex.Xml.Helper.Error.eDupAttr, sAttribut : "BLUEPRINT-VALUE", iPos : p.iNext);							
+						throw new XmlScanException(ValreRex.Xml.Helper.Error.eDupAttr, "BLUEPRINT-VALUE", p.iNext);							
 					
 					xItem.m_BLUEPRINT_VALUE = p.GetTextToQuot();
 					bBlueprintValueFound = true;
@@ -523,7 +523,7 @@ public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTa
 					p.iNext += 6;
 	
 					if (bIndexFound)
-						throw new XmlScanException(ValreRex.Xml.Helper.Error.eDupAttr, sAttribut : "INDEX", iPos : p.iNext);							
+						throw new XmlScanException(ValreRex.Xml.Helper.Error.eDupAttr, "INDEX", p.iNext);							
 					
 					xItem.m_INDEX = p.GetTextToQuot();
 					bIndexFound = true;
@@ -545,7 +545,7 @@ public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTa
 			p.sRememberAttribute = null;
 
 			if (!bDestFound)
-				throw new XmlScanException(ValreRex.Xml.Helper.Error.eAttrMissing, sAttribut : "UDP-NM-NODERX-NM-PDU-REFSRX-NM-PDU-REF", iPos : p.iNext);
+				throw new XmlScanException(ValreRex.Xml.Helper.Error.eAttrMissing, "UDP-NM-NODERX-NM-PDU-REFSRX-NM-PDU-REF", p.iNext);
 
 			bScanEndTag = true;
 

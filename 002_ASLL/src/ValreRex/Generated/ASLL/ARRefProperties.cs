@@ -115,7 +115,7 @@ namespace ValreRex.ASLL
                 s.ScanWhiteSpaces();
                 s.Reserve(16);
                 s.Last_Attribute_Tag = "DEST";
-                if (s.Equals("DEST="))
+                if (s.Equal("DEST="))
                 {
                     if (bDEST)
                     {
@@ -126,7 +126,7 @@ namespace ValreRex.ASLL
                     continue;
                 }
                 s.Last_Attribute_Tag = "S";
-                if (s.Equals("S="))
+                if (s.Equal("S="))
                 {
                     if (bS)
                     {
@@ -137,7 +137,7 @@ namespace ValreRex.ASLL
                     continue;
                 }
                 s.Last_Attribute_Tag = "T";
-                if (s.Equals("T="))
+                if (s.Equal("T="))
                 {
                     if (bT)
                     {
@@ -148,7 +148,7 @@ namespace ValreRex.ASLL
                     continue;
                 }
                 s.Last_Attribute_Tag = "BASE";
-                if (s.Equals("BASE="))
+                if (s.Equal("BASE="))
                 {
                     if (bBASE)
                     {
@@ -159,7 +159,7 @@ namespace ValreRex.ASLL
                     continue;
                 }
                 s.Last_Attribute_Tag = "BLUEPRINT-VALUE";
-                if (s.Equals("BLUEPRINT-VALUE="))
+                if (s.Equal("BLUEPRINT-VALUE="))
                 {
                     if (bBLUEPRINT_VALUE)
                     {
@@ -170,7 +170,7 @@ namespace ValreRex.ASLL
                     continue;
                 }
                 s.Last_Attribute_Tag = "INDEX";
-                if (s.Equals("INDEX="))
+                if (s.Equal("INDEX="))
                 {
                     if (bINDEX)
                     {

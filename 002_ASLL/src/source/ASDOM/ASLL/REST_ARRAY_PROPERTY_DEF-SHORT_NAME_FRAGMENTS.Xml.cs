@@ -96,7 +96,7 @@ namespace ValreRex.ASLL
 			}
 			else
 			{
-				bScanEndTag = parser.SkipAttributes();
+				bScanEndTag = parser.SkipAttributesUntilTagEnd();
 			}
 			if(bScanEndTag)
 			{

@@ -64,7 +64,7 @@ namespace ValreRex.ASLL
             if (s.x[s.p] == '>')
                 s.p++;
             else
-                bScanEndTag = s.SkipAttributes();
+                bScanEndTag = s.SkipAttributesUntilTagEnd();
             if (bScanEndTag)
             {
                 s.d++;

@@ -94,7 +94,7 @@ namespace ValreRex.ASLL
 		public static R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF FromXml(string sXml)
 		{
 			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-			using (XmlScanner scanner = new XmlScanner(sXml, "CONTEXT-R-PORT-REF", bExceptionAllowAfterFunction: false))
+			using (XmlScanner scanner = new XmlScanner(sXml, "CONTEXT-R-PORT-REF", false))
 			{
 				return Get_R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF_ScanTable(scanner, out var _);
 			}
@@ -309,7 +309,7 @@ namespace ValreRex.ASLL
 		public static R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REFTARGET_DATA_ELEMENT_REF FromXml(string sXml)
 		{
 			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-			using (XmlScanner scanner = new XmlScanner(sXml, "TARGET-DATA-ELEMENT-REF", bExceptionAllowAfterFunction: false))
+			using (XmlScanner scanner = new XmlScanner(sXml, "TARGET-DATA-ELEMENT-REF", false))
 			{
 				return Get_R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REFTARGET_DATA_ELEMENT_REF_ScanTable(scanner, out var _);
 			}

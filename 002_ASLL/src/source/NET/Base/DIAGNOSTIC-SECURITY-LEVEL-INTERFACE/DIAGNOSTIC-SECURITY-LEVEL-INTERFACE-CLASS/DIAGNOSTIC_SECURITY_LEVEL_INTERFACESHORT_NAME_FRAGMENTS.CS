@@ -55,7 +55,7 @@ namespace ValreRex.ASLL
 			var v0 = new DIAGNOSTIC_SECURITY_LEVEL_INTERFACESHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;
 			if (*(s.Xml + s.iPos) != '>')
-				bScanEndTag = s.SkipAttributes();
+				bScanEndTag = s.SkipAttributesUntilTagEnd();
 			else
 				++s.iPos;
 

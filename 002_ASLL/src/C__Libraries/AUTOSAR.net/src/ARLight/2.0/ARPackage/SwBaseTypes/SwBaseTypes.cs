@@ -99,7 +99,7 @@ namespace ValreRex.ASLL
 		public static SW_DATA_DEF_PROPS_CONDITIONALVALUE_AXIS_DATA_TYPE_REF FromXml(string sXml)
 		{
 			CALVARAAssert.InvariantBaseSanityCheck();
-			using (XmlScanStream xmlScanStream = new XmlScanStream(sXml, "VALUE-AXIS-DATA-TYPE-REF", bAutoNormalize: false))
+			using (XmlScanStream xmlScanStream = new XmlScanStream(sXml, "VALUE-AXIS-DATA-TYPE-REF", false))
 			{
 				bool bScanEndTag;
 				return FromXml_Internal(xmlScanStream, out bScanEndTag);
