@@ -1,0 +1,360 @@
+// Scanner members that files of 002 call on the scanner under their own names and that the generated dialect
+// blocks (Dialects.g.cs) and the other adapter files lack: each is mapped onto the role its callers use it in
+// (the read position, the char buffer, the chars at the read position, tag stack, end tag checks), per file, in
+// the file's own dialect namespace.
+
+// 002_ASLL/src/ASLL/DIAGNOSTIC_EVENT_MANAGER_NEEDS.cs
+namespace ValreRex.Xml.Dialects.F977 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal char* At => (char*)s.CharBuffer + s.ReadPosition;
+      internal void PathEntryRemove() => s.PopTag();
+} } }
+
+// 002_ASLL/src/vm19_runtime_tests/AslPages/TLS_JOB_MAPPINGSHORT_NAME_FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F5674 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal ushort S(long o) => *(ushort*)((char*)s.CharBuffer + s.ReadPosition + o);
+} } }
+
+// 002_ASLL/src/ASLL/AUTOSAR/SECURITY-EVENT-CONTEXT-PROPSSECURITY-EVENTS.cs
+namespace ValreRex.Xml.Dialects.F688 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal char chCurr => (char)s.CharBuffer[s.ReadPosition];
+} } }
+
+// 002_ASLL/src/_bin/ASLL/RPT_EXECUTABLE_ENTITY.cs
+namespace ValreRex.Xml.Dialects.F4936 {
+  internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal char* pMarkup => (char*)s.CharBuffer;
+  } }
+  // typed view of the buffer at a char index: PU.P<long>(scan.pMarkup, scan.uIter) reads four chars at once
+  internal static unsafe class PU {
+      internal static T* P<T>(char* p, uint i) where T : unmanaged => (T*)(p + i);
+  }
+}
+
+// 002_ASLL/src/ASLL/COMPOSITION_SW_COMPONENT_TYPE.cs
+namespace ValreRex.Xml.Dialects.F804 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal int MaxAhead() => 0x100;
+      internal uint Row() => s.LineNumber;
+      internal bool ScanChar(char c) { if (s.CharBuffer[s.ReadPosition] != c) return false; s.ReadPosition++; return true; }
+      internal void SetTagLevel() => s.PopTag();
+} } }
+
+// 002_ASLL/src/PHMcheckpoint.cs
+namespace ValreRex.Xml.Dialects.F3369 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal int PeekInt(long o) => *(int*)(s.CharBuffer + s.ReadPosition + o);
+      internal short PeekShort(long o) => *(short*)(s.CharBuffer + s.ReadPosition + o);
+      internal char PeekChar(long o) => (char)s.CharBuffer[s.ReadPosition + o];
+  }
+  internal static void WHITESPACE(global::Native.XmlStreamScanner s) => s.SkipWhitespaceAndComments();
+} }
+
+// 002_ASLL/src/ASLL/Classes/Generated/ECUC_ENUMERATION_PARAM_DEF.cs: with a (uint) offset the same name asks for the tag end
+namespace ValreRex.Xml.Dialects.F873 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool CheckLocalBuffer(uint o) => s.IsTagEnd(o);
+} } }
+
+// 002_ASLL/src/Classes/STD_CPP_IMPLEMENTATION_DATA_TYPE/STD_CPP_IMPLEMENTATION_DATA_TYPE.cs: with a uint offset the same name asks for the tag end
+namespace ValreRex.Xml.Dialects.F2534 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool AtLeast(uint o) => s.IsTagEnd(o);
+} } }
+
+// 002_ASLL/src/ASLL/ETH_GLOBAL_TIME_MANAGED_COUPLING_PORTCOUPLING_PORT_REF.cs
+namespace ValreRex.Xml.Dialects.F1110 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal byte* gch => (byte*)s.CharBuffer;
+} } }
+
+// 002_ASLL/src/SharedBase/Std/CLASS-CONTENT-CONDITIONAL.cs
+namespace ValreRex.Xml.Dialects.F3647 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal string NextChars => new string((char*)s.CharBuffer, (int)s.ReadPosition, 2);
+      internal bool CompareNA(long o, string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
+} } }
+
+// 002_ASLL/src/ASLL/Global-Time-Gateway/GLOBAL_TIME_GATEWAY.cs: `current` is the scanner's cursor, the scanner itself
+namespace ValreRex.Xml.Dialects.F1214 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal global::Native.XmlStreamScanner current => s;
+      internal uint GetPosition => s.ReadPosition;
+      internal bool Starts(uint p, string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[p + i] != t[i]) return false; return true; }
+      internal void Forward(long n) => s.ReadPosition += (uint)n;
+      internal bool TestAndForward(string t) { if (!s.Starts(s.ReadPosition, t)) return false; s.ReadPosition += (uint)t.Length; return true; }
+      internal void ClassicSkipEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ARServices_Autosar49/ASLL/Generated/QUEUED_SENDER_COM_SPEC_S.cs (per-tag names generated by obj/rd2/gen_f223.py)
+namespace ValreRex.Xml.Dialects.F223 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool At(string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return true; }
+      internal bool IsTagEnd() => s.CharBuffer[s.ReadPosition] == '>';
+      internal void IncrementTagPos() => s.TagDepth++;
+      internal void DecrementTagPos() => s.PopTag();
+      internal void SkipEmptyTagClose() => s.ReadEndTagClose();
+      internal void IncIndexPast1() => s.ReadPosition += 1;
+      internal void IncIndexPast14() => s.ReadPosition += 14;
+      internal void IncIndexPast15() => s.ReadPosition += 15;
+      internal void IncIndexPast17() => s.ReadPosition += 17;
+      internal void IncIndexPast18() => s.ReadPosition += 18;
+      internal void IncIndexPast19() => s.ReadPosition += 19;
+      internal void IncIndexPast2() => s.ReadPosition += 2;
+      internal void IncIndexPast20() => s.ReadPosition += 20;
+      internal void IncIndexPast21() => s.ReadPosition += 21;
+      internal void IncIndexPast23() => s.ReadPosition += 23;
+      internal void IncIndexPast24() => s.ReadPosition += 24;
+      internal void IncIndexPast25() => s.ReadPosition += 25;
+      internal void IncIndexPast26() => s.ReadPosition += 26;
+      internal void IncIndexPast27() => s.ReadPosition += 27;
+      internal void IncIndexPast28() => s.ReadPosition += 28;
+      internal void IncIndexPast34() => s.ReadPosition += 34;
+      internal void IncIndexPast35() => s.ReadPosition += 35;
+      internal bool IsAttr3997779() => *(uint*)(s.CharBuffer + s.ReadPosition) == 3997779u;
+      internal bool IsAttr3997780() => *(uint*)(s.CharBuffer + s.ReadPosition) == 3997780u;
+      internal bool IsEndTag_USES_END_TO_END_PROTECTION() => s.At("</USES-END-TO-END-PROTECTION");
+      internal bool IsTagEnd_DATA_UPDATE_PERIOD() => s.At("</DATA-UPDATE-PERIOD");
+      internal bool IsTagEnd_HANDLE_OUT_OF_RANGE() => s.At("</HANDLE-OUT-OF-RANGE");
+      internal bool IsTagEnd_NETWORK_REPRESENTATION() => s.At("</NETWORK-REPRESENTATION");
+      internal bool IsTagEnd_QUEUED_SENDER_COM_SPEC_COMPOSITE_NETWORK_REPRESENTATIONS() => s.At("</COMPOSITE-NETWORK-REPRESENTATIONS");
+      internal bool IsTagEnd_QUEUED_SENDER_COM_SPEC_DATA_ELEMENT_REF() => s.At("</DATA-ELEMENT-REF");
+      internal bool IsTagEnd_SENDER_INTENT() => s.At("</SENDER-INTENT");
+      internal bool IsTagEnd_TRANSMISSION_ACKNOWLEDGE() => s.At("</TRANSMISSION-ACKNOWLEDGE");
+      internal bool IsTagEnd_TRANSMISSION_PROPS() => s.At("</TRANSMISSION-PROPS");
+      internal bool IsTag_Element_DATA_UPDATE_PERIOD() => s.At("<DATA-UPDATE-PERIOD");
+      internal bool IsTag_Element_HANDLE_OUT_OF_RANGE() => s.At("<HANDLE-OUT-OF-RANGE");
+      internal bool IsTag_Element_NETWORK_REPRESENTATION() => s.At("<NETWORK-REPRESENTATION");
+      internal bool IsTag_Element_QUEUED_SENDER_COM_SPECDATA_ELEMENT_REF() => s.At("<DATA-ELEMENT-REF");
+      internal bool IsTag_Element_QUEUED_SENDER_COM_SPEC_COMPOSITE_NETWORK_REPRESENTATIONS() => s.At("<COMPOSITE-NETWORK-REPRESENTATIONS");
+      internal bool IsTag_Element_SENDER_INTENT() => s.At("<SENDER-INTENT");
+      internal bool IsTag_Element_TRANSMISSION_ACKNOWLEDGE() => s.At("<TRANSMISSION-ACKNOWLEDGE");
+      internal bool IsTag_Element_TRANSMISSION_PROPS() => s.At("<TRANSMISSION-PROPS");
+      internal bool IsTag_Element_USES_END_TO_END_PROTECTION() => s.At("<USES-END-TO-END-PROTECTION");
+} } }
+
+// 002_ASLL/src/C_/ASLLv490/ABSOLUTE_TOLERANCE.cs
+namespace ValreRex.Xml.Dialects.F2478 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
+      internal void AssureBufferLength(long n) => s.EnsureChars((int)n);
+      internal string m_sTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint m_i { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* ptrBuf => (char*)s.CharBuffer;
+      internal uint m_iLine => s.LineNumber;
+      internal string ReadAttribute() => s.ReadAttributeString();
+      internal void BadChoice() => s.ExpectEqualSign();
+      internal bool ScanEmptyTagEnd() => s.SkipAttributesUntilTagEnd();
+      internal int m_iLevel { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_osTags => s.TagStack;
+      internal bool DetectEndTagEx(long o) => s.IsTagEnd((uint)o);
+      internal void EndTagError(string t) => s.ThrowEndTagMismatch(t);
+      internal void MissingRB() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/Generated/source/ASLL/LIFE_CYCLE_INFO_SET.cs
+namespace ValreRex.Xml.Dialects.F3036 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal char* m_sXmlScan => (char*)s.CharBuffer;
+} } }
+
+// 002_ASLL/src/source/5520_Post_B_0/ASLL_4800_out.cs
+namespace ValreRex.Xml.Dialects.F5457 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+} } }
+
+// 002_ASLL/src/XSD_ObjectModel/ASLL.cs
+namespace ValreRex.Xml.Dialects.F4758 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void SkipEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ASLL/WARNING_INDICATOR_REQUESTED_BIT_NEEDS.cs
+namespace ValreRex.Xml.Dialects.F1755 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal int m_iNode { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_asNodes => s.TagStack;
+} } }
+
+// 002_ASLL/src/source/ASLL-7.9.28/src/IP_SEC_RULEREMOTE_IP_ADDRESS_REFSREMOTE_IP_ADDRESS_REF.cs: cN is the char N/4 places after the read position
+namespace ValreRex.Xml.Dialects.F5468 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal ushort c0 => s.CharBuffer[s.ReadPosition + 0];
+      internal ushort c4 => s.CharBuffer[s.ReadPosition + 1];
+      internal ushort c8 => s.CharBuffer[s.ReadPosition + 2];
+      internal ushort c12 => s.CharBuffer[s.ReadPosition + 3];
+      internal ushort c16 => s.CharBuffer[s.ReadPosition + 4];
+      internal ushort c20 => s.CharBuffer[s.ReadPosition + 5];
+      internal ushort c24 => s.CharBuffer[s.ReadPosition + 6];
+      internal ushort c28 => s.CharBuffer[s.ReadPosition + 7];
+      internal ushort c32 => s.CharBuffer[s.ReadPosition + 8];
+      internal ushort c36 => s.CharBuffer[s.ReadPosition + 9];
+      internal ushort c40 => s.CharBuffer[s.ReadPosition + 10];
+      internal ushort c44 => s.CharBuffer[s.ReadPosition + 11];
+      internal ushort c48 => s.CharBuffer[s.ReadPosition + 12];
+      internal ushort c52 => s.CharBuffer[s.ReadPosition + 13];
+      internal ushort c56 => s.CharBuffer[s.ReadPosition + 14];
+      internal ushort c60 => s.CharBuffer[s.ReadPosition + 15];
+} } }
+
+// 002_ASLL/src/ASLL/src/ValreRex_ASLL.NOSQL.Runtime/Core/Common/AR_refs/FLEXRAY_NM_NODECONTROLLER_REF.cs
+namespace ValreRex.Xml.Dialects.F1948 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal char* Inp => (char*)s.CharBuffer;
+      internal int Scan(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// 002_ASLL/src/ASLL/ASLL9/USER_DEFINED_GLOBAL_TIME_SLAVECOMMUNICATION_CONNECTORREF/USER_DEFINED_GLOBAL_TIME_SLAVECOMMUNICATION_CONNECTORREF.cs
+namespace ValreRex.Xml.Dialects.F637 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool c(int ch) => s.CharBuffer[s.ReadPosition] == ch;
+      internal void _() => s.ExpectEqualSign();
+} } }
+
+// 002_ASLL/src/XmlsRoot/SEC_OC_JOB_MAPPING/_SEC_OC_JOB_MAPPINGSEC-OC-JOB-REQUIREMENT-REF.cs: EqBlobN(o, t) compares the N chars of t at the read position + o
+namespace ValreRex.Xml.Dialects.F4829 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool EqBlob2(long o, string t) { for (int i = 0; i < 2; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
+      internal bool EqBlob5(long o, string t) { for (int i = 0; i < 5; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
+      internal bool EqBlob6(long o, string t) { for (int i = 0; i < 6; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
+      internal bool EqBlob16(long o, string t) { for (int i = 0; i < 16; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
+} } }
+
+// 002_ASLL/src/XmlsRoot/SEC_OC_JOB_MAPPING/_SEC_OC_JOB_MAPPINGSHORT-NAME-FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F4830 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool EqBlob20(long o, string t) { for (int i = 0; i < 20; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
+} } }
+
+// 002_ASLL/src/ASSR_large/ASSR_AUTOSAR/ASLL/TLS_CRYPTO_CIPHER_SUITECERTIFICATE_REF.cs: reads at an absolute char index
+namespace ValreRex.Xml.Dialects.F2158 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal char UnsafeGetChar(uint i) => (char)s.CharBuffer[i];
+      internal ushort UnsafeGetUShort(uint i) => s.CharBuffer[i];
+      internal long UnsafeGet4Chars(uint i) => *(long*)(s.CharBuffer + i);
+      internal int IndexOf(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// 002_ASLL/src/source/NET/Base/DIAGNOSTIC-SECURITY-LEVEL-INTERFACE/DIAGNOSTIC-SECURITY-LEVEL-INTERFACE-CLASS/DIAGNOSTIC_SECURITY_LEVEL_INTERFACESHORT_NAME_FRAGMENTS.CS: `cl` is the scanner's tag stack
+namespace ValreRex.Xml.Dialects.F5544 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal global::Native.XmlStreamScanner cl => s;
+      internal void Push(string t) => s.PushTag(t);
+      internal void Pop() => s.PopTag();
+      internal uint iEOS => s.FilledLength;
+      internal char* sXml => (char*)s.CharBuffer;
+} } }
+
+// 002_ASLL/src/ASLL/AR_TP_NODETP_ADDRESS_REF.cs
+namespace ValreRex.Xml.Dialects.F527 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool Equal(long o, string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
+} } }
+
+// 002_ASLL/src/ASLL/ProvidedServiceInstanceToSwClusterDesignPPortPrototypeMapping.cs
+namespace ValreRex.Xml.Dialects.F1429 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanErrorEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ASLL/ast/PARAMETER-SW-COMPONENT-TYPE.xml.cs: setting the look-ahead asks for that many chars
+namespace ValreRex.Xml.Dialects.F1825 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal int iAhead { set => s.EnsureChars(value); }
+} } }
+
+// 002_ASLL/src/ValreRex.Autosar.ARPackage.Collection/ECUC_URI_REFERENCE_DEFSHORT_NAME_FRAGMENTS.cs: loads at an absolute char index
+namespace ValreRex.Xml.Dialects.F4252 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal long L64(uint i) => *(long*)(s.CharBuffer + i);
+      internal int L32(uint i) => *(int*)(s.CharBuffer + i);
+} } }
+
+// 002_ASLL/src/CalsaNia/ASLL/DATA_PROTOTYPE_GROUPDATA_PROTOTYPE_GROUP_IREFS.cs
+namespace ValreRex.Xml.Dialects.F2506 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
+} } }
+
+// 002_ASLL/src/DATATYPES/SYSTEM-MAPPING/SIGNAL_PATH_CONSTRAINTS/SYSTEM_MAPPINGSIGNAL_PATH_CONSTRAINTS.Xml.cs
+namespace ValreRex.Xml.Dialects.F2629 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal uint iCP { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal bool bCheck(params char[] t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return true; }
+} } }
+
+// 002_ASLL/src/ASLL/Derived/DIAGNOSTIC_READ_DTC_INFORMATION_CLASS.cs: with the tag the end tag is wrong, without it the '>' is missing
+namespace ValreRex.Xml.Dialects.F1041 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ___ExpectedEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void ___ExpectedEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/csharp/ECUC_MULTILINE_STRING_PARAM_DEF.cs: CompareAt answers 0 when the text stands at the index
+namespace ValreRex.Xml.Dialects.F5134 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal ushort CharAt(uint i) => s.CharBuffer[i];
+      internal int CompareAt(uint i, string t) { for (int k = 0; k < t.Length; k++) if (s.CharBuffer[i + k] != t[k]) return s.CharBuffer[i + k] - t[k]; return 0; }
+} } }
+
+// 002_ASLL/src/pdx_stub/WELTEVIK1-Stub.cs (obfuscated names, roles as the file uses them)
+namespace ValreRex.Xml.Dialects.F5394 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal string[] @__n47583fe7b7ca5a7c666238e6 => s.TagStack;
+      internal void @__n5e747b5623309ecb8547ce49() => s.SkipWhitespaceAndComments();
+      internal void @__n25847212264bcb4a2fbc2383(long n) => s.EnsureChars((int)n);
+      internal char* @__nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
+      internal uint @__nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
+} } }
+
+// 002_ASLL/src/Core/Generated/TransformationTechnology.cs: iPL is the end of the filled chars
+namespace ValreRex.Xml.Dialects.F2593 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal uint iPL => s.FilledLength;
+} } }
+
+// 002_ASLL/src/ASLL2.0/BSW/BSW_COMPOSITION_TIMING.cs.cs: after a start tag '>' or "/>", after an end tag '>'
+namespace ValreRex.Xml.Dialects.F1966 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool DiscardToEndOf(char c) => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/XmlHelper29/ASLL/AdditionalBindingTimeEnum.cs
+namespace ValreRex.Xml.Dialects.F4792 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_ibXML { get => s.ReadPosition; set => s.ReadPosition = value; }
+} } }
+
+// 002_ASLL/src/WorkspaceRules/ValreRex/ASLL/BULK_NV_DATA_DESCRIPTOR.cs
+namespace ValreRex.Xml.Dialects.F4667 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/1921___M_P_12_ASLL.cs
+namespace ValreRex.Xml.Dialects.F39 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void SkipThisEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ASLL/SECURE-COM-PROPS-SET.cs
+namespace ValreRex.Xml.Dialects.F1498 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void CloseScope() => s.PopTag();
+} } }
+
+// 002_ASLL/src/Engine/XmlHandling/Gen/ASLL/SWC_InternalBehavior_ExclusiveArea.cs
+namespace ValreRex.Xml.Dialects.F2843 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal char PeekChar() => (char)s.CharBuffer[s.ReadPosition];
+      internal void Advance(long n = 1) => s.ReadPosition += (uint)n;
+      internal bool IsNameAt(long o, string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
+      internal bool IsMatch(long n, string t) => s.CharBuffer[s.ReadPosition] == '<' && s.CharBuffer[s.ReadPosition + 1] == '/' && s.IsNameAt(n - t.Length, t);
+} } }
+
+// 002_ASLL/src/output/chapter_11_data_types/7_data_type/3_argument-data-prototypetype-tref_type_7164efceb4a97.cs
+namespace ValreRex.Xml.Dialects.F5388 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal char* Xml => (char*)s.CharBuffer;
+} } }
+
+// 002_ASLL/src/source/c_/J-1939-RM-INCOMING-REQUEST-SERVICE-NEEDS.cs
+namespace ValreRex.Xml.Dialects.F5576 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanNonStringEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ASLL/API/Autosar_v2.5.0/TermAxisArray.cs: without a tag the '>' of the end tag is missing
+namespace ValreRex.Xml.Dialects.F473 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/AUTOSARLibraryLogic/GENERATED_SourceFiles/ASLL_SW_RECORD_LAYOUT_V_REFS.cs: the exception to throw, at the current line
+namespace ValreRex.Xml.Dialects.F2184 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal global::ValreRex.Xml.Helper.XmlScanException XmlScanException(global::ValreRex.Xml.Helper.Error e, string t) => new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
+} } }
+
+// 002_ASLL/src/applications/ASLL/01.0-src/ARObjects/ECUC-NUMERICAL-PARAM-VALUE.cs
+namespace ValreRex.Xml.Dialects.F4996 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void Pop() => s.PopTag();
+} } }
+
+// 002_ASLL/src/ARXML/ARXML50.0.2/000_IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REF.cs
+namespace ValreRex.Xml.Dialects.F232 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void InitGetAttributes() => s.SkipWhitespaceAndComments();
+      internal void ThrowCloseTagException() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL/MC_SUPPORT_DATA.cs
+namespace ValreRex.Xml.Dialects.F4125 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ExpectChar(char c) => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ValreRex/Generated/ASLL/ARRefProperties.cs: Equal steps past the attribute name it finds (called Equals, which object.Equals hid)
+namespace ValreRex.Xml.Dialects.F4523 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool Equal(string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; s.ReadPosition += (uint)t.Length; return true; }
+      internal char Char => (char)s.CharBuffer[s.ReadPosition];
+      internal void CharIncrement() => s.ReadPosition++;
+} } }
