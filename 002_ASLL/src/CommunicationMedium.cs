@@ -70,7 +70,7 @@ namespace ValreRex.ASLL
       LIN_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS r = new LIN_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS();
       bScanEndTag = true;
       if (((char*)s.Buffer)[s.Index] == '>') s.Index++;
-      else bScanEndTag = s.SkipAttributes();
+      else bScanEndTag = s.SkipAttributesUntilTagEnd();
       if (bScanEndTag)
       {
         s.Depth++;

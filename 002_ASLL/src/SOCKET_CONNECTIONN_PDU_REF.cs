@@ -140,7 +140,7 @@ namespace ValreRex.ASLL
 				lZ.Reserve(16);
 			
 				lZ.CurrentTag = "DEST";
-				if(lZ[1] == 'E' && eq(lZ.Current(), 0, 'D', 'E', 'S', 'T', '='))
+				if(lZ.Here[1] == 'E' && eq(lZ.Current(), 0, 'D', 'E', 'S', 'T', '='))
 				{
 					lZ.Position += 5;
 
@@ -173,8 +173,8 @@ namespace ValreRex.ASLL
 				}
 
 				lZ.CurrentTag = "BASE";
-				if(lZ[1] == 'A' && eq(lZ.Current(), 0, 'B', 'A', 'S', 'E')
-				 && lZ[4] == '=')
+				if(lZ.Here[1] == 'A' && eq(lZ.Current(), 0, 'B', 'A', 'S', 'E')
+				 && lZ.Here[4] == '=')
 				{
 					lZ.Position += 5;
 					if (bHasBASE) throw new XmlScanException(Error.EXCEPTION_REJECT_DUPLICATE_TAG,  lZ.CurrentTag, lZ.Location);
@@ -184,7 +184,7 @@ namespace ValreRex.ASLL
 				}
 
 				lZ.CurrentTag = "BLUEPRINT-VALUE";
-				if(lZ[1] == 'L' && eq(lZ.Current(), 0, 'B', 'L', 'U', 'E', 'P', 'R', 'I', 'N', 'T', '-', 'V', 'A', 'L', 'U', 'E', '=')
+				if(lZ.Here[1] == 'L' && eq(lZ.Current(), 0, 'B', 'L', 'U', 'E', 'P', 'R', 'I', 'N', 'T', '-', 'V', 'A', 'L', 'U', 'E', '=')
 				)
 				{
 					lZ.Position += 16;
@@ -195,7 +195,7 @@ namespace ValreRex.ASLL
 				}
 
 				lZ.CurrentTag = "INDEX";
-				if(lZ[1] == 'N' && eq(lZ.Current(), 0, 'I', 'N', 'D', 'E', 'X', '='))
+				if(lZ.Here[1] == 'N' && eq(lZ.Current(), 0, 'I', 'N', 'D', 'E', 'X', '='))
 				{
 					lZ.Position += 6;
 					if (bHasINDEX) throw new XmlScanException(Error.EXCEPTION_REJECT_DUPLICATE_TAG, lZ.CurrentTag, lZ.Location);
@@ -204,7 +204,7 @@ namespace ValreRex.ASLL
 					continue;
 				}
 
-				if(lZ[0] == '>' || (lZ[0] == '/' && lZ[1] == '>')) break;
+				if(lZ.Here[0] == '>' || (lZ.Here[0] == '/' && lZ.Here[1] == '>')) break;
 				lZ.SkipAttribute();
 			}
 			lZ.CurrentTag = null;	//prepare error description for possible use
@@ -212,7 +212,7 @@ namespace ValreRex.ASLL
 			if(!bHasDEST) throw new XmlScanException(Error.EXCEPTION_REJECT_MISSING_MANDATORY_TAG, "SOCKET-CONNECTIONN-PDU-REF", lZ.Location);
 
 			bScanEndTag = true;
-			if(lZ[0] == '>')
+			if(lZ.Here[0] == '>')
 			{
 				lZ.Position++;
 			}

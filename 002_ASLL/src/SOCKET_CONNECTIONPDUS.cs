@@ -9,7 +9,7 @@ namespace ValreRex.ASLL
 	//
 	// Types
 	//
-	public partial class SOCKET_CONNECTIONPDUS
+	public unsafe partial class SOCKET_CONNECTIONPDUS
 	{
 		//
 		// Fields
@@ -82,7 +82,7 @@ namespace ValreRex.ASLL
 			SOCKET_CONNECTIONPDUS lReturn = new SOCKET_CONNECTIONPDUS();
 
 			bScanEndTag = true;
-			if(lZ[0] == '>')
+			if(lZ.Here[0] == '>')
 			{
 				lZ.Position++;
 			}
@@ -97,7 +97,7 @@ namespace ValreRex.ASLL
 				{
 					lZ.SkipWhitespace();
 					lZ.Reserve(35);
-					if(lZ[0] == '<' && lZ[1] == 'S' && eq(lZ.Current(), 1, 'S', 'O', 'C', 'K', 'E', 'T', '-', 'C', 'O', 'N', 'N', 'E', 'C', 'T', 'I', 'O', 'N', '-', 'I', 'P', 'D', 'U', '-', 'I', 'D', 'E', 'N', 'T', 'I', 'F', 'I', 'E', 'R')
+					if(lZ.Here[0] == '<' && lZ.Here[1] == 'S' && eq(lZ.Current(), 1, 'S', 'O', 'C', 'K', 'E', 'T', '-', 'C', 'O', 'N', 'N', 'E', 'C', 'T', 'I', 'O', 'N', '-', 'I', 'P', 'D', 'U', '-', 'I', 'D', 'E', 'N', 'T', 'I', 'F', 'I', 'E', 'R')
 				 && lZ.IsNameEnd(34))
 					{
 						lZ.Position += 34;

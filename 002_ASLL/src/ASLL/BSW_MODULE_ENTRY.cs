@@ -63,7 +63,7 @@ namespace ValreRex.ASLL
              }
              else
              {
-                 bScanEndTag = s.SkipAttributes();
+                 bScanEndTag = s.SkipAttributesUntilTagEnd();
              }
              if (bScanEndTag)
              {
@@ -194,7 +194,7 @@ namespace ValreRex.ASLL
              }
              else
              {
-                 bScanEndTag = s.SkipAttributes();
+                 bScanEndTag = s.SkipAttributesUntilTagEnd();
              }
              if (bScanEndTag)
              {
@@ -325,7 +325,7 @@ namespace ValreRex.ASLL
              }
              else
              {
-                 bScanEndTag = s.SkipAttributes();
+                 bScanEndTag = s.SkipAttributesUntilTagEnd();
              }
              if (bScanEndTag)
              {

@@ -62,7 +62,7 @@ namespace ValreRex.ASLL {
             }
             else
             {
-                bScanEndTag = s.SkipAttributes();
+                bScanEndTag = s.SkipAttributesUntilTagEnd();
             }
             if(bScanEndTag)//Startchunk
             {

@@ -116,7 +116,7 @@ namespace ValreRex.ASLL {
          s.SkipWhitespace();
          s.Need(5);
          s.lastrule = "S";
-         if ('S'==s[0] && '='==s[1])
+         if ('S'==s.Here[0] && '='==s.Here[1])
          {
             s.pos2 += 2;
             if (b_S) { throw new XmlScanException(Error.SingleAttribute, "S", s.baseName); }
@@ -125,7 +125,7 @@ namespace ValreRex.ASLL {
             continue;
          }
          s.lastrule = "T";
-         if ('T'==s[0] && '='==s[1])
+         if ('T'==s.Here[0] && '='==s.Here[1])
          {
             s.pos2 += 2;
             if (b_T) { throw new XmlScanException(Error.SingleAttribute, "T", s.baseName); }
@@ -134,7 +134,7 @@ namespace ValreRex.ASLL {
             continue;
          }
          s.lastrule = "UUID";
-         if ('U'==s[0] && 'U'==s[1] && 'I'==s[2] && 'D'==s[3] && '='==s[4])
+         if ('U'==s.Here[0] && 'U'==s.Here[1] && 'I'==s.Here[2] && 'D'==s.Here[3] && '='==s.Here[4])
          {
             s.pos2 += 5;
             if (b_UUID) { throw new XmlScanException(Error.SingleAttribute, "UUID", s.baseName); }
@@ -142,7 +142,7 @@ namespace ValreRex.ASLL {
             b_UUID = true;
             continue;
          }
-         if ('>'==s[0] || '/'==s[0] && '>'==s[1])
+         if ('>'==s.Here[0] || '/'==s.Here[0] && '>'==s.Here[1])
          {
             break;
          }
@@ -150,7 +150,7 @@ namespace ValreRex.ASLL {
       }
       s.lastrule = null;
       bScanEndTag = true;
-      if ('>'==s[0])
+      if ('>'==s.Here[0])
       {
          s.pos2++;
       }
@@ -163,8 +163,8 @@ namespace ValreRex.ASLL {
          s.SkipWhitespace();
          s.objectStack[++s.objectStackPtr] = "SHORT-NAME";
          s.Need(12);
-         if ('<'==s[0] && 'S'==s[1] && 'H'==s[2] && 'O'==s[3] && 'R'==s[4] && 'T'==s[5] && '-'==s[6] && 'N'==s[7]
-            && 'A'==s[8] && 'M'==s[9] && 'E'==s[10] && s.VerifyStartTag(11))
+         if ('<'==s.Here[0] && 'S'==s.Here[1] && 'H'==s.Here[2] && 'O'==s.Here[3] && 'R'==s.Here[4] && 'T'==s.Here[5] && '-'==s.Here[6] && 'N'==s.Here[7]
+            && 'A'==s.Here[8] && 'M'==s.Here[9] && 'E'==s.Here[10] && s.VerifyStartTag(11))
          {
             s.pos2 += 11;
             {
@@ -173,10 +173,10 @@ namespace ValreRex.ASLL {
                if (b)
                {
                   s.Need(13);
-                  if (('<'!=s[0] || '/'!=s[1]) || 'S'!=s[2] || 'H'!=s[3] || 'O'!=s[4] || 'R'!=s[5] || 'T'!=s[6] || '-'!=s[7] 
-                      || 'N'!=s[8] || 'A'!=s[9] || 'M'!=s[10] || 'E'!=s[11]) { s.ErrExpectedEndTag("SHORT-NAME"); }
+                  if (('<'!=s.Here[0] || '/'!=s.Here[1]) || 'S'!=s.Here[2] || 'H'!=s.Here[3] || 'O'!=s.Here[4] || 'R'!=s.Here[5] || 'T'!=s.Here[6] || '-'!=s.Here[7] 
+                      || 'N'!=s.Here[8] || 'A'!=s.Here[9] || 'M'!=s.Here[10] || 'E'!=s.Here[11]) { s.ErrExpectedEndTag("SHORT-NAME"); }
                   s.pos2 += 12;
-                  if ('>'==s[0])
+                  if ('>'==s.Here[0])
                   {
                      s.pos2++;
                   }
@@ -196,9 +196,9 @@ namespace ValreRex.ASLL {
          s.SkipWhitespace();
          s.objectStack[++s.objectStackPtr] = "SHORT-NAME-FRAGMENTS";
          s.Need(22);
-         if ('<'==s[0] && 'S'==s[1] && 'H'==s[2] && 'O'==s[3] && 'R'==s[4] && 'T'==s[5] && '-'==s[6] && 'N'==s[7]
-            && 'A'==s[8] && 'M'==s[9] && 'E'==s[10] && '-'==s[11] && 'F'==s[12] && 'R'==s[13] && 'A'==s[14] 
-            && 'G'==s[15] && 'M'==s[16] && 'E'==s[17] && 'N'==s[18] && 'T'==s[19] && 'S'==s[20] && s.VerifyStartTag(21))
+         if ('<'==s.Here[0] && 'S'==s.Here[1] && 'H'==s.Here[2] && 'O'==s.Here[3] && 'R'==s.Here[4] && 'T'==s.Here[5] && '-'==s.Here[6] && 'N'==s.Here[7]
+            && 'A'==s.Here[8] && 'M'==s.Here[9] && 'E'==s.Here[10] && '-'==s.Here[11] && 'F'==s.Here[12] && 'R'==s.Here[13] && 'A'==s.Here[14] 
+            && 'G'==s.Here[15] && 'M'==s.Here[16] && 'E'==s.Here[17] && 'N'==s.Here[18] && 'T'==s.Here[19] && 'S'==s.Here[20] && s.VerifyStartTag(21))
          {
             s.pos2 += 21;
             {
@@ -207,11 +207,11 @@ namespace ValreRex.ASLL {
                if (b)
                {
                   s.Need(23);
-                  if (('<'!=s[0] || '/'!=s[1]) || 'S'!=s[2] || 'H'!=s[3] || 'O'!=s[4] || 'R'!=s[5] || 'T'!=s[6] || '-'!=s[7] 
-                      || 'N'!=s[8] || 'A'!=s[9] || 'M'!=s[10] || 'E'!=s[11] || '-'!=s[12] || 'F'!=s[13] || 'R'!=s[14] || 'A'!=s[15] 
-                      || 'G'!=s[16] || 'M'!=s[17] || 'E'!=s[18] || 'N'!=s[19] || 'T'!=s[20] || 'S'!=s[21]) { s.ErrExpectedEndTag("SHORT-NAME-FRAGMENTS"); }
+                  if (('<'!=s.Here[0] || '/'!=s.Here[1]) || 'S'!=s.Here[2] || 'H'!=s.Here[3] || 'O'!=s.Here[4] || 'R'!=s.Here[5] || 'T'!=s.Here[6] || '-'!=s.Here[7] 
+                      || 'N'!=s.Here[8] || 'A'!=s.Here[9] || 'M'!=s.Here[10] || 'E'!=s.Here[11] || '-'!=s.Here[12] || 'F'!=s.Here[13] || 'R'!=s.Here[14] || 'A'!=s.Here[15] 
+                      || 'G'!=s.Here[16] || 'M'!=s.Here[17] || 'E'!=s.Here[18] || 'N'!=s.Here[19] || 'T'!=s.Here[20] || 'S'!=s.Here[21]) { s.ErrExpectedEndTag("SHORT-NAME-FRAGMENTS"); }
                   s.pos2 += 22;
-                  if ('>'==s[0])
+                  if ('>'==s.Here[0])
                   {
                      s.pos2++;
                   }
@@ -227,8 +227,8 @@ namespace ValreRex.ASLL {
          s.SkipWhitespace();
          s.objectStack[++s.objectStackPtr] = "LONG-NAME";
          s.Need(11);
-         if ('<'==s[0] && 'L'==s[1] && 'O'==s[2] && 'N'==s[3] && 'G'==s[4] && '-'==s[5] && 'N'==s[6] && 'A'==s[7]
-            && 'M'==s[8] && 'E'==s[9] && s.VerifyStartTag(10))
+         if ('<'==s.Here[0] && 'L'==s.Here[1] && 'O'==s.Here[2] && 'N'==s.Here[3] && 'G'==s.Here[4] && '-'==s.Here[5] && 'N'==s.Here[6] && 'A'==s.Here[7]
+            && 'M'==s.Here[8] && 'E'==s.Here[9] && s.VerifyStartTag(10))
          {
             s.pos2 += 10;
             {
@@ -237,10 +237,10 @@ namespace ValreRex.ASLL {
                if (b)
                {
                   s.Need(12);
-                  if (('<'!=s[0] || '/'!=s[1]) || 'L'!=s[2] || 'O'!=s[3] || 'N'!=s[4] || 'G'!=s[5] || '-'!=s[6] || 'N'!=s[7] 
-                      || 'A'!=s[8] || 'M'!=s[9] || 'E'!=s[10]) { s.ErrExpectedEndTag("LONG-NAME"); }
+                  if (('<'!=s.Here[0] || '/'!=s.Here[1]) || 'L'!=s.Here[2] || 'O'!=s.Here[3] || 'N'!=s.Here[4] || 'G'!=s.Here[5] || '-'!=s.Here[6] || 'N'!=s.Here[7] 
+                      || 'A'!=s.Here[8] || 'M'!=s.Here[9] || 'E'!=s.Here[10]) { s.ErrExpectedEndTag("LONG-NAME"); }
                   s.pos2 += 11;
-                  if ('>'==s[0])
+                  if ('>'==s.Here[0])
                   {
                      s.pos2++;
                   }
@@ -256,7 +256,7 @@ namespace ValreRex.ASLL {
          s.SkipWhitespace();
          s.objectStack[++s.objectStackPtr] = "DESC";
          s.Need(6);
-         if ('<'==s[0] && 'D'==s[1] && 'E'==s[2] && 'S'==s[3] && 'C'==s[4] && s.VerifyStartTag(5))
+         if ('<'==s.Here[0] && 'D'==s.Here[1] && 'E'==s.Here[2] && 'S'==s.Here[3] && 'C'==s.Here[4] && s.VerifyStartTag(5))
          {
             s.pos2 += 5;
             {
@@ -265,9 +265,9 @@ namespace ValreRex.ASLL {
                if (b)
                {
                   s.Need(7);
-                  if (('<'!=s[0] || '/'!=s[1]) || 'D'!=s[2] || 'E'!=s[3] || 'S'!=s[4] || 'C'!=s[5]) { s.ErrExpectedEndTag("DESC"); }
+                  if (('<'!=s.Here[0] || '/'!=s.Here[1]) || 'D'!=s.Here[2] || 'E'!=s.Here[3] || 'S'!=s.Here[4] || 'C'!=s.Here[5]) { s.ErrExpectedEndTag("DESC"); }
                   s.pos2 += 6;
-                  if ('>'==s[0])
+                  if ('>'==s.Here[0])
                   {
                      s.pos2++;
                   }
@@ -283,8 +283,8 @@ namespace ValreRex.ASLL {
          s.SkipWhitespace();
          s.objectStack[++s.objectStackPtr] = "CATEGORY";
          s.Need(10);
-         if ('<'==s[0] && 'C'==s[1] && 'A'==s[2] && 'T'==s[3] && 'E'==s[4] && 'G'==s[5] && 'O'==s[6] && 'R'==s[7]
-            && 'Y'==s[8] && s.VerifyStartTag(9))
+         if ('<'==s.Here[0] && 'C'==s.Here[1] && 'A'==s.Here[2] && 'T'==s.Here[3] && 'E'==s.Here[4] && 'G'==s.Here[5] && 'O'==s.Here[6] && 'R'==s.Here[7]
+            && 'Y'==s.Here[8] && s.VerifyStartTag(9))
          {
             s.pos2 += 9;
             {
@@ -293,10 +293,10 @@ namespace ValreRex.ASLL {
                if (b)
                {
                   s.Need(11);
-                  if (('<'!=s[0] || '/'!=s[1]) || 'C'!=s[2] || 'A'!=s[3] || 'T'!=s[4] || 'E'!=s[5] || 'G'!=s[6] || 'O'!=s[7] 
-                      || 'R'!=s[8] || 'Y'!=s[9]) { s.ErrExpectedEndTag("CATEGORY"); }
+                  if (('<'!=s.Here[0] || '/'!=s.Here[1]) || 'C'!=s.Here[2] || 'A'!=s.Here[3] || 'T'!=s.Here[4] || 'E'!=s.Here[5] || 'G'!=s.Here[6] || 'O'!=s.Here[7] 
+                      || 'R'!=s.Here[8] || 'Y'!=s.Here[9]) { s.ErrExpectedEndTag("CATEGORY"); }
                   s.pos2 += 10;
-                  if ('>'==s[0])
+                  if ('>'==s.Here[0])
                   {
                      s.pos2++;
                   }
@@ -312,8 +312,8 @@ namespace ValreRex.ASLL {
          s.SkipWhitespace();
          s.objectStack[++s.objectStackPtr] = "ADMIN-DATA";
          s.Need(12);
-         if ('<'==s[0] && 'A'==s[1] && 'D'==s[2] && 'M'==s[3] && 'I'==s[4] && 'N'==s[5] && '-'==s[6] && 'D'==s[7]
-            && 'A'==s[8] && 'T'==s[9] && 'A'==s[10] && s.VerifyStartTag(11))
+         if ('<'==s.Here[0] && 'A'==s.Here[1] && 'D'==s.Here[2] && 'M'==s.Here[3] && 'I'==s.Here[4] && 'N'==s.Here[5] && '-'==s.Here[6] && 'D'==s.Here[7]
+            && 'A'==s.Here[8] && 'T'==s.Here[9] && 'A'==s.Here[10] && s.VerifyStartTag(11))
          {
             s.pos2 += 11;
             {
@@ -322,10 +322,10 @@ namespace ValreRex.ASLL {
                if (b)
                {
                   s.Need(13);
-                  if (('<'!=s[0] || '/'!=s[1]) || 'A'!=s[2] || 'D'!=s[3] || 'M'!=s[4] || 'I'!=s[5] || 'N'!=s[6] || '-'!=s[7] 
-                      || 'D'!=s[8] || 'A'!=s[9] || 'T'!=s[10] || 'A'!=s[11]) { s.ErrExpectedEndTag("ADMIN-DATA"); }
+                  if (('<'!=s.Here[0] || '/'!=s.Here[1]) || 'A'!=s.Here[2] || 'D'!=s.Here[3] || 'M'!=s.Here[4] || 'I'!=s.Here[5] || 'N'!=s.Here[6] || '-'!=s.Here[7] 
+                      || 'D'!=s.Here[8] || 'A'!=s.Here[9] || 'T'!=s.Here[10] || 'A'!=s.Here[11]) { s.ErrExpectedEndTag("ADMIN-DATA"); }
                   s.pos2 += 12;
-                  if ('>'==s[0])
+                  if ('>'==s.Here[0])
                   {
                      s.pos2++;
                   }
@@ -341,8 +341,8 @@ namespace ValreRex.ASLL {
          s.SkipWhitespace();
          s.objectStack[++s.objectStackPtr] = "INTRODUCTION";
          s.Need(14);
-         if ('<'==s[0] && 'I'==s[1] && 'N'==s[2] && 'T'==s[3] && 'R'==s[4] && 'O'==s[5] && 'D'==s[6] && 'U'==s[7]
-            && 'C'==s[8] && 'T'==s[9] && 'I'==s[10] && 'O'==s[11] && 'N'==s[12] && s.VerifyStartTag(13))
+         if ('<'==s.Here[0] && 'I'==s.Here[1] && 'N'==s.Here[2] && 'T'==s.Here[3] && 'R'==s.Here[4] && 'O'==s.Here[5] && 'D'==s.Here[6] && 'U'==s.Here[7]
+            && 'C'==s.Here[8] && 'T'==s.Here[9] && 'I'==s.Here[10] && 'O'==s.Here[11] && 'N'==s.Here[12] && s.VerifyStartTag(13))
          {
             s.pos2 += 13;
             {
@@ -351,10 +351,10 @@ namespace ValreRex.ASLL {
                if (b)
                {
                   s.Need(15);
-                  if (('<'!=s[0] || '/'!=s[1]) || 'I'!=s[2] || 'N'!=s[3] || 'T'!=s[4] || 'R'!=s[5] || 'O'!=s[6] || 'D'!=s[7] 
-                      || 'U'!=s[8] || 'C'!=s[9] || 'T'!=s[10] || 'I'!=s[11] || 'O'!=s[12] || 'N'!=s[13]) { s.ErrExpectedEndTag("INTRODUCTION"); }
+                  if (('<'!=s.Here[0] || '/'!=s.Here[1]) || 'I'!=s.Here[2] || 'N'!=s.Here[3] || 'T'!=s.Here[4] || 'R'!=s.Here[5] || 'O'!=s.Here[6] || 'D'!=s.Here[7] 
+                      || 'U'!=s.Here[8] || 'C'!=s.Here[9] || 'T'!=s.Here[10] || 'I'!=s.Here[11] || 'O'!=s.Here[12] || 'N'!=s.Here[13]) { s.ErrExpectedEndTag("INTRODUCTION"); }
                   s.pos2 += 14;
-                  if ('>'==s[0])
+                  if ('>'==s.Here[0])
                   {
                      s.pos2++;
                   }
@@ -370,8 +370,8 @@ namespace ValreRex.ASLL {
          s.SkipWhitespace();
          s.objectStack[++s.objectStackPtr] = "ANNOTATIONS";
          s.Need(13);
-         if ('<'==s[0] && 'A'==s[1] && 'N'==s[2] && 'N'==s[3] && 'O'==s[4] && 'T'==s[5] && 'A'==s[6] && 'T'==s[7]
-            && 'I'==s[8] && 'O'==s[9] && 'N'==s[10] && 'S'==s[11] && s.VerifyStartTag(12))
+         if ('<'==s.Here[0] && 'A'==s.Here[1] && 'N'==s.Here[2] && 'N'==s.Here[3] && 'O'==s.Here[4] && 'T'==s.Here[5] && 'A'==s.Here[6] && 'T'==s.Here[7]
+            && 'I'==s.Here[8] && 'O'==s.Here[9] && 'N'==s.Here[10] && 'S'==s.Here[11] && s.VerifyStartTag(12))
          {
             s.pos2 += 12;
             {
@@ -380,10 +380,10 @@ namespace ValreRex.ASLL {
                if (b)
                {
                   s.Need(14);
-                  if (('<'!=s[0] || '/'!=s[1]) || 'A'!=s[2] || 'N'!=s[3] || 'N'!=s[4] || 'O'!=s[5] || 'T'!=s[6] || 'A'!=s[7] 
-                      || 'T'!=s[8] || 'I'!=s[9] || 'O'!=s[10] || 'N'!=s[11] || 'S'!=s[12]) { s.ErrExpectedEndTag("ANNOTATIONS"); }
+                  if (('<'!=s.Here[0] || '/'!=s.Here[1]) || 'A'!=s.Here[2] || 'N'!=s.Here[3] || 'N'!=s.Here[4] || 'O'!=s.Here[5] || 'T'!=s.Here[6] || 'A'!=s.Here[7] 
+                      || 'T'!=s.Here[8] || 'I'!=s.Here[9] || 'O'!=s.Here[10] || 'N'!=s.Here[11] || 'S'!=s.Here[12]) { s.ErrExpectedEndTag("ANNOTATIONS"); }
                   s.pos2 += 13;
-                  if ('>'==s[0])
+                  if ('>'==s.Here[0])
                   {
                      s.pos2++;
                   }
@@ -399,9 +399,9 @@ namespace ValreRex.ASLL {
          s.SkipWhitespace();
          s.objectStack[++s.objectStackPtr] = "DEPENDENT-RESOURCES";
          s.Need(21);
-         if ('<'==s[0] && 'D'==s[1] && 'E'==s[2] && 'P'==s[3] && 'E'==s[4] && 'N'==s[5] && 'D'==s[6] && 'E'==s[7]
-            && 'N'==s[8] && 'T'==s[9] && '-'==s[10] && 'R'==s[11] && 'E'==s[12] && 'S'==s[13] && 'O'==s[14] 
-            && 'U'==s[15] && 'R'==s[16] && 'C'==s[17] && 'E'==s[18] && 'S'==s[19] && s.VerifyStartTag(20))
+         if ('<'==s.Here[0] && 'D'==s.Here[1] && 'E'==s.Here[2] && 'P'==s.Here[3] && 'E'==s.Here[4] && 'N'==s.Here[5] && 'D'==s.Here[6] && 'E'==s.Here[7]
+            && 'N'==s.Here[8] && 'T'==s.Here[9] && '-'==s.Here[10] && 'R'==s.Here[11] && 'E'==s.Here[12] && 'S'==s.Here[13] && 'O'==s.Here[14] 
+            && 'U'==s.Here[15] && 'R'==s.Here[16] && 'C'==s.Here[17] && 'E'==s.Here[18] && 'S'==s.Here[19] && s.VerifyStartTag(20))
          {
             s.pos2 += 20;
             {
@@ -410,11 +410,11 @@ namespace ValreRex.ASLL {
                if (b)
                {
                   s.Need(22);
-                  if (('<'!=s[0] || '/'!=s[1]) || 'D'!=s[2] || 'E'!=s[3] || 'P'!=s[4] || 'E'!=s[5] || 'N'!=s[6] || 'D'!=s[7] 
-                      || 'E'!=s[8] || 'N'!=s[9] || 'T'!=s[10] || '-'!=s[11] || 'R'!=s[12] || 'E'!=s[13] || 'S'!=s[14] || 'O'!=s[15] 
-                      || 'U'!=s[16] || 'R'!=s[17] || 'C'!=s[18] || 'E'!=s[19] || 'S'!=s[20]) { s.ErrExpectedEndTag("DEPENDENT-RESOURCES"); }
+                  if (('<'!=s.Here[0] || '/'!=s.Here[1]) || 'D'!=s.Here[2] || 'E'!=s.Here[3] || 'P'!=s.Here[4] || 'E'!=s.Here[5] || 'N'!=s.Here[6] || 'D'!=s.Here[7] 
+                      || 'E'!=s.Here[8] || 'N'!=s.Here[9] || 'T'!=s.Here[10] || '-'!=s.Here[11] || 'R'!=s.Here[12] || 'E'!=s.Here[13] || 'S'!=s.Here[14] || 'O'!=s.Here[15] 
+                      || 'U'!=s.Here[16] || 'R'!=s.Here[17] || 'C'!=s.Here[18] || 'E'!=s.Here[19] || 'S'!=s.Here[20]) { s.ErrExpectedEndTag("DEPENDENT-RESOURCES"); }
                   s.pos2 += 21;
-                  if ('>'==s[0])
+                  if ('>'==s.Here[0])
                   {
                      s.pos2++;
                   }
@@ -430,9 +430,9 @@ namespace ValreRex.ASLL {
          s.SkipWhitespace();
          s.objectStack[++s.objectStackPtr] = "GLOBAL-RESOURCE-ID";
          s.Need(20);
-         if ('<'==s[0] && 'G'==s[1] && 'L'==s[2] && 'O'==s[3] && 'B'==s[4] && 'A'==s[5] && 'L'==s[6] && '-'==s[7]
-            && 'R'==s[8] && 'E'==s[9] && 'S'==s[10] && 'O'==s[11] && 'U'==s[12] && 'R'==s[13] && 'C'==s[14] 
-            && 'E'==s[15] && '-'==s[16] && 'I'==s[17] && 'D'==s[18] && s.VerifyStartTag(19))
+         if ('<'==s.Here[0] && 'G'==s.Here[1] && 'L'==s.Here[2] && 'O'==s.Here[3] && 'B'==s.Here[4] && 'A'==s.Here[5] && 'L'==s.Here[6] && '-'==s.Here[7]
+            && 'R'==s.Here[8] && 'E'==s.Here[9] && 'S'==s.Here[10] && 'O'==s.Here[11] && 'U'==s.Here[12] && 'R'==s.Here[13] && 'C'==s.Here[14] 
+            && 'E'==s.Here[15] && '-'==s.Here[16] && 'I'==s.Here[17] && 'D'==s.Here[18] && s.VerifyStartTag(19))
          {
             s.pos2 += 19;
             {
@@ -441,11 +441,11 @@ namespace ValreRex.ASLL {
                if (b)
                {
                   s.Need(21);
-                  if (('<'!=s[0] || '/'!=s[1]) || 'G'!=s[2] || 'L'!=s[3] || 'O'!=s[4] || 'B'!=s[5] || 'A'!=s[6] || 'L'!=s[7] 
-                      || '-'!=s[8] || 'R'!=s[9] || 'E'!=s[10] || 'S'!=s[11] || 'O'!=s[12] || 'U'!=s[13] || 'R'!=s[14] || 'C'!=s[15] 
-                      || 'E'!=s[16] || '-'!=s[17] || 'I'!=s[18] || 'D'!=s[19]) { s.ErrExpectedEndTag("GLOBAL-RESOURCE-ID"); }
+                  if (('<'!=s.Here[0] || '/'!=s.Here[1]) || 'G'!=s.Here[2] || 'L'!=s.Here[3] || 'O'!=s.Here[4] || 'B'!=s.Here[5] || 'A'!=s.Here[6] || 'L'!=s.Here[7] 
+                      || '-'!=s.Here[8] || 'R'!=s.Here[9] || 'E'!=s.Here[10] || 'S'!=s.Here[11] || 'O'!=s.Here[12] || 'U'!=s.Here[13] || 'R'!=s.Here[14] || 'C'!=s.Here[15] 
+                      || 'E'!=s.Here[16] || '-'!=s.Here[17] || 'I'!=s.Here[18] || 'D'!=s.Here[19]) { s.ErrExpectedEndTag("GLOBAL-RESOURCE-ID"); }
                   s.pos2 += 20;
-                  if ('>'==s[0])
+                  if ('>'==s.Here[0])
                   {
                      s.pos2++;
                   }
@@ -461,8 +461,8 @@ namespace ValreRex.ASLL {
          s.SkipWhitespace();
          s.objectStack[++s.objectStackPtr] = "IS-MANDATORY";
          s.Need(14);
-         if ('<'==s[0] && 'I'==s[1] && 'S'==s[2] && '-'==s[3] && 'M'==s[4] && 'A'==s[5] && 'N'==s[6] && 'D'==s[7]
-            && 'A'==s[8] && 'T'==s[9] && 'O'==s[10] && 'R'==s[11] && 'Y'==s[12] && s.VerifyStartTag(13))
+         if ('<'==s.Here[0] && 'I'==s.Here[1] && 'S'==s.Here[2] && '-'==s.Here[3] && 'M'==s.Here[4] && 'A'==s.Here[5] && 'N'==s.Here[6] && 'D'==s.Here[7]
+            && 'A'==s.Here[8] && 'T'==s.Here[9] && 'O'==s.Here[10] && 'R'==s.Here[11] && 'Y'==s.Here[12] && s.VerifyStartTag(13))
          {
             s.pos2 += 13;
             {
@@ -471,10 +471,10 @@ namespace ValreRex.ASLL {
                if (b)
                {
                   s.Need(15);
-                  if (('<'!=s[0] || '/'!=s[1]) || 'I'!=s[2] || 'S'!=s[3] || '-'!=s[4] || 'M'!=s[5] || 'A'!=s[6] || 'N'!=s[7] 
-                      || 'D'!=s[8] || 'A'!=s[9] || 'T'!=s[10] || 'O'!=s[11] || 'R'!=s[12] || 'Y'!=s[13]) { s.ErrExpectedEndTag("IS-MANDATORY"); }
+                  if (('<'!=s.Here[0] || '/'!=s.Here[1]) || 'I'!=s.Here[2] || 'S'!=s.Here[3] || '-'!=s.Here[4] || 'M'!=s.Here[5] || 'A'!=s.Here[6] || 'N'!=s.Here[7] 
+                      || 'D'!=s.Here[8] || 'A'!=s.Here[9] || 'T'!=s.Here[10] || 'O'!=s.Here[11] || 'R'!=s.Here[12] || 'Y'!=s.Here[13]) { s.ErrExpectedEndTag("IS-MANDATORY"); }
                   s.pos2 += 14;
-                  if ('>'==s[0])
+                  if ('>'==s.Here[0])
                   {
                      s.pos2++;
                   }
@@ -490,9 +490,9 @@ namespace ValreRex.ASLL {
          s.SkipWhitespace();
          s.objectStack[++s.objectStackPtr] = "RESOURCE-NEEDS-REFS";
          s.Need(21);
-         if ('<'==s[0] && 'R'==s[1] && 'E'==s[2] && 'S'==s[3] && 'O'==s[4] && 'U'==s[5] && 'R'==s[6] && 'C'==s[7]
-            && 'E'==s[8] && '-'==s[9] && 'N'==s[10] && 'E'==s[11] && 'E'==s[12] && 'D'==s[13] && 'S'==s[14] 
-            && '-'==s[15] && 'R'==s[16] && 'E'==s[17] && 'F'==s[18] && 'S'==s[19] && s.VerifyStartTag(20))
+         if ('<'==s.Here[0] && 'R'==s.Here[1] && 'E'==s.Here[2] && 'S'==s.Here[3] && 'O'==s.Here[4] && 'U'==s.Here[5] && 'R'==s.Here[6] && 'C'==s.Here[7]
+            && 'E'==s.Here[8] && '-'==s.Here[9] && 'N'==s.Here[10] && 'E'==s.Here[11] && 'E'==s.Here[12] && 'D'==s.Here[13] && 'S'==s.Here[14] 
+            && '-'==s.Here[15] && 'R'==s.Here[16] && 'E'==s.Here[17] && 'F'==s.Here[18] && 'S'==s.Here[19] && s.VerifyStartTag(20))
          {
             s.pos2 += 20;
             {
@@ -501,11 +501,11 @@ namespace ValreRex.ASLL {
                if (b)
                {
                   s.Need(22);
-                  if (('<'!=s[0] || '/'!=s[1]) || 'R'!=s[2] || 'E'!=s[3] || 'S'!=s[4] || 'O'!=s[5] || 'U'!=s[6] || 'R'!=s[7] 
-                      || 'C'!=s[8] || 'E'!=s[9] || '-'!=s[10] || 'N'!=s[11] || 'E'!=s[12] || 'E'!=s[13] || 'D'!=s[14] || 'S'!=s[15] 
-                      || '-'!=s[16] || 'R'!=s[17] || 'E'!=s[18] || 'F'!=s[19] || 'S'!=s[20]) { s.ErrExpectedEndTag("RESOURCE-NEEDS-REFS"); }
+                  if (('<'!=s.Here[0] || '/'!=s.Here[1]) || 'R'!=s.Here[2] || 'E'!=s.Here[3] || 'S'!=s.Here[4] || 'O'!=s.Here[5] || 'U'!=s.Here[6] || 'R'!=s.Here[7] 
+                      || 'C'!=s.Here[8] || 'E'!=s.Here[9] || '-'!=s.Here[10] || 'N'!=s.Here[11] || 'E'!=s.Here[12] || 'E'!=s.Here[13] || 'D'!=s.Here[14] || 'S'!=s.Here[15] 
+                      || '-'!=s.Here[16] || 'R'!=s.Here[17] || 'E'!=s.Here[18] || 'F'!=s.Here[19] || 'S'!=s.Here[20]) { s.ErrExpectedEndTag("RESOURCE-NEEDS-REFS"); }
                   s.pos2 += 21;
-                  if ('>'==s[0])
+                  if ('>'==s.Here[0])
                   {
                      s.pos2++;
                   }

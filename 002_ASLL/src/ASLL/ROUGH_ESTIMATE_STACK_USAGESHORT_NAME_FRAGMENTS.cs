@@ -6,7 +6,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ROUGH_ESTIMATE_STACK_USAGESHORT_NAME_FRAGMENTS
+    public unsafe class ROUGH_ESTIMATE_STACK_USAGESHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

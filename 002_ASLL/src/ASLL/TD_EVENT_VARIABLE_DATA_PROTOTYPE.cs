@@ -7,7 +7,7 @@ using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-	public partial class TD_EVENT_VARIABLE_DATA_PROTOTYPE : ARIdentifiable
+	public unsafe partial class TD_EVENT_VARIABLE_DATA_PROTOTYPE : ARIdentifiable
 	{
 		public TD_EVENT_VARIABLE_DATA_PROTOTYPESHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{

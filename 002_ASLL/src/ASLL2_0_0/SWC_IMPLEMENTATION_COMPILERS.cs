@@ -68,7 +68,7 @@ namespace ValreRex.ASLL
 		{
 			SWC_IMPLEMENTATIONCOMPILERS  objTempResult = new SWC_IMPLEMENTATIONCOMPILERS();
 			bScanEndTag = true;
-			if ( xmlStreamReader[xmlStreamReader.uCurrentPosition] == '>')
+			if ( xmlStreamReader.CharBuffer[xmlStreamReader.uCurrentPosition] == '>')
 			{
 				xmlStreamReader.uCurrentPosition++;
 			}

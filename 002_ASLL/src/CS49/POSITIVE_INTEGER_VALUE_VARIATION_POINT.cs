@@ -8,7 +8,7 @@ using ValreRex.ASLL;
 
 namespace ValreRex.ASLL
 {/// <summary>Positive Integer Value Variation Point</summary>
-public partial class POSITIVE_INTEGER_VALUE_VARIATION_POINT : ARObjectBase 
+public unsafe partial class POSITIVE_INTEGER_VALUE_VARIATION_POINT : ARObjectBase 
 {
    /// <summary />
    protected BINDING_TIME_ENUM__SIMPLE m_BINDING_TIME;

@@ -79,7 +79,7 @@ namespace ValreRex.ASLL
         {
             SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACESHORT_NAME_FRAGMENTS o = new SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACESHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
-            if (s[s.Pos] == '>')
+            if (s.CharBuffer[s.Pos] == '>')
                 s.Pos += 1;
             else
                 bScanEndTag = s.ScanTag();
@@ -115,7 +115,7 @@ namespace ValreRex.ASLL
 
                                     s.Pos += (21);
 
-                                    if (s[s.Pos] == '>')
+                                    if (s.CharBuffer[s.Pos] == '>')
                                         s.Pos += 1;
                                     else
                                         s.ScanEndTag();

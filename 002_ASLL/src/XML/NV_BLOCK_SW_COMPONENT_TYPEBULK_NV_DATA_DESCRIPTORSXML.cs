@@ -42,7 +42,7 @@ namespace ValreRex.ASLL
       var me = new NV_BLOCK_SW_COMPONENT_TYPEBULK_NV_DATA_DESCRIPTORS();
 
       bScanEndTag = true;
-      if (s[s.i] == '>')
+      if (s.CharBuffer[s.i] == '>')
         s.i++;
       else
         bScanEndTag = s.HasEndTag();
@@ -56,7 +56,7 @@ namespace ValreRex.ASLL
           s.WhiteSpaces();
           s.EnsureChar(25);
 
-          if (s[s.i] != '<' || s[s.i + 1] != 'B' || (*(long*)(s.at + s.i + 1) - 21110949676384322L | *(long*)(s.at + s.i + 5) - 12666743324278829L | *(long*)(s.at + s.i + 9) - 18296234267705412L | *(long*)(s.at + s.i + 13) - 23362719424184365L | *(long*)(s.at + s.i + 17) - 22518311674839107L | *(uint*)(s.at + s.i + 21) - 5177428 | (*(ushort*)(s.at + s.i + 23) - 82)) != 0 || !s.Char(24))
+          if (s.CharBuffer[s.i] != '<' || s.CharBuffer[s.i + 1] != 'B' || (*(long*)(s.at + s.i + 1) - 21110949676384322L | *(long*)(s.at + s.i + 5) - 12666743324278829L | *(long*)(s.at + s.i + 9) - 18296234267705412L | *(long*)(s.at + s.i + 13) - 23362719424184365L | *(long*)(s.at + s.i + 17) - 22518311674839107L | *(uint*)(s.at + s.i + 21) - 5177428 | (*(ushort*)(s.at + s.i + 23) - 82)) != 0 || !s.Char(24))
             break;
 
           s.i += 24;
@@ -70,7 +70,7 @@ namespace ValreRex.ASLL
               s.ExceptionInvalidEndTag("BULK-NV-DATA-DESCRIPTOR");
 
             s.i += 25;
-            if (s[s.i] == '>') s.i++;
+            if (s.CharBuffer[s.i] == '>') s.i++;
             else s.ExceptionInvalidEndTag();
           }
         }

@@ -6,7 +6,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public partial class FLAT_MAPSHORT_NAME_FRAGMENTS
+	public unsafe partial class FLAT_MAPSHORT_NAME_FRAGMENTS
 	{
 
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -63,7 +63,7 @@ namespace ValreRex.ASLL
             }
             else
             {
-                bScanEndTag = s.SkipAttributes();
+                bScanEndTag = s.SkipAttributesUntilTagEnd();
             }
             if (bScanEndTag)
             {
@@ -118,7 +118,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public partial class FLAT_MAPBLUEPRINT_POLICYS
+    public unsafe partial class FLAT_MAPBLUEPRINT_POLICYS
 	{
 
 		protected List<ARObjectBase>	m_Choice;
@@ -186,7 +186,7 @@ namespace ValreRex.ASLL
             }
             else
             {
-                bScanEndTag = s.SkipAttributes();
+                bScanEndTag = s.SkipAttributesUntilTagEnd();
             }
             if (bScanEndTag)
             {

@@ -4371,7 +4371,7 @@ namespace ValreRex.Xml.Dialects.F2437 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/CS49/POSITIVE_INTEGER_VALUE_VARIATION_POINT.cs
 namespace ValreRex.Xml.Dialects.F2448 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal string ParseStringContent() => s.ReadString();
+      internal global::ValreRex.Xml.Helper.XString ParseStringContent() => s.ReadXmlString();
 } } }
 
 // 002_ASLL/src/CSharpXml/Result/ASLL/DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP.cs

@@ -85,7 +85,7 @@ namespace ValreRex.ASLL
 					{
 						scan.SkipWhiteSpaces();
 						scan.EnsureMinLen(21);
-						if (scan[0] != '<' || (scan[1] != 'S' || *(long*)(scan.c + scan.iPos + 1) !=23081287397408851 || *(long*)(scan.c + scan.iPos + 5) !=18296208496590932 || *(long*)(scan.c + scan.iPos + 9) !=19703441647796301 || *(long*)(scan.c + scan.iPos + 13) !=21673878153658450 || *(uint*)(scan.c + scan.iPos + 17) !=5111877 || *(ushort*)(scan.c + scan.iPos + 19) !=84 || !scan.EnsureName(20))) break;
+						if (scan.Here[0] != '<' || (scan.Here[1] != 'S' || *(long*)(scan.c + scan.iPos + 1) !=23081287397408851 || *(long*)(scan.c + scan.iPos + 5) !=18296208496590932 || *(long*)(scan.c + scan.iPos + 9) !=19703441647796301 || *(long*)(scan.c + scan.iPos + 13) !=21673878153658450 || *(uint*)(scan.c + scan.iPos + 17) !=5111877 || *(ushort*)(scan.c + scan.iPos + 19) !=84 || !scan.EnsureName(20))) break;
 						scan.iPos += 20;
 						if(retObj.m_SHORT_NAME_FRAGMENT == null)
 						retObj.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();

@@ -53,7 +53,7 @@ namespace ValreRex.ASLL
         {
             var _ = new EOC_EXECUTABLE_ENTITY_REFSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
-            if (s[0] == '>') s.Inc_P(); else bScanEndTag = s.ScanRestOfStartTag();
+            if (s.Here[0] == '>') s.Inc_P(); else bScanEndTag = s.ScanRestOfStartTag();
             if (bScanEndTag)
             {
                 s.PushElement("SHORT-NAME-FRAGMENT");
@@ -61,11 +61,11 @@ namespace ValreRex.ASLL
 				{
 				    s.SkipTrivialAndCommentEtc();
 					s.CheckBuffer(21);
-					if (s[0] != '<' || s[1] != 'S' || s[2] != 'H' || s[3] != 'O'
-					 || s[4] != 'R' || s[5] != 'T' || s[6] != '-' || s[7] != 'N'
-					 || s[8] != 'A' || s[9] != 'M' || s[10] != 'E' || s[11] != '-'
-					 || s[12] != 'F' || s[13] != 'R' || s[14] != 'A' || s[15] != 'G'
-					 || s[16] != 'M' || s[17] != 'E' || s[18] != 'N' || s[19] != 'T' || !s.Scan(20)) break;
+					if (s.Here[0] != '<' || s.Here[1] != 'S' || s.Here[2] != 'H' || s.Here[3] != 'O'
+					 || s.Here[4] != 'R' || s.Here[5] != 'T' || s.Here[6] != '-' || s.Here[7] != 'N'
+					 || s.Here[8] != 'A' || s.Here[9] != 'M' || s.Here[10] != 'E' || s.Here[11] != '-'
+					 || s.Here[12] != 'F' || s.Here[13] != 'R' || s.Here[14] != 'A' || s.Here[15] != 'G'
+					 || s.Here[16] != 'M' || s.Here[17] != 'E' || s.Here[18] != 'N' || s.Here[19] != 'T' || !s.Scan(20)) break;
 					s.Inc_P(20);
 					if (_.m_SHORT_NAME_FRAGMENT == null) _.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
 					bool b;
@@ -73,13 +73,13 @@ namespace ValreRex.ASLL
 					if (b)
 					{
 						s.CheckBuffer(22);
-						if (*(uint*)s.p != 3080252u || s[2] != 'S' || s[3] != 'H' || s[4] != 'O'
-						 || s[5] != 'R' || s[6] != 'T' || s[7] != '-' || s[8] != 'N'
-						 || s[9] != 'A' || s[10] != 'M' || s[11] != 'E' || s[12] != '-'
-						 || s[13] != 'F' || s[14] != 'R' || s[15] != 'A' || s[16] != 'G'
-						 || s[17] != 'M' || s[18] != 'E' || s[19] != 'N' || s[20] != 'T') s.ErrorEndMissing("SHORT-NAME-FRAGMENT");
+						if (*(uint*)s.p != 3080252u || s.Here[2] != 'S' || s.Here[3] != 'H' || s.Here[4] != 'O'
+						 || s.Here[5] != 'R' || s.Here[6] != 'T' || s.Here[7] != '-' || s.Here[8] != 'N'
+						 || s.Here[9] != 'A' || s.Here[10] != 'M' || s.Here[11] != 'E' || s.Here[12] != '-'
+						 || s.Here[13] != 'F' || s.Here[14] != 'R' || s.Here[15] != 'A' || s.Here[16] != 'G'
+						 || s.Here[17] != 'M' || s.Here[18] != 'E' || s.Here[19] != 'N' || s.Here[20] != 'T') s.ErrorEndMissing("SHORT-NAME-FRAGMENT");
 						s.Inc_P(21);
-						if (s[0] == '>') s.Inc_P(); else s.ScanRestOfEndTag();
+						if (s.Here[0] == '>') s.Inc_P(); else s.ScanRestOfEndTag();
 					}
 				}
 				if (_.m_SHORT_NAME_FRAGMENT != null) _.m_SHORT_NAME_FRAGMENT.TrimExcess();

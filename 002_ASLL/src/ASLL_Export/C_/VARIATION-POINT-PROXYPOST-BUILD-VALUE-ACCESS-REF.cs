@@ -76,7 +76,7 @@ namespace ValreRex.ASLL
 			s.IncreaseCapacity(16);
 			s.sTag="DEST";
 			if(
-				s[s.p+0]=='D' && s[s.p+1]=='E' && s[s.p+2]=='S' && s[s.p+3]=='T' && s[s.p+4]=='=')
+				s.CharBuffer[s.p+0]=='D' && s.CharBuffer[s.p+1]=='E' && s.CharBuffer[s.p+2]=='S' && s.CharBuffer[s.p+3]=='T' && s.CharBuffer[s.p+4]=='=')
 			{
 				s.p+= 5;
 				if(bDEST) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.DUPLICITTAG,s.sTag,s);
@@ -87,7 +87,7 @@ namespace ValreRex.ASLL
 			{//m_S                 string	ValreRex.ASLL.POST-BUILD-VALUE-ACCESS-REF.S
 				s.sTag="S";
 				if(
-					s[s.p+0]=='S' && s[s.p+1]=='=')
+					s.CharBuffer[s.p+0]=='S' && s.CharBuffer[s.p+1]=='=')
 				{
 					s.p+= 2;
 					if(bS) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.DUPLICITTAG,s.sTag,s);
@@ -98,7 +98,7 @@ namespace ValreRex.ASLL
 				{//m_T                 string	ValreRex.ASLL.POST-BUILD-VALUE-ACCESS-REF.T
 					s.sTag="T";
 					if(
-						s[s.p+0]=='T' && s[s.p+1]=='=')
+						s.CharBuffer[s.p+0]=='T' && s.CharBuffer[s.p+1]=='=')
 					{
 						s.p+= 2;
 						if(bT) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.DUPLICITTAG,s.sTag,s);
@@ -109,7 +109,7 @@ namespace ValreRex.ASLL
 					{//m_BASE              string	ValreRex.ASLL.POST-BUILD-VALUE-ACCESS-REF.BASE
 						s.sTag="BASE";
 						if(
-							s[s.p+0]=='B' && s[s.p+1]=='A' && s[s.p+2]=='S' && s[s.p+3]=='E' && s[s.p+4]=='=')
+							s.CharBuffer[s.p+0]=='B' && s.CharBuffer[s.p+1]=='A' && s.CharBuffer[s.p+2]=='S' && s.CharBuffer[s.p+3]=='E' && s.CharBuffer[s.p+4]=='=')
 						{
 							s.p+= 5;
 							if(bBASE) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.DUPLICITTAG,s.sTag,s);
@@ -120,7 +120,7 @@ namespace ValreRex.ASLL
 						{//m_BLUEPRINT_VALUE   string	ValreRex.ASLL.POST-BUILD-VALUE-ACCESS-REF.BLUEPRINT-VALUE
 							s.sTag="BLUEPRINT-VALUE";
 							if(
-								s[s.p+0]=='B' && s[s.p+1]=='L' && s[s.p+2]=='U' && s[s.p+3]=='E' && s[s.p+4]=='P' && s[s.p+5]=='R' && s[s.p+6]=='I' && s[s.p+7]=='N' && s[s.p+8]=='T' && s[s.p+9]=='-' && s[s.p+10]=='V' && s[s.p+11]=='A' && s[s.p+12]=='L' && s[s.p+13]=='U' && s[s.p+14]=='E' && s[s.p+15]=='=')
+								s.CharBuffer[s.p+0]=='B' && s.CharBuffer[s.p+1]=='L' && s.CharBuffer[s.p+2]=='U' && s.CharBuffer[s.p+3]=='E' && s.CharBuffer[s.p+4]=='P' && s.CharBuffer[s.p+5]=='R' && s.CharBuffer[s.p+6]=='I' && s.CharBuffer[s.p+7]=='N' && s.CharBuffer[s.p+8]=='T' && s.CharBuffer[s.p+9]=='-' && s.CharBuffer[s.p+10]=='V' && s.CharBuffer[s.p+11]=='A' && s.CharBuffer[s.p+12]=='L' && s.CharBuffer[s.p+13]=='U' && s.CharBuffer[s.p+14]=='E' && s.CharBuffer[s.p+15]=='=')
 							{
 								s.p+= 16;
 								if(bBLUEPRINT_VALUE) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.DUPLICITTAG,s.sTag,s);
@@ -131,7 +131,7 @@ namespace ValreRex.ASLL
 							{//m_INDEX             string	ValreRex.ASLL.POST-BUILD-VALUE-ACCESS-REF.INDEX
 								s.sTag="INDEX";
 								if(
-									s[s.p+0]=='I' && s[s.p+1]=='N' && s[s.p+2]=='D' && s[s.p+3]=='E' && s[s.p+4]=='X' && s[s.p+5]=='=')
+									s.CharBuffer[s.p+0]=='I' && s.CharBuffer[s.p+1]=='N' && s.CharBuffer[s.p+2]=='D' && s.CharBuffer[s.p+3]=='E' && s.CharBuffer[s.p+4]=='X' && s.CharBuffer[s.p+5]=='=')
 								{
 									s.p+= 6;
 									if(bINDEX) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.DUPLICITTAG,s.sTag,s);
@@ -140,7 +140,7 @@ namespace ValreRex.ASLL
 								}
 								else 
 								{
-									if((s[s.p]=='>')||(s[s.p]=='/' && s[s.p+1]=='>')) break;
+									if((s.CharBuffer[s.p]=='>')||(s.CharBuffer[s.p]=='/' && s.CharBuffer[s.p+1]=='>')) break;
 									s.SkipAnyContent();
 								}
 							}
@@ -152,7 +152,7 @@ namespace ValreRex.ASLL
 		s.sTag=null;
 		if(bDEST==false) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.INSIDETAG,"VARIATION-POINT-PROXYPOST-BUILD-VALUE-ACCESS-REF",s);
 		bScanEndTag=true;
-		if(s[s.p]=='>') s.p++; else bScanEndTag=s.ScanClose(); // Close XML tag
+		if(s.CharBuffer[s.p]=='>') s.p++; else bScanEndTag=s.ScanClose(); // Close XML tag
 		if(bScanEndTag)
 		{//read content
 			string s0=s.ScanContent();

@@ -60,7 +60,7 @@ internal static unsafe ECUC_REFERENCE_DEFSHORT_NAME_FRAGMENTS Read(
 	var res = new ECUC_REFERENCE_DEFSHORT_NAME_FRAGMENTS();
 	if(*(ushort*)(s.p + s.n) != '>')
 	{
-		bScanEndTag = s.SkipAttributes();
+		bScanEndTag = s.SkipAttributesUntilTagEnd();
 	}
 	else
 	{

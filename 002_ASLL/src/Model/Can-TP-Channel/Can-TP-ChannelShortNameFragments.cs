@@ -10,7 +10,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Container for each <code>SHORT-NAME-FRAGMENT</code> of a CAN-TP channel.
     /// </summary>
-    public partial class CAN_TP_CHANNELSHORT_NAME_FRAGMENTS
+    public unsafe partial class CAN_TP_CHANNELSHORT_NAME_FRAGMENTS
     {
         /// <summary>
         /// List of <code>SHORT-NAME-FRAGMENT</code> elements.

@@ -40,7 +40,7 @@ namespace ValreRex.ASLL {
 			BSW_TIMING_EVENTCONTEXT_LIMITATION_REFS ret = new BSW_TIMING_EVENTCONTEXT_LIMITATION_REFS();
 			bScanEndTag = true;
 			if (*(ushort*)(s.ptr + s.pos) == '>'){ s.pos ++; }
-			else{ bScanEndTag = s.SkipAttributes(); }
+			else{ bScanEndTag = s.SkipAttributesUntilTagEnd(); }
 			if (bScanEndTag)
 			{
 				s.uiElementStackPos ++;

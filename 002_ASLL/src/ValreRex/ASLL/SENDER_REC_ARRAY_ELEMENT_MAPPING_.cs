@@ -55,7 +55,7 @@ public ARObjectBase Choice
 		{ // parses xml and creates and initializes a new object
 			SENDER_REC_ARRAY_ELEMENT_MAPPINGCOMPLEX_TYPE_MAPPING _this=new SENDER_REC_ARRAY_ELEMENT_MAPPINGCOMPLEX_TYPE_MAPPING();
 			bScanEndTag=true;
-			if(s[s.iIdx]=='>')
+			if(s.CharBuffer[s.iIdx]=='>')
 			{
 				s.iIdx++;
 			}
@@ -70,7 +70,7 @@ public ARObjectBase Choice
 				s.iLevel++;
 				s.tagStack[s.iLevel]="SENDER-REC-ARRAY-TYPE-MAPPING";
 				s.ensureAvailBuf(31);
-				if(s[s.iIdx]=='<' && s[s.iIdx+12]=='A' && (s.LongAt(s.iIdx+1)^19140633428295763L|s.LongAt(s.iIdx+5)^23081141369176133L|s.LongAt(s.iIdx+9)^18296066764111941L|s.LongAt(s.iIdx+13)^25051552105496658L|s.LongAt(s.iIdx+17)^22518380394446893L|s.LongAt(s.iIdx+21)^18296204201623621L|s.LongAt(s.iIdx+25)^21955361721286736L|(UInt16)((UInt16)s.LongAt(s.iIdx+29)^71))==0 && s.tag_end_at(30u))
+				if(s.CharBuffer[s.iIdx]=='<' && s.CharBuffer[s.iIdx+12]=='A' && (s.LongAt(s.iIdx+1)^19140633428295763L|s.LongAt(s.iIdx+5)^23081141369176133L|s.LongAt(s.iIdx+9)^18296066764111941L|s.LongAt(s.iIdx+13)^25051552105496658L|s.LongAt(s.iIdx+17)^22518380394446893L|s.LongAt(s.iIdx+21)^18296204201623621L|s.LongAt(s.iIdx+25)^21955361721286736L|(UInt16)((UInt16)s.LongAt(s.iIdx+29)^71))==0 && s.tag_end_at(30u))
 				{
 					s.iIdx+=30;
 					if(vChoice!=null)
@@ -85,7 +85,7 @@ public ARObjectBase Choice
 							s.Err("SENDER-REC-ARRAY-TYPE-MAPPING");
 						}
 						s.iIdx+=31;
-						if(s[s.iIdx]=='>')
+						if(s.CharBuffer[s.iIdx]=='>')
 						{
 							s.iIdx++;
 						}
@@ -99,7 +99,7 @@ public ARObjectBase Choice
 				s.iLevel++;
 				s.tagStack[s.iLevel]="SENDER-REC-RECORD-TYPE-MAPPING";
 				s.ensureAvailBuf(32);
-				if(s[s.iIdx]=='<' && s[s.iIdx+12]=='R' && (s.LongAt(s.iIdx+1)^19140633428295763L|s.LongAt(s.iIdx+5)^23081141369176133L|s.LongAt(s.iIdx+9)^23081141368193093L|s.LongAt(s.iIdx+13)^23081287397081157L|s.LongAt(s.iIdx+17)^25051633707450436L|s.LongAt(s.iIdx+21)^21673766484770896L|s.LongAt(s.iIdx+25)^20548016902504513L|(UInt32)((UInt32)s.UIntAt(s.iIdx+29)^4653134))==0 && s.tag_end_at(31u))
+				if(s.CharBuffer[s.iIdx]=='<' && s.CharBuffer[s.iIdx+12]=='R' && (s.LongAt(s.iIdx+1)^19140633428295763L|s.LongAt(s.iIdx+5)^23081141369176133L|s.LongAt(s.iIdx+9)^23081141368193093L|s.LongAt(s.iIdx+13)^23081287397081157L|s.LongAt(s.iIdx+17)^25051633707450436L|s.LongAt(s.iIdx+21)^21673766484770896L|s.LongAt(s.iIdx+25)^20548016902504513L|(UInt32)((UInt32)s.UIntAt(s.iIdx+29)^4653134))==0 && s.tag_end_at(31u))
 				{
 					s.iIdx+=31;
 					if(vChoice!=null)
@@ -114,7 +114,7 @@ public ARObjectBase Choice
 							s.Err("SENDER-REC-RECORD-TYPE-MAPPING");
 						}
 						s.iIdx+=32;
-						if(s[s.iIdx]=='>')
+						if(s.CharBuffer[s.iIdx]=='>')
 						{
 							s.iIdx++;
 						}
@@ -234,7 +234,7 @@ public string Value
 				s.skip_ws();
 				s.ensureAvailBuf(16);
 				s.attrName="DEST";
-				if(s[s.iIdx+1]=='E' && (s.LongAt(s.iIdx)^23644254530502724L|(UInt16)((UInt16)s.LongAt(s.iIdx+4)^61))==0)
+				if(s.CharBuffer[s.iIdx+1]=='E' && (s.LongAt(s.iIdx)^23644254530502724L|(UInt16)((UInt16)s.LongAt(s.iIdx+4)^61))==0)
 				{
 					s.iIdx+=5;
 					if(bmDEST)
@@ -264,7 +264,7 @@ public string Value
 					continue;
 				}
 				s.attrName="BASE";
-				if(s[s.iIdx+1]=='A' && (s.LongAt(s.iIdx)^19422129879580738|(UInt16)((UInt16)s.LongAt(s.iIdx+4)^61))==0)
+				if(s.CharBuffer[s.iIdx+1]=='A' && (s.LongAt(s.iIdx)^19422129879580738|(UInt16)((UInt16)s.LongAt(s.iIdx+4)^61))==0)
 				{
 					s.iIdx+=5;
 					if(bmBASE)
@@ -274,7 +274,7 @@ public string Value
 					continue;
 				}
 				s.attrName="BLUEPRINT-VALUE";
-				if(s[s.iIdx+1]=='L' && (s.LongAt(s.iIdx)^19422138470236226|s.LongAt(s.iIdx+4)^21955361721417808|s.LongAt(s.iIdx+8)^18296242856329300|s.LongAt(s.iIdx+12)^17170269937664076)==0)
+				if(s.CharBuffer[s.iIdx+1]=='L' && (s.LongAt(s.iIdx)^19422138470236226|s.LongAt(s.iIdx+4)^21955361721417808|s.LongAt(s.iIdx+8)^18296242856329300|s.LongAt(s.iIdx+12)^17170269937664076)==0)
 				{
 					s.iIdx+=16;
 					if(bmBLUEPRINT_VALUE)
@@ -284,7 +284,7 @@ public string Value
 					continue;
 				}
 				s.attrName="INDEX";
-				if(s[s.iIdx+1]=='N' && (s.LongAt(s.iIdx)^19422065455923273|(UInt32)((UInt32)s.UIntAt(s.iIdx+4)^3997784))==0)
+				if(s.CharBuffer[s.iIdx+1]=='N' && (s.LongAt(s.iIdx)^19422065455923273|(UInt32)((UInt32)s.UIntAt(s.iIdx+4)^3997784))==0)
 				{
 					s.iIdx+=6;
 					if(bmINDEX)
@@ -293,7 +293,7 @@ public string Value
 					bmINDEX=true;
 					continue;
 				}
-				if(s[s.iIdx]=='>' || (s[s.iIdx]=='/' && s[s.iIdx+1]=='>'))
+				if(s.CharBuffer[s.iIdx]=='>' || (s.CharBuffer[s.iIdx]=='/' && s.CharBuffer[s.iIdx+1]=='>'))
 				{
 					break;
 				}
@@ -303,7 +303,7 @@ public string Value
 			if(!bmDEST)
 				throw new XmlScanException(Error.MandatoryAttributeDoesNotExist, "SENDER-REC-ARRAY-ELEMENT-MAPPINGSYSTEM-SIGNAL-REF", s.sMsg);
 			bScanEndTag=true;
-			if(s[s.iIdx]=='>')
+			if(s.CharBuffer[s.iIdx]=='>')
 			{
 				s.iIdx++;
 			}

@@ -66,7 +66,7 @@ namespace ValreRex.ASLL
         {
             APPLICATION_RECORD_DATA_TYPESHORT_NAME_FRAGMENTS xmlNewElement = new APPLICATION_RECORD_DATA_TYPESHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
-            if (s[s.Position] == (char)(62))
+            if (s.CharBuffer[s.Position] == (char)(62))
 			{
                 s.Position++;
 			}
@@ -84,7 +84,7 @@ namespace ValreRex.ASLL
                     bool bSTag_SHORT_NAME_FRAGMENT;
 
                     s.PreScanSize(21);
-                    if ((s[s.Position+0] == (char)(60)) && (s[s.Position+1] == (char)(83)) && (s[s.Position+2] == (char)(72)) && (s[s.Position+3] == (char)(79)) && (s[s.Position+4] == (char)(82)) && (s[s.Position+5] == (char)(84)) && (s[s.Position+6] == (char)(45)) && (s[s.Position+7] == (char)(78)) && (s[s.Position+8] == (char)(65)) && (s[s.Position+9] == (char)(77)) && (s[s.Position+10] == (char)(69)) && (s[s.Position+11] == (char)(45)) && (s[s.Position+12] == (char)(70)) && (s[s.Position+13] == (char)(82)) && (s[s.Position+14] == (char)(65)) && (s[s.Position+15] == (char)(71)) && (s[s.Position+16] == (char)(77)) && (s[s.Position+17] == (char)(69)) && (s[s.Position+18] == (char)(78)) && (s[s.Position+19] == (char)(84)) && s.IsElementNameEnd(20)) {
+                    if ((s.CharBuffer[s.Position+0] == (char)(60)) && (s.CharBuffer[s.Position+1] == (char)(83)) && (s.CharBuffer[s.Position+2] == (char)(72)) && (s.CharBuffer[s.Position+3] == (char)(79)) && (s.CharBuffer[s.Position+4] == (char)(82)) && (s.CharBuffer[s.Position+5] == (char)(84)) && (s.CharBuffer[s.Position+6] == (char)(45)) && (s.CharBuffer[s.Position+7] == (char)(78)) && (s.CharBuffer[s.Position+8] == (char)(65)) && (s.CharBuffer[s.Position+9] == (char)(77)) && (s.CharBuffer[s.Position+10] == (char)(69)) && (s.CharBuffer[s.Position+11] == (char)(45)) && (s.CharBuffer[s.Position+12] == (char)(70)) && (s.CharBuffer[s.Position+13] == (char)(82)) && (s.CharBuffer[s.Position+14] == (char)(65)) && (s.CharBuffer[s.Position+15] == (char)(71)) && (s.CharBuffer[s.Position+16] == (char)(77)) && (s.CharBuffer[s.Position+17] == (char)(69)) && (s.CharBuffer[s.Position+18] == (char)(78)) && (s.CharBuffer[s.Position+19] == (char)(84)) && s.IsElementNameEnd(20)) {
 								s.Position += 20;
                         if(xmlNewElement.m_SHORT_NAME_FRAGMENT == null)
                             xmlNewElement.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
@@ -93,11 +93,11 @@ namespace ValreRex.ASLL
                         if (bSTag_SHORT_NAME_FRAGMENT)
                         {
                             s.PreScanSize(22);
-                            if ((s[s.Position+0] != (char)(60)) || (s[s.Position+1] != (char)(47)) || (s[s.Position+2] != (char)(83)) || (s[s.Position+3] != (char)(72)) || (s[s.Position+4] != (char)(79)) || (s[s.Position+5] != (char)(82)) || (s[s.Position+6] != (char)(84)) || (s[s.Position+7] != (char)(45)) || (s[s.Position+8] != (char)(78)) || (s[s.Position+9] != (char)(65)) || (s[s.Position+10] != (char)(77)) || (s[s.Position+11] != (char)(69)) || (s[s.Position+12] != (char)(45)) || (s[s.Position+13] != (char)(70)) || (s[s.Position+14] != (char)(82)) || (s[s.Position+15] != (char)(65)) || (s[s.Position+16] != (char)(71)) || (s[s.Position+17] != (char)(77)) || (s[s.Position+18] != (char)(69)) || (s[s.Position+19] != (char)(78)) || (s[s.Position+20] != (char)(84))) {
+                            if ((s.CharBuffer[s.Position+0] != (char)(60)) || (s.CharBuffer[s.Position+1] != (char)(47)) || (s.CharBuffer[s.Position+2] != (char)(83)) || (s.CharBuffer[s.Position+3] != (char)(72)) || (s.CharBuffer[s.Position+4] != (char)(79)) || (s.CharBuffer[s.Position+5] != (char)(82)) || (s.CharBuffer[s.Position+6] != (char)(84)) || (s.CharBuffer[s.Position+7] != (char)(45)) || (s.CharBuffer[s.Position+8] != (char)(78)) || (s.CharBuffer[s.Position+9] != (char)(65)) || (s.CharBuffer[s.Position+10] != (char)(77)) || (s.CharBuffer[s.Position+11] != (char)(69)) || (s.CharBuffer[s.Position+12] != (char)(45)) || (s.CharBuffer[s.Position+13] != (char)(70)) || (s.CharBuffer[s.Position+14] != (char)(82)) || (s.CharBuffer[s.Position+15] != (char)(65)) || (s.CharBuffer[s.Position+16] != (char)(71)) || (s.CharBuffer[s.Position+17] != (char)(77)) || (s.CharBuffer[s.Position+18] != (char)(69)) || (s.CharBuffer[s.Position+19] != (char)(78)) || (s.CharBuffer[s.Position+20] != (char)(84))) {
                                 s.EndTagFoundError("SHORT-NAME-FRAGMENT");
                             }
                             s.Position += 21;
-                            if (s[s.Position] == (char)(62))
+                            if (s.CharBuffer[s.Position] == (char)(62))
 							{
                                 s.Position++;
 							}

@@ -5,7 +5,7 @@ using c = ValreRex.ASLL.Constant;
 
 namespace ValreRex.ASLL
 {
-public partial class DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASSACCESS_PERMISSION_REF : ARRefBase
+public unsafe partial class DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASSACCESS_PERMISSION_REF : ARRefBase
 {
 	protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
 	protected string m_Value;

@@ -12,7 +12,7 @@ namespace ValreRex.ASLL
     /// 
     ///  Stage: AUTOSAR CP R4.3.1
     /// </summary>
-    public partial class BSW_MODE_SWITCHED_ACK_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase
+    public unsafe partial class BSW_MODE_SWITCHED_ACK_EVENTACTIVATION_REASON_REPRESENTATION_REF : ARRefBase
     {
         #region Properties
         /// <summary>

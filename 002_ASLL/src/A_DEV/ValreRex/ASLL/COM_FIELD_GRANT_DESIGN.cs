@@ -7,7 +7,7 @@ using System.Xml;
 
 namespace ValreRex.ASLL
 {
-    public class COM_FIELD_GRANT_DESIGN : ARIdentifiable
+    public unsafe class COM_FIELD_GRANT_DESIGN : ARIdentifiable
     {
         protected COM_FIELD_GRANT_DESIGNSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS=null;
         protected VARIATION_POINT m_VARIATION_POINT=null;

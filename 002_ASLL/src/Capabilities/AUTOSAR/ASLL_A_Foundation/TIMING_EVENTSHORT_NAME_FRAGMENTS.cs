@@ -7,7 +7,7 @@ namespace ValreRex.ASLL
 	using System.Collections.Generic;
 	using ValreRex.Xml.Helper;
 
-	public class TIMING_EVENTSHORT_NAME_FRAGMENTS
+	public unsafe class TIMING_EVENTSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

@@ -63,7 +63,7 @@ namespace ValreRex.ASLL
       if (s.Buffer[s.Position] == '>') 
         s.Position++; // i++
       else
-        bScanEndTag = s.SkipAttributes();
+        bScanEndTag = s.SkipAttributesUntilTagEnd();
       if (bScanEndTag)
       {
         s.Depth++;

@@ -53,7 +53,7 @@ namespace ValreRex.ASLL
                 if (sXmlStruct.pTag[sXmlStruct.iTagIndex] == '>')
                     sXmlStruct.iTagIndex++;
                 else
-                    bScanEndTag = sXmlStruct.SkipAttributes();
+                    bScanEndTag = sXmlStruct.SkipAttributesUntilTagEnd();
                 if (bScanEndTag)
                 {
                     sXmlStruct.iScanDepth++;

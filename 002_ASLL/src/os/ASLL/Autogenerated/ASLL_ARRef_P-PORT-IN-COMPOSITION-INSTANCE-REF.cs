@@ -108,13 +108,13 @@ namespace ValreRex.ASLL
 					bT=true;
 					continue;
 				}
-				if(xml[xml.i]=='>' || (xml[xml.i]=='/' && xml[xml.i+1]=='>')) break;
+				if(xml.CharBuffer[xml.i]=='>' || (xml.CharBuffer[xml.i]=='/' && xml.CharBuffer[xml.i+1]=='>')) break;
 				xml.ScanUnexpected();
 			}
 
 			xml.Tag=null;
 			bScanEndTag=true;
-			if(xml[xml.i]=='>') xml.i++;
+			if(xml.CharBuffer[xml.i]=='>') xml.i++;
 			else bScanEndTag=xml.ScanEndTag();
 			if(bScanEndTag)
 			{
@@ -124,12 +124,12 @@ namespace ValreRex.ASLL
 				xml.Confirm(23);
 
 				// CONTEXT-COMPONENT-REF
-				if(xml[xml.i]=='<' && xml[xml.i+1]=='C' && (*(long*)(xml.s+xml.i+1)
+				if(xml.CharBuffer[xml.i]=='<' && xml.CharBuffer[xml.i+1]=='C' && (*(long*)(xml.s+xml.i+1)
 				-23644233056321603L|*(long*)(xml.s+xml.i+5)
 				-12666734734999621L|*(long*)(xml.s+xml.i+9)
 				-22518328854511683L|*(long*)(xml.s+xml.i+13)
 				-21955344541286479L|*(long*)(xml.s+xml.i+17)
-				-19422125583302740L|(0x46-xml[xml.i+21]))==0 && xml.CheckTagEnd(22)) // <CONTEXT-COMPONENT-REF
+				-19422125583302740L|(0x46-xml.CharBuffer[xml.i+21]))==0 && xml.CheckTagEnd(22)) // <CONTEXT-COMPONENT-REF
 				{
 					xml.i+=22;
 					scan.m_CONTEXT_COMPONENT_REF=P_PORT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_REF.FromXml(xml, out bool bChildEndTag);
@@ -141,9 +141,9 @@ namespace ValreRex.ASLL
 						-12666734734999621L|*(long*)(xml.s+xml.i+10)
 						-22518328854511683L|*(long*)(xml.s+xml.i+14)
 						-21955344541286479L|*(long*)(xml.s+xml.i+18)
-						-19422125583302740L|(0x46-xml[xml.i+22]))!=0) xml.UnexpectedTag("CONTEXT-COMPONENT-REF");
+						-19422125583302740L|(0x46-xml.CharBuffer[xml.i+22]))!=0) xml.UnexpectedTag("CONTEXT-COMPONENT-REF");
 						xml.i+=23;
-						if(xml[xml.i]=='>') xml.i++;
+						if(xml.CharBuffer[xml.i]=='>') xml.i++;
 						else xml.SkipToTagEnd();
 					}
 				}
@@ -155,11 +155,11 @@ namespace ValreRex.ASLL
 				xml.Confirm(19);
 
 				// TARGET-P-PORT-REF
-				if(xml[xml.i]=='<' && xml[xml.i+1]=='T' && (*(long*)(xml.s+xml.i+1)
+				if(xml.CharBuffer[xml.i]=='<' && xml.CharBuffer[xml.i+1]=='T' && (*(long*)(xml.s+xml.i+1)
 				-19985075538034772L|*(long*)(xml.s+xml.i+5)
 				-22518191415885893L|*(long*)(xml.s+xml.i+9)
 				-23081287397933101L|*(long*)(xml.s+xml.i+13)
-				-19422125583302740L|(0x46-xml[xml.i+17]))==0 && xml.CheckTagEnd(18)) // <TARGET-P-PORT-REF
+				-19422125583302740L|(0x46-xml.CharBuffer[xml.i+17]))==0 && xml.CheckTagEnd(18)) // <TARGET-P-PORT-REF
 				{
 					xml.i+=18;
 					scan.m_TARGET_P_PORT_REF=P_PORT_IN_COMPOSITION_INSTANCE_REFTARGET_P_PORT_REF.FromXml(xml, out bool bChildEndTag);
@@ -170,9 +170,9 @@ namespace ValreRex.ASLL
 						-19985075538034772L|*(long*)(xml.s+xml.i+6)
 						-22518191415885893L|*(long*)(xml.s+xml.i+10)
 						-23081287397933101L|*(long*)(xml.s+xml.i+14)
-						-19422125583302740L|(0x46-xml[xml.i+18]))!=0) xml.UnexpectedTag("TARGET-P-PORT-REF");
+						-19422125583302740L|(0x46-xml.CharBuffer[xml.i+18]))!=0) xml.UnexpectedTag("TARGET-P-PORT-REF");
 						xml.i+=19;
-						if(xml[xml.i]=='>') xml.i++;
+						if(xml.CharBuffer[xml.i]=='>') xml.i++;
 						else xml.SkipToTagEnd();
 					}
 				}

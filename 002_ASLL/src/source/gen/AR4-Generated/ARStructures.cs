@@ -56,7 +56,7 @@ namespace ValreRex.ASLL
 		bScanEndTag = true;
 
 		if (*((char*)xscn.Buffer + xscn.Pos) == '>') xscn.Pos++; // tag has no attributes
-		else bScanEndTag = xscn.SkipAttributes();
+		else bScanEndTag = xscn.SkipAttributesUntilTagEnd();
 
 		if (!bScanEndTag) { xscn.SkipWhitespace(); return x; }
 		xscn.Depth++; xscn.ExpectedTags[xscn.Depth] = "SHORT-NAME-FRAGMENT";

@@ -62,7 +62,7 @@ namespace ValreRex.ASLL
 			var v0 = new DIAGNOSTIC_SECURITY_LEVEL_INTERFACEBLUEPRINT_POLICYS();
 			bScanEndTag = true;
 			if (*(s.Xml + s.iPos) != '>')
-				bScanEndTag = s.SkipAttributes();
+				bScanEndTag = s.SkipAttributesUntilTagEnd();
 			else
 				++s.iPos;
 
