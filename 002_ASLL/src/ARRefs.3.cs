@@ -101,7 +101,7 @@ namespace ValreRex.ASLL
 			{
 				XmlModel.XmlModelInfo_VisualStudio2019_XmlDom_Zlib();
 				bool bScanEndTag;
-				using (XmlScanner xmlScanner = new XmlScanner(sXml, "LOCAL-NETWORK-ENDPOINT-REF", useLowerCase: false))
+				using (XmlScanner xmlScanner = new XmlScanner(sXml, "LOCAL-NETWORK-ENDPOINT-REF", overloadSwitch: false))
 				{
 					return IP_IAM_AUTHENTIC_CONNECTION_PROPSLOCAL_NETWORK_ENDPOINT_REF.FromScanner(xmlScanner, out bScanEndTag);
 				}
@@ -323,7 +323,7 @@ namespace ValreRex.ASLL
 			{
 				XmlModel.XmlModelInfo_VisualStudio2019_XmlDom_Zlib();
 				bool bScanEndTag;
-				using (XmlScanner xmlScanner = new XmlScanner(sXml, "REMOTE-NETWORK-ENDPOINT-REF", useLowerCase: false))
+				using (XmlScanner xmlScanner = new XmlScanner(sXml, "REMOTE-NETWORK-ENDPOINT-REF", overloadSwitch: false))
 				{
 					return IP_IAM_AUTHENTIC_CONNECTION_PROPSREMOTE_NETWORK_ENDPOINT_REF.FromScanner(xmlScanner, out bScanEndTag);
 				}

@@ -81,7 +81,7 @@ namespace ValreRex.ASLL
         public static PORT_PROTOTYPE_BLUEPRINT_INIT_VALUE FromXml(string sXml)
         {
             global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "PORT-PROTOTYPE-BLUEPRINT-INIT-VALUE", bRootTag: false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "PORT-PROTOTYPE-BLUEPRINT-INIT-VALUE", overloadSwitch: false))
             {
                 bool scanEndTag;
                 return jrs(scanner, out scanEndTag);
@@ -298,7 +298,7 @@ namespace ValreRex.ASLL
         public static PORT_PROTOTYPE_BLUEPRINT_MAPPINGPORT_PROTOTYPE_BLUEPRINT_REF FromXml(string sXml)
         {
             global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "PORT-PROTOTYPE-BLUEPRINT-REF", bRootTag: false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "PORT-PROTOTYPE-BLUEPRINT-REF", overloadSwitch: false))
             {
                 bool scanEndTag;
                 return jrt(scanner, out scanEndTag);

@@ -1,5 +1,6 @@
 using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F3540;
+using static ValreRex.Xml.Dialects.F3540.D_rd3_fn;
 using System;
 using ValreRex.Xml.Helper;
 
@@ -8,7 +9,7 @@ namespace ValreRex.ASLL
 	//
 	// Types
 	//
-	public partial class SOCKET_CONNECTIONN_PDU_REF: ARRefBase
+	public unsafe partial class SOCKET_CONNECTIONN_PDU_REF: ARRefBase
 	{
 		//
 		// Fields

@@ -96,7 +96,7 @@ namespace ValreRex.ASLL
 		{
 			ValreRex.Toolbox.DEVT.Output.OutMethodCall();
 			PHYSICAL_DIMENSION_MAPPINGSECOND_PHYSICAL_DIMENSION_REF result;
-			using (global::Native.XmlStreamScanner xmlScanner = new global::Native.XmlStreamScanner(sXml, "SECOND-PHYSICAL-DIMENSION-REF", bSimple: false))
+			using (global::Native.XmlStreamScanner xmlScanner = new global::Native.XmlStreamScanner(sXml, "SECOND-PHYSICAL-DIMENSION-REF", overloadSwitch: false))
 			{
 				result = FromXmlCore(xmlScanner, out bool _);
 			}

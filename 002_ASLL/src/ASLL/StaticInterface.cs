@@ -53,7 +53,7 @@ namespace ValreRex.ASLL {
 		public static WORST_CASE_STACK_USAGESHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			Startup.Checks.Guard.Ensure();
-			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", scanStartTag: false))
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", overloadSwitch: false))
 			{
 				bool bScanEndTag;
 				return Parse(scanner, out bScanEndTag);
@@ -221,7 +221,7 @@ namespace ValreRex.ASLL {
 		public static WORST_CASE_STACK_USAGEEXECUTABLE_ENTITY_REF FromXml(string sXml)
 		{
 			Startup.Checks.Guard.Ensure();
-			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "EXECUTABLE-ENTITY-REF", scanStartTag: false))
+			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "EXECUTABLE-ENTITY-REF", overloadSwitch: false))
 			{
 				bool bScanEndTag;
 				return Parse(scanner, out bScanEndTag);

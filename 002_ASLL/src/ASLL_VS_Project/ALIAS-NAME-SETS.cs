@@ -1,5 +1,6 @@
 using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F2125;
+using static ValreRex.Xml.Dialects.F2125.D_rd3_fn;
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL
@@ -58,7 +59,7 @@ namespace ValreRex.ASLL
 			var ret = new ALIAS_NAME_SETSHORT_NAME_FRAGMENTS();
 
 			bScanEndTag = true;
-			if (*(&((XmlScanner.TChar*)s.m_chars)[s.m_pos]) == '>')
+			if (*(&((char*)s.m_chars)[s.m_pos]) == '>')
 			{ 
 				s.m_pos = s.m_pos + 1;
 			}
@@ -77,8 +78,8 @@ namespace ValreRex.ASLL
 					s.SkipBlanksAndIgnorables();
 
 					s.ShouldMove(21);
-					if (*(&((XmlScanner.TChar*)s.m_chars)[s.m_pos]) != '<' ||
-						*(&((XmlScanner.TChar*)s.m_chars)[s.m_pos + 1U]) != 'S' ||
+					if (*(&((char*)s.m_chars)[s.m_pos]) != '<' ||
+						*(&((char*)s.m_chars)[s.m_pos + 1U]) != 'S' ||
 						CompareCharPointers(s.m_chars + s.m_pos + 1U, "SHORT-NAME-FRAGMENT", 19U) != 0 ||
 						!s.IsEndOfTagName(20U))
 					{
@@ -97,15 +98,15 @@ namespace ValreRex.ASLL
 					if(b)
 					{ 
 						s.ShouldMove(22);
-						if (*(&((XmlScanner.TChar*)s.m_chars)[s.m_pos]) != '<' ||
-							*(&((XmlScanner.TChar*)s.m_chars)[s.m_pos + 1U]) != '/' ||
+						if (*(&((char*)s.m_chars)[s.m_pos]) != '<' ||
+							*(&((char*)s.m_chars)[s.m_pos + 1U]) != '/' ||
 							CompareCharPointers(s.m_chars + s.m_pos + 2U, "SHORT-NAME-FRAGMENT", 19U) != 0)
 						{
 							s.ThrowException_UnexpectedEndTag("SHORT-NAME-FRAGMENT");
 						}
 						s.m_pos = s.m_pos + 21;
 
-						if (*(&((XmlScanner.TChar*)s.m_chars)[s.m_pos]) == '>')
+						if (*(&((char*)s.m_chars)[s.m_pos]) == '>')
 						{
 							s.m_pos = s.m_pos + 1;
 						}
@@ -191,7 +192,7 @@ namespace ValreRex.ASLL
 			var ret = new ALIAS_NAME_SETBLUEPRINT_POLICYS();
 
 			bScanEndTag = true;
-			if (*(&((XmlScanner.TChar*)s.m_chars)[s.m_pos]) == '>')
+			if (*(&((char*)s.m_chars)[s.m_pos]) == '>')
 			{ 
 				s.m_pos = s.m_pos + 1;
 			}
@@ -210,8 +211,8 @@ namespace ValreRex.ASLL
 					s.m_maxTagDepth++;
 					s.m_tagNames[s.m_maxTagDepth] = "BLUEPRINT-POLICY-LIST";
 					s.ShouldMove(23);
-					if (*(&((XmlScanner.TChar*)s.m_chars)[s.m_pos]) == '<' &&
-						*(&((XmlScanner.TChar*)s.m_chars)[s.m_pos + 18U]) == 'L' &&
+					if (*(&((char*)s.m_chars)[s.m_pos]) == '<' &&
+						*(&((char*)s.m_chars)[s.m_pos + 18U]) == 'L' &&
 						CompareCharPointers(s.m_chars + s.m_pos + 1U, "BLUEPRINT-POLICY-LIST", 21U) == 0 &&
 						s.IsEndOfTagName(22U))
 					{
@@ -222,15 +223,15 @@ namespace ValreRex.ASLL
 						if(b)
 						{ 
 							s.ShouldMove(24);
-							if (*(&((XmlScanner.TChar*)s.m_chars)[s.m_pos]) != '<' ||
-								*(&((XmlScanner.TChar*)s.m_chars)[s.m_pos + 1U]) != '/' ||
+							if (*(&((char*)s.m_chars)[s.m_pos]) != '<' ||
+								*(&((char*)s.m_chars)[s.m_pos + 1U]) != '/' ||
 								CompareCharPointers(s.m_chars + s.m_pos + 2U, "BLUEPRINT-POLICY-LIST", 21U) != 0)
 							{
 								s.ThrowException_UnexpectedEndTag("BLUEPRINT-POLICY-LIST");
 							}
 							s.m_pos = s.m_pos + 23;
 
-							if (*(&((XmlScanner.TChar*)s.m_chars)[s.m_pos]) == '>')
+							if (*(&((char*)s.m_chars)[s.m_pos]) == '>')
 							{
 								s.m_pos = s.m_pos + 1;
 							}
@@ -247,8 +248,8 @@ namespace ValreRex.ASLL
 						s.m_maxTagDepth++;
 						s.m_tagNames[s.m_maxTagDepth] = "BLUEPRINT-POLICY-NOT-MODIFIABLE";
 						s.ShouldMove(33);
-						if (*(&((XmlScanner.TChar*)s.m_chars)[s.m_pos]) == '<' &&
-							*(&((XmlScanner.TChar*)s.m_chars)[s.m_pos + 18U]) == 'N' &&
+						if (*(&((char*)s.m_chars)[s.m_pos]) == '<' &&
+							*(&((char*)s.m_chars)[s.m_pos + 18U]) == 'N' &&
 							CompareCharPointers(s.m_chars + s.m_pos + 1U, "BLUEPRINT-POLICY-NOT-MODIFIABLE", 31U) == 0 &&
 							s.IsEndOfTagName(32U))
 						{
@@ -259,15 +260,15 @@ namespace ValreRex.ASLL
 							if(b)
 							{ 
 								s.ShouldMove(34);
-								if (*(&((XmlScanner.TChar*)s.m_chars)[s.m_pos]) != '<' ||
-									*(&((XmlScanner.TChar*)s.m_chars)[s.m_pos + 1U]) != '/' ||
+								if (*(&((char*)s.m_chars)[s.m_pos]) != '<' ||
+									*(&((char*)s.m_chars)[s.m_pos + 1U]) != '/' ||
 									CompareCharPointers(s.m_chars + s.m_pos + 2U, "BLUEPRINT-POLICY-NOT-MODIFIABLE", 31U) != 0)
 								{
 									s.ThrowException_UnexpectedEndTag("BLUEPRINT-POLICY-NOT-MODIFIABLE");
 								}
 								s.m_pos = s.m_pos + 33;
 
-								if (*(&((XmlScanner.TChar*)s.m_chars)[s.m_pos]) == '>')
+								if (*(&((char*)s.m_chars)[s.m_pos]) == '>')
 								{
 									s.m_pos = s.m_pos + 1;
 								}
@@ -285,8 +286,8 @@ namespace ValreRex.ASLL
 						s.m_maxTagDepth++;
 						s.m_tagNames[s.m_maxTagDepth] = "BLUEPRINT-POLICY-SINGLE";
 						s.ShouldMove(25);
-						if (*(&((XmlScanner.TChar*)s.m_chars)[s.m_pos]) == '<' &&
-							*(&((XmlScanner.TChar*)s.m_chars)[s.m_pos + 18U]) == 'S' &&
+						if (*(&((char*)s.m_chars)[s.m_pos]) == '<' &&
+							*(&((char*)s.m_chars)[s.m_pos + 18U]) == 'S' &&
 							CompareCharPointers(s.m_chars + s.m_pos + 1U, "BLUEPRINT-POLICY-SINGLE", 23U) == 0 &&
 							s.IsEndOfTagName(24U))
 						{
@@ -297,15 +298,15 @@ namespace ValreRex.ASLL
 							if(b)
 							{ 
 								s.ShouldMove(26);
-								if (*(&((XmlScanner.TChar*)s.m_chars)[s.m_pos]) != '<' ||
-									*(&((XmlScanner.TChar*)s.m_chars)[s.m_pos + 1U]) != '/' ||
+								if (*(&((char*)s.m_chars)[s.m_pos]) != '<' ||
+									*(&((char*)s.m_chars)[s.m_pos + 1U]) != '/' ||
 									CompareCharPointers(s.m_chars + s.m_pos + 2U, "BLUEPRINT-POLICY-SINGLE", 23U) != 0)
 								{
 									s.ThrowException_UnexpectedEndTag("BLUEPRINT-POLICY-SINGLE");
 								}
 								s.m_pos = s.m_pos + 25;
 
-								if (*(&((XmlScanner.TChar*)s.m_chars)[s.m_pos]) == '>')
+								if (*(&((char*)s.m_chars)[s.m_pos]) == '>')
 								{
 									s.m_pos = s.m_pos + 1;
 								}

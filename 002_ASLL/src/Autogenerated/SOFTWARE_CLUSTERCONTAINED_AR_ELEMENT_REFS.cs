@@ -49,7 +49,7 @@ namespace ValreRex.ASLL
 		public static SOFTWARE_CLUSTERCONTAINED_AR_ELEMENT_REFS FromXml(string sXml)
 		{
 			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-			using (ScannerBridge s = new ScannerBridge(sXml, "CONTAINED-AR-ELEMENT-REFS", bAvoidThreading: false))
+			using (ScannerBridge s = new ScannerBridge(sXml, "CONTAINED-AR-ELEMENT-REFS", overloadSwitch: false))
 			{
 				return FromXmlInternal(s, out bool _);
 			}

@@ -281,7 +281,7 @@ namespace ValreRex.ASLL
 
 		public static PROCESS FromXml(string sXml)
 		{
-			using (XmlScan xmlScan = new XmlScan(sXml, "PROCESS", firstScan: false))
+			using (XmlScan xmlScan = new XmlScan(sXml, "PROCESS", overloadSwitch: false))
 			{
 				return FromXml(xmlScan, out var _);
 			}

@@ -8,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Derived from: <xs:element ref="SHORT-NAME-FRAGMENTS" /> 
     /// </summary>
-    public partial class SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACESHORT_NAME_FRAGMENTS 
+    public unsafe partial class SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACESHORT_NAME_FRAGMENTS 
     {
         /// <summary>
         /// Derived from: <xs:element minOccurs="0" maxOccurs="unbounded" name="SHORT-NAME-FRAGMENT" type="SHORT-NAME-FRAGMENT" /> 

@@ -104,7 +104,7 @@ namespace ValreRex.ASLL
         public static SW_DATA_DEF_PROPS_CONDITIONALSW_ADDR_METHOD_REF FromXml(string sXml)
         {
 			LockCheck.AssertUnlocked();
-			using (var s = new Scan(sXml, "SW-ADDR-METHOD-REF", isAsciiOnly: false))
+			using (var s = new Scan(sXml, "SW-ADDR-METHOD-REF", overloadSwitch: false))
 			{
 				return FromScan(s, out _);
 			}
@@ -304,7 +304,7 @@ namespace ValreRex.ASLL
         public static SW_DATA_DEF_PROPS_CONDITIONALBASE_TYPE_REF FromXml(string sXml)
         {
 			LockCheck.AssertUnlocked();
-			using (var s = new Scan(sXml, "BASE-TYPE-REF", isAsciiOnly: false))
+			using (var s = new Scan(sXml, "BASE-TYPE-REF", overloadSwitch: false))
 			{
 				return FromScan(s, out _);
 			}

@@ -271,7 +271,6 @@ namespace ValreRex.Xml.Dialects.F164 { internal static unsafe class D_asll_read 
 
 // 002_ASLL/src/AR19-11/ASLL/INTERPOLATION_ROUTINE_MAPPINGS.cs
 namespace ValreRex.Xml.Dialects.F165 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void CheckBytes(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/AR19-11/ASLL/INTERPOLATION_ROUTINE_MAPPINGSHORT_NAME_FRAGMENTS.cs
@@ -501,8 +500,8 @@ namespace ValreRex.Xml.Dialects.F326 { internal static unsafe class D_asll_read 
 // 002_ASLL/src/ASLL.17.cs
 namespace ValreRex.Xml.Dialects.F327 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal void NotifyCurrentWay(string sTag) => s.ThrowEndTagMismatch(sTag);
-      internal bool Scan16(long o) => s.IsTagEnd((uint)o);
-      internal bool Scan32(long o) => s.IsTagEnd((uint)o);
+      internal char Scan16(long o) => (char)s.CharBuffer[s.ReadPosition + o];
+      internal uint Scan32(long o) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
 } } }
 
 // 002_ASLL/src/ASLL.2.cs
@@ -4429,7 +4428,6 @@ namespace ValreRex.Xml.Dialects.F2483 { internal static unsafe class D_asll_read
 // 002_ASLL/src/C_/Auto/AUTOSAR-4-0-4-3/OO/Classes/SM-ECUC-SYM-VALUES/SW_CALPRM_REF_PROXY.cs
 namespace ValreRex.Xml.Dialects.F2484 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal void DiscardAttrib() => s.ExpectEqualSign();
-      internal void FromUnclosedEndTag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
 // 002_ASLL/src/C_/DevTools/Caps/Mappings/PDU_MAPPING_DEFAULT_VALUE.cs
@@ -8077,8 +8075,8 @@ namespace ValreRex.Xml.Dialects.F4314 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/ValreRex/ASLL/ASLL/Elements/xsDocument/ApplicationLayerCore/MultipleAlInstanceManagement/UDP_NmNodePeer.cs
 namespace ValreRex.Xml.Dialects.F4318 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal bool Get32Bits(long o) => s.IsTagEnd((uint)o);
-      internal bool Get64Bits(long o) => s.IsTagEnd((uint)o);
+      internal uint Get32Bits(long o) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
+      internal long Get64Bits(long o) => *(long*)(s.CharBuffer + s.ReadPosition + o);
       internal string ScanEscapedString() => s.ReadOptionalText();
       internal void ScanSkip() => s.ExpectEqualSign();
 } } }
@@ -8322,7 +8320,7 @@ namespace ValreRex.Xml.Dialects.F4442 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/ValreRex/ASLL/SENDER_REC_ARRAY_ELEMENT_MAPPING_.cs
 namespace ValreRex.Xml.Dialects.F4445 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal int UIntAt(string[] l) => s.ReadAttributeEnumIndex(l);
+      internal uint UIntAt(long i) => *(uint*)(s.CharBuffer + i);
       internal int enum_from_val(string[] l) => s.ReadAttributeEnumIndex(l);
       internal bool scan_head_end() => s.SkipAttributesUntilTagEnd();
 } } }
@@ -9623,9 +9621,7 @@ namespace ValreRex.Xml.Dialects.F5202 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/d_generated/ASLL/d_GENERATED/COUPLING_ELEMENT_ENUM.cs
 namespace ValreRex.Xml.Dialects.F5203 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void BeClear(long n) => s.EnsureChars((int)n);
       internal void CutOneElement() => s.ExpectEqualSign();
-      internal bool GetU16(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/d_generated/ASLL/d_GENERATED/COUPLING_PORT_RATE_POLICY_ACTION_ENUM.cs

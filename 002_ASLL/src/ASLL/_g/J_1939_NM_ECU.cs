@@ -48,7 +48,7 @@ public partial class J_1939_NM_ECU : ARObjectBase
 	public static J_1939_NM_ECU FromXml(string sXml)
 	{
 		AssemblyGuard.Check();
-		using XmlStreamReader s = new XmlStreamReader(sXml, "J-1939-NM-ECU", bScanStartTag: false);
+		using XmlStreamReader s = new XmlStreamReader(sXml, "J-1939-NM-ECU", overloadSwitch: false);
 		return ScanXml(s, out var bScanEndTag);
 	}
 

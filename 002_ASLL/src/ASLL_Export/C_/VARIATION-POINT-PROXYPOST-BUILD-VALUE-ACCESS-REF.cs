@@ -18,7 +18,7 @@ namespace ValreRex.ASLL
 	
 	#region VARIATION-POINT-PROXYPOST-BUILD-VALUE-ACCESS-REF value class methods
 	
-	public class VARIATION_POINT_PROXYPOST_BUILD_VALUE_ACCESS_REF : ARRefBase
+	public unsafe class VARIATION_POINT_PROXYPOST_BUILD_VALUE_ACCESS_REF : ARRefBase
 	{
 	protected POST_BUILD_VARIANT_CRITERION__SUBTYPES_ENUM m_DEST;
 	protected string m_Value;
@@ -79,7 +79,7 @@ namespace ValreRex.ASLL
 				s.CharBuffer[s.p+0]=='D' && s.CharBuffer[s.p+1]=='E' && s.CharBuffer[s.p+2]=='S' && s.CharBuffer[s.p+3]=='T' && s.CharBuffer[s.p+4]=='=')
 			{
 				s.p+= 5;
-				if(bDEST) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.DUPLICITTAG,s.sTag,s);
+				if(bDEST) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.DUPLICITTAG,s.sTag,s.LineNumber);
 				p.m_DEST=(POST_BUILD_VARIANT_CRITERION__SUBTYPES_ENUM)s.ScanEnum(_XmlParser.rc);
 				bDEST=true;
 			}
@@ -90,7 +90,7 @@ namespace ValreRex.ASLL
 					s.CharBuffer[s.p+0]=='S' && s.CharBuffer[s.p+1]=='=')
 				{
 					s.p+= 2;
-					if(bS) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.DUPLICITTAG,s.sTag,s);
+					if(bS) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.DUPLICITTAG,s.sTag,s.LineNumber);
 					p.m_S=s.ScanString();
 					bS=true;
 				}
@@ -101,7 +101,7 @@ namespace ValreRex.ASLL
 						s.CharBuffer[s.p+0]=='T' && s.CharBuffer[s.p+1]=='=')
 					{
 						s.p+= 2;
-						if(bT) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.DUPLICITTAG,s.sTag,s);
+						if(bT) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.DUPLICITTAG,s.sTag,s.LineNumber);
 						p.m_T=s.ScanString();
 						bT=true;
 					}
@@ -112,7 +112,7 @@ namespace ValreRex.ASLL
 							s.CharBuffer[s.p+0]=='B' && s.CharBuffer[s.p+1]=='A' && s.CharBuffer[s.p+2]=='S' && s.CharBuffer[s.p+3]=='E' && s.CharBuffer[s.p+4]=='=')
 						{
 							s.p+= 5;
-							if(bBASE) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.DUPLICITTAG,s.sTag,s);
+							if(bBASE) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.DUPLICITTAG,s.sTag,s.LineNumber);
 							p.m_BASE=s.ScanString();
 							bBASE=true;
 						}
@@ -123,7 +123,7 @@ namespace ValreRex.ASLL
 								s.CharBuffer[s.p+0]=='B' && s.CharBuffer[s.p+1]=='L' && s.CharBuffer[s.p+2]=='U' && s.CharBuffer[s.p+3]=='E' && s.CharBuffer[s.p+4]=='P' && s.CharBuffer[s.p+5]=='R' && s.CharBuffer[s.p+6]=='I' && s.CharBuffer[s.p+7]=='N' && s.CharBuffer[s.p+8]=='T' && s.CharBuffer[s.p+9]=='-' && s.CharBuffer[s.p+10]=='V' && s.CharBuffer[s.p+11]=='A' && s.CharBuffer[s.p+12]=='L' && s.CharBuffer[s.p+13]=='U' && s.CharBuffer[s.p+14]=='E' && s.CharBuffer[s.p+15]=='=')
 							{
 								s.p+= 16;
-								if(bBLUEPRINT_VALUE) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.DUPLICITTAG,s.sTag,s);
+								if(bBLUEPRINT_VALUE) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.DUPLICITTAG,s.sTag,s.LineNumber);
 								p.m_BLUEPRINT_VALUE=s.ScanString();
 								bBLUEPRINT_VALUE=true;
 							}
@@ -134,7 +134,7 @@ namespace ValreRex.ASLL
 									s.CharBuffer[s.p+0]=='I' && s.CharBuffer[s.p+1]=='N' && s.CharBuffer[s.p+2]=='D' && s.CharBuffer[s.p+3]=='E' && s.CharBuffer[s.p+4]=='X' && s.CharBuffer[s.p+5]=='=')
 								{
 									s.p+= 6;
-									if(bINDEX) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.DUPLICITTAG,s.sTag,s);
+									if(bINDEX) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.DUPLICITTAG,s.sTag,s.LineNumber);
 									p.m_INDEX=s.ScanString();
 									bINDEX=true;
 								}
@@ -150,7 +150,7 @@ namespace ValreRex.ASLL
 			}	
 		}
 		s.sTag=null;
-		if(bDEST==false) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.INSIDETAG,"VARIATION-POINT-PROXYPOST-BUILD-VALUE-ACCESS-REF",s);
+		if(bDEST==false) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.INSIDETAG,"VARIATION-POINT-PROXYPOST-BUILD-VALUE-ACCESS-REF",s.LineNumber);
 		bScanEndTag=true;
 		if(s.CharBuffer[s.p]=='>') s.p++; else bScanEndTag=s.ScanClose(); // Close XML tag
 		if(bScanEndTag)

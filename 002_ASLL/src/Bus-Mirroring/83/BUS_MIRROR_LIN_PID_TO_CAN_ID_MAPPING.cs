@@ -97,7 +97,7 @@ namespace ValreRex.ASLL
     if (IsAt(s, 0, "S="))
     {
      s.m_nCharPtr += 2;
-     if (bHasS) throw new XmlScanException(Error.Duplicated, "S", s);
+     if (bHasS) throw new XmlScanException(Error.Duplicated, "S", s.LineNumber);
 
      X.m_S = s.ScanAttributeValue();
      bHasS = true;
@@ -108,7 +108,7 @@ namespace ValreRex.ASLL
     if (IsAt(s, 0, "T="))
     {
      s.m_nCharPtr += 2;
-     if (bHasT) throw new XmlScanException(Error.Duplicated, "T", s);
+     if (bHasT) throw new XmlScanException(Error.Duplicated, "T", s.LineNumber);
 
      X.m_T = s.ScanAttributeValue();
      bHasT = true;

@@ -100,7 +100,7 @@ public partial class OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFCONTEXT_DATA_PR
     public static OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF FromXml(string sXml)
     {
         RuntimeGuard.Check();
-        using (XmlScanner xmlScanner = new XmlScanner(sXml, "CONTEXT-DATA-PROTOTYPE-REF", bIgnoreCharData: false))
+        using (XmlScanner xmlScanner = new XmlScanner(sXml, "CONTEXT-DATA-PROTOTYPE-REF", overloadSwitch: false))
         {
             return FromXmlImpl(xmlScanner, out var _);
         }

@@ -7,7 +7,7 @@ namespace ValreRex.ASLL
 {
 #pragma warning disable 0108, 1591
 
-	public partial class SENDER_REC_ARRAY_ELEMENT_MAPPINGCOMPLEX_TYPE_MAPPING
+	public unsafe partial class SENDER_REC_ARRAY_ELEMENT_MAPPINGCOMPLEX_TYPE_MAPPING
 	{
 protected ARObjectBase m_Choice;
 public ARObjectBase Choice
@@ -137,7 +137,7 @@ public ARObjectBase Choice
 
 	}
 
-	public partial class SENDER_REC_ARRAY_ELEMENT_MAPPINGSYSTEM_SIGNAL_REF:ARRefBase
+	public unsafe partial class SENDER_REC_ARRAY_ELEMENT_MAPPINGSYSTEM_SIGNAL_REF:ARRefBase
 	{
 protected SYSTEM_SIGNAL__SUBTYPES_ENUM m_DEST;
 protected string m_Value;

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace ValreRex.ASLL
 {
-    public partial class APPLICATION_RECORD_DATA_TYPESHORT_NAME_FRAGMENTS
+    public unsafe partial class APPLICATION_RECORD_DATA_TYPESHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

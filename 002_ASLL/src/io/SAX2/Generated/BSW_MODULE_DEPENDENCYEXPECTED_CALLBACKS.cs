@@ -48,7 +48,7 @@ namespace ValreRex.ASLL
       //--> initialize debugging
 	d.h.oop.InitDebugging();
 
-   using( XmlReaderIterator ParentType_reader = new XmlReaderIterator(sXml, sStartTokenName:"EXPECTED-CALLBACKS", bOmitRootEndTag : false) )
+   using( XmlReaderIterator ParentType_reader = new XmlReaderIterator(sXml, sStartTag:"EXPECTED-CALLBACKS", overloadSwitch: false) )
       return FromStringBuilder( ParentType_reader, out bool bScanEndTag);
    }
    internal static unsafe BSW_MODULE_DEPENDENCYEXPECTED_CALLBACKS FromStringBuilder ( XmlReaderIterator s_, out bool bScanEndTag )

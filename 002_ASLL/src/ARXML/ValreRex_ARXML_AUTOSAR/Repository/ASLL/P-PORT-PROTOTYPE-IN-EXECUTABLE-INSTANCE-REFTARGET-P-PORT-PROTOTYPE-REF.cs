@@ -106,7 +106,7 @@ namespace ValreRex.ASLL
         public static P_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_P_PORT_PROTOTYPE_REF FromXml(string sXml)
         {
             XmlObject.Arg_NonNull(sXml, "sXml");
-            using (XmlScanner xmlScanner = new XmlScanner(sXml, "TARGET-P-PORT-PROTOTYPE-REF", bNolSkip: false))
+            using (XmlScanner xmlScanner = new XmlScanner(sXml, "TARGET-P-PORT-PROTOTYPE-REF", overloadSwitch: false))
             {
                 bool bScanEndTag;
                 return FromXmlScanner(xmlScanner, out bScanEndTag);

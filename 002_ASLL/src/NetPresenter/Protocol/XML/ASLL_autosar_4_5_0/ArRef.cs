@@ -101,7 +101,7 @@ namespace ValreRex.ASLL
                 s.SkipWhiteSpace();
                 s.Bound(16);
                 s.sAttr = "DEST";
-                if (s.Stream[s.iStream + 1] == 'E' && ((*(long*)(s.Stream + s.iStream) ^ (((long)'T' << 48) | ((long)'S' << 32) | ((long)'E' << 16) | 'D')) | (long)(s.Stream[s.iStream + 4] ^ '=')) == 0)
+                if (s.CharBuffer[s.iStream + 1] == 'E' && ((*(long*)(s.CharBuffer + s.iStream) ^ (((long)'T' << 48) | ((long)'S' << 32) | ((long)'E' << 16) | 'D')) | (long)(s.CharBuffer[s.iStream + 4] ^ '=')) == 0)
                 {
 
                     s.iStream += 5;
@@ -115,7 +115,7 @@ namespace ValreRex.ASLL
                 else
                 {
                     s.sAttr = "S";
-                    if ((*(uint*)(s.Stream + s.iStream) ^ (uint)(('=' << 16) | 'S')) == 0)
+                    if ((*(uint*)(s.CharBuffer + s.iStream) ^ (uint)(('=' << 16) | 'S')) == 0)
                     {
                         s.iStream += 2;
                         if (bS)
@@ -128,7 +128,7 @@ namespace ValreRex.ASLL
                     else
                     {
                         s.sAttr = "T";
-                        if ((*(uint*)(s.Stream + s.iStream) ^ (uint)(('=' << 16) | 'T')) == 0)
+                        if ((*(uint*)(s.CharBuffer + s.iStream) ^ (uint)(('=' << 16) | 'T')) == 0)
                         {
                             s.iStream += 2;
                             if (bT)
@@ -141,7 +141,7 @@ namespace ValreRex.ASLL
                         else
                         {
                             s.sAttr = "BASE";
-                            if (s.Stream[s.iStream + 1] == 'A' && ((*(long*)(s.Stream + s.iStream) ^ (((long)'E' << 48) | ((long)'S' << 32) | ((long)'A' << 16) | 'B')) | (long)(s.Stream[s.iStream + 4] ^ '=')) == 0)
+                            if (s.CharBuffer[s.iStream + 1] == 'A' && ((*(long*)(s.CharBuffer + s.iStream) ^ (((long)'E' << 48) | ((long)'S' << 32) | ((long)'A' << 16) | 'B')) | (long)(s.CharBuffer[s.iStream + 4] ^ '=')) == 0)
                             {
 
                                 s.iStream += 5;
@@ -155,7 +155,7 @@ namespace ValreRex.ASLL
                             else
                             {
                                 s.sAttr = "BLUEPRINT-VALUE";
-                                if (s.Stream[s.iStream + 1] == 'L' && ((*(long*)(s.Stream + s.iStream) ^ (((long)'E' << 48) | ((long)'U' << 32) | ((long)'L' << 16) | 'B')) | (*(long*)(s.Stream + s.iStream + 4) ^ (((long)'N' << 48) | ((long)'I' << 32) | ((long)'R' << 16) | 'P')) | (*(long*)(s.Stream + s.iStream + 8) ^ (((long)'A' << 48) | ((long)'V' << 32) | ((long)'-' << 16) | 'T')) | (*(long*)(s.Stream + s.iStream + 12) ^ (((long)'=' << 48) | ((long)'E' << 32) | ((long)'U' << 16) | 'L'))) == 0)
+                                if (s.CharBuffer[s.iStream + 1] == 'L' && ((*(long*)(s.CharBuffer + s.iStream) ^ (((long)'E' << 48) | ((long)'U' << 32) | ((long)'L' << 16) | 'B')) | (*(long*)(s.CharBuffer + s.iStream + 4) ^ (((long)'N' << 48) | ((long)'I' << 32) | ((long)'R' << 16) | 'P')) | (*(long*)(s.CharBuffer + s.iStream + 8) ^ (((long)'A' << 48) | ((long)'V' << 32) | ((long)'-' << 16) | 'T')) | (*(long*)(s.CharBuffer + s.iStream + 12) ^ (((long)'=' << 48) | ((long)'E' << 32) | ((long)'U' << 16) | 'L'))) == 0)
                                 {
                                     s.iStream += 16;
                                     if (bBLUEPRINT_VALUE)
@@ -168,7 +168,7 @@ namespace ValreRex.ASLL
                                 else
                                 {
                                     s.sAttr = "INDEX";
-                                    if (s.Stream[s.iStream + 1] == 'N' && ((*(long*)(s.Stream + s.iStream) ^ (((long)'E' << 48) | ((long)'D' << 32) | ((long)'N' << 16) | 'I')) | (*(uint*)(s.Stream + s.iStream + 4) ^ (uint)(('=' << 16) | 'X'))) == 0)
+                                    if (s.CharBuffer[s.iStream + 1] == 'N' && ((*(long*)(s.CharBuffer + s.iStream) ^ (((long)'E' << 48) | ((long)'D' << 32) | ((long)'N' << 16) | 'I')) | (*(uint*)(s.CharBuffer + s.iStream + 4) ^ (uint)(('=' << 16) | 'X'))) == 0)
                                     {
                                         s.iStream += 6;
                                         if (bINDEX)
@@ -180,7 +180,7 @@ namespace ValreRex.ASLL
                                     }
                                     else
                                     {
-                                        if ((*(s.Stream + s.iStream) == '>') || (*(s.Stream + s.iStream) == '/' && *(s.Stream + s.iStream + 1) == '>'))
+                                        if ((*(s.CharBuffer + s.iStream) == '>') || (*(s.CharBuffer + s.iStream) == '/' && *(s.CharBuffer + s.iStream + 1) == '>'))
                                         {
                                             break;
                                         }
@@ -201,7 +201,7 @@ namespace ValreRex.ASLL
                 throw new XmlScanException(Error.NoAttribute, "PROCESS-TO-MACHINE-MAPPINGPROCESS-REF", s.iStream);
             }
             bScanEndTag = true;
-            if (*(s.Stream + s.iStream) == '>')
+            if (*(s.CharBuffer + s.iStream) == '>')
             {
                 s.iStream++;
             }
@@ -319,7 +319,7 @@ namespace ValreRex.ASLL
                 s.SkipWhiteSpace();
                 s.Bound(16);
                 s.sAttr = "DEST";
-                if (s.Stream[s.iStream + 1] == 'E' && ((*(long*)(s.Stream + s.iStream) ^ (((long)'T' << 48) | ((long)'S' << 32) | ((long)'E' << 16) | 'D')) | (long)(s.Stream[s.iStream + 4] ^ '=')) == 0)
+                if (s.CharBuffer[s.iStream + 1] == 'E' && ((*(long*)(s.CharBuffer + s.iStream) ^ (((long)'T' << 48) | ((long)'S' << 32) | ((long)'E' << 16) | 'D')) | (long)(s.CharBuffer[s.iStream + 4] ^ '=')) == 0)
                 {
 
                     s.iStream += 5;
@@ -333,7 +333,7 @@ namespace ValreRex.ASLL
                 else
                 {
                     s.sAttr = "S";
-                    if ((*(uint*)(s.Stream + s.iStream) ^ (uint)(('=' << 16) | 'S')) == 0)
+                    if ((*(uint*)(s.CharBuffer + s.iStream) ^ (uint)(('=' << 16) | 'S')) == 0)
                     {
                         s.iStream += 2;
                         if (bS)
@@ -346,7 +346,7 @@ namespace ValreRex.ASLL
                     else
                     {
                         s.sAttr = "T";
-                        if ((*(uint*)(s.Stream + s.iStream) ^ (uint)(('=' << 16) | 'T')) == 0)
+                        if ((*(uint*)(s.CharBuffer + s.iStream) ^ (uint)(('=' << 16) | 'T')) == 0)
                         {
                             s.iStream += 2;
                             if (bT)
@@ -359,7 +359,7 @@ namespace ValreRex.ASLL
                         else
                         {
                             s.sAttr = "BASE";
-                            if (s.Stream[s.iStream + 1] == 'A' && ((*(long*)(s.Stream + s.iStream) ^ (((long)'E' << 48) | ((long)'S' << 32) | ((long)'A' << 16) | 'B')) | (long)(s.Stream[s.iStream + 4] ^ '=')) == 0)
+                            if (s.CharBuffer[s.iStream + 1] == 'A' && ((*(long*)(s.CharBuffer + s.iStream) ^ (((long)'E' << 48) | ((long)'S' << 32) | ((long)'A' << 16) | 'B')) | (long)(s.CharBuffer[s.iStream + 4] ^ '=')) == 0)
                             {
 
                                 s.iStream += 5;
@@ -373,7 +373,7 @@ namespace ValreRex.ASLL
                             else
                             {
                                 s.sAttr = "BLUEPRINT-VALUE";
-                                if (s.Stream[s.iStream + 1] == 'L' && ((*(long*)(s.Stream + s.iStream) ^ (((long)'E' << 48) | ((long)'U' << 32) | ((long)'L' << 16) | 'B')) | (*(long*)(s.Stream + s.iStream + 4) ^ (((long)'N' << 48) | ((long)'I' << 32) | ((long)'R' << 16) | 'P')) | (*(long*)(s.Stream + s.iStream + 8) ^ (((long)'A' << 48) | ((long)'V' << 32) | ((long)'-' << 16) | 'T')) | (*(long*)(s.Stream + s.iStream + 12) ^ (((long)'=' << 48) | ((long)'E' << 32) | ((long)'U' << 16) | 'L'))) == 0)
+                                if (s.CharBuffer[s.iStream + 1] == 'L' && ((*(long*)(s.CharBuffer + s.iStream) ^ (((long)'E' << 48) | ((long)'U' << 32) | ((long)'L' << 16) | 'B')) | (*(long*)(s.CharBuffer + s.iStream + 4) ^ (((long)'N' << 48) | ((long)'I' << 32) | ((long)'R' << 16) | 'P')) | (*(long*)(s.CharBuffer + s.iStream + 8) ^ (((long)'A' << 48) | ((long)'V' << 32) | ((long)'-' << 16) | 'T')) | (*(long*)(s.CharBuffer + s.iStream + 12) ^ (((long)'=' << 48) | ((long)'E' << 32) | ((long)'U' << 16) | 'L'))) == 0)
                                 {
                                     s.iStream += 16;
                                     if (bBLUEPRINT_VALUE)
@@ -386,7 +386,7 @@ namespace ValreRex.ASLL
                                 else
                                 {
                                     s.sAttr = "INDEX";
-                                    if (s.Stream[s.iStream + 1] == 'N' && ((*(long*)(s.Stream + s.iStream) ^ (((long)'E' << 48) | ((long)'D' << 32) | ((long)'N' << 16) | 'I')) | (*(uint*)(s.Stream + s.iStream + 4) ^ (uint)(('=' << 16) | 'X'))) == 0)
+                                    if (s.CharBuffer[s.iStream + 1] == 'N' && ((*(long*)(s.CharBuffer + s.iStream) ^ (((long)'E' << 48) | ((long)'D' << 32) | ((long)'N' << 16) | 'I')) | (*(uint*)(s.CharBuffer + s.iStream + 4) ^ (uint)(('=' << 16) | 'X'))) == 0)
                                     {
                                         s.iStream += 6;
                                         if (bINDEX)
@@ -398,7 +398,7 @@ namespace ValreRex.ASLL
                                     }
                                     else
                                     {
-                                        if ((*(s.Stream + s.iStream) == '>') || (*(s.Stream + s.iStream) == '/' && *(s.Stream + s.iStream + 1) == '>'))
+                                        if ((*(s.CharBuffer + s.iStream) == '>') || (*(s.CharBuffer + s.iStream) == '/' && *(s.CharBuffer + s.iStream + 1) == '>'))
                                         {
                                             break;
                                         }
@@ -419,7 +419,7 @@ namespace ValreRex.ASLL
                 throw new XmlScanException(Error.NoAttribute, "PROCESS-TO-MACHINE-MAPPINGSHALL-NOT-RUN-ON-REFSSHALL-NOT-RUN-ON-REF", s.iStream);
             }
             bScanEndTag = true;
-            if (*(s.Stream + s.iStream) == '>')
+            if (*(s.CharBuffer + s.iStream) == '>')
             {
                 s.iStream++;
             }

@@ -53,7 +53,7 @@ namespace ValreRex.ASLL
 		public static PROVIDED_SOMEIP_SERVICE_INSTANCESECURE_COM_CONFIGS FromXml(string sXml)
 		{
 			Guard.Check();
-			using (ScanCache scanCache = new ScanCache(sXml, "SECURE-COM-CONFIGS", bIgnoreWhiteSpace: false))
+			using (ScanCache scanCache = new ScanCache(sXml, "SECURE-COM-CONFIGS", overloadSwitch: false))
 			{
 				bool bScanEndTag;
 				return ReadXml(scanCache, out bScanEndTag);
@@ -218,7 +218,7 @@ namespace ValreRex.ASLL
 		public static PROVIDED_SOMEIP_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF FromXml(string sXml)
 		{
 			Guard.Check();
-			using (ScanCache scanCache = new ScanCache(sXml, "SERVICE-INTERFACE-DEPLOYMENT-REF", bIgnoreWhiteSpace: false))
+			using (ScanCache scanCache = new ScanCache(sXml, "SERVICE-INTERFACE-DEPLOYMENT-REF", overloadSwitch: false))
 			{
 				bool bScanEndTag;
 				return ReadXml(scanCache, out bScanEndTag);

@@ -87,7 +87,7 @@ namespace ValreRex.ASLL
 		public static RAPID_PROTOTYPING_SCENARIORPT_SYSTEM_REF FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (XmlStreamReader xmlStreamReader = new XmlStreamReader(sXml, "RPT-SYSTEM-REF", debug: false))
+			using (XmlStreamReader xmlStreamReader = new XmlStreamReader(sXml, "RPT-SYSTEM-REF", overloadSwitch: false))
 			{
 				bool bScanEndTag;
 				return kcf(xmlStreamReader, out bScanEndTag);
