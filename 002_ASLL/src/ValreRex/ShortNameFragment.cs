@@ -8,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Derived from: <xs:element ref="SHORT-NAME-FRAGMENTS" /> 
     /// </summary>
-    public partial class SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACESHORT_NAME_FRAGMENTS 
+    public unsafe partial class SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACESHORT_NAME_FRAGMENTS 
     {
         /// <summary>
         /// Derived from: <xs:element minOccurs="0" maxOccurs="unbounded" name="SHORT-NAME-FRAGMENT" type="SHORT-NAME-FRAGMENT" /> 
@@ -79,7 +79,7 @@ namespace ValreRex.ASLL
         {
             SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACESHORT_NAME_FRAGMENTS o = new SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACESHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
-            if (s[s.Pos] == '>')
+            if (s.CharBuffer[s.Pos] == '>')
                 s.Pos += 1;
             else
                 bScanEndTag = s.ScanTag();
@@ -115,7 +115,7 @@ namespace ValreRex.ASLL
 
                                     s.Pos += (21);
 
-                                    if (s[s.Pos] == '>')
+                                    if (s.CharBuffer[s.Pos] == '>')
                                         s.Pos += 1;
                                     else
                                         s.ScanEndTag();
