@@ -198,7 +198,7 @@ namespace ValreRex.ASLL
                                 else
                                 {
                                     s.DbgAttributeName = "INDEX";
-                                    if (*(Char*)(s.pInput + s.Pos + 1U) == 'N' && ((*(Int64*)(s.pInput + s.Pos) - 19422065455923273 | ((Int64)*(UInt32*)(s.pInput + s.Pos + 4U) - 3997784)) == 0))
+                                    if (*(Char*)(s.pInput + s.Pos + 1U) == 'N' && ((*(Int64*)(s.pInput + s.Pos) - 19422065455923273 | ((long)*(UInt32*)(s.pInput + s.Pos + 4U) - 3997784)) == 0))
                                     {
                                         s.Pos += 6U;
                                         if (f_INDEX)

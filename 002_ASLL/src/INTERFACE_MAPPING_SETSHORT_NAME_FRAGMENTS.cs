@@ -65,7 +65,7 @@ namespace ValreRex.ASLL
 			bScanEndTag = true; 
 			
 			if( *(ushort*)((s.EntryPtr) + (s.ScanStart * 2)) == '>') s.ScanStart++; 
-			else bScanEndTag = s.SkipAttributes(); 
+			else bScanEndTag = s.SkipAttributesUntilTagEnd(); 
 			
 			if( bScanEndTag)
 			{ 

@@ -263,7 +263,7 @@ public class I_SIGNAL_I_PDU : ARIdentifiable
 	public static I_SIGNAL_I_PDU FromXml(string sXml)
 	{
 		ModelRuntime.EnsureInitialized();
-		using global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "I-SIGNAL-I-PDU", bScanEndTag: false);
+		using global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "I-SIGNAL-I-PDU", false);
 		bool bScanEndTag;
 		return Scan(scanner, out bScanEndTag);
 	}

@@ -165,7 +165,7 @@ namespace ValreRex.ASLL
 					if (bBool)
 					{
 						s.LengthCheck(11);
-						if ((((UInt32)*(UInt32*)(s.xml + s.i) ^ 0x2F003C) | (*(Int64*)(s.xml + (s.i + 2)) ^ 0x00490053004F0050L) | (*(Int64*)(s.xml + (s.i + 6)) ^ 0x004E004F00490054L)) != 0L)
+						if ((((uint)*(UInt32*)(s.xml + s.i) ^ 0x2F003C) | (*(Int64*)(s.xml + (s.i + 2)) ^ 0x00490053004F0050L) | (*(Int64*)(s.xml + (s.i + 6)) ^ 0x004E004F00490054L)) != 0L)
 						{
 							s.MissingTag("POSITION");
 						}
@@ -190,7 +190,7 @@ namespace ValreRex.ASLL
 					if (bBool)
 					{
 						s.LengthCheck(7);
-						if (((Int64)((UInt32)*(UInt32*)(s.xml + s.i) ^ 0x2F003C) | (*(Int64*)(s.xml + (s.i + 2)) ^ 0x0045005A00490053L)) != 0L)
+						if (((Int64)((uint)*(UInt32*)(s.xml + s.i) ^ 0x2F003C) | (*(Int64*)(s.xml + (s.i + 2)) ^ 0x0045005A00490053L)) != 0L)
 						{
 							s.MissingTag("SIZE");
 						}
@@ -382,7 +382,7 @@ namespace ValreRex.ASLL
 				s.path++;
 				s.pathTag[s.path] = "UAS-ID";
 				s.LengthCheck(8);
-				if (*(char*)(s.xml + s.i) == '<' && *(char*)(s.xml + (s.i + 1)) == 'U' && (*(Int64*)(s.xml + (s.i + 1)) ^ 0x002D005300410055L) == 0L && ((UInt32)*(UInt32*)(s.xml + (s.i + 5)) ^ 0x440049) == 0L && s.ArcheType(7))
+				if (*(char*)(s.xml + s.i) == '<' && *(char*)(s.xml + (s.i + 1)) == 'U' && (*(Int64*)(s.xml + (s.i + 1)) ^ 0x002D005300410055L) == 0L && ((uint)*(UInt32*)(s.xml + (s.i + 5)) ^ 0x440049) == 0L && s.ArcheType(7))
 				{
 					s.i += 7;
 					Boolean bBool;
@@ -391,7 +391,7 @@ namespace ValreRex.ASLL
 					if (bBool)
 					{
 						s.LengthCheck(9);
-						if ((((UInt32)*(UInt32*)(s.xml + s.i) ^ 0x2F003C) | (*(Int64*)(s.xml + (s.i + 2)) ^ 0x002D005300410055L) | (UInt32)(*(UInt32*)(s.xml + (s.i + 6)) ^ 0x440049)) != 0L)
+						if ((((uint)*(UInt32*)(s.xml + s.i) ^ 0x2F003C) | (*(Int64*)(s.xml + (s.i + 2)) ^ 0x002D005300410055L) | (UInt32)(*(UInt32*)(s.xml + (s.i + 6)) ^ 0x440049)) != 0L)
 						{
 							s.MissingTag("UAS-ID");
 						}
@@ -492,7 +492,7 @@ namespace ValreRex.ASLL
 				{
 					s.WhiteSpace();
 					s.LengthCheck(21);
-					if (*(char*)(s.xml + s.i) != '<' || *(char*)(s.xml + (s.i + 1)) != 'S' || ((*(Int64*)(s.xml + (s.i + 1)) ^ 0x0052004F00480053L) | (*(Int64*)(s.xml + (s.i + 5)) ^ 0x0041004E002D0054L) | (*(Int64*)(s.xml + (s.i + 9)) ^ 0x0046002D0045004DL | *(Int64*)(s.xml + (s.i + 13)) ^ 0x004D004700410052L) | ((UInt32)*(UInt32*)(s.xml + (s.i + 17)) ^ 0x4E0045) | (UInt32)(*(ushort*)(s.xml + (s.i + 19)) ^ 0x54)) != 0L || !s.ArcheType(20))
+					if (*(char*)(s.xml + s.i) != '<' || *(char*)(s.xml + (s.i + 1)) != 'S' || ((*(Int64*)(s.xml + (s.i + 1)) ^ 0x0052004F00480053L) | (*(Int64*)(s.xml + (s.i + 5)) ^ 0x0041004E002D0054L) | (*(Int64*)(s.xml + (s.i + 9)) ^ 0x0046002D0045004DL | *(Int64*)(s.xml + (s.i + 13)) ^ 0x004D004700410052L) | ((uint)*(UInt32*)(s.xml + (s.i + 17)) ^ 0x4E0045) | (UInt32)(*(ushort*)(s.xml + (s.i + 19)) ^ 0x54)) != 0L || !s.ArcheType(20))
 						break;
 					s.i += 20;
 					if (oResult.m_SHORT_NAME_FRAGMENT == null)
@@ -505,7 +505,7 @@ namespace ValreRex.ASLL
 					if (bBool)
 					{
 						s.LengthCheck(22);
-						if (((((UInt32)*(UInt32*)(s.xml + s.i) ^ 0x2F003C) | (*(Int64*)(s.xml + (s.i + 2)) ^ 0x0052004F00480053L) | (*(Int64*)(s.xml + (s.i + 6)) ^ 0x0041004E002D0054L) | (*(Int64*)(s.xml + (s.i + 10)) ^ 0x0046002D0045004DL | *(Int64*)(s.xml + (s.i + 14)) ^ 0x004D004700410052L) | ((UInt32)*(UInt32*)(s.xml + (s.i + 18)) ^ 0x4E0045) | (UInt32)(*(ushort*)(s.xml + (s.i + 20)) ^ 0x54))) != 0L)
+						if (((((uint)*(UInt32*)(s.xml + s.i) ^ 0x2F003C) | (*(Int64*)(s.xml + (s.i + 2)) ^ 0x0052004F00480053L) | (*(Int64*)(s.xml + (s.i + 6)) ^ 0x0041004E002D0054L) | (*(Int64*)(s.xml + (s.i + 10)) ^ 0x0046002D0045004DL | *(Int64*)(s.xml + (s.i + 14)) ^ 0x004D004700410052L) | ((uint)*(UInt32*)(s.xml + (s.i + 18)) ^ 0x4E0045) | (UInt32)(*(ushort*)(s.xml + (s.i + 20)) ^ 0x54))) != 0L)
 						{
 							s.MissingTag("SHORT-NAME-FRAGMENT");
 						}

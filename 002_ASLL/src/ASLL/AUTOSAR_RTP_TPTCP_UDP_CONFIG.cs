@@ -51,7 +51,7 @@ namespace ValreRex.ASLL
             using( XmlScanner s = new XmlScanner(sXml, "TCP-UDP-CONFIG", false) )
                 return RTP_TPTCP_UDP_CONFIG.FromXml(s, out _);
 		}
-		internal static RTP_TPTCP_UDP_CONFIG FromXml(XmlScanner s, out bool bScanEndTag )
+		internal static unsafe RTP_TPTCP_UDP_CONFIG FromXml(XmlScanner s, out bool bScanEndTag )
         {
             RTP_TPTCP_UDP_CONFIG o = new RTP_TPTCP_UDP_CONFIG();
 			bScanEndTag = true;

@@ -402,12 +402,12 @@ namespace ValreRex.ASLL {
                         if (*(ushort *) ((byte *) s.Buffer + s.Position * 2) != 60) {  // <
                             if (o != null) throw new XmlScanException(Xml.Helper.Error.UNEXPECTED_ELEMENT, "", s.FileName);
                             if (sWS != null) {
-                                XString x = s.ReadString();
+                                XString x = s.ReadXmlString();
                                 x.Value = sWS + x.Value;
                                 o = x;
                             }
                             else {
-                                o = s.ReadString();
+                                o = s.ReadXmlString();
                             }                    
                         }
                         s.Depth--;

@@ -191,7 +191,7 @@ namespace ValreRex.ASLL
                else
                {
                   s.sCurrentTag ="UUID";
-                  if (*((UInt16*)&s.aXml[s.iXml]) == 85 && ((*((Int64*)&s.aXml[s.iXml]) - 19140611954507861L) | ((Int32)*((UInt16*)&s.aXml[s.iXml+4]) - 61)) == 0)
+                  if (*((UInt16*)&s.aXml[s.iXml]) == 85 && ((*((Int64*)&s.aXml[s.iXml]) - 19140611954507861L) | ((int)*((UInt16*)&s.aXml[s.iXml+4]) - 61)) == 0)
                   {
                      s.iXml+=5;
                      if (bUUID)
@@ -233,7 +233,7 @@ namespace ValreRex.ASLL
             ++s.stk;
             s.Stack[s.stk] = "SHORT-NAME";
             s.BufferNeed(12);
-            if (*((UInt16*)&s.aXml[s.iXml]) == 60 && *((UInt16*)&s.aXml[s.iXml+1]) == 83 && ((*((Int64*)&s.aXml[s.iXml+1]) - 23081287397408851L) | (*((Int64*)&s.aXml[s.iXml+5]) - 18296208496590932L) | ((Int64)*((UInt32*)&s.aXml[s.iXml+9]) - 4522061L)) == 0 && s.NeedDataForOp(11))
+            if (*((UInt16*)&s.aXml[s.iXml]) == 60 && *((UInt16*)&s.aXml[s.iXml+1]) == 83 && ((*((Int64*)&s.aXml[s.iXml+1]) - 23081287397408851L) | (*((Int64*)&s.aXml[s.iXml+5]) - 18296208496590932L) | ((long)*((UInt32*)&s.aXml[s.iXml+9]) - 4522061L)) == 0 && s.NeedDataForOp(11))
             {
                s.iXml+=11;
                Boolean bHaveOne;
@@ -241,7 +241,7 @@ namespace ValreRex.ASLL
                if (bHaveOne)
                {
                   s.BufferNeed(13);
-                  if (((*((UInt32*)&s.aXml[s.iXml]) - 3080252L) | (*((Int64*)&s.aXml[s.iXml+2]) - 23081287397408851L) | (*((Int64*)&s.aXml[s.iXml+6]) - 18296208496590932L) | ((Int64)*((UInt32*)&s.aXml[s.iXml+10]) - 4522061L)) != 0)
+                  if (((*((UInt32*)&s.aXml[s.iXml]) - 3080252L) | (*((Int64*)&s.aXml[s.iXml+2]) - 23081287397408851L) | (*((Int64*)&s.aXml[s.iXml+6]) - 18296208496590932L) | ((long)*((UInt32*)&s.aXml[s.iXml+10]) - 4522061L)) != 0)
                   {
                      s.xExc_GotNotEndTag("SHORT-NAME");
                   }
@@ -293,7 +293,7 @@ namespace ValreRex.ASLL
             ++s.stk;
             s.Stack[s.stk] = "LONG-NAME";
             s.BufferNeed(11);
-            if (*((UInt16*)&s.aXml[s.iXml]) == 60 && *((UInt16*)&s.aXml[s.iXml+1]) == 76 && ((*((Int64*)&s.aXml[s.iXml+1]) - 19985058359083084L) | (*((Int64*)&s.aXml[s.iXml+5]) - 21673852384706605L) | ((Int32)*((UInt16*)&s.aXml[s.iXml+9]) - 69)) == 0 && s.NeedDataForOp(10))
+            if (*((UInt16*)&s.aXml[s.iXml]) == 60 && *((UInt16*)&s.aXml[s.iXml+1]) == 76 && ((*((Int64*)&s.aXml[s.iXml+1]) - 19985058359083084L) | (*((Int64*)&s.aXml[s.iXml+5]) - 21673852384706605L) | ((int)*((UInt16*)&s.aXml[s.iXml+9]) - 69)) == 0 && s.NeedDataForOp(10))
             {
                s.iXml+=10;
                Boolean bHaveOne;
@@ -301,7 +301,7 @@ namespace ValreRex.ASLL
                if (bHaveOne)
                {
                   s.BufferNeed(12);
-                  if (((*((UInt32*)&s.aXml[s.iXml]) - 3080252L) | (*((Int64*)&s.aXml[s.iXml+2]) - 19985058359083084L) | (*((Int64*)&s.aXml[s.iXml+6]) - 21673852384706605L) | ((Int32)*((UInt16*)&s.aXml[s.iXml+10]) - 69)) != 0)
+                  if (((*((UInt32*)&s.aXml[s.iXml]) - 3080252L) | (*((Int64*)&s.aXml[s.iXml+2]) - 19985058359083084L) | (*((Int64*)&s.aXml[s.iXml+6]) - 21673852384706605L) | ((int)*((UInt16*)&s.aXml[s.iXml+10]) - 69)) != 0)
                   {
                      s.xExc_GotNotEndTag("LONG-NAME");
                   }
@@ -329,7 +329,7 @@ namespace ValreRex.ASLL
                if (bHaveOne)
                {
                   s.BufferNeed(7);
-                  if ((((Int64)*((UInt32*)&s.aXml[s.iXml]) - 3080252L) | (*((Int64*)&s.aXml[s.iXml+2]) - 18859179926421572L)) != 0)
+                  if ((((long)*((UInt32*)&s.aXml[s.iXml]) - 3080252L) | (*((Int64*)&s.aXml[s.iXml+2]) - 18859179926421572L)) != 0)
                   {
                      s.xExc_GotNotEndTag("DESC");
                   }
@@ -357,7 +357,7 @@ namespace ValreRex.ASLL
                if (bHaveOne)
                {
                   s.BufferNeed(11);
-                  if ((((Int64)*((UInt32*)&s.aXml[s.iXml]) - 3080252L) | (*((Int64*)&s.aXml[s.iXml+2]) - 19422134174548035L) | (*((Int64*)&s.aXml[s.iXml+6]) - 25051625119744071L)) != 0)
+                  if ((((long)*((UInt32*)&s.aXml[s.iXml]) - 3080252L) | (*((Int64*)&s.aXml[s.iXml+2]) - 19422134174548035L) | (*((Int64*)&s.aXml[s.iXml+6]) - 25051625119744071L)) != 0)
                   {
                      s.xExc_GotNotEndTag("CATEGORY");
                   }
@@ -377,7 +377,7 @@ namespace ValreRex.ASLL
             ++s.stk;
             s.Stack[s.stk] = "ADMIN-DATA";
             s.BufferNeed(12);
-            if (*((UInt16*)&s.aXml[s.iXml]) == 60 && *((UInt16*)&s.aXml[s.iXml+1]) == 65 && ((*((Int64*)&s.aXml[s.iXml+1]) - 20548004016816193L) | (*((Int64*)&s.aXml[s.iXml+5]) - 18296165546917966L) | ((Int64)*((UInt32*)&s.aXml[s.iXml+9]) - 4259924L)) == 0 && s.NeedDataForOp(11))
+            if (*((UInt16*)&s.aXml[s.iXml]) == 60 && *((UInt16*)&s.aXml[s.iXml+1]) == 65 && ((*((Int64*)&s.aXml[s.iXml+1]) - 20548004016816193L) | (*((Int64*)&s.aXml[s.iXml+5]) - 18296165546917966L) | ((long)*((UInt32*)&s.aXml[s.iXml+9]) - 4259924L)) == 0 && s.NeedDataForOp(11))
             {
                s.iXml+=11;
                Boolean bHaveOne;
@@ -385,7 +385,7 @@ namespace ValreRex.ASLL
                if (bHaveOne)
                {
                   s.BufferNeed(13);
-                  if (((*((UInt32*)&s.aXml[s.iXml]) - 3080252L) | (*((Int64*)&s.aXml[s.iXml+2]) - 20548004016816193L) | (*((Int64*)&s.aXml[s.iXml+6]) - 18296165546917966L) | ((Int64)*((UInt32*)&s.aXml[s.iXml+10]) - 4259924L)) != 0)
+                  if (((*((UInt32*)&s.aXml[s.iXml]) - 3080252L) | (*((Int64*)&s.aXml[s.iXml+2]) - 20548004016816193L) | (*((Int64*)&s.aXml[s.iXml+6]) - 18296165546917966L) | ((long)*((UInt32*)&s.aXml[s.iXml+10]) - 4259924L)) != 0)
                   {
                      s.xExc_GotNotEndTag("ADMIN-DATA");
                   }
@@ -433,7 +433,7 @@ namespace ValreRex.ASLL
             ++s.stk;
             s.Stack[s.stk] = "ANNOTATIONS";
             s.BufferNeed(13);
-            if (*((UInt16*)&s.aXml[s.iXml]) == 60 && *((UInt16*)&s.aXml[s.iXml+1]) == 65 && ((*((Int64*)&s.aXml[s.iXml+1]) - 22236858172702785L) | (*((Int64*)&s.aXml[s.iXml+5]) - 20548034081390676L) | ((Int64)*((UInt32*)&s.aXml[s.iXml+9]) - 5111887L) | ((Int32)*((UInt16*)&s.aXml[s.iXml+11]) - 83)) == 0 && s.NeedDataForOp(12))
+            if (*((UInt16*)&s.aXml[s.iXml]) == 60 && *((UInt16*)&s.aXml[s.iXml+1]) == 65 && ((*((Int64*)&s.aXml[s.iXml+1]) - 22236858172702785L) | (*((Int64*)&s.aXml[s.iXml+5]) - 20548034081390676L) | ((long)*((UInt32*)&s.aXml[s.iXml+9]) - 5111887L) | ((int)*((UInt16*)&s.aXml[s.iXml+11]) - 83)) == 0 && s.NeedDataForOp(12))
             {
                s.iXml+=12;
                Boolean bHaveOne;
@@ -441,7 +441,7 @@ namespace ValreRex.ASLL
                if (bHaveOne)
                {
                   s.BufferNeed(14);
-                  if (((*((UInt32*)&s.aXml[s.iXml]) - 3080252L) | (*((Int64*)&s.aXml[s.iXml+2]) - 22236858172702785L) | (*((Int64*)&s.aXml[s.iXml+6]) - 20548034081390676L) | ((Int64)*((UInt32*)&s.aXml[s.iXml+10]) - 5111887L) | ((Int32)*((UInt16*)&s.aXml[s.iXml+12]) - 83)) != 0)
+                  if (((*((UInt32*)&s.aXml[s.iXml]) - 3080252L) | (*((Int64*)&s.aXml[s.iXml+2]) - 22236858172702785L) | (*((Int64*)&s.aXml[s.iXml+6]) - 20548034081390676L) | ((long)*((UInt32*)&s.aXml[s.iXml+10]) - 5111887L) | ((int)*((UInt16*)&s.aXml[s.iXml+12]) - 83)) != 0)
                   {
                      s.xExc_GotNotEndTag("ANNOTATIONS");
                   }
@@ -461,7 +461,7 @@ namespace ValreRex.ASLL
             ++s.stk;
             s.Stack[s.stk] = "VARIATION-POINT";
             s.BufferNeed(17);
-            if (*((UInt16*)&s.aXml[s.iXml]) == 60 && *((UInt16*)&s.aXml[s.iXml+1]) == 86 && ((*((Int64*)&s.aXml[s.iXml+1]) - 20548025491456086L) | (*((Int64*)&s.aXml[s.iXml+5]) - 22236836698259521L) | (*((Int64*)&s.aXml[s.iXml+9]) - 22236866760474702L) | ((Int64)*((UInt32*)&s.aXml[s.iXml+13]) - 5111881L) | ((Int32)*((UInt16*)&s.aXml[s.iXml+15]) - 84)) == 0 && s.NeedDataForOp(16))
+            if (*((UInt16*)&s.aXml[s.iXml]) == 60 && *((UInt16*)&s.aXml[s.iXml+1]) == 86 && ((*((Int64*)&s.aXml[s.iXml+1]) - 20548025491456086L) | (*((Int64*)&s.aXml[s.iXml+5]) - 22236836698259521L) | (*((Int64*)&s.aXml[s.iXml+9]) - 22236866760474702L) | ((long)*((UInt32*)&s.aXml[s.iXml+13]) - 5111881L) | ((int)*((UInt16*)&s.aXml[s.iXml+15]) - 84)) == 0 && s.NeedDataForOp(16))
             {
                s.iXml+=16;
                Boolean bHaveOne;
@@ -469,7 +469,7 @@ namespace ValreRex.ASLL
                if (bHaveOne)
                {
                   s.BufferNeed(18);
-                  if (((*((UInt32*)&s.aXml[s.iXml]) - 3080252L) | (*((Int64*)&s.aXml[s.iXml+2]) - 20548025491456086L) | (*((Int64*)&s.aXml[s.iXml+6]) - 22236836698259521L) | (*((Int64*)&s.aXml[s.iXml+10]) - 22236866760474702L) | ((Int64)*((UInt32*)&s.aXml[s.iXml+14]) - 5111881L) | ((Int32)*((UInt16*)&s.aXml[s.iXml+16]) - 84)) != 0)
+                  if (((*((UInt32*)&s.aXml[s.iXml]) - 3080252L) | (*((Int64*)&s.aXml[s.iXml+2]) - 20548025491456086L) | (*((Int64*)&s.aXml[s.iXml+6]) - 22236836698259521L) | (*((Int64*)&s.aXml[s.iXml+10]) - 22236866760474702L) | ((long)*((UInt32*)&s.aXml[s.iXml+14]) - 5111881L) | ((int)*((UInt16*)&s.aXml[s.iXml+16]) - 84)) != 0)
                   {
                      s.xExc_GotNotEndTag("VARIATION-POINT");
                   }
@@ -489,7 +489,7 @@ namespace ValreRex.ASLL
             ++s.stk;
             s.Stack[s.stk] = "BLUEPRINT-POLICYS";
             s.BufferNeed(19);
-            if (*((UInt16*)&s.aXml[s.iXml]) == 60 && *((UInt16*)&s.aXml[s.iXml+1]) == 66 && ((*((Int64*)&s.aXml[s.iXml+1]) - 19422138470236226L) | (*((Int64*)&s.aXml[s.iXml+5]) - 21955361721417808L) | (*((Int64*)&s.aXml[s.iXml+9]) - 22236866760474708L) | (*((Int64*)&s.aXml[s.iXml+13]) - 25051560694841420L) | ((Int32)*((UInt16*)&s.aXml[s.iXml+17]) - 83)) == 0 && s.NeedDataForOp(18))
+            if (*((UInt16*)&s.aXml[s.iXml]) == 60 && *((UInt16*)&s.aXml[s.iXml+1]) == 66 && ((*((Int64*)&s.aXml[s.iXml+1]) - 19422138470236226L) | (*((Int64*)&s.aXml[s.iXml+5]) - 21955361721417808L) | (*((Int64*)&s.aXml[s.iXml+9]) - 22236866760474708L) | (*((Int64*)&s.aXml[s.iXml+13]) - 25051560694841420L) | ((int)*((UInt16*)&s.aXml[s.iXml+17]) - 83)) == 0 && s.NeedDataForOp(18))
             {
                s.iXml+=18;
                Boolean bHaveOne;
@@ -497,7 +497,7 @@ namespace ValreRex.ASLL
                if (bHaveOne)
                {
                   s.BufferNeed(20);
-                  if (((*((UInt32*)&s.aXml[s.iXml]) - 3080252L) | (*((Int64*)&s.aXml[s.iXml+2]) - 19422138470236226L) | (*((Int64*)&s.aXml[s.iXml+6]) - 21955361721417808L) | (*((Int64*)&s.aXml[s.iXml+10]) - 22236866760474708L) | (*((Int64*)&s.aXml[s.iXml+14]) - 25051560694841420L) | ((Int32)*((UInt16*)&s.aXml[s.iXml+18]) - 83)) != 0)
+                  if (((*((UInt32*)&s.aXml[s.iXml]) - 3080252L) | (*((Int64*)&s.aXml[s.iXml+2]) - 19422138470236226L) | (*((Int64*)&s.aXml[s.iXml+6]) - 21955361721417808L) | (*((Int64*)&s.aXml[s.iXml+10]) - 22236866760474708L) | (*((Int64*)&s.aXml[s.iXml+14]) - 25051560694841420L) | ((int)*((UInt16*)&s.aXml[s.iXml+18]) - 83)) != 0)
                   {
                      s.xExc_GotNotEndTag("BLUEPRINT-POLICYS");
                   }
@@ -517,7 +517,7 @@ namespace ValreRex.ASLL
             ++s.stk;
             s.Stack[s.stk] = "SHORT-NAME-PATTERN";
             s.BufferNeed(20);
-            if (*((UInt16*)&s.aXml[s.iXml]) == 60 && *((UInt16*)&s.aXml[s.iXml+1]) == 83 && ((*((Int64*)&s.aXml[s.iXml+1]) - 23081287397408851L) | (*((Int64*)&s.aXml[s.iXml+5]) - 18296208496590932L) | (*((Int64*)&s.aXml[s.iXml+9]) - 22518191414902861L) | (*((Int64*)&s.aXml[s.iXml+13]) - 19422134175793217L) | ((Int64)*((UInt32*)&s.aXml[s.iXml+17]) - 5111890L)) == 0 && s.NeedDataForOp(19))
+            if (*((UInt16*)&s.aXml[s.iXml]) == 60 && *((UInt16*)&s.aXml[s.iXml+1]) == 83 && ((*((Int64*)&s.aXml[s.iXml+1]) - 23081287397408851L) | (*((Int64*)&s.aXml[s.iXml+5]) - 18296208496590932L) | (*((Int64*)&s.aXml[s.iXml+9]) - 22518191414902861L) | (*((Int64*)&s.aXml[s.iXml+13]) - 19422134175793217L) | ((long)*((UInt32*)&s.aXml[s.iXml+17]) - 5111890L)) == 0 && s.NeedDataForOp(19))
             {
                s.iXml+=19;
                Boolean bHaveOne;
@@ -525,7 +525,7 @@ namespace ValreRex.ASLL
                if (bHaveOne)
                {
                   s.BufferNeed(21);
-                  if (((*((UInt32*)&s.aXml[s.iXml]) - 3080252L) | (*((Int64*)&s.aXml[s.iXml+2]) - 23081287397408851L) | (*((Int64*)&s.aXml[s.iXml+6]) - 18296208496590932L) | (*((Int64*)&s.aXml[s.iXml+10]) - 22518191414902861L) | (*((Int64*)&s.aXml[s.iXml+14]) - 19422134175793217L) | ((Int64)*((UInt32*)&s.aXml[s.iXml+18]) - 5111890L)) != 0)
+                  if (((*((UInt32*)&s.aXml[s.iXml]) - 3080252L) | (*((Int64*)&s.aXml[s.iXml+2]) - 23081287397408851L) | (*((Int64*)&s.aXml[s.iXml+6]) - 18296208496590932L) | (*((Int64*)&s.aXml[s.iXml+10]) - 22518191414902861L) | (*((Int64*)&s.aXml[s.iXml+14]) - 19422134175793217L) | ((long)*((UInt32*)&s.aXml[s.iXml+18]) - 5111890L)) != 0)
                   {
                      s.xExc_GotNotEndTag("SHORT-NAME-PATTERN");
                   }
@@ -545,7 +545,7 @@ namespace ValreRex.ASLL
             ++s.stk;
             s.Stack[s.stk] = "IS-SERVICE";
             s.BufferNeed(12);
-            if (*((UInt16*)&s.aXml[s.iXml]) == 60 && *((UInt16*)&s.aXml[s.iXml+1]) == 73 && ((*((Int64*)&s.aXml[s.iXml+1]) - 23362616345952329L) | (*((Int64*)&s.aXml[s.iXml+5]) - 20548042672439365L) | ((Int64)*((UInt32*)&s.aXml[s.iXml+9]) - 4522051L)) == 0 && s.NeedDataForOp(11))
+            if (*((UInt16*)&s.aXml[s.iXml]) == 60 && *((UInt16*)&s.aXml[s.iXml+1]) == 73 && ((*((Int64*)&s.aXml[s.iXml+1]) - 23362616345952329L) | (*((Int64*)&s.aXml[s.iXml+5]) - 20548042672439365L) | ((long)*((UInt32*)&s.aXml[s.iXml+9]) - 4522051L)) == 0 && s.NeedDataForOp(11))
             {
                s.iXml+=11;
                Boolean bHaveOne;
@@ -553,7 +553,7 @@ namespace ValreRex.ASLL
                if (bHaveOne)
                {
                   s.BufferNeed(13);
-                  if (((*((UInt32*)&s.aXml[s.iXml]) - 3080252L) | (*((Int64*)&s.aXml[s.iXml+2]) - 23362616345952329L) | (*((Int64*)&s.aXml[s.iXml+6]) - 20548042672439365L) | ((Int64)*((UInt32*)&s.aXml[s.iXml+10]) - 4522051L)) != 0)
+                  if (((*((UInt32*)&s.aXml[s.iXml]) - 3080252L) | (*((Int64*)&s.aXml[s.iXml+2]) - 23362616345952329L) | (*((Int64*)&s.aXml[s.iXml+6]) - 20548042672439365L) | ((long)*((UInt32*)&s.aXml[s.iXml+10]) - 4522051L)) != 0)
                   {
                      s.xExc_GotNotEndTag("IS-SERVICE");
                   }
@@ -573,7 +573,7 @@ namespace ValreRex.ASLL
             ++s.stk;
             s.Stack[s.stk] = "NAMESPACES";
             s.BufferNeed(12);
-            if (*((UInt16*)&s.aXml[s.iXml]) == 60 && *((UInt16*)&s.aXml[s.iXml+1]) == 78 && ((*((Int64*)&s.aXml[s.iXml+1]) - 19422104109776974L) | (*((Int64*)&s.aXml[s.iXml+5]) - 18859102617731155L) | ((Int64)*((UInt32*)&s.aXml[s.iXml+9]) - 5439557L)) == 0 && s.NeedDataForOp(11))
+            if (*((UInt16*)&s.aXml[s.iXml]) == 60 && *((UInt16*)&s.aXml[s.iXml+1]) == 78 && ((*((Int64*)&s.aXml[s.iXml+1]) - 19422104109776974L) | (*((Int64*)&s.aXml[s.iXml+5]) - 18859102617731155L) | ((long)*((UInt32*)&s.aXml[s.iXml+9]) - 5439557L)) == 0 && s.NeedDataForOp(11))
             {
                s.iXml+=11;
                Boolean bHaveOne;
@@ -581,7 +581,7 @@ namespace ValreRex.ASLL
                if (bHaveOne)
                {
                   s.BufferNeed(13);
-                  if (((*((UInt32*)&s.aXml[s.iXml]) - 3080252L) | (*((Int64*)&s.aXml[s.iXml+2]) - 19422104109776974L) | (*((Int64*)&s.aXml[s.iXml+6]) - 18859102617731155L) | ((Int64)*((UInt32*)&s.aXml[s.iXml+10]) - 5439557L)) != 0)
+                  if (((*((UInt32*)&s.aXml[s.iXml]) - 3080252L) | (*((Int64*)&s.aXml[s.iXml+2]) - 19422104109776974L) | (*((Int64*)&s.aXml[s.iXml+6]) - 18859102617731155L) | ((long)*((UInt32*)&s.aXml[s.iXml+10]) - 5439557L)) != 0)
                   {
                      s.xExc_GotNotEndTag("NAMESPACES");
                   }

@@ -480,7 +480,7 @@ namespace ValreRex.ASLL
 					{
 						throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.DUPLICATE_ATTRIBUTE, s.LastObject , s.iLineno);
 					}
-					rthis.m_S = s.ReadString();
+					rthis.m_S = s.ReadAttributeString();
 					hasread_S = true;
 					continue;
 				}
@@ -492,7 +492,7 @@ namespace ValreRex.ASLL
 					{
 						throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.DUPLICATE_ATTRIBUTE, s.LastObject , s.iLineno);
 					}
-					rthis.m_T = s.ReadString();
+					rthis.m_T = s.ReadAttributeString();
 					hasread_T = true;
 					continue;
 				}

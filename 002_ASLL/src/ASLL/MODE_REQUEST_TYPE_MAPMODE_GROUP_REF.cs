@@ -113,7 +113,7 @@ public class @MODE_REQUEST_TYPE_MAPMODE_GROUP_REF: ARRefBase {
             return @FromXmlCore(s, out bScanEndTag);
           }
     }
-    internal static @MODE_REQUEST_TYPE_MAPMODE_GROUP_REF @FromXmlCore(XmlScanner s, 
+    internal static unsafe @MODE_REQUEST_TYPE_MAPMODE_GROUP_REF @FromXmlCore(XmlScanner s, 
       out bool bScanEndTag)
     {
         @MODE_REQUEST_TYPE_MAPMODE_GROUP_REF that = new MODE_REQUEST_TYPE_MAPMODE_GROUP_REF(); 

@@ -50,7 +50,7 @@ namespace ValreRex.ASLL {
 
 			bScanEndTag = true;
 			if ( *(ushort*) ( s.pChars + s.iPos ) == 0x3Eu ) s.iPos++;
-			else bScanEndTag = s.SkipAttributes();
+			else bScanEndTag = s.SkipAttributesUntilTagEnd();
 
 			if ( bScanEndTag ) {
 				s.iLevel++;

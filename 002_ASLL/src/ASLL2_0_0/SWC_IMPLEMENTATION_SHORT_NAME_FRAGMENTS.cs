@@ -68,7 +68,7 @@ namespace ValreRex.ASLL
 		{
 			SWC_IMPLEMENTATIONSHORT_NAME_FRAGMENTS  objTempResult = new SWC_IMPLEMENTATIONSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;
-			if ( xmlStreamReader[xmlStreamReader.uCurrentPosition] == '>')
+			if ( xmlStreamReader.CharBuffer[xmlStreamReader.uCurrentPosition] == '>')
 			{
 				xmlStreamReader.uCurrentPosition++;
 			}

@@ -53,7 +53,7 @@ namespace ValreRex.ASLL
 		public static ECUC_VALUE_COLLECTIONSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			Guard.Check();
-			using (XmlScanner xmlScanner = new XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", bScan: false))
+			using (XmlScanner xmlScanner = new XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				return ReadXml(xmlScanner, out var bScanEndTag);
 			}

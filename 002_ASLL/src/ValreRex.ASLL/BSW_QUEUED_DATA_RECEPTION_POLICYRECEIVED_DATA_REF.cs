@@ -146,7 +146,7 @@ namespace ValreRex.ASLL
 					s.Pos += 2;
 					if (bFound_S)
 						throw new XmlScanException(Error.AttributeOccuredMultipleTimes, "S", s.Line);
-					a.m_S = s.ReadString();
+					a.m_S = s.ReadAttributeString();
 					bFound_S = true;
 					continue;
 				}
@@ -158,7 +158,7 @@ namespace ValreRex.ASLL
 					s.Pos += 2;
 					if (bFound_T)
 						throw new XmlScanException(Error.AttributeOccuredMultipleTimes, "T", s.Line);
-					a.m_T = s.ReadString();
+					a.m_T = s.ReadAttributeString();
 					bFound_T = true;
 					continue;
 				}
@@ -172,7 +172,7 @@ namespace ValreRex.ASLL
 					s.Pos += 5;
 					if (bFound_BASE)
 						throw new XmlScanException(Error.AttributeOccuredMultipleTimes, "BASE", s.Line);
-					a.m_BASE = s.ReadString();
+					a.m_BASE = s.ReadAttributeString();
 					bFound_BASE = true;
 					continue;
 				}
@@ -189,7 +189,7 @@ namespace ValreRex.ASLL
 					if (bFound_BLUEPRINT_VALUE)
 						throw new XmlScanException(Error.AttributeOccuredMultipleTimes, "BLUEPRINT-VALUE",
 							s.Line);
-					a.m_BLUEPRINT_VALUE = s.ReadString();
+					a.m_BLUEPRINT_VALUE = s.ReadAttributeString();
 					bFound_BLUEPRINT_VALUE = true;
 					continue;
 				}
@@ -203,7 +203,7 @@ namespace ValreRex.ASLL
 					s.Pos += 6;
 					if (bFound_INDEX)
 						throw new XmlScanException(Error.AttributeOccuredMultipleTimes, "INDEX", s.Line);
-					a.m_INDEX = s.ReadString();
+					a.m_INDEX = s.ReadAttributeString();
 					bFound_INDEX = true;
 					continue;
 				}

@@ -190,7 +190,7 @@ namespace ValreRex.ASLL
                         throw new XmlScanException(Error.XERR_ATTRIBUTE_PRESENT, "S", oSR5.sFilename);
                     }
 
-                    result.m_S = oSR5.ReadString();
+                    result.m_S = oSR5.ReadAttributeString();
                     bSRead = true;
                 }
                 else
@@ -204,7 +204,7 @@ namespace ValreRex.ASLL
                             throw new XmlScanException(Error.XERR_ATTRIBUTE_PRESENT, "T", oSR5.sFilename);
                         }
 
-                        result.m_T = oSR5.ReadString();
+                        result.m_T = oSR5.ReadAttributeString();
                         bTRead = true;
                     }
                     else
@@ -218,7 +218,7 @@ namespace ValreRex.ASLL
                                 throw new XmlScanException(Error.XERR_ATTRIBUTE_PRESENT, "UUID", oSR5.sFilename);
                             }
 
-                            result.m_UUID = oSR5.ReadString();
+                            result.m_UUID = oSR5.ReadAttributeString();
                             bUUIDRead = true;
                         }
                         else

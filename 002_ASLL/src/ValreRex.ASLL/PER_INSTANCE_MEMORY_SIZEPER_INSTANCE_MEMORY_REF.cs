@@ -64,7 +64,7 @@ public
 	PER_INSTANCE_MEMORY_SIZEPER_INSTANCE_MEMORY_REF FromXml(string sXml)
 	{
 		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-		using(var result = new global::Native.XmlStreamScanner(sXml, "PER-INSTANCE-MEMORY-REF", bThrowOutOfRange:false))
+		using(var result = new global::Native.XmlStreamScanner(sXml, "PER-INSTANCE-MEMORY-REF", false))
 		{
 			bool bDummy;
 			return __FromXmlOnce(result, out bDummy);

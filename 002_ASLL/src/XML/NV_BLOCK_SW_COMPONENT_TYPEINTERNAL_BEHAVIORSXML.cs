@@ -42,7 +42,7 @@ namespace ValreRex.ASLL
       var me = new NV_BLOCK_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS();
 
       bScanEndTag = true;
-      if (s[s.i] == '>')
+      if (s.CharBuffer[s.i] == '>')
         s.i++;
       else
         bScanEndTag = s.HasEndTag();
@@ -56,7 +56,7 @@ namespace ValreRex.ASLL
           s.WhiteSpaces();
           s.EnsureChar(23);
 
-          if (s[s.i] != '<' || s[s.i + 1] != 'S' || (*(long*)(s.at + s.i + 1) - 12666661720490067L | *(long*)(s.at + s.i + 5) - 19422134175400009L | *(long*)(s.at + s.i + 9) - 21392377407995986L | *(long*)(s.at + s.i + 13) - 20266494680236077L | *(long*)(s.at + s.i + 17) - 22236836698390593L | (*(ushort*)(s.at + s.i + 21) - 82)) != 0 || !s.Char(22))
+          if (s.CharBuffer[s.i] != '<' || s.CharBuffer[s.i + 1] != 'S' || (*(long*)(s.at + s.i + 1) - 12666661720490067L | *(long*)(s.at + s.i + 5) - 19422134175400009L | *(long*)(s.at + s.i + 9) - 21392377407995986L | *(long*)(s.at + s.i + 13) - 20266494680236077L | *(long*)(s.at + s.i + 17) - 22236836698390593L | (*(ushort*)(s.at + s.i + 21) - 82)) != 0 || !s.Char(22))
             break;
 
           s.i += 22;
@@ -70,7 +70,7 @@ namespace ValreRex.ASLL
               s.ExceptionInvalidEndTag("SWC-INTERNAL-BEHAVIOR");
 
             s.i += 23;
-            if (s[s.i] == '>') s.i++;
+            if (s.CharBuffer[s.i] == '>') s.i++;
             else s.ExceptionInvalidEndTag();
           }
         }

@@ -1,5 +1,6 @@
 using Reader = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F4831;
+using static ValreRex.Xml.Dialects.F4831.Ascii;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
@@ -46,7 +47,7 @@ namespace ValreRex.ASLL {
 				return _FromXml(scan, out bScanEndTag);
 			}
 		}
-		internal static CRYPTO_CERTIFICATE_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_KEY_SLOT_REFS _FromXml(Reader s, out bool bScanEndTag) {
+		internal static unsafe CRYPTO_CERTIFICATE_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_KEY_SLOT_REFS _FromXml(Reader s, out bool bScanEndTag) {
 			CRYPTO_CERTIFICATE_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_KEY_SLOT_REFS obj = new CRYPTO_CERTIFICATE_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_KEY_SLOT_REFS();
 			bScanEndTag = true;
 			if((ushort)Ascii.Gt == s._Buf[s._Pos]) {
@@ -123,7 +124,7 @@ namespace ValreRex.ASLL {
 				return _FromXml(scan, out bScanEndTag);
 			}
 		}
-		internal static new CRYPTO_CERTIFICATE_TO_CRYPTO_KEY_SLOT_MAPPING _FromXml(Reader s, out bool bScanEndTag) {
+		internal static new unsafe CRYPTO_CERTIFICATE_TO_CRYPTO_KEY_SLOT_MAPPING _FromXml(Reader s, out bool bScanEndTag) {
 			CRYPTO_CERTIFICATE_TO_CRYPTO_KEY_SLOT_MAPPING obj = new CRYPTO_CERTIFICATE_TO_CRYPTO_KEY_SLOT_MAPPING();
 			bool bHas_S = false, bHas_T = false;
 			while(true) { s._ElementStart();

@@ -276,7 +276,6 @@ namespace ValreRex.Xml.Dialects.F165 { internal static unsafe class D_asll_read 
 
 // 002_ASLL/src/AR19-11/ASLL/INTERPOLATION_ROUTINE_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F166 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void CheckBytes(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/AR20_SW_Definitions/ASLL/ASLL.Rd2.cs
@@ -1737,7 +1736,7 @@ namespace ValreRex.Xml.Dialects.F951 { internal static unsafe class D_asll_read 
 namespace ValreRex.Xml.Dialects.F952 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureMinInputRemains(long n) => s.EnsureChars((int)n);
       internal bool IsTagComplete(long o) => s.IsTagEnd((uint)o);
-      internal bool Peek32(long o) => s.IsTagEnd((uint)o);
+      internal uint Peek32(long o) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
 } } }
 
 // 002_ASLL/src/ASLL/DIAGNOSTIC-STORE-EVENT-SUPPORT-ENUM.cs
@@ -5332,7 +5331,7 @@ namespace ValreRex.Xml.Dialects.F2907 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/Factory/Castings/COMPU.cs
 namespace ValreRex.Xml.Dialects.F2909 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal bool MATCH(long o) => s.IsTagEnd((uint)o);
+      internal bool MATCH(long c) => s.CharBuffer[s.ReadPosition] == c;
 } } }
 
 // 002_ASLL/src/FendeVo/PERSISTENCY_FILE_ELEMENTSHORT_NAME_FRAGMENTS.cs
@@ -5630,11 +5629,9 @@ namespace ValreRex.Xml.Dialects.F3104 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/I_1939_TP_GenericProtocol/CI/J_1939_TP_PGDIRECT_PDU_REF.cs
 namespace ValreRex.Xml.Dialects.F3106 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal bool PeekUInt16(long o) => s.IsTagEnd((uint)o);
-      internal bool PeekUInt32(long o) => s.IsTagEnd((uint)o);
-      internal bool PeekUInt64(long o) => s.IsTagEnd((uint)o);
+      internal uint PeekUInt32(long o = 0) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
+      internal ulong PeekUInt64(long o = 0) => *(ulong*)(s.CharBuffer + s.ReadPosition + o);
       internal void ScanAttribute() => s.ExpectEqualSign();
-      internal void Skip(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/I_1939_TP_GenericProtocol/CI/J_1939_TP_PGSDU_REFS.cs
@@ -6855,9 +6852,9 @@ namespace ValreRex.Xml.Dialects.F3706 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/Sw/ASLL/Source/ASLL/ASLL_ModuleInternalDefinitions.cs
 namespace ValreRex.Xml.Dialects.F3712 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void AdvancePtrIgnoreCRLF(long n) => s.EnsureChars((int)n);
+      internal void AdvancePtrIgnoreCRLF(long n) => s.ReadPosition += (uint)n;
       internal void DecreaseIndention() => s.PopTag();
-      internal bool ElementTableIgnoreCRLF(long o) => s.IsTagEnd((uint)o);
+      internal string ElementTableIgnoreCRLF(long o) { if (s.CharBuffer[s.ReadPosition] != (ushort)'<') return null; uint i = s.ReadPosition + (uint)o; if (s.CharBuffer[i] == (ushort)'/') i++; int n = 0; while (!s.IsTagEnd(i - s.ReadPosition + (uint)n) && s.CharBuffer[i + n] != 0) n++; return new string((char*)s.CharBuffer, (int)i, n); }
       internal void GotoLessThanIgnoreCRLFBlanks() => s.ReadEndTagClose();
 } } }
 
@@ -6869,7 +6866,6 @@ namespace ValreRex.Xml.Dialects.F3720 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/System/INTERFACE_MAPPINGS.Generated.cs
 namespace ValreRex.Xml.Dialects.F3721 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void EnsureMinLen5(long n) => s.EnsureChars((int)n);
       internal void SetScopeStamp(string sTag) => s.PushTag(sTag);
 } } }
 
@@ -8728,8 +8724,7 @@ namespace ValreRex.Xml.Dialects.F4667 { internal static unsafe class D_asll_read
 // 002_ASLL/src/Wrappers/ASLL/ArxmlRootTPCONNECTIONS.cs
 namespace ValreRex.Xml.Dialects.F4669 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureMandatoryData(long n) => s.EnsureChars((int)n);
-      internal void GoBehindNextTagEnd(long n) => s.EnsureChars((int)n);
-      internal bool PeekNext(long o) => s.IsTagEnd((uint)o);
+      internal bool GoBehindNextTagEnd(long k) { if (k == 0) return s.SkipAttributesUntilTagEnd(); s.ReadEndTagClose(); return true; }
       internal bool SeekTagClose(long o) => s.IsTagEnd((uint)o);
 } } }
 
@@ -9532,8 +9527,8 @@ namespace ValreRex.Xml.Dialects.F5153 { internal static unsafe class D_asll_read
       internal bool __HasBufferCapacity(long o) => s.IsTagEnd((uint)o);
       internal void __PopContext() => s.PopTag();
       internal void __PushContext(string sTag) => s.PushTag(sTag);
-      internal bool __ReadUInt16Unsafe(long o) => s.IsTagEnd((uint)o);
-      internal bool __ReadUInt32Unsafe(long o) => s.IsTagEnd((uint)o);
+      internal ushort __ReadUInt16Unsafe(long o) => *(ushort*)((byte*)(s.CharBuffer + s.ReadPosition) + o);
+      internal uint __ReadUInt32Unsafe(long o) => *(uint*)((byte*)(s.CharBuffer + s.ReadPosition) + o);
 } } }
 
 // 002_ASLL/src/d.h/Generated/ASLL/ASLL_1.cs
@@ -9630,9 +9625,7 @@ namespace ValreRex.Xml.Dialects.F5203 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/d_generated/ASLL/d_GENERATED/COUPLING_PORT_RATE_POLICY_ACTION_ENUM.cs
 namespace ValreRex.Xml.Dialects.F5204 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void BeClear(long n) => s.EnsureChars((int)n);
       internal void CutOneElement() => s.ExpectEqualSign();
-      internal bool GetU16(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/d_generated/ASLL/d_GENERATED/COUPLING_PORT_ROLE_ENUM.cs

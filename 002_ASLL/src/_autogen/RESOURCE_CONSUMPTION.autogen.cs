@@ -221,7 +221,7 @@ namespace ValreRex.ASLL
 					if (bFlagS) {
 						throw new XmlScanException(Error.Duplication, "S", s.iLine);
 					}
-					o.m_S = s.ReadString();
+					o.m_S = s.ReadAttributeString();
 					bFlagS = true;
 				} else {
 					s.sNextItem = "T";
@@ -230,7 +230,7 @@ namespace ValreRex.ASLL
 						if (bFlagT) {
 							throw new XmlScanException(Error.Duplication, "T", s.iLine);
 						}
-						o.m_T = s.ReadString();
+						o.m_T = s.ReadAttributeString();
 						bFlagT = true;
 					} else {
 						s.sNextItem = "UUID";
@@ -239,7 +239,7 @@ namespace ValreRex.ASLL
 							if (bFlagUUID) {
 								throw new XmlScanException(Error.Duplication, "UUID", s.iLine);
 							}
-							o.m_UUID = s.ReadString();
+							o.m_UUID = s.ReadAttributeString();
 							bFlagUUID = true;
 						} else {
 							if (s.abXml[s.iPos] == '>' || s.abXml[s.iPos] == '/' && s.abXml[s.iPos + 1] == '>') {

@@ -117,7 +117,7 @@ namespace ValreRex.ASLL
 					{
 						xr.idxCur = xr.idxCur + 2;
 						if (bScanned_S) throw new XmlScanException(Error.DuplicateAttribute, "S", xr.sData);
-						o.m_S = xr.ReadString();
+						o.m_S = xr.ReadAttributeString();
 						bScanned_S = true;
 					}
 					else
@@ -127,7 +127,7 @@ namespace ValreRex.ASLL
 						{
 							xr.idxCur = xr.idxCur + 2;
 							if (bScanned_T) throw new XmlScanException(Error.DuplicateAttribute, "T", xr.sData);
-							o.m_T = xr.ReadString();
+							o.m_T = xr.ReadAttributeString();
 							bScanned_T = true;
 						}
 						else
@@ -138,7 +138,7 @@ namespace ValreRex.ASLL
 							{
 								xr.idxCur = xr.idxCur + 5; // After the match
 								if (bScanned_BASE) throw new XmlScanException(Error.DuplicateAttribute, "BASE", xr.sData);
-								o.m_BASE = xr.ReadString();
+								o.m_BASE = xr.ReadAttributeString();
 								bScanned_BASE = true;
 							}
 							else
@@ -149,7 +149,7 @@ namespace ValreRex.ASLL
 								{
 									xr.idxCur = xr.idxCur + 16; // After the match
 									if (bScanned_BLUEPRINT_VALUE) throw new XmlScanException(Error.DuplicateAttribute, "BLUEPRINT-VALUE", xr.sData);
-									o.m_BLUEPRINT_VALUE = xr.ReadString();
+									o.m_BLUEPRINT_VALUE = xr.ReadAttributeString();
 									bScanned_BLUEPRINT_VALUE = true;
 								}
 								else
@@ -160,7 +160,7 @@ namespace ValreRex.ASLL
 									{
 										xr.idxCur = xr.idxCur + 6; // After the match
 										if (bScanned_INDEX) throw new XmlScanException(Error.DuplicateAttribute, "INDEX", xr.sData);
-										o.m_INDEX = xr.ReadString();
+										o.m_INDEX = xr.ReadAttributeString();
 										bScanned_INDEX = true;
 									}
 									else

@@ -115,7 +115,7 @@ namespace ValreRex.ASLL
            if (s.m_pcBuff[s.m_uiIndex] == '>') {
               s.m_uiIndex += 1;
            } else {
-              bScanEndTag = s.SkipAttributes();
+              bScanEndTag = s.SkipAttributesUntilTagEnd();
            }
 
            if (bScanEndTag)          // element has content

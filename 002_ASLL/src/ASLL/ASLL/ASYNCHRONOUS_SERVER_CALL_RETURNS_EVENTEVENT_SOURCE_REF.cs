@@ -98,7 +98,7 @@ namespace ValreRex.ASLL
 		public static ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTEVENT_SOURCE_REF FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "EVENT-SOURCE-REF", debug: false);
+			using global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "EVENT-SOURCE-REF", false);
 			return atn(scanner, out var _);
 		}
 

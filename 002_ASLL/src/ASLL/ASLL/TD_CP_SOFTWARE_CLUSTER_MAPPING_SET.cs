@@ -136,7 +136,7 @@ namespace ValreRex.ASLL
         using (XmlScanReader s = new XmlScanReader(
           sXml,
           "TD-CP-SOFTWARE-CLUSTER-MAPPING-SET",
-          doExclusionCheck: false))
+          false))
         {
           return FromXml_TD_CP_SOFTWARE_CLUSTER_MAPPING_SET(s, out _);
         }

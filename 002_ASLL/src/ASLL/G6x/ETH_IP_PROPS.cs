@@ -160,7 +160,7 @@ namespace ValreRex.ASLL
 		}
 
 		#pragma warning disable CS8632
-		internal static ETH_IP_PROPS FromXml_ETH_IP_PROPS(XmlScanner s, out bool bScanEndTag) 
+		internal static unsafe ETH_IP_PROPS FromXml_ETH_IP_PROPS(XmlScanner s, out bool bScanEndTag) 
 		{
 			var obj = new ETH_IP_PROPS();
 

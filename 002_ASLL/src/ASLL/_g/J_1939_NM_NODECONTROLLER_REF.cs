@@ -112,7 +112,7 @@ public partial class J_1939_NM_NODECONTROLLER_REF : ARRefBase
 	public static J_1939_NM_NODECONTROLLER_REF FromXml(string sXml)
 	{
 		AssemblyGuard.Check();
-		using XmlStreamReader s = new XmlStreamReader(sXml, "CONTROLLER-REF", bScanStartTag: false);
+		using XmlStreamReader s = new XmlStreamReader(sXml, "CONTROLLER-REF", false);
 		return ScanXml(s, out var bScanEndTag);
 	}
 

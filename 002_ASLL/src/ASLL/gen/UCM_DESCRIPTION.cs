@@ -129,7 +129,7 @@ namespace ValreRex.ASLL
                     s._Pos += 2; // S=
                     if (S)
                         throw new XmlScanException(Error.Repeat, "S", s._Text);
-                    self.m_S = s.ReadString();
+                    self.m_S = s.ReadAttributeString();
                     S = true;
                     continue; // Переход к началу цикла «сканирования атрибутов»
                 }
@@ -139,7 +139,7 @@ namespace ValreRex.ASLL
                     s._Pos += 2; // T=
                     if (T)
                         throw new XmlScanException(Error.Repeat, "T", s._Text);
-                    self.m_T = s.ReadString();
+                    self.m_T = s.ReadAttributeString();
                     T = true;
                     continue; // Переход к началу цикла «сканирования атрибутов»
                 }
@@ -149,7 +149,7 @@ namespace ValreRex.ASLL
                     s._Pos += 5; // UUID=
                     if (UUID)
                         throw new XmlScanException(Error.Repeat, "UUID", s._Text);
-                    self.m_UUID = s.ReadString();
+                    self.m_UUID = s.ReadAttributeString();
                     UUID = true;
                     continue; // Переход к началу цикла «сканирования атрибутов»
                 }

@@ -72,7 +72,7 @@ namespace ValreRex.ASLL {
 			/*End of setting ToXml*/
 		}
 		/*ParserNode NESTED_SEQ */
-		internal static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ2 CreateFromXmlLocal(XmlStreamReaderBasic s, out bool bScanEndTag) {
+		internal static unsafe DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ2 CreateFromXmlLocal(XmlStreamReaderBasic s, out bool bScanEndTag) {
 			DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ2 iItem = new DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ2();
 			bScanEndTag = false;
 			bool bFound = false;

@@ -97,7 +97,7 @@ public partial class BSW_MODE_SENDER_POLICYPROVIDED_MODE_GROUP_REF : ARRefBase
 
 	public static BSW_MODE_SENDER_POLICYPROVIDED_MODE_GROUP_REF FromXml(String sXml)
 	{
-		using (Scanner bsws = new Scanner(sXml, "PROVIDED-MODE-GROUP-REF", bSaveSrc: false))
+		using (Scanner bsws = new Scanner(sXml, "PROVIDED-MODE-GROUP-REF", false))
 			return biq(bsws, out _);
 	}
 

@@ -100,7 +100,7 @@ public partial class OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFROOT_ARGUMENT_D
     public static OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFROOT_ARGUMENT_DATA_PROTOTYPE_REF FromXml(string sXml)
     {
         RuntimeGuard.Check();
-        using (XmlScanner xmlScanner = new XmlScanner(sXml, "ROOT-ARGUMENT-DATA-PROTOTYPE-REF", bIgnoreCharData: false))
+        using (XmlScanner xmlScanner = new XmlScanner(sXml, "ROOT-ARGUMENT-DATA-PROTOTYPE-REF", false))
         {
             return FromXmlImpl(xmlScanner, out var _);
         }

@@ -47,7 +47,7 @@ namespace ValreRex.ASLL
         {
             LOGIC_ADDRESSSHORT_NAME_FRAGMENTS obj = new LOGIC_ADDRESSSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
-            if (_[_.iPos] == '>')
+            if (_.CharBuffer[_.iPos] == '>')
                 _.iPos++;
             else
                 bScanEndTag = _.ScanUntilClosingTag();
@@ -60,8 +60,8 @@ namespace ValreRex.ASLL
                     _.SkipWhitespace();
                     _.EnsureCharactersAvailable(21);
                     if (
-                        (_[_.iPos] != '<') ||
-                        (_[_.iPos + 1] != 'S') ||
+                        (_.CharBuffer[_.iPos] != '<') ||
+                        (_.CharBuffer[_.iPos + 1] != 'S') ||
                             (
                                 (*((long*)((_.charPtr + _.iPos + 1))) - 23081287397408851L) |
                                 (*((long*)((_.charPtr + _.iPos + 5))) - 18296208496590932L) |
@@ -88,7 +88,7 @@ namespace ValreRex.ASLL
                                 (long)(uint)(*((ushort*)((_.charPtr + _.iPos + 20))) - 84)
                                 ) != 0L) _.OnInvalidXmlClosingTag("SHORT-NAME-FRAGMENT");
                         _.iPos += 21;
-                        if (_[_.iPos] == '>')
+                        if (_.CharBuffer[_.iPos] == '>')
                             _.iPos++;
                         else
                             _.OnInvalidElementClosingTag();

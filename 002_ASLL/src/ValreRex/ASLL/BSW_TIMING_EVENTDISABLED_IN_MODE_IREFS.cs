@@ -40,7 +40,7 @@ namespace ValreRex.ASLL {
 			BSW_TIMING_EVENTDISABLED_IN_MODE_IREFS ret = new BSW_TIMING_EVENTDISABLED_IN_MODE_IREFS();
 			bScanEndTag = true;
 			if (*(ushort*)(s.ptr + s.pos) == '>'){ s.pos ++; }
-			else{ bScanEndTag = s.SkipAttributes(); }
+			else{ bScanEndTag = s.SkipAttributesUntilTagEnd(); }
 			if (bScanEndTag)
 			{
 				s.uiElementStackPos ++;

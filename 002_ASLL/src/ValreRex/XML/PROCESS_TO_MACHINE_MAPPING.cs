@@ -2,6 +2,7 @@ using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F4558;
 namespace ValreRex.ASLL
 {
+    using System;
     using System.Text;
     using ValreRex.Xml.Helper;
 

@@ -97,7 +97,7 @@ namespace ValreRex.ASLL
 			    return FromXmlAsFriend(xmlSrc, out _);
 		    }
         }
-        internal static TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAEVENT_REF FromXmlAsFriend(XmlDeserializeHandler s, out bool bScanEndTag)
+        internal static unsafe TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAEVENT_REF FromXmlAsFriend(XmlDeserializeHandler s, out bool bScanEndTag)
         /// <summary>
         /// Bauen der Class von einem Xml-Source-Input
         /// (Pflichtmethode RefBase)

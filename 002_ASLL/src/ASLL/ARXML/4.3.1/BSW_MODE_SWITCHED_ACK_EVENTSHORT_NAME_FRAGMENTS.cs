@@ -98,7 +98,7 @@ namespace ValreRex.ASLL
         /// <param name="bScanEndTag">Scan the end tag </param>
         /// <returns>Newly created object.</returns>
         /// <exception cref="XmlScanException"></exception>
-        internal static BSW_MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS FromXml(XmlScan s, out bool bScanEndTag)
+        internal static unsafe BSW_MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS FromXml(XmlScan s, out bool bScanEndTag)
         {
             BSW_MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS o = new BSW_MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

@@ -45,7 +45,7 @@ namespace ValreRex.ASLL
         public static USER_DEFINED_GLOBAL_TIME_SLAVESHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-            using (XmlScanner s = new XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", bReader: false))
+            using (XmlScanner s = new XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 return nmt(s, out bool bScanEndTag);
             }

@@ -110,7 +110,7 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		internal static TIMING_EVENTACTIVATION_REASON_REPRESENTATION_REF @FromXml( XmlString s, out bool bScanEndTag )
+		internal static unsafe TIMING_EVENTACTIVATION_REASON_REPRESENTATION_REF @FromXml( XmlString s, out bool bScanEndTag )
 		{
 			TIMING_EVENTACTIVATION_REASON_REPRESENTATION_REF @this = new TIMING_EVENTACTIVATION_REASON_REPRESENTATION_REF();
 

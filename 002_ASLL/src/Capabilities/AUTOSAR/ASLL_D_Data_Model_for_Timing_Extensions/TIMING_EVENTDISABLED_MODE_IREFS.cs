@@ -58,7 +58,7 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		internal static TIMING_EVENTDISABLED_MODE_IREFS @FromXml( XmlString s, out bool bScanEndTag )
+		internal static unsafe TIMING_EVENTDISABLED_MODE_IREFS @FromXml( XmlString s, out bool bScanEndTag )
 		{
 			TIMING_EVENTDISABLED_MODE_IREFS @this = new TIMING_EVENTDISABLED_MODE_IREFS();
 

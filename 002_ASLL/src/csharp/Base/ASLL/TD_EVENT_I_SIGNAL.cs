@@ -91,44 +91,44 @@ namespace ValreRex.ASLL
       {
          RuntimeGuard.Check();
          ToXmlCore(sbXml, sTag, sType);
-         sbXml.Append(c: '\r', c1: '\n');
+         sbXml.Append(c: '\r', '\n');
       }
       
       internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
       {
          int nSuggestedSize=(5+sTag.Length)+5+(m_S!=null ? m_S.Length*8 : 0)+5+(m_T!=null ? m_T.Length*8 : 0)+8+(m_UUID!=null ? m_UUID.Length*8 : 0)+17+12;
 
-         sbXml.Reserve(suggestedSize: (uint)nSuggestedSize);
+         sbXml.Reserve((uint)nSuggestedSize);
          
          sbXml.Append(c: '<');         
-         sbXml.Append(output: sTag);
+         sbXml.Append(sTag);
          if (sType!="TD-EVENT-I-SIGNAL")
          {
-            sbXml.Append(output: " xsi:type=\"TD-EVENT-I-SIGNAL\"");
+            sbXml.Append(" xsi:type=\"TD-EVENT-I-SIGNAL\"");
          }
 
          if (m_S!=null)
          {
-            sbXml.Append(output: " S=\"");
-            sbXml.AppendEscaped(pszValue: m_S);
+            sbXml.Append(" S=\"");
+            sbXml.AppendEscaped(m_S);
             sbXml.Append(c: '"');
          }
 
          if (m_T!=null)
          {
-            sbXml.Append(output: " T=\"");
-            sbXml.AppendEscaped(pszValue: m_T);
+            sbXml.Append(" T=\"");
+            sbXml.AppendEscaped(m_T);
             sbXml.Append(c: '"');
          }
 
          if (m_UUID!=null)
          {
-            sbXml.Append(output: " UUID=\"");
-            sbXml.AppendEscaped(pszValue: m_UUID);
+            sbXml.Append(" UUID=\"");
+            sbXml.AppendEscaped(m_UUID);
             sbXml.Append(c: '"');
          }
 
-         sbXml.Append(c: '>', c1: '\r', c2: '\n');
+         sbXml.Append(c: '>', '\r', c2: '\n');
          if (m_SHORT_NAME!=null)
          {
             m_SHORT_NAME.ToXml(sbXml: sbXml, sTag: "SHORT-NAME", sType: "IDENTIFIER");
@@ -201,7 +201,7 @@ namespace ValreRex.ASLL
             m_TD_EVENT_TYPE.ToXml(sbXml: sbXml, sTag: "TD-EVENT-TYPE", sType: "TD-EVENT-I-SIGNAL-TYPE-ENUM");
          }
 
-         sbXml.AppendEndTag(value: sTag);
+         sbXml.AppendEndTag(sTag);
       }
       
       /// <summary>
@@ -214,7 +214,7 @@ namespace ValreRex.ASLL
       {
          RuntimeGuard.Check();
          // The scanner used for the instantiation reads the XML code sXml.
-         using (Scanner s=new Scanner(sXml: sXml, sExpectedRootElement: "TD-EVENT-I-SIGNAL", false))
+         using (Scanner s=new Scanner(sXml: sXml, "TD-EVENT-I-SIGNAL", false))
          {
             return FromScanner(s: s, bScanEndTag: out _);
          }
@@ -236,8 +236,8 @@ namespace ValreRex.ASLL
                s.nPos+=2;
                if (__fS)
                {
-                  throw new XmlScanException(error: Error.DuplicatedAttribute, strParam: "S", 
-                     sFileName: s.__strFileName);
+                  throw new XmlScanException(error: Error.DuplicatedAttribute, "S", 
+                     s.__strFileName);
                }
 
                tdeventisignal.m_S=s.ReadAttributeValue();
@@ -251,8 +251,8 @@ namespace ValreRex.ASLL
                   s.nPos+=2;
                   if (__fT)
                   {
-                     throw new XmlScanException(error: Error.DuplicatedAttribute, strParam: "T", 
-                        sFileName: s.__strFileName);
+                     throw new XmlScanException(error: Error.DuplicatedAttribute, "T", 
+                        s.__strFileName);
                   }
 
                   tdeventisignal.m_T=s.ReadAttributeValue();
@@ -266,8 +266,8 @@ namespace ValreRex.ASLL
                      s.nPos+=5;
                      if (__fUUID)
                      {
-                        throw new XmlScanException(error: Error.DuplicatedAttribute, strParam: "UUID", 
-                           sFileName: s.__strFileName);
+                        throw new XmlScanException(error: Error.DuplicatedAttribute, "UUID", 
+                           s.__strFileName);
                      }
 
                      tdeventisignal.m_UUID=s.ReadAttributeValue();
@@ -321,8 +321,8 @@ namespace ValreRex.ASLL
             }
             else
             {
-               throw new XmlScanException(error: Error.ExpectedElement, strParam: "SHORT-NAME", 
-                  sFileName: s.__strFileName);
+               throw new XmlScanException(error: Error.ExpectedElement, "SHORT-NAME", 
+                  s.__strFileName);
             }
 
             s.__ncntTags--;

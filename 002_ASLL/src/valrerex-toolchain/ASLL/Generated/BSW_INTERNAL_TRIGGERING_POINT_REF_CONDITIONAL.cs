@@ -97,7 +97,7 @@ namespace ValreRex.ASLL
 		public static BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONALBSW_INTERNAL_TRIGGERING_POINT_REF FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "BSW-INTERNAL-TRIGGERING-POINT-REF", ThrowException: false);
+			using global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "BSW-INTERNAL-TRIGGERING-POINT-REF", false);
 			return bgr(s, out var _);
 		}
 
@@ -293,7 +293,7 @@ namespace ValreRex.ASLL
 		public static BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "BSW-INTERNAL-TRIGGERING-POINT-REF-CONDITIONAL", ThrowException: false);
+			using global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "BSW-INTERNAL-TRIGGERING-POINT-REF-CONDITIONAL", false);
 			return bgs(s, out var _);
 		}
 

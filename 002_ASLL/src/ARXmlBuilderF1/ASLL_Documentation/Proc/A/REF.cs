@@ -92,7 +92,7 @@ namespace ValreRex.ASLL
 				return FromXml(s, out sScanEndTag);
 			}
 		}
-		internal static REF FromXml(XmlScanner s, out bool bScanEndTag)
+		internal static unsafe REF FromXml(XmlScanner s, out bool bScanEndTag)
 		{
 			REF obj = new REF() ;
 			bool BmS = false;

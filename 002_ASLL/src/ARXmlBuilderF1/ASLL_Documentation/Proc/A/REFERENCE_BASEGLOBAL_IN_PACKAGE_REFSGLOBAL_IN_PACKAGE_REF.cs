@@ -110,7 +110,7 @@ namespace ValreRex.ASLL
 				return FromXml(s, out sScanEndTag);
 			}
 		}
-		internal static REFERENCE_BASEGLOBAL_IN_PACKAGE_REFSGLOBAL_IN_PACKAGE_REF FromXml(XmlScanner s, out bool bScanEndTag)
+		internal static unsafe REFERENCE_BASEGLOBAL_IN_PACKAGE_REFSGLOBAL_IN_PACKAGE_REF FromXml(XmlScanner s, out bool bScanEndTag)
 		{
 			REFERENCE_BASEGLOBAL_IN_PACKAGE_REFSGLOBAL_IN_PACKAGE_REF obj = new REFERENCE_BASEGLOBAL_IN_PACKAGE_REFSGLOBAL_IN_PACKAGE_REF() ;
 			bool BmDEST = false;

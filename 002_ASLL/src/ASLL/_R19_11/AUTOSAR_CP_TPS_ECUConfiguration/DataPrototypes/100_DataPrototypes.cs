@@ -61,7 +61,7 @@ namespace ValreRex.ASLL
 			DATA_PROTOTYPE_TRANSFORMATION_PROPSDATA_PROTOTOTYPE_IN_PORT_INTERFACE_REF xRet = new DATA_PROTOTYPE_TRANSFORMATION_PROPSDATA_PROTOTOTYPE_IN_PORT_INTERFACE_REF ();
 			bScanEndTag = true;
 			ARObjectBase Choice = null;
-			if (xmlScan [xmlScan.ix] != 62)
+			if (xmlScan.CharBuffer [xmlScan.ix] != 62)
 			{
 				bScanEndTag = xmlScan.ScanTagStart ();
 			} else {
@@ -73,7 +73,7 @@ namespace ValreRex.ASLL
 				xmlScan.StackTagNameIXs++;
 				xmlScan.StackTagNameIX [xmlScan.StackTagNameIXs] = "DATA-PROTOTYPE-IN-PORT-INTERFACE-REF";
 				xmlScan.CheckLength (38);
-				if (xmlScan [xmlScan.ix] == 60 && xmlScan [xmlScan.ix + 1] == 68 && ((*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 1))) - 18296234267705412UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 5))) - 22236875352703021UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 9))) - 25051633709678676UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 13))) - 20547866577928272UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 17))) - 22236866760474702UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 21))) - 20547866578911314UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 25))) - 23081244448522318UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 29))) - 19422061160104006UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 33))) - 19703544727863341UL)) == 0UL && xmlScan.IsIndex (37))
+				if (xmlScan.CharBuffer [xmlScan.ix] == 60 && xmlScan.CharBuffer [xmlScan.ix + 1] == 68 && ((*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 1))) - 18296234267705412UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 5))) - 22236875352703021UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 9))) - 25051633709678676UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 13))) - 20547866577928272UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 17))) - 22236866760474702UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 21))) - 20547866578911314UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 25))) - 23081244448522318UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 29))) - 19422061160104006UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 33))) - 19703544727863341UL)) == 0UL && xmlScan.IsIndex (37))
 				{
 					xmlScan.ix += 37;
 					if (Choice != null)
@@ -90,7 +90,7 @@ namespace ValreRex.ASLL
 							xmlScan.ScanFailOnTag ("DATA-PROTOTYPE-IN-PORT-INTERFACE-REF");
 						}
 						xmlScan.ix += 38;
-						if (xmlScan [xmlScan.ix] == 62)
+						if (xmlScan.CharBuffer [xmlScan.ix] == 62)
 						{
 							xmlScan.ix++;
 						} else {
@@ -102,7 +102,7 @@ namespace ValreRex.ASLL
 				xmlScan.StackTagNameIXs++;
 				xmlScan.StackTagNameIX [xmlScan.StackTagNameIXs] = "IMPLEMENTATION-DATA-TYPE-ELEMENT-IN-PORT-INTERFACE-REF";
 				xmlScan.CheckLength (56);
-				if (xmlScan [xmlScan.ix] == 60 && xmlScan [xmlScan.ix + 1] == 73 && ((*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 1))) - 21392441832439881UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 5))) - 21955344541220933UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 9))) - 20548034081390676UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 13))) - 19140491694964815UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 17))) - 12666653130358849UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 21))) - 19422116996251732UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 25))) - 19422099815071789UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 29))) - 23644233055666253UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 33))) - 12666708964212781UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 37))) - 23644250236190800UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 41))) - 23644233055928365UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 45))) - 18296174139277381UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 49))) - 23081141368324163UL) | (ulong)(*((uint*)(xmlScan.pbXml + (xmlScan.ix + 53))) - 4587589U)) == 0UL && xmlScan.IsIndex (55))
+				if (xmlScan.CharBuffer [xmlScan.ix] == 60 && xmlScan.CharBuffer [xmlScan.ix + 1] == 73 && ((*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 1))) - 21392441832439881UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 5))) - 21955344541220933UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 9))) - 20548034081390676UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 13))) - 19140491694964815UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 17))) - 12666653130358849UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 21))) - 19422116996251732UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 25))) - 19422099815071789UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 29))) - 23644233055666253UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 33))) - 12666708964212781UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 37))) - 23644250236190800UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 41))) - 23644233055928365UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 45))) - 18296174139277381UL) | (*((ulong*)(xmlScan.pbXml + (xmlScan.ix + 49))) - 23081141368324163UL) | (ulong)(*((uint*)(xmlScan.pbXml + (xmlScan.ix + 53))) - 4587589U)) == 0UL && xmlScan.IsIndex (55))
 				{
 					xmlScan.ix += 55;
 					if (Choice != null)
@@ -119,7 +119,7 @@ namespace ValreRex.ASLL
 							xmlScan.ScanFailOnTag ("IMPLEMENTATION-DATA-TYPE-ELEMENT-IN-PORT-INTERFACE-REF");
 						}
 						xmlScan.ix += 56;
-						if (xmlScan [xmlScan.ix] == 62)
+						if (xmlScan.CharBuffer [xmlScan.ix] == 62)
 						{
 							xmlScan.ix++;
 						} else {

@@ -123,7 +123,7 @@ namespace ValreRex.ASLL
         {
             for (int i = 0; i < sText.Length; ++i)
             {
-                if (s[s.m_p + (uint)i] != sText[i]) return false;
+                if (s.CharBuffer[s.m_p + (uint)i] != sText[i]) return false;
             }
             return true;
         }
@@ -137,7 +137,7 @@ namespace ValreRex.ASLL
                 s.SkipWhiteSpace();
                 s.CheckAvailable(2);
                 s.m_arg = "S";
-                if (s[s.m_p] == 'S' && s[s.m_p + 1] == '=')
+                if (s.CharBuffer[s.m_p] == 'S' && s.CharBuffer[s.m_p + 1] == '=')
                 {
                     s.m_p += 2;
                     if (bHaveS) throw new XmlScanException(Error.Error29, "S", s.m_sFile);
@@ -146,7 +146,7 @@ namespace ValreRex.ASLL
                     continue;
                 }
                 s.m_arg = "T";
-                if (s[s.m_p] == 'T' && s[s.m_p + 1] == '=')
+                if (s.CharBuffer[s.m_p] == 'T' && s.CharBuffer[s.m_p + 1] == '=')
                 {
                     s.m_p += 2;
                     if (bHaveT) throw new XmlScanException(Error.Error29, "T", s.m_sFile);
@@ -154,7 +154,7 @@ namespace ValreRex.ASLL
                     bHaveT = true;
                     continue;
                 }
-                if (s[s.m_p] == '>' || s[s.m_p] == '/' && s[s.m_p + 1] == '>')
+                if (s.CharBuffer[s.m_p] == '>' || s.CharBuffer[s.m_p] == '/' && s.CharBuffer[s.m_p + 1] == '>')
                 {
                     break;
                 }
@@ -162,7 +162,7 @@ namespace ValreRex.ASLL
             }
             s.m_arg = null;
             bScanEndTag = true;
-            if (s[s.m_p] == '>')
+            if (s.CharBuffer[s.m_p] == '>')
             {
                 ++s.m_p;
             }
@@ -186,7 +186,7 @@ namespace ValreRex.ASLL
                         s.CheckAvailable(31);
                         if (!IsAt(s, "</MODE-DRIVEN-FALSE-CONDITIONS")) s.FailExpectedEndTagName("MODE-DRIVEN-FALSE-CONDITIONS");
                         s.m_p += 30;
-                        if (s[s.m_p] == '>') ++s.m_p; else s.ScanGarbageEndTag();
+                        if (s.CharBuffer[s.m_p] == '>') ++s.m_p; else s.ScanGarbageEndTag();
                     }
                 }
                 s.m_nDepth--;
@@ -204,7 +204,7 @@ namespace ValreRex.ASLL
                         s.CheckAvailable(30);
                         if (!IsAt(s, "</MODE-DRIVEN-TRUE-CONDITIONS")) s.FailExpectedEndTagName("MODE-DRIVEN-TRUE-CONDITIONS");
                         s.m_p += 29;
-                        if (s[s.m_p] == '>') ++s.m_p; else s.ScanGarbageEndTag();
+                        if (s.CharBuffer[s.m_p] == '>') ++s.m_p; else s.ScanGarbageEndTag();
                     }
                 }
                 s.m_nDepth--;
@@ -222,7 +222,7 @@ namespace ValreRex.ASLL
                         s.CheckAvailable(31);
                         if (!IsAt(s, "</TRANSMISSION-MODE-CONDITIONS")) s.FailExpectedEndTagName("TRANSMISSION-MODE-CONDITIONS");
                         s.m_p += 30;
-                        if (s[s.m_p] == '>') ++s.m_p; else s.ScanGarbageEndTag();
+                        if (s.CharBuffer[s.m_p] == '>') ++s.m_p; else s.ScanGarbageEndTag();
                     }
                 }
                 s.m_nDepth--;
@@ -240,7 +240,7 @@ namespace ValreRex.ASLL
                         s.CheckAvailable(33);
                         if (!IsAt(s, "</TRANSMISSION-MODE-FALSE-TIMING")) s.FailExpectedEndTagName("TRANSMISSION-MODE-FALSE-TIMING");
                         s.m_p += 32;
-                        if (s[s.m_p] == '>') ++s.m_p; else s.ScanGarbageEndTag();
+                        if (s.CharBuffer[s.m_p] == '>') ++s.m_p; else s.ScanGarbageEndTag();
                     }
                 }
                 s.m_nDepth--;
@@ -258,7 +258,7 @@ namespace ValreRex.ASLL
                         s.CheckAvailable(32);
                         if (!IsAt(s, "</TRANSMISSION-MODE-TRUE-TIMING")) s.FailExpectedEndTagName("TRANSMISSION-MODE-TRUE-TIMING");
                         s.m_p += 31;
-                        if (s[s.m_p] == '>') ++s.m_p; else s.ScanGarbageEndTag();
+                        if (s.CharBuffer[s.m_p] == '>') ++s.m_p; else s.ScanGarbageEndTag();
                     }
                 }
                 s.m_nDepth--;

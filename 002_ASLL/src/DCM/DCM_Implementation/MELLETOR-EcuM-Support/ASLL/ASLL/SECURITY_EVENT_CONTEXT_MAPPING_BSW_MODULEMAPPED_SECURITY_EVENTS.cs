@@ -77,7 +77,7 @@ namespace ValreRex.ASLL
             SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULEMAPPED_SECURITY_EVENTS r = new SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULEMAPPED_SECURITY_EVENTS();
             bScanEndTag = true;
 
-            if (s[s.Pos] == '>')
+            if (s.CharBuffer[s.Pos] == '>')
             {
                 ++s.Pos;
             }
@@ -114,7 +114,7 @@ namespace ValreRex.ASLL
                             }
                             s.Pos += 30;
 
-                            if (s[s.Pos] == '>')
+                            if (s.CharBuffer[s.Pos] == '>')
                             {
                                 ++s.Pos;
                             }

@@ -134,7 +134,7 @@ namespace ValreRex.ASLL
                     s.ScanedAttribute = "DEST";
                     if (*(UInt16*)(s.InputPtr + (s.Pos + 1) + (s.Pos + 1)) == 'E' 
                             && (
-                            (*(Int64*)(s.InputPtr + s.Pos + s.Pos) - 23644254530502724L | (((Int64)*(UInt16*)(s.InputPtr + (s.Pos + 4) + (s.Pos + 4))) - 61)) == 0)) { 
+                            (*(Int64*)(s.InputPtr + s.Pos + s.Pos) - 23644254530502724L | (((long)*(UInt16*)(s.InputPtr + (s.Pos + 4) + (s.Pos + 4))) - 61)) == 0)) { 
                         s.Pos += 5;
                         if (bDEST)
                             throw new XmlScanException(Error.DUPLICATE_ATTRIBUTE, "DEST", s.ScanLine);
@@ -169,7 +169,7 @@ namespace ValreRex.ASLL
                     s.ScanedAttribute = "BASE";
                     if (*(UInt16*)(s.InputPtr + (s.Pos + 1) + (s.Pos + 1)) == 'A' 
                             && (
-                            (*(Int64*)(s.InputPtr + s.Pos + s.Pos) - 19422129879580738L | (((Int64)*(UInt16*)(s.InputPtr + (s.Pos + 4) + (s.Pos + 4))) - 61)) == 0)) { 
+                            (*(Int64*)(s.InputPtr + s.Pos + s.Pos) - 19422129879580738L | (((long)*(UInt16*)(s.InputPtr + (s.Pos + 4) + (s.Pos + 4))) - 61)) == 0)) { 
                         s.Pos += 5;
                         if (bBASE)
                             throw new XmlScanException(Error.DUPLICATE_ATTRIBUTE, "BASE", s.ScanLine);
@@ -195,7 +195,7 @@ namespace ValreRex.ASLL
                     s.ScanedAttribute = "INDEX";
                     if (*(UInt16*)(s.InputPtr + (s.Pos + 1) + (s.Pos + 1)) == 'N' 
                             && (
-                            (*(Int64*)(s.InputPtr + s.Pos + s.Pos) - 19422065455923273L | (((Int64)*(UInt32*)(s.InputPtr + (s.Pos + 4) + (s.Pos + 4))) - 3997784)) == 0)) { 
+                            (*(Int64*)(s.InputPtr + s.Pos + s.Pos) - 19422065455923273L | (((long)*(UInt32*)(s.InputPtr + (s.Pos + 4) + (s.Pos + 4))) - 3997784)) == 0)) { 
                         s.Pos += 6;
                         if (bINDEX)
                             throw new XmlScanException(Error.DUPLICATE_ATTRIBUTE, "INDEX", s.ScanLine);

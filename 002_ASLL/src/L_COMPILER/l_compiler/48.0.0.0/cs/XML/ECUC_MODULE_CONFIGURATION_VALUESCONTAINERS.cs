@@ -98,7 +98,7 @@ namespace ValreRex.ASLL
                         #region Check capacity
                         s.EnsureCapacity(23);
                         #endregion
-                        if ((((Int64)*(UInt32*)(s.InputPtr + s.Pos + s.Pos)) - 3080252 | *(Int64*)(s.InputPtr + (s.Pos + 2) + (s.Pos + 2)) - 18859188516225093L | *(Int64*)(s.InputPtr + (s.Pos + 6) + (s.Pos + 6)) - 21955387490238509L | *(Int64*)(s.InputPtr + (s.Pos + 10) + (s.Pos + 10)) - 21955361720303700L | *(Int64*)(s.InputPtr + (s.Pos + 14) + (s.Pos + 14)) - 24207041276018757L | *(Int64*)(s.InputPtr + (s.Pos + 18) + (s.Pos + 18)) - 19422138470236225L) != 0)
+                        if ((((long)*(UInt32*)(s.InputPtr + s.Pos + s.Pos)) - 3080252 | *(Int64*)(s.InputPtr + (s.Pos + 2) + (s.Pos + 2)) - 18859188516225093L | *(Int64*)(s.InputPtr + (s.Pos + 6) + (s.Pos + 6)) - 21955387490238509L | *(Int64*)(s.InputPtr + (s.Pos + 10) + (s.Pos + 10)) - 21955361720303700L | *(Int64*)(s.InputPtr + (s.Pos + 14) + (s.Pos + 14)) - 24207041276018757L | *(Int64*)(s.InputPtr + (s.Pos + 18) + (s.Pos + 18)) - 19422138470236225L) != 0)
                             s.Error("ECUC-CONTAINER-VALUE");
                         s.Pos += 22;
                         if (*(UInt16*)(s.InputPtr + s.Pos + s.Pos) == '>')

@@ -85,7 +85,7 @@ namespace ValreRex.ASLL {
                         @choice_0 = SOMEIP_METHOD_DEPLOYMENT.FromXmlInternal(s, out bScanEndTag_0);
                         if (bScanEndTag_0 != false) {
                             s.Grow(27);
-                            if ( ((Int64)*((Int32 *)(s.pXmlIn + (s.iXmlPos + 0))) ^ (Int64)(3080252)
+                            if ( ((long)*((Int32 *)(s.pXmlIn + (s.iXmlPos + 0))) ^ (Int64)(3080252)
                              | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 2))) ^ (Int64)(19422104110694483)
                              | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 6))) ^ (Int64)(21673766485491785)
                              | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 10))) ^ (Int64)(22236832403292229)
@@ -116,7 +116,7 @@ namespace ValreRex.ASLL {
                         | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 17))) ^ (Int64)(12666666014933064)
                         | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 21))) ^ (Int64)(21392441831915588)
                         | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 25))) ^ (Int64)(19422104111349839)
-                        | ((Int64)*((UInt32 *)(s.pXmlIn + (s.iXmlPos + 29))) ^ (Int64)(5505102))
+                        | ((long)*((UInt32 *)(s.pXmlIn + (s.iXmlPos + 29))) ^ (Int64)(5505102))
                         ) == 0 && s.NextEquals(31)) {
                             s.iXmlPos += 31;
                             if (@choice_0 != null) {
@@ -126,7 +126,7 @@ namespace ValreRex.ASLL {
                             @choice_0 = USER_DEFINED_METHOD_DEPLOYMENT.FromXmlInternal(s, out bScanEndTag_1);
                             if (bScanEndTag_1 != false) {
                                 s.Grow(33);
-                                if ( ((Int64)*((Int32 *)(s.pXmlIn + (s.iXmlPos + 0))) ^ (Int64)(3080252)
+                                if ( ((long)*((Int32 *)(s.pXmlIn + (s.iXmlPos + 0))) ^ (Int64)(3080252)
                                  | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 2))) ^ (Int64)(23081244448456789)
                                  | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 6))) ^ (Int64)(19703544726945837)
                                  | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 10))) ^ (Int64)(19140594774179913)
@@ -134,7 +134,7 @@ namespace ValreRex.ASLL {
                                  | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 18))) ^ (Int64)(12666666014933064)
                                  | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 22))) ^ (Int64)(21392441831915588)
                                  | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 26))) ^ (Int64)(19422104111349839)
-                                 | ((Int64)*((UInt32 *)(s.pXmlIn + (s.iXmlPos + 30))) ^ (Int64)(5505102))
+                                 | ((long)*((UInt32 *)(s.pXmlIn + (s.iXmlPos + 30))) ^ (Int64)(5505102))
                                 ) != 0) {
                                     s.GenerateEndTagError("USER-DEFINED-METHOD-DEPLOYMENT");
                                 }

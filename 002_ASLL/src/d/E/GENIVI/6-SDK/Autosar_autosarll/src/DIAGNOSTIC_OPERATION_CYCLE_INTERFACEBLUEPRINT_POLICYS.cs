@@ -54,7 +54,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static DIAGNOSTIC_OPERATION_CYCLE_INTERFACEBLUEPRINT_POLICYS FromXmlInternal( XmlScanner xl, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_OPERATION_CYCLE_INTERFACEBLUEPRINT_POLICYS FromXmlInternal( XmlScanner xl, out bool bScanEndTag)
         {
             DIAGNOSTIC_OPERATION_CYCLE_INTERFACEBLUEPRINT_POLICYS obj = new DIAGNOSTIC_OPERATION_CYCLE_INTERFACEBLUEPRINT_POLICYS();
 

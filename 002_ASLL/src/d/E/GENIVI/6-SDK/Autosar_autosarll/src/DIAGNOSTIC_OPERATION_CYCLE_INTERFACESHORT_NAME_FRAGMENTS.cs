@@ -44,7 +44,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static DIAGNOSTIC_OPERATION_CYCLE_INTERFACESHORT_NAME_FRAGMENTS FromXmlInternal( XmlScanner xl, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_OPERATION_CYCLE_INTERFACESHORT_NAME_FRAGMENTS FromXmlInternal( XmlScanner xl, out bool bScanEndTag)
         {
             DIAGNOSTIC_OPERATION_CYCLE_INTERFACESHORT_NAME_FRAGMENTS obj = new DIAGNOSTIC_OPERATION_CYCLE_INTERFACESHORT_NAME_FRAGMENTS();
 

@@ -1,0 +1,462 @@
+// Dialect members (helper rd4) the generated blocks lacked: per file, mapped onto Native.XmlStreamScanner (013).
+
+// 002_ASLL/src/flOwIYgw3SqexJNLjRNI/BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINED.cs
+namespace ValreRex.Xml.Dialects.F5272 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_uScanPosition { get => s.ReadPosition; set => s.ReadPosition = value; }
+} } }
+
+// 002_ASLL/src/norranix_asll_v49_C_/TIMING_MODE_INSTANCE.cs
+namespace ValreRex.Xml.Dialects.F5356 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal uint uPositionFirst { get => s.ReadPosition; set => s.ReadPosition = value; }
+} } }
+
+// 002_ASLL/src/ASLL/DIAGNOSTIC-STORAGE-CONDITION-PORT-MAPPING.cs
+namespace ValreRex.Xml.Dialects.F952 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ValreRex/ASLL/DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS.cs
+namespace ValreRex.Xml.Dialects.F4374 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal char GetChar(long i) => (char)s.CharBuffer[i];
+      internal uint GetWord(long i) => *(uint*)(s.CharBuffer + i);
+      internal ulong GetDWord(long i) => *(ulong*)(s.CharBuffer + i);
+} } }
+
+// 002_ASLL/src/Factory/Castings/COMPU.cs
+namespace ValreRex.Xml.Dialects.F2909 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void Error(global::ValreRex.Xml.Helper.Error e, string t = null) => throw (t == null ? new global::ValreRex.Xml.Helper.XmlScanException(e, s.LineNumber) : new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber));
+      internal void Pop() => s.PopTag();
+      internal bool SkipAttributeAssignment(string a) { s.SkipWhitespaceAndComments(); s.EnsureChars(a.Length + 2); s.LastAttributeName = a; for (int i = 0; i < a.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != a[i]) return false; if (s.CharBuffer[s.ReadPosition + a.Length] != (ushort)'=') return false; s.ReadPosition += (uint)a.Length + 1; return true; }
+} } }
+
+// 002_ASLL/src/d.h.oop.2.cs
+namespace ValreRex.Xml.Dialects.F5153 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal uint __GetErrPos() => s.LineNumber;
+} } }
+
+// 002_ASLL/src/ASLL/FLEXRAY-AR-TP-CHANNEL.cs
+namespace ValreRex.Xml.Dialects.F1153 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool IsChar(char c) => s.CharBuffer[s.ReadPosition] == c;
+} } }
+
+// 002_ASLL/src/ONLINE/XML-Convert/TABLE.cs
+namespace ValreRex.Xml.Dialects.F3332 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal uint uiGetChar2(long i) => *(uint*)(s.CharBuffer + i);
+      internal ushort uiGetChar(long i) => s.CharBuffer[i];
+} } }
+
+// 002_ASLL/src/ASLL/ValreRex.ASLL.3.cs
+namespace ValreRex.Xml.Dialects.F1740 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal long GetI64(long i) => *(long*)(s.CharBuffer + i);
+      internal uint GetR5(long i) => *(uint*)(s.CharBuffer + i);
+      internal ushort GetUInt16(long i) => s.CharBuffer[i];
+} } }
+
+// 002_ASLL/src/ASLL/Service/Service/SERVICE-SW-COMPONENT-TYPEBLUEPRINT-POLICYS.cs
+namespace ValreRex.Xml.Dialects.F1628 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal long __UInt64(long i) => *(long*)(s.CharBuffer + i);
+      internal uint __UInt32(long i) => *(uint*)(s.CharBuffer + i);
+      internal ushort __UInt16(long i) => s.CharBuffer[i];
+      internal char __Char(long i) => (char)s.CharBuffer[i];
+      internal string PeakText(int n) => new string((char*)s.CharBuffer, (int)s.ReadPosition, (int)System.Math.Min((uint)n, s.FilledLength - s.ReadPosition));
+} } }
+
+// 002_ASLL/src/csharp/Base/ASLL/TD_EVENT_I_SIGNAL.cs
+namespace ValreRex.Xml.Dialects.F5131 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal string __strFileName => s.FileName;
+} } }
+
+// 002_ASLL/src/ASLL/CP_SOFTWARE_CLUSTER.cs
+namespace ValreRex.Xml.Dialects.F830 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool IsChars(params char[] a) { for (int i = 0; i < a.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != a[i]) return false; return true; }
+      internal bool IsChar(char c, long o = 0) => s.CharBuffer[s.ReadPosition + o] == c;
+      internal void ThrowEndTag(string t) => s.ThrowEndTagMismatch(t);
+} } }
+
+// 002_ASLL/src/NetworkRecipe/NetworkRecipeConfiguration/src/SWC_TIMING.cs
+namespace ValreRex.Xml.Dialects.F3316 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void popTag() => s.PopTag();
+      internal void xmlError(global::ValreRex.Xml.Helper.Error e, string t) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
+} } }
+
+// 002_ASLL/src/AUTOSAR/SRC/Docs2ASLL/ValreRex.ASLL.SERVICE_INSTANCE_TO_SIGNAL_MAPPING_SET.cs
+namespace ValreRex.Xml.Dialects.F2179 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void ExpandBuffer(uint n) => s.EnsureChars((int)n);
+      internal string getaSScanStack() => string.Join("/", s.TagStack, 0, s.TagDepth + 1);
+} } }
+
+// 002_ASLL/src/Dokumentation/ValreRex.e.ASLL/CONSTANT_SPECIFICATIONSHORT_NAME_FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F2776 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal char cSch => (char)s.CharBuffer[s.ReadPosition];
+      internal char cSch1 => (char)s.CharBuffer[s.ReadPosition + 1];
+      internal char cSch2 => (char)s.CharBuffer[s.ReadPosition + 2];
+      internal char cSch3 => (char)s.CharBuffer[s.ReadPosition + 3];
+      internal char cSch4 => (char)s.CharBuffer[s.ReadPosition + 4];
+      internal char cSch5 => (char)s.CharBuffer[s.ReadPosition + 5];
+      internal char cSch6 => (char)s.CharBuffer[s.ReadPosition + 6];
+      internal char cSch7 => (char)s.CharBuffer[s.ReadPosition + 7];
+      internal char cSch8 => (char)s.CharBuffer[s.ReadPosition + 8];
+      internal char cSch9 => (char)s.CharBuffer[s.ReadPosition + 9];
+      internal char cSch10 => (char)s.CharBuffer[s.ReadPosition + 10];
+      internal char cSch11 => (char)s.CharBuffer[s.ReadPosition + 11];
+      internal char cSch12 => (char)s.CharBuffer[s.ReadPosition + 12];
+      internal char cSch13 => (char)s.CharBuffer[s.ReadPosition + 13];
+      internal char cSch14 => (char)s.CharBuffer[s.ReadPosition + 14];
+      internal char cSch15 => (char)s.CharBuffer[s.ReadPosition + 15];
+      internal char cSch16 => (char)s.CharBuffer[s.ReadPosition + 16];
+      internal char cSch17 => (char)s.CharBuffer[s.ReadPosition + 17];
+      internal char cSch18 => (char)s.CharBuffer[s.ReadPosition + 18];
+      internal char cSch19 => (char)s.CharBuffer[s.ReadPosition + 19];
+      internal char cSch20 => (char)s.CharBuffer[s.ReadPosition + 20];
+} } }
+
+// 002_ASLL/src/ASLL/ASLL9/USER_DEFINED_GLOBAL_TIME_SLAVE/USER_DEFINED_GLOBAL_TIME_SLAVE.cs
+namespace ValreRex.Xml.Dialects.F636 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool c(long o, long ch) => s.CharBuffer[s.ReadPosition + o] == ch;
+      internal void Q(string t) => s.ThrowEndTagMismatch(t);
+} } }
+
+// 002_ASLL/src/ASLL/DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASS.cs
+namespace ValreRex.Xml.Dialects.F1001 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal char* pMemChars => (char*)s.CharBuffer;
+} } }
+
+// 002_ASLL/src/APPLICATION-PARTITION-TO-ECU-PARTITION-MAPPING.cs
+namespace ValreRex.Xml.Dialects.F152 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal long* pLong1 => (long*)(s.CharBuffer + s.ReadPosition + 1);
+} } }
+
+// 002_ASLL/src/XmlBase/ASLL_ElementClasses/HARDWARE_TEST_NEEDSSHORT_NAME_FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F4772 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal char* ccRaw => (char*)s.CharBuffer;
+      internal static long LOAD_QWORD_AT(char* p, long i) => *(long*)(p + i);
+      internal static uint LOAD_DWORD_AT(char* p, long i) => *(uint*)(p + i);
+      internal static ushort LOAD_WORD_AT(char* p, long i) => *(ushort*)(p + i);
+} } }
+
+// 002_ASLL/src/Sources/Cs/TLV_DATA_ID_DEFINITION.cs
+namespace ValreRex.Xml.Dialects.F3684 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTagOfEnd() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/I_1939_TP_GenericProtocol/CI/J_1939_TP_PGDIRECT_PDU_REF.cs
+namespace ValreRex.Xml.Dialects.F3106 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void AssureFree(long n) => s.EnsureChars((int)n);
+      internal char ScanPeekChar() => (char)s.CharBuffer[s.ReadPosition];
+} } }
+
+// 002_ASLL/src/Sw/ASLL/Source/ASLL/ASLL_ModuleInternalDefinitions.cs
+namespace ValreRex.Xml.Dialects.F3712 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void AdvancePtr(long n = 1) => s.ReadPosition += (uint)n;
+      internal char PeekBackIgnoreCRLF() => (char)s.CharBuffer[s.ReadPosition];
+      internal void IncreaseIndention() => s.TagDepth++;
+      internal void SetElementNameTable(int i, string[] t) => s.TagStack[s.TagDepth] = t[i];
+      internal bool ElementTable(string t) { if (s.CharBuffer[s.ReadPosition] != (ushort)'<') return false; for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 1 + i] != t[i]) return false; return true; }
+} } }
+
+// 002_ASLL/src/AR19-11/ASLL/INTERPOLATION_ROUTINE_MAPPINGSHORT_NAME_FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F166 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void CheckBytes() => s.SkipWhitespaceAndComments();
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/System/INTERFACE_MAPPINGS.Generated.cs
+namespace ValreRex.Xml.Dialects.F3721 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void EnsureMinLen5() => s.SkipWhitespaceAndComments();
+      internal int nScopeLevel { get => s.TagDepth; set => s.TagDepth = value; }
+} } }
+
+// 002_ASLL/src/d_generated/ASLL/d_GENERATED/COUPLING_PORT_RATE_POLICY_ACTION_ENUM.cs
+namespace ValreRex.Xml.Dialects.F5204 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal uint GetU32(long o = 0) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
+      internal void Accommodate(long n) => s.EnsureChars((int)n);
+      internal T GetValueSimple<T>(string[] l, string[] l2) where T : struct, System.Enum => (T)System.Enum.ToObject(typeof(T), s.ReadEnumIndex(l));
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPING.cs
+namespace ValreRex.Xml.Dialects.F4135 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool AheadAreEqual(long i, string t) { for (int k = 0; k < t.Length; k++) if (s.CharBuffer[i + k] != t[k]) return false; return true; }
+} } }
+
+// 002_ASLL/src/ExternalGEN/src/ASLL/Generated/CRYPTO_CERTIFICATE_INTERFACE.cs
+namespace ValreRex.Xml.Dialects.F2858 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void ExpectedGT() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F3094 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal byte* EntryPtr => (byte*)s.CharBuffer;
+} } }
+
+// 002_ASLL/src/ASLL/DIAGNOSTIC-DEBOUNCE-BEHAVIOR-ENUM-VALUE-VARIATION-POINT.cs: mixed text read as XString, its text under Value
+namespace ValreRex.Xml.Dialects.F932 { internal static class D_rd4_x { extension(global::ValreRex.Xml.Helper.XString x) {
+      internal string Value { get => x.Text; set => x.Text = value; }
+} } }
+
+// 002_ASLL/src/Common_ASLL.cs
+namespace ValreRex.Xml.Dialects.F2587 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal ushort E => s.CharBuffer[s.ReadPosition];
+      internal uint T0 => *(uint*)(s.CharBuffer + s.ReadPosition + 0);
+      internal uint T17 => *(uint*)(s.CharBuffer + s.ReadPosition + 17);
+      internal uint T18 => *(uint*)(s.CharBuffer + s.ReadPosition + 18);
+      internal ulong T1s => *(ulong*)(s.CharBuffer + s.ReadPosition + 1);
+      internal ulong T2s => *(ulong*)(s.CharBuffer + s.ReadPosition + 2);
+      internal ulong T5s => *(ulong*)(s.CharBuffer + s.ReadPosition + 5);
+      internal ulong T6s => *(ulong*)(s.CharBuffer + s.ReadPosition + 6);
+      internal ulong T9s => *(ulong*)(s.CharBuffer + s.ReadPosition + 9);
+      internal ulong T10s => *(ulong*)(s.CharBuffer + s.ReadPosition + 10);
+      internal ulong T13s => *(ulong*)(s.CharBuffer + s.ReadPosition + 13);
+      internal ulong T14s => *(ulong*)(s.CharBuffer + s.ReadPosition + 14);
+      internal char T1c => (char)s.CharBuffer[s.ReadPosition + 1];
+      internal char T19c => (char)s.CharBuffer[s.ReadPosition + 19];
+      internal char T20c => (char)s.CharBuffer[s.ReadPosition + 20];
+} } }
+
+// 002_ASLL/src/AR/HW_PORT_MAPPINGCOMMUNICATION_CONNECTOR_REF.cs
+namespace ValreRex.Xml.Dialects.F159 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void Expect(long n) => s.EnsureChars((int)n);
+      internal bool Match(params ushort[] a) { for (int i = 0; i < a.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != a[i]) return false; return true; }
+      internal bool Is(char c, long o = 0) => s.CharBuffer[s.ReadPosition + o] == c;
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL/LIN_CLUSTER_CONDITIONAL.cs
+namespace ValreRex.Xml.Dialects.F4122 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void UnknownCloseElement(string t) => s.ThrowEndTagMismatch(t);
+} } }
+
+// 002_ASLL/src/Ref/ALIAS_NAME_ASSIGNMENTIDENTIFIABLE_REF.cs
+namespace ValreRex.Xml.Dialects.F3475 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal string ScanText() => s.ReadOptionalText();
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL/ECUC_FLOAT_PARAM_DEF_V0016.cs
+namespace ValreRex.Xml.Dialects.F4083 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void Error() => s.ExpectEqualSign();
+} } }
+
+// 002_ASLL/src/EvriTec/ASLL-V1.1.0.49_Src/ASLL-V1.1.0.49/ValreRex/ASLL/RPT_COMPONENT3.cs
+namespace ValreRex.Xml.Dialects.F2855 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanStartTag() => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/source/LdrForgeSupport/AltCfgLayout/Ecu_ProgrammingClass.cs
+namespace ValreRex.Xml.Dialects.F5539 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal string ScanXmlData() => s.ReadOptionalText();
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL-src/AUTOSAR_ASLL_Classes_TRANSMISSION_MODE_TIMING.cs
+namespace ValreRex.Xml.Dialects.F3891 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool CheckEndTag() => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/ThirdParty/ASLL/GENERAL_PURPOSE_CONNECTION.cs
+namespace ValreRex.Xml.Dialects.F3770 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ZBS_Peek_bRae() => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/ASLL/Serialization-Technologyshort-Name-Fragments.cs
+namespace ValreRex.Xml.Dialects.F1627 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ASLL/DATA-SEND-POINTS.cs
+namespace ValreRex.Xml.Dialects.F907 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/source/ASLL/ECUC_FLOAT_PARAM_DEF.ECUC_FLOAT_PARAM_DEFSHORT_NAME_FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F5488 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/BSW-PDF/RTE/SOFTWARE_CLUSTER_DESIGNREQUIRED_AR_ELEMENT_REFS.cs
+namespace ValreRex.Xml.Dialects.F2310 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/Here/BSW_INTERNAL_BEHAVIORRECEPTION_POLICYS.cs
+namespace ValreRex.Xml.Dialects.F3076 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/V3_CLASSES/CSHARP/ASLL_FLEXRAY_ABSOLUTELY_SCHEDULED_TIMING_CS.cs
+namespace ValreRex.Xml.Dialects.F3837 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/end2end/post-dll/ASLL/MappingHelpers/USER_DEFINED_GLOBAL_TIME_MASTER.cs
+namespace ValreRex.Xml.Dialects.F5246 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/Valid_ECUC_Blueprints/ASLL_P01-2_ExternalSecOcComponents_v1.0.0.arxml15/ASLL_P01_2_ExternalSecOcComponents_classes_generated_from_ASPathLib.cs
+namespace ValreRex.Xml.Dialects.F3868 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/SOLNOVAN/ASLL/DO_IP_ROUTING_ACTIVATIONDO_IP_TARGET_ADDRESS_REFS.cs
+namespace ValreRex.Xml.Dialects.F3560 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void OnXmlTagError() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/OOP/MODE_TRANSITIONSHORT_NAME_FRAGMENTS._.cs
+namespace ValreRex.Xml.Dialects.F3335 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanendElement(bool b) => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ASLL/gen/UCM_DESCRIPTION.cs
+namespace ValreRex.Xml.Dialects.F1858 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool SearchTagToTitle(uint o) => s.IsTagEnd(o);
+} } }
+
+// 002_ASLL/src/DCM/Src/iso22900/TCP_PROPS.cs
+namespace ValreRex.Xml.Dialects.F2641 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool RequireEndTag(uint o) => s.IsTagEnd(o);
+} } }
+
+// 002_ASLL/src/ASLL/DO_IP_INSTANTIATION.cs
+namespace ValreRex.Xml.Dialects.F1028 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ExpectStartTag(long o) => s.IsTagEnd((uint)o);
+} } }
+
+// 002_ASLL/src/ValreRex/ASLL/APPLICATION_ARRAY_ELEMENT.cs
+namespace ValreRex.Xml.Dialects.F4310 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool CheckOpenTagOnly(long o) => s.IsTagEnd((uint)o);
+      internal void SkipInvalidEndTag(string t) => s.ThrowEndTagMismatch(t);
+} } }
+
+// 002_ASLL/src/ASLL/ARATPBluePrint.cs
+namespace ValreRex.Xml.Dialects.F496 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool SkipRawWs(long o) => s.IsTagEnd((uint)o);
+} } }
+
+// 002_ASLL/src/ASLL/ECUC_FUNCTION_NAME_DEF.cs
+namespace ValreRex.Xml.Dialects.F1073 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+} } }
+
+// 002_ASLL/src/ASLL/Generated_Source_Files/COUPLING_PORT_SCHEDULER.cs
+namespace ValreRex.Xml.Dialects.F1213 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+} } }
+
+// 002_ASLL/src/Sources/ASLL/ASLL.cs
+namespace ValreRex.Xml.Dialects.F3670 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+} } }
+
+// 002_ASLL/src/AGE_CONSTRAINT.cs
+namespace ValreRex.Xml.Dialects.F136 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag(string t) => s.ThrowEndTagMismatch(t);
+} } }
+
+// 002_ASLL/src/Design/ASLL/COM_OFFER_SERVICE_GRANT_DESIGN.cs
+namespace ValreRex.Xml.Dialects.F2751 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag(string t) => s.ThrowEndTagMismatch(t);
+} } }
+
+// 002_ASLL/src/XmlCpp/IDS_MGR_NEEDS.cs
+namespace ValreRex.Xml.Dialects.F4779 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void Advance() => s.ExpectEqualSign();
+} } }
+
+// 002_ASLL/src/ASLL_CodeBase/CodeBase.cs
+namespace ValreRex.Xml.Dialects.F2047 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool CreateNodeAsXmlPointerFrom(bool b) => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/FM-FEATURE-TREE/FM_FEATURE_SELECTION_SET.cs
+namespace ValreRex.Xml.Dialects.F2898 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void Error() => s.ExpectEqualSign();
+} } }
+
+// 002_ASLL/src/ASLL/SW_AXIS_GROUPED.cs
+namespace ValreRex.Xml.Dialects.F1584 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal char* m_pBuffer => (char*)s.CharBuffer;
+} } }
+
+// 002_ASLL/src/Generated/Prelinked/FromXmlWithAII/DIAGNOSTIC-CLEAR-CONDITION-NEEDSAUDIENCES.cs
+namespace ValreRex.Xml.Dialects.F3005 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanTillEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/06_Src/ASLL/LIN_TP_CONFIGTP_NODES.cs
+namespace ValreRex.Xml.Dialects.F18 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void SkipDownClose() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/source/ARLib/GLOBAL_TIME_FR_MASTER.cs
+namespace ValreRex.Xml.Dialects.F5461 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void badClose(string t) => s.ThrowEndTagMismatch(t);
+} } }
+
+// 002_ASLL/src/ASLL/V49_0_0_0/ASLL/DIAGNOSTIC-DATA-IDENTIFIER.cs
+namespace ValreRex.Xml.Dialects.F1725 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanToEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ValreRex/ASLL/OBD_RATIO_SERVICE_NEEDSRATE_BASED_MONITORED_EVENT_REF.cs
+namespace ValreRex.Xml.Dialects.F4430 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal string ScanCharData() => s.ReadOptionalText();
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL/ASLL/ECUC_REFERENCE_VALUEDEFINITION_REF.Generated.cs
+namespace ValreRex.Xml.Dialects.F3968 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal string ScanText() => s.ReadOptionalText();
+} } }
+
+// 002_ASLL/src/ASLL/E_ENUM_FONT.cs
+namespace ValreRex.Xml.Dialects.F1120 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal int ScanPCDATA(string[] l) => s.ReadEnumIndex(l);
+} } }
+
+// 002_ASLL/src/ASLL/ECUC_CONFIGURATION_CLASS_ENUM.cs
+namespace ValreRex.Xml.Dialects.F1066 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal int ScanPCDATA(string[] l) => s.ReadEnumIndex(l);
+} } }
+
+// 002_ASLL/src/ASLL/Extra/CONSISTENCY-NEEDSREG_REQUIRES_STABILITYS.cs
+namespace ValreRex.Xml.Dialects.F1141 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool TestUnsafeTag(string t, int n) { s.EnsureChars(n); if (s.CharBuffer[s.ReadPosition] != (ushort)'<') return false; for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 1 + i] != t[i]) return false; return s.IsTagEnd((uint)t.Length + 1); }
+      internal bool TestUnsafeTago(string t, int n) { s.EnsureChars(n); if (s.CharBuffer[s.ReadPosition] != (ushort)'<' || s.CharBuffer[s.ReadPosition + 1] != (ushort)'/') return false; for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 2 + i] != t[i]) return false; return true; }
+} } }
+
+// 002_ASLL/src/Parametrierdatei_SchemaCS/SECURITY_EVENT_AGGREGATION_FILTERSHORT_NAME_FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F3403 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal uint ParsedSize => s.FilledLength;
+} } }
+
+// 002_ASLL/src/ASLL/Artifacts/IPV_6_NDP_PROPS.cs
+namespace ValreRex.Xml.Dialects.F714 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal global::ValreRex.Xml.Helper.XmlScanException Exception(global::ValreRex.Xml.Helper.Error e, string t) => new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL/BSW_QUEUED_DATA_RECEPTION_POLICYRECEIVED_DATA_REF.cs
+namespace ValreRex.Xml.Dialects.F4006 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal char* In => (char*)s.CharBuffer;
+} } }
+
+// 002_ASLL/src/Factory/WELTEVIK.10.00/Stuecklisten_Strukturen/DIAGNOSTIC_START_ROUTINERESPONSES.cs
+namespace ValreRex.Xml.Dialects.F2910 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool Compare(string t, int n) { s.EnsureChars(n); for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return s.IsTagEnd((uint)t.Length); }
+      internal void Assert(string t, int n) { s.EnsureChars(n); for (int i = 0; i < t.Length - 1; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) s.ThrowEndTagMismatch(t.Substring(2, t.Length - 3)); }
+} } }
+
+// 002_ASLL/src/_bin/Debug/Dynamic_SOdX_xB_EE_WELTEVIK-49.0.0.0/WELTEVIK.cs
+namespace ValreRex.Xml.Dialects.F4939 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal string[] arrTagStackSBC => s.TagStack;
+} } }
+
+// 002_ASLL/src/ValreRex/ASLL_C_/EOC_EXECUTABLE_ENTITY_REF_GROUPDIRECT_SUCCESSOR_REFS.cs
+namespace ValreRex.Xml.Dialects.F4504 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool XmlScanTagStart() => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/XML/ASAM/WELTEVIK/MC_GROUPSUB_GROUP_REFS/MC_GROUPSUB_GROUP_REFS.cs
+namespace ValreRex.Xml.Dialects.F4694 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal TagStackOom oom => new TagStackOom(s);
+} } }
+namespace ValreRex.Xml.Dialects.F4694 { internal readonly struct TagStackOom { readonly global::Native.XmlStreamScanner s; internal TagStackOom(global::Native.XmlStreamScanner s) { this.s = s; }
+      internal void Push(string t) => s.PushTag(t);
+      internal void Pop() => s.PopTag();
+} }
