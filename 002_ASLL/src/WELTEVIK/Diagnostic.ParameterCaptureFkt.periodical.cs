@@ -57,7 +57,7 @@ namespace ValreRex.ASLL
         {
             var item = new DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
-            if (s[0] == '>') s.Current++; else bScanEndTag = s.ScanAssert_EndTag_HasAttributes();
+            if (s.CharBuffer[s.ReadPosition] == '>') s.Current++; else bScanEndTag = s.ScanAssert_EndTag_HasAttributes();
             
             if (bScanEndTag)
             {
@@ -67,7 +67,7 @@ namespace ValreRex.ASLL
                 {
                     s.ScanLeftAngleBracket_MaybeSpaces();
                     s.AssertLength(21);
-                    if (s[0] != '<' || s[1] != 'S' || ((*(long*)(s.Buffer + s.Current + 1) ^ 23081287397408851L) | (*(long*)(s.Buffer + s.Current + 5) ^ 18296208496590932L) | (*(long*)(s.Buffer + s.Current + 9) ^ 19703441647796301L) | (*(long*)(s.Buffer + s.Current + 13) ^ 21673878153658450L) | (*(uint*)(s.Buffer + s.Current + 17) ^ 5111877) | (*(ushort*)(s.Buffer + s.Current + 19) ^ 84)) != 0 || !s.AssertOpenTagOnly(20))
+                    if (s.CharBuffer[s.ReadPosition] != '<' || s.CharBuffer[s.ReadPosition + 1] != 'S' || ((*(long*)(s.Buffer + s.Current + 1) ^ 23081287397408851L) | (*(long*)(s.Buffer + s.Current + 5) ^ 18296208496590932L) | (*(long*)(s.Buffer + s.Current + 9) ^ 19703441647796301L) | (*(long*)(s.Buffer + s.Current + 13) ^ 21673878153658450L) | (*(uint*)(s.Buffer + s.Current + 17) ^ 5111877) | (*(ushort*)(s.Buffer + s.Current + 19) ^ 84)) != 0 || !s.AssertOpenTagOnly(20))
                         break;
                     s.Current += 20;
                     if (item.m_SHORT_NAME_FRAGMENT == null)
@@ -83,7 +83,7 @@ namespace ValreRex.ASLL
                             s.Error_ExpectingEndTag("SHORT-NAME-FRAGMENT");
                         }
                         s.Current += 21;
-                        if (s[0] == '>') s.Current++; else s.Error_ExpectingRightAngleBracket();
+                        if (s.CharBuffer[s.ReadPosition] == '>') s.Current++; else s.Error_ExpectingRightAngleBracket();
                     }
                 }
                 if (item.m_SHORT_NAME_FRAGMENT != null)

@@ -6714,8 +6714,6 @@ namespace ValreRex.Xml.Dialects.F3647 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/SharedSourcesGit/MainGroup/ASLL/ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3649 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal int U16(string[] l) => s.ReadAttributeEnumIndex(l);
-      internal int U32(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
 // 002_ASLL/src/SinusoidModules/ASLL/DIAGNOSTIC_ACCESS_PERMISSION.cs
@@ -6901,8 +6899,8 @@ namespace ValreRex.Xml.Dialects.F3730 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/TALVOZA/ValreRex/ASLL/IDSM_TRAFFIC_LIMITATION_REF_CONDITIONALIDSM_TRAFFIC_LIMITATION_REF.cs
 namespace ValreRex.Xml.Dialects.F3731 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal bool PeekLong(long o) => s.IsTagEnd((uint)o);
-      internal bool PeekUInt(long o) => s.IsTagEnd((uint)o);
+      internal long PeekLong(long o) => *(long*)(s.CharBuffer + s.ReadPosition + o);
+      internal uint PeekUInt(long o) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
       internal int ScanEnumTypeXMLList(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void ScanWhiteSpaceAndParams() => s.ExpectEqualSign();
 } } }
@@ -8068,7 +8066,7 @@ namespace ValreRex.Xml.Dialects.F4311 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/ValreRex/ASLL/ASLL-03.cs
 namespace ValreRex.Xml.Dialects.F4314 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal bool IsEqualtag(long o) => s.IsTagEnd((uint)o);
+      internal bool IsEqualtag(uint v) => *(uint*)(s.CharBuffer + s.ReadPosition) == v;
 } } }
 
 // 002_ASLL/src/ValreRex/ASLL/ASLL/Elements/xsDocument/ApplicationLayerCore/MultipleAlInstanceManagement/UDP_NmNodePeer.cs
@@ -9559,12 +9557,12 @@ namespace ValreRex.Xml.Dialects.F5167 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/d/E/GENIVI/6-SDK/Autosar_autosarll/src/DIAGNOSTIC_OPERATION_CYCLE_INTERFACEBLUEPRINT_POLICYS.cs
 namespace ValreRex.Xml.Dialects.F5168 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void ScanCloseTag(string sTag) => s.PushTag(sTag);
+      internal void ScanCloseTag(string sTag) => s.ReadEndTag(sTag);
 } } }
 
 // 002_ASLL/src/d/E/GENIVI/6-SDK/Autosar_autosarll/src/DIAGNOSTIC_OPERATION_CYCLE_INTERFACESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5169 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void ScanCloseTag(string sTag) => s.PushTag(sTag);
+      internal void ScanCloseTag(string sTag) => s.ReadEndTag(sTag);
 } } }
 
 // 002_ASLL/src/d/h/2025/49/ValreRex/ASLL/DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGDIAGNOSTIC_EVENT_REF.cs

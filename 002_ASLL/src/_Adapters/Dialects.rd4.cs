@@ -113,7 +113,7 @@ namespace ValreRex.Xml.Dialects.F2776 { internal static unsafe class D_rd4 { ext
 // 002_ASLL/src/ASLL/ASLL9/USER_DEFINED_GLOBAL_TIME_SLAVE/USER_DEFINED_GLOBAL_TIME_SLAVE.cs
 namespace ValreRex.Xml.Dialects.F636 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
       internal bool c(long o, long ch) => s.CharBuffer[s.ReadPosition + o] == ch;
-      internal void Q(string t) => s.ThrowEndTagMismatch(t);
+      internal bool Q() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ASLL/DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASS.cs
@@ -460,3 +460,236 @@ namespace ValreRex.Xml.Dialects.F4694 { internal readonly struct TagStackOom { r
       internal void Push(string t) => s.PushTag(t);
       internal void Pop() => s.PopTag();
 } }
+
+// 002_ASLL/src/ASLL/ASLL.6.cs
+namespace ValreRex.Xml.Dialects.F542 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void TagStackPush() => s.TagDepth++;
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL.Assets/Meta/AutoSAR_4_2_2/Asll_4.cs
+namespace ValreRex.Xml.Dialects.F3904 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void SyntaxError() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/proj343/COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPING.CRYPTO_SERVICE_KEY_REF.cs
+namespace ValreRex.Xml.Dialects.F5406 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void scan_white_spaces() => s.SkipWhitespaceAndComments();
+} } }
+
+// 002_ASLL/src/CLIENT_SERVER_ARRAY_TYPE_MAPPING.cs
+namespace ValreRex.Xml.Dialects.F2428 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void FailUnexpectedAttribute() => s.ExpectEqualSign();
+      internal void EndScanTagError() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ARXML/Code/CryptoKeySlotInterfaceReader/src/ASLL/CRYPTO_KEY_SLOT_INTERFACENAMESPACES.cs
+namespace ValreRex.Xml.Dialects.F251 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void EnsureSafeAccess(long n) => s.EnsureChars((int)n);
+} } }
+
+// 002_ASLL/src/Vendors/ValreRex-Group/_can/ECUC_MULTILINE_STRING_PARAM_DEFVALUE_CONFIG_CLASSES.cs
+namespace ValreRex.Xml.Dialects.F4605 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void DebugAssertValidIndexAndLength(long n) => s.EnsureChars((int)n);
+      internal bool ScanTagCloseAndOpenSafe(long o) => s.IsTagEnd((uint)o);
+} } }
+
+// 002_ASLL/src/ASLL/Schema/StuctureAssembly/BUS_MIRROR_CAN_ID_RANGE_MAPPING.cs
+namespace ValreRex.Xml.Dialects.F1621 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanErrorEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ValreRex/ASLL/BSW_DATA_SEND_POLICY.cs
+namespace ValreRex.Xml.Dialects.F4332 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ASLL/ECUC_DESTINATION_URI_POLICYCONTAINERS.cs
+namespace ValreRex.Xml.Dialects.F1071 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool IsTagStart2(string t) { if (s.CharBuffer[s.ReadPosition] != (ushort)'<') return false; for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 1 + i] != t[i]) return false; return s.IsTagEnd((uint)t.Length + 1); }
+      internal bool IsTagEnd2(string t) { if (s.CharBuffer[s.ReadPosition] != (ushort)'<' || s.CharBuffer[s.ReadPosition + 1] != (ushort)'/') return false; for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 2 + i] != t[i]) return false; return true; }
+      internal string getDocumentText() => s.FileName;
+} } }
+
+// 002_ASLL/src/CodeGen/ETH_TCP_IP_ICMP_PROPS.cs
+namespace ValreRex.Xml.Dialects.F2568 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanEndTag() { if (s.CharBuffer[s.ReadPosition] != (ushort)'>') return false; s.ReadPosition++; return true; }
+      internal bool IF(params char[] a) { for (int i = 0; i < a.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != a[i]) return false; return true; }
+} } }
+
+// 002_ASLL/src/DCM/DCM_Implementation/MELLETOR-EcuM-Support/ASLL/ASLL/SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULEMAPPED_SECURITY_EVENTS.cs
+namespace ValreRex.Xml.Dialects.F2640 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag(string t) => s.ThrowEndTagMismatch(t);
+} } }
+
+// 002_ASLL/src/_AUTOSAR_BSW_FOUNDATION_DATA_MODEL_FOUNDATION_/Visual_Studio/AUTOSAR/AUTOSAR/REF/R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_R_PORT_PROTOTYPE_REF.cs
+namespace ValreRex.Xml.Dialects.F4857 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal char msGCGetChar() => (char)s.CharBuffer[s.ReadPosition];
+      internal char msGCGetCharInString() => (char)s.CharBuffer[s.ReadPosition];
+      internal char msGCGetCharInNextString() => (char)s.CharBuffer[s.ReadPosition + 1];
+      internal void msGCNextPosCheckThis() => s.ReadPosition++;
+} } }
+
+// 002_ASLL/src/XML/NV_BLOCK_SW_COMPONENT_TYPEINTERNAL_BEHAVIORSXML.cs
+namespace ValreRex.Xml.Dialects.F4713 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void ExceptionInvalidEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/Gen_Format/ASLL/SW_SYSTEMCONSTSHORT_NAME_FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F2961 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool CheckCharacters(long n, bool b) => s.IsTagEnd((uint)n);
+      internal void XmlCheckMemory(long n) => s.EnsureChars((int)n);
+} } }
+
+// 002_ASLL/src/valrerex-toolbox-addins/AUTOSAR/ASLL/ASLL/ARPackage.cs
+namespace ValreRex.Xml.Dialects.F5653 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal string XmlizeReadAtributesValue() => s.ReadAttributeString();
+} } }
+
+// 002_ASLL/src/ASLL_.2.cs
+namespace ValreRex.Xml.Dialects.F2013 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal uint nLinePos => s.LineNumber;
+} } }
+
+// 002_ASLL/src/nAFDX_WELTEVIK/WELTEVIK.cs
+namespace ValreRex.Xml.Dialects.F5349 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndDefault() => s.SkipWhitespaceAndComments();
+} } }
+
+// 002_ASLL/src/ASLL/SDG_PRIMITIVE_ATTRIBUTE_WITH_VARIATION.cs
+namespace ValreRex.Xml.Dialects.F1492 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void DemandScanError(string t) => s.ThrowEndTagMismatch(t);
+      internal void ScanAttribute() => s.ExpectEqualSign();
+} } }
+
+// 002_ASLL/src/AsllLib/Software_Component/ErrorEventShortNameFragments.cs
+namespace ValreRex.Xml.Dialects.F2246 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTagChar() => s.ReadEndTagClose();
+      internal bool ExpectElementEnd() => s.SkipAttributesUntilTagEnd();
+      internal string Scan_End_SWC_MODE_MANAGER_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF() => s.ReadString();
+} } }
+
+// 002_ASLL/src/TALVOZA/ValreRex/ASLL/IDSM_TRAFFIC_LIMITATION_REF_CONDITIONALIDSM_TRAFFIC_LIMITATION_REF.cs
+namespace ValreRex.Xml.Dialects.F3731 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal ushort PeekUShort(long o) => s.CharBuffer[s.ReadPosition + o];
+} } }
+
+// 002_ASLL/src/ASLL/Model/diagnostic/DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-CLASS.cs
+namespace ValreRex.Xml.Dialects.F1333 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void RequestCapacity(long n) => s.EnsureChars((int)n);
+} } }
+
+// 002_ASLL/src/V8_Source/Packages/ASLL/ASLL/ECU_RESOURCE_ESTIMATIONSW_COMP_TO_ECU_MAPPING_REFS.Autogen.cs
+namespace ValreRex.Xml.Dialects.F3845 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal char CharAt(long i) => (char)s.CharBuffer[i];
+      internal ulong UInt64At(long i) => *(ulong*)(s.CharBuffer + i);
+      internal uint UInt32At(long i) => *(uint*)(s.CharBuffer + i);
+} } }
+
+// 002_ASLL/src/DATAMODEL/20_Pkg/RUNNABLE_ENTITY_GROUPRUNNABLE_ENTITY_IREFS.cs
+namespace ValreRex.Xml.Dialects.F2615 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal char* m_X => (char*)s.CharBuffer;
+} } }
+
+// 002_ASLL/src/d/ASLL/TD_EVENT_MODE_DECLARATIONEXIT_MODE_DECLARATION_REF.cs
+namespace ValreRex.Xml.Dialects.F5164 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal string scanStringT3() => s.ReadOptionalText();
+} } }
+
+// 002_ASLL/src/XAR4.9.0/ASLL_49.0.0.cs
+namespace ValreRex.Xml.Dialects.F4673 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool NextChar(char c) => s.SkipAttributesUntilTagEnd();
+      internal bool NextChar(char c, long o) => s.IsTagEnd((uint)o);
+      internal void ReadUntilPast(char c) => s.ReadEndTagClose();
+      internal string Left(char c) => s.ReadOptionalText();
+      internal string ReadToIncluding(char c) => s.ReadString();
+} } }
+
+// 002_ASLL/src/ASLL/SW_BASE_TYPE_NESTED_SEQ.cs
+namespace ValreRex.Xml.Dialects.F1585 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool CompareString(char* p, string t, int n) { for (int i = 0; i < n; i++) if (p[i] != t[i]) return false; return true; }
+} } }
+
+// 002_ASLL/src/ASLL_V4_4_0/HARDWARE_TEST_NEEDS.cs
+namespace ValreRex.Xml.Dialects.F2124 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void InNotScan() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/Classes/COM_SEC_OC_TO_CRYPTO_KEY_SLOT_MAPPINGSERVICE_ELEMENT_SECURE_COM_CONFIG_REF.cs
+namespace ValreRex.Xml.Dialects.F2528 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal int ScanErrorPos => (int)s.LineNumber;
+} } }
+
+// 002_ASLL/src/ASLL/supervision/sv-supervisionReferences/CHECKPOINT-TRANSITIONTARGET-REF.cs: the buffer is read as an array of one-char structs (->m_Char)
+namespace ValreRex.Xml.Dialects.F1954 { internal struct XChar { internal char m_Char; } }
+
+// 002_ASLL/src/SharedSourcesGit/MainGroup/ASLL/ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIGSHORT_NAME_FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F3649 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal ulong U64(uint i) => *(ulong*)(s.CharBuffer + i);
+      internal uint U32(uint i) => *(uint*)(s.CharBuffer + i);
+      internal ushort U16(uint i) => s.CharBuffer[i];
+} } }
+
+// 002_ASLL/src/XmlHelper29/ASLL/AlignEnum.cs
+namespace ValreRex.Xml.Dialects.F4794 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_ibXML { get => s.ReadPosition; set => s.ReadPosition = value; }
+} } }
+
+// 002_ASLL/src/ValreRex/ASLL/ASLL-03.cs
+namespace ValreRex.Xml.Dialects.F4314 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void Error() => s.ExpectEqualSign();
+} } }
+
+// 002_ASLL/src/ASLL/AR4_S_PositiveUnlimitedInteger.cs
+namespace ValreRex.Xml.Dialects.F495 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool SameEnc(long c, long o) => s.CharBuffer[s.ReadPosition + o] == c;
+      internal bool SameEnc(string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return true; }
+      internal uint GetPoi() => s.LineNumber;
+} } }
+
+// 002_ASLL/src/ASLL/ARXML/4.3.1/BSW_MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F518 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal uint i(long o) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
+      internal ushort sh(long o) => s.CharBuffer[s.ReadPosition + o];
+      internal void AdvancePos() => s.ReadPosition++;
+} } }
+
+// 002_ASLL/src/ASLL-V49.2.1-0.0.1/DELEGATION_SW_CONNECTORMAPPING_REF.cs
+namespace ValreRex.Xml.Dialects.F315 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void ClrSet() => s.LastAttributeName = null;
+} } }
+
+// 002_ASLL/src/ASLL/INTERNAL-CONSTRS_59_00_SCALE-CONSTRS.cs
+namespace ValreRex.Xml.Dialects.F1244 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal ushort UShortAt(long i) => s.CharBuffer[i];
+      internal uint UIntAt(long i) => *(uint*)(s.CharBuffer + i);
+      internal ulong ULongAt(long i) => *(ulong*)(s.CharBuffer + i);
+} } }
+
+// 002_ASLL/src/003_Code/002_Applications/Plugins/ASLL/DoIpRoutingActivationConfirmationNeeds.cs
+namespace ValreRex.Xml.Dialects.F6 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEnd() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ASLL/MODE_REQUEST_TYPE_MAPMODE_GROUP_REF.cs
+namespace ValreRex.Xml.Dialects.F1315 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal Int64At Int64_Value => new Int64At(s.CharBuffer);
+      internal Int32At Int32_Value => new Int32At(s.CharBuffer);
+} } }
+// ...: Int64_Value[i] / Int32_Value[i] read 4 / 2 chars at char index i
+namespace ValreRex.Xml.Dialects.F1315 {
+internal readonly unsafe struct Int64At { readonly ushort* p; internal Int64At(ushort* p) { this.p = p; } internal long this[long i] => *(long*)(p + i); }
+internal readonly unsafe struct Int32At { readonly ushort* p; internal Int32At(ushort* p) { this.p = p; } internal int this[long i] => *(int*)(p + i); }
+}
+
+// 002_ASLL/src/FM-FEATUREDECOMPOSITIONS.cs
+namespace ValreRex.Xml.Dialects.F2900 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal char* XmlScannerBuffer => (char*)s.CharBuffer;
+      internal ushort GET(uint i) => s.CharBuffer[i];
+      internal void SetPuffer(long n) => s.EnsureChars((int)n);
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ApplicationDataTypes/ApplicationDataTypes/ASLL.cs
+namespace ValreRex.Xml.Dialects.F2232 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void ThrowScanException(global::ValreRex.Xml.Helper.Error e, string t) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
+} } }

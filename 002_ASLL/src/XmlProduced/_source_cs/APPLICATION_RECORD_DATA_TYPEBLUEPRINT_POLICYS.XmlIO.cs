@@ -71,7 +71,7 @@ namespace ValreRex.ASLL
             }
         }
     
-        internal static APPLICATION_RECORD_DATA_TYPEBLUEPRINT_POLICYS FromXmlPart(XmlScanner s, out bool bScanEndTag)
+        internal static unsafe APPLICATION_RECORD_DATA_TYPEBLUEPRINT_POLICYS FromXmlPart(XmlScanner s, out bool bScanEndTag)
         {
             APPLICATION_RECORD_DATA_TYPEBLUEPRINT_POLICYS xmlNewElement = new APPLICATION_RECORD_DATA_TYPEBLUEPRINT_POLICYS();
             bScanEndTag = true;

@@ -63,7 +63,7 @@ namespace ValreRex.ASLL
 			DIAGNOSTIC_IUMPR_GROUPIUMPR_GROUP_IDENTIFIERS obj = new DIAGNOSTIC_IUMPR_GROUPIUMPR_GROUP_IDENTIFIERS();
 			bScanEndTag = true;
 			
-			if( sXml[0] == '>')
+			if( sXml.CharBuffer[sXml.ReadPosition] == '>')
 			{
 				sXml.m_p += 1;
 			}
@@ -129,7 +129,7 @@ namespace ValreRex.ASLL
 							sXml.ScanEndTag("DIAGNOSTIC-IUMPR-GROUP-IDENTIFIER");
 						}
 						sXml.m_p += 35;
-						if( sXml[0] == '>')
+						if( sXml.CharBuffer[sXml.ReadPosition] == '>')
 						{
 							sXml.m_p += 1;
 						}

@@ -116,7 +116,7 @@ namespace ValreRex.ASLL
       #region STARTOF: Start Tag Processing
       bScanEndTag = true;
 
-      if( s[0] == (char) 0x003E ) // '>'
+      if( s.CharBuffer[s.ReadPosition] == (char) 0x003E ) // '>'
       {
         s.Position_Unicode++;
       }
@@ -138,9 +138,9 @@ namespace ValreRex.ASLL
             s.SkipBlank();
             s.EnsureCharactersAvailable( 21 );
             // ==> s.IsX( "<SHORT-NAME-FRAGMENT", 20, 0 )
-            if( ( s[0] == (char) 0x003C ) // '<'
+            if( ( s.CharBuffer[s.ReadPosition] == (char) 0x003C ) // '<'
                 &&
-                ( s[1] == (char) 0x0053 ) // 'S'
+                ( s.CharBuffer[s.ReadPosition + 1] == (char) 0x0053 ) // 'S'
                 &&
                 ( ( ( *(long*) ( (byte*) s.DataPtr_Unicode + ( s.Position_Unicode + 1 ) * 2 ) - 0x0052004F00480053L ) | // SHOR
                     ( *(long*) ( (byte*) s.DataPtr_Unicode + ( s.Position_Unicode + 5 ) * 2 ) - 0x0041004E002D0054L ) | // T-NA
@@ -181,7 +181,7 @@ namespace ValreRex.ASLL
 
                 s.Position_Unicode += 21; // '</SHORT-NAME-FRAGMENT'
 
-                if( s[0] == (char) 0x003E ) // '>'
+                if( s.CharBuffer[s.ReadPosition] == (char) 0x003E ) // '>'
                 {
                   s.Position_Unicode++;
                 }

@@ -64,7 +64,7 @@ using XmlStreamReader = global::Native.XmlStreamScanner;
         {
             CRYPTO_KEY_MANAGEMENT_NEEDSSHORT_NAME_FRAGMENTS newCls = new CRYPTO_KEY_MANAGEMENT_NEEDSSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
-            if (sXml[0] == '>') { sXml.__nfbf985a0b409cfd823ca7453++; }
+            if (sXml.CharBuffer[sXml.ReadPosition] == '>') { sXml.__nfbf985a0b409cfd823ca7453++; }
             else { bScanEndTag = sXml.__nb20b79d72fb45f4d02c9b038(); }
 
             if (bScanEndTag)
@@ -76,7 +76,7 @@ using XmlStreamReader = global::Native.XmlStreamScanner;
                     {
                         sXml.__n5e747b5623309ecb8547ce49();
                         sXml.__n25847212264bcb4a2fbc2383(21);
-                        if (!(sXml[0]==(ushort)'<'&&sXml[1]==(ushort)'S'&&((*(long*)(sXml.__nc02178d24f5ed778c06f45b1 + ((sXml.__nfbf985a0b409cfd823ca7453 + 1)*2)))-23081287397408851|(*(long*)(sXml.__nc02178d24f5ed778c06f45b1+((sXml.__nfbf985a0b409cfd823ca7453 + 5)*2)))-18296208496590932|(*(long*)(sXml.__nc02178d24f5ed778c06f45b1+((sXml.__nfbf985a0b409cfd823ca7453 + 9)*2)))-19703441647796301|(*(long*)(sXml.__nc02178d24f5ed778c06f45b1+((sXml.__nfbf985a0b409cfd823ca7453 + 13)*2)))-21673878153658450|(((*(uint*)(sXml.__nc02178d24f5ed778c06f45b1+((sXml.__nfbf985a0b409cfd823ca7453 + 17)*2)))-5111877))|(((*(ushort*)(sXml.__nc02178d24f5ed778c06f45b1+((sXml.__nfbf985a0b409cfd823ca7453 + 19)*2))))-84))==0&&sXml.__nc8d19c0233e2ff22d8e08c18(20)))
+                        if (!(sXml.CharBuffer[sXml.ReadPosition]==(ushort)'<'&&sXml.CharBuffer[sXml.ReadPosition + 1]==(ushort)'S'&&((*(long*)(sXml.__nc02178d24f5ed778c06f45b1 + ((sXml.__nfbf985a0b409cfd823ca7453 + 1)*2)))-23081287397408851|(*(long*)(sXml.__nc02178d24f5ed778c06f45b1+((sXml.__nfbf985a0b409cfd823ca7453 + 5)*2)))-18296208496590932|(*(long*)(sXml.__nc02178d24f5ed778c06f45b1+((sXml.__nfbf985a0b409cfd823ca7453 + 9)*2)))-19703441647796301|(*(long*)(sXml.__nc02178d24f5ed778c06f45b1+((sXml.__nfbf985a0b409cfd823ca7453 + 13)*2)))-21673878153658450|(((*(uint*)(sXml.__nc02178d24f5ed778c06f45b1+((sXml.__nfbf985a0b409cfd823ca7453 + 17)*2)))-5111877))|(((*(ushort*)(sXml.__nc02178d24f5ed778c06f45b1+((sXml.__nfbf985a0b409cfd823ca7453 + 19)*2))))-84))==0&&sXml.__nc8d19c0233e2ff22d8e08c18(20)))
                         {
                             break;
                         }
@@ -92,7 +92,7 @@ using XmlStreamReader = global::Native.XmlStreamScanner;
                             sXml.__n25847212264bcb4a2fbc2383(22);if ((((*(uint*)(sXml.__nc02178d24f5ed778c06f45b1 + ((sXml.__nfbf985a0b409cfd823ca7453)*2)))-3080252)|(*(long*)(sXml.__nc02178d24f5ed778c06f45b1+((sXml.__nfbf985a0b409cfd823ca7453 + 2)*2)))-23081287397408851|(*(long*)(sXml.__nc02178d24f5ed778c06f45b1+((sXml.__nfbf985a0b409cfd823ca7453 + 6)*2)))-18296208496590932|(*(long*)(sXml.__nc02178d24f5ed778c06f45b1+((sXml.__nfbf985a0b409cfd823ca7453 + 10)*2)))-19703441647796301|(*(long*)(sXml.__nc02178d24f5ed778c06f45b1+((sXml.__nfbf985a0b409cfd823ca7453 + 14)*2)))-21673878153658450|(((*(uint*)(sXml.__nc02178d24f5ed778c06f45b1+((sXml.__nfbf985a0b409cfd823ca7453 + 18)*2)))-5111877))|(((*(ushort*)(sXml.__nc02178d24f5ed778c06f45b1+((sXml.__nfbf985a0b409cfd823ca7453 + 20)*2))))-84))!=0) { sXml.__ne0e72642323c3b9944a1ee93("SHORT-NAME-FRAGMENT"); };
 
                             sXml.__nfbf985a0b409cfd823ca7453 += 21;
-                            if (sXml[0] == '>') { sXml.__nfbf985a0b409cfd823ca7453++; }
+                            if (sXml.CharBuffer[sXml.ReadPosition] == '>') { sXml.__nfbf985a0b409cfd823ca7453++; }
                             else { sXml.__nf4a8642634f5dd9ed1159f35(); }
                         }
                     }

@@ -119,7 +119,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        private static bool IsAt(XmlScanner s, string sText)
+        private static unsafe bool IsAt(XmlScanner s, string sText)
         {
             for (int i = 0; i < sText.Length; ++i)
             {
@@ -128,7 +128,7 @@ namespace ValreRex.ASLL
             return true;
         }
 
-        internal static TRANSMISSION_MODE_DECLARATION Scan(XmlScanner s, out bool bScanEndTag)
+        internal static unsafe TRANSMISSION_MODE_DECLARATION Scan(XmlScanner s, out bool bScanEndTag)
         {
             TRANSMISSION_MODE_DECLARATION v = new TRANSMISSION_MODE_DECLARATION();
             bool bHaveS = false, bHaveT = false;

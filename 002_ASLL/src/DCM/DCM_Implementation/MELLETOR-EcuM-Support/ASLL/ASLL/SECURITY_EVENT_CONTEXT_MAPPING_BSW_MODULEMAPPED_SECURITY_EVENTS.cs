@@ -72,7 +72,7 @@ namespace ValreRex.ASLL
         }
 
 
-        internal static SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULEMAPPED_SECURITY_EVENTS FromXml(XmlScanner s, out bool bScanEndTag)
+        internal static unsafe SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULEMAPPED_SECURITY_EVENTS FromXml(XmlScanner s, out bool bScanEndTag)
         {
             SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULEMAPPED_SECURITY_EVENTS r = new SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULEMAPPED_SECURITY_EVENTS();
             bScanEndTag = true;
