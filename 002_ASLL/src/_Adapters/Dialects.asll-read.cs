@@ -274,7 +274,6 @@ namespace ValreRex.Xml.Dialects.F165 { internal static unsafe class D_asll_read 
 
 // 002_ASLL/src/AR19-11/ASLL/INTERPOLATION_ROUTINE_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F166 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void CheckBytes(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/AR20_SW_Definitions/ASLL/ASLL.Rd2.cs
@@ -1735,7 +1734,7 @@ namespace ValreRex.Xml.Dialects.F951 { internal static unsafe class D_asll_read 
 namespace ValreRex.Xml.Dialects.F952 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureMinInputRemains(long n) => s.EnsureChars((int)n);
       internal bool IsTagComplete(long o) => s.IsTagEnd((uint)o);
-      internal bool Peek32(long o) => s.IsTagEnd((uint)o);
+      internal uint Peek32(long o) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
 } } }
 
 // 002_ASLL/src/ASLL/DIAGNOSTIC-STORE-EVENT-SUPPORT-ENUM.cs
@@ -5327,7 +5326,7 @@ namespace ValreRex.Xml.Dialects.F2907 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/Factory/Castings/COMPU.cs
 namespace ValreRex.Xml.Dialects.F2909 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal bool MATCH(long o) => s.IsTagEnd((uint)o);
+      internal bool MATCH(long c) => s.CharBuffer[s.ReadPosition] == c;
 } } }
 
 // 002_ASLL/src/FendeVo/PERSISTENCY_FILE_ELEMENTSHORT_NAME_FRAGMENTS.cs
@@ -5625,11 +5624,9 @@ namespace ValreRex.Xml.Dialects.F3104 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/I_1939_TP_GenericProtocol/CI/J_1939_TP_PGDIRECT_PDU_REF.cs
 namespace ValreRex.Xml.Dialects.F3106 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal bool PeekUInt16(long o) => s.IsTagEnd((uint)o);
-      internal bool PeekUInt32(long o) => s.IsTagEnd((uint)o);
-      internal bool PeekUInt64(long o) => s.IsTagEnd((uint)o);
+      internal uint PeekUInt32(long o = 0) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
+      internal ulong PeekUInt64(long o = 0) => *(ulong*)(s.CharBuffer + s.ReadPosition + o);
       internal void ScanAttribute() => s.ExpectEqualSign();
-      internal void Skip(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/I_1939_TP_GenericProtocol/CI/J_1939_TP_PGSDU_REFS.cs
@@ -6710,8 +6707,6 @@ namespace ValreRex.Xml.Dialects.F3647 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/SharedSourcesGit/MainGroup/ASLL/ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3649 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal int U16(string[] l) => s.ReadAttributeEnumIndex(l);
-      internal int U32(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
 // 002_ASLL/src/SinusoidModules/ASLL/DIAGNOSTIC_ACCESS_PERMISSION.cs
@@ -6848,9 +6843,9 @@ namespace ValreRex.Xml.Dialects.F3706 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/Sw/ASLL/Source/ASLL/ASLL_ModuleInternalDefinitions.cs
 namespace ValreRex.Xml.Dialects.F3712 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void AdvancePtrIgnoreCRLF(long n) => s.EnsureChars((int)n);
+      internal void AdvancePtrIgnoreCRLF(long n) => s.ReadPosition += (uint)n;
       internal void DecreaseIndention() => s.PopTag();
-      internal bool ElementTableIgnoreCRLF(long o) => s.IsTagEnd((uint)o);
+      internal string ElementTableIgnoreCRLF(long o) { if (s.CharBuffer[s.ReadPosition] != (ushort)'<') return null; uint i = s.ReadPosition + (uint)o; if (s.CharBuffer[i] == (ushort)'/') i++; int n = 0; while (!s.IsTagEnd(i - s.ReadPosition + (uint)n) && s.CharBuffer[i + n] != 0) n++; return new string((char*)s.CharBuffer, (int)i, n); }
       internal void GotoLessThanIgnoreCRLFBlanks() => s.ReadEndTagClose();
 } } }
 
@@ -6862,7 +6857,6 @@ namespace ValreRex.Xml.Dialects.F3720 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/System/INTERFACE_MAPPINGS.Generated.cs
 namespace ValreRex.Xml.Dialects.F3721 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void EnsureMinLen5(long n) => s.EnsureChars((int)n);
       internal void SetScopeStamp(string sTag) => s.PushTag(sTag);
 } } }
 
@@ -6898,8 +6892,8 @@ namespace ValreRex.Xml.Dialects.F3730 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/TALVOZA/ValreRex/ASLL/IDSM_TRAFFIC_LIMITATION_REF_CONDITIONALIDSM_TRAFFIC_LIMITATION_REF.cs
 namespace ValreRex.Xml.Dialects.F3731 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal bool PeekLong(long o) => s.IsTagEnd((uint)o);
-      internal bool PeekUInt(long o) => s.IsTagEnd((uint)o);
+      internal long PeekLong(long o) => *(long*)(s.CharBuffer + s.ReadPosition + o);
+      internal uint PeekUInt(long o) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
       internal int ScanEnumTypeXMLList(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void ScanWhiteSpaceAndParams() => s.ExpectEqualSign();
 } } }
@@ -8065,7 +8059,7 @@ namespace ValreRex.Xml.Dialects.F4311 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/ValreRex/ASLL/ASLL-03.cs
 namespace ValreRex.Xml.Dialects.F4314 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal bool IsEqualtag(long o) => s.IsTagEnd((uint)o);
+      internal bool IsEqualtag(uint v) => *(uint*)(s.CharBuffer + s.ReadPosition) == v;
 } } }
 
 // 002_ASLL/src/ValreRex/ASLL/ASLL/Elements/xsDocument/ApplicationLayerCore/MultipleAlInstanceManagement/UDP_NmNodePeer.cs
@@ -8721,8 +8715,7 @@ namespace ValreRex.Xml.Dialects.F4667 { internal static unsafe class D_asll_read
 // 002_ASLL/src/Wrappers/ASLL/ArxmlRootTPCONNECTIONS.cs
 namespace ValreRex.Xml.Dialects.F4669 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureMandatoryData(long n) => s.EnsureChars((int)n);
-      internal void GoBehindNextTagEnd(long n) => s.EnsureChars((int)n);
-      internal bool PeekNext(long o) => s.IsTagEnd((uint)o);
+      internal bool GoBehindNextTagEnd(long k) { if (k == 0) return s.SkipAttributesUntilTagEnd(); s.ReadEndTagClose(); return true; }
       internal bool SeekTagClose(long o) => s.IsTagEnd((uint)o);
 } } }
 
@@ -9525,8 +9518,8 @@ namespace ValreRex.Xml.Dialects.F5153 { internal static unsafe class D_asll_read
       internal bool __HasBufferCapacity(long o) => s.IsTagEnd((uint)o);
       internal void __PopContext() => s.PopTag();
       internal void __PushContext(string sTag) => s.PushTag(sTag);
-      internal bool __ReadUInt16Unsafe(long o) => s.IsTagEnd((uint)o);
-      internal bool __ReadUInt32Unsafe(long o) => s.IsTagEnd((uint)o);
+      internal ushort __ReadUInt16Unsafe(long o) => *(ushort*)((byte*)(s.CharBuffer + s.ReadPosition) + o);
+      internal uint __ReadUInt32Unsafe(long o) => *(uint*)((byte*)(s.CharBuffer + s.ReadPosition) + o);
 } } }
 
 // 002_ASLL/src/d.h/Generated/ASLL/ASLL_1.cs
@@ -9557,12 +9550,12 @@ namespace ValreRex.Xml.Dialects.F5167 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/d/E/GENIVI/6-SDK/Autosar_autosarll/src/DIAGNOSTIC_OPERATION_CYCLE_INTERFACEBLUEPRINT_POLICYS.cs
 namespace ValreRex.Xml.Dialects.F5168 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void ScanCloseTag(string sTag) => s.PushTag(sTag);
+      internal void ScanCloseTag(string sTag) => s.ReadEndTag(sTag);
 } } }
 
 // 002_ASLL/src/d/E/GENIVI/6-SDK/Autosar_autosarll/src/DIAGNOSTIC_OPERATION_CYCLE_INTERFACESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5169 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void ScanCloseTag(string sTag) => s.PushTag(sTag);
+      internal void ScanCloseTag(string sTag) => s.ReadEndTag(sTag);
 } } }
 
 // 002_ASLL/src/d/h/2025/49/ValreRex/ASLL/DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGDIAGNOSTIC_EVENT_REF.cs
@@ -9621,9 +9614,7 @@ namespace ValreRex.Xml.Dialects.F5203 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/d_generated/ASLL/d_GENERATED/COUPLING_PORT_RATE_POLICY_ACTION_ENUM.cs
 namespace ValreRex.Xml.Dialects.F5204 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void BeClear(long n) => s.EnsureChars((int)n);
       internal void CutOneElement() => s.ExpectEqualSign();
-      internal bool GetU16(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/d_generated/ASLL/d_GENERATED/COUPLING_PORT_ROLE_ENUM.cs
