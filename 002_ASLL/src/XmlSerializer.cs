@@ -75,7 +75,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static BSW_MODULE_TIMINGSHORT_NAME_FRAGMENTS FromXml(XmlScanner xs, out bool bScanEndTag)
+        internal static unsafe BSW_MODULE_TIMINGSHORT_NAME_FRAGMENTS FromXml(XmlScanner xs, out bool bScanEndTag)
         {
             BSW_MODULE_TIMINGSHORT_NAME_FRAGMENTS item = new BSW_MODULE_TIMINGSHORT_NAME_FRAGMENTS();
 
@@ -223,7 +223,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static BSW_MODULE_TIMINGTIMING_CONDITIONS FromXml(XmlScanner xs, out bool bScanEndTag)
+        internal static unsafe BSW_MODULE_TIMINGTIMING_CONDITIONS FromXml(XmlScanner xs, out bool bScanEndTag)
         {
             BSW_MODULE_TIMINGTIMING_CONDITIONS item = new BSW_MODULE_TIMINGTIMING_CONDITIONS();
 

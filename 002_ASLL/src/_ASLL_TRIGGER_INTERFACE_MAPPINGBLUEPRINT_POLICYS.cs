@@ -66,7 +66,7 @@ namespace ValreRex.ASLL
         {
             TRIGGER_INTERFACE_MAPPINGBLUEPRINT_POLICYS instance = new TRIGGER_INTERFACE_MAPPINGBLUEPRINT_POLICYS();
             bScanEndTag = true;
-            if (s[s.m_uiScanPosition] == '>')
+            if (s.Buf[s.m_uiScanPosition] == '>')
             {
                 s.m_uiScanPosition++;
             }
@@ -89,7 +89,7 @@ namespace ValreRex.ASLL
                     s.m_uiTagStackIndex++;
                     s.m_asTagStack[s.m_uiTagStackIndex] = "BLUEPRINT-POLICY-LIST";
                     s.ThrowExceptionOnInsufficientLength(23);
-                    if (s[s.m_uiScanPosition] == '<' && s[s.m_uiScanPosition + 18] == 'L' && s.SubstringEqualsUnsafe(1, "BLUEPRINT-POLICY-LIST") && s.IsEndOfTagName(22))
+                    if (s.Buf[s.m_uiScanPosition] == '<' && s.Buf[s.m_uiScanPosition + 18] == 'L' && s.SubstringEqualsUnsafe(1, "BLUEPRINT-POLICY-LIST") && s.IsEndOfTagName(22))
                     {
                         s.m_uiScanPosition += 22;
 
@@ -109,7 +109,7 @@ namespace ValreRex.ASLL
 
                             s.m_uiScanPosition += 23;
 
-                            if (s[s.m_uiScanPosition] == '>')
+                            if (s.Buf[s.m_uiScanPosition] == '>')
                             {
                                 s.m_uiScanPosition++;
                             }
@@ -126,7 +126,7 @@ namespace ValreRex.ASLL
                         s.m_uiTagStackIndex++;
                         s.m_asTagStack[s.m_uiTagStackIndex] = "BLUEPRINT-POLICY-NOT-MODIFIABLE";
                         s.ThrowExceptionOnInsufficientLength(33);
-                        if (s[s.m_uiScanPosition] == '<' && s[s.m_uiScanPosition + 18] == 'N' && s.SubstringEqualsUnsafe(1, "BLUEPRINT-POLICY-NOT-MODIFIABLE") && s.IsEndOfTagName(32))
+                        if (s.Buf[s.m_uiScanPosition] == '<' && s.Buf[s.m_uiScanPosition + 18] == 'N' && s.SubstringEqualsUnsafe(1, "BLUEPRINT-POLICY-NOT-MODIFIABLE") && s.IsEndOfTagName(32))
                         {
                             s.m_uiScanPosition += 32;
 
@@ -146,7 +146,7 @@ namespace ValreRex.ASLL
 
                                 s.m_uiScanPosition += 33;
 
-                                if (s[s.m_uiScanPosition] == '>')
+                                if (s.Buf[s.m_uiScanPosition] == '>')
                                 {
                                     s.m_uiScanPosition++;
                                 }
@@ -165,7 +165,7 @@ namespace ValreRex.ASLL
                         s.m_uiTagStackIndex++;
                         s.m_asTagStack[s.m_uiTagStackIndex] = "BLUEPRINT-POLICY-SINGLE";
                         s.ThrowExceptionOnInsufficientLength(25);
-                        if (s[s.m_uiScanPosition] == '<' && s[s.m_uiScanPosition + 18] == 'S' && s.SubstringEqualsUnsafe(1, "BLUEPRINT-POLICY-SINGLE") && s.IsEndOfTagName(24))
+                        if (s.Buf[s.m_uiScanPosition] == '<' && s.Buf[s.m_uiScanPosition + 18] == 'S' && s.SubstringEqualsUnsafe(1, "BLUEPRINT-POLICY-SINGLE") && s.IsEndOfTagName(24))
                         {
                             s.m_uiScanPosition += 24;
 
@@ -185,7 +185,7 @@ namespace ValreRex.ASLL
 
                                 s.m_uiScanPosition += 25;
 
-                                if (s[s.m_uiScanPosition] == '>')
+                                if (s.Buf[s.m_uiScanPosition] == '>')
                                 {
                                     s.m_uiScanPosition++;
                                 }

@@ -56,7 +56,7 @@ namespace ValreRex.ASLL
         {
             TRIGGER_INTERFACE_MAPPINGSHORT_NAME_FRAGMENTS instance = new TRIGGER_INTERFACE_MAPPINGSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
-            if (s[s.m_uiScanPosition] == '>')
+            if (s.Buf[s.m_uiScanPosition] == '>')
             {
                 s.m_uiScanPosition++;
             }
@@ -77,8 +77,8 @@ namespace ValreRex.ASLL
                     s.SkipWhiteSpaces();
 
                     s.ThrowExceptionOnInsufficientLength(21);
-                    if (s[s.m_uiScanPosition] == '<' &&
-                        s[s.m_uiScanPosition + 1] == 'S' && s.SubstringEqualsUnsafe(1, "SHORT-NAME-FRAGMENT") && s.IsEndOfTagName(20))
+                    if (s.Buf[s.m_uiScanPosition] == '<' &&
+                        s.Buf[s.m_uiScanPosition + 1] == 'S' && s.SubstringEqualsUnsafe(1, "SHORT-NAME-FRAGMENT") && s.IsEndOfTagName(20))
                     {
                         s.m_uiScanPosition += 20;
 
@@ -101,7 +101,7 @@ namespace ValreRex.ASLL
 
                             s.m_uiScanPosition += 21;
 
-                            if (s[s.m_uiScanPosition] == '>')
+                            if (s.Buf[s.m_uiScanPosition] == '>')
                             {
                                 s.m_uiScanPosition++;
                             }

@@ -223,7 +223,7 @@ namespace ValreRex.ASLL
 			}
 		}
 
-		internal static END_2_END_METHOD_PROTECTION_PROPS FromXmlPriv(Scanner s, out bool bScanEndTag)
+		internal static unsafe END_2_END_METHOD_PROTECTION_PROPS FromXmlPriv(Scanner s, out bool bScanEndTag)
 		{
 			END_2_END_METHOD_PROTECTION_PROPS v = new END_2_END_METHOD_PROTECTION_PROPS();
 			bool bS = false, bT = false;

@@ -81,7 +81,7 @@ namespace ValreRex.ASLL
                 return FromXml(xScanner, out bScanEndTagNone);
             }
         }
-        internal static new ROUGH_ESTIMATE_STACK_USAGEEXECUTABLE_ENTITY_REF FromXml(XmlScanner s, out bool bScanEndTag)
+        internal static new unsafe ROUGH_ESTIMATE_STACK_USAGEEXECUTABLE_ENTITY_REF FromXml(XmlScanner s, out bool bScanEndTag)
         {
             ROUGH_ESTIMATE_STACK_USAGEEXECUTABLE_ENTITY_REF xROUGH_ESTIMATE_STACK_USAGEEXECUTABLE_ENTITY_REF = new ROUGH_ESTIMATE_STACK_USAGEEXECUTABLE_ENTITY_REF();
             bool bset__DEST = false;

@@ -63,7 +63,7 @@ namespace ValreRex.ASLL
         {
             SEC_OC_SECURE_COM_PROPSSHORT_NAME_FRAGMENTS o = new SEC_OC_SECURE_COM_PROPSSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
-            if (s[s.idx] == '>')
+            if (s.Buf[s.idx] == '>')
             {
                 s.idx++;
             }
@@ -79,7 +79,7 @@ namespace ValreRex.ASLL
                 {
                     s.CannotContainData();
                     s.CheckStreamSize(21);
-                    if ((!(s[s.idx] == '<')) || (!(s[s.idx + 1] == 'S')) || (!(s[s.idx + 2 + 0] == 'H')) || (!(s[s.idx + 2 + 1] == 'O')) || (!(s[s.idx + 2 + 2] == 'R')) || (!(s[s.idx + 2 + 3] == 'T')) || (!(s[s.idx + 2 + 4] == '-')) || (!(s[s.idx + 2 + 5] == 'N')) || (!(s[s.idx + 2 + 6] == 'A')) || (!(s[s.idx + 2 + 7] == 'M')) || (!(s[s.idx + 2 + 8] == 'E')) || (!(s[s.idx + 2 + 9] == '-')) || (!(s[s.idx + 2 + 10] == 'F')) || (!(s[s.idx + 2 + 11] == 'R')) || (!(s[s.idx + 2 + 12] == 'A')) || (!(s[s.idx + 2 + 13] == 'G')) || (!(s[s.idx + 2 + 14] == 'M')) || (!(s[s.idx + 2 + 15] == 'E')) || (!(s[s.idx + 2 + 16] == 'N')) || (!(s[s.idx + 2 + 17] == 'T')) || (!s.EnsureRemaining(20)))
+                    if ((!(s.Buf[s.idx] == '<')) || (!(s.Buf[s.idx + 1] == 'S')) || (!(s.Buf[s.idx + 2 + 0] == 'H')) || (!(s.Buf[s.idx + 2 + 1] == 'O')) || (!(s.Buf[s.idx + 2 + 2] == 'R')) || (!(s.Buf[s.idx + 2 + 3] == 'T')) || (!(s.Buf[s.idx + 2 + 4] == '-')) || (!(s.Buf[s.idx + 2 + 5] == 'N')) || (!(s.Buf[s.idx + 2 + 6] == 'A')) || (!(s.Buf[s.idx + 2 + 7] == 'M')) || (!(s.Buf[s.idx + 2 + 8] == 'E')) || (!(s.Buf[s.idx + 2 + 9] == '-')) || (!(s.Buf[s.idx + 2 + 10] == 'F')) || (!(s.Buf[s.idx + 2 + 11] == 'R')) || (!(s.Buf[s.idx + 2 + 12] == 'A')) || (!(s.Buf[s.idx + 2 + 13] == 'G')) || (!(s.Buf[s.idx + 2 + 14] == 'M')) || (!(s.Buf[s.idx + 2 + 15] == 'E')) || (!(s.Buf[s.idx + 2 + 16] == 'N')) || (!(s.Buf[s.idx + 2 + 17] == 'T')) || (!s.EnsureRemaining(20)))
                     {
                         break;
                     }
@@ -92,12 +92,12 @@ namespace ValreRex.ASLL
                     if (bScanEndTag5 == true)
                     {
                         s.CheckStreamSize(22);
-                        if ((!((s[s.idx] == '<') && (s[s.idx + 1] == '/') && (s[s.idx + 2] == 'S') && (s[s.idx + 3 + 0] == 'H') && (s[s.idx + 3 + 1] == 'O') && (s[s.idx + 3 + 2] == 'R') && (s[s.idx + 3 + 3] == 'T') && (s[s.idx + 3 + 4] == '-') && (s[s.idx + 3 + 5] == 'N') && (s[s.idx + 3 + 6] == 'A') && (s[s.idx + 3 + 7] == 'M') && (s[s.idx + 3 + 8] == 'E') && (s[s.idx + 3 + 9] == '-') && (s[s.idx + 3 + 10] == 'F') && (s[s.idx + 3 + 11] == 'R') && (s[s.idx + 3 + 12] == 'A') && (s[s.idx + 3 + 13] == 'G') && (s[s.idx + 3 + 14] == 'M') && (s[s.idx + 3 + 15] == 'E') && (s[s.idx + 3 + 16] == 'N') && (s[s.idx + 3 + 17] == 'T'))))
+                        if ((!((s.Buf[s.idx] == '<') && (s.Buf[s.idx + 1] == '/') && (s.Buf[s.idx + 2] == 'S') && (s.Buf[s.idx + 3 + 0] == 'H') && (s.Buf[s.idx + 3 + 1] == 'O') && (s.Buf[s.idx + 3 + 2] == 'R') && (s.Buf[s.idx + 3 + 3] == 'T') && (s.Buf[s.idx + 3 + 4] == '-') && (s.Buf[s.idx + 3 + 5] == 'N') && (s.Buf[s.idx + 3 + 6] == 'A') && (s.Buf[s.idx + 3 + 7] == 'M') && (s.Buf[s.idx + 3 + 8] == 'E') && (s.Buf[s.idx + 3 + 9] == '-') && (s.Buf[s.idx + 3 + 10] == 'F') && (s.Buf[s.idx + 3 + 11] == 'R') && (s.Buf[s.idx + 3 + 12] == 'A') && (s.Buf[s.idx + 3 + 13] == 'G') && (s.Buf[s.idx + 3 + 14] == 'M') && (s.Buf[s.idx + 3 + 15] == 'E') && (s.Buf[s.idx + 3 + 16] == 'N') && (s.Buf[s.idx + 3 + 17] == 'T'))))
                         {
                             s.ExpectedEndTag("SHORT-NAME-FRAGMENT");
                         }
                         s.idx += 21;
-                        if (s[s.idx] == '>')
+                        if (s.Buf[s.idx] == '>')
                         {
                             s.idx++;
                         }

@@ -197,7 +197,7 @@ namespace ValreRex.ASLL
 				s.Tag = "S";
 				if (s.IsAs("S"))
 				{
-					if (bFoundS) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.XS_DUPLICATE_ATTRIBUTE, "S", s.TagStack);
+					if (bFoundS) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.XS_DUPLICATE_ATTRIBUTE, "S", s.LineNumber);
 					ret.m_S = s.ScanAttributeValue();
 					bFoundS = true;
 					continue;
@@ -206,7 +206,7 @@ namespace ValreRex.ASLL
 				s.Tag = "T";
 				if (s.IsAs("T"))
 				{
-					if (bFoundT) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.XS_DUPLICATE_ATTRIBUTE, "T", s.TagStack);
+					if (bFoundT) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.XS_DUPLICATE_ATTRIBUTE, "T", s.LineNumber);
 					ret.m_T = s.ScanAttributeValue();
 					bFoundT = true;
 					continue;
@@ -215,7 +215,7 @@ namespace ValreRex.ASLL
 				s.Tag = "UUID";
 				if (s.IsAs("UUID"))
 				{
-					if (bFoundUUID) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.XS_DUPLICATE_ATTRIBUTE, "UUID", s.TagStack);
+					if (bFoundUUID) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.XS_DUPLICATE_ATTRIBUTE, "UUID", s.LineNumber);
 					ret.m_UUID = s.ScanAttributeValue();
 					bFoundUUID = true;
 					continue;
@@ -246,7 +246,7 @@ namespace ValreRex.ASLL
 				/////////
 				// SHORT_NAME: IDENTIFIER ARIdentifiable
 				/////////
-				s.TagStack.Push("SHORT-NAME");
+				s.PushTag("SHORT-NAME");
 				s.MarkPosition(12);
 				if (s.IsOpen() && s.IsTag("SHORT-NAME") && s.IsTagEnd(11))
 				{
@@ -270,16 +270,16 @@ namespace ValreRex.ASLL
 				}
 				else
 				{
-                    throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.XS_CHILD_ELM_EXPECTED, "SHORT-NAME", s.TagStack);
+                    throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.XS_CHILD_ELM_EXPECTED, "SHORT-NAME", s.LineNumber);
                 }
-				s.TagStack.Pop();
+				s.PopTag();
 
 		s.SwallowWs();
 
 				/////////
 				/// SHORT_NAME_FRAGMENTS: SHORT-NAME-FRAGMENTS? 
 				/////////
-				s.TagStack.Push("SHORT-NAME-FRAGMENTS");
+				s.PushTag("SHORT-NAME-FRAGMENTS");
 				s.MarkPosition(22);
 				if (s.IsOpen() && s.IsTag("SHORT-NAME-FRAGMENTS") && s.IsTagEnd(21))
 				{
@@ -301,14 +301,14 @@ namespace ValreRex.ASLL
 						}
 					}
 				}
-				s.TagStack.Pop();
+				s.PopTag();
 
 		s.SwallowWs();
 
 				/////////
 				/// LANG_OPTIONAL_LONG_NAME: LANG-OPTIONAL-LONG-NAME
 				/////////
-				s.TagStack.Push("LONG-NAME"); s.MarkPosition(11);
+				s.PushTag("LONG-NAME"); s.MarkPosition(11);
 				if (s.IsOpen() && s.IsTag("LONG-NAME") && s.IsTagEnd(10))
 				{
 					s.incr(10);
@@ -329,14 +329,14 @@ namespace ValreRex.ASLL
 						}
 					}
 				}
-				s.TagStack.Pop();
+				s.PopTag();
 
 				s.SwallowWs();
 
 				///////////
 				/// LANG_OPTIONAL_DESC_OPTIONAL: LANG-OPTIONAL-DESC*
 				///////////
-				s.TagStack.Push("DESC");
+				s.PushTag("DESC");
 				s.MarkPosition(6);
 				if (s.IsOpen() && s.IsTag("DESC") && s.IsTagEnd(5))
 				{
@@ -358,14 +358,14 @@ namespace ValreRex.ASLL
 						}
 					}
 				}
-				s.TagStack.Pop();
+				s.PopTag();
 
 		s.SwallowWs();
 
 				/////////
 				/// CATEGORY: CATEGORY? CATEGORY.STRING
 				/////////
-				s.TagStack.Push("CATEGORY");
+				s.PushTag("CATEGORY");
 				s.MarkPosition(10);
 				if (s.IsOpen() && s.IsTag("CATEGORY") && s.IsTagEnd(9))
 				{
@@ -387,14 +387,14 @@ namespace ValreRex.ASLL
 						}
 					}
 				}
-				s.TagStack.Pop();
+				s.PopTag();
 
 		s.SwallowWs();
 
 				///////////
 				/// ADMIN_DATA: ADMIN-DATA?
 				///////////
-				s.TagStack.Push("ADMIN-DATA");
+				s.PushTag("ADMIN-DATA");
 				s.MarkPosition(12);
 				if (s.IsOpen() && s.IsTag("ADMIN-DATA") && s.IsTagEnd(11))
 				{
@@ -416,14 +416,14 @@ namespace ValreRex.ASLL
 						}
 					}
 				}
-				s.TagStack.Pop();
+				s.PopTag();
 
 		s.SwallowWs();
 
 				///////////
 				/// INTRODUCTION: INTRODUCTION?
 				///////////
-				s.TagStack.Push("INTRODUCTION");
+				s.PushTag("INTRODUCTION");
 				s.MarkPosition(14);
 				if (s.IsOpen() && s.IsTag("INTRODUCTION") && s.IsTagEnd(13))
 				{
@@ -445,14 +445,14 @@ namespace ValreRex.ASLL
 						}
 					}
 				}
-				s.TagStack.Pop();
+				s.PopTag();
 
 		s.SwallowWs();
 
 				///////////
 				/// ANNOTATIONS: ANNOTATIONS?
 				///////////
-				s.TagStack.Push("ANNOTATIONS");
+				s.PushTag("ANNOTATIONS");
 				s.MarkPosition(13);
 				if (s.IsOpen() && s.IsTag("ANNOTATIONS") && s.IsTagEnd(12))
 				{
@@ -474,14 +474,14 @@ namespace ValreRex.ASLL
 						}
 					}
 				}
-				s.TagStack.Pop();
+				s.PopTag();
 
 		s.SwallowWs();
 
 				///////////
 				/// VARIATION-POINT: VARIATION-POINT
 				///////////
-				s.TagStack.Push("VARIATION-POINT");
+				s.PushTag("VARIATION-POINT");
 				s.MarkPosition(17);
 				if (s.IsOpen() && s.IsTag("VARIATION-POINT") && s.IsTagEnd(16))
 				{
@@ -503,14 +503,14 @@ namespace ValreRex.ASLL
 						}
 					}
 				}
-				s.TagStack.Pop();
+				s.PopTag();
 
 		s.SwallowWs();
 
 				///////////
 				/// REQUEST-RESPONSE-DELAY: REQUEST-RESPONSE-DELAY?
 				///////////
-				s.TagStack.Push("REQUEST-RESPONSE-DELAY");
+				s.PushTag("REQUEST-RESPONSE-DELAY");
 				s.MarkPosition(24);
 				if (s.IsOpen() && s.IsTag("REQUEST-RESPONSE-DELAY") && s.IsTagEnd(23))
 				{
@@ -532,7 +532,7 @@ namespace ValreRex.ASLL
 						}
 					}
 				}
-				s.TagStack.Pop();
+				s.PopTag();
 				s.SwallowWs();
 			}
 			else

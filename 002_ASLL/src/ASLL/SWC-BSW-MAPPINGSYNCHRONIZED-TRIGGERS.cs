@@ -82,7 +82,7 @@ namespace ValreRex.ASLL
 		{
 			SWC_BSW_MAPPINGSYNCHRONIZED_TRIGGERS thelist= new SWC_BSW_MAPPINGSYNCHRONIZED_TRIGGERS();
 			bScanEndTag=true;
-			if( s[0]=='>' )	s.Index++; else bScanEndTag=s.ScanToAndSkip('>');
+			if( s.At[0]=='>' )	s.Index++; else bScanEndTag=s.ScanToAndSkip('>');
 
 			if ( bScanEndTag)
 			{
@@ -91,7 +91,7 @@ namespace ValreRex.ASLL
 					{
 						s.SkipWhiteSpace();
 						s.Expect( 30 );
-                        if (s[0] == '<' && s[1] == 'S' &&
+                        if (s.At[0] == '<' && s.At[1] == 'S' &&
                             IsAt(s, 1, "SWC-BSW-SYNCHRONIZED-TRIGGER") && s.IsEndOfName(29))
 
                         {
@@ -105,7 +105,7 @@ namespace ValreRex.ASLL
 							{
 								s.Expect( 31 );
 								if ( !IsAt(s, 0, "</SWC-BSW-SYNCHRONIZED-TRIGGER")) s.MismatchTag("SWC-BSW-SYNCHRONIZED-TRIGGER");s.Index+=30;
-								if ( s[0]=='>' ) s.Index++; else s.ScanToAndSkip('>');
+								if ( s.At[0]=='>' ) s.Index++; else s.ScanToAndSkip('>');
 							}
                         }
                         else break;
@@ -129,7 +129,7 @@ namespace ValreRex.ASLL
 		{
 			for ( int i = 0; i < sText.Length; i++ )
 			{
-				if ( s[nOffset + i] != sText[i] ) return false;
+				if ( s.At[nOffset + i] != sText[i] ) return false;
 			}
 			return true;
 		}

@@ -65,7 +65,7 @@ namespace ValreRex.ASLL {
 		}
 
 
-		internal static SOMEIP_TRANSFORMATION_I_SIGNAL_PROPSSOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_VARIANTS FromXmlItem(XmlScanner s, out bool bScanEndTag)
+		internal static unsafe SOMEIP_TRANSFORMATION_I_SIGNAL_PROPSSOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_VARIANTS FromXmlItem(XmlScanner s, out bool bScanEndTag)
 		{
 
 

@@ -86,7 +86,7 @@ namespace ValreRex.ASLL
 				return FromXml__(  xr , out _ ) ;
 		}
 
-		internal static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3ROOT_DATA_PROTOTYPE_REF FromXml__(   XmlContextReader reader , out bool bScanEndTag )
+		internal static unsafe DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3ROOT_DATA_PROTOTYPE_REF FromXml__(   XmlContextReader reader , out bool bScanEndTag )
 		{
 			var result = new DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3ROOT_DATA_PROTOTYPE_REF();
 			bool bDESTSet = false;
@@ -266,7 +266,7 @@ namespace ValreRex.ASLL
 				return FromXml__(  xr , out _ ) ;
 		}
 
-		internal static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3CONTEXT_DATA_PROTOTYPE_REF FromXml__(   XmlContextReader reader , out bool bScanEndTag )
+		internal static unsafe DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3CONTEXT_DATA_PROTOTYPE_REF FromXml__(   XmlContextReader reader , out bool bScanEndTag )
 		{
 			var result = new DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3CONTEXT_DATA_PROTOTYPE_REF();
 			bool bDESTSet = false;

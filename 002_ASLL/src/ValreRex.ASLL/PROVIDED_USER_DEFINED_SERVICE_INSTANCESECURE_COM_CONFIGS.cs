@@ -73,7 +73,7 @@ namespace ValreRex.ASLL
             PROVIDED_USER_DEFINED_SERVICE_INSTANCESECURE_COM_CONFIGS _v = new PROVIDED_USER_DEFINED_SERVICE_INSTANCESECURE_COM_CONFIGS();
 
             bScanEndTag = true;
-            if (s[s.Position] == '>') s.Position++;
+            if (s.Buf[s.Position] == '>') s.Position++;
             else bScanEndTag = s.ScanTagEnd();
             if (bScanEndTag)
             {
@@ -102,7 +102,7 @@ namespace ValreRex.ASLL
                             if (!s.VCompare('<', '/', 'S', 'E', 'R', 'V', 'I', 'C', 'E', '-', 'I', 'N', 'T', 'E', 'R', 'F', 'A', 'C', 'E', '-', 'E', 'L', 'E', 'M', 'E', 'N', 'T', '-', 'S', 'E', 'C', 'U', 'R', 'E', '-', 'C', 'O', 'M', '-', 'C', 'O', 'N', 'F', 'I', 'G'))
                                 s.ThrowErrorEndTag("SERVICE-INTERFACE-ELEMENT-SECURE-COM-CONFIG");
                             s.Position += 45;
-                            if (s[s.Position] == '>') s.Position++;
+                            if (s.Buf[s.Position] == '>') s.Position++;
                             else s.ThrowErrorGt();
                         }
                     }

@@ -42,7 +42,7 @@ namespace ValreRex.ASLL
       var me = new NV_BLOCK_SW_COMPONENT_TYPENV_BLOCK_DESCRIPTORS();
 
       bScanEndTag = true;
-      if (s[s.i] == '>')
+      if (s.Buf[s.i] == '>')
         s.i++;
       else
         bScanEndTag = s.HasEndTag();
@@ -56,7 +56,7 @@ namespace ValreRex.ASLL
           s.WhiteSpaces();
           s.EnsureChar(21);
 
-          if (s[s.i] != '<' || s[s.i + 1] != 'N' || (*(long*)(s.at + s.i + 1) - 18577541742067790L | *(long*)(s.at + s.i + 5) - 21110911021285452L | *(long*)(s.at + s.i + 9) - 23362719424184365L | *(long*)(s.at + s.i + 13) - 22518311674839107L | *(uint*)(s.at + s.i + 17) - 5177428 | (*(ushort*)(s.at + s.i + 19) - 82)) != 0 || !s.Char(20))
+          if (s.Buf[s.i] != '<' || s.Buf[s.i + 1] != 'N' || (*(long*)(s.at + s.i + 1) - 18577541742067790L | *(long*)(s.at + s.i + 5) - 21110911021285452L | *(long*)(s.at + s.i + 9) - 23362719424184365L | *(long*)(s.at + s.i + 13) - 22518311674839107L | *(uint*)(s.at + s.i + 17) - 5177428 | (*(ushort*)(s.at + s.i + 19) - 82)) != 0 || !s.Char(20))
             break;
 
           s.i += 20;
@@ -70,7 +70,7 @@ namespace ValreRex.ASLL
               s.ExceptionInvalidEndTag("NV-BLOCK-DESCRIPTOR");
 
             s.i += 21;
-            if (s[s.i] == '>') s.i++;
+            if (s.Buf[s.i] == '>') s.i++;
             else s.ExceptionInvalidEndTag();
           }
         }

@@ -672,8 +672,8 @@ namespace ValreRex.Xml.Dialects.F394 { internal static unsafe class D_asll_read 
 // 002_ASLL/src/ASLL.80.cs
 namespace ValreRex.Xml.Dialects.F396 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal bool CurrentTagIsEmpty(long o) => s.IsTagEnd((uint)o);
-      internal bool SignatureAsUInt16(long o) => s.IsTagEnd((uint)o);
-      internal bool SignatureAsUInt32(long o) => s.IsTagEnd((uint)o);
+      internal ushort SignatureAsUInt16(long o = 0) => s.CharBuffer[s.ReadPosition + o];
+      internal uint SignatureAsUInt32(long o = 0) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
 } } }
 
 // 002_ASLL/src/ASLL.83.cs
@@ -2737,7 +2737,7 @@ namespace ValreRex.Xml.Dialects.F1550 { internal static unsafe class D_asll_read
 // 002_ASLL/src/ASLL/SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG.cs
 namespace ValreRex.Xml.Dialects.F1554 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal void ErrorWhileScanning(string sTag) => s.ThrowEndTagMismatch(sTag);
-      internal void incr(long n) => s.EnsureChars((int)n);
+      internal void incr(long n = 1) => s.ReadPosition += (uint)n;
 } } }
 
 // 002_ASLL/src/ASLL/SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG.cs
@@ -3459,8 +3459,8 @@ namespace ValreRex.Xml.Dialects.F1973 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/ASLL30X_1_0/ASLL.cs
 namespace ValreRex.Xml.Dialects.F1976 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal bool Cp16Offset(long o) => s.IsTagEnd((uint)o);
-      internal bool Cp32Offset(long o) => s.IsTagEnd((uint)o);
+      internal ushort Cp16Offset(long o) => s.CharBuffer[s.ReadPosition + o];
+      internal uint Cp32Offset(long o) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
       internal void DEBUG_Open(string sTag) => s.PushTag(sTag);
       internal uint DEBUG_XmlPosition => s.LineNumber;
       internal bool ScanTag(long o) => s.IsTagEnd((uint)o);
@@ -5383,8 +5383,7 @@ namespace ValreRex.Xml.Dialects.F2941 { internal static unsafe class D_asll_read
 // 002_ASLL/src/GS/SpecificModels/ASLL/Common/CommConnector/NONQUEUED_RECEIVER_COM_SPECTRANSFORMATION_COM_SPEC_PROPSS.cs
 namespace ValreRex.Xml.Dialects.F2942 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal void ReserveToken(long n) => s.EnsureChars((int)n);
-      internal void ScanWhiteSpaceToOrSkipTillEndOfData() => s.PopTag();
-      internal void Skip(long n) => s.EnsureChars((int)n);
+      internal void ScanWhiteSpaceToOrSkipTillEndOfData() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/Garnotor/ASLL.cs
@@ -5455,7 +5454,7 @@ namespace ValreRex.Xml.Dialects.F2987 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/Generated/Datagroups/CAN_NM_CLUSTERNM_NODES.cs
 namespace ValreRex.Xml.Dialects.F2990 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void EnsureMinimumBufferSize() => s.PopTag();
+      internal void EnsureMinimumBufferSize() => s.SkipWhitespaceAndComments();
       internal bool HasEnoughChars(long o) => s.IsTagEnd((uint)o);
 } } }
 
@@ -5649,11 +5648,11 @@ namespace ValreRex.Xml.Dialects.F3107 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/I_1939_TP_GenericProtocol/CI/J_1939_TP_PGSDU_REFSSDU_REF.cs
 namespace ValreRex.Xml.Dialects.F3108 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal bool PeekUInt16(long o) => s.IsTagEnd((uint)o);
-      internal bool PeekUInt32(long o) => s.IsTagEnd((uint)o);
-      internal bool PeekUInt64(long o) => s.IsTagEnd((uint)o);
+      internal ushort PeekUInt16(long o = 0) => s.CharBuffer[s.ReadPosition + o];
+      internal uint PeekUInt32(long o = 0) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
+      internal ulong PeekUInt64(long o = 0) => *(ulong*)(s.CharBuffer + s.ReadPosition + o);
       internal void ScanAttribute() => s.ExpectEqualSign();
-      internal void Skip(long n) => s.EnsureChars((int)n);
+      internal void Skip(long n = 1) => s.ReadPosition += (uint)n;
 } } }
 
 // 002_ASLL/src/Id/Data/ARAdml/ASLL/Data/RPT_SUPPORT_DATA.cs
@@ -6354,7 +6353,6 @@ namespace ValreRex.Xml.Dialects.F3458 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/ROLE_BASED_RESOURCE_DEPENDENCY.cs
 namespace ValreRex.Xml.Dialects.F3462 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void Skip(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/ROLE_BASED_RESOURCE_DEPENDENCYRESOURCE_REF.cs
@@ -6888,7 +6886,6 @@ namespace ValreRex.Xml.Dialects.F3725 { internal static unsafe class D_asll_read
 // 002_ASLL/src/Systems/AUTOSAR_4-2-1/ASLL/SYSTEM_TIMINGTIMING_REQUIREMENTS.cs
 namespace ValreRex.Xml.Dialects.F3727 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckPos(long o) => s.IsTagEnd((uint)o);
-      internal bool GetChar(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/TALNOFEN/ASLL/R_PORT_PROTOTYPEREQUIRED_COM_SPECS.cs
@@ -9637,9 +9634,7 @@ namespace ValreRex.Xml.Dialects.F5204 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/d_generated/ASLL/d_GENERATED/COUPLING_PORT_ROLE_ENUM.cs
 namespace ValreRex.Xml.Dialects.F5205 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void BeClear(long n) => s.EnsureChars((int)n);
       internal void CutOneElement() => s.ExpectEqualSign();
-      internal bool GetU16(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/d_generated/ASLL/d_GENERATED/CRYPTO_CERTIFICATE_ALGORITHM_FAMILY_ENUM.cs
@@ -9799,8 +9794,8 @@ namespace ValreRex.Xml.Dialects.F5272 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/function/System/ValreRex.ASLL/PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEDATA_ELEMENTS.cs
 namespace ValreRex.Xml.Dialects.F5275 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void Forward() => s.ReadEndTagClose();
-      internal bool GetChar(long o) => s.IsTagEnd((uint)o);
+      internal void Forward() => s.ReadPosition++;
+      internal char GetChar(long o = 0) => (char)s.CharBuffer[s.ReadPosition + o];
       internal void NodeStackPop() => s.PopTag();
       internal void NodeStackPush(string sTag) => s.PushTag(sTag);
       internal void ReadEndTagEnd() => s.ReadEndTagClose();
@@ -10225,7 +10220,7 @@ namespace ValreRex.Xml.Dialects.F5527 { internal static unsafe class D_asll_read
 // 002_ASLL/src/source/Generated/Src/ASLL_2_ASR421/d_obj_iface.cs
 namespace ValreRex.Xml.Dialects.F5531 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureData(long n) => s.EnsureChars((int)n);
-      internal bool Peek(long o) => s.IsTagEnd((uint)o);
+      internal ushort Peek(long o) => s.CharBuffer[s.ReadPosition + o];
       internal bool ScanEmptyTagEnd() => s.SkipAttributesUntilTagEnd();
       internal int ScanEnum(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void UnknownAttribute() => s.ExpectEqualSign();

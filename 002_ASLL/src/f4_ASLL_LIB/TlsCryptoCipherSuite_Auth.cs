@@ -155,8 +155,8 @@ namespace ValreRex.ASLL
 				s.SkipWhiteSpace();
 				s.EnsureBufferRemaining(16);
 				s.strCurrentAttribute = "DEST";
-				if (s[s.m_nBufferIndex+1] == 'E' && s[s.m_nBufferIndex+0] == 'D' && s[s.m_nBufferIndex+2] == 'S'
-					&& s[s.m_nBufferIndex+3] == 'T' && s[s.m_nBufferIndex+4] == '=')
+				if (s.Buf[s.m_nBufferIndex+1] == 'E' && s.Buf[s.m_nBufferIndex+0] == 'D' && s.Buf[s.m_nBufferIndex+2] == 'S'
+					&& s.Buf[s.m_nBufferIndex+3] == 'T' && s.Buf[s.m_nBufferIndex+4] == '=')
 				{
 					s.m_nBufferIndex += 5;
 					if (bError_m_DEST)
@@ -169,7 +169,7 @@ namespace ValreRex.ASLL
 				else
 				{
 					s.strCurrentAttribute = "S";
-					if (s[s.m_nBufferIndex+0] == 'S' && s[s.m_nBufferIndex+1] == '=')
+					if (s.Buf[s.m_nBufferIndex+0] == 'S' && s.Buf[s.m_nBufferIndex+1] == '=')
 					{
 						s.m_nBufferIndex += 2;
 						if (bError_m_S)
@@ -182,7 +182,7 @@ namespace ValreRex.ASLL
 					else
 					{
 						s.strCurrentAttribute = "T";
-						if (s[s.m_nBufferIndex+0] == 'T' && s[s.m_nBufferIndex+1] == '=')
+						if (s.Buf[s.m_nBufferIndex+0] == 'T' && s.Buf[s.m_nBufferIndex+1] == '=')
 						{
 							s.m_nBufferIndex += 2;
 							if (bError_m_T)
@@ -195,8 +195,8 @@ namespace ValreRex.ASLL
 						else
 						{
 							s.strCurrentAttribute = "BASE";
-							if (s[s.m_nBufferIndex+1] == 'A' && s[s.m_nBufferIndex+0] == 'B' && s[s.m_nBufferIndex+2] == 'S'
-								&& s[s.m_nBufferIndex+3] == 'E' && s[s.m_nBufferIndex+4] == '=')
+							if (s.Buf[s.m_nBufferIndex+1] == 'A' && s.Buf[s.m_nBufferIndex+0] == 'B' && s.Buf[s.m_nBufferIndex+2] == 'S'
+								&& s.Buf[s.m_nBufferIndex+3] == 'E' && s.Buf[s.m_nBufferIndex+4] == '=')
 							{
 								s.m_nBufferIndex += 5;
 								if (bError_m_BASE)
@@ -209,12 +209,12 @@ namespace ValreRex.ASLL
 							else
 							{
 								s.strCurrentAttribute = "BLUEPRINT-VALUE";
-								if (s[s.m_nBufferIndex+1] == 'L' && s[s.m_nBufferIndex+0] == 'B' && s[s.m_nBufferIndex+2] == 'U'
-									&& s[s.m_nBufferIndex+3] == 'E' && s[s.m_nBufferIndex+4] == 'P' && s[s.m_nBufferIndex+5] == 'R'
-									&& s[s.m_nBufferIndex+6] == 'I' && s[s.m_nBufferIndex+7] == 'N' && s[s.m_nBufferIndex+8] == 'T'
-									&& s[s.m_nBufferIndex+9] == '-' && s[s.m_nBufferIndex+10] == 'V' && s[s.m_nBufferIndex+11] == 'A'
-									&& s[s.m_nBufferIndex+12] == 'L' && s[s.m_nBufferIndex+13] == 'U' && s[s.m_nBufferIndex+14] == 'E'
-									&& s[s.m_nBufferIndex+15] == '=')
+								if (s.Buf[s.m_nBufferIndex+1] == 'L' && s.Buf[s.m_nBufferIndex+0] == 'B' && s.Buf[s.m_nBufferIndex+2] == 'U'
+									&& s.Buf[s.m_nBufferIndex+3] == 'E' && s.Buf[s.m_nBufferIndex+4] == 'P' && s.Buf[s.m_nBufferIndex+5] == 'R'
+									&& s.Buf[s.m_nBufferIndex+6] == 'I' && s.Buf[s.m_nBufferIndex+7] == 'N' && s.Buf[s.m_nBufferIndex+8] == 'T'
+									&& s.Buf[s.m_nBufferIndex+9] == '-' && s.Buf[s.m_nBufferIndex+10] == 'V' && s.Buf[s.m_nBufferIndex+11] == 'A'
+									&& s.Buf[s.m_nBufferIndex+12] == 'L' && s.Buf[s.m_nBufferIndex+13] == 'U' && s.Buf[s.m_nBufferIndex+14] == 'E'
+									&& s.Buf[s.m_nBufferIndex+15] == '=')
 								{
 									s.m_nBufferIndex += 16;
 									if (bError_m_BLUEPRINT_VALUE)
@@ -227,8 +227,8 @@ namespace ValreRex.ASLL
 								else
 								{
 									s.strCurrentAttribute = "INDEX";
-									if (s[s.m_nBufferIndex+1] == 'N' && s[s.m_nBufferIndex+0] == 'I' && s[s.m_nBufferIndex+2] == 'D'
-										&& s[s.m_nBufferIndex+3] == 'E' && s[s.m_nBufferIndex+4] == 'X' && s[s.m_nBufferIndex+5] == '=')
+									if (s.Buf[s.m_nBufferIndex+1] == 'N' && s.Buf[s.m_nBufferIndex+0] == 'I' && s.Buf[s.m_nBufferIndex+2] == 'D'
+										&& s.Buf[s.m_nBufferIndex+3] == 'E' && s.Buf[s.m_nBufferIndex+4] == 'X' && s.Buf[s.m_nBufferIndex+5] == '=')
 									{
 										s.m_nBufferIndex += 6;
 										if (bError_m_INDEX)
@@ -240,7 +240,7 @@ namespace ValreRex.ASLL
 									}
 									else
 									{
-										if (s[s.m_nBufferIndex] == 0x3E || (s[s.m_nBufferIndex] == 0x2F && s[s.m_nBufferIndex+1] == 0x3E))
+										if (s.Buf[s.m_nBufferIndex] == 0x3E || (s.Buf[s.m_nBufferIndex] == 0x2F && s.Buf[s.m_nBufferIndex+1] == 0x3E))
 										{
 											break;
 										}
@@ -258,7 +258,7 @@ namespace ValreRex.ASLL
 				throw new XmlScanException(Error.sElementMissing , "TLS-CRYPTO-CIPHER-SUITEAUTHENTICATION-REF" ,s.ScanContext);
 			}
 			bScanEndTag = true;
-			if (s[s.m_nBufferIndex] == 0x3E)
+			if (s.Buf[s.m_nBufferIndex] == 0x3E)
 			{
 				s.m_nBufferIndex++;
 			}

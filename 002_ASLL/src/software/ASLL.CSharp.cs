@@ -126,7 +126,7 @@ namespace ValreRex.ASLL
                 return m_XmlScan(sc, out bScanEnd);
             }
         }
-        internal static SW_AXIS_GENERICSW_AXIS_TYPE_REF m_XmlScan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
+        internal static unsafe SW_AXIS_GENERICSW_AXIS_TYPE_REF m_XmlScan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SW_AXIS_GENERICSW_AXIS_TYPE_REF swaxisgenericswaxistyperef;
             bool bTag_1_found = false;
@@ -358,7 +358,7 @@ namespace ValreRex.ASLL
                 return m_XmlScan(sc, out bScanEnd);
             }
         }
-        internal static SW_AXIS_GENERICSW_GENERIC_AXIS_PARAMS m_XmlScan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
+        internal static unsafe SW_AXIS_GENERICSW_GENERIC_AXIS_PARAMS m_XmlScan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SW_AXIS_GENERICSW_GENERIC_AXIS_PARAMS swaxisgenericswgenericaxisparams;
 

@@ -262,7 +262,7 @@ public class BUS_MIRROR_CHANNEL_MAPPING_CAN : ARIdentifiable
         return btu(s, out bScanEndTag);
     }
 
-    internal static BUS_MIRROR_CHANNEL_MAPPING_CAN btu(XmlScanner s, out bool bScanEndTag)
+    internal static unsafe BUS_MIRROR_CHANNEL_MAPPING_CAN btu(XmlScanner s, out bool bScanEndTag)
     {
         BUS_MIRROR_CHANNEL_MAPPING_CAN item = new BUS_MIRROR_CHANNEL_MAPPING_CAN();
         bool bS = false;

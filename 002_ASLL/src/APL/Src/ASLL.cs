@@ -107,7 +107,7 @@ namespace ValreRex.ASLL
 
                 s.CurrentTagName = "DEST";
 
-                if( s[1] == 'E' && ( *(Int64*)( s.PchBuffer + s.Position ) - 0x54005300450044L | *(UInt16*)( s.PchBuffer + s.Position + 4 ) - 0x3d ) == 0 )
+                if( s.At[1] == 'E' && ( *(Int64*)( s.PchBuffer + s.Position ) - 0x54005300450044L | *(UInt16*)( s.PchBuffer + s.Position + 4 ) - 0x3d ) == 0 )
                 {
                     s.Position += 5;
                     if( bDEST )
@@ -144,7 +144,7 @@ namespace ValreRex.ASLL
                 }
                 s.CurrentTagName = "BASE";
 
-                if( s[1] == 'A' && ( *(Int64*)( s.PchBuffer + s.Position ) - 0x45005300410042L | *(UInt16*)( s.PchBuffer + s.Position + 4 ) - 0x3d ) == 0 )
+                if( s.At[1] == 'A' && ( *(Int64*)( s.PchBuffer + s.Position ) - 0x45005300410042L | *(UInt16*)( s.PchBuffer + s.Position + 4 ) - 0x3d ) == 0 )
                 {
                     s.Position += 5;
                     if( bBASE )
@@ -157,7 +157,7 @@ namespace ValreRex.ASLL
                 }
                 s.CurrentTagName = "BLUEPRINT-VALUE";
 
-                if( s[1] == 'L' && ( *(Int64*)( s.PchBuffer + s.Position ) - 0x450055004C0042L | *(Int64*)( s.PchBuffer + s.Position + 4 ) - 0x4E004900520050L | *(Int64*)( s.PchBuffer + s.Position + 8 ) - 0x410056002D0054L | *(Int64*)( s.PchBuffer + s.Position + 12 ) - 0x3D00450055004CL ) == 0 )
+                if( s.At[1] == 'L' && ( *(Int64*)( s.PchBuffer + s.Position ) - 0x450055004C0042L | *(Int64*)( s.PchBuffer + s.Position + 4 ) - 0x4E004900520050L | *(Int64*)( s.PchBuffer + s.Position + 8 ) - 0x410056002D0054L | *(Int64*)( s.PchBuffer + s.Position + 12 ) - 0x3D00450055004CL ) == 0 )
                 {
                     s.Position += 16;
                     if( bBLUEPRINT_VALUE )
@@ -170,7 +170,7 @@ namespace ValreRex.ASLL
                 }
                 s.CurrentTagName = "INDEX";
 
-                if( s[1] == 'N' && ( *(Int64*)( s.PchBuffer + s.Position ) - 0x450044004E0049L | *(UInt32*)( s.PchBuffer + s.Position + 4 ) - 0x3D0058 ) == 0 )
+                if( s.At[1] == 'N' && ( *(Int64*)( s.PchBuffer + s.Position ) - 0x450044004E0049L | *(UInt32*)( s.PchBuffer + s.Position + 4 ) - 0x3D0058 ) == 0 )
                 {
                     s.Position += 6;
                     if( bINDEX )
@@ -181,7 +181,7 @@ namespace ValreRex.ASLL
                     bINDEX = true;
                     continue;
                 }
-                if( s[0] == '>' || ( s[0] == '/' && s[1] == '>' ))
+                if( s.At[0] == '>' || ( s.At[0] == '/' && s.At[1] == '>' ))
                 {
                     break;
                 }
@@ -197,7 +197,7 @@ namespace ValreRex.ASLL
             #endregion Error check
             bScanEndTag = true;
 
-            if( s[0] == '>' ) {
+            if( s.At[0] == '>' ) {
                 s.Position++;
             }
             else bScanEndTag = s.ScanEnd();
@@ -312,7 +312,7 @@ namespace ValreRex.ASLL
 
                 s.CurrentTagName = "DEST";
 
-                if( s[1] == 'E' && ( *(Int64*)( s.PchBuffer + s.Position ) - 0x54005300450044L | *(UInt16*)( s.PchBuffer + s.Position + 4 ) - 0x3d ) == 0 )
+                if( s.At[1] == 'E' && ( *(Int64*)( s.PchBuffer + s.Position ) - 0x54005300450044L | *(UInt16*)( s.PchBuffer + s.Position + 4 ) - 0x3d ) == 0 )
                 {
                     s.Position += 5;
                     if( bDEST )
@@ -349,7 +349,7 @@ namespace ValreRex.ASLL
                 }
                 s.CurrentTagName = "BASE";
 
-                if( s[1] == 'A' && ( *(Int64*)( s.PchBuffer + s.Position ) - 0x45005300410042L | *(UInt16*)( s.PchBuffer + s.Position + 4 ) - 0x3d ) == 0 )
+                if( s.At[1] == 'A' && ( *(Int64*)( s.PchBuffer + s.Position ) - 0x45005300410042L | *(UInt16*)( s.PchBuffer + s.Position + 4 ) - 0x3d ) == 0 )
                 {
                     s.Position += 5;
                     if( bBASE )
@@ -362,7 +362,7 @@ namespace ValreRex.ASLL
                 }
                 s.CurrentTagName = "BLUEPRINT-VALUE";
 
-                if( s[1] == 'L' && ( *(Int64*)( s.PchBuffer + s.Position ) - 0x450055004C0042L | *(Int64*)( s.PchBuffer + s.Position + 4 ) - 0x4E004900520050L | *(Int64*)( s.PchBuffer + s.Position + 8 ) - 0x410056002D0054L | *(Int64*)( s.PchBuffer + s.Position + 12 ) - 0x3D00450055004CL ) == 0 )
+                if( s.At[1] == 'L' && ( *(Int64*)( s.PchBuffer + s.Position ) - 0x450055004C0042L | *(Int64*)( s.PchBuffer + s.Position + 4 ) - 0x4E004900520050L | *(Int64*)( s.PchBuffer + s.Position + 8 ) - 0x410056002D0054L | *(Int64*)( s.PchBuffer + s.Position + 12 ) - 0x3D00450055004CL ) == 0 )
                 {
                     s.Position += 16;
                     if( bBLUEPRINT_VALUE )
@@ -375,7 +375,7 @@ namespace ValreRex.ASLL
                 }
                 s.CurrentTagName = "INDEX";
 
-                if( s[1] == 'N' && ( *(Int64*)( s.PchBuffer + s.Position ) - 0x450044004E0049L | *(UInt32*)( s.PchBuffer + s.Position + 4 ) - 0x3D0058 ) == 0 )
+                if( s.At[1] == 'N' && ( *(Int64*)( s.PchBuffer + s.Position ) - 0x450044004E0049L | *(UInt32*)( s.PchBuffer + s.Position + 4 ) - 0x3D0058 ) == 0 )
                 {
                     s.Position += 6;
                     if( bINDEX )
@@ -386,7 +386,7 @@ namespace ValreRex.ASLL
                     bINDEX = true;
                     continue;
                 }
-                if( s[0] == '>' || ( s[0] == '/' && s[1] == '>' ))
+                if( s.At[0] == '>' || ( s.At[0] == '/' && s.At[1] == '>' ))
                 {
                     break;
                 }
@@ -402,7 +402,7 @@ namespace ValreRex.ASLL
             #endregion Error check
             bScanEndTag = true;
 
-            if( s[0] == '>' ) {
+            if( s.At[0] == '>' ) {
                 s.Position++;
             }
             else bScanEndTag = s.ScanEnd();

@@ -61,7 +61,7 @@ namespace ValreRex.ASLL
                 return ArmFromXml(scanner, out bool bScanEndTag);
         }
 
-        internal static ValreRex.ASLL.COUPLING_PORT_DETAILSCOUPLING_PORT_STRUCTURAL_ELEMENTS ArmFromXml(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
+        internal static unsafe ValreRex.ASLL.COUPLING_PORT_DETAILSCOUPLING_PORT_STRUCTURAL_ELEMENTS ArmFromXml(global::Native.XmlStreamScanner scanner, out bool bScanEndTag)
         {
             ValreRex.ASLL.COUPLING_PORT_DETAILSCOUPLING_PORT_STRUCTURAL_ELEMENTS spl = new ValreRex.ASLL.COUPLING_PORT_DETAILSCOUPLING_PORT_STRUCTURAL_ELEMENTS();
             bScanEndTag = true;

@@ -214,7 +214,7 @@ namespace ValreRex.ASLL
             s.SkipBlanks();
             s.Mark(5);
             s.scanningName = "S";
-            if (s[0] == 83 && s[1] == 61) {
+            if (s.At[0] == 83 && s.At[1] == 61) {
                // attribute S
                s.Forward(2);
                if (b_S == true) {
@@ -225,7 +225,7 @@ namespace ValreRex.ASLL
             }
             else {
                s.scanningName = "T";
-               if (s[0] == 84 && s[1] == 61) {
+               if (s.At[0] == 84 && s.At[1] == 61) {
                   // attribute T
                   s.Forward(2);
                   if (b_T == true) {
@@ -236,7 +236,7 @@ namespace ValreRex.ASLL
                }
                else {
                   s.scanningName = "UUID";
-                  if (s[0] == 85 && 85 == s[1] && 73 == s[2] && 68 == s[3] && 61 == s[4])
+                  if (s.At[0] == 85 && 85 == s.At[1] && 73 == s.At[2] && 68 == s.At[3] && 61 == s.At[4])
                   {
                      // attribute UUID
                      s.Forward(5);
@@ -246,7 +246,7 @@ namespace ValreRex.ASLL
                      _this.m_UUID = s.ScanAttributeValue();
                      b_UUID = true;
                   }
-                  else if (s[0] == 62 || (s[0] == 47 && s[1] == 62)) {
+                  else if (s.At[0] == 62 || (s.At[0] == 47 && s.At[1] == 62)) {
                      // end of start tag >
                      break;
                   }
@@ -259,7 +259,7 @@ namespace ValreRex.ASLL
          s.scanningName = null;
          bScanEndTag = true;
          // Try and get the end of tag token '>' from the tokenizer.
-         if (s[0] == 62) {
+         if (s.At[0] == 62) {
             s.Forward(1);
          }
          else {
@@ -270,10 +270,10 @@ namespace ValreRex.ASLL
             s.nextLocation++;
             s.xmlPath[s.nextLocation] = "SHORT-NAME";
             s.Mark(12);
-            if (s[0] == 60 && s[1] == 83 &&
-                 'H' == s[2] && 'O' == s[3] && 'R' == s[4] && 'T' == s[5] && 
-                 '-' == s[6] && 'N' == s[7] && 'A' == s[8] && 'M' == s[9] && 
-                 'E' == s[10] && s.MarkUnterminatedTokenNameHigh(11))
+            if (s.At[0] == 60 && s.At[1] == 83 &&
+                 'H' == s.At[2] && 'O' == s.At[3] && 'R' == s.At[4] && 'T' == s.At[5] && 
+                 '-' == s.At[6] && 'N' == s.At[7] && 'A' == s.At[8] && 'M' == s.At[9] && 
+                 'E' == s.At[10] && s.MarkUnterminatedTokenNameHigh(11))
             {
                s.Forward(11);
                Boolean bUsed;
@@ -281,16 +281,16 @@ namespace ValreRex.ASLL
                if (bUsed) 
                {
                   s.Mark(13);
-                  if (s[0] != '<' || s[1] != '/' ||
-                  'S' != s[2] || 'H' != s[3] || 'O' != s[4] || 
-                  'R' != s[5] || 'T' != s[6] || '-' != s[7] || 
-                  'N' != s[8] || 'A' != s[9] || 'M' != s[10] || 
-                  'E' != s[11]) 
+                  if (s.At[0] != '<' || s.At[1] != '/' ||
+                  'S' != s.At[2] || 'H' != s.At[3] || 'O' != s.At[4] || 
+                  'R' != s.At[5] || 'T' != s.At[6] || '-' != s.At[7] || 
+                  'N' != s.At[8] || 'A' != s.At[9] || 'M' != s.At[10] || 
+                  'E' != s.At[11]) 
                   {
                      s.ScanTag("SHORT-NAME");
                   }
                   s.Forward(12);
-                  if (s[0] == 62)
+                  if (s.At[0] == 62)
                   {
                      s.Forward(1);
                   }
@@ -310,12 +310,12 @@ namespace ValreRex.ASLL
             s.nextLocation++;
             s.xmlPath[s.nextLocation] = "SHORT-NAME-FRAGMENTS";
             s.Mark(22);
-            if (s[0] == 60 && s[1] == 83 &&
-                 'H' == s[2] && 'O' == s[3] && 'R' == s[4] && 'T' == s[5] && 
-                 '-' == s[6] && 'N' == s[7] && 'A' == s[8] && 'M' == s[9] && 
-                 'E' == s[10] && '-' == s[11] && 'F' == s[12] && 'R' == s[13] && 
-                 'A' == s[14] && 'G' == s[15] && 'M' == s[16] && 'E' == s[17] && 
-                 'N' == s[18] && 'T' == s[19] && 'S' == s[20] && s.MarkUnterminatedTokenNameHigh(21))
+            if (s.At[0] == 60 && s.At[1] == 83 &&
+                 'H' == s.At[2] && 'O' == s.At[3] && 'R' == s.At[4] && 'T' == s.At[5] && 
+                 '-' == s.At[6] && 'N' == s.At[7] && 'A' == s.At[8] && 'M' == s.At[9] && 
+                 'E' == s.At[10] && '-' == s.At[11] && 'F' == s.At[12] && 'R' == s.At[13] && 
+                 'A' == s.At[14] && 'G' == s.At[15] && 'M' == s.At[16] && 'E' == s.At[17] && 
+                 'N' == s.At[18] && 'T' == s.At[19] && 'S' == s.At[20] && s.MarkUnterminatedTokenNameHigh(21))
             {
                s.Forward(21);
                Boolean bUsed;
@@ -323,19 +323,19 @@ namespace ValreRex.ASLL
                if (bUsed) 
                {
                   s.Mark(23);
-                  if (s[0] != '<' || s[1] != '/' ||
-                  'S' != s[2] || 'H' != s[3] || 'O' != s[4] || 
-                  'R' != s[5] || 'T' != s[6] || '-' != s[7] || 
-                  'N' != s[8] || 'A' != s[9] || 'M' != s[10] || 
-                  'E' != s[11] || '-' != s[12] || 'F' != s[13] || 
-                  'R' != s[14] || 'A' != s[15] || 'G' != s[16] || 
-                  'M' != s[17] || 'E' != s[18] || 'N' != s[19] || 
-                  'T' != s[20] || 'S' != s[21]) 
+                  if (s.At[0] != '<' || s.At[1] != '/' ||
+                  'S' != s.At[2] || 'H' != s.At[3] || 'O' != s.At[4] || 
+                  'R' != s.At[5] || 'T' != s.At[6] || '-' != s.At[7] || 
+                  'N' != s.At[8] || 'A' != s.At[9] || 'M' != s.At[10] || 
+                  'E' != s.At[11] || '-' != s.At[12] || 'F' != s.At[13] || 
+                  'R' != s.At[14] || 'A' != s.At[15] || 'G' != s.At[16] || 
+                  'M' != s.At[17] || 'E' != s.At[18] || 'N' != s.At[19] || 
+                  'T' != s.At[20] || 'S' != s.At[21]) 
                   {
                      s.ScanTag("SHORT-NAME-FRAGMENTS");
                   }
                   s.Forward(22);
-                  if (s[0] == 62)
+                  if (s.At[0] == 62)
                   {
                      s.Forward(1);
                   }
@@ -350,9 +350,9 @@ namespace ValreRex.ASLL
             s.nextLocation++;
             s.xmlPath[s.nextLocation] = "LONG-NAME";
             s.Mark(11);
-            if (s[0] == 60 && s[1] == 76 &&
-                 'O' == s[2] && 'N' == s[3] && 'G' == s[4] && '-' == s[5] && 
-                 'N' == s[6] && 'A' == s[7] && 'M' == s[8] && 'E' == s[9] && 
+            if (s.At[0] == 60 && s.At[1] == 76 &&
+                 'O' == s.At[2] && 'N' == s.At[3] && 'G' == s.At[4] && '-' == s.At[5] && 
+                 'N' == s.At[6] && 'A' == s.At[7] && 'M' == s.At[8] && 'E' == s.At[9] && 
                  s.MarkUnterminatedTokenNameHigh(10))
             {
                s.Forward(10);
@@ -361,15 +361,15 @@ namespace ValreRex.ASLL
                if (bUsed) 
                {
                   s.Mark(12);
-                  if (s[0] != '<' || s[1] != '/' ||
-                  'L' != s[2] || 'O' != s[3] || 'N' != s[4] || 
-                  'G' != s[5] || '-' != s[6] || 'N' != s[7] || 
-                  'A' != s[8] || 'M' != s[9] || 'E' != s[10]) 
+                  if (s.At[0] != '<' || s.At[1] != '/' ||
+                  'L' != s.At[2] || 'O' != s.At[3] || 'N' != s.At[4] || 
+                  'G' != s.At[5] || '-' != s.At[6] || 'N' != s.At[7] || 
+                  'A' != s.At[8] || 'M' != s.At[9] || 'E' != s.At[10]) 
                   {
                      s.ScanTag("LONG-NAME");
                   }
                   s.Forward(11);
-                  if (s[0] == 62)
+                  if (s.At[0] == 62)
                   {
                      s.Forward(1);
                   }
@@ -384,8 +384,8 @@ namespace ValreRex.ASLL
             s.nextLocation++;
             s.xmlPath[s.nextLocation] = "DESC";
             s.Mark(6);
-            if (s[0] == 60 && s[1] == 68 &&
-                 'E' == s[2] && 'S' == s[3] && 'C' == s[4] && s.MarkUnterminatedTokenNameHigh(5))
+            if (s.At[0] == 60 && s.At[1] == 68 &&
+                 'E' == s.At[2] && 'S' == s.At[3] && 'C' == s.At[4] && s.MarkUnterminatedTokenNameHigh(5))
             {
                s.Forward(5);
                Boolean bUsed;
@@ -393,14 +393,14 @@ namespace ValreRex.ASLL
                if (bUsed) 
                {
                   s.Mark(7);
-                  if (s[0] != '<' || s[1] != '/' ||
-                  'D' != s[2] || 'E' != s[3] || 'S' != s[4] || 
-                  'C' != s[5]) 
+                  if (s.At[0] != '<' || s.At[1] != '/' ||
+                  'D' != s.At[2] || 'E' != s.At[3] || 'S' != s.At[4] || 
+                  'C' != s.At[5]) 
                   {
                      s.ScanTag("DESC");
                   }
                   s.Forward(6);
-                  if (s[0] == 62)
+                  if (s.At[0] == 62)
                   {
                      s.Forward(1);
                   }
@@ -415,9 +415,9 @@ namespace ValreRex.ASLL
             s.nextLocation++;
             s.xmlPath[s.nextLocation] = "CATEGORY";
             s.Mark(10);
-            if (s[0] == 60 && s[1] == 67 &&
-                 'A' == s[2] && 'T' == s[3] && 'E' == s[4] && 'G' == s[5] && 
-                 'O' == s[6] && 'R' == s[7] && 'Y' == s[8] && s.MarkUnterminatedTokenNameHigh(9))
+            if (s.At[0] == 60 && s.At[1] == 67 &&
+                 'A' == s.At[2] && 'T' == s.At[3] && 'E' == s.At[4] && 'G' == s.At[5] && 
+                 'O' == s.At[6] && 'R' == s.At[7] && 'Y' == s.At[8] && s.MarkUnterminatedTokenNameHigh(9))
             {
                s.Forward(9);
                Boolean bUsed;
@@ -425,15 +425,15 @@ namespace ValreRex.ASLL
                if (bUsed) 
                {
                   s.Mark(11);
-                  if (s[0] != '<' || s[1] != '/' ||
-                  'C' != s[2] || 'A' != s[3] || 'T' != s[4] || 
-                  'E' != s[5] || 'G' != s[6] || 'O' != s[7] || 
-                  'R' != s[8] || 'Y' != s[9]) 
+                  if (s.At[0] != '<' || s.At[1] != '/' ||
+                  'C' != s.At[2] || 'A' != s.At[3] || 'T' != s.At[4] || 
+                  'E' != s.At[5] || 'G' != s.At[6] || 'O' != s.At[7] || 
+                  'R' != s.At[8] || 'Y' != s.At[9]) 
                   {
                      s.ScanTag("CATEGORY");
                   }
                   s.Forward(10);
-                  if (s[0] == 62)
+                  if (s.At[0] == 62)
                   {
                      s.Forward(1);
                   }
@@ -448,10 +448,10 @@ namespace ValreRex.ASLL
             s.nextLocation++;
             s.xmlPath[s.nextLocation] = "ADMIN-DATA";
             s.Mark(12);
-            if (s[0] == 60 && s[1] == 65 &&
-                 'D' == s[2] && 'M' == s[3] && 'I' == s[4] && 'N' == s[5] && 
-                 '-' == s[6] && 'D' == s[7] && 'A' == s[8] && 'T' == s[9] && 
-                 'A' == s[10] && s.MarkUnterminatedTokenNameHigh(11))
+            if (s.At[0] == 60 && s.At[1] == 65 &&
+                 'D' == s.At[2] && 'M' == s.At[3] && 'I' == s.At[4] && 'N' == s.At[5] && 
+                 '-' == s.At[6] && 'D' == s.At[7] && 'A' == s.At[8] && 'T' == s.At[9] && 
+                 'A' == s.At[10] && s.MarkUnterminatedTokenNameHigh(11))
             {
                s.Forward(11);
                Boolean bUsed;
@@ -459,16 +459,16 @@ namespace ValreRex.ASLL
                if (bUsed) 
                {
                   s.Mark(13);
-                  if (s[0] != '<' || s[1] != '/' ||
-                  'A' != s[2] || 'D' != s[3] || 'M' != s[4] || 
-                  'I' != s[5] || 'N' != s[6] || '-' != s[7] || 
-                  'D' != s[8] || 'A' != s[9] || 'T' != s[10] || 
-                  'A' != s[11]) 
+                  if (s.At[0] != '<' || s.At[1] != '/' ||
+                  'A' != s.At[2] || 'D' != s.At[3] || 'M' != s.At[4] || 
+                  'I' != s.At[5] || 'N' != s.At[6] || '-' != s.At[7] || 
+                  'D' != s.At[8] || 'A' != s.At[9] || 'T' != s.At[10] || 
+                  'A' != s.At[11]) 
                   {
                      s.ScanTag("ADMIN-DATA");
                   }
                   s.Forward(12);
-                  if (s[0] == 62)
+                  if (s.At[0] == 62)
                   {
                      s.Forward(1);
                   }
@@ -483,10 +483,10 @@ namespace ValreRex.ASLL
             s.nextLocation++;
             s.xmlPath[s.nextLocation] = "INTRODUCTION";
             s.Mark(14);
-            if (s[0] == 60 && s[1] == 73 &&
-                 'N' == s[2] && 'T' == s[3] && 'R' == s[4] && 'O' == s[5] && 
-                 'D' == s[6] && 'U' == s[7] && 'C' == s[8] && 'T' == s[9] && 
-                 'I' == s[10] && 'O' == s[11] && 'N' == s[12] && s.MarkUnterminatedTokenNameHigh(13))
+            if (s.At[0] == 60 && s.At[1] == 73 &&
+                 'N' == s.At[2] && 'T' == s.At[3] && 'R' == s.At[4] && 'O' == s.At[5] && 
+                 'D' == s.At[6] && 'U' == s.At[7] && 'C' == s.At[8] && 'T' == s.At[9] && 
+                 'I' == s.At[10] && 'O' == s.At[11] && 'N' == s.At[12] && s.MarkUnterminatedTokenNameHigh(13))
             {
                s.Forward(13);
                Boolean bUsed;
@@ -494,16 +494,16 @@ namespace ValreRex.ASLL
                if (bUsed) 
                {
                   s.Mark(15);
-                  if (s[0] != '<' || s[1] != '/' ||
-                  'I' != s[2] || 'N' != s[3] || 'T' != s[4] || 
-                  'R' != s[5] || 'O' != s[6] || 'D' != s[7] || 
-                  'U' != s[8] || 'C' != s[9] || 'T' != s[10] || 
-                  'I' != s[11] || 'O' != s[12] || 'N' != s[13]) 
+                  if (s.At[0] != '<' || s.At[1] != '/' ||
+                  'I' != s.At[2] || 'N' != s.At[3] || 'T' != s.At[4] || 
+                  'R' != s.At[5] || 'O' != s.At[6] || 'D' != s.At[7] || 
+                  'U' != s.At[8] || 'C' != s.At[9] || 'T' != s.At[10] || 
+                  'I' != s.At[11] || 'O' != s.At[12] || 'N' != s.At[13]) 
                   {
                      s.ScanTag("INTRODUCTION");
                   }
                   s.Forward(14);
-                  if (s[0] == 62)
+                  if (s.At[0] == 62)
                   {
                      s.Forward(1);
                   }
@@ -518,10 +518,10 @@ namespace ValreRex.ASLL
             s.nextLocation++;
             s.xmlPath[s.nextLocation] = "ANNOTATIONS";
             s.Mark(13);
-            if (s[0] == 60 && s[1] == 65 &&
-                 'N' == s[2] && 'N' == s[3] && 'O' == s[4] && 'T' == s[5] && 
-                 'A' == s[6] && 'T' == s[7] && 'I' == s[8] && 'O' == s[9] && 
-                 'N' == s[10] && 'S' == s[11] && s.MarkUnterminatedTokenNameHigh(12))
+            if (s.At[0] == 60 && s.At[1] == 65 &&
+                 'N' == s.At[2] && 'N' == s.At[3] && 'O' == s.At[4] && 'T' == s.At[5] && 
+                 'A' == s.At[6] && 'T' == s.At[7] && 'I' == s.At[8] && 'O' == s.At[9] && 
+                 'N' == s.At[10] && 'S' == s.At[11] && s.MarkUnterminatedTokenNameHigh(12))
             {
                s.Forward(12);
                Boolean bUsed;
@@ -529,16 +529,16 @@ namespace ValreRex.ASLL
                if (bUsed) 
                {
                   s.Mark(14);
-                  if (s[0] != '<' || s[1] != '/' ||
-                  'A' != s[2] || 'N' != s[3] || 'N' != s[4] || 
-                  'O' != s[5] || 'T' != s[6] || 'A' != s[7] || 
-                  'T' != s[8] || 'I' != s[9] || 'O' != s[10] || 
-                  'N' != s[11] || 'S' != s[12]) 
+                  if (s.At[0] != '<' || s.At[1] != '/' ||
+                  'A' != s.At[2] || 'N' != s.At[3] || 'N' != s.At[4] || 
+                  'O' != s.At[5] || 'T' != s.At[6] || 'A' != s.At[7] || 
+                  'T' != s.At[8] || 'I' != s.At[9] || 'O' != s.At[10] || 
+                  'N' != s.At[11] || 'S' != s.At[12]) 
                   {
                      s.ScanTag("ANNOTATIONS");
                   }
                   s.Forward(13);
-                  if (s[0] == 62)
+                  if (s.At[0] == 62)
                   {
                      s.Forward(1);
                   }
@@ -553,13 +553,13 @@ namespace ValreRex.ASLL
             s.nextLocation++;
             s.xmlPath[s.nextLocation] = "RETURN-VALUE-PROVISION";
             s.Mark(24);
-            if (s[0] == 60 && s[1] == 82 &&
-                 'E' == s[2] && 'T' == s[3] && 'U' == s[4] && 'R' == s[5] && 
-                 'N' == s[6] && '-' == s[7] && 'V' == s[8] && 'A' == s[9] && 
-                 'L' == s[10] && 'U' == s[11] && 'E' == s[12] && '-' == s[13] && 
-                 'P' == s[14] && 'R' == s[15] && 'O' == s[16] && 'V' == s[17] && 
-                 'I' == s[18] && 'S' == s[19] && 'I' == s[20] && 'O' == s[21] && 
-                 'N' == s[22] && s.MarkUnterminatedTokenNameHigh(23))
+            if (s.At[0] == 60 && s.At[1] == 82 &&
+                 'E' == s.At[2] && 'T' == s.At[3] && 'U' == s.At[4] && 'R' == s.At[5] && 
+                 'N' == s.At[6] && '-' == s.At[7] && 'V' == s.At[8] && 'A' == s.At[9] && 
+                 'L' == s.At[10] && 'U' == s.At[11] && 'E' == s.At[12] && '-' == s.At[13] && 
+                 'P' == s.At[14] && 'R' == s.At[15] && 'O' == s.At[16] && 'V' == s.At[17] && 
+                 'I' == s.At[18] && 'S' == s.At[19] && 'I' == s.At[20] && 'O' == s.At[21] && 
+                 'N' == s.At[22] && s.MarkUnterminatedTokenNameHigh(23))
             {
                s.Forward(23);
                Boolean bUsed;
@@ -567,20 +567,20 @@ namespace ValreRex.ASLL
                if (bUsed) 
                {
                   s.Mark(25);
-                  if (s[0] != '<' || s[1] != '/' ||
-                  'R' != s[2] || 'E' != s[3] || 'T' != s[4] || 
-                  'U' != s[5] || 'R' != s[6] || 'N' != s[7] || 
-                  '-' != s[8] || 'V' != s[9] || 'A' != s[10] || 
-                  'L' != s[11] || 'U' != s[12] || 'E' != s[13] || 
-                  '-' != s[14] || 'P' != s[15] || 'R' != s[16] || 
-                  'O' != s[17] || 'V' != s[18] || 'I' != s[19] || 
-                  'S' != s[20] || 'I' != s[21] || 'O' != s[22] || 
-                  'N' != s[23]) 
+                  if (s.At[0] != '<' || s.At[1] != '/' ||
+                  'R' != s.At[2] || 'E' != s.At[3] || 'T' != s.At[4] || 
+                  'U' != s.At[5] || 'R' != s.At[6] || 'N' != s.At[7] || 
+                  '-' != s.At[8] || 'V' != s.At[9] || 'A' != s.At[10] || 
+                  'L' != s.At[11] || 'U' != s.At[12] || 'E' != s.At[13] || 
+                  '-' != s.At[14] || 'P' != s.At[15] || 'R' != s.At[16] || 
+                  'O' != s.At[17] || 'V' != s.At[18] || 'I' != s.At[19] || 
+                  'S' != s.At[20] || 'I' != s.At[21] || 'O' != s.At[22] || 
+                  'N' != s.At[23]) 
                   {
                      s.ScanTag("RETURN-VALUE-PROVISION");
                   }
                   s.Forward(24);
-                  if (s[0] == 62)
+                  if (s.At[0] == 62)
                   {
                      s.Forward(1);
                   }
@@ -595,16 +595,16 @@ namespace ValreRex.ASLL
             s.nextLocation++;
             s.xmlPath[s.nextLocation] = "ASYNCHRONOUS-SERVER-CALL-POINT-REF";
             s.Mark(36);
-            if (s[0] == 60 && s[1] == 65 &&
-                 'S' == s[2] && 'Y' == s[3] && 'N' == s[4] && 'C' == s[5] && 
-                 'H' == s[6] && 'R' == s[7] && 'O' == s[8] && 'N' == s[9] && 
-                 'O' == s[10] && 'U' == s[11] && 'S' == s[12] && '-' == s[13] && 
-                 'S' == s[14] && 'E' == s[15] && 'R' == s[16] && 'V' == s[17] && 
-                 'E' == s[18] && 'R' == s[19] && '-' == s[20] && 'C' == s[21] && 
-                 'A' == s[22] && 'L' == s[23] && 'L' == s[24] && '-' == s[25] && 
-                 'P' == s[26] && 'O' == s[27] && 'I' == s[28] && 'N' == s[29] && 
-                 'T' == s[30] && '-' == s[31] && 'R' == s[32] && 'E' == s[33] && 
-                 'F' == s[34] && s.MarkUnterminatedTokenNameHigh(35))
+            if (s.At[0] == 60 && s.At[1] == 65 &&
+                 'S' == s.At[2] && 'Y' == s.At[3] && 'N' == s.At[4] && 'C' == s.At[5] && 
+                 'H' == s.At[6] && 'R' == s.At[7] && 'O' == s.At[8] && 'N' == s.At[9] && 
+                 'O' == s.At[10] && 'U' == s.At[11] && 'S' == s.At[12] && '-' == s.At[13] && 
+                 'S' == s.At[14] && 'E' == s.At[15] && 'R' == s.At[16] && 'V' == s.At[17] && 
+                 'E' == s.At[18] && 'R' == s.At[19] && '-' == s.At[20] && 'C' == s.At[21] && 
+                 'A' == s.At[22] && 'L' == s.At[23] && 'L' == s.At[24] && '-' == s.At[25] && 
+                 'P' == s.At[26] && 'O' == s.At[27] && 'I' == s.At[28] && 'N' == s.At[29] && 
+                 'T' == s.At[30] && '-' == s.At[31] && 'R' == s.At[32] && 'E' == s.At[33] && 
+                 'F' == s.At[34] && s.MarkUnterminatedTokenNameHigh(35))
             {
                s.Forward(35);
                Boolean bUsed;
@@ -612,24 +612,24 @@ namespace ValreRex.ASLL
                if (bUsed) 
                {
                   s.Mark(37);
-                  if (s[0] != '<' || s[1] != '/' ||
-                  'A' != s[2] || 'S' != s[3] || 'Y' != s[4] || 
-                  'N' != s[5] || 'C' != s[6] || 'H' != s[7] || 
-                  'R' != s[8] || 'O' != s[9] || 'N' != s[10] || 
-                  'O' != s[11] || 'U' != s[12] || 'S' != s[13] || 
-                  '-' != s[14] || 'S' != s[15] || 'E' != s[16] || 
-                  'R' != s[17] || 'V' != s[18] || 'E' != s[19] || 
-                  'R' != s[20] || '-' != s[21] || 'C' != s[22] || 
-                  'A' != s[23] || 'L' != s[24] || 'L' != s[25] || 
-                  '-' != s[26] || 'P' != s[27] || 'O' != s[28] || 
-                  'I' != s[29] || 'N' != s[30] || 'T' != s[31] || 
-                  '-' != s[32] || 'R' != s[33] || 'E' != s[34] || 
-                  'F' != s[35]) 
+                  if (s.At[0] != '<' || s.At[1] != '/' ||
+                  'A' != s.At[2] || 'S' != s.At[3] || 'Y' != s.At[4] || 
+                  'N' != s.At[5] || 'C' != s.At[6] || 'H' != s.At[7] || 
+                  'R' != s.At[8] || 'O' != s.At[9] || 'N' != s.At[10] || 
+                  'O' != s.At[11] || 'U' != s.At[12] || 'S' != s.At[13] || 
+                  '-' != s.At[14] || 'S' != s.At[15] || 'E' != s.At[16] || 
+                  'R' != s.At[17] || 'V' != s.At[18] || 'E' != s.At[19] || 
+                  'R' != s.At[20] || '-' != s.At[21] || 'C' != s.At[22] || 
+                  'A' != s.At[23] || 'L' != s.At[24] || 'L' != s.At[25] || 
+                  '-' != s.At[26] || 'P' != s.At[27] || 'O' != s.At[28] || 
+                  'I' != s.At[29] || 'N' != s.At[30] || 'T' != s.At[31] || 
+                  '-' != s.At[32] || 'R' != s.At[33] || 'E' != s.At[34] || 
+                  'F' != s.At[35]) 
                   {
                      s.ScanTag("ASYNCHRONOUS-SERVER-CALL-POINT-REF");
                   }
                   s.Forward(36);
-                  if (s[0] == 62)
+                  if (s.At[0] == 62)
                   {
                      s.Forward(1);
                   }
@@ -644,11 +644,11 @@ namespace ValreRex.ASLL
             s.nextLocation++;
             s.xmlPath[s.nextLocation] = "VARIATION-POINT";
             s.Mark(17);
-            if (s[0] == 60 && s[1] == 86 &&
-                 'A' == s[2] && 'R' == s[3] && 'I' == s[4] && 'A' == s[5] && 
-                 'T' == s[6] && 'I' == s[7] && 'O' == s[8] && 'N' == s[9] && 
-                 '-' == s[10] && 'P' == s[11] && 'O' == s[12] && 'I' == s[13] && 
-                 'N' == s[14] && 'T' == s[15] && s.MarkUnterminatedTokenNameHigh(16))
+            if (s.At[0] == 60 && s.At[1] == 86 &&
+                 'A' == s.At[2] && 'R' == s.At[3] && 'I' == s.At[4] && 'A' == s.At[5] && 
+                 'T' == s.At[6] && 'I' == s.At[7] && 'O' == s.At[8] && 'N' == s.At[9] && 
+                 '-' == s.At[10] && 'P' == s.At[11] && 'O' == s.At[12] && 'I' == s.At[13] && 
+                 'N' == s.At[14] && 'T' == s.At[15] && s.MarkUnterminatedTokenNameHigh(16))
             {
                s.Forward(16);
                Boolean bUsed;
@@ -656,17 +656,17 @@ namespace ValreRex.ASLL
                if (bUsed) 
                {
                   s.Mark(18);
-                  if (s[0] != '<' || s[1] != '/' ||
-                  'V' != s[2] || 'A' != s[3] || 'R' != s[4] || 
-                  'I' != s[5] || 'A' != s[6] || 'T' != s[7] || 
-                  'I' != s[8] || 'O' != s[9] || 'N' != s[10] || 
-                  '-' != s[11] || 'P' != s[12] || 'O' != s[13] || 
-                  'I' != s[14] || 'N' != s[15] || 'T' != s[16]) 
+                  if (s.At[0] != '<' || s.At[1] != '/' ||
+                  'V' != s.At[2] || 'A' != s.At[3] || 'R' != s.At[4] || 
+                  'I' != s.At[5] || 'A' != s.At[6] || 'T' != s.At[7] || 
+                  'I' != s.At[8] || 'O' != s.At[9] || 'N' != s.At[10] || 
+                  '-' != s.At[11] || 'P' != s.At[12] || 'O' != s.At[13] || 
+                  'I' != s.At[14] || 'N' != s.At[15] || 'T' != s.At[16]) 
                   {
                      s.ScanTag("VARIATION-POINT");
                   }
                   s.Forward(17);
-                  if (s[0] == 62)
+                  if (s.At[0] == 62)
                   {
                      s.Forward(1);
                   }

@@ -220,7 +220,7 @@ namespace ValreRex.ASLL
 									}
 									else
 									{
-										if (sXml[0] == ('>') ||
+										if (sXml.At[0] == ('>') ||
 										    (*(ushort*)(sXml.m_pData+(sXml.m_p+0)) == '/' &&
 										     *(ushort*)(sXml.m_pData+(sXml.m_p+1)) == '>'))
 										{
@@ -242,7 +242,7 @@ namespace ValreRex.ASLL
 				throw new XmlScanException(Error.MissingAttribute, "DIAGNOSTIC-IUMPR-GROUPIUMPR-REFSIUMPR-REF", sXml.Position);
 			}
 			bScanEndTag = true;
-			if( sXml[0] == '>')
+			if( sXml.At[0] == '>')
 			{
 				sXml.m_p += 1;
 			}

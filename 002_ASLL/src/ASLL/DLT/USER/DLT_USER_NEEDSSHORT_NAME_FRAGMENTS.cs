@@ -59,7 +59,7 @@ namespace ValreRex.ASLL
 
         }
 
-        internal static DLT_USER_NEEDSSHORT_NAME_FRAGMENTS FromXml(XmlCharArrayScanner s, out bool bScanEndTag)
+        internal static unsafe DLT_USER_NEEDSSHORT_NAME_FRAGMENTS FromXml(XmlCharArrayScanner s, out bool bScanEndTag)
         {
             var v = new DLT_USER_NEEDSSHORT_NAME_FRAGMENTS();
 

@@ -69,7 +69,7 @@ namespace ValreRex.ASLL
 		    
         	// Scan > or />
     		bScanEndTag = true;
-            if ('>' == S[S.iS])
+            if ('>' == S.Buf[S.iS])
             {
                 S.NextCh();
             }
@@ -87,7 +87,7 @@ namespace ValreRex.ASLL
                 S.NeedRemain(18);
                 
                 // <ECU-INSTANCE-REF
-                if ('<' == S[S.iS+0] && 'E' == S[S.iS+1] && 'C' == S[S.iS+2] && 'U' == S[S.iS+3] && '-' == S[S.iS+4] && 'I' == S[S.iS+5] && 'N' == S[S.iS+6] && 'S' == S[S.iS+7] && 'T' == S[S.iS+8] && 'A' == S[S.iS+9] && 'N' == S[S.iS+10] && 'C' == S[S.iS+11] && 'E' == S[S.iS+12] && '-' == S[S.iS+13] && 'R' == S[S.iS+14] && 'E' == S[S.iS+15] && 'F' == S[S.iS+16] && S.ChkSpRemain(17))
+                if ('<' == S.Buf[S.iS+0] && 'E' == S.Buf[S.iS+1] && 'C' == S.Buf[S.iS+2] && 'U' == S.Buf[S.iS+3] && '-' == S.Buf[S.iS+4] && 'I' == S.Buf[S.iS+5] && 'N' == S.Buf[S.iS+6] && 'S' == S.Buf[S.iS+7] && 'T' == S.Buf[S.iS+8] && 'A' == S.Buf[S.iS+9] && 'N' == S.Buf[S.iS+10] && 'C' == S.Buf[S.iS+11] && 'E' == S.Buf[S.iS+12] && '-' == S.Buf[S.iS+13] && 'R' == S.Buf[S.iS+14] && 'E' == S.Buf[S.iS+15] && 'F' == S.Buf[S.iS+16] && S.ChkSpRemain(17))
                 {
                     S.iS += 17;
                     
@@ -102,7 +102,7 @@ namespace ValreRex.ASLL
                     if (bInnerScanEndTag2)
                     {
                     	S.NeedRemain(19);
-        	        	if (('<' != S[S.iS+0] || '/' != S[S.iS+1] || 'E' != S[S.iS+2] || 'C' != S[S.iS+3] || 'U' != S[S.iS+4] || '-' != S[S.iS+5] || 'I' != S[S.iS+6] || 'N' != S[S.iS+7] || 'S' != S[S.iS+8] || 'T' != S[S.iS+9] || 'A' != S[S.iS+10] || 'N' != S[S.iS+11] || 'C' != S[S.iS+12] || 'E' != S[S.iS+13] || '-' != S[S.iS+14] || 'R' != S[S.iS+15] || 'E' != S[S.iS+16] || 'F' != S[S.iS+17]))
+        	        	if (('<' != S.Buf[S.iS+0] || '/' != S.Buf[S.iS+1] || 'E' != S.Buf[S.iS+2] || 'C' != S.Buf[S.iS+3] || 'U' != S.Buf[S.iS+4] || '-' != S.Buf[S.iS+5] || 'I' != S.Buf[S.iS+6] || 'N' != S.Buf[S.iS+7] || 'S' != S.Buf[S.iS+8] || 'T' != S.Buf[S.iS+9] || 'A' != S.Buf[S.iS+10] || 'N' != S.Buf[S.iS+11] || 'C' != S.Buf[S.iS+12] || 'E' != S.Buf[S.iS+13] || '-' != S.Buf[S.iS+14] || 'R' != S.Buf[S.iS+15] || 'E' != S.Buf[S.iS+16] || 'F' != S.Buf[S.iS+17]))
                         {
                             S.ThrowMissingCloseTag("ECU-INSTANCE-REF");
                         }
@@ -110,7 +110,7 @@ namespace ValreRex.ASLL
                         
                         
                     	// Scan > or />
-                        if ('>' == S[S.iS])
+                        if ('>' == S.Buf[S.iS])
                         {
                             S.NextCh();
                         }
@@ -122,7 +122,7 @@ namespace ValreRex.ASLL
                     continue;
                 }
                 
-                if ('<' == S[S.iS+0] && '/' == S[S.iS+1])
+                if ('<' == S.Buf[S.iS+0] && '/' == S.Buf[S.iS+1])
             	{
             	    // break from loop
             	    break;

@@ -70,7 +70,7 @@ namespace ValreRex.ASLL
             
             // Check for TAG END indication 
             bScanEndTag = true;
-            if (dd[dd.index] == '>')   // TAG END marker!
+            if (dd.Buf[dd.index] == '>')   // TAG END marker!
                 dd.index += 1;
             else
                 bScanEndTag = dd.ScanTagEnd();
@@ -86,7 +86,7 @@ namespace ValreRex.ASLL
                     dd.EnsureAvailable(21);
                     
                     // Check for start tag of SHORT-NAME-FRAGMENT
-                    if (dd[dd.index] == '<' && dd[dd.index+1] == 'S' && (
+                    if (dd.Buf[dd.index] == '<' && dd.Buf[dd.index+1] == 'S' && (
                         dd.CmpUInt64(dd.index + 1 ,0x0052004F00480053) ==0&&              // Non-Qualified Start Tag check
                         dd.CmpUInt64(dd.index + 5 ,0x0041004E002D0054) ==0&&
                         dd.CmpUInt64(dd.index + 9 ,0x0046002D0045004D) ==0&&
@@ -109,11 +109,11 @@ namespace ValreRex.ASLL
                         if (bTagClosed)
                         {
                             dd.EnsureAvailable(22);
-                            if (((uint)(dd[dd.index]-'<') | (uint)(dd[dd.index+1]-'/') | dd.CmpUInt64(dd.index + 2 ,0x0052004F00480053) | dd.CmpUInt64(dd.index + 6 ,0x0041004E002D0054) | dd.CmpUInt64(dd.index + 10 ,0x0046002D0045004D) | dd.CmpUInt64(dd.index + 14 ,0x004D004700410052) | dd.CmpUInt32(dd.index + 18 , 0x004E0045) | dd.CmpUInt16(dd.index + 20 , 0x54))!=0)
+                            if (((uint)(dd.Buf[dd.index]-'<') | (uint)(dd.Buf[dd.index+1]-'/') | dd.CmpUInt64(dd.index + 2 ,0x0052004F00480053) | dd.CmpUInt64(dd.index + 6 ,0x0041004E002D0054) | dd.CmpUInt64(dd.index + 10 ,0x0046002D0045004D) | dd.CmpUInt64(dd.index + 14 ,0x004D004700410052) | dd.CmpUInt32(dd.index + 18 , 0x004E0045) | dd.CmpUInt16(dd.index + 20 , 0x54))!=0)
                                 dd.TagEndError("SHORT-NAME-FRAGMENT");
     						dd.index += 21;
                             
-                            if (dd[dd.index] == '>')
+                            if (dd.Buf[dd.index] == '>')
                             {
                                 dd.index += 1;
                             }
