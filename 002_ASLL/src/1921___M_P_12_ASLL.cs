@@ -219,7 +219,7 @@ namespace ValreRex.ASLL
         /// </summary>
         /// <param name="s">Stream to deserialize.</param>
         /// <param name="bScanEndTag">Is <see langword="true"/> when an ExpectEndTag was found.</param>
-        internal static unsafe SERVICE_INTERFACE_FIELD_MAPPING ScanXml(XmlStreamScan s, out bool bScanEndTag)
+        internal static unsafe SERVICE_INTERFACE_FIELD_MAPPING ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             SERVICE_INTERFACE_FIELD_MAPPING data = new SERVICE_INTERFACE_FIELD_MAPPING();
 

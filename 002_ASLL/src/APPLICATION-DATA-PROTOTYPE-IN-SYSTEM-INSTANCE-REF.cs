@@ -3,7 +3,7 @@ using ValreRex.Xml.Dialects.F151;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
-    using __ne1bf3cb5cc3d292e69c859c8;
+    using static __ne1bf3cb5cc3d292e69c859c8;
     public  partial class APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF: ARObjectBase
     {
         protected APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF m_CONTEXT_COMPOSITION_REF;

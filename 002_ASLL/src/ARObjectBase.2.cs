@@ -70,7 +70,7 @@ namespace ValreRex.ASLL {
         }
         public static REFERENCE_CONDITION FromXml(string sXml) {
             ASLL.Assembly.TouchAssembly();
-            using (var s = new Xml.Helper.XmlScanner(sXml, "REFERENCE-CONDITION", false)) {
+            using (var s = new global::Native.XmlStreamScanner(sXml, "REFERENCE-CONDITION", false)) {
                 return FromXml(s, out _);
             }
         }
@@ -254,7 +254,7 @@ namespace ValreRex.ASLL {
         }
         public static REFERENCE_TAILORINGSHORT_NAME_FRAGMENTS FromXml(string sXml) {
             ASLL.Assembly.TouchAssembly();
-            using (var s = new Xml.Helper.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
+            using (var s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
                 return FromXml(s, out _);
             }
         }

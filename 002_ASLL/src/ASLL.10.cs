@@ -90,7 +90,7 @@ namespace ValreRex.ASLL
                             xmlRoot.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
                         }
                         bool bGet;
-                        xmlRoot.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.FromXml2(xml, out bGet));
+                        xmlRoot.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml2(xml, out bGet));
                         if (bGet)
                         {
                             xml.SetRequested(22);

@@ -94,7 +94,7 @@ namespace ValreRex.ASLL
         public static BUILD_ACTION_IO_ELEMENTECUC_DEFINITION_REF FromXml(string sXml)
         {
             global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-            XmlStreamScan scanXml = new XmlStreamScan(sXml, "ECUC-DEFINITION-REF", false);
+            global::Native.XmlStreamScanner scanXml = new XmlStreamScan(sXml, "ECUC-DEFINITION-REF", false);
             using (scanXml)
             {
                 bool bScanEndTag;
@@ -102,7 +102,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal unsafe static BUILD_ACTION_IO_ELEMENTECUC_DEFINITION_REF Scan(XmlStreamScan s, out bool bScanEndTag)
+        internal unsafe static BUILD_ACTION_IO_ELEMENTECUC_DEFINITION_REF Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             BUILD_ACTION_IO_ELEMENTECUC_DEFINITION_REF sii = new BUILD_ACTION_IO_ELEMENTECUC_DEFINITION_REF();
             bool btDEST = false;

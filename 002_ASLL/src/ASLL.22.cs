@@ -82,7 +82,7 @@ namespace ValreRex.ASLL {
         }
         public static DDS_FIELD_QOS_PROPSFIELD_REF FromXml(string sXml) {
             global::d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(
                 sXml,
                 "FIELD-REF",
                 false))
@@ -91,7 +91,7 @@ namespace ValreRex.ASLL {
                 return dju(scanner, out scanEndTag);
             }
         }
-        internal static unsafe DDS_FIELD_QOS_PROPSFIELD_REF dju(global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, out global::System.Boolean bScanEndTag) {
+        internal static unsafe DDS_FIELD_QOS_PROPSFIELD_REF dju(global::Native.XmlStreamScanner scanner, out global::System.Boolean bScanEndTag) {
             // Prologue
             DDS_FIELD_QOS_PROPSFIELD_REF result;
             global::System.Boolean hasDest;
@@ -300,7 +300,7 @@ namespace ValreRex.ASLL {
         }
         public static DDS_FIELD_QOS_PROPS FromXml(string sXml) {
             global::d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(
                 sXml,
                 "DDS-FIELD-QOS-PROPS",
                 false))
@@ -309,7 +309,7 @@ namespace ValreRex.ASLL {
                 return djv(scanner, out scanEndTag);
             }
         }
-        internal static unsafe DDS_FIELD_QOS_PROPS djv(global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, out global::System.Boolean bScanEndTag) {
+        internal static unsafe DDS_FIELD_QOS_PROPS djv(global::Native.XmlStreamScanner scanner, out global::System.Boolean bScanEndTag) {
             // Prologue
             DDS_FIELD_QOS_PROPS result;
             global::System.Boolean hasS;

@@ -2,7 +2,7 @@ using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F357;
 namespace ValreRex.ASLL
 {
-    using __ne1bf3cb5cc3d292e69c859c8;
+    using static __ne1bf3cb5cc3d292e69c859c8;
     using ValreRex.Xml.Helper;
 
     public class GLOBAL_TIME_DOMAINGLOBAL_TIME_PDU_REF : ARRefBase

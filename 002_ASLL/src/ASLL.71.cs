@@ -3,7 +3,7 @@ namespace ValreRex.ASLL {
 	using System.Runtime.CompilerServices;
 
 	using System.Collections.Generic;
-	using __ne1bf3cb5cc3d292e69c859c8;
+	using static __ne1bf3cb5cc3d292e69c859c8;
 	using Xml.Helper;
 
 

@@ -5,7 +5,7 @@ namespace ValreRex.ASLL {
 
     using ValreRex.Xml.Helper;
 
-    using __ne1bf3cb5cc3d292e69c859c8;
+    using static __ne1bf3cb5cc3d292e69c859c8;
     public partial class SECURITY_EVENT_CONTEXT_MAPPING_COMM_CONNECTORSHORT_NAME_FRAGMENTS {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         /// <summary>Dall'XSD: maxOccurs=unbounded</summary>

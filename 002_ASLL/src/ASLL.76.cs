@@ -71,7 +71,7 @@ namespace ValreRex.ASLL
       public static SERVICE_TIMINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF FromXml(string sXml)
       {
          XmlInit.Init();
-         using (global::Native.XmlStreamScanner sr = new Xml.Helper.XmlStreamReader (sXml, "SERVICE-INSTANCE-REF", false))
+         using (global::Native.XmlStreamScanner sr = new global::Native.XmlStreamScanner (sXml, "SERVICE-INSTANCE-REF", false))
          {
             return SERVICE_TIMINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF.FromXml (sr, out var _);
          }
@@ -231,7 +231,7 @@ namespace ValreRex.ASLL
       public static SERVICE_TIMINGSERVICE_INSTANCE_REFS FromXml(string sXml)
       {
          XmlInit.Init();
-         using (global::Native.XmlStreamScanner sr = new Xml.Helper.XmlStreamReader (sXml, "SERVICE-INSTANCE-REFS", false))
+         using (global::Native.XmlStreamScanner sr = new global::Native.XmlStreamScanner (sXml, "SERVICE-INSTANCE-REFS", false))
          {
             return SERVICE_TIMINGSERVICE_INSTANCE_REFS.FromXml (sr, out var _);
          }

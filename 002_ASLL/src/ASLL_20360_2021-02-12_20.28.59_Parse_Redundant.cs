@@ -5,7 +5,7 @@ namespace ValreRex.ASLL
     using System.Collections.Generic;
     using ValreRex.ASLL;
     using ValreRex.Xml.Helper;
-    using __ne1bf3cb5cc3d292e69c859c8;
+    using static __ne1bf3cb5cc3d292e69c859c8;
     using d.h;
 
     public class DLT_LOG_CHANNELLOG_TRACE_LOG_MODES

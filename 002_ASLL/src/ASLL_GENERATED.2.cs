@@ -1,3 +1,4 @@
+using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F2063;
 using System;
 using System.Collections.Generic;

@@ -114,7 +114,7 @@ namespace ValreRex.ASLL
 					xml.iScan += 20;
 					if (me.m_SHORT_NAME_FRAGMENT == null) { me.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>(); };
 					bool bScanEndTag2;
-					me.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.FromXml2(xml, out bScanEndTag2));
+					me.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml2(xml, out bScanEndTag2));
 					if (bScanEndTag2)
 					{
 						xml.EnsureAvailable(22);

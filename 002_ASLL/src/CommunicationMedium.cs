@@ -57,7 +57,7 @@ namespace ValreRex.ASLL
     public static LIN_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS FromXml(string sXml)
     {
       global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-      using (ValreRex.Xml.Helper.XmlStreamReader s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS", false))
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
       {
         bool bScanEndTag;
         LIN_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS r = FromXml_m(s, out bScanEndTag);
@@ -233,7 +233,7 @@ namespace ValreRex.ASLL
     public static LIN_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF FromXml(string sXml)
     {
       global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-      using (ValreRex.Xml.Helper.XmlStreamReader s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "COMM-CONTROLLER-REF", false))
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "COMM-CONTROLLER-REF", false))
       {
         bool bScanEndTag;
         LIN_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF r = FromXml_m(s, out bScanEndTag);

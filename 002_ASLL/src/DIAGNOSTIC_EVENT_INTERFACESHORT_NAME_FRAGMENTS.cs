@@ -63,7 +63,7 @@ eaz(sbXml, sTag);
                     ___scan.m_nXmlPos += 20;
                     if (___obj.m_SHORT_NAME_FRAGMENT == null) {        ___obj.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();        }
                                                                      bool ___bPopScanTag;                   
-                    ___obj.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.aef(___scan, out ___bPopScanTag));
+                    ___obj.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.aef(___scan, out ___bPopScanTag));
                     if (___bPopScanTag) {
                                                                      ___scan.ScanPatchCapacity(22);
                     if ((*((uint*)(___scan.m_pabData + ___scan.m_nXmlPos)) != (60+47*65536))              ||

@@ -62,7 +62,7 @@ namespace ValreRex.ASLL
 
 		public static EXECUTABLE_ENTITY_ACTIVATION_REASON FromXml(string sXml)
 		{
-			using (ValreRex.global::Native.XmlStreamScanner s = new ValreRex.global::Native.XmlStreamScanner(sXml, "EXECUTABLE-ENTITY-ACTIVATION-REASON", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "EXECUTABLE-ENTITY-ACTIVATION-REASON", false))
 			{
 				bool bScanEndTag;
 				return FromXmlImpl( s, out bScanEndTag);

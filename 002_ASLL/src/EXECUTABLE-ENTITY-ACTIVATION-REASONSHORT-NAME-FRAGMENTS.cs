@@ -37,7 +37,7 @@ namespace ValreRex.ASLL
 
 		public static EXECUTABLE_ENTITY_ACTIVATION_REASONSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			using (ValreRex.global::Native.XmlStreamScanner s = new ValreRex.global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bScanEndTag;
 				return FromXmlImpl( s, out bScanEndTag);

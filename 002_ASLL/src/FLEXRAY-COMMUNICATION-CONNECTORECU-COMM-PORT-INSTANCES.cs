@@ -75,7 +75,7 @@ namespace ValreRex.ASLL
         /// <returns>New instance</returns>
         public unsafe static FLEXRAY_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES FromXml(string sXml)
         {
-            using (ValreRex.Xml.Helper.XmlScan s = new ValreRex.Xml.Helper.XmlScan(sXml, "ECU-COMM-PORT-INSTANCES", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "ECU-COMM-PORT-INSTANCES", false))
             {
 				bool bScanEndTag = true;
 				return grq(s, out bScanEndTag);

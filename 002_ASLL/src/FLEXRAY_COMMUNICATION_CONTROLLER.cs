@@ -150,7 +150,7 @@ public partial class FLEXRAY_COMMUNICATION_CONTROLLER : ARIdentifiable
 				s.Pos += 2;
 				if (bHasS)
 				{
-					throw new Helper.XmlScanException(Helper.Error.SingleOccurenceFail, "S", s.Location);
+					throw new Xml.Helper.XmlScanException(Xml.Helper.Error.SingleOccurenceFail, "S", s.Location);
 				}
 				result.m_S = s.ReadAttributeValue();
 				bHasS = true;
@@ -162,7 +162,7 @@ public partial class FLEXRAY_COMMUNICATION_CONTROLLER : ARIdentifiable
 				s.Pos += 2;
 				if (bHasT)
 				{
-					throw new Helper.XmlScanException(Helper.Error.SingleOccurenceFail, "T", s.Location);
+					throw new Xml.Helper.XmlScanException(Xml.Helper.Error.SingleOccurenceFail, "T", s.Location);
 				}
 				result.m_T = s.ReadAttributeValue();
 				bHasT = true;
@@ -174,7 +174,7 @@ public partial class FLEXRAY_COMMUNICATION_CONTROLLER : ARIdentifiable
 				s.Pos += 5;
 				if (bHasUUID)
 				{
-					throw new Helper.XmlScanException(Helper.Error.SingleOccurenceFail, "UUID", s.Location);
+					throw new Xml.Helper.XmlScanException(Xml.Helper.Error.SingleOccurenceFail, "UUID", s.Location);
 				}
 				result.m_UUID = s.ReadAttributeValue();
 				bHasUUID = true;
@@ -226,7 +226,7 @@ public partial class FLEXRAY_COMMUNICATION_CONTROLLER : ARIdentifiable
 			}
 			else
 			{
-				throw new Helper.XmlScanException(Helper.Error.ElementMandatory, "SHORT-NAME", s.Location);
+				throw new Xml.Helper.XmlScanException(Xml.Helper.Error.ElementMandatory, "SHORT-NAME", s.Location);
 			}
 			s.Depth--;
 			s.IgnoreBlanks();

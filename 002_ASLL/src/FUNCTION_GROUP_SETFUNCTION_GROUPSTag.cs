@@ -79,7 +79,7 @@ namespace ValreRex.ASLL
 					xml.m_iXmlBufferPtr += 33;
 					if (obj.m_MODE_DECLARATION_GROUP_PROTOTYPE == null)
 						obj.m_MODE_DECLARATION_GROUP_PROTOTYPE = new List<MODE_DECLARATION_GROUP_PROTOTYPE>();
-					obj.m_MODE_DECLARATION_GROUP_PROTOTYPE.Add(MODE_DECLARATION_GROUP_PROTOTYPE.FromXmlInternal(xml, out bool bScanEndTag2));
+					obj.m_MODE_DECLARATION_GROUP_PROTOTYPE.Add(ValreRex.ASLL.MODE_DECLARATION_GROUP_PROTOTYPE.FromXmlInternal(xml, out bool bScanEndTag2));
 					if (bScanEndTag2)
 					{
 						xml.EnsureFreeSpaceInBuffer(35);

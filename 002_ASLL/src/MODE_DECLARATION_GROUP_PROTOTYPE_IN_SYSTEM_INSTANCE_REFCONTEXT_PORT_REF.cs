@@ -109,7 +109,7 @@ namespace ValreRex.ASLL
                 if (s.sp[s.i] == 'D' && s.sp[s.i+1] =='E'  && s.sp[s.i+2] =='S'  && s.sp[s.i+3] =='T'  && s.sp[s.i+4] =='=' )
                 {
                     s.i += 5;
-                    if (bScan_DEST) throw new Helper.XmlScanException(Helper.Error.DUPLICATE_ATTRIBUTE, "DEST", s.nIndex);
+                    if (bScan_DEST) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DUPLICATE_ATTRIBUTE, "DEST", s.nIndex);
                     ws.m_DEST = (PORT_PROTOTYPE__SUBTYPES_ENUM)s.ScanEnumValue(c.e.bq);
                     bScan_DEST = true;
                     continue;
@@ -118,7 +118,7 @@ namespace ValreRex.ASLL
                 if (s.sp[s.i] == 'S' && s.sp[s.i+1] =='=' )
                 {
                     s.i += 2;
-                    if (bScan_S) throw new Helper.XmlScanException(Helper.Error.DUPLICATE_ATTRIBUTE, "S", s.nIndex);
+                    if (bScan_S) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DUPLICATE_ATTRIBUTE, "S", s.nIndex);
                     ws.m_S = s.ScanString();
                     bScan_S = true;
                     continue;
@@ -127,7 +127,7 @@ namespace ValreRex.ASLL
                 if (s.sp[s.i] == 'T' && s.sp[s.i+1] =='=' )
                 {
                     s.i += 2;
-                    if (bScan_T) throw new Helper.XmlScanException(Helper.Error.DUPLICATE_ATTRIBUTE, "T", s.nIndex);
+                    if (bScan_T) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DUPLICATE_ATTRIBUTE, "T", s.nIndex);
                     ws.m_T = s.ScanString();
                     bScan_T = true;
                     continue;
@@ -136,7 +136,7 @@ namespace ValreRex.ASLL
                 if (s.sp[s.i] == 'B' && s.sp[s.i+1] =='A'  && s.sp[s.i+2] =='S'  && s.sp[s.i+3] =='E'  && s.sp[s.i+4] =='=' )
                 {
                     s.i += 5;
-                    if (bScan_BASE) throw new Helper.XmlScanException(Helper.Error.DUPLICATE_ATTRIBUTE, "BASE", s.nIndex);
+                    if (bScan_BASE) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DUPLICATE_ATTRIBUTE, "BASE", s.nIndex);
                     ws.m_BASE = s.ScanString();
                     bScan_BASE = true;
                     continue;
@@ -145,7 +145,7 @@ namespace ValreRex.ASLL
                 if (s.sp[s.i] == 'B' && s.sp[s.i+1] =='L'  && s.sp[s.i+2] =='U'  && s.sp[s.i+3] =='E'  && s.sp[s.i+4] =='P'  && s.sp[s.i+5] =='R'  && s.sp[s.i+6] =='I'  && s.sp[s.i+7] =='N'  && s.sp[s.i+8] =='T'  && s.sp[s.i+9] =='-'  && s.sp[s.i+10] =='V'  && s.sp[s.i+11] =='A'  && s.sp[s.i+12] =='L'  && s.sp[s.i+13] =='U'  && s.sp[s.i+14] =='E'  && s.sp[s.i+15] =='=' )
                 {
                     s.i += 16;
-                    if (bScan_BLUEPRINT_VALUE) throw new Helper.XmlScanException(Helper.Error.DUPLICATE_ATTRIBUTE, "BLUEPRINT-VALUE", s.nIndex);
+                    if (bScan_BLUEPRINT_VALUE) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DUPLICATE_ATTRIBUTE, "BLUEPRINT-VALUE", s.nIndex);
                     ws.m_BLUEPRINT_VALUE = s.ScanString();
                     bScan_BLUEPRINT_VALUE = true;
                     continue;
@@ -154,7 +154,7 @@ namespace ValreRex.ASLL
                 if (s.sp[s.i] == 'I' && s.sp[s.i+1] =='N'  && s.sp[s.i+2] =='D'  && s.sp[s.i+3] =='E'  && s.sp[s.i+4] =='X'  && s.sp[s.i+5] =='=' )
                 {
                     s.i += 6;
-                    if (bScan_INDEX) throw new Helper.XmlScanException(Helper.Error.DUPLICATE_ATTRIBUTE, "INDEX", s.nIndex);
+                    if (bScan_INDEX) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DUPLICATE_ATTRIBUTE, "INDEX", s.nIndex);
                     ws.m_INDEX = s.ScanString();
                     bScan_INDEX = true;
                     continue;
@@ -166,7 +166,7 @@ namespace ValreRex.ASLL
                 s.SkipAttr();
             }
             s.ScanTag = null;
-            if (!bScan_DEST) throw new Helper.XmlScanException(Helper.Error.MANDATORY_ATTRIBUTE_MISSING, "MODE-DECLARATION-GROUP-PROTOTYPE-IN-SYSTEM-INSTANCE-REFCONTEXT-PORT-REF", s.nIndex);
+            if (!bScan_DEST) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.MANDATORY_ATTRIBUTE_MISSING, "MODE-DECLARATION-GROUP-PROTOTYPE-IN-SYSTEM-INSTANCE-REFCONTEXT-PORT-REF", s.nIndex);
             bScanEndTag = true;
             if (s.sp[s.i] == '>')
             {

@@ -89,7 +89,7 @@ namespace ValreRex.ASLL
                         temp.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
                     }
 					bool bIsScanEndTag;
-					temp.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.FromXmlNoHeader(S, out bIsScanEndTag));
+					temp.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXmlNoHeader(S, out bIsScanEndTag));
 					if(bIsScanEndTag)
 					{
 					S.CheckOffset(22); 

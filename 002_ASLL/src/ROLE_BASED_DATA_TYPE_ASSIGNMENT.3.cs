@@ -70,7 +70,7 @@ namespace ValreRex.ASLL
 		public static ROLE_BASED_DATA_TYPE_ASSIGNMENT FromXml( string sXml )
 		{
 			Runtime.EntryGuard.Enter();
-			using ( var s = new XmlScanning.XmlScan( sXml, "ROLE-BASED-DATA-TYPE-ASSIGNMENT", false ) )
+			using ( var s = new global::Native.XmlStreamScanner( sXml, "ROLE-BASED-DATA-TYPE-ASSIGNMENT", false ) )
 				return ScanXml( s, out _ );
 		}
 

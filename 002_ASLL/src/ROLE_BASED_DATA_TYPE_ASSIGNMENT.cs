@@ -100,7 +100,7 @@ namespace ValreRex.ASLL
 		public static ROLE_BASED_DATA_TYPE_ASSIGNMENTUSED_IMPLEMENTATION_DATA_TYPE_REF FromXml( string sXml )
 		{
 			Runtime.EntryGuard.Enter();
-			using ( var s = new XmlScanning.XmlScan( sXml, "USED-IMPLEMENTATION-DATA-TYPE-REF", false ) )
+			using ( var s = new global::Native.XmlStreamScanner( sXml, "USED-IMPLEMENTATION-DATA-TYPE-REF", false ) )
 				return ScanXml( s, out _ );
 		}
 

@@ -79,7 +79,7 @@ namespace ValreRex.ASLL
 					xml.m_iXmlBufferPtr += 20;
 					if (obj.m_SHORT_NAME_FRAGMENT == null)
 						obj.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
-					obj.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.FromXmlInternal(xml, out bool bScanEndTag2));
+					obj.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXmlInternal(xml, out bool bScanEndTag2));
 					if (bScanEndTag2)
 					{
 						xml.EnsureFreeSpaceInBuffer(22);

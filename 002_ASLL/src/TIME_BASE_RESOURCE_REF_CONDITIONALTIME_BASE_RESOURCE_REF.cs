@@ -112,7 +112,7 @@ namespace ValreRex.ASLL
             if (_cdwIL > 0)
                 ValreRex.ServiceHelperClasses.InstructionLimits.Preinc(ref ValreRex.Toolbox.InstructionLimits.Instance.InternalMethodsCount, _cdwIL, ValreRex.Toolbox.InstructionLimits.Instance.OnExceedingInternalMethodsLimit); 
 #endif
-            using (ValreRex.global::Native.XmlStreamScanner _xs = new ValreRex.global::Native.XmlStreamScanner(sXml, "TIME-BASE-RESOURCE-REF", false))
+            using (global::Native.XmlStreamScanner _xs = new global::Native.XmlStreamScanner(sXml, "TIME-BASE-RESOURCE-REF", false))
             {
             bool _bScanEndTag;
 

@@ -7,9 +7,9 @@ namespace ValreRex.ASLL
 {
   public partial class ECUC_CHOICE_REFERENCE_DEFSHORT_NAME_FRAGMENTS
   {
-    protected List<ASLL.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+    protected List<ValreRex.ASLL.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
-    public List<ASLL.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+    public List<ValreRex.ASLL.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
     {
       get { return this.m_SHORT_NAME_FRAGMENT; }
       set { this.m_SHORT_NAME_FRAGMENT = value; }
@@ -74,7 +74,7 @@ namespace ValreRex.ASLL
           {
             s.m_pos += 20;
             if (result.m_SHORT_NAME_FRAGMENT == null)
-              result.m_SHORT_NAME_FRAGMENT = new List<ASLL.SHORT_NAME_FRAGMENT>();
+              result.m_SHORT_NAME_FRAGMENT = new List<ValreRex.ASLL.SHORT_NAME_FRAGMENT>();
             bool bXmlScanEndTag;
             result.m_SHORT_NAME_FRAGMENT.Add(ASLL.SHORT_NAME_FRAGMENT.FromXml_0(s, out bXmlScanEndTag));
             if (bXmlScanEndTag)
@@ -312,9 +312,9 @@ namespace ValreRex.ASLL
 
   public partial class ECUC_CHOICE_REFERENCE_DEFECUC_VALIDATION_CONDS
   {
-    protected List<ASLL.ECUC_VALIDATION_CONDITION> m_ECUC_VALIDATION_CONDITION;
+    protected List<ValreRex.ASLL.ECUC_VALIDATION_CONDITION> m_ECUC_VALIDATION_CONDITION;
 
-    public List<ASLL.ECUC_VALIDATION_CONDITION> ECUC_VALIDATION_CONDITION
+    public List<ValreRex.ASLL.ECUC_VALIDATION_CONDITION> ECUC_VALIDATION_CONDITION
     {
       get { return this.m_ECUC_VALIDATION_CONDITION; }
       set { this.m_ECUC_VALIDATION_CONDITION = value; }
@@ -379,7 +379,7 @@ namespace ValreRex.ASLL
           {
             s.m_pos += 26;
             if (result.m_ECUC_VALIDATION_CONDITION == null)
-              result.m_ECUC_VALIDATION_CONDITION = new List<ASLL.ECUC_VALIDATION_CONDITION>();
+              result.m_ECUC_VALIDATION_CONDITION = new List<ValreRex.ASLL.ECUC_VALIDATION_CONDITION>();
             bool bXmlScanEndTag;
             result.m_ECUC_VALIDATION_CONDITION.Add(ASLL.ECUC_VALIDATION_CONDITION.FromXml_0(s, out bXmlScanEndTag));
             if (bXmlScanEndTag)

@@ -6,7 +6,7 @@ namespace ValreRex.ASLL
 	using System.Collections.Generic;
 
 
-	using ValreRex.ASLL.Enums;
+	using static ValreRex.ASLL.Enums;
 
 
 	public partial class REQUIRED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_R_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS

@@ -5,7 +5,7 @@ namespace ValreRex.ASLL {
 
     using ValreRex.Xml.Helper;
 
-    using __ne1bf3cb5cc3d292e69c859c8;
+    using static __ne1bf3cb5cc3d292e69c859c8;
     public partial class SECURITY_EVENT_CONTEXT_MAPPING_COMM_CONNECTORIDSM_INSTANCES {
         protected List<IDSM_INSTANCE_REF_CONDITIONAL> m_IDSM_INSTANCE_REF_CONDITIONAL;
         /// <summary>Dall'XSD: maxOccurs=unbounded</summary>

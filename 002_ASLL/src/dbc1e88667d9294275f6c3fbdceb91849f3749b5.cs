@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 
-using ValreRex.ASLL.Tables;
+using static ValreRex.ASLL.Tables;
 
 namespace ValreRex.ASLL {
     public partial class TBODY : ARObjectBase {

@@ -110,7 +110,7 @@ namespace ValreRex.ASLL
 			}
 		}
 		
-		internal static unsafe LIFE_CYCLE_INFOLC_STATE_REF LIFE_CYCLE_INFOLC_STATE_REF_FromXmlCore(XmlStreamScan scan, out bool bScanEndTag)
+		internal static unsafe LIFE_CYCLE_INFOLC_STATE_REF LIFE_CYCLE_INFOLC_STATE_REF_FromXmlCore(global::Native.XmlStreamScanner scan, out bool bScanEndTag)
 		{
 			LIFE_CYCLE_INFOLC_STATE_REF xme = new LIFE_CYCLE_INFOLC_STATE_REF();
 			

@@ -3,7 +3,7 @@ using ValreRex.Xml.Dialects.F300;
 #pragma warning disable // Disable all warnings
 using System;
 using System.Collections.Generic;
-using Protection;
+using static Protection;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 

@@ -67,7 +67,7 @@ namespace ValreRex.ASLL
         public static BSW_MODE_MANAGER_ERROR_EVENTCONTEXT_LIMITATION_REFS FromXml(string sXml)
         {
             ASLL.ASLL_SaveAndLoadBase.CheckLicense();
-            using (Fast.XmlScanStack stack = new Fast.XmlScanStack(sXml, "CONTEXT-LIMITATION-REFS", false))
+            using (global::Native.XmlStreamScanner stack = new global::Native.XmlStreamScanner(sXml, "CONTEXT-LIMITATION-REFS", false))
             {
                 bool bScanEndTag;
                 return FromXml(stack, out bScanEndTag);

@@ -67,7 +67,7 @@ namespace ValreRex.ASLL
         public static BSW_MODE_MANAGER_ERROR_EVENTDISABLED_IN_MODE_IREFS FromXml(string sXml)
         {
             ASLL.ASLL_SaveAndLoadBase.CheckLicense();
-            using (Fast.XmlScanStack stack = new Fast.XmlScanStack(sXml, "DISABLED-IN-MODE-IREFS", false))
+            using (global::Native.XmlStreamScanner stack = new global::Native.XmlStreamScanner(sXml, "DISABLED-IN-MODE-IREFS", false))
             {
                 bool bScanEndTag;
                 return FromXml(stack, out bScanEndTag);

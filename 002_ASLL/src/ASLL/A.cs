@@ -99,7 +99,7 @@ namespace ValreRex.ASLL
 		public static EOC_EXECUTABLE_ENTITY_REFBSW_MODULE_INSTANCE_REF FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __n6045912dfca806d1449910ff(sXml, "BSW-MODULE-INSTANCE-REF", false))
+			using (global::Native.XmlStreamScanner s = new __n6045912dfca806d1449910ff(sXml, "BSW-MODULE-INSTANCE-REF", false))
 				return ScanXml(s, out bool bScanEndTag);
 		}
 		/// <summary>

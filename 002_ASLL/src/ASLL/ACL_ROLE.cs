@@ -113,7 +113,7 @@ namespace ValreRex.ASLL
         /// <summary>
         /// Выбрать из строки элемент ACL_ROLE
         /// </summary>
-        internal static unsafe ACL_ROLE FromXml( XmlStreamScan s, out bool bScanEndTag )
+        internal static unsafe ACL_ROLE FromXml( global::Native.XmlStreamScanner s, out bool bScanEndTag )
         {
             ACL_ROLE wThis = new ACL_ROLE();
 

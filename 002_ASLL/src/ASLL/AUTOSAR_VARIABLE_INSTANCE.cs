@@ -1,3 +1,4 @@
+using XmlScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F701;
 using System;
 using ValreRex.Xml.Helper;

@@ -1,3 +1,4 @@
+using XmlScanners = global::Native.XmlStreamScanner;
 using XmlScanner_UTF8 = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F758;
 using System;

@@ -74,7 +74,7 @@ namespace ValreRex.ASLL
                 s.uiSourceIdx += 20;
                 if (o.m_SHORT_NAME_FRAGMENT is null)
                   o.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
-                o.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.Next(s, out var bScanEndTag_1));
+                o.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.Next(s, out var bScanEndTag_1));
                 if (bScanEndTag_1)
                 {
                   s.EnsureNotUnexpectedEof(22);

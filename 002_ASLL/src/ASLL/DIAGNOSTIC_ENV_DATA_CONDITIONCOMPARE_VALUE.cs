@@ -164,7 +164,7 @@ namespace ValreRex.ASLL
 					s.iScan += 1 + 41;
 					if (newVar != null)
 					{
-						throw new Helper.XmlScanException(Helper.Error.MULTIPLE_CHOICE, "APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", s.sFile);
+						throw new Xml.Helper.XmlScanException(Xml.Helper.Error.MULTIPLE_CHOICE, "APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", s.sFile);
 					}
 					bool bScanEndTag0;
 					newVar = APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION.FromXml(s, out bScanEndTag0);
@@ -193,7 +193,7 @@ namespace ValreRex.ASLL
 					s.iScan += 1 + 42;
 					if (newVar != null)
 					{
-						throw new Helper.XmlScanException(Helper.Error.MULTIPLE_CHOICE, "APPLICATION-RULE-BASED-VALUE-SPECIFICATION", s.sFile);
+						throw new Xml.Helper.XmlScanException(Xml.Helper.Error.MULTIPLE_CHOICE, "APPLICATION-RULE-BASED-VALUE-SPECIFICATION", s.sFile);
 					}
 					bool bScanEndTag0;
 					newVar = APPLICATION_RULE_BASED_VALUE_SPECIFICATION.FromXml(s, out bScanEndTag0);
@@ -222,7 +222,7 @@ namespace ValreRex.ASLL
 					s.iScan += 1 + 31;
 					if (newVar != null)
 					{
-						throw new Helper.XmlScanException(Helper.Error.MULTIPLE_CHOICE, "APPLICATION-VALUE-SPECIFICATION", s.sFile);
+						throw new Xml.Helper.XmlScanException(Xml.Helper.Error.MULTIPLE_CHOICE, "APPLICATION-VALUE-SPECIFICATION", s.sFile);
 					}
 					bool bScanEndTag0;
 					newVar = APPLICATION_VALUE_SPECIFICATION.FromXml(s, out bScanEndTag0);
@@ -251,7 +251,7 @@ namespace ValreRex.ASLL
 					s.iScan += 1 + 25;
 					if (newVar != null)
 					{
-						throw new Helper.XmlScanException(Helper.Error.MULTIPLE_CHOICE, "ARRAY-VALUE-SPECIFICATION", s.sFile);
+						throw new Xml.Helper.XmlScanException(Xml.Helper.Error.MULTIPLE_CHOICE, "ARRAY-VALUE-SPECIFICATION", s.sFile);
 					}
 					bool bScanEndTag0;
 					newVar = ARRAY_VALUE_SPECIFICATION.FromXml(s, out bScanEndTag0);
@@ -280,7 +280,7 @@ namespace ValreRex.ASLL
 					s.iScan += 1 + 40;
 					if (newVar != null)
 					{
-						throw new Helper.XmlScanException(Helper.Error.MULTIPLE_CHOICE, "COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", s.sFile);
+						throw new Xml.Helper.XmlScanException(Xml.Helper.Error.MULTIPLE_CHOICE, "COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", s.sFile);
 					}
 					bool bScanEndTag0;
 					newVar = COMPOSITE_RULE_BASED_VALUE_SPECIFICATION.FromXml(s, out bScanEndTag0);
@@ -309,7 +309,7 @@ namespace ValreRex.ASLL
 					s.iScan += 1 + 18;
 					if (newVar != null)
 					{
-						throw new Helper.XmlScanException(Helper.Error.MULTIPLE_CHOICE, "CONSTANT-REFERENCE", s.sFile);
+						throw new Xml.Helper.XmlScanException(Xml.Helper.Error.MULTIPLE_CHOICE, "CONSTANT-REFERENCE", s.sFile);
 					}
 					bool bScanEndTag0;
 					newVar = CONSTANT_REFERENCE.FromXml(s, out bScanEndTag0);
@@ -338,7 +338,7 @@ namespace ValreRex.ASLL
 					s.iScan += 1 + 33;
 					if (newVar != null)
 					{
-						throw new Helper.XmlScanException(Helper.Error.MULTIPLE_CHOICE, "NOT-AVAILABLE-VALUE-SPECIFICATION", s.sFile);
+						throw new Xml.Helper.XmlScanException(Xml.Helper.Error.MULTIPLE_CHOICE, "NOT-AVAILABLE-VALUE-SPECIFICATION", s.sFile);
 					}
 					bool bScanEndTag0;
 					newVar = NOT_AVAILABLE_VALUE_SPECIFICATION.FromXml(s, out bScanEndTag0);
@@ -367,7 +367,7 @@ namespace ValreRex.ASLL
 					s.iScan += 1 + 40;
 					if (newVar != null)
 					{
-						throw new Helper.XmlScanException(Helper.Error.MULTIPLE_CHOICE, "NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", s.sFile);
+						throw new Xml.Helper.XmlScanException(Xml.Helper.Error.MULTIPLE_CHOICE, "NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", s.sFile);
 					}
 					bool bScanEndTag0;
 					newVar = NUMERICAL_RULE_BASED_VALUE_SPECIFICATION.FromXml(s, out bScanEndTag0);
@@ -396,7 +396,7 @@ namespace ValreRex.ASLL
 					s.iScan += 1 + 29;
 					if (newVar != null)
 					{
-						throw new Helper.XmlScanException(Helper.Error.MULTIPLE_CHOICE, "NUMERICAL-VALUE-SPECIFICATION", s.sFile);
+						throw new Xml.Helper.XmlScanException(Xml.Helper.Error.MULTIPLE_CHOICE, "NUMERICAL-VALUE-SPECIFICATION", s.sFile);
 					}
 					bool bScanEndTag0;
 					newVar = NUMERICAL_VALUE_SPECIFICATION.FromXml(s, out bScanEndTag0);
@@ -425,7 +425,7 @@ namespace ValreRex.ASLL
 					s.iScan += 1 + 26;
 					if (newVar != null)
 					{
-						throw new Helper.XmlScanException(Helper.Error.MULTIPLE_CHOICE, "RECORD-VALUE-SPECIFICATION", s.sFile);
+						throw new Xml.Helper.XmlScanException(Xml.Helper.Error.MULTIPLE_CHOICE, "RECORD-VALUE-SPECIFICATION", s.sFile);
 					}
 					bool bScanEndTag0;
 					newVar = RECORD_VALUE_SPECIFICATION.FromXml(s, out bScanEndTag0);
@@ -454,7 +454,7 @@ namespace ValreRex.ASLL
 					s.iScan += 1 + 29;
 					if (newVar != null)
 					{
-						throw new Helper.XmlScanException(Helper.Error.MULTIPLE_CHOICE, "REFERENCE-VALUE-SPECIFICATION", s.sFile);
+						throw new Xml.Helper.XmlScanException(Xml.Helper.Error.MULTIPLE_CHOICE, "REFERENCE-VALUE-SPECIFICATION", s.sFile);
 					}
 					bool bScanEndTag0;
 					newVar = REFERENCE_VALUE_SPECIFICATION.FromXml(s, out bScanEndTag0);
@@ -483,7 +483,7 @@ namespace ValreRex.ASLL
 					s.iScan += 1 + 24;
 					if (newVar != null)
 					{
-						throw new Helper.XmlScanException(Helper.Error.MULTIPLE_CHOICE, "TEXT-VALUE-SPECIFICATION", s.sFile);
+						throw new Xml.Helper.XmlScanException(Xml.Helper.Error.MULTIPLE_CHOICE, "TEXT-VALUE-SPECIFICATION", s.sFile);
 					}
 					bool bScanEndTag0;
 					newVar = TEXT_VALUE_SPECIFICATION.FromXml(s, out bScanEndTag0);

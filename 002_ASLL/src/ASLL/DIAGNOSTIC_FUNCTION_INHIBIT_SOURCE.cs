@@ -66,7 +66,7 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_FUNCTION_INHIBIT_SOURCESHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             LicenseCheck.Verify();
-            using (Xml.Helper.XmlScanner sbXml = new Xml.Helper.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner sbXml = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;
                 return FromXmlCore(sbXml, out bScanEndTag);
@@ -247,7 +247,7 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_FUNCTION_INHIBIT_SOURCEEVENT_GROUP_REF FromXml(string sXml)
         {
             LicenseCheck.Verify();
-            using (Xml.Helper.XmlScanner sbXml = new Xml.Helper.XmlScanner(sXml, "EVENT-GROUP-REF", false))
+            using (global::Native.XmlStreamScanner sbXml = new global::Native.XmlStreamScanner(sXml, "EVENT-GROUP-REF", false))
             {
                 bool bScanEndTag;
                 return FromXmlCore(sbXml, out bScanEndTag);

@@ -1,3 +1,4 @@
+using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F1002;
 namespace ValreRex.ASLL
 {
@@ -6,7 +7,7 @@ namespace ValreRex.ASLL
     using System;
 	using System.Runtime.CompilerServices;
 	using ValreRex.Xml.Helper;
-	using __ne1bf3cb5cc3d292e69c859c8;
+	using static __ne1bf3cb5cc3d292e69c859c8;
 
     public class DIAGNOSTIC_REQUEST_DOWNLOAD_CLASS : ARIdentifiable
 	{

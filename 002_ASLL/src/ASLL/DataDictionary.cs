@@ -1,6 +1,6 @@
 using ValreRex.Xml.Dialects.F1036;
 using ValreRex.Xml.Helper;
-using XmlScan = ValreRex.Xml.Helper.XmlScanner;
+using XmlScan = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {

@@ -101,7 +101,7 @@ namespace ValreRex.ASLL
                if (_Ref.m_ECUC_VALIDATION_CONDITION == null) { _Ref.m_ECUC_VALIDATION_CONDITION = new List<ECUC_VALIDATION_CONDITION>(); }
 
                bool bScanRecursiveEndTag;
-               _Ref.m_ECUC_VALIDATION_CONDITION.Add(ECUC_VALIDATION_CONDITION.Scan_ECUC_VALIDATION_CONDITION(s, out bScanRecursiveEndTag));
+               _Ref.m_ECUC_VALIDATION_CONDITION.Add(ValreRex.ASLL.ECUC_VALIDATION_CONDITION.Scan_ECUC_VALIDATION_CONDITION(s, out bScanRecursiveEndTag));
                if (bScanRecursiveEndTag)
                {
                   // end tag "</" + Tag + ">"

@@ -104,7 +104,7 @@ namespace ValreRex.ASLL
                if (_Ref.m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS == null) { _Ref.m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS = new List<ECUC_IMPLEMENTATION_CONFIGURATION_CLASS>(); }
 
                bool bScanRecursiveEndTag;
-               _Ref.m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS.Add(ECUC_IMPLEMENTATION_CONFIGURATION_CLASS.Scan_IMPLEMENTATIONCONFIGCLASS(s, out bScanRecursiveEndTag));
+               _Ref.m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS.Add(ValreRex.ASLL.ECUC_IMPLEMENTATION_CONFIGURATION_CLASS.Scan_IMPLEMENTATIONCONFIGCLASS(s, out bScanRecursiveEndTag));
                if (bScanRecursiveEndTag)
                {
                   // end tag "</" + Tag + ">"

@@ -102,7 +102,7 @@ namespace ValreRex.ASLL
             obj.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
           }
           bool bLocalScanEndTag;
-          obj.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT._FromXml(s, out bLocalScanEndTag));
+          obj.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT._FromXml(s, out bLocalScanEndTag));
           if (bLocalScanEndTag)
           {
             s.Reserve(22);

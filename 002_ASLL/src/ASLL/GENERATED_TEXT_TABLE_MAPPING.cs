@@ -1,3 +1,4 @@
+using XmlScanner = global::Native.XmlStreamScanner;
 using System.Linq;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

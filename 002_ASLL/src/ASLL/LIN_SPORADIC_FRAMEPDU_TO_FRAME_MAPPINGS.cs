@@ -84,7 +84,7 @@ if (!((*(ushort*)(s.iWork + s.p) == ('<')) && (*(ushort*)(s.iWork + s.p + 1) == 
 
     if (me.m_PDU_TO_FRAME_MAPPING == null) { me.m_PDU_TO_FRAME_MAPPING = new List<PDU_TO_FRAME_MAPPING>(); }
     bool _bScanEndTag;
-    me.m_PDU_TO_FRAME_MAPPING.Add(PDU_TO_FRAME_MAPPING.jfm(s, out _bScanEndTag));
+    me.m_PDU_TO_FRAME_MAPPING.Add(ValreRex.ASLL.PDU_TO_FRAME_MAPPING.jfm(s, out _bScanEndTag));
     if (_bScanEndTag)
     {
     s.iw(23);

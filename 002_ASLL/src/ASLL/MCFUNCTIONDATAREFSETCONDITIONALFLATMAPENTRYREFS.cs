@@ -2,7 +2,7 @@ using ValreRex.Xml.Dialects.F1296;
 using System.Collections.Generic;
 using System.Text;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Tables;
+using static ValreRex.ASLL.Tables;
 
 namespace ValreRex.ASLL
 {

@@ -1,7 +1,7 @@
 using ValreRex.Xml.Dialects.F1297;
 using System.Text;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Tables;
+using static ValreRex.ASLL.Tables;
 
 namespace ValreRex.ASLL
 {

@@ -125,7 +125,7 @@ namespace ValreRex.ASLL
         public static ValreRex.ASLL.MEASURED_HEAP_USAGE FromXml(string sXml)
         {
             Guard.Check();
-            using (var s = new ValreRex.ASLL.XmlScan(sXml, "MEASURED-HEAP-USAGE", false))
+            using (var s = new global::Native.XmlStreamScanner(sXml, "MEASURED-HEAP-USAGE", false))
             {
                 bool bScanEndTag;
                 return ValreRex.ASLL.MEASURED_HEAP_USAGE.FromScan(s, out bScanEndTag);

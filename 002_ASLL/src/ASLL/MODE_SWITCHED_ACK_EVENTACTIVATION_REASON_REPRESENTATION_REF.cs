@@ -3,7 +3,7 @@ using ValreRex.Xml.Dialects.F1316;
 using System;
 using ValreRex.Xml.Helper;
 
-using ValreRex.ASLL.__ne1bf3cb5cc3d292e69c859c8;
+using static ValreRex.ASLL.__ne1bf3cb5cc3d292e69c859c8;
 
 
 namespace ValreRex.ASLL

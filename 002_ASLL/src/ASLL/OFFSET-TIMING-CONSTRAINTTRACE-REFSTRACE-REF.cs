@@ -2,7 +2,7 @@ using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F1353;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Enums;
+using static ValreRex.ASLL.Enums;
 
 
 namespace ValreRex.ASLL {

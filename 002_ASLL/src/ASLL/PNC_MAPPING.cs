@@ -152,7 +152,7 @@ namespace ValreRex.ASLL {
                 global::AutosarRelease.Use_ASLL_code_for_AUTOSAR_R19_11();
             #endif
 
-            using(ValreRex.ASLL.global::Native.XmlStreamScanner s = new ValreRex.ASLL.global::Native.XmlStreamScanner(sXml, "PNC-MAPPING", false)) {
+            using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "PNC-MAPPING", false)) {
                 bool bScanEndTag; return FromXml_b(s, out bScanEndTag);
             }
         }

@@ -4,7 +4,7 @@ using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL {
-	using __ne1bf3cb5cc3d292e69c859c8;
+	using static __ne1bf3cb5cc3d292e69c859c8;
 	
 	
 	public class PRM_CHAR_MIN_TYP_MAX: ARObjectBase {

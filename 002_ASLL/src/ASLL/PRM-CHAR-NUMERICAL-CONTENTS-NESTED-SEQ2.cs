@@ -4,7 +4,7 @@ using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL {
-	using __ne1bf3cb5cc3d292e69c859c8;
+	using static __ne1bf3cb5cc3d292e69c859c8;
 	
 	
 	public partial class PRM_CHAR_NUMERICAL_CONTENTS_NESTED_SEQ2 {

@@ -9,7 +9,7 @@ namespace ValreRex.ASLL
 	using ValreRex.Xml.Helper;
 
 
-	using EnumTables;
+	using static EnumTables;
 
 	
 	public  partial class PROCESSDESIGN_REF : ARRefBase

@@ -9,7 +9,7 @@ namespace ValreRex.ASLL
 	using ValreRex.Xml.Helper;
 
 
-	using EnumTables;
+	using static EnumTables;
 
 	
 	public  partial class PROCESSDETERMINISTIC_CLIENT_REF : ARRefBase

@@ -133,7 +133,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static PROVIDED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_P_PORT_PROTOTYPE_MAPPING Scan(XmlStreamScan s, out bool bScanEndTag)
+        internal static PROVIDED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_P_PORT_PROTOTYPE_MAPPING Scan(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             PROVIDED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_P_PORT_PROTOTYPE_MAPPING result = new PROVIDED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_P_PORT_PROTOTYPE_MAPPING();
             bool bS = false;

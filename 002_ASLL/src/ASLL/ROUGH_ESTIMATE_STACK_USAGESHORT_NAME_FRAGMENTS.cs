@@ -74,7 +74,7 @@ namespace ValreRex.ASLL
                         {
                             xROUGH_ESTIMATE_STACK_USAGESHORT_NAME_FRAGMENTS.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
                         }
-                        xROUGH_ESTIMATE_STACK_USAGESHORT_NAME_FRAGMENTS.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.FromXml(s, out bool bItemEndTag));
+                        xROUGH_ESTIMATE_STACK_USAGESHORT_NAME_FRAGMENTS.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml(s, out bool bItemEndTag));
                         if (bItemEndTag)
                         {
                             s.Validate(22);

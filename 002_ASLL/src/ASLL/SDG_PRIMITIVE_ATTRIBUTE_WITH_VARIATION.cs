@@ -112,7 +112,7 @@ namespace ValreRex.ASLL
       }
     }
 
-    private static unsafe bool IsAt( XmlStreamScan s, uint nOffset, string sText )
+    private static unsafe bool IsAt( global::Native.XmlStreamScanner s, uint nOffset, string sText )
     {
       char* pch = s.pchScan + s.nPosScan + nOffset;
       for ( int i = 0; i < sText.Length; i++ )
@@ -122,14 +122,14 @@ namespace ValreRex.ASLL
       return true;
     }
 
-    private static unsafe void ReadEndTag( XmlStreamScan s, string sTag )
+    private static unsafe void ReadEndTag( global::Native.XmlStreamScanner s, string sTag )
     {
       if ( !IsAt( s, 0, "</" ) || !IsAt( s, 2, sTag ) ) s.DemandScanError( sTag );
       s.nPosScan += (uint) ( sTag.Length + 2 );
       if ( s.pchScan[ s.nPosScan ] == '>' ) s.nPosScan++; else s.ScanCloseTag();
     }
 
-    internal static unsafe SDG_PRIMITIVE_ATTRIBUTE_WITH_VARIATION ReadXmlElement( XmlStreamScan s, out bool bScanEndTag )
+    internal static unsafe SDG_PRIMITIVE_ATTRIBUTE_WITH_VARIATION ReadXmlElement( global::Native.XmlStreamScanner s, out bool bScanEndTag )
     {
       SDG_PRIMITIVE_ATTRIBUTE_WITH_VARIATION sdg = new SDG_PRIMITIVE_ATTRIBUTE_WITH_VARIATION();
       bool bS = false, bT = false, bUUID = false;

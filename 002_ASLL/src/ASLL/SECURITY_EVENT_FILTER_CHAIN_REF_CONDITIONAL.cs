@@ -1,5 +1,5 @@
 using ValreRex.Xml.Dialects.F1507;
-using Scanner = ValreRex.Xml.Helper.XmlScanner;
+using Scanner = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {

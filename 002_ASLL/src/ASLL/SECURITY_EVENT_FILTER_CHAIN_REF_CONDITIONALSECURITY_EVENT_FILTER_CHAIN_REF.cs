@@ -1,7 +1,7 @@
 using ValreRex.Xml.Dialects.F1508;
 using System;
 using EnumNames = C2972e58c11b6461c890898a3bd5aa04b;
-using Scanner = ValreRex.Xml.Helper.XmlScanner;
+using Scanner = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {

@@ -70,7 +70,7 @@ namespace ValreRex.ASLL
                     {
                         s.pe += 20;    //skip <SHORT-NAME-FRAGMENT
                         if (x.m_SHORT_NAME_FRAGMENT == null) { x.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>(); }
-                        x.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.FromXml(s, out bool bScanEndTag1));
+                        x.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml(s, out bool bScanEndTag1));
                         if (true == bScanEndTag1)
                         {
                             s.AssertAvailable(22);

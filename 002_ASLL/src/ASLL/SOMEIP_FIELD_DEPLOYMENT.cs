@@ -63,7 +63,7 @@ namespace ValreRex.ASLL
             s.iNode += 20;
             if (n.m_SHORT_NAME_FRAGMENT == null)
               n.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
-            n.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.aef(s, out bool bScanEndTag2));
+            n.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.aef(s, out bool bScanEndTag2));
             if (bScanEndTag2)
             {
               s.EnsureCapacity(22);

@@ -76,7 +76,7 @@ public class SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACE : ARATPBluePrint
     public static SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACE FromXml(string sXml)
     {
         RuntimeInit.Run();
-        using (ValreRex.ASLL.XmlScan xsScan = new XmlScan(sXml, "SYNCHRONIZED-TIME-BASE-CONSUMER-INTERFACE", false))
+        using (global::Native.XmlStreamScanner xsScan = new XmlScan(sXml, "SYNCHRONIZED-TIME-BASE-CONSUMER-INTERFACE", false))
         return mng(xsScan, out bool bScanEndTag);
     }
 

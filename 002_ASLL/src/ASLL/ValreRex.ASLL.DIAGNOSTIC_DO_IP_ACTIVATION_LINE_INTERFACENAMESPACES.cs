@@ -86,7 +86,7 @@ namespace ValreRex.ASLL
                     s.n = s.n + 13;
                     if (l.m_SYMBOL_PROPS == null) l.m_SYMBOL_PROPS = new List<SYMBOL_PROPS>();
                     bool b;
-                    l.m_SYMBOL_PROPS.Add( SYMBOL_PROPS.FromXml(s, out b));
+                    l.m_SYMBOL_PROPS.Add( ValreRex.ASLL.SYMBOL_PROPS.FromXml(s, out b));
                     if (b)
                     {
                         s.ScanSpace(15);

@@ -1,7 +1,7 @@
 using XmlBufferScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F1744;
 
-using ValreRex.ASLL.Enums;
+using static ValreRex.ASLL.Enums;
 
 using ValreRex.Xml.Helper;
 using System.Linq;

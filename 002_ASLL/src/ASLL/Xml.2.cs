@@ -1,3 +1,4 @@
+using XmlScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F1762;
 using System.Xml;
 using System.Collections.Generic;

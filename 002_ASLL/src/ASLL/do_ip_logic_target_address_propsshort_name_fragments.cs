@@ -1,3 +1,4 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F1850;
 namespace ValreRex.ASLL
 {

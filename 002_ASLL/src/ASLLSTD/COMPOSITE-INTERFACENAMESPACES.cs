@@ -84,7 +84,7 @@ public class COMPOSITE_INTERFACENAMESPACES
             obj.m_SYMBOL_PROPS = new List<SYMBOL_PROPS>();
 
             bool bScanEndTag_;
-obj.m_SYMBOL_PROPS.Add(SYMBOL_PROPS.FromXml_Internal(xmlScan, out bScanEndTag_));
+obj.m_SYMBOL_PROPS.Add(ValreRex.ASLL.SYMBOL_PROPS.FromXml_Internal(xmlScan, out bScanEndTag_));
             if (bScanEndTag_)
             {
         xmlScan.PrepareScan((uint)15);if (((long)*(uint*)(xmlScan.A+xmlScan.iPos) - 3080252u)!=0L || (((*(long*)(xmlScan.A+xmlScan.iPos+2)-18577679181217875L|*(long*)(xmlScan.A+xmlScan.iPos+6)-22518191415361615L|*(long*)(xmlScan.A+xmlScan.iPos+10)-23362766669545554L)!=0))) {

@@ -70,7 +70,7 @@ namespace ValreRex.ASLL
 		public static ValreRex.ASLL.TIME_SYNC_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using (XmlScanning.XmlScanner s = new XmlScanning.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				return ValreRex.ASLL.TIME_SYNC_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS.MyHFriendInitFromXml(s, out _);
 			}
@@ -227,7 +227,7 @@ namespace ValreRex.ASLL
 		public static ValreRex.ASLL.TIME_SYNC_MODULE_INSTANTIATIONTIME_BASES FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using (XmlScanning.XmlScanner s = new XmlScanning.XmlScanner(sXml, "TIME-BASES", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TIME-BASES", false))
 			{
 				return ValreRex.ASLL.TIME_SYNC_MODULE_INSTANTIATIONTIME_BASES.MyHFriendInitFromXml(s, out _);
 			}

@@ -105,7 +105,7 @@ namespace ValreRex.ASLL
               && (pP.m_pXml[pP.m_uiStartPos + 4] == 61)))
         {
           pP.m_uiStartPos += 5/* DEST= */;
-          if (bDEST) { throw new Xml.XmlScanException(Xml.Error.DuplicateAttribute, "DEST", pP.m_psXml); }
+          if (bDEST) { throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DuplicateAttribute, "DEST", pP.m_psXml); }
           xE.m_DEST = (I_SIGNAL_TRIGGERING__SUBTYPES_ENUM) pP.ScanEnumUnsafe(EnumStrings.I_SIGNAL_TRIGGERING__SUBTYPES);
           bDEST = true;
         }
@@ -116,7 +116,7 @@ namespace ValreRex.ASLL
                 && (pP.m_pXml[pP.m_uiStartPos + 1] == 61)))
           {
             pP.m_uiStartPos += 2/* S= */;
-            if (bS) { throw new Xml.XmlScanException(Xml.Error.DuplicateAttribute, "S", pP.m_psXml); }
+            if (bS) { throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DuplicateAttribute, "S", pP.m_psXml); }
             xE.m_S = pP.ScanStringUnsafe();
             bS = true;
           }
@@ -127,7 +127,7 @@ namespace ValreRex.ASLL
                   && (pP.m_pXml[pP.m_uiStartPos + 1] == 61)))
             {
               pP.m_uiStartPos += 2/* T= */;
-              if (bT) { throw new Xml.XmlScanException(Xml.Error.DuplicateAttribute, "T", pP.m_psXml); }
+              if (bT) { throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DuplicateAttribute, "T", pP.m_psXml); }
               xE.m_T = pP.ScanStringUnsafe();
               bT = true;
             }
@@ -141,7 +141,7 @@ namespace ValreRex.ASLL
                     && (pP.m_pXml[pP.m_uiStartPos + 4] == 61)))
               {
                 pP.m_uiStartPos += 5/* BASE= */;
-                if (bBASE) { throw new Xml.XmlScanException(Xml.Error.DuplicateAttribute, "BASE", pP.m_psXml); }
+                if (bBASE) { throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DuplicateAttribute, "BASE", pP.m_psXml); }
                 xE.m_BASE = pP.ScanStringUnsafe();
                 bBASE = true;
               }
@@ -166,7 +166,7 @@ namespace ValreRex.ASLL
                       && (pP.m_pXml[pP.m_uiStartPos + 15] == 61)))
                 {
                   pP.m_uiStartPos += 16/* BLUEPRINT-VALUE= */;
-                  if (bBLUEPRINT_VALUE) { throw new Xml.XmlScanException(Xml.Error.DuplicateAttribute, "BLUEPRINT-VALUE", pP.m_psXml); }
+                  if (bBLUEPRINT_VALUE) { throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DuplicateAttribute, "BLUEPRINT-VALUE", pP.m_psXml); }
                   xE.m_BLUEPRINT_VALUE = pP.ScanStringUnsafe();
                   bBLUEPRINT_VALUE = true;
                 }
@@ -181,7 +181,7 @@ namespace ValreRex.ASLL
                         && (pP.m_pXml[pP.m_uiStartPos + 5] == 61)))
                   {
                     pP.m_uiStartPos += 6/* INDEX= */;
-                    if (bINDEX) { throw new Xml.XmlScanException(Xml.Error.DuplicateAttribute, "INDEX", pP.m_psXml); }
+                    if (bINDEX) { throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DuplicateAttribute, "INDEX", pP.m_psXml); }
                     xE.m_INDEX = pP.ScanStringUnsafe();
                     bINDEX = true;
                   }
@@ -202,7 +202,7 @@ namespace ValreRex.ASLL
       pP.xdescribe = null;
       if (!bDEST)
       {
-        throw new Xml.XmlScanException(Xml.Error.MissingRequiredAttribute, "LIN-ERROR-RESPONSERESPONSE-ERROR-REF", pP.m_psXml);
+        throw new Xml.Helper.XmlScanException(Xml.Helper.Error.MissingRequiredAttribute, "LIN-ERROR-RESPONSERESPONSE-ERROR-REF", pP.m_psXml);
       }
       bScanEndTag = true;
       if (pP.m_pXml[pP.m_uiStartPos + 0] == 62)

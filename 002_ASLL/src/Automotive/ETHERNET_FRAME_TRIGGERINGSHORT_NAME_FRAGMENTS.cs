@@ -108,7 +108,7 @@ namespace ValreRex.ASLL
 						if (@this.m_SHORT_NAME_FRAGMENT == null)
 							@this.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
 						bool scanEnd;
-						@this.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.FromXmlIntern(scanner, out scanEnd));
+						@this.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXmlIntern(scanner, out scanEnd));
 						if (scanEnd)
 						{
 							scanner.EnsureElements(22);

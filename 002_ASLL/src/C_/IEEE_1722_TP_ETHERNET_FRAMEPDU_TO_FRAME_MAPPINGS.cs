@@ -91,7 +91,7 @@ namespace ValreRex.ASLL
                     s.iScanIndex += (uint)21;
                     if (oPARENT.m_PDU_TO_FRAME_MAPPING == null) oPARENT.m_PDU_TO_FRAME_MAPPING = new List<PDU_TO_FRAME_MAPPING>();
                     bool bScanEndTag2;
-                    oPARENT.m_PDU_TO_FRAME_MAPPING.Add(PDU_TO_FRAME_MAPPING.FromXml_private(s, out bScanEndTag2));
+                    oPARENT.m_PDU_TO_FRAME_MAPPING.Add(ValreRex.ASLL.PDU_TO_FRAME_MAPPING.FromXml_private(s, out bScanEndTag2));
                     if (bScanEndTag2) 
                     {
                         s.ScanReadChars((uint)23);

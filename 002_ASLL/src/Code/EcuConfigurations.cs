@@ -1,3 +1,4 @@
+using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F2560;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -76,7 +76,7 @@ namespace ValreRex.ASLL
 
                         if (obj.m_SHORT_NAME_FRAGMENT == null) obj.m_SHORT_NAME_FRAGMENT = new System.Collections.Generic.List<SHORT_NAME_FRAGMENT>();
                         Boolean bItemScanEndTag;
-                        obj.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.xFromXml(xs, out bItemScanEndTag));
+                        obj.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.xFromXml(xs, out bItemScanEndTag));
 
                         if (bItemScanEndTag)
                         {

@@ -28,7 +28,7 @@ public partial class ECUC_DEFINITION_COLLECTIONBLUEPRINT_POLICYS {
 
     public static ECUC_DEFINITION_COLLECTIONBLUEPRINT_POLICYS FromXml(string sXml)
     {
-        using( XH.XmlScanner s = new XH.XmlScanner(sXml, "BLUEPRINT-POLICYS", false)){ bool bScan; return frz(s, out bScan); }
+        using( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "BLUEPRINT-POLICYS", false)){ bool bScan; return frz(s, out bScan); }
     }
     unsafe internal static ECUC_DEFINITION_COLLECTIONBLUEPRINT_POLICYS frz(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {

@@ -24,7 +24,7 @@ public partial class ECUC_DEFINITION_COLLECTIONSHORT_NAME_FRAGMENTS {
 
     public static ECUC_DEFINITION_COLLECTIONSHORT_NAME_FRAGMENTS FromXml(string sXml)
     {
-        using( XH.XmlScanner s = new XH.XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false)){ bool bScan; return frx(s, out bScan); }
+        using( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false)){ bool bScan; return frx(s, out bScan); }
     }
     unsafe internal static ECUC_DEFINITION_COLLECTIONSHORT_NAME_FRAGMENTS frx(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {

@@ -99,7 +99,7 @@ using System;
 									{
 										T.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
 									} 
-									T.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.FromXml_x(s, out bScanEndTag));
+									T.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml_x(s, out bScanEndTag));
 									if (bScanEndTag)
 									{
 										s.EnsureBytesToScan(22);

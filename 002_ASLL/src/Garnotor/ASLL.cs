@@ -41,7 +41,7 @@ namespace ValreRex.ASLL
 
     public static APPLICATION_RULE_BASED_VALUE_SPECIFICATIONSW_AXIS_CONTS FromXml(string sXml)
     {
-      using( ValreRex.Xml.Helper.XmlStreamReader s = new XmlStreamReader(sXml, "SW-AXIS-CONTS", false))
+      using( global::Native.XmlStreamScanner s = new XmlStreamReader(sXml, "SW-AXIS-CONTS", false))
       {
         bool bScanEndTag;
         return ReadXmlAXIS_CONTS( s, out bScanEndTag);
@@ -209,7 +209,7 @@ namespace ValreRex.ASLL
 
     public static APPLICATION_RULE_BASED_VALUE_SPECIFICATION FromXml(string sXml)
     {
-      using( ValreRex.Xml.Helper.XmlStreamReader s = new XmlStreamReader(sXml, "APPLICATION-RULE-BASED-VALUE-SPECIFICATION", false))
+      using( global::Native.XmlStreamScanner s = new XmlStreamReader(sXml, "APPLICATION-RULE-BASED-VALUE-SPECIFICATION", false))
       {
         bool bScanEndTag;
         return ReadXmlAPPLICATION_RULE_RULE( s, out bScanEndTag);

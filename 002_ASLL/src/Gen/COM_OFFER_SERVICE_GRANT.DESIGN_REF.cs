@@ -136,7 +136,7 @@ namespace ValreRex.ASLL
 		public static new COM_OFFER_SERVICE_GRANTDESIGN_REF FromXml(global::System.String sXml)
 		{
 			global::ValreRex.Xml.Helper.Generator.CheckVersion();
-			using (global::ValreRex.Xml.Helper.XmlScanner __Scanner = new global::ValreRex.Xml.Helper.XmlScanner(sXml, "DESIGN-REF", false))
+			using (global::Native.XmlStreamScanner __Scanner = new global::Native.XmlStreamScanner(sXml, "DESIGN-REF", false))
 			{
 				System.Boolean __unused;
 				return COM_OFFER_SERVICE_GRANTDESIGN_REF.FromXmlFragment(__Scanner, out __unused);

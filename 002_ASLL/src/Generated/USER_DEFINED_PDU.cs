@@ -2,7 +2,7 @@ using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F3019;
 namespace ValreRex.ASLL
 {
-    using __ne1bf3cb5cc3d292e69c859c8;
+    using static __ne1bf3cb5cc3d292e69c859c8;
     using ValreRex.Xml.Helper;
 
     /// <summary>Definition of <see cref="USER_DEFINED_PDU"/></summary>

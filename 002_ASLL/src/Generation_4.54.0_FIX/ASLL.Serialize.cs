@@ -16,9 +16,9 @@ namespace ValreRex
         public partial class OPERATION_INVOKED_EVENTSHORT_NAME_FRAGMENTS
         {
             #region Fields
-            protected List<ASLL.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+            protected List<ValreRex.ASLL.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
-            public List<ASLL.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+            public List<ValreRex.ASLL.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
             {
                 get
                 {
@@ -113,7 +113,7 @@ namespace ValreRex
                         s.ptrCursor+=20;
                         if (o.m_SHORT_NAME_FRAGMENT==null)
                         {
-                            o.m_SHORT_NAME_FRAGMENT=new List<ASLL.SHORT_NAME_FRAGMENT>();
+                            o.m_SHORT_NAME_FRAGMENT=new List<ValreRex.ASLL.SHORT_NAME_FRAGMENT>();
                         }
                         bool bScanEndTag_SHORT_NAME_FRAGMENT;
                         o.m_SHORT_NAME_FRAGMENT.Add(ASLL.SHORT_NAME_FRAGMENT.FromXml(s, out bScanEndTag_SHORT_NAME_FRAGMENT));
@@ -169,7 +169,7 @@ namespace ValreRex
 
         public partial class OPERATION_INVOKED_EVENTACTIVATION_REASON_REPRESENTATION_REF
             :
-            ASLL.ARRefBase
+            ValreRex.ASLL.ARRefBase
         {
             #region Fields
             protected EXECUTABLE_ENTITY_ACTIVATION_REASON__SUBTYPES_ENUM m_DEST;

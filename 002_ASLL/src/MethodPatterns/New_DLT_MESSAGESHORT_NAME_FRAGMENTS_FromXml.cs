@@ -145,7 +145,7 @@ namespace ValreRex.ASLL
 
                     bool bItemEndTag = false;
    
-                    result.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.FromXml_aef3e82f_d46c_40ef_8a3b_a2e50113c369(s, out bItemEndTag));
+                    result.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml_aef3e82f_d46c_40ef_8a3b_a2e50113c369(s, out bItemEndTag));
                     if (bItemEndTag == true)
                     {
                         s.EnsureBufUsable(22);

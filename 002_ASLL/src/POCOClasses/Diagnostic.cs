@@ -74,7 +74,7 @@ namespace ValreRex.ASLL
                         {
                             pClassObject.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
                         }
-                        pClassObject.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT._FromXml(sbXml, out bool bChildEndTag));
+                        pClassObject.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT._FromXml(sbXml, out bool bChildEndTag));
                         if (bChildEndTag)
                         {
                             sbXml.AssertCharBuffer(22);

@@ -172,7 +172,7 @@ namespace ValreRex.ASLL
 					if(___choice0 != null)
 					{
 						if(_item != null)
-						throw new Helper.XmlScanException(Helper.Error.S_INVALID_CHOICE, "MSR-QUERY-P-1", s.__nc56c8504fd170a4b9af90909);
+						throw new Xml.Helper.XmlScanException(Xml.Helper.Error.S_INVALID_CHOICE, "MSR-QUERY-P-1", s.__nc56c8504fd170a4b9af90909);
 						_item = ___choice0;
 					}
 					if(bChildEndTag)
@@ -213,7 +213,7 @@ namespace ValreRex.ASLL
 						if(___choice0 != null)
 						{
 							if(_item != null)
-							throw new Helper.XmlScanException(Helper.Error.S_INVALID_CHOICE, "MSR-QUERY-P-2", s.__nc56c8504fd170a4b9af90909);
+							throw new Xml.Helper.XmlScanException(Xml.Helper.Error.S_INVALID_CHOICE, "MSR-QUERY-P-2", s.__nc56c8504fd170a4b9af90909);
 							_item = ___choice0;
 						}
 						if(bChildEndTag)
@@ -252,7 +252,7 @@ namespace ValreRex.ASLL
 						if(___choice0 != null)
 						{
 							if(_item != null)
-							throw new Helper.XmlScanException(Helper.Error.S_INVALID_CHOICE, "P", s.__nc56c8504fd170a4b9af90909);
+							throw new Xml.Helper.XmlScanException(Xml.Helper.Error.S_INVALID_CHOICE, "P", s.__nc56c8504fd170a4b9af90909);
 							_item = ___choice0;
 						}
 						if(bChildEndTag)
@@ -289,7 +289,7 @@ namespace ValreRex.ASLL
 						if(___choice0 != null)
 						{
 							if(_item != null)
-							throw new Helper.XmlScanException(Helper.Error.S_INVALID_CHOICE, "VERBATIM", s.__nc56c8504fd170a4b9af90909);
+							throw new Xml.Helper.XmlScanException(Xml.Helper.Error.S_INVALID_CHOICE, "VERBATIM", s.__nc56c8504fd170a4b9af90909);
 							_item = ___choice0;
 						}
 						if(bChildEndTag)
@@ -326,7 +326,7 @@ namespace ValreRex.ASLL
 						if(___choice0 != null)
 						{
 							if(_item != null)
-							throw new Helper.XmlScanException(Helper.Error.S_INVALID_CHOICE, "LIST", s.__nc56c8504fd170a4b9af90909);
+							throw new Xml.Helper.XmlScanException(Xml.Helper.Error.S_INVALID_CHOICE, "LIST", s.__nc56c8504fd170a4b9af90909);
 							_item = ___choice0;
 						}
 						if(bChildEndTag)
@@ -363,7 +363,7 @@ namespace ValreRex.ASLL
 						if(___choice0 != null)
 						{
 							if(_item != null)
-							throw new Helper.XmlScanException(Helper.Error.S_INVALID_CHOICE, "DEF-LIST", s.__nc56c8504fd170a4b9af90909);
+							throw new Xml.Helper.XmlScanException(Xml.Helper.Error.S_INVALID_CHOICE, "DEF-LIST", s.__nc56c8504fd170a4b9af90909);
 							_item = ___choice0;
 						}
 						if(bChildEndTag)
@@ -402,7 +402,7 @@ namespace ValreRex.ASLL
 						if(___choice0 != null)
 						{
 							if(_item != null)
-							throw new Helper.XmlScanException(Helper.Error.S_INVALID_CHOICE, "LABELED-LIST", s.__nc56c8504fd170a4b9af90909);
+							throw new Xml.Helper.XmlScanException(Xml.Helper.Error.S_INVALID_CHOICE, "LABELED-LIST", s.__nc56c8504fd170a4b9af90909);
 							_item = ___choice0;
 						}
 						if(bChildEndTag)
@@ -442,7 +442,7 @@ namespace ValreRex.ASLL
 						if(___choice0 != null)
 						{
 							if(_item != null)
-							throw new Helper.XmlScanException(Helper.Error.S_INVALID_CHOICE, "FORMULA", s.__nc56c8504fd170a4b9af90909);
+							throw new Xml.Helper.XmlScanException(Xml.Helper.Error.S_INVALID_CHOICE, "FORMULA", s.__nc56c8504fd170a4b9af90909);
 							_item = ___choice0;
 						}
 						if(bChildEndTag)
@@ -481,7 +481,7 @@ namespace ValreRex.ASLL
 						if(___choice0 != null)
 						{
 							if(_item != null)
-							throw new Helper.XmlScanException(Helper.Error.S_INVALID_CHOICE, "FIGURE", s.__nc56c8504fd170a4b9af90909);
+							throw new Xml.Helper.XmlScanException(Xml.Helper.Error.S_INVALID_CHOICE, "FIGURE", s.__nc56c8504fd170a4b9af90909);
 							_item = ___choice0;
 						}
 						if(bChildEndTag)
@@ -518,7 +518,7 @@ namespace ValreRex.ASLL
 						if(___choice0 != null)
 						{
 							if(_item != null)
-							throw new Helper.XmlScanException(Helper.Error.S_INVALID_CHOICE, "NOTE", s.__nc56c8504fd170a4b9af90909);
+							throw new Xml.Helper.XmlScanException(Xml.Helper.Error.S_INVALID_CHOICE, "NOTE", s.__nc56c8504fd170a4b9af90909);
 							_item = ___choice0;
 						}
 						if(bChildEndTag)
@@ -555,7 +555,7 @@ namespace ValreRex.ASLL
 						if(___choice0 != null)
 						{
 							if(_item != null)
-							throw new Helper.XmlScanException(Helper.Error.S_INVALID_CHOICE, "TRACE", s.__nc56c8504fd170a4b9af90909);
+							throw new Xml.Helper.XmlScanException(Xml.Helper.Error.S_INVALID_CHOICE, "TRACE", s.__nc56c8504fd170a4b9af90909);
 							_item = ___choice0;
 						}
 						if(bChildEndTag)
@@ -595,7 +595,7 @@ namespace ValreRex.ASLL
 						if(___choice0 != null)
 						{
 							if(_item != null)
-							throw new Helper.XmlScanException(Helper.Error.S_INVALID_CHOICE, "STRUCTURED-REQ", s.__nc56c8504fd170a4b9af90909);
+							throw new Xml.Helper.XmlScanException(Xml.Helper.Error.S_INVALID_CHOICE, "STRUCTURED-REQ", s.__nc56c8504fd170a4b9af90909);
 							_item = ___choice0;
 						}
 						if(bChildEndTag)
@@ -635,7 +635,7 @@ namespace ValreRex.ASLL
 						if(___choice0 != null)
 						{
 							if(_item != null)
-							throw new Helper.XmlScanException(Helper.Error.S_INVALID_CHOICE, "TABLE", s.__nc56c8504fd170a4b9af90909);
+							throw new Xml.Helper.XmlScanException(Xml.Helper.Error.S_INVALID_CHOICE, "TABLE", s.__nc56c8504fd170a4b9af90909);
 							_item = ___choice0;
 						}
 						if(bChildEndTag)
@@ -676,7 +676,7 @@ namespace ValreRex.ASLL
 						if(___choice0 != null)
 						{
 							if(_item != null)
-							throw new Helper.XmlScanException(Helper.Error.S_INVALID_CHOICE, "TRACEABLE-TABLE", s.__nc56c8504fd170a4b9af90909);
+							throw new Xml.Helper.XmlScanException(Xml.Helper.Error.S_INVALID_CHOICE, "TRACEABLE-TABLE", s.__nc56c8504fd170a4b9af90909);
 							_item = ___choice0;
 						}
 						if(bChildEndTag)
@@ -716,7 +716,7 @@ namespace ValreRex.ASLL
 						if(___choice0 != null)
 						{
 							if(_item != null)
-							throw new Helper.XmlScanException(Helper.Error.S_INVALID_CHOICE, "PRMS", s.__nc56c8504fd170a4b9af90909);
+							throw new Xml.Helper.XmlScanException(Xml.Helper.Error.S_INVALID_CHOICE, "PRMS", s.__nc56c8504fd170a4b9af90909);
 							_item = ___choice0;
 						}
 						if(bChildEndTag)
@@ -765,7 +765,7 @@ namespace ValreRex.ASLL
 					if(___choice0 != null)
 					{
 						if(_item != null)
-						throw new Helper.XmlScanException(Helper.Error.S_INVALID_CHOICE, "TOPIC-1", s.__nc56c8504fd170a4b9af90909);
+						throw new Xml.Helper.XmlScanException(Xml.Helper.Error.S_INVALID_CHOICE, "TOPIC-1", s.__nc56c8504fd170a4b9af90909);
 						_item = ___choice0;
 					}
 					if(bChildEndTag)
@@ -806,7 +806,7 @@ namespace ValreRex.ASLL
 						if(___choice0 != null)
 						{
 							if(_item != null)
-							throw new Helper.XmlScanException(Helper.Error.S_INVALID_CHOICE, "MSR-QUERY-TOPIC-1", s.__nc56c8504fd170a4b9af90909);
+							throw new Xml.Helper.XmlScanException(Xml.Helper.Error.S_INVALID_CHOICE, "MSR-QUERY-TOPIC-1", s.__nc56c8504fd170a4b9af90909);
 							_item = ___choice0;
 						}
 						if(bChildEndTag)
@@ -859,7 +859,7 @@ namespace ValreRex.ASLL
 					if(___choice0 != null)
 					{
 						if(_item != null)
-						throw new Helper.XmlScanException(Helper.Error.S_INVALID_CHOICE, "CHAPTER", s.__nc56c8504fd170a4b9af90909);
+						throw new Xml.Helper.XmlScanException(Xml.Helper.Error.S_INVALID_CHOICE, "CHAPTER", s.__nc56c8504fd170a4b9af90909);
 						_item = ___choice0;
 					}
 					if(bChildEndTag)
@@ -900,7 +900,7 @@ namespace ValreRex.ASLL
 						if(___choice0 != null)
 						{
 							if(_item != null)
-							throw new Helper.XmlScanException(Helper.Error.S_INVALID_CHOICE, "MSR-QUERY-CHAPTER", s.__nc56c8504fd170a4b9af90909);
+							throw new Xml.Helper.XmlScanException(Xml.Helper.Error.S_INVALID_CHOICE, "MSR-QUERY-CHAPTER", s.__nc56c8504fd170a4b9af90909);
 							_item = ___choice0;
 						}
 						if(bChildEndTag)

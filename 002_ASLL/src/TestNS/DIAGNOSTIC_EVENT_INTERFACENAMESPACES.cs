@@ -23,7 +23,7 @@ namespace ValreRex.ASLL
 
 		public static DIAGNOSTIC_EVENT_INTERFACENAMESPACES FromXml(string sXml)
 		{
-			using (ValreRex.Xml.Helper.global::Native.XmlStreamScanner p = new ValreRex.Xml.Helper.global::Native.XmlStreamScanner(sXml, "NAMESPACES", false))
+			using (global::Native.XmlStreamScanner p = new global::Native.XmlStreamScanner(sXml, "NAMESPACES", false))
 			{
 				bool bScanEndTag;
 				DIAGNOSTIC_EVENT_INTERFACENAMESPACES asll = FromXmlEx(p, out bScanEndTag);
@@ -81,7 +81,7 @@ namespace ValreRex.ASLL
 								asll.m_SYMBOL_PROPS = new System.Collections.Generic.List<SYMBOL_PROPS>();
 
 							bool bFlsubElementScanEndTag;
-							asll.m_SYMBOL_PROPS.Add(SYMBOL_PROPS.FromXmlEx(p, out bFlsubElementScanEndTag));
+							asll.m_SYMBOL_PROPS.Add(ValreRex.ASLL.SYMBOL_PROPS.FromXmlEx(p, out bFlsubElementScanEndTag));
 							if (bFlsubElementScanEndTag)
 							{	// If we have </SYMBOL-PROPS> ---
 								p.EnsureAvailableBytesPlusOne(15);

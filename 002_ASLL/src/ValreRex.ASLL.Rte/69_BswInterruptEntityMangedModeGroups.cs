@@ -9,7 +9,7 @@ using System.Xml.Serialization;
 using System.Collections.Concurrent;
 
 
-using static ValreRex.Xml.Helper.XmlScan;
+using static global::Native.XmlStreamScanner;
 using static System.Net.Mime.MediaTypeNames;
 using System.Xml;
 using System.Collections.Generic;

@@ -1,3 +1,4 @@
+using XmlParser = global::Native.XmlStreamScanner;
 
 using ValreRex.Xml.Helper;
 

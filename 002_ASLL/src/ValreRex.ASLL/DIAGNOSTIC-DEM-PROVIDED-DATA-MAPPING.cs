@@ -110,7 +110,7 @@ namespace ValreRex.ASLL
         /// <returns>Return new instance of this object.</returns>
         public static DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPING FromXml(string sXml)
         {
-            using(ValreRex.Xml.Helper.XmlScanner xs = (new ValreRex.Xml.Helper.XmlScanner( sXml, "DIAGNOSTIC-DEM-PROVIDED-DATA-MAPPING", false )) )
+            using(global::Native.XmlStreamScanner xs = (new global::Native.XmlStreamScanner( sXml, "DIAGNOSTIC-DEM-PROVIDED-DATA-MAPPING", false )) )
             {
                 bool bScanEndTag;
                 return FromTag( xs, out bScanEndTag );

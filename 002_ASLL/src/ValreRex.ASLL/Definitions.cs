@@ -90,7 +90,7 @@ namespace ValreRex.ASLL
 						_.m_SHORT_NAME_FRAGMENT = new System.Collections.Generic.List<SHORT_NAME_FRAGMENT>();
 					}
 					bool m;
-					_.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.FromXml(s, out m));
+					_.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml(s, out m));
 					if (m)
 					{
 						s.Reserve(22.U());

@@ -94,7 +94,7 @@ namespace ValreRex.ASLL
                             _v.m_SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG = new List<SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG>();
 
                         bool _bScanEndTag;
-                        _v.m_SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG.Add(SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG.FromXml(s, out _bScanEndTag));
+                        _v.m_SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG.Add(ValreRex.ASLL.SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG.FromXml(s, out _bScanEndTag));
 
                         if (_bScanEndTag)
                         {

@@ -98,7 +98,7 @@ namespace ValreRex.ASLL
                         {
                             obj.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
                         }
-                        obj.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.FromXml(s, out bool bUnused));
+                        obj.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml(s, out bool bUnused));
                         if (bUnused)
                         {
                             s.EnsureAvailable(22);

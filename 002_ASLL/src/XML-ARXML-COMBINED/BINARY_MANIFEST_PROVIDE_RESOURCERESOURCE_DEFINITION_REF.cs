@@ -2,7 +2,7 @@ using ValreRex.Xml.Dialects.F4680;
 namespace ValreRex.ASLL {
     using System;
     using ValreRex.Xml.Helper;
-    using __ne1bf3cb5cc3d292e69c859c8;
+    using static __ne1bf3cb5cc3d292e69c859c8;
     using System.Xml.Serialization;
 
     

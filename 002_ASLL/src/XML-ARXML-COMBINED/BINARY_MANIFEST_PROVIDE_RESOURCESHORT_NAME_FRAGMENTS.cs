@@ -1,7 +1,7 @@
 using ValreRex.Xml.Dialects.F4681;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
-    using __ne1bf3cb5cc3d292e69c859c8;
+    using static __ne1bf3cb5cc3d292e69c859c8;
     using System.Collections.Generic;
     using System.Xml.Serialization;
 

@@ -85,7 +85,7 @@ namespace ValreRex.ASLL
 						o.m_AUTOSAR_VARIABLE_INSTANCE = new List<AUTOSAR_VARIABLE_INSTANCE>();
 					}
 					bool bElementEndTag;
-					o.m_AUTOSAR_VARIABLE_INSTANCE.Add(AUTOSAR_VARIABLE_INSTANCE.FromXml(s, out bElementEndTag));
+					o.m_AUTOSAR_VARIABLE_INSTANCE.Add(ValreRex.ASLL.AUTOSAR_VARIABLE_INSTANCE.FromXml(s, out bElementEndTag));
 					if (bElementEndTag)
 					{
 						s.EnsureCapacity(28);

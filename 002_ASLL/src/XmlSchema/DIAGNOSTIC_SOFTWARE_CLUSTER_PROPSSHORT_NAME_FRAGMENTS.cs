@@ -87,7 +87,7 @@ namespace ValreRex.ASLL
 					if (A.m_SHORT_NAME_FRAGMENT == null)
 						A.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
 					bool bScanChildEndTag;
-					A.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.FromXmlAttributes(s, out bScanChildEndTag));					if (bScanChildEndTag)
+					A.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXmlAttributes(s, out bScanChildEndTag));					if (bScanChildEndTag)
 					{
 						s.Ensure(22);
 						if ((*(UInt32*)((ushort*)s.sXml + s.iXmlScanPos) != 3080252u

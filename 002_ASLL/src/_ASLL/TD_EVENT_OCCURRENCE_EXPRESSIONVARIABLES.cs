@@ -58,7 +58,7 @@ namespace ValreRex.ASLL {
 						s.i += 26;
 						if (Result.m_AUTOSAR_VARIABLE_INSTANCE == null) Result.m_AUTOSAR_VARIABLE_INSTANCE = new List<AUTOSAR_VARIABLE_INSTANCE>();
 						bool _bScanEndTag;
-						Result.m_AUTOSAR_VARIABLE_INSTANCE.Add(AUTOSAR_VARIABLE_INSTANCE.FromXml(s, out _bScanEndTag));
+						Result.m_AUTOSAR_VARIABLE_INSTANCE.Add(ValreRex.ASLL.AUTOSAR_VARIABLE_INSTANCE.FromXml(s, out _bScanEndTag));
 						if (_bScanEndTag) {
 							s.Reserve(28);
 							if (

@@ -1,3 +1,4 @@
+using XmlParsing = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F5021;
 using System;
 using ValreRex.Xml.Helper;

@@ -1,3 +1,4 @@
+using XmlParsing = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F5022;
 using System;
 using System.Collections.Generic;

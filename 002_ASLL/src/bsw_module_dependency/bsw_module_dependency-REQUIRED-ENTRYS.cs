@@ -47,7 +47,7 @@ namespace ValreRex.ASLL
         }
         public static BSW_MODULE_DEPENDENCYREQUIRED_ENTRYS FromXml(string sXml)
         {
-            using (ValreRex.global::Native.XmlStreamScanner reader = new ValreRex.global::Native.XmlStreamScanner(sXml, "REQUIRED-ENTRYS", false))
+            using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "REQUIRED-ENTRYS", false))
             {
                 bool scanEndTag;
                 return ValreRex.ASLL.BSW_MODULE_DEPENDENCYREQUIRED_ENTRYS.bjz(reader, out scanEndTag);

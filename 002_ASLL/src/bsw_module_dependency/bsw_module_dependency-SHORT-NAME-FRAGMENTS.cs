@@ -47,7 +47,7 @@ namespace ValreRex.ASLL
         }
         public static BSW_MODULE_DEPENDENCYSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            using (ValreRex.global::Native.XmlStreamScanner reader = new ValreRex.global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool scanEndTag;
                 return ValreRex.ASLL.BSW_MODULE_DEPENDENCYSHORT_NAME_FRAGMENTS.bjv(reader, out scanEndTag);

@@ -47,7 +47,7 @@ namespace ValreRex.ASLL
         }
         public static BSW_MODULE_DEPENDENCYTARGET_MODULE_REFS FromXml(string sXml)
         {
-            using (ValreRex.global::Native.XmlStreamScanner reader = new ValreRex.global::Native.XmlStreamScanner(sXml, "TARGET-MODULE-REFS", false))
+            using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "TARGET-MODULE-REFS", false))
             {
                 bool scanEndTag;
                 return ValreRex.ASLL.BSW_MODULE_DEPENDENCYTARGET_MODULE_REFS.bjx(reader, out scanEndTag);

@@ -4,7 +4,7 @@ using System;
 using ValreRex.Xml.Helper;
 
 
-using ValreRex.ASLL.Enums;
+using static ValreRex.ASLL.Enums;
 
 namespace ValreRex.ASLL
 {

@@ -103,7 +103,7 @@ public partial class ECUC_CHOICE_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES
 					{
 						ecuc_choice_reference_defimplementati.m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS = new List<ECUC_IMPLEMENTATION_CONFIGURATION_CLASS>();
 					}
-					ecuc_choice_reference_defimplementati.m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS.Add(ECUC_IMPLEMENTATION_CONFIGURATION_CLASS.fFromXml(sScan, out bScanEndTag));
+					ecuc_choice_reference_defimplementati.m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS.Add(ValreRex.ASLL.ECUC_IMPLEMENTATION_CONFIGURATION_CLASS.fFromXml(sScan, out bScanEndTag));
 
 					if (bScanEndTag)
 					{

@@ -103,7 +103,7 @@ public partial class ECUC_CHOICE_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES
 					{
 						ecuc_choice_reference_defmultiplicit.m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS = new List<ECUC_MULTIPLICITY_CONFIGURATION_CLASS>();
 					}
-					ecuc_choice_reference_defmultiplicit.m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS.Add(ECUC_MULTIPLICITY_CONFIGURATION_CLASS.fFromXml(sScan, out bScanEndTag));
+					ecuc_choice_reference_defmultiplicit.m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS.Add(ValreRex.ASLL.ECUC_MULTIPLICITY_CONFIGURATION_CLASS.fFromXml(sScan, out bScanEndTag));
 
 					if (bScanEndTag)
 					{

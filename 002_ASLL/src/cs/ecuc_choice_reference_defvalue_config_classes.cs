@@ -103,7 +103,7 @@ public partial class ECUC_CHOICE_REFERENCE_DEFVALUE_CONFIG_CLASSES
 					{
 						ecuc_choice_reference_defvalue_config_class.m_ECUC_VALUE_CONFIGURATION_CLASS = new List<ECUC_VALUE_CONFIGURATION_CLASS>();
 					}
-					ecuc_choice_reference_defvalue_config_class.m_ECUC_VALUE_CONFIGURATION_CLASS.Add(ECUC_VALUE_CONFIGURATION_CLASS.fFromXml(sScan, out bScanEndTag));
+					ecuc_choice_reference_defvalue_config_class.m_ECUC_VALUE_CONFIGURATION_CLASS.Add(ValreRex.ASLL.ECUC_VALUE_CONFIGURATION_CLASS.fFromXml(sScan, out bScanEndTag));
 
 					if (bScanEndTag)
 					{

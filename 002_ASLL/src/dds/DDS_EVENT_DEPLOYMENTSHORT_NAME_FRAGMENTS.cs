@@ -106,7 +106,7 @@ public  List<SHORT_NAME_FRAGMENT>		SHORT_NAME_FRAGMENT			{ get { return m_SHORT_
 					}
 
 					bool __bScanEndTag0;
-					it.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.TryFromXml(s0, out __bScanEndTag0));
+					it.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.TryFromXml(s0, out __bScanEndTag0));
 					if (__bScanEndTag0)
 					{
 						s0.EnsureCapacity(22);

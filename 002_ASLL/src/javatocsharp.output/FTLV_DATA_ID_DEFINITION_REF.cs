@@ -6,8 +6,8 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    using Protection;
-    using Enums;
+    using static Protection;
+    using static Enums;
 
 
     /// <summary>

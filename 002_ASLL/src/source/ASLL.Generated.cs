@@ -191,7 +191,7 @@ namespace ValreRex.ASLL {
         
         public static ValreRex.ASLL.SW_COMPONENT_DOCUMENTATION FromXml(string sXml) {
             global::d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "SW-COMPONENT-DOCUMENTATION", false)) {
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SW-COMPONENT-DOCUMENTATION", false)) {
                 bool bScanEndTag;
                 ValreRex.ASLL.SW_COMPONENT_DOCUMENTATION res = ValreRex.ASLL.SW_COMPONENT_DOCUMENTATION.mbr(scanner, out bScanEndTag);
                 return res;

@@ -74,7 +74,7 @@ namespace ValreRex.ASLL
 														
 					if (__.m_SHORT_NAME_FRAGMENT == null) __.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
 					bool bChildScanEndTag;
-					__.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.__FromXml(s, out bChildScanEndTag));
+					__.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.__FromXml(s, out bChildScanEndTag));
 					if (bChildScanEndTag) 
 					{
 						s.CheckReadAhead(22); 

@@ -105,7 +105,7 @@ namespace ValreRex.ASLL
 					{
 						SHORT_NAME_FRAGMENTS.m_SHORT_NAME_FRAGMENT = new  List<SHORT_NAME_FRAGMENT>();
 					}
-					SHORT_NAME_FRAGMENTS.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.FromXmlInternal(oScan, out bool bScanEndTag2));
+					SHORT_NAME_FRAGMENTS.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXmlInternal(oScan, out bool bScanEndTag2));
 					if (bScanEndTag2)
 					{
 						oScan.AssureBytesAvailable(22);

@@ -68,7 +68,7 @@ namespace ValreRex.ASLL
                         if(item.m_SYMBOL_PROPS == null)
                             item.m_SYMBOL_PROPS = new List<SYMBOL_PROPS>();
                         bool bScanEndTagLocal;
-                        item.m_SYMBOL_PROPS.Add(SYMBOL_PROPS.FromXml(xmlScanner, out bScanEndTagLocal));
+                        item.m_SYMBOL_PROPS.Add(ValreRex.ASLL.SYMBOL_PROPS.FromXml(xmlScanner, out bScanEndTagLocal));
                         if (bScanEndTagLocal)
                         {
                             xmlScanner.EnsureAtLeastThisManyCharsInBuffer(15);

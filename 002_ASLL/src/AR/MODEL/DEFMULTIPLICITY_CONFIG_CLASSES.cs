@@ -80,7 +80,7 @@ namespace ValreRex.ASLL
 					s.n +=  38 ;
 					if (o.m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS == null)
 						o.m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS = new List<ECUC_MULTIPLICITY_CONFIGURATION_CLASS>() ;
-					o.m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS.Add ( ECUC_MULTIPLICITY_CONFIGURATION_CLASS.FromScanner(s, out bool bScanEndTag2 ) );
+					o.m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS.Add ( ValreRex.ASLL.ECUC_MULTIPLICITY_CONFIGURATION_CLASS.FromScanner(s, out bool bScanEndTag2 ) );
 					if ( bScanEndTag2 )
 					{	// Tag oD was open
 						s.NeedBytes (40) ;

@@ -3,7 +3,7 @@ using ValreRex.Xml.Dialects.F414;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 { 
-   public partial class COM_OFFER_SERVICE_GRANTSERVICE_INSTANCE_REF : ASLL.ARRefBase 
+   public partial class COM_OFFER_SERVICE_GRANTSERVICE_INSTANCE_REF : ValreRex.ASLL.ARRefBase 
    { 
       protected ADAPTIVE_PLATFORM_SERVICE_INSTANCE__SUBTYPES_ENUM m_DEST; 
       public ADAPTIVE_PLATFORM_SERVICE_INSTANCE__SUBTYPES_ENUM DEST 

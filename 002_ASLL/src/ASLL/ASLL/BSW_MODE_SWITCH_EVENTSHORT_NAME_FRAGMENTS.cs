@@ -101,7 +101,7 @@ namespace ValreRex.ASLL
 						s.i += 20;
 						if (e.m_SHORT_NAME_FRAGMENT == null) { e.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>(); }
 						bool secondOptionScanEndTag;
-						e.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.ScanXml(s, out secondOptionScanEndTag));
+						e.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.ScanXml(s, out secondOptionScanEndTag));
 						if (secondOptionScanEndTag)
 						{
 							s.EnsureAvailable(22);

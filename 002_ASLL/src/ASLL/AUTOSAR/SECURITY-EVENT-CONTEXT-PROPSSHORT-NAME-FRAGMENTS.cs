@@ -90,7 +90,7 @@ namespace ValreRex.ASLL
 						if(retObj.m_SHORT_NAME_FRAGMENT == null)
 						retObj.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
 						bool bScanEndTag2;
-						retObj.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.__fromXml(scan, out bScanEndTag2));
+						retObj.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.__fromXml(scan, out bScanEndTag2));
 						if(bScanEndTag2)
 						{
 							scan.EnsureMinLen(22);

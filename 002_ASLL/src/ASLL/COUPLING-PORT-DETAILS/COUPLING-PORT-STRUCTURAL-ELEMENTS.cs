@@ -57,7 +57,7 @@ namespace ValreRex.ASLL
         public static ValreRex.ASLL.COUPLING_PORT_DETAILSCOUPLING_PORT_STRUCTURAL_ELEMENTS FromXml(string sXml)
         {
             System.Diagnostics.Debug.Assert(XmlHelper.g_XmlHelper != null);
-            using (ValreRex.global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "COUPLING-PORT-STRUCTURAL-ELEMENTS", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "COUPLING-PORT-STRUCTURAL-ELEMENTS", false))
                 return ArmFromXml(scanner, out bool bScanEndTag);
         }
 

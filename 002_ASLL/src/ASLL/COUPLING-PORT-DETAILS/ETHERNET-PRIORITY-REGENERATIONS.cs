@@ -51,7 +51,7 @@ namespace ValreRex.ASLL
         public static ValreRex.ASLL.COUPLING_PORT_DETAILSETHERNET_PRIORITY_REGENERATIONS FromXml(string sXml)
         {
             System.Diagnostics.Debug.Assert(XmlHelper.g_XmlHelper != null);
-            using (ValreRex.global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "ETHERNET-PRIORITY-REGENERATIONS", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "ETHERNET-PRIORITY-REGENERATIONS", false))
                 return ArmFromXml(scanner, out bool bScanEndTag);
         }
 

@@ -100,7 +100,7 @@ public partial class LOG_AND_TRACE_INSTANTIATIONSHORT_NAME_FRAGMENTS
                         if (o.SHORT_NAME_FRAGMENT == null)
                             o.SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
                         bool bScanEndTagSHORT_NAME_FRAGMENT;
-                        o.SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.SHORT_NAME_FRAGMENTFromXml(sr, out bScanEndTagSHORT_NAME_FRAGMENT));
+                        o.SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.SHORT_NAME_FRAGMENTFromXml(sr, out bScanEndTagSHORT_NAME_FRAGMENT));
                         if (bScanEndTagSHORT_NAME_FRAGMENT == true)
                         {
                             sr.Reserve(22);

@@ -134,7 +134,7 @@ namespace ValreRex.ASLL
                     {
                         who.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
                     }
-                    who.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.FromXml(s, out bool bScanEndTagSHORT_NAME_FRAGMENT));
+                    who.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml(s, out bool bScanEndTagSHORT_NAME_FRAGMENT));
                     if (bScanEndTagSHORT_NAME_FRAGMENT)
                     {
                         s.CheckBufferIndex(22);   //the tag to read is at least 22 chars long.

@@ -3,7 +3,7 @@ using ValreRex.Xml.Dialects.F1646;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-using RuntimeSupport;
+using static RuntimeSupport;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -61,13 +61,13 @@ namespace ValreRex.ASLL
         public static global::ValreRex.ASLL.BSW_INTERNAL_BEHAVIOREVENTS FromXml(global::System.String sXml)
         {
             global::d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (var itScan = new global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "EVENTS", false))
+            using (var itScan = new global::Native.XmlStreamScanner(sXml, "EVENTS", false))
             {
                 global::System.Boolean bScanEndTag;
                 return bfj(itScan, out bScanEndTag);
             }
         }
-        internal static unsafe global::ValreRex.ASLL.BSW_INTERNAL_BEHAVIOREVENTS bfj(global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s, out global::System.Boolean bScanEndTag)
+        internal static unsafe global::ValreRex.ASLL.BSW_INTERNAL_BEHAVIOREVENTS bfj(global::Native.XmlStreamScanner s, out global::System.Boolean bScanEndTag)
         {
             var aItem = new global::ValreRex.ASLL.BSW_INTERNAL_BEHAVIOREVENTS();
             bScanEndTag = true;

@@ -93,7 +93,7 @@ public partial class J_1939_NM_NODESHORT_NAME_FRAGMENTS
 				{
 					o.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
 				}
-				o.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.ScanXml(s, out var bScanEndTag2));
+				o.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.ScanXml(s, out var bScanEndTag2));
 				if (!bScanEndTag2)
 				{
 					continue;

@@ -1,7 +1,7 @@
 using XmlStreamScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F1824;
 using System.Xml;
-using static ValreRex.Xml.Helper.XmlStreamScan;
+using static global::Native.XmlStreamScanner;
 using System.Diagnostics.CodeAnalysis;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -128,7 +128,7 @@ namespace ValreRex.ASLL
         /// Structure <see cref="TD_EVENT_FR_CLUSTER_CYCLE_STARTFR_CLUSTER_REF"/> is returned containing the data of this ARREF.
         /// </para>
         /// </returns>
-        internal static unsafe TD_EVENT_FR_CLUSTER_CYCLE_STARTFR_CLUSTER_REF FromXmlT(XmlStreamScan s, out bool bScanEndTag)
+        internal static unsafe TD_EVENT_FR_CLUSTER_CYCLE_STARTFR_CLUSTER_REF FromXmlT(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             TD_EVENT_FR_CLUSTER_CYCLE_STARTFR_CLUSTER_REF r = new TD_EVENT_FR_CLUSTER_CYCLE_STARTFR_CLUSTER_REF();
 

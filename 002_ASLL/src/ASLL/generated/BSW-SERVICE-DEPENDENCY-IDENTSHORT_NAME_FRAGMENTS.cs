@@ -89,7 +89,7 @@ namespace ValreRex.ASLL
                         result.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
                     }
                     bool bChildEndTag;
-                    result.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.aef(s, out bChildEndTag));
+                    result.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.aef(s, out bChildEndTag));
                     if (bChildEndTag)
                     {
                         s.CheckSpaceLeft(22);

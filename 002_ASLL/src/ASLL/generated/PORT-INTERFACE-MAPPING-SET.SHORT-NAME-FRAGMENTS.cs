@@ -73,7 +73,7 @@ namespace ValreRex.ASLL
 						if (oRoot.m_SHORT_NAME_FRAGMENT == null)
 							oRoot.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
 						bool bScanEndTag2;
-						oRoot.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.FromXmlInternal(s, out bScanEndTag2));
+						oRoot.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXmlInternal(s, out bScanEndTag2));
 						if (bScanEndTag2)
 						{
 							s.EnsureContainsChars(22);

@@ -1,3 +1,4 @@
+using XmlScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F1999;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

@@ -1,3 +1,4 @@
+using XmlScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F2000;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -82,7 +82,7 @@ namespace ValreRex.ASLL
                             obj.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
                         }
                         bool bScanEndTagL3;
-                        obj.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT._FromXml(scr, out bScanEndTagL3));
+                        obj.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT._FromXml(scr, out bScanEndTagL3));
                         if (bScanEndTagL3)
                         {
                             scr._EnsureAvail(22);

@@ -80,7 +80,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static SWC_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS _System_FromXml(XmlStreamScan xsr, out bool bScanEndTag)
+        internal static SWC_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS _System_FromXml(global::Native.XmlStreamScanner xsr, out bool bScanEndTag)
         {
             SWC_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS objSWC_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS = new SWC_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS();
             
@@ -131,7 +131,7 @@ namespace ValreRex.ASLL
                     if (objSWC_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS.m_SHORT_NAME_FRAGMENT == null)
                         objSWC_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS.m_SHORT_NAME_FRAGMENT = new s::List<SHORT_NAME_FRAGMENT>();
                     bool bScanEndTag2;
-                    objSWC_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT._System_FromXml(xsr, out bScanEndTag2));
+                    objSWC_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT._System_FromXml(xsr, out bScanEndTag2));
                     if (bScanEndTag2)
                     {
                         xsr.AssureSize(22);
@@ -312,7 +312,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static SWC_MODE_MANAGER_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF _System_FromXml(XmlStreamScan xsr, out bool bScanEndTag)
+        internal static SWC_MODE_MANAGER_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF _System_FromXml(global::Native.XmlStreamScanner xsr, out bool bScanEndTag)
         {
             SWC_MODE_MANAGER_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF objSWC_MODE_MANAGER_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF = new SWC_MODE_MANAGER_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF();
             
@@ -546,7 +546,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static SWC_MODE_MANAGER_ERROR_EVENTDISABLED_MODE_IREFS _System_FromXml(XmlStreamScan xsr, out bool bScanEndTag)
+        internal static SWC_MODE_MANAGER_ERROR_EVENTDISABLED_MODE_IREFS _System_FromXml(global::Native.XmlStreamScanner xsr, out bool bScanEndTag)
         {
             SWC_MODE_MANAGER_ERROR_EVENTDISABLED_MODE_IREFS objSWC_MODE_MANAGER_ERROR_EVENTDISABLED_MODE_IREFS = new SWC_MODE_MANAGER_ERROR_EVENTDISABLED_MODE_IREFS();
             

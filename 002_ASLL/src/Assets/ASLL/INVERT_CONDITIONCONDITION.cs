@@ -89,7 +89,7 @@ namespace ValreRex.ASLL
 				if ( s.s( "<AGGREGATION-CONDITION"
 					) && s.Anums(22) ) {
 					s.__c += 22;
-					if ( oTmp != null ) throw new Xml.XmlScanException( Xml.Error.IllegalChoice, "AGGREGATION-CONDITION", s.__locator );
+					if ( oTmp != null ) throw new Xml.Helper.XmlScanException( Xml.Helper.Error.IllegalChoice, "AGGREGATION-CONDITION", s.__locator );
 
 					oTmp = AGGREGATION_CONDITION.__FromXml(s, out b);
 					if ( b )
@@ -108,7 +108,7 @@ namespace ValreRex.ASLL
 				if ( s.s( "<INVERT-CONDITION"
 					) && s.Anums(17) ) {
 					s.__c += 17;
-					if ( oTmp != null ) throw new Xml.XmlScanException( Xml.Error.IllegalChoice, "INVERT-CONDITION", s.__locator );
+					if ( oTmp != null ) throw new Xml.Helper.XmlScanException( Xml.Helper.Error.IllegalChoice, "INVERT-CONDITION", s.__locator );
 
 					oTmp = INVERT_CONDITION.__FromXml(s, out b);
 					if ( b )
@@ -127,7 +127,7 @@ namespace ValreRex.ASLL
 				if ( s.s( "<PRIMITIVE-ATTRIBUTE-CONDITION"
 					) && s.Anums(30) ) {
 					s.__c += 30;
-					if ( oTmp != null ) throw new Xml.XmlScanException( Xml.Error.IllegalChoice, "PRIMITIVE-ATTRIBUTE-CONDITION", s.__locator );
+					if ( oTmp != null ) throw new Xml.Helper.XmlScanException( Xml.Helper.Error.IllegalChoice, "PRIMITIVE-ATTRIBUTE-CONDITION", s.__locator );
 
 					oTmp = PRIMITIVE_ATTRIBUTE_CONDITION.__FromXml(s, out b);
 					if ( b )
@@ -146,7 +146,7 @@ namespace ValreRex.ASLL
 				if ( s.s( "<REFERENCE-CONDITION"
 					) && s.Anums(20) ) {
 					s.__c += 20;
-					if ( oTmp != null ) throw new Xml.XmlScanException( Xml.Error.IllegalChoice, "REFERENCE-CONDITION", s.__locator );
+					if ( oTmp != null ) throw new Xml.Helper.XmlScanException( Xml.Helper.Error.IllegalChoice, "REFERENCE-CONDITION", s.__locator );
 
 					oTmp = REFERENCE_CONDITION.__FromXml(s, out b);
 					if ( b )
@@ -165,7 +165,7 @@ namespace ValreRex.ASLL
 				if ( s.s( "<TEXTUAL-CONDITION"
 					) && s.Anums(18) ) {
 					s.__c += 18;
-					if ( oTmp != null ) throw new Xml.XmlScanException( Xml.Error.IllegalChoice, "TEXTUAL-CONDITION", s.__locator );
+					if ( oTmp != null ) throw new Xml.Helper.XmlScanException( Xml.Helper.Error.IllegalChoice, "TEXTUAL-CONDITION", s.__locator );
 
 					oTmp = TEXTUAL_CONDITION.__FromXml(s, out b);
 					if ( b )

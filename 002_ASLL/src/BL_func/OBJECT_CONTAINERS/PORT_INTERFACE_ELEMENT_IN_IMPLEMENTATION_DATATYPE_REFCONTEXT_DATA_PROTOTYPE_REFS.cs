@@ -54,7 +54,7 @@ void ToXmlInner( XmlStreamWriter sbXml, string sTag )
 public static PORT_INTERFACE_ELEMENT_IN_IMPLEMENTATION_DATATYPE_REFCONTEXT_DATA_PROTOTYPE_REFS FromXml( string sXml )
 {
 	StackHelper.CheckStack();
-	using ( ValreRex.Xml.Helper.XmlScanner scanner = new ValreRex.Xml.Helper.XmlScanner( sXml, "CONTEXT-DATA-PROTOTYPE-REFS", false ) )
+	using ( global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner( sXml, "CONTEXT-DATA-PROTOTYPE-REFS", false ) )
 	{
 		bool bScanEndTag;
 		return FromXmlInner( scanner, out bScanEndTag );

@@ -114,7 +114,7 @@ public partial class PORT_INTERFACE_ELEMENT_IN_IMPLEMENTATION_DATATYPE_REFPORT_I
 	public static PORT_INTERFACE_ELEMENT_IN_IMPLEMENTATION_DATATYPE_REFPORT_INTERFACE_REF FromXml( string sXml )
 	{
 		StackHelper.CheckStack();
-		using ( ValreRex.Xml.Helper.XmlScanner scanner = new ValreRex.Xml.Helper.XmlScanner( sXml, "PORT-INTERFACE-REF", false ) )
+		using ( global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner( sXml, "PORT-INTERFACE-REF", false ) )
 		{
 			bool bScanEndTag;
 			return FromXmlInner( scanner, out bScanEndTag );

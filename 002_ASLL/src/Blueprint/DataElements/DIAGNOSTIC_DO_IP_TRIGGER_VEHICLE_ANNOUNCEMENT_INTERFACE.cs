@@ -139,7 +139,7 @@ namespace ValreRex.ASLL {
 
         public static DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACE FromXml(string sXml) {
             global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-            using (var s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, @"DIAGNOSTIC-DO-IP-TRIGGER-VEHICLE-ANNOUNCEMENT-INTERFACE", false)) {
+            using (var s = new global::Native.XmlStreamScanner(sXml, @"DIAGNOSTIC-DO-IP-TRIGGER-VEHICLE-ANNOUNCEMENT-INTERFACE", false)) {
                 bool b;
                 return STD_FromXml(s, out b);
             }

@@ -116,7 +116,7 @@ namespace ValreRex.ASLL
         {
             UsageGuard.Check();
             bool bScanEndTag;
-            using (XmlScanning.XmlStreamReader s = new XmlScanning.XmlStreamReader(sXml, "COM-MANAGEMENT-GROUP-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "COM-MANAGEMENT-GROUP-REF", false))
             {
                 return TheMethod(s, out bScanEndTag);
             }

@@ -69,7 +69,7 @@ namespace ValreRex.ASLL
         {
             UsageGuard.Check();
             bool bScanEndTag;
-            using (XmlScanning.XmlStreamReader s = new XmlScanning.XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 return TheMethod(s, out bScanEndTag);
             }

@@ -134,7 +134,7 @@ namespace ValreRex.ASLL
     public static DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATAFREEZE_FRAME_REF FromXml(string sXml)
     {
       d.h.oop.__n27e57941036901c1dd22e0d4();
-      using (__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff s = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml, "FREEZE-FRAME-REF", false))
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "FREEZE-FRAME-REF", false))
       {
         bool __bScanEndTag;
         return DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATAFREEZE_FRAME_REF.esu(s, out __bScanEndTag);

@@ -60,7 +60,7 @@ namespace ValreRex.ASLL
         public static IP_SEC_CONFIG_PROPSESP_CIPHER_SUITE_NAMES FromXml(string sXml)
         {
             ValreRex.Toolbox.DevTools.Guard.Check();
-            using (var sr = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "ESP-CIPHER-SUITE-NAMES", false))
+            using (var sr = new global::Native.XmlStreamScanner(sXml, "ESP-CIPHER-SUITE-NAMES", false))
             {
                 var x = FromXml(sr, out bool bScanEndTag);
                 return x;

@@ -77,7 +77,7 @@ while (true)
 						}
 
 						bool bChildScanEndTag;
-						x.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.FromXml(s, out bChildScanEndTag));
+						x.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml(s, out bChildScanEndTag));
 						if (bChildScanEndTag) {
 							s.CheckString(22);
 							if (!((s.pString[s.iString] == '<') && (s.pString[s.iString+1] == '/') && (s.pString[s.iString+2] == 'S') && (s.pString[s.iString+3] == 'H') && (s.pString[s.iString+4] == 'O') && (s.pString[s.iString+5] == 'R') && (s.pString[s.iString+6] == 'T') && (s.pString[s.iString+7] == '-') && (s.pString[s.iString+8] == 'N') && (s.pString[s.iString+9] == 'A') && (s.pString[s.iString+10] == 'M') && (s.pString[s.iString+11] == 'E') && (s.pString[s.iString+12] == '-') && (s.pString[s.iString+13] == 'F') && (s.pString[s.iString+14] == 'R') && (s.pString[s.iString+15] == 'A') && (s.pString[s.iString+16] == 'G') && (s.pString[s.iString+17] == 'M') && (s.pString[s.iString+18] == 'E') && (s.pString[s.iString+19] == 'N') && (s.pString[s.iString+20] == 'T'))) {

@@ -179,7 +179,7 @@ namespace ValreRex.ASLL
 		public static TD_EVENT_SERVICE_INSTANCE_METHOD FromXml(string sXml)
 		{
 			Handlers.CreateInstancePointsMEX();
-			using(var s = new ValreRex.Xml.Helper.XmlScanner(sXml, "TD-EVENT-SERVICE-INSTANCE-METHOD", false))
+			using(var s = new global::Native.XmlStreamScanner(sXml, "TD-EVENT-SERVICE-INSTANCE-METHOD", false))
 			{
 				return FromStream(s, out bool bIsEndTag);
 			}

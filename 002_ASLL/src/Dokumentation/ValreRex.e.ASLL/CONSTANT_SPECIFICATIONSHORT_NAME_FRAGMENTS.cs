@@ -45,7 +45,7 @@ namespace ValreRex.ASLL
 		{
 			CONSTANT_SPECIFICATIONSHORT_NAME_FRAGMENTS oo;
 			bool bScanEndTag;
-			using (ValreRex.Xml.Helper.XmlStreamReader s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				oo = _FromXml(s, out bScanEndTag);
 			}

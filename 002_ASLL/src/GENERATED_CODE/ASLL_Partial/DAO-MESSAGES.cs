@@ -146,7 +146,7 @@ namespace ValreRex.ASLL
                     {
                         s.iInputText += 5;
 
-                        if ( bDEST ) throw new Helper.XmlScanException( Helper.Error.ErrorAttributeAppearsMoreThanOnceInTag, "DEST", s.iLine );
+                        if ( bDEST ) throw new Xml.Helper.XmlScanException( Xml.Helper.Error.ErrorAttributeAppearsMoreThanOnceInTag, "DEST", s.iLine );
                         data.m_DEST = ( VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM )s.ReadEnumAttribute( EnumStrings.VARIABLE_DATA_PROTOTYPE__SUBTYPES );
                         bDEST = true;
                         continue;
@@ -158,7 +158,7 @@ namespace ValreRex.ASLL
                     {
                         s.iInputText += 2;
 
-                        if ( bS ) throw new Helper.XmlScanException( Helper.Error.ErrorAttributeAppearsMoreThanOnceInTag, "S", s.iLine );
+                        if ( bS ) throw new Xml.Helper.XmlScanException( Xml.Helper.Error.ErrorAttributeAppearsMoreThanOnceInTag, "S", s.iLine );
                         data.m_S = s.ReadAttributeValue();
                         bS = true;
                         continue;
@@ -170,7 +170,7 @@ namespace ValreRex.ASLL
                     {
                         s.iInputText += 2;
 
-                        if ( bT ) throw new Helper.XmlScanException( Helper.Error.ErrorAttributeAppearsMoreThanOnceInTag, "T", s.iLine );
+                        if ( bT ) throw new Xml.Helper.XmlScanException( Xml.Helper.Error.ErrorAttributeAppearsMoreThanOnceInTag, "T", s.iLine );
                         data.m_T = s.ReadAttributeValue();
                         bT = true;
                         continue;
@@ -184,7 +184,7 @@ namespace ValreRex.ASLL
                     {
                         s.iInputText += 5;
 
-                        if ( bBASE ) throw new Helper.XmlScanException( Helper.Error.ErrorAttributeAppearsMoreThanOnceInTag, "BASE", s.iLine );
+                        if ( bBASE ) throw new Xml.Helper.XmlScanException( Xml.Helper.Error.ErrorAttributeAppearsMoreThanOnceInTag, "BASE", s.iLine );
                         data.m_BASE = s.ReadAttributeValue();
                         bBASE = true;
                         continue;
@@ -200,7 +200,7 @@ namespace ValreRex.ASLL
                     {
                         s.iInputText += 16;
 
-                        if ( bBLUEPRINT_VALUE ) throw new Helper.XmlScanException( Helper.Error.ErrorAttributeAppearsMoreThanOnceInTag, "BLUEPRINT-VALUE", s.iLine );
+                        if ( bBLUEPRINT_VALUE ) throw new Xml.Helper.XmlScanException( Xml.Helper.Error.ErrorAttributeAppearsMoreThanOnceInTag, "BLUEPRINT-VALUE", s.iLine );
                         data.m_BLUEPRINT_VALUE = s.ReadAttributeValue();
                         bBLUEPRINT_VALUE = true;
                         continue;
@@ -214,7 +214,7 @@ namespace ValreRex.ASLL
                     {
                         s.iInputText += 6;
 
-                        if ( bINDEX ) throw new Helper.XmlScanException( Helper.Error.ErrorAttributeAppearsMoreThanOnceInTag, "INDEX", s.iLine );
+                        if ( bINDEX ) throw new Xml.Helper.XmlScanException( Xml.Helper.Error.ErrorAttributeAppearsMoreThanOnceInTag, "INDEX", s.iLine );
                         data.m_INDEX = s.ReadAttributeValue();
                         bINDEX = true;
                         continue;
@@ -230,7 +230,7 @@ namespace ValreRex.ASLL
                 }
                 s.sCurrentAttribute = null;
 
-                if ( !bDEST ) throw new Helper.XmlScanException( Helper.Error.ErrorTagHasMissingAttribute, "META-DATA-ITEM-SETDATA-ELEMENT-REFSDATA-ELEMENT-REF", s.iLine );
+                if ( !bDEST ) throw new Xml.Helper.XmlScanException( Xml.Helper.Error.ErrorTagHasMissingAttribute, "META-DATA-ITEM-SETDATA-ELEMENT-REFSDATA-ELEMENT-REF", s.iLine );
             }
 
             bScanEndTag = true;

@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 
 
-using ValreRex.ASLL.Tables;
+using static ValreRex.ASLL.Tables;
 
 namespace ValreRex.ASLL
 {

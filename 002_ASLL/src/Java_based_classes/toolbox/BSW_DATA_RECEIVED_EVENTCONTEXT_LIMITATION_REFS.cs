@@ -1,3 +1,4 @@
+using XmlReaderLite = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F3141;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

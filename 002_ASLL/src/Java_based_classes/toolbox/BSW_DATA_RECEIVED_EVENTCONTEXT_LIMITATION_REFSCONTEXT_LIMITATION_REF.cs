@@ -1,3 +1,4 @@
+using XmlReaderLite = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F3142;
 using ValreRex.Xml.Helper;
 using VTB=ValreRex.Toolbox.DevTools;

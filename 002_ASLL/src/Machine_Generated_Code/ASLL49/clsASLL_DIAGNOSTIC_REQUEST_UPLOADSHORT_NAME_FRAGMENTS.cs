@@ -93,7 +93,7 @@ namespace ValreRex.ASLL
                             retVal.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
                         }
                         bool scanEndTag;
-                        retVal.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.FromXml_(s, out scanEndTag));
+                        retVal.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml_(s, out scanEndTag));
                         if (scanEndTag)
                         {
                             s.MinCharsLeft = 22;

@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 using System.Security;
 using System.Xml;
 
-using ValreRex.ASLL.EnumTables;
+using static ValreRex.ASLL.EnumTables;
 
 using ValreRex.Xml.Helper;
 

@@ -94,7 +94,7 @@ public partial class BSW_SERVICE_DEPENDENCYASSIGNED_DATAS
                 if ( bRes.m_ROLE_BASED_DATA_ASSIGNMENT == null )
                     bRes.m_ROLE_BASED_DATA_ASSIGNMENT = new List<ROLE_BASED_DATA_ASSIGNMENT>();
                 bool ScanEnd;
-                bRes.m_ROLE_BASED_DATA_ASSIGNMENT.Add(ROLE_BASED_DATA_ASSIGNMENT.FromXml2In(s, out ScanEnd));
+                bRes.m_ROLE_BASED_DATA_ASSIGNMENT.Add(ValreRex.ASLL.ROLE_BASED_DATA_ASSIGNMENT.FromXml2In(s, out ScanEnd));
                 if (ScanEnd)
                 {
                     s.Test(29);

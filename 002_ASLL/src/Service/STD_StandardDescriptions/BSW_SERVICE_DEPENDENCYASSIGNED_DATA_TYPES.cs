@@ -96,7 +96,7 @@ public partial class BSW_SERVICE_DEPENDENCYASSIGNED_DATA_TYPES
                 if ( bRes.m_ROLE_BASED_DATA_TYPE_ASSIGNMENT == null )
                     bRes.m_ROLE_BASED_DATA_TYPE_ASSIGNMENT = new List<ROLE_BASED_DATA_TYPE_ASSIGNMENT>();
                 bool ScanEnd;
-                bRes.m_ROLE_BASED_DATA_TYPE_ASSIGNMENT.Add(ROLE_BASED_DATA_TYPE_ASSIGNMENT.FromXml2In(s, out ScanEnd));
+                bRes.m_ROLE_BASED_DATA_TYPE_ASSIGNMENT.Add(ValreRex.ASLL.ROLE_BASED_DATA_TYPE_ASSIGNMENT.FromXml2In(s, out ScanEnd));
                 if (ScanEnd)
                 {
                     s.Test(34);

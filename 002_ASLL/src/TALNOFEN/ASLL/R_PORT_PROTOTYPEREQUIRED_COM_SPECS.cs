@@ -116,7 +116,7 @@ namespace ValreRex.ASLL
 					s.level++; s.yytag[s.level] = "CLIENT-COM-SPEC"; s.Capacity(17); 
 					if (s.EqualStartTag_("CLIENT-COM-SPEC") && s.ScanStartTag_("CLIENT-COM-SPEC"))
 					{
-						if (className != null) throw new Helper.XmlScanException(Helper.Error.XNODE_OVERFLOW, "CLIENT-COM-SPEC", s.lineNumber);
+						if (className != null) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.XNODE_OVERFLOW, "CLIENT-COM-SPEC", s.lineNumber);
 
 						bool bScanEndTag2;
 						className = CLIENT_COM_SPEC.FromXml_(s, out bScanEndTag2);
@@ -135,7 +135,7 @@ namespace ValreRex.ASLL
 					s.level++; s.yytag[s.level] = "CRYPTO-R-PORT-COM-SPEC"; s.Capacity(24); 
 					if (s.EqualStartTag_("CRYPTO-R-PORT-COM-SPEC") && s.ScanStartTag_("CRYPTO-R-PORT-COM-SPEC"))
 					{
-						if (className != null) throw new Helper.XmlScanException(Helper.Error.XNODE_OVERFLOW, "CRYPTO-R-PORT-COM-SPEC", s.lineNumber);
+						if (className != null) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.XNODE_OVERFLOW, "CRYPTO-R-PORT-COM-SPEC", s.lineNumber);
 
 						bool bScanEndTag2;
 						className = CRYPTO_R_PORT_COM_SPEC.FromXml_(s, out bScanEndTag2);
@@ -155,7 +155,7 @@ namespace ValreRex.ASLL
 					s.level++; s.yytag[s.level] = "MODE-SWITCH-RECEIVER-COM-SPEC"; s.Capacity(31); 
 					if (s.EqualStartTag_("MODE-SWITCH-RECEIVER-COM-SPEC") && s.ScanStartTag_("MODE-SWITCH-RECEIVER-COM-SPEC"))
 					{
-						if (className != null) throw new Helper.XmlScanException(Helper.Error.XNODE_OVERFLOW, "MODE-SWITCH-RECEIVER-COM-SPEC", s.lineNumber);
+						if (className != null) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.XNODE_OVERFLOW, "MODE-SWITCH-RECEIVER-COM-SPEC", s.lineNumber);
 
 						bool bScanEndTag2;
 						className = MODE_SWITCH_RECEIVER_COM_SPEC.FromXml_(s, out bScanEndTag2);
@@ -175,7 +175,7 @@ namespace ValreRex.ASLL
 					s.level++; s.yytag[s.level] = "NONQUEUED-RECEIVER-COM-SPEC"; s.Capacity(29); 
 					if (s.EqualStartTag_("NONQUEUED-RECEIVER-COM-SPEC") && s.ScanStartTag_("NONQUEUED-RECEIVER-COM-SPEC"))
 					{
-						if (className != null) throw new Helper.XmlScanException(Helper.Error.XNODE_OVERFLOW, "NONQUEUED-RECEIVER-COM-SPEC", s.lineNumber);
+						if (className != null) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.XNODE_OVERFLOW, "NONQUEUED-RECEIVER-COM-SPEC", s.lineNumber);
 
 						bool bScanEndTag2;
 						className = NONQUEUED_RECEIVER_COM_SPEC.FromXml_(s, out bScanEndTag2);
@@ -195,7 +195,7 @@ namespace ValreRex.ASLL
 					s.level++; s.yytag[s.level] = "NV-REQUIRE-COM-SPEC"; s.Capacity(21); 
 					if (s.EqualStartTag_("NV-REQUIRE-COM-SPEC") && s.ScanStartTag_("NV-REQUIRE-COM-SPEC"))
 					{
-						if (className != null) throw new Helper.XmlScanException(Helper.Error.XNODE_OVERFLOW, "NV-REQUIRE-COM-SPEC", s.lineNumber);
+						if (className != null) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.XNODE_OVERFLOW, "NV-REQUIRE-COM-SPEC", s.lineNumber);
 
 						bool bScanEndTag2;
 						className = NV_REQUIRE_COM_SPEC.FromXml_(s, out bScanEndTag2);
@@ -215,7 +215,7 @@ namespace ValreRex.ASLL
 					s.level++; s.yytag[s.level] = "PARAMETER-REQUIRE-COM-SPEC"; s.Capacity(28); 
 					if (s.EqualStartTag_("PARAMETER-REQUIRE-COM-SPEC") && s.ScanStartTag_("PARAMETER-REQUIRE-COM-SPEC"))
 					{
-						if (className != null) throw new Helper.XmlScanException(Helper.Error.XNODE_OVERFLOW, "PARAMETER-REQUIRE-COM-SPEC", s.lineNumber);
+						if (className != null) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.XNODE_OVERFLOW, "PARAMETER-REQUIRE-COM-SPEC", s.lineNumber);
 
 						bool bScanEndTag2;
 						className = PARAMETER_REQUIRE_COM_SPEC.FromXml_(s, out bScanEndTag2);
@@ -235,7 +235,7 @@ namespace ValreRex.ASLL
 					s.level++; s.yytag[s.level] = "PERSISTENCY-DATA-REQUIRED-COM-SPEC"; s.Capacity(36); 
 					if (s.EqualStartTag_("PERSISTENCY-DATA-REQUIRED-COM-SPEC") && s.ScanStartTag_("PERSISTENCY-DATA-REQUIRED-COM-SPEC"))
 					{
-						if (className != null) throw new Helper.XmlScanException(Helper.Error.XNODE_OVERFLOW, "PERSISTENCY-DATA-REQUIRED-COM-SPEC", s.lineNumber);
+						if (className != null) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.XNODE_OVERFLOW, "PERSISTENCY-DATA-REQUIRED-COM-SPEC", s.lineNumber);
 
 						bool bScanEndTag2;
 						className = PERSISTENCY_DATA_REQUIRED_COM_SPEC.FromXml_(s, out bScanEndTag2);
@@ -255,7 +255,7 @@ namespace ValreRex.ASLL
 					s.level++; s.yytag[s.level] = "QUEUED-RECEIVER-COM-SPEC"; s.Capacity(26); 
 					if (s.EqualStartTag_("QUEUED-RECEIVER-COM-SPEC") && s.ScanStartTag_("QUEUED-RECEIVER-COM-SPEC"))
 					{
-						if (className != null) throw new Helper.XmlScanException(Helper.Error.XNODE_OVERFLOW, "QUEUED-RECEIVER-COM-SPEC", s.lineNumber);
+						if (className != null) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.XNODE_OVERFLOW, "QUEUED-RECEIVER-COM-SPEC", s.lineNumber);
 
 						bool bScanEndTag2;
 						className = QUEUED_RECEIVER_COM_SPEC.FromXml_(s, out bScanEndTag2);

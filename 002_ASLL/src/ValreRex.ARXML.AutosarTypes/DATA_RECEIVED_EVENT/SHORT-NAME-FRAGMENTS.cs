@@ -65,7 +65,7 @@ namespace ValreRex.ASLL
 					s.Pos = s.Pos + 20;
 					if (Result.m_SHORT_NAME_FRAGMENT == null)
 						Result.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
-					Result.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.FromXml_Direct(s, out var bChildEndTag));
+					Result.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml_Direct(s, out var bChildEndTag));
 					if (bChildEndTag)
 					{
 						s.Reserve(22);

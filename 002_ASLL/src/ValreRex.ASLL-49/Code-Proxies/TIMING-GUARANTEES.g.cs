@@ -1,3 +1,4 @@
+using XmlScanner = global::Native.XmlStreamScanner;
 using System;
 using System.Linq;
 using System.Xml;

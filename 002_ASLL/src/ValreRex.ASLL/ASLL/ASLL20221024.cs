@@ -65,7 +65,7 @@ public partial class RPT_EXECUTABLE_ENTITY_EVENTSHORT_NAME_FRAGMENTS
                     break;
                 s.Pos += 20;
                 if (ReturnValue.m_SHORT_NAME_FRAGMENT == null)
-                    ReturnValue.m_SHORT_NAME_FRAGMENT = new System.Collections.Generic.List<ASLL.SHORT_NAME_FRAGMENT>();
+                    ReturnValue.m_SHORT_NAME_FRAGMENT = new System.Collections.Generic.List<ValreRex.ASLL.SHORT_NAME_FRAGMENT>();
                 bool bScanEndTag_2;
                 ReturnValue.m_SHORT_NAME_FRAGMENT.Add(ASLL.SHORT_NAME_FRAGMENT.Parse(s, out bScanEndTag_2));
                 if (bScanEndTag_2)

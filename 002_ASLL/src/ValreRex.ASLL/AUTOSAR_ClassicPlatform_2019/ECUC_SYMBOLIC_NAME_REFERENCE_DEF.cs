@@ -72,7 +72,7 @@ namespace ValreRex.ASLL
                     
                     if (Ret.m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS == null)
                         Ret.m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS = new List<ECUC_IMPLEMENTATION_CONFIGURATION_CLASS>();
-                    Ret.m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS.Add(ECUC_IMPLEMENTATION_CONFIGURATION_CLASS.Internal_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS(s, out bool bItemEndTag));
+                    Ret.m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS.Add(ValreRex.ASLL.ECUC_IMPLEMENTATION_CONFIGURATION_CLASS.Internal_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS(s, out bool bItemEndTag));
     
                     if (bItemEndTag) {
                         s.EnsureBytesLeft(41 + 1);
@@ -171,7 +171,7 @@ namespace ValreRex.ASLL
                     
                     if (Ret.m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS == null)
                         Ret.m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS = new List<ECUC_MULTIPLICITY_CONFIGURATION_CLASS>();
-                    Ret.m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS.Add(ECUC_MULTIPLICITY_CONFIGURATION_CLASS.Internal_ECUC_MULTIPLICITY_CONFIGURATION_CLASS(s, out bool bItemEndTag));
+                    Ret.m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS.Add(ValreRex.ASLL.ECUC_MULTIPLICITY_CONFIGURATION_CLASS.Internal_ECUC_MULTIPLICITY_CONFIGURATION_CLASS(s, out bool bItemEndTag));
     
                     if (bItemEndTag) {
                         s.EnsureBytesLeft(39 + 1);
@@ -270,7 +270,7 @@ namespace ValreRex.ASLL
                     
                     if (Ret.m_ECUC_VALUE_CONFIGURATION_CLASS == null)
                         Ret.m_ECUC_VALUE_CONFIGURATION_CLASS = new List<ECUC_VALUE_CONFIGURATION_CLASS>();
-                    Ret.m_ECUC_VALUE_CONFIGURATION_CLASS.Add(ECUC_VALUE_CONFIGURATION_CLASS.Internal_ECUC_VALUE_CONFIGURATION_CLASS(s, out bool bItemEndTag));
+                    Ret.m_ECUC_VALUE_CONFIGURATION_CLASS.Add(ValreRex.ASLL.ECUC_VALUE_CONFIGURATION_CLASS.Internal_ECUC_VALUE_CONFIGURATION_CLASS(s, out bool bItemEndTag));
     
                     if (bItemEndTag) {
                         s.EnsureBytesLeft(32 + 1);

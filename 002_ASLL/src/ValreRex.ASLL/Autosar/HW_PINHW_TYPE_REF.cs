@@ -113,7 +113,7 @@ namespace ValreRex.ASLL
         public static ValreRex.ASLL.HW_PINHW_TYPE_REF FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (ValreRex.Xml.Helper.XmlStreamReader s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "HW-TYPE-REF", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "HW-TYPE-REF", false))
             {
                 bool scanEndTag;
                 return FromXml(s, out scanEndTag);

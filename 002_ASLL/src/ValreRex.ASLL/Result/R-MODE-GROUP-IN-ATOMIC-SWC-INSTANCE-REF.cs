@@ -4,7 +4,7 @@ using System.Xml;
 
 using System.Text;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Models;
+using static ValreRex.ASLL.Models;
 
 namespace ValreRex.ASLL
 {
@@ -64,7 +64,7 @@ namespace ValreRex.ASLL
         }
 
         # region Scan methods and constructor
-        internal static unsafe R_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REF ScanXml(XmlStreamScan s, out bool bScanEndTag)
+        internal static unsafe R_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REF ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             R_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REF r = new R_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REF();
             bool bS = false;

@@ -4,7 +4,7 @@ using System.Xml;
 
 using System.Text;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Models;
+using static ValreRex.ASLL.Models;
 
 namespace ValreRex.ASLL
 {
@@ -69,7 +69,7 @@ namespace ValreRex.ASLL
         }
 
         # region Scan methods and constructor
-        internal static unsafe R_MODE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_PORT_REF ScanXml(XmlStreamScan s, out bool bScanEndTag)
+        internal static unsafe R_MODE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_PORT_REF ScanXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             R_MODE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_PORT_REF r = new R_MODE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_PORT_REF();
             bool bDEST = false;

@@ -1,6 +1,6 @@
 using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F4295;
-using RuntimeSupport;
+using static RuntimeSupport;
 
 using ValreRex.Xml.Helper;
 

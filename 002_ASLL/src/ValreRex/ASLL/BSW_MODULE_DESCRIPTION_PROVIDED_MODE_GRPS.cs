@@ -65,7 +65,7 @@ namespace ValreRex.ASLL {
                             pDesc.m_MODE_DECLARATION_GROUP_PROTOTYPE = new List<MODE_DECLARATION_GROUP_PROTOTYPE>();
                         }
                         bool __bScanEndTag;
-                        pDesc.m_MODE_DECLARATION_GROUP_PROTOTYPE.Add(MODE_DECLARATION_GROUP_PROTOTYPE.FromXml1(ptr, out __bScanEndTag));
+                        pDesc.m_MODE_DECLARATION_GROUP_PROTOTYPE.Add(ValreRex.ASLL.MODE_DECLARATION_GROUP_PROTOTYPE.FromXml1(ptr, out __bScanEndTag));
                         if (__bScanEndTag) {
                             ptr.Reserve(35);
                             if (( ((*((uint*)(ptr.pszCurrentLine + ptr.nCurrentPos)))- 0x2F003Cu)

@@ -60,7 +60,7 @@ namespace ValreRex.ASLL {
                             pDesc.m_TRIGGER = new List<TRIGGER>();
                         }
                         bool __bScanEndTag;
-                        pDesc.m_TRIGGER.Add(TRIGGER.FromXml1(ptr, out __bScanEndTag));
+                        pDesc.m_TRIGGER.Add(ValreRex.ASLL.TRIGGER.FromXml1(ptr, out __bScanEndTag));
                         if (__bScanEndTag) {
                             ptr.Reserve(10);
                             if (( ((*((uint*)(ptr.pszCurrentLine + ptr.nCurrentPos)))- 0x2F003Cu)

@@ -80,7 +80,7 @@ namespace ValreRex.ASLL
         public static MODE_DECLARATION_GROUP_PROTOTYPE_MAPPING FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (XmlScanner _s = new global::ValreRex.Xml.Helper.XmlScanner(sXml, "MODE-DECLARATION-GROUP-PROTOTYPE-MAPPING", false))
+            using (XmlScanner _s = new global::Native.XmlStreamScanner(sXml, "MODE-DECLARATION-GROUP-PROTOTYPE-MAPPING", false))
             {
                 bool bScanEndTag;
                 return ReadXml(_s, out bScanEndTag);

@@ -35,7 +35,7 @@ namespace ValreRex.ASLL
       sbXml.Append('>', '\r', '\n');
       if (this.m_SHORT_NAME_FRAGMENT != null)
       {
-        foreach (ASLL.SHORT_NAME_FRAGMENT element in m_SHORT_NAME_FRAGMENT)
+        foreach (ValreRex.ASLL.SHORT_NAME_FRAGMENT element in m_SHORT_NAME_FRAGMENT)
         {
           if (element != null)
           {

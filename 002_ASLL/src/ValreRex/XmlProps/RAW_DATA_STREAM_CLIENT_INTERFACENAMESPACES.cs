@@ -4,9 +4,9 @@ using System.Xml;
 
 namespace ValreRex.ASLL {
     public partial class RAW_DATA_STREAM_CLIENT_INTERFACENAMESPACES {
-        protected List<ASLL.SYMBOL_PROPS> m_SYMBOL_PROPS;
+        protected List<ValreRex.ASLL.SYMBOL_PROPS> m_SYMBOL_PROPS;
 
-        public List<ASLL.SYMBOL_PROPS> SYMBOL_PROPS {
+        public List<ValreRex.ASLL.SYMBOL_PROPS> SYMBOL_PROPS {
             get { return m_SYMBOL_PROPS; }
             set { m_SYMBOL_PROPS = value; }
         }
@@ -23,7 +23,7 @@ namespace ValreRex.ASLL {
     using System.Xml;
     using ValreRex.Xml.Helper;
 
-    using ASLL;
+    using static ASLL;
     using ValreRex.Toolbox.DevTools;
 using XmlHelper = global::Native.XmlStreamScanner;
     using StringWriter = ValreRex.Xml.Helper.XmlStreamWriter;

@@ -103,7 +103,7 @@ namespace ValreRex.ASLL
             obj.m_ECUC_VALIDATION_CONDITION = new List<ECUC_VALIDATION_CONDITION>();
           }
           bool bLocalScanEndTag;
-          obj.m_ECUC_VALIDATION_CONDITION.Add(ECUC_VALIDATION_CONDITION._FromXml(s, out bLocalScanEndTag));
+          obj.m_ECUC_VALIDATION_CONDITION.Add(ValreRex.ASLL.ECUC_VALIDATION_CONDITION._FromXml(s, out bLocalScanEndTag));
           if (bLocalScanEndTag)
           {
             s.Reserve(28);

@@ -1,3 +1,4 @@
+using XmlScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F4720;
 using ValreRex.Xml.Helper;
 using c = ValreRex.ASLL.CommonEnumMethods;

@@ -74,7 +74,7 @@ namespace ValreRex.ASLL
 		
 		public static TD_EVENT_BSW_MODE_DECLARATIONBSW_MODULE_DESCRIPTION_REF FromXml(string sXml)
 		{
-			using (ValreRex.global::Native.XmlStreamScanner s = new ValreRex.global::Native.XmlStreamScanner(sXml,"BSW-MODULE-DESCRIPTION-REF",false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml,"BSW-MODULE-DESCRIPTION-REF",false))
 			return FromXml(s,out var bScanEndTag);
 		}
 		unsafe internal static TD_EVENT_BSW_MODE_DECLARATIONBSW_MODULE_DESCRIPTION_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)

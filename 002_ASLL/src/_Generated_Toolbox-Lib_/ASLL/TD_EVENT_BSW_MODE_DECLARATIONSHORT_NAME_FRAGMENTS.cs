@@ -74,7 +74,7 @@ namespace ValreRex.ASLL
 							o.m_SHORT_NAME_FRAGMENT=new List<SHORT_NAME_FRAGMENT>();
 						}
 						bool subScanEndTag;
-						o.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.FromXml(s,out subScanEndTag));
+						o.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml(s,out subScanEndTag));
 						if (subScanEndTag)
 						{
 							s.AssureUnsafeReadLen(22);

@@ -1,3 +1,4 @@
+using XmlScanner = global::Native.XmlStreamScanner;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -70,7 +70,7 @@ namespace ValreRex.ASLL
                         s.p += 13;
                         if (rt.m_SYMBOL_PROPS == null) rt.m_SYMBOL_PROPS = new List<SYMBOL_PROPS>();
                         bool bScanEndTag_Local_1;
-                        rt.m_SYMBOL_PROPS.Add(SYMBOL_PROPS.FromXml(s, out bScanEndTag_Local_1));
+                        rt.m_SYMBOL_PROPS.Add(ValreRex.ASLL.SYMBOL_PROPS.FromXml(s, out bScanEndTag_Local_1));
                         // tnames test and optional resync if corrupted XML
                         if (bScanEndTag_Local_1)
                         {

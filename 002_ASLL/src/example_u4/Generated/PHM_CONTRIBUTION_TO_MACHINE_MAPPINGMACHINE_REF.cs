@@ -75,7 +75,7 @@ namespace ValreRex.ASLL
 		public static PHM_CONTRIBUTION_TO_MACHINE_MAPPINGMACHINE_REF FromXml(string sXml)
 		{
 			d.h.oop.__n27e57941036901c1dd22e0d4();
-			using(__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff cs = new __ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(sXml,"MACHINE-REF",false))
+			using(global::Native.XmlStreamScanner cs = new global::Native.XmlStreamScanner(sXml,"MACHINE-REF",false))
 			{
 				bool bScanEndTag;
 				return jku(cs,out bScanEndTag);

@@ -7,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    using Protection;
+    using static Protection;
 
 
     /// <summary>

@@ -85,7 +85,7 @@ namespace ValreRex.ASLL
 
 						if (types.m_SHORT_NAME_FRAGMENT == null) types.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
 						bool bLocalScanEndTag;
-						types.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.FromXml(h, out bLocalScanEndTag));
+						types.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml(h, out bLocalScanEndTag));
 						if (bLocalScanEndTag)
 						{
 							h.check(22);

@@ -1,3 +1,4 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F5417;
 namespace ValreRex.ASLL
 {

@@ -92,7 +92,7 @@ public partial class CP_SOFTWARE_CLUSTER_MAPPING_SETRESOURCE_TO_APPLICATION_PART
         }
 
         bool bScanEndTagz;
-        result.m_CP_SOFTWARE_CLUSTER_RESOURCE_TO_APPLICATION_PARTITION_MAPPING.Add (CP_SOFTWARE_CLUSTER_RESOURCE_TO_APPLICATION_PARTITION_MAPPING.Scan (s, out bScanEndTagz));
+        result.m_CP_SOFTWARE_CLUSTER_RESOURCE_TO_APPLICATION_PARTITION_MAPPING.Add (ValreRex.ASLL.CP_SOFTWARE_CLUSTER_RESOURCE_TO_APPLICATION_PARTITION_MAPPING.Scan (s, out bScanEndTagz));
         if (bScanEndTagz) {
           s.AssureBufferSize (64);
           long* e = (long*)(s.BUFF16 + s.LastReadIndex + 2);

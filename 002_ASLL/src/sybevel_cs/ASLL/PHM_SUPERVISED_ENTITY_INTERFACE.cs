@@ -163,7 +163,7 @@ namespace ValreRex.ASLL {
       }
     }
 
-    internal static unsafe PHM_SUPERVISED_ENTITY_INTERFACE FromXml(XmlStreamScan s, out bool bScanEndTag)
+    internal static unsafe PHM_SUPERVISED_ENTITY_INTERFACE FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       PHM_SUPERVISED_ENTITY_INTERFACE m_me = new PHM_SUPERVISED_ENTITY_INTERFACE();
       bool bSetS = false;

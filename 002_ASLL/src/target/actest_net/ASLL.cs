@@ -2,9 +2,9 @@ using ValreRex.Xml.Dialects.F5627;
 using System;
 using System.Xml;
 using System.Xml.XPath;
-using c = ValreRex.Xml.Helper.XmlScan;
+using c = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Helper;
-using __ne1bf3cb5cc3d292e69c859c8 = ValreRex.Xml.Helper.XmlScan;
+using __ne1bf3cb5cc3d292e69c859c8 = global::Native.XmlStreamScanner;
 namespace ValreRex.ASLL
 {
   public class R_PORT_IN_COMPOSITION_INSTANCE_REFTARGET_R_PORT_REF : ARRefBase

@@ -1,7 +1,7 @@
 using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F5676;
 using ValreRex.Xml.Helper;
-using d.h.oop;
+using static d.h.oop;
 
 
 namespace ValreRex.ASLL

@@ -99,7 +99,7 @@ namespace ValreRex.ASLL
                 }
     
                     bool scanEndTagtest;
-                     s1.m_SHORT_NAME_FRAGMENT.Add (SHORT_NAME_FRAGMENT.FromXmlMySelf (s, out scanEndTagtest));
+                     s1.m_SHORT_NAME_FRAGMENT.Add (ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXmlMySelf (s, out scanEndTagtest));
                 
                     if (scanEndTagtest)
                     {

@@ -68,7 +68,7 @@ namespace ValreRex.ASLL
                     }
                     xScanner.Index += 20;
                     if (iObj.m_SHORT_NAME_FRAGMENT == null) iObj.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
-                    iObj.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.FromXmlInternal(xScanner, out bool bScanEndTag_SHORT_NAME_FRAGMENT));
+                    iObj.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXmlInternal(xScanner, out bool bScanEndTag_SHORT_NAME_FRAGMENT));
                     if (bScanEndTag_SHORT_NAME_FRAGMENT)
                     {
                         xScanner.ReserveCapacity(22);

@@ -48,7 +48,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static unsafe COMPOSITION_SW_COMPONENT_TYPECONSTANT_VALUE_MAPPING_REFS FromXml(XmlStreamScan s, out bool bScanEndTag)
+        internal static unsafe COMPOSITION_SW_COMPONENT_TYPECONSTANT_VALUE_MAPPING_REFS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             COMPOSITION_SW_COMPONENT_TYPECONSTANT_VALUE_MAPPING_REFS o = new COMPOSITION_SW_COMPONENT_TYPECONSTANT_VALUE_MAPPING_REFS();
 

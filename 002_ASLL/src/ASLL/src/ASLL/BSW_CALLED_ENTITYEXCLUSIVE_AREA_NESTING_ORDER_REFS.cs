@@ -3,7 +3,7 @@ using ValreRex.Xml.Dialects.F1924;
 namespace ValreRex.ASLL
 {
   using ValreRex.Xml.Helper;
-  using __ne1bf3cb5cc3d292e69c859c8;
+  using static __ne1bf3cb5cc3d292e69c859c8;
   
   
   public partial class BSW_CALLED_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS

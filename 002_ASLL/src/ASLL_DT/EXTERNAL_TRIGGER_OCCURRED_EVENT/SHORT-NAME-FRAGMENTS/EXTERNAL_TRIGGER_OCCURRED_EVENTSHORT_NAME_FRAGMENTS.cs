@@ -68,7 +68,7 @@ namespace ValreRex.ASLL
                     s.iPos += 20;
                     if (r.m_SHORT_NAME_FRAGMENT == null)
                         r.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
-                    r.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.aef(s, out bool bChildEndTag));
+                    r.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.aef(s, out bool bChildEndTag));
                     if (bChildEndTag)
                     {
                         s.Reserve(22);

@@ -122,7 +122,7 @@ namespace ValreRex.ASLL
 				{
 					s.pN += 5;
 					if (bHasRead_m_DEST)
-						throw new Helper.XmlScanException(Helper.Error.E29_xmlDuplicateAttribute, "DEST", s.pStartDoc);
+						throw new Xml.Helper.XmlScanException(Xml.Helper.Error.E29_xmlDuplicateAttribute, "DEST", s.pStartDoc);
 					data.m_DEST = (ARGUMENT_DATA_PROTOTYPE__SUBTYPES_ENUM)s.GetEnumFast(Seq.CLIENT_SERVER_ARRAY_TYPE_MAPPINGARGUMENT_REF.ARGUMENT_DATA_PROTOTYPE__SUBTYPES_ENUM);
 					bHasRead_m_DEST = true;
 					continue;
@@ -132,7 +132,7 @@ namespace ValreRex.ASLL
 				{
 					s.pN += 2;
 					if (bHasRead_m_S)
-						throw new Helper.XmlScanException(Helper.Error.E29_xmlDuplicateAttribute, "S", s.pStartDoc);
+						throw new Xml.Helper.XmlScanException(Xml.Helper.Error.E29_xmlDuplicateAttribute, "S", s.pStartDoc);
 					data.m_S = s.ReadAttValueFastBeginA1();
 					bHasRead_m_S = true;
 					continue;
@@ -142,7 +142,7 @@ namespace ValreRex.ASLL
 				{
 					s.pN += 2;
 					if (bHasRead_m_T)
-						throw new Helper.XmlScanException(Helper.Error.E29_xmlDuplicateAttribute, "T", s.pStartDoc);
+						throw new Xml.Helper.XmlScanException(Xml.Helper.Error.E29_xmlDuplicateAttribute, "T", s.pStartDoc);
 					data.m_T = s.ReadAttValueFastBeginA1();
 					bHasRead_m_T = true;
 					continue;
@@ -153,7 +153,7 @@ namespace ValreRex.ASLL
 				{
 					s.pN += 5;
 					if (bHasRead_m_BASE)
-						throw new Helper.XmlScanException(Helper.Error.E29_xmlDuplicateAttribute, "BASE", s.pStartDoc);
+						throw new Xml.Helper.XmlScanException(Xml.Helper.Error.E29_xmlDuplicateAttribute, "BASE", s.pStartDoc);
 					data.m_BASE = s.ReadAttValueFastBeginA1();
 					bHasRead_m_BASE = true;
 					continue;
@@ -167,7 +167,7 @@ namespace ValreRex.ASLL
 				{
 					s.pN += 16;
 					if (bHasRead_m_BLUEPRINT_VALUE)
-						throw new Helper.XmlScanException(Helper.Error.E29_xmlDuplicateAttribute, "BLUEPRINT-VALUE", s.pStartDoc);
+						throw new Xml.Helper.XmlScanException(Xml.Helper.Error.E29_xmlDuplicateAttribute, "BLUEPRINT-VALUE", s.pStartDoc);
 					data.m_BLUEPRINT_VALUE = s.ReadAttValueFastBeginA1();
 					bHasRead_m_BLUEPRINT_VALUE = true;
 					continue;
@@ -179,7 +179,7 @@ namespace ValreRex.ASLL
 				{
 					s.pN += 6;
 					if (bHasRead_m_INDEX)
-						throw new Helper.XmlScanException(Helper.Error.E29_xmlDuplicateAttribute, "INDEX", s.pStartDoc);
+						throw new Xml.Helper.XmlScanException(Xml.Helper.Error.E29_xmlDuplicateAttribute, "INDEX", s.pStartDoc);
 					data.m_INDEX = s.ReadAttValueFastBeginA1();
 					bHasRead_m_INDEX = true;
 					continue;
@@ -194,7 +194,7 @@ namespace ValreRex.ASLL
 			}
 			s.NextTokenExpected = null;
 			if (!bHasRead_m_DEST)
-				throw new Helper.XmlScanException(Helper.Error.E8_xmlExpected, "CLIENT-SERVER-ARRAY-TYPE-MAPPINGARGUMENT-REF", s.pStartDoc);
+				throw new Xml.Helper.XmlScanException(Xml.Helper.Error.E8_xmlExpected, "CLIENT-SERVER-ARRAY-TYPE-MAPPINGARGUMENT-REF", s.pStartDoc);
 			
 			bScanEndTag = true; 
 			if (*(ushort*)(s.pNT + (2 * s.pN)) == ((ushort)'>'))

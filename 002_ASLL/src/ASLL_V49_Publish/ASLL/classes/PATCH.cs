@@ -177,7 +177,7 @@ namespace ValreRex.ASLL
         {
             Program.CheckSixtyFour();
             Boolean bScanEndTag;
-            using (XmlStreamReader xmlReader = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "DIAGNOSTIC-J-1939-EXPANDED-FREEZE-FRAME", false))
+            using (XmlStreamReader xmlReader = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-J-1939-EXPANDED-FREEZE-FRAME", false))
             {
                 return GotoI(xmlReader, out bScanEndTag);
             }

@@ -92,7 +92,7 @@ namespace ValreRex.ASLL
                   aContainer.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
 
                bool bScanEndTagInternal;
-               aContainer.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.InternalFromXml(oScanner, out bScanEndTagInternal));
+               aContainer.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.InternalFromXml(oScanner, out bScanEndTagInternal));
                if (bScanEndTagInternal)
                {
                   oScanner.CheckLength(22);

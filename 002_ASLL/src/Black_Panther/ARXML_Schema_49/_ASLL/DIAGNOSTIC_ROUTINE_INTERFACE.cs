@@ -27,13 +27,13 @@ namespace ValreRex.ASLL
     		set{ this.m_SHORT_NAME_FRAGMENT = value; }
     	}
 
-    	public void ToXml(Helper.XmlStreamWriter sbXml, string sTag)
+    	public void ToXml(Xml.Helper.XmlStreamWriter sbXml, string sTag)
     	{
     		this.ToXml1(sbXml, sTag);
     		sbXml.Write("\r\n");
     	}
 
-    	internal void ToXml1(Helper.XmlStreamWriter sbXml, string sTag)
+    	internal void ToXml1(Xml.Helper.XmlStreamWriter sbXml, string sTag)
     	{
     		int iLen = 5 + sTag.Length;
     		sbXml.EnsureCapacity((uint) iLen);
@@ -156,13 +156,13 @@ namespace ValreRex.ASLL
     		set{ this.m_Choice = value; }
     	}
 
-    	public void ToXml(Helper.XmlStreamWriter sbXml, string sTag)
+    	public void ToXml(Xml.Helper.XmlStreamWriter sbXml, string sTag)
     	{
     		this.ToXml1(sbXml, sTag);
     		sbXml.Write("\r\n");
     	}
 
-    	internal void ToXml1(Helper.XmlStreamWriter sbXml, string sTag)
+    	internal void ToXml1(Xml.Helper.XmlStreamWriter sbXml, string sTag)
     	{
     		int iLen = 5 + sTag.Length;
     		sbXml.EnsureCapacity((uint) iLen);
@@ -232,7 +232,7 @@ namespace ValreRex.ASLL
 	    				itXml.Current += 22;
 	    				
 	    			    if(oChoice != null)
-	    			        throw new Helper.XmlScanException( Helper.Error.InvalidChoice, "BLUEPRINT-POLICY-LIST", itXml.uiXmlLocation);
+	    			        throw new Xml.Helper.XmlScanException( Xml.Helper.Error.InvalidChoice, "BLUEPRINT-POLICY-LIST", itXml.uiXmlLocation);
 	    			    
 	    			    oChoice = ValreRex.ASLL.BLUEPRINT_POLICY_LIST.FromXml1(itXml, out bool bScanEndTagOut3YY);
 	    			    
@@ -269,7 +269,7 @@ namespace ValreRex.ASLL
 	    				itXml.Current += 32;
 	    				
 	    			    if(oChoice != null)
-	    			        throw new Helper.XmlScanException( Helper.Error.InvalidChoice, "BLUEPRINT-POLICY-NOT-MODIFIABLE", itXml.uiXmlLocation);
+	    			        throw new Xml.Helper.XmlScanException( Xml.Helper.Error.InvalidChoice, "BLUEPRINT-POLICY-NOT-MODIFIABLE", itXml.uiXmlLocation);
 	    			    
 	    			    oChoice = ValreRex.ASLL.BLUEPRINT_POLICY_NOT_MODIFIABLE.FromXml1(itXml, out bool bScanEndTagOut3YY);
 	    			    
@@ -307,7 +307,7 @@ namespace ValreRex.ASLL
 	    				itXml.Current += 24;
 	    				
 	    			    if(oChoice != null)
-	    			        throw new Helper.XmlScanException( Helper.Error.InvalidChoice, "BLUEPRINT-POLICY-SINGLE", itXml.uiXmlLocation);
+	    			        throw new Xml.Helper.XmlScanException( Xml.Helper.Error.InvalidChoice, "BLUEPRINT-POLICY-SINGLE", itXml.uiXmlLocation);
 	    			    
 	    			    oChoice = ValreRex.ASLL.BLUEPRINT_POLICY_SINGLE.FromXml1(itXml, out bool bScanEndTagOut3YY);
 	    			    

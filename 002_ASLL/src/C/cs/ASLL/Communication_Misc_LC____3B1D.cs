@@ -107,7 +107,7 @@ namespace ValreRex.ASLL
           s.iScan+=5;
           if(bDEST)
           {
-            throw new c.XmlScanException(c.Error.W_DOUBLE_ATTRIB,"DEST",s.iLine);
+            throw new Xml.Helper.XmlScanException(Xml.Helper.Error.W_DOUBLE_ATTRIB,"DEST",s.iLine);
           }
           xy.m_DEST=(CRYPTO_SERVICE_CERTIFICATE__SUBTYPES_ENUM)s.GetEnum(EnumNames.CryptoServiceCertificateSubtypes);
           bDEST=true;
@@ -119,7 +119,7 @@ namespace ValreRex.ASLL
           s.iScan+=2;
           if(bS)
           {
-            throw new c.XmlScanException(c.Error.W_DOUBLE_ATTRIB,"S",s.iLine);
+            throw new Xml.Helper.XmlScanException(Xml.Helper.Error.W_DOUBLE_ATTRIB,"S",s.iLine);
           }
           xy.m_S=s.ScanAttributeXmlString();
           bS=true;
@@ -131,7 +131,7 @@ namespace ValreRex.ASLL
           s.iScan+=2;
           if(bT)
           {
-            throw new c.XmlScanException(c.Error.W_DOUBLE_ATTRIB,"T",s.iLine);
+            throw new Xml.Helper.XmlScanException(Xml.Helper.Error.W_DOUBLE_ATTRIB,"T",s.iLine);
           }
           xy.m_T=s.ScanAttributeXmlString();
           bT=true;
@@ -145,7 +145,7 @@ namespace ValreRex.ASLL
           s.iScan+=5;
           if(bBASE)
           {
-            throw new c.XmlScanException(c.Error.W_DOUBLE_ATTRIB,"BASE",s.iLine);
+            throw new Xml.Helper.XmlScanException(Xml.Helper.Error.W_DOUBLE_ATTRIB,"BASE",s.iLine);
           }
           xy.m_BASE=s.ScanAttributeXmlString();
           bBASE=true;
@@ -161,7 +161,7 @@ namespace ValreRex.ASLL
           s.iScan+=16;
           if(bBLUEPRINT_VALUE)
           {
-            throw new c.XmlScanException(c.Error.W_DOUBLE_ATTRIB,"BLUEPRINT-VALUE",s.iLine);
+            throw new Xml.Helper.XmlScanException(Xml.Helper.Error.W_DOUBLE_ATTRIB,"BLUEPRINT-VALUE",s.iLine);
           }
           xy.m_BLUEPRINT_VALUE=s.ScanAttributeXmlString();
           bBLUEPRINT_VALUE=true;
@@ -175,7 +175,7 @@ namespace ValreRex.ASLL
           s.iScan+=6;
           if(bINDEX)
           {
-            throw new c.XmlScanException(c.Error.W_DOUBLE_ATTRIB,"INDEX",s.iLine);
+            throw new Xml.Helper.XmlScanException(Xml.Helper.Error.W_DOUBLE_ATTRIB,"INDEX",s.iLine);
           }
           xy.m_INDEX=s.ScanAttributeXmlString();
           bINDEX=true;
@@ -190,7 +190,7 @@ namespace ValreRex.ASLL
       s.sScan=null;
       if(!bDEST)
       {
-        throw new c.XmlScanException(c.Error.W_MISS_ATTRIB,"COM-CERTIFICATE-TO-CRYPTO-CERTIFICATE-MAPPINGCRYPTO-SERVICE-CERTIFICATE-REF",s.iLine);
+        throw new Xml.Helper.XmlScanException(Xml.Helper.Error.W_MISS_ATTRIB,"COM-CERTIFICATE-TO-CRYPTO-CERTIFICATE-MAPPINGCRYPTO-SERVICE-CERTIFICATE-REF",s.iLine);
       }
       bScanEndTag=true;
       if(s.x[s.iScan]=='>')

@@ -344,7 +344,7 @@ namespace ValreRex.ASLL
                         s.iOffset += 20;
                         if (o.m_SHORT_NAME_FRAGMENT == null)
                         {
-                            o.m_SHORT_NAME_FRAGMENT = new List <ASLL.SHORT_NAME_FRAGMENT>();
+                            o.m_SHORT_NAME_FRAGMENT = new List <ValreRex.ASLL.SHORT_NAME_FRAGMENT>();
                         }
                         bool bScanEndTagSHORT_NAME_FRAGMENT;
                         o.m_SHORT_NAME_FRAGMENT.Add (ASLL.SHORT_NAME_FRAGMENT.FromXml(s, out bScanEndTagSHORT_NAME_FRAGMENT));

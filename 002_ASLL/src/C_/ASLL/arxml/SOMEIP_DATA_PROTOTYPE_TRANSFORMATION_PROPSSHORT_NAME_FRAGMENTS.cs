@@ -74,7 +74,7 @@ namespace ValreRex.ASLL
 						if (ref_.m_SHORT_NAME_FRAGMENT == null)
 							ref_.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
 						bool bScanEndTag_;
-						ref_.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.FromXml_(s, out bScanEndTag_));
+						ref_.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml_(s, out bScanEndTag_));
 						if (bScanEndTag_)
 						{
 							s.TestChar_(22);

@@ -1,3 +1,4 @@
+using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F2607;
 using System;
 using ValreRex.Xml.Helper;

@@ -1,3 +1,4 @@
+using XmlStreamReader = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -4,7 +4,7 @@ namespace ValreRex.ASLL
 {
     using System;
     using ValreRex.Xml.Helper;
-    using __ne1bf3cb5cc3d292e69c859c8;
+    using static __ne1bf3cb5cc3d292e69c859c8;
 
     public
     partial class USER_DEFINED_COMMUNICATION_CONTROLLER_CONDITIONAL : ARObjectBase

@@ -5,7 +5,7 @@ namespace ValreRex.ASLL
     using System;
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;
-    using __ne1bf3cb5cc3d292e69c859c8;
+    using static __ne1bf3cb5cc3d292e69c859c8;
 
     public
     class USER_DEFINED_ETHERNET_FRAMESHORT_NAME_FRAGMENTS

@@ -94,7 +94,7 @@ namespace ValreRex.ASLL
         public static NM_PDU_REF_CONDITIONAL FromXml(string sXml)
         {
             global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-            using (ValreRex.Xml.Helper.XmlScanner scanner = new ValreRex.Xml.Helper.XmlScanner(sXml, "NM-PDU-REF-CONDITIONAL", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "NM-PDU-REF-CONDITIONAL", false))
             {
                 bool bScanEndTag;
                 return (NM_PDU_REF_CONDITIONAL.FromXmlContent(scanner, out bScanEndTag));

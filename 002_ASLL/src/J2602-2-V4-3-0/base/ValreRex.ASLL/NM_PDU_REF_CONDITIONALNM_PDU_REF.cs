@@ -112,7 +112,7 @@ namespace ValreRex.ASLL
         public static NM_PDU_REF_CONDITIONALNM_PDU_REF FromXml(string sXml)
         {
             global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-            using (ValreRex.Xml.Helper.XmlScanner scanner = new ValreRex.Xml.Helper.XmlScanner(sXml, "NM-PDU-REF", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "NM-PDU-REF", false))
             {
                 bool bScanEndTag;
                 return (NM_PDU_REF_CONDITIONALNM_PDU_REF.FromXmlContent(scanner, out bScanEndTag));

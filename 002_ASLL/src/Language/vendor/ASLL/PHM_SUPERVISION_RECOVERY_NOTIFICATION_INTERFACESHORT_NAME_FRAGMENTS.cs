@@ -113,7 +113,7 @@ namespace ValreRex.ASLL
                     s.nPos = s.nPos + 20u;
                     if (objOutput.m_SHORT_NAME_FRAGMENT == null)
                     {
-                        objOutput.m_SHORT_NAME_FRAGMENT = new System.Collections.Generic.List<ASLL.SHORT_NAME_FRAGMENT>();
+                        objOutput.m_SHORT_NAME_FRAGMENT = new System.Collections.Generic.List<ValreRex.ASLL.SHORT_NAME_FRAGMENT>();
                     }
 
                     bool bAddedTemp1;

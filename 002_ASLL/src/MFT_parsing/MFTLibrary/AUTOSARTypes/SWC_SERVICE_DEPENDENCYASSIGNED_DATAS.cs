@@ -100,7 +100,7 @@ namespace ValreRex.ASLL
                     if (oResult.m_ROLE_BASED_DATA_ASSIGNMENT == null)
                         oResult.m_ROLE_BASED_DATA_ASSIGNMENT = new List<ROLE_BASED_DATA_ASSIGNMENT>();
                     bool bScanEndTag2;
-                    oResult.m_ROLE_BASED_DATA_ASSIGNMENT.Add(ROLE_BASED_DATA_ASSIGNMENT.FromXml(s, out bScanEndTag2));
+                    oResult.m_ROLE_BASED_DATA_ASSIGNMENT.Add(ValreRex.ASLL.ROLE_BASED_DATA_ASSIGNMENT.FromXml(s, out bScanEndTag2));
 
                     if (bScanEndTag2)
                     {

@@ -102,7 +102,7 @@ namespace ValreRex.ASLL
                     if (oResult.m_ROLE_BASED_DATA_TYPE_ASSIGNMENT == null)
                         oResult.m_ROLE_BASED_DATA_TYPE_ASSIGNMENT = new List<ROLE_BASED_DATA_TYPE_ASSIGNMENT>();
                     bool bScanEndTag2;
-                    oResult.m_ROLE_BASED_DATA_TYPE_ASSIGNMENT.Add(ROLE_BASED_DATA_TYPE_ASSIGNMENT.FromXml(s, out bScanEndTag2));
+                    oResult.m_ROLE_BASED_DATA_TYPE_ASSIGNMENT.Add(ValreRex.ASLL.ROLE_BASED_DATA_TYPE_ASSIGNMENT.FromXml(s, out bScanEndTag2));
 
                     if (bScanEndTag2)
                     {

@@ -99,7 +99,7 @@ namespace ValreRex.ASLL
                     if (oResult.m_SHORT_NAME_FRAGMENT == null)
                         oResult.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
                     bool bScanEndTag2;
-                    oResult.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.FromXml(s, out bScanEndTag2));
+                    oResult.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml(s, out bScanEndTag2));
 
                     if (bScanEndTag2)
                     {

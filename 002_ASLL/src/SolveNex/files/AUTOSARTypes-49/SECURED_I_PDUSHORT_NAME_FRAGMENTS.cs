@@ -89,7 +89,7 @@ namespace ValreRex.ASLL
 								obj.m_SHORT_NAME_FRAGMENT = new List< SHORT_NAME_FRAGMENT >();
 							}
 							bool bListScanEndTag;
-							obj.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.aef(s, out bListScanEndTag));
+							obj.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.aef(s, out bListScanEndTag));
 							if (bListScanEndTag)
 							{
 								s.EnsureLength(21+1);

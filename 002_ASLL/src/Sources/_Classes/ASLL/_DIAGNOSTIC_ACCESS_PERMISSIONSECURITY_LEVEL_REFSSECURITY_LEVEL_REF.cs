@@ -2,7 +2,7 @@ using XmlStreamReader = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F3692;
 using System;
 using ValreRex.Xml.Helper;
-using ValreRex.ASLL.Enums;
+using static ValreRex.ASLL.Enums;
 
 
 

@@ -83,7 +83,7 @@ namespace ValreRex.ASLL
 							out_DTCGSH.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
 						}
 						bool bScan;
-						out_DTCGSH.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.FromXml(xr, out bScan));
+						out_DTCGSH.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml(xr, out bScan));
 						if (bScan)
 						{
 							xr.EnsureFreeSpace(22);

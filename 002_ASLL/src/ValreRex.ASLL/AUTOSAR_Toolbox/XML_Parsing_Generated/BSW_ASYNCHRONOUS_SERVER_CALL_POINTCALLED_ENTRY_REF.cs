@@ -143,7 +143,7 @@ namespace ValreRex.ASLL
       }
     }
 
-    internal unsafe static BSW_ASYNCHRONOUS_SERVER_CALL_POINTCALLED_ENTRY_REF Scan__(XmlStreamScan s, out bool bScanEndTag)
+    internal unsafe static BSW_ASYNCHRONOUS_SERVER_CALL_POINTCALLED_ENTRY_REF Scan__(global::Native.XmlStreamScanner s, out bool bScanEndTag)
     {
       BSW_ASYNCHRONOUS_SERVER_CALL_POINTCALLED_ENTRY_REF theReturnBSW_ASYNCHRONOUS_SERVER_CALL_POINTCALLED_ENTRY_REF = new BSW_ASYNCHRONOUS_SERVER_CALL_POINTCALLED_ENTRY_REF();
 

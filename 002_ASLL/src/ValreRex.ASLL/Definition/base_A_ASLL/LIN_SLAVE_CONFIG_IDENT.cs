@@ -69,7 +69,7 @@ namespace ValreRex.ASLL
         {
             bool bScanEndTag;
             
-			using (ValreRex.Xml.Helper.XmlStreamReader s = new ValreRex.Xml.Helper.XmlStreamReader(sXml, "LIN-SLAVE-CONFIG-IDENT", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "LIN-SLAVE-CONFIG-IDENT", false))
             {
                 return FromXml(s, out bScanEndTag);
             }

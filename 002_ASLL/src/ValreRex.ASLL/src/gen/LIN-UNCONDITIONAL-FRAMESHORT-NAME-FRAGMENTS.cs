@@ -1,6 +1,6 @@
 using ValreRex.Xml.Dialects.F4233;
 using System;
-using Protection;
+using static Protection;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

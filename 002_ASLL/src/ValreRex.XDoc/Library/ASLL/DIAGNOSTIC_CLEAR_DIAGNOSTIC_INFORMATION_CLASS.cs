@@ -7,7 +7,7 @@ namespace ValreRex.ASLL
 
     #region XmlReader
 
-    using __ne1bf3cb5cc3d292e69c859c8;
+    using static __ne1bf3cb5cc3d292e69c859c8;
 
     #endregion
 

@@ -111,7 +111,7 @@ namespace ValreRex.ASLL
 				{ 
 					s.__i += 5u;
 
-					if (bDEST) throw new Helper.XmlScanException(Helper.Error.attr_sequence, "DEST", s.__ln);
+					if (bDEST) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.attr_sequence, "DEST", s.__ln);
                     self.m_DEST = (DIAGNOSTIC_ABSTRACT_DATA_IDENTIFIER__SUBTYPES_ENUM)s.ScanEnum(EnumStrings.DataIdentifierSubtypes);
 					bDEST = true;
 					continue;
@@ -122,7 +122,7 @@ namespace ValreRex.ASLL
 				{ 
 					s.__i += 2u;
 
-					if (bS) throw new Helper.XmlScanException(Helper.Error.attr_sequence, "S", s.__ln);
+					if (bS) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.attr_sequence, "S", s.__ln);
                     self.m_S = s.ScanString();
 					bS = true;
 					continue;
@@ -133,7 +133,7 @@ namespace ValreRex.ASLL
 				{ 
 					s.__i += 2u;
 
-					if (bT) throw new Helper.XmlScanException(Helper.Error.attr_sequence, "T", s.__ln);
+					if (bT) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.attr_sequence, "T", s.__ln);
                     self.m_T = s.ScanString();
 					bT = true;
 					continue;
@@ -146,7 +146,7 @@ namespace ValreRex.ASLL
 				{ 
 					s.__i += 5u;
 
-					if (bBASE) throw new Helper.XmlScanException(Helper.Error.attr_sequence, "BASE", s.__ln);
+					if (bBASE) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.attr_sequence, "BASE", s.__ln);
                     self.m_BASE = s.ScanString();
 					bBASE = true;
 					continue;
@@ -161,7 +161,7 @@ namespace ValreRex.ASLL
 				{ 
 					s.__i += 16u;
 
-					if (bBLUEPRINT_VALUE) throw new Helper.XmlScanException(Helper.Error.attr_sequence, "BLUEPRINT-VALUE", s.__ln);
+					if (bBLUEPRINT_VALUE) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.attr_sequence, "BLUEPRINT-VALUE", s.__ln);
                     self.m_BLUEPRINT_VALUE = s.ScanString();
 					bBLUEPRINT_VALUE = true;
 					continue;
@@ -174,7 +174,7 @@ namespace ValreRex.ASLL
 				{ 
 					s.__i += 6u;
 
-					if (bINDEX) throw new Helper.XmlScanException(Helper.Error.attr_sequence, "INDEX", s.__ln);
+					if (bINDEX) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.attr_sequence, "INDEX", s.__ln);
                     self.m_INDEX = s.ScanString();
 					bINDEX = true;
 					continue;
@@ -189,7 +189,7 @@ namespace ValreRex.ASLL
 
 			s.name = null;
 
-			if (!bDEST) throw new Helper.XmlScanException(Helper.Error.attr_missing, "DIAGNOSTIC-READ-SCALING-DATA-BY-IDENTIFIERDATA-IDENTIFIER-REF", s.__ln);
+			if (!bDEST) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.attr_missing, "DIAGNOSTIC-READ-SCALING-DATA-BY-IDENTIFIERDATA-IDENTIFIER-REF", s.__ln);
 
 
 			bScanEndTag = true;

@@ -88,7 +88,7 @@ namespace ValreRex.ASLL
 
 					s.__nfbf985a0b409cfd823ca7453 += 1u + 19; // 1u + '"SHORT-NAME-FRAGMENT"'.Length
 					if (o.m_SHORT_NAME_FRAGMENT == null) { o.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>(); }
-					o.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.aef(s, out bool bScanChildEndTag));
+					o.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.aef(s, out bool bScanChildEndTag));
 					if (bScanChildEndTag)
 					{
 						s.__n25847212264bcb4a2fbc2383(22);

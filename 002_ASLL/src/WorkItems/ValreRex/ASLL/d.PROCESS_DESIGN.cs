@@ -14,7 +14,7 @@ namespace ValreRex.ASLL
     // PROCESS_DESIGN
     //-------------------------------------------------------------------------------------------------
 
-    public class PROCESS_DESIGN : ASLL.ARIdentifiable
+    public class PROCESS_DESIGN : ValreRex.ASLL.ARIdentifiable
     {
 
         #region Properties

@@ -65,7 +65,7 @@ namespace ValreRex.ASLL
                     {
                         s.i += 20;
                         if (m.m_SHORT_NAME_FRAGMENT == null) m.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
-                        m.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.FromXml(s, out bool bEndTag));
+                        m.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml(s, out bool bEndTag));
                         if (bEndTag)
                         {
                             s.Reserve(22);

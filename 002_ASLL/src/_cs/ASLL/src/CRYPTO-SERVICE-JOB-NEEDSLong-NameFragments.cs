@@ -52,7 +52,7 @@ namespace ValreRex.ASLL
                     if (s.m_pXml[s.pos] == '<' && s.m_pXml[s.pos + 1] == 'S' && s.CompareTag("<SHORT-NAME-FRAGMENT")) { s.pos += 20;
                         if (m.m_SHORT_NAME_FRAGMENT == null) { m.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>(); }
                         bool bItemEndTag;
-                        m.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.FromXml__(s,out bItemEndTag));
+                        m.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml__(s,out bItemEndTag));
                         if (bItemEndTag) { s.ChkRemaining(22); if (!s.CompareTag("</SHORT-NAME-FRAGMENT>")) s.XmlError("SHORT-NAME-FRAGMENT"); s.pos += 21;
                             if (s.m_pXml[s.pos] == '>') s.pos++; else s.ScanNextTag();                        
                         }

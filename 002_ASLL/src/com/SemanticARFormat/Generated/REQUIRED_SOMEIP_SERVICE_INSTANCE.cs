@@ -85,7 +85,7 @@ public REQUIRED_SOMEIP_SERVICE_INSTANCESECURE_COM_CONFIGS() { }
                     if (t.m_SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG == null)
                         t.m_SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG = new List<SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG>();
                     bool bA;
-                    t.m_SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG.Add(SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG.Parse(s, out bA));
+                    t.m_SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG.Add(ValreRex.ASLL.SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG.Parse(s, out bA));
                     if (bA)
                     {
                         s.SetCapacity(46);

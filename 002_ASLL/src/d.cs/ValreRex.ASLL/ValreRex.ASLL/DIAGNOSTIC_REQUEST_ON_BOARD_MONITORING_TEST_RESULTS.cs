@@ -3,7 +3,7 @@ using ValreRex.Xml.Dialects.F5147;
 namespace ValreRex.ASLL {
 	using ValreRex.Xml.Helper;
 	using System;
-	using __ne1bf3cb5cc3d292e69c859c8;
+	using static __ne1bf3cb5cc3d292e69c859c8;
 using d.h;
 
 	/// <summary>

@@ -1,3 +1,4 @@
+using XmlInStream = global::Native.XmlStreamScanner;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;

@@ -43,7 +43,7 @@ namespace ValreRex.ASLL
                         )
                     {
                         s.CurrIndex += 5u;
-                        if (bDEST) throw new Helper.XmlScanException(Xml.Helper.Error.AttributeRedefined, "DEST", s.CurrLineTop); 
+                        if (bDEST) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.AttributeRedefined, "DEST", s.CurrLineTop); 
                         curr.m_DEST = (SECURITY_EVENT_DEFINITION__SUBTYPES_ENUM)s.GetEnumObTypeAttributeWrap(EnumNameTables.SECURITY_EVENT_DEFINITION__SUBTYPES_ENUM);
                         bDEST = true;
                     }//if (
@@ -54,7 +54,7 @@ namespace ValreRex.ASLL
                         {
                             s.CurrIndex += 2u;
 
-                            if (bS) throw new Helper.XmlScanException(Xml.Helper.Error.AttributeRedefined, "S", s.CurrLineTop); 
+                            if (bS) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.AttributeRedefined, "S", s.CurrLineTop); 
                             curr.m_S = s.ScanTextAttribute();
                             bS = true;
                         }//if (
@@ -65,7 +65,7 @@ namespace ValreRex.ASLL
                             {
                                 s.CurrIndex += 2u;
 
-                                if (bT) throw new Helper.XmlScanException(Xml.Helper.Error.AttributeRedefined, "T", s.CurrLineTop);
+                                if (bT) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.AttributeRedefined, "T", s.CurrLineTop);
                                 curr.m_T = s.ScanTextAttribute();
                                 bT = true;
                             }//if (
@@ -82,7 +82,7 @@ namespace ValreRex.ASLL
                                 {
                                     s.CurrIndex += 5u;
 
-                                    if (bBASE) throw new Helper.XmlScanException(Xml.Helper.Error.AttributeRedefined, "BASE", s.CurrLineTop);
+                                    if (bBASE) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.AttributeRedefined, "BASE", s.CurrLineTop);
                                     curr.m_BASE = s.ScanTextAttribute();
                                     bBASE = true;
                                 }//if (
@@ -110,7 +110,7 @@ namespace ValreRex.ASLL
                                     {
                                         s.CurrIndex += 16u;
 
-                                        if (bBLUEPRINT_VALUE) throw new Helper.XmlScanException(Xml.Helper.Error.AttributeRedefined, "BLUEPRINT-VALUE", s.CurrLineTop);
+                                        if (bBLUEPRINT_VALUE) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.AttributeRedefined, "BLUEPRINT-VALUE", s.CurrLineTop);
                                         curr.m_BLUEPRINT_VALUE = s.ScanTextAttribute();
                                         bBLUEPRINT_VALUE = true;
                                     }//if (
@@ -128,7 +128,7 @@ namespace ValreRex.ASLL
                                         {
                                             s.CurrIndex += 6u;
 
-                                            if (bINDEX) throw new Helper.XmlScanException(Xml.Helper.Error.AttributeRedefined, "INDEX", s.CurrLineTop);
+                                            if (bINDEX) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.AttributeRedefined, "INDEX", s.CurrLineTop);
                                             curr.m_INDEX = s.ScanTextAttribute();
                                             bINDEX = true;
                                         }//if (
@@ -155,7 +155,7 @@ namespace ValreRex.ASLL
 
                 if (!bDEST)
                 {
-                    throw new Helper.XmlScanException(Xml.Helper.Error.MandatoryMissing, "SECURITY-EVENT-REPORT-TO-SECURITY-EVENT-DEFINITION-MAPPINGSECURITY-EVENT-DEFINITION-REF", s.CurrLineTop);
+                    throw new Xml.Helper.XmlScanException(Xml.Helper.Error.MandatoryMissing, "SECURITY-EVENT-REPORT-TO-SECURITY-EVENT-DEFINITION-MAPPINGSECURITY-EVENT-DEFINITION-REF", s.CurrLineTop);
                 } // if
 
                 bScanEndTag = true;

@@ -62,7 +62,7 @@ namespace ValreRex.ASLL
 	        s.Pos += 20;
 	        if (__REST_ELEMENT_DEFSHORT_NAME_FRAGMENTS.m_SHORT_NAME_FRAGMENT == null)
 	          __REST_ELEMENT_DEFSHORT_NAME_FRAGMENTS.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
-	        __REST_ELEMENT_DEFSHORT_NAME_FRAGMENTS.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.FromXml(s, out bool __read));
+	        __REST_ELEMENT_DEFSHORT_NAME_FRAGMENTS.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml(s, out bool __read));
 	        if (__read)
 	        {
 	          s.CheckAvailable(22);

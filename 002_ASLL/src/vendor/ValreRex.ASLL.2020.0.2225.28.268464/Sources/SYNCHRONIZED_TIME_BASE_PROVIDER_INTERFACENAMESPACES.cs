@@ -72,7 +72,7 @@ namespace ValreRex.ASLL
 					{
 						s . iScanPos += 13;
 						oRet . m_SYMBOL_PROPS ??= new ( );
-						oRet . m_SYMBOL_PROPS . Add ( SYMBOL_PROPS . ___FromXml ( s, out bool __bScanEndTag ) );
+						oRet . m_SYMBOL_PROPS . Add ( ValreRex.ASLL.SYMBOL_PROPS . ___FromXml ( s, out bool __bScanEndTag ) );
 						if ( __bScanEndTag )
 						{
 							s . PrefetchData ( 15 );

@@ -124,7 +124,7 @@ bool bScanEndTag;
 return FromXml(s,out bScanEndTag);
 }
 }
-internal static unsafe COM_EVENT_GRANT_DESIGN FromXml(XmlStreamScan s,out bool bScanEndTag) {
+internal static unsafe COM_EVENT_GRANT_DESIGN FromXml(global::Native.XmlStreamScanner s,out bool bScanEndTag) {
 COM_EVENT_GRANT_DESIGN o = new COM_EVENT_GRANT_DESIGN();
 bool bS = false,
   bT = false,

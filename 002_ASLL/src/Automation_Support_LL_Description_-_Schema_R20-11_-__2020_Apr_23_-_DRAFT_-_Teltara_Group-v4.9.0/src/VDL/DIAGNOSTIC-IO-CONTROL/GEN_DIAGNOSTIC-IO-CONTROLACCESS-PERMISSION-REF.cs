@@ -1,7 +1,7 @@
 using ValreRex.Xml.Dialects.F2270;
 using System;
 using ValreRex.Xml.Helper;
-using XmlScan = ValreRex.ASLL.XmlScanSupport;
+using XmlScan = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {

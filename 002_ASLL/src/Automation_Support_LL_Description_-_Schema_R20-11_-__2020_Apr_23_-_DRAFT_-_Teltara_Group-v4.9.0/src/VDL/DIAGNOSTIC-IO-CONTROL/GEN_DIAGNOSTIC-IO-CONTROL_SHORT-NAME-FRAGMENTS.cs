@@ -2,7 +2,7 @@ using ValreRex.Xml.Dialects.F2272;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using XmlScan = ValreRex.ASLL.XmlScanSupport;
+using XmlScan = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using ValreRex.Xml.Dialects.F2729;
-using RuntimeSupport;
+using static RuntimeSupport;
 using System.Runtime.CompilerServices;
 using System.Text;
 using ValreRex.Xml.Helper;

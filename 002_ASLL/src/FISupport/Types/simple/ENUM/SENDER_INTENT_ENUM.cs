@@ -1,3 +1,4 @@
+using ValreRex.Xml.Helper;
 using XmlScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F2877;
 

@@ -6,7 +6,7 @@ namespace ValreRex.ASLL {
 	using ValreRex.Xml.Helper;
 
 
-	using ValreRex.ASLL.EnumTables;
+	using static ValreRex.ASLL.EnumTables;
 
 	public partial class TIMING_DESCRIPTION_EVENT_CHAINSTIMULUS_REF : ARRefBase {
 

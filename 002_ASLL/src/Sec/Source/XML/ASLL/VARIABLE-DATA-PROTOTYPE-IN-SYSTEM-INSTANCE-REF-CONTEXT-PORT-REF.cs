@@ -106,7 +106,7 @@ namespace ValreRex.ASLL
     static public VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF FromXml(string sXml)
     {
       d.h.oop.__n27e57941036901c1dd22e0d4();
-      using (global::Native.XmlStreamScanner s = new ValreRex.Xml.Helper.global::Native.XmlStreamScanner(sXml, "CONTEXT-PORT-REF", false))
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "CONTEXT-PORT-REF", false))
       { bool bScanEndTag; return ValreRex.ASLL.VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF.nqq(s, out bScanEndTag); }
     }
     // FromXml

@@ -106,7 +106,7 @@ namespace ValreRex.ASLL
     static public VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF FromXml(string sXml)
     {
       d.h.oop.__n27e57941036901c1dd22e0d4();
-      using (global::Native.XmlStreamScanner s = new ValreRex.Xml.Helper.global::Native.XmlStreamScanner(sXml, "TARGET-DATA-PROTOTYPE-REF", false))
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TARGET-DATA-PROTOTYPE-REF", false))
       { bool bScanEndTag; return ValreRex.ASLL.VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF.nqr(s, out bScanEndTag); }
     }
     // FromXml

@@ -46,7 +46,7 @@ namespace ValreRex.ASLL
 
 		public static BSW_INTERRUPT_ENTITYCALLED_ENTRYS FromXml(string sXml)
 		{
-			using (ValreRex.Xml.Helper.XmlScan scan = new ValreRex.Xml.Helper.XmlScan(sXml, "CALLED-ENTRYS", false))
+			using (global::Native.XmlStreamScanner scan = new global::Native.XmlStreamScanner(sXml, "CALLED-ENTRYS", false))
 			{
 				bool bNone;
 				return (InternalFromXml(scan, out bNone));
@@ -168,7 +168,7 @@ namespace ValreRex.ASLL
 
 		public static BSW_INTERRUPT_ENTITYDATA_RECEIVE_POINTS FromXml(string sXml)
 		{
-			using (ValreRex.Xml.Helper.XmlScan scan = new ValreRex.Xml.Helper.XmlScan(sXml, "DATA-RECEIVE-POINTS", false))
+			using (global::Native.XmlStreamScanner scan = new global::Native.XmlStreamScanner(sXml, "DATA-RECEIVE-POINTS", false))
 			{
 				bool bNone;
 				return (InternalFromXml(scan, out bNone));
@@ -290,7 +290,7 @@ namespace ValreRex.ASLL
 
 		public static BSW_INTERRUPT_ENTITYDATA_SEND_POINTS FromXml(string sXml)
 		{
-			using (ValreRex.Xml.Helper.XmlScan scan = new ValreRex.Xml.Helper.XmlScan(sXml, "DATA-SEND-POINTS", false))
+			using (global::Native.XmlStreamScanner scan = new global::Native.XmlStreamScanner(sXml, "DATA-SEND-POINTS", false))
 			{
 				bool bNone;
 				return (InternalFromXml(scan, out bNone));

@@ -6,7 +6,7 @@ namespace ValreRex.ASLL
     using ValreRex.Xml.Helper;
     using Licensing;
 
-    using Enums;
+    using static Enums;
 
     public class DIAGNOSTIC_SERVICE_TABLE_REF_CONDITIONALDIAGNOSTIC_SERVICE_TABLE_REF : ARRefBase
     {

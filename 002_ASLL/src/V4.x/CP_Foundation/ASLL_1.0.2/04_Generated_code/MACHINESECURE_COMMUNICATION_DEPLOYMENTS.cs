@@ -84,7 +84,7 @@ namespace ValreRex.ASLL
                         s.__nfbf985a0b409cfd823ca7453 += 18u;
                         if (choice != null)
                         {
-                            throw new __ne1bf3cb5cc3d292e69c859c8.XmlScanException(__ne1bf3cb5cc3d292e69c859c8.Error.dg31ac6c2da8d67e69bfb856b, "SEC-OC-DEPLOYMENT", s.__nc56c8504fd170a4b9af90909);
+                            throw new Xml.Helper.XmlScanException(Xml.Helper.Error.dg31ac6c2da8d67e69bfb856b, "SEC-OC-DEPLOYMENT", s.__nc56c8504fd170a4b9af90909);
                         }
                         bool bSecOcEndTag;
                         choice = ValreRex.ASLL.SEC_OC_DEPLOYMENT.kuo(s, out bSecOcEndTag);
@@ -113,7 +113,7 @@ namespace ValreRex.ASLL
                             s.__nfbf985a0b409cfd823ca7453 += 15u;
                             if (choice != null)
                             {
-                                throw new __ne1bf3cb5cc3d292e69c859c8.XmlScanException(__ne1bf3cb5cc3d292e69c859c8.Error.dg31ac6c2da8d67e69bfb856b, "TLS-DEPLOYMENT", s.__nc56c8504fd170a4b9af90909);
+                                throw new Xml.Helper.XmlScanException(Xml.Helper.Error.dg31ac6c2da8d67e69bfb856b, "TLS-DEPLOYMENT", s.__nc56c8504fd170a4b9af90909);
                             }
                             bool bTlsEndTag;
                             choice = ValreRex.ASLL.TLS_DEPLOYMENT.nbh(s, out bTlsEndTag);

@@ -1,3 +1,4 @@
+using XmlParser = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F4127;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -56,7 +56,7 @@ namespace ValreRex.ASLL
 		// Deserialization
 		public static DIAGNOSTIC_REQUEST_ROUTINE_RESULTSRESPONSES FromXml(string sXml)
 		{
-			using (var scanner = new ValreRex.Xml.Helper.XmlScanner(sXml, "RESPONSES", false))
+			using (var scanner = new global::Native.XmlStreamScanner(sXml, "RESPONSES", false))
 			{
 				bool bScanEndTag;
 				DIAGNOSTIC_REQUEST_ROUTINE_RESULTSRESPONSES obj;

@@ -1,3 +1,4 @@
+using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F4259;
 using System;
 using System.Linq;

@@ -5,7 +5,7 @@ namespace ValreRex.ASLL
     using System.Linq;
     using System.Xml.Serialization;
     using Xml.Helper;
-    using __ne1bf3cb5cc3d292e69c859c8;
+    using static __ne1bf3cb5cc3d292e69c859c8;
 
     #region Datatypes
 

@@ -88,7 +88,7 @@ namespace ValreRex.ASLL
 							result.m_SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG = new List<SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG>();
 						}
 						bool bScanEndTag2;
-						result.m_SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG.Add(SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG.ReadXml(s, out bScanEndTag2));
+						result.m_SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG.Add(ValreRex.ASLL.SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG.ReadXml(s, out bScanEndTag2));
 						if (bScanEndTag2)
 						{
 							s.EnsureAvailable(46u);

@@ -123,7 +123,7 @@ namespace ValreRex.ASLL
                     scanner.Position += 5u;
                     if (__bDEST)
                     {
-                        throw new Helper.XmlScanException(Helper.Error.ErrorDuplicateAttribute, "DEST", scanner.Location);
+                        throw new Xml.Helper.XmlScanException(Xml.Helper.Error.ErrorDuplicateAttribute, "DEST", scanner.Location);
                     }
                     result.m_DEST = (SW_ADDR_METHOD__SUBTYPES_ENUM)(scanner.ReadEnumAttribute(StringTables.s_SW_ADDR_METHOD__SUBTYPES_ENUM));
                     __bDEST = true;
@@ -137,7 +137,7 @@ namespace ValreRex.ASLL
                         scanner.Position += 2u;
                         if (__bS)
                         {
-                            throw new Helper.XmlScanException(Helper.Error.ErrorDuplicateAttribute, "S", scanner.Location);
+                            throw new Xml.Helper.XmlScanException(Xml.Helper.Error.ErrorDuplicateAttribute, "S", scanner.Location);
                         }
                         result.m_S = scanner.ReadAttributeValue();
                         __bS = true;
@@ -151,7 +151,7 @@ namespace ValreRex.ASLL
                             scanner.Position += 2u;
                             if (__bT)
                             {
-                                throw new Helper.XmlScanException(Helper.Error.ErrorDuplicateAttribute, "T", scanner.Location);
+                                throw new Xml.Helper.XmlScanException(Xml.Helper.Error.ErrorDuplicateAttribute, "T", scanner.Location);
                             }
                             result.m_T = scanner.ReadAttributeValue();
                             __bT = true;
@@ -165,7 +165,7 @@ namespace ValreRex.ASLL
                                 scanner.Position += 5u;
                                 if (__bBASE)
                                 {
-                                    throw new Helper.XmlScanException(Helper.Error.ErrorDuplicateAttribute, "BASE", scanner.Location);
+                                    throw new Xml.Helper.XmlScanException(Xml.Helper.Error.ErrorDuplicateAttribute, "BASE", scanner.Location);
                                 }
                                 result.m_BASE = scanner.ReadAttributeValue();
                                 __bBASE = true;
@@ -183,7 +183,7 @@ namespace ValreRex.ASLL
                                     scanner.Position += 16u;
                                     if (__bBLUEPRINT_VALUE)
                                     {
-                                        throw new Helper.XmlScanException(Helper.Error.ErrorDuplicateAttribute, "BLUEPRINT-VALUE", scanner.Location);
+                                        throw new Xml.Helper.XmlScanException(Xml.Helper.Error.ErrorDuplicateAttribute, "BLUEPRINT-VALUE", scanner.Location);
                                     }
                                     result.m_BLUEPRINT_VALUE = scanner.ReadAttributeValue();
                                     __bBLUEPRINT_VALUE = true;
@@ -197,7 +197,7 @@ namespace ValreRex.ASLL
                                         scanner.Position += 6u;
                                         if (__bINDEX)
                                         {
-                                            throw new Helper.XmlScanException(Helper.Error.ErrorDuplicateAttribute, "INDEX", scanner.Location);
+                                            throw new Xml.Helper.XmlScanException(Xml.Helper.Error.ErrorDuplicateAttribute, "INDEX", scanner.Location);
                                         }
                                         result.m_INDEX = scanner.ReadAttributeValue();
                                         __bINDEX = true;
@@ -220,7 +220,7 @@ namespace ValreRex.ASLL
             scanner.CurrentAttribute = null;
             if (!__bDEST)
             {
-                throw new Helper.XmlScanException(Helper.Error.ErrorMissingAttribute, "BSW-INTERRUPT-ENTITYSW-ADDR-METHOD-REF", scanner.Location);
+                throw new Xml.Helper.XmlScanException(Xml.Helper.Error.ErrorMissingAttribute, "BSW-INTERRUPT-ENTITYSW-ADDR-METHOD-REF", scanner.Location);
             }
 
             bScanEndTag = true;

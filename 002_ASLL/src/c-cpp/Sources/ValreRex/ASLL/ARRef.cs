@@ -3,7 +3,7 @@ using ValreRex.Xml.Dialects.F5047;
 using ValreRex.Xml.Helper;
 
 
-using ValreRex.ASLL.Tables;
+using static ValreRex.ASLL.Tables;
 
 namespace ValreRex.ASLL
 {

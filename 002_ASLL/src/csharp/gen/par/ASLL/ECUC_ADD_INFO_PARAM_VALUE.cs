@@ -1,7 +1,7 @@
 using ValreRex.Xml.Dialects.F5138;
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;
-using ___xml = global::XmlParsing;
+using ___xml = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {

@@ -1,7 +1,7 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F5197;
 namespace ValreRex.ASLL {
-    using __ne1bf3cb5cc3d292e69c859c8;
+    using static __ne1bf3cb5cc3d292e69c859c8;
     using d.h;
     using ValreRex.Xml.Helper;
     

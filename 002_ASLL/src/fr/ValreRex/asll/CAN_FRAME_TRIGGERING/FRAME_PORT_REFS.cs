@@ -4,7 +4,7 @@ namespace ValreRex.ASLL
 {
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;
-    using __ne1bf3cb5cc3d292e69c859c8;
+    using static __ne1bf3cb5cc3d292e69c859c8;
 
     public class CAN_FRAME_TRIGGERINGFRAME_PORT_REFSFRAME_PORT_REF : ARRefBase
     {

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Helper;
 using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F5531;
 using System;

@@ -78,7 +78,7 @@ namespace ValreRex.ASLL
 					if(vRet.m_SHORT_NAME_FRAGMENT == null)
 						vRet.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
 					bool _bScanEndTag;
-					vRet.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.aef(s,out _bScanEndTag));
+					vRet.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.aef(s,out _bScanEndTag));
 					if(_bScanEndTag)
 					{
 						s.__n25847212264bcb4a2fbc2383(22);

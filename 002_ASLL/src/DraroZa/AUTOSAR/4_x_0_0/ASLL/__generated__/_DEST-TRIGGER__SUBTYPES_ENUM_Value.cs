@@ -106,7 +106,7 @@ namespace ValreRex.ASLL
             return TRIGGER_PORT_ANNOTATIONTRIGGER_REF.FromXml(s, out dummy);
         }
 
-        internal static unsafe TRIGGER_PORT_ANNOTATIONTRIGGER_REF? FromXml(XmlStreamScan s, out bool bScanEndTag)
+        internal static unsafe TRIGGER_PORT_ANNOTATIONTRIGGER_REF? FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             TRIGGER_PORT_ANNOTATIONTRIGGER_REF Result = new TRIGGER_PORT_ANNOTATIONTRIGGER_REF();
             bool HasToBeInitialized_DEST = false;

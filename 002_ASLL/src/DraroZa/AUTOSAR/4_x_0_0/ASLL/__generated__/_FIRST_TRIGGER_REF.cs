@@ -86,7 +86,7 @@ namespace ValreRex.ASLL
             return TRIGGER_MAPPING.FromXml(s, out dummy);
         }
 
-        internal static unsafe TRIGGER_MAPPING? FromXml(XmlStreamScan s, out bool bScanEndTag)
+        internal static unsafe TRIGGER_MAPPING? FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             TRIGGER_MAPPING Result = new TRIGGER_MAPPING();
             bool HasToBeInitialized_S = false;

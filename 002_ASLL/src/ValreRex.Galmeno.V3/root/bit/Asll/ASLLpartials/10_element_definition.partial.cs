@@ -1,3 +1,4 @@
+using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F4260;
 using System.Collections.Generic;
 using System.Linq;

@@ -58,7 +58,7 @@ namespace ValreRex.ASLL
                                     s.__nfbf985a0b409cfd823ca7453 += 20u;
                                     if (x.m_SHORT_NAME_FRAGMENT == null)
                                         x.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
-                                    x.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.FromXml_Internal(s, out bool endTag));
+                                    x.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml_Internal(s, out bool endTag));
                                     if (endTag)
                                     {
                                         s.__n25847212264bcb4a2fbc2383(22u);

@@ -156,7 +156,7 @@ namespace ValreRex.ASLL
 
                         if(Found_DEST)
                         {
-                            throw new Helper.XmlScanException(Helper.Error.ERROR_ATTRIB_DUPLICATED, "DEST", s.m_errorPos);
+                            throw new Xml.Helper.XmlScanException(Xml.Helper.Error.ERROR_ATTRIB_DUPLICATED, "DEST", s.m_errorPos);
                         }
                         obj.m_DEST = (MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM) s.GetEnumConstValue(Enumerations.ENUM_MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES);
                         Found_DEST = true;
@@ -172,7 +172,7 @@ namespace ValreRex.ASLL
 
                         if(Found_S)
                         {
-                            throw new Helper.XmlScanException(Helper.Error.ERROR_ATTRIB_DUPLICATED, "S", s.m_errorPos);
+                            throw new Xml.Helper.XmlScanException(Xml.Helper.Error.ERROR_ATTRIB_DUPLICATED, "S", s.m_errorPos);
                         }
                         obj.m_S = s.ReadString();
                         Found_S = true;
@@ -188,7 +188,7 @@ namespace ValreRex.ASLL
 
                         if(Found_T)
                         {
-                            throw new Helper.XmlScanException(Helper.Error.ERROR_ATTRIB_DUPLICATED, "T", s.m_errorPos);
+                            throw new Xml.Helper.XmlScanException(Xml.Helper.Error.ERROR_ATTRIB_DUPLICATED, "T", s.m_errorPos);
                         }
                         obj.m_T = s.ReadString();
                         Found_T = true;
@@ -204,7 +204,7 @@ namespace ValreRex.ASLL
 
                         if(Found_BASE)
                         {
-                            throw new Helper.XmlScanException(Helper.Error.ERROR_ATTRIB_DUPLICATED, "BASE", s.m_errorPos);
+                            throw new Xml.Helper.XmlScanException(Xml.Helper.Error.ERROR_ATTRIB_DUPLICATED, "BASE", s.m_errorPos);
                         }
                         obj.m_BASE = s.ReadString();
                         Found_BASE = true;
@@ -220,7 +220,7 @@ namespace ValreRex.ASLL
 
                         if(Found_BLUEPRINT_VALUE)
                         {
-                            throw new Helper.XmlScanException(Helper.Error.ERROR_ATTRIB_DUPLICATED, "BLUEPRINT-VALUE", s.m_errorPos);
+                            throw new Xml.Helper.XmlScanException(Xml.Helper.Error.ERROR_ATTRIB_DUPLICATED, "BLUEPRINT-VALUE", s.m_errorPos);
                         }
                         obj.m_BLUEPRINT_VALUE = s.ReadString();
                         Found_BLUEPRINT_VALUE = true;
@@ -236,7 +236,7 @@ namespace ValreRex.ASLL
 
                         if(Found_INDEX)
                         {
-                            throw new Helper.XmlScanException(Helper.Error.ERROR_ATTRIB_DUPLICATED, "INDEX", s.m_errorPos);
+                            throw new Xml.Helper.XmlScanException(Xml.Helper.Error.ERROR_ATTRIB_DUPLICATED, "INDEX", s.m_errorPos);
                         }
                         obj.m_INDEX = s.ReadString();
                         Found_INDEX = true;
@@ -259,7 +259,7 @@ namespace ValreRex.ASLL
             //------------------------------------------
             if (!Found_DEST)
             {
-                throw new Helper.XmlScanException(Helper.Error.ERROR_ATTRIB_MISSING, "MODE-IN-SWC-INSTANCE-REFCONTEXT-MODE-DECLARATION-GROUP-PROTOTYPE-REF", s.m_errorPos);
+                throw new Xml.Helper.XmlScanException(Xml.Helper.Error.ERROR_ATTRIB_MISSING, "MODE-IN-SWC-INSTANCE-REFCONTEXT-MODE-DECLARATION-GROUP-PROTOTYPE-REF", s.m_errorPos);
             }
 
             bScanEndTag = true;

@@ -67,7 +67,7 @@ public partial class TTCAN_COMMUNICATION_CONTROLLER_CONDITIONALCAN_CONTROLLER_AT
 			xs.__n422bc3492ff34cb974613531++; xs.__n47583fe7b7ca5a7c666238e6[xs.__n422bc3492ff34cb974613531] = "CAN-CONTROLLER-CONFIGURATION";  xs.__n25847212264bcb4a2fbc2383((30)); // Ensure space
 			if (PeekChar(xs, 0) == '<' && IsAt(xs, 1, "CAN-CONTROLLER-CONFIGURATION") && xs.__nc8d19c0233e2ff22d8e08c18(29u)) {
 				xs.__nfbf985a0b409cfd823ca7453 += 29u;
-				if (objChoice != null) { throw new Oop.XmlScanException(Oop.Error.OBJECT_TYPE_USED_TWICE, "CAN-CONTROLLER-CONFIGURATION", xs.__nc56c8504fd170a4b9af90909); }
+				if (objChoice != null) { throw new Xml.Helper.XmlScanException(Xml.Helper.Error.OBJECT_TYPE_USED_TWICE, "CAN-CONTROLLER-CONFIGURATION", xs.__nc56c8504fd170a4b9af90909); }
 				bool bScanned0;
 				objChoice = CAN_CONTROLLER_CONFIGURATION.bvv(xs, out bScanned0);
 				if (bScanned0) {
@@ -82,7 +82,7 @@ public partial class TTCAN_COMMUNICATION_CONTROLLER_CONDITIONALCAN_CONTROLLER_AT
 			xs.__n422bc3492ff34cb974613531++; xs.__n47583fe7b7ca5a7c666238e6[xs.__n422bc3492ff34cb974613531] = "CAN-CONTROLLER-CONFIGURATION-REQUIREMENTS";  xs.__n25847212264bcb4a2fbc2383((43)); // Ensure space
 			if (PeekChar(xs, 0) == '<' && IsAt(xs, 1, "CAN-CONTROLLER-CONFIGURATION-REQUIREMENTS") && xs.__nc8d19c0233e2ff22d8e08c18(42u)) {
 				xs.__nfbf985a0b409cfd823ca7453 += 42u;
-				if (objChoice != null) { throw new Oop.XmlScanException(Oop.Error.OBJECT_TYPE_USED_TWICE, "CAN-CONTROLLER-CONFIGURATION-REQUIREMENTS", xs.__nc56c8504fd170a4b9af90909); }
+				if (objChoice != null) { throw new Xml.Helper.XmlScanException(Xml.Helper.Error.OBJECT_TYPE_USED_TWICE, "CAN-CONTROLLER-CONFIGURATION-REQUIREMENTS", xs.__nc56c8504fd170a4b9af90909); }
 				bool bScanned1;
 				objChoice = CAN_CONTROLLER_CONFIGURATION_REQUIREMENTS.bvw(xs, out bScanned1);
 				if (bScanned1) {

@@ -126,7 +126,7 @@ public partial class SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_EVENT_REFSSCOPE_EVEN
         |(Int64) ((UInt32) (*(UInt16*) (s.p+(s.iOfs+4)))-61))==0) {
         s.iOfs+=5;
         if (bHad_DEST) {
-          throw new Helper.XmlScanException(Helper.Error.AttributeTwice, "DEST", s.pReadPtr);
+          throw new Xml.Helper.XmlScanException(Xml.Helper.Error.AttributeTwice, "DEST", s.pReadPtr);
         }
 
         _r.m_DEST=(TIMING_DESCRIPTION_EVENT__SUBTYPES_ENUM) s.IndexExpected_LL_Sur(XmlToCsEnums.RevEnum_TIMING_DESCRIPTION_EVENT__SUBTYPES_ENUM_39);
@@ -139,7 +139,7 @@ public partial class SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_EVENT_REFSSCOPE_EVEN
         if (*(UInt32*) (s.p+(s.iOfs))==3997779) {
           s.iOfs+=2;
           if (bHad_S) {
-            throw new Helper.XmlScanException(Helper.Error.AttributeTwice, "S", s.pReadPtr);
+            throw new Xml.Helper.XmlScanException(Xml.Helper.Error.AttributeTwice, "S", s.pReadPtr);
           }
 
           _r.m_S=s.ExpectQuotedString();
@@ -152,7 +152,7 @@ public partial class SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_EVENT_REFSSCOPE_EVEN
           if (*(UInt32*) (s.p+(s.iOfs))==3997780) {
             s.iOfs+=2;
             if (bHad_T) {
-              throw new Helper.XmlScanException(Helper.Error.AttributeTwice, "T", s.pReadPtr);
+              throw new Xml.Helper.XmlScanException(Xml.Helper.Error.AttributeTwice, "T", s.pReadPtr);
             }
 
             _r.m_T=s.ExpectQuotedString();
@@ -166,7 +166,7 @@ public partial class SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_EVENT_REFSSCOPE_EVEN
               |(Int64) ((UInt32) (*(UInt16*) (s.p+(s.iOfs+4)))-61))==0) {
               s.iOfs+=5;
               if (bHad_BASE) {
-                throw new Helper.XmlScanException(Helper.Error.AttributeTwice, "BASE", s.pReadPtr);
+                throw new Xml.Helper.XmlScanException(Xml.Helper.Error.AttributeTwice, "BASE", s.pReadPtr);
               }
 
               _r.m_BASE=s.ExpectQuotedString();
@@ -182,7 +182,7 @@ public partial class SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_EVENT_REFSSCOPE_EVEN
                 |*(Int64*) (s.p+(s.iOfs+12))-17170269937664076)==0) {
                 s.iOfs+=16;
                 if (bHad_BLUEPRINT_VALUE) {
-                  throw new Helper.XmlScanException(Helper.Error.AttributeTwice, "BLUEPRINT-VALUE", s.pReadPtr);
+                  throw new Xml.Helper.XmlScanException(Xml.Helper.Error.AttributeTwice, "BLUEPRINT-VALUE", s.pReadPtr);
                 }
 
                 _r.m_BLUEPRINT_VALUE=s.ExpectQuotedString();
@@ -196,7 +196,7 @@ public partial class SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_EVENT_REFSSCOPE_EVEN
                   |((UInt32) (*(UInt32*) (s.p+(s.iOfs+4)))-3997784))==0) {
                   s.iOfs+=6;
                   if (bHad_INDEX) {
-                    throw new Helper.XmlScanException(Helper.Error.AttributeTwice, "INDEX", s.pReadPtr);
+                    throw new Xml.Helper.XmlScanException(Xml.Helper.Error.AttributeTwice, "INDEX", s.pReadPtr);
                   }
 
                   _r.m_INDEX=s.ExpectQuotedString();
@@ -218,7 +218,7 @@ public partial class SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_EVENT_REFSSCOPE_EVEN
 
     s.sAttrName=null;
     if (bHad_DEST==false) {
-      throw new Helper.XmlScanException(Helper.Error.Missing_Attr, "SYNCHRONIZATION-TIMING-CONSTRAINTSCOPE-EVENT-REFSSCOPE-EVENT-REF", s.pReadPtr);
+      throw new Xml.Helper.XmlScanException(Xml.Helper.Error.Missing_Attr, "SYNCHRONIZATION-TIMING-CONSTRAINTSCOPE-EVENT-REFSSCOPE-EVENT-REF", s.pReadPtr);
     }
 
 

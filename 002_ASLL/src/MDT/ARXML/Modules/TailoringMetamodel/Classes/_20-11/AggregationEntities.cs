@@ -6,7 +6,7 @@ namespace ValreRex.ASLL
 	using System.Linq;
 	using System.Collections.Generic;
 	using ValreRex.Xml.Helper;
-	using d.h.oop;
+	using static d.h.oop;
 
 
 

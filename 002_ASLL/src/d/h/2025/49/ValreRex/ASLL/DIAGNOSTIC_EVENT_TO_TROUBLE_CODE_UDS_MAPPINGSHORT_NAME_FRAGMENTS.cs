@@ -69,7 +69,7 @@ namespace ValreRex.ASLL
                         s.idxTag += 20;
 
                         if (Obj.m_SHORT_NAME_FRAGMENT == null) Obj.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
-                        Obj.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.FromXml114C34(s, out var _IGNORE_0));
+                        Obj.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml114C34(s, out var _IGNORE_0));
 
                         if (_IGNORE_0)
                         {

@@ -93,7 +93,7 @@ namespace ValreRex.ASLL
 					s.i += 20;
 					if (thisObject.m_SHORT_NAME_FRAGMENT == null) thisObject.m_SHORT_NAME_FRAGMENT = new System.Collections.Generic.List<SHORT_NAME_FRAGMENT>();
 					bool bTemp;
-					thisObject.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.ScanXml(s, out bTemp));
+					thisObject.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.ScanXml(s, out bTemp));
 					if (bTemp)
 					{
 					s.Reserve(22);

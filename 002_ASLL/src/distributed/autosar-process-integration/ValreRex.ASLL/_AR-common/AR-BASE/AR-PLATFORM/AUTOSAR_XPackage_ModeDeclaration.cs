@@ -5,7 +5,7 @@ namespace ValreRex.ASLL
 	using ValreRex.Xml.Helper;
 	using System;
 	using System.Collections.Generic;
-	using __ne1bf3cb5cc3d292e69c859c8;
+	using static __ne1bf3cb5cc3d292e69c859c8;
 
 	public partial class PNC_MAPPINGPNC_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPS
 	{

@@ -156,7 +156,7 @@ namespace ValreRex.ASLL
 
                             if (_OBJ_.m_ECUC_VALIDATION_CONDITION == null) _OBJ_.m_ECUC_VALIDATION_CONDITION = new List<ECUC_VALIDATION_CONDITION>();
                             Boolean bPushAlreadyDone;
-                            _OBJ_.m_ECUC_VALIDATION_CONDITION.Add(ECUC_VALIDATION_CONDITION.FromXmlOpt(stream, out bPushAlreadyDone));
+                            _OBJ_.m_ECUC_VALIDATION_CONDITION.Add(ValreRex.ASLL.ECUC_VALIDATION_CONDITION.FromXmlOpt(stream, out bPushAlreadyDone));
                             if (bPushAlreadyDone)
                             {
                                 stream.GetRestOfInput(28);
@@ -353,7 +353,7 @@ namespace ValreRex.ASLL
 
                             if (_OBJ_.m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS == null) _OBJ_.m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS = new List<ECUC_IMPLEMENTATION_CONFIGURATION_CLASS>();
                             Boolean bPushAlreadyDone;
-                            _OBJ_.m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS.Add(ECUC_IMPLEMENTATION_CONFIGURATION_CLASS.FromXmlOpt(stream, out
+                            _OBJ_.m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS.Add(ValreRex.ASLL.ECUC_IMPLEMENTATION_CONFIGURATION_CLASS.FromXmlOpt(stream, out
                             bPushAlreadyDone));
                             if (bPushAlreadyDone)
                             {

@@ -128,7 +128,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static unsafe MODE_PORT_ANNOTATIONMODE_GROUP_REF FromXml(XmlStreamScan s, out bool bScanEndTag)
+        internal static unsafe MODE_PORT_ANNOTATIONMODE_GROUP_REF FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             MODE_PORT_ANNOTATIONMODE_GROUP_REF obj = new MODE_PORT_ANNOTATIONMODE_GROUP_REF();
             bool bDEST = false, bS = false, bT = false, bBASE = false, bBLUEPRINT_VALUE = false, bINDEX = false;

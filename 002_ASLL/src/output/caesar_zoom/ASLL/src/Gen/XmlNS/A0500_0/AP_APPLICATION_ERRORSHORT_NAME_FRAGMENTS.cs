@@ -112,7 +112,7 @@ namespace ValreRex.ASLL
 						result.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
 					}
 					bool bItemEndTag;
-					result.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.ReadXml(s, out bItemEndTag));
+					result.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.ReadXml(s, out bItemEndTag));
 					if (bItemEndTag)
 					{
 						s.CheckInput(22u);
