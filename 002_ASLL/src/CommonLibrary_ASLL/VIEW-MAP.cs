@@ -2,7 +2,7 @@ using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F2584;
 using System;
 using ValreRex.Xml.Helper;
-using static __ne1bf3cb5cc3d292e69c859c8;
+using static ValreRex.ASLL.__ne1bf3cb5cc3d292e69c859c8;
 
 namespace ValreRex.ASLL;
 

@@ -4,7 +4,7 @@ using System;
 
 namespace ValreRex.ASLL
 {
-    public partial class WORST_CASE_STACK_USAGE : ValreRex.Xml.Helper.ARIdentifiable
+    public partial class WORST_CASE_STACK_USAGE : ValreRex.ASLL.ARIdentifiable
     {
         protected WORST_CASE_STACK_USAGESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 

@@ -80,7 +80,7 @@ namespace ValreRex.ASLL
 		public static MODE_DRIVEN_TRANSMISSION_MODE_CONDITION FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using (ValreRex.Xml.Scanning.XmlScanner s = new ValreRex.Xml.Scanning.XmlScanner(sXml, "MODE-DRIVEN-TRANSMISSION-MODE-CONDITION", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "MODE-DRIVEN-TRANSMISSION-MODE-CONDITION", false))
 			{
 				bool bScanEndTag;
 				return ScanXml(s, out bScanEndTag);

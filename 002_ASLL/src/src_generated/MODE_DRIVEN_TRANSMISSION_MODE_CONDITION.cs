@@ -119,7 +119,7 @@ namespace ValreRex.ASLL
 		public static MODE_DRIVEN_TRANSMISSION_MODE_CONDITIONMODE_DECLARATION_REFSMODE_DECLARATION_REF FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using (ValreRex.Xml.Scanning.XmlScanner s = new ValreRex.Xml.Scanning.XmlScanner(sXml, "MODE-DECLARATION-REF", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "MODE-DECLARATION-REF", false))
 			{
 				bool bScanEndTag;
 				return ScanXml(s, out bScanEndTag);

@@ -61,7 +61,7 @@ namespace ValreRex.ASLL
 		public static MODE_DRIVEN_TRANSMISSION_MODE_CONDITIONMODE_DECLARATION_REFS FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using (ValreRex.Xml.Scanning.XmlScanner s = new ValreRex.Xml.Scanning.XmlScanner(sXml, "MODE-DECLARATION-REFS", false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "MODE-DECLARATION-REFS", false))
 			{
 				bool bScanEndTag;
 				return ScanXml(s, out bScanEndTag);

@@ -5,7 +5,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL 
 {
-	public partial class TTCAN_TRIGGER_TYPE:ValreRex.XmlHelper.ARObjectBase
+	public partial class TTCAN_TRIGGER_TYPE:ValreRex.ASLL.ARObjectBase
 	{
 		protected TTCAN_TRIGGER_TYPE__SIMPLE m_Value;
 		public TTCAN_TRIGGER_TYPE__SIMPLE Value

@@ -5,7 +5,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL 
 {
-	public partial class UDP_CHECKSUM_CALCULATION_ENUM:ValreRex.XmlHelper.ARObjectBase
+	public partial class UDP_CHECKSUM_CALCULATION_ENUM:ValreRex.ASLL.ARObjectBase
 	{
 		protected UDP_CHECKSUM_CALCULATION_ENUM__SIMPLE m_Value;
 		public UDP_CHECKSUM_CALCULATION_ENUM__SIMPLE Value

@@ -5,7 +5,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL 
 {
-	public partial class UDP_COLLECTION_TRIGGER_ENUM:ValreRex.XmlHelper.ARObjectBase
+	public partial class UDP_COLLECTION_TRIGGER_ENUM:ValreRex.ASLL.ARObjectBase
 	{
 		protected UDP_COLLECTION_TRIGGER_ENUM__SIMPLE m_Value;
 		public UDP_COLLECTION_TRIGGER_ENUM__SIMPLE Value

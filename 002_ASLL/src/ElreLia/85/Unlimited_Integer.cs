@@ -5,7 +5,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL 
 {
-	public partial class UNLIMITED_INTEGER:ValreRex.XmlHelper.ARObjectBase
+	public partial class UNLIMITED_INTEGER:ValreRex.ASLL.ARObjectBase
 	{
 		protected string m_Value;
 		public string Value

@@ -3,7 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using ValreRex.Xml.Helper;
-using static ValreRex.Xml.Helper.__ne1bf3cb5cc3d292e69c859c8;
+using static ValreRex.ASLL.__ne1bf3cb5cc3d292e69c859c8;
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
 using System.Reflection.Emit;
 

@@ -6,7 +6,7 @@ namespace ValreRex.ASLL
   /// <summary>
   /// Class: STORAGE_CONDITION_STATUS_ENUM
   /// </summary>
-  public partial class STORAGE_CONDITION_STATUS_ENUM : ValreRex.Toolbox.Xml.ARObjectBase
+  public partial class STORAGE_CONDITION_STATUS_ENUM : ValreRex.ASLL.ARObjectBase
   {
     protected STORAGE_CONDITION_STATUS_ENUM__SIMPLE m_Value;
     public STORAGE_CONDITION_STATUS_ENUM__SIMPLE Value

@@ -6,7 +6,7 @@ namespace ValreRex.ASLL
   /// <summary>
   /// Class: STRONG_REVISION_LABEL_STRING
   /// </summary>
-  public partial class STRONG_REVISION_LABEL_STRING : ValreRex.Toolbox.Xml.ARObjectBase
+  public partial class STRONG_REVISION_LABEL_STRING : ValreRex.ASLL.ARObjectBase
   {
     protected string m_Value;
     public string Value

@@ -6,7 +6,7 @@ namespace ValreRex.ASLL
   /// <summary>
   /// Class: SUPPORT_BUFFER_LOCKING_ENUM
   /// </summary>
-  public partial class SUPPORT_BUFFER_LOCKING_ENUM : ValreRex.Toolbox.Xml.ARObjectBase
+  public partial class SUPPORT_BUFFER_LOCKING_ENUM : ValreRex.ASLL.ARObjectBase
   {
     protected SUPPORT_BUFFER_LOCKING_ENUM__SIMPLE m_Value;
     public SUPPORT_BUFFER_LOCKING_ENUM__SIMPLE Value

@@ -6,7 +6,7 @@ namespace ValreRex.ASLL
   /// <summary>
   /// Class: SW_CALIBRATION_ACCESS_ENUM
   /// </summary>
-  public partial class SW_CALIBRATION_ACCESS_ENUM : ValreRex.Toolbox.Xml.ARObjectBase
+  public partial class SW_CALIBRATION_ACCESS_ENUM : ValreRex.ASLL.ARObjectBase
   {
     protected SW_CALIBRATION_ACCESS_ENUM__SIMPLE m_Value;
     public SW_CALIBRATION_ACCESS_ENUM__SIMPLE Value

@@ -6,7 +6,7 @@ namespace ValreRex.ASLL
   /// <summary>
   /// Class: SW_IMPL_POLICY_ENUM
   /// </summary>
-  public partial class SW_IMPL_POLICY_ENUM : ValreRex.Toolbox.Xml.ARObjectBase
+  public partial class SW_IMPL_POLICY_ENUM : ValreRex.ASLL.ARObjectBase
   {
     protected SW_IMPL_POLICY_ENUM__SIMPLE m_Value;
     public SW_IMPL_POLICY_ENUM__SIMPLE Value
