@@ -46,7 +46,7 @@ namespace ValreRex.ASLL {
             }
             sbXml.__n34ba19e9bfdbd1b774bd8080(" DEST=\"");
             if ((global::System.Int32)m_DEST < 4) {
-                sbXml.__nb34cdb7d35bdf9c33b336216(global::c.e.ft[(int)m_DEST]);
+                sbXml.__nb34cdb7d35bdf9c33b336216(c.e.ft[(int)m_DEST]);
             }
             sbXml.__n34ba19e9bfdbd1b774bd8080('"');
             if (m_S != null) {
@@ -123,7 +123,7 @@ namespace ValreRex.ASLL {
                     if (hasDest) {
                         throw new global::ValreRex.Xml.Helper.XmlScanException(global::ValreRex.Xml.Helper.Error.MultipleAttribute, "DEST", scanner.__nc56c8504fd170a4b9af90909);
                     }
-                    result.m_DEST = (SERVICE_FIELD_DEPLOYMENT__SUBTYPES_ENUM)scanner.__n94e3eb4631c0de35e1c1c7c6(global::c.e.ft);
+                    result.m_DEST = (SERVICE_FIELD_DEPLOYMENT__SUBTYPES_ENUM)scanner.__n94e3eb4631c0de35e1c1c7c6(c.e.ft);
                     hasDest = true;
                 }
                 else {

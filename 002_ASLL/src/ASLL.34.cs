@@ -53,7 +53,7 @@ namespace ValreRex.ASLL {
             }
             sbXml.__n34ba19e9bfdbd1b774bd8080(" DEST=\"");
             if ((((int)(this.m_DEST)) < 1)) {
-                sbXml.__nb34cdb7d35bdf9c33b336216(global::c.e.hv[((int)(this.m_DEST))]);
+                sbXml.__nb34cdb7d35bdf9c33b336216(c.e.hv[((int)(this.m_DEST))]);
             }
             sbXml.__n34ba19e9bfdbd1b774bd8080('"');
             if ((this.m_S != null)) {
@@ -117,7 +117,7 @@ namespace ValreRex.ASLL {
                     if (bDestRead) {
                         throw new XmlScanException(Error.DuplicateAttribute, "DEST", s.__nc56c8504fd170a4b9af90909);
                     }
-                    oTmp.m_DEST = ((DIAGNOSTIC_SESSION__SUBTYPES_ENUM)(s.__n94e3eb4631c0de35e1c1c7c6(global::c.e.hv)));
+                    oTmp.m_DEST = ((DIAGNOSTIC_SESSION__SUBTYPES_ENUM)(s.__n94e3eb4631c0de35e1c1c7c6(c.e.hv)));
                     bDestRead = true;
                     continue;
                 }
@@ -259,7 +259,7 @@ namespace ValreRex.ASLL {
             }
             sbXml.__n34ba19e9bfdbd1b774bd8080(" DEST=\"");
             if ((((int)(this.m_DEST)) < 1)) {
-                sbXml.__nb34cdb7d35bdf9c33b336216(global::c.e.la[((int)(this.m_DEST))]);
+                sbXml.__nb34cdb7d35bdf9c33b336216(c.e.la[((int)(this.m_DEST))]);
             }
             sbXml.__n34ba19e9bfdbd1b774bd8080('"');
             if ((this.m_S != null)) {
@@ -323,7 +323,7 @@ namespace ValreRex.ASLL {
                     if (bDestRead) {
                         throw new XmlScanException(Error.DuplicateAttribute, "DEST", s.__nc56c8504fd170a4b9af90909);
                     }
-                    oTmp.m_DEST = ((DIAGNOSTIC_SESSION_CONTROL_CLASS__SUBTYPES_ENUM)(s.__n94e3eb4631c0de35e1c1c7c6(global::c.e.la)));
+                    oTmp.m_DEST = ((DIAGNOSTIC_SESSION_CONTROL_CLASS__SUBTYPES_ENUM)(s.__n94e3eb4631c0de35e1c1c7c6(c.e.la)));
                     bDestRead = true;
                     continue;
                 }

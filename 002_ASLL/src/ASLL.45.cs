@@ -49,7 +49,7 @@ namespace ValreRex.ASLL
                 sbXml.__n34ba19e9bfdbd1b774bd8080(" xsi:type=\"GLOBAL-TIME-DOMAINGLOBAL-TIME-PDU-REF\"");
             sbXml.__n34ba19e9bfdbd1b774bd8080(" DEST=\"");
             if ((int)this.m_DEST < 1)
-                sbXml.__nb34cdb7d35bdf9c33b336216(global::c.e.nr[(int)this.m_DEST]);
+                sbXml.__nb34cdb7d35bdf9c33b336216(c.e.nr[(int)this.m_DEST]);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\"');
             if (this.m_S != null)
             {
@@ -116,7 +116,7 @@ namespace ValreRex.ASLL
                     if (bHasDEST)
                         throw new XmlScanException(Error.DuplicatedAttribute, "DEST", s.__nc56c8504fd170a4b9af90909);
 
-                    oRef.m_DEST = (global::ValreRex.ASLL.GENERAL_PURPOSE_PDU__SUBTYPES_ENUM)s.__n94e3eb4631c0de35e1c1c7c6(global::c.e.nr);
+                    oRef.m_DEST = (global::ValreRex.ASLL.GENERAL_PURPOSE_PDU__SUBTYPES_ENUM)s.__n94e3eb4631c0de35e1c1c7c6(c.e.nr);
                     bHasDEST = true;
                     continue;
                 }
@@ -253,7 +253,7 @@ namespace ValreRex.ASLL
                 sbXml.__n34ba19e9bfdbd1b774bd8080(" xsi:type=\"GLOBAL-TIME-DOMAINGLOBAL-TIME-PDU-TRIGGERING-REF\"");
             sbXml.__n34ba19e9bfdbd1b774bd8080(" DEST=\"");
             if ((int)this.m_DEST < 1)
-                sbXml.__nb34cdb7d35bdf9c33b336216(global::c.e.gm[(int)this.m_DEST]);
+                sbXml.__nb34cdb7d35bdf9c33b336216(c.e.gm[(int)this.m_DEST]);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\"');
             if (this.m_S != null)
             {
@@ -320,7 +320,7 @@ namespace ValreRex.ASLL
                     if (bHasDEST)
                         throw new XmlScanException(Error.DuplicatedAttribute, "DEST", s.__nc56c8504fd170a4b9af90909);
 
-                    oRef.m_DEST = (global::ValreRex.ASLL.PDU_TRIGGERING__SUBTYPES_ENUM)s.__n94e3eb4631c0de35e1c1c7c6(global::c.e.gm);
+                    oRef.m_DEST = (global::ValreRex.ASLL.PDU_TRIGGERING__SUBTYPES_ENUM)s.__n94e3eb4631c0de35e1c1c7c6(c.e.gm);
                     bHasDEST = true;
                     continue;
                 }

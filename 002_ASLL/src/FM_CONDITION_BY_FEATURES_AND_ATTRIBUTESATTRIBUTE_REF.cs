@@ -51,7 +51,7 @@ namespace ValreRex.ASLL
 			sbXml.__n34ba19e9bfdbd1b774bd8080(" DEST=\"");
 			if ((int)m_DEST < 1)
 			{
-				sbXml.__nb34cdb7d35bdf9c33b336216(global::c.e.ni[(int)m_DEST]);
+				sbXml.__nb34cdb7d35bdf9c33b336216(c.e.ni[(int)m_DEST]);
 			}
 			sbXml.__n34ba19e9bfdbd1b774bd8080('"');
 			if (m_S != null)
@@ -122,7 +122,7 @@ namespace ValreRex.ASLL
 					{
 						throw new global::ValreRex.Xml.Helper.XmlScanException(global::ValreRex.Xml.Helper.Error.DuplicateNamedAttribute, "DEST", s.__nc56c8504fd170a4b9af90909);
 					}
-					result.m_DEST = (FM_ATTRIBUTE_DEF__SUBTYPES_ENUM)s.__n94e3eb4631c0de35e1c1c7c6(global::c.e.ni);
+					result.m_DEST = (FM_ATTRIBUTE_DEF__SUBTYPES_ENUM)s.__n94e3eb4631c0de35e1c1c7c6(c.e.ni);
 					hasDest = true;
 					continue;
 				}

@@ -72,7 +72,7 @@ public partial class SW_AXIS_GROUPED_NESTED_SEQ
 		SW_AXIS_GROUPED_NESTED_SEQ pFather=new SW_AXIS_GROUPED_NESTED_SEQ();
 		 bScanEndTag=false;
 		bOk=false;
-		Exception be=null;
+		System.Exception be=null;
 		bx.__n5e747b5623309ecb8547ce49();
 		 ++bx.__n422bc3492ff34cb974613531;
 		bx.__n47583fe7b7ca5a7c666238e6[bx.__n422bc3492ff34cb974613531]="AR-PARAMETER";

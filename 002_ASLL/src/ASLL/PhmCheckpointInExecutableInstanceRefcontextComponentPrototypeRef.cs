@@ -4,7 +4,7 @@ using System;
 using ValreRex.Xml.Helper;
 using XmlStreamScanner = global::Native.XmlStreamScanner;
 using VhdClass = d.h.oop;
-using EnumValues = c.e;
+using EnumValues = ValreRex.ASLL.c.e;
 
 namespace ValreRex.ASLL
 {

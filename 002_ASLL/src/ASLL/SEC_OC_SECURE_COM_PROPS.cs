@@ -97,7 +97,7 @@ namespace ValreRex.ASLL
 			{
 				ToXmlInternal(sbXml, sTag, sType);
 			}
-			catch (Exception ex)
+			catch (System.Exception ex)
 			{
 				Source.ASLL.Report(ex, sTag);
 				throw ex;
@@ -224,7 +224,7 @@ namespace ValreRex.ASLL
 					return FromXmlInternal(s, out bool bScanEndTag);
 				}
 			}
-			catch (Exception ex)
+			catch (System.Exception ex)
 			{
 				Source.ASLL.Report(ex, "SEC-OC-SECURE-COM-PROPS");
 				throw ex;

@@ -128,7 +128,7 @@ namespace ValreRex.ASLL
             #region Initialize
             bScanEndTag = false;
             bool bScannedOK = false;
-            Exception ex = null;
+            System.Exception ex = null;
             #endregion
 
             s.SkipWhite();

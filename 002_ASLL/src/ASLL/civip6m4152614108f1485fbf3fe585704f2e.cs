@@ -17,7 +17,7 @@ namespace ValreRex.ASLL
 				_ToXml(sbXml, sTag);
 				sbXml.Write('\r', '\n');
             }
-			catch (Exception e)
+			catch (System.Exception e)
 			{
 				Tools.DevTools.DefaultExceptionHandler(e);
 				throw;
@@ -55,7 +55,7 @@ namespace ValreRex.ASLL
 				sbXml.Write(sTag);
 				sbXml.Write('>');
 			}
-			catch (Exception e)
+			catch (System.Exception e)
 			{
 				Tools.DevTools.DefaultExceptionHandler(e);
 				throw;
@@ -72,7 +72,7 @@ namespace ValreRex.ASLL
 					return _FromXml(scanner, out bScanEndTag);
 				}
 			}
-			catch (Exception e)
+			catch (System.Exception e)
 			{
 				Tools.DevTools.DefaultExceptionHandler(e);
 				throw;

@@ -147,7 +147,7 @@ namespace ValreRex.ASLL
 			CHAPTER_NESTED_SEQ ce = new CHAPTER_NESTED_SEQ();
 			bScanEndTag = false;
 			bool isInitTag = false;
-			Exception _error = null;
+			System.Exception _error = null;
 			while(true)
 			{
 				s.__n5e747b5623309ecb8547ce49();

@@ -26,3 +26,57 @@ namespace ValreRex
         }
     }
 }
+
+namespace ValreRex.ASLL
+{
+    // Character codes the writers and readers of some files name (UTF-16 units, compared with the scanner's buffer).
+    internal static class Chars
+    {
+        internal const char LESS = '<', GREATER = '>', QUOTE = '"', CARRIAGE_RETURN = '\r', LINE_FEED = '\n';
+    }
+    internal static class TokenReader
+    {
+        internal const char cCR = '\r', cLF = '\n', cTagEnd = '>';
+    }
+    internal static class Chr
+    {
+        internal const char LESS_THAN_SIGN = '<', GREATER_THAN_SIGN = '>', SLASH = '/', A_UPPERCASE = 'A', C_UPPERCASE = 'C', S_UPPERCASE = 'S';
+    }
+    internal static class AsciiCh
+    {
+        internal const char LessThan = '<', GreaterThan = '>', CapitalY = 'Y';
+    }
+
+    // Check.PreConditions(n) / PostConditions(n) open and close the public and parse entries: the licence guard.
+    internal static partial class Check
+    {
+        internal static void PreConditions(int site) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+        internal static void PostConditions(int site) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+    }
+
+    internal static partial class Preconditions
+    {
+        // argument check: the named string argument must hold text
+        internal static void CheckNotNullOrEmpty(string value, string name)
+        {
+            if (string.IsNullOrEmpty(value)) throw new global::System.ArgumentException(name + " must not be null or empty", name);
+        }
+    }
+
+    // DebugTools.Assert / AssertEquals open the public ToXml / FromXml entries (the guard's place): licence guard,
+    // then the debug assertion the call names.
+    internal static class DebugTools
+    {
+        internal static readonly bool bCheckAssertions = true;
+        internal static void Assert(bool condition)
+        {
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            global::System.Diagnostics.Debug.Assert(condition);
+        }
+        internal static void AssertEquals(string expected, string actual)
+        {
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            global::System.Diagnostics.Debug.Assert(expected == actual);
+        }
+    }
+}

@@ -225,7 +225,7 @@ internal static unsafe SW_DATA_DEF_PROPS_CONDITIONALSW_COMPARISON_VARIABLES_NEST
     SW_DATA_DEF_PROPS_CONDITIONALSW_COMPARISON_VARIABLES_NESTED_SEQ __theXmlElement = new SW_DATA_DEF_PROPS_CONDITIONALSW_COMPARISON_VARIABLES_NESTED_SEQ();
     bScanEndTag = false;
     bool bFound_ = false;
-    Exception pushedException = null;
+    System.Exception pushedException = null;
     s.RemoveIgnorableChars();
     s.iNestingDepth ++;s.sNesting[s.iNestingDepth] =       "AUTOSAR-VARIABLE";
     s.PoolFreeCheck(18);

@@ -37,7 +37,7 @@ namespace ValreRex.ASLL {
 
 			// scan begin tag <COMPU-RATIONAL-COEFFS>
 			bool bBeginTag = false;
-			Exception ex = null;
+			System.Exception ex = null;
 
 			s.ScanWhitespaces( );
 			s.cLevel++;

@@ -76,7 +76,7 @@ namespace ValreRex.ASLL {
 			DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ2 iItem = new DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ2();
 			bScanEndTag = false;
 			bool bFound = false;
-			Exception ex = null;
+			System.Exception ex = null;
 			/*SeqSimpleScanStartTag. Tag: NESTED_SEQ , SubTag ROOT_DATA_PROTOTYPE_IN_SR_REF , HasEmbRep: 1, IsMixed: 0, IsStrict: False*/
 			s.AssureStrictToOn(); s.iXmlNodeArrayStackPointer++; s.XmlNodeArray[s.iXmlNodeArrayStackPointer] = "ROOT-DATA-PROTOTYPE-IN-SR-REF"; s.InitWhiteSpaceSkipList(31); if ( s.XmlInByteArray[s.iReadPos + 0]==(byte)'<' && s.XmlInByteArray[s.iReadPos + 1]==(byte)'R' && s.cmpXxl(s.iReadPos+1, 29, "ROOT-DATA-PROTOTYPE-IN-SR-REF") && s.Scan_gt(30) ) { 
 

@@ -105,7 +105,7 @@ namespace ValreRex.ASLL {
 			COMPU_NESTED_SEQ obj = new COMPU_NESTED_SEQ();
 			bScanEndTag = false;
 			bool bDummy = false;
-			Exception exRethrow = null;
+			System.Exception exRethrow = null;
 			s.SkipWhitespaceEx();
 			s.Push("COMPU-SCALES");
 			s.Ensure(14);
@@ -285,7 +285,7 @@ namespace ValreRex.ASLL {
 			COMPU_CONST_NESTED_SEQ obj = new COMPU_CONST_NESTED_SEQ();
 			bScanEndTag = false;
 			bool bDummy = false;
-			Exception exRethrow = null;
+			System.Exception exRethrow = null;
 			s.SkipWhitespaceEx();
 			s.Push("VF");
 			s.Ensure(4);
@@ -337,7 +337,7 @@ namespace ValreRex.ASLL {
 			COMPU_CONST_NESTED_SEQ2 obj = new COMPU_CONST_NESTED_SEQ2();
 			bScanEndTag = false;
 			bool bDummy = false;
-			Exception exRethrow = null;
+			System.Exception exRethrow = null;
 			s.SkipWhitespaceEx();
 			s.Push("V");
 			s.Ensure(3);
@@ -389,7 +389,7 @@ namespace ValreRex.ASLL {
 			COMPU_CONST_NESTED_SEQ3 obj = new COMPU_CONST_NESTED_SEQ3();
 			bScanEndTag = false;
 			bool bDummy = false;
-			Exception exRethrow = null;
+			System.Exception exRethrow = null;
 			s.SkipWhitespaceEx();
 			s.Push("VT");
 			s.Ensure(4);

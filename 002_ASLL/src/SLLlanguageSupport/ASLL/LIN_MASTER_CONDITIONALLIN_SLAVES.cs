@@ -26,7 +26,7 @@ namespace ValreRex.ASLL
 			sbXml.Append((char)13, (char)10) ;
 			
 		}
-		catch (Exception ex)
+		catch (System.Exception ex)
 		{
 			throw;
 		}
@@ -55,7 +55,7 @@ namespace ValreRex.ASLL
 				return FromXmlRes_Internal(oS, out _);
 			
 		}
-		catch ( Exception ex)
+		catch ( System.Exception ex)
 		{
 			throw;
 		}

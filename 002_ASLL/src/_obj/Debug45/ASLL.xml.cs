@@ -21,7 +21,7 @@ namespace ValreRex.ASLL
             if (m_S != null) { sbXml.__n34ba19e9bfdbd1b774bd8080(" S=\""); sbXml.__n3a49d911419a67196df561c9(m_S); sbXml.__n34ba19e9bfdbd1b774bd8080('"'); }
             if (m_T != null) { sbXml.__n34ba19e9bfdbd1b774bd8080(" T=\""); sbXml.__n3a49d911419a67196df561c9(m_T); sbXml.__n34ba19e9bfdbd1b774bd8080('"'); }
             sbXml.__n34ba19e9bfdbd1b774bd8080('>');
-            if ((int)m_Value < 3) { sbXml.__nb34cdb7d35bdf9c33b336216(global::c.e.yw[(int)m_Value]); }
+            if ((int)m_Value < 3) { sbXml.__nb34cdb7d35bdf9c33b336216(c.e.yw[(int)m_Value]); }
             sbXml.__n6d83278b37037cb5896dce68(sTag);
         } // ToXml
 
@@ -79,7 +79,7 @@ namespace ValreRex.ASLL
             if (bScanEndTag)
             {
                 s.__n5e747b5623309ecb8547ce49();
-                o.m_Value = (I_PSEC_DPD_ACTION_ENUM__SIMPLE)s.__n867158a931035263b7c6a2c1(global::c.e.yw);
+                o.m_Value = (I_PSEC_DPD_ACTION_ENUM__SIMPLE)s.__n867158a931035263b7c6a2c1(c.e.yw);
                 s.__n5e747b5623309ecb8547ce49();
             }
             else { s.__n5e747b5623309ecb8547ce49(); }
@@ -107,7 +107,7 @@ namespace ValreRex.ASLL
             if (m_S != null) { sbXml.__n34ba19e9bfdbd1b774bd8080(" S=\""); sbXml.__n3a49d911419a67196df561c9(m_S); sbXml.__n34ba19e9bfdbd1b774bd8080('"'); }
             if (m_T != null) { sbXml.__n34ba19e9bfdbd1b774bd8080(" T=\""); sbXml.__n3a49d911419a67196df561c9(m_T); sbXml.__n34ba19e9bfdbd1b774bd8080('"'); }
             sbXml.__n34ba19e9bfdbd1b774bd8080('>');
-            if ((int)m_Value < 3) { sbXml.__nb34cdb7d35bdf9c33b336216(global::c.e.yx[(int)m_Value]); }
+            if ((int)m_Value < 3) { sbXml.__nb34cdb7d35bdf9c33b336216(c.e.yx[(int)m_Value]); }
             sbXml.__n6d83278b37037cb5896dce68(sTag);
         } // ToXml
 
@@ -165,7 +165,7 @@ namespace ValreRex.ASLL
             if (bScanEndTag)
             {
                 s.__n5e747b5623309ecb8547ce49();
-                o.m_Value = (I_PSEC_HEADER_TYPE_ENUM__SIMPLE)s.__n867158a931035263b7c6a2c1(global::c.e.yx);
+                o.m_Value = (I_PSEC_HEADER_TYPE_ENUM__SIMPLE)s.__n867158a931035263b7c6a2c1(c.e.yx);
                 s.__n5e747b5623309ecb8547ce49();
             }
             else { s.__n5e747b5623309ecb8547ce49(); }
@@ -193,7 +193,7 @@ namespace ValreRex.ASLL
             if (m_S != null) { sbXml.__n34ba19e9bfdbd1b774bd8080(" S=\""); sbXml.__n3a49d911419a67196df561c9(m_S); sbXml.__n34ba19e9bfdbd1b774bd8080('"'); }
             if (m_T != null) { sbXml.__n34ba19e9bfdbd1b774bd8080(" T=\""); sbXml.__n3a49d911419a67196df561c9(m_T); sbXml.__n34ba19e9bfdbd1b774bd8080('"'); }
             sbXml.__n34ba19e9bfdbd1b774bd8080('>');
-            if ((int)m_Value < 4) { sbXml.__nb34cdb7d35bdf9c33b336216(global::c.e.yy[(int)m_Value]); }
+            if ((int)m_Value < 4) { sbXml.__nb34cdb7d35bdf9c33b336216(c.e.yy[(int)m_Value]); }
             sbXml.__n6d83278b37037cb5896dce68(sTag);
         } // ToXml
 
@@ -251,7 +251,7 @@ namespace ValreRex.ASLL
             if (bScanEndTag)
             {
                 s.__n5e747b5623309ecb8547ce49();
-                o.m_Value = (I_PSEC_IP_PROTOCOL_ENUM__SIMPLE)s.__n867158a931035263b7c6a2c1(global::c.e.yy);
+                o.m_Value = (I_PSEC_IP_PROTOCOL_ENUM__SIMPLE)s.__n867158a931035263b7c6a2c1(c.e.yy);
                 s.__n5e747b5623309ecb8547ce49();
             }
             else { s.__n5e747b5623309ecb8547ce49(); }
@@ -279,7 +279,7 @@ namespace ValreRex.ASLL
             if (m_S != null) { sbXml.__n34ba19e9bfdbd1b774bd8080(" S=\""); sbXml.__n3a49d911419a67196df561c9(m_S); sbXml.__n34ba19e9bfdbd1b774bd8080('"'); }
             if (m_T != null) { sbXml.__n34ba19e9bfdbd1b774bd8080(" T=\""); sbXml.__n3a49d911419a67196df561c9(m_T); sbXml.__n34ba19e9bfdbd1b774bd8080('"'); }
             sbXml.__n34ba19e9bfdbd1b774bd8080('>');
-            if ((int)m_Value < 2) { sbXml.__nb34cdb7d35bdf9c33b336216(global::c.e.yz[(int)m_Value]); }
+            if ((int)m_Value < 2) { sbXml.__nb34cdb7d35bdf9c33b336216(c.e.yz[(int)m_Value]); }
             sbXml.__n6d83278b37037cb5896dce68(sTag);
         } // ToXml
 
@@ -337,7 +337,7 @@ namespace ValreRex.ASLL
             if (bScanEndTag)
             {
                 s.__n5e747b5623309ecb8547ce49();
-                o.m_Value = (I_PSEC_MODE_ENUM__SIMPLE)s.__n867158a931035263b7c6a2c1(global::c.e.yz);
+                o.m_Value = (I_PSEC_MODE_ENUM__SIMPLE)s.__n867158a931035263b7c6a2c1(c.e.yz);
                 s.__n5e747b5623309ecb8547ce49();
             }
             else { s.__n5e747b5623309ecb8547ce49(); }
@@ -365,7 +365,7 @@ namespace ValreRex.ASLL
             if (m_S != null) { sbXml.__n34ba19e9bfdbd1b774bd8080(" S=\""); sbXml.__n3a49d911419a67196df561c9(m_S); sbXml.__n34ba19e9bfdbd1b774bd8080('"'); }
             if (m_T != null) { sbXml.__n34ba19e9bfdbd1b774bd8080(" T=\""); sbXml.__n3a49d911419a67196df561c9(m_T); sbXml.__n34ba19e9bfdbd1b774bd8080('"'); }
             sbXml.__n34ba19e9bfdbd1b774bd8080('>');
-            if ((int)m_Value < 4) { sbXml.__nb34cdb7d35bdf9c33b336216(global::c.e.za[(int)m_Value]); }
+            if ((int)m_Value < 4) { sbXml.__nb34cdb7d35bdf9c33b336216(c.e.za[(int)m_Value]); }
             sbXml.__n6d83278b37037cb5896dce68(sTag);
         } // ToXml
 
@@ -423,7 +423,7 @@ namespace ValreRex.ASLL
             if (bScanEndTag)
             {
                 s.__n5e747b5623309ecb8547ce49();
-                o.m_Value = (I_PSEC_POLICY_ENUM__SIMPLE)s.__n867158a931035263b7c6a2c1(global::c.e.za);
+                o.m_Value = (I_PSEC_POLICY_ENUM__SIMPLE)s.__n867158a931035263b7c6a2c1(c.e.za);
                 s.__n5e747b5623309ecb8547ce49();
             }
             else { s.__n5e747b5623309ecb8547ce49(); }

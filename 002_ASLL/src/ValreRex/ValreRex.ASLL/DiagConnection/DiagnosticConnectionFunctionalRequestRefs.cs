@@ -161,7 +161,7 @@ public partial class DIAGNOSTIC_CONNECTIONFUNCTIONAL_REQUEST_REFS
                     sbXml.__n34ba19e9bfdbd1b774bd8080(" xsi:type=\"DIAGNOSTIC-CONNECTIONFUNCTIONAL-REQUEST-REFSFUNCTIONAL-REQUEST-REF\"");
                 sbXml.__n34ba19e9bfdbd1b774bd8080(" DEST=\"");
                 if ((int)m_DEST < 1)
-                    sbXml.__nb34cdb7d35bdf9c33b336216(global::c.e.ij[(int)m_DEST]);
+                    sbXml.__nb34cdb7d35bdf9c33b336216(c.e.ij[(int)m_DEST]);
                 sbXml.__n34ba19e9bfdbd1b774bd8080('"');
                 if (m_S != null)
                 {
@@ -234,7 +234,7 @@ bool indexSet = false;
 
                             if (destSet)
                                 throw new XmlScanException(Error.AttributeAlreadySet, "DEST", scanner.__nc56c8504fd170a4b9af90909);
-                            result.m_DEST = (TP_CONNECTION_IDENT__SUBTYPES_ENUM)scanner.__n94e3eb4631c0de35e1c1c7c6(global::c.e.ij);
+                            result.m_DEST = (TP_CONNECTION_IDENT__SUBTYPES_ENUM)scanner.__n94e3eb4631c0de35e1c1c7c6(c.e.ij);
                             
                             destSet = true;
                         }

@@ -155,7 +155,7 @@ namespace ValreRex.ASLL
 			PREDEFINED_CHAPTER_NESTED_SEQ aPREDEFINED_CHAPTER_NESTED_SEQ = new PREDEFINED_CHAPTER_NESTED_SEQ();
 			bScanEndTag = false;
 			bool ok = false;
-			Exception ex = null;
+			System.Exception ex = null;
 			for (; ; )
 			{
 				s.SkipWhiteSpace(); object aItem = null; object aChoice;

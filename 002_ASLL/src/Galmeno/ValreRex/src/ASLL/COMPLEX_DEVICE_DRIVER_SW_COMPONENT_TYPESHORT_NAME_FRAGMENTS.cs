@@ -35,7 +35,7 @@ namespace ValreRex.ASLL
             Writer(sbXml, sTag);
             sbXml.Cat('\r', '\n');
          }
-         catch (Exception e)
+         catch (System.Exception e)
          {
             ValreRex.DevTools.Dev.Oops(e);
          }

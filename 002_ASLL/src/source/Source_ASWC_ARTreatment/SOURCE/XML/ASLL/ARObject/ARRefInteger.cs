@@ -117,7 +117,7 @@ namespace ValreRex.ASLL
                 return;
 
             }
-            catch (Exception x)
+            catch (System.Exception x)
             {
                 throw x;
             }

@@ -80,7 +80,7 @@ namespace ValreRex.ASLL
                 return;
 
             }
-            catch (Exception x)
+            catch (System.Exception x)
             {
                 throw x;
             }
@@ -273,7 +273,7 @@ namespace ValreRex.ASLL
                 return;
 
             }
-            catch (Exception x)
+            catch (System.Exception x)
             {
                 throw x;
             }
