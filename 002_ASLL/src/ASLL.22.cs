@@ -46,7 +46,7 @@ namespace ValreRex.ASLL {
             }
             sbXml.__n34ba19e9bfdbd1b774bd8080(" DEST=\"");
             if ((global::System.Int32)m_DEST < 4) {
-                sbXml.__nb34cdb7d35bdf9c33b336216(global::c.e.ft[(int)m_DEST]);
+                sbXml.__nb34cdb7d35bdf9c33b336216(c.e.ft[(int)m_DEST]);
             }
             sbXml.__n34ba19e9bfdbd1b774bd8080('"');
             if (m_S != null) {
@@ -82,7 +82,7 @@ namespace ValreRex.ASLL {
         }
         public static DDS_FIELD_QOS_PROPSFIELD_REF FromXml(string sXml) {
             global::d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(
                 sXml,
                 "FIELD-REF",
                 false))
@@ -91,7 +91,7 @@ namespace ValreRex.ASLL {
                 return dju(scanner, out scanEndTag);
             }
         }
-        internal static unsafe DDS_FIELD_QOS_PROPSFIELD_REF dju(global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, out global::System.Boolean bScanEndTag) {
+        internal static unsafe DDS_FIELD_QOS_PROPSFIELD_REF dju(global::Native.XmlStreamScanner scanner, out global::System.Boolean bScanEndTag) {
             // Prologue
             DDS_FIELD_QOS_PROPSFIELD_REF result;
             global::System.Boolean hasDest;
@@ -123,7 +123,7 @@ namespace ValreRex.ASLL {
                     if (hasDest) {
                         throw new global::ValreRex.Xml.Helper.XmlScanException(global::ValreRex.Xml.Helper.Error.MultipleAttribute, "DEST", scanner.__nc56c8504fd170a4b9af90909);
                     }
-                    result.m_DEST = (SERVICE_FIELD_DEPLOYMENT__SUBTYPES_ENUM)scanner.__n94e3eb4631c0de35e1c1c7c6(global::c.e.ft);
+                    result.m_DEST = (SERVICE_FIELD_DEPLOYMENT__SUBTYPES_ENUM)scanner.__n94e3eb4631c0de35e1c1c7c6(c.e.ft);
                     hasDest = true;
                 }
                 else {
@@ -300,7 +300,7 @@ namespace ValreRex.ASLL {
         }
         public static DDS_FIELD_QOS_PROPS FromXml(string sXml) {
             global::d.h.oop.__n27e57941036901c1dd22e0d4();
-            using (global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner = new global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff(
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(
                 sXml,
                 "DDS-FIELD-QOS-PROPS",
                 false))
@@ -309,7 +309,7 @@ namespace ValreRex.ASLL {
                 return djv(scanner, out scanEndTag);
             }
         }
-        internal static unsafe DDS_FIELD_QOS_PROPS djv(global::__ne1bf3cb5cc3d292e69c859c8.__n6045912dfca806d1449910ff scanner, out global::System.Boolean bScanEndTag) {
+        internal static unsafe DDS_FIELD_QOS_PROPS djv(global::Native.XmlStreamScanner scanner, out global::System.Boolean bScanEndTag) {
             // Prologue
             DDS_FIELD_QOS_PROPS result;
             global::System.Boolean hasS;
