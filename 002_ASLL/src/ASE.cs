@@ -5,7 +5,7 @@ using System.Collections.Generic;
 namespace ValreRex.ASLL
 {
     #region class SHORT_NAME_FRAGMENTS 
-    public class BSW_CALLED_ENTITYSHORT_NAME_FRAGMENTS
+    public partial class BSW_CALLED_ENTITYSHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -184,7 +184,7 @@ namespace ValreRex.ASLL
     #endregion
 
     #region class ACTIVATION_REASONS 
-    public class BSW_CALLED_ENTITYACTIVATION_REASONS
+    public partial class BSW_CALLED_ENTITYACTIVATION_REASONS
     {
         protected List<EXECUTABLE_ENTITY_ACTIVATION_REASON> m_EXECUTABLE_ENTITY_ACTIVATION_REASON;
 
@@ -371,7 +371,7 @@ namespace ValreRex.ASLL
     #endregion
 
     #region class CAN_ENTER_EXCLUSIVE_AREA_REFS 
-    public class BSW_CALLED_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFSCAN_ENTER_EXCLUSIVE_AREA_REF : ARRefBase
+    public partial class BSW_CALLED_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFSCAN_ENTER_EXCLUSIVE_AREA_REF : ARRefBase
     {
         protected EXCLUSIVE_AREA__SUBTYPES_ENUM m_DEST;
         protected String m_Value;

@@ -133,7 +133,7 @@ namespace ValreRex.ASLL
             return x;
         }
     }
-    public class FM_FEATURE_RELATIONFEATURE_REFS {
+    public partial class FM_FEATURE_RELATIONFEATURE_REFS {
         protected List<FM_FEATURE_RELATIONFEATURE_REFSFEATURE_REF> m_FEATURE_REF;
         public List<FM_FEATURE_RELATIONFEATURE_REFSFEATURE_REF> FEATURE_REF {
             get { return m_FEATURE_REF; }

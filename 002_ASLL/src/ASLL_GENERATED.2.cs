@@ -6,7 +6,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {
 
-	public class SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACESHORT_NAME_FRAGMENTS {
+	public partial class SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACESHORT_NAME_FRAGMENTS {
 		protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get => m_SHORT_NAME_FRAGMENT; set { m_SHORT_NAME_FRAGMENT = value; } }
 		/// <summary> Serialize content to XML string. </summary>
@@ -87,7 +87,7 @@ namespace ValreRex.ASLL {
 		}
 	}
 
-	public class SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACEBLUEPRINT_POLICYS {
+	public partial class SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACEBLUEPRINT_POLICYS {
 		protected List<ARObjectBase> m_Choice;
 		public List<ARObjectBase> Choice { get => m_Choice; set { m_Choice = value; } }
 		/// <summary> Serialize content to XML string. </summary>

@@ -15,7 +15,7 @@ namespace ValreRex.ASLL
   /// <summary>
   /// BSW-MODULE-DESCRIPTION-REF-CONDITIONAL: class
   /// </summary>
-  public class BSW_MODULE_DESCRIPTION_REF_CONDITIONAL : ARObjectBase
+  public partial class BSW_MODULE_DESCRIPTION_REF_CONDITIONAL : ARObjectBase
     {
     #region Fields
 

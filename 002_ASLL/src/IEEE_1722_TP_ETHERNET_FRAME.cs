@@ -489,7 +489,7 @@ namespace ValreRex.ASLL
                     s.m_iP += 11;
                     {
                         bool b;
-                        o.m_ADMIN_DATA = ASLL.ADMIN_DATA.FromXmlInternal(s, out b);
+                        o.m_ADMIN_DATA = ValreRex.ASLL.ADMIN_DATA.FromXmlInternal(s, out b);
                         if (b)
                         {
                             s.Reserve(13);
@@ -549,7 +549,7 @@ namespace ValreRex.ASLL
                     s.m_iP += 12;
                     {
                         bool b;
-                        o.m_ANNOTATIONS = ASLL.ANNOTATIONS.FromXmlInternal(s, out b);
+                        o.m_ANNOTATIONS = ValreRex.ASLL.ANNOTATIONS.FromXmlInternal(s, out b);
                         if (b)
                         {
                             s.Reserve(14);
@@ -579,7 +579,7 @@ namespace ValreRex.ASLL
                     s.m_iP += 16;
                     {
                         bool b;
-                        o.m_VARIATION_POINT = ASLL.VARIATION_POINT.FromXmlInternal(s, out b);
+                        o.m_VARIATION_POINT = ValreRex.ASLL.VARIATION_POINT.FromXmlInternal(s, out b);
                         if (b)
                         {
                             s.Reserve(18);
@@ -639,7 +639,7 @@ namespace ValreRex.ASLL
                     s.m_iP += 22;
                     {
                         bool b;
-                        o.m_PDU_TO_FRAME_MAPPINGS = ASLL.IEEE_1722_TP_ETHERNET_FRAMEPDU_TO_FRAME_MAPPINGS.FromXmlInternal(s, out b);
+                        o.m_PDU_TO_FRAME_MAPPINGS = ValreRex.ASLL.IEEE_1722_TP_ETHERNET_FRAMEPDU_TO_FRAME_MAPPINGS.FromXmlInternal(s, out b);
                         if (b)
                         {
                             s.Reserve(24);
@@ -669,7 +669,7 @@ namespace ValreRex.ASLL
                     s.m_iP += 29;
                     {
                         bool b;
-                        o.m_RELATIVE_REPRESENTATION_TIME = ASLL.TIME_VALUE.FromXmlInternal(s, out b);
+                        o.m_RELATIVE_REPRESENTATION_TIME = ValreRex.ASLL.TIME_VALUE.FromXmlInternal(s, out b);
                         if (b)
                         {
                             s.Reserve(31);
@@ -699,7 +699,7 @@ namespace ValreRex.ASLL
                     s.m_iP += 18;
                     {
                         bool b;
-                        o.m_STREAM_IDENTIFIER = ASLL.POSITIVE_INTEGER.FromXmlInternal(s, out b);
+                        o.m_STREAM_IDENTIFIER = ValreRex.ASLL.POSITIVE_INTEGER.FromXmlInternal(s, out b);
                         if (b)
                         {
                             s.Reserve(20);
@@ -729,7 +729,7 @@ namespace ValreRex.ASLL
                     s.m_iP += 9;
                     {
                         bool b;
-                        o.m_SUB_TYPE = ASLL.POSITIVE_INTEGER.FromXmlInternal(s, out b);
+                        o.m_SUB_TYPE = ValreRex.ASLL.POSITIVE_INTEGER.FromXmlInternal(s, out b);
                         if (b)
                         {
                             s.Reserve(11);
@@ -759,7 +759,7 @@ namespace ValreRex.ASLL
                     s.m_iP += 8;
                     {
                         bool b;
-                        o.m_VERSION = ASLL.POSITIVE_INTEGER.FromXmlInternal(s, out b);
+                        o.m_VERSION = ValreRex.ASLL.POSITIVE_INTEGER.FromXmlInternal(s, out b);
                         if (b)
                         {
                             s.Reserve(10);

@@ -2,7 +2,7 @@ using XMLScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F3148;
 using System.Collections.Generic;
 namespace ValreRex.ASLL {
-public class KEYWORDSHORT_NAME_FRAGMENTS {
+public partial class KEYWORDSHORT_NAME_FRAGMENTS {
 protected List<SHORT_NAME_FRAGMENT>m_SHORT_NAME_FRAGMENT;
 public List<SHORT_NAME_FRAGMENT>SHORT_NAME_FRAGMENT {
 get{

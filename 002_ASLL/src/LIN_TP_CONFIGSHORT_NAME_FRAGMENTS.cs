@@ -165,7 +165,7 @@ namespace ValreRex.ASLL
 					}
 
 					bool	bScanChildEndTag;
-					me.m_SHORT_NAME_FRAGMENT.Add(ASLL.SHORT_NAME_FRAGMENT.FromXml(s, out bScanChildEndTag));	// REPEAT WITHIN ELEMENT
+					me.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml(s, out bScanChildEndTag));	// REPEAT WITHIN ELEMENT
 
 					// Verify and skip '</SHORT-NAME-FRAGMENT>'
 					if (bScanChildEndTag == true)

@@ -162,7 +162,7 @@ namespace ValreRex.ASLL
 					}
 
 					bool	bScanChildEndTag;
-					me.m_TP_ADDRESS.Add(ASLL.TP_ADDRESS.FromXml(s, out bScanChildEndTag));	// REPEAT WITHIN ELEMENT
+					me.m_TP_ADDRESS.Add(ValreRex.ASLL.TP_ADDRESS.FromXml(s, out bScanChildEndTag));	// REPEAT WITHIN ELEMENT
 
 					// Verify and skip '</TP-ADDRESS>'
 					if (bScanChildEndTag == true)

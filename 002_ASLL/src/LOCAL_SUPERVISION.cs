@@ -219,7 +219,7 @@ namespace ValreRex.ASLL
                 }  sr.iStack--; sr.SkipBlank();
 /*ADMIN-DATA*/      { sr.iStack++; sr.stack[sr.iStack]= "ADMIN-DATA"; sr.Reserve(12);
                 if (*(UInt16*)(sr.pBuf + sr.iBuf) == 60 && *(UInt16*)(sr.pBuf + sr.iBuf + 4) == 73 && *(Int64*)(sr.pBuf + sr.iBuf + 1) == 20548004016816193L && *(Int64*)(sr.pBuf + sr.iBuf + 5) == 18296165546917966L && *(UInt32*)(sr.pBuf + sr.iBuf + 9) == 4259924U && sr.IsTagEnd(11)) { // <ADMIN-DATA>
-                    sr.iBuf+= 11; Boolean bEle; obj.m_ADMIN_DATA= ASLL.ADMIN_DATA.Scan(sr, out bEle);
+                    sr.iBuf+= 11; Boolean bEle; obj.m_ADMIN_DATA= ValreRex.ASLL.ADMIN_DATA.Scan(sr, out bEle);
                     if (bEle) { //ADMIN-DATA
                         sr.Reserve(13); if (*(UInt32*)(sr.pBuf + sr.iBuf) != 3080252U || *(Int64*)(sr.pBuf + sr.iBuf + 2) != 20548004016816193L || *(Int64*)(sr.pBuf + sr.iBuf + 6) != 18296165546917966L || *(UInt32*)(sr.pBuf + sr.iBuf + 10) != 4259924U) //</ADMIN-DATA>
                             sr.ErrEnd("ADMIN-DATA"); sr.iBuf+= 12;
@@ -239,7 +239,7 @@ namespace ValreRex.ASLL
                 }  sr.iStack--; sr.SkipBlank();
 /*ANNOTATIONS*/     { sr.iStack++; sr.stack[sr.iStack]= "ANNOTATIONS"; sr.Reserve(13);
                 if (*(UInt16*)(sr.pBuf + sr.iBuf) == 60 && *(UInt16*)(sr.pBuf + sr.iBuf + 4) == 79 && *(Int64*)(sr.pBuf + sr.iBuf + 1) == 22236858172702785L && *(Int64*)(sr.pBuf + sr.iBuf + 5) == 20548034081390676L && *(UInt32*)(sr.pBuf + sr.iBuf + 9) == 5111887U && *(UInt16*)(sr.pBuf + sr.iBuf + 11) == 83 && sr.IsTagEnd(12)) { // <ANNOTATIONS>
-                    sr.iBuf+= 12; Boolean bEle; obj.m_ANNOTATIONS= ASLL.ANNOTATIONS.Scan(sr, out bEle);
+                    sr.iBuf+= 12; Boolean bEle; obj.m_ANNOTATIONS= ValreRex.ASLL.ANNOTATIONS.Scan(sr, out bEle);
                     if (bEle) { //ANNOTATIONS
                         sr.Reserve(14); if (*(UInt32*)(sr.pBuf + sr.iBuf) != 3080252U || *(Int64*)(sr.pBuf + sr.iBuf + 2) != 22236858172702785L || *(Int64*)(sr.pBuf + sr.iBuf + 6) != 20548034081390676L || *(UInt32*)(sr.pBuf + sr.iBuf + 10) != 5111887U || *(UInt16*)(sr.pBuf + sr.iBuf + 12) != 83) //</ANNOTATIONS>
                             sr.ErrEnd("ANNOTATIONS"); sr.iBuf+= 13;

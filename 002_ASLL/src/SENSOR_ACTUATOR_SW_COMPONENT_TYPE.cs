@@ -431,7 +431,7 @@ namespace ValreRex.ASLL
 				{
 					s.__iCur += 11;
 					bool bScanEndTag_;
-					Model.m_ADMIN_DATA = ASLL.ADMIN_DATA.FromXmlH(s, out bScanEndTag_);
+					Model.m_ADMIN_DATA = ValreRex.ASLL.ADMIN_DATA.FromXmlH(s, out bScanEndTag_);
 					if(bScanEndTag_)
 					{
 						s.ensure_buffer(13);
@@ -489,7 +489,7 @@ namespace ValreRex.ASLL
 				{
 					s.__iCur += 12;
 					bool bScanEndTag_;
-					Model.m_ANNOTATIONS = ASLL.ANNOTATIONS.FromXmlH(s, out bScanEndTag_);
+					Model.m_ANNOTATIONS = ValreRex.ASLL.ANNOTATIONS.FromXmlH(s, out bScanEndTag_);
 					if(bScanEndTag_)
 					{
 						s.ensure_buffer(14);
@@ -518,7 +518,7 @@ namespace ValreRex.ASLL
 				{
 					s.__iCur += 16;
 					bool bScanEndTag_;
-					Model.m_VARIATION_POINT = ASLL.VARIATION_POINT.FromXmlH(s, out bScanEndTag_);
+					Model.m_VARIATION_POINT = ValreRex.ASLL.VARIATION_POINT.FromXmlH(s, out bScanEndTag_);
 					if(bScanEndTag_)
 					{
 						s.ensure_buffer(18);
@@ -779,7 +779,7 @@ namespace ValreRex.ASLL
 				{
 					s.__iCur += 13;
 					bool bScanEndTag_;
-					Model.m_SYMBOL_PROPS = ASLL.SYMBOL_PROPS.FromXmlH(s, out bScanEndTag_);
+					Model.m_SYMBOL_PROPS = ValreRex.ASLL.SYMBOL_PROPS.FromXmlH(s, out bScanEndTag_);
 					if(bScanEndTag_)
 					{
 						s.ensure_buffer(15);

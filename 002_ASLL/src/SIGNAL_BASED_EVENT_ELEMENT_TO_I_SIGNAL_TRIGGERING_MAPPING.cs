@@ -235,7 +235,7 @@ internal static unsafe SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPING
 		{
 			s.ioSrc += 11;
 			bool bBranch;
-			o.m_ADMIN_DATA = ASLL.ADMIN_DATA.FromXml( s, out bBranch);
+			o.m_ADMIN_DATA = ValreRex.ASLL.ADMIN_DATA.FromXml( s, out bBranch);
 			if (bBranch)
 			{
 				s.AlignDest( 13);
@@ -269,7 +269,7 @@ internal static unsafe SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPING
 		{
 			s.ioSrc += 12;
 			bool bBranch;
-			o.m_ANNOTATIONS = ASLL.ANNOTATIONS.FromXml( s, out bBranch);
+			o.m_ANNOTATIONS = ValreRex.ASLL.ANNOTATIONS.FromXml( s, out bBranch);
 			if (bBranch)
 			{
 				s.AlignDest( 14);
@@ -286,7 +286,7 @@ internal static unsafe SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPING
 		{
 			s.ioSrc += 40;
 			bool bBranch;
-			o.m_DATA_PROTOTYPE_IN_SERVICE_INTERFACE_REF = ASLL.DATA_PROTOTYPE_IN_SERVICE_INTERFACE_REF.FromXml( s, out bBranch);
+			o.m_DATA_PROTOTYPE_IN_SERVICE_INTERFACE_REF = ValreRex.ASLL.DATA_PROTOTYPE_IN_SERVICE_INTERFACE_REF.FromXml( s, out bBranch);
 			if (bBranch)
 			{
 				s.AlignDest( 42);

@@ -8,7 +8,7 @@ namespace ValreRex.ASLL
     /// Tag:SOMEIP-TP-CONNECTIONTP-CHANNEL-REF
 
     /// </summary>
-    public class SOMEIP_TP_CONNECTIONTP_CHANNEL_REF : ARRefBase
+    public partial class SOMEIP_TP_CONNECTIONTP_CHANNEL_REF : ARRefBase
     {
         protected SOMEIP_TP_CHANNEL__SUBTYPES_ENUM m_DEST;
         protected string m_Value;

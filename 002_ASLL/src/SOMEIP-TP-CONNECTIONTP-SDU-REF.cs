@@ -8,7 +8,7 @@ namespace ValreRex.ASLL
     /// Tag:SOMEIP-TP-CONNECTIONTP-SDU-REF
 
     /// </summary>
-    public class SOMEIP_TP_CONNECTIONTP_SDU_REF : ARRefBase
+    public partial class SOMEIP_TP_CONNECTIONTP_SDU_REF : ARRefBase
     {
         protected PDU_TRIGGERING__SUBTYPES_ENUM m_DEST;
         protected string m_Value;

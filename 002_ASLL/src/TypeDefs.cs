@@ -76,7 +76,7 @@ namespace ValreRex.ASLL
             if (result.m_SHORT_NAME_FRAGMENT == null)
               result.m_SHORT_NAME_FRAGMENT = new List<ASLL.SHORT_NAME_FRAGMENT>();
             bool bXmlScanEndTag;
-            result.m_SHORT_NAME_FRAGMENT.Add(ASLL.SHORT_NAME_FRAGMENT.FromXml_0(s, out bXmlScanEndTag));
+            result.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml_0(s, out bXmlScanEndTag));
             if (bXmlScanEndTag)
             {
               s.CheckCapacity(22);
@@ -381,7 +381,7 @@ namespace ValreRex.ASLL
             if (result.m_ECUC_VALIDATION_CONDITION == null)
               result.m_ECUC_VALIDATION_CONDITION = new List<ASLL.ECUC_VALIDATION_CONDITION>();
             bool bXmlScanEndTag;
-            result.m_ECUC_VALIDATION_CONDITION.Add(ASLL.ECUC_VALIDATION_CONDITION.FromXml_0(s, out bXmlScanEndTag));
+            result.m_ECUC_VALIDATION_CONDITION.Add(ValreRex.ASLL.ECUC_VALIDATION_CONDITION.FromXml_0(s, out bXmlScanEndTag));
             if (bXmlScanEndTag)
             {
               s.CheckCapacity(28);

@@ -114,7 +114,7 @@ namespace ValreRex.ASLL
 
                     bool bScanSHORT_NAME_FRAGMENTEndTag;
 
-                    item.m_SHORT_NAME_FRAGMENT.Add(ASLL.SHORT_NAME_FRAGMENT.FromXml(xs, out bScanSHORT_NAME_FRAGMENTEndTag));
+                    item.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml(xs, out bScanSHORT_NAME_FRAGMENTEndTag));
 
                     if (bScanSHORT_NAME_FRAGMENTEndTag == true)
                     {
@@ -262,7 +262,7 @@ namespace ValreRex.ASLL
 
                     bool bScanTIMING_CONDITIONEndTag;
 
-                    item.m_TIMING_CONDITION.Add(ASLL.TIMING_CONDITION.FromXml(xs, out bScanTIMING_CONDITIONEndTag));
+                    item.m_TIMING_CONDITION.Add(ValreRex.ASLL.TIMING_CONDITION.FromXml(xs, out bScanTIMING_CONDITIONEndTag));
 
                     if (bScanTIMING_CONDITIONEndTag == true)
                     {

@@ -7,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-	public class IP_SEC_RULESHORT_NAME_FRAGMENTS
+	public partial class IP_SEC_RULESHORT_NAME_FRAGMENTS
 	{
 		protected global::System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public global::System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -334,7 +334,7 @@ namespace ValreRex.ASLL
 			return result;
 		}
 	} // End of class IP_SEC_RULELOCAL_CERTIFICATE_REFSLOCAL_CERTIFICATE_REF
-	public class IP_SEC_RULELOCAL_CERTIFICATE_REFS
+	public partial class IP_SEC_RULELOCAL_CERTIFICATE_REFS
 	{
 		protected global::System.Collections.Generic.List<IP_SEC_RULELOCAL_CERTIFICATE_REFSLOCAL_CERTIFICATE_REF> m_LOCAL_CERTIFICATE_REF;
 		public global::System.Collections.Generic.List<IP_SEC_RULELOCAL_CERTIFICATE_REFSLOCAL_CERTIFICATE_REF> LOCAL_CERTIFICATE_REF

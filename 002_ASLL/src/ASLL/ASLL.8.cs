@@ -86,7 +86,7 @@ namespace ValreRex.ASLL
                         o.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
                     }
 
-                    o.m_SHORT_NAME_FRAGMENT.Add(ASLL.SHORT_NAME_FRAGMENT.aef(s, out bool bChildScanEndTag));
+                    o.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.aef(s, out bool bChildScanEndTag));
                     if(bChildScanEndTag)
                     {
                         s.__n25847212264bcb4a2fbc2383((uint)0x16);
@@ -204,7 +204,7 @@ namespace ValreRex.ASLL
                         o.m_BLOCK_IF_STATE_ACTIVE_AP_IREF = new List<FUNCTION_GROUP_STATE_IN_FUNCTION_GROUP_SET_INSTANCE_REF>();
                     }
 
-                    o.m_BLOCK_IF_STATE_ACTIVE_AP_IREF.Add(ASLL.FUNCTION_GROUP_STATE_IN_FUNCTION_GROUP_SET_INSTANCE_REF.haj(s, out bool bChildScanEndTag));
+                    o.m_BLOCK_IF_STATE_ACTIVE_AP_IREF.Add(ValreRex.ASLL.FUNCTION_GROUP_STATE_IN_FUNCTION_GROUP_SET_INSTANCE_REF.haj(s, out bool bChildScanEndTag));
                     if(bChildScanEndTag)
                     {
                         s.__n25847212264bcb4a2fbc2383((uint)0x20);

@@ -15,7 +15,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CRYPTO_PROVIDER_TO_PORT_PROTOTYPE_MAPPINGCRYPTO_PROVIDER_REF : ARRefBase
+    public partial class CRYPTO_PROVIDER_TO_PORT_PROTOTYPE_MAPPINGCRYPTO_PROVIDER_REF : ARRefBase
     {
         protected CRYPTO_PROVIDER__SUBTYPES_ENUM m_DEST;
 

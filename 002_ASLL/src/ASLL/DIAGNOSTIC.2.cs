@@ -419,7 +419,7 @@ namespace ValreRex.ASLL
                 {
                     s.i += 11u;
                     bool bScanEndTag7;
-                    obj.m_ADMIN_DATA = ASLL.ADMIN_DATA.FromXml(s, out bScanEndTag7);
+                    obj.m_ADMIN_DATA = ValreRex.ASLL.ADMIN_DATA.FromXml(s, out bScanEndTag7);
                     if (bScanEndTag7)
                     {
                         s.EnsureThere(13);
@@ -479,7 +479,7 @@ namespace ValreRex.ASLL
                 {
                     s.i += 12u;
                     bool bScanEndTag9;
-                    obj.m_ANNOTATIONS = ASLL.ANNOTATIONS.FromXml(s, out bScanEndTag9);
+                    obj.m_ANNOTATIONS = ValreRex.ASLL.ANNOTATIONS.FromXml(s, out bScanEndTag9);
                     if (bScanEndTag9)
                     {
                         s.EnsureThere(14);

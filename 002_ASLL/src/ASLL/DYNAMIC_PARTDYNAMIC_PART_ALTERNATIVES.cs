@@ -52,7 +52,7 @@ namespace ValreRex.ASLL
                 using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DYNAMIC-PART-ALTERNATIVES", false))
 			    {
                     bool bScanEndTag;
-				    return ASLL.DYNAMIC_PARTDYNAMIC_PART_ALTERNATIVES.ReadElement(s, out bScanEndTag);
+				    return ValreRex.ASLL.DYNAMIC_PARTDYNAMIC_PART_ALTERNATIVES.ReadElement(s, out bScanEndTag);
                 }
             }
         }
@@ -102,7 +102,7 @@ namespace ValreRex.ASLL
                             }
 
                             bool bScanChildEndTag;
-                            result.m_DYNAMIC_PART_ALTERNATIVE.Add(ASLL.DYNAMIC_PART_ALTERNATIVE.ReadElement(s, out bScanChildEndTag));
+                            result.m_DYNAMIC_PART_ALTERNATIVE.Add(ValreRex.ASLL.DYNAMIC_PART_ALTERNATIVE.ReadElement(s, out bScanChildEndTag));
                             if (bScanChildEndTag)
                             {
                                 s.__n25847212264bcb4a2fbc2383(27);

@@ -52,7 +52,7 @@ namespace ValreRex.ASLL
                 using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SEGMENT-POSITIONS", false))
 			    {
                     bool bScanEndTag;
-				    return ASLL.DYNAMIC_PARTSEGMENT_POSITIONS.ReadElement(s, out bScanEndTag);
+				    return ValreRex.ASLL.DYNAMIC_PARTSEGMENT_POSITIONS.ReadElement(s, out bScanEndTag);
                 }
             }
         }
@@ -100,7 +100,7 @@ namespace ValreRex.ASLL
                             }
 
                             bool bScanChildEndTag;
-                            result.m_SEGMENT_POSITION.Add(ASLL.SEGMENT_POSITION.ReadElement(s, out bScanChildEndTag));
+                            result.m_SEGMENT_POSITION.Add(ValreRex.ASLL.SEGMENT_POSITION.ReadElement(s, out bScanChildEndTag));
                             if (bScanChildEndTag)
                             {
                                 s.__n25847212264bcb4a2fbc2383(19);

@@ -1,7 +1,7 @@
 using ValreRex.Xml.Dialects.F1046;
 namespace ValreRex.ASLL
 {
-    public class DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERSHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
@@ -137,7 +137,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERACCESS_PERMISSION_REF : ARRefBase
+    public partial class DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERACCESS_PERMISSION_REF : ARRefBase
     {
         protected DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM m_DEST;
         protected string m_Value;

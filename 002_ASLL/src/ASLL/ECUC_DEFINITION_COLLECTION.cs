@@ -367,7 +367,7 @@ namespace ValreRex.ASLL
                     {
                         s.m_idxLen = checked(s.m_idxLen + 11u);
                         bool bULRef;
-                        __result.m_ADMIN_DATA = ASLL.ADMIN_DATA.FromXml(s, out bULRef);
+                        __result.m_ADMIN_DATA = ValreRex.ASLL.ADMIN_DATA.FromXml(s, out bULRef);
                         if (bULRef)
                         {
                             s.Reserve(13);
@@ -429,7 +429,7 @@ namespace ValreRex.ASLL
                     {
                         s.m_idxLen = checked(s.m_idxLen + 12u);
                         bool bULRef;
-                        __result.m_ANNOTATIONS = ASLL.ANNOTATIONS.FromXml(s, out bULRef);
+                        __result.m_ANNOTATIONS = ValreRex.ASLL.ANNOTATIONS.FromXml(s, out bULRef);
                         if (bULRef)
                         {
                             s.Reserve(14);

@@ -300,7 +300,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Class <code>LIN_TP_CONNECTIONRECEIVER_REFS</code>. Element does not have a tag name field
     /// </summary>
-    public class LIN_TP_CONNECTIONRECEIVER_REFS
+    public partial class LIN_TP_CONNECTIONRECEIVER_REFS
     {
     /// <summary>
     /// Property RECEIVER_REF. Sub element 1..n: <code>RECEIVER-REF</code>

@@ -10,7 +10,7 @@ namespace ValreRex.ASLL
     /// PDU-TO-FRAME-MAPPINGS)
     /// </summary>
 
-    public class LIN_SPORADIC_FRAMEPDU_TO_FRAME_MAPPINGS
+    public partial class LIN_SPORADIC_FRAMEPDU_TO_FRAME_MAPPINGS
     {
 		/// <summary>
 		/// PDU-TO-FRAME-MAPPING

@@ -11,7 +11,7 @@ namespace ValreRex.ASLL
     /// individually.
     /// </summary>
 
-    public class LIN_SPORADIC_FRAMESUBSTITUTED_FRAME_REFS
+    public partial class LIN_SPORADIC_FRAMESUBSTITUTED_FRAME_REFS
     {
 		/// <summary>
 		/// A reference to a substituted frame tuple. This frame can only be used,

@@ -346,7 +346,7 @@ namespace ValreRex.ASLL
                 if (IsAt(s, 0, "<ADMIN-DATA") && s.CheckNameEnd(11u))
                 {
                     s.Pos += 11u;
-                    xo.m_ADMIN_DATA = ASLL.ADMIN_DATA.Parse(s, out bool bScan);
+                    xo.m_ADMIN_DATA = ValreRex.ASLL.ADMIN_DATA.Parse(s, out bool bScan);
                     if (bScan)
                     {
                         s.CheckSpace(13);
@@ -400,7 +400,7 @@ namespace ValreRex.ASLL
                 if (IsAt(s, 0, "<ANNOTATIONS") && s.CheckNameEnd(12u))
                 {
                     s.Pos += 12u;
-                    xo.m_ANNOTATIONS = ASLL.ANNOTATIONS.Parse(s, out bool bScan);
+                    xo.m_ANNOTATIONS = ValreRex.ASLL.ANNOTATIONS.Parse(s, out bool bScan);
                     if (bScan)
                     {
                         s.CheckSpace(14);

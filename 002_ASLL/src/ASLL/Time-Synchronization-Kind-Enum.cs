@@ -3,7 +3,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class TIME_SYNCHRONIZATION_KIND_ENUM : ARObjectBase
+    public partial class TIME_SYNCHRONIZATION_KIND_ENUM : ARObjectBase
     {
         protected TIME_SYNCHRONIZATION_KIND_ENUM__SIMPLE m_Value;
         

@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 
 namespace ValreRex.ASLL
 {
-	public class REST_ARRAY_PROPERTY_DEF : ARIdentifiable
+	public partial class REST_ARRAY_PROPERTY_DEF : ARIdentifiable
 	{
 		protected REST_ARRAY_PROPERTY_DEFSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected REST_ARRAY_PROPERTY_DEFELEMENT m_ELEMENT;

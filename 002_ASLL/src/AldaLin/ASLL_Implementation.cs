@@ -4,7 +4,7 @@ namespace ValreRex.ASLL
     //---------------------------------------------
     // QUEUED_RECEIVER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS
 
-    public class QUEUED_RECEIVER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS
+    public partial class QUEUED_RECEIVER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS
     {
         protected System.Collections.Generic.List<COMPOSITE_NETWORK_REPRESENTATION> m_COMPOSITE_NETWORK_REPRESENTATION;
 
@@ -150,7 +150,7 @@ namespace ValreRex.ASLL
     //---------------------------------------------
     // QUEUED_RECEIVER_COM_SPECDATA_ELEMENT_REF
 
-    public class QUEUED_RECEIVER_COM_SPECDATA_ELEMENT_REF : ARRefBase
+    public partial class QUEUED_RECEIVER_COM_SPECDATA_ELEMENT_REF : ARRefBase
     {
         // Attribute
         protected ValreRex.ASLL.AUTOSAR_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;

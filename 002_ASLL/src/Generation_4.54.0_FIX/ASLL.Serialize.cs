@@ -116,7 +116,7 @@ namespace ValreRex
                             o.m_SHORT_NAME_FRAGMENT=new List<ASLL.SHORT_NAME_FRAGMENT>();
                         }
                         bool bScanEndTag_SHORT_NAME_FRAGMENT;
-                        o.m_SHORT_NAME_FRAGMENT.Add(ASLL.SHORT_NAME_FRAGMENT.FromXml(s, out bScanEndTag_SHORT_NAME_FRAGMENT));
+                        o.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml(s, out bScanEndTag_SHORT_NAME_FRAGMENT));
                         if (bScanEndTag_SHORT_NAME_FRAGMENT)
                         {
                             s.MakeXmlRoom(22);
@@ -527,7 +527,7 @@ namespace ValreRex
                             o.m_DISABLED_MODE_IREF=new List<ASLL.R_MODE_IN_ATOMIC_SWC_INSTANCE_REF>();
                         }
                         bool bScanEndTag_DISABLED_MODE_IREF;
-                        o.m_DISABLED_MODE_IREF.Add(ASLL.R_MODE_IN_ATOMIC_SWC_INSTANCE_REF.FromXml(s, out bScanEndTag_DISABLED_MODE_IREF));
+                        o.m_DISABLED_MODE_IREF.Add(ValreRex.ASLL.R_MODE_IN_ATOMIC_SWC_INSTANCE_REF.FromXml(s, out bScanEndTag_DISABLED_MODE_IREF));
                         if (bScanEndTag_DISABLED_MODE_IREF)
                         {
                             s.MakeXmlRoom(21);

@@ -10,7 +10,7 @@ namespace ValreRex.ASLL
     /// meta-class StringType's
     /// Childs:  ENUMS[0..1],  FORMAT[0..1], SHORT-NAME-FRAGMENTS[0..1]
     /// </summary>
-    public class REST_STRING_PROPERTY_DEF : ARIdentifiable
+    public partial class REST_STRING_PROPERTY_DEF : ARIdentifiable
     {
         protected REST_STRING_PROPERTY_DEFSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         /// <summary>

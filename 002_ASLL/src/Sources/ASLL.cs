@@ -231,7 +231,7 @@ namespace ValreRex.ASLL
           s.t += 11;
 
           bool bBrother = false;
-          InstanceObject.m_SHORT_NAME = ASLL.IDENTIFIER.ImplicitDataType_Inner(s, out bBrother);
+          InstanceObject.m_SHORT_NAME = ValreRex.ASLL.IDENTIFIER.ImplicitDataType_Inner(s, out bBrother);
           if (bBrother)
           {
             s.ASSERT(13);
@@ -260,7 +260,7 @@ namespace ValreRex.ASLL
           s.t += 21;
 
           bool bBrother = false;
-          InstanceObject.m_SHORT_NAME_FRAGMENTS = ASLL.DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASSSHORT_NAME_FRAGMENTS.ImplicitDataType_Inner(s, out bBrother);
+          InstanceObject.m_SHORT_NAME_FRAGMENTS = ValreRex.ASLL.DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASSSHORT_NAME_FRAGMENTS.ImplicitDataType_Inner(s, out bBrother);
           if (bBrother)
           {
             s.ASSERT(23);
@@ -285,7 +285,7 @@ namespace ValreRex.ASLL
           s.t += 10;
 
           bool bBrother = false;
-          InstanceObject.m_LONG_NAME = ASLL.MULTILANGUAGE_LONG_NAME.ImplicitDataType_Inner(s, out bBrother);
+          InstanceObject.m_LONG_NAME = ValreRex.ASLL.MULTILANGUAGE_LONG_NAME.ImplicitDataType_Inner(s, out bBrother);
           if (bBrother)
           {
             s.ASSERT(12);
@@ -310,7 +310,7 @@ namespace ValreRex.ASLL
           s.t += 5;
 
           bool bBrother = false;
-          InstanceObject.m_DESC = ASLL.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH.ImplicitDataType_Inner(s, out bBrother);
+          InstanceObject.m_DESC = ValreRex.ASLL.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH.ImplicitDataType_Inner(s, out bBrother);
           if (bBrother)
           {
             s.ASSERT(7);
@@ -335,7 +335,7 @@ namespace ValreRex.ASLL
           s.t += 9;
 
           bool bBrother = false;
-          InstanceObject.m_CATEGORY = ASLL.CATEGORY_STRING.ImplicitDataType_Inner(s, out bBrother);
+          InstanceObject.m_CATEGORY = ValreRex.ASLL.CATEGORY_STRING.ImplicitDataType_Inner(s, out bBrother);
           if (bBrother)
           {
             s.ASSERT(11);
@@ -385,7 +385,7 @@ namespace ValreRex.ASLL
           s.t += 13;
 
           bool bBrother = false;
-          InstanceObject.m_INTRODUCTION = ASLL.DOCUMENTATION_BLOCK.ImplicitDataType_Inner(s, out bBrother);
+          InstanceObject.m_INTRODUCTION = ValreRex.ASLL.DOCUMENTATION_BLOCK.ImplicitDataType_Inner(s, out bBrother);
           if (bBrother)
           {
             s.ASSERT(15);
@@ -460,7 +460,7 @@ namespace ValreRex.ASLL
           s.t += 22;
 
           bool bBrother = false;
-          InstanceObject.m_ACCESS_PERMISSION_REF = ASLL.DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASSACCESS_PERMISSION_REF.ImplicitDataType_Inner(s, out bBrother);
+          InstanceObject.m_ACCESS_PERMISSION_REF = ValreRex.ASLL.DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASSACCESS_PERMISSION_REF.ImplicitDataType_Inner(s, out bBrother);
           if (bBrother)
           {
             s.ASSERT(24);
@@ -485,7 +485,7 @@ namespace ValreRex.ASLL
           s.t += 27;
 
           bool bBrother = false;
-          InstanceObject.m_ACCESS_PERMISSION_VALIDITY = ASLL.DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM.ImplicitDataType_Inner(s, out bBrother);
+          InstanceObject.m_ACCESS_PERMISSION_VALIDITY = ValreRex.ASLL.DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM.ImplicitDataType_Inner(s, out bBrother);
           if (bBrother)
           {
             s.ASSERT(29);

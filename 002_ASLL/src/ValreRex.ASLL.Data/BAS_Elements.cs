@@ -133,7 +133,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// IKE-AUTHENTICATION-METHOD-ENUM
 	/// </summary>
-	public class IKE_AUTHENTICATION_METHOD_ENUM : ARObjectBase
+	public partial class IKE_AUTHENTICATION_METHOD_ENUM : ARObjectBase
 	{
 		/// <summary>Value</summary>
 		protected IKE_AUTHENTICATION_METHOD_ENUM__SIMPLE	m_Value;

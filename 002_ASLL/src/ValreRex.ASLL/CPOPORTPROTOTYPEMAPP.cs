@@ -15,7 +15,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CRYPTO_PROVIDER_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS
+    public partial class CRYPTO_PROVIDER_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT    // maxOccurs="unbounded"

@@ -21,7 +21,7 @@ namespace ValreRex.ASLL
   // Sequence: 
   // Attributes: DEST;S;T;BASE;BLUEPRINT-VALUE;INDEX
   // Elements: Value
-  public class DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERDATA_IDENTIFIER_REF : ARRefBase
+  public partial class DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERDATA_IDENTIFIER_REF : ARRefBase
   {
     #region Member-Variablen
     protected DIAGNOSTIC_DYNAMIC_DATA_IDENTIFIER__SUBTYPES_ENUM m_DEST;

@@ -97,7 +97,7 @@ namespace ValreRex.ASLL
 
                         bool scan;
 
-                        out_PHM_RECOVERY_ACTION_INTERFACENAMESPACES.m_SYMBOL_PROPS.Add( ASLL.SYMBOL_PROPS.FromXml( s, out scan ) );
+                        out_PHM_RECOVERY_ACTION_INTERFACENAMESPACES.m_SYMBOL_PROPS.Add( ValreRex.ASLL.SYMBOL_PROPS.FromXml( s, out scan ) );
 
                         if( scan == true )
                         {

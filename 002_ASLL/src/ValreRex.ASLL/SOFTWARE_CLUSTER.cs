@@ -333,7 +333,7 @@ namespace ValreRex.ASLL
             s.p += (41u);
             if (c.m_SOFTWARE_CLUSTER_DOIP_DIAGNOSTIC_ADDRESS == null) c.m_SOFTWARE_CLUSTER_DOIP_DIAGNOSTIC_ADDRESS = new List<SOFTWARE_CLUSTER_DOIP_DIAGNOSTIC_ADDRESS>();
             bool b;
-            c.m_SOFTWARE_CLUSTER_DOIP_DIAGNOSTIC_ADDRESS.Add(ASLL.SOFTWARE_CLUSTER_DOIP_DIAGNOSTIC_ADDRESS.FromScanner(s, out b));
+            c.m_SOFTWARE_CLUSTER_DOIP_DIAGNOSTIC_ADDRESS.Add(ValreRex.ASLL.SOFTWARE_CLUSTER_DOIP_DIAGNOSTIC_ADDRESS.FromScanner(s, out b));
             if (b)
             {
               s.Ensure(43);

@@ -77,7 +77,7 @@ namespace ValreRex.ASLL
                         scr.i += 29;
                         if (item.m_MANAGED_PHYSICAL_CHANNEL_REF == null) item.m_MANAGED_PHYSICAL_CHANNEL_REF = new List<ASLL.TTCAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF>();
                         bool bScanEndTag2;
-                        item.m_MANAGED_PHYSICAL_CHANNEL_REF.Add(ASLL.TTCAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF.Scan4(scr, out bScanEndTag2));
+                        item.m_MANAGED_PHYSICAL_CHANNEL_REF.Add(ValreRex.ASLL.TTCAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF.Scan4(scr, out bScanEndTag2));
                         if (bScanEndTag2)
                         {
                             scr.EnsureBuffer(31);

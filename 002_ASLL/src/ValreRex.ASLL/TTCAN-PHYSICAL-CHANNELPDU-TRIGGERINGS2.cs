@@ -74,7 +74,7 @@ namespace ValreRex.ASLL
                         scr.i += 15;
                         if (item.m_PDU_TRIGGERING == null) item.m_PDU_TRIGGERING = new List<ASLL.PDU_TRIGGERING>();
                         bool bScanEndTag2;
-                        item.m_PDU_TRIGGERING.Add(ASLL.PDU_TRIGGERING.Scan4(scr, out bScanEndTag2));
+                        item.m_PDU_TRIGGERING.Add(ValreRex.ASLL.PDU_TRIGGERING.Scan4(scr, out bScanEndTag2));
                         if (bScanEndTag2)
                         {
                             scr.EnsureBuffer(17);

@@ -261,7 +261,7 @@ namespace ValreRex.ASLL
     }
     #endregion class BASELINECUSTOM_SDG_DEF_REFSCUSTOM_SDG_DEF_REF
     #region class BASELINECUSTOM_SDG_DEF_REFS
-    public class BASELINECUSTOM_SDG_DEF_REFS
+    public partial class BASELINECUSTOM_SDG_DEF_REFS
     {
         protected System.Collections.Generic.List<BASELINECUSTOM_SDG_DEF_REFSCUSTOM_SDG_DEF_REF> m_CUSTOM_SDG_DEF_REF;
         public System.Collections.Generic.List<BASELINECUSTOM_SDG_DEF_REFSCUSTOM_SDG_DEF_REF> CUSTOM_SDG_DEF_REF { get { return m_CUSTOM_SDG_DEF_REF; } set { m_CUSTOM_SDG_DEF_REF = value; }}

@@ -212,6 +212,7 @@ namespace ValreRex.ASLL
         internal static ADMIN_DATA __GeneratedFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static ADMIN_DATA __Read(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static ADMIN_DATA __Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA __Tag_Create(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static ADMIN_DATA __XFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static ADMIN_DATA ___FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static ADMIN_DATA __context_FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -458,6 +459,7 @@ namespace ValreRex.ASLL
         internal static ANNOTATIONS __GeneratedFromXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
         internal static ANNOTATIONS __Read(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
         internal static ANNOTATIONS __Scan(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS __Tag_Create(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
         internal static ANNOTATIONS __XFromXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
         internal static ANNOTATIONS ___FromXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
         internal static ANNOTATIONS __context_FromXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
@@ -1002,6 +1004,10 @@ namespace ValreRex.ASLL
     {
         internal static BSW_MODE_SWITCH_EVENTSTARTS_ON_EVENT_REF FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class BSW_MODULE_DESCRIPTION_REF_CONDITIONAL
+    {
+        internal static BSW_MODULE_DESCRIPTION_REF_CONDITIONAL blp(global::Native.XmlStreamScanner s, out bool b) => FromScannerInternal(s, out b);
+    }
     public partial class BSW_MODULE_TIMINGBEHAVIOR_REF
     {
         internal static BSW_MODULE_TIMINGBEHAVIOR_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -1121,6 +1127,10 @@ namespace ValreRex.ASLL
     public partial class BUILD_ACTION_MANIFESTSTART_ACTION_REFS
     {
         internal static BUILD_ACTION_MANIFESTSTART_ACTION_REFS __GeneratedFromXml(global::Native.XmlStreamScanner s, out bool b) => ReadFromScanner(s, out b);
+    }
+    public partial class BUILD_ENGINEERING_OBJECTREVISION_LABELS
+    {
+        internal static BUILD_ENGINEERING_OBJECTREVISION_LABELS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ReadXmlContent(s, out b);
     }
     public partial class BUILD_TYPE_ENUM
     {
@@ -1454,6 +1464,7 @@ namespace ValreRex.ASLL
         internal static CATEGORY_STRING __GeneratedFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
         internal static CATEGORY_STRING __Read(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
         internal static CATEGORY_STRING __Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING __Tag_Create(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
         internal static CATEGORY_STRING __XFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
         internal static CATEGORY_STRING ___FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
         internal static CATEGORY_STRING __context_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
@@ -1600,6 +1611,7 @@ namespace ValreRex.ASLL
     {
         internal static COMMUNICATION_DIRECTION_TYPE COMMUNICATION_DIRECTION_TYPEfy(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static COMMUNICATION_DIRECTION_TYPE From0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static COMMUNICATION_DIRECTION_TYPE FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static COMMUNICATION_DIRECTION_TYPE FromXml_0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static COMMUNICATION_DIRECTION_TYPE FromXml_COMMUNICATION_DIRECTION_TYPE(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static COMMUNICATION_DIRECTION_TYPE FromXml_sub(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -1645,9 +1657,6 @@ namespace ValreRex.ASLL
     public partial class COMPOSITION_R_PORT_TO_EXECUTABLE_R_PORT_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static COMPOSITION_R_PORT_TO_EXECUTABLE_R_PORT_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
-    }
-    public partial class COMPU_RATIONAL_COEFFS
-    {
     }
     public partial class COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -1810,12 +1819,6 @@ namespace ValreRex.ASLL
     {
         internal static CONTAINER_I_PDU_TRIGGER_ENUM __CONTAINER_I_PDU_TRIGGER_ENUM(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
-    public partial class COUPLING_ELEMENTCOMMUNICATION_CLUSTER_REF
-    {
-    }
-    public partial class COUPLING_ELEMENTSHORT_NAME_FRAGMENTS
-    {
-    }
     public partial class COUPLING_PORTVLAN_MODIFIER_REF
     {
         internal static COUPLING_PORTVLAN_MODIFIER_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
@@ -1965,6 +1968,18 @@ namespace ValreRex.ASLL
     {
         internal static CRYPTO_PROVIDER_INTERFACESHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool b) => ScanOneCRYPTO_PROVIDER_INTERFACESHORT_NAME_FRAGMENTS(s, out b);
     }
+    public partial class CRYPTO_PROVIDER_TO_PORT_PROTOTYPE_MAPPINGCRYPTO_PROVIDER_REF
+    {
+        internal static CRYPTO_PROVIDER_TO_PORT_PROTOTYPE_MAPPINGCRYPTO_PROVIDER_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => StaticParseXml(s, out b);
+    }
+    public partial class CRYPTO_PROVIDER_TO_PORT_PROTOTYPE_MAPPINGPROCESS_REF
+    {
+        internal static CRYPTO_PROVIDER_TO_PORT_PROTOTYPE_MAPPINGPROCESS_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class CRYPTO_PROVIDER_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static CRYPTO_PROVIDER_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS _FromXml(global::Native.XmlStreamScanner s, out bool b) => StaticParseXml(s, out b);
+    }
     public partial class CRYPTO_R_PORT_COM_SPEC
     {
         internal static CRYPTO_R_PORT_COM_SPEC FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -2066,9 +2081,6 @@ namespace ValreRex.ASLL
     public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3TARGET_DATA_PROTOTYPE_REF
     {
         internal static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3TARGET_DATA_PROTOTYPE_REF ScanXmlObject(global::Native.XmlStreamScanner s, out bool b) => ParseElement(s, out b);
-    }
-    public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQTARGET_DATA_PROTOTYPE_IN_CS_REF
-    {
     }
     public partial class DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_IN_SR_REF
     {
@@ -2286,6 +2298,14 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_CONNECTIONSHORT_NAME_FRAGMENTS drt(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class DIAGNOSTIC_CONTRIBUTION_SETECU_INSTANCE_REFS
+    {
+        internal static DIAGNOSTIC_CONTRIBUTION_SETECU_INSTANCE_REFS dsk(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class DIAGNOSTIC_CONTRIBUTION_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_CONTRIBUTION_SETSHORT_NAME_FRAGMENTS dsh(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
     public partial class DIAGNOSTIC_CONTROL_DTC_SETTINGACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_CONTROL_DTC_SETTINGACCESS_PERMISSION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => dss(s, out b);
@@ -2346,6 +2366,14 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_DTC_INFORMATION_INTERFACESHORT_NAME_FRAGMENTS FromXml_DIAGNOSTIC_DTC_INFORMATION_INTERFACESHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERACCESS_PERMISSION_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERSHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASSACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASSACCESS_PERMISSION_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
@@ -2386,6 +2414,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_ENVIRONMENTAL_CONDITIONSHORT_NAME_FRAGMENTS eal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_EVENT_INFO_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_EVENT_INFO_NEEDSSHORT_NAME_FRAGMENTS FromXml_DIAGNOSTIC_EVENT_INFO_NEEDSSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_EVENT_NEEDSDEFERRING_FID_REFS
     {
         internal static DIAGNOSTIC_EVENT_NEEDSDEFERRING_FID_REFS ebr(global::Native.XmlStreamScanner s, out bool b) => m_FromXml(s, out b);
@@ -2409,6 +2441,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_EVENT_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF
     {
         internal static DIAGNOSTIC_EVENT_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF FromXml_DIAGNOSTIC_EVENT_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml_InternalException(s, out b);
+    }
+    public partial class DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => eco(s, out b);
     }
     public partial class DIAGNOSTIC_EVENT_TO_OPERATION_CYCLE_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -3129,6 +3165,7 @@ namespace ValreRex.ASLL
         internal static DOCUMENTATION_BLOCK __GeneratedFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
         internal static DOCUMENTATION_BLOCK __Read(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
         internal static DOCUMENTATION_BLOCK __Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK __Tag_Create(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
         internal static DOCUMENTATION_BLOCK __XFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
         internal static DOCUMENTATION_BLOCK ___FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
         internal static DOCUMENTATION_BLOCK __context_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -3349,6 +3386,7 @@ namespace ValreRex.ASLL
         internal static ECUC_SCOPE_ENUM FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
         internal static ECUC_SCOPE_ENUM FromXmlOverride(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
         internal static ECUC_SCOPE_ENUM FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
+        internal static ECUC_SCOPE_ENUM Read(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
         internal static ECUC_SCOPE_ENUM ReadXml(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
         internal static ECUC_SCOPE_ENUM ScanECUC_SCOPE_ENUM(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
         internal static ECUC_SCOPE_ENUM ScanThis(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
@@ -3476,6 +3514,10 @@ namespace ValreRex.ASLL
     public partial class ETHERNET_CONNECTION_NEGOTIATION_ENUM
     {
         internal static ETHERNET_CONNECTION_NEGOTIATION_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => nzw(s, out b);
+    }
+    public partial class ETHERNET_COUPLING_PORT_SCHEDULER_ENUM
+    {
+        internal static ETHERNET_COUPLING_PORT_SCHEDULER_ENUM ReadXml(global::Native.XmlStreamScanner s, out bool b) => nzx(s, out b);
     }
     public partial class ETHERNET_FRAMESHORT_NAME_FRAGMENTS
     {
@@ -3855,6 +3897,10 @@ namespace ValreRex.ASLL
     {
         internal static FM_FEATURE_MODELROOT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Auto_FromXml(s, out b);
     }
+    public partial class FM_FEATURE_RELATIONSHORT_NAME_FRAGMENTS
+    {
+        internal static FM_FEATURE_RELATIONSHORT_NAME_FRAGMENTS FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => __UNSAFE_FromXml(s, out b);
+    }
     public partial class FM_FEATURE_SELECTION_SETFEATURE_MODEL_REFS
     {
         internal static FM_FEATURE_SELECTION_SETFEATURE_MODEL_REFS ScanFMFEATURESELECTIONSETFEATUREMODELREFS(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -3990,6 +4036,7 @@ namespace ValreRex.ASLL
     public partial class HANDLE_OUT_OF_RANGE_ENUM
     {
         internal static HANDLE_OUT_OF_RANGE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static HANDLE_OUT_OF_RANGE_ENUM FromXmlC(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
         internal static HANDLE_OUT_OF_RANGE_ENUM FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
         internal static HANDLE_OUT_OF_RANGE_ENUM __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
         internal static HANDLE_OUT_OF_RANGE_ENUM oay(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -3997,6 +4044,7 @@ namespace ValreRex.ASLL
     public partial class HANDLE_OUT_OF_RANGE_STATUS_ENUM
     {
         internal static HANDLE_OUT_OF_RANGE_STATUS_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml_HANDLE_OUT_OF_RANGE_STATUS_ENUM(s, out b);
+        internal static HANDLE_OUT_OF_RANGE_STATUS_ENUM FromXmlC(global::Native.XmlStreamScanner s, out bool b) => __FromXml_HANDLE_OUT_OF_RANGE_STATUS_ENUM(s, out b);
     }
     public partial class HANDLE_TERMINATION_AND_RESTART_ENUM
     {
@@ -4118,6 +4166,10 @@ namespace ValreRex.ASLL
     public partial class IDS_MGR_CUSTOM_TIMESTAMP_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static IDS_MGR_CUSTOM_TIMESTAMP_NEEDSSHORT_NAME_FRAGMENTS __XFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class IKE_AUTHENTICATION_METHOD_ENUM
+    {
+        internal static IKE_AUTHENTICATION_METHOD_ENUM FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => CreateIKE_AUTHENTICATION_METHOD_ENUM(s, out b);
     }
     public partial class IMPLEMENTATION_DATA_TYPE_ELEMENTSHORT_NAME_FRAGMENTS
     {
@@ -4255,6 +4307,7 @@ namespace ValreRex.ASLL
         internal static INTEGER FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
         internal static INTEGER FromXml_(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
         internal static INTEGER FromXml_0(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER FromXml_INTEGER(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
         internal static INTEGER FromXml_Intern(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
         internal static INTEGER FromXml_P(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
         internal static INTEGER FromXml_contract(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
@@ -4359,6 +4412,14 @@ namespace ValreRex.ASLL
     public partial class IP_SEC_IAM_REMOTE_SUBJECTSHORT_NAME_FRAGMENTS
     {
         internal static IP_SEC_IAM_REMOTE_SUBJECTSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class IP_SEC_RULELOCAL_CERTIFICATE_REFS
+    {
+        internal static IP_SEC_RULELOCAL_CERTIFICATE_REFS FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
+    public partial class IP_SEC_RULESHORT_NAME_FRAGMENTS
+    {
+        internal static IP_SEC_RULESHORT_NAME_FRAGMENTS FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
     }
     public partial class IP_TRANSPORT_PROTOCOL_ENUM
     {
@@ -4496,6 +4557,14 @@ namespace ValreRex.ASLL
     {
         internal static J_1939_TP_PGTP_SDU_REF ScanElement(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class KEYWORDCLASSIFICATIONS
+    {
+        internal static KEYWORDCLASSIFICATIONS hzf(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class KEYWORDSHORT_NAME_FRAGMENTS
+    {
+        internal static KEYWORDSHORT_NAME_FRAGMENTS hzd(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
+    }
     public partial class LABELED_ITEM
     {
         internal static LABELED_ITEM ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -4524,6 +4593,10 @@ namespace ValreRex.ASLL
     public partial class LIFE_CYCLE_INFO_SETUSED_LIFE_CYCLE_STATE_DEFINITION_GROUP_REF
     {
         internal static LIFE_CYCLE_INFO_SETUSED_LIFE_CYCLE_STATE_DEFINITION_GROUP_REF FromArXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
+    public partial class LIFE_CYCLE_STATESHORT_NAME_FRAGMENTS
+    {
+        internal static LIFE_CYCLE_STATESHORT_NAME_FRAGMENTS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXmlI(s, out b);
     }
     public partial class LINKER
     {
@@ -4568,6 +4641,10 @@ namespace ValreRex.ASLL
     public partial class LIN_TP_CONNECTIONFLOW_CONTROL_REF
     {
         internal static LIN_TP_CONNECTIONFLOW_CONTROL_REF LIN_TP_CONNECTIONFLOW_CONTROL_REF_FromXml(global::Native.XmlStreamScanner s, out bool b) => Pdc_LIN_TP_CONNECTIONFLOW_CONTROL_REF(s, out b);
+    }
+    public partial class LIN_TP_CONNECTIONRECEIVER_REFS
+    {
+        internal static LIN_TP_CONNECTIONRECEIVER_REFS LIN_TP_CONNECTIONRECEIVER_REFS_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
     }
     public partial class LIN_TP_CONNECTIONTRANSMITTER_REF
     {
@@ -4786,12 +4863,6 @@ namespace ValreRex.ASLL
     public partial class MEMORY_SECTIONSW_ADDRMETHOD_REF
     {
         internal static MEMORY_SECTIONSW_ADDRMETHOD_REF imp(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
-    }
-    public partial class MEMORY_SECTION_LOCATIONPROVIDED_MEMORY_REF
-    {
-    }
-    public partial class MEMORY_SECTION_LOCATIONSOFTWARE_MEMORY_SECTION_REF
-    {
     }
     public partial class MEMORY_SECTION_TYPE
     {
@@ -5111,6 +5182,7 @@ namespace ValreRex.ASLL
         internal static MULTILANGUAGE_LONG_NAME __MULTILANGUAGE_LONG_NAME(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static MULTILANGUAGE_LONG_NAME __Read(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static MULTILANGUAGE_LONG_NAME __Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME __Tag_Create(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static MULTILANGUAGE_LONG_NAME __XFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static MULTILANGUAGE_LONG_NAME ___FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static MULTILANGUAGE_LONG_NAME __context_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -5328,6 +5400,7 @@ namespace ValreRex.ASLL
         internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH __MULTI_LANGUAGE_OVERVIEW_PARAGRAPH(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
         internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH __Read(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
         internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH __Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH __Tag_Create(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
         internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH __XFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
         internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ___FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
         internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH __context_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
@@ -5450,10 +5523,12 @@ namespace ValreRex.ASLL
     {
         internal static NUMERICAL_VALUE_SPECIFICATION DeserializeXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static NUMERICAL_VALUE_SPECIFICATION FromUtil(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static NUMERICAL_VALUE_SPECIFICATION FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static NUMERICAL_VALUE_SPECIFICATION FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static NUMERICAL_VALUE_SPECIFICATION FromXml_DEFAULT(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static NUMERICAL_VALUE_SPECIFICATION InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static NUMERICAL_VALUE_SPECIFICATION NumericalValueSpecificationFromXmlAsh(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static NUMERICAL_VALUE_SPECIFICATION ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static NUMERICAL_VALUE_SPECIFICATION ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static NUMERICAL_VALUE_SPECIFICATION SaxScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static NUMERICAL_VALUE_SPECIFICATION ScanInternal_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -5708,9 +5783,6 @@ namespace ValreRex.ASLL
     {
         internal static PERSISTENCY_ELEMENT_LEVEL_UPDATE_STRATEGY_ENUM XmlReadElement(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static PERSISTENCY_ELEMENT_LEVEL_UPDATE_STRATEGY_ENUM _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
-    }
-    public partial class PERSISTENCY_FILESHORT_NAME_FRAGMENTS
-    {
     }
     public partial class PERSISTENCY_FILE_ELEMENTSHORT_NAME_FRAGMENTS
     {
@@ -6019,6 +6091,10 @@ namespace ValreRex.ASLL
     {
         internal static P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFTARGET_P_PORT_PROTOTYPE_REF jcc(global::Native.XmlStreamScanner s, out bool b) => FromXMLIntern(s, out b);
     }
+    public partial class QUEUED_RECEIVER_COM_SPECEXTERNAL_REPLACEMENT_REF
+    {
+        internal static QUEUED_RECEIVER_COM_SPECEXTERNAL_REPLACEMENT_REF FromXmlC(global::Native.XmlStreamScanner s, out bool b) => jzu(s, out b);
+    }
     public partial class RAM_BLOCK_STATUS_CONTROL_ENUM
     {
         internal static RAM_BLOCK_STATUS_CONTROL_ENUM odq(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
@@ -6046,10 +6122,12 @@ namespace ValreRex.ASLL
     public partial class RECEIVER_INTENT_ENUM
     {
         internal static RECEIVER_INTENT_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => odr(s, out b);
+        internal static RECEIVER_INTENT_ENUM FromXmlC(global::Native.XmlStreamScanner s, out bool b) => odr(s, out b);
     }
     public partial class RECEPTION_COM_SPEC_PROPS
     {
         internal static RECEPTION_COM_SPEC_PROPS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static RECEPTION_COM_SPEC_PROPS FromXmlC(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class RECORD_LAYOUT_ITERATOR_POINT
     {
@@ -6083,9 +6161,11 @@ namespace ValreRex.ASLL
         internal static REFERENCE_VALUE_SPECIFICATION DeserializeXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
         internal static REFERENCE_VALUE_SPECIFICATION FromUtil(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
         internal static REFERENCE_VALUE_SPECIFICATION FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static REFERENCE_VALUE_SPECIFICATION FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
         internal static REFERENCE_VALUE_SPECIFICATION FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
         internal static REFERENCE_VALUE_SPECIFICATION FromXml_DEFAULT(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
         internal static REFERENCE_VALUE_SPECIFICATION InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static REFERENCE_VALUE_SPECIFICATION ParseXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
         internal static REFERENCE_VALUE_SPECIFICATION ReadXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
         internal static REFERENCE_VALUE_SPECIFICATION ReferenceValueSpecificationFromXmlAsh(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
         internal static REFERENCE_VALUE_SPECIFICATION SaxScan(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
@@ -6111,6 +6191,7 @@ namespace ValreRex.ASLL
         internal static REGULAR_EXPRESSION Parse(global::Native.XmlStreamScanner s, out bool b) => odu(s, out b);
         internal static REGULAR_EXPRESSION ReadXmlElement(global::Native.XmlStreamScanner s, out bool b) => odu(s, out b);
         internal static REGULAR_EXPRESSION Scan(global::Native.XmlStreamScanner s, out bool b) => odu(s, out b);
+        internal static REGULAR_EXPRESSION ScanXml(global::Native.XmlStreamScanner s, out bool b) => odu(s, out b);
     }
     public partial class RELATIVE_TOLERANCE
     {
@@ -6157,6 +6238,8 @@ namespace ValreRex.ASLL
     }
     public partial class REST_BOOLEAN_PROPERTY_DEF
     {
+        internal static REST_BOOLEAN_PROPERTY_DEF ReadContent(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+        internal static REST_BOOLEAN_PROPERTY_DEF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
         internal static REST_BOOLEAN_PROPERTY_DEF kha(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
     }
     public partial class REST_BOOLEAN_PROPERTY_DEFSHORT_NAME_FRAGMENTS
@@ -6185,6 +6268,8 @@ namespace ValreRex.ASLL
     }
     public partial class REST_OBJECT_REF
     {
+        internal static REST_OBJECT_REF ReadContent(global::Native.XmlStreamScanner s, out bool b) => __Scan_REST_OBJECT_REF(s, out b);
+        internal static REST_OBJECT_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => __Scan_REST_OBJECT_REF(s, out b);
         internal static REST_OBJECT_REF kjh(global::Native.XmlStreamScanner s, out bool b) => __Scan_REST_OBJECT_REF(s, out b);
     }
     public partial class REST_OBJECT_REFOBJECT_REFS
@@ -6198,6 +6283,11 @@ namespace ValreRex.ASLL
     public partial class REST_SERVICE_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static REST_SERVICE_INTERFACESHORT_NAME_FRAGMENTS REST_SERVICE_INTERFACESHORT_NAME_FRAGMENTS_FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class REST_STRING_PROPERTY_DEF
+    {
+        internal static REST_STRING_PROPERTY_DEF ReadContent(global::Native.XmlStreamScanner s, out bool b) => kkg(s, out b);
+        internal static REST_STRING_PROPERTY_DEF ReadXml(global::Native.XmlStreamScanner s, out bool b) => kkg(s, out b);
     }
     public partial class REST_STRING_PROPERTY_DEFENUMS
     {
@@ -6571,9 +6661,6 @@ namespace ValreRex.ASLL
     {
         internal static SECURITY_EVENT_REPORT_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => kyw(s, out b);
     }
-    public partial class SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSECURITY_EVENT_DEFINITION_REF
-    {
-    }
     public partial class SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSHORT_NAME_FRAGMENTSFromXml(s, out b);
@@ -6721,6 +6808,7 @@ namespace ValreRex.ASLL
         internal static SERVICE_PROVIDER_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
         internal static SERVICE_PROVIDER_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
         internal static SERVICE_PROVIDER_ENUM _Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+        internal static SERVICE_PROVIDER_ENUM __Tag_Create(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
         internal static SERVICE_PROVIDER_ENUM fromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
         internal static SERVICE_PROVIDER_ENUM from_xml(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
         internal static SERVICE_PROVIDER_ENUM oev(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
@@ -7025,6 +7113,14 @@ namespace ValreRex.ASLL
     public partial class SOMEIP_TP_CHANNELSHORT_NAME_FRAGMENTS
     {
         internal static SOMEIP_TP_CHANNELSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SOMEIP_TP_CONNECTIONTP_CHANNEL_REF
+    {
+        internal static SOMEIP_TP_CONNECTIONTP_CHANNEL_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SOMEIP_TP_CONNECTIONTP_SDU_REF
+    {
+        internal static SOMEIP_TP_CONNECTIONTP_SDU_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_ID_DEFINITION_REFS
     {
@@ -7686,9 +7782,11 @@ namespace ValreRex.ASLL
     {
         internal static TEXT_VALUE_SPECIFICATION DeserializeXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static TEXT_VALUE_SPECIFICATION FromUtil(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TEXT_VALUE_SPECIFICATION FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static TEXT_VALUE_SPECIFICATION FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static TEXT_VALUE_SPECIFICATION FromXml_DEFAULT(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static TEXT_VALUE_SPECIFICATION InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TEXT_VALUE_SPECIFICATION ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static TEXT_VALUE_SPECIFICATION ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static TEXT_VALUE_SPECIFICATION SaxScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static TEXT_VALUE_SPECIFICATION Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -7706,6 +7804,10 @@ namespace ValreRex.ASLL
     {
         internal static TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGSHORT_NAME_FRAGMENTS mxv(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class TIME_SYNCHRONIZATION_KIND_ENUM
+    {
+        internal static TIME_SYNCHRONIZATION_KIND_ENUM __Tag_Create(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class TIME_SYNC_SERVER_CONFIGURATIONSHORT_NAME_FRAGMENTS
     {
         internal static TIME_SYNC_SERVER_CONFIGURATIONSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -7722,6 +7824,7 @@ namespace ValreRex.ASLL
         internal static TIME_VALUE FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static TIME_VALUE FromXml0(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static TIME_VALUE FromXml2(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static TIME_VALUE FromXmlC(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static TIME_VALUE FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static TIME_VALUE FromXmlInl(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static TIME_VALUE FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -7734,6 +7837,7 @@ namespace ValreRex.ASLL
         internal static TIME_VALUE FromXmlTIME_VALUE(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static TIME_VALUE FromXmlV(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static TIME_VALUE FromXml_Inner(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static TIME_VALUE FromXml_Lv1(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static TIME_VALUE FromXml_Sub(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static TIME_VALUE FromXml_TIME_VALUE(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static TIME_VALUE M_FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -7764,6 +7868,10 @@ namespace ValreRex.ASLL
     public partial class TIMING_CONDITION_FORMULATIMING_MODE_REF
     {
         internal static TIMING_CONDITION_FORMULATIMING_MODE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class TIMING_DESCRIPTION_EVENT_CHAINSEGMENT_REFSSEGMENT_REF
+    {
+        internal static TIMING_DESCRIPTION_EVENT_CHAINSEGMENT_REFSSEGMENT_REF mzk(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class TIMING_DESCRIPTION_EVENT_CHAINSHORT_NAME_FRAGMENTS
     {
@@ -8283,6 +8391,7 @@ namespace ValreRex.ASLL
         internal static VARIATION_POINT __GeneratedFromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
         internal static VARIATION_POINT __Read(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
         internal static VARIATION_POINT __Scan(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT __Tag_Create(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
         internal static VARIATION_POINT __VARIATION_POINT(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
         internal static VARIATION_POINT ___FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
         internal static VARIATION_POINT __fragment(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);

@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 
 namespace ValreRex.ASLL
 {
-	public class
+	public partial class
 	DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGDIAGNOSTIC_EVENT_REF:
 	ARRefBase
 	{

@@ -111,7 +111,7 @@ public partial class BSW_PARAMETER_POLICYPER_INSTANCE_PARAMETER_REF:ARRefBase
     RuntimeGuard.Check();
     using var scanner = new XmlScanner(sXml, "PER-INSTANCE-PARAMETER-REF", false);
 
-    return ASLL.BSW_PARAMETER_POLICYPER_INSTANCE_PARAMETER_REF.fcnFromXml(scanner, out _);
+    return ValreRex.ASLL.BSW_PARAMETER_POLICYPER_INSTANCE_PARAMETER_REF.fcnFromXml(scanner, out _);
   }
 
   // Do not call this method. Use FromXml.

@@ -11,7 +11,7 @@ namespace ValreRex.ASLL
   /// <summary>
   /// CLIENT_SERVER_RECORD_TYPE_MAPPINGARGUMENT_REF
   /// </summary>
-  public class CLIENT_SERVER_RECORD_TYPE_MAPPINGARGUMENT_REF : ARRefBase
+  public partial class CLIENT_SERVER_RECORD_TYPE_MAPPINGARGUMENT_REF : ARRefBase
   {
 
     #region Data Members

@@ -12,7 +12,7 @@ namespace ValreRex.ASLL
   /// <summary>
   /// CLIENT_SERVER_RECORD_TYPE_MAPPINGRECORD_ELEMENT_MAPPINGS
   /// </summary>
-  public class CLIENT_SERVER_RECORD_TYPE_MAPPINGRECORD_ELEMENT_MAPPINGS
+  public partial class CLIENT_SERVER_RECORD_TYPE_MAPPINGRECORD_ELEMENT_MAPPINGS
   {
     #region Data Members
 

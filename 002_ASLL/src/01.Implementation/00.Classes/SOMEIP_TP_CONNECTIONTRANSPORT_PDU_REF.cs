@@ -10,7 +10,7 @@ using ValreRex.Toolbox.DevTools;
 
 namespace ValreRex.ASLL
 {
-    public class SOMEIP_TP_CONNECTIONTRANSPORT_PDU_REF : ARRefBase
+    public partial class SOMEIP_TP_CONNECTIONTRANSPORT_PDU_REF : ARRefBase
     {
         protected PDU_TRIGGERING__SUBTYPES_ENUM m_DEST;
         protected  string m_Value;

@@ -7,7 +7,7 @@ namespace ValreRex.ASLL
 
     #endregion
 
-    public class DIAGNOSTIC_EVENT_INFO_NEEDSAUDIENCES
+    public partial class DIAGNOSTIC_EVENT_INFO_NEEDSAUDIENCES
     {
         #region Protected Members
 

@@ -7,7 +7,7 @@ namespace ValreRex.ASLL
 
     #endregion
 
-    public class DIAGNOSTIC_EVENT_INFO_NEEDSSHORT_NAME_FRAGMENTS
+    public partial class DIAGNOSTIC_EVENT_INFO_NEEDSSHORT_NAME_FRAGMENTS
     {
         #region Protected Members
 

@@ -71,7 +71,7 @@ namespace ValreRex.ASLL
                     if (s.m_SHORT_NAME_FRAGMENT == null)
                         s.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
                     bool bCalledScanEndTag;
-                    s.m_SHORT_NAME_FRAGMENT.Add(ASLL.SHORT_NAME_FRAGMENT.aef(a, out bCalledScanEndTag));
+                    s.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.aef(a, out bCalledScanEndTag));
                     if (bCalledScanEndTag)
                     {
                         a.EnsureCapacity(22);

@@ -68,7 +68,7 @@ namespace ValreRex.ASLL {
                             rv.m_SHORT_NAME_FRAGMENT = new System.Collections.Generic.List<SHORT_NAME_FRAGMENT>();
                         }
                         Boolean _t;
-                        rv.m_SHORT_NAME_FRAGMENT.Add(ASLL.SHORT_NAME_FRAGMENT.FromXmlA(s, out _t));
+                        rv.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXmlA(s, out _t));
                         if (_t) {
                             s.CheckLength(22);
                             if ((((UInt32)(*(UInt32*)(&((char*)s.pcEndDocument)[s.ui + 0] /* </ */) ^ 3080252u)) | (*(Int64*)(&((char*)s.pcEndDocument)[s.ui + 2] /* SHOR */) ^ 23081287397408851) | (*(Int64*)(&((char*)s.pcEndDocument)[s.ui + 6] /* T-NA */) ^ 18296208496590932) | (*(Int64*)(&((char*)s.pcEndDocument)[s.ui + 10] /* ME-F */) ^ 19703441647796301) | (*(Int64*)(&((char*)s.pcEndDocument)[s.ui + 14] /* RAGM */) ^ 21673878153658450) | ((UInt32)(*(UInt32*)(&((char*)s.pcEndDocument)[s.ui + 18] /* EN */) ^ 5111877u)) | ((UInt32)(*(UInt16*)(&((char*)s.pcEndDocument)[s.ui + 20] /* T */) ^ 84))) != 0) {

@@ -133,7 +133,7 @@ namespace ValreRex.ASLL
 						{
 							throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DuplicateElementNode, "AGE-CONSTRAINT", s.ulPosition);
 						}
-						mcChoice = ASLL.AGE_CONSTRAINT.ajw(s, out b_Continue_s_lLOOP_0);
+						mcChoice = ValreRex.ASLL.AGE_CONSTRAINT.ajw(s, out b_Continue_s_lLOOP_0);
 						if(b_Continue_s_lLOOP_0)
 						{
 							s.EnsureUnread(17);
@@ -183,7 +183,7 @@ namespace ValreRex.ASLL
 							{
 								throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DuplicateElementNode, "ARBITRARY-EVENT-TRIGGERING", s.ulPosition);
 							}
-							mcChoice = ASLL.ARBITRARY_EVENT_TRIGGERING.arz(s, out b_Continue_s_lLOOP_0);
+							mcChoice = ValreRex.ASLL.ARBITRARY_EVENT_TRIGGERING.arz(s, out b_Continue_s_lLOOP_0);
 							if(b_Continue_s_lLOOP_0)
 							{
 								s.EnsureUnread(29);
@@ -238,7 +238,7 @@ namespace ValreRex.ASLL
 							{
 								throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DuplicateElementNode, "BURST-PATTERN-EVENT-TRIGGERING", s.ulPosition);
 							}
-							mcChoice = ASLL.BURST_PATTERN_EVENT_TRIGGERING.btd(s, out b_Continue_s_lLOOP_0);
+							mcChoice = ValreRex.ASLL.BURST_PATTERN_EVENT_TRIGGERING.btd(s, out b_Continue_s_lLOOP_0);
 							if(b_Continue_s_lLOOP_0)
 							{
 								s.EnsureUnread(33);
@@ -295,7 +295,7 @@ namespace ValreRex.ASLL
 							{
 								throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DuplicateElementNode, "CONCRETE-PATTERN-EVENT-TRIGGERING", s.ulPosition);
 							}
-							mcChoice = ASLL.CONCRETE_PATTERN_EVENT_TRIGGERING.cpr(s, out b_Continue_s_lLOOP_0);
+							mcChoice = ValreRex.ASLL.CONCRETE_PATTERN_EVENT_TRIGGERING.cpr(s, out b_Continue_s_lLOOP_0);
 							if(b_Continue_s_lLOOP_0)
 							{
 								s.EnsureUnread(36);
@@ -351,7 +351,7 @@ namespace ValreRex.ASLL
 							{
 								throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DuplicateElementNode, "EXECUTION-ORDER-CONSTRAINT", s.ulPosition);
 							}
-							mcChoice = ASLL.EXECUTION_ORDER_CONSTRAINT.gnc(s, out b_Continue_s_lLOOP_0);
+							mcChoice = ValreRex.ASLL.EXECUTION_ORDER_CONSTRAINT.gnc(s, out b_Continue_s_lLOOP_0);
 							if(b_Continue_s_lLOOP_0)
 							{
 								s.EnsureUnread(29);
@@ -405,7 +405,7 @@ namespace ValreRex.ASLL
 							{
 								throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DuplicateElementNode, "EXECUTION-TIME-CONSTRAINT", s.ulPosition);
 							}
-							mcChoice = ASLL.EXECUTION_TIME_CONSTRAINT.gnk(s, out b_Continue_s_lLOOP_0);
+							mcChoice = ValreRex.ASLL.EXECUTION_TIME_CONSTRAINT.gnk(s, out b_Continue_s_lLOOP_0);
 							if(b_Continue_s_lLOOP_0)
 							{
 								s.EnsureUnread(28);
@@ -459,7 +459,7 @@ namespace ValreRex.ASLL
 							{
 								throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DuplicateElementNode, "LATENCY-TIMING-CONSTRAINT", s.ulPosition);
 							}
-							mcChoice = ASLL.LATENCY_TIMING_CONSTRAINT.iab(s, out b_Continue_s_lLOOP_0);
+							mcChoice = ValreRex.ASLL.LATENCY_TIMING_CONSTRAINT.iab(s, out b_Continue_s_lLOOP_0);
 							if(b_Continue_s_lLOOP_0)
 							{
 								s.EnsureUnread(28);
@@ -512,7 +512,7 @@ namespace ValreRex.ASLL
 							{
 								throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DuplicateElementNode, "OFFSET-TIMING-CONSTRAINT", s.ulPosition);
 							}
-							mcChoice = ASLL.OFFSET_TIMING_CONSTRAINT.ize(s, out b_Continue_s_lLOOP_0);
+							mcChoice = ValreRex.ASLL.OFFSET_TIMING_CONSTRAINT.ize(s, out b_Continue_s_lLOOP_0);
 							if(b_Continue_s_lLOOP_0)
 							{
 								s.EnsureUnread(27);
@@ -565,7 +565,7 @@ namespace ValreRex.ASLL
 							{
 								throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DuplicateElementNode, "PERIODIC-EVENT-TRIGGERING", s.ulPosition);
 							}
-							mcChoice = ASLL.PERIODIC_EVENT_TRIGGERING.jgs(s, out b_Continue_s_lLOOP_0);
+							mcChoice = ValreRex.ASLL.PERIODIC_EVENT_TRIGGERING.jgs(s, out b_Continue_s_lLOOP_0);
 							if(b_Continue_s_lLOOP_0)
 							{
 								s.EnsureUnread(28);
@@ -619,7 +619,7 @@ namespace ValreRex.ASLL
 							{
 								throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DuplicateElementNode, "SPORADIC-EVENT-TRIGGERING", s.ulPosition);
 							}
-							mcChoice = ASLL.SPORADIC_EVENT_TRIGGERING.lww(s, out b_Continue_s_lLOOP_0);
+							mcChoice = ValreRex.ASLL.SPORADIC_EVENT_TRIGGERING.lww(s, out b_Continue_s_lLOOP_0);
 							if(b_Continue_s_lLOOP_0)
 							{
 								s.EnsureUnread(28);
@@ -674,7 +674,7 @@ namespace ValreRex.ASLL
 							{
 								throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DuplicateElementNode, "SYNCHRONIZATION-POINT-CONSTRAINT", s.ulPosition);
 							}
-							mcChoice = ASLL.SYNCHRONIZATION_POINT_CONSTRAINT.mmi(s, out b_Continue_s_lLOOP_0);
+							mcChoice = ValreRex.ASLL.SYNCHRONIZATION_POINT_CONSTRAINT.mmi(s, out b_Continue_s_lLOOP_0);
 							if(b_Continue_s_lLOOP_0)
 							{
 								s.EnsureUnread(35);
@@ -731,7 +731,7 @@ namespace ValreRex.ASLL
 							{
 								throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DuplicateElementNode, "SYNCHRONIZATION-TIMING-CONSTRAINT", s.ulPosition);
 							}
-							mcChoice = ASLL.SYNCHRONIZATION_TIMING_CONSTRAINT.mmv(s, out b_Continue_s_lLOOP_0);
+							mcChoice = ValreRex.ASLL.SYNCHRONIZATION_TIMING_CONSTRAINT.mmv(s, out b_Continue_s_lLOOP_0);
 							if(b_Continue_s_lLOOP_0)
 							{
 								s.EnsureUnread(36);

@@ -5,7 +5,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CRYPTO_PROVIDER_TO_PORT_PROTOTYPE_MAPPINGPROCESS_REF : ARRefBase
+    public partial class CRYPTO_PROVIDER_TO_PORT_PROTOTYPE_MAPPINGPROCESS_REF : ARRefBase
     {
         protected PROCESS__SUBTYPES_ENUM m_DEST;
         protected String m_Value;

@@ -347,7 +347,7 @@ internal static unsafe J_1939_TP_CONFIG MSCANJ_1939_TP_CONFIG(Scanner s, out boo
             if ((s.p[s.i] == 60 && s.p[(s.i + 1)] == 65 && s.p[(s.i + 2)] == 68 && s.p[(s.i + 3)] == 77 && s.p[(s.i + 4)] == 73 && s.p[(s.i + 5)] == 78 && s.p[(s.i + 6)] == 45 && s.p[(s.i + 7)] == 68 && s.p[(s.i + 8)] == 65 && s.p[(s.i + 9)] == 84 && s.p[(s.i + 10)] == 65 && s.BeginTagNoAttr(11))) {
                 s.i += 11;
 				bool bDone;
-                o.m_ADMIN_DATA = ASLL.ADMIN_DATA.MSCANADMIN_DATA(s, out bDone);
+                o.m_ADMIN_DATA = ValreRex.ASLL.ADMIN_DATA.MSCANADMIN_DATA(s, out bDone);
                 if ((bDone == true)) {
                     s.need(13);
                     if ((s.p[s.i] != 60 | s.p[(s.i + 1)] != 47 | s.p[(s.i + 2)] != 65 | s.p[(s.i + 3)] != 68 | s.p[(s.i + 4)] != 77 | s.p[(s.i + 5)] != 73 | s.p[(s.i + 6)] != 78 | s.p[(s.i + 7)] != 45 | s.p[(s.i + 8)] != 68 | s.p[(s.i + 9)] != 65 | s.p[(s.i + 10)] != 84 | s.p[(s.i + 11)] != 65)) {
@@ -393,7 +393,7 @@ internal static unsafe J_1939_TP_CONFIG MSCANJ_1939_TP_CONFIG(Scanner s, out boo
             if ((s.p[s.i] == 60 && s.p[(s.i + 1)] == 65 && s.p[(s.i + 2)] == 78 && s.p[(s.i + 3)] == 78 && s.p[(s.i + 4)] == 79 && s.p[(s.i + 5)] == 84 && s.p[(s.i + 6)] == 65 && s.p[(s.i + 7)] == 84 && s.p[(s.i + 8)] == 73 && s.p[(s.i + 9)] == 79 && s.p[(s.i + 10)] == 78 && s.p[(s.i + 11)] == 83 && s.BeginTagNoAttr(12))) {
                 s.i += 12;
 				bool bDone;
-                o.m_ANNOTATIONS = ASLL.ANNOTATIONS.MSCANANNOTATIONS(s, out bDone);
+                o.m_ANNOTATIONS = ValreRex.ASLL.ANNOTATIONS.MSCANANNOTATIONS(s, out bDone);
                 if ((bDone == true)) {
                     s.need(14);
                     if ((s.p[s.i] != 60 | s.p[(s.i + 1)] != 47 | s.p[(s.i + 2)] != 65 | s.p[(s.i + 3)] != 78 | s.p[(s.i + 4)] != 78 | s.p[(s.i + 5)] != 79 | s.p[(s.i + 6)] != 84 | s.p[(s.i + 7)] != 65 | s.p[(s.i + 8)] != 84 | s.p[(s.i + 9)] != 73 | s.p[(s.i + 10)] != 79 | s.p[(s.i + 11)] != 78 | s.p[(s.i + 12)] != 83)) {
@@ -416,7 +416,7 @@ internal static unsafe J_1939_TP_CONFIG MSCANJ_1939_TP_CONFIG(Scanner s, out boo
             if ((s.p[s.i] == 60 && s.p[(s.i + 1)] == 86 && s.p[(s.i + 2)] == 65 && s.p[(s.i + 3)] == 82 && s.p[(s.i + 4)] == 73 && s.p[(s.i + 5)] == 65 && s.p[(s.i + 6)] == 84 && s.p[(s.i + 7)] == 73 && s.p[(s.i + 8)] == 79 && s.p[(s.i + 9)] == 78 && s.p[(s.i + 10)] == 45 && s.p[(s.i + 11)] == 80 && s.p[(s.i + 12)] == 79 && s.p[(s.i + 13)] == 73 && s.p[(s.i + 14)] == 78 && s.p[(s.i + 15)] == 84 && s.BeginTagNoAttr(16))) {
                 s.i += 16;
 				bool bDone;
-                o.m_VARIATION_POINT = ASLL.VARIATION_POINT.MSCANVARIATION_POINT(s, out bDone);
+                o.m_VARIATION_POINT = ValreRex.ASLL.VARIATION_POINT.MSCANVARIATION_POINT(s, out bDone);
                 if ((bDone == true)) {
                     s.need(18);
                     if ((s.p[s.i] != 60 | s.p[(s.i + 1)] != 47 | s.p[(s.i + 2)] != 86 | s.p[(s.i + 3)] != 65 | s.p[(s.i + 4)] != 82 | s.p[(s.i + 5)] != 73 | s.p[(s.i + 6)] != 65 | s.p[(s.i + 7)] != 84 | s.p[(s.i + 8)] != 73 | s.p[(s.i + 9)] != 79 | s.p[(s.i + 10)] != 78 | s.p[(s.i + 11)] != 45 | s.p[(s.i + 12)] != 80 | s.p[(s.i + 13)] != 79 | s.p[(s.i + 14)] != 73 | s.p[(s.i + 15)] != 78 | s.p[(s.i + 16)] != 84)) {

@@ -75,7 +75,7 @@ namespace ValreRex.ASLL
                     aXmlScanner._iPosition += 20;
 
                     if (instance.m_SHORT_NAME_FRAGMENT == null) { instance.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>(); }
-                    var bScanEndTag_SHORT_NAME_FRAGMENT__bool = true; instance.m_SHORT_NAME_FRAGMENT.Add(ASLL.SHORT_NAME_FRAGMENT.FromXml(aXmlScanner, out bScanEndTag_SHORT_NAME_FRAGMENT__bool));
+                    var bScanEndTag_SHORT_NAME_FRAGMENT__bool = true; instance.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml(aXmlScanner, out bScanEndTag_SHORT_NAME_FRAGMENT__bool));
 
                     if (bScanEndTag_SHORT_NAME_FRAGMENT__bool)
                     {

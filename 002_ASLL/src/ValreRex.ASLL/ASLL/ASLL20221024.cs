@@ -67,7 +67,7 @@ public partial class RPT_EXECUTABLE_ENTITY_EVENTSHORT_NAME_FRAGMENTS
                 if (ReturnValue.m_SHORT_NAME_FRAGMENT == null)
                     ReturnValue.m_SHORT_NAME_FRAGMENT = new System.Collections.Generic.List<ASLL.SHORT_NAME_FRAGMENT>();
                 bool bScanEndTag_2;
-                ReturnValue.m_SHORT_NAME_FRAGMENT.Add(ASLL.SHORT_NAME_FRAGMENT.Parse(s, out bScanEndTag_2));
+                ReturnValue.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.Parse(s, out bScanEndTag_2));
                 if (bScanEndTag_2)
                 {
                     s.Reserve(22);
@@ -335,7 +335,7 @@ public partial class RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFS
                 if (ReturnValue.m_EXECUTION_CONTEXT_REF == null)
                     ReturnValue.m_EXECUTION_CONTEXT_REF = new System.Collections.Generic.List<ASLL.RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFSEXECUTION_CONTEXT_REF>();
                 bool bScanEndTag_2;
-                ReturnValue.m_EXECUTION_CONTEXT_REF.Add(ASLL.RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFSEXECUTION_CONTEXT_REF.Parse(s, out bScanEndTag_2));
+                ReturnValue.m_EXECUTION_CONTEXT_REF.Add(ValreRex.ASLL.RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFSEXECUTION_CONTEXT_REF.Parse(s, out bScanEndTag_2));
                 if (bScanEndTag_2)
                 {
                     s.Reserve(24);

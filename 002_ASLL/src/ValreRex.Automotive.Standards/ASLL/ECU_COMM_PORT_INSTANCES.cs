@@ -5,7 +5,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class CAN_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES 
+    public partial class CAN_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES 
     {
         protected List<ARIdentifiable> m_Choice;
         public List<ARIdentifiable> Choice

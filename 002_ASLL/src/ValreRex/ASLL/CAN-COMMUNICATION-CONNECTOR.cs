@@ -6,7 +6,7 @@ using _ScanStates = ScanSupport.ScanStates;
 
 namespace ValreRex.ASLL {
     #pragma warning disable CS1591
-    public class CAN_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS {
+    public partial class CAN_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS {
 
         #region Fields
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
@@ -98,7 +98,7 @@ namespace ValreRex.ASLL {
 
 
     }
-    public class CAN_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF : ARRefBase {
+    public partial class CAN_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF : ARRefBase {
 
         #region Fields
         protected COMMUNICATION_CONTROLLER__SUBTYPES_ENUM m_DEST;

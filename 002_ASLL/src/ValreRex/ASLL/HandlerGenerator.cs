@@ -376,7 +376,7 @@ namespace ValreRex.ASLL
                 {
                     CurrScan.CurrIndex += 11;
                     bool bscanend_TAG;
-                    result.m_ADMIN_DATA = ASLL.ADMIN_DATA.FromXml(CurrScan, out bscanend_TAG);
+                    result.m_ADMIN_DATA = ValreRex.ASLL.ADMIN_DATA.FromXml(CurrScan, out bscanend_TAG);
                     // this is required, if the XML file contains unknown members
                     if (bscanend_TAG)
                     {
@@ -447,7 +447,7 @@ namespace ValreRex.ASLL
                 {
                     CurrScan.CurrIndex += 12;
                     bool bscanend_TAG;
-                    result.m_ANNOTATIONS = ASLL.ANNOTATIONS.FromXml(CurrScan, out bscanend_TAG);
+                    result.m_ANNOTATIONS = ValreRex.ASLL.ANNOTATIONS.FromXml(CurrScan, out bscanend_TAG);
                     // this is required, if the XML file contains unknown members
                     if (bscanend_TAG)
                     {
@@ -485,7 +485,7 @@ namespace ValreRex.ASLL
                 {
                     CurrScan.CurrIndex += 0x10;
                     bool bscanend_TAG;
-                    result.m_VARIATION_POINT = ASLL.VARIATION_POINT.FromXml(CurrScan, out bscanend_TAG);
+                    result.m_VARIATION_POINT = ValreRex.ASLL.VARIATION_POINT.FromXml(CurrScan, out bscanend_TAG);
                     // this is required, if the XML file contains unknown members
                     if (bscanend_TAG)
                     {

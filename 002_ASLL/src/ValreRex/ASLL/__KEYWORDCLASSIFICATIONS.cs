@@ -5,7 +5,7 @@ using ValreRex.Xml.Helper;
 using System;
 using System.Collections.Generic;
 namespace ValreRex.ASLL{
-public class KEYWORDCLASSIFICATIONS
+public partial class KEYWORDCLASSIFICATIONS
 {
 protected  List<NMTOKEN_STRING> m_CLASSIFICATION;
 public  List<NMTOKEN_STRING> CLASSIFICATION{get{return m_CLASSIFICATION;} set{m_CLASSIFICATION = value;}}

@@ -249,7 +249,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    public class ETHERNET_COUPLING_PORT_SCHEDULER_ENUM : ARObjectBase
+    public partial class ETHERNET_COUPLING_PORT_SCHEDULER_ENUM : ARObjectBase
     {
         protected ETHERNET_COUPLING_PORT_SCHEDULER_ENUM__SIMPLE m_Value;
 

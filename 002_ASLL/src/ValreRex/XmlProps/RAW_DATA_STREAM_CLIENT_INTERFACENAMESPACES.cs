@@ -84,7 +84,7 @@ using XmlHelper = global::Native.XmlStreamScanner;
                 if (objRead.m_SYMBOL_PROPS==null){
                     objRead.m_SYMBOL_PROPS = new List<SYMBOL_PROPS>();
                 }
-                objRead.m_SYMBOL_PROPS.Add(ASLL.SYMBOL_PROPS.Mini_SYMBOL_PROPS(docReader, out bool bScanNextTag));
+                objRead.m_SYMBOL_PROPS.Add(ValreRex.ASLL.SYMBOL_PROPS.Mini_SYMBOL_PROPS(docReader, out bool bScanNextTag));
                 if (bScanNextTag) {
                     docReader.AddBufferReserve(15);
                     if (!doc_match(docReader, 0, "</SYMBOL-PROPS")) {

@@ -91,7 +91,7 @@ namespace ValreRex.ASLL
 
 					s._p_ScanLength += 20;
 					if ( obj.m_SHORT_NAME_FRAGMENT == null ) obj.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
-					obj.m_SHORT_NAME_FRAGMENT.Add( ASLL.SHORT_NAME_FRAGMENT.FromScanner(s, out bool bs ) );
+					obj.m_SHORT_NAME_FRAGMENT.Add( ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromScanner(s, out bool bs ) );
 					if(bs == true)
 					{
 						s.RepairPos(22);

@@ -87,7 +87,7 @@ namespace ValreRex.ASLL
         } // FromXML
     }  // class I_PSEC_DPD_ACTION_ENUM
 
-    public class I_PSEC_HEADER_TYPE_ENUM : ARObjectBase
+    public partial class I_PSEC_HEADER_TYPE_ENUM : ARObjectBase
     {
         protected I_PSEC_HEADER_TYPE_ENUM__SIMPLE m_Value; 
         public I_PSEC_HEADER_TYPE_ENUM__SIMPLE Value { get { return m_Value; } set { m_Value = value; } }
@@ -173,7 +173,7 @@ namespace ValreRex.ASLL
         } // FromXML
     }  // class I_PSEC_HEADER_TYPE_ENUM
 
-    public class I_PSEC_IP_PROTOCOL_ENUM : ARObjectBase
+    public partial class I_PSEC_IP_PROTOCOL_ENUM : ARObjectBase
     {
         protected I_PSEC_IP_PROTOCOL_ENUM__SIMPLE m_Value; 
         public I_PSEC_IP_PROTOCOL_ENUM__SIMPLE Value { get { return m_Value; } set { m_Value = value; } }
@@ -259,7 +259,7 @@ namespace ValreRex.ASLL
         } // FromXML
     }  // class I_PSEC_IP_PROTOCOL_ENUM
 
-    public class I_PSEC_MODE_ENUM : ARObjectBase
+    public partial class I_PSEC_MODE_ENUM : ARObjectBase
     {
         protected I_PSEC_MODE_ENUM__SIMPLE m_Value; 
         public I_PSEC_MODE_ENUM__SIMPLE Value { get { return m_Value; } set { m_Value = value; } }
@@ -345,7 +345,7 @@ namespace ValreRex.ASLL
         } // FromXML
     }  // class I_PSEC_MODE_ENUM
 
-    public class I_PSEC_POLICY_ENUM : ARObjectBase
+    public partial class I_PSEC_POLICY_ENUM : ARObjectBase
     {
         protected I_PSEC_POLICY_ENUM__SIMPLE m_Value; 
         public I_PSEC_POLICY_ENUM__SIMPLE Value { get { return m_Value; } set { m_Value = value; } }

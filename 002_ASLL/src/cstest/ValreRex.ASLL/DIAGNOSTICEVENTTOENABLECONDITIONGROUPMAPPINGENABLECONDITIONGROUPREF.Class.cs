@@ -5,7 +5,7 @@ using ValreRex.Xml.Helper;
 
 #pragma warning disable IDE1006 // Naming Styles
 
-public class DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGENABLE_CONDITION_GROUP_REF : ARRefBase
+public partial class DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGENABLE_CONDITION_GROUP_REF : ARRefBase
 {
 
 #pragma warning restore IDE1006 // Naming Styles

@@ -98,7 +98,7 @@ namespace ValreRex.ASLL
 			using (XmlScanner scanner = new XmlScanner(sXml, "PROCESS-REF", false))
 			{
 				bool scanEndTag;
-				return ASLL.DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGPROCESS_REF.Scan(scanner, out scanEndTag);
+				return ValreRex.ASLL.DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGPROCESS_REF.Scan(scanner, out scanEndTag);
 			}
 		}
 		internal unsafe static ASLL.DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGPROCESS_REF Scan(XmlScanner s, out bool bScanEndTag)
@@ -325,7 +325,7 @@ namespace ValreRex.ASLL
 			using (XmlScanner scanner = new XmlScanner(sXml, "SWC-FLAT-SERVICE-DEPENDENCY-REF", false))
 			{
 				bool scanEndTag;
-				return ASLL.DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF.Scan(scanner, out scanEndTag);
+				return ValreRex.ASLL.DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF.Scan(scanner, out scanEndTag);
 			}
 		}
 		internal unsafe static ASLL.DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF Scan(XmlScanner s, out bool bScanEndTag)

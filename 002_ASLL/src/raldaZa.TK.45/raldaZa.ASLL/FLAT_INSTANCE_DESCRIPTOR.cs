@@ -393,7 +393,7 @@ namespace ValreRex.ASLL
                 {
                     xsr0.pStreamBuffer += (11);
                     bool v255;
-                    v0.m_ADMIN_DATA = ASLL.ADMIN_DATA.FromXml_ADMIN_DATA(xsr0, out v255);
+                    v0.m_ADMIN_DATA = ValreRex.ASLL.ADMIN_DATA.FromXml_ADMIN_DATA(xsr0, out v255);
                     if (v255)
                     {
                         xsr0.EnsureSpace(13);
@@ -443,7 +443,7 @@ namespace ValreRex.ASLL
                 {
                     xsr0.pStreamBuffer += (12);
                     bool v257;
-                    v0.m_ANNOTATIONS = ASLL.ANNOTATIONS.FromXml_ANNOTATIONS(xsr0, out v257);
+                    v0.m_ANNOTATIONS = ValreRex.ASLL.ANNOTATIONS.FromXml_ANNOTATIONS(xsr0, out v257);
                     if (v257)
                     {
                         xsr0.EnsureSpace(14);
@@ -493,7 +493,7 @@ namespace ValreRex.ASLL
                 {
                     xsr0.pStreamBuffer += (17);
                     bool v259;
-                    v0.RTE_PLUGIN_PROPS = ASLL.RTE_PLUGIN_PROPS.FromXml_RTE_PLUGIN_PROPS(xsr0, out v259);
+                    v0.RTE_PLUGIN_PROPS = ValreRex.ASLL.RTE_PLUGIN_PROPS.FromXml_RTE_PLUGIN_PROPS(xsr0, out v259);
                     if (v259)
                     {
                         xsr0.EnsureSpace(19);

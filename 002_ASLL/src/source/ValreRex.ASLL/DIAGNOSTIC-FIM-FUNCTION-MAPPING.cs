@@ -404,7 +404,7 @@ namespace ValreRex.ASLL
         {
           s.Position += 11u;
           bool b = false;
-          _p.m_ADMIN_DATA = ASLL.ADMIN_DATA.FromXml(s, out b);
+          _p.m_ADMIN_DATA = ValreRex.ASLL.ADMIN_DATA.FromXml(s, out b);
           if (b)
           {
             s.Check(13);
@@ -460,7 +460,7 @@ namespace ValreRex.ASLL
         {
           s.Position += 12u;
           bool b = false;
-          _p.m_ANNOTATIONS = ASLL.ANNOTATIONS.FromXml(s, out b);
+          _p.m_ANNOTATIONS = ValreRex.ASLL.ANNOTATIONS.FromXml(s, out b);
           if (b)
           {
             s.Check(14);
@@ -488,7 +488,7 @@ namespace ValreRex.ASLL
         {
           s.Position += 16u;
           bool b = false;
-          _p.m_VARIATION_POINT = ASLL.VARIATION_POINT.FromXml(s, out b);
+          _p.m_VARIATION_POINT = ValreRex.ASLL.VARIATION_POINT.FromXml(s, out b);
           if (b)
           {
             s.Check(18);

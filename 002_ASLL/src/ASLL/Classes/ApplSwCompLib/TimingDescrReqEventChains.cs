@@ -12,7 +12,7 @@ namespace ValreRex.ASLL {
 
 
 
-    public class TIMING_DESCRIPTION_EVENT_CHAINSEGMENT_REFSSEGMENT_REF : ARRefBase {
+    public partial class TIMING_DESCRIPTION_EVENT_CHAINSEGMENT_REFSSEGMENT_REF : ARRefBase {
         protected TIMING_DESCRIPTION_EVENT_CHAIN__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
         public TIMING_DESCRIPTION_EVENT_CHAIN__SUBTYPES_ENUM DEST {

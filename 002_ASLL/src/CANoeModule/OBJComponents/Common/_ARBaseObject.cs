@@ -347,7 +347,7 @@ namespace ValreRex.ASLL
                             o.m_SHORT_NAME_FRAGMENT = new List <ASLL.SHORT_NAME_FRAGMENT>();
                         }
                         bool bScanEndTagSHORT_NAME_FRAGMENT;
-                        o.m_SHORT_NAME_FRAGMENT.Add (ASLL.SHORT_NAME_FRAGMENT.FromXml(s, out bScanEndTagSHORT_NAME_FRAGMENT));
+                        o.m_SHORT_NAME_FRAGMENT.Add (ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml(s, out bScanEndTagSHORT_NAME_FRAGMENT));
                         if (bScanEndTagSHORT_NAME_FRAGMENT)
                         {
                             s.EnsureSize (22);

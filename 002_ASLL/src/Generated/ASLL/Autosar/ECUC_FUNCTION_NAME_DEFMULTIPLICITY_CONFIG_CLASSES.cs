@@ -7,7 +7,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class ECUC_FUNCTION_NAME_DEFMULTIPLICITY_CONFIG_CLASSES
+    public partial class ECUC_FUNCTION_NAME_DEFMULTIPLICITY_CONFIG_CLASSES
     {
 
     protected System.Collections.Generic.List<ValreRex.ASLL.ECUC_MULTIPLICITY_CONFIGURATION_CLASS> m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS;

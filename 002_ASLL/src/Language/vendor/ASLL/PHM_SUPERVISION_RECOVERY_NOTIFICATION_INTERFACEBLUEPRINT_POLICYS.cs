@@ -128,7 +128,7 @@ namespace ValreRex.ASLL
                         }
 
                         bool bScanEndTemp2;
-                        mr_ItemTemp1 = ASLL.BLUEPRINT_POLICY_LIST.FromXmlInternal(s, out bScanEndTemp2);
+                        mr_ItemTemp1 = ValreRex.ASLL.BLUEPRINT_POLICY_LIST.FromXmlInternal(s, out bScanEndTemp2);
                         if (bScanEndTemp2)
                         {
                             s.EnsureCapacity(24);
@@ -164,7 +164,7 @@ namespace ValreRex.ASLL
                             }
 
                             bool bScanEndTemp3;
-                            mr_ItemTemp1 = ASLL.BLUEPRINT_POLICY_NOT_MODIFIABLE.FromXmlInternal(s, out bScanEndTemp3);
+                            mr_ItemTemp1 = ValreRex.ASLL.BLUEPRINT_POLICY_NOT_MODIFIABLE.FromXmlInternal(s, out bScanEndTemp3);
                             if (bScanEndTemp3)
                             {
                                 s.EnsureCapacity(34);
@@ -201,7 +201,7 @@ namespace ValreRex.ASLL
                             }
 
                             bool bScanEndTemp4;
-                            mr_ItemTemp1 = ASLL.BLUEPRINT_POLICY_SINGLE.FromXmlInternal(s, out bScanEndTemp4);
+                            mr_ItemTemp1 = ValreRex.ASLL.BLUEPRINT_POLICY_SINGLE.FromXmlInternal(s, out bScanEndTemp4);
                             if (bScanEndTemp4)
                             {
                                 s.EnsureCapacity(26);

@@ -117,7 +117,7 @@ namespace ValreRex.ASLL
                     }
 
                     bool bAddedTemp1;
-                    objOutput.m_SHORT_NAME_FRAGMENT.Add(ASLL.SHORT_NAME_FRAGMENT.FromXmlInternal(s, out bAddedTemp1));
+                    objOutput.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXmlInternal(s, out bAddedTemp1));
                     if (bAddedTemp1)
                     {
                         s.EnsureCapacity(22);

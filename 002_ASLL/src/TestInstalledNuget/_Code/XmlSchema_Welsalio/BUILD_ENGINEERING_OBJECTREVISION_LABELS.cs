@@ -6,7 +6,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public class BUILD_ENGINEERING_OBJECTREVISION_LABELS
+public partial class BUILD_ENGINEERING_OBJECTREVISION_LABELS
 {
 
 	protected List<ValreRex.ASLL.REVISION_LABEL_STRING> m_REVISION_LABEL;

@@ -8,7 +8,7 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
 
-    public class LIN_SPORADIC_FRAMESHORT_NAME_FRAGMENTS
+    public partial class LIN_SPORADIC_FRAMESHORT_NAME_FRAGMENTS
     {
         protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

@@ -340,7 +340,7 @@ namespace ValreRex.ASLL
 				{
 					s.ofs += 11;
 					bool bScanEndTagX;
-					me.m_ADMIN_DATA = ASLL.ADMIN_DATA._FromXml(s, out bScanEndTagX);
+					me.m_ADMIN_DATA = ValreRex.ASLL.ADMIN_DATA._FromXml(s, out bScanEndTagX);
 					if (bScanEndTagX)
 					{
 						s.EnsureLength(13);
@@ -398,7 +398,7 @@ namespace ValreRex.ASLL
 				{
 					s.ofs += 12;
 					bool bScanEndTagX;
-					me.m_ANNOTATIONS = ASLL.ANNOTATIONS._FromXml(s, out bScanEndTagX);
+					me.m_ANNOTATIONS = ValreRex.ASLL.ANNOTATIONS._FromXml(s, out bScanEndTagX);
 					if (bScanEndTagX)
 					{
 						s.EnsureLength(14);
@@ -427,7 +427,7 @@ namespace ValreRex.ASLL
 				{
 					s.ofs += 18;
 					bool bScanEndTagX;
-					me.m_SW_DATA_DEF_PROPS = ASLL.SW_DATA_DEF_PROPS._FromXml(s, out bScanEndTagX);
+					me.m_SW_DATA_DEF_PROPS = ValreRex.ASLL.SW_DATA_DEF_PROPS._FromXml(s, out bScanEndTagX);
 					if (bScanEndTagX)
 					{
 						s.EnsureLength(20);

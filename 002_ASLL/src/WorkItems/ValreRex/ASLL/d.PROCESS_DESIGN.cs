@@ -244,7 +244,7 @@ namespace ValreRex.ASLL
                 {
                     s.Position += 11;
                     bool bScanEndTag_o_SHORT_NAME;
-                    o.m_SHORT_NAME = ASLL.IDENTIFIER.Scan(s, out bScanEndTag_o_SHORT_NAME);
+                    o.m_SHORT_NAME = ValreRex.ASLL.IDENTIFIER.Scan(s, out bScanEndTag_o_SHORT_NAME);
                     if (bScanEndTag_o_SHORT_NAME)
                     {
                         s.Reserve(13);
@@ -295,7 +295,7 @@ namespace ValreRex.ASLL
                 {
                     s.Position += 21;
                     bool bScanEndTag_o_SHORT_NAME_FRAGMENTS;
-                    o.m_SHORT_NAME_FRAGMENTS = ASLL.PROCESS_DESIGNSHORT_NAME_FRAGMENTS.Scan(s, out bScanEndTag_o_SHORT_NAME_FRAGMENTS);
+                    o.m_SHORT_NAME_FRAGMENTS = ValreRex.ASLL.PROCESS_DESIGNSHORT_NAME_FRAGMENTS.Scan(s, out bScanEndTag_o_SHORT_NAME_FRAGMENTS);
                     if (bScanEndTag_o_SHORT_NAME_FRAGMENTS)
                     {
                         s.Reserve(23);
@@ -342,7 +342,7 @@ namespace ValreRex.ASLL
                 {
                     s.Position += 10;
                     bool bScanEndTag_o_LONG_NAME;
-                    o.m_LONG_NAME = ASLL.MULTILANGUAGE_LONG_NAME.Scan(s, out bScanEndTag_o_LONG_NAME);
+                    o.m_LONG_NAME = ValreRex.ASLL.MULTILANGUAGE_LONG_NAME.Scan(s, out bScanEndTag_o_LONG_NAME);
                     if (bScanEndTag_o_LONG_NAME)
                     {
                         s.Reserve(12);
@@ -383,7 +383,7 @@ namespace ValreRex.ASLL
                 {
                     s.Position += 5;
                     bool bScanEndTag_o_DESC;
-                    o.m_DESC = ASLL.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH.Scan(s, out bScanEndTag_o_DESC);
+                    o.m_DESC = ValreRex.ASLL.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH.Scan(s, out bScanEndTag_o_DESC);
                     if (bScanEndTag_o_DESC)
                     {
                         s.Reserve(7);
@@ -425,7 +425,7 @@ namespace ValreRex.ASLL
                 {
                     s.Position += 9;
                     bool bScanEndTag_o_CATEGORY;
-                    o.m_CATEGORY = ASLL.CATEGORY_STRING.Scan(s, out bScanEndTag_o_CATEGORY);
+                    o.m_CATEGORY = ValreRex.ASLL.CATEGORY_STRING.Scan(s, out bScanEndTag_o_CATEGORY);
                     if (bScanEndTag_o_CATEGORY)
                     {
                         s.Reserve(11);
@@ -514,7 +514,7 @@ namespace ValreRex.ASLL
                 {
                     s.Position += 13;
                     bool bScanEndTag_o_INTRODUCTION;
-                    o.m_INTRODUCTION = ASLL.DOCUMENTATION_BLOCK.Scan(s, out bScanEndTag_o_INTRODUCTION);
+                    o.m_INTRODUCTION = ValreRex.ASLL.DOCUMENTATION_BLOCK.Scan(s, out bScanEndTag_o_INTRODUCTION);
                     if (bScanEndTag_o_INTRODUCTION)
                     {
                         s.Reserve(15);
@@ -608,7 +608,7 @@ namespace ValreRex.ASLL
                 {
                     s.Position += 16;
                     bool bScanEndTag_o_VARIATION_POINT;
-                    o.m_VARIATION_POINT = ASLL.VARIATION_POINT.Scan(s, out bScanEndTag_o_VARIATION_POINT);
+                    o.m_VARIATION_POINT = ValreRex.ASLL.VARIATION_POINT.Scan(s, out bScanEndTag_o_VARIATION_POINT);
                     if (bScanEndTag_o_VARIATION_POINT)
                     {
                         s.Reserve(18);

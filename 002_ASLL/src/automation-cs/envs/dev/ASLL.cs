@@ -2,7 +2,7 @@ using ValreRex.Xml.Dialects.F5023;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
-public class ECUC_FUNCTION_NAME_DEFSHORT_NAME_FRAGMENTS
+public partial class ECUC_FUNCTION_NAME_DEFSHORT_NAME_FRAGMENTS
 {
 protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get { return m_SHORT_NAME_FRAGMENT; } set { m_SHORT_NAME_FRAGMENT = value; } }
@@ -85,7 +85,7 @@ else {s.__n5e747b5623309ecb8547ce49();}
 return x;
 }
 }
-public class ECUC_FUNCTION_NAME_DEFRELATED_TRACE_ITEM_REF : ARRefBase
+public partial class ECUC_FUNCTION_NAME_DEFRELATED_TRACE_ITEM_REF : ARRefBase
 {
 protected TRACEABLE__SUBTYPES_ENUM m_DEST;
 protected string m_Value;
@@ -232,7 +232,7 @@ else {s.__n5e747b5623309ecb8547ce49();}
 return x;
 }
 }
-public class ECUC_FUNCTION_NAME_DEFECUC_VALIDATION_CONDS
+public partial class ECUC_FUNCTION_NAME_DEFECUC_VALIDATION_CONDS
 {
 protected System.Collections.Generic.List<ECUC_VALIDATION_CONDITION> m_ECUC_VALIDATION_CONDITION;
 public System.Collections.Generic.List<ECUC_VALIDATION_CONDITION> ECUC_VALIDATION_CONDITION { get { return m_ECUC_VALIDATION_CONDITION; } set { m_ECUC_VALIDATION_CONDITION = value; } }

@@ -4,7 +4,7 @@ namespace ValreRex.ASLL {
   using System.Collections.Generic;
   using ValreRex.Xml.Helper;
 
-  public class IP_SEC_RULEREMOTE_IP_ADDRESS_REFS {
+  public partial class IP_SEC_RULEREMOTE_IP_ADDRESS_REFS {
 
     protected List<IP_SEC_RULEREMOTE_IP_ADDRESS_REFSREMOTE_IP_ADDRESS_REF> m_REMOTE_IP_ADDRESS_REF;
     public List<IP_SEC_RULEREMOTE_IP_ADDRESS_REFSREMOTE_IP_ADDRESS_REF> REMOTE_IP_ADDRESS_REF {

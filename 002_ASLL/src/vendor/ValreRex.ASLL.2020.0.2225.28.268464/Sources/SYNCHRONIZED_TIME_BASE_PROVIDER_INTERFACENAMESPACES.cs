@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 
 namespace ValreRex.ASLL
 {
-	public class SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACENAMESPACES
+	public partial class SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACENAMESPACES
 	{
 		protected List<SYMBOL_PROPS> m_SYMBOL_PROPS;
 

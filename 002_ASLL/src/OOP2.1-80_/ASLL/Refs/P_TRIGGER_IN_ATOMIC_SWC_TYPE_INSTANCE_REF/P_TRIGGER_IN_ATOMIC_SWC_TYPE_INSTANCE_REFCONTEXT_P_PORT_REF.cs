@@ -217,7 +217,7 @@ public partial class P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFCONTEXT_P_PORT_REF
         using (global::Native.XmlStreamScanner h
                 = new global::Native.XmlStreamScanner(sXml, "CONTEXT-P-PORT-REF", false))
         {
-            return ASLL.P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFCONTEXT_P_PORT_REF.jce(h, out s);
+            return ValreRex.ASLL.P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFCONTEXT_P_PORT_REF.jce(h, out s);
         } // End using
     } // End FromXml(string)
 

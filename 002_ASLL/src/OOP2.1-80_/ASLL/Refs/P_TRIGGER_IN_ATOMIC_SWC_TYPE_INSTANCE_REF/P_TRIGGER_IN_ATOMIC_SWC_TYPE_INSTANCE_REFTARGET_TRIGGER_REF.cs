@@ -217,7 +217,7 @@ public partial class P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFTARGET_TRIGGER_REF
         using (global::Native.XmlStreamScanner h
                 = new global::Native.XmlStreamScanner(sXml, "TARGET-TRIGGER-REF", false))
         {
-            return ASLL.P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFTARGET_TRIGGER_REF.jcf(h, out s);
+            return ValreRex.ASLL.P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFTARGET_TRIGGER_REF.jcf(h, out s);
         } // End using
     } // End FromXml(string)
 

@@ -179,7 +179,7 @@ namespace ValreRex.ASLL
                             objRet.m_I_SIGNAL_TRIGGERING_REF_CONDITIONAL = new List<I_SIGNAL_TRIGGERING_REF_CONDITIONAL>();
                         }
                         bool bScanTagResult;
-                        objRet.m_I_SIGNAL_TRIGGERING_REF_CONDITIONAL.Add(ASLL.I_SIGNAL_TRIGGERING_REF_CONDITIONAL.FromXmlM(s, out bScanTagResult));
+                        objRet.m_I_SIGNAL_TRIGGERING_REF_CONDITIONAL.Add(ValreRex.ASLL.I_SIGNAL_TRIGGERING_REF_CONDITIONAL.FromXmlM(s, out bScanTagResult));
                         if (bScanTagResult) {
                             s.EnsureCapacity(38);
                             if ((*(uint*)(s.p + s.i * 2) - 3080252U | *(long*)(s.p + (s.i + 2U) * 2) - 20548029785112649L | *(long*)(s.p + (s.i + 6U) * 2) - 21392377407995975L | *(long*)(s.p + (s.i + 10U) * 2) - 20548025492701229L | *(long*)(s.p + (s.i + 14U) * 2) - 23081244447670343L | *(long*)(s.p + (s.i + 18U) * 2) - 12666678899769417L | *(long*)(s.p + (s.i + 22U) * 2) - 12666674604212306L | *(long*)(s.p + (s.i + 26U) * 2) - 19140633428951107L | *(long*)(s.p + (s.i + 30U) * 2) - 22236836698259529L | *(uint*)(s.p + (s.i + 34U) * 2) - 4259918U | *(ushort*)(s.p + (s.i + 36U) * 2) - 76) != 0L) s.EndTagMismatch("I-SIGNAL-TRIGGERING-REF-CONDITIONAL");

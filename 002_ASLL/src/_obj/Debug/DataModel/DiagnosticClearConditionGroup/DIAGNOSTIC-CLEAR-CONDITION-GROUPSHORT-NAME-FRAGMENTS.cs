@@ -96,7 +96,7 @@ Guard.Check();
 					s.Position+=20;
 					if(_vaResult.m_SHORT_NAME_FRAGMENT == null)
 						_vaResult.m_SHORT_NAME_FRAGMENT = new System.Collections.Generic.List<SHORT_NAME_FRAGMENT>();
-					_vaResult.m_SHORT_NAME_FRAGMENT.Add(ASLL.SHORT_NAME_FRAGMENT.ReadXml(s, out bool _b ));
+					_vaResult.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.ReadXml(s, out bool _b ));
 					if(_b)
 					{
 						s.Reserve(22);

@@ -6,7 +6,7 @@ using ia = __ne1bf3cb5cc3d292e69c859c8;
 namespace ValreRex.ASLL{/// <summary>
 /// IP-SEC-RULEPRE-SHARED-KEY-REF (IPsec-RulePreSharedKey). 
 /// </summary>
-public class IP_SEC_RULEPRE_SHARED_KEY_REF:ARRefBase {/// <summary>
+public partial class IP_SEC_RULEPRE_SHARED_KEY_REF:ARRefBase {/// <summary>
 /// DEST
 /// </summary>
 protected CRYPTO_SERVICE_KEY__SUBTYPES_ENUM m_DEST;/// <summary>
