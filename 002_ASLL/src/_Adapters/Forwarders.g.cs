@@ -30,6 +30,15 @@ namespace ValreRex.ASLL
     {
         internal static ACL_PERMISSIONSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => super_FromXml(s, out b);
     }
+    public partial class ACL_SCOPE_ENUM
+    {
+        internal static ACL_SCOPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+        internal static ACL_SCOPE_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+    }
+    public partial class ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFS
+    {
+        internal static ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
     public partial class ADMIN_DATA
     {
         internal static ADMIN_DATA ADMIN_DATAFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -212,6 +221,7 @@ namespace ValreRex.ASLL
         internal static ADMIN_DATA __GeneratedFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static ADMIN_DATA __Read(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static ADMIN_DATA __Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ADMIN_DATA __Tag_Create(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static ADMIN_DATA __XFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static ADMIN_DATA ___FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static ADMIN_DATA __context_FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -253,6 +263,11 @@ namespace ValreRex.ASLL
     public partial class AGGREGATION_CONDITIONAGGREGATION_REF
     {
         internal static AGGREGATION_CONDITIONAGGREGATION_REF __FromXml_AGGREGATION_CONDITIONAGGREGATION_REF(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class ALIGNMENT_TYPE
+    {
+        internal static ALIGNMENT_TYPE imp(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+        internal static ALIGNMENT_TYPE nvh(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
     }
     public partial class ALIVE_SUPERVISIONCHECKPOINT_REF
     {
@@ -458,6 +473,7 @@ namespace ValreRex.ASLL
         internal static ANNOTATIONS __GeneratedFromXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
         internal static ANNOTATIONS __Read(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
         internal static ANNOTATIONS __Scan(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
+        internal static ANNOTATIONS __Tag_Create(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
         internal static ANNOTATIONS __XFromXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
         internal static ANNOTATIONS ___FromXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
         internal static ANNOTATIONS __context_FromXml(global::Native.XmlStreamScanner s, out bool b) => ANNOTATIONS_FromXml(s, out b);
@@ -578,6 +594,10 @@ namespace ValreRex.ASLL
     {
         internal static APPLICATION_PRIMITIVE_DATA_TYPESHORT_NAME_FRAGMENTS APG(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class APPLICATION_RECORD_DATA_TYPESHORT_NAME_FRAGMENTS
+    {
+        internal static APPLICATION_RECORD_DATA_TYPESHORT_NAME_FRAGMENTS XmlFrom(global::Native.XmlStreamScanner s, out bool b) => FromXmlPart(s, out b);
+    }
     public partial class APPLICATION_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
     {
         internal static APPLICATION_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Read(s, out b);
@@ -589,6 +609,10 @@ namespace ValreRex.ASLL
     public partial class AP_APPLICATION_ERRORERROR_DOMAIN_REF
     {
         internal static AP_APPLICATION_ERRORERROR_DOMAIN_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class AP_APPLICATION_ERRORSHORT_NAME_FRAGMENTS
+    {
+        internal static AP_APPLICATION_ERRORSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class AP_SOMEIP_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS
     {
@@ -605,6 +629,18 @@ namespace ValreRex.ASLL
     public partial class AREA
     {
         internal static AREA asa(global::Native.XmlStreamScanner s, out bool b) => FromXml_AREA(s, out b);
+    }
+    public partial class ARGUMENT_DATA_PROTOTYPESHORT_NAME_FRAGMENTS
+    {
+        internal static ARGUMENT_DATA_PROTOTYPESHORT_NAME_FRAGMENTS asc(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
+    public partial class ARGUMENT_DATA_PROTOTYPETYPE_BLUEPRINTS
+    {
+        internal static ARGUMENT_DATA_PROTOTYPETYPE_BLUEPRINTS asf(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
+    public partial class ARGUMENT_DATA_PROTOTYPETYPE_TREF
+    {
+        internal static ARGUMENT_DATA_PROTOTYPETYPE_TREF asd(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
     }
     public partial class ARGUMENT_DIRECTION_ENUM
     {
@@ -702,6 +738,14 @@ namespace ValreRex.ASLL
     {
         internal static ASYNCHRONOUS_SERVER_CALL_RESULT_POINTSHORT_NAME_FRAGMENTS _scan(global::Native.XmlStreamScanner s, out bool b) => ate(s, out b);
     }
+    public partial class ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTEVENT_SOURCE_REF
+    {
+        internal static ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTEVENT_SOURCE_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => atn(s, out b);
+    }
+    public partial class ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSTART_ON_EVENT_REF
+    {
+        internal static ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSTART_ON_EVENT_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => atm(s, out b);
+    }
     public partial class AUTOSAR_DATA_TYPE_REF_CONDITIONAL
     {
         internal static AUTOSAR_DATA_TYPE_REF_CONDITIONAL FromXml_(global::Native.XmlStreamScanner s, out bool b) => atq(s, out b);
@@ -763,9 +807,21 @@ namespace ValreRex.ASLL
     {
         internal static BINARY_MANIFEST_ITEMSHORT_NAME_FRAGMENTS FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
+    public partial class BINARY_MANIFEST_ITEM_NUMERICAL_VALUE
+    {
+        internal static BINARY_MANIFEST_ITEM_NUMERICAL_VALUE __ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class BINARY_MANIFEST_META_DATA_FIELDSHORT_NAME_FRAGMENTS
     {
         internal static BINARY_MANIFEST_META_DATA_FIELDSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class BINARY_MANIFEST_PROVIDE_RESOURCERESOURCE_DEFINITION_REF
+    {
+        internal static BINARY_MANIFEST_PROVIDE_RESOURCERESOURCE_DEFINITION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXmlElement(s, out b);
+    }
+    public partial class BINARY_MANIFEST_PROVIDE_RESOURCESHORT_NAME_FRAGMENTS
+    {
+        internal static BINARY_MANIFEST_PROVIDE_RESOURCESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXmlElement(s, out b);
     }
     public partial class BINARY_MANIFEST_REQUIRE_RESOURCERESOURCE_DEFINITION_REF
     {
@@ -774,6 +830,14 @@ namespace ValreRex.ASLL
     public partial class BINARY_MANIFEST_REQUIRE_RESOURCESHORT_NAME_FRAGMENTS
     {
         internal static BINARY_MANIFEST_REQUIRE_RESOURCESHORT_NAME_FRAGMENTS FromXmlPart(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class BLOCK_STATE
+    {
+        internal static BLOCK_STATE awj(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BLOCK_STATESHORT_NAME_FRAGMENTS
+    {
+        internal static BLOCK_STATESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class BLUEPRINT_FORMULA
     {
@@ -805,6 +869,14 @@ namespace ValreRex.ASLL
     {
         internal static BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINTSHORT_NAME_FRAGMENTS FromXml_Impl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT
+    {
+        internal static BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT axy(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTACTIVATION_REASON_REPRESENTATION_REF
+    {
+        internal static BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTACTIVATION_REASON_REPRESENTATION_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
     public partial class BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTCONTEXT_LIMITATION_REFS
     {
         internal static BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTCONTEXT_LIMITATION_REFS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -816,6 +888,10 @@ namespace ValreRex.ASLL
     public partial class BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTEVENT_SOURCE_REF
     {
         internal static BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTEVENT_SOURCE_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSHORT_NAME_FRAGMENTS
+    {
+        internal static BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
     }
     public partial class BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSTARTS_ON_EVENT_REF
     {
@@ -849,6 +925,10 @@ namespace ValreRex.ASLL
     {
         internal static BSW_CALLED_ENTITYACCESSED_MODE_GROUPS FromXmlS(global::Native.XmlStreamScanner s, out bool b) => BSW_CALLED_ENTITYACCESSED_MODE_GROUPSFromXML(s, out b);
     }
+    public partial class BSW_CALLED_ENTITYACTIVATION_POINTS
+    {
+        internal static BSW_CALLED_ENTITYACTIVATION_POINTS FromXmlS(global::Native.XmlStreamScanner s, out bool b) => BSW_CALLED_ENTITYACTIVATION_POINTSFromXML(s, out b);
+    }
     public partial class BSW_CALLED_ENTITYIMPLEMENTED_ENTRY_REF
     {
         internal static BSW_CALLED_ENTITYIMPLEMENTED_ENTRY_REF FromXmlS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -860,6 +940,10 @@ namespace ValreRex.ASLL
     public partial class BSW_CALLED_ENTITYMANAGED_MODE_GROUPS
     {
         internal static BSW_CALLED_ENTITYMANAGED_MODE_GROUPS FromXmlS(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class BSW_CALLED_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF
+    {
+        internal static BSW_CALLED_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ayt(s, out b);
     }
     public partial class BSW_CALLED_ENTITYSW_ADDR_METHOD_REF
     {
@@ -876,6 +960,10 @@ namespace ValreRex.ASLL
     public partial class BSW_DATA_RECEIVED_EVENTACTIVATION_REASON_REPRESENTATION_REF
     {
         internal static BSW_DATA_RECEIVED_EVENTACTIVATION_REASON_REPRESENTATION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
+    }
+    public partial class BSW_DATA_RECEIVED_EVENTDATA_REF
+    {
+        internal static BSW_DATA_RECEIVED_EVENTDATA_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
     public partial class BSW_DATA_RECEIVED_EVENTSHORT_NAME_FRAGMENTS
     {
@@ -973,13 +1061,31 @@ namespace ValreRex.ASLL
     {
         internal static BSW_INTERNAL_BEHAVIORINCLUDED_DATA_TYPE_SETS ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXmlSet(s, out b);
     }
+    public partial class BSW_INTERNAL_TRIGGERING_POINTSHORT_NAME_FRAGMENTS
+    {
+        internal static BSW_INTERNAL_TRIGGERING_POINTSHORT_NAME_FRAGMENTS FromXml_C01(global::Native.XmlStreamScanner s, out bool b) => bgn(s, out b);
+    }
     public partial class BSW_INTERNAL_TRIGGERING_POINT_POLICYBSW_INTERNAL_TRIGGERING_POINT_REF
     {
         internal static BSW_INTERNAL_TRIGGERING_POINT_POLICYBSW_INTERNAL_TRIGGERING_POINT_REF Parse(global::Native.XmlStreamScanner s, out bool b) => FromXmlHelper(s, out b);
     }
+    public partial class BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL
+    {
+        internal static BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONALFromXML(global::Native.XmlStreamScanner s, out bool b) => bgs(s, out b);
+        internal static BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => bgs(s, out b);
+        internal static BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL FromXml_New(global::Native.XmlStreamScanner s, out bool b) => bgs(s, out b);
+    }
     public partial class BSW_INTERRUPT_CATEGORY
     {
         internal static BSW_INTERRUPT_CATEGORY Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_INTERRUPT_ENTITYACCESSED_MODE_GROUPS
+    {
+        internal static BSW_INTERRUPT_ENTITYACCESSED_MODE_GROUPS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class BSW_INTERRUPT_ENTITYACTIVATION_POINTS
+    {
+        internal static BSW_INTERRUPT_ENTITYACTIVATION_POINTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class BSW_INTERRUPT_ENTITYISSUED_TRIGGERS
     {
@@ -996,6 +1102,10 @@ namespace ValreRex.ASLL
     public partial class BSW_MODE_MANAGER_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF
     {
         internal static BSW_MODE_MANAGER_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF bin(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class BSW_MODE_MANAGER_ERROR_EVENTDISABLED_IN_MODE_IREFS
+    {
+        internal static BSW_MODE_MANAGER_ERROR_EVENTDISABLED_IN_MODE_IREFS bin(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class BSW_MODE_MANAGER_ERROR_EVENTMODE_GROUP_REF
     {
@@ -1025,6 +1135,10 @@ namespace ValreRex.ASLL
     {
         internal static BSW_MODE_SWITCHED_ACK_EVENTMODE_GROUP_REF Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class BSW_MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS
+    {
+        internal static BSW_MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class BSW_MODE_SWITCHED_ACK_EVENTSTARTS_ON_EVENT_REF
     {
         internal static BSW_MODE_SWITCHED_ACK_EVENTSTARTS_ON_EVENT_REF Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -1041,9 +1155,25 @@ namespace ValreRex.ASLL
     {
         internal static BSW_MODE_SWITCH_EVENTMODE_IREFS FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class BSW_MODE_SWITCH_EVENTSHORT_NAME_FRAGMENTS
+    {
+        internal static BSW_MODE_SWITCH_EVENTSHORT_NAME_FRAGMENTS FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class BSW_MODE_SWITCH_EVENTSTARTS_ON_EVENT_REF
     {
         internal static BSW_MODE_SWITCH_EVENTSTARTS_ON_EVENT_REF FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_MODULE_DEPENDENCYSHORT_NAME_FRAGMENTS
+    {
+        internal static BSW_MODULE_DEPENDENCYSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => bjv(s, out b);
+    }
+    public partial class BSW_MODULE_DEPENDENCYTARGET_MODULE_REFS
+    {
+        internal static BSW_MODULE_DEPENDENCYTARGET_MODULE_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => bjx(s, out b);
+    }
+    public partial class BSW_MODULE_DESCRIPTION_REF_CONDITIONAL
+    {
+        internal static BSW_MODULE_DESCRIPTION_REF_CONDITIONAL blp(global::Native.XmlStreamScanner s, out bool b) => FromScannerInternal(s, out b);
     }
     public partial class BSW_MODULE_TIMINGBEHAVIOR_REF
     {
@@ -1081,13 +1211,33 @@ namespace ValreRex.ASLL
     {
         internal static BSW_OS_TASK_EXECUTION_EVENTSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class BSW_PARAMETER_POLICYPER_INSTANCE_PARAMETER_REF
+    {
+        internal static BSW_PARAMETER_POLICYPER_INSTANCE_PARAMETER_REF FromXml_0(global::Native.XmlStreamScanner s, out bool b) => fcnFromXml(s, out b);
+    }
     public partial class BSW_PER_INSTANCE_MEMORY_POLICYAR_TYPED_PER_INSTANCE_MEMORY_REF
     {
         internal static BSW_PER_INSTANCE_MEMORY_POLICYAR_TYPED_PER_INSTANCE_MEMORY_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
+    public partial class BSW_QUEUED_DATA_RECEPTION_POLICYRECEIVED_DATA_REF
+    {
+        internal static BSW_QUEUED_DATA_RECEPTION_POLICYRECEIVED_DATA_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
+    }
+    public partial class BSW_SCHEDULABLE_ENTITYACCESSED_MODE_GROUPS
+    {
+        internal static BSW_SCHEDULABLE_ENTITYACCESSED_MODE_GROUPS FromXmlV(global::Native.XmlStreamScanner s, out bool b) => FromXml_New(s, out b);
+    }
+    public partial class BSW_SCHEDULABLE_ENTITYACTIVATION_POINTS
+    {
+        internal static BSW_SCHEDULABLE_ENTITYACTIVATION_POINTS FromXmlV(global::Native.XmlStreamScanner s, out bool b) => FromXml_New(s, out b);
+    }
     public partial class BSW_SCHEDULABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS
     {
         internal static BSW_SCHEDULABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS FromXmlV(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class BSW_SCHEDULABLE_ENTITYDATA_SEND_POINTS
+    {
+        internal static BSW_SCHEDULABLE_ENTITYDATA_SEND_POINTS FromXmlV(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class BSW_SCHEDULABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS
     {
@@ -1128,6 +1278,22 @@ namespace ValreRex.ASLL
     public partial class BSW_SCHEDULER_NAME_PREFIX
     {
         internal static BSW_SCHEDULER_NAME_PREFIX FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+    }
+    public partial class BSW_SERVICE_DEPENDENCY_IDENT
+    {
+        internal static BSW_SERVICE_DEPENDENCY_IDENT FromXmlDirect(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_SERVICE_DEPENDENCY_IDENTSHORT_NAME_FRAGMENTS
+    {
+        internal static BSW_SERVICE_DEPENDENCY_IDENTSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => bpi(s, out b);
+    }
+    public partial class BSW_TIMING_EVENTACTIVATION_REASON_REPRESENTATION_REF
+    {
+        internal static BSW_TIMING_EVENTACTIVATION_REASON_REPRESENTATION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => bpu(s, out b);
+    }
+    public partial class BSW_TIMING_EVENTSHORT_NAME_FRAGMENTS
+    {
+        internal static BSW_TIMING_EVENTSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => bpt(s, out b);
     }
     public partial class BSW_VARIABLE_ACCESS
     {
@@ -1175,6 +1341,10 @@ namespace ValreRex.ASLL
     {
         internal static BUILD_ACTION_MANIFESTSTART_ACTION_REFS __GeneratedFromXml(global::Native.XmlStreamScanner s, out bool b) => ReadFromScanner(s, out b);
     }
+    public partial class BUILD_ENGINEERING_OBJECTREVISION_LABELS
+    {
+        internal static BUILD_ENGINEERING_OBJECTREVISION_LABELS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ReadXmlContent(s, out b);
+    }
     public partial class BUILD_TYPE_ENUM
     {
         internal static BUILD_TYPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => nwc(s, out b);
@@ -1207,6 +1377,14 @@ namespace ValreRex.ASLL
     {
         internal static BUS_MIRROR_CHANNEL_MAPPING_FLEXRAYTARGET_PDU_TRIGGERINGS __FromXml__(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINEDSHORT_NAME_FRAGMENTS
+    {
+        internal static BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINEDSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => bug(s, out b);
+    }
+    public partial class BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINEDTARGET_PDU_TRIGGERINGS
+    {
+        internal static BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINEDTARGET_PDU_TRIGGERINGS Scan(global::Native.XmlStreamScanner s, out bool b) => bui(s, out b);
+    }
     public partial class BYTE_ORDER_ENUM
     {
         internal static BYTE_ORDER_ENUM FromASLLScanner(global::Native.XmlStreamScanner s, out bool b) => nwd(s, out b);
@@ -1237,6 +1415,10 @@ namespace ValreRex.ASLL
     {
         internal static CAN_FRAME_RX_BEHAVIOR_ENUM FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class CAN_FRAME_TRIGGERINGFRAME_PORT_REFS
+    {
+        internal static CAN_FRAME_TRIGGERINGFRAME_PORT_REFS FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
     public partial class CAN_FRAME_TRIGGERINGFRAME_REF
     {
         internal static CAN_FRAME_TRIGGERINGFRAME_REF FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => FromXmlReal(s, out b);
@@ -1244,6 +1426,10 @@ namespace ValreRex.ASLL
     public partial class CAN_FRAME_TRIGGERINGPDU_TRIGGERINGS
     {
         internal static CAN_FRAME_TRIGGERINGPDU_TRIGGERINGS FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => FromXmlReal(s, out b);
+    }
+    public partial class CAN_FRAME_TRIGGERINGSHORT_NAME_FRAGMENTS
+    {
+        internal static CAN_FRAME_TRIGGERINGSHORT_NAME_FRAGMENTS FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
     public partial class CAN_FRAME_TX_BEHAVIOR_ENUM
     {
@@ -1288,6 +1474,10 @@ namespace ValreRex.ASLL
     public partial class CAN_TP_CONFIGCOMMUNICATION_CLUSTER_REF
     {
         internal static CAN_TP_CONFIGCOMMUNICATION_CLUSTER_REF FromXmlChild(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class CAN_TP_CONFIGSHORT_NAME_FRAGMENTS
+    {
+        internal static CAN_TP_CONFIGSHORT_NAME_FRAGMENTS FromXmlChild(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
     }
     public partial class CAN_TP_CONNECTIONFLOW_CONTROL_PDU_REF
     {
@@ -1507,6 +1697,7 @@ namespace ValreRex.ASLL
         internal static CATEGORY_STRING __GeneratedFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
         internal static CATEGORY_STRING __Read(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
         internal static CATEGORY_STRING __Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static CATEGORY_STRING __Tag_Create(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
         internal static CATEGORY_STRING __XFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
         internal static CATEGORY_STRING ___FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
         internal static CATEGORY_STRING __context_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
@@ -1549,6 +1740,10 @@ namespace ValreRex.ASLL
     {
         internal static CHECKPOINT_TRANSITIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class CHECKPOINT_TRANSITIONTARGET_REF
+    {
+        internal static CHECKPOINT_TRANSITIONTARGET_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class CLASS_CONTENT_CONDITIONALSHORT_NAME_FRAGMENTS
     {
         internal static CLASS_CONTENT_CONDITIONALSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => cam(s, out b);
@@ -1556,6 +1751,10 @@ namespace ValreRex.ASLL
     public partial class CLIENT_COM_SPECSETTER_REF
     {
         internal static CLIENT_COM_SPECSETTER_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => CLIENT_COM_SPECSETTER_REF_FromXml(s, out b);
+    }
+    public partial class CLIENT_ID_DEFINITIONSHORT_NAME_FRAGMENTS
+    {
+        internal static CLIENT_ID_DEFINITIONSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
     }
     public partial class CLIENT_SERVER_ANNOTATIONOPERATION_REF
     {
@@ -1653,6 +1852,7 @@ namespace ValreRex.ASLL
     {
         internal static COMMUNICATION_DIRECTION_TYPE COMMUNICATION_DIRECTION_TYPEfy(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static COMMUNICATION_DIRECTION_TYPE From0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static COMMUNICATION_DIRECTION_TYPE FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static COMMUNICATION_DIRECTION_TYPE FromXml_0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static COMMUNICATION_DIRECTION_TYPE FromXml_COMMUNICATION_DIRECTION_TYPE(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static COMMUNICATION_DIRECTION_TYPE FromXml_sub(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -1703,8 +1903,13 @@ namespace ValreRex.ASLL
     {
         internal static COMPOSITION_SW_COMPONENT_TYPECOMPONENTS FromXml1(global::Native.XmlStreamScanner s, out bool b) => cnh(s, out b);
     }
-    public partial class COMPU_RATIONAL_COEFFS
+    public partial class COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPINGCRYPTO_CERTIFICATE_REF
     {
+        internal static COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPINGCRYPTO_CERTIFICATE_REF COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPINGCRYPTO_CERTIFICATE_REF_FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanFrom(s, out b);
+    }
+    public partial class COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPINGCRYPTO_SERVICE_CERTIFICATE_REF
+    {
+        internal static COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPINGCRYPTO_SERVICE_CERTIFICATE_REF COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPINGCRYPTO_SERVICE_CERTIFICATE_REF_FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanFrom(s, out b);
     }
     public partial class COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -1754,6 +1959,10 @@ namespace ValreRex.ASLL
     {
         internal static COM_FIND_SERVICE_GRANTSERVICE_INSTANCE_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_SERVICE_KEY_REF
+    {
+        internal static COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_SERVICE_KEY_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPINGKEY_SLOT_REF
     {
         internal static COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPINGKEY_SLOT_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -1765,6 +1974,10 @@ namespace ValreRex.ASLL
     public partial class COM_MANAGEMENT_MAPPINGPHYSICAL_CHANNEL_REFS
     {
         internal static COM_MANAGEMENT_MAPPINGPHYSICAL_CHANNEL_REFS Parse(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class COM_MANAGEMENT_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static COM_MANAGEMENT_MAPPINGSHORT_NAME_FRAGMENTS Parse(global::Native.XmlStreamScanner s, out bool b) => TheMethod(s, out b);
     }
     public partial class COM_METHOD_GRANTDESIGN_REF
     {
@@ -1798,6 +2011,14 @@ namespace ValreRex.ASLL
     {
         internal static COM_METHOD_GRANT_DESIGNSHORT_NAME_FRAGMENTS cjd(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class COM_MGR_USER_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static COM_MGR_USER_NEEDSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlBase(s, out b);
+    }
+    public partial class COM_OFFER_SERVICE_GRANTSERVICE_INSTANCE_REF
+    {
+        internal static COM_OFFER_SERVICE_GRANTSERVICE_INSTANCE_REF FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXmlElement(s, out b);
+    }
     public partial class CONCRETE_PATTERN_EVENT_TRIGGERINGEVENT_REF
     {
         internal static CONCRETE_PATTERN_EVENT_TRIGGERINGEVENT_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => ScanEventRef(s, out b);
@@ -1823,6 +2044,10 @@ namespace ValreRex.ASLL
         internal static CONDITION_BY_FORMULA FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static CONDITION_BY_FORMULA _FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class CONSISTENCY_NEEDSDPG_DOES_NOT_REQUIRE_COHERENCYS
+    {
+        internal static CONSISTENCY_NEEDSDPG_DOES_NOT_REQUIRE_COHERENCYS cqc(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class CONSISTENCY_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static CONSISTENCY_NEEDSSHORT_NAME_FRAGMENTS cpy(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
@@ -1831,9 +2056,25 @@ namespace ValreRex.ASLL
     {
         internal static CONSISTENCY_NEEDS_BLUEPRINT_SETSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
     }
+    public partial class CONSTANT_SPECIFICATIONSHORT_NAME_FRAGMENTS
+    {
+        internal static CONSTANT_SPECIFICATIONSHORT_NAME_FRAGMENTS cqs(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class CONSTRAINT_TAILORINGCONSTRAINT_REF
+    {
+        internal static CONSTRAINT_TAILORINGCONSTRAINT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => CONSTRAINT_TAILORINGCONSTRAINT_REFAux(s, out b);
+    }
+    public partial class CONSTRAINT_TAILORINGSHORT_NAME_FRAGMENTS
+    {
+        internal static CONSTRAINT_TAILORINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => CONSTRAINT_TAILORINGSHORT_NAME_FRAGMENTSAux(s, out b);
+    }
     public partial class CONSUMED_EVENT_GROUPAPPLICATION_ENDPOINT_REF
     {
         internal static CONSUMED_EVENT_GROUPAPPLICATION_ENDPOINT_REF Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
+    }
+    public partial class CONSUMED_EVENT_GROUPEVENT_MULTICAST_ADDRESSS
+    {
+        internal static CONSUMED_EVENT_GROUPEVENT_MULTICAST_ADDRESSS Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
     }
     public partial class CONSUMED_EVENT_GROUPROUTING_GROUP_REFS
     {
@@ -1867,12 +2108,6 @@ namespace ValreRex.ASLL
     {
         internal static CONTAINER_I_PDU_TRIGGER_ENUM __CONTAINER_I_PDU_TRIGGER_ENUM(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
-    public partial class COUPLING_ELEMENTCOMMUNICATION_CLUSTER_REF
-    {
-    }
-    public partial class COUPLING_ELEMENTSHORT_NAME_FRAGMENTS
-    {
-    }
     public partial class COUPLING_PORTMAC_MULTICAST_ADDRESS_REFS
     {
         internal static COUPLING_PORTMAC_MULTICAST_ADDRESS_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlR(s, out b);
@@ -1901,9 +2136,17 @@ namespace ValreRex.ASLL
     {
         internal static COUPLING_PORT_RATE_POLICYV_LAN_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
+    public partial class COUPLING_PORT_SCHEDULER
+    {
+        internal static COUPLING_PORT_SCHEDULER ArmFromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENTSHORT_NAME_FRAGMENTS
     {
         internal static COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENTSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_ml(s, out b);
+    }
+    public partial class CPP_IMPLEMENTATION_DATA_TYPE_ELEMENTSHORT_NAME_FRAGMENTS
+    {
+        internal static CPP_IMPLEMENTATION_DATA_TYPE_ELEMENTSHORT_NAME_FRAGMENTS cyo(global::Native.XmlStreamScanner s, out bool b) => FromXmlDerived1_2(s, out b);
     }
     public partial class CPP_TEMPLATE_ARGUMENTALLOCATOR_REF
     {
@@ -1920,6 +2163,10 @@ namespace ValreRex.ASLL
     public partial class CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORSHORT_NAME_FRAGMENTS
     {
         internal static CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => cwa(s, out b);
+    }
+    public partial class CP_SOFTWARE_CLUSTER_MAPPING_SETRESOURCE_TO_APPLICATION_PARTITION_MAPPINGS
+    {
+        internal static CP_SOFTWARE_CLUSTER_MAPPING_SETRESOURCE_TO_APPLICATION_PARTITION_MAPPINGS FromXmlC(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class CP_SOFTWARE_CLUSTER_MAPPING_SETSHORT_NAME_FRAGMENTS
     {
@@ -1986,6 +2233,14 @@ namespace ValreRex.ASLL
     {
         internal static CRYPTO_CERTIFICATE_INTERFACESHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class CRYPTO_CERTIFICATE_KEY_SLOT_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static CRYPTO_CERTIFICATE_KEY_SLOT_NEEDSSHORT_NAME_FRAGMENTS czg(global::Native.XmlStreamScanner s, out bool b) => RetainedFromXml(s, out b);
+    }
+    public partial class CRYPTO_CERTIFICATE_TO_CRYPTO_KEY_SLOT_MAPPING
+    {
+        internal static CRYPTO_CERTIFICATE_TO_CRYPTO_KEY_SLOT_MAPPING FromXmlATb(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class CRYPTO_CERTIFICATE_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_CERTIFICATE_REF
     {
         internal static CRYPTO_CERTIFICATE_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_CERTIFICATE_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -2026,6 +2281,18 @@ namespace ValreRex.ASLL
     {
         internal static CRYPTO_PROVIDER_INTERFACESHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool b) => ScanOneCRYPTO_PROVIDER_INTERFACESHORT_NAME_FRAGMENTS(s, out b);
     }
+    public partial class CRYPTO_PROVIDER_TO_PORT_PROTOTYPE_MAPPINGCRYPTO_PROVIDER_REF
+    {
+        internal static CRYPTO_PROVIDER_TO_PORT_PROTOTYPE_MAPPINGCRYPTO_PROVIDER_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => StaticParseXml(s, out b);
+    }
+    public partial class CRYPTO_PROVIDER_TO_PORT_PROTOTYPE_MAPPINGPROCESS_REF
+    {
+        internal static CRYPTO_PROVIDER_TO_PORT_PROTOTYPE_MAPPINGPROCESS_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class CRYPTO_PROVIDER_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static CRYPTO_PROVIDER_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS _FromXml(global::Native.XmlStreamScanner s, out bool b) => StaticParseXml(s, out b);
+    }
     public partial class CRYPTO_R_PORT_COM_SPEC
     {
         internal static CRYPTO_R_PORT_COM_SPEC FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -2047,6 +2314,10 @@ namespace ValreRex.ASLL
     public partial class CRYPTO_SERVICE_PRIMITIVESHORT_NAME_FRAGMENTS
     {
         internal static CRYPTO_SERVICE_PRIMITIVESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => dcm(s, out b);
+    }
+    public partial class CRYPTO_SERVICE_QUEUESHORT_NAME_FRAGMENTS
+    {
+        internal static CRYPTO_SERVICE_QUEUESHORT_NAME_FRAGMENTS dcp(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class CRYPTO_TRUST_MASTER_INTERFACESHORT_NAME_FRAGMENTS
     {
@@ -2100,6 +2371,20 @@ namespace ValreRex.ASLL
     {
         internal static DATA_ID_MODE_ENUM nxf(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DATA_LIMIT_KIND_ENUM
+    {
+        internal static DATA_LIMIT_KIND_ENUM From(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static DATA_LIMIT_KIND_ENUM SCN(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class DATA_PROTOTYPE_GROUP
+    {
+        internal static DATA_PROTOTYPE_GROUP FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static DATA_PROTOTYPE_GROUP Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DATA_PROTOTYPE_GROUPDATA_PROTOTYPE_GROUP_IREFS
+    {
+        internal static DATA_PROTOTYPE_GROUPDATA_PROTOTYPE_GROUP_IREFS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class DATA_PROTOTYPE_GROUPSHORT_NAME_FRAGMENTS
     {
         internal static DATA_PROTOTYPE_GROUPSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -2127,9 +2412,6 @@ namespace ValreRex.ASLL
     public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3TARGET_DATA_PROTOTYPE_REF
     {
         internal static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3TARGET_DATA_PROTOTYPE_REF ScanXmlObject(global::Native.XmlStreamScanner s, out bool b) => ParseElement(s, out b);
-    }
-    public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQTARGET_DATA_PROTOTYPE_IN_CS_REF
-    {
     }
     public partial class DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_IN_SR_REF
     {
@@ -2163,6 +2445,10 @@ namespace ValreRex.ASLL
     {
         internal static DATA_PROTOTYPE_TRANSFORMATION_PROPSTRANSFORMATION_PROPS_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class DATA_RECEIVED_EVENTSHORT_NAME_FRAGMENTS
+    {
+        internal static DATA_RECEIVED_EVENTSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Direct(s, out b);
+    }
     public partial class DATA_RECEIVE_ERROR_EVENTSHORT_NAME_FRAGMENTS
     {
         internal static DATA_RECEIVE_ERROR_EVENTSHORT_NAME_FRAGMENTS FromXmlPart(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -2187,9 +2473,33 @@ namespace ValreRex.ASLL
     {
         internal static DATA_SEND_COMPLETED_EVENTSTART_ON_EVENT_REF FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DATA_TRANSFORMATIONSHORT_NAME_FRAGMENTS
+    {
+        internal static DATA_TRANSFORMATIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class DATA_TRANSFORMATIONTRANSFORMER_CHAIN_REFS
     {
         internal static DATA_TRANSFORMATIONTRANSFORMER_CHAIN_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class DATA_TRANSFORMATION_ERROR_HANDLING_ENUM
+    {
+        internal static DATA_TRANSFORMATION_ERROR_HANDLING_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class DATA_TRANSFORMATION_KIND_ENUM
+    {
+        internal static DATA_TRANSFORMATION_KIND_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class DATA_TRANSFORMATION_STATUS_FORWARDING_ENUM
+    {
+        internal static DATA_TRANSFORMATION_STATUS_FORWARDING_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class DATA_WRITE_COMPLETED_EVENTEVENT_SOURCE_REF
+    {
+        internal static DATA_WRITE_COMPLETED_EVENTEVENT_SOURCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXmlI(s, out b);
+    }
+    public partial class DATA_WRITE_COMPLETED_EVENTSTART_ON_EVENT_REF
+    {
+        internal static DATA_WRITE_COMPLETED_EVENTSTART_ON_EVENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXmlI(s, out b);
     }
     public partial class DATE
     {
@@ -2206,6 +2516,10 @@ namespace ValreRex.ASLL
     public partial class DDS_EVENT_DEPLOYMENTEVENT_REF
     {
         internal static DDS_EVENT_DEPLOYMENTEVENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => TryFromXml(s, out b);
+    }
+    public partial class DDS_EVENT_DEPLOYMENTSHORT_NAME_FRAGMENTS
+    {
+        internal static DDS_EVENT_DEPLOYMENTSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => TryFromXml(s, out b);
     }
     public partial class DDS_EVENT_DEPLOYMENTTRANSPORT_PROTOCOLS
     {
@@ -2230,6 +2544,10 @@ namespace ValreRex.ASLL
     public partial class DDS_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF
     {
         internal static DDS_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlAfterCheck(s, out b);
+    }
+    public partial class DDS_SERVICE_INTERFACE_DEPLOYMENTSHORT_NAME_FRAGMENTS
+    {
+        internal static DDS_SERVICE_INTERFACE_DEPLOYMENTSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlIns(s, out b);
     }
     public partial class DDS_SERVICE_INTERFACE_DEPLOYMENTTRANSPORT_PROTOCOLS
     {
@@ -2279,6 +2597,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_ACCESS_PERMISSIONDIAGNOSTIC_SESSION_REFS ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlAsFirst(s, out b);
     }
+    public partial class DIAGNOSTIC_ACCESS_PERMISSIONSECURITY_LEVEL_REFSSECURITY_LEVEL_REF
+    {
+        internal static DIAGNOSTIC_ACCESS_PERMISSIONSECURITY_LEVEL_REFSSECURITY_LEVEL_REF doa(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class DIAGNOSTIC_ACCESS_PERMISSIONSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_ACCESS_PERMISSIONSHORT_NAME_FRAGMENTS ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlAsFirst(s, out b);
@@ -2290,6 +2612,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_CLEAR_CONDITION_GROUPCLEAR_CONDITION_REFS
     {
         internal static DIAGNOSTIC_CLEAR_CONDITION_GROUPCLEAR_CONDITION_REFS doq(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_CLEAR_CONDITION_GROUPSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_CLEAR_CONDITION_GROUPSHORT_NAME_FRAGMENTS don(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class DIAGNOSTIC_CLEAR_CONDITION_NEEDSSHORT_NAME_FRAGMENTS
     {
@@ -2306,6 +2632,14 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONCLEAR_DIAGNOSTIC_INFORMATION_CLASS_REF
     {
         internal static DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONCLEAR_DIAGNOSTIC_INFORMATION_CLASS_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFOACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFOACCESS_PERMISSION_REF FromXml3(global::Native.XmlStreamScanner s, out bool b) => dpn(s, out b);
+    }
+    public partial class DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFOSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFOSHORT_NAME_FRAGMENTS FromXml3(global::Native.XmlStreamScanner s, out bool b) => dpm(s, out b);
     }
     public partial class DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASSACCESS_PERMISSION_REF
     {
@@ -2331,6 +2665,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_CONNECTED_INDICATORSHORT_NAME_FRAGMENTS _FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
+    public partial class DIAGNOSTIC_CONNECTIONFUNCTIONAL_REQUEST_REFS
+    {
+        internal static DIAGNOSTIC_CONNECTIONFUNCTIONAL_REQUEST_REFS drw(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class DIAGNOSTIC_CONNECTIONPHYSICAL_REQUEST_REF
     {
         internal static DIAGNOSTIC_CONNECTIONPHYSICAL_REQUEST_REF dsa(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
@@ -2346,6 +2684,14 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_CONNECTIONSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_CONNECTIONSHORT_NAME_FRAGMENTS drt(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_CONTRIBUTION_SETECU_INSTANCE_REFS
+    {
+        internal static DIAGNOSTIC_CONTRIBUTION_SETECU_INSTANCE_REFS dsk(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class DIAGNOSTIC_CONTRIBUTION_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_CONTRIBUTION_SETSHORT_NAME_FRAGMENTS dsh(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
     }
     public partial class DIAGNOSTIC_CONTROL_DTC_SETTINGACCESS_PERMISSION_REF
     {
@@ -2407,6 +2753,14 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_DTC_INFORMATION_INTERFACESHORT_NAME_FRAGMENTS FromXml_DIAGNOSTIC_DTC_INFORMATION_INTERFACESHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERACCESS_PERMISSION_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERSHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASSACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASSACCESS_PERMISSION_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
@@ -2447,6 +2801,14 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_ENVIRONMENTAL_CONDITIONSHORT_NAME_FRAGMENTS eal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_EVENT_INFO_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_EVENT_INFO_NEEDSSHORT_NAME_FRAGMENTS FromXml_DIAGNOSTIC_EVENT_INFO_NEEDSSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_EVENT_INTERFACESHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_EVENT_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => eba(s, out b);
+    }
     public partial class DIAGNOSTIC_EVENT_NEEDSDEFERRING_FID_REFS
     {
         internal static DIAGNOSTIC_EVENT_NEEDSDEFERRING_FID_REFS ebr(global::Native.XmlStreamScanner s, out bool b) => m_FromXml(s, out b);
@@ -2454,6 +2816,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_EVENT_NEEDSDEFERRING_FID_REFSDEFERRING_FID_REF
     {
         internal static DIAGNOSTIC_EVENT_NEEDSDEFERRING_FID_REFSDEFERRING_FID_REF m_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlPrive(s, out b);
+    }
+    public partial class DIAGNOSTIC_EVENT_NEEDSINHIBITING_FID_REF
+    {
+        internal static DIAGNOSTIC_EVENT_NEEDSINHIBITING_FID_REF ebu(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_EVENT_NEEDSSHORT_NAME_FRAGMENTS
     {
@@ -2471,6 +2837,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_EVENT_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF FromXml_DIAGNOSTIC_EVENT_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml_InternalException(s, out b);
     }
+    public partial class DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => eco(s, out b);
+    }
     public partial class DIAGNOSTIC_EVENT_TO_OPERATION_CYCLE_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_EVENT_TO_OPERATION_CYCLE_MAPPINGSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -2487,9 +2857,17 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPINGSTORAGE_CONDITION_GROUP_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __In_FromXml_Body(s, out b);
     }
+    public partial class DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGSHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml1FFD50(s, out b);
+    }
     public partial class DIAGNOSTIC_EXTENDED_DATA_RECORDSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_EXTENDED_DATA_RECORDSHORT_NAME_FRAGMENTS Create(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_FIM_ALIAS_EVENTSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_FIM_ALIAS_EVENTSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_FIM_ALIAS_EVENT_GROUPSHORT_NAME_FRAGMENTS
     {
@@ -2507,6 +2885,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_FIM_FUNCTION_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_FREEZE_FRAMESHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_FREEZE_FRAMESHORT_NAME_FRAGMENTS STATIC_ScanTo(global::Native.XmlStreamScanner s, out bool b) => ReadXmlContent(s, out b);
+    }
     public partial class DIAGNOSTIC_INDICATOR_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_INDICATOR_NEEDSSHORT_NAME_FRAGMENTS FromXmlUnchecked(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -2514,6 +2896,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_INFO_TYPESHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_INFO_TYPESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => DIAGNOSTIC_INFO_TYPESHORT_NAME_FRAGMENTS_Scan(s, out b);
+    }
+    public partial class DIAGNOSTIC_IO_CONTROLSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_IO_CONTROLSHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_IO_CONTROL_CLASSACCESS_PERMISSION_REF
     {
@@ -2531,6 +2917,14 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_IUMPR_DENOMINATOR_GROUPSHORT_NAME_FRAGMENTS ScanXmlDefinition(global::Native.XmlStreamScanner s, out bool b) => eim(s, out b);
     }
+    public partial class DIAGNOSTIC_IUMPR_GROUPIUMPR_GROUP_IDENTIFIERS
+    {
+        internal static DIAGNOSTIC_IUMPR_GROUPIUMPR_GROUP_IDENTIFIERS ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class DIAGNOSTIC_IUMPR_GROUPSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_IUMPR_GROUPSHORT_NAME_FRAGMENTS ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
     public partial class DIAGNOSTIC_IUMPR_GROUP_IDENTIFIER
     {
         internal static DIAGNOSTIC_IUMPR_GROUP_IDENTIFIER FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -2542,6 +2936,14 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_J_1939_NODENM_NODE_REF
     {
         internal static DIAGNOSTIC_J_1939_NODENM_NODE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
+    public partial class DIAGNOSTIC_J_1939_NODESHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_J_1939_NODESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
+    public partial class DIAGNOSTIC_J_1939_SPNSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_J_1939_SPNSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml__DIAGNOSTIC_J_1939_SPNSHORT_NAME_FRAGMENTS(s, out b);
     }
     public partial class DIAGNOSTIC_J_1939_SW_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -2563,6 +2965,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_MEMORY_IDENTIFIERSHORT_NAME_FRAGMENTS FromXmlI(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class DIAGNOSTIC_OPERATION_CYCLE_INTERFACESHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_OPERATION_CYCLE_INTERFACESHORT_NAME_FRAGMENTS FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => emj(s, out b);
@@ -2574,6 +2980,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_POWERTRAIN_FREEZE_FRAMESHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_POWERTRAIN_FREEZE_FRAMESHORT_NAME_FRAGMENTS XmlS0000(global::Native.XmlStreamScanner s, out bool b) => ____FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_PROTOCOLSERVICE_TABLES
+    {
+        internal static DIAGNOSTIC_PROTOCOLSERVICE_TABLES Scan(global::Native.XmlStreamScanner s, out bool b) => fromXml(s, out b);
     }
     public partial class DIAGNOSTIC_PROTOCOLSHORT_NAME_FRAGMENTS
     {
@@ -2603,6 +3013,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDDATA_IDENTIFIER_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDDATA_IDENTIFIER_REF_0080e09d(s, out b);
     }
+    public partial class DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASSACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASSACCESS_PERMISSION_REF FromXmlUnchecked(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -2614,6 +3028,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_READ_DTC_INFORMATIONACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_READ_DTC_INFORMATIONACCESS_PERMISSION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_READ_DTC_INFORMATIONSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_READ_DTC_INFORMATIONSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class DIAGNOSTIC_READ_DTC_INFORMATION_CLASSACCESS_PERMISSION_REF
     {
@@ -2679,9 +3097,21 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATASHORT_NAME_FRAGMENTS scanNode(global::Native.XmlStreamScanner s, out bool b) => FromXml_A(s, out b);
     }
+    public partial class DIAGNOSTIC_REQUEST_DOWNLOADACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_REQUEST_DOWNLOADACCESS_PERMISSION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_DOWNLOADSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_REQUEST_DOWNLOADSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class DIAGNOSTIC_REQUEST_DOWNLOAD_CLASSACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_REQUEST_DOWNLOAD_CLASSACCESS_PERMISSION_REF eqw(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_DOWNLOAD_CLASSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_REQUEST_DOWNLOAD_CLASSSHORT_NAME_FRAGMENTS eqv(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_CLASSACCESS_PERMISSION_REF
     {
@@ -2727,6 +3157,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTSDIAGNOSTIC_TEST_RESULT_REFS esj(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
     }
+    public partial class DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTSSHORT_NAME_FRAGMENTS esf(global::Native.XmlStreamScanner s, out bool b) => FromXml_x(s, out b);
+    }
     public partial class DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATAACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATAACCESS_PERMISSION_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlI(s, out b);
@@ -2743,6 +3177,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASSSHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class DIAGNOSTIC_REQUEST_ROUTINE_RESULTSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_REQUEST_ROUTINE_RESULTSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_Core(s, out b);
+    }
     public partial class DIAGNOSTIC_REQUEST_UPLOAD_CLASSACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_REQUEST_UPLOAD_CLASSACCESS_PERMISSION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -2750,6 +3188,14 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_REQUEST_UPLOAD_CLASSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_REQUEST_UPLOAD_CLASSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_VEHICLE_INFOACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_REQUEST_VEHICLE_INFOACCESS_PERMISSION_REF FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_VEHICLE_INFOSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_REQUEST_VEHICLE_INFOSHORT_NAME_FRAGMENTS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASSACCESS_PERMISSION_REF
     {
@@ -2795,6 +3241,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_ROUTINE_TYPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
     }
+    public partial class DIAGNOSTIC_SECURITY_LEVELSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_SECURITY_LEVELSHORT_NAME_FRAGMENTS DIAGNOSTIC_SECURITY_LEVELSHORT_NAME_FRAGMENTS_Scan(global::Native.XmlStreamScanner s, out bool b) => ewt(s, out b);
+    }
     public partial class DIAGNOSTIC_SERVICE_DATA_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_SERVICE_DATA_MAPPINGSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -2823,9 +3273,34 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_SERVICE_TABLESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => _ScanXml(s, out b);
     }
+    public partial class DIAGNOSTIC_SERVICE_TABLE_REF_CONDITIONAL
+    {
+        internal static DIAGNOSTIC_SERVICE_TABLE_REF_CONDITIONAL eyp(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAGNOSTIC_SERVICE_TABLE_REF_CONDITIONAL fromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
     public partial class DIAGNOSTIC_SESSIONSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_SESSIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_SESSION_CONTROLDIAGNOSTIC_SESSION_REF
+    {
+        internal static DIAGNOSTIC_SESSION_CONTROLDIAGNOSTIC_SESSION_REF Unpack(global::Native.XmlStreamScanner s, out bool b) => ezd(s, out b);
+    }
+    public partial class DIAGNOSTIC_SESSION_CONTROLSESSION_CONTROL_CLASS_REF
+    {
+        internal static DIAGNOSTIC_SESSION_CONTROLSESSION_CONTROL_CLASS_REF Unpack(global::Native.XmlStreamScanner s, out bool b) => eze(s, out b);
+    }
+    public partial class DIAGNOSTIC_SESSION_CONTROL_CLASSACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_SESSION_CONTROL_CLASSACCESS_PERMISSION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => this_FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_SESSION_CONTROL_CLASSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_SESSION_CONTROL_CLASSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => this_FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_SOFTWARE_CLUSTER_PROPSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_SOFTWARE_CLUSTER_PROPSSHORT_NAME_FRAGMENTS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXmlAttributes(s, out b);
     }
     public partial class DIAGNOSTIC_START_ROUTINEACCESS_PERMISSION_REF
     {
@@ -2979,6 +3454,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSWRITE_CLASS_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
+    public partial class DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASSACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASSACCESS_PERMISSION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => XmlStaticScanner(s, out b);
+    }
     public partial class DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => XmlStaticScanner(s, out b);
@@ -3007,6 +3486,10 @@ namespace ValreRex.ASLL
     public partial class DLT_LOG_CHANNEL_TO_PROCESS_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static DLT_LOG_CHANNEL_TO_PROCESS_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class DLT_MESSAGESHORT_NAME_FRAGMENTS
+    {
+        internal static DLT_MESSAGESHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_ca2f5394_b1b5_4480_9431_ff374fc3e289(s, out b);
     }
     public partial class DOCUMENTATIONCONTEXTS
     {
@@ -3206,6 +3689,7 @@ namespace ValreRex.ASLL
         internal static DOCUMENTATION_BLOCK __GeneratedFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
         internal static DOCUMENTATION_BLOCK __Read(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
         internal static DOCUMENTATION_BLOCK __Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static DOCUMENTATION_BLOCK __Tag_Create(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
         internal static DOCUMENTATION_BLOCK __XFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
         internal static DOCUMENTATION_BLOCK ___FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
         internal static DOCUMENTATION_BLOCK __context_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -3273,6 +3757,14 @@ namespace ValreRex.ASLL
     {
         internal static DO_IP_INSTANTIATIONSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
+    public partial class DO_IP_LOGIC_TARGET_ADDRESS_PROPSSHORT_NAME_FRAGMENTS
+    {
+        internal static DO_IP_LOGIC_TARGET_ADDRESS_PROPSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class DO_IP_LOGIC_TESTER_ADDRESS_PROPSDO_IP_TESTER_ROUTING_ACTIVATION_REFS
+    {
+        internal static DO_IP_LOGIC_TESTER_ADDRESS_PROPSDO_IP_TESTER_ROUTING_ACTIVATION_REFS fja(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class DO_IP_LOGIC_TESTER_ADDRESS_PROPSDO_IP_TESTER_ROUTING_ACTIVATION_REFSDO_IP_TESTER_ROUTING_ACTIVATION_REF
     {
         internal static DO_IP_LOGIC_TESTER_ADDRESS_PROPSDO_IP_TESTER_ROUTING_ACTIVATION_REFSDO_IP_TESTER_ROUTING_ACTIVATION_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -3288,6 +3780,10 @@ namespace ValreRex.ASLL
     public partial class DO_IP_POWER_MODE_STATUS_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static DO_IP_POWER_MODE_STATUS_NEEDSSHORT_NAME_FRAGMENTS _DO_IP_POWER_MODE_STATUS_NEEDSSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => fjf(s, out b);
+    }
+    public partial class DO_IP_ROUTING_ACTIVATIONDO_IP_TARGET_ADDRESS_REFS
+    {
+        internal static DO_IP_ROUTING_ACTIVATIONDO_IP_TARGET_ADDRESS_REFS Scan_DO_IP_ROUTING_ACTIVATIONDO_IP_TARGET_ADDRESS_REFS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DO_IP_ROUTING_ACTIVATION_AUTHENTICATION_NEEDSSHORT_NAME_FRAGMENTS
     {
@@ -3321,6 +3817,10 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_CHOICE_CONTAINER_DEFDESTINATION_URI_REFS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
+    public partial class ECUC_CHOICE_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES
+    {
+        internal static ECUC_CHOICE_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES FromXml(global::Native.XmlStreamScanner s, out bool b) => fFromXml(s, out b);
+    }
     public partial class ECUC_CONDITION_FORMULAECUC_QUERY_REF
     {
         internal static ECUC_CONDITION_FORMULAECUC_QUERY_REF FromXmlData(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
@@ -3329,11 +3829,20 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_CONDITION_FORMULAECUC_QUERY_STRING_REF FromXmlData(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
+    public partial class ECUC_CONFIGURATION_CLASS_ENUM
+    {
+        internal static ECUC_CONFIGURATION_CLASS_ENUM Parse(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+        internal static ECUC_CONFIGURATION_CLASS_ENUM nzp(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class ECUC_CONFIGURATION_VARIANT_ENUM
     {
         internal static ECUC_CONFIGURATION_VARIANT_ENUM FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => ECUC_CONFIGURATION_VARIANT_ENUM__Scan(s, out b);
         internal static ECUC_CONFIGURATION_VARIANT_ENUM Parse(global::Native.XmlStreamScanner s, out bool b) => ECUC_CONFIGURATION_VARIANT_ENUM__Scan(s, out b);
         internal static ECUC_CONFIGURATION_VARIANT_ENUM nzq(global::Native.XmlStreamScanner s, out bool b) => ECUC_CONFIGURATION_VARIANT_ENUM__Scan(s, out b);
+    }
+    public partial class ECUC_DEFINITION_COLLECTIONSHORT_NAME_FRAGMENTS
+    {
+        internal static ECUC_DEFINITION_COLLECTIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => frx(s, out b);
     }
     public partial class ECUC_DESTINATION_URI_DEF_SETSHORT_NAME_FRAGMENTS
     {
@@ -3347,6 +3856,10 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_ENUMERATION_LITERAL_DEFSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class ECUC_ENUMERATION_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES
+    {
+        internal static ECUC_ENUMERATION_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => __fromXmlEcucEnumerationParamdefImplementationConfigClasses(s, out b);
+    }
     public partial class ECUC_ENUMERATION_PARAM_DEFRELATED_TRACE_ITEM_REF
     {
         internal static ECUC_ENUMERATION_PARAM_DEFRELATED_TRACE_ITEM_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
@@ -3355,9 +3868,17 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_ENUMERATION_PARAM_DEFSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
     }
+    public partial class ECUC_FLOAT_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES
+    {
+        internal static ECUC_FLOAT_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES iMPLEMENTATIONCONFIGCLASSES(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class ECUC_FLOAT_PARAM_DEFRELATED_TRACE_ITEM_REF
     {
         internal static ECUC_FLOAT_PARAM_DEFRELATED_TRACE_ITEM_REF rELATEDTRACEITEMREF(global::Native.XmlStreamScanner s, out bool b) => __InternalFromXml(s, out b);
+    }
+    public partial class ECUC_FLOAT_PARAM_DEFSHORT_NAME_FRAGMENTS
+    {
+        internal static ECUC_FLOAT_PARAM_DEFSHORT_NAME_FRAGMENTS sHORTNAMEFRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => __InternalFromXml(s, out b);
     }
     public partial class ECUC_FOREIGN_REFERENCE_DEFRELATED_TRACE_ITEM_REF
     {
@@ -3367,9 +3888,33 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_FOREIGN_REFERENCE_DEFSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlEvil(s, out b);
     }
+    public partial class ECUC_IMPLEMENTATION_CONFIGURATION_CLASS
+    {
+        internal static ECUC_IMPLEMENTATION_CONFIGURATION_CLASS FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+        internal static ECUC_IMPLEMENTATION_CONFIGURATION_CLASS FromXmlI(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+        internal static ECUC_IMPLEMENTATION_CONFIGURATION_CLASS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+        internal static ECUC_IMPLEMENTATION_CONFIGURATION_CLASS FromXmlOpt(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+        internal static ECUC_IMPLEMENTATION_CONFIGURATION_CLASS FromXmlS(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+        internal static ECUC_IMPLEMENTATION_CONFIGURATION_CLASS FromXml_(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+        internal static ECUC_IMPLEMENTATION_CONFIGURATION_CLASS FromXml_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+        internal static ECUC_IMPLEMENTATION_CONFIGURATION_CLASS FromXml_FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+        internal static ECUC_IMPLEMENTATION_CONFIGURATION_CLASS FromXml_Private(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+        internal static ECUC_IMPLEMENTATION_CONFIGURATION_CLASS Internal_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+        internal static ECUC_IMPLEMENTATION_CONFIGURATION_CLASS Scan_IMPLEMENTATIONCONFIGCLASS(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+        internal static ECUC_IMPLEMENTATION_CONFIGURATION_CLASS __fromXmlEcucImplementationConfigurationClass(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+        internal static ECUC_IMPLEMENTATION_CONFIGURATION_CLASS fFromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class ECUC_INSTANCE_REFERENCE_DEFSHORT_NAME_FRAGMENTS
+    {
+        internal static ECUC_INSTANCE_REFERENCE_DEFSHORT_NAME_FRAGMENTS ScanThis(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
     public partial class ECUC_INSTANCE_REFERENCE_VALUEDEFINITION_REF
     {
         internal static ECUC_INSTANCE_REFERENCE_VALUEDEFINITION_REF FromXmlData(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class ECUC_INTEGER_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES
+    {
+        internal static ECUC_INTEGER_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES __FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan_IMPLEMENTATIONCONFIGCLASSES(s, out b);
     }
     public partial class ECUC_INTEGER_PARAM_DEFRELATED_TRACE_ITEM_REF
     {
@@ -3379,9 +3924,17 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_INTEGER_PARAM_DEFSHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlData(s, out b);
     }
+    public partial class ECUC_LINKER_SYMBOL_DEFIMPLEMENTATION_CONFIG_CLASSES
+    {
+        internal static ECUC_LINKER_SYMBOL_DEFIMPLEMENTATION_CONFIG_CLASSES fwj(global::Native.XmlStreamScanner s, out bool b) => FromXmlRead(s, out b);
+    }
     public partial class ECUC_LINKER_SYMBOL_DEFRELATED_TRACE_ITEM_REF
     {
         internal static ECUC_LINKER_SYMBOL_DEFRELATED_TRACE_ITEM_REF fwf(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class ECUC_LINKER_SYMBOL_DEFSHORT_NAME_FRAGMENTS
+    {
+        internal static ECUC_LINKER_SYMBOL_DEFSHORT_NAME_FRAGMENTS fwe(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class ECUC_MODULE_CONFIGURATION_VALUESDEFINITION_REF
     {
@@ -3403,6 +3956,10 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_MODULE_DEFRELATED_TRACE_ITEM_REF FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class ECUC_MODULE_DEFSHORT_NAME_FRAGMENTS
+    {
+        internal static ECUC_MODULE_DEFSHORT_NAME_FRAGMENTS FromScanner(global::Native.XmlStreamScanner s, out bool b) => xFromXml(s, out b);
+    }
     public partial class ECUC_MODULE_DEFSUPPORTED_CONFIG_VARIANTS
     {
         internal static ECUC_MODULE_DEFSUPPORTED_CONFIG_VARIANTS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
@@ -3423,6 +3980,18 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_QUERY_EXPRESSIONCONFIG_ELEMENT_DEF_LOCAL_REF Read(global::Native.XmlStreamScanner s, out bool b) => fze(s, out b);
     }
+    public partial class ECUC_REFERENCE_DEFSHORT_NAME_FRAGMENTS
+    {
+        internal static ECUC_REFERENCE_DEFSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Read(s, out b);
+    }
+    public partial class ECUC_REFERENCE_VALUEDEFINITION_REF
+    {
+        internal static ECUC_REFERENCE_VALUEDEFINITION_REF FromXml_ECUC_REFERENCE_VALUEDEFINITION_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml_v49_0_0(s, out b);
+    }
+    public partial class ECUC_REFERENCE_VALUEVALUE_REF
+    {
+        internal static ECUC_REFERENCE_VALUEVALUE_REF FromXml_ECUC_REFERENCE_VALUEVALUE_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml_v49_0_0(s, out b);
+    }
     public partial class ECUC_SCOPE_ENUM
     {
         internal static ECUC_SCOPE_ENUM FromScanner(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
@@ -3430,6 +3999,7 @@ namespace ValreRex.ASLL
         internal static ECUC_SCOPE_ENUM FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
         internal static ECUC_SCOPE_ENUM FromXmlOverride(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
         internal static ECUC_SCOPE_ENUM FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
+        internal static ECUC_SCOPE_ENUM Read(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
         internal static ECUC_SCOPE_ENUM ReadXml(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
         internal static ECUC_SCOPE_ENUM ScanECUC_SCOPE_ENUM(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
         internal static ECUC_SCOPE_ENUM ScanThis(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
@@ -3446,6 +4016,10 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_VALIDATION_CONDITIONSHORT_NAME_FRAGMENTS gbo(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class ECUC_VALUE_COLLECTIONSHORT_NAME_FRAGMENTS
+    {
+        internal static ECUC_VALUE_COLLECTIONSHORT_NAME_FRAGMENTS FromScanner(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class ECU_ABSTRACTION_SW_COMPONENT_TYPEHARDWARE_ELEMENT_REFS
     {
         internal static ECU_ABSTRACTION_SW_COMPONENT_TYPEHARDWARE_ELEMENT_REFS NoParent_FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -3454,9 +4028,17 @@ namespace ValreRex.ASLL
     {
         internal static ECU_ABSTRACTION_SW_COMPONENT_TYPEUNIT_GROUP_REFS NoParent_FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseElement(s, out b);
     }
+    public partial class ECU_INSTANCEASSOCIATED_COM_I_PDU_GROUP_REFS
+    {
+        internal static ECU_INSTANCEASSOCIATED_COM_I_PDU_GROUP_REFS xml_ECU_INSTANCEASSOCIATED_COM_I_PDU_GROUP_REFS(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class ECU_INSTANCECAN_TP_ADDRESS_REFS
     {
         internal static ECU_INSTANCECAN_TP_ADDRESS_REFS xml_ECU_INSTANCECAN_TP_ADDRESS_REFS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class ECU_INSTANCESHORT_NAME_FRAGMENTS
+    {
+        internal static ECU_INSTANCESHORT_NAME_FRAGMENTS xml_ECU_INSTANCESHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class ECU_INSTANCETCP_IP_PROPS_REF
     {
@@ -3466,6 +4048,18 @@ namespace ValreRex.ASLL
     {
         internal static ECU_INSTANCETP_ADDRESS_REFS xml_ECU_INSTANCETP_ADDRESS_REFS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class ECU_INSTANCE_REF_CONDITIONAL
+    {
+        internal static ECU_INSTANCE_REF_CONDITIONAL fns(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class ECU_INSTANCE_REF_CONDITIONALECU_INSTANCE_REF
+    {
+        internal static ECU_INSTANCE_REF_CONDITIONALECU_INSTANCE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class ECU_MAPPINGHW_PORT_MAPPINGS
+    {
+        internal static ECU_MAPPINGHW_PORT_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanECU_MAPPINGHW_PORT_MAPPINGS(s, out b);
+    }
     public partial class ECU_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static ECU_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -3473,6 +4067,10 @@ namespace ValreRex.ASLL
     public partial class ECU_RESOURCE_ESTIMATIONECU_INSTANCE_REF
     {
         internal static ECU_RESOURCE_ESTIMATIONECU_INSTANCE_REF FromXmlUnsynced(global::Native.XmlStreamScanner s, out bool b) => fof(s, out b);
+    }
+    public partial class ECU_RESOURCE_ESTIMATIONSW_COMP_TO_ECU_MAPPING_REFS
+    {
+        internal static ECU_RESOURCE_ESTIMATIONSW_COMP_TO_ECU_MAPPING_REFS FromXmlUnsynced(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
     public partial class ECU_RESOURCE_ESTIMATIONSW_COMP_TO_ECU_MAPPING_REFSSW_COMP_TO_ECU_MAPPING_REF
     {
@@ -3509,6 +4107,10 @@ namespace ValreRex.ASLL
     {
         internal static END_TO_END_PROFILE_BEHAVIOR_ENUM nzt(global::Native.XmlStreamScanner s, out bool b) => END_TO_END_PROFILE_BEHAVIOR_ENUM__Scan(s, out b);
     }
+    public partial class END_TO_END_PROTECTION_VARIABLE_PROTOTYPE
+    {
+        internal static END_TO_END_PROTECTION_VARIABLE_PROTOTYPE FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
     public partial class END_TO_END_TRANSFORMATION_DESCRIPTIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF
     {
         internal static END_TO_END_TRANSFORMATION_DESCRIPTIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF gdk(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -3521,6 +4123,14 @@ namespace ValreRex.ASLL
     {
         internal static ENTER_EXIT_TIMEOUT FromXmlImplementation(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
         internal static ENTER_EXIT_TIMEOUT ScanXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class EOC_EXECUTABLE_ENTITY_REFBSW_MODULE_INSTANCE_REF
+    {
+        internal static EOC_EXECUTABLE_ENTITY_REFBSW_MODULE_INSTANCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class EOC_EXECUTABLE_ENTITY_REFEXECUTABLE_REF
+    {
+        internal static EOC_EXECUTABLE_ENTITY_REFEXECUTABLE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class EOC_EXECUTABLE_ENTITY_REF_GROUPLET_INTERVAL_REFS
     {
@@ -3561,6 +4171,10 @@ namespace ValreRex.ASLL
     public partial class ETHERNET_CONNECTION_NEGOTIATION_ENUM
     {
         internal static ETHERNET_CONNECTION_NEGOTIATION_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => nzw(s, out b);
+    }
+    public partial class ETHERNET_COUPLING_PORT_SCHEDULER_ENUM
+    {
+        internal static ETHERNET_COUPLING_PORT_SCHEDULER_ENUM ReadXml(global::Native.XmlStreamScanner s, out bool b) => nzx(s, out b);
     }
     public partial class ETHERNET_FRAMESHORT_NAME_FRAGMENTS
     {
@@ -3610,6 +4224,10 @@ namespace ValreRex.ASLL
     public partial class ETHERNET_SWITCH_VLAN_INGRESS_TAG_ENUM
     {
         internal static ETHERNET_SWITCH_VLAN_INGRESS_TAG_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => __nStatic_FromXml(s, out b);
+    }
+    public partial class ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIGSHORT_NAME_FRAGMENTS
+    {
+        internal static ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIGSHORT_NAME_FRAGMENTS FromXmlS(global::Native.XmlStreamScanner s, out bool b) => TryFromXml(s, out b);
     }
     public partial class ETH_IP_PROPSSHORT_NAME_FRAGMENTS
     {
@@ -3663,9 +4281,22 @@ namespace ValreRex.ASLL
     {
         internal static EVENT_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class EVENT_OBD_READINESS_GROUP
+    {
+        internal static EVENT_OBD_READINESS_GROUP glo(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
     public partial class EVENT_OCCURRENCE_KIND_ENUM
     {
         internal static EVENT_OCCURRENCE_KIND_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => __nStatic_FromXml(s, out b);
+    }
+    public partial class EXCLUSIVE_AREA
+    {
+        internal static EXCLUSIVE_AREA FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static EXCLUSIVE_AREA FromXmlx(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class EXCLUSIVE_AREASHORT_NAME_FRAGMENTS
+    {
+        internal static EXCLUSIVE_AREASHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
     }
     public partial class EXCLUSIVE_AREA_NESTING_ORDER
     {
@@ -3732,6 +4363,10 @@ namespace ValreRex.ASLL
     {
         internal static EXTERNAL_TRIGGER_OCCURRED_EVENTACTIVATION_REASON_REPRESENTATION_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlStream(s, out b);
     }
+    public partial class EXTERNAL_TRIGGER_OCCURRED_EVENTSHORT_NAME_FRAGMENTS
+    {
+        internal static EXTERNAL_TRIGGER_OCCURRED_EVENTSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlStream(s, out b);
+    }
     public partial class E_2_E_PROFILE_COMPATIBILITY_PROPSSHORT_NAME_FRAGMENTS
     {
         internal static E_2_E_PROFILE_COMPATIBILITY_PROPSSHORT_NAME_FRAGMENTS Scan_E_2_E_PROFILE_COMPATIBILITY_PROPSSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -3739,6 +4374,10 @@ namespace ValreRex.ASLL
     public partial class E_2_E_PROFILE_CONFIGURATIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF
     {
         internal static E_2_E_PROFILE_CONFIGURATIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class E_2_E_PROFILE_CONFIGURATIONSHORT_NAME_FRAGMENTS
+    {
+        internal static E_2_E_PROFILE_CONFIGURATIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class FIELD_ACCESS_ENUM
     {
@@ -3808,6 +4447,10 @@ namespace ValreRex.ASLL
     {
         internal static FLEXRAY_AR_TP_CHANNELN_PDU_REFSN_PDU_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => gpt(s, out b);
     }
+    public partial class FLEXRAY_AR_TP_CONFIGTP_NODES
+    {
+        internal static FLEXRAY_AR_TP_CONFIGTP_NODES XmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXmlRd(s, out b);
+    }
     public partial class FLEXRAY_AR_TP_CONNECTIONDIRECT_TP_SDU_REF
     {
         internal static FLEXRAY_AR_TP_CONNECTIONDIRECT_TP_SDU_REF FromXml4(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -3824,6 +4467,14 @@ namespace ValreRex.ASLL
     {
         internal static FLEXRAY_AR_TP_CONNECTIONREVERSED_TP_SDU_REF FromXml6(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class FLEXRAY_AR_TP_CONNECTIONTRANSMIT_PDU_REFS
+    {
+        internal static FLEXRAY_AR_TP_CONNECTIONTRANSMIT_PDU_REFS FromXml4(global::Native.XmlStreamScanner s, out bool b) => gqv(s, out b);
+    }
+    public partial class FLEXRAY_AR_TP_NODE
+    {
+        internal static FLEXRAY_AR_TP_NODE FromXmlRd(global::Native.XmlStreamScanner s, out bool b) => grd(s, out b);
+    }
     public partial class FLEXRAY_AR_TP_NODECONNECTOR_REFS
     {
         internal static FLEXRAY_AR_TP_NODECONNECTOR_REFS grb(global::Native.XmlStreamScanner s, out bool b) => fromXml(s, out b);
@@ -3831,6 +4482,10 @@ namespace ValreRex.ASLL
     public partial class FLEXRAY_AR_TP_NODESHORT_NAME_FRAGMENTS
     {
         internal static FLEXRAY_AR_TP_NODESHORT_NAME_FRAGMENTS gqy(global::Native.XmlStreamScanner s, out bool b) => fromXml(s, out b);
+    }
+    public partial class FLEXRAY_AR_TP_NODETP_ADDRESS_REF
+    {
+        internal static FLEXRAY_AR_TP_NODETP_ADDRESS_REF grc(global::Native.XmlStreamScanner s, out bool b) => GetXml(s, out b);
     }
     public partial class FLEXRAY_CLUSTERSHORT_NAME_FRAGMENTS
     {
@@ -3871,6 +4526,10 @@ namespace ValreRex.ASLL
     public partial class FLEXRAY_NM_CLUSTERSHORT_NAME_FRAGMENTS
     {
         internal static FLEXRAY_NM_CLUSTERSHORT_NAME_FRAGMENTS FromXmlSelf(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class FLEXRAY_NM_NODECONTROLLER_REF
+    {
+        internal static FLEXRAY_NM_NODECONTROLLER_REF gti(global::Native.XmlStreamScanner s, out bool b) => ScanFromScannerInternal(s, out b);
     }
     public partial class FLEXRAY_NM_NODENM_IF_ECU_REF
     {
@@ -3944,6 +4603,10 @@ namespace ValreRex.ASLL
     {
         internal static FM_FEATURE_MODELROOT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Auto_FromXml(s, out b);
     }
+    public partial class FM_FEATURE_RELATIONSHORT_NAME_FRAGMENTS
+    {
+        internal static FM_FEATURE_RELATIONSHORT_NAME_FRAGMENTS FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => __UNSAFE_FromXml(s, out b);
+    }
     public partial class FM_FEATURE_SELECTION_SETFEATURE_MODEL_REFS
     {
         internal static FM_FEATURE_SELECTION_SETFEATURE_MODEL_REFS ScanFMFEATURESELECTIONSETFEATUREMODELREFS(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -4001,6 +4664,10 @@ namespace ValreRex.ASLL
     {
         internal static FUNCTION_INHIBITION_NEEDSSHORT_NAME_FRAGMENTS FromXml_(global::Native.XmlStreamScanner s, out bool b) => Parse_FUNCTION_INHIBITION_NEEDSSHORT_NAME_FRAGMENTS(s, out b);
     }
+    public partial class FURTHER_ACTION_BYTE_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static FURTHER_ACTION_BYTE_NEEDSSHORT_NAME_FRAGMENTS has(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class GENERAL_PARAMETERSHORT_NAME_FRAGMENTS
     {
         internal static GENERAL_PARAMETERSHORT_NAME_FRAGMENTS GENERAL_PARAMETERSHORT_NAME_FRAGMENTS_FromXml(global::Native.XmlStreamScanner s, out bool b) => donotuse2(s, out b);
@@ -4016,6 +4683,10 @@ namespace ValreRex.ASLL
     public partial class GLOBAL_TIME_CAN_MASTERSHORT_NAME_FRAGMENTS
     {
         internal static GLOBAL_TIME_CAN_MASTERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => hcn(s, out b);
+    }
+    public partial class GLOBAL_TIME_CAN_SLAVESHORT_NAME_FRAGMENTS
+    {
+        internal static GLOBAL_TIME_CAN_SLAVESHORT_NAME_FRAGMENTS hcr(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class GLOBAL_TIME_COUPLING_PORT_PROPS
     {
@@ -4051,6 +4722,10 @@ namespace ValreRex.ASLL
     {
         internal static GLOBAL_TIME_FR_SLAVESHORT_NAME_FRAGMENTS FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class GLOBAL_TIME_GATEWAY
+    {
+        internal static GLOBAL_TIME_GATEWAY FromXml_native(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class GLOBAL_TIME_GATEWAYHOST_REF
     {
         internal static GLOBAL_TIME_GATEWAYHOST_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml0(s, out b);
@@ -4079,6 +4754,7 @@ namespace ValreRex.ASLL
     public partial class HANDLE_OUT_OF_RANGE_ENUM
     {
         internal static HANDLE_OUT_OF_RANGE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static HANDLE_OUT_OF_RANGE_ENUM FromXmlC(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
         internal static HANDLE_OUT_OF_RANGE_ENUM FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
         internal static HANDLE_OUT_OF_RANGE_ENUM __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
         internal static HANDLE_OUT_OF_RANGE_ENUM oay(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -4086,6 +4762,7 @@ namespace ValreRex.ASLL
     public partial class HANDLE_OUT_OF_RANGE_STATUS_ENUM
     {
         internal static HANDLE_OUT_OF_RANGE_STATUS_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml_HANDLE_OUT_OF_RANGE_STATUS_ENUM(s, out b);
+        internal static HANDLE_OUT_OF_RANGE_STATUS_ENUM FromXmlC(global::Native.XmlStreamScanner s, out bool b) => __FromXml_HANDLE_OUT_OF_RANGE_STATUS_ENUM(s, out b);
     }
     public partial class HANDLE_TERMINATION_AND_RESTART_ENUM
     {
@@ -4094,6 +4771,17 @@ namespace ValreRex.ASLL
     public partial class HANDLE_TIMEOUT_ENUM
     {
         internal static HANDLE_TIMEOUT_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml_HANDLE_TIMEOUT_ENUM(s, out b);
+    }
+    public partial class HARDWARE_CONFIGURATION
+    {
+        internal static HARDWARE_CONFIGURATION FromScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static HARDWARE_CONFIGURATION FromXmlFound(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static HARDWARE_CONFIGURATION FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static HARDWARE_CONFIGURATION FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static HARDWARE_CONFIGURATION FromXml_unmanaged(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static HARDWARE_CONFIGURATION Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static HARDWARE_CONFIGURATION ScanElement(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static HARDWARE_CONFIGURATION hez(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class HEALTH_CHANNEL_EXTERNAL_STATUSPROCESS_REF
     {
@@ -4143,6 +4831,10 @@ namespace ValreRex.ASLL
     {
         internal static HW_PINHW_CATEGORY_REFS hhl(global::Native.XmlStreamScanner s, out bool b) => BaseFromXml(s, out b);
     }
+    public partial class HW_PINHW_TYPE_REF
+    {
+        internal static HW_PINHW_TYPE_REF hhi(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class HW_PINSHORT_NAME_FRAGMENTS
     {
         internal static HW_PINSHORT_NAME_FRAGMENTS hhh(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -4168,6 +4860,14 @@ namespace ValreRex.ASLL
     {
         internal static HW_PIN_GROUP_CONNECTORHW_PIN_CONNECTIONS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanIntern(s, out b);
     }
+    public partial class HW_PORT_MAPPING
+    {
+        internal static HW_PORT_MAPPING ScanHW_PORT_MAPPING(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class HW_PORT_MAPPINGCOMMUNICATION_CONNECTOR_REF
+    {
+        internal static HW_PORT_MAPPINGCOMMUNICATION_CONNECTOR_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class HW_TYPESHORT_NAME_FRAGMENTS
     {
         internal static HW_TYPESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => hin(s, out b);
@@ -4179,6 +4879,14 @@ namespace ValreRex.ASLL
     public partial class IAM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS
     {
         internal static IAM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => __IAM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS_FromXml(s, out b);
+    }
+    public partial class IDSM_INSTANCEBLOCK_STATES
+    {
+        internal static IDSM_INSTANCEBLOCK_STATES Scan(global::Native.XmlStreamScanner s, out bool b) => hmx(s, out b);
+    }
+    public partial class IDSM_INSTANCEECU_INSTANCES
+    {
+        internal static IDSM_INSTANCEECU_INSTANCES Scan(global::Native.XmlStreamScanner s, out bool b) => hmz(s, out b);
     }
     public partial class IDSM_INSTANCEIDSM_MODULE_INSTANTIATION_REF
     {
@@ -4227,6 +4935,10 @@ namespace ValreRex.ASLL
     public partial class IDS_MGR_CUSTOM_TIMESTAMP_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static IDS_MGR_CUSTOM_TIMESTAMP_NEEDSSHORT_NAME_FRAGMENTS __XFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class IKE_AUTHENTICATION_METHOD_ENUM
+    {
+        internal static IKE_AUTHENTICATION_METHOD_ENUM FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => CreateIKE_AUTHENTICATION_METHOD_ENUM(s, out b);
     }
     public partial class IMPLEMENTATION_DATA_TYPE_ELEMENTSHORT_NAME_FRAGMENTS
     {
@@ -4368,6 +5080,7 @@ namespace ValreRex.ASLL
         internal static INTEGER FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
         internal static INTEGER FromXml_(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
         internal static INTEGER FromXml_0(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
+        internal static INTEGER FromXml_INTEGER(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
         internal static INTEGER FromXml_Intern(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
         internal static INTEGER FromXml_P(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
         internal static INTEGER FromXml_contract(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
@@ -4409,6 +5122,10 @@ namespace ValreRex.ASLL
     {
         internal static INTERFACE_MAPPINGMETHOD_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlPriv(s, out b);
     }
+    public partial class INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS ReadFrom(global::Native.XmlStreamScanner s, out bool b) => FromXmlString(s, out b);
+    }
     public partial class INTERNAL_TRIGGERING_POINTSHORT_NAME_FRAGMENTS
     {
         internal static INTERNAL_TRIGGERING_POINTSHORT_NAME_FRAGMENTS ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => hsp(s, out b);
@@ -4420,6 +5137,10 @@ namespace ValreRex.ASLL
     public partial class INTERNAL_TRIGGER_OCCURRED_EVENTSTART_ON_EVENT_REF
     {
         internal static INTERNAL_TRIGGER_OCCURRED_EVENTSTART_ON_EVENT_REF FromXmlTail(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class INTERPOLATION_ROUTINE_MAPPING_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static INTERPOLATION_ROUTINE_MAPPING_SETSHORT_NAME_FRAGMENTS FromXmlInnerXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class INVALIDATION_POLICY
     {
@@ -4477,9 +5198,41 @@ namespace ValreRex.ASLL
         internal static IP_ADDRESS_KEEP_ENUM FromScanner(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static IP_ADDRESS_KEEP_ENUM FromXmlHVK(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class IP_IAM_AUTHENTIC_CONNECTION_PROPSLOCAL_NETWORK_ENDPOINT_REF
+    {
+        internal static IP_IAM_AUTHENTIC_CONNECTION_PROPSLOCAL_NETWORK_ENDPOINT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
+    public partial class IP_IAM_AUTHENTIC_CONNECTION_PROPSREMOTE_NETWORK_ENDPOINT_REF
+    {
+        internal static IP_IAM_AUTHENTIC_CONNECTION_PROPSREMOTE_NETWORK_ENDPOINT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
+    public partial class IP_SEC_IAM_REMOTE_SUBJECTLOCAL_IP_SEC_RULE_REFS
+    {
+        internal static IP_SEC_IAM_REMOTE_SUBJECTLOCAL_IP_SEC_RULE_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class IP_SEC_IAM_REMOTE_SUBJECTSHORT_NAME_FRAGMENTS
     {
         internal static IP_SEC_IAM_REMOTE_SUBJECTSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class IP_SEC_RULELOCAL_CERTIFICATE_REFS
+    {
+        internal static IP_SEC_RULELOCAL_CERTIFICATE_REFS FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
+    public partial class IP_SEC_RULEPRE_SHARED_KEY_REF
+    {
+        internal static IP_SEC_RULEPRE_SHARED_KEY_REF FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => huq(s, out b);
+    }
+    public partial class IP_SEC_RULEREMOTE_CERTIFICATE_REFS
+    {
+        internal static IP_SEC_RULEREMOTE_CERTIFICATE_REFS FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml0756(s, out b);
+    }
+    public partial class IP_SEC_RULEREMOTE_CERTIFICATE_REFSREMOTE_CERTIFICATE_REF
+    {
+        internal static IP_SEC_RULEREMOTE_CERTIFICATE_REFSREMOTE_CERTIFICATE_REF FromXml0757(global::Native.XmlStreamScanner s, out bool b) => hur(s, out b);
+    }
+    public partial class IP_SEC_RULESHORT_NAME_FRAGMENTS
+    {
+        internal static IP_SEC_RULESHORT_NAME_FRAGMENTS FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
     }
     public partial class IP_TRANSPORT_PROTOCOL_ENUM
     {
@@ -4492,6 +5245,26 @@ namespace ValreRex.ASLL
     public partial class I_PDU_SIGNAL_PROCESSING_ENUM
     {
         internal static I_PDU_SIGNAL_PROCESSING_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml_I_PDU_SIGNAL_PROCESSING_ENUM(s, out b);
+    }
+    public partial class I_PSEC_DPD_ACTION_ENUM
+    {
+        internal static I_PSEC_DPD_ACTION_ENUM obe(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
+    }
+    public partial class I_PSEC_HEADER_TYPE_ENUM
+    {
+        internal static I_PSEC_HEADER_TYPE_ENUM FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
+    }
+    public partial class I_PSEC_IP_PROTOCOL_ENUM
+    {
+        internal static I_PSEC_IP_PROTOCOL_ENUM FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
+    }
+    public partial class I_PSEC_MODE_ENUM
+    {
+        internal static I_PSEC_MODE_ENUM FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
+    }
+    public partial class I_PSEC_POLICY_ENUM
+    {
+        internal static I_PSEC_POLICY_ENUM FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
     }
     public partial class I_PV_6_EXT_HEADER_FILTER_SETSHORT_NAME_FRAGMENTS
     {
@@ -4549,6 +5322,10 @@ namespace ValreRex.ASLL
     {
         internal static I_SIGNAL_TYPE_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool b) => CreateI_SIGNAL_TYPE_ENUM(s, out b);
     }
+    public partial class J_1939_CLUSTERSHORT_NAME_FRAGMENTS
+    {
+        internal static J_1939_CLUSTERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class J_1939_CONTROLLER_APPLICATIONSHORT_NAME_FRAGMENTS
     {
         internal static J_1939_CONTROLLER_APPLICATIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Chain_FromXmlA(s, out b);
@@ -4569,6 +5346,11 @@ namespace ValreRex.ASLL
     {
         internal static J_1939_NM_CLUSTERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class J_1939_NM_ECU
+    {
+        internal static J_1939_NM_ECU FromXmlSave(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static J_1939_NM_ECU ReadXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class J_1939_NM_NODEMACHINE_REF
     {
         internal static J_1939_NM_NODEMACHINE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
@@ -4588,6 +5370,18 @@ namespace ValreRex.ASLL
     public partial class J_1939_RM_OUTGOING_REQUEST_SERVICE_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static J_1939_RM_OUTGOING_REQUEST_SERVICE_NEEDSSHORT_NAME_FRAGMENTS FromXmlWithOutInitOrExt(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class J_1939_SHARED_ADDRESS_CLUSTER
+    {
+        internal static J_1939_SHARED_ADDRESS_CLUSTER hxr(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class J_1939_SHARED_ADDRESS_CLUSTERPARTICIPATING_J_1939_CLUSTER_REFS
+    {
+        internal static J_1939_SHARED_ADDRESS_CLUSTERPARTICIPATING_J_1939_CLUSTER_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class J_1939_SHARED_ADDRESS_CLUSTERSHORT_NAME_FRAGMENTS
+    {
+        internal static J_1939_SHARED_ADDRESS_CLUSTERSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class J_1939_TP_CONNECTIONFLOW_CONTROL_PDU_REFS
     {
@@ -4613,9 +5407,25 @@ namespace ValreRex.ASLL
     {
         internal static J_1939_TP_NODETP_ADDRESS_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => hyu(s, out b);
     }
+    public partial class J_1939_TP_PGDIRECT_PDU_REF
+    {
+        internal static J_1939_TP_PGDIRECT_PDU_REF ScanElement(global::Native.XmlStreamScanner s, out bool b) => FromXmlPriv(s, out b);
+    }
+    public partial class J_1939_TP_PGSDU_REFS
+    {
+        internal static J_1939_TP_PGSDU_REFS ScanElement(global::Native.XmlStreamScanner s, out bool b) => FromXmlPriv(s, out b);
+    }
     public partial class J_1939_TP_PGTP_SDU_REF
     {
         internal static J_1939_TP_PGTP_SDU_REF ScanElement(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class KEYWORDCLASSIFICATIONS
+    {
+        internal static KEYWORDCLASSIFICATIONS hzf(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class KEYWORDSHORT_NAME_FRAGMENTS
+    {
+        internal static KEYWORDSHORT_NAME_FRAGMENTS hzd(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
     }
     public partial class LABELED_ITEM
     {
@@ -4629,6 +5439,14 @@ namespace ValreRex.ASLL
         internal static LABELED_LIST Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static LABELED_LIST __FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static LABELED_LIST hzt(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class LIFE_CYCLE_INFOLC_OBJECT_REF
+    {
+        internal static LIFE_CYCLE_INFOLC_OBJECT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => LIFE_CYCLE_INFOLC_OBJECT_REF_FromXmlCore(s, out b);
+    }
+    public partial class LIFE_CYCLE_INFOLC_STATE_REF
+    {
+        internal static LIFE_CYCLE_INFOLC_STATE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => LIFE_CYCLE_INFOLC_STATE_REF_FromXmlCore(s, out b);
     }
     public partial class LIFE_CYCLE_INFOUSE_INSTEAD_REFS
     {
@@ -4646,6 +5464,10 @@ namespace ValreRex.ASLL
     {
         internal static LIFE_CYCLE_INFO_SETUSED_LIFE_CYCLE_STATE_DEFINITION_GROUP_REF FromArXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
+    public partial class LIFE_CYCLE_STATESHORT_NAME_FRAGMENTS
+    {
+        internal static LIFE_CYCLE_STATESHORT_NAME_FRAGMENTS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXmlI(s, out b);
+    }
     public partial class LINKER
     {
         internal static LINKER FromXml(global::Native.XmlStreamScanner s, out bool b) => igc(s, out b);
@@ -4653,6 +5475,10 @@ namespace ValreRex.ASLL
     public partial class LINKERSHORT_NAME_FRAGMENTS
     {
         internal static LINKERSHORT_NAME_FRAGMENTS igb(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class LIN_CHECKSUM_TYPE
+    {
+        internal static LIN_CHECKSUM_TYPE __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlP(s, out b);
     }
     public partial class LIN_EVENT_TRIGGERED_FRAMESHORT_NAME_FRAGMENTS
     {
@@ -4678,9 +5504,25 @@ namespace ValreRex.ASLL
     {
         internal static LIN_SCHEDULE_TABLESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class LIN_SLAVE_CONFIGLIN_SLAVE_ECU_REF
+    {
+        internal static LIN_SLAVE_CONFIGLIN_SLAVE_ECU_REF iek(global::Native.XmlStreamScanner s, out bool b) => ScanLIN_SLAVE_CONFIGLIN_SLAVE_ECU_REF_d(s, out b);
+    }
+    public partial class LIN_SLAVE_CONFIG_IDENT
+    {
+        internal static LIN_SLAVE_CONFIG_IDENT ieo(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class LIN_SPORADIC_FRAMESHORT_NAME_FRAGMENTS
+    {
+        internal static LIN_SPORADIC_FRAMESHORT_NAME_FRAGMENTS FromXml_LIN_SPORADIC_FRAMESHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class LIN_TP_CONFIGCOMMUNICATION_CLUSTER_REF
     {
         internal static LIN_TP_CONFIGCOMMUNICATION_CLUSTER_REF iez(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class LIN_TP_CONFIGSHORT_NAME_FRAGMENTS
+    {
+        internal static LIN_TP_CONFIGSHORT_NAME_FRAGMENTS iey(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class LIN_TP_CONNECTIONDATA_PDU_REF
     {
@@ -4689,6 +5531,10 @@ namespace ValreRex.ASLL
     public partial class LIN_TP_CONNECTIONFLOW_CONTROL_REF
     {
         internal static LIN_TP_CONNECTIONFLOW_CONTROL_REF LIN_TP_CONNECTIONFLOW_CONTROL_REF_FromXml(global::Native.XmlStreamScanner s, out bool b) => Pdc_LIN_TP_CONNECTIONFLOW_CONTROL_REF(s, out b);
+    }
+    public partial class LIN_TP_CONNECTIONRECEIVER_REFS
+    {
+        internal static LIN_TP_CONNECTIONRECEIVER_REFS LIN_TP_CONNECTIONRECEIVER_REFS_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
     }
     public partial class LIN_TP_CONNECTIONTRANSMITTER_REF
     {
@@ -4701,6 +5547,10 @@ namespace ValreRex.ASLL
     public partial class LIN_TP_NODESHORT_NAME_FRAGMENTS
     {
         internal static LIN_TP_NODESHORT_NAME_FRAGMENTS ifr(global::Native.XmlStreamScanner s, out bool b) => LIN_TP_NODESHORT_NAME_FRAGMENTS_FromXml(s, out b);
+    }
+    public partial class LIN_UNCONDITIONAL_FRAMESHORT_NAME_FRAGMENTS
+    {
+        internal static LIN_UNCONDITIONAL_FRAMESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
     }
     public partial class LIST
     {
@@ -4727,6 +5577,14 @@ namespace ValreRex.ASLL
     public partial class LOGICAL_SUPERVISIONTRANSITION_REFS
     {
         internal static LOGICAL_SUPERVISIONTRANSITION_REFS FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class LOGIC_ADDRESSSHORT_NAME_FRAGMENTS
+    {
+        internal static LOGIC_ADDRESSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => __get_FromXml(s, out b);
+    }
+    public partial class LOG_AND_TRACE_INSTANTIATIONSHORT_NAME_FRAGMENTS
+    {
+        internal static LOG_AND_TRACE_INSTANTIATIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => LOG_AND_TRACE_INSTANTIATIONSHORT_NAME_FRAGMENTSFromXml(s, out b);
     }
     public partial class LOG_AND_TRACE_INSTANTIATIONTIME_BASE_RESOURCE_REF
     {
@@ -4774,6 +5632,10 @@ namespace ValreRex.ASLL
     {
         internal static MACHINE_DESIGNSHORT_NAME_FRAGMENTS iic(global::Native.XmlStreamScanner s, out bool b) => FromXml_Impl(s, out b);
     }
+    public partial class MACHINE_TIMINGMACHINE_REF
+    {
+        internal static MACHINE_TIMINGMACHINE_REF FromXsd(global::Native.XmlStreamScanner s, out bool b) => iiv(s, out b);
+    }
     public partial class MACHINE_TIMINGSHORT_NAME_FRAGMENTS
     {
         internal static MACHINE_TIMINGSHORT_NAME_FRAGMENTS FromXsd(global::Native.XmlStreamScanner s, out bool b) => iim(s, out b);
@@ -4804,6 +5666,10 @@ namespace ValreRex.ASLL
     {
         internal static MC_FUNCTIONSUB_FUNCTION_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
     }
+    public partial class MC_FUNCTION_DATA_REF_SET_CONDITIONALFLAT_MAP_ENTRY_REFS
+    {
+        internal static MC_FUNCTION_DATA_REF_SET_CONDITIONALFLAT_MAP_ENTRY_REFS FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
     public partial class MC_FUNCTION_DATA_REF_SET_CONDITIONALMC_DATA_INSTANCE_REFS
     {
         internal static MC_FUNCTION_DATA_REF_SET_CONDITIONALMC_DATA_INSTANCE_REFS FromXml2(global::Native.XmlStreamScanner s, out bool b) => inst(s, out b);
@@ -4811,6 +5677,10 @@ namespace ValreRex.ASLL
     public partial class MC_GROUPMC_FUNCTION_REFS
     {
         internal static MC_GROUPMC_FUNCTION_REFS iki(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class MC_GROUPSUB_GROUP_REFS
+    {
+        internal static MC_GROUPSUB_GROUP_REFS ikf(global::Native.XmlStreamScanner s, out bool b) => FromScanXml(s, out b);
     }
     public partial class MC_GROUP_DATA_REF_SET_CONDITIONAL
     {
@@ -4912,12 +5782,6 @@ namespace ValreRex.ASLL
     {
         internal static MEMORY_SECTIONSW_ADDRMETHOD_REF imp(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
-    public partial class MEMORY_SECTION_LOCATIONPROVIDED_MEMORY_REF
-    {
-    }
-    public partial class MEMORY_SECTION_LOCATIONSOFTWARE_MEMORY_SECTION_REF
-    {
-    }
     public partial class MEMORY_SECTION_TYPE
     {
         internal static MEMORY_SECTION_TYPE Scan(global::Native.XmlStreamScanner s, out bool b) => ocj(s, out b);
@@ -4975,6 +5839,10 @@ namespace ValreRex.ASLL
     {
         internal static MODE_DECLARATION_GROUP_PROTOTYPESHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class MODE_DECLARATION_GROUP_PROTOTYPE_MAPPING
+    {
+        internal static MODE_DECLARATION_GROUP_PROTOTYPE_MAPPING ion(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class MODE_DECLARATION_GROUP_PROTOTYPE_MAPPINGFIRST_MODE_GROUP_REF
     {
         internal static MODE_DECLARATION_GROUP_PROTOTYPE_MAPPINGFIRST_MODE_GROUP_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => iok(s, out b);
@@ -5015,17 +5883,42 @@ namespace ValreRex.ASLL
     {
         internal static MODE_DECLARATION_MAPPING_SETSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
     }
+    public partial class MODE_DRIVEN_TRANSMISSION_MODE_CONDITION
+    {
+        internal static MODE_DRIVEN_TRANSMISSION_MODE_CONDITION ReadXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class MODE_IN_SWC_INSTANCE_REFCONTEXT_COMPONENT_REF
     {
         internal static MODE_IN_SWC_INSTANCE_REFCONTEXT_COMPONENT_REF ips(global::Native.XmlStreamScanner s, out bool b) => FromXmlTag(s, out b);
+    }
+    public partial class MODE_IN_SWC_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF
+    {
+        internal static MODE_IN_SWC_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF ipu(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class MODE_IN_SWC_INSTANCE_REFCONTEXT_PORT_REF
     {
         internal static MODE_IN_SWC_INSTANCE_REFCONTEXT_PORT_REF ipt(global::Native.XmlStreamScanner s, out bool b) => FromXmlTag(s, out b);
     }
+    public partial class MODE_IN_SWC_INSTANCE_REFTARGET_MODE_DECLARATION_REF
+    {
+        internal static MODE_IN_SWC_INSTANCE_REFTARGET_MODE_DECLARATION_REF ipv(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class MODE_PORT_ANNOTATION
+    {
+        internal static MODE_PORT_ANNOTATION FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MODE_PORT_ANNOTATION ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class MODE_SWITCHED_ACK_EVENTEVENT_SOURCE_REF
+    {
+        internal static MODE_SWITCHED_ACK_EVENTEVENT_SOURCE_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS
     {
         internal static MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class MODE_SWITCHED_ACK_EVENTSTART_ON_EVENT_REF
+    {
+        internal static MODE_SWITCHED_ACK_EVENTSTART_ON_EVENT_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class MODE_SWITCH_EVENT_TRIGGERED_ACTIVITY
     {
@@ -5244,6 +6137,7 @@ namespace ValreRex.ASLL
         internal static MULTILANGUAGE_LONG_NAME __MULTILANGUAGE_LONG_NAME(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static MULTILANGUAGE_LONG_NAME __Read(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static MULTILANGUAGE_LONG_NAME __Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTILANGUAGE_LONG_NAME __Tag_Create(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static MULTILANGUAGE_LONG_NAME __XFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static MULTILANGUAGE_LONG_NAME ___FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static MULTILANGUAGE_LONG_NAME __context_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -5461,6 +6355,7 @@ namespace ValreRex.ASLL
         internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH __MULTI_LANGUAGE_OVERVIEW_PARAGRAPH(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
         internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH __Read(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
         internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH __Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
+        internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH __Tag_Create(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
         internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH __XFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
         internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ___FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
         internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH __context_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
@@ -5518,6 +6413,10 @@ namespace ValreRex.ASLL
         internal static MULTI_LANGUAGE_VERBATIM __FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static MULTI_LANGUAGE_VERBATIM irr(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class NETWORK_TARGET_ADDRESS_TYPE
+    {
+        internal static NETWORK_TARGET_ADDRESS_TYPE StaticFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
     public partial class NMTOKEN_STRING
     {
         internal static NMTOKEN_STRING FromInputStream(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
@@ -5541,6 +6440,16 @@ namespace ValreRex.ASLL
     public partial class NM_CONFIGSHORT_NAME_FRAGMENTS
     {
         internal static NM_CONFIGSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+    }
+    public partial class NM_COORDINATOR_ROLE_ENUM
+    {
+        internal static NM_COORDINATOR_ROLE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+        internal static NM_COORDINATOR_ROLE_ENUM FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+        internal static NM_COORDINATOR_ROLE_ENUM oct(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class NM_INSTANTIATION
+    {
+        internal static NM_INSTANTIATION itk(global::Native.XmlStreamScanner s, out bool b) => FromXml_info(s, out b);
     }
     public partial class NM_INSTANTIATIONNETWORK_HANDLES
     {
@@ -5570,6 +6479,10 @@ namespace ValreRex.ASLL
     {
         internal static NONQUEUED_SENDER_COM_SPECDATA_ELEMENT_REF FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => iuo(s, out b);
     }
+    public partial class NORMALIZED_INSTRUCTION
+    {
+        internal static NORMALIZED_INSTRUCTION FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
     public partial class NOTE
     {
         internal static NOTE FromXml(global::Native.XmlStreamScanner s, out bool b) => iut(s, out b);
@@ -5579,14 +6492,52 @@ namespace ValreRex.ASLL
         internal static NOTE ScanXml(global::Native.XmlStreamScanner s, out bool b) => iut(s, out b);
         internal static NOTE __FromXml(global::Native.XmlStreamScanner s, out bool b) => iut(s, out b);
     }
+    public partial class NUMERICAL_OR_TEXT
+    {
+        internal static NUMERICAL_OR_TEXT FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => iuu(s, out b);
+        internal static NUMERICAL_OR_TEXT ScanXml(global::Native.XmlStreamScanner s, out bool b) => iuu(s, out b);
+        internal static NUMERICAL_OR_TEXT ScanXmlElement(global::Native.XmlStreamScanner s, out bool b) => iuu(s, out b);
+    }
+    public partial class NUMERICAL_RULE_BASED_VALUE_SPECIFICATION
+    {
+        internal static NUMERICAL_RULE_BASED_VALUE_SPECIFICATION DeserializeXml(global::Native.XmlStreamScanner s, out bool b) => iuv(s, out b);
+        internal static NUMERICAL_RULE_BASED_VALUE_SPECIFICATION FromUtil(global::Native.XmlStreamScanner s, out bool b) => iuv(s, out b);
+        internal static NUMERICAL_RULE_BASED_VALUE_SPECIFICATION FromXml(global::Native.XmlStreamScanner s, out bool b) => iuv(s, out b);
+        internal static NUMERICAL_RULE_BASED_VALUE_SPECIFICATION FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => iuv(s, out b);
+        internal static NUMERICAL_RULE_BASED_VALUE_SPECIFICATION FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => iuv(s, out b);
+        internal static NUMERICAL_RULE_BASED_VALUE_SPECIFICATION FromXml_DEFAULT(global::Native.XmlStreamScanner s, out bool b) => iuv(s, out b);
+        internal static NUMERICAL_RULE_BASED_VALUE_SPECIFICATION InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => iuv(s, out b);
+        internal static NUMERICAL_RULE_BASED_VALUE_SPECIFICATION NumericalRuleBasedValueSpecificationFromXmlAsh(global::Native.XmlStreamScanner s, out bool b) => iuv(s, out b);
+        internal static NUMERICAL_RULE_BASED_VALUE_SPECIFICATION ParseXml(global::Native.XmlStreamScanner s, out bool b) => iuv(s, out b);
+        internal static NUMERICAL_RULE_BASED_VALUE_SPECIFICATION ReadXml(global::Native.XmlStreamScanner s, out bool b) => iuv(s, out b);
+        internal static NUMERICAL_RULE_BASED_VALUE_SPECIFICATION SaxScan(global::Native.XmlStreamScanner s, out bool b) => iuv(s, out b);
+        internal static NUMERICAL_RULE_BASED_VALUE_SPECIFICATION ScanInternal_(global::Native.XmlStreamScanner s, out bool b) => iuv(s, out b);
+        internal static NUMERICAL_RULE_BASED_VALUE_SPECIFICATION ScanXml(global::Native.XmlStreamScanner s, out bool b) => iuv(s, out b);
+        internal static NUMERICAL_RULE_BASED_VALUE_SPECIFICATION __PrivateFromXml(global::Native.XmlStreamScanner s, out bool b) => iuv(s, out b);
+    }
+    public partial class NUMERICAL_VALUE
+    {
+        internal static NUMERICAL_VALUE FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+        internal static NUMERICAL_VALUE FromXmlEx(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+        internal static NUMERICAL_VALUE FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+        internal static NUMERICAL_VALUE ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+        internal static NUMERICAL_VALUE Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+        internal static NUMERICAL_VALUE ScanElement(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+        internal static NUMERICAL_VALUE ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+        internal static NUMERICAL_VALUE ScanXmlElement(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+        internal static NUMERICAL_VALUE ocw(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+        internal static NUMERICAL_VALUE scan_TAG_led(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
     public partial class NUMERICAL_VALUE_SPECIFICATION
     {
         internal static NUMERICAL_VALUE_SPECIFICATION DeserializeXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static NUMERICAL_VALUE_SPECIFICATION FromUtil(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static NUMERICAL_VALUE_SPECIFICATION FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static NUMERICAL_VALUE_SPECIFICATION FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static NUMERICAL_VALUE_SPECIFICATION FromXml_DEFAULT(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static NUMERICAL_VALUE_SPECIFICATION InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static NUMERICAL_VALUE_SPECIFICATION NumericalValueSpecificationFromXmlAsh(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static NUMERICAL_VALUE_SPECIFICATION ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static NUMERICAL_VALUE_SPECIFICATION ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static NUMERICAL_VALUE_SPECIFICATION SaxScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static NUMERICAL_VALUE_SPECIFICATION ScanInternal_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -5678,6 +6629,14 @@ namespace ValreRex.ASLL
     {
         internal static OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFCONTEXT_COMPONENT_REF FromXml_OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFCONTEXT_COMPONENT_REF(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
     }
+    public partial class OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF
+    {
+        internal static OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF FromXml_OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
+    public partial class OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFROOT_ARGUMENT_DATA_PROTOTYPE_REF
+    {
+        internal static OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFROOT_ARGUMENT_DATA_PROTOTYPE_REF FromXml_OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFROOT_ARGUMENT_DATA_PROTOTYPE_REF(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
     public partial class OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF
     {
         internal static OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF FromXml_OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF(global::Native.XmlStreamScanner s, out bool b) => __FromXml__(s, out b);
@@ -5697,6 +6656,10 @@ namespace ValreRex.ASLL
     public partial class OS_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS
     {
         internal static OS_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class OS_TASK_EXECUTION_EVENTACTIVATION_REASON_REPRESENTATION_REF
+    {
+        internal static OS_TASK_EXECUTION_EVENTACTIVATION_REASON_REPRESENTATION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class OS_TASK_EXECUTION_EVENTSHORT_NAME_FRAGMENTS
     {
@@ -5799,6 +6762,18 @@ namespace ValreRex.ASLL
     {
         internal static PDU_TO_FRAME_MAPPINGSHORT_NAME_FRAGMENTS jfk(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class PDU_TRIGGERINGI_PDU_REF
+    {
+        internal static PDU_TRIGGERINGI_PDU_REF FromXmlWork(global::Native.XmlStreamScanner s, out bool b) => FromXmlM(s, out b);
+    }
+    public partial class PDU_TRIGGERINGI_SIGNAL_TRIGGERINGS
+    {
+        internal static PDU_TRIGGERINGI_SIGNAL_TRIGGERINGS FromXmlWork(global::Native.XmlStreamScanner s, out bool b) => FromXmlM(s, out b);
+    }
+    public partial class PDU_TRIGGERINGTRIGGER_I_PDU_SEND_CONDITIONS
+    {
+        internal static PDU_TRIGGERINGTRIGGER_I_PDU_SEND_CONDITIONS FromXmlWork(global::Native.XmlStreamScanner s, out bool b) => FromXmlPrivate(s, out b);
+    }
     public partial class PDU_TRIGGERING_REF_CONDITIONAL
     {
         internal static PDU_TRIGGERING_REF_CONDITIONAL FromXmlI(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -5846,9 +6821,6 @@ namespace ValreRex.ASLL
         internal static PERSISTENCY_ELEMENT_LEVEL_UPDATE_STRATEGY_ENUM XmlReadElement(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static PERSISTENCY_ELEMENT_LEVEL_UPDATE_STRATEGY_ENUM _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
-    public partial class PERSISTENCY_FILESHORT_NAME_FRAGMENTS
-    {
-    }
     public partial class PERSISTENCY_FILE_ELEMENTSHORT_NAME_FRAGMENTS
     {
         internal static PERSISTENCY_FILE_ELEMENTSHORT_NAME_FRAGMENTS XmlReadElement(global::Native.XmlStreamScanner s, out bool b) => PERSISTENCY_FILE_ELEMENTSHORT_NAME_FRAGMENTSFromXml(s, out b);
@@ -5872,6 +6844,26 @@ namespace ValreRex.ASLL
     public partial class PERSISTENCY_REDUNDANCY_ENUM
     {
         internal static PERSISTENCY_REDUNDANCY_ENUM Read(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PER_INSTANCE_MEMORYSHORT_NAME_FRAGMENTS
+    {
+        internal static PER_INSTANCE_MEMORYSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PHM_CHECKPOINT_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF
+    {
+        internal static PHM_CHECKPOINT_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF ReadFrom(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class PHM_CHECKPOINT_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF
+    {
+        internal static PHM_CHECKPOINT_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF ReadFrom(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class PHM_CONTRIBUTION_TO_MACHINE_MAPPINGMACHINE_REF
+    {
+        internal static PHM_CONTRIBUTION_TO_MACHINE_MAPPINGMACHINE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => jku(s, out b);
+    }
+    public partial class PHM_CONTRIBUTION_TO_MACHINE_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static PHM_CONTRIBUTION_TO_MACHINE_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => jkt(s, out b);
     }
     public partial class PHM_HEALTH_CHANNEL_INTERFACESHORT_NAME_FRAGMENTS
     {
@@ -5908,6 +6900,18 @@ namespace ValreRex.ASLL
     public partial class PHM_SUPERVISED_ENTITY_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static PHM_SUPERVISED_ENTITY_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlNoPrepare(s, out b);
+    }
+    public partial class PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACESHORT_NAME_FRAGMENTS
+    {
+        internal static PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class PHYSICAL_DIMENSION_MAPPINGFIRST_PHYSICAL_DIMENSION_REF
+    {
+        internal static PHYSICAL_DIMENSION_MAPPINGFIRST_PHYSICAL_DIMENSION_REF jnd(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
+    public partial class PHYSICAL_DIMENSION_MAPPINGSECOND_PHYSICAL_DIMENSION_REF
+    {
+        internal static PHYSICAL_DIMENSION_MAPPINGSECOND_PHYSICAL_DIMENSION_REF jne(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
     }
     public partial class PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATIONCOMMUNICATION_CONNECTOR_REF
     {
@@ -5960,6 +6964,10 @@ namespace ValreRex.ASLL
     public partial class PORT_GROUP_IN_SYSTEM_INSTANCE_REF
     {
         internal static PORT_GROUP_IN_SYSTEM_INSTANCE_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PORT_INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static PORT_INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS Parse(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class PORT_PROTOTYPE_BLUEPRINTINTERFACE_REF
     {
@@ -6029,9 +7037,33 @@ namespace ValreRex.ASLL
     {
         internal static PRIMITIVE_ATTRIBUTE_TAILORINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlLoc(s, out b);
     }
+    public partial class PRM_CHAR
+    {
+        internal static PRM_CHAR PRM_CHAR_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PRM_CHAR_NESTED_SEQ
+    {
+        internal static PRM_CHAR_NESTED_SEQ FromXml(global::Native.XmlStreamScanner s, out bool b) => scan_content(s, out b);
+    }
     public partial class PRM_CHAR_NESTED_SEQ2
     {
         internal static PRM_CHAR_NESTED_SEQ2 FromXml(global::Native.XmlStreamScanner s, out bool b) => scan_content(s, out b);
+    }
+    public partial class PRM_CHAR_NUMERICAL_CONTENTS_NESTED_SEQ
+    {
+        internal static PRM_CHAR_NUMERICAL_CONTENTS_NESTED_SEQ PRM_CHAR_NUMERICAL_CONTENTS_NESTED_SEQ_FromXml1(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class PRM_CHAR_NUMERICAL_CONTENTS_NESTED_SEQ2
+    {
+        internal static PRM_CHAR_NUMERICAL_CONTENTS_NESTED_SEQ2 PRMCHARNUMERICALCONTENTSNESTEDSEQ2_FromXml1(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class PROCESSDESIGN_REF
+    {
+        internal static PROCESSDESIGN_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class PROCESSDETERMINISTIC_CLIENT_REF
+    {
+        internal static PROCESSDETERMINISTIC_CLIENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
     public partial class PROCESSING_KIND_ENUM
     {
@@ -6095,6 +7127,10 @@ namespace ValreRex.ASLL
     {
         internal static PROVIDED_USER_DEFINED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
     }
+    public partial class PR_PORT_PROTOTYPEMODE_PORT_ANNOTATIONS
+    {
+        internal static PR_PORT_PROTOTYPEMODE_PORT_ANNOTATIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
     public partial class PR_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS
     {
         internal static PR_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
@@ -6132,6 +7168,10 @@ namespace ValreRex.ASLL
     {
         internal static P_OPERATION_IN_ATOMIC_SWC_INSTANCE_REFTARGET_PROVIDED_OPERATION_REF FromXml_(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class P_PORT_PROTOTYPEMODE_PORT_ANNOTATIONS
+    {
+        internal static P_PORT_PROTOTYPEMODE_PORT_ANNOTATIONS P_PORT_PROTOTYPEMODE_PORT_ANNOTATIONSFromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class P_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS
     {
         internal static P_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS P_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONSFromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -6160,6 +7200,24 @@ namespace ValreRex.ASLL
     {
         internal static P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFTARGET_P_PORT_PROTOTYPE_REF jcc(global::Native.XmlStreamScanner s, out bool b) => FromXMLIntern(s, out b);
     }
+    public partial class P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REF
+    {
+        internal static P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REF FromScan(global::Native.XmlStreamScanner s, out bool b) => FromXmlWithParent(s, out b);
+        internal static P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlWithParent(s, out b);
+        internal static P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REF jcg(global::Native.XmlStreamScanner s, out bool b) => FromXmlWithParent(s, out b);
+    }
+    public partial class P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFCONTEXT_P_PORT_REF
+    {
+        internal static P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFCONTEXT_P_PORT_REF FromXmlWithParent(global::Native.XmlStreamScanner s, out bool b) => jce(s, out b);
+    }
+    public partial class P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFTARGET_TRIGGER_REF
+    {
+        internal static P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFTARGET_TRIGGER_REF FromXmlWithParent(global::Native.XmlStreamScanner s, out bool b) => jcf(s, out b);
+    }
+    public partial class QUEUED_RECEIVER_COM_SPECEXTERNAL_REPLACEMENT_REF
+    {
+        internal static QUEUED_RECEIVER_COM_SPECEXTERNAL_REPLACEMENT_REF FromXmlC(global::Native.XmlStreamScanner s, out bool b) => jzu(s, out b);
+    }
     public partial class RAM_BLOCK_STATUS_CONTROL_ENUM
     {
         internal static RAM_BLOCK_STATUS_CONTROL_ENUM odq(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
@@ -6167,6 +7225,14 @@ namespace ValreRex.ASLL
     public partial class RAPID_PROTOTYPING_SCENARIOHOST_SYSTEM_REF
     {
         internal static RAPID_PROTOTYPING_SCENARIOHOST_SYSTEM_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Worker(s, out b);
+    }
+    public partial class RAPID_PROTOTYPING_SCENARIORPT_SYSTEM_REF
+    {
+        internal static RAPID_PROTOTYPING_SCENARIORPT_SYSTEM_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => kcf(s, out b);
+    }
+    public partial class RAPID_PROTOTYPING_SCENARIOSHORT_NAME_FRAGMENTS
+    {
+        internal static RAPID_PROTOTYPING_SCENARIOSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ROJ_FromXml(s, out b);
     }
     public partial class RAW_DATA_STREAM_CLIENT_INTERFACESHORT_NAME_FRAGMENTS
     {
@@ -6187,10 +7253,12 @@ namespace ValreRex.ASLL
     public partial class RECEIVER_INTENT_ENUM
     {
         internal static RECEIVER_INTENT_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => odr(s, out b);
+        internal static RECEIVER_INTENT_ENUM FromXmlC(global::Native.XmlStreamScanner s, out bool b) => odr(s, out b);
     }
     public partial class RECEPTION_COM_SPEC_PROPS
     {
         internal static RECEPTION_COM_SPEC_PROPS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static RECEPTION_COM_SPEC_PROPS FromXmlC(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class RECORD_LAYOUT_ITERATOR_POINT
     {
@@ -6224,9 +7292,11 @@ namespace ValreRex.ASLL
         internal static REFERENCE_VALUE_SPECIFICATION DeserializeXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
         internal static REFERENCE_VALUE_SPECIFICATION FromUtil(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
         internal static REFERENCE_VALUE_SPECIFICATION FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static REFERENCE_VALUE_SPECIFICATION FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
         internal static REFERENCE_VALUE_SPECIFICATION FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
         internal static REFERENCE_VALUE_SPECIFICATION FromXml_DEFAULT(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
         internal static REFERENCE_VALUE_SPECIFICATION InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static REFERENCE_VALUE_SPECIFICATION ParseXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
         internal static REFERENCE_VALUE_SPECIFICATION ReadXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
         internal static REFERENCE_VALUE_SPECIFICATION ReferenceValueSpecificationFromXmlAsh(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
         internal static REFERENCE_VALUE_SPECIFICATION SaxScan(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
@@ -6252,6 +7322,7 @@ namespace ValreRex.ASLL
         internal static REGULAR_EXPRESSION Parse(global::Native.XmlStreamScanner s, out bool b) => odu(s, out b);
         internal static REGULAR_EXPRESSION ReadXmlElement(global::Native.XmlStreamScanner s, out bool b) => odu(s, out b);
         internal static REGULAR_EXPRESSION Scan(global::Native.XmlStreamScanner s, out bool b) => odu(s, out b);
+        internal static REGULAR_EXPRESSION ScanXml(global::Native.XmlStreamScanner s, out bool b) => odu(s, out b);
     }
     public partial class RELATIVE_TOLERANCE
     {
@@ -6288,6 +7359,14 @@ namespace ValreRex.ASLL
     {
         internal static REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => kem(s, out b);
     }
+    public partial class REQUIRED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_R_PORT_PROTOTYPE_MAPPINGREQUIRED_SERVICE_INSTANCE_REF
+    {
+        internal static REQUIRED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_R_PORT_PROTOTYPE_MAPPINGREQUIRED_SERVICE_INSTANCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ToObject(s, out b);
+    }
+    public partial class REQUIRED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_R_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static REQUIRED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_R_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ToObject(s, out b);
+    }
     public partial class REQUIRED_SOMEIP_SERVICE_INSTANCEREQUIRED_EVENT_GROUPS
     {
         internal static REQUIRED_SOMEIP_SERVICE_INSTANCEREQUIRED_EVENT_GROUPS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -6295,6 +7374,10 @@ namespace ValreRex.ASLL
     public partial class REQUIRED_SOMEIP_SERVICE_INSTANCESD_CLIENT_CONFIG_REF
     {
         internal static REQUIRED_SOMEIP_SERVICE_INSTANCESD_CLIENT_CONFIG_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class REQUIRED_USER_DEFINED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS
+    {
+        internal static REQUIRED_USER_DEFINED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class RESOURCE_CONSUMPTIONSECTION_NAME_PREFIXS
     {
@@ -6306,11 +7389,17 @@ namespace ValreRex.ASLL
     }
     public partial class REST_BOOLEAN_PROPERTY_DEF
     {
+        internal static REST_BOOLEAN_PROPERTY_DEF ReadContent(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+        internal static REST_BOOLEAN_PROPERTY_DEF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
         internal static REST_BOOLEAN_PROPERTY_DEF kha(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
     }
     public partial class REST_BOOLEAN_PROPERTY_DEFSHORT_NAME_FRAGMENTS
     {
         internal static REST_BOOLEAN_PROPERTY_DEFSHORT_NAME_FRAGMENTS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class REST_ENDPOINT_DELETESHORT_NAME_FRAGMENTS
+    {
+        internal static REST_ENDPOINT_DELETESHORT_NAME_FRAGMENTS ScanTAG_SHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class REST_ENDPOINT_POSTSHORT_NAME_FRAGMENTS
     {
@@ -6342,6 +7431,8 @@ namespace ValreRex.ASLL
     }
     public partial class REST_OBJECT_REF
     {
+        internal static REST_OBJECT_REF ReadContent(global::Native.XmlStreamScanner s, out bool b) => __Scan_REST_OBJECT_REF(s, out b);
+        internal static REST_OBJECT_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => __Scan_REST_OBJECT_REF(s, out b);
         internal static REST_OBJECT_REF kjh(global::Native.XmlStreamScanner s, out bool b) => __Scan_REST_OBJECT_REF(s, out b);
     }
     public partial class REST_OBJECT_REFOBJECT_REFS
@@ -6355,6 +7446,11 @@ namespace ValreRex.ASLL
     public partial class REST_SERVICE_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static REST_SERVICE_INTERFACESHORT_NAME_FRAGMENTS REST_SERVICE_INTERFACESHORT_NAME_FRAGMENTS_FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class REST_STRING_PROPERTY_DEF
+    {
+        internal static REST_STRING_PROPERTY_DEF ReadContent(global::Native.XmlStreamScanner s, out bool b) => kkg(s, out b);
+        internal static REST_STRING_PROPERTY_DEF ReadXml(global::Native.XmlStreamScanner s, out bool b) => kkg(s, out b);
     }
     public partial class REST_STRING_PROPERTY_DEFENUMS
     {
@@ -6391,6 +7487,11 @@ namespace ValreRex.ASLL
     public partial class ROLE_BASED_DATA_ASSIGNMENTUSED_PIM_REF
     {
         internal static ROLE_BASED_DATA_ASSIGNMENTUSED_PIM_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class ROLE_BASED_DATA_TYPE_ASSIGNMENT
+    {
+        internal static ROLE_BASED_DATA_TYPE_ASSIGNMENT FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ROLE_BASED_DATA_TYPE_ASSIGNMENT FromXml2In(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class ROLE_BASED_MC_DATA_ASSIGNMENTEXECUTION_CONTEXT_REFS
     {
@@ -6546,6 +7647,15 @@ namespace ValreRex.ASLL
     {
         internal static RTE_PLUGIN_PROPSASSOCIATED_RTE_PLUGIN_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadFromScan(s, out b);
     }
+    public partial class RULE_ARGUMENTS
+    {
+        internal static RULE_ARGUMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => ScanXmlElement(s, out b);
+    }
+    public partial class RULE_BASED_VALUE_SPECIFICATION
+    {
+        internal static RULE_BASED_VALUE_SPECIFICATION FromXmlN1(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+        internal static RULE_BASED_VALUE_SPECIFICATION kpo(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class RUNNABLE_ENTITYARGUMENTS
     {
         internal static RUNNABLE_ENTITYARGUMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
@@ -6561,6 +7671,10 @@ namespace ValreRex.ASLL
     public partial class RUNNABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF
     {
         internal static RUNNABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class RUNNABLE_ENTITYSHORT_NAME_FRAGMENTS
+    {
+        internal static RUNNABLE_ENTITYSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class RUNNABLE_ENTITYSW_ADDR_METHOD_REF
     {
@@ -6603,9 +7717,19 @@ namespace ValreRex.ASLL
     {
         internal static R_OPERATION_IN_ATOMIC_SWC_INSTANCE_REFTARGET_REQUIRED_OPERATION_REF _FromXml1(global::Native.XmlStreamScanner s, out bool b) => kak(s, out b);
     }
+    public partial class R_PORT_IN_COMPOSITION_INSTANCE_REF
+    {
+        internal static R_PORT_IN_COMPOSITION_INSTANCE_REF DeserializeXml(global::Native.XmlStreamScanner s, out bool b) => kao(s, out b);
+        internal static R_PORT_IN_COMPOSITION_INSTANCE_REF FromScan(global::Native.XmlStreamScanner s, out bool b) => kao(s, out b);
+        internal static R_PORT_IN_COMPOSITION_INSTANCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => kao(s, out b);
+    }
     public partial class R_PORT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_REF
     {
         internal static R_PORT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_REF kam(global::Native.XmlStreamScanner s, out bool b) => _FromXml1(s, out b);
+    }
+    public partial class R_PORT_PROTOTYPEMODE_PORT_ANNOTATIONS
+    {
+        internal static R_PORT_PROTOTYPEMODE_PORT_ANNOTATIONS kaw(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
     public partial class R_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS
     {
@@ -6622,6 +7746,23 @@ namespace ValreRex.ASLL
     public partial class R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF
     {
         internal static R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
+    public partial class R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_R_PORT_PROTOTYPE_REF
+    {
+        internal static R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_R_PORT_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REF
+    {
+        internal static R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ROJ_FromXml(s, out b);
+        internal static R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REF FromXmlPart(global::Native.XmlStreamScanner s, out bool b) => ROJ_FromXml(s, out b);
+    }
+    public partial class R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF
+    {
+        internal static R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF ROJ_FromXml(global::Native.XmlStreamScanner s, out bool b) => Get_R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF_ScanTable(s, out b);
+    }
+    public partial class R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REFTARGET_DATA_ELEMENT_REF
+    {
+        internal static R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REFTARGET_DATA_ELEMENT_REF ROJ_FromXml(global::Native.XmlStreamScanner s, out bool b) => Get_R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REFTARGET_DATA_ELEMENT_REF_ScanTable(s, out b);
     }
     public partial class SAVE_CONFIGURATION_ENTRYASSIGNED_LIN_SLAVE_CONFIG_REF
     {
@@ -6698,6 +7839,10 @@ namespace ValreRex.ASLL
     {
         internal static SDG_PRIMITIVE_ATTRIBUTESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class SDG_PRIMITIVE_ATTRIBUTE_WITH_VARIATIONVALID_BINDING_TIMES
+    {
+        internal static SDG_PRIMITIVE_ATTRIBUTE_WITH_VARIATIONVALID_BINDING_TIMES ReadXmlElement(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class SECTION_INITIALIZATION_POLICY_TYPE
     {
         internal static SECTION_INITIALIZATION_POLICY_TYPE Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_SECTION_INITIALIZATION_POLICY_TYPE_1(s, out b);
@@ -6722,6 +7867,22 @@ namespace ValreRex.ASLL
     {
         internal static SECURED_I_PDUPAYLOAD_REF Get(global::Native.XmlStreamScanner s, out bool b) => ms_FromXml(s, out b);
     }
+    public partial class SECURITY_EVENT_CONTEXT_MAPPING_APPLICATIONSHORT_NAME_FRAGMENTS
+    {
+        internal static SECURITY_EVENT_CONTEXT_MAPPING_APPLICATIONSHORT_NAME_FRAGMENTS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXmlPart2(s, out b);
+    }
+    public partial class SECURITY_EVENT_CONTEXT_MAPPING_COMM_CONNECTORIDSM_INSTANCES
+    {
+        internal static SECURITY_EVENT_CONTEXT_MAPPING_COMM_CONNECTORIDSM_INSTANCES FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class SECURITY_EVENT_CONTEXT_MAPPING_COMM_CONNECTORSHORT_NAME_FRAGMENTS
+    {
+        internal static SECURITY_EVENT_CONTEXT_MAPPING_COMM_CONNECTORSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class SECURITY_EVENT_CONTEXT_MAPPING_FUNCTIONAL_CLUSTERSHORT_NAME_FRAGMENTS
+    {
+        internal static SECURITY_EVENT_CONTEXT_MAPPING_FUNCTIONAL_CLUSTERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
+    }
     public partial class SECURITY_EVENT_FILTER_CHAINSHORT_NAME_FRAGMENTS
     {
         internal static SECURITY_EVENT_FILTER_CHAINSHORT_NAME_FRAGMENTS kyk(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
@@ -6736,10 +7897,23 @@ namespace ValreRex.ASLL
     }
     public partial class SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSECURITY_EVENT_DEFINITION_REF
     {
+        internal static SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSECURITY_EVENT_DEFINITION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSECURITY_EVENT_DEFINITION_REFFromXml(s, out b);
     }
     public partial class SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSHORT_NAME_FRAGMENTSFromXml(s, out b);
+    }
+    public partial class SECURITY_EVENT_STATE_FILTERBLOCK_IF_STATE_ACTIVE_AP_IREFS
+    {
+        internal static SECURITY_EVENT_STATE_FILTERBLOCK_IF_STATE_ACTIVE_AP_IREFS FromXmlAsn2(global::Native.XmlStreamScanner s, out bool b) => kzj(s, out b);
+    }
+    public partial class SECURITY_EVENT_STATE_FILTERBLOCK_IF_STATE_ACTIVE_CP_REFSBLOCK_IF_STATE_ACTIVE_CP_REF
+    {
+        internal static SECURITY_EVENT_STATE_FILTERBLOCK_IF_STATE_ACTIVE_CP_REFSBLOCK_IF_STATE_ACTIVE_CP_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => kzk(s, out b);
+    }
+    public partial class SECURITY_EVENT_STATE_FILTERSHORT_NAME_FRAGMENTS
+    {
+        internal static SECURITY_EVENT_STATE_FILTERSHORT_NAME_FRAGMENTS FromXmlAsn2(global::Native.XmlStreamScanner s, out bool b) => kzh(s, out b);
     }
     public partial class SECURITY_EVENT_THRESHOLD_FILTERSHORT_NAME_FRAGMENTS
     {
@@ -6764,6 +7938,22 @@ namespace ValreRex.ASLL
     public partial class SEC_OC_CRYPTO_SERVICE_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static SEC_OC_CRYPTO_SERVICE_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class SEC_OC_JOB_MAPPING
+    {
+        internal static SEC_OC_JOB_MAPPING FromXmlWithoutProlog(global::Native.XmlStreamScanner s, out bool b) => kus(s, out b);
+    }
+    public partial class SEC_OC_JOB_MAPPINGSEC_OC_JOB_REQUIREMENT_REF
+    {
+        internal static SEC_OC_JOB_MAPPINGSEC_OC_JOB_REQUIREMENT_REF kur(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class SEC_OC_JOB_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static SEC_OC_JOB_MAPPINGSHORT_NAME_FRAGMENTS kuq(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class SEC_OC_SECURE_COM_PROPSSHORT_NAME_FRAGMENTS
+    {
+        internal static SEC_OC_SECURE_COM_PROPSSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS
     {
@@ -6841,6 +8031,10 @@ namespace ValreRex.ASLL
     {
         internal static SERVICE_INTERFACE_EVENT_MAPPINGTARGET_EVENT_REF lfr(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class SERVICE_INTERFACE_FIELD_MAPPING
+    {
+        internal static SERVICE_INTERFACE_FIELD_MAPPING lfx(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class SERVICE_INTERFACE_FIELD_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static SERVICE_INTERFACE_FIELD_MAPPINGSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -6860,6 +8054,10 @@ namespace ValreRex.ASLL
     public partial class SERVICE_INTERFACE_MAPPINGSOURCE_SERVICE_INTERFACE_REFS
     {
         internal static SERVICE_INTERFACE_MAPPINGSOURCE_SERVICE_INTERFACE_REFS lgd(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class SERVICE_INTERFACE_MAPPING_SETINTERFACE_MAPPINGS
+    {
+        internal static SERVICE_INTERFACE_MAPPING_SETINTERFACE_MAPPINGS FromXmlStream(global::Native.XmlStreamScanner s, out bool b) => __FromXmlA__(s, out b);
     }
     public partial class SERVICE_INTERFACE_METHOD_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -6888,6 +8086,7 @@ namespace ValreRex.ASLL
         internal static SERVICE_PROVIDER_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
         internal static SERVICE_PROVIDER_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
         internal static SERVICE_PROVIDER_ENUM _Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+        internal static SERVICE_PROVIDER_ENUM __Tag_Create(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
         internal static SERVICE_PROVIDER_ENUM fromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
         internal static SERVICE_PROVIDER_ENUM from_xml(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
         internal static SERVICE_PROVIDER_ENUM oev(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
@@ -6901,6 +8100,10 @@ namespace ValreRex.ASLL
     {
         internal static SERVICE_SW_COMPONENT_TYPEUNIT_GROUP_REFS FromXmlI(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
+    public partial class SERVICE_TIMINGSERVICE_INSTANCE_REFS
+    {
+        internal static SERVICE_TIMINGSERVICE_INSTANCE_REFS lit(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SERVICE_VERSION_ACCEPTANCE_KIND_ENUM
     {
         internal static SERVICE_VERSION_ACCEPTANCE_KIND_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
@@ -6913,6 +8116,10 @@ namespace ValreRex.ASLL
         internal static SEVERITY_ENUM NFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
         internal static SEVERITY_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
         internal static SEVERITY_ENUM _SEVERITY_ENUM(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+    }
+    public partial class SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPINGCALL_SIGNAL_TRIGGERING_REF
     {
@@ -7026,9 +8233,21 @@ namespace ValreRex.ASLL
     {
         internal static SOCKET_ADDRESSSHORT_NAME_FRAGMENTS ScanFrom(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class SOCKET_ADDRESSSTATIC_SOCKET_CONNECTIONS
+    {
+        internal static SOCKET_ADDRESSSTATIC_SOCKET_CONNECTIONS ScanFrom(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class SOCKET_ADDRESS_REF_CONDITIONAL
     {
         internal static SOCKET_ADDRESS_REF_CONDITIONAL SerFromXml_0(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class SOCKET_CONNECTIONALLOWED_I_PV_6_EXT_HEADERS_REF
+    {
+        internal static SOCKET_CONNECTIONALLOWED_I_PV_6_EXT_HEADERS_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class SOCKET_CONNECTIONALLOWED_TCP_OPTIONS_REF
+    {
+        internal static SOCKET_CONNECTIONALLOWED_TCP_OPTIONS_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class SOCKET_CONNECTION_IPDU_IDENTIFIERPDU_REF
     {
@@ -7045,6 +8264,10 @@ namespace ValreRex.ASLL
     public partial class SOFTWARE_CLUSTERCLAIMED_FUNCTION_GROUP_REFS
     {
         internal static SOFTWARE_CLUSTERCLAIMED_FUNCTION_GROUP_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class SOFTWARE_CLUSTERCONTAINED_AR_ELEMENT_REFS
+    {
+        internal static SOFTWARE_CLUSTERCONTAINED_AR_ELEMENT_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class SOFTWARE_CLUSTERCONTAINED_FIBEX_ELEMENT_REFS
     {
@@ -7066,6 +8289,14 @@ namespace ValreRex.ASLL
     {
         internal static SOFTWARE_CLUSTERVENDOR_SIGNATURE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromScan(s, out b);
     }
+    public partial class SOFTWARE_CLUSTER_DEPENDENCY_LOGICAL_OPERATOR_ENUM
+    {
+        internal static SOFTWARE_CLUSTER_DEPENDENCY_LOGICAL_OPERATOR_ENUM ScanOPERATOR(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class SOFTWARE_CLUSTER_DEPENDENCY_OPERATOR_ENUM
+    {
+        internal static SOFTWARE_CLUSTER_DEPENDENCY_OPERATOR_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class SOFTWARE_CLUSTER_DESIGNDEPENDS_ON_REFS
     {
         internal static SOFTWARE_CLUSTER_DESIGNDEPENDS_ON_REFS FromXmlInlined(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
@@ -7074,9 +8305,17 @@ namespace ValreRex.ASLL
     {
         internal static SOFTWARE_CLUSTER_DESIGNINTENDED_TARGET_MACHINE_REF FromXmlInlined(global::Native.XmlStreamScanner s, out bool b) => _FromXmlInner(s, out b);
     }
+    public partial class SOFTWARE_CLUSTER_DESIGNREQUIRED_AR_ELEMENT_REFS
+    {
+        internal static SOFTWARE_CLUSTER_DESIGNREQUIRED_AR_ELEMENT_REFS FromXmlInlined(global::Native.XmlStreamScanner s, out bool b) => FromXmlProtected(s, out b);
+    }
     public partial class SOFTWARE_CLUSTER_DESIGNREQUIRED_AR_ELEMENT_REFSREQUIRED_AR_ELEMENT_REF
     {
         internal static SOFTWARE_CLUSTER_DESIGNREQUIRED_AR_ELEMENT_REFSREQUIRED_AR_ELEMENT_REF FromXmlProtected(global::Native.XmlStreamScanner s, out bool b) => _FromXmlInner(s, out b);
+    }
+    public partial class SOFTWARE_CLUSTER_DESIGNREQUIRED_FIBEX_ELEMENT_REFS
+    {
+        internal static SOFTWARE_CLUSTER_DESIGNREQUIRED_FIBEX_ELEMENT_REFS FromXmlInlined(global::Native.XmlStreamScanner s, out bool b) => FromXmlProtected(s, out b);
     }
     public partial class SOFTWARE_CLUSTER_DESIGNREQUIRED_PACKAGE_ELEMENT_REFS
     {
@@ -7085,6 +8324,10 @@ namespace ValreRex.ASLL
     public partial class SOFTWARE_CLUSTER_DESIGNSUB_SOFTWARE_CLUSTER_REFS
     {
         internal static SOFTWARE_CLUSTER_DESIGNSUB_SOFTWARE_CLUSTER_REFS FromXmlInlined(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SOFTWARE_CLUSTER_DIAGNOSTIC_ADDRESS_SEMANTICS_ENUM
+    {
+        internal static SOFTWARE_CLUSTER_DIAGNOSTIC_ADDRESS_SEMANTICS_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class SOFTWARE_CONTEXT
     {
@@ -7096,6 +8339,10 @@ namespace ValreRex.ASLL
         internal static SOFTWARE_CONTEXT Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static SOFTWARE_CONTEXT ScanElement(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static SOFTWARE_CONTEXT lqi(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SOFTWARE_PACKAGE_ACTION_TYPE_ENUM
+    {
+        internal static SOFTWARE_PACKAGE_ACTION_TYPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class SOFTWARE_PACKAGE_STEPPROCESS_REF
     {
@@ -7112,6 +8359,10 @@ namespace ValreRex.ASLL
     public partial class SOFTWARE_PACKAGE_STORINGTRANSFER_REFS
     {
         internal static SOFTWARE_PACKAGE_STORINGTRANSFER_REFS FromXml_SOFTWARE_PACKAGE_STORINGTRANSFER_REFS(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class SOMEIP_DATA_PROTOTYPE_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS
+    {
+        internal static SOMEIP_DATA_PROTOTYPE_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS ScanSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
     }
     public partial class SOMEIP_EVENT_GROUPEVENT_REFS
     {
@@ -7149,6 +8400,10 @@ namespace ValreRex.ASLL
     {
         internal static SOMEIP_REQUIRED_EVENT_GROUPSHORT_NAME_FRAGMENTS Parse(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIGSHORT_NAME_FRAGMENTS
+    {
+        internal static SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => lsw(s, out b);
+    }
     public partial class SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL
     {
         internal static SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL _ParseChildElements(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
@@ -7181,6 +8436,10 @@ namespace ValreRex.ASLL
     {
         internal static SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFS
+    {
+        internal static SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFS(s, out b);
+    }
     public partial class SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFS
     {
         internal static SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => Read(s, out b);
@@ -7189,9 +8448,21 @@ namespace ValreRex.ASLL
     {
         internal static SOMEIP_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => lut(s, out b);
     }
+    public partial class SOMEIP_TP_CHANNEL
+    {
+        internal static SOMEIP_TP_CHANNEL ReadXmlContent(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class SOMEIP_TP_CHANNELSHORT_NAME_FRAGMENTS
     {
         internal static SOMEIP_TP_CHANNELSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SOMEIP_TP_CONNECTIONTP_CHANNEL_REF
+    {
+        internal static SOMEIP_TP_CONNECTIONTP_CHANNEL_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SOMEIP_TP_CONNECTIONTP_SDU_REF
+    {
+        internal static SOMEIP_TP_CONNECTIONTP_SDU_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_ID_DEFINITION_REFS
     {
@@ -7200,6 +8471,10 @@ namespace ValreRex.ASLL
     public partial class SO_AD_CONNECTOR_TYPE
     {
         internal static SO_AD_CONNECTOR_TYPE FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlContent(s, out b);
+    }
+    public partial class SO_AD_PROTOCOL_TYPE
+    {
+        internal static SO_AD_PROTOCOL_TYPE FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class SO_CON_I_PDU_IDENTIFIERPDU_TRIGGERING_REF
     {
@@ -7216,6 +8491,10 @@ namespace ValreRex.ASLL
     public partial class SPECIFICATION_DOCUMENT_SCOPECUSTOM_DOCUMENTATION_REF
     {
         internal static SPECIFICATION_DOCUMENT_SCOPECUSTOM_DOCUMENTATION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
+    public partial class SPECIFICATION_DOCUMENT_SCOPESHORT_NAME_FRAGMENTS
+    {
+        internal static SPECIFICATION_DOCUMENT_SCOPESHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
     }
     public partial class SPORADIC_EVENT_TRIGGERINGEVENT_REF
     {
@@ -7249,6 +8528,10 @@ namespace ValreRex.ASLL
     {
         internal static STATE_DEPENDENT_STARTUP_CONFIGRESOURCE_GROUP_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class STATIC_SOCKET_CONNECTION
+    {
+        internal static STATIC_SOCKET_CONNECTION FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => GetSTATIC_SOCKET_CONNECTION(s, out b);
+    }
     public partial class STATIC_SOCKET_CONNECTIONI_PDU_IDENTIFIERS
     {
         internal static STATIC_SOCKET_CONNECTIONI_PDU_IDENTIFIERS GetSTATIC_SOCKET_CONNECTIONI_PDU_IDENTIFIERS(global::Native.XmlStreamScanner s, out bool b) => SerFromXml(s, out b);
@@ -7256,6 +8539,10 @@ namespace ValreRex.ASLL
     public partial class STATIC_SOCKET_CONNECTIONREMOTE_ADDRESSS
     {
         internal static STATIC_SOCKET_CONNECTIONREMOTE_ADDRESSS GetSTATIC_SOCKET_CONNECTIONREMOTE_ADDRESSS(global::Native.XmlStreamScanner s, out bool b) => SerFromXml(s, out b);
+    }
+    public partial class STATIC_SOCKET_CONNECTIONSHORT_NAME_FRAGMENTS
+    {
+        internal static STATIC_SOCKET_CONNECTIONSHORT_NAME_FRAGMENTS GetSTATIC_SOCKET_CONNECTIONSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class STD
     {
@@ -7308,6 +8595,10 @@ namespace ValreRex.ASLL
     {
         internal static SUPERVISED_ENTITY_CHECKPOINT_NEEDS_REF_CONDITIONAL ReadContent(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class SUPERVISED_ENTITY_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static SUPERVISED_ENTITY_NEEDSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadContent(s, out b);
+    }
     public partial class SUPSCRIPT
     {
         internal static SUPSCRIPT FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -7320,9 +8611,21 @@ namespace ValreRex.ASLL
     {
         internal static SWC_BSW_MAPPINGSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class SWC_BSW_SYNCHRONIZED_TRIGGER
+    {
+        internal static SWC_BSW_SYNCHRONIZED_TRIGGER FromXml(global::Native.XmlStreamScanner s, out bool b) => ___metafromxml(s, out b);
+    }
     public partial class SWC_IMPLEMENTATIONBEHAVIOR_REF
     {
         internal static SWC_IMPLEMENTATIONBEHAVIOR_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
+    public partial class SWC_IMPLEMENTATIONCOMPILERS
+    {
+        internal static SWC_IMPLEMENTATIONCOMPILERS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_internal(s, out b);
+    }
+    public partial class SWC_IMPLEMENTATIONSHORT_NAME_FRAGMENTS
+    {
+        internal static SWC_IMPLEMENTATIONSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_internal(s, out b);
     }
     public partial class SWC_IMPLEMENTATIONSWC_BSW_MAPPING_REF
     {
@@ -7339,6 +8642,14 @@ namespace ValreRex.ASLL
     public partial class SWC_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFS
     {
         internal static SWC_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFS __FromXml(global::Native.XmlStreamScanner s, out bool b) => mgo(s, out b);
+    }
+    public partial class SWC_INTERNAL_BEHAVIOREXCLUSIVE_AREAS
+    {
+        internal static SWC_INTERNAL_BEHAVIOREXCLUSIVE_AREAS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SWC_INTERNAL_BEHAVIORINCLUDED_MODE_DECLARATION_GROUP_SETS
+    {
+        internal static SWC_INTERNAL_BEHAVIORINCLUDED_MODE_DECLARATION_GROUP_SETS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCustom(s, out b);
     }
     public partial class SWC_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS
     {
@@ -7430,6 +8741,10 @@ namespace ValreRex.ASLL
     {
         internal static SWC_TO_SWC_OPERATION_ARGUMENTS_DIRECTION_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class SWC_TO_SWC_SIGNALDATA_ELEMENT_IREFS
+    {
+        internal static SWC_TO_SWC_SIGNALDATA_ELEMENT_IREFS Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class SW_ADDR_METHODOPTIONS
     {
         internal static SW_ADDR_METHODOPTIONS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_Class_(s, out b);
@@ -7441,6 +8756,10 @@ namespace ValreRex.ASLL
     public partial class SW_AXIS_GROUPEDSHARED_AXIS_TYPE_REF
     {
         internal static SW_AXIS_GROUPEDSHARED_AXIS_TYPE_REF FromScanner(global::Native.XmlStreamScanner s, out bool b) => mak(s, out b);
+    }
+    public partial class SW_AXIS_GROUPED_NESTED_SEQ
+    {
+        internal static SW_AXIS_GROUPED_NESTED_SEQ FromScanner(global::Native.XmlStreamScanner s, out bool b) => man(s, out b);
     }
     public partial class SW_AXIS_INDIVIDUALSW_VARIABLE_REFS
     {
@@ -7474,6 +8793,10 @@ namespace ValreRex.ASLL
     {
         internal static SW_COMPONENT_PROTOTYPETYPE_TREF __Read(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
     }
+    public partial class SW_DATA_DEF_PROPS_CONDITIONALBASE_TYPE_REF
+    {
+        internal static SW_DATA_DEF_PROPS_CONDITIONALBASE_TYPE_REF mcd(global::Native.XmlStreamScanner s, out bool b) => FromScan(s, out b);
+    }
     public partial class SW_DATA_DEF_PROPS_CONDITIONALCOMPU_METHOD_REF
     {
         internal static SW_DATA_DEF_PROPS_CONDITIONALCOMPU_METHOD_REF mcj(global::Native.XmlStreamScanner s, out bool b) => SCANBASE(s, out b);
@@ -7486,9 +8809,17 @@ namespace ValreRex.ASLL
     {
         internal static SW_DATA_DEF_PROPS_CONDITIONALIMPLEMENTATION_DATA_TYPE_REF mcl(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
+    public partial class SW_DATA_DEF_PROPS_CONDITIONALSW_ADDR_METHOD_REF
+    {
+        internal static SW_DATA_DEF_PROPS_CONDITIONALSW_ADDR_METHOD_REF mcc(global::Native.XmlStreamScanner s, out bool b) => FromScan(s, out b);
+    }
     public partial class SW_DATA_DEF_PROPS_CONDITIONALSW_VALUE_BLOCK_SIZE_MULTS
     {
         internal static SW_DATA_DEF_PROPS_CONDITIONALSW_VALUE_BLOCK_SIZE_MULTS mcb(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SW_DATA_DEF_PROPS_CONDITIONALVALUE_AXIS_DATA_TYPE_REF
+    {
+        internal static SW_DATA_DEF_PROPS_CONDITIONALVALUE_AXIS_DATA_TYPE_REF mcq(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
     }
     public partial class SW_DATA_DEPENDENCY_ARGS_NESTED_SEQ2MC_DATA_INSTANCE_VAR_REF
     {
@@ -7534,6 +8865,11 @@ namespace ValreRex.ASLL
     {
         internal static SW_TEXT_PROPSBASE_TYPE_REF Parse(global::Native.XmlStreamScanner s, out bool b) => FromXMl_SW_TEXT_PROPSBASE_TYPE_REF(s, out b);
     }
+    public partial class SW_VALUES
+    {
+        internal static SW_VALUES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static SW_VALUES __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class SW_VARIABLE_REF_PROXY
     {
         internal static SW_VARIABLE_REF_PROXY mem(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -7567,6 +8903,30 @@ namespace ValreRex.ASLL
     public partial class SYNCHRONIZATION_POINT_CONSTRAINTTIMING_CONDITION_REF
     {
         internal static SYNCHRONIZATION_POINT_CONSTRAINTTIMING_CONDITION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_EVENT_REFS
+    {
+        internal static SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_EVENT_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlContent(s, out b);
+    }
+    public partial class SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_EVENT_REFSSCOPE_EVENT_REF
+    {
+        internal static SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_EVENT_REFSSCOPE_EVENT_REF mmp(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_REFS
+    {
+        internal static SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlContent(s, out b);
+    }
+    public partial class SYNCHRONIZATION_TIMING_CONSTRAINTSHORT_NAME_FRAGMENTS
+    {
+        internal static SYNCHRONIZATION_TIMING_CONSTRAINTSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SYNCHRONIZATION_TIMING_CONSTRAINTTIMING_CONDITION_REF
+    {
+        internal static SYNCHRONIZATION_TIMING_CONSTRAINTTIMING_CONDITION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SYNCHRONIZATION_TIMING_CONSTRAINTTRACE_REFS
+    {
+        internal static SYNCHRONIZATION_TIMING_CONSTRAINTTRACE_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SYNCHRONIZATION_TYPE_ENUM
     {
@@ -7636,6 +8996,10 @@ namespace ValreRex.ASLL
     {
         internal static SYSTEMINTERPOLATION_ROUTINE_MAPPING_SET_REFSINTERPOLATION_ROUTINE_MAPPING_SET_REF mof(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class SYSTEMJ_1939_SHARED_ADDRESS_CLUSTERS
+    {
+        internal static SYSTEMJ_1939_SHARED_ADDRESS_CLUSTERS FromXml(global::Native.XmlStreamScanner s, out bool b) => moj(s, out b);
+    }
     public partial class SYSTEMROOT_SOFTWARE_COMPOSITIONS
     {
         internal static SYSTEMROOT_SOFTWARE_COMPOSITIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => Read(s, out b);
@@ -7647,6 +9011,10 @@ namespace ValreRex.ASLL
     public partial class SYSTEM_MAPPINGJ_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPINGS
     {
         internal static SYSTEM_MAPPINGJ_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_SYSTEM_MAPPINGJ_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPINGS(s, out b);
+    }
+    public partial class SYSTEM_MAPPINGRESOURCE_TO_APPLICATION_PARTITION_MAPPINGS
+    {
+        internal static SYSTEM_MAPPINGRESOURCE_TO_APPLICATION_PARTITION_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
     public partial class SYSTEM_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -7720,6 +9088,10 @@ namespace ValreRex.ASLL
     {
         internal static TD_EVENT_COMPLEXSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class TD_EVENT_FRAMEFRAME_REF
+    {
+        internal static TD_EVENT_FRAMEFRAME_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
     public partial class TD_EVENT_FRAME_ETHERNETECU_INSTANCE_REF
     {
         internal static TD_EVENT_FRAME_ETHERNETECU_INSTANCE_REF FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => mtu(s, out b);
@@ -7735,6 +9107,14 @@ namespace ValreRex.ASLL
     public partial class TD_EVENT_FRAME_ETHERNETTD_PDU_TRIGGERING_FILTER_REFS
     {
         internal static TD_EVENT_FRAME_ETHERNETTD_PDU_TRIGGERING_FILTER_REFS FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class TD_EVENT_FRAME_ETHERNET_TYPE_ENUM
+    {
+        internal static TD_EVENT_FRAME_ETHERNET_TYPE_ENUM FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => ogk(s, out b);
+    }
+    public partial class TD_EVENT_FRAME_TYPE_ENUM
+    {
+        internal static TD_EVENT_FRAME_TYPE_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => ogl(s, out b);
     }
     public partial class TD_EVENT_FR_CLUSTER_CYCLE_STARTECU_INSTANCE_REF
     {
@@ -7752,6 +9132,10 @@ namespace ValreRex.ASLL
     {
         internal static TD_EVENT_I_PDUSHORT_NAME_FRAGMENTS FromXmlContent(global::Native.XmlStreamScanner s, out bool b) => FromXmlCode(s, out b);
     }
+    public partial class TD_EVENT_I_PDU_TYPE_ENUM
+    {
+        internal static TD_EVENT_I_PDU_TYPE_ENUM FromXmlContent(global::Native.XmlStreamScanner s, out bool b) => ogm(s, out b);
+    }
     public partial class TD_EVENT_I_SIGNALI_SIGNAL_REF
     {
         internal static TD_EVENT_I_SIGNALI_SIGNAL_REF FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
@@ -7763,6 +9147,10 @@ namespace ValreRex.ASLL
     public partial class TD_EVENT_I_SIGNALSHORT_NAME_FRAGMENTS
     {
         internal static TD_EVENT_I_SIGNALSHORT_NAME_FRAGMENTS FromScanner(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
+    }
+    public partial class TD_EVENT_I_SIGNAL_TYPE_ENUM
+    {
+        internal static TD_EVENT_I_SIGNAL_TYPE_ENUM FromScanner(global::Native.XmlStreamScanner s, out bool b) => ogn(s, out b);
     }
     public partial class TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAVARIABLE_REF
     {
@@ -7776,9 +9164,21 @@ namespace ValreRex.ASLL
     {
         internal static TD_EVENT_OPERATIONPORT_REF FromStream(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
     }
+    public partial class TD_EVENT_OPERATION_TYPE_ENUM
+    {
+        internal static TD_EVENT_OPERATION_TYPE_ENUM FromStream(global::Native.XmlStreamScanner s, out bool b) => __fromXml(s, out b);
+    }
+    public partial class TD_EVENT_SERVICE_INSTANCE_DISCOVERY_TYPE_ENUM
+    {
+        internal static TD_EVENT_SERVICE_INSTANCE_DISCOVERY_TYPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => __fromXml(s, out b);
+    }
     public partial class TD_EVENT_SERVICE_INSTANCE_EVENTEVENT_REF
     {
         internal static TD_EVENT_SERVICE_INSTANCE_EVENTEVENT_REF scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class TD_EVENT_SERVICE_INSTANCE_EVENT_TYPE_ENUM
+    {
+        internal static TD_EVENT_SERVICE_INSTANCE_EVENT_TYPE_ENUM scan(global::Native.XmlStreamScanner s, out bool b) => __fromXml(s, out b);
     }
     public partial class TD_EVENT_SERVICE_INSTANCE_FIELDSERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING_REF
     {
@@ -7787,6 +9187,10 @@ namespace ValreRex.ASLL
     public partial class TD_EVENT_SERVICE_INSTANCE_FIELDSHORT_NAME_FRAGMENTS
     {
         internal static TD_EVENT_SERVICE_INSTANCE_FIELDSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => mvz(s, out b);
+    }
+    public partial class TD_EVENT_SERVICE_INSTANCE_FIELD_TYPE_ENUM
+    {
+        internal static TD_EVENT_SERVICE_INSTANCE_FIELD_TYPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => __fromXml(s, out b);
     }
     public partial class TD_EVENT_SERVICE_INSTANCE_METHODSHORT_NAME_FRAGMENTS
     {
@@ -7877,9 +9281,11 @@ namespace ValreRex.ASLL
     {
         internal static TEXT_VALUE_SPECIFICATION DeserializeXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static TEXT_VALUE_SPECIFICATION FromUtil(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TEXT_VALUE_SPECIFICATION FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static TEXT_VALUE_SPECIFICATION FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static TEXT_VALUE_SPECIFICATION FromXml_DEFAULT(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static TEXT_VALUE_SPECIFICATION InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TEXT_VALUE_SPECIFICATION ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static TEXT_VALUE_SPECIFICATION ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static TEXT_VALUE_SPECIFICATION SaxScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static TEXT_VALUE_SPECIFICATION Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -7897,6 +9303,10 @@ namespace ValreRex.ASLL
     {
         internal static TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGSHORT_NAME_FRAGMENTS mxv(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class TIME_SYNCHRONIZATION_KIND_ENUM
+    {
+        internal static TIME_SYNCHRONIZATION_KIND_ENUM __Tag_Create(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class TIME_SYNC_SERVER_CONFIGURATIONSHORT_NAME_FRAGMENTS
     {
         internal static TIME_SYNC_SERVER_CONFIGURATIONSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -7913,6 +9323,7 @@ namespace ValreRex.ASLL
         internal static TIME_VALUE FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static TIME_VALUE FromXml0(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static TIME_VALUE FromXml2(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static TIME_VALUE FromXmlC(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static TIME_VALUE FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static TIME_VALUE FromXmlInl(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static TIME_VALUE FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -7925,6 +9336,7 @@ namespace ValreRex.ASLL
         internal static TIME_VALUE FromXmlTIME_VALUE(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static TIME_VALUE FromXmlV(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static TIME_VALUE FromXml_Inner(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static TIME_VALUE FromXml_Lv1(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static TIME_VALUE FromXml_Sub(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static TIME_VALUE FromXml_TIME_VALUE(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static TIME_VALUE M_FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -7955,6 +9367,10 @@ namespace ValreRex.ASLL
     public partial class TIMING_CONDITION_FORMULATIMING_MODE_REF
     {
         internal static TIMING_CONDITION_FORMULATIMING_MODE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class TIMING_DESCRIPTION_EVENT_CHAINSEGMENT_REFSSEGMENT_REF
+    {
+        internal static TIMING_DESCRIPTION_EVENT_CHAINSEGMENT_REFSSEGMENT_REF mzk(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class TIMING_DESCRIPTION_EVENT_CHAINSHORT_NAME_FRAGMENTS
     {
@@ -7992,6 +9408,14 @@ namespace ValreRex.ASLL
     {
         internal static TLS_IAM_REMOTE_SUBJECTSHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool b) => sbXml_TLS_IAM_REMOTE_SUBJECTSHORT_NAME_FRAGMENTS_FromXml(s, out b);
     }
+    public partial class TLS_JOB_MAPPING
+    {
+        internal static TLS_JOB_MAPPING FromXmlMySelf(global::Native.XmlStreamScanner s, out bool b) => fromXmlTable(s, out b);
+    }
+    public partial class TLS_JOB_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static TLS_JOB_MAPPINGSHORT_NAME_FRAGMENTS fromXmlTable(global::Native.XmlStreamScanner s, out bool b) => aef_WELTEVIK_TLS_JOB_MAPPINGSHORT_NAME_FRAGMENTS(s, out b);
+    }
     public partial class TLS_VERSION_ENUM
     {
         internal static TLS_VERSION_ENUM ohb(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -8020,6 +9444,17 @@ namespace ValreRex.ASLL
     {
         internal static TP_ACK_TYPE ohc(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class TP_CONNECTION_IDENT
+    {
+        internal static TP_CONNECTION_IDENT FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static TP_CONNECTION_IDENT FromXml1(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static TP_CONNECTION_IDENT FromXmlP(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static TP_CONNECTION_IDENT FromXml_body(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static TP_CONNECTION_IDENT ParseXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static TP_CONNECTION_IDENT StaticFromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static TP_CONNECTION_IDENT TP_CONNECTION_IDENT_FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static TP_CONNECTION_IDENT __FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class TRACEABLE_TABLESHORT_NAME_FRAGMENTS
     {
         internal static TRACEABLE_TABLESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ndf(s, out b);
@@ -8042,6 +9477,10 @@ namespace ValreRex.ASLL
     {
         internal static TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGMETHOD_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGTLV_DATA_ID_DEFINITION_REFS
+    {
+        internal static TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGTLV_DATA_ID_DEFINITION_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class TRANSFORMER_HARD_ERROR_EVENTSTART_ON_EVENT_REF
     {
         internal static TRANSFORMER_HARD_ERROR_EVENTSTART_ON_EVENT_REF FromScan(global::Native.XmlStreamScanner s, out bool b) => nfb(s, out b);
@@ -8049,6 +9488,10 @@ namespace ValreRex.ASLL
     public partial class TRANSIENT_FAULTSHORT_NAME_FRAGMENTS
     {
         internal static TRANSIENT_FAULTSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class TRANSMISSION_MODE_DECLARATIONMODE_DRIVEN_FALSE_CONDITIONS
+    {
+        internal static TRANSMISSION_MODE_DECLARATIONMODE_DRIVEN_FALSE_CONDITIONS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class TRIGGER_INTERFACESHORT_NAME_FRAGMENTS
     {
@@ -8120,6 +9563,10 @@ namespace ValreRex.ASLL
     {
         internal static TTCAN_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS FromXml_(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class UCM_STEPSHORT_NAME_FRAGMENTS
+    {
+        internal static UCM_STEPSHORT_NAME_FRAGMENTS ScanUCM_STEPSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class UCM_STEPUCM_REF
     {
         internal static UCM_STEPUCM_REF ScanUCM_STEPUCM_REF(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
@@ -8135,6 +9582,14 @@ namespace ValreRex.ASLL
     public partial class UDP_NM_NODECOMMUNICATION_CONNECTOR_REF
     {
         internal static UDP_NM_NODECOMMUNICATION_CONNECTOR_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => nkm(s, out b);
+    }
+    public partial class UDP_NM_NODECONTROLLER_REF
+    {
+        internal static UDP_NM_NODECONTROLLER_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanOut(s, out b);
+    }
+    public partial class UDP_NM_NODEMACHINE_REF
+    {
+        internal static UDP_NM_NODEMACHINE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanOut(s, out b);
     }
     public partial class UDP_NM_NODESHORT_NAME_FRAGMENTS
     {
@@ -8185,6 +9640,21 @@ namespace ValreRex.ASLL
     {
         internal static USER_DEFINED_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class USER_DEFINED_EVENT_DEPLOYMENT
+    {
+        internal static USER_DEFINED_EVENT_DEPLOYMENT FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+        internal static USER_DEFINED_EVENT_DEPLOYMENT FromXmlIns(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+        internal static USER_DEFINED_EVENT_DEPLOYMENT Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+        internal static USER_DEFINED_EVENT_DEPLOYMENT nmj(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class USER_DEFINED_EVENT_DEPLOYMENTEVENT_REF
+    {
+        internal static USER_DEFINED_EVENT_DEPLOYMENTEVENT_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlBase(s, out b);
+    }
+    public partial class USER_DEFINED_EVENT_DEPLOYMENTSHORT_NAME_FRAGMENTS
+    {
+        internal static USER_DEFINED_EVENT_DEPLOYMENTSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlBase(s, out b);
+    }
     public partial class USER_DEFINED_FIELD_DEPLOYMENTFIELD_REF
     {
         internal static USER_DEFINED_FIELD_DEPLOYMENTFIELD_REF Scan(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
@@ -8192,6 +9662,22 @@ namespace ValreRex.ASLL
     public partial class USER_DEFINED_FIELD_DEPLOYMENTSHORT_NAME_FRAGMENTS
     {
         internal static USER_DEFINED_FIELD_DEPLOYMENTSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class USER_DEFINED_GLOBAL_TIME_MASTERCOMMUNICATION_CONNECTOR_REF
+    {
+        internal static USER_DEFINED_GLOBAL_TIME_MASTERCOMMUNICATION_CONNECTOR_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class USER_DEFINED_GLOBAL_TIME_MASTERSHORT_NAME_FRAGMENTS
+    {
+        internal static USER_DEFINED_GLOBAL_TIME_MASTERSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class USER_DEFINED_GLOBAL_TIME_SLAVECOMMUNICATION_CONNECTOR_REF
+    {
+        internal static USER_DEFINED_GLOBAL_TIME_SLAVECOMMUNICATION_CONNECTOR_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => nmu(s, out b);
+    }
+    public partial class USER_DEFINED_GLOBAL_TIME_SLAVESHORT_NAME_FRAGMENTS
+    {
+        internal static USER_DEFINED_GLOBAL_TIME_SLAVESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => nmt(s, out b);
     }
     public partial class USER_DEFINED_I_PDUSHORT_NAME_FRAGMENTS
     {
@@ -8238,6 +9724,25 @@ namespace ValreRex.ASLL
     {
         internal static USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTRANSFORMER_REF npc(global::Native.XmlStreamScanner s, out bool b) => USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTRANSFORMER_REF_FromXml(s, out b);
     }
+    public partial class USER_DEFINED_TRANSFORMATION_PROPS
+    {
+        internal static USER_DEFINED_TRANSFORMATION_PROPS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => npg(s, out b);
+    }
+    public partial class USER_DEFINED_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS
+    {
+        internal static USER_DEFINED_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS npf(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class VALUE_GROUP
+    {
+        internal static VALUE_GROUP FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class VALUE_LIST
+    {
+        internal static VALUE_LIST FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static VALUE_LIST FromXmlN1(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static VALUE_LIST __FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static VALUE_LIST npo(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class VARIABLE_ACCESS_IN_ECU_INSTANCE_REF
     {
         internal static VARIABLE_ACCESS_IN_ECU_INSTANCE_REF FromXml_Insert(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -8274,6 +9779,12 @@ namespace ValreRex.ASLL
     {
         internal static VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REFTARGET_VARIABLE_DATA_PROTOTYPE_REF InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF
+    {
+        internal static VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF FromXml_0(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF
     {
         internal static VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
@@ -8281,6 +9792,14 @@ namespace ValreRex.ASLL
     public partial class VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF
     {
         internal static VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
+    public partial class VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF
+    {
+        internal static VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => nqq(s, out b);
+    }
+    public partial class VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF
+    {
+        internal static VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => nqr(s, out b);
     }
     public partial class VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REF
     {
@@ -8478,6 +9997,7 @@ namespace ValreRex.ASLL
         internal static VARIATION_POINT __GeneratedFromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
         internal static VARIATION_POINT __Read(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
         internal static VARIATION_POINT __Scan(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static VARIATION_POINT __Tag_Create(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
         internal static VARIATION_POINT __VARIATION_POINT(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
         internal static VARIATION_POINT ___FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
         internal static VARIATION_POINT __fragment(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
@@ -8549,6 +10069,10 @@ namespace ValreRex.ASLL
     {
         internal static VFB_TIMINGSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class VIEW_MAP
+    {
+        internal static VIEW_MAP FromXmlExtended(global::Native.XmlStreamScanner s, out bool b) => ntq(s, out b);
+    }
     public partial class VIEW_MAPFIRST_ELEMENT_INSTANCE_IREFS
     {
         internal static VIEW_MAPFIRST_ELEMENT_INSTANCE_IREFS ntn(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
@@ -8596,6 +10120,14 @@ namespace ValreRex.ASLL
     public partial class WORST_CASE_HEAP_USAGESHORT_NAME_FRAGMENTS
     {
         internal static WORST_CASE_HEAP_USAGESHORT_NAME_FRAGMENTS FromXml_unmanaged(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class WORST_CASE_STACK_USAGEEXECUTABLE_ENTITY_REF
+    {
+        internal static WORST_CASE_STACK_USAGEEXECUTABLE_ENTITY_REF FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class WORST_CASE_STACK_USAGESHORT_NAME_FRAGMENTS
+    {
+        internal static WORST_CASE_STACK_USAGESHORT_NAME_FRAGMENTS FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
     public partial class XDOC
     {
