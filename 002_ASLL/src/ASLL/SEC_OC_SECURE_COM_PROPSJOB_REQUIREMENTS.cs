@@ -6,7 +6,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public partial class SEC_OC_SECURE_COM_PROPSJOB_REQUIREMENTS
+    public unsafe partial class SEC_OC_SECURE_COM_PROPSJOB_REQUIREMENTS
     {
         protected List<SEC_OC_JOB_REQUIREMENT> m_SEC_OC_JOB_REQUIREMENT;
 

@@ -8,7 +8,7 @@ namespace ValreRex.ASLL
     /// <summary>
     /// Derived from: <xs:element ref="BLUEPRINT-POLICYS" /> 
     /// </summary>
-    public partial class SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACEBLUEPRINT_POLICYS 
+    public unsafe partial class SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACEBLUEPRINT_POLICYS 
     {
         /// <summary>
         /// Derived from: <xs:choice minOccurs="0" maxOccurs="unbounded"><xs:element name="BLUEPRINT-POLICY-LIST" type="BLUEPRINT-POLICY-LIST" /><xs:element name="BLUEPRINT-POLICY-NOT-MODIFIABLE" type="BLUEPRINT-POLICY-NOT-MODIFIABLE" /><xs:element name="BLUEPRINT-POLICY-SINGLE" type="BLUEPRINT-POLICY-SINGLE" /></xs:choice> 

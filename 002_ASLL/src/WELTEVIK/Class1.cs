@@ -3,7 +3,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public partial class VIEW_MAP_SETSHORT_NAME_FRAGMENTS
+    public unsafe partial class VIEW_MAP_SETSHORT_NAME_FRAGMENTS
     {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
         public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
@@ -124,7 +124,7 @@ namespace ValreRex.ASLL
     } // End Class VIEW_MAP_SETSHORT_NAME_FRAGMENTS
 
 
-    public partial class VIEW_MAP_SETVIEW_MAPS
+    public unsafe partial class VIEW_MAP_SETVIEW_MAPS
     {
         protected System.Collections.Generic.List<VIEW_MAP> m_VIEW_MAP;
         public System.Collections.Generic.List<VIEW_MAP> VIEW_MAP

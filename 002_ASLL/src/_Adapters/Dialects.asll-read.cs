@@ -8820,7 +8820,7 @@ namespace ValreRex.Xml.Dialects.F4715 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/XML/Source/ASLL/FRAME_PORTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4718 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal bool GetCharUtf16(long o) => s.IsTagEnd((uint)o);
+      internal char GetCharUtf16(long o) => (char)s.CharBuffer[s.ReadPosition + o];
       internal void ParseEndTag(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void pop() => s.PopTag();
 } } }

@@ -229,6 +229,7 @@ namespace ValreRex.Xml.Dialects.F2282 { internal static unsafe class D_rd1 { ext
 // 002_ASLL/src/ASLL/AUTOSAR/SECURITY-EVENT-CONTEXT-PROPSCONTEXT-DATAS.cs
 namespace ValreRex.Xml.Dialects.F687 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
       internal ushort* Here => s.CharBuffer + s.ReadPosition;
+      internal char chCurr => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
 // 002_ASLL/src/ASLL/ExecutableEntity/EOC_EXECUTABLE_ENTITY_REFDIRECT_SUCCESSOR_REFS.cs
@@ -391,6 +392,158 @@ namespace ValreRex.Xml.Dialects.F33 { internal static unsafe class D_rd1 { exten
 // 002_ASLL/src/ASLL.61.cs
 namespace ValreRex.Xml.Dialects.F375 { internal static class D_rd1 { extension(long a) {
       internal long Xor(long b) => a ^ b;
+} } }
+
+// 002_ASLL/src/target/_gen/DIAGNOSTIC-ENV-BSW-MODE-ELEMENT.cs
+namespace ValreRex.Xml.Dialects.F5626 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void EnsureScannerCapacityAtCurrentScanPos() => s.EnsureChars(128);
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL/TGROUP.ScanFromXml.cs
+namespace ValreRex.Xml.Dialects.F4174 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanMember() => s.SkipWhitespaceAndComments();
+      internal void ScanCAttribute() => s.ExpectEqualSign();
+} } }
+
+// 002_ASLL/src/XML-Serializer/SW-RECORD-LAYOUT-GROUPSW-GENERIC-AXIS-PARAM-TYPE-REF.cs
+namespace ValreRex.Xml.Dialects.F4691 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal char* SafeLatin1Buf => (char*)s.CharBuffer;
+} } }
+
+// 002_ASLL/src/ARXML/Code/CryptoKeySlotInterfaceReader/src/ASLL/CRYPTO_KEY_SLOT_INTERFACEBLUEPRINT_POLICYS.cs
+namespace ValreRex.Xml.Dialects.F250 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void EnsureSafeAccess(long n) => s.EnsureChars((int)n);
+} } }
+
+// 002_ASLL/src/VALREREX_GENERATED/ValreRex.ASLL/_Actuators__Motion_Primitives.cs
+namespace ValreRex.Xml.Dialects.F3850 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void Skip2(out object o) { o = null; s.ExpectEqualSign(); }
+} extension(global::Native.XmlStreamScanner sc) {
+      internal char[] s => sc.ReadOptionalText()?.ToCharArray() ?? new char[0];
+} } }
+
+// 002_ASLL/src/xsd/ASLL-3.0.10/ASLL/LIN_EVENT_TRIGGERED_FRAMECOLLISION_RESOLVING_SCHEDULE_REF.cs
+namespace ValreRex.Xml.Dialects.F5687 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal string FindAttribContent() => s.ReadAttributeString();
+} } }
+
+// 002_ASLL/src/ASLL/ASLLGenCode/PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACEBLUEPRINT_POLICYS.cs
+namespace ValreRex.Xml.Dialects.F640 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal char FastPeek() => (char)s.CharBuffer[s.ReadPosition];
+} } }
+
+// 002_ASLL/src/ApplicationSpecificLibrary145/V1.4.5/DO_IP_TP_CONFIGTP_CONNECTIONS.cs
+namespace ValreRex.Xml.Dialects.F2234 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal char cPeek() => (char)s.CharBuffer[s.ReadPosition];
+      internal void cRead() => s.ReadPosition++;
+} } }
+
+// 002_ASLL/src/ARGEN/ASLL/Models/SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGTYPE_MAPPING.cs
+namespace ValreRex.Xml.Dialects.F197 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanTo_(char c, bool bStartTag) { if (bStartTag) return s.SkipAttributesUntilTagEnd(); s.ReadEndTagClose(); return true; }
+} } }
+
+// 002_ASLL/src/XML/Source/ASLL/FRAME_PORTSHORT_NAME_FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F4718 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal char GetCurUtf16() => (char)s.CharBuffer[s.ReadPosition];
+} } }
+
+// 002_ASLL/src/ASLL/ASLL/CLIENT-SERVER-INTERFACE-MAPPING_ERROR-MAPPINGS.cs
+namespace ValreRex.Xml.Dialects.F575 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ASLL/CALLED-ENTRYS.cs
+namespace ValreRex.Xml.Dialects.F778 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ASLL/ValreRex.ASLL.cs
+namespace ValreRex.Xml.Dialects.F1744 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/ASLL/PROCESS_EXECUTION_ERROR.cs
+namespace ValreRex.Xml.Dialects.F1419 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/ASLL/RPT_EXECUTION_CONTEXTSHORT_NAME_FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F1472 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void EnsureStreamSize() => s.SkipWhitespaceAndComments();
+} } }
+
+// 002_ASLL/src/ASLL/ASLL1.NAMESPACES.cs
+namespace ValreRex.Xml.Dialects.F635 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void SkipUnusedEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ASLL/DIAGNOSTIC_SOFTWARE_CLUSTER_PROPS.cs
+namespace ValreRex.Xml.Dialects.F1008 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipToTagClose() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ASLL/Data/SecurityEventMapping.cs
+namespace ValreRex.Xml.Dialects.F1035 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void SkipEndTag(string t) => s.ThrowEndTagMismatch(t);
+} } }
+
+// 002_ASLL/src/ASLL/CRYPTO-SERVICE-KEY/SHORT-NAME-FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F847 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal bool CheckRemainingBytes(long o) => s.IsTagEnd((uint)o);
+} } }
+
+// 002_ASLL/src/ASLL/SCALE-CONSTR-VALIDITY-ENUM.cs
+namespace ValreRex.Xml.Dialects.F1485 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal bool CheckAndSkipChar__(char c) => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/ASLL/ValreRex.ASLL/INNER_RUNNABLE_ENTITY_GROUP_IN_COMPOSITION_INSTANCE_REF.cs
+namespace ValreRex.Xml.Dialects.F1746 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal string __ScanString() => s.ReadAttributeString();
+} } }
+
+// 002_ASLL/src/ASLL/IMPLEMENTATION-DATA-TYPE-ELEMENTSUB_ELEMENTS.cs
+namespace ValreRex.Xml.Dialects.F1233 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal int uiCurLevel { get => s.TagDepth; set => s.TagDepth = value; }
+} } }
+
+// 002_ASLL/src/ASLL/TLS-CRYPTO-CIPHER-SUITES.cs
+namespace ValreRex.Xml.Dialects.F1667 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag(string t) => s.ThrowEndTagMismatch(t);
+} } }
+
+// 002_ASLL/src/ASLL/FM-FEATURE-MAP-CONDITIONSHORT-NAME-FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F1169 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void IncrementScanPosition() => s.ReadPosition++;
+      internal bool Scan_Constituent(uint uiConstituentLength) => s.IsTagEnd(uiConstituentLength);
+} } }
+
+// 002_ASLL/src/ASLL/ASLL/BSW_INTERNAL_BEHAVIOR_EXCLUSIVE_AREAS.cs
+namespace ValreRex.Xml.Dialects.F567 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal string[] sUCTag => s.TagStack;
+} } }
+
+// 002_ASLL/src/ASLL/Specification/SPECIFICATION_DOCUMENTShared5.cs
+namespace ValreRex.Xml.Dialects.F1640 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void Recover() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ASLL/GeneratedClasses/DIAGNOSTIC_INDICATOR_PORT_MAPPINGPROCESS_REF.cs
+namespace ValreRex.Xml.Dialects.F1205 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void SkipUnknown() => s.ExpectEqualSign();
+} } }
+
+
+// 002_ASLL/src/ASLL.11.cs
+namespace ValreRex.Xml.Dialects.F321 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal int ScanZeroTerminatedToEnum(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// 002_ASLL/src/9d4172eefe5d5fcd10a6dff3fbb2010fde4c136a19574b3014f0fe5f9ffc5936.cs
+namespace ValreRex.Xml.Dialects.F110 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void ThrowNotEnoughChars(long n) => s.EnsureChars((int)n);
 } } }
 
 namespace ValreRex.ASLL

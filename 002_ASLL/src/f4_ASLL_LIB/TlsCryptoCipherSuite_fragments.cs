@@ -7,7 +7,7 @@ namespace ValreRex.ASLL
 	/// <summary>
 	/// List of the short name fragments of a TLS crypto cipher suite.
 	/// </summary>
-	public partial class TLS_CRYPTO_CIPHER_SUITESHORT_NAME_FRAGMENTS
+	public unsafe partial class TLS_CRYPTO_CIPHER_SUITESHORT_NAME_FRAGMENTS
 	{
 		/// <summary>
 		/// This element is a list of short name fragment elements. Each of these elements adds one short name fragment to the short name of the crypto component build from it.
