@@ -7978,7 +7978,7 @@ namespace ValreRex.Xml.Dialects.F4268 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/ValreRex.Semanticweb.ASAM.SL/SoftwareLibrary.cs
 namespace ValreRex.Xml.Dialects.F4269 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal int m_nSearchNodeLevel { get => s.TagDepth; set => s.TagDepth = value; }
+      internal uint m_nSearchNodeLevel { get => (uint)s.TagDepth; set => s.TagDepth = (int)value; }
 } } }
 
 // 002_ASLL/src/ValreRex.Toolbox/Tool.Library/ValreRex.ASLL/ROOT_SW_COMPOSITION_PROTOTYPESOFTWARE_COMPOSITION_TREF.cs

@@ -181,8 +181,8 @@ namespace ValreRex.Xml.Dialects.F671 { internal static unsafe class D_rd1 { exte
 
 // 002_ASLL/src/CodeGen/ETH_T_SYN_SUB_TLV_CONFIG.cs
 namespace ValreRex.Xml.Dialects.F2569 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
-      internal bool IF(char c0, char c1) => s.CharBuffer[s.ReadPosition] == c0 && s.CharBuffer[s.ReadPosition + 1] == c1;
-      internal bool ScanEndSlashTag() => s.CharBuffer[s.ReadPosition] == '>' || s.IF('/', '>');
+      internal bool IF(params char[] a) { for (int i = 0; i < a.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != a[i]) return false; return true; }
+      internal bool ScanEndSlashTag() => s.IF('>') || s.IF('/', '>');
       internal bool ScanEndTag() { if (s.CharBuffer[s.ReadPosition] != '>') return false; s.ReadPosition++; return true; }
 } } }
 
@@ -544,6 +544,202 @@ namespace ValreRex.Xml.Dialects.F321 { internal static unsafe class D_rd1 { exte
 // 002_ASLL/src/9d4172eefe5d5fcd10a6dff3fbb2010fde4c136a19574b3014f0fe5f9ffc5936.cs
 namespace ValreRex.Xml.Dialects.F110 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowNotEnoughChars(long n) => s.EnsureChars((int)n);
+} } }
+
+// 002_ASLL/src/ASLL-49/DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPING_SHORT_NAME_FRAGMENTS.AMSR.cs
+namespace ValreRex.Xml.Dialects.F291 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal string ScanText() => s.ReadOptionalText();
+} } }
+
+// 002_ASLL/src/ASLL/machine.cs
+namespace ValreRex.Xml.Dialects.F1899 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/ASLL_FEATURE_REF_h_cs.cs
+namespace ValreRex.Xml.Dialects.F2060 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal string ScanText() => s.ReadOptionalText();
+} } }
+
+// 002_ASLL/src/AUTOSAR_4.5.0_ASLL/Generated/SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS.xml.cs
+namespace ValreRex.Xml.Dialects.F2201 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/BSW_MODE_SWITCHED_ACK_EVENT.cs
+namespace ValreRex.Xml.Dialects.F2316 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/CodeGen_ASLL/Generated/ASLL_FLEXRAY_TP_FLEXRAY_TP_CONFIGTP_NODES.cs
+namespace ValreRex.Xml.Dialects.F2573 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/DATA-RECEIVED-EVENT/ACTIVATION-REASON-REPRESENTATION-REF.cs
+namespace ValreRex.Xml.Dialects.F2609 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal string ScanText() => s.ReadOptionalText();
+} } }
+
+// 002_ASLL/src/Elements/SI2MachineFrags/USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSHORT-NAME-FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F2828 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/Header/ASLL.xsd.cs
+namespace ValreRex.Xml.Dialects.F3072 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/Models/Autosar/AR-PACKAGE/ARRef.cs
+namespace ValreRex.Xml.Dialects.F3286 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/Toolbox/BUILD/InternalSource/ValreRex/ASLL/CONSUMED_EVENT_GROUPSHORT_NAME_FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F3775 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF.gen.cs
+namespace ValreRex.Xml.Dialects.F3854 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal string ScanText() => s.ReadOptionalText();
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL.Generated/ValreRex.Xsd.gen.cs
+namespace ValreRex.Xml.Dialects.F3914 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL/ATOMIC_SW_COMPONENT_TYPE.cs
+namespace ValreRex.Xml.Dialects.F3986 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL/ATOMIC_SW_COMPONENT_TYPE1.cs
+namespace ValreRex.Xml.Dialects.F3987 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL/BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINT.cs
+namespace ValreRex.Xml.Dialects.F4001 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL/Classes/SOCKET-CONNECTION-BUNDLESERVER-PORT-REF.cs
+namespace ValreRex.Xml.Dialects.F4046 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal string ScanText() => s.ReadOptionalText();
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL/END_2_END_METHOD_PROTECTION_PROPSMETHOD_REF.cs
+namespace ValreRex.Xml.Dialects.F4089 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal string ScanText() => s.ReadOptionalText();
+} } }
+
+// 002_ASLL/src/ValreRex/ASLL/J_1939_TP_CONFIGTP_CONNECTIONS.cs
+namespace ValreRex.Xml.Dialects.F4411 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ValreRex_Communication/Protocol.SAE.J1939/J_1939_TP_CONNECTIONRECEIVER-REFS.cs
+namespace ValreRex.Xml.Dialects.F4585 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/cdd2781a-2996-4386-bb22-cbdbd0c444cf/src/ValreRex/ASLL/BSW_DATA_RECEIVED_EVENTSTARTS_ON_EVENT_REF.cs
+namespace ValreRex.Xml.Dialects.F5056 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal string ScanText() => s.ReadOptionalText();
+} } }
+
+// 002_ASLL/src/CLASS_CONTENT/CONDITIONALCONSTRAINT-TAILORINGS.cs
+namespace ValreRex.Xml.Dialects.F2424 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal char Char => (char)s.CharBuffer[s.ReadPosition];
+      internal void IncrementPointer() => s.ReadPosition++;
+} } }
+
+// 002_ASLL/src/DIAGNOSTIC-DO-IP-POWER-MODE-INTERFACE-BLUEPRINT-POLICYS.cs
+namespace ValreRex.Xml.Dialects.F2661 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void PushNestContext(int n, string t) => s.PushTag(t);
+} } }
+
+// 002_ASLL/src/Prgs/VS_2019/ASLL_49.9.0.0/Classes/Autogenerated/DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACESHORT_NAME_FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F3416 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal bool CEquals(long i, string t) => s.Rd1MatchAt(t, i - s.ReadPosition);
+} } }
+
+// 002_ASLL/src/Generated/FlexRayType3.ASLL/FLEXRAY_NM_CLUSTERCOMMUNICATION_CLUSTER_REF.cs
+namespace ValreRex.Xml.Dialects.F2997 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal char* pn => (char*)s.CharBuffer;
+} } }
+
+// 002_ASLL/src/CS49/POSSIBLE_ERROR_REACTIONSHORT_NAME_FRAGMENTS.cs: the tag path as an object of its own
+namespace ValreRex.Xml.Dialects.F2449 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal TagPath Path => new TagPath(s);
+} }
+    internal readonly struct TagPath
+    {
+        readonly global::Native.XmlStreamScanner s;
+        internal TagPath(global::Native.XmlStreamScanner scanner) { s = scanner; }
+        internal void Push(string sTag) => s.PushTag(sTag);
+        internal void Pop() => s.PopTag();
+    }
+}
+
+// 002_ASLL/src/Autosar_XML/ECUC-MODULE-DEF/ECUC-MODULE-DEFECUC-VALIDATION-CONDS.cs
+namespace ValreRex.Xml.Dialects.F2293 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal char* pszXml => (char*)s.CharBuffer;
+} } }
+
+// 002_ASLL/src/CARBON/CARBON/CSP/Code/ASLL/RUNNABLE_ENTITYINTERNAL-TRIGGERING-POINTS.cs
+namespace ValreRex.Xml.Dialects.F2410 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void RaiseBadXml() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/C_/DevTools/Caps/Mappings/PDU_MAPPING_DEFAULT_VALUEDEFAULT_VALUE_ELEMENTS.cs
+namespace ValreRex.Xml.Dialects.F2490 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanCloseTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/DraroZa/AUTOSAR/4_x_0_0/ASLL/__generated__/_FIRST_TRIGGER_REF.cs
+namespace ValreRex.Xml.Dialects.F2779 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void UnknownOrSuperfluousAttribute() => s.ExpectEqualSign();
+} } }
+
+// 002_ASLL/src/ECU_SIMULATION_CODE/CED/SER_RESET/Config/Source/DIAGNOSTIC_UPLOAD_INTERFACE.cs
+namespace ValreRex.Xml.Dialects.F2795 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal bool CheckTagCharacters(long o) => s.IsTagEnd((uint)o);
+} } }
+
+// 002_ASLL/src/SW-AXIS-INDIVIDUALCOMPU_METHOD_REF.cs
+namespace ValreRex.Xml.Dialects.F3582 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void SkipIgnoredAttribute() => s.ExpectEqualSign();
+} } }
+
+// 002_ASLL/src/SYLELIX/Assignable/ASLL/ECUC-PARAM-CONF-CONTAINER-DEFMULTIPLICITY-CONFIG-CLASSES.cs
+namespace ValreRex.Xml.Dialects.F3598 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void cCheckXmlTagEnd() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ValreRex.Semanticweb.ASAM.SL/SoftwareLibrary.cs
+namespace ValreRex.Xml.Dialects.F4269 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void Raise_Invalid_End_Char_Exception() => s.ReadEndTagClose();
+      internal string[] m_StringTable => s.TagStack;
+} } }
+
+// 002_ASLL/src/C_/ASLL/ASLL.cs
+namespace ValreRex.Xml.Dialects.F2458 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void Advance(long n = 1) => s.ReadPosition += (uint)n;
+} } }
+
+// 002_ASLL/src/DraroZa/AUTOSAR/4_x_0_0/ASLL/__generated__/_DEST-TRIGGER__SUBTYPES_ENUM_Value.cs
+namespace ValreRex.Xml.Dialects.F2778 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void UnknownOrSuperfluousAttribute() => s.ExpectEqualSign();
+} } }
+
+// 002_ASLL/src/SHORT_NAME_FRAGMENTSTag.cs
+namespace ValreRex.Xml.Dialects.F3522 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal char ParseChar() => (char)s.CharBuffer[s.ReadPosition++];
+      internal void AbortScanExpectedChar(char c) => s.ReadEndTagClose();
 } } }
 
 namespace ValreRex.ASLL

@@ -138,12 +138,12 @@ namespace ValreRex.ASLL
 						{
 							s.EnsureUnread(17);
 							if(
-							(long)(*(UInt32*)((byte*)s.sXml + (s.ulIndex * 2)) - 0x002F003Cu) | 
+							((long)(*(UInt32*)((byte*)s.sXml + (s.ulIndex * 2)) - 0x002F003Cu) | 
 							*(Int64*)((byte*)s.sXml + ((s.ulIndex + 2) * 2)) - 0x002D004500470041L | 
 							*(Int64*)((byte*)s.sXml + ((s.ulIndex + 6) * 2)) - 0x0053004E004F0043L | 
 							*(Int64*)((byte*)s.sXml + ((s.ulIndex + 10) * 2)) - 0x0049004100520054L | 
 							(long)(ulong)(*(UInt32*)((byte*)s.sXml + ((s.ulIndex + 14) * 2)) - 0x0054004Eu)
-							!= 0)
+							)!= 0)
 							{
 								s.UnreadTag("AGE-CONSTRAINT");
 							}
@@ -188,7 +188,7 @@ namespace ValreRex.ASLL
 							{
 								s.EnsureUnread(29);
 								if(
-								(long)(*(UInt32*)((byte*)s.sXml + (s.ulIndex * 2)) - 0x002F003Cu) | 
+								((long)(*(UInt32*)((byte*)s.sXml + (s.ulIndex * 2)) - 0x002F003Cu) | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 2) * 2)) - 0x0049004200520041L | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 6) * 2)) - 0x0052004100520054L | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 10) * 2)) - 0x00560045002D0059L | 
@@ -196,7 +196,7 @@ namespace ValreRex.ASLL
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 18) * 2)) - 0x0047004900520054L | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 22) * 2)) - 0x0049005200450047L | 
 								(long)(ulong)(*(UInt32*)((byte*)s.sXml + ((s.ulIndex + 26) * 2)) - 0x0047004Eu)
-								!= 0)
+								)!= 0)
 								{
 									s.UnreadTag("ARBITRARY-EVENT-TRIGGERING");
 								}
@@ -243,7 +243,7 @@ namespace ValreRex.ASLL
 							{
 								s.EnsureUnread(33);
 								if(
-								(long)(*(UInt32*)((byte*)s.sXml + (s.ulIndex * 2)) - 0x002F003Cu) | 
+								((long)(*(UInt32*)((byte*)s.sXml + (s.ulIndex * 2)) - 0x002F003Cu) | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 2) * 2)) - 0x0053005200550042L | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 6) * 2)) - 0x00410050002D0054L | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 10) * 2)) - 0x0052004500540054L | 
@@ -252,7 +252,7 @@ namespace ValreRex.ASLL
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 22) * 2)) - 0x0047004900520054L | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 26) * 2)) - 0x0049005200450047L | 
 								(long)(ulong)(*(UInt32*)((byte*)s.sXml + ((s.ulIndex + 30) * 2)) - 0x0047004Eu)
-								!= 0)
+								)!= 0)
 								{
 									s.UnreadTag("BURST-PATTERN-EVENT-TRIGGERING");
 								}
@@ -300,7 +300,7 @@ namespace ValreRex.ASLL
 							{
 								s.EnsureUnread(36);
 								if(
-								(long)(*(UInt32*)((byte*)s.sXml + (s.ulIndex * 2)) - 0x002F003Cu) | 
+								((long)(*(UInt32*)((byte*)s.sXml + (s.ulIndex * 2)) - 0x002F003Cu) | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 2) * 2)) - 0x0043004E004F0043L | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 6) * 2)) - 0x0045005400450052L | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 10) * 2)) - 0x005400410050002DL | 
@@ -310,7 +310,7 @@ namespace ValreRex.ASLL
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 26) * 2)) - 0x0047004700490052L | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 30) * 2)) - 0x004E004900520045L | 
 								(long)(ulong)(UInt32)(*(UInt16*)((byte*)s.sXml + ((s.ulIndex + 34) * 2)) - 0x0047u)
-								!= 0)
+								)!= 0)
 								{
 									s.UnreadTag("CONCRETE-PATTERN-EVENT-TRIGGERING");
 								}
@@ -356,7 +356,7 @@ namespace ValreRex.ASLL
 							{
 								s.EnsureUnread(29);
 								if(
-								(long)(*(UInt32*)((byte*)s.sXml + (s.ulIndex * 2)) - 0x002F003Cu) | 
+								((long)(*(UInt32*)((byte*)s.sXml + (s.ulIndex * 2)) - 0x002F003Cu) | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 2) * 2)) - 0x0043004500580045L | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 6) * 2)) - 0x004F004900540055L | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 10) * 2)) - 0x0052004F002D004EL | 
@@ -364,7 +364,7 @@ namespace ValreRex.ASLL
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 18) * 2)) - 0x0053004E004F0043L | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 22) * 2)) - 0x0049004100520054L | 
 								(long)(ulong)(*(UInt32*)((byte*)s.sXml + ((s.ulIndex + 26) * 2)) - 0x0054004Eu)
-								!= 0)
+								)!= 0)
 								{
 									s.UnreadTag("EXECUTION-ORDER-CONSTRAINT");
 								}
@@ -410,7 +410,7 @@ namespace ValreRex.ASLL
 							{
 								s.EnsureUnread(28);
 								if(
-								(long)(*(UInt32*)((byte*)s.sXml + (s.ulIndex * 2)) - 0x002F003Cu) | 
+								((long)(*(UInt32*)((byte*)s.sXml + (s.ulIndex * 2)) - 0x002F003Cu) | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 2) * 2)) - 0x0043004500580045L | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 6) * 2)) - 0x004F004900540055L | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 10) * 2)) - 0x00490054002D004EL | 
@@ -418,7 +418,7 @@ namespace ValreRex.ASLL
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 18) * 2)) - 0x00540053004E004FL | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 22) * 2)) - 0x004E004900410052L | 
 								(long)(ulong)(UInt32)(*(UInt16*)((byte*)s.sXml + ((s.ulIndex + 26) * 2)) - 0x0054u)
-								!= 0)
+								)!= 0)
 								{
 									s.UnreadTag("EXECUTION-TIME-CONSTRAINT");
 								}
@@ -464,7 +464,7 @@ namespace ValreRex.ASLL
 							{
 								s.EnsureUnread(28);
 								if(
-								(long)(*(UInt32*)((byte*)s.sXml + (s.ulIndex * 2)) - 0x002F003Cu) | 
+								((long)(*(UInt32*)((byte*)s.sXml + (s.ulIndex * 2)) - 0x002F003Cu) | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 2) * 2)) - 0x004500540041004CL | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 6) * 2)) - 0x002D00590043004EL | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 10) * 2)) - 0x0049004D00490054L | 
@@ -472,7 +472,7 @@ namespace ValreRex.ASLL
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 18) * 2)) - 0x00540053004E004FL | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 22) * 2)) - 0x004E004900410052L | 
 								(long)(ulong)(UInt32)(*(UInt16*)((byte*)s.sXml + ((s.ulIndex + 26) * 2)) - 0x0054u)
-								!= 0)
+								)!= 0)
 								{
 									s.UnreadTag("LATENCY-TIMING-CONSTRAINT");
 								}
@@ -517,14 +517,14 @@ namespace ValreRex.ASLL
 							{
 								s.EnsureUnread(27);
 								if(
-								(long)(*(UInt32*)((byte*)s.sXml + (s.ulIndex * 2)) - 0x002F003Cu) | 
+								((long)(*(UInt32*)((byte*)s.sXml + (s.ulIndex * 2)) - 0x002F003Cu) | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 2) * 2)) - 0x005300460046004FL | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 6) * 2)) - 0x0054002D00540045L | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 10) * 2)) - 0x004E0049004D0049L | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 14) * 2)) - 0x004F0043002D0047L | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 18) * 2)) - 0x005200540053004EL | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 22) * 2)) - 0x0054004E00490041L
-								!= 0)
+								)!= 0)
 								{
 									s.UnreadTag("OFFSET-TIMING-CONSTRAINT");
 								}
@@ -570,7 +570,7 @@ namespace ValreRex.ASLL
 							{
 								s.EnsureUnread(28);
 								if(
-								(long)(*(UInt32*)((byte*)s.sXml + (s.ulIndex * 2)) - 0x002F003Cu) | 
+								((long)(*(UInt32*)((byte*)s.sXml + (s.ulIndex * 2)) - 0x002F003Cu) | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 2) * 2)) - 0x0049005200450050L | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 6) * 2)) - 0x004300490044004FL | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 10) * 2)) - 0x004500560045002DL | 
@@ -578,7 +578,7 @@ namespace ValreRex.ASLL
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 18) * 2)) - 0x0047004700490052L | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 22) * 2)) - 0x004E004900520045L | 
 								(long)(ulong)(UInt32)(*(UInt16*)((byte*)s.sXml + ((s.ulIndex + 26) * 2)) - 0x0047u)
-								!= 0)
+								)!= 0)
 								{
 									s.UnreadTag("PERIODIC-EVENT-TRIGGERING");
 								}
@@ -624,7 +624,7 @@ namespace ValreRex.ASLL
 							{
 								s.EnsureUnread(28);
 								if(
-								(long)(*(UInt32*)((byte*)s.sXml + (s.ulIndex * 2)) - 0x002F003Cu) | 
+								((long)(*(UInt32*)((byte*)s.sXml + (s.ulIndex * 2)) - 0x002F003Cu) | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 2) * 2)) - 0x0052004F00500053L | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 6) * 2)) - 0x0043004900440041L | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 10) * 2)) - 0x004500560045002DL | 
@@ -632,7 +632,7 @@ namespace ValreRex.ASLL
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 18) * 2)) - 0x0047004700490052L | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 22) * 2)) - 0x004E004900520045L | 
 								(long)(ulong)(UInt32)(*(UInt16*)((byte*)s.sXml + ((s.ulIndex + 26) * 2)) - 0x0047u)
-								!= 0)
+								)!= 0)
 								{
 									s.UnreadTag("SPORADIC-EVENT-TRIGGERING");
 								}
@@ -679,7 +679,7 @@ namespace ValreRex.ASLL
 							{
 								s.EnsureUnread(35);
 								if(
-								(long)(*(UInt32*)((byte*)s.sXml + (s.ulIndex * 2)) - 0x002F003Cu) | 
+								((long)(*(UInt32*)((byte*)s.sXml + (s.ulIndex * 2)) - 0x002F003Cu) | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 2) * 2)) - 0x0043004E00590053L | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 6) * 2)) - 0x004E004F00520048L | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 10) * 2)) - 0x00540041005A0049L | 
@@ -688,7 +688,7 @@ namespace ValreRex.ASLL
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 22) * 2)) - 0x004F0043002D0054L | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 26) * 2)) - 0x005200540053004EL | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 30) * 2)) - 0x0054004E00490041L
-								!= 0)
+								)!= 0)
 								{
 									s.UnreadTag("SYNCHRONIZATION-POINT-CONSTRAINT");
 								}
@@ -736,7 +736,7 @@ namespace ValreRex.ASLL
 							{
 								s.EnsureUnread(36);
 								if(
-								(long)(*(UInt32*)((byte*)s.sXml + (s.ulIndex * 2)) - 0x002F003Cu) | 
+								((long)(*(UInt32*)((byte*)s.sXml + (s.ulIndex * 2)) - 0x002F003Cu) | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 2) * 2)) - 0x0043004E00590053L | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 6) * 2)) - 0x004E004F00520048L | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 10) * 2)) - 0x00540041005A0049L | 
@@ -746,7 +746,7 @@ namespace ValreRex.ASLL
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 26) * 2)) - 0x00540053004E004FL | 
 								*(Int64*)((byte*)s.sXml + ((s.ulIndex + 30) * 2)) - 0x004E004900410052L | 
 								(long)(ulong)(UInt32)(*(UInt16*)((byte*)s.sXml + ((s.ulIndex + 34) * 2)) - 0x0054u)
-								!= 0)
+								)!= 0)
 								{
 									s.UnreadTag("SYNCHRONIZATION-TIMING-CONSTRAINT");
 								}
