@@ -742,6 +742,39 @@ namespace ValreRex.Xml.Dialects.F3522 { internal static unsafe class D_rd1 { ext
       internal void AbortScanExpectedChar(char c) => s.ReadEndTagClose();
 } } }
 
+// 002_ASLL/src/ASLL/AR4_E_PgwideEnum.cs
+namespace ValreRex.Xml.Dialects.F492 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void Retire(long n) => s.EnsureChars((int)n);
+      internal uint GetPoi() => s.LineNumber;
+      internal bool SameEnc(int c, long o = 0) => s.CharBuffer[s.ReadPosition + o] == c;
+} } }
+
+// 002_ASLL/src/Cryptology/Cryptology_ar_model_instantiation_crypto_certificates_algo_x_y_cert/ASLL_ar_model_per_ar_class_v_crypto_certificate_VxXXX_instance_key_exchange_refsKEY_EXCHANGE_REF.cs
+namespace ValreRex.Xml.Dialects.F2599 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal bool IsCharAt(long i, char c) => s.CharBuffer[i] == c;
+      internal bool IsEqual(long i, string t) => s.Rd1MatchAt(t, i - s.ReadPosition);
+} } }
+
+// 002_ASLL/src/ASLL/LL-XmlSupport/Data_Transformation_SetsMore.cs
+namespace ValreRex.Xml.Dialects.F1288 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void Throw(string XmlElemName) => s.ThrowEndTagMismatch(XmlElemName);
+} } }
+
+// 002_ASLL/src/sw_cs/SE/SEASLL/CLIENT-SERVER-INTERFACEBLUEPRINT-POLICYS.cs
+namespace ValreRex.Xml.Dialects.F5614 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal bool IsKeyWordComplete(long o) => s.IsTagEnd((uint)o);
+} } }
+
+// 002_ASLL/src/source/ASLL/UCM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F5498 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal char* m => (char*)s.CharBuffer;
+} } }
+
+// 002_ASLL/src/ASLL/FIBEX/DataRelationships/GLOBAL_TIME_DOMAINCOMMUNICATION_CLUSTER_REFS.cs
+namespace ValreRex.Xml.Dialects.F1144 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void Check(long n) => s.EnsureChars((int)n);
+} } }
+
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Dialects.F3765;

@@ -95,7 +95,7 @@ if (s.m_pXmlCur[s.m_iCur+0 ] == 'S' && s.m_pXmlCur[s.m_iCur+1] == '=')
 	s.m_iCur += 2;
 	if (iS_Found)
 		throw new XmlScanException(Error.AttributAlreadyPresent, "S", s.m_iLine);
-	result.m_S = s.ReadXmlString();
+	result.m_S = s.ReadAttributeString();
 	iS_Found = true;
 	continue;
 }
@@ -105,7 +105,7 @@ if (s.m_pXmlCur[s.m_iCur+0 ] == 'T' && s.m_pXmlCur[s.m_iCur+1] == '=')
 	s.m_iCur += 2;
 	if (iT_Found)
 		throw new XmlScanException(Error.AttributAlreadyPresent, "T", s.m_iLine);
-	result.m_T = s.ReadXmlString();
+	result.m_T = s.ReadAttributeString();
 	iT_Found = true;
 	continue;
 }
@@ -115,7 +115,7 @@ if (s.m_pXmlCur[s.m_iCur+1 ] == 'A' && s.m_pXmlCur[s.m_iCur+4] == '=' && s.m_pXm
 	s.m_iCur += 5;
 	if (iBASE_Found)
 		throw new XmlScanException(Error.AttributAlreadyPresent, "BASE", s.m_iLine);
-	result.m_BASE = s.ReadXmlString();
+	result.m_BASE = s.ReadAttributeString();
 	iBASE_Found = true;
 	continue;
 }
@@ -128,7 +128,7 @@ if (s.m_pXmlCur[s.m_iCur+1 ] == 'L' && s.m_pXmlCur[s.m_iCur+9] == '-' && s.m_pXm
 	s.m_iCur += 16;
 	if (iBLUEPRINT_Value_Found)
 		throw new XmlScanException(Error.AttributAlreadyPresent, "BLUEPRINT-VALUE", s.m_iLine);
-	result.m_BLUEPRINT_VALUE = s.ReadXmlString();
+	result.m_BLUEPRINT_VALUE = s.ReadAttributeString();
 	iBLUEPRINT_Value_Found = true;
 	continue;
 }
@@ -139,7 +139,7 @@ if (s.m_pXmlCur[s.m_iCur+1 ] == 'N' && s.m_pXmlCur[s.m_iCur+4] == 'X' && s.m_pXm
 	s.m_iCur += 6;
 	if (iINDEX_Found)
 		throw new XmlScanException(Error.AttributAlreadyPresent, "INDEX", s.m_iLine);
-	result.m_INDEX = s.ReadXmlString();
+	result.m_INDEX = s.ReadAttributeString();
 	iINDEX_Found = true;
 	continue;
 }
