@@ -775,6 +775,26 @@ namespace ValreRex.Xml.Dialects.F1144 { internal static unsafe class D_rd1 { ext
       internal void Check(long n) => s.EnsureChars((int)n);
 } } }
 
+// 002_ASLL/src/221222_ASLL/Generated/OBD_RATIO_SERVICE_NEEDS.cs
+namespace ValreRex.Xml.Dialects.F56 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+} } }
+
+// 002_ASLL/src/ARXML/ASLL_Cls.cs
+namespace ValreRex.Xml.Dialects.F248 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+} } }
+
+// 002_ASLL/src/ak/AR4/TD_CP_SOFTWARE_CLUSTER_MAPPING.cs
+namespace ValreRex.Xml.Dialects.F4990 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+} } }
+
+// 002_ASLL/src/_Generated_Toolbox-Lib_/ASLL/TD_EVENT_BSW_MODE_DECLARATIONBSW_MODULE_DESCRIPTION_REF.cs
+namespace ValreRex.Xml.Dialects.F4877 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanAttrUnknown() => s.ExpectEqualSign();
+} } }
+
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Dialects.F3765;
