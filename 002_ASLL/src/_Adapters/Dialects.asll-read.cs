@@ -7967,7 +7967,7 @@ namespace ValreRex.Xml.Dialects.F4268 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/ValreRex.Semanticweb.ASAM.SL/SoftwareLibrary.cs
 namespace ValreRex.Xml.Dialects.F4269 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal int m_nSearchNodeLevel { get => s.TagDepth; set => s.TagDepth = value; }
+      internal uint m_nSearchNodeLevel { get => (uint)s.TagDepth; set => s.TagDepth = (int)value; }
 } } }
 
 // 002_ASLL/src/ValreRex.Toolbox/Tool.Library/ValreRex.ASLL/ROOT_SW_COMPOSITION_PROTOTYPESOFTWARE_COMPOSITION_TREF.cs
@@ -8808,7 +8808,7 @@ namespace ValreRex.Xml.Dialects.F4715 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/XML/Source/ASLL/FRAME_PORTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4718 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal bool GetCharUtf16(long o) => s.IsTagEnd((uint)o);
+      internal char GetCharUtf16(long o) => (char)s.CharBuffer[s.ReadPosition + o];
       internal void ParseEndTag(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void pop() => s.PopTag();
 } } }
