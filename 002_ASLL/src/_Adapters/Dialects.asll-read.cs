@@ -6453,8 +6453,8 @@ namespace ValreRex.Xml.Dialects.F3530 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/SLLlanguageSupport/ASLL/LIN_MASTER_CONDITIONALLIN_SLAVES.cs
 namespace ValreRex.Xml.Dialects.F3536 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal bool PeekUShort(long o) => s.IsTagEnd((uint)o);
-      internal bool PeekUint(long o) => s.IsTagEnd((uint)o);
+      internal ushort PeekUShort(long o) => s.CharBuffer[s.ReadPosition + o];
+      internal uint PeekUint(long o) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
 } } }
 
 // 002_ASLL/src/SNAPSHOT-RECORD-CONTENTS.cs
@@ -7840,7 +7840,7 @@ namespace ValreRex.Xml.Dialects.F4188 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/ValreRex.ASLL/ValreRex.ASLL.47/BSW_TIMING_EVENTSTARTS_ON_EVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F4195 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal int ConstInt(string[] l) => s.ReadAttributeEnumIndex(l);
+      internal int ConstInt(uint i) => *(int*)(s.CharBuffer + i);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ValreRex.ASLL.cs
@@ -10407,8 +10407,8 @@ namespace ValreRex.Xml.Dialects.F5632 { internal static unsafe class D_asll_read
 // 002_ASLL/src/traces/49/ASLL/ImplementationBehaviorRef.cs
 namespace ValreRex.Xml.Dialects.F5637 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal void FlushDontUnderstoodTagname() => s.ExpectEqualSign();
-      internal int Uints(string[] l) => s.ReadAttributeEnumIndex(l);
-      internal int Ushorts(string[] l) => s.ReadAttributeEnumIndex(l);
+      internal uint Uints(uint i) => *(uint*)(s.CharBuffer + i);
+      internal ushort Ushorts(uint i) => s.CharBuffer[i];
 } } }
 
 // 002_ASLL/src/traces/49/ASLL/ImplementationSwcBswMappingRef.cs

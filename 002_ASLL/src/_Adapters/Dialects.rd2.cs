@@ -358,3 +358,352 @@ namespace ValreRex.Xml.Dialects.F4523 { internal static unsafe class D_rd2 { ext
       internal char Char => (char)s.CharBuffer[s.ReadPosition];
       internal void CharIncrement() => s.ReadPosition++;
 } } }
+
+// 002_ASLL/src/ASLL/AUTOSAR/BSW_SCHEDULABLE_ENTITYCALL_POINTS.cs: without a tag the '>' of the end tag is missing
+namespace ValreRex.Xml.Dialects.F682 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ReadTagEndExt() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/CLASS_CONTENT/CONDITIONALSDG-TAILORINGS.cs
+namespace ValreRex.Xml.Dialects.F2425 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal char Char => (char)s.CharBuffer[s.ReadPosition];
+      internal void IncrementPointer() => s.ReadPosition++;
+} } }
+
+// 002_ASLL/src/FLEXRAY_TP_CONFIG.cs: the exception to throw
+namespace ValreRex.Xml.Dialects.F2896 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal global::ValreRex.Xml.Helper.XmlScanException @__nb0936babec5008dc5a65a5ff(global::ValreRex.Xml.Helper.Error e, string t, uint nLine) => new global::ValreRex.Xml.Helper.XmlScanException(e, t, nLine);
+} } }
+
+// 002_ASLL/src/Libraries/ASLL/CONCRETE_PATTERN_EVENT_TRIGGERINGOFFSETS.cs: Scan(n) makes n chars ready and gives the n - 1 at the read position
+namespace ValreRex.Xml.Dialects.F3192 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool TestPrefix(string t, long o) => s.IsTagEnd((uint)o);
+      internal void Pop() => s.PopTag();
+} } }
+
+// 002_ASLL/src/_ASLL-Serialize__COM-FIND-SERVICE-GRANT-7_0_3_.cs
+namespace ValreRex.Xml.Dialects.F4847 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal char* csStr => (char*)s.CharBuffer;
+} } }
+
+// 002_ASLL/src/TALNOFEN/ASLL/R_PORT_PROTOTYPEREQUIRED_COM_SPECS.cs: EqualStartTag_ finds "<tag" ending there, ScanStartTag_ steps past it;
+// EqualEndTag_ takes a whole "</tag>", ScanEndTag_ one with blanks before its '>'
+namespace ValreRex.Xml.Dialects.F3729 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanEndTag_() => s.SkipAttributesUntilTagEnd();
+      internal bool EqualAt(string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return true; }
+      internal bool EqualStartTag_(string t) => s.EqualAt("<" + t) && s.IsTagEnd((uint)t.Length + 1);
+      internal bool EqualEndTag_(string t) { if (!s.EqualAt("</" + t + ">")) return false; s.ReadPosition += (uint)t.Length + 3; return true; }
+} } }
+
+// 002_ASLL/src/IEEE_1722_TP_ETHERNET_FRAME.cs: without a tag the '>' of the end tag is missing
+namespace ValreRex.Xml.Dialects.F3085 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ASLL.77.cs
+namespace ValreRex.Xml.Dialects.F392 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ASLL/Classes/V49/AutosarClasses.cs: the error context is the current line
+namespace ValreRex.Xml.Dialects.F882 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal uint GetFilename() => s.LineNumber;
+} } }
+
+// 002_ASLL/src/Lorromex-SWC-InterfacesIX_ASLL/ASLL/ARObjectBase.cs
+namespace ValreRex.Xml.Dialects.F3204 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal char CurrentChar => (char)s.CharBuffer[s.ReadPosition];
+      internal char* Array => (char*)s.CharBuffer;
+} } }
+
+// 002_ASLL/src/ValreRex.LanteRel/1_24898/DIAGNOSTIC_UPLOAD_INTERFACENAMESPACES.cs: loads at an absolute char index
+namespace ValreRex.Xml.Dialects.F4262 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal char acGet(uint i) => (char)s.CharBuffer[i];
+      internal long iGet64(uint i) => *(long*)(s.CharBuffer + i);
+      internal int iGet(uint i) => *(int*)(s.CharBuffer + i);
+} } }
+
+// 002_ASLL/src/ASLL/civip6m4152614108f1485fbf3fe585704f2e.cs
+namespace ValreRex.Xml.Dialects.F1843 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal char R(uint i) => (char)s.CharBuffer[i];
+      internal bool SkipDotsTo(char c) => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/MDT/ARXML/Modules/TailoringMetamodel/Classes/_20-11/AggregationEntities.cs
+namespace ValreRex.Xml.Dialects.F3212 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void pszExpectedEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal char wChar(uint i) => (char)s.CharBuffer[i];
+} } }
+
+// 002_ASLL/src/AUTOGEN/ARXML/ASLL_SW_AXIS_INDIVIDUALUNIT_REF.cs
+namespace ValreRex.Xml.Dialects.F2166 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool StringEquals(uint i, string t) { for (int k = 0; k < t.Length; k++) if (s.CharBuffer[i + k] != t[k]) return false; return true; }
+} } }
+
+// 002_ASLL/src/Norm_ASLL/49.0.0/SenderReceiverToSignalGroupMapping.cs: without a tag the '>' of the end tag is missing
+namespace ValreRex.Xml.Dialects.F3322 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL/PROVIDED_USER_DEFINED_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF.cs
+namespace ValreRex.Xml.Dialects.F4143 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool VCompare(params char[] t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return true; }
+} } }
+
+// 002_ASLL/src/traces/49/ASLL/ImplementationBehaviorRef.cs: loads at an absolute char index
+namespace ValreRex.Xml.Dialects.F5637 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal long Longs(uint i) => *(long*)(s.CharBuffer + i);
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL/ValreRex.ASLL.47/BSW_TIMING_EVENTSTARTS_ON_EVENT_REF.cs: loads at an absolute char index
+namespace ValreRex.Xml.Dialects.F4195 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal long ConstLong(uint i) => *(long*)(s.CharBuffer + i);
+} } }
+
+// 002_ASLL/src/ARXML/_Generated__ValreRex_2_ASLL/WAIT_POINTTRIGGER_REF.cs: load at an absolute char index
+namespace ValreRex.Xml.Dialects.F265 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal ulong ullGetLongAt(uint i) => *(ulong*)(s.CharBuffer + i);
+} } }
+
+// 002_ASLL/src/ASLL/COUPLING-PORT-DETAILS/ETHERNET-PRIORITY-REGENERATIONS.cs: ui64[i] / ui32[i] read four / two chars from char index i
+namespace ValreRex.Xml.Dialects.F817 {
+  internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal Chars32 ui32 => new Chars32(s.CharBuffer);
+      internal char* s => (char*)s.CharBuffer;
+      internal void EndTag(string t) => s.ThrowEndTagMismatch(t);
+  } }
+  internal readonly unsafe struct Chars64 { readonly ushort* p; internal Chars64(ushort* p) { this.p = p; } internal long this[uint i] => *(long*)(p + i); }
+  internal readonly unsafe struct Chars32 { readonly ushort* p; internal Chars32(ushort* p) { this.p = p; } internal uint this[uint i] => *(uint*)(p + i); }
+}
+
+// 002_ASLL/src/11_XML_ARXML_4-x-x-x/ASLL_ARXML_4-x-x-x/C_/Atp/TIME-SYNC-PORT-PROTOTYPE-TO-TIME-BASE-MAPPINGTIME-BASE-RESOURCE-REF.cs
+namespace ValreRex.Xml.Dialects.F28 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal int GetCscEnum(string[] l, char q) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// 002_ASLL/src/ASLL-ValreRex.NETV__1/SERVICE_PROXY_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS.cs: with -1 only the blanks before the next tag are skipped
+namespace ValreRex.Xml.Dialects.F316 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void StackScanPreExpandToCheckAvailableSize(int n) { if (n < 0) s.SkipWhitespaceAndComments(); else s.EnsureChars(n); }
+} } }
+
+// 002_ASLL/src/ASLL.5.cs
+namespace ValreRex.Xml.Dialects.F362 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal string[] xmltags => s.TagStack;
+} } }
+
+// 002_ASLL/src/ASLL/AR4_E_PncGatewayTypeEnum.cs
+namespace ValreRex.Xml.Dialects.F493 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal uint GetPoi() => s.LineNumber;
+} } }
+
+// 002_ASLL/src/ASLL/ASLL/BSW_INTERNAL_BEHAVIOR_STATIC_MEMORYS.cs
+namespace ValreRex.Xml.Dialects.F568 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal string[] sUCTag => s.TagStack;
+} } }
+
+// 002_ASLL/src/ASLL/ASLL_26/ARObjects/BUILD_ENGINEERING_OBJECT.cs
+namespace ValreRex.Xml.Dialects.F646 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool IsTagNameEnd(uint o) => s.IsTagEnd(o);
+} } }
+
+// 002_ASLL/src/ASLL/ASRoot/OOPFromASSubTypes/COMPOSITION_SW_COMPONENT_TYPECONSTANT_VALUE_MAPPING_REFS.cs
+namespace ValreRex.Xml.Dialects.F672 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void SyncEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ASLL/Extra/CONSISTENCY-NEEDSDPG_REQUIRES_COHERENCYS.cs: TestUnsafeTag finds "<tag" ending there, TestUnsafeTago "</tag", each after making n chars ready
+namespace ValreRex.Xml.Dialects.F1139 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool TestUnsafeTag(string t, int n) { s.EnsureChars(n); for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 1 + i] != t[i]) return false; return s.CharBuffer[s.ReadPosition] == '<' && s.IsTagEnd((uint)t.Length + 1); }
+      internal bool TestUnsafeTago(string t, int n) { s.EnsureChars(n); for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 2 + i] != t[i]) return false; return s.CharBuffer[s.ReadPosition] == '<' && s.CharBuffer[s.ReadPosition + 1] == '/'; }
+} } }
+
+// 002_ASLL/src/ASLL/FM-FEATURE-RELATION.cs
+namespace ValreRex.Xml.Dialects.F1170 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool HasExactlyText(uint o) => s.IsTagEnd(o);
+} } }
+
+// 002_ASLL/src/ASLL/RTE-API-RETURN-VALUE-PROVISION-ENUM.cs
+namespace ValreRex.Xml.Dialects.F1474 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool CheckAndSkipChar__(char c) => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/ASLL/SOMEIP_TP_CONNECTION.cs
+namespace ValreRex.Xml.Dialects.F1557 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal string[] ElementPath => s.TagStack;
+      internal bool IsNameEnd(uint o) => s.IsTagEnd(o);
+} } }
+
+// 002_ASLL/src/ASLL/SW_RECORD_LAYOUT_GROUP_CONTENT.cs
+namespace ValreRex.Xml.Dialects.F1600 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal int iFsmStateTrace { get => s.TagDepth; set => s.TagDepth = value; }
+} } }
+
+// 002_ASLL/src/ASLL/Xml.2.cs: compares at a byte offset into the char buffer
+namespace ValreRex.Xml.Dialects.F1762 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool lpLengthBoundStringCompare(uint b, string t, int n) { for (int i = 0; i < n; i++) if (s.CharBuffer[b / 2 + i] != t[i]) return false; return true; }
+} } }
+
+// 002_ASLL/src/ASLL/sender-receiver-to-signal-group-mapping_event-group-refs.cs
+namespace ValreRex.Xml.Dialects.F1908 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void pushchild(int i, string t) => s.PushTag(t);
+      internal void error(global::ValreRex.Xml.Helper.Error e, string t) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
+} } }
+
+// 002_ASLL/src/ASLL/sender-receiver-to-signal-group-mapping_event-group-refs_event-group-ref.cs: the text up to the end tag
+namespace ValreRex.Xml.Dialects.F1909 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal string m_sTextAll => s.ReadString();
+} } }
+
+// 002_ASLL/src/CARBON/CARBON/CSP/Code/ASLL/RUNNABLE_ENTITYMODE-ACCESS-POINTS.cs
+namespace ValreRex.Xml.Dialects.F2411 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void RaiseBadXml() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/C_/ASLL/ASLL/SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFSECU_INSTANCE_REF.cs
+namespace ValreRex.Xml.Dialects.F2460 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void NextCh() => s.ReadPosition++;
+} } }
+
+// 002_ASLL/src/C_/ASLL/COM_MANAGEMENT_MAPPINGCOM_MANAGEMENT_GROUP_REFSCOM_MANAGEMENT_GROUP_REF.cs
+namespace ValreRex.Xml.Dialects.F2462 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ReportUnrecognizedAttribute() => s.ExpectEqualSign();
+} } }
+
+// 002_ASLL/src/C_/IEEE_1722_TP_ETHERNET_FRAMEPDU_TO_FRAME_MAPPINGS.cs
+namespace ValreRex.Xml.Dialects.F2493 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool IsCharArrayMatch(char[] t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return true; }
+} } }
+
+// 002_ASLL/src/CodeGen/ValreRex.ASLL/UDP_NM_CLUSTER.xml.cs
+namespace ValreRex.Xml.Dialects.F2572 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanExpect_(string t) => s.ThrowEndTagMismatch(t);
+} } }
+
+// 002_ASLL/src/DIAGNOSTIC_EVENT_REF_CONDITIONALDIAGNOSTIC_EVENT_REF.cs
+namespace ValreRex.Xml.Dialects.F2678 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal string ScanEscapedString() => s.ReadOptionalText();
+} } }
+
+// 002_ASLL/src/Dev_Tools/ThirdParty/ASLL/ASLL_v080/ETHERNET_CLUSTERETHERNET_CLUSTER_VARIANTS.cs
+namespace ValreRex.Xml.Dialects.F2762 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void CheckAndScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/HelpHandling/_DEVKIT/ASLL.cs
+namespace ValreRex.Xml.Dialects.F3074 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void EndTagErr(string t) => s.ThrowEndTagMismatch(t);
+} } }
+
+// 002_ASLL/src/INIT_EVENT.cs
+namespace ValreRex.Xml.Dialects.F3091 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void SkipRubbish(string t) => s.ThrowEndTagMismatch(t);
+} } }
+
+// 002_ASLL/src/NV_PROVIDE_COM_SPECRAM_BLOCK_INIT_VALUE.cs: called where the children begin: the blanks before them
+namespace ValreRex.Xml.Dialects.F3310 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void CooperativeThreadBlockingTest() => s.SkipWhitespaceAndComments();
+} } }
+
+// 002_ASLL/src/R13/686817/686546_XML/ARXMLV_49/Core/VEHICLE_PACKAGEUCM_MASTER_FALLBACK_REFS.cs
+namespace ValreRex.Xml.Dialects.F3445 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool CanGet(uint head) => s.IsTagEnd(head);
+} } }
+
+// 002_ASLL/src/RenneLio/49/src/6_CAN_COMMUNICATION_CONTROLLER_CONDITIONAL.cs
+namespace ValreRex.Xml.Dialects.F3486 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void BadAttributeCheck() => s.ExpectEqualSign();
+} } }
+
+// 002_ASLL/src/SHORT_NAME_FRAGMENT.cs
+namespace ValreRex.Xml.Dialects.F3520 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal uint nLen => s.FilledLength;
+} } }
+
+// 002_ASLL/src/TIME_BASE_RESOURCE_REF_CONDITIONAL.cs: CharInfo[c] is 0 for the chars that end a tag name
+namespace ValreRex.Xml.Dialects.F3749 { internal static unsafe class D_rd2 {
+      internal static readonly byte[] TagNameChars = D_rd2_Table();
+      static byte[] D_rd2_Table() { var t = new byte[0x10000]; for (int i = 0; i < t.Length; i++) t[i] = 1; foreach (var c in ">/ \t\r\n") t[c] = 0; return t; } extension(global::Native.XmlStreamScanner s) {
+      internal byte[] CharInfo => D_rd2.TagNameChars;
+} } }
+
+// 002_ASLL/src/V8_Model_ASLL/Lib/Classes/CUSTOM_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF.cs
+namespace ValreRex.Xml.Dialects.F3844 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void EatLeadingSpace() => s.SkipWhitespaceAndComments();
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL/ASLL/Elements/Communication/GLOBAL-TIME-DOMAIN/GLOBAL_TIME_DOMAIN.cs
+namespace ValreRex.Xml.Dialects.F3972 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool IsNameEnd(uint o) => s.IsTagEnd(o);
+      internal void SkipToTagEnd() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL/AUTOSAR_Toolbox/XML_Parsing_Generated/BSW_ASYNCHRONOUS_SERVER_CALL_POINTCALLED_ENTRY_REF.cs
+namespace ValreRex.Xml.Dialects.F3991 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanOthersInTag() => s.ExpectEqualSign();
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL/CRYPTO-KEY-SLOT-INTERFACEKEY-SLOT-CONTENT-ALLOWED-USAGES.cs
+namespace ValreRex.Xml.Dialects.F4038 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanStartTagEnd2() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL/E__AUTOSAR/DTDS/DiagnosticExtractTemplate/FibexCore/CommonStructure/Diagnostic/DIAGNOSTIC_CUSTOM_SERVICE_INSTANCEACCESS_PERMISSION_REF_PROT.cs: the element text
+namespace ValreRex.Xml.Dialects.F4090 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal string ParseValueImpl() { string a = s.ReadOptionalText(); return a + s.ReadString(); }
+} } }
+
+// 002_ASLL/src/Vendors/ValreRex-Group/_can/ECUC_MULTILINE_STRING_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES.cs
+namespace ValreRex.Xml.Dialects.F4603 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void DebugAssertValidIndexAndLength(int n) => s.EnsureChars(n);
+      internal bool ScanTagCloseAndOpenSafe(int o) => s.IsTagEnd((uint)o);
+} } }
+
+// 002_ASLL/src/XML-Serializer/SW-RECORD-LAYOUT-GROUPSW-RECORD-LAYOUT-REF.cs
+namespace ValreRex.Xml.Dialects.F4692 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal char* SafeLatin1Buf => (char*)s.CharBuffer;
+} } }
+
+// 002_ASLL/src/XMLFSI_AUTOSAR_4.6.0/cs-api/I_SIGNAL_GROUPSYSTEM_SIGNAL_GROUP_REF.cs
+namespace ValreRex.Xml.Dialects.F4737 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void PeekFirstElement() => s.SkipWhitespaceAndComments();
+} } }
+
+// 002_ASLL/src/__2cb3f80555828b47fb075b83/__5e5b2f538ac10e6b6cd698d8.cs
+namespace ValreRex.Xml.Dialects.F4897 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal string UcsXmlDecode2(object o) => s.ReadAttributeString();
+} } }
+
+// 002_ASLL/src/_tmp/SYNCHRONOUS_SERVER_CALL_POINT___.cs
+namespace ValreRex.Xml.Dialects.F4983 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanAttribute() => s.ExpectEqualSign();
+} } }
+
+// 002_ASLL/src/autosar-data-types/modeswitch.cs
+namespace ValreRex.Xml.Dialects.F5024 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void TraceUnknownText(string t) => global::System.Diagnostics.Debug.WriteLine(t + " " + s.LastAttributeName);
+} } }
+
+// 002_ASLL/src/bsw_config/Base/Dev_Base/UTILITY/ASLL/CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPING.cs
+namespace ValreRex.Xml.Dialects.F5042 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal string PosString() => "line " + s.LineNumber;
+} } }
+
+// 002_ASLL/src/com.valrerex.asll.v4_3_1.base/ARElement/IO_HW_ABSTRACTION_SERVER_ANNOTATIONARGUMENT_REF.cs
+namespace ValreRex.Xml.Dialects.F5061 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanIsTag(char c) => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/d_generated/ASLL/d_GENERATED/CRYPTO_CERTIFICATE_FORMAT_ENUM.cs
+namespace ValreRex.Xml.Dialects.F5207 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal uint GetU32() => *(uint*)(s.CharBuffer + s.ReadPosition);
+} } }
+
+// 002_ASLL/src/rtiddssecurity/vendor/x86_64Windows10VisualStudio_2022/ndds_asll_event_qos_props.cs
+namespace ValreRex.Xml.Dialects.F5435 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ReadOpeningTagUp() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/source/ASDOM/ASLL/REST_ARRAY_PROPERTY_DEF-SHORT_NAME_FRAGMENTS.Xml.cs
+namespace ValreRex.Xml.Dialects.F5465 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal char GC() => (char)s.CharBuffer[s.ReadPosition];
+} } }

@@ -149,14 +149,14 @@ public partial class PORT_GROUP: ARIdentifiable {
 		s.NxtAttr = "S";
 		if ( *((uint*)(&s.buffer[ 0 + s.pos ]))==0x3d0053 ) {  // S
 			s.pos += 2; 
-			if ( bS ) throw new XmlScanException( Error.DuplicateAttribute, "S", s );
+			if ( bS ) throw new XmlScanException( Error.DuplicateAttribute, "S", s.LineNumber );
 			xyz.m_S = s.ScanCData();
 			bS = true;
 		} else {
 			s.NxtAttr = "T";
 			if ( *((uint*)(&s.buffer[ 0 + s.pos ]))==0x3d0054 ) {  // T
 				s.pos += 2; 
-				if ( bT ) throw new XmlScanException( Error.DuplicateAttribute, "T", s );
+				if ( bT ) throw new XmlScanException( Error.DuplicateAttribute, "T", s.LineNumber );
 				xyz.m_T = s.ScanCData();
 				bT = true;
 			} else {
@@ -165,7 +165,7 @@ public partial class PORT_GROUP: ARIdentifiable {
 					(*((ulong*)(&s.buffer[ 0 + s.pos ]))==0x44004900550055) && (*((ushort*)&s.buffer[ 4 + s.pos ])==0x3d)  // UUID
 				) {
 					s.pos += 5; 
-					if ( bUUID ) throw new XmlScanException( Error.DuplicateAttribute, "UUID", s );
+					if ( bUUID ) throw new XmlScanException( Error.DuplicateAttribute, "UUID", s.LineNumber );
 					xyz.m_UUID = s.ScanCData();
 					bUUID = true;
 				} else { // waStartTag
@@ -221,7 +221,7 @@ public partial class PORT_GROUP: ARIdentifiable {
 				} // else 
 			} // if ( ok ) 
 		}
-		else throw new XmlScanException( Error.RequiredTagMissing, "SHORT-NAME", s );
+		else throw new XmlScanException( Error.RequiredTagMissing, "SHORT-NAME", s.LineNumber );
 		s.curTag--; 
 
 		// realize items 
