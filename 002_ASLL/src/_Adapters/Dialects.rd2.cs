@@ -707,3 +707,32 @@ namespace ValreRex.Xml.Dialects.F5435 { internal static unsafe class D_rd2 { ext
 namespace ValreRex.Xml.Dialects.F5465 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
       internal char GC() => (char)s.CharBuffer[s.ReadPosition];
 } } }
+
+// 002_ASLL/src/SourceCode/ValreRex.ASLL/BSW_MODULE_TIMING.cs: XMLCAST<T>(address) views the buffer at a byte address as T*
+namespace ValreRex.Xml.Dialects.F3662 { internal static unsafe class D_rd2 {
+      internal static T* XMLCAST<T>(global::System.UIntPtr p) where T : unmanaged => (T*)p.ToPointer();
+  extension(global::Native.XmlStreamScanner s) {
+      internal bool HasMinLength(int o) => s.IsTagEnd((uint)o);
+      internal void _ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ASLL/A-SEED/Packages/RPT_CONTAINER.cs: Match(text, mode) compares text at the read position: mode 0 as it stands,
+// 1 an attribute name with its '=', 2 a start or end tag without its closing '>'
+namespace ValreRex.Xml.Dialects.F459 { internal static unsafe class D_rd2 {
+      internal const int scmADMIN_DATA_E = 2, scmADMIN_DATA_HGT = 2, scmANNOTATIONS_E = 2, scmANNOTATIONS_HGT = 2, scmBY_PASS_POINT_IREFS_E = 2, scmBY_PASS_POINT_IREFS_HGT = 2, scmCATEGORY_E = 2, scmCATEGORY_HGT = 2, scmDESC_E = 2, scmDESC_HGT = 2, scmEXPLICIT_RPT_PROFILE_SELECTION_REFS_E = 2, scmEXPLICIT_RPT_PROFILE_SELECTION_REFS_HGT = 2, scmGT = 0, scmINTRODUCTION_E = 2, scmINTRODUCTION_HGT = 2, scmLONG_NAME_E = 2, scmLONG_NAME_HGT = 2, scmRPT_CONTAINERS_E = 2, scmRPT_CONTAINERS_HGT = 2, scmRPT_EXECUTABLE_ENTITY_PROPERTIES_E = 2, scmRPT_EXECUTABLE_ENTITY_PROPERTIES_HGT = 2, scmRPT_HOOKS_E = 2, scmRPT_HOOKS_HGT = 2, scmRPT_IMPL_POLICY_E = 2, scmRPT_IMPL_POLICY_HGT = 2, scmRPT_SW_PROTOTYPING_ACCESS_E = 2, scmRPT_SW_PROTOTYPING_ACCESS_HGT = 2, scmS = 1, scmSHORT_NAME_E = 2, scmSHORT_NAME_FRAGMENTS_E = 2, scmSHORT_NAME_FRAGMENTS_HGT = 2, scmSHORT_NAME_HGT = 2, scmSLGT = 0, scmT = 1, scmU = 1, scmVARIATION_POINT_E = 2, scmVARIATION_POINT_HGT = 2;
+  extension(global::Native.XmlStreamScanner s) {
+      internal bool Match(string t, int mode) { if (mode == 1) t += "="; else if (mode == 2) t = t.Substring(0, t.Length - 1); for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return true; }
+      internal void BeginScanMode() => s.SkipWhitespaceAndComments();
+      internal string sC { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+} } }
+
+// 002_ASLL/src/ASLL/SD_CLIENT_CONFIGCAPABILITY_RECORDS.cs: CH_EQU___ / CH_NOTEQU_____ compare a tag written with its '>' up to that '>',
+// adv() then steps past what was compared; CH_EQU_EndTag2 asks for the '>'
+namespace ValreRex.Xml.Dialects.F1495 { internal static unsafe class D_rd2 {
+      [global::System.ThreadStatic] static int _nCompared;
+  extension(global::Native.XmlStreamScanner s) {
+      internal bool CH_EQU_EndTag2() => s.CharBuffer[s.ReadPosition] == '>';
+      internal bool CH_EQU___(string t) { _nCompared = t.Length - 1; for (int i = 0; i < _nCompared; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return s.IsTagEnd((uint)_nCompared); }
+      internal bool CH_NOTEQU_____(string t) { _nCompared = t.Length - 1; for (int i = 0; i < _nCompared; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return true; return false; }
+      internal void adv() => s.ReadPosition += (uint)_nCompared;
+} } }
