@@ -165,6 +165,7 @@ namespace ValreRex.Xml.Dialects.F1755 { internal static unsafe class D_rd2 { ext
 
 // 002_ASLL/src/source/ASLL-7.9.28/src/IP_SEC_RULEREMOTE_IP_ADDRESS_REFSREMOTE_IP_ADDRESS_REF.cs: cN is the char N/4 places after the read position
 namespace ValreRex.Xml.Dialects.F5468 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal string ScanText() => s.ReadOptionalText();
       internal ushort c0 => s.CharBuffer[s.ReadPosition + 0];
       internal ushort c4 => s.CharBuffer[s.ReadPosition + 1];
       internal ushort c8 => s.CharBuffer[s.ReadPosition + 2];
@@ -735,4 +736,87 @@ namespace ValreRex.Xml.Dialects.F1495 { internal static unsafe class D_rd2 {
       internal bool CH_EQU___(string t) { _nCompared = t.Length - 1; for (int i = 0; i < _nCompared; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return s.IsTagEnd((uint)_nCompared); }
       internal bool CH_NOTEQU_____(string t) { _nCompared = t.Length - 1; for (int i = 0; i < _nCompared; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return true; return false; }
       internal void adv() => s.ReadPosition += (uint)_nCompared;
+} } }
+
+// 002_ASLL/src/mip_package-main/ValreRex.ASLL/ACL_OBJECT_SETENGINEERING_OBJECTS.cs: is the end tag of t next?
+namespace ValreRex.Xml.Dialects.F5339 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanEndTag(string t) { if (s.CharBuffer[s.ReadPosition] != '<' || s.CharBuffer[s.ReadPosition + 1] != '/') return false; for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 2 + i] != t[i]) return false; return true; }
+} } }
+
+// 002_ASLL/src/output/ASLLSupport/ENDTOENDPROTECTIONSHORTNAMEFRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F5372 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void Pop() => s.PopTag();
+} } }
+
+// 002_ASLL/src/__intern/ValreRex.ASLL/ValreRexDevTools/ARefs3.cs
+namespace ValreRex.Xml.Dialects.F4924 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal string Tag() => s.ReadOptionalText();
+} } }
+
+// 002_ASLL/src/_/ASLL/65256891.cs: without a tag the '>' of the end tag is missing
+namespace ValreRex.Xml.Dialects.F4840 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void EndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/XMLFiles/ValreRex.ASLL.cs: with a label list the attribute is an enum
+namespace ValreRex.Xml.Dialects.F4739 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal int ExtractAttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// 002_ASLL/src/ValreRex/ASLL/XML/_GEN/DDS_SERVICE_VERSION.cs: without an offset: the '>' or "/>" closing the start tag
+namespace ValreRex.Xml.Dialects.F4480 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool TestScanForward2Chars() => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/ValreRex/ASLL/J_1939_TP_CONFIGTP_NODES.cs
+namespace ValreRex.Xml.Dialects.F4412 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ValreRex/ASLL/COUPLING-PORT-SHAPER.cs: without a tag the '>' of the end tag is missing
+namespace ValreRex.Xml.Dialects.F4355 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void EndTag_Error() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ValreRex/ASLL/BSW_DEBUG_INFOSHORT_NAME_FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F4333 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/Ethernet_Communication_Controller__/ETHERNET_COMMUNICATION_CONTROLLER/ETHERNET-COMMUNICATION-CONTROLLER-VARIANTS.cs:
+// xPos is the char buffer, indexed by char and handing out its memory handle
+namespace ValreRex.Xml.Dialects.F2848 {
+  internal readonly unsafe struct CharsAt {
+      readonly global::Native.XmlStreamScanner s;
+      internal CharsAt(global::Native.XmlStreamScanner s) { this.s = s; }
+      internal char this[uint i] => (char)s.CharBuffer[i];
+      internal global::System.IntPtr Handle => s.BufferHandle;
+  }
+}
+
+// 002_ASLL/src/source/ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEShortNameFragments_sd.cs: scnStartEnd is the scanner's start/end state
+namespace ValreRex.Xml.Dialects.F5459 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal uint iProgressPos { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal int iScanPos { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] asScanTrail => s.TagStack;
+} } }
+
+// 002_ASLL/src/Classes_1_0/ASLL/I_SIGNAL_I_PDU_REF_CONDITIONAL.g.cs: "NAME".U64Cmp(buffer, index) is 0 when NAME stands at the index
+namespace ValreRex.Xml.Dialects.F2536 { internal static unsafe class D_rd2 { extension(string t) {
+      internal long U64Cmp(char* b, uint i) { for (int k = 0; k < t.Length; k++) if (b[i + k] != t[k]) return 1; return 0; }
+} } }
+
+// 002_ASLL/src/velnevo-stock/LL/asll/ValreRex.ASLL.REST.cs
+namespace ValreRex.Xml.Dialects.F5668 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal char* F => (char*)s.CharBuffer;
+} } }
+
+// 002_ASLL/src/tmp/ASLL/DEVELOPMENT_ERRORSHORT_NAME_FRAGMENTS.cs: the scanner throws on every error, so it is never left in one
+namespace ValreRex.Xml.Dialects.F5632 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool bInError => false;
+} } }
+
+// 002_ASLL/src/source/GeneratedFromXSD/DOCUMENT_ELEMENT_SCOPESHORT-NAME-FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F5535 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool IsCharCi(char c) => char.ToUpperInvariant((char)s.CharBuffer[s.ReadPosition]) == char.ToUpperInvariant(c);
 } } }
