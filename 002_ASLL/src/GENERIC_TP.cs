@@ -147,7 +147,7 @@ namespace ValreRex.ASLL
                 s.IncrementCheckPosition(12);
                 if(    ( *(UInt16*)(s.Source + s.Position)           & 65535U) == 60   &&  (*(UInt16*)(s.Source + s.Position + (4 * sizeof(Char))) & 65535U) == 65   && (  (*(UInt64*)(s.Source + s.Position + (1 * sizeof(Char))) ^ 18296066764963924)
                   |  (*(UInt64*)(s.Source + s.Position + (5 * sizeof(Char))) ^ 19422125584810052)
-                  | ((UInt32)*(UInt32*)(s.Source + s.Position + (9 * sizeof(Char))) ^ 5439571U) ) == 0    && s.__Check(11)    )
+                  | ((uint)*(UInt32*)(s.Source + s.Position + (9 * sizeof(Char))) ^ 5439571U) ) == 0    && s.__Check(11)    )
                 {
                     s.Position += 11;
                     bool b;
@@ -155,10 +155,10 @@ namespace ValreRex.ASLL
                     if (b)
                     {
                         s.IncrementCheckPosition(13);
-                        if( (((UInt32)*(UInt32*)(s.Source + s.Position)           ^ 3080252U)
+                        if( (((uint)*(UInt32*)(s.Source + s.Position)           ^ 3080252U)
                           |  (*(UInt64*)(s.Source + s.Position + (2 * sizeof(Char))) ^ 18296066764963924)
                           |  (*(UInt64*)(s.Source + s.Position + (6 * sizeof(Char))) ^ 19422125584810052)
-                          | ((UInt32)*(UInt32*)(s.Source + s.Position + (10 * sizeof(Char))) ^ 5439571U) ) != 0 )s.__ScanEndTag("TP-ADDRESS");
+                          | ((uint)*(UInt32*)(s.Source + s.Position + (10 * sizeof(Char))) ^ 5439571U) ) != 0 )s.__ScanEndTag("TP-ADDRESS");
                         s.Position += 12;
                         if (   ( *(UInt16*)(s.Source + s.Position)           & 65535U) == 62  )
                         {
@@ -177,7 +177,7 @@ namespace ValreRex.ASLL
                 if(    ( *(UInt16*)(s.Source + s.Position)           & 65535U) == 60   &&  (*(UInt16*)(s.Source + s.Position + (4 * sizeof(Char))) & 65535U) == 84   && (  (*(UInt64*)(s.Source + s.Position + (1 * sizeof(Char))) ^ 23644091322466388)
                   |  (*(UInt64*)(s.Source + s.Position + (5 * sizeof(Char))) ^ 21955357425467461)
                   |  (*(UInt64*)(s.Source + s.Position + (9 * sizeof(Char))) ^ 19985062653853775)
-                  | ((UInt32)*(UInt16*)(s.Source + s.Position + (13 * sizeof(Char))) ^ 89) ) == 0    && s.__Check(14)    )
+                  | ((uint)*(UInt16*)(s.Source + s.Position + (13 * sizeof(Char))) ^ 89) ) == 0    && s.__Check(14)    )
                 {
                     s.Position += 14;
                     bool b;
@@ -185,11 +185,11 @@ namespace ValreRex.ASLL
                     if (b)
                     {
                         s.IncrementCheckPosition(16);
-                        if( (((UInt32)*(UInt32*)(s.Source + s.Position)           ^ 3080252U)
+                        if( (((uint)*(UInt32*)(s.Source + s.Position)           ^ 3080252U)
                           |  (*(UInt64*)(s.Source + s.Position + (2 * sizeof(Char))) ^ 23644091322466388)
                           |  (*(UInt64*)(s.Source + s.Position + (6 * sizeof(Char))) ^ 21955357425467461)
                           |  (*(UInt64*)(s.Source + s.Position + (10 * sizeof(Char))) ^ 19985062653853775)
-                          | ((UInt32)*(UInt16*)(s.Source + s.Position + (14 * sizeof(Char))) ^ 89) ) != 0 )s.__ScanEndTag("TP-TECHNOLOGY");
+                          | ((uint)*(UInt16*)(s.Source + s.Position + (14 * sizeof(Char))) ^ 89) ) != 0 )s.__ScanEndTag("TP-TECHNOLOGY");
                         s.Position += 15;
                         if (   ( *(UInt16*)(s.Source + s.Position)           & 65535U) == 62  )
                         {

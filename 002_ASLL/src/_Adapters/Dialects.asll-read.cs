@@ -859,7 +859,7 @@ namespace ValreRex.Xml.Dialects.F475 { internal static unsafe class D_asll_read 
 
 // 002_ASLL/src/ASLL/APS/ASLL/CommunicationCluster/ConfigParameter/Collections/SecurityMappingConfigParameters/SecurityEventMappingProcessContext/Attributes/ProcessRef.cs
 namespace ValreRex.Xml.Dialects.F484 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal int GetAtUnsafe(string[] l) => s.ReadAttributeEnumIndex(l);
+      internal ushort GetAtUnsafe(uint i) => s.CharBuffer[i];
       internal void ScanForAttributesCommonAttributes() => s.ExpectEqualSign();
 } } }
 
@@ -8518,7 +8518,6 @@ namespace ValreRex.Xml.Dialects.F4567 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/ValreRex_ASL/STD_CPP_IMPLEMENTATION_DATA_TYPESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4568 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void CheckRemaining(long n) => s.EnsureChars((int)n);
       internal void RestoreTag() => s.PopTag();
       internal void SaveTag(string sTag) => s.PushTag(sTag);
 } } }
@@ -9651,9 +9650,7 @@ namespace ValreRex.Xml.Dialects.F5206 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/d_generated/ASLL/d_GENERATED/CRYPTO_CERTIFICATE_FORMAT_ENUM.cs
 namespace ValreRex.Xml.Dialects.F5207 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void BeClear(long n) => s.EnsureChars((int)n);
       internal void CutOneElement() => s.ExpectEqualSign();
-      internal bool GetU16(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/dataset/common/DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASSACCESS_PERMISSION_REF.cs

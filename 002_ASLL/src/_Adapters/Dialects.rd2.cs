@@ -687,6 +687,7 @@ namespace ValreRex.Xml.Dialects.F5024 { internal static unsafe class D_rd2 { ext
 // 002_ASLL/src/bsw_config/Base/Dev_Base/UTILITY/ASLL/CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F5042 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
       internal string PosString() => "line " + s.LineNumber;
+      internal void SkipPI() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/com.valrerex.asll.v4_3_1.base/ARElement/IO_HW_ABSTRACTION_SERVER_ANNOTATIONARGUMENT_REF.cs
@@ -819,4 +820,15 @@ namespace ValreRex.Xml.Dialects.F5632 { internal static unsafe class D_rd2 { ext
 // 002_ASLL/src/source/GeneratedFromXSD/DOCUMENT_ELEMENT_SCOPESHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5535 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
       internal bool IsCharCi(char c) => char.ToUpperInvariant((char)s.CharBuffer[s.ReadPosition]) == char.ToUpperInvariant(c);
+} } }
+
+// 002_ASLL/src/ValreRex_ASL/STD_CPP_IMPLEMENTATION_DATA_TYPESHORT_NAME_FRAGMENTS.cs: without a count the blanks are skipped
+namespace ValreRex.Xml.Dialects.F4568 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void CheckRemaining() => s.SkipWhitespaceAndComments();
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/QUADANO/ValreRex/ASLL/IP_IAM_AUTHENTIC_CONNECTION_PROPS.cs: CheckEndTag(o) asks for the end of the tag name at o
+namespace ValreRex.Xml.Dialects.F3440 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool CheckEndTag(ushort o) => s.IsTagEnd(o);
 } } }

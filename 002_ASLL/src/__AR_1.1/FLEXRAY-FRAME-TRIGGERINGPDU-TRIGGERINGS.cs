@@ -80,14 +80,14 @@ namespace ValreRex.ASLL
 
                     cs.Reserve(32);
                     if (*(UInt16*)(cs.pText + cs.s) != '<' || *(UInt16*)(cs.pText + cs.s + 1) != 'P'
-                        || ((Int64)*(UInt64*)(cs.pText + cs.s + (1)) - 12666739028656208L) != 0 
-                        || ((Int64)*(UInt64*)(cs.pText + cs.s + (5)) - 19985036884443220L) != 0
-                        || ((Int64)*(UInt64*)(cs.pText + cs.s + (9)) - 20548025491718215L) != 0
-                        || ((Int64)*(UInt64*)(cs.pText + cs.s + (13)) - 23081141368455246L) != 0
-                        || ((Int64)*(UInt64*)(cs.pText + cs.s + (17)) - 18859016717729861L) != 0
-                        || ((Int64)*(UInt64*)(cs.pText + cs.s + (21)) - 20547965362765903L) != 0
-                        || ((Int64)*(UInt64*)(cs.pText + cs.s + (25)) - 21955387490631764L) != 0
-                        || ((Int64)*(UInt32*)(cs.pText + cs.s + (29)) - 4980801L) != 0
+                        || ((long)*(UInt64*)(cs.pText + cs.s + (1)) - 12666739028656208L) != 0 
+                        || ((long)*(UInt64*)(cs.pText + cs.s + (5)) - 19985036884443220L) != 0
+                        || ((long)*(UInt64*)(cs.pText + cs.s + (9)) - 20548025491718215L) != 0
+                        || ((long)*(UInt64*)(cs.pText + cs.s + (13)) - 23081141368455246L) != 0
+                        || ((long)*(UInt64*)(cs.pText + cs.s + (17)) - 18859016717729861L) != 0
+                        || ((long)*(UInt64*)(cs.pText + cs.s + (21)) - 20547965362765903L) != 0
+                        || ((long)*(UInt64*)(cs.pText + cs.s + (25)) - 21955387490631764L) != 0
+                        || ((long)*(UInt32*)(cs.pText + cs.s + (29)) - 4980801L) != 0
                         || !cs.bIsTagEnd(31))
                         break;
 
@@ -100,15 +100,15 @@ namespace ValreRex.ASLL
                     {
                         cs.Reserve(33);
 
-                        if (    ((Int64)*(UInt32*)(cs.pText + cs.s) - 3080252L) != 0
-                            || ((Int64) *(UInt64*)(cs.pText + cs.s + (2)) - 12666739028656208L) != 0
-                            || ((Int64) *(UInt64*)(cs.pText + cs.s + (6)) - 19985036884443220L) != 0
-                            || ((Int64) *(UInt64*)(cs.pText + cs.s + (10)) - 20548025491718215L) != 0
-                            || ((Int64) *(UInt64*)(cs.pText + cs.s + (14)) - 23081141368455246L) != 0
-                            || ((Int64) *(UInt64*)(cs.pText + cs.s + (18)) - 18859016717729861L) != 0
-                            || ((Int64) *(UInt64*)(cs.pText + cs.s + (22)) - 20547965362765903L) != 0
-                            || ((Int64) *(UInt64*)(cs.pText + cs.s + (26)) - 21955387490631764L) != 0
-                            || ((Int64) *(UInt32*)(cs.pText + cs.s + (30)) - 4980801L) != 0) cs.INCREMENTAL_ADD_TAG_FAILED("PDU-TRIGGERING-REF-CONDITIONAL");
+                        if (    ((long)*(UInt32*)(cs.pText + cs.s) - 3080252L) != 0
+                            || ((long) *(UInt64*)(cs.pText + cs.s + (2)) - 12666739028656208L) != 0
+                            || ((long) *(UInt64*)(cs.pText + cs.s + (6)) - 19985036884443220L) != 0
+                            || ((long) *(UInt64*)(cs.pText + cs.s + (10)) - 20548025491718215L) != 0
+                            || ((long) *(UInt64*)(cs.pText + cs.s + (14)) - 23081141368455246L) != 0
+                            || ((long) *(UInt64*)(cs.pText + cs.s + (18)) - 18859016717729861L) != 0
+                            || ((long) *(UInt64*)(cs.pText + cs.s + (22)) - 20547965362765903L) != 0
+                            || ((long) *(UInt64*)(cs.pText + cs.s + (26)) - 21955387490631764L) != 0
+                            || ((long) *(UInt32*)(cs.pText + cs.s + (30)) - 4980801L) != 0) cs.INCREMENTAL_ADD_TAG_FAILED("PDU-TRIGGERING-REF-CONDITIONAL");
 
                         cs.s += 32;
 

@@ -75,7 +75,7 @@ namespace ValreRex.ASLL
 					s.FindToken();
 					s.EnsureCapacity(21);
 					if(*(UInt16*)(s.pChars+s.nPos)!=0x3C||*(UInt16*)(s.pChars+s.nPos+1)!=0x42 || (
-					((Int64)*(UInt64*)(s.pChars+s.nPos+1)-0x2D005700530042L)
+					((long)*(UInt64*)(s.pChars+s.nPos+1)-0x2D005700530042L)
 					|*(Int64*)(s.pChars+s.nPos+5)-0x49005200410056L
 					|*(Int64*)(s.pChars+s.nPos+9)-0x45004C00420041L
 					|*(Int64*)(s.pChars+s.nPos+13)-0x4300430041002DL
@@ -96,7 +96,7 @@ namespace ValreRex.ASLL
 					{
 						s.EnsureCapacity(22);
 						if((*(UInt32*)(s.pChars+s.nPos)-0x2F003CL
-						|(Int64)*(UInt64*)(s.pChars+s.nPos+2)-0x2D005700530042L
+						|(long)*(UInt64*)(s.pChars+s.nPos+2)-0x2D005700530042L
 						|*(Int64*)(s.pChars+s.nPos+6)-0x49005200410056L
 						|*(Int64*)(s.pChars+s.nPos+10)-0x45004C00420041L
 						|*(Int64*)(s.pChars+s.nPos+14)-0x4300430041002DL

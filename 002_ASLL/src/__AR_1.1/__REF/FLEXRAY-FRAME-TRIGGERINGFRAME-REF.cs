@@ -105,7 +105,7 @@ namespace ValreRex.ASLL
 
                 ///////  find attributes /////////
                 cs.Reserve(16); cs.sTagName = "DEST";
-                if ((cs.pText[cs.s + 1]) == 'E' && (*(Int64*)(cs.pText + cs.s) - 23644254530502724L) == 0 && ((UInt32)*(UInt16*)(cs.pText + cs.s + 4) - 61) == 0)
+                if ((cs.pText[cs.s + 1]) == 'E' && (*(Int64*)(cs.pText + cs.s) - 23644254530502724L) == 0 && ((uint)*(UInt16*)(cs.pText + cs.s + 4) - 61) == 0)
                 {
                     cs.s += 5;
 
@@ -131,7 +131,7 @@ namespace ValreRex.ASLL
                              bT = true;
                         } else  {
                             cs.sTagName = "BASE";
-                            if ((cs.pText[cs.s + 1]) == 'A' && (*(Int64*)(cs.pText + cs.s) - 19422129879580738L) == 0 && ((UInt32)*(UInt16*)(cs.pText + cs.s + 4) - 61) == 0)
+                            if ((cs.pText[cs.s + 1]) == 'A' && (*(Int64*)(cs.pText + cs.s) - 19422129879580738L) == 0 && ((uint)*(UInt16*)(cs.pText + cs.s + 4) - 61) == 0)
                             {
                                 cs.s += 5;
 

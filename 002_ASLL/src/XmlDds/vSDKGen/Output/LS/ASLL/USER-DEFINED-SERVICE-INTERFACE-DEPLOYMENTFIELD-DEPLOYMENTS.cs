@@ -88,7 +88,7 @@ namespace ValreRex.ASLL {
                         @choice_0 = DDS_FIELD_DEPLOYMENT.FromXmlInternal(s, out bScanEndTag_0);
                         if (bScanEndTag_0 != false) {
                             s.Grow(23);
-                            if ( ((Int64)*((Int32 *)(s.pXmlIn + (s.iXmlPos + 0))) ^ (Int64)(3080252)
+                            if ( ((long)*((Int32 *)(s.pXmlIn + (s.iXmlPos + 0))) ^ (Int64)(3080252)
                              | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 2))) ^ (Int64)(12666730438721604)
                              | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 6))) ^ (Int64)(21392394587537478)
                              | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 10))) ^ (Int64)(19422065453760580)
@@ -116,8 +116,8 @@ namespace ValreRex.ASLL {
                         | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 9))) ^ (Int64)(19140624838361161)
                         | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 13))) ^ (Int64)(22518294494052397)
                         | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 17))) ^ (Int64)(21673955463987276)
-                        | ((Int64)*((UInt32 *)(s.pXmlIn + (s.iXmlPos + 21))) ^ (Int64)(5111877))
-                        | ((Int64)*((UInt16 *)(s.pXmlIn + (s.iXmlPos + 23))) ^ (Int64)(84))
+                        | ((long)*((UInt32 *)(s.pXmlIn + (s.iXmlPos + 21))) ^ (Int64)(5111877))
+                        | ((long)*((UInt16 *)(s.pXmlIn + (s.iXmlPos + 23))) ^ (Int64)(84))
                         ) == 0 && s.NextEquals(24)) {
                             s.iXmlPos += 24;
                             if (@choice_0 != null) {
@@ -127,14 +127,14 @@ namespace ValreRex.ASLL {
                             @choice_0 = SOMEIP_FIELD_DEPLOYMENT.FromXmlInternal(s, out bScanEndTag_1);
                             if (bScanEndTag_1 != false) {
                                 s.Grow(26);
-                                if ( ((Int64)*((Int32 *)(s.pXmlIn + (s.iXmlPos + 0))) ^ (Int64)(3080252)
+                                if ( ((long)*((Int32 *)(s.pXmlIn + (s.iXmlPos + 0))) ^ (Int64)(3080252)
                                  | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 2))) ^ (Int64)(19422104110694483)
                                  | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 6))) ^ (Int64)(19703441648517193)
                                  | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 10))) ^ (Int64)(19140624838361161)
                                  | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 14))) ^ (Int64)(22518294494052397)
                                  | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 18))) ^ (Int64)(21673955463987276)
-                                 | ((Int64)*((UInt32 *)(s.pXmlIn + (s.iXmlPos + 22))) ^ (Int64)(5111877))
-                                 | ((Int64)*((UInt16 *)(s.pXmlIn + (s.iXmlPos + 24))) ^ (Int64)(84))
+                                 | ((long)*((UInt32 *)(s.pXmlIn + (s.iXmlPos + 22))) ^ (Int64)(5111877))
+                                 | ((long)*((UInt16 *)(s.pXmlIn + (s.iXmlPos + 24))) ^ (Int64)(84))
                                 ) != 0) {
                                     s.GenerateEndTagError("SOMEIP-FIELD-DEPLOYMENT");
                                 }
@@ -160,7 +160,7 @@ namespace ValreRex.ASLL {
                         | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 17))) ^ (Int64)(19140491694309452)
                         | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 21))) ^ (Int64)(22236849582899269)
                         | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 25))) ^ (Int64)(21955344541220953)
-                        | (Int64)*((UInt16 *)(s.pXmlIn + (s.iXmlPos + 29))) ^ (Int64)(84)
+                        | (long)*((UInt16 *)(s.pXmlIn + (s.iXmlPos + 29))) ^ (Int64)(84)
                         ) == 0 && s.NextEquals(30)) {
                             s.iXmlPos += 30;
                             if (@choice_0 != null) {
@@ -170,7 +170,7 @@ namespace ValreRex.ASLL {
                             @choice_0 = USER_DEFINED_FIELD_DEPLOYMENT.FromXmlInternal(s, out bScanEndTag_2);
                             if (bScanEndTag_2 != false) {
                                 s.Grow(32);
-                                if ( ((Int64)*((Int32 *)(s.pXmlIn + (s.iXmlPos + 0))) ^ (Int64)(3080252)
+                                if ( ((long)*((Int32 *)(s.pXmlIn + (s.iXmlPos + 0))) ^ (Int64)(3080252)
                                  | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 2))) ^ (Int64)(23081244448456789)
                                  | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 6))) ^ (Int64)(19703544726945837)
                                  | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 10))) ^ (Int64)(19140594774179913)
@@ -178,7 +178,7 @@ namespace ValreRex.ASLL {
                                  | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 18))) ^ (Int64)(19140491694309452)
                                  | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 22))) ^ (Int64)(22236849582899269)
                                  | *((Int64 *)(s.pXmlIn + (s.iXmlPos + 26))) ^ (Int64)(21955344541220953)
-                                 | (Int64)*((UInt16 *)(s.pXmlIn + (s.iXmlPos + 30))) ^ (Int64)(84)
+                                 | (long)*((UInt16 *)(s.pXmlIn + (s.iXmlPos + 30))) ^ (Int64)(84)
                                 ) != 0) {
                                     s.GenerateEndTagError("USER-DEFINED-FIELD-DEPLOYMENT");
                                 }
