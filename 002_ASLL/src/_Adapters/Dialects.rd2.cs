@@ -520,6 +520,7 @@ namespace ValreRex.Xml.Dialects.F1139 { internal static unsafe class D_rd2 { ext
 
 // 002_ASLL/src/ASLL/FM-FEATURE-RELATION.cs
 namespace ValreRex.Xml.Dialects.F1170 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
       internal bool HasExactlyText(uint o) => s.IsTagEnd(o);
 } } }
 
@@ -831,4 +832,115 @@ namespace ValreRex.Xml.Dialects.F4568 { internal static unsafe class D_rd2 { ext
 // 002_ASLL/src/QUADANO/ValreRex/ASLL/IP_IAM_AUTHENTIC_CONNECTION_PROPS.cs: CheckEndTag(o) asks for the end of the tag name at o
 namespace ValreRex.Xml.Dialects.F3440 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckEndTag(ushort o) => s.IsTagEnd(o);
+} } }
+
+// 002_ASLL/src/120_Encryption_Compression/ASLL/Serialize_FunctionDataRefSet.cs: without a tag the '>' of the end tag is missing
+namespace ValreRex.Xml.Dialects.F29 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/120_Encryption_Compression/ASLL/Serialize_FunctionDataRefSetVariants.cs: without a tag the '>' of the end tag is missing
+namespace ValreRex.Xml.Dialects.F30 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ASLL.60.cs: without a tag the '>' of the end tag is missing
+namespace ValreRex.Xml.Dialects.F374 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ASLL/ASLL/CLIENT-SERVER-INTERFACE-MAPPING_OPERATION-MAPPINGS.cs: without a tag the '>' of the end tag is missing
+namespace ValreRex.Xml.Dialects.F576 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ASLL/ASLL/SWC-TO-SWC-SIGNAL.cs: without a tag the '>' of the end tag is missing
+namespace ValreRex.Xml.Dialects.F625 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ASLL/DATA-ACCESS.cs: without a tag the '>' of the end tag is missing
+namespace ValreRex.Xml.Dialects.F903 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/DIAGNOSTIC_READ_MEMORY_BY_ADDRESSSHORT_NAME_FRAGMENTS.cs: without a tag the '>' of the end tag is missing
+namespace ValreRex.Xml.Dialects.F2690 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ASLL.25.cs: without a tag the '>' or "/>" closing the start tag
+namespace ValreRex.Xml.Dialects.F335 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/ASLL/ARClasses/FIRE_AND_FORGET_MAPPING.cs: without a tag the '>' or "/>" closing the start tag
+namespace ValreRex.Xml.Dialects.F500 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/ASLL/LATENCY_TIMING_CONSTRAINTTRACE_REFS.cs: without a tag the '>' or "/>" closing the start tag
+namespace ValreRex.Xml.Dialects.F1272 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/ASLL/170_General-Purpose/GENERAL_PURPOSE_I_PDU/GENERAL_PURPOSE_I_PDU.cs: skips an unknown attribute
+namespace ValreRex.Xml.Dialects.F439 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanText() => s.ExpectEqualSign();
+} } }
+
+// 002_ASLL/src/Generated/Out/ASLL49/src/COMPOSITION_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF.cs: the leading part of the element text
+namespace ValreRex.Xml.Dialects.F3004 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal string ScanText() => s.ReadOptionalText();
+} } }
+
+// 002_ASLL/src/VARIABLE_IN_COMPONENT_INSTANCE_REFROOT_VARIABLE_DATA_PROTOTYPE_REF.gen.cs: the leading part of the element text
+namespace ValreRex.Xml.Dialects.F3855 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal string ScanText() => s.ReadOptionalText();
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL.Rte/69_BswInterruptEntityMangedModeGroups.cs: the leading part of the element text
+namespace ValreRex.Xml.Dialects.F3929 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal string ScanText() => s.ReadOptionalText();
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-DYNAMICALLY-DEFINE-DATA-IDENTIFIERDATA-IDENTIFIER-REF.cs: the leading part of the element text
+namespace ValreRex.Xml.Dialects.F4056 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool NextChar(char c) => s.SkipAttributesUntilTagEnd();
+      internal string ScanText() => s.ReadOptionalText();
+} } }
+
+// 002_ASLL/src/DIAGNOSTIC-SESSION-CONTROLSHORT-NAME-FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F2666 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void Pop() => s.PopTag();
+} } }
+
+// 002_ASLL/src/Moderne/ASLL/SHORT_NAME_FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F3298 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void Pop() => s.PopTag();
+} } }
+
+// 002_ASLL/src/EvriTec/ASLL-V1.1.0.49_Src/ASLL-V1.1.0.49/ValreRex/ASLL/RPT_COMPONENT.cs
+namespace ValreRex.Xml.Dialects.F2853 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanStartTag() => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/Schnittstellen/ASLL/ASLL_classes.cs: the rest of the element text
+namespace ValreRex.Xml.Dialects.F3619 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal string ScanEndTag() => s.ReadString();
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL.LIB/SERVICE-SW-COMPONENT-TYPE/SERVICE-SW-COMPONENT-TYPE.cs
+namespace ValreRex.Xml.Dialects.F3917 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ExpectEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL/AR_4.9.0/Classes/Global.cs: with a uint offset the same name asks for the tag end
+namespace ValreRex.Xml.Dialects.F3960 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool CheckFor(uint o) => s.IsTagEnd(o);
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL/ASLL.BSW_CALLED_ENTITYSCHEDULER_NAME_PREFIX_REF.cs
+namespace ValreRex.Xml.Dialects.F3963 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal int ScanAttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
