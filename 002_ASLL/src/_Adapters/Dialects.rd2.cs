@@ -841,6 +841,7 @@ namespace ValreRex.Xml.Dialects.F29 { internal static unsafe class D_rd2 { exten
 
 // 002_ASLL/src/120_Encryption_Compression/ASLL/Serialize_FunctionDataRefSetVariants.cs: without a tag the '>' of the end tag is missing
 namespace ValreRex.Xml.Dialects.F30 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ThrowScanException() => s.ReadEndTagClose();
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 

@@ -187,7 +187,7 @@ namespace ValreRex.ASLL
 					&& s.m_s[s.m_nPos + 7] == 'O'
 					&& s.m_s[s.m_nPos + 8] == 'R'
 					&& s.m_s[s.m_nPos + 9] == 'Y'
-					&& s.ExpectTxt(10))
+					&& s.IsTagEnd(10))
 				{
 					s.m_nPos += 10;
 					bool bScanEndTag1_;
@@ -239,7 +239,7 @@ namespace ValreRex.ASLL
 					&& s.m_s[s.m_nPos + 7] == 'T'
 					&& s.m_s[s.m_nPos + 8] == 'E'
 					&& s.m_s[s.m_nPos + 9] == 'R'
-					&& s.ExpectTxt(10))
+					&& s.IsTagEnd(10))
 				{
 					s.m_nPos += 10;
 					bool bScanEndTag2_;
