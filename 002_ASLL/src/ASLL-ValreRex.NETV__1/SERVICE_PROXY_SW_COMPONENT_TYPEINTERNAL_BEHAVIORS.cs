@@ -86,7 +86,7 @@ unsafe internal  static SERVICE_PROXY_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS lhn(St
 				s.AddCheckSize(23);
 
 				if ((s.p2b[s.i]!='<' || s.p2b[s.i+1]!='S' || ((*(long*)(s.p2b+s.i+1) - 12666661720490067)|(*(long*)(s.p2b+s.i+5) - 19422134175400009)|(*(long*)(s.p2b+s.i+9) - 21392377407995986)|
-				(*(long*)(s.p2b+s.i+13) - 20266494680236077)|(*(long*)(s.p2b+s.i+17) - 22236836698390593)|(*(ushort*)(s.p2b+s.i+21) - 82)))!=0
+				(*(long*)(s.p2b+s.i+13) - 20266494680236077)|(*(long*)(s.p2b+s.i+17) - 22236836698390593)|(*(ushort*)(s.p2b+s.i+21) - 82))!=0)
 					|| !s.hasSimpleNode(22))
 					break;
 
