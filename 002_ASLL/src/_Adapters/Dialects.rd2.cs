@@ -494,6 +494,8 @@ namespace ValreRex.Xml.Dialects.F362 { internal static unsafe class D_rd2 { exte
 
 // 002_ASLL/src/ASLL/AR4_E_PncGatewayTypeEnum.cs
 namespace ValreRex.Xml.Dialects.F493 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+      internal void Retire(int n) => s.EnsureChars(n);
+      internal bool SameEnc(string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return true; }
       internal uint GetPoi() => s.LineNumber;
 } } }
 
