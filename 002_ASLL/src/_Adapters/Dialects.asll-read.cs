@@ -856,7 +856,7 @@ namespace ValreRex.Xml.Dialects.F475 { internal static unsafe class D_asll_read 
 
 // 002_ASLL/src/ASLL/APS/ASLL/CommunicationCluster/ConfigParameter/Collections/SecurityMappingConfigParameters/SecurityEventMappingProcessContext/Attributes/ProcessRef.cs
 namespace ValreRex.Xml.Dialects.F484 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal int GetAtUnsafe(string[] l) => s.ReadAttributeEnumIndex(l);
+      internal ushort GetAtUnsafe(uint i) => s.CharBuffer[i];
       internal void ScanForAttributesCommonAttributes() => s.ExpectEqualSign();
 } } }
 
@@ -6441,8 +6441,8 @@ namespace ValreRex.Xml.Dialects.F3530 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/SLLlanguageSupport/ASLL/LIN_MASTER_CONDITIONALLIN_SLAVES.cs
 namespace ValreRex.Xml.Dialects.F3536 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal bool PeekUShort(long o) => s.IsTagEnd((uint)o);
-      internal bool PeekUint(long o) => s.IsTagEnd((uint)o);
+      internal ushort PeekUShort(long o) => s.CharBuffer[s.ReadPosition + o];
+      internal uint PeekUint(long o) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
 } } }
 
 // 002_ASLL/src/SNAPSHOT-RECORD-CONTENTS.cs
@@ -7824,7 +7824,7 @@ namespace ValreRex.Xml.Dialects.F4188 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/ValreRex.ASLL/ValreRex.ASLL.47/BSW_TIMING_EVENTSTARTS_ON_EVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F4195 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal int ConstInt(string[] l) => s.ReadAttributeEnumIndex(l);
+      internal int ConstInt(uint i) => *(int*)(s.CharBuffer + i);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ValreRex.ASLL.cs
@@ -8502,7 +8502,6 @@ namespace ValreRex.Xml.Dialects.F4567 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/ValreRex_ASL/STD_CPP_IMPLEMENTATION_DATA_TYPESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4568 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void CheckRemaining(long n) => s.EnsureChars((int)n);
       internal void RestoreTag() => s.PopTag();
       internal void SaveTag(string sTag) => s.PushTag(sTag);
 } } }
@@ -9626,9 +9625,7 @@ namespace ValreRex.Xml.Dialects.F5206 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/d_generated/ASLL/d_GENERATED/CRYPTO_CERTIFICATE_FORMAT_ENUM.cs
 namespace ValreRex.Xml.Dialects.F5207 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void BeClear(long n) => s.EnsureChars((int)n);
       internal void CutOneElement() => s.ExpectEqualSign();
-      internal bool GetU16(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/dataset/common/DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASSACCESS_PERMISSION_REF.cs
@@ -10381,8 +10378,8 @@ namespace ValreRex.Xml.Dialects.F5632 { internal static unsafe class D_asll_read
 // 002_ASLL/src/traces/49/ASLL/ImplementationBehaviorRef.cs
 namespace ValreRex.Xml.Dialects.F5637 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal void FlushDontUnderstoodTagname() => s.ExpectEqualSign();
-      internal int Uints(string[] l) => s.ReadAttributeEnumIndex(l);
-      internal int Ushorts(string[] l) => s.ReadAttributeEnumIndex(l);
+      internal uint Uints(uint i) => *(uint*)(s.CharBuffer + i);
+      internal ushort Ushorts(uint i) => s.CharBuffer[i];
 } } }
 
 // 002_ASLL/src/traces/49/ASLL/ImplementationSwcBswMappingRef.cs
