@@ -126,8 +126,8 @@ namespace ValreRex.ASLL
 				s.ScanBlank();
 				s.Skip(16);
 				s.ClassTypeName="DEST";
-				if(*((ushort*)((void*)s.m_pChars+((uint)(s.m_iPos+1))*2))=='E'
-					&& (*((long*)((void*)s.m_pChars+((uint)(s.m_iPos+0))*2)) - 23644254530502724L | *(ushort*)((void*)s.m_pChars+((uint)(s.m_iPos+4))*2) - 61) ==0)
+				if(*((ushort*)((byte*)s.m_pChars+((uint)(s.m_iPos+1))*2))=='E'
+					&& (*((long*)((byte*)s.m_pChars+((uint)(s.m_iPos+0))*2)) - 23644254530502724L | *(ushort*)((byte*)s.m_pChars+((uint)(s.m_iPos+4))*2) - 61) ==0)
 					{
 					s.m_iPos+=5;
 					if(bDEST)
@@ -139,7 +139,7 @@ namespace ValreRex.ASLL
 					continue;
 					}
 				s.ClassTypeName="S";
-				if(*((uint*)((void*)s.m_pChars+((uint)(s.m_iPos+0))*2))==3997779)	// "S"
+				if(*((uint*)((byte*)s.m_pChars+((uint)(s.m_iPos+0))*2))==3997779)	// "S"
 					{
 					s.m_iPos+=2;
 					if(bS)
@@ -151,7 +151,7 @@ namespace ValreRex.ASLL
 					continue;
 					}
 				s.ClassTypeName="T";
-				if(*((uint*)((void*)s.m_pChars+((uint)(s.m_iPos+0))*2))==3997780)	// "T"
+				if(*((uint*)((byte*)s.m_pChars+((uint)(s.m_iPos+0))*2))==3997780)	// "T"
 					{
 					s.m_iPos+=2;
 					if(bT)
@@ -163,8 +163,8 @@ namespace ValreRex.ASLL
 					continue;
 					}
 				s.ClassTypeName="BASE";
-				if(*((ushort*)((void*)s.m_pChars+((uint)(s.m_iPos+1))*2))=='A'
-					&& (*((long*)((void*)s.m_pChars+((uint)(s.m_iPos+0))*2)) - 19422129879580738L | *(ushort*)((void*)s.m_pChars+((uint)(s.m_iPos+4))*2) - 61) ==0)
+				if(*((ushort*)((byte*)s.m_pChars+((uint)(s.m_iPos+1))*2))=='A'
+					&& (*((long*)((byte*)s.m_pChars+((uint)(s.m_iPos+0))*2)) - 19422129879580738L | *(ushort*)((byte*)s.m_pChars+((uint)(s.m_iPos+4))*2) - 61) ==0)
 					{
 					s.m_iPos+=5;
 					if(bBASE)
@@ -176,8 +176,8 @@ namespace ValreRex.ASLL
 					continue;
 					}
 				s.ClassTypeName="BLUEPRINT-VALUE";
-				if(*((ushort*)((void*)s.m_pChars+((uint)(s.m_iPos+1))*2))=='L'
-					&& (*((long*)((void*)s.m_pChars+((uint)(s.m_iPos+0))*2)) - 19422138470236226L | *((long*)((void*)s.m_pChars+((uint)(s.m_iPos+4))*2)) - 21955361721417808L | *((long*)((void*)s.m_pChars+((uint)(s.m_iPos+8))*2)) - 18296242856329300L | *((long*)((void*)s.m_pChars+((uint)(s.m_iPos+12))*2)) - 17170269937664076L) ==0)
+				if(*((ushort*)((byte*)s.m_pChars+((uint)(s.m_iPos+1))*2))=='L'
+					&& (*((long*)((byte*)s.m_pChars+((uint)(s.m_iPos+0))*2)) - 19422138470236226L | *((long*)((byte*)s.m_pChars+((uint)(s.m_iPos+4))*2)) - 21955361721417808L | *((long*)((byte*)s.m_pChars+((uint)(s.m_iPos+8))*2)) - 18296242856329300L | *((long*)((byte*)s.m_pChars+((uint)(s.m_iPos+12))*2)) - 17170269937664076L) ==0)
 					{
 					s.m_iPos+=16;
 					if(bBLUEPRINT_VALUE)
@@ -189,8 +189,8 @@ namespace ValreRex.ASLL
 					continue;
 					}
 				s.ClassTypeName="INDEX";
-				if(*((ushort*)((void*)s.m_pChars+((uint)(s.m_iPos+1))*2))=='N'
-					&& (*((long*)((void*)s.m_pChars+((uint)(s.m_iPos+0))*2)) - 19422065455923273L | *(uint*)((void*)s.m_pChars+((uint)(s.m_iPos+4))*2) -3997784) ==0)
+				if(*((ushort*)((byte*)s.m_pChars+((uint)(s.m_iPos+1))*2))=='N'
+					&& (*((long*)((byte*)s.m_pChars+((uint)(s.m_iPos+0))*2)) - 19422065455923273L | *(uint*)((byte*)s.m_pChars+((uint)(s.m_iPos+4))*2) -3997784) ==0)
 					{
 					s.m_iPos+=6;
 					if(bINDEX)
@@ -201,7 +201,7 @@ namespace ValreRex.ASLL
 					bINDEX=true;
 					continue;
 					}
-				if(*((ushort*)((void*)s.m_pChars+((uint)(s.m_iPos+0))*2))=='>' || *((ushort*)((void*)s.m_pChars+((uint)(s.m_iPos+0))*2))=='/' && *((ushort*)((void*)s.m_pChars+((uint)(s.m_iPos+1))*2))=='>')
+				if(*((ushort*)((byte*)s.m_pChars+((uint)(s.m_iPos+0))*2))=='>' || *((ushort*)((byte*)s.m_pChars+((uint)(s.m_iPos+0))*2))=='/' && *((ushort*)((byte*)s.m_pChars+((uint)(s.m_iPos+1))*2))=='>')
 					break;
 				s.Skip1();
 				}
@@ -212,7 +212,7 @@ namespace ValreRex.ASLL
 				throw new XmlScanException(Error.Missing, "MODE-SWITCHED-ACK-EVENTACTIVATION-REASON-REPRESENTATION-REF", s.m_sXml);
 				}
 			bScanEndTag=true;
-			if(*((ushort*)((void*)s.m_pChars+((uint)(s.m_iPos+0))*2))=='>')
+			if(*((ushort*)((byte*)s.m_pChars+((uint)(s.m_iPos+0))*2))=='>')
 				{++s.m_iPos;}
 			else
 				{bScanEndTag=s.ScanTagEnd();}

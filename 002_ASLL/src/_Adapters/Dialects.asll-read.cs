@@ -414,7 +414,7 @@ namespace ValreRex.Xml.Dialects.F260 { internal static unsafe class D_asll_read 
 
 // 002_ASLL/src/ARXML/ValreRex_ARXML_AUTOSAR/Repository/ASLL/P-PORT-PROTOTYPE-IN-EXECUTABLE-INSTANCE-REFTARGET-P-PORT-PROTOTYPE-REF.cs
 namespace ValreRex.Xml.Dialects.F261 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal int Mem16(string[] l) => s.ReadAttributeEnumIndex(l);
+      internal ushort Mem16(long i) => s.CharBuffer[i];
 } } }
 
 // 002_ASLL/src/ARXML/Version_49/ASLL.cs
@@ -968,8 +968,8 @@ namespace ValreRex.Xml.Dialects.F514 { internal static unsafe class D_asll_read 
 // 002_ASLL/src/ASLL/ARXML/4.3.1/BSW_MODE_SWITCHED_ACK_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs
 namespace ValreRex.Xml.Dialects.F517 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal void UnexpectedAttribute() => s.ExpectEqualSign();
-      internal bool i(long o) => s.IsTagEnd((uint)o);
-      internal bool sh(long o) => s.IsTagEnd((uint)o);
+      internal uint i(long o) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
+      internal char sh(long o) => (char)s.CharBuffer[s.ReadPosition + o];
 } } }
 
 // 002_ASLL/src/ASLL/ARXML/4.3.1/BSW_MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS.cs
@@ -3859,7 +3859,7 @@ namespace ValreRex.Xml.Dialects.F2167 { internal static unsafe class D_asll_read
 // 002_ASLL/src/AUTOSAR/ASLL/TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGEVENT_REFS.cs
 namespace ValreRex.Xml.Dialects.F2172 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal bool CompareDepthTag(long o) => s.IsTagEnd((uint)o);
-      internal bool ReadUIntAscii(long o) => s.IsTagEnd((uint)o);
+      internal uint ReadUIntAscii(long o = 0) => s.CharBuffer[s.ReadPosition + o];
 } } }
 
 // 002_ASLL/src/AUTOSAR/ASLL/TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGEVENT_REFSEVENT_REF.cs
@@ -3873,7 +3873,7 @@ namespace ValreRex.Xml.Dialects.F2173 { internal static unsafe class D_asll_read
 // 002_ASLL/src/AUTOSAR/ASLL/TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2174 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal bool CompareDepthTag(long o) => s.IsTagEnd((uint)o);
-      internal bool ReadUIntAscii(long o) => s.IsTagEnd((uint)o);
+      internal uint ReadUIntAscii(long o = 0) => s.CharBuffer[s.ReadPosition + o];
 } } }
 
 // 002_ASLL/src/AUTOSAR/Defs/FLEXRAY_TP_CONNECTIONREVERSED_TP_SDU_REF_nn.cs
@@ -9661,8 +9661,8 @@ namespace ValreRex.Xml.Dialects.F5208 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/dataset/common/DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5209 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal int Memory16(string[] l) => s.ReadAttributeEnumIndex(l);
-      internal int Memory32(string[] l) => s.ReadAttributeEnumIndex(l);
+      internal ushort Memory16(long i) => s.CharBuffer[i];
+      internal uint Memory32(long i) => *(uint*)(s.CharBuffer + i);
 } } }
 
 // 002_ASLL/src/dataset/mscd/System_Memory_Usage.cs
@@ -10410,8 +10410,8 @@ namespace ValreRex.Xml.Dialects.F5637 { internal static unsafe class D_asll_read
 // 002_ASLL/src/traces/49/ASLL/ImplementationSwcBswMappingRef.cs
 namespace ValreRex.Xml.Dialects.F5638 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal void FlushDontUnderstoodTagname() => s.ExpectEqualSign();
-      internal int Uints(string[] l) => s.ReadAttributeEnumIndex(l);
-      internal int Ushorts(string[] l) => s.ReadAttributeEnumIndex(l);
+      internal uint Uints(long i) => *(uint*)(s.CharBuffer + i);
+      internal ushort Ushorts(long i) => s.CharBuffer[i];
 } } }
 
 // 002_ASLL/src/transformation/torberio_structure/ASLL/COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE.cs

@@ -1,6 +1,12 @@
 // Scanner members of the rd3 files' own dialects (002_ASLL read side): the names their parse methods use,
 // mapped onto the roles of Native.XmlStreamScanner (013). Generated from obj/members.txt, committed as plain C#.
 
+namespace ValreRex.Xml.Dialects.F92 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void UnknownInTextOrAttribute() => s.ExpectEqualSign();
+      internal void OnGreaterThanCharRequired() => s.ReadEndTagClose();
+  }
+} }
 namespace ValreRex.Xml.Dialects.F158 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal bool Is(char c, long o = 0) => s.CharBuffer[s.ReadPosition + o] == c;
@@ -9,6 +15,11 @@ namespace ValreRex.Xml.Dialects.F158 { internal static unsafe class D_rd3 {
 namespace ValreRex.Xml.Dialects.F165 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal void CheckBytes() => s.SkipWhitespaceAndComments();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F261 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal long Mem64(long i) => *(long*)(s.CharBuffer + i);
   }
 } }
 namespace ValreRex.Xml.Dialects.F327 { internal static unsafe class D_rd3 {
@@ -24,9 +35,35 @@ namespace ValreRex.Xml.Dialects.F440 { internal static unsafe class D_rd3 {
       internal long Size { set => s.EnsureChars((int)value); }
   }
 } }
+namespace ValreRex.Xml.Dialects.F461 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal long Get64Bits(long i) => *(long*)(s.CharBuffer + i);
+      internal ushort GetBits(long i) => s.CharBuffer[i];
+      internal uint GetDoubleBits(long i) => *(uint*)(s.CharBuffer + i);
+  }
+} }
+namespace ValreRex.Xml.Dialects.F494 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal bool SameEnc(int c, long o = 0) => s.CharBuffer[s.ReadPosition + o] == c;
+      internal void Retire(long n) => s.EnsureChars((int)n);
+      internal uint GetPoi() => s.LineNumber;
+  }
+} }
+namespace ValreRex.Xml.Dialects.F517 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void AdvancePos() => s.ReadPosition++;
+      internal string Value() => s.ReadOptionalText();
+  }
+} }
 namespace ValreRex.Xml.Dialects.F689 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal char* Here => (char*)s.CharBuffer + s.ReadPosition;
+  }
+} }
+namespace ValreRex.Xml.Dialects.F782 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal int iTagStackCurrent { get => s.TagDepth; set => s.TagDepth = value; }
+      internal void RememberTag(int i, string t) => s.TagStack[i] = t;
   }
 } }
 namespace ValreRex.Xml.Dialects.F834 { internal static unsafe class D_rd3 {
@@ -43,6 +80,12 @@ namespace ValreRex.Xml.Dialects.F875 { internal static unsafe class D_rd3 {
 namespace ValreRex.Xml.Dialects.F889 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTagError() => s.ReadEndTagClose();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F968 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipToTagEnd() => s.ReadEndTagClose();
   }
 } }
 namespace ValreRex.Xml.Dialects.F988 { internal static unsafe class D_rd3 {
@@ -70,10 +113,28 @@ namespace ValreRex.Xml.Dialects.F1136 { internal static unsafe class D_rd3 {
       internal char* Here => (char*)s.CharBuffer + s.ReadPosition;
   }
 } }
+namespace ValreRex.Xml.Dialects.F1457 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void SkipToTagCloser(string t) => s.ThrowEndTagMismatch(t);
+  }
+} }
+namespace ValreRex.Xml.Dialects.F1477 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal ushort GetUInt16(long i) => s.CharBuffer[i];
+      internal long Get64(long i) => *(long*)(s.CharBuffer + i);
+      internal uint GetUInt32(long i) => *(uint*)(s.CharBuffer + i);
+  }
+} }
 namespace ValreRex.Xml.Dialects.F1531 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal void Resize(uint n) => s.EnsureChars((int)n);
       internal uint GetLineInfo() => s.LineNumber;
+  }
+} }
+namespace ValreRex.Xml.Dialects.F1610 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipToTagEnd() => s.ReadEndTagClose();
   }
 } }
 namespace ValreRex.Xml.Dialects.F1662 { internal static unsafe class D_rd3 {
@@ -81,9 +142,32 @@ namespace ValreRex.Xml.Dialects.F1662 { internal static unsafe class D_rd3 {
       internal void CheckEndTag(string t) => s.ThrowEndTagMismatch(t);
   }
 } }
+namespace ValreRex.Xml.Dialects.F1940 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal double ReadReal() => s.ReadDouble();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F1949 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal char* Inp => (char*)s.CharBuffer;
+  }
+} }
+namespace ValreRex.Xml.Dialects.F1953 { internal static unsafe class D_rd3 {
+}
+  internal struct XChar { internal char m_Char; } }
 namespace ValreRex.Xml.Dialects.F2040 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F2086 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F2110 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void EndTag_(string t) => s.ThrowEndTagMismatch(t);
   }
 } }
 namespace ValreRex.Xml.Dialects.F2125 { internal static unsafe class D_rd3 {
@@ -100,9 +184,45 @@ namespace ValreRex.Xml.Dialects.F2159 { internal static unsafe class D_rd3 {
       internal int IndexOf(string[] l) => s.ReadAttributeEnumIndex(l);
   }
 } }
+namespace ValreRex.Xml.Dialects.F2168 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal bool IsBufferAvailable(long o) => s.IsTagEnd((uint)o);
+  }
+} }
+namespace ValreRex.Xml.Dialects.F2172 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal uint ReadUInt() => *(uint*)(s.CharBuffer + s.ReadPosition);
+  }
+} }
+namespace ValreRex.Xml.Dialects.F2174 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal uint ReadUInt() => *(uint*)(s.CharBuffer + s.ReadPosition);
+  }
+} }
 namespace ValreRex.Xml.Dialects.F2259 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal void CheckBufferSize() => s.SkipWhitespaceAndComments();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F2264 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void ScanEndTagClose() => s.ReadEndTagClose();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F2342 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void BadEndTag(string t) => s.ThrowEndTagMismatch(t);
+  }
+} }
+namespace ValreRex.Xml.Dialects.F2412 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void RaiseBadXml() => s.ReadEndTagClose();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F2423 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal char Char => (char)s.CharBuffer[s.ReadPosition];
   }
 } }
 namespace ValreRex.Xml.Dialects.F2448 { internal static unsafe class D_rd3 {
@@ -130,6 +250,16 @@ namespace ValreRex.Xml.Dialects.F2484 { internal static unsafe class D_rd3 {
       internal void FromUnclosedEndTag() => s.ReadEndTagClose();
   }
 } }
+namespace ValreRex.Xml.Dialects.F2498 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void UnknownElement() => s.ReadEndTagClose();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F2527 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal bool CEquals(long i, string t) { for (int k = 0; k < t.Length; k++) { if (s.CharBuffer[i + k] != t[k]) return false; } return true; }
+  }
+} }
 namespace ValreRex.Xml.Dialects.F2542 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal ushort* m_pCur => s.CharBuffer;
@@ -139,6 +269,48 @@ namespace ValreRex.Xml.Dialects.F2542 { internal static unsafe class D_rd3 {
 namespace ValreRex.Xml.Dialects.F2571 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal uint uXmlLen => s.FilledLength;
+  }
+} }
+namespace ValreRex.Xml.Dialects.F2639 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal string ScanTextEnd() => s.ReadString();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F2683 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal bool __nc8d19c0233e2ff22d8e08c18(long o) => s.IsTagEnd((uint)o);
+      internal void __ne0e72642323c3b9944a1ee93(string t) => s.ThrowEndTagMismatch(t);
+      internal void __nf4a8642634f5dd9ed1159f35() => s.ReadEndTagClose();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F2763 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void CheckAndScanEndTag() => s.ReadEndTagClose();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F2784 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal bool ExpandData(long o) => s.IsTagEnd((uint)o);
+  }
+} }
+namespace ValreRex.Xml.Dialects.F2788 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void ScanAttribute() => s.ExpectEqualSign();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F2849 { internal static unsafe class D_rd3 {
+}
+  internal readonly struct BufferRef { internal readonly global::System.IntPtr Handle; internal BufferRef(global::System.IntPtr h) { Handle = h; } } }
+namespace ValreRex.Xml.Dialects.F2899 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal ushort* XmlScannerBuffer => s.CharBuffer;
+      internal ushort GET(uint i) => s.CharBuffer[i];
+      internal void ScanEndTag() => s.ReadEndTagClose();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F2938 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal bool __ScanEndTag() => s.SkipAttributesUntilTagEnd();
   }
 } }
 namespace ValreRex.Xml.Dialects.F3010 { internal static unsafe class D_rd3 {
@@ -152,14 +324,74 @@ namespace ValreRex.Xml.Dialects.F3011 { internal static unsafe class D_rd3 {
       internal uint ReadUInt(long i) => *(uint*)(s.CharBuffer + i);
   }
 } }
+namespace ValreRex.Xml.Dialects.F3027 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal int ScanAttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
+  }
+} }
+namespace ValreRex.Xml.Dialects.F3063 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal bool ValidateLookahead(long o) => s.IsTagEnd((uint)o);
+      internal void ScanEnd() => s.ReadEndTagClose();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F3075 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F3131 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void CloseTag() => s.PopTag();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F3228 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void JumpOverAttribute() => s.ExpectEqualSign();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F3244 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal long MinCharsLeft { set => s.EnsureChars((int)value); }
+  }
+} }
+namespace ValreRex.Xml.Dialects.F3272 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal View32 u32 => new View32(s.CharBuffer);
+      internal ushort* u16 => s.CharBuffer;
+      internal char* p => (char*)s.CharBuffer;
+  }
+}
+  internal readonly unsafe struct View32 { readonly ushort* b; internal View32(ushort* b) { this.b = b; } internal uint this[long k] => *(uint*)(b + k); }
+  internal readonly unsafe struct View64 { readonly ushort* b; internal View64(ushort* b) { this.b = b; } internal long this[long k] => *(long*)(b + k); } }
 namespace ValreRex.Xml.Dialects.F3300 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal void SkipSeparators() => s.SkipWhitespaceAndComments();
   }
 } }
+namespace ValreRex.Xml.Dialects.F3307 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal char PeekC2() => (char)s.CharBuffer[s.ReadPosition];
+  }
+} }
+namespace ValreRex.Xml.Dialects.F3333 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void ScanendElement(bool b) => s.ReadEndTagClose();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F3392 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal char xChar => (char)s.CharBuffer[s.ReadPosition];
+  }
+} }
 namespace ValreRex.Xml.Dialects.F3528 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal bool ScanWhitespaceEq(char c) => s.SkipAttributesUntilTagEnd();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F3533 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
   }
 } }
 namespace ValreRex.Xml.Dialects.F3540 { internal static unsafe class D_rd3 {
@@ -177,12 +409,60 @@ namespace ValreRex.Xml.Dialects.F3541 { internal static unsafe class D_rd3 {
   }
 }
   internal static unsafe class D_rd3_fn { internal static bool eq(char* p, int o, params char[] c) { for (int k = 0; k < c.Length; k++) { if (p[o + k] != c[k]) return false; } return true; } } }
+namespace ValreRex.Xml.Dialects.F3589 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void ScanAttribute() => s.ExpectEqualSign();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F3682 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void RemoveXmlStackElement() => s.PopTag();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F3757 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal string EntityNameString { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+  }
+} }
 namespace ValreRex.Xml.Dialects.F3778 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal TagPath m_ListTagPath => new TagPath(s);
   }
 }
   internal readonly struct TagPath { readonly global::Native.XmlStreamScanner s; internal TagPath(global::Native.XmlStreamScanner s) { this.s = s; } internal void Push(string t) => s.PushTag(t); internal void Pop() => s.PopTag(); } }
+namespace ValreRex.Xml.Dialects.F3836 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F4052 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void ScanClosingTag() => s.ReadEndTagClose();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F4078 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal uint cchTXT => s.FilledLength;
+  }
+}
+  internal static class D_rd3_int { extension(int i) { internal uint U() => (uint)i; } } }
+namespace ValreRex.Xml.Dialects.F4096 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal uint cchTXT => s.FilledLength;
+  }
+}
+  internal static class D_rd3_int { extension(int i) { internal uint U() => (uint)i; } } }
+namespace ValreRex.Xml.Dialects.F4192 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal View32 pU32Base => new View32(s.CharBuffer);
+  }
+}
+  internal readonly unsafe struct View32 { readonly ushort* b; internal View32(ushort* b) { this.b = b; } internal uint this[long k] => *(uint*)(b + k); } }
+namespace ValreRex.Xml.Dialects.F4227 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal string m_unkownTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+  }
+} }
 namespace ValreRex.Xml.Dialects.F4229 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal bool CompareChar(long o, char c) => s.CharBuffer[s.ReadPosition + o] == c;
@@ -203,14 +483,44 @@ namespace ValreRex.Xml.Dialects.F4318 { internal static unsafe class D_rd3 {
       internal void IncreaseBuffer(long n) => s.EnsureChars((int)n);
   }
 } }
+namespace ValreRex.Xml.Dialects.F4404 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal ushort* DataU16 => s.CharBuffer;
+  }
+} }
+namespace ValreRex.Xml.Dialects.F4413 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal string[] __n47583fe7b7ca5a7c666238e6 => s.TagStack;
+      internal bool __nc8d19c0233e2ff22d8e08c18(long o) => s.IsTagEnd((uint)o);
+      internal void __ne0e72642323c3b9944a1ee93(string t) => s.ThrowEndTagMismatch(t);
+  }
+} }
+namespace ValreRex.Xml.Dialects.F4533 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal long GetLong(long i) => *(long*)(s.CharBuffer + i);
+      internal uint GetUInt(long i) => *(uint*)(s.CharBuffer + i);
+      internal ushort GetUShort(long i) => s.CharBuffer[i];
+      internal void ScanEndTag() => s.ReadEndTagClose();
+  }
+} }
 namespace ValreRex.Xml.Dialects.F4535 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal bool IsNext(string t) { for (int k = 0; k < t.Length; k++) { if (s.CharBuffer[s.ReadPosition + k] != t[k]) return false; } return true; }
   }
 } }
+namespace ValreRex.Xml.Dialects.F4587 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+  }
+} }
 namespace ValreRex.Xml.Dialects.F4593 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal uint m_ixText { get => s.ReadPosition; set => s.ReadPosition = value; }
+  }
+} }
+namespace ValreRex.Xml.Dialects.F4712 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void ExceptionInvalidEndTag() => s.ReadEndTagClose();
   }
 } }
 namespace ValreRex.Xml.Dialects.F4771 { internal static unsafe class D_rd3 {
@@ -223,6 +533,19 @@ namespace ValreRex.Xml.Dialects.F4771 { internal static unsafe class D_rd3 {
       internal static ushort LOAD_WORD_AT(char* p, long i) => *(ushort*)(p + i);
   }
 } }
+namespace ValreRex.Xml.Dialects.F4793 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal uint m_ibXML { get => s.ReadPosition; set => s.ReadPosition = value; }
+  }
+} }
+namespace ValreRex.Xml.Dialects.F4817 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] ElementPath => s.TagStack;
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void SkipToTagEnd() => s.ReadEndTagClose();
+  }
+} }
 namespace ValreRex.Xml.Dialects.F4824 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner) {
       internal static long LoadLong(char* b, long i) => *(long*)(b + i);
@@ -230,10 +553,55 @@ namespace ValreRex.Xml.Dialects.F4824 { internal static unsafe class D_rd3 {
       internal static short LoadShort(char* b, long i) => *(short*)(b + i);
   }
 } }
+namespace ValreRex.Xml.Dialects.F4848 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal char* csStr => (char*)s.CharBuffer;
+  }
+} }
+namespace ValreRex.Xml.Dialects.F4895 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal string ScanText2() => s.ReadString();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F4933 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal int ScanAttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
+  }
+} }
+namespace ValreRex.Xml.Dialects.F5060 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanIsTag(char c) => s.SkipAttributesUntilTagEnd();
+      internal void ScanEndTag() => s.ReadEndTagClose();
+  }
+} }
 namespace ValreRex.Xml.Dialects.F5203 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal uint GetU32() => *(uint*)(s.CharBuffer + s.ReadPosition);
       internal void Accommodate(long n) => s.EnsureChars((int)n);
+  }
+} }
+namespace ValreRex.Xml.Dialects.F5209 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void ErrorExpectedEndTag() => s.ReadEndTagClose();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F5320 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void ErrExpectedEndTag() => s.ReadEndTagClose();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F5370 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void Pop() => s.PopTag();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F5395 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal uint @__nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal void @__n5e747b5623309ecb8547ce49() => s.SkipWhitespaceAndComments();
+      internal char* @__nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
+      internal string[] @__n47583fe7b7ca5a7c666238e6 => s.TagStack;
+      internal void @__n25847212264bcb4a2fbc2383(long n) => s.EnsureChars((int)n);
   }
 } }
 namespace ValreRex.Xml.Dialects.F5458 { internal static unsafe class D_rd3 {
@@ -269,5 +637,28 @@ namespace ValreRex.Xml.Dialects.F5467 { internal static unsafe class D_rd3 {
 namespace ValreRex.Xml.Dialects.F5469 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal void Pop() => s.PopTag();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F5486 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F5543 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal TagPath cl => new TagPath(s);
+      internal uint iEOS => s.FilledLength;
+      internal char* sXml => (char*)s.CharBuffer;
+  }
+}
+  internal readonly struct TagPath { readonly global::Native.XmlStreamScanner s; internal TagPath(global::Native.XmlStreamScanner s) { this.s = s; } internal void Push(string t) => s.PushTag(t); internal void Pop() => s.PopTag(); } }
+namespace ValreRex.Xml.Dialects.F5575 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal uint GetPos() => s.LineNumber;
+  }
+} }
+namespace ValreRex.Xml.Dialects.F5638 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal long Longs(long i) => *(long*)(s.CharBuffer + i);
   }
 } }
