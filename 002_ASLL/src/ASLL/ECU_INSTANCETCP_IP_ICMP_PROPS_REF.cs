@@ -110,7 +110,7 @@ namespace ValreRex.ASLL
 				if (*(s.sRaw + s.nScanLast + 1) == 'E' && ((*(long*)(s.sRaw + s.nScanLast) ^ 23644254530502724) | (*(ushort*)(s.sRaw + s.nScanLast + 4) ^ 61)) == 0)
 				{
 					s.nScanLast += 5;
-					if (DEST) throw new XmlScanException(Error.SCAN_REFONCE,"DEST", s.sRaw);
+					if (DEST) throw new XmlScanException(Error.SCAN_REFONCE,"DEST", s.LineNumber);
 					_ECU_INSTANCETCP_IP_ICMP_PROPS_REF.m_DEST =(ETH_TCP_IP_ICMP_PROPS__SUBTYPES_ENUM)s.ScanEnum(_ETH_TCP_IP_ICMP_PROPS__SUBTYPES_ENUM.str_tab);
 					DEST = true;
 				}
@@ -120,7 +120,7 @@ namespace ValreRex.ASLL
 					if (*(uint*)(s.sRaw + s.nScanLast) == 3997779)
 					{
 						s.nScanLast += 2;
-						if (S) throw new XmlScanException(Error.SCAN_REFONCE,"S", s.sRaw);
+						if (S) throw new XmlScanException(Error.SCAN_REFONCE,"S", s.LineNumber);
 						_ECU_INSTANCETCP_IP_ICMP_PROPS_REF.m_S = s.ScanStr();
 						S = true;
 					}
@@ -130,7 +130,7 @@ namespace ValreRex.ASLL
 						if (*(uint*)(s.sRaw + s.nScanLast) == 3997780)
 						{
 							s.nScanLast += 2;
-							if (T) throw new XmlScanException(Error.SCAN_REFONCE,"T", s.sRaw);
+							if (T) throw new XmlScanException(Error.SCAN_REFONCE,"T", s.LineNumber);
 							_ECU_INSTANCETCP_IP_ICMP_PROPS_REF.m_T = s.ScanStr();
 							T = true;
 						}
@@ -140,7 +140,7 @@ namespace ValreRex.ASLL
 							if (*(s.sRaw + s.nScanLast + 1) == 'A' && ((*(long*)(s.sRaw + s.nScanLast) ^ 19422129879580738) | (*(ushort*)(s.sRaw + s.nScanLast + 4) ^ 61)) == 0)
 							{
 								s.nScanLast += 5;
-								if (BASE) throw new XmlScanException(Error.SCAN_REFONCE,"BASE", s.sRaw);
+								if (BASE) throw new XmlScanException(Error.SCAN_REFONCE,"BASE", s.LineNumber);
 								_ECU_INSTANCETCP_IP_ICMP_PROPS_REF.m_BASE = s.ScanStr();
 								BASE = true;
 							}
@@ -153,7 +153,7 @@ namespace ValreRex.ASLL
 									(*(long*)(s.sRaw + s.nScanLast + 12) ^ 17170269937664076)) == 0)
 								{
 									s.nScanLast += 16;
-									if (BLUEPRINT_VALUE) throw new XmlScanException(Error.SCAN_REFONCE,"BLUEPRINT-VALUE", s.sRaw);
+									if (BLUEPRINT_VALUE) throw new XmlScanException(Error.SCAN_REFONCE,"BLUEPRINT-VALUE", s.LineNumber);
 									_ECU_INSTANCETCP_IP_ICMP_PROPS_REF.m_BLUEPRINT_VALUE = s.ScanStr();
 									BLUEPRINT_VALUE = true;
 								}
@@ -163,7 +163,7 @@ namespace ValreRex.ASLL
 									if (*(s.sRaw + s.nScanLast + 1) == 'N' && ((*(long*)(s.sRaw + s.nScanLast) ^ 19422065455923273) | (*(uint*)(s.sRaw + s.nScanLast + 4) ^ 3997784)) == 0)
 									{
 										s.nScanLast += 6;
-										if (INDEX) throw new XmlScanException(Error.SCAN_REFONCE,"INDEX", s.sRaw);
+										if (INDEX) throw new XmlScanException(Error.SCAN_REFONCE,"INDEX", s.LineNumber);
 										_ECU_INSTANCETCP_IP_ICMP_PROPS_REF.m_INDEX = s.ScanStr();
 										INDEX = true;
 									}
@@ -179,7 +179,7 @@ namespace ValreRex.ASLL
 			}
 			s.sCurrentOption = null;
 			if (!DEST)
-				throw new XmlScanException(Error.SCAN_MANDREFERROR,"ECU-INSTANCETCP-IP-ICMP-PROPS-REF", s.sRaw);
+				throw new XmlScanException(Error.SCAN_MANDREFERROR,"ECU-INSTANCETCP-IP-ICMP-PROPS-REF", s.LineNumber);
 			bScanEndTag = true;
 			if (*(s.sRaw + s.nScanLast) == '>')
 				s.nScanLast++;

@@ -83,7 +83,7 @@ namespace ValreRex.ASLL
 				if (*(ushort*)(scan.m_pData + scan.m_nIndex + 1) == 69 && (*(long*)(scan.m_pData + scan.m_nIndex) == 23644254530502724L && *(char*)(scan.m_pData + scan.m_nIndex + 4) == '='))
 				{
 					scan.m_nIndex += 5;
-					if (_DEST_) throw new XmlScanException(Error.MultipleOccurrence, "DEST", scan.m_pData);
+					if (_DEST_) throw new XmlScanException(Error.MultipleOccurrence, "DEST", scan.LineNumber);
 					_res.m_DEST = (ECU_INSTANCE__SUBTYPES_ENUM)scan.GetEnum(EnumNames.ECU_INSTANCE__SUBTYPES);
 					_DEST_ = true;
 				}
@@ -93,7 +93,7 @@ namespace ValreRex.ASLL
 					if (*(uint*)(scan.m_pData + scan.m_nIndex) == 3997779u)
 					{
 						scan.m_nIndex += 2;
-						if (_S_) throw new XmlScanException(Error.MultipleOccurrence, "S", scan.m_pData);
+						if (_S_) throw new XmlScanException(Error.MultipleOccurrence, "S", scan.LineNumber);
 						_res.m_S = scan.GetStringValue();
 						_S_ = true;
 					}
@@ -103,7 +103,7 @@ namespace ValreRex.ASLL
 						if (*(uint*)(scan.m_pData + scan.m_nIndex) == 3997780u)
 						{
 							scan.m_nIndex += 2;
-							if (_T_) throw new XmlScanException(Error.MultipleOccurrence, "T", scan.m_pData);
+							if (_T_) throw new XmlScanException(Error.MultipleOccurrence, "T", scan.LineNumber);
 							_res.m_T = scan.GetStringValue();
 							_T_ = true;
 						}
@@ -113,7 +113,7 @@ namespace ValreRex.ASLL
 							if (*(ushort*)(scan.m_pData + scan.m_nIndex + 1) == 65 && (*(long*)(scan.m_pData + scan.m_nIndex) == 19422129879580738L && *(char*)(scan.m_pData + scan.m_nIndex + 4) == '='))
 							{
 								scan.m_nIndex += 5;
-								if (_BASE_) throw new XmlScanException(Error.MultipleOccurrence, "BASE", scan.m_pData);
+								if (_BASE_) throw new XmlScanException(Error.MultipleOccurrence, "BASE", scan.LineNumber);
 								_res.m_BASE = scan.GetStringValue();
 								_BASE_ = true;
 							}
@@ -123,7 +123,7 @@ namespace ValreRex.ASLL
 								if (*(ushort*)(scan.m_pData + scan.m_nIndex + 1) == 76 && (*(long*)(scan.m_pData + scan.m_nIndex) == 19422138470236226L && *(long*)(scan.m_pData + scan.m_nIndex + 4) == 21955361721417808L && *(long*)(scan.m_pData + scan.m_nIndex + 8) == 18296242856329300L && *(long*)(scan.m_pData + scan.m_nIndex + 12) == 17170269937664076L))
 								{
 									scan.m_nIndex += 16;
-									if (_BLUEPRINT_VALUE_) throw new XmlScanException(Error.MultipleOccurrence, "BLUEPRINT-VALUE", scan.m_pData);
+									if (_BLUEPRINT_VALUE_) throw new XmlScanException(Error.MultipleOccurrence, "BLUEPRINT-VALUE", scan.LineNumber);
 									_res.m_BLUEPRINT_VALUE = scan.GetStringValue();
 									_BLUEPRINT_VALUE_ = true;
 								}
@@ -133,7 +133,7 @@ namespace ValreRex.ASLL
 									if (*(ushort*)(scan.m_pData + scan.m_nIndex + 1) == 78 && (*(long*)(scan.m_pData + scan.m_nIndex) == 19422065455923273L && *(uint*)(scan.m_pData + scan.m_nIndex + 4) == 3997784u))
 									{
 										scan.m_nIndex += 6;
-										if (_INDEX_) throw new XmlScanException(Error.MultipleOccurrence, "INDEX", scan.m_pData);
+										if (_INDEX_) throw new XmlScanException(Error.MultipleOccurrence, "INDEX", scan.LineNumber);
 										_res.m_INDEX = scan.GetStringValue();
 										_INDEX_ = true;
 									}
@@ -148,7 +148,7 @@ namespace ValreRex.ASLL
 			scan.m_sCurrentAttribute = null;
 
 			if (!_DEST_)
-				throw new XmlScanException(Error.NotFound, "TD-EVENT-I-SIGNALECU-INSTANCE-REF", scan.m_pData);
+				throw new XmlScanException(Error.NotFound, "TD-EVENT-I-SIGNALECU-INSTANCE-REF", scan.LineNumber);
 			bScanEndTag = true;
 			if (scan.m_pData[scan.m_nIndex] == '>') ++scan.m_nIndex;
 			else bScanEndTag = scan.NextChar2();

@@ -10,6 +10,7 @@ namespace ValreRex.Xml.Dialects.F92 { internal static unsafe class D_rd3 {
 namespace ValreRex.Xml.Dialects.F158 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal bool Is(char c, long o = 0) => s.CharBuffer[s.ReadPosition + o] == c;
+      internal bool Match(params int[] c) { for (int k = 0; k < c.Length; k++) { if (s.CharBuffer[s.ReadPosition + k] != c[k]) return false; } return true; }
   }
 } }
 namespace ValreRex.Xml.Dialects.F165 { internal static unsafe class D_rd3 {
@@ -28,6 +29,11 @@ namespace ValreRex.Xml.Dialects.F327 { internal static unsafe class D_rd3 {
   }
   extension(global::Native.XmlStreamScanner) {
       internal static ulong Scan64(char* p) => *(ulong*)p;
+  }
+} }
+namespace ValreRex.Xml.Dialects.F336 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void Error(global::ValreRex.Xml.Helper.Error e, string a) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, a, s.LineNumber);
   }
 } }
 namespace ValreRex.Xml.Dialects.F440 { internal static unsafe class D_rd3 {
@@ -125,6 +131,11 @@ namespace ValreRex.Xml.Dialects.F1477 { internal static unsafe class D_rd3 {
       internal uint GetUInt32(long i) => *(uint*)(s.CharBuffer + i);
   }
 } }
+namespace ValreRex.Xml.Dialects.F1524 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal char* pev => (char*)s.CharBuffer;
+  }
+} }
 namespace ValreRex.Xml.Dialects.F1531 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal void Resize(uint n) => s.EnsureChars((int)n);
@@ -197,6 +208,11 @@ namespace ValreRex.Xml.Dialects.F2172 { internal static unsafe class D_rd3 {
 namespace ValreRex.Xml.Dialects.F2174 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal uint ReadUInt() => *(uint*)(s.CharBuffer + s.ReadPosition);
+  }
+} }
+namespace ValreRex.Xml.Dialects.F2185 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal global::ValreRex.Xml.Helper.XmlScanException XmlScanException(global::ValreRex.Xml.Helper.Error e, string a) => new global::ValreRex.Xml.Helper.XmlScanException(e, a, s.LineNumber);
   }
 } }
 namespace ValreRex.Xml.Dialects.F2259 { internal static unsafe class D_rd3 {

@@ -95,8 +95,8 @@ namespace ValreRex.ASLL
                 s.NeedCharCount(2);
                 unsafe
                 {
-                    s.scan_tag = "S"; if (*(uint*)(s.cp + s.chidx) == 3997779 /*S=*/) { s.chidx += 2; if (S0) { throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.NotUniq, "S", s.path); } obj.m_S = s.scan_UniqueIdentifier(); S0 = true; continue; }
-                    s.scan_tag = "T"; if (*(uint*)(s.cp + s.chidx) == 3997780 /*T=*/) { s.chidx += 2; if (T0) { throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.NotUniq, "T", s.path); } obj.m_T = s.scan_UniqueIdentifier(); T0 = true; continue; }
+                    s.scan_tag = "S"; if (*(uint*)(s.cp + s.chidx) == 3997779 /*S=*/) { s.chidx += 2; if (S0) { throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.NotUniq, "S", s.LineNumber); } obj.m_S = s.scan_UniqueIdentifier(); S0 = true; continue; }
+                    s.scan_tag = "T"; if (*(uint*)(s.cp + s.chidx) == 3997780 /*T=*/) { s.chidx += 2; if (T0) { throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.NotUniq, "T", s.LineNumber); } obj.m_T = s.scan_UniqueIdentifier(); T0 = true; continue; }
                 }
                 if (s.cp[s.chidx] == '>' || (s.cp[s.chidx] == '/' && s.cp[s.chidx + 1] == '>')) { break; } else { s.CompoundError(); }
             }

@@ -117,7 +117,7 @@ namespace ValreRex.ASLL
                     scanner.iPos = scanner.iPos + 2;
                     if (bS)
                     {
-                        throw new ValreRex.Xml.Helper.XmlScanException(Error.DuplicateAttribute, "S", scanner.TagStack);
+                        throw new ValreRex.Xml.Helper.XmlScanException(Error.DuplicateAttribute, "S", scanner.LineNumber);
                     }
                     value.m_S = scanner.ScanRest();
                     bS = true;
@@ -130,7 +130,7 @@ namespace ValreRex.ASLL
                         scanner.iPos = scanner.iPos + 2;
                         if (bT)
                         {
-                            throw new ValreRex.Xml.Helper.XmlScanException(Error.DuplicateAttribute, "T", scanner.TagStack);
+                            throw new ValreRex.Xml.Helper.XmlScanException(Error.DuplicateAttribute, "T", scanner.LineNumber);
                         }
                         value.m_T = scanner.ScanRest();
                         bT = true;

@@ -137,7 +137,7 @@ namespace ValreRex.ASLL
              ((long)(uint)((*((UInt16*)(((byte*)s.pXml) + ((s.iOffset + 4) * 2)))) - (UInt16)'='))) == 0L)
         {
           s.iOffset += 5;
-          if (bSet_DEST) { throw new XmlScanException(Error.ErrorBadXml, "DEST", s.pXml); }
+          if (bSet_DEST) { throw new XmlScanException(Error.ErrorBadXml, "DEST", s.LineNumber); }
           o.m_DEST = (DATA_TRANSFORMATION__SUBTYPES_ENUM)s.Scan_Enum(c.e.fg);
           bSet_DEST = true;
           continue;
@@ -147,7 +147,7 @@ namespace ValreRex.ASLL
         if ((*((UInt32*)((((byte*)s.pXml) + ((s.iOffset + 0 ) * 2))))) == 0x3D0053u)
         {
           s.iOffset += 2;
-          if (bSet_S) { throw new XmlScanException(Error.ErrorBadXml, "S", s.pXml); }
+          if (bSet_S) { throw new XmlScanException(Error.ErrorBadXml, "S", s.LineNumber); }
           o.m_S = s.Scan_Attribute();
           bSet_S = true;
           continue;
@@ -157,7 +157,7 @@ namespace ValreRex.ASLL
         if ((*((UInt32*)((((byte*)s.pXml) + ((s.iOffset + 0 ) * 2))))) == 0x3D0054u)
         {
           s.iOffset += 2;
-          if (bSet_T) { throw new XmlScanException(Error.ErrorBadXml, "T", s.pXml); }
+          if (bSet_T) { throw new XmlScanException(Error.ErrorBadXml, "T", s.LineNumber); }
           o.m_T = s.Scan_Attribute();
           bSet_T = true;
           continue;
@@ -169,7 +169,7 @@ namespace ValreRex.ASLL
              ((long)(uint)((*((UInt16*)(((byte*)s.pXml) + ((s.iOffset + 4) * 2)))) - (UInt16)'='))) == 0L)
         {
           s.iOffset += 5;
-          if (bSet_BASE) { throw new XmlScanException(Error.ErrorBadXml, "BASE", s.pXml); }
+          if (bSet_BASE) { throw new XmlScanException(Error.ErrorBadXml, "BASE", s.LineNumber); }
           o.m_BASE = s.Scan_Attribute();
           bSet_BASE = true;
           continue;
@@ -183,7 +183,7 @@ namespace ValreRex.ASLL
              ((*((long*)(((byte*)s.pXml) + ((s.iOffset + 12) * 2)))) - (long)17170269937664076uL)) == 0L)
         {
           s.iOffset += 16;
-          if (bSet_BLUEPRINT_VALUE) { throw new XmlScanException(Error.ErrorBadXml, "BLUEPRINT-VALUE", s.pXml); }
+          if (bSet_BLUEPRINT_VALUE) { throw new XmlScanException(Error.ErrorBadXml, "BLUEPRINT-VALUE", s.LineNumber); }
           o.m_BLUEPRINT_VALUE = s.Scan_Attribute();
           bSet_BLUEPRINT_VALUE = true;
           continue;
@@ -195,7 +195,7 @@ namespace ValreRex.ASLL
              ((long)(uint)((*((UInt32*)(((byte*)s.pXml) + ((s.iOffset + 4) * 2)))) - 0x3D0058u))) == 0L)
         {
           s.iOffset += 6;
-          if (bSet_INDEX) { throw new XmlScanException(Error.ErrorBadXml, "INDEX", s.pXml); }
+          if (bSet_INDEX) { throw new XmlScanException(Error.ErrorBadXml, "INDEX", s.LineNumber); }
           o.m_INDEX = s.Scan_Attribute();
           bSet_INDEX = true;
           continue;
@@ -212,7 +212,7 @@ namespace ValreRex.ASLL
 
       //Verify mandatory attributes were found ...
       if (!bSet_DEST) throw new XmlScanException(Error.ErrorMissingRqdAttribute,
-        "DATA-PROTOTYPE-MAPPINGFIRST-TO-SECOND-DATA-TRANSFORMATION-REF", s.pXml);
+        "DATA-PROTOTYPE-MAPPINGFIRST-TO-SECOND-DATA-TRANSFORMATION-REF", s.LineNumber);
 
       bScanEndTag = true;
       if ((*((UInt16*)((((byte*)s.pXml) + (s.iOffset * 2))))) == (UInt16)'>')
