@@ -327,14 +327,14 @@ namespace ValreRex.ASLL
                     if (_break)
                     {
                         s.IsSafeSize(13);
-                        if ((*(uint*) (s.m_pBuffer + s.m_nOffset) - 3080252
+                        if (((*(uint*) (s.m_pBuffer + s.m_nOffset) - 3080252
                              /* "</" */) | (*(long*) (s.m_pBuffer + s.m_nOffset + 2)
                                               - 23081287397408851
                                               /* "SHOR" */) | (*(long*) (s.m_pBuffer + s.m_nOffset + 6)
                                                                   - 18296208496590932
                                                                   /* "T-NA" */) | (*(uint*) (s.m_pBuffer + s.m_nOffset + 10)
                                                                                  - 4522061
-                                                                  /* "ME" */) != 0)
+                                                                  /* "ME" */)) != 0)
                         {
                             s.ErrorTag("SHORT-NAME");
                         }
@@ -382,7 +382,7 @@ namespace ValreRex.ASLL
                     if (_break)
                     {
                         s.IsSafeSize(23);
-                        if ((*(uint*) (s.m_pBuffer + s.m_nOffset) - 3080252
+                        if (((*(uint*) (s.m_pBuffer + s.m_nOffset) - 3080252
                              /* "</" */) | (*(long*) (s.m_pBuffer + s.m_nOffset + 2)
                                               - 23081287397408851
                                               /* "SHOR" */) | (*(long*) (s.m_pBuffer + s.m_nOffset + 6)
@@ -393,7 +393,7 @@ namespace ValreRex.ASLL
                                                                                       - 21673878153658450
                                                                   /* "RAGM" */) | (*(long*) (s.m_pBuffer + s.m_nOffset + 18)
                                                                                       - 23362783849349189
-                                                                  /* "ENTS" */) != 0)
+                                                                  /* "ENTS" */)) != 0)
                         {
                             s.ErrorTag("SHORT-NAME-FRAGMENTS");
                         }
@@ -433,13 +433,13 @@ namespace ValreRex.ASLL
                     if (_break)
                     {
                         s.IsSafeSize(12);
-                        if ((*(uint*) (s.m_pBuffer + s.m_nOffset) - 3080252
+                        if (((*(uint*) (s.m_pBuffer + s.m_nOffset) - 3080252
                              /* "</" */) | (*(long*) (s.m_pBuffer + s.m_nOffset + 2)
                                               - 19985058359083084
                                               /* "LONG" */) | (*(long*) (s.m_pBuffer + s.m_nOffset + 6)
                                                                   - 21673852384706605
                                                                   /* "-NAM" */) | (*(ushort*) (s.m_pBuffer + s.m_nOffset + 10) - 69
-                                                                                         /* "E" */) != 0)
+                                                                                         /* "E" */)) != 0)
                         {
                             s.ErrorTag("LONG-NAME");
                         }
@@ -475,10 +475,10 @@ namespace ValreRex.ASLL
                     if (_break)
                     {
                         s.IsSafeSize(7);
-                        if ((*(uint*) (s.m_pBuffer + s.m_nOffset) - 3080252
+                        if (((*(uint*) (s.m_pBuffer + s.m_nOffset) - 3080252
                              /* "</" */) | (*(long*) (s.m_pBuffer + s.m_nOffset + 2)
                                               - 18859179926421572
-                                              /* "DESC" */) != 0)
+                                              /* "DESC" */)) != 0)
                         {
                             s.ErrorTag("DESC");
                         }
@@ -516,12 +516,12 @@ namespace ValreRex.ASLL
                     if (_break)
                     {
                         s.IsSafeSize(11);
-                        if ((*(uint*) (s.m_pBuffer + s.m_nOffset) - 3080252
+                        if (((*(uint*) (s.m_pBuffer + s.m_nOffset) - 3080252
                              /* "</" */) | (*(long*) (s.m_pBuffer + s.m_nOffset + 2)
                                               - 19422134174548035
                                               /* "CATE" */) | (*(long*) (s.m_pBuffer + s.m_nOffset + 6)
                                                                    - 25051625119744071
-                                              /* "GORY" */) != 0)
+                                              /* "GORY" */)) != 0)
                         {
                             s.ErrorTag("CATEGORY");
                         }
@@ -562,14 +562,14 @@ namespace ValreRex.ASLL
                     if (_break)
                     {
                         s.IsSafeSize(13);
-                        if ((*(uint*) (s.m_pBuffer + s.m_nOffset) - 3080252
+                        if (((*(uint*) (s.m_pBuffer + s.m_nOffset) - 3080252
                              /* "</" */) | (*(long*) (s.m_pBuffer + s.m_nOffset + 2)
                                               - 20548004016816193
                                               /* "ADMI" */) | (*(long*) (s.m_pBuffer + s.m_nOffset + 6)
                                                                   - 18296165546917966
                                                                   /* "N-DA" */) | (*(uint*) (s.m_pBuffer + s.m_nOffset + 10)
                                                                                        - 4259924
-                                                                  /* "TA" */) != 0)
+                                                                  /* "TA" */)) != 0)
                         {
                             s.ErrorTag("ADMIN-DATA");
                         }
@@ -609,14 +609,14 @@ namespace ValreRex.ASLL
                     if (_break)
                     {
                         s.IsSafeSize(15);
-                        if ((*(uint*) (s.m_pBuffer + s.m_nOffset) - 3080252
+                        if (((*(uint*) (s.m_pBuffer + s.m_nOffset) - 3080252
                              /* "</" */) | (*(long*) (s.m_pBuffer + s.m_nOffset + 2)
                                               - 23081308872638537
                                               /* "INTR" */) | (*(long*) (s.m_pBuffer + s.m_nOffset + 6)
                                                                   - 18859188516290639
                                                                   /* "ODUC" */) | (*(long*) (s.m_pBuffer + s.m_nOffset + 10)
                                                                                        - 21955387490631764
-                                                                  /* "TION" */) != 0)
+                                                                  /* "TION" */)) != 0)
                         {
                             s.ErrorTag("INTRODUCTION");
                         }
@@ -659,7 +659,7 @@ namespace ValreRex.ASLL
                     if (_break)
                     {
                         s.IsSafeSize(14);
-                        if ((*(uint*) (s.m_pBuffer + s.m_nOffset) - 3080252
+                        if (((*(uint*) (s.m_pBuffer + s.m_nOffset) - 3080252
                              /* "</" */) | (*(long*) (s.m_pBuffer + s.m_nOffset + 2)
                                               - 22236858172702785
                                               /* "ANNO" */) | (*(long*) (s.m_pBuffer + s.m_nOffset + 6)
@@ -667,7 +667,7 @@ namespace ValreRex.ASLL
                                                                   /* "TATI" */) | (*(uint*) (s.m_pBuffer + s.m_nOffset + 10)
                                                                                         - 5111887
                                                                   /* "ON" */) | (*(ushort*) (s.m_pBuffer + s.m_nOffset + 12) - 83
-                                                                                   /* "S" */) != 0)
+                                                                                   /* "S" */)) != 0)
                         {
                             s.ErrorTag("ANNOTATIONS");
                         }
@@ -712,7 +712,7 @@ namespace ValreRex.ASLL
                     if (_break)
                     {
                         s.IsSafeSize(18);
-                        if ((*(uint*) (s.m_pBuffer + s.m_nOffset) - 3080252
+                        if (((*(uint*) (s.m_pBuffer + s.m_nOffset) - 3080252
                              /* "</" */) | (*(long*) (s.m_pBuffer + s.m_nOffset + 2)
                                               - 20548025491456086
                                               /* "VARI" */) | (*(long*) (s.m_pBuffer + s.m_nOffset + 6)
@@ -723,7 +723,7 @@ namespace ValreRex.ASLL
                                                                                       - 5111881
                                                                   /* "IN" */) | (*(ushort*) (s.m_pBuffer + s.m_nOffset + 16)
                                                                               - 84
-                                                                  /* "T" */) != 0)
+                                                                  /* "T" */)) != 0)
                         {
                             s.ErrorTag("VARIATION-POINT");
                         }
@@ -758,10 +758,10 @@ namespace ValreRex.ASLL
                     if (_break)
                     {
                         s.IsSafeSize(5);
-                        if ((*(uint*) (s.m_pBuffer + s.m_nOffset) - 3080252
+                        if (((*(uint*) (s.m_pBuffer + s.m_nOffset) - 3080252
                              /* "</" */) | (*(uint*) (s.m_pBuffer + s.m_nOffset + 2)
                                              - 4456521
-                                             /* "ID" */) != 0)
+                                             /* "ID" */)) != 0)
                         {
                             s.ErrorTag("ID");
                         }
@@ -808,7 +808,7 @@ namespace ValreRex.ASLL
                     if (_break)
                     {
                         s.IsSafeSize(22);
-                        if ((*(uint*) (s.m_pBuffer + s.m_nOffset) - 3080252
+                        if (((*(uint*) (s.m_pBuffer + s.m_nOffset) - 3080252
                              /* "</" */) | (*(long*) (s.m_pBuffer + s.m_nOffset + 2)
                                               - 22518328854904906
                                               /* "JUMP" */) | (*(long*) (s.m_pBuffer + s.m_nOffset + 6)
@@ -820,7 +820,7 @@ namespace ValreRex.ASLL
                                                                   /* "-LOA" */) | (*(uint*) (s.m_pBuffer + s.m_nOffset + 18)
                                                                                        - 4522052
                                                                   /* "DE" */) | (*(ushort*) (s.m_pBuffer + s.m_nOffset + 20) - 82
-                                                                                   /* "R" */) != 0)
+                                                                                   /* "R" */)) != 0)
                         {
                             s.ErrorTag("JUMP-TO-BOOT-LOADER");
                         }
@@ -863,7 +863,7 @@ namespace ValreRex.ASLL
                     if (_break)
                     {
                         s.IsSafeSize(17);
-                        if ((*(uint*) (s.m_pBuffer + s.m_nOffset) - 3080252
+                        if (((*(uint*) (s.m_pBuffer + s.m_nOffset) - 3080252
                              /* "</" */) | (*(long*) (s.m_pBuffer + s.m_nOffset + 2)
                                               - 12666588703293520
                                               /* "P-2-" */) | (*(long*) (s.m_pBuffer + s.m_nOffset + 6)
@@ -872,7 +872,7 @@ namespace ValreRex.ASLL
                                                                  - 21673766485622853
                                               /* "ER-M" */) | (*(uint*) (s.m_pBuffer + s.m_nOffset + 14)
                                                                   - 5767233
-                                              /* "AX" */) != 0)
+                                              /* "AX" */)) != 0)
                         {
                             s.ErrorTag("P-2-SERVER-MAX");
                         }
@@ -919,7 +919,7 @@ namespace ValreRex.ASLL
                     if (_break)
                     {
                         s.IsSafeSize(22);
-                        if ((*(uint*) (s.m_pBuffer + s.m_nOffset) - 3080252
+                        if (((*(uint*) (s.m_pBuffer + s.m_nOffset) - 3080252
                              /* "</" */) | (*(long*) (s.m_pBuffer + s.m_nOffset + 2)
                                               - 12666588703293520
                                               /* "P-2-" */) | (*(long*) (s.m_pBuffer + s.m_nOffset + 6)
@@ -931,7 +931,7 @@ namespace ValreRex.ASLL
                                               /* "VER-" */) | (*(uint*) (s.m_pBuffer + s.m_nOffset + 18)
                                                                   - 4259917
                                               /* "MA" */) | (*(ushort*) (s.m_pBuffer + s.m_nOffset + 20) - 88
-                                                               /* "X" */) != 0)
+                                                               /* "X" */)) != 0)
                         {
                             s.ErrorTag("P-2-STAR-SERVER-MAX");
                         }

@@ -110,7 +110,7 @@ namespace ValreRex.ASLL
 						if(bScanEndTag_ECUC_ADD_INFO_PARAM_DEF)
 						{
 							cXmlScanner.__n25847212264bcb4a2fbc2383(26);
-							if(
+							if((
 								(((long)(ulong)(*((uint*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+0)*2)))))-3080252)
 								|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+2)*2))) -18859188516225093L)
 								|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+6)*2))) -19140590478360621L)
@@ -119,7 +119,7 @@ namespace ValreRex.ASLL
 								|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+18)*2))) -12666704668721234L)
 								|(((long)(ulong)(*((uint*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+22)*2)))))-4522052)
 								|(((long)(ulong)(*((ushort*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+24)*2)))))-70)
-								!=0
+								)!=0
 							)
 								cXmlScanner.__ne0e72642323c3b9944a1ee93("ECUC-ADD-INFO-PARAM-DEF");
 							cXmlScanner.__nfbf985a0b409cfd823ca7453 += 25;
@@ -158,7 +158,7 @@ namespace ValreRex.ASLL
 							if(bScanEndTag_ECUC_BOOLEAN_PARAM_DEF)
 							{
 								cXmlScanner.__n25847212264bcb4a2fbc2383(25);
-								if(
+								if((
 									(((long)(ulong)(*((uint*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+0)*2)))))-3080252)
 									|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+2)*2))) -18859188516225093L)
 									|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+6)*2))) -22236862466883629L)
@@ -166,7 +166,7 @@ namespace ValreRex.ASLL
 									|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+14)*2))) -23081227268390957L)
 									|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+18)*2))) -19140491694899265L)
 									|(((long)(ulong)(*((uint*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+22)*2)))))-4587589)
-									!=0
+									)!=0
 								)
 									cXmlScanner.__ne0e72642323c3b9944a1ee93("ECUC-BOOLEAN-PARAM-DEF");
 								cXmlScanner.__nfbf985a0b409cfd823ca7453 += 24;
@@ -206,7 +206,7 @@ namespace ValreRex.ASLL
 							if(bScanEndTag_ECUC_ENUMERATION_PARAM_DEF)
 							{
 								cXmlScanner.__n25847212264bcb4a2fbc2383(29);
-								if(
+								if((
 									(((long)(ulong)(*((uint*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+0)*2)))))-3080252)
 									|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+2)*2))) -18859188516225093L)
 									|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+6)*2))) -23925708032376877L)
@@ -215,7 +215,7 @@ namespace ValreRex.ASLL
 									|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+18)*2))) -23081227268390957L)
 									|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+22)*2))) -19140491694899265L)
 									|(((long)(ulong)(*((uint*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+26)*2)))))-4587589)
-									!=0
+									)!=0
 								)
 									cXmlScanner.__ne0e72642323c3b9944a1ee93("ECUC-ENUMERATION-PARAM-DEF");
 								cXmlScanner.__nfbf985a0b409cfd823ca7453 += 28;
@@ -255,14 +255,14 @@ namespace ValreRex.ASLL
 							if(bScanEndTag_ECUC_FLOAT_PARAM_DEF)
 							{
 								cXmlScanner.__n25847212264bcb4a2fbc2383(23);
-								if(
+								if((
 									(((long)(ulong)(*((uint*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+0)*2)))))-3080252)
 									|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+2)*2))) -18859188516225093L)
 									|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+6)*2))) -22236849582243885L)
 									|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+10)*2))) -22518191415885889L)
 									|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+14)*2))) -21673852384968769L)
 									|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+18)*2))) -19703544726945837L)
-									!=0
+									)!=0
 								)
 									cXmlScanner.__ne0e72642323c3b9944a1ee93("ECUC-FLOAT-PARAM-DEF");
 								cXmlScanner.__nfbf985a0b409cfd823ca7453 += 22;
@@ -302,7 +302,7 @@ namespace ValreRex.ASLL
 							if(bScanEndTag_ECUC_FUNCTION_NAME_DEF)
 							{
 								cXmlScanner.__n25847212264bcb4a2fbc2383(25);
-								if(
+								if((
 									(((long)(ulong)(*((uint*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+0)*2)))))-3080252)
 									|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+2)*2))) -18859188516225093L)
 									|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+6)*2))) -21955413260238893L)
@@ -310,7 +310,7 @@ namespace ValreRex.ASLL
 									|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+14)*2))) -18296208496590926L)
 									|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+18)*2))) -19140491694374989L)
 									|(((long)(ulong)(*((uint*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+22)*2)))))-4587589)
-									!=0
+									)!=0
 								)
 									cXmlScanner.__ne0e72642323c3b9944a1ee93("ECUC-FUNCTION-NAME-DEF");
 								cXmlScanner.__nfbf985a0b409cfd823ca7453 += 24;
@@ -350,7 +350,7 @@ namespace ValreRex.ASLL
 							if(bScanEndTag_ECUC_INTEGER_PARAM_DEF)
 							{
 								cXmlScanner.__n25847212264bcb4a2fbc2383(25);
-								if(
+								if((
 									(((long)(ulong)(*((uint*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+0)*2)))))-3080252)
 									|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+2)*2))) -18859188516225093L)
 									|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+6)*2))) -23644233055928365L)
@@ -358,7 +358,7 @@ namespace ValreRex.ASLL
 									|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+14)*2))) -23081227268390957L)
 									|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+18)*2))) -19140491694899265L)
 									|(((long)(ulong)(*((uint*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+22)*2)))))-4587589)
-									!=0
+									)!=0
 								)
 									cXmlScanner.__ne0e72642323c3b9944a1ee93("ECUC-INTEGER-PARAM-DEF");
 								cXmlScanner.__nfbf985a0b409cfd823ca7453 += 24;
@@ -398,7 +398,7 @@ namespace ValreRex.ASLL
 							if(bScanEndTag_ECUC_LINKER_SYMBOL_DEF)
 							{
 								cXmlScanner.__n25847212264bcb4a2fbc2383(25);
-								if(
+								if((
 									(((long)(ulong)(*((uint*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+0)*2)))))-3080252)
 									|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+2)*2))) -18859188516225093L)
 									|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+6)*2))) -21955361721024557L)
@@ -406,7 +406,7 @@ namespace ValreRex.ASLL
 									|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+14)*2))) -18577679181217875L)
 									|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+18)*2))) -19140491694833743L)
 									|(((long)(ulong)(*((uint*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+22)*2)))))-4587589)
-									!=0
+									)!=0
 								)
 									cXmlScanner.__ne0e72642323c3b9944a1ee93("ECUC-LINKER-SYMBOL-DEF");
 								cXmlScanner.__nfbf985a0b409cfd823ca7453 += 24;
@@ -446,7 +446,7 @@ namespace ValreRex.ASLL
 							if(bScanEndTag_ECUC_MULTILINE_STRING_PARAM_DEF)
 							{
 								cXmlScanner.__n25847212264bcb4a2fbc2383(34);
-								if(
+								if((
 									(((long)(ulong)(*((uint*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+0)*2)))))-3080252)
 									|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+2)*2))) -18859188516225093L)
 									|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+6)*2))) -21392463307276333L)
@@ -457,7 +457,7 @@ namespace ValreRex.ASLL
 									|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+26)*2))) -12666704668721234L)
 									|(((long)(ulong)(*((uint*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+30)*2)))))-4522052)
 									|(((long)(ulong)(*((ushort*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+32)*2)))))-70)
-									!=0
+									)!=0
 								)
 									cXmlScanner.__ne0e72642323c3b9944a1ee93("ECUC-MULTILINE-STRING-PARAM-DEF");
 								cXmlScanner.__nfbf985a0b409cfd823ca7453 += 33;
@@ -497,7 +497,7 @@ namespace ValreRex.ASLL
 							if(bScanEndTag_ECUC_STRING_PARAM_DEF)
 							{
 								cXmlScanner.__n25847212264bcb4a2fbc2383(24);
-								if(
+								if((
 									(((long)(ulong)(*((uint*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+0)*2)))))-3080252)
 									|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+2)*2))) -18859188516225093L)
 									|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+6)*2))) -23081308872966189L)
@@ -505,7 +505,7 @@ namespace ValreRex.ASLL
 									|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+14)*2))) -18296225677770832L)
 									|(*((long*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+18)*2))) -19422065453760589L)
 									|(((long)(ulong)(*((ushort*)(cXmlScanner.__nc02178d24f5ed778c06f45b1+((cXmlScanner.__nfbf985a0b409cfd823ca7453+22)*2)))))-70)
-									!=0
+									)!=0
 								)
 									cXmlScanner.__ne0e72642323c3b9944a1ee93("ECUC-STRING-PARAM-DEF");
 								cXmlScanner.__nfbf985a0b409cfd823ca7453 += 23;
