@@ -1,6 +1,16 @@
 // Scanner members of the rd3 files' own dialects (002_ASLL read side): the names their parse methods use,
 // mapped onto the roles of Native.XmlStreamScanner (013). Generated from obj/members.txt, committed as plain C#.
 
+namespace ValreRex.Xml.Dialects.F7 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal string[] typelist => s.TagStack;
+  }
+} }
+namespace ValreRex.Xml.Dialects.F17 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void SkipDownClose() => s.ReadEndTagClose();
+  }
+} }
 namespace ValreRex.Xml.Dialects.F92 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal void UnknownInTextOrAttribute() => s.ExpectEqualSign();
@@ -16,11 +26,18 @@ namespace ValreRex.Xml.Dialects.F158 { internal static unsafe class D_rd3 {
 namespace ValreRex.Xml.Dialects.F165 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal void CheckBytes() => s.SkipWhitespaceAndComments();
+      internal void ScanEndTag() => s.ReadEndTagClose();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F204 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
   }
 } }
 namespace ValreRex.Xml.Dialects.F261 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal long Mem64(long i) => *(long*)(s.CharBuffer + i);
+      internal uint Mem32(long i) => *(uint*)(s.CharBuffer + i);
   }
 } }
 namespace ValreRex.Xml.Dialects.F327 { internal static unsafe class D_rd3 {
@@ -34,6 +51,11 @@ namespace ValreRex.Xml.Dialects.F327 { internal static unsafe class D_rd3 {
 namespace ValreRex.Xml.Dialects.F336 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal void Error(global::ValreRex.Xml.Helper.Error e, string a) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, a, s.LineNumber);
+  }
+} }
+namespace ValreRex.Xml.Dialects.F337 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void ScanUnclosed(string t) => s.ThrowEndTagMismatch(t);
   }
 } }
 namespace ValreRex.Xml.Dialects.F440 { internal static unsafe class D_rd3 {
@@ -55,21 +77,42 @@ namespace ValreRex.Xml.Dialects.F494 { internal static unsafe class D_rd3 {
       internal uint GetPoi() => s.LineNumber;
   }
 } }
+namespace ValreRex.Xml.Dialects.F507 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void pop() => s.PopTag();
+  }
+} }
 namespace ValreRex.Xml.Dialects.F517 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal void AdvancePos() => s.ReadPosition++;
       internal string Value() => s.ReadOptionalText();
   }
 } }
+namespace ValreRex.Xml.Dialects.F626 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+  }
+} }
 namespace ValreRex.Xml.Dialects.F689 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal char* Here => (char*)s.CharBuffer + s.ReadPosition;
+      internal char chCurr => (char)s.CharBuffer[s.ReadPosition];
+  }
+} }
+namespace ValreRex.Xml.Dialects.F690 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal bool EatTo(char c, bool b) => s.SkipAttributesUntilTagEnd();
   }
 } }
 namespace ValreRex.Xml.Dialects.F782 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal int iTagStackCurrent { get => s.TagDepth; set => s.TagDepth = value; }
       internal void RememberTag(int i, string t) => s.TagStack[i] = t;
+  }
+} }
+namespace ValreRex.Xml.Dialects.F803 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void SkipElementTail() => s.ReadEndTagClose();
   }
 } }
 namespace ValreRex.Xml.Dialects.F834 { internal static unsafe class D_rd3 {
@@ -109,14 +152,48 @@ namespace ValreRex.Xml.Dialects.F1060 { internal static unsafe class D_rd3 {
       internal void ScanEndTag() => s.ReadEndTagClose();
   }
 } }
+namespace ValreRex.Xml.Dialects.F1061 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal int ScanPCDATA(string[] l) => s.ReadEnumIndex(l);
+  }
+} }
 namespace ValreRex.Xml.Dialects.F1067 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal uint m_idxLen { get => s.ReadPosition; set => s.ReadPosition = value; }
   }
 } }
+namespace ValreRex.Xml.Dialects.F1119 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal int ScanPCDATA(string[] l) => s.ReadEnumIndex(l);
+  }
+} }
+namespace ValreRex.Xml.Dialects.F1129 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+  }
+} }
 namespace ValreRex.Xml.Dialects.F1136 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal char* Here => (char*)s.CharBuffer + s.ReadPosition;
+      internal void Inc_P() => s.ReadPosition++;
+  }
+} }
+namespace ValreRex.Xml.Dialects.F1274 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F1314 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal View32 Int32_Value => new View32(s.CharBuffer);
+      internal View64 Int64_Value => new View64(s.CharBuffer);
+  }
+}
+  internal readonly unsafe struct View32 { readonly ushort* b; internal View32(ushort* b) { this.b = b; } internal uint this[long k] => *(uint*)(b + k); }
+  internal readonly unsafe struct View64 { readonly ushort* b; internal View64(ushort* b) { this.b = b; } internal long this[long k] => *(long*)(b + k); } }
+namespace ValreRex.Xml.Dialects.F1325 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void CheckEndTag() => s.ReadEndTagClose();
   }
 } }
 namespace ValreRex.Xml.Dialects.F1457 { internal static unsafe class D_rd3 {
@@ -131,6 +208,16 @@ namespace ValreRex.Xml.Dialects.F1477 { internal static unsafe class D_rd3 {
       internal uint GetUInt32(long i) => *(uint*)(s.CharBuffer + i);
   }
 } }
+namespace ValreRex.Xml.Dialects.F1478 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal bool CheckAndSkipChar__(char c) => s.SkipAttributesUntilTagEnd();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F1501 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal bool IsTagNameEnd(long o) => s.IsTagEnd((uint)o);
+  }
+} }
 namespace ValreRex.Xml.Dialects.F1524 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal char* pev => (char*)s.CharBuffer;
@@ -142,15 +229,45 @@ namespace ValreRex.Xml.Dialects.F1531 { internal static unsafe class D_rd3 {
       internal uint GetLineInfo() => s.LineNumber;
   }
 } }
+namespace ValreRex.Xml.Dialects.F1577 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void Skip() => s.ExpectEqualSign();
+  }
+} }
 namespace ValreRex.Xml.Dialects.F1610 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
       internal void SkipToTagEnd() => s.ReadEndTagClose();
   }
 } }
+namespace ValreRex.Xml.Dialects.F1647 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal int AttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
+  }
+} }
 namespace ValreRex.Xml.Dialects.F1662 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal void CheckEndTag(string t) => s.ThrowEndTagMismatch(t);
+  }
+} }
+namespace ValreRex.Xml.Dialects.F1692 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void SkipEndOfElement() => s.ReadEndTagClose();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F1751 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void ScanExpectOrSkipTagEnd() => s.ReadEndTagClose();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F1852 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void ScanError() => s.ExpectEqualSign();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F1855 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal bool SearchChar(char c) => s.SkipAttributesUntilTagEnd();
   }
 } }
 namespace ValreRex.Xml.Dialects.F1940 { internal static unsafe class D_rd3 {
@@ -314,6 +431,12 @@ namespace ValreRex.Xml.Dialects.F2788 { internal static unsafe class D_rd3 {
       internal void ScanAttribute() => s.ExpectEqualSign();
   }
 } }
+namespace ValreRex.Xml.Dialects.F2844 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void Advance() => s.ReadPosition++;
+      internal char PeekChar() => (char)s.CharBuffer[s.ReadPosition];
+  }
+} }
 namespace ValreRex.Xml.Dialects.F2849 { internal static unsafe class D_rd3 {
 }
   internal readonly struct BufferRef { internal readonly global::System.IntPtr Handle; internal BufferRef(global::System.IntPtr h) { Handle = h; } } }
@@ -322,6 +445,12 @@ namespace ValreRex.Xml.Dialects.F2899 { internal static unsafe class D_rd3 {
       internal ushort* XmlScannerBuffer => s.CharBuffer;
       internal ushort GET(uint i) => s.CharBuffer[i];
       internal void ScanEndTag() => s.ReadEndTagClose();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F2905 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal char ParseChar() => (char)s.CharBuffer[s.ReadPosition];
+      internal void AbortScanExpectedChar(char c) => s.ReadEndTagClose();
   }
 } }
 namespace ValreRex.Xml.Dialects.F2938 { internal static unsafe class D_rd3 {
@@ -400,6 +529,11 @@ namespace ValreRex.Xml.Dialects.F3392 { internal static unsafe class D_rd3 {
       internal char xChar => (char)s.CharBuffer[s.ReadPosition];
   }
 } }
+namespace ValreRex.Xml.Dialects.F3447 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal uint __iEnd => s.FilledLength;
+  }
+} }
 namespace ValreRex.Xml.Dialects.F3528 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal bool ScanWhitespaceEq(char c) => s.SkipAttributesUntilTagEnd();
@@ -435,6 +569,11 @@ namespace ValreRex.Xml.Dialects.F3682 { internal static unsafe class D_rd3 {
       internal void RemoveXmlStackElement() => s.PopTag();
   }
 } }
+namespace ValreRex.Xml.Dialects.F3724 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void SkipTag() => s.ReadEndTagClose();
+  }
+} }
 namespace ValreRex.Xml.Dialects.F3757 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal string EntityNameString { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -449,6 +588,11 @@ namespace ValreRex.Xml.Dialects.F3778 { internal static unsafe class D_rd3 {
 namespace ValreRex.Xml.Dialects.F3836 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F3918 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal void ExpectEndTag() => s.ReadEndTagClose();
   }
 } }
 namespace ValreRex.Xml.Dialects.F4052 { internal static unsafe class D_rd3 {
@@ -609,6 +753,11 @@ namespace ValreRex.Xml.Dialects.F5320 { internal static unsafe class D_rd3 {
 namespace ValreRex.Xml.Dialects.F5370 { internal static unsafe class D_rd3 {
   extension(global::Native.XmlStreamScanner s) {
       internal void Pop() => s.PopTag();
+  }
+} }
+namespace ValreRex.Xml.Dialects.F5393 { internal static unsafe class D_rd3 {
+  extension(global::Native.XmlStreamScanner s) {
+      internal char w => (char)s.CharBuffer[s.ReadPosition];
   }
 } }
 namespace ValreRex.Xml.Dialects.F5395 { internal static unsafe class D_rd3 {
