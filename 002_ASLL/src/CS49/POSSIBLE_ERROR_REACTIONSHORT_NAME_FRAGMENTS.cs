@@ -6,7 +6,7 @@ using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 
 namespace ValreRex.ASLL
-{public partial class POSSIBLE_ERROR_REACTIONSHORT_NAME_FRAGMENTS {
+{public class POSSIBLE_ERROR_REACTIONSHORT_NAME_FRAGMENTS {
    /// <summary />
    protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 

@@ -7,7 +7,7 @@ using iXml = ValreRex.Xml.Helper;
 using ScanCtx = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
-  {public partial class LIFE_CYCLE_STATESHORT_NAME_FRAGMENTS
+  {public class LIFE_CYCLE_STATESHORT_NAME_FRAGMENTS
   {protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
     public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT

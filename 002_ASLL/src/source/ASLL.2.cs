@@ -6,7 +6,7 @@ using XmlStreamReader = global::Native.XmlStreamScanner;
 /// the static class method FromXml(str) returns a class object from a given xml string.</summary>
 
 namespace ValreRex.ASLL
-{ public partial class I_SIGNAL_TO_I_PDU_MAPPING
+{ public class I_SIGNAL_TO_I_PDU_MAPPING
   : ARIdentifiable
   { protected I_SIGNAL_TO_I_PDU_MAPPINGSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected I_SIGNAL_TO_I_PDU_MAPPINGI_SIGNAL_GROUP_REF m_I_SIGNAL_GROUP_REF;

@@ -3,7 +3,7 @@ using ValreRex.Xml.Dialects.F4129;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
-{ public partial class DIAGNOSTIC_CONTRIBUTION_SETECU_INSTANCE_REFS
+{ public class DIAGNOSTIC_CONTRIBUTION_SETECU_INSTANCE_REFS
   {
     #region PROPERTIES
     protected System.Collections.Generic.List<DIAGNOSTIC_CONTRIBUTION_SETECU_INSTANCE_REFSECU_INSTANCE_REF> m_ECU_INSTANCE_REF;

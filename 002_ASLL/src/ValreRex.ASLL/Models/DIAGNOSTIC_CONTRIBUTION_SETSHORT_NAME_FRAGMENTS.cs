@@ -3,7 +3,7 @@ using ValreRex.Xml.Dialects.F4131;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
-{ public partial class DIAGNOSTIC_CONTRIBUTION_SETSHORT_NAME_FRAGMENTS
+{ public class DIAGNOSTIC_CONTRIBUTION_SETSHORT_NAME_FRAGMENTS
   {
     #region PROPERTIES
     protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
