@@ -43,7 +43,7 @@ namespace ValreRex.ASLL
 			sbXml.Append("\r\n");
 		}
 
-		override internal void ToXml_Open(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXml_Open(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nXmlSize = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length << 3) : 0) + 5
 				+ ((m_T != null) ? (m_T.Length << 3) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length << 3) : 0) + 2 * 24 + 12;

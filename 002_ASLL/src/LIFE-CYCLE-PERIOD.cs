@@ -77,7 +77,7 @@ namespace ValreRex.ASLL
    return;}
 
         internal
-        override
+
         void
           ___ToXml(
             iXml::XmlStreamWriter 

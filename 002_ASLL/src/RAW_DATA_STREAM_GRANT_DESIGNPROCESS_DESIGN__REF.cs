@@ -19,7 +19,7 @@ namespace ValreRex.ASLL
             ToXmlBase_Internal(sbXml, sTag, sType);
             sbXml.AddByteChar('\r', '\n');
         }
-        override internal void ToXmlBase_Internal(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlBase_Internal(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int i = 5 + sTag.Length + 8 + 14 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 46 + 12;
             sbXml.EnsureBufferSpace((uint)i);

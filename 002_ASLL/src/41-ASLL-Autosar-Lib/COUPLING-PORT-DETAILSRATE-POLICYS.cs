@@ -79,7 +79,7 @@ namespace ValreRex.ASLL
 
                 	if (r.m_COUPLING_PORT_RATE_POLICY == null) r.m_COUPLING_PORT_RATE_POLICY = new List<COUPLING_PORT_RATE_POLICY>();
 					Boolean b_COUPLING_PORT_RATE_POLICY;
-					r.m_COUPLING_PORT_RATE_POLICY.Add(COUPLING_PORT_RATE_POLICY.FromXmlInternal(s, out b_COUPLING_PORT_RATE_POLICY));
+					r.m_COUPLING_PORT_RATE_POLICY.Add(global::ValreRex.ASLL.COUPLING_PORT_RATE_POLICY.FromXmlInternal(s, out b_COUPLING_PORT_RATE_POLICY));
 					if (b_COUPLING_PORT_RATE_POLICY)
 					{
 						s.EnsureMore(28);

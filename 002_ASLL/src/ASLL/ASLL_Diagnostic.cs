@@ -39,7 +39,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void
+		internal void
 			WriteXml(XmlStreamWriter sbXml, string sTag
 			, string sType)
 		{
@@ -240,7 +240,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void
+		internal void
 			WriteXml(XmlStreamWriter sbXml, string sTag
 			, string sType)
 		{

@@ -1,4 +1,5 @@
 using ValreRex.Xml.Dialects.F1482;
+using static ValreRex.Xml.Dialects.F1482.T_rd4;
 using System.Xml;
 
 namespace ValreRex

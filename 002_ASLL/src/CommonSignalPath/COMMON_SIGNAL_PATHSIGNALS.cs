@@ -102,7 +102,7 @@ namespace ValreRex.ASLL
 					{
 						result_obj.m_SWC_TO_SWC_SIGNAL = new List<SWC_TO_SWC_SIGNAL>();
 					}
-					result_obj.m_SWC_TO_SWC_SIGNAL.Add(SWC_TO_SWC_SIGNAL.ReadXmlData(reader, out bScanEndTag2));
+					result_obj.m_SWC_TO_SWC_SIGNAL.Add(global::ValreRex.ASLL.SWC_TO_SWC_SIGNAL.ReadXmlData(reader, out bScanEndTag2));
 					if (!bScanEndTag2)
 					{
 						continue;

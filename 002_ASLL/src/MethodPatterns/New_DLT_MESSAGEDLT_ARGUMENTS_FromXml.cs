@@ -141,7 +141,7 @@ namespace ValreRex.ASLL
 
                     bool bItemEndTag = false;
    
-                    result.m_DLT_ARGUMENT.Add(DLT_ARGUMENT.FromXml_da4c2ffc_1b22_41bc_b58c_d92296f6d354(s, out bItemEndTag));
+                    result.m_DLT_ARGUMENT.Add(global::ValreRex.ASLL.DLT_ARGUMENT.FromXml_da4c2ffc_1b22_41bc_b58c_d92296f6d354(s, out bItemEndTag));
                     if (bItemEndTag == true)
                     {
                         s.EnsureBufUsable(15);

@@ -43,7 +43,7 @@ namespace ValreRex.ASLL
                                                  '\n');
             }
         }
-        internal override unsafe void
+        internal unsafe void
         __n2db1beb22c24b1d2b270bcc3(
                                    ValreRex.Xml.Helper.
                                    XmlStreamWriter sbXml,

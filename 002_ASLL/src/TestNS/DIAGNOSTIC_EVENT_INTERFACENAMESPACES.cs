@@ -81,7 +81,7 @@ namespace ValreRex.ASLL
 								asll.m_SYMBOL_PROPS = new System.Collections.Generic.List<SYMBOL_PROPS>();
 
 							bool bFlsubElementScanEndTag;
-							asll.m_SYMBOL_PROPS.Add(SYMBOL_PROPS.FromXmlEx(p, out bFlsubElementScanEndTag));
+							asll.m_SYMBOL_PROPS.Add(global::ValreRex.ASLL.SYMBOL_PROPS.FromXmlEx(p, out bFlsubElementScanEndTag));
 							if (bFlsubElementScanEndTag)
 							{	// If we have </SYMBOL-PROPS> ---
 								p.EnsureAvailableBytesPlusOne(15);

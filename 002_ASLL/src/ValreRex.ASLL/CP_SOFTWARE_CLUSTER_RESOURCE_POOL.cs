@@ -51,7 +51,7 @@ namespace ValreRex.ASLL
 		}
 
 		internal
-		override void __n2db1beb22c24b1d2b270bcc3 (XmlStreamWriter sbXml,
+		void __n2db1beb22c24b1d2b270bcc3 (XmlStreamWriter sbXml,
 							  string sTag, string sType)
 		{
 			int len = 5 + sTag.Length +

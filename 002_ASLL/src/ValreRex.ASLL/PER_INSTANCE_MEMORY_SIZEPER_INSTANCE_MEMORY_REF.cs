@@ -19,7 +19,7 @@ public
 	}
 
 	internal
-	override void ToXmlWithoutNamespacesAndEndMarker(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+	void ToXmlWithoutNamespacesAndEndMarker(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int iCalcLength = 5 + sTag.Length + 8 + 19+ 5+ (m_S == null ? 0 : m_S.Length * 8)+ 5+ (m_T == null ? 0 : m_T.Length * 8)+ 8+ (m_BASE == null ? 0 : m_BASE.Length * 8)+ 19+ (m_BLUEPRINT_VALUE == null ? 0 : m_BLUEPRINT_VALUE.Length * 8)+ 9+ (m_INDEX == null ? 0 : m_INDEX.Length * 8)+ 47 + 12;
 		sbXml.Reserve((uint)iCalcLength);

@@ -55,7 +55,7 @@ namespace ValreRex.ASLL {
 						s.i += 21;
 						if (Result.m_TIMING_MODE_INSTANCE == null) Result.m_TIMING_MODE_INSTANCE = new List<TIMING_MODE_INSTANCE>();
 						bool _bScanEndTag;
-						Result.m_TIMING_MODE_INSTANCE.Add(TIMING_MODE_INSTANCE.FromXml(s, out _bScanEndTag));
+						Result.m_TIMING_MODE_INSTANCE.Add(global::ValreRex.ASLL.TIMING_MODE_INSTANCE.FromXml(s, out _bScanEndTag));
 						if (_bScanEndTag) {
 							s.Reserve(23);
 							if (

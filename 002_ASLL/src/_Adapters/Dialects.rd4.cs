@@ -333,6 +333,7 @@ namespace ValreRex.Xml.Dialects.F496 { internal static unsafe class D_rd4 { exte
 // 002_ASLL/src/ASLL/ECUC_FUNCTION_NAME_DEF.cs
 namespace ValreRex.Xml.Dialects.F1073 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+      internal void ScanEndTagClose() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/Generated_Source_Files/COUPLING_PORT_SCHEDULER.cs
@@ -692,4 +693,227 @@ namespace ValreRex.Xml.Dialects.F2900 { internal static unsafe class D_rd4 { ext
 // 002_ASLL/src/ApplicationDataTypes/ApplicationDataTypes/ASLL.cs
 namespace ValreRex.Xml.Dialects.F2232 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowScanException(global::ValreRex.Xml.Helper.Error e, string t) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
+} } }
+
+// 002_ASLL/src/ASLL/CommunicationSpecification/HW_ATTRIBUTE_DEFSHORT_NAME_FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F890 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTagError() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ASLL/OPERATION-IN-SYSTEM-INSTANCE-REFCONTEXT-COMPONENT-REF.cs
+namespace ValreRex.Xml.Dialects.F1357 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal int AttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// 002_ASLL/src/ASLL/SECURITY-EVENT-DEFINITION-REF-CONDITIONALSECURITY-EVENT-DEFINITION-REF.cs
+namespace ValreRex.Xml.Dialects.F1504 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal int Scan(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// 002_ASLL/src/ASLL/autosar_4.7.x/CLIENT_SERVER_TO_SIGNAL_MAPPINGSERIALIZER_REF.cs
+namespace ValreRex.Xml.Dialects.F1836 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal string ScanSimpleTag() => s.ReadOptionalText();
+} } }
+
+// 002_ASLL/src/A_21.11/Generated/NV_BLOCK_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS.cs
+namespace ValreRex.Xml.Dialects.F2214 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool CheckNsTag(long o) => s.IsTagEnd((uint)o);
+} } }
+
+// 002_ASLL/src/Automation_Support_LL_Description_-_Schema_R20-11_-__2020_Apr_23_-_DRAFT_-_Teltara_Group-v4.9.0/src/VDL/DIAGNOSTIC-IO-CONTROL/GEN_DIAGNOSTIC-IO-CONTROLACCESS-PERMISSION-REF.cs
+namespace ValreRex.Xml.Dialects.F2270 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal string ExtensionCode() => s.ReadString();
+} } }
+
+// 002_ASLL/src/BswM/public/Runtime/ASLL.2.0.0.0/Bsw/AUTOSAR/SWC_Template/SWC_MODE_SWITCH_EVENTSTART_ON_EVENT_REF.cs
+namespace ValreRex.Xml.Dialects.F2366 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal string ScanText() => s.ReadString();
+} } }
+
+// 002_ASLL/src/CARBON/CARBON/CSP/Code/ASLL/RUNNABLE_ENTITYPARAMETER-ACCESSS.cs
+namespace ValreRex.Xml.Dialects.F2413 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void RaiseBadXml() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/C_/ASLL/generated/fieldshortnamefragments.cs
+namespace ValreRex.Xml.Dialects.F2473 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void scanEndTagProblem() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/L_COMPILER/l_compiler/48.0.0.0/cs/XML/ECUC_MODULE_CONFIGURATION_VALUES.cs
+namespace ValreRex.Xml.Dialects.F3172 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal string ScanEndTag() => s.ReadString();
+} } }
+
+// 002_ASLL/src/SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPINGI_SIGNAL_TRIGGERING_REF.cs
+namespace ValreRex.Xml.Dialects.F3527 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanWhitespaceEq(char c) => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL/BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF.cs
+namespace ValreRex.Xml.Dialects.F4003 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal int ScanAttrib(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// 002_ASLL/src/ValreRex/ASLL/6_ServiceInterfaces/SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGFIELD_NOTIFIER_REF.cs
+namespace ValreRex.Xml.Dialects.F4306 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void SkipXmlString() => s.ExpectEqualSign();
+} } }
+
+// 002_ASLL/src/output/ASLLSupport/ENDTOENDPROTECTIONENDTOENDPROTECTION_I_SIGNAL_I_PDUS.cs
+namespace ValreRex.Xml.Dialects.F5371 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void Pop() => s.PopTag();
+} } }
+
+// 002_ASLL/src/v49/DIAGNOSTIC-ROUTINE-GENERIC-INTERFACE-SHORT-NAME-FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F5645 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanOverEndTag() => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/ASLL/ARRefBase.cs
+namespace ValreRex.Xml.Dialects.F514 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal string FetchValue() => s.ReadOptionalText();
+      internal string FetchValueTail() => s.ReadString();
+} } }
+
+// 002_ASLL/src/Sources/ASLL_DIAGNOSTIC_CUSTOM_SERVICE_INSTANCECUSTOM_SERVICE_CLASS_REF_O.cs
+namespace ValreRex.Xml.Dialects.F3678 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void IncrementStepSize(long n) => s.EnsureChars((int)n);
+      internal void SkipAnyUnknownTag() => s.ExpectEqualSign();
+} } }
+
+// 002_ASLL/src/TestNS/DIAGNOSTIC_EVENT_INTERFACENAMESPACES.cs
+namespace ValreRex.Xml.Dialects.F3768 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanToEndTag() => s.ReadEndTagClose();
+      internal void ScanToEndTagWithPrecedingWhitespace() => s.ReadEndTagClose();
+} } }
+
+// TIMING_EVENT* (Capabilities/.../ASLL_D_Data_Model_for_Timing_Extensions): ("TAG").EqualsAt(buffer, position) compares the text at the position
+namespace ValreRex.Xml.Dialects.F2510 { internal static unsafe class D_rd4_s { extension(string t) {
+      internal bool EqualsAt(char* p, uint i) { for (int k = 0; k < t.Length; k++) if (p[i + k] != t[k]) return false; return true; }
+} } }
+
+// TIMING_EVENT* (Capabilities/.../ASLL_D_Data_Model_for_Timing_Extensions): ("TAG").EqualsAt(buffer, position) compares the text at the position
+namespace ValreRex.Xml.Dialects.F2511 { internal static unsafe class D_rd4_s { extension(string t) {
+      internal bool EqualsAt(char* p, uint i) { for (int k = 0; k < t.Length; k++) if (p[i + k] != t[k]) return false; return true; }
+} } }
+
+// 002_ASLL/src/L_COMPILER/l_compiler/48.0.0.0/cs/XML/ECUC_MODULE_CONFIGURATION_VALUESCONTAINERS.cs
+namespace ValreRex.Xml.Dialects.F3173 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool EnsureCharacters(long o) => s.IsTagEnd((uint)o);
+} } }
+
+// 002_ASLL/src/ASLL/RUNTIME-ADDRESS-CONFIGURATION-ENUM.cs
+namespace ValreRex.Xml.Dialects.F1482 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool CheckAndSkipChar__(char c) => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/source/ValreRex.ASLL_f6734121/DO_IP_CONFIG.cs
+namespace ValreRex.Xml.Dialects.F5566 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void HandleGtFound() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ARGEN/ASLL/Models/SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSIGNAL_GROUP_REF.cs
+namespace ValreRex.Xml.Dialects.F196 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanTo_(char c, bool b) => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/Data/ASLL/UNLIMITED_INTEGER_VALUE_VARIATION_POINT.cs
+namespace ValreRex.Xml.Dialects.F2715 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal global::ValreRex.Xml.Helper.XString ScanTextOrCData() => s.ReadXmlString();
+} } }
+
+// 002_ASLL/src/QUATAVEL/ASLL/DIAGNOSTIC_WWH_OBD_DTC_CLASS_ENUM_VALUE_VARIATION_POINT.cs
+namespace ValreRex.Xml.Dialects.F3442 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal string ScanAndResetText() => s.ReadOptionalText();
+} } }
+
+// 002_ASLL/src/Core_Layer/Model/Xml/Gateway.cs
+namespace ValreRex.Xml.Dialects.F2596 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/dataset_jarvis/src_adaptive_identifiable_classes/jarvis_base_class/PDUR_I_PDU_GROUP.cs
+namespace ValreRex.Xml.Dialects.F5211 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/Engine/XmlHandling/Gen/ASLL/SWC_InternalBehavior_StaticMemory.cs
+namespace ValreRex.Xml.Dialects.F2845 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal char PeekChar() => (char)s.CharBuffer[s.ReadPosition];
+      internal bool IsNameAt(long o, string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
+      internal bool IsMatch(long n, string t) { if (s.CharBuffer[s.ReadPosition] != (ushort)'<' || s.CharBuffer[s.ReadPosition + 1] != (ushort)'/') return false; for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 2 + i] != t[i]) return false; return true; }
+      internal void Advance(long n = 1) => s.ReadPosition += (uint)n;
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASS.cs
+namespace ValreRex.Xml.Dialects.F4072 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool CheckTagMatch(long o) => s.IsTagEnd((uint)o);
+} } }
+
+// 002_ASLL/src/source/arxml_scanneCv3.0/_NV_BLOCK_DATA_MAPPING.cs
+namespace ValreRex.Xml.Dialects.F5573 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void __R() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/d2ff1b2b-3a39-4c46-92b5-04d59bb56e19ASLL/ISO_14230_Data_ListST.cs: _sXml is indexed by char position and handed to XmlScanException as the error context (the line)
+namespace ValreRex.Xml.Dialects.F5195 { internal readonly unsafe struct XmlTextAt { readonly ushort* p; readonly uint line; internal XmlTextAt(ushort* p, uint line) { this.p = p; this.line = line; }
+      internal char this[int i] => (char)p[i];
+      public static implicit operator uint(XmlTextAt x) => x.line;
+} }
+
+// 002_ASLL/src/ASLL/AUTOSAR_RTP_TPTCP_UDP_CONFIG.cs
+namespace ValreRex.Xml.Dialects.F700 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ASCCMP(string t, long o) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
+} } }
+
+// 002_ASLL/src/ASLL/AUTOSAR_RTP_TPTCP_UDP_CONFIG.cs: s.tA is the tag area (Tag_ depth, Stack) and, handed to XmlScanException, the line
+namespace ValreRex.Xml.Dialects.F700 { internal sealed class TagArea { readonly global::Native.XmlStreamScanner s; internal TagArea(global::Native.XmlStreamScanner s) { this.s = s; }
+      internal int Tag_ { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] Stack => s.TagStack;
+      public static implicit operator uint(TagArea a) => a.s.LineNumber;
+} }
+
+// 002_ASLL/src/ASLL_V49_VS/ASLL_V49_VS/DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ2.cs
+namespace ValreRex.Xml.Dialects.F2123 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool cmpXxl(long i, int n, string t) { for (int k = 0; k < n; k++) if (s.CharBuffer[i + k] != t[k]) return false; return true; }
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL/VALREREX.ASLL_SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPINGNOTIFIER_SIGNAL_TRIGGERING_REF.cs
+namespace ValreRex.Xml.Dialects.F4193 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal UInt32AtChar pU32Base => new UInt32AtChar(s.CharBuffer);
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL/VALREREX.ASLL_SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPINGNOTIFIER_SIGNAL_TRIGGERING_REF.cs: pU32Base[i] reads two chars at char index i
+namespace ValreRex.Xml.Dialects.F4193 { internal readonly unsafe struct UInt32AtChar { readonly ushort* p; internal UInt32AtChar(ushort* p) { this.p = p; } internal uint this[long i] => *(uint*)(p + i); } }
+
+// 002_ASLL/src/source/GeneratedFromXSD/DO-IP-TP-CONNECTION.cs
+namespace ValreRex.Xml.Dialects.F5534 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal bool IsCharCi(char c) => char.ToUpperInvariant((char)s.CharBuffer[s.ReadPosition]) == char.ToUpperInvariant(c);
+} } }
+
+// 002_ASLL/src/Basic/ASLL/CLIENT-SERVER-ANNOTATION.cs: PlatformDependent.IsChar / IsStringUnsafe compare the buffer at a char index
+namespace ValreRex.Xml.Dialects.F2339 { internal static unsafe class PlatformDependent {
+      internal static bool IsChar(char* p, long i, char c) => p[i] == c;
+      internal static bool IsStringUnsafe(char* p, long i, string t) { for (int k = 0; k < t.Length; k++) if (p[i + k] != t[k]) return false; return true; }
+} }
+
+// Per-file helper names the files use and no file declares (in the file's own dialect namespace, seen through its using):
+// 002_ASLL/src/de.vertriebt.cdd.a.asll/ValreRex.Schema.ASLL/AR/SW/APPLICATION_ENDPOINTTLS_CRYPTO_MAPPING_REF.cs
+namespace ValreRex.Xml.Dialects.F5217 { internal static class StringEscapeExtensions { internal const int LONGEST_ESCAPE_LENGTH = 6; } }
+// 002_ASLL/src/DATAMODEL/20_Pkg/RUNNABLE_ENTITY_GROUPRUNNABLE_ENTITY_IREFS.cs
+namespace ValreRex.Xml.Dialects.F2615 { internal static class SeMetaData { internal const char cCR = '\r', cLF = '\n', cBra = '<', cKet = '>'; } }
+// 002_ASLL/src/ASLL/INDEXED-ARRAY-ELEMENT.cs
+namespace ValreRex.Xml.Dialects.F1239 { internal static class ConvertText { internal static string EncodeXml(string s) => System.Security.SecurityElement.Escape(s); } }
+// 002_ASLL/src/SoftundMdl/SECURE-ON-BOARD-COMMUNICATION-NEEDSSHORT-NAME-FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F3653 { internal static class CharConst { internal const char GREATER = '>', LESS = '<'; } }
+
+// 002_ASLL/src/source/Source_ASWC_ARTreatment/SOURCE/XML/ASLL/ARObject/ARRefInteger.cs
+namespace ValreRex.Xml.Dialects.F5552 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal int FindFirstCstListIndex(string[] l, bool b) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL/Result/R-MODE-IN-ATOMIC-SWC-INSTANCE-REFCONTEXT-PORT-REF.cs
+namespace ValreRex.Xml.Dialects.F4157 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void SkipExpectedChars() => s.ExpectEqualSign();
 } } }

@@ -42,7 +42,7 @@ namespace ValreRex.ASLL
         }
 
         internal
-        override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             {
                 int nCapacity = 5                       // <

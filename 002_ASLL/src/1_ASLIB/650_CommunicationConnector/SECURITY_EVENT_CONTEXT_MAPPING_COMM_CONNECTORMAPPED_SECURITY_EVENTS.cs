@@ -149,7 +149,7 @@ namespace ValreRex.ASLL
                               obj.m_SECURITY_EVENT_CONTEXT_PROPS  = new List<SECURITY_EVENT_CONTEXT_PROPS> ();
                           }
 						  bool bScanEnd;
-                          obj.m_SECURITY_EVENT_CONTEXT_PROPS.Add(SECURITY_EVENT_CONTEXT_PROPS.intern_FromXml(s,out bScanEnd));       // s.m_strElem[s.m_uiLevel] == SECURITY-EVENT-CONTEXT-PROPS 
+                          obj.m_SECURITY_EVENT_CONTEXT_PROPS.Add(global::ValreRex.ASLL.SECURITY_EVENT_CONTEXT_PROPS.intern_FromXml(s,out bScanEnd));       // s.m_strElem[s.m_uiLevel] == SECURITY-EVENT-CONTEXT-PROPS 
                           if (bScanEnd) // check if valid end
                           {
                              s.CheckBuffer(31);

@@ -69,7 +69,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\x0D', '\x0A');
         }
 
-        internal override
+        internal
             void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
 

@@ -1,5 +1,6 @@
 using XmlStreamScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F1824;
+using static ValreRex.Xml.Dialects.F1824.T_rd4;
 using System.Xml;
 using static ValreRex.Xml.Helper.XmlStreamScan;
 using System.Diagnostics.CodeAnalysis;

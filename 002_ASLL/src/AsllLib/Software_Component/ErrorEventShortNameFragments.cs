@@ -131,7 +131,7 @@ namespace ValreRex.ASLL
                     if (objSWC_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS.m_SHORT_NAME_FRAGMENT == null)
                         objSWC_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS.m_SHORT_NAME_FRAGMENT = new s::List<SHORT_NAME_FRAGMENT>();
                     bool bScanEndTag2;
-                    objSWC_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT._System_FromXml(xsr, out bScanEndTag2));
+                    objSWC_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS.m_SHORT_NAME_FRAGMENT.Add(global::ValreRex.ASLL.SHORT_NAME_FRAGMENT._System_FromXml(xsr, out bScanEndTag2));
                     if (bScanEndTag2)
                     {
                         xsr.AssureSize(22);

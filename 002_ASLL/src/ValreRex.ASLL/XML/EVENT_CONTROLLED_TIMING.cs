@@ -112,7 +112,7 @@ namespace ValreRex.ASLL
             sbXml.Write('\r', '\n');
         }
 
-        internal override
+        internal
             void ToXml_(
                 XmlStreamWriter sbXml,
                 string sTag,

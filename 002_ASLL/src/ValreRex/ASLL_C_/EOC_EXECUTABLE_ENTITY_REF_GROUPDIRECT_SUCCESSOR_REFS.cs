@@ -30,7 +30,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r');
 			sbXml.Append('\n');
 		}
-		override internal void WriteXml(XmlStreamWriter sbXml,string sTag,string sType)
+		internal void WriteXml(XmlStreamWriter sbXml,string sTag,string sType)
 		{
 			int len;
 			len = 5 + sTag.Length

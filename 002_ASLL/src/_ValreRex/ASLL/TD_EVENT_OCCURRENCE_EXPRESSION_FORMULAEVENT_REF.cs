@@ -1,5 +1,6 @@
 using XmlDeserializeHandler = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F4889;
+using static ValreRex.Xml.Dialects.F4889.T_rd4;
 using System;
 using System.IO;
 using System.Text;
@@ -30,7 +31,7 @@ namespace ValreRex.ASLL
 			sbXml.AppendLineBreak();
 		}
 
-		override internal void ToXmlAsFriend(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlAsFriend(XmlStreamWriter sbXml, string sTag, string sType)
 		/// <summary>
 		/// Hier wird die Objekt als Xml in den XmlStreamWriter geschrieben
 		/// (Aufruf von Außen nicht vorgesehen)

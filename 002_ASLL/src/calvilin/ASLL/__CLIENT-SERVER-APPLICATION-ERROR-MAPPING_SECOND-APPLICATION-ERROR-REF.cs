@@ -26,7 +26,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        override internal void ToXml_Int(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void ToXml_Int(XmlStreamWriter sbXml, String sTag, String sType)
         {
             Int32 iLen =
             5 +

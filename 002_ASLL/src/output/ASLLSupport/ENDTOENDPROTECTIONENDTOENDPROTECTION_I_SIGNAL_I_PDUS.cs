@@ -88,7 +88,7 @@ namespace ValreRex.ASLL
 
 						if (types.m_END_TO_END_PROTECTION_I_SIGNAL_I_PDU == null) types.m_END_TO_END_PROTECTION_I_SIGNAL_I_PDU = new List<END_TO_END_PROTECTION_I_SIGNAL_I_PDU>();
 						bool bLocalScanEndTag;
-						types.m_END_TO_END_PROTECTION_I_SIGNAL_I_PDU.Add(END_TO_END_PROTECTION_I_SIGNAL_I_PDU.FromXml(h, out bLocalScanEndTag));
+						types.m_END_TO_END_PROTECTION_I_SIGNAL_I_PDU.Add(global::ValreRex.ASLL.END_TO_END_PROTECTION_I_SIGNAL_I_PDU.FromXml(h, out bLocalScanEndTag));
 						if (bLocalScanEndTag)
 						{
 							h.check(39);

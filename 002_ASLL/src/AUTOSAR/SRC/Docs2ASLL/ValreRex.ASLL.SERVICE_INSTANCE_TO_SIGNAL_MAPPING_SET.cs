@@ -61,7 +61,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
         
-        internal override
+        internal
         void ToXmlontent_ (XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iStart = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 38 + 12;

@@ -82,7 +82,7 @@ namespace ValreRex.ASLL
                         {
                             aValue.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
                         }
-                        aValue.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.FromXml_SHORT_NAME_FRAGMENT(s, out var found_SHORT_NAME_FRAGMENT));
+                        aValue.m_SHORT_NAME_FRAGMENT.Add(global::ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml_SHORT_NAME_FRAGMENT(s, out var found_SHORT_NAME_FRAGMENT));
                         if (found_SHORT_NAME_FRAGMENT) // found_SHORT_NAME_FRAGMENT?
                         {
                             s.ensureCapacity(22); // "</SHORT-NAME-FRAGMENT>"

@@ -29,7 +29,7 @@ namespace ValreRex.ASLL
 ");
         }
 
-        override internal void ToXml__Impl(ValreRex.Xml.Helper.XmlStreamWriter sbXml, System.String sTag, System.String sType)
+        internal void ToXml__Impl(ValreRex.Xml.Helper.XmlStreamWriter sbXml, System.String sTag, System.String sType)
         {
             int iSize = 5 + sTag.Length + 5
                     + (m_S != null ? m_S.Length * 8 : 0) + 5

@@ -36,7 +36,7 @@ namespace ValreRex.ASLL
 	}
 
 	internal 
-	override void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
+	void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int i = (
 			5 +

@@ -60,7 +60,7 @@ using XmlStreamReader = global::Native.XmlStreamScanner;
             }
             return retVal;
         }
-        internal static CRYPTO_KEY_MANAGEMENT_NEEDSSHORT_NAME_FRAGMENTS FromXml(XmlStreamReader sXml, out bool bScanEndTag)
+        internal static unsafe CRYPTO_KEY_MANAGEMENT_NEEDSSHORT_NAME_FRAGMENTS FromXml(XmlStreamReader sXml, out bool bScanEndTag)
         {
             CRYPTO_KEY_MANAGEMENT_NEEDSSHORT_NAME_FRAGMENTS newCls = new CRYPTO_KEY_MANAGEMENT_NEEDSSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
@@ -86,7 +86,7 @@ using XmlStreamReader = global::Native.XmlStreamScanner;
                             newCls.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
                         }
                         bool bEndTag;
-                        newCls.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.FromXml(sXml, out bEndTag));
+                        newCls.m_SHORT_NAME_FRAGMENT.Add(global::ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml(sXml, out bEndTag));
                         if (bEndTag)
                         {
                             sXml.__n25847212264bcb4a2fbc2383(22);if ((((*(uint*)(sXml.__nc02178d24f5ed778c06f45b1 + ((sXml.__nfbf985a0b409cfd823ca7453)*2)))-3080252)|(*(long*)(sXml.__nc02178d24f5ed778c06f45b1+((sXml.__nfbf985a0b409cfd823ca7453 + 2)*2)))-23081287397408851|(*(long*)(sXml.__nc02178d24f5ed778c06f45b1+((sXml.__nfbf985a0b409cfd823ca7453 + 6)*2)))-18296208496590932|(*(long*)(sXml.__nc02178d24f5ed778c06f45b1+((sXml.__nfbf985a0b409cfd823ca7453 + 10)*2)))-19703441647796301|(*(long*)(sXml.__nc02178d24f5ed778c06f45b1+((sXml.__nfbf985a0b409cfd823ca7453 + 14)*2)))-21673878153658450|(((*(uint*)(sXml.__nc02178d24f5ed778c06f45b1+((sXml.__nfbf985a0b409cfd823ca7453 + 18)*2)))-5111877))|(((*(ushort*)(sXml.__nc02178d24f5ed778c06f45b1+((sXml.__nfbf985a0b409cfd823ca7453 + 20)*2))))-84))!=0) { sXml.__ne0e72642323c3b9944a1ee93("SHORT-NAME-FRAGMENT"); };

@@ -85,7 +85,7 @@ namespace ValreRex.ASLL
                         {
                             o.m_SWC_TO_APPLICATION_PARTITION_MAPPING = new System.Collections.Generic.List<SWC_TO_APPLICATION_PARTITION_MAPPING>();
                         }
-                        o.m_SWC_TO_APPLICATION_PARTITION_MAPPING.Add(SWC_TO_APPLICATION_PARTITION_MAPPING.mkg(s, out b));
+                        o.m_SWC_TO_APPLICATION_PARTITION_MAPPING.Add(global::ValreRex.ASLL.SWC_TO_APPLICATION_PARTITION_MAPPING.mkg(s, out b));
                         if (b)
                         {
                             s.CheckSpace(39);

@@ -1,5 +1,6 @@
 using XmlMstReader = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F5552;
+using static ValreRex.Xml.Dialects.F5552.T_rd4;
 namespace ValreRex.ASLL
 {
     using System;

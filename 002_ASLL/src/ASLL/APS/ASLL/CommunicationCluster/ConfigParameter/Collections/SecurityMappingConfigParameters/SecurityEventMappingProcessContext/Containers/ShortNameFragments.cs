@@ -115,7 +115,7 @@ namespace ValreRex.ASLL
                             valueObject.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
                         }
                         bool bScanSHORT_NAME_FRAGMENTEndTag;
-                        valueObject.m_SHORT_NAME_FRAGMENT.Add(SHORT_NAME_FRAGMENT.SHORT_NAME_FRAGMENT_FromXml(s, out bScanSHORT_NAME_FRAGMENTEndTag));
+                        valueObject.m_SHORT_NAME_FRAGMENT.Add(global::ValreRex.ASLL.SHORT_NAME_FRAGMENT.SHORT_NAME_FRAGMENT_FromXml(s, out bScanSHORT_NAME_FRAGMENTEndTag));
                         if (bScanSHORT_NAME_FRAGMENTEndTag)
                         {
                             s.CheckPresenceOfChars(22); // "</SHORT-NAME-FRAGMENT>"
