@@ -917,3 +917,15 @@ namespace ValreRex.Xml.Dialects.F5552 { internal static unsafe class D_rd4 { ext
 namespace ValreRex.Xml.Dialects.F4157 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
       internal void SkipExpectedChars() => s.ExpectEqualSign();
 } } }
+
+// 002_ASLL/src/source/Classic_Platform/Communication/ASLL_DataStructures/CP_SOFTWARE_CLUSTER_MAPPING_SETSWC_TO_APPLICATION_PARTITION_MAPPINGS.cs
+namespace ValreRex.Xml.Dialects.F5515 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/HW_PIN_GROUP_CONNECTOR/HW_PIN_GROUP_REFS.cs: m_pBuffer is read as the char buffer (+ offset, [index]) and handed to XmlScanException as the error context (the line)
+namespace ValreRex.Xml.Dialects.F3065 { internal readonly unsafe struct CharsAndLine { readonly ushort* p; readonly uint line; internal CharsAndLine(ushort* p, uint line) { this.p = p; this.line = line; }
+      internal char this[long i] => (char)p[i];
+      public static char* operator +(CharsAndLine b, long i) => (char*)b.p + i;
+      public static implicit operator uint(CharsAndLine b) => b.line;
+} }
