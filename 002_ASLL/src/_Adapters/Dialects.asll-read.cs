@@ -864,7 +864,7 @@ namespace ValreRex.Xml.Dialects.F484 { internal static unsafe class D_asll_read 
 
 // 002_ASLL/src/ASLL/APS/ASLL/CommunicationCluster/ConfigParameter/Collections/SecurityMappingConfigParameters/SecurityEventMappingProcessContext/Containers/ShortNameFragments.cs
 namespace ValreRex.Xml.Dialects.F485 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal int GetAtUnsafe(string[] l) => s.ReadAttributeEnumIndex(l);
+      internal ushort GetAtUnsafe(long i) => s.CharBuffer[i];
       internal void MoveCurPositionAfterCloseTag() => s.ReadEndTagClose();
 } } }
 
