@@ -60,7 +60,7 @@ using XmlStreamReader = global::Native.XmlStreamScanner;
             }
             return retVal;
         }
-        internal static CRYPTO_KEY_MANAGEMENT_NEEDSSHORT_NAME_FRAGMENTS FromXml(XmlStreamReader sXml, out bool bScanEndTag)
+        internal static unsafe CRYPTO_KEY_MANAGEMENT_NEEDSSHORT_NAME_FRAGMENTS FromXml(XmlStreamReader sXml, out bool bScanEndTag)
         {
             CRYPTO_KEY_MANAGEMENT_NEEDSSHORT_NAME_FRAGMENTS newCls = new CRYPTO_KEY_MANAGEMENT_NEEDSSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
