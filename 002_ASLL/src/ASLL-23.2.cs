@@ -72,7 +72,7 @@ namespace ValreRex.ASLL
             }
             else
             {
-                bScanEndTag = reader.SkipAttributes();
+                bScanEndTag = reader.SkipAttributesUntilTagEnd();
             }
 
             if (bScanEndTag)
@@ -205,7 +205,7 @@ namespace ValreRex.ASLL
             }
             else
             {
-                bScanEndTag = reader.SkipAttributes();
+                bScanEndTag = reader.SkipAttributesUntilTagEnd();
             }
 
             if (bScanEndTag)

@@ -60,7 +60,7 @@ namespace ValreRex.ASLL
 			{
 				s.Position++;
 			} else {
-				bScanEndTag = s.SkipAttributes();
+				bScanEndTag = s.SkipAttributesUntilTagEnd();
 			}
 			if (bScanEndTag)
 			{

@@ -265,7 +265,7 @@ namespace ValreRex.ASLL
 					| *(UInt64*)(s.FirstChar + s.i + 5) - 0x005000590054002Dul
 					| *(UInt64*)(s.FirstChar + s.i + 9) - 0x00490053002D0045ul
 					| (*(UInt32*)(s.FirstChar + s.i + 13) - 0x0045005Au)) == 0
-					&& s.EnsureChars(15))
+					&& s.IsTagEnd(15))
 				{
 					s.i += 15;
 
@@ -323,7 +323,7 @@ namespace ValreRex.ASLL
 					| *(UInt64*)(s.FirstChar + s.i + 9) - 0x005000590054002Dul
 					| *(UInt64*)(s.FirstChar + s.i + 13) - 0x00490053002D0045ul
 					| (*(UInt32*)(s.FirstChar + s.i + 17) - 0x0045005Au)) == 0
-					&& s.EnsureChars(19))
+					&& s.IsTagEnd(19))
 				{
 					s.i += 19;
 
@@ -382,7 +382,7 @@ namespace ValreRex.ASLL
 					| *(UInt64*)(s.FirstChar + s.i + 9) - 0x004E0045002D0045ul
 					| *(UInt64*)(s.FirstChar + s.i + 13) - 0x00490044004F0043ul
 					| (*(UInt32*)(s.FirstChar + s.i + 17) - 0x0047004Eu)) == 0
-					&& s.EnsureChars(19))
+					&& s.IsTagEnd(19))
 				{
 					s.i += 19;
 
@@ -440,7 +440,7 @@ namespace ValreRex.ASLL
 					| *(UInt64*)(s.FirstChar + s.i + 5) - 0x00470049004C0041ul
 					| *(UInt64*)(s.FirstChar + s.i + 9) - 0x004E0045004D004Eul
 					| (UInt32)(s.FirstChar[s.i + 13] - 'T')) == 0
-					&& s.EnsureChars(14))
+					&& s.IsTagEnd(14))
 				{
 					s.i += 14;
 
@@ -496,7 +496,7 @@ namespace ValreRex.ASLL
 					&& (*(UInt64*)(s.FirstChar + s.i + 1) - 0x0045005400590042ul
 					| *(UInt64*)(s.FirstChar + s.i + 5) - 0x00440052004F002Dul
 					| (*(UInt32*)(s.FirstChar + s.i + 9) - 0x00520045u)) == 0
-					&& s.EnsureChars(11))
+					&& s.IsTagEnd(11))
 				{
 					s.i += 11;
 
@@ -553,7 +553,7 @@ namespace ValreRex.ASLL
 					| *(UInt64*)(s.FirstChar + s.i + 9) - 0x0041004C00430045ul
 					| *(UInt64*)(s.FirstChar + s.i + 13) - 0x0049005400410052ul
 					| (*(UInt32*)(s.FirstChar + s.i + 17) - 0x004E004Fu)) == 0
-					&& s.EnsureChars(19))
+					&& s.IsTagEnd(19))
 				{
 					s.i += 19;
 

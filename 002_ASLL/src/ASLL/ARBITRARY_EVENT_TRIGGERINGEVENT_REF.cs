@@ -99,7 +99,7 @@ public partial class ARBITRARY_EVENT_TRIGGERINGEVENT_REF : ARRefBase
     public static ARBITRARY_EVENT_TRIGGERINGEVENT_REF FromXml(string sXml)
     {
         Guard.Instance.Session.Verify();
-        using (XmlScanner scanner = new XmlScanner(sXml, "EVENT-REF", bCopyContent: false))
+        using (XmlScanner scanner = new XmlScanner(sXml, "EVENT-REF", false))
         {
             return Parse(scanner, out var _);
         }

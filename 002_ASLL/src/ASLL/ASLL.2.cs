@@ -51,7 +51,7 @@ public partial class APPLICATION_RECORD_ELEMENTSHORT_NAME_FRAGMENTS
 
 	public static APPLICATION_RECORD_ELEMENTSHORT_NAME_FRAGMENTS FromXml(string sXml)
 	{
-		using ScanSession scanSession = new ScanSession(sXml, "SHORT-NAME-FRAGMENTS", bNoMixedContent: false);
+		using ScanSession scanSession = new ScanSession(sXml, "SHORT-NAME-FRAGMENTS", false);
 		return ReadXml(scanSession, out var _);
 	}
 
@@ -210,7 +210,7 @@ public partial class APPLICATION_RECORD_ELEMENTTYPE_TREF : ARRefBase
 
 	public static APPLICATION_RECORD_ELEMENTTYPE_TREF FromXml(string sXml)
 	{
-		using ScanSession scanSession = new ScanSession(sXml, "TYPE-TREF", bNoMixedContent: false);
+		using ScanSession scanSession = new ScanSession(sXml, "TYPE-TREF", false);
 		return ReadXml(scanSession, out var _);
 	}
 

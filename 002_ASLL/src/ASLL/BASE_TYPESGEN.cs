@@ -102,7 +102,7 @@ namespace ValreRex.ASLL
         public static SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPINGMETHOD_REF FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (XmlScanner xmlScanner = new XmlScanner(sXml, "METHOD-REF", bIgnoreLeadingWhitespace: false))
+            using (XmlScanner xmlScanner = new XmlScanner(sXml, "METHOD-REF", false))
             {
                 bool bScanEndTag;
                 return FromXmlInternal(xmlScanner, out bScanEndTag);
@@ -337,7 +337,7 @@ namespace ValreRex.ASLL
         public static SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPINGRETURN_SIGNAL_TRIGGERING_REF FromXml(string sXml)
         {
             RuntimeGuard.Check();
-            using (XmlScanner xmlScanner = new XmlScanner(sXml, "RETURN-SIGNAL-TRIGGERING-REF", bIgnoreLeadingWhitespace: false))
+            using (XmlScanner xmlScanner = new XmlScanner(sXml, "RETURN-SIGNAL-TRIGGERING-REF", false))
             {
                 bool bScanEndTag;
                 return FromXmlInternal(xmlScanner, out bScanEndTag);

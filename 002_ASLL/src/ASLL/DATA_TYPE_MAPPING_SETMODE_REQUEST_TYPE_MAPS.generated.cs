@@ -65,7 +65,7 @@ namespace ValreRex.ASLL
 			}
 			else
 			{
-				bScanEndTag = scanner.SkipAttributes();
+				bScanEndTag = scanner.SkipAttributesUntilTagEnd();
 			}
 
 			if (bScanEndTag)

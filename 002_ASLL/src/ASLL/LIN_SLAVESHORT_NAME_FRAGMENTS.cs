@@ -50,7 +50,7 @@ namespace ValreRex.ASLL
 			if (s.Buffer[s.Position] == '>')     
 				++s.Position;
 			else
-				bScanEndTag = s.SkipAttributes(); 
+				bScanEndTag = s.SkipAttributesUntilTagEnd(); 
 			if (bScanEndTag) 
 			{
 				++s.Depth; s.TagStack[s.Depth] = "SHORT-NAME-FRAGMENT";

@@ -70,7 +70,7 @@ namespace ValreRex.ASLL
 		{
 			MODE_SWITCHED_ACK_EVENTDISABLED_MODE_IREFS xoInstance=new MODE_SWITCHED_ACK_EVENTDISABLED_MODE_IREFS();
 			bScanEndTag=true;
-			if(*((ushort*)((void*)s.m_pChars+((uint)(s.m_iPos+0))*2))=='>')
+			if(*((ushort*)((byte*)s.m_pChars+((uint)(s.m_iPos+0))*2))=='>')
 				{++s.m_iPos;}
 			else
 				{bScanEndTag=s.ScanContainerTagEnd();}
@@ -82,8 +82,8 @@ namespace ValreRex.ASLL
 					{
 					s.ScanBlank();
 					s.Skip(20);
-					if(*((ushort*)((void*)s.m_pChars+((uint)(s.m_iPos+0))*2))!='<'|| *((ushort*)((void*)s.m_pChars+((uint)(s.m_iPos+1))*2))!='D'
-						|| ((*((long*)((void*)s.m_pChars+((uint)(s.m_iPos+1))*2)) - 18296229973262404L | *((long*)((void*)s.m_pChars+((uint)(s.m_iPos+5))*2)) - 19140594774048834L | *((long*)((void*)s.m_pChars+((uint)(s.m_iPos+9))*2)) - 19140637723787309L | *((long*)((void*)s.m_pChars+((uint)(s.m_iPos+13))*2)) - 23081261625835589L | *(uint*)((void*)s.m_pChars+((uint)(s.m_iPos+17))*2) -4587589) !=0)
+					if(*((ushort*)((byte*)s.m_pChars+((uint)(s.m_iPos+0))*2))!='<'|| *((ushort*)((byte*)s.m_pChars+((uint)(s.m_iPos+1))*2))!='D'
+						|| ((*((long*)((byte*)s.m_pChars+((uint)(s.m_iPos+1))*2)) - 18296229973262404L | *((long*)((byte*)s.m_pChars+((uint)(s.m_iPos+5))*2)) - 19140594774048834L | *((long*)((byte*)s.m_pChars+((uint)(s.m_iPos+9))*2)) - 19140637723787309L | *((long*)((byte*)s.m_pChars+((uint)(s.m_iPos+13))*2)) - 23081261625835589L | *(uint*)((byte*)s.m_pChars+((uint)(s.m_iPos+17))*2) -4587589) !=0)
 						||!s.Implements(19))
 						{break;}
 					s.m_iPos+=19;
@@ -94,11 +94,11 @@ namespace ValreRex.ASLL
 					if(bChildScanEndTag)
 						{
 						s.Skip(21);
-						if(*(uint*)((void*)s.m_pChars+((uint)(s.m_iPos+0))*2) - 3080252
-							 |(*((long*)((void*)s.m_pChars+((uint)(s.m_iPos+2))*2)) - 18296229973262404L | *((long*)((void*)s.m_pChars+((uint)(s.m_iPos+6))*2)) - 19140594774048834L | *((long*)((void*)s.m_pChars+((uint)(s.m_iPos+10))*2)) - 19140637723787309L | *((long*)((void*)s.m_pChars+((uint)(s.m_iPos+14))*2)) - 23081261625835589L | *(uint*)((void*)s.m_pChars+((uint)(s.m_iPos+18))*2) -4587589) !=0)
+						if(*(uint*)((byte*)s.m_pChars+((uint)(s.m_iPos+0))*2) - 3080252
+							 |(*((long*)((byte*)s.m_pChars+((uint)(s.m_iPos+2))*2)) - 18296229973262404L | *((long*)((byte*)s.m_pChars+((uint)(s.m_iPos+6))*2)) - 19140594774048834L | *((long*)((byte*)s.m_pChars+((uint)(s.m_iPos+10))*2)) - 19140637723787309L | *((long*)((byte*)s.m_pChars+((uint)(s.m_iPos+14))*2)) - 23081261625835589L | *(uint*)((byte*)s.m_pChars+((uint)(s.m_iPos+18))*2) -4587589) !=0)
 							{s.ScanEndError("DISABLED-MODE-IREF");}
 						s.m_iPos+=20;
-						if(*((ushort*)((void*)s.m_pChars+((uint)(s.m_iPos+0))*2))=='>')
+						if(*((ushort*)((byte*)s.m_pChars+((uint)(s.m_iPos+0))*2))=='>')
 							{++s.m_iPos;}
 						else
 							{s.SkipOpenTag();}

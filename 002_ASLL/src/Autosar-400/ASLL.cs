@@ -96,7 +96,7 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_EVENT_PORT_MAPPINGDIAGNOSTIC_EVENT_REF FromXml(string sXml)
 		{
 			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-EVENT-REF", bSkipCommentAndOtherJunk: false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-EVENT-REF", false))
 			{
 				return Scan(s, out bool _);
 			}
@@ -314,7 +314,7 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_EVENT_PORT_MAPPINGPROCESS_REF FromXml(string sXml)
 		{
 			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "PROCESS-REF", bSkipCommentAndOtherJunk: false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "PROCESS-REF", false))
 			{
 				return Scan(s, out bool _);
 			}

@@ -82,7 +82,7 @@ public class TD_EVENT_SWC_INTERNAL_BEHAVIORRUNNABLE_REF : ARRefBase
  public static TD_EVENT_SWC_INTERNAL_BEHAVIORRUNNABLE_REF FromXml(string sXml) 
  { 
  	LicenseGuard.Check(); 
- 	using XmlScanner scanner = new XmlScanner(sXml, "RUNNABLE-REF", bPreserveWhitespace: false); 
+ 	using XmlScanner scanner = new XmlScanner(sXml, "RUNNABLE-REF", false); 
  	bool bScanEndTag; 
  	return ReadXml(scanner, out bScanEndTag); 
  } 

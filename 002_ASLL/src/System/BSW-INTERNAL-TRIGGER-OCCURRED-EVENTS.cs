@@ -571,7 +571,7 @@ namespace ValreRex.ASLL
 
                     if (bScanEndTag2) {
                         s.Alloc(25); // set alloc hint to significantly reduce allocation operations
-                        if (((*(uint*) ((byte*) s.pBufferBase + s.nOffset * 2)) ^
+                        if ((((*(uint*) ((byte*) s.pBufferBase + s.nOffset * 2)) ^
                              0x002F003Cu) // '</'
                             | (*(long*) ((byte*) s.pBufferBase + (s.nOffset + 2) * 2)
                                ^ 0x0054004E004F0043) // 'CONT'
@@ -585,7 +585,7 @@ namespace ValreRex.ASLL
                                ^ 0x0052002D004E004F) // 'ON-R'
                             | (*(uint*) ((byte*) s.pBufferBase + (s.nOffset + 22) * 2)
                                ^ 0x00460045u) // 'EF'
-                            != 0L) // "CONTEXT-LIMITATION-REF" end tag
+                            )!= 0L) // "CONTEXT-LIMITATION-REF" end tag
                         {
                             s.ParseEndTag("CONTEXT-LIMITATION-REF");
                         }
@@ -810,7 +810,7 @@ namespace ValreRex.ASLL
 
                     if (bScanEndTag2) {
                         s.Alloc(24); // set alloc hint to significantly reduce allocation operations
-                        if (((*(uint*) ((byte*) s.pBufferBase + s.nOffset * 2)) ^
+                        if ((((*(uint*) ((byte*) s.pBufferBase + s.nOffset * 2)) ^
                              0x002F003Cu) // '</'
                             | (*(long*) ((byte*) s.pBufferBase + (s.nOffset + 2) * 2) ^
                                0x0041005300490044) // 'DISA'
@@ -824,7 +824,7 @@ namespace ValreRex.ASLL
                                0x004500520049002D) // '-IRE'
                             | (*(ushort*) ((byte*) s.pBufferBase + (s.nOffset + 22) * 2) ^
                                0x0046) // 'F'
-                            != 0L) // "DISABLED-IN-MODE-IREF" end tag
+                            )!= 0L) // "DISABLED-IN-MODE-IREF" end tag
                         {
                             s.ParseEndTag("DISABLED-IN-MODE-IREF");
                         }

@@ -53,7 +53,7 @@ namespace ValreRex.ASLL
 		public static ECUC_VALUE_COLLECTIONECUC_VALUES FromXml(string sXml)
 		{
 			Guard.Check();
-			using (XmlScanner xmlScanner = new XmlScanner(sXml, "ECUC-VALUES", bScan: false))
+			using (XmlScanner xmlScanner = new XmlScanner(sXml, "ECUC-VALUES", false))
 			{
 				return ReadXml(xmlScanner, out var bScanEndTag);
 			}

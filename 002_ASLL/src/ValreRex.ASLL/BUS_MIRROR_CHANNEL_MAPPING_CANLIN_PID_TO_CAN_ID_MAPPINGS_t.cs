@@ -46,7 +46,7 @@ namespace ValreRex.ASLL
             if (*(ushort*)((nint)s.pBuffer + (nint)(s.Pos * 2)) == 0x3E)    // >
                 s.Pos++;
             else
-                bScanEndTag = s.SkipAttributes();
+                bScanEndTag = s.SkipAttributesUntilTagEnd();
 
             if (bScanEndTag == false)
             {

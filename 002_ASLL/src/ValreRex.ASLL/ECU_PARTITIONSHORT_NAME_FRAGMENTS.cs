@@ -57,7 +57,7 @@ namespace ValreRex.ASLL
 			bScanEndTag = true;
 			if (*(ushort*)(s.Buffer + s.Position * 2) != 62)
 			{
-				bScanEndTag = s.SkipAttributes();
+				bScanEndTag = s.SkipAttributesUntilTagEnd();
 			}
 			else
 			{

@@ -58,7 +58,7 @@ namespace ValreRex.ASLL
             if (s.Buffer[s.Position] == '>')
                 s.Position++;
             else
-                bScanEndTag = s.SkipAttributes();
+                bScanEndTag = s.SkipAttributesUntilTagEnd();
             if (bScanEndTag)
                 while (true)
                 {

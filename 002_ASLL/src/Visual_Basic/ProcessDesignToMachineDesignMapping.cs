@@ -57,7 +57,7 @@ namespace ValreRex.ASLL
             if ((*(s.Buffer+s.Position*1)=='>'))
                 s.Position++;
             else
-                bScanEndTag = s.SkipAttributes();
+                bScanEndTag = s.SkipAttributesUntilTagEnd();
             if ((bScanEndTag))
             {
                 s.Depth = (s.Depth + 1);
@@ -148,7 +148,7 @@ namespace ValreRex.ASLL
             if ((*(s.Buffer+s.Position*1)=='>'))
                 s.Position++;
             else
-                bScanEndTag = s.SkipAttributes();
+                bScanEndTag = s.SkipAttributesUntilTagEnd();
             if ((bScanEndTag))
             {
                 s.Depth = (s.Depth + 1);

@@ -1898,8 +1898,8 @@ namespace ValreRex.Xml.Dialects.F1015 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/ASLL/DLT/USER/DLT_USER_NEEDSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1017 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal bool GetUInt16(long o) => s.IsTagEnd((uint)o);
-      internal bool GetUInt32(long o) => s.IsTagEnd((uint)o);
+      internal ushort GetUInt16(long o) => s.CharBuffer[s.ReadPosition + o];
+      internal uint GetUInt32(long o) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
       internal void HandleMissingClosingMarker() => s.ReadEndTagClose();
       internal bool IsTagNameTerminated(long o) => s.IsTagEnd((uint)o);
 } } }
@@ -5376,7 +5376,7 @@ namespace ValreRex.Xml.Dialects.F2939 { internal static unsafe class D_asll_read
 // 002_ASLL/src/GS/SpecificModels/ASLL/Common/Base/NONQUEUED_RECEIVER_COM_SPECEXTERNAL_REPLACEMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F2941 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal void ReserveToken(long n) => s.EnsureChars((int)n);
-      internal void Skip(long n) => s.EnsureChars((int)n);
+      internal void Skip(long n = 1) => s.ReadPosition += (uint)n;
       internal void TagSkip() => s.ExpectEqualSign();
 } } }
 

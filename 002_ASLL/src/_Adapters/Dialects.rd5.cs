@@ -31,6 +31,16 @@ namespace ValreRex.Xml.Dialects { internal readonly unsafe struct Rd5ULongs {
       internal ulong this[long i] => *(ulong*)(p + i);
 } }
 
+// the char buffer for files that also pass its name as the line number to XmlScanException
+namespace ValreRex.Xml.Dialects { internal readonly unsafe struct Rd5BufLine {
+      readonly global::Native.XmlStreamScanner s;
+      internal Rd5BufLine(global::Native.XmlStreamScanner s) { this.s = s; }
+      internal char this[long i] => (char)s.CharBuffer[i];
+      public static char* operator +(Rd5BufLine b, long i) => (char*)(b.s.CharBuffer + i);
+      public static explicit operator byte*(Rd5BufLine b) => (byte*)b.s.CharBuffer;
+      public static implicit operator uint(Rd5BufLine b) => b.s.LineNumber;
+} }
+
 // the open-tag stack for files that use one name both for it and for the line number they pass to XmlScanException
 namespace ValreRex.Xml.Dialects { internal sealed class Rd5Stack {
       readonly global::Native.XmlStreamScanner s;
@@ -49,6 +59,8 @@ namespace ValreRex.Xml.Dialects.F149 { internal static unsafe class D_rd5 { exte
 // 002_ASLL/src/ASLL/SWC-BSW-MAPPINGSYNCHRONIZED-TRIGGERS.cs
 namespace ValreRex.Xml.Dialects.F1571 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
       internal Rd5Chars At => new Rd5Chars(s.CharBuffer + s.ReadPosition);
+      internal bool ScanToAndSkip(char c) => s.SkipAttributesUntilTagEnd();
+      internal void CloseTag() => s.PopTag();
 } } }
 
 // 002_ASLL/src/ASLL_Abstraction_Layer/Generated/ASYNCHRONOUS_SERVER_CALL_RESULT_POINT.g.cs
@@ -610,6 +622,9 @@ namespace ValreRex.Xml.Dialects.F3919 { internal static unsafe class D_rd5 { ext
 // 002_ASLL/src/software/ASLL.CSharp.cs
 namespace ValreRex.Xml.Dialects.F5449 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
+      internal ushort GetUInt16(long i) => s.CharBuffer[i];
+      internal uint GetUInt32(long i) => *(uint*)(s.CharBuffer + i);
+      internal ulong GetUInt64(long i) => *(ulong*)(s.CharBuffer + i);
 } } }
 
 // 002_ASLL/src/source/Longterm_v2.0.0_unsigned/ASLL/IDSM_MODULE_INSTANTIATIONREPORTABLE_SECURITY_EVENT_REFS.cs
@@ -649,4 +664,227 @@ namespace ValreRex.Xml.Dialects.F810 { internal static unsafe class D_rd5 { exte
 // 002_ASLL/src/ASLL/SW_COMPONENT_DOCUMENTATION.cs
 namespace ValreRex.Xml.Dialects.F1588 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
       internal void ReportMissingTagEnd() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ASLL/MODE_IN_BSW_INSTANCE_REF.cs
+namespace ValreRex.Xml.Dialects.F1312 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal void AttributeGuard() => s.SkipWhitespaceAndComments();
+      internal void AssertNotEof() => s.SkipWhitespaceAndComments();
+} } }
+
+// 002_ASLL/src/source/Source_ASWC_ARTreatment/SOURCE/XML/ASLL/ARObject/ARRefList.cs
+namespace ValreRex.Xml.Dialects.F5553 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal uint Next4BytesToUint() => *(uint*)(s.CharBuffer + s.ReadPosition);
+      internal void Pop() => s.PopTag();
+} } }
+
+// 002_ASLL/src/ASLLDll/DIAGNOSTIC-SECURITY-ACCESS-CLASS/DIAGNOSTIC-SECURITY-ACCESS-CLASSShortnameFragments.cs
+namespace ValreRex.Xml.Dialects.F2000 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal void CapacityCheck() => s.SkipWhitespaceAndComments();
+      internal void RecoverTo(char c) => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ASLLDll/DIAGNOSTIC-SECURITY-ACCESS-CLASS/DIAGNOSTIC-SECURITY-ACCESS-CLASSAccessPermissionRef.cs
+namespace ValreRex.Xml.Dialects.F1999 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal void CapacityCheck() => s.SkipWhitespaceAndComments();
+} } }
+
+// 002_ASLL/src/ValreRex/ASLL_DIAGNOSTIC_GENERIC_UDS_INTERFACEBLUEPRINT_POLICYS.cs
+namespace ValreRex.Xml.Dialects.F4506 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal void SyntaxError(string t) => s.ThrowEndTagMismatch(t);
+} } }
+
+// 002_ASLL/src/XmlHelper/ASLL/PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF.cs
+namespace ValreRex.Xml.Dialects.F4786 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal bool Move2XmlValue() { s.SkipWhitespaceAndComments(); return true; }
+} } }
+
+// 002_ASLL/src/proj343/COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPING.SHORT_NAME_FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F5407 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal void scan_white_spaces() => s.SkipWhitespaceAndComments();
+} } }
+
+// 002_ASLL/src/source_code/generated/APPLICATION-ASSOC-MAP-ELEMENT-VALUE-SPECIFICATION.VALUE.cs
+namespace ValreRex.Xml.Dialects.F5597 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal void Error() => s.SkipWhitespaceAndComments();
+} } }
+
+// 002_ASLL/src/AUTOSAR/Defs/FLEXRAY_TP_CONNECTIONREVERSED_TP_SDU_REF_nn.cs
+namespace ValreRex.Xml.Dialects.F2176 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal void __m_ScanBlanks() => s.SkipWhitespaceAndComments();
+} } }
+
+// 002_ASLL/src/Web-API-client/gen/REST-ENDPOINT-GETARGUMENTS.cs
+namespace ValreRex.Xml.Dialects.F4652 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanToBeforeChar(char c) => s.SkipAttributesUntilTagEnd();
+      internal void ScanToAfterChar(char c) => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ASLL_cs/DIAGNOSTIC-STORAGE-CONDITION-GROUP.cs
+namespace ValreRex.Xml.Dialects.F2133 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal bool _ScanRequiredIdentity(long o) => s.IsTagEnd((uint)o);
+      internal void _ScanUnknownNode(string t) => s.ThrowEndTagMismatch(t);
+} } }
+
+// 002_ASLL/src/AUTOSAR_4-9-0_CV/RECORD-VALUE-SPECIFICATION/RECORD-VALUE-SPECIFICATION-FIELDSType.cs
+namespace ValreRex.Xml.Dialects.F2194 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal void AllocLength(long n) => s.EnsureChars((int)n);
+} } }
+
+// 002_ASLL/src/NET_Full/source/ArXml/PARAMETER_REQUIRE_COM_SPECINIT_VALUE.cs
+namespace ValreRex.Xml.Dialects.F3304 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal bool is_delim(long o) => s.IsTagEnd((uint)o);
+      internal void scan_tag_name_mismatch(string t) => s.ThrowEndTagMismatch(t);
+} } }
+
+// 002_ASLL/src/_Generated_Toolbox-Lib_/ASLL/TD_EVENT_BSW_MODE_DECLARATIONSHORT_NAME_FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F4878 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal void LevelInc() => s.TagDepth++;
+      internal void SupplyLevel(string t) => s.TagStack[s.TagDepth] = t;
+} } }
+
+// 002_ASLL/src/ValreRex/ASLL/DATA_DUMP_ENTRY.cs
+namespace ValreRex.Xml.Dialects.F4367 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal bool HAS(char c) => s.CharBuffer[s.ReadPosition] == c;
+} } }
+
+// 002_ASLL/src/GS/SpecificModels/ASLL/Common/Base/NONQUEUED_RECEIVER_COM_SPECEXTERNAL_REPLACEMENT_REF.cs
+namespace ValreRex.Xml.Dialects.F2941 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal bool TagIsStartTagEnd() => s.CharBuffer[s.ReadPosition] == '>';
+      internal bool TagIsEmptyTagEnd() => Rd5.Eq(s, 0, "/>");
+} } }
+
+// 002_ASLL/src/Layer2/PERSISTENCY_KEY_VALUE_PAIR/SHORT-NAME-FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F3181 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal ushort* _pCurrent => s.CharBuffer;
+} } }
+
+// 002_ASLL/src/ValreRex/ASLL/ArElement.cs
+namespace ValreRex.Xml.Dialects.F4323 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL/APPLICATION_ENDPOINT.cs
+namespace ValreRex.Xml.Dialects.F3947 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
+} } }
+
+// 002_ASLL/src/xml_garsadex/src/ASL_AUTOSAR_4_1_2/__DIAGNOSTIC-EVENT-TO-DEBOUNCE-ALGORITHM-MAPPING.cs
+namespace ValreRex.Xml.Dialects.F5682 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal void JustScanEndTag(string t) => s.ThrowEndTagMismatch(t);
+      internal void __PopTag() => s.PopTag();
+} } }
+
+// 002_ASLL/src/ASLL/BUILD_ACTION.cs
+namespace ValreRex.Xml.Dialects.F769 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanIgnoreElement(string t) => s.ThrowEndTagMismatch(t);
+} } }
+
+// 002_ASLL/src/ASLL/RX-ACCEPT-CONTAINED-I-PDU-ENUM.cs
+namespace ValreRex.Xml.Dialects.F1483 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal bool CheckAndSkipChar__(char c) => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/ASLL/AUTOSAR_ECUC_ASAMSYM_TIMING.cs
+namespace ValreRex.Xml.Dialects.F696 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal void ThrowMissingTagClose() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/Grundsteuer_Hebesatz-Analyse_Deutschland/OTS220Parser/ASLL/SwProps/IDSM_RATE_LIMITATIONSHORT_NAME_FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F3060 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal void SkipPastGT() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/LIN-SPORADIC-FRAME.cs
+namespace ValreRex.Xml.Dialects.F3160 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal bool MayContinue(long o) => s.IsTagEnd((uint)o);
+} } }
+
+// 002_ASLL/src/Trunk/Dev/Xdoc2Source/working/Output/ASLL/DIAGNOSTIC-MEMORY-DESTINATION-PRIMARYSHORT-NAME-FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F3803 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal void ReportCloseTagScanError() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ValreRex/ASLL/6_ServiceInterfaces/SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGGETTER_CALL_REF.cs
+namespace ValreRex.Xml.Dialects.F4307 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal void SkipXmlString() => s.ExpectEqualSign();
+} } }
+
+// 002_ASLL/src/lib_sw/Source/ASLL/SW_AXIS_CONTUNIT_REF.cs
+namespace ValreRex.Xml.Dialects.F5329 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanPastAttr() => s.ExpectEqualSign();
+} } }
+
+// 002_ASLL/src/d/h/2025/49/ValreRex/ASLL/DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGDIAGNOSTIC_EVENT_REF.cs
+namespace ValreRex.Xml.Dialects.F5177 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal string ScanTextStart() => s.ReadOptionalText();
+} } }
+
+// 002_ASLL/src/R40-7/R2.0.1_ASLL/CLIENT_SERVER_TO_SIGNAL_MAPPINGSSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REFS.cs
+namespace ValreRex.Xml.Dialects.F3448 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal uint __iEnd => s.FilledLength;
+} } }
+
+// 002_ASLL/src/4cf281cd1c192730f1fc941bccbedb76dfbdbde469199ac933efb1999322a4e6.cs
+namespace ValreRex.Xml.Dialects.F89 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal void ThrowNotEnoughChars(long n) => s.EnsureChars((int)n);
+} } }
+
+// 002_ASLL/src/_Elsavia/ASLL/ASLL.SECURE_COMMUNICATION_AUTHENTICATION_PROPS.SHORT-NAME-FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F4874 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal bool MoveAfterEqualDetectTag() { if (s.CharBuffer[s.ReadPosition] != '>') return false; s.ReadPosition++; return true; }
+      internal bool CompareOrSkip(string t, int n) { if (!Rd5.Eq(s, 0, t.Substring(0, n)) || !s.IsTagEnd((uint)n)) return false; s.ReadPosition += (uint)n; return true; }
+      internal void MoveAfterCloseTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/generated_cs/DIAGNOSTIC_STOP_ROUTINERESPONSES.cs
+namespace ValreRex.Xml.Dialects.F5286 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal bool Read(char c) => s.SkipAttributesUntilTagEnd();
+      internal void ReadUntilChar(char c) => s.SkipWhitespaceAndComments();
+} } }
+
+// 002_ASLL/src/valrerex.autoasll.ldl/Output/Generated_Code/ASLL_Generated_Code/ASLL_Generated_Code/Diag/DIAGNOSTIC_ROUTINE_CONTROLSHORT_NAME_FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F5658 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal uint m_iStringLen => s.FilledLength;
+      internal void ScanEndTag_G1_U2() => s.ReadEndTagClose();
+      internal void NextXmlLevel(int d, string t) { s.TagDepth += d; if (d > 0) s.TagStack[s.TagDepth] = t; }
+      internal void SkipSeparators() => s.SkipWhitespaceAndComments();
+} } }
+
+// 002_ASLL/src/Selrozo_SP2_SchrittB/ASLL_-___anarixun_sllvbv_llvsv/ASLL/ASLL.Parser.Complete.cs
+namespace ValreRex.Xml.Dialects.F3631 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal char currentUChar => (char)s.CharBuffer[s.ReadPosition];
+      internal bool StartsWithStartTagXml(string t) => Rd5.Eq(s, 0, "<" + t);
+      internal bool StartsWithEndTag(string t) => Rd5.Eq(s, 0, "</" + t);
+      internal void ThrowExpectEndOfStartTag() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ASLL/_generated/BULK_NV_DATA_DESCRIPTORNV_BLOCK_DATA_MAPPINGS.cs
+namespace ValreRex.Xml.Dialects.F1817 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal char CharAt(long i) => (char)s.CharBuffer[i];
+      internal long BigWordAt(long i) => *(long*)(s.CharBuffer + i);
+      internal int DWordAt(long i) => *(int*)(s.CharBuffer + i);
+      internal short WordAt(long i) => *(short*)(s.CharBuffer + i);
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL/Parameter/PORT_DEFINED_ARGUMENT_BLUEPRINTVALUE_TYPE_REF.cs
+namespace ValreRex.Xml.Dialects.F4147 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+} }
+  // the char buffer read as 16-, 32- and 64-bit words at a char index
+  internal readonly unsafe struct BufferWords { readonly ushort* p; internal BufferWords(ushort* p) { this.p = p; } internal Rd5Chars AsUInt16 => new Rd5Chars(p); internal Rd5UInts AsUInt32 => new Rd5UInts(p); internal Rd5ULongs AsUInt64 => new Rd5ULongs(p); }
+}
+
+// 002_ASLL/src/source/ASLL/RESOURCE-CONSUMPTION/ACCESS-COUNT-SETS.cs
+namespace ValreRex.Xml.Dialects.F5494 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal bool CheckChar(char c) => s.CharBuffer[s.ReadPosition] == c;
+} } }
+
+// 002_ASLL/src/2019.08/ValreRex.ASLL.Designs.Unified/Fibex/Fibex4MultiPlatformTransport/COM_EVENT_GRANT_DESIGN.cs
+namespace ValreRex.Xml.Dialects.F53 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal void Reserve(long n) => s.EnsureChars((int)n);
+} } }
+
+// 002_ASLL/src/content/Package/APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF.cs
+namespace ValreRex.Xml.Dialects.F5082 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal void EnsureRemainingCapacity(long n) => s.EnsureChars((int)n);
 } } }

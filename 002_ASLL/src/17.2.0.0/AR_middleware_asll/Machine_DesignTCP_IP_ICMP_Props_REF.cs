@@ -105,7 +105,7 @@ namespace ValreRex.ASLL
 		public static MACHINE_DESIGNTCP_IP_ICMP_PROPS_REF FromXml(string sXml)
 		{
 			global::IntegrityCheck.Guard.Verify();
-			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TCP-IP-ICMP-PROPS-REF", bParseAttributesOnly: false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TCP-IP-ICMP-PROPS-REF", false))
 			{
 				bool bScanEndTag;
 				return FromXmlScanner(s, out bScanEndTag);

@@ -52,7 +52,7 @@ namespace ValreRex.ASLL
       if (s.Buffer[s.Position] == 62) // fast path
         s.Position ++;
       else 
-        bScanEndTag = s.SkipAttributes();
+        bScanEndTag = s.SkipAttributesUntilTagEnd();
 
         if(bScanEndTag) { // look for sub items
           s.Depth ++;
@@ -138,7 +138,7 @@ namespace ValreRex.ASLL
       if (s.Buffer[s.Position] == 62) // fast path
         s.Position ++;
       else 
-        bScanEndTag = s.SkipAttributes();
+        bScanEndTag = s.SkipAttributesUntilTagEnd();
 
         if(bScanEndTag) { // look for sub items
           s.Depth ++;

@@ -59,7 +59,7 @@ public partial class J_1939_NM_NODESHORT_NAME_FRAGMENTS
 	public static J_1939_NM_NODESHORT_NAME_FRAGMENTS FromXml(string sXml)
 	{
 		AssemblyGuard.Check();
-		using XmlStreamReader s = new XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS", bScanStartTag: false);
+		using XmlStreamReader s = new XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS", false);
 		return ScanXml(s, out var bScanEndTag);
 	}
 

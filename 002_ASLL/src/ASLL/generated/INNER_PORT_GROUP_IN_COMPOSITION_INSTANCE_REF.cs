@@ -101,7 +101,7 @@ namespace ValreRex.ASLL {
                 if (IsAt(xs, 0, "S=")) {
                     xs.Asc_pos += 2;
                     if (bFound_S == true) {
-                        throw new XmlScanException(Error.E_XML_TAG_TWICE, "S", xs.TagStack);
+                        throw new XmlScanException(Error.E_XML_TAG_TWICE, "S", xs.LineNumber);
                     }
                     me.m_S = xs.GetContent();
                     bFound_S = true;
@@ -113,7 +113,7 @@ namespace ValreRex.ASLL {
                 if (IsAt(xs, 0, "T=")) {
                     xs.Asc_pos += 2;
                     if (bFound_T == true) {
-                        throw new XmlScanException(Error.E_XML_TAG_TWICE, "T", xs.TagStack);
+                        throw new XmlScanException(Error.E_XML_TAG_TWICE, "T", xs.LineNumber);
                     }
                     me.m_T = xs.GetContent();
                     bFound_T = true;

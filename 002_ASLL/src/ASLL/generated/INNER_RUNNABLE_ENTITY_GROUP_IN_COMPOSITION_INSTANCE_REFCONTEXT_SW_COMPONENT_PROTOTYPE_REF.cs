@@ -122,7 +122,7 @@ namespace ValreRex.ASLL {
                 if (IsAt(xs, 0, "DEST=")) {
                     xs.Asc_pos += (4  + 1);
                     if (bFound_DEST == true) {
-                        throw new XmlScanException(Error.E_XML_TAG_TWICE, "DEST", xs.TagStack);
+                        throw new XmlScanException(Error.E_XML_TAG_TWICE, "DEST", xs.LineNumber);
                     }
                     me.m_DEST = (SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM)xs.ParseEnumPrefix(__ASLL_Cache.SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM);
                     bFound_DEST = true;
@@ -134,7 +134,7 @@ namespace ValreRex.ASLL {
                 if (IsAt(xs, 0, "S=")) {
                     xs.Asc_pos += 2;
                     if (bFound_S == true) {
-                        throw new XmlScanException(Error.E_XML_TAG_TWICE, "S", xs.TagStack);
+                        throw new XmlScanException(Error.E_XML_TAG_TWICE, "S", xs.LineNumber);
                     }
                     me.m_S = xs.GetContent();
                     bFound_S = true;
@@ -146,7 +146,7 @@ namespace ValreRex.ASLL {
                 if (IsAt(xs, 0, "T=")) {
                     xs.Asc_pos += 2;
                     if (bFound_T == true) {
-                        throw new XmlScanException(Error.E_XML_TAG_TWICE, "T", xs.TagStack);
+                        throw new XmlScanException(Error.E_XML_TAG_TWICE, "T", xs.LineNumber);
                     }
                     me.m_T = xs.GetContent();
                     bFound_T = true;
@@ -158,7 +158,7 @@ namespace ValreRex.ASLL {
                 if (IsAt(xs, 0, "BASE=")) {
                     xs.Asc_pos += (4  + 1);
                     if (bFound_BASE == true) {
-                        throw new XmlScanException(Error.E_XML_TAG_TWICE, "BASE", xs.TagStack);
+                        throw new XmlScanException(Error.E_XML_TAG_TWICE, "BASE", xs.LineNumber);
                     }
                     me.m_BASE = xs.GetContent();
                     bFound_BASE = true;
@@ -170,7 +170,7 @@ namespace ValreRex.ASLL {
                 if (IsAt(xs, 0, "BLUEPRINT-VALUE=")) {
                     xs.Asc_pos += (15  + 1);
                     if (bFound_BLUEPRINT_VALUE == true) {
-                        throw new XmlScanException(Error.E_XML_TAG_TWICE, "BLUEPRINT-VALUE", xs.TagStack);
+                        throw new XmlScanException(Error.E_XML_TAG_TWICE, "BLUEPRINT-VALUE", xs.LineNumber);
                     }
                     me.m_BLUEPRINT_VALUE = xs.GetContent();
                     bFound_BLUEPRINT_VALUE = true;
@@ -182,7 +182,7 @@ namespace ValreRex.ASLL {
                 if (IsAt(xs, 0, "INDEX=")) {
                     xs.Asc_pos += (5  + 1);
                     if (bFound_INDEX == true) {
-                        throw new XmlScanException(Error.E_XML_TAG_TWICE, "INDEX", xs.TagStack);
+                        throw new XmlScanException(Error.E_XML_TAG_TWICE, "INDEX", xs.LineNumber);
                     }
                     me.m_INDEX = xs.GetContent();
                     bFound_INDEX = true;
@@ -199,7 +199,7 @@ namespace ValreRex.ASLL {
             xs.Name = null;
 
             if (!bFound_DEST) {
-                throw new XmlScanException(Error.E_XML_ATTR_MISSING, "INNER-RUNNABLE-ENTITY-GROUP-IN-COMPOSITION-INSTANCE-REFCONTEXT-SW-COMPONENT-PROTOTYPE-REF", xs.TagStack);
+                throw new XmlScanException(Error.E_XML_ATTR_MISSING, "INNER-RUNNABLE-ENTITY-GROUP-IN-COMPOSITION-INSTANCE-REFCONTEXT-SW-COMPONENT-PROTOTYPE-REF", xs.LineNumber);
             }
 
             bScanEndTag = true;

@@ -64,7 +64,7 @@ namespace ValreRex.ASLL
 			}
 			else
 			{
-				bScanEndTag=s.SkipAttributes();
+				bScanEndTag=s.SkipAttributesUntilTagEnd();
 			}
 			if(bScanEndTag)
 			{// not an empty element (<tag/>)

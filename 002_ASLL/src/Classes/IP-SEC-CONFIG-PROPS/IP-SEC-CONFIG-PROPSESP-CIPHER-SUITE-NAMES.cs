@@ -90,7 +90,7 @@ namespace ValreRex.ASLL
             }
             else
             {
-                bScanEndTag = s.SkipAttributes();
+                bScanEndTag = s.SkipAttributesUntilTagEnd();
             }
 
             if (bScanEndTag == true)

@@ -98,7 +98,7 @@ public partial class TD_EVENT_FRAMEPHYSICAL_CHANNEL_REF : ARRefBase
 	public static TD_EVENT_FRAMEPHYSICAL_CHANNEL_REF FromXml(string sXml)
 	{
 		RuntimeGuard.Check();
-		using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "PHYSICAL-CHANNEL-REF", bNEEDCONVERT: false))
+		using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "PHYSICAL-CHANNEL-REF", false))
 		{
 			bool bScanEndTag;
 			return FromScanner(scanner, out bScanEndTag);

@@ -154,7 +154,7 @@ namespace ValreRex.ASLL
             Visual_oop.Function();
 
             // Starting of XmlScan
-            using (var scan = new XmlScan(sXml, "RELATED-TRACE-ITEM-REF", bFromXml: false))
+            using (var scan = new XmlScan(sXml, "RELATED-TRACE-ITEM-REF", false))
             {
                 return FromXml(scan, out var _);
             } // Ende using (var scan

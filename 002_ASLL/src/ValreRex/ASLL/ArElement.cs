@@ -164,7 +164,7 @@ namespace ValreRex.ASLL
 		public static TIMING_EVENT FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using (XmlScanner xmlScanner = new XmlScanner(sXml, "TIMING-EVENT", bValidate: false))
+			using (XmlScanner xmlScanner = new XmlScanner(sXml, "TIMING-EVENT", false))
 			{
 				bool bScanEndTag;
 				return Scan(xmlScanner, out bScanEndTag);

@@ -100,13 +100,13 @@ namespace ValreRex.ASLL
 					{
 						s.NeedCapacity(20);
 						if (
-							((long)(*(uint*)(s.s_pwc + s.m_iCurWC) - ((((uint)'/') << 16) | '<')))
+							(((long)(*(uint*)(s.s_pwc + s.m_iCurWC) - ((((uint)'/') << 16) | '<')))
 							| ((*(long*)(s.s_pwc + s.m_iCurWC + 2)) - ((((long)'N') << 48) | (((long)'E') << 32) | (((long)'V') << 16) | 'E'))
 							| ((*(long*)(s.s_pwc + s.m_iCurWC + 2 + 4)) - ((((long)'A') << 48) | (((long)'H') << 32) | (((long)'-') << 16) | 'T'))
 							| ((*(long*)(s.s_pwc + s.m_iCurWC + 2 + 8)) - ((((long)'E') << 48) | (((long)'L') << 32) | (((long)'D') << 16) | 'N'))
 							| ((*(long*)(s.s_pwc + s.m_iCurWC + 2 + 12)) - ((((long)'E') << 48) | (((long)'R') << 32) | (((long)'-') << 16) | 'R'))
 							| (long)(uint)(s.s_pwc[s.m_iCurWC + 2 + 16] - 'F')
-							!= 0
+							)!= 0
 						)
 						{
 							s.ThrowETAG("EVENT-HANDLER-REF");

@@ -85,12 +85,12 @@ public partial class REST_ENDPOINT_GETARGUMENTS
                     s.AddLength( 24 );
                     if( *(short*)(s.AU + s.i) == 60 // '<'
                        && *(short*)(s.AU + s.i + 1) == 82 // 'R'
-                       && ((*(long*)(s.AU + s.i + 1) - 23644254530502738 /*REST*/)
+                       && (((*(long*)(s.AU + s.i + 1) - 23644254530502738 /*REST*/)
                        | (*(long*)(s.AU + s.i + 5) - 19140633428295725 /*-END*/)
                        | (*(long*)(s.AU + s.i + 9) - 21955361721221200 /*POIN*/)
                        | (*(long*)(s.AU + s.i + 13) - 23081227266097236 /*T-AR*/)
                        | (*(long*)(s.AU + s.i + 17) - 19422104111087687 /*GUME*/)
-                       | (*(uint*)(s.AU + s.i + 21) - 5505102 /*NT*/) == 0) // 24
+                       | (*(uint*)(s.AU + s.i + 21) - 5505102 /*NT*/) )== 0) // 24
                        && (s.SameOrMoreChars( 23 ))
                         )
                     {

@@ -98,7 +98,7 @@ namespace ValreRex.ASLL
 		public static APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF FromXml(string sXml)
 		{
 			DesignTimeCheck.FromXml();
-			using (XmlStreamScan s = new XmlStreamScan(sXml, "TARGET-DATA-PROTOTYPE-REF", bErrorApiMisuse: false))
+			using (XmlStreamScan s = new XmlStreamScan(sXml, "TARGET-DATA-PROTOTYPE-REF", false))
 			{
 				bool bScanEndTag;
 				return FromXml_Inner(s, out bScanEndTag);

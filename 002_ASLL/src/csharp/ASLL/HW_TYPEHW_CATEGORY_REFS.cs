@@ -54,7 +54,7 @@ namespace ValreRex.ASLL
     HW_TYPEHW_CATEGORY_REFS v = new HW_TYPEHW_CATEGORY_REFS();
     bScanEndTag = true;
     if(s.Buf[s.Pos] == '>')s.Pos++;
-    else bScanEndTag = s.SkipAttributes();
+    else bScanEndTag = s.SkipAttributesUntilTagEnd();
     if (bScanEndTag)
     {
     s.ElementDepth++;

@@ -145,7 +145,7 @@ namespace ValreRex.ASLL
             if (s.p[s.c] == '>')
                 ++s.c;
             else
-                bScanEndTag = s.SkipAttributes();
+                bScanEndTag = s.SkipAttributesUntilTagEnd();
             if (bScanEndTag)
             {
                 for (; ; )

@@ -67,7 +67,7 @@ namespace ValreRex.ASLL
             bScanEndTag = true;
             
             if(s.Buffer[s.pXml] == '>') s.pXml += 1;
-            else bScanEndTag = s.SkipAttributes();
+            else bScanEndTag = s.SkipAttributesUntilTagEnd();
             
             if(bScanEndTag == true)
             {
@@ -171,7 +171,7 @@ namespace ValreRex.ASLL
             bScanEndTag = true;
             
             if(s.Buffer[s.pXml] == '>') s.pXml += 1;
-            else bScanEndTag = s.SkipAttributes();
+            else bScanEndTag = s.SkipAttributesUntilTagEnd();
             
             if(bScanEndTag == true)
             {        

@@ -55,7 +55,7 @@ namespace ValreRex.ASLL
 			bScanEndTag = true;
 			if (*(ushort*)((nint)XmlScanner.m_pCurrent + (nint)(XmlScanner.m_nCurrent * 2ul)) != '>')
 			{
-		    	bScanEndTag = XmlScanner.SkipAttributes();
+		    	bScanEndTag = XmlScanner.SkipAttributesUntilTagEnd();
 		    }
 			else
 			{

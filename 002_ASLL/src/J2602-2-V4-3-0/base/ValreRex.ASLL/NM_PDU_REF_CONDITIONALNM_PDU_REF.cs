@@ -139,7 +139,7 @@ namespace ValreRex.ASLL
                     scanner.iPos = scanner.iPos + 5;
                     if (bDEST)
                     {
-                        throw new ValreRex.Xml.Helper.XmlScanException(Error.DuplicateAttribute, "DEST", scanner.TagStack);
+                        throw new ValreRex.Xml.Helper.XmlScanException(Error.DuplicateAttribute, "DEST", scanner.LineNumber);
                     }
                     value.m_DEST = (NM_PDU__SUBTYPES_ENUM)scanner.ScanEnum(c.e.eq);
                     bDEST = true;
@@ -152,7 +152,7 @@ namespace ValreRex.ASLL
                         scanner.iPos = scanner.iPos + 2;
                         if (bS)
                         {
-                            throw new ValreRex.Xml.Helper.XmlScanException(Error.DuplicateAttribute, "S", scanner.TagStack);
+                            throw new ValreRex.Xml.Helper.XmlScanException(Error.DuplicateAttribute, "S", scanner.LineNumber);
                         }
                         value.m_S = scanner.ScanRest();
                         bS = true;
@@ -165,7 +165,7 @@ namespace ValreRex.ASLL
                             scanner.iPos = scanner.iPos + 2;
                             if (bT)
                             {
-                                throw new ValreRex.Xml.Helper.XmlScanException(Error.DuplicateAttribute, "T", scanner.TagStack);
+                                throw new ValreRex.Xml.Helper.XmlScanException(Error.DuplicateAttribute, "T", scanner.LineNumber);
                             }
                             value.m_T = scanner.ScanRest();
                             bT = true;
@@ -178,7 +178,7 @@ namespace ValreRex.ASLL
                                 scanner.iPos = scanner.iPos + 5;
                                 if (bBASE)
                                 {
-                                    throw new ValreRex.Xml.Helper.XmlScanException(Error.DuplicateAttribute, "BASE", scanner.TagStack);
+                                    throw new ValreRex.Xml.Helper.XmlScanException(Error.DuplicateAttribute, "BASE", scanner.LineNumber);
                                 }
                                 value.m_BASE = scanner.ScanRest();
                                 bBASE = true;
@@ -197,7 +197,7 @@ namespace ValreRex.ASLL
                                     scanner.iPos = scanner.iPos + 16;
                                     if (bBLUEPRINT_VALUE)
                                     {
-                                        throw new ValreRex.Xml.Helper.XmlScanException(Error.DuplicateAttribute, "BLUEPRINT-VALUE", scanner.TagStack);
+                                        throw new ValreRex.Xml.Helper.XmlScanException(Error.DuplicateAttribute, "BLUEPRINT-VALUE", scanner.LineNumber);
                                     }
                                     value.m_BLUEPRINT_VALUE = scanner.ScanRest();
                                     bBLUEPRINT_VALUE = true;
@@ -210,7 +210,7 @@ namespace ValreRex.ASLL
                                         scanner.iPos = scanner.iPos + 6;
                                         if (bINDEX)
                                         {
-                                            throw new ValreRex.Xml.Helper.XmlScanException(Error.DuplicateAttribute, "INDEX", scanner.TagStack);
+                                            throw new ValreRex.Xml.Helper.XmlScanException(Error.DuplicateAttribute, "INDEX", scanner.LineNumber);
                                         }
                                         value.m_INDEX = scanner.ScanRest();
                                         bINDEX = true;
@@ -232,7 +232,7 @@ namespace ValreRex.ASLL
             scanner.CurrentAttribute = null;
             if (bDEST == false)
             {
-                throw new ValreRex.Xml.Helper.XmlScanException(Error.MissingMandatoryAttribute, "NM-PDU-REF-CONDITIONALNM-PDU-REF", scanner.TagStack);
+                throw new ValreRex.Xml.Helper.XmlScanException(Error.MissingMandatoryAttribute, "NM-PDU-REF-CONDITIONALNM-PDU-REF", scanner.LineNumber);
             }
             bScanEndTag = true;
             if ((uint)*((ushort*)(scanner.sTag + scanner.iPos)) == 62)

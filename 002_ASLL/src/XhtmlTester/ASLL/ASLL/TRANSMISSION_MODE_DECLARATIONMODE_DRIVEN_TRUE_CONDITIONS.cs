@@ -112,7 +112,7 @@ namespace ValreRex.ASLL
 
             {
 
-                 bScanEndTag  = s.SkipAttributes() ;
+                 bScanEndTag  = s.SkipAttributesUntilTagEnd() ;
 
             }
 

@@ -64,7 +64,7 @@ namespace ValreRex.ASLL {
       if (*(ushort*)(s.pPreserveStart + s.nOffset * 2) == '>') {
         s.nOffset++;
       } else { // NOT  typScalarTYPE.IsSelfClosing;
-        bScanEndTag = s.SkipAttributes();
+        bScanEndTag = s.SkipAttributesUntilTagEnd();
       }
       if (bScanEndTag) {
         s.anParentTags[++s.nParentLvl] = "PROCESSOR-CORE";

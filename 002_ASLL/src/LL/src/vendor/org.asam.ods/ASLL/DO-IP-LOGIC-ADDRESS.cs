@@ -48,7 +48,7 @@ namespace ValreRex.ASLL {
       if (rdr.Buffer[rdr.Position]=='>')
         ++rdr.Position;
       else
-        bScanEndTag= rdr.SkipAttributes();
+        bScanEndTag= rdr.SkipAttributesUntilTagEnd();
       if (bScanEndTag)
       {
         // SHORT-NAME-FRAGMENT
@@ -136,7 +136,7 @@ namespace ValreRex.ASLL {
       if (rdr.Buffer[rdr.Position]=='>')
         ++rdr.Position;
       else
-        bScanEndTag= rdr.SkipAttributes();
+        bScanEndTag= rdr.SkipAttributesUntilTagEnd();
       if (bScanEndTag)
       {
         ARIdentifiable __sSnX= null;

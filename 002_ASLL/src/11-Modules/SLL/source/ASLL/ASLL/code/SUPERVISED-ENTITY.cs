@@ -68,7 +68,7 @@ namespace ValreRex.ASLL
 				s.Position++;
 			} else 
 			{
-				bScanEndTag = s.SkipAttributes();
+				bScanEndTag = s.SkipAttributesUntilTagEnd();
 			} 
 			if (bScanEndTag)
 			{
