@@ -94,8 +94,8 @@ namespace ValreRex.ASLL
 					if(bChildScanEndTag)
 						{
 						s.Skip(21);
-						if(*(uint*)((byte*)s.m_pChars+((uint)(s.m_iPos+0))*2) - 3080252
-							 |(*((long*)((byte*)s.m_pChars+((uint)(s.m_iPos+2))*2)) - 18296229973262404L | *((long*)((byte*)s.m_pChars+((uint)(s.m_iPos+6))*2)) - 19140594774048834L | *((long*)((byte*)s.m_pChars+((uint)(s.m_iPos+10))*2)) - 19140637723787309L | *((long*)((byte*)s.m_pChars+((uint)(s.m_iPos+14))*2)) - 23081261625835589L | *(uint*)((byte*)s.m_pChars+((uint)(s.m_iPos+18))*2) -4587589) !=0)
+						if((*(uint*)((byte*)s.m_pChars+((uint)(s.m_iPos+0))*2) - 3080252
+							 |(*((long*)((byte*)s.m_pChars+((uint)(s.m_iPos+2))*2)) - 18296229973262404L | *((long*)((byte*)s.m_pChars+((uint)(s.m_iPos+6))*2)) - 19140594774048834L | *((long*)((byte*)s.m_pChars+((uint)(s.m_iPos+10))*2)) - 19140637723787309L | *((long*)((byte*)s.m_pChars+((uint)(s.m_iPos+14))*2)) - 23081261625835589L | *(uint*)((byte*)s.m_pChars+((uint)(s.m_iPos+18))*2) -4587589) )!=0)
 							{s.ScanEndError("DISABLED-MODE-IREF");}
 						s.m_iPos+=20;
 						if(*((ushort*)((byte*)s.m_pChars+((uint)(s.m_iPos+0))*2))=='>')

@@ -1007,7 +1007,7 @@ namespace ValreRex.Xml.Dialects.F535 { internal static unsafe class D_asll_read 
 
 // 002_ASLL/src/ASLL/ASLL.11.cs
 namespace ValreRex.Xml.Dialects.F536 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal string __n3ca0e74da0d3920fb1f3a020() => s.ReadString();
+      internal global::ValreRex.Xml.Helper.XString __n3ca0e74da0d3920fb1f3a020() => s.ReadXmlString();
 } } }
 
 // 002_ASLL/src/ASLL/ASLL.2.cs

@@ -81,26 +81,31 @@ namespace ValreRex.Xml.Dialects.F1513 { internal static unsafe class D_rd5 { ext
 // 002_ASLL/src/C_/ASLL/ASLL/SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFS.cs
 namespace ValreRex.Xml.Dialects.F2459 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
       internal Rd5Chars Buf => new Rd5Chars(s.CharBuffer);
+      internal void NextCh() => s.ReadPosition++;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PROVIDED_USER_DEFINED_SERVICE_INSTANCESECURE_COM_CONFIGS.cs
 namespace ValreRex.Xml.Dialects.F4142 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
       internal Rd5Chars Buf => new Rd5Chars(s.CharBuffer);
+      internal bool VCompare(params char[] t) => Rd5.Eq(s, 0, new string(t));
 } } }
 
 // 002_ASLL/src/XML/NV_BLOCK_SW_COMPONENT_TYPENV_BLOCK_DESCRIPTORSXML.cs
 namespace ValreRex.Xml.Dialects.F4714 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
       internal Rd5Chars Buf => new Rd5Chars(s.CharBuffer);
+      internal void ExceptionInvalidEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/_ASLL_TRIGGER_INTERFACE_MAPPINGBLUEPRINT_POLICYS.cs
 namespace ValreRex.Xml.Dialects.F4855 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
       internal Rd5Chars Buf => new Rd5Chars(s.CharBuffer);
+      internal bool SubstringEqualsUnsafe(long o, string t) => Rd5.Eq(s, o, t);
 } } }
 
 // 002_ASLL/src/_ASLL_TRIGGER_INTERFACE_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4856 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
       internal Rd5Chars Buf => new Rd5Chars(s.CharBuffer);
+      internal bool SubstringEqualsUnsafe(long o, string t) => Rd5.Eq(s, o, t);
 } } }
 
 // 002_ASLL/src/_obj/Release/Xml/COM_MGR_USER_NEEDSSHORT_NAME_FRAGMENTS.cs
@@ -478,11 +483,6 @@ namespace ValreRex.Xml.Dialects.F5205 { internal static unsafe class D_rd5 { ext
 // 002_ASLL/src/function/System/ValreRex.ASLL/PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEDATA_ELEMENTS.cs
 namespace ValreRex.Xml.Dialects.F5275 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
       internal bool IsMatchTagOfDword(long o, string t) => Rd5.Eq(s, o, t);
-} } }
-
-// 002_ASLL/src/ValreRex/ValreRex.ASLL/ValreRex.ASLL.Designtime/ValreRex.ASLL/ValreRex.ASLL.LIN_COMMUNICATION_CONNECTOR.cs
-namespace ValreRex.Xml.Dialects.F4549 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
-      internal ushort* iWindChar00 => s.CharBuffer;
 } } }
 
 // 002_ASLL/src/source/includes/generated/MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REF.cs
@@ -881,10 +881,43 @@ namespace ValreRex.Xml.Dialects.F5494 { internal static unsafe class D_rd5 { ext
 
 // 002_ASLL/src/2019.08/ValreRex.ASLL.Designs.Unified/Fibex/Fibex4MultiPlatformTransport/COM_EVENT_GRANT_DESIGN.cs
 namespace ValreRex.Xml.Dialects.F53 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
-      internal void Reserve(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/content/Package/APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F5082 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
-      internal void EnsureRemainingCapacity(long n) => s.EnsureChars((int)n);
+} } }
+
+// 002_ASLL/src/Cryptology/Cryptology_ar_model_instantiation_crypto_certificates_algo_x_y_cert/ASLL_ar_model_per_ar_class_v_crypto_certificate_VxXXX_instance_extensionsEXTENSION.cs
+namespace ValreRex.Xml.Dialects.F2598 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal bool IsEqual(long i, string t) => Rd5.Eq(s, i - s.ReadPosition, t);
+      internal bool IsCharAt(long i, char c) => s.CharBuffer[i] == c;
+      internal int ScanAttributeString(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// 002_ASLL/src/Cryptology/Cryptology_ar_model_instantiation_crypto_certificates_algo_x_y_cert/ASLL_ar_model_per_ar_class_v_crypto_certificate_VxXXX_instance_algorithm_refsALGORITHM_REF.cs
+namespace ValreRex.Xml.Dialects.F2597 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal bool IsEqual(long i, string t) => Rd5.Eq(s, i - s.ReadPosition, t);
+      internal bool IsCharAt(long i, char c) => s.CharBuffer[i] == c;
+} } }
+
+// 002_ASLL/src/_obj/Debug/CRYPTO_TRUST_MASTER_INTERFACENAMESPACES.cs
+namespace ValreRex.Xml.Dialects.F4959 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanEndElementTag() => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/ASLL/AR4_E_PersistencyredundancyHandlingScopeEnum.cs
+namespace ValreRex.Xml.Dialects.F491 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal void Retire(long n) => s.EnsureChars((int)n);
+      internal bool SameEnc(string t) => Rd5.Eq(s, 0, t);
+      internal uint GetPoi() => s.LineNumber;
+} } }
+
+// 002_ASLL/src/SYLELIX/Assignable/ASLL/ECUC-PARAM-CONF-CONTAINER-DEFDESTINATION-URI-REFS.cs
+namespace ValreRex.Xml.Dialects.F3596 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal void cCheckXmlTagEnd() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/_obj/Debug/ASLL/IDS_MGR_NEEDSSHORT_NAME_FRAGMENTS.cs
+namespace ValreRex.Xml.Dialects.F4958 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanChar(char c) => s.SkipAttributesUntilTagEnd();
 } } }

@@ -73,7 +73,7 @@ namespace ValreRex.ASLL
             s.SkipSpaceAndComment();
             s.CheckReadable(32);
 
-            if ((*(ushort*) (s.Pointer + s.Position * 2) != 60 || *(ushort*) (s.Pointer + (s.Position + 1) * 2) != 82 || (*(long*) (s.Pointer + (s.Position + 1) * 2) - 23362758080004178L | *(long*) (s.Pointer + (s.Position + 5) * 2) - 23362758079217709L | *(long*) (s.Pointer + (s.Position + 9) * 2) - 12666670309179465L | *(long*) (s.Pointer + (s.Position + 13) * 2) - 21392385998585925L | *(long*) (s.Pointer + (s.Position + 17) * 2) - 24207161535168597L | *(long*) (s.Pointer + (s.Position + 21) * 2) - 23081227266097221L | *(long*) (s.Pointer + (s.Position + 25) * 2) - 23081141368062021L | (long) (ulong) (*(uint*) (s.Pointer + (s.Position + 29) * 2) - 4587589))) != 0 || !s.CompareContent(31))
+            if ((*(ushort*) (s.Pointer + s.Position * 2) != 60 || *(ushort*) (s.Pointer + (s.Position + 1) * 2) != 82 || (*(long*) (s.Pointer + (s.Position + 1) * 2) - 23362758080004178L | *(long*) (s.Pointer + (s.Position + 5) * 2) - 23362758079217709L | *(long*) (s.Pointer + (s.Position + 9) * 2) - 12666670309179465L | *(long*) (s.Pointer + (s.Position + 13) * 2) - 21392385998585925L | *(long*) (s.Pointer + (s.Position + 17) * 2) - 24207161535168597L | *(long*) (s.Pointer + (s.Position + 21) * 2) - 23081227266097221L | *(long*) (s.Pointer + (s.Position + 25) * 2) - 23081141368062021L | (long) (ulong) (*(uint*) (s.Pointer + (s.Position + 29) * 2) - 4587589)) != 0 || !s.CompareContent(31)))
               break;
             s.Position += 31;
 

@@ -323,7 +323,7 @@ namespace ValreRex.ASLL
             }
             else
             {
-                bScanEndTag = s.SkipAttributes ();
+                bScanEndTag = s.SkipAttributesUntilTagEnd();
             }
             if (bScanEndTag)
             {
