@@ -1,3 +1,4 @@
+using System.Diagnostics.Contracts;
 using ValreRex.Xml.Dialects.F1495;
 using System.Collections.Generic;
 using System.Xml;

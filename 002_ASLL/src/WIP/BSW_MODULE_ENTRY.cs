@@ -1,3 +1,4 @@
+using System.Diagnostics.Contracts;
 using InputStream = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F4648;
 using ValreRex.Xml.Helper;

@@ -80,3 +80,52 @@ namespace ValreRex.ASLL
         }
     }
 }
+
+namespace ValreRex.ASLL
+{
+    // Packed reads of the UTF-16 buffer: uTag = four characters, u1Tag = two, compared with the tag names' codes.
+    internal static unsafe class Str
+    {
+        internal static ulong uTag(char* p) => *(ulong*)p;
+        internal static uint u1Tag(char* p) => *(uint*)p;
+    }
+
+    // One UTF-16 unit of the scanner's buffer, under the names the readers compare it with.
+    internal enum XmlChar : ushort
+    {
+        w_TagStartOpen = '<', w_TagEnd = '>', wFw = '/',
+        wlA = 'A', wlE = 'E', wlF = 'F', wlL = 'L', wlN = 'N', wlS = 'S',
+    }
+}
+
+namespace ValreRex.ASLL
+{
+    // The Contract spellings beside System.Diagnostics.Contracts.Contract.Requires: argument checks at the entries,
+    // and Enter*/EnsuresSerializing, which stand where the generated classes call the licence guard.
+    internal static class ContractChecks
+    {
+        extension(global::System.Diagnostics.Contracts.Contract)
+        {
+            internal static void RequiresNotNull(object value) { if (value == null) throw new global::System.ArgumentNullException(); }
+            internal static void CheckNotNull(object value) { if (value == null) throw new global::System.ArgumentNullException(); }
+            internal static void IsNotNull(object value) { if (value == null) throw new global::System.ArgumentNullException(); }
+            internal static void CheckNotNullNotEmpty(string value) { if (string.IsNullOrEmpty(value)) throw new global::System.ArgumentException("null or empty"); }
+            internal static void IsNotNullOrWhitespace(string value) { if (string.IsNullOrWhiteSpace(value)) throw new global::System.ArgumentException("null or white space"); }
+            internal static void ReadsNotNull(bool condition) { if (!condition) throw new global::System.ArgumentNullException(); }
+            internal static void ArgumentIsNotNull(object value, string name) { if (value == null) throw new global::System.ArgumentNullException(name); }
+            internal static void ArgumentIsValidXmlTag(string value, string name)
+            {
+                try { global::System.Xml.XmlConvert.VerifyName(value); }
+                catch (global::System.Exception e) { throw new global::System.ArgumentException(e.Message, name, e); }
+            }
+            internal static void ArgumentIsValidXmlType(string value, string name)
+            {
+                try { global::System.Xml.XmlConvert.VerifyName(value); }
+                catch (global::System.Exception e) { throw new global::System.ArgumentException(e.Message, name, e); }
+            }
+            internal static void EnterConstructor(global::System.Type type, string tag) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+            internal static void EnterStaticMethod(global::System.Type type) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+            internal static void EnsuresSerializing(object value) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+        }
+    }
+}

@@ -1,3 +1,4 @@
+using System.Diagnostics.Contracts;
 using ValreRex.Xml.Dialects.F1335;
 namespace ValreRex.ASLL
 {

@@ -1,3 +1,4 @@
+using System.Diagnostics.Contracts;
 using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F1914;
 using System;

@@ -1,3 +1,4 @@
+using System.Diagnostics.Contracts;
 using __Xml = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F4189;
 using System.Collections.Generic;

@@ -1,3 +1,4 @@
+using System.Diagnostics.Contracts;
 using XmlStreamScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F3991;
 using ValreRex.Xml.Helper;

@@ -1,3 +1,4 @@
+using System.Diagnostics.Contracts;
 using TXmlLight = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F1800;
 using ValreRex.Xml.Helper;

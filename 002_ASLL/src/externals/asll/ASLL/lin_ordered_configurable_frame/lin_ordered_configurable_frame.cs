@@ -1,3 +1,4 @@
+using System.Diagnostics.Contracts;
 using XmlStreamReader = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F5255;
 namespace ValreRex.ASLL
