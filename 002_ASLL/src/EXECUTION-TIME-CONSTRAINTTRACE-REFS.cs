@@ -60,7 +60,7 @@ namespace ValreRex.ASLL
 				return m_FromXml_Body(scanbuffer1, out b1);
 			}
 		}
-		internal unsafe static EXECUTION_TIME_CONSTRAINTTRACE_REFS m_FromXml_Body(ScanBuffer scanbuffer1, out bool bScanEndTag)
+		internal unsafe static EXECUTION_TIME_CONSTRAINTTRACE_REFS m_FromXml_Body(global::Native.XmlStreamScanner scanbuffer1, out bool bScanEndTag)
 		{
 			EXECUTION_TIME_CONSTRAINTTRACE_REFS ret1 = new EXECUTION_TIME_CONSTRAINTTRACE_REFS();
 			bScanEndTag = true;

@@ -104,7 +104,7 @@ namespace ValreRex.ASLL
 				return m_FromXml_Body(scanbuffer1, out b1);
 			}
 		}
-		internal unsafe static EXECUTION_TIME_CONSTRAINTTRACE_REFSTRACE_REF m_FromXml_Body(ScanBuffer scanbuffer1, out bool bScanEndTag)
+		internal unsafe static EXECUTION_TIME_CONSTRAINTTRACE_REFSTRACE_REF m_FromXml_Body(global::Native.XmlStreamScanner scanbuffer1, out bool bScanEndTag)
 		{
 			EXECUTION_TIME_CONSTRAINTTRACE_REFSTRACE_REF ret1 = new EXECUTION_TIME_CONSTRAINTTRACE_REFSTRACE_REF();
 			bool bScanDEST=false;

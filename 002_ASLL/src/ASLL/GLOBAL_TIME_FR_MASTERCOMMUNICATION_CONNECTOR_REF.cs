@@ -25,7 +25,7 @@ namespace ValreRex.ASLL
 								  string			sType)
 		{
 			Debug.Assert((object) sbXml != null);
-			d.h.oop.__n27e57941036901c1dd22e0d4();
+			global::d.h.oop.__n27e57941036901c1dd22e0d4();
 
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
@@ -102,7 +102,7 @@ namespace ValreRex.ASLL
 		public static	GLOBAL_TIME_FR_MASTERCOMMUNICATION_CONNECTOR_REF	FromXml(string sXml)
 		{
 			Debug.Assert((object) sXml != null);
-			d.h.oop.__n27e57941036901c1dd22e0d4();
+			global::d.h.oop.__n27e57941036901c1dd22e0d4();
 			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml,	"COMMUNICATION-CONNECTOR-REF", false))
 				return	FromXml(scanner, out bool bDummy);
 		}

@@ -24,7 +24,7 @@ namespace ValreRex.ASLL
 								string			sTag)
 		{
 			Debug.Assert((object) sbXml != null);
-			d.h.oop.__n27e57941036901c1dd22e0d4();
+			global::d.h.oop.__n27e57941036901c1dd22e0d4();
 
 			WriteXml(sbXml, sTag);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
@@ -56,7 +56,7 @@ namespace ValreRex.ASLL
 		public static	GLOBAL_TIME_FR_MASTERSHORT_NAME_FRAGMENTS	FromXml(string sXml)
 		{
 			Debug.Assert((object) sXml != null);
-			d.h.oop.__n27e57941036901c1dd22e0d4();
+			global::d.h.oop.__n27e57941036901c1dd22e0d4();
 			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml,	"SHORT-NAME-FRAGMENTS", false))
 				return	FromXml(scanner, out bool bDummy);
 		}

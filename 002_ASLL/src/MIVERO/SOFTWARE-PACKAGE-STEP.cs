@@ -155,7 +155,7 @@ namespace ValreRex.ASLL
 			}
 		}
 	
-		internal static unsafe SOFTWARE_PACKAGE_STEP FromXml(ScanBuffer s, out bool bScanEndTag)
+		internal static unsafe SOFTWARE_PACKAGE_STEP FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 		{
 			SOFTWARE_PACKAGE_STEP item = new SOFTWARE_PACKAGE_STEP();
 			bool bS = false;

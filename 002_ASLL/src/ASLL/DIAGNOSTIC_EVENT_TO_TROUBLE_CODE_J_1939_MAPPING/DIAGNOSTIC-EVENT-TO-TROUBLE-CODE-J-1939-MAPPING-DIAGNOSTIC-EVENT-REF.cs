@@ -78,7 +78,7 @@ namespace ValreRex.ASLL
             using (XmlScanText scan_ = new XmlScanText(sXml, "DIAGNOSTIC-EVENT-REF", false))
                 return __FromXml(scan_, out bool bScanEndTag);
         }
-        internal static unsafe DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPINGDIAGNOSTIC_EVENT_REF __FromXml(XmlScanText s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPINGDIAGNOSTIC_EVENT_REF __FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPINGDIAGNOSTIC_EVENT_REF ai = new DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPINGDIAGNOSTIC_EVENT_REF();
             bool ap = false;

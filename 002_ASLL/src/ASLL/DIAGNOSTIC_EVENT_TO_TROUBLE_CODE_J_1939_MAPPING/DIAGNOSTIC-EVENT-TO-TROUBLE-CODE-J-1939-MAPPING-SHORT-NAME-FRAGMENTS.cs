@@ -40,7 +40,7 @@ namespace ValreRex.ASLL
             using (XmlScanText scan_ = new XmlScanText(sXml, "SHORT-NAME-FRAGMENTS", false))
                 return __FromXml(scan_, out bool bScanEndTag);
         }
-        internal static unsafe DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPINGSHORT_NAME_FRAGMENTS __FromXml(XmlScanText s, out bool bScanEndTag)
+        internal static unsafe DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPINGSHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag)
         {
             DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPINGSHORT_NAME_FRAGMENTS ai = new DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPINGSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;

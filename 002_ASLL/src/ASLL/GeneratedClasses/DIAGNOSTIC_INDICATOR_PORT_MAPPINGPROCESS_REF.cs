@@ -111,7 +111,7 @@ namespace ValreRex.ASLL
         } // using ..
      } // FromXml
 
-    internal static unsafe DIAGNOSTIC_INDICATOR_PORT_MAPPINGPROCESS_REF ScanInternal( XmlScanText s, 
+    internal static unsafe DIAGNOSTIC_INDICATOR_PORT_MAPPINGPROCESS_REF ScanInternal( global::Native.XmlStreamScanner s, 
                  out bool  bScanEndTag)
     {
         var                result= new  DIAGNOSTIC_INDICATOR_PORT_MAPPINGPROCESS_REF();

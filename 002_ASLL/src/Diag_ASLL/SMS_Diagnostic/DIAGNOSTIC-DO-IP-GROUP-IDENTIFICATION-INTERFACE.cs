@@ -197,7 +197,7 @@ namespace ValreRex.ASLL
 		}
 
 		/// <exclude />
-		internal static DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACE FromXml(XmlScanner s, out bool bScanEndTag)
+		internal static unsafe DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACE FromXml(XmlScanner s, out bool bScanEndTag)
 		{
 			DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACE result = new DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACE();
 			bool bHasS = false;

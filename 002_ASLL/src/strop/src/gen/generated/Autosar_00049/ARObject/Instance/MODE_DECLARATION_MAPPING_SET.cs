@@ -149,7 +149,7 @@ namespace ValreRex.ASLL {
 			}
 		}
 
-		internal unsafe static MODE_DECLARATION_MAPPING_SET FromXml(ScanBuffer s, out bool bScanEndTag) {
+		internal unsafe static MODE_DECLARATION_MAPPING_SET FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag) {
 			MODE_DECLARATION_MAPPING_SET instance = new MODE_DECLARATION_MAPPING_SET();
 			bool has__S = false, has__T = false, has_UUID = false;
 			// Scan args
