@@ -129,3 +129,34 @@ namespace ValreRex.ASLL
         }
     }
 }
+
+namespace ValreRex.ASLL
+{
+    // Packed UTF-16 pairs that the readers of some ARObjectBase classes compare with two buffer characters
+    // (first character in the low half).
+    public partial class ARObjectBase
+    {
+        protected static uint X2(char c0, char c1) => c0 | (uint)c1 << 16;
+        protected static class sTag_S { internal const uint u = 'S' | '=' << 16; }
+        protected static class sTag_T { internal const uint u = 'T' | '=' << 16; }
+    }
+}
+
+namespace ValreRex.ASLL
+{
+    // line ends the writers append after an element
+    internal static partial class AR { internal const string CRLF = "\r\n"; }
+    internal static partial class XmlConst { internal const string CRLF = "\r\n"; }
+}
+namespace ValreRex.Xml.Helper
+{
+    internal static partial class Utils { internal const char CR = '\r', LF = '\n'; }
+}
+namespace d.h
+{
+    // d.h.oop.h2(site): the licence guard at the public entries, with a site number
+    internal static partial class oop
+    {
+        internal static void h2(int site) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+    }
+}
