@@ -160,3 +160,16 @@ namespace d.h
         internal static void h2(int site) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
     }
 }
+
+namespace ValreRex.ASLL
+{
+    // XML names of the literals, under the table names these enum classes read and write (index = enum value)
+    public partial class DIAGNOSTIC_CONNECTED_INDICATOR_BEHAVIOR_ENUM { internal static readonly string[] Values = { "BLINK-MODE", "BLINK-OR-CONTINUOUS-ON-MODE", "CONTINUOUS-ON-MODE", "FAST-FLASHING-MODE", "SLOW-FLASHING-MODE" }; } // DIAGNOSTIC_CONNECTED_INDICATOR_BEHAVIOR_ENUM__SIMPLE
+    public partial class DIAGNOSTIC_DATA_CAPTURE_ENUM { internal static readonly string[] Values = { "CAPTURE-ASYNCHRONOUSLY-TO-REPORTING", "CAPTURE-SYNCHRONOUSLY-TO-REPORTING" }; } // DIAGNOSTIC_DATA_CAPTURE_ENUM__SIMPLE
+    public partial class DIAGNOSTIC_DEBOUNCE_BEHAVIOR_ENUM { internal static readonly string[] Values = { "FREEZE", "RESET" }; } // DIAGNOSTIC_DEBOUNCE_BEHAVIOR_ENUM__SIMPLE
+    public partial class DIAGNOSTIC_DENOMINATOR_CONDITION_ENUM { internal static readonly string[] Values = { "500-MILES", "COLDSTART", "EVAP", "INDIVIDUAL", "OBD" }; } // DIAGNOSTIC_DENOMINATOR_CONDITION_ENUM__SIMPLE
+    public partial class SOFTWARE_PACKAGE_ACTIVATION_ACTION_ENUM { internal static readonly string[] _aXmlValues = { "REBOOT", "RESTART-APPLICATION", "WAIT-FOR-REBOOT" }; } // SOFTWARE_PACKAGE_ACTIVATION_ACTION_ENUM__SIMPLE
+    public partial class SOFTWARE_PACKAGE_STORING_ENUM { internal static readonly string[] _aXmlValues = { "NONE", "UCM", "UCM-MASTER" }; } // SOFTWARE_PACKAGE_STORING_ENUM__SIMPLE
+    public partial class SOMEIP_MESSAGE_TYPE_ENUM { internal static readonly string[] _aXmlValues = { "ERROR", "NOTIFICATION", "REQUEST", "REQUEST-NO-RETURN", "RESPONSE" }; } // SOMEIP_MESSAGE_TYPE_ENUM__SIMPLE
+    public partial class SOMEIP_TRANSFORMER_SESSION_HANDLING_ENUM { internal static readonly string[] _aXmlValues = { "SESSION-HANDLING-ACTIVE", "SESSION-HANDLING-INACTIVE" }; } // SOMEIP_TRANSFORMER_SESSION_HANDLING_ENUM__SIMPLE
+}
