@@ -173,3 +173,19 @@ namespace ValreRex.ASLL
     public partial class SOMEIP_MESSAGE_TYPE_ENUM { internal static readonly string[] _aXmlValues = { "ERROR", "NOTIFICATION", "REQUEST", "REQUEST-NO-RETURN", "RESPONSE" }; } // SOMEIP_MESSAGE_TYPE_ENUM__SIMPLE
     public partial class SOMEIP_TRANSFORMER_SESSION_HANDLING_ENUM { internal static readonly string[] _aXmlValues = { "SESSION-HANDLING-ACTIVE", "SESSION-HANDLING-INACTIVE" }; } // SOMEIP_TRANSFORMER_SESSION_HANDLING_ENUM__SIMPLE
 }
+
+namespace ValreRex.ASLL
+{
+    // PreConditions.PostCondition(INITIALIZATION_LEVEL.XML_FI) opens the public ToXml / FromXml entries: the licence guard.
+    internal enum INITIALIZATION_LEVEL { XML_FI }
+    internal static class PreConditions
+    {
+        internal static void PostCondition(INITIALIZATION_LEVEL level) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+    }
+
+    public partial class ARObjectBase
+    {
+        // AssureValid() follows the argument check at the public ToXml entries: the licence guard.
+        protected static void AssureValid() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+    }
+}
