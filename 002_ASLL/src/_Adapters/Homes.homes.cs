@@ -189,3 +189,17 @@ namespace ValreRex.ASLL
         protected static void AssureValid() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
     }
 }
+
+namespace ValreRex.ASLL
+{
+    // Justification__.Require(cond): argument check at the entries; the validation mode switches it off when Disabled.
+    internal enum ValidationMode { Enabled, Disabled }
+    internal static class ValidationSettings
+    {
+        internal static ValidationMode Mode = ValidationMode.Enabled;
+    }
+    internal static class Justification__
+    {
+        internal static void Require(bool condition) { if (!condition) throw new global::System.ArgumentException("argument check failed"); }
+    }
+}
