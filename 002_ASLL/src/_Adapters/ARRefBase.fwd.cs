@@ -22,3 +22,15 @@ namespace ValreRex.ASLL
         }
     }
 }
+
+namespace ValreRex.ASLL
+{
+    /// <summary>The DEST label table that COUPLING-PORT DEFAULT-VLAN-REF reads and writes through its alias c (BASIC_STRUCTURE__TYPES).</summary>
+    internal static class BASIC_STRUCTURE__TYPES
+    {
+        internal static class e
+        {
+            internal static readonly string[] go = { "ETHERNET-PHYSICAL-CHANNEL" }; // ETHERNET_PHYSICAL_CHANNEL__SUBTYPES_ENUM
+        }
+    }
+}

@@ -3,31 +3,6 @@ using System.Security;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using c = ValreRex.ASLL.BASIC_STRUCTURE__TYPES;
-using ca = ValreRex.ASLL.CYCLIC_TIMING__TYPES;
-using cb = ValreRex.ASLL.DIAGNOSTIC_CONNECTION__TYPES;
-using cc = ValreRex.ASLL.ECU_CONFIGURATION_PARAMETER__TYPES;
-using cd = ValreRex.ASLL.ECU_CONNECTOR;
-using ce = ValreRex.ASLL.ENCODING;
-using cf = ValreRex.ASLL.ETHERNET_CHANNEL__TYPES;
-using cg = ValreRex.ASLL.FIBEX;
-using ch = ValreRex.ASLL.FLEXRAY_CHANNEL__TYPES;
-using ci = ValreRex.ASLL.GENERAL;
-using cj = ValreRex.ASLL.PRIVATE__FIBEX;
-using ck = ValreRex.ASLL.PRIVATE__IEEE_1722_TP;
-using cl = ValreRex.ASLL.PRIVATE__RECORD__LAYOUT;
-using cm = ValreRex.ASLL.PRIVATE__SECURITY__EA;
-using cn = ValreRex.ASLL.PRIVATE__SECURITY__FIBEX;
-using co = ValreRex.ASLL.PRIVATE__SECURITY__SIGNATURE;
-using cp = ValreRex.ASLL.PROTOCOLS;
-using cq = ValreRex.ASLL.PROTOCOL_ERRORTYPE;
-using cr = ValreRex.ASLL.SERVICES;
-using cs = ValreRex.ASLL.SERVICETYPE;
-using ct = ValreRex.ASLL.SWBUNDLES;
-using cu = ValreRex.ASLL.TRACE__DATA;
-using cv = ValreRex.ASLL.VEHICLE__DATA;
-using __n6877367b97e537acec7e6e98 = ValreRex.ASLL.FRAME_TRIGGERING.__n8094b2dfe78971372137d09d;
-using __n6f5413544d5bef61b1ccb8fb = ValreRex.ASLL.CONTROL_PORT.__n259efc0793fefda726ac54ae;
 
 namespace ValreRex.ASLL
 {
