@@ -6689,6 +6689,11 @@ namespace ValreRex.ASLL
     {
         internal static SEC_OC_CRYPTO_SERVICE_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class SEGMENT_POSITION
+    {
+        internal static SEGMENT_POSITION ReadElement(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SEGMENT_POSITION __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS
     {
         internal static SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS FromXml_0(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
