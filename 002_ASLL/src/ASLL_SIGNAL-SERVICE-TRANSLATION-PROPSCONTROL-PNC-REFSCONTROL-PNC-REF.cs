@@ -80,7 +80,7 @@ namespace ValreRex.ASLL {
                 if (*(uint*) p == 0x003D0053u) {
                     s.SkipPtr += 2;
                     if (S) throw new XmlScanException(Error.DuplicateAttributeSpec, "S", s.MainPtr);
-                    XmlOut.m_S = s.ReadString();
+                    XmlOut.m_S = s.ReadAttributeString();
                     S = true;
                     continue;
                 }
@@ -88,21 +88,21 @@ namespace ValreRex.ASLL {
                 if (*(uint*) p == 0x003D0054u) {
                     s.SkipPtr += 2;
                     if (T) throw new XmlScanException(Error.DuplicateAttributeSpec, "T", s.MainPtr);
-                    XmlOut.m_T = s.ReadString();
+                    XmlOut.m_T = s.ReadAttributeString();
                     T = true;
                     continue;
                 }
                 s.sErrorPosition = "BASE";
                 if (p[1] == 'A' && ((*(long*) p ^ 0x0045005300410042L) | (long) (p[4] ^ '=')) == 0) {
-                    s.SkipPtr += 5; if (BASE) throw new XmlScanException(Error.DuplicateAttributeSpec, "BASE", s.MainPtr); XmlOut.m_BASE = s.ReadString(); BASE = true; continue;
+                    s.SkipPtr += 5; if (BASE) throw new XmlScanException(Error.DuplicateAttributeSpec, "BASE", s.MainPtr); XmlOut.m_BASE = s.ReadAttributeString(); BASE = true; continue;
                 }
                 s.sErrorPosition = "BLUEPRINT-VALUE";
                 if (p[1] == 'L' && ((*(long*) p ^ 0x00450055004C0042L) | (*(long*) (p + 4) ^ 0x004E004900520050L) | (*(long*) (p + 8) ^ 0x00410056002D0054L) | (*(long*) (p + 12) ^ 0x003D00450055004CL)) == 0) {
-                    s.SkipPtr += 16; if (BLUEPRINT_VALUE) throw new XmlScanException(Error.DuplicateAttributeSpec, "BLUEPRINT-VALUE", s.MainPtr); XmlOut.m_BLUEPRINT_VALUE = s.ReadString(); BLUEPRINT_VALUE = true; continue;
+                    s.SkipPtr += 16; if (BLUEPRINT_VALUE) throw new XmlScanException(Error.DuplicateAttributeSpec, "BLUEPRINT-VALUE", s.MainPtr); XmlOut.m_BLUEPRINT_VALUE = s.ReadAttributeString(); BLUEPRINT_VALUE = true; continue;
                 }
                 s.sErrorPosition = "INDEX";
                 if (p[1] == 'N' && ((*(long*) p ^ 0x00450044004E0049L) | (long) (*(uint*) (p + 4) ^ 0x003D0058u)) == 0) {
-                    s.SkipPtr += 6; if (INDEX) throw new XmlScanException(Error.DuplicateAttributeSpec, "INDEX", s.MainPtr); XmlOut.m_INDEX = s.ReadString(); INDEX = true; continue;
+                    s.SkipPtr += 6; if (INDEX) throw new XmlScanException(Error.DuplicateAttributeSpec, "INDEX", s.MainPtr); XmlOut.m_INDEX = s.ReadAttributeString(); INDEX = true; continue;
                 }
                 if (s.EndPtr[s.SkipPtr] == '>' || (s.EndPtr[s.SkipPtr] == '/' && s.EndPtr[s.SkipPtr + 1] == '>')) break;
                 s.ReadAttribute();

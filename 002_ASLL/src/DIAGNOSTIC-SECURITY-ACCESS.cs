@@ -214,7 +214,7 @@ namespace ValreRex.ASLL
                     {
                         throw new XmlScanException(Error.EncounteredSameAttributeTwice, "S", s.iLine);
                     }
-                    diagnostic_security_access.m_S = s.ReadString();
+                    diagnostic_security_access.m_S = s.ReadAttributeString();
                     boolS = true;
                 }
                 else 
@@ -227,7 +227,7 @@ namespace ValreRex.ASLL
                         {
                             throw new XmlScanException(Error.EncounteredSameAttributeTwice, "T", s.iLine);
                         }
-                        diagnostic_security_access.m_T = s.ReadString();
+                        diagnostic_security_access.m_T = s.ReadAttributeString();
                         boolT = true;
                     }
                     else 
@@ -240,7 +240,7 @@ namespace ValreRex.ASLL
                             {
                                 throw new XmlScanException(Error.EncounteredSameAttributeTwice, "UUID", s.iLine);
                             }
-                            diagnostic_security_access.m_UUID = s.ReadString();
+                            diagnostic_security_access.m_UUID = s.ReadAttributeString();
                             boolUUID = true;
                         }
                         else if 

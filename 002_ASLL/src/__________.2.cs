@@ -126,7 +126,7 @@ namespace ValreRex.ASLL
                         xr.m_Pos += 2;
                         if (bS)
                             throw new XmlScanException(Error.TagOccuredTwice, "S", xr.m_sFilenameXml);
-                        rReturn.m_S = xr.ReadString();
+                        rReturn.m_S = xr.ReadAttributeString();
                         bS = true;
                     }
                     else
@@ -137,7 +137,7 @@ namespace ValreRex.ASLL
                             xr.m_Pos += 2;
                             if (bT)
                                 throw new XmlScanException(Error.TagOccuredTwice, "T", xr.m_sFilenameXml);
-                            rReturn.m_T = xr.ReadString();
+                            rReturn.m_T = xr.ReadAttributeString();
                             bT = true;
                         }
                         else
@@ -148,7 +148,7 @@ namespace ValreRex.ASLL
                                 xr.m_Pos += 5;
                                 if (bBASE)
                                     throw new XmlScanException(Error.TagOccuredTwice, "BASE", xr.m_sFilenameXml);
-                                rReturn.m_BASE = xr.ReadString();
+                                rReturn.m_BASE = xr.ReadAttributeString();
                                 bBASE = true;
                             }
                             else
@@ -159,7 +159,7 @@ namespace ValreRex.ASLL
                                     xr.m_Pos += 16;
                                     if (bBLUEPRINT_VALUE)
                                         throw new XmlScanException(Error.TagOccuredTwice, "BLUEPRINT-VALUE", xr.m_sFilenameXml);
-                                    rReturn.m_BLUEPRINT_VALUE = xr.ReadString();
+                                    rReturn.m_BLUEPRINT_VALUE = xr.ReadAttributeString();
                                     bBLUEPRINT_VALUE = true;
                                 }
                                 else
@@ -170,7 +170,7 @@ namespace ValreRex.ASLL
                                         xr.m_Pos += 6;
                                         if (bINDEX)
                                             throw new XmlScanException(Error.TagOccuredTwice, "INDEX", xr.m_sFilenameXml);
-                                        rReturn.m_INDEX = xr.ReadString();
+                                        rReturn.m_INDEX = xr.ReadAttributeString();
                                         bINDEX = true;
                                     }
                                     else

@@ -145,7 +145,7 @@ namespace ValreRex.ASLL
             s.i += 2;
 
             if (bS_defined) throw new XmlScanException(Error.DuplicateAttribute, "S", s.Position);
-            x.m_S = s.ReadString();
+            x.m_S = s.ReadAttributeString();
             bS_defined = true;
           }
           else
@@ -156,7 +156,7 @@ namespace ValreRex.ASLL
               s.i += 2;
 
               if (bT_defined) throw new XmlScanException(Error.DuplicateAttribute, "T", s.Position);
-              x.m_T = s.ReadString();
+              x.m_T = s.ReadAttributeString();
               bT_defined = true;
             }
             else
@@ -167,7 +167,7 @@ namespace ValreRex.ASLL
                 s.i += 5;
 
                 if (bBASE_defined) throw new XmlScanException(Error.DuplicateAttribute, "BASE", s.Position);
-                x.m_BASE = s.ReadString();
+                x.m_BASE = s.ReadAttributeString();
                 bBASE_defined = true;
               }
               else
@@ -183,7 +183,7 @@ namespace ValreRex.ASLL
                   s.i += 16;
 
                   if (bBLUEPRINT_VALUE_defined) throw new XmlScanException(Error.DuplicateAttribute, "BLUEPRINT-VALUE", s.Position);
-                  x.m_BLUEPRINT_VALUE = s.ReadString();
+                  x.m_BLUEPRINT_VALUE = s.ReadAttributeString();
                   bBLUEPRINT_VALUE_defined = true;
                 }
                 else
@@ -197,7 +197,7 @@ namespace ValreRex.ASLL
                     s.i += 6;
 
                     if (bINDEX_defined) throw new XmlScanException(Error.DuplicateAttribute, "INDEX", s.Position);
-                    x.m_INDEX = s.ReadString();
+                    x.m_INDEX = s.ReadAttributeString();
                     bINDEX_defined = true;
                   }
 
@@ -376,7 +376,7 @@ namespace ValreRex.ASLL
                         s.i += 2;
 
                         if (bS_defined) throw new XmlScanException(Error.DuplicateAttribute, "S", s.Position);
-                        x.m_S = s.ReadString();
+                        x.m_S = s.ReadAttributeString();
                         bS_defined = true;
                     }
                     else
@@ -387,7 +387,7 @@ namespace ValreRex.ASLL
                             s.i += 2;
 
                             if (bT_defined) throw new XmlScanException(Error.DuplicateAttribute, "T", s.Position);
-                            x.m_T = s.ReadString();
+                            x.m_T = s.ReadAttributeString();
                             bT_defined = true;
                         }
                         else
@@ -398,7 +398,7 @@ namespace ValreRex.ASLL
                                 s.i += 5;
 
                                 if (bBASE_defined) throw new XmlScanException(Error.DuplicateAttribute, "BASE", s.Position);
-                                x.m_BASE = s.ReadString();
+                                x.m_BASE = s.ReadAttributeString();
                                 bBASE_defined = true;
                             }
                             else
@@ -414,7 +414,7 @@ namespace ValreRex.ASLL
                                     s.i += 16;
 
                                     if (bBLUEPRINT_VALUE_defined) throw new XmlScanException(Error.DuplicateAttribute, "BLUEPRINT-VALUE", s.Position);
-                                    x.m_BLUEPRINT_VALUE = s.ReadString();
+                                    x.m_BLUEPRINT_VALUE = s.ReadAttributeString();
                                     bBLUEPRINT_VALUE_defined = true;
                                 }
                                 else
@@ -428,7 +428,7 @@ namespace ValreRex.ASLL
                                         s.i += 6;
 
                                         if (bINDEX_defined) throw new XmlScanException(Error.DuplicateAttribute, "INDEX", s.Position);
-                                        x.m_INDEX = s.ReadString();
+                                        x.m_INDEX = s.ReadAttributeString();
                                         bINDEX_defined = true;
                                     }
 

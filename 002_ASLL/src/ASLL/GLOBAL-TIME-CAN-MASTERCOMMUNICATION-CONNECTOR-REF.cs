@@ -106,7 +106,7 @@ namespace ValreRex.ASLL
 					{
 						s.m_nCur+=2;
 						if( bS ) throw new XmlScanException(Error.cAT_DuplicateAttribute, "S", s.m_nLine);
-						X.m_S = s.ReadString();
+						X.m_S = s.ReadAttributeString();
 						bS = true;
 					}
 					else
@@ -117,7 +117,7 @@ namespace ValreRex.ASLL
 						{
 							s.m_nCur+=2;
 							if( bT ) throw new XmlScanException(Error.cAT_DuplicateAttribute, "T", s.m_nLine);
-							X.m_T = s.ReadString();
+							X.m_T = s.ReadAttributeString();
 							bT = true;
 						}
 						else
@@ -130,7 +130,7 @@ namespace ValreRex.ASLL
 							{
 								s.m_nCur+=5;
 								if( bBASE ) throw new XmlScanException(Error.cAT_DuplicateAttribute, "BASE", s.m_nLine);
-								X.m_BASE = s.ReadString();
+								X.m_BASE = s.ReadAttributeString();
 								bBASE = true;
 							}
 							else
@@ -145,7 +145,7 @@ namespace ValreRex.ASLL
 								{
 									s.m_nCur+=16;
 									if( bBLUEPRINT_VALUE ) throw new XmlScanException(Error.cAT_DuplicateAttribute, "BLUEPRINT-VALUE", s.m_nLine);
-									X.m_BLUEPRINT_VALUE = s.ReadString();
+									X.m_BLUEPRINT_VALUE = s.ReadAttributeString();
 									bBLUEPRINT_VALUE = true;
 								}
 								else
@@ -158,7 +158,7 @@ namespace ValreRex.ASLL
 									{
 										s.m_nCur+=6;
 										if( bINDEX ) throw new XmlScanException(Error.cAT_DuplicateAttribute, "INDEX", s.m_nLine);
-										X.m_INDEX = s.ReadString();
+										X.m_INDEX = s.ReadAttributeString();
 										bINDEX = true;
 									}
 									else if( s.m_cBufFixIgn[s.m_nCur+0] == '>' || (s.m_cBufFixIgn[s.m_nCur+0] == '/' && s.m_cBufFixIgn[s.m_nCur+1] == '>') ) break;

@@ -157,7 +157,7 @@ namespace ValreRex.ASLL
 
                             if (bParamS)
                                 throw new XmlScanException(Error.XML_SCAN_ERROR__DUPLICATE_ATTRIBUTE__VALUE, s.ttName, s.nParserOffset);
-                            retobj.m_S = s.ReadString();
+                            retobj.m_S = s.ReadAttributeString();
                             bParamS = true;
                         }
                         else
@@ -169,7 +169,7 @@ namespace ValreRex.ASLL
 
                                 if (bParamT)
                                     throw new XmlScanException(Error.XML_SCAN_ERROR__DUPLICATE_ATTRIBUTE__VALUE, s.ttName, s.nParserOffset);
-                                retobj.m_T = s.ReadString();
+                                retobj.m_T = s.ReadAttributeString();
                                 bParamT = true;
                             }
                             else
@@ -184,7 +184,7 @@ namespace ValreRex.ASLL
 
                                     if (bParamBASE)
                                         throw new XmlScanException(Error.XML_SCAN_ERROR__DUPLICATE_ATTRIBUTE__VALUE, s.ttName, s.nParserOffset);
-                                    retobj.m_BASE = s.ReadString();
+                                    retobj.m_BASE = s.ReadAttributeString();
                                     bParamBASE = true;
                                 }
                                 else
@@ -200,7 +200,7 @@ namespace ValreRex.ASLL
 
                                         if (bParamBLUEPRINTVALUE)
                                             throw new XmlScanException(Error.XML_SCAN_ERROR__DUPLICATE_ATTRIBUTE__VALUE, s.ttName, s.nParserOffset);
-                                        retobj.m_BLUEPRINT_VALUE = s.ReadString();
+                                        retobj.m_BLUEPRINT_VALUE = s.ReadAttributeString();
                                         bParamBLUEPRINTVALUE = true;
                                     }
                                     else
@@ -214,7 +214,7 @@ namespace ValreRex.ASLL
 
                                             if (bParamINDEX)
                                                 throw new XmlScanException(Error.XML_SCAN_ERROR__DUPLICATE_ATTRIBUTE__VALUE, s.ttName, s.nParserOffset);
-                                            retobj.m_INDEX = s.ReadString();
+                                            retobj.m_INDEX = s.ReadAttributeString();
                                             bParamINDEX = true;
                                         }
                                         else

@@ -163,7 +163,7 @@ namespace ValreRex.ASLL
                             "S", xs.m_lPosition);
                     }
 
-                    a.m_S = xs.ReadString();
+                    a.m_S = xs.ReadAttributeString();
                     bMetS = true;
                 }
                 else {
@@ -178,7 +178,7 @@ namespace ValreRex.ASLL
                                 "T", xs.m_lPosition);
                         }
 
-                        a.m_T = xs.ReadString();
+                        a.m_T = xs.ReadAttributeString();
                         bMetT = true;
                     }
                     else if ('>' == xs.m_pcData[xs.m_ui] ||

@@ -93,14 +93,14 @@ namespace ValreRex.ASLL {
 				if ( *(uint*)(s._pXml + s._i) == 3997779u) {
 					s._i+=2;
 					if (tS) throw new XmlScanException(Error.DuplicateSpec, "S",s._sXml);
-					_this.m_S = s.ReadString();
+					_this.m_S = s.ReadAttributeString();
 					tS = true;
 				} else {
 					s._sLastScanMember = "T";
 					if ( *(uint*)(s._pXml + s._i) == 3997780u) {
 						s._i+=2;
 						if (tT) throw new XmlScanException(Error.DuplicateSpec, "T",s._sXml);
-						_this.m_T = s.ReadString();
+						_this.m_T = s.ReadAttributeString();
 						tT = true;
 					} else if ((s._pXml[s._i] =='>')||((s._pXml[s._i] =='/')&&(s._pXml[s._i+1] =='>'))) {break;} else s.SkipIdentifier();
 				}

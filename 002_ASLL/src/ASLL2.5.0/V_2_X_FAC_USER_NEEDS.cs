@@ -121,7 +121,7 @@ namespace ValreRex.ASLL
 					{
 						throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.AttributeExist, "S", s.m_sData);
 					}
-					v_2_X_FAC_USER_NEED.m_S = s.ReadString();
+					v_2_X_FAC_USER_NEED.m_S = s.ReadAttributeString();
 					flag = true;
 				}
 				else
@@ -134,7 +134,7 @@ namespace ValreRex.ASLL
 						{
 							throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.AttributeExist, "T", s.m_sData);
 						}
-						v_2_X_FAC_USER_NEED.m_T = s.ReadString();
+						v_2_X_FAC_USER_NEED.m_T = s.ReadAttributeString();
 						flag1 = true;
 					}
 					else
@@ -147,7 +147,7 @@ namespace ValreRex.ASLL
 							{
 								throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.AttributeExist, "UUID", s.m_sData);
 							}
-							v_2_X_FAC_USER_NEED.m_UUID = s.ReadString();
+							v_2_X_FAC_USER_NEED.m_UUID = s.ReadAttributeString();
 							flag2 = true;
 						}
 						else

@@ -129,7 +129,7 @@ public partial class PERSISTENCY_FILE_ELEMENT : ARIdentifiable
             {
                throw new XmlScanException(Error.SAME_ATTRIBUTE_TWICE, "S", xs.sXml);
             }
-            x.m_S = xs.ReadString();
+            x.m_S = xs.ReadAttributeString();
             bHasS = true;
             continue; // while loop
          }
@@ -143,7 +143,7 @@ public partial class PERSISTENCY_FILE_ELEMENT : ARIdentifiable
             {
                throw new XmlScanException(Error.SAME_ATTRIBUTE_TWICE, "T", xs.sXml);
             }
-            x.m_T = xs.ReadString();
+            x.m_T = xs.ReadAttributeString();
             bHasT = true;
             continue; // while loop
          }
@@ -159,7 +159,7 @@ public partial class PERSISTENCY_FILE_ELEMENT : ARIdentifiable
             {
                throw new XmlScanException(Error.SAME_ATTRIBUTE_TWICE, "UUID", xs.sXml);
             }
-            x.m_UUID = xs.ReadString();
+            x.m_UUID = xs.ReadAttributeString();
             bHasUUID = true;
             continue; // while loop
          }

@@ -79,7 +79,7 @@ namespace ValreRex.ASLL
 					{
 						s.m_nPos += 2;
 						if (bS) throw new ns.XmlScanException(ns.Error.DuplicateAttribute, "S", (int)s.m_nLine);
-						obj.m_S = s.ReadString();
+						obj.m_S = s.ReadAttributeString();
 						bS = true;
 					}
 					else
@@ -89,7 +89,7 @@ namespace ValreRex.ASLL
 						{
 							s.m_nPos += 2;
 							if (bT) throw new ns.XmlScanException(ns.Error.DuplicateAttribute, "T", (int)s.m_nLine);
-							obj.m_T = s.ReadString();
+							obj.m_T = s.ReadAttributeString();
 							bT = true;
 						}
 						else
@@ -99,7 +99,7 @@ namespace ValreRex.ASLL
 							{
 								s.m_nPos += 5;
 								if (bBASE) throw new ns.XmlScanException(ns.Error.DuplicateAttribute, "BASE", (int)s.m_nLine);
-								obj.m_BASE = s.ReadString();
+								obj.m_BASE = s.ReadAttributeString();
 								bBASE = true;
 							}
 							else
@@ -109,7 +109,7 @@ namespace ValreRex.ASLL
 								{
 									s.m_nPos += 16;
 									if (bBLUEPRINT_VALUE) throw new ns.XmlScanException(ns.Error.DuplicateAttribute, "BLUEPRINT-VALUE", (int)s.m_nLine);
-									obj.m_BLUEPRINT_VALUE = s.ReadString();
+									obj.m_BLUEPRINT_VALUE = s.ReadAttributeString();
 									bBLUEPRINT_VALUE = true;
 								}
 								else
@@ -119,7 +119,7 @@ namespace ValreRex.ASLL
 									{
 										s.m_nPos += 6;
 										if (bINDEX) throw new ns.XmlScanException(ns.Error.DuplicateAttribute, "INDEX", (int)s.m_nLine);
-										obj.m_INDEX = s.ReadString();
+										obj.m_INDEX = s.ReadAttributeString();
 										bINDEX = true;
 									}
 									else

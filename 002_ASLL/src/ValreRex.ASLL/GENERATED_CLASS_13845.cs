@@ -266,7 +266,7 @@ namespace ValreRex.ASLL
                   s.scan_ptr +=2;
                     if (_s_S)
                         throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.XVT_xml_duplicate_attribute, "S", s.used_str);
-                  obj.m_S = s.ReadString(); 
+                  obj.m_S = s.ReadAttributeString(); 
                   _s_S = true;
                }
                else
@@ -277,7 +277,7 @@ namespace ValreRex.ASLL
                      s.scan_ptr +=2;
                      if (_s_T)
                          throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.XVT_xml_duplicate_attribute, "T", s.used_str);
-                     obj.m_T = s.ReadString(); 
+                     obj.m_T = s.ReadAttributeString(); 
                      _s_T = true;
                   }
                   else
@@ -290,7 +290,7 @@ namespace ValreRex.ASLL
                          s.scan_ptr +=5;
                         if (_s_BASE)
                             throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.XVT_xml_duplicate_attribute, "BASE", s.used_str);
-                        obj.m_BASE = s.ReadString(); 
+                        obj.m_BASE = s.ReadAttributeString(); 
                         _s_BASE = true;
                      }
                      else
@@ -307,7 +307,7 @@ namespace ValreRex.ASLL
                             
                            if (_s_BLUEPRINT_VALUE)
                                throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.XVT_xml_duplicate_attribute, "BLUEPRINT-VALUE", s.used_str);
-                           obj.m_BLUEPRINT_VALUE = s.ReadString(); 
+                           obj.m_BLUEPRINT_VALUE = s.ReadAttributeString(); 
                            _s_BLUEPRINT_VALUE = true;
                         }
                         else
@@ -322,7 +322,7 @@ namespace ValreRex.ASLL
                                
                               if (_s_INDEX)
                                   throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.XVT_xml_duplicate_attribute, "INDEX", s.used_str);
-                              obj.m_INDEX = s.ReadString(); 
+                              obj.m_INDEX = s.ReadAttributeString(); 
                                
                               _s_INDEX = true;
                            }

@@ -109,35 +109,35 @@ namespace ValreRex.ASLL {
 					if ( *(uint*)(s._pXml + s._i) == 3997779u) {
 						s._i+=2;
 						if (tS) throw new XmlScanException(Error.DuplicateSpec, "S",s._sXml);
-						_this.m_S = s.ReadString();
+						_this.m_S = s.ReadAttributeString();
 						tS = true;
 					} else {
 						s._sLastScanMember = "T";
 						if ( *(uint*)(s._pXml + s._i) == 3997780u) {
 							s._i+=2;
 							if (tT) throw new XmlScanException(Error.DuplicateSpec, "T",s._sXml);
-							_this.m_T = s.ReadString();
+							_this.m_T = s.ReadAttributeString();
 							tT = true;
 						} else {
 							s._sLastScanMember = "BASE";
 							if ( *(ushort*)(s._pXml + s._i + 1) == 'A' && *(long*)(s._pXml + s._i) == 19422129879580738L && *(ushort*)(s._pXml + s._i + 4) == '=') {
 								s._i+=5;
 								if (tBASE) throw new XmlScanException(Error.DuplicateSpec, "BASE",s._sXml);
-								_this.m_BASE = s.ReadString();
+								_this.m_BASE = s.ReadAttributeString();
 								tBASE = true;
 							} else {
 								s._sLastScanMember = "BLUEPRINT-VALUE";
 								if ( *(ushort*)(s._pXml + s._i + 1) == 'L' && *(long*)(s._pXml + s._i) == 19422138470236226L && *(long*)(s._pXml + s._i + 4) == 21955361721417808L && *(long*)(s._pXml + s._i + 8) == 18296242856329300L && *(long*)(s._pXml + s._i + 12) == 17170269937664076L) {
 									s._i+=16;
 									if (tBLUEPRINT_VALUE) throw new XmlScanException(Error.DuplicateSpec, "BLUEPRINT-VALUE",s._sXml);
-									_this.m_BLUEPRINT_VALUE = s.ReadString();
+									_this.m_BLUEPRINT_VALUE = s.ReadAttributeString();
 									tBLUEPRINT_VALUE = true;
 								} else {
 									s._sLastScanMember = "INDEX";
 									if ( *(ushort*)(s._pXml + s._i + 1) == 'N' && *(long*)(s._pXml + s._i) == 19422065455923273L && *(uint*)(s._pXml + s._i + 4) == 3997784u) {
 										s._i+=6;
 										if (tINDEX) throw new XmlScanException(Error.DuplicateSpec, "INDEX",s._sXml);
-										_this.m_INDEX = s.ReadString();
+										_this.m_INDEX = s.ReadAttributeString();
 										tINDEX = true;
 									} else if ((s._pXml[s._i] =='>')||((s._pXml[s._i] =='/')&&(s._pXml[s._i+1] =='>'))) {break;} else s.SkipIdentifier();
 								}

@@ -114,7 +114,7 @@ namespace ASLL {
                 if (*(uint*)(s.p + s.pX + 0 /* 4 */) == 0x3D0053 /* S= */) {
                     s.pX += 2;
                     if (noS == false) { throw new XmlScanException( Error.k_AttributeDuplication, "S", s.Context); }
-                    Obj.m_S = s.ReadString();
+                    Obj.m_S = s.ReadAttributeString();
                     noS = false;
                     continue;
                 }
@@ -122,7 +122,7 @@ namespace ASLL {
                 if (*(uint*)(s.p + s.pX + 0 /* 4 */) == 0x3D0054 /* T= */) {
                     s.pX += 2;
                     if (noT == false) { throw new XmlScanException( Error.k_AttributeDuplication, "T", s.Context); }
-                    Obj.m_T = s.ReadString();
+                    Obj.m_T = s.ReadAttributeString();
                     noT = false;
                     continue;
                 }
@@ -132,7 +132,7 @@ namespace ASLL {
                       | (uint)(*(ushort*)(s.p + s.pX + 4 /* 2 */) - 0x3D /* = */)) == 0) {
                     s.pX += 5; // sizeof( BASE + "=")
                     if (noBASE == false) { throw new XmlScanException( Error.k_AttributeDuplication, "BASE", s.Context); }
-                    Obj.m_BASE = s.ReadString();
+                    Obj.m_BASE = s.ReadAttributeString();
                     noBASE = false;
                     continue;
                 }
@@ -144,7 +144,7 @@ namespace ASLL {
                       | (*(long*)(s.p + s.pX + 12 /* 8 */) - 0x003D00450055004CL /* LUE= */)) == 0) {
                     s.pX += 16; // sizeof( BLUEPRINT-VALUE + "=")
                     if (noBLUEPRINT_VALUE == false) { throw new XmlScanException( Error.k_AttributeDuplication, "BLUEPRINT-VALUE", s.Context); }
-                    Obj.m_BLUEPRINT_VALUE = s.ReadString();
+                    Obj.m_BLUEPRINT_VALUE = s.ReadAttributeString();
                     noBLUEPRINT_VALUE = false;
                     continue;
                 }
@@ -154,7 +154,7 @@ namespace ASLL {
                       | (*(uint*)(s.p + s.pX + 4 /* 4 */) - 0x3D0058u /* X= */)) == 0) {
                     s.pX += 6; // sizeof( INDEX + "=")
                     if (noINDEX == false) { throw new XmlScanException( Error.k_AttributeDuplication, "INDEX", s.Context); }
-                    Obj.m_INDEX = s.ReadString();
+                    Obj.m_INDEX = s.ReadAttributeString();
                     noINDEX = false;
                     continue;
                 }

@@ -241,7 +241,7 @@ namespace ValreRex.ASLL
                                     throw new XmlScanException(Error.SequenceContainsMoreThanOneElement, "S", s.sData);
                                 }
 
-                            instance.m_S = s.ReadString();
+                            instance.m_S = s.ReadAttributeString();
                             bS = true;
                         }
                     else
@@ -255,7 +255,7 @@ namespace ValreRex.ASLL
                                                 throw new XmlScanException(Error.SequenceContainsMoreThanOneElement, "T", s.sData);
                                             }
 
-                                        instance.m_T = s.ReadString();
+                                        instance.m_T = s.ReadAttributeString();
                                         bT = true;
                                     }
                                 else
@@ -269,7 +269,7 @@ namespace ValreRex.ASLL
                                                             throw new XmlScanException(Error.SequenceContainsMoreThanOneElement, "UUID", s.sData);
                                                         }
 
-                                                    instance.m_UUID = s.ReadString();
+                                                    instance.m_UUID = s.ReadAttributeString();
                                                     bUUID = true;
                                                 }
                                             else if (s.puBuffer[s.uPos] == 62 || ((s.puBuffer[s.uPos] == 47) && (s.puBuffer[1 + s.uPos] == 62)))

@@ -191,7 +191,7 @@ namespace ValreRex.ASLL
                     {
                         throw new XmlScanException(Error.AttributeTwice, "S", s.m_sXml);
                     }
-                    o.m_S = s.ReadString();
+                    o.m_S = s.ReadAttributeString();
                     isS_EntryState = true;
                     continue;
                 }
@@ -203,7 +203,7 @@ namespace ValreRex.ASLL
                     {
                         throw new XmlScanException(Error.AttributeTwice, "T", s.m_sXml);
                     }
-                    o.m_T = s.ReadString();
+                    o.m_T = s.ReadAttributeString();
                     isS_UsedS = true;
                     continue;
                 }

@@ -121,7 +121,7 @@ namespace ValreRex.ASLL
                     s.m_iInd+=2;
 
                     if(bSAlreadyFound) throw new XmlScanException(Error.XmlScan_DuplicateAttribute, "S", s.ErrorContext);
-                    o.m_S=s.ReadString();
+                    o.m_S=s.ReadAttributeString();
                     bSAlreadyFound=true;
 
                 }else{
@@ -131,7 +131,7 @@ namespace ValreRex.ASLL
                         s.m_iInd+=2;
 
                         if(bTAlreadyFound) throw new XmlScanException(Error.XmlScan_DuplicateAttribute, "T", s.ErrorContext);
-                        o.m_T=s.ReadString();
+                        o.m_T=s.ReadAttributeString();
                         bTAlreadyFound=true;
 
                     }else{

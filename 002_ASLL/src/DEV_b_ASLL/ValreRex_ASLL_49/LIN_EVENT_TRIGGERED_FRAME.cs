@@ -193,7 +193,7 @@ public class LIN_EVENT_TRIGGERED_FRAME : ARIdentifiable
                 {
                     throw new XmlScanException(Error.DOUBLEATTR, "S", s.Line);
                 }
-                result.m_S = s.ReadString();
+                result.m_S = s.ReadAttributeString();
                 flag = true;
                 continue;
             }
@@ -205,7 +205,7 @@ public class LIN_EVENT_TRIGGERED_FRAME : ARIdentifiable
                 {
                     throw new XmlScanException(Error.DOUBLEATTR, "T", s.Line);
                 }
-                result.m_T = s.ReadString();
+                result.m_T = s.ReadAttributeString();
                 flag2 = true;
                 continue;
             }
@@ -217,7 +217,7 @@ public class LIN_EVENT_TRIGGERED_FRAME : ARIdentifiable
                 {
                     throw new XmlScanException(Error.DOUBLEATTR, "UUID", s.Line);
                 }
-                result.m_UUID = s.ReadString();
+                result.m_UUID = s.ReadAttributeString();
                 flag3 = true;
             }
             else

@@ -268,7 +268,7 @@ namespace ValreRex.ASLL
 					}
 					
 					// string case...
-					res.m_S = s.ReadString();						
+					res.m_S = s.ReadAttributeString();						
 					bGot_S = true;
 				}
 				else
@@ -286,7 +286,7 @@ namespace ValreRex.ASLL
 						}
 						
 						// string case...
-						res.m_T = s.ReadString();						
+						res.m_T = s.ReadAttributeString();						
 						bGot_T = true;
 					}
 					else
@@ -304,7 +304,7 @@ namespace ValreRex.ASLL
 							}
 							
 							// string case...
-							res.m_UUID = s.ReadString();								
+							res.m_UUID = s.ReadAttributeString();								
 							bGot_UUID = true;
 						}
 						else

@@ -101,7 +101,7 @@ namespace ValreRex.ASLL {
                 if (*(uint*)((byte*)s.Buffer + ((s.Pos + 0u) << 1)) == ('=' << 16) + 'S') {
                     s.Pos += 2;
                     if (__S_presence) throw new XmlScanException(Error.DuplicateAttribute, "S", s.Location);
-                    r.m_S = s.ReadString();
+                    r.m_S = s.ReadAttributeString();
                     __S_presence = true;
                     continue;
                 }
@@ -109,7 +109,7 @@ namespace ValreRex.ASLL {
                 if (*(uint*)((byte*)s.Buffer + ((s.Pos + 0u) << 1)) == ('=' << 16) + 'T') {
                     s.Pos += 2;
                     if (__T_presence) throw new XmlScanException(Error.DuplicateAttribute, "T", s.Location);
-                    r.m_T = s.ReadString();
+                    r.m_T = s.ReadAttributeString();
                     __T_presence = true;
                     continue;
                 }
@@ -120,7 +120,7 @@ namespace ValreRex.ASLL {
                     == 0) {
                     s.Pos += 5;
                     if (__BASE_presence) throw new XmlScanException(Error.DuplicateAttribute, "BASE", s.Location);
-                    r.m_BASE = s.ReadString();
+                    r.m_BASE = s.ReadAttributeString();
                     __BASE_presence = true;
                     continue;
                 }
@@ -134,7 +134,7 @@ namespace ValreRex.ASLL {
                     == 0) {
                     s.Pos += 16;
                     if (__BLUEPRINT_VALUE_presence) throw new XmlScanException(Error.DuplicateAttribute, "BLUEPRINT-VALUE", s.Location);
-                    r.m_BLUEPRINT_VALUE = s.ReadString();
+                    r.m_BLUEPRINT_VALUE = s.ReadAttributeString();
                     __BLUEPRINT_VALUE_presence = true;
                     continue;
                 }
@@ -145,7 +145,7 @@ namespace ValreRex.ASLL {
                     == 0) {
                     s.Pos += 6;
                     if (__INDEX_presence) throw new XmlScanException(Error.DuplicateAttribute, "INDEX", s.Location);
-                    r.m_INDEX = s.ReadString();
+                    r.m_INDEX = s.ReadAttributeString();
                     __INDEX_presence = true;
                     continue;
                 }

@@ -158,7 +158,7 @@ internal static unsafe SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGSETTER_CALL_RE
             {
                 throw new XmlScanException(Error.OneParameterCalledMultipleTimes, "S", s._nLine);
             }
-            _object.m_S = s.ReadString();
+            _object.m_S = s.ReadAttributeString();
             bS = true;
             continue;
         }
@@ -170,7 +170,7 @@ internal static unsafe SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGSETTER_CALL_RE
             {
                 throw new XmlScanException(Error.OneParameterCalledMultipleTimes, "T", s._nLine);
             }
-            _object.m_T = s.ReadString();
+            _object.m_T = s.ReadAttributeString();
             bT = true;
             continue;
         }
@@ -184,7 +184,7 @@ internal static unsafe SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGSETTER_CALL_RE
             {
                 throw new XmlScanException(Error.OneParameterCalledMultipleTimes, "BASE", s._nLine);
             }
-            _object.m_BASE = s.ReadString();
+            _object.m_BASE = s.ReadAttributeString();
             bBASE = true;
             continue;
         }
@@ -200,7 +200,7 @@ internal static unsafe SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGSETTER_CALL_RE
             {
                 throw new XmlScanException(Error.OneParameterCalledMultipleTimes, "BLUEPRINT-VALUE", s._nLine);
             }
-            _object.m_BLUEPRINT_VALUE = s.ReadString();
+            _object.m_BLUEPRINT_VALUE = s.ReadAttributeString();
             bBLUEPRINT_VALUE = true;
             continue;
         }
@@ -214,7 +214,7 @@ internal static unsafe SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGSETTER_CALL_RE
             {
                 throw new XmlScanException(Error.OneParameterCalledMultipleTimes, "INDEX", s._nLine);
             }
-            _object.m_INDEX = s.ReadString();
+            _object.m_INDEX = s.ReadAttributeString();
             bINDEX = true;
             continue;
         }

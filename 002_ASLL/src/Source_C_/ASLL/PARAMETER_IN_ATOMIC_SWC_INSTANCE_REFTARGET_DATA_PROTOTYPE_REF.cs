@@ -92,23 +92,23 @@ namespace ValreRex.ASLL
 				} else
 				{
 				s.m_sAttributeName = "S";
-				if ( *((uint*)(s.m_pf+(s.m_uiSize<<1))) == 3997779 ) { s.m_uiSize += 2; if ( uiCheck2 != 0 ) { throw new XmlScanException(Error.DuplicatedAttribute, "S", s.m_sXml); }; oXml.m_S = s.ReadString(); uiCheck2 = 1;
+				if ( *((uint*)(s.m_pf+(s.m_uiSize<<1))) == 3997779 ) { s.m_uiSize += 2; if ( uiCheck2 != 0 ) { throw new XmlScanException(Error.DuplicatedAttribute, "S", s.m_sXml); }; oXml.m_S = s.ReadAttributeString(); uiCheck2 = 1;
 				} else
 				{
 				s.m_sAttributeName = "T";
-				if ( *((uint*)(s.m_pf+(s.m_uiSize<<1))) == 3997780 ) { s.m_uiSize += 2; if ( uiCheck3 != 0 ) { throw new XmlScanException(Error.DuplicatedAttribute, "T", s.m_sXml); }; oXml.m_T = s.ReadString(); uiCheck3 = 1;
+				if ( *((uint*)(s.m_pf+(s.m_uiSize<<1))) == 3997780 ) { s.m_uiSize += 2; if ( uiCheck3 != 0 ) { throw new XmlScanException(Error.DuplicatedAttribute, "T", s.m_sXml); }; oXml.m_T = s.ReadAttributeString(); uiCheck3 = 1;
 				} else
 				{
 				s.m_sAttributeName = "BASE";
-				if ( *((ushort*)s.m_pf+s.m_uiSize+1) == 65 && (*((long*)(s.m_pf+(s.m_uiSize<<1)))-19422129879580738|(uint)( *((ushort*)s.m_pf+s.m_uiSize+4)-61)) == 0 ) { s.m_uiSize += 5; if ( uiCheck4 != 0 ) { throw new XmlScanException(Error.DuplicatedAttribute, "BASE", s.m_sXml); }; oXml.m_BASE = s.ReadString(); uiCheck4 = 1;
+				if ( *((ushort*)s.m_pf+s.m_uiSize+1) == 65 && (*((long*)(s.m_pf+(s.m_uiSize<<1)))-19422129879580738|(uint)( *((ushort*)s.m_pf+s.m_uiSize+4)-61)) == 0 ) { s.m_uiSize += 5; if ( uiCheck4 != 0 ) { throw new XmlScanException(Error.DuplicatedAttribute, "BASE", s.m_sXml); }; oXml.m_BASE = s.ReadAttributeString(); uiCheck4 = 1;
 				} else
 				{
 				s.m_sAttributeName = "BLUEPRINT-VALUE";
-				if ( *((ushort*)s.m_pf+s.m_uiSize+1) == 76 && (*((long*)(s.m_pf+(s.m_uiSize<<1)))-19422138470236226|*((long*)(s.m_pf+(s.m_uiSize<<1)+8))-21955361721417808|*((long*)(s.m_pf+(s.m_uiSize<<1)+16))-18296242856329300|*((long*)(s.m_pf+(s.m_uiSize<<1)+24))-17170269937664076) == 0 ) { s.m_uiSize += 16; if ( uiCheck5 != 0 ) { throw new XmlScanException(Error.DuplicatedAttribute, "BLUEPRINT-VALUE", s.m_sXml); }; oXml.m_BLUEPRINT_VALUE = s.ReadString(); uiCheck5 = 1;
+				if ( *((ushort*)s.m_pf+s.m_uiSize+1) == 76 && (*((long*)(s.m_pf+(s.m_uiSize<<1)))-19422138470236226|*((long*)(s.m_pf+(s.m_uiSize<<1)+8))-21955361721417808|*((long*)(s.m_pf+(s.m_uiSize<<1)+16))-18296242856329300|*((long*)(s.m_pf+(s.m_uiSize<<1)+24))-17170269937664076) == 0 ) { s.m_uiSize += 16; if ( uiCheck5 != 0 ) { throw new XmlScanException(Error.DuplicatedAttribute, "BLUEPRINT-VALUE", s.m_sXml); }; oXml.m_BLUEPRINT_VALUE = s.ReadAttributeString(); uiCheck5 = 1;
 				} else
 				{
 				s.m_sAttributeName = "INDEX";
-				if ( *((ushort*)s.m_pf+s.m_uiSize+1) == 78 && (*((long*)(s.m_pf+(s.m_uiSize<<1)))-19422065455923273|(uint)( *((uint*)(s.m_pf+(s.m_uiSize<<1)+8))-3997784)) == 0 ) { s.m_uiSize += 6; if ( uiCheck6 != 0 ) { throw new XmlScanException(Error.DuplicatedAttribute, "INDEX", s.m_sXml); }; oXml.m_INDEX = s.ReadString(); uiCheck6 = 1;
+				if ( *((ushort*)s.m_pf+s.m_uiSize+1) == 78 && (*((long*)(s.m_pf+(s.m_uiSize<<1)))-19422065455923273|(uint)( *((uint*)(s.m_pf+(s.m_uiSize<<1)+8))-3997784)) == 0 ) { s.m_uiSize += 6; if ( uiCheck6 != 0 ) { throw new XmlScanException(Error.DuplicatedAttribute, "INDEX", s.m_sXml); }; oXml.m_INDEX = s.ReadAttributeString(); uiCheck6 = 1;
 				} else
 				{
 				if ( *(ushort*)(s.m_pf+(s.m_uiSize<<1)) == 62 || *(ushort*)(s.m_pf+(s.m_uiSize<<1)) == 47 && *(ushort*)(s.m_pf+(s.m_uiSize<<1)+2) == 62 ) { break; } else { s.SkipUnknownAttribute(); }

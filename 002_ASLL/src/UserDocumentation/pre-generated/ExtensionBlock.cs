@@ -111,7 +111,7 @@ namespace ValreRex.ASLL
                 {
                     s.pos += 2;
                     if (has_S) throw new XmlScanException(Error.NAME_ATTRIB_MANDATORY, "S", s.StackTrace);
-                    self.m_S = s.ReadString();
+                    self.m_S = s.ReadAttributeString();
                     has_S = true;
                     continue;
                 }
@@ -121,7 +121,7 @@ namespace ValreRex.ASLL
                 {
                     s.pos += 2;
                     if (has_T) throw new XmlScanException(Error.NAME_ATTRIB_MANDATORY, "T", s.StackTrace);
-                    self.m_T = s.ReadString();
+                    self.m_T = s.ReadAttributeString();
                     has_T = true;
                     continue;
                 }
@@ -133,7 +133,7 @@ namespace ValreRex.ASLL
                 {
                     s.pos += 5;
                     if (has_UUID) throw new XmlScanException(Error.NAME_ATTRIB_MANDATORY, "UUID", s.StackTrace);
-                    self.m_UUID = s.ReadString();
+                    self.m_UUID = s.ReadAttributeString();
                     has_UUID = true;
                     continue;
                 }

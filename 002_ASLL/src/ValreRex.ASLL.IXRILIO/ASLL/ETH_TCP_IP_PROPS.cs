@@ -185,7 +185,7 @@ namespace ValreRex.ASLL
                     {
                         throw new XmlScanException(Error.MULTIPLE, "S", s.sErrorMarker);
                     }
-                    _.m_S = s.ReadString();
+                    _.m_S = s.ReadAttributeString();
                     bS = true;
                 }
                 else
@@ -198,7 +198,7 @@ namespace ValreRex.ASLL
                     {
                         throw new XmlScanException(Error.MULTIPLE, "T", s.sErrorMarker);
                     }
-                    _.m_T = s.ReadString();
+                    _.m_T = s.ReadAttributeString();
                     bT = true;
                 }
                 else
@@ -211,7 +211,7 @@ namespace ValreRex.ASLL
                     {
                         throw new XmlScanException(Error.MULTIPLE, "UUID", s.sErrorMarker);
                     }
-                    _.m_UUID = s.ReadString();
+                    _.m_UUID = s.ReadAttributeString();
                     bUUID = true;
                 }
                 else

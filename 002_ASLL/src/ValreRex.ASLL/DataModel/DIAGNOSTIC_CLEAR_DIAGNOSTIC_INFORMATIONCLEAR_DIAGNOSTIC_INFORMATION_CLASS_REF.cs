@@ -136,7 +136,7 @@ namespace ValreRex.ASLL
 				{
 					s.m_uiScanPos += 2;
 					if (SFound) throw new XmlScanException(Error.DuplicateAttribute, "S", s.m_sLineNumbers);
-					obj.m_S = s.ReadString();
+					obj.m_S = s.ReadAttributeString();
 					SFound = true;
 					continue;
 				}
@@ -146,7 +146,7 @@ namespace ValreRex.ASLL
 				{
 					s.m_uiScanPos += 2;
 					if (TFound) throw new XmlScanException(Error.DuplicateAttribute, "T", s.m_sLineNumbers);
-					obj.m_T = s.ReadString();
+					obj.m_T = s.ReadAttributeString();
 					TFound = true;
 					continue;
 				}
@@ -157,7 +157,7 @@ namespace ValreRex.ASLL
 				{
 					s.m_uiScanPos += 5;
 					if (BASEFound) throw new XmlScanException(Error.DuplicateAttribute, "BASE", s.m_sLineNumbers);
-					obj.m_BASE = s.ReadString();
+					obj.m_BASE = s.ReadAttributeString();
 					BASEFound = true;
 					continue;
 				}
@@ -170,7 +170,7 @@ namespace ValreRex.ASLL
 				{
 					s.m_uiScanPos += 16;
 					if (BLUEPRINT_VALUEFound) throw new XmlScanException(Error.DuplicateAttribute, "BLUEPRINT-VALUE", s.m_sLineNumbers);
-					obj.m_BLUEPRINT_VALUE = s.ReadString();
+					obj.m_BLUEPRINT_VALUE = s.ReadAttributeString();
 					BLUEPRINT_VALUEFound = true;
 					continue;
 				}
@@ -181,7 +181,7 @@ namespace ValreRex.ASLL
 				{
 					s.m_uiScanPos += 6;
 					if (INDEXFound) throw new XmlScanException(Error.DuplicateAttribute, "INDEX", s.m_sLineNumbers);
-					obj.m_INDEX = s.ReadString();
+					obj.m_INDEX = s.ReadAttributeString();
 					INDEXFound = true;
 					continue;
 				}

@@ -133,7 +133,7 @@ namespace ValreRex.ASLL
                 {
                     arScanner.m_nPos += 2;
                     if (0 < fS) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.s_AttributeReadMultiply, "S", arScanner.m_nLine);
-                    arRef.m_S = arScanner.ReadString();
+                    arRef.m_S = arScanner.ReadAttributeString();
                     fS++;
                     continue;
                 }
@@ -142,7 +142,7 @@ namespace ValreRex.ASLL
                 {
                     arScanner.m_nPos += 2;
                     if (0 < fT) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.s_AttributeReadMultiply, "T", arScanner.m_nLine);
-                    arRef.m_T = arScanner.ReadString();
+                    arRef.m_T = arScanner.ReadAttributeString();
                     fT++;
                     continue;
                 }
@@ -151,7 +151,7 @@ namespace ValreRex.ASLL
                 {
                     arScanner.m_nPos += 5;
                     if (0 < fBASE) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.s_AttributeReadMultiply, "BASE", arScanner.m_nLine);
-                    arRef.m_BASE = arScanner.ReadString();
+                    arRef.m_BASE = arScanner.ReadAttributeString();
                     fBASE++;
                     continue;
                 }
@@ -160,7 +160,7 @@ namespace ValreRex.ASLL
                 {
                     arScanner.m_nPos += 16;
                     if (0 < fBLUEPRINT_VALUE) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.s_AttributeReadMultiply, "BLUEPRINT-VALUE", arScanner.m_nLine);
-                    arRef.m_BLUEPRINT_VALUE = arScanner.ReadString();
+                    arRef.m_BLUEPRINT_VALUE = arScanner.ReadAttributeString();
                     fBLUEPRINT_VALUE++;
                     continue;
                 }
@@ -169,7 +169,7 @@ namespace ValreRex.ASLL
                 {
                     arScanner.m_nPos += 6;
                     if (0 < fINDEX) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.s_AttributeReadMultiply, "INDEX", arScanner.m_nLine);
-                    arRef.m_INDEX = arScanner.ReadString();
+                    arRef.m_INDEX = arScanner.ReadAttributeString();
                     fINDEX++;
                     continue;
                 }
@@ -195,7 +195,7 @@ namespace ValreRex.ASLL
             if (bScanEndTag)
             {
                 string sTmp;
-                sTmp = arScanner.ReadString();
+                sTmp = arScanner.ReadAttributeString();
                 arRef.m_Value = sTmp + arScanner.ReadStringToEndTag();
                 arScanner.MoveAfterTag();			// Nach schließendem Tag
             }

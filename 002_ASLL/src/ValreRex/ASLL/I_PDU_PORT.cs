@@ -203,7 +203,7 @@ namespace ValreRex.ASLL
           if (b_found_S) {
             throw new XmlScanException(Error.ELEMENT_TWICE, "S", s.m_sEncoding);
           }
-          obj.m_S = s.ReadString();
+          obj.m_S = s.ReadAttributeString();
           b_found_S = true;
           continue;
         } else {
@@ -213,7 +213,7 @@ namespace ValreRex.ASLL
             if (b_found_T) {
               throw new XmlScanException(Error.ELEMENT_TWICE, "T", s.m_sEncoding);
             }
-            obj.m_T = s.ReadString();
+            obj.m_T = s.ReadAttributeString();
             b_found_T = true;
             continue;
           } else {
@@ -225,7 +225,7 @@ namespace ValreRex.ASLL
               if (b_found_UUID) {
                 throw new XmlScanException(Error.ELEMENT_TWICE, "UUID", s.m_sEncoding);
               }
-              obj.m_UUID = s.ReadString();
+              obj.m_UUID = s.ReadAttributeString();
               b_found_UUID = true;
               continue;
             } else

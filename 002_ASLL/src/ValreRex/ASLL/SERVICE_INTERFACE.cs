@@ -180,7 +180,7 @@ public class SERVICE_INTERFACE : ARATPBluePrint
 
                 // ru Читаем атрибут S
                 // en Read attribute S
-                newObj.m_S = s.ReadString();
+                newObj.m_S = s.ReadAttributeString();
 
                 bFoundS = true;
                 continue;
@@ -200,7 +200,7 @@ public class SERVICE_INTERFACE : ARATPBluePrint
 
                 // ru Читаем атрибут T
                 // en Read attribute T
-                newObj.m_T = s.ReadString();
+                newObj.m_T = s.ReadAttributeString();
 
                 bFoundT = true;
                 continue;
@@ -220,7 +220,7 @@ public class SERVICE_INTERFACE : ARATPBluePrint
 
                 // ru Читаем атрибут UUID
                 // en Read attribute UUID
-                newObj.m_UUID = s.ReadString();
+                newObj.m_UUID = s.ReadAttributeString();
 
                 bFoundUUID = true;
                 continue;

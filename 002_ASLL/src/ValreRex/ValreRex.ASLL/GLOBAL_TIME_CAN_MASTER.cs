@@ -269,7 +269,7 @@ namespace ValreRex.ASLL
      {
       throw new XmlScanException(Error.DuplicateAttribute, "S", s.Filename);
      }
-     my.m_S = s.ReadString();
+     my.m_S = s.ReadAttributeString();
      bAttrS = true;
     }
     else
@@ -282,7 +282,7 @@ namespace ValreRex.ASLL
       {
        throw new XmlScanException(Error.DuplicateAttribute, "T", s.Filename);
       }
-      my.m_T = s.ReadString();
+      my.m_T = s.ReadAttributeString();
       bAttrT = true;
      }
      else
@@ -297,7 +297,7 @@ namespace ValreRex.ASLL
        {
         throw new XmlScanException(Error.DuplicateAttribute, "UUID", s.Filename);
        }
-       my.m_UUID = s.ReadString();
+       my.m_UUID = s.ReadAttributeString();
        bAttrUUID = true;
       }
       else if (*(ushort*) (s.Buffer + s.CapturePos) == 0x3e /* > */

@@ -283,7 +283,7 @@ namespace ValreRex.ASLL
                         {
                             throw new XmlScanException(Error.DoubleAttribute, "S", s.supercontext);
                         }
-                        r.m_S = s.ReadString();
+                        r.m_S = s.ReadAttributeString();
                         bS = true;
                     }
                     else
@@ -296,7 +296,7 @@ namespace ValreRex.ASLL
                             {
                                 throw new XmlScanException(Error.DoubleAttribute, "T", s.supercontext);
                             }
-                            r.m_T = s.ReadString();
+                            r.m_T = s.ReadAttributeString();
                             bT = true;
                         }
                         else
@@ -309,7 +309,7 @@ namespace ValreRex.ASLL
                                 {
                                     throw new XmlScanException(Error.DoubleAttribute, "BASE", s.supercontext);
                                 }
-                                r.m_BASE = s.ReadString();
+                                r.m_BASE = s.ReadAttributeString();
                                 bBASE = true;
                             }
                             else
@@ -326,7 +326,7 @@ namespace ValreRex.ASLL
                                     {
                                         throw new XmlScanException(Error.DoubleAttribute, "BLUEPRINT-VALUE", s.supercontext);
                                     }
-                                    r.m_BLUEPRINT_VALUE = s.ReadString();
+                                    r.m_BLUEPRINT_VALUE = s.ReadAttributeString();
                                     bBLUEPRINT_VALUE = true;
                                 }
                                 else
@@ -339,7 +339,7 @@ namespace ValreRex.ASLL
                                         {
                                             throw new XmlScanException(Error.DoubleAttribute, "INDEX", s.supercontext);
                                         }
-                                        r.m_INDEX = s.ReadString();
+                                        r.m_INDEX = s.ReadAttributeString();
                                         bINDEX = true;
                                     }
                                     else

@@ -116,7 +116,7 @@ namespace ValreRex.ASLL
                     {
                         rx.iNext += 2;
                         if (SSet) { throw new XmlScanException(Error.DuplicateTag, "S", rx.sXml); }
-                        oMe.m_S = rx.ReadString();
+                        oMe.m_S = rx.ReadAttributeString();
                         SSet = true;
                     }
                     else
@@ -126,7 +126,7 @@ namespace ValreRex.ASLL
                         {
                             rx.iNext += 2;
                             if (TSet) { throw new XmlScanException(Error.DuplicateTag, "T", rx.sXml); }
-                            oMe.m_T = rx.ReadString();
+                            oMe.m_T = rx.ReadAttributeString();
                             TSet = true;
                         }
                         else
@@ -136,7 +136,7 @@ namespace ValreRex.ASLL
                             {
                                 rx.iNext += 5;
                                 if (BASESet) { throw new XmlScanException(Error.DuplicateTag, "BASE", rx.sXml); }
-                                oMe.m_BASE = rx.ReadString();
+                                oMe.m_BASE = rx.ReadAttributeString();
                                 BASESet = true;
                             }
                             else
@@ -146,7 +146,7 @@ namespace ValreRex.ASLL
                                 {
                                     rx.iNext += 16;
                                     if (BLUEPRINT_VALUESet) { throw new XmlScanException(Error.DuplicateTag, "BLUEPRINT-VALUE", rx.sXml); }
-                                    oMe.m_BLUEPRINT_VALUE = rx.ReadString();
+                                    oMe.m_BLUEPRINT_VALUE = rx.ReadAttributeString();
                                     BLUEPRINT_VALUESet = true;
                                 }
                                 else
@@ -156,7 +156,7 @@ namespace ValreRex.ASLL
                                     {
                                         rx.iNext += 6;
                                         if (INDEXSet) { throw new XmlScanException(Error.DuplicateTag, "INDEX", rx.sXml); }
-                                        oMe.m_INDEX = rx.ReadString();
+                                        oMe.m_INDEX = rx.ReadAttributeString();
                                         INDEXSet = true;
                                     }
                                     else if ((*(ushort*)(rx.pStringm_DECL_Tables0 + rx.iNext)) == '>' || ((*(ushort*)(rx.pStringm_DECL_Tables0 + rx.iNext)) == '/' && ((*(ushort*)(rx.pStringm_DECL_Tables0 + rx.iNext + 1))) == '>') /* /> */)

@@ -198,7 +198,7 @@ namespace ValreRex.ASLL
           {
             throw new XmlScanException(Error.EskDuplicateAttribute, "S", xssXml.Position);
           }
-          ecuMapping.m_S = xssXml.ReadString();
+          ecuMapping.m_S = xssXml.ReadAttributeString();
           lSpecified = true;
         }
         else
@@ -211,7 +211,7 @@ namespace ValreRex.ASLL
             {
               throw new XmlScanException(Error.EskDuplicateAttribute, "T", xssXml.Position);
             }
-            ecuMapping.m_T = xssXml.ReadString();
+            ecuMapping.m_T = xssXml.ReadAttributeString();
             lSpecified2 = true;
           }
           else
@@ -224,7 +224,7 @@ namespace ValreRex.ASLL
               {
                 throw new XmlScanException(Error.EskDuplicateAttribute, "UUID", xssXml.Position);
               }
-              ecuMapping.m_UUID = xssXml.ReadString();
+              ecuMapping.m_UUID = xssXml.ReadAttributeString();
               lSpecified3 = true;
             }
             else

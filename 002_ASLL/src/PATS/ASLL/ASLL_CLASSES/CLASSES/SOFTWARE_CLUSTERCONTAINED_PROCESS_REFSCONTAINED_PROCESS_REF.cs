@@ -108,7 +108,7 @@ namespace ValreRex.ASLL
 				{
 					s.nPosU += 2; // S
 					if (fS) throw new XmlScanException(Error.To_Many, "S", s.nLine);
-					thiz.m_S = s.ReadString(); // string
+					thiz.m_S = s.ReadAttributeString(); // string
 					fS = true;
 					continue;
 				}
@@ -117,7 +117,7 @@ namespace ValreRex.ASLL
 				{
 					s.nPosU += 2; // T
 					if (fT) throw new XmlScanException(Error.To_Many, "T", s.nLine);
-					thiz.m_T = s.ReadString(); // string
+					thiz.m_T = s.ReadAttributeString(); // string
 					fT = true;
 					continue;
 				}
@@ -126,7 +126,7 @@ namespace ValreRex.ASLL
 				{
 					s.nPosU += 5; // BASE
 					if (fBASE) throw new XmlScanException(Error.To_Many, "BASE", s.nLine);
-					thiz.m_BASE = s.ReadString(); // string
+					thiz.m_BASE = s.ReadAttributeString(); // string
 					fBASE = true;
 					continue;
 				}
@@ -135,7 +135,7 @@ namespace ValreRex.ASLL
 				{
 					s.nPosU += 16; // BLUEPRINT-VALUE
 					if (fBLUEPRINT_VALUE) throw new XmlScanException(Error.To_Many, "BLUEPRINT-VALUE", s.nLine);
-					thiz.m_BLUEPRINT_VALUE = s.ReadString(); // string
+					thiz.m_BLUEPRINT_VALUE = s.ReadAttributeString(); // string
 					fBLUEPRINT_VALUE = true;
 					continue;
 				}
@@ -144,7 +144,7 @@ namespace ValreRex.ASLL
 				{
 					s.nPosU += 6; // INDEX
 					if (fINDEX) throw new XmlScanException(Error.To_Many, "INDEX", s.nLine);
-					thiz.m_INDEX = s.ReadString(); // string
+					thiz.m_INDEX = s.ReadAttributeString(); // string
 					fINDEX = true;
 					continue;
 				}

@@ -147,7 +147,7 @@ namespace ValreRex.ASLL
                 {
                     s.idx += 2;
                     if (__SSupported) throw new ValreRex.Xml.Helper.XmlScanException(Error.AttributeAlreadyDefined, "S", s.ivLineNumber); else __SSupported = true;
-                    o.m_S = s.ReadString();
+                    o.m_S = s.ReadAttributeString();
                 }
                 else
                 {
@@ -156,7 +156,7 @@ namespace ValreRex.ASLL
                 {
                     s.idx += 2;
                     if (__TSupported) throw new ValreRex.Xml.Helper.XmlScanException(Error.AttributeAlreadyDefined, "T", s.ivLineNumber); else __TSupported = true;
-                    o.m_T = s.ReadString();
+                    o.m_T = s.ReadAttributeString();
                 }
                 else
                 {
@@ -165,7 +165,7 @@ namespace ValreRex.ASLL
                     {
                         s.idx += 5;
                         if (__BASE) throw new ValreRex.Xml.Helper.XmlScanException(Error.AttributeAlreadyDefined, "BASE", s.ivLineNumber); else __BASE = true;
-                        o.m_BASE = s.ReadString();
+                        o.m_BASE = s.ReadAttributeString();
                     }
                     else
                     {
@@ -174,7 +174,7 @@ namespace ValreRex.ASLL
                         {
                             s.idx += 16;
                             if (__BLUEPRINT_VALUE) throw new ValreRex.Xml.Helper.XmlScanException(Error.AttributeAlreadyDefined, "BLUEPRINT-VALUE", s.ivLineNumber); else __BLUEPRINT_VALUE = true;
-                            o.m_BLUEPRINT_VALUE = s.ReadString();
+                            o.m_BLUEPRINT_VALUE = s.ReadAttributeString();
                         }
                         else
                         {
@@ -183,7 +183,7 @@ namespace ValreRex.ASLL
                             {
                                 s.idx += 5 + 1;
                                 if (__INDEX) throw new ValreRex.Xml.Helper.XmlScanException(Error.AttributeAlreadyDefined, "INDEX", s.ivLineNumber); else __INDEX = true;
-                                o.m_INDEX = s.ReadString();
+                                o.m_INDEX = s.ReadAttributeString();
                             }
                             else 
                             if (*(ushort*)(s.pw + s.idx) == '>' || (*(ushort*)(s.pw + s.idx) == '/' && *(ushort*)(s.pw + s.idx + 1) == '>')) break; else s.SkipUnkownAttribute();

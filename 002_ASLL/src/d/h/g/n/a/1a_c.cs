@@ -174,7 +174,7 @@ namespace ValreRex.ASLL
                         {
                             throw new Helper.XmlScanException(Helper.Error.ERROR_ATTRIB_DUPLICATED, "S", s.m_errorPos);
                         }
-                        obj.m_S = s.ReadString();
+                        obj.m_S = s.ReadAttributeString();
                         Found_S = true;
                         continue;
                     }
@@ -190,7 +190,7 @@ namespace ValreRex.ASLL
                         {
                             throw new Helper.XmlScanException(Helper.Error.ERROR_ATTRIB_DUPLICATED, "T", s.m_errorPos);
                         }
-                        obj.m_T = s.ReadString();
+                        obj.m_T = s.ReadAttributeString();
                         Found_T = true;
                         continue;
                     }
@@ -206,7 +206,7 @@ namespace ValreRex.ASLL
                         {
                             throw new Helper.XmlScanException(Helper.Error.ERROR_ATTRIB_DUPLICATED, "BASE", s.m_errorPos);
                         }
-                        obj.m_BASE = s.ReadString();
+                        obj.m_BASE = s.ReadAttributeString();
                         Found_BASE = true;
                         continue;
                     }
@@ -222,7 +222,7 @@ namespace ValreRex.ASLL
                         {
                             throw new Helper.XmlScanException(Helper.Error.ERROR_ATTRIB_DUPLICATED, "BLUEPRINT-VALUE", s.m_errorPos);
                         }
-                        obj.m_BLUEPRINT_VALUE = s.ReadString();
+                        obj.m_BLUEPRINT_VALUE = s.ReadAttributeString();
                         Found_BLUEPRINT_VALUE = true;
                         continue;
                     }
@@ -238,7 +238,7 @@ namespace ValreRex.ASLL
                         {
                             throw new Helper.XmlScanException(Helper.Error.ERROR_ATTRIB_DUPLICATED, "INDEX", s.m_errorPos);
                         }
-                        obj.m_INDEX = s.ReadString();
+                        obj.m_INDEX = s.ReadAttributeString();
                         Found_INDEX = true;
                         continue;
                     }

@@ -167,7 +167,7 @@ namespace ValreRex.ASLL
                     }
 
                     // Liest den Wert und fügt ihn zum 'VFB_TIMING' hinzu.
-                    objThis.m_S = s.ReadString();
+                    objThis.m_S = s.ReadAttributeString();
                     bAssemble_AS = true;
                 }
                 else
@@ -184,7 +184,7 @@ namespace ValreRex.ASLL
                         }
 
                         // Liest den Wert und fügt ihn zum 'VFB_TIMING' hinzu.
-                        objThis.m_T = s.ReadString();
+                        objThis.m_T = s.ReadAttributeString();
                         bAssemble_AT = true;
                     }
                     else
@@ -201,7 +201,7 @@ namespace ValreRex.ASLL
                             }
 
                             // Liest den Wert und fügt ihn zum 'VFB_TIMING' hinzu.
-                            objThis.m_UUID = s.ReadString();
+                            objThis.m_UUID = s.ReadAttributeString();
                             bAssemble_UUID = true;
                         }
                         else
