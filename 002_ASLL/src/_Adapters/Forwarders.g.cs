@@ -2,9 +2,17 @@
 // each forwards to the child's own read method.
 namespace ValreRex.ASLL
 {
+    public partial class ABSOLUTE_TOLERANCE
+    {
+        internal static ABSOLUTE_TOLERANCE ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Lv1(s, out b);
+    }
     public partial class ACCESS_CONTROL_ENUM
     {
         internal static ACCESS_CONTROL_ENUM nvc(global::Native.XmlStreamScanner s, out bool b) => FromXml_internal(s, out b);
+    }
+    public partial class ACL_OBJECT_SETENGINEERING_OBJECTS
+    {
+        internal static ACL_OBJECT_SETENGINEERING_OBJECTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ACL_OBJECT_SETENGINEERING_OBJECTS_FromXml_Temp2(s, out b);
     }
     public partial class ACL_OBJECT_SETOBJECT_REFS
     {
@@ -35,9 +43,23 @@ namespace ValreRex.ASLL
         internal static ACL_SCOPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
         internal static ACL_SCOPE_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
     }
+    public partial class ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEPORT_GROUPS
+    {
+        internal static ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEPORT_GROUPS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
+    public partial class ADAPTIVE_APPLICATION_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
+    {
+        internal static ADAPTIVE_APPLICATION_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ai(s, out b);
+    }
     public partial class ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFS
     {
         internal static ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
+    public partial class ADDRESS
+    {
+        internal static ADDRESS FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+        internal static ADDRESS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+        internal static ADDRESS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
     }
     public partial class ADMIN_DATA
     {
@@ -256,6 +278,10 @@ namespace ValreRex.ASLL
         internal static ADMIN_DATA xFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static ADMIN_DATA xml_ADMIN_DATA(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class AGE_CONSTRAINTSHORT_NAME_FRAGMENTS
+    {
+        internal static AGE_CONSTRAINTSHORT_NAME_FRAGMENTS __fromXml(global::Native.XmlStreamScanner s, out bool b) => FromUtil(s, out b);
+    }
     public partial class AGE_CONSTRAINTTRACE_REFS
     {
         internal static AGE_CONSTRAINTTRACE_REFS __fromXml(global::Native.XmlStreamScanner s, out bool b) => FromUtil(s, out b);
@@ -268,6 +294,10 @@ namespace ValreRex.ASLL
     {
         internal static ALIGNMENT_TYPE imp(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
         internal static ALIGNMENT_TYPE nvh(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+    }
+    public partial class ALIVE_SUPERVISION
+    {
+        internal static ALIVE_SUPERVISION FromScan(global::Native.XmlStreamScanner s, out bool b) => akr(s, out b);
     }
     public partial class ALIVE_SUPERVISIONCHECKPOINT_REF
     {
@@ -288,6 +318,14 @@ namespace ValreRex.ASLL
     public partial class ANALYZED_EXECUTION_TIMEHW_ELEMENT_REF
     {
         internal static ANALYZED_EXECUTION_TIMEHW_ELEMENT_REF alb(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
+    public partial class ANALYZED_EXECUTION_TIMEINCLUDED_LIBRARY_REFS
+    {
+        internal static ANALYZED_EXECUTION_TIMEINCLUDED_LIBRARY_REFS ale(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class ANALYZED_EXECUTION_TIMEMEMORY_SECTION_LOCATIONS
+    {
+        internal static ANALYZED_EXECUTION_TIMEMEMORY_SECTION_LOCATIONS alg(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class ANALYZED_EXECUTION_TIMESHORT_NAME_FRAGMENTS
     {
@@ -563,6 +601,10 @@ namespace ValreRex.ASLL
     {
         internal static APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF anl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF
+    {
+        internal static APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF anq(global::Native.XmlStreamScanner s, out bool b) => FromXml_Inner(s, out b);
+    }
     public partial class APPLICATION_DEFERRED_DATA_TYPESHORT_NAME_FRAGMENTS
     {
         internal static APPLICATION_DEFERRED_DATA_TYPESHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -582,6 +624,10 @@ namespace ValreRex.ASLL
     {
         internal static APPLICATION_ERRORSHORT_NAME_FRAGMENTS FromXmlReader(global::Native.XmlStreamScanner s, out bool b) => __Scan(s, out b);
     }
+    public partial class APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGAPPLICATION_PARTITION_REFS
+    {
+        internal static APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGAPPLICATION_PARTITION_REFS aoz(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+    }
     public partial class APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGECU_PARTITION_REF
     {
         internal static APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGECU_PARTITION_REF apa(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -597,6 +643,18 @@ namespace ValreRex.ASLL
     public partial class APPLICATION_RECORD_DATA_TYPESHORT_NAME_FRAGMENTS
     {
         internal static APPLICATION_RECORD_DATA_TYPESHORT_NAME_FRAGMENTS XmlFrom(global::Native.XmlStreamScanner s, out bool b) => FromXmlPart(s, out b);
+    }
+    public partial class APPLICATION_RECORD_ELEMENTSHORT_NAME_FRAGMENTS
+    {
+        internal static APPLICATION_RECORD_ELEMENTSHORT_NAME_FRAGMENTS Scan_SHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class APPLICATION_RECORD_ELEMENTTYPE_TREF
+    {
+        internal static APPLICATION_RECORD_ELEMENTTYPE_TREF Scan_TYPE_TREF(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class APPLICATION_SW_COMPONENT_TYPEPORT_GROUPS
+    {
+        internal static APPLICATION_SW_COMPONENT_TYPEPORT_GROUPS FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
     public partial class APPLICATION_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
     {
@@ -614,9 +672,21 @@ namespace ValreRex.ASLL
     {
         internal static AP_APPLICATION_ERRORSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class AP_APPLICATION_ERROR_DOMAINNAMESPACES
+    {
+        internal static AP_APPLICATION_ERROR_DOMAINNAMESPACES Scan(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class AP_APPLICATION_ERROR_DOMAINSHORT_NAME_FRAGMENTS
+    {
+        internal static AP_APPLICATION_ERROR_DOMAINSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
     public partial class AP_SOMEIP_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS
     {
         internal static AP_SOMEIP_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class ARBITRARY_EVENT_TRIGGERINGEVENT_REF
+    {
+        internal static ARBITRARY_EVENT_TRIGGERINGEVENT_REF _Scan_ARBITRARY_EVENT_TRIGGERINGEVENT_REF_(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
     public partial class ARBITRARY_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS
     {
@@ -706,6 +776,10 @@ namespace ValreRex.ASLL
     {
         internal static ASSEMBLY_SW_CONNECTORSHORT_NAME_FRAGMENTS FromScan(global::Native.XmlStreamScanner s, out bool b) => FromXml_embedded(s, out b);
     }
+    public partial class ASSIGN_FRAME_ID
+    {
+        internal static ASSIGN_FRAME_ID FromXmlNew(global::Native.XmlStreamScanner s, out bool b) => Scanner(s, out b);
+    }
     public partial class ASSIGN_FRAME_IDASSIGNED_CONTROLLER_REF
     {
         internal static ASSIGN_FRAME_IDASSIGNED_CONTROLLER_REF Scanner(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -718,6 +792,10 @@ namespace ValreRex.ASLL
     {
         internal static ASSIGN_FRAME_IDASSIGNED_LIN_SLAVE_CONFIG_REF Scanner(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class ASSIGN_FRAME_ID_RANGE
+    {
+        internal static ASSIGN_FRAME_ID_RANGE FromXmlNew(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
     public partial class ASSIGN_FRAME_ID_RANGEASSIGNED_CONTROLLER_REF
     {
         internal static ASSIGN_FRAME_ID_RANGEASSIGNED_CONTROLLER_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlStream(s, out b);
@@ -725,6 +803,10 @@ namespace ValreRex.ASLL
     public partial class ASSIGN_FRAME_ID_RANGEASSIGNED_LIN_SLAVE_CONFIG_REF
     {
         internal static ASSIGN_FRAME_ID_RANGEASSIGNED_LIN_SLAVE_CONFIG_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlStream(s, out b);
+    }
+    public partial class ASSIGN_FRAME_ID_RANGEFRAME_PIDS
+    {
+        internal static ASSIGN_FRAME_ID_RANGEFRAME_PIDS ParseXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class ASYNCHRONOUS_SERVER_CALL_POINTSHORT_NAME_FRAGMENTS
     {
@@ -756,6 +838,11 @@ namespace ValreRex.ASLL
         internal static AUTOSAR_ENGINEERING_OBJECT BodyFromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
         internal static AUTOSAR_ENGINEERING_OBJECT FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
         internal static AUTOSAR_ENGINEERING_OBJECT deserialize(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class AUTOSAR_OPERATION_ARGUMENT_INSTANCE
+    {
+        internal static AUTOSAR_OPERATION_ARGUMENT_INSTANCE FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+        internal static AUTOSAR_OPERATION_ARGUMENT_INSTANCE FromXmlF(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
     public partial class AUTOSAR_OPERATION_ARGUMENT_INSTANCESHORT_NAME_FRAGMENTS
     {
@@ -803,17 +890,46 @@ namespace ValreRex.ASLL
     {
         internal static BASELINESTANDARD_REVISIONS ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_UnsafeBlock(s, out b);
     }
+    public partial class BINARY_MANIFEST_ITEM
+    {
+        internal static BINARY_MANIFEST_ITEM _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+        internal static BINARY_MANIFEST_ITEM avd(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
+    public partial class BINARY_MANIFEST_ITEMAUXILIARY_FIELDS
+    {
+        internal static BINARY_MANIFEST_ITEMAUXILIARY_FIELDS FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class BINARY_MANIFEST_ITEMDEFAULT_VALUE
+    {
+        internal static BINARY_MANIFEST_ITEMDEFAULT_VALUE FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml_aux(s, out b);
+    }
     public partial class BINARY_MANIFEST_ITEMSHORT_NAME_FRAGMENTS
     {
         internal static BINARY_MANIFEST_ITEMSHORT_NAME_FRAGMENTS FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class BINARY_MANIFEST_ITEMVALUE
+    {
+        internal static BINARY_MANIFEST_ITEMVALUE FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml_aux(s, out b);
     }
     public partial class BINARY_MANIFEST_ITEM_NUMERICAL_VALUE
     {
         internal static BINARY_MANIFEST_ITEM_NUMERICAL_VALUE __ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class BINARY_MANIFEST_ITEM_POINTER_VALUE
+    {
+        internal static BINARY_MANIFEST_ITEM_POINTER_VALUE __ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class BINARY_MANIFEST_META_DATA_FIELD
+    {
+        internal static BINARY_MANIFEST_META_DATA_FIELD avn(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class BINARY_MANIFEST_META_DATA_FIELDSHORT_NAME_FRAGMENTS
     {
         internal static BINARY_MANIFEST_META_DATA_FIELDSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class BINARY_MANIFEST_PROVIDE_RESOURCEITEMS
+    {
+        internal static BINARY_MANIFEST_PROVIDE_RESOURCEITEMS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXmlElement(s, out b);
     }
     public partial class BINARY_MANIFEST_PROVIDE_RESOURCERESOURCE_DEFINITION_REF
     {
@@ -822,6 +938,10 @@ namespace ValreRex.ASLL
     public partial class BINARY_MANIFEST_PROVIDE_RESOURCESHORT_NAME_FRAGMENTS
     {
         internal static BINARY_MANIFEST_PROVIDE_RESOURCESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXmlElement(s, out b);
+    }
+    public partial class BINARY_MANIFEST_REQUIRE_RESOURCEITEMS
+    {
+        internal static BINARY_MANIFEST_REQUIRE_RESOURCEITEMS FromXmlPart(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class BINARY_MANIFEST_REQUIRE_RESOURCERESOURCE_DEFINITION_REF
     {
@@ -861,9 +981,17 @@ namespace ValreRex.ASLL
         internal static BR FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => aep(s, out b);
         internal static BR __CommonFromXml(global::Native.XmlStreamScanner s, out bool b) => aep(s, out b);
     }
+    public partial class BSW_ASYNCHRONOUS_SERVER_CALL_POINTCALLED_ENTRY_REF
+    {
+        internal static BSW_ASYNCHRONOUS_SERVER_CALL_POINTCALLED_ENTRY_REF Scan(global::Native.XmlStreamScanner s, out bool b) => Scan__(s, out b);
+    }
     public partial class BSW_ASYNCHRONOUS_SERVER_CALL_POINTCONTEXT_LIMITATION_REFS
     {
         internal static BSW_ASYNCHRONOUS_SERVER_CALL_POINTCONTEXT_LIMITATION_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => axe(s, out b);
+    }
+    public partial class BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINTCONTEXT_LIMITATION_REFS
+    {
+        internal static BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINTCONTEXT_LIMITATION_REFS FromXml_Impl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINTSHORT_NAME_FRAGMENTS
     {
@@ -929,6 +1057,26 @@ namespace ValreRex.ASLL
     {
         internal static BSW_CALLED_ENTITYACTIVATION_POINTS FromXmlS(global::Native.XmlStreamScanner s, out bool b) => BSW_CALLED_ENTITYACTIVATION_POINTSFromXML(s, out b);
     }
+    public partial class BSW_CALLED_ENTITYACTIVATION_REASONS
+    {
+        internal static BSW_CALLED_ENTITYACTIVATION_REASONS FromXmlS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_CALLED_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS
+    {
+        internal static BSW_CALLED_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS FromXmlS(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class BSW_CALLED_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFSCAN_ENTER_EXCLUSIVE_AREA_REF
+    {
+        internal static BSW_CALLED_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFSCAN_ENTER_EXCLUSIVE_AREA_REF ayn(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_CALLED_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS
+    {
+        internal static BSW_CALLED_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS FromXmlS(global::Native.XmlStreamScanner s, out bool b) => ays(s, out b);
+    }
+    public partial class BSW_CALLED_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFSEXCLUSIVE_AREA_NESTING_ORDER_REF
+    {
+        internal static BSW_CALLED_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFSEXCLUSIVE_AREA_NESTING_ORDER_REF ayq(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class BSW_CALLED_ENTITYIMPLEMENTED_ENTRY_REF
     {
         internal static BSW_CALLED_ENTITYIMPLEMENTED_ENTRY_REF FromXmlS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -941,9 +1089,21 @@ namespace ValreRex.ASLL
     {
         internal static BSW_CALLED_ENTITYMANAGED_MODE_GROUPS FromXmlS(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class BSW_CALLED_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFS
+    {
+        internal static BSW_CALLED_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFS FromXmlS(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class BSW_CALLED_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF
     {
         internal static BSW_CALLED_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ayt(s, out b);
+    }
+    public partial class BSW_CALLED_ENTITYSCHEDULER_NAME_PREFIX_REF
+    {
+        internal static BSW_CALLED_ENTITYSCHEDULER_NAME_PREFIX_REF FromXmlS(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class BSW_CALLED_ENTITYSHORT_NAME_FRAGMENTS
+    {
+        internal static BSW_CALLED_ENTITYSHORT_NAME_FRAGMENTS FromXmlS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class BSW_CALLED_ENTITYSW_ADDR_METHOD_REF
     {
@@ -969,6 +1129,10 @@ namespace ValreRex.ASLL
     {
         internal static BSW_DATA_RECEIVED_EVENTSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
     }
+    public partial class BSW_DATA_RECEIVED_EVENTSTARTS_ON_EVENT_REF
+    {
+        internal static BSW_DATA_RECEIVED_EVENTSTARTS_ON_EVENT_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
     public partial class BSW_DATA_SEND_POLICYPROVIDED_DATA_REF
     {
         internal static BSW_DATA_SEND_POLICYPROVIDED_DATA_REF FromXmlI(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -985,6 +1149,10 @@ namespace ValreRex.ASLL
     {
         internal static BSW_DEBUG_INFOPARAMETER_ACCESSED_FOR_DEBUG_REFSPARAMETER_ACCESSED_FOR_DEBUG_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlMain(s, out b);
     }
+    public partial class BSW_DEBUG_INFOSHORT_NAME_FRAGMENTS
+    {
+        internal static BSW_DEBUG_INFOSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlI(s, out b);
+    }
     public partial class BSW_DEBUG_INFOVARIABLE_ACCESSED_FOR_DEBUG_REFSVARIABLE_ACCESSED_FOR_DEBUG_REF
     {
         internal static BSW_DEBUG_INFOVARIABLE_ACCESSED_FOR_DEBUG_REFSVARIABLE_ACCESSED_FOR_DEBUG_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -997,9 +1165,25 @@ namespace ValreRex.ASLL
     {
         internal static BSW_ENTRY_KIND_ENUM FromInputStream(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class BSW_ENTRY_RELATIONSHIP
+    {
+        internal static BSW_ENTRY_RELATIONSHIP ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_ENTRY_RELATIONSHIPFROM_REF
+    {
+        internal static BSW_ENTRY_RELATIONSHIPFROM_REF FromXmlP1(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class BSW_ENTRY_RELATIONSHIPTO_REF
+    {
+        internal static BSW_ENTRY_RELATIONSHIPTO_REF FromXmlP2(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
     public partial class BSW_ENTRY_RELATIONSHIP_ENUM
     {
         internal static BSW_ENTRY_RELATIONSHIP_ENUM FromXmlP1(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_ENTRY_RELATIONSHIP_SETBSW_ENTRY_RELATIONSHIPS
+    {
+        internal static BSW_ENTRY_RELATIONSHIP_SETBSW_ENTRY_RELATIONSHIPS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class BSW_ENTRY_RELATIONSHIP_SETSHORT_NAME_FRAGMENTS
     {
@@ -1041,9 +1225,25 @@ namespace ValreRex.ASLL
     {
         internal static BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTTRIGGER_REF FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => bcl(s, out b);
     }
+    public partial class BSW_IMPLEMENTATIONBEHAVIOR_REF
+    {
+        internal static BSW_IMPLEMENTATIONBEHAVIOR_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => end_FromXml(s, out b);
+    }
     public partial class BSW_IMPLEMENTATIONLINKERS
     {
         internal static BSW_IMPLEMENTATIONLINKERS _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_IMPLEMENTATIONREQUIRED_ARTIFACTS
+    {
+        internal static BSW_IMPLEMENTATIONREQUIRED_ARTIFACTS _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_IMPLEMENTATIONREQUIRED_GENERATOR_TOOLS
+    {
+        internal static BSW_IMPLEMENTATIONREQUIRED_GENERATOR_TOOLS _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_IMPLEMENTATIONSWC_BSW_MAPPING_REF
+    {
+        internal static BSW_IMPLEMENTATIONSWC_BSW_MAPPING_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => end_FromXml(s, out b);
     }
     public partial class BSW_IMPLEMENTATIONVENDOR_SPECIFIC_MODULE_DEF_REFS
     {
@@ -1052,6 +1252,14 @@ namespace ValreRex.ASLL
     public partial class BSW_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFS
     {
         internal static BSW_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFS ScanOne(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class BSW_INTERNAL_BEHAVIORDISTINGUISHED_PARTITIONS
+    {
+        internal static BSW_INTERNAL_BEHAVIORDISTINGUISHED_PARTITIONS ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXmlX(s, out b);
+    }
+    public partial class BSW_INTERNAL_BEHAVIOREXCLUSIVE_AREAS
+    {
+        internal static BSW_INTERNAL_BEHAVIOREXCLUSIVE_AREAS ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXmlx(s, out b);
     }
     public partial class BSW_INTERNAL_BEHAVIOREXCLUSIVE_AREA_NESTING_ORDERS
     {
@@ -1075,6 +1283,18 @@ namespace ValreRex.ASLL
         internal static BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => bgs(s, out b);
         internal static BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL FromXml_New(global::Native.XmlStreamScanner s, out bool b) => bgs(s, out b);
     }
+    public partial class BSW_INTERNAL_TRIGGER_OCCURRED_EVENT
+    {
+        internal static BSW_INTERNAL_TRIGGER_OCCURRED_EVENT bgl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_INTERNAL_TRIGGER_OCCURRED_EVENTCONTEXT_LIMITATION_REFS
+    {
+        internal static BSW_INTERNAL_TRIGGER_OCCURRED_EVENTCONTEXT_LIMITATION_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => BSW_INTERNAL_TRIGGER_OCCURRED_EVENTCONTEXT_LIMITATION_REFS__FromXml_static(s, out b);
+    }
+    public partial class BSW_INTERNAL_TRIGGER_OCCURRED_EVENTDISABLED_IN_MODE_IREFS
+    {
+        internal static BSW_INTERNAL_TRIGGER_OCCURRED_EVENTDISABLED_IN_MODE_IREFS FromXml(global::Native.XmlStreamScanner s, out bool b) => BSW_INTERNAL_TRIGGER_OCCURRED_EVENTDISABLED_IN_MODE_IREFS__FromXml_static(s, out b);
+    }
     public partial class BSW_INTERRUPT_CATEGORY
     {
         internal static BSW_INTERRUPT_CATEGORY Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -1091,9 +1311,17 @@ namespace ValreRex.ASLL
     {
         internal static BSW_INTERRUPT_ENTITYISSUED_TRIGGERS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class BSW_INTERRUPT_ENTITYMANAGED_MODE_GROUPS
+    {
+        internal static BSW_INTERRUPT_ENTITYMANAGED_MODE_GROUPS Scan(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
     public partial class BSW_INTERRUPT_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF
     {
         internal static BSW_INTERRUPT_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF Scan(global::Native.XmlStreamScanner s, out bool b) => Each__FromXml_BSW_INTERRUPT_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF_XmlScanner8(s, out b);
+    }
+    public partial class BSW_INTERRUPT_ENTITYSCHEDULER_NAME_PREFIX_REF
+    {
+        internal static BSW_INTERRUPT_ENTITYSCHEDULER_NAME_PREFIX_REF Scan(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
     public partial class BSW_MGR_NEEDSSHORT_NAME_FRAGMENTS
     {
@@ -1142,6 +1370,14 @@ namespace ValreRex.ASLL
     public partial class BSW_MODE_SWITCHED_ACK_EVENTSTARTS_ON_EVENT_REF
     {
         internal static BSW_MODE_SWITCHED_ACK_EVENTSTARTS_ON_EVENT_REF Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_MODE_SWITCH_EVENT
+    {
+        internal static BSW_MODE_SWITCH_EVENT bje(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
+    }
+    public partial class BSW_MODE_SWITCH_EVENTACTIVATION_REASON_REPRESENTATION_REF
+    {
+        internal static BSW_MODE_SWITCH_EVENTACTIVATION_REASON_REPRESENTATION_REF FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class BSW_MODE_SWITCH_EVENTCONTEXT_LIMITATION_REFS
     {
@@ -1231,9 +1467,17 @@ namespace ValreRex.ASLL
     {
         internal static BSW_SCHEDULABLE_ENTITYACTIVATION_POINTS FromXmlV(global::Native.XmlStreamScanner s, out bool b) => FromXml_New(s, out b);
     }
+    public partial class BSW_SCHEDULABLE_ENTITYACTIVATION_REASONS
+    {
+        internal static BSW_SCHEDULABLE_ENTITYACTIVATION_REASONS FromXmlV(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
     public partial class BSW_SCHEDULABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS
     {
         internal static BSW_SCHEDULABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS FromXmlV(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class BSW_SCHEDULABLE_ENTITYDATA_RECEIVE_POINTS
+    {
+        internal static BSW_SCHEDULABLE_ENTITYDATA_RECEIVE_POINTS FromXmlV(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class BSW_SCHEDULABLE_ENTITYDATA_SEND_POINTS
     {
@@ -1295,6 +1539,10 @@ namespace ValreRex.ASLL
     {
         internal static BSW_TIMING_EVENTSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => bpt(s, out b);
     }
+    public partial class BSW_TIMING_EVENTSTARTS_ON_EVENT_REF
+    {
+        internal static BSW_TIMING_EVENTSTARTS_ON_EVENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
     public partial class BSW_VARIABLE_ACCESS
     {
         internal static BSW_VARIABLE_ACCESS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -1341,6 +1589,10 @@ namespace ValreRex.ASLL
     {
         internal static BUILD_ACTION_MANIFESTSTART_ACTION_REFS __GeneratedFromXml(global::Native.XmlStreamScanner s, out bool b) => ReadFromScanner(s, out b);
     }
+    public partial class BUILD_ENGINEERING_OBJECT
+    {
+        internal static BUILD_ENGINEERING_OBJECT FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class BUILD_ENGINEERING_OBJECTREVISION_LABELS
     {
         internal static BUILD_ENGINEERING_OBJECTREVISION_LABELS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ReadXmlContent(s, out b);
@@ -1348,6 +1600,10 @@ namespace ValreRex.ASLL
     public partial class BUILD_TYPE_ENUM
     {
         internal static BUILD_TYPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => nwc(s, out b);
+    }
+    public partial class BULK_NV_DATA_DESCRIPTORNV_BLOCK_DATA_MAPPINGS
+    {
+        internal static BULK_NV_DATA_DESCRIPTORNV_BLOCK_DATA_MAPPINGS ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class BULK_NV_DATA_DESCRIPTORSHORT_NAME_FRAGMENTS
     {
@@ -1368,6 +1624,14 @@ namespace ValreRex.ASLL
     public partial class BURST_PATTERN_EVENT_TRIGGERINGTRACE_REFS
     {
         internal static BURST_PATTERN_EVENT_TRIGGERINGTRACE_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BUS_MIRROR_CAN_ID_RANGE_MAPPING
+    {
+        internal static BUS_MIRROR_CAN_ID_RANGE_MAPPING __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_BASECLASS(s, out b);
+    }
+    public partial class BUS_MIRROR_CAN_ID_TO_CAN_ID_MAPPING
+    {
+        internal static BUS_MIRROR_CAN_ID_TO_CAN_ID_MAPPING __FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class BUS_MIRROR_CHANNEL_MAPPING_FLEXRAYSHORT_NAME_FRAGMENTS
     {
@@ -1411,6 +1675,10 @@ namespace ValreRex.ASLL
     {
         internal static CAN_CLUSTERSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
+    public partial class CAN_CLUSTER_BUS_OFF_RECOVERY
+    {
+        internal static CAN_CLUSTER_BUS_OFF_RECOVERY Parse1_CAN_CLUSTER_BUS_OFF_RECOVERY(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class CAN_FRAME_RX_BEHAVIOR_ENUM
     {
         internal static CAN_FRAME_RX_BEHAVIOR_ENUM FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
@@ -1435,6 +1703,26 @@ namespace ValreRex.ASLL
     {
         internal static CAN_FRAME_TX_BEHAVIOR_ENUM FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class CAN_GLOBAL_TIME_DOMAIN_PROPS
+    {
+        internal static CAN_GLOBAL_TIME_DOMAIN_PROPS bwx(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class CAN_GLOBAL_TIME_DOMAIN_PROPSFUP_DATA_ID_LISTS
+    {
+        internal static CAN_GLOBAL_TIME_DOMAIN_PROPSFUP_DATA_ID_LISTS _FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class CAN_GLOBAL_TIME_DOMAIN_PROPSOFNS_DATA_ID_LISTS
+    {
+        internal static CAN_GLOBAL_TIME_DOMAIN_PROPSOFNS_DATA_ID_LISTS _FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class CAN_GLOBAL_TIME_DOMAIN_PROPSOFS_DATA_ID_LISTS
+    {
+        internal static CAN_GLOBAL_TIME_DOMAIN_PROPSOFS_DATA_ID_LISTS _FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class CAN_GLOBAL_TIME_DOMAIN_PROPSSYNC_DATA_ID_LISTS
+    {
+        internal static CAN_GLOBAL_TIME_DOMAIN_PROPSSYNC_DATA_ID_LISTS _FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class CAN_NM_NODECONTROLLER_REF
     {
         internal static CAN_NM_NODECONTROLLER_REF FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -1458,6 +1746,10 @@ namespace ValreRex.ASLL
     public partial class CAN_NM_NODETX_NM_PDU_REFS
     {
         internal static CAN_NM_NODETX_NM_PDU_REFS FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXmlRead(s, out b);
+    }
+    public partial class CAN_NM_RANGE_CONFIG
+    {
+        internal static CAN_NM_RANGE_CONFIG FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
     }
     public partial class CAN_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS
     {
@@ -1503,9 +1795,21 @@ namespace ValreRex.ASLL
     {
         internal static CAN_TP_ECU FromXml_1(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class CAN_TP_NODE
+    {
+        internal static CAN_TP_NODE FromXml_1(global::Native.XmlStreamScanner s, out bool b) => bzu(s, out b);
+    }
     public partial class CAN_TP_NODECONNECTOR_REF
     {
         internal static CAN_TP_NODECONNECTOR_REF bzs(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class CAN_TP_NODESHORT_NAME_FRAGMENTS
+    {
+        internal static CAN_TP_NODESHORT_NAME_FRAGMENTS bzr(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class CAN_TP_NODETP_ADDRESS_REF
+    {
+        internal static CAN_TP_NODETP_ADDRESS_REF bzt(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
     }
     public partial class CAPTION
     {
@@ -1736,9 +2040,17 @@ namespace ValreRex.ASLL
     {
         internal static CHAPTERSHORT_NAME_FRAGMENTS Functor(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class CHECKPOINT_TRANSITION
+    {
+        internal static CHECKPOINT_TRANSITION FromScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class CHECKPOINT_TRANSITIONSHORT_NAME_FRAGMENTS
     {
         internal static CHECKPOINT_TRANSITIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class CHECKPOINT_TRANSITIONSOURCE_REF
+    {
+        internal static CHECKPOINT_TRANSITIONSOURCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class CHECKPOINT_TRANSITIONTARGET_REF
     {
@@ -1755,6 +2067,16 @@ namespace ValreRex.ASLL
     public partial class CLIENT_ID_DEFINITIONSHORT_NAME_FRAGMENTS
     {
         internal static CLIENT_ID_DEFINITIONSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
+    }
+    public partial class CLIENT_ID_MAPPING
+    {
+        internal static CLIENT_ID_MAPPING FromXml_sub(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class CLIENT_SERVER_ANNOTATION
+    {
+        internal static CLIENT_SERVER_ANNOTATION FromXml_raw(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static CLIENT_SERVER_ANNOTATION cbo(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static CLIENT_SERVER_ANNOTATION xml_CLIENT_SERVER_ANNOTATION(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class CLIENT_SERVER_ANNOTATIONOPERATION_REF
     {
@@ -1828,6 +2150,10 @@ namespace ValreRex.ASLL
     {
         internal static CLIENT_SERVER_TO_SIGNAL_MAPPINGRETURN_SIGNAL_REF FromXml_CLIENT_SERVER_TO_SIGNAL_MAPPINGRETURN_SIGNAL_REF(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class CLIENT_SERVER_TO_SIGNAL_MAPPINGSERIALIZER_REF
+    {
+        internal static CLIENT_SERVER_TO_SIGNAL_MAPPINGSERIALIZER_REF FromXml_CLIENT_SERVER_TO_SIGNAL_MAPPINGSERIALIZER_REF(global::Native.XmlStreamScanner s, out bool b) => cfp(s, out b);
+    }
     public partial class COLLECTIONCOLLECTED_INSTANCE_IREFS
     {
         internal static COLLECTIONCOLLECTED_INSTANCE_IREFS fromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -1848,6 +2174,10 @@ namespace ValreRex.ASLL
     {
         internal static COLLECTIONSOURCE_INSTANCE_IREFS fromXml(global::Native.XmlStreamScanner s, out bool b) => FromStringObject(s, out b);
     }
+    public partial class COMMON_SIGNAL_PATHSIGNALS
+    {
+        internal static COMMON_SIGNAL_PATHSIGNALS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXmlData(s, out b);
+    }
     public partial class COMMUNICATION_DIRECTION_TYPE
     {
         internal static COMMUNICATION_DIRECTION_TYPE COMMUNICATION_DIRECTION_TYPEfy(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -1867,6 +2197,14 @@ namespace ValreRex.ASLL
     public partial class COMPILERSHORT_NAME_FRAGMENTS
     {
         internal static COMPILERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEPORT_GROUPS
+    {
+        internal static COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEPORT_GROUPS ScanCOMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEPORT_GROUPS(global::Native.XmlStreamScanner s, out bool b) => _FromXmlScan_03(s, out b);
+    }
+    public partial class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEUNIT_GROUP_REFS
+    {
+        internal static COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEUNIT_GROUP_REFS ScanCOMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEUNIT_GROUP_REFS(global::Native.XmlStreamScanner s, out bool b) => _FromXmlScan_05(s, out b);
     }
     public partial class COMPONENT_IN_COMPOSITION_INSTANCE_REF
     {
@@ -1902,6 +2240,27 @@ namespace ValreRex.ASLL
     public partial class COMPOSITION_SW_COMPONENT_TYPECOMPONENTS
     {
         internal static COMPOSITION_SW_COMPONENT_TYPECOMPONENTS FromXml1(global::Native.XmlStreamScanner s, out bool b) => cnh(s, out b);
+    }
+    public partial class COMPOSITION_SW_COMPONENT_TYPECONSTANT_VALUE_MAPPING_REFS
+    {
+        internal static COMPOSITION_SW_COMPONENT_TYPECONSTANT_VALUE_MAPPING_REFS FromXml1(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class COMPOSITION_SW_COMPONENT_TYPEPORT_GROUPS
+    {
+        internal static COMPOSITION_SW_COMPONENT_TYPEPORT_GROUPS FromXml1(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
+    public partial class COMPOSITION_SW_COMPONENT_TYPEUNIT_GROUP_REFS
+    {
+        internal static COMPOSITION_SW_COMPONENT_TYPEUNIT_GROUP_REFS FromXml1(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
+    public partial class COMPU_RATIONAL_COEFFS
+    {
+        internal static COMPU_RATIONAL_COEFFS FromXml_COMPU_RATIONAL_COEFFS(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static COMPU_RATIONAL_COEFFS ParseXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class COMPU_SCALE_NESTED_SEQ2
+    {
+        internal static COMPU_SCALE_NESTED_SEQ2 cow(global::Native.XmlStreamScanner s, out bool b) => FromXml_COMPU_SCALE_NESTED_SEQ2(s, out b);
     }
     public partial class COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPINGCRYPTO_CERTIFICATE_REF
     {
@@ -1955,9 +2314,21 @@ namespace ValreRex.ASLL
     {
         internal static COM_FIELD_GRANTSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => chh(s, out b);
     }
+    public partial class COM_FIELD_GRANT_DESIGNREMOTE_SUBJECT_REF
+    {
+        internal static COM_FIELD_GRANT_DESIGNREMOTE_SUBJECT_REF Scan(global::Native.XmlStreamScanner s, out bool b) => chs(s, out b);
+    }
+    public partial class COM_FIND_SERVICE_GRANTDESIGN_REF
+    {
+        internal static COM_FIND_SERVICE_GRANTDESIGN_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
     public partial class COM_FIND_SERVICE_GRANTSERVICE_INSTANCE_REF
     {
         internal static COM_FIND_SERVICE_GRANTSERVICE_INSTANCE_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class COM_FIND_SERVICE_GRANTSHORT_NAME_FRAGMENTS
+    {
+        internal static COM_FIND_SERVICE_GRANTSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
     }
     public partial class COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_SERVICE_KEY_REF
     {
@@ -1966,6 +2337,18 @@ namespace ValreRex.ASLL
     public partial class COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPINGKEY_SLOT_REF
     {
         internal static COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPINGKEY_SLOT_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPINGSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class COM_MANAGEMENT_MAPPING
+    {
+        internal static COM_MANAGEMENT_MAPPING ReadXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class COM_MANAGEMENT_MAPPINGCOM_MANAGEMENT_GROUP_REFS
+    {
+        internal static COM_MANAGEMENT_MAPPINGCOM_MANAGEMENT_GROUP_REFS Parse(global::Native.XmlStreamScanner s, out bool b) => TheMethod(s, out b);
     }
     public partial class COM_MANAGEMENT_MAPPINGCOM_MANAGEMENT_PORT_GROUP_IREFS
     {
@@ -2048,6 +2431,10 @@ namespace ValreRex.ASLL
     {
         internal static CONSISTENCY_NEEDSDPG_DOES_NOT_REQUIRE_COHERENCYS cqc(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class CONSISTENCY_NEEDSDPG_REQUIRES_COHERENCYS
+    {
+        internal static CONSISTENCY_NEEDSDPG_REQUIRES_COHERENCYS cqe(global::Native.XmlStreamScanner s, out bool b) => FromXmlPrivate(s, out b);
+    }
     public partial class CONSISTENCY_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static CONSISTENCY_NEEDSSHORT_NAME_FRAGMENTS cpy(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
@@ -2076,21 +2463,60 @@ namespace ValreRex.ASLL
     {
         internal static CONSUMED_EVENT_GROUPEVENT_MULTICAST_ADDRESSS Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
     }
+    public partial class CONSUMED_EVENT_GROUPPDU_ACTIVATION_ROUTING_GROUPS
+    {
+        internal static CONSUMED_EVENT_GROUPPDU_ACTIVATION_ROUTING_GROUPS Parse(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
     public partial class CONSUMED_EVENT_GROUPROUTING_GROUP_REFS
     {
         internal static CONSUMED_EVENT_GROUPROUTING_GROUP_REFS Parse(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class CONSUMED_EVENT_GROUPSHORT_NAME_FRAGMENTS
+    {
+        internal static CONSUMED_EVENT_GROUPSHORT_NAME_FRAGMENTS Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
+    }
+    public partial class CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPCONSUMED_SERVICE_INSTANCES
+    {
+        internal static CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPCONSUMED_SERVICE_INSTANCES FromXmlb(global::Native.XmlStreamScanner s, out bool b) => cry(s, out b);
+    }
+    public partial class CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPPROVIDED_SERVICE_INSTANCES
+    {
+        internal static CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPPROVIDED_SERVICE_INSTANCES FromXmlb(global::Native.XmlStreamScanner s, out bool b) => csa(s, out b);
+    }
+    public partial class CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPSHORT_NAME_FRAGMENTS
+    {
+        internal static CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPSHORT_NAME_FRAGMENTS FromXmlb(global::Native.XmlStreamScanner s, out bool b) => crw(s, out b);
     }
     public partial class CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF_CONDITIONAL
     {
         internal static CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF_CONDITIONAL csd(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
     }
+    public partial class CONSUMED_SERVICE_INSTANCEBLACKLISTED_VERSIONS
+    {
+        internal static CONSUMED_SERVICE_INSTANCEBLACKLISTED_VERSIONS cso(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class CONSUMED_SERVICE_INSTANCEROUTING_GROUP_REFS
     {
         internal static CONSUMED_SERVICE_INSTANCEROUTING_GROUP_REFS csm(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class CONSUMED_SERVICE_INSTANCE_REF_CONDITIONAL
+    {
+        internal static CONSUMED_SERVICE_INSTANCE_REF_CONDITIONAL cta(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class CONTAINED_I_PDU_COLLECTION_SEMANTICS_ENUM
     {
         internal static CONTAINED_I_PDU_COLLECTION_SEMANTICS_ENUM FromXml0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class CONTAINED_I_PDU_PROPS
+    {
+        internal static CONTAINED_I_PDU_PROPS FromScan(global::Native.XmlStreamScanner s, out bool b) => FromXml0(s, out b);
+        internal static CONTAINED_I_PDU_PROPS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml0(s, out b);
+        internal static CONTAINED_I_PDU_PROPS FromXmlObject(global::Native.XmlStreamScanner s, out bool b) => FromXml0(s, out b);
+        internal static CONTAINED_I_PDU_PROPS FromXml_0(global::Native.XmlStreamScanner s, out bool b) => FromXml0(s, out b);
+        internal static CONTAINED_I_PDU_PROPS Get(global::Native.XmlStreamScanner s, out bool b) => FromXml0(s, out b);
+        internal static CONTAINED_I_PDU_PROPS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml0(s, out b);
+        internal static CONTAINED_I_PDU_PROPS ScanNext(global::Native.XmlStreamScanner s, out bool b) => FromXml0(s, out b);
+        internal static CONTAINED_I_PDU_PROPS __CONTAINED_I_PDU_PROPS(global::Native.XmlStreamScanner s, out bool b) => FromXml0(s, out b);
     }
     public partial class CONTAINER_I_PDUCONTAINED_PDU_TRIGGERING_REFS
     {
@@ -2108,9 +2534,17 @@ namespace ValreRex.ASLL
     {
         internal static CONTAINER_I_PDU_TRIGGER_ENUM __CONTAINER_I_PDU_TRIGGER_ENUM(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class COUPLING_PORTDEFAULT_VLAN_REF
+    {
+        internal static COUPLING_PORTDEFAULT_VLAN_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ctr(s, out b);
+    }
     public partial class COUPLING_PORTMAC_MULTICAST_ADDRESS_REFS
     {
         internal static COUPLING_PORTMAC_MULTICAST_ADDRESS_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlR(s, out b);
+    }
+    public partial class COUPLING_PORTSHORT_NAME_FRAGMENTS
+    {
+        internal static COUPLING_PORTSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ctq(s, out b);
     }
     public partial class COUPLING_PORTVLAN_MODIFIER_REF
     {
@@ -2128,17 +2562,45 @@ namespace ValreRex.ASLL
     {
         internal static COUPLING_PORT_DETAILSLAST_EGRESS_SCHEDULER_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class COUPLING_PORT_DETAILSRATE_POLICYS
+    {
+        internal static COUPLING_PORT_DETAILSRATE_POLICYS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class COUPLING_PORT_FIFO
+    {
+        internal static COUPLING_PORT_FIFO ArmFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class COUPLING_PORT_FIFOASSIGNED_TRAFFIC_CLASSS
+    {
+        internal static COUPLING_PORT_FIFOASSIGNED_TRAFFIC_CLASSS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlUs(s, out b);
+    }
     public partial class COUPLING_PORT_FIFOSHORT_NAME_FRAGMENTS
     {
         internal static COUPLING_PORT_FIFOSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlUs(s, out b);
+    }
+    public partial class COUPLING_PORT_RATE_POLICY
+    {
+        internal static COUPLING_PORT_RATE_POLICY FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class COUPLING_PORT_RATE_POLICYV_LAN_REFS
     {
         internal static COUPLING_PORT_RATE_POLICYV_LAN_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
+    public partial class COUPLING_PORT_RATE_POLICY_ACTION_ENUM
+    {
+        internal static COUPLING_PORT_RATE_POLICY_ACTION_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlIternal(s, out b);
+    }
     public partial class COUPLING_PORT_SCHEDULER
     {
         internal static COUPLING_PORT_SCHEDULER ArmFromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENT
+    {
+        internal static COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENT FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENTPRIORITYS
+    {
+        internal static COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENTPRIORITYS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_ml(s, out b);
     }
     public partial class COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENTSHORT_NAME_FRAGMENTS
     {
@@ -2159,6 +2621,10 @@ namespace ValreRex.ASLL
     public partial class CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORCP_SOFTWARE_CLUSTER_REF
     {
         internal static CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORCP_SOFTWARE_CLUSTER_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => cwb(s, out b);
+    }
+    public partial class CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORMETA_DATA_FIELDS
+    {
+        internal static CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORMETA_DATA_FIELDS ScanXml(global::Native.XmlStreamScanner s, out bool b) => cwd(s, out b);
     }
     public partial class CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORSHORT_NAME_FRAGMENTS
     {
@@ -2229,6 +2695,10 @@ namespace ValreRex.ASLL
     {
         internal static CRYPTO_CERTIFICATESHORT_NAME_FRAGMENTS DoFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class CRYPTO_CERTIFICATE_INTERFACENAMESPACES
+    {
+        internal static CRYPTO_CERTIFICATE_INTERFACENAMESPACES Scan(global::Native.XmlStreamScanner s, out bool b) => czd(s, out b);
+    }
     public partial class CRYPTO_CERTIFICATE_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static CRYPTO_CERTIFICATE_INTERFACESHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -2261,6 +2731,14 @@ namespace ValreRex.ASLL
     {
         internal static CRYPTO_CERTIFICATE_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => CRYPTO_CERTIFICATE_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS_FromXmlScanner(s, out b);
     }
+    public partial class CRYPTO_KEY_MANAGEMENT_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static CRYPTO_KEY_MANAGEMENT_NEEDSSHORT_NAME_FRAGMENTS FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class CRYPTO_KEY_SLOT_INTERFACENAMESPACES
+    {
+        internal static CRYPTO_KEY_SLOT_INTERFACENAMESPACES FromXmlStaticCall(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class CRYPTO_NEED_TO_PORT_PROTOTYPE_MAPPINGPORT_PROTOTYPE_REF
     {
         internal static CRYPTO_NEED_TO_PORT_PROTOTYPE_MAPPINGPORT_PROTOTYPE_REF FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXmlIteratorSafe(s, out b);
@@ -2276,6 +2754,10 @@ namespace ValreRex.ASLL
     public partial class CRYPTO_PROVIDERSHORT_NAME_FRAGMENTS
     {
         internal static CRYPTO_PROVIDERSHORT_NAME_FRAGMENTS Process(global::Native.XmlStreamScanner s, out bool b) => ParseElement(s, out b);
+    }
+    public partial class CRYPTO_PROVIDER_INTERFACENAMESPACES
+    {
+        internal static CRYPTO_PROVIDER_INTERFACENAMESPACES ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class CRYPTO_PROVIDER_INTERFACESHORT_NAME_FRAGMENTS
     {
@@ -2307,6 +2789,10 @@ namespace ValreRex.ASLL
     {
         internal static CRYPTO_SERVICE_CERTIFICATESHORT_NAME_FRAGMENTS scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class CRYPTO_SERVICE_KEYSHORT_NAME_FRAGMENTS
+    {
+        internal static CRYPTO_SERVICE_KEYSHORT_NAME_FRAGMENTS Scanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class CRYPTO_SERVICE_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static CRYPTO_SERVICE_NEEDSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlStreamImpl(s, out b);
@@ -2318,6 +2804,10 @@ namespace ValreRex.ASLL
     public partial class CRYPTO_SERVICE_QUEUESHORT_NAME_FRAGMENTS
     {
         internal static CRYPTO_SERVICE_QUEUESHORT_NAME_FRAGMENTS dcp(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class CRYPTO_TRUST_MASTER_INTERFACENAMESPACES
+    {
+        internal static CRYPTO_TRUST_MASTER_INTERFACENAMESPACES ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class CRYPTO_TRUST_MASTER_INTERFACESHORT_NAME_FRAGMENTS
     {
@@ -2409,9 +2899,17 @@ namespace ValreRex.ASLL
     {
         internal static DATA_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => dez(s, out b);
     }
+    public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ2
+    {
+        internal static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ2 ScanXmlObject(global::Native.XmlStreamScanner s, out bool b) => CreateFromXmlLocal(s, out b);
+    }
     public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3TARGET_DATA_PROTOTYPE_REF
     {
         internal static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3TARGET_DATA_PROTOTYPE_REF ScanXmlObject(global::Native.XmlStreamScanner s, out bool b) => ParseElement(s, out b);
+    }
+    public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQCONTEXT_DATA_PROTOTYPE_IN_CS_REF
+    {
+        internal static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQCONTEXT_DATA_PROTOTYPE_IN_CS_REF dfc(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_IN_SR_REF
     {
@@ -2433,6 +2931,14 @@ namespace ValreRex.ASLL
     {
         internal static DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => Read(s, out b);
     }
+    public partial class DATA_PROTOTYPE_MAPPINGFIRST_DATA_PROTOTYPE_REF
+    {
+        internal static DATA_PROTOTYPE_MAPPINGFIRST_DATA_PROTOTYPE_REF FromScanner(global::Native.XmlStreamScanner s, out bool b) => Xml_FromXmlScan(s, out b);
+    }
+    public partial class DATA_PROTOTYPE_MAPPINGFIRST_TO_SECOND_DATA_TRANSFORMATION_REF
+    {
+        internal static DATA_PROTOTYPE_MAPPINGFIRST_TO_SECOND_DATA_TRANSFORMATION_REF FromScanner(global::Native.XmlStreamScanner s, out bool b) => Xml_FromXmlScan(s, out b);
+    }
     public partial class DATA_PROTOTYPE_MAPPINGSECOND_DATA_PROTOTYPE_REF
     {
         internal static DATA_PROTOTYPE_MAPPINGSECOND_DATA_PROTOTYPE_REF FromScanner(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -2444,6 +2950,10 @@ namespace ValreRex.ASLL
     public partial class DATA_PROTOTYPE_TRANSFORMATION_PROPSTRANSFORMATION_PROPS_REF
     {
         internal static DATA_PROTOTYPE_TRANSFORMATION_PROPSTRANSFORMATION_PROPS_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class DATA_RECEIVED_EVENTACTIVATION_REASON_REPRESENTATION_REF
+    {
+        internal static DATA_RECEIVED_EVENTACTIVATION_REASON_REPRESENTATION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Direct(s, out b);
     }
     public partial class DATA_RECEIVED_EVENTSHORT_NAME_FRAGMENTS
     {
@@ -2513,6 +3023,11 @@ namespace ValreRex.ASLL
     {
         internal static DCM_I_PDUSHORT_NAME_FRAGMENTS FromScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DDS_EVENT_DEPLOYMENT
+    {
+        internal static DDS_EVENT_DEPLOYMENT FromXmlIns(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static DDS_EVENT_DEPLOYMENT djn(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DDS_EVENT_DEPLOYMENTEVENT_REF
     {
         internal static DDS_EVENT_DEPLOYMENTEVENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => TryFromXml(s, out b);
@@ -2525,9 +3040,22 @@ namespace ValreRex.ASLL
     {
         internal static DDS_EVENT_DEPLOYMENTTRANSPORT_PROTOCOLS FromXml(global::Native.XmlStreamScanner s, out bool b) => TryFromXml(s, out b);
     }
+    public partial class DDS_FIELD_DEPLOYMENT
+    {
+        internal static DDS_FIELD_DEPLOYMENT FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static DDS_FIELD_DEPLOYMENT FromXml_0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DDS_PROVIDED_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS
+    {
+        internal static DDS_PROVIDED_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DDS_PROVIDED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS
     {
         internal static DDS_PROVIDED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DDS_REQUIRED_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS
+    {
+        internal static DDS_REQUIRED_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlNew(s, out b);
     }
     public partial class DDS_REQUIRED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS
     {
@@ -2557,6 +3085,10 @@ namespace ValreRex.ASLL
     {
         internal static DEADLINE_SUPERVISIONCHECKPOINT_TRANSITION_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
     }
+    public partial class DEFAULT_VALUE_APPLICATION_STRATEGY_ENUM
+    {
+        internal static DEFAULT_VALUE_APPLICATION_STRATEGY_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
     public partial class DEF_ITEM
     {
         internal static DEF_ITEM FromXml_local(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -2581,9 +3113,31 @@ namespace ValreRex.ASLL
         internal static DELEGATED_PORT_ANNOTATION FromXml(global::Native.XmlStreamScanner s, out bool b) => DelegatedPortAnnotationFromXml(s, out b);
         internal static DELEGATED_PORT_ANNOTATION dmm(global::Native.XmlStreamScanner s, out bool b) => DelegatedPortAnnotationFromXml(s, out b);
     }
+    public partial class DELEGATION_SW_CONNECTORMAPPING_REF
+    {
+        internal static DELEGATION_SW_CONNECTORMAPPING_REF dmp(global::Native.XmlStreamScanner s, out bool b) => DeserializeXml(s, out b);
+    }
     public partial class DELEGATION_SW_CONNECTORSHORT_NAME_FRAGMENTS
     {
         internal static DELEGATION_SW_CONNECTORSHORT_NAME_FRAGMENTS dmo(global::Native.XmlStreamScanner s, out bool b) => DelegationSwConnectorshortNameFragmentsFromXml(s, out b);
+    }
+    public partial class DEPENDENCY_ON_ARTIFACT
+    {
+        internal static DEPENDENCY_ON_ARTIFACT FromXml(global::Native.XmlStreamScanner s, out bool b) => deserialize(s, out b);
+        internal static DEPENDENCY_ON_ARTIFACT FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => deserialize(s, out b);
+        internal static DEPENDENCY_ON_ARTIFACT dmy(global::Native.XmlStreamScanner s, out bool b) => deserialize(s, out b);
+    }
+    public partial class DEPENDENCY_ON_ARTIFACTSHORT_NAME_FRAGMENTS
+    {
+        internal static DEPENDENCY_ON_ARTIFACTSHORT_NAME_FRAGMENTS deserialize(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
+    public partial class DEPENDENCY_ON_ARTIFACTUSAGES
+    {
+        internal static DEPENDENCY_ON_ARTIFACTUSAGES deserialize(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
+    public partial class DEPENDENCY_USAGE_ENUM
+    {
+        internal static DEPENDENCY_USAGE_ENUM FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
     }
     public partial class DETERMINISTIC_CLIENTSHORT_NAME_FRAGMENTS
     {
@@ -2592,6 +3146,14 @@ namespace ValreRex.ASLL
     public partial class DETERMINISTIC_CLIENT_RESOURCE_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static DETERMINISTIC_CLIENT_RESOURCE_NEEDSSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class DEVELOPMENT_ERROR
+    {
+        internal static DEVELOPMENT_ERROR WalkXml(global::Native.XmlStreamScanner s, out bool b) => dni(s, out b);
+    }
+    public partial class DEVELOPMENT_ERRORSHORT_NAME_FRAGMENTS
+    {
+        internal static DEVELOPMENT_ERRORSHORT_NAME_FRAGMENTS dnh(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_ACCESS_PERMISSIONDIAGNOSTIC_SESSION_REFS
     {
@@ -2604,6 +3166,29 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_ACCESS_PERMISSIONSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_ACCESS_PERMISSIONSHORT_NAME_FRAGMENTS ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlAsFirst(s, out b);
+    }
+    public partial class DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM
+    {
+        internal static DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM FromXML(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM FromXml0(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM FromXmlEnsureEnded(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM FromXmlUnchecked(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM FromXml_0(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM ImplicitDataType_Inner(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM ParseElement(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM SCAN(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM ScanXmlContent(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM ___FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM nxp(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
     }
     public partial class DIAGNOSTIC_CLEAR_CONDITIONSHORT_NAME_FRAGMENTS
     {
@@ -2629,9 +3214,17 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => doy(s, out b);
     }
+    public partial class DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONACCESS_PERMISSION_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => dpe(s, out b);
+    }
     public partial class DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONCLEAR_DIAGNOSTIC_INFORMATION_CLASS_REF
     {
         internal static DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONCLEAR_DIAGNOSTIC_INFORMATION_CLASS_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => dpd(s, out b);
     }
     public partial class DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFOACCESS_PERMISSION_REF
     {
@@ -2661,6 +3254,30 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_COM_CONTROLSHORT_NAME_FRAGMENTS FromXml_A81F2CD6(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_COM_CONTROL_CLASSALL_CHANNELS_REFS
+    {
+        internal static DIAGNOSTIC_COM_CONTROL_CLASSALL_CHANNELS_REFS ScanXmlContent(global::Native.XmlStreamScanner s, out bool b) => ParseDIAGNOSTIC_COM_CONTROL_CLASSALL_CHANNELS_REFS(s, out b);
+    }
+    public partial class DIAGNOSTIC_COM_CONTROL_CLASSSPECIFIC_CHANNELS
+    {
+        internal static DIAGNOSTIC_COM_CONTROL_CLASSSPECIFIC_CHANNELS ScanXmlContent(global::Native.XmlStreamScanner s, out bool b) => ParseDIAGNOSTIC_COM_CONTROL_CLASSSPECIFIC_CHANNELS(s, out b);
+    }
+    public partial class DIAGNOSTIC_COM_CONTROL_CLASSSUB_NODE_CHANNELS
+    {
+        internal static DIAGNOSTIC_COM_CONTROL_CLASSSUB_NODE_CHANNELS ScanXmlContent(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_COM_CONTROL_SPECIFIC_CHANNEL
+    {
+        internal static DIAGNOSTIC_COM_CONTROL_SPECIFIC_CHANNEL ParseDIAGNOSTIC_COM_CONTROL_SPECIFIC_CHANNEL(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_COM_CONTROL_SUB_NODE_CHANNEL
+    {
+        internal static DIAGNOSTIC_COM_CONTROL_SUB_NODE_CHANNEL FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_CONDITION_INTERFACENAMESPACES
+    {
+        internal static DIAGNOSTIC_CONDITION_INTERFACENAMESPACES drl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_CONNECTED_INDICATORSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_CONNECTED_INDICATORSHORT_NAME_FRAGMENTS _FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
@@ -2668,6 +3285,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_CONNECTIONFUNCTIONAL_REQUEST_REFS
     {
         internal static DIAGNOSTIC_CONNECTIONFUNCTIONAL_REQUEST_REFS drw(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_CONNECTIONPERIODIC_RESPONSE_UUDT_REFS
+    {
+        internal static DIAGNOSTIC_CONNECTIONPERIODIC_RESPONSE_UUDT_REFS drz(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_CONNECTIONPHYSICAL_REQUEST_REF
     {
@@ -2721,9 +3342,25 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_CUSTOM_SERVICE_CLASSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => dtj(s, out b);
     }
+    public partial class DIAGNOSTIC_CUSTOM_SERVICE_INSTANCEACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_CUSTOM_SERVICE_INSTANCEACCESS_PERMISSION_REF ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_DATA_ELEMENT_INTERFACENAMESPACES
+    {
+        internal static DIAGNOSTIC_DATA_ELEMENT_INTERFACENAMESPACES Decode(global::Native.XmlStreamScanner s, out bool b) => FromXmlI(s, out b);
+    }
     public partial class DIAGNOSTIC_DATA_ELEMENT_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_DATA_ELEMENT_INTERFACESHORT_NAME_FRAGMENTS Decode(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_DATA_IDENTIFIER_GENERIC_INTERFACENAMESPACES
+    {
+        internal static DIAGNOSTIC_DATA_IDENTIFIER_GENERIC_INTERFACENAMESPACES ScanXml(global::Native.XmlStreamScanner s, out bool b) => dun(s, out b);
+    }
+    public partial class DIAGNOSTIC_DATA_IDENTIFIER_INTERFACENAMESPACES
+    {
+        internal static DIAGNOSTIC_DATA_IDENTIFIER_INTERFACENAMESPACES Scan(global::Native.XmlStreamScanner s, out bool b) => duu(s, out b);
     }
     public partial class DIAGNOSTIC_DATA_TRANSFER_CLASSACCESS_PERMISSION_REF
     {
@@ -2737,9 +3374,21 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_DEBOUNCE_ALGORITHM_PROPSSHORT_NAME_FRAGMENTS dvo(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class DIAGNOSTIC_DOWNLOAD_INTERFACENAMESPACES
+    {
+        internal static DIAGNOSTIC_DOWNLOAD_INTERFACENAMESPACES from_xml(global::Native.XmlStreamScanner s, out bool b) => InternalFromXmlString(s, out b);
+    }
+    public partial class DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACENAMESPACES
+    {
+        internal static DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACENAMESPACES s_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACESHORT_NAME_FRAGMENTS s_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlRaw(s, out b);
+    }
+    public partial class DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACENAMESPACES
+    {
+        internal static DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACENAMESPACES FromXml(global::Native.XmlStreamScanner s, out bool b) => fromXml(s, out b);
     }
     public partial class DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACESHORT_NAME_FRAGMENTS
     {
@@ -2748,6 +3397,18 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACESHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Core(s, out b);
+    }
+    public partial class DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACENAMESPACES
+    {
+        internal static DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACENAMESPACES STD_FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACESHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACESHORT_NAME_FRAGMENTS STD_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_2090574585(s, out b);
+    }
+    public partial class DIAGNOSTIC_DTC_INFORMATION_INTERFACENAMESPACES
+    {
+        internal static DIAGNOSTIC_DTC_INFORMATION_INTERFACENAMESPACES FromXml_DIAGNOSTIC_DTC_INFORMATION_INTERFACENAMESPACES(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
     }
     public partial class DIAGNOSTIC_DTC_INFORMATION_INTERFACESHORT_NAME_FRAGMENTS
     {
@@ -2821,6 +3482,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_EVENT_NEEDSINHIBITING_FID_REF ebu(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_EVENT_NEEDSINHIBITING_SECONDARY_FID_REFSINHIBITING_SECONDARY_FID_REF
+    {
+        internal static DIAGNOSTIC_EVENT_NEEDSINHIBITING_SECONDARY_FID_REFSINHIBITING_SECONDARY_FID_REF ebv(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_EVENT_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_EVENT_NEEDSSHORT_NAME_FRAGMENTS ebm(global::Native.XmlStreamScanner s, out bool b) => FromXmlPrive(s, out b);
@@ -2836,6 +3501,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_EVENT_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF
     {
         internal static DIAGNOSTIC_EVENT_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF FromXml_DIAGNOSTIC_EVENT_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml_InternalException(s, out b);
+    }
+    public partial class DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -2856,6 +3525,14 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPINGSTORAGE_CONDITION_GROUP_REF
     {
         internal static DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPINGSTORAGE_CONDITION_GROUP_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __In_FromXml_Body(s, out b);
+    }
+    public partial class DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPINGSHORT_NAME_FRAGMENTS edi(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPINGTROUBLE_CODE_J_1939_REF
+    {
+        internal static DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPINGTROUBLE_CODE_J_1939_REF edk(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -2889,6 +3566,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_FREEZE_FRAMESHORT_NAME_FRAGMENTS STATIC_ScanTo(global::Native.XmlStreamScanner s, out bool b) => ReadXmlContent(s, out b);
     }
+    public partial class DIAGNOSTIC_INDICATOR_INTERFACENAMESPACES
+    {
+        internal static DIAGNOSTIC_INDICATOR_INTERFACENAMESPACES egr(global::Native.XmlStreamScanner s, out bool b) => FromXml_Content(s, out b);
+    }
     public partial class DIAGNOSTIC_INDICATOR_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_INDICATOR_NEEDSSHORT_NAME_FRAGMENTS FromXmlUnchecked(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -2896,6 +3577,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_INFO_TYPESHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_INFO_TYPESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => DIAGNOSTIC_INFO_TYPESHORT_NAME_FRAGMENTS_Scan(s, out b);
+    }
+    public partial class DIAGNOSTIC_IO_CONTROLACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_IO_CONTROLACCESS_PERMISSION_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_IO_CONTROLSHORT_NAME_FRAGMENTS
     {
@@ -2949,9 +3634,17 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_J_1939_SW_MAPPINGSHORT_NAME_FRAGMENTS S_FROM_XML(global::Native.XmlStreamScanner s, out bool b) => ReadXmlElement(s, out b);
     }
+    public partial class DIAGNOSTIC_MEMORY_DESTINATION_MIRRORSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_MEMORY_DESTINATION_MIRRORSHORT_NAME_FRAGMENTS __FromXmlBase(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class DIAGNOSTIC_MEMORY_DESTINATION_PORT_MAPPINGPROCESS_REF
     {
         internal static DIAGNOSTIC_MEMORY_DESTINATION_PORT_MAPPINGPROCESS_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInter(s, out b);
+    }
+    public partial class DIAGNOSTIC_MEMORY_DESTINATION_PRIMARYSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_MEMORY_DESTINATION_PRIMARYSHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
     public partial class DIAGNOSTIC_MEMORY_DESTINATION_USER_DEFINEDSHORT_NAME_FRAGMENTS
     {
@@ -2965,6 +3658,14 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_MEMORY_IDENTIFIERSHORT_NAME_FRAGMENTS FromXmlI(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class DIAGNOSTIC_MONITOR_INTERFACENAMESPACES
+    {
+        internal static DIAGNOSTIC_MONITOR_INTERFACENAMESPACES fromXml(global::Native.XmlStreamScanner s, out bool b) => __ParseXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_OPERATION_CYCLE_INTERFACENAMESPACES
+    {
+        internal static DIAGNOSTIC_OPERATION_CYCLE_INTERFACENAMESPACES FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXmlNoCheck(s, out b);
+    }
     public partial class DIAGNOSTIC_OPERATION_CYCLE_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_OPERATION_CYCLE_INTERFACESHORT_NAME_FRAGMENTS FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -2976,6 +3677,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_PARAMETER_IDENTIFIERSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_PARAMETER_IDENTIFIERSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => emu(s, out b);
+    }
+    public partial class DIAGNOSTIC_PARAMETER_SUPPORT_INFO
+    {
+        internal static DIAGNOSTIC_PARAMETER_SUPPORT_INFO FromXml_Inner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_POWERTRAIN_FREEZE_FRAMESHORT_NAME_FRAGMENTS
     {
@@ -3044,6 +3749,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_READ_MEMORY_BY_ADDRESSACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_READ_MEMORY_BY_ADDRESSACCESS_PERMISSION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_DIAGNOSTIC_READ_MEMORY_BY_ADDRESSACCESS_PERMISSION_REF(s, out b);
+    }
+    public partial class DIAGNOSTIC_READ_MEMORY_BY_ADDRESSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_READ_MEMORY_BY_ADDRESSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_DIAGNOSTIC_READ_MEMORY_BY_ADDRESSSHORT_NAME_FRAGMENTS(s, out b);
     }
     public partial class DIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASSACCESS_PERMISSION_REF
     {
@@ -3181,6 +3890,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_REQUEST_ROUTINE_RESULTSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_Core(s, out b);
     }
+    public partial class DIAGNOSTIC_REQUEST_UPLOADSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_REQUEST_UPLOADSHORT_NAME_FRAGMENTS Inner_Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
     public partial class DIAGNOSTIC_REQUEST_UPLOAD_CLASSACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_REQUEST_UPLOAD_CLASSACCESS_PERMISSION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -3233,6 +3946,14 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_ROUTINE_CONTROL_CLASSSHORT_NAME_FRAGMENTS FromXmlEnsureEnded(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_ROUTINE_GENERIC_INTERFACENAMESPACES
+    {
+        internal static DIAGNOSTIC_ROUTINE_GENERIC_INTERFACENAMESPACES evp(global::Native.XmlStreamScanner s, out bool b) => FromXml_internal(s, out b);
+    }
+    public partial class DIAGNOSTIC_ROUTINE_INTERFACENAMESPACES
+    {
+        internal static DIAGNOSTIC_ROUTINE_INTERFACENAMESPACES ReadFromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_ROUTINE_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_ROUTINE_NEEDSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -3241,9 +3962,17 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_ROUTINE_TYPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
     }
+    public partial class DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPINGSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+    }
     public partial class DIAGNOSTIC_SECURITY_LEVELSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_SECURITY_LEVELSHORT_NAME_FRAGMENTS DIAGNOSTIC_SECURITY_LEVELSHORT_NAME_FRAGMENTS_Scan(global::Native.XmlStreamScanner s, out bool b) => ewt(s, out b);
+    }
+    public partial class DIAGNOSTIC_SECURITY_LEVEL_INTERFACENAMESPACES
+    {
+        internal static DIAGNOSTIC_SECURITY_LEVEL_INTERFACENAMESPACES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlStreamReaderOpeSymbolProps_s0(s, out b);
     }
     public partial class DIAGNOSTIC_SERVICE_DATA_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -3278,6 +4007,10 @@ namespace ValreRex.ASLL
         internal static DIAGNOSTIC_SERVICE_TABLE_REF_CONDITIONAL eyp(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
         internal static DIAGNOSTIC_SERVICE_TABLE_REF_CONDITIONAL fromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
     }
+    public partial class DIAGNOSTIC_SERVICE_VALIDATION_INTERFACENAMESPACES
+    {
+        internal static DIAGNOSTIC_SERVICE_VALIDATION_INTERFACENAMESPACES _Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
     public partial class DIAGNOSTIC_SESSIONSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_SESSIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
@@ -3289,6 +4022,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_SESSION_CONTROLSESSION_CONTROL_CLASS_REF
     {
         internal static DIAGNOSTIC_SESSION_CONTROLSESSION_CONTROL_CLASS_REF Unpack(global::Native.XmlStreamScanner s, out bool b) => eze(s, out b);
+    }
+    public partial class DIAGNOSTIC_SESSION_CONTROLSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_SESSION_CONTROLSHORT_NAME_FRAGMENTS Unpack(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
     }
     public partial class DIAGNOSTIC_SESSION_CONTROL_CLASSACCESS_PERMISSION_REF
     {
@@ -3474,6 +4211,32 @@ namespace ValreRex.ASLL
     public partial class DIAG_EVENT_DEBOUNCE_MONITOR_INTERNALSHORT_NAME_FRAGMENTS
     {
         internal static DIAG_EVENT_DEBOUNCE_MONITOR_INTERNALSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => DoFromXml(s, out b);
+    }
+    public partial class DIAG_EVENT_DEBOUNCE_TIME_BASEDSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAG_EVENT_DEBOUNCE_TIME_BASEDSHORT_NAME_FRAGMENTS _FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAG_PDU_TYPE
+    {
+        internal static DIAG_PDU_TYPE FromScan(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
+    public partial class DIAG_REQUIREMENT_ID_STRING
+    {
+        internal static DIAG_REQUIREMENT_ID_STRING DIAG_REQUIREMENT_ID_STRINGImpl(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAG_REQUIREMENT_ID_STRING FindDIAG_REQUIREMENT_ID_STRING(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAG_REQUIREMENT_ID_STRING FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAG_REQUIREMENT_ID_STRING FromXml0(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAG_REQUIREMENT_ID_STRING FromXmlB(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAG_REQUIREMENT_ID_STRING FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAG_REQUIREMENT_ID_STRING FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAG_REQUIREMENT_ID_STRING FromXmlUnchecked(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAG_REQUIREMENT_ID_STRING FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAG_REQUIREMENT_ID_STRING FromXml_DIAG_REQUIREMENT_ID_STRING(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAG_REQUIREMENT_ID_STRING ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAG_REQUIREMENT_ID_STRING ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAG_REQUIREMENT_ID_STRING ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAG_REQUIREMENT_ID_STRING _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static DIAG_REQUIREMENT_ID_STRING nxo(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
     }
     public partial class DLT_ARGUMENTSHORT_NAME_FRAGMENTS
     {
@@ -3753,6 +4516,10 @@ namespace ValreRex.ASLL
     {
         internal static DO_IP_GID_NEEDSSHORT_NAME_FRAGMENTS FromXmlV3242(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
     }
+    public partial class DO_IP_INSTANTIATIONREQUEST_CONFIGURATIONS
+    {
+        internal static DO_IP_INSTANTIATIONREQUEST_CONFIGURATIONS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
     public partial class DO_IP_INSTANTIATIONSHORT_NAME_FRAGMENTS
     {
         internal static DO_IP_INSTANTIATIONSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
@@ -3781,9 +4548,21 @@ namespace ValreRex.ASLL
     {
         internal static DO_IP_POWER_MODE_STATUS_NEEDSSHORT_NAME_FRAGMENTS _DO_IP_POWER_MODE_STATUS_NEEDSSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => fjf(s, out b);
     }
+    public partial class DO_IP_REQUEST_CONFIGURATION
+    {
+        internal static DO_IP_REQUEST_CONFIGURATION Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DO_IP_ROUTING_ACTIVATION
+    {
+        internal static DO_IP_ROUTING_ACTIVATION FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => Scan_DO_IP_ROUTING_ACTIVATION(s, out b);
+    }
     public partial class DO_IP_ROUTING_ACTIVATIONDO_IP_TARGET_ADDRESS_REFS
     {
         internal static DO_IP_ROUTING_ACTIVATIONDO_IP_TARGET_ADDRESS_REFS Scan_DO_IP_ROUTING_ACTIVATIONDO_IP_TARGET_ADDRESS_REFS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DO_IP_ROUTING_ACTIVATIONSHORT_NAME_FRAGMENTS
+    {
+        internal static DO_IP_ROUTING_ACTIVATIONSHORT_NAME_FRAGMENTS Scan_DO_IP_ROUTING_ACTIVATIONSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DO_IP_ROUTING_ACTIVATION_AUTHENTICATION_NEEDSSHORT_NAME_FRAGMENTS
     {
@@ -3813,6 +4592,10 @@ namespace ValreRex.ASLL
     {
         internal static DTC_STATUS_CHANGE_NOTIFICATION_NEEDSSHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class ECUC_AFFECTION_ENUM
+    {
+        internal static ECUC_AFFECTION_ENUM nzo(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class ECUC_CHOICE_CONTAINER_DEFDESTINATION_URI_REFS
     {
         internal static ECUC_CHOICE_CONTAINER_DEFDESTINATION_URI_REFS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
@@ -3839,6 +4622,10 @@ namespace ValreRex.ASLL
         internal static ECUC_CONFIGURATION_VARIANT_ENUM FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => ECUC_CONFIGURATION_VARIANT_ENUM__Scan(s, out b);
         internal static ECUC_CONFIGURATION_VARIANT_ENUM Parse(global::Native.XmlStreamScanner s, out bool b) => ECUC_CONFIGURATION_VARIANT_ENUM__Scan(s, out b);
         internal static ECUC_CONFIGURATION_VARIANT_ENUM nzq(global::Native.XmlStreamScanner s, out bool b) => ECUC_CONFIGURATION_VARIANT_ENUM__Scan(s, out b);
+    }
+    public partial class ECUC_CONTAINER_VALUEREFERENCE_VALUES
+    {
+        internal static ECUC_CONTAINER_VALUEREFERENCE_VALUES FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
     public partial class ECUC_DEFINITION_COLLECTIONSHORT_NAME_FRAGMENTS
     {
@@ -3908,6 +4695,10 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_INSTANCE_REFERENCE_DEFSHORT_NAME_FRAGMENTS ScanThis(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
+    public partial class ECUC_INSTANCE_REFERENCE_VALUE
+    {
+        internal static ECUC_INSTANCE_REFERENCE_VALUE __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlData(s, out b);
+    }
     public partial class ECUC_INSTANCE_REFERENCE_VALUEDEFINITION_REF
     {
         internal static ECUC_INSTANCE_REFERENCE_VALUEDEFINITION_REF FromXmlData(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -3924,6 +4715,10 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_INTEGER_PARAM_DEFSHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlData(s, out b);
     }
+    public partial class ECUC_LINKER_SYMBOL_DEFECUC_LINKER_SYMBOL_DEF_VARIANTS
+    {
+        internal static ECUC_LINKER_SYMBOL_DEFECUC_LINKER_SYMBOL_DEF_VARIANTS fwp(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class ECUC_LINKER_SYMBOL_DEFIMPLEMENTATION_CONFIG_CLASSES
     {
         internal static ECUC_LINKER_SYMBOL_DEFIMPLEMENTATION_CONFIG_CLASSES fwj(global::Native.XmlStreamScanner s, out bool b) => FromXmlRead(s, out b);
@@ -3936,9 +4731,17 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_LINKER_SYMBOL_DEFSHORT_NAME_FRAGMENTS fwe(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class ECUC_LINKER_SYMBOL_DEF_CONDITIONAL
+    {
+        internal static ECUC_LINKER_SYMBOL_DEF_CONDITIONAL ReadXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class ECUC_MODULE_CONFIGURATION_VALUESDEFINITION_REF
     {
         internal static ECUC_MODULE_CONFIGURATION_VALUESDEFINITION_REF Parse(global::Native.XmlStreamScanner s, out bool b) => ECUC_MODULE_CONFIGURATION_VALUESDEFINITION_REF_fws(s, out b);
+    }
+    public partial class ECUC_MODULE_CONFIGURATION_VALUESMODULE_DESCRIPTION_REF
+    {
+        internal static ECUC_MODULE_CONFIGURATION_VALUESMODULE_DESCRIPTION_REF Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml__(s, out b);
     }
     public partial class ECUC_MODULE_CONFIGURATION_VALUESSHORT_NAME_FRAGMENTS
     {
@@ -3964,6 +4767,18 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_MODULE_DEFSUPPORTED_CONFIG_VARIANTS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
     }
+    public partial class ECUC_MULTILINE_STRING_PARAM_DEFECUC_MULTILINE_STRING_PARAM_DEF_VARIANTS
+    {
+        internal static ECUC_MULTILINE_STRING_PARAM_DEFECUC_MULTILINE_STRING_PARAM_DEF_VARIANTS FromXmlOverride(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class ECUC_MULTILINE_STRING_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES
+    {
+        internal static ECUC_MULTILINE_STRING_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES FromXmlOverride(global::Native.XmlStreamScanner s, out bool b) => FromXmlS(s, out b);
+    }
+    public partial class ECUC_MULTILINE_STRING_PARAM_DEF_CONDITIONAL
+    {
+        internal static ECUC_MULTILINE_STRING_PARAM_DEF_CONDITIONAL FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_1(s, out b);
+    }
     public partial class ECUC_PARAMETER_DERIVATION_FORMULAECUC_QUERY_REF
     {
         internal static ECUC_PARAMETER_DERIVATION_FORMULAECUC_QUERY_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_ECUC_PARAMETER_DERIVATION_FORMULAECUC_QUERY_REF(s, out b);
@@ -3971,6 +4786,10 @@ namespace ValreRex.ASLL
     public partial class ECUC_PARAMETER_DERIVATION_FORMULAECUC_QUERY_STRING_REF
     {
         internal static ECUC_PARAMETER_DERIVATION_FORMULAECUC_QUERY_STRING_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_ECUC_PARAMETER_DERIVATION_FORMULAECUC_QUERY_STRING_REF(s, out b);
+    }
+    public partial class ECUC_PARAM_CONF_CONTAINER_DEFDESTINATION_URI_REFS
+    {
+        internal static ECUC_PARAM_CONF_CONTAINER_DEFDESTINATION_URI_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class ECUC_QUERY_EXPRESSIONCONFIG_ELEMENT_DEF_GLOBAL_REF
     {
@@ -3983,6 +4802,10 @@ namespace ValreRex.ASLL
     public partial class ECUC_REFERENCE_DEFSHORT_NAME_FRAGMENTS
     {
         internal static ECUC_REFERENCE_DEFSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Read(s, out b);
+    }
+    public partial class ECUC_REFERENCE_VALUE
+    {
+        internal static ECUC_REFERENCE_VALUE __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_ECUC_REFERENCE_VALUE(s, out b);
     }
     public partial class ECUC_REFERENCE_VALUEDEFINITION_REF
     {
@@ -4008,6 +4831,14 @@ namespace ValreRex.ASLL
         internal static ECUC_SCOPE_ENUM eCUCSCOPEENUM(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
         internal static ECUC_SCOPE_ENUM nzs(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
     }
+    public partial class ECUC_STRING_PARAM_DEFRELATED_TRACE_ITEM_REF
+    {
+        internal static ECUC_STRING_PARAM_DEFRELATED_TRACE_ITEM_REF ScanECUC_STRING_PARAM_DEFRELATED_TRACE_ITEM_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class ECUC_STRING_PARAM_DEFSHORT_NAME_FRAGMENTS
+    {
+        internal static ECUC_STRING_PARAM_DEFSHORT_NAME_FRAGMENTS ScanECUC_STRING_PARAM_DEFSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXml_ECUC_STRING_PARAM_DEFSHORT_NAME_FRAGMENTS(s, out b);
+    }
     public partial class ECUC_SYMBOLIC_NAME_REFERENCE_DEFDESTINATION_REF
     {
         internal static ECUC_SYMBOLIC_NAME_REFERENCE_DEFDESTINATION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Extract_ECUC_SYMBOLIC_NAME_REFERENCE_DEFDESTINATION_REF(s, out b);
@@ -4016,6 +4847,10 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_VALIDATION_CONDITIONSHORT_NAME_FRAGMENTS gbo(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class ECUC_VALUE_COLLECTIONECUC_VALUES
+    {
+        internal static ECUC_VALUE_COLLECTIONECUC_VALUES FromScanner(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class ECUC_VALUE_COLLECTIONSHORT_NAME_FRAGMENTS
     {
         internal static ECUC_VALUE_COLLECTIONSHORT_NAME_FRAGMENTS FromScanner(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -4023,6 +4858,10 @@ namespace ValreRex.ASLL
     public partial class ECU_ABSTRACTION_SW_COMPONENT_TYPEHARDWARE_ELEMENT_REFS
     {
         internal static ECU_ABSTRACTION_SW_COMPONENT_TYPEHARDWARE_ELEMENT_REFS NoParent_FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class ECU_ABSTRACTION_SW_COMPONENT_TYPEPORT_GROUPS
+    {
+        internal static ECU_ABSTRACTION_SW_COMPONENT_TYPEPORT_GROUPS NoParent_FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseElement(s, out b);
     }
     public partial class ECU_ABSTRACTION_SW_COMPONENT_TYPEUNIT_GROUP_REFS
     {
@@ -4036,9 +4875,17 @@ namespace ValreRex.ASLL
     {
         internal static ECU_INSTANCECAN_TP_ADDRESS_REFS xml_ECU_INSTANCECAN_TP_ADDRESS_REFS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class ECU_INSTANCEECU_INSTANCE_PROPSS
+    {
+        internal static ECU_INSTANCEECU_INSTANCE_PROPSS xml_ECU_INSTANCEECU_INSTANCE_PROPSS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class ECU_INSTANCESHORT_NAME_FRAGMENTS
     {
         internal static ECU_INSTANCESHORT_NAME_FRAGMENTS xml_ECU_INSTANCESHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class ECU_INSTANCETCP_IP_ICMP_PROPS_REF
+    {
+        internal static ECU_INSTANCETCP_IP_ICMP_PROPS_REF xml_ECU_INSTANCETCP_IP_ICMP_PROPS_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class ECU_INSTANCETCP_IP_PROPS_REF
     {
@@ -4063,6 +4910,10 @@ namespace ValreRex.ASLL
     public partial class ECU_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static ECU_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class ECU_PARTITIONSHORT_NAME_FRAGMENTS
+    {
+        internal static ECU_PARTITIONSHORT_NAME_FRAGMENTS ParseElement(global::Native.XmlStreamScanner s, out bool b) => FromXmlOwnFast(s, out b);
     }
     public partial class ECU_RESOURCE_ESTIMATIONECU_INSTANCE_REF
     {
@@ -4091,6 +4942,17 @@ namespace ValreRex.ASLL
         internal static EMPHASIS_TEXT Scan(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
         internal static EMPHASIS_TEXT __CommonFromXml(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
     }
+    public partial class END_2_END_EVENT_PROTECTION_PROPS
+    {
+        internal static END_2_END_EVENT_PROTECTION_PROPS FromXml(global::Native.XmlStreamScanner s, out bool b) => gch(s, out b);
+        internal static END_2_END_EVENT_PROTECTION_PROPS FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => gch(s, out b);
+        internal static END_2_END_EVENT_PROTECTION_PROPS FromXmlNew(global::Native.XmlStreamScanner s, out bool b) => gch(s, out b);
+        internal static END_2_END_EVENT_PROTECTION_PROPS ReadFrom(global::Native.XmlStreamScanner s, out bool b) => gch(s, out b);
+    }
+    public partial class END_2_END_EVENT_PROTECTION_PROPSDATA_IDS
+    {
+        internal static END_2_END_EVENT_PROTECTION_PROPSDATA_IDS gce(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class END_2_END_EVENT_PROTECTION_PROPSEVENT_REF
     {
         internal static END_2_END_EVENT_PROTECTION_PROPSEVENT_REF gcg(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
@@ -4102,6 +4964,18 @@ namespace ValreRex.ASLL
     public partial class END_2_END_EVENT_PROTECTION_PROPSSHORT_NAME_FRAGMENTS
     {
         internal static END_2_END_EVENT_PROTECTION_PROPSSHORT_NAME_FRAGMENTS gcc(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class END_2_END_METHOD_PROTECTION_PROPSMETHOD_REF
+    {
+        internal static END_2_END_METHOD_PROTECTION_PROPSMETHOD_REF FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXmlData(s, out b);
+    }
+    public partial class END_TO_END_DESCRIPTION
+    {
+        internal static END_TO_END_DESCRIPTION FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class END_TO_END_DESCRIPTIONDATA_IDS
+    {
+        internal static END_TO_END_DESCRIPTIONDATA_IDS ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class END_TO_END_PROFILE_BEHAVIOR_ENUM
     {
@@ -4115,6 +4989,10 @@ namespace ValreRex.ASLL
     {
         internal static END_TO_END_TRANSFORMATION_DESCRIPTIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF gdk(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALDATA_IDS
+    {
+        internal static END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALDATA_IDS HandleElement(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
     public partial class END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTRANSFORMER_REF
     {
         internal static END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTRANSFORMER_REF HandleElement(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
@@ -4124,6 +5002,10 @@ namespace ValreRex.ASLL
         internal static ENTER_EXIT_TIMEOUT FromXmlImplementation(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
         internal static ENTER_EXIT_TIMEOUT ScanXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
+    public partial class EOC_EVENT_REFBSW_MODULE_INSTANCE_REF
+    {
+        internal static EOC_EVENT_REFBSW_MODULE_INSTANCE_REF gen(global::Native.XmlStreamScanner s, out bool b) => BSW_MODULE_INSTANCE_REF(s, out b);
+    }
     public partial class EOC_EXECUTABLE_ENTITY_REFBSW_MODULE_INSTANCE_REF
     {
         internal static EOC_EXECUTABLE_ENTITY_REFBSW_MODULE_INSTANCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -4131,6 +5013,14 @@ namespace ValreRex.ASLL
     public partial class EOC_EXECUTABLE_ENTITY_REFEXECUTABLE_REF
     {
         internal static EOC_EXECUTABLE_ENTITY_REFEXECUTABLE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class EOC_EXECUTABLE_ENTITY_REF_GROUP
+    {
+        internal static EOC_EXECUTABLE_ENTITY_REF_GROUP _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class EOC_EXECUTABLE_ENTITY_REF_GROUPDIRECT_SUCCESSOR_REFS
+    {
+        internal static EOC_EXECUTABLE_ENTITY_REF_GROUPDIRECT_SUCCESSOR_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class EOC_EXECUTABLE_ENTITY_REF_GROUPLET_INTERVAL_REFS
     {
@@ -4147,6 +5037,10 @@ namespace ValreRex.ASLL
     public partial class ERROR_TRACER_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static ERROR_TRACER_NEEDSSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => WalkXml(s, out b);
+    }
+    public partial class ETHERNET_CLUSTERSHORT_NAME_FRAGMENTS
+    {
+        internal static ETHERNET_CLUSTERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class ETHERNET_CLUSTER_CONDITIONALMAC_MULTICAST_GROUPS
     {
@@ -4193,9 +5087,17 @@ namespace ValreRex.ASLL
     {
         internal static ETHERNET_PHYSICAL_LAYER_TYPE_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => nzz(s, out b);
     }
+    public partial class ETHERNET_PRIORITY_REGENERATION
+    {
+        internal static ETHERNET_PRIORITY_REGENERATION ArmFromXml(global::Native.XmlStreamScanner s, out bool b) => gji(s, out b);
+    }
     public partial class ETHERNET_RAW_DATA_STREAM_GRANTETHERNET_RAW_DATA_STREAM_MAPPING_REF
     {
         internal static ETHERNET_RAW_DATA_STREAM_GRANTETHERNET_RAW_DATA_STREAM_MAPPING_REF __n01ae040018df99bcd36eb65c(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class ETHERNET_RAW_DATA_STREAM_GRANTSHORT_NAME_FRAGMENTS
+    {
+        internal static ETHERNET_RAW_DATA_STREAM_GRANTSHORT_NAME_FRAGMENTS __n842ef42a5974f55ca2675243(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class ETHERNET_RAW_DATA_STREAM_MAPPINGCOMMUNICATION_CONNECTOR_REF
     {
@@ -4273,9 +5175,17 @@ namespace ValreRex.ASLL
     {
         internal static EVENT_IN_EXECUTABLE_INSTANCE_REFTARGET_EVENT_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
     }
+    public partial class EVENT_MAPPING
+    {
+        internal static EVENT_MAPPING FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class EVENT_MAPPINGDATA_ELEMENT_REF
     {
         internal static EVENT_MAPPINGDATA_ELEMENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class EVENT_MAPPINGEVENT_REF
+    {
+        internal static EVENT_MAPPINGEVENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan_EVENT_REF(s, out b);
     }
     public partial class EVENT_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -4314,6 +5224,12 @@ namespace ValreRex.ASLL
     public partial class EXECUTABLESHORT_NAME_FRAGMENTS
     {
         internal static EXECUTABLESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlHelper(s, out b);
+    }
+    public partial class EXECUTABLE_ENTITY_ACTIVATION_REASON
+    {
+        internal static EXECUTABLE_ENTITY_ACTIVATION_REASON FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+        internal static EXECUTABLE_ENTITY_ACTIVATION_REASON Parse(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+        internal static EXECUTABLE_ENTITY_ACTIVATION_REASON gmd(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
     public partial class EXECUTABLE_TIMINGEXECUTABLE_REFS
     {
@@ -4423,6 +5339,10 @@ namespace ValreRex.ASLL
     {
         internal static FIELD_SENDER_COM_SPECDATA_ELEMENT_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class FIRE_AND_FORGET_MAPPING
+    {
+        internal static FIRE_AND_FORGET_MAPPING FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXmlHelper(s, out b);
+    }
     public partial class FIRE_AND_FORGET_MAPPINGDATA_ELEMENT_REF
     {
         internal static FIRE_AND_FORGET_MAPPINGDATA_ELEMENT_REF FromXmlHelper(global::Native.XmlStreamScanner s, out bool b) => gpb(s, out b);
@@ -4438,6 +5358,14 @@ namespace ValreRex.ASLL
     public partial class FIRE_AND_FORGET_MAPPINGTRIGGER_REF
     {
         internal static FIRE_AND_FORGET_MAPPINGTRIGGER_REF FromXmlHelper(global::Native.XmlStreamScanner s, out bool b) => FromXmlClo(s, out b);
+    }
+    public partial class FLAT_INSTANCE_DESCRIPTORSHORT_NAME_FRAGMENTS
+    {
+        internal static FLAT_INSTANCE_DESCRIPTORSHORT_NAME_FRAGMENTS FromXml_FLAT_INSTANCE_DESCRIPTORSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
+    }
+    public partial class FLEXRAY_ABSOLUTELY_SCHEDULED_TIMING
+    {
+        internal static FLEXRAY_ABSOLUTELY_SCHEDULED_TIMING gpr(global::Native.XmlStreamScanner s, out bool b) => FromXml_0(s, out b);
     }
     public partial class FLEXRAY_AR_TP_CHANNELFLOW_CONTROL_PDU_REF
     {
@@ -4523,6 +5451,10 @@ namespace ValreRex.ASLL
     {
         internal static FLEXRAY_FRAME_TRIGGERINGSHORT_NAME_FRAGMENTS gsl(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class FLEXRAY_NM_CLUSTERCOMMUNICATION_CLUSTER_REF
+    {
+        internal static FLEXRAY_NM_CLUSTERCOMMUNICATION_CLUSTER_REF FromXmlSelf(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class FLEXRAY_NM_CLUSTERSHORT_NAME_FRAGMENTS
     {
         internal static FLEXRAY_NM_CLUSTERSHORT_NAME_FRAGMENTS FromXmlSelf(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -4603,6 +5535,10 @@ namespace ValreRex.ASLL
     {
         internal static FM_FEATURE_MODELROOT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Auto_FromXml(s, out b);
     }
+    public partial class FM_FEATURE_RELATIONFEATURE_REFS
+    {
+        internal static FM_FEATURE_RELATIONFEATURE_REFS FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => __UNSAFE_FromXml(s, out b);
+    }
     public partial class FM_FEATURE_RELATIONSHORT_NAME_FRAGMENTS
     {
         internal static FM_FEATURE_RELATIONSHORT_NAME_FRAGMENTS FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => __UNSAFE_FromXml(s, out b);
@@ -4623,6 +5559,10 @@ namespace ValreRex.ASLL
     {
         internal static FM_FEATURE_SELECTION_STATE DecodeXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class FORBIDDEN_SIGNAL_PATHPHYSICAL_CHANNEL_REFS
+    {
+        internal static FORBIDDEN_SIGNAL_PATHPHYSICAL_CHANNEL_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlX(s, out b);
+    }
     public partial class FOREIGN_MODEL_REFERENCE
     {
         internal static FOREIGN_MODEL_REFERENCE FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -4631,9 +5571,38 @@ namespace ValreRex.ASLL
     {
         internal static FRAME_MAPPINGTARGET_FRAME_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlFound(s, out b);
     }
+    public partial class FRAME_PID
+    {
+        internal static FRAME_PID _FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class FRAME_PORT
+    {
+        internal static FRAME_PORT FromXml(global::Native.XmlStreamScanner s, out bool b) => FRAME_PORTfy(s, out b);
+        internal static FRAME_PORT FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => FRAME_PORTfy(s, out b);
+        internal static FRAME_PORT GEN_FromXml(global::Native.XmlStreamScanner s, out bool b) => FRAME_PORTfy(s, out b);
+        internal static FRAME_PORT Scan(global::Native.XmlStreamScanner s, out bool b) => FRAME_PORTfy(s, out b);
+        internal static FRAME_PORT gzy(global::Native.XmlStreamScanner s, out bool b) => FRAME_PORTfy(s, out b);
+    }
+    public partial class FRAME_PORTSHORT_NAME_FRAGMENTS
+    {
+        internal static FRAME_PORTSHORT_NAME_FRAGMENTS FRAME_PORTSHORT_NAME_FRAGMENTSfy(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class FREE_FORMAT
     {
         internal static FREE_FORMAT FromXmlNew(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class FR_GLOBAL_TIME_DOMAIN_PROPS
+    {
+        internal static FR_GLOBAL_TIME_DOMAIN_PROPS _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInt(s, out b);
+        internal static FR_GLOBAL_TIME_DOMAIN_PROPS gzr(global::Native.XmlStreamScanner s, out bool b) => FromXmlInt(s, out b);
+    }
+    public partial class FR_GLOBAL_TIME_DOMAIN_PROPSOFS_DATA_ID_LISTS
+    {
+        internal static FR_GLOBAL_TIME_DOMAIN_PROPSOFS_DATA_ID_LISTS FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class FR_GLOBAL_TIME_DOMAIN_PROPSSYNC_DATA_ID_LISTS
+    {
+        internal static FR_GLOBAL_TIME_DOMAIN_PROPSSYNC_DATA_ID_LISTS FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class FULL_BINDING_TIME_ENUM
     {
@@ -4641,6 +5610,10 @@ namespace ValreRex.ASLL
         internal static FULL_BINDING_TIME_ENUM ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static FULL_BINDING_TIME_ENUM _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static FULL_BINDING_TIME_ENUM oas(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class FUNCTION_GROUP_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static FUNCTION_GROUP_SETSHORT_NAME_FRAGMENTS had(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class FUNCTION_GROUP_STATE_IN_FUNCTION_GROUP_SET_INSTANCE_REF
     {
@@ -4672,9 +5645,21 @@ namespace ValreRex.ASLL
     {
         internal static GENERAL_PARAMETERSHORT_NAME_FRAGMENTS GENERAL_PARAMETERSHORT_NAME_FRAGMENTS_FromXml(global::Native.XmlStreamScanner s, out bool b) => donotuse2(s, out b);
     }
+    public partial class GENERAL_PURPOSE_CONNECTIONPDU_TRIGGERING_REFS
+    {
+        internal static GENERAL_PURPOSE_CONNECTIONPDU_TRIGGERING_REFS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class GENERAL_PURPOSE_CONNECTIONSHORT_NAME_FRAGMENTS
+    {
+        internal static GENERAL_PURPOSE_CONNECTIONSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class GENERAL_PURPOSE_I_PDUSHORT_NAME_FRAGMENTS
     {
         internal static GENERAL_PURPOSE_I_PDUSHORT_NAME_FRAGMENTS FromXmlObject(global::Native.XmlStreamScanner s, out bool b) => parse(s, out b);
+    }
+    public partial class GENERIC_TP
+    {
+        internal static GENERIC_TP Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class GLOBAL_TIME_CAN_MASTERCOMMUNICATION_CONNECTOR_REF
     {
@@ -4706,6 +5691,10 @@ namespace ValreRex.ASLL
     {
         internal static GLOBAL_TIME_DOMAINCOMMUNICATION_CLUSTER_REFSCOMMUNICATION_CLUSTER_REF FromXml_native(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class GLOBAL_TIME_ETH_SLAVE
+    {
+        internal static GLOBAL_TIME_ETH_SLAVE ImportContents(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
+    }
     public partial class GLOBAL_TIME_ETH_SLAVECOMMUNICATION_CONNECTOR_REF
     {
         internal static GLOBAL_TIME_ETH_SLAVECOMMUNICATION_CONNECTOR_REF ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
@@ -4713,6 +5702,10 @@ namespace ValreRex.ASLL
     public partial class GLOBAL_TIME_ETH_SLAVESHORT_NAME_FRAGMENTS
     {
         internal static GLOBAL_TIME_ETH_SLAVESHORT_NAME_FRAGMENTS ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+    }
+    public partial class GLOBAL_TIME_FR_SLAVE
+    {
+        internal static GLOBAL_TIME_FR_SLAVE ImportContents(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
     }
     public partial class GLOBAL_TIME_FR_SLAVECOMMUNICATION_CONNECTOR_REF
     {
@@ -4783,6 +5776,18 @@ namespace ValreRex.ASLL
         internal static HARDWARE_CONFIGURATION ScanElement(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static HARDWARE_CONFIGURATION hez(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class HEALTH_CHANNEL_EXTERNAL_REPORTED_STATUS
+    {
+        internal static HEALTH_CHANNEL_EXTERNAL_REPORTED_STATUS FromXml_HEALTH_CHANNEL_EXTERNAL_REPORTED_STATUS(global::Native.XmlStreamScanner s, out bool b) => hfe(s, out b);
+    }
+    public partial class HEALTH_CHANNEL_EXTERNAL_STATUS
+    {
+        internal static HEALTH_CHANNEL_EXTERNAL_STATUS hfk(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class HEALTH_CHANNEL_EXTERNAL_STATUSNOTIFIED_STATUSS
+    {
+        internal static HEALTH_CHANNEL_EXTERNAL_STATUSNOTIFIED_STATUSS _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_NOTIFIED_STATUSS(s, out b);
+    }
     public partial class HEALTH_CHANNEL_EXTERNAL_STATUSPROCESS_REF
     {
         internal static HEALTH_CHANNEL_EXTERNAL_STATUSPROCESS_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_PROCESS_REF(s, out b);
@@ -4790,6 +5795,18 @@ namespace ValreRex.ASLL
     public partial class HEALTH_CHANNEL_EXTERNAL_STATUSSHORT_NAME_FRAGMENTS
     {
         internal static HEALTH_CHANNEL_EXTERNAL_STATUSSHORT_NAME_FRAGMENTS _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_SHORT_NAME_FRAGMENTS(s, out b);
+    }
+    public partial class HEALTH_CHANNEL_SUPERVISION
+    {
+        internal static HEALTH_CHANNEL_SUPERVISION hfo(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class HEALTH_CHANNEL_SUPERVISIONSHORT_NAME_FRAGMENTS
+    {
+        internal static HEALTH_CHANNEL_SUPERVISIONSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
+    public partial class HEALTH_CHANNEL_SUPERVISIONSUPERVISION_REF
+    {
+        internal static HEALTH_CHANNEL_SUPERVISIONSUPERVISION_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
     public partial class HTTP_ACCEPT_ENCODING
     {
@@ -4860,6 +5877,10 @@ namespace ValreRex.ASLL
     {
         internal static HW_PIN_GROUP_CONNECTORHW_PIN_CONNECTIONS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanIntern(s, out b);
     }
+    public partial class HW_PIN_GROUP_CONNECTORHW_PIN_GROUP_REFS
+    {
+        internal static HW_PIN_GROUP_CONNECTORHW_PIN_GROUP_REFS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanIntern(s, out b);
+    }
     public partial class HW_PORT_MAPPING
     {
         internal static HW_PORT_MAPPING ScanHW_PORT_MAPPING(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -4900,6 +5921,10 @@ namespace ValreRex.ASLL
     {
         internal static IDSM_INSTANCESHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => hmv(s, out b);
     }
+    public partial class IDSM_INSTANCETRAFFIC_LIMITATION_FILTERS
+    {
+        internal static IDSM_INSTANCETRAFFIC_LIMITATION_FILTERS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class IDSM_INSTANCE_REF_CONDITIONAL
     {
         internal static IDSM_INSTANCE_REF_CONDITIONAL FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => hnh(s, out b);
@@ -4932,9 +5957,21 @@ namespace ValreRex.ASLL
     {
         internal static IDSM_TRAFFIC_LIMITATIONSHORT_NAME_FRAGMENTS FromScanner(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class IDSM_TRAFFIC_LIMITATION_REF_CONDITIONAL
+    {
+        internal static IDSM_TRAFFIC_LIMITATION_REF_CONDITIONAL FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class IDS_DESIGNSHORT_NAME_FRAGMENTS
+    {
+        internal static IDS_DESIGNSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class IDS_MGR_CUSTOM_TIMESTAMP_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static IDS_MGR_CUSTOM_TIMESTAMP_NEEDSSHORT_NAME_FRAGMENTS __XFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class IDS_MGR_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static IDS_MGR_NEEDSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlFast(s, out b);
     }
     public partial class IKE_AUTHENTICATION_METHOD_ENUM
     {
@@ -4943,6 +5980,12 @@ namespace ValreRex.ASLL
     public partial class IMPLEMENTATION_DATA_TYPE_ELEMENTSHORT_NAME_FRAGMENTS
     {
         internal static IMPLEMENTATION_DATA_TYPE_ELEMENTSHORT_NAME_FRAGMENTS hpb(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REF
+    {
+        internal static IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REF FromXml_0(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+        internal static IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REF IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REF_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+        internal static IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REF hpk(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
     public partial class IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REFCONTEXT_IMPLEMENTATION_DATA_ELEMENT_REFS
     {
@@ -4959,6 +6002,10 @@ namespace ValreRex.ASLL
     public partial class IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REFTARGET_IMPLEMENTATION_DATA_TYPE_ELEMENT_REF
     {
         internal static IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REFTARGET_IMPLEMENTATION_DATA_TYPE_ELEMENT_REF FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => Scan1(s, out b);
+    }
+    public partial class IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REF
+    {
+        internal static IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFCONTEXT_IMPLEMENTATION_DATA_ELEMENT_REFSCONTEXT_IMPLEMENTATION_DATA_ELEMENT_REF
     {
@@ -5009,6 +6056,11 @@ namespace ValreRex.ASLL
     {
         internal static INDENT_SAMPLE ScanXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class INDEXED_ARRAY_ELEMENT
+    {
+        internal static INDEXED_ARRAY_ELEMENT FromXmlEx(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static INDEXED_ARRAY_ELEMENT ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class INDEXED_ARRAY_ELEMENTAPPLICATION_ARRAY_ELEMENT_REF
     {
         internal static INDEXED_ARRAY_ELEMENTAPPLICATION_ARRAY_ELEMENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadFromScanner(s, out b);
@@ -5027,6 +6079,13 @@ namespace ValreRex.ASLL
     {
         internal static INDICATOR_STATUS_NEEDSSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class INITIAL_SD_DELAY_CONFIG
+    {
+        internal static INITIAL_SD_DELAY_CONFIG FromXml(global::Native.XmlStreamScanner s, out bool b) => hqx(s, out b);
+        internal static INITIAL_SD_DELAY_CONFIG M_FromXml(global::Native.XmlStreamScanner s, out bool b) => hqx(s, out b);
+        internal static INITIAL_SD_DELAY_CONFIG Scan(global::Native.XmlStreamScanner s, out bool b) => hqx(s, out b);
+        internal static INITIAL_SD_DELAY_CONFIG ctol(global::Native.XmlStreamScanner s, out bool b) => hqx(s, out b);
+    }
     public partial class INIT_EVENTSHORT_NAME_FRAGMENTS
     {
         internal static INIT_EVENTSHORT_NAME_FRAGMENTS FromXml_(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
@@ -5043,6 +6102,10 @@ namespace ValreRex.ASLL
     {
         internal static INNER_DATA_PROTOTYPE_GROUP_IN_COMPOSITION_INSTANCE_REFTARGET_DATA_PROTOTYPE_GROUP_REF _FromXmlINNER_DATA_PROTOTYPE_GROUP_IN_COMPOSITION_INSTANCE_REFTARGET_DATA_PROTOTYPE_GROUP_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class INNER_PORT_GROUP_IN_COMPOSITION_INSTANCE_REF
+    {
+        internal static INNER_PORT_GROUP_IN_COMPOSITION_INSTANCE_REF FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class INNER_PORT_GROUP_IN_COMPOSITION_INSTANCE_REFCONTEXT_REF
     {
         internal static INNER_PORT_GROUP_IN_COMPOSITION_INSTANCE_REFCONTEXT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => hrb(s, out b);
@@ -5050,6 +6113,14 @@ namespace ValreRex.ASLL
     public partial class INNER_PORT_GROUP_IN_COMPOSITION_INSTANCE_REFTARGET_REF
     {
         internal static INNER_PORT_GROUP_IN_COMPOSITION_INSTANCE_REFTARGET_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => hrc(s, out b);
+    }
+    public partial class INNER_RUNNABLE_ENTITY_GROUP_IN_COMPOSITION_INSTANCE_REF
+    {
+        internal static INNER_RUNNABLE_ENTITY_GROUP_IN_COMPOSITION_INSTANCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class INNER_RUNNABLE_ENTITY_GROUP_IN_COMPOSITION_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF
+    {
+        internal static INNER_RUNNABLE_ENTITY_GROUP_IN_COMPOSITION_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class INNER_RUNNABLE_ENTITY_GROUP_IN_COMPOSITION_INSTANCE_REFTARGET_RUNNABLE_ENTITY_GROUP_REF
     {
@@ -5114,13 +6185,29 @@ namespace ValreRex.ASLL
         internal static INTEGER_VALUE_VARIATION_POINT hrm(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static INTEGER_VALUE_VARIATION_POINT map(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class INTERFACE_MAPPING
+    {
+        internal static INTERFACE_MAPPING FromXmlString(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class INTERFACE_MAPPINGEVENT_MAPPINGS
+    {
+        internal static INTERFACE_MAPPINGEVENT_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlPriv(s, out b);
+    }
     public partial class INTERFACE_MAPPINGFIELD_MAPPINGS
     {
         internal static INTERFACE_MAPPINGFIELD_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlPriv(s, out b);
     }
+    public partial class INTERFACE_MAPPINGFIRE_AND_FORGET_MAPPINGS
+    {
+        internal static INTERFACE_MAPPINGFIRE_AND_FORGET_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlPriv(s, out b);
+    }
     public partial class INTERFACE_MAPPINGMETHOD_MAPPINGS
     {
         internal static INTERFACE_MAPPINGMETHOD_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlPriv(s, out b);
+    }
+    public partial class INTERFACE_MAPPING_SETINTERFACE_MAPPINGS
+    {
+        internal static INTERFACE_MAPPING_SETINTERFACE_MAPPINGS ReadFrom(global::Native.XmlStreamScanner s, out bool b) => FromXmlString(s, out b);
     }
     public partial class INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS
     {
@@ -5198,6 +6285,10 @@ namespace ValreRex.ASLL
         internal static IP_ADDRESS_KEEP_ENUM FromScanner(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static IP_ADDRESS_KEEP_ENUM FromXmlHVK(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class IP_IAM_AUTHENTIC_CONNECTION_PROPS
+    {
+        internal static IP_IAM_AUTHENTIC_CONNECTION_PROPS ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class IP_IAM_AUTHENTIC_CONNECTION_PROPSLOCAL_NETWORK_ENDPOINT_REF
     {
         internal static IP_IAM_AUTHENTIC_CONNECTION_PROPSLOCAL_NETWORK_ENDPOINT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
@@ -5206,6 +6297,22 @@ namespace ValreRex.ASLL
     {
         internal static IP_IAM_AUTHENTIC_CONNECTION_PROPSREMOTE_NETWORK_ENDPOINT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
+    public partial class IP_IAM_REMOTE_SUBJECTAUTHENTIC_CONNECTION_PROPSS
+    {
+        internal static IP_IAM_REMOTE_SUBJECTAUTHENTIC_CONNECTION_PROPSS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class IP_IAM_REMOTE_SUBJECTSHORT_NAME_FRAGMENTS
+    {
+        internal static IP_IAM_REMOTE_SUBJECTSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class IP_SEC_CONFIGIP_SEC_RULES
+    {
+        internal static IP_SEC_CONFIGIP_SEC_RULES ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class IP_SEC_CONFIG_PROPSESP_CIPHER_SUITE_NAMES
+    {
+        internal static IP_SEC_CONFIG_PROPSESP_CIPHER_SUITE_NAMES hud(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class IP_SEC_IAM_REMOTE_SUBJECTLOCAL_IP_SEC_RULE_REFS
     {
         internal static IP_SEC_IAM_REMOTE_SUBJECTLOCAL_IP_SEC_RULE_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -5213,6 +6320,10 @@ namespace ValreRex.ASLL
     public partial class IP_SEC_IAM_REMOTE_SUBJECTSHORT_NAME_FRAGMENTS
     {
         internal static IP_SEC_IAM_REMOTE_SUBJECTSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class IP_SEC_RULE
+    {
+        internal static IP_SEC_RULE FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
     }
     public partial class IP_SEC_RULELOCAL_CERTIFICATE_REFS
     {
@@ -5229,6 +6340,10 @@ namespace ValreRex.ASLL
     public partial class IP_SEC_RULEREMOTE_CERTIFICATE_REFSREMOTE_CERTIFICATE_REF
     {
         internal static IP_SEC_RULEREMOTE_CERTIFICATE_REFSREMOTE_CERTIFICATE_REF FromXml0757(global::Native.XmlStreamScanner s, out bool b) => hur(s, out b);
+    }
+    public partial class IP_SEC_RULEREMOTE_IP_ADDRESS_REFS
+    {
+        internal static IP_SEC_RULEREMOTE_IP_ADDRESS_REFS FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml0763(s, out b);
     }
     public partial class IP_SEC_RULESHORT_NAME_FRAGMENTS
     {
@@ -5419,6 +6534,10 @@ namespace ValreRex.ASLL
     {
         internal static J_1939_TP_PGTP_SDU_REF ScanElement(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class KEYWORD
+    {
+        internal static KEYWORD FromXml(global::Native.XmlStreamScanner s, out bool b) => hzg(s, out b);
+    }
     public partial class KEYWORDCLASSIFICATIONS
     {
         internal static KEYWORDCLASSIFICATIONS hzf(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -5426,6 +6545,10 @@ namespace ValreRex.ASLL
     public partial class KEYWORDSHORT_NAME_FRAGMENTS
     {
         internal static KEYWORDSHORT_NAME_FRAGMENTS hzd(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
+    }
+    public partial class KEYWORD_SETKEYWORDS
+    {
+        internal static KEYWORD_SETKEYWORDS KEYWORD_SETKEYWORDS_Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class LABELED_ITEM
     {
@@ -5464,6 +6587,11 @@ namespace ValreRex.ASLL
     {
         internal static LIFE_CYCLE_INFO_SETUSED_LIFE_CYCLE_STATE_DEFINITION_GROUP_REF FromArXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
+    public partial class LIFE_CYCLE_PERIOD
+    {
+        internal static LIFE_CYCLE_PERIOD FromArXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlI(s, out b);
+        internal static LIFE_CYCLE_PERIOD FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlI(s, out b);
+    }
     public partial class LIFE_CYCLE_STATESHORT_NAME_FRAGMENTS
     {
         internal static LIFE_CYCLE_STATESHORT_NAME_FRAGMENTS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXmlI(s, out b);
@@ -5479,6 +6607,14 @@ namespace ValreRex.ASLL
     public partial class LIN_CHECKSUM_TYPE
     {
         internal static LIN_CHECKSUM_TYPE __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlP(s, out b);
+    }
+    public partial class LIN_CONFIGURABLE_FRAME
+    {
+        internal static LIN_CONFIGURABLE_FRAME FromXml(global::Native.XmlStreamScanner s, out bool b) => ibx(s, out b);
+    }
+    public partial class LIN_EVENT_TRIGGERED_FRAMECOLLISION_RESOLVING_SCHEDULE_REF
+    {
+        internal static LIN_EVENT_TRIGGERED_FRAMECOLLISION_RESOLVING_SCHEDULE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => GetObject(s, out b);
     }
     public partial class LIN_EVENT_TRIGGERED_FRAMESHORT_NAME_FRAGMENTS
     {
@@ -5500,6 +6636,10 @@ namespace ValreRex.ASLL
     {
         internal static LIN_FRAME_TRIGGERINGSHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
     }
+    public partial class LIN_ORDERED_CONFIGURABLE_FRAME
+    {
+        internal static LIN_ORDERED_CONFIGURABLE_FRAME FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Intern(s, out b);
+    }
     public partial class LIN_SCHEDULE_TABLESHORT_NAME_FRAGMENTS
     {
         internal static LIN_SCHEDULE_TABLESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -5515,6 +6655,10 @@ namespace ValreRex.ASLL
     public partial class LIN_SPORADIC_FRAMESHORT_NAME_FRAGMENTS
     {
         internal static LIN_SPORADIC_FRAMESHORT_NAME_FRAGMENTS FromXml_LIN_SPORADIC_FRAMESHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class LIN_SPORADIC_FRAMESUBSTITUTED_FRAME_REFS
+    {
+        internal static LIN_SPORADIC_FRAMESUBSTITUTED_FRAME_REFS FromXml_LIN_SPORADIC_FRAMESUBSTITUTED_FRAME_REFS(global::Native.XmlStreamScanner s, out bool b) => iev(s, out b);
     }
     public partial class LIN_TP_CONFIGCOMMUNICATION_CLUSTER_REF
     {
@@ -5562,13 +6706,25 @@ namespace ValreRex.ASLL
         internal static LIST __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml01(s, out b);
         internal static LIST igd(global::Native.XmlStreamScanner s, out bool b) => FromXml01(s, out b);
     }
+    public partial class LOCAL_SUPERVISIONALIVE_SUPERVISIONS
+    {
+        internal static LOCAL_SUPERVISIONALIVE_SUPERVISIONS Scan(global::Native.XmlStreamScanner s, out bool b) => FromScan(s, out b);
+    }
     public partial class LOCAL_SUPERVISIONSHORT_NAME_FRAGMENTS
     {
         internal static LOCAL_SUPERVISIONSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml01(s, out b);
     }
+    public partial class LOCAL_SUPERVISIONTRANSITIONS
+    {
+        internal static LOCAL_SUPERVISIONTRANSITIONS Scan(global::Native.XmlStreamScanner s, out bool b) => FromScan(s, out b);
+    }
     public partial class LOGGING_BEHAVIOR_ENUM
     {
         internal static LOGGING_BEHAVIOR_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
+    public partial class LOGICAL_SUPERVISIONINITIAL_CHECKPOINT_REFS
+    {
+        internal static LOGICAL_SUPERVISIONINITIAL_CHECKPOINT_REFS FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXml0(s, out b);
     }
     public partial class LOGICAL_SUPERVISIONSHORT_NAME_FRAGMENTS
     {
@@ -5653,6 +6809,26 @@ namespace ValreRex.ASLL
     public partial class MAC_MULTICAST_GROUPSHORT_NAME_FRAGMENTS
     {
         internal static MAC_MULTICAST_GROUPSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlBody(s, out b);
+    }
+    public partial class MAPPING_DIRECTION_ENUM
+    {
+        internal static MAPPING_DIRECTION_ENUM FromXml_ENUM(global::Native.XmlStreamScanner s, out bool b) => __scan__(s, out b);
+    }
+    public partial class MAPPING_SCOPE_ENUM
+    {
+        internal static MAPPING_SCOPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => __scan__(s, out b);
+    }
+    public partial class MAXIMUM_MESSAGE_LENGTH_TYPE
+    {
+        internal static MAXIMUM_MESSAGE_LENGTH_TYPE FromXml(global::Native.XmlStreamScanner s, out bool b) => __scan__(s, out b);
+    }
+    public partial class MAX_COMM_MODE_ENUM
+    {
+        internal static MAX_COMM_MODE_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => __scan__(s, out b);
+    }
+    public partial class MCD_IDENTIFIER
+    {
+        internal static MCD_IDENTIFIER NMCDIDENTIFIERFromXml(global::Native.XmlStreamScanner s, out bool b) => __scan__(s, out b);
     }
     public partial class MC_DATA_ACCESS_DETAILS
     {
@@ -5750,9 +6926,17 @@ namespace ValreRex.ASLL
     {
         internal static MEASURED_EXECUTION_TIMEINCLUDED_LIBRARY_REFS FromXmlFound(global::Native.XmlStreamScanner s, out bool b) => ScanINCLUDED_LIBRARY_REFS(s, out b);
     }
+    public partial class MEASURED_EXECUTION_TIMEMEMORY_SECTION_LOCATIONS
+    {
+        internal static MEASURED_EXECUTION_TIMEMEMORY_SECTION_LOCATIONS FromXmlFound(global::Native.XmlStreamScanner s, out bool b) => ScanMEMORY_SECTION_LOCATIONS(s, out b);
+    }
     public partial class MEASURED_EXECUTION_TIMESHORT_NAME_FRAGMENTS
     {
         internal static MEASURED_EXECUTION_TIMESHORT_NAME_FRAGMENTS FromXmlFound(global::Native.XmlStreamScanner s, out bool b) => iln(s, out b);
+    }
+    public partial class MEASURED_STACK_USAGE
+    {
+        internal static MEASURED_STACK_USAGE UnsafeFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
     public partial class MEASURED_STACK_USAGEEXECUTABLE_ENTITY_REF
     {
@@ -5770,6 +6954,10 @@ namespace ValreRex.ASLL
     {
         internal static MEMORY_ALLOCATION_KEYWORD_POLICY_TYPE Scan(global::Native.XmlStreamScanner s, out bool b) => oci(s, out b);
     }
+    public partial class MEMORY_SECTION
+    {
+        internal static MEMORY_SECTION GenTestDataIn(global::Native.XmlStreamScanner s, out bool b) => imp(s, out b);
+    }
     public partial class MEMORY_SECTIONOPTIONS
     {
         internal static MEMORY_SECTIONOPTIONS imp(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -5782,6 +6970,21 @@ namespace ValreRex.ASLL
     {
         internal static MEMORY_SECTIONSW_ADDRMETHOD_REF imp(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class MEMORY_SECTION_LOCATION
+    {
+        internal static MEMORY_SECTION_LOCATION FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static MEMORY_SECTION_LOCATION FromXml2(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static MEMORY_SECTION_LOCATION ReadXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static MEMORY_SECTION_LOCATION ScanMEMORY_SECTION_LOCATION(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class MEMORY_SECTION_LOCATIONPROVIDED_MEMORY_REF
+    {
+        internal static MEMORY_SECTION_LOCATIONPROVIDED_MEMORY_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class MEMORY_SECTION_LOCATIONSOFTWARE_MEMORY_SECTION_REF
+    {
+        internal static MEMORY_SECTION_LOCATIONSOFTWARE_MEMORY_SECTION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class MEMORY_SECTION_TYPE
     {
         internal static MEMORY_SECTION_TYPE Scan(global::Native.XmlStreamScanner s, out bool b) => ocj(s, out b);
@@ -5790,6 +6993,10 @@ namespace ValreRex.ASLL
     {
         internal static META_CLASS_NAME FromXml(global::Native.XmlStreamScanner s, out bool b) => ock(s, out b);
         internal static META_CLASS_NAME ScanXml(global::Native.XmlStreamScanner s, out bool b) => ock(s, out b);
+    }
+    public partial class META_DATA_ITEM
+    {
+        internal static META_DATA_ITEM ScanXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class METHOD_MAPPING
     {
@@ -5907,6 +7114,10 @@ namespace ValreRex.ASLL
     {
         internal static MODE_PORT_ANNOTATION FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static MODE_PORT_ANNOTATION ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class MODE_SWITCHED_ACK_EVENTACTIVATION_REASON_REPRESENTATION_REF
+    {
+        internal static MODE_SWITCHED_ACK_EVENTACTIVATION_REASON_REPRESENTATION_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class MODE_SWITCHED_ACK_EVENTEVENT_SOURCE_REF
     {
@@ -6492,6 +7703,23 @@ namespace ValreRex.ASLL
         internal static NOTE ScanXml(global::Native.XmlStreamScanner s, out bool b) => iut(s, out b);
         internal static NOTE __FromXml(global::Native.XmlStreamScanner s, out bool b) => iut(s, out b);
     }
+    public partial class NOT_AVAILABLE_VALUE_SPECIFICATION
+    {
+        internal static NOT_AVAILABLE_VALUE_SPECIFICATION DeserializeXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static NOT_AVAILABLE_VALUE_SPECIFICATION FromUtil(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static NOT_AVAILABLE_VALUE_SPECIFICATION FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static NOT_AVAILABLE_VALUE_SPECIFICATION FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static NOT_AVAILABLE_VALUE_SPECIFICATION FromXml_DEFAULT(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static NOT_AVAILABLE_VALUE_SPECIFICATION InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static NOT_AVAILABLE_VALUE_SPECIFICATION NotAvailableValueSpecificationFromXmlAsh(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static NOT_AVAILABLE_VALUE_SPECIFICATION ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static NOT_AVAILABLE_VALUE_SPECIFICATION ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static NOT_AVAILABLE_VALUE_SPECIFICATION SaxScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static NOT_AVAILABLE_VALUE_SPECIFICATION ScanInternal_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static NOT_AVAILABLE_VALUE_SPECIFICATION ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static NOT_AVAILABLE_VALUE_SPECIFICATION __PrivateFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static NOT_AVAILABLE_VALUE_SPECIFICATION ius(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class NUMERICAL_OR_TEXT
     {
         internal static NUMERICAL_OR_TEXT FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => iuu(s, out b);
@@ -6556,6 +7784,11 @@ namespace ValreRex.ASLL
         internal static NUMERICAL_VALUE_VARIATION_POINT _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
         internal static NUMERICAL_VALUE_VARIATION_POINT iux(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class NV_BLOCK_DATA_MAPPING
+    {
+        internal static NV_BLOCK_DATA_MAPPING FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => _sFromXml(s, out b);
+        internal static NV_BLOCK_DATA_MAPPING ReadElement(global::Native.XmlStreamScanner s, out bool b) => _sFromXml(s, out b);
+    }
     public partial class NV_BLOCK_DESCRIPTORCLIENT_SERVER_PORTS
     {
         internal static NV_BLOCK_DESCRIPTORCLIENT_SERVER_PORTS ScantagCLIENT_SERVER_PORTS(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
@@ -6572,6 +7805,10 @@ namespace ValreRex.ASLL
     {
         internal static NV_BLOCK_DESCRIPTORMODE_SWITCH_EVENT_TRIGGERED_ACTIVITYS ScantagMODE_SWITCH_EVENT_TRIGGERED_ACTIVITYS(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
     }
+    public partial class NV_BLOCK_DESCRIPTORNV_BLOCK_DATA_MAPPINGS
+    {
+        internal static NV_BLOCK_DESCRIPTORNV_BLOCK_DATA_MAPPINGS ScantagNV_BLOCK_DATA_MAPPINGS(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
+    }
     public partial class NV_BLOCK_DESCRIPTORSHORT_NAME_FRAGMENTS
     {
         internal static NV_BLOCK_DESCRIPTORSHORT_NAME_FRAGMENTS ScantagSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
@@ -6583,6 +7820,14 @@ namespace ValreRex.ASLL
     public partial class NV_BLOCK_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static NV_BLOCK_NEEDSSHORT_NAME_FRAGMENTS ivs(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class NV_BLOCK_SW_COMPONENT_TYPEPORT_GROUPS
+    {
+        internal static NV_BLOCK_SW_COMPONENT_TYPEPORT_GROUPS ScanXml(global::Native.XmlStreamScanner s, out bool b) => iwf(s, out b);
+    }
+    public partial class NV_BLOCK_SW_COMPONENT_TYPEUNIT_GROUP_REFS
+    {
+        internal static NV_BLOCK_SW_COMPONENT_TYPEUNIT_GROUP_REFS ScanXml(global::Native.XmlStreamScanner s, out bool b) => iwi(s, out b);
     }
     public partial class NV_DATA_INTERFACESHORT_NAME_FRAGMENTS
     {
@@ -6621,6 +7866,10 @@ namespace ValreRex.ASLL
     {
         internal static OFFSET_TIMING_CONSTRAINTTIMING_CONDITION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REF
+    {
+        internal static OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REF(s, out b);
+    }
     public partial class OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFBASE_REF
     {
         internal static OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFBASE_REF FromXml_OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFBASE_REF(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
@@ -6632,6 +7881,14 @@ namespace ValreRex.ASLL
     public partial class OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF
     {
         internal static OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF FromXml_OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
+    public partial class OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFCONTEXT_OPERATION_REF
+    {
+        internal static OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFCONTEXT_OPERATION_REF FromXml_OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFCONTEXT_OPERATION_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFCONTEXT_PORT_PROTOTYPE_REF
+    {
+        internal static OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFCONTEXT_PORT_PROTOTYPE_REF FromXml_OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFCONTEXT_PORT_PROTOTYPE_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFROOT_ARGUMENT_DATA_PROTOTYPE_REF
     {
@@ -6652,6 +7909,14 @@ namespace ValreRex.ASLL
     public partial class OPERATION_IN_SYSTEM_INSTANCE_REFTARGET_OPERATION_REF
     {
         internal static OPERATION_IN_SYSTEM_INSTANCE_REFTARGET_OPERATION_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml50(s, out b);
+    }
+    public partial class OS_MODULE_INSTANTIATION
+    {
+        internal static OS_MODULE_INSTANTIATION jaf(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class OS_MODULE_INSTANTIATIONRESOURCE_GROUPS
+    {
+        internal static OS_MODULE_INSTANTIATIONRESOURCE_GROUPS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class OS_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS
     {
@@ -6681,6 +7946,10 @@ namespace ValreRex.ASLL
     {
         internal static PARAMETER_DATA_PROTOTYPETYPE_TREF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF
+    {
+        internal static PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => jcu(s, out b);
+    }
     public partial class PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF
     {
         internal static PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF jcr(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -6696,6 +7965,10 @@ namespace ValreRex.ASLL
     public partial class PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_PARAMETER_DATA_PROTOTYPE_REF
     {
         internal static PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_PARAMETER_DATA_PROTOTYPE_REF jct(global::Native.XmlStreamScanner s, out bool b) => FromXmlChild(s, out b);
+    }
+    public partial class PARAMETER_INTERFACENAMESPACES
+    {
+        internal static PARAMETER_INTERFACENAMESPACES FromXmlInternal_0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REF
     {
@@ -6721,6 +7994,18 @@ namespace ValreRex.ASLL
     {
         internal static PARAMETER_SW_COMPONENT_TYPECONSTANT_MAPPING_REFS FromXml_4575c82993074cb5d3f2879370f57e68(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class PARAMETER_SW_COMPONENT_TYPEPORT_GROUPS
+    {
+        internal static PARAMETER_SW_COMPONENT_TYPEPORT_GROUPS FromXml_d67244293591bf4367fd3d7b263d263d(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
+    }
+    public partial class PARAMETER_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
+    {
+        internal static PARAMETER_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS FromXml_0e43f1c7d45d3fbf402215fb0c9ad2dd(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PARAMETER_SW_COMPONENT_TYPEUNIT_GROUP_REFS
+    {
+        internal static PARAMETER_SW_COMPONENT_TYPEUNIT_GROUP_REFS FromXml_eb8b2c4ef3b2d18139a75dae5d0d16b6(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
+    }
     public partial class PASS_THROUGH_SW_CONNECTOR
     {
         internal static PASS_THROUGH_SW_CONNECTOR jew(global::Native.XmlStreamScanner s, out bool b) => FromScan(s, out b);
@@ -6741,9 +8026,19 @@ namespace ValreRex.ASLL
     {
         internal static PDUR_I_PDU_GROUPSHORT_NAME_FRAGMENTS FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class PDU_ACTIVATION_ROUTING_GROUP
+    {
+        internal static PDU_ACTIVATION_ROUTING_GROUP FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static PDU_ACTIVATION_ROUTING_GROUP __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static PDU_ACTIVATION_ROUTING_GROUP jff(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class PDU_ACTIVATION_ROUTING_GROUPI_PDU_IDENTIFIER_TCP_REFS
     {
         internal static PDU_ACTIVATION_ROUTING_GROUPI_PDU_IDENTIFIER_TCP_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
+    public partial class PDU_ACTIVATION_ROUTING_GROUPI_PDU_IDENTIFIER_UDP_REFS
+    {
+        internal static PDU_ACTIVATION_ROUTING_GROUPI_PDU_IDENTIFIER_UDP_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
     }
     public partial class PDU_ACTIVATION_ROUTING_GROUPSHORT_NAME_FRAGMENTS
     {
@@ -6787,6 +8082,10 @@ namespace ValreRex.ASLL
     {
         internal static PERMISSIBLE_SIGNAL_PATHPHYSICAL_CHANNEL_REFS FromXml_(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class PERMISSIBLE_SIGNAL_PATHSIGNALS
+    {
+        internal static PERMISSIBLE_SIGNAL_PATHSIGNALS FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class PERSISTENCY_COLLECTION_LEVEL_UPDATE_STRATEGY_ENUM
     {
         internal static PERSISTENCY_COLLECTION_LEVEL_UPDATE_STRATEGY_ENUM Read(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -6812,9 +8111,17 @@ namespace ValreRex.ASLL
     {
         internal static PERSISTENCY_DEPLOYMENT_ELEMENT_TO_CRYPTO_KEY_SLOT_MAPPINGSHORT_NAME_FRAGMENTS FromXml_jhk(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
     }
+    public partial class PERSISTENCY_DEPLOYMENT_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_KEY_SLOT_REF
+    {
+        internal static PERSISTENCY_DEPLOYMENT_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_KEY_SLOT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
     public partial class PERSISTENCY_DEPLOYMENT_TO_CRYPTO_KEY_SLOT_MAPPINGPERSISTENCY_DEPLOYMENT_REF
     {
         internal static PERSISTENCY_DEPLOYMENT_TO_CRYPTO_KEY_SLOT_MAPPINGPERSISTENCY_DEPLOYMENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => jhr(s, out b);
+    }
+    public partial class PERSISTENCY_DEPLOYMENT_TO_CRYPTO_KEY_SLOT_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static PERSISTENCY_DEPLOYMENT_TO_CRYPTO_KEY_SLOT_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
     public partial class PERSISTENCY_ELEMENT_LEVEL_UPDATE_STRATEGY_ENUM
     {
@@ -6824,6 +8131,30 @@ namespace ValreRex.ASLL
     public partial class PERSISTENCY_FILE_ELEMENTSHORT_NAME_FRAGMENTS
     {
         internal static PERSISTENCY_FILE_ELEMENTSHORT_NAME_FRAGMENTS XmlReadElement(global::Native.XmlStreamScanner s, out bool b) => PERSISTENCY_FILE_ELEMENTSHORT_NAME_FRAGMENTSFromXml(s, out b);
+    }
+    public partial class PERSISTENCY_FILE_STORAGEREDUNDANCY_HANDLINGS
+    {
+        internal static PERSISTENCY_FILE_STORAGEREDUNDANCY_HANDLINGS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class PERSISTENCY_FILE_STORAGESHORT_NAME_FRAGMENTS
+    {
+        internal static PERSISTENCY_FILE_STORAGESHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class PERSISTENCY_FILE_STORAGE_INTERFACENAMESPACES
+    {
+        internal static PERSISTENCY_FILE_STORAGE_INTERFACENAMESPACES Read(global::Native.XmlStreamScanner s, out bool b) => jiq(s, out b);
+    }
+    public partial class PERSISTENCY_FILE_STORAGE_INTERFACEREDUNDANCY_HANDLINGS
+    {
+        internal static PERSISTENCY_FILE_STORAGE_INTERFACEREDUNDANCY_HANDLINGS Read(global::Native.XmlStreamScanner s, out bool b) => jis(s, out b);
+    }
+    public partial class PERSISTENCY_KEY_VALUE_STORAGE_INTERFACENAMESPACES
+    {
+        internal static PERSISTENCY_KEY_VALUE_STORAGE_INTERFACENAMESPACES FromXml(global::Native.XmlStreamScanner s, out bool b) => OOP_FromXml(s, out b);
+    }
+    public partial class PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEREDUNDANCY_HANDLINGS
+    {
+        internal static PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEREDUNDANCY_HANDLINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => OOP_FromXml(s, out b);
     }
     public partial class PERSISTENCY_KEY_VALUE_STORAGE_INTERFACESHORT_NAME_FRAGMENTS
     {
@@ -6841,13 +8172,42 @@ namespace ValreRex.ASLL
     {
         internal static PERSISTENCY_PORT_PROTOTYPE_TO_FILE_STORAGE_MAPPINGSHORT_NAME_FRAGMENTS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class PERSISTENCY_REDUNDANCY_CRC
+    {
+        internal static PERSISTENCY_REDUNDANCY_CRC FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => jkh(s, out b);
+        internal static PERSISTENCY_REDUNDANCY_CRC OOP_FromXml(global::Native.XmlStreamScanner s, out bool b) => jkh(s, out b);
+    }
     public partial class PERSISTENCY_REDUNDANCY_ENUM
     {
         internal static PERSISTENCY_REDUNDANCY_ENUM Read(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class PERSISTENCY_REDUNDANCY_HANDLING_SCOPE_ENUM
+    {
+        internal static PERSISTENCY_REDUNDANCY_HANDLING_SCOPE_ENUM odh(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PERSISTENCY_REDUNDANCY_HASH
+    {
+        internal static PERSISTENCY_REDUNDANCY_HASH FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static PERSISTENCY_REDUNDANCY_HASH OOP_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static PERSISTENCY_REDUNDANCY_HASH jki(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PERSISTENCY_REDUNDANCY_M_OUT_OF_N
+    {
+        internal static PERSISTENCY_REDUNDANCY_M_OUT_OF_N FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static PERSISTENCY_REDUNDANCY_M_OUT_OF_N OOP_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static PERSISTENCY_REDUNDANCY_M_OUT_OF_N jkj(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class PER_INSTANCE_MEMORYSHORT_NAME_FRAGMENTS
     {
         internal static PER_INSTANCE_MEMORYSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PER_INSTANCE_MEMORY_SIZEPER_INSTANCE_MEMORY_REF
+    {
+        internal static PER_INSTANCE_MEMORY_SIZEPER_INSTANCE_MEMORY_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXmlOnce(s, out b);
+    }
+    public partial class PHM_CHECKPOINT
+    {
+        internal static PHM_CHECKPOINT FromXml_NoValidate(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class PHM_CHECKPOINT_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF
     {
@@ -6861,9 +8221,17 @@ namespace ValreRex.ASLL
     {
         internal static PHM_CONTRIBUTION_TO_MACHINE_MAPPINGMACHINE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => jku(s, out b);
     }
+    public partial class PHM_CONTRIBUTION_TO_MACHINE_MAPPINGPHM_CONTRIBUTION_REFS
+    {
+        internal static PHM_CONTRIBUTION_TO_MACHINE_MAPPINGPHM_CONTRIBUTION_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => jkx(s, out b);
+    }
     public partial class PHM_CONTRIBUTION_TO_MACHINE_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static PHM_CONTRIBUTION_TO_MACHINE_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => jkt(s, out b);
+    }
+    public partial class PHM_HEALTH_CHANNEL_INTERFACENAMESPACES
+    {
+        internal static PHM_HEALTH_CHANNEL_INTERFACENAMESPACES FromXmlAssumesPreCheck(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
     }
     public partial class PHM_HEALTH_CHANNEL_INTERFACESHORT_NAME_FRAGMENTS
     {
@@ -6889,6 +8257,10 @@ namespace ValreRex.ASLL
     {
         internal static PHM_HEALTH_CHANNEL_IN_EXECUTABLE_INSTANCE_REFTARGET_HEALTH_CHANNEL_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlIn(s, out b);
     }
+    public partial class PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACENAMESPACES
+    {
+        internal static PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACENAMESPACES jls(global::Native.XmlStreamScanner s, out bool b) => ReadContent(s, out b);
+    }
     public partial class PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACESHORT_NAME_FRAGMENTS jlo(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -6897,9 +8269,25 @@ namespace ValreRex.ASLL
     {
         internal static PHM_HEALTH_CHANNEL_STATUSSHORT_NAME_FRAGMENTS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class PHM_RECOVERY_ACTION_INTERFACENAMESPACES
+    {
+        internal static PHM_RECOVERY_ACTION_INTERFACENAMESPACES jmc(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PHM_SUPERVISED_ENTITY_INTERFACECHECKPOINTS
+    {
+        internal static PHM_SUPERVISED_ENTITY_INTERFACECHECKPOINTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_NoValidate(s, out b);
+    }
+    public partial class PHM_SUPERVISED_ENTITY_INTERFACENAMESPACES
+    {
+        internal static PHM_SUPERVISED_ENTITY_INTERFACENAMESPACES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_NoValidate(s, out b);
+    }
     public partial class PHM_SUPERVISED_ENTITY_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static PHM_SUPERVISED_ENTITY_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlNoPrepare(s, out b);
+    }
+    public partial class PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACENAMESPACES
+    {
+        internal static PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACENAMESPACES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromInnerXml(s, out b);
     }
     public partial class PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACESHORT_NAME_FRAGMENTS
     {
@@ -6913,6 +8301,10 @@ namespace ValreRex.ASLL
     {
         internal static PHYSICAL_DIMENSION_MAPPINGSECOND_PHYSICAL_DIMENSION_REF jne(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
     }
+    public partial class PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONHEALTH_CHANNELS
+    {
+        internal static PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONHEALTH_CHANNELS ScanXml(global::Native.XmlStreamScanner s, out bool b) => jnu(s, out b);
+    }
     public partial class PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATIONCOMMUNICATION_CONNECTOR_REF
     {
         internal static PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATIONCOMMUNICATION_CONNECTOR_REF fromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -6920,6 +8312,12 @@ namespace ValreRex.ASLL
     public partial class PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATIONSHORT_NAME_FRAGMENTS
     {
         internal static PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATIONSHORT_NAME_FRAGMENTS fromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PNC_GATEWAY_TYPE_ENUM
+    {
+        internal static PNC_GATEWAY_TYPE_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static PNC_GATEWAY_TYPE_ENUM __Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static PNC_GATEWAY_TYPE_ENUM odj(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class PNC_MAPPINGDYNAMIC_PNC_MAPPING_PDU_GROUP_REFS
     {
@@ -6952,6 +8350,29 @@ namespace ValreRex.ASLL
     public partial class PORT_API_OPTIONPORT_REF
     {
         internal static PORT_API_OPTIONPORT_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PORT_DEFINED_ARGUMENT_BLUEPRINT
+    {
+        internal static PORT_DEFINED_ARGUMENT_BLUEPRINT FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class PORT_DEFINED_ARGUMENT_BLUEPRINTVALUE_TYPE_REF
+    {
+        internal static PORT_DEFINED_ARGUMENT_BLUEPRINTVALUE_TYPE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => PORT_DEFINED_ARGUMENT_BLUEPRINTVALUE_TYPE_REF_fromXml(s, out b);
+    }
+    public partial class PORT_GROUP
+    {
+        internal static PORT_GROUP FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+        internal static PORT_GROUP FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+        internal static PORT_GROUP FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+        internal static PORT_GROUP FromXmlWithRootTag(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+        internal static PORT_GROUP Parse(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+        internal static PORT_GROUP ReadXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+        internal static PORT_GROUP _FromXmlScan_03(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+        internal static PORT_GROUP jqa(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class PORT_GROUPINNER_GROUP_IREFS
+    {
+        internal static PORT_GROUPINNER_GROUP_IREFS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
     public partial class PORT_GROUPOUTER_PORTS
     {
@@ -7003,6 +8424,111 @@ namespace ValreRex.ASLL
     public partial class PORT_PROTOTYPE_REF_CONDITIONAL
     {
         internal static PORT_PROTOTYPE_REF_CONDITIONAL FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class POSITIVE_INTEGER
+    {
+        internal static POSITIVE_INTEGER Create(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER DoFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER DoScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FindPOSITIVE_INTEGER(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromASLLScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromInputStream(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXML(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXml0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXmlB(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXmlC(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXmlContent(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXmlData(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXmlFast_POSITIVE_INTEGER(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXmlHVK(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXmlI(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXmlInl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXmlObject(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXmlP(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXmlPOSITIVE_INTEGER(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXmlPart(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXmlS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXmlSelf(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXmlStaticCall(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXmlUnchecked(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXmlUs(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXml_0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXml_1(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXml_A81F2CD6(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXml_BASECLASS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXml_Inner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXml_POSITIVE_INTEGER(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXml_Sub(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXml__private(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXml_b(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXml_embedded(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXml_ml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXml_r(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER FromXml_unmanaged(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER Get(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER GetElements(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER HandleElement(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER M_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER NFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER NPOSITIVEINTEGERFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER P2(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER POSITIVE_INTEGERImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER POSITIVE_INTEGER_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER POSITIVE_INTEGER_FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER Parse1_POSITIVE_INTEGER(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER READ(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER Read(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER ReadFrom(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER ReadXmlElement(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER ScanFrom(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER ScanNext(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER ScanPOSITIVE_INTEGER(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER ScanXmlElement(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER ScanXmlFields(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER Scan_POSITIVE_INTEGER(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER Scanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER ToXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER Xml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER _POSITIVE_INTEGER(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER __FromXmlBase(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER __FromXml_POSITIVE_INTEGER(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER __POSITIVE_INTEGER(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER _sFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER ctol(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER fPOSITIVE_INTEGER(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER fromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER fromXmlStream(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER fromXml__all(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER imp(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER inp(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER odk(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER scan_POSITIVE_INTEGER(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER schemaShared(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_INTEGER theFactory(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class POST_BUILD_VARIANT_CONDITION
     {
@@ -7070,6 +8596,10 @@ namespace ValreRex.ASLL
         internal static PROCESSING_KIND_ENUM From(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
         internal static PROCESSING_KIND_ENUM SCN(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
     }
+    public partial class PROCESSOR_CORE
+    {
+        internal static PROCESSOR_CORE FromXml(global::Native.XmlStreamScanner s, out bool b) => jxh(s, out b);
+    }
     public partial class PROCESSSHORT_NAME_FRAGMENTS
     {
         internal static PROCESSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
@@ -7115,6 +8645,10 @@ namespace ValreRex.ASLL
     {
         internal static PROVIDED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_P_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
     }
+    public partial class PROVIDED_SOMEIP_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS
+    {
+        internal static PROVIDED_SOMEIP_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class PROVIDED_SOMEIP_SERVICE_INSTANCESD_SERVER_CONFIG_REF
     {
         internal static PROVIDED_SOMEIP_SERVICE_INSTANCESD_SERVER_CONFIG_REF Scan(global::Native.XmlStreamScanner s, out bool b) => jzc(s, out b);
@@ -7122,6 +8656,10 @@ namespace ValreRex.ASLL
     public partial class PROVIDED_SOMEIP_SERVICE_INSTANCESHORT_NAME_FRAGMENTS
     {
         internal static PROVIDED_SOMEIP_SERVICE_INSTANCESHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PROVIDED_USER_DEFINED_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS
+    {
+        internal static PROVIDED_USER_DEFINED_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
     }
     public partial class PROVIDED_USER_DEFINED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS
     {
@@ -7134,6 +8672,10 @@ namespace ValreRex.ASLL
     public partial class PR_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS
     {
         internal static PR_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class PR_PORT_PROTOTYPETRIGGER_PORT_ANNOTATIONS
+    {
+        internal static PR_PORT_PROTOTYPETRIGGER_PORT_ANNOTATIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => jti(s, out b);
     }
     public partial class PULSE_TEST_ENUM
     {
@@ -7151,9 +8693,17 @@ namespace ValreRex.ASLL
     {
         internal static P_MODE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF xFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class P_MODE_IN_SYSTEM_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_REF
+    {
+        internal static P_MODE_IN_SYSTEM_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_REF xFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class P_MODE_IN_SYSTEM_INSTANCE_REFCONTEXT_P_PORT_REF
     {
         internal static P_MODE_IN_SYSTEM_INSTANCE_REFCONTEXT_P_PORT_REF xFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class P_MODE_IN_SYSTEM_INSTANCE_REFTARGET_MODE_REF
+    {
+        internal static P_MODE_IN_SYSTEM_INSTANCE_REFTARGET_MODE_REF xFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class P_OPERATION_IN_ATOMIC_SWC_INSTANCE_REF
     {
@@ -7168,6 +8718,10 @@ namespace ValreRex.ASLL
     {
         internal static P_OPERATION_IN_ATOMIC_SWC_INSTANCE_REFTARGET_PROVIDED_OPERATION_REF FromXml_(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class P_PORT_PROTOTYPECLIENT_SERVER_ANNOTATIONS
+    {
+        internal static P_PORT_PROTOTYPECLIENT_SERVER_ANNOTATIONS P_PORT_PROTOTYPECLIENT_SERVER_ANNOTATIONSFromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => xml_P_PORT_PROTOTYPECLIENT_SERVER_ANNOTATIONS(s, out b);
+    }
     public partial class P_PORT_PROTOTYPEMODE_PORT_ANNOTATIONS
     {
         internal static P_PORT_PROTOTYPEMODE_PORT_ANNOTATIONS P_PORT_PROTOTYPEMODE_PORT_ANNOTATIONSFromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -7179,6 +8733,10 @@ namespace ValreRex.ASLL
     public partial class P_PORT_PROTOTYPESHORT_NAME_FRAGMENTS
     {
         internal static P_PORT_PROTOTYPESHORT_NAME_FRAGMENTS P_PORT_PROTOTYPESHORT_NAME_FRAGMENTSFromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => xml_P_PORT_PROTOTYPESHORT_NAME_FRAGMENTS(s, out b);
+    }
+    public partial class P_PORT_PROTOTYPETRIGGER_PORT_ANNOTATIONS
+    {
+        internal static P_PORT_PROTOTYPETRIGGER_PORT_ANNOTATIONS P_PORT_PROTOTYPETRIGGER_PORT_ANNOTATIONSFromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
     public partial class P_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF
     {
@@ -7226,6 +8784,10 @@ namespace ValreRex.ASLL
     {
         internal static RAPID_PROTOTYPING_SCENARIOHOST_SYSTEM_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Worker(s, out b);
     }
+    public partial class RAPID_PROTOTYPING_SCENARIORPT_PROFILES
+    {
+        internal static RAPID_PROTOTYPING_SCENARIORPT_PROFILES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Worker(s, out b);
+    }
     public partial class RAPID_PROTOTYPING_SCENARIORPT_SYSTEM_REF
     {
         internal static RAPID_PROTOTYPING_SCENARIORPT_SYSTEM_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => kcf(s, out b);
@@ -7233,6 +8795,10 @@ namespace ValreRex.ASLL
     public partial class RAPID_PROTOTYPING_SCENARIOSHORT_NAME_FRAGMENTS
     {
         internal static RAPID_PROTOTYPING_SCENARIOSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ROJ_FromXml(s, out b);
+    }
+    public partial class RAW_DATA_STREAM_CLIENT_INTERFACENAMESPACES
+    {
+        internal static RAW_DATA_STREAM_CLIENT_INTERFACENAMESPACES FromXml(global::Native.XmlStreamScanner s, out bool b) => Mini_RAW_DATA_STREAM_CLIENT_INTERFACENAMESPACES(s, out b);
     }
     public partial class RAW_DATA_STREAM_CLIENT_INTERFACESHORT_NAME_FRAGMENTS
     {
@@ -7245,6 +8811,10 @@ namespace ValreRex.ASLL
     public partial class RAW_DATA_STREAM_DEPLOYMENTSHORT_NAME_FRAGMENTS
     {
         internal static RAW_DATA_STREAM_DEPLOYMENTSHORT_NAME_FRAGMENTS ReadXML_SHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => RAW_DATA_STREAM_DEPLOYMENTSHORT_NAME_FRAGMENTSScan(s, out b);
+    }
+    public partial class RAW_DATA_STREAM_SERVER_INTERFACENAMESPACES
+    {
+        internal static RAW_DATA_STREAM_SERVER_INTERFACENAMESPACES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class RAW_DATA_STREAM_SERVER_INTERFACESHORT_NAME_FRAGMENTS
     {
@@ -7263,6 +8833,11 @@ namespace ValreRex.ASLL
     public partial class RECORD_LAYOUT_ITERATOR_POINT
     {
         internal static RECORD_LAYOUT_ITERATOR_POINT FromXmlI(global::Native.XmlStreamScanner s, out bool b) => ods(s, out b);
+    }
+    public partial class RECOVERY_NOTIFICATION
+    {
+        internal static RECOVERY_NOTIFICATION ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Inner(s, out b);
+        internal static RECOVERY_NOTIFICATION _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Inner(s, out b);
     }
     public partial class RECOVERY_NOTIFICATIONSHORT_NAME_FRAGMENTS
     {
@@ -7367,6 +8942,10 @@ namespace ValreRex.ASLL
     {
         internal static REQUIRED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_R_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ToObject(s, out b);
     }
+    public partial class REQUIRED_SOMEIP_SERVICE_INSTANCEBLACKLISTED_VERSIONS
+    {
+        internal static REQUIRED_SOMEIP_SERVICE_INSTANCEBLACKLISTED_VERSIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class REQUIRED_SOMEIP_SERVICE_INSTANCEREQUIRED_EVENT_GROUPS
     {
         internal static REQUIRED_SOMEIP_SERVICE_INSTANCEREQUIRED_EVENT_GROUPS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -7375,17 +8954,33 @@ namespace ValreRex.ASLL
     {
         internal static REQUIRED_SOMEIP_SERVICE_INSTANCESD_CLIENT_CONFIG_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class REQUIRED_USER_DEFINED_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS
+    {
+        internal static REQUIRED_USER_DEFINED_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class REQUIRED_USER_DEFINED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS
     {
         internal static REQUIRED_USER_DEFINED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class RESOURCE_CONSUMPTIONMEMORY_SECTIONS
+    {
+        internal static RESOURCE_CONSUMPTIONMEMORY_SECTIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => GenTestDataIn(s, out b);
     }
     public partial class RESOURCE_CONSUMPTIONSECTION_NAME_PREFIXS
     {
         internal static RESOURCE_CONSUMPTIONSECTION_NAME_PREFIXS FromXml(global::Native.XmlStreamScanner s, out bool b) => GenTestDataIn(s, out b);
     }
+    public partial class RESOURCE_GROUP
+    {
+        internal static RESOURCE_GROUP FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXmlFields(s, out b);
+    }
     public partial class RESOURCE_GROUPSHORT_NAME_FRAGMENTS
     {
         internal static RESOURCE_GROUPSHORT_NAME_FRAGMENTS ScanXmlFields(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class REST_ARRAY_PROPERTY_DEFSHORT_NAME_FRAGMENTS
+    {
+        internal static REST_ARRAY_PROPERTY_DEFSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => XmlProcessorBuiltIn(s, out b);
     }
     public partial class REST_BOOLEAN_PROPERTY_DEF
     {
@@ -7429,6 +9024,10 @@ namespace ValreRex.ASLL
     {
         internal static REST_INTEGER_PROPERTY_DEFSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlFragment(s, out b);
     }
+    public partial class REST_NUMBER_PROPERTY_DEFSHORT_NAME_FRAGMENTS
+    {
+        internal static REST_NUMBER_PROPERTY_DEFSHORT_NAME_FRAGMENTS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class REST_OBJECT_REF
     {
         internal static REST_OBJECT_REF ReadContent(global::Native.XmlStreamScanner s, out bool b) => __Scan_REST_OBJECT_REF(s, out b);
@@ -7442,6 +9041,10 @@ namespace ValreRex.ASLL
     public partial class REST_OBJECT_REFSHORT_NAME_FRAGMENTS
     {
         internal static REST_OBJECT_REFSHORT_NAME_FRAGMENTS __Scan_REST_OBJECT_REFSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class REST_SERVICE_INTERFACENAMESPACES
+    {
+        internal static REST_SERVICE_INTERFACENAMESPACES REST_SERVICE_INTERFACENAMESPACES_FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class REST_SERVICE_INTERFACESHORT_NAME_FRAGMENTS
     {
@@ -7550,6 +9153,10 @@ namespace ValreRex.ASLL
     {
         internal static ROOT_SW_COMPOSITION_PROTOTYPESOFTWARE_COMPOSITION_TREF klo(global::Native.XmlStreamScanner s, out bool b) => XmlFromXml(s, out b);
     }
+    public partial class ROUGH_ESTIMATE_HEAP_USAGE
+    {
+        internal static ROUGH_ESTIMATE_HEAP_USAGE GenTestDataIn(global::Native.XmlStreamScanner s, out bool b) => klt(s, out b);
+    }
     public partial class ROUGH_ESTIMATE_HEAP_USAGEHW_ELEMENT_REF
     {
         internal static ROUGH_ESTIMATE_HEAP_USAGEHW_ELEMENT_REF kls(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
@@ -7574,9 +9181,17 @@ namespace ValreRex.ASLL
     {
         internal static ROUGH_ESTIMATE_OF_EXECUTION_TIMEINCLUDED_LIBRARY_REFS ScanElement(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
     }
+    public partial class ROUGH_ESTIMATE_OF_EXECUTION_TIMEMEMORY_SECTION_LOCATIONS
+    {
+        internal static ROUGH_ESTIMATE_OF_EXECUTION_TIMEMEMORY_SECTION_LOCATIONS ScanElement(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
     public partial class ROUGH_ESTIMATE_OF_EXECUTION_TIMESHORT_NAME_FRAGMENTS
     {
         internal static ROUGH_ESTIMATE_OF_EXECUTION_TIMESHORT_NAME_FRAGMENTS ScanElement(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class RPT_COMPONENTSHORT_NAME_FRAGMENTS
+    {
+        internal static RPT_COMPONENTSHORT_NAME_FRAGMENTS ScanElement(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class RPT_ENABLER_IMPL_TYPE_ENUM
     {
@@ -7586,6 +9201,15 @@ namespace ValreRex.ASLL
     public partial class RPT_EXECUTABLE_ENTITY_EVENTRPT_SERVICE_POINT_PRE_REFS
     {
         internal static RPT_EXECUTABLE_ENTITY_EVENTRPT_SERVICE_POINT_PRE_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => knz(s, out b);
+    }
+    public partial class RPT_EXECUTABLE_ENTITY_PROPERTIES
+    {
+        internal static RPT_EXECUTABLE_ENTITY_PROPERTIES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+        internal static RPT_EXECUTABLE_ENTITY_PROPERTIES scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+    }
+    public partial class RPT_EXECUTION_CONTEXTSHORT_NAME_FRAGMENTS
+    {
+        internal static RPT_EXECUTION_CONTEXTSHORT_NAME_FRAGMENTS __context_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
     }
     public partial class RPT_EXECUTION_CONTROL_ENUM
     {
@@ -7605,6 +9229,10 @@ namespace ValreRex.ASLL
     public partial class RPT_PREPARATION_ENUM
     {
         internal static RPT_PREPARATION_ENUM __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class RPT_PROFILE
+    {
+        internal static RPT_PROFILE FromXml_Worker(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
     public partial class RPT_PROFILESHORT_NAME_FRAGMENTS
     {
@@ -7656,6 +9284,10 @@ namespace ValreRex.ASLL
         internal static RULE_BASED_VALUE_SPECIFICATION FromXmlN1(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
         internal static RULE_BASED_VALUE_SPECIFICATION kpo(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class RUNNABLE_ENTITYACTIVATION_REASONS
+    {
+        internal static RUNNABLE_ENTITYACTIVATION_REASONS FromXml(global::Native.XmlStreamScanner s, out bool b) => kps(s, out b);
+    }
     public partial class RUNNABLE_ENTITYARGUMENTS
     {
         internal static RUNNABLE_ENTITYARGUMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
@@ -7684,6 +9316,10 @@ namespace ValreRex.ASLL
     {
         internal static RUNNABLE_ENTITY_ARGUMENT FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class RUNNABLE_ENTITY_IN_COMPOSITION_INSTANCE_REF
+    {
+        internal static RUNNABLE_ENTITY_IN_COMPOSITION_INSTANCE_REF FromXml_3(global::Native.XmlStreamScanner s, out bool b) => FromXML_(s, out b);
+    }
     public partial class RUNNABLE_ENTITY_IN_COMPOSITION_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF
     {
         internal static RUNNABLE_ENTITY_IN_COMPOSITION_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF FromXML_(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -7691,6 +9327,10 @@ namespace ValreRex.ASLL
     public partial class RUNNABLE_ENTITY_IN_COMPOSITION_INSTANCE_REFTARGET_RUNNABLE_ENTITY_REF
     {
         internal static RUNNABLE_ENTITY_IN_COMPOSITION_INSTANCE_REFTARGET_RUNNABLE_ENTITY_REF FromXML_(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class RUNTIME_ERROR
+    {
+        internal static RUNTIME_ERROR WalkXml(global::Native.XmlStreamScanner s, out bool b) => GetElements(s, out b);
     }
     public partial class RUNTIME_ERRORSHORT_NAME_FRAGMENTS
     {
@@ -7703,6 +9343,10 @@ namespace ValreRex.ASLL
     public partial class R_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REFTARGET_MODE_GROUP_REF
     {
         internal static R_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REFTARGET_MODE_GROUP_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
+    public partial class R_MODE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_PORT_REF
+    {
+        internal static R_MODE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_PORT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class R_OPERATION_IN_ATOMIC_SWC_INSTANCE_REF
     {
@@ -7839,6 +9483,10 @@ namespace ValreRex.ASLL
     {
         internal static SDG_PRIMITIVE_ATTRIBUTESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class SDG_PRIMITIVE_ATTRIBUTE_WITH_VARIATIONSHORT_NAME_FRAGMENTS
+    {
+        internal static SDG_PRIMITIVE_ATTRIBUTE_WITH_VARIATIONSHORT_NAME_FRAGMENTS ReadXmlElement(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class SDG_PRIMITIVE_ATTRIBUTE_WITH_VARIATIONVALID_BINDING_TIMES
     {
         internal static SDG_PRIMITIVE_ATTRIBUTE_WITH_VARIATIONVALID_BINDING_TIMES ReadXmlElement(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -7867,6 +9515,18 @@ namespace ValreRex.ASLL
     {
         internal static SECURED_I_PDUPAYLOAD_REF Get(global::Native.XmlStreamScanner s, out bool b) => ms_FromXml(s, out b);
     }
+    public partial class SECURE_COMMUNICATION_AUTHENTICATION_PROPS
+    {
+        internal static SECURE_COMMUNICATION_AUTHENTICATION_PROPS FromScanner(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class SECURE_COMMUNICATION_AUTHENTICATION_PROPSSHORT_NAME_FRAGMENTS
+    {
+        internal static SECURE_COMMUNICATION_AUTHENTICATION_PROPSSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_WithoutPass2(s, out b);
+    }
+    public partial class SECURITY_EVENT_CONTEXT_DATA
+    {
+        internal static SECURITY_EVENT_CONTEXT_DATA __fromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlPart2(s, out b);
+    }
     public partial class SECURITY_EVENT_CONTEXT_MAPPING_APPLICATIONSHORT_NAME_FRAGMENTS
     {
         internal static SECURITY_EVENT_CONTEXT_MAPPING_APPLICATIONSHORT_NAME_FRAGMENTS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXmlPart2(s, out b);
@@ -7883,13 +9543,37 @@ namespace ValreRex.ASLL
     {
         internal static SECURITY_EVENT_CONTEXT_MAPPING_FUNCTIONAL_CLUSTERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
     }
+    public partial class SECURITY_EVENT_CONTEXT_PROPSSHORT_NAME_FRAGMENTS
+    {
+        internal static SECURITY_EVENT_CONTEXT_PROPSSHORT_NAME_FRAGMENTS FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => __fromXml(s, out b);
+    }
+    public partial class SECURITY_EVENT_DEFINITION_REF_CONDITIONAL
+    {
+        internal static SECURITY_EVENT_DEFINITION_REF_CONDITIONAL __fromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
     public partial class SECURITY_EVENT_FILTER_CHAINSHORT_NAME_FRAGMENTS
     {
         internal static SECURITY_EVENT_FILTER_CHAINSHORT_NAME_FRAGMENTS kyk(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
     }
+    public partial class SECURITY_EVENT_MAPPINGPROCESS_REF
+    {
+        internal static SECURITY_EVENT_MAPPINGPROCESS_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => SECURITY_EVENT_MAPPINGPROCESS_REF_FromXml(s, out b);
+    }
+    public partial class SECURITY_EVENT_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static SECURITY_EVENT_MAPPINGSHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => SECURITY_EVENT_MAPPINGSHORT_NAME_FRAGMENTS_FromXml(s, out b);
+    }
+    public partial class SECURITY_EVENT_ONE_EVERY_N_FILTER
+    {
+        internal static SECURITY_EVENT_ONE_EVERY_N_FILTER kyu(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+    }
     public partial class SECURITY_EVENT_ONE_EVERY_N_FILTERSHORT_NAME_FRAGMENTS
     {
         internal static SECURITY_EVENT_ONE_EVERY_N_FILTERSHORT_NAME_FRAGMENTS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SECURITY_EVENT_REPORT_INTERFACENAMESPACES
+    {
+        internal static SECURITY_EVENT_REPORT_INTERFACENAMESPACES FromXml(global::Native.XmlStreamScanner s, out bool b) => kza(s, out b);
     }
     public partial class SECURITY_EVENT_REPORT_INTERFACESHORT_NAME_FRAGMENTS
     {
@@ -7903,9 +9587,17 @@ namespace ValreRex.ASLL
     {
         internal static SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSHORT_NAME_FRAGMENTSFromXml(s, out b);
     }
+    public partial class SECURITY_EVENT_STATE_FILTER
+    {
+        internal static SECURITY_EVENT_STATE_FILTER kzn(global::Native.XmlStreamScanner s, out bool b) => FromXmlAsn2(s, out b);
+    }
     public partial class SECURITY_EVENT_STATE_FILTERBLOCK_IF_STATE_ACTIVE_AP_IREFS
     {
         internal static SECURITY_EVENT_STATE_FILTERBLOCK_IF_STATE_ACTIVE_AP_IREFS FromXmlAsn2(global::Native.XmlStreamScanner s, out bool b) => kzj(s, out b);
+    }
+    public partial class SECURITY_EVENT_STATE_FILTERBLOCK_IF_STATE_ACTIVE_CP_REFS
+    {
+        internal static SECURITY_EVENT_STATE_FILTERBLOCK_IF_STATE_ACTIVE_CP_REFS FromXmlAsn2(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SECURITY_EVENT_STATE_FILTERBLOCK_IF_STATE_ACTIVE_CP_REFSBLOCK_IF_STATE_ACTIVE_CP_REF
     {
@@ -7914,6 +9606,10 @@ namespace ValreRex.ASLL
     public partial class SECURITY_EVENT_STATE_FILTERSHORT_NAME_FRAGMENTS
     {
         internal static SECURITY_EVENT_STATE_FILTERSHORT_NAME_FRAGMENTS FromXmlAsn2(global::Native.XmlStreamScanner s, out bool b) => kzh(s, out b);
+    }
+    public partial class SECURITY_EVENT_THRESHOLD_FILTER
+    {
+        internal static SECURITY_EVENT_THRESHOLD_FILTER kzq(global::Native.XmlStreamScanner s, out bool b) => DoFromXml(s, out b);
     }
     public partial class SECURITY_EVENT_THRESHOLD_FILTERSHORT_NAME_FRAGMENTS
     {
@@ -7955,9 +9651,18 @@ namespace ValreRex.ASLL
     {
         internal static SEC_OC_SECURE_COM_PROPSSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class SEGMENT_POSITION
+    {
+        internal static SEGMENT_POSITION ReadElement(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SEGMENT_POSITION __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS
     {
         internal static SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS FromXml_0(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGEVENT_HANDLER_REFS
+    {
+        internal static SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGEVENT_HANDLER_REFS FromXml_0(global::Native.XmlStreamScanner s, out bool b) => FromXml_LocalRef(s, out b);
     }
     public partial class SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFS
     {
@@ -7967,6 +9672,10 @@ namespace ValreRex.ASLL
     {
         internal static SENDER_RECEIVER_INTERFACEINVALIDATION_POLICYS lbg(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
     }
+    public partial class SENDER_RECEIVER_INTERFACENAMESPACES
+    {
+        internal static SENDER_RECEIVER_INTERFACENAMESPACES lbc(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+    }
     public partial class SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGEVENT_HANDLER_REFS
     {
         internal static SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGEVENT_HANDLER_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
@@ -7975,9 +9684,17 @@ namespace ValreRex.ASLL
     {
         internal static SENDER_RECEIVER_TO_SIGNAL_MAPPINGEVENT_HANDLER_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class SENSOR_ACTUATOR_SW_COMPONENT_TYPEPORT_GROUPS
+    {
+        internal static SENSOR_ACTUATOR_SW_COMPONENT_TYPEPORT_GROUPS FromXmlH(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class SENSOR_ACTUATOR_SW_COMPONENT_TYPESENSOR_ACTUATOR_REF
     {
         internal static SENSOR_ACTUATOR_SW_COMPONENT_TYPESENSOR_ACTUATOR_REF FromXmlH(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class SENSOR_ACTUATOR_SW_COMPONENT_TYPEUNIT_GROUP_REFS
+    {
+        internal static SENSOR_ACTUATOR_SW_COMPONENT_TYPEUNIT_GROUP_REFS FromXmlH(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class SERVER_COM_SPECGETTER_REF
     {
@@ -8006,6 +9723,14 @@ namespace ValreRex.ASLL
     public partial class SERVICE_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static SERVICE_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
+    public partial class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGFIELD_NOTIFIER_REF
+    {
+        internal static SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGFIELD_NOTIFIER_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGGETTER_CALL_REF
+    {
+        internal static SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGGETTER_CALL_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGGETTER_RETURN_REF
     {
@@ -8092,9 +9817,17 @@ namespace ValreRex.ASLL
         internal static SERVICE_PROVIDER_ENUM oev(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
         internal static SERVICE_PROVIDER_ENUM s_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
     }
+    public partial class SERVICE_PROXY_SW_COMPONENT_TYPEPORT_GROUPS
+    {
+        internal static SERVICE_PROXY_SW_COMPONENT_TYPEPORT_GROUPS FromXml_SERVICE_PROXY_SW_COMPONENT_TYPEPORT_GROUPS(global::Native.XmlStreamScanner s, out bool b) => FromXmlWithRootTag(s, out b);
+    }
     public partial class SERVICE_PROXY_SW_COMPONENT_TYPEUNIT_GROUP_REFS
     {
         internal static SERVICE_PROXY_SW_COMPONENT_TYPEUNIT_GROUP_REFS FromXml_SERVICE_PROXY_SW_COMPONENT_TYPEUNIT_GROUP_REFS(global::Native.XmlStreamScanner s, out bool b) => FromXmlWithRootTag(s, out b);
+    }
+    public partial class SERVICE_SW_COMPONENT_TYPEPORT_GROUPS
+    {
+        internal static SERVICE_SW_COMPONENT_TYPEPORT_GROUPS FromXmlI(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
     public partial class SERVICE_SW_COMPONENT_TYPEUNIT_GROUP_REFS
     {
@@ -8117,13 +9850,33 @@ namespace ValreRex.ASLL
         internal static SEVERITY_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
         internal static SEVERITY_ENUM _SEVERITY_ENUM(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
     }
+    public partial class SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPINGI_SIGNAL_TRIGGERING_REF
+    {
+        internal static SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPINGI_SIGNAL_TRIGGERING_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPINGGETTER_RETURN_SIGNAL_REF
+    {
+        internal static SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPINGGETTER_RETURN_SIGNAL_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __Scan(s, out b);
+    }
+    public partial class SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPING
+    {
+        internal static SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPING ljm(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
     public partial class SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPINGCALL_SIGNAL_TRIGGERING_REF
     {
         internal static SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPINGCALL_SIGNAL_TRIGGERING_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlBase(s, out b);
+    }
+    public partial class SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPINGMETHOD_REF
+    {
+        internal static SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPINGMETHOD_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPINGRETURN_SIGNAL_TRIGGERING_REF
+    {
+        internal static SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPINGRETURN_SIGNAL_TRIGGERING_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -8184,6 +9937,18 @@ namespace ValreRex.ASLL
     public partial class SIMULATED_EXECUTION_TIMEHW_ELEMENT_REF
     {
         internal static SIMULATED_EXECUTION_TIMEHW_ELEMENT_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
+    }
+    public partial class SIMULATED_EXECUTION_TIMEINCLUDED_LIBRARY_REFS
+    {
+        internal static SIMULATED_EXECUTION_TIMEINCLUDED_LIBRARY_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class SIMULATED_EXECUTION_TIMEMEMORY_SECTION_LOCATIONS
+    {
+        internal static SIMULATED_EXECUTION_TIMEMEMORY_SECTION_LOCATIONS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class SIMULATED_EXECUTION_TIMESHORT_NAME_FRAGMENTS
+    {
+        internal static SIMULATED_EXECUTION_TIMESHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_2(s, out b);
     }
     public partial class SINGLE_LANGUAGE_LONG_NAME
     {
@@ -8249,6 +10014,10 @@ namespace ValreRex.ASLL
     {
         internal static SOCKET_CONNECTIONALLOWED_TCP_OPTIONS_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class SOCKET_CONNECTION_BUNDLESERVER_PORT_REF
+    {
+        internal static SOCKET_CONNECTION_BUNDLESERVER_PORT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class SOCKET_CONNECTION_IPDU_IDENTIFIERPDU_REF
     {
         internal static SOCKET_CONNECTION_IPDU_IDENTIFIERPDU_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanContent(s, out b);
@@ -8261,6 +10030,14 @@ namespace ValreRex.ASLL
     {
         internal static SOCKET_CONNECTION_IPDU_IDENTIFIERROUTING_GROUP_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
     }
+    public partial class SOCKET_CONNECTION_IPDU_IDENTIFIER_SETI_PDU_IDENTIFIERS
+    {
+        internal static SOCKET_CONNECTION_IPDU_IDENTIFIER_SETI_PDU_IDENTIFIERS lnt(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SOCKET_CONNECTION_IPDU_IDENTIFIER_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static SOCKET_CONNECTION_IPDU_IDENTIFIER_SETSHORT_NAME_FRAGMENTS lnr(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SOFTWARE_CLUSTERCLAIMED_FUNCTION_GROUP_REFS
     {
         internal static SOFTWARE_CLUSTERCLAIMED_FUNCTION_GROUP_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
@@ -8272,6 +10049,14 @@ namespace ValreRex.ASLL
     public partial class SOFTWARE_CLUSTERCONTAINED_FIBEX_ELEMENT_REFS
     {
         internal static SOFTWARE_CLUSTERCONTAINED_FIBEX_ELEMENT_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => SOFTWARE_CLUSTERCONTAINED_FIBEX_ELEMENT_REFS_FromXmlScan(s, out b);
+    }
+    public partial class SOFTWARE_CLUSTERDESIGN_REFS
+    {
+        internal static SOFTWARE_CLUSTERDESIGN_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
+    public partial class SOFTWARE_CLUSTERDIAGNOSTIC_ADDRESSS
+    {
+        internal static SOFTWARE_CLUSTERDIAGNOSTIC_ADDRESSS Scan(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
     public partial class SOFTWARE_CLUSTERLICENSE_REFSLICENSE_REF
     {
@@ -8301,6 +10086,10 @@ namespace ValreRex.ASLL
     {
         internal static SOFTWARE_CLUSTER_DESIGNDEPENDS_ON_REFS FromXmlInlined(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
     }
+    public partial class SOFTWARE_CLUSTER_DESIGNDIAGNOSTIC_ADDRESSS
+    {
+        internal static SOFTWARE_CLUSTER_DESIGNDIAGNOSTIC_ADDRESSS FromXmlInlined(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
     public partial class SOFTWARE_CLUSTER_DESIGNINTENDED_TARGET_MACHINE_REF
     {
         internal static SOFTWARE_CLUSTER_DESIGNINTENDED_TARGET_MACHINE_REF FromXmlInlined(global::Native.XmlStreamScanner s, out bool b) => _FromXmlInner(s, out b);
@@ -8329,6 +10118,11 @@ namespace ValreRex.ASLL
     {
         internal static SOFTWARE_CLUSTER_DIAGNOSTIC_ADDRESS_SEMANTICS_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class SOFTWARE_CLUSTER_DOIP_DIAGNOSTIC_ADDRESS
+    {
+        internal static SOFTWARE_CLUSTER_DOIP_DIAGNOSTIC_ADDRESS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SOFTWARE_CLUSTER_DOIP_DIAGNOSTIC_ADDRESS FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SOFTWARE_CONTEXT
     {
         internal static SOFTWARE_CONTEXT FromScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -8352,17 +10146,33 @@ namespace ValreRex.ASLL
     {
         internal static SOFTWARE_PACKAGE_STEPSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
     }
+    public partial class SOFTWARE_PACKAGE_STEPTRANSFERS
+    {
+        internal static SOFTWARE_PACKAGE_STEPTRANSFERS FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml_(s, out b);
+    }
     public partial class SOFTWARE_PACKAGE_STEPVERIFY_REFS
     {
         internal static SOFTWARE_PACKAGE_STEPVERIFY_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlHelper(s, out b);
+    }
+    public partial class SOFTWARE_PACKAGE_STORING
+    {
+        internal static SOFTWARE_PACKAGE_STORING _FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXml_SOFTWARE_PACKAGE_STORING(s, out b);
     }
     public partial class SOFTWARE_PACKAGE_STORINGTRANSFER_REFS
     {
         internal static SOFTWARE_PACKAGE_STORINGTRANSFER_REFS FromXml_SOFTWARE_PACKAGE_STORINGTRANSFER_REFS(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class SOFTWARE_PACKAGE_STORING_ENUM
+    {
+        internal static SOFTWARE_PACKAGE_STORING_ENUM FromXml_SOFTWARE_PACKAGE_STORING_ENUM(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class SOMEIP_DATA_PROTOTYPE_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS
     {
         internal static SOMEIP_DATA_PROTOTYPE_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS ScanSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
+    public partial class SOMEIP_EVENT_GROUP
+    {
+        internal static SOMEIP_EVENT_GROUP lry(global::Native.XmlStreamScanner s, out bool b) => FromXmlFast_SOMEIP_EVENT_GROUP(s, out b);
     }
     public partial class SOMEIP_EVENT_GROUPEVENT_REFS
     {
@@ -8371,6 +10181,10 @@ namespace ValreRex.ASLL
     public partial class SOMEIP_EVENT_GROUPSHORT_NAME_FRAGMENTS
     {
         internal static SOMEIP_EVENT_GROUPSHORT_NAME_FRAGMENTS FromXmlFast_SOMEIP_EVENT_GROUPSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => SOMEIP_EVENT_GROUPSHORT_NAME_FRAGMENTS__FromXml(s, out b);
+    }
+    public partial class SOMEIP_MESSAGE_TYPE_ENUM
+    {
+        internal static SOMEIP_MESSAGE_TYPE_ENUM FromScanner(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class SOMEIP_METHOD_DEPLOYMENTMETHOD_REF
     {
@@ -8444,9 +10258,17 @@ namespace ValreRex.ASLL
     {
         internal static SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => Read(s, out b);
     }
+    public partial class SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_GROUPS
+    {
+        internal static SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_GROUPS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => luv(s, out b);
+    }
     public partial class SOMEIP_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF
     {
         internal static SOMEIP_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => lut(s, out b);
+    }
+    public partial class SOMEIP_SERVICE_VERSION
+    {
+        internal static SOMEIP_SERVICE_VERSION FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SOMEIP_TP_CHANNEL
     {
@@ -8468,6 +10290,15 @@ namespace ValreRex.ASLL
     {
         internal static SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_ID_DEFINITION_REFS FromScanner(global::Native.XmlStreamScanner s, out bool b) => lwb(s, out b);
     }
+    public partial class SOMEIP_TRANSFORMATION_PROPS
+    {
+        internal static SOMEIP_TRANSFORMATION_PROPS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SOMEIP_TRANSFORMER_SESSION_HANDLING_ENUM
+    {
+        internal static SOMEIP_TRANSFORMER_SESSION_HANDLING_ENUM FromScanner(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static SOMEIP_TRANSFORMER_SESSION_HANDLING_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class SO_AD_CONNECTOR_TYPE
     {
         internal static SO_AD_CONNECTOR_TYPE FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlContent(s, out b);
@@ -8475,6 +10306,10 @@ namespace ValreRex.ASLL
     public partial class SO_AD_PROTOCOL_TYPE
     {
         internal static SO_AD_PROTOCOL_TYPE FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class SO_CON_I_PDU_IDENTIFIER
+    {
+        internal static SO_CON_I_PDU_IDENTIFIER FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class SO_CON_I_PDU_IDENTIFIERPDU_TRIGGERING_REF
     {
@@ -8516,6 +10351,10 @@ namespace ValreRex.ASLL
     {
         internal static STANDARD_NAME_ENUM FromXml_AttributeContent(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class STARTUP_CONFIG_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static STARTUP_CONFIG_SETSHORT_NAME_FRAGMENTS lxg(global::Native.XmlStreamScanner s, out bool b) => intern_FromXml(s, out b);
+    }
     public partial class STATE_DEPENDENT_STARTUP_CONFIGEXECUTION_DEPENDENCYS
     {
         internal static STATE_DEPENDENT_STARTUP_CONFIGEXECUTION_DEPENDENCYS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -8527,6 +10366,14 @@ namespace ValreRex.ASLL
     public partial class STATE_DEPENDENT_STARTUP_CONFIGRESOURCE_GROUP_REF
     {
         internal static STATE_DEPENDENT_STARTUP_CONFIGRESOURCE_GROUP_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class STATIC_PARTI_PDU_REF
+    {
+        internal static STATIC_PARTI_PDU_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class STATIC_PARTSEGMENT_POSITIONS
+    {
+        internal static STATIC_PARTSEGMENT_POSITIONS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
     public partial class STATIC_SOCKET_CONNECTION
     {
@@ -8552,6 +10399,10 @@ namespace ValreRex.ASLL
     public partial class STDSHORT_NAME_FRAGMENTS
     {
         internal static STDSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class STD_CPP_IMPLEMENTATION_DATA_TYPENAMESPACES
+    {
+        internal static STD_CPP_IMPLEMENTATION_DATA_TYPENAMESPACES FromXml(global::Native.XmlStreamScanner s, out bool b) => InternalLoadXml(s, out b);
     }
     public partial class STRUCTURED_REQ
     {
@@ -8595,6 +10446,10 @@ namespace ValreRex.ASLL
     {
         internal static SUPERVISED_ENTITY_CHECKPOINT_NEEDS_REF_CONDITIONAL ReadContent(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class SUPERVISED_ENTITY_NEEDSCHECKPOINTSS
+    {
+        internal static SUPERVISED_ENTITY_NEEDSCHECKPOINTSS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadContent(s, out b);
+    }
     public partial class SUPERVISED_ENTITY_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static SUPERVISED_ENTITY_NEEDSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadContent(s, out b);
@@ -8611,6 +10466,14 @@ namespace ValreRex.ASLL
     {
         internal static SWC_BSW_MAPPINGSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class SWC_BSW_MAPPINGSYNCHRONIZED_TRIGGERS
+    {
+        internal static SWC_BSW_MAPPINGSYNCHRONIZED_TRIGGERS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SWC_BSW_RUNNABLE_MAPPINGBSW_ENTITY_REF
+    {
+        internal static SWC_BSW_RUNNABLE_MAPPINGBSW_ENTITY_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SWC_BSW_SYNCHRONIZED_TRIGGER
     {
         internal static SWC_BSW_SYNCHRONIZED_TRIGGER FromXml(global::Native.XmlStreamScanner s, out bool b) => ___metafromxml(s, out b);
@@ -8622,6 +10485,26 @@ namespace ValreRex.ASLL
     public partial class SWC_IMPLEMENTATIONCOMPILERS
     {
         internal static SWC_IMPLEMENTATIONCOMPILERS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_internal(s, out b);
+    }
+    public partial class SWC_IMPLEMENTATIONGENERATED_ARTIFACTS
+    {
+        internal static SWC_IMPLEMENTATIONGENERATED_ARTIFACTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class SWC_IMPLEMENTATIONHW_ELEMENT_REFS
+    {
+        internal static SWC_IMPLEMENTATIONHW_ELEMENT_REFS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class SWC_IMPLEMENTATIONLINKERS
+    {
+        internal static SWC_IMPLEMENTATIONLINKERS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => mfv(s, out b);
+    }
+    public partial class SWC_IMPLEMENTATIONREQUIRED_ARTIFACTS
+    {
+        internal static SWC_IMPLEMENTATIONREQUIRED_ARTIFACTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => mfx(s, out b);
+    }
+    public partial class SWC_IMPLEMENTATIONREQUIRED_GENERATOR_TOOLS
+    {
+        internal static SWC_IMPLEMENTATIONREQUIRED_GENERATOR_TOOLS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => mfz(s, out b);
     }
     public partial class SWC_IMPLEMENTATIONSHORT_NAME_FRAGMENTS
     {
@@ -8646,6 +10529,10 @@ namespace ValreRex.ASLL
     public partial class SWC_INTERNAL_BEHAVIOREXCLUSIVE_AREAS
     {
         internal static SWC_INTERNAL_BEHAVIOREXCLUSIVE_AREAS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SWC_INTERNAL_BEHAVIORINCLUDED_DATA_TYPE_SETS
+    {
+        internal static SWC_INTERNAL_BEHAVIORINCLUDED_DATA_TYPE_SETS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCustom(s, out b);
     }
     public partial class SWC_INTERNAL_BEHAVIORINCLUDED_MODE_DECLARATION_GROUP_SETS
     {
@@ -8741,6 +10628,12 @@ namespace ValreRex.ASLL
     {
         internal static SWC_TO_SWC_OPERATION_ARGUMENTS_DIRECTION_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class SWC_TO_SWC_SIGNAL
+    {
+        internal static SWC_TO_SWC_SIGNAL FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static SWC_TO_SWC_SIGNAL ReadXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static SWC_TO_SWC_SIGNAL ReadXmlData(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class SWC_TO_SWC_SIGNALDATA_ELEMENT_IREFS
     {
         internal static SWC_TO_SWC_SIGNALDATA_ELEMENT_IREFS Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -8753,6 +10646,18 @@ namespace ValreRex.ASLL
     {
         internal static SW_ADDR_METHODSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class SW_AXIS_GENERIC
+    {
+        internal static SW_AXIS_GENERIC map(global::Native.XmlStreamScanner s, out bool b) => maj(s, out b);
+    }
+    public partial class SW_AXIS_GENERICSW_AXIS_TYPE_REF
+    {
+        internal static SW_AXIS_GENERICSW_AXIS_TYPE_REF mag(global::Native.XmlStreamScanner s, out bool b) => m_XmlScan(s, out b);
+    }
+    public partial class SW_AXIS_GENERICSW_GENERIC_AXIS_PARAMS
+    {
+        internal static SW_AXIS_GENERICSW_GENERIC_AXIS_PARAMS mai(global::Native.XmlStreamScanner s, out bool b) => m_XmlScan(s, out b);
+    }
     public partial class SW_AXIS_GROUPEDSHARED_AXIS_TYPE_REF
     {
         internal static SW_AXIS_GROUPEDSHARED_AXIS_TYPE_REF FromScanner(global::Native.XmlStreamScanner s, out bool b) => mak(s, out b);
@@ -8760,6 +10665,10 @@ namespace ValreRex.ASLL
     public partial class SW_AXIS_GROUPED_NESTED_SEQ
     {
         internal static SW_AXIS_GROUPED_NESTED_SEQ FromScanner(global::Native.XmlStreamScanner s, out bool b) => man(s, out b);
+    }
+    public partial class SW_AXIS_INDIVIDUALCOMPU_METHOD_REF
+    {
+        internal static SW_AXIS_INDIVIDUALCOMPU_METHOD_REF map(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class SW_AXIS_INDIVIDUALSW_VARIABLE_REFS
     {
@@ -8821,9 +10730,25 @@ namespace ValreRex.ASLL
     {
         internal static SW_DATA_DEF_PROPS_CONDITIONALVALUE_AXIS_DATA_TYPE_REF mcq(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
     }
+    public partial class SW_DATA_DEPENDENCY_ARGS
+    {
+        internal static SW_DATA_DEPENDENCY_ARGS FromXmlUnsafe(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class SW_DATA_DEPENDENCY_ARGS_NESTED_SEQ
+    {
+        internal static SW_DATA_DEPENDENCY_ARGS_NESTED_SEQ ParseXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class SW_DATA_DEPENDENCY_ARGS_NESTED_SEQ2MC_DATA_INSTANCE_VAR_REF
     {
         internal static SW_DATA_DEPENDENCY_ARGS_NESTED_SEQ2MC_DATA_INSTANCE_VAR_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class SW_DATA_DEPENDENCY_ARGS_NESTED_SEQMC_DATA_INSTANCE_REF
+    {
+        internal static SW_DATA_DEPENDENCY_ARGS_NESTED_SEQMC_DATA_INSTANCE_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlUnsafe(s, out b);
+    }
+    public partial class SW_GENERIC_AXIS_PARAM
+    {
+        internal static SW_GENERIC_AXIS_PARAM m_XmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SW_GENERIC_AXIS_PARAMSW_GENERIC_AXIS_PARAM_TYPE_REF
     {
@@ -8886,6 +10811,52 @@ namespace ValreRex.ASLL
     {
         internal static SYMBOLIC_NAME_PROPSSHORT_NAME_FRAGMENTS ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class SYMBOL_PROPS
+    {
+        internal static SYMBOL_PROPS FromEmcXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS FromInnerXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS FromXmlEx(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS FromXmlH(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS FromXmlI(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS FromXmlInternal24(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS FromXmlNoCheck(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS FromXmlStreamReaderOpeItem_s3(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS FromXml_Content(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS FromXml_Inner(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS FromXml_NoValidate(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS FromXml_SYMBOL_PROPS(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS Instance(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS InternalFromXmlString(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS InternalLoadXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS Mini_SYMBOL_PROPS(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS NoParent_FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS OOP_FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS Parse(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS ParseXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS ReadContent(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS ReadXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS ScanSYMBOL_PROPS(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS _FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS __FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS __ParseXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS ___FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS fromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS mli(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SYMBOL_PROPS schema(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class SYMBOL_PROPSSHORT_NAME_FRAGMENTS
+    {
+        internal static SYMBOL_PROPSSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class SYMBOL_STRING
     {
         internal static SYMBOL_STRING FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -8944,6 +10915,14 @@ namespace ValreRex.ASLL
     {
         internal static SYNCHRONIZED_TIME_BASE_CONSUMERSHORT_NAME_FRAGMENTS mmx(global::Native.XmlStreamScanner s, out bool b) => Helper(s, out b);
     }
+    public partial class SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACENAMESPACES
+    {
+        internal static SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACENAMESPACES mnf(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACESHORT_NAME_FRAGMENTS
+    {
+        internal static SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACESHORT_NAME_FRAGMENTS mnb(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
+    }
     public partial class SYNCHRONIZED_TIME_BASE_PROVIDERNETWORK_TIME_PROVIDER_REF
     {
         internal static SYNCHRONIZED_TIME_BASE_PROVIDERNETWORK_TIME_PROVIDER_REF mnj(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -8951,6 +10930,14 @@ namespace ValreRex.ASLL
     public partial class SYNCHRONIZED_TIME_BASE_PROVIDERSHORT_NAME_FRAGMENTS
     {
         internal static SYNCHRONIZED_TIME_BASE_PROVIDERSHORT_NAME_FRAGMENTS mni(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SYNCHRONOUS_SERVER_CALL_POINTCALLED_FROM_WITHIN_EXCLUSIVE_AREA_REF
+    {
+        internal static SYNCHRONOUS_SERVER_CALL_POINTCALLED_FROM_WITHIN_EXCLUSIVE_AREA_REF SYNCHRONOUS_SERVER_CALL_POINTCALLED_FROM_WITHIN_EXCLUSIVE_AREA_REFFromXml(global::Native.XmlStreamScanner s, out bool b) => unsafeFromXml(s, out b);
+    }
+    public partial class SYNCHRONOUS_SERVER_CALL_POINTSHORT_NAME_FRAGMENTS
+    {
+        internal static SYNCHRONOUS_SERVER_CALL_POINTSHORT_NAME_FRAGMENTS SYNCHRONOUS_SERVER_CALL_POINTSHORT_NAME_FRAGMENTSFromXml(global::Native.XmlStreamScanner s, out bool b) => unsafeFromXml(s, out b);
     }
     public partial class SYSC_REF
     {
@@ -9008,6 +10995,10 @@ namespace ValreRex.ASLL
     {
         internal static SYSTEMSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => mnx(s, out b);
     }
+    public partial class SYSTEM_MAPPINGCOM_MANAGEMENT_MAPPINGS
+    {
+        internal static SYSTEM_MAPPINGCOM_MANAGEMENT_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class SYSTEM_MAPPINGJ_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPINGS
     {
         internal static SYSTEM_MAPPINGJ_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_SYSTEM_MAPPINGJ_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPINGS(s, out b);
@@ -9028,6 +11019,10 @@ namespace ValreRex.ASLL
     {
         internal static SYSTEM_MAPPINGSW_CLUSTER_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class SYSTEM_MEMORY_USAGE
+    {
+        internal static SYSTEM_MEMORY_USAGE UnsafeFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SYSTEM_MEMORY_USAGESHORT_NAME_FRAGMENTS
     {
         internal static SYSTEM_MEMORY_USAGESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => mqd(s, out b);
@@ -9035,6 +11030,14 @@ namespace ValreRex.ASLL
     public partial class SYSTEM_SIGNAL_GROUPTRANSFORMING_SYSTEM_SIGNAL_REF
     {
         internal static SYSTEM_SIGNAL_GROUPTRANSFORMING_SYSTEM_SIGNAL_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => mqn(s, out b);
+    }
+    public partial class TCP_OPTION_FILTER_LISTALLOWED_TCP_OPTIONS
+    {
+        internal static TCP_OPTION_FILTER_LISTALLOWED_TCP_OPTIONS Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class TCP_OPTION_FILTER_LISTSHORT_NAME_FRAGMENTS
+    {
+        internal static TCP_OPTION_FILTER_LISTSHORT_NAME_FRAGMENTS Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class TCP_OPTION_FILTER_SETSHORT_NAME_FRAGMENTS
     {
@@ -9044,6 +11047,10 @@ namespace ValreRex.ASLL
     {
         internal static TCP_ROLE_ENUM GetTCP_ROLE_ENUM(global::Native.XmlStreamScanner s, out bool b) => ReadFromXml(s, out b);
     }
+    public partial class TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPING
+    {
+        internal static TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPING FromXml_UnSync(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPINGRESOURCE_REF
     {
         internal static TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPINGRESOURCE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -9051,6 +11058,10 @@ namespace ValreRex.ASLL
     public partial class TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPINGSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPINGTIMING_DESCRIPTION_REF
+    {
+        internal static TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPINGTIMING_DESCRIPTION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => scanf(s, out b);
     }
     public partial class TD_EVENT_BSW_INTERNAL_BEHAVIORBSW_MODULE_ENTITY_REF
     {
@@ -9064,6 +11075,10 @@ namespace ValreRex.ASLL
     {
         internal static TD_EVENT_BSW_INTERNAL_BEHAVIOR_TYPE_ENUM FromScanner(global::Native.XmlStreamScanner s, out bool b) => ReadFromXml(s, out b);
     }
+    public partial class TD_EVENT_BSW_MODE_DECLARATIONBSW_MODULE_DESCRIPTION_REF
+    {
+        internal static TD_EVENT_BSW_MODE_DECLARATIONBSW_MODULE_DESCRIPTION_REF fromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class TD_EVENT_BSW_MODE_DECLARATIONENTRY_MODE_DECLARATION_REF
     {
         internal static TD_EVENT_BSW_MODE_DECLARATIONENTRY_MODE_DECLARATION_REF fromXmlCore(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -9071,6 +11086,10 @@ namespace ValreRex.ASLL
     public partial class TD_EVENT_BSW_MODE_DECLARATIONEXIT_MODE_DECLARATION_REF
     {
         internal static TD_EVENT_BSW_MODE_DECLARATIONEXIT_MODE_DECLARATION_REF fromXmlCore(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class TD_EVENT_BSW_MODE_DECLARATIONSHORT_NAME_FRAGMENTS
+    {
+        internal static TD_EVENT_BSW_MODE_DECLARATIONSHORT_NAME_FRAGMENTS fromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class TD_EVENT_BSW_MODE_DECLARATION_TYPE_ENUM
     {
@@ -9091,6 +11110,10 @@ namespace ValreRex.ASLL
     public partial class TD_EVENT_FRAMEFRAME_REF
     {
         internal static TD_EVENT_FRAMEFRAME_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
+    public partial class TD_EVENT_FRAMEPHYSICAL_CHANNEL_REF
+    {
+        internal static TD_EVENT_FRAMEPHYSICAL_CHANNEL_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
     public partial class TD_EVENT_FRAME_ETHERNETECU_INSTANCE_REF
     {
@@ -9136,6 +11159,10 @@ namespace ValreRex.ASLL
     {
         internal static TD_EVENT_I_PDU_TYPE_ENUM FromXmlContent(global::Native.XmlStreamScanner s, out bool b) => ogm(s, out b);
     }
+    public partial class TD_EVENT_I_SIGNALECU_INSTANCE_REF
+    {
+        internal static TD_EVENT_I_SIGNALECU_INSTANCE_REF FromScanner(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
+    }
     public partial class TD_EVENT_I_SIGNALI_SIGNAL_REF
     {
         internal static TD_EVENT_I_SIGNALI_SIGNAL_REF FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
@@ -9151,6 +11178,10 @@ namespace ValreRex.ASLL
     public partial class TD_EVENT_I_SIGNAL_TYPE_ENUM
     {
         internal static TD_EVENT_I_SIGNAL_TYPE_ENUM FromScanner(global::Native.XmlStreamScanner s, out bool b) => ogn(s, out b);
+    }
+    public partial class TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAEVENT_REF
+    {
+        internal static TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAEVENT_REF mvf(global::Native.XmlStreamScanner s, out bool b) => FromXmlAsFriend(s, out b);
     }
     public partial class TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAVARIABLE_REF
     {
@@ -9192,6 +11223,10 @@ namespace ValreRex.ASLL
     {
         internal static TD_EVENT_SERVICE_INSTANCE_FIELD_TYPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => __fromXml(s, out b);
     }
+    public partial class TD_EVENT_SERVICE_INSTANCE_METHODSERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING_REF
+    {
+        internal static TD_EVENT_SERVICE_INSTANCE_METHODSERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING_REF FromStream(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
     public partial class TD_EVENT_SERVICE_INSTANCE_METHODSHORT_NAME_FRAGMENTS
     {
         internal static TD_EVENT_SERVICE_INSTANCE_METHODSHORT_NAME_FRAGMENTS FromStream(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
@@ -9227,6 +11262,14 @@ namespace ValreRex.ASLL
     public partial class TD_EVENT_TRIGGER_TYPE_ENUM
     {
         internal static TD_EVENT_TRIGGER_TYPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class TD_EVENT_TT_CAN_CYCLE_STARTECU_INSTANCE_REF
+    {
+        internal static TD_EVENT_TT_CAN_CYCLE_STARTECU_INSTANCE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlRw(s, out b);
+    }
+    public partial class TD_EVENT_TT_CAN_CYCLE_STARTSHORT_NAME_FRAGMENTS
+    {
+        internal static TD_EVENT_TT_CAN_CYCLE_STARTSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlRw(s, out b);
     }
     public partial class TD_EVENT_TT_CAN_CYCLE_STARTTT_CAN_CLUSTER_REF
     {
@@ -9307,6 +11350,10 @@ namespace ValreRex.ASLL
     {
         internal static TIME_SYNCHRONIZATION_KIND_ENUM __Tag_Create(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class TIME_SYNC_SERVER_CONFIGURATION
+    {
+        internal static TIME_SYNC_SERVER_CONFIGURATION myu(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class TIME_SYNC_SERVER_CONFIGURATIONSHORT_NAME_FRAGMENTS
     {
         internal static TIME_SYNC_SERVER_CONFIGURATIONSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -9376,6 +11423,10 @@ namespace ValreRex.ASLL
     {
         internal static TIMING_DESCRIPTION_EVENT_CHAINSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class TIMING_DESCRIPTION_EVENT_CHAINSTIMULUS_REF
+    {
+        internal static TIMING_DESCRIPTION_EVENT_CHAINSTIMULUS_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class TIMING_MODE_INSTANCESHORT_NAME_FRAGMENTS
     {
         internal static TIMING_MODE_INSTANCESHORT_NAME_FRAGMENTS FromXml1(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -9387,6 +11438,10 @@ namespace ValreRex.ASLL
     public partial class TLS_CRYPTO_CIPHER_SUITEPRE_SHARED_KEY_REF
     {
         internal static TLS_CRYPTO_CIPHER_SUITEPRE_SHARED_KEY_REF nar(global::Native.XmlStreamScanner s, out bool b) => FromXmlV1(s, out b);
+    }
+    public partial class TLS_CRYPTO_CIPHER_SUITESHORT_NAME_FRAGMENTS
+    {
+        internal static TLS_CRYPTO_CIPHER_SUITESHORT_NAME_FRAGMENTS nak(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class TLS_CRYPTO_SERVICE_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -9416,9 +11471,22 @@ namespace ValreRex.ASLL
     {
         internal static TLS_JOB_MAPPINGSHORT_NAME_FRAGMENTS fromXmlTable(global::Native.XmlStreamScanner s, out bool b) => aef_WELTEVIK_TLS_JOB_MAPPINGSHORT_NAME_FRAGMENTS(s, out b);
     }
+    public partial class TLS_SECURE_COM_PROPSKEY_EXCHANGE_REFS
+    {
+        internal static TLS_SECURE_COM_PROPSKEY_EXCHANGE_REFS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class TLS_SECURE_COM_PROPSSHORT_NAME_FRAGMENTS
+    {
+        internal static TLS_SECURE_COM_PROPSSHORT_NAME_FRAGMENTS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class TLS_VERSION_ENUM
     {
         internal static TLS_VERSION_ENUM ohb(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class TLV_DATA_ID_DEFINITION
+    {
+        internal static TLV_DATA_ID_DEFINITION FromXmlHelper(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+        internal static TLV_DATA_ID_DEFINITION FromXml_TLV_DATA_ID_DEFINITION(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
     }
     public partial class TLV_DATA_ID_DEFINITIONTLV_ARGUMENT_REF
     {
@@ -9439,6 +11507,10 @@ namespace ValreRex.ASLL
     public partial class TLV_DATA_ID_DEFINITION_SETSHORT_NAME_FRAGMENTS
     {
         internal static TLV_DATA_ID_DEFINITION_SETSHORT_NAME_FRAGMENTS scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlHelper(s, out b);
+    }
+    public partial class TLV_DATA_ID_DEFINITION_SETTLV_DATA_ID_DEFINITIONS
+    {
+        internal static TLV_DATA_ID_DEFINITION_SETTLV_DATA_ID_DEFINITIONS scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlHelper(s, out b);
     }
     public partial class TP_ACK_TYPE
     {
@@ -9481,6 +11553,10 @@ namespace ValreRex.ASLL
     {
         internal static TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGTLV_DATA_ID_DEFINITION_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class TRANSFORMER_HARD_ERROR_EVENTSHORT_NAME_FRAGMENTS
+    {
+        internal static TRANSFORMER_HARD_ERROR_EVENTSHORT_NAME_FRAGMENTS FromScan(global::Native.XmlStreamScanner s, out bool b) => nex(s, out b);
+    }
     public partial class TRANSFORMER_HARD_ERROR_EVENTSTART_ON_EVENT_REF
     {
         internal static TRANSFORMER_HARD_ERROR_EVENTSTART_ON_EVENT_REF FromScan(global::Native.XmlStreamScanner s, out bool b) => nfb(s, out b);
@@ -9492,6 +11568,14 @@ namespace ValreRex.ASLL
     public partial class TRANSMISSION_MODE_DECLARATIONMODE_DRIVEN_FALSE_CONDITIONS
     {
         internal static TRANSMISSION_MODE_DECLARATIONMODE_DRIVEN_FALSE_CONDITIONS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class TRANSMISSION_MODE_DECLARATIONMODE_DRIVEN_TRUE_CONDITIONS
+    {
+        internal static TRANSMISSION_MODE_DECLARATIONMODE_DRIVEN_TRUE_CONDITIONS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class TRIGGER_INTERFACENAMESPACES
+    {
+        internal static TRIGGER_INTERFACENAMESPACES ReadXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
     public partial class TRIGGER_INTERFACESHORT_NAME_FRAGMENTS
     {
@@ -9521,6 +11605,16 @@ namespace ValreRex.ASLL
     public partial class TRIGGER_I_PDU_SEND_CONDITION
     {
         internal static TRIGGER_I_PDU_SEND_CONDITION FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class TRIGGER_MAPPING
+    {
+        internal static TRIGGER_MAPPING FromXml_84(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class TRIGGER_PORT_ANNOTATION
+    {
+        internal static TRIGGER_PORT_ANNOTATION FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TRIGGER_PORT_ANNOTATION ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TRIGGER_PORT_ANNOTATION nha(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class TRIGGER_REF_CONDITIONAL
     {
@@ -9579,6 +11673,14 @@ namespace ValreRex.ASLL
     {
         internal static UDP_NM_CLUSTERSHORT_NAME_FRAGMENTS FromXmlUDP_NM_CLUSTERSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXmli(s, out b);
     }
+    public partial class UDP_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFS
+    {
+        internal static UDP_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFS FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class UDP_NM_NETWORK_CONFIGURATION
+    {
+        internal static UDP_NM_NETWORK_CONFIGURATION FromXmlUDP_NM_NETWORK_CONFIGURATION(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class UDP_NM_NODECOMMUNICATION_CONNECTOR_REF
     {
         internal static UDP_NM_NODECOMMUNICATION_CONNECTOR_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => nkm(s, out b);
@@ -9598,6 +11700,14 @@ namespace ValreRex.ASLL
     public partial class UDP_NM_NODETX_NM_PDU_REFS
     {
         internal static UDP_NM_NODETX_NM_PDU_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class UDP_PROPS
+    {
+        internal static UDP_PROPS Parse(global::Native.XmlStreamScanner s, out bool b) => nko(s, out b);
+    }
+    public partial class UNASSIGN_FRAME_ID
+    {
+        internal static UNASSIGN_FRAME_ID FromXmlNew(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class UNASSIGN_FRAME_IDASSIGNED_CONTROLLER_REF
     {
@@ -9671,6 +11781,10 @@ namespace ValreRex.ASLL
     {
         internal static USER_DEFINED_GLOBAL_TIME_MASTERSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class USER_DEFINED_GLOBAL_TIME_SLAVE
+    {
+        internal static USER_DEFINED_GLOBAL_TIME_SLAVE ImportContents(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class USER_DEFINED_GLOBAL_TIME_SLAVECOMMUNICATION_CONNECTOR_REF
     {
         internal static USER_DEFINED_GLOBAL_TIME_SLAVECOMMUNICATION_CONNECTOR_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => nmu(s, out b);
@@ -9706,6 +11820,10 @@ namespace ValreRex.ASLL
     public partial class USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFS
     {
         internal static USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFS fromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSHORT_NAME_FRAGMENTS fromXml(global::Native.XmlStreamScanner s, out bool b) => m_FromXml(s, out b);
     }
     public partial class USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF
     {
@@ -9820,6 +11938,14 @@ namespace ValreRex.ASLL
     public partial class VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF
     {
         internal static VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
+    }
+    public partial class VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF
+    {
+        internal static VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => nrb(s, out b);
+    }
+    public partial class VARIABLE_IN_COMPONENT_INSTANCE_REFROOT_VARIABLE_DATA_PROTOTYPE_REF
+    {
+        internal static VARIABLE_IN_COMPONENT_INSTANCE_REFROOT_VARIABLE_DATA_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => nra(s, out b);
     }
     public partial class VARIATION_POINT
     {
@@ -10047,6 +12173,10 @@ namespace ValreRex.ASLL
     {
         internal static VEHICLE_PACKAGESHORT_NAME_FRAGMENTS FromXmlSubRoutine(global::Native.XmlStreamScanner s, out bool b) => ScanPriv(s, out b);
     }
+    public partial class VEHICLE_PACKAGEUCM_MASTER_FALLBACK_REFS
+    {
+        internal static VEHICLE_PACKAGEUCM_MASTER_FALLBACK_REFS FromXmlSubRoutine(global::Native.XmlStreamScanner s, out bool b) => UCM_MASTER_FALLBACK_REFS_FromXml(s, out b);
+    }
     public partial class VEHICLE_ROLLOUT_STEPSHORT_NAME_FRAGMENTS
     {
         internal static VEHICLE_ROLLOUT_STEPSHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -10092,6 +12222,10 @@ namespace ValreRex.ASLL
     public partial class VIEW_MAPSHORT_NAME_FRAGMENTS
     {
         internal static VIEW_MAPSHORT_NAME_FRAGMENTS ntf(global::Native.XmlStreamScanner s, out bool b) => FromXml_VIEW_MAPSHORT_NAME_FRAGMENTS(s, out b);
+    }
+    public partial class VLAN_CONFIG
+    {
+        internal static VLAN_CONFIG FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class VLAN_CONFIGSHORT_NAME_FRAGMENTS
     {
