@@ -262,7 +262,7 @@ public partial class PROCESSSTATE_DEPENDENT_STARTUP_CONFIGS
 }
 #endregion PROCESSSTATE_DEPENDENT_STARTUP_CONFIGSSTATE_DEPENDENT_STARTUP_CONFIG
 
-internal static class XmlScanText
+file static class XmlScanText
 {
     unsafe internal static bool Matches(char* pXmlData, uint uiIndex, string sText)
     {

@@ -299,7 +299,7 @@ namespace ValreRex.ASLL {
     //---------------------------------------------
   } //end class
   //---------------------------------------------
-  internal static class XmlScanText {
+  file static class XmlScanText {
     /// <summary>
     /// Tells whether the scanned data holds the given text at the given offset from the current position.
     /// </summary>

@@ -65,5 +65,27 @@ namespace VDMOffline.Tests.AsllClasses
                 s.ReadEndTag("SHORT-NAME-FRAGMENTS");
             }
         }
+
+        [Fact]
+        public void Reference_WhoseDialectReadsAttributesUnderTheTextReadsName_ReadsTheAttributes()
+        {
+            var written = new DO_IP_TP_CONNECTIONDO_IP_TARGET_ADDRESS_REF
+            {
+                DEST = DO_IP_LOGIC_ADDRESS__SUBTYPES_ENUM.DO_IP_LOGIC_ADDRESS,
+                Value = "/Addresses/A",
+                S = "s1",
+                T = "2026-12-11T00:00:00",
+            };
+            string xml = Write(w => written.RealToXml(w, "TARGET-ADDRESS-REF", "DO-IP-TP-CONNECTIONDO-IP-TARGET-ADDRESS-REF"));
+
+            using (var s = new XmlStreamScanner(xml, "TARGET-ADDRESS-REF", false))
+            {
+                var read = DO_IP_TP_CONNECTIONDO_IP_TARGET_ADDRESS_REF.FromXml(s, out bool bScanEndTag);
+                Assert.True(bScanEndTag);
+                Assert.Equal("s1", read.S);
+                Assert.Equal("2026-12-11T00:00:00", read.T);
+                Assert.Equal("/Addresses/A", read.Value);
+            }
+        }
     }
 }

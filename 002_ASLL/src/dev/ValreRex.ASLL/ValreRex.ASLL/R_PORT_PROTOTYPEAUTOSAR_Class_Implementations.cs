@@ -2,7 +2,7 @@ using ValreRex.Xml.Dialects.F5226;
 using SmallObject = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL {
-  internal static class XmlStreamScan {
+  file static class XmlStreamScan {
     internal unsafe static char CurrentChar(SmallObject soThis, uint iOffset = 0) {
       char* pChar = (char*)((long)soThis.pszXml + ((long)soThis.iStream + iOffset) * 2);
       return *pChar;
