@@ -70,7 +70,7 @@ if( *( char* )( scan.pChar + scan.iOffset * sizeof( char ) ) != ( char )0x00003C
 scan.iOffset += 0x000029;
 if( oResult.m_DIAGNOSTIC_SERVICE_TABLE_REF_CONDITIONAL == null )
  oResult.m_DIAGNOSTIC_SERVICE_TABLE_REF_CONDITIONAL = new List<DIAGNOSTIC_SERVICE_TABLE_REF_CONDITIONAL>();
-oResult.m_DIAGNOSTIC_SERVICE_TABLE_REF_CONDITIONAL.Add( DIAGNOSTIC_SERVICE_TABLE_REF_CONDITIONAL.eyp( scan, out bool _1 ) );
+oResult.m_DIAGNOSTIC_SERVICE_TABLE_REF_CONDITIONAL.Add( global::ValreRex.ASLL.DIAGNOSTIC_SERVICE_TABLE_REF_CONDITIONAL.eyp( scan, out bool _1 ) );
 if( _1 == true )
   {
 scan.ThrowNotEnoughChars( 0x00002B );

@@ -1,7 +1,6 @@
 using ValreRex.Xml.Dialects.F400;
 using System;
 using System.Xml;
-using Cache = ValreRex.Xml.Helper.XmlScannerCache;
 
 namespace ValreRex.ASLL
 {

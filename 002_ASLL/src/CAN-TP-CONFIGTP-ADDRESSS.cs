@@ -114,7 +114,7 @@ namespace ValreRex.ASLL
 					xml.iScan += 15;
 					if (me.m_CAN_TP_ADDRESS == null) { me.m_CAN_TP_ADDRESS = new List<CAN_TP_ADDRESS>(); };
 					bool bScanEndTag2;
-					me.m_CAN_TP_ADDRESS.Add(CAN_TP_ADDRESS.FromXml2(xml, out bScanEndTag2));
+					me.m_CAN_TP_ADDRESS.Add(global::ValreRex.ASLL.CAN_TP_ADDRESS.FromXml2(xml, out bScanEndTag2));
 					if (bScanEndTag2)
 					{
 						xml.EnsureAvailable(17);

@@ -55,7 +55,7 @@ public partial class FLEXRAY_COMMUNICATION_CONTROLLER : ARIdentifiable
 		sbXml.AddXml('\r', '\n');
 	}
 
-	internal override void WriteElement(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+	internal void WriteElement(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int nLength = 5 + sTag.Length + 5 + ((m_S != null) ? (m_S.Length * 8) : 0) + 5 + ((m_T != null) ? (m_T.Length * 8) : 0) + 8 + ((m_UUID != null) ? (m_UUID.Length * 8) : 0) + 32 + 12;
 		sbXml.Reserve((uint)nLength);

@@ -2,7 +2,6 @@ using ValreRex.Xml.Dialects.F3458;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
-using x = XmlScanning;
 
 namespace ValreRex.ASLL
 {

@@ -2,7 +2,7 @@ using ValreRex.Xml.Dialects.F1280;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using Toolbox = ValreRex.Toolbox.DevTools.Toolbox;
+using Toolbox = Internal;
 
 
 namespace ValreRex.ASLL

@@ -29,7 +29,7 @@ namespace ValreRex.ASLL {
 			sbXml.Append( '\r', '\n' );
 		}
 
-		override internal void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType ) {
+		internal void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType ) {
 			int iLength = 5 + sTag.Length + 5 + ( m_S == null ? 0 : m_S.Length * 8 ) + 5 + ( m_T == null ? 0 : m_T.Length * 8 ) + 11 + 12;
 
 			sbXml.SetCapacity( (uint) iLength );

@@ -1,7 +1,7 @@
 using ValreRex.Xml.Dialects.F1742;
 using System.Diagnostics.Contracts;
 using System.Linq;
-using c = ValreRex.ASLL.LIN_DASSIGNED_LIN_SLAVE_CONFIG__SUBTYPES_TABLE;
+using c = ValreRex.Xml.Dialects.F1742.LinSlaveConfigIdentNames;
 using s = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL

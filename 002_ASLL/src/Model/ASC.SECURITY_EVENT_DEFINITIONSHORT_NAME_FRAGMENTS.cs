@@ -4,7 +4,6 @@ namespace ValreRex.ASLL
 {
     using System;
     using System.Collections.Generic;
-    using static ValreRex.Xml.Helper.XmlBasicTypes;
     using ValreRex.Xml.Helper;
 
 

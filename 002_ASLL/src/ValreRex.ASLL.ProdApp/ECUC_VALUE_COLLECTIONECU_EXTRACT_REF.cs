@@ -105,7 +105,7 @@ namespace ValreRex.ASLL
 		public static ECUC_VALUE_COLLECTIONECU_EXTRACT_REF FromXml(string sXml)
 		{
 			Guard.Check();
-			using (XmlScanner xmlScanner = new XmlScanner(sXml, "ECU-EXTRACT-REF", bScan: false))
+			using (XmlScanner xmlScanner = new XmlScanner(sXml, "ECU-EXTRACT-REF", false))
 			{
 				return ReadXml(xmlScanner, out var bScanEndTag);
 			}

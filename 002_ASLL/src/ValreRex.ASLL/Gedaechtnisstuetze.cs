@@ -90,7 +90,7 @@ namespace ValreRex.ASLL
 						_.m_IDS_COMMON_ELEMENT_REF_CONDITIONAL = new System.Collections.Generic.List<IDS_COMMON_ELEMENT_REF_CONDITIONAL>();
 					}
 					bool m;
-					_.m_IDS_COMMON_ELEMENT_REF_CONDITIONAL.Add(IDS_COMMON_ELEMENT_REF_CONDITIONAL.FromXml(s, out m));
+					_.m_IDS_COMMON_ELEMENT_REF_CONDITIONAL.Add(global::ValreRex.ASLL.IDS_COMMON_ELEMENT_REF_CONDITIONAL.FromXml(s, out m));
 					if (m)
 					{
 						s.Reserve(37.U());

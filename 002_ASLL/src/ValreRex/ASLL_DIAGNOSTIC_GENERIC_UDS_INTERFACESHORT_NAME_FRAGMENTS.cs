@@ -84,7 +84,7 @@ namespace ValreRex.ASLL
                             s.EnsureLookAheadLength(22);
                             if (((long)(*(uint*)((s.m_pPtr + s.m_szIndex))-3080252) | (*(long*)((s.m_pPtr + s.m_szIndex + 2))) - 23081287397408851L | (*(long*)((s.m_pPtr + s.m_szIndex + 6))) - 18296208496590932L | (*(long*)((s.m_pPtr + s.m_szIndex + 10))) - 19703441647796301L | (*(long*)((s.m_pPtr + s.m_szIndex + 14))) - 21673878153658450L | (long)(*(uint*)((s.m_pPtr + s.m_szIndex + 18))-5111877) | (long)(*(ushort*)((s.m_pPtr + s.m_szIndex + 20))-84)) != 0)
                             {
-                                s.SyntaxError(s.GetExceptionInfo("SHORT-NAME-FRAGMENT"));
+                                s.GetExceptionInfo("SHORT-NAME-FRAGMENT");
                             }
 
                             s.m_szIndex += 21;

@@ -118,7 +118,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void ToXml_internal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
+        internal void ToXml_internal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
         {
             unsafe
             {

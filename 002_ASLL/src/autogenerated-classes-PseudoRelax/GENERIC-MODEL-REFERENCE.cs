@@ -2,7 +2,6 @@ using XmlParsing = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F5021;
 using System;
 using ValreRex.Xml.Helper;
-using msc = XmlParsing;
 namespace ValreRex.ASLL
 {
   public partial class GENERIC_MODEL_REFERENCE : ARObjectBase 

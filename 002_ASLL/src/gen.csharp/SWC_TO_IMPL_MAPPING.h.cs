@@ -11,7 +11,6 @@ namespace ValreRex.ASLL
   using global::ValreRex.Xml.Helper;
 
 
-  using static global::UsageTracking.Usage;
 	public partial class SWC_TO_IMPL_MAPPINGSHORT_NAME_FRAGMENTS
 	{
 		protected List<SHORT_NAME_FRAGMENT>		m_SHORT_NAME_FRAGMENT;

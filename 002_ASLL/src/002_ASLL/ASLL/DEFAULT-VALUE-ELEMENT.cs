@@ -90,7 +90,7 @@ namespace ValreRex.ASLL
 		{
 			unsafe
 			{
-                _ClassInit();
+                global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 				DEFAULT_VALUE_ELEMENT   _this;
 
                 using (XmlScanner xs = new XmlScanner(sXml, "DEFAULT-VALUE-ELEMENT", false))

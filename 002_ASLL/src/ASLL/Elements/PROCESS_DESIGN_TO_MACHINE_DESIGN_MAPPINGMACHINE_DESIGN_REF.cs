@@ -1,6 +1,5 @@
 using StrScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F1128;
-using ValreRex.ASLL.Names;
 
 
 

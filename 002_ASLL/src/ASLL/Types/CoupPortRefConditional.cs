@@ -4,7 +4,6 @@ using ValreRex.Xml.Helper;
 using System.Diagnostics.CodeAnalysis;
 using System.Diagnostics.Contracts;
 
-using static ASLL.Types.Enums;
 
 namespace ValreRex.ASLL
 {

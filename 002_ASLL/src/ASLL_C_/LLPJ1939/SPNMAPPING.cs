@@ -16,7 +16,6 @@ using ValreRex.Xml.Dialects.F2039;
 //   ardo    - a referenceable data object(target) 
 //
 /////////////////////////////////////////////////////////////////////////
-using c = ValreRex.ASLL.SPNMAPPING;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;

@@ -16,7 +16,7 @@ namespace ValreRex.ASLL {
             ToXmlInternal(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
-        override internal void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLen = 5 + sTag.Length
                 + 5 + (m_S != null ? m_S.Length * 8 : 0)

@@ -211,7 +211,7 @@ namespace ValreRex.ASLL
 				if (s.__nc02178d24f5ed778c06f45b1[s.__nfbf985a0b409cfd823ca7453+1] == /*E*/69 && (*(long*)&s.__nc02178d24f5ed778c06f45b1[s.__nfbf985a0b409cfd823ca7453] - 23644254530502724L | *(ushort*)&s.__nc02178d24f5ed778c06f45b1[s.__nfbf985a0b409cfd823ca7453 + 4] - /*=*/61) == 0)
 				{ s.__nfbf985a0b409cfd823ca7453 += /*DEST=*/5;
 					if (bDEST_AssignmentSucceeded) { throw new XmlScanException(Error.AssignmentFailed, s.__n24ab43d3dfc57203cd8291af, s.__nc56c8504fd170a4b9af90909); }
-						posTypeObj.m_DEST = (ASLL.COMPU_METHOD__SUBTYPES_ENUM)s.__n94e3eb4631c0de35e1c1c7c6(c.e.gf);
+						posTypeObj.m_DEST = (global::ValreRex.ASLL.COMPU_METHOD__SUBTYPES_ENUM)s.__n94e3eb4631c0de35e1c1c7c6(c.e.gf);
 					bDEST_AssignmentSucceeded = true;
 				}
 				else

@@ -2,7 +2,6 @@ using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F4349;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using c = ValreRex.ASLL.Codes;
 
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,6 @@
 using UnmanagedString = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F4511;
+using static ValreRex.Xml.Dialects.F4511.EnumTables_s1;
 
 using ValreRex.Xml.Helper;
 

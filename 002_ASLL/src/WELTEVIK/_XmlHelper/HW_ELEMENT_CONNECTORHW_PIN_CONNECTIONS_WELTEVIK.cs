@@ -98,7 +98,7 @@ namespace ValreRex.ASLL
 						_ret.m_HW_PIN_CONNECTOR = new List<HW_PIN_CONNECTOR>();
 					}
 
-					_ret.m_HW_PIN_CONNECTOR.Add(HW_PIN_CONNECTOR.FromXmlLite(xtr, out bool _b));
+					_ret.m_HW_PIN_CONNECTOR.Add(global::ValreRex.ASLL.HW_PIN_CONNECTOR.FromXmlLite(xtr, out bool _b));
 					if(_b == true)
 					{
 						xtr.EnsureBufferLimit(19);

@@ -508,7 +508,7 @@ namespace ValreRex.ASLL
 		// reads the character at the given offset from the current scan position
 		private static unsafe ushort CharAt(global::Native.XmlStreamScanner s, uint iOffset)
 		{
-			return *((ushort*) s.Buffer.ToPointer() + (s.Position + iOffset));
+			return *((ushort*) s.Buffer + (s.Position + iOffset));
 		}
 		// compares the text at the given offset from the current scan position
 		private static bool MatchesAt(global::Native.XmlStreamScanner s, uint iOffset, string sText)

@@ -68,7 +68,7 @@ namespace ValreRex.ASLL
     s.Pos += 19;
     if (null == v.m_HW_ATTRIBUTE_VALUE) v.m_HW_ATTRIBUTE_VALUE = new List<HW_ATTRIBUTE_VALUE>();
     bool bScan;
-    v.m_HW_ATTRIBUTE_VALUE.Add(HW_ATTRIBUTE_VALUE.FromXml(s, out bScan));
+    v.m_HW_ATTRIBUTE_VALUE.Add(global::ValreRex.ASLL.HW_ATTRIBUTE_VALUE.FromXml(s, out bScan));
     if(bScan)
     {
     s.Reserve(21);

@@ -3,7 +3,6 @@ using ValreRex.Xml.Dialects.F301;
 #pragma warning disable CS1591
 using System.Collections.Generic;
 using sstr = System.String;
-using stringreader = System.StringReader;
 using stringbuilder = System.Text.StringBuilder;
 using ValreRex.Xml.Helper;
 using uint16_t = System.UInt16;

@@ -30,7 +30,7 @@ public class VEHICLE_DRIVER_NOTIFICATION :
 		ToXmlPriv(sbXml, sTag, sType);
 		sbXml.Append('\r', '\n');
 	}
-	internal override void 
+	internal void 
 		ToXmlPriv(XmlStreamWriter sbXml, string sTag, string sType) {
 		// Class VEHICLE_DRIVER_NOTIFICATION
 		// Derived from ARObjectBase

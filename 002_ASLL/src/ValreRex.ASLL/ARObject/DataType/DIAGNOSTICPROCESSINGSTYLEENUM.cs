@@ -1,7 +1,6 @@
 using XmlHandler = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F3957;
 using ValreRex.Xml.Helper;
-using ns=ValreRex.ASLL.Automation;
 namespace ValreRex.ASLL
 {
 

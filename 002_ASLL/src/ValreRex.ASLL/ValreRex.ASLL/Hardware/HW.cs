@@ -101,7 +101,7 @@ namespace ValreRex.ASLL
                 {
                     s.StreamPos += 17;
                     r.HW_ATTRIBUTE_DEF ??= new List<HW_ATTRIBUTE_DEF>();
-                    r.HW_ATTRIBUTE_DEF.Add(HW_ATTRIBUTE_DEF.FromXmlInternal(s, out bool bAttributesEval));
+                    r.HW_ATTRIBUTE_DEF.Add(global::ValreRex.ASLL.HW_ATTRIBUTE_DEF.FromXmlInternal(s, out bool bAttributesEval));
                     if (bAttributesEval)
                     {
                         s.EnsureSafetyBuffer(19);

@@ -1,6 +1,5 @@
 using ValreRex.Xml.Dialects.F4470;
 using MsXHlp = ValreRex.Xml.Helper;
-using MsXHlpQuick = ValreRex.Xml.Helper.Quick;
 
 namespace ValreRex.ASLL
 {

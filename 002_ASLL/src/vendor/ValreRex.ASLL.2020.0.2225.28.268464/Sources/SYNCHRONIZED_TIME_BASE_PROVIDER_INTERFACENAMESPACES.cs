@@ -3,7 +3,6 @@ using ValreRex.Xml.Dialects.F5670;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
-using static ValreRex.ASLL.Runtime.XmlRuntime;
 using System.Runtime.InteropServices;
 
 namespace ValreRex.ASLL

@@ -8,7 +8,6 @@ using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {
     #region using ...
-    using static ValreRex.Xml.Runtime.XmlRuntime;
     #endregion
     public partial class IDSM_RATE_LIMITATIONSHORT_NAME_FRAGMENTS
     {

@@ -37,7 +37,7 @@ namespace ValreRex.ASLL
 			if (sType != "DATA-PROTOTYPE-IN-PORT-INTERFACE-REFDATA-PROTOTYPE-IREF_NESTED_SEQTARGET-DATA-PROTOTYPE-IN-CS-REF")
 				sbXml.unsafe_Write(" xsi:type=\"DATA-PROTOTYPE-IN-PORT-INTERFACE-REFDATA-PROTOTYPE-IREF_NESTED_SEQTARGET-DATA-PROTOTYPE-IN-CS-REF\"");
 			sbXml.unsafe_Write(" DEST=\"");
-			if ((int)m_DEST < 11) sbXml.unsafe_WriteConst(global::ValreRex.ASLL.Constants.Enums.DataPrototypeSubtypes[(int)m_DEST]);
+			if ((int)m_DEST < 11) sbXml.unsafe_WriteConst(global::ValreRex.ASLL.EnumLiterals.DataPrototypeSubtypes[(int)m_DEST]);
 			sbXml.unsafe_Write('"');
 			
 			if (m_S != null)

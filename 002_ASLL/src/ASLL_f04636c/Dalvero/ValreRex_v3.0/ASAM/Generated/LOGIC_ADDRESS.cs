@@ -130,7 +130,7 @@ namespace ValreRex.ASLL
 		public static LOGIC_ADDRESS FromXml(string sXml)
 		{
 			AntiDebug.CheckSiteInitialization();
-			using (XmlScannerCS2 scannerCS = new XmlScannerCS2(sXml, "LOGIC-ADDRESS", bNamespaceAware: false))
+			using (XmlScannerCS2 scannerCS = new XmlScannerCS2(sXml, "LOGIC-ADDRESS", false))
 			{
 				bool bScanEndTag;
 				return Scan(scannerCS, out bScanEndTag);

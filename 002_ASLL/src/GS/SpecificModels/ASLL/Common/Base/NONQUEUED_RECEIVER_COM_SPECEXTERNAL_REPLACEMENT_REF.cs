@@ -55,7 +55,7 @@ namespace ValreRex.ASLL
             sbXml.Append(" DEST=\"");
             if ((int)m_DEST < 6)
             {
-                sbXml.Append(AUTOSAR_DATA_PROTOTYPE__SUBTYPES_ENUM_Methods.ToXml(m_DEST));
+                sbXml.Append(AUTOSAR_DATA_PROTOTYPE__SUBTYPES_ENUM_Methods.XmlScannerEnumTable[(int)m_DEST]);
             }
             sbXml.Append('\"');
 

@@ -52,7 +52,7 @@ public partial class DIAGNOSTIC_READ_MEMORY_BY_ADDRESSREAD_CLASS_REF : ARRefBase
 			sbXml.Append(" xsi:type=\""+"DIAGNOSTIC-READ-MEMORY-BY-ADDRESSREAD-CLASS-"+"REF\"");
 		}
 		sbXml.Append(" DEST=\"");
-		if (m_DEST < DIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASS__SUBTYPES_ENUM.UNDEFINED)
+		if ((int)m_DEST < 1)
 			sbXml.AppendAscii(Members.s_aDIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASS__SUBTYPES[(int)m_DEST]);
 		sbXml.Append('"');
 		if (m_S != null)
