@@ -180,3 +180,39 @@ namespace ValreRex.Xml.Dialects.F2286
         internal static readonly string[] REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_R_PORT_PROTOTYPE_REF__DEST__Array = { "R-PORT-PROTOTYPE" };
     }
 }
+
+// Licence-guard spellings at the public entries of single files (they stand where the generated classes call the guard).
+namespace ValreRex.Xml.Dialects.F3944
+{
+    internal static class Precondition
+    {
+        internal static void Check() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+    }
+}
+
+namespace ValreRex.Xml.Dialects.F2653
+{
+    internal static class XmlXsdSchemaTest
+    {
+        internal static void _checkAllDeserializers() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+    }
+}
+
+namespace ValreRex.Xml.Dialects.F3078
+{
+    internal static class L_SW1
+    {
+        internal static object Instance { get { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); return global::ValreRex.ASLL.VToolbox.INSTANCE; } }
+    }
+}
+
+namespace ValreRex.Xml.Dialects.F2601
+{
+    internal static class NS_DevTools
+    {
+        internal sealed class methodLog
+        {
+            internal methodLog() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+        }
+    }
+}
