@@ -93,7 +93,7 @@ namespace ValreRex.ASLL
 						__item.m_PDU_TRIGGERING_REF_CONDITIONAL = new List<PDU_TRIGGERING_REF_CONDITIONAL>();
 					}
 					bool bScanEndTag_sub;
-					__item.m_PDU_TRIGGERING_REF_CONDITIONAL.Add(PDU_TRIGGERING_REF_CONDITIONAL.__FromXml(s, out bScanEndTag_sub));
+					__item.m_PDU_TRIGGERING_REF_CONDITIONAL.Add(global::ValreRex.ASLL.PDU_TRIGGERING_REF_CONDITIONAL.__FromXml(s, out bScanEndTag_sub));
 					if (bScanEndTag_sub)
 					{
 						s.EnsureCapacity(33);
@@ -220,7 +220,7 @@ namespace ValreRex.ASLL
 						__item.m_BUS_MIRROR_CAN_ID_RANGE_MAPPING = new List<BUS_MIRROR_CAN_ID_RANGE_MAPPING>();
 					}
 					bool bScanEndTag_sub;
-					__item.m_BUS_MIRROR_CAN_ID_RANGE_MAPPING.Add(BUS_MIRROR_CAN_ID_RANGE_MAPPING.__FromXml(s, out bScanEndTag_sub));
+					__item.m_BUS_MIRROR_CAN_ID_RANGE_MAPPING.Add(global::ValreRex.ASLL.BUS_MIRROR_CAN_ID_RANGE_MAPPING.__FromXml(s, out bScanEndTag_sub));
 					if (bScanEndTag_sub)
 					{
 						s.EnsureCapacity(34);
@@ -349,7 +349,7 @@ namespace ValreRex.ASLL
 						__item.m_BUS_MIRROR_CAN_ID_TO_CAN_ID_MAPPING = new List<BUS_MIRROR_CAN_ID_TO_CAN_ID_MAPPING>();
 					}
 					bool bScanEndTag_sub;
-					__item.m_BUS_MIRROR_CAN_ID_TO_CAN_ID_MAPPING.Add(BUS_MIRROR_CAN_ID_TO_CAN_ID_MAPPING.__FromXml(s, out bScanEndTag_sub));
+					__item.m_BUS_MIRROR_CAN_ID_TO_CAN_ID_MAPPING.Add(global::ValreRex.ASLL.BUS_MIRROR_CAN_ID_TO_CAN_ID_MAPPING.__FromXml(s, out bScanEndTag_sub));
 					if (bScanEndTag_sub)
 					{
 						s.EnsureCapacity(38);

@@ -93,7 +93,7 @@ unsafe internal  static SERVICE_PROXY_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS lhn(St
 				s.i+=22;
 				if(o.m_SWC_INTERNAL_BEHAVIOR==null) o.m_SWC_INTERNAL_BEHAVIOR = new List<SWC_INTERNAL_BEHAVIOR>();
 				bool bChildEndTag;
-				o.m_SWC_INTERNAL_BEHAVIOR.Add(SWC_INTERNAL_BEHAVIOR.mhz(s, out bChildEndTag));
+				o.m_SWC_INTERNAL_BEHAVIOR.Add(global::ValreRex.ASLL.SWC_INTERNAL_BEHAVIOR.mhz(s, out bChildEndTag));
 			  
 				if (bChildEndTag)
 				{

@@ -117,7 +117,7 @@ namespace ValreRex.ASLL
           s.cp += 37;
           if ( a.m_CLIENT_SERVER_RECORD_ELEMENT_MAPPING == null )
             a.m_CLIENT_SERVER_RECORD_ELEMENT_MAPPING = new List<CLIENT_SERVER_RECORD_ELEMENT_MAPPING>();
-          a.m_CLIENT_SERVER_RECORD_ELEMENT_MAPPING.Add( CLIENT_SERVER_RECORD_ELEMENT_MAPPING.FromXml( s, out bool bScanEndTag1 ) );
+          a.m_CLIENT_SERVER_RECORD_ELEMENT_MAPPING.Add( global::ValreRex.ASLL.CLIENT_SERVER_RECORD_ELEMENT_MAPPING.FromXml( s, out bool bScanEndTag1 ) );
           if ( bScanEndTag1 )
           {
             s.AssureLength( 39 );

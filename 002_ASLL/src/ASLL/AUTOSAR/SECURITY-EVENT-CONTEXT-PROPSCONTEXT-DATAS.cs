@@ -90,7 +90,7 @@ namespace ValreRex.ASLL
 						if(retObj.m_SECURITY_EVENT_CONTEXT_DATA == null)
 						retObj.m_SECURITY_EVENT_CONTEXT_DATA = new List<SECURITY_EVENT_CONTEXT_DATA>();
 						bool bScanEndTag2;
-						retObj.m_SECURITY_EVENT_CONTEXT_DATA.Add(SECURITY_EVENT_CONTEXT_DATA.__fromXml(scan, out bScanEndTag2));
+						retObj.m_SECURITY_EVENT_CONTEXT_DATA.Add(global::ValreRex.ASLL.SECURITY_EVENT_CONTEXT_DATA.__fromXml(scan, out bScanEndTag2));
 						if(bScanEndTag2)
 						{
 							scan.EnsureMinLen(30);

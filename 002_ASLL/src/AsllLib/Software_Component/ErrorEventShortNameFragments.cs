@@ -80,7 +80,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static SWC_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS _System_FromXml(global::Native.XmlStreamScanner xsr, out bool bScanEndTag)
+        internal static unsafe SWC_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS _System_FromXml(global::Native.XmlStreamScanner xsr, out bool bScanEndTag)
         {
             SWC_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS objSWC_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS = new SWC_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS();
             
@@ -312,7 +312,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static SWC_MODE_MANAGER_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF _System_FromXml(global::Native.XmlStreamScanner xsr, out bool bScanEndTag)
+        internal static unsafe SWC_MODE_MANAGER_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF _System_FromXml(global::Native.XmlStreamScanner xsr, out bool bScanEndTag)
         {
             SWC_MODE_MANAGER_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF objSWC_MODE_MANAGER_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF = new SWC_MODE_MANAGER_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF();
             
@@ -546,7 +546,7 @@ namespace ValreRex.ASLL
             }
         }
 
-        internal static SWC_MODE_MANAGER_ERROR_EVENTDISABLED_MODE_IREFS _System_FromXml(global::Native.XmlStreamScanner xsr, out bool bScanEndTag)
+        internal static unsafe SWC_MODE_MANAGER_ERROR_EVENTDISABLED_MODE_IREFS _System_FromXml(global::Native.XmlStreamScanner xsr, out bool bScanEndTag)
         {
             SWC_MODE_MANAGER_ERROR_EVENTDISABLED_MODE_IREFS objSWC_MODE_MANAGER_ERROR_EVENTDISABLED_MODE_IREFS = new SWC_MODE_MANAGER_ERROR_EVENTDISABLED_MODE_IREFS();
             

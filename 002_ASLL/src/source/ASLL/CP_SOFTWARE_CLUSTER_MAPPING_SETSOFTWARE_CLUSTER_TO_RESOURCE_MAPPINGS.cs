@@ -91,7 +91,7 @@ public partial class CP_SOFTWARE_CLUSTER_MAPPING_SETSOFTWARE_CLUSTER_TO_RESOURCE
         }
 
         bool bScanEndTagz;
-        result.m_CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPING.Add (CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPING.Scan (s, out bScanEndTagz));
+        result.m_CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPING.Add (global::ValreRex.ASLL.CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPING.Scan (s, out bScanEndTagz));
         if (bScanEndTagz) {
           s.AssureBufferSize (42);
           long* e = (long*)(s.BUFF16 + s.LastReadIndex + 2);

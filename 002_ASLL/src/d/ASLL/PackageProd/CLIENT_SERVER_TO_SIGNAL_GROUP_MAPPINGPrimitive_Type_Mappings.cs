@@ -90,7 +90,7 @@ namespace ValreRex.ASLL
             s.iPos += 37;
             if (obj.m_CLIENT_SERVER_PRIMITIVE_TYPE_MAPPING == null) obj.m_CLIENT_SERVER_PRIMITIVE_TYPE_MAPPING = new List<CLIENT_SERVER_PRIMITIVE_TYPE_MAPPING>();
             bool bObjScanEndTag;
-            obj.m_CLIENT_SERVER_PRIMITIVE_TYPE_MAPPING.Add(CLIENT_SERVER_PRIMITIVE_TYPE_MAPPING.FromXml(s, out bObjScanEndTag));
+            obj.m_CLIENT_SERVER_PRIMITIVE_TYPE_MAPPING.Add(global::ValreRex.ASLL.CLIENT_SERVER_PRIMITIVE_TYPE_MAPPING.FromXml(s, out bObjScanEndTag));
             if (bObjScanEndTag) 
             {
                 s.EnsureCapacity(39);

@@ -378,7 +378,7 @@ namespace ValreRex.ASLL
 					if(vRet.m_ROLE_BASED_MC_DATA_ASSIGNMENT == null)
 						vRet.m_ROLE_BASED_MC_DATA_ASSIGNMENT = new List<ROLE_BASED_MC_DATA_ASSIGNMENT>();
 					bool _bScanEndTag;
-					vRet.m_ROLE_BASED_MC_DATA_ASSIGNMENT.Add(ROLE_BASED_MC_DATA_ASSIGNMENT.kkv(s,out _bScanEndTag));
+					vRet.m_ROLE_BASED_MC_DATA_ASSIGNMENT.Add(global::ValreRex.ASLL.ROLE_BASED_MC_DATA_ASSIGNMENT.kkv(s,out _bScanEndTag));
 					if(_bScanEndTag)
 					{
 						s.__n25847212264bcb4a2fbc2383(32);
