@@ -27,7 +27,7 @@ public partial class TD_EVENT_SWC_INTERNAL_BEHAVIOR_REFERENCE : ValreRex.ASLL.AR
 		return;
 	}
 
-	internal override
+	internal
 	void ToXmlMethodImpl(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int iLenEst = 5 + sTag.Length + 5

@@ -26,7 +26,7 @@ namespace ValreRex.ASLL
 		}
 
 		internal
-		override
+		
 		void
 		__n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{

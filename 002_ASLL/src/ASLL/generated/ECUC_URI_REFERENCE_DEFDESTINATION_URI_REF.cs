@@ -36,7 +36,7 @@ namespace ValreRex.ASLL
             sbXml.Append ('\r', '\n');
         }
 
-        internal override void
+        internal void
            __xmlToXml (XmlStreamWriter sbXml, String sTag, String sType)
         {
              Int32   cXmlLength = 5 + sTag.Length + 8 + 24 + 5 + ( (m_S != null) ? ( m_S.Length << 3 ) : 0 ) + 5 + ( (m_T != null) ? ( m_T.Length << 3 ) : 0 ) + 8 + ( (m_BASE != null) ? ( m_BASE.Length << 3 ) : 0 ) + 19 + ( (m_BLUEPRINT_VALUE != null) ? ( m_BLUEPRINT_VALUE.Length << 3 ) : 0 ) + 9 + ( (m_INDEX != null) ? ( m_INDEX.Length << 3 ) : 0 ) + 41 + 12 ;

@@ -30,7 +30,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        override internal void RealToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void RealToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLength =
                   1 + sTag.Length + 7  // <Tag>\r\n
@@ -269,7 +269,7 @@ namespace ValreRex.ASLL
             sbXml.Append("\r\n");
         }
 
-        override internal void RealToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void RealToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int iLength =
                   1 + sTag.Length + 7  // <Tag>\r\n

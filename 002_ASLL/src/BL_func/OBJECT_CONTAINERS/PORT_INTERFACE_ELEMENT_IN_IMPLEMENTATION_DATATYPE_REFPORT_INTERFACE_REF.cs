@@ -29,7 +29,7 @@ public partial class PORT_INTERFACE_ELEMENT_IN_IMPLEMENTATION_DATATYPE_REFPORT_I
 	}	// public override void ToXml( XmlStreamWriter sbXml, string sTag, string sType )
 
 	// To XML
-	internal override
+	internal
 	void ToXmlInner( XmlStreamWriter sbXml, string sTag, string sType )
 	{
 	

@@ -32,7 +32,7 @@ namespace ValreRex.ASLL
 		}
 
 
-		internal override 
+		internal
 		unsafe void __ToXml (XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			sbXml.CheckIncrement((uint)(	5 +sTag.Length + 8 + 41 + 5 + (m_S != null ? m_S.Length * 8 : 0) 

@@ -71,7 +71,7 @@ public override
        ToXml1(sbXml, sTag, sType);
        sbXml.Append('\r','\n');
        } // method ToXml
-internal override
+internal
        void
        ToXml1
        (

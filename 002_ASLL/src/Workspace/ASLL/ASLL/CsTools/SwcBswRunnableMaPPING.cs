@@ -38,7 +38,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        internal override void
+        internal void
         DataIsRequired_CountAndWrite(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int n = 5
