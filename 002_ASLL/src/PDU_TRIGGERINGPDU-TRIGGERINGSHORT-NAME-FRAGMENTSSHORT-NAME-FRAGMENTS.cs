@@ -4,7 +4,6 @@ namespace ValreRex.ASLL;
 
 using System.Collections.Generic;
 using Xml.Helper;
-using static d;
 
 #pragma warning disable IDE0010
 #pragma warning disable IDE0060

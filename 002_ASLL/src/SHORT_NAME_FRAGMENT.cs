@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
 
-using Xu = ValreRex.Xml.Helper.U;
 
 namespace ValreRex.ASLL
 {

@@ -3,7 +3,6 @@ namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;
     using Interop = System.Runtime.InteropServices;
-    using xd = XmlScanning;
 
     public partial class BSW_OS_TASK_EXECUTION_EVENTSTARTS_ON_EVENT_REF : ARRefBase
     {

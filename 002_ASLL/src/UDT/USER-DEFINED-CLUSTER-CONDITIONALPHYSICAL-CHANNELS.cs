@@ -3,7 +3,7 @@ using ValreRex.Xml.Dialects.F3810;
 using System;
 using System.Collections.Generic;
 
-using ValreRex.Xml.Helper; using ValreRex.Xml.Scanning;
+using ValreRex.Xml.Helper;
 
 
 namespace ValreRex.ASLL {

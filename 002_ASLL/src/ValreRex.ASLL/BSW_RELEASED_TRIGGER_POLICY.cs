@@ -1,6 +1,5 @@
 using ValreRex.Xml.Dialects.F4007;
 using ValreRex.Xml.Helper;
-using Scanner = ValreRex.Xml.Helper.Scanner;
 
 namespace ValreRex.ASLL
 {

@@ -1,7 +1,6 @@
 using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F4080;
 using System;
-using Protection.Runtime;
 using ValreRex.Xml.Helper;
 
 

@@ -1,6 +1,5 @@
 using ValreRex.Xml.Dialects.F156;
 using ValreRex.Xml.Helper;
-using XmlScan = ValreRex.Expat2.Core.ValreRexXmlScan.__n07f41cdfafe633385fdaa17e;
 namespace ValreRex.ASLL
 {
     public class COM_METHOD_GRANT_DESIGN : ARIdentifiable

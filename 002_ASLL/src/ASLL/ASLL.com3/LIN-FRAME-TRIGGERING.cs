@@ -2,7 +2,6 @@ using ValreRex.Xml.Dialects.F551;
 namespace ValreRex.ASLL
 {
   using Helper=ValreRex.Xml.Helper;//XmlHelper
-  using Parsing=ValreRex.ASLL.Parsing;//ASLL.*.cs
 
   public partial class LIN_FRAME_TRIGGERING : ARIdentifiable
   {

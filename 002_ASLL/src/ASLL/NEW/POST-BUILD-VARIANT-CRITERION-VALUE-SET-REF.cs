@@ -168,7 +168,7 @@ namespace ValreRex.ASLL
         public static PREDEFINED_VARIANTPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REFSPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REF FromXml(string sXml)
         {
             global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-            using (var s = new ValreRex.Xml.Helper.ScanXML_iLn(sXml, "POST-BUILD-VARIANT-CRITERION-VALUE-SET-REF", false))
+            using (var s = new global::Native.XmlStreamScanner(sXml, "POST-BUILD-VARIANT-CRITERION-VALUE-SET-REF", false))
             {
                 return FromXml(s, out bool b);
             }

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using Buf=ValreRex.Xml.Helper.XmlBufferReader;
 
 namespace ValreRex.ASLL
 {

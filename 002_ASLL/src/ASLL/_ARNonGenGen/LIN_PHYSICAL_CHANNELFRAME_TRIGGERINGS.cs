@@ -5,7 +5,6 @@ using System.Xml;
 using ValreRex.Xml.Helper;
 
 
-using static ValreRex.Xml.Helper.ErrorLogging;
 
 namespace ValreRex.ASLL
 {

@@ -7,7 +7,6 @@ using ValreRex.Xml.Helper;
 
 
 
-using static ValreRex.Toolbox.Dev.CsbUtl.Csb;
 
 namespace ValreRex.ASLL
 {

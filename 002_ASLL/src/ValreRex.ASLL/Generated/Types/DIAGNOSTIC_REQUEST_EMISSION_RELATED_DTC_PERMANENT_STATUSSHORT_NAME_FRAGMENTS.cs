@@ -40,7 +40,7 @@ namespace ValreRex.ASLL {
         /// <summary>Creates and initializes a DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-PERMANENT-STATUSSHORT-NAME-FRAGMENTS instance from the specified <paramref name="sXml"/></summary>
         public static DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUSSHORT_NAME_FRAGMENTS FromXml(string sXml) {
             DebugHelper.WriteLineStackTrace();
-            using (var s = new ValreRex.Xml.Helper.XmlPreScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
+            using (var s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
                 bool bTemp;
                 return scanfXML(s, out bTemp);
             } // using

@@ -1,7 +1,6 @@
 using ValreRex.Xml.Dialects.F4356;
 using System;
 using ValreRex.Xml.Helper;
-using XmlScan = ValreRex.XmlHelper.XmlByRef;
 
 namespace ValreRex.ASLL
 {

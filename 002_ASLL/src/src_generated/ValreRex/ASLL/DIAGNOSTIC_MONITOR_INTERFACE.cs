@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using XmlHelper = ValreRex.Xml.Helper.XmlHelper;
 
 namespace ValreRex.ASLL
 {

@@ -4,7 +4,6 @@ namespace ValreRex.ASLL
 
 
 
-	using AR = ValreRex.Toolbox.DevTools.AUTOSAR.AR44;
 
 
 	#region ENUMERATION DEFINITIONS (GENERATED CODE)
