@@ -41,7 +41,7 @@ public partial class PERSISTENCY_KEY_VALUE_PAIRVALUE_DATA_TYPE_REF : ARRefBase
 			sbXml.AppendString(" xsi:type=\"PERSISTENCY-KEY-VALUE-PAIRVALUE-DATA-TYPE-REF\"");
 		}
 		sbXml.AppendString(" DEST=\"");
-		ValreRex.ASLL.Encoding.SerializeString(sbXml, ValreRex.ASLL.EnumeratedValuesTable.s_Instance.m_saABSTRACT_IMPLEMENTATION_DATA_TYPE__SUBTYPES, (int)m_DEST);
+		sbXml.AppendString(ValreRex.ASLL.EnumeratedValuesTable.s_Instance.m_saABSTRACT_IMPLEMENTATION_DATA_TYPE__SUBTYPES[(int)m_DEST]);
 		sbXml.AppendChar('\"');
 		if (m_S != null)
 		{

@@ -37,7 +37,7 @@ namespace ValreRex.ASLL
          }
          catch (System.Exception e)
          {
-            ValreRex.DevTools.Dev.Oops(e);
+            throw;
          }
       }
 
