@@ -97,7 +97,7 @@ namespace ValreRex.ASLL
                     if (bScanEndTag_MANAGED_PHYSICAL_CHANNEL_REF)
                     {
                         s.ReserveNextChars(31);
-                        if ((((Int64)*(UInt32*)(s.pInput + s.Pos) - 3080252L) | (*(Int64*)(s.pInput + s.Pos + 2U) - 18296208497901645L) | (*(Int64*)(s.pInput + s.Pos + 6U) - 12666666014277703L) | (*(Int64*)(s.pInput + s.Pos + 10U) - 23362805323792464L) | (*(Int64*)(s.pInput + s.Pos + 14U) - 21392377407275081L) | (*(Int64*)(s.pInput + s.Pos + 18U) - 18296182728228909L) | (*(Int64*)(s.pInput + s.Pos + 22U) - 21392394587865166L) | (*(Int64*)(s.pInput + s.Pos + 26U) - 19703544727863341L)) != 0)
+                        if ((((long)*(UInt32*)(s.pInput + s.Pos) - 3080252L) | (*(Int64*)(s.pInput + s.Pos + 2U) - 18296208497901645L) | (*(Int64*)(s.pInput + s.Pos + 6U) - 12666666014277703L) | (*(Int64*)(s.pInput + s.Pos + 10U) - 23362805323792464L) | (*(Int64*)(s.pInput + s.Pos + 14U) - 21392377407275081L) | (*(Int64*)(s.pInput + s.Pos + 18U) - 18296182728228909L) | (*(Int64*)(s.pInput + s.Pos + 22U) - 21392394587865166L) | (*(Int64*)(s.pInput + s.Pos + 26U) - 19703544727863341L)) != 0)
                         {
                             s.ReportTagIsMissing("MANAGED-PHYSICAL-CHANNEL-REF");
                         }

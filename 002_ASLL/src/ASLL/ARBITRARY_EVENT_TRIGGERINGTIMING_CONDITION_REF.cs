@@ -99,7 +99,7 @@ public partial class ARBITRARY_EVENT_TRIGGERINGTIMING_CONDITION_REF : ARRefBase
     public static ARBITRARY_EVENT_TRIGGERINGTIMING_CONDITION_REF FromXml(string sXml)
     {
         Guard.Instance.Session.Verify();
-        using (XmlScanner scanner = new XmlScanner(sXml, "TIMING-CONDITION-REF", bCopyContent: false))
+        using (XmlScanner scanner = new XmlScanner(sXml, "TIMING-CONDITION-REF", false))
         {
             return Parse(scanner, out var _);
         }

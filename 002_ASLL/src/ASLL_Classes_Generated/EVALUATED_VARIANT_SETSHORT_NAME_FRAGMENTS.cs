@@ -83,7 +83,7 @@ namespace ValreRex.ASLL
 					   | *(long*)(s.p + s.pos + 13) ^ 0x004d004700410052L /* RAGM */
 					   | *(uint*)(s.p + s.pos + 17) ^ 0x004e0045 /* EN */
 					   | *(ushort*)(s.p + s.pos + 19) ^ 'T'
-					     ) != 0L || !s.EnsureRead(20))
+					     ) != 0L || !s.IsTagEnd(20))
 						break;
 					s.pos += 20;
 					if (me.m_SHORT_NAME_FRAGMENT == null)

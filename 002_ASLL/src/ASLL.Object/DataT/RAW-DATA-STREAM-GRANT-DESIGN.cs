@@ -164,7 +164,7 @@ namespace ValreRex.ASLL
         public static RAW_DATA_STREAM_GRANT_DESIGN FromXml(string sXml)
         {
             global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-            using (XmlScanner xmlScanner = new XmlScanner(sXml, "RAW-DATA-STREAM-GRANT-DESIGN", bTreeScan: false))
+            using (XmlScanner xmlScanner = new XmlScanner(sXml, "RAW-DATA-STREAM-GRANT-DESIGN", false))
             {
                 bool bScanEndTag;
                 return FromXmlOnly(xmlScanner, out bScanEndTag);

@@ -115,7 +115,7 @@ namespace ValreRex.ASLL
 							|| *(long *)(s.m_pszXml + s.m_nIndex + 26) != 0x00410054004E0045L	// E N T A
 							|| *(long *)(s.m_pszXml + s.m_nIndex + 30) != 0x004E004F00490054L)	// T I O N
 						{
-							s.SetException(Error.EXPECTED_END_TAG_MISSING, "COMPOSITE-NETWORK-REPRESENTATION");
+							s.ThrowEndTagMismatch("COMPOSITE-NETWORK-REPRESENTATION");
 						}
 						s.m_nIndex += 34;
                         if (s.m_pszXml[s.m_nIndex] == '>')
