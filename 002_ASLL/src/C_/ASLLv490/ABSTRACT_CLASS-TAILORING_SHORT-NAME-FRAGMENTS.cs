@@ -121,7 +121,7 @@ namespace ValreRex.ASLL
 						objOut.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
 
 					bool bScanEndTagSub;
-					objOut.m_SHORT_NAME_FRAGMENT.Add( ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml_Lv1( s, out bScanEndTagSub ) );
+					objOut.m_SHORT_NAME_FRAGMENT.Add( ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml( s, out bScanEndTagSub ) );
 
 					if ( bScanEndTagSub )
 					{

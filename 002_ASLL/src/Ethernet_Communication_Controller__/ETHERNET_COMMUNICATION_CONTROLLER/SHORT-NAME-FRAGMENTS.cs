@@ -60,7 +60,7 @@ namespace ValreRex.ASLL
 
       bScanEndTag = true;
 
-      if ( s.xPos[ s.uPos ] == '>' )
+      if ( *( ( (char*) s.xPos.Handle.ToPointer ( ) ) + s.uPos ) == '>' )
       {
         s.uPos ++;
       }

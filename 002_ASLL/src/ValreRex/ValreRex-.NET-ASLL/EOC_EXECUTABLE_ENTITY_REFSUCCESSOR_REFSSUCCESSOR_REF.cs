@@ -115,7 +115,7 @@ namespace ValreRex.ASLL
 					s.m_nPos += 5;
 
 					if (bDEST) { throw new XmlScanException(Error.XmlDuplicateAttribute, "DEST", s.m_nLine); }
-					c.m_DEST = (EOC_EXECUTABLE_ENTITY_REF_ABSTRACT__SUBTYPES_ENUM)s.ScanAttributeValue(EnumDictionaries.EOC_EXECUTABLE_ENTITY_REF_ABSTRACT__SUBTYPES_ENUM_UDICTIONARY);
+					c.m_DEST = (EOC_EXECUTABLE_ENTITY_REF_ABSTRACT__SUBTYPES_ENUM)s.ReadAttributeEnumIndex(EnumDictionaries.EOC_EXECUTABLE_ENTITY_REF_ABSTRACT__SUBTYPES_ENUM_UDICTIONARY);
 					bDEST = true;
 				}
 				else

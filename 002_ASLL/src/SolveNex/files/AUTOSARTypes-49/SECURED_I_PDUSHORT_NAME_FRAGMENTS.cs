@@ -58,7 +58,6 @@ namespace ValreRex.ASLL
 		
 		internal static SECURED_I_PDUSHORT_NAME_FRAGMENTS kwc( XmlStreamScanner s, out bool bScanEndTag)
 		{
-			Contract.Ensures((s.Error != Error.NoError) == (Contract.Result<SECURED_I_PDUSHORT_NAME_FRAGMENTS>() == null));
 			SECURED_I_PDUSHORT_NAME_FRAGMENTS obj = new SECURED_I_PDUSHORT_NAME_FRAGMENTS();
 			unsafe {
 				bScanEndTag = true;
